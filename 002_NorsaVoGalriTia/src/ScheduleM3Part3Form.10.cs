@@ -1,0 +1,714 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using NorsaVo.TalviRel;
+using NorsaVo.FenleTix;
+using System.IO.IsolatedStorage;
+namespace NorsaVo.GalriTia
+{
+    public partial class ScheduleM3Part3Form : NorriLor
+    {        
+
+        /// <summary>
+        /// Sets up the rows 5–12 amount fields, each signed with 11 integer and 2 decimal digits.
+        /// </summary>
+        private void InitializeComponentPart9()
+        {
+            Infragistics.Win.Appearance txtOthrPostretireBenifitColA_KeyActionMappings_appearace = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo4 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Other post-retirement benefits in Column (a)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance459 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton ultraButton72 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            Infragistics.Win.Appearance appearance460 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance461 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo21 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Pension and profit sharing in Column (c)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance462 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton ultraButton71 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            Infragistics.Win.Appearance appearance463 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance464 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo22 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Pension and profit sharing in Column (b)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance465 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton ultraButton74 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            Infragistics.Win.Appearance appearance466 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance467 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo23 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Pension and profit sharing in Column (a)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance468 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton ultraButton73 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            Infragistics.Win.Appearance appearance469 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance470 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo24 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Equity-based compensation in Column (c)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance471 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton ultraButton64 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            Infragistics.Win.Appearance appearance472 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance473 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo25 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Equity-based compensation in Column (b)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance474 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton ultraButton63 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            Infragistics.Win.Appearance appearance475 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance476 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo26 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Equity-based compensation in Column (a)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance477 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton ultraButton65 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            Infragistics.Win.Appearance appearance478 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance479 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo27 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Foreign deferred income tax expense in Column (c)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance483 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton ultraButton93 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            Infragistics.Win.Appearance appearance484 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance485 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo28 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Foreign deferred income tax expense in Column (b)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance486 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton ultraButton92 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            Infragistics.Win.Appearance appearance487 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance488 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo29 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Foreign deferred income tax expense in Column (a)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance489 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton ultraButton14 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            Infragistics.Win.Appearance appearance490 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance491 = new Infragistics.Win.Appearance();
+            // 
+            // txtOthrPostretireBenifitColA
+            // 
+            txtOthrPostretireBenifitColA_KeyActionMappings_appearace.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            txtOthrPostretireBenifitColA_KeyActionMappings_appearace.FontData.Name = "Verdana";
+            txtOthrPostretireBenifitColA_KeyActionMappings_appearace.FontData.SizeInPoints = 6.75F;
+            txtOthrPostretireBenifitColA_KeyActionMappings_appearace.ForeColor = System.Drawing.Color.Black;
+            txtOthrPostretireBenifitColA_KeyActionMappings_appearace.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtOthrPostretireBenifitColA.MaskLiteralsAppearance = txtOthrPostretireBenifitColA_KeyActionMappings_appearace;
+            this.txtOthrPostretireBenifitColA.Name = "txtOthrPostretireBenifitColA";
+            this.txtOthrPostretireBenifitColA.Nullable = false;
+            this.txtOthrPostretireBenifitColA.NullText = "0.00";
+            this.txtOthrPostretireBenifitColA.Padding = 0;
+            this.txtOthrPostretireBenifitColA.PromptChar = ' ';
+            this.txtOthrPostretireBenifitColA.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtOthrPostretireBenifitColA.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtOthrPostretireBenifitColA.Size = new System.Drawing.Size(100, 15);
+            this.txtOthrPostretireBenifitColA.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.txtOthrPostretireBenifitColA.TabIndex = 35;
+            this.txtOthrPostretireBenifitColA.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtOthrPostretireBenifitColA.Tag = "FAQ1120SS3P3RL12";
+            ultraToolTipInfo4.ToolTipText = "Enter the Other post-retirement benefits in Column (a)";
+            this.ttmSchM3.SetUltraToolTip(this.txtOthrPostretireBenifitColA, ultraToolTipInfo4);
+            this.label93.BackColor = System.Drawing.Color.Transparent;
+            this.label93.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label93.Location = new System.Drawing.Point(209, 498);
+            this.label93.Name = "label93";
+            this.label93.Size = new System.Drawing.Size(11, 15);
+            this.label93.TabIndex = 885;
+            this.label93.Text = "$";
+            this.label93.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label94
+            // 
+            this.label94.AutoSize = true;
+            this.label94.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label94.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label94.Location = new System.Drawing.Point(32, 499);
+            this.label94.Name = "label94";
+            this.label94.Size = new System.Drawing.Size(163, 13);
+            this.label94.TabIndex = 883;
+            this.label94.Text = "Other post-retirement benefits......";
+            this.label94.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label95
+            // 
+            this.label95.BackColor = System.Drawing.Color.Transparent;
+            this.label95.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label95.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label95.Location = new System.Drawing.Point(6, 497);
+            this.label95.Name = "label95";
+            this.label95.Size = new System.Drawing.Size(19, 16);
+            this.label95.TabIndex = 882;
+            this.label95.Text = "12";
+            this.label95.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtPensionProfitshareColC
+            // 
+            appearance459.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance459.FontData.Name = "Verdana";
+            appearance459.FontData.SizeInPoints = 6.75F;
+            appearance459.ForeColor = System.Drawing.Color.Black;
+            appearance459.TextHAlign = Infragistics.Win.HAlign.Right;
+            appearance459.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtPensionProfitshareColC.Appearance = appearance459;
+            this.txtPensionProfitshareColC.AutoSize = false;
+            this.txtPensionProfitshareColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance460.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
+            ultraButton72.Appearance = appearance460;
+            ultraButton72.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            ultraButton72.Key = "SCRATCH";
+            ultraButton72.Tag = "FORM 1120S(SCHEDULE M-3)#11c Pension and profit-sharing#scorp_schM3#pension_profitshare_colC#1001";
+            this.txtPensionProfitshareColC.ButtonsRight.Add(ultraButton72);
+            this.txtPensionProfitshareColC.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtPensionProfitshareColC.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtPensionProfitshareColC.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtPensionProfitshareColC.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtPensionProfitshareColC.InputMask = "{double:-11.2}";
+            this.txtPensionProfitshareColC.Location = new System.Drawing.Point(485, 473);
+            this.txtPensionProfitshareColC.Margin = new System.Windows.Forms.Padding(0);
+            appearance461.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance461.FontData.Name = "Verdana";
+            appearance461.FontData.SizeInPoints = 6.75F;
+            appearance461.ForeColor = System.Drawing.Color.Black;
+            appearance461.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtPensionProfitshareColC.MaskLiteralsAppearance = appearance461;
+            this.txtPensionProfitshareColC.Name = "txtPensionProfitshareColC";
+            this.txtPensionProfitshareColC.Nullable = false;
+            this.txtPensionProfitshareColC.NullText = "0.00";
+            this.txtPensionProfitshareColC.Padding = 0;
+            this.txtPensionProfitshareColC.PromptChar = ' ';
+            this.txtPensionProfitshareColC.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtPensionProfitshareColC.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtPensionProfitshareColC.Size = new System.Drawing.Size(100, 15);
+            this.txtPensionProfitshareColC.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.txtPensionProfitshareColC.TabIndex = 34;
+            this.txtPensionProfitshareColC.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtPensionProfitshareColC.Tag = "FAQ1120SS3P3RL11";
+            ultraToolTipInfo21.ToolTipText = "Enter the Pension and profit sharing in Column (c)";
+            this.ttmSchM3.SetUltraToolTip(this.txtPensionProfitshareColC, ultraToolTipInfo21);
+            this.label97.BackColor = System.Drawing.Color.Transparent;
+            this.label97.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label97.Location = new System.Drawing.Point(472, 473);
+            this.label97.Name = "label97";
+            this.label97.Size = new System.Drawing.Size(11, 15);
+            this.label97.TabIndex = 879;
+            this.label97.Text = "$";
+            this.label97.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtPensionProfitshareColB
+            // 
+            appearance462.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance462.FontData.Name = "Verdana";
+            appearance462.FontData.SizeInPoints = 6.75F;
+            appearance462.ForeColor = System.Drawing.Color.Black;
+            appearance462.TextHAlign = Infragistics.Win.HAlign.Right;
+            appearance462.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtPensionProfitshareColB.Appearance = appearance462;
+            this.txtPensionProfitshareColB.AutoSize = false;
+            this.txtPensionProfitshareColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance463.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
+            ultraButton71.Appearance = appearance463;
+            ultraButton71.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            ultraButton71.Key = "SCRATCH";
+            ultraButton71.Tag = "FORM 1120S(SCHEDULE M-3)#11b Pension and profit-sharing#scorp_schM3#pension_profitshare_colB#1001";
+            this.txtPensionProfitshareColB.ButtonsRight.Add(ultraButton71);
+            this.txtPensionProfitshareColB.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtPensionProfitshareColB.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtPensionProfitshareColB.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtPensionProfitshareColB.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtPensionProfitshareColB.InputMask = "{double:-11.2}";
+            this.txtPensionProfitshareColB.Location = new System.Drawing.Point(353, 473);
+            this.txtPensionProfitshareColB.Margin = new System.Windows.Forms.Padding(0);
+            appearance464.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance464.FontData.Name = "Verdana";
+            appearance464.FontData.SizeInPoints = 6.75F;
+            appearance464.ForeColor = System.Drawing.Color.Black;
+            appearance464.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtPensionProfitshareColB.MaskLiteralsAppearance = appearance464;
+            this.txtPensionProfitshareColB.Name = "txtPensionProfitshareColB";
+            this.txtPensionProfitshareColB.Nullable = false;
+            this.txtPensionProfitshareColB.NullText = "0.00";
+            this.txtPensionProfitshareColB.Padding = 0;
+            this.txtPensionProfitshareColB.PromptChar = ' ';
+            this.txtPensionProfitshareColB.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtPensionProfitshareColB.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtPensionProfitshareColB.Size = new System.Drawing.Size(100, 15);
+            this.txtPensionProfitshareColB.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.txtPensionProfitshareColB.TabIndex = 33;
+            this.txtPensionProfitshareColB.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtPensionProfitshareColB.Tag = "FAQ1120SS3P3RL11";
+            ultraToolTipInfo22.ToolTipText = "Enter the Pension and profit sharing in Column (b)";
+            this.ttmSchM3.SetUltraToolTip(this.txtPensionProfitshareColB, ultraToolTipInfo22);
+            this.label98.BackColor = System.Drawing.Color.Transparent;
+            this.label98.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label98.Location = new System.Drawing.Point(340, 473);
+            this.label98.Name = "label98";
+            this.label98.Size = new System.Drawing.Size(11, 15);
+            this.label98.TabIndex = 877;
+            this.label98.Text = "$";
+            this.label98.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtPensionProfitshareColA
+            // 
+            appearance465.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance465.FontData.Name = "Verdana";
+            appearance465.FontData.SizeInPoints = 6.75F;
+            appearance465.ForeColor = System.Drawing.Color.Black;
+            appearance465.TextHAlign = Infragistics.Win.HAlign.Right;
+            appearance465.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtPensionProfitshareColA.Appearance = appearance465;
+            this.txtPensionProfitshareColA.AutoSize = false;
+            this.txtPensionProfitshareColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance466.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
+            ultraButton74.Appearance = appearance466;
+            ultraButton74.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            ultraButton74.Key = "SCRATCH";
+            ultraButton74.Tag = "FORM 1120S(SCHEDULE M-3)#11a Pension and profit-sharing#scorp_schM3#pension_profitshare_colA#1001";
+            this.txtPensionProfitshareColA.ButtonsRight.Add(ultraButton74);
+            this.txtPensionProfitshareColA.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtPensionProfitshareColA.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtPensionProfitshareColA.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtPensionProfitshareColA.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtPensionProfitshareColA.InputMask = "{double:-11.2}";
+            this.txtPensionProfitshareColA.Location = new System.Drawing.Point(222, 473);
+            this.txtPensionProfitshareColA.Margin = new System.Windows.Forms.Padding(0);
+            appearance467.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance467.FontData.Name = "Verdana";
+            appearance467.FontData.SizeInPoints = 6.75F;
+            appearance467.ForeColor = System.Drawing.Color.Black;
+            appearance467.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtPensionProfitshareColA.MaskLiteralsAppearance = appearance467;
+            this.txtPensionProfitshareColA.Name = "txtPensionProfitshareColA";
+            this.txtPensionProfitshareColA.Nullable = false;
+            this.txtPensionProfitshareColA.NullText = "0.00";
+            this.txtPensionProfitshareColA.Padding = 0;
+            this.txtPensionProfitshareColA.PromptChar = ' ';
+            this.txtPensionProfitshareColA.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtPensionProfitshareColA.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtPensionProfitshareColA.Size = new System.Drawing.Size(100, 15);
+            this.txtPensionProfitshareColA.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.txtPensionProfitshareColA.TabIndex = 32;
+            this.txtPensionProfitshareColA.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtPensionProfitshareColA.Tag = "FAQ1120SS3P3RL11";
+            ultraToolTipInfo23.ToolTipText = "Enter the Pension and profit sharing in Column (a)";
+            this.ttmSchM3.SetUltraToolTip(this.txtPensionProfitshareColA, ultraToolTipInfo23);
+            this.label99.BackColor = System.Drawing.Color.Transparent;
+            this.label99.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label99.Location = new System.Drawing.Point(209, 473);
+            this.label99.Name = "label99";
+            this.label99.Size = new System.Drawing.Size(11, 15);
+            this.label99.TabIndex = 875;
+            this.label99.Text = "$";
+            this.label99.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label100
+            // 
+            this.label100.AutoSize = true;
+            this.label100.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label100.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label100.Location = new System.Drawing.Point(32, 474);
+            this.label100.Name = "label100";
+            this.label100.Size = new System.Drawing.Size(162, 13);
+            this.label100.TabIndex = 873;
+            this.label100.Text = "Pension and profit-sharing...........";
+            this.label100.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label101
+            // 
+            this.label101.BackColor = System.Drawing.Color.Transparent;
+            this.label101.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label101.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label101.Location = new System.Drawing.Point(6, 472);
+            this.label101.Name = "label101";
+            this.label101.Size = new System.Drawing.Size(19, 16);
+            this.label101.TabIndex = 872;
+            this.label101.Text = "11";
+            this.label101.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtEqtyCompenColC
+            // 
+            appearance468.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance468.FontData.Name = "Verdana";
+            appearance468.FontData.SizeInPoints = 6.75F;
+            appearance468.ForeColor = System.Drawing.Color.Black;
+            appearance468.TextHAlign = Infragistics.Win.HAlign.Right;
+            appearance468.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtEqtyCompenColC.Appearance = appearance468;
+            this.txtEqtyCompenColC.AutoSize = false;
+            this.txtEqtyCompenColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance469.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
+            ultraButton73.Appearance = appearance469;
+            ultraButton73.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            ultraButton73.Key = "SCRATCH";
+            ultraButton73.Tag = "FORM 1120S(SCHEDULE M-3)#7c Equity-based compensation#scorp_schM3#eqty_compen_colC#1001";
+            this.txtEqtyCompenColC.ButtonsRight.Add(ultraButton73);
+            this.txtEqtyCompenColC.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEqtyCompenColC.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEqtyCompenColC.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtEqtyCompenColC.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtEqtyCompenColC.InputMask = "{double:-11.2}";
+            this.txtEqtyCompenColC.Location = new System.Drawing.Point(485, 333);
+            this.txtEqtyCompenColC.Margin = new System.Windows.Forms.Padding(0);
+            appearance470.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance470.FontData.Name = "Verdana";
+            appearance470.FontData.SizeInPoints = 6.75F;
+            appearance470.ForeColor = System.Drawing.Color.Black;
+            appearance470.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtEqtyCompenColC.MaskLiteralsAppearance = appearance470;
+            this.txtEqtyCompenColC.Name = "txtEqtyCompenColC";
+            this.txtEqtyCompenColC.Nullable = false;
+            this.txtEqtyCompenColC.NullText = "0.00";
+            this.txtEqtyCompenColC.Padding = 0;
+            this.txtEqtyCompenColC.PromptChar = ' ';
+            this.txtEqtyCompenColC.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtEqtyCompenColC.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtEqtyCompenColC.Size = new System.Drawing.Size(100, 15);
+            this.txtEqtyCompenColC.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.txtEqtyCompenColC.TabIndex = 20;
+            this.txtEqtyCompenColC.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtEqtyCompenColC.Tag = "FAQ1120SS3P3RL7";
+            ultraToolTipInfo24.ToolTipText = "Enter the Equity-based compensation in Column (c)";
+            this.ttmSchM3.SetUltraToolTip(this.txtEqtyCompenColC, ultraToolTipInfo24);
+            this.label67.BackColor = System.Drawing.Color.Transparent;
+            this.label67.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label67.Location = new System.Drawing.Point(472, 333);
+            this.label67.Name = "label67";
+            this.label67.Size = new System.Drawing.Size(11, 15);
+            this.label67.TabIndex = 819;
+            this.label67.Text = "$";
+            this.label67.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtEqtyCompenColB
+            // 
+            appearance471.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance471.FontData.Name = "Verdana";
+            appearance471.FontData.SizeInPoints = 6.75F;
+            appearance471.ForeColor = System.Drawing.Color.Black;
+            appearance471.TextHAlign = Infragistics.Win.HAlign.Right;
+            appearance471.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtEqtyCompenColB.Appearance = appearance471;
+            this.txtEqtyCompenColB.AutoSize = false;
+            this.txtEqtyCompenColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance472.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
+            ultraButton64.Appearance = appearance472;
+            ultraButton64.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            ultraButton64.Key = "SCRATCH";
+            ultraButton64.Tag = "FORM 1120S(SCHEDULE M-3)#7b Equity-based compensation#scorp_schM3#eqty_compen_colB#1001";
+            this.txtEqtyCompenColB.ButtonsRight.Add(ultraButton64);
+            this.txtEqtyCompenColB.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEqtyCompenColB.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEqtyCompenColB.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtEqtyCompenColB.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtEqtyCompenColB.InputMask = "{double:-11.2}";
+            this.txtEqtyCompenColB.Location = new System.Drawing.Point(353, 333);
+            this.txtEqtyCompenColB.Margin = new System.Windows.Forms.Padding(0);
+            appearance473.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance473.FontData.Name = "Verdana";
+            appearance473.FontData.SizeInPoints = 6.75F;
+            appearance473.ForeColor = System.Drawing.Color.Black;
+            appearance473.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtEqtyCompenColB.MaskLiteralsAppearance = appearance473;
+            this.txtEqtyCompenColB.Name = "txtEqtyCompenColB";
+            this.txtEqtyCompenColB.Nullable = false;
+            this.txtEqtyCompenColB.NullText = "0.00";
+            this.txtEqtyCompenColB.Padding = 0;
+            this.txtEqtyCompenColB.PromptChar = ' ';
+            this.txtEqtyCompenColB.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtEqtyCompenColB.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtEqtyCompenColB.Size = new System.Drawing.Size(100, 15);
+            this.txtEqtyCompenColB.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.txtEqtyCompenColB.TabIndex = 19;
+            this.txtEqtyCompenColB.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtEqtyCompenColB.Tag = "FAQ1120SS3P3RL7";
+            ultraToolTipInfo25.ToolTipText = "Enter the Equity-based compensation in Column (b)";
+            this.ttmSchM3.SetUltraToolTip(this.txtEqtyCompenColB, ultraToolTipInfo25);
+            this.label68.BackColor = System.Drawing.Color.Transparent;
+            this.label68.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label68.Location = new System.Drawing.Point(340, 333);
+            this.label68.Name = "label68";
+            this.label68.Size = new System.Drawing.Size(11, 15);
+            this.label68.TabIndex = 817;
+            this.label68.Text = "$";
+            this.label68.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtEqtyCompenColA
+            // 
+            appearance474.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance474.FontData.Name = "Verdana";
+            appearance474.FontData.SizeInPoints = 6.75F;
+            appearance474.ForeColor = System.Drawing.Color.Black;
+            appearance474.TextHAlign = Infragistics.Win.HAlign.Right;
+            appearance474.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtEqtyCompenColA.Appearance = appearance474;
+            this.txtEqtyCompenColA.AutoSize = false;
+            this.txtEqtyCompenColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance475.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
+            ultraButton63.Appearance = appearance475;
+            ultraButton63.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            ultraButton63.Key = "SCRATCH";
+            ultraButton63.Tag = "FORM 1120S(SCHEDULE M-3)#7a Equity-based compensation#scorp_schM3#eqty_compen_colA#1001";
+            this.txtEqtyCompenColA.ButtonsRight.Add(ultraButton63);
+            this.txtEqtyCompenColA.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEqtyCompenColA.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEqtyCompenColA.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtEqtyCompenColA.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtEqtyCompenColA.InputMask = "{double:-11.2}";
+            this.txtEqtyCompenColA.Location = new System.Drawing.Point(222, 333);
+            this.txtEqtyCompenColA.Margin = new System.Windows.Forms.Padding(0);
+            appearance476.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance476.FontData.Name = "Verdana";
+            appearance476.FontData.SizeInPoints = 6.75F;
+            appearance476.ForeColor = System.Drawing.Color.Black;
+            appearance476.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtEqtyCompenColA.MaskLiteralsAppearance = appearance476;
+            this.txtEqtyCompenColA.Name = "txtEqtyCompenColA";
+            this.txtEqtyCompenColA.Nullable = false;
+            this.txtEqtyCompenColA.NullText = "0.00";
+            this.txtEqtyCompenColA.Padding = 0;
+            this.txtEqtyCompenColA.PromptChar = ' ';
+            this.txtEqtyCompenColA.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtEqtyCompenColA.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtEqtyCompenColA.Size = new System.Drawing.Size(100, 15);
+            this.txtEqtyCompenColA.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.txtEqtyCompenColA.TabIndex = 18;
+            this.txtEqtyCompenColA.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtEqtyCompenColA.Tag = "FAQ1120SS3P3RL7";
+            ultraToolTipInfo26.ToolTipText = "Enter the Equity-based compensation in Column (a)";
+            this.ttmSchM3.SetUltraToolTip(this.txtEqtyCompenColA, ultraToolTipInfo26);
+            this.label69.BackColor = System.Drawing.Color.Transparent;
+            this.label69.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label69.Location = new System.Drawing.Point(209, 333);
+            this.label69.Name = "label69";
+            this.label69.Size = new System.Drawing.Size(11, 15);
+            this.label69.TabIndex = 815;
+            this.label69.Text = "$";
+            this.label69.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label70
+            // 
+            this.label70.AutoSize = true;
+            this.label70.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label70.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label70.Location = new System.Drawing.Point(29, 334);
+            this.label70.Name = "label70";
+            this.label70.Size = new System.Drawing.Size(164, 13);
+            this.label70.TabIndex = 813;
+            this.label70.Text = "Equity-based compensation.........";
+            this.label70.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label71
+            // 
+            this.label71.BackColor = System.Drawing.Color.Transparent;
+            this.label71.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label71.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label71.Location = new System.Drawing.Point(11, 333);
+            this.label71.Name = "label71";
+            this.label71.Size = new System.Drawing.Size(16, 16);
+            this.label71.TabIndex = 812;
+            this.label71.Text = "7";
+            this.label71.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtFrgndeferInctaxExpColC
+            // 
+            appearance477.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance477.FontData.Name = "Verdana";
+            appearance477.FontData.SizeInPoints = 6.75F;
+            appearance477.ForeColor = System.Drawing.Color.Black;
+            appearance477.TextHAlign = Infragistics.Win.HAlign.Right;
+            appearance477.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtFrgndeferInctaxExpColC.Appearance = appearance477;
+            this.txtFrgndeferInctaxExpColC.AutoSize = false;
+            this.txtFrgndeferInctaxExpColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance478.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
+            ultraButton65.Appearance = appearance478;
+            ultraButton65.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            ultraButton65.Key = "SCRATCH";
+            ultraButton65.Tag = "FORM 1120S(SCHEDULE M-3)#6c Foreign deferred income tax expense#scorp_schM3#frgndefer_inctax_exp_colC#1001";
+            this.txtFrgndeferInctaxExpColC.ButtonsRight.Add(ultraButton65);
+            this.txtFrgndeferInctaxExpColC.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtFrgndeferInctaxExpColC.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtFrgndeferInctaxExpColC.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtFrgndeferInctaxExpColC.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtFrgndeferInctaxExpColC.InputMask = "{double:-11.2}";
+            this.txtFrgndeferInctaxExpColC.Location = new System.Drawing.Point(485, 309);
+            this.txtFrgndeferInctaxExpColC.Margin = new System.Windows.Forms.Padding(0);
+            appearance479.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance479.FontData.Name = "Verdana";
+            appearance479.FontData.SizeInPoints = 6.75F;
+            appearance479.ForeColor = System.Drawing.Color.Black;
+            appearance479.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtFrgndeferInctaxExpColC.MaskLiteralsAppearance = appearance479;
+            this.txtFrgndeferInctaxExpColC.Name = "txtFrgndeferInctaxExpColC";
+            this.txtFrgndeferInctaxExpColC.Nullable = false;
+            this.txtFrgndeferInctaxExpColC.NullText = "0.00";
+            this.txtFrgndeferInctaxExpColC.Padding = 0;
+            this.txtFrgndeferInctaxExpColC.PromptChar = ' ';
+            this.txtFrgndeferInctaxExpColC.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtFrgndeferInctaxExpColC.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtFrgndeferInctaxExpColC.Size = new System.Drawing.Size(100, 15);
+            this.txtFrgndeferInctaxExpColC.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.txtFrgndeferInctaxExpColC.TabIndex = 17;
+            this.txtFrgndeferInctaxExpColC.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtFrgndeferInctaxExpColC.Tag = "FAQ1120SS3P3RL1T6";
+            ultraToolTipInfo27.ToolTipText = "Enter the Foreign deferred income tax expense in Column (c)";
+            this.ttmSchM3.SetUltraToolTip(this.txtFrgndeferInctaxExpColC, ultraToolTipInfo27);
+            this.label42.BackColor = System.Drawing.Color.Transparent;
+            this.label42.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label42.Location = new System.Drawing.Point(472, 309);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(11, 15);
+            this.label42.TabIndex = 779;
+            this.label42.Text = "$";
+            this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtFrgndeferInctaxExpColB
+            // 
+            appearance483.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance483.FontData.Name = "Verdana";
+            appearance483.FontData.SizeInPoints = 6.75F;
+            appearance483.ForeColor = System.Drawing.Color.Black;
+            appearance483.TextHAlign = Infragistics.Win.HAlign.Right;
+            appearance483.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtFrgndeferInctaxExpColB.Appearance = appearance483;
+            this.txtFrgndeferInctaxExpColB.AutoSize = false;
+            this.txtFrgndeferInctaxExpColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance484.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
+            ultraButton93.Appearance = appearance484;
+            ultraButton93.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            ultraButton93.Key = "SCRATCH";
+            ultraButton93.Tag = "FORM 1120S(SCHEDULE M-3)#6b Foreign deferred income tax expense#scorp_schM3#frgndefer_inctax_exp_colB#1001";
+            this.txtFrgndeferInctaxExpColB.ButtonsRight.Add(ultraButton93);
+            this.txtFrgndeferInctaxExpColB.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtFrgndeferInctaxExpColB.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtFrgndeferInctaxExpColB.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtFrgndeferInctaxExpColB.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtFrgndeferInctaxExpColB.InputMask = "{double:-11.2}";
+            this.txtFrgndeferInctaxExpColB.Location = new System.Drawing.Point(353, 309);
+            this.txtFrgndeferInctaxExpColB.Margin = new System.Windows.Forms.Padding(0);
+            appearance485.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance485.FontData.Name = "Verdana";
+            appearance485.FontData.SizeInPoints = 6.75F;
+            appearance485.ForeColor = System.Drawing.Color.Black;
+            appearance485.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtFrgndeferInctaxExpColB.MaskLiteralsAppearance = appearance485;
+            this.txtFrgndeferInctaxExpColB.Name = "txtFrgndeferInctaxExpColB";
+            this.txtFrgndeferInctaxExpColB.Nullable = false;
+            this.txtFrgndeferInctaxExpColB.NullText = "0.00";
+            this.txtFrgndeferInctaxExpColB.Padding = 0;
+            this.txtFrgndeferInctaxExpColB.PromptChar = ' ';
+            this.txtFrgndeferInctaxExpColB.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtFrgndeferInctaxExpColB.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtFrgndeferInctaxExpColB.Size = new System.Drawing.Size(100, 15);
+            this.txtFrgndeferInctaxExpColB.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.txtFrgndeferInctaxExpColB.TabIndex = 16;
+            this.txtFrgndeferInctaxExpColB.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtFrgndeferInctaxExpColB.Tag = "FAQ1120SS3P3RL1T6";
+            ultraToolTipInfo28.ToolTipText = "Enter the Foreign deferred income tax expense in Column (b)";
+            this.ttmSchM3.SetUltraToolTip(this.txtFrgndeferInctaxExpColB, ultraToolTipInfo28);
+            this.label43.BackColor = System.Drawing.Color.Transparent;
+            this.label43.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label43.Location = new System.Drawing.Point(340, 309);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(11, 15);
+            this.label43.TabIndex = 777;
+            this.label43.Text = "$";
+            this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtFrgndeferInctaxExpColA
+            // 
+            appearance486.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance486.FontData.Name = "Verdana";
+            appearance486.FontData.SizeInPoints = 6.75F;
+            appearance486.ForeColor = System.Drawing.Color.Black;
+            appearance486.TextHAlign = Infragistics.Win.HAlign.Right;
+            appearance486.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtFrgndeferInctaxExpColA.Appearance = appearance486;
+            this.txtFrgndeferInctaxExpColA.AutoSize = false;
+            this.txtFrgndeferInctaxExpColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance487.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
+            ultraButton92.Appearance = appearance487;
+            ultraButton92.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            ultraButton92.Key = "SCRATCH";
+            ultraButton92.Tag = "FORM 1120S(SCHEDULE M-3)#6a Foreign deferred income tax expense#scorp_schM3#frgndefer_inctax_exp_colA#1001";
+            this.txtFrgndeferInctaxExpColA.ButtonsRight.Add(ultraButton92);
+            this.txtFrgndeferInctaxExpColA.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtFrgndeferInctaxExpColA.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtFrgndeferInctaxExpColA.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtFrgndeferInctaxExpColA.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtFrgndeferInctaxExpColA.InputMask = "{double:-11.2}";
+            this.txtFrgndeferInctaxExpColA.Location = new System.Drawing.Point(222, 309);
+            this.txtFrgndeferInctaxExpColA.Margin = new System.Windows.Forms.Padding(0);
+            appearance488.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance488.FontData.Name = "Verdana";
+            appearance488.FontData.SizeInPoints = 6.75F;
+            appearance488.ForeColor = System.Drawing.Color.Black;
+            appearance488.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtFrgndeferInctaxExpColA.MaskLiteralsAppearance = appearance488;
+            this.txtFrgndeferInctaxExpColA.Name = "txtFrgndeferInctaxExpColA";
+            this.txtFrgndeferInctaxExpColA.Nullable = false;
+            this.txtFrgndeferInctaxExpColA.NullText = "0.00";
+            this.txtFrgndeferInctaxExpColA.Padding = 0;
+            this.txtFrgndeferInctaxExpColA.PromptChar = ' ';
+            this.txtFrgndeferInctaxExpColA.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtFrgndeferInctaxExpColA.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtFrgndeferInctaxExpColA.Size = new System.Drawing.Size(100, 15);
+            this.txtFrgndeferInctaxExpColA.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.txtFrgndeferInctaxExpColA.TabIndex = 15;
+            this.txtFrgndeferInctaxExpColA.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtFrgndeferInctaxExpColA.Tag = "FAQ1120SS3P3RL1T6";
+            ultraToolTipInfo29.ToolTipText = "Enter the Foreign deferred income tax expense in Column (a)";
+            this.ttmSchM3.SetUltraToolTip(this.txtFrgndeferInctaxExpColA, ultraToolTipInfo29);
+            this.label44.BackColor = System.Drawing.Color.Transparent;
+            this.label44.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label44.Location = new System.Drawing.Point(209, 309);
+            this.label44.Name = "label44";
+            this.label44.Size = new System.Drawing.Size(11, 15);
+            this.label44.TabIndex = 775;
+            this.label44.Text = "$";
+            this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label45
+            // 
+            this.label45.AutoSize = true;
+            this.label45.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label45.Location = new System.Drawing.Point(29, 298);
+            this.label45.Name = "label45";
+            this.label45.Size = new System.Drawing.Size(163, 26);
+            this.label45.TabIndex = 773;
+            this.label45.Text = "Foreign deferred income\r\ntax expense.................................";
+            this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label46
+            // 
+            this.label46.BackColor = System.Drawing.Color.Transparent;
+            this.label46.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label46.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label46.Location = new System.Drawing.Point(11, 298);
+            this.label46.Name = "label46";
+            this.label46.Size = new System.Drawing.Size(16, 16);
+            this.label46.TabIndex = 772;
+            this.label46.Text = "6";
+            this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtFrgncurrInctaxExpColC
+            // 
+            appearance489.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance489.FontData.Name = "Verdana";
+            appearance489.FontData.SizeInPoints = 6.75F;
+            appearance489.ForeColor = System.Drawing.Color.Black;
+            appearance489.TextHAlign = Infragistics.Win.HAlign.Right;
+            appearance489.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtFrgncurrInctaxExpColC.Appearance = appearance489;
+            this.txtFrgncurrInctaxExpColC.AutoSize = false;
+            this.txtFrgncurrInctaxExpColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance490.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
+            ultraButton14.Appearance = appearance490;
+            ultraButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            ultraButton14.Key = "SCRATCH";
+            ultraButton14.Tag = "FORM 1120S(SCHEDULE M-3)#5c Foreign current income tax expense#scorp_schM3#frgncurr_inctax_exp_colC#1001";
+            this.txtFrgncurrInctaxExpColC.ButtonsRight.Add(ultraButton14);
+            this.txtFrgncurrInctaxExpColC.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtFrgncurrInctaxExpColC.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtFrgncurrInctaxExpColC.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtFrgncurrInctaxExpColC.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtFrgncurrInctaxExpColC.InputMask = "{double:-11.2}";
+            this.txtFrgncurrInctaxExpColC.Location = new System.Drawing.Point(485, 271);
+            this.txtFrgncurrInctaxExpColC.Margin = new System.Windows.Forms.Padding(0);
+            appearance491.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance491.FontData.Name = "Verdana";
+            appearance491.FontData.SizeInPoints = 6.75F;
+            appearance491.ForeColor = System.Drawing.Color.Black;
+            appearance491.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.txtFrgncurrInctaxExpColC.MaskLiteralsAppearance = appearance491;
+            this.txtFrgncurrInctaxExpColC.Name = "txtFrgncurrInctaxExpColC";
+            this.txtFrgncurrInctaxExpColC.Nullable = false;
+            this.txtFrgncurrInctaxExpColC.NullText = "0.00";
+            this.txtFrgncurrInctaxExpColC.Padding = 0;
+            this.txtFrgncurrInctaxExpColC.PromptChar = ' ';
+            this.txtFrgncurrInctaxExpColC.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtFrgncurrInctaxExpColC.ShowInkButton = Infragistics.Win.ShowInkButton.WhenNeeded;
+            this.txtFrgncurrInctaxExpColC.Size = new System.Drawing.Size(100, 15);
+            this.txtFrgncurrInctaxExpColC.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace NorsaVo.ZentaNex.DC {
+    public partial class NORRILIAEITCChildInfo {
+    }
+}

@@ -1,0 +1,6 @@
+namespace NorsaVo.ZentaNex.FenbeRex
+{
+    partial class FenbeRexFrm1050
+    {
+    }
+}

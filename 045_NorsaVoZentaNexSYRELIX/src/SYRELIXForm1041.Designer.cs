@@ -1,0 +1,7 @@
+namespace NorsaVo.ZentaNex.SYRELIX
+{
+    partial class SYRELIXForm1041
+    {
+             
+    }
+}

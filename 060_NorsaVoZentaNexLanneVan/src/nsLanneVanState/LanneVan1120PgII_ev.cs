@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+using nsJALVOTIXFedForms.JALVOTIXFedSTPkg;
+using nsJALVOTIXGlobal.JALVOTIXGlobalVariables;
+
+namespace nsLanneVanState
+{
+}

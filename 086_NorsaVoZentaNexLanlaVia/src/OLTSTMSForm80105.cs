@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Infragistics.Win.Misc;
+
+
+
+namespace NorsaVo.ZentaNex.LanlaVia
+{
+    public partial class OLTSTMSForm80105 : UserControl
+    {
+        public OLTSTMSForm80105()
+        {
+            // This call must come before any code that touches the child controls.
+            InitializeComponent();
+        }
+        
+    }
+}

@@ -1,0 +1,239 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+namespace NorsaVo.ZentaNex.TorleRio
+{
+    public partial class SYRONOCT56 : System.Windows.Forms.UserControl
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        private System.Windows.Forms.Label lblWarning;
+        private System.Windows.Forms.Label lblFormOverrideMsg;
+        private System.Windows.Forms.GroupBox gbxCT56;
+        private System.Windows.Forms.Label label2;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNyCt56OvePayForm;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56OvePayMon;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56OvePayDay;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56OvePayYear;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label20;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56OvePayCola;
+        private System.Windows.Forms.Label label21;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56OvePriCola;
+        private System.Windows.Forms.Label label22;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56OvePayColb;
+        private System.Windows.Forms.Label label23;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56OvePriColb;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label16;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56FouInsCola;
+        private System.Windows.Forms.Label label17;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56ThiInsCola;
+        private System.Windows.Forms.Label label18;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56SecInsCola;
+        private System.Windows.Forms.Label label19;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56ManInsCola;
+        private System.Windows.Forms.Label label183;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56FouInsColb;
+        private System.Windows.Forms.Label label184;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56ThiInsColb;
+        private System.Windows.Forms.Label label185;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56SecInsColb;
+        private System.Windows.Forms.Label label186;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56ManInsColb;
+        private System.Windows.Forms.Label label176;
+        private System.Windows.Forms.Label label177;
+        private System.Windows.Forms.Label label178;
+        private System.Windows.Forms.Label label180;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56FouInsMon;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56FouInsDay;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56FouInsYear;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56ThiInsMon;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56ThiInsDay;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56ThiInsYear;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56SecInsMon;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56SecInsDay;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56SecInsYear;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56ManInsMon;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56ManInsDay;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt56ManInsYear;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56MtaWrk;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label lblNyMtaSur;
+        private System.Windows.Forms.Label label13;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt56TaxWrk;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label lblNyFranTax;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label lblMainHead;
+        private System.Windows.Forms.Label lbl22a;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label179;
+        private System.Windows.Forms.Label label175;
+        private System.Windows.Forms.Label label174;
+        private System.Windows.Forms.Label label173;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label1;
+
+        public void ApplyTheme()
+        {
+
+            if (NorsaVo.TalviRel.PribeNia.CurrentThemeColor != "DEFAULT")
+            {
+                lblWarning.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                lblFormOverrideMsg.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_223_216_224;
+                lblFormOverrideMsg.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                label24.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label24.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                label25.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label25.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                label173.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label173.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                label174.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label174.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                label175.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label175.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                label179.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label179.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                label11.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label11.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                lbl22a.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                lbl22a.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                lblMainHead.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_223_216_224;
+                lblMainHead.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                label4.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_223_216_224;
+                label4.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                lblNyFranTax.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label43.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56TaxWrk.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56TaxWrk.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label13.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_223_216_224;
+                label13.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                lblNyMtaSur.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label10.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56MtaWrk.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56MtaWrk.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ManInsYear.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ManInsYear.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ManInsYear.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56ManInsDay.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ManInsDay.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ManInsDay.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56ManInsMon.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ManInsMon.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ManInsMon.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56SecInsYear.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56SecInsYear.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56SecInsYear.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56SecInsDay.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56SecInsDay.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56SecInsDay.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56SecInsMon.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56SecInsMon.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56SecInsMon.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56ThiInsYear.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ThiInsYear.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ThiInsYear.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56ThiInsDay.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ThiInsDay.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ThiInsDay.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56ThiInsMon.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ThiInsMon.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56ThiInsMon.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56FouInsYear.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56FouInsYear.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56FouInsYear.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56FouInsDay.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56FouInsDay.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56FouInsDay.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56FouInsMon.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56FouInsMon.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56FouInsMon.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                label180.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label178.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label177.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label176.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56ManInsColb.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56ManInsColb.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label186.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56SecInsColb.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56SecInsColb.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label185.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56ThiInsColb.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56ThiInsColb.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label184.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56FouInsColb.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56FouInsColb.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label183.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56ManInsCola.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56ManInsCola.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label19.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56SecInsCola.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56SecInsCola.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label18.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56ThiInsCola.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56ThiInsCola.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label17.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56FouInsCola.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56FouInsCola.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label16.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label27.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label26.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56OvePriColb.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56OvePriColb.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label23.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56OvePayColb.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56OvePayColb.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label22.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56OvePriCola.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56OvePriCola.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label21.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                txtNyCt56OvePayCola.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                txtNyCt56OvePayCola.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label20.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label28.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_223_216_224;
+                label28.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                cboNyCt56OvePayYear.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56OvePayYear.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56OvePayYear.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56OvePayDay.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56OvePayDay.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56OvePayDay.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                cboNyCt56OvePayMon.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56OvePayMon.Appearance.BorderColor3DBase = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                cboNyCt56OvePayMon.ButtonAppearance.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_162_168_193;
+                txtNyCt56OvePayForm.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                label2.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_223_216_224;
+                label2.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                gbxCT56.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+                label3.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_223_216_224;
+                label3.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                label1.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_223_216_224;
+                label1.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+
+                this.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
+            }
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+
+    }
+}

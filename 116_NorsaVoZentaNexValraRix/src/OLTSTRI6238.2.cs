@@ -1,0 +1,227 @@
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Windows.Forms;
+
+using Infragistics.Shared;
+using Infragistics.Win;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.ValraRix
+{
+    public partial class OLTSTRI6238 : System.Windows.Forms.UserControl
+    {
+        /// <summary>
+        /// Defaults the filing choice to No (value "0") and starts the full-year-resident notice
+        /// hidden.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo22 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Address Street, Apt.No", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.ValueListItem valueListItem40 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem41 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo48 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Do you like to file RI 6238", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance47 = new Infragistics.Win.Appearance();
+            this.txtRIUt2Addr.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRIUt2Addr.Location = new System.Drawing.Point(358, 70);
+            this.txtRIUt2Addr.MaxLength = 35;
+            this.txtRIUt2Addr.Name = "txtRIUt2Addr";
+            this.txtRIUt2Addr.Size = new System.Drawing.Size(106, 15);
+            this.txtRIUt2Addr.TabIndex = 5;
+            this.txtRIUt2Addr.Tag = "FAQRIFRM6238QUAA";
+            ultraToolTipInfo22.ToolTipText = "Address Street, Apt.No";
+            this.ttmSTRI.SetUltraToolTip(this.txtRIUt2Addr, ultraToolTipInfo22);
+            this.txtRIUt2Addr.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.label8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label8.Location = new System.Drawing.Point(28, 92);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(186, 15);
+            this.label8.TabIndex = 5556300;
+            this.label8.Text = "City or Town........................................";
+            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label6.Location = new System.Drawing.Point(28, 70);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(186, 15);
+            this.label6.TabIndex = 5556299;
+            this.label6.Text = "Address Street, Apt.No ......................";
+            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label1.AutoSize = true;
+            this.label1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label1.Location = new System.Drawing.Point(13, 70);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(13, 14);
+            this.label1.TabIndex = 5556298;
+            this.label1.Text = "1";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(216)))), ((int)(((byte)(224)))));
+            this.label2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label2.Location = new System.Drawing.Point(482, 41);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(106, 18);
+            this.label2.TabIndex = 5556297;
+            this.label2.Text = "UNIT 3";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(216)))), ((int)(((byte)(224)))));
+            this.label3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label3.Location = new System.Drawing.Point(358, 41);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(106, 18);
+            this.label3.TabIndex = 5556296;
+            this.label3.Text = "UNIT 2";
+            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(216)))), ((int)(((byte)(224)))));
+            this.label15.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label15.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label15.Location = new System.Drawing.Point(233, 41);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(106, 18);
+            this.label15.TabIndex = 5556295;
+            this.label15.Text = "UNIT 1 ";
+            this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label11.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(216)))), ((int)(((byte)(224)))));
+            this.label11.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label11.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label11.Location = new System.Drawing.Point(6, 16);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(582, 16);
+            this.label11.TabIndex = 5556294;
+            this.label11.Text = "PART 1 DWELLING UNIT INFORMATION";
+            this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.rdoRI6238Ind.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.rdoRI6238Ind.CheckedIndex = 1;
+            valueListItem40.DataValue = "1";
+            valueListItem40.DisplayText = "Yes";
+            valueListItem41.DataValue = "0";
+            valueListItem41.DisplayText = "No";
+            this.rdoRI6238Ind.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem40,
+            valueListItem41});
+            this.rdoRI6238Ind.ItemSpacingHorizontal = 9;
+            this.rdoRI6238Ind.Location = new System.Drawing.Point(453, 50);
+            this.rdoRI6238Ind.Name = "rdoRI6238Ind";
+            this.rdoRI6238Ind.Size = new System.Drawing.Size(104, 14);
+            this.rdoRI6238Ind.TabIndex = 0;
+            this.rdoRI6238Ind.Tag = "FAQRIFRM6238";
+            this.rdoRI6238Ind.Text = "No";
+            ultraToolTipInfo48.ToolTipText = "Do you like to file RI 6238";
+            this.ttmSTRI.SetUltraToolTip(this.rdoRI6238Ind, ultraToolTipInfo48);
+            this.rdoRI6238Ind.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+            this.lblforfile4868.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblforfile4868.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblforfile4868.Location = new System.Drawing.Point(15, 49);
+            this.lblforfile4868.Name = "lblforfile4868";
+            this.lblforfile4868.Size = new System.Drawing.Size(432, 15);
+            this.lblforfile4868.TabIndex = 1409;
+            this.lblforfile4868.Text = "Do you like to file RI 6238.............................................................." +
+    "...............";
+            this.lblforfile4868.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblformdetail.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(216)))), ((int)(((byte)(224)))));
+            this.lblformdetail.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblformdetail.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.lblformdetail.Location = new System.Drawing.Point(6, 13);
+            this.lblformdetail.Name = "lblformdetail";
+            this.lblformdetail.Size = new System.Drawing.Size(605, 16);
+            this.lblformdetail.TabIndex = 1408;
+            this.lblformdetail.Text = "RI RESIDENTIAL LEAD ABATEMENT INCOME TAX CREDIT  RI-6238";
+            this.lblformdetail.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.gbxFormOverrideMsg.Controls.Add(this.label34);
+            this.gbxFormOverrideMsg.Controls.Add(this.lblFormOverrideMsg);
+            this.gbxFormOverrideMsg.Location = new System.Drawing.Point(4, 1392);
+            this.gbxFormOverrideMsg.Name = "gbxFormOverrideMsg";
+            this.gbxFormOverrideMsg.Size = new System.Drawing.Size(645, 122);
+            this.gbxFormOverrideMsg.TabIndex = 2614;
+            this.gbxFormOverrideMsg.TabStop = false;
+            this.gbxFormOverrideMsg.Visible = false;
+            this.label34.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label34.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label34.ForeColor = System.Drawing.Color.Red;
+            this.label34.Location = new System.Drawing.Point(59, 53);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(502, 35);
+            this.label34.TabIndex = 0;
+            this.label34.Text = "Form RI 6238 Eligible Only for Full Year Resident ";
+            this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblFormOverrideMsg.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(216)))), ((int)(((byte)(224)))));
+            this.lblFormOverrideMsg.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFormOverrideMsg.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.lblFormOverrideMsg.Location = new System.Drawing.Point(9, 13);
+            this.lblFormOverrideMsg.Name = "lblFormOverrideMsg";
+            this.lblFormOverrideMsg.Size = new System.Drawing.Size(573, 16);
+            this.lblFormOverrideMsg.TabIndex = 1172;
+            this.lblFormOverrideMsg.Text = "Form Override Message";
+            this.lblFormOverrideMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            appearance47.BackColor = System.Drawing.Color.White;
+            appearance47.BackColor2 = System.Drawing.Color.WhiteSmoke;
+            appearance47.BorderColor = System.Drawing.Color.Blue;
+            appearance47.ForeColor = System.Drawing.Color.Blue;
+            this.ttmSTRI.Appearance = appearance47;
+            this.ttmSTRI.AutoPopDelay = 3000;
+            this.ttmSTRI.ContainingControl = this;
+            this.errproSTRI.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
+            this.errproSTRI.ContainerControl = this;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.Controls.Add(this.gbxFormOverrideMsg);
+            this.Controls.Add(this.gbxRI6238box);
+            this.Name = "OLTSTRI6238";
+            this.Size = new System.Drawing.Size(665, 1692);
+            this.gbxRI6238box.ResumeLayout(false);
+            this.grp6238Info.ResumeLayout(false);
+            this.grp6238Info.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIUt1City)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIUt3City)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIUt3Addr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIUt1Addr)).EndInit();
+            this.gbxLandLord.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.rdoRIUt3HhIncInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoRIUt2HhIncInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoRIUt1HhIncInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoRIRntPropInd)).EndInit();
+            this.gbxRenter.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txtRi6238RntllCity)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIRntLlZip)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIRntLlAddr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIRntLlNam)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboRIRntLlSt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoRIRntLRInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoRIRntResInd)).EndInit();
+            this.gbxOwner.ResumeLayout(false);
+            this.grpOwnDet.ResumeLayout(false);
+            this.grpOwnDet.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRi6238OthOwnCity)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIOthOwnZip)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIOthOwnAdd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIOthOwnNam)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboRIOthOwnSt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoRIPrinevikOwnInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoRIOwnLRInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoRIOwnResInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboRIUt3LRInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboRIUt2LRInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboRIUt1LRInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboRIUt3ClmdInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboRIUt2ClmdInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboRIUt1ClmdInd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIUt2City)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRIUt2Addr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoRI6238Ind)).EndInit();
+            this.gbxFormOverrideMsg.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.errproSTRI)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+    }//End of Class OLTSTRI6238
+}//End of Namespace NorsaVo.ZentaNex.ValraRix

@@ -1,0 +1,726 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Infragistics.Win.UltraWinToolTip;
+using Infragistics.Win.Misc;
+using NorsaVo;
+
+namespace NorsaVo.ZentaNex.ObneDex
+{
+	public partial class RALDEREXPWU : System.Windows.Forms.UserControl
+	{
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter your refundable credits (excluding estimated tax and surcharge paid)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton2 = new Infragistics.Win.UltraWinEditors.EditorButton();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo2 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter your refundable credits (excluding estimated tax and surcharge paid)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton3 = new Infragistics.Win.UltraWinEditors.EditorButton();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo3 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter your refundable credits (excluding estimated tax and surcharge paid)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton4 = new Infragistics.Win.UltraWinEditors.EditorButton();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo4 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter your refundable credits (excluding estimated tax and surcharge paid)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton5 = new Infragistics.Win.UltraWinEditors.EditorButton();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo5 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter your nonrefundable credits ", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton6 = new Infragistics.Win.UltraWinEditors.EditorButton();
+            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo6 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter your nonrefundable credits ", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton7 = new Infragistics.Win.UltraWinEditors.EditorButton();
+            Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo7 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter your nonrefundable credits ", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            this.gbxInputs = new System.Windows.Forms.GroupBox();
+            this.label101 = new System.Windows.Forms.Label();
+            this.gbxWIAnnualized = new System.Windows.Forms.GroupBox();
+            this.txtWiPwuRefunCrdtd = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuRefunCrdtdSD = new System.Windows.Forms.Label();
+            this.txtWiPwuRefunCrdtc = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuRefunCrdtcSD = new System.Windows.Forms.Label();
+            this.txtWiPwuRefunCrdtb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuRefunCrdtbSD = new System.Windows.Forms.Label();
+            this.lblWiPwuRefunCrdtLine = new System.Windows.Forms.Label();
+            this.txtWiPwuRefunCrdta = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuRefunCrdtaSD = new System.Windows.Forms.Label();
+            this.lblWiPwuRefunCrdt = new System.Windows.Forms.Label();
+            this.txtWiPwuNonrefCrdtd = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuNonrefCrdtdSD = new System.Windows.Forms.Label();
+            this.txtWiPwuNonrefCrdtc = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuNonrefCrdtcSD = new System.Windows.Forms.Label();
+            this.txtWiPwuNonrefCrdtb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuNonrefCrdtbSD = new System.Windows.Forms.Label();
+            this.lblWiPwuNonrefCrdtLine = new System.Windows.Forms.Label();
+            this.txtWiPwuNonrefCrdta = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuNonrefCrdtaSD = new System.Windows.Forms.Label();
+            this.lblWiPwuNonrefCrdt = new System.Windows.Forms.Label();
+            this.txtWiPwuAdjNbld = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuAdjNbldSD = new System.Windows.Forms.Label();
+            this.txtWiPwuAdjNblc = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuAdjNblcSD = new System.Windows.Forms.Label();
+            this.txtWiPwuAdjNblb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuAdjNblbSD = new System.Windows.Forms.Label();
+            this.lblWiPwuAdjNblLine = new System.Windows.Forms.Label();
+            this.txtWiPwuAdjNbla = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuAdjNblaSD = new System.Windows.Forms.Label();
+            this.lblWiPwuAdjNbl = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.txtWiPwuNetIncd = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuNetIncdSD = new System.Windows.Forms.Label();
+            this.txtWiPwuNetIncc = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuNetInccSD = new System.Windows.Forms.Label();
+            this.txtWiPwuNetIncb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuNetIncbSD = new System.Windows.Forms.Label();
+            this.lblWiPwuNetIncLine = new System.Windows.Forms.Label();
+            this.txtWiPwuNetInca = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuNetIncaSD = new System.Windows.Forms.Label();
+            this.lblWiPwuNetInc = new System.Windows.Forms.Label();
+            this.chkWIPwuAnnua = new System.Windows.Forms.CheckBox();
+            this.lblpart3 = new System.Windows.Forms.Label();
+            this.chkWIPwuUnextended = new System.Windows.Forms.CheckBox();
+            this.lblpart2 = new System.Windows.Forms.Label();
+            this.gbxWIunextended = new System.Windows.Forms.GroupBox();
+            this.rdoWiPwuUnextDueInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            this.txtWiPwuPenFivePer = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuPenFivePerSD = new System.Windows.Forms.Label();
+            this.lblWiPwuPenFivePerLine = new System.Windows.Forms.Label();
+            this.lblWiPwuPenFivePer = new System.Windows.Forms.Label();
+            this.lblWiPwuFiledLateLine = new System.Windows.Forms.Label();
+            this.lblWiPwuFiledLate = new System.Windows.Forms.Label();
+            this.txtWiPwuIntAmountb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuIntAmountbSD = new System.Windows.Forms.Label();
+            this.txtWiPwuIntAmounta = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuIntAmountaSD = new System.Windows.Forms.Label();
+            this.label104 = new System.Windows.Forms.Label();
+            this.label105 = new System.Windows.Forms.Label();
+            this.cboWIPwuPart2Year = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cboWIPwuPart2Day = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cboWIPwuPart2mon = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.lblWiPwuIntAmountLine = new System.Windows.Forms.Label();
+            this.lblWiPwuIntAmount = new System.Windows.Forms.Label();
+            this.txtWiPwuPaymentb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuPaymentbSD = new System.Windows.Forms.Label();
+            this.txtWiPwuPaymenta = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuPaymentaSD = new System.Windows.Forms.Label();
+            this.lblWiPwuPaymentLine = new System.Windows.Forms.Label();
+            this.lblWiPwuPayment = new System.Windows.Forms.Label();
+            this.lblpart2desc = new System.Windows.Forms.Label();
+            this.lblpart2a = new System.Windows.Forms.Label();
+            this.lblpart2b = new System.Windows.Forms.Label();
+            this.txtWiPwuUnextDued = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtWiPwuUnextDuec = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtWiPwuUnextDueb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuUnextDueLine = new System.Windows.Forms.Label();
+            this.txtWiPwuUnextDuea = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuUnextDue = new System.Windows.Forms.Label();
+            this.txtwiPwuDateCrybackd = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtwiPwuDateCrybackc = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtwiPwuDateCrybackb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblwiPwuDateCrybackdLine = new System.Windows.Forms.Label();
+            this.txtwiPwuDateCrybacka = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblwiPwuDateCrybackd = new System.Windows.Forms.Label();
+            this.txtWiPwuCryfwOverpayd = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuCryfwOverpaydSD = new System.Windows.Forms.Label();
+            this.txtWiPwuCryfwOverpayc = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuCryfwOverpaycSD = new System.Windows.Forms.Label();
+            this.txtWiPwuCryfwOverpayb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuCryfwOverpaybSD = new System.Windows.Forms.Label();
+            this.lblWiPwuCryfwOverpayLine = new System.Windows.Forms.Label();
+            this.lblWiPwuCryfwOverpay = new System.Windows.Forms.Label();
+            this.txtWiPwuLatePayd = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuLatePaydSD = new System.Windows.Forms.Label();
+            this.txtWiPwuLatePayc = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuLatePaycSD = new System.Windows.Forms.Label();
+            this.txtWiPwuLatePayb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuLatePaybSD = new System.Windows.Forms.Label();
+            this.lblWiPwuLatePayLine = new System.Windows.Forms.Label();
+            this.txtWiPwuLatePaya = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuLatePayaSD = new System.Windows.Forms.Label();
+            this.lblWiPwuLatePay = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.txtWiPwuEstHoldTaxd = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuEstHoldTaxdSD = new System.Windows.Forms.Label();
+            this.txtWiPwuEstHoldTaxc = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuEstHoldTaxcSD = new System.Windows.Forms.Label();
+            this.txtWiPwuEstHoldTaxb = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuEstHoldTaxbSD = new System.Windows.Forms.Label();
+            this.lblWiPwuEstHoldTaxLine = new System.Windows.Forms.Label();
+            this.txtWiPwuEstHoldTaxa = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblWiPwuEstHoldTaxaSD = new System.Windows.Forms.Label();
+            this.lblWiPwuEstHoldTax = new System.Windows.Forms.Label();
+            this.lblpart1 = new System.Windows.Forms.Label();
+            this.lblMainHead = new System.Windows.Forms.Label();
+            this.errproSTWI = new System.Windows.Forms.ErrorProvider(this.components);
+            this.ttmSTWI = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
+            this.rdoWIPwulstreturn = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            this.lblWIPwulstreturn = new System.Windows.Forms.Label();
+            this.gbxInputs.SuspendLayout();
+            this.gbxWIAnnualized.SuspendLayout();
+            this.gbxWIunextended.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoWiPwuUnextDueInd)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboWIPwuPart2Year)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboWIPwuPart2Day)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboWIPwuPart2mon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproSTWI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoWIPwulstreturn)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // gbxInputs
+            // 
+            this.gbxInputs.Controls.Add(this.rdoWIPwulstreturn);
+            this.gbxInputs.Controls.Add(this.lblWIPwulstreturn);
+            this.gbxInputs.Controls.Add(this.label101);
+            this.gbxInputs.Controls.Add(this.gbxWIAnnualized);
+            this.gbxInputs.Controls.Add(this.chkWIPwuAnnua);
+            this.gbxInputs.Controls.Add(this.lblpart3);
+            this.gbxInputs.Controls.Add(this.chkWIPwuUnextended);
+            this.gbxInputs.Controls.Add(this.lblpart2);
+            this.gbxInputs.Controls.Add(this.gbxWIunextended);
+            this.gbxInputs.Controls.Add(this.txtWiPwuUnextDued);
+            this.gbxInputs.Controls.Add(this.txtWiPwuUnextDuec);
+            this.gbxInputs.Controls.Add(this.txtWiPwuUnextDueb);
+            this.gbxInputs.Controls.Add(this.lblWiPwuUnextDueLine);
+            this.gbxInputs.Controls.Add(this.txtWiPwuUnextDuea);
+            this.gbxInputs.Controls.Add(this.lblWiPwuUnextDue);
+            this.gbxInputs.Controls.Add(this.txtwiPwuDateCrybackd);
+            this.gbxInputs.Controls.Add(this.txtwiPwuDateCrybackc);
+            this.gbxInputs.Controls.Add(this.txtwiPwuDateCrybackb);
+            this.gbxInputs.Controls.Add(this.lblwiPwuDateCrybackdLine);
+            this.gbxInputs.Controls.Add(this.txtwiPwuDateCrybacka);
+            this.gbxInputs.Controls.Add(this.lblwiPwuDateCrybackd);
+            this.gbxInputs.Controls.Add(this.txtWiPwuCryfwOverpayd);
+            this.gbxInputs.Controls.Add(this.lblWiPwuCryfwOverpaydSD);
+            this.gbxInputs.Controls.Add(this.txtWiPwuCryfwOverpayc);
+            this.gbxInputs.Controls.Add(this.lblWiPwuCryfwOverpaycSD);
+            this.gbxInputs.Controls.Add(this.txtWiPwuCryfwOverpayb);
+            this.gbxInputs.Controls.Add(this.lblWiPwuCryfwOverpaybSD);
+            this.gbxInputs.Controls.Add(this.lblWiPwuCryfwOverpayLine);
+            this.gbxInputs.Controls.Add(this.lblWiPwuCryfwOverpay);
+            this.gbxInputs.Controls.Add(this.txtWiPwuLatePayd);
+            this.gbxInputs.Controls.Add(this.lblWiPwuLatePaydSD);
+            this.gbxInputs.Controls.Add(this.txtWiPwuLatePayc);
+            this.gbxInputs.Controls.Add(this.lblWiPwuLatePaycSD);
+            this.gbxInputs.Controls.Add(this.txtWiPwuLatePayb);
+            this.gbxInputs.Controls.Add(this.lblWiPwuLatePaybSD);
+            this.gbxInputs.Controls.Add(this.lblWiPwuLatePayLine);
+            this.gbxInputs.Controls.Add(this.txtWiPwuLatePaya);
+            this.gbxInputs.Controls.Add(this.lblWiPwuLatePayaSD);
+            this.gbxInputs.Controls.Add(this.lblWiPwuLatePay);
+            this.gbxInputs.Controls.Add(this.label14);
+            this.gbxInputs.Controls.Add(this.label13);
+            this.gbxInputs.Controls.Add(this.label12);
+            this.gbxInputs.Controls.Add(this.label11);
+            this.gbxInputs.Controls.Add(this.txtWiPwuEstHoldTaxd);
+            this.gbxInputs.Controls.Add(this.lblWiPwuEstHoldTaxdSD);
+            this.gbxInputs.Controls.Add(this.txtWiPwuEstHoldTaxc);
+            this.gbxInputs.Controls.Add(this.lblWiPwuEstHoldTaxcSD);
+            this.gbxInputs.Controls.Add(this.txtWiPwuEstHoldTaxb);
+            this.gbxInputs.Controls.Add(this.lblWiPwuEstHoldTaxbSD);
+            this.gbxInputs.Controls.Add(this.lblWiPwuEstHoldTaxLine);
+            this.gbxInputs.Controls.Add(this.txtWiPwuEstHoldTaxa);
+            this.gbxInputs.Controls.Add(this.lblWiPwuEstHoldTaxaSD);
+            this.gbxInputs.Controls.Add(this.lblWiPwuEstHoldTax);
+            this.gbxInputs.Controls.Add(this.lblpart1);
+            this.gbxInputs.Controls.Add(this.lblMainHead);
+            this.gbxInputs.Location = new System.Drawing.Point(5, 0);
+            this.gbxInputs.Name = "gbxInputs";
+            this.gbxInputs.Size = new System.Drawing.Size(630, 920);
+            this.gbxInputs.TabIndex = 0;
+            this.gbxInputs.TabStop = false;
+            this.gbxInputs.Tag = "";
+            // 
+            // label101
+            // 
+            this.label101.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label101.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label101.Location = new System.Drawing.Point(351, 1027);
+            this.label101.Name = "label101";
+            this.label101.Size = new System.Drawing.Size(161, 14);
+            this.label101.TabIndex = 17508;
+            this.label101.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // gbxWIAnnualized
+            // 
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuRefunCrdtd);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuRefunCrdtdSD);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuRefunCrdtc);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuRefunCrdtcSD);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuRefunCrdtb);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuRefunCrdtbSD);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuRefunCrdtLine);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuRefunCrdta);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuRefunCrdtaSD);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuRefunCrdt);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuNonrefCrdtd);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNonrefCrdtdSD);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuNonrefCrdtc);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNonrefCrdtcSD);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuNonrefCrdtb);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNonrefCrdtbSD);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNonrefCrdtLine);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuNonrefCrdta);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNonrefCrdtaSD);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNonrefCrdt);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuAdjNbld);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuAdjNbldSD);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuAdjNblc);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuAdjNblcSD);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuAdjNblb);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuAdjNblbSD);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuAdjNblLine);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuAdjNbla);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuAdjNblaSD);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuAdjNbl);
+            this.gbxWIAnnualized.Controls.Add(this.label67);
+            this.gbxWIAnnualized.Controls.Add(this.label66);
+            this.gbxWIAnnualized.Controls.Add(this.label76);
+            this.gbxWIAnnualized.Controls.Add(this.label69);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuNetIncd);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNetIncdSD);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuNetIncc);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNetInccSD);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuNetIncb);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNetIncbSD);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNetIncLine);
+            this.gbxWIAnnualized.Controls.Add(this.txtWiPwuNetInca);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNetIncaSD);
+            this.gbxWIAnnualized.Controls.Add(this.lblWiPwuNetInc);
+            this.gbxWIAnnualized.Location = new System.Drawing.Point(5, 632);
+            this.gbxWIAnnualized.Name = "gbxWIAnnualized";
+            this.gbxWIAnnualized.Size = new System.Drawing.Size(620, 177);
+            this.gbxWIAnnualized.TabIndex = 25;
+            this.gbxWIAnnualized.TabStop = false;
+            this.gbxWIAnnualized.Tag = "";
+            // 
+            // txtWiPwuRefunCrdtd
+            // 
+            appearance1.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance1.FontData.Name = "Verdana";
+            appearance1.FontData.SizeInPoints = 6.75F;
+            appearance1.ForeColor = System.Drawing.Color.Black;
+            appearance1.TextHAlignAsString = "Right";
+            appearance1.TextVAlignAsString = "Bottom";
+            this.txtWiPwuRefunCrdtd.Appearance = appearance1;
+            this.txtWiPwuRefunCrdtd.AutoSize = false;
+            this.txtWiPwuRefunCrdtd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
+            this.txtWiPwuRefunCrdtd.ButtonsRight.Add(editorButton1);
+            this.txtWiPwuRefunCrdtd.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdtd.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdtd.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdtd.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.FormattedText;
+            this.txtWiPwuRefunCrdtd.InputMask = "{double:11.2}";
+            this.txtWiPwuRefunCrdtd.Location = new System.Drawing.Point(510, 143);
+            this.txtWiPwuRefunCrdtd.Margin = new System.Windows.Forms.Padding(0);
+            appearance2.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance2.FontData.Name = "Verdana";
+            appearance2.FontData.SizeInPoints = 6.75F;
+            appearance2.ForeColor = System.Drawing.Color.Black;
+            appearance2.TextVAlignAsString = "Bottom";
+            this.txtWiPwuRefunCrdtd.MaskLiteralsAppearance = appearance2;
+            this.txtWiPwuRefunCrdtd.Name = "txtWiPwuRefunCrdtd";
+            this.txtWiPwuRefunCrdtd.NonAutoSizeHeight = 0;
+            this.txtWiPwuRefunCrdtd.Nullable = false;
+            this.txtWiPwuRefunCrdtd.NullText = " 0.00";
+            this.txtWiPwuRefunCrdtd.Padding = 0;
+            this.txtWiPwuRefunCrdtd.PromptChar = ' ';
+            this.txtWiPwuRefunCrdtd.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtWiPwuRefunCrdtd.ShowInkButton = Infragistics.Win.ShowInkButton.OnForEditing;
+            this.txtWiPwuRefunCrdtd.Size = new System.Drawing.Size(85, 15);
+            this.txtWiPwuRefunCrdtd.TabIndex = 19;
+            this.txtWiPwuRefunCrdtd.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtWiPwuRefunCrdtd.Tag = "";
+            ultraToolTipInfo1.ToolTipText = "Enter your refundable credits (excluding estimated tax and surcharge paid)";
+            this.ttmSTWI.SetUltraToolTip(this.txtWiPwuRefunCrdtd, ultraToolTipInfo1);
+            this.txtWiPwuRefunCrdtd.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // lblWiPwuRefunCrdtdSD
+            // 
+            this.lblWiPwuRefunCrdtdSD.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblWiPwuRefunCrdtdSD.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWiPwuRefunCrdtdSD.Location = new System.Drawing.Point(495, 143);
+            this.lblWiPwuRefunCrdtdSD.Name = "lblWiPwuRefunCrdtdSD";
+            this.lblWiPwuRefunCrdtdSD.Size = new System.Drawing.Size(10, 14);
+            this.lblWiPwuRefunCrdtdSD.TabIndex = 17516;
+            this.lblWiPwuRefunCrdtdSD.Text = "$";
+            this.lblWiPwuRefunCrdtdSD.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtWiPwuRefunCrdtc
+            // 
+            appearance3.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance3.FontData.Name = "Verdana";
+            appearance3.FontData.SizeInPoints = 6.75F;
+            appearance3.ForeColor = System.Drawing.Color.Black;
+            appearance3.TextHAlignAsString = "Right";
+            appearance3.TextVAlignAsString = "Bottom";
+            this.txtWiPwuRefunCrdtc.Appearance = appearance3;
+            this.txtWiPwuRefunCrdtc.AutoSize = false;
+            this.txtWiPwuRefunCrdtc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
+            this.txtWiPwuRefunCrdtc.ButtonsRight.Add(editorButton2);
+            this.txtWiPwuRefunCrdtc.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdtc.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdtc.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdtc.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.FormattedText;
+            this.txtWiPwuRefunCrdtc.InputMask = "{double:11.2}";
+            this.txtWiPwuRefunCrdtc.Location = new System.Drawing.Point(405, 143);
+            this.txtWiPwuRefunCrdtc.Margin = new System.Windows.Forms.Padding(0);
+            appearance4.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance4.FontData.Name = "Verdana";
+            appearance4.FontData.SizeInPoints = 6.75F;
+            appearance4.ForeColor = System.Drawing.Color.Black;
+            appearance4.TextVAlignAsString = "Bottom";
+            this.txtWiPwuRefunCrdtc.MaskLiteralsAppearance = appearance4;
+            this.txtWiPwuRefunCrdtc.Name = "txtWiPwuRefunCrdtc";
+            this.txtWiPwuRefunCrdtc.NonAutoSizeHeight = 0;
+            this.txtWiPwuRefunCrdtc.Nullable = false;
+            this.txtWiPwuRefunCrdtc.NullText = " 0.00";
+            this.txtWiPwuRefunCrdtc.Padding = 0;
+            this.txtWiPwuRefunCrdtc.PromptChar = ' ';
+            this.txtWiPwuRefunCrdtc.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtWiPwuRefunCrdtc.ShowInkButton = Infragistics.Win.ShowInkButton.OnForEditing;
+            this.txtWiPwuRefunCrdtc.Size = new System.Drawing.Size(85, 15);
+            this.txtWiPwuRefunCrdtc.TabIndex = 18;
+            this.txtWiPwuRefunCrdtc.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtWiPwuRefunCrdtc.Tag = "";
+            ultraToolTipInfo2.ToolTipText = "Enter your refundable credits (excluding estimated tax and surcharge paid)";
+            this.ttmSTWI.SetUltraToolTip(this.txtWiPwuRefunCrdtc, ultraToolTipInfo2);
+            this.txtWiPwuRefunCrdtc.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // lblWiPwuRefunCrdtcSD
+            // 
+            this.lblWiPwuRefunCrdtcSD.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblWiPwuRefunCrdtcSD.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWiPwuRefunCrdtcSD.Location = new System.Drawing.Point(390, 143);
+            this.lblWiPwuRefunCrdtcSD.Name = "lblWiPwuRefunCrdtcSD";
+            this.lblWiPwuRefunCrdtcSD.Size = new System.Drawing.Size(10, 14);
+            this.lblWiPwuRefunCrdtcSD.TabIndex = 17514;
+            this.lblWiPwuRefunCrdtcSD.Text = "$";
+            this.lblWiPwuRefunCrdtcSD.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtWiPwuRefunCrdtb
+            // 
+            appearance5.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance5.FontData.Name = "Verdana";
+            appearance5.FontData.SizeInPoints = 6.75F;
+            appearance5.ForeColor = System.Drawing.Color.Black;
+            appearance5.TextHAlignAsString = "Right";
+            appearance5.TextVAlignAsString = "Bottom";
+            this.txtWiPwuRefunCrdtb.Appearance = appearance5;
+            this.txtWiPwuRefunCrdtb.AutoSize = false;
+            this.txtWiPwuRefunCrdtb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
+            this.txtWiPwuRefunCrdtb.ButtonsRight.Add(editorButton3);
+            this.txtWiPwuRefunCrdtb.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdtb.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdtb.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdtb.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.FormattedText;
+            this.txtWiPwuRefunCrdtb.InputMask = "{double:11.2}";
+            this.txtWiPwuRefunCrdtb.Location = new System.Drawing.Point(300, 143);
+            this.txtWiPwuRefunCrdtb.Margin = new System.Windows.Forms.Padding(0);
+            appearance6.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance6.FontData.Name = "Verdana";
+            appearance6.FontData.SizeInPoints = 6.75F;
+            appearance6.ForeColor = System.Drawing.Color.Black;
+            appearance6.TextVAlignAsString = "Bottom";
+            this.txtWiPwuRefunCrdtb.MaskLiteralsAppearance = appearance6;
+            this.txtWiPwuRefunCrdtb.Name = "txtWiPwuRefunCrdtb";
+            this.txtWiPwuRefunCrdtb.NonAutoSizeHeight = 0;
+            this.txtWiPwuRefunCrdtb.Nullable = false;
+            this.txtWiPwuRefunCrdtb.NullText = " 0.00";
+            this.txtWiPwuRefunCrdtb.Padding = 0;
+            this.txtWiPwuRefunCrdtb.PromptChar = ' ';
+            this.txtWiPwuRefunCrdtb.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtWiPwuRefunCrdtb.ShowInkButton = Infragistics.Win.ShowInkButton.OnForEditing;
+            this.txtWiPwuRefunCrdtb.Size = new System.Drawing.Size(85, 15);
+            this.txtWiPwuRefunCrdtb.TabIndex = 17;
+            this.txtWiPwuRefunCrdtb.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtWiPwuRefunCrdtb.Tag = "";
+            ultraToolTipInfo3.ToolTipText = "Enter your refundable credits (excluding estimated tax and surcharge paid)";
+            this.ttmSTWI.SetUltraToolTip(this.txtWiPwuRefunCrdtb, ultraToolTipInfo3);
+            this.txtWiPwuRefunCrdtb.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // lblWiPwuRefunCrdtbSD
+            // 
+            this.lblWiPwuRefunCrdtbSD.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblWiPwuRefunCrdtbSD.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWiPwuRefunCrdtbSD.Location = new System.Drawing.Point(285, 143);
+            this.lblWiPwuRefunCrdtbSD.Name = "lblWiPwuRefunCrdtbSD";
+            this.lblWiPwuRefunCrdtbSD.Size = new System.Drawing.Size(10, 14);
+            this.lblWiPwuRefunCrdtbSD.TabIndex = 17512;
+            this.lblWiPwuRefunCrdtbSD.Text = "$";
+            this.lblWiPwuRefunCrdtbSD.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblWiPwuRefunCrdtLine
+            // 
+            this.lblWiPwuRefunCrdtLine.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblWiPwuRefunCrdtLine.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWiPwuRefunCrdtLine.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.lblWiPwuRefunCrdtLine.Location = new System.Drawing.Point(5, 130);
+            this.lblWiPwuRefunCrdtLine.Name = "lblWiPwuRefunCrdtLine";
+            this.lblWiPwuRefunCrdtLine.Size = new System.Drawing.Size(20, 15);
+            this.lblWiPwuRefunCrdtLine.TabIndex = 17510;
+            this.lblWiPwuRefunCrdtLine.Text = "37";
+            this.lblWiPwuRefunCrdtLine.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtWiPwuRefunCrdta
+            // 
+            appearance7.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance7.FontData.Name = "Verdana";
+            appearance7.FontData.SizeInPoints = 6.75F;
+            appearance7.ForeColor = System.Drawing.Color.Black;
+            appearance7.TextHAlignAsString = "Right";
+            appearance7.TextVAlignAsString = "Bottom";
+            this.txtWiPwuRefunCrdta.Appearance = appearance7;
+            this.txtWiPwuRefunCrdta.AutoSize = false;
+            this.txtWiPwuRefunCrdta.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
+            this.txtWiPwuRefunCrdta.ButtonsRight.Add(editorButton4);
+            this.txtWiPwuRefunCrdta.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdta.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdta.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuRefunCrdta.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.FormattedText;
+            this.txtWiPwuRefunCrdta.InputMask = "{double:11.2}";
+            this.txtWiPwuRefunCrdta.Location = new System.Drawing.Point(195, 143);
+            this.txtWiPwuRefunCrdta.Margin = new System.Windows.Forms.Padding(0);
+            appearance8.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance8.FontData.Name = "Verdana";
+            appearance8.FontData.SizeInPoints = 6.75F;
+            appearance8.ForeColor = System.Drawing.Color.Black;
+            appearance8.TextVAlignAsString = "Bottom";
+            this.txtWiPwuRefunCrdta.MaskLiteralsAppearance = appearance8;
+            this.txtWiPwuRefunCrdta.Name = "txtWiPwuRefunCrdta";
+            this.txtWiPwuRefunCrdta.NonAutoSizeHeight = 0;
+            this.txtWiPwuRefunCrdta.Nullable = false;
+            this.txtWiPwuRefunCrdta.NullText = " 0.00";
+            this.txtWiPwuRefunCrdta.Padding = 0;
+            this.txtWiPwuRefunCrdta.PromptChar = ' ';
+            this.txtWiPwuRefunCrdta.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtWiPwuRefunCrdta.ShowInkButton = Infragistics.Win.ShowInkButton.OnForEditing;
+            this.txtWiPwuRefunCrdta.Size = new System.Drawing.Size(85, 15);
+            this.txtWiPwuRefunCrdta.TabIndex = 16;
+            this.txtWiPwuRefunCrdta.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtWiPwuRefunCrdta.Tag = "";
+            ultraToolTipInfo4.ToolTipText = "Enter your refundable credits (excluding estimated tax and surcharge paid)";
+            this.ttmSTWI.SetUltraToolTip(this.txtWiPwuRefunCrdta, ultraToolTipInfo4);
+            this.txtWiPwuRefunCrdta.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // lblWiPwuRefunCrdtaSD
+            // 
+            this.lblWiPwuRefunCrdtaSD.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblWiPwuRefunCrdtaSD.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWiPwuRefunCrdtaSD.Location = new System.Drawing.Point(180, 143);
+            this.lblWiPwuRefunCrdtaSD.Name = "lblWiPwuRefunCrdtaSD";
+            this.lblWiPwuRefunCrdtaSD.Size = new System.Drawing.Size(10, 14);
+            this.lblWiPwuRefunCrdtaSD.TabIndex = 17509;
+            this.lblWiPwuRefunCrdtaSD.Text = "$";
+            this.lblWiPwuRefunCrdtaSD.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblWiPwuRefunCrdt
+            // 
+            this.lblWiPwuRefunCrdt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblWiPwuRefunCrdt.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWiPwuRefunCrdt.Location = new System.Drawing.Point(25, 130);
+            this.lblWiPwuRefunCrdt.Name = "lblWiPwuRefunCrdt";
+            this.lblWiPwuRefunCrdt.Size = new System.Drawing.Size(165, 40);
+            this.lblWiPwuRefunCrdt.TabIndex = 17508;
+            this.lblWiPwuRefunCrdt.Text = "Enter your refundable credits (excluding estimated tax and surcharge paid) .......................";
+            this.lblWiPwuRefunCrdt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtWiPwuNonrefCrdtd
+            // 
+            appearance9.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance9.FontData.Name = "Verdana";
+            appearance9.FontData.SizeInPoints = 6.75F;
+            appearance9.ForeColor = System.Drawing.Color.Black;
+            appearance9.TextHAlignAsString = "Right";
+            appearance9.TextVAlignAsString = "Bottom";
+            this.txtWiPwuNonrefCrdtd.Appearance = appearance9;
+            this.txtWiPwuNonrefCrdtd.AutoSize = false;
+            this.txtWiPwuNonrefCrdtd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
+            this.txtWiPwuNonrefCrdtd.ButtonsRight.Add(editorButton5);
+            this.txtWiPwuNonrefCrdtd.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuNonrefCrdtd.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuNonrefCrdtd.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuNonrefCrdtd.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.FormattedText;
+            this.txtWiPwuNonrefCrdtd.InputMask = "{double:11.2}";
+            this.txtWiPwuNonrefCrdtd.Location = new System.Drawing.Point(510, 107);
+            this.txtWiPwuNonrefCrdtd.Margin = new System.Windows.Forms.Padding(0);
+            appearance10.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance10.FontData.Name = "Verdana";
+            appearance10.FontData.SizeInPoints = 6.75F;
+            appearance10.ForeColor = System.Drawing.Color.Black;
+            appearance10.TextVAlignAsString = "Bottom";
+            this.txtWiPwuNonrefCrdtd.MaskLiteralsAppearance = appearance10;
+            this.txtWiPwuNonrefCrdtd.Name = "txtWiPwuNonrefCrdtd";
+            this.txtWiPwuNonrefCrdtd.NonAutoSizeHeight = 0;
+            this.txtWiPwuNonrefCrdtd.Nullable = false;
+            this.txtWiPwuNonrefCrdtd.NullText = " 0.00";
+            this.txtWiPwuNonrefCrdtd.Padding = 0;
+            this.txtWiPwuNonrefCrdtd.PromptChar = ' ';
+            this.txtWiPwuNonrefCrdtd.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtWiPwuNonrefCrdtd.ShowInkButton = Infragistics.Win.ShowInkButton.OnForEditing;
+            this.txtWiPwuNonrefCrdtd.Size = new System.Drawing.Size(85, 15);
+            this.txtWiPwuNonrefCrdtd.TabIndex = 11;
+            this.txtWiPwuNonrefCrdtd.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtWiPwuNonrefCrdtd.Tag = "";
+            ultraToolTipInfo5.ToolTipText = "Enter your nonrefundable credits ";
+            this.ttmSTWI.SetUltraToolTip(this.txtWiPwuNonrefCrdtd, ultraToolTipInfo5);
+            this.txtWiPwuNonrefCrdtd.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // lblWiPwuNonrefCrdtdSD
+            // 
+            this.lblWiPwuNonrefCrdtdSD.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblWiPwuNonrefCrdtdSD.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWiPwuNonrefCrdtdSD.Location = new System.Drawing.Point(495, 107);
+            this.lblWiPwuNonrefCrdtdSD.Name = "lblWiPwuNonrefCrdtdSD";
+            this.lblWiPwuNonrefCrdtdSD.Size = new System.Drawing.Size(10, 14);
+            this.lblWiPwuNonrefCrdtdSD.TabIndex = 17496;
+            this.lblWiPwuNonrefCrdtdSD.Text = "$";
+            this.lblWiPwuNonrefCrdtdSD.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtWiPwuNonrefCrdtc
+            // 
+            appearance11.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance11.FontData.Name = "Verdana";
+            appearance11.FontData.SizeInPoints = 6.75F;
+            appearance11.ForeColor = System.Drawing.Color.Black;
+            appearance11.TextHAlignAsString = "Right";
+            appearance11.TextVAlignAsString = "Bottom";
+            this.txtWiPwuNonrefCrdtc.Appearance = appearance11;
+            this.txtWiPwuNonrefCrdtc.AutoSize = false;
+            this.txtWiPwuNonrefCrdtc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
+            this.txtWiPwuNonrefCrdtc.ButtonsRight.Add(editorButton6);
+            this.txtWiPwuNonrefCrdtc.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuNonrefCrdtc.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuNonrefCrdtc.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuNonrefCrdtc.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.FormattedText;
+            this.txtWiPwuNonrefCrdtc.InputMask = "{double:11.2}";
+            this.txtWiPwuNonrefCrdtc.Location = new System.Drawing.Point(405, 107);
+            this.txtWiPwuNonrefCrdtc.Margin = new System.Windows.Forms.Padding(0);
+            appearance12.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance12.FontData.Name = "Verdana";
+            appearance12.FontData.SizeInPoints = 6.75F;
+            appearance12.ForeColor = System.Drawing.Color.Black;
+            appearance12.TextVAlignAsString = "Bottom";
+            this.txtWiPwuNonrefCrdtc.MaskLiteralsAppearance = appearance12;
+            this.txtWiPwuNonrefCrdtc.Name = "txtWiPwuNonrefCrdtc";
+            this.txtWiPwuNonrefCrdtc.NonAutoSizeHeight = 0;
+            this.txtWiPwuNonrefCrdtc.Nullable = false;
+            this.txtWiPwuNonrefCrdtc.NullText = " 0.00";
+            this.txtWiPwuNonrefCrdtc.Padding = 0;
+            this.txtWiPwuNonrefCrdtc.PromptChar = ' ';
+            this.txtWiPwuNonrefCrdtc.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtWiPwuNonrefCrdtc.ShowInkButton = Infragistics.Win.ShowInkButton.OnForEditing;
+            this.txtWiPwuNonrefCrdtc.Size = new System.Drawing.Size(85, 15);
+            this.txtWiPwuNonrefCrdtc.TabIndex = 10;
+            this.txtWiPwuNonrefCrdtc.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtWiPwuNonrefCrdtc.Tag = "";
+            ultraToolTipInfo6.ToolTipText = "Enter your nonrefundable credits ";
+            this.ttmSTWI.SetUltraToolTip(this.txtWiPwuNonrefCrdtc, ultraToolTipInfo6);
+            this.txtWiPwuNonrefCrdtc.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // lblWiPwuNonrefCrdtcSD
+            // 
+            this.lblWiPwuNonrefCrdtcSD.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblWiPwuNonrefCrdtcSD.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWiPwuNonrefCrdtcSD.Location = new System.Drawing.Point(390, 107);
+            this.lblWiPwuNonrefCrdtcSD.Name = "lblWiPwuNonrefCrdtcSD";
+            this.lblWiPwuNonrefCrdtcSD.Size = new System.Drawing.Size(10, 14);
+            this.lblWiPwuNonrefCrdtcSD.TabIndex = 17494;
+            this.lblWiPwuNonrefCrdtcSD.Text = "$";
+            this.lblWiPwuNonrefCrdtcSD.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtWiPwuNonrefCrdtb
+            // 
+            appearance13.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance13.FontData.Name = "Verdana";
+            appearance13.FontData.SizeInPoints = 6.75F;
+            appearance13.ForeColor = System.Drawing.Color.Black;
+            appearance13.TextHAlignAsString = "Right";
+            appearance13.TextVAlignAsString = "Bottom";
+            this.txtWiPwuNonrefCrdtb.Appearance = appearance13;
+            this.txtWiPwuNonrefCrdtb.AutoSize = false;
+            this.txtWiPwuNonrefCrdtb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
+            this.txtWiPwuNonrefCrdtb.ButtonsRight.Add(editorButton7);
+            this.txtWiPwuNonrefCrdtb.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuNonrefCrdtb.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuNonrefCrdtb.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtWiPwuNonrefCrdtb.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.FormattedText;
+            this.txtWiPwuNonrefCrdtb.InputMask = "{double:11.2}";
+            this.txtWiPwuNonrefCrdtb.Location = new System.Drawing.Point(300, 107);
+            this.txtWiPwuNonrefCrdtb.Margin = new System.Windows.Forms.Padding(0);
+            appearance14.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance14.FontData.Name = "Verdana";
+            appearance14.FontData.SizeInPoints = 6.75F;
+            appearance14.ForeColor = System.Drawing.Color.Black;
+            appearance14.TextVAlignAsString = "Bottom";
+            this.txtWiPwuNonrefCrdtb.MaskLiteralsAppearance = appearance14;
+            this.txtWiPwuNonrefCrdtb.Name = "txtWiPwuNonrefCrdtb";
+            this.txtWiPwuNonrefCrdtb.NonAutoSizeHeight = 0;
+            this.txtWiPwuNonrefCrdtb.Nullable = false;
+            this.txtWiPwuNonrefCrdtb.NullText = " 0.00";
+            this.txtWiPwuNonrefCrdtb.Padding = 0;
+            this.txtWiPwuNonrefCrdtb.PromptChar = ' ';
+            this.txtWiPwuNonrefCrdtb.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtWiPwuNonrefCrdtb.ShowInkButton = Infragistics.Win.ShowInkButton.OnForEditing;
+            this.txtWiPwuNonrefCrdtb.Size = new System.Drawing.Size(85, 15);
+            this.txtWiPwuNonrefCrdtb.TabIndex = 9;
+            this.txtWiPwuNonrefCrdtb.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtWiPwuNonrefCrdtb.Tag = "";
+            ultraToolTipInfo7.ToolTipText = "Enter your nonrefundable credits ";
+            this.ttmSTWI.SetUltraToolTip(this.txtWiPwuNonrefCrdtb, ultraToolTipInfo7);
+            this.txtWiPwuNonrefCrdtb.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // lblWiPwuNonrefCrdtbSD
+            // 
+            this.lblWiPwuNonrefCrdtbSD.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblWiPwuNonrefCrdtbSD.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWiPwuNonrefCrdtbSD.Location = new System.Drawing.Point(285, 107);
+            this.lblWiPwuNonrefCrdtbSD.Name = "lblWiPwuNonrefCrdtbSD";
+            this.lblWiPwuNonrefCrdtbSD.Size = new System.Drawing.Size(10, 14);
+            this.lblWiPwuNonrefCrdtbSD.TabIndex = 17492;
+            this.lblWiPwuNonrefCrdtbSD.Text = "$";
+            this.lblWiPwuNonrefCrdtbSD.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblWiPwuNonrefCrdtLine
+            // 
+            this.lblWiPwuNonrefCrdtLine.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.lblWiPwuNonrefCrdtLine.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWiPwuNonrefCrdtLine.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.lblWiPwuNonrefCrdtLine.Location = new System.Drawing.Point(5, 107);
+            this.lblWiPwuNonrefCrdtLine.Name = "lblWiPwuNonrefCrdtLine";
+            this.lblWiPwuNonrefCrdtLine.Size = new System.Drawing.Size(20, 15);
+            this.lblWiPwuNonrefCrdtLine.TabIndex = 17490;
+            this.lblWiPwuNonrefCrdtLine.Text = "33";
+            this.lblWiPwuNonrefCrdtLine.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			InitializeComponentPart2();
+			InitializeComponentPart3();
+			InitializeComponentPart4();
+			InitializeComponentPart5();
+		}
+	}
+}
