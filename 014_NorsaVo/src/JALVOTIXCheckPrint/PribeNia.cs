@@ -3,10 +3,11 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.IO;
+using NorsaVo.JALVOTIXCheckPrint;
 
-namespace NorsaVo.JALVOTIXCheckPrint
+namespace NorsaVo.TalviRel
 {
-    public class PribeNia
+    public partial class PribeNia
     {
         /// <summary>
         /// Theme names are matched case-sensitively by the switch in AssignThemeColor. Any value
@@ -163,7 +164,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 // This marker file sits directly in the startup folder. Unlike the assignDefault
                 // methods, this check does not strip "JALVOTIXClassLibraries" from the path.
-                if (File.Exists(Application.StartupPath + "\\OLTPROSTPSELF" + JALVOTIXChkFunctions.mstrRefFileExt))
+                if (File.Exists(Application.StartupPath + "\\OLTPROSTPSELF" + XMLConnect.mstrRefFileExt))
                 {
                     if (strFileName.ToUpper() == "LOGO.GIF")
                     {
@@ -182,7 +183,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 
             // Every image is resolved under the "images" subfolder of the startup path, whatever
             // name the caller passes.
-            string strImgPath = Application.StartupPath + "\\images\\" + (strFileName);
+            string strImgPath = Path.Combine(Application.StartupPath, "images", strFileName);
 
             if (File.Exists(strImgPath))
             {
@@ -231,7 +232,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             // from a folder of that name, the marker is looked for in the parent folder instead.
             // For example, "C:\App\JALVOTIXClassLibraries" + "\OLTPROSTPSELF" becomes
             // "C:\App\\OLTPROSTPSELF", and Windows accepts the doubled separator.
-            if (System.IO.File.Exists((System.Windows.Forms.Application.StartupPath + "\\OLTPROSTPSELF" + JALVOTIXChkFunctions.mstrRefFileExt).Replace("JALVOTIXClassLibraries", "")))
+            if (System.IO.File.Exists((System.Windows.Forms.Application.StartupPath + "\\OLTPROSTPSELF" + XMLConnect.mstrRefFileExt).Replace("JALVOTIXClassLibraries", "")))
             {
                 AppName = "NorsaVo";
             }
@@ -243,7 +244,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             string ProdName = "OLTPRO";
             // The same marker test as in assignDefaultAppName picks the product name. The three
             // defaults always agree with one another.
-            if (System.IO.File.Exists((System.Windows.Forms.Application.StartupPath + "\\OLTPROSTPSELF" + JALVOTIXChkFunctions.mstrRefFileExt).Replace("JALVOTIXClassLibraries", "")))
+            if (System.IO.File.Exists((System.Windows.Forms.Application.StartupPath + "\\OLTPROSTPSELF" + XMLConnect.mstrRefFileExt).Replace("JALVOTIXClassLibraries", "")))
             {
                 ProdName = "JALVOTIX";
             }
@@ -255,7 +256,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             string SitName = "proproduct.example";
             // The same marker test picks the default site name. JALVOTIXCobrandInfo may later
             // overwrite it from the site file.
-            if (System.IO.File.Exists((System.Windows.Forms.Application.StartupPath + "\\OLTPROSTPSELF" + JALVOTIXChkFunctions.mstrRefFileExt).Replace("JALVOTIXClassLibraries", "")))
+            if (System.IO.File.Exists((System.Windows.Forms.Application.StartupPath + "\\OLTPROSTPSELF" + XMLConnect.mstrRefFileExt).Replace("JALVOTIXClassLibraries", "")))
             {
                 SitName = "product.example";
             }
@@ -558,18 +559,18 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     if (Convert.ToInt32(gstrSiteID) == 9002 | Convert.ToInt32(gstrSiteID) == 9010 | (Convert.ToInt32(gstrSiteID) >= 9013 & Convert.ToInt32(gstrSiteID) <= 9099))
                     {
                         //Read Colors from XML
-                        if (File.Exists(Application.StartupPath + "\\CBReferences\\OLTPROCB" + gstrSiteID + JALVOTIXChkFunctions.mstrRefFileExt))
+                        if (File.Exists(Application.StartupPath + "\\CBReferences\\OLTPROCB" + gstrSiteID + XMLConnect.mstrRefFileExt))
                         {
                             string strSQLStmt;
                             DataTable rsxml;
                             strSQLStmt = "select Argb_162_168_193,Argb_223_216_224,Argb_121_91_134,Argb_88_18_80,Argb_227_215_227" + ",Argb_141_29_128,Argb_100_35_93,Argb_103_113_156,Argb_115_41_123,Argb_157_116_153,Argb_162_125_158" + ",Argb_233_224_233,Argb_245_244_247 from Cobrand_Info";
                             string strXMLDBPath;
-                            strXMLDBPath = Application.StartupPath + "\\CBReferences\\OLTPROCB" + PribeNia.gstrSiteID + JALVOTIXChkFunctions.mstrRefFileExt;
+                            strXMLDBPath = Application.StartupPath + "\\CBReferences\\OLTPROCB" + PribeNia.gstrSiteID + XMLConnect.mstrRefFileExt;
 
                             // The same thirteen column names as the colour fields must exist in
                             // Cobrand_Info. Each value must be in the "R#G#B" form that
                             // JALVOTIXConvertRGB expects.
-                            rsxml = JALVOTIXChkFunctions.XMLFileQuery(strSQLStmt, strXMLDBPath);
+                            rsxml = XMLConnect.XMLFileQuery(strSQLStmt, strXMLDBPath);
 
                             // Only the first row is used. Any further rows in the file are
                             // ignored.
@@ -805,11 +806,11 @@ namespace NorsaVo.JALVOTIXCheckPrint
             DataTable rsxml;
             strSQLStmt = "select Cobrand_InfoID,ProductName,ProductShortName,ProductAbbr,SiteName,SearchLink" + ",CustSupportLink,CustSearchLink,HomePageTitle,HomePageLink,FAQSiteLink,VELDADORContactSiteLink,TollFreeNumber" + " from Cobrand_Info";
             string strXMLDBPath;
-            strXMLDBPath = Application.StartupPath + "\\CBReferences\\OLTPROCB" + PribeNia.gstrSiteID + JALVOTIXChkFunctions.mstrRefFileExt;
+            strXMLDBPath = Application.StartupPath + "\\CBReferences\\OLTPROCB" + PribeNia.gstrSiteID + XMLConnect.mstrRefFileExt;
 
             // The query runs against the reference file through XMLFileQuery, and only the columns
             // named in the select are read.
-            rsxml = JALVOTIXChkFunctions.XMLFileQuery(strSQLStmt, strXMLDBPath);
+            rsxml = XMLConnect.XMLFileQuery(strSQLStmt, strXMLDBPath);
 
             // Only the first row is used. The Cobrand_InfoID column is selected but not assigned
             // to anything.

@@ -1,0 +1,113 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Reflection;
+using System.ServiceModel;
+using System.Windows.Forms;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.Start
+{
+    /// <summary>
+    /// The program's start: start.exe &lt;full type name&gt; [return]. It sets the globals the parts
+    /// read, opens the return and shows the module named on the command line: a Form as the
+    /// program's window, a UserControl hosted, docked, in one plain main window.
+    /// </summary>
+    public static class Program
+    {
+        [STAThread]
+        public static int Main(string[] args)
+        {
+            if (args.Length == 0)
+            {
+                Console.Error.WriteLine("usage: start.exe <full type name> [return]");
+                return 2;
+            }
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(CreateWindow(args[0], args.Length > 1 ? args[1] : ""));
+            return 0;
+        }
+
+        /// <summary>Sets the globals the parts read before anything of theirs runs.</summary>
+        public static void SetGlobals(string strReturn)
+        {
+            string strStartPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+            Environment.CurrentDirectory = strStartPath;
+            BraneNo.gstrApplicationStartPath = strStartPath;
+            string strTaxYear = ConfigurationManager.AppSettings["TaxYear"];
+            if (!string.IsNullOrEmpty(strTaxYear))
+            {
+                BraneNo.TaxYear = Convert.ToInt32(strTaxYear);
+            }
+            string strServiceAddress = ConfigurationManager.AppSettings["OLTPROWebServiceAddress"];
+            if (!string.IsNullOrEmpty(strServiceAddress))
+            {
+                BraneNo.OLTPRORemoteAddres = new EndpointAddress(strServiceAddress);
+            }
+            XMLConnect.gstrFileName = strReturn;
+        }
+
+        /// <summary>Creates the module named by its full type name and the window that shows it.</summary>
+        public static Form CreateWindow(string strTypeName, string strReturn)
+        {
+            SetGlobals(strReturn);
+            Type objType = FindType(strTypeName);
+            if (objType == null)
+            {
+                throw new TypeLoadException("No assembly of the program holds " + strTypeName);
+            }
+            object objModule = objType.GetConstructor(new[] { typeof(int) }) != null
+                ? Activator.CreateInstance(objType, 0)
+                : Activator.CreateInstance(objType);
+            var frmModule = objModule as Form;
+            if (frmModule != null)
+            {
+                return frmModule;
+            }
+            var ctlModule = (Control)objModule;
+            var frmMain = new Form
+            {
+                Text = PribeNia.gstrApplicationName + " " + BraneNo.TaxYear,
+                Icon = PribeNia.ShowIcon,
+                ClientSize = ctlModule.Size,
+                StartPosition = FormStartPosition.CenterScreen
+            };
+            ctlModule.Dock = DockStyle.Fill;
+            frmMain.Controls.Add(ctlModule);
+            return frmMain;
+        }
+
+        /// <summary>
+        /// Finds a type in the assembly named after its namespace (or a shorter prefix of it), else
+        /// in any assembly of JALVOTIXClassLibraries.
+        /// </summary>
+        private static Type FindType(string strTypeName)
+        {
+            for (string strName = strTypeName; strName.Contains("."); )
+            {
+                strName = strName.Substring(0, strName.LastIndexOf('.'));
+                try
+                {
+                    Type objType = Assembly.Load(strName).GetType(strTypeName);
+                    if (objType != null)
+                    {
+                        return objType;
+                    }
+                }
+                catch (FileNotFoundException)
+                {
+                }
+            }
+            foreach (string strFile in Directory.GetFiles(Path.Combine(BraneNo.gstrApplicationStartPath, "JALVOTIXClassLibraries"), "*.dll"))
+            {
+                Type objType = Assembly.LoadFrom(strFile).GetType(strTypeName);
+                if (objType != null)
+                {
+                    return objType;
+                }
+            }
+            return null;
+        }
+    }
+}
