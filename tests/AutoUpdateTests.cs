@@ -8,7 +8,10 @@ using NorsaVo.Start;
 using NorsaVo.TalviRel;
 using Xunit;
 
-namespace Tests
+// The program keeps its state in statics (the open return, the program folder): tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NorsaVo.Tests
 {
     /// <summary>The desktop auto-update dialog (part 015) against the update service stand-in.</summary>
     public class AutoUpdateTests

@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             InitializeComponent();
             ApplyTheme();
-            NorsaVo.TalviRel.OLTFedContextMenu objTalviRel = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu objTalviRel = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip = objTalviRel.GenerateContextMenu();
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
             // The designer creates gbxFormOverrideMsg with Visible = false, and ApplyTheme does
@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             {
                 dtErr.Rows.Add("Please enter valid amount.", "C");
                 errproSTSC.SetError(txtSc4868BalDue, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                txtSc4868BalDue.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                txtSc4868BalDue.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;                
             }
             

@@ -100,8 +100,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             // so a stale tag with no stored row does nothing silently.
                             if (dtOverrideID.Rows.Count > 0)
                             {
-                                talsaNorNew msgBox = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?",
-                                    (int)TalviRel.BraneNo.BoxType.btYesNo);
+                                talsaNorNew msgBox = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                                 msgBox.ShowDialog();
                                 // The dialog reports its answer through a shared global flag
                                 // rather than a return value, so the flag has to be read right

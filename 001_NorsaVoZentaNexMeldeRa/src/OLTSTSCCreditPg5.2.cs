@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.MeldeRa {
 			if (dgvSCTc67.SelectedRows.Count == 1) {
 				talsaNorNew confirmDlg;
 				confirmDlg = new talsaNorNew("JALVOTIX Confirmation",
-					"Are you sure you want to delete this record?", (short)2);
+					"Are you sure you want to delete this record?", 2);
 				confirmDlg.ShowDialog();
 				// The confirmation dialog returns its answer through this shared flag rather than
 				// through a DialogResult, so the flag must be read straight after ShowDialog.
@@ -58,8 +58,7 @@ namespace NorsaVo.ZentaNex.MeldeRa {
 				// in that case, but Delete warns the user.
 				talsaNorNew quesDlg;
 				quesDlg = new talsaNorNew("Warning",
-					"Please select any one of the record from SC TC67 credits",
-					(short)1);
+					"Please select any one of the record from SC TC67 credits", 1);
 				quesDlg.ShowDialog();
 			}
 		}

@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // that already exist at this point.
             SwitchToCorForm();
             #region ContextMenu
-            OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
             this.ContextMenuStrip = oLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += OLTHelp_ContextMenu;
@@ -581,11 +581,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             strDesc = arrtag[3];
                             strtxtRecordId = mstrRecordID;
 
-                            NorsaVo.TalviRel.jalriFenStateScratchPad jalriFenStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("sc", strTableName, strFieldName, strFormType, strDesc, strtxtRecordId);
-                            jalriFenStateScratchPad.ShowDialog();
+                            NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("sc", strTableName, strFieldName, strFormType, strDesc, strtxtRecordId);
+                            frmZentaNexScratchPad.ShowDialog();
                             // Values are reloaded only when the scratch pad reports a change
                             // needing calculation.
-                            if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
+                            if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
                             {
                                 CalculateRefundMeter();
                                 LoadStoredValues();
@@ -920,7 +920,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     dtErrors1.Rows.Add("Please select any one of tax paid state", "C");
                     errproSTSC.SetError(cboSCOutOfState, dtErrors1.Rows[dtErrors1.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboSCOutOfState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboSCOutOfState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -1373,9 +1373,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             strDesc = arrtag[3];
                             strtxtRecordId = mstrRecordID;
 
-                            NorsaVo.TalviRel.jalriFenStateScratchPad jalriFenStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("sc", strTableName, strFieldName, strFormType, strDesc, strtxtRecordId);
-                            jalriFenStateScratchPad.ShowDialog();
-                            if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
+                            NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("sc", strTableName, strFieldName, strFormType, strDesc, strtxtRecordId);
+                            frmZentaNexScratchPad.ShowDialog();
+                            if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
                             {
                                 CalculateRefundMeter();
                                 LoadStoredValues();

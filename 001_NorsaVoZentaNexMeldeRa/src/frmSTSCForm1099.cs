@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             gblnNeedToCallCalculation = false;
 
             //Context Menu Generator 
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu ();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu ();
             ContextMenuStrip ZentaNexContextMenu = objContextMenu.GenerateContextMenu();
             ContextMenuStrip = ZentaNexContextMenu;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -733,7 +733,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (cboWithheldDesc.SelectedIndex < 1)
                 {
                     errproSTSC.SetError(cboWithheldDesc, "Please select the Description of state withheld");
-                    cboWithheldDesc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboWithheldDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     // Setting the occrrid to True
                     mblnErrFlag = true;
                 }

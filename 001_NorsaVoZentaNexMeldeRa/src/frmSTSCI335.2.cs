@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     dtblErrProMsgs.Rows.Add(new object[] {"Please enter the Percentage values between 0 to 100.",
                                                            "C"});
                     errproSTSC.SetError(txtSCownershipInt, dtblErrProMsgs.Rows[dtblErrProMsgs.Rows.Count-1]["ErrMessage"].ToString());
-                    txtSCownershipInt.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSCownershipInt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (BraneNo.FormatDouble(txtSck1OrdIncomeColc.Text) > BraneNo.FormatDouble(txtSCk1OrdIncome.Text))
                 {
                     errproSTSC.SetError(txtSck1OrdIncomeColc, "Do not enter an amount greater than Column B");
-                    txtSck1OrdIncomeColc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSck1OrdIncomeColc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 
@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (BraneNo.FormatDouble(txtSck1IncFrmScheduleeColc.Text) > BraneNo.FormatDouble(txtSCk1IncFrmScheduleE.Text))
                 {
                     errproSTSC.SetError(txtSck1IncFrmScheduleeColc, "Do not enter an amount greater than Column B");
-                    txtSck1IncFrmScheduleeColc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSck1IncFrmScheduleeColc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (BraneNo.FormatDouble(txtSck1OtherRentalColc.Text) > BraneNo.FormatDouble(txtSCk1OtherRental.Text))
                 {
                     errproSTSC.SetError(txtSck1OtherRentalColc, "Do not enter an amount greater than Column B");
-                    txtSck1OtherRentalColc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSck1OtherRentalColc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (BraneNo.FormatDouble(txtSck1GuarantPayColc.Text) > BraneNo.FormatDouble(txtSCk1GuarantPay.Text))
                 {
                     errproSTSC.SetError(txtSck1GuarantPayColc, "Do not enter an amount greater than Column B");
-                    txtSck1GuarantPayColc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSck1GuarantPayColc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (BraneNo.FormatDouble(txtSck1IntIncomeColc.Text) > BraneNo.FormatDouble(txtSCk1IntIncome.Text))
                 {
                     errproSTSC.SetError(txtSck1IntIncomeColc, "Do not enter an amount greater than Column B");
-                    txtSck1IntIncomeColc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSck1IntIncomeColc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (BraneNo.FormatDouble(txtSck1RoyaltyIncColc.Text) > BraneNo.FormatDouble(txtSCk1RoyaltyInc.Text))
                 {
                     errproSTSC.SetError(txtSck1RoyaltyIncColc, "Do not enter an amount greater than Column B");
-                    txtSck1RoyaltyIncColc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSck1RoyaltyIncColc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (BraneNo.FormatDouble(txtSck11231GainColc.Text) > BraneNo.FormatDouble(txtSCk11231Gain.Text))
                 {
                     errproSTSC.SetError(txtSck11231GainColc, "Do not enter an amount greater than Column B");
-                    txtSck11231GainColc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSck11231GainColc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (BraneNo.FormatDouble(txtSck1OtherIncElrevanColc.Text) > BraneNo.FormatDouble(txtSCk1OtherIncElrevan.Text))
                 {
                     errproSTSC.SetError(txtSck1OtherIncElrevanColc, "Do not enter an amount greater than Column B");
-                    txtSck1OtherIncElrevanColc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSck1OtherIncElrevanColc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (BraneNo.FormatDouble(txtSck1Sec179ExpDedColc.Text) > BraneNo.FormatDouble(txtSCk1Sec179ExpDed.Text))
                 {
                     errproSTSC.SetError(txtSck1Sec179ExpDedColc, "Do not enter an amount greater than Column B");
-                    txtSck1Sec179ExpDedColc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSck1Sec179ExpDedColc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 
@@ -269,7 +269,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (BraneNo.FormatDouble(txtSck1ForeignTranElrevanColc.Text) > BraneNo.FormatDouble(txtSCk1ForeignTranElrevan.Text))
                 {
                     errproSTSC.SetError(txtSck1ForeignTranElrevanColc, "Do not enter an amount greater than Column B");
-                    txtSck1ForeignTranElrevanColc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSck1ForeignTranElrevanColc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 

@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 cboSCStateName.Items.Add(dtResData.Rows[i]["state_abbr"].ToString().Trim());
             }
             //Context Menu
-            OLTFedContextMenu tcmMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu tcmMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmsOLTMultiple;
             cmsOLTMultiple = tcmMenu.GenerateContextMenu();
             this.ContextMenuStrip = cmsOLTMultiple;
@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (cboSCStateName.SelectedIndex < 1)
 				{
                     errproSTSC.SetError(cboSCStateName, "Please select any one of State");
-                    cboSCStateName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboSCStateName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}

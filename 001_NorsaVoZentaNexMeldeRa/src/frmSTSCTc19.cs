@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             //Create & configure the context menu strip
 
-            OLTFedContextMenu oContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip myContextMenu = oContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = myContextMenu;
             // The reset item reloads stored values. Deleting is disabled, so this dialog never
@@ -601,23 +601,23 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             // 52500. For example, 100000 contributed gives 25000, 40 acres give
                             // 10000, the minimum is 10000, a 5000 carry-over makes 15000, and the
                             // cap leaves it at 15000.
-                            dblTC19QualifiedElrevan = BraneNo.OLTRound(BraneNo.FormatDouble(this.txtTC19QualifiedElrevan.Text) * .25);
+                            dblTC19QualifiedElrevan = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(this.txtTC19QualifiedElrevan.Text) * .25);
                             double dblTC19NoofAcres_ForValue = 0;
-                            dblTC19NoofAcres_ForValue = BraneNo.OLTRound(BraneNo.FormatDouble(this.txtTC19NoofAcres.Text));
+                            dblTC19NoofAcres_ForValue = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(this.txtTC19NoofAcres.Text));
                             // The rounded acreage is written back into the box so that the stored
                             // sc_noOf_acres is the same figure the per-acre amount was computed
                             // from.
                             this.txtTC19NoofAcres.Text = dblTC19NoofAcres_ForValue.ToString();
-                            dblTC19NoofAcres = BraneNo.OLTRound(BraneNo.FormatDouble(this.txtTC19NoofAcres.Text) * 250);
+                            dblTC19NoofAcres = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(this.txtTC19NoofAcres.Text) * 250);
                             // Both amounts are already rounded, so the minimum needs no further
                             // rounding.
-                            dblTC19MinElrevan = BraneNo.OLTMaxMin("Min", dblTC19QualifiedElrevan, dblTC19NoofAcres);
+                            dblTC19MinElrevan = BraneNo.JALVOTIXMaxMin("Min", dblTC19QualifiedElrevan, dblTC19NoofAcres);
                             dblTC19CarryOver = BraneNo.FormatDouble(this.txtTC19CarryOver.Text) + dblTC19MinElrevan;
                             // The 52500 ceiling applies to the total including carry-over, not
                             // only to this year's amount. For example, 50000 + 10000 = 60000 is
                             // stored as 52500 in sc_tc19_cdt, while sc_total_cdt keeps the full
                             // 60000.
-                            double dblTC19FinalCarryOver = BraneNo.OLTMaxMin("Min", dblTC19CarryOver, 52500);
+                            double dblTC19FinalCarryOver = BraneNo.JALVOTIXMaxMin("Min", dblTC19CarryOver, 52500);
 
                             // When all three inputs are zero nothing is written, so an all-zero
                             // entry in ADD mode leaves no record. The organiser indicator is also
@@ -670,11 +670,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             // when not. The result is stored in sc_10per_qual either way.
                             if (chkTC2125PercInd.Checked == true)
                             {
-                                dblTc21TenPercQual = BraneNo.OLTRound(BraneNo.FormatDouble(this.txtTC19QualifiedElrevan.Text) * .25);
+                                dblTc21TenPercQual = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(this.txtTC19QualifiedElrevan.Text) * .25);
                             }
                             else
                             {
-                                dblTc21TenPercQual = BraneNo.OLTRound(BraneNo.FormatDouble(this.txtTC19QualifiedElrevan.Text) * .1);
+                                dblTc21TenPercQual = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(this.txtTC19QualifiedElrevan.Text) * .1);
                             }
 
                             // This year's credit equals the computed percentage with no cap or
@@ -686,7 +686,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             // entered installment is used as it stands.
                             if (BraneNo.FormatDouble(this.txtTC19NoofAcres.Text) == 0)
                             {
-                                dblTc21AnnualInstall = BraneNo.OLTRound(dblTc21TenPercQual * .33);
+                                dblTc21AnnualInstall = BraneNo.JALVOTIXRound(dblTc21TenPercQual * .33);
                             }
                             else
                             {
@@ -740,18 +740,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             // Schedule TC22 always uses the 25% rate. For example, 80000 of
                             // expenses gives 20000, and with no prior installment 20000 * .33 =
                             // 6600.
-                            dblTc2225percCarryOver = BraneNo.OLTRound(BraneNo.FormatDouble(this.txtTC19QualifiedElrevan.Text) * .25);
+                            dblTc2225percCarryOver = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(this.txtTC19QualifiedElrevan.Text) * .25);
                             dblTc22TotalCarryOver = dblTc2225percCarryOver;
 
                             if (BraneNo.FormatDouble(this.txtTC19NoofAcres.Text) == 0)
                             {
-                                dblTc22AnnualInstall = BraneNo.OLTRound(dblTc2225percCarryOver * .33);
+                                dblTc22AnnualInstall = BraneNo.JALVOTIXRound(dblTc2225percCarryOver * .33);
                             }
                             else
                             {
                                 // The entered installment is rounded before use and saved; the
                                 // text box keeps the value as typed.
-                                dblTc22AnnualInstall = BraneNo.OLTRound(BraneNo.FormatDouble(this.txtTC19NoofAcres.Text));
+                                dblTc22AnnualInstall = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(this.txtTC19NoofAcres.Text));
                             }
 
                             // Subtotal = installment + amount carried forward from prior years.

@@ -132,7 +132,7 @@ namespace NorsaVo.GalriTia
         //'Clear all Data
         private void JALVOTIXDeleteScreen_ContextMenu(Object sender, EventArgs e)
         {
-            talsaNorNew objfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form 2553?" + System.Environment.NewLine + "Note: This will delete all the related entries in this screen", (int)Enums.JALVOTIXWarningType.Confirmation);
+            talsaNorNew objfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form 2553?" + System.Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             objfrmWarning.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
@@ -234,7 +234,7 @@ namespace NorsaVo.GalriTia
         {
             if (!(mblnIsExceptionThrown) && dgvF2553Summary.SelectedRows.Count == 1)
             {
-                talsaNorNew objfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)Enums.JALVOTIXWarningType.Confirmation);
+                talsaNorNew objfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objfrmWarning.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd)

@@ -366,8 +366,8 @@ namespace NorsaVo.GalriTia
                 else if (BraneNo.gblnViewClientDataOnly && !blnShowSelectedFormToUser)
                 {
                     string strShow = "You have not filed this form / schedule. So you can not view";
-                    talsaNorNew talsaNor = new talsaNorNew("Warning", strShow.Trim(), 1);
-                    talsaNor.ShowDialog();
+                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", strShow.Trim(), 1);
+                    talsaNorNew.ShowDialog();
                 }
             }
         }
@@ -474,8 +474,8 @@ namespace NorsaVo.GalriTia
                     // unless gblnWarningConfirmInd is set by the warning dialog.
                     if (dtrUndoOverrideLines.Rows.Count > 0)
                     {
-                        talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-                        talsaNor.ShowDialog();
+                        talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
+                        talsaNorNew.ShowDialog();
                         if (BraneNo.gblnWarningConfirmInd)
                         {
                             for (int dr = 0; dr < dtrUndoOverrideLines.Rows.Count; dr++)

@@ -224,7 +224,7 @@ namespace NorsaVo.GalriTia
             {
 		        // The message names the form by the link's visible text, not its Tag.
 		        string strErrMsg = "You have not filed " + llb.Text.Trim() + ". So you can not view";
-		        TalviRel.talsaNorNew lfrmCrpFrmWarning = new TalviRel.talsaNorNew("Warning",strErrMsg.Trim(),TalviRel.talsaNorNew.WarningType.WarningOk);
+		        TalviRel.talsaNorNew lfrmCrpFrmWarning = new TalviRel.talsaNorNew("Warning",strErrMsg.Trim(), 1);
 		        lfrmCrpFrmWarning.ShowDialog();
 	        }
 

@@ -242,8 +242,8 @@ namespace NorsaVo.GalriTia
                         // changed.
                         if (dtbl.Rows.Count > 0 || dtrw != null)
                         {
-                            talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-                            talsaNor.ShowDialog();
+                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
+                            talsaNorNew.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 // Rows marked InputTypeInd='1' are reset by writing '0' straight

@@ -9,7 +9,7 @@ using JALVOTIXDskFunc = NorsaVo.TalviRel;
 
 namespace NorsaVo.GalriTia
 {
-    public partial class OLTSCorpF1120SP1 : JALVOTIXDskFunc.NorriLor
+    public partial class OLTSCorpF1120SP1 : NorsaVo.TalviRel.NorriLor
     {
         /// <summary>
         /// Both flags start false, as bool fields do, and keep that value until other code of this

@@ -330,8 +330,8 @@ namespace NorsaVo.GalriTia
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Schedule M3? Note: This will delete all the related entries in this screen", 2);
-            talsaNor.ShowDialog();
+            talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Schedule M3? Note: This will delete all the related entries in this screen", 2);
+            talsaNorNew.ShowDialog();
 
             // The deletes run only when the confirmation dialog sets the global confirm flag.
             // Cancelling leaves every table untouched.

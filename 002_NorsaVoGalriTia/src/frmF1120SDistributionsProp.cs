@@ -315,7 +315,7 @@ namespace NorsaVo.GalriTia
         {
             if (dgvlDistributionsInfo.SelectedRows.Count == 1)
             {
-                talsaNorNew WarningMessageFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)JALVOTIXWarningButtons.YESNO);
+                talsaNorNew WarningMessageFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 WarningMessageFrm.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -402,7 +402,7 @@ namespace NorsaVo.GalriTia
         }
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew dlgWarningHdl = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete all partners?", (int)JALVOTIXWarningButtons.YESNO);
+            talsaNorNew dlgWarningHdl = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete all partners?", 2);
             dlgWarningHdl.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd == true)
             {

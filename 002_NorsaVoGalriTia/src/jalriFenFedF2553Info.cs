@@ -87,7 +87,7 @@ namespace NorsaVo.GalriTia
             ApplyTheme();
 
             // Initialize the predefined context menu
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
 
             this.Icon = PribeNia.ShowIcon;
             BraneNo.gstrControlName = this.Name;
@@ -355,7 +355,7 @@ namespace NorsaVo.GalriTia
                     if ((this.txtF2553ShareholdName.Text.Trim().Length == 0) || (BraneNo.IsAlphaNumericNumsp(this.txtF2553ShareholdName.Text.Trim()) == 0))
                     {
                         errpro2553.SetError(this.txtF2553ShareholdName, BraneNo.getErrorMessage("AlphaErr"));
-                        this.txtF2553ShareholdName.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtF2553ShareholdName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -366,7 +366,7 @@ namespace NorsaVo.GalriTia
                     if (this.txtF2553ShareholdCity.Text.Trim() != "" && BraneNo.IsAlphaNumericNumsp(this.txtF2553ShareholdCity.Text.Trim()) == 0)
                     {
                         errpro2553.SetError(this.txtF2553ShareholdCity, BraneNo.getErrorMessage("CityErr"));
-                        this.txtF2553ShareholdCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtF2553ShareholdCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -377,7 +377,7 @@ namespace NorsaVo.GalriTia
                     if (this.txtF2553ShareholdAddr.Text.Trim() != "" && BraneNo.IsAlphaNumericNumsp(this.txtF2553ShareholdAddr.Text.Trim()) == 0)
                     {
                         errpro2553.SetError(this.txtF2553ShareholdAddr, BraneNo.getErrorMessage("AddrErr") + " and it should be alphabets or numeric");
-                        this.txtF2553ShareholdAddr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtF2553ShareholdAddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -388,7 +388,7 @@ namespace NorsaVo.GalriTia
                     if ((this.txtF2553ShSsnNo.Text.Trim().Length == 0) || (this.txtF2553ShSsnNo.Text.Trim().Length != 9))
                     {
                         errpro2553.SetError(this.txtF2553ShSsnNo, BraneNo.getErrorMessage("IdErr"));
-                        txtF2553ShSsnNo.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtF2553ShSsnNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -422,9 +422,9 @@ namespace NorsaVo.GalriTia
                         {
                             errpro2553.SetError(this.cboF2553ShareholdYr, BraneNo.getErrorMessage("DateErr"));
                         }
-                        this.cboF2553ShareholdDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboF2553ShareholdMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboF2553ShareholdYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboF2553ShareholdDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboF2553ShareholdMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboF2553ShareholdYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -455,9 +455,9 @@ namespace NorsaVo.GalriTia
                         {
                             errpro2553.SetError(this.cboF2553ShAcqYear, BraneNo.getErrorMessage("DateErr"));
                         }
-                        this.cboF2553ShAcqDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboF2553ShAcqMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboF2553ShAcqYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboF2553ShAcqDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboF2553ShAcqMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboF2553ShAcqYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -468,7 +468,7 @@ namespace NorsaVo.GalriTia
                     if (this.rdoF2553LlcInd.CheckedIndex != 1 && (BraneNo.FormatDouble(this.txtF2553ShareholdPercen.Text) > 100))
                     {
                         errpro2553.SetError(this.txtF2553ShareholdPercen, BraneNo.getErrorMessage("PercentErr"));
-                        txtF2553ShareholdPercen.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtF2553ShareholdPercen.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             //To Get Stored Values and Load into Input Controls. 
             LoadStoredValues();
 
-            OLTFedContextMenu oltContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip myContext = oltContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = myContext;
 
@@ -664,7 +664,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     {
                         dtError.Rows.Add("Your Routing number is invalid. It must also be 9 digits", "C");
                         errproSTLA.SetError(txtRoutingNbr, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (BraneNo.IsNumeric(txtRoutingNbr.Text) == 0)
@@ -672,7 +672,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
                         dtError.Rows.Add("Your Routing number is invalid. It must also be 9 digits - Only Numeric is allowed", "C");
                         errproSTLA.SetError(txtRoutingNbr, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (txtRoutingNbr.Text.Trim().Length == 9)
@@ -683,7 +683,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                         {
                             dtError.Rows.Add("Your Routing number is invalid. Routing number must start with 01 to 12 or 21 to 32. It must also be 9 digits", "C");
                             errproSTLA.SetError(txtRoutingNbr, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -692,7 +692,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     {
                         dtError.Rows.Add("Your account number is an invalid one. Please enter a valid account Number", "C");
                         errproSTLA.SetError(txtAccountNbr, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -705,7 +705,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                         {
                             dtError.Rows.Add("Re-Typed account number is invalid. It must match with account number", "C");
                             errproSTLA.SetError(txtAccountNbrRetype, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtAccountNbrRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtAccountNbrRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -718,7 +718,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                         {
                             dtError.Rows.Add("Re-Typed Routing number is invalid. It must match with Routing number", "C");
                             errproSTLA.SetError(txtRoutingNbrRetype, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtRoutingNbrRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtRoutingNbrRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -731,7 +731,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                         {
                             dtError.Rows.Add("Bank Routing number and Account Number should not be same", "C");
                             errproSTLA.SetError(txtAccountNbr, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -814,18 +814,18 @@ namespace NorsaVo.ZentaNex.DaldaVex
                         {
                             dtError.Rows.Add("Payment draft date is invalid", "C");
                             errproSTLA.SetError(cboYear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         else if (intNumofdays < 0)
                         {
                             dtError.Rows.Add("Direct Debit date cannot be older than current date", "C");
                             errproSTLA.SetError(cboYear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }

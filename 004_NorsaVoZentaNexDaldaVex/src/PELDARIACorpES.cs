@@ -1054,8 +1054,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
 
-            NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
-            talsaNor.ShowDialog();
+            NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
+            talsaNorNew.ShowDialog();
             // Only a confirmed warning deletes anything. The answer is read from the shared
             // gblnWarningConfirmInd flag.
             if (BraneNo.gblnWarningConfirmInd == true)

@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                         strTableName = strTagValue[4];
 
                         //Open scratch pad form.
-                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("la", strControl, strFieldName, strRefNo, strMapRef, strTableName);
+                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("la", strControl, strFieldName, strRefNo, strMapRef, strTableName);
                         frmScratchPad.ShowDialog();
                         // Recalculation and reload happen only when the scratch pad reports that
                         // they are needed.

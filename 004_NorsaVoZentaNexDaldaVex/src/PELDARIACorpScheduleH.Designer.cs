@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                         string strSerialNbr = arrTag[3];
                         strControlName = arrTag[4];
 
-                        NorsaVo.TalviRel.jalriFenStateScratchPad frm = new NorsaVo.TalviRel.jalriFenStateScratchPad("la",strDescTitle, strScodeLists, strScodesTitle,strSerialNbr, strControlName);
+                        NorsaVo.TalviRel.frmZentaNexScratchPad frm = new NorsaVo.TalviRel.frmZentaNexScratchPad("la",strDescTitle, strScodeLists, strScodesTitle,strSerialNbr, strControlName);
                         frm.ShowDialog();
                         if (frm.gblnNeedToCallCalculation)
                         {

@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             gbxStateMain.Visible = false;
             if (dgvMSIncTax.SelectedRows.Count == 1)
             {
-                talsaNorNew objJalvotixWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", TalviRel.BraneNo.ButtonFlag.OKYES);
+                talsaNorNew objJalvotixWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objJalvotixWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             }
             else
             {
-                talsaNorNew objJalvotixWarning = new talsaNorNew("Warning", "Please select any one of the record Other Credits summary", BraneNo.ButtonFlag.OK);
+                talsaNorNew objJalvotixWarning = new talsaNorNew("Warning", "Please select any one of the record Other Credits summary", 1);
                 objJalvotixWarning.ShowDialog();
             }
         }
@@ -786,7 +786,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // the single row.
             if (dgvMSIncTax.Rows.Count == 1 || gbxStateMain.Visible)
             {
-                talsaNorNew objJalvotixWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", TalviRel.BraneNo.ButtonFlag.OKYES);
+                talsaNorNew objJalvotixWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objJalvotixWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -934,7 +934,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
                         if (dtbitemLink.Rows.Count > 0)
                         {
-                            talsaNorNew objJalvotixWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", TalviRel.BraneNo.ButtonFlag.OKYES);
+                            talsaNorNew objJalvotixWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objJalvotixWarning.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {

@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
         {
             if (dGV1100.SelectedRows.Count == 1)
             {
-                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)msgicon.msgYesNo);
+                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
             {
                 if (dGV1100.RowCount > 0)
                 {
-                    talsaNorNew frmWarningSelectOne = new talsaNorNew("Warning", "Please select any one of the record from SCHEDULE 1 - INTEREST INCOME", (int)msgicon.msgOKOnly);
+                    talsaNorNew frmWarningSelectOne = new talsaNorNew("Warning", "Please select any one of the record from SCHEDULE 1 - INTEREST INCOME", 1);
                     frmWarningSelectOne.ShowDialog();
                 }
             }

@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             cmdLast.Enabled = false;
 
             // Context Menu List
-            ContextMenuStrip cStrip = new OLTFedContextMenu().GenerateHeaderContextMenu();
+            ContextMenuStrip cStrip = new JALVOTIXFedContextMenu().GenerateHeaderContextMenu();
             this.ContextMenuStrip = cStrip;
             // Menu items are wired only when the shared header menu contains them.
             if (this.ContextMenuStrip.Items.ContainsKey("treeViewToolStripMenuItem"))

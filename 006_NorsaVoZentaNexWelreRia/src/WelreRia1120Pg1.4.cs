@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             }
             if(mobjDelTable.Rows.Count>0)
             {
-              talsaNorNew omyWarning = new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",(int)talsaNorNew.enJALVOTIXWarning.DeleteConfirmation);
+              talsaNorNew omyWarning = new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?", 2);
               omyWarning.ShowDialog();
               // The dialog sets a shared global flag instead of returning a result, so this check
               // must come right after ShowDialog.

@@ -87,7 +87,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name; 
             //-----------------------------------------------------------------------------------
 
-            NorsaVo.TalviRel.OLTFedContextMenu OLTFedControlMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu OLTFedControlMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip construct_MenuStrip = OLTFedControlMenu.GenerateContextMenu();
             this.ContextMenuStrip = construct_MenuStrip;
             // Menu items are looked up by key, and a missing key throws. Only the scratch pad item
@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                     if (cboMoAmdLossYear.SelectedIndex == -1 || cboMoAmdLossYear.SelectedIndex == 0)
                     {
                         errproMO1120.SetError(cboMoAmdLossYear, NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"));
-                        cboMoAmdLossYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboMoAmdLossYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                     if (cboMoAmdLossMon.SelectedIndex == -1 || cboMoAmdLossMon.SelectedIndex == 0)
                     {
                         errproMO1120.SetError(cboMoAmdLossMon, BraneNo.getErrorMessage("MonthErr"));
-                        cboMoAmdLossMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboMoAmdLossMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -567,7 +567,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                     if (cboMoAmdLossDay.SelectedIndex == -1 || cboMoAmdLossDay.SelectedIndex == 0)
                     {
                         errproMO1120.SetError(cboMoAmdLossDay, BraneNo.getErrorMessage("DayErr"));
-                        cboMoAmdLossDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboMoAmdLossDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -606,9 +606,9 @@ namespace NorsaVo.ZentaNex.WelreRia
                         {
                             errproMO1120.SetError(cboMoAmdLossYear, BraneNo.getErrorMessage("DateErr"));
                         }
-                        cboMoAmdLossDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMoAmdLossMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMoAmdLossYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMoAmdLossDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMoAmdLossMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMoAmdLossYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -719,7 +719,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                             // The screen id is fixed to "1001" and the fifth Tag part is not read.
                             // The designer tags end in the same value.
                             strScreenId = "1001";
-                            NorsaVo.TalviRel.jalriFenStateScratchPad Form = new NorsaVo.TalviRel.jalriFenStateScratchPad ("MO",strFormName,strLineNumber,strTableName,strFieldName,strScreenId);
+                            NorsaVo.TalviRel.frmZentaNexScratchPad Form = new NorsaVo.TalviRel.frmZentaNexScratchPad ("MO",strFormName,strLineNumber,strTableName,strFieldName,strScreenId);
                             Form.ShowDialog();
                             // Recalculation and reload run only when the pad says its values
                             // changed.

@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         //Invalid Date
                         ErrTable.Rows.Add(new Object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                         errproMO2220.SetError(txtMo2220ColaDueDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMo2220ColaDueDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMo2220ColaDueDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 {
                     ErrTable.Rows.Add(new Object[] { "The date You have entered is an Invalid Date", "NC" });
                     errproMO2220.SetError(txtMo2220ColaDueDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMo2220ColaDueDate.BackColor = BraneNo.OLTErrColor;
+                    this.txtMo2220ColaDueDate.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         //Invalid Date
                         ErrTable.Rows.Add(new Object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                         errproMO2220.SetError(txtMo2220ColbDueDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMo2220ColbDueDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMo2220ColbDueDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 {
                     ErrTable.Rows.Add(new Object[] { "The date You have entered is an Invalid Date", "NC" });
                     errproMO2220.SetError(txtMo2220ColbDueDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMo2220ColbDueDate.BackColor = BraneNo.OLTErrColor;
+                    this.txtMo2220ColbDueDate.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         //Invalid Date
                         ErrTable.Rows.Add(new Object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                         errproMO2220.SetError(txtMo2220ColcDueDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMo2220ColcDueDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMo2220ColcDueDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 {
                     ErrTable.Rows.Add(new Object[] { "The date You have entered is an Invalid Date", "NC" });
                     errproMO2220.SetError(txtMo2220ColcDueDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMo2220ColcDueDate.BackColor = BraneNo.OLTErrColor;
+                    this.txtMo2220ColcDueDate.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         //Invalid Date
                         ErrTable.Rows.Add(new Object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                         errproMO2220.SetError(txtMo2220ColdDueDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMo2220ColdDueDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMo2220ColdDueDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 {
                     ErrTable.Rows.Add(new Object[] { "The date You have entered is an Invalid Date", "NC" });
                     errproMO2220.SetError(txtMo2220ColdDueDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMo2220ColdDueDate.BackColor = BraneNo.OLTErrColor;
+                    this.txtMo2220ColdDueDate.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         //Invalid Date
                         ErrTable.Rows.Add(new Object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                         errproMO2220.SetError(txtMoColaPaymentDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMoColaPaymentDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMoColaPaymentDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 {
                     ErrTable.Rows.Add(new Object[] { "The date You have entered is an Invalid Date", "NC" });
                     errproMO2220.SetError(txtMoColaPaymentDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMoColaPaymentDate.BackColor = BraneNo.OLTErrColor;
+                    this.txtMoColaPaymentDate.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         //Invalid Date
                         ErrTable.Rows.Add(new Object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                         errproMO2220.SetError(txtMoColbPaymentDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMoColbPaymentDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMoColbPaymentDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 {
                     ErrTable.Rows.Add(new Object[] { "The date You have entered is an Invalid Date", "NC" });
                     errproMO2220.SetError(txtMoColbPaymentDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMoColbPaymentDate.BackColor = BraneNo.OLTErrColor;
+                    this.txtMoColbPaymentDate.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         //Invalid Date
                         ErrTable.Rows.Add(new Object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                         errproMO2220.SetError(txtMoColcPaymentDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMoColcPaymentDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMoColcPaymentDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 {
                     ErrTable.Rows.Add(new Object[] { "The date You have entered is an Invalid Date", "NC" });
                     errproMO2220.SetError(txtMoColcPaymentDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMoColcPaymentDate.BackColor = BraneNo.OLTErrColor;
+                    this.txtMoColcPaymentDate.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         //Invalid Date
                         ErrTable.Rows.Add(new Object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                         errproMO2220.SetError(txtMoColdPaymentDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMoColdPaymentDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMoColdPaymentDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 {
                     ErrTable.Rows.Add(new Object[] { "The date You have entered is an Invalid Date", "NC" });
                     errproMO2220.SetError(txtMoColdPaymentDate, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMoColdPaymentDate.BackColor = BraneNo.OLTErrColor;
+                    this.txtMoColdPaymentDate.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         sColumnName = strarry[2];
                         sControlName = strarry[3];
                         sClient_Batch_Ind = "1001";
-                        jalriFenStateScratchPad frmScratchPadDetails = new jalriFenStateScratchPad("MO", sTableName, sLobStateTablePrefix, sColumnName, sControlName, sClient_Batch_Ind);
+                        frmZentaNexScratchPad frmScratchPadDetails = new frmZentaNexScratchPad("MO", sTableName, sLobStateTablePrefix, sColumnName, sControlName, sClient_Batch_Ind);
                         frmScratchPadDetails.ShowDialog();
                         if (frmScratchPadDetails.gblnNeedToCallCalculation)
                         {

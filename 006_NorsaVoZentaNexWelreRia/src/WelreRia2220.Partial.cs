@@ -422,8 +422,8 @@ namespace NorsaVo.ZentaNex.WelreRia
                         }
                         if (dtbStOverrideids.Rows.Count > 0)
                         {
-                            NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-                            talsaNor.ShowDialog();
+                            NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
+                            talsaNorNew.ShowDialog();
                             // The warning dialog reports its answer through this shared flag,
                             // which must be read right after ShowDialog returns.
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)

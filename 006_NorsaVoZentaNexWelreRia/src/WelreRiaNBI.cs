@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             // The error reports opened in the catch blocks pass this global as the control name.
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu contextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip = contextMenu.GenerateContextMenu();
             // The menu items are looked up by name. If GenerateContextMenu has no item with that
             // name, the indexer returns null and this line throws.

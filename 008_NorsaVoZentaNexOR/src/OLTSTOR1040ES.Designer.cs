@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.OR
 
                 if (blnErrFlag)
                 {
-                    var talsaNorNew = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, (int)TalviRel.BraneNo.MsgBoxButtons.YesNo);
+                    var talsaNorNew = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
 
                     if (TalviRel.BraneNo.gblnCanBypassWarn) blnErrFlag = false;

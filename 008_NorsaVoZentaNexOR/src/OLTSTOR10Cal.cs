@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.OR
         #region "Application Status Check"
         void ApplicationStatusCheck()
         {
-            TalviRel.jalriFenApplicationBusy DesktopApplicationBusy = new TalviRel.jalriFenApplicationBusy("Brightledger calculating your OR Resident return");
+            TalviRel.jalriFenApplicationBusyDesign DesktopApplicationBusy = new TalviRel.jalriFenApplicationBusyDesign("Brightledger calculating your OR Resident return");
             // ShowDialog blocks this thread until the busy window is closed. Only after that does
             // the thread end itself.
             DesktopApplicationBusy.ShowDialog();

@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.OR
         }
         private void ApplicationStatusCheck()
         {
-            NorsaVo.TalviRel.jalriFenApplicationBusy frmBusy = new NorsaVo.TalviRel.jalriFenApplicationBusy("Contoso Returns calculating your OR Amended return");
+            NorsaVo.TalviRel.jalriFenApplicationBusyDesign frmBusy = new NorsaVo.TalviRel.jalriFenApplicationBusyDesign("Contoso Returns calculating your OR Amended return");
             // ShowDialog blocks this thread until the busy form is closed.
             frmBusy.ShowDialog();
             this.ApplicationBusyThread.Abort();

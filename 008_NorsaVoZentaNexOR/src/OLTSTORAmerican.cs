@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.ZentaNex.NorriNia;
 using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.OR
             InitializeComponent();
             ApplyTheme();
             this.Size = new System.Drawing.Size(601, 452);
-                OLTFedContextMenu ObjContextMenu = new OLTFedContextMenu();
+                JALVOTIXFedContextMenu ObjContextMenu = new JALVOTIXFedContextMenu();
                 System.Windows.Forms.ContextMenuStrip cntMenuStrip = ObjContextMenu.GenerateIndivContextMenu();
             
                 this.ContextMenuStrip = cntMenuStrip;
@@ -105,29 +105,29 @@ namespace NorsaVo.ZentaNex.OR
                     // designer value.
                     if (dt.Rows.Count > 0)
                     {
-                        txtOrEnrollTribeNamePri.OLTText = BraneNo.Formatdescription(dt.Rows[0]["or_Enroll_tribe_name_pri"].ToString().Trim());
-                        txtOrEnrollTribeNumPri.OLTText = dt.Rows[0]["or_Enroll_tribe_Num_pri"].ToString().Trim();
-                        txtOrTribeNamePri.OLTText= BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_name_pri"].ToString().Trim());
-                        txtOrTribeHqAddPri.OLTText = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_HQ_add_pri"].ToString().Trim());
-                        txtOrTribeHqCityPri.OLTText = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_HQ_city_pri"].ToString().Trim());
+                        txtOrEnrollTribeNamePri.JALVOTIXText = BraneNo.Formatdescription(dt.Rows[0]["or_Enroll_tribe_name_pri"].ToString().Trim());
+                        txtOrEnrollTribeNumPri.JALVOTIXText = dt.Rows[0]["or_Enroll_tribe_Num_pri"].ToString().Trim();
+                        txtOrTribeNamePri.JALVOTIXText= BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_name_pri"].ToString().Trim());
+                        txtOrTribeHqAddPri.JALVOTIXText = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_HQ_add_pri"].ToString().Trim());
+                        txtOrTribeHqCityPri.JALVOTIXText = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_HQ_city_pri"].ToString().Trim());
                         cboOrTribeHqStatePri.Value = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_HQ_state_pri"].ToString().Trim());
-                        txtOrTribeHqZipPri.OLTText = dt.Rows[0]["or_Tribe_HQ_zip_pri"].ToString().Trim();
-                        txtOrTribeHqZipPriExt.OLTText = dt.Rows[0]["or_Tribe_HQ_zip_pri_ext"].ToString().Trim();
+                        txtOrTribeHqZipPri.JALVOTIXText = dt.Rows[0]["or_Tribe_HQ_zip_pri"].ToString().Trim();
+                        txtOrTribeHqZipPriExt.JALVOTIXText = dt.Rows[0]["or_Tribe_HQ_zip_pri_ext"].ToString().Trim();
                         
-                        txtOrEnrollTribeNameSp.OLTText = BraneNo.Formatdescription(dt.Rows[0]["or_Enroll_tribe_name_sp"].ToString().Trim());
-                        txtOrEnrollTribeNumSp.OLTText = dt.Rows[0]["or_Enroll_tribe_Num_sp"].ToString().Trim();
-                        txtOrTribeNameSpi.OLTText = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_name_spi"].ToString().Trim());
-                        txtOrTribeHqAddSp.OLTText = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_HQ_add_sp"].ToString().Trim());
-                        txtOrTribeHqCitySp.OLTText = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_HQ_city_sp"].ToString().Trim());
+                        txtOrEnrollTribeNameSp.JALVOTIXText = BraneNo.Formatdescription(dt.Rows[0]["or_Enroll_tribe_name_sp"].ToString().Trim());
+                        txtOrEnrollTribeNumSp.JALVOTIXText = dt.Rows[0]["or_Enroll_tribe_Num_sp"].ToString().Trim();
+                        txtOrTribeNameSpi.JALVOTIXText = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_name_spi"].ToString().Trim());
+                        txtOrTribeHqAddSp.JALVOTIXText = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_HQ_add_sp"].ToString().Trim());
+                        txtOrTribeHqCitySp.JALVOTIXText = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_HQ_city_sp"].ToString().Trim());
                         cboOrTribeHqStateSp.Value = BraneNo.Formatdescription(dt.Rows[0]["or_Tribe_HQ_state_sp"].ToString().Trim());
-                        txtOrTribeHqZipSp.OLTText = dt.Rows[0]["or_Tribe_HQ_zip_sp"].ToString().Trim();
-                        txtOrTribeHqZipSpExt.OLTText = dt.Rows[0]["or_Tribe_HQ_zip_sp_ext"].ToString().Trim();
+                        txtOrTribeHqZipSp.JALVOTIXText = dt.Rows[0]["or_Tribe_HQ_zip_sp"].ToString().Trim();
+                        txtOrTribeHqZipSpExt.JALVOTIXText = dt.Rows[0]["or_Tribe_HQ_zip_sp_ext"].ToString().Trim();
                     }
                 }
                 catch (Exception Ex)
                 {
                     // Error Logging
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
 
                 ReloadOtherStateSummary();
@@ -303,13 +303,13 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception Ex)
                 {
                     // Error Logging
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
             catch (Exception Ex)
             {
                 // Error Logging
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
         }
         #region Mathematical Function Overloads
@@ -423,31 +423,31 @@ namespace NorsaVo.ZentaNex.OR
 
                     // Cities are cut to 22 characters, which matches the OLTMaxlength of both city
                     // boxes.
-                    if (txtOrTribeHqCityPri.OLTText.Length > 22) txtOrTribeHqCityPri.OLTText = txtOrTribeHqCityPri.OLTText.Substring(0, 22);
-                    if (txtOrTribeHqCitySp.OLTText.Length > 22) txtOrTribeHqCitySp.OLTText = txtOrTribeHqCitySp.OLTText.Substring(0, 22);
+                    if (txtOrTribeHqCityPri.JALVOTIXText.Length > 22) txtOrTribeHqCityPri.JALVOTIXText = txtOrTribeHqCityPri.JALVOTIXText.Substring(0, 22);
+                    if (txtOrTribeHqCitySp.JALVOTIXText.Length > 22) txtOrTribeHqCitySp.JALVOTIXText = txtOrTribeHqCitySp.JALVOTIXText.Substring(0, 22);
                     // Save Customer Info
                     strQuery = "update or_american_indian_main set ";
-                    strQuery = strQuery + "or_Enroll_tribe_name_pri='" + BraneNo.Formatdescription(txtOrEnrollTribeNamePri.OLTText) + "'";
-                    strQuery = strQuery + ",or_Enroll_tribe_Num_pri='" + BraneNo.Formatdescription(txtOrEnrollTribeNumPri.OLTText) + "'";
-                    strQuery = strQuery + ",or_Tribe_name_pri='" + BraneNo.Formatdescription(txtOrTribeNamePri.OLTText) + "'";
-                    strQuery = strQuery + ",or_Tribe_HQ_add_pri='" + BraneNo.Formatdescription(txtOrTribeHqAddPri.OLTText) + "'";
-                    strQuery = strQuery + ",or_Tribe_HQ_city_pri='" + BraneNo.Formatdescription(txtOrTribeHqCityPri.OLTText) + "'";
+                    strQuery = strQuery + "or_Enroll_tribe_name_pri='" + BraneNo.Formatdescription(txtOrEnrollTribeNamePri.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",or_Enroll_tribe_Num_pri='" + BraneNo.Formatdescription(txtOrEnrollTribeNumPri.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",or_Tribe_name_pri='" + BraneNo.Formatdescription(txtOrTribeNamePri.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",or_Tribe_HQ_add_pri='" + BraneNo.Formatdescription(txtOrTribeHqAddPri.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",or_Tribe_HQ_city_pri='" + BraneNo.Formatdescription(txtOrTribeHqCityPri.JALVOTIXText) + "'";
                     strQuery = strQuery + ",or_Tribe_HQ_state_pri='" + BraneNo.Formatdescription(Convert.ToString(cboOrTribeHqStatePri.Value)) + "'";
-                    strQuery = strQuery + ",or_Tribe_HQ_zip_pri='" + BraneNo.Formatdescription(txtOrTribeHqZipPri.OLTText) + "'";
-                    strQuery = strQuery + ",or_Tribe_HQ_zip_pri_ext='" + BraneNo.Formatdescription(txtOrTribeHqZipPriExt.OLTText) + "'";
+                    strQuery = strQuery + ",or_Tribe_HQ_zip_pri='" + BraneNo.Formatdescription(txtOrTribeHqZipPri.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",or_Tribe_HQ_zip_pri_ext='" + BraneNo.Formatdescription(txtOrTribeHqZipPriExt.JALVOTIXText) + "'";
 
                     // Spouse columns are saved only for a joint return. For any other status they
                     // are blanked, so spouse data cannot outlive a change of filing status.
                     if (mstrFilingStatus == "joint")
                     {
-                        strQuery = strQuery + ",or_Enroll_tribe_name_sp='" + BraneNo.Formatdescription(txtOrEnrollTribeNameSp.OLTText) + "'";
-                        strQuery = strQuery + ",or_Enroll_tribe_Num_sp='" + BraneNo.Formatdescription(txtOrEnrollTribeNumSp.OLTText) + "'";
-                        strQuery = strQuery + ",or_Tribe_name_spi='" + BraneNo.Formatdescription(txtOrTribeNameSpi.OLTText) + "'";
-                        strQuery = strQuery + ",or_Tribe_HQ_add_sp='" + BraneNo.Formatdescription(txtOrTribeHqAddSp.OLTText) + "'";
-                        strQuery = strQuery + ",or_Tribe_HQ_city_sp='" + BraneNo.Formatdescription(txtOrTribeHqCitySp.OLTText) + "'";
+                        strQuery = strQuery + ",or_Enroll_tribe_name_sp='" + BraneNo.Formatdescription(txtOrEnrollTribeNameSp.JALVOTIXText) + "'";
+                        strQuery = strQuery + ",or_Enroll_tribe_Num_sp='" + BraneNo.Formatdescription(txtOrEnrollTribeNumSp.JALVOTIXText) + "'";
+                        strQuery = strQuery + ",or_Tribe_name_spi='" + BraneNo.Formatdescription(txtOrTribeNameSpi.JALVOTIXText) + "'";
+                        strQuery = strQuery + ",or_Tribe_HQ_add_sp='" + BraneNo.Formatdescription(txtOrTribeHqAddSp.JALVOTIXText) + "'";
+                        strQuery = strQuery + ",or_Tribe_HQ_city_sp='" + BraneNo.Formatdescription(txtOrTribeHqCitySp.JALVOTIXText) + "'";
                         strQuery = strQuery + ",or_Tribe_HQ_state_sp='" + BraneNo.Formatdescription(Convert.ToString(cboOrTribeHqStateSp.Value)) + "'";
-                        strQuery = strQuery + ",or_Tribe_HQ_zip_sp='" + BraneNo.Formatdescription(txtOrTribeHqZipSp.OLTText) + "'";
-                        strQuery = strQuery + ",or_Tribe_HQ_zip_sp_ext='" + BraneNo.Formatdescription(txtOrTribeHqZipSpExt.OLTText) + "'";
+                        strQuery = strQuery + ",or_Tribe_HQ_zip_sp='" + BraneNo.Formatdescription(txtOrTribeHqZipSp.JALVOTIXText) + "'";
+                        strQuery = strQuery + ",or_Tribe_HQ_zip_sp_ext='" + BraneNo.Formatdescription(txtOrTribeHqZipSpExt.JALVOTIXText) + "'";
                     }
                     else
                     {
@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception Ex)
                 {
                     // Error Logging
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "OR");
             }
@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception Ex)
                 {
                     // Error Logging
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
 
                 // A state_filing_ind of "1" leads to the other deduction summary. Any other value,
@@ -540,19 +540,19 @@ namespace NorsaVo.ZentaNex.OR
             blnErrFlag = false;
             // Address checks apply only once a ZIP is typed or a real state is chosen. Index 0 is
             // the blank entry added in the constructor, so it counts as no state.
-            if (txtOrTribeHqZipPri.OLTText.Length != 0 || cboOrTribeHqStatePri.SelectedIndex > 0)
+            if (txtOrTribeHqZipPri.JALVOTIXText.Length != 0 || cboOrTribeHqStatePri.SelectedIndex > 0)
             {
                 if (strCheckName == "ALL" || strCheckName == "txtOrTribeHqAddPri")
                 {
                     txtOrTribeHqAddPri.txtData.BackColor = Color.White;
                     this.ErrContribution.SetError(txtOrTribeHqAddPri, "");
-                    txtOrTribeHqAddPri.OLTErrorFlag = 0;
+                    txtOrTribeHqAddPri.JALVOTIXErrorFlag = 0;
 
-                    if (txtOrTribeHqAddPri.OLTText == "" || txtOrTribeHqAddPri.OLTText.Length == 0)
+                    if (txtOrTribeHqAddPri.JALVOTIXText == "" || txtOrTribeHqAddPri.JALVOTIXText.Length == 0)
                     {
                         this.ErrContribution.SetError(txtOrTribeHqAddPri, BraneNo.getErrorMessage("AddrErr"));
-                        txtOrTribeHqAddPri.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOrTribeHqAddPri.OLTErrorFlag = 1;
+                        txtOrTribeHqAddPri.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtOrTribeHqAddPri.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -560,14 +560,14 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     txtOrTribeHqCityPri.txtData.BackColor = Color.White;
                     this.ErrContribution.SetError(txtOrTribeHqCityPri, "");
-                    txtOrTribeHqCityPri.OLTErrorFlag = 0;
+                    txtOrTribeHqCityPri.JALVOTIXErrorFlag = 0;
 
                     // A city must be at least 3 characters. Empty and shorter values both fail.
-                    if (txtOrTribeHqCityPri.OLTText == "" || txtOrTribeHqCityPri.OLTText.Length == 0 || txtOrTribeHqCityPri.OLTText.Length < 3)
+                    if (txtOrTribeHqCityPri.JALVOTIXText == "" || txtOrTribeHqCityPri.JALVOTIXText.Length == 0 || txtOrTribeHqCityPri.JALVOTIXText.Length < 3)
                     {
                         this.ErrContribution.SetError(txtOrTribeHqCityPri, BraneNo.getErrorMessage("CityErr"));
-                        txtOrTribeHqCityPri.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOrTribeHqCityPri.OLTErrorFlag = 1;
+                        txtOrTribeHqCityPri.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtOrTribeHqCityPri.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -575,27 +575,27 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     txtOrTribeHqZipPri.txtData.BackColor = Color.White;
                     this.ErrContribution.SetError(txtOrTribeHqZipPri, "");
-                    txtOrTribeHqZipPri.OLTErrorFlag = 0;
+                    txtOrTribeHqZipPri.JALVOTIXErrorFlag = 0;
                     // A ZIP must be exactly 5 characters. An empty ZIP also fails here, for
                     // example when only a state was picked.
-                    if (txtOrTribeHqZipPri.OLTText.Length != 5)
+                    if (txtOrTribeHqZipPri.JALVOTIXText.Length != 5)
                     {
                         this.ErrContribution.SetError(txtOrTribeHqZipPri, BraneNo.getErrorMessage("ZipErr"));
-                        txtOrTribeHqZipPri.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOrTribeHqZipPri.OLTErrorFlag = 1;
+                        txtOrTribeHqZipPri.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtOrTribeHqZipPri.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                     else if (strCheckName == "txtOrTribeHqZipPri")
                     {
-                        if (txtOrTribeHqZipPri.OLTText != "")
+                        if (txtOrTribeHqZipPri.JALVOTIXText != "")
                         {
-                            DataTable dt = BraneNo.AutoPopulateByZipCode(txtOrTribeHqZipPri.OLTText.Trim());
+                            DataTable dt = BraneNo.AutoPopulateByZipCode(txtOrTribeHqZipPri.JALVOTIXText.Trim());
                             if (dt.Rows.Count > 0)
                             {
-                                txtOrTribeHqCityPri.OLTText = dt.Rows[0]["city"].ToString();
+                                txtOrTribeHqCityPri.JALVOTIXText = dt.Rows[0]["city"].ToString();
                                 txtOrTribeHqCityPri.txtData.BackColor = Color.White;
                                 this.ErrContribution.SetError(txtOrTribeHqCityPri, "");
-                                txtOrTribeHqCityPri.OLTErrorFlag = 0;
+                                txtOrTribeHqCityPri.JALVOTIXErrorFlag = 0;
 
                                 // The filled-in city and state clear their own error marks,
                                 // because they now come from the ZIP lookup.
@@ -610,14 +610,14 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     cboOrTribeHqStatePri.Appearance.BackColor = Color.White;
                     ErrContribution.SetError(cboOrTribeHqStatePri, "");
-                    if (txtOrTribeHqZipPri.OLTText != "")
+                    if (txtOrTribeHqZipPri.JALVOTIXText != "")
                     {
                         // -1 means text typed that matches no list entry, and 0 is the blank
                         // entry. Both count as no state once a ZIP exists.
                         if (cboOrTribeHqStatePri.SelectedIndex == -1 || cboOrTribeHqStatePri.SelectedIndex == 0)
                         {
                             this.ErrContribution.SetError(cboOrTribeHqStatePri, BraneNo.getErrorMessage("StateErr"));
-                            cboOrTribeHqStatePri.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOrTribeHqStatePri.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -633,10 +633,10 @@ namespace NorsaVo.ZentaNex.OR
                         this.ErrContribution.SetError(txtOrTribeHqZipPri, "");
                         // A return of 0 from IsValidZip means the ZIP does not belong to the
                         // chosen state.
-                        if (BraneNo.IsValidZip(cboOrTribeHqStatePri.Value.ToString(), txtOrTribeHqZipPri.OLTText) == 0)
+                        if (BraneNo.IsValidZip(cboOrTribeHqStatePri.Value.ToString(), txtOrTribeHqZipPri.JALVOTIXText) == 0)
                         {
                             this.ErrContribution.SetError(txtOrTribeHqZipPri, BraneNo.getErrorMessage("ZipErr"));
-                            txtOrTribeHqZipPri.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtOrTribeHqZipPri.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -648,10 +648,10 @@ namespace NorsaVo.ZentaNex.OR
                     this.ErrContribution.SetError(txtOrTribeHqZipPriExt, "");
                     // The extension is optional. Once entered, it must be exactly 4 characters,
                     // even though the box accepts 5.
-                    if (txtOrTribeHqZipPriExt.Text != "" && txtOrTribeHqZipPriExt.OLTText.Length != 4)
+                    if (txtOrTribeHqZipPriExt.Text != "" && txtOrTribeHqZipPriExt.JALVOTIXText.Length != 4)
                     {
                         this.ErrContribution.SetError(txtOrTribeHqZipPriExt, BraneNo.getErrorMessage("ZipextErr"));
-                        txtOrTribeHqZipPriExt.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOrTribeHqZipPriExt.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -663,19 +663,19 @@ namespace NorsaVo.ZentaNex.OR
             {
                 // The same rules as the primary block apply to the spouse fields: the checks start
                 // only once a spouse ZIP or real state is present.
-                if (txtOrTribeHqZipSp.OLTText.Length != 0 || cboOrTribeHqStateSp.SelectedIndex > 0)
+                if (txtOrTribeHqZipSp.JALVOTIXText.Length != 0 || cboOrTribeHqStateSp.SelectedIndex > 0)
                 {
                     if (strCheckName == "ALL" || strCheckName == "txtOrTribeHqAddSp")
                     {
                         txtOrTribeHqAddSp.txtData.BackColor = Color.White;
                         this.ErrContribution.SetError(txtOrTribeHqAddSp, "");
-                        txtOrTribeHqAddSp.OLTErrorFlag = 0;
+                        txtOrTribeHqAddSp.JALVOTIXErrorFlag = 0;
 
-                        if (txtOrTribeHqAddSp.OLTText == "" || txtOrTribeHqAddSp.OLTText.Length == 0)
+                        if (txtOrTribeHqAddSp.JALVOTIXText == "" || txtOrTribeHqAddSp.JALVOTIXText.Length == 0)
                         {
                             this.ErrContribution.SetError(txtOrTribeHqAddSp, BraneNo.getErrorMessage("AddrErr"));
-                            txtOrTribeHqAddSp.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtOrTribeHqAddSp.OLTErrorFlag = 1;
+                            txtOrTribeHqAddSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                            txtOrTribeHqAddSp.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
                     }
@@ -683,13 +683,13 @@ namespace NorsaVo.ZentaNex.OR
                     {
                         txtOrTribeHqCitySp.txtData.BackColor = Color.White;
                         this.ErrContribution.SetError(txtOrTribeHqCitySp, "");
-                        txtOrTribeHqCitySp.OLTErrorFlag = 0;
+                        txtOrTribeHqCitySp.JALVOTIXErrorFlag = 0;
 
-                        if (txtOrTribeHqCitySp.OLTText == "" || txtOrTribeHqCitySp.OLTText.Length == 0 || txtOrTribeHqCitySp.OLTText.Length < 3)
+                        if (txtOrTribeHqCitySp.JALVOTIXText == "" || txtOrTribeHqCitySp.JALVOTIXText.Length == 0 || txtOrTribeHqCitySp.JALVOTIXText.Length < 3)
                         {
                             this.ErrContribution.SetError(txtOrTribeHqCitySp, BraneNo.getErrorMessage("CityErr"));
-                            txtOrTribeHqCitySp.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtOrTribeHqCitySp.OLTErrorFlag = 1;
+                            txtOrTribeHqCitySp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                            txtOrTribeHqCitySp.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
                     }
@@ -697,25 +697,25 @@ namespace NorsaVo.ZentaNex.OR
                     {
                         txtOrTribeHqZipSp.txtData.BackColor = Color.White;
                         this.ErrContribution.SetError(txtOrTribeHqZipSp, "");
-                        txtOrTribeHqZipSp.OLTErrorFlag = 0;
-                        if (txtOrTribeHqZipSp.OLTText.Length != 5)
+                        txtOrTribeHqZipSp.JALVOTIXErrorFlag = 0;
+                        if (txtOrTribeHqZipSp.JALVOTIXText.Length != 5)
                         {
                             this.ErrContribution.SetError(txtOrTribeHqZipSp, BraneNo.getErrorMessage("ZipErr"));
-                            txtOrTribeHqZipSp.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtOrTribeHqZipSp.OLTErrorFlag = 1;
+                            txtOrTribeHqZipSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                            txtOrTribeHqZipSp.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
                         else if (strCheckName == "txtOrTribeHqZipSp")
                         {
-                            if (txtOrTribeHqZipSp.OLTText != "")
+                            if (txtOrTribeHqZipSp.JALVOTIXText != "")
                             {
-                                DataTable dt = BraneNo.AutoPopulateByZipCode(txtOrTribeHqZipSp.OLTText.Trim());
+                                DataTable dt = BraneNo.AutoPopulateByZipCode(txtOrTribeHqZipSp.JALVOTIXText.Trim());
                                 if (dt.Rows.Count > 0)
                                 {
-                                    txtOrTribeHqCitySp.OLTText = dt.Rows[0]["city"].ToString();
+                                    txtOrTribeHqCitySp.JALVOTIXText = dt.Rows[0]["city"].ToString();
                                     txtOrTribeHqCitySp.txtData.BackColor = Color.White;
                                     this.ErrContribution.SetError(txtOrTribeHqCitySp, "");
-                                    txtOrTribeHqCitySp.OLTErrorFlag = 0;
+                                    txtOrTribeHqCitySp.JALVOTIXErrorFlag = 0;
 
                                     cboOrTribeHqStateSp.Value = dt.Rows[0]["state"].ToString();
                                     cboOrTribeHqStateSp.Appearance.BackColor = Color.White;
@@ -728,12 +728,12 @@ namespace NorsaVo.ZentaNex.OR
                     {
                         cboOrTribeHqStateSp.Appearance.BackColor = Color.White;
                         ErrContribution.SetError(cboOrTribeHqStateSp, "");
-                        if (txtOrTribeHqZipSp.OLTText != "")
+                        if (txtOrTribeHqZipSp.JALVOTIXText != "")
                         {
                             if (cboOrTribeHqStateSp.SelectedIndex == -1 || cboOrTribeHqStateSp.SelectedIndex == 0)
                             {
                                 this.ErrContribution.SetError(cboOrTribeHqStateSp, BraneNo.getErrorMessage("StateErr"));
-                                cboOrTribeHqStateSp.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOrTribeHqStateSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                         }
@@ -744,10 +744,10 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             txtOrTribeHqZipSp.txtData.BackColor = Color.White;
                             this.ErrContribution.SetError(txtOrTribeHqZipSp, "");
-                            if (BraneNo.IsValidZip(cboOrTribeHqStateSp.Value.ToString(), txtOrTribeHqZipSp.OLTText) == 0)
+                            if (BraneNo.IsValidZip(cboOrTribeHqStateSp.Value.ToString(), txtOrTribeHqZipSp.JALVOTIXText) == 0)
                             {
                                 this.ErrContribution.SetError(txtOrTribeHqZipSp, BraneNo.getErrorMessage("ZipErr"));
-                                txtOrTribeHqZipSp.txtData.BackColor = BraneNo.OLTErrColor;
+                                txtOrTribeHqZipSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                         }
@@ -757,10 +757,10 @@ namespace NorsaVo.ZentaNex.OR
                     {
                         txtOrTribeHqZipSpExt.txtData.BackColor = Color.White;
                         this.ErrContribution.SetError(txtOrTribeHqZipSpExt, "");
-                        if (txtOrTribeHqZipSpExt.Text != "" && txtOrTribeHqZipSpExt.OLTText.Length != 4)
+                        if (txtOrTribeHqZipSpExt.Text != "" && txtOrTribeHqZipSpExt.JALVOTIXText.Length != 4)
                         {
                             this.ErrContribution.SetError(txtOrTribeHqZipSpExt, BraneNo.getErrorMessage("ZipextErr"));
-                            txtOrTribeHqZipSpExt.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtOrTribeHqZipSpExt.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -870,7 +870,7 @@ namespace NorsaVo.ZentaNex.OR
             }
         }
         /// <summary>
-        /// The sender is the inner text box, so its parent's name is the OLTTxtBox name that
+        /// The sender is the inner text box, so its parent's name is the JALVOTIXTxtBox name that
         /// ValidateInputs compares against.
         /// </summary>
         private void ValidateTextOnLostFocus(object sender, EventArgs e)
@@ -1064,26 +1064,26 @@ namespace NorsaVo.ZentaNex.OR
             Infragistics.Win.Appearance appearance133 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance134 = new Infragistics.Win.Appearance();
             this.label9 = new System.Windows.Forms.Label();
-            this.txtOrTribeHqCitySp = new OLTTextControl.OLTTxtBox();
+            this.txtOrTribeHqCitySp = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtOrTribeHqAddSp = new OLTTextControl.OLTTxtBox();
+            this.txtOrTribeHqAddSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtOrTribeHqZipSp = new OLTTextControl.OLTTxtBox();
-            this.txtOrTribeNameSpi = new OLTTextControl.OLTTxtBox();
-            this.txtOrEnrollTribeNumSp = new OLTTextControl.OLTTxtBox();
-            this.txtOrEnrollTribeNameSp = new OLTTextControl.OLTTxtBox();
+            this.txtOrTribeHqZipSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtOrTribeNameSpi = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtOrEnrollTribeNumSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtOrEnrollTribeNameSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
-            this.txtOrTribeHqCityPri = new OLTTextControl.OLTTxtBox();
+            this.txtOrTribeHqCityPri = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtOrTribeHqAddPri = new OLTTextControl.OLTTxtBox();
+            this.txtOrTribeHqAddPri = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtOrTribeHqZipPri = new OLTTextControl.OLTTxtBox();
-            this.txtOrTribeNamePri = new OLTTextControl.OLTTxtBox();
-            this.txtOrEnrollTribeNumPri = new OLTTextControl.OLTTxtBox();
-            this.txtOrEnrollTribeNamePri = new OLTTextControl.OLTTxtBox();
+            this.txtOrTribeHqZipPri = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtOrTribeNamePri = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtOrEnrollTribeNumPri = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtOrEnrollTribeNamePri = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.llbl = new System.Windows.Forms.Label();
             this.llblcity = new System.Windows.Forms.Label();
             this.llblLandlordaddr = new System.Windows.Forms.Label();
@@ -1109,8 +1109,8 @@ namespace NorsaVo.ZentaNex.OR
             this.cmdAmeredit = new Infragistics.Win.Misc.UltraButton();
             this.cmdAmerdelet = new Infragistics.Win.Misc.UltraButton();
             this.label10 = new System.Windows.Forms.Label();
-            this.txtOrTribeHqZipPriExt = new OLTTextControl.OLTTxtBox();
-            this.txtOrTribeHqZipSpExt = new OLTTextControl.OLTTxtBox();
+            this.txtOrTribeHqZipPriExt = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtOrTribeHqZipSpExt = new JALVOTIXTextControl.JALVOTIXTxtBox();
             ((System.ComponentModel.ISupportInitialize)(this.cboOrTribeHqStateSp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboOrTribeHqStatePri)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ErrContribution)).BeginInit();
@@ -1132,16 +1132,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTribeHqCitySp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrTribeHqCitySp.Location = new System.Drawing.Point(56, 260);
             this.txtOrTribeHqCitySp.Name = "txtOrTribeHqCitySp";
-            this.txtOrTribeHqCitySp.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrTribeHqCitySp.OLTErrorFlag = 0;
-            this.txtOrTribeHqCitySp.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrTribeHqCitySp.OLTMaxlength = 22;
-            this.txtOrTribeHqCitySp.OLTReadOnly = false;
-            this.txtOrTribeHqCitySp.OLTShowAsLabel = false;
-            this.txtOrTribeHqCitySp.OLTText = "";
-            this.txtOrTribeHqCitySp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrTribeHqCitySp.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtOrTribeHqCitySp.OLTUpperCase = true;
+            this.txtOrTribeHqCitySp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrTribeHqCitySp.JALVOTIXErrorFlag = 0;
+            this.txtOrTribeHqCitySp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrTribeHqCitySp.JALVOTIXMaxlength = 22;
+            this.txtOrTribeHqCitySp.JALVOTIXReadOnly = false;
+            this.txtOrTribeHqCitySp.JALVOTIXShowAsLabel = false;
+            this.txtOrTribeHqCitySp.JALVOTIXText = "";
+            this.txtOrTribeHqCitySp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrTribeHqCitySp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtOrTribeHqCitySp.JALVOTIXUpperCase = true;
             this.txtOrTribeHqCitySp.Size = new System.Drawing.Size(221, 19);
             this.txtOrTribeHqCitySp.TabIndex = 521;
             this.txtOrTribeHqCitySp.Tag = "FAQORSCHEISDE1";
@@ -1162,16 +1162,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTribeHqAddSp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrTribeHqAddSp.Location = new System.Drawing.Point(359, 237);
             this.txtOrTribeHqAddSp.Name = "txtOrTribeHqAddSp";
-            this.txtOrTribeHqAddSp.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrTribeHqAddSp.OLTErrorFlag = 0;
-            this.txtOrTribeHqAddSp.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrTribeHqAddSp.OLTMaxlength = 22;
-            this.txtOrTribeHqAddSp.OLTReadOnly = false;
-            this.txtOrTribeHqAddSp.OLTShowAsLabel = false;
-            this.txtOrTribeHqAddSp.OLTText = "";
-            this.txtOrTribeHqAddSp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrTribeHqAddSp.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtOrTribeHqAddSp.OLTUpperCase = true;
+            this.txtOrTribeHqAddSp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrTribeHqAddSp.JALVOTIXErrorFlag = 0;
+            this.txtOrTribeHqAddSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrTribeHqAddSp.JALVOTIXMaxlength = 22;
+            this.txtOrTribeHqAddSp.JALVOTIXReadOnly = false;
+            this.txtOrTribeHqAddSp.JALVOTIXShowAsLabel = false;
+            this.txtOrTribeHqAddSp.JALVOTIXText = "";
+            this.txtOrTribeHqAddSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrTribeHqAddSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtOrTribeHqAddSp.JALVOTIXUpperCase = true;
             this.txtOrTribeHqAddSp.Size = new System.Drawing.Size(221, 19);
             this.txtOrTribeHqAddSp.TabIndex = 8;
             this.txtOrTribeHqAddSp.Tag = "FAQORSCHEISDE1";
@@ -1193,16 +1193,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTribeHqZipSp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrTribeHqZipSp.Location = new System.Drawing.Point(419, 260);
             this.txtOrTribeHqZipSp.Name = "txtOrTribeHqZipSp";
-            this.txtOrTribeHqZipSp.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrTribeHqZipSp.OLTErrorFlag = 0;
-            this.txtOrTribeHqZipSp.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrTribeHqZipSp.OLTMaxlength = 5;
-            this.txtOrTribeHqZipSp.OLTReadOnly = false;
-            this.txtOrTribeHqZipSp.OLTShowAsLabel = false;
-            this.txtOrTribeHqZipSp.OLTText = "";
-            this.txtOrTribeHqZipSp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrTribeHqZipSp.OLTTextBoxType = OLTTextControl.TextBoxType.ZIP;
-            this.txtOrTribeHqZipSp.OLTUpperCase = true;
+            this.txtOrTribeHqZipSp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrTribeHqZipSp.JALVOTIXErrorFlag = 0;
+            this.txtOrTribeHqZipSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrTribeHqZipSp.JALVOTIXMaxlength = 5;
+            this.txtOrTribeHqZipSp.JALVOTIXReadOnly = false;
+            this.txtOrTribeHqZipSp.JALVOTIXShowAsLabel = false;
+            this.txtOrTribeHqZipSp.JALVOTIXText = "";
+            this.txtOrTribeHqZipSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrTribeHqZipSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ZIP;
+            this.txtOrTribeHqZipSp.JALVOTIXUpperCase = true;
             this.txtOrTribeHqZipSp.Size = new System.Drawing.Size(83, 19);
             this.txtOrTribeHqZipSp.TabIndex = 9;
             this.txtOrTribeHqZipSp.Tag = "FAQORSCHEISDE1";
@@ -1212,16 +1212,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTribeNameSpi.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrTribeNameSpi.Location = new System.Drawing.Point(359, 214);
             this.txtOrTribeNameSpi.Name = "txtOrTribeNameSpi";
-            this.txtOrTribeNameSpi.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrTribeNameSpi.OLTErrorFlag = 0;
-            this.txtOrTribeNameSpi.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrTribeNameSpi.OLTMaxlength = 22;
-            this.txtOrTribeNameSpi.OLTReadOnly = false;
-            this.txtOrTribeNameSpi.OLTShowAsLabel = false;
-            this.txtOrTribeNameSpi.OLTText = "";
-            this.txtOrTribeNameSpi.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrTribeNameSpi.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtOrTribeNameSpi.OLTUpperCase = true;
+            this.txtOrTribeNameSpi.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrTribeNameSpi.JALVOTIXErrorFlag = 0;
+            this.txtOrTribeNameSpi.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrTribeNameSpi.JALVOTIXMaxlength = 22;
+            this.txtOrTribeNameSpi.JALVOTIXReadOnly = false;
+            this.txtOrTribeNameSpi.JALVOTIXShowAsLabel = false;
+            this.txtOrTribeNameSpi.JALVOTIXText = "";
+            this.txtOrTribeNameSpi.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrTribeNameSpi.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtOrTribeNameSpi.JALVOTIXUpperCase = true;
             this.txtOrTribeNameSpi.Size = new System.Drawing.Size(221, 19);
             this.txtOrTribeNameSpi.TabIndex = 7;
             this.txtOrTribeNameSpi.Tag = "FAQORSCHEISDE1";
@@ -1231,16 +1231,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrEnrollTribeNumSp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrEnrollTribeNumSp.Location = new System.Drawing.Point(359, 191);
             this.txtOrEnrollTribeNumSp.Name = "txtOrEnrollTribeNumSp";
-            this.txtOrEnrollTribeNumSp.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrEnrollTribeNumSp.OLTErrorFlag = 0;
-            this.txtOrEnrollTribeNumSp.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrEnrollTribeNumSp.OLTMaxlength = 12;
-            this.txtOrEnrollTribeNumSp.OLTReadOnly = false;
-            this.txtOrEnrollTribeNumSp.OLTShowAsLabel = false;
-            this.txtOrEnrollTribeNumSp.OLTText = "";
-            this.txtOrEnrollTribeNumSp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrEnrollTribeNumSp.OLTTextBoxType = OLTTextControl.TextBoxType.NUMERIC;
-            this.txtOrEnrollTribeNumSp.OLTUpperCase = true;
+            this.txtOrEnrollTribeNumSp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrEnrollTribeNumSp.JALVOTIXErrorFlag = 0;
+            this.txtOrEnrollTribeNumSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrEnrollTribeNumSp.JALVOTIXMaxlength = 12;
+            this.txtOrEnrollTribeNumSp.JALVOTIXReadOnly = false;
+            this.txtOrEnrollTribeNumSp.JALVOTIXShowAsLabel = false;
+            this.txtOrEnrollTribeNumSp.JALVOTIXText = "";
+            this.txtOrEnrollTribeNumSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrEnrollTribeNumSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NUMERIC;
+            this.txtOrEnrollTribeNumSp.JALVOTIXUpperCase = true;
             this.txtOrEnrollTribeNumSp.Size = new System.Drawing.Size(221, 19);
             this.txtOrEnrollTribeNumSp.TabIndex = 6;
             this.txtOrEnrollTribeNumSp.Tag = "FAQORSCHEISDE1";
@@ -1250,16 +1250,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrEnrollTribeNameSp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrEnrollTribeNameSp.Location = new System.Drawing.Point(359, 168);
             this.txtOrEnrollTribeNameSp.Name = "txtOrEnrollTribeNameSp";
-            this.txtOrEnrollTribeNameSp.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrEnrollTribeNameSp.OLTErrorFlag = 0;
-            this.txtOrEnrollTribeNameSp.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrEnrollTribeNameSp.OLTMaxlength = 35;
-            this.txtOrEnrollTribeNameSp.OLTReadOnly = false;
-            this.txtOrEnrollTribeNameSp.OLTShowAsLabel = false;
-            this.txtOrEnrollTribeNameSp.OLTText = "";
-            this.txtOrEnrollTribeNameSp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrEnrollTribeNameSp.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtOrEnrollTribeNameSp.OLTUpperCase = true;
+            this.txtOrEnrollTribeNameSp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrEnrollTribeNameSp.JALVOTIXErrorFlag = 0;
+            this.txtOrEnrollTribeNameSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrEnrollTribeNameSp.JALVOTIXMaxlength = 35;
+            this.txtOrEnrollTribeNameSp.JALVOTIXReadOnly = false;
+            this.txtOrEnrollTribeNameSp.JALVOTIXShowAsLabel = false;
+            this.txtOrEnrollTribeNameSp.JALVOTIXText = "";
+            this.txtOrEnrollTribeNameSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrEnrollTribeNameSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtOrEnrollTribeNameSp.JALVOTIXUpperCase = true;
             this.txtOrEnrollTribeNameSp.Size = new System.Drawing.Size(221, 19);
             this.txtOrEnrollTribeNameSp.TabIndex = 5;
             this.txtOrEnrollTribeNameSp.Tag = "FAQORSCHEISDE1";
@@ -1314,16 +1314,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTribeHqCityPri.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrTribeHqCityPri.Location = new System.Drawing.Point(56, 145);
             this.txtOrTribeHqCityPri.Name = "txtOrTribeHqCityPri";
-            this.txtOrTribeHqCityPri.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrTribeHqCityPri.OLTErrorFlag = 0;
-            this.txtOrTribeHqCityPri.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrTribeHqCityPri.OLTMaxlength = 22;
-            this.txtOrTribeHqCityPri.OLTReadOnly = false;
-            this.txtOrTribeHqCityPri.OLTShowAsLabel = false;
-            this.txtOrTribeHqCityPri.OLTText = "";
-            this.txtOrTribeHqCityPri.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrTribeHqCityPri.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtOrTribeHqCityPri.OLTUpperCase = true;
+            this.txtOrTribeHqCityPri.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrTribeHqCityPri.JALVOTIXErrorFlag = 0;
+            this.txtOrTribeHqCityPri.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrTribeHqCityPri.JALVOTIXMaxlength = 22;
+            this.txtOrTribeHqCityPri.JALVOTIXReadOnly = false;
+            this.txtOrTribeHqCityPri.JALVOTIXShowAsLabel = false;
+            this.txtOrTribeHqCityPri.JALVOTIXText = "";
+            this.txtOrTribeHqCityPri.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrTribeHqCityPri.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtOrTribeHqCityPri.JALVOTIXUpperCase = true;
             this.txtOrTribeHqCityPri.Size = new System.Drawing.Size(221, 19);
             this.txtOrTribeHqCityPri.TabIndex = 508;
             this.txtOrTribeHqCityPri.Tag = "FAQORSCHEISDE1";
@@ -1344,16 +1344,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTribeHqAddPri.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrTribeHqAddPri.Location = new System.Drawing.Point(359, 122);
             this.txtOrTribeHqAddPri.Name = "txtOrTribeHqAddPri";
-            this.txtOrTribeHqAddPri.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrTribeHqAddPri.OLTErrorFlag = 0;
-            this.txtOrTribeHqAddPri.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrTribeHqAddPri.OLTMaxlength = 22;
-            this.txtOrTribeHqAddPri.OLTReadOnly = false;
-            this.txtOrTribeHqAddPri.OLTShowAsLabel = false;
-            this.txtOrTribeHqAddPri.OLTText = "";
-            this.txtOrTribeHqAddPri.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrTribeHqAddPri.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtOrTribeHqAddPri.OLTUpperCase = true;
+            this.txtOrTribeHqAddPri.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrTribeHqAddPri.JALVOTIXErrorFlag = 0;
+            this.txtOrTribeHqAddPri.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrTribeHqAddPri.JALVOTIXMaxlength = 22;
+            this.txtOrTribeHqAddPri.JALVOTIXReadOnly = false;
+            this.txtOrTribeHqAddPri.JALVOTIXShowAsLabel = false;
+            this.txtOrTribeHqAddPri.JALVOTIXText = "";
+            this.txtOrTribeHqAddPri.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrTribeHqAddPri.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtOrTribeHqAddPri.JALVOTIXUpperCase = true;
             this.txtOrTribeHqAddPri.Size = new System.Drawing.Size(221, 19);
             this.txtOrTribeHqAddPri.TabIndex = 3;
             this.txtOrTribeHqAddPri.Tag = "FAQORSCHEISDE1";
@@ -1374,16 +1374,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTribeHqZipPri.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrTribeHqZipPri.Location = new System.Drawing.Point(419, 145);
             this.txtOrTribeHqZipPri.Name = "txtOrTribeHqZipPri";
-            this.txtOrTribeHqZipPri.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrTribeHqZipPri.OLTErrorFlag = 0;
-            this.txtOrTribeHqZipPri.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrTribeHqZipPri.OLTMaxlength = 5;
-            this.txtOrTribeHqZipPri.OLTReadOnly = false;
-            this.txtOrTribeHqZipPri.OLTShowAsLabel = false;
-            this.txtOrTribeHqZipPri.OLTText = "";
-            this.txtOrTribeHqZipPri.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrTribeHqZipPri.OLTTextBoxType = OLTTextControl.TextBoxType.ZIP;
-            this.txtOrTribeHqZipPri.OLTUpperCase = true;
+            this.txtOrTribeHqZipPri.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrTribeHqZipPri.JALVOTIXErrorFlag = 0;
+            this.txtOrTribeHqZipPri.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrTribeHqZipPri.JALVOTIXMaxlength = 5;
+            this.txtOrTribeHqZipPri.JALVOTIXReadOnly = false;
+            this.txtOrTribeHqZipPri.JALVOTIXShowAsLabel = false;
+            this.txtOrTribeHqZipPri.JALVOTIXText = "";
+            this.txtOrTribeHqZipPri.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrTribeHqZipPri.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ZIP;
+            this.txtOrTribeHqZipPri.JALVOTIXUpperCase = true;
             this.txtOrTribeHqZipPri.Size = new System.Drawing.Size(83, 19);
             this.txtOrTribeHqZipPri.TabIndex = 4;
             this.txtOrTribeHqZipPri.Tag = "FAQORSCHEISDE1";
@@ -1393,16 +1393,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTribeNamePri.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrTribeNamePri.Location = new System.Drawing.Point(359, 99);
             this.txtOrTribeNamePri.Name = "txtOrTribeNamePri";
-            this.txtOrTribeNamePri.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrTribeNamePri.OLTErrorFlag = 0;
-            this.txtOrTribeNamePri.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrTribeNamePri.OLTMaxlength = 22;
-            this.txtOrTribeNamePri.OLTReadOnly = false;
-            this.txtOrTribeNamePri.OLTShowAsLabel = false;
-            this.txtOrTribeNamePri.OLTText = "";
-            this.txtOrTribeNamePri.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrTribeNamePri.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtOrTribeNamePri.OLTUpperCase = true;
+            this.txtOrTribeNamePri.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrTribeNamePri.JALVOTIXErrorFlag = 0;
+            this.txtOrTribeNamePri.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrTribeNamePri.JALVOTIXMaxlength = 22;
+            this.txtOrTribeNamePri.JALVOTIXReadOnly = false;
+            this.txtOrTribeNamePri.JALVOTIXShowAsLabel = false;
+            this.txtOrTribeNamePri.JALVOTIXText = "";
+            this.txtOrTribeNamePri.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrTribeNamePri.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtOrTribeNamePri.JALVOTIXUpperCase = true;
             this.txtOrTribeNamePri.Size = new System.Drawing.Size(221, 19);
             this.txtOrTribeNamePri.TabIndex = 2;
             this.txtOrTribeNamePri.Tag = "FAQORSCHEISDE1";
@@ -1412,16 +1412,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrEnrollTribeNumPri.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrEnrollTribeNumPri.Location = new System.Drawing.Point(359, 76);
             this.txtOrEnrollTribeNumPri.Name = "txtOrEnrollTribeNumPri";
-            this.txtOrEnrollTribeNumPri.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrEnrollTribeNumPri.OLTErrorFlag = 0;
-            this.txtOrEnrollTribeNumPri.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrEnrollTribeNumPri.OLTMaxlength = 12;
-            this.txtOrEnrollTribeNumPri.OLTReadOnly = false;
-            this.txtOrEnrollTribeNumPri.OLTShowAsLabel = false;
-            this.txtOrEnrollTribeNumPri.OLTText = "";
-            this.txtOrEnrollTribeNumPri.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrEnrollTribeNumPri.OLTTextBoxType = OLTTextControl.TextBoxType.NUMERIC;
-            this.txtOrEnrollTribeNumPri.OLTUpperCase = true;
+            this.txtOrEnrollTribeNumPri.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrEnrollTribeNumPri.JALVOTIXErrorFlag = 0;
+            this.txtOrEnrollTribeNumPri.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrEnrollTribeNumPri.JALVOTIXMaxlength = 12;
+            this.txtOrEnrollTribeNumPri.JALVOTIXReadOnly = false;
+            this.txtOrEnrollTribeNumPri.JALVOTIXShowAsLabel = false;
+            this.txtOrEnrollTribeNumPri.JALVOTIXText = "";
+            this.txtOrEnrollTribeNumPri.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrEnrollTribeNumPri.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NUMERIC;
+            this.txtOrEnrollTribeNumPri.JALVOTIXUpperCase = true;
             this.txtOrEnrollTribeNumPri.Size = new System.Drawing.Size(221, 19);
             this.txtOrEnrollTribeNumPri.TabIndex = 1;
             this.txtOrEnrollTribeNumPri.Tag = "FAQORSCHEISDE1";
@@ -1431,16 +1431,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrEnrollTribeNamePri.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrEnrollTribeNamePri.Location = new System.Drawing.Point(359, 55);
             this.txtOrEnrollTribeNamePri.Name = "txtOrEnrollTribeNamePri";
-            this.txtOrEnrollTribeNamePri.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrEnrollTribeNamePri.OLTErrorFlag = 0;
-            this.txtOrEnrollTribeNamePri.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrEnrollTribeNamePri.OLTMaxlength = 35;
-            this.txtOrEnrollTribeNamePri.OLTReadOnly = false;
-            this.txtOrEnrollTribeNamePri.OLTShowAsLabel = false;
-            this.txtOrEnrollTribeNamePri.OLTText = "";
-            this.txtOrEnrollTribeNamePri.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrEnrollTribeNamePri.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtOrEnrollTribeNamePri.OLTUpperCase = true;
+            this.txtOrEnrollTribeNamePri.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrEnrollTribeNamePri.JALVOTIXErrorFlag = 0;
+            this.txtOrEnrollTribeNamePri.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrEnrollTribeNamePri.JALVOTIXMaxlength = 35;
+            this.txtOrEnrollTribeNamePri.JALVOTIXReadOnly = false;
+            this.txtOrEnrollTribeNamePri.JALVOTIXShowAsLabel = false;
+            this.txtOrEnrollTribeNamePri.JALVOTIXText = "";
+            this.txtOrEnrollTribeNamePri.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrEnrollTribeNamePri.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtOrEnrollTribeNamePri.JALVOTIXUpperCase = true;
             this.txtOrEnrollTribeNamePri.Size = new System.Drawing.Size(221, 19);
             this.txtOrEnrollTribeNamePri.TabIndex = 0;
             this.txtOrEnrollTribeNamePri.Tag = "FAQORSCHEISDE1";
@@ -1762,16 +1762,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTribeHqZipPriExt.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrTribeHqZipPriExt.Location = new System.Drawing.Point(516, 145);
             this.txtOrTribeHqZipPriExt.Name = "txtOrTribeHqZipPriExt";
-            this.txtOrTribeHqZipPriExt.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrTribeHqZipPriExt.OLTErrorFlag = 0;
-            this.txtOrTribeHqZipPriExt.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrTribeHqZipPriExt.OLTMaxlength = 5;
-            this.txtOrTribeHqZipPriExt.OLTReadOnly = false;
-            this.txtOrTribeHqZipPriExt.OLTShowAsLabel = false;
-            this.txtOrTribeHqZipPriExt.OLTText = "";
-            this.txtOrTribeHqZipPriExt.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrTribeHqZipPriExt.OLTTextBoxType = OLTTextControl.TextBoxType.ZIP;
-            this.txtOrTribeHqZipPriExt.OLTUpperCase = true;
+            this.txtOrTribeHqZipPriExt.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrTribeHqZipPriExt.JALVOTIXErrorFlag = 0;
+            this.txtOrTribeHqZipPriExt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrTribeHqZipPriExt.JALVOTIXMaxlength = 5;
+            this.txtOrTribeHqZipPriExt.JALVOTIXReadOnly = false;
+            this.txtOrTribeHqZipPriExt.JALVOTIXShowAsLabel = false;
+            this.txtOrTribeHqZipPriExt.JALVOTIXText = "";
+            this.txtOrTribeHqZipPriExt.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrTribeHqZipPriExt.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ZIP;
+            this.txtOrTribeHqZipPriExt.JALVOTIXUpperCase = true;
             this.txtOrTribeHqZipPriExt.Size = new System.Drawing.Size(64, 19);
             this.txtOrTribeHqZipPriExt.TabIndex = 4;
             this.txtOrTribeHqZipPriExt.Tag = "FAQORSCHEISDE1";
@@ -1781,16 +1781,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTribeHqZipSpExt.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrTribeHqZipSpExt.Location = new System.Drawing.Point(516, 260);
             this.txtOrTribeHqZipSpExt.Name = "txtOrTribeHqZipSpExt";
-            this.txtOrTribeHqZipSpExt.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrTribeHqZipSpExt.OLTErrorFlag = 0;
-            this.txtOrTribeHqZipSpExt.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtOrTribeHqZipSpExt.OLTMaxlength = 5;
-            this.txtOrTribeHqZipSpExt.OLTReadOnly = false;
-            this.txtOrTribeHqZipSpExt.OLTShowAsLabel = false;
-            this.txtOrTribeHqZipSpExt.OLTText = "";
-            this.txtOrTribeHqZipSpExt.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrTribeHqZipSpExt.OLTTextBoxType = OLTTextControl.TextBoxType.ZIP;
-            this.txtOrTribeHqZipSpExt.OLTUpperCase = true;
+            this.txtOrTribeHqZipSpExt.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrTribeHqZipSpExt.JALVOTIXErrorFlag = 0;
+            this.txtOrTribeHqZipSpExt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtOrTribeHqZipSpExt.JALVOTIXMaxlength = 5;
+            this.txtOrTribeHqZipSpExt.JALVOTIXReadOnly = false;
+            this.txtOrTribeHqZipSpExt.JALVOTIXShowAsLabel = false;
+            this.txtOrTribeHqZipSpExt.JALVOTIXText = "";
+            this.txtOrTribeHqZipSpExt.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOrTribeHqZipSpExt.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ZIP;
+            this.txtOrTribeHqZipSpExt.JALVOTIXUpperCase = true;
             this.txtOrTribeHqZipSpExt.Size = new System.Drawing.Size(64, 19);
             this.txtOrTribeHqZipSpExt.TabIndex = 9;
             this.txtOrTribeHqZipSpExt.Tag = "FAQORSCHEISDE1";
@@ -1856,26 +1856,26 @@ namespace NorsaVo.ZentaNex.OR
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label label9;
-        private OLTTextControl.OLTTxtBox txtOrTribeHqCitySp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrTribeHqCitySp;
         private System.Windows.Forms.Label label3;
-        private OLTTextControl.OLTTxtBox txtOrTribeHqAddSp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrTribeHqAddSp;
         private System.Windows.Forms.Label label4;
-        private OLTTextControl.OLTTxtBox txtOrTribeHqZipSp;
-        private OLTTextControl.OLTTxtBox txtOrTribeNameSpi;
-        private OLTTextControl.OLTTxtBox txtOrEnrollTribeNumSp;
-        private OLTTextControl.OLTTxtBox txtOrEnrollTribeNameSp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrTribeHqZipSp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrTribeNameSpi;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrEnrollTribeNumSp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrEnrollTribeNameSp;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
-        private OLTTextControl.OLTTxtBox txtOrTribeHqCityPri;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrTribeHqCityPri;
         private System.Windows.Forms.Label label2;
-        private OLTTextControl.OLTTxtBox txtOrTribeHqAddPri;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrTribeHqAddPri;
         private System.Windows.Forms.Label label1;
-        private OLTTextControl.OLTTxtBox txtOrTribeHqZipPri;
-        private OLTTextControl.OLTTxtBox txtOrTribeNamePri;
-        private OLTTextControl.OLTTxtBox txtOrEnrollTribeNumPri;
-        private OLTTextControl.OLTTxtBox txtOrEnrollTribeNamePri;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrTribeHqZipPri;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrTribeNamePri;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrEnrollTribeNumPri;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrEnrollTribeNamePri;
         private System.Windows.Forms.Label llbl;
         private System.Windows.Forms.Label llblcity;
         private System.Windows.Forms.Label llblLandlordaddr;
@@ -1901,8 +1901,8 @@ namespace NorsaVo.ZentaNex.OR
         private System.Windows.Forms.Label lbllvwAmount;
         private System.Windows.Forms.Label lbllvwDeductdesrip;
         private System.Windows.Forms.Label label10;
-        private OLTTextControl.OLTTxtBox txtOrTribeHqZipSpExt;
-        private OLTTextControl.OLTTxtBox txtOrTribeHqZipPriExt;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrTribeHqZipSpExt;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOrTribeHqZipPriExt;
         #endregion
     }
 }

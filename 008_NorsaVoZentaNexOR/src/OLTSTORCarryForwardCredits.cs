@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.OR
             InitializeComponent();
             ApplyTheme();
             #region Function to build context menu
-            OLTFedContextMenu contxtmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contxtmenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ocontext = contxtmenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = ocontext;
             // Delete is disabled in the shared context menu because this screen only adds or edits
@@ -137,9 +137,9 @@ namespace NorsaVo.ZentaNex.OR
                         }
                         // Stored amounts pass through FormatAmount and back to text, so the boxes
                         // show normalized numbers rather than raw column text.
-                        txtOrCarryFwdCdtElrevanPrvYr.OLTText = BraneNo.FormatAmount(dtCarryFwdRefCredits.Rows[0]["or_carry_fwd_cdt_elrevan_prv_yr"].ToString()).ToString();
-                        txtOrCarryFwdCdtElrevanThsYr.OLTText = BraneNo.FormatAmount(dtCarryFwdRefCredits.Rows[0]["or_carry_fwd_cdt_elrevan_ths_yr"].ToString()).ToString();
-                        txtOrCarryFwdCreditsAmount.OLTText = BraneNo.FormatAmount(dtCarryFwdRefCredits.Rows[0]["or_carry_fwd_credits_elrevan"].ToString()).ToString();
+                        txtOrCarryFwdCdtElrevanPrvYr.JALVOTIXText = BraneNo.FormatAmount(dtCarryFwdRefCredits.Rows[0]["or_carry_fwd_cdt_elrevan_prv_yr"].ToString()).ToString();
+                        txtOrCarryFwdCdtElrevanThsYr.JALVOTIXText = BraneNo.FormatAmount(dtCarryFwdRefCredits.Rows[0]["or_carry_fwd_cdt_elrevan_ths_yr"].ToString()).ToString();
+                        txtOrCarryFwdCreditsAmount.JALVOTIXText = BraneNo.FormatAmount(dtCarryFwdRefCredits.Rows[0]["or_carry_fwd_credits_elrevan"].ToString()).ToString();
 
                     }
                 }
@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.OR
             }
             catch (Exception Ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
 
             if (BraneNo.canShowBackButton("OR"))
@@ -229,9 +229,9 @@ namespace NorsaVo.ZentaNex.OR
                         if (dt.Rows.Count > 0)
                             strsql = strsql + ",or_carry_fwd_credits_code=" + dt.Rows[0]["or_carry_fwd_crd_code"].ToString();
                     }
-                    strsql = strsql + ",or_carry_fwd_cdt_elrevan_prv_yr=" + this.txtOrCarryFwdCdtElrevanPrvYr.OLTText;
-                    strsql = strsql + ",or_carry_fwd_cdt_elrevan_ths_yr=" + this.txtOrCarryFwdCdtElrevanThsYr.OLTText;
-                    strsql = strsql + ",or_carry_fwd_credits_elrevan=" + this.txtOrCarryFwdCreditsAmount.OLTText;
+                    strsql = strsql + ",or_carry_fwd_cdt_elrevan_prv_yr=" + this.txtOrCarryFwdCdtElrevanPrvYr.JALVOTIXText;
+                    strsql = strsql + ",or_carry_fwd_cdt_elrevan_ths_yr=" + this.txtOrCarryFwdCdtElrevanThsYr.JALVOTIXText;
+                    strsql = strsql + ",or_carry_fwd_credits_elrevan=" + this.txtOrCarryFwdCreditsAmount.JALVOTIXText;
                     // The WHERE clause uses gdecCreditsID, so an Add must have set it from the
                     // insert above before this line runs.
                     strsql = strsql + " where or_carry_fwd_creditsID='" + gdecCreditsID + "'";
@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.OR
                 }
                 catch (Exception Ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
         }
@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.OR
                 if (cboCarryFwdCreditsList.SelectedIndex == -1)
                 {
                     ErrOtherCredits.SetError(this.cboCarryFwdCreditsList, BraneNo.getErrorMessage("FieldEmpty"));
-                    cboCarryFwdCreditsList.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboCarryFwdCreditsList.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

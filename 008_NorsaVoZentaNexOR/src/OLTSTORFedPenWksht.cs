@@ -145,8 +145,7 @@ namespace NorsaVo.ZentaNex.OR
 			if (lvwfedSummary.SelectedItems.Count==1)
 			{	
 				talsaNorNew objfrmwarnmsg=new talsaNorNew("JALVOTIX Confirmation",
-					"Are you sure you want to delete this record?",
-					(int)WarningButton.YesNo);
+					"Are you sure you want to delete this record?", 2);
 				objfrmwarnmsg.ShowDialog();
 				if (BraneNo.gblnWarningConfirmInd==true)
 				{
@@ -281,7 +280,7 @@ namespace NorsaVo.ZentaNex.OR
 		{ 			
 			if(lvwfedSummary.Items.Count==1) 
 			{ 				
-				talsaNorNew objfrmwarnmsg=new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",(int)WarningButton.YesNo);
+				talsaNorNew objfrmwarnmsg=new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?", 2);
 				objfrmwarnmsg.ShowDialog();
 				if(BraneNo.gblnWarningConfirmInd==true) 
 				{ 
@@ -463,7 +462,7 @@ namespace NorsaVo.ZentaNex.OR
 		
 				if(blnErrFlag==true)
 				{
-					talsaNorNew jalriFenMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, (int)WarningButton.YesNo);
+					talsaNorNew jalriFenMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					jalriFenMsg.ShowDialog();		
 					// Reset blnErrFlag to continue the process after the user bypass the warning
 					if(BraneNo.gblnCanBypassWarn==true )

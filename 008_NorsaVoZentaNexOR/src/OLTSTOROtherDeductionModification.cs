@@ -22,10 +22,10 @@ namespace NorsaVo.ZentaNex.OR
 
             this.ApplyTheme();
 
-            OLTFedContextMenu RightClickMenu;
+            JALVOTIXFedContextMenu RightClickMenu;
             ContextMenuStrip ContextMenu;
 
-            RightClickMenu = new OLTFedContextMenu();
+            RightClickMenu = new JALVOTIXFedContextMenu();
             ContextMenu = RightClickMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = ContextMenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -114,8 +114,8 @@ namespace NorsaVo.ZentaNex.OR
                             cboOtherDeductionModificationList.Items.Add("");
                             cboOtherDeductionModificationList.Value = Convert.ToString(cboOtherDeductionModificationList.Items.Add("603-Foreign Tax"));
                             cboOtherDeductionModificationList.ReadOnly = true;
-                            txtOtherDeductionModificationAmount.OLTText = BraneNo.FormatAmount(Convert.ToString(dtOtherDedModi.Rows[0]["or_other_ded_modi_elrevan"])).ToString();
-                            txtOtherDeductionModificationAmount.OLTReadOnly = true; 
+                            txtOtherDeductionModificationAmount.JALVOTIXText = BraneNo.FormatAmount(Convert.ToString(dtOtherDedModi.Rows[0]["or_other_ded_modi_elrevan"])).ToString();
+                            txtOtherDeductionModificationAmount.JALVOTIXReadOnly = true; 
                         }
                         else
                         {
@@ -130,14 +130,14 @@ namespace NorsaVo.ZentaNex.OR
                                 cboOtherDeductionModificationList.Value = Convert.ToString(cboOtherDeductionModificationList.Items.Add(strOtherSubCodeval + "-" + Convert.ToString(dtTemptaxDesc.Rows[0]["or_other_ded_modi_desc"])));
 
                             }
-                            txtOtherDeductionModificationAmount.OLTText = BraneNo.FormatAmount(Convert.ToString(dtOtherDedModi.Rows[0]["or_other_ded_modi_elrevan"])).ToString();
+                            txtOtherDeductionModificationAmount.JALVOTIXText = BraneNo.FormatAmount(Convert.ToString(dtOtherDedModi.Rows[0]["or_other_ded_modi_elrevan"])).ToString();
                         }
                     }
                 }
             }
             catch (Exception Ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
 
             //Add the back button
@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (dtor.Rows.Count > 0)
                             strSQLQuery = strSQLQuery + ",or_other_ded_code=" + dtor.Rows[0]["or_other_ded_code"].ToString() + "";
                     }
-                    strSQLQuery = strSQLQuery + ",or_other_ded_modi_elrevan=" + txtOtherDeductionModificationAmount.OLTText + "";
+                    strSQLQuery = strSQLQuery + ",or_other_ded_modi_elrevan=" + txtOtherDeductionModificationAmount.JALVOTIXText + "";
                     strSQLQuery = strSQLQuery + " where or_other_ded_modificationID='" + gdecDedModID + "'";
 
                     XMLConnect.XMLQuery(strSQLQuery);
@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.OR
                 }
                 catch (Exception Ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
         }
@@ -253,15 +253,15 @@ namespace NorsaVo.ZentaNex.OR
             {
                 txtOtherDeductionModificationAmount.txtData.BackColor = Color.White;
                 ErrOtherDeductionModification.SetError(txtOtherDeductionModificationAmount, "");
-                txtOtherDeductionModificationAmount.OLTErrorFlag = 0;
-                if (txtOtherDeductionModificationAmount.OLTText == "" ||
-                   txtOtherDeductionModificationAmount.OLTText.Length == 0 ||
-                   txtOtherDeductionModificationAmount.OLTText == "0")
+                txtOtherDeductionModificationAmount.JALVOTIXErrorFlag = 0;
+                if (txtOtherDeductionModificationAmount.JALVOTIXText == "" ||
+                   txtOtherDeductionModificationAmount.JALVOTIXText.Length == 0 ||
+                   txtOtherDeductionModificationAmount.JALVOTIXText == "0")
                 {
                     //Prompt for the error when Mandatory Field is Empty
                     ErrOtherDeductionModification.SetError(txtOtherDeductionModificationAmount, BraneNo.getErrorMessage("NumErr"));
-                    txtOtherDeductionModificationAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherDeductionModificationAmount.OLTErrorFlag = 1;
+                    txtOtherDeductionModificationAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherDeductionModificationAmount.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
 
@@ -274,27 +274,27 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     //Prompt for the error when Mandatory Field is Empty
                     ErrOtherDeductionModification.SetError(cboOtherDeductionModificationList, BraneNo.getErrorMessage("FieldEmpty"));
-                    cboOtherDeductionModificationList.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOtherDeductionModificationList.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             if (strORFilingStatus == "joint")
             {
-                if (strcode == "653" && BraneNo.FormatAmount(txtOtherDeductionModificationAmount.OLTText) > 600)
+                if (strcode == "653" && BraneNo.FormatAmount(txtOtherDeductionModificationAmount.JALVOTIXText) > 600)
                 {
                     ErrOtherDeductionModification.SetError(txtOtherDeductionModificationAmount, "The maximum deduction amount for joint return is $600");
-                    txtOtherDeductionModificationAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherDeductionModificationAmount.OLTErrorFlag = 1;
+                    txtOtherDeductionModificationAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherDeductionModificationAmount.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
             else
             {
-                if (strcode == "653" && BraneNo.FormatAmount(txtOtherDeductionModificationAmount.OLTText) > 300)
+                if (strcode == "653" && BraneNo.FormatAmount(txtOtherDeductionModificationAmount.JALVOTIXText) > 300)
                 {
                     ErrOtherDeductionModification.SetError(txtOtherDeductionModificationAmount, "The maximum deduction amount for Single,Separate,Widow and HOH return is $300");
-                    txtOtherDeductionModificationAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherDeductionModificationAmount.OLTErrorFlag = 1;
+                    txtOtherDeductionModificationAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherDeductionModificationAmount.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
 

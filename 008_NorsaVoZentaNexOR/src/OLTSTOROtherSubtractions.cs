@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc; 
 using System.Data;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 #endregion "Imports"
 
 namespace NorsaVo.ZentaNex.OR
@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.OR
 
             // The shared individual context menu is reused. Delete is disabled because this screen
             // has no delete action.
-            OLTFedContextMenu obj = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu obj = new JALVOTIXFedContextMenu();
             ContextMenuStrip mnu = obj.GenerateIndivContextMenu();
             this.ContextMenuStrip = mnu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled=false ;               
@@ -215,8 +215,8 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             cboOtherSubtractionsList.Value = Convert.ToString(cboOtherSubtractionsList.Items.Add("307-Federal pension income"));
                             cboOtherSubtractionsList.ReadOnly = true;
-                            txtOtherSubtractionsAmount.OLTText = BraneNo.FormatAmount(dt2.Rows[0]["or_other_subtractions_elrevan"].ToString()).ToString();
-                            txtOtherSubtractionsAmount.OLTReadOnly=true;
+                            txtOtherSubtractionsAmount.JALVOTIXText = BraneNo.FormatAmount(dt2.Rows[0]["or_other_subtractions_elrevan"].ToString()).ToString();
+                            txtOtherSubtractionsAmount.JALVOTIXReadOnly=true;
                         }
                         else if (strSubCode != "351")
                         {                            
@@ -235,8 +235,8 @@ namespace NorsaVo.ZentaNex.OR
                             }
 
                             if (dblstatefilingind == 1)
-                                txtOrOtherSubtractionsElrevanFed.OLTText = BraneNo.FormatAmount(dt2.Rows[0]["or_other_subtractions_elrevan_fed"].ToString()).ToString();
-                            txtOtherSubtractionsAmount.OLTText = BraneNo.FormatAmount(dt2.Rows[0]["or_other_subtractions_elrevan"].ToString()).ToString();
+                                txtOrOtherSubtractionsElrevanFed.JALVOTIXText = BraneNo.FormatAmount(dt2.Rows[0]["or_other_subtractions_elrevan_fed"].ToString()).ToString();
+                            txtOtherSubtractionsAmount.JALVOTIXText = BraneNo.FormatAmount(dt2.Rows[0]["or_other_subtractions_elrevan"].ToString()).ToString();
                       
                         }
                     }
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.OR
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
   
             // The back button is created at run time and named by the helper.
@@ -345,11 +345,11 @@ namespace NorsaVo.ZentaNex.OR
 
                     // When the federal field is hidden, the federal amount is always stored as 0.
                     if (dblstatefilingind == 1)
-                        strQuery += ",or_other_subtractions_elrevan_fed=" + txtOrOtherSubtractionsElrevanFed.OLTText ;
+                        strQuery += ",or_other_subtractions_elrevan_fed=" + txtOrOtherSubtractionsElrevanFed.JALVOTIXText ;
                     else
                         strQuery += ",or_other_subtractions_elrevan_fed='0'";
 
-                    strQuery += ",or_other_subtractions_elrevan=" + txtOtherSubtractionsAmount.OLTText; 
+                    strQuery += ",or_other_subtractions_elrevan=" + txtOtherSubtractionsAmount.JALVOTIXText; 
                      strQuery += " where or_other_subtractionID='" + gdecSubtractionID + "'";
 
                     XMLConnect.XMLQuery(strQuery);   
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.OR
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -408,15 +408,15 @@ namespace NorsaVo.ZentaNex.OR
             {
                 txtOtherSubtractionsAmount.txtData.BackColor = System.Drawing.Color.White;                
                 this.ErrOtherSubtractions.SetError(txtOtherSubtractionsAmount, "");
-                txtOtherSubtractionsAmount.OLTErrorFlag = 0;
+                txtOtherSubtractionsAmount.JALVOTIXErrorFlag = 0;
 
                 // An amount of 0 counts as missing, just like an empty field.
-                if (txtOtherSubtractionsAmount.OLTText == "" || txtOtherSubtractionsAmount.OLTText.Length == 0
-                               || txtOtherSubtractionsAmount.OLTText == "0")
+                if (txtOtherSubtractionsAmount.JALVOTIXText == "" || txtOtherSubtractionsAmount.JALVOTIXText.Length == 0
+                               || txtOtherSubtractionsAmount.JALVOTIXText == "0")
                 {
                     this.ErrOtherSubtractions.SetError(txtOtherSubtractionsAmount, BraneNo.getErrorMessage("NumErr"));
-                    txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherSubtractionsAmount.OLTErrorFlag = 1;
+                    txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherSubtractionsAmount.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 else
@@ -426,11 +426,11 @@ namespace NorsaVo.ZentaNex.OR
                         // The 308 cap of 4000 is checked only when state_filing_ind is 1.
                         if (othercode == "308")
                         {
-                            if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.OLTText) > 4000)
+                            if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.JALVOTIXText) > 4000)
                             {
                                 this.ErrOtherSubtractions.SetError(txtOtherSubtractionsAmount, "Amount should be within $4000");
-                                txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                                txtOtherSubtractionsAmount.OLTErrorFlag = 1;
+                                txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                                txtOtherSubtractionsAmount.JALVOTIXErrorFlag = 1;
                                 blnErrFlag = true;
                             }
                         }
@@ -443,11 +443,11 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             if (othercode == "363")
                             {
-                                if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.OLTText) > 600)
+                                if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.JALVOTIXText) > 600)
                                 {
                                     this.ErrOtherSubtractions.SetError(txtOtherSubtractionsAmount, "The maximum deduction amount for joint return is $600");
-                                    txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                                    txtOtherSubtractionsAmount.OLTErrorFlag = 1;
+                                    txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                                    txtOtherSubtractionsAmount.JALVOTIXErrorFlag = 1;
                                     blnErrFlag = true;
                                 }
                             }
@@ -456,11 +456,11 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             if (othercode == "363")
                             {
-                                if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.OLTText) > 300)
+                                if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.JALVOTIXText) > 300)
                                 {
                                     this.ErrOtherSubtractions.SetError(txtOtherSubtractionsAmount, "The maximum deduction amount for Single,Separate,Widow and HOH return is $300");
-                                    txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                                    txtOtherSubtractionsAmount.OLTErrorFlag = 1;
+                                    txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                                    txtOtherSubtractionsAmount.JALVOTIXErrorFlag = 1;
                                     blnErrFlag = true;
                                 }
                             }
@@ -472,11 +472,11 @@ namespace NorsaVo.ZentaNex.OR
                     {
                         if (othercode == "324")
                         {
-                            if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.OLTText) > 5030)
+                            if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.JALVOTIXText) > 5030)
                             {
                                 this.ErrOtherSubtractions.SetError(txtOtherSubtractionsAmount, "The maximum expense for a joint return is $5030");
-                                txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                                txtOtherSubtractionsAmount.OLTErrorFlag = 1;
+                                txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                                txtOtherSubtractionsAmount.JALVOTIXErrorFlag = 1;
                                 blnErrFlag = true;
                             }
                         }
@@ -485,11 +485,11 @@ namespace NorsaVo.ZentaNex.OR
                     {
                         if (othercode == "324")
                         {
-                            if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.OLTText) > 2515)
+                            if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.JALVOTIXText) > 2515)
                             {
                                 this.ErrOtherSubtractions.SetError(txtOtherSubtractionsAmount, "The maximum expense for Single,Separate,Widow and HOH return is $2515");
-                                txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                                txtOtherSubtractionsAmount.OLTErrorFlag = 1;
+                                txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                                txtOtherSubtractionsAmount.JALVOTIXErrorFlag = 1;
                                 blnErrFlag = true;
                             }
                         }
@@ -498,11 +498,11 @@ namespace NorsaVo.ZentaNex.OR
                     {
                         if (othercode == "360")
                         {
-                            if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.OLTText) > 5030)
+                            if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.JALVOTIXText) > 5030)
                             {
                                 this.ErrOtherSubtractions.SetError(txtOtherSubtractionsAmount, "The maximum expense for a joint return is $5030");
-                                txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                                txtOtherSubtractionsAmount.OLTErrorFlag = 1;
+                                txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                                txtOtherSubtractionsAmount.JALVOTIXErrorFlag = 1;
                                 blnErrFlag = true;
                             }
                         }
@@ -511,11 +511,11 @@ namespace NorsaVo.ZentaNex.OR
                     {
                         if (othercode == "360")
                         {
-                            if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.OLTText) > 2515)
+                            if (BraneNo.FormatAmount(txtOtherSubtractionsAmount.JALVOTIXText) > 2515)
                             {
                                 this.ErrOtherSubtractions.SetError(txtOtherSubtractionsAmount, "The maximum expense for Single,Separate,Widow and HOH return is $2515");
-                                txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.OLTErrColor;
-                                txtOtherSubtractionsAmount.OLTErrorFlag = 1;
+                                txtOtherSubtractionsAmount.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                                txtOtherSubtractionsAmount.JALVOTIXErrorFlag = 1;
                                 blnErrFlag = true;
                             }
                         }
@@ -531,14 +531,14 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     txtOrOtherSubtractionsElrevanFed.txtData.BackColor = System.Drawing.Color.White;                 
                     this.ErrOtherSubtractions.SetError(txtOrOtherSubtractionsElrevanFed, "");
-                    txtOrOtherSubtractionsElrevanFed.OLTErrorFlag = 0;
+                    txtOrOtherSubtractionsElrevanFed.JALVOTIXErrorFlag = 0;
 
-                    if (txtOrOtherSubtractionsElrevanFed.OLTText == "" || txtOrOtherSubtractionsElrevanFed.OLTText.Length == 0
-                    || txtOrOtherSubtractionsElrevanFed.OLTText == "0")
+                    if (txtOrOtherSubtractionsElrevanFed.JALVOTIXText == "" || txtOrOtherSubtractionsElrevanFed.JALVOTIXText.Length == 0
+                    || txtOrOtherSubtractionsElrevanFed.JALVOTIXText == "0")
                     {
                         this.ErrOtherSubtractions.SetError(txtOrOtherSubtractionsElrevanFed, BraneNo.getErrorMessage("NumErr"));
-                        txtOrOtherSubtractionsElrevanFed.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOrOtherSubtractionsElrevanFed.OLTErrorFlag = 1;
+                        txtOrOtherSubtractionsElrevanFed.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtOrOtherSubtractionsElrevanFed.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.OR
                 if (cboOtherSubtractionsList.SelectedIndex == -1)
                 {
                     this.ErrOtherSubtractions.SetError(cboOtherSubtractionsList, BraneNo.getErrorMessage("FieldEmpty"));
-                    cboOtherSubtractionsList.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOtherSubtractionsList.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -784,8 +784,8 @@ namespace NorsaVo.ZentaNex.OR
 #region "Vars"
         System.Windows.Forms.Label lblOtherfedSD;
         System.Windows.Forms.Label lblOtherSubtractionsfedAmount;
-        OLTTextControl.OLTTxtBox txtOrOtherSubtractionsElrevanFed;
-        OLTTextControl.OLTTxtBox txtOtherSubtractionsAmount;
+        JALVOTIXTextControl.JALVOTIXTxtBox txtOrOtherSubtractionsElrevanFed;
+        JALVOTIXTextControl.JALVOTIXTxtBox txtOtherSubtractionsAmount;
 #endregion
 #region "Component Designer generated code"
 /// <summary>
@@ -809,9 +809,9 @@ namespace NorsaVo.ZentaNex.OR
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
             this.lblOtherfedSD = new System.Windows.Forms.Label();
             this.lblOtherSubtractionsfedAmount = new System.Windows.Forms.Label();
-            this.txtOrOtherSubtractionsElrevanFed = new OLTTextControl.OLTTxtBox();
+            this.txtOrOtherSubtractionsElrevanFed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.ErrOtherSubtractions = new System.Windows.Forms.ErrorProvider(this.components);
-            this.txtOtherSubtractionsAmount = new OLTTextControl.OLTTxtBox(); 
+            this.txtOtherSubtractionsAmount = new JALVOTIXTextControl.JALVOTIXTxtBox(); 
             ((System.ComponentModel.ISupportInitialize)(this.cboOtherSubtractionsList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ErrOtherSubtractions)).BeginInit();
             this.SuspendLayout();
@@ -950,16 +950,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrOtherSubtractionsElrevanFed.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOrOtherSubtractionsElrevanFed.Location = new System.Drawing.Point(281, 59);
             this.txtOrOtherSubtractionsElrevanFed.Name = "txtOrOtherSubtractionsElrevanFed";
-            this.txtOrOtherSubtractionsElrevanFed.OLTBackColor = System.Drawing.Color.White;
-            this.txtOrOtherSubtractionsElrevanFed.OLTErrorFlag = 0;
-            this.txtOrOtherSubtractionsElrevanFed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOrOtherSubtractionsElrevanFed.OLTMaxlength = 11;
-            this.txtOrOtherSubtractionsElrevanFed.OLTReadOnly = false;
-            this.txtOrOtherSubtractionsElrevanFed.OLTShowAsLabel = false;
-            this.txtOrOtherSubtractionsElrevanFed.OLTText = "0";
-            this.txtOrOtherSubtractionsElrevanFed.OLTTextAlign = HorizontalAlignment.Left;
-            this.txtOrOtherSubtractionsElrevanFed.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtOrOtherSubtractionsElrevanFed.OLTUpperCase = true;
+            this.txtOrOtherSubtractionsElrevanFed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOrOtherSubtractionsElrevanFed.JALVOTIXErrorFlag = 0;
+            this.txtOrOtherSubtractionsElrevanFed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOrOtherSubtractionsElrevanFed.JALVOTIXMaxlength = 11;
+            this.txtOrOtherSubtractionsElrevanFed.JALVOTIXReadOnly = false;
+            this.txtOrOtherSubtractionsElrevanFed.JALVOTIXShowAsLabel = false;
+            this.txtOrOtherSubtractionsElrevanFed.JALVOTIXText = "0";
+            this.txtOrOtherSubtractionsElrevanFed.JALVOTIXTextAlign = HorizontalAlignment.Left;
+            this.txtOrOtherSubtractionsElrevanFed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtOrOtherSubtractionsElrevanFed.JALVOTIXUpperCase = true;
             this.txtOrOtherSubtractionsElrevanFed.Size = new System.Drawing.Size(117, 19);
             this.txtOrOtherSubtractionsElrevanFed.TabIndex = 1;
             this.txtOrOtherSubtractionsElrevanFed.Tag = "FAQORSCHASCSEC2";
@@ -976,16 +976,16 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOtherSubtractionsAmount.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherSubtractionsAmount.Location = new System.Drawing.Point(281, 86);
             this.txtOtherSubtractionsAmount.Name = "txtOtherSubtractionsAmount";
-            this.txtOtherSubtractionsAmount.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherSubtractionsAmount.OLTErrorFlag = 0;
-            this.txtOtherSubtractionsAmount.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOtherSubtractionsAmount.OLTMaxlength = 11;
-            this.txtOtherSubtractionsAmount.OLTReadOnly = false;
-            this.txtOtherSubtractionsAmount.OLTShowAsLabel = false;
-            this.txtOtherSubtractionsAmount.OLTText = "0";
-            this.txtOtherSubtractionsAmount.OLTTextAlign = HorizontalAlignment.Left;
-            this.txtOtherSubtractionsAmount.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtOtherSubtractionsAmount.OLTUpperCase = true;
+            this.txtOtherSubtractionsAmount.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherSubtractionsAmount.JALVOTIXErrorFlag = 0;
+            this.txtOtherSubtractionsAmount.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOtherSubtractionsAmount.JALVOTIXMaxlength = 11;
+            this.txtOtherSubtractionsAmount.JALVOTIXReadOnly = false;
+            this.txtOtherSubtractionsAmount.JALVOTIXShowAsLabel = false;
+            this.txtOtherSubtractionsAmount.JALVOTIXText = "0";
+            this.txtOtherSubtractionsAmount.JALVOTIXTextAlign = HorizontalAlignment.Left;
+            this.txtOtherSubtractionsAmount.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtOtherSubtractionsAmount.JALVOTIXUpperCase = true;
             this.txtOtherSubtractionsAmount.Size = new System.Drawing.Size(117, 19);
             this.txtOtherSubtractionsAmount.TabIndex = 496;
             this.txtOtherSubtractionsAmount.Tag = "FAQORSCHASCSEC2";

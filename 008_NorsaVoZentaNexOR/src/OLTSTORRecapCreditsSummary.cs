@@ -107,7 +107,7 @@ namespace NorsaVo.ZentaNex.OR
                 if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, (int)BraneNo.BTNSTATUS.BUTTON_YES_NO);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     // If the user chooses to bypass the warning, the error is dropped so disposal
                     // can finish below.
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.OR
             // hidden ID, without showing the picker.
             if (this.lvwRecapCreditsSummary.Items.Count == 1)
             {
-                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)BraneNo.BTNSTATUS.BUTTON_YES_NO);
+                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             if (lvwRecapCreditsSummary.SelectedItems.Count == 1)
             {
-                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)BraneNo.BTNSTATUS.BUTTON_YES_NO);
+                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {

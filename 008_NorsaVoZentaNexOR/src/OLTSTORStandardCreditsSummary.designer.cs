@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             if (this.lvwOtherCreditsSummary.SelectedItems.Count == 1)
             {
-                talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", CORE_SYSTEM_STATE.OTHERS);
+                talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             if (this.lvwOtherCreditsSummary.Items.Count == 1)
             {
-                talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", CORE_SYSTEM_STATE.OTHERS);
+                talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.OR
 
                 if (blnErrFlag == true)
                 {
-                    talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, CORE_SYSTEM_STATE.OTHERS);
+                    talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNorNew.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

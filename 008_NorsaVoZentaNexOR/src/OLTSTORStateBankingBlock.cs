@@ -613,8 +613,8 @@ namespace NorsaVo.ZentaNex.OR
                     TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNorNew talsaNor = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -529,9 +529,9 @@ namespace NorsaVo.ZentaNex.SelteVel
 
             // This second confirmation always appears, even after the record deletion was
             // confirmed or skipped, and it clears only the unused credit carryover.
-            talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation",
+            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation",
                                                         "Are you sure you want to delete?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
-            talsaNor.ShowDialog();
+            talsaNorNew.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 strSqlQuery = "update nd_1 set";
@@ -702,8 +702,8 @@ namespace NorsaVo.ZentaNex.SelteVel
             // The grid button deletes only the selected row, after confirmation.
             if (dgvND1MESummary.SelectedRows.Count == 1)
             {
-                talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colSelectedRecID = new StringCollection();

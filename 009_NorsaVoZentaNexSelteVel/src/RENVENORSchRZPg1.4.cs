@@ -701,7 +701,7 @@ namespace NorsaVo.ZentaNex.SelteVel
 
                         if (dtbl.Rows.Count > 0)
                         {
-                            talsaNorNew warn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)warningtype.clearoverride);
+                            talsaNorNew warn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             warn.ShowDialog();
 
                             // This flag is set by the warning dialog. Nothing is deleted unless

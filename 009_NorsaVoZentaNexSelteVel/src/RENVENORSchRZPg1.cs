@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.SelteVel
 
             // The same factory object also builds the save button below, so the menu and the
             // button come from one source.
-            OLTFedContextMenu obj = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu obj = new JALVOTIXFedContextMenu();
             ContextMenuStrip cntMnuS = obj.GenerateContextMenu();
             this.ContextMenuStrip = cntMnuS;
 

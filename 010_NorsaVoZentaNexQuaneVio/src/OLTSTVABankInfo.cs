@@ -866,7 +866,7 @@ else
         /// </summary>
         private void ActionOnDeleteRecord()
         {
-            NorsaVo.TalviRel.talsaNorNew objWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", NorsaVo.TalviRel.JALVOTIXEnums.GetMessageeLoadConfirmation.GetConfirmation);
+            NorsaVo.TalviRel.talsaNorNew objWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             objWarning.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
             {

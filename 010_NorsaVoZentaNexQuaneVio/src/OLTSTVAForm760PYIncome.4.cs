@@ -247,8 +247,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         // When no override is found, the user is not asked anything.
                         if (tblRecForDel.Rows.Count > 0)
                         {
-                            talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-                            talsaNor.ShowDialog();
+                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
+                            talsaNorNew.ShowDialog();
 
                             // The warning dialog reports the user's choice through this shared
                             // flag, not through a return value, so it must be read right after

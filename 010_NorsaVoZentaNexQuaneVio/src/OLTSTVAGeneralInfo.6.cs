@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			}
          // The user's answer is read from the shared flag
          // BraneNo.gblnWarningConfirmInd, not from the ShowDialog result.
-         Form warning=new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", MessageBoxButtons.AbortRetryIgnore);
+         Form warning=new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 			((Form)warning).ShowDialog();
 			if (!BraneNo.gblnWarningConfirmInd)
 			{

@@ -738,8 +738,8 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 // The id is inserted into the query as an unquoted literal here, while the other
                 // delete path quotes it.
-                NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -749,8 +749,8 @@ namespace NorsaVo.ZentaNex.SelneVia
             }
             else
             {
-                NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from CA Schedule EO", 1);
-                talsaNor.ShowDialog();
+                NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from CA Schedule EO", 1);
+                talsaNorNew.ShowDialog();
             }
         }
 
@@ -1069,8 +1069,8 @@ namespace NorsaVo.ZentaNex.SelneVia
             // more rows a picker lets the user choose which to delete.
             if ((dgvCASchdeuleEO.Rows.Count == 1 || gbxCAState.Visible))
             {
-                NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -1268,8 +1268,8 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                         if (dtData.Rows.Count > 0)
                         {
-                            NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-                            talsaNor.ShowDialog();
+                            NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
+                            talsaNorNew.ShowDialog();
 
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                             {

@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 						
 						if (dtbEntry.Rows.Count > 0)
 						{
-							NorsaVo.TalviRel.talsaNorNew frm = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)2);
+							NorsaVo.TalviRel.talsaNorNew frm = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							frm.ShowDialog();
 							// Rows are deleted and totals refreshed only when the user confirms
 							// the warning.

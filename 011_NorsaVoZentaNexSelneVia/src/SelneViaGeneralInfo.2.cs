@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         if (dsAckDel.Rows.Count > 0)
                         {
                             talsaNorNew objtalsaNor = new talsaNorNew("Delete Confirmation",
-                    "Are you sure you want to cancel the override entry for this line.?", (int)BraneNo.gintCustomMessageCode.JALVOTIXDeleteWarning);
+                    "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNor.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {

@@ -501,8 +501,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
         /// </summary>
         private void ApplicationStatusCheck()
         {
-            jalriFenApplicationBusyDesign jalriFenApplicationBusy = new jalriFenApplicationBusyDesign();
-            jalriFenApplicationBusy.ShowDialog();
+            jalriFenApplicationBusyDesign jalriFenApplicationBusyDesign = new jalriFenApplicationBusyDesign();
+            jalriFenApplicationBusyDesign.ShowDialog();
             ApplicationBusyThread.Abort();
         }
 

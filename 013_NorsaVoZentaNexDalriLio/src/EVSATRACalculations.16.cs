@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         /// </summary>
         private void ApplicationStatusCheck()
         {
-            NorsaVo.TalviRel.jalriFenApplicationBusy OLTSTApplicationBusy = new TalviRel.jalriFenApplicationBusy("Brightfile calculating your MA return");
+            NorsaVo.TalviRel.jalriFenApplicationBusyDesign OLTSTApplicationBusy = new TalviRel.jalriFenApplicationBusyDesign("Brightfile calculating your MA return");
             OLTSTApplicationBusy.ShowDialog();
             ApplicationBusyThread.Abort();
         }

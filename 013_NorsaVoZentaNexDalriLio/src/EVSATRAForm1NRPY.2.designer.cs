@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 tax_tot_pen = TalviRel.BraneNo.FormatDouble(dtResLotteryWin.Rows[0]["tax_tot_pen"].ToString());
             }
             lblMaTax.Text = "The taxable Pension and Annuities amount pulled from Federal is $" + tax_tot_pen.ToString() + ". If some or all of this amount is government pensions that are exempt under MA tax, enter the exempt amount here ...................................................................................................................";
-            OLTFedContextMenu olfntxtContext = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu olfntxtContext = new JALVOTIXFedContextMenu();
             ContextMenuStrip cntmnustr = olfntxtContext.GenerateContextMenu();
             this.ContextMenuStrip = cntmnustr;
             DataTable dtResState=null;

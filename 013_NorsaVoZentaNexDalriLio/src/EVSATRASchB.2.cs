@@ -189,8 +189,8 @@ namespace NorsaVo.ZentaNex.DalriLio
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Schedule B?" + System.Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
-            talsaNor.ShowDialog();
+            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Schedule B?" + System.Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
+            talsaNorNew.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 // The delete on ma_other_int_div has no filter, so both the 'I' and the 'E' lists

@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 			ApplyTheme();
 			// Recorded globally so error reports raised later name this screen.
 			BraneNo.gstrControlName = this.Name;
-			OLTFedContextMenu oltFedConMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oltFedConMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip conMenu = oltFedConMenu.GenerateContextMenu();
 			this.ContextMenuStrip = conMenu;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -700,7 +700,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 			{
 				// Load errors are stored rather than shown, and the entity-name lookup below still
 				// runs.
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, errUnExp.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, errUnExp.Message.ToString());
 			}
 			DataTable dtbls = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ma_e3_entity_name from ma_schdE3 where ma_schdE3ID='" + this.mstrMaRecordID + "'");
 			if (dtbls.Rows.Count > 0)

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using System.Drawing;
 
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.AR
@@ -32,12 +32,12 @@ namespace NorsaVo.ZentaNex.AR
         #region Windows Form Designer Members
 
         private System.ComponentModel.IContainer components;
-        private OLTTextControl.OLTTxtBox txtARAmdReturnElrevanOnReturn;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtARAmdReturnElrevanOnReturn;
         private System.Windows.Forms.Label lblguardSD;
         private System.Windows.Forms.Label lblARAmdReturnElrevanOnReturn;
         private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label lblMainHead;
-        private OLTTextControl.OLTTxtBox txtARAmdReturnElrevanEstimateCarryFwd;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtARAmdReturnElrevanEstimateCarryFwd;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label lblARAmdReturnElrevanEstimateCarryFwd;
         private System.Windows.Forms.Label lblARAndReturnNote;
@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.AR
             //This code will add the right click menu to the all Runforms dynamically.
 
             
-            ContextMenuStrip mnuStrip = (new OLTFedContextMenu()).GenerateIndivContextMenu();
+            ContextMenuStrip mnuStrip = (new JALVOTIXFedContextMenu()).GenerateIndivContextMenu();
             this.ContextMenuStrip = mnuStrip;
             // Disable the Delete Menu for this screen
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -82,8 +82,8 @@ namespace NorsaVo.ZentaNex.AR
             // initial "0".
             if (mobjTable.Rows.Count > 0)
             {
-                txtARAmdReturnElrevanOnReturn.OLTText = mobjTable.Rows[0]["ar_amd_elrevan_paid_org"].ToString();
-                txtARAmdReturnElrevanEstimateCarryFwd.OLTText = mobjTable.Rows[0]["ar_amd_prior_refund"].ToString();
+                txtARAmdReturnElrevanOnReturn.JALVOTIXText = mobjTable.Rows[0]["ar_amd_elrevan_paid_org"].ToString();
+                txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXText = mobjTable.Rows[0]["ar_amd_prior_refund"].ToString();
             }
             //query for state amended type
             mobjTable = XMLConnect.XMLQuery("select bak_qt_user_id,full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='AR'");
@@ -156,8 +156,8 @@ namespace NorsaVo.ZentaNex.AR
             BraneNo.gstrRegionName = "OLTUpdate";
             try
             {
-                mdblARAmdElrevanPaidOrg = BraneNo.FormatAmount(txtARAmdReturnElrevanOnReturn.OLTText.ToString());
-                mdblARAmdPriorRefund = BraneNo.FormatAmount(txtARAmdReturnElrevanEstimateCarryFwd.OLTText.ToString());
+                mdblARAmdElrevanPaidOrg = BraneNo.FormatAmount(txtARAmdReturnElrevanOnReturn.JALVOTIXText.ToString());
+                mdblARAmdPriorRefund = BraneNo.FormatAmount(txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXText.ToString());
                 // If no row comes back, the indicator keeps its current value (0 on a new screen),
                 // and the return is treated as single-state.
                 DataTable mobjTable = XMLConnect.XMLQuery("SELECT state_filing_ind FROM ind_label_state WHERE state='AR'");
@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.AR
             {
                 // The exception is logged under the region set at the start, not rethrown.
                 // blnErrFlag is not set, so Save & Continue still moves to the next screen.
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
             }
            
         }
@@ -487,12 +487,12 @@ namespace NorsaVo.ZentaNex.AR
         {
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
-            this.txtARAmdReturnElrevanOnReturn = new OLTTextControl.OLTTxtBox();
+            this.txtARAmdReturnElrevanOnReturn = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblguardSD = new System.Windows.Forms.Label();
             this.lblARAmdReturnElrevanOnReturn = new System.Windows.Forms.Label();
             this.lblHR1 = new System.Windows.Forms.Label();
             this.lblMainHead = new System.Windows.Forms.Label();
-            this.txtARAmdReturnElrevanEstimateCarryFwd = new OLTTextControl.OLTTxtBox();
+            this.txtARAmdReturnElrevanEstimateCarryFwd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label3 = new System.Windows.Forms.Label();
             this.lblARAmdReturnElrevanEstimateCarryFwd = new System.Windows.Forms.Label();
             this.lblARAndReturnNote = new System.Windows.Forms.Label();
@@ -506,16 +506,16 @@ namespace NorsaVo.ZentaNex.AR
             this.txtARAmdReturnElrevanOnReturn.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtARAmdReturnElrevanOnReturn.Location = new System.Drawing.Point(443, 38);
             this.txtARAmdReturnElrevanOnReturn.Name = "txtARAmdReturnElrevanOnReturn";
-            this.txtARAmdReturnElrevanOnReturn.OLTBackColor = System.Drawing.Color.White;
-            this.txtARAmdReturnElrevanOnReturn.OLTErrorFlag = ((short)(0));
-            this.txtARAmdReturnElrevanOnReturn.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtARAmdReturnElrevanOnReturn.OLTMaxlength = 11;
-            this.txtARAmdReturnElrevanOnReturn.OLTReadOnly = false;
-            this.txtARAmdReturnElrevanOnReturn.OLTShowAsLabel = false;
-            this.txtARAmdReturnElrevanOnReturn.OLTText = "0";
-            this.txtARAmdReturnElrevanOnReturn.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtARAmdReturnElrevanOnReturn.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtARAmdReturnElrevanOnReturn.OLTUpperCase = false;
+            this.txtARAmdReturnElrevanOnReturn.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtARAmdReturnElrevanOnReturn.JALVOTIXErrorFlag = ((short)(0));
+            this.txtARAmdReturnElrevanOnReturn.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtARAmdReturnElrevanOnReturn.JALVOTIXMaxlength = 11;
+            this.txtARAmdReturnElrevanOnReturn.JALVOTIXReadOnly = false;
+            this.txtARAmdReturnElrevanOnReturn.JALVOTIXShowAsLabel = false;
+            this.txtARAmdReturnElrevanOnReturn.JALVOTIXText = "0";
+            this.txtARAmdReturnElrevanOnReturn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtARAmdReturnElrevanOnReturn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtARAmdReturnElrevanOnReturn.JALVOTIXUpperCase = false;
             this.txtARAmdReturnElrevanOnReturn.Size = new System.Drawing.Size(105, 19);
             this.txtARAmdReturnElrevanOnReturn.TabIndex = 0;
             // 
@@ -565,16 +565,16 @@ namespace NorsaVo.ZentaNex.AR
             this.txtARAmdReturnElrevanEstimateCarryFwd.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtARAmdReturnElrevanEstimateCarryFwd.Location = new System.Drawing.Point(443, 61);
             this.txtARAmdReturnElrevanEstimateCarryFwd.Name = "txtARAmdReturnElrevanEstimateCarryFwd";
-            this.txtARAmdReturnElrevanEstimateCarryFwd.OLTBackColor = System.Drawing.Color.White;
-            this.txtARAmdReturnElrevanEstimateCarryFwd.OLTErrorFlag = ((short)(0));
-            this.txtARAmdReturnElrevanEstimateCarryFwd.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtARAmdReturnElrevanEstimateCarryFwd.OLTMaxlength = 11;
-            this.txtARAmdReturnElrevanEstimateCarryFwd.OLTReadOnly = false;
-            this.txtARAmdReturnElrevanEstimateCarryFwd.OLTShowAsLabel = false;
-            this.txtARAmdReturnElrevanEstimateCarryFwd.OLTText = "0";
-            this.txtARAmdReturnElrevanEstimateCarryFwd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtARAmdReturnElrevanEstimateCarryFwd.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtARAmdReturnElrevanEstimateCarryFwd.OLTUpperCase = false;
+            this.txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXErrorFlag = ((short)(0));
+            this.txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXMaxlength = 11;
+            this.txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXReadOnly = false;
+            this.txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXShowAsLabel = false;
+            this.txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXText = "0";
+            this.txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtARAmdReturnElrevanEstimateCarryFwd.JALVOTIXUpperCase = false;
             this.txtARAmdReturnElrevanEstimateCarryFwd.Size = new System.Drawing.Size(105, 19);
             this.txtARAmdReturnElrevanEstimateCarryFwd.TabIndex = 1;
             // 

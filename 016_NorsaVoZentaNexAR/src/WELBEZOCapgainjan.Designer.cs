@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.AR
             this.txtar1000dwrkb7camt.Location = new System.Drawing.Point(143, 268);
             this.txtar1000dwrkb7camt.Name = "txtar1000dwrkb7camt";
             this.txtar1000dwrkb7camt.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtar1000dwrkb7camt.JALVOTIXErrorFlag = JALVOTIXTextControl.BEFocusErrorType.None;
+            this.txtar1000dwrkb7camt.JALVOTIXErrorFlag = 0;
             this.txtar1000dwrkb7camt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txtar1000dwrkb7camt.JALVOTIXMaxlength = ((short)(12));
             this.txtar1000dwrkb7camt.JALVOTIXReadOnly = false;
@@ -323,7 +323,7 @@ namespace NorsaVo.ZentaNex.AR
             this.txtarnetcapgainlossjan.Location = new System.Drawing.Point(253, 195);
             this.txtarnetcapgainlossjan.Name = "txtarnetcapgainlossjan";
             this.txtarnetcapgainlossjan.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtarnetcapgainlossjan.JALVOTIXErrorFlag = JALVOTIXTextControl.BEFocusErrorType.None;
+            this.txtarnetcapgainlossjan.JALVOTIXErrorFlag = 0;
             this.txtarnetcapgainlossjan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txtarnetcapgainlossjan.JALVOTIXMaxlength = ((short)(12));
             this.txtarnetcapgainlossjan.JALVOTIXReadOnly = false;
@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.AR
             this.txtar1000dwrkb7camtsp.Location = new System.Drawing.Point(253, 268);
             this.txtar1000dwrkb7camtsp.Name = "txtar1000dwrkb7camtsp";
             this.txtar1000dwrkb7camtsp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtar1000dwrkb7camtsp.JALVOTIXErrorFlag = JALVOTIXTextControl.BEFocusErrorType.None;
+            this.txtar1000dwrkb7camtsp.JALVOTIXErrorFlag = 0;
             this.txtar1000dwrkb7camtsp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txtar1000dwrkb7camtsp.JALVOTIXMaxlength = ((short)(12));
             this.txtar1000dwrkb7camtsp.JALVOTIXReadOnly = false;
@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.AR
             this.txtarnetcapgainlossjansp.Location = new System.Drawing.Point(361, 195);
             this.txtarnetcapgainlossjansp.Name = "txtarnetcapgainlossjansp";
             this.txtarnetcapgainlossjansp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtarnetcapgainlossjansp.JALVOTIXErrorFlag = JALVOTIXTextControl.BEFocusErrorType.None;
+            this.txtarnetcapgainlossjansp.JALVOTIXErrorFlag = 0;
             this.txtarnetcapgainlossjansp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txtarnetcapgainlossjansp.JALVOTIXMaxlength = ((short)(12));
             this.txtarnetcapgainlossjansp.JALVOTIXReadOnly = false;
@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.AR
             this.txtarnetcapgainlossjanAR.Location = new System.Drawing.Point(478, 195);
             this.txtarnetcapgainlossjanAR.Name = "txtarnetcapgainlossjanAR";
             this.txtarnetcapgainlossjanAR.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtarnetcapgainlossjanAR.JALVOTIXErrorFlag = JALVOTIXTextControl.BEFocusErrorType.None;
+            this.txtarnetcapgainlossjanAR.JALVOTIXErrorFlag = 0;
             this.txtarnetcapgainlossjanAR.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txtarnetcapgainlossjanAR.JALVOTIXMaxlength = ((short)(12));
             this.txtarnetcapgainlossjanAR.JALVOTIXReadOnly = false;
@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.AR
             this.txtar1000dwrkb7camtAR.Location = new System.Drawing.Point(361, 268);
             this.txtar1000dwrkb7camtAR.Name = "txtar1000dwrkb7camtAR";
             this.txtar1000dwrkb7camtAR.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtar1000dwrkb7camtAR.JALVOTIXErrorFlag = JALVOTIXTextControl.BEFocusErrorType.None;
+            this.txtar1000dwrkb7camtAR.JALVOTIXErrorFlag = 0;
             this.txtar1000dwrkb7camtAR.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txtar1000dwrkb7camtAR.JALVOTIXMaxlength = ((short)(12));
             this.txtar1000dwrkb7camtAR.JALVOTIXReadOnly = false;
@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.AR
             this.txtar1000dwrkb7camtARSp.Location = new System.Drawing.Point(478, 268);
             this.txtar1000dwrkb7camtARSp.Name = "txtar1000dwrkb7camtARSp";
             this.txtar1000dwrkb7camtARSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtar1000dwrkb7camtARSp.JALVOTIXErrorFlag = JALVOTIXTextControl.BEFocusErrorType.None;
+            this.txtar1000dwrkb7camtARSp.JALVOTIXErrorFlag = 0;
             this.txtar1000dwrkb7camtARSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txtar1000dwrkb7camtARSp.JALVOTIXMaxlength = ((short)(12));
             this.txtar1000dwrkb7camtARSp.JALVOTIXReadOnly = false;

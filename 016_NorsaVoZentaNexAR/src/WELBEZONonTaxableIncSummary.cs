@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             if (lvwNonTaxInc.SelectedItems.Count == 1)
             {
-                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)TalviRel.BraneNo.enumWarningType.ConfirmBox);
+                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.AR
             }
             else
             {
-                talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record.", (int)TalviRel.BraneNo.enumWarningType.OKOnly);
+                talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 frmWarning.ShowDialog();
             }
         }
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.AR
             // delete.
             if (lvwNonTaxInc.Items.Count == 1)
             {
-                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)BraneNo.enumWarningType.ConfirmBox);
+                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.AR
                 }
                 if (blnErrFlag)
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, (int)TalviRel.BraneNo.enumWarningType.ConfirmBox);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

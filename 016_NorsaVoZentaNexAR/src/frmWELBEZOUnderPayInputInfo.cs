@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using System.Text;
 
 namespace NorsaVo.ZentaNex.AR
@@ -63,18 +63,18 @@ namespace NorsaVo.ZentaNex.AR
                         this.cboAR2210Date.Value = Types.Rows[0]["ar_2210_date"].ToString();
                         this.cboAR2210Month.Value = Types.Rows[0]["ar_2210_month"].ToString();
                         this.cboAR2210Year.Value = Types.Rows[0]["ar_2210_year"].ToString();
-                        this.txtARUnderpayPaid.OLTText = Types.Rows[0]["ar_underpay_paid"].ToString();
+                        this.txtARUnderpayPaid.JALVOTIXText = Types.Rows[0]["ar_underpay_paid"].ToString();
                     }
                 }             
                 
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             //---------------Context Menu coding starts-----------------
-            OLTFedContextMenu objOLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip IndivContextMenu = objOLTContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = IndivContextMenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.AR
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
 
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     SetComboBoxError(cboAR2210Year, "");
                 }
-                if (txtARUnderpayPaid.OLTText == "")
+                if (txtARUnderpayPaid.JALVOTIXText == "")
                 {
                     SetTextBoxError(txtARUnderpayPaid, "Enter a valid Amount");
                 }
@@ -197,17 +197,17 @@ namespace NorsaVo.ZentaNex.AR
             #endregion
         }
         #region Set TextBox Error
-        private void SetTextBoxError(OLTTxtBox objTextBox, string errorInfo)
+        private void SetTextBoxError(JALVOTIXTxtBox objTextBox, string errorInfo)
         {
             try
             {
                 if (errorInfo == "")
                 {
-                    objTextBox.OLTBackColor = Color.White;
+                    objTextBox.JALVOTIXBackColor = Color.White;
                 }
                 else
                 {
-                    objTextBox.OLTBackColor = PribeNia.FromArgb_255_217_215;
+                    objTextBox.JALVOTIXBackColor = PribeNia.FromArgb_255_217_215;
                     blnErrFlag = true;
                 }
                 errUnderDed.SetError(objTextBox, errorInfo);
@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.AR
                 strSQL.Append("ar_2210_date='" + this.cboAR2210Date.Value + "'");
                 strSQL.Append(" ,ar_2210_month='" + this.cboAR2210Month.Value + "'");
                 strSQL.Append(" ,ar_2210_year='" + this.cboAR2210Year.Value + "'");
-                strSQL.Append(" ,ar_underpay_paid='" + this.txtARUnderpayPaid.OLTText + "'");
+                strSQL.Append(" ,ar_underpay_paid='" + this.txtARUnderpayPaid.JALVOTIXText + "'");
                 strSQL.Append(" where ar_2210_under_paymentID='" + UnderPayID + "'");
                 XMLConnect.XMLQuery(strSQL.ToString());
         }

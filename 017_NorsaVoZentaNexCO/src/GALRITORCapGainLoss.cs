@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.CO
                 //display error message
                 if (blnErrFlag == true)
                 {
-                    talsaNor wa = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew wa = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     wa.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

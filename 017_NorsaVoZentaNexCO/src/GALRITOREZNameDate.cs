@@ -340,8 +340,7 @@ namespace NorsaVo.ZentaNex.CO
                 if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor warn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg,
-                        (int)WarnBoxType.YesNo);
+                    talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }

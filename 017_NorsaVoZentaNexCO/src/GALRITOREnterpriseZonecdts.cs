@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.CO
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor objfrmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objfrmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarn.ShowDialog();
                     // A bypassed warning clears the error so that disposal can go ahead below.
                     if (BraneNo.gblnCanBypassWarn)

@@ -453,7 +453,7 @@ namespace NorsaVo.ZentaNex.CO
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    TalviRel.talsaNor NavWarn = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew NavWarn = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     NavWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.CO
                 if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarnMsg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarnMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarnMsg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }

@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.CO
 
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor myfrm = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew myfrm = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     myfrm.ShowDialog();
                     //In case user has selected Cancel option in warning, we donot want to bypass
                     if (BraneNo.gblnCanBypassWarn == true)

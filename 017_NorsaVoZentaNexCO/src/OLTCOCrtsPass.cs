@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 namespace NorsaVo.ZentaNex.CO
 {
     /// <summary>
@@ -20,10 +20,10 @@ namespace NorsaVo.ZentaNex.CO
         private System.Windows.Forms.Label lblCreditsHR;
         private System.Windows.Forms.Label lblOtherRefundCdts;
         private System.Windows.Forms.Label lblCoCdtPasdShaHolSsnP3;
-        private OLTTxtBox txtCoElrevanCdtDisP3;
+        private JALVOTIXTxtBox txtCoElrevanCdtDisP3;
         private System.Windows.Forms.Label lblCoElrevanCdtDisP3;
-        private OLTTxtBox txtCoCdtPasdShaHolSsnP3;
-        private OLTTxtBox txtCoCdtPasdShaHolNameP3;
+        private JALVOTIXTxtBox txtCoCdtPasdShaHolSsnP3;
+        private JALVOTIXTxtBox txtCoCdtPasdShaHolNameP3;
         private System.Windows.Forms.Label lblCoCdtPasdShaHolNameP3;
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label label3;
@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.CO
         private Infragistics.Win.Misc.UltraLabel lblPart4DateLine;
         private System.Windows.Forms.Label lblPart4Date;
         private System.Windows.Forms.Label label1;
-        private OLTTxtBox txtCoCdtSoldAccNo;
+        private JALVOTIXTxtBox txtCoCdtSoldAccNo;
         private System.Windows.Forms.Label label2;
         private Infragistics.Win.Misc.UltraButton cmdHelp;
         private System.ComponentModel.IContainer components = null;
@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.CO
 
             this.Icon = PribeNia.ShowIcon;
 
-            OLTFedContextMenu obOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu obOLTFedContextMenu = new JALVOTIXFedContextMenu();
 
             ContextMenuStrip obOLTShowContextMenu = obOLTFedContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = (ContextMenuStrip)(obOLTShowContextMenu);
@@ -84,18 +84,18 @@ namespace NorsaVo.ZentaNex.CO
                     DataTable dtblST1069 = XMLConnect.XMLQuery(strxmlstatement);
                     if (dtblST1069.Rows.Count > 0)
                     {
-                        txtCoCdtPasdShaHolNameP3.OLTText = dtblST1069.Rows[0]["co_cdt_sold_name_p2"].ToString();
-                        txtCoCdtPasdShaHolSsnP3.OLTText = dtblST1069.Rows[0]["co_cdt_sold_ssn_p2"].ToString();
-                        txtCoCdtSoldAccNo.OLTText = dtblST1069.Rows[0]["co_cdt_sold_accno_p2"].ToString();
+                        txtCoCdtPasdShaHolNameP3.JALVOTIXText = dtblST1069.Rows[0]["co_cdt_sold_name_p2"].ToString();
+                        txtCoCdtPasdShaHolSsnP3.JALVOTIXText = dtblST1069.Rows[0]["co_cdt_sold_ssn_p2"].ToString();
+                        txtCoCdtSoldAccNo.JALVOTIXText = dtblST1069.Rows[0]["co_cdt_sold_accno_p2"].ToString();
                         cboCoMonTransP4.Value = dtblST1069.Rows[0]["co_mon_of_transd_p2"].ToString();
                         cboCoDateTransP4.Value = dtblST1069.Rows[0]["co_date_of_transd_p2"].ToString();
                         cboCoYearTransP4.Value = dtblST1069.Rows[0]["co_year_of_transd_p2"].ToString();
-                        txtCoElrevanCdtDisP3.OLTText = FormatAmount(dtblST1069.Rows[0]["co_elrevan_of_cdt_trasd_p2"].ToString()).ToString();
+                        txtCoElrevanCdtDisP3.JALVOTIXText = FormatAmount(dtblST1069.Rows[0]["co_elrevan_of_cdt_trasd_p2"].ToString()).ToString();
                     }
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
 
@@ -131,10 +131,10 @@ namespace NorsaVo.ZentaNex.CO
                         }
                     }
                     strxmlstatement = "update co_gros_con_eas_crt_part2 set ";
-                    strxmlstatement = strxmlstatement + "co_cdt_sold_name_p2='" + txtCoCdtPasdShaHolNameP3.OLTText + "'";
-                    strxmlstatement = strxmlstatement + ",co_cdt_sold_ssn_p2='" + txtCoCdtPasdShaHolSsnP3.OLTText + "'";
-                    strxmlstatement = strxmlstatement + ",co_cdt_sold_accno_p2='" + txtCoCdtSoldAccNo.OLTText + "'";
-                    strxmlstatement = strxmlstatement + ",co_elrevan_of_cdt_trasd_p2='" + txtCoElrevanCdtDisP3.OLTText + "'";
+                    strxmlstatement = strxmlstatement + "co_cdt_sold_name_p2='" + txtCoCdtPasdShaHolNameP3.JALVOTIXText + "'";
+                    strxmlstatement = strxmlstatement + ",co_cdt_sold_ssn_p2='" + txtCoCdtPasdShaHolSsnP3.JALVOTIXText + "'";
+                    strxmlstatement = strxmlstatement + ",co_cdt_sold_accno_p2='" + txtCoCdtSoldAccNo.JALVOTIXText + "'";
+                    strxmlstatement = strxmlstatement + ",co_elrevan_of_cdt_trasd_p2='" + txtCoElrevanCdtDisP3.JALVOTIXText + "'";
                     strxmlstatement = strxmlstatement + ",co_mon_of_transd_p2='" + cboCoMonTransP4.Value + "'";
                     strxmlstatement = strxmlstatement + ",co_date_of_transd_p2='" + cboCoDateTransP4.Value + "'";
                     strxmlstatement = strxmlstatement + ",co_year_of_transd_p2='" + cboCoYearTransP4.Value + "'";
@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.CO
                 }
                 catch (Exception errExpn)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, errExpn.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, errExpn.Message.ToString());
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.CO
                 if (cboCoMonTransP4.SelectedIndex == -1 || cboCoMonTransP4.SelectedIndex == 0)
                 {
                     errProvShareCredit.SetError(cboCoMonTransP4, BraneNo.getErrorMessage("ComboSelectErr"));
-                    cboCoMonTransP4.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboCoMonTransP4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
 
                 }
@@ -191,7 +191,7 @@ namespace NorsaVo.ZentaNex.CO
                 if (cboCoDateTransP4.SelectedIndex == -1 || cboCoDateTransP4.SelectedIndex == 0)
                 {
                     errProvShareCredit.SetError(cboCoDateTransP4, BraneNo.getErrorMessage("ComboSelectErr"));
-                    cboCoDateTransP4.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboCoDateTransP4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
 
                 }
@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.CO
                 if (cboCoYearTransP4.SelectedIndex == -1)
                 {
                     errProvShareCredit.SetError(cboCoYearTransP4, BraneNo.getErrorMessage("ComboSelectErr"));
-                    cboCoYearTransP4.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboCoYearTransP4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
 
                 }
@@ -234,45 +234,45 @@ namespace NorsaVo.ZentaNex.CO
                             errProvShareCredit.SetError(cboCoYearTransP4, BraneNo.getErrorMessage("YearErr"));
                         else
                             errProvShareCredit.SetError(cboCoYearTransP4, BraneNo.getErrorMessage("DateErr"));
-                        cboCoDateTransP4.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboCoMonTransP4.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboCoYearTransP4.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboCoDateTransP4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboCoMonTransP4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboCoYearTransP4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
 
                 txtCoCdtPasdShaHolNameP3.txtData.BackColor = System.Drawing.Color.White;
                 errProvShareCredit.SetError(txtCoCdtPasdShaHolNameP3, "");
-                txtCoCdtPasdShaHolNameP3.OLTErrorFlag = 0;
-                if (txtCoCdtPasdShaHolNameP3.OLTText == "")
+                txtCoCdtPasdShaHolNameP3.JALVOTIXErrorFlag = 0;
+                if (txtCoCdtPasdShaHolNameP3.JALVOTIXText == "")
                 {
                     errProvShareCredit.SetError(txtCoCdtPasdShaHolNameP3, BraneNo.getErrorMessage("NameErr"));
-                    txtCoCdtPasdShaHolNameP3.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtCoCdtPasdShaHolNameP3.OLTErrorFlag = 1;
+                    txtCoCdtPasdShaHolNameP3.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtCoCdtPasdShaHolNameP3.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
 
                 }
 
                 txtCoCdtPasdShaHolSsnP3.txtData.BackColor = System.Drawing.Color.White;
                 errProvShareCredit.SetError(txtCoCdtPasdShaHolSsnP3, "");
-                txtCoCdtPasdShaHolSsnP3.OLTErrorFlag = 0;
-                if (txtCoCdtPasdShaHolSsnP3.OLTText.Length < 11)
+                txtCoCdtPasdShaHolSsnP3.JALVOTIXErrorFlag = 0;
+                if (txtCoCdtPasdShaHolSsnP3.JALVOTIXText.Length < 11)
                 {
                     errProvShareCredit.SetError(txtCoCdtPasdShaHolSsnP3, BraneNo.getErrorMessage("SsnErr"));
-                    txtCoCdtPasdShaHolSsnP3.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtCoCdtPasdShaHolSsnP3.OLTErrorFlag = 1;
+                    txtCoCdtPasdShaHolSsnP3.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtCoCdtPasdShaHolSsnP3.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
 
                 }
 
                 txtCoElrevanCdtDisP3.txtData.BackColor = System.Drawing.Color.White;
                 errProvShareCredit.SetError(txtCoElrevanCdtDisP3, "");
-                txtCoElrevanCdtDisP3.OLTErrorFlag = 0;
-                if (txtCoElrevanCdtDisP3.OLTText == "" || txtCoElrevanCdtDisP3.OLTText == "0")
+                txtCoElrevanCdtDisP3.JALVOTIXErrorFlag = 0;
+                if (txtCoElrevanCdtDisP3.JALVOTIXText == "" || txtCoElrevanCdtDisP3.JALVOTIXText == "0")
                 {
                     errProvShareCredit.SetError(txtCoElrevanCdtDisP3, BraneNo.getErrorMessage("MoneyErr"));
-                    txtCoElrevanCdtDisP3.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtCoElrevanCdtDisP3.OLTErrorFlag = 1;
+                    txtCoElrevanCdtDisP3.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtCoElrevanCdtDisP3.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
 
                 }
@@ -415,8 +415,8 @@ namespace NorsaVo.ZentaNex.CO
 
                 if (blnErrFlag)
                 {
-                    talsaNor talsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
@@ -523,10 +523,10 @@ namespace NorsaVo.ZentaNex.CO
             this.lblCreditsHR = new System.Windows.Forms.Label();
             this.lblOtherRefundCdts = new System.Windows.Forms.Label();
             this.lblCoCdtPasdShaHolSsnP3 = new System.Windows.Forms.Label();
-            this.txtCoElrevanCdtDisP3 = new OLTTextControl.OLTTxtBox();
+            this.txtCoElrevanCdtDisP3 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblCoElrevanCdtDisP3 = new System.Windows.Forms.Label();
-            this.txtCoCdtPasdShaHolSsnP3 = new OLTTextControl.OLTTxtBox();
-            this.txtCoCdtPasdShaHolNameP3 = new OLTTextControl.OLTTxtBox();
+            this.txtCoCdtPasdShaHolSsnP3 = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtCoCdtPasdShaHolNameP3 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblCoCdtPasdShaHolNameP3 = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.label3 = new System.Windows.Forms.Label();
@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.CO
             this.lblPart4DateLine = new Infragistics.Win.Misc.UltraLabel();
             this.lblPart4Date = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtCoCdtSoldAccNo = new OLTTextControl.OLTTxtBox();
+            this.txtCoCdtSoldAccNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label2 = new System.Windows.Forms.Label();
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
             ((System.ComponentModel.ISupportInitialize)(this.errProvShareCredit)).BeginInit();
@@ -581,16 +581,16 @@ namespace NorsaVo.ZentaNex.CO
             this.txtCoElrevanCdtDisP3.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCoElrevanCdtDisP3.Location = new System.Drawing.Point(323, 148);
             this.txtCoElrevanCdtDisP3.Name = "txtCoElrevanCdtDisP3";
-            this.txtCoElrevanCdtDisP3.OLTBackColor = System.Drawing.Color.White;
-            this.txtCoElrevanCdtDisP3.OLTErrorFlag = 0;
-            this.txtCoElrevanCdtDisP3.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtCoElrevanCdtDisP3.OLTMaxlength = 11;
-            this.txtCoElrevanCdtDisP3.OLTReadOnly = false;
-            this.txtCoElrevanCdtDisP3.OLTShowAsLabel = false;
-            this.txtCoElrevanCdtDisP3.OLTText = "0";
-            this.txtCoElrevanCdtDisP3.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCoElrevanCdtDisP3.OLTTextBoxType = OLTTextControl.TextBoxType.Money;
-            this.txtCoElrevanCdtDisP3.OLTUpperCase = true;
+            this.txtCoElrevanCdtDisP3.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCoElrevanCdtDisP3.JALVOTIXErrorFlag = 0;
+            this.txtCoElrevanCdtDisP3.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtCoElrevanCdtDisP3.JALVOTIXMaxlength = 11;
+            this.txtCoElrevanCdtDisP3.JALVOTIXReadOnly = false;
+            this.txtCoElrevanCdtDisP3.JALVOTIXShowAsLabel = false;
+            this.txtCoElrevanCdtDisP3.JALVOTIXText = "0";
+            this.txtCoElrevanCdtDisP3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCoElrevanCdtDisP3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Money;
+            this.txtCoElrevanCdtDisP3.JALVOTIXUpperCase = true;
             this.txtCoElrevanCdtDisP3.Size = new System.Drawing.Size(135, 19);
             this.txtCoElrevanCdtDisP3.TabIndex = 6;
             this.txtCoElrevanCdtDisP3.Tag = "FAQCOFRM1305ELN22";
@@ -610,16 +610,16 @@ namespace NorsaVo.ZentaNex.CO
             this.txtCoCdtPasdShaHolSsnP3.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCoCdtPasdShaHolSsnP3.Location = new System.Drawing.Point(323, 61);
             this.txtCoCdtPasdShaHolSsnP3.Name = "txtCoCdtPasdShaHolSsnP3";
-            this.txtCoCdtPasdShaHolSsnP3.OLTBackColor = System.Drawing.Color.White;
-            this.txtCoCdtPasdShaHolSsnP3.OLTErrorFlag = 0;
-            this.txtCoCdtPasdShaHolSsnP3.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtCoCdtPasdShaHolSsnP3.OLTMaxlength = 11;
-            this.txtCoCdtPasdShaHolSsnP3.OLTReadOnly = false;
-            this.txtCoCdtPasdShaHolSsnP3.OLTShowAsLabel = false;
-            this.txtCoCdtPasdShaHolSsnP3.OLTText = "";
-            this.txtCoCdtPasdShaHolSsnP3.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCoCdtPasdShaHolSsnP3.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtCoCdtPasdShaHolSsnP3.OLTUpperCase = true;
+            this.txtCoCdtPasdShaHolSsnP3.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCoCdtPasdShaHolSsnP3.JALVOTIXErrorFlag = 0;
+            this.txtCoCdtPasdShaHolSsnP3.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtCoCdtPasdShaHolSsnP3.JALVOTIXMaxlength = 11;
+            this.txtCoCdtPasdShaHolSsnP3.JALVOTIXReadOnly = false;
+            this.txtCoCdtPasdShaHolSsnP3.JALVOTIXShowAsLabel = false;
+            this.txtCoCdtPasdShaHolSsnP3.JALVOTIXText = "";
+            this.txtCoCdtPasdShaHolSsnP3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCoCdtPasdShaHolSsnP3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtCoCdtPasdShaHolSsnP3.JALVOTIXUpperCase = true;
             this.txtCoCdtPasdShaHolSsnP3.Size = new System.Drawing.Size(133, 19);
             this.txtCoCdtPasdShaHolSsnP3.TabIndex = 1;
             this.txtCoCdtPasdShaHolSsnP3.Tag = "FAQCOFRM1305ELN22";
@@ -629,16 +629,16 @@ namespace NorsaVo.ZentaNex.CO
             this.txtCoCdtPasdShaHolNameP3.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCoCdtPasdShaHolNameP3.Location = new System.Drawing.Point(323, 39);
             this.txtCoCdtPasdShaHolNameP3.Name = "txtCoCdtPasdShaHolNameP3";
-            this.txtCoCdtPasdShaHolNameP3.OLTBackColor = System.Drawing.Color.White;
-            this.txtCoCdtPasdShaHolNameP3.OLTErrorFlag = 0;
-            this.txtCoCdtPasdShaHolNameP3.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtCoCdtPasdShaHolNameP3.OLTMaxlength = 40;
-            this.txtCoCdtPasdShaHolNameP3.OLTReadOnly = false;
-            this.txtCoCdtPasdShaHolNameP3.OLTShowAsLabel = false;
-            this.txtCoCdtPasdShaHolNameP3.OLTText = "";
-            this.txtCoCdtPasdShaHolNameP3.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCoCdtPasdShaHolNameP3.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaCharacter;
-            this.txtCoCdtPasdShaHolNameP3.OLTUpperCase = true;
+            this.txtCoCdtPasdShaHolNameP3.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCoCdtPasdShaHolNameP3.JALVOTIXErrorFlag = 0;
+            this.txtCoCdtPasdShaHolNameP3.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtCoCdtPasdShaHolNameP3.JALVOTIXMaxlength = 40;
+            this.txtCoCdtPasdShaHolNameP3.JALVOTIXReadOnly = false;
+            this.txtCoCdtPasdShaHolNameP3.JALVOTIXShowAsLabel = false;
+            this.txtCoCdtPasdShaHolNameP3.JALVOTIXText = "";
+            this.txtCoCdtPasdShaHolNameP3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCoCdtPasdShaHolNameP3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaCharacter;
+            this.txtCoCdtPasdShaHolNameP3.JALVOTIXUpperCase = true;
             this.txtCoCdtPasdShaHolNameP3.Size = new System.Drawing.Size(133, 19);
             this.txtCoCdtPasdShaHolNameP3.TabIndex = 0;
             this.txtCoCdtPasdShaHolNameP3.Tag = "FAQCOFRM1305ELN22";
@@ -914,16 +914,16 @@ namespace NorsaVo.ZentaNex.CO
             this.txtCoCdtSoldAccNo.Location = new System.Drawing.Point(323, 95);
             this.txtCoCdtSoldAccNo.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.txtCoCdtSoldAccNo.Name = "txtCoCdtSoldAccNo";
-            this.txtCoCdtSoldAccNo.OLTBackColor = System.Drawing.Color.White;
-            this.txtCoCdtSoldAccNo.OLTErrorFlag = 0;
-            this.txtCoCdtSoldAccNo.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtCoCdtSoldAccNo.OLTMaxlength = 10;
-            this.txtCoCdtSoldAccNo.OLTReadOnly = false;
-            this.txtCoCdtSoldAccNo.OLTShowAsLabel = false;
-            this.txtCoCdtSoldAccNo.OLTText = "";
-            this.txtCoCdtSoldAccNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCoCdtSoldAccNo.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaCharacter;
-            this.txtCoCdtSoldAccNo.OLTUpperCase = true;
+            this.txtCoCdtSoldAccNo.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCoCdtSoldAccNo.JALVOTIXErrorFlag = 0;
+            this.txtCoCdtSoldAccNo.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtCoCdtSoldAccNo.JALVOTIXMaxlength = 10;
+            this.txtCoCdtSoldAccNo.JALVOTIXReadOnly = false;
+            this.txtCoCdtSoldAccNo.JALVOTIXShowAsLabel = false;
+            this.txtCoCdtSoldAccNo.JALVOTIXText = "";
+            this.txtCoCdtSoldAccNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCoCdtSoldAccNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaCharacter;
+            this.txtCoCdtSoldAccNo.JALVOTIXUpperCase = true;
             this.txtCoCdtSoldAccNo.Size = new System.Drawing.Size(133, 19);
             this.txtCoCdtSoldAccNo.TabIndex = 2;
             this.txtCoCdtSoldAccNo.Tag = "FAQCOFRM1305ELN22";

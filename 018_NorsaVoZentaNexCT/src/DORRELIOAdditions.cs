@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.CT
                 if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    var frmFedWarningshow = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    var frmFedWarningshow = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmFedWarningshow.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }

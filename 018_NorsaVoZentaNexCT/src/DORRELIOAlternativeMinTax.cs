@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.CT
 
                 if (blnErrFlag)
                 {
-                    talsaNor errMSg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew errMSg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     errMSg.ShowDialog();
 
                     // If the user chooses to bypass the warning, the error is dropped and the

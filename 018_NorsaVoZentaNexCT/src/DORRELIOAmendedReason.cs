@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor talsaNorMessage = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew talsaNorMessage = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorMessage.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

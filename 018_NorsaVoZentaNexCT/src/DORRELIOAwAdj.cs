@@ -778,7 +778,7 @@ namespace NorsaVo.ZentaNex.CT
 
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor objWarn = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew objWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

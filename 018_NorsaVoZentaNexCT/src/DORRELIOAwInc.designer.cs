@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

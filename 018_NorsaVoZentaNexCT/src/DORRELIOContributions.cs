@@ -748,7 +748,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor objtalsaNor = new TalviRel.talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew objtalsaNor = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
 
                     if (TalviRel.BraneNo.gblnCanBypassWarn)

@@ -783,7 +783,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor owWarningMessage = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew owWarningMessage = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     owWarningMessage.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

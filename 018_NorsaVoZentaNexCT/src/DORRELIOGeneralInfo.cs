@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor OFR = new talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew OFR = new talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     OFR.ShowDialog();
 
                     if (TalviRel.BraneNo.gblnCanBypassWarn)

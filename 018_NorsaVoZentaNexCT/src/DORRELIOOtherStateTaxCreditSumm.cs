@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             if (lvwOtherStateTaxCreditSumm.Items.Count == 1)
             {
-                talsaNorNew jalriFenDeletePrompt = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", NorsaVo.TalviRel.JALVOTIXMessageBox.BtnType.YesNo);
+                talsaNorNew jalriFenDeletePrompt = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 jalriFenDeletePrompt.ShowDialog();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
@@ -519,7 +519,7 @@ namespace NorsaVo.ZentaNex.CT
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor frmDORRELIOWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, JALVOTIXMessageBox.BtnType.YesNo);
+                    talsaNorNew frmDORRELIOWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmDORRELIOWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         { blnErrFlag = false; }

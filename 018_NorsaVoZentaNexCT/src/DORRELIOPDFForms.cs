@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.CT
                         NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 
                     }
-                    NorsaVo.TalviRel.talsaNor fDlg = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew fDlg = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     fDlg.ShowDialog();
                     // The error is cleared only if the user bypassed the warning; otherwise
                     // blnErrFlag stays true and disposal below is skipped.

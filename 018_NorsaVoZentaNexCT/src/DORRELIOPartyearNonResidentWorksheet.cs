@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.CT
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor oJALVOTIXWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew oJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oJALVOTIXWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

@@ -494,7 +494,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
                     // The warning dialog decides, through the shared bypass flag, whether the
                     // error can be ignored so that the screen may still close.

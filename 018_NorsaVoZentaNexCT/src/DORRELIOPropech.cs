@@ -925,7 +925,7 @@ namespace NorsaVo.ZentaNex.CT
                 if (BraneNo.gblnIsNaviLinkClicked) { BraneNo.gblnIsNaviLinkClicked = false; }
                 if (blnErrFlag)
                 {
-                    talsaNor frm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     { blnErrFlag = false; }

@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.CT
 
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor frmWarningMsg = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);//1.0.10.9
+                    NorsaVo.TalviRel.talsaNorNew frmWarningMsg = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);//1.0.10.9
                     frmWarningMsg.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn) { blnErrFlag = false; }
                 }

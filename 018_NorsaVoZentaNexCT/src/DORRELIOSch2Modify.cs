@@ -324,7 +324,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor objWarn = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew objWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
                     // If the user chooses to bypass the warning, the error is dropped and disposal
                     // goes ahead.

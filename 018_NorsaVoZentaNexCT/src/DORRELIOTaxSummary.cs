@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor objWarning = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew objWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor frmStwarn1 = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmStwarn1 = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmStwarn1.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -1274,7 +1274,7 @@ namespace NorsaVo.ZentaNex.DC {
                 }
                 if (blnErrFlag)
                 {
-                    var alertWindow = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    var alertWindow = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     alertWindow.ShowDialog();
                     // The filer can choose to leave despite the errors. Clearing the flag here
                     // lets disposal go ahead.

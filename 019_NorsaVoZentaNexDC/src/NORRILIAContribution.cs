@@ -518,8 +518,8 @@ namespace NorsaVo.ZentaNex.DC
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor talsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

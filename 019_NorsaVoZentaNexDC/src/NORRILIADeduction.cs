@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.DC
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor ow = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew ow = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ow.ShowDialog();
                     //This condition is used for bypass the warning message and set the focus.
                     // based on users selection either yes or no(Do not show this again) in warning pop-up. 

@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.DC
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor _frmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew _frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _frmWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

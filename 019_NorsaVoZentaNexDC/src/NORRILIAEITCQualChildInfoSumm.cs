@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.DC {
                     NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 }
                 if (blnErrFlag) {
-                    NorsaVo.TalviRel.talsaNor JALVOTIXMsg = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew JALVOTIXMsg = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXMsg.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 } else

@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.DC
 				}
 				if (this.blnErrFlag)
 				{
-					new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2).ShowDialog();
+					new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2).ShowDialog();
 					if (BraneNo.gblnCanBypassWarn)
 					{
 						this.blnErrFlag = false;

@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.DC
                 if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor frmShow = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew frmShow = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmShow.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.DC
                 if (blnErrFlag)
                 {
                     // Display Warning Screen if there is an Issue - 'SaveChanges'
-                    talsaNor warnNotSave = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warnNotSave = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnNotSave.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn == true)

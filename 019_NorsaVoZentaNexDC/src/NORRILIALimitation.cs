@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.DC
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor jalvotixMsgBox = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalvotixMsgBox = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixMsgBox.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.DC
             if (this.lvwOutStateCdtSummary.Items.Count == 1)
             {
                 // With a single entry the user only confirms; no picker is shown.
-                TalviRel.talsaNorNew obj = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", TalviRel.talsaNorNew.MessageBoxStyle.YesNo);
+                TalviRel.talsaNorNew obj = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 obj.ShowDialog();
                 if (TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -489,8 +489,8 @@ namespace NorsaVo.ZentaNex.DC
 
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor talsaNor = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, TalviRel.talsaNor.MessageBoxStyle.YesNo);
-                    talsaNor.ShowDialog();
+                    TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
 
 
                     if (BraneNo.gblnCanBypassWarn)

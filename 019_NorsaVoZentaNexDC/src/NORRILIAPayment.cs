@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.DC
 				if (blnErrFlag)
 				{
 
-					talsaNor objWarnFrm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew objWarnFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					objWarnFrm.ShowDialog();
 
 					if (BraneNo.gblnCanBypassWarn == true)

@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.DC
                 }
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor temptalsaNor = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, NorsaVo.TalviRel.talsaNor.DialogType.FOURBUTTONS);
+                    NorsaVo.TalviRel.talsaNorNew temptalsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     temptalsaNor.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {

@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.DC
                 }
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor Warning = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew Warning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     Warning.ShowDialog();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.DC
             Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
             this.lblOutStCdtHead = new System.Windows.Forms.Label();
             this.gbxOutStCdtInfo = new System.Windows.Forms.GroupBox();
-            this.txtdcSchSEIN = new OLTTextControl.OLTTxtBox();
+            this.txtdcSchSEIN = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblSelectState = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.lblHR1 = new System.Windows.Forms.Label();
@@ -71,16 +71,16 @@ namespace NorsaVo.ZentaNex.DC
             this.txtdcSchSEIN.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtdcSchSEIN.Location = new System.Drawing.Point(445, 42);
             this.txtdcSchSEIN.Name = "txtdcSchSEIN";
-            this.txtdcSchSEIN.OLTBackColor = System.Drawing.Color.White;
-            this.txtdcSchSEIN.OLTErrorFlag = 0;
-            this.txtdcSchSEIN.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtdcSchSEIN.OLTMaxlength = 10;
-            this.txtdcSchSEIN.OLTReadOnly = false;
-            this.txtdcSchSEIN.OLTShowAsLabel = false;
-            this.txtdcSchSEIN.OLTText = "";
-            this.txtdcSchSEIN.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtdcSchSEIN.OLTTextBoxType = OLTTextControl.TextBoxType.SID;
-            this.txtdcSchSEIN.OLTUpperCase = true;
+            this.txtdcSchSEIN.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtdcSchSEIN.JALVOTIXErrorFlag = 0;
+            this.txtdcSchSEIN.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtdcSchSEIN.JALVOTIXMaxlength = 10;
+            this.txtdcSchSEIN.JALVOTIXReadOnly = false;
+            this.txtdcSchSEIN.JALVOTIXShowAsLabel = false;
+            this.txtdcSchSEIN.JALVOTIXText = "";
+            this.txtdcSchSEIN.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtdcSchSEIN.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SID;
+            this.txtdcSchSEIN.JALVOTIXUpperCase = true;
             this.txtdcSchSEIN.Size = new System.Drawing.Size(120, 18);
             this.txtdcSchSEIN.TabIndex = 0;
             // 
@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.DC
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label lblSelectState;
-        private OLTTextControl.OLTTxtBox txtdcSchSEIN;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtdcSchSEIN;
         private System.Windows.Forms.ErrorProvider errproCALDELOR;
 
 

@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.DC
 
             // The constructor builds this menu and wires it, then SchSEINFunc builds and wires a
             // fresh one. Only the menu from SchSEINFunc stays attached to the form.
-            OLTFedContextMenu objTabMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objTabMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip = objTabMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.DC
 
             Icon = PribeNia.ShowIcon;
 
-            OLTFedContextMenu tabMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu tabMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip = tabMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
@@ -92,7 +92,7 @@ namespace NorsaVo.ZentaNex.DC
                     if (dtResData.Rows.Count > 0)
                     {
                         //customer data
-                        txtdcSchSEIN.OLTText = dtResData.Rows[0]["dc_SchS_EIN"].ToString();
+                        txtdcSchSEIN.JALVOTIXText = dtResData.Rows[0]["dc_SchS_EIN"].ToString();
                        
 
                     }
@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.DC
             }
             catch (Exception exp)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
             }
         }
         private void EscapeKeyPress(object sender, System.EventArgs e)
@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.DC
                         BraneNo.gstrRegionName = "DC SCHB EIN0001";
                         // Validation rejects an empty entry, so at this point the text is expected
                         // to be non-empty.
-                        if (txtdcSchSEIN.OLTText != "")
+                        if (txtdcSchSEIN.JALVOTIXText != "")
                         {
                             //Inserting  the Customer information
                             dtResData = XMLConnect.XMLQuery("insert into dc_ScheduleS_EIN");
@@ -157,10 +157,10 @@ namespace NorsaVo.ZentaNex.DC
                         }
                    }
                     // Update the Customer information
-                    if (txtdcSchSEIN.OLTText != "" )
+                    if (txtdcSchSEIN.JALVOTIXText != "" )
                     {
                     strQueryClause =  "update dc_ScheduleS_EIN set";
-                    strQueryClause = strQueryClause +  " dc_SchS_EIN='" + BraneNo.FixText(txtdcSchSEIN.OLTText) + "'" +
+                    strQueryClause = strQueryClause +  " dc_SchS_EIN='" + BraneNo.FixText(txtdcSchSEIN.JALVOTIXText) + "'" +
                                        " where dc_ScheduleS_EINID='" + (valDCSchSEINID ?? "").Replace("'", "''") + "'";
                      
 
@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.DC
 
                 catch (Exception exp)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
                 }
             }
 
@@ -186,26 +186,26 @@ namespace NorsaVo.ZentaNex.DC
 
                 // check that the Social Security Number.
                 double Ssn=0;
-                if (txtdcSchSEIN.OLTText.Length == 10)
+                if (txtdcSchSEIN.JALVOTIXText.Length == 10)
                 {
                     // For a 10-character entry, this keeps characters 0-1 and 3-9 and drops index
                     // 2, the separator. For example, "12-3456789" becomes "123456789", which
                     // parses to 123456789. Any other length leaves Ssn at 0, and the length test
                     // below flags that case anyway.
-                    Ssn = Convert.ToDouble(txtdcSchSEIN.OLTText.Substring(0, 2) + txtdcSchSEIN.OLTText.Substring(3, 7));
+                    Ssn = Convert.ToDouble(txtdcSchSEIN.JALVOTIXText.Substring(0, 2) + txtdcSchSEIN.JALVOTIXText.Substring(3, 7));
                 }
                 txtdcSchSEIN.txtData.BackColor = Color.White;
                 errproCALDELOR.SetError(txtdcSchSEIN, "");
-                txtdcSchSEIN.OLTErrorFlag = 0;
+                txtdcSchSEIN.JALVOTIXErrorFlag = 0;
 
                 // An empty entry, an entry other than 10 characters after trimming, or a number
                 // rejected by IsValidSSN all set the error state. blnErrFlag is reset to false
                 // above, so only this check decides whether saving goes ahead.
-                if (txtdcSchSEIN.OLTText == "" || txtdcSchSEIN.OLTText.Length==0 || txtdcSchSEIN.OLTText.Trim().Length != 10 || !BraneNo.IsValidSSN(Ssn))
+                if (txtdcSchSEIN.JALVOTIXText == "" || txtdcSchSEIN.JALVOTIXText.Length==0 || txtdcSchSEIN.JALVOTIXText.Trim().Length != 10 || !BraneNo.IsValidSSN(Ssn))
                 {
                     errproCALDELOR.SetError(txtdcSchSEIN, BraneNo.getErrorMessage("SsnErr"));
-                    txtdcSchSEIN.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtdcSchSEIN.OLTErrorFlag = 1;
+                    txtdcSchSEIN.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtdcSchSEIN.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
               }

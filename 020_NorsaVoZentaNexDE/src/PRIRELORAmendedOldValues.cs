@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Globalization;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.DE
                 btnBack.Location = new Point(btnBack.Location.X, cmdOLTSaveandContinue.Location.Y);
                 this.Controls.Add(btnBack);
             }
-            ContextMenuStrip menu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip menu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = menu;
             // Delete Screen is turned off because this screen has no delete action.
             enableDisableMenuStrip();
@@ -95,12 +95,12 @@ namespace NorsaVo.ZentaNex.DE
         private void loadToValues()
         {
             loadFromXML();
-            txtDePriElrevanPaidX.OLTText = de_pri_elrevan_paid_x.ToString();
-            txtDeSpElrevanPaidX.OLTText = de_sp_elrevan_paid_x.ToString();
-            txtDePriRefRecvX.OLTText = de_pri_ref_recv_x.ToString();
-            txtDeSpRefRecvX.OLTText = de_sp_ref_recv_x.ToString();
-            txtDePriEstTaxCondtX.OLTText = de_pri_est_tax_condt_x.ToString();
-            txtDeSpEstTaxCondtX.OLTText = de_sp_est_tax_condt_x.ToString();
+            txtDePriElrevanPaidX.JALVOTIXText = de_pri_elrevan_paid_x.ToString();
+            txtDeSpElrevanPaidX.JALVOTIXText = de_sp_elrevan_paid_x.ToString();
+            txtDePriRefRecvX.JALVOTIXText = de_pri_ref_recv_x.ToString();
+            txtDeSpRefRecvX.JALVOTIXText = de_sp_ref_recv_x.ToString();
+            txtDePriEstTaxCondtX.JALVOTIXText = de_pri_est_tax_condt_x.ToString();
+            txtDeSpEstTaxCondtX.JALVOTIXText = de_sp_est_tax_condt_x.ToString();
         }
 
         private void loadFromXML()
@@ -158,14 +158,14 @@ namespace NorsaVo.ZentaNex.DE
                 updateQuery = "update de_200_01x set ";
                 // Every field goes through toQueryAmount, so only numeric text is joined into the
                 // statement.
-                updateQuery = updateQuery + "de_pri_elrevan_paid_x=" + toQueryAmount(txtDePriElrevanPaidX.OLTText.ToString());
-                updateQuery = updateQuery + ",de_sp_elrevan_paid_x=" + toQueryAmount(txtDeSpElrevanPaidX.OLTText.ToString());
+                updateQuery = updateQuery + "de_pri_elrevan_paid_x=" + toQueryAmount(txtDePriElrevanPaidX.JALVOTIXText.ToString());
+                updateQuery = updateQuery + ",de_sp_elrevan_paid_x=" + toQueryAmount(txtDeSpElrevanPaidX.JALVOTIXText.ToString());
 
-                updateQuery = updateQuery + ",de_pri_ref_recv_x=" + toQueryAmount(txtDePriRefRecvX.OLTText.ToString());
-                updateQuery = updateQuery + ",de_sp_ref_recv_x=" + toQueryAmount(txtDeSpRefRecvX.OLTText.ToString());
+                updateQuery = updateQuery + ",de_pri_ref_recv_x=" + toQueryAmount(txtDePriRefRecvX.JALVOTIXText.ToString());
+                updateQuery = updateQuery + ",de_sp_ref_recv_x=" + toQueryAmount(txtDeSpRefRecvX.JALVOTIXText.ToString());
 
-                updateQuery = updateQuery + ",de_pri_est_tax_condt_x=" + toQueryAmount(txtDePriEstTaxCondtX.OLTText.ToString());
-                updateQuery = updateQuery + ",de_sp_est_tax_condt_x=" + toQueryAmount(txtDeSpEstTaxCondtX.OLTText.ToString());
+                updateQuery = updateQuery + ",de_pri_est_tax_condt_x=" + toQueryAmount(txtDePriEstTaxCondtX.JALVOTIXText.ToString());
+                updateQuery = updateQuery + ",de_sp_est_tax_condt_x=" + toQueryAmount(txtDeSpEstTaxCondtX.JALVOTIXText.ToString());
 
                 // The region name is set before each query, and the load and save set different
                 // values.
@@ -412,12 +412,12 @@ namespace NorsaVo.ZentaNex.DE
             this.lblDescDeElrevanPaidX = new System.Windows.Forms.Label();
             this.lblDescDeRefRecvX = new System.Windows.Forms.Label();
             this.lblDescDeEstTaxCondtX = new System.Windows.Forms.Label();
-            this.txtDePriElrevanPaidX = new OLTTextControl.OLTTxtBox();
-            this.txtDePriRefRecvX = new OLTTextControl.OLTTxtBox();
-            this.txtDePriEstTaxCondtX = new OLTTextControl.OLTTxtBox();
-            this.txtDeSpElrevanPaidX = new OLTTextControl.OLTTxtBox();
-            this.txtDeSpRefRecvX = new OLTTextControl.OLTTxtBox();
-            this.txtDeSpEstTaxCondtX = new OLTTextControl.OLTTxtBox();
+            this.txtDePriElrevanPaidX = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtDePriRefRecvX = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtDePriEstTaxCondtX = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtDeSpElrevanPaidX = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtDeSpRefRecvX = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtDeSpEstTaxCondtX = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDolerDePriElrevanPaidX = new System.Windows.Forms.Label();
             this.lblDolerDePriRefRecvX = new System.Windows.Forms.Label();
             this.lblDolerDePriEstTaxCondtX = new System.Windows.Forms.Label();
@@ -510,16 +510,16 @@ namespace NorsaVo.ZentaNex.DE
             this.txtDePriElrevanPaidX.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDePriElrevanPaidX.Location = new System.Drawing.Point(351, 57);
             this.txtDePriElrevanPaidX.Name = "txtDePriElrevanPaidX";
-            this.txtDePriElrevanPaidX.OLTBackColor = System.Drawing.Color.White;
-            this.txtDePriElrevanPaidX.OLTErrorFlag = 0;
-            this.txtDePriElrevanPaidX.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtDePriElrevanPaidX.OLTMaxlength = 11;
-            this.txtDePriElrevanPaidX.OLTReadOnly = false;
-            this.txtDePriElrevanPaidX.OLTShowAsLabel = false;
-            this.txtDePriElrevanPaidX.OLTText = "0";
-            this.txtDePriElrevanPaidX.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtDePriElrevanPaidX.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtDePriElrevanPaidX.OLTUpperCase = true;
+            this.txtDePriElrevanPaidX.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtDePriElrevanPaidX.JALVOTIXErrorFlag = 0;
+            this.txtDePriElrevanPaidX.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtDePriElrevanPaidX.JALVOTIXMaxlength = 11;
+            this.txtDePriElrevanPaidX.JALVOTIXReadOnly = false;
+            this.txtDePriElrevanPaidX.JALVOTIXShowAsLabel = false;
+            this.txtDePriElrevanPaidX.JALVOTIXText = "0";
+            this.txtDePriElrevanPaidX.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtDePriElrevanPaidX.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtDePriElrevanPaidX.JALVOTIXUpperCase = true;
             this.txtDePriElrevanPaidX.Size = new System.Drawing.Size(107, 18);
             this.txtDePriElrevanPaidX.TabIndex = 4;
             // 
@@ -529,16 +529,16 @@ namespace NorsaVo.ZentaNex.DE
             this.txtDePriRefRecvX.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDePriRefRecvX.Location = new System.Drawing.Point(351, 90);
             this.txtDePriRefRecvX.Name = "txtDePriRefRecvX";
-            this.txtDePriRefRecvX.OLTBackColor = System.Drawing.Color.White;
-            this.txtDePriRefRecvX.OLTErrorFlag = 0;
-            this.txtDePriRefRecvX.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtDePriRefRecvX.OLTMaxlength = 11;
-            this.txtDePriRefRecvX.OLTReadOnly = false;
-            this.txtDePriRefRecvX.OLTShowAsLabel = false;
-            this.txtDePriRefRecvX.OLTText = "0";
-            this.txtDePriRefRecvX.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtDePriRefRecvX.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtDePriRefRecvX.OLTUpperCase = true;
+            this.txtDePriRefRecvX.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtDePriRefRecvX.JALVOTIXErrorFlag = 0;
+            this.txtDePriRefRecvX.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtDePriRefRecvX.JALVOTIXMaxlength = 11;
+            this.txtDePriRefRecvX.JALVOTIXReadOnly = false;
+            this.txtDePriRefRecvX.JALVOTIXShowAsLabel = false;
+            this.txtDePriRefRecvX.JALVOTIXText = "0";
+            this.txtDePriRefRecvX.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtDePriRefRecvX.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtDePriRefRecvX.JALVOTIXUpperCase = true;
             this.txtDePriRefRecvX.Size = new System.Drawing.Size(107, 18);
             this.txtDePriRefRecvX.TabIndex = 9;
             // 
@@ -548,16 +548,16 @@ namespace NorsaVo.ZentaNex.DE
             this.txtDePriEstTaxCondtX.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDePriEstTaxCondtX.Location = new System.Drawing.Point(351, 123);
             this.txtDePriEstTaxCondtX.Name = "txtDePriEstTaxCondtX";
-            this.txtDePriEstTaxCondtX.OLTBackColor = System.Drawing.Color.White;
-            this.txtDePriEstTaxCondtX.OLTErrorFlag = 0;
-            this.txtDePriEstTaxCondtX.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtDePriEstTaxCondtX.OLTMaxlength = 11;
-            this.txtDePriEstTaxCondtX.OLTReadOnly = false;
-            this.txtDePriEstTaxCondtX.OLTShowAsLabel = false;
-            this.txtDePriEstTaxCondtX.OLTText = "0";
-            this.txtDePriEstTaxCondtX.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtDePriEstTaxCondtX.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtDePriEstTaxCondtX.OLTUpperCase = true;
+            this.txtDePriEstTaxCondtX.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtDePriEstTaxCondtX.JALVOTIXErrorFlag = 0;
+            this.txtDePriEstTaxCondtX.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtDePriEstTaxCondtX.JALVOTIXMaxlength = 11;
+            this.txtDePriEstTaxCondtX.JALVOTIXReadOnly = false;
+            this.txtDePriEstTaxCondtX.JALVOTIXShowAsLabel = false;
+            this.txtDePriEstTaxCondtX.JALVOTIXText = "0";
+            this.txtDePriEstTaxCondtX.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtDePriEstTaxCondtX.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtDePriEstTaxCondtX.JALVOTIXUpperCase = true;
             this.txtDePriEstTaxCondtX.Size = new System.Drawing.Size(107, 18);
             this.txtDePriEstTaxCondtX.TabIndex = 14;
             // 
@@ -567,16 +567,16 @@ namespace NorsaVo.ZentaNex.DE
             this.txtDeSpElrevanPaidX.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDeSpElrevanPaidX.Location = new System.Drawing.Point(472, 57);
             this.txtDeSpElrevanPaidX.Name = "txtDeSpElrevanPaidX";
-            this.txtDeSpElrevanPaidX.OLTBackColor = System.Drawing.Color.White;
-            this.txtDeSpElrevanPaidX.OLTErrorFlag = 0;
-            this.txtDeSpElrevanPaidX.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtDeSpElrevanPaidX.OLTMaxlength = 11;
-            this.txtDeSpElrevanPaidX.OLTReadOnly = false;
-            this.txtDeSpElrevanPaidX.OLTShowAsLabel = false;
-            this.txtDeSpElrevanPaidX.OLTText = "0";
-            this.txtDeSpElrevanPaidX.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtDeSpElrevanPaidX.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtDeSpElrevanPaidX.OLTUpperCase = true;
+            this.txtDeSpElrevanPaidX.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtDeSpElrevanPaidX.JALVOTIXErrorFlag = 0;
+            this.txtDeSpElrevanPaidX.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtDeSpElrevanPaidX.JALVOTIXMaxlength = 11;
+            this.txtDeSpElrevanPaidX.JALVOTIXReadOnly = false;
+            this.txtDeSpElrevanPaidX.JALVOTIXShowAsLabel = false;
+            this.txtDeSpElrevanPaidX.JALVOTIXText = "0";
+            this.txtDeSpElrevanPaidX.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtDeSpElrevanPaidX.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtDeSpElrevanPaidX.JALVOTIXUpperCase = true;
             this.txtDeSpElrevanPaidX.Size = new System.Drawing.Size(107, 18);
             this.txtDeSpElrevanPaidX.TabIndex = 6;
             // 
@@ -586,16 +586,16 @@ namespace NorsaVo.ZentaNex.DE
             this.txtDeSpRefRecvX.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDeSpRefRecvX.Location = new System.Drawing.Point(472, 90);
             this.txtDeSpRefRecvX.Name = "txtDeSpRefRecvX";
-            this.txtDeSpRefRecvX.OLTBackColor = System.Drawing.Color.White;
-            this.txtDeSpRefRecvX.OLTErrorFlag = 0;
-            this.txtDeSpRefRecvX.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtDeSpRefRecvX.OLTMaxlength = 11;
-            this.txtDeSpRefRecvX.OLTReadOnly = false;
-            this.txtDeSpRefRecvX.OLTShowAsLabel = false;
-            this.txtDeSpRefRecvX.OLTText = "0";
-            this.txtDeSpRefRecvX.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtDeSpRefRecvX.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtDeSpRefRecvX.OLTUpperCase = true;
+            this.txtDeSpRefRecvX.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtDeSpRefRecvX.JALVOTIXErrorFlag = 0;
+            this.txtDeSpRefRecvX.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtDeSpRefRecvX.JALVOTIXMaxlength = 11;
+            this.txtDeSpRefRecvX.JALVOTIXReadOnly = false;
+            this.txtDeSpRefRecvX.JALVOTIXShowAsLabel = false;
+            this.txtDeSpRefRecvX.JALVOTIXText = "0";
+            this.txtDeSpRefRecvX.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtDeSpRefRecvX.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtDeSpRefRecvX.JALVOTIXUpperCase = true;
             this.txtDeSpRefRecvX.Size = new System.Drawing.Size(107, 18);
             this.txtDeSpRefRecvX.TabIndex = 11;
             // 
@@ -605,16 +605,16 @@ namespace NorsaVo.ZentaNex.DE
             this.txtDeSpEstTaxCondtX.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDeSpEstTaxCondtX.Location = new System.Drawing.Point(472, 123);
             this.txtDeSpEstTaxCondtX.Name = "txtDeSpEstTaxCondtX";
-            this.txtDeSpEstTaxCondtX.OLTBackColor = System.Drawing.Color.White;
-            this.txtDeSpEstTaxCondtX.OLTErrorFlag = 0;
-            this.txtDeSpEstTaxCondtX.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtDeSpEstTaxCondtX.OLTMaxlength = 11;
-            this.txtDeSpEstTaxCondtX.OLTReadOnly = false;
-            this.txtDeSpEstTaxCondtX.OLTShowAsLabel = false;
-            this.txtDeSpEstTaxCondtX.OLTText = "0";
-            this.txtDeSpEstTaxCondtX.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtDeSpEstTaxCondtX.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtDeSpEstTaxCondtX.OLTUpperCase = true;
+            this.txtDeSpEstTaxCondtX.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtDeSpEstTaxCondtX.JALVOTIXErrorFlag = 0;
+            this.txtDeSpEstTaxCondtX.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtDeSpEstTaxCondtX.JALVOTIXMaxlength = 11;
+            this.txtDeSpEstTaxCondtX.JALVOTIXReadOnly = false;
+            this.txtDeSpEstTaxCondtX.JALVOTIXShowAsLabel = false;
+            this.txtDeSpEstTaxCondtX.JALVOTIXText = "0";
+            this.txtDeSpEstTaxCondtX.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtDeSpEstTaxCondtX.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtDeSpEstTaxCondtX.JALVOTIXUpperCase = true;
             this.txtDeSpEstTaxCondtX.Size = new System.Drawing.Size(107, 18);
             this.txtDeSpEstTaxCondtX.TabIndex = 16;
             // 
@@ -766,12 +766,12 @@ namespace NorsaVo.ZentaNex.DE
         private Label lblDescDeElrevanPaidX;
         private Label lblDescDeRefRecvX;
         private Label lblDescDeEstTaxCondtX;
-        private OLTTxtBox txtDePriElrevanPaidX;
-        private OLTTxtBox txtDePriRefRecvX;
-        private OLTTxtBox txtDePriEstTaxCondtX;
-        private OLTTxtBox txtDeSpElrevanPaidX;
-        private OLTTxtBox txtDeSpRefRecvX;
-        private OLTTxtBox txtDeSpEstTaxCondtX;
+        private JALVOTIXTxtBox txtDePriElrevanPaidX;
+        private JALVOTIXTxtBox txtDePriRefRecvX;
+        private JALVOTIXTxtBox txtDePriEstTaxCondtX;
+        private JALVOTIXTxtBox txtDeSpElrevanPaidX;
+        private JALVOTIXTxtBox txtDeSpRefRecvX;
+        private JALVOTIXTxtBox txtDeSpEstTaxCondtX;
         private Label lblDolerDePriElrevanPaidX;
         private Label lblDolerDePriRefRecvX;
         private Label lblDolerDePriEstTaxCondtX;

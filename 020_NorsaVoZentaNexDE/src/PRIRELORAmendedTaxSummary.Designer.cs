@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.DE
                 }
                 if (mblnErrFlag)
                 {
-                    TalviRel.talsaNorNew dlgWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, TalviRel.talsaNorType.WarningStatus);
+                    TalviRel.talsaNorNew dlgWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     dlgWarning.ShowDialog();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {
@@ -975,7 +975,7 @@ namespace NorsaVo.ZentaNex.DE
             this.txtPriDeElrevanAppliedX.Location = new System.Drawing.Point(354, 7);
             this.txtPriDeElrevanAppliedX.Name = "txtPriDeElrevanAppliedX";
             this.txtPriDeElrevanAppliedX.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtPriDeElrevanAppliedX.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorState.NoError;
+            this.txtPriDeElrevanAppliedX.JALVOTIXErrorFlag = 0;
             this.txtPriDeElrevanAppliedX.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoInitialValue;
             this.txtPriDeElrevanAppliedX.JALVOTIXMaxlength = ((short)(11));
             this.txtPriDeElrevanAppliedX.JALVOTIXReadOnly = false;

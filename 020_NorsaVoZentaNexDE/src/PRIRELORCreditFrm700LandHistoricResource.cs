@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.DE
                 this.Controls.Add(btnBack);
             }
 
-            ContextMenuStrip contextMenuStrip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip contextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = contextMenuStrip;
             enableDisableMenuStrip();
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
@@ -112,13 +112,13 @@ namespace NorsaVo.ZentaNex.DE
             // loaded only for sep_combined, matching loadPanels.
             if (dtbl.Rows.Count > 0)
             {
-                txtDeLandPriPvsYrcdt.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_pvs_yr_cdt"].ToString()).ToString();
-                txtDeLandPriCcorp.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_ccorp_cdt"].ToString()).ToString();
-                txtDeLandPriScorp.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_scorp_cdt"].ToString()).ToString();
-                txtDeLandPriPartner.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_partner_cdt"].ToString()).ToString();
-                txtDeLandPriSolePptr.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_sole_pptr_cdt"].ToString()).ToString();
-                txtDeLandPriEst.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_est_cdt"].ToString()).ToString();
-                txtDeLandPriDecEst.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_dec_est_cdt"].ToString()).ToString();
+                txtDeLandPriPvsYrcdt.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_pvs_yr_cdt"].ToString()).ToString();
+                txtDeLandPriCcorp.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_ccorp_cdt"].ToString()).ToString();
+                txtDeLandPriScorp.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_scorp_cdt"].ToString()).ToString();
+                txtDeLandPriPartner.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_partner_cdt"].ToString()).ToString();
+                txtDeLandPriSolePptr.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_sole_pptr_cdt"].ToString()).ToString();
+                txtDeLandPriEst.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_est_cdt"].ToString()).ToString();
+                txtDeLandPriDecEst.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["pri_dec_est_cdt"].ToString()).ToString();
             }
             if (PRIRELORFuntion.getFilingStatus() == "sep_combined")
             {
@@ -127,13 +127,13 @@ namespace NorsaVo.ZentaNex.DE
                 dtbl = XMLConnect.XMLQuery(strSQL);
                 if (dtbl.Rows.Count > 0)
                 {
-                    txtDeLandSpPvsYrcdt.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_pvs_yr_cdt"].ToString()).ToString();
-                    txtDeLandSpCcorp.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_ccorp_cdt"].ToString()).ToString();
-                    txtDeLandSpScorp.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_scorp_cdt"].ToString()).ToString();
-                    txtDeLandSpPartner.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_partner_cdt"].ToString()).ToString();
-                    txtDeLandSpSolePptr.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_sole_pptr_cdt"].ToString()).ToString();
-                    txtDeLandSpEst.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_est_cdt"].ToString()).ToString();
-                    txtDeLandSpDecEst.OLTText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_dec_est_cdt"].ToString()).ToString();
+                    txtDeLandSpPvsYrcdt.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_pvs_yr_cdt"].ToString()).ToString();
+                    txtDeLandSpCcorp.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_ccorp_cdt"].ToString()).ToString();
+                    txtDeLandSpScorp.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_scorp_cdt"].ToString()).ToString();
+                    txtDeLandSpPartner.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_partner_cdt"].ToString()).ToString();
+                    txtDeLandSpSolePptr.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_sole_pptr_cdt"].ToString()).ToString();
+                    txtDeLandSpEst.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_est_cdt"].ToString()).ToString();
+                    txtDeLandSpDecEst.JALVOTIXText = BraneNo.FormatAmount(dtbl.Rows[0]["sp_dec_est_cdt"].ToString()).ToString();
                 }
             }
 
@@ -151,25 +151,25 @@ namespace NorsaVo.ZentaNex.DE
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
                 string strUpdateSQL;
                 strUpdateSQL = "UPDATE de_land_pri_cdt SET " +
-                "pri_pvs_yr_cdt = " + ToSqlAmount(txtDeLandPriPvsYrcdt.OLTText) +
-                ",pri_ccorp_cdt = " + ToSqlAmount(txtDeLandPriCcorp.OLTText) +
-                ",pri_scorp_cdt = " + ToSqlAmount(txtDeLandPriScorp.OLTText) +
-                ",pri_partner_cdt = " + ToSqlAmount(txtDeLandPriPartner.OLTText) +
-                ",pri_sole_pptr_cdt = " + ToSqlAmount(txtDeLandPriSolePptr.OLTText) +
-                ",pri_est_cdt = " + ToSqlAmount(txtDeLandPriEst.OLTText) +
-                ",pri_dec_est_cdt = " + ToSqlAmount(txtDeLandPriDecEst.OLTText);
+                "pri_pvs_yr_cdt = " + ToSqlAmount(txtDeLandPriPvsYrcdt.JALVOTIXText) +
+                ",pri_ccorp_cdt = " + ToSqlAmount(txtDeLandPriCcorp.JALVOTIXText) +
+                ",pri_scorp_cdt = " + ToSqlAmount(txtDeLandPriScorp.JALVOTIXText) +
+                ",pri_partner_cdt = " + ToSqlAmount(txtDeLandPriPartner.JALVOTIXText) +
+                ",pri_sole_pptr_cdt = " + ToSqlAmount(txtDeLandPriSolePptr.JALVOTIXText) +
+                ",pri_est_cdt = " + ToSqlAmount(txtDeLandPriEst.JALVOTIXText) +
+                ",pri_dec_est_cdt = " + ToSqlAmount(txtDeLandPriDecEst.JALVOTIXText);
                 BraneNo.gstrRegionName = "PRIRELOR 81115736";
                 XMLConnect.XMLQuery(strUpdateSQL);
                 if (PRIRELORFuntion.getFilingStatus() == "sep_combined")
                 {
                     strUpdateSQL = "UPDATE de_land_sp_cdt SET " +
-                    "sp_pvs_yr_cdt = " + ToSqlAmount(txtDeLandSpPvsYrcdt.OLTText) +
-                    ",sp_ccorp_cdt = " + ToSqlAmount(txtDeLandSpCcorp.OLTText) +
-                    ",sp_scorp_cdt = " + ToSqlAmount(txtDeLandSpScorp.OLTText) +
-                    ",sp_partner_cdt = " + ToSqlAmount(txtDeLandSpPartner.OLTText) +
-                    ",sp_sole_pptr_cdt = " + ToSqlAmount(txtDeLandSpSolePptr.OLTText) +
-                    ",sp_est_cdt = " + ToSqlAmount(txtDeLandSpEst.OLTText) +
-                    ",sp_dec_est_cdt = " + ToSqlAmount(txtDeLandSpDecEst.OLTText);
+                    "sp_pvs_yr_cdt = " + ToSqlAmount(txtDeLandSpPvsYrcdt.JALVOTIXText) +
+                    ",sp_ccorp_cdt = " + ToSqlAmount(txtDeLandSpCcorp.JALVOTIXText) +
+                    ",sp_scorp_cdt = " + ToSqlAmount(txtDeLandSpScorp.JALVOTIXText) +
+                    ",sp_partner_cdt = " + ToSqlAmount(txtDeLandSpPartner.JALVOTIXText) +
+                    ",sp_sole_pptr_cdt = " + ToSqlAmount(txtDeLandSpSolePptr.JALVOTIXText) +
+                    ",sp_est_cdt = " + ToSqlAmount(txtDeLandSpEst.JALVOTIXText) +
+                    ",sp_dec_est_cdt = " + ToSqlAmount(txtDeLandSpDecEst.JALVOTIXText);
                     BraneNo.gstrRegionName = "PRIRELOR 81115737";
                     XMLConnect.XMLQuery(strUpdateSQL);
                 }

@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor warningMess = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warningMess = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningMess.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.GA
                 if (BraneNo.gblnIsNaviLinkClicked) { BraneNo.gblnIsNaviLinkClicked = false; }
                 if (blnErrFlag)
                 {
-                    talsaNor JALVOTIXWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew JALVOTIXWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn) { blnErrFlag = false; }
                 }

@@ -16,8 +16,8 @@ namespace NorsaVo.ZentaNex.GA
             mstrAction = Action;
             mdecRecordID = RecordID;
             PropertyDetInitFun();
-            lblLn17MacrsDedInp.Text = TalviRel.BraneNo.OLTTaxYearLabel("Enter MACRS deductions for assets placed in service in tax years beginning before XP00.");
-            TalviRel.OLTFedContextMenu OltConMenu = new TalviRel.OLTFedContextMenu();
+            lblLn17MacrsDedInp.Text = TalviRel.BraneNo.JALVOTIXTaxYearLabel("Enter MACRS deductions for assets placed in service in tax years beginning before XP00.");
+            TalviRel.JALVOTIXFedContextMenu OltConMenu = new TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip conMen = OltConMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = conMen;
             // The screen-level delete entry is disabled for this page; edit, save, back and help
@@ -89,8 +89,8 @@ namespace NorsaVo.ZentaNex.GA
                     if (dt.Rows.Count > 0)
                     {
                         strAttachedWith = dt.Rows[0]["ga_attached_with"].ToString();
-                        txtBusiActivityName.OLTText = dt.Rows[0]["ga_busi_activity_name"].ToString();
-                        txtLn17MacrsDedInp.OLTText = dt.Rows[0]["ga_ln17_macrs_ded"].ToString();
+                        txtBusiActivityName.JALVOTIXText = dt.Rows[0]["ga_busi_activity_name"].ToString();
+                        txtLn17MacrsDedInp.JALVOTIXText = dt.Rows[0]["ga_ln17_macrs_ded"].ToString();
                         chkGAOverrideInd.Checked = (((dt.Rows[0]["ga_4562_override_ind"].ToString().Trim() == "1")) ? true : false);
                         if (dt.Rows[0]["ga_enterprise_busi_ind"].ToString() == "1")
                         {
@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception err)
                 {
-                    TalviRel.BraneNo.OLTStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, err.Message.ToString());
+                    TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, err.Message.ToString());
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.GA
             }
             catch (Exception err)
             {
-                TalviRel.BraneNo.OLTStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, err.Message.ToString());
+                TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, err.Message.ToString());
             }
         }
 
@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.GA
             if (TalviRel.BraneNo.gblnIsReturnClosing == false)
             {
                 TextBox txtCntrl = (TextBox)sender;
-                // The LostFocus sender is the inner TextBox of an OLTTxtBox, so the parent's name
+                // The LostFocus sender is the inner TextBox of an JALVOTIXTxtBox, so the parent's name
                 // ("txtBusiActivityName") is what ValidateInputs matches on.
                 ValidateInputs(txtCntrl.Parent.Name);
             }
@@ -293,10 +293,10 @@ namespace NorsaVo.ZentaNex.GA
                     if (rdoGA4562Confirm.CheckedIndex == 1 && !chkGAOverrideInd.Checked)
                     {
                         // Both tests catch the same empty string; a name of only spaces passes.
-                        if (txtBusiActivityName.OLTText == ("") || txtBusiActivityName.OLTText.Length == 0)
+                        if (txtBusiActivityName.JALVOTIXText == ("") || txtBusiActivityName.JALVOTIXText.Length == 0)
                         {
                             errproIncomeSec.SetError(txtBusiActivityName, TalviRel.BraneNo.getErrorMessage("NameErr"));
-                            txtBusiActivityName.txtData.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            txtBusiActivityName.txtData.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -339,13 +339,13 @@ namespace NorsaVo.ZentaNex.GA
                     // The name is cut to 50 characters to match the text box's maximum length, and
                     // single quotes are doubled so the SQL string literal stays intact. For
                     // example, "O'NEIL" is stored as "O''NEIL".
-                    if (txtBusiActivityName.OLTText.Length > 50)
+                    if (txtBusiActivityName.JALVOTIXText.Length > 50)
                     {
-                        strUpSql = strUpSql + "ga_busi_activity_name='" + txtBusiActivityName.OLTText.Substring(0, 50).Replace("'", "''") + "'";
+                        strUpSql = strUpSql + "ga_busi_activity_name='" + txtBusiActivityName.JALVOTIXText.Substring(0, 50).Replace("'", "''") + "'";
                     }
                     else
                     {
-                        strUpSql = strUpSql + "ga_busi_activity_name='" + txtBusiActivityName.OLTText.Replace("'", "''") + "'";
+                        strUpSql = strUpSql + "ga_busi_activity_name='" + txtBusiActivityName.JALVOTIXText.Replace("'", "''") + "'";
                     }
                     // The override flag is stored as '1' or '0', converted from the checkbox
                     // through Int16.
@@ -353,7 +353,7 @@ namespace NorsaVo.ZentaNex.GA
                     // The confirm flag is the option index, and the data values also match: index
                     // 0 is "No" ("0") and index 1 is "Yes" ("1").
                     strUpSql = strUpSql + ",ga_4562_confirm_ind='" + rdoGA4562Confirm.CheckedIndex.ToString() + "'";
-                    strUpSql = strUpSql + ",ga_ln17_macrs_ded='" + txtLn17MacrsDedInp.OLTText + "'";
+                    strUpSql = strUpSql + ",ga_ln17_macrs_ded='" + txtLn17MacrsDedInp.JALVOTIXText + "'";
                     if (chkEnterpriseBusiInd.Checked)
                     {
                         strUpSql = strUpSql + ",ga_enterprise_busi_ind='1'";
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception err)
                 {
-                    TalviRel.BraneNo.OLTStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, err.Message.ToString());
+                    TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, err.Message.ToString());
                 }
             }
         }

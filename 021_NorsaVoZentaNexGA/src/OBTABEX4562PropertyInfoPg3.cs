@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
-using OLTTextControl;
+using JALVOTIXTextControl;
 namespace NorsaVo.ZentaNex.GA
 {
     public partial class OBTABEX4562PropertyInfoPg3 : System.Windows.Forms.UserControl
@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.GA
             this.mstrParentAction = ParentAction;
             this.mdecParentRecordID = ParentID;
             PropInfoPg3InitFun();
-            OLTFedContextMenu objOltFedConMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOltFedConMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip con = objOltFedConMenu.GenerateIndivContextMenu(); 
             this.ContextMenuStrip = con;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -103,8 +103,8 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     if (rdoMethodUse.Value.ToString() == "OTHER")
                     {
-                        strUpdQry = strUpdQry + ",ga_oth_method_use='" + txtOthMethodUse.OLTText + "'";
-                        strUpdQry = strUpdQry + ",ga_oth_mtd_percent='" + txtOthMtdPercent.OLTText + "'";
+                        strUpdQry = strUpdQry + ",ga_oth_method_use='" + txtOthMethodUse.JALVOTIXText + "'";
+                        strUpdQry = strUpdQry + ",ga_oth_mtd_percent='" + txtOthMtdPercent.JALVOTIXText + "'";
                     }
                     else
                     {
@@ -138,9 +138,9 @@ namespace NorsaVo.ZentaNex.GA
                             if (chkF4562PryrDeprInd.Checked)
                             {
                                 strUpdQry = strUpdQry + ",ga_4562_pryr_depr_ind='1'";
-                                strUpdQry = strUpdQry + ",ga_4562_pryr_depr_elrevan_inp='" + txtF4562PryrDeprElrevanInp.OLTText + "'";
-                                strUpdQry = strUpdQry + ",ga_4562_pryr_sec179exp_elrevan='" + txtF4562PryrSec179ExpElrevan.OLTText + "'";
-                                strUpdQry = strUpdQry + ",ga_4562_pryr_bnsdepr_elrevan='" + txF4562PryrBnsDeprElrevan.OLTText + "'";
+                                strUpdQry = strUpdQry + ",ga_4562_pryr_depr_elrevan_inp='" + txtF4562PryrDeprElrevanInp.JALVOTIXText + "'";
+                                strUpdQry = strUpdQry + ",ga_4562_pryr_sec179exp_elrevan='" + txtF4562PryrSec179ExpElrevan.JALVOTIXText + "'";
+                                strUpdQry = strUpdQry + ",ga_4562_pryr_bnsdepr_elrevan='" + txF4562PryrBnsDeprElrevan.JALVOTIXText + "'";
                             }
                             else
                             {
@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.GA
                 catch (Exception ex)
                 {
                     //Store Exception in the Exception Table
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName, ex.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -396,8 +396,8 @@ namespace NorsaVo.ZentaNex.GA
                             lblOthMtdPercent.Visible = true;
                             txtOthMtdPercent.Visible = true;
                             lblPercentage.Visible = true;
-                            txtOthMethodUse.OLTText = dtPropInfo3RT.Rows[0]["ga_oth_method_use"].ToString();
-                            txtOthMtdPercent.OLTText = dtPropInfo3RT.Rows[0]["ga_oth_mtd_percent"].ToString();
+                            txtOthMethodUse.JALVOTIXText = dtPropInfo3RT.Rows[0]["ga_oth_method_use"].ToString();
+                            txtOthMtdPercent.JALVOTIXText = dtPropInfo3RT.Rows[0]["ga_oth_mtd_percent"].ToString();
                         }
                         else if (dtPropInfo3RT.Rows[0]["ga_method_use"].ToString() == "")
                         {
@@ -441,9 +441,9 @@ namespace NorsaVo.ZentaNex.GA
                                 {
                                     chkF4562PryrDeprInd.Checked = true;
                                     pnlF4562PryrDeprInp.Visible = true;
-                                    txtF4562PryrDeprElrevanInp.OLTText = dtPropInfo3RT.Rows[0]["ga_4562_pryr_depr_elrevan_inp"].ToString();
-                                    txtF4562PryrSec179ExpElrevan.OLTText = dtPropInfo3RT.Rows[0]["ga_4562_pryr_sec179exp_elrevan"].ToString();
-                                    txF4562PryrBnsDeprElrevan.OLTText = dtPropInfo3RT.Rows[0]["ga_4562_pryr_bnsdepr_elrevan"].ToString();
+                                    txtF4562PryrDeprElrevanInp.JALVOTIXText = dtPropInfo3RT.Rows[0]["ga_4562_pryr_depr_elrevan_inp"].ToString();
+                                    txtF4562PryrSec179ExpElrevan.JALVOTIXText = dtPropInfo3RT.Rows[0]["ga_4562_pryr_sec179exp_elrevan"].ToString();
+                                    txF4562PryrBnsDeprElrevan.JALVOTIXText = dtPropInfo3RT.Rows[0]["ga_4562_pryr_bnsdepr_elrevan"].ToString();
                                 }
                                 else
                                 {
@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.GA
                 catch (System.Exception ex)
                 {
                     //Store Exception in the Exception Table
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -469,12 +469,12 @@ namespace NorsaVo.ZentaNex.GA
                 {
                     txtOthMtdPercent.txtData.BackColor = System.Drawing.Color.White;
                     errproIncomeSec.SetError(txtOthMtdPercent, "");
-                    txtOthMtdPercent.OLTErrorFlag = 0;
-                    if (txtOthMtdPercent.OLTText.Length == 0 || txtOthMtdPercent.OLTText==""|| BraneNo.FormatAmount(txtOthMtdPercent.OLTText) > 100)
+                    txtOthMtdPercent.JALVOTIXErrorFlag = 0;
+                    if (txtOthMtdPercent.JALVOTIXText.Length == 0 || txtOthMtdPercent.JALVOTIXText==""|| BraneNo.FormatAmount(txtOthMtdPercent.JALVOTIXText) > 100)
                     {
                         errproIncomeSec.SetError(txtOthMtdPercent, BraneNo.getErrorMessage("PercentageErr"));
-                        txtOthMtdPercent.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOthMtdPercent.OLTErrorFlag = 1;
+                        txtOthMtdPercent.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtOthMtdPercent.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -482,12 +482,12 @@ namespace NorsaVo.ZentaNex.GA
                 {
                     txtOthMethodUse.txtData.BackColor = System.Drawing.Color.White;
                     errproIncomeSec.SetError(txtOthMethodUse, "");
-                    txtOthMethodUse.OLTErrorFlag = 0;
-                    if (txtOthMethodUse.OLTText.Length == 0 || txtOthMethodUse.OLTText=="")
+                    txtOthMethodUse.JALVOTIXErrorFlag = 0;
+                    if (txtOthMethodUse.JALVOTIXText.Length == 0 || txtOthMethodUse.JALVOTIXText=="")
                     {
                         errproIncomeSec.SetError(txtOthMethodUse, BraneNo.getErrorMessage("NameErr"));
-                        txtOthMethodUse.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOthMethodUse.OLTErrorFlag = 1;
+                        txtOthMethodUse.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtOthMethodUse.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -500,18 +500,18 @@ namespace NorsaVo.ZentaNex.GA
                 errproIncomeSec.SetError(txtF4562PryrSec179ExpElrevan, "");
                 txF4562PryrBnsDeprElrevan.txtData.BackColor = System.Drawing.Color.White;
                 errproIncomeSec.SetError(txF4562PryrBnsDeprElrevan, "");
-                txtF4562PryrDeprElrevanInp.OLTErrorFlag = 0;
-                if (TalviRel.BraneNo.FormatAmount(txtF4562PryrDeprElrevanInp.OLTText) + TalviRel.BraneNo.FormatAmount(txtF4562PryrSec179ExpElrevan.OLTText) + TalviRel.BraneNo.FormatAmount(txF4562PryrBnsDeprElrevan.OLTText) > mdblCostorOthBasis)
+                txtF4562PryrDeprElrevanInp.JALVOTIXErrorFlag = 0;
+                if (TalviRel.BraneNo.FormatAmount(txtF4562PryrDeprElrevanInp.JALVOTIXText) + TalviRel.BraneNo.FormatAmount(txtF4562PryrSec179ExpElrevan.JALVOTIXText) + TalviRel.BraneNo.FormatAmount(txF4562PryrBnsDeprElrevan.JALVOTIXText) > mdblCostorOthBasis)
                 {
                     errproIncomeSec.SetError(txtF4562PryrDeprElrevanInp, "Prior year depreciation should be less than cost or other basis.");
                     errproIncomeSec.SetError(txtF4562PryrSec179ExpElrevan, "Prior year depreciation should be less than cost or other basis.");
                     errproIncomeSec.SetError(txF4562PryrBnsDeprElrevan, "Prior year depreciation should be less than cost or other basis.");
-                    txtF4562PryrDeprElrevanInp.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtF4562PryrDeprElrevanInp.OLTErrorFlag = 1;
-                    txtF4562PryrSec179ExpElrevan.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtF4562PryrSec179ExpElrevan.OLTErrorFlag = 1;
-                    txF4562PryrBnsDeprElrevan.txtData.BackColor = BraneNo.OLTErrColor;
-                    txF4562PryrBnsDeprElrevan.OLTErrorFlag = 1;
+                    txtF4562PryrDeprElrevanInp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtF4562PryrDeprElrevanInp.JALVOTIXErrorFlag = 1;
+                    txtF4562PryrSec179ExpElrevan.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtF4562PryrSec179ExpElrevan.JALVOTIXErrorFlag = 1;
+                    txF4562PryrBnsDeprElrevan.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txF4562PryrBnsDeprElrevan.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }

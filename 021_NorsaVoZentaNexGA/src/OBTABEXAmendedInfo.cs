@@ -324,7 +324,7 @@ namespace NorsaVo.ZentaNex.GA
                 if (blnErrFlag == true)
                 {		
                     //Show Error Message	
-                    NorsaVo.TalviRel.talsaNor ofrm = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg,2);
+                    NorsaVo.TalviRel.talsaNorNew ofrm = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg,2);
                     ofrm.ShowDialog();
                     // If the user may bypass the warning, the error is dropped and disposal goes
                     // ahead.

@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor warnMsg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warnMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnMsg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

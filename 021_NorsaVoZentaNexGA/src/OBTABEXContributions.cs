@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.GA
             BraneNo.gstrControlName = this.Name;
 
             // Context menu strip with short cut keys for help, save and back
-            ContextMenuStrip cntMenuStrip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip cntMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = cntMenuStrip;
             // This screen has nothing to delete, so the delete item is disabled.
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -50,21 +50,21 @@ namespace NorsaVo.ZentaNex.GA
                     // Empty stored values are skipped so the field keeps its "0" default rather
                     // than showing blank.
                     if (dtResData.Rows[0]["ga_wildlife_fund"].ToString() != "")
-                        txtWLCF.OLTText = dtResData.Rows[0]["ga_wildlife_fund"].ToString();
+                        txtWLCF.JALVOTIXText = dtResData.Rows[0]["ga_wildlife_fund"].ToString();
                     if (dtResData.Rows[0]["ga_child_elderly_fund"].ToString() != "")
-                        txtCnEF.OLTText = dtResData.Rows[0]["ga_child_elderly_fund"].ToString();
+                        txtCnEF.JALVOTIXText = dtResData.Rows[0]["ga_child_elderly_fund"].ToString();
                     if (dtResData.Rows[0]["ga_cancer_research_fund"].ToString() != "")
-                        txtCancerFund.OLTText = dtResData.Rows[0]["ga_cancer_research_fund"].ToString();
+                        txtCancerFund.JALVOTIXText = dtResData.Rows[0]["ga_cancer_research_fund"].ToString();
                     if (dtResData.Rows[0]["ga_greenspace_trust_fund"].ToString() != "")
-                        txtGreenSpaceFund.OLTText = dtResData.Rows[0]["ga_greenspace_trust_fund"].ToString();
+                        txtGreenSpaceFund.JALVOTIXText = dtResData.Rows[0]["ga_greenspace_trust_fund"].ToString();
                     if (dtResData.Rows[0]["ga_nation_gud_fund"].ToString() != "")
-                        txtNGFund.OLTText = dtResData.Rows[0]["ga_nation_gud_fund"].ToString();
+                        txtNGFund.JALVOTIXText = dtResData.Rows[0]["ga_nation_gud_fund"].ToString();
                     if (dtResData.Rows[0]["ga_cat_dog_fund"].ToString() != "")
-                        txtGaCatDogFund.OLTText = dtResData.Rows[0]["ga_cat_dog_fund"].ToString();
+                        txtGaCatDogFund.JALVOTIXText = dtResData.Rows[0]["ga_cat_dog_fund"].ToString();
                     if (dtResData.Rows[0]["ga_save_cure_fund"].ToString() != "")
-                        txtGaSaveCureFund.OLTText = dtResData.Rows[0]["ga_save_cure_fund"].ToString();
+                        txtGaSaveCureFund.JALVOTIXText = dtResData.Rows[0]["ga_save_cure_fund"].ToString();
                     if (dtResData.Rows[0]["ga_reach_fund"].ToString() != "")
-                        txtGAReachFund.OLTText = dtResData.Rows[0]["ga_reach_fund"].ToString();
+                        txtGAReachFund.JALVOTIXText = dtResData.Rows[0]["ga_reach_fund"].ToString();
 
                     // The refund and amount owed are rounded to whole dollars by FormatDouble
                     // here. For example, "12.6" gives 13.
@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.GA
             }
             catch (Exception excep)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
             }
 
             // Added for navigation flow.
@@ -186,28 +186,28 @@ namespace NorsaVo.ZentaNex.GA
                     // credited and a refund of 0.
                     if (ga_elrevan_credited_nextyear > overpayment)
                     {
-                        ga_elrevan_credited_nextyear = BraneNo.OLTRound(overpayment);
+                        ga_elrevan_credited_nextyear = BraneNo.JALVOTIXRound(overpayment);
                     }
-                    ga_refund = BraneNo.OLTRound(overpayment) - BraneNo.OLTRound(ga_elrevan_credited_nextyear);
+                    ga_refund = BraneNo.JALVOTIXRound(overpayment) - BraneNo.JALVOTIXRound(ga_elrevan_credited_nextyear);
                 }
                 else
                 {
                     // This branch does not reset ga_refund. The check below reads the value loaded
                     // in the constructor or left by an earlier save.
                     ga_elrevan_credited_nextyear = 0;
-                    ga_amount_owe = BraneNo.OLTRound(balancedue);
+                    ga_amount_owe = BraneNo.JALVOTIXRound(balancedue);
                 }
-                wildlife = BraneNo.FormatDouble(txtWLCF.OLTText);
-                children = BraneNo.FormatDouble(txtCnEF.OLTText);
-                cancer = BraneNo.FormatDouble(txtCancerFund.OLTText);
-                greenspace = BraneNo.FormatDouble(txtGreenSpaceFund.OLTText);
-                natgud = BraneNo.FormatDouble(txtNGFund.OLTText);
-                ctdog = BraneNo.FormatDouble(txtGaCatDogFund.OLTText);
-                savecure = BraneNo.FormatDouble(txtGaSaveCureFund.OLTText);
-                reach = BraneNo.FormatDouble(txtGAReachFund.OLTText);
+                wildlife = BraneNo.FormatDouble(txtWLCF.JALVOTIXText);
+                children = BraneNo.FormatDouble(txtCnEF.JALVOTIXText);
+                cancer = BraneNo.FormatDouble(txtCancerFund.JALVOTIXText);
+                greenspace = BraneNo.FormatDouble(txtGreenSpaceFund.JALVOTIXText);
+                natgud = BraneNo.FormatDouble(txtNGFund.JALVOTIXText);
+                ctdog = BraneNo.FormatDouble(txtGaCatDogFund.JALVOTIXText);
+                savecure = BraneNo.FormatDouble(txtGaSaveCureFund.JALVOTIXText);
+                reach = BraneNo.FormatDouble(txtGAReachFund.JALVOTIXText);
                 // The gift total is rounded once after summing. Each gift has already been parsed
                 // through FormatDouble, which may round it to whole dollars.
-                taxDue = BraneNo.OLTRound(wildlife + children + cancer + greenspace + natgud + ctdog + savecure + reach);
+                taxDue = BraneNo.JALVOTIXRound(wildlife + children + cancer + greenspace + natgud + ctdog + savecure + reach);
 
                 // The gift total is taken out of the refund first. Only the part the refund cannot
                 // cover becomes an amount owed. For example, a refund of 100 with gifts of 150
@@ -217,18 +217,18 @@ namespace NorsaVo.ZentaNex.GA
                 {
                     if (taxDue > ga_refund)
                     {
-                        ga_amount_owe = BraneNo.OLTRound(taxDue - ga_refund);
+                        ga_amount_owe = BraneNo.JALVOTIXRound(taxDue - ga_refund);
                         ga_refund = 0;
                     }
                     else
                     {
-                        ga_refund = BraneNo.OLTRound(ga_refund - taxDue);
+                        ga_refund = BraneNo.JALVOTIXRound(ga_refund - taxDue);
                         ga_amount_owe = 0;
                     }
                 }
                 else if (ga_amount_owe >= 0)
                 {
-                    ga_amount_owe = BraneNo.OLTRound(taxDue + ga_amount_owe);
+                    ga_amount_owe = BraneNo.JALVOTIXRound(taxDue + ga_amount_owe);
                     ga_refund = 0;
                 }
 
@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.GA
                 // stored as 0, so a refund never carries a penalty.
                 if (ga_amount_owe > 0 && estimatedTaxPaymentPenalty > 0)
                 {
-                    ga_amount_owe = BraneNo.OLTRound(ga_amount_owe + estimatedTaxPaymentPenalty);
+                    ga_amount_owe = BraneNo.JALVOTIXRound(ga_amount_owe + estimatedTaxPaymentPenalty);
                 }
                 else
                 {
@@ -248,15 +248,15 @@ namespace NorsaVo.ZentaNex.GA
                 try
                 {
                     //Updating into database
-                    XMLConnect.XMLQuery("update ga_500 set ga_wildlife_fund=" + txtWLCF.OLTText + ",ga_child_elderly_fund="
-                        + txtCnEF.OLTText + ",ga_cancer_research_fund=" + txtCancerFund.OLTText + ",ga_greenspace_trust_fund=" + txtGreenSpaceFund.OLTText +
-                        ",ga_nation_gud_fund=" + txtNGFund.OLTText + ",ga_cat_dog_fund=" + txtGaCatDogFund.OLTText + ",ga_save_cure_fund=" + txtGaSaveCureFund.OLTText + ",ga_reach_fund=" + txtGAReachFund.OLTText +
+                    XMLConnect.XMLQuery("update ga_500 set ga_wildlife_fund=" + txtWLCF.JALVOTIXText + ",ga_child_elderly_fund="
+                        + txtCnEF.JALVOTIXText + ",ga_cancer_research_fund=" + txtCancerFund.JALVOTIXText + ",ga_greenspace_trust_fund=" + txtGreenSpaceFund.JALVOTIXText +
+                        ",ga_nation_gud_fund=" + txtNGFund.JALVOTIXText + ",ga_cat_dog_fund=" + txtGaCatDogFund.JALVOTIXText + ",ga_save_cure_fund=" + txtGaSaveCureFund.JALVOTIXText + ",ga_reach_fund=" + txtGAReachFund.JALVOTIXText +
                         ",ga_elrevan_credited_nextyear=" + ga_elrevan_credited_nextyear + ",ga_est_tax_penalty=" + estimatedTaxPaymentPenalty + ",ga_refund=" + ga_refund + ",ga_amount_owe=" + ga_amount_owe);
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "GA");
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
             CalculateRefundMeter();
@@ -281,65 +281,65 @@ namespace NorsaVo.ZentaNex.GA
                 errproCont.SetError(txtWLCF, "");
                 // A zero or empty gift means no gift and is allowed. Only amounts above 0 and
                 // below 1 are rejected, so 0.50 is an error and 1.00 passes.
-                if (BraneNo.FormatDouble(txtWLCF.OLTText) > 0 && BraneNo.FormatDouble(txtWLCF.OLTText) < 1)
+                if (BraneNo.FormatDouble(txtWLCF.JALVOTIXText) > 0 && BraneNo.FormatDouble(txtWLCF.JALVOTIXText) < 1)
                 {
                     errproCont.SetError(txtWLCF, "Georgia Wildlife Conservation Fund gift Not less than $1.00");
-                    txtWLCF.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtWLCF.OLTErrorFlag = 1;
+                    txtWLCF.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtWLCF.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 txtCnEF.txtData.BackColor = Color.White;
                 errproCont.SetError(txtCnEF, "");
-                if (BraneNo.FormatDouble(txtCnEF.OLTText) > 0 && BraneNo.FormatDouble(txtCnEF.OLTText) < 1)
+                if (BraneNo.FormatDouble(txtCnEF.JALVOTIXText) > 0 && BraneNo.FormatDouble(txtCnEF.JALVOTIXText) < 1)
                 {
                     errproCont.SetError(txtCnEF, "Georgia Fund for Children and Elderly gift Not less than $1.00");
-                    txtCnEF.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtCnEF.OLTErrorFlag = 1;
+                    txtCnEF.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtCnEF.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 txtCancerFund.txtData.BackColor = Color.White;
                 errproCont.SetError(txtCancerFund, "");
-                if (BraneNo.FormatDouble(txtCancerFund.OLTText) > 0 && BraneNo.FormatDouble(txtCancerFund.OLTText) < 1)
+                if (BraneNo.FormatDouble(txtCancerFund.JALVOTIXText) > 0 && BraneNo.FormatDouble(txtCancerFund.JALVOTIXText) < 1)
                 {
                     errproCont.SetError(txtCancerFund, "Georgia Cancer Research Fund gift Not less than $1.00");
-                    txtCancerFund.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtCancerFund.OLTErrorFlag = 1;
+                    txtCancerFund.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtCancerFund.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 txtGreenSpaceFund.txtData.BackColor = Color.White;
                 errproCont.SetError(txtGreenSpaceFund, "");
-                if (BraneNo.FormatDouble(txtGreenSpaceFund.OLTText) > 0 && BraneNo.FormatDouble(txtGreenSpaceFund.OLTText) < 1)
+                if (BraneNo.FormatDouble(txtGreenSpaceFund.JALVOTIXText) > 0 && BraneNo.FormatDouble(txtGreenSpaceFund.JALVOTIXText) < 1)
                 {
                     errproCont.SetError(txtGreenSpaceFund, "Georgia Land Conservation Program gift Not less than $1.00");
-                    txtGreenSpaceFund.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtGreenSpaceFund.OLTErrorFlag = 1;
+                    txtGreenSpaceFund.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtGreenSpaceFund.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 txtNGFund.txtData.BackColor = Color.White;
                 errproCont.SetError(txtNGFund, "");
-                if (BraneNo.FormatDouble(txtNGFund.OLTText) > 0 && BraneNo.FormatDouble(txtNGFund.OLTText) < 1)
+                if (BraneNo.FormatDouble(txtNGFund.JALVOTIXText) > 0 && BraneNo.FormatDouble(txtNGFund.JALVOTIXText) < 1)
                 {
                     errproCont.SetError(txtNGFund, "Georgia National Guard Foundation gift Not less than $1.00");
-                    txtNGFund.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtNGFund.OLTErrorFlag = 1;
+                    txtNGFund.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtNGFund.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 txtGaCatDogFund.txtData.BackColor = Color.White;
                 errproCont.SetError(txtGaCatDogFund, "");
-                if (BraneNo.FormatDouble(txtGaCatDogFund.OLTText) > 0 && BraneNo.FormatDouble(txtGaCatDogFund.OLTText) < 1)
+                if (BraneNo.FormatDouble(txtGaCatDogFund.JALVOTIXText) > 0 && BraneNo.FormatDouble(txtGaCatDogFund.JALVOTIXText) < 1)
                 {
                     errproCont.SetError(txtGaCatDogFund, "Dog and Cat Sterilization Fund gift Not less than $1.00");
-                    txtGaCatDogFund.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtGaCatDogFund.OLTErrorFlag = 1;
+                    txtGaCatDogFund.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtGaCatDogFund.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 txtGaSaveCureFund.txtData.BackColor = Color.White;
                 errproCont.SetError(txtGaSaveCureFund, "");
-                if (BraneNo.FormatDouble(txtGaSaveCureFund.OLTText) > 0 && BraneNo.FormatDouble(txtGaSaveCureFund.OLTText) < 1)
+                if (BraneNo.FormatDouble(txtGaSaveCureFund.JALVOTIXText) > 0 && BraneNo.FormatDouble(txtGaSaveCureFund.JALVOTIXText) < 1)
                 {
                     errproCont.SetError(txtGaSaveCureFund, "Saving the Cure  Fund gift Not less than $1.00");
-                    txtGaSaveCureFund.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtGaSaveCureFund.OLTErrorFlag = 1;
+                    txtGaSaveCureFund.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtGaSaveCureFund.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -792,7 +792,7 @@ namespace NorsaVo.ZentaNex.GA
                   }
                   if (blnErrFlag == true)
                   {
-                      TalviRel.talsaNor War = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                      TalviRel.talsaNorNew War = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                       War.ShowDialog();
                       if (BraneNo.gblnCanBypassWarn == true)
                           blnErrFlag = false;

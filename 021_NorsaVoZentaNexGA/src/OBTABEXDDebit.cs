@@ -651,7 +651,7 @@ namespace NorsaVo.ZentaNex.GA
 
                 if (blnErrFlag)
                 {
-                    talsaNor oWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew oWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.GA
 			InitializeComponent();
 			ApplyTheme();
 			BraneNo.gstrControlName = this.Name;
-			ContextMenuStrip oCont = new OLTFedContextMenu().GenerateIndivContextMenu();
+			ContextMenuStrip oCont = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
 			this.ContextMenuStrip = oCont;
 			// This screen cannot be deleted from the context menu.
 			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -46,13 +46,13 @@ namespace NorsaVo.ZentaNex.GA
 					}
 					if (oDT.Rows[0]["ga_item_sub_adj"].ToString() != "")
 					{
-						txtItemSubAdj.OLTText = oDT.Rows[0]["ga_item_sub_adj"].ToString();
+						txtItemSubAdj.JALVOTIXText = oDT.Rows[0]["ga_item_sub_adj"].ToString();
 					}
 				}
 			}
 			catch (Exception oExp)
 			{
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oExp.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oExp.Message.ToString());
 			}
 		
 			if (BraneNo.canShowBackButton("GA") == true)
@@ -118,14 +118,14 @@ namespace NorsaVo.ZentaNex.GA
 					decimal decItemSubAdj;
 					// Input is read with the invariant culture, and anything that fails to parse
 					// is saved as 0. For example, "1,250" is saved as 1250 and "solmeren" as 0.
-					string strItemSubAdj = decimal.TryParse(txtItemSubAdj.OLTText, NumberStyles.Number, CultureInfo.InvariantCulture, out decItemSubAdj) ? decItemSubAdj.ToString(CultureInfo.InvariantCulture) : "0";
+					string strItemSubAdj = decimal.TryParse(txtItemSubAdj.JALVOTIXText, NumberStyles.Number, CultureInfo.InvariantCulture, out decItemSubAdj) ? decItemSubAdj.ToString(CultureInfo.InvariantCulture) : "0";
 					XMLConnect.XMLQuery("update ga_500 set " + "ga_item_sub_adj=" + strItemSubAdj);
 					CalculateRefundMeter();
 					XMLConnect.manageSessionHistory("INSERT", this.Name, "GA");
 				}
 				catch ( Exception oExp)
 				{
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oExp.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oExp.Message.ToString());
 				}
 			}
 		}
@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.GA
 				}
 				if (blnErrFlag == true)
 				{
-					talsaNor warn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					warn.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn == true)
 					{

@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if ((this.blnErrFlag))
                 {
-                    NorsaVo.TalviRel.talsaNor warn = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew warn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     warn.ShowDialog();
                     // If the filer chooses to bypass the warning, the error flag is cleared so the
                     // control goes on to be disposed below.

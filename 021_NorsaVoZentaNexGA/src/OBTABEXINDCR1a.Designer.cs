@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.GA
 
             #region Create Context Menu
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
-            System.Windows.Forms.ContextMenuStrip menu = new NorsaVo.TalviRel.OLTFedContextMenu().GenerateIndivContextMenu();
+            System.Windows.Forms.ContextMenuStrip menu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = menu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.OLTHelp_ContextMenu);
@@ -31,8 +31,8 @@ namespace NorsaVo.ZentaNex.GA
             System.Data.DataTable dtbl = null;
 
             //Populate TaxYear
-            this.lblGaGuardCrdtCuryr.Text = NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(this.lblGaGuardCrdtCuryr.Text);
-            this.lblGAChildCdtCuryr.Text = NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(this.lblGAChildCdtCuryr.Text);
+            this.lblGaGuardCrdtCuryr.Text = NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(this.lblGaGuardCrdtCuryr.Text);
+            this.lblGAChildCdtCuryr.Text = NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(this.lblGAChildCdtCuryr.Text);
 
             /*Retrieve the Data*/
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTRetrive";
@@ -41,16 +41,16 @@ namespace NorsaVo.ZentaNex.GA
                 dtbl = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ga_child_cdt_curyr,ga_part2,ga_guard_cdt_elrevan,ga_guard_crdt_pryr,ga_guard_crdt_curyr from ga_IND_CR");
                 if (dtbl.Rows.Count > 0)
                 {
-                    this.txtGaGuardCdtElrevan.OLTText = dtbl.Rows[0]["ga_guard_cdt_elrevan"].ToString();
-                    this.txtGaGuardCrdtPryr.OLTText = dtbl.Rows[0]["ga_guard_crdt_pryr"].ToString();
-                    this.txtGaGuardCrdtCuryr.OLTText = dtbl.Rows[0]["ga_guard_crdt_curyr"].ToString();
-                    this.txtGaPart2.OLTText = dtbl.Rows[0]["ga_part2"].ToString();
-                    this.txtGAChildCdtCuryr.OLTText = dtbl.Rows[0]["ga_child_cdt_curyr"].ToString();
+                    this.txtGaGuardCdtElrevan.JALVOTIXText = dtbl.Rows[0]["ga_guard_cdt_elrevan"].ToString();
+                    this.txtGaGuardCrdtPryr.JALVOTIXText = dtbl.Rows[0]["ga_guard_crdt_pryr"].ToString();
+                    this.txtGaGuardCrdtCuryr.JALVOTIXText = dtbl.Rows[0]["ga_guard_crdt_curyr"].ToString();
+                    this.txtGaPart2.JALVOTIXText = dtbl.Rows[0]["ga_part2"].ToString();
+                    this.txtGAChildCdtCuryr.JALVOTIXText = dtbl.Rows[0]["ga_child_cdt_curyr"].ToString();
                 }
             }
             catch (Exception ex)
             {
-                NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
             }
             #region Event Hookup
 
@@ -140,14 +140,14 @@ namespace NorsaVo.ZentaNex.GA
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTUpdate";
                 try
                 {
-                    NorsaVo.TalviRel.BraneNo.FormatDouble(this.txtGaGuardCdtElrevan.OLTText);
-                    NorsaVo.TalviRel.XMLConnect.XMLQuery("update ga_IND_CR set " + "ga_guard_cdt_elrevan=" + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCdtElrevan.OLTText).ToString(System.Globalization.CultureInfo.InvariantCulture) +
-                    ",ga_guard_crdt_pryr=" + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCrdtPryr.OLTText).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",ga_guard_crdt_curyr=" + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCrdtCuryr.OLTText).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",ga_part3=" + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCdtElrevan.OLTText).ToString(System.Globalization.CultureInfo.InvariantCulture));
+                    NorsaVo.TalviRel.BraneNo.FormatDouble(this.txtGaGuardCdtElrevan.JALVOTIXText);
+                    NorsaVo.TalviRel.XMLConnect.XMLQuery("update ga_IND_CR set " + "ga_guard_cdt_elrevan=" + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCdtElrevan.JALVOTIXText).ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                    ",ga_guard_crdt_pryr=" + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCrdtPryr.JALVOTIXText).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",ga_guard_crdt_curyr=" + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCrdtCuryr.JALVOTIXText).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",ga_part3=" + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCdtElrevan.JALVOTIXText).ToString(System.Globalization.CultureInfo.InvariantCulture));
                     NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "GA");
                 }
                 catch (Exception ex)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
 
@@ -165,12 +165,12 @@ namespace NorsaVo.ZentaNex.GA
             {
                 txtGaGuardCrdtCuryr.txtData.BackColor = System.Drawing.Color.White;
                 this.errproSTGA.SetError(this.txtGaGuardCrdtCuryr, "");//to clear the erroricon when moving back and again move to this screen
-                if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCrdtCuryr.OLTText) >
-                        NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCrdtPryr.OLTText) + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCdtElrevan.OLTText))
+                if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCrdtCuryr.JALVOTIXText) >
+                        NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCrdtPryr.JALVOTIXText) + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCdtElrevan.JALVOTIXText))
                 {
-                    double total = NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCrdtPryr.OLTText) + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCdtElrevan.OLTText);
+                    double total = NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCrdtPryr.JALVOTIXText) + NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtGaGuardCdtElrevan.JALVOTIXText);
                     this.errproSTGA.SetError(this.txtGaGuardCrdtCuryr, "Credit used in 2015 Cannot exceed $" + total);
-                    this.txtGaGuardCrdtCuryr.txtData.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    this.txtGaGuardCrdtCuryr.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     this.blnErrFlag = true;
                 }
             }
@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor frmWarning = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {
@@ -401,23 +401,23 @@ namespace NorsaVo.ZentaNex.GA
             Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             this.lblPart2Dlr3 = new System.Windows.Forms.Label();
-            this.txtGaPart2 = new OLTTextControl.OLTTxtBox();
+            this.txtGaPart2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblGaPart2 = new System.Windows.Forms.Label();
             this.lblPart2Dlr4 = new System.Windows.Forms.Label();
-            this.txtGAChildCdtCuryr = new OLTTextControl.OLTTxtBox();
+            this.txtGAChildCdtCuryr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblGAChildCdtCuryr = new System.Windows.Forms.Label();
             this.lblPart2Uln = new System.Windows.Forms.Label();
             this.errproSTGA = new System.Windows.Forms.ErrorProvider(this.components);
             this.lblPart2 = new System.Windows.Forms.Label();
             this.lblGurDlr3 = new System.Windows.Forms.Label();
-            this.txtGaGuardCrdtCuryr = new OLTTextControl.OLTTxtBox();
+            this.txtGaGuardCrdtCuryr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblGaGuardCrdtCuryr = new System.Windows.Forms.Label();
             this.lblGurDlr1 = new System.Windows.Forms.Label();
-            this.txtGaGuardCrdtPryr = new OLTTextControl.OLTTxtBox();
+            this.txtGaGuardCrdtPryr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblGaGuardCrdtPryr = new System.Windows.Forms.Label();
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtGaGuardCdtElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtGaGuardCdtElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblGaGuardCdtElrevan = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.lblPart3 = new System.Windows.Forms.Label();
@@ -443,16 +443,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtGaPart2.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGaPart2.Location = new System.Drawing.Point(457, 44);
             this.txtGaPart2.Name = "txtGaPart2";
-            this.txtGaPart2.OLTBackColor = System.Drawing.Color.White;
-            this.txtGaPart2.OLTErrorFlag = 0;
-            this.txtGaPart2.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtGaPart2.OLTMaxlength = 11;
-            this.txtGaPart2.OLTReadOnly = false;
-            this.txtGaPart2.OLTShowAsLabel = false;
-            this.txtGaPart2.OLTText = "0";
-            this.txtGaPart2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGaPart2.OLTTextBoxType = OLTTextControl.TextBoxType.NumericNoDecimal;
-            this.txtGaPart2.OLTUpperCase = true;
+            this.txtGaPart2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtGaPart2.JALVOTIXErrorFlag = 0;
+            this.txtGaPart2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtGaPart2.JALVOTIXMaxlength = 11;
+            this.txtGaPart2.JALVOTIXReadOnly = false;
+            this.txtGaPart2.JALVOTIXShowAsLabel = false;
+            this.txtGaPart2.JALVOTIXText = "0";
+            this.txtGaPart2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtGaPart2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericNoDecimal;
+            this.txtGaPart2.JALVOTIXUpperCase = true;
             this.txtGaPart2.Size = new System.Drawing.Size(114, 19);
             this.txtGaPart2.TabIndex = 1;
             this.txtGaPart2.Tag = "2001039";
@@ -485,16 +485,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtGAChildCdtCuryr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGAChildCdtCuryr.Location = new System.Drawing.Point(457, 74);
             this.txtGAChildCdtCuryr.Name = "txtGAChildCdtCuryr";
-            this.txtGAChildCdtCuryr.OLTBackColor = System.Drawing.Color.White;
-            this.txtGAChildCdtCuryr.OLTErrorFlag = 0;
-            this.txtGAChildCdtCuryr.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtGAChildCdtCuryr.OLTMaxlength = 11;
-            this.txtGAChildCdtCuryr.OLTReadOnly = false;
-            this.txtGAChildCdtCuryr.OLTShowAsLabel = false;
-            this.txtGAChildCdtCuryr.OLTText = "0";
-            this.txtGAChildCdtCuryr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGAChildCdtCuryr.OLTTextBoxType = OLTTextControl.TextBoxType.NumericNoDecimal;
-            this.txtGAChildCdtCuryr.OLTUpperCase = true;
+            this.txtGAChildCdtCuryr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtGAChildCdtCuryr.JALVOTIXErrorFlag = 0;
+            this.txtGAChildCdtCuryr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtGAChildCdtCuryr.JALVOTIXMaxlength = 11;
+            this.txtGAChildCdtCuryr.JALVOTIXReadOnly = false;
+            this.txtGAChildCdtCuryr.JALVOTIXShowAsLabel = false;
+            this.txtGAChildCdtCuryr.JALVOTIXText = "0";
+            this.txtGAChildCdtCuryr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtGAChildCdtCuryr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericNoDecimal;
+            this.txtGAChildCdtCuryr.JALVOTIXUpperCase = true;
             this.txtGAChildCdtCuryr.Size = new System.Drawing.Size(114, 19);
             this.txtGAChildCdtCuryr.TabIndex = 2;
             this.txtGAChildCdtCuryr.Tag = "2001039";
@@ -552,16 +552,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtGaGuardCrdtCuryr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGaGuardCrdtCuryr.Location = new System.Drawing.Point(457, 209);
             this.txtGaGuardCrdtCuryr.Name = "txtGaGuardCrdtCuryr";
-            this.txtGaGuardCrdtCuryr.OLTBackColor = System.Drawing.Color.White;
-            this.txtGaGuardCrdtCuryr.OLTErrorFlag = 0;
-            this.txtGaGuardCrdtCuryr.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtGaGuardCrdtCuryr.OLTMaxlength = 11;
-            this.txtGaGuardCrdtCuryr.OLTReadOnly = false;
-            this.txtGaGuardCrdtCuryr.OLTShowAsLabel = false;
-            this.txtGaGuardCrdtCuryr.OLTText = "0";
-            this.txtGaGuardCrdtCuryr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGaGuardCrdtCuryr.OLTTextBoxType = OLTTextControl.TextBoxType.NumericNoDecimal;
-            this.txtGaGuardCrdtCuryr.OLTUpperCase = true;
+            this.txtGaGuardCrdtCuryr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtGaGuardCrdtCuryr.JALVOTIXErrorFlag = 0;
+            this.txtGaGuardCrdtCuryr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtGaGuardCrdtCuryr.JALVOTIXMaxlength = 11;
+            this.txtGaGuardCrdtCuryr.JALVOTIXReadOnly = false;
+            this.txtGaGuardCrdtCuryr.JALVOTIXShowAsLabel = false;
+            this.txtGaGuardCrdtCuryr.JALVOTIXText = "0";
+            this.txtGaGuardCrdtCuryr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtGaGuardCrdtCuryr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericNoDecimal;
+            this.txtGaGuardCrdtCuryr.JALVOTIXUpperCase = true;
             this.txtGaGuardCrdtCuryr.Size = new System.Drawing.Size(114, 19);
             this.txtGaGuardCrdtCuryr.TabIndex = 5;
             this.txtGaGuardCrdtCuryr.Tag = "2001039";
@@ -593,16 +593,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtGaGuardCrdtPryr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGaGuardCrdtPryr.Location = new System.Drawing.Point(457, 152);
             this.txtGaGuardCrdtPryr.Name = "txtGaGuardCrdtPryr";
-            this.txtGaGuardCrdtPryr.OLTBackColor = System.Drawing.Color.White;
-            this.txtGaGuardCrdtPryr.OLTErrorFlag = 0;
-            this.txtGaGuardCrdtPryr.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtGaGuardCrdtPryr.OLTMaxlength = 11;
-            this.txtGaGuardCrdtPryr.OLTReadOnly = false;
-            this.txtGaGuardCrdtPryr.OLTShowAsLabel = false;
-            this.txtGaGuardCrdtPryr.OLTText = "0";
-            this.txtGaGuardCrdtPryr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGaGuardCrdtPryr.OLTTextBoxType = OLTTextControl.TextBoxType.NumericNoDecimal;
-            this.txtGaGuardCrdtPryr.OLTUpperCase = true;
+            this.txtGaGuardCrdtPryr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtGaGuardCrdtPryr.JALVOTIXErrorFlag = 0;
+            this.txtGaGuardCrdtPryr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtGaGuardCrdtPryr.JALVOTIXMaxlength = 11;
+            this.txtGaGuardCrdtPryr.JALVOTIXReadOnly = false;
+            this.txtGaGuardCrdtPryr.JALVOTIXShowAsLabel = false;
+            this.txtGaGuardCrdtPryr.JALVOTIXText = "0";
+            this.txtGaGuardCrdtPryr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtGaGuardCrdtPryr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericNoDecimal;
+            this.txtGaGuardCrdtPryr.JALVOTIXUpperCase = true;
             this.txtGaGuardCrdtPryr.Size = new System.Drawing.Size(114, 19);
             this.txtGaGuardCrdtPryr.TabIndex = 3;
             this.txtGaGuardCrdtPryr.Tag = "2001039";
@@ -655,16 +655,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtGaGuardCdtElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGaGuardCdtElrevan.Location = new System.Drawing.Point(457, 180);
             this.txtGaGuardCdtElrevan.Name = "txtGaGuardCdtElrevan";
-            this.txtGaGuardCdtElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtGaGuardCdtElrevan.OLTErrorFlag = 0;
-            this.txtGaGuardCdtElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtGaGuardCdtElrevan.OLTMaxlength = 11;
-            this.txtGaGuardCdtElrevan.OLTReadOnly = false;
-            this.txtGaGuardCdtElrevan.OLTShowAsLabel = false;
-            this.txtGaGuardCdtElrevan.OLTText = "0";
-            this.txtGaGuardCdtElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGaGuardCdtElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.NumericNoDecimal;
-            this.txtGaGuardCdtElrevan.OLTUpperCase = true;
+            this.txtGaGuardCdtElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtGaGuardCdtElrevan.JALVOTIXErrorFlag = 0;
+            this.txtGaGuardCdtElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtGaGuardCdtElrevan.JALVOTIXMaxlength = 11;
+            this.txtGaGuardCdtElrevan.JALVOTIXReadOnly = false;
+            this.txtGaGuardCdtElrevan.JALVOTIXShowAsLabel = false;
+            this.txtGaGuardCdtElrevan.JALVOTIXText = "0";
+            this.txtGaGuardCdtElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtGaGuardCdtElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericNoDecimal;
+            this.txtGaGuardCdtElrevan.JALVOTIXUpperCase = true;
             this.txtGaGuardCdtElrevan.Size = new System.Drawing.Size(114, 19);
             this.txtGaGuardCdtElrevan.TabIndex = 4;
             this.txtGaGuardCdtElrevan.Tag = "2001040";
@@ -754,13 +754,13 @@ namespace NorsaVo.ZentaNex.GA
         #region Control Declaration
         private System.Windows.Forms.Label lblPart2Dlr3;
 
-        private OLTTextControl.OLTTxtBox txtGaPart2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGaPart2;
 
         private System.Windows.Forms.Label lblGaPart2;
 
         private System.Windows.Forms.Label lblPart2Dlr4;
 
-        private OLTTextControl.OLTTxtBox txtGAChildCdtCuryr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGAChildCdtCuryr;
 
         private System.Windows.Forms.Label lblGAChildCdtCuryr;
 
@@ -772,13 +772,13 @@ namespace NorsaVo.ZentaNex.GA
 
         private System.Windows.Forms.Label lblGurDlr3;
 
-        private OLTTextControl.OLTTxtBox txtGaGuardCrdtCuryr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGaGuardCrdtCuryr;
 
         private System.Windows.Forms.Label lblGaGuardCrdtCuryr;
 
         private System.Windows.Forms.Label lblGurDlr1;
 
-        private OLTTextControl.OLTTxtBox txtGaGuardCrdtPryr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGaGuardCrdtPryr;
 
         private System.Windows.Forms.Label lblGaGuardCrdtPryr;
 
@@ -786,7 +786,7 @@ namespace NorsaVo.ZentaNex.GA
 
         private System.Windows.Forms.Label label3;
 
-        private OLTTextControl.OLTTxtBox txtGaGuardCdtElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGaGuardCdtElrevan;
 
         private System.Windows.Forms.Label lblGaGuardCdtElrevan;
 

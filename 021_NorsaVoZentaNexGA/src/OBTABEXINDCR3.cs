@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.GA
@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.GA
             ApplyTheme();
 
             BraneNo.gstrControlName = this.Name;
-            ContextMenuStrip strip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip strip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = strip;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
@@ -44,8 +44,8 @@ namespace NorsaVo.ZentaNex.GA
                 iIndex = iIndex - 1;
             }
 
-            lblGaDisasterCrdtCuryr.Text = BraneNo.OLTTaxYearLabel(lblGaDisasterCrdtCuryr.Text);
-            lblGARuralPhyCdtCuryr.Text = BraneNo.OLTTaxYearLabel(lblGARuralPhyCdtCuryr.Text);
+            lblGaDisasterCrdtCuryr.Text = BraneNo.JALVOTIXTaxYearLabel(lblGaDisasterCrdtCuryr.Text);
+            lblGARuralPhyCdtCuryr.Text = BraneNo.JALVOTIXTaxYearLabel(lblGARuralPhyCdtCuryr.Text);
             #endregion
             #region Load the Page
             BraneNo.gstrRegionName = "OLTRetrive";
@@ -67,15 +67,15 @@ namespace NorsaVo.ZentaNex.GA
                 {
                     if (tempDataTable.Rows[0]["ga_county_residence"].ToString() != "")
                     {
-                        txtGaCountyResisdence.OLTText = tempDataTable.Rows[0]["ga_county_residence"].ToString();
+                        txtGaCountyResisdence.JALVOTIXText = tempDataTable.Rows[0]["ga_county_residence"].ToString();
                     }
                     if (tempDataTable.Rows[0]["ga_county_pratice"].ToString() != "")
                     {
-                        txtGaCountyPractice.OLTText = tempDataTable.Rows[0]["ga_county_pratice"].ToString();
+                        txtGaCountyPractice.JALVOTIXText = tempDataTable.Rows[0]["ga_county_pratice"].ToString();
                     }
                     if (tempDataTable.Rows[0]["ga_pratice_type"].ToString() != "")
                     {
-                        txtGaPracticeType.OLTText = tempDataTable.Rows[0]["ga_pratice_type"].ToString();
+                        txtGaPracticeType.JALVOTIXText = tempDataTable.Rows[0]["ga_pratice_type"].ToString();
                     }
                     if (tempDataTable.Rows[0]["ga_day_started"].ToString() != "")
                     {
@@ -91,11 +91,11 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     if (tempDataTable.Rows[0]["ga_no_hos_beds"].ToString() != "")
                     {
-                        txtGaNumHospiBed.OLTText = tempDataTable.Rows[0]["ga_no_hos_beds"].ToString();
+                        txtGaNumHospiBed.JALVOTIXText = tempDataTable.Rows[0]["ga_no_hos_beds"].ToString();
                     }
                     if (tempDataTable.Rows[0]["ga_part7"].ToString() != "")
                     {
-                        txtGaRuralPhyCdt.OLTText = tempDataTable.Rows[0]["ga_part7"].ToString();
+                        txtGaRuralPhyCdt.JALVOTIXText = tempDataTable.Rows[0]["ga_part7"].ToString();
                     }
                     if (tempDataTable.Rows[0]["ga_day_dis_assist_received"].ToString() != "")
                     {
@@ -111,32 +111,32 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     if (tempDataTable.Rows[0]["ga_dis_agency_name"].ToString() != "")
                     {
-                        txtDisasterAgency.OLTText = tempDataTable.Rows[0]["ga_dis_agency_name"].ToString();
+                        txtDisasterAgency.JALVOTIXText = tempDataTable.Rows[0]["ga_dis_agency_name"].ToString();
                     }
                     if (tempDataTable.Rows[0]["ga_elrevan_received"].ToString() != "")
                     {
-                        txtDisasterAssistElrevan.OLTText = tempDataTable.Rows[0]["ga_elrevan_received"].ToString();
+                        txtDisasterAssistElrevan.JALVOTIXText = tempDataTable.Rows[0]["ga_elrevan_received"].ToString();
                     }
                     chkGaRulPhyPriType.Checked = tempDataTable.Rows[0]["ga_rural_phy_pri_type"].ToString().Trim() == "1" ? true : false;
-                    txtGaDisasterCrdtPryr.OLTText = tempDataTable.Rows[0]["ga_disaster_crdt_pryr"].ToString();
-                    txtGaDisasterCrdtCuryr.OLTText = tempDataTable.Rows[0]["ga_disaster_crdt_curyr"].ToString();
-                    txtGARuralPhyCdtCuryr.OLTText = tempDataTable.Rows[0]["ga_rural_phy_cdt_curyr"].ToString();
+                    txtGaDisasterCrdtPryr.JALVOTIXText = tempDataTable.Rows[0]["ga_disaster_crdt_pryr"].ToString();
+                    txtGaDisasterCrdtCuryr.JALVOTIXText = tempDataTable.Rows[0]["ga_disaster_crdt_curyr"].ToString();
+                    txtGARuralPhyCdtCuryr.JALVOTIXText = tempDataTable.Rows[0]["ga_rural_phy_cdt_curyr"].ToString();
                     if (mstrFilingStatus == "joint")
                     {
                         chkGaRulPhySpType.Checked = tempDataTable.Rows[0]["ga_rural_phy_sp_type"].ToString().Trim() == "1" ? true : false;
-                        txtGaCountyPracticeSp.OLTText = tempDataTable.Rows[0]["ga_county_pratice_sp"].ToString();
-                        txtGaCountyResisdenceSp.OLTText = tempDataTable.Rows[0]["ga_county_residence_sp"].ToString();
-                        txtGaPracticeTypeSp.OLTText = tempDataTable.Rows[0]["ga_pratice_type_sp"].ToString();
+                        txtGaCountyPracticeSp.JALVOTIXText = tempDataTable.Rows[0]["ga_county_pratice_sp"].ToString();
+                        txtGaCountyResisdenceSp.JALVOTIXText = tempDataTable.Rows[0]["ga_county_residence_sp"].ToString();
+                        txtGaPracticeTypeSp.JALVOTIXText = tempDataTable.Rows[0]["ga_pratice_type_sp"].ToString();
                         cboGaRuralStartDaySp.Text = tempDataTable.Rows[0]["ga_day_started_sp"].ToString();
                         cboGaRuralStartMonthSp.Text = tempDataTable.Rows[0]["ga_month_started_sp"].ToString();
                         cboGaRuralStartYearSp.Text = tempDataTable.Rows[0]["ga_year_started_sp"].ToString();
-                        txtGaNumHospiBedSp.OLTText = tempDataTable.Rows[0]["ga_no_hos_beds_sp"].ToString();
+                        txtGaNumHospiBedSp.JALVOTIXText = tempDataTable.Rows[0]["ga_no_hos_beds_sp"].ToString();
                     }
                 }
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             #endregion
             if (mstrFilingStatus == "joint")
@@ -184,9 +184,9 @@ namespace NorsaVo.ZentaNex.GA
                 {
                     double dblTotMaxCredit = 0;
                     double dblMaxCredit = 500;
-                    if (BraneNo.FormatAmount(txtDisasterAssistElrevan.OLTText) < dblMaxCredit)
+                    if (BraneNo.FormatAmount(txtDisasterAssistElrevan.JALVOTIXText) < dblMaxCredit)
                     {
-                        dblTotMaxCredit = BraneNo.FormatAmount(txtDisasterAssistElrevan.OLTText);
+                        dblTotMaxCredit = BraneNo.FormatAmount(txtDisasterAssistElrevan.JALVOTIXText);
                     }
                     else
                     {
@@ -202,9 +202,9 @@ namespace NorsaVo.ZentaNex.GA
                         iPersonCount++;
                     }
                     double dblMaxRuralCredit = iPersonCount * 5000;
-                    if (BraneNo.FormatAmount(txtGaRuralPhyCdt.OLTText.ToString()) > dblMaxRuralCredit)
+                    if (BraneNo.FormatAmount(txtGaRuralPhyCdt.JALVOTIXText.ToString()) > dblMaxRuralCredit)
                     {
-                        txtGaRuralPhyCdt.OLTText = dblMaxRuralCredit.ToString();
+                        txtGaRuralPhyCdt.JALVOTIXText = dblMaxRuralCredit.ToString();
                     }
                     string tempquery = @"update ga_IND_CR set";
                     tempquery = tempquery + " ga_rural_phy_pri_type='" + Convert.ToInt16(chkGaRulPhyPriType.Checked) + "'";
@@ -214,9 +214,9 @@ namespace NorsaVo.ZentaNex.GA
                         
                         if (chkGaRulPhySpType.Checked == true)
                         {
-                            tempquery = tempquery + ",ga_county_pratice_sp='" + BraneNo.Formatdescription(txtGaCountyPracticeSp.OLTText) + "'";
-                            tempquery = tempquery + ",ga_county_residence_sp='" + BraneNo.Formatdescription(txtGaCountyResisdenceSp.OLTText) + "'";
-                            tempquery = tempquery + ",ga_pratice_type_sp='" + BraneNo.Formatdescription(txtGaPracticeTypeSp.OLTText) + "'";
+                            tempquery = tempquery + ",ga_county_pratice_sp='" + BraneNo.Formatdescription(txtGaCountyPracticeSp.JALVOTIXText) + "'";
+                            tempquery = tempquery + ",ga_county_residence_sp='" + BraneNo.Formatdescription(txtGaCountyResisdenceSp.JALVOTIXText) + "'";
+                            tempquery = tempquery + ",ga_pratice_type_sp='" + BraneNo.Formatdescription(txtGaPracticeTypeSp.JALVOTIXText) + "'";
                             if (cboGaRuralStartDaySp.Value == null)
                             {
                                 tempquery += ",ga_day_started_sp=''";
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.GA
                             {
                                 tempquery = tempquery + ",ga_year_started_sp='" + cboGaRuralStartYearSp.Value.ToString().Trim() + "'";
                             }
-                            tempquery = tempquery + ",ga_no_hos_beds_sp='" + txtGaNumHospiBedSp.OLTText + "'";
+                            tempquery = tempquery + ",ga_no_hos_beds_sp='" + txtGaNumHospiBedSp.JALVOTIXText + "'";
                         }
                         else
                         {
@@ -256,9 +256,9 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     if (chkGaRulPhyPriType.Checked == true)
                     {
-                        tempquery = tempquery + ",ga_county_pratice='" + BraneNo.Formatdescription(txtGaCountyPractice.OLTText) + "'";
-                        tempquery = tempquery + ",ga_county_residence='" + BraneNo.Formatdescription(txtGaCountyResisdence.OLTText) + "'";
-                        tempquery = tempquery + ",ga_pratice_type='" + BraneNo.Formatdescription(txtGaPracticeType.OLTText) + "'";
+                        tempquery = tempquery + ",ga_county_pratice='" + BraneNo.Formatdescription(txtGaCountyPractice.JALVOTIXText) + "'";
+                        tempquery = tempquery + ",ga_county_residence='" + BraneNo.Formatdescription(txtGaCountyResisdence.JALVOTIXText) + "'";
+                        tempquery = tempquery + ",ga_pratice_type='" + BraneNo.Formatdescription(txtGaPracticeType.JALVOTIXText) + "'";
                         if (cboGaRuralStartDay.Value == null)
                         {
                             tempquery += ",ga_day_started=''";
@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.GA
                         {
                             tempquery = tempquery + ",ga_year_started='" + cboGaRuralStartYear.Value.ToString().Trim() + "'";
                         }
-                        tempquery = tempquery + ",ga_no_hos_beds='" + txtGaNumHospiBed.OLTText + "'";
+                        tempquery = tempquery + ",ga_no_hos_beds='" + txtGaNumHospiBed.JALVOTIXText + "'";
                     }
                     else
                     {
@@ -300,13 +300,13 @@ namespace NorsaVo.ZentaNex.GA
                         ((BraneNo.FormatDouble(cboGaRuralStartMonth.Text.ToString()) >= 7) &&
                         (BraneNo.FormatDouble(cboGaRuralStartDay.Text.ToString()) >= 1))))
                     {
-                        tempquery += ",ga_part7=" + txtGaRuralPhyCdt.OLTText;
+                        tempquery += ",ga_part7=" + txtGaRuralPhyCdt.JALVOTIXText;
                     }
                     else
                     {
                         tempquery += ",ga_part7=" + 0;
                     }
-                    tempquery += ",ga_rural_phy_cdt_curyr=" + txtGARuralPhyCdtCuryr.OLTText;
+                    tempquery += ",ga_rural_phy_cdt_curyr=" + txtGARuralPhyCdtCuryr.JALVOTIXText;
                     if (cboDisasterDate.Text != "" && cboDisasterMon.Text != "" && cboDisasterYear.Text != "")
                     {
                         tempquery = tempquery + ",ga_day_dis_assist_received='" + cboDisasterDate.SelectedItem.ToString() + "'";
@@ -314,10 +314,10 @@ namespace NorsaVo.ZentaNex.GA
                         tempquery = tempquery + ",ga_year_dis_assist_received='" + cboDisasterYear.SelectedItem.ToString() + "'";
                     }
                     tempquery += ",ga_maximum_credit=" + dblMaxCredit;
-                    tempquery += ",ga_elrevan_received=" + txtDisasterAssistElrevan.OLTText;
-                    tempquery += ",ga_disaster_crdt_pryr=" + txtGaDisasterCrdtPryr.OLTText;
-                    tempquery += ",ga_disaster_crdt_curyr=" + txtGaDisasterCrdtCuryr.OLTText;
-                    tempquery = tempquery + ",ga_dis_agency_name='" + BraneNo.Formatdescription(txtDisasterAgency.OLTText) + "'";
+                    tempquery += ",ga_elrevan_received=" + txtDisasterAssistElrevan.JALVOTIXText;
+                    tempquery += ",ga_disaster_crdt_pryr=" + txtGaDisasterCrdtPryr.JALVOTIXText;
+                    tempquery += ",ga_disaster_crdt_curyr=" + txtGaDisasterCrdtCuryr.JALVOTIXText;
+                    tempquery = tempquery + ",ga_dis_agency_name='" + BraneNo.Formatdescription(txtDisasterAgency.JALVOTIXText) + "'";
                     tempquery += ",ga_part6=" + dblTotMaxCredit;
                     XMLConnect.XMLQuery(tempquery);
 
@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
             CalculateRefundMeter();
@@ -342,9 +342,9 @@ namespace NorsaVo.ZentaNex.GA
             //Special case
             double dblMaxCredit = 500;
             double dblTotMaxCredit = 0;
-            if (BraneNo.FormatAmount(txtDisasterAssistElrevan.OLTText) < dblMaxCredit)
+            if (BraneNo.FormatAmount(txtDisasterAssistElrevan.JALVOTIXText) < dblMaxCredit)
             {
-                dblTotMaxCredit = BraneNo.FormatAmount(txtDisasterAssistElrevan.OLTText);
+                dblTotMaxCredit = BraneNo.FormatAmount(txtDisasterAssistElrevan.JALVOTIXText);
             }
             else
             {
@@ -356,30 +356,30 @@ namespace NorsaVo.ZentaNex.GA
                 this.txtGaDisasterCrdtCuryr.txtData.BackColor = Color.White;
                 this.errproCreditSec.SetError(txtGaDisasterCrdtCuryr, "");
 
-                double dblTotRemaining_NotUsedCurrCredit = BraneNo.FormatAmount(txtGaDisasterCrdtPryr.OLTText) + dblTotMaxCredit;
+                double dblTotRemaining_NotUsedCurrCredit = BraneNo.FormatAmount(txtGaDisasterCrdtPryr.JALVOTIXText) + dblTotMaxCredit;
                 if (dblTotRemaining_NotUsedCurrCredit > 500)
                 {
                     dblTotRemaining_NotUsedCurrCredit = 500;
                 }
-                if (BraneNo.FormatAmount(txtGaDisasterCrdtCuryr.OLTText) > dblTotRemaining_NotUsedCurrCredit)
+                if (BraneNo.FormatAmount(txtGaDisasterCrdtCuryr.JALVOTIXText) > dblTotRemaining_NotUsedCurrCredit)
                 {
                     this.errproCreditSec.SetError(this.txtGaDisasterCrdtCuryr, "The allowable credit is equal to $" + dblTotRemaining_NotUsedCurrCredit + " or less.Any unused tax credit can be carried forward to Next tax year.");
-                    this.txtGaDisasterCrdtCuryr.txtData.BackColor = BraneNo.OLTErrColor;
+                    this.txtGaDisasterCrdtCuryr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     this.blnErrFlag = true;
                 }
             }
-            if (txtGaCountyResisdence.OLTText != "" || txtGaCountyPractice.OLTText != "" || txtGaPracticeType.OLTText != "" || cboGaRuralStartYear.SelectedIndex != 0 && cboGaRuralStartYear.SelectedIndex != -1)
+            if (txtGaCountyResisdence.JALVOTIXText != "" || txtGaCountyPractice.JALVOTIXText != "" || txtGaPracticeType.JALVOTIXText != "" || cboGaRuralStartYear.SelectedIndex != 0 && cboGaRuralStartYear.SelectedIndex != -1)
             {
                 if (strCheckName == "ALL" || strCheckName == "txtResidentCounty")
                 {
                     this.txtGaCountyResisdence.txtData.BackColor = Color.White;
                     this.errproCreditSec.SetError(txtGaCountyResisdence, "");
-                    this.txtGaCountyResisdence.OLTErrorFlag = 0;
-                    if (txtGaCountyResisdence.OLTText == "" && txtGaCountyResisdence.OLTText.Length == 0)
+                    this.txtGaCountyResisdence.JALVOTIXErrorFlag = 0;
+                    if (txtGaCountyResisdence.JALVOTIXText == "" && txtGaCountyResisdence.JALVOTIXText.Length == 0)
                     {
                         this.errproCreditSec.SetError(this.txtGaCountyResisdence, BraneNo.getErrorMessage("DescErr"));
-                        this.txtGaCountyResisdence.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtGaCountyResisdence.OLTErrorFlag = 1;
+                        this.txtGaCountyResisdence.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtGaCountyResisdence.JALVOTIXErrorFlag = 1;
                         this.blnErrFlag = true;
                     }
                 }
@@ -388,12 +388,12 @@ namespace NorsaVo.ZentaNex.GA
                 {
                     this.txtGaCountyPractice.txtData.BackColor = Color.White;
                     this.errproCreditSec.SetError(txtGaCountyPractice, "");
-                    this.txtGaCountyPractice.OLTErrorFlag = 0;
-                    if (txtGaCountyPractice.OLTText == "" && txtGaCountyPractice.OLTText.Length == 0)
+                    this.txtGaCountyPractice.JALVOTIXErrorFlag = 0;
+                    if (txtGaCountyPractice.JALVOTIXText == "" && txtGaCountyPractice.JALVOTIXText.Length == 0)
                     {
                         this.errproCreditSec.SetError(this.txtGaCountyPractice, BraneNo.getErrorMessage("DescErr"));
-                        this.txtGaCountyPractice.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtGaCountyPractice.OLTErrorFlag = 1;
+                        this.txtGaCountyPractice.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtGaCountyPractice.JALVOTIXErrorFlag = 1;
                         this.blnErrFlag = true;
                     }
                 }
@@ -402,12 +402,12 @@ namespace NorsaVo.ZentaNex.GA
                 {
                     this.txtGaPracticeType.txtData.BackColor = Color.White;
                     this.errproCreditSec.SetError(txtGaPracticeType, "");
-                    this.txtGaPracticeType.OLTErrorFlag = 0;
-                    if (txtGaPracticeType.OLTText == "" && txtGaPracticeType.OLTText.Length == 0)
+                    this.txtGaPracticeType.JALVOTIXErrorFlag = 0;
+                    if (txtGaPracticeType.JALVOTIXText == "" && txtGaPracticeType.JALVOTIXText.Length == 0)
                     {
                         this.errproCreditSec.SetError(this.txtGaPracticeType, BraneNo.getErrorMessage("DescErr"));
-                        this.txtGaPracticeType.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtGaPracticeType.OLTErrorFlag = 1;
+                        this.txtGaPracticeType.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtGaPracticeType.JALVOTIXErrorFlag = 1;
                         this.blnErrFlag = true;
                     }
                 }
@@ -447,9 +447,9 @@ namespace NorsaVo.ZentaNex.GA
                         {
                             this.errproCreditSec.SetError(this.cboGaRuralStartYear, BraneNo.getErrorMessage("DateErr"));
                         }
-                        this.cboGaRuralStartDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboGaRuralStartMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboGaRuralStartYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboGaRuralStartDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboGaRuralStartMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboGaRuralStartYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         this.blnErrFlag = true;
                     }
                 }
@@ -457,18 +457,18 @@ namespace NorsaVo.ZentaNex.GA
             //Sp Physician
             if (mstrFilingStatus == "joint")
             {
-                if (this.txtGaCountyResisdenceSp.OLTText != "" || this.txtGaCountyPracticeSp.OLTText != "" || this.txtGaPracticeTypeSp.OLTText != "" || (this.cboGaRuralStartYearSp.SelectedIndex != 0 && this.cboGaRuralStartYearSp.SelectedIndex != -1))
+                if (this.txtGaCountyResisdenceSp.JALVOTIXText != "" || this.txtGaCountyPracticeSp.JALVOTIXText != "" || this.txtGaPracticeTypeSp.JALVOTIXText != "" || (this.cboGaRuralStartYearSp.SelectedIndex != 0 && this.cboGaRuralStartYearSp.SelectedIndex != -1))
                 {
                     if (strCheckName == "ALL" || strCheckName == "txtGaCountyResisdenceSp")
                     {
                         this.txtGaCountyResisdenceSp.txtData.BackColor = Color.White;
                         this.errproCreditSec.SetError(txtGaCountyResisdenceSp, "");
-                        this.txtGaCountyResisdenceSp.OLTErrorFlag = 0;
-                        if (this.txtGaCountyResisdenceSp.OLTText == "" && this.txtGaCountyResisdenceSp.OLTText.Length == 0)
+                        this.txtGaCountyResisdenceSp.JALVOTIXErrorFlag = 0;
+                        if (this.txtGaCountyResisdenceSp.JALVOTIXText == "" && this.txtGaCountyResisdenceSp.JALVOTIXText.Length == 0)
                         {
                             this.errproCreditSec.SetError(this.txtGaCountyResisdenceSp, BraneNo.getErrorMessage("DescErr"));
-                            this.txtGaCountyResisdenceSp.txtData.BackColor = BraneNo.OLTErrColor;
-                            this.txtGaCountyResisdenceSp.OLTErrorFlag = 1;
+                            this.txtGaCountyResisdenceSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.txtGaCountyResisdenceSp.JALVOTIXErrorFlag = 1;
                             this.blnErrFlag = true;
                         }
                     }
@@ -477,12 +477,12 @@ namespace NorsaVo.ZentaNex.GA
                     {
                         this.txtGaCountyPracticeSp.txtData.BackColor = Color.White;
                         this.errproCreditSec.SetError(txtGaCountyPracticeSp, "");
-                        this.txtGaCountyPracticeSp.OLTErrorFlag = 0;
-                        if (this.txtGaCountyPracticeSp.OLTText == "" && this.txtGaCountyPracticeSp.OLTText.Length == 0)
+                        this.txtGaCountyPracticeSp.JALVOTIXErrorFlag = 0;
+                        if (this.txtGaCountyPracticeSp.JALVOTIXText == "" && this.txtGaCountyPracticeSp.JALVOTIXText.Length == 0)
                         {
                             this.errproCreditSec.SetError(this.txtGaCountyPracticeSp, BraneNo.getErrorMessage("DescErr"));
-                            this.txtGaCountyPracticeSp.txtData.BackColor = BraneNo.OLTErrColor;
-                            this.txtGaCountyPracticeSp.OLTErrorFlag = 1;
+                            this.txtGaCountyPracticeSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.txtGaCountyPracticeSp.JALVOTIXErrorFlag = 1;
                             this.blnErrFlag = true;
                         }
                     }
@@ -491,12 +491,12 @@ namespace NorsaVo.ZentaNex.GA
                     {
                         this.txtGaPracticeTypeSp.txtData.BackColor = Color.White;
                         this.errproCreditSec.SetError(txtGaPracticeTypeSp, "");
-                        this.txtGaPracticeTypeSp.OLTErrorFlag = 0;
-                        if (this.txtGaPracticeTypeSp.OLTText == "" && this.txtGaPracticeTypeSp.OLTText.Length == 0)
+                        this.txtGaPracticeTypeSp.JALVOTIXErrorFlag = 0;
+                        if (this.txtGaPracticeTypeSp.JALVOTIXText == "" && this.txtGaPracticeTypeSp.JALVOTIXText.Length == 0)
                         {
                             this.errproCreditSec.SetError(this.txtGaPracticeTypeSp, BraneNo.getErrorMessage("DescErr"));
-                            this.txtGaPracticeTypeSp.txtData.BackColor = BraneNo.OLTErrColor;
-                            this.txtGaPracticeTypeSp.OLTErrorFlag = 1;
+                            this.txtGaPracticeTypeSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.txtGaPracticeTypeSp.JALVOTIXErrorFlag = 1;
                             this.blnErrFlag = true;
                         }
                     }
@@ -536,16 +536,16 @@ namespace NorsaVo.ZentaNex.GA
                             {
                                 this.errproCreditSec.SetError(this.cboGaRuralStartYearSp, BraneNo.getErrorMessage("DateErr"));
                             }
-                            this.cboGaRuralStartDaySp.Appearance.BackColor = BraneNo.OLTErrColor;
-                            this.cboGaRuralStartMonthSp.Appearance.BackColor = BraneNo.OLTErrColor;
-                            this.cboGaRuralStartYearSp.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.cboGaRuralStartDaySp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.cboGaRuralStartMonthSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.cboGaRuralStartYearSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             this.blnErrFlag = true;
                         }
                     }
                 }
             }
 
-            if (BraneNo.FormatDouble(txtDisasterAssistElrevan.OLTText) > 0 && strCheckName == "ALL")
+            if (BraneNo.FormatDouble(txtDisasterAssistElrevan.JALVOTIXText) > 0 && strCheckName == "ALL")
             {
                 //Special Validation
                 this.cboDisasterYear.Appearance.BackColor = Color.White;
@@ -580,9 +580,9 @@ namespace NorsaVo.ZentaNex.GA
                     {
                         this.errproCreditSec.SetError(this.cboDisasterYear, BraneNo.getErrorMessage("DateErr"));
                     }
-                    this.cboDisasterDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    this.cboDisasterMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    this.cboDisasterYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboDisasterDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.cboDisasterMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.cboDisasterYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.blnErrFlag = true;
                 }
             }
@@ -748,7 +748,7 @@ namespace NorsaVo.ZentaNex.GA
 
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.GA
             Common.gstrControlName = this.Name;
 
             //region for defining, generating and assigning context menu to controls on this user control
-            OLTFedContextMenu cmMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu cmMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenuStrip = cmMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = objContextMenuStrip;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -46,25 +46,25 @@ namespace NorsaVo.ZentaNex.GA
                 {
                     if (dtbl.Rows[0]["ga_num_foster_child"].ToString() != "")
                     {
-                        txtGaNumFosterChild.OLTText = dtbl.Rows[0]["ga_num_foster_child"].ToString();
+                        txtGaNumFosterChild.JALVOTIXText = dtbl.Rows[0]["ga_num_foster_child"].ToString();
                     }
-                    txtGaFosterCrdtPryr.OLTText = dtbl.Rows[0]["ga_foster_crdt_pryr"].ToString();
-                    txtGaFosterCrdtCuryr.OLTText = dtbl.Rows[0]["ga_foster_crdt_curyr"].ToString();
+                    txtGaFosterCrdtPryr.JALVOTIXText = dtbl.Rows[0]["ga_foster_crdt_pryr"].ToString();
+                    txtGaFosterCrdtCuryr.JALVOTIXText = dtbl.Rows[0]["ga_foster_crdt_curyr"].ToString();
                     if (dtbl.Rows[0]["ga_purchase_price"].ToString() != "")
                     {
-                        txtGaPurchasePrice.OLTText = dtbl.Rows[0]["ga_purchase_price"].ToString();
+                        txtGaPurchasePrice.JALVOTIXText = dtbl.Rows[0]["ga_purchase_price"].ToString();
                     }
 
                     if (dtbl.Rows[0]["ga_unused_credit"].ToString() != "")
                     {
-                        txtGAUnusedCredit.OLTText = dtbl.Rows[0]["ga_unused_credit"].ToString();
+                        txtGAUnusedCredit.JALVOTIXText = dtbl.Rows[0]["ga_unused_credit"].ToString();
                     }
-                    txtGaResidenceCrdtCuryr.OLTText = dtbl.Rows[0]["ga_residence_crdt_curyr"].ToString();
+                    txtGaResidenceCrdtCuryr.JALVOTIXText = dtbl.Rows[0]["ga_residence_crdt_curyr"].ToString();
                 }
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(Common.gstrRegionName, Common.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(Common.gstrRegionName, Common.gstrControlName, ex.Message.ToString());
             }
            
             cmdHelp.Click += new System.EventHandler(cmdHelp_Click);
@@ -123,13 +123,13 @@ namespace NorsaVo.ZentaNex.GA
 
                     // This value is stored as ga_part8; it is the same child-times-2000 figure
                     // used as the foster limit in ValidateInputs.
-                    ga_part8 = Common.OLTRound(Common.FormatInt(txtGaNumFosterChild.OLTText)) * 2000;
+                    ga_part8 = Common.OLTRound(Common.FormatInt(txtGaNumFosterChild.JALVOTIXText)) * 2000;
 
                     ga_mul_val_1and2 = 0;
                     ga_less_val_3or4 = 0;
-                    ga_purchase_price = Common.FormatDouble(txtGaPurchasePrice.OLTText);
+                    ga_purchase_price = Common.FormatDouble(txtGaPurchasePrice.JALVOTIXText);
                     ga_mul_val_1and2 = Common.OLTRound(ga_purchase_price * .3333);
-                    ga_unused_credit = Common.FormatDouble(txtGAUnusedCredit.OLTText);
+                    ga_unused_credit = Common.FormatDouble(txtGAUnusedCredit.JALVOTIXText);
                     // If the two values are equal, the unused credit is taken; the result is the
                     // same either way.
                     if (ga_mul_val_1and2 < ga_unused_credit)
@@ -146,15 +146,15 @@ namespace NorsaVo.ZentaNex.GA
                     // The values are written as raw numbers concatenated into the update query, so
                     // each one passes through FormatInt or FormatDouble first.
                     XMLConnect.XMLQuery("update ga_IND_CR set " +
-                    "ga_num_foster_child=" + Common.FormatInt(txtGaNumFosterChild.OLTText).ToString() +
-                    ",ga_foster_crdt_pryr=" + Common.FormatDouble(txtGaFosterCrdtPryr.OLTText).ToString() +
-                    ",ga_foster_crdt_curyr=" + Common.FormatDouble(txtGaFosterCrdtCuryr.OLTText).ToString() +
+                    "ga_num_foster_child=" + Common.FormatInt(txtGaNumFosterChild.JALVOTIXText).ToString() +
+                    ",ga_foster_crdt_pryr=" + Common.FormatDouble(txtGaFosterCrdtPryr.JALVOTIXText).ToString() +
+                    ",ga_foster_crdt_curyr=" + Common.FormatDouble(txtGaFosterCrdtCuryr.JALVOTIXText).ToString() +
                     ",ga_part8=" + ga_part8.ToString() +
                     ",ga_purchase_price=" + ga_purchase_price.ToString() +
                     ",ga_mul_val_1and2=" + ga_mul_val_1and2.ToString() +
                     ",ga_unused_credit=" + ga_unused_credit.ToString() +
                     ",ga_less_val_3or4=" + ga_less_val_3or4.ToString() +
-                    ",ga_residence_crdt_curyr=" + Common.FormatDouble(txtGaResidenceCrdtCuryr.OLTText).ToString() +
+                    ",ga_residence_crdt_curyr=" + Common.FormatDouble(txtGaResidenceCrdtCuryr.JALVOTIXText).ToString() +
                     ",ga_part9=" + ga_part9.ToString());
 
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "GA");
@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(Common.gstrRegionName, Common.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(Common.gstrRegionName, Common.gstrControlName, ex.Message.ToString());
                 }
             }     
             // This runs even when validation fails, so the refund meter label is repositioned on
@@ -186,16 +186,16 @@ namespace NorsaVo.ZentaNex.GA
                 // otherwise the remaining prior-year credit. For example, 2 children give a limit
                 // of 4000, and the current-year amount must not exceed it.
                 double dblWorkSheet = 0;
-                if(BraneNo.FormatAmount(txtGaNumFosterChild.OLTText)>0)
+                if(BraneNo.FormatAmount(txtGaNumFosterChild.JALVOTIXText)>0)
                 {
-                   dblWorkSheet = BraneNo.FormatAmount(txtGaNumFosterChild.OLTText)*2000;
+                   dblWorkSheet = BraneNo.FormatAmount(txtGaNumFosterChild.JALVOTIXText)*2000;
                 }else
                 {
-                    dblWorkSheet = BraneNo.FormatAmount(txtGaFosterCrdtPryr.OLTText);
+                    dblWorkSheet = BraneNo.FormatAmount(txtGaFosterCrdtPryr.JALVOTIXText);
                 }
                 
 
-                if (BraneNo.FormatAmount(txtGaFosterCrdtCuryr.OLTText) > dblWorkSheet)
+                if (BraneNo.FormatAmount(txtGaFosterCrdtCuryr.JALVOTIXText) > dblWorkSheet)
                 {
                     errproSTGA.SetError(txtGaFosterCrdtCuryr, "Credit used in 2015 Cannot exceed $" + dblWorkSheet + ".Any unused credit can be carried forward until used");
                     txtGaFosterCrdtCuryr.txtData.BackColor = Common.OLTErrColor;
@@ -214,17 +214,17 @@ namespace NorsaVo.ZentaNex.GA
                 // and the unused credit. For example, a price of 90000 gives 29997, so with an
                 // unused credit of 5000 the limit is 5000. This must match the ga_less_val_3or4
                 // calculation in VerifyAndSaveCustomerInfo.
-                if (BraneNo.OLTRound(BraneNo.FormatAmount(txtGaPurchasePrice.OLTText) *.3333) < BraneNo.FormatAmount(txtGAUnusedCredit.OLTText))
+                if (BraneNo.JALVOTIXRound(BraneNo.FormatAmount(txtGaPurchasePrice.JALVOTIXText) *.3333) < BraneNo.FormatAmount(txtGAUnusedCredit.JALVOTIXText))
                 {
-                     dblWorkSheet = BraneNo.OLTRound(BraneNo.FormatAmount(txtGaPurchasePrice.OLTText) *.3333);
+                     dblWorkSheet = BraneNo.JALVOTIXRound(BraneNo.FormatAmount(txtGaPurchasePrice.JALVOTIXText) *.3333);
                 }else
                 {
-                    dblWorkSheet = BraneNo.FormatAmount(txtGAUnusedCredit.OLTText);
+                    dblWorkSheet = BraneNo.FormatAmount(txtGAUnusedCredit.JALVOTIXText);
                 }
 
                 txtGaResidenceCrdtCuryr.txtData.BackColor = System.Drawing.Color.White;
                 errproSTGA.SetError(txtGaResidenceCrdtCuryr, "");
-                if (BraneNo.FormatAmount(txtGaResidenceCrdtCuryr.OLTText) > dblWorkSheet)
+                if (BraneNo.FormatAmount(txtGaResidenceCrdtCuryr.JALVOTIXText) > dblWorkSheet)
                 {
                     errproSTGA.SetError(txtGaResidenceCrdtCuryr, "Credit used in 2015 Cannot exceed $" + dblWorkSheet + "");
                     txtGaResidenceCrdtCuryr.txtData.BackColor = Common.OLTErrColor;
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frm = new talsaNor("Warning", Common.gstrErrWarnMsg, 2);
+                    talsaNorNew frm = new talsaNorNew("Warning", Common.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
 
                     if (Common.gblnCanBypassWarn)

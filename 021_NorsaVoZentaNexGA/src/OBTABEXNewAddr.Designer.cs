@@ -436,8 +436,8 @@ namespace NorsaVo.ZentaNex.GA
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor talsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frmObj = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmObj.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

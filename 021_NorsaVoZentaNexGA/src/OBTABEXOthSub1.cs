@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.ZentaNex.GA
@@ -22,30 +22,30 @@ namespace NorsaVo.ZentaNex.GA
         private bool blnErrFlag = false;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label label15;
-        private OLTTextControl.OLTTxtBox txtHighEduSavPlan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtHighEduSavPlan;
         private System.Windows.Forms.Label lblHighEduSavPlan;
         private System.Windows.Forms.Label lblGeneralInfoHR;
         private System.Windows.Forms.Label lblGeneralInfoHead;
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label lblOtherSub;
-        private OLTTextControl.OLTTxtBox txtOtherSubDesc1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherSubDesc1;
         private System.Windows.Forms.Label label1;
-        private OLTTextControl.OLTTxtBox txtOtherSubElrevan1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherSubElrevan1;
         private System.Windows.Forms.Label lblOtherSubElrevan1;
         private System.Windows.Forms.Label lblOtherSubDesc1;
-        private OLTTextControl.OLTTxtBox txtOtherSubDesc2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherSubDesc2;
         private System.Windows.Forms.Label label4;
-        private OLTTextControl.OLTTxtBox txtOtherSubElrevan2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherSubElrevan2;
         private System.Windows.Forms.Label lblOtherSubElrevan2;
         private System.Windows.Forms.Label lblOtherSubDesc2;
-        private OLTTextControl.OLTTxtBox txtOtherSubDesc3;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherSubDesc3;
         private System.Windows.Forms.Label label7;
-        private OLTTextControl.OLTTxtBox txtOtherSubElrevan3;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherSubElrevan3;
         private System.Windows.Forms.Label lblOtherSubElrevan3;
         private System.Windows.Forms.Label lblOtherSubDesc3;
-        private OLTTextControl.OLTTxtBox txtOtherSubDesc4;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherSubDesc4;
         private System.Windows.Forms.Label label11;
-        private OLTTextControl.OLTTxtBox txtOtherSubElrevan4;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherSubElrevan4;
         private System.Windows.Forms.Label lblOtherSubElrevan4;
         private System.Windows.Forms.Label lblOtherSubDesc4;
         private System.Windows.Forms.ErrorProvider errproSubtractionSec;
@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.GA
         private System.Windows.Forms.Label lblSsBenifits;
         private System.Windows.Forms.Label lblGaIntDivObl;
         private System.Windows.Forms.Label lblDlr11;
-        private OLTTextControl.OLTTxtBox txtGaSubNolCarryPryr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGaSubNolCarryPryr;
         private System.Windows.Forms.Label label5;
 
 
@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.GA
             // The name is stored before loading so any logged load exception is tagged with this
             // screen.
             BraneNo.gstrControlName = this.Name;
-            var cs = new OLTFedContextMenu();
+            var cs = new JALVOTIXFedContextMenu();
             var csmnu = cs.GenerateIndivContextMenu();
             ContextMenuStrip = csmnu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     if (dtbl_Screen.Rows[0]["ga_high_edu_sav_plan"].ToString() != "")
                     {
-                        txtHighEduSavPlan.OLTText = dtbl_Screen.Rows[0]["ga_high_edu_sav_plan"].ToString();
+                        txtHighEduSavPlan.JALVOTIXText = dtbl_Screen.Rows[0]["ga_high_edu_sav_plan"].ToString();
                     }
                     if (dtbl_Screen.Rows[0]["ga_int_us_obl"].ToString() != "")
                     {
@@ -132,15 +132,15 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     if (dtbl_Screen.Rows[0]["ga_sub_nol_carry_pryr"].ToString() != "")
                     {
-                        txtGaSubNolCarryPryr.OLTText = dtbl_Screen.Rows[0]["ga_sub_nol_carry_pryr"].ToString();
+                        txtGaSubNolCarryPryr.JALVOTIXText = dtbl_Screen.Rows[0]["ga_sub_nol_carry_pryr"].ToString();
                     }
                     if (dtbl_Screen.Rows[0]["ga_oth_subtractions_desc1"].ToString() != "")
                     {
-                        txtOtherSubDesc1.OLTText = dtbl_Screen.Rows[0]["ga_oth_subtractions_desc1"].ToString();
+                        txtOtherSubDesc1.JALVOTIXText = dtbl_Screen.Rows[0]["ga_oth_subtractions_desc1"].ToString();
                     }
                     if (dtbl_Screen.Rows[0]["ga_oth_subtractions1"].ToString() != "")
                     {
-                        txtOtherSubElrevan1.OLTText = dtbl_Screen.Rows[0]["ga_oth_subtractions1"].ToString();
+                        txtOtherSubElrevan1.JALVOTIXText = dtbl_Screen.Rows[0]["ga_oth_subtractions1"].ToString();
                         // Only the first amount drives the GA-4562 switch. With an amount above 0
                         // and the stored description exactly "Depreciation", the description box
                         // is hidden and the fixed label is shown in its place.
@@ -160,57 +160,57 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     if (dtbl_Screen.Rows[0]["ga_oth_subtractions2"].ToString() != "")
                     {
-                        txtOtherSubElrevan2.OLTText = dtbl_Screen.Rows[0]["ga_oth_subtractions2"].ToString();
+                        txtOtherSubElrevan2.JALVOTIXText = dtbl_Screen.Rows[0]["ga_oth_subtractions2"].ToString();
                     }
                     if (dtbl_Screen.Rows[0]["ga_oth_subtractions3"].ToString() != "")
                     {
-                        txtOtherSubElrevan3.OLTText = dtbl_Screen.Rows[0]["ga_oth_subtractions3"].ToString();
+                        txtOtherSubElrevan3.JALVOTIXText = dtbl_Screen.Rows[0]["ga_oth_subtractions3"].ToString();
                     }
                     if (dtbl_Screen.Rows[0]["ga_oth_subtractions4"].ToString() != "")
                     {
-                        txtOtherSubElrevan4.OLTText = dtbl_Screen.Rows[0]["ga_oth_subtractions4"].ToString();
+                        txtOtherSubElrevan4.JALVOTIXText = dtbl_Screen.Rows[0]["ga_oth_subtractions4"].ToString();
                     }
                     if (dtbl_Screen.Rows[0]["ga_oth_subtractions_desc1"].ToString() != "")
                     {
-                        txtOtherSubDesc1.OLTText = dtbl_Screen.Rows[0]["ga_oth_subtractions_desc1"].ToString();
+                        txtOtherSubDesc1.JALVOTIXText = dtbl_Screen.Rows[0]["ga_oth_subtractions_desc1"].ToString();
                     }
                     if (dtbl_Screen.Rows[0]["ga_oth_subtractions_desc3"].ToString() != "")
                     {
-                        txtOtherSubDesc3.OLTText = dtbl_Screen.Rows[0]["ga_oth_subtractions_desc3"].ToString();
+                        txtOtherSubDesc3.JALVOTIXText = dtbl_Screen.Rows[0]["ga_oth_subtractions_desc3"].ToString();
                     }
                     if (dtbl_Screen.Rows[0]["ga_oth_subtractions_desc2"].ToString() != "")
                     {
-                        txtOtherSubDesc2.OLTText = dtbl_Screen.Rows[0]["ga_oth_subtractions_desc2"].ToString();
+                        txtOtherSubDesc2.JALVOTIXText = dtbl_Screen.Rows[0]["ga_oth_subtractions_desc2"].ToString();
                     }
                     if (dtbl_Screen.Rows[0]["ga_oth_subtractions_desc4"].ToString() != "")
                     {
-                        txtOtherSubDesc4.OLTText = dtbl_Screen.Rows[0]["ga_oth_subtractions_desc4"].ToString();
+                        txtOtherSubDesc4.JALVOTIXText = dtbl_Screen.Rows[0]["ga_oth_subtractions_desc4"].ToString();
                     }
                 }
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             // This runs after loading, so it tests the loaded text. Because of the else-if chain
             // only the first matching row is locked. If loading failed, all descriptions are empty
             // and nothing is locked.
-            if (txtOtherSubDesc1.OLTText == "OTHER STATE REFUNDS")
+            if (txtOtherSubDesc1.JALVOTIXText == "OTHER STATE REFUNDS")
             {
                 txtOtherSubDesc1.Enabled = false;
                 txtOtherSubElrevan1.Enabled = false;
             }
-            else if (txtOtherSubDesc2.OLTText == "OTHER STATE REFUNDS")
+            else if (txtOtherSubDesc2.JALVOTIXText == "OTHER STATE REFUNDS")
             {
                 txtOtherSubDesc2.Enabled = false;
                 txtOtherSubElrevan2.Enabled = false;
             }
-            else if (txtOtherSubDesc3.OLTText == "OTHER STATE REFUNDS")
+            else if (txtOtherSubDesc3.JALVOTIXText == "OTHER STATE REFUNDS")
             {
                 txtOtherSubDesc3.Enabled = false;
                 txtOtherSubElrevan3.Enabled = false;
             }
-            else if (txtOtherSubDesc4.OLTText == "OTHER STATE REFUNDS")
+            else if (txtOtherSubDesc4.JALVOTIXText == "OTHER STATE REFUNDS")
             {
                 txtOtherSubDesc4.Enabled = false;
                 txtOtherSubElrevan4.Enabled = false;
@@ -294,14 +294,14 @@ namespace NorsaVo.ZentaNex.GA
                     // Amounts go into the statement unquoted, so each must be plain numeric text.
                     // Descriptions are quoted after Formatdescription. A zero amount is still
                     // written as 0.
-                    XMLConnect.XMLQuery("update ga_schd1 set ga_high_edu_sav_plan=" + txtHighEduSavPlan.OLTText +
-                        ",ga_sub_nol_carry_pryr=" + txtGaSubNolCarryPryr.OLTText +
-                        ",ga_oth_subtractions1=" + txtOtherSubElrevan1.OLTText + ",ga_oth_subtractions2=" + txtOtherSubElrevan2.OLTText +
-                        ",ga_oth_subtractions3=" + txtOtherSubElrevan3.OLTText + ",ga_oth_subtractions4=" + txtOtherSubElrevan4.OLTText +
-                        ",ga_oth_subtractions_desc1='" + BraneNo.Formatdescription(txtOtherSubDesc1.OLTText)+
-                        "',ga_oth_subtractions_desc2='" + BraneNo.Formatdescription(txtOtherSubDesc2.OLTText)+
-                        "',ga_oth_subtractions_desc3='" + BraneNo.Formatdescription(txtOtherSubDesc3.OLTText) +
-                        "',ga_oth_subtractions_desc4='" + BraneNo.Formatdescription(txtOtherSubDesc4.OLTText) + "'");
+                    XMLConnect.XMLQuery("update ga_schd1 set ga_high_edu_sav_plan=" + txtHighEduSavPlan.JALVOTIXText +
+                        ",ga_sub_nol_carry_pryr=" + txtGaSubNolCarryPryr.JALVOTIXText +
+                        ",ga_oth_subtractions1=" + txtOtherSubElrevan1.JALVOTIXText + ",ga_oth_subtractions2=" + txtOtherSubElrevan2.JALVOTIXText +
+                        ",ga_oth_subtractions3=" + txtOtherSubElrevan3.JALVOTIXText + ",ga_oth_subtractions4=" + txtOtherSubElrevan4.JALVOTIXText +
+                        ",ga_oth_subtractions_desc1='" + BraneNo.Formatdescription(txtOtherSubDesc1.JALVOTIXText)+
+                        "',ga_oth_subtractions_desc2='" + BraneNo.Formatdescription(txtOtherSubDesc2.JALVOTIXText)+
+                        "',ga_oth_subtractions_desc3='" + BraneNo.Formatdescription(txtOtherSubDesc3.JALVOTIXText) +
+                        "',ga_oth_subtractions_desc4='" + BraneNo.Formatdescription(txtOtherSubDesc4.JALVOTIXText) + "'");
                     // The refund meter and history are updated only after the update returns. An
                     // exception skips both and is only logged, so navigation still proceeds.
                     CalculateRefundMeter();
@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
 
@@ -328,15 +328,15 @@ namespace NorsaVo.ZentaNex.GA
             {
                 txtOtherSubDesc1.txtData.BackColor = Color.White;
                 errproSubtractionSec.SetError(txtOtherSubDesc1, "");
-                txtOtherSubDesc1.OLTErrorFlag = 0;
+                txtOtherSubDesc1.JALVOTIXErrorFlag = 0;
 
                 // Rule: an amount above 0 needs a description. For example, 250 with an empty
                 // description is an error.
-                if (BraneNo.FormatDouble(txtOtherSubElrevan1.OLTText) > 0 && txtOtherSubDesc1.OLTText == "")
+                if (BraneNo.FormatDouble(txtOtherSubElrevan1.JALVOTIXText) > 0 && txtOtherSubDesc1.JALVOTIXText == "")
                 {
                     errproSubtractionSec.SetError(txtOtherSubDesc1, BraneNo.getErrorMessage("DescErr"));
-                    txtOtherSubDesc1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherSubDesc1.OLTErrorFlag = 1;
+                    txtOtherSubDesc1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherSubDesc1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -347,14 +347,14 @@ namespace NorsaVo.ZentaNex.GA
             {
                 txtOtherSubElrevan1.txtData.BackColor = Color.White;
                 errproSubtractionSec.SetError(txtOtherSubElrevan1, "");
-                txtOtherSubElrevan1.OLTErrorFlag = 0;
+                txtOtherSubElrevan1.JALVOTIXErrorFlag = 0;
                 // Rule: a non-empty description needs an amount other than 0. A negative amount
                 // passes both checks, because only == 0 is tested here.
-                if (BraneNo.FormatDouble(txtOtherSubElrevan1.OLTText) == 0 && txtOtherSubDesc1.OLTText.Length > 0)
+                if (BraneNo.FormatDouble(txtOtherSubElrevan1.JALVOTIXText) == 0 && txtOtherSubDesc1.JALVOTIXText.Length > 0)
                 {
                     errproSubtractionSec.SetError(txtOtherSubElrevan1, "Amount value should be greater than 0.");
-                    txtOtherSubElrevan1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherSubElrevan1.OLTErrorFlag = 1;
+                    txtOtherSubElrevan1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherSubElrevan1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
 
                 }
@@ -366,13 +366,13 @@ namespace NorsaVo.ZentaNex.GA
             {
                 txtOtherSubDesc2.txtData.BackColor = Color.White;
                 errproSubtractionSec.SetError(txtOtherSubDesc2, "");
-                txtOtherSubDesc2.OLTErrorFlag = 0;
+                txtOtherSubDesc2.JALVOTIXErrorFlag = 0;
 
-                if (BraneNo.FormatDouble(txtOtherSubElrevan2.OLTText) > 0 && txtOtherSubDesc2.OLTText == "")
+                if (BraneNo.FormatDouble(txtOtherSubElrevan2.JALVOTIXText) > 0 && txtOtherSubDesc2.JALVOTIXText == "")
                 {
                     errproSubtractionSec.SetError(txtOtherSubDesc2, BraneNo.getErrorMessage("DescErr"));
-                    txtOtherSubDesc2.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherSubDesc2.OLTErrorFlag = 1;
+                    txtOtherSubDesc2.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherSubDesc2.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -383,12 +383,12 @@ namespace NorsaVo.ZentaNex.GA
             {
                 txtOtherSubElrevan2.txtData.BackColor = Color.White;
                 errproSubtractionSec.SetError(txtOtherSubElrevan2, "");
-                txtOtherSubElrevan2.OLTErrorFlag = 0;
-                if (BraneNo.FormatDouble(txtOtherSubElrevan2.OLTText) == 0 && txtOtherSubDesc2.OLTText.Length > 0)
+                txtOtherSubElrevan2.JALVOTIXErrorFlag = 0;
+                if (BraneNo.FormatDouble(txtOtherSubElrevan2.JALVOTIXText) == 0 && txtOtherSubDesc2.JALVOTIXText.Length > 0)
                 {
                     errproSubtractionSec.SetError(txtOtherSubElrevan2, "Amount value should be greater than 0.");
-                    txtOtherSubElrevan2.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherSubElrevan2.OLTErrorFlag = 1;
+                    txtOtherSubElrevan2.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherSubElrevan2.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
 
                 }
@@ -400,13 +400,13 @@ namespace NorsaVo.ZentaNex.GA
             {
                 txtOtherSubDesc3.txtData.BackColor = Color.White;
                 errproSubtractionSec.SetError(txtOtherSubDesc3, "");
-                txtOtherSubDesc3.OLTErrorFlag = 0;
+                txtOtherSubDesc3.JALVOTIXErrorFlag = 0;
 
-                if (BraneNo.FormatDouble(txtOtherSubElrevan3.OLTText) > 0 && txtOtherSubDesc3.OLTText == "")
+                if (BraneNo.FormatDouble(txtOtherSubElrevan3.JALVOTIXText) > 0 && txtOtherSubDesc3.JALVOTIXText == "")
                 {
                     errproSubtractionSec.SetError(txtOtherSubDesc3, BraneNo.getErrorMessage("DescErr"));
-                    txtOtherSubDesc3.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherSubDesc3.OLTErrorFlag = 1;
+                    txtOtherSubDesc3.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherSubDesc3.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -417,12 +417,12 @@ namespace NorsaVo.ZentaNex.GA
             {
                 txtOtherSubElrevan3.txtData.BackColor = Color.White;
                 errproSubtractionSec.SetError(txtOtherSubElrevan3, "");
-                txtOtherSubElrevan3.OLTErrorFlag = 0;
-                if (BraneNo.FormatDouble(txtOtherSubElrevan3.OLTText) == 0 && txtOtherSubDesc3.OLTText.Length > 0)
+                txtOtherSubElrevan3.JALVOTIXErrorFlag = 0;
+                if (BraneNo.FormatDouble(txtOtherSubElrevan3.JALVOTIXText) == 0 && txtOtherSubDesc3.JALVOTIXText.Length > 0)
                 {
                     errproSubtractionSec.SetError(txtOtherSubElrevan3, "Amount value should be greater than 0.");
-                    txtOtherSubElrevan3.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherSubElrevan3.OLTErrorFlag = 1;
+                    txtOtherSubElrevan3.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherSubElrevan3.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
 
                 }
@@ -434,13 +434,13 @@ namespace NorsaVo.ZentaNex.GA
             {
                 txtOtherSubDesc4.txtData.BackColor = Color.White;
                 errproSubtractionSec.SetError(txtOtherSubDesc4, "");
-                txtOtherSubDesc4.OLTErrorFlag = 0;
+                txtOtherSubDesc4.JALVOTIXErrorFlag = 0;
 
-                if (BraneNo.FormatDouble(txtOtherSubElrevan4.OLTText) > 0 && txtOtherSubDesc4.OLTText == "")
+                if (BraneNo.FormatDouble(txtOtherSubElrevan4.JALVOTIXText) > 0 && txtOtherSubDesc4.JALVOTIXText == "")
                 {
                     errproSubtractionSec.SetError(txtOtherSubDesc4, BraneNo.getErrorMessage("DescErr"));
-                    txtOtherSubDesc4.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherSubDesc4.OLTErrorFlag = 1;
+                    txtOtherSubDesc4.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherSubDesc4.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -451,12 +451,12 @@ namespace NorsaVo.ZentaNex.GA
             {
                 txtOtherSubElrevan4.txtData.BackColor = Color.White;
                 errproSubtractionSec.SetError(txtOtherSubElrevan4, "");
-                txtOtherSubElrevan4.OLTErrorFlag = 0;
-                if (BraneNo.FormatDouble(txtOtherSubElrevan4.OLTText) == 0 && txtOtherSubDesc4.OLTText.Length > 0)
+                txtOtherSubElrevan4.JALVOTIXErrorFlag = 0;
+                if (BraneNo.FormatDouble(txtOtherSubElrevan4.JALVOTIXText) == 0 && txtOtherSubDesc4.JALVOTIXText.Length > 0)
                 {
                     errproSubtractionSec.SetError(txtOtherSubElrevan4, "Amount value should be greater than 0.");
-                    txtOtherSubElrevan4.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOtherSubElrevan4.OLTErrorFlag = 1;
+                    txtOtherSubElrevan4.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtOtherSubElrevan4.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
 
                 }
@@ -598,7 +598,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag == true)
                 {
-                    var OLTWARN = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    var OLTWARN = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     OLTWARN.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {
@@ -663,30 +663,30 @@ namespace NorsaVo.ZentaNex.GA
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             this.label15 = new System.Windows.Forms.Label();
-            this.txtHighEduSavPlan = new OLTTextControl.OLTTxtBox();
+            this.txtHighEduSavPlan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblHighEduSavPlan = new System.Windows.Forms.Label();
             this.lblGeneralInfoHR = new System.Windows.Forms.Label();
             this.lblGeneralInfoHead = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.lblOtherSub = new System.Windows.Forms.Label();
-            this.txtOtherSubDesc1 = new OLTTextControl.OLTTxtBox();
+            this.txtOtherSubDesc1 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtOtherSubElrevan1 = new OLTTextControl.OLTTxtBox();
+            this.txtOtherSubElrevan1 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblOtherSubElrevan1 = new System.Windows.Forms.Label();
             this.lblOtherSubDesc1 = new System.Windows.Forms.Label();
-            this.txtOtherSubDesc2 = new OLTTextControl.OLTTxtBox();
+            this.txtOtherSubDesc2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtOtherSubElrevan2 = new OLTTextControl.OLTTxtBox();
+            this.txtOtherSubElrevan2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblOtherSubElrevan2 = new System.Windows.Forms.Label();
             this.lblOtherSubDesc2 = new System.Windows.Forms.Label();
-            this.txtOtherSubDesc3 = new OLTTextControl.OLTTxtBox();
+            this.txtOtherSubDesc3 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtOtherSubElrevan3 = new OLTTextControl.OLTTxtBox();
+            this.txtOtherSubElrevan3 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblOtherSubElrevan3 = new System.Windows.Forms.Label();
             this.lblOtherSubDesc3 = new System.Windows.Forms.Label();
-            this.txtOtherSubDesc4 = new OLTTextControl.OLTTxtBox();
+            this.txtOtherSubDesc4 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label11 = new System.Windows.Forms.Label();
-            this.txtOtherSubElrevan4 = new OLTTextControl.OLTTxtBox();
+            this.txtOtherSubElrevan4 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblOtherSubElrevan4 = new System.Windows.Forms.Label();
             this.lblOtherSubDesc4 = new System.Windows.Forms.Label();
             this.errproSubtractionSec = new System.Windows.Forms.ErrorProvider(this.components);
@@ -700,7 +700,7 @@ namespace NorsaVo.ZentaNex.GA
             this.lblGaIntDivObl = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.lblDlr11 = new System.Windows.Forms.Label();
-            this.txtGaSubNolCarryPryr = new OLTTextControl.OLTTxtBox();
+            this.txtGaSubNolCarryPryr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             ((System.ComponentModel.ISupportInitialize)(this.errproSubtractionSec)).BeginInit();
             this.SuspendLayout();
             // 
@@ -720,16 +720,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtHighEduSavPlan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtHighEduSavPlan.Location = new System.Drawing.Point(457, 66);
             this.txtHighEduSavPlan.Name = "txtHighEduSavPlan";
-            this.txtHighEduSavPlan.OLTBackColor = System.Drawing.Color.White;
-            this.txtHighEduSavPlan.OLTErrorFlag = 0;
-            this.txtHighEduSavPlan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtHighEduSavPlan.OLTMaxlength = 11;
-            this.txtHighEduSavPlan.OLTReadOnly = false;
-            this.txtHighEduSavPlan.OLTShowAsLabel = false;
-            this.txtHighEduSavPlan.OLTText = "0";
-            this.txtHighEduSavPlan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtHighEduSavPlan.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtHighEduSavPlan.OLTUpperCase = true;
+            this.txtHighEduSavPlan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtHighEduSavPlan.JALVOTIXErrorFlag = 0;
+            this.txtHighEduSavPlan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtHighEduSavPlan.JALVOTIXMaxlength = 11;
+            this.txtHighEduSavPlan.JALVOTIXReadOnly = false;
+            this.txtHighEduSavPlan.JALVOTIXShowAsLabel = false;
+            this.txtHighEduSavPlan.JALVOTIXText = "0";
+            this.txtHighEduSavPlan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtHighEduSavPlan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtHighEduSavPlan.JALVOTIXUpperCase = true;
             this.txtHighEduSavPlan.Size = new System.Drawing.Size(114, 19);
             this.txtHighEduSavPlan.TabIndex = 1;
             this.txtHighEduSavPlan.Tag = "1001007";
@@ -798,16 +798,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtOtherSubDesc1.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherSubDesc1.Location = new System.Drawing.Point(117, 188);
             this.txtOtherSubDesc1.Name = "txtOtherSubDesc1";
-            this.txtOtherSubDesc1.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherSubDesc1.OLTErrorFlag = 0;
-            this.txtOtherSubDesc1.OLTInitialValue = OLTTextControl.InitialValueType.Empty;
-            this.txtOtherSubDesc1.OLTMaxlength = 50;
-            this.txtOtherSubDesc1.OLTReadOnly = false;
-            this.txtOtherSubDesc1.OLTShowAsLabel = false;
-            this.txtOtherSubDesc1.OLTText = "";
-            this.txtOtherSubDesc1.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOtherSubDesc1.OLTTextBoxType = OLTTextControl.TextBoxType.Text;
-            this.txtOtherSubDesc1.OLTUpperCase = true;
+            this.txtOtherSubDesc1.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherSubDesc1.JALVOTIXErrorFlag = 0;
+            this.txtOtherSubDesc1.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtOtherSubDesc1.JALVOTIXMaxlength = 50;
+            this.txtOtherSubDesc1.JALVOTIXReadOnly = false;
+            this.txtOtherSubDesc1.JALVOTIXShowAsLabel = false;
+            this.txtOtherSubDesc1.JALVOTIXText = "";
+            this.txtOtherSubDesc1.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOtherSubDesc1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Text;
+            this.txtOtherSubDesc1.JALVOTIXUpperCase = true;
             this.txtOtherSubDesc1.Size = new System.Drawing.Size(185, 19);
             this.txtOtherSubDesc1.TabIndex = 4;
             this.txtOtherSubDesc1.Tag = "1001007";
@@ -828,16 +828,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtOtherSubElrevan1.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherSubElrevan1.Location = new System.Drawing.Point(457, 188);
             this.txtOtherSubElrevan1.Name = "txtOtherSubElrevan1";
-            this.txtOtherSubElrevan1.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherSubElrevan1.OLTErrorFlag = 0;
-            this.txtOtherSubElrevan1.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOtherSubElrevan1.OLTMaxlength = 11;
-            this.txtOtherSubElrevan1.OLTReadOnly = false;
-            this.txtOtherSubElrevan1.OLTShowAsLabel = false;
-            this.txtOtherSubElrevan1.OLTText = "0";
-            this.txtOtherSubElrevan1.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOtherSubElrevan1.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtOtherSubElrevan1.OLTUpperCase = true;
+            this.txtOtherSubElrevan1.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherSubElrevan1.JALVOTIXErrorFlag = 0;
+            this.txtOtherSubElrevan1.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOtherSubElrevan1.JALVOTIXMaxlength = 11;
+            this.txtOtherSubElrevan1.JALVOTIXReadOnly = false;
+            this.txtOtherSubElrevan1.JALVOTIXShowAsLabel = false;
+            this.txtOtherSubElrevan1.JALVOTIXText = "0";
+            this.txtOtherSubElrevan1.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOtherSubElrevan1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtOtherSubElrevan1.JALVOTIXUpperCase = true;
             this.txtOtherSubElrevan1.Size = new System.Drawing.Size(114, 19);
             this.txtOtherSubElrevan1.TabIndex = 5;
             this.txtOtherSubElrevan1.Tag = "1001007";
@@ -869,16 +869,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtOtherSubDesc2.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherSubDesc2.Location = new System.Drawing.Point(117, 216);
             this.txtOtherSubDesc2.Name = "txtOtherSubDesc2";
-            this.txtOtherSubDesc2.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherSubDesc2.OLTErrorFlag = 0;
-            this.txtOtherSubDesc2.OLTInitialValue = OLTTextControl.InitialValueType.Empty;
-            this.txtOtherSubDesc2.OLTMaxlength = 50;
-            this.txtOtherSubDesc2.OLTReadOnly = false;
-            this.txtOtherSubDesc2.OLTShowAsLabel = false;
-            this.txtOtherSubDesc2.OLTText = "";
-            this.txtOtherSubDesc2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOtherSubDesc2.OLTTextBoxType = OLTTextControl.TextBoxType.Text;
-            this.txtOtherSubDesc2.OLTUpperCase = true;
+            this.txtOtherSubDesc2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherSubDesc2.JALVOTIXErrorFlag = 0;
+            this.txtOtherSubDesc2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtOtherSubDesc2.JALVOTIXMaxlength = 50;
+            this.txtOtherSubDesc2.JALVOTIXReadOnly = false;
+            this.txtOtherSubDesc2.JALVOTIXShowAsLabel = false;
+            this.txtOtherSubDesc2.JALVOTIXText = "";
+            this.txtOtherSubDesc2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOtherSubDesc2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Text;
+            this.txtOtherSubDesc2.JALVOTIXUpperCase = true;
             this.txtOtherSubDesc2.Size = new System.Drawing.Size(185, 19);
             this.txtOtherSubDesc2.TabIndex = 6;
             this.txtOtherSubDesc2.Tag = "1001007";
@@ -899,16 +899,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtOtherSubElrevan2.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherSubElrevan2.Location = new System.Drawing.Point(457, 216);
             this.txtOtherSubElrevan2.Name = "txtOtherSubElrevan2";
-            this.txtOtherSubElrevan2.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherSubElrevan2.OLTErrorFlag = 0;
-            this.txtOtherSubElrevan2.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOtherSubElrevan2.OLTMaxlength = 11;
-            this.txtOtherSubElrevan2.OLTReadOnly = false;
-            this.txtOtherSubElrevan2.OLTShowAsLabel = false;
-            this.txtOtherSubElrevan2.OLTText = "0";
-            this.txtOtherSubElrevan2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOtherSubElrevan2.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtOtherSubElrevan2.OLTUpperCase = true;
+            this.txtOtherSubElrevan2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherSubElrevan2.JALVOTIXErrorFlag = 0;
+            this.txtOtherSubElrevan2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOtherSubElrevan2.JALVOTIXMaxlength = 11;
+            this.txtOtherSubElrevan2.JALVOTIXReadOnly = false;
+            this.txtOtherSubElrevan2.JALVOTIXShowAsLabel = false;
+            this.txtOtherSubElrevan2.JALVOTIXText = "0";
+            this.txtOtherSubElrevan2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOtherSubElrevan2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtOtherSubElrevan2.JALVOTIXUpperCase = true;
             this.txtOtherSubElrevan2.Size = new System.Drawing.Size(114, 19);
             this.txtOtherSubElrevan2.TabIndex = 7;
             this.txtOtherSubElrevan2.Tag = "1001007";
@@ -940,16 +940,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtOtherSubDesc3.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherSubDesc3.Location = new System.Drawing.Point(117, 244);
             this.txtOtherSubDesc3.Name = "txtOtherSubDesc3";
-            this.txtOtherSubDesc3.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherSubDesc3.OLTErrorFlag = 0;
-            this.txtOtherSubDesc3.OLTInitialValue = OLTTextControl.InitialValueType.Empty;
-            this.txtOtherSubDesc3.OLTMaxlength = 50;
-            this.txtOtherSubDesc3.OLTReadOnly = false;
-            this.txtOtherSubDesc3.OLTShowAsLabel = false;
-            this.txtOtherSubDesc3.OLTText = "";
-            this.txtOtherSubDesc3.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOtherSubDesc3.OLTTextBoxType = OLTTextControl.TextBoxType.Text;
-            this.txtOtherSubDesc3.OLTUpperCase = true;
+            this.txtOtherSubDesc3.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherSubDesc3.JALVOTIXErrorFlag = 0;
+            this.txtOtherSubDesc3.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtOtherSubDesc3.JALVOTIXMaxlength = 50;
+            this.txtOtherSubDesc3.JALVOTIXReadOnly = false;
+            this.txtOtherSubDesc3.JALVOTIXShowAsLabel = false;
+            this.txtOtherSubDesc3.JALVOTIXText = "";
+            this.txtOtherSubDesc3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOtherSubDesc3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Text;
+            this.txtOtherSubDesc3.JALVOTIXUpperCase = true;
             this.txtOtherSubDesc3.Size = new System.Drawing.Size(185, 19);
             this.txtOtherSubDesc3.TabIndex = 8;
             this.txtOtherSubDesc3.Tag = "1001007";
@@ -970,16 +970,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtOtherSubElrevan3.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherSubElrevan3.Location = new System.Drawing.Point(457, 244);
             this.txtOtherSubElrevan3.Name = "txtOtherSubElrevan3";
-            this.txtOtherSubElrevan3.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherSubElrevan3.OLTErrorFlag = 0;
-            this.txtOtherSubElrevan3.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOtherSubElrevan3.OLTMaxlength = 11;
-            this.txtOtherSubElrevan3.OLTReadOnly = false;
-            this.txtOtherSubElrevan3.OLTShowAsLabel = false;
-            this.txtOtherSubElrevan3.OLTText = "0";
-            this.txtOtherSubElrevan3.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOtherSubElrevan3.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtOtherSubElrevan3.OLTUpperCase = true;
+            this.txtOtherSubElrevan3.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherSubElrevan3.JALVOTIXErrorFlag = 0;
+            this.txtOtherSubElrevan3.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOtherSubElrevan3.JALVOTIXMaxlength = 11;
+            this.txtOtherSubElrevan3.JALVOTIXReadOnly = false;
+            this.txtOtherSubElrevan3.JALVOTIXShowAsLabel = false;
+            this.txtOtherSubElrevan3.JALVOTIXText = "0";
+            this.txtOtherSubElrevan3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOtherSubElrevan3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtOtherSubElrevan3.JALVOTIXUpperCase = true;
             this.txtOtherSubElrevan3.Size = new System.Drawing.Size(114, 19);
             this.txtOtherSubElrevan3.TabIndex = 9;
             this.txtOtherSubElrevan3.Tag = "1001007";
@@ -1011,16 +1011,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtOtherSubDesc4.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherSubDesc4.Location = new System.Drawing.Point(117, 272);
             this.txtOtherSubDesc4.Name = "txtOtherSubDesc4";
-            this.txtOtherSubDesc4.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherSubDesc4.OLTErrorFlag = 0;
-            this.txtOtherSubDesc4.OLTInitialValue = OLTTextControl.InitialValueType.Empty;
-            this.txtOtherSubDesc4.OLTMaxlength = 50;
-            this.txtOtherSubDesc4.OLTReadOnly = false;
-            this.txtOtherSubDesc4.OLTShowAsLabel = false;
-            this.txtOtherSubDesc4.OLTText = "";
-            this.txtOtherSubDesc4.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOtherSubDesc4.OLTTextBoxType = OLTTextControl.TextBoxType.Text;
-            this.txtOtherSubDesc4.OLTUpperCase = true;
+            this.txtOtherSubDesc4.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherSubDesc4.JALVOTIXErrorFlag = 0;
+            this.txtOtherSubDesc4.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtOtherSubDesc4.JALVOTIXMaxlength = 50;
+            this.txtOtherSubDesc4.JALVOTIXReadOnly = false;
+            this.txtOtherSubDesc4.JALVOTIXShowAsLabel = false;
+            this.txtOtherSubDesc4.JALVOTIXText = "";
+            this.txtOtherSubDesc4.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOtherSubDesc4.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Text;
+            this.txtOtherSubDesc4.JALVOTIXUpperCase = true;
             this.txtOtherSubDesc4.Size = new System.Drawing.Size(185, 19);
             this.txtOtherSubDesc4.TabIndex = 10;
             this.txtOtherSubDesc4.Tag = "1001007";
@@ -1041,16 +1041,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtOtherSubElrevan4.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherSubElrevan4.Location = new System.Drawing.Point(457, 272);
             this.txtOtherSubElrevan4.Name = "txtOtherSubElrevan4";
-            this.txtOtherSubElrevan4.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherSubElrevan4.OLTErrorFlag = 0;
-            this.txtOtherSubElrevan4.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOtherSubElrevan4.OLTMaxlength = 11;
-            this.txtOtherSubElrevan4.OLTReadOnly = false;
-            this.txtOtherSubElrevan4.OLTShowAsLabel = false;
-            this.txtOtherSubElrevan4.OLTText = "0";
-            this.txtOtherSubElrevan4.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOtherSubElrevan4.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtOtherSubElrevan4.OLTUpperCase = true;
+            this.txtOtherSubElrevan4.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherSubElrevan4.JALVOTIXErrorFlag = 0;
+            this.txtOtherSubElrevan4.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOtherSubElrevan4.JALVOTIXMaxlength = 11;
+            this.txtOtherSubElrevan4.JALVOTIXReadOnly = false;
+            this.txtOtherSubElrevan4.JALVOTIXShowAsLabel = false;
+            this.txtOtherSubElrevan4.JALVOTIXText = "0";
+            this.txtOtherSubElrevan4.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOtherSubElrevan4.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtOtherSubElrevan4.JALVOTIXUpperCase = true;
             this.txtOtherSubElrevan4.Size = new System.Drawing.Size(114, 19);
             this.txtOtherSubElrevan4.TabIndex = 11;
             this.txtOtherSubElrevan4.Tag = "1001007";
@@ -1205,16 +1205,16 @@ namespace NorsaVo.ZentaNex.GA
             this.txtGaSubNolCarryPryr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGaSubNolCarryPryr.Location = new System.Drawing.Point(457, 126);
             this.txtGaSubNolCarryPryr.Name = "txtGaSubNolCarryPryr";
-            this.txtGaSubNolCarryPryr.OLTBackColor = System.Drawing.Color.White;
-            this.txtGaSubNolCarryPryr.OLTErrorFlag = 0;
-            this.txtGaSubNolCarryPryr.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtGaSubNolCarryPryr.OLTMaxlength = 11;
-            this.txtGaSubNolCarryPryr.OLTReadOnly = false;
-            this.txtGaSubNolCarryPryr.OLTShowAsLabel = false;
-            this.txtGaSubNolCarryPryr.OLTText = "0";
-            this.txtGaSubNolCarryPryr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGaSubNolCarryPryr.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtGaSubNolCarryPryr.OLTUpperCase = true;
+            this.txtGaSubNolCarryPryr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtGaSubNolCarryPryr.JALVOTIXErrorFlag = 0;
+            this.txtGaSubNolCarryPryr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtGaSubNolCarryPryr.JALVOTIXMaxlength = 11;
+            this.txtGaSubNolCarryPryr.JALVOTIXReadOnly = false;
+            this.txtGaSubNolCarryPryr.JALVOTIXShowAsLabel = false;
+            this.txtGaSubNolCarryPryr.JALVOTIXText = "0";
+            this.txtGaSubNolCarryPryr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtGaSubNolCarryPryr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtGaSubNolCarryPryr.JALVOTIXUpperCase = true;
             this.txtGaSubNolCarryPryr.Size = new System.Drawing.Size(114, 19);
             this.txtGaSubNolCarryPryr.TabIndex = 3;
             this.txtGaSubNolCarryPryr.Tag = "1001007";

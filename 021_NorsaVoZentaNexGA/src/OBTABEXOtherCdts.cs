@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor jalvotixShowWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalvotixShowWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixShowWarning.ShowDialog();
                     // If the user chooses to bypass the warning, the errors are dropped so the
                     // exit can go ahead.

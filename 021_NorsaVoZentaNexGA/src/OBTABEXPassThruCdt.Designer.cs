@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.GA
             this.txtGaNonIndcrCrdtPryr.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtGaNonIndcrCrdtPryr.JALVOTIXErrorFlag = 0;
             this.txtGaNonIndcrCrdtPryr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
-            this.txtGaNonIndcrCrdtPryr.JALVOTIXMaxlength = ((uint)(11u));
+            this.txtGaNonIndcrCrdtPryr.JALVOTIXMaxlength = 11;
             this.txtGaNonIndcrCrdtPryr.JALVOTIXReadOnly = false;
             this.txtGaNonIndcrCrdtPryr.JALVOTIXShowAsLabel = false;
             this.txtGaNonIndcrCrdtPryr.JALVOTIXText = "0";
@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.GA
             this.txtGaNonIndcrCrdtSold.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtGaNonIndcrCrdtSold.JALVOTIXErrorFlag = 0;
             this.txtGaNonIndcrCrdtSold.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
-            this.txtGaNonIndcrCrdtSold.JALVOTIXMaxlength = ((uint)(11u));
+            this.txtGaNonIndcrCrdtSold.JALVOTIXMaxlength = 11;
             this.txtGaNonIndcrCrdtSold.JALVOTIXReadOnly = false;
             this.txtGaNonIndcrCrdtSold.JALVOTIXShowAsLabel = false;
             this.txtGaNonIndcrCrdtSold.JALVOTIXText = "0";
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.GA
             this.txtGaNonIndcrCrdtCuryr.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtGaNonIndcrCrdtCuryr.JALVOTIXErrorFlag = 0;
             this.txtGaNonIndcrCrdtCuryr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
-            this.txtGaNonIndcrCrdtCuryr.JALVOTIXMaxlength = ((uint)(11u));
+            this.txtGaNonIndcrCrdtCuryr.JALVOTIXMaxlength = 11;
             this.txtGaNonIndcrCrdtCuryr.JALVOTIXReadOnly = false;
             this.txtGaNonIndcrCrdtCuryr.JALVOTIXShowAsLabel = false;
             this.txtGaNonIndcrCrdtCuryr.JALVOTIXText = "0";

@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor jalvotixWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalvotixWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

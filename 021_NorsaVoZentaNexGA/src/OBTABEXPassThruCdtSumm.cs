@@ -531,7 +531,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     if (blnErrFlag)
                     {
-                         talsaNor objfrmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                         talsaNorNew objfrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                          objfrmWarning.ShowDialog();
                          if (BraneNo.gblnCanBypassWarn)
                          {

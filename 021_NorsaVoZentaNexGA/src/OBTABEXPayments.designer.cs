@@ -764,7 +764,7 @@ namespace NorsaVo.ZentaNex.GA
                 // To invoke when tab, return closing, nav link is clicked
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor objfrm = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew objfrm = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor objTalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objTalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objTalsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.GA
 
                 if (blnErrFlag)
                 {
-                    talsaNor jalvotixWarningForm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalvotixWarningForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarningForm.ShowDialog();
 
                     // Only a bypassable warning clears the error and lets disposal go ahead.

@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarnMsg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarnMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarnMsg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

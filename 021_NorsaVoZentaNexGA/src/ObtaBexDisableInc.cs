@@ -552,7 +552,7 @@ NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked=false;
 }
 if (blnErrFlag==true)
 {
-NorsaVo.TalviRel.talsaNor objJALVOTIXWarning = new NorsaVo.TalviRel.talsaNor("Warning",NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg,2);
+NorsaVo.TalviRel.talsaNorNew objJALVOTIXWarning = new NorsaVo.TalviRel.talsaNorNew("Warning",NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg,2);
 objJALVOTIXWarning.ShowDialog();
 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn ==true)
 {

@@ -1120,7 +1120,7 @@ namespace NorsaVo.ZentaNex.ID
                 if (BraneNo.gblnIsNaviLinkClicked == true) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    talsaNor dlg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew dlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dlg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

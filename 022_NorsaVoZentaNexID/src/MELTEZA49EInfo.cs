@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag)
                 {
-                    talsaNor newfrmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew newfrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     newfrmWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

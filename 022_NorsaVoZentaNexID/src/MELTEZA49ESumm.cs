@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.ID
                 // Verify Error Flag whether it has any issue, then return error warning
                 if (blnErrFlag)
                 {
-                    talsaNor objJALVOTIXWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarning.ShowDialog();
                     // bypassed the warning, then assign the blnErrFlag to false
                     if (BraneNo.gblnCanBypassWarn)

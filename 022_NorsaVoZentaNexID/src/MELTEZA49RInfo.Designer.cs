@@ -386,7 +386,7 @@ namespace NorsaVo.ZentaNex.ID
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor JALVOTIXErrFrm = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew JALVOTIXErrFrm = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXErrFrm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.ID
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    talsaNor ofrmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew ofrmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ofrmWarn.ShowDialog();
                     // The warning may let the user bypass the error. If not, the error flag stays
                     // set.

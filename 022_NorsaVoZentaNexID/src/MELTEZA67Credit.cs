@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag)
                 {
-                    talsaNor objJALVOTIXWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objJALVOTIXWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

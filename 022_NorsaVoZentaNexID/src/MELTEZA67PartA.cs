@@ -3,7 +3,7 @@ using System.Data;
 using Infragistics.Win;
 using System.Drawing;
 using System.Windows.Forms;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.MELTEZAPDFAudit;
@@ -52,29 +52,29 @@ namespace NorsaVo.ZentaNex.ID
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lblId69Rshare;
         private System.Windows.Forms.Label lblDoller1;
-        private OLTTxtBox txtID67PartAColAlna;
+        private JALVOTIXTxtBox txtID67PartAColAlna;
         private System.Windows.Forms.Label label3;
-        private OLTTxtBox txtID67PartAColBlna;
+        private JALVOTIXTxtBox txtID67PartAColBlna;
         private System.Windows.Forms.Label label4;
-        private OLTTxtBox txtID67PartAColBlnb;
+        private JALVOTIXTxtBox txtID67PartAColBlnb;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
-        private OLTTxtBox txtID67PartAColAlnb;
+        private JALVOTIXTxtBox txtID67PartAColAlnb;
         private System.Windows.Forms.Label label7;
-        private OLTTxtBox txtID67PartAColBlnc;
+        private JALVOTIXTxtBox txtID67PartAColBlnc;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;
-        private OLTTxtBox txtID67PartAColAlnc;
+        private JALVOTIXTxtBox txtID67PartAColAlnc;
         private System.Windows.Forms.Label label10;
-        private OLTTxtBox txtID67PartAColBlnd;
+        private JALVOTIXTxtBox txtID67PartAColBlnd;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label12;
-        private OLTTxtBox txtID67PartAColAlnd;
+        private JALVOTIXTxtBox txtID67PartAColAlnd;
         private System.Windows.Forms.Label label13;
-        private OLTTxtBox txtID67PartAColBlne;
+        private JALVOTIXTxtBox txtID67PartAColBlne;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label15;
-        private OLTTxtBox txtID67PartAColAlne;
+        private JALVOTIXTxtBox txtID67PartAColAlne;
         private System.Windows.Forms.Panel pnlID67PartB;
         private UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label label16;
@@ -82,56 +82,56 @@ namespace NorsaVo.ZentaNex.ID
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboId67beginingyr;
         private System.Windows.Forms.Label lblId49Rdate;
         private System.Windows.Forms.Label label17;
-        private OLTTxtBox txtID67PartBColBlnb;
+        private JALVOTIXTxtBox txtID67PartBColBlnb;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label19;
-        private OLTTxtBox txtID67PartBColAlnb;
+        private JALVOTIXTxtBox txtID67PartBColAlnb;
         private System.Windows.Forms.Label label20;
-        private OLTTxtBox txtID67PartBColBlna;
+        private JALVOTIXTxtBox txtID67PartBColBlna;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.Label label22;
-        private OLTTxtBox txtID67PartBColAlna;
+        private JALVOTIXTxtBox txtID67PartBColAlna;
         private System.Windows.Forms.Label label23;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.Label label26;
-        private OLTTxtBox txtID67PartBColBlnc;
+        private JALVOTIXTxtBox txtID67PartBColBlnc;
         private System.Windows.Forms.Label label27;
         private System.Windows.Forms.Label label28;
-        private OLTTxtBox txtID67PartBColAlnc;
+        private JALVOTIXTxtBox txtID67PartBColAlnc;
         private System.Windows.Forms.Label label38;
-        private OLTTxtBox txtID67PartBColBlng;
+        private JALVOTIXTxtBox txtID67PartBColBlng;
         private System.Windows.Forms.Label label39;
         private System.Windows.Forms.Label label40;
-        private OLTTxtBox txtID67PartBColAlng;
+        private JALVOTIXTxtBox txtID67PartBColAlng;
         private System.Windows.Forms.Label label35;
-        private OLTTxtBox txtID67PartBColBlnf;
+        private JALVOTIXTxtBox txtID67PartBColBlnf;
         private System.Windows.Forms.Label label36;
         private System.Windows.Forms.Label label37;
-        private OLTTxtBox txtID67PartBColAlnf;
+        private JALVOTIXTxtBox txtID67PartBColAlnf;
         private System.Windows.Forms.Label label32;
-        private OLTTxtBox txtID67PartBColBlne;
+        private JALVOTIXTxtBox txtID67PartBColBlne;
         private System.Windows.Forms.Label label33;
         private System.Windows.Forms.Label label34;
-        private OLTTxtBox txtID67PartBColAlne;
+        private JALVOTIXTxtBox txtID67PartBColAlne;
         private System.Windows.Forms.Label label29;
-        private OLTTxtBox txtID67PartBColBlnd;
+        private JALVOTIXTxtBox txtID67PartBColBlnd;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.Label label31;
-        private OLTTxtBox txtID67PartBColAlnd;
+        private JALVOTIXTxtBox txtID67PartBColAlnd;
         private System.Windows.Forms.Panel pnlID67PartC;
         private System.Windows.Forms.Label label41;
         private System.Windows.Forms.Label label42;
-        private OLTTxtBox txtID67PartC4thyr;
+        private JALVOTIXTxtBox txtID67PartC4thyr;
         private System.Windows.Forms.Label label47;
         private System.Windows.Forms.Label label48;
-        private OLTTxtBox txtID67PartC3rdyr;
+        private JALVOTIXTxtBox txtID67PartC3rdyr;
         private System.Windows.Forms.Label label45;
         private System.Windows.Forms.Label label46;
-        private OLTTxtBox txtID67PartC2ndyr;
+        private JALVOTIXTxtBox txtID67PartC2ndyr;
         private System.Windows.Forms.Label label43;
         private System.Windows.Forms.Label label44;
-        private OLTTxtBox txtID67PartC1styr;
+        private JALVOTIXTxtBox txtID67PartC1styr;
         private System.Windows.Forms.Label lblDoller2;
         private System.Windows.Forms.Label lblIdRecapInvestExemp;
         private System.ComponentModel.IContainer components = null;
@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.Width = 601;
 			this.Height = 452;
 			
-			OLTFedContextMenu clsFedCntxtMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu clsFedCntxtMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip strip = clsFedCntxtMenu.GenerateIndivContextMenu();
 			
 			this.ContextMenuStrip = strip;
@@ -222,16 +222,16 @@ namespace NorsaVo.ZentaNex.ID
 				dtResData = XMLConnect.XMLQuery(strSqlQuery);
 				if (dtResData.Rows.Count > 0)
 				{
-					txtID67PartAColAlna.OLTText = dtResData.Rows[0]["id_67_fb_qual_rsrch_exp1"].ToString();
-					txtID67PartAColBlna.OLTText = dtResData.Rows[0]["id_67_fb_gros_recpt_exp1"].ToString();
-					txtID67PartAColAlnb.OLTText = dtResData.Rows[0]["id_67_fb_qual_rsrch_exp2"].ToString();
-					txtID67PartAColBlnb.OLTText = dtResData.Rows[0]["id_67_fb_gros_recpt_exp2"].ToString();
-					txtID67PartAColAlnc.OLTText = dtResData.Rows[0]["id_67_fb_qual_rsrch_exp3"].ToString();
-					txtID67PartAColBlnc.OLTText = dtResData.Rows[0]["id_67_fb_gros_recpt_exp3"].ToString();
-					txtID67PartAColAlnd.OLTText = dtResData.Rows[0]["id_67_fb_qual_rsrch_exp4"].ToString();
-					txtID67PartAColBlnd.OLTText = dtResData.Rows[0]["id_67_fb_gros_recpt_exp4"].ToString();
-					txtID67PartAColAlne.OLTText = dtResData.Rows[0]["id_67_fb_qual_rsrch_exp5"].ToString();
-					txtID67PartAColBlne.OLTText = dtResData.Rows[0]["id_67_fb_gros_recpt_exp5"].ToString();
+					txtID67PartAColAlna.JALVOTIXText = dtResData.Rows[0]["id_67_fb_qual_rsrch_exp1"].ToString();
+					txtID67PartAColBlna.JALVOTIXText = dtResData.Rows[0]["id_67_fb_gros_recpt_exp1"].ToString();
+					txtID67PartAColAlnb.JALVOTIXText = dtResData.Rows[0]["id_67_fb_qual_rsrch_exp2"].ToString();
+					txtID67PartAColBlnb.JALVOTIXText = dtResData.Rows[0]["id_67_fb_gros_recpt_exp2"].ToString();
+					txtID67PartAColAlnc.JALVOTIXText = dtResData.Rows[0]["id_67_fb_qual_rsrch_exp3"].ToString();
+					txtID67PartAColBlnc.JALVOTIXText = dtResData.Rows[0]["id_67_fb_gros_recpt_exp3"].ToString();
+					txtID67PartAColAlnd.JALVOTIXText = dtResData.Rows[0]["id_67_fb_qual_rsrch_exp4"].ToString();
+					txtID67PartAColBlnd.JALVOTIXText = dtResData.Rows[0]["id_67_fb_gros_recpt_exp4"].ToString();
+					txtID67PartAColAlne.JALVOTIXText = dtResData.Rows[0]["id_67_fb_qual_rsrch_exp5"].ToString();
+					txtID67PartAColBlne.JALVOTIXText = dtResData.Rows[0]["id_67_fb_gros_recpt_exp5"].ToString();
 				}
 				
 				strSqlQuery = "select id_67_fbs_qual_year,id_67_fbs_qual_year_str,id_67_fbs_qual_rsrch_exp1,id_67_fbs_qual_rsrch_exp2,id_67_fbs_qual_rsrch_exp3,id_67_fbs_qual_rsrch_exp4";
@@ -241,20 +241,20 @@ namespace NorsaVo.ZentaNex.ID
 				dtResData = XMLConnect.XMLQuery(strSqlQuery);
 				if (dtResData.Rows.Count > 0)
 				{
-					txtID67PartBColAlna.OLTText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp1"].ToString();
-					txtID67PartBColBlna.OLTText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp1"].ToString();
-					txtID67PartBColAlnb.OLTText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp2"].ToString();
-					txtID67PartBColBlnb.OLTText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp2"].ToString();
-					txtID67PartBColAlnc.OLTText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp3"].ToString();
-					txtID67PartBColBlnc.OLTText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp3"].ToString();
-					txtID67PartBColAlnd.OLTText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp4"].ToString();
-					txtID67PartBColBlnd.OLTText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp4"].ToString();
-					txtID67PartBColAlne.OLTText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp5"].ToString();
-					txtID67PartBColBlne.OLTText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp5"].ToString();
-					txtID67PartBColAlnf.OLTText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp6"].ToString();
-					txtID67PartBColBlnf.OLTText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp6"].ToString();
-					txtID67PartBColAlng.OLTText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp7"].ToString();
-					txtID67PartBColBlng.OLTText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp7"].ToString();
+					txtID67PartBColAlna.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp1"].ToString();
+					txtID67PartBColBlna.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp1"].ToString();
+					txtID67PartBColAlnb.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp2"].ToString();
+					txtID67PartBColBlnb.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp2"].ToString();
+					txtID67PartBColAlnc.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp3"].ToString();
+					txtID67PartBColBlnc.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp3"].ToString();
+					txtID67PartBColAlnd.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp4"].ToString();
+					txtID67PartBColBlnd.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp4"].ToString();
+					txtID67PartBColAlne.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp5"].ToString();
+					txtID67PartBColBlne.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp5"].ToString();
+					txtID67PartBColAlnf.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp6"].ToString();
+					txtID67PartBColBlnf.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp6"].ToString();
+					txtID67PartBColAlng.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_qual_rsrch_exp7"].ToString();
+					txtID67PartBColBlng.JALVOTIXText = dtResData.Rows[0]["id_67_fbs_gros_recpt_exp7"].ToString();
 					// The saved ordinal text is restored only when present, so an empty value
 					// leaves the blank entry.
 					if (dtResData.Rows[0]["id_67_fbs_qual_year_str"].ToString() != "")
@@ -268,17 +268,17 @@ namespace NorsaVo.ZentaNex.ID
 				dtResData = XMLConnect.XMLQuery(strSqlQuery);
 				if (dtResData.Rows.Count > 0)
 				{
-					txtID67PartC1styr.OLTText = dtResData.Rows[0]["id_67_ann_gros_recpt_yr1"].ToString();
-					txtID67PartC2ndyr.OLTText = dtResData.Rows[0]["id_67_ann_gros_recpt_yr2"].ToString();
-					txtID67PartC3rdyr.OLTText = dtResData.Rows[0]["id_67_ann_gros_recpt_yr3"].ToString();
-					txtID67PartC4thyr.OLTText = dtResData.Rows[0]["id_67_ann_gros_recpt_yr4"].ToString();
+					txtID67PartC1styr.JALVOTIXText = dtResData.Rows[0]["id_67_ann_gros_recpt_yr1"].ToString();
+					txtID67PartC2ndyr.JALVOTIXText = dtResData.Rows[0]["id_67_ann_gros_recpt_yr2"].ToString();
+					txtID67PartC3rdyr.JALVOTIXText = dtResData.Rows[0]["id_67_ann_gros_recpt_yr3"].ToString();
+					txtID67PartC4thyr.JALVOTIXText = dtResData.Rows[0]["id_67_ann_gros_recpt_yr4"].ToString();
 				}
 			}
 			catch (System.Exception excep)
 			{
 			 
 				
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
 			}
 			
 			// Either flag from id_67 selects the start-up method. Part B is shown, Part A inputs
@@ -288,16 +288,16 @@ namespace NorsaVo.ZentaNex.ID
 			{
 				pnlID67PartB.Visible = true;
 				
-				txtID67PartAColAlna.OLTText = "0";
-				txtID67PartAColBlna.OLTText = "0";
-				txtID67PartAColAlnb.OLTText = "0";
-				txtID67PartAColBlnb.OLTText = "0";
-				txtID67PartAColAlnc.OLTText = "0";
-				txtID67PartAColBlnc.OLTText = "0";
-				txtID67PartAColAlnd.OLTText = "0";
-				txtID67PartAColBlnd.OLTText = "0";
-				txtID67PartAColAlne.OLTText = "0";
-				txtID67PartAColBlne.OLTText = "0";
+				txtID67PartAColAlna.JALVOTIXText = "0";
+				txtID67PartAColBlna.JALVOTIXText = "0";
+				txtID67PartAColAlnb.JALVOTIXText = "0";
+				txtID67PartAColBlnb.JALVOTIXText = "0";
+				txtID67PartAColAlnc.JALVOTIXText = "0";
+				txtID67PartAColBlnc.JALVOTIXText = "0";
+				txtID67PartAColAlnd.JALVOTIXText = "0";
+				txtID67PartAColBlnd.JALVOTIXText = "0";
+				txtID67PartAColAlne.JALVOTIXText = "0";
+				txtID67PartAColBlne.JALVOTIXText = "0";
 				
                 
                 
@@ -310,20 +310,20 @@ namespace NorsaVo.ZentaNex.ID
 				// moves up to sit under Part A.
 				pnlID67PartB.Visible = false;
 				
-				txtID67PartBColAlna.OLTText = "0";
-				txtID67PartBColBlna.OLTText = "0";
-				txtID67PartBColAlnb.OLTText = "0";
-				txtID67PartBColBlnb.OLTText = "0";
-				txtID67PartBColAlnc.OLTText = "0";
-				txtID67PartBColBlnc.OLTText = "0";
-				txtID67PartBColAlnd.OLTText = "0";
-				txtID67PartBColBlnd.OLTText = "0";
-				txtID67PartBColAlne.OLTText = "0";
-				txtID67PartBColBlne.OLTText = "0";
-				txtID67PartBColAlnf.OLTText = "0";
-				txtID67PartBColBlnf.OLTText = "0";
-				txtID67PartBColAlng.OLTText = "0";
-				txtID67PartBColBlng.OLTText = "0";
+				txtID67PartBColAlna.JALVOTIXText = "0";
+				txtID67PartBColBlna.JALVOTIXText = "0";
+				txtID67PartBColAlnb.JALVOTIXText = "0";
+				txtID67PartBColBlnb.JALVOTIXText = "0";
+				txtID67PartBColAlnc.JALVOTIXText = "0";
+				txtID67PartBColBlnc.JALVOTIXText = "0";
+				txtID67PartBColAlnd.JALVOTIXText = "0";
+				txtID67PartBColBlnd.JALVOTIXText = "0";
+				txtID67PartBColAlne.JALVOTIXText = "0";
+				txtID67PartBColBlne.JALVOTIXText = "0";
+				txtID67PartBColAlnf.JALVOTIXText = "0";
+				txtID67PartBColBlnf.JALVOTIXText = "0";
+				txtID67PartBColAlng.JALVOTIXText = "0";
+				txtID67PartBColBlng.JALVOTIXText = "0";
 				cboId67beginingyr.Text = "";
 				
                 pnlID67PartC.Location = new Point(0, 204);
@@ -405,12 +405,12 @@ namespace NorsaVo.ZentaNex.ID
 
 					if (id_67base != "yes" && id_67base_fed_ind != "1")
 					{
-						id_67_fb_tot_qual_rsch = BraneNo.OLTRound(BraneNo.FormatDouble(txtID67PartAColAlna.OLTText) + BraneNo.FormatDouble(txtID67PartAColAlnb.OLTText) + BraneNo.FormatDouble(txtID67PartAColAlnc.OLTText) + BraneNo.FormatDouble(txtID67PartAColAlnd.OLTText) + BraneNo.FormatDouble(txtID67PartAColAlne.OLTText));
-						id_67_fb_tot_gros_recpt = BraneNo.OLTRound(BraneNo.FormatDouble(txtID67PartAColBlna.OLTText) + BraneNo.FormatDouble(txtID67PartAColBlnb.OLTText) + BraneNo.FormatDouble(txtID67PartAColBlnc.OLTText) + BraneNo.FormatDouble(txtID67PartAColBlnd.OLTText) + BraneNo.FormatDouble(txtID67PartAColBlne.OLTText));
+						id_67_fb_tot_qual_rsch = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtID67PartAColAlna.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartAColAlnb.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartAColAlnc.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartAColAlnd.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartAColAlne.JALVOTIXText));
+						id_67_fb_tot_gros_recpt = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtID67PartAColBlna.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartAColBlnb.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartAColBlnc.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartAColBlnd.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartAColBlne.JALVOTIXText));
 
 						// Regular fixed-base percentage from the five Part A years. Example:
 						// 40,000 / 500,000 * 100 = 8.00. A result above 16 is stored as 16.
-						id_67_fb_percentage = BraneNo.OLTRound((id_67_fb_tot_qual_rsch / id_67_fb_tot_gros_recpt) * 100, 2);
+						id_67_fb_percentage = BraneNo.JALVOTIXRound((id_67_fb_tot_qual_rsch / id_67_fb_tot_gros_recpt) * 100, 2);
 						
 						if ((id_67_fb_percentage > 16))
 						{
@@ -418,18 +418,18 @@ namespace NorsaVo.ZentaNex.ID
 						}
 
 						strSqlQuery = "Update id_67_fixed_base set";
-						strSqlQuery = strSqlQuery + " id_67_fb_qual_rsrch_exp1='" + txtID67PartAColAlna.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fb_qual_rsrch_exp2='" + txtID67PartAColAlnb.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fb_qual_rsrch_exp3='" + txtID67PartAColAlnc.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fb_qual_rsrch_exp4='" + txtID67PartAColAlnd.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fb_qual_rsrch_exp5='" + txtID67PartAColAlne.OLTText + "'";
+						strSqlQuery = strSqlQuery + " id_67_fb_qual_rsrch_exp1='" + txtID67PartAColAlna.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fb_qual_rsrch_exp2='" + txtID67PartAColAlnb.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fb_qual_rsrch_exp3='" + txtID67PartAColAlnc.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fb_qual_rsrch_exp4='" + txtID67PartAColAlnd.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fb_qual_rsrch_exp5='" + txtID67PartAColAlne.JALVOTIXText + "'";
 						strSqlQuery = strSqlQuery + ",id_67_fb_tot_qual_rsch='" + id_67_fb_tot_qual_rsch + "'";
 						
-						strSqlQuery = strSqlQuery + ",id_67_fb_gros_recpt_exp1='" + txtID67PartAColBlna.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fb_gros_recpt_exp2='" + txtID67PartAColBlnb.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fb_gros_recpt_exp3='" + txtID67PartAColBlnc.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fb_gros_recpt_exp4='" + txtID67PartAColBlnd.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fb_gros_recpt_exp5='" + txtID67PartAColBlne.OLTText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fb_gros_recpt_exp1='" + txtID67PartAColBlna.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fb_gros_recpt_exp2='" + txtID67PartAColBlnb.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fb_gros_recpt_exp3='" + txtID67PartAColBlnc.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fb_gros_recpt_exp4='" + txtID67PartAColBlnd.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fb_gros_recpt_exp5='" + txtID67PartAColBlne.JALVOTIXText + "'";
 						strSqlQuery = strSqlQuery + ",id_67_fb_tot_gros_recpt='" + id_67_fb_tot_gros_recpt + "'";
 						
 						strSqlQuery = strSqlQuery + ",id_67_fb_percentage='" + id_67_fb_percentage + "'";
@@ -492,18 +492,18 @@ namespace NorsaVo.ZentaNex.ID
 						// flat 3 percent is stored.
 						if (BraneNo.FormatDouble(id_67_fbs_qual_year) > 5)
 						{
-							id_67_fbs_tot_qual_rsch = BraneNo.OLTRound(BraneNo.FormatDouble(txtID67PartBColAlna.OLTText) + BraneNo.FormatDouble(txtID67PartBColAlnb.OLTText) + BraneNo.FormatDouble(txtID67PartBColAlnc.OLTText) + BraneNo.FormatDouble(txtID67PartBColAlnd.OLTText) + BraneNo.FormatDouble(txtID67PartBColAlne.OLTText) + BraneNo.FormatDouble(txtID67PartBColAlnf.OLTText) + BraneNo.FormatDouble(txtID67PartBColAlng.OLTText));
+							id_67_fbs_tot_qual_rsch = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtID67PartBColAlna.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColAlnb.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColAlnc.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColAlnd.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColAlne.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColAlnf.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColAlng.JALVOTIXText));
 							
-							id_67_fbs_tot_gros_recpt = BraneNo.OLTRound(BraneNo.FormatDouble(txtID67PartBColBlna.OLTText) + BraneNo.FormatDouble(txtID67PartBColBlnb.OLTText) + BraneNo.FormatDouble(txtID67PartBColBlnc.OLTText) + BraneNo.FormatDouble(txtID67PartBColBlnd.OLTText) + BraneNo.FormatDouble(txtID67PartBColBlne.OLTText) + BraneNo.FormatDouble(txtID67PartBColBlnf.OLTText) + BraneNo.FormatDouble(txtID67PartBColBlng.OLTText));
+							id_67_fbs_tot_gros_recpt = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtID67PartBColBlna.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColBlnb.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColBlnc.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColBlnd.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColBlne.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColBlnf.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartBColBlng.JALVOTIXText));
 
 							// Start-up ratio of research to receipts, kept to 4 decimals before
 							// scaling. Example: 50,000 / 1,000,000 = 0.0500.
-							id_67_fbs_divide = BraneNo.OLTRound(id_67_fbs_tot_qual_rsch / id_67_fbs_tot_gros_recpt, 4);
+							id_67_fbs_divide = BraneNo.JALVOTIXRound(id_67_fbs_tot_qual_rsch / id_67_fbs_tot_gros_recpt, 4);
 
 							// Ratio times the phase-in percentage, shown as a percent with 2
 							// decimals. Example: 0.05 * (33.33 / 100) * 100 = 1.67 for the 7th
 							// year.
-							id_67_fbs_percentage = BraneNo.OLTRound((id_67_fbs_divide * (id_67_fbs_per_app_yr / 100)) * 100, 2);
+							id_67_fbs_percentage = BraneNo.JALVOTIXRound((id_67_fbs_divide * (id_67_fbs_per_app_yr / 100)) * 100, 2);
 						}
 						else
 						{
@@ -520,22 +520,22 @@ namespace NorsaVo.ZentaNex.ID
 						}
 						
 						strSqlQuery = "Update id_67_fixed_base_start set";
-						strSqlQuery = strSqlQuery + " id_67_fbs_qual_rsrch_exp1='" + txtID67PartBColAlna.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp2='" + txtID67PartBColAlnb.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp3='" + txtID67PartBColAlnc.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp4='" + txtID67PartBColAlnd.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp5='" + txtID67PartBColAlne.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp6='" + txtID67PartBColAlnf.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp7='" + txtID67PartBColAlng.OLTText + "'";
+						strSqlQuery = strSqlQuery + " id_67_fbs_qual_rsrch_exp1='" + txtID67PartBColAlna.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp2='" + txtID67PartBColAlnb.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp3='" + txtID67PartBColAlnc.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp4='" + txtID67PartBColAlnd.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp5='" + txtID67PartBColAlne.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp6='" + txtID67PartBColAlnf.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_qual_rsrch_exp7='" + txtID67PartBColAlng.JALVOTIXText + "'";
 						strSqlQuery = strSqlQuery + ",id_67_fbs_tot_qual_rsch='" + id_67_fbs_tot_qual_rsch + "'";
 						
-						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp1='" + txtID67PartBColBlna.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp2='" + txtID67PartBColBlnb.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp3='" + txtID67PartBColBlnc.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp4='" + txtID67PartBColBlnd.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp5='" + txtID67PartBColBlne.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp6='" + txtID67PartBColBlnf.OLTText + "'";
-						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp7='" + txtID67PartBColBlng.OLTText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp1='" + txtID67PartBColBlna.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp2='" + txtID67PartBColBlnb.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp3='" + txtID67PartBColBlnc.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp4='" + txtID67PartBColBlnd.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp5='" + txtID67PartBColBlne.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp6='" + txtID67PartBColBlnf.JALVOTIXText + "'";
+						strSqlQuery = strSqlQuery + ",id_67_fbs_gros_recpt_exp7='" + txtID67PartBColBlng.JALVOTIXText + "'";
 						strSqlQuery = strSqlQuery + ",id_67_fbs_tot_gros_recpt='" + id_67_fbs_tot_gros_recpt + "'";
 						
 						// The year columns are written only when a year was chosen, so an earlier
@@ -558,16 +558,16 @@ namespace NorsaVo.ZentaNex.ID
 						XMLConnect.XMLQuery("delete from id_67_fixed_base");
 					}
 					
-					id_67_ann_gros_recpt_tot = BraneNo.OLTRound(BraneNo.FormatDouble(txtID67PartC1styr.OLTText) + BraneNo.FormatDouble(txtID67PartC2ndyr.OLTText) + BraneNo.FormatDouble(txtID67PartC3rdyr.OLTText) + BraneNo.FormatDouble(txtID67PartC4thyr.OLTText));
+					id_67_ann_gros_recpt_tot = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtID67PartC1styr.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartC2ndyr.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartC3rdyr.JALVOTIXText) + BraneNo.FormatDouble(txtID67PartC4thyr.JALVOTIXText));
 					// Average of the four preceding years, rounded by OLTRound. Example: a total
 					// of 400,000 gives 100,000.
-					id_67_ann_gros_recpt_avg = BraneNo.OLTRound(id_67_ann_gros_recpt_tot / 4);
+					id_67_ann_gros_recpt_avg = BraneNo.JALVOTIXRound(id_67_ann_gros_recpt_tot / 4);
 					
 					strSqlQuery = "Update id_67_ann_gros_recpt set";
-					strSqlQuery = strSqlQuery + " id_67_ann_gros_recpt_yr1='" + txtID67PartC1styr.OLTText + "'";
-					strSqlQuery = strSqlQuery + ",id_67_ann_gros_recpt_yr2='" + txtID67PartC2ndyr.OLTText + "'";
-					strSqlQuery = strSqlQuery + ",id_67_ann_gros_recpt_yr3='" + txtID67PartC3rdyr.OLTText + "'";
-					strSqlQuery = strSqlQuery + ",id_67_ann_gros_recpt_yr4='" + txtID67PartC4thyr.OLTText + "'";
+					strSqlQuery = strSqlQuery + " id_67_ann_gros_recpt_yr1='" + txtID67PartC1styr.JALVOTIXText + "'";
+					strSqlQuery = strSqlQuery + ",id_67_ann_gros_recpt_yr2='" + txtID67PartC2ndyr.JALVOTIXText + "'";
+					strSqlQuery = strSqlQuery + ",id_67_ann_gros_recpt_yr3='" + txtID67PartC3rdyr.JALVOTIXText + "'";
+					strSqlQuery = strSqlQuery + ",id_67_ann_gros_recpt_yr4='" + txtID67PartC4thyr.JALVOTIXText + "'";
 					strSqlQuery = strSqlQuery + ",id_67_ann_gros_recpt_tot='" + id_67_ann_gros_recpt_tot + "'";
 					strSqlQuery = strSqlQuery + ",id_67_ann_gros_recpt_avg='" + id_67_ann_gros_recpt_avg + "'";
 
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.ID
 				catch (System.Exception excep)  
 				{
 				
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
 				}
 				// Runs after the catch, so the page is added to history even if an update failed.
 				XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
@@ -600,7 +600,7 @@ namespace NorsaVo.ZentaNex.ID
 					if ((cboId67beginingyr.SelectedIndex < 1))
 					{
 						errproID67.SetError(cboId67beginingyr, BraneNo.getErrorMessage("ComboSelectErr"));
-						cboId67beginingyr.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboId67beginingyr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 				}
@@ -785,65 +785,65 @@ namespace NorsaVo.ZentaNex.ID
             this.label2 = new System.Windows.Forms.Label();
             this.lblId69Rshare = new System.Windows.Forms.Label();
             this.lblDoller1 = new System.Windows.Forms.Label();
-            this.txtID67PartAColAlna = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartAColAlna = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtID67PartAColBlna = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartAColBlna = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtID67PartAColBlnb = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartAColBlnb = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.txtID67PartAColAlnb = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartAColAlnb = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtID67PartAColBlnc = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartAColBlnc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label8 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
-            this.txtID67PartAColAlnc = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartAColAlnc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label10 = new System.Windows.Forms.Label();
-            this.txtID67PartAColBlnd = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartAColBlnd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label11 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
-            this.txtID67PartAColAlnd = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartAColAlnd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label13 = new System.Windows.Forms.Label();
-            this.txtID67PartAColBlne = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartAColBlne = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label14 = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
-            this.txtID67PartAColAlne = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartAColAlne = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.pnlID67PartB = new System.Windows.Forms.Panel();
             this.label38 = new System.Windows.Forms.Label();
-            this.txtID67PartBColBlng = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColBlng = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label39 = new System.Windows.Forms.Label();
             this.label40 = new System.Windows.Forms.Label();
-            this.txtID67PartBColAlng = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColAlng = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label35 = new System.Windows.Forms.Label();
-            this.txtID67PartBColBlnf = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColBlnf = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label36 = new System.Windows.Forms.Label();
             this.label37 = new System.Windows.Forms.Label();
-            this.txtID67PartBColAlnf = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColAlnf = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label32 = new System.Windows.Forms.Label();
-            this.txtID67PartBColBlne = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColBlne = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label33 = new System.Windows.Forms.Label();
             this.label34 = new System.Windows.Forms.Label();
-            this.txtID67PartBColAlne = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColAlne = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label29 = new System.Windows.Forms.Label();
-            this.txtID67PartBColBlnd = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColBlnd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label30 = new System.Windows.Forms.Label();
             this.label31 = new System.Windows.Forms.Label();
-            this.txtID67PartBColAlnd = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColAlnd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label26 = new System.Windows.Forms.Label();
-            this.txtID67PartBColBlnc = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColBlnc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label27 = new System.Windows.Forms.Label();
             this.label28 = new System.Windows.Forms.Label();
-            this.txtID67PartBColAlnc = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColAlnc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label17 = new System.Windows.Forms.Label();
-            this.txtID67PartBColBlnb = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColBlnb = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label18 = new System.Windows.Forms.Label();
             this.label19 = new System.Windows.Forms.Label();
-            this.txtID67PartBColAlnb = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColAlnb = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label20 = new System.Windows.Forms.Label();
-            this.txtID67PartBColBlna = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColBlna = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label21 = new System.Windows.Forms.Label();
             this.label22 = new System.Windows.Forms.Label();
-            this.txtID67PartBColAlna = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartBColAlna = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label23 = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
             this.label25 = new System.Windows.Forms.Label();
@@ -853,16 +853,16 @@ namespace NorsaVo.ZentaNex.ID
             this.lblIdCr = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.pnlID67PartC = new System.Windows.Forms.Panel();
-            this.txtID67PartC4thyr = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartC4thyr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label47 = new System.Windows.Forms.Label();
             this.label48 = new System.Windows.Forms.Label();
-            this.txtID67PartC3rdyr = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartC3rdyr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label45 = new System.Windows.Forms.Label();
             this.label46 = new System.Windows.Forms.Label();
-            this.txtID67PartC2ndyr = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartC2ndyr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label43 = new System.Windows.Forms.Label();
             this.label44 = new System.Windows.Forms.Label();
-            this.txtID67PartC1styr = new OLTTextControl.OLTTxtBox();
+            this.txtID67PartC1styr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDoller2 = new System.Windows.Forms.Label();
             this.lblIdRecapInvestExemp = new System.Windows.Forms.Label();
             this.label41 = new System.Windows.Forms.Label();
@@ -960,16 +960,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartAColAlna.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartAColAlna.Location = new System.Drawing.Point(223, 80);
             this.txtID67PartAColAlna.Name = "txtID67PartAColAlna";
-            this.txtID67PartAColAlna.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartAColAlna.OLTErrorFlag = 0;
-            this.txtID67PartAColAlna.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartAColAlna.OLTMaxlength = 11;
-            this.txtID67PartAColAlna.OLTReadOnly = false;
-            this.txtID67PartAColAlna.OLTShowAsLabel = false;
-            this.txtID67PartAColAlna.OLTText = "0";
-            this.txtID67PartAColAlna.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartAColAlna.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartAColAlna.OLTUpperCase = true;
+            this.txtID67PartAColAlna.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartAColAlna.JALVOTIXErrorFlag = 0;
+            this.txtID67PartAColAlna.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartAColAlna.JALVOTIXMaxlength = 11;
+            this.txtID67PartAColAlna.JALVOTIXReadOnly = false;
+            this.txtID67PartAColAlna.JALVOTIXShowAsLabel = false;
+            this.txtID67PartAColAlna.JALVOTIXText = "0";
+            this.txtID67PartAColAlna.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartAColAlna.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartAColAlna.JALVOTIXUpperCase = true;
             this.txtID67PartAColAlna.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartAColAlna.TabIndex = 0;
             // 
@@ -989,16 +989,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartAColBlna.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartAColBlna.Location = new System.Drawing.Point(422, 80);
             this.txtID67PartAColBlna.Name = "txtID67PartAColBlna";
-            this.txtID67PartAColBlna.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartAColBlna.OLTErrorFlag = 0;
-            this.txtID67PartAColBlna.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartAColBlna.OLTMaxlength = 11;
-            this.txtID67PartAColBlna.OLTReadOnly = false;
-            this.txtID67PartAColBlna.OLTShowAsLabel = false;
-            this.txtID67PartAColBlna.OLTText = "0";
-            this.txtID67PartAColBlna.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartAColBlna.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartAColBlna.OLTUpperCase = true;
+            this.txtID67PartAColBlna.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartAColBlna.JALVOTIXErrorFlag = 0;
+            this.txtID67PartAColBlna.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartAColBlna.JALVOTIXMaxlength = 11;
+            this.txtID67PartAColBlna.JALVOTIXReadOnly = false;
+            this.txtID67PartAColBlna.JALVOTIXShowAsLabel = false;
+            this.txtID67PartAColBlna.JALVOTIXText = "0";
+            this.txtID67PartAColBlna.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartAColBlna.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartAColBlna.JALVOTIXUpperCase = true;
             this.txtID67PartAColBlna.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartAColBlna.TabIndex = 1;
             // 
@@ -1018,16 +1018,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartAColBlnb.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartAColBlnb.Location = new System.Drawing.Point(422, 107);
             this.txtID67PartAColBlnb.Name = "txtID67PartAColBlnb";
-            this.txtID67PartAColBlnb.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartAColBlnb.OLTErrorFlag = 0;
-            this.txtID67PartAColBlnb.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartAColBlnb.OLTMaxlength = 11;
-            this.txtID67PartAColBlnb.OLTReadOnly = false;
-            this.txtID67PartAColBlnb.OLTShowAsLabel = false;
-            this.txtID67PartAColBlnb.OLTText = "0";
-            this.txtID67PartAColBlnb.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartAColBlnb.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartAColBlnb.OLTUpperCase = true;
+            this.txtID67PartAColBlnb.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartAColBlnb.JALVOTIXErrorFlag = 0;
+            this.txtID67PartAColBlnb.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartAColBlnb.JALVOTIXMaxlength = 11;
+            this.txtID67PartAColBlnb.JALVOTIXReadOnly = false;
+            this.txtID67PartAColBlnb.JALVOTIXShowAsLabel = false;
+            this.txtID67PartAColBlnb.JALVOTIXText = "0";
+            this.txtID67PartAColBlnb.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartAColBlnb.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartAColBlnb.JALVOTIXUpperCase = true;
             this.txtID67PartAColBlnb.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartAColBlnb.TabIndex = 3;
             // 
@@ -1058,16 +1058,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartAColAlnb.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartAColAlnb.Location = new System.Drawing.Point(223, 107);
             this.txtID67PartAColAlnb.Name = "txtID67PartAColAlnb";
-            this.txtID67PartAColAlnb.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartAColAlnb.OLTErrorFlag = 0;
-            this.txtID67PartAColAlnb.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartAColAlnb.OLTMaxlength = 11;
-            this.txtID67PartAColAlnb.OLTReadOnly = false;
-            this.txtID67PartAColAlnb.OLTShowAsLabel = false;
-            this.txtID67PartAColAlnb.OLTText = "0";
-            this.txtID67PartAColAlnb.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartAColAlnb.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartAColAlnb.OLTUpperCase = true;
+            this.txtID67PartAColAlnb.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartAColAlnb.JALVOTIXErrorFlag = 0;
+            this.txtID67PartAColAlnb.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartAColAlnb.JALVOTIXMaxlength = 11;
+            this.txtID67PartAColAlnb.JALVOTIXReadOnly = false;
+            this.txtID67PartAColAlnb.JALVOTIXShowAsLabel = false;
+            this.txtID67PartAColAlnb.JALVOTIXText = "0";
+            this.txtID67PartAColAlnb.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartAColAlnb.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartAColAlnb.JALVOTIXUpperCase = true;
             this.txtID67PartAColAlnb.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartAColAlnb.TabIndex = 2;
             // 
@@ -1087,16 +1087,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartAColBlnc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartAColBlnc.Location = new System.Drawing.Point(422, 132);
             this.txtID67PartAColBlnc.Name = "txtID67PartAColBlnc";
-            this.txtID67PartAColBlnc.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartAColBlnc.OLTErrorFlag = 0;
-            this.txtID67PartAColBlnc.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartAColBlnc.OLTMaxlength = 11;
-            this.txtID67PartAColBlnc.OLTReadOnly = false;
-            this.txtID67PartAColBlnc.OLTShowAsLabel = false;
-            this.txtID67PartAColBlnc.OLTText = "0";
-            this.txtID67PartAColBlnc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartAColBlnc.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartAColBlnc.OLTUpperCase = true;
+            this.txtID67PartAColBlnc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartAColBlnc.JALVOTIXErrorFlag = 0;
+            this.txtID67PartAColBlnc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartAColBlnc.JALVOTIXMaxlength = 11;
+            this.txtID67PartAColBlnc.JALVOTIXReadOnly = false;
+            this.txtID67PartAColBlnc.JALVOTIXShowAsLabel = false;
+            this.txtID67PartAColBlnc.JALVOTIXText = "0";
+            this.txtID67PartAColBlnc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartAColBlnc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartAColBlnc.JALVOTIXUpperCase = true;
             this.txtID67PartAColBlnc.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartAColBlnc.TabIndex = 5;
             // 
@@ -1127,16 +1127,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartAColAlnc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartAColAlnc.Location = new System.Drawing.Point(223, 132);
             this.txtID67PartAColAlnc.Name = "txtID67PartAColAlnc";
-            this.txtID67PartAColAlnc.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartAColAlnc.OLTErrorFlag = 0;
-            this.txtID67PartAColAlnc.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartAColAlnc.OLTMaxlength = 11;
-            this.txtID67PartAColAlnc.OLTReadOnly = false;
-            this.txtID67PartAColAlnc.OLTShowAsLabel = false;
-            this.txtID67PartAColAlnc.OLTText = "0";
-            this.txtID67PartAColAlnc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartAColAlnc.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartAColAlnc.OLTUpperCase = true;
+            this.txtID67PartAColAlnc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartAColAlnc.JALVOTIXErrorFlag = 0;
+            this.txtID67PartAColAlnc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartAColAlnc.JALVOTIXMaxlength = 11;
+            this.txtID67PartAColAlnc.JALVOTIXReadOnly = false;
+            this.txtID67PartAColAlnc.JALVOTIXShowAsLabel = false;
+            this.txtID67PartAColAlnc.JALVOTIXText = "0";
+            this.txtID67PartAColAlnc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartAColAlnc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartAColAlnc.JALVOTIXUpperCase = true;
             this.txtID67PartAColAlnc.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartAColAlnc.TabIndex = 4;
             // 
@@ -1156,16 +1156,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartAColBlnd.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartAColBlnd.Location = new System.Drawing.Point(422, 158);
             this.txtID67PartAColBlnd.Name = "txtID67PartAColBlnd";
-            this.txtID67PartAColBlnd.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartAColBlnd.OLTErrorFlag = 0;
-            this.txtID67PartAColBlnd.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartAColBlnd.OLTMaxlength = 11;
-            this.txtID67PartAColBlnd.OLTReadOnly = false;
-            this.txtID67PartAColBlnd.OLTShowAsLabel = false;
-            this.txtID67PartAColBlnd.OLTText = "0";
-            this.txtID67PartAColBlnd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartAColBlnd.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartAColBlnd.OLTUpperCase = true;
+            this.txtID67PartAColBlnd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartAColBlnd.JALVOTIXErrorFlag = 0;
+            this.txtID67PartAColBlnd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartAColBlnd.JALVOTIXMaxlength = 11;
+            this.txtID67PartAColBlnd.JALVOTIXReadOnly = false;
+            this.txtID67PartAColBlnd.JALVOTIXShowAsLabel = false;
+            this.txtID67PartAColBlnd.JALVOTIXText = "0";
+            this.txtID67PartAColBlnd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartAColBlnd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartAColBlnd.JALVOTIXUpperCase = true;
             this.txtID67PartAColBlnd.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartAColBlnd.TabIndex = 7;
             // 
@@ -1196,16 +1196,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartAColAlnd.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartAColAlnd.Location = new System.Drawing.Point(223, 158);
             this.txtID67PartAColAlnd.Name = "txtID67PartAColAlnd";
-            this.txtID67PartAColAlnd.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartAColAlnd.OLTErrorFlag = 0;
-            this.txtID67PartAColAlnd.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartAColAlnd.OLTMaxlength = 11;
-            this.txtID67PartAColAlnd.OLTReadOnly = false;
-            this.txtID67PartAColAlnd.OLTShowAsLabel = false;
-            this.txtID67PartAColAlnd.OLTText = "0";
-            this.txtID67PartAColAlnd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartAColAlnd.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartAColAlnd.OLTUpperCase = true;
+            this.txtID67PartAColAlnd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartAColAlnd.JALVOTIXErrorFlag = 0;
+            this.txtID67PartAColAlnd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartAColAlnd.JALVOTIXMaxlength = 11;
+            this.txtID67PartAColAlnd.JALVOTIXReadOnly = false;
+            this.txtID67PartAColAlnd.JALVOTIXShowAsLabel = false;
+            this.txtID67PartAColAlnd.JALVOTIXText = "0";
+            this.txtID67PartAColAlnd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartAColAlnd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartAColAlnd.JALVOTIXUpperCase = true;
             this.txtID67PartAColAlnd.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartAColAlnd.TabIndex = 6;
             // 
@@ -1225,16 +1225,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartAColBlne.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartAColBlne.Location = new System.Drawing.Point(422, 185);
             this.txtID67PartAColBlne.Name = "txtID67PartAColBlne";
-            this.txtID67PartAColBlne.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartAColBlne.OLTErrorFlag = 0;
-            this.txtID67PartAColBlne.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartAColBlne.OLTMaxlength = 11;
-            this.txtID67PartAColBlne.OLTReadOnly = false;
-            this.txtID67PartAColBlne.OLTShowAsLabel = false;
-            this.txtID67PartAColBlne.OLTText = "0";
-            this.txtID67PartAColBlne.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartAColBlne.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartAColBlne.OLTUpperCase = true;
+            this.txtID67PartAColBlne.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartAColBlne.JALVOTIXErrorFlag = 0;
+            this.txtID67PartAColBlne.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartAColBlne.JALVOTIXMaxlength = 11;
+            this.txtID67PartAColBlne.JALVOTIXReadOnly = false;
+            this.txtID67PartAColBlne.JALVOTIXShowAsLabel = false;
+            this.txtID67PartAColBlne.JALVOTIXText = "0";
+            this.txtID67PartAColBlne.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartAColBlne.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartAColBlne.JALVOTIXUpperCase = true;
             this.txtID67PartAColBlne.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartAColBlne.TabIndex = 9;
             // 
@@ -1265,16 +1265,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartAColAlne.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartAColAlne.Location = new System.Drawing.Point(223, 185);
             this.txtID67PartAColAlne.Name = "txtID67PartAColAlne";
-            this.txtID67PartAColAlne.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartAColAlne.OLTErrorFlag = 0;
-            this.txtID67PartAColAlne.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartAColAlne.OLTMaxlength = 11;
-            this.txtID67PartAColAlne.OLTReadOnly = false;
-            this.txtID67PartAColAlne.OLTShowAsLabel = false;
-            this.txtID67PartAColAlne.OLTText = "0";
-            this.txtID67PartAColAlne.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartAColAlne.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartAColAlne.OLTUpperCase = true;
+            this.txtID67PartAColAlne.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartAColAlne.JALVOTIXErrorFlag = 0;
+            this.txtID67PartAColAlne.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartAColAlne.JALVOTIXMaxlength = 11;
+            this.txtID67PartAColAlne.JALVOTIXReadOnly = false;
+            this.txtID67PartAColAlne.JALVOTIXShowAsLabel = false;
+            this.txtID67PartAColAlne.JALVOTIXText = "0";
+            this.txtID67PartAColAlne.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartAColAlne.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartAColAlne.JALVOTIXUpperCase = true;
             this.txtID67PartAColAlne.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartAColAlne.TabIndex = 8;
             // 
@@ -1343,16 +1343,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColBlng.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColBlng.Location = new System.Drawing.Point(422, 237);
             this.txtID67PartBColBlng.Name = "txtID67PartBColBlng";
-            this.txtID67PartBColBlng.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColBlng.OLTErrorFlag = 0;
-            this.txtID67PartBColBlng.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColBlng.OLTMaxlength = 11;
-            this.txtID67PartBColBlng.OLTReadOnly = false;
-            this.txtID67PartBColBlng.OLTShowAsLabel = false;
-            this.txtID67PartBColBlng.OLTText = "0";
-            this.txtID67PartBColBlng.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColBlng.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColBlng.OLTUpperCase = true;
+            this.txtID67PartBColBlng.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColBlng.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColBlng.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColBlng.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColBlng.JALVOTIXReadOnly = false;
+            this.txtID67PartBColBlng.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColBlng.JALVOTIXText = "0";
+            this.txtID67PartBColBlng.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColBlng.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColBlng.JALVOTIXUpperCase = true;
             this.txtID67PartBColBlng.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColBlng.TabIndex = 27;
             // 
@@ -1383,16 +1383,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColAlng.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColAlng.Location = new System.Drawing.Point(223, 237);
             this.txtID67PartBColAlng.Name = "txtID67PartBColAlng";
-            this.txtID67PartBColAlng.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColAlng.OLTErrorFlag = 0;
-            this.txtID67PartBColAlng.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColAlng.OLTMaxlength = 11;
-            this.txtID67PartBColAlng.OLTReadOnly = false;
-            this.txtID67PartBColAlng.OLTShowAsLabel = false;
-            this.txtID67PartBColAlng.OLTText = "0";
-            this.txtID67PartBColAlng.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColAlng.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColAlng.OLTUpperCase = true;
+            this.txtID67PartBColAlng.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColAlng.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColAlng.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColAlng.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColAlng.JALVOTIXReadOnly = false;
+            this.txtID67PartBColAlng.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColAlng.JALVOTIXText = "0";
+            this.txtID67PartBColAlng.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColAlng.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColAlng.JALVOTIXUpperCase = true;
             this.txtID67PartBColAlng.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColAlng.TabIndex = 26;
             // 
@@ -1412,16 +1412,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColBlnf.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColBlnf.Location = new System.Drawing.Point(422, 213);
             this.txtID67PartBColBlnf.Name = "txtID67PartBColBlnf";
-            this.txtID67PartBColBlnf.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColBlnf.OLTErrorFlag = 0;
-            this.txtID67PartBColBlnf.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColBlnf.OLTMaxlength = 11;
-            this.txtID67PartBColBlnf.OLTReadOnly = false;
-            this.txtID67PartBColBlnf.OLTShowAsLabel = false;
-            this.txtID67PartBColBlnf.OLTText = "0";
-            this.txtID67PartBColBlnf.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColBlnf.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColBlnf.OLTUpperCase = true;
+            this.txtID67PartBColBlnf.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColBlnf.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColBlnf.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColBlnf.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColBlnf.JALVOTIXReadOnly = false;
+            this.txtID67PartBColBlnf.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColBlnf.JALVOTIXText = "0";
+            this.txtID67PartBColBlnf.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColBlnf.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColBlnf.JALVOTIXUpperCase = true;
             this.txtID67PartBColBlnf.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColBlnf.TabIndex = 25;
             // 
@@ -1452,16 +1452,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColAlnf.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColAlnf.Location = new System.Drawing.Point(223, 213);
             this.txtID67PartBColAlnf.Name = "txtID67PartBColAlnf";
-            this.txtID67PartBColAlnf.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColAlnf.OLTErrorFlag = 0;
-            this.txtID67PartBColAlnf.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColAlnf.OLTMaxlength = 11;
-            this.txtID67PartBColAlnf.OLTReadOnly = false;
-            this.txtID67PartBColAlnf.OLTShowAsLabel = false;
-            this.txtID67PartBColAlnf.OLTText = "0";
-            this.txtID67PartBColAlnf.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColAlnf.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColAlnf.OLTUpperCase = true;
+            this.txtID67PartBColAlnf.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColAlnf.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColAlnf.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColAlnf.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColAlnf.JALVOTIXReadOnly = false;
+            this.txtID67PartBColAlnf.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColAlnf.JALVOTIXText = "0";
+            this.txtID67PartBColAlnf.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColAlnf.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColAlnf.JALVOTIXUpperCase = true;
             this.txtID67PartBColAlnf.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColAlnf.TabIndex = 24;
             // 
@@ -1481,16 +1481,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColBlne.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColBlne.Location = new System.Drawing.Point(422, 189);
             this.txtID67PartBColBlne.Name = "txtID67PartBColBlne";
-            this.txtID67PartBColBlne.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColBlne.OLTErrorFlag = 0;
-            this.txtID67PartBColBlne.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColBlne.OLTMaxlength = 11;
-            this.txtID67PartBColBlne.OLTReadOnly = false;
-            this.txtID67PartBColBlne.OLTShowAsLabel = false;
-            this.txtID67PartBColBlne.OLTText = "0";
-            this.txtID67PartBColBlne.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColBlne.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColBlne.OLTUpperCase = true;
+            this.txtID67PartBColBlne.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColBlne.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColBlne.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColBlne.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColBlne.JALVOTIXReadOnly = false;
+            this.txtID67PartBColBlne.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColBlne.JALVOTIXText = "0";
+            this.txtID67PartBColBlne.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColBlne.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColBlne.JALVOTIXUpperCase = true;
             this.txtID67PartBColBlne.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColBlne.TabIndex = 23;
             // 
@@ -1521,16 +1521,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColAlne.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColAlne.Location = new System.Drawing.Point(223, 189);
             this.txtID67PartBColAlne.Name = "txtID67PartBColAlne";
-            this.txtID67PartBColAlne.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColAlne.OLTErrorFlag = 0;
-            this.txtID67PartBColAlne.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColAlne.OLTMaxlength = 11;
-            this.txtID67PartBColAlne.OLTReadOnly = false;
-            this.txtID67PartBColAlne.OLTShowAsLabel = false;
-            this.txtID67PartBColAlne.OLTText = "0";
-            this.txtID67PartBColAlne.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColAlne.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColAlne.OLTUpperCase = true;
+            this.txtID67PartBColAlne.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColAlne.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColAlne.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColAlne.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColAlne.JALVOTIXReadOnly = false;
+            this.txtID67PartBColAlne.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColAlne.JALVOTIXText = "0";
+            this.txtID67PartBColAlne.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColAlne.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColAlne.JALVOTIXUpperCase = true;
             this.txtID67PartBColAlne.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColAlne.TabIndex = 22;
             // 
@@ -1550,16 +1550,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColBlnd.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColBlnd.Location = new System.Drawing.Point(422, 164);
             this.txtID67PartBColBlnd.Name = "txtID67PartBColBlnd";
-            this.txtID67PartBColBlnd.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColBlnd.OLTErrorFlag = 0;
-            this.txtID67PartBColBlnd.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColBlnd.OLTMaxlength = 11;
-            this.txtID67PartBColBlnd.OLTReadOnly = false;
-            this.txtID67PartBColBlnd.OLTShowAsLabel = false;
-            this.txtID67PartBColBlnd.OLTText = "0";
-            this.txtID67PartBColBlnd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColBlnd.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColBlnd.OLTUpperCase = true;
+            this.txtID67PartBColBlnd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColBlnd.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColBlnd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColBlnd.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColBlnd.JALVOTIXReadOnly = false;
+            this.txtID67PartBColBlnd.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColBlnd.JALVOTIXText = "0";
+            this.txtID67PartBColBlnd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColBlnd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColBlnd.JALVOTIXUpperCase = true;
             this.txtID67PartBColBlnd.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColBlnd.TabIndex = 21;
             // 
@@ -1590,16 +1590,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColAlnd.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColAlnd.Location = new System.Drawing.Point(223, 164);
             this.txtID67PartBColAlnd.Name = "txtID67PartBColAlnd";
-            this.txtID67PartBColAlnd.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColAlnd.OLTErrorFlag = 0;
-            this.txtID67PartBColAlnd.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColAlnd.OLTMaxlength = 11;
-            this.txtID67PartBColAlnd.OLTReadOnly = false;
-            this.txtID67PartBColAlnd.OLTShowAsLabel = false;
-            this.txtID67PartBColAlnd.OLTText = "0";
-            this.txtID67PartBColAlnd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColAlnd.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColAlnd.OLTUpperCase = true;
+            this.txtID67PartBColAlnd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColAlnd.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColAlnd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColAlnd.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColAlnd.JALVOTIXReadOnly = false;
+            this.txtID67PartBColAlnd.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColAlnd.JALVOTIXText = "0";
+            this.txtID67PartBColAlnd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColAlnd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColAlnd.JALVOTIXUpperCase = true;
             this.txtID67PartBColAlnd.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColAlnd.TabIndex = 20;
             // 
@@ -1619,16 +1619,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColBlnc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColBlnc.Location = new System.Drawing.Point(422, 143);
             this.txtID67PartBColBlnc.Name = "txtID67PartBColBlnc";
-            this.txtID67PartBColBlnc.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColBlnc.OLTErrorFlag = 0;
-            this.txtID67PartBColBlnc.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColBlnc.OLTMaxlength = 11;
-            this.txtID67PartBColBlnc.OLTReadOnly = false;
-            this.txtID67PartBColBlnc.OLTShowAsLabel = false;
-            this.txtID67PartBColBlnc.OLTText = "0";
-            this.txtID67PartBColBlnc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColBlnc.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColBlnc.OLTUpperCase = true;
+            this.txtID67PartBColBlnc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColBlnc.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColBlnc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColBlnc.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColBlnc.JALVOTIXReadOnly = false;
+            this.txtID67PartBColBlnc.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColBlnc.JALVOTIXText = "0";
+            this.txtID67PartBColBlnc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColBlnc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColBlnc.JALVOTIXUpperCase = true;
             this.txtID67PartBColBlnc.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColBlnc.TabIndex = 19;
             // 
@@ -1659,16 +1659,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColAlnc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColAlnc.Location = new System.Drawing.Point(223, 143);
             this.txtID67PartBColAlnc.Name = "txtID67PartBColAlnc";
-            this.txtID67PartBColAlnc.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColAlnc.OLTErrorFlag = 0;
-            this.txtID67PartBColAlnc.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColAlnc.OLTMaxlength = 11;
-            this.txtID67PartBColAlnc.OLTReadOnly = false;
-            this.txtID67PartBColAlnc.OLTShowAsLabel = false;
-            this.txtID67PartBColAlnc.OLTText = "0";
-            this.txtID67PartBColAlnc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColAlnc.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColAlnc.OLTUpperCase = true;
+            this.txtID67PartBColAlnc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColAlnc.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColAlnc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColAlnc.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColAlnc.JALVOTIXReadOnly = false;
+            this.txtID67PartBColAlnc.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColAlnc.JALVOTIXText = "0";
+            this.txtID67PartBColAlnc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColAlnc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColAlnc.JALVOTIXUpperCase = true;
             this.txtID67PartBColAlnc.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColAlnc.TabIndex = 18;
             // 
@@ -1688,16 +1688,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColBlnb.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColBlnb.Location = new System.Drawing.Point(422, 120);
             this.txtID67PartBColBlnb.Name = "txtID67PartBColBlnb";
-            this.txtID67PartBColBlnb.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColBlnb.OLTErrorFlag = 0;
-            this.txtID67PartBColBlnb.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColBlnb.OLTMaxlength = 11;
-            this.txtID67PartBColBlnb.OLTReadOnly = false;
-            this.txtID67PartBColBlnb.OLTShowAsLabel = false;
-            this.txtID67PartBColBlnb.OLTText = "0";
-            this.txtID67PartBColBlnb.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColBlnb.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColBlnb.OLTUpperCase = true;
+            this.txtID67PartBColBlnb.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColBlnb.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColBlnb.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColBlnb.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColBlnb.JALVOTIXReadOnly = false;
+            this.txtID67PartBColBlnb.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColBlnb.JALVOTIXText = "0";
+            this.txtID67PartBColBlnb.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColBlnb.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColBlnb.JALVOTIXUpperCase = true;
             this.txtID67PartBColBlnb.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColBlnb.TabIndex = 17;
             // 
@@ -1728,16 +1728,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColAlnb.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColAlnb.Location = new System.Drawing.Point(223, 120);
             this.txtID67PartBColAlnb.Name = "txtID67PartBColAlnb";
-            this.txtID67PartBColAlnb.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColAlnb.OLTErrorFlag = 0;
-            this.txtID67PartBColAlnb.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColAlnb.OLTMaxlength = 11;
-            this.txtID67PartBColAlnb.OLTReadOnly = false;
-            this.txtID67PartBColAlnb.OLTShowAsLabel = false;
-            this.txtID67PartBColAlnb.OLTText = "0";
-            this.txtID67PartBColAlnb.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColAlnb.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColAlnb.OLTUpperCase = true;
+            this.txtID67PartBColAlnb.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColAlnb.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColAlnb.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColAlnb.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColAlnb.JALVOTIXReadOnly = false;
+            this.txtID67PartBColAlnb.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColAlnb.JALVOTIXText = "0";
+            this.txtID67PartBColAlnb.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColAlnb.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColAlnb.JALVOTIXUpperCase = true;
             this.txtID67PartBColAlnb.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColAlnb.TabIndex = 16;
             // 
@@ -1757,16 +1757,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColBlna.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColBlna.Location = new System.Drawing.Point(422, 98);
             this.txtID67PartBColBlna.Name = "txtID67PartBColBlna";
-            this.txtID67PartBColBlna.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColBlna.OLTErrorFlag = 0;
-            this.txtID67PartBColBlna.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColBlna.OLTMaxlength = 11;
-            this.txtID67PartBColBlna.OLTReadOnly = false;
-            this.txtID67PartBColBlna.OLTShowAsLabel = false;
-            this.txtID67PartBColBlna.OLTText = "0";
-            this.txtID67PartBColBlna.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColBlna.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColBlna.OLTUpperCase = true;
+            this.txtID67PartBColBlna.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColBlna.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColBlna.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColBlna.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColBlna.JALVOTIXReadOnly = false;
+            this.txtID67PartBColBlna.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColBlna.JALVOTIXText = "0";
+            this.txtID67PartBColBlna.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColBlna.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColBlna.JALVOTIXUpperCase = true;
             this.txtID67PartBColBlna.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColBlna.TabIndex = 15;
             // 
@@ -1797,16 +1797,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartBColAlna.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartBColAlna.Location = new System.Drawing.Point(223, 98);
             this.txtID67PartBColAlna.Name = "txtID67PartBColAlna";
-            this.txtID67PartBColAlna.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartBColAlna.OLTErrorFlag = 0;
-            this.txtID67PartBColAlna.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartBColAlna.OLTMaxlength = 11;
-            this.txtID67PartBColAlna.OLTReadOnly = false;
-            this.txtID67PartBColAlna.OLTShowAsLabel = false;
-            this.txtID67PartBColAlna.OLTText = "0";
-            this.txtID67PartBColAlna.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartBColAlna.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartBColAlna.OLTUpperCase = true;
+            this.txtID67PartBColAlna.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartBColAlna.JALVOTIXErrorFlag = 0;
+            this.txtID67PartBColAlna.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartBColAlna.JALVOTIXMaxlength = 11;
+            this.txtID67PartBColAlna.JALVOTIXReadOnly = false;
+            this.txtID67PartBColAlna.JALVOTIXShowAsLabel = false;
+            this.txtID67PartBColAlna.JALVOTIXText = "0";
+            this.txtID67PartBColAlna.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartBColAlna.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartBColAlna.JALVOTIXUpperCase = true;
             this.txtID67PartBColAlna.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartBColAlna.TabIndex = 14;
             // 
@@ -1941,16 +1941,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartC4thyr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartC4thyr.Location = new System.Drawing.Point(314, 108);
             this.txtID67PartC4thyr.Name = "txtID67PartC4thyr";
-            this.txtID67PartC4thyr.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartC4thyr.OLTErrorFlag = 0;
-            this.txtID67PartC4thyr.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartC4thyr.OLTMaxlength = 11;
-            this.txtID67PartC4thyr.OLTReadOnly = false;
-            this.txtID67PartC4thyr.OLTShowAsLabel = false;
-            this.txtID67PartC4thyr.OLTText = "0";
-            this.txtID67PartC4thyr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartC4thyr.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartC4thyr.OLTUpperCase = true;
+            this.txtID67PartC4thyr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartC4thyr.JALVOTIXErrorFlag = 0;
+            this.txtID67PartC4thyr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartC4thyr.JALVOTIXMaxlength = 11;
+            this.txtID67PartC4thyr.JALVOTIXReadOnly = false;
+            this.txtID67PartC4thyr.JALVOTIXShowAsLabel = false;
+            this.txtID67PartC4thyr.JALVOTIXText = "0";
+            this.txtID67PartC4thyr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartC4thyr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartC4thyr.JALVOTIXUpperCase = true;
             this.txtID67PartC4thyr.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartC4thyr.TabIndex = 32;
             // 
@@ -1981,16 +1981,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartC3rdyr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartC3rdyr.Location = new System.Drawing.Point(314, 85);
             this.txtID67PartC3rdyr.Name = "txtID67PartC3rdyr";
-            this.txtID67PartC3rdyr.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartC3rdyr.OLTErrorFlag = 0;
-            this.txtID67PartC3rdyr.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartC3rdyr.OLTMaxlength = 11;
-            this.txtID67PartC3rdyr.OLTReadOnly = false;
-            this.txtID67PartC3rdyr.OLTShowAsLabel = false;
-            this.txtID67PartC3rdyr.OLTText = "0";
-            this.txtID67PartC3rdyr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartC3rdyr.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartC3rdyr.OLTUpperCase = true;
+            this.txtID67PartC3rdyr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartC3rdyr.JALVOTIXErrorFlag = 0;
+            this.txtID67PartC3rdyr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartC3rdyr.JALVOTIXMaxlength = 11;
+            this.txtID67PartC3rdyr.JALVOTIXReadOnly = false;
+            this.txtID67PartC3rdyr.JALVOTIXShowAsLabel = false;
+            this.txtID67PartC3rdyr.JALVOTIXText = "0";
+            this.txtID67PartC3rdyr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartC3rdyr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartC3rdyr.JALVOTIXUpperCase = true;
             this.txtID67PartC3rdyr.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartC3rdyr.TabIndex = 31;
             // 
@@ -2021,16 +2021,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartC2ndyr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartC2ndyr.Location = new System.Drawing.Point(314, 60);
             this.txtID67PartC2ndyr.Name = "txtID67PartC2ndyr";
-            this.txtID67PartC2ndyr.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartC2ndyr.OLTErrorFlag = 0;
-            this.txtID67PartC2ndyr.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartC2ndyr.OLTMaxlength = 11;
-            this.txtID67PartC2ndyr.OLTReadOnly = false;
-            this.txtID67PartC2ndyr.OLTShowAsLabel = false;
-            this.txtID67PartC2ndyr.OLTText = "0";
-            this.txtID67PartC2ndyr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartC2ndyr.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartC2ndyr.OLTUpperCase = true;
+            this.txtID67PartC2ndyr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartC2ndyr.JALVOTIXErrorFlag = 0;
+            this.txtID67PartC2ndyr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartC2ndyr.JALVOTIXMaxlength = 11;
+            this.txtID67PartC2ndyr.JALVOTIXReadOnly = false;
+            this.txtID67PartC2ndyr.JALVOTIXShowAsLabel = false;
+            this.txtID67PartC2ndyr.JALVOTIXText = "0";
+            this.txtID67PartC2ndyr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartC2ndyr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartC2ndyr.JALVOTIXUpperCase = true;
             this.txtID67PartC2ndyr.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartC2ndyr.TabIndex = 30;
             // 
@@ -2061,16 +2061,16 @@ namespace NorsaVo.ZentaNex.ID
             this.txtID67PartC1styr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtID67PartC1styr.Location = new System.Drawing.Point(314, 36);
             this.txtID67PartC1styr.Name = "txtID67PartC1styr";
-            this.txtID67PartC1styr.OLTBackColor = System.Drawing.Color.White;
-            this.txtID67PartC1styr.OLTErrorFlag = 0;
-            this.txtID67PartC1styr.OLTInitialValue = OLTTextControl.InitialValueType.InitialValue_Zero;
-            this.txtID67PartC1styr.OLTMaxlength = 11;
-            this.txtID67PartC1styr.OLTReadOnly = false;
-            this.txtID67PartC1styr.OLTShowAsLabel = false;
-            this.txtID67PartC1styr.OLTText = "0";
-            this.txtID67PartC1styr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtID67PartC1styr.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_DOLLAR;
-            this.txtID67PartC1styr.OLTUpperCase = true;
+            this.txtID67PartC1styr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtID67PartC1styr.JALVOTIXErrorFlag = 0;
+            this.txtID67PartC1styr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValue_Zero;
+            this.txtID67PartC1styr.JALVOTIXMaxlength = 11;
+            this.txtID67PartC1styr.JALVOTIXReadOnly = false;
+            this.txtID67PartC1styr.JALVOTIXShowAsLabel = false;
+            this.txtID67PartC1styr.JALVOTIXText = "0";
+            this.txtID67PartC1styr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID67PartC1styr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_DOLLAR;
+            this.txtID67PartC1styr.JALVOTIXUpperCase = true;
             this.txtID67PartC1styr.Size = new System.Drawing.Size(125, 19);
             this.txtID67PartC1styr.TabIndex = 29;
             // 

@@ -568,7 +568,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag)
                 {
-                    talsaNor oWarnMsg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew oWarnMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oWarnMsg.ShowDialog();
                     if ((BraneNo.gblnCanBypassWarn))
                         blnErrFlag = false;

@@ -687,7 +687,7 @@ namespace NorsaVo.ZentaNex.ID
                 //warn
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor warnExit = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew warnExit = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnExit.ShowDialog();
                     //Force Verification
                     if (BraneNo.gblnCanBypassWarn == true)

@@ -680,7 +680,7 @@ namespace NorsaVo.ZentaNex.ID
 
 				if (blnErrFlag == true)
 				{
-					NorsaVo.TalviRel.talsaNor objJALVOTIXWarning = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+					NorsaVo.TalviRel.talsaNorNew objJALVOTIXWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
 					objJALVOTIXWarning.ShowDialog();
 
 					// The user may bypass the warning. That clears the error, so the page is

@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag)
                 {
-                    talsaNor talsaNorDialog = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew talsaNorDialog = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorDialog.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -781,7 +781,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag)
                 {
-                    talsaNor frmOLTWModal = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmOLTWModal = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmOLTWModal.ShowDialog();
                     // The warning dialog can let the user bypass the error, in which case the
                     // screen is allowed to close.

@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor warning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warning.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;

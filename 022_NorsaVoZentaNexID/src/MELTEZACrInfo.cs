@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.ID
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor WarnScto = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew WarnScto = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     WarnScto.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

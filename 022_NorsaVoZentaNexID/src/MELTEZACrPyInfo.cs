@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

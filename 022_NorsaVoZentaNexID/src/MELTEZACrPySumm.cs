@@ -496,8 +496,8 @@ namespace NorsaVo.ZentaNex.ID
                 if (BraneNo.gblnIsNaviLinkClicked == true) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    talsaNor ptalsaNor;
-                    ptalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew ptalsaNor;
+                    ptalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ptalsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
                 }

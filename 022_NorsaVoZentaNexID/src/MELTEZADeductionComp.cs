@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.ID
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor warnObj = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warnObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnObj.ShowDialog();
                     // The warning dialog decides whether the user may move on despite the error.
                     if (BraneNo.gblnCanBypassWarn)

@@ -743,8 +743,8 @@ namespace NorsaVo.ZentaNex.ID
 				bool flag3 = this.blnErrFlag;
 				if (flag3)
 				{
-					talsaNor talsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-					talsaNor.ShowDialog();
+					talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew.ShowDialog();
 					bool gblnCanBypassWarn = BraneNo.gblnCanBypassWarn;
 					if (gblnCanBypassWarn)
 					{

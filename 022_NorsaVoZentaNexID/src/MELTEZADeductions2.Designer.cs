@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.ID
                     NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor objtalsaNor = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.ID
                 if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor msgfrm = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew msgfrm = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     msgfrm.ShowDialog();
 
                     if (TalviRel.BraneNo.gblnCanBypassWarn) blnErrFlag = false;

@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag)
                 {
-                    talsaNor f = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew f = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     f.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -998,7 +998,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);  //Warning message
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);  //Warning message
                     frmWarning.ShowDialog();
                     // Closing the warning with the bypass option clears the error, which lets the
                     // base disposal below run.

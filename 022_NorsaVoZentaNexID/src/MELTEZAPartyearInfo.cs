@@ -670,7 +670,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag)
                 {
-                    talsaNor objWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg,
+                    talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg,
                         2);
                     objWarning.ShowDialog();
                     if(BraneNo.gblnCanBypassWarn)

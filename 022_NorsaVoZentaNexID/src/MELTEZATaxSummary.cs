@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.ID
 
                 if (blnErrFlag)
                 {
-                    talsaNor war = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew war = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     war.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

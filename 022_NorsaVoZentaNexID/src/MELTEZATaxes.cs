@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.ID
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    talsaNor fJALVOTIXWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew fJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fJALVOTIXWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

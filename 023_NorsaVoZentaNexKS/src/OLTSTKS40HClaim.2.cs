@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.KS
 
                 if (blnErrFlag)
                 {
-                    talsaNor owtalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew owtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     owtalsaNor.ShowDialog();
 
                     // If the warning dialog leaves gblnCanBypassWarn set, the errors are dropped

@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.KS
 			cmdHelp.TabIndex = 0;
 			this.Controls.Add(cmdHelp);
 			
-			ContextMenuStrip = new OLTFedContextMenu().GenerateIndivContextMenu();
+			ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
 			// Delete is turned off in the shared context menu for this screen.
 			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += OLTSaveButton_ContextMenu;
@@ -157,31 +157,31 @@ namespace NorsaVo.ZentaNex.KS
 					cboks_k40h_child_mm.Value = tblConcat.Rows[0]["ks_k40h_child_mm"].ToString();
 					cboks_k40h_child_dd.Value = tblConcat.Rows[0]["ks_k40h_child_dd"].ToString();
 					cboks_k40h_child_yy.Value = tblConcat.Rows[0]["ks_k40h_child_yy"].ToString();
-					txtks_k40h_child_fname.OLTText = tblConcat.Rows[0]["ks_k40h_child_fname"].ToString();
-					txtks_k40h_child_lname.OLTText = tblConcat.Rows[0]["ks_k40h_child_lname"].ToString();
-					txtks_k40h_fed_inc.OLTText = tblConcat.Rows[0]["ks_k40h_fed_inc"].ToString();
-					txtks_k40h_ln5.OLTText = tblConcat.Rows[0]["ks_k40h_ln5"].ToString();
-					txtks_k40h_ssi.OLTText = tblConcat.Rows[0]["ks_k40h_ssi"].ToString();
-					txtks_k40h_ln7.OLTText = tblConcat.Rows[0]["ks_k40h_ln7"].ToString();
-					txtks_k40h_ln8.OLTText = tblConcat.Rows[0]["ks_k40h_ln8"].ToString();
-					txtks_k40h_ln9.OLTText = tblConcat.Rows[0]["ks_k40h_ln9"].ToString();
-					txtks_k40h_ln11.OLTText = tblConcat.Rows[0]["ks_k40h_ln11"].ToString();
+					txtks_k40h_child_fname.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_child_fname"].ToString();
+					txtks_k40h_child_lname.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_child_lname"].ToString();
+					txtks_k40h_fed_inc.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_fed_inc"].ToString();
+					txtks_k40h_ln5.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_ln5"].ToString();
+					txtks_k40h_ssi.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_ssi"].ToString();
+					txtks_k40h_ln7.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_ln7"].ToString();
+					txtks_k40h_ln8.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_ln8"].ToString();
+					txtks_k40h_ln9.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_ln9"].ToString();
+					txtks_k40h_ln11.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_ln11"].ToString();
 					chkks_k40h_proptax_ind.Checked = (tblConcat.Rows[0]["ks_k40h_proptax_ind"].ToString() == "1") ? true : false;
 					chkks_k40h_ref_adv_ind.Checked = (tblConcat.Rows[0]["ks_k40h_ref_adv_ind"].ToString() == "1") ? true : false;
-					txtks_k40h_food_stam.OLTText = tblConcat.Rows[0]["ks_k40h_food_stam"].ToString();
-					txtks_k40h_nongov_gift.OLTText = tblConcat.Rows[0]["ks_k40h_nongov_gift"].ToString();
-					txtks_k40h_child_supp.OLTText = tblConcat.Rows[0]["ks_k40h_child_supp"].ToString();
-					txtks_k40h_lump_sum.OLTText = tblConcat.Rows[0]["ks_k40h_lump_sum"].ToString();
-					txtks_k40h_stud_loan.OLTText = tblConcat.Rows[0]["ks_k40h_stud_loan"].ToString();
-					txtks_k40h_social_sec.OLTText = tblConcat.Rows[0]["ks_k40h_social_sec"].ToString();
-					txtks_k40h_other_elrevan.OLTText = tblConcat.Rows[0]["ks_k40h_other_elrevan"].ToString();
-					txtks_k40h_other_desc.OLTText = tblConcat.Rows[0]["ks_k40h_other_desc"].ToString();
-					txtks_k40h_portion_per.OLTText = tblConcat.Rows[0]["ks_k40h_portion_per"].ToString();
+					txtks_k40h_food_stam.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_food_stam"].ToString();
+					txtks_k40h_nongov_gift.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_nongov_gift"].ToString();
+					txtks_k40h_child_supp.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_child_supp"].ToString();
+					txtks_k40h_lump_sum.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_lump_sum"].ToString();
+					txtks_k40h_stud_loan.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_stud_loan"].ToString();
+					txtks_k40h_social_sec.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_social_sec"].ToString();
+					txtks_k40h_other_elrevan.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_other_elrevan"].ToString();
+					txtks_k40h_other_desc.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_other_desc"].ToString();
+					txtks_k40h_portion_per.JALVOTIXText = tblConcat.Rows[0]["ks_k40h_portion_per"].ToString();
 				}
 			}
 			catch (Exception exc)
 			{
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
 			}
 			
 			// Runs after the saved claim is loaded, so for any status other than "joint" it
@@ -292,31 +292,31 @@ namespace NorsaVo.ZentaNex.KS
 					strSql += ",ks_k40h_child_mm='" + SqlText(cboks_k40h_child_mm.Value) + "'";
 					strSql += ",ks_k40h_child_dd='" + SqlText(cboks_k40h_child_dd.Value) + "'";
 					strSql += ",ks_k40h_child_yy='" + SqlText(cboks_k40h_child_yy.Value) + "'";
-					strSql += ",ks_k40h_child_fname='" + SqlText(txtks_k40h_child_fname.OLTText) + "'";
-					strSql += ",ks_k40h_child_lname='" + SqlText(txtks_k40h_child_lname.OLTText) + "'";
-					strSql += ",ks_k40h_fed_inc='" + SqlText(txtks_k40h_fed_inc.OLTText) + "'";
-					strSql += ",ks_k40h_ln5='" + SqlText(txtks_k40h_ln5.OLTText) + "'";
-					strSql += ",ks_k40h_ssi='" + SqlText(txtks_k40h_ssi.OLTText) + "'";
-					strSql += ",ks_k40h_ln7='" + SqlText(txtks_k40h_ln7.OLTText) + "'";
-					strSql += ",ks_k40h_ln8='" + SqlText(txtks_k40h_ln8.OLTText) + "'";
-					strSql += ",ks_k40h_ln9='" + SqlText(txtks_k40h_ln9.OLTText) + "'";
-					strSql += ",ks_k40h_ln11='" + SqlText(txtks_k40h_ln11.OLTText) + "'";
+					strSql += ",ks_k40h_child_fname='" + SqlText(txtks_k40h_child_fname.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_child_lname='" + SqlText(txtks_k40h_child_lname.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_fed_inc='" + SqlText(txtks_k40h_fed_inc.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_ln5='" + SqlText(txtks_k40h_ln5.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_ssi='" + SqlText(txtks_k40h_ssi.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_ln7='" + SqlText(txtks_k40h_ln7.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_ln8='" + SqlText(txtks_k40h_ln8.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_ln9='" + SqlText(txtks_k40h_ln9.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_ln11='" + SqlText(txtks_k40h_ln11.JALVOTIXText) + "'";
 					strSql += chkks_k40h_proptax_ind.Checked ? ",ks_k40h_proptax_ind='1'" : ",ks_k40h_proptax_ind='0'";
 					strSql += chkks_k40h_ref_adv_ind.Checked ? ",ks_k40h_ref_adv_ind='1'" : ",ks_k40h_ref_adv_ind='0'";
-					strSql += ",ks_k40h_food_stam='" + SqlText(txtks_k40h_food_stam.OLTText) + "'";
-					strSql += ",ks_k40h_nongov_gift='" + SqlText(txtks_k40h_nongov_gift.OLTText) + "'";
-					strSql += ",ks_k40h_child_supp='" + SqlText(txtks_k40h_child_supp.OLTText) + "'";
-					strSql += ",ks_k40h_lump_sum='" + SqlText(txtks_k40h_lump_sum.OLTText) + "'";
-					strSql += ",ks_k40h_stud_loan='" + SqlText(txtks_k40h_stud_loan.OLTText) + "'";
-					strSql += ",ks_k40h_social_sec='" + SqlText(txtks_k40h_social_sec.OLTText) + "'";
-					strSql += ",ks_k40h_other_elrevan='" + SqlText(txtks_k40h_other_elrevan.OLTText) + "'";
-					strSql += ",ks_k40h_other_desc='" + SqlText(txtks_k40h_other_desc.OLTText) + "'";
-					strSql += ",ks_k40h_portion_per='" + SqlText(txtks_k40h_portion_per.OLTText) + "'";
+					strSql += ",ks_k40h_food_stam='" + SqlText(txtks_k40h_food_stam.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_nongov_gift='" + SqlText(txtks_k40h_nongov_gift.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_child_supp='" + SqlText(txtks_k40h_child_supp.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_lump_sum='" + SqlText(txtks_k40h_lump_sum.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_stud_loan='" + SqlText(txtks_k40h_stud_loan.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_social_sec='" + SqlText(txtks_k40h_social_sec.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_other_elrevan='" + SqlText(txtks_k40h_other_elrevan.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_other_desc='" + SqlText(txtks_k40h_other_desc.JALVOTIXText) + "'";
+					strSql += ",ks_k40h_portion_per='" + SqlText(txtks_k40h_portion_per.JALVOTIXText) + "'";
 					XMLConnect.XMLQuery(strSql);
 				}
 				catch (Exception exc)
 				{
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
 				}
 			}
 		}
@@ -358,24 +358,24 @@ namespace NorsaVo.ZentaNex.KS
 		private System.Windows.Forms.Label label17;
 		private System.Windows.Forms.Label label18;
 		private System.Windows.Forms.Label lblks_k40h_social_sec;
-		private OLTTextControl.OLTTxtBox txtks_k40h_other_elrevan;
-		private OLTTextControl.OLTTxtBox txtks_k40h_social_sec;
-		private OLTTextControl.OLTTxtBox txtks_k40h_stud_loan;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_other_elrevan;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_social_sec;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_stud_loan;
 		private System.Windows.Forms.Label lblks_k40h_stud_loan;
-		private OLTTextControl.OLTTxtBox txtks_k40h_lump_sum;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_lump_sum;
 		private System.Windows.Forms.Label lblks_k40h_lump_sum;
-		private OLTTextControl.OLTTxtBox txtks_k40h_child_supp;
-		private OLTTextControl.OLTTxtBox txtks_k40h_nongov_gift;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_child_supp;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_nongov_gift;
 		private System.Windows.Forms.Label lblks_k40h_child_supp;
-		private OLTTextControl.OLTTxtBox txtks_k40h_food_stam;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_food_stam;
 		private System.Windows.Forms.Label lblks_k40h_food_stam;
 		private System.Windows.Forms.Label lblDolKsk34BRetTax;
 		private System.Windows.Forms.Label label10;
-		private OLTTextControl.OLTTxtBox txtks_k40h_ln9;
-		private OLTTextControl.OLTTxtBox txtks_k40h_ln11;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_ln9;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_ln11;
 		private System.Windows.Forms.Label lblks_k40h_ln12;
 		private System.Windows.Forms.Label lblks_k40h_other_elrevan;
-		private OLTTextControl.OLTTxtBox txtks_k40h_other_desc;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_other_desc;
 		private System.Windows.Forms.Label lblks_k40h_other_desc;
 		private System.Windows.Forms.Label label8;
 		private System.Windows.Forms.Label label25;
@@ -389,26 +389,26 @@ namespace NorsaVo.ZentaNex.KS
 		private System.Windows.Forms.Label lblDolKsk34BRetCrdFct;
 		private System.Windows.Forms.Label lblDolKsk34BRetInvst;
 		private System.Windows.Forms.Label lblDolKsk34BRetEmpCrd;
-		private OLTTextControl.OLTTxtBox txtks_k40h_ln8;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_ln8;
 		private System.Windows.Forms.Label lblks_k40h_ln8;
-		private OLTTextControl.OLTTxtBox txtks_k40h_ln7;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_ln7;
 		private System.Windows.Forms.Label lblks_k40h_ln7;
-		private OLTTextControl.OLTTxtBox txtks_k40h_ssi;
-		private OLTTextControl.OLTTxtBox txtks_k40h_ln5;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_ssi;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_ln5;
 		private System.Windows.Forms.Label lblks_k40h_ssi;
 		private System.Windows.Forms.Label lblks_k40h_ln5;
-		private OLTTextControl.OLTTxtBox txtks_k40h_fed_inc;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_fed_inc;
 		private System.Windows.Forms.Label lblks_k40h_fed_inc;
-		private OLTTextControl.OLTTxtBox txtks_k40h_child_lname;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_child_lname;
 		private System.Windows.Forms.Label lblks_k40h_child_lname;
-		private OLTTextControl.OLTTxtBox txtks_k40h_child_fname;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_child_fname;
 		private System.Windows.Forms.Label lblks_k40h_child_fname;
 		private System.Windows.Forms.Label label7;
 		private System.Windows.Forms.Label lblKAGI2;
 		private System.Windows.Forms.Label lblKAGI1;
 		private System.Windows.Forms.Label lblKAGI3;
 		private System.Windows.Forms.Label lblKAGI4;
-		private OLTTextControl.OLTTxtBox txtks_k40h_portion_per;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtks_k40h_portion_per;
 		private System.Windows.Forms.Label lblks_k40h_ln11;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Label lblNote1;

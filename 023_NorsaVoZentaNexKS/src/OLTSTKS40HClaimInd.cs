@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.KS
                 if (blnErrFlag)
                 {
                     // 아래는 경고창 띄우는거
-                    talsaNor ofrmWN = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew ofrmWN = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ofrmWN.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.KS
                 // flag is cleared and the screen is disposed below. Otherwise it stays open.
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor objJALVOTIXWarningForm = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew objJALVOTIXWarningForm = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarningForm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

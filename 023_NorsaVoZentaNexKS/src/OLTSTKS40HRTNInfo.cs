@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using System.Drawing;
 using Microsoft.Win32;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using System.Data;
 using NorsaVo.ZentaNex.KS;
 using NorsaVo.TalviRel;
@@ -29,29 +29,29 @@ namespace NorsaVo.ZentaNex.KS
         private Infragistics.Win.Misc.UltraLabel lblyear2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lblSideHdr1;
-        private OLTTextControl.OLTTxtBox txtks_rtn_prop_addr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_prop_addr;
         private System.Windows.Forms.Label lblks_k40h_child_lname;
-        private OLTTextControl.OLTTxtBox txtks_rtn_comp_name;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_comp_name;
         private System.Windows.Forms.Label lblks_k40h_child_fname;
-        private OLTTextControl.OLTTxtBox txtks_rtn_prop_city;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_prop_city;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
-        private OLTTextControl.OLTTxtBox txtks_rtn_prop_zip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_prop_zip;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label lblSideHdr2;
-        private OLTTextControl.OLTTxtBox txtks_rtn_own_fname;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_own_fname;
         private System.Windows.Forms.Label label8;
-        private OLTTextControl.OLTTxtBox txtks_rtn_own_addr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_own_addr;
         private System.Windows.Forms.Label label9;
-        private OLTTextControl.OLTTxtBox txtks_rtn_own_city;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_own_city;
         private System.Windows.Forms.Label label10;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboks_rtn_own_state;
-        private OLTTextControl.OLTTxtBox txtks_rtn_own_zip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_own_zip;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label11;
-        private OLTTextControl.OLTTxtBox txtks_rtn_telno;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_telno;
         private System.Windows.Forms.Label label14;
-        private OLTTextControl.OLTTxtBox txtks_rtn_faxno;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_faxno;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.Label lblSideHdr3;
@@ -68,24 +68,24 @@ namespace NorsaVo.ZentaNex.KS
         private System.Windows.Forms.CheckBox chkks_rtn_manufa_ind;
         private System.Windows.Forms.CheckBox chkks_rtn_other_ind;
         private System.Windows.Forms.CheckBox chkks_rtn_nursing_ind;
-        private OLTTextControl.OLTTxtBox txtks_rtn_other_desc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_other_desc;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoks_rtn_rentel_ind;
         private System.Windows.Forms.Label lblks_rtn_rentel_ind;
         private System.Windows.Forms.Label label35;
-        private OLTTextControl.OLTTxtBox txtks_rtn_rent_paid;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_rent_paid;
         private System.Windows.Forms.Label lblks_rtn_rent_paid;
         private System.Windows.Forms.Label lblSideHdr4;
         private System.Windows.Forms.Label label18;
-        private OLTTextControl.OLTTxtBox txtks_rtn_furni_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_furni_mon;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.Label lblks_rtn_furni_mon1;
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.Label lblks_rtn_furni_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_heat_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_refri_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_washer_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_stove_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_dish_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_heat_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_refri_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_washer_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_stove_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_dish_mon;
         private System.Windows.Forms.Label lblks_rtn_heat_mon1;
         private System.Windows.Forms.Label lblks_rtn_refri_mon1;
         private System.Windows.Forms.Label lblks_rtn_washer_mon1;
@@ -96,12 +96,12 @@ namespace NorsaVo.ZentaNex.KS
         private System.Windows.Forms.Label lblks_rtn_washer_mon;
         private System.Windows.Forms.Label lblks_rtn_stove_mon;
         private System.Windows.Forms.Label lblks_rtn_dish_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_trash_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_aircon_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_water_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_gas_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_cable_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_elec_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_trash_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_aircon_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_water_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_gas_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_cable_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_elec_mon;
         private System.Windows.Forms.Label lblks_rtn_trash_mon1;
         private System.Windows.Forms.Label lblks_rtn_aircon_mon1;
         private System.Windows.Forms.Label lblks_rtn_water_mon1;
@@ -115,15 +115,15 @@ namespace NorsaVo.ZentaNex.KS
         private System.Windows.Forms.Label lblks_rtn_cable_mon;
         private System.Windows.Forms.Label lblks_rtn_elec_mon;
         private System.Windows.Forms.Label label66;
-        private OLTTextControl.OLTTxtBox txtks_rtn_other_charge;
-        private OLTTextControl.OLTTxtBox txtks_rtn_meals_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_laundry_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_other_charge;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_meals_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_laundry_mon;
         private System.Windows.Forms.Label lblks_rtn_meals_mon1;
         private System.Windows.Forms.Label lblks_rtn_laundry_mon1;
         private System.Windows.Forms.Label lblks_rtn_other_mon;
         private System.Windows.Forms.Label lblks_rtn_meals_mon;
         private System.Windows.Forms.Label lblks_rtn_laundry_mon;
-        private OLTTextControl.OLTTxtBox txtks_rtn_other_mon;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_rtn_other_mon;
         private System.Windows.Forms.Label lblks_rtn_prop_state;
         private Infragistics.Win.Misc.UltraButton cmdHelp = new Infragistics.Win.Misc.UltraButton();
 
@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.KS
             this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.cmdHelp.TabIndex = 0;
             this.Controls.Add(cmdHelp);
-            ContextMenuStrip menustrip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip menustrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = menustrip;
             // Delete is disabled because this screen edits a single record and has no delete of
             // its own.
@@ -189,20 +189,20 @@ namespace NorsaVo.ZentaNex.KS
                         cboks_rtn_rentfrom_dd.Text = dtStateComboList.Rows[0]["ks_rtn_rentfrom_dd"].ToString();
                         cboks_rtn_rentto_mm.Text = dtStateComboList.Rows[0]["ks_rtn_rentto_mm"].ToString();
                         cboks_rtn_rentto_dd.Text = dtStateComboList.Rows[0]["ks_rtn_rentto_dd"].ToString();
-                        txtks_rtn_comp_name.OLTText = dtStateComboList.Rows[0]["ks_rtn_comp_name"].ToString();
-                        txtks_rtn_prop_addr.OLTText = dtStateComboList.Rows[0]["ks_rtn_prop_addr"].ToString();
-                        txtks_rtn_prop_city.OLTText = dtStateComboList.Rows[0]["ks_rtn_prop_city"].ToString();
+                        txtks_rtn_comp_name.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_comp_name"].ToString();
+                        txtks_rtn_prop_addr.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_prop_addr"].ToString();
+                        txtks_rtn_prop_city.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_prop_city"].ToString();
                         // The property state label is overwritten from the record, so whatever was
                         // saved, not always KS, is used by the zip check.
                         lblks_rtn_prop_state.Text = dtStateComboList.Rows[0]["ks_rtn_prop_state"].ToString();
-                        txtks_rtn_prop_zip.OLTText = dtStateComboList.Rows[0]["ks_rtn_prop_zip"].ToString();
-                        txtks_rtn_own_fname.OLTText = dtStateComboList.Rows[0]["ks_rtn_own_fname"].ToString();
-                        txtks_rtn_own_addr.OLTText = dtStateComboList.Rows[0]["ks_rtn_own_addr"].ToString();
-                        txtks_rtn_own_city.OLTText = dtStateComboList.Rows[0]["ks_rtn_own_city"].ToString();
+                        txtks_rtn_prop_zip.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_prop_zip"].ToString();
+                        txtks_rtn_own_fname.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_own_fname"].ToString();
+                        txtks_rtn_own_addr.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_own_addr"].ToString();
+                        txtks_rtn_own_city.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_own_city"].ToString();
                         cboks_rtn_own_state.Text = dtStateComboList.Rows[0]["ks_rtn_own_state"].ToString();
-                        txtks_rtn_own_zip.OLTText = dtStateComboList.Rows[0]["ks_rtn_own_zip"].ToString();
-                        txtks_rtn_telno.OLTText = this.ReFormatTelNo(dtStateComboList.Rows[0]["ks_rtn_telno"].ToString());
-                        txtks_rtn_faxno.OLTText = this.ReFormatTelNo(dtStateComboList.Rows[0]["ks_rtn_faxno"].ToString());
+                        txtks_rtn_own_zip.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_own_zip"].ToString();
+                        txtks_rtn_telno.JALVOTIXText = this.ReFormatTelNo(dtStateComboList.Rows[0]["ks_rtn_telno"].ToString());
+                        txtks_rtn_faxno.JALVOTIXText = this.ReFormatTelNo(dtStateComboList.Rows[0]["ks_rtn_faxno"].ToString());
                         // Indicators are stored as the strings "1" and "0". Any other stored value
                         // loads as unchecked.
                         chkks_rtn_low_inc_ind.Checked = ((dtStateComboList.Rows[0]["ks_rtn_low_inc_ind"].ToString()) == "1" ? true : false);
@@ -218,32 +218,32 @@ namespace NorsaVo.ZentaNex.KS
                         chkks_rtn_mobhomelot_ind.Checked = ((dtStateComboList.Rows[0]["ks_rtn_mobhomelot_ind"].ToString()) == "1" ? true : false);
                         chkks_rtn_manufa_ind.Checked = ((dtStateComboList.Rows[0]["ks_rtn_manufa_ind"].ToString()) == "1" ? true : false);
                         chkks_rtn_other_ind.Checked = ((dtStateComboList.Rows[0]["ks_rtn_other_ind"].ToString()) == "1" ? true : false);
-                        txtks_rtn_other_desc.OLTText = dtStateComboList.Rows[0]["ks_rtn_other_desc"].ToString();
+                        txtks_rtn_other_desc.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_other_desc"].ToString();
                         // The stored indicator is converted to an int so that it matches the
                         // DataValue 0 or 1 of the option set items.
                         rdoks_rtn_rentel_ind.Value = BraneNo.FormatInt(dtStateComboList.Rows[0]["ks_rtn_rentel_ind"].ToString());
-                        txtks_rtn_rent_paid.OLTText = dtStateComboList.Rows[0]["ks_rtn_rent_paid"].ToString();
-                        txtks_rtn_furni_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_furni_mon"].ToString();
-                        txtks_rtn_stove_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_stove_mon"].ToString();
-                        txtks_rtn_refri_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_refri_mon"].ToString();
-                        txtks_rtn_dish_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_dish_mon"].ToString();
-                        txtks_rtn_washer_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_washer_mon"].ToString();
-                        txtks_rtn_heat_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_heat_mon"].ToString();
-                        txtks_rtn_elec_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_elec_mon"].ToString();
-                        txtks_rtn_gas_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_gas_mon"].ToString();
-                        txtks_rtn_aircon_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_aircon_mon"].ToString();
-                        txtks_rtn_cable_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_cable_mon"].ToString();
-                        txtks_rtn_water_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_water_mon"].ToString();
-                        txtks_rtn_trash_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_trash_mon"].ToString();
-                        txtks_rtn_laundry_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_laundry_mon"].ToString();
-                        txtks_rtn_meals_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_meals_mon"].ToString();
-                        txtks_rtn_other_charge.OLTText = dtStateComboList.Rows[0]["ks_rtn_other_charge"].ToString();
-                        txtks_rtn_other_mon.OLTText = dtStateComboList.Rows[0]["ks_rtn_other_mon"].ToString();
+                        txtks_rtn_rent_paid.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_rent_paid"].ToString();
+                        txtks_rtn_furni_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_furni_mon"].ToString();
+                        txtks_rtn_stove_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_stove_mon"].ToString();
+                        txtks_rtn_refri_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_refri_mon"].ToString();
+                        txtks_rtn_dish_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_dish_mon"].ToString();
+                        txtks_rtn_washer_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_washer_mon"].ToString();
+                        txtks_rtn_heat_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_heat_mon"].ToString();
+                        txtks_rtn_elec_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_elec_mon"].ToString();
+                        txtks_rtn_gas_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_gas_mon"].ToString();
+                        txtks_rtn_aircon_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_aircon_mon"].ToString();
+                        txtks_rtn_cable_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_cable_mon"].ToString();
+                        txtks_rtn_water_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_water_mon"].ToString();
+                        txtks_rtn_trash_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_trash_mon"].ToString();
+                        txtks_rtn_laundry_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_laundry_mon"].ToString();
+                        txtks_rtn_meals_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_meals_mon"].ToString();
+                        txtks_rtn_other_charge.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_other_charge"].ToString();
+                        txtks_rtn_other_mon.JALVOTIXText = dtStateComboList.Rows[0]["ks_rtn_other_mon"].ToString();
                     }
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
 
@@ -360,18 +360,18 @@ namespace NorsaVo.ZentaNex.KS
                     strUpdate = strUpdate + ",ks_rtn_rentfrom_dd='" + SqlText(cboks_rtn_rentfrom_dd.Value) + "'";
                     strUpdate = strUpdate + ",ks_rtn_rentto_mm='" + SqlText(cboks_rtn_rentto_mm.Value) + "'";
                     strUpdate = strUpdate + ",ks_rtn_rentto_dd='" + SqlText(cboks_rtn_rentto_dd.Value) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_comp_name='" + SqlText(txtks_rtn_comp_name.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_prop_addr='" + SqlText(txtks_rtn_prop_addr.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_prop_city='" + SqlText(txtks_rtn_prop_city.OLTText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_comp_name='" + SqlText(txtks_rtn_comp_name.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_prop_addr='" + SqlText(txtks_rtn_prop_addr.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_prop_city='" + SqlText(txtks_rtn_prop_city.JALVOTIXText) + "'";
                     strUpdate = strUpdate + ",ks_rtn_prop_state='" + SqlText(lblks_rtn_prop_state.Text) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_prop_zip='" + SqlText(BraneNo.FixZip(txtks_rtn_prop_zip.OLTText)) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_own_fname='" + SqlText(txtks_rtn_own_fname.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_own_addr='" + SqlText(txtks_rtn_own_addr.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_own_city='" + SqlText(txtks_rtn_own_city.OLTText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_prop_zip='" + SqlText(BraneNo.FixZip(txtks_rtn_prop_zip.JALVOTIXText)) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_own_fname='" + SqlText(txtks_rtn_own_fname.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_own_addr='" + SqlText(txtks_rtn_own_addr.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_own_city='" + SqlText(txtks_rtn_own_city.JALVOTIXText) + "'";
                     strUpdate = strUpdate + ",ks_rtn_own_state='" + SqlText(this.cboks_rtn_own_state.Text) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_own_zip='" + SqlText(BraneNo.FixZip(txtks_rtn_own_zip.OLTText)) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_telno='" + SqlText(this.FormatTelNo(txtks_rtn_telno.OLTText)) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_faxno='" + SqlText(this.FormatTelNo(txtks_rtn_faxno.OLTText)) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_own_zip='" + SqlText(BraneNo.FixZip(txtks_rtn_own_zip.JALVOTIXText)) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_telno='" + SqlText(this.FormatTelNo(txtks_rtn_telno.JALVOTIXText)) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_faxno='" + SqlText(this.FormatTelNo(txtks_rtn_faxno.JALVOTIXText)) + "'";
                     strUpdate = strUpdate + (chkks_rtn_low_inc_ind.Checked ? ",ks_rtn_low_inc_ind='1'" : ",ks_rtn_low_inc_ind='0'");
                     strUpdate = strUpdate + (chkks_rtn_sec_eig_ind.Checked ? ",ks_rtn_sec_eig_ind='1'" : ",ks_rtn_sec_eig_ind='0'");
                     strUpdate = strUpdate + (chkks_rtn_apart_ind.Checked ? ",ks_rtn_apart_ind='1'" : ",ks_rtn_apart_ind='0'");
@@ -385,25 +385,25 @@ namespace NorsaVo.ZentaNex.KS
                     strUpdate = strUpdate + (chkks_rtn_mobhomelot_ind.Checked ? ",ks_rtn_mobhomelot_ind='1'" : ",ks_rtn_mobhomelot_ind='0'");
                     strUpdate = strUpdate + (chkks_rtn_manufa_ind.Checked ? ",ks_rtn_manufa_ind='1'" : ",ks_rtn_manufa_ind ='0'");
                     strUpdate = strUpdate + (chkks_rtn_other_ind.Checked ? ",ks_rtn_other_ind='1'" : ",ks_rtn_other_ind='0'");
-                    strUpdate = strUpdate + ",ks_rtn_other_desc='" + SqlText(txtks_rtn_other_desc.OLTText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_other_desc='" + SqlText(txtks_rtn_other_desc.JALVOTIXText) + "'";
                     strUpdate = strUpdate + ",ks_rtn_rentel_ind='" + rdoks_rtn_rentel_ind.Value + "'";
-                    strUpdate = strUpdate + ",ks_rtn_rent_paid='" + SqlText(txtks_rtn_rent_paid.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_furni_mon='" + SqlText(txtks_rtn_furni_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_stove_mon='" + SqlText(txtks_rtn_stove_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_refri_mon='" + SqlText(txtks_rtn_refri_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_dish_mon='" + SqlText(txtks_rtn_dish_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_washer_mon='" + SqlText(txtks_rtn_washer_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_heat_mon='" + SqlText(txtks_rtn_heat_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_elec_mon='" + SqlText(txtks_rtn_elec_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_gas_mon='" + SqlText(txtks_rtn_gas_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_aircon_mon='" + SqlText(txtks_rtn_aircon_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_cable_mon='" + SqlText(txtks_rtn_cable_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_water_mon='" + SqlText(txtks_rtn_water_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_trash_mon='" + SqlText(txtks_rtn_trash_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_laundry_mon='" + SqlText(txtks_rtn_laundry_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_meals_mon='" + SqlText(txtks_rtn_meals_mon.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_other_charge='" + SqlText(txtks_rtn_other_charge.OLTText) + "'";
-                    strUpdate = strUpdate + ",ks_rtn_other_mon='" + SqlText(txtks_rtn_other_mon.OLTText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_rent_paid='" + SqlText(txtks_rtn_rent_paid.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_furni_mon='" + SqlText(txtks_rtn_furni_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_stove_mon='" + SqlText(txtks_rtn_stove_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_refri_mon='" + SqlText(txtks_rtn_refri_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_dish_mon='" + SqlText(txtks_rtn_dish_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_washer_mon='" + SqlText(txtks_rtn_washer_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_heat_mon='" + SqlText(txtks_rtn_heat_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_elec_mon='" + SqlText(txtks_rtn_elec_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_gas_mon='" + SqlText(txtks_rtn_gas_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_aircon_mon='" + SqlText(txtks_rtn_aircon_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_cable_mon='" + SqlText(txtks_rtn_cable_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_water_mon='" + SqlText(txtks_rtn_water_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_trash_mon='" + SqlText(txtks_rtn_trash_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_laundry_mon='" + SqlText(txtks_rtn_laundry_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_meals_mon='" + SqlText(txtks_rtn_meals_mon.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_other_charge='" + SqlText(txtks_rtn_other_charge.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",ks_rtn_other_mon='" + SqlText(txtks_rtn_other_mon.JALVOTIXText) + "'";
                     // The key is written as a quoted string, matching the way the edit query reads
                     // the row back in the constructor.
                     strUpdate = strUpdate + " where ks_rtnID='" + KSRTNID.ToString() + "'";
@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
             }
@@ -438,13 +438,13 @@ namespace NorsaVo.ZentaNex.KS
             {
                 txtks_rtn_comp_name.txtData.BackColor = Color.White;
                 errTaxSec.SetError(txtks_rtn_comp_name, "");
-                txtks_rtn_comp_name.OLTErrorFlag = 0;
+                txtks_rtn_comp_name.JALVOTIXErrorFlag = 0;
 
-                if (txtks_rtn_comp_name.OLTText == "")
+                if (txtks_rtn_comp_name.JALVOTIXText == "")
                 {
                     errTaxSec.SetError(txtks_rtn_comp_name, "Please enter the Complex Name");
-                    txtks_rtn_comp_name.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtks_rtn_comp_name.OLTErrorFlag = 1;
+                    txtks_rtn_comp_name.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtks_rtn_comp_name.JALVOTIXErrorFlag = 1;
                     this.blnErrFlag = true;
                 }
             }
@@ -453,14 +453,14 @@ namespace NorsaVo.ZentaNex.KS
             {
                 txtks_rtn_prop_addr.txtData.BackColor = Color.White;
                 errTaxSec.SetError(txtks_rtn_prop_addr, "");
-                txtks_rtn_prop_addr.OLTErrorFlag = 0;
+                txtks_rtn_prop_addr.JALVOTIXErrorFlag = 0;
 
 
-                if (txtks_rtn_prop_addr.OLTText == "")
+                if (txtks_rtn_prop_addr.JALVOTIXText == "")
                 {
                     errTaxSec.SetError(txtks_rtn_prop_addr, "Please enter the Rental Property Address");
-                    txtks_rtn_prop_addr.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtks_rtn_prop_addr.OLTErrorFlag = 1;
+                    txtks_rtn_prop_addr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtks_rtn_prop_addr.JALVOTIXErrorFlag = 1;
                     this.blnErrFlag = true;
                 }
             }
@@ -469,31 +469,31 @@ namespace NorsaVo.ZentaNex.KS
             {
                 txtks_rtn_prop_city.txtData.BackColor = Color.White;
                 errTaxSec.SetError(txtks_rtn_prop_city, "");
-                txtks_rtn_prop_city.OLTErrorFlag = 0;
+                txtks_rtn_prop_city.JALVOTIXErrorFlag = 0;
 
 
-                if (txtks_rtn_prop_city.OLTText == "")
+                if (txtks_rtn_prop_city.JALVOTIXText == "")
                 {
                     errTaxSec.SetError(txtks_rtn_prop_city, "Please enter the Rental Property City");
-                    txtks_rtn_prop_city.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtks_rtn_prop_city.OLTErrorFlag = 1;
+                    txtks_rtn_prop_city.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtks_rtn_prop_city.JALVOTIXErrorFlag = 1;
                     this.blnErrFlag = true;
                 }
             }
 
             if (strCheckName == "ALL" || strCheckName == "txtks_rtn_prop_zip")
             {
-                txtks_rtn_prop_zip.OLTBackColor = Color.White;
+                txtks_rtn_prop_zip.JALVOTIXBackColor = Color.White;
                 errTaxSec.SetError(txtks_rtn_prop_zip, "");
-                txtks_rtn_prop_zip.OLTErrorFlag = 0;
+                txtks_rtn_prop_zip.JALVOTIXErrorFlag = 0;
 
                 // The property state comes from the fixed label, so the property zip is always
                 // checked against that state and not against the owner's state.
-                if (BraneNo.IsValidZip(lblks_rtn_prop_state.Text, BraneNo.FixZip(txtks_rtn_prop_zip.OLTText)) != 1)
+                if (BraneNo.IsValidZip(lblks_rtn_prop_state.Text, BraneNo.FixZip(txtks_rtn_prop_zip.JALVOTIXText)) != 1)
                 {
                     errTaxSec.SetError(txtks_rtn_prop_zip, BraneNo.getErrorMessage("ZipErr"));
-                    txtks_rtn_prop_zip.OLTBackColor = BraneNo.OLTErrColor;
-                    txtks_rtn_prop_zip.OLTErrorFlag = 1;
+                    txtks_rtn_prop_zip.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtks_rtn_prop_zip.JALVOTIXErrorFlag = 1;
                     txtks_rtn_prop_zip.Focus();
                     this.blnErrFlag = true;
                 }
@@ -507,24 +507,24 @@ namespace NorsaVo.ZentaNex.KS
                 if (cboks_rtn_own_state.Text.Length < cboks_rtn_own_state.Text.Length)
                 {
                     errTaxSec.SetError(cboks_rtn_own_state, "Select the State");
-                    cboks_rtn_own_state.BackColor = BraneNo.OLTErrColor;
+                    cboks_rtn_own_state.BackColor = BraneNo.JALVOTIXErrColor;
                     cboks_rtn_own_state.Focus();
                     this.blnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "txtks_rtn_own_zip")
             {
-                txtks_rtn_own_zip.OLTBackColor = Color.White;
+                txtks_rtn_own_zip.JALVOTIXBackColor = Color.White;
                 errTaxSec.SetError(txtks_rtn_own_zip, "");
-                txtks_rtn_own_zip.OLTErrorFlag = 0;
+                txtks_rtn_own_zip.JALVOTIXErrorFlag = 0;
 
                 // The owner zip is checked against whatever state text is in the combo, so the
                 // state must be settled before this check runs.
-                if (BraneNo.IsValidZip(cboks_rtn_own_state.Text, BraneNo.FixZip(txtks_rtn_own_zip.OLTText)) != 1)
+                if (BraneNo.IsValidZip(cboks_rtn_own_state.Text, BraneNo.FixZip(txtks_rtn_own_zip.JALVOTIXText)) != 1)
                 {
                     errTaxSec.SetError(txtks_rtn_own_zip, BraneNo.getErrorMessage("ZipErr"));
-                    txtks_rtn_own_zip.OLTBackColor = BraneNo.OLTErrColor;
-                    txtks_rtn_own_zip.OLTErrorFlag = 1;
+                    txtks_rtn_own_zip.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtks_rtn_own_zip.JALVOTIXErrorFlag = 1;
                     // Checks run in order, so when both zips fail the owner zip takes the focus
                     // last.
                     txtks_rtn_own_zip.Focus();
@@ -693,23 +693,23 @@ namespace NorsaVo.ZentaNex.KS
             label.TextAlign = textAlign;
         }
 
-        private static void SetupTextBox(OLTTextControl.OLTTxtBox textBox, string name, System.Drawing.Point location, System.Drawing.Size size, int tabIndex, int maxLength, OLTTextControl.TextBoxType boxType, OLTTextControl.InitialValueType initialValue, string text)
+        private static void SetupTextBox(JALVOTIXTextControl.JALVOTIXTxtBox textBox, string name, System.Drawing.Point location, System.Drawing.Size size, int tabIndex, int maxLength, JALVOTIXTextControl.TextBoxType boxType, JALVOTIXTextControl.InitialValueType initialValue, string text)
         {
             textBox.Font = VerdanaFont(System.Drawing.FontStyle.Regular);
             textBox.Location = location;
             textBox.Name = name;
-            textBox.OLTBackColor = System.Drawing.Color.White;
-            textBox.OLTErrorFlag = 0;
-            textBox.OLTInitialValue = initialValue;
-            textBox.OLTMaxlength = maxLength;
-            textBox.OLTReadOnly = false;
-            textBox.OLTShowAsLabel = false;
-            textBox.OLTText = text;
-            textBox.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            textBox.OLTTextBoxType = boxType;
+            textBox.JALVOTIXBackColor = System.Drawing.Color.White;
+            textBox.JALVOTIXErrorFlag = 0;
+            textBox.JALVOTIXInitialValue = initialValue;
+            textBox.JALVOTIXMaxlength = maxLength;
+            textBox.JALVOTIXReadOnly = false;
+            textBox.JALVOTIXShowAsLabel = false;
+            textBox.JALVOTIXText = text;
+            textBox.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            textBox.JALVOTIXTextBoxType = boxType;
             // Every text box forces upper case, so names, addresses and cities are saved in
             // capitals.
-            textBox.OLTUpperCase = true;
+            textBox.JALVOTIXUpperCase = true;
             textBox.Size = size;
             textBox.TabIndex = tabIndex;
         }
@@ -718,9 +718,9 @@ namespace NorsaVo.ZentaNex.KS
         /// Amount boxes hold at most 11 characters and start at "0", so an untouched monthly charge
         /// is saved as "0" rather than as an empty string.
         /// </summary>
-        private static void SetupAmountBox(OLTTextControl.OLTTxtBox textBox, string name, System.Drawing.Point location, System.Drawing.Size size, int tabIndex)
+        private static void SetupAmountBox(JALVOTIXTextControl.JALVOTIXTxtBox textBox, string name, System.Drawing.Point location, System.Drawing.Size size, int tabIndex)
         {
-            SetupTextBox(textBox, name, location, size, tabIndex, 11, OLTTextControl.TextBoxType.Amount, OLTTextControl.InitialValueType.Zero, "0");
+            SetupTextBox(textBox, name, location, size, tabIndex, 11, JALVOTIXTextControl.TextBoxType.Amount, JALVOTIXTextControl.InitialValueType.Zero, "0");
         }
 
         private static void SetupCheckBox(System.Windows.Forms.CheckBox checkBox, string name, string text, System.Drawing.Point location, System.Drawing.Size size, int tabIndex)
@@ -805,30 +805,30 @@ namespace NorsaVo.ZentaNex.KS
             this.cboks_rtn_rentto_mm = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboks_rtn_rentto_dd = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblSideHdr1 = new System.Windows.Forms.Label();
-            this.txtks_rtn_prop_addr = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_prop_addr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblks_k40h_child_lname = new System.Windows.Forms.Label();
-            this.txtks_rtn_comp_name = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_comp_name = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblks_k40h_child_fname = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtks_rtn_prop_city = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_prop_city = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.txtks_rtn_prop_zip = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_prop_zip = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblSideHdr2 = new System.Windows.Forms.Label();
-            this.txtks_rtn_own_fname = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_own_fname = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label8 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
-            this.txtks_rtn_own_addr = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_own_addr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label10 = new System.Windows.Forms.Label();
-            this.txtks_rtn_own_city = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_own_city = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label11 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
-            this.txtks_rtn_own_zip = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_own_zip = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cboks_rtn_own_state = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.label13 = new System.Windows.Forms.Label();
-            this.txtks_rtn_faxno = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_faxno = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label14 = new System.Windows.Forms.Label();
-            this.txtks_rtn_telno = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_telno = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label15 = new System.Windows.Forms.Label();
             this.lblSideHdr3 = new System.Windows.Forms.Label();
             this.chkks_rtn_hotel_ind = new System.Windows.Forms.CheckBox();
@@ -844,34 +844,34 @@ namespace NorsaVo.ZentaNex.KS
             this.chkks_rtn_nursing_ind = new System.Windows.Forms.CheckBox();
             this.chkks_rtn_manufa_ind = new System.Windows.Forms.CheckBox();
             this.chkks_rtn_other_ind = new System.Windows.Forms.CheckBox();
-            this.txtks_rtn_other_desc = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_other_desc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.rdoks_rtn_rentel_ind = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.lblks_rtn_rentel_ind = new System.Windows.Forms.Label();
             this.label35 = new System.Windows.Forms.Label();
-            this.txtks_rtn_rent_paid = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_rent_paid = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblks_rtn_rent_paid = new System.Windows.Forms.Label();
             this.lblSideHdr4 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
-            this.txtks_rtn_furni_mon = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_furni_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label20 = new System.Windows.Forms.Label();
             this.label21 = new System.Windows.Forms.Label();
             this.lblks_rtn_furni_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_furni_mon1 = new System.Windows.Forms.Label();
             this.lblks_rtn_stove_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_stove_mon1 = new System.Windows.Forms.Label();
-            this.txtks_rtn_stove_mon = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_stove_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblks_rtn_refri_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_refri_mon1 = new System.Windows.Forms.Label();
-            this.txtks_rtn_refri_mon = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_refri_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblks_rtn_dish_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_washer_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_heat_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_dish_mon1 = new System.Windows.Forms.Label();
             this.lblks_rtn_washer_mon1 = new System.Windows.Forms.Label();
             this.lblks_rtn_heat_mon1 = new System.Windows.Forms.Label();
-            this.txtks_rtn_dish_mon = new OLTTextControl.OLTTxtBox();
-            this.txtks_rtn_washer_mon = new OLTTextControl.OLTTxtBox();
-            this.txtks_rtn_heat_mon = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_dish_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtks_rtn_washer_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtks_rtn_heat_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblks_rtn_elec_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_cable_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_gas_mon = new System.Windows.Forms.Label();
@@ -884,22 +884,22 @@ namespace NorsaVo.ZentaNex.KS
             this.lblks_rtn_water_mon1 = new System.Windows.Forms.Label();
             this.lblks_rtn_aircon_mon1 = new System.Windows.Forms.Label();
             this.lblks_rtn_trash_mon1 = new System.Windows.Forms.Label();
-            this.txtks_rtn_elec_mon = new OLTTextControl.OLTTxtBox();
-            this.txtks_rtn_cable_mon = new OLTTextControl.OLTTxtBox();
-            this.txtks_rtn_gas_mon = new OLTTextControl.OLTTxtBox();
-            this.txtks_rtn_water_mon = new OLTTextControl.OLTTxtBox();
-            this.txtks_rtn_aircon_mon = new OLTTextControl.OLTTxtBox();
-            this.txtks_rtn_trash_mon = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_elec_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtks_rtn_cable_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtks_rtn_gas_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtks_rtn_water_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtks_rtn_aircon_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtks_rtn_trash_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblks_rtn_laundry_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_meals_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_other_mon = new System.Windows.Forms.Label();
             this.lblks_rtn_laundry_mon1 = new System.Windows.Forms.Label();
             this.lblks_rtn_meals_mon1 = new System.Windows.Forms.Label();
-            this.txtks_rtn_laundry_mon = new OLTTextControl.OLTTxtBox();
-            this.txtks_rtn_meals_mon = new OLTTextControl.OLTTxtBox();
-            this.txtks_rtn_other_charge = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_laundry_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtks_rtn_meals_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtks_rtn_other_charge = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label66 = new System.Windows.Forms.Label();
-            this.txtks_rtn_other_mon = new OLTTextControl.OLTTxtBox();
+            this.txtks_rtn_other_mon = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblks_rtn_prop_state = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.errTaxSec)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboks_rtn_rentfrom_dd)).BeginInit();
@@ -977,34 +977,34 @@ namespace NorsaVo.ZentaNex.KS
             // 
             SetupLabel(this.lblSideHdr1, "lblSideHdr1", "Address of Rental Property", new System.Drawing.Point(5, 60), new System.Drawing.Size(564, 14), 11, lblBack, bold, left);
             this.lblSideHdr1.ForeColor = hdrColor;
-            SetupTextBox(this.txtks_rtn_prop_addr, "txtks_rtn_prop_addr", new System.Drawing.Point(437, 81), new System.Drawing.Size(132, 18), 15, 50, OLTTextControl.TextBoxType.AlphaNumeric, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_prop_addr, "txtks_rtn_prop_addr", new System.Drawing.Point(437, 81), new System.Drawing.Size(132, 18), 15, 50, JALVOTIXTextControl.TextBoxType.AlphaNumeric, JALVOTIXTextControl.InitialValueType.Empty, "");
             SetupLabel(this.lblks_k40h_child_lname, "lblks_k40h_child_lname", "Address ", new System.Drawing.Point(296, 83), new System.Drawing.Size(130, 14), 14, lblBack, regular, left);
-            SetupTextBox(this.txtks_rtn_comp_name, "txtks_rtn_comp_name", new System.Drawing.Point(153, 81), new System.Drawing.Size(132, 18), 13, 35, OLTTextControl.TextBoxType.AlphaNumeric, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_comp_name, "txtks_rtn_comp_name", new System.Drawing.Point(153, 81), new System.Drawing.Size(132, 18), 13, 35, JALVOTIXTextControl.TextBoxType.AlphaNumeric, JALVOTIXTextControl.InitialValueType.Empty, "");
             SetupLabel(this.lblks_k40h_child_fname, "lblks_k40h_child_fname", "Complex Name ", new System.Drawing.Point(10, 83), new System.Drawing.Size(137, 14), 12, lblBack, regular, left);
             SetupLabel(this.label2, "label2", "City", new System.Drawing.Point(10, 106), new System.Drawing.Size(137, 14), 16, lblBack, regular, left);
-            SetupTextBox(this.txtks_rtn_prop_city, "txtks_rtn_prop_city", new System.Drawing.Point(153, 104), new System.Drawing.Size(132, 18), 17, 40, OLTTextControl.TextBoxType.AlphaNumeric, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_prop_city, "txtks_rtn_prop_city", new System.Drawing.Point(153, 104), new System.Drawing.Size(132, 18), 17, 40, JALVOTIXTextControl.TextBoxType.AlphaNumeric, JALVOTIXTextControl.InitialValueType.Empty, "");
             SetupLabel(this.label3, "label3", "State", new System.Drawing.Point(296, 106), new System.Drawing.Size(61, 14), 18, lblBack, regular, left);
             SetupLabel(this.label5, "label5", "Zip Code", new System.Drawing.Point(431, 106), new System.Drawing.Size(64, 14), 20, lblBack, regular, left);
-            SetupTextBox(this.txtks_rtn_prop_zip, "txtks_rtn_prop_zip", new System.Drawing.Point(501, 105), new System.Drawing.Size(68, 18), 21, 5, OLTTextControl.TextBoxType.Zip, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_prop_zip, "txtks_rtn_prop_zip", new System.Drawing.Point(501, 105), new System.Drawing.Size(68, 18), 21, 5, JALVOTIXTextControl.TextBoxType.Zip, JALVOTIXTextControl.InitialValueType.Empty, "");
             // 
             // property owner address
             // 
             SetupLabel(this.lblSideHdr2, "lblSideHdr2", "Property Owner Address", new System.Drawing.Point(5, 132), new System.Drawing.Size(564, 14), 22, lblBack, bold, left);
             this.lblSideHdr2.ForeColor = hdrColor;
-            SetupTextBox(this.txtks_rtn_own_fname, "txtks_rtn_own_fname", new System.Drawing.Point(153, 153), new System.Drawing.Size(132, 18), 24, 50, OLTTextControl.TextBoxType.AlphaNumeric, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_own_fname, "txtks_rtn_own_fname", new System.Drawing.Point(153, 153), new System.Drawing.Size(132, 18), 24, 50, JALVOTIXTextControl.TextBoxType.AlphaNumeric, JALVOTIXTextControl.InitialValueType.Empty, "");
             SetupLabel(this.label8, "label8", "Owner First Name.", new System.Drawing.Point(10, 155), new System.Drawing.Size(137, 14), 23, lblBack, regular, left);
             SetupLabel(this.label9, "label9", "Address ", new System.Drawing.Point(296, 153), new System.Drawing.Size(130, 14), 27, lblBack, regular, left);
-            SetupTextBox(this.txtks_rtn_own_addr, "txtks_rtn_own_addr", new System.Drawing.Point(437, 151), new System.Drawing.Size(132, 18), 28, 50, OLTTextControl.TextBoxType.AlphaNumeric, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_own_addr, "txtks_rtn_own_addr", new System.Drawing.Point(437, 151), new System.Drawing.Size(132, 18), 28, 50, JALVOTIXTextControl.TextBoxType.AlphaNumeric, JALVOTIXTextControl.InitialValueType.Empty, "");
             SetupLabel(this.label10, "label10", "City", new System.Drawing.Point(10, 178), new System.Drawing.Size(137, 14), 29, lblBack, regular, left);
-            SetupTextBox(this.txtks_rtn_own_city, "txtks_rtn_own_city", new System.Drawing.Point(153, 177), new System.Drawing.Size(132, 18), 30, 40, OLTTextControl.TextBoxType.AlphaNumeric, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_own_city, "txtks_rtn_own_city", new System.Drawing.Point(153, 177), new System.Drawing.Size(132, 18), 30, 40, JALVOTIXTextControl.TextBoxType.AlphaNumeric, JALVOTIXTextControl.InitialValueType.Empty, "");
             SetupLabel(this.label11, "label11", "Zip Code", new System.Drawing.Point(431, 178), new System.Drawing.Size(64, 14), 33, lblBack, regular, left);
             SetupLabel(this.label12, "label12", "State", new System.Drawing.Point(296, 178), new System.Drawing.Size(61, 14), 31, lblBack, regular, left);
-            SetupTextBox(this.txtks_rtn_own_zip, "txtks_rtn_own_zip", new System.Drawing.Point(501, 178), new System.Drawing.Size(68, 18), 34, 5, OLTTextControl.TextBoxType.Zip, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_own_zip, "txtks_rtn_own_zip", new System.Drawing.Point(501, 178), new System.Drawing.Size(68, 18), 34, 5, JALVOTIXTextControl.TextBoxType.Zip, JALVOTIXTextControl.InitialValueType.Empty, "");
             SetupCombo(this.cboks_rtn_own_state, "cboks_rtn_own_state", new System.Drawing.Point(368, 176), new System.Drawing.Size(49, 19), 32, 0);
             SetupLabel(this.label13, "label13", "Fax No", new System.Drawing.Point(296, 201), new System.Drawing.Size(133, 14), 37, lblBack, regular, left);
-            SetupTextBox(this.txtks_rtn_faxno, "txtks_rtn_faxno", new System.Drawing.Point(437, 199), new System.Drawing.Size(132, 18), 38, 13, OLTTextControl.TextBoxType.Phone, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_faxno, "txtks_rtn_faxno", new System.Drawing.Point(437, 199), new System.Drawing.Size(132, 18), 38, 13, JALVOTIXTextControl.TextBoxType.Phone, JALVOTIXTextControl.InitialValueType.Empty, "");
             SetupLabel(this.label14, "label14", "Tel No", new System.Drawing.Point(10, 201), new System.Drawing.Size(137, 14), 35, lblBack, regular, left);
-            SetupTextBox(this.txtks_rtn_telno, "txtks_rtn_telno", new System.Drawing.Point(153, 199), new System.Drawing.Size(132, 18), 36, 13, OLTTextControl.TextBoxType.Phone, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_telno, "txtks_rtn_telno", new System.Drawing.Point(153, 199), new System.Drawing.Size(132, 18), 36, 13, JALVOTIXTextControl.TextBoxType.Phone, JALVOTIXTextControl.InitialValueType.Empty, "");
             SetupLabel(this.label15, "label15", "", new System.Drawing.Point(234, 904), new System.Drawing.Size(146, 14), 0, System.Drawing.Color.Transparent, regular, left);
             // 
             // type of rental property
@@ -1024,7 +1024,7 @@ namespace NorsaVo.ZentaNex.KS
             SetupCheckBox(this.chkks_rtn_nursing_ind, "chkks_rtn_nursing_ind", "  Nursing home, assisted living facility or boarding home ", new System.Drawing.Point(15, 368), new System.Drawing.Size(288, 17), 45);
             SetupCheckBox(this.chkks_rtn_manufa_ind, "chkks_rtn_manufa_ind", "  Manufactured home ", new System.Drawing.Point(309, 368), new System.Drawing.Size(130, 17), 51);
             SetupCheckBox(this.chkks_rtn_other_ind, "chkks_rtn_other_ind", "  Other", new System.Drawing.Point(15, 391), new System.Drawing.Size(58, 17), 52);
-            SetupTextBox(this.txtks_rtn_other_desc, "txtks_rtn_other_desc", new System.Drawing.Point(90, 391), new System.Drawing.Size(232, 18), 53, 30, OLTTextControl.TextBoxType.AlphaNumeric, OLTTextControl.InitialValueType.Empty, "");
+            SetupTextBox(this.txtks_rtn_other_desc, "txtks_rtn_other_desc", new System.Drawing.Point(90, 391), new System.Drawing.Size(232, 18), 53, 30, JALVOTIXTextControl.TextBoxType.AlphaNumeric, JALVOTIXTextControl.InitialValueType.Empty, "");
             // 
             // rdoks_rtn_rentel_ind
             // 

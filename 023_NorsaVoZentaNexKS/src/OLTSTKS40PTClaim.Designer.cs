@@ -1674,7 +1674,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor frmwring = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew frmwring = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmwring.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

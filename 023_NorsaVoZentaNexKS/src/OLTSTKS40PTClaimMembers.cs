@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.KS
                 // gblnCanBypassWarn, otherwise disposal is held back below.
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

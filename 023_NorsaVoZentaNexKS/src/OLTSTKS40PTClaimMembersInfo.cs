@@ -6,7 +6,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using System.Data;
 using NorsaVo.ZentaNex;
 
@@ -20,15 +20,15 @@ namespace NorsaVo.ZentaNex.KS
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label lblks_40pt_mem_noof_mon;
         private System.Windows.Forms.ErrorProvider errTaxSec;
-        private OLTTextControl.OLTTxtBox txtks_40pt_mem_ssn;
-        private OLTTextControl.OLTTxtBox txtks_40pt_mem_name;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_40pt_mem_ssn;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_40pt_mem_name;
         private System.Windows.Forms.Label lblks_40pt_mem_ssn;
         private System.Windows.Forms.Label lblks_40pt_mem_name;
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label lblUseTaxInfoHR;
         private System.Windows.Forms.Label lblUseTaxInfoHead;
         private System.Windows.Forms.Label label35;
-        private OLTTextControl.OLTTxtBox txtks_40pt_mem_portion_inc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtks_40pt_mem_portion_inc;
         private System.Windows.Forms.Label lblks_40pt_mem_portion_inc;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboks_40pt_mem_noof_mon;
         private UltraButton cmdHelp = new UltraButton();
@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.KS
             cmdHelp.TabIndex = 0;
             this.Controls.Add(cmdHelp);
 
-            ContextMenuStrip cms = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip cms = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = cms;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
@@ -90,16 +90,16 @@ namespace NorsaVo.ZentaNex.KS
                     dtOLTRetrive = XMLConnect.XMLQuery(strSQLCommand);
                     if (dtOLTRetrive.Rows.Count > 0)
                     {
-                        txtks_40pt_mem_name.OLTText = dtOLTRetrive.Rows[0]["ks_40pt_mem_name"].ToString();
+                        txtks_40pt_mem_name.JALVOTIXText = dtOLTRetrive.Rows[0]["ks_40pt_mem_name"].ToString();
                         this.cboks_40pt_mem_noof_mon.Value = dtOLTRetrive.Rows[0]["ks_40pt_mem_noof_mon"].ToString();
 
-                        txtks_40pt_mem_portion_inc.OLTText = dtOLTRetrive.Rows[0]["ks_40pt_mem_portion_inc"].ToString();
-                        txtks_40pt_mem_ssn.OLTText = ReFormatSSN(dtOLTRetrive.Rows[0]["ks_40pt_mem_ssn"].ToString());
+                        txtks_40pt_mem_portion_inc.JALVOTIXText = dtOLTRetrive.Rows[0]["ks_40pt_mem_portion_inc"].ToString();
+                        txtks_40pt_mem_ssn.JALVOTIXText = ReFormatSSN(dtOLTRetrive.Rows[0]["ks_40pt_mem_ssn"].ToString());
                     }
                 }
                 catch (Exception e)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName,
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                  BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
@@ -176,19 +176,19 @@ namespace NorsaVo.ZentaNex.KS
                         }
                     }
                     strSQLCommand = "update ks_40pt_members set";
-                    strSQLCommand = strSQLCommand + " ks_40pt_mem_name='" + txtks_40pt_mem_name.OLTText.Replace("'", "''") + "'";
+                    strSQLCommand = strSQLCommand + " ks_40pt_mem_name='" + txtks_40pt_mem_name.JALVOTIXText.Replace("'", "''") + "'";
                     strSQLCommand = strSQLCommand + "," + "ks_40pt_mem_noof_mon='" + Convert.ToString(cboks_40pt_mem_noof_mon.Value).Replace("'", "''") + "'";
 
-                    strSQLCommand = strSQLCommand + "," + "ks_40pt_mem_portion_inc='" + txtks_40pt_mem_portion_inc.OLTText.Replace("'", "''") + "'";
+                    strSQLCommand = strSQLCommand + "," + "ks_40pt_mem_portion_inc='" + txtks_40pt_mem_portion_inc.JALVOTIXText.Replace("'", "''") + "'";
 
-                    strSQLCommand = strSQLCommand + "," + "ks_40pt_mem_ssn='" + BraneNo.FormatSSN(txtks_40pt_mem_ssn.OLTText) + "'";
+                    strSQLCommand = strSQLCommand + "," + "ks_40pt_mem_ssn='" + BraneNo.FormatSSN(txtks_40pt_mem_ssn.JALVOTIXText) + "'";
                     strSQLCommand = strSQLCommand + " where ks_40pt_membersID='" + KS40PTMembersID.ToString() + "'";
 
                     XMLConnect.XMLQuery(strSQLCommand);
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName,
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                  BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -202,13 +202,13 @@ namespace NorsaVo.ZentaNex.KS
             {
                 txtks_40pt_mem_ssn.txtData.BackColor = Color.White;
                 errTaxSec.SetError(txtks_40pt_mem_ssn, "");
-                txtks_40pt_mem_ssn.OLTErrorFlag = 0;
-                if (txtks_40pt_mem_ssn.OLTText == "" || BraneNo.FormatSSN(txtks_40pt_mem_ssn.OLTText).Length < 9)
+                txtks_40pt_mem_ssn.JALVOTIXErrorFlag = 0;
+                if (txtks_40pt_mem_ssn.JALVOTIXText == "" || BraneNo.FormatSSN(txtks_40pt_mem_ssn.JALVOTIXText).Length < 9)
                 {
                     errTaxSec.SetError(txtks_40pt_mem_ssn,
                         "Please enter valid SSN");
-                    txtks_40pt_mem_ssn.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtks_40pt_mem_ssn.OLTErrorFlag = 1;
+                    txtks_40pt_mem_ssn.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtks_40pt_mem_ssn.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     errTaxSec.SetError(cboks_40pt_mem_noof_mon,
                         "Enter the number of months resided in household");
-                    this.cboks_40pt_mem_noof_mon.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboks_40pt_mem_noof_mon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -347,15 +347,15 @@ namespace NorsaVo.ZentaNex.KS
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             this.lblks_40pt_mem_noof_mon = new System.Windows.Forms.Label();
             this.errTaxSec = new System.Windows.Forms.ErrorProvider(this.components);
-            this.txtks_40pt_mem_ssn = new OLTTextControl.OLTTxtBox();
-            this.txtks_40pt_mem_name = new OLTTextControl.OLTTxtBox();
+            this.txtks_40pt_mem_ssn = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtks_40pt_mem_name = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblks_40pt_mem_ssn = new System.Windows.Forms.Label();
             this.lblks_40pt_mem_name = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.lblUseTaxInfoHR = new System.Windows.Forms.Label();
             this.lblUseTaxInfoHead = new System.Windows.Forms.Label();
             this.label35 = new System.Windows.Forms.Label();
-            this.txtks_40pt_mem_portion_inc = new OLTTextControl.OLTTxtBox();
+            this.txtks_40pt_mem_portion_inc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblks_40pt_mem_portion_inc = new System.Windows.Forms.Label();
             this.cboks_40pt_mem_noof_mon = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             ((System.ComponentModel.ISupportInitialize)(this.errTaxSec)).BeginInit();
@@ -383,16 +383,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtks_40pt_mem_ssn.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtks_40pt_mem_ssn.Location = new System.Drawing.Point(416, 121);
             this.txtks_40pt_mem_ssn.Name = "txtks_40pt_mem_ssn";
-            this.txtks_40pt_mem_ssn.OLTBackColor = System.Drawing.Color.White;
-            this.txtks_40pt_mem_ssn.OLTErrorFlag = 0;
-            this.txtks_40pt_mem_ssn.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtks_40pt_mem_ssn.OLTMaxlength = 11;
-            this.txtks_40pt_mem_ssn.OLTReadOnly = false;
-            this.txtks_40pt_mem_ssn.OLTShowAsLabel = false;
-            this.txtks_40pt_mem_ssn.OLTText = "";
-            this.txtks_40pt_mem_ssn.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtks_40pt_mem_ssn.OLTTextBoxType = OLTTextControl.TextBoxType.SSN;
-            this.txtks_40pt_mem_ssn.OLTUpperCase = true;
+            this.txtks_40pt_mem_ssn.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtks_40pt_mem_ssn.JALVOTIXErrorFlag = 0;
+            this.txtks_40pt_mem_ssn.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtks_40pt_mem_ssn.JALVOTIXMaxlength = 11;
+            this.txtks_40pt_mem_ssn.JALVOTIXReadOnly = false;
+            this.txtks_40pt_mem_ssn.JALVOTIXShowAsLabel = false;
+            this.txtks_40pt_mem_ssn.JALVOTIXText = "";
+            this.txtks_40pt_mem_ssn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtks_40pt_mem_ssn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SSN;
+            this.txtks_40pt_mem_ssn.JALVOTIXUpperCase = true;
             this.txtks_40pt_mem_ssn.Size = new System.Drawing.Size(151, 18);
             this.txtks_40pt_mem_ssn.TabIndex = 10;
             // 
@@ -401,16 +401,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtks_40pt_mem_name.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtks_40pt_mem_name.Location = new System.Drawing.Point(416, 34);
             this.txtks_40pt_mem_name.Name = "txtks_40pt_mem_name";
-            this.txtks_40pt_mem_name.OLTBackColor = System.Drawing.Color.White;
-            this.txtks_40pt_mem_name.OLTErrorFlag = 0;
-            this.txtks_40pt_mem_name.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtks_40pt_mem_name.OLTMaxlength = 35;
-            this.txtks_40pt_mem_name.OLTReadOnly = false;
-            this.txtks_40pt_mem_name.OLTShowAsLabel = false;
-            this.txtks_40pt_mem_name.OLTText = "";
-            this.txtks_40pt_mem_name.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtks_40pt_mem_name.OLTTextBoxType = OLTTextControl.TextBoxType.Name;
-            this.txtks_40pt_mem_name.OLTUpperCase = true;
+            this.txtks_40pt_mem_name.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtks_40pt_mem_name.JALVOTIXErrorFlag = 0;
+            this.txtks_40pt_mem_name.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtks_40pt_mem_name.JALVOTIXMaxlength = 35;
+            this.txtks_40pt_mem_name.JALVOTIXReadOnly = false;
+            this.txtks_40pt_mem_name.JALVOTIXShowAsLabel = false;
+            this.txtks_40pt_mem_name.JALVOTIXText = "";
+            this.txtks_40pt_mem_name.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtks_40pt_mem_name.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Name;
+            this.txtks_40pt_mem_name.JALVOTIXUpperCase = true;
             this.txtks_40pt_mem_name.Size = new System.Drawing.Size(151, 18);
             this.txtks_40pt_mem_name.TabIndex = 3;
             // 
@@ -489,16 +489,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtks_40pt_mem_portion_inc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtks_40pt_mem_portion_inc.Location = new System.Drawing.Point(416, 89);
             this.txtks_40pt_mem_portion_inc.Name = "txtks_40pt_mem_portion_inc";
-            this.txtks_40pt_mem_portion_inc.OLTBackColor = System.Drawing.Color.White;
-            this.txtks_40pt_mem_portion_inc.OLTErrorFlag = 0;
-            this.txtks_40pt_mem_portion_inc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtks_40pt_mem_portion_inc.OLTMaxlength = 11;
-            this.txtks_40pt_mem_portion_inc.OLTReadOnly = false;
-            this.txtks_40pt_mem_portion_inc.OLTShowAsLabel = false;
-            this.txtks_40pt_mem_portion_inc.OLTText = "0";
-            this.txtks_40pt_mem_portion_inc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtks_40pt_mem_portion_inc.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtks_40pt_mem_portion_inc.OLTUpperCase = true;
+            this.txtks_40pt_mem_portion_inc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtks_40pt_mem_portion_inc.JALVOTIXErrorFlag = 0;
+            this.txtks_40pt_mem_portion_inc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtks_40pt_mem_portion_inc.JALVOTIXMaxlength = 11;
+            this.txtks_40pt_mem_portion_inc.JALVOTIXReadOnly = false;
+            this.txtks_40pt_mem_portion_inc.JALVOTIXShowAsLabel = false;
+            this.txtks_40pt_mem_portion_inc.JALVOTIXText = "0";
+            this.txtks_40pt_mem_portion_inc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtks_40pt_mem_portion_inc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtks_40pt_mem_portion_inc.JALVOTIXUpperCase = true;
             this.txtks_40pt_mem_portion_inc.Size = new System.Drawing.Size(151, 19);
             this.txtks_40pt_mem_portion_inc.TabIndex = 8;
             // 

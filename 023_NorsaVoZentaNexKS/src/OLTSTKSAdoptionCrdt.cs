@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.KS
 
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor GenFormName = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew GenFormName = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     GenFormName.ShowDialog();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)

@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor objJALVOTIXWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -111,8 +111,8 @@ namespace NorsaVo.ZentaNex.KS
             // nothing happens.
             if (lvwAltFuelCrdtSummary.Items.Count == 1)
             {
-                talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 if (gblnWarningConfirmInd)
                 {                    
 		            System.Collections.Specialized.StringCollection colSelectedRecID = new System.Collections.Specialized.StringCollection();

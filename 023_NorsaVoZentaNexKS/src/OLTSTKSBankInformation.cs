@@ -157,8 +157,8 @@ namespace NorsaVo.ZentaNex.KS
 		//Action on deleting the Record
 		private void ActionOnDeleteRecord()
 		{
-			talsaNorNew talsaNor=new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this information?",2);
-			talsaNor.ShowDialog();
+			talsaNorNew talsaNorNew=new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this information?",2);
+			talsaNorNew.ShowDialog();
 			if (BraneNo.gblnWarningConfirmInd)
 			{
 				

@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.KS
 
                 if (blnErrFlag)
                 {
-                    talsaNor objWarning = new talsaNor("Warning", (BraneNo.gstrErrWarnMsg), 2);
+                    talsaNorNew objWarning = new talsaNorNew("Warning", (BraneNo.gstrErrWarnMsg), 2);
                     objWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

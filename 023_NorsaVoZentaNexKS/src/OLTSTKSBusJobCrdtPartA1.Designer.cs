@@ -794,7 +794,7 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk34AQulInvtOth.Location = new System.Drawing.Point(288, 237);
             this.txtKsk34AQulInvtOth.Name = "txtKsk34AQulInvtOth";
             this.txtKsk34AQulInvtOth.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtKsk34AQulInvtOth.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.Clear;
+            this.txtKsk34AQulInvtOth.JALVOTIXErrorFlag = 0;
             this.txtKsk34AQulInvtOth.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txtKsk34AQulInvtOth.JALVOTIXMaxlength = 35;
             this.txtKsk34AQulInvtOth.JALVOTIXReadOnly = false;

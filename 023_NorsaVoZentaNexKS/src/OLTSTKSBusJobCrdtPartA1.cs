@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor OOLTtalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew OOLTtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     OOLTtalsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.JALVOTIXTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.ZentaNex.KS
 {

@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.KS
             //HELP BUTTON END
 
             //CONTEXT MENU START
-            ContextMenuStrip rtClkMenu1 = new NorsaVo.TalviRel.OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip rtClkMenu1 = new NorsaVo.TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = rtClkMenu1;
             // This screen offers no delete, so that context menu item is turned off.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -67,17 +67,17 @@ namespace NorsaVo.ZentaNex.KS
 
                     if (dtbleTable.Rows.Count > 0)
                     {
-                        txtKsk64PartName.OLTText = dtbleTable.Rows[0]["ks_k64_part_name"].ToString();
-                        txtKsk64Ein.OLTText = dtbleTable.Rows[0]["ks_k64_ein"].ToString();
+                        txtKsk64PartName.JALVOTIXText = dtbleTable.Rows[0]["ks_k64_part_name"].ToString();
+                        txtKsk64Ein.JALVOTIXText = dtbleTable.Rows[0]["ks_k64_ein"].ToString();
                         // An empty stored indicator leaves the option set on its default Yes.
                         if (dtbleTable.Rows[0]["ks_k64_qual_ind"].ToString() != "")
                             this.rdoKsk64QualInd.Value = dtbleTable.Rows[0]["ks_k64_qual_ind"].ToString();
-                        txtKsk64ATotProTax.OLTText = dtbleTable.Rows[0]["ks_k64_A_tot_pro_tax"].ToString();
+                        txtKsk64ATotProTax.JALVOTIXText = dtbleTable.Rows[0]["ks_k64_A_tot_pro_tax"].ToString();
                     }
                 }
                 catch (Exception Ex)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
             cmdOLTSaveandContinue.Click += new EventHandler(cmdOLTSaveandContinue_Click);
@@ -125,13 +125,13 @@ namespace NorsaVo.ZentaNex.KS
         private System.Windows.Forms.Label lblBuMechEqupCrdtHR;
         private System.Windows.Forms.Label lblBusMechEqupCrdtHead;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoKsk64QualInd;
-        private OLTTextControl.OLTTxtBox txtKsk64Ein;
-        private OLTTextControl.OLTTxtBox txtKsk64PartName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk64Ein;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk64PartName;
         private System.Windows.Forms.Label lblKsk64Ein;
         private System.Windows.Forms.Label lblKsk64PartName;
         private System.Windows.Forms.ErrorProvider errCreditSec;
         private System.Windows.Forms.Label lblDol1;
-        private OLTTextControl.OLTTxtBox txtKsk64ATotProTax;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk64ATotProTax;
         private System.Windows.Forms.Label lblKsk64ATotProTax;
         private Infragistics.Win.Misc.UltraButton cmdHelp = new Infragistics.Win.Misc.UltraButton();
 
@@ -267,17 +267,17 @@ namespace NorsaVo.ZentaNex.KS
                     // field is hidden. Text values have their single quotes doubled so they fit
                     // inside the quoted literals.
                     bufQry = "update ks_k64 set";
-                    bufQry = bufQry + " ks_k64_part_name='" + txtKsk64PartName.OLTText.Replace("'", "''") + "'";
-                    bufQry = bufQry + ",ks_k64_ein='" + txtKsk64Ein.OLTText.Replace("'", "''") + "'";
+                    bufQry = bufQry + " ks_k64_part_name='" + txtKsk64PartName.JALVOTIXText.Replace("'", "''") + "'";
+                    bufQry = bufQry + ",ks_k64_ein='" + txtKsk64Ein.JALVOTIXText.Replace("'", "''") + "'";
                     bufQry = bufQry + ",ks_k64_qual_ind='" + this.rdoKsk64QualInd.Value + "'";
-                    bufQry = bufQry + ",ks_k64_A_tot_pro_tax='" + txtKsk64ATotProTax.OLTText.Replace("'", "''") + "'";
+                    bufQry = bufQry + ",ks_k64_A_tot_pro_tax='" + txtKsk64ATotProTax.JALVOTIXText.Replace("'", "''") + "'";
 
                     bufQry = bufQry + " where ks_k64ID='" + gdecBusMechEqupCrdtID.ToString() + "'";
                     NorsaVo.TalviRel.XMLConnect.XMLQuery(bufQry);
                 }
                 catch (Exception Ex)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
         }
@@ -297,12 +297,12 @@ namespace NorsaVo.ZentaNex.KS
             {
                 this.txtKsk64PartName.txtData.BackColor = Color.White;
                 this.errCreditSec.SetError(this.txtKsk64PartName, "");
-                this.txtKsk64PartName.OLTErrorFlag = 0;
-                if (txtKsk64PartName.OLTText == "")
+                this.txtKsk64PartName.JALVOTIXErrorFlag = 0;
+                if (txtKsk64PartName.JALVOTIXText == "")
                 {
                     this.errCreditSec.SetError(this.txtKsk64PartName, "Please Enter the Partnership Name");
-                    this.txtKsk64PartName.txtData.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    this.txtKsk64PartName.OLTErrorFlag = 1;
+                    this.txtKsk64PartName.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    this.txtKsk64PartName.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
 
@@ -313,14 +313,14 @@ namespace NorsaVo.ZentaNex.KS
             {
                 this.txtKsk64Ein.txtData.BackColor = Color.White;
                 this.errCreditSec.SetError(this.txtKsk64Ein, "");
-                this.txtKsk64Ein.OLTErrorFlag = 0;
+                this.txtKsk64Ein.JALVOTIXErrorFlag = 0;
                 // The EIN box has a maximum length of 10. Any shorter entry, or the all-zero
                 // pattern, is rejected. For example, "12-345678" has 9 characters and fails.
-                if (txtKsk64Ein.OLTText == "" || txtKsk64Ein.OLTText == "00-0000000" || txtKsk64Ein.OLTText.Length < 10)
+                if (txtKsk64Ein.JALVOTIXText == "" || txtKsk64Ein.JALVOTIXText == "00-0000000" || txtKsk64Ein.JALVOTIXText.Length < 10)
                 {
                     this.errCreditSec.SetError(this.txtKsk64Ein, "Please Enter the Valid Employee Identification Number");
-                    this.txtKsk64Ein.txtData.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    this.txtKsk64Ein.OLTErrorFlag = 1;
+                    this.txtKsk64Ein.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    this.txtKsk64Ein.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
 
@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor frmWarning = new NorsaVo.TalviRel.talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
 
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
@@ -539,13 +539,13 @@ namespace NorsaVo.ZentaNex.KS
             this.lblBuMechEqupCrdtHR = new System.Windows.Forms.Label();
             this.lblBusMechEqupCrdtHead = new System.Windows.Forms.Label();
             this.rdoKsk64QualInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
-            this.txtKsk64Ein = new OLTTextControl.OLTTxtBox();
-            this.txtKsk64PartName = new OLTTextControl.OLTTxtBox();
+            this.txtKsk64Ein = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtKsk64PartName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblKsk64Ein = new System.Windows.Forms.Label();
             this.lblKsk64PartName = new System.Windows.Forms.Label();
             this.errCreditSec = new System.Windows.Forms.ErrorProvider(this.components);
             this.lblDol1 = new System.Windows.Forms.Label();
-            this.txtKsk64ATotProTax = new OLTTextControl.OLTTxtBox();
+            this.txtKsk64ATotProTax = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblKsk64ATotProTax = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.rdoKsk64QualInd)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.errCreditSec)).BeginInit();
@@ -625,16 +625,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk64Ein.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsk64Ein.Location = new System.Drawing.Point(357, 64);
             this.txtKsk64Ein.Name = "txtKsk64Ein";
-            this.txtKsk64Ein.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsk64Ein.OLTErrorFlag = 0;
-            this.txtKsk64Ein.OLTInitialValue = OLTTextControl.InitialValueType.Empty;
-            this.txtKsk64Ein.OLTMaxlength = 10;
-            this.txtKsk64Ein.OLTReadOnly = false;
-            this.txtKsk64Ein.OLTShowAsLabel = false;
-            this.txtKsk64Ein.OLTText = "";
-            this.txtKsk64Ein.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk64Ein.OLTTextBoxType = OLTTextControl.TextBoxType.EIN;
-            this.txtKsk64Ein.OLTUpperCase = true;
+            this.txtKsk64Ein.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsk64Ein.JALVOTIXErrorFlag = 0;
+            this.txtKsk64Ein.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtKsk64Ein.JALVOTIXMaxlength = 10;
+            this.txtKsk64Ein.JALVOTIXReadOnly = false;
+            this.txtKsk64Ein.JALVOTIXShowAsLabel = false;
+            this.txtKsk64Ein.JALVOTIXText = "";
+            this.txtKsk64Ein.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsk64Ein.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
+            this.txtKsk64Ein.JALVOTIXUpperCase = true;
             this.txtKsk64Ein.Size = new System.Drawing.Size(210, 18);
             this.txtKsk64Ein.TabIndex = 5;
             // 
@@ -643,16 +643,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk64PartName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsk64PartName.Location = new System.Drawing.Point(357, 40);
             this.txtKsk64PartName.Name = "txtKsk64PartName";
-            this.txtKsk64PartName.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsk64PartName.OLTErrorFlag = 0;
-            this.txtKsk64PartName.OLTInitialValue = OLTTextControl.InitialValueType.Empty;
-            this.txtKsk64PartName.OLTMaxlength = 35;
-            this.txtKsk64PartName.OLTReadOnly = false;
-            this.txtKsk64PartName.OLTShowAsLabel = false;
-            this.txtKsk64PartName.OLTText = "";
-            this.txtKsk64PartName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk64PartName.OLTTextBoxType = OLTTextControl.TextBoxType.Text;
-            this.txtKsk64PartName.OLTUpperCase = true;
+            this.txtKsk64PartName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsk64PartName.JALVOTIXErrorFlag = 0;
+            this.txtKsk64PartName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtKsk64PartName.JALVOTIXMaxlength = 35;
+            this.txtKsk64PartName.JALVOTIXReadOnly = false;
+            this.txtKsk64PartName.JALVOTIXShowAsLabel = false;
+            this.txtKsk64PartName.JALVOTIXText = "";
+            this.txtKsk64PartName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsk64PartName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Text;
+            this.txtKsk64PartName.JALVOTIXUpperCase = true;
             this.txtKsk64PartName.Size = new System.Drawing.Size(210, 18);
             this.txtKsk64PartName.TabIndex = 3;
             // 
@@ -699,16 +699,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk64ATotProTax.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsk64ATotProTax.Location = new System.Drawing.Point(452, 170);
             this.txtKsk64ATotProTax.Name = "txtKsk64ATotProTax";
-            this.txtKsk64ATotProTax.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsk64ATotProTax.OLTErrorFlag = 0;
-            this.txtKsk64ATotProTax.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtKsk64ATotProTax.OLTMaxlength = 11;
-            this.txtKsk64ATotProTax.OLTReadOnly = false;
-            this.txtKsk64ATotProTax.OLTShowAsLabel = false;
-            this.txtKsk64ATotProTax.OLTText = "0";
-            this.txtKsk64ATotProTax.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk64ATotProTax.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtKsk64ATotProTax.OLTUpperCase = true;
+            this.txtKsk64ATotProTax.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsk64ATotProTax.JALVOTIXErrorFlag = 0;
+            this.txtKsk64ATotProTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtKsk64ATotProTax.JALVOTIXMaxlength = 11;
+            this.txtKsk64ATotProTax.JALVOTIXReadOnly = false;
+            this.txtKsk64ATotProTax.JALVOTIXShowAsLabel = false;
+            this.txtKsk64ATotProTax.JALVOTIXText = "0";
+            this.txtKsk64ATotProTax.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsk64ATotProTax.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtKsk64ATotProTax.JALVOTIXUpperCase = true;
             this.txtKsk64ATotProTax.Size = new System.Drawing.Size(115, 19);
             this.txtKsk64ATotProTax.TabIndex = 10;
             // 

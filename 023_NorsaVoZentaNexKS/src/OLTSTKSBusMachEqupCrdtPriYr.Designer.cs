@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor wrnDialog = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew wrnDialog = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     wrnDialog.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

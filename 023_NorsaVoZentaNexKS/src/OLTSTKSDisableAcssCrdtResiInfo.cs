@@ -45,13 +45,13 @@ namespace NorsaVo.ZentaNex.KS
 		private System.Windows.Forms.Label lblDoller1;
 		private System.Windows.Forms.Label label6;
 		private System.Windows.Forms.Label label7;
-		private OLTTextControl.OLTTxtBox txtKsk37BCryFwdPriYr1;
-		private OLTTextControl.OLTTxtBox txtKsk37BCryFwdPriYr2;
-		private OLTTextControl.OLTTxtBox txtKsk37BCryFwdPriYr3;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk37BCryFwdPriYr1;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk37BCryFwdPriYr2;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk37BCryFwdPriYr3;
 		private System.Windows.Forms.ErrorProvider errCreditSec;
 		private System.Windows.Forms.Label label1;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoKsk37BResInd;
-		private OLTTextControl.OLTTxtBox txtKsk37BElrevanExp;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk37BElrevanExp;
 		private System.Windows.Forms.Label lblKsk37BElrevanExp;
 		private System.Windows.Forms.Label lblKsk37BResInd;
 	
@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.KS
 			this.Controls.Add(this.cmdHelp);
 
 			//Context Menu...
-			ContextMenuStrip olt = new OLTFedContextMenu().GenerateIndivContextMenu();
+			ContextMenuStrip olt = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
 			this.ContextMenuStrip = olt;
 
 			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -142,18 +142,18 @@ namespace NorsaVo.ZentaNex.KS
 						rdoKsk37BResInd.Value = dtblKsk_37.Rows[0]["ks_k37_B_res_ind"].ToString();
 					}
 
-					txtKsk37BElrevanExp.OLTText = dtblKsk_37.Rows[0]["ks_k37_B_elrevan_exp"].ToString();
+					txtKsk37BElrevanExp.JALVOTIXText = dtblKsk_37.Rows[0]["ks_k37_B_elrevan_exp"].ToString();
 					cboYear1.Value = dtblKsk_37.Rows[0]["ks_k37_B_tax_yr1"].ToString();
-					txtKsk37BCryFwdPriYr1.OLTText = dtblKsk_37.Rows[0]["ks_k37_B_cry_fwd_pri_yr1"].ToString();
+					txtKsk37BCryFwdPriYr1.JALVOTIXText = dtblKsk_37.Rows[0]["ks_k37_B_cry_fwd_pri_yr1"].ToString();
 					cboYear2.Value = dtblKsk_37.Rows[0]["ks_k37_B_tax_yr2"].ToString();
-					txtKsk37BCryFwdPriYr2.OLTText = dtblKsk_37.Rows[0]["ks_k37_B_cry_fwd_pri_yr2"].ToString();
+					txtKsk37BCryFwdPriYr2.JALVOTIXText = dtblKsk_37.Rows[0]["ks_k37_B_cry_fwd_pri_yr2"].ToString();
 					cboYear3.Value = dtblKsk_37.Rows[0]["ks_k37_B_tax_yr3"].ToString();
-					txtKsk37BCryFwdPriYr3.OLTText = dtblKsk_37.Rows[0]["ks_k37_B_cry_fwd_pri_yr3"].ToString();
+					txtKsk37BCryFwdPriYr3.JALVOTIXText = dtblKsk_37.Rows[0]["ks_k37_B_cry_fwd_pri_yr3"].ToString();
 				}
 			}
 			catch(Exception ex)
 			{
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ex.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ex.Message.ToString());
 			}
 
 			this.cmdOLTSaveandContinue.Click += new System.EventHandler(this.cmdOLTSaveandContinue_Click);
@@ -265,13 +265,13 @@ namespace NorsaVo.ZentaNex.KS
 					strsql = "update ks_k37 set";
 
 					strsql = strsql + " ks_k37_B_res_ind='" + rdoKsk37BResInd.Value + "'";
-					strsql = strsql + ",ks_k37_B_elrevan_exp='" + txtKsk37BElrevanExp.OLTText + "'";
+					strsql = strsql + ",ks_k37_B_elrevan_exp='" + txtKsk37BElrevanExp.JALVOTIXText + "'";
 					strsql = strsql + ",ks_k37_B_tax_yr1='" + cboYear1.SelectedItem + "'";
-					strsql = strsql + ",ks_k37_B_cry_fwd_pri_yr1='" + txtKsk37BCryFwdPriYr1.OLTText + "'";
+					strsql = strsql + ",ks_k37_B_cry_fwd_pri_yr1='" + txtKsk37BCryFwdPriYr1.JALVOTIXText + "'";
 					strsql = strsql + ",ks_k37_B_tax_yr2='" + cboYear2.SelectedItem + "'";
-					strsql = strsql + ",ks_k37_B_cry_fwd_pri_yr2='" + txtKsk37BCryFwdPriYr2.OLTText + "'";
+					strsql = strsql + ",ks_k37_B_cry_fwd_pri_yr2='" + txtKsk37BCryFwdPriYr2.JALVOTIXText + "'";
 					strsql = strsql + ",ks_k37_B_tax_yr3='" + cboYear3.SelectedItem + "'";
-					strsql = strsql + ",ks_k37_B_cry_fwd_pri_yr3='" + txtKsk37BCryFwdPriYr3.OLTText + "'";					
+					strsql = strsql + ",ks_k37_B_cry_fwd_pri_yr3='" + txtKsk37BCryFwdPriYr3.JALVOTIXText + "'";					
 					
 					strsql = strsql + " where ks_k37ID='" + gdecDisableAcssCrdtID.ToString() + "'";
 
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.KS
 				}
 				catch (Exception ex)
 				{
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ex.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ex.Message.ToString());
 				}
 			}		
 		}
@@ -296,25 +296,25 @@ namespace NorsaVo.ZentaNex.KS
 			{
 				txtKsk37BCryFwdPriYr1.txtData.BackColor=System.Drawing.Color.White;
 				errCreditSec.SetError(txtKsk37BCryFwdPriYr1,"");
-				txtKsk37BCryFwdPriYr1.OLTErrorFlag = 0;
+				txtKsk37BCryFwdPriYr1.JALVOTIXErrorFlag = 0;
 
 				cboYear1.Appearance.BackColor=System.Drawing.Color.White;
 				errCreditSec.SetError(cboYear1,"");
 			
-				if((FormatAmount(txtKsk37BCryFwdPriYr1.OLTText.ToString()) > 0 && cboYear1.Value.ToString()=="") || (cboYear1.Value.ToString()!="" && FormatAmount(txtKsk37BCryFwdPriYr1.OLTText.ToString())==0))
+				if((FormatAmount(txtKsk37BCryFwdPriYr1.JALVOTIXText.ToString()) > 0 && cboYear1.Value.ToString()=="") || (cboYear1.Value.ToString()!="" && FormatAmount(txtKsk37BCryFwdPriYr1.JALVOTIXText.ToString())==0))
 				{
 					if (cboYear1.Value.ToString()=="")
 					{
 						errCreditSec.SetError(cboYear1,"Please Select the Valid Year");
-						cboYear1.Appearance.BackColor=BraneNo.OLTErrColor;
+						cboYear1.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 						blnErrFlag=true;
 					}
 
-					if(FormatAmount(txtKsk37BCryFwdPriYr1.OLTText.ToString()) == 0)
+					if(FormatAmount(txtKsk37BCryFwdPriYr1.JALVOTIXText.ToString()) == 0)
 					{
 						errCreditSec.SetError(txtKsk37BCryFwdPriYr1,"Please Enter the Valid Amount");
-						txtKsk37BCryFwdPriYr1.txtData.BackColor=BraneNo.OLTErrColor;
-						txtKsk37BCryFwdPriYr1.OLTErrorFlag = 1;
+						txtKsk37BCryFwdPriYr1.txtData.BackColor=BraneNo.JALVOTIXErrColor;
+						txtKsk37BCryFwdPriYr1.JALVOTIXErrorFlag = 1;
 						blnErrFlag=true;
 					}
 				}
@@ -324,25 +324,25 @@ namespace NorsaVo.ZentaNex.KS
 			{
 				txtKsk37BCryFwdPriYr2.txtData.BackColor=System.Drawing.Color.White;
 				errCreditSec.SetError(txtKsk37BCryFwdPriYr2,"");
-				txtKsk37BCryFwdPriYr2.OLTErrorFlag = 0;
+				txtKsk37BCryFwdPriYr2.JALVOTIXErrorFlag = 0;
 
 				cboYear2.Appearance.BackColor=System.Drawing.Color.White;
 				errCreditSec.SetError(cboYear2,"");
 
-				if((FormatAmount(txtKsk37BCryFwdPriYr2.OLTText.ToString()) > 0 && cboYear2.Value.ToString()=="") || (cboYear2.Value.ToString()!="" && FormatAmount(txtKsk37BCryFwdPriYr2.OLTText.ToString())==0))
+				if((FormatAmount(txtKsk37BCryFwdPriYr2.JALVOTIXText.ToString()) > 0 && cboYear2.Value.ToString()=="") || (cboYear2.Value.ToString()!="" && FormatAmount(txtKsk37BCryFwdPriYr2.JALVOTIXText.ToString())==0))
 				{
 					if (cboYear2.Value.ToString()=="")
 					{
 						errCreditSec.SetError(cboYear2,"Please Select the Valid Year");
-						cboYear2.Appearance.BackColor=BraneNo.OLTErrColor;
+						cboYear2.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 						blnErrFlag=true;
 					}
 
-					if(FormatAmount(txtKsk37BCryFwdPriYr2.OLTText.ToString()) == 0)
+					if(FormatAmount(txtKsk37BCryFwdPriYr2.JALVOTIXText.ToString()) == 0)
 					{
 						errCreditSec.SetError(txtKsk37BCryFwdPriYr2,"Please Enter the Correct value");
-						txtKsk37BCryFwdPriYr2.txtData.BackColor=BraneNo.OLTErrColor;
-						txtKsk37BCryFwdPriYr2.OLTErrorFlag = 1;
+						txtKsk37BCryFwdPriYr2.txtData.BackColor=BraneNo.JALVOTIXErrColor;
+						txtKsk37BCryFwdPriYr2.JALVOTIXErrorFlag = 1;
 						blnErrFlag=true;
 					}
 				}
@@ -352,25 +352,25 @@ namespace NorsaVo.ZentaNex.KS
 			{
 				txtKsk37BCryFwdPriYr3.txtData.BackColor=System.Drawing.Color.White;
 				errCreditSec.SetError(txtKsk37BCryFwdPriYr3,"");
-				txtKsk37BCryFwdPriYr3.OLTErrorFlag = 0;
+				txtKsk37BCryFwdPriYr3.JALVOTIXErrorFlag = 0;
 
 				cboYear3.Appearance.BackColor=System.Drawing.Color.White;
 				errCreditSec.SetError(cboYear3,"");
 
-				if((FormatAmount(txtKsk37BCryFwdPriYr3.OLTText.ToString()) > 0 && cboYear3.Value.ToString()=="") || (cboYear3.Value.ToString()!="" && FormatAmount(txtKsk37BCryFwdPriYr3.OLTText.ToString())==0))
+				if((FormatAmount(txtKsk37BCryFwdPriYr3.JALVOTIXText.ToString()) > 0 && cboYear3.Value.ToString()=="") || (cboYear3.Value.ToString()!="" && FormatAmount(txtKsk37BCryFwdPriYr3.JALVOTIXText.ToString())==0))
 				{
 					if (cboYear3.Value.ToString()=="")
 					{
 						errCreditSec.SetError(cboYear3,"Please Select the Valid Year");
-						cboYear3.Appearance.BackColor=BraneNo.OLTErrColor;
+						cboYear3.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 						blnErrFlag=true;
 					}
 
-					if(FormatAmount(txtKsk37BCryFwdPriYr3.OLTText.ToString()) == 0)
+					if(FormatAmount(txtKsk37BCryFwdPriYr3.JALVOTIXText.ToString()) == 0)
 					{
 						errCreditSec.SetError(txtKsk37BCryFwdPriYr3,"Please Enter the Correct value");
-						txtKsk37BCryFwdPriYr3.txtData.BackColor=BraneNo.OLTErrColor;
-						txtKsk37BCryFwdPriYr3.OLTErrorFlag = 1;
+						txtKsk37BCryFwdPriYr3.txtData.BackColor=BraneNo.JALVOTIXErrColor;
+						txtKsk37BCryFwdPriYr3.JALVOTIXErrorFlag = 1;
 						blnErrFlag=true;
 					}
 				}
@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.KS
 
 				if (blnErrFlag)
 				{
-					talsaNor Error=new talsaNor("Warning",BraneNo.gstrErrWarnMsg,2);
+					talsaNorNew Error=new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
 					Error.ShowDialog();	
 				
 					if (BraneNo.gblnCanBypassWarn) blnErrFlag=false;
@@ -627,13 +627,13 @@ namespace NorsaVo.ZentaNex.KS
 			this.lblDoller1 = new System.Windows.Forms.Label();
 			this.label6 = new System.Windows.Forms.Label();
 			this.label7 = new System.Windows.Forms.Label();
-			this.txtKsk37BCryFwdPriYr1 = new OLTTextControl.OLTTxtBox();
-			this.txtKsk37BCryFwdPriYr2 = new OLTTextControl.OLTTxtBox();
-			this.txtKsk37BCryFwdPriYr3 = new OLTTextControl.OLTTxtBox();
+			this.txtKsk37BCryFwdPriYr1 = new JALVOTIXTextControl.JALVOTIXTxtBox();
+			this.txtKsk37BCryFwdPriYr2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
+			this.txtKsk37BCryFwdPriYr3 = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.errCreditSec = new System.Windows.Forms.ErrorProvider(this.components);
 			this.label1 = new System.Windows.Forms.Label();
 			this.rdoKsk37BResInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
-			this.txtKsk37BElrevanExp = new OLTTextControl.OLTTxtBox();
+			this.txtKsk37BElrevanExp = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.lblKsk37BElrevanExp = new System.Windows.Forms.Label();
 			this.lblKsk37BResInd = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this.cboYear1)).BeginInit();
@@ -816,16 +816,16 @@ namespace NorsaVo.ZentaNex.KS
 			this.txtKsk37BCryFwdPriYr1.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtKsk37BCryFwdPriYr1.Location = new System.Drawing.Point(421, 177);
 			this.txtKsk37BCryFwdPriYr1.Name = "txtKsk37BCryFwdPriYr1";
-			this.txtKsk37BCryFwdPriYr1.OLTBackColor = System.Drawing.Color.White;
-			this.txtKsk37BCryFwdPriYr1.OLTErrorFlag = 0;
-			this.txtKsk37BCryFwdPriYr1.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-			this.txtKsk37BCryFwdPriYr1.OLTMaxlength = 50;
-			this.txtKsk37BCryFwdPriYr1.OLTReadOnly = false;
-			this.txtKsk37BCryFwdPriYr1.OLTShowAsLabel = false;
-			this.txtKsk37BCryFwdPriYr1.OLTText = "";
-			this.txtKsk37BCryFwdPriYr1.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtKsk37BCryFwdPriYr1.OLTTextBoxType = OLTTextControl.TextBoxType.Default;
-			this.txtKsk37BCryFwdPriYr1.OLTUpperCase = true;
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXErrorFlag = 0;
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXMaxlength = 50;
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXReadOnly = false;
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXShowAsLabel = false;
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXText = "";
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Default;
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXUpperCase = true;
 			this.txtKsk37BCryFwdPriYr1.Size = new System.Drawing.Size(138, 19);
 			this.txtKsk37BCryFwdPriYr1.TabIndex = 11;
 			// 
@@ -834,16 +834,16 @@ namespace NorsaVo.ZentaNex.KS
 			this.txtKsk37BCryFwdPriYr2.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtKsk37BCryFwdPriYr2.Location = new System.Drawing.Point(421, 205);
 			this.txtKsk37BCryFwdPriYr2.Name = "txtKsk37BCryFwdPriYr2";
-			this.txtKsk37BCryFwdPriYr2.OLTBackColor = System.Drawing.Color.White;
-			this.txtKsk37BCryFwdPriYr2.OLTErrorFlag = 0;
-			this.txtKsk37BCryFwdPriYr2.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-			this.txtKsk37BCryFwdPriYr2.OLTMaxlength = 50;
-			this.txtKsk37BCryFwdPriYr2.OLTReadOnly = false;
-			this.txtKsk37BCryFwdPriYr2.OLTShowAsLabel = false;
-			this.txtKsk37BCryFwdPriYr2.OLTText = "";
-			this.txtKsk37BCryFwdPriYr2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtKsk37BCryFwdPriYr2.OLTTextBoxType = OLTTextControl.TextBoxType.Default;
-			this.txtKsk37BCryFwdPriYr2.OLTUpperCase = true;
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXErrorFlag = 0;
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXMaxlength = 50;
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXReadOnly = false;
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXShowAsLabel = false;
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXText = "";
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Default;
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXUpperCase = true;
 			this.txtKsk37BCryFwdPriYr2.Size = new System.Drawing.Size(138, 19);
 			this.txtKsk37BCryFwdPriYr2.TabIndex = 17;
 			// 
@@ -852,16 +852,16 @@ namespace NorsaVo.ZentaNex.KS
 			this.txtKsk37BCryFwdPriYr3.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtKsk37BCryFwdPriYr3.Location = new System.Drawing.Point(421, 234);
 			this.txtKsk37BCryFwdPriYr3.Name = "txtKsk37BCryFwdPriYr3";
-			this.txtKsk37BCryFwdPriYr3.OLTBackColor = System.Drawing.Color.White;
-			this.txtKsk37BCryFwdPriYr3.OLTErrorFlag = 0;
-			this.txtKsk37BCryFwdPriYr3.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-			this.txtKsk37BCryFwdPriYr3.OLTMaxlength = 50;
-			this.txtKsk37BCryFwdPriYr3.OLTReadOnly = false;
-			this.txtKsk37BCryFwdPriYr3.OLTShowAsLabel = false;
-			this.txtKsk37BCryFwdPriYr3.OLTText = "";
-			this.txtKsk37BCryFwdPriYr3.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtKsk37BCryFwdPriYr3.OLTTextBoxType = OLTTextControl.TextBoxType.Default;
-			this.txtKsk37BCryFwdPriYr3.OLTUpperCase = true;
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXErrorFlag = 0;
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXMaxlength = 50;
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXReadOnly = false;
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXShowAsLabel = false;
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXText = "";
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Default;
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXUpperCase = true;
 			this.txtKsk37BCryFwdPriYr3.Size = new System.Drawing.Size(138, 19);
 			this.txtKsk37BCryFwdPriYr3.TabIndex = 22;
 			// 
@@ -905,16 +905,16 @@ namespace NorsaVo.ZentaNex.KS
 			this.txtKsk37BElrevanExp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtKsk37BElrevanExp.Location = new System.Drawing.Point(421, 120);
 			this.txtKsk37BElrevanExp.Name = "txtKsk37BElrevanExp";
-			this.txtKsk37BElrevanExp.OLTBackColor = System.Drawing.Color.White;
-			this.txtKsk37BElrevanExp.OLTErrorFlag = 0;
-			this.txtKsk37BElrevanExp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-			this.txtKsk37BElrevanExp.OLTMaxlength = 11;
-			this.txtKsk37BElrevanExp.OLTReadOnly = false;
-			this.txtKsk37BElrevanExp.OLTShowAsLabel = false;
-			this.txtKsk37BElrevanExp.OLTText = "0";
-			this.txtKsk37BElrevanExp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtKsk37BElrevanExp.OLTTextBoxType = OLTTextControl.TextBoxType.Digits;
-			this.txtKsk37BElrevanExp.OLTUpperCase = true;
+			this.txtKsk37BElrevanExp.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtKsk37BElrevanExp.JALVOTIXErrorFlag = 0;
+			this.txtKsk37BElrevanExp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+			this.txtKsk37BElrevanExp.JALVOTIXMaxlength = 11;
+			this.txtKsk37BElrevanExp.JALVOTIXReadOnly = false;
+			this.txtKsk37BElrevanExp.JALVOTIXShowAsLabel = false;
+			this.txtKsk37BElrevanExp.JALVOTIXText = "0";
+			this.txtKsk37BElrevanExp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtKsk37BElrevanExp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Digits;
+			this.txtKsk37BElrevanExp.JALVOTIXUpperCase = true;
 			this.txtKsk37BElrevanExp.Size = new System.Drawing.Size(138, 19);
 			this.txtKsk37BElrevanExp.TabIndex = 28;
 			// 

@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.KS
             }
             if (blnErrFlag)
             {
-               talsaNor userWarnMessage = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+               talsaNorNew userWarnMessage = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                userWarnMessage.ShowDialog();
                if (BraneNo.gblnCanBypassWarn)
                {

@@ -494,7 +494,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor fmwrn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew fmwrn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fmwrn.ShowDialog();
                     // [275] - if user selects yes in the message box. don't show error. go to next page
                     if (BraneNo.gblnCanBypassWarn == true)

@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.KS
                 //if there is error in the validation?display the warning,so that the use can go back and correct the mistake
                 if (blnErrFlag)
                 {
-                    talsaNor warningfrm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warningfrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningfrm.ShowDialog();
                     // When the warning form sets the bypass flag, the error is dropped and this
                     // screen is disposed as usual.

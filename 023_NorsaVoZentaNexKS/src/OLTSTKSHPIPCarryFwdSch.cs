@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.KS
 
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor dlgWarn = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew dlgWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     dlgWarn.ShowDialog();
 
                     //these IFs are for programmer to stop submission without changing the state of the other screens' erroflags

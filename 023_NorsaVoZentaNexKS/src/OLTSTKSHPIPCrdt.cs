@@ -653,7 +653,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor x = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew x = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     x.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.KS
             Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
-            this.txtKsCol2MlyBaseInvest = new OLTTextControl.OLTTxtBox();
+            this.txtKsCol2MlyBaseInvest = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblKsCol2MlyBaseInvest = new System.Windows.Forms.Label();
             this.cboKsCol2BaseYYYY = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboKsCol1FillingPeriod = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.KS
             this.lblHPIPInvSchCdtHR = new System.Windows.Forms.Label();
             this.lblHPIPInvSchCdtHead = new System.Windows.Forms.Label();
             this.lblKsCol2BaseYYYY = new System.Windows.Forms.Label();
-            this.txtKsCol3MlyQlfyInvest = new OLTTextControl.OLTTxtBox();
+            this.txtKsCol3MlyQlfyInvest = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblKsCol3MlyQlfyInvest = new System.Windows.Forms.Label();
             this.lblKsCol3QlfyYYYY = new System.Windows.Forms.Label();
             this.cboKsCol3QlfyYYYY = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -59,16 +59,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsCol2MlyBaseInvest.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsCol2MlyBaseInvest.Location = new System.Drawing.Point(414, 115);
             this.txtKsCol2MlyBaseInvest.Name = "txtKsCol2MlyBaseInvest";
-            this.txtKsCol2MlyBaseInvest.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsCol2MlyBaseInvest.OLTErrorFlag = 0;
-            this.txtKsCol2MlyBaseInvest.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtKsCol2MlyBaseInvest.OLTMaxlength = 11;
-            this.txtKsCol2MlyBaseInvest.OLTReadOnly = false;
-            this.txtKsCol2MlyBaseInvest.OLTShowAsLabel = false;
-            this.txtKsCol2MlyBaseInvest.OLTText = "0";
-            this.txtKsCol2MlyBaseInvest.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsCol2MlyBaseInvest.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtKsCol2MlyBaseInvest.OLTUpperCase = true;
+            this.txtKsCol2MlyBaseInvest.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsCol2MlyBaseInvest.JALVOTIXErrorFlag = 0;
+            this.txtKsCol2MlyBaseInvest.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtKsCol2MlyBaseInvest.JALVOTIXMaxlength = 11;
+            this.txtKsCol2MlyBaseInvest.JALVOTIXReadOnly = false;
+            this.txtKsCol2MlyBaseInvest.JALVOTIXShowAsLabel = false;
+            this.txtKsCol2MlyBaseInvest.JALVOTIXText = "0";
+            this.txtKsCol2MlyBaseInvest.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsCol2MlyBaseInvest.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtKsCol2MlyBaseInvest.JALVOTIXUpperCase = true;
             this.txtKsCol2MlyBaseInvest.Size = new System.Drawing.Size(151, 19);
             this.txtKsCol2MlyBaseInvest.TabIndex = 10;
             // 
@@ -221,16 +221,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsCol3MlyQlfyInvest.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsCol3MlyQlfyInvest.Location = new System.Drawing.Point(414, 140);
             this.txtKsCol3MlyQlfyInvest.Name = "txtKsCol3MlyQlfyInvest";
-            this.txtKsCol3MlyQlfyInvest.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsCol3MlyQlfyInvest.OLTErrorFlag = 0;
-            this.txtKsCol3MlyQlfyInvest.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtKsCol3MlyQlfyInvest.OLTMaxlength = 11;
-            this.txtKsCol3MlyQlfyInvest.OLTReadOnly = false;
-            this.txtKsCol3MlyQlfyInvest.OLTShowAsLabel = false;
-            this.txtKsCol3MlyQlfyInvest.OLTText = "0";
-            this.txtKsCol3MlyQlfyInvest.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsCol3MlyQlfyInvest.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtKsCol3MlyQlfyInvest.OLTUpperCase = true;
+            this.txtKsCol3MlyQlfyInvest.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsCol3MlyQlfyInvest.JALVOTIXErrorFlag = 0;
+            this.txtKsCol3MlyQlfyInvest.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtKsCol3MlyQlfyInvest.JALVOTIXMaxlength = 11;
+            this.txtKsCol3MlyQlfyInvest.JALVOTIXReadOnly = false;
+            this.txtKsCol3MlyQlfyInvest.JALVOTIXShowAsLabel = false;
+            this.txtKsCol3MlyQlfyInvest.JALVOTIXText = "0";
+            this.txtKsCol3MlyQlfyInvest.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsCol3MlyQlfyInvest.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtKsCol3MlyQlfyInvest.JALVOTIXUpperCase = true;
             this.txtKsCol3MlyQlfyInvest.Size = new System.Drawing.Size(151, 19);
             this.txtKsCol3MlyQlfyInvest.TabIndex = 13;
             // 
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.KS
 
         #endregion
 
-        private OLTTextControl.OLTTxtBox txtKsCol2MlyBaseInvest;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsCol2MlyBaseInvest;
         private System.Windows.Forms.Label lblKsCol2MlyBaseInvest;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboKsCol2BaseYYYY;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboKsCol1FillingPeriod;
@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.KS
         private System.Windows.Forms.Label lblHPIPInvSchCdtHR;
         private System.Windows.Forms.Label lblHPIPInvSchCdtHead;
         private System.Windows.Forms.Label lblKsCol2BaseYYYY;
-        private OLTTextControl.OLTTxtBox txtKsCol3MlyQlfyInvest;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsCol3MlyQlfyInvest;
         private System.Windows.Forms.Label lblKsCol3MlyQlfyInvest;
         private System.Windows.Forms.Label lblKsCol3QlfyYYYY;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboKsCol3QlfyYYYY;

@@ -4,7 +4,7 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 using Infragistics.Win;
@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.KS
             cmdHelp.TabIndex = 0;
             this.Controls.Add(cmdHelp);
 
-            this.ContextMenuStrip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            this.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new System.EventHandler(OLTBackButton_ContextMenu);
@@ -95,13 +95,13 @@ namespace NorsaVo.ZentaNex.KS
                         cboKsCol1FillingPeriod.Value = dtCdtSec.Rows[0]["ks_col1_filling_period"].ToString();
                         cboKsCol2BaseYYYY.Value = dtCdtSec.Rows[0]["ks_col2_base_YYYY"].ToString();
                         cboKsCol3QlfyYYYY.Value = dtCdtSec.Rows[0]["ks_col3_qlfy_YYYY"].ToString();
-                        txtKsCol2MlyBaseInvest.OLTText = dtCdtSec.Rows[0]["ks_col2_mly_base_invest"].ToString();
-                        txtKsCol3MlyQlfyInvest.OLTText = dtCdtSec.Rows[0]["ks_col3_mly_qlfy_invest"].ToString();
+                        txtKsCol2MlyBaseInvest.JALVOTIXText = dtCdtSec.Rows[0]["ks_col2_mly_base_invest"].ToString();
+                        txtKsCol3MlyQlfyInvest.JALVOTIXText = dtCdtSec.Rows[0]["ks_col3_mly_qlfy_invest"].ToString();
                     }
                 }
                 catch (System.Exception exp)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
                 }
             }
             //to populate base_YYYY and qualifying_YYYY from header table
@@ -201,8 +201,8 @@ namespace NorsaVo.ZentaNex.KS
                     strSQL = "update ks_form59_partC set";
                     strSQL += " ks_k59_main_id='" + gdecHPIPCrdtID + "'";
                     strSQL += ",ks_col1_filling_period='" + cboKsCol1FillingPeriod.SelectedItem + "'";
-                    strSQL += ",ks_col2_mly_base_invest='" + txtKsCol2MlyBaseInvest.OLTText + "'";
-                    strSQL += ",ks_col3_mly_qlfy_invest='" + txtKsCol3MlyQlfyInvest.OLTText + "'";
+                    strSQL += ",ks_col2_mly_base_invest='" + txtKsCol2MlyBaseInvest.JALVOTIXText + "'";
+                    strSQL += ",ks_col3_mly_qlfy_invest='" + txtKsCol3MlyQlfyInvest.JALVOTIXText + "'";
                     strSQL += " where ks_form59_partCID='" + gdecHPIPInvSchCrdtID + "'";
                     XMLConnect.XMLQuery(strSQL);
 
@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 catch (System.Exception exp)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
                 }
             }
         }
@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.KS
                 if (cboKsCol2BaseYYYY.SelectedIndex == -1 || cboKsCol2BaseYYYY.SelectedIndex == 0)
                 {
                     errCreditSec.SetError(cboKsCol2BaseYYYY, BraneNo.getErrorMessage("YearErr"));
-                    cboKsCol2BaseYYYY.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsCol2BaseYYYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.KS
                 if (cboKsCol3QlfyYYYY.SelectedIndex == -1 || cboKsCol3QlfyYYYY.SelectedIndex == 0)
                 {
                     errCreditSec.SetError(cboKsCol3QlfyYYYY, BraneNo.getErrorMessage("YearErr"));
-                    cboKsCol3QlfyYYYY.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsCol3QlfyYYYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.KS
                 if (cboKsCol1FillingPeriod.SelectedIndex == -1 || cboKsCol1FillingPeriod.SelectedIndex == 0)
                 {
                     errCreditSec.SetError(cboKsCol1FillingPeriod, BraneNo.getErrorMessage("MonthErr"));
-                    cboKsCol1FillingPeriod.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsCol1FillingPeriod.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -376,8 +376,8 @@ namespace NorsaVo.ZentaNex.KS
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    talsaNor talsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

@@ -567,7 +567,7 @@ namespace NorsaVo.ZentaNex.KS
 
 				if (blnErrFlag)
 				{
-					NorsaVo.TalviRel.talsaNor objWarn = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+					NorsaVo.TalviRel.talsaNorNew objWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
 					objWarn.ShowDialog();
 					if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
 					{

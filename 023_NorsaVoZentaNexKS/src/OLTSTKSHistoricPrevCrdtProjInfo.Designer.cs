@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor objWarning = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew objWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

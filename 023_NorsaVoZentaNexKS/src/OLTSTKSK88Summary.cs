@@ -158,8 +158,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             if (lvwK88CrdtSummary.SelectedItems.Count == 1)
             {
-                talsaNorNew FedWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
-                                                     talsaNorNew.WarningButtonIndentifier.Confirm_YesNo);
+                talsaNorNew FedWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 FedWarning.ShowDialog();
                 // The dialog reports its answer through this global flag, so the flag must be read
                 // right after ShowDialog returns.
@@ -211,8 +210,7 @@ namespace NorsaVo.ZentaNex.KS
             // nothing happens.
             if (lvwK88CrdtSummary.Items.Count == 1)
             {
-                talsaNorNew FedWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
-                                                     talsaNorNew.WarningButtonIndentifier.Confirm_YesNo);
+                talsaNorNew FedWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 FedWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {

@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.KS
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    var frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    var frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.KS
         {
           // A failed save keeps the screen. If the warning may be bypassed, the error is dropped
           // and disposal goes ahead.
-          int num = (int) new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2).ShowDialog();
+          int num = (int) new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2).ShowDialog();
           if (BraneNo.gblnCanBypassWarn)
             this.blnErrFlag = false;
         }

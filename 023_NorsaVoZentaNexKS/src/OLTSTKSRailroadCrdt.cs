@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.KS {
                 }
                 //Display a warning if any errors still exists.
                 if ((blnErrFlag)) {
-                    NorsaVo.TalviRel.talsaNor ofrmWarn = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew ofrmWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     ofrmWarn.ShowDialog();
                     // If the warning lets the user bypass, the errors are dropped and the control
                     // is disposed.

@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.KS
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor oltfrmwarning = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew oltfrmwarning = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltfrmwarning.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor talsaNorObj = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew talsaNorObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorObj.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

@@ -542,7 +542,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     // If any error is pending then show the error dialog which will force the customer to correct the error before
                     // moving to a different product or an help window or anything else.
-                    talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     // The warning dialog decides through gblnCanBypassWarn whether the user may
                     // leave despite the error. Only that global, not the dialog result, clears the
                     // flag.

@@ -289,8 +289,7 @@ namespace NorsaVo.ZentaNex.KS
             if (dgvKSK40UseSalesTax.Items.Count == 1)
             {
                 NorsaVo.TalviRel.talsaNorNew wrnfrmJALVOTIX = new NorsaVo.TalviRel.talsaNorNew(
-                            "JALVOTIX Confirmation", "Are you sure you want to delete this record?",
-                           NorsaVo.TalviRel.talsaNorNew.enmbtn.YesNo);
+                            "JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 wrnfrmJALVOTIX.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {

@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.KS
 			this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
 			this.cmdHelp.TabIndex = 0;
 			this.Controls.Add(cmdHelp);
-            System.Windows.Forms.ContextMenuStrip OLTmenu = new NorsaVo.TalviRel.OLTFedContextMenu().GenerateIndivContextMenu();
+            System.Windows.Forms.ContextMenuStrip OLTmenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = OLTmenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
@@ -73,19 +73,19 @@ namespace NorsaVo.ZentaNex.KS
                         cboKsk62s2ServiceMon.Value = getRecordDt.Rows[0]["ks_k62_s2_service_mon"].ToString();
                         cboKsk62s2ServiceDay.Value = getRecordDt.Rows[0]["ks_k62_s2_service_day"].ToString();
                         cboKsk62s2ServiceYr.Value = getRecordDt.Rows[0]["ks_k62_s2_service_yr"].ToString();
-                        this.txtKsk62s2VecMake.OLTText = getRecordDt.Rows[0]["ks_k62_s2_vec_make"].ToString();
-                        this.txtKsk62s2VecMod.OLTText = getRecordDt.Rows[0]["ks_k62_s2_vec_mod"].ToString();
-                        this.txtKsk62s2VecIdentNo.OLTText = getRecordDt.Rows[0]["ks_k62_s2_vec_ident_no"].ToString();
+                        this.txtKsk62s2VecMake.JALVOTIXText = getRecordDt.Rows[0]["ks_k62_s2_vec_make"].ToString();
+                        this.txtKsk62s2VecMod.JALVOTIXText = getRecordDt.Rows[0]["ks_k62_s2_vec_mod"].ToString();
+                        this.txtKsk62s2VecIdentNo.JALVOTIXText = getRecordDt.Rows[0]["ks_k62_s2_vec_ident_no"].ToString();
                         this.rdoKsk62s2AltFuelInd.Value = getRecordDt.Rows[0]["ks_k62_s2_alt_fuel_ind"].ToString();
                         this.rdoKsk62s2AltDedInd.Value = getRecordDt.Rows[0]["ks_k62_s2_alt_ded_ind"].ToString();
                         this.rdoKsK62S2CostInd.Value = getRecordDt.Rows[0]["ks_k62_s2_cost_ind"].ToString();
-                        this.txtKsk62s2ConCost.OLTText = getRecordDt.Rows[0]["ks_k62_s2_vec_cost"].ToString();
+                        this.txtKsk62s2ConCost.JALVOTIXText = getRecordDt.Rows[0]["ks_k62_s2_vec_cost"].ToString();
                         this.rdoKsk62s2VecWegInd.Value = getRecordDt.Rows[0]["ks_k62_s2_vec_weg_ind"].ToString();
                     }
                 }
                 catch (Exception ex)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
 
@@ -143,20 +143,20 @@ namespace NorsaVo.ZentaNex.KS
                     latestupdateqry += ",ks_k62_s2_service_mon='" + this.cboKsk62s2ServiceMon.SelectedItem + "'";
                     latestupdateqry += ",ks_k62_s2_service_day='" + this.cboKsk62s2ServiceDay.SelectedItem + "'";
                     latestupdateqry += ",ks_k62_s2_service_yr='" + this.cboKsk62s2ServiceYr.SelectedItem + "'";
-                    latestupdateqry += ",ks_k62_s2_vec_make='" + this.txtKsk62s2VecMake.OLTText + "'";
-                    latestupdateqry += ",ks_k62_s2_vec_mod='" + this.txtKsk62s2VecMod.OLTText + "'";
-                    latestupdateqry += ",ks_k62_s2_vec_ident_no='" + this.txtKsk62s2VecIdentNo.OLTText + "'";
+                    latestupdateqry += ",ks_k62_s2_vec_make='" + this.txtKsk62s2VecMake.JALVOTIXText + "'";
+                    latestupdateqry += ",ks_k62_s2_vec_mod='" + this.txtKsk62s2VecMod.JALVOTIXText + "'";
+                    latestupdateqry += ",ks_k62_s2_vec_ident_no='" + this.txtKsk62s2VecIdentNo.JALVOTIXText + "'";
                     latestupdateqry += ",ks_k62_s2_alt_fuel_ind='" + this.rdoKsk62s2AltFuelInd.Value + "'";
                     latestupdateqry += ",ks_k62_s2_alt_ded_ind='" + this.rdoKsk62s2AltDedInd.Value + "'";
                     latestupdateqry += ",ks_k62_s2_cost_ind='" + this.rdoKsK62S2CostInd.Value + "'";
-                    latestupdateqry += ",ks_k62_s2_vec_cost='" + this.txtKsk62s2ConCost.OLTText + "'";
+                    latestupdateqry += ",ks_k62_s2_vec_cost='" + this.txtKsk62s2ConCost.JALVOTIXText + "'";
                     latestupdateqry += ",ks_k62_s2_vec_weg_ind='" + this.rdoKsk62s2VecWegInd.Value + "'";
                     latestupdateqry += " where ks_k62_sec2ID='" + this.gdecAltFuelFactoryCrdtID.ToString() + "'";
                     NorsaVo.TalviRel.XMLConnect.XMLQuery(latestupdateqry);
                 }
                 catch (Exception ex)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.KS
                 if ((cboKsk62s2ServiceDay.SelectedIndex == -1 || cboKsk62s2ServiceDay.SelectedIndex == 0))
                 {
                     errCreditSec.SetError(cboKsk62s2ServiceDay, BraneNo.getErrorMessage("DayErr"));
-                    cboKsk62s2ServiceDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsk62s2ServiceDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.KS
                 if ((cboKsk62s2ServiceMon.SelectedIndex == -1 || cboKsk62s2ServiceMon.SelectedIndex == 0))
                 {
                     errCreditSec.SetError(cboKsk62s2ServiceMon, BraneNo.getErrorMessage("MonthErr"));
-                    cboKsk62s2ServiceMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsk62s2ServiceMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.KS
                 if (cboKsk62s2ServiceYr.SelectedIndex == -1)
                 {
                     errCreditSec.SetError(cboKsk62s2ServiceYr, BraneNo.getErrorMessage("YearErr"));
-                    cboKsk62s2ServiceYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsk62s2ServiceYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -201,12 +201,12 @@ namespace NorsaVo.ZentaNex.KS
             {
                 txtKsk62s2VecMake.txtData.BackColor = Color.White;
                 errCreditSec.SetError(txtKsk62s2VecMake, "");
-                txtKsk62s2VecMake.OLTErrorFlag = 0;
-                if ((txtKsk62s2VecMake.OLTText == ""))
+                txtKsk62s2VecMake.JALVOTIXErrorFlag = 0;
+                if ((txtKsk62s2VecMake.JALVOTIXText == ""))
                 {
                     errCreditSec.SetError(txtKsk62s2VecMake, "Please Enter the Vehicle Make");
-                    txtKsk62s2VecMake.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtKsk62s2VecMake.OLTErrorFlag = 1;
+                    txtKsk62s2VecMake.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtKsk62s2VecMake.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -214,12 +214,12 @@ namespace NorsaVo.ZentaNex.KS
             {
                 txtKsk62s2VecMod.txtData.BackColor = Color.White;
                 errCreditSec.SetError(txtKsk62s2VecMod, "");
-                txtKsk62s2VecMod.OLTErrorFlag = 0;
-                if ((txtKsk62s2VecMod.OLTText == ""))
+                txtKsk62s2VecMod.JALVOTIXErrorFlag = 0;
+                if ((txtKsk62s2VecMod.JALVOTIXText == ""))
                 {
                     errCreditSec.SetError(txtKsk62s2VecMod, "Please Enter the Vehicle Model");
-                    txtKsk62s2VecMod.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtKsk62s2VecMod.OLTErrorFlag = 1;
+                    txtKsk62s2VecMod.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtKsk62s2VecMod.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -227,12 +227,12 @@ namespace NorsaVo.ZentaNex.KS
             {
                 txtKsk62s2VecIdentNo.txtData.BackColor = Color.White;
                 errCreditSec.SetError(txtKsk62s2VecIdentNo, "");
-                txtKsk62s2VecIdentNo.OLTErrorFlag = 0;
-                if ((txtKsk62s2VecIdentNo.OLTText == ""))
+                txtKsk62s2VecIdentNo.JALVOTIXErrorFlag = 0;
+                if ((txtKsk62s2VecIdentNo.JALVOTIXText == ""))
                 {
                     errCreditSec.SetError(txtKsk62s2VecIdentNo, "Please Enter the Vehicle Identification Number");
-                    txtKsk62s2VecIdentNo.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtKsk62s2VecIdentNo.OLTErrorFlag = 1;
+                    txtKsk62s2VecIdentNo.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtKsk62s2VecIdentNo.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -248,9 +248,9 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     if (cboKsk62s2ServiceYr.SelectedIndex > 0) errCreditSec.SetError(cboKsk62s2ServiceYr, BraneNo.getErrorMessage("YearErr"));
                     else errCreditSec.SetError(cboKsk62s2ServiceYr, BraneNo.getErrorMessage("DateErr"));
-                    cboKsk62s2ServiceDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKsk62s2ServiceMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKsk62s2ServiceYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsk62s2ServiceDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKsk62s2ServiceMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKsk62s2ServiceYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.KS
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor OLTValidationFrm = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew OLTValidationFrm = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     OLTValidationFrm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
@@ -469,11 +469,11 @@ namespace NorsaVo.ZentaNex.KS
             Infragistics.Win.ValueListItem valueListItem63 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.ValueListItem valueListItem64 = new Infragistics.Win.ValueListItem();
             this.label5 = new System.Windows.Forms.Label();
-            this.txtKsk62s2ConCost = new OLTTextControl.OLTTxtBox();
+            this.txtKsk62s2ConCost = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblKsk62s2ConCost = new System.Windows.Forms.Label();
-            this.txtKsk62s2VecIdentNo = new OLTTextControl.OLTTxtBox();
-            this.txtKsk62s2VecMod = new OLTTextControl.OLTTxtBox();
-            this.txtKsk62s2VecMake = new OLTTextControl.OLTTxtBox();
+            this.txtKsk62s2VecIdentNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtKsk62s2VecMod = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtKsk62s2VecMake = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblKsk62s2VecIdentNo = new System.Windows.Forms.Label();
             this.lblKsk62s2VecMod = new System.Windows.Forms.Label();
             this.lblKsk62s2VecMake = new System.Windows.Forms.Label();
@@ -520,16 +520,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk62s2ConCost.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsk62s2ConCost.Location = new System.Drawing.Point(421, 511);
             this.txtKsk62s2ConCost.Name = "txtKsk62s2ConCost";
-            this.txtKsk62s2ConCost.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsk62s2ConCost.OLTErrorFlag = 0;
-            this.txtKsk62s2ConCost.OLTInitialValue = OLTTextControl.InitialValueType.NoInitialValue;
-            this.txtKsk62s2ConCost.OLTMaxlength = 35;
-            this.txtKsk62s2ConCost.OLTReadOnly = false;
-            this.txtKsk62s2ConCost.OLTShowAsLabel = false;
-            this.txtKsk62s2ConCost.OLTText = "";
-            this.txtKsk62s2ConCost.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk62s2ConCost.OLTTextBoxType = OLTTextControl.TextBoxType.NormalTextBox;
-            this.txtKsk62s2ConCost.OLTUpperCase = true;
+            this.txtKsk62s2ConCost.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsk62s2ConCost.JALVOTIXErrorFlag = 0;
+            this.txtKsk62s2ConCost.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoInitialValue;
+            this.txtKsk62s2ConCost.JALVOTIXMaxlength = 35;
+            this.txtKsk62s2ConCost.JALVOTIXReadOnly = false;
+            this.txtKsk62s2ConCost.JALVOTIXShowAsLabel = false;
+            this.txtKsk62s2ConCost.JALVOTIXText = "";
+            this.txtKsk62s2ConCost.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsk62s2ConCost.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NormalTextBox;
+            this.txtKsk62s2ConCost.JALVOTIXUpperCase = true;
             this.txtKsk62s2ConCost.Size = new System.Drawing.Size(153, 18);
             this.txtKsk62s2ConCost.TabIndex = 21;
             // 
@@ -549,16 +549,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk62s2VecIdentNo.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsk62s2VecIdentNo.Location = new System.Drawing.Point(421, 124);
             this.txtKsk62s2VecIdentNo.Name = "txtKsk62s2VecIdentNo";
-            this.txtKsk62s2VecIdentNo.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsk62s2VecIdentNo.OLTErrorFlag = 0;
-            this.txtKsk62s2VecIdentNo.OLTInitialValue = OLTTextControl.InitialValueType.NoInitialValue;
-            this.txtKsk62s2VecIdentNo.OLTMaxlength = 17;
-            this.txtKsk62s2VecIdentNo.OLTReadOnly = false;
-            this.txtKsk62s2VecIdentNo.OLTShowAsLabel = false;
-            this.txtKsk62s2VecIdentNo.OLTText = "";
-            this.txtKsk62s2VecIdentNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk62s2VecIdentNo.OLTTextBoxType = OLTTextControl.TextBoxType.NormalTextBox;
-            this.txtKsk62s2VecIdentNo.OLTUpperCase = true;
+            this.txtKsk62s2VecIdentNo.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsk62s2VecIdentNo.JALVOTIXErrorFlag = 0;
+            this.txtKsk62s2VecIdentNo.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoInitialValue;
+            this.txtKsk62s2VecIdentNo.JALVOTIXMaxlength = 17;
+            this.txtKsk62s2VecIdentNo.JALVOTIXReadOnly = false;
+            this.txtKsk62s2VecIdentNo.JALVOTIXShowAsLabel = false;
+            this.txtKsk62s2VecIdentNo.JALVOTIXText = "";
+            this.txtKsk62s2VecIdentNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsk62s2VecIdentNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NormalTextBox;
+            this.txtKsk62s2VecIdentNo.JALVOTIXUpperCase = true;
             this.txtKsk62s2VecIdentNo.Size = new System.Drawing.Size(153, 18);
             this.txtKsk62s2VecIdentNo.TabIndex = 12;
             // 
@@ -567,16 +567,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk62s2VecMod.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsk62s2VecMod.Location = new System.Drawing.Point(421, 96);
             this.txtKsk62s2VecMod.Name = "txtKsk62s2VecMod";
-            this.txtKsk62s2VecMod.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsk62s2VecMod.OLTErrorFlag = 0;
-            this.txtKsk62s2VecMod.OLTInitialValue = OLTTextControl.InitialValueType.NoInitialValue;
-            this.txtKsk62s2VecMod.OLTMaxlength = 20;
-            this.txtKsk62s2VecMod.OLTReadOnly = false;
-            this.txtKsk62s2VecMod.OLTShowAsLabel = false;
-            this.txtKsk62s2VecMod.OLTText = "";
-            this.txtKsk62s2VecMod.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk62s2VecMod.OLTTextBoxType = OLTTextControl.TextBoxType.NormalTextBox;
-            this.txtKsk62s2VecMod.OLTUpperCase = true;
+            this.txtKsk62s2VecMod.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsk62s2VecMod.JALVOTIXErrorFlag = 0;
+            this.txtKsk62s2VecMod.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoInitialValue;
+            this.txtKsk62s2VecMod.JALVOTIXMaxlength = 20;
+            this.txtKsk62s2VecMod.JALVOTIXReadOnly = false;
+            this.txtKsk62s2VecMod.JALVOTIXShowAsLabel = false;
+            this.txtKsk62s2VecMod.JALVOTIXText = "";
+            this.txtKsk62s2VecMod.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsk62s2VecMod.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NormalTextBox;
+            this.txtKsk62s2VecMod.JALVOTIXUpperCase = true;
             this.txtKsk62s2VecMod.Size = new System.Drawing.Size(153, 18);
             this.txtKsk62s2VecMod.TabIndex = 10;
             // 
@@ -585,16 +585,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk62s2VecMake.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsk62s2VecMake.Location = new System.Drawing.Point(421, 68);
             this.txtKsk62s2VecMake.Name = "txtKsk62s2VecMake";
-            this.txtKsk62s2VecMake.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsk62s2VecMake.OLTErrorFlag = 0;
-            this.txtKsk62s2VecMake.OLTInitialValue = OLTTextControl.InitialValueType.NoInitialValue;
-            this.txtKsk62s2VecMake.OLTMaxlength = 20;
-            this.txtKsk62s2VecMake.OLTReadOnly = false;
-            this.txtKsk62s2VecMake.OLTShowAsLabel = false;
-            this.txtKsk62s2VecMake.OLTText = "";
-            this.txtKsk62s2VecMake.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk62s2VecMake.OLTTextBoxType = OLTTextControl.TextBoxType.NormalTextBox;
-            this.txtKsk62s2VecMake.OLTUpperCase = true;
+            this.txtKsk62s2VecMake.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsk62s2VecMake.JALVOTIXErrorFlag = 0;
+            this.txtKsk62s2VecMake.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoInitialValue;
+            this.txtKsk62s2VecMake.JALVOTIXMaxlength = 20;
+            this.txtKsk62s2VecMake.JALVOTIXReadOnly = false;
+            this.txtKsk62s2VecMake.JALVOTIXShowAsLabel = false;
+            this.txtKsk62s2VecMake.JALVOTIXText = "";
+            this.txtKsk62s2VecMake.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsk62s2VecMake.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NormalTextBox;
+            this.txtKsk62s2VecMake.JALVOTIXUpperCase = true;
             this.txtKsk62s2VecMake.Size = new System.Drawing.Size(153, 18);
             this.txtKsk62s2VecMake.TabIndex = 8;
             // 
@@ -1097,11 +1097,11 @@ namespace NorsaVo.ZentaNex.KS
 
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.Label label5;
-        private OLTTextControl.OLTTxtBox txtKsk62s2ConCost;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk62s2ConCost;
         private System.Windows.Forms.Label lblKsk62s2ConCost;
-        private OLTTextControl.OLTTxtBox txtKsk62s2VecIdentNo;
-        private OLTTextControl.OLTTxtBox txtKsk62s2VecMod;
-        private OLTTextControl.OLTTxtBox txtKsk62s2VecMake;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk62s2VecIdentNo;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk62s2VecMod;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsk62s2VecMake;
         private System.Windows.Forms.Label lblKsk62s2VecIdentNo;
         private System.Windows.Forms.Label lblKsk62s2VecMod;
         private System.Windows.Forms.Label lblKsk62s2VecMake;

@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.KS
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor WarningFrm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew WarningFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     WarningFrm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

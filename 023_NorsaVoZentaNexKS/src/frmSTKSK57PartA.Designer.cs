@@ -29,14 +29,14 @@ namespace NorsaVo.ZentaNex.KS
             Infragistics.Win.ValueListItem valueListItem4 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
             this.lblUseTaxInfoHR = new System.Windows.Forms.Label();
-            this.txtKsK57ANoEligiEmp = new OLTTextControl.OLTTxtBox();
+            this.txtKsK57ANoEligiEmp = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cboKsK57AMonth = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.label1 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.lblMainHead = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtKsK57AActElrevanPaid = new OLTTextControl.OLTTxtBox();
+            this.txtKsK57AActElrevanPaid = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.rdoKsK57AFirst12Ind = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
@@ -64,16 +64,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsK57ANoEligiEmp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsK57ANoEligiEmp.Location = new System.Drawing.Point(455, 59);
             this.txtKsK57ANoEligiEmp.Name = "txtKsK57ANoEligiEmp";
-            this.txtKsK57ANoEligiEmp.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsK57ANoEligiEmp.OLTErrorFlag = 0;
-            this.txtKsK57ANoEligiEmp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtKsK57ANoEligiEmp.OLTMaxlength = 11;
-            this.txtKsK57ANoEligiEmp.OLTReadOnly = false;
-            this.txtKsK57ANoEligiEmp.OLTShowAsLabel = false;
-            this.txtKsK57ANoEligiEmp.OLTText = "0";
-            this.txtKsK57ANoEligiEmp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsK57ANoEligiEmp.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-            this.txtKsK57ANoEligiEmp.OLTUpperCase = true;
+            this.txtKsK57ANoEligiEmp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsK57ANoEligiEmp.JALVOTIXErrorFlag = 0;
+            this.txtKsK57ANoEligiEmp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtKsK57ANoEligiEmp.JALVOTIXMaxlength = 11;
+            this.txtKsK57ANoEligiEmp.JALVOTIXReadOnly = false;
+            this.txtKsK57ANoEligiEmp.JALVOTIXShowAsLabel = false;
+            this.txtKsK57ANoEligiEmp.JALVOTIXText = "0";
+            this.txtKsK57ANoEligiEmp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsK57ANoEligiEmp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+            this.txtKsK57ANoEligiEmp.JALVOTIXUpperCase = true;
             this.txtKsK57ANoEligiEmp.Size = new System.Drawing.Size(105, 19);
             this.txtKsK57ANoEligiEmp.TabIndex = 370;
             // 
@@ -165,16 +165,16 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsK57AActElrevanPaid.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKsK57AActElrevanPaid.Location = new System.Drawing.Point(450, 4);
             this.txtKsK57AActElrevanPaid.Name = "txtKsK57AActElrevanPaid";
-            this.txtKsK57AActElrevanPaid.OLTBackColor = System.Drawing.Color.White;
-            this.txtKsK57AActElrevanPaid.OLTErrorFlag = 0;
-            this.txtKsK57AActElrevanPaid.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtKsK57AActElrevanPaid.OLTMaxlength = 11;
-            this.txtKsK57AActElrevanPaid.OLTReadOnly = false;
-            this.txtKsK57AActElrevanPaid.OLTShowAsLabel = false;
-            this.txtKsK57AActElrevanPaid.OLTText = "0";
-            this.txtKsK57AActElrevanPaid.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsK57AActElrevanPaid.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-            this.txtKsK57AActElrevanPaid.OLTUpperCase = true;
+            this.txtKsK57AActElrevanPaid.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKsK57AActElrevanPaid.JALVOTIXErrorFlag = 0;
+            this.txtKsK57AActElrevanPaid.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtKsK57AActElrevanPaid.JALVOTIXMaxlength = 11;
+            this.txtKsK57AActElrevanPaid.JALVOTIXReadOnly = false;
+            this.txtKsK57AActElrevanPaid.JALVOTIXShowAsLabel = false;
+            this.txtKsK57AActElrevanPaid.JALVOTIXText = "0";
+            this.txtKsK57AActElrevanPaid.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKsK57AActElrevanPaid.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+            this.txtKsK57AActElrevanPaid.JALVOTIXUpperCase = true;
             this.txtKsK57AActElrevanPaid.Size = new System.Drawing.Size(105, 19);
             this.txtKsK57AActElrevanPaid.TabIndex = 370;
             // 
@@ -298,14 +298,14 @@ namespace NorsaVo.ZentaNex.KS
         #endregion
 
         private System.Windows.Forms.Label lblUseTaxInfoHR;
-        private OLTTextControl.OLTTxtBox txtKsK57ANoEligiEmp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsK57ANoEligiEmp;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboKsK57AMonth;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label lblMainHead;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
-        private OLTTextControl.OLTTxtBox txtKsK57AActElrevanPaid;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKsK57AActElrevanPaid;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label6;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoKsK57AFirst12Ind;

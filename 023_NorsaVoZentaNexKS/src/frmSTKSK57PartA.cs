@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.KS
             LoadStoredValues();
 
             #region CONTEXT MENU
-            OLTFedContextMenu objOLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenu = objOLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -163,8 +163,8 @@ namespace NorsaVo.ZentaNex.KS
                     strQueryClause = strQueryClause + ",ks_k57_A_month='" + cboKsK57AMonth.SelectedItem + "'";
                     strQueryClause = strQueryClause + ",ks_k57_A_first_12_ind='" + rdoKsK57AFirst12Ind.Value + "'";
                     strQueryClause = strQueryClause + ",ks_k57_A_elig_emp_ind='" + rdoKsK57AEligEmpInd.Value + "'";
-                    strQueryClause = strQueryClause + ",ks_k57_A_no_eligi_emp='" + txtKsK57ANoEligiEmp.OLTText + "'";
-                    strQueryClause = strQueryClause + ",ks_k57_A_act_elrevan_paid='" + txtKsK57AActElrevanPaid.OLTText + "'";
+                    strQueryClause = strQueryClause + ",ks_k57_A_no_eligi_emp='" + txtKsK57ANoEligiEmp.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + ",ks_k57_A_act_elrevan_paid='" + txtKsK57AActElrevanPaid.JALVOTIXText + "'";
                     
                     strQueryClause = strQueryClause + " where ks_k57_partAID='" + this.mstrPartARecordID + "'";
                     XMLConnect.XMLQuery(strQueryClause);
@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.KS
                 if (cboKsK57AMonth.SelectedIndex < 1)
                 {
                     errproSTKS.SetError(cboKsK57AMonth, BraneNo.getErrorMessage("MonthErr"));
-                    cboKsK57AMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsK57AMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
              }
@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.KS
                         if (cboKsK57AMonth.Text == dtResData.Rows[j]["ks_k57_A_month"].ToString())
                         {
                             errproSTKS.SetError(cboKsK57AMonth, "Enter the month of the tax year");
-                            cboKsK57AMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboKsK57AMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.KS
                 if (cboKsK57AMonth.SelectedIndex == -1 || cboKsK57AMonth.SelectedIndex == 0)
                 {
                     errproSTKS.SetError(cboKsK57AMonth, "Enter the month of the tax year");
-                    cboKsK57AMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsK57AMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -287,10 +287,10 @@ namespace NorsaVo.ZentaNex.KS
                     if (dtResData.Rows.Count > 0)
                     {
                         cboKsK57AMonth.Value = dtResData.Rows[0]["ks_k57_A_month"].ToString();
-                        txtKsK57ANoEligiEmp.OLTText = dtResData.Rows[0]["ks_k57_A_no_eligi_emp"].ToString();
+                        txtKsK57ANoEligiEmp.JALVOTIXText = dtResData.Rows[0]["ks_k57_A_no_eligi_emp"].ToString();
                         rdoKsK57AFirst12Ind.Value = dtResData.Rows[0]["ks_k57_A_first_12_ind"].ToString();
                         rdoKsK57AEligEmpInd.Value = dtResData.Rows[0]["ks_k57_A_elig_emp_ind"].ToString();
-                        txtKsK57AActElrevanPaid.OLTText = dtResData.Rows[0]["ks_k57_A_act_elrevan_paid"].ToString();
+                        txtKsK57AActElrevanPaid.JALVOTIXText = dtResData.Rows[0]["ks_k57_A_act_elrevan_paid"].ToString();
                     }
                 }
                 catch (Exception ex1)

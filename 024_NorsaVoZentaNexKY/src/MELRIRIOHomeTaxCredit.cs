@@ -14,18 +14,18 @@ namespace NorsaVo.ZentaNex.KY
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label lblSTHR2;
         private System.Windows.Forms.Label lblCredits;
-        private OLTTextControl.OLTTxtBox txtKyHomePurchaseName;
-        private OLTTextControl.OLTTxtBox txtKyHomeBuyerPerc;
-        private OLTTextControl.OLTTxtBox txtKyHomeBuyerSsn;
-        private OLTTextControl.OLTTxtBox txtKyHomeBuyerName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKyHomePurchaseName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKyHomeBuyerPerc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKyHomeBuyerSsn;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKyHomeBuyerName;
         private System.Windows.Forms.Label lblKy8863Lastyr2008Cryfwd;
         private System.Windows.Forms.Label lblKy8863LastyrCryfwd;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lblKYCrdNextYear;
         private System.Windows.Forms.Label lblKYCreditCarryForward;
-        private OLTTextControl.OLTTxtBox txtKyHomeAuthorizeCode;
-        private OLTTextControl.OLTTxtBox txtKyHomePurchasePerc;
-        private OLTTextControl.OLTTxtBox txtKyHomePurchaseSsn;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKyHomeAuthorizeCode;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKyHomePurchasePerc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtKyHomePurchaseSsn;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label9;
@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.KY
             #region
             BraneNo.gstrControlName = this.Name;
             BraneNo.gstrRegionName = "OLTRetrive";
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenustrip = objContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = objContextMenustrip;
             //Enable Or Disable Controls
@@ -68,18 +68,18 @@ namespace NorsaVo.ZentaNex.KY
                 DataTable objDtb = XMLConnect.XMLQuery(strRetrievalQuery);
                 if (objDtb.Rows.Count > 0)
                 {
-                    this.txtKyHomeBuyerName.OLTText = objDtb.Rows[0]["ky_home_buyer_name"].ToString().Trim(); ;
-                    this.txtKyHomeBuyerSsn.OLTText = objDtb.Rows[0]["ky_home_buyer_ssn"].ToString().Trim(); ;
-                    this.txtKyHomeBuyerPerc.OLTText = BraneNo.FormatAmount(objDtb.Rows[0]["ky_home_buyer_perc"].ToString().Trim()).ToString();
-                    this.txtKyHomePurchaseName.OLTText = objDtb.Rows[0]["ky_home_purchase_name"].ToString().Trim(); ;
-                    this.txtKyHomePurchaseSsn.OLTText = objDtb.Rows[0]["ky_home_purchase_ssn"].ToString().Trim(); ;
-                    this.txtKyHomePurchasePerc.OLTText = BraneNo.FormatAmount(objDtb.Rows[0]["ky_home_purchase_perc"].ToString().Trim()).ToString();
-                    txtKyHomeAuthorizeCode.OLTText = objDtb.Rows[0]["ky_home_authorize_code"].ToString().Trim();
+                    this.txtKyHomeBuyerName.JALVOTIXText = objDtb.Rows[0]["ky_home_buyer_name"].ToString().Trim(); ;
+                    this.txtKyHomeBuyerSsn.JALVOTIXText = objDtb.Rows[0]["ky_home_buyer_ssn"].ToString().Trim(); ;
+                    this.txtKyHomeBuyerPerc.JALVOTIXText = BraneNo.FormatAmount(objDtb.Rows[0]["ky_home_buyer_perc"].ToString().Trim()).ToString();
+                    this.txtKyHomePurchaseName.JALVOTIXText = objDtb.Rows[0]["ky_home_purchase_name"].ToString().Trim(); ;
+                    this.txtKyHomePurchaseSsn.JALVOTIXText = objDtb.Rows[0]["ky_home_purchase_ssn"].ToString().Trim(); ;
+                    this.txtKyHomePurchasePerc.JALVOTIXText = BraneNo.FormatAmount(objDtb.Rows[0]["ky_home_purchase_perc"].ToString().Trim()).ToString();
+                    txtKyHomeAuthorizeCode.JALVOTIXText = objDtb.Rows[0]["ky_home_authorize_code"].ToString().Trim();
                 }
             }
             catch (Exception Ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
 
             #region customeBackButton
@@ -129,20 +129,20 @@ namespace NorsaVo.ZentaNex.KY
             {
                 BraneNo.gstrRegionName = "OLTUpdate";
                 string strQueryString = "update ky_home_tax_crd set ";
-                strQueryString = strQueryString + "ky_home_buyer_name='" + BraneNo.FormatName(txtKyHomeBuyerName.OLTText) + "'";
-                strQueryString = strQueryString + ",ky_home_buyer_ssn='" + txtKyHomeBuyerSsn.OLTText + "'";
-                strQueryString = strQueryString + ",ky_home_buyer_perc='" + txtKyHomeBuyerPerc.OLTText + "'";
-                strQueryString = strQueryString + ",ky_home_purchase_name='" + BraneNo.FormatName(txtKyHomePurchaseName.OLTText) + "'";
-                strQueryString = strQueryString + ",ky_home_purchase_ssn='" + txtKyHomePurchaseSsn.OLTText + "'";
-                strQueryString = strQueryString + ",ky_home_purchase_perc='" + txtKyHomePurchasePerc.OLTText + "'";
-                strQueryString = strQueryString + ",ky_home_authorize_code='" + BraneNo.Formatdescription(txtKyHomeAuthorizeCode.OLTText) + "'";
+                strQueryString = strQueryString + "ky_home_buyer_name='" + BraneNo.FormatName(txtKyHomeBuyerName.JALVOTIXText) + "'";
+                strQueryString = strQueryString + ",ky_home_buyer_ssn='" + txtKyHomeBuyerSsn.JALVOTIXText + "'";
+                strQueryString = strQueryString + ",ky_home_buyer_perc='" + txtKyHomeBuyerPerc.JALVOTIXText + "'";
+                strQueryString = strQueryString + ",ky_home_purchase_name='" + BraneNo.FormatName(txtKyHomePurchaseName.JALVOTIXText) + "'";
+                strQueryString = strQueryString + ",ky_home_purchase_ssn='" + txtKyHomePurchaseSsn.JALVOTIXText + "'";
+                strQueryString = strQueryString + ",ky_home_purchase_perc='" + txtKyHomePurchasePerc.JALVOTIXText + "'";
+                strQueryString = strQueryString + ",ky_home_authorize_code='" + BraneNo.Formatdescription(txtKyHomeAuthorizeCode.JALVOTIXText) + "'";
                 XMLConnect.XMLQuery(strQueryString);
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "KY");
             }
             catch (Exception Ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
         }
 
@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 try
                 {
-                    if (this.txtKyHomeBuyerName.OLTText == "")
+                    if (this.txtKyHomeBuyerName.JALVOTIXText == "")
                     {
                         SetTextBoxError(txtKyHomeBuyerName, "Please verify Name of Qualified Buyer");
                     }
@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.KY
                     {
                         SetTextBoxError(txtKyHomeBuyerName, "");
                     }
-					if (txtKyHomeBuyerSsn.OLTText.Trim().Length != 11)
+					if (txtKyHomeBuyerSsn.JALVOTIXText.Trim().Length != 11)
                     {
                         SetTextBoxError(txtKyHomeBuyerSsn, "Please verify SSN of Qualified Buyer");
                     }
@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.KY
                     {
                         SetTextBoxError(txtKyHomeBuyerSsn, "");
                     }
-                    if (BraneNo.FormatAmount(txtKyHomeBuyerPerc.OLTText) > 100)
+                    if (BraneNo.FormatAmount(txtKyHomeBuyerPerc.JALVOTIXText) > 100)
                     {
                         SetTextBoxError(txtKyHomeBuyerPerc, "Percentage should not greater than 100");
                     }
@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.KY
                     {
                         SetTextBoxError(txtKyHomeBuyerPerc, "");
                     }
-					if (txtKyHomePurchaseName.OLTText == "")
+					if (txtKyHomePurchaseName.JALVOTIXText == "")
                     {
                         SetTextBoxError(txtKyHomePurchaseName, "Please verify Name of Co-Purchaser");
                     }
@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.KY
                     {
                         SetTextBoxError(txtKyHomePurchaseName, "");
                     }
-					if (txtKyHomePurchaseSsn.OLTText.Trim().Length != 11)
+					if (txtKyHomePurchaseSsn.JALVOTIXText.Trim().Length != 11)
                     {
                         SetTextBoxError(txtKyHomePurchaseSsn, "Please verify SSN of Co-Purchaser");
                     }
@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.KY
                     {
                         SetTextBoxError(txtKyHomePurchaseSsn, "");
                     }
-                    if (BraneNo.FormatAmount(txtKyHomePurchasePerc.OLTText) > 100)
+                    if (BraneNo.FormatAmount(txtKyHomePurchasePerc.JALVOTIXText) > 100)
                     {
                         SetTextBoxError(txtKyHomePurchasePerc, "Percentage should not greater than 100");
                     }
@@ -210,17 +210,17 @@ namespace NorsaVo.ZentaNex.KY
             }
         }
 
-        private void SetTextBoxError(OLTTextControl.OLTTxtBox objTextBox, string errorInfo)
+        private void SetTextBoxError(JALVOTIXTextControl.JALVOTIXTxtBox objTextBox, string errorInfo)
         {
             try
             {
                 if (errorInfo == "")
                 {
-                    objTextBox.OLTBackColor = Color.White;
+                    objTextBox.JALVOTIXBackColor = Color.White;
                 }
                 else
                 {
-                    objTextBox.OLTBackColor = PribeNia.FromArgb_255_217_215;
+                    objTextBox.JALVOTIXBackColor = PribeNia.FromArgb_255_217_215;
                     blnErrFlag = true;
                 }
                 errproSTKY.SetError(objTextBox, errorInfo);
@@ -392,18 +392,18 @@ namespace NorsaVo.ZentaNex.KY
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.lblSTHR2 = new System.Windows.Forms.Label();
             this.lblCredits = new System.Windows.Forms.Label();
-            this.txtKyHomePurchaseName = new OLTTextControl.OLTTxtBox();
-            this.txtKyHomeBuyerPerc = new OLTTextControl.OLTTxtBox();
-            this.txtKyHomeBuyerSsn = new OLTTextControl.OLTTxtBox();
-            this.txtKyHomeBuyerName = new OLTTextControl.OLTTxtBox();
+            this.txtKyHomePurchaseName = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtKyHomeBuyerPerc = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtKyHomeBuyerSsn = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtKyHomeBuyerName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblKy8863Lastyr2008Cryfwd = new System.Windows.Forms.Label();
             this.lblKy8863LastyrCryfwd = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.lblKYCrdNextYear = new System.Windows.Forms.Label();
             this.lblKYCreditCarryForward = new System.Windows.Forms.Label();
-            this.txtKyHomeAuthorizeCode = new OLTTextControl.OLTTxtBox();
-            this.txtKyHomePurchasePerc = new OLTTextControl.OLTTxtBox();
-            this.txtKyHomePurchaseSsn = new OLTTextControl.OLTTxtBox();
+            this.txtKyHomeAuthorizeCode = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtKyHomePurchasePerc = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtKyHomePurchaseSsn = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
@@ -476,16 +476,16 @@ namespace NorsaVo.ZentaNex.KY
             this.txtKyHomePurchaseName.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKyHomePurchaseName.Location = new System.Drawing.Point(363, 123);
             this.txtKyHomePurchaseName.Name = "txtKyHomePurchaseName";
-            this.txtKyHomePurchaseName.OLTBackColor = System.Drawing.Color.White;
-            this.txtKyHomePurchaseName.OLTErrorFlag = 0;
-            this.txtKyHomePurchaseName.OLTInitialValue = OLTTextControl.InitialValueType.Custom;
-            this.txtKyHomePurchaseName.OLTMaxlength = 35;
-            this.txtKyHomePurchaseName.OLTReadOnly = false;
-            this.txtKyHomePurchaseName.OLTShowAsLabel = false;
-            this.txtKyHomePurchaseName.OLTText = "";
-            this.txtKyHomePurchaseName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKyHomePurchaseName.OLTTextBoxType = OLTTextControl.TextBoxType.String;
-            this.txtKyHomePurchaseName.OLTUpperCase = true;
+            this.txtKyHomePurchaseName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKyHomePurchaseName.JALVOTIXErrorFlag = 0;
+            this.txtKyHomePurchaseName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Custom;
+            this.txtKyHomePurchaseName.JALVOTIXMaxlength = 35;
+            this.txtKyHomePurchaseName.JALVOTIXReadOnly = false;
+            this.txtKyHomePurchaseName.JALVOTIXShowAsLabel = false;
+            this.txtKyHomePurchaseName.JALVOTIXText = "";
+            this.txtKyHomePurchaseName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKyHomePurchaseName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.String;
+            this.txtKyHomePurchaseName.JALVOTIXUpperCase = true;
             this.txtKyHomePurchaseName.Size = new System.Drawing.Size(200, 19);
             this.txtKyHomePurchaseName.TabIndex = 3;
             this.txtKyHomePurchaseName.Tag = "";
@@ -495,16 +495,16 @@ namespace NorsaVo.ZentaNex.KY
             this.txtKyHomeBuyerPerc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKyHomeBuyerPerc.Location = new System.Drawing.Point(363, 100);
             this.txtKyHomeBuyerPerc.Name = "txtKyHomeBuyerPerc";
-            this.txtKyHomeBuyerPerc.OLTBackColor = System.Drawing.Color.White;
-            this.txtKyHomeBuyerPerc.OLTErrorFlag = 0;
-            this.txtKyHomeBuyerPerc.OLTInitialValue = OLTTextControl.InitialValueType.Custom;
-            this.txtKyHomeBuyerPerc.OLTMaxlength = 3;
-            this.txtKyHomeBuyerPerc.OLTReadOnly = false;
-            this.txtKyHomeBuyerPerc.OLTShowAsLabel = false;
-            this.txtKyHomeBuyerPerc.OLTText = "0";
-            this.txtKyHomeBuyerPerc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKyHomeBuyerPerc.OLTTextBoxType = OLTTextControl.TextBoxType.Integer;
-            this.txtKyHomeBuyerPerc.OLTUpperCase = true;
+            this.txtKyHomeBuyerPerc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKyHomeBuyerPerc.JALVOTIXErrorFlag = 0;
+            this.txtKyHomeBuyerPerc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Custom;
+            this.txtKyHomeBuyerPerc.JALVOTIXMaxlength = 3;
+            this.txtKyHomeBuyerPerc.JALVOTIXReadOnly = false;
+            this.txtKyHomeBuyerPerc.JALVOTIXShowAsLabel = false;
+            this.txtKyHomeBuyerPerc.JALVOTIXText = "0";
+            this.txtKyHomeBuyerPerc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKyHomeBuyerPerc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Integer;
+            this.txtKyHomeBuyerPerc.JALVOTIXUpperCase = true;
             this.txtKyHomeBuyerPerc.Size = new System.Drawing.Size(73, 19);
             this.txtKyHomeBuyerPerc.TabIndex = 2;
             this.txtKyHomeBuyerPerc.Tag = "";
@@ -514,16 +514,16 @@ namespace NorsaVo.ZentaNex.KY
             this.txtKyHomeBuyerSsn.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKyHomeBuyerSsn.Location = new System.Drawing.Point(363, 77);
             this.txtKyHomeBuyerSsn.Name = "txtKyHomeBuyerSsn";
-            this.txtKyHomeBuyerSsn.OLTBackColor = System.Drawing.Color.White;
-            this.txtKyHomeBuyerSsn.OLTErrorFlag = 0;
-            this.txtKyHomeBuyerSsn.OLTInitialValue = OLTTextControl.InitialValueType.Custom;
-            this.txtKyHomeBuyerSsn.OLTMaxlength = 11;
-            this.txtKyHomeBuyerSsn.OLTReadOnly = false;
-            this.txtKyHomeBuyerSsn.OLTShowAsLabel = false;
-            this.txtKyHomeBuyerSsn.OLTText = "";
-            this.txtKyHomeBuyerSsn.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKyHomeBuyerSsn.OLTTextBoxType = OLTTextControl.TextBoxType.SSN;
-            this.txtKyHomeBuyerSsn.OLTUpperCase = true;
+            this.txtKyHomeBuyerSsn.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKyHomeBuyerSsn.JALVOTIXErrorFlag = 0;
+            this.txtKyHomeBuyerSsn.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Custom;
+            this.txtKyHomeBuyerSsn.JALVOTIXMaxlength = 11;
+            this.txtKyHomeBuyerSsn.JALVOTIXReadOnly = false;
+            this.txtKyHomeBuyerSsn.JALVOTIXShowAsLabel = false;
+            this.txtKyHomeBuyerSsn.JALVOTIXText = "";
+            this.txtKyHomeBuyerSsn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKyHomeBuyerSsn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SSN;
+            this.txtKyHomeBuyerSsn.JALVOTIXUpperCase = true;
             this.txtKyHomeBuyerSsn.Size = new System.Drawing.Size(105, 19);
             this.txtKyHomeBuyerSsn.TabIndex = 1;
             this.txtKyHomeBuyerSsn.Tag = "";
@@ -533,16 +533,16 @@ namespace NorsaVo.ZentaNex.KY
             this.txtKyHomeBuyerName.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKyHomeBuyerName.Location = new System.Drawing.Point(363, 54);
             this.txtKyHomeBuyerName.Name = "txtKyHomeBuyerName";
-            this.txtKyHomeBuyerName.OLTBackColor = System.Drawing.Color.White;
-            this.txtKyHomeBuyerName.OLTErrorFlag = 0;
-            this.txtKyHomeBuyerName.OLTInitialValue = OLTTextControl.InitialValueType.Custom;
-            this.txtKyHomeBuyerName.OLTMaxlength = 35;
-            this.txtKyHomeBuyerName.OLTReadOnly = false;
-            this.txtKyHomeBuyerName.OLTShowAsLabel = false;
-            this.txtKyHomeBuyerName.OLTText = "";
-            this.txtKyHomeBuyerName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKyHomeBuyerName.OLTTextBoxType = OLTTextControl.TextBoxType.String;
-            this.txtKyHomeBuyerName.OLTUpperCase = true;
+            this.txtKyHomeBuyerName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKyHomeBuyerName.JALVOTIXErrorFlag = 0;
+            this.txtKyHomeBuyerName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Custom;
+            this.txtKyHomeBuyerName.JALVOTIXMaxlength = 35;
+            this.txtKyHomeBuyerName.JALVOTIXReadOnly = false;
+            this.txtKyHomeBuyerName.JALVOTIXShowAsLabel = false;
+            this.txtKyHomeBuyerName.JALVOTIXText = "";
+            this.txtKyHomeBuyerName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKyHomeBuyerName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.String;
+            this.txtKyHomeBuyerName.JALVOTIXUpperCase = true;
             this.txtKyHomeBuyerName.Size = new System.Drawing.Size(200, 19);
             this.txtKyHomeBuyerName.TabIndex = 0;
             this.txtKyHomeBuyerName.Tag = "";
@@ -608,16 +608,16 @@ namespace NorsaVo.ZentaNex.KY
             this.txtKyHomeAuthorizeCode.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKyHomeAuthorizeCode.Location = new System.Drawing.Point(363, 192);
             this.txtKyHomeAuthorizeCode.Name = "txtKyHomeAuthorizeCode";
-            this.txtKyHomeAuthorizeCode.OLTBackColor = System.Drawing.Color.White;
-            this.txtKyHomeAuthorizeCode.OLTErrorFlag = 0;
-            this.txtKyHomeAuthorizeCode.OLTInitialValue = OLTTextControl.InitialValueType.Custom;
-            this.txtKyHomeAuthorizeCode.OLTMaxlength = 4;
-            this.txtKyHomeAuthorizeCode.OLTReadOnly = false;
-            this.txtKyHomeAuthorizeCode.OLTShowAsLabel = false;
-            this.txtKyHomeAuthorizeCode.OLTText = "";
-            this.txtKyHomeAuthorizeCode.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKyHomeAuthorizeCode.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-            this.txtKyHomeAuthorizeCode.OLTUpperCase = true;
+            this.txtKyHomeAuthorizeCode.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKyHomeAuthorizeCode.JALVOTIXErrorFlag = 0;
+            this.txtKyHomeAuthorizeCode.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Custom;
+            this.txtKyHomeAuthorizeCode.JALVOTIXMaxlength = 4;
+            this.txtKyHomeAuthorizeCode.JALVOTIXReadOnly = false;
+            this.txtKyHomeAuthorizeCode.JALVOTIXShowAsLabel = false;
+            this.txtKyHomeAuthorizeCode.JALVOTIXText = "";
+            this.txtKyHomeAuthorizeCode.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKyHomeAuthorizeCode.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+            this.txtKyHomeAuthorizeCode.JALVOTIXUpperCase = true;
             this.txtKyHomeAuthorizeCode.Size = new System.Drawing.Size(105, 19);
             this.txtKyHomeAuthorizeCode.TabIndex = 6;
             this.txtKyHomeAuthorizeCode.Tag = "";
@@ -627,16 +627,16 @@ namespace NorsaVo.ZentaNex.KY
             this.txtKyHomePurchasePerc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKyHomePurchasePerc.Location = new System.Drawing.Point(363, 169);
             this.txtKyHomePurchasePerc.Name = "txtKyHomePurchasePerc";
-            this.txtKyHomePurchasePerc.OLTBackColor = System.Drawing.Color.White;
-            this.txtKyHomePurchasePerc.OLTErrorFlag = 0;
-            this.txtKyHomePurchasePerc.OLTInitialValue = OLTTextControl.InitialValueType.Custom;
-            this.txtKyHomePurchasePerc.OLTMaxlength = 3;
-            this.txtKyHomePurchasePerc.OLTReadOnly = false;
-            this.txtKyHomePurchasePerc.OLTShowAsLabel = false;
-            this.txtKyHomePurchasePerc.OLTText = "0";
-            this.txtKyHomePurchasePerc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKyHomePurchasePerc.OLTTextBoxType = OLTTextControl.TextBoxType.Integer;
-            this.txtKyHomePurchasePerc.OLTUpperCase = true;
+            this.txtKyHomePurchasePerc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKyHomePurchasePerc.JALVOTIXErrorFlag = 0;
+            this.txtKyHomePurchasePerc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Custom;
+            this.txtKyHomePurchasePerc.JALVOTIXMaxlength = 3;
+            this.txtKyHomePurchasePerc.JALVOTIXReadOnly = false;
+            this.txtKyHomePurchasePerc.JALVOTIXShowAsLabel = false;
+            this.txtKyHomePurchasePerc.JALVOTIXText = "0";
+            this.txtKyHomePurchasePerc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKyHomePurchasePerc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Integer;
+            this.txtKyHomePurchasePerc.JALVOTIXUpperCase = true;
             this.txtKyHomePurchasePerc.Size = new System.Drawing.Size(73, 19);
             this.txtKyHomePurchasePerc.TabIndex = 5;
             this.txtKyHomePurchasePerc.Tag = "";
@@ -646,16 +646,16 @@ namespace NorsaVo.ZentaNex.KY
             this.txtKyHomePurchaseSsn.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKyHomePurchaseSsn.Location = new System.Drawing.Point(363, 146);
             this.txtKyHomePurchaseSsn.Name = "txtKyHomePurchaseSsn";
-            this.txtKyHomePurchaseSsn.OLTBackColor = System.Drawing.Color.White;
-            this.txtKyHomePurchaseSsn.OLTErrorFlag = 0;
-            this.txtKyHomePurchaseSsn.OLTInitialValue = OLTTextControl.InitialValueType.Custom;
-            this.txtKyHomePurchaseSsn.OLTMaxlength = 11;
-            this.txtKyHomePurchaseSsn.OLTReadOnly = false;
-            this.txtKyHomePurchaseSsn.OLTShowAsLabel = false;
-            this.txtKyHomePurchaseSsn.OLTText = "0";
-            this.txtKyHomePurchaseSsn.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKyHomePurchaseSsn.OLTTextBoxType = OLTTextControl.TextBoxType.SSN;
-            this.txtKyHomePurchaseSsn.OLTUpperCase = true;
+            this.txtKyHomePurchaseSsn.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtKyHomePurchaseSsn.JALVOTIXErrorFlag = 0;
+            this.txtKyHomePurchaseSsn.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Custom;
+            this.txtKyHomePurchaseSsn.JALVOTIXMaxlength = 11;
+            this.txtKyHomePurchaseSsn.JALVOTIXReadOnly = false;
+            this.txtKyHomePurchaseSsn.JALVOTIXShowAsLabel = false;
+            this.txtKyHomePurchaseSsn.JALVOTIXText = "0";
+            this.txtKyHomePurchaseSsn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtKyHomePurchaseSsn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SSN;
+            this.txtKyHomePurchaseSsn.JALVOTIXUpperCase = true;
             this.txtKyHomePurchaseSsn.Size = new System.Drawing.Size(105, 19);
             this.txtKyHomePurchaseSsn.TabIndex = 4;
             this.txtKyHomePurchaseSsn.Tag = "";

@@ -218,8 +218,8 @@ namespace NorsaVo.ZentaNex.KY
         {
             if (this.lvwKYOtherAdd.SelectedItems.Count == 1)
             {
-                talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     int intRecID;
@@ -233,8 +233,8 @@ namespace NorsaVo.ZentaNex.KY
             }
             else
             {
-                talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Please select any one record to delete?", 1);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Please select any one record to delete?", 1);
+                talsaNorNew.ShowDialog();
             }
         }
 
@@ -335,8 +335,8 @@ namespace NorsaVo.ZentaNex.KY
 
             if (lvwKYOtherAdd.Items.Count == 1)
             {
-                talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecCollection = new StringCollection();

@@ -47,7 +47,7 @@ namespace NorsaVo.ZentaNex.KY
             BraneNo.gstrControlName = this.Name;
             BraneNo.gstrRegionName = "OLTRetrive";
             //--Adding Context menu for Delete and Help 
-            OLTFedContextMenu cm = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu cm = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip cms = cm.GenerateIndivContextMenu();
             this.ContextMenuStrip = cms;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception Ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
             if (BraneNo.canShowBackButton("KY"))
             {
@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception Ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
         }
 

@@ -782,7 +782,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     // The warning dialog runs only while blnErrFlag is set. If the user may bypass
                     // it, the flag clears.
-                    talsaNor objtalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, (int)talsaNor.enumJALVOTIXWarningIcon.Warning);
+                    talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

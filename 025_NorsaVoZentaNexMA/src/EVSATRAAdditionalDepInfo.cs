@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor objWarning = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objWarning = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.MA {
                     BraneNo.gblnIsNaviLinkClicked = false;
                 }
                 if (blnErrFlag) {
-                    Form form = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    Form form = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     form.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn) {
                         blnErrFlag = false;

@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             // ShowDialog blocks until the busy window closes, and only then is
             // ApplicationBusyThread aborted.
-            jalriFenApplicationBusy frmbustatus = new jalriFenApplicationBusy("Brightfield Software calculating your MA return");
+            jalriFenApplicationBusyDesign frmbustatus = new jalriFenApplicationBusyDesign("Brightfield Software calculating your MA return");
             frmbustatus.ShowDialog();
             ApplicationBusyThread.Abort();
         }

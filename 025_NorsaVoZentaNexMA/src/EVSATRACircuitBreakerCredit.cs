@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor warning = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew warning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     warning.ShowDialog();
                     // If the user chooses to bypass the warning, the error is dropped and the
                     // control is disposed normally. Otherwise it stays alive.

@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (blnErrFlag)
                 {
-                    talsaNor oltmessage = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew oltmessage = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltmessage.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor fnc = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew fnc = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fnc.ShowDialog();
                     // When the user chooses to bypass the warning, the error is cleared, so the
                     // control is disposed below instead of being kept.

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.MA
             this.Height = 452;
 
             //this line is added to replace the default controlcontextmenu with state controlcontextmenu
-            ContextMenuStrip ctxMenuStript = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip ctxMenuStript = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = ctxMenuStript;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 
@@ -168,18 +168,18 @@ namespace NorsaVo.ZentaNex.MA
                     if (this.rdoBankInfoInd.CheckedIndex == 0)
                     {
                         account_type = "";
-                        this.txtAccountNbr.OLTText = "";
-                        this.txtRetypeAccountNbr.OLTText = "";
-                        this.txtRoutingNbr.OLTText = "";
-                        this.txtRetypeRoutingNbr.OLTText = "";
+                        this.txtAccountNbr.JALVOTIXText = "";
+                        this.txtRetypeAccountNbr.JALVOTIXText = "";
+                        this.txtRoutingNbr.JALVOTIXText = "";
+                        this.txtRetypeRoutingNbr.JALVOTIXText = "";
 
                         this.cboEwday.Value = null;
                         this.cboEwmonth.Value = null;
                         this.cboEwyear.Value = null;
 
-                        this.txtMaOwePartialPay.OLTText = "0";
+                        this.txtMaOwePartialPay.JALVOTIXText = "0";
                     }
-                    else if (rdoAccountType.CheckedIndex != -1 && txtAccountNbr.OLTText.Length > 0)
+                    else if (rdoAccountType.CheckedIndex != -1 && txtAccountNbr.JALVOTIXText.Length > 0)
                     {
                         if (this.rdoAccountType.CheckedIndex == 0)
                         {
@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.MA
                             cboEwday.Value = null;
                             cboEwmonth.Value = null;
                             cboEwyear.Value = null;
-                            txtMaOwePartialPay.OLTText = "0";
+                            txtMaOwePartialPay.JALVOTIXText = "0";
                         }
                         else
                         {
@@ -210,20 +210,20 @@ namespace NorsaVo.ZentaNex.MA
                     else
                     {
                         account_type = "";
-                        this.txtAccountNbr.OLTText = "";
-                        this.txtRetypeAccountNbr.OLTText = "";
-                        this.txtRoutingNbr.OLTText = "";
-                        this.txtRetypeRoutingNbr.OLTText = "";
+                        this.txtAccountNbr.JALVOTIXText = "";
+                        this.txtRetypeAccountNbr.JALVOTIXText = "";
+                        this.txtRoutingNbr.JALVOTIXText = "";
+                        this.txtRetypeRoutingNbr.JALVOTIXText = "";
 
                         this.cboEwday.Value = null;
                         this.cboEwmonth.Value = null;
                         this.cboEwyear.Value = null;
-                        this.txtMaOwePartialPay.OLTText = "0";
+                        this.txtMaOwePartialPay.JALVOTIXText = "0";
 
                     }
                     strSqlQuery = "update maform1 set ";
 
-                    strSqlQuery = strSqlQuery + "routing_nbr='" + this.txtRoutingNbr.OLTText + "'";
+                    strSqlQuery = strSqlQuery + "routing_nbr='" + this.txtRoutingNbr.JALVOTIXText + "'";
                     if (rdoAccountType.CheckedIndex == -1)
                     {
                         strSqlQuery += ",account_type=''";
@@ -232,14 +232,14 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         strSqlQuery = strSqlQuery + ",account_type='" + account_type + "'";
                     }
-                    if (rdoAccountType.CheckedIndex != -1 && txtAccountNbr.OLTText.Length > 0)
+                    if (rdoAccountType.CheckedIndex != -1 && txtAccountNbr.JALVOTIXText.Length > 0)
                     {
-                        strSqlQuery = strSqlQuery + ",account_nbr='" + this.txtAccountNbr.OLTText + "'";
+                        strSqlQuery = strSqlQuery + ",account_nbr='" + this.txtAccountNbr.JALVOTIXText + "'";
                     }
                     strSqlQuery = strSqlQuery + ",ewday='" + this.cboEwday.Value + "'";
                     strSqlQuery = strSqlQuery + ",ewmonth='" + this.cboEwmonth.Value + "'";
                     strSqlQuery = strSqlQuery + ",ewyear='" + this.cboEwyear.Value + "'";
-                    strSqlQuery = strSqlQuery + ",ma_owe_partial_pay='" + this.txtMaOwePartialPay.OLTText + "'";
+                    strSqlQuery = strSqlQuery + ",ma_owe_partial_pay='" + this.txtMaOwePartialPay.JALVOTIXText + "'";
                     if (ma_tax_due > 0)
                     {
                         strSqlQuery = strSqlQuery + ",bank_info_ind='" + this.rdoBankInfoInd.CheckedIndex + "'";
@@ -271,8 +271,8 @@ namespace NorsaVo.ZentaNex.MA
                     blnrefund = dblSTRefund;
 
                     section = "BANK INFORMATION";
-                    routingnumber = txtRoutingNbr.OLTText;
-                    accountnbr = txtAccountNbr.OLTText;
+                    routingnumber = txtRoutingNbr.JALVOTIXText;
+                    accountnbr = txtAccountNbr.JALVOTIXText;
                     if (this.rdoAccountType.CheckedIndex == 0)
                     {
                         acctype = "C";
@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 catch (System.Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
                 CalculateRefundMeter();
@@ -305,19 +305,19 @@ namespace NorsaVo.ZentaNex.MA
 
             this.txtRoutingNbr.txtData.BackColor = System.Drawing.Color.White;
             this.errproSummarySec.SetError(this.txtRoutingNbr, "");
-            this.txtRoutingNbr.OLTErrorFlag = 0;
+            this.txtRoutingNbr.JALVOTIXErrorFlag = 0;
 
             this.txtRetypeRoutingNbr.txtData.BackColor = System.Drawing.Color.White;
             this.errproSummarySec.SetError(this.txtRetypeRoutingNbr, "");
-            this.txtRetypeRoutingNbr.OLTErrorFlag = 0;
+            this.txtRetypeRoutingNbr.JALVOTIXErrorFlag = 0;
 
             this.txtAccountNbr.txtData.BackColor = System.Drawing.Color.White;
             this.errproSummarySec.SetError(this.txtAccountNbr, "");
-            this.txtAccountNbr.OLTErrorFlag = 0;
+            this.txtAccountNbr.JALVOTIXErrorFlag = 0;
 
             this.txtRetypeAccountNbr.txtData.BackColor = System.Drawing.Color.White;
             this.errproSummarySec.SetError(this.txtRetypeAccountNbr, "");
-            this.txtRetypeAccountNbr.OLTErrorFlag = 0;
+            this.txtRetypeAccountNbr.JALVOTIXErrorFlag = 0;
 
             this.cboEwyear.Appearance.BackColor = System.Drawing.Color.White;
             this.errproSummarySec.SetError(this.cboEwyear, "");
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.MA
 
             this.txtMaOwePartialPay.txtData.BackColor = System.Drawing.Color.White;
             this.errproSummarySec.SetError(this.txtMaOwePartialPay, "");
-            this.txtMaOwePartialPay.OLTErrorFlag = 0;
+            this.txtMaOwePartialPay.JALVOTIXErrorFlag = 0;
         }
         #endregion
 
@@ -350,45 +350,45 @@ namespace NorsaVo.ZentaNex.MA
                     if (this.rdoAccountType.CheckedIndex == -1)
                     {
                         this.errproSummarySec.SetError(this.rdoAccountType, "Please select Account Type.");
-                        this.rdoAccountType.BackColor = BraneNo.OLTErrColor;
+                        this.rdoAccountType.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     this.txtRoutingNbr.txtData.BackColor = System.Drawing.Color.White;
                     this.errproSummarySec.SetError(this.txtRoutingNbr, "");
-                    this.txtRoutingNbr.OLTErrorFlag = 0;
+                    this.txtRoutingNbr.JALVOTIXErrorFlag = 0;
 
                     this.txtRetypeRoutingNbr.txtData.BackColor = System.Drawing.Color.White;
                     this.errproSummarySec.SetError(this.txtRetypeRoutingNbr, "");
-                    this.txtRetypeRoutingNbr.OLTErrorFlag = 0;
+                    this.txtRetypeRoutingNbr.JALVOTIXErrorFlag = 0;
 
-                    if (this.txtRoutingNbr.OLTText.Length != 9)
+                    if (this.txtRoutingNbr.JALVOTIXText.Length != 9)
                     {
                         this.errproSummarySec.SetError(this.txtRoutingNbr, BraneNo.getErrorMessage("RouteErr"));
-                        this.txtRoutingNbr.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtRoutingNbr.OLTErrorFlag = 1;
+                        this.txtRoutingNbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtRoutingNbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
 
 
-                    if (this.txtRoutingNbr.OLTText.Length == 9)
+                    if (this.txtRoutingNbr.JALVOTIXText.Length == 9)
                     {
                         this.txtRoutingNbr.txtData.BackColor = System.Drawing.Color.White;
                         this.errproSummarySec.SetError(this.txtRoutingNbr, "");
-                        this.txtRoutingNbr.OLTErrorFlag = 0;
-                        int firstdigit = BraneNo.FormatInt(this.txtRoutingNbr.OLTText.Substring(0, 2).ToString());
-                        if (BraneNo.IsValidRTN(txtRoutingNbr.OLTText) == false || ((firstdigit > 12 && firstdigit < 21) || firstdigit > 32 || firstdigit == 0))
+                        this.txtRoutingNbr.JALVOTIXErrorFlag = 0;
+                        int firstdigit = BraneNo.FormatInt(this.txtRoutingNbr.JALVOTIXText.Substring(0, 2).ToString());
+                        if (BraneNo.IsValidRTN(txtRoutingNbr.JALVOTIXText) == false || ((firstdigit > 12 && firstdigit < 21) || firstdigit > 32 || firstdigit == 0))
                         {
                             this.errproSummarySec.SetError(txtRoutingNbr, BraneNo.getErrorMessage("RouteErr"));
-                            this.txtRoutingNbr.txtData.BackColor = BraneNo.OLTErrColor;
-                            this.txtRoutingNbr.OLTErrorFlag = 1;
+                            this.txtRoutingNbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.txtRoutingNbr.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
-                        if (this.txtRoutingNbr.OLTText != this.txtRetypeRoutingNbr.OLTText)
+                        if (this.txtRoutingNbr.JALVOTIXText != this.txtRetypeRoutingNbr.JALVOTIXText)
                         {
                             this.errproSummarySec.SetError(this.txtRetypeRoutingNbr, BraneNo.getErrorMessage("RouteErr"));
-                            this.txtRetypeRoutingNbr.txtData.BackColor = BraneNo.OLTErrColor;
-                            this.txtRetypeRoutingNbr.OLTErrorFlag = 1;
+                            this.txtRetypeRoutingNbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.txtRetypeRoutingNbr.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
 
@@ -396,25 +396,25 @@ namespace NorsaVo.ZentaNex.MA
 
                     this.txtAccountNbr.txtData.BackColor = System.Drawing.Color.White;
                     this.errproSummarySec.SetError(this.txtAccountNbr, "");
-                    this.txtAccountNbr.OLTErrorFlag = 0;
+                    this.txtAccountNbr.JALVOTIXErrorFlag = 0;
 
                     this.txtRetypeAccountNbr.txtData.BackColor = System.Drawing.Color.White;
                     this.errproSummarySec.SetError(this.txtRetypeAccountNbr, "");
-                    this.txtRetypeAccountNbr.OLTErrorFlag = 0;
+                    this.txtRetypeAccountNbr.JALVOTIXErrorFlag = 0;
 
 
-                    if (this.txtAccountNbr.OLTText.Trim() == "" || this.txtAccountNbr.OLTText.Length > 17)
+                    if (this.txtAccountNbr.JALVOTIXText.Trim() == "" || this.txtAccountNbr.JALVOTIXText.Length > 17)
                     {
                         this.errproSummarySec.SetError(this.txtAccountNbr, BraneNo.getErrorMessage("AcctErr"));
-                        this.txtAccountNbr.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtAccountNbr.OLTErrorFlag = 1;
+                        this.txtAccountNbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtAccountNbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
-                    else if (this.txtAccountNbr.OLTText != this.txtRetypeAccountNbr.OLTText)
+                    else if (this.txtAccountNbr.JALVOTIXText != this.txtRetypeAccountNbr.JALVOTIXText)
                     {
                         this.errproSummarySec.SetError(this.txtRetypeAccountNbr, BraneNo.getErrorMessage("AcctErr"));
-                        this.txtRetypeAccountNbr.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtRetypeAccountNbr.OLTErrorFlag = 1;
+                        this.txtRetypeAccountNbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtRetypeAccountNbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                     //if condition is added to check withdrawl date, if user owes
@@ -431,13 +431,13 @@ namespace NorsaVo.ZentaNex.MA
                             if (this.cboEwyear.SelectedIndex == -1 || this.cboEwyear.SelectedIndex == 0)
                             {
                                 this.errproSummarySec.SetError(this.cboEwyear, BraneNo.getErrorMessage("YearErr"));
-                                this.cboEwyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboEwyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                             else if (Convert.ToInt32(this.cboEwyear.Value.ToString()) < BraneNo.TaxYear - 1 || Convert.ToInt32(this.cboEwyear.Value.ToString()) > BraneNo.TaxYear + 1)
                             {
                                 this.errproSummarySec.SetError(this.cboEwyear, BraneNo.getErrorMessage("YearErr"));
-                                this.cboEwyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboEwyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                             //month
@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.MA
                             if (this.cboEwmonth.SelectedIndex == -1 || this.cboEwmonth.SelectedIndex == 0)
                             {
                                 this.errproSummarySec.SetError(this.cboEwmonth, BraneNo.getErrorMessage("MonthErr"));
-                                this.cboEwmonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboEwmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                             //day
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.MA
                             if (this.cboEwday.SelectedIndex == -1 || this.cboEwday.SelectedIndex == 0)
                             {
                                 this.errproSummarySec.SetError(this.cboEwday, BraneNo.getErrorMessage("DayErr"));
-                                this.cboEwday.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
 
@@ -470,9 +470,9 @@ namespace NorsaVo.ZentaNex.MA
                                 {
                                     errproSummarySec.SetError(cboEwyear, BraneNo.getErrorMessage("DateErr"));
                                 }
-                                this.cboEwday.Appearance.BackColor = BraneNo.OLTErrColor;
-                                this.cboEwmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                this.cboEwyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                this.cboEwmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                this.cboEwyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
 
@@ -494,31 +494,31 @@ namespace NorsaVo.ZentaNex.MA
                                 {
                                     errproSummarySec.SetError(cboEwyear, BraneNo.getErrorMessage("DateErr"));
                                 }
-                                this.cboEwday.Appearance.BackColor = BraneNo.OLTErrColor;
-                                this.cboEwmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                this.cboEwyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                this.cboEwmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                this.cboEwyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
 
 
                             this.txtMaOwePartialPay.txtData.BackColor = System.Drawing.Color.White;
                             this.errproSummarySec.SetError(this.txtMaOwePartialPay, "");
-                            this.txtMaOwePartialPay.OLTErrorFlag = 0;
+                            this.txtMaOwePartialPay.JALVOTIXErrorFlag = 0;
 
                             //validate Partial pay elrevan is not more than elrevan owed
-                            if (this.txtMaOwePartialPay.OLTText == "" || BraneNo.FormatAmount(this.txtMaOwePartialPay.OLTText) > ma_tax_due || BraneNo.FormatAmount(this.txtMaOwePartialPay.OLTText) == 0)
+                            if (this.txtMaOwePartialPay.JALVOTIXText == "" || BraneNo.FormatAmount(this.txtMaOwePartialPay.JALVOTIXText) > ma_tax_due || BraneNo.FormatAmount(this.txtMaOwePartialPay.JALVOTIXText) == 0)
                             {
                                 this.errproSummarySec.SetError(this.txtMaOwePartialPay, BraneNo.getErrorMessage("MoneyErr"));
-                                this.txtMaOwePartialPay.txtData.BackColor = BraneNo.OLTErrColor;
-                                this.txtMaOwePartialPay.OLTErrorFlag = 1;
+                                this.txtMaOwePartialPay.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                                this.txtMaOwePartialPay.JALVOTIXErrorFlag = 1;
                                 blnErrFlag = true;
                             }
 
                             if ((ma_tax_due > 0.00) && ((cboEwday.Enabled && cboEwday.Visible) && (((tmpintmonth == 4) && (tmpintday > 18) || (tmpintmonth > 4)) && tmpintyear == (BraneNo.TaxYear + 1))))
                             {
-                                this.cboEwyear.Appearance.BackColor = BraneNo.OLTErrColor;
-                                this.cboEwmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                this.cboEwday.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboEwyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                this.cboEwmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                this.cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 this.errproSummarySec.SetError(this.cboEwyear, "Direct debit date must be on or before April 18," + (BraneNo.TaxYear + 1));
                                 blnErrFlag = true;
                                 return;
@@ -658,10 +658,10 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     if(dtblUseInd.Rows[0]["routing_nbr"].ToString().Trim() !="")
                     {
-                        txtRoutingNbr.OLTText = dtblUseInd.Rows[0]["routing_nbr"].ToString().Trim();
-                        txtRetypeRoutingNbr.OLTText = txtRoutingNbr.OLTText;
-                        txtAccountNbr.OLTText = dtblUseInd.Rows[0]["account_nbr"].ToString().Trim();
-                        txtRetypeAccountNbr.OLTText = txtAccountNbr.OLTText;
+                        txtRoutingNbr.JALVOTIXText = dtblUseInd.Rows[0]["routing_nbr"].ToString().Trim();
+                        txtRetypeRoutingNbr.JALVOTIXText = txtRoutingNbr.JALVOTIXText;
+                        txtAccountNbr.JALVOTIXText = dtblUseInd.Rows[0]["account_nbr"].ToString().Trim();
+                        txtRetypeAccountNbr.JALVOTIXText = txtAccountNbr.JALVOTIXText;
 
                         if (dtblUseInd.Rows[0]["account_type"].ToString().Trim() == "C")
                         {
@@ -683,10 +683,10 @@ namespace NorsaVo.ZentaNex.MA
                     dtblUseInd = XMLConnect.XMLQuery("select routing_nbr_acc1,acc_nbr_acc1,acc_type_acc1 from form_8888 where state_use_ind='1'");
                     if (dtblUseInd.Rows.Count > 0)
                     {
-                        txtRoutingNbr.OLTText = dtblUseInd.Rows[0]["routing_nbr_acc1"].ToString().Trim();
-                        txtRetypeRoutingNbr.OLTText = txtRoutingNbr.OLTText;
-                        txtAccountNbr.OLTText = dtblUseInd.Rows[0]["acc_nbr_acc1"].ToString().Trim();
-                        txtRetypeAccountNbr.OLTText = txtAccountNbr.OLTText;
+                        txtRoutingNbr.JALVOTIXText = dtblUseInd.Rows[0]["routing_nbr_acc1"].ToString().Trim();
+                        txtRetypeRoutingNbr.JALVOTIXText = txtRoutingNbr.JALVOTIXText;
+                        txtAccountNbr.JALVOTIXText = dtblUseInd.Rows[0]["acc_nbr_acc1"].ToString().Trim();
+                        txtRetypeAccountNbr.JALVOTIXText = txtAccountNbr.JALVOTIXText;
 
                         if (dtblUseInd.Rows[0]["acc_type_acc1"].ToString().Trim() == "0")
                         {
@@ -749,17 +749,17 @@ namespace NorsaVo.ZentaNex.MA
                             rdoAccountType.CheckedIndex = -1;
 
                         }
-                        this.txtRoutingNbr.OLTText = dResData.Rows[0]["routing_nbr"].ToString();
-                        txtRetypeRoutingNbr.OLTText = dResData.Rows[0]["routing_nbr"].ToString();
-                        if ((this.txtRoutingNbr.OLTText != ""))
+                        this.txtRoutingNbr.JALVOTIXText = dResData.Rows[0]["routing_nbr"].ToString();
+                        txtRetypeRoutingNbr.JALVOTIXText = dResData.Rows[0]["routing_nbr"].ToString();
+                        if ((this.txtRoutingNbr.JALVOTIXText != ""))
                         {
-                            this.txtAccountNbr.OLTText = dResData.Rows[0]["account_nbr"].ToString();
-                            txtRetypeAccountNbr.OLTText = dResData.Rows[0]["account_nbr"].ToString();
+                            this.txtAccountNbr.JALVOTIXText = dResData.Rows[0]["account_nbr"].ToString();
+                            txtRetypeAccountNbr.JALVOTIXText = dResData.Rows[0]["account_nbr"].ToString();
                         }
                         else
                         {
-                            this.txtAccountNbr.OLTText = "";
-                            txtRetypeAccountNbr.OLTText = "";
+                            this.txtAccountNbr.JALVOTIXText = "";
+                            txtRetypeAccountNbr.JALVOTIXText = "";
                             rdoAccountType.CheckedIndex = -1;
                         }
 
@@ -767,7 +767,7 @@ namespace NorsaVo.ZentaNex.MA
                         this.cboEwday.Value = dResData.Rows[0]["ewday"].ToString();
                         ma_tax_due = BraneNo.FormatDouble(dResData.Rows[0]["ma_tax_due"].ToString());
                         ma_refund = BraneNo.FormatDouble(dResData.Rows[0]["ma_refund"].ToString());
-                        this.txtMaOwePartialPay.OLTText = BraneNo.FormatDouble(dResData.Rows[0]["ma_owe_partial_pay"].ToString()).ToString();
+                        this.txtMaOwePartialPay.JALVOTIXText = BraneNo.FormatDouble(dResData.Rows[0]["ma_owe_partial_pay"].ToString()).ToString();
 
                         cboEwyear.SelectedIndex = 1;
                     }
@@ -777,7 +777,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 catch (System.Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
                 int fedbankflag = 0;
@@ -1007,7 +1007,7 @@ namespace NorsaVo.ZentaNex.MA
 
               if (blnErrFlag)
               {
-                  talsaNor warn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                  talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                   warn.ShowDialog();
                   if (BraneNo.gblnCanBypassWarn)
                   {

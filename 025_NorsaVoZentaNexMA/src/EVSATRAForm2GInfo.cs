@@ -701,7 +701,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (this.blnErrFlag)
                 {
-                    new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2).ShowDialog();
+                    new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2).ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         this.blnErrFlag = false;

@@ -797,7 +797,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor frmInKnowledgeOfSpouseWarning = new TalviRel.talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew frmInKnowledgeOfSpouseWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmInKnowledgeOfSpouseWarning.ShowDialog();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {

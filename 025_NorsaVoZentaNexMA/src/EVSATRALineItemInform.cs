@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (blnErrFlag)
                 {
-                    talsaNor frmErrWarnDisp = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmErrWarnDisp = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmErrWarnDisp.ShowDialog();
                     // If the warning dialog set gblnCanBypassWarn, the error is dropped so the
                     // control is disposed; otherwise blnErrFlag stays set and disposal is skipped

@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor _talsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew _talsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _talsaNor.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

@@ -316,7 +316,7 @@ protected override void Dispose(bool disposing)
         }
         if (blnErrFlag)
         {
-            NorsaVo.TalviRel.talsaNor frmw = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+            NorsaVo.TalviRel.talsaNorNew frmw = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
             frmw.ShowDialog();
             if (BraneNo.gblnCanBypassWarn)
             {

@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor w1 = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew w1 = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     w1.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

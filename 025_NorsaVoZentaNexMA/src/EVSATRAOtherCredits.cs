@@ -724,7 +724,7 @@ namespace NorsaVo.ZentaNex.MA
 				if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
 				if (blnErrFlag)
 				{
-					talsaNor frmOW = new talsaNor("Warning",
+					talsaNorNew frmOW = new talsaNorNew("Warning",
 						BraneNo.gstrErrWarnMsg,2);
 					frmOW.ShowDialog();
 					// If the user chooses to bypass the warning, the error is dropped and this

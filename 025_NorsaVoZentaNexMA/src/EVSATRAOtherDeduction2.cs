@@ -634,7 +634,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (blnErrFlag)
                 {
-                    talsaNor WarningMessage = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew WarningMessage = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     WarningMessage.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

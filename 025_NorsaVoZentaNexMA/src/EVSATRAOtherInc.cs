@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor otalsaNor = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew otalsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     otalsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor frm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 using System.Windows.Forms.VisualStyles;
 
@@ -22,14 +22,14 @@ namespace NorsaVo.ZentaNex.MA
 
         private System.ComponentModel.IContainer components;
         private UltraComboEditor cboMaPwhAgentState;
-        private OLTTxtBox txtMaPwhAgentCty;
+        private JALVOTIXTxtBox txtMaPwhAgentCty;
         private Label lblMaFrm2GGrantbenefCityName;
-        private OLTTxtBox txtMaPwhAgentAdd;
+        private JALVOTIXTxtBox txtMaPwhAgentAdd;
         private Label lblMaFrm2GGrantbenefAddr;
-        private OLTTxtBox txtMaPwhAgentFname;
+        private JALVOTIXTxtBox txtMaPwhAgentFname;
         private Label lblMaFrm2GGrantbenefName;
         private Panel pnlPWHInfo;
-        private OLTTxtBox txtMaPwhAgentZip;
+        private JALVOTIXTxtBox txtMaPwhAgentZip;
         private Label lblMaFrm2GBenefzip;
         private Label lblMaFrm2GGrantbenefStateName;
         private UltraButton cmdOLTSaveandContinue;
@@ -39,51 +39,51 @@ namespace NorsaVo.ZentaNex.MA
         private Label lblMaFrm2GQuesInd;
         private Label lblHR1;
         private Label lblRefundableFilm;
-        private OLTTxtBox txtMaPwhAgentMname;
-        private OLTTxtBox txtMaPwhAgentLname;
-        private OLTTxtBox txtMaPwhTaxRegNo;
+        private JALVOTIXTxtBox txtMaPwhAgentMname;
+        private JALVOTIXTxtBox txtMaPwhAgentLname;
+        private JALVOTIXTxtBox txtMaPwhTaxRegNo;
         private Label lblMaFrm2GGrantbenefIdnum;
-        private OLTTxtBox txtMaPwhPerLname;
-        private OLTTxtBox txtMaPwhPerMname;
-        private OLTTxtBox txtMaPwhPerZip;
+        private JALVOTIXTxtBox txtMaPwhPerLname;
+        private JALVOTIXTxtBox txtMaPwhPerMname;
+        private JALVOTIXTxtBox txtMaPwhPerZip;
         private Label label1;
         private Label label2;
         private UltraComboEditor cboMaPwhPerState;
-        private OLTTxtBox txtMaPwhPerCty;
+        private JALVOTIXTxtBox txtMaPwhPerCty;
         private Label label3;
-        private OLTTxtBox txtMaPwhPerAdd;
+        private JALVOTIXTxtBox txtMaPwhPerAdd;
         private Label label4;
-        private OLTTxtBox txtMaPwhPerIdNo;
+        private JALVOTIXTxtBox txtMaPwhPerIdNo;
         private Label label5;
-        private OLTTxtBox txtMaPwhPerFname;
+        private JALVOTIXTxtBox txtMaPwhPerFname;
         private Label label6;
-        private OLTTxtBox txtMaPwhPerenLname;
-        private OLTTxtBox txtMaPwhPerenMname;
-        private OLTTxtBox txtMaPwhPerenZip;
+        private JALVOTIXTxtBox txtMaPwhPerenLname;
+        private JALVOTIXTxtBox txtMaPwhPerenMname;
+        private JALVOTIXTxtBox txtMaPwhPerenZip;
         private Label label19;
         private Label label20;
         private UltraComboEditor cboMaPwhPerenState;
-        private OLTTxtBox txtMaPwhPerenCty;
+        private JALVOTIXTxtBox txtMaPwhPerenCty;
         private Label label21;
-        private OLTTxtBox txtMaPwhPerenAdd;
+        private JALVOTIXTxtBox txtMaPwhPerenAdd;
         private Label label22;
-        private OLTTxtBox txtMaPwhPerenIdNo;
+        private JALVOTIXTxtBox txtMaPwhPerenIdNo;
         private Label label23;
-        private OLTTxtBox txtMaPwhPerenFname;
+        private JALVOTIXTxtBox txtMaPwhPerenFname;
         private Label label24;
-        private OLTTxtBox txtMaPwhMemLname;
-        private OLTTxtBox txtMaPwhMemMname;
-        private OLTTxtBox txtMaPwhMemZip;
+        private JALVOTIXTxtBox txtMaPwhMemLname;
+        private JALVOTIXTxtBox txtMaPwhMemMname;
+        private JALVOTIXTxtBox txtMaPwhMemZip;
         private Label label7;
         private Label label8;
         private UltraComboEditor cboMaPwhMemState;
-        private OLTTxtBox txtMaPwhMemCty;
+        private JALVOTIXTxtBox txtMaPwhMemCty;
         private Label label9;
-        private OLTTxtBox txtMaPwhMemAdd;
+        private JALVOTIXTxtBox txtMaPwhMemAdd;
         private Label label10;
-        private OLTTxtBox txtMaPwhMemIdNo;
+        private JALVOTIXTxtBox txtMaPwhMemIdNo;
         private Label label11;
-        private OLTTxtBox txtMaPwhMemFname;
+        private JALVOTIXTxtBox txtMaPwhMemFname;
         private Label label12;
         private Label lblMANrSubtraction;
         private Label label25;
@@ -106,10 +106,10 @@ namespace NorsaVo.ZentaNex.MA
         private UltraComboEditor cboMaPwhPerMm2;
         private Label label29;
         private Label lblDoller5;
-        private OLTTxtBox txtMaPwhIncWhold;
+        private JALVOTIXTxtBox txtMaPwhIncWhold;
         private Label lblMaNrPenMilitary;
         private Label label32;
-        private OLTTxtBox txtMaPwhTaxWheld;
+        private JALVOTIXTxtBox txtMaPwhTaxWheld;
         private Label label33;
         private UltraComboEditor cboMaPwhPerYy5;
         private UltraComboEditor cboMaPwhPerDd5;
@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gstrControlName = this.Name;
 
             //Creating the instance of the OLT Custom Context menu
-            ContextMenuStrip myContextMenuStrip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip myContextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             //assigning it to the current Form
             this.ContextMenuStrip = myContextMenuStrip;
             //Disable the delete button
@@ -213,38 +213,38 @@ namespace NorsaVo.ZentaNex.MA
                 // its empty default.
                 if (dtMa.Rows.Count > 0)
                 {
-                    txtMaPwhTaxRegNo.OLTText = dtMa.Rows[0]["ma_pwh_tax_reg_no"].ToString();
-                    txtMaPwhAgentFname.OLTText = dtMa.Rows[0]["ma_pwh_agent_fname"].ToString();
-                    txtMaPwhAgentMname.OLTText = dtMa.Rows[0]["ma_pwh_agent_mname"].ToString();
-                    txtMaPwhAgentLname.OLTText = dtMa.Rows[0]["ma_pwh_agent_lname"].ToString();
-                    txtMaPwhAgentAdd.OLTText = dtMa.Rows[0]["ma_pwh_agent_add"].ToString();
-                    txtMaPwhAgentCty.OLTText = dtMa.Rows[0]["ma_pwh_agent_cty"].ToString();
+                    txtMaPwhTaxRegNo.JALVOTIXText = dtMa.Rows[0]["ma_pwh_tax_reg_no"].ToString();
+                    txtMaPwhAgentFname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_agent_fname"].ToString();
+                    txtMaPwhAgentMname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_agent_mname"].ToString();
+                    txtMaPwhAgentLname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_agent_lname"].ToString();
+                    txtMaPwhAgentAdd.JALVOTIXText = dtMa.Rows[0]["ma_pwh_agent_add"].ToString();
+                    txtMaPwhAgentCty.JALVOTIXText = dtMa.Rows[0]["ma_pwh_agent_cty"].ToString();
                     cboMaPwhAgentState.Value = dtMa.Rows[0]["ma_pwh_agent_state"].ToString();
-                    txtMaPwhAgentZip.OLTText = dtMa.Rows[0]["ma_pwh_agent_zip"].ToString();
-                    txtMaPwhPerIdNo.OLTText = dtMa.Rows[0]["ma_pwh_per_id_no"].ToString();
-                    txtMaPwhPerFname.OLTText = dtMa.Rows[0]["ma_pwh_per_fname"].ToString();
-                    txtMaPwhPerMname.OLTText = dtMa.Rows[0]["ma_pwh_per_mname"].ToString();
-                    txtMaPwhPerLname.OLTText = dtMa.Rows[0]["ma_pwh_per_lname"].ToString();
-                    txtMaPwhPerAdd.OLTText = dtMa.Rows[0]["ma_pwh_per_add"].ToString();
-                    txtMaPwhPerCty.OLTText = dtMa.Rows[0]["ma_pwh_per_cty"].ToString();
+                    txtMaPwhAgentZip.JALVOTIXText = dtMa.Rows[0]["ma_pwh_agent_zip"].ToString();
+                    txtMaPwhPerIdNo.JALVOTIXText = dtMa.Rows[0]["ma_pwh_per_id_no"].ToString();
+                    txtMaPwhPerFname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_per_fname"].ToString();
+                    txtMaPwhPerMname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_per_mname"].ToString();
+                    txtMaPwhPerLname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_per_lname"].ToString();
+                    txtMaPwhPerAdd.JALVOTIXText = dtMa.Rows[0]["ma_pwh_per_add"].ToString();
+                    txtMaPwhPerCty.JALVOTIXText = dtMa.Rows[0]["ma_pwh_per_cty"].ToString();
                     cboMaPwhPerState.Value = dtMa.Rows[0]["ma_pwh_per_state"].ToString();
-                    txtMaPwhPerZip.OLTText = dtMa.Rows[0]["ma_pwh_per_zip"].ToString();
-                    txtMaPwhMemIdNo.OLTText = dtMa.Rows[0]["ma_pwh_mem_id_no"].ToString();
-                    txtMaPwhMemFname.OLTText = dtMa.Rows[0]["ma_pwh_mem_fname"].ToString();
-                    txtMaPwhMemMname.OLTText = dtMa.Rows[0]["ma_pwh_mem_mname"].ToString();
-                    txtMaPwhMemLname.OLTText = dtMa.Rows[0]["ma_pwh_mem_lname"].ToString();
-                    txtMaPwhMemAdd.OLTText = dtMa.Rows[0]["ma_pwh_mem_add"].ToString();
-                    txtMaPwhMemCty.OLTText = dtMa.Rows[0]["ma_pwh_mem_cty"].ToString();
+                    txtMaPwhPerZip.JALVOTIXText = dtMa.Rows[0]["ma_pwh_per_zip"].ToString();
+                    txtMaPwhMemIdNo.JALVOTIXText = dtMa.Rows[0]["ma_pwh_mem_id_no"].ToString();
+                    txtMaPwhMemFname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_mem_fname"].ToString();
+                    txtMaPwhMemMname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_mem_mname"].ToString();
+                    txtMaPwhMemLname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_mem_lname"].ToString();
+                    txtMaPwhMemAdd.JALVOTIXText = dtMa.Rows[0]["ma_pwh_mem_add"].ToString();
+                    txtMaPwhMemCty.JALVOTIXText = dtMa.Rows[0]["ma_pwh_mem_cty"].ToString();
                     cboMaPwhMemState.Value = dtMa.Rows[0]["ma_pwh_mem_state"].ToString();
-                    txtMaPwhMemZip.OLTText = dtMa.Rows[0]["ma_pwh_mem_zip"].ToString();
-                    txtMaPwhPerenIdNo.OLTText = dtMa.Rows[0]["ma_pwh_peren_id_no"].ToString();
-                    txtMaPwhPerenFname.OLTText = dtMa.Rows[0]["ma_pwh_peren_fname"].ToString();
-                    txtMaPwhPerenMname.OLTText = dtMa.Rows[0]["ma_pwh_peren_mname"].ToString();
-                    txtMaPwhPerenLname.OLTText = dtMa.Rows[0]["ma_pwh_peren_lname"].ToString();
-                    txtMaPwhPerenAdd.OLTText = dtMa.Rows[0]["ma_pwh_peren_add"].ToString();
-                    txtMaPwhPerenCty.OLTText = dtMa.Rows[0]["ma_pwh_peren_cty"].ToString();
+                    txtMaPwhMemZip.JALVOTIXText = dtMa.Rows[0]["ma_pwh_mem_zip"].ToString();
+                    txtMaPwhPerenIdNo.JALVOTIXText = dtMa.Rows[0]["ma_pwh_peren_id_no"].ToString();
+                    txtMaPwhPerenFname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_peren_fname"].ToString();
+                    txtMaPwhPerenMname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_peren_mname"].ToString();
+                    txtMaPwhPerenLname.JALVOTIXText = dtMa.Rows[0]["ma_pwh_peren_lname"].ToString();
+                    txtMaPwhPerenAdd.JALVOTIXText = dtMa.Rows[0]["ma_pwh_peren_add"].ToString();
+                    txtMaPwhPerenCty.JALVOTIXText = dtMa.Rows[0]["ma_pwh_peren_cty"].ToString();
                     cboMaPwhPerenState.Value = dtMa.Rows[0]["ma_pwh_peren_state"].ToString();
-                    txtMaPwhPerenZip.OLTText = dtMa.Rows[0]["ma_pwh_peren_zip"].ToString();
+                    txtMaPwhPerenZip.JALVOTIXText = dtMa.Rows[0]["ma_pwh_peren_zip"].ToString();
                     cboMaPwhPerYy1.Value = dtMa.Rows[0]["ma_pwh_per_yy1"].ToString();
                     cboMaPwhPerMm1.Value = dtMa.Rows[0]["ma_pwh_per_mm1"].ToString();
                     cboMaPwhPerDd1.Value = dtMa.Rows[0]["ma_pwh_per_dd1"].ToString();
@@ -260,8 +260,8 @@ namespace NorsaVo.ZentaNex.MA
                     cboMaPwhPerYy5.Value = dtMa.Rows[0]["ma_pwh_per_yy5"].ToString();
                     cboMaPwhPerMm5.Value = dtMa.Rows[0]["ma_pwh_per_mm5"].ToString();
                     cboMaPwhPerDd5.Value = dtMa.Rows[0]["ma_pwh_per_dd5"].ToString();
-                    txtMaPwhIncWhold.OLTText = dtMa.Rows[0]["ma_pwh_inc_whold"].ToString();
-                    txtMaPwhTaxWheld.OLTText = dtMa.Rows[0]["ma_pwh_tax_wheld"].ToString();
+                    txtMaPwhIncWhold.JALVOTIXText = dtMa.Rows[0]["ma_pwh_inc_whold"].ToString();
+                    txtMaPwhTaxWheld.JALVOTIXText = dtMa.Rows[0]["ma_pwh_tax_wheld"].ToString();
 
                 }
 
@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 // Any failure while filling the lists or loading the saved data is logged here and
                 // the screen still opens. Fields that were not yet reached stay blank.
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
             }
 
             // Each zip box is checked when its inner text box loses focus, not when the value is

@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.MA
                 if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor oltsavewarnwarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg,2);
+                    talsaNorNew oltsavewarnwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg,2);
                     oltsavewarnwarn.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

@@ -663,7 +663,7 @@ namespace NorsaVo.ZentaNex.MA
 				}
 				if (blnErrFlag)
 				{
-					talsaNor _frmwarningMsg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew _frmwarningMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					_frmwarningMsg.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn)
 					{

@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor _talsaNor = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew _talsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _talsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

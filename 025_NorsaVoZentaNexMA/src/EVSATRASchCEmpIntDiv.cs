@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.ZentaNex;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.SyneZo;
@@ -25,9 +25,9 @@ namespace NorsaVo.ZentaNex.MA
         private System.Windows.Forms.Label lblSchCBusiDetailHR;
         private System.Windows.Forms.Label lblSchCBusiDetail;
         private UltraButton cmdOLTSaveandContinue;
-        private OLTTxtBox txtMacNoofemp;
+        private JALVOTIXTxtBox txtMacNoofemp;
         private System.Windows.Forms.Label lblMacNoofemp;
-        private OLTTxtBox txtMacExclIntDiv;
+        private JALVOTIXTxtBox txtMacExclIntDiv;
         private System.Windows.Forms.Label lblMacExclIntDiv;
         private System.Windows.Forms.Label lblDollar1;
         private System.Windows.Forms.Label lblDollar2;
@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.MA
             // The control name is published before the load query, so a logged exception carries
             // this screen's name.
             BraneNo.gstrControlName = this.Name;
-            ContextMenuStrip stripIndiv = new NorsaVo.TalviRel.OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip stripIndiv = new NorsaVo.TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = stripIndiv;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += OLTHelp_ContextMenu;
@@ -66,14 +66,14 @@ namespace NorsaVo.ZentaNex.MA
                 // With no matching row, the fields keep their designer value of "0".
                 if (dtCompanyName.Rows.Count > 0)
                 {
-                    txtMacNoofemp.OLTText = BraneNo.FormatAmount(dtCompanyName.Rows[0]["maC_noofemp"].ToString()).ToString();
-                    txtMacExclIntDiv.OLTText = BraneNo.FormatAmount(dtCompanyName.Rows[0]["maC_excl_int_div"].ToString()).ToString();
+                    txtMacNoofemp.JALVOTIXText = BraneNo.FormatAmount(dtCompanyName.Rows[0]["maC_noofemp"].ToString()).ToString();
+                    txtMacExclIntDiv.JALVOTIXText = BraneNo.FormatAmount(dtCompanyName.Rows[0]["maC_excl_int_div"].ToString()).ToString();
                 }
 
             }
             catch (System.Exception er)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, er.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, er.Message.ToString());
             }
 
             cmdOLTSaveandContinue.Click += new EventHandler(cmdOLTSaveandContinue_Click);
@@ -143,13 +143,13 @@ namespace NorsaVo.ZentaNex.MA
                     // Doubling single quotes keeps an entered apostrophe from ending the SQL
                     // literal. For example, a'b is written as 'a''b'.
                     XMLConnect.XMLQuery("update ma_schd_C set " +
-                                        "maC_noofemp='" + Convert.ToString(this.txtMacNoofemp.OLTText).Replace("'", "''") + "'" +
-                                        ",maC_excl_int_div='" + Convert.ToString(this.txtMacExclIntDiv.OLTText).Replace("'", "''") + "'" +
+                                        "maC_noofemp='" + Convert.ToString(this.txtMacNoofemp.JALVOTIXText).Replace("'", "''") + "'" +
+                                        ",maC_excl_int_div='" + Convert.ToString(this.txtMacExclIntDiv.JALVOTIXText).Replace("'", "''") + "'" +
                                         " where fed_schC_id=" + schdC_id);
                 }
                 catch (System.Exception er)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, er.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, er.Message.ToString());
                 }
 
                 CalculateRefundMeter();
@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (this.blnErrFlag == true)
                 {
-                    talsaNor warnDlg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warnDlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnDlg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {
@@ -341,9 +341,9 @@ namespace NorsaVo.ZentaNex.MA
             this.lblSchCBusiDetailHR = new System.Windows.Forms.Label();
             this.lblSchCBusiDetail = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new UltraButton();
-            this.txtMacNoofemp = new OLTTextControl.OLTTxtBox();
+            this.txtMacNoofemp = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMacNoofemp = new System.Windows.Forms.Label();
-            this.txtMacExclIntDiv = new OLTTextControl.OLTTxtBox();
+            this.txtMacExclIntDiv = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMacExclIntDiv = new System.Windows.Forms.Label();
             this.lblDollar1 = new System.Windows.Forms.Label();
             this.lblDollar2 = new System.Windows.Forms.Label();
@@ -392,16 +392,16 @@ namespace NorsaVo.ZentaNex.MA
             this.txtMacNoofemp.Font = new System.Drawing.Font("Verdana", 9F);
             this.txtMacNoofemp.Location = new System.Drawing.Point(439, 31);
             this.txtMacNoofemp.Name = "txtMacNoofemp";
-            this.txtMacNoofemp.OLTBackColor = System.Drawing.Color.White;
-            this.txtMacNoofemp.OLTErrorFlag = 0;
-            this.txtMacNoofemp.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMacNoofemp.OLTMaxlength = 4;
-            this.txtMacNoofemp.OLTReadOnly = false;
-            this.txtMacNoofemp.OLTShowAsLabel = false;
-            this.txtMacNoofemp.OLTText = "0";
-            this.txtMacNoofemp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMacNoofemp.OLTTextBoxType = OLTTextControl.TextBoxType.Num;
-            this.txtMacNoofemp.OLTUpperCase = true;
+            this.txtMacNoofemp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMacNoofemp.JALVOTIXErrorFlag = 0;
+            this.txtMacNoofemp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMacNoofemp.JALVOTIXMaxlength = 4;
+            this.txtMacNoofemp.JALVOTIXReadOnly = false;
+            this.txtMacNoofemp.JALVOTIXShowAsLabel = false;
+            this.txtMacNoofemp.JALVOTIXText = "0";
+            this.txtMacNoofemp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMacNoofemp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Num;
+            this.txtMacNoofemp.JALVOTIXUpperCase = true;
             this.txtMacNoofemp.Size = new System.Drawing.Size(125, 19);
             this.txtMacNoofemp.TabIndex = 1;
             // 
@@ -421,16 +421,16 @@ namespace NorsaVo.ZentaNex.MA
             this.txtMacExclIntDiv.Font = new System.Drawing.Font("Verdana", 9F);
             this.txtMacExclIntDiv.Location = new System.Drawing.Point(439, 68);
             this.txtMacExclIntDiv.Name = "txtMacExclIntDiv";
-            this.txtMacExclIntDiv.OLTBackColor = System.Drawing.Color.White;
-            this.txtMacExclIntDiv.OLTErrorFlag = 0;
-            this.txtMacExclIntDiv.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMacExclIntDiv.OLTMaxlength = 11;
-            this.txtMacExclIntDiv.OLTReadOnly = false;
-            this.txtMacExclIntDiv.OLTShowAsLabel = false;
-            this.txtMacExclIntDiv.OLTText = "0";
-            this.txtMacExclIntDiv.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMacExclIntDiv.OLTTextBoxType = OLTTextControl.TextBoxType.zElrevan;
-            this.txtMacExclIntDiv.OLTUpperCase = true;
+            this.txtMacExclIntDiv.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMacExclIntDiv.JALVOTIXErrorFlag = 0;
+            this.txtMacExclIntDiv.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMacExclIntDiv.JALVOTIXMaxlength = 11;
+            this.txtMacExclIntDiv.JALVOTIXReadOnly = false;
+            this.txtMacExclIntDiv.JALVOTIXShowAsLabel = false;
+            this.txtMacExclIntDiv.JALVOTIXText = "0";
+            this.txtMacExclIntDiv.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMacExclIntDiv.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.zElrevan;
+            this.txtMacExclIntDiv.JALVOTIXUpperCase = true;
             this.txtMacExclIntDiv.Size = new System.Drawing.Size(125, 19);
             this.txtMacExclIntDiv.TabIndex = 2;
             this.txtMacExclIntDiv.Tag = "FAQMASCHCLN32";

@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.MA
 				// Condition to check error msg
 				if (blnErrFlag)
 				{
-					talsaNor talsaNorObj = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew talsaNorObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					talsaNorObj.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn)
 					{

@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor errWarnfrm = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew errWarnfrm = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     errWarnfrm.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {

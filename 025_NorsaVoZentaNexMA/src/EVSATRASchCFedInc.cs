@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (this.blnErrFlag)
                 {
-                    talsaNor warning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.MA
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor warningObject = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warningObject = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningObject.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

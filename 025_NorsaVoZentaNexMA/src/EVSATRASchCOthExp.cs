@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (blnErrFlag)
                 {
-                    talsaNor owarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew owarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     owarn.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

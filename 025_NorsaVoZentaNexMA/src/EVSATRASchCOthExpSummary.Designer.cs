@@ -145,8 +145,7 @@ namespace NorsaVo.ZentaNex.MA
                 if (lvwOthExpSummary.SelectedItems.Count == 1)
                 {
                     talsaNorNew msg = new talsaNorNew("Delete Confirmation",
-                                                "Are you sure you want to delete this record?",
-                                                   EnumMsgIcon.MSGWarning);
+                                                "Are you sure you want to delete this record?", 2);
                     msg.ShowDialog();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
@@ -231,8 +230,7 @@ namespace NorsaVo.ZentaNex.MA
             if (lvwOthExpSummary.Items.Count == 1)
             {
                 talsaNorNew msg = new talsaNorNew("Delete Confirmation",
-                                                "Are you sure you want to delete this record?",
-                                                   EnumMsgIcon.MSGWarning);
+                                                "Are you sure you want to delete this record?", 2);
                 msg.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -377,9 +375,8 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor msg = new talsaNor("Warning",
-                                                BraneNo.gstrErrWarnMsg,
-                                                   EnumMsgIcon.MSGWarning);
+                    talsaNorNew msg = new talsaNorNew("Warning",
+                                                BraneNo.gstrErrWarnMsg, 2);
                     msg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (blnErrFlag)
                 {
-                    talsaNor objJALVOTIXWarningfrm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objJALVOTIXWarningfrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarningfrm.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

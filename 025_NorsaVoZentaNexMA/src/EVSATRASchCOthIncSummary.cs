@@ -481,8 +481,8 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor talsaNor = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;

@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor childForm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew childForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     childForm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

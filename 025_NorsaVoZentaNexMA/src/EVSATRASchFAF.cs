@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor objWar = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objWar = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWar.ShowDialog();
                     //If don't want to save in the error page.
                     if (BraneNo.gblnCanBypassWarn)

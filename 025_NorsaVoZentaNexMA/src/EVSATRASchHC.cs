@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 if (lvwSchHCSummary.SelectedItems.Count == 1)
                 {
-                    talsaNorNew frmWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)NorsaVo.TalviRel.WarningBttn.Yes | (int)NorsaVo.TalviRel.WarningBttn.No);
+                    talsaNorNew frmWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     frmWarn.ShowDialog();
 
                     if (BraneNo.gblnWarningConfirmInd)
@@ -971,7 +971,7 @@ namespace NorsaVo.ZentaNex.MA
                 // is allowed to bypass it, the error is dropped and disposal completes.
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, (int)NorsaVo.TalviRel.WarningBttn.OK);
+                    talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -363,8 +363,8 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor talsaNor = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                     if (blnErrFlag)
                     {
-                        talsaNor flWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                        talsaNorNew flWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                         flWarning.ShowDialog();   
                         if (BraneNo.gblnCanBypassWarn)
                         {                            

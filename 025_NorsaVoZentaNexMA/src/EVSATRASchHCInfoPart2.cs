@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor talsaNor1 = new talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew talsaNor1 = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNor1.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {

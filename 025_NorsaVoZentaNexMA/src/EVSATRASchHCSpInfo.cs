@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag == true)
                 {
-                    TalviRel.talsaNor Warn = new TalviRel.talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew Warn = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     Warn.ShowDialog();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {

@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.MA {
                     BraneNo.gblnIsNaviLinkClicked = false;
                 }
                 if (blnErrFlag) {
-                    talsaNor warnFrm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warnFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnFrm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn) {
                         blnErrFlag = false;

@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.MA
                 if (blnErrFlag)
                 {
 
-                    talsaNor oltwarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew oltwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltwarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

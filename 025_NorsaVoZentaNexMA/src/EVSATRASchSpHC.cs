@@ -825,7 +825,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor JALVOTIXWarnDiag = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew JALVOTIXWarnDiag = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarnDiag.ShowDialog();
                     
                     if (BraneNo.gblnCanBypassWarn == true)

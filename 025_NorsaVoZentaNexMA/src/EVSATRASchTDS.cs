@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.MA
                 if (blnErrFlag)
                 {
 
-                    NorsaVo.TalviRel.talsaNor warning = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew warning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     warning.ShowDialog();
                     // The user may bypass the warning. Bypassing clears the error, so the dispose
                     // then completes.

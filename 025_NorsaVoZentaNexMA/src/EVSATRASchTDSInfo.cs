@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.MA
                 if (BraneNo.gblnIsNaviLinkClicked) { BraneNo.gblnIsNaviLinkClicked = false; }
                 if (this.blnErrFlag)
                 {
-                    talsaNor frmFSTWarningDlg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmFSTWarningDlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmFSTWarningDlg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn) { this.blnErrFlag = false; }
                 }

@@ -436,7 +436,7 @@ namespace NorsaVo.ZentaNex.MA
                 if (blnErrFlag)
                 {
                     //Check the user entered combination error message and display warning message.
-                    talsaNor warningMsg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warningMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningMsg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

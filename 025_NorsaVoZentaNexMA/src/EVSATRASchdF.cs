@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.MA
                 
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor frmdDeleteConfirmationWarning = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew frmdDeleteConfirmationWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmdDeleteConfirmationWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

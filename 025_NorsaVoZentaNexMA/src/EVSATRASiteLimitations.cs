@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     // If the warning form sets gblnCanBypassWarn, the error is dropped and the
                     // screen may close even though a "Yes" answer is still chosen.
-                    TalviRel.talsaNor talsaNorAlert = new TalviRel.talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew talsaNorAlert = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorAlert.ShowDialog();
                     if (TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    var jalvotixWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    var jalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarning.ShowDialog();
                     // The user may choose to go on despite the warning, and then the error is
                     // dropped so the control is disposed.

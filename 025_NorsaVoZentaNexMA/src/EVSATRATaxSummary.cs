@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.MA
                 if (blnErrFlag)
                 {
 
-                    talsaNor theErrorLogDialogBox = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew theErrorLogDialogBox = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     theErrorLogDialogBox.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.MA
 				if (blnErrFlag)
 				{
 					//Display the message box
-					TalviRel.talsaNor oltwarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					TalviRel.talsaNorNew oltwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					oltwarn.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn)
 					{

@@ -546,7 +546,7 @@ namespace NorsaVo.ZentaNex.MA
 				}
 				if (blnErrFlag == true)
 				{
-                    talsaNor objJALVOTIXWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					objJALVOTIXWarning.ShowDialog();
 					if(BraneNo.gblnCanBypassWarn)
 					{

@@ -6,7 +6,7 @@ using System.Data.OleDb;
 using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -29,12 +29,12 @@ namespace NorsaVo.ZentaNex.MA
 		#region "Controls Declaration"
 		private System.Windows.Forms.Panel  pnlNumber2;
 		private System.Windows.Forms.Label lblDoller5;
-		private OLTTextControl.OLTTxtBox txtSchdCarryoverLossPrYr;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtSchdCarryoverLossPrYr;
 		private System.Windows.Forms.Label lblSchdCarryoverLossPrYr;
 		private System.Windows.Forms.Label label10;
 		private System.Windows.Forms.Label lblDoller4;
 		private System.Windows.Forms.Label lblTotalScheduleDDiffElrevan;
-		private OLTTextControl.OLTTxtBox txtSchdLongTermGain;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtSchdLongTermGain;
 		private System.Windows.Forms.Label lblTotalScheduleDDiffDesc;
 		private System.Windows.Forms.Label lblSchdLongTermGain;
 		private Infragistics.Win.Misc.UltraButton cmdScheduleDDiffDelete;
@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.MA
 		private System.Windows.Forms.Panel  pnlNumber1;
 		private System.Windows.Forms.Label lblDoller3;
 		private System.Windows.Forms.Label lblSchdFedLongTrmCapGn;
-		private OLTTextControl.OLTTxtBox txtSchdMaLongTrmCapGn;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtSchdMaLongTrmCapGn;
 		private System.Windows.Forms.Label lblSchdMaLongTrmCapGn;
 		private System.Windows.Forms.Label lblMAElrevan;
 		private System.Windows.Forms.Label lblFedElrevan;
@@ -71,7 +71,7 @@ namespace NorsaVo.ZentaNex.MA
 			ApplyTheme();
 			BraneNo.gstrControlName = this.Name;
 			//Add the Context Menu to the Screen-on Right click of the mouse.
-			ContextMenuStrip CurMenu = new OLTFedContextMenu().GenerateIndivContextMenu();
+			ContextMenuStrip CurMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
 			//Assign this menu to the userControl on which we wish to trigger this contextMenu.
 			this.ContextMenuStrip =CurMenu;
 			//Disable the unwanted Menus by default
@@ -123,14 +123,14 @@ namespace NorsaVo.ZentaNex.MA
 				dtbl = XMLConnect.XMLQuery(strSqlQuery);
 				if(dtbl.Rows.Count>0)
 				{
-					txtSchdLongTermGain.OLTText =BraneNo.FormatDouble(dtbl.Rows[0]["schD_long_term_gain"].ToString()).ToString();
-					txtSchdCarryoverLossPrYr.OLTText =BraneNo.FormatDouble(dtbl.Rows[0]["schD_carryover_loss_pr_yr"].ToString()).ToString();
-					txtSchdMaLongTrmCapGn.OLTText =BraneNo.FormatDouble(dtbl.Rows[0]["schD_ma_long_trm_cap_gn"].ToString()).ToString();
+					txtSchdLongTermGain.JALVOTIXText =BraneNo.FormatDouble(dtbl.Rows[0]["schD_long_term_gain"].ToString()).ToString();
+					txtSchdCarryoverLossPrYr.JALVOTIXText =BraneNo.FormatDouble(dtbl.Rows[0]["schD_carryover_loss_pr_yr"].ToString()).ToString();
+					txtSchdMaLongTrmCapGn.JALVOTIXText =BraneNo.FormatDouble(dtbl.Rows[0]["schD_ma_long_trm_cap_gn"].ToString()).ToString();
 				}
 			}
 			catch(Exception ex)
 			{
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 			}
 
 			// The Form 4797 panel is hidden when the state filing indicator is not "1" or the Part
@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.MA
 			if((state_filing_ind != "1") || ma_LT_capgl_f4797 == 0)
 			{
 				this.pnlNumber1.Visible = false;
-				this.txtSchdMaLongTrmCapGn.OLTText = "0";
+				this.txtSchdMaLongTrmCapGn.JALVOTIXText = "0";
 				// With the upper panel hidden, the differences panel moves up to y=39, where the
 				// hidden panel sat, and Save moves up to y=406 so no blank gap is left above it.
 				this.pnlNumber2.Location = new Point(this.pnlNumber2.Location.X,39);
@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.MA
 			}
 			catch(Exception ex)
 			{
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 			}
 		}
 	
@@ -328,14 +328,14 @@ namespace NorsaVo.ZentaNex.MA
 						// The three amounts are written back as quoted text from the boxes, and
 						// the UPDATE has no WHERE clause, so every row in ma_schd_D gets these
 						// values.
-						strSqlQuery = strSqlQuery + "schD_long_term_gain='" + this.txtSchdLongTermGain.OLTText.Replace("'", "''") + "'";
-						strSqlQuery = strSqlQuery + ",schD_carryover_loss_pr_yr='" + this.txtSchdCarryoverLossPrYr.OLTText.Replace("'", "''") + "'";
-						strSqlQuery = strSqlQuery + ",schD_ma_long_trm_cap_gn='" + this.txtSchdMaLongTrmCapGn.OLTText.Replace("'", "''") + "'";
+						strSqlQuery = strSqlQuery + "schD_long_term_gain='" + this.txtSchdLongTermGain.JALVOTIXText.Replace("'", "''") + "'";
+						strSqlQuery = strSqlQuery + ",schD_carryover_loss_pr_yr='" + this.txtSchdCarryoverLossPrYr.JALVOTIXText.Replace("'", "''") + "'";
+						strSqlQuery = strSqlQuery + ",schD_ma_long_trm_cap_gn='" + this.txtSchdMaLongTrmCapGn.JALVOTIXText.Replace("'", "''") + "'";
 					XMLConnect.XMLQuery(strSqlQuery);
 				}
 				catch(Exception ex)
 				{
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 				}
 
 				CalculateRefundMeter();
@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.MA
 				
 				if(blnErrFlag == true)
 				{
-					talsaNor Warning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew Warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					Warning.ShowDialog();
 
 					if(BraneNo.gblnCanBypassWarn == true)
@@ -550,12 +550,12 @@ namespace NorsaVo.ZentaNex.MA
 			Infragistics.Win.Appearance appearance65 = new Infragistics.Win.Appearance();
 			this.pnlNumber2 = new System.Windows.Forms.Panel();
 			this.lblDoller5 = new System.Windows.Forms.Label();
-			this.txtSchdCarryoverLossPrYr = new OLTTextControl.OLTTxtBox();
+			this.txtSchdCarryoverLossPrYr = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.lblSchdCarryoverLossPrYr = new System.Windows.Forms.Label();
 			this.label10 = new System.Windows.Forms.Label();
 			this.lblDoller4 = new System.Windows.Forms.Label();
 			this.lblTotalScheduleDDiffElrevan = new System.Windows.Forms.Label();
-			this.txtSchdLongTermGain = new OLTTextControl.OLTTxtBox();
+			this.txtSchdLongTermGain = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.lblTotalScheduleDDiffDesc = new System.Windows.Forms.Label();
 			this.lblSchdLongTermGain = new System.Windows.Forms.Label();
 			this.cmdScheduleDDiffDelete = new Infragistics.Win.Misc.UltraButton();
@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.MA
 			this.pnlNumber1 = new System.Windows.Forms.Panel();
 			this.lblDoller3 = new System.Windows.Forms.Label();
 			this.lblSchdFedLongTrmCapGn = new System.Windows.Forms.Label();
-			this.txtSchdMaLongTrmCapGn = new OLTTextControl.OLTTxtBox();
+			this.txtSchdMaLongTrmCapGn = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.lblSchdMaLongTrmCapGn = new System.Windows.Forms.Label();
 			this.lblMAElrevan = new System.Windows.Forms.Label();
 			this.lblFedElrevan = new System.Windows.Forms.Label();
@@ -626,16 +626,16 @@ namespace NorsaVo.ZentaNex.MA
 			this.txtSchdCarryoverLossPrYr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtSchdCarryoverLossPrYr.Location = new System.Drawing.Point(473, 272);
 			this.txtSchdCarryoverLossPrYr.Name = "txtSchdCarryoverLossPrYr";
-			this.txtSchdCarryoverLossPrYr.OLTBackColor = System.Drawing.Color.White;
-			this.txtSchdCarryoverLossPrYr.OLTErrorFlag = 0;
-			this.txtSchdCarryoverLossPrYr.OLTInitialValue = OLTTextControl.InitialValueType.INIT_ZERO;
-			this.txtSchdCarryoverLossPrYr.OLTMaxlength = 12;
-			this.txtSchdCarryoverLossPrYr.OLTReadOnly = false;
-			this.txtSchdCarryoverLossPrYr.OLTShowAsLabel = false;
-			this.txtSchdCarryoverLossPrYr.OLTText = "0";
-			this.txtSchdCarryoverLossPrYr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtSchdCarryoverLossPrYr.OLTTextBoxType = OLTTextControl.TextBoxType.SIGNED_INTEGER_UPPERCASE;
-			this.txtSchdCarryoverLossPrYr.OLTUpperCase = true;
+			this.txtSchdCarryoverLossPrYr.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtSchdCarryoverLossPrYr.JALVOTIXErrorFlag = 0;
+			this.txtSchdCarryoverLossPrYr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.INIT_ZERO;
+			this.txtSchdCarryoverLossPrYr.JALVOTIXMaxlength = 12;
+			this.txtSchdCarryoverLossPrYr.JALVOTIXReadOnly = false;
+			this.txtSchdCarryoverLossPrYr.JALVOTIXShowAsLabel = false;
+			this.txtSchdCarryoverLossPrYr.JALVOTIXText = "0";
+			this.txtSchdCarryoverLossPrYr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtSchdCarryoverLossPrYr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SIGNED_INTEGER_UPPERCASE;
+			this.txtSchdCarryoverLossPrYr.JALVOTIXUpperCase = true;
 			this.txtSchdCarryoverLossPrYr.Size = new System.Drawing.Size(97, 19);
 			this.txtSchdCarryoverLossPrYr.TabIndex = 8;
 			this.txtSchdCarryoverLossPrYr.Tag="FAQMASCHDLN8";
@@ -691,16 +691,16 @@ namespace NorsaVo.ZentaNex.MA
 			this.txtSchdLongTermGain.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtSchdLongTermGain.Location = new System.Drawing.Point(473, 211);
 			this.txtSchdLongTermGain.Name = "txtSchdLongTermGain";
-			this.txtSchdLongTermGain.OLTBackColor = System.Drawing.Color.White;
-			this.txtSchdLongTermGain.OLTErrorFlag = 0;
-			this.txtSchdLongTermGain.OLTInitialValue = OLTTextControl.InitialValueType.INIT_ZERO;
-			this.txtSchdLongTermGain.OLTMaxlength = 11;
-			this.txtSchdLongTermGain.OLTReadOnly = false;
-			this.txtSchdLongTermGain.OLTShowAsLabel = false;
-			this.txtSchdLongTermGain.OLTText = "0";
-			this.txtSchdLongTermGain.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtSchdLongTermGain.OLTTextBoxType = OLTTextControl.TextBoxType.SIGNED_AMOUNT_UPPERCASE;
-			this.txtSchdLongTermGain.OLTUpperCase = true;
+			this.txtSchdLongTermGain.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtSchdLongTermGain.JALVOTIXErrorFlag = 0;
+			this.txtSchdLongTermGain.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.INIT_ZERO;
+			this.txtSchdLongTermGain.JALVOTIXMaxlength = 11;
+			this.txtSchdLongTermGain.JALVOTIXReadOnly = false;
+			this.txtSchdLongTermGain.JALVOTIXShowAsLabel = false;
+			this.txtSchdLongTermGain.JALVOTIXText = "0";
+			this.txtSchdLongTermGain.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtSchdLongTermGain.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SIGNED_AMOUNT_UPPERCASE;
+			this.txtSchdLongTermGain.JALVOTIXUpperCase = true;
 			this.txtSchdLongTermGain.Size = new System.Drawing.Size(97, 19);
 			this.txtSchdLongTermGain.TabIndex = 7;
 			this.txtSchdLongTermGain.Tag="FAQMASCHDLN12";
@@ -909,16 +909,16 @@ namespace NorsaVo.ZentaNex.MA
 			this.txtSchdMaLongTrmCapGn.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtSchdMaLongTrmCapGn.Location = new System.Drawing.Point(445, 56);
 			this.txtSchdMaLongTrmCapGn.Name = "txtSchdMaLongTrmCapGn";
-			this.txtSchdMaLongTrmCapGn.OLTBackColor = System.Drawing.Color.White;
-			this.txtSchdMaLongTrmCapGn.OLTErrorFlag = 0;
-			this.txtSchdMaLongTrmCapGn.OLTInitialValue = OLTTextControl.InitialValueType.INIT_ZERO;
-			this.txtSchdMaLongTrmCapGn.OLTMaxlength = 12;
-			this.txtSchdMaLongTrmCapGn.OLTReadOnly = false;
-			this.txtSchdMaLongTrmCapGn.OLTShowAsLabel = false;
-			this.txtSchdMaLongTrmCapGn.OLTText = "0";
-			this.txtSchdMaLongTrmCapGn.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtSchdMaLongTrmCapGn.OLTTextBoxType = OLTTextControl.TextBoxType.SIGNED_INTEGER_UPPERCASE;
-			this.txtSchdMaLongTrmCapGn.OLTUpperCase = true;
+			this.txtSchdMaLongTrmCapGn.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtSchdMaLongTrmCapGn.JALVOTIXErrorFlag = 0;
+			this.txtSchdMaLongTrmCapGn.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.INIT_ZERO;
+			this.txtSchdMaLongTrmCapGn.JALVOTIXMaxlength = 12;
+			this.txtSchdMaLongTrmCapGn.JALVOTIXReadOnly = false;
+			this.txtSchdMaLongTrmCapGn.JALVOTIXShowAsLabel = false;
+			this.txtSchdMaLongTrmCapGn.JALVOTIXText = "0";
+			this.txtSchdMaLongTrmCapGn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtSchdMaLongTrmCapGn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SIGNED_INTEGER_UPPERCASE;
+			this.txtSchdMaLongTrmCapGn.JALVOTIXUpperCase = true;
 			this.txtSchdMaLongTrmCapGn.Size = new System.Drawing.Size(126, 19);
 			this.txtSchdMaLongTrmCapGn.TabIndex = 1;
 			this.txtSchdMaLongTrmCapGn.Tag="FAQMASCHDLN7";

@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.MA
                 if (blnErrFlag)
                 {
                     //modal 2 for error warning
-                    talsaNor warning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

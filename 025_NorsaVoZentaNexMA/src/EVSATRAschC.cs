@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor warnDialog = new talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warnDialog = new talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     warnDialog.ShowDialog();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {

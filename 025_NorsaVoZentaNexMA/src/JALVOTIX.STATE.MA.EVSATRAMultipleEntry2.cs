@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor jalvotixInc = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalvotixInc = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixInc.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

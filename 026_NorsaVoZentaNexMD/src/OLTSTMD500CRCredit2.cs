@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor frmWrn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWrn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWrn.ShowDialog();
                     // If the user chooses to bypass the warning, the error is dropped and this
                     // screen can finish disposing.

@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.MD
                     NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor frmNote = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew frmNote = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmNote.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.MD
 
                 if (blnErrFlag)
                 {
-                    talsaNor oltfrmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew oltfrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltfrmWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

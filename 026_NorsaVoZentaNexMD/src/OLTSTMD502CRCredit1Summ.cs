@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor objtalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
                     // Answering Yes on the warning clears the error, so the dispose below goes
                     // ahead and the page is left.

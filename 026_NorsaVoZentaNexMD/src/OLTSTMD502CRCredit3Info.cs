@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.MD
                }
                if (blnErrFlag)
                {
-                   talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                   talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                    frmWarning.ShowDialog();
                    // If the user wants to ignore the error then reset blnErrFlag to false
                    if (BraneNo.gblnCanBypassWarn)

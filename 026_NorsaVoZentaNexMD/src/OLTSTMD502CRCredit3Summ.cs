@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor JALVOTIXMsgWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew JALVOTIXMsgWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXMsgWarn.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

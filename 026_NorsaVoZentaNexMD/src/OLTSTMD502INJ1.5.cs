@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor dlgWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew dlgWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dlgWarn.ShowDialog();
                     // The error flag is cleared only when the warning dialog leaves the bypass
                     // flag set; otherwise it stays set and the checks below keep the error.

@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.MD
 				}
 				if (blnErrFlag)
 				{
-					talsaNor frmwrn = new talsaNor("Warning",BraneNo.gstrErrWarnMsg,2);
+					talsaNorNew frmwrn = new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
 					frmwrn.ShowDialog();
 					if ((BraneNo.gblnCanBypassWarn))
 					{

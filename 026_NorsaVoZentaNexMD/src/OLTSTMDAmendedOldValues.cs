@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.MD {
             BraneNo.gstrControlName = this.Name;
 
             ContextMenuStrip cmContextMenu;
-            cmContextMenu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            cmContextMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = cmContextMenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += OLTHelp_ContextMenu;
@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.MD {
 
             //Read the AMD flag value
             txtMdAdjIncomeOld.Enabled = false;
-            int mx = BraneNo.OLTMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='MD' and amended_ind = '1'");
+            int mx = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='MD' and amended_ind = '1'");
             DataTable dt = XMLConnect.XMLQuery("select amd_type_ind,amended_ind,full_access_ind from amended_det where FedOrSt = 'MD' and amd_FedOrSt_ctr = '" + mx + "'");
             if (dt.Rows.Count > 0) {
                 ameneded_ind = BraneNo.FormatInt(dt.Rows[0]["amended_ind"].ToString().Trim());
@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.MD {
                     md_elrevan_deduction = BraneNo.FormatDouble(dtAmdReturn.Rows[0]["md_elrevan_deduction"].ToString());
                 }
             } catch (Exception ex) {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             //Retieve the Additions
             try {
@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.MD {
                     lblMdTotalAdditionNew.Text = dtAmdReturn.Rows[0]["md_total_addition"].ToString();
                 }
             } catch (Exception ex) {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             //Retrive the inselect status
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.MD {
                     md_itemized_dec_new = BraneNo.FormatInt(dtAmdReturn.Rows[0]["itemizeq"].ToString());
                 }
             } catch (Exception ex) {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             //Retieve the Itemized deductions
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.MD {
                     lblMedExpNew.Text = dtAmdReturn.Rows[0]["calmed_exp_4"].ToString();
                 }
             } catch (Exception ex) {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             //Retrieve the Old values from the amended data base
@@ -194,44 +194,44 @@ namespace NorsaVo.ZentaNex.MD {
                 dtOrgReturn = XMLConnect.XMLQuery(strOrgReturn);
                 if (dtOrgReturn.Rows.Count > 0) {
                     if (st_amd_type_ind == 1) {
-                        txtMdAdjIncomeOld.OLTText = dtOrgReturn.Rows[0]["tot_income_old"].ToString();
-                        txtMedExpOld.OLTText = dtOrgReturn.Rows[0]["med_exp_old"].ToString();
-                        txtTaxesupaidOld.OLTText = dtOrgReturn.Rows[0]["taxesUPaid_old"].ToString();
-                        txtIntupaidOld.OLTText = dtOrgReturn.Rows[0]["intUPaid_old"].ToString();
-                        txtGiftstocharOld.OLTText = dtOrgReturn.Rows[0]["giftsToChar_old"].ToString();
-                        txtCasualTheftLossOld.OLTText = dtOrgReturn.Rows[0]["casual_theft_loss_old"].ToString();
-                        txtOtherdedamtOld.OLTText = dtOrgReturn.Rows[0]["otherdedamt_old"].ToString();
-                        txtTotitemdedOld.OLTText = dtOrgReturn.Rows[0]["totItemDed_old"].ToString();
-                        txtStlocinctaxOld.OLTText = dtOrgReturn.Rows[0]["stLocIncTax_old"].ToString();
+                        txtMdAdjIncomeOld.JALVOTIXText = dtOrgReturn.Rows[0]["tot_income_old"].ToString();
+                        txtMedExpOld.JALVOTIXText = dtOrgReturn.Rows[0]["med_exp_old"].ToString();
+                        txtTaxesupaidOld.JALVOTIXText = dtOrgReturn.Rows[0]["taxesUPaid_old"].ToString();
+                        txtIntupaidOld.JALVOTIXText = dtOrgReturn.Rows[0]["intUPaid_old"].ToString();
+                        txtGiftstocharOld.JALVOTIXText = dtOrgReturn.Rows[0]["giftsToChar_old"].ToString();
+                        txtCasualTheftLossOld.JALVOTIXText = dtOrgReturn.Rows[0]["casual_theft_loss_old"].ToString();
+                        txtOtherdedamtOld.JALVOTIXText = dtOrgReturn.Rows[0]["otherdedamt_old"].ToString();
+                        txtTotitemdedOld.JALVOTIXText = dtOrgReturn.Rows[0]["totItemDed_old"].ToString();
+                        txtStlocinctaxOld.JALVOTIXText = dtOrgReturn.Rows[0]["stLocIncTax_old"].ToString();
                     } else {
-                        txtMdAdjIncomeOld.OLTText = dtOrgReturn.Rows[0]["md_adj_income"].ToString();
+                        txtMdAdjIncomeOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_adj_income"].ToString();
                     }
-                    txtMdSubIncomeOld.OLTText = dtOrgReturn.Rows[0]["md_sub_income"].ToString();
-                    txtMdStandardDecOld.OLTText = dtOrgReturn.Rows[0]["md_standard_dec"].ToString();
-                    txtMdItemizedDecOld.OLTText = dtOrgReturn.Rows[0]["md_tot_itemize"].ToString();
-                    txtMdElrevanExemptionOld.OLTText = dtOrgReturn.Rows[0]["md_elrevan_exemption"].ToString();
-                    txtMdTaxOld.OLTText = dtOrgReturn.Rows[0]["md_tax"].ToString();
-                    txtMdTotCreditOld.OLTText = dtOrgReturn.Rows[0]["md_tot_credit"].ToString();
-                    txtMdLocalInctxOld.OLTText = dtOrgReturn.Rows[0]["md_local_inctx"].ToString();
-                    txtMdTotalCreditOld.OLTText = dtOrgReturn.Rows[0]["md_total_credit"].ToString();
+                    txtMdSubIncomeOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_sub_income"].ToString();
+                    txtMdStandardDecOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_standard_dec"].ToString();
+                    txtMdItemizedDecOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_tot_itemize"].ToString();
+                    txtMdElrevanExemptionOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_elrevan_exemption"].ToString();
+                    txtMdTaxOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_tax"].ToString();
+                    txtMdTotCreditOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_tot_credit"].ToString();
+                    txtMdLocalInctxOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_local_inctx"].ToString();
+                    txtMdTotalCreditOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_total_credit"].ToString();
 
                     if (st_amd_type_ind != 1) {
                         md_species_fund_old = BraneNo.FormatDouble(dtOrgReturn.Rows[0]["md_species_fund"].ToString());
                         md_finacing_fund_old = BraneNo.FormatDouble(dtOrgReturn.Rows[0]["md_finacing_fund"].ToString());
                         md_cancer_fund_old = BraneNo.FormatDouble(dtOrgReturn.Rows[0]["md_cancer_fund"].ToString());
                     } else {
-                        txtTotalContriOld.OLTText = dtOrgReturn.Rows[0]["total_contri"].ToString();
-                        txtMdTotalAdditionOld.OLTText = dtOrgReturn.Rows[0]["md_total_addition"].ToString();
+                        txtTotalContriOld.JALVOTIXText = dtOrgReturn.Rows[0]["total_contri"].ToString();
+                        txtMdTotalAdditionOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_total_addition"].ToString();
                     }
 
 
-                    txtMdTaxWithheldOld.OLTText = dtOrgReturn.Rows[0]["md_tax_withheld"].ToString();
-                    txtMdEstimatedPay2003Old.OLTText = dtOrgReturn.Rows[0]["md_estimated_pay2003"].ToString();
-                    txtMdRefundableEarnedincOld.OLTText = dtOrgReturn.Rows[0]["md_refundable_earnedinc"].ToString();
-                    txtMdRefundPerintxOld.OLTText = dtOrgReturn.Rows[0]["md_refund_perintx"].ToString();
+                    txtMdTaxWithheldOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_tax_withheld"].ToString();
+                    txtMdEstimatedPay2003Old.JALVOTIXText = dtOrgReturn.Rows[0]["md_estimated_pay2003"].ToString();
+                    txtMdRefundableEarnedincOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_refundable_earnedinc"].ToString();
+                    txtMdRefundPerintxOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_refund_perintx"].ToString();
                 }
             } catch (Exception ex) {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             //Added the Additions from the Org Database
@@ -243,10 +243,10 @@ namespace NorsaVo.ZentaNex.MD {
                 XMLConnect.gstrFileName = strOrgCD;
 
                 if (dtOrgReturn.Rows.Count > 0) {
-                    txtMdTotalAdditionOld.OLTText = dtOrgReturn.Rows[0]["md_total_addition"].ToString();
+                    txtMdTotalAdditionOld.JALVOTIXText = dtOrgReturn.Rows[0]["md_total_addition"].ToString();
                 }
             } catch (Exception ex) {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             try {
@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.MD {
                     md_itemized_dec_old = BraneNo.FormatInt(dtOrgReturn.Rows[0]["itemizeq"].ToString());
                 }
             } catch (Exception ex) {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             cmdOLTSaveandContinue.Click += cmdOLTSaveandContinue_Click;
@@ -324,85 +324,85 @@ namespace NorsaVo.ZentaNex.MD {
             if (!blnErrFlag) {
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MD"); //Added for back functionality
 
-                md_add_line7_old = BraneNo.FormatDouble(txtMdAdjIncomeOld.OLTText) + BraneNo.FormatDouble(txtMdTotalAdditionOld.OLTText);
+                md_add_line7_old = BraneNo.FormatDouble(txtMdAdjIncomeOld.JALVOTIXText) + BraneNo.FormatDouble(txtMdTotalAdditionOld.JALVOTIXText);
 
-                md_sub_lin18_old = md_add_line7_old - BraneNo.FormatDouble(txtMdSubIncomeOld.OLTText);
+                md_sub_lin18_old = md_add_line7_old - BraneNo.FormatDouble(txtMdSubIncomeOld.JALVOTIXText);
                 if (md_sub_lin18_old < 0) {
                     md_sub_lin18_old = 0;
                 }
 
                 if (md_itemized_dec_new == 0) { //For Standard
-                    md_net_income_old = md_sub_lin18_old - BraneNo.FormatDouble(txtMdStandardDecOld.OLTText);
+                    md_net_income_old = md_sub_lin18_old - BraneNo.FormatDouble(txtMdStandardDecOld.JALVOTIXText);
                 } else {//For Itemize
-                    md_net_income_old = md_sub_lin18_old - BraneNo.FormatDouble(txtMdItemizedDecOld.OLTText);
+                    md_net_income_old = md_sub_lin18_old - BraneNo.FormatDouble(txtMdItemizedDecOld.JALVOTIXText);
 
                 }
 
-                md_taxable_netincome_old = md_net_income_old - BraneNo.FormatDouble(txtMdElrevanExemptionOld.OLTText);
+                md_taxable_netincome_old = md_net_income_old - BraneNo.FormatDouble(txtMdElrevanExemptionOld.JALVOTIXText);
                 if (md_taxable_netincome_old < 0) {
                     md_taxable_netincome_old = 0;
                 }
 
-                md_tax_credit_old = BraneNo.FormatDouble(txtMdTaxOld.OLTText) - BraneNo.FormatDouble(txtMdTotalCreditOld.OLTText);
+                md_tax_credit_old = BraneNo.FormatDouble(txtMdTaxOld.JALVOTIXText) - BraneNo.FormatDouble(txtMdTotalCreditOld.JALVOTIXText);
                 if (md_tax_credit_old < 0) {
                     md_tax_credit_old = 0;
                 }
 
-                md_local_taxcredit_old = BraneNo.FormatDouble(txtMdLocalInctxOld.OLTText) - BraneNo.FormatDouble(txtMdTotalCreditOld.OLTText);
+                md_local_taxcredit_old = BraneNo.FormatDouble(txtMdLocalInctxOld.JALVOTIXText) - BraneNo.FormatDouble(txtMdTotalCreditOld.JALVOTIXText);
                 if (md_local_taxcredit_old < 0) {
                     md_local_taxcredit_old = 0;
                 }
 
                 md_tot_localtax_old = md_tax_credit_old + md_local_taxcredit_old;
-                md_tot_taxlccontribution_old = md_tot_localtax_old + BraneNo.FormatDouble(txtTotalContriOld.OLTText);
-                md_tot_payment_old = BraneNo.FormatDouble(txtMdTaxWithheldOld.OLTText) + BraneNo.FormatDouble(txtMdEstimatedPay2003Old.OLTText) + BraneNo.FormatDouble(txtMdRefundableEarnedincOld.OLTText) + BraneNo.FormatDouble(txtMdRefundPerintxOld.OLTText);
+                md_tot_taxlccontribution_old = md_tot_localtax_old + BraneNo.FormatDouble(txtTotalContriOld.JALVOTIXText);
+                md_tot_payment_old = BraneNo.FormatDouble(txtMdTaxWithheldOld.JALVOTIXText) + BraneNo.FormatDouble(txtMdEstimatedPay2003Old.JALVOTIXText) + BraneNo.FormatDouble(txtMdRefundableEarnedincOld.JALVOTIXText) + BraneNo.FormatDouble(txtMdRefundPerintxOld.JALVOTIXText);
 
                 //Update the Original Database
                 BraneNo.gstrRegionName = "OLTUpdateOrgDet";
                 try {
                     strSqlQuery = "update md_502_amd set";
-                    strSqlQuery += " md_adj_income='" + txtMdAdjIncomeOld.OLTText + "'";
-                    strSqlQuery += ",md_total_addition='" + txtMdTotalAdditionOld.OLTText + "'";
+                    strSqlQuery += " md_adj_income='" + txtMdAdjIncomeOld.JALVOTIXText + "'";
+                    strSqlQuery += ",md_total_addition='" + txtMdTotalAdditionOld.JALVOTIXText + "'";
                     strSqlQuery += ",md_add_line7='" + md_add_line7_old.ToString() + "'";
 
-                    strSqlQuery += ",md_sub_income='" + txtMdSubIncomeOld.OLTText + "'";
+                    strSqlQuery += ",md_sub_income='" + txtMdSubIncomeOld.JALVOTIXText + "'";
                     strSqlQuery += ",md_sub_lin18='" + md_sub_lin18_old.ToString() + "'";
                     if (md_elrevan_deduction > 0 && lblMdItemizedDecNew.Text == "0") {
-                        strSqlQuery += ",md_standard_dec='" + txtMdStandardDecOld.OLTText + "'";
+                        strSqlQuery += ",md_standard_dec='" + txtMdStandardDecOld.JALVOTIXText + "'";
                     } else {
-                        strSqlQuery += ",md_tot_itemize='" + txtMdItemizedDecOld.OLTText + "'";
+                        strSqlQuery += ",md_tot_itemize='" + txtMdItemizedDecOld.JALVOTIXText + "'";
                     }
 
                     strSqlQuery += ",md_net_income='" + md_net_income_old.ToString() + "'";
-                    strSqlQuery += ",md_elrevan_exemption='" + txtMdElrevanExemptionOld.OLTText + "'";
+                    strSqlQuery += ",md_elrevan_exemption='" + txtMdElrevanExemptionOld.JALVOTIXText + "'";
                     strSqlQuery += ",md_taxable_netincome='" + md_taxable_netincome_old.ToString() + "'";
-                    strSqlQuery += ",md_tax='" + txtMdTaxOld.OLTText + "'";
-                    strSqlQuery += ",md_tot_credit='" + txtMdTotCreditOld.OLTText + "'";
+                    strSqlQuery += ",md_tax='" + txtMdTaxOld.JALVOTIXText + "'";
+                    strSqlQuery += ",md_tot_credit='" + txtMdTotCreditOld.JALVOTIXText + "'";
                     strSqlQuery += ",md_tax_credit='" + md_tax_credit_old.ToString() + "'";
-                    strSqlQuery += ",md_local_inctx='" + txtMdLocalInctxOld.OLTText + "'";
-                    strSqlQuery += ",md_total_credit='" + txtMdTotalCreditOld.OLTText + "'";
+                    strSqlQuery += ",md_local_inctx='" + txtMdLocalInctxOld.JALVOTIXText + "'";
+                    strSqlQuery += ",md_total_credit='" + txtMdTotalCreditOld.JALVOTIXText + "'";
                     strSqlQuery += ",md_local_taxcredit='" + md_local_taxcredit_old.ToString() + "'";
                     strSqlQuery += ",md_tot_localtax='" + md_tot_localtax_old.ToString() + "'";
-                    strSqlQuery += ",total_contri='" + txtTotalContriOld.OLTText.ToString() + "'";
+                    strSqlQuery += ",total_contri='" + txtTotalContriOld.JALVOTIXText.ToString() + "'";
                     strSqlQuery += ",md_tot_taxlccontribution='" + md_tot_taxlccontribution_old.ToString() + "'";
-                    strSqlQuery += ",md_tax_withheld='" + txtMdTaxWithheldOld.OLTText + "'";
-                    strSqlQuery += ",md_estimated_pay2003='" + txtMdEstimatedPay2003Old.OLTText + "'";
-                    strSqlQuery += ",md_refundable_earnedinc='" + txtMdRefundableEarnedincOld.OLTText + "'";
-                    strSqlQuery += ",md_refund_perintx='" + txtMdRefundPerintxOld.OLTText + "'";
+                    strSqlQuery += ",md_tax_withheld='" + txtMdTaxWithheldOld.JALVOTIXText + "'";
+                    strSqlQuery += ",md_estimated_pay2003='" + txtMdEstimatedPay2003Old.JALVOTIXText + "'";
+                    strSqlQuery += ",md_refundable_earnedinc='" + txtMdRefundableEarnedincOld.JALVOTIXText + "'";
+                    strSqlQuery += ",md_refund_perintx='" + txtMdRefundPerintxOld.JALVOTIXText + "'";
                     strSqlQuery += ",md_tot_payment='" + md_tot_payment_old.ToString() + "'";
 
-                    strSqlQuery += ",med_exp_old='" + txtMedExpOld.OLTText + "'";
-                    strSqlQuery += ",taxesUPaid_old='" + txtTaxesupaidOld.OLTText + "'";
-                    strSqlQuery += ",intUPaid_old='" + txtIntupaidOld.OLTText + "'";
-                    strSqlQuery += ",giftsToChar_old='" + txtGiftstocharOld.OLTText + "'";
-                    strSqlQuery += ",casual_theft_loss_old='" + txtCasualTheftLossOld.OLTText + "'";
-                    strSqlQuery += ",otherdedamt_old='" + txtOtherdedamtOld.OLTText + "'";
-                    strSqlQuery += ",totItemDed_old='" + txtTotitemdedOld.OLTText + "'";
-                    strSqlQuery += ",stLocIncTax_old='" + txtStlocinctaxOld.OLTText + "'"; 
+                    strSqlQuery += ",med_exp_old='" + txtMedExpOld.JALVOTIXText + "'";
+                    strSqlQuery += ",taxesUPaid_old='" + txtTaxesupaidOld.JALVOTIXText + "'";
+                    strSqlQuery += ",intUPaid_old='" + txtIntupaidOld.JALVOTIXText + "'";
+                    strSqlQuery += ",giftsToChar_old='" + txtGiftstocharOld.JALVOTIXText + "'";
+                    strSqlQuery += ",casual_theft_loss_old='" + txtCasualTheftLossOld.JALVOTIXText + "'";
+                    strSqlQuery += ",otherdedamt_old='" + txtOtherdedamtOld.JALVOTIXText + "'";
+                    strSqlQuery += ",totItemDed_old='" + txtTotitemdedOld.JALVOTIXText + "'";
+                    strSqlQuery += ",stLocIncTax_old='" + txtStlocinctaxOld.JALVOTIXText + "'"; 
 
                     XMLConnect.XMLQuery(strSqlQuery);
                 } catch (Exception ex) {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
                 CalculateRefundMeter();
@@ -489,7 +489,7 @@ namespace NorsaVo.ZentaNex.MD {
         }
         #region Windows Form Designer generated code
         private System.Windows.Forms.Label label1;
-        private OLTTextControl.OLTTxtBox txtMdRefundPerintxOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdRefundPerintxOld;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lblMdRefundPerintxNew;
         private System.Windows.Forms.Label label4;
@@ -506,31 +506,31 @@ namespace NorsaVo.ZentaNex.MD {
         private System.Windows.Forms.Label lbldollar5;
         private System.Windows.Forms.Label lbldollar3;
         private System.Windows.Forms.Label lbldollar1;
-        private OLTTextControl.OLTTxtBox txtMdRefundableEarnedincOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdRefundableEarnedincOld;
         private System.Windows.Forms.Label lbldollar26;
-        private OLTTextControl.OLTTxtBox txtMdEstimatedPay2003Old;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdEstimatedPay2003Old;
         private System.Windows.Forms.Label lbldollar24;
-        private OLTTextControl.OLTTxtBox txtMdTaxWithheldOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdTaxWithheldOld;
         private System.Windows.Forms.Label lbldollar22;
-        private OLTTextControl.OLTTxtBox txtTotalContriOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtTotalContriOld;
         private System.Windows.Forms.Label lbldollar20;
-        private OLTTextControl.OLTTxtBox txtMdTotalCreditOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdTotalCreditOld;
         private System.Windows.Forms.Label lbldollar18;
-        private OLTTextControl.OLTTxtBox txtMdLocalInctxOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdLocalInctxOld;
         private System.Windows.Forms.Label lbldollar16;
-        private OLTTextControl.OLTTxtBox txtMdTotCreditOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdTotCreditOld;
         private System.Windows.Forms.Label lbldollar14;
-        private OLTTextControl.OLTTxtBox txtMdTaxOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdTaxOld;
         private System.Windows.Forms.Label lbldollar12;
-        private OLTTextControl.OLTTxtBox txtMdElrevanExemptionOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdElrevanExemptionOld;
         private System.Windows.Forms.Label lbldollar10;
-        private OLTTextControl.OLTTxtBox txtMdStandardDecOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdStandardDecOld;
         private System.Windows.Forms.Label lbldollar8;
-        private OLTTextControl.OLTTxtBox txtMdSubIncomeOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdSubIncomeOld;
         private System.Windows.Forms.Label lbldollar6;
-        private OLTTextControl.OLTTxtBox txtMdTotalAdditionOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdTotalAdditionOld;
         private System.Windows.Forms.Label lbldollar4;
-        private OLTTextControl.OLTTxtBox txtMdAdjIncomeOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdAdjIncomeOld;
         private System.Windows.Forms.Label lbldollar2;
         private System.Windows.Forms.Label lblOrgHdr;
         private System.Windows.Forms.Label lblsave;
@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.MD {
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
 
             this.label1 = new System.Windows.Forms.Label();
-            this.txtMdRefundPerintxOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdRefundPerintxOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label2 = new System.Windows.Forms.Label();
             this.lblMdRefundPerintxNew = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
@@ -596,31 +596,31 @@ namespace NorsaVo.ZentaNex.MD {
             this.lbldollar5 = new System.Windows.Forms.Label();
             this.lbldollar3 = new System.Windows.Forms.Label();
             this.lbldollar1 = new System.Windows.Forms.Label();
-            this.txtMdRefundableEarnedincOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdRefundableEarnedincOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar26 = new System.Windows.Forms.Label();
-            this.txtMdEstimatedPay2003Old = new OLTTextControl.OLTTxtBox();
+            this.txtMdEstimatedPay2003Old = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar24 = new System.Windows.Forms.Label();
-            this.txtMdTaxWithheldOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdTaxWithheldOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar22 = new System.Windows.Forms.Label();
-            this.txtTotalContriOld = new OLTTextControl.OLTTxtBox();
+            this.txtTotalContriOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar20 = new System.Windows.Forms.Label();
-            this.txtMdTotalCreditOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdTotalCreditOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar18 = new System.Windows.Forms.Label();
-            this.txtMdLocalInctxOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdLocalInctxOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar16 = new System.Windows.Forms.Label();
-            this.txtMdTotCreditOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdTotCreditOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar14 = new System.Windows.Forms.Label();
-            this.txtMdTaxOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdTaxOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar12 = new System.Windows.Forms.Label();
-            this.txtMdElrevanExemptionOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdElrevanExemptionOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar10 = new System.Windows.Forms.Label();
-            this.txtMdStandardDecOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdStandardDecOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar8 = new System.Windows.Forms.Label();
-            this.txtMdSubIncomeOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdSubIncomeOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar6 = new System.Windows.Forms.Label();
-            this.txtMdTotalAdditionOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdTotalAdditionOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar4 = new System.Windows.Forms.Label();
-            this.txtMdAdjIncomeOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdAdjIncomeOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lbldollar2 = new System.Windows.Forms.Label();
             this.lblOrgHdr = new System.Windows.Forms.Label();
             this.lblsave = new System.Windows.Forms.Label();
@@ -656,48 +656,48 @@ namespace NorsaVo.ZentaNex.MD {
             this.lblMainHead = new System.Windows.Forms.Label();
             this.pnlItemized = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtMdItemizedDecOld = new OLTTextControl.OLTTxtBox();
+            this.txtMdItemizedDecOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label5 = new System.Windows.Forms.Label();
             this.lblMdItemizedDecNew = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.pnlStandard = new System.Windows.Forms.Panel();
             this.label6 = new System.Windows.Forms.Label();
-            this.txtTaxesupaidOld = new OLTTextControl.OLTTxtBox();
+            this.txtTaxesupaidOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label8 = new System.Windows.Forms.Label();
             this.lblTaxesupaidNew = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
-            this.txtIntupaidOld = new OLTTextControl.OLTTxtBox();
+            this.txtIntupaidOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label12 = new System.Windows.Forms.Label();
             this.lblIntupaidNew = new System.Windows.Forms.Label();
             this.label14 = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
-            this.txtGiftstocharOld = new OLTTextControl.OLTTxtBox();
+            this.txtGiftstocharOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label16 = new System.Windows.Forms.Label();
             this.lblGiftstocharNew = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
             this.label19 = new System.Windows.Forms.Label();
-            this.txtCasualTheftLossOld = new OLTTextControl.OLTTxtBox();
+            this.txtCasualTheftLossOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label20 = new System.Windows.Forms.Label();
             this.lblCasualTheftLossNew = new System.Windows.Forms.Label();
             this.label22 = new System.Windows.Forms.Label();
             this.label23 = new System.Windows.Forms.Label();
-            this.txtOtherdedamtOld = new OLTTextControl.OLTTxtBox();
+            this.txtOtherdedamtOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label24 = new System.Windows.Forms.Label();
             this.lblOtherdedamtNew = new System.Windows.Forms.Label();
             this.label26 = new System.Windows.Forms.Label();
             this.label27 = new System.Windows.Forms.Label();
-            this.txtTotitemdedOld = new OLTTextControl.OLTTxtBox();
+            this.txtTotitemdedOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label28 = new System.Windows.Forms.Label();
             this.lblTotitemdedNew = new System.Windows.Forms.Label();
             this.label30 = new System.Windows.Forms.Label();
             this.label31 = new System.Windows.Forms.Label();
-            this.txtStlocinctaxOld = new OLTTextControl.OLTTxtBox();
+            this.txtStlocinctaxOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label32 = new System.Windows.Forms.Label();
             this.lblStlocinctaxNew = new System.Windows.Forms.Label();
             this.label34 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
-            this.txtMedExpOld = new OLTTextControl.OLTTxtBox();
+            this.txtMedExpOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label13 = new System.Windows.Forms.Label();
             this.lblMedExpNew = new System.Windows.Forms.Label();
             this.label21 = new System.Windows.Forms.Label();
@@ -724,16 +724,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdRefundPerintxOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdRefundPerintxOld.Location = new System.Drawing.Point(335, 378);
             this.txtMdRefundPerintxOld.Name = "txtMdRefundPerintxOld";
-            this.txtMdRefundPerintxOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdRefundPerintxOld.OLTErrorFlag = 0;
-            this.txtMdRefundPerintxOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdRefundPerintxOld.OLTMaxlength = ((short)(12));
-            this.txtMdRefundPerintxOld.OLTReadOnly = false;
-            this.txtMdRefundPerintxOld.OLTShowAsLabel = false;
-            this.txtMdRefundPerintxOld.OLTText = "0";
-            this.txtMdRefundPerintxOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdRefundPerintxOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtMdRefundPerintxOld.OLTUpperCase = false;
+            this.txtMdRefundPerintxOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdRefundPerintxOld.JALVOTIXErrorFlag = 0;
+            this.txtMdRefundPerintxOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdRefundPerintxOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtMdRefundPerintxOld.JALVOTIXReadOnly = false;
+            this.txtMdRefundPerintxOld.JALVOTIXShowAsLabel = false;
+            this.txtMdRefundPerintxOld.JALVOTIXText = "0";
+            this.txtMdRefundPerintxOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdRefundPerintxOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtMdRefundPerintxOld.JALVOTIXUpperCase = false;
             this.txtMdRefundPerintxOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdRefundPerintxOld.TabIndex = 13;
             // 
@@ -917,16 +917,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdRefundableEarnedincOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdRefundableEarnedincOld.Location = new System.Drawing.Point(335, 353);
             this.txtMdRefundableEarnedincOld.Name = "txtMdRefundableEarnedincOld";
-            this.txtMdRefundableEarnedincOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdRefundableEarnedincOld.OLTErrorFlag = 0;
-            this.txtMdRefundableEarnedincOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdRefundableEarnedincOld.OLTMaxlength = ((short)(12));
-            this.txtMdRefundableEarnedincOld.OLTReadOnly = false;
-            this.txtMdRefundableEarnedincOld.OLTShowAsLabel = false;
-            this.txtMdRefundableEarnedincOld.OLTText = "0";
-            this.txtMdRefundableEarnedincOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdRefundableEarnedincOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtMdRefundableEarnedincOld.OLTUpperCase = false;
+            this.txtMdRefundableEarnedincOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdRefundableEarnedincOld.JALVOTIXErrorFlag = 0;
+            this.txtMdRefundableEarnedincOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdRefundableEarnedincOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtMdRefundableEarnedincOld.JALVOTIXReadOnly = false;
+            this.txtMdRefundableEarnedincOld.JALVOTIXShowAsLabel = false;
+            this.txtMdRefundableEarnedincOld.JALVOTIXText = "0";
+            this.txtMdRefundableEarnedincOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdRefundableEarnedincOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtMdRefundableEarnedincOld.JALVOTIXUpperCase = false;
             this.txtMdRefundableEarnedincOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdRefundableEarnedincOld.TabIndex = 12;
             // 
@@ -946,16 +946,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdEstimatedPay2003Old.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdEstimatedPay2003Old.Location = new System.Drawing.Point(335, 328);
             this.txtMdEstimatedPay2003Old.Name = "txtMdEstimatedPay2003Old";
-            this.txtMdEstimatedPay2003Old.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdEstimatedPay2003Old.OLTErrorFlag = 0;
-            this.txtMdEstimatedPay2003Old.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdEstimatedPay2003Old.OLTMaxlength = ((short)(11));
-            this.txtMdEstimatedPay2003Old.OLTReadOnly = false;
-            this.txtMdEstimatedPay2003Old.OLTShowAsLabel = false;
-            this.txtMdEstimatedPay2003Old.OLTText = "0";
-            this.txtMdEstimatedPay2003Old.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdEstimatedPay2003Old.OLTTextBoxType = OLTTextControl.TextBoxType.IntegerType;
-            this.txtMdEstimatedPay2003Old.OLTUpperCase = false;
+            this.txtMdEstimatedPay2003Old.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdEstimatedPay2003Old.JALVOTIXErrorFlag = 0;
+            this.txtMdEstimatedPay2003Old.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdEstimatedPay2003Old.JALVOTIXMaxlength = ((short)(11));
+            this.txtMdEstimatedPay2003Old.JALVOTIXReadOnly = false;
+            this.txtMdEstimatedPay2003Old.JALVOTIXShowAsLabel = false;
+            this.txtMdEstimatedPay2003Old.JALVOTIXText = "0";
+            this.txtMdEstimatedPay2003Old.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdEstimatedPay2003Old.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerType;
+            this.txtMdEstimatedPay2003Old.JALVOTIXUpperCase = false;
             this.txtMdEstimatedPay2003Old.Size = new System.Drawing.Size(105, 19);
             this.txtMdEstimatedPay2003Old.TabIndex = 11;
             // 
@@ -975,16 +975,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdTaxWithheldOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdTaxWithheldOld.Location = new System.Drawing.Point(335, 303);
             this.txtMdTaxWithheldOld.Name = "txtMdTaxWithheldOld";
-            this.txtMdTaxWithheldOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdTaxWithheldOld.OLTErrorFlag = 0;
-            this.txtMdTaxWithheldOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdTaxWithheldOld.OLTMaxlength = ((short)(12));
-            this.txtMdTaxWithheldOld.OLTReadOnly = false;
-            this.txtMdTaxWithheldOld.OLTShowAsLabel = false;
-            this.txtMdTaxWithheldOld.OLTText = "0";
-            this.txtMdTaxWithheldOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdTaxWithheldOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtMdTaxWithheldOld.OLTUpperCase = false;
+            this.txtMdTaxWithheldOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdTaxWithheldOld.JALVOTIXErrorFlag = 0;
+            this.txtMdTaxWithheldOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdTaxWithheldOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtMdTaxWithheldOld.JALVOTIXReadOnly = false;
+            this.txtMdTaxWithheldOld.JALVOTIXShowAsLabel = false;
+            this.txtMdTaxWithheldOld.JALVOTIXText = "0";
+            this.txtMdTaxWithheldOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdTaxWithheldOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtMdTaxWithheldOld.JALVOTIXUpperCase = false;
             this.txtMdTaxWithheldOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdTaxWithheldOld.TabIndex = 10;
             // 
@@ -1004,16 +1004,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtTotalContriOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotalContriOld.Location = new System.Drawing.Point(335, 278);
             this.txtTotalContriOld.Name = "txtTotalContriOld";
-            this.txtTotalContriOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtTotalContriOld.OLTErrorFlag = 0;
-            this.txtTotalContriOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtTotalContriOld.OLTMaxlength = ((short)(12));
-            this.txtTotalContriOld.OLTReadOnly = false;
-            this.txtTotalContriOld.OLTShowAsLabel = false;
-            this.txtTotalContriOld.OLTText = "0";
-            this.txtTotalContriOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTotalContriOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtTotalContriOld.OLTUpperCase = false;
+            this.txtTotalContriOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtTotalContriOld.JALVOTIXErrorFlag = 0;
+            this.txtTotalContriOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtTotalContriOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtTotalContriOld.JALVOTIXReadOnly = false;
+            this.txtTotalContriOld.JALVOTIXShowAsLabel = false;
+            this.txtTotalContriOld.JALVOTIXText = "0";
+            this.txtTotalContriOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtTotalContriOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtTotalContriOld.JALVOTIXUpperCase = false;
             this.txtTotalContriOld.Size = new System.Drawing.Size(105, 19);
             this.txtTotalContriOld.TabIndex = 9;
             // 
@@ -1033,16 +1033,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdTotalCreditOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdTotalCreditOld.Location = new System.Drawing.Point(335, 253);
             this.txtMdTotalCreditOld.Name = "txtMdTotalCreditOld";
-            this.txtMdTotalCreditOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdTotalCreditOld.OLTErrorFlag = 0;
-            this.txtMdTotalCreditOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdTotalCreditOld.OLTMaxlength = ((short)(11));
-            this.txtMdTotalCreditOld.OLTReadOnly = false;
-            this.txtMdTotalCreditOld.OLTShowAsLabel = false;
-            this.txtMdTotalCreditOld.OLTText = "0";
-            this.txtMdTotalCreditOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdTotalCreditOld.OLTTextBoxType = OLTTextControl.TextBoxType.IntegerType;
-            this.txtMdTotalCreditOld.OLTUpperCase = false;
+            this.txtMdTotalCreditOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdTotalCreditOld.JALVOTIXErrorFlag = 0;
+            this.txtMdTotalCreditOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdTotalCreditOld.JALVOTIXMaxlength = ((short)(11));
+            this.txtMdTotalCreditOld.JALVOTIXReadOnly = false;
+            this.txtMdTotalCreditOld.JALVOTIXShowAsLabel = false;
+            this.txtMdTotalCreditOld.JALVOTIXText = "0";
+            this.txtMdTotalCreditOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdTotalCreditOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerType;
+            this.txtMdTotalCreditOld.JALVOTIXUpperCase = false;
             this.txtMdTotalCreditOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdTotalCreditOld.TabIndex = 8;
             // 
@@ -1062,16 +1062,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdLocalInctxOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdLocalInctxOld.Location = new System.Drawing.Point(335, 228);
             this.txtMdLocalInctxOld.Name = "txtMdLocalInctxOld";
-            this.txtMdLocalInctxOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdLocalInctxOld.OLTErrorFlag = 0;
-            this.txtMdLocalInctxOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdLocalInctxOld.OLTMaxlength = ((short)(11));
-            this.txtMdLocalInctxOld.OLTReadOnly = false;
-            this.txtMdLocalInctxOld.OLTShowAsLabel = false;
-            this.txtMdLocalInctxOld.OLTText = "0";
-            this.txtMdLocalInctxOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdLocalInctxOld.OLTTextBoxType = OLTTextControl.TextBoxType.IntegerType;
-            this.txtMdLocalInctxOld.OLTUpperCase = false;
+            this.txtMdLocalInctxOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdLocalInctxOld.JALVOTIXErrorFlag = 0;
+            this.txtMdLocalInctxOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdLocalInctxOld.JALVOTIXMaxlength = ((short)(11));
+            this.txtMdLocalInctxOld.JALVOTIXReadOnly = false;
+            this.txtMdLocalInctxOld.JALVOTIXShowAsLabel = false;
+            this.txtMdLocalInctxOld.JALVOTIXText = "0";
+            this.txtMdLocalInctxOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdLocalInctxOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerType;
+            this.txtMdLocalInctxOld.JALVOTIXUpperCase = false;
             this.txtMdLocalInctxOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdLocalInctxOld.TabIndex = 7;
             // 
@@ -1091,16 +1091,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdTotCreditOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdTotCreditOld.Location = new System.Drawing.Point(335, 203);
             this.txtMdTotCreditOld.Name = "txtMdTotCreditOld";
-            this.txtMdTotCreditOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdTotCreditOld.OLTErrorFlag = 0;
-            this.txtMdTotCreditOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdTotCreditOld.OLTMaxlength = ((short)(12));
-            this.txtMdTotCreditOld.OLTReadOnly = false;
-            this.txtMdTotCreditOld.OLTShowAsLabel = false;
-            this.txtMdTotCreditOld.OLTText = "0";
-            this.txtMdTotCreditOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdTotCreditOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtMdTotCreditOld.OLTUpperCase = false;
+            this.txtMdTotCreditOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdTotCreditOld.JALVOTIXErrorFlag = 0;
+            this.txtMdTotCreditOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdTotCreditOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtMdTotCreditOld.JALVOTIXReadOnly = false;
+            this.txtMdTotCreditOld.JALVOTIXShowAsLabel = false;
+            this.txtMdTotCreditOld.JALVOTIXText = "0";
+            this.txtMdTotCreditOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdTotCreditOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtMdTotCreditOld.JALVOTIXUpperCase = false;
             this.txtMdTotCreditOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdTotCreditOld.TabIndex = 6;
             // 
@@ -1120,16 +1120,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdTaxOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdTaxOld.Location = new System.Drawing.Point(335, 178);
             this.txtMdTaxOld.Name = "txtMdTaxOld";
-            this.txtMdTaxOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdTaxOld.OLTErrorFlag = 0;
-            this.txtMdTaxOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdTaxOld.OLTMaxlength = ((short)(12));
-            this.txtMdTaxOld.OLTReadOnly = false;
-            this.txtMdTaxOld.OLTShowAsLabel = false;
-            this.txtMdTaxOld.OLTText = "0";
-            this.txtMdTaxOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdTaxOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtMdTaxOld.OLTUpperCase = false;
+            this.txtMdTaxOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdTaxOld.JALVOTIXErrorFlag = 0;
+            this.txtMdTaxOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdTaxOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtMdTaxOld.JALVOTIXReadOnly = false;
+            this.txtMdTaxOld.JALVOTIXShowAsLabel = false;
+            this.txtMdTaxOld.JALVOTIXText = "0";
+            this.txtMdTaxOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdTaxOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtMdTaxOld.JALVOTIXUpperCase = false;
             this.txtMdTaxOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdTaxOld.TabIndex = 5;
             // 
@@ -1149,16 +1149,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdElrevanExemptionOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdElrevanExemptionOld.Location = new System.Drawing.Point(335, 153);
             this.txtMdElrevanExemptionOld.Name = "txtMdElrevanExemptionOld";
-            this.txtMdElrevanExemptionOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdElrevanExemptionOld.OLTErrorFlag = 0;
-            this.txtMdElrevanExemptionOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdElrevanExemptionOld.OLTMaxlength = ((short)(12));
-            this.txtMdElrevanExemptionOld.OLTReadOnly = false;
-            this.txtMdElrevanExemptionOld.OLTShowAsLabel = false;
-            this.txtMdElrevanExemptionOld.OLTText = "0";
-            this.txtMdElrevanExemptionOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdElrevanExemptionOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtMdElrevanExemptionOld.OLTUpperCase = false;
+            this.txtMdElrevanExemptionOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdElrevanExemptionOld.JALVOTIXErrorFlag = 0;
+            this.txtMdElrevanExemptionOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdElrevanExemptionOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtMdElrevanExemptionOld.JALVOTIXReadOnly = false;
+            this.txtMdElrevanExemptionOld.JALVOTIXShowAsLabel = false;
+            this.txtMdElrevanExemptionOld.JALVOTIXText = "0";
+            this.txtMdElrevanExemptionOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdElrevanExemptionOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtMdElrevanExemptionOld.JALVOTIXUpperCase = false;
             this.txtMdElrevanExemptionOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdElrevanExemptionOld.TabIndex = 4;
             // 
@@ -1178,16 +1178,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdStandardDecOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdStandardDecOld.Location = new System.Drawing.Point(332, 1);
             this.txtMdStandardDecOld.Name = "txtMdStandardDecOld";
-            this.txtMdStandardDecOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdStandardDecOld.OLTErrorFlag = 0;
-            this.txtMdStandardDecOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdStandardDecOld.OLTMaxlength = ((short)(11));
-            this.txtMdStandardDecOld.OLTReadOnly = false;
-            this.txtMdStandardDecOld.OLTShowAsLabel = false;
-            this.txtMdStandardDecOld.OLTText = "0";
-            this.txtMdStandardDecOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdStandardDecOld.OLTTextBoxType = OLTTextControl.TextBoxType.IntegerType;
-            this.txtMdStandardDecOld.OLTUpperCase = false;
+            this.txtMdStandardDecOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdStandardDecOld.JALVOTIXErrorFlag = 0;
+            this.txtMdStandardDecOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdStandardDecOld.JALVOTIXMaxlength = ((short)(11));
+            this.txtMdStandardDecOld.JALVOTIXReadOnly = false;
+            this.txtMdStandardDecOld.JALVOTIXShowAsLabel = false;
+            this.txtMdStandardDecOld.JALVOTIXText = "0";
+            this.txtMdStandardDecOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdStandardDecOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerType;
+            this.txtMdStandardDecOld.JALVOTIXUpperCase = false;
             this.txtMdStandardDecOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdStandardDecOld.TabIndex = 0;
             // 
@@ -1207,16 +1207,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdSubIncomeOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdSubIncomeOld.Location = new System.Drawing.Point(335, 103);
             this.txtMdSubIncomeOld.Name = "txtMdSubIncomeOld";
-            this.txtMdSubIncomeOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdSubIncomeOld.OLTErrorFlag = 0;
-            this.txtMdSubIncomeOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdSubIncomeOld.OLTMaxlength = ((short)(11));
-            this.txtMdSubIncomeOld.OLTReadOnly = false;
-            this.txtMdSubIncomeOld.OLTShowAsLabel = false;
-            this.txtMdSubIncomeOld.OLTText = "0";
-            this.txtMdSubIncomeOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdSubIncomeOld.OLTTextBoxType = OLTTextControl.TextBoxType.IntegerType;
-            this.txtMdSubIncomeOld.OLTUpperCase = false;
+            this.txtMdSubIncomeOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdSubIncomeOld.JALVOTIXErrorFlag = 0;
+            this.txtMdSubIncomeOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdSubIncomeOld.JALVOTIXMaxlength = ((short)(11));
+            this.txtMdSubIncomeOld.JALVOTIXReadOnly = false;
+            this.txtMdSubIncomeOld.JALVOTIXShowAsLabel = false;
+            this.txtMdSubIncomeOld.JALVOTIXText = "0";
+            this.txtMdSubIncomeOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdSubIncomeOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerType;
+            this.txtMdSubIncomeOld.JALVOTIXUpperCase = false;
             this.txtMdSubIncomeOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdSubIncomeOld.TabIndex = 2;
             // 
@@ -1236,16 +1236,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdTotalAdditionOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdTotalAdditionOld.Location = new System.Drawing.Point(335, 78);
             this.txtMdTotalAdditionOld.Name = "txtMdTotalAdditionOld";
-            this.txtMdTotalAdditionOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdTotalAdditionOld.OLTErrorFlag = 0;
-            this.txtMdTotalAdditionOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdTotalAdditionOld.OLTMaxlength = ((short)(11));
-            this.txtMdTotalAdditionOld.OLTReadOnly = false;
-            this.txtMdTotalAdditionOld.OLTShowAsLabel = false;
-            this.txtMdTotalAdditionOld.OLTText = "0";
-            this.txtMdTotalAdditionOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdTotalAdditionOld.OLTTextBoxType = OLTTextControl.TextBoxType.IntegerType;
-            this.txtMdTotalAdditionOld.OLTUpperCase = false;
+            this.txtMdTotalAdditionOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdTotalAdditionOld.JALVOTIXErrorFlag = 0;
+            this.txtMdTotalAdditionOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdTotalAdditionOld.JALVOTIXMaxlength = ((short)(11));
+            this.txtMdTotalAdditionOld.JALVOTIXReadOnly = false;
+            this.txtMdTotalAdditionOld.JALVOTIXShowAsLabel = false;
+            this.txtMdTotalAdditionOld.JALVOTIXText = "0";
+            this.txtMdTotalAdditionOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdTotalAdditionOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerType;
+            this.txtMdTotalAdditionOld.JALVOTIXUpperCase = false;
             this.txtMdTotalAdditionOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdTotalAdditionOld.TabIndex = 1;
             // 
@@ -1265,16 +1265,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdAdjIncomeOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdAdjIncomeOld.Location = new System.Drawing.Point(335, 53);
             this.txtMdAdjIncomeOld.Name = "txtMdAdjIncomeOld";
-            this.txtMdAdjIncomeOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdAdjIncomeOld.OLTErrorFlag = 0;
-            this.txtMdAdjIncomeOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdAdjIncomeOld.OLTMaxlength = ((short)(11));
-            this.txtMdAdjIncomeOld.OLTReadOnly = false;
-            this.txtMdAdjIncomeOld.OLTShowAsLabel = false;
-            this.txtMdAdjIncomeOld.OLTText = "0";
-            this.txtMdAdjIncomeOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdAdjIncomeOld.OLTTextBoxType = OLTTextControl.TextBoxType.IntegerType;
-            this.txtMdAdjIncomeOld.OLTUpperCase = false;
+            this.txtMdAdjIncomeOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdAdjIncomeOld.JALVOTIXErrorFlag = 0;
+            this.txtMdAdjIncomeOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdAdjIncomeOld.JALVOTIXMaxlength = ((short)(11));
+            this.txtMdAdjIncomeOld.JALVOTIXReadOnly = false;
+            this.txtMdAdjIncomeOld.JALVOTIXShowAsLabel = false;
+            this.txtMdAdjIncomeOld.JALVOTIXText = "0";
+            this.txtMdAdjIncomeOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdAdjIncomeOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerType;
+            this.txtMdAdjIncomeOld.JALVOTIXUpperCase = false;
             this.txtMdAdjIncomeOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdAdjIncomeOld.TabIndex = 0;
             // 
@@ -1659,16 +1659,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMdItemizedDecOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMdItemizedDecOld.Location = new System.Drawing.Point(332, 4);
             this.txtMdItemizedDecOld.Name = "txtMdItemizedDecOld";
-            this.txtMdItemizedDecOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMdItemizedDecOld.OLTErrorFlag = 0;
-            this.txtMdItemizedDecOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMdItemizedDecOld.OLTMaxlength = ((short)(11));
-            this.txtMdItemizedDecOld.OLTReadOnly = false;
-            this.txtMdItemizedDecOld.OLTShowAsLabel = false;
-            this.txtMdItemizedDecOld.OLTText = "0";
-            this.txtMdItemizedDecOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdItemizedDecOld.OLTTextBoxType = OLTTextControl.TextBoxType.IntegerType;
-            this.txtMdItemizedDecOld.OLTUpperCase = false;
+            this.txtMdItemizedDecOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMdItemizedDecOld.JALVOTIXErrorFlag = 0;
+            this.txtMdItemizedDecOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMdItemizedDecOld.JALVOTIXMaxlength = ((short)(11));
+            this.txtMdItemizedDecOld.JALVOTIXReadOnly = false;
+            this.txtMdItemizedDecOld.JALVOTIXShowAsLabel = false;
+            this.txtMdItemizedDecOld.JALVOTIXText = "0";
+            this.txtMdItemizedDecOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMdItemizedDecOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerType;
+            this.txtMdItemizedDecOld.JALVOTIXUpperCase = false;
             this.txtMdItemizedDecOld.Size = new System.Drawing.Size(105, 19);
             this.txtMdItemizedDecOld.TabIndex = 785;
             // 
@@ -1733,16 +1733,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtTaxesupaidOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTaxesupaidOld.Location = new System.Drawing.Point(332, 33);
             this.txtTaxesupaidOld.Name = "txtTaxesupaidOld";
-            this.txtTaxesupaidOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtTaxesupaidOld.OLTErrorFlag = 0;
-            this.txtTaxesupaidOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtTaxesupaidOld.OLTMaxlength = ((short)(12));
-            this.txtTaxesupaidOld.OLTReadOnly = false;
-            this.txtTaxesupaidOld.OLTShowAsLabel = false;
-            this.txtTaxesupaidOld.OLTText = "0";
-            this.txtTaxesupaidOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTaxesupaidOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtTaxesupaidOld.OLTUpperCase = false;
+            this.txtTaxesupaidOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtTaxesupaidOld.JALVOTIXErrorFlag = 0;
+            this.txtTaxesupaidOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtTaxesupaidOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtTaxesupaidOld.JALVOTIXReadOnly = false;
+            this.txtTaxesupaidOld.JALVOTIXShowAsLabel = false;
+            this.txtTaxesupaidOld.JALVOTIXText = "0";
+            this.txtTaxesupaidOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtTaxesupaidOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtTaxesupaidOld.JALVOTIXUpperCase = false;
             this.txtTaxesupaidOld.Size = new System.Drawing.Size(105, 19);
             this.txtTaxesupaidOld.TabIndex = 1;
             // 
@@ -1794,16 +1794,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtIntupaidOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtIntupaidOld.Location = new System.Drawing.Point(332, 58);
             this.txtIntupaidOld.Name = "txtIntupaidOld";
-            this.txtIntupaidOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtIntupaidOld.OLTErrorFlag = 0;
-            this.txtIntupaidOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtIntupaidOld.OLTMaxlength = ((short)(12));
-            this.txtIntupaidOld.OLTReadOnly = false;
-            this.txtIntupaidOld.OLTShowAsLabel = false;
-            this.txtIntupaidOld.OLTText = "0";
-            this.txtIntupaidOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtIntupaidOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtIntupaidOld.OLTUpperCase = false;
+            this.txtIntupaidOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtIntupaidOld.JALVOTIXErrorFlag = 0;
+            this.txtIntupaidOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtIntupaidOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtIntupaidOld.JALVOTIXReadOnly = false;
+            this.txtIntupaidOld.JALVOTIXShowAsLabel = false;
+            this.txtIntupaidOld.JALVOTIXText = "0";
+            this.txtIntupaidOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtIntupaidOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtIntupaidOld.JALVOTIXUpperCase = false;
             this.txtIntupaidOld.Size = new System.Drawing.Size(105, 19);
             this.txtIntupaidOld.TabIndex = 2;
             // 
@@ -1855,16 +1855,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtGiftstocharOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGiftstocharOld.Location = new System.Drawing.Point(332, 83);
             this.txtGiftstocharOld.Name = "txtGiftstocharOld";
-            this.txtGiftstocharOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtGiftstocharOld.OLTErrorFlag = 0;
-            this.txtGiftstocharOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtGiftstocharOld.OLTMaxlength = ((short)(12));
-            this.txtGiftstocharOld.OLTReadOnly = false;
-            this.txtGiftstocharOld.OLTShowAsLabel = false;
-            this.txtGiftstocharOld.OLTText = "0";
-            this.txtGiftstocharOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGiftstocharOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtGiftstocharOld.OLTUpperCase = false;
+            this.txtGiftstocharOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtGiftstocharOld.JALVOTIXErrorFlag = 0;
+            this.txtGiftstocharOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtGiftstocharOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtGiftstocharOld.JALVOTIXReadOnly = false;
+            this.txtGiftstocharOld.JALVOTIXShowAsLabel = false;
+            this.txtGiftstocharOld.JALVOTIXText = "0";
+            this.txtGiftstocharOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtGiftstocharOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtGiftstocharOld.JALVOTIXUpperCase = false;
             this.txtGiftstocharOld.Size = new System.Drawing.Size(105, 19);
             this.txtGiftstocharOld.TabIndex = 3;
             // 
@@ -1916,16 +1916,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtCasualTheftLossOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCasualTheftLossOld.Location = new System.Drawing.Point(332, 108);
             this.txtCasualTheftLossOld.Name = "txtCasualTheftLossOld";
-            this.txtCasualTheftLossOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtCasualTheftLossOld.OLTErrorFlag = 0;
-            this.txtCasualTheftLossOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtCasualTheftLossOld.OLTMaxlength = ((short)(12));
-            this.txtCasualTheftLossOld.OLTReadOnly = false;
-            this.txtCasualTheftLossOld.OLTShowAsLabel = false;
-            this.txtCasualTheftLossOld.OLTText = "0";
-            this.txtCasualTheftLossOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCasualTheftLossOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtCasualTheftLossOld.OLTUpperCase = false;
+            this.txtCasualTheftLossOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCasualTheftLossOld.JALVOTIXErrorFlag = 0;
+            this.txtCasualTheftLossOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtCasualTheftLossOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtCasualTheftLossOld.JALVOTIXReadOnly = false;
+            this.txtCasualTheftLossOld.JALVOTIXShowAsLabel = false;
+            this.txtCasualTheftLossOld.JALVOTIXText = "0";
+            this.txtCasualTheftLossOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCasualTheftLossOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtCasualTheftLossOld.JALVOTIXUpperCase = false;
             this.txtCasualTheftLossOld.Size = new System.Drawing.Size(105, 19);
             this.txtCasualTheftLossOld.TabIndex = 4;
             // 
@@ -1977,16 +1977,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtOtherdedamtOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherdedamtOld.Location = new System.Drawing.Point(332, 133);
             this.txtOtherdedamtOld.Name = "txtOtherdedamtOld";
-            this.txtOtherdedamtOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherdedamtOld.OLTErrorFlag = 0;
-            this.txtOtherdedamtOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtOtherdedamtOld.OLTMaxlength = ((short)(12));
-            this.txtOtherdedamtOld.OLTReadOnly = false;
-            this.txtOtherdedamtOld.OLTShowAsLabel = false;
-            this.txtOtherdedamtOld.OLTText = "0";
-            this.txtOtherdedamtOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOtherdedamtOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtOtherdedamtOld.OLTUpperCase = false;
+            this.txtOtherdedamtOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherdedamtOld.JALVOTIXErrorFlag = 0;
+            this.txtOtherdedamtOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtOtherdedamtOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtOtherdedamtOld.JALVOTIXReadOnly = false;
+            this.txtOtherdedamtOld.JALVOTIXShowAsLabel = false;
+            this.txtOtherdedamtOld.JALVOTIXText = "0";
+            this.txtOtherdedamtOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOtherdedamtOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtOtherdedamtOld.JALVOTIXUpperCase = false;
             this.txtOtherdedamtOld.Size = new System.Drawing.Size(105, 19);
             this.txtOtherdedamtOld.TabIndex = 5;
             // 
@@ -2038,16 +2038,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtTotitemdedOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotitemdedOld.Location = new System.Drawing.Point(332, 158);
             this.txtTotitemdedOld.Name = "txtTotitemdedOld";
-            this.txtTotitemdedOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtTotitemdedOld.OLTErrorFlag = 0;
-            this.txtTotitemdedOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtTotitemdedOld.OLTMaxlength = ((short)(12));
-            this.txtTotitemdedOld.OLTReadOnly = false;
-            this.txtTotitemdedOld.OLTShowAsLabel = false;
-            this.txtTotitemdedOld.OLTText = "0";
-            this.txtTotitemdedOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTotitemdedOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtTotitemdedOld.OLTUpperCase = false;
+            this.txtTotitemdedOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtTotitemdedOld.JALVOTIXErrorFlag = 0;
+            this.txtTotitemdedOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtTotitemdedOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtTotitemdedOld.JALVOTIXReadOnly = false;
+            this.txtTotitemdedOld.JALVOTIXShowAsLabel = false;
+            this.txtTotitemdedOld.JALVOTIXText = "0";
+            this.txtTotitemdedOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtTotitemdedOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtTotitemdedOld.JALVOTIXUpperCase = false;
             this.txtTotitemdedOld.Size = new System.Drawing.Size(105, 19);
             this.txtTotitemdedOld.TabIndex = 6;
             // 
@@ -2099,16 +2099,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtStlocinctaxOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtStlocinctaxOld.Location = new System.Drawing.Point(332, 183);
             this.txtStlocinctaxOld.Name = "txtStlocinctaxOld";
-            this.txtStlocinctaxOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtStlocinctaxOld.OLTErrorFlag = 0;
-            this.txtStlocinctaxOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtStlocinctaxOld.OLTMaxlength = ((short)(12));
-            this.txtStlocinctaxOld.OLTReadOnly = false;
-            this.txtStlocinctaxOld.OLTShowAsLabel = false;
-            this.txtStlocinctaxOld.OLTText = "0";
-            this.txtStlocinctaxOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtStlocinctaxOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtStlocinctaxOld.OLTUpperCase = false;
+            this.txtStlocinctaxOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtStlocinctaxOld.JALVOTIXErrorFlag = 0;
+            this.txtStlocinctaxOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtStlocinctaxOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtStlocinctaxOld.JALVOTIXReadOnly = false;
+            this.txtStlocinctaxOld.JALVOTIXShowAsLabel = false;
+            this.txtStlocinctaxOld.JALVOTIXText = "0";
+            this.txtStlocinctaxOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtStlocinctaxOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtStlocinctaxOld.JALVOTIXUpperCase = false;
             this.txtStlocinctaxOld.Size = new System.Drawing.Size(105, 19);
             this.txtStlocinctaxOld.TabIndex = 7;
             // 
@@ -2160,16 +2160,16 @@ namespace NorsaVo.ZentaNex.MD {
             this.txtMedExpOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMedExpOld.Location = new System.Drawing.Point(332, 8);
             this.txtMedExpOld.Name = "txtMedExpOld";
-            this.txtMedExpOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMedExpOld.OLTErrorFlag = 0;
-            this.txtMedExpOld.OLTInitialValue = OLTTextControl.InitialValueType.Zeroes;
-            this.txtMedExpOld.OLTMaxlength = ((short)(12));
-            this.txtMedExpOld.OLTReadOnly = false;
-            this.txtMedExpOld.OLTShowAsLabel = false;
-            this.txtMedExpOld.OLTText = "0";
-            this.txtMedExpOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMedExpOld.OLTTextBoxType = OLTTextControl.TextBoxType.AmountType;
-            this.txtMedExpOld.OLTUpperCase = false;
+            this.txtMedExpOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMedExpOld.JALVOTIXErrorFlag = 0;
+            this.txtMedExpOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeroes;
+            this.txtMedExpOld.JALVOTIXMaxlength = ((short)(12));
+            this.txtMedExpOld.JALVOTIXReadOnly = false;
+            this.txtMedExpOld.JALVOTIXShowAsLabel = false;
+            this.txtMedExpOld.JALVOTIXText = "0";
+            this.txtMedExpOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMedExpOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountType;
+            this.txtMedExpOld.JALVOTIXUpperCase = false;
             this.txtMedExpOld.Size = new System.Drawing.Size(105, 19);
             this.txtMedExpOld.TabIndex = 0;
             // 
@@ -2344,48 +2344,48 @@ namespace NorsaVo.ZentaNex.MD {
         }
         private System.Windows.Forms.Panel pnlItemized;
         private System.Windows.Forms.Label label3;
-        private OLTTextControl.OLTTxtBox txtMdItemizedDecOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdItemizedDecOld;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label lblMdItemizedDecNew;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Panel pnlStandard;
         private System.Windows.Forms.Label label6;
-        private OLTTextControl.OLTTxtBox txtTaxesupaidOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtTaxesupaidOld;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label lblTaxesupaidNew;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label11;
-        private OLTTextControl.OLTTxtBox txtIntupaidOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtIntupaidOld;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label lblIntupaidNew;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label15;
-        private OLTTextControl.OLTTxtBox txtGiftstocharOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGiftstocharOld;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Label lblGiftstocharNew;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label19;
-        private OLTTextControl.OLTTxtBox txtCasualTheftLossOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCasualTheftLossOld;
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.Label lblCasualTheftLossNew;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Label label23;
-        private OLTTextControl.OLTTxtBox txtOtherdedamtOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherdedamtOld;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label lblOtherdedamtNew;
         private System.Windows.Forms.Label label26;
         private System.Windows.Forms.Label label27;
-        private OLTTextControl.OLTTxtBox txtTotitemdedOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtTotitemdedOld;
         private System.Windows.Forms.Label label28;
         private System.Windows.Forms.Label lblTotitemdedNew;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.Label label31;
-        private OLTTextControl.OLTTxtBox txtStlocinctaxOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtStlocinctaxOld;
         private System.Windows.Forms.Label label32;
         private System.Windows.Forms.Label lblStlocinctaxNew;
         private System.Windows.Forms.Label label34;
         private System.Windows.Forms.Label label9;
-        private OLTTextControl.OLTTxtBox txtMedExpOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMedExpOld;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label lblMedExpNew;
         private System.Windows.Forms.Label label21;

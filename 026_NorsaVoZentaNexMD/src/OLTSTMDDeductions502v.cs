@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor warningFRM = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warningFRM = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningFRM.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

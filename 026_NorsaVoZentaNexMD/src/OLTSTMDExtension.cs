@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.MD
             Width = 601; Height = 800;
             BraneNo.gstrControlName = Name;
 
-            ContextMenuStrip OLTMenu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip OLTMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             ContextMenuStrip = OLTMenu;
 
             //Days left until April 15 of the filing year
@@ -80,10 +80,10 @@ namespace NorsaVo.ZentaNex.MD
                         rdoMD502EAccType.CheckedIndex = 1;
                     }
                     
-                    txtMD502Eroutnbr.OLTText = dtBankData.Rows[0]["md_ext_routing_nbr"].ToString();
-                    txtMD502Eaccnbr.OLTText = dtBankData.Rows[0]["md_ext_account_nbr"].ToString();
-                    txtMD502Eretyperoutnbr.OLTText = dtBankData.Rows[0]["md_ext_routing_nbr"].ToString();
-                    txtMD502Eretypeaccnbr.OLTText = dtBankData.Rows[0]["md_ext_account_nbr"].ToString();
+                    txtMD502Eroutnbr.JALVOTIXText = dtBankData.Rows[0]["md_ext_routing_nbr"].ToString();
+                    txtMD502Eaccnbr.JALVOTIXText = dtBankData.Rows[0]["md_ext_account_nbr"].ToString();
+                    txtMD502Eretyperoutnbr.JALVOTIXText = dtBankData.Rows[0]["md_ext_routing_nbr"].ToString();
+                    txtMD502Eretypeaccnbr.JALVOTIXText = dtBankData.Rows[0]["md_ext_account_nbr"].ToString();
                     cboMD502Ewithmonth.Value = dtBankData.Rows[0]["md_ext_ewmonth"].ToString();
                     cboMD502Ewithday.Value = dtBankData.Rows[0]["md_ext_ewday"].ToString();
                     cboMD502Ewithyear.Value = dtBankData.Rows[0]["md_ext_ewyear"].ToString();
@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.MD
             }
             catch (Exception exOLTMsg)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
             }
 
             BraneNo.gstrRegionName = "OLTMDExtensionPaymentRetrive";
@@ -100,15 +100,15 @@ namespace NorsaVo.ZentaNex.MD
                 dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select md_inctax,md_taxwithheld,md_estimate_payments,md_allow_taxcredit,md_ext_efile_ind from md_extension");
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtMD502EIncTax.OLTText = dtResData.Rows[0]["md_inctax"].ToString();
-                    txtMD502ETaxWithheld.OLTText = dtResData.Rows[0]["md_taxwithheld"].ToString();
-                    txtMD502EEstPay.OLTText = dtResData.Rows[0]["md_estimate_payments"].ToString();
-                    txtMD502EAllTaxCdt.OLTText = dtResData.Rows[0]["md_allow_taxcredit"].ToString();
+                    txtMD502EIncTax.JALVOTIXText = dtResData.Rows[0]["md_inctax"].ToString();
+                    txtMD502ETaxWithheld.JALVOTIXText = dtResData.Rows[0]["md_taxwithheld"].ToString();
+                    txtMD502EEstPay.JALVOTIXText = dtResData.Rows[0]["md_estimate_payments"].ToString();
+                    txtMD502EAllTaxCdt.JALVOTIXText = dtResData.Rows[0]["md_allow_taxcredit"].ToString();
                 }
             }
             catch (Exception exOLTMsg)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
             }
 
             this.AutoScroll = false;
@@ -203,13 +203,13 @@ namespace NorsaVo.ZentaNex.MD
         {
 
             //Update Data for State Banking
-                if (txtMD502ETaxWithheld.OLTText != "" || txtMD502EEstPay.OLTText != "" || txtMD502EIncTax.OLTText != "" || txtMD502EIncTax.OLTText != "")
+                if (txtMD502ETaxWithheld.JALVOTIXText != "" || txtMD502EEstPay.JALVOTIXText != "" || txtMD502EIncTax.JALVOTIXText != "" || txtMD502EIncTax.JALVOTIXText != "")
                 {
-                    md_tot_paycredit = (BraneNo.FormatAmount(txtMD502ETaxWithheld.OLTText) +
-                        BraneNo.FormatAmount(txtMD502EEstPay.OLTText) +
-                        BraneNo.FormatAmount(txtMD502EAllTaxCdt.OLTText));
+                    md_tot_paycredit = (BraneNo.FormatAmount(txtMD502ETaxWithheld.JALVOTIXText) +
+                        BraneNo.FormatAmount(txtMD502EEstPay.JALVOTIXText) +
+                        BraneNo.FormatAmount(txtMD502EAllTaxCdt.JALVOTIXText));
 
-                    md_taxdue = (BraneNo.FormatAmount(txtMD502EIncTax.OLTText) - md_tot_paycredit);
+                    md_taxdue = (BraneNo.FormatAmount(txtMD502EIncTax.JALVOTIXText) - md_tot_paycredit);
                 }
             ValidateInputs("ALL");
             if (!blnErrFlag)
@@ -221,8 +221,8 @@ namespace NorsaVo.ZentaNex.MD
                     {
                         string strMD502EBanking = "update md_extension_banking set";
                         strMD502EBanking += " md_ext_account_type='" + (rdoMD502EAccType.Value) + "'";
-                        strMD502EBanking += ",md_ext_routing_nbr='" + txtMD502Eroutnbr.OLTText + "'";
-                        strMD502EBanking += ",md_ext_account_nbr='" + txtMD502Eaccnbr.OLTText + "'";
+                        strMD502EBanking += ",md_ext_routing_nbr='" + txtMD502Eroutnbr.JALVOTIXText + "'";
+                        strMD502EBanking += ",md_ext_account_nbr='" + txtMD502Eaccnbr.JALVOTIXText + "'";
                         
                         if (lblStateWarning.Visible == false)
                         {
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 catch (Exception exOLTMsg)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
                 }
 
                 //Update Data for Payment Voucher
@@ -253,16 +253,16 @@ namespace NorsaVo.ZentaNex.MD
                 try
                 {
                     NorsaVo.TalviRel.XMLConnect.XMLQuery("update md_extension set" +
-                        " md_inctax='" + txtMD502EIncTax.OLTText + "'" +
-                        ",md_taxwithheld='" + txtMD502ETaxWithheld.OLTText + "'" +
-                        ",md_estimate_payments='" + txtMD502EEstPay.OLTText + "'" +
-                        ",md_allow_taxcredit='" + txtMD502EAllTaxCdt.OLTText + "'" +
+                        " md_inctax='" + txtMD502EIncTax.JALVOTIXText + "'" +
+                        ",md_taxwithheld='" + txtMD502ETaxWithheld.JALVOTIXText + "'" +
+                        ",md_estimate_payments='" + txtMD502EEstPay.JALVOTIXText + "'" +
+                        ",md_allow_taxcredit='" + txtMD502EAllTaxCdt.JALVOTIXText + "'" +
                         ",md_tot_paycredit='" + md_tot_paycredit.ToString() + "'" +
                         ",md_taxdue='" + md_taxdue.ToString() + "'");
                 }
                 catch (Exception exOLTMsg)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
                 }
             }
             XMLConnect.manageSessionHistory("INSERT", Name, "MD"); CalculateRefundMeter();
@@ -296,13 +296,13 @@ namespace NorsaVo.ZentaNex.MD
                         if ((cboMD502Ewithyear.SelectedIndex == -1) || (cboMD502Ewithyear.SelectedIndex == 0))
                         {
                             errproSummarySec.SetError(cboMD502Ewithyear, BraneNo.getErrorMessage("YearErr"));
-                            cboMD502Ewithyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMD502Ewithyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         else if ((BraneNo.FormatInt(cboMD502Ewithyear.Value.ToString()) < (BraneNo.TaxYear - 1)) || (BraneNo.FormatInt(cboMD502Ewithyear.Value.ToString()) > (BraneNo.TaxYear + 1)))
                         {
                             errproSummarySec.SetError(cboMD502Ewithyear, BraneNo.getErrorMessage("YearErr"));
-                            cboMD502Ewithyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMD502Ewithyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
 
@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.MD
                         if ((cboMD502Ewithmonth.SelectedIndex == -1) || (cboMD502Ewithmonth.SelectedIndex == 0))
                         {
                             errproSummarySec.SetError(cboMD502Ewithmonth, BraneNo.getErrorMessage("MonthErr"));
-                            cboMD502Ewithmonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMD502Ewithmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
 
@@ -324,7 +324,7 @@ namespace NorsaVo.ZentaNex.MD
                         if ((cboMD502Ewithday.SelectedIndex == -1) || (cboMD502Ewithday.SelectedIndex == 0))
                         {
                             errproSummarySec.SetError(cboMD502Ewithday, BraneNo.getErrorMessage("DayErr"));
-                            cboMD502Ewithday.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMD502Ewithday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
 
@@ -351,13 +351,13 @@ namespace NorsaVo.ZentaNex.MD
                             if ((cboMD502Ewithyear.SelectedIndex == -1) || (cboMD502Ewithyear.SelectedIndex == 0))
                             {
                                 errproSummarySec.SetError(cboMD502Ewithyear, BraneNo.getErrorMessage("YearErr"));
-                                cboMD502Ewithyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboMD502Ewithyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                             }
                             else
                             {
                                 errproSummarySec.SetError(cboMD502Ewithday, BraneNo.getErrorMessage("DateErr"));
-                                cboMD502Ewithday.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboMD502Ewithday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                             }
                             blnErrFlag = true;
@@ -372,9 +372,9 @@ namespace NorsaVo.ZentaNex.MD
                             if ((BraneNo.NumofDays(tdd, tmm, tyy, intmm, intdd, intyy)) < 0)
                             {
                                 errproSummarySec.SetError(cboMD502Ewithyear, "Payment draft date should be greater than or current date");
-                                cboMD502Ewithday.BackColor = BraneNo.OLTErrColor;
-                                cboMD502Ewithyear.BackColor = BraneNo.OLTErrColor;
-                                cboMD502Ewithmonth.BackColor = BraneNo.OLTErrColor;
+                                cboMD502Ewithday.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboMD502Ewithyear.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboMD502Ewithmonth.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                         }
@@ -384,9 +384,9 @@ namespace NorsaVo.ZentaNex.MD
                             errproSummarySec.SetError(cboMD502Ewithday, "Please select a date on or before  April-15-" + (BraneNo.TaxYear + 1));
                             errproSummarySec.SetError(cboMD502Ewithyear, "Please select a date on or before  April-15-" + (BraneNo.TaxYear + 1));
                             errproSummarySec.SetError(cboMD502Ewithmonth, "Please select a date on or before  April-15-" + (BraneNo.TaxYear + 1));
-                            cboMD502Ewithday.BackColor = BraneNo.OLTErrColor;
-                            cboMD502Ewithyear.BackColor = BraneNo.OLTErrColor;
-                            cboMD502Ewithmonth.BackColor = BraneNo.OLTErrColor;
+                            cboMD502Ewithday.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMD502Ewithyear.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMD502Ewithmonth.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -394,40 +394,40 @@ namespace NorsaVo.ZentaNex.MD
                     // -----MD Routing--------------	
                     this.txtMD502Eroutnbr.txtData.BackColor = System.Drawing.Color.White;
                     this.errproSummarySec.SetError(txtMD502Eroutnbr, "");
-                    this.txtMD502Eroutnbr.OLTErrorFlag = 0;
+                    this.txtMD502Eroutnbr.JALVOTIXErrorFlag = 0;
 
-                    if (this.txtMD502Eroutnbr.OLTText.Length != 9)
+                    if (this.txtMD502Eroutnbr.JALVOTIXText.Length != 9)
                     {
                         this.errproSummarySec.SetError(txtMD502Eroutnbr, BraneNo.getErrorMessage("RouteErr"));
-                        this.txtMD502Eroutnbr.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtMD502Eroutnbr.OLTErrorFlag = 1;
+                        this.txtMD502Eroutnbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtMD502Eroutnbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
 
-                    if (this.txtMD502Eroutnbr.OLTText.Length == 9)
+                    if (this.txtMD502Eroutnbr.JALVOTIXText.Length == 9)
                     {
                         this.txtMD502Eroutnbr.txtData.BackColor = System.Drawing.Color.White;
                         this.errproSummarySec.SetError(txtMD502Eroutnbr, "");
-                        this.txtMD502Eroutnbr.OLTErrorFlag = 0;
+                        this.txtMD502Eroutnbr.JALVOTIXErrorFlag = 0;
 
-                        if (!BraneNo.IsValidRTN(this.txtMD502Eroutnbr.OLTText) || System.Convert.ToInt32(this.txtMD502Eroutnbr.OLTText.ToString().Substring(0, 2)) == 0)
+                        if (!BraneNo.IsValidRTN(this.txtMD502Eroutnbr.JALVOTIXText) || System.Convert.ToInt32(this.txtMD502Eroutnbr.JALVOTIXText.ToString().Substring(0, 2)) == 0)
                         {
                             this.errproSummarySec.SetError(txtMD502Eroutnbr, BraneNo.getErrorMessage("RouteErr"));
-                            this.txtMD502Eroutnbr.txtData.BackColor = BraneNo.OLTErrColor;
-                            this.txtMD502Eroutnbr.OLTErrorFlag = 1;
+                            this.txtMD502Eroutnbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.txtMD502Eroutnbr.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
                     }
 
-                    if (this.txtMD502Eroutnbr.OLTText != this.txtMD502Eretyperoutnbr.OLTText)
+                    if (this.txtMD502Eroutnbr.JALVOTIXText != this.txtMD502Eretyperoutnbr.JALVOTIXText)
                     {
                         this.txtMD502Eretyperoutnbr.txtData.BackColor = System.Drawing.Color.White;
                         this.errproSummarySec.SetError(txtMD502Eretyperoutnbr, "");
-                        this.txtMD502Eretyperoutnbr.OLTErrorFlag = 0;
+                        this.txtMD502Eretyperoutnbr.JALVOTIXErrorFlag = 0;
 
                         this.errproSummarySec.SetError(txtMD502Eretyperoutnbr, BraneNo.getErrorMessage("RouteErr"));
-                        this.txtMD502Eretyperoutnbr.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtMD502Eretyperoutnbr.OLTErrorFlag = 1;
+                        this.txtMD502Eretyperoutnbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtMD502Eretyperoutnbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
 
@@ -437,48 +437,48 @@ namespace NorsaVo.ZentaNex.MD
                     if (this.rdoMD502EAccType.CheckedIndex == -1)
                     {
                         this.errproSummarySec.SetError(rdoMD502EAccType, "Please Select a Valid Account Type");
-                        this.rdoMD502EAccType.BackColor = BraneNo.OLTErrColor;
+                        this.rdoMD502EAccType.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     // -----Acc Number--------------
                     this.txtMD502Eaccnbr.txtData.BackColor = System.Drawing.Color.White;
                     this.errproSummarySec.SetError(txtMD502Eaccnbr, "");
-                    this.txtMD502Eaccnbr.OLTErrorFlag = 0;
+                    this.txtMD502Eaccnbr.JALVOTIXErrorFlag = 0;
 
                     this.txtMD502Eretypeaccnbr.txtData.BackColor = System.Drawing.Color.White;
                     this.errproSummarySec.SetError(txtMD502Eretypeaccnbr, "");
-                    this.txtMD502Eretypeaccnbr.OLTErrorFlag = 0;
+                    this.txtMD502Eretypeaccnbr.JALVOTIXErrorFlag = 0;
 
-                    if (this.txtMD502Eaccnbr.OLTText.Trim() != this.txtMD502Eretypeaccnbr.OLTText.Trim())
+                    if (this.txtMD502Eaccnbr.JALVOTIXText.Trim() != this.txtMD502Eretypeaccnbr.JALVOTIXText.Trim())
                     {
                         this.errproSummarySec.SetError(txtMD502Eretypeaccnbr, BraneNo.getErrorMessage("AcctErr"));
-                        this.txtMD502Eretypeaccnbr.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtMD502Eretypeaccnbr.OLTErrorFlag = 1;
+                        this.txtMD502Eretypeaccnbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtMD502Eretypeaccnbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
 
-                    if (this.txtMD502Eaccnbr.OLTText.Trim() == "" || this.txtMD502Eaccnbr.OLTText.Trim().Length > 17)
+                    if (this.txtMD502Eaccnbr.JALVOTIXText.Trim() == "" || this.txtMD502Eaccnbr.JALVOTIXText.Trim().Length > 17)
                     {
                         this.errproSummarySec.SetError(txtMD502Eaccnbr, BraneNo.getErrorMessage("AcctErr"));
-                        this.txtMD502Eaccnbr.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtMD502Eaccnbr.OLTErrorFlag = 1;
+                        this.txtMD502Eaccnbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtMD502Eaccnbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         return;
                     }
 
                 }
-                else if ((txtMD502Eroutnbr.OLTText.Length > 0 || txtMD502Eaccnbr.OLTText.Trim().Length > 0 || ((cboMD502Ewithday.SelectedIndex > 0 || cboMD502Ewithyear.SelectedIndex > 0 || cboMD502Ewithmonth.SelectedIndex > 0)) && lblStateWarning.Visible == false))
+                else if ((txtMD502Eroutnbr.JALVOTIXText.Length > 0 || txtMD502Eaccnbr.JALVOTIXText.Trim().Length > 0 || ((cboMD502Ewithday.SelectedIndex > 0 || cboMD502Ewithyear.SelectedIndex > 0 || cboMD502Ewithmonth.SelectedIndex > 0)) && lblStateWarning.Visible == false))
                 {
                     //-----MD ACC Number---
                     txtMD502Eaccnbr.txtData.BackColor = System.Drawing.Color.White;
                     errproSummarySec.SetError(txtMD502Eaccnbr, "");
-                    txtMD502Eaccnbr.OLTErrorFlag = 0;
+                    txtMD502Eaccnbr.JALVOTIXErrorFlag = 0;
 
                     //-----MD RoutNBR------
                     txtMD502Eroutnbr.txtData.BackColor = System.Drawing.Color.White;
                     errproSummarySec.SetError(txtMD502Eroutnbr, "");
-                    txtMD502Eroutnbr.OLTErrorFlag = 0;
+                    txtMD502Eroutnbr.JALVOTIXErrorFlag = 0;
 
                     //----YEAR---
                     cboMD502Ewithyear.Appearance.BackColor = System.Drawing.Color.White;
@@ -495,18 +495,18 @@ namespace NorsaVo.ZentaNex.MD
                     errproSummarySec.SetError(cboMD502Ewithyear, "MD Extension Banking Information is not mandatory, if Tax Due is $0");
 
                     // ----acc number--
-                    txtMD502Eaccnbr.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMD502Eroutnbr.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMD502Eaccnbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtMD502Eroutnbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     //----YEAR---
-                    cboMD502Ewithday.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMD502Ewithyear.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMD502Ewithmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    this.txtMD502Eaccnbr.BackColor = BraneNo.OLTErrColor;
-                    this.txtMD502Eroutnbr.BackColor = BraneNo.OLTErrColor;
+                    cboMD502Ewithday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMD502Ewithyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMD502Ewithmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.txtMD502Eaccnbr.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.txtMD502Eroutnbr.BackColor = BraneNo.JALVOTIXErrColor;
 
-                    cboMD502Ewithday.BackColor = BraneNo.OLTErrColor;
-                    cboMD502Ewithyear.BackColor = BraneNo.OLTErrColor;
-                    cboMD502Ewithmonth.BackColor = BraneNo.OLTErrColor;
+                    cboMD502Ewithday.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMD502Ewithyear.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMD502Ewithmonth.BackColor = BraneNo.JALVOTIXErrColor;
 
                     blnErrFlag = true;
                 }
@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor Warning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew Warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     Warning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -970,7 +970,7 @@ namespace NorsaVo.ZentaNex.MD
                 if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor objFedWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objFedWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objFedWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

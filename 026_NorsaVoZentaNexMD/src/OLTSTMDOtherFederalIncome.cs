@@ -879,7 +879,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor sfmJALVOTIXWar = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew sfmJALVOTIXWar = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     sfmJALVOTIXWar.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

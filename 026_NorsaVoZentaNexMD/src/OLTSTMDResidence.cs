@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.MD
         }
         if (blnErrFlag)
         {
-          talsaNor jalvotixWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+          talsaNorNew jalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
           jalvotixWarning.ShowDialog();
           if (BraneNo.gblnCanBypassWarn)
           {

@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.MD
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblDirectDepositInfo;
-        private NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox txtMdEstimatePayment;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMdEstimatePayment;
         private System.Windows.Forms.Label lblMnElrevanCrdNextYr;
         private System.Windows.Forms.Label lblDoller1;
         private System.Windows.Forms.Label lblpayNxtYear;
@@ -66,8 +66,8 @@ namespace NorsaVo.ZentaNex.MD
                 
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor talsaNor = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             this.lblDirectDepositInfo = new System.Windows.Forms.Label();
-            this.txtMdEstimatePayment = new NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMdEstimatePayment = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMnElrevanCrdNextYr = new System.Windows.Forms.Label();
             this.lblDoller1 = new System.Windows.Forms.Label();
             this.lblpayNxtYear = new System.Windows.Forms.Label();
@@ -180,13 +180,13 @@ namespace NorsaVo.ZentaNex.MD
             this.txtMdEstimatePayment.Name = "txtMdEstimatePayment";
             this.txtMdEstimatePayment.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMdEstimatePayment.JALVOTIXErrorFlag = 0;
-            this.txtMdEstimatePayment.JALVOTIXInitialValue = NorsaVo.JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMdEstimatePayment.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMdEstimatePayment.JALVOTIXMaxlength = 11;
             this.txtMdEstimatePayment.JALVOTIXReadOnly = false;
             this.txtMdEstimatePayment.JALVOTIXShowAsLabel = false;
             this.txtMdEstimatePayment.JALVOTIXText = "0";
             this.txtMdEstimatePayment.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMdEstimatePayment.JALVOTIXTextBoxType = NorsaVo.JALVOTIXTextControl.TextBoxType.WholeDollar;
+            this.txtMdEstimatePayment.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.WholeDollar;
             this.txtMdEstimatePayment.JALVOTIXUpperCase = true;
             this.txtMdEstimatePayment.Size = new System.Drawing.Size(107, 19);
             this.txtMdEstimatePayment.TabIndex = 0;

@@ -1128,7 +1128,7 @@ namespace NorsaVo.ZentaNex.ME
 
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNorNew obj = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, (int)NorsaVo.TalviRel.ZenriRexEnumerators.JALVOTIXMessage.eWarning);
+                    NorsaVo.TalviRel.talsaNorNew obj = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     obj.ShowDialog();
                     // When the warning is bypassed, the errors are dropped and the screen is
                     // disposed without the unsaved changes being written.

@@ -22,21 +22,21 @@ namespace NorsaVo.ZentaNex.ME
         #region "ControlsShifiting"
 
         private System.Windows.Forms.Label lblMeFamPassPercentSym;
-        private OLTTextControl.OLTTxtBox txtMeFamPassPercent;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMeFamPassPercent;
         private System.Windows.Forms.Label lblMeFamPassPercent;
-        private OLTTextControl.OLTTxtBox txtMeFamPassEin;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMeFamPassEin;
         private System.Windows.Forms.Label lblMeFamPassEin;
-        private OLTTextControl.OLTTxtBox txtMeFamPassEntity;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMeFamPassEntity;
         private System.Windows.Forms.Label lblMeFamPassEntity;
         private System.Windows.Forms.Label lblHRLine1;
         private System.Windows.Forms.Label lblMERehab;
-        private OLTTextControl.OLTTxtBox txtMeFamFederalCdt;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMeFamFederalCdt;
         private System.Windows.Forms.Label txtMeFamFederalCdtDr;
         private System.Windows.Forms.Label lblMeFamFederalCdt;
-        private OLTTextControl.OLTTxtBox txtMeFamWagesAmount;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMeFamWagesAmount;
         private System.Windows.Forms.Label lblMeFamWagesAmountDr;
         private System.Windows.Forms.Label lblMeFamWagesAmount;
-        private OLTTextControl.OLTTxtBox txtMeFamWagesPaid;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMeFamWagesPaid;
         private System.Windows.Forms.Label lblMeFamWagesPaidDr;
         private System.Windows.Forms.Label lblMeFamWagesPaid;
         private System.Windows.Forms.ErrorProvider errproSTME;
@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.ME
             this.Height = 273;
 
             // shifting context menu code
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip cmsOLTContextMenu = objContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = cmsOLTContextMenu;
 
@@ -97,12 +97,12 @@ namespace NorsaVo.ZentaNex.ME
                     if (dtResData.Rows.Count > 0)
                     {
                         gdecMEFamMedID = Convert.ToDecimal(dtResData.Rows[0]["me_fam_medleave_wkshtID"].ToString());
-                        txtMeFamPassEntity.OLTText = dtResData.Rows[0]["me_fam_pass_entity"].ToString();
-                        txtMeFamPassEin.OLTText = dtResData.Rows[0]["me_fam_pass_ein"].ToString();
-                        txtMeFamPassPercent.OLTText = dtResData.Rows[0]["me_fam_pass_percent"].ToString();
-                        txtMeFamFederalCdt.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["me_fam_federal_cdt"].ToString());
-                        txtMeFamWagesAmount.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["me_fam_wages_amount"].ToString());
-                        txtMeFamWagesPaid.OLTText= BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["me_fam_wages_paid"].ToString());
+                        txtMeFamPassEntity.JALVOTIXText = dtResData.Rows[0]["me_fam_pass_entity"].ToString();
+                        txtMeFamPassEin.JALVOTIXText = dtResData.Rows[0]["me_fam_pass_ein"].ToString();
+                        txtMeFamPassPercent.JALVOTIXText = dtResData.Rows[0]["me_fam_pass_percent"].ToString();
+                        txtMeFamFederalCdt.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["me_fam_federal_cdt"].ToString());
+                        txtMeFamWagesAmount.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["me_fam_wages_amount"].ToString());
+                        txtMeFamWagesPaid.JALVOTIXText= BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["me_fam_wages_paid"].ToString());
                         
 
                     }
@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.ME
                 // 4 decimal places before scaling by 100, so the stored percent keeps two
                 // decimals. Example: 12,345 / 40,000 = 0.308625, rounded to 0.3086, stored as
                 // 30.86. When either amount is zero, fnDivide returns 0 and the percent is 0.
-                FamWagesPercent = BraneNo.OLTRound(fnDivide(BraneNo.FormatAmount(txtMeFamWagesPaid.OLTText),BraneNo.FormatAmount(txtMeFamWagesAmount.OLTText)),4)*100;
+                FamWagesPercent = BraneNo.JALVOTIXRound(fnDivide(BraneNo.FormatAmount(txtMeFamWagesPaid.JALVOTIXText),BraneNo.FormatAmount(txtMeFamWagesAmount.JALVOTIXText)),4)*100;
                 // Maine wages can be entered larger than the federal wages, giving a ratio above
                 // 1. The percent is capped at 100 so the state credit never exceeds the federal
                 // credit.
@@ -190,17 +190,17 @@ namespace NorsaVo.ZentaNex.ME
                     FamWagesPercent = 100;
                 // State credit is the federal credit times the capped wage share, then rounded.
                 // Example: federal credit 5,000 at 30.86 gives 1,543.
-                FamMedLeaveCdt = BraneNo.OLTRound(BraneNo.FormatAmount(txtMeFamFederalCdt.OLTText) * (FamWagesPercent/100));
+                FamMedLeaveCdt = BraneNo.JALVOTIXRound(BraneNo.FormatAmount(txtMeFamFederalCdt.JALVOTIXText) * (FamWagesPercent/100));
                 // One update writes both the user entries and the two derived values, so the
                 // stored percent and credit always match the stored amounts. Single quotes are
                 // doubled so names containing an apostrophe stay inside the quoted value.
                 string strWKset = "update me_fam_medleave_wksht set";
-                strWKset += " me_fam_pass_entity='" + txtMeFamPassEntity.OLTText.Replace("'", "''") + "'";
-                strWKset += ",me_fam_pass_ein='" + txtMeFamPassEin.OLTText.Replace("'", "''") + "'";
-                strWKset += ",me_fam_pass_percent='" + txtMeFamPassPercent.OLTText.Replace("'", "''") + "'";
-                strWKset += ",me_fam_federal_cdt='" + txtMeFamFederalCdt.OLTText.Replace("'", "''") + "'";
-                strWKset += ",me_fam_wages_amount='" + txtMeFamWagesAmount.OLTText.Replace("'", "''") + "'";
-                strWKset += ",me_fam_wages_paid='" + txtMeFamWagesPaid.OLTText.Replace("'", "''") + "'";
+                strWKset += " me_fam_pass_entity='" + txtMeFamPassEntity.JALVOTIXText.Replace("'", "''") + "'";
+                strWKset += ",me_fam_pass_ein='" + txtMeFamPassEin.JALVOTIXText.Replace("'", "''") + "'";
+                strWKset += ",me_fam_pass_percent='" + txtMeFamPassPercent.JALVOTIXText.Replace("'", "''") + "'";
+                strWKset += ",me_fam_federal_cdt='" + txtMeFamFederalCdt.JALVOTIXText.Replace("'", "''") + "'";
+                strWKset += ",me_fam_wages_amount='" + txtMeFamWagesAmount.JALVOTIXText.Replace("'", "''") + "'";
+                strWKset += ",me_fam_wages_paid='" + txtMeFamWagesPaid.JALVOTIXText.Replace("'", "''") + "'";
                 strWKset += ",me_fam_wages_percent='" + FamWagesPercent + "'";
                 strWKset += ",me_fam_med_leave_cdt='" + FamMedLeaveCdt + "'";
                 strWKset += " where me_fam_medleave_wkshtID ='" + gdecMEFamMedID.ToString() + "'";
@@ -221,43 +221,43 @@ namespace NorsaVo.ZentaNex.ME
                 //Pass-Through Entity Name
                 this.txtMeFamPassEntity.txtData.BackColor = Color.White;
                 this.errproSTME.SetError(this.txtMeFamPassEntity, "");
-                this.txtMeFamPassEntity.OLTErrorFlag = 0;
+                this.txtMeFamPassEntity.JALVOTIXErrorFlag = 0;
                 // The name must have at least two characters and must pass FmtName. The length
                 // checks before the "or" also cover the empty case.
-                if (((txtMeFamPassEntity.OLTText == "" || txtMeFamPassEntity.OLTText.Length == 0) || txtMeFamPassEntity.OLTText.Length< 2) 
-                    || BraneNo.FmtName(txtMeFamPassEntity.OLTText)==0)
+                if (((txtMeFamPassEntity.JALVOTIXText == "" || txtMeFamPassEntity.JALVOTIXText.Length == 0) || txtMeFamPassEntity.JALVOTIXText.Length< 2) 
+                    || BraneNo.FmtName(txtMeFamPassEntity.JALVOTIXText)==0)
                 {
                     errproSTME.SetError(txtMeFamPassEntity, BraneNo.getErrorMessage("AlphaErr"));
-                    txtMeFamPassEntity.txtData.BackColor = BraneNo.OLTErrColor;
-                    this.txtMeFamPassEntity.OLTErrorFlag = 1;
+                    txtMeFamPassEntity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.txtMeFamPassEntity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 
                 // Pass-Through Entity EIN/SSN
                 this.txtMeFamPassEin.txtData.BackColor = Color.White;
                 this.errproSTME.SetError(this.txtMeFamPassEin, "");
-                this.txtMeFamPassEin.OLTErrorFlag = 0;
+                this.txtMeFamPassEin.JALVOTIXErrorFlag = 0;
                 // The EIN/SSN must be exactly 9 characters. The control's max length is also 9, so
                 // shorter entries are what this check rejects.
-                if (txtMeFamPassEin.OLTText == "" || txtMeFamPassEin.OLTText.Length != 9)
+                if (txtMeFamPassEin.JALVOTIXText == "" || txtMeFamPassEin.JALVOTIXText.Length != 9)
                 {
                     errproSTME.SetError(this.txtMeFamPassEin, BraneNo.getErrorMessage("EinErr"));
-                    txtMeFamPassEin.txtData.BackColor = BraneNo.OLTErrColor;
-                    this.txtMeFamPassEin.OLTErrorFlag = 1;
+                    txtMeFamPassEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.txtMeFamPassEin.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 //Ownership Percentage
-                if (txtMeFamPassPercent.OLTText.ToString() != "")
+                if (txtMeFamPassPercent.JALVOTIXText.ToString() != "")
                 {
                     this.txtMeFamPassPercent.txtData.BackColor = Color.White;
                     this.errproSTME.SetError(this.txtMeFamPassPercent, "");
-                    this.txtMeFamPassPercent.OLTErrorFlag = 0;
-                    double lfPercent = Convert.ToDouble(txtMeFamPassPercent.OLTText);
+                    this.txtMeFamPassPercent.JALVOTIXErrorFlag = 0;
+                    double lfPercent = Convert.ToDouble(txtMeFamPassPercent.JALVOTIXText);
                     if (lfPercent > 100)
                     {
                         errproSTME.SetError(this.txtMeFamPassPercent, BraneNo.getErrorMessage("PercentErr"));
-                        txtMeFamPassPercent.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtMeFamPassPercent.OLTErrorFlag = 1;
+                        txtMeFamPassPercent.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.txtMeFamPassPercent.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -273,13 +273,13 @@ namespace NorsaVo.ZentaNex.ME
             // fields are never marked.
             blnErrFlag = false;
             this.errproSTME.SetError(this.txtMeFamPassEntity, "");
-            this.txtMeFamPassEntity.OLTBackColor = Color.White;
+            this.txtMeFamPassEntity.JALVOTIXBackColor = Color.White;
             
             this.errproSTME.SetError(this.txtMeFamPassEin, "");
-            this.txtMeFamPassEin.OLTBackColor = Color.White;
+            this.txtMeFamPassEin.JALVOTIXBackColor = Color.White;
 
             this.errproSTME.SetError(this.txtMeFamPassPercent, "");
-            this.txtMeFamPassPercent.OLTBackColor = Color.White;
+            this.txtMeFamPassPercent.JALVOTIXBackColor = Color.White;
 
         }
         #endregion
@@ -414,21 +414,21 @@ namespace NorsaVo.ZentaNex.ME
             this.components = new System.ComponentModel.Container();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             this.lblMeFamPassPercentSym = new System.Windows.Forms.Label();
-            this.txtMeFamPassPercent = new OLTTextControl.OLTTxtBox();
+            this.txtMeFamPassPercent = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMeFamPassPercent = new System.Windows.Forms.Label();
-            this.txtMeFamPassEin = new OLTTextControl.OLTTxtBox();
+            this.txtMeFamPassEin = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMeFamPassEin = new System.Windows.Forms.Label();
-            this.txtMeFamPassEntity = new OLTTextControl.OLTTxtBox();
+            this.txtMeFamPassEntity = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMeFamPassEntity = new System.Windows.Forms.Label();
             this.lblHRLine1 = new System.Windows.Forms.Label();
             this.lblMERehab = new System.Windows.Forms.Label();
-            this.txtMeFamFederalCdt = new OLTTextControl.OLTTxtBox();
+            this.txtMeFamFederalCdt = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.txtMeFamFederalCdtDr = new System.Windows.Forms.Label();
             this.lblMeFamFederalCdt = new System.Windows.Forms.Label();
-            this.txtMeFamWagesAmount = new OLTTextControl.OLTTxtBox();
+            this.txtMeFamWagesAmount = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMeFamWagesAmountDr = new System.Windows.Forms.Label();
             this.lblMeFamWagesAmount = new System.Windows.Forms.Label();
-            this.txtMeFamWagesPaid = new OLTTextControl.OLTTxtBox();
+            this.txtMeFamWagesPaid = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMeFamWagesPaidDr = new System.Windows.Forms.Label();
             this.lblMeFamWagesPaid = new System.Windows.Forms.Label();
             this.errproSTME = new System.Windows.Forms.ErrorProvider(this.components);
@@ -455,16 +455,16 @@ namespace NorsaVo.ZentaNex.ME
             this.txtMeFamPassPercent.Location = new System.Drawing.Point(476, 105);
             this.txtMeFamPassPercent.Margin = new System.Windows.Forms.Padding(4);
             this.txtMeFamPassPercent.Name = "txtMeFamPassPercent";
-            this.txtMeFamPassPercent.OLTBackColor = System.Drawing.Color.White;
-            this.txtMeFamPassPercent.OLTErrorFlag = 0;
-            this.txtMeFamPassPercent.OLTInitialValue = OLTTextControl.InitialValueType.EMPTY;
-            this.txtMeFamPassPercent.OLTMaxlength = 3;
-            this.txtMeFamPassPercent.OLTReadOnly = false;
-            this.txtMeFamPassPercent.OLTShowAsLabel = false;
-            this.txtMeFamPassPercent.OLTText = "0";
-            this.txtMeFamPassPercent.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMeFamPassPercent.OLTTextBoxType = OLTTextControl.TextBoxType.LETTERS_NUMBERS;
-            this.txtMeFamPassPercent.OLTUpperCase = true;
+            this.txtMeFamPassPercent.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMeFamPassPercent.JALVOTIXErrorFlag = 0;
+            this.txtMeFamPassPercent.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.EMPTY;
+            this.txtMeFamPassPercent.JALVOTIXMaxlength = 3;
+            this.txtMeFamPassPercent.JALVOTIXReadOnly = false;
+            this.txtMeFamPassPercent.JALVOTIXShowAsLabel = false;
+            this.txtMeFamPassPercent.JALVOTIXText = "0";
+            this.txtMeFamPassPercent.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMeFamPassPercent.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.LETTERS_NUMBERS;
+            this.txtMeFamPassPercent.JALVOTIXUpperCase = true;
             this.txtMeFamPassPercent.Size = new System.Drawing.Size(97, 20);
             this.txtMeFamPassPercent.TabIndex = 555751;
             // 
@@ -486,16 +486,16 @@ namespace NorsaVo.ZentaNex.ME
             this.txtMeFamPassEin.Location = new System.Drawing.Point(476, 75);
             this.txtMeFamPassEin.Margin = new System.Windows.Forms.Padding(4);
             this.txtMeFamPassEin.Name = "txtMeFamPassEin";
-            this.txtMeFamPassEin.OLTBackColor = System.Drawing.Color.White;
-            this.txtMeFamPassEin.OLTErrorFlag = 0;
-            this.txtMeFamPassEin.OLTInitialValue = OLTTextControl.InitialValueType.EMPTY;
-            this.txtMeFamPassEin.OLTMaxlength = 9;
-            this.txtMeFamPassEin.OLTReadOnly = false;
-            this.txtMeFamPassEin.OLTShowAsLabel = false;
-            this.txtMeFamPassEin.OLTText = "";
-            this.txtMeFamPassEin.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMeFamPassEin.OLTTextBoxType = OLTTextControl.TextBoxType.LETTERS_NUMBERS;
-            this.txtMeFamPassEin.OLTUpperCase = true;
+            this.txtMeFamPassEin.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMeFamPassEin.JALVOTIXErrorFlag = 0;
+            this.txtMeFamPassEin.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.EMPTY;
+            this.txtMeFamPassEin.JALVOTIXMaxlength = 9;
+            this.txtMeFamPassEin.JALVOTIXReadOnly = false;
+            this.txtMeFamPassEin.JALVOTIXShowAsLabel = false;
+            this.txtMeFamPassEin.JALVOTIXText = "";
+            this.txtMeFamPassEin.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMeFamPassEin.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.LETTERS_NUMBERS;
+            this.txtMeFamPassEin.JALVOTIXUpperCase = true;
             this.txtMeFamPassEin.Size = new System.Drawing.Size(167, 19);
             this.txtMeFamPassEin.TabIndex = 555750;
             // 
@@ -517,16 +517,16 @@ namespace NorsaVo.ZentaNex.ME
             this.txtMeFamPassEntity.Location = new System.Drawing.Point(476, 46);
             this.txtMeFamPassEntity.Margin = new System.Windows.Forms.Padding(4);
             this.txtMeFamPassEntity.Name = "txtMeFamPassEntity";
-            this.txtMeFamPassEntity.OLTBackColor = System.Drawing.Color.White;
-            this.txtMeFamPassEntity.OLTErrorFlag = 0;
-            this.txtMeFamPassEntity.OLTInitialValue = OLTTextControl.InitialValueType.EMPTY;
-            this.txtMeFamPassEntity.OLTMaxlength = 50;
-            this.txtMeFamPassEntity.OLTReadOnly = false;
-            this.txtMeFamPassEntity.OLTShowAsLabel = false;
-            this.txtMeFamPassEntity.OLTText = "";
-            this.txtMeFamPassEntity.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMeFamPassEntity.OLTTextBoxType = OLTTextControl.TextBoxType.ALPHABET_ONLY;
-            this.txtMeFamPassEntity.OLTUpperCase = true;
+            this.txtMeFamPassEntity.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMeFamPassEntity.JALVOTIXErrorFlag = 0;
+            this.txtMeFamPassEntity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.EMPTY;
+            this.txtMeFamPassEntity.JALVOTIXMaxlength = 50;
+            this.txtMeFamPassEntity.JALVOTIXReadOnly = false;
+            this.txtMeFamPassEntity.JALVOTIXShowAsLabel = false;
+            this.txtMeFamPassEntity.JALVOTIXText = "";
+            this.txtMeFamPassEntity.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMeFamPassEntity.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ALPHABET_ONLY;
+            this.txtMeFamPassEntity.JALVOTIXUpperCase = true;
             this.txtMeFamPassEntity.Size = new System.Drawing.Size(237, 19);
             this.txtMeFamPassEntity.TabIndex = 555749;
             // 
@@ -569,16 +569,16 @@ namespace NorsaVo.ZentaNex.ME
             this.txtMeFamFederalCdt.Location = new System.Drawing.Point(476, 134);
             this.txtMeFamFederalCdt.Margin = new System.Windows.Forms.Padding(4);
             this.txtMeFamFederalCdt.Name = "txtMeFamFederalCdt";
-            this.txtMeFamFederalCdt.OLTBackColor = System.Drawing.Color.White;
-            this.txtMeFamFederalCdt.OLTErrorFlag = 0;
-            this.txtMeFamFederalCdt.OLTInitialValue = OLTTextControl.InitialValueType.AMOUNT;
-            this.txtMeFamFederalCdt.OLTMaxlength = 11;
-            this.txtMeFamFederalCdt.OLTReadOnly = false;
-            this.txtMeFamFederalCdt.OLTShowAsLabel = false;
-            this.txtMeFamFederalCdt.OLTText = "0";
-            this.txtMeFamFederalCdt.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMeFamFederalCdt.OLTTextBoxType = OLTTextControl.TextBoxType.TEXTBOX_AMOUNT;
-            this.txtMeFamFederalCdt.OLTUpperCase = true;
+            this.txtMeFamFederalCdt.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMeFamFederalCdt.JALVOTIXErrorFlag = 0;
+            this.txtMeFamFederalCdt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AMOUNT;
+            this.txtMeFamFederalCdt.JALVOTIXMaxlength = 11;
+            this.txtMeFamFederalCdt.JALVOTIXReadOnly = false;
+            this.txtMeFamFederalCdt.JALVOTIXShowAsLabel = false;
+            this.txtMeFamFederalCdt.JALVOTIXText = "0";
+            this.txtMeFamFederalCdt.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMeFamFederalCdt.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TEXTBOX_AMOUNT;
+            this.txtMeFamFederalCdt.JALVOTIXUpperCase = true;
             this.txtMeFamFederalCdt.Size = new System.Drawing.Size(112, 20);
             this.txtMeFamFederalCdt.TabIndex = 555758;
             // 
@@ -612,16 +612,16 @@ namespace NorsaVo.ZentaNex.ME
             this.txtMeFamWagesAmount.Location = new System.Drawing.Point(473, 164);
             this.txtMeFamWagesAmount.Margin = new System.Windows.Forms.Padding(4);
             this.txtMeFamWagesAmount.Name = "txtMeFamWagesAmount";
-            this.txtMeFamWagesAmount.OLTBackColor = System.Drawing.Color.White;
-            this.txtMeFamWagesAmount.OLTErrorFlag = 0;
-            this.txtMeFamWagesAmount.OLTInitialValue = OLTTextControl.InitialValueType.AMOUNT;
-            this.txtMeFamWagesAmount.OLTMaxlength = 11;
-            this.txtMeFamWagesAmount.OLTReadOnly = false;
-            this.txtMeFamWagesAmount.OLTShowAsLabel = false;
-            this.txtMeFamWagesAmount.OLTText = "0";
-            this.txtMeFamWagesAmount.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMeFamWagesAmount.OLTTextBoxType = OLTTextControl.TextBoxType.TEXTBOX_AMOUNT;
-            this.txtMeFamWagesAmount.OLTUpperCase = true;
+            this.txtMeFamWagesAmount.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMeFamWagesAmount.JALVOTIXErrorFlag = 0;
+            this.txtMeFamWagesAmount.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AMOUNT;
+            this.txtMeFamWagesAmount.JALVOTIXMaxlength = 11;
+            this.txtMeFamWagesAmount.JALVOTIXReadOnly = false;
+            this.txtMeFamWagesAmount.JALVOTIXShowAsLabel = false;
+            this.txtMeFamWagesAmount.JALVOTIXText = "0";
+            this.txtMeFamWagesAmount.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMeFamWagesAmount.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TEXTBOX_AMOUNT;
+            this.txtMeFamWagesAmount.JALVOTIXUpperCase = true;
             this.txtMeFamWagesAmount.Size = new System.Drawing.Size(112, 20);
             this.txtMeFamWagesAmount.TabIndex = 555761;
             // 
@@ -655,16 +655,16 @@ namespace NorsaVo.ZentaNex.ME
             this.txtMeFamWagesPaid.Location = new System.Drawing.Point(473, 193);
             this.txtMeFamWagesPaid.Margin = new System.Windows.Forms.Padding(4);
             this.txtMeFamWagesPaid.Name = "txtMeFamWagesPaid";
-            this.txtMeFamWagesPaid.OLTBackColor = System.Drawing.Color.White;
-            this.txtMeFamWagesPaid.OLTErrorFlag = 0;
-            this.txtMeFamWagesPaid.OLTInitialValue = OLTTextControl.InitialValueType.AMOUNT;
-            this.txtMeFamWagesPaid.OLTMaxlength = 11;
-            this.txtMeFamWagesPaid.OLTReadOnly = false;
-            this.txtMeFamWagesPaid.OLTShowAsLabel = false;
-            this.txtMeFamWagesPaid.OLTText = "0";
-            this.txtMeFamWagesPaid.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMeFamWagesPaid.OLTTextBoxType = OLTTextControl.TextBoxType.TEXTBOX_AMOUNT;
-            this.txtMeFamWagesPaid.OLTUpperCase = true;
+            this.txtMeFamWagesPaid.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMeFamWagesPaid.JALVOTIXErrorFlag = 0;
+            this.txtMeFamWagesPaid.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AMOUNT;
+            this.txtMeFamWagesPaid.JALVOTIXMaxlength = 11;
+            this.txtMeFamWagesPaid.JALVOTIXReadOnly = false;
+            this.txtMeFamWagesPaid.JALVOTIXShowAsLabel = false;
+            this.txtMeFamWagesPaid.JALVOTIXText = "0";
+            this.txtMeFamWagesPaid.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMeFamWagesPaid.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TEXTBOX_AMOUNT;
+            this.txtMeFamWagesPaid.JALVOTIXUpperCase = true;
             this.txtMeFamWagesPaid.Size = new System.Drawing.Size(112, 20);
             this.txtMeFamWagesPaid.TabIndex = 555764;
             // 

@@ -1,4 +1,4 @@
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 using System;
 using System.Collections.Specialized;
@@ -13,12 +13,12 @@ namespace NorsaVo.ZentaNex.ME
 {
     public class frmRALVILIXFireMedCrdt : Form
     {
-        private OLTTxtBox txtMeFiremedPassPerc;
+        private JALVOTIXTxtBox txtMeFiremedPassPerc;
         private UltraButton cmdOLTSave;
         private Label lblMeFiremedPassPerc;
-        private OLTTxtBox txtMeFiremedPassEin;
+        private JALVOTIXTxtBox txtMeFiremedPassEin;
         private Label lblMeFiremedPassEin;
-        private OLTTxtBox txtMeFiremedPassName;
+        private JALVOTIXTxtBox txtMeFiremedPassName;
         private Label lblMeFiremedPassName;
         private Label lblHRLine1;
         private Label lblMCapitalinvestment;
@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.ME
 
             this.cmdOLTSave.Click += cmdOLTSaveandContinue_Click;
 
-            OLTFedContextMenu ContextMenu1 = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ContextMenu1 = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenuStrip = ContextMenu1.GenerateIndivContextMenu();
             this.ContextMenuStrip = contextMenuStrip;
             // The generic menu offers Delete Screen, but it is disabled here.
@@ -197,9 +197,9 @@ namespace NorsaVo.ZentaNex.ME
                 tblStored = XMLConnect.XMLQuery(strRetrive);
                 if (tblStored.Rows.Count > 0)
                 {
-                    txtMeFiremedPassName.OLTText = tblStored.Rows[0]["me_firemed_pass_name"].ToString();
-                    txtMeFiremedPassEin.OLTText = tblStored.Rows[0]["me_firemed_pass_ein"].ToString();
-                    txtMeFiremedPassPerc.OLTText = tblStored.Rows[0]["me_firemed_pass_perc"].ToString();
+                    txtMeFiremedPassName.JALVOTIXText = tblStored.Rows[0]["me_firemed_pass_name"].ToString();
+                    txtMeFiremedPassEin.JALVOTIXText = tblStored.Rows[0]["me_firemed_pass_ein"].ToString();
+                    txtMeFiremedPassPerc.JALVOTIXText = tblStored.Rows[0]["me_firemed_pass_perc"].ToString();
                 }
 
                 ReloadFrmSummary();
@@ -237,9 +237,9 @@ namespace NorsaVo.ZentaNex.ME
                     strQry = "update me_firemed_wksht set";
                     // Each value is passed through QuoteLiteral because it is embedded in a
                     // single-quoted SQL literal.
-                    strQry = strQry + " me_firemed_pass_name='" + QuoteLiteral(txtMeFiremedPassName.OLTText) + "'";
-                    strQry = strQry + ",me_firemed_pass_ein='" + QuoteLiteral(txtMeFiremedPassEin.OLTText) + "'";
-                    strQry = strQry + ",me_firemed_pass_perc='" + QuoteLiteral(txtMeFiremedPassPerc.OLTText) + "'";
+                    strQry = strQry + " me_firemed_pass_name='" + QuoteLiteral(txtMeFiremedPassName.JALVOTIXText) + "'";
+                    strQry = strQry + ",me_firemed_pass_ein='" + QuoteLiteral(txtMeFiremedPassEin.JALVOTIXText) + "'";
+                    strQry = strQry + ",me_firemed_pass_perc='" + QuoteLiteral(txtMeFiremedPassPerc.JALVOTIXText) + "'";
 
                     XMLConnect.XMLQuery(strQry);
                 }
@@ -330,32 +330,32 @@ namespace NorsaVo.ZentaNex.ME
             if (strCheckName == "ALL")
             {
                 // An empty percentage is allowed and skips the range check.
-                if (txtMeFiremedPassPerc.OLTText.ToString() != "")
+                if (txtMeFiremedPassPerc.JALVOTIXText.ToString() != "")
                 {
                     txtMeFiremedPassPerc.txtData.BackColor = System.Drawing.Color.White;
                     errproFireEMSCredit.SetError(txtMeFiremedPassPerc, "");
-                    txtMeFiremedPassPerc.OLTErrorFlag = 0;
+                    txtMeFiremedPassPerc.JALVOTIXErrorFlag = 0;
 
-                    double dblEmpPercnt = Convert.ToDouble(txtMeFiremedPassPerc.OLTText);
+                    double dblEmpPercnt = Convert.ToDouble(txtMeFiremedPassPerc.JALVOTIXText);
 
                     // The limit is inclusive: 100 passes and 101 fails. The box allows at most 3
                     // characters.
                     if (dblEmpPercnt > 100)
                     {
                         errproFireEMSCredit.SetError(txtMeFiremedPassPerc, "Please Enter the value less than 100");
-                        txtMeFiremedPassPerc.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMeFiremedPassPerc.OLTErrorFlag = 1;
+                        txtMeFiremedPassPerc.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMeFiremedPassPerc.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
                 // An empty EIN/SSN is accepted. A non-empty one must be exactly 9 characters, e.g.
                 // "12345678" (8) is rejected.
-                if (txtMeFiremedPassEin.OLTText.ToString()!="")
+                if (txtMeFiremedPassEin.JALVOTIXText.ToString()!="")
                 {
-                    if(txtMeFiremedPassEin.OLTText.Length!=9)
+                    if(txtMeFiremedPassEin.JALVOTIXText.Length!=9)
                     {
                         errproFireEMSCredit.SetError(txtMeFiremedPassEin, "Please Enter the Valid FEIN/SSN");
-                        txtMeFiremedPassEin.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMeFiremedPassEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             blnErrFlag = false;
             errproFireEMSCredit.SetError(txtMeFiremedPassPerc, "");
-            txtMeFiremedPassPerc.OLTBackColor = System.Drawing.Color.White;
+            txtMeFiremedPassPerc.JALVOTIXBackColor = System.Drawing.Color.White;
         }
 
         private void OLTAddButton_ContextMenu(object sender, EventArgs e)
@@ -537,12 +537,12 @@ namespace NorsaVo.ZentaNex.ME
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
-            this.txtMeFiremedPassPerc = new OLTTextControl.OLTTxtBox();
+            this.txtMeFiremedPassPerc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cmdOLTSave = new Infragistics.Win.Misc.UltraButton();
             this.lblMeFiremedPassPerc = new System.Windows.Forms.Label();
-            this.txtMeFiremedPassEin = new OLTTextControl.OLTTxtBox();
+            this.txtMeFiremedPassEin = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMeFiremedPassEin = new System.Windows.Forms.Label();
-            this.txtMeFiremedPassName = new OLTTextControl.OLTTxtBox();
+            this.txtMeFiremedPassName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMeFiremedPassName = new System.Windows.Forms.Label();
             this.lblHRLine1 = new System.Windows.Forms.Label();
             this.lblMCapitalinvestment = new System.Windows.Forms.Label();
@@ -567,16 +567,16 @@ namespace NorsaVo.ZentaNex.ME
             this.txtMeFiremedPassPerc.Location = new System.Drawing.Point(448, 146);
             this.txtMeFiremedPassPerc.Margin = new System.Windows.Forms.Padding(4);
             this.txtMeFiremedPassPerc.Name = "txtMeFiremedPassPerc";
-            this.txtMeFiremedPassPerc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMeFiremedPassPerc.OLTErrorFlag = 0;
-            this.txtMeFiremedPassPerc.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMeFiremedPassPerc.OLTMaxlength = 3;
-            this.txtMeFiremedPassPerc.OLTReadOnly = false;
-            this.txtMeFiremedPassPerc.OLTShowAsLabel = false;
-            this.txtMeFiremedPassPerc.OLTText = "0";
-            this.txtMeFiremedPassPerc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMeFiremedPassPerc.OLTTextBoxType = OLTTextControl.TextBoxType.IntegerPercent;
-            this.txtMeFiremedPassPerc.OLTUpperCase = true;
+            this.txtMeFiremedPassPerc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMeFiremedPassPerc.JALVOTIXErrorFlag = 0;
+            this.txtMeFiremedPassPerc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMeFiremedPassPerc.JALVOTIXMaxlength = 3;
+            this.txtMeFiremedPassPerc.JALVOTIXReadOnly = false;
+            this.txtMeFiremedPassPerc.JALVOTIXShowAsLabel = false;
+            this.txtMeFiremedPassPerc.JALVOTIXText = "0";
+            this.txtMeFiremedPassPerc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMeFiremedPassPerc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerPercent;
+            this.txtMeFiremedPassPerc.JALVOTIXUpperCase = true;
             this.txtMeFiremedPassPerc.Size = new System.Drawing.Size(104, 20);
             this.txtMeFiremedPassPerc.TabIndex = 2;
 
@@ -618,16 +618,16 @@ namespace NorsaVo.ZentaNex.ME
             this.txtMeFiremedPassEin.Location = new System.Drawing.Point(448, 110);
             this.txtMeFiremedPassEin.Margin = new System.Windows.Forms.Padding(4);
             this.txtMeFiremedPassEin.Name = "txtMeFiremedPassEin";
-            this.txtMeFiremedPassEin.OLTBackColor = System.Drawing.Color.White;
-            this.txtMeFiremedPassEin.OLTErrorFlag = 0;
-            this.txtMeFiremedPassEin.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMeFiremedPassEin.OLTMaxlength = 9;
-            this.txtMeFiremedPassEin.OLTReadOnly = false;
-            this.txtMeFiremedPassEin.OLTShowAsLabel = false;
-            this.txtMeFiremedPassEin.OLTText = "";
-            this.txtMeFiremedPassEin.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMeFiremedPassEin.OLTTextBoxType = OLTTextControl.TextBoxType.IntegerPercent;
-            this.txtMeFiremedPassEin.OLTUpperCase = true;
+            this.txtMeFiremedPassEin.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMeFiremedPassEin.JALVOTIXErrorFlag = 0;
+            this.txtMeFiremedPassEin.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMeFiremedPassEin.JALVOTIXMaxlength = 9;
+            this.txtMeFiremedPassEin.JALVOTIXReadOnly = false;
+            this.txtMeFiremedPassEin.JALVOTIXShowAsLabel = false;
+            this.txtMeFiremedPassEin.JALVOTIXText = "";
+            this.txtMeFiremedPassEin.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMeFiremedPassEin.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerPercent;
+            this.txtMeFiremedPassEin.JALVOTIXUpperCase = true;
             this.txtMeFiremedPassEin.Size = new System.Drawing.Size(167, 19);
             this.txtMeFiremedPassEin.TabIndex = 1;
 
@@ -650,16 +650,16 @@ namespace NorsaVo.ZentaNex.ME
             this.txtMeFiremedPassName.Location = new System.Drawing.Point(448, 76);
             this.txtMeFiremedPassName.Margin = new System.Windows.Forms.Padding(4);
             this.txtMeFiremedPassName.Name = "txtMeFiremedPassName";
-            this.txtMeFiremedPassName.OLTBackColor = System.Drawing.Color.White;
-            this.txtMeFiremedPassName.OLTErrorFlag = 0;
-            this.txtMeFiremedPassName.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMeFiremedPassName.OLTMaxlength = 50;
-            this.txtMeFiremedPassName.OLTReadOnly = false;
-            this.txtMeFiremedPassName.OLTShowAsLabel = false;
-            this.txtMeFiremedPassName.OLTText = "";
-            this.txtMeFiremedPassName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMeFiremedPassName.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtMeFiremedPassName.OLTUpperCase = true;
+            this.txtMeFiremedPassName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMeFiremedPassName.JALVOTIXErrorFlag = 0;
+            this.txtMeFiremedPassName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMeFiremedPassName.JALVOTIXMaxlength = 50;
+            this.txtMeFiremedPassName.JALVOTIXReadOnly = false;
+            this.txtMeFiremedPassName.JALVOTIXShowAsLabel = false;
+            this.txtMeFiremedPassName.JALVOTIXText = "";
+            this.txtMeFiremedPassName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMeFiremedPassName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtMeFiremedPassName.JALVOTIXUpperCase = true;
             this.txtMeFiremedPassName.Size = new System.Drawing.Size(167, 19);
             this.txtMeFiremedPassName.TabIndex = 0;
             // 

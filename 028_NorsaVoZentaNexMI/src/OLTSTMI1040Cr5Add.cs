@@ -7,7 +7,7 @@ using System.Globalization;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.ZentaNex.MI
 {
@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.MI
             // Sets the global current-screen name before anything else runs, so code using
             // gstrControlName sees this screen.
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip MyContextMenu = objContextMenu.GenerateIndivContextMenu();
             //This below line disable the delete screen in context menu
             this.ContextMenuStrip = MyContextMenu;
@@ -45,8 +45,8 @@ namespace NorsaVo.ZentaNex.MI
             // "No" selected.
             if (mytable.Rows.Count > 0)
             {
-                this.txtQualproptaxcdtamt.OLTText = (mytable.Rows[0]["qual_prop_tax_cdt_elrevan"].ToString() == "") ? "0" : mytable.Rows[0]["qual_prop_tax_cdt_elrevan"].ToString();
-                this.txtDeplallowfed.OLTText = (mytable.Rows[0]["depl_allow_fed"].ToString() == "") ? "0" : mytable.Rows[0]["depl_allow_fed"].ToString();
+                this.txtQualproptaxcdtamt.JALVOTIXText = (mytable.Rows[0]["qual_prop_tax_cdt_elrevan"].ToString() == "") ? "0" : mytable.Rows[0]["qual_prop_tax_cdt_elrevan"].ToString();
+                this.txtDeplallowfed.JALVOTIXText = (mytable.Rows[0]["depl_allow_fed"].ToString() == "") ? "0" : mytable.Rows[0]["depl_allow_fed"].ToString();
                 // Any stored value other than "1" (empty, null or unexpected) is shown as "No".
                 this.rdoAllqualifycdtInd.Value = (mytable.Rows[0]["all_qualify_cdt_ind"].ToString() == "1") ? "1" : "0";
             }
@@ -150,8 +150,8 @@ namespace NorsaVo.ZentaNex.MI
                 gbstrUpdateQury = gbstrUpdateQury + " all_qualify_cdt_ind ='" + ((object)(this.rdoAllqualifycdtInd.Value)).ToString() + "'";
                 // Empty text is stored as 0, and other text is normalised through ToQueryNumber so
                 // no raw user text is concatenated into the update.
-                gbstrUpdateQury = gbstrUpdateQury + ",qual_prop_tax_cdt_elrevan =" + ((this.txtQualproptaxcdtamt.OLTText == "") ? "0" : ToQueryNumber(this.txtQualproptaxcdtamt.OLTText));
-                gbstrUpdateQury = gbstrUpdateQury + ",depl_allow_fed =" + ((this.txtDeplallowfed.OLTText == "") ? "0" : ToQueryNumber(this.txtDeplallowfed.OLTText));
+                gbstrUpdateQury = gbstrUpdateQury + ",qual_prop_tax_cdt_elrevan =" + ((this.txtQualproptaxcdtamt.JALVOTIXText == "") ? "0" : ToQueryNumber(this.txtQualproptaxcdtamt.JALVOTIXText));
+                gbstrUpdateQury = gbstrUpdateQury + ",depl_allow_fed =" + ((this.txtDeplallowfed.JALVOTIXText == "") ? "0" : ToQueryNumber(this.txtDeplallowfed.JALVOTIXText));
                 // The update has no WHERE clause, so it writes every row of mi_1040_cr5; the load
                 // path reads only the first row.
                 XMLConnect.XMLQuery(gbstrUpdateQury);

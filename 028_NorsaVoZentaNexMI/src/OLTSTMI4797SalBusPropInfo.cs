@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMip18824gain.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMip18824gain.JALVOTIXErrorFlag = 0;
             this.txtMip18824gain.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.none;
-            this.txtMip18824gain.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMip18824gain.JALVOTIXMaxlength = 12;
             this.txtMip18824gain.JALVOTIXReadOnly = false;
             this.txtMip18824gain.JALVOTIXShowAsLabel = false;
             this.txtMip18824gain.JALVOTIXText = "0";
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMip16252gain.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMip16252gain.JALVOTIXErrorFlag = 0;
             this.txtMip16252gain.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.none;
-            this.txtMip16252gain.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMip16252gain.JALVOTIXMaxlength = 12;
             this.txtMip16252gain.JALVOTIXReadOnly = false;
             this.txtMip16252gain.JALVOTIXShowAsLabel = false;
             this.txtMip16252gain.JALVOTIXText = "0";
@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMip14684ln39.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMip14684ln39.JALVOTIXErrorFlag = 0;
             this.txtMip14684ln39.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.none;
-            this.txtMip14684ln39.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMip14684ln39.JALVOTIXMaxlength = 12;
             this.txtMip14684ln39.JALVOTIXReadOnly = false;
             this.txtMip14684ln39.JALVOTIXShowAsLabel = false;
             this.txtMip14684ln39.JALVOTIXText = "0";
@@ -603,7 +603,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtlMip26252amt.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtlMip26252amt.JALVOTIXErrorFlag = 0;
             this.txtlMip26252amt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.none;
-            this.txtlMip26252amt.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtlMip26252amt.JALVOTIXMaxlength = 12;
             this.txtlMip26252amt.JALVOTIXReadOnly = false;
             this.txtlMip26252amt.JALVOTIXShowAsLabel = false;
             this.txtlMip26252amt.JALVOTIXText = "0";
@@ -633,7 +633,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMip24684amt.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMip24684amt.JALVOTIXErrorFlag = 0;
             this.txtMip24684amt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.none;
-            this.txtMip24684amt.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMip24684amt.JALVOTIXMaxlength = 12;
             this.txtMip24684amt.JALVOTIXReadOnly = false;
             this.txtMip24684amt.JALVOTIXShowAsLabel = false;
             this.txtMip24684amt.JALVOTIXText = "0";
@@ -663,7 +663,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMinonrecgain.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMinonrecgain.JALVOTIXErrorFlag = 0;
             this.txtMinonrecgain.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.none;
-            this.txtMinonrecgain.JALVOTIXMaxlength = ((uint)(11u));
+            this.txtMinonrecgain.JALVOTIXMaxlength = 11;
             this.txtMinonrecgain.JALVOTIXReadOnly = false;
             this.txtMinonrecgain.JALVOTIXShowAsLabel = false;
             this.txtMinonrecgain.JALVOTIXText = "0";
@@ -844,7 +844,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMipartscorpamt.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMipartscorpamt.JALVOTIXErrorFlag = 0;
             this.txtMipartscorpamt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.none;
-            this.txtMipartscorpamt.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMipartscorpamt.JALVOTIXMaxlength = 12;
             this.txtMipartscorpamt.JALVOTIXReadOnly = false;
             this.txtMipartscorpamt.JALVOTIXShowAsLabel = false;
             this.txtMipartscorpamt.JALVOTIXText = "0";
@@ -874,7 +874,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMip28824amt.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMip28824amt.JALVOTIXErrorFlag = 0;
             this.txtMip28824amt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.none;
-            this.txtMip28824amt.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMip28824amt.JALVOTIXMaxlength = 12;
             this.txtMip28824amt.JALVOTIXReadOnly = false;
             this.txtMip28824amt.JALVOTIXShowAsLabel = false;
             this.txtMip28824amt.JALVOTIXText = "0";
@@ -969,7 +969,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtFedPartScorpElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtFedPartScorpElrevan.JALVOTIXErrorFlag = 0;
             this.txtFedPartScorpElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.none;
-            this.txtFedPartScorpElrevan.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtFedPartScorpElrevan.JALVOTIXMaxlength = 12;
             this.txtFedPartScorpElrevan.JALVOTIXReadOnly = false;
             this.txtFedPartScorpElrevan.JALVOTIXShowAsLabel = false;
             this.txtFedPartScorpElrevan.JALVOTIXText = "0";

@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.MI
                 if (blnErrFlag)
                 {
                     NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew(
-                    "Warning", BraneNo.gstrErrWarnMsg);
+                    "Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     // The user may choose to leave despite the warning. Only then is the error
                     // cleared so disposal can go on.

@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMICFBusGrossrentGR.Location = new System.Drawing.Point(500, 102);
             this.txtMICFBusGrossrentGR.Name = "txtMICFBusGrossrentGR";
             this.txtMICFBusGrossrentGR.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMICFBusGrossrentGR.JALVOTIXErrorFlag = JALVOTIXTextControl.TextErrorFlag.NoError;
+            this.txtMICFBusGrossrentGR.JALVOTIXErrorFlag = 0;
             this.txtMICFBusGrossrentGR.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMICFBusGrossrentGR.JALVOTIXMaxlength = 12;
             this.txtMICFBusGrossrentGR.JALVOTIXReadOnly = false;
@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMICFBusGrossrentEW.Location = new System.Drawing.Point(395, 102);
             this.txtMICFBusGrossrentEW.Name = "txtMICFBusGrossrentEW";
             this.txtMICFBusGrossrentEW.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMICFBusGrossrentEW.JALVOTIXErrorFlag = JALVOTIXTextControl.TextErrorFlag.NoError;
+            this.txtMICFBusGrossrentEW.JALVOTIXErrorFlag = 0;
             this.txtMICFBusGrossrentEW.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMICFBusGrossrentEW.JALVOTIXMaxlength = 12;
             this.txtMICFBusGrossrentEW.JALVOTIXReadOnly = false;
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMICFtotwagesGR.Location = new System.Drawing.Point(500, 125);
             this.txtMICFtotwagesGR.Name = "txtMICFtotwagesGR";
             this.txtMICFtotwagesGR.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMICFtotwagesGR.JALVOTIXErrorFlag = JALVOTIXTextControl.TextErrorFlag.NoError;
+            this.txtMICFtotwagesGR.JALVOTIXErrorFlag = 0;
             this.txtMICFtotwagesGR.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMICFtotwagesGR.JALVOTIXMaxlength = 12;
             this.txtMICFtotwagesGR.JALVOTIXReadOnly = false;
@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMICFGrossrentPaidGR.Location = new System.Drawing.Point(500, 149);
             this.txtMICFGrossrentPaidGR.Name = "txtMICFGrossrentPaidGR";
             this.txtMICFGrossrentPaidGR.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMICFGrossrentPaidGR.JALVOTIXErrorFlag = JALVOTIXTextControl.TextErrorFlag.NoError;
+            this.txtMICFGrossrentPaidGR.JALVOTIXErrorFlag = 0;
             this.txtMICFGrossrentPaidGR.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMICFGrossrentPaidGR.JALVOTIXMaxlength = 12;
             this.txtMICFGrossrentPaidGR.JALVOTIXReadOnly = false;
@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtCFavgbookGR.Location = new System.Drawing.Point(500, 79);
             this.txtCFavgbookGR.Name = "txtCFavgbookGR";
             this.txtCFavgbookGR.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtCFavgbookGR.JALVOTIXErrorFlag = JALVOTIXTextControl.TextErrorFlag.NoError;
+            this.txtCFavgbookGR.JALVOTIXErrorFlag = 0;
             this.txtCFavgbookGR.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtCFavgbookGR.JALVOTIXMaxlength = 12;
             this.txtCFavgbookGR.JALVOTIXReadOnly = false;
@@ -582,7 +582,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMICFtotwagesEW.Location = new System.Drawing.Point(395, 125);
             this.txtMICFtotwagesEW.Name = "txtMICFtotwagesEW";
             this.txtMICFtotwagesEW.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMICFtotwagesEW.JALVOTIXErrorFlag = JALVOTIXTextControl.TextErrorFlag.NoError;
+            this.txtMICFtotwagesEW.JALVOTIXErrorFlag = 0;
             this.txtMICFtotwagesEW.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMICFtotwagesEW.JALVOTIXMaxlength = 12;
             this.txtMICFtotwagesEW.JALVOTIXReadOnly = false;
@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMICFGrossrentPaidEW.Location = new System.Drawing.Point(395, 149);
             this.txtMICFGrossrentPaidEW.Name = "txtMICFGrossrentPaidEW";
             this.txtMICFGrossrentPaidEW.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMICFGrossrentPaidEW.JALVOTIXErrorFlag = JALVOTIXTextControl.TextErrorFlag.NoError;
+            this.txtMICFGrossrentPaidEW.JALVOTIXErrorFlag = 0;
             this.txtMICFGrossrentPaidEW.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMICFGrossrentPaidEW.JALVOTIXMaxlength = 12;
             this.txtMICFGrossrentPaidEW.JALVOTIXReadOnly = false;
@@ -642,7 +642,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtCFavgbookEW.Location = new System.Drawing.Point(395, 79);
             this.txtCFavgbookEW.Name = "txtCFavgbookEW";
             this.txtCFavgbookEW.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtCFavgbookEW.JALVOTIXErrorFlag = JALVOTIXTextControl.TextErrorFlag.NoError;
+            this.txtCFavgbookEW.JALVOTIXErrorFlag = 0;
             this.txtCFavgbookEW.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtCFavgbookEW.JALVOTIXMaxlength = 12;
             this.txtCFavgbookEW.JALVOTIXReadOnly = false;

@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtCFCdtTax.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtCFCdtTax.JALVOTIXErrorFlag = 0;
             this.txtCFCdtTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtCFCdtTax.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtCFCdtTax.JALVOTIXMaxlength = 12;
             this.txtCFCdtTax.JALVOTIXReadOnly = false;
             this.txtCFCdtTax.JALVOTIXShowAsLabel = false;
             this.txtCFCdtTax.JALVOTIXText = "0";
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtCFOthExmElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtCFOthExmElrevan.JALVOTIXErrorFlag = 0;
             this.txtCFOthExmElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtCFOthExmElrevan.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtCFOthExmElrevan.JALVOTIXMaxlength = 12;
             this.txtCFOthExmElrevan.JALVOTIXReadOnly = false;
             this.txtCFOthExmElrevan.JALVOTIXShowAsLabel = false;
             this.txtCFOthExmElrevan.JALVOTIXText = "0";
@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtCFCdtIncoTax.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtCFCdtIncoTax.JALVOTIXErrorFlag = 0;
             this.txtCFCdtIncoTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtCFCdtIncoTax.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtCFCdtIncoTax.JALVOTIXMaxlength = 12;
             this.txtCFCdtIncoTax.JALVOTIXReadOnly = false;
             this.txtCFCdtIncoTax.JALVOTIXShowAsLabel = false;
             this.txtCFCdtIncoTax.JALVOTIXText = "0";

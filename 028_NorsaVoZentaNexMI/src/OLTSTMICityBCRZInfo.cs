@@ -538,8 +538,8 @@ namespace NorsaVo.ZentaNex.MI
 
                 if (blnErrFlag)
                 {
-                    talsaNorNew talsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }

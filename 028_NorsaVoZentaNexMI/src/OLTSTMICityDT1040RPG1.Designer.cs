@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.MI
             txtMiDtResOthcityDesc.Location = new System.Drawing.Point(67, 177);
             txtMiDtResOthcityDesc.Name = "txtMiDtResOthcityDesc";
             txtMiDtResOthcityDesc.JALVOTIXBackColor = System.Drawing.Color.White;
-            txtMiDtResOthcityDesc.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorList.Pass;
+            txtMiDtResOthcityDesc.JALVOTIXErrorFlag = 0;
             txtMiDtResOthcityDesc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             txtMiDtResOthcityDesc.JALVOTIXMaxlength = 11;
             txtMiDtResOthcityDesc.JALVOTIXReadOnly = false;
@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.MI
             txtMiDtResPenalty.Location = new System.Drawing.Point(470, 229);
             txtMiDtResPenalty.Name = "txtMiDtResPenalty";
             txtMiDtResPenalty.JALVOTIXBackColor = System.Drawing.Color.White;
-            txtMiDtResPenalty.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorList.Pass;
+            txtMiDtResPenalty.JALVOTIXErrorFlag = 0;
             txtMiDtResPenalty.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             txtMiDtResPenalty.JALVOTIXMaxlength = 11;
             txtMiDtResPenalty.JALVOTIXReadOnly = false;
@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.MI
             txtMiDtResCreditForward.Location = new System.Drawing.Point(470, 260);
             txtMiDtResCreditForward.Name = "txtMiDtResCreditForward";
             txtMiDtResCreditForward.JALVOTIXBackColor = System.Drawing.Color.White;
-            txtMiDtResCreditForward.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorList.Pass;
+            txtMiDtResCreditForward.JALVOTIXErrorFlag = 0;
             txtMiDtResCreditForward.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             txtMiDtResCreditForward.JALVOTIXMaxlength = 11;
             txtMiDtResCreditForward.JALVOTIXReadOnly = false;
@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.MI
             txtMiDtResInterest.Location = new System.Drawing.Point(213, 229);
             txtMiDtResInterest.Name = "txtMiDtResInterest";
             txtMiDtResInterest.JALVOTIXBackColor = System.Drawing.Color.White;
-            txtMiDtResInterest.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorList.Pass;
+            txtMiDtResInterest.JALVOTIXErrorFlag = 0;
             txtMiDtResInterest.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             txtMiDtResInterest.JALVOTIXMaxlength = 11;
             txtMiDtResInterest.JALVOTIXReadOnly = false;
@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.MI
             txtMiDtResCdtTaxothcity.Location = new System.Drawing.Point(470, 152);
             txtMiDtResCdtTaxothcity.Name = "txtMiDtResCdtTaxothcity";
             txtMiDtResCdtTaxothcity.JALVOTIXBackColor = System.Drawing.Color.White;
-            txtMiDtResCdtTaxothcity.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorList.Pass;
+            txtMiDtResCdtTaxothcity.JALVOTIXErrorFlag = 0;
             txtMiDtResCdtTaxothcity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             txtMiDtResCdtTaxothcity.JALVOTIXMaxlength = 11;
             txtMiDtResCdtTaxothcity.JALVOTIXReadOnly = false;
@@ -378,7 +378,7 @@ namespace NorsaVo.ZentaNex.MI
             txtMiDtResEstimatedTax.Location = new System.Drawing.Point(470, 102);
             txtMiDtResEstimatedTax.Name = "txtMiDtResEstimatedTax";
             txtMiDtResEstimatedTax.JALVOTIXBackColor = System.Drawing.Color.White;
-            txtMiDtResEstimatedTax.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorList.Pass;
+            txtMiDtResEstimatedTax.JALVOTIXErrorFlag = 0;
             txtMiDtResEstimatedTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             txtMiDtResEstimatedTax.JALVOTIXMaxlength = 11;
             txtMiDtResEstimatedTax.JALVOTIXReadOnly = false;
@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.MI
             txtMiDtResTaxpaidPship.Location = new System.Drawing.Point(470, 127);
             txtMiDtResTaxpaidPship.Name = "txtMiDtResTaxpaidPship";
             txtMiDtResTaxpaidPship.JALVOTIXBackColor = System.Drawing.Color.White;
-            txtMiDtResTaxpaidPship.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorList.Pass;
+            txtMiDtResTaxpaidPship.JALVOTIXErrorFlag = 0;
             txtMiDtResTaxpaidPship.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             txtMiDtResTaxpaidPship.JALVOTIXMaxlength = 11;
             txtMiDtResTaxpaidPship.JALVOTIXReadOnly = false;
@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.MI
             txtMiDtResAgi.Location = new System.Drawing.Point(470, 52);
             txtMiDtResAgi.Name = "txtMiDtResAgi";
             txtMiDtResAgi.JALVOTIXBackColor = System.Drawing.Color.White;
-            txtMiDtResAgi.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorList.Pass;
+            txtMiDtResAgi.JALVOTIXErrorFlag = 0;
             txtMiDtResAgi.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             txtMiDtResAgi.JALVOTIXMaxlength = 11;
             txtMiDtResAgi.JALVOTIXReadOnly = false;

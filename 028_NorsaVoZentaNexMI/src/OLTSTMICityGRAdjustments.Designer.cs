@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMiGrOthGainSub.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMiGrOthGainSub.JALVOTIXErrorFlag = 0;
             this.txtMiGrOthGainSub.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtMiGrOthGainSub.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMiGrOthGainSub.JALVOTIXMaxlength = 12;
             this.txtMiGrOthGainSub.JALVOTIXReadOnly = false;
             this.txtMiGrOthGainSub.JALVOTIXShowAsLabel = false;
             this.txtMiGrOthGainSub.JALVOTIXText = "0";
@@ -173,7 +173,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMiGrPortionNotInclRes.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMiGrPortionNotInclRes.JALVOTIXErrorFlag = 0;
             this.txtMiGrPortionNotInclRes.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtMiGrPortionNotInclRes.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMiGrPortionNotInclRes.JALVOTIXMaxlength = 12;
             this.txtMiGrPortionNotInclRes.JALVOTIXReadOnly = false;
             this.txtMiGrPortionNotInclRes.JALVOTIXShowAsLabel = false;
             this.txtMiGrPortionNotInclRes.JALVOTIXText = "0";
@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMiGrPortionNotIncl.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMiGrPortionNotIncl.JALVOTIXErrorFlag = 0;
             this.txtMiGrPortionNotIncl.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtMiGrPortionNotIncl.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMiGrPortionNotIncl.JALVOTIXMaxlength = 12;
             this.txtMiGrPortionNotIncl.JALVOTIXReadOnly = false;
             this.txtMiGrPortionNotIncl.JALVOTIXShowAsLabel = false;
             this.txtMiGrPortionNotIncl.JALVOTIXText = "0";
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMiGrNrGainLoss.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMiGrNrGainLoss.JALVOTIXErrorFlag = 0;
             this.txtMiGrNrGainLoss.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtMiGrNrGainLoss.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMiGrNrGainLoss.JALVOTIXMaxlength = 12;
             this.txtMiGrNrGainLoss.JALVOTIXReadOnly = false;
             this.txtMiGrNrGainLoss.JALVOTIXShowAsLabel = false;
             this.txtMiGrNrGainLoss.JALVOTIXText = "0";
@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMiGrIncTrust.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMiGrIncTrust.JALVOTIXErrorFlag = 0;
             this.txtMiGrIncTrust.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtMiGrIncTrust.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMiGrIncTrust.JALVOTIXMaxlength = 12;
             this.txtMiGrIncTrust.JALVOTIXReadOnly = false;
             this.txtMiGrIncTrust.JALVOTIXShowAsLabel = false;
             this.txtMiGrIncTrust.JALVOTIXText = "0";
@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMiGrIncScorp.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMiGrIncScorp.JALVOTIXErrorFlag = 0;
             this.txtMiGrIncScorp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtMiGrIncScorp.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMiGrIncScorp.JALVOTIXMaxlength = 12;
             this.txtMiGrIncScorp.JALVOTIXReadOnly = false;
             this.txtMiGrIncScorp.JALVOTIXShowAsLabel = false;
             this.txtMiGrIncScorp.JALVOTIXText = "0";
@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMiGrIncPship.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMiGrIncPship.JALVOTIXErrorFlag = 0;
             this.txtMiGrIncPship.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtMiGrIncPship.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMiGrIncPship.JALVOTIXMaxlength = 12;
             this.txtMiGrIncPship.JALVOTIXReadOnly = false;
             this.txtMiGrIncPship.JALVOTIXShowAsLabel = false;
             this.txtMiGrIncPship.JALVOTIXText = "0";
@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMiGrIncRoyal.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMiGrIncRoyal.JALVOTIXErrorFlag = 0;
             this.txtMiGrIncRoyal.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtMiGrIncRoyal.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMiGrIncRoyal.JALVOTIXMaxlength = 12;
             this.txtMiGrIncRoyal.JALVOTIXReadOnly = false;
             this.txtMiGrIncRoyal.JALVOTIXShowAsLabel = false;
             this.txtMiGrIncRoyal.JALVOTIXText = "0";
@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMiGrIncRent.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMiGrIncRent.JALVOTIXErrorFlag = 0;
             this.txtMiGrIncRent.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtMiGrIncRent.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtMiGrIncRent.JALVOTIXMaxlength = 12;
             this.txtMiGrIncRent.JALVOTIXReadOnly = false;
             this.txtMiGrIncRent.JALVOTIXShowAsLabel = false;
             this.txtMiGrIncRent.JALVOTIXText = "0";

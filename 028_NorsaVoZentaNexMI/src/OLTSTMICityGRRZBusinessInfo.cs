@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex;
 using NorsaVo.TalviRel;
@@ -19,72 +19,72 @@ namespace NorsaVo.ZentaNex.MI
         private UltraButton cmdOLTSaveandContinue;
         private Label label11;
         private Label label12;
-        private OLTTxtBox txtMIGRCityTotalWages;
-        private OLTTxtBox txtMIGRCityGrossRents;
+        private JALVOTIXTxtBox txtMIGRCityTotalWages;
+        private JALVOTIXTxtBox txtMIGRCityGrossRents;
         private Label label13;
-        private OLTTxtBox txtMIGRCityAvgVal;
+        private JALVOTIXTxtBox txtMIGRCityAvgVal;
         private Label label14;
-        private OLTTxtBox txtMIGRRenZTotalWages;
+        private JALVOTIXTxtBox txtMIGRRenZTotalWages;
         private Label lblMIBCRZTotalWag;
         private Label label16;
-        private OLTTxtBox txtMIGRRenZGrossRents;
+        private JALVOTIXTxtBox txtMIGRRenZGrossRents;
         private Label label17;
         private Label label18;
-        private OLTTxtBox txtMIGRRenZAvgVal;
+        private JALVOTIXTxtBox txtMIGRRenZAvgVal;
         private Label lblMIBCRZAvgPP;
         private Label lblBCCityHeader;
         private Label lblRenHeaderCity;
         private Label lblMIBCRZRREDesc;
         private Label label8;
-        private OLTTxtBox txtMIGRRZRRENResInc;
-        private OLTTxtBox txtMIGRRZRREResInc;
+        private JALVOTIXTxtBox txtMIGRRZRRENResInc;
+        private JALVOTIXTxtBox txtMIGRRZRREResInc;
         private Label lblMIBCRZRREInc;
         private Label label10;
         private Label lblMIBCRentalRealEstate;
         private Label lblrentalRealEstateName;
-        private OLTTxtBox txtMIGRRREstateAddr;
+        private JALVOTIXTxtBox txtMIGRRREstateAddr;
         private Label lblMIBCRZRREState;
         private Label lblRRECity;
-        private OLTTxtBox txtMIGRRZRREZip;
+        private JALVOTIXTxtBox txtMIGRRZRREZip;
         private Label label7;
         private UltraComboEditor cboMIGRRZRREState;
-        private OLTTxtBox txtMIGRRZRRECity;
-        private OLTTxtBox txtMIGRPTREIN;
+        private JALVOTIXTxtBox txtMIGRRZRRECity;
+        private JALVOTIXTxtBox txtMIGRPTREIN;
         private Label lblPTREIN;
         private Label lblDollar7;
         private Label lblDollar5;
-        private OLTTxtBox txtMIGRNResPTRDed;
+        private JALVOTIXTxtBox txtMIGRNResPTRDed;
         private Label lblDollar13;
-        private OLTTxtBox txtMIGRResPTRDed;
+        private JALVOTIXTxtBox txtMIGRResPTRDed;
         private Label lblNJOtherDed;
         private Label lblDollar6;
-        private OLTTxtBox txtMIGRNResRetrDed;
-        private OLTTxtBox txtMIGRRZNResNOLDed;
+        private JALVOTIXTxtBox txtMIGRNResRetrDed;
+        private JALVOTIXTxtBox txtMIGRRZNResNOLDed;
         private Label lblDollar4;
-        private OLTTxtBox txtMIGRRZNResBusisInc;
+        private JALVOTIXTxtBox txtMIGRRZNResBusisInc;
         private Label lblDollar3;
-        private OLTTxtBox txtMIGRResRetrDed;
+        private JALVOTIXTxtBox txtMIGRResRetrDed;
         private Label lblNJOtherIncLoss;
         private Label lblDollar2;
-        private OLTTxtBox txtMIGRRZResNOLDed;
+        private JALVOTIXTxtBox txtMIGRRZResNOLDed;
         private Label lblMIBCNOLDed;
         private Label lblDollar1;
-        private OLTTxtBox txtMIGRRZResBusisInc;
+        private JALVOTIXTxtBox txtMIGRRZResBusisInc;
         private Label lblMIBCBusisinc;
         private Label lblMIBCNonRestHead;
         private Label lblMIBCResHead;
         private Label lblMIBCRZDesc;
         private Label lblBusinessName;
-        private OLTTxtBox txtMIGRRZBusiName;
+        private JALVOTIXTxtBox txtMIGRRZBusiName;
         private Label lblNJPartnerDeatils;
         private Label lblMIBCRZState;
         private Label lblMIBCRZCity;
         private Label lblMIBCRZAddress;
-        private OLTTxtBox txMIGRRZZip;
+        private JALVOTIXTxtBox txMIGRRZZip;
         private Label lblMIBCZip;
         private UltraComboEditor cboMIGRRZState;
-        private OLTTxtBox txtMIGRRZCity;
-        private OLTTxtBox txtMIGRRZAddr;
+        private JALVOTIXTxtBox txtMIGRRZCity;
+        private JALVOTIXTxtBox txtMIGRRZAddr;
         private Label lblMICitytaxHR;
         private Label lblMICitytaxHead;
         private ErrorProvider errProSchRZ;
@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.MI
             this.Width = 601;
             this.Height = 452;
 
-            OLTFedContextMenu oltcontext = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltcontext = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltIndvMenu = oltcontext.GenerateIndivContextMenu();
             this.ContextMenuStrip = oltIndvMenu;
             // This screen cannot be deleted from the context menu. Help, Save and Back are routed
@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 TextBox CurObject = (TextBox)sender;
                 // The LostFocus handler is attached to the inner txtData box, so the parent
-                // OLTTxtBox name is the one passed on. ValidateInputs only acts on "ALL", so this
+                // JALVOTIXTxtBox name is the one passed on. ValidateInputs only acts on "ALL", so this
                 // call leaves the error flag false.
                 ValidateInputs(CurObject.Parent.Name);
                 // Leaving either zip box runs AutoPullStateAndCity. That method refills both the
@@ -239,34 +239,34 @@ namespace NorsaVo.ZentaNex.MI
             if (strCheckName == "ALL")
             {
                 // Validate the entered Data.
-                if (this.txtMIGRRZBusiName.OLTText != "" || this.txtMIGRRZAddr.OLTText != "" || this.txtMIGRRZCity.OLTText != "" || this.cboMIGRRZState.SelectedIndex > 0 || this.txMIGRRZZip.OLTText != "")
+                if (this.txtMIGRRZBusiName.JALVOTIXText != "" || this.txtMIGRRZAddr.JALVOTIXText != "" || this.txtMIGRRZCity.JALVOTIXText != "" || this.cboMIGRRZState.SelectedIndex > 0 || this.txMIGRRZZip.JALVOTIXText != "")
                 {
                     // Each field's colour and error text are reset before it is checked, so an
                     // error fixed since the last attempt does not stay shown.
                     this.txtMIGRRZBusiName.txtData.BackColor = Color.White;
                     errProSchRZ.SetError(this.txtMIGRRZBusiName, "");
-                    if (this.txtMIGRRZBusiName.OLTText.Length == 0)
+                    if (this.txtMIGRRZBusiName.JALVOTIXText.Length == 0)
                     {
                         errProSchRZ.SetError(this.txtMIGRRZBusiName, "Please Enter the Valid Business Name.");
-                        this.txtMIGRRZBusiName.txtData.BackColor = BraneNo.OLTErrColor;
+                        this.txtMIGRRZBusiName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     this.txtMIGRRZAddr.txtData.BackColor = Color.White;
                     errProSchRZ.SetError(this.txtMIGRRZAddr, "");
-                    if (this.txtMIGRRZAddr.OLTText.Length == 0)
+                    if (this.txtMIGRRZAddr.JALVOTIXText.Length == 0)
                     {
                         errProSchRZ.SetError(this.txtMIGRRZAddr, "Please Enter the Valid Business Address.");
-                        this.txtMIGRRZAddr.txtData.BackColor = BraneNo.OLTErrColor;
+                        this.txtMIGRRZAddr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     this.txtMIGRRZCity.txtData.BackColor = Color.White;
                     errProSchRZ.SetError(this.txtMIGRRZCity, "");
-                    if (this.txtMIGRRZCity.OLTText.Length < 3 || this.txtMIGRRZCity.OLTText.Length == 0)
+                    if (this.txtMIGRRZCity.JALVOTIXText.Length < 3 || this.txtMIGRRZCity.JALVOTIXText.Length == 0)
                     {
                         errProSchRZ.SetError(this.txtMIGRRZCity, "Please enter valid city name (minimum 3 letters).");
-                        this.txtMIGRRZCity.txtData.BackColor = BraneNo.OLTErrColor;
+                        this.txtMIGRRZCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
@@ -274,10 +274,10 @@ namespace NorsaVo.ZentaNex.MI
                     errProSchRZ.SetError(this.txMIGRRZZip, "");
                     // The zip must be exactly five characters. For example "4950" and "495031" are
                     // both rejected with the shared "ZipErr" message.
-                    if (this.txMIGRRZZip.OLTText == "" || (this.txMIGRRZZip.OLTText.Length == 0 || this.txMIGRRZZip.OLTText.Length != 5))
+                    if (this.txMIGRRZZip.JALVOTIXText == "" || (this.txMIGRRZZip.JALVOTIXText.Length == 0 || this.txMIGRRZZip.JALVOTIXText.Length != 5))
                     {
                         errProSchRZ.SetError(this.txMIGRRZZip, BraneNo.getErrorMessage("ZipErr"));
-                        this.txMIGRRZZip.txtData.BackColor = BraneNo.OLTErrColor;
+                        this.txMIGRRZZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
@@ -287,10 +287,10 @@ namespace NorsaVo.ZentaNex.MI
                     {
                         // A return of 0 from IsValidZip means the zip does not belong to the
                         // chosen state. It gets the same message as a bad length.
-                        if (BraneNo.IsValidZip(cboMIGRRZState.Value.ToString(), this.txMIGRRZZip.OLTText) == 0)
+                        if (BraneNo.IsValidZip(cboMIGRRZState.Value.ToString(), this.txMIGRRZZip.JALVOTIXText) == 0)
                         {
                             errProSchRZ.SetError(this.txMIGRRZZip, BraneNo.getErrorMessage("ZipErr"));
-                            this.txMIGRRZZip.txtData.BackColor = BraneNo.OLTErrColor;
+                            this.txMIGRRZZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -299,41 +299,41 @@ namespace NorsaVo.ZentaNex.MI
                 // The rental real estate block follows the same all-or-nothing rule as the
                 // business block. It is checked independently, so either section can be left fully
                 // empty.
-                if (this.txtMIGRRREstateAddr.OLTText != "" || this.txtMIGRRZRRECity.OLTText != "" || this.cboMIGRRZRREState.SelectedIndex > 0 || this.txtMIGRRZRREZip.OLTText != "")
+                if (this.txtMIGRRREstateAddr.JALVOTIXText != "" || this.txtMIGRRZRRECity.JALVOTIXText != "" || this.cboMIGRRZRREState.SelectedIndex > 0 || this.txtMIGRRZRREZip.JALVOTIXText != "")
                 {
                     this.txtMIGRRREstateAddr.txtData.BackColor = Color.White;
                     errProSchRZ.SetError(this.txtMIGRRREstateAddr, "");
-                    if (this.txtMIGRRREstateAddr.OLTText.Length == 0)
+                    if (this.txtMIGRRREstateAddr.JALVOTIXText.Length == 0)
                     {
                         errProSchRZ.SetError(this.txtMIGRRREstateAddr, "Please Enter the Valid Rental Real Estate Address.");
-                        this.txtMIGRRREstateAddr.txtData.BackColor = BraneNo.OLTErrColor;
+                        this.txtMIGRRREstateAddr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     this.txtMIGRRZRRECity.txtData.BackColor = Color.White;
                     errProSchRZ.SetError(this.txtMIGRRZRRECity, "");
-                    if (this.txtMIGRRZRRECity.OLTText.Length < 3 || this.txtMIGRRZRRECity.OLTText.Length == 0)
+                    if (this.txtMIGRRZRRECity.JALVOTIXText.Length < 3 || this.txtMIGRRZRRECity.JALVOTIXText.Length == 0)
                     {
                         errProSchRZ.SetError(this.txtMIGRRZRRECity, "Please enter valid city name (minimum 3 letters).");
-                        this.txtMIGRRZRRECity.txtData.BackColor = BraneNo.OLTErrColor;
+                        this.txtMIGRRZRRECity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     this.txtMIGRRZRREZip.txtData.BackColor = Color.White;
                     errProSchRZ.SetError(this.txtMIGRRZRREZip, "");
-                    if (this.txtMIGRRZRREZip.OLTText == "" || (this.txtMIGRRZRREZip.OLTText.Length == 0 || this.txtMIGRRZRREZip.OLTText.Length != 5))
+                    if (this.txtMIGRRZRREZip.JALVOTIXText == "" || (this.txtMIGRRZRREZip.JALVOTIXText.Length == 0 || this.txtMIGRRZRREZip.JALVOTIXText.Length != 5))
                     {
                         errProSchRZ.SetError(this.txtMIGRRZRREZip, BraneNo.getErrorMessage("ZipErr"));
-                        this.txtMIGRRZRREZip.txtData.BackColor = BraneNo.OLTErrColor;
+                        this.txtMIGRRZRREZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     if (cboMIGRRZRREState.SelectedIndex != -1 && cboMIGRRZRREState.SelectedIndex != 0)
                     {
-                        if (BraneNo.IsValidZip(cboMIGRRZRREState.Value.ToString(), this.txtMIGRRZRREZip.OLTText) == 0)
+                        if (BraneNo.IsValidZip(cboMIGRRZRREState.Value.ToString(), this.txtMIGRRZRREZip.JALVOTIXText) == 0)
                         {
                             errProSchRZ.SetError(this.txtMIGRRZRREZip, BraneNo.getErrorMessage("ZipErr"));
-                            this.txtMIGRRZRREZip.txtData.BackColor = BraneNo.OLTErrColor;
+                            this.txtMIGRRZRREZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -376,48 +376,48 @@ namespace NorsaVo.ZentaNex.MI
                 // fields and empty text elsewhere.
                 if (strData.Rows.Count > 0)
                 {
-                    this.txtMIGRRZBusiName.OLTText = strData.Rows[0]["mi_gr_schRZ_busi_name"].ToString();
-                    this.txtMIGRRZAddr.OLTText = strData.Rows[0]["mi_gr_schRZ_busi_addr"].ToString();
-                    this.txtMIGRRZCity.OLTText = strData.Rows[0]["mi_gr_schRZ_busi_city"].ToString();
+                    this.txtMIGRRZBusiName.JALVOTIXText = strData.Rows[0]["mi_gr_schRZ_busi_name"].ToString();
+                    this.txtMIGRRZAddr.JALVOTIXText = strData.Rows[0]["mi_gr_schRZ_busi_addr"].ToString();
+                    this.txtMIGRRZCity.JALVOTIXText = strData.Rows[0]["mi_gr_schRZ_busi_city"].ToString();
                     // The state column name uses "schARZ" rather than "schRZ". The update in
                     // SaveData uses the same spelling.
                     this.cboMIGRRZState.Value = strData.Rows[0]["mi_gr_schARZ_busi_state"].ToString();
-                    this.txMIGRRZZip.OLTText = strData.Rows[0]["mi_gr_schRZ_busi_zip"].ToString();
+                    this.txMIGRRZZip.JALVOTIXText = strData.Rows[0]["mi_gr_schRZ_busi_zip"].ToString();
                     // Amount fields go through FormatAmount on load but are written back as typed,
                     // with only single quotes doubled.
-                    this.txtMIGRRZResBusisInc.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_res_businc"].ToString()).ToString();
-                    this.txtMIGRRZNResBusisInc.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_nonres_businc"].ToString()).ToString();
-                    this.txtMIGRRZResNOLDed.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_res_NOL_ded"].ToString()).ToString();
-                    this.txtMIGRRZNResNOLDed.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_nonres_NOL_ded"].ToString()).ToString();
-                    this.txtMIGRResRetrDed.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_res_retrded"].ToString()).ToString();
-                    this.txtMIGRNResRetrDed.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_nonres_retrded"].ToString()).ToString();
-                    this.txtMIGRPTREIN.OLTText = strData.Rows[0]["mi_gr_schRZ_ptr_ein"].ToString();
-                    this.txtMIGRResPTRDed.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_resptr_ded"].ToString()).ToString();
-                    this.txtMIGRNResPTRDed.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_nonresptr_ded"].ToString()).ToString();
-                    this.txtMIGRRREstateAddr.OLTText = strData.Rows[0]["mi_gr_schRZ_RRE_addr"].ToString();
-                    this.txtMIGRRZRRECity.OLTText = strData.Rows[0]["mi_gr_schRZ_RRE_city"].ToString();
+                    this.txtMIGRRZResBusisInc.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_res_businc"].ToString()).ToString();
+                    this.txtMIGRRZNResBusisInc.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_nonres_businc"].ToString()).ToString();
+                    this.txtMIGRRZResNOLDed.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_res_NOL_ded"].ToString()).ToString();
+                    this.txtMIGRRZNResNOLDed.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_nonres_NOL_ded"].ToString()).ToString();
+                    this.txtMIGRResRetrDed.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_res_retrded"].ToString()).ToString();
+                    this.txtMIGRNResRetrDed.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_nonres_retrded"].ToString()).ToString();
+                    this.txtMIGRPTREIN.JALVOTIXText = strData.Rows[0]["mi_gr_schRZ_ptr_ein"].ToString();
+                    this.txtMIGRResPTRDed.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_resptr_ded"].ToString()).ToString();
+                    this.txtMIGRNResPTRDed.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_nonresptr_ded"].ToString()).ToString();
+                    this.txtMIGRRREstateAddr.JALVOTIXText = strData.Rows[0]["mi_gr_schRZ_RRE_addr"].ToString();
+                    this.txtMIGRRZRRECity.JALVOTIXText = strData.Rows[0]["mi_gr_schRZ_RRE_city"].ToString();
                     this.cboMIGRRZRREState.Value = strData.Rows[0]["mi_gr_schRZ_RRE_state"].ToString();
-                    this.txtMIGRRZRREZip.OLTText = strData.Rows[0]["mi_gr_schRZ_RRE_zip"].ToString();
-                    this.txtMIGRRZRREResInc.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_resRRE_inc"].ToString()).ToString();
-                    this.txtMIGRRZRRENResInc.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_nresRRE_inc"].ToString()).ToString();
-                    this.txtMIGRRenZAvgVal.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_ren_avgvalue"].ToString()).ToString();
-                    this.txtMIGRCityAvgVal.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_city_avgvalue"].ToString()).ToString();
-                    this.txtMIGRRenZGrossRents.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_ren_grossrents"].ToString()).ToString();
-                    this.txtMIGRCityGrossRents.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_city_grossrents"].ToString()).ToString();
-                    this.txtMIGRRenZTotalWages.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_ren_totwages"].ToString()).ToString();
-                    this.txtMIGRCityTotalWages.OLTText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_city_totwages"].ToString()).ToString();
+                    this.txtMIGRRZRREZip.JALVOTIXText = strData.Rows[0]["mi_gr_schRZ_RRE_zip"].ToString();
+                    this.txtMIGRRZRREResInc.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_resRRE_inc"].ToString()).ToString();
+                    this.txtMIGRRZRRENResInc.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_nresRRE_inc"].ToString()).ToString();
+                    this.txtMIGRRenZAvgVal.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_ren_avgvalue"].ToString()).ToString();
+                    this.txtMIGRCityAvgVal.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_city_avgvalue"].ToString()).ToString();
+                    this.txtMIGRRenZGrossRents.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_ren_grossrents"].ToString()).ToString();
+                    this.txtMIGRCityGrossRents.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_city_grossrents"].ToString()).ToString();
+                    this.txtMIGRRenZTotalWages.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_ren_totwages"].ToString()).ToString();
+                    this.txtMIGRCityTotalWages.JALVOTIXText = BraneNo.FormatAmount(strData.Rows[0]["mi_gr_schRZ_city_totwages"].ToString()).ToString();
                     // A stored EIN that is not blank is shown with a hyphen after its first two
                     // digits, so "123456789" is displayed as "12-3456789". This expects the stored
                     // value to hold at least nine characters.
                     if (strData.Rows[0]["mi_gr_schRZ_ptr_ein"].ToString().Trim() != "")
-                        this.txtMIGRPTREIN.OLTText = this.txtMIGRPTREIN.OLTText.Substring(0, 2) + "-" + this.txtMIGRPTREIN.OLTText.Substring(2, 7);
+                        this.txtMIGRPTREIN.JALVOTIXText = this.txtMIGRPTREIN.JALVOTIXText.Substring(0, 2) + "-" + this.txtMIGRPTREIN.JALVOTIXText.Substring(2, 7);
                 }
             }
             catch (Exception ex)
             {
                 // A failed load is only logged. The screen still opens with whatever fields were
                 // filled before the exception.
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
 
@@ -432,41 +432,41 @@ namespace NorsaVo.ZentaNex.MI
                 mstrSqlQuery = "update mi_gr_schRZ set ";
                 // Text fields go through FixText. Combo and amount values only have single quotes
                 // doubled before being placed inside quotes.
-                mstrSqlQuery = mstrSqlQuery + "mi_gr_schRZ_busi_name='" + BraneNo.FixText(this.txtMIGRRZBusiName.OLTText.ToString()) + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_busi_addr='" + BraneNo.FixText(this.txtMIGRRZAddr.OLTText.ToString()) + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_busi_city='" + BraneNo.FixText(this.txtMIGRRZCity.OLTText.ToString()) + "'";
+                mstrSqlQuery = mstrSqlQuery + "mi_gr_schRZ_busi_name='" + BraneNo.FixText(this.txtMIGRRZBusiName.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_busi_addr='" + BraneNo.FixText(this.txtMIGRRZAddr.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_busi_city='" + BraneNo.FixText(this.txtMIGRRZCity.JALVOTIXText.ToString()) + "'";
                 mstrSqlQuery = mstrSqlQuery + ",mi_gr_schARZ_busi_state='" + this.cboMIGRRZState.Value.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_busi_zip='" + BraneNo.FixText(this.txMIGRRZZip.OLTText.ToString()) + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_res_businc='" + this.txtMIGRRZResBusisInc.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_nonres_businc='" + this.txtMIGRRZNResBusisInc.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_res_NOL_ded='" + this.txtMIGRRZResNOLDed.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_nonres_NOL_ded='" + this.txtMIGRRZNResNOLDed.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_res_retrded='" + this.txtMIGRResRetrDed.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_nonres_retrded='" + this.txtMIGRNResRetrDed.OLTText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_busi_zip='" + BraneNo.FixText(this.txMIGRRZZip.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_res_businc='" + this.txtMIGRRZResBusisInc.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_nonres_businc='" + this.txtMIGRRZNResBusisInc.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_res_NOL_ded='" + this.txtMIGRRZResNOLDed.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_nonres_NOL_ded='" + this.txtMIGRRZNResNOLDed.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_res_retrded='" + this.txtMIGRResRetrDed.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_nonres_retrded='" + this.txtMIGRNResRetrDed.JALVOTIXText.ToString().Replace("'", "''") + "'";
                 // The EIN goes through FixNum rather than FixText, so the hyphen added when
                 // loading is not written back in its displayed form.
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_ptr_ein='" + BraneNo.FixNum(this.txtMIGRPTREIN.OLTText.ToString()) + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_resptr_ded='" + this.txtMIGRResPTRDed.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_nonresptr_ded='" + this.txtMIGRNResPTRDed.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_RRE_addr='" + BraneNo.FixText(this.txtMIGRRREstateAddr.OLTText.ToString()) + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_RRE_city ='" + BraneNo.FixText(this.txtMIGRRZRRECity.OLTText.ToString()) + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_ptr_ein='" + BraneNo.FixNum(this.txtMIGRPTREIN.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_resptr_ded='" + this.txtMIGRResPTRDed.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_nonresptr_ded='" + this.txtMIGRNResPTRDed.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_RRE_addr='" + BraneNo.FixText(this.txtMIGRRREstateAddr.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_RRE_city ='" + BraneNo.FixText(this.txtMIGRRZRRECity.JALVOTIXText.ToString()) + "'";
                 mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_RRE_state='" + this.cboMIGRRZRREState.Value.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_RRE_zip='" + BraneNo.FixText(this.txtMIGRRZRREZip.OLTText.ToString()) + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_resRRE_inc='" + this.txtMIGRRZRREResInc.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_nresRRE_inc='" + this.txtMIGRRZRRENResInc.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_ren_avgvalue='" + this.txtMIGRRenZAvgVal.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_city_avgvalue='" + this.txtMIGRCityAvgVal.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_ren_grossrents='" + this.txtMIGRRenZGrossRents.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_city_grossrents='" + this.txtMIGRCityGrossRents.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_ren_totwages='" + this.txtMIGRRenZTotalWages.OLTText.ToString().Replace("'", "''") + "'";
-                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_city_totwages='" + this.txtMIGRCityTotalWages.OLTText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_RRE_zip='" + BraneNo.FixText(this.txtMIGRRZRREZip.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_resRRE_inc='" + this.txtMIGRRZRREResInc.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_nresRRE_inc='" + this.txtMIGRRZRRENResInc.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_ren_avgvalue='" + this.txtMIGRRenZAvgVal.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_city_avgvalue='" + this.txtMIGRCityAvgVal.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_ren_grossrents='" + this.txtMIGRRenZGrossRents.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_city_grossrents='" + this.txtMIGRCityGrossRents.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_ren_totwages='" + this.txtMIGRRenZTotalWages.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                mstrSqlQuery = mstrSqlQuery + ",mi_gr_schRZ_city_totwages='" + this.txtMIGRCityTotalWages.JALVOTIXText.ToString().Replace("'", "''") + "'";
                 XMLConnect.XMLQuery(mstrSqlQuery);
             }
             catch (Exception ex)
             {
                 // A failed save is only logged. The caller still goes on to the next screen
                 // because the error flag only reflects validation.
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
 
@@ -549,14 +549,14 @@ namespace NorsaVo.ZentaNex.MI
 
             // A lookup is made only for a five-character zip. Shorter or longer input leaves the
             // city and state as they are.
-            if (this.txMIGRRZZip.OLTText.Trim() != "" && this.txMIGRRZZip.OLTText.Trim().Length == 5)
+            if (this.txMIGRRZZip.JALVOTIXText.Trim() != "" && this.txMIGRRZZip.JALVOTIXText.Trim().Length == 5)
             {
-                DataTable strZipInfo = BraneNo.AutoPopulateByZipCode(this.txMIGRRZZip.OLTText.Trim().Trim());
+                DataTable strZipInfo = BraneNo.AutoPopulateByZipCode(this.txMIGRRZZip.JALVOTIXText.Trim().Trim());
                 // When the zip is found, the city and state are overwritten and their error marks
                 // cleared. An unknown zip leaves the user's entries untouched.
                 if (strZipInfo.Rows.Count > 0)
                 {
-                    this.txtMIGRRZCity.OLTText = strZipInfo.Rows[0]["city"].ToString();
+                    this.txtMIGRRZCity.JALVOTIXText = strZipInfo.Rows[0]["city"].ToString();
                     this.txtMIGRRZCity.txtData.BackColor = Color.White;
                     errProSchRZ.SetError(this.txtMIGRRZCity, "");
                     this.cboMIGRRZState.Value = strZipInfo.Rows[0]["state"].ToString();
@@ -565,12 +565,12 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if (this.txtMIGRRZRREZip.OLTText.Trim() != "" && this.txtMIGRRZRREZip.OLTText.Trim().Length == 5)
+            if (this.txtMIGRRZRREZip.JALVOTIXText.Trim() != "" && this.txtMIGRRZRREZip.JALVOTIXText.Trim().Length == 5)
             {
-                DataTable strZipInfo = BraneNo.AutoPopulateByZipCode(this.txtMIGRRZRREZip.OLTText.Trim().Trim());
+                DataTable strZipInfo = BraneNo.AutoPopulateByZipCode(this.txtMIGRRZRREZip.JALVOTIXText.Trim().Trim());
                 if (strZipInfo.Rows.Count > 0)
                 {
-                    this.txtMIGRRZRRECity.OLTText = strZipInfo.Rows[0]["city"].ToString();
+                    this.txtMIGRRZRRECity.JALVOTIXText = strZipInfo.Rows[0]["city"].ToString();
                     this.txtMIGRRZRRECity.txtData.BackColor = Color.White;
                     errProSchRZ.SetError(this.txtMIGRRZRRECity, "");
                     this.cboMIGRRZRREState.Value = strZipInfo.Rows[0]["state"].ToString();
@@ -637,72 +637,72 @@ namespace NorsaVo.ZentaNex.MI
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.label11 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
-            this.txtMIGRCityTotalWages = new OLTTextControl.OLTTxtBox();
-            this.txtMIGRCityGrossRents = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRCityTotalWages = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMIGRCityGrossRents = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label13 = new System.Windows.Forms.Label();
-            this.txtMIGRCityAvgVal = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRCityAvgVal = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label14 = new System.Windows.Forms.Label();
-            this.txtMIGRRenZTotalWages = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRenZTotalWages = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCRZTotalWag = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
-            this.txtMIGRRenZGrossRents = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRenZGrossRents = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label17 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
-            this.txtMIGRRenZAvgVal = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRenZAvgVal = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCRZAvgPP = new System.Windows.Forms.Label();
             this.lblBCCityHeader = new System.Windows.Forms.Label();
             this.lblRenHeaderCity = new System.Windows.Forms.Label();
             this.lblMIBCRZRREDesc = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
-            this.txtMIGRRZRRENResInc = new OLTTextControl.OLTTxtBox();
-            this.txtMIGRRZRREResInc = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRZRRENResInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMIGRRZRREResInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCRZRREInc = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.lblMIBCRentalRealEstate = new System.Windows.Forms.Label();
             this.lblrentalRealEstateName = new System.Windows.Forms.Label();
-            this.txtMIGRRREstateAddr = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRREstateAddr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCRZRREState = new System.Windows.Forms.Label();
             this.lblRRECity = new System.Windows.Forms.Label();
-            this.txtMIGRRZRREZip = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRZRREZip = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label7 = new System.Windows.Forms.Label();
             this.cboMIGRRZRREState = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtMIGRRZRRECity = new OLTTextControl.OLTTxtBox();
-            this.txtMIGRPTREIN = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRZRRECity = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMIGRPTREIN = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblPTREIN = new System.Windows.Forms.Label();
             this.lblDollar7 = new System.Windows.Forms.Label();
             this.lblDollar5 = new System.Windows.Forms.Label();
-            this.txtMIGRNResPTRDed = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRNResPTRDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar13 = new System.Windows.Forms.Label();
-            this.txtMIGRResPTRDed = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRResPTRDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNJOtherDed = new System.Windows.Forms.Label();
             this.lblDollar6 = new System.Windows.Forms.Label();
-            this.txtMIGRNResRetrDed = new OLTTextControl.OLTTxtBox();
-            this.txtMIGRRZNResNOLDed = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRNResRetrDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMIGRRZNResNOLDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar4 = new System.Windows.Forms.Label();
-            this.txtMIGRRZNResBusisInc = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRZNResBusisInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar3 = new System.Windows.Forms.Label();
-            this.txtMIGRResRetrDed = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRResRetrDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNJOtherIncLoss = new System.Windows.Forms.Label();
             this.lblDollar2 = new System.Windows.Forms.Label();
-            this.txtMIGRRZResNOLDed = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRZResNOLDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCNOLDed = new System.Windows.Forms.Label();
             this.lblDollar1 = new System.Windows.Forms.Label();
-            this.txtMIGRRZResBusisInc = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRZResBusisInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCBusisinc = new System.Windows.Forms.Label();
             this.lblMIBCNonRestHead = new System.Windows.Forms.Label();
             this.lblMIBCResHead = new System.Windows.Forms.Label();
             this.lblMIBCRZDesc = new System.Windows.Forms.Label();
             this.lblBusinessName = new System.Windows.Forms.Label();
-            this.txtMIGRRZBusiName = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRZBusiName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNJPartnerDeatils = new System.Windows.Forms.Label();
             this.lblMIBCRZState = new System.Windows.Forms.Label();
             this.lblMIBCRZCity = new System.Windows.Forms.Label();
             this.lblMIBCRZAddress = new System.Windows.Forms.Label();
-            this.txMIGRRZZip = new OLTTextControl.OLTTxtBox();
+            this.txMIGRRZZip = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCZip = new System.Windows.Forms.Label();
             this.cboMIGRRZState = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtMIGRRZCity = new OLTTextControl.OLTTxtBox();
-            this.txtMIGRRZAddr = new OLTTextControl.OLTTxtBox();
+            this.txtMIGRRZCity = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMIGRRZAddr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMICitytaxHR = new System.Windows.Forms.Label();
             this.lblMICitytaxHead = new System.Windows.Forms.Label();
             this.errProSchRZ = new System.Windows.Forms.ErrorProvider(this.components);
@@ -776,16 +776,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRCityTotalWages.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRCityTotalWages.Location = new System.Drawing.Point(476, 374);
             this.txtMIGRCityTotalWages.Name = "txtMIGRCityTotalWages";
-            this.txtMIGRCityTotalWages.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRCityTotalWages.OLTErrorFlag = 0;
-            this.txtMIGRCityTotalWages.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRCityTotalWages.OLTMaxlength = 12;
-            this.txtMIGRCityTotalWages.OLTReadOnly = false;
-            this.txtMIGRCityTotalWages.OLTShowAsLabel = false;
-            this.txtMIGRCityTotalWages.OLTText = "0";
-            this.txtMIGRCityTotalWages.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRCityTotalWages.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRCityTotalWages.OLTUpperCase = true;
+            this.txtMIGRCityTotalWages.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRCityTotalWages.JALVOTIXErrorFlag = 0;
+            this.txtMIGRCityTotalWages.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRCityTotalWages.JALVOTIXMaxlength = 12;
+            this.txtMIGRCityTotalWages.JALVOTIXReadOnly = false;
+            this.txtMIGRCityTotalWages.JALVOTIXShowAsLabel = false;
+            this.txtMIGRCityTotalWages.JALVOTIXText = "0";
+            this.txtMIGRCityTotalWages.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRCityTotalWages.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRCityTotalWages.JALVOTIXUpperCase = true;
             this.txtMIGRCityTotalWages.Size = new System.Drawing.Size(113, 19);
             this.txtMIGRCityTotalWages.TabIndex = 740;
             this.txtMIGRCityTotalWages.Tag = "6001255";
@@ -796,16 +796,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRCityGrossRents.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRCityGrossRents.Location = new System.Drawing.Point(476, 355);
             this.txtMIGRCityGrossRents.Name = "txtMIGRCityGrossRents";
-            this.txtMIGRCityGrossRents.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRCityGrossRents.OLTErrorFlag = 0;
-            this.txtMIGRCityGrossRents.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRCityGrossRents.OLTMaxlength = 12;
-            this.txtMIGRCityGrossRents.OLTReadOnly = false;
-            this.txtMIGRCityGrossRents.OLTShowAsLabel = false;
-            this.txtMIGRCityGrossRents.OLTText = "0";
-            this.txtMIGRCityGrossRents.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRCityGrossRents.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRCityGrossRents.OLTUpperCase = true;
+            this.txtMIGRCityGrossRents.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRCityGrossRents.JALVOTIXErrorFlag = 0;
+            this.txtMIGRCityGrossRents.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRCityGrossRents.JALVOTIXMaxlength = 12;
+            this.txtMIGRCityGrossRents.JALVOTIXReadOnly = false;
+            this.txtMIGRCityGrossRents.JALVOTIXShowAsLabel = false;
+            this.txtMIGRCityGrossRents.JALVOTIXText = "0";
+            this.txtMIGRCityGrossRents.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRCityGrossRents.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRCityGrossRents.JALVOTIXUpperCase = true;
             this.txtMIGRCityGrossRents.Size = new System.Drawing.Size(113, 19);
             this.txtMIGRCityGrossRents.TabIndex = 738;
             this.txtMIGRCityGrossRents.Tag = "6001254";
@@ -827,16 +827,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRCityAvgVal.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRCityAvgVal.Location = new System.Drawing.Point(477, 335);
             this.txtMIGRCityAvgVal.Name = "txtMIGRCityAvgVal";
-            this.txtMIGRCityAvgVal.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRCityAvgVal.OLTErrorFlag = 0;
-            this.txtMIGRCityAvgVal.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRCityAvgVal.OLTMaxlength = 12;
-            this.txtMIGRCityAvgVal.OLTReadOnly = false;
-            this.txtMIGRCityAvgVal.OLTShowAsLabel = false;
-            this.txtMIGRCityAvgVal.OLTText = "0";
-            this.txtMIGRCityAvgVal.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRCityAvgVal.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRCityAvgVal.OLTUpperCase = true;
+            this.txtMIGRCityAvgVal.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRCityAvgVal.JALVOTIXErrorFlag = 0;
+            this.txtMIGRCityAvgVal.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRCityAvgVal.JALVOTIXMaxlength = 12;
+            this.txtMIGRCityAvgVal.JALVOTIXReadOnly = false;
+            this.txtMIGRCityAvgVal.JALVOTIXShowAsLabel = false;
+            this.txtMIGRCityAvgVal.JALVOTIXText = "0";
+            this.txtMIGRCityAvgVal.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRCityAvgVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRCityAvgVal.JALVOTIXUpperCase = true;
             this.txtMIGRCityAvgVal.Size = new System.Drawing.Size(111, 19);
             this.txtMIGRCityAvgVal.TabIndex = 736;
             this.txtMIGRCityAvgVal.Tag = "6001253";
@@ -858,16 +858,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRenZTotalWages.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRRenZTotalWages.Location = new System.Drawing.Point(348, 374);
             this.txtMIGRRenZTotalWages.Name = "txtMIGRRenZTotalWages";
-            this.txtMIGRRenZTotalWages.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRenZTotalWages.OLTErrorFlag = 0;
-            this.txtMIGRRenZTotalWages.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRRenZTotalWages.OLTMaxlength = 12;
-            this.txtMIGRRenZTotalWages.OLTReadOnly = false;
-            this.txtMIGRRenZTotalWages.OLTShowAsLabel = false;
-            this.txtMIGRRenZTotalWages.OLTText = "0";
-            this.txtMIGRRenZTotalWages.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRenZTotalWages.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRRenZTotalWages.OLTUpperCase = true;
+            this.txtMIGRRenZTotalWages.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRenZTotalWages.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRenZTotalWages.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRRenZTotalWages.JALVOTIXMaxlength = 12;
+            this.txtMIGRRenZTotalWages.JALVOTIXReadOnly = false;
+            this.txtMIGRRenZTotalWages.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRenZTotalWages.JALVOTIXText = "0";
+            this.txtMIGRRenZTotalWages.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRenZTotalWages.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRRenZTotalWages.JALVOTIXUpperCase = true;
             this.txtMIGRRenZTotalWages.Size = new System.Drawing.Size(113, 19);
             this.txtMIGRRenZTotalWages.TabIndex = 739;
             this.txtMIGRRenZTotalWages.Tag = "6001255";
@@ -899,16 +899,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRenZGrossRents.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRRenZGrossRents.Location = new System.Drawing.Point(348, 355);
             this.txtMIGRRenZGrossRents.Name = "txtMIGRRenZGrossRents";
-            this.txtMIGRRenZGrossRents.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRenZGrossRents.OLTErrorFlag = 0;
-            this.txtMIGRRenZGrossRents.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRRenZGrossRents.OLTMaxlength = 12;
-            this.txtMIGRRenZGrossRents.OLTReadOnly = false;
-            this.txtMIGRRenZGrossRents.OLTShowAsLabel = false;
-            this.txtMIGRRenZGrossRents.OLTText = "0";
-            this.txtMIGRRenZGrossRents.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRenZGrossRents.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRRenZGrossRents.OLTUpperCase = true;
+            this.txtMIGRRenZGrossRents.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRenZGrossRents.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRenZGrossRents.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRRenZGrossRents.JALVOTIXMaxlength = 12;
+            this.txtMIGRRenZGrossRents.JALVOTIXReadOnly = false;
+            this.txtMIGRRenZGrossRents.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRenZGrossRents.JALVOTIXText = "0";
+            this.txtMIGRRenZGrossRents.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRenZGrossRents.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRRenZGrossRents.JALVOTIXUpperCase = true;
             this.txtMIGRRenZGrossRents.Size = new System.Drawing.Size(113, 19);
             this.txtMIGRRenZGrossRents.TabIndex = 737;
             this.txtMIGRRenZGrossRents.Tag = "6001254";
@@ -940,16 +940,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRenZAvgVal.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRRenZAvgVal.Location = new System.Drawing.Point(348, 335);
             this.txtMIGRRenZAvgVal.Name = "txtMIGRRenZAvgVal";
-            this.txtMIGRRenZAvgVal.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRenZAvgVal.OLTErrorFlag = 0;
-            this.txtMIGRRenZAvgVal.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRRenZAvgVal.OLTMaxlength = 12;
-            this.txtMIGRRenZAvgVal.OLTReadOnly = false;
-            this.txtMIGRRenZAvgVal.OLTShowAsLabel = false;
-            this.txtMIGRRenZAvgVal.OLTText = "0";
-            this.txtMIGRRenZAvgVal.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRenZAvgVal.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRRenZAvgVal.OLTUpperCase = true;
+            this.txtMIGRRenZAvgVal.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRenZAvgVal.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRenZAvgVal.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRRenZAvgVal.JALVOTIXMaxlength = 12;
+            this.txtMIGRRenZAvgVal.JALVOTIXReadOnly = false;
+            this.txtMIGRRenZAvgVal.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRenZAvgVal.JALVOTIXText = "0";
+            this.txtMIGRRenZAvgVal.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRenZAvgVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRRenZAvgVal.JALVOTIXUpperCase = true;
             this.txtMIGRRenZAvgVal.Size = new System.Drawing.Size(113, 19);
             this.txtMIGRRenZAvgVal.TabIndex = 735;
             this.txtMIGRRenZAvgVal.Tag = "6001253";
@@ -1017,16 +1017,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZRRENResInc.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRRZRRENResInc.Location = new System.Drawing.Point(476, 298);
             this.txtMIGRRZRRENResInc.Name = "txtMIGRRZRRENResInc";
-            this.txtMIGRRZRRENResInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZRRENResInc.OLTErrorFlag = 0;
-            this.txtMIGRRZRRENResInc.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRRZRRENResInc.OLTMaxlength = 12;
-            this.txtMIGRRZRRENResInc.OLTReadOnly = false;
-            this.txtMIGRRZRRENResInc.OLTShowAsLabel = false;
-            this.txtMIGRRZRRENResInc.OLTText = "0";
-            this.txtMIGRRZRRENResInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZRRENResInc.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRRZRRENResInc.OLTUpperCase = true;
+            this.txtMIGRRZRRENResInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZRRENResInc.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZRRENResInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRRZRRENResInc.JALVOTIXMaxlength = 12;
+            this.txtMIGRRZRRENResInc.JALVOTIXReadOnly = false;
+            this.txtMIGRRZRRENResInc.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZRRENResInc.JALVOTIXText = "0";
+            this.txtMIGRRZRRENResInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZRRENResInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRRZRRENResInc.JALVOTIXUpperCase = true;
             this.txtMIGRRZRRENResInc.Size = new System.Drawing.Size(113, 19);
             this.txtMIGRRZRRENResInc.TabIndex = 734;
             this.txtMIGRRZRRENResInc.Tag = "6001258";
@@ -1037,16 +1037,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZRREResInc.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRRZRREResInc.Location = new System.Drawing.Point(347, 298);
             this.txtMIGRRZRREResInc.Name = "txtMIGRRZRREResInc";
-            this.txtMIGRRZRREResInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZRREResInc.OLTErrorFlag = 0;
-            this.txtMIGRRZRREResInc.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRRZRREResInc.OLTMaxlength = 12;
-            this.txtMIGRRZRREResInc.OLTReadOnly = false;
-            this.txtMIGRRZRREResInc.OLTShowAsLabel = false;
-            this.txtMIGRRZRREResInc.OLTText = "0";
-            this.txtMIGRRZRREResInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZRREResInc.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRRZRREResInc.OLTUpperCase = true;
+            this.txtMIGRRZRREResInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZRREResInc.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZRREResInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRRZRREResInc.JALVOTIXMaxlength = 12;
+            this.txtMIGRRZRREResInc.JALVOTIXReadOnly = false;
+            this.txtMIGRRZRREResInc.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZRREResInc.JALVOTIXText = "0";
+            this.txtMIGRRZRREResInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZRREResInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRRZRREResInc.JALVOTIXUpperCase = true;
             this.txtMIGRRZRREResInc.Size = new System.Drawing.Size(114, 19);
             this.txtMIGRRZRREResInc.TabIndex = 733;
             this.txtMIGRRZRREResInc.Tag = "6001258";
@@ -1098,16 +1098,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRREstateAddr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIGRRREstateAddr.Location = new System.Drawing.Point(261, 237);
             this.txtMIGRRREstateAddr.Name = "txtMIGRRREstateAddr";
-            this.txtMIGRRREstateAddr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRREstateAddr.OLTErrorFlag = 0;
-            this.txtMIGRRREstateAddr.OLTInitialValue = OLTTextControl.InitialValueType.Alphabetic;
-            this.txtMIGRRREstateAddr.OLTMaxlength = 35;
-            this.txtMIGRRREstateAddr.OLTReadOnly = false;
-            this.txtMIGRRREstateAddr.OLTShowAsLabel = false;
-            this.txtMIGRRREstateAddr.OLTText = "";
-            this.txtMIGRRREstateAddr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRREstateAddr.OLTTextBoxType = OLTTextControl.TextBoxType.StringField;
-            this.txtMIGRRREstateAddr.OLTUpperCase = true;
+            this.txtMIGRRREstateAddr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRREstateAddr.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRREstateAddr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Alphabetic;
+            this.txtMIGRRREstateAddr.JALVOTIXMaxlength = 35;
+            this.txtMIGRRREstateAddr.JALVOTIXReadOnly = false;
+            this.txtMIGRRREstateAddr.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRREstateAddr.JALVOTIXText = "";
+            this.txtMIGRRREstateAddr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRREstateAddr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StringField;
+            this.txtMIGRRREstateAddr.JALVOTIXUpperCase = true;
             this.txtMIGRRREstateAddr.Size = new System.Drawing.Size(311, 19);
             this.txtMIGRRREstateAddr.TabIndex = 729;
             // 
@@ -1136,16 +1136,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZRREZip.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIGRRZRREZip.Location = new System.Drawing.Point(392, 277);
             this.txtMIGRRZRREZip.Name = "txtMIGRRZRREZip";
-            this.txtMIGRRZRREZip.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZRREZip.OLTErrorFlag = 0;
-            this.txtMIGRRZRREZip.OLTInitialValue = OLTTextControl.InitialValueType.Alphabetic;
-            this.txtMIGRRZRREZip.OLTMaxlength = 5;
-            this.txtMIGRRZRREZip.OLTReadOnly = false;
-            this.txtMIGRRZRREZip.OLTShowAsLabel = false;
-            this.txtMIGRRZRREZip.OLTText = "";
-            this.txtMIGRRZRREZip.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZRREZip.OLTTextBoxType = OLTTextControl.TextBoxType.PostalCode;
-            this.txtMIGRRZRREZip.OLTUpperCase = true;
+            this.txtMIGRRZRREZip.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZRREZip.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZRREZip.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Alphabetic;
+            this.txtMIGRRZRREZip.JALVOTIXMaxlength = 5;
+            this.txtMIGRRZRREZip.JALVOTIXReadOnly = false;
+            this.txtMIGRRZRREZip.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZRREZip.JALVOTIXText = "";
+            this.txtMIGRRZRREZip.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZRREZip.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.PostalCode;
+            this.txtMIGRRZRREZip.JALVOTIXUpperCase = true;
             this.txtMIGRRZRREZip.Size = new System.Drawing.Size(54, 19);
             this.txtMIGRRZRREZip.TabIndex = 730;
             // 
@@ -1182,16 +1182,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZRRECity.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIGRRZRRECity.Location = new System.Drawing.Point(261, 256);
             this.txtMIGRRZRRECity.Name = "txtMIGRRZRRECity";
-            this.txtMIGRRZRRECity.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZRRECity.OLTErrorFlag = 0;
-            this.txtMIGRRZRRECity.OLTInitialValue = OLTTextControl.InitialValueType.Alphabetic;
-            this.txtMIGRRZRRECity.OLTMaxlength = 35;
-            this.txtMIGRRZRRECity.OLTReadOnly = false;
-            this.txtMIGRRZRRECity.OLTShowAsLabel = false;
-            this.txtMIGRRZRRECity.OLTText = "";
-            this.txtMIGRRZRRECity.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZRRECity.OLTTextBoxType = OLTTextControl.TextBoxType.StringField;
-            this.txtMIGRRZRRECity.OLTUpperCase = true;
+            this.txtMIGRRZRRECity.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZRRECity.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZRRECity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Alphabetic;
+            this.txtMIGRRZRRECity.JALVOTIXMaxlength = 35;
+            this.txtMIGRRZRRECity.JALVOTIXReadOnly = false;
+            this.txtMIGRRZRRECity.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZRRECity.JALVOTIXText = "";
+            this.txtMIGRRZRRECity.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZRRECity.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StringField;
+            this.txtMIGRRZRRECity.JALVOTIXUpperCase = true;
             this.txtMIGRRZRRECity.Size = new System.Drawing.Size(183, 19);
             this.txtMIGRRZRRECity.TabIndex = 731;
             // 
@@ -1200,16 +1200,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRPTREIN.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIGRPTREIN.Location = new System.Drawing.Point(65, 202);
             this.txtMIGRPTREIN.Name = "txtMIGRPTREIN";
-            this.txtMIGRPTREIN.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRPTREIN.OLTErrorFlag = 0;
-            this.txtMIGRPTREIN.OLTInitialValue = OLTTextControl.InitialValueType.Alphabetic;
-            this.txtMIGRPTREIN.OLTMaxlength = 10;
-            this.txtMIGRPTREIN.OLTReadOnly = false;
-            this.txtMIGRPTREIN.OLTShowAsLabel = false;
-            this.txtMIGRPTREIN.OLTText = "";
-            this.txtMIGRPTREIN.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRPTREIN.OLTTextBoxType = OLTTextControl.TextBoxType.EINField;
-            this.txtMIGRPTREIN.OLTUpperCase = true;
+            this.txtMIGRPTREIN.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRPTREIN.JALVOTIXErrorFlag = 0;
+            this.txtMIGRPTREIN.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Alphabetic;
+            this.txtMIGRPTREIN.JALVOTIXMaxlength = 10;
+            this.txtMIGRPTREIN.JALVOTIXReadOnly = false;
+            this.txtMIGRPTREIN.JALVOTIXShowAsLabel = false;
+            this.txtMIGRPTREIN.JALVOTIXText = "";
+            this.txtMIGRPTREIN.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRPTREIN.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EINField;
+            this.txtMIGRPTREIN.JALVOTIXUpperCase = true;
             this.txtMIGRPTREIN.Size = new System.Drawing.Size(152, 19);
             this.txtMIGRPTREIN.TabIndex = 726;
             // 
@@ -1251,16 +1251,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRNResPTRDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRNResPTRDed.Location = new System.Drawing.Point(475, 204);
             this.txtMIGRNResPTRDed.Name = "txtMIGRNResPTRDed";
-            this.txtMIGRNResPTRDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRNResPTRDed.OLTErrorFlag = 0;
-            this.txtMIGRNResPTRDed.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRNResPTRDed.OLTMaxlength = 12;
-            this.txtMIGRNResPTRDed.OLTReadOnly = false;
-            this.txtMIGRNResPTRDed.OLTShowAsLabel = false;
-            this.txtMIGRNResPTRDed.OLTText = "0";
-            this.txtMIGRNResPTRDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRNResPTRDed.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRNResPTRDed.OLTUpperCase = true;
+            this.txtMIGRNResPTRDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRNResPTRDed.JALVOTIXErrorFlag = 0;
+            this.txtMIGRNResPTRDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRNResPTRDed.JALVOTIXMaxlength = 12;
+            this.txtMIGRNResPTRDed.JALVOTIXReadOnly = false;
+            this.txtMIGRNResPTRDed.JALVOTIXShowAsLabel = false;
+            this.txtMIGRNResPTRDed.JALVOTIXText = "0";
+            this.txtMIGRNResPTRDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRNResPTRDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRNResPTRDed.JALVOTIXUpperCase = true;
             this.txtMIGRNResPTRDed.Size = new System.Drawing.Size(112, 19);
             this.txtMIGRNResPTRDed.TabIndex = 728;
             this.txtMIGRNResPTRDed.Tag = "6001256";
@@ -1282,16 +1282,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRResPTRDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRResPTRDed.Location = new System.Drawing.Point(347, 204);
             this.txtMIGRResPTRDed.Name = "txtMIGRResPTRDed";
-            this.txtMIGRResPTRDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRResPTRDed.OLTErrorFlag = 0;
-            this.txtMIGRResPTRDed.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRResPTRDed.OLTMaxlength = 12;
-            this.txtMIGRResPTRDed.OLTReadOnly = false;
-            this.txtMIGRResPTRDed.OLTShowAsLabel = false;
-            this.txtMIGRResPTRDed.OLTText = "0";
-            this.txtMIGRResPTRDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRResPTRDed.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRResPTRDed.OLTUpperCase = true;
+            this.txtMIGRResPTRDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRResPTRDed.JALVOTIXErrorFlag = 0;
+            this.txtMIGRResPTRDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRResPTRDed.JALVOTIXMaxlength = 12;
+            this.txtMIGRResPTRDed.JALVOTIXReadOnly = false;
+            this.txtMIGRResPTRDed.JALVOTIXShowAsLabel = false;
+            this.txtMIGRResPTRDed.JALVOTIXText = "0";
+            this.txtMIGRResPTRDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRResPTRDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRResPTRDed.JALVOTIXUpperCase = true;
             this.txtMIGRResPTRDed.Size = new System.Drawing.Size(113, 19);
             this.txtMIGRResPTRDed.TabIndex = 727;
             this.txtMIGRResPTRDed.Tag = "6001256";
@@ -1323,16 +1323,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRNResRetrDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRNResRetrDed.Location = new System.Drawing.Point(475, 184);
             this.txtMIGRNResRetrDed.Name = "txtMIGRNResRetrDed";
-            this.txtMIGRNResRetrDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRNResRetrDed.OLTErrorFlag = 0;
-            this.txtMIGRNResRetrDed.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRNResRetrDed.OLTMaxlength = 12;
-            this.txtMIGRNResRetrDed.OLTReadOnly = false;
-            this.txtMIGRNResRetrDed.OLTShowAsLabel = false;
-            this.txtMIGRNResRetrDed.OLTText = "0";
-            this.txtMIGRNResRetrDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRNResRetrDed.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRNResRetrDed.OLTUpperCase = true;
+            this.txtMIGRNResRetrDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRNResRetrDed.JALVOTIXErrorFlag = 0;
+            this.txtMIGRNResRetrDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRNResRetrDed.JALVOTIXMaxlength = 12;
+            this.txtMIGRNResRetrDed.JALVOTIXReadOnly = false;
+            this.txtMIGRNResRetrDed.JALVOTIXShowAsLabel = false;
+            this.txtMIGRNResRetrDed.JALVOTIXText = "0";
+            this.txtMIGRNResRetrDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRNResRetrDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRNResRetrDed.JALVOTIXUpperCase = true;
             this.txtMIGRNResRetrDed.Size = new System.Drawing.Size(113, 19);
             this.txtMIGRNResRetrDed.TabIndex = 725;
             this.txtMIGRNResRetrDed.Tag = "6001252";
@@ -1343,16 +1343,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZNResNOLDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRRZNResNOLDed.Location = new System.Drawing.Point(475, 165);
             this.txtMIGRRZNResNOLDed.Name = "txtMIGRRZNResNOLDed";
-            this.txtMIGRRZNResNOLDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZNResNOLDed.OLTErrorFlag = 0;
-            this.txtMIGRRZNResNOLDed.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRRZNResNOLDed.OLTMaxlength = 12;
-            this.txtMIGRRZNResNOLDed.OLTReadOnly = false;
-            this.txtMIGRRZNResNOLDed.OLTShowAsLabel = false;
-            this.txtMIGRRZNResNOLDed.OLTText = "0";
-            this.txtMIGRRZNResNOLDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZNResNOLDed.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRRZNResNOLDed.OLTUpperCase = true;
+            this.txtMIGRRZNResNOLDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZNResNOLDed.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZNResNOLDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRRZNResNOLDed.JALVOTIXMaxlength = 12;
+            this.txtMIGRRZNResNOLDed.JALVOTIXReadOnly = false;
+            this.txtMIGRRZNResNOLDed.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZNResNOLDed.JALVOTIXText = "0";
+            this.txtMIGRRZNResNOLDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZNResNOLDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRRZNResNOLDed.JALVOTIXUpperCase = true;
             this.txtMIGRRZNResNOLDed.Size = new System.Drawing.Size(113, 19);
             this.txtMIGRRZNResNOLDed.TabIndex = 723;
             this.txtMIGRRZNResNOLDed.Tag = "6001251";
@@ -1374,16 +1374,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZNResBusisInc.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRRZNResBusisInc.Location = new System.Drawing.Point(476, 145);
             this.txtMIGRRZNResBusisInc.Name = "txtMIGRRZNResBusisInc";
-            this.txtMIGRRZNResBusisInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZNResBusisInc.OLTErrorFlag = 0;
-            this.txtMIGRRZNResBusisInc.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRRZNResBusisInc.OLTMaxlength = 12;
-            this.txtMIGRRZNResBusisInc.OLTReadOnly = false;
-            this.txtMIGRRZNResBusisInc.OLTShowAsLabel = false;
-            this.txtMIGRRZNResBusisInc.OLTText = "0";
-            this.txtMIGRRZNResBusisInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZNResBusisInc.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRRZNResBusisInc.OLTUpperCase = true;
+            this.txtMIGRRZNResBusisInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZNResBusisInc.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZNResBusisInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRRZNResBusisInc.JALVOTIXMaxlength = 12;
+            this.txtMIGRRZNResBusisInc.JALVOTIXReadOnly = false;
+            this.txtMIGRRZNResBusisInc.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZNResBusisInc.JALVOTIXText = "0";
+            this.txtMIGRRZNResBusisInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZNResBusisInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRRZNResBusisInc.JALVOTIXUpperCase = true;
             this.txtMIGRRZNResBusisInc.Size = new System.Drawing.Size(111, 19);
             this.txtMIGRRZNResBusisInc.TabIndex = 721;
             this.txtMIGRRZNResBusisInc.Tag = "6001250";
@@ -1405,16 +1405,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRResRetrDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRResRetrDed.Location = new System.Drawing.Point(346, 184);
             this.txtMIGRResRetrDed.Name = "txtMIGRResRetrDed";
-            this.txtMIGRResRetrDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRResRetrDed.OLTErrorFlag = 0;
-            this.txtMIGRResRetrDed.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRResRetrDed.OLTMaxlength = 12;
-            this.txtMIGRResRetrDed.OLTReadOnly = false;
-            this.txtMIGRResRetrDed.OLTShowAsLabel = false;
-            this.txtMIGRResRetrDed.OLTText = "0";
-            this.txtMIGRResRetrDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRResRetrDed.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRResRetrDed.OLTUpperCase = true;
+            this.txtMIGRResRetrDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRResRetrDed.JALVOTIXErrorFlag = 0;
+            this.txtMIGRResRetrDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRResRetrDed.JALVOTIXMaxlength = 12;
+            this.txtMIGRResRetrDed.JALVOTIXReadOnly = false;
+            this.txtMIGRResRetrDed.JALVOTIXShowAsLabel = false;
+            this.txtMIGRResRetrDed.JALVOTIXText = "0";
+            this.txtMIGRResRetrDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRResRetrDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRResRetrDed.JALVOTIXUpperCase = true;
             this.txtMIGRResRetrDed.Size = new System.Drawing.Size(114, 19);
             this.txtMIGRResRetrDed.TabIndex = 724;
             this.txtMIGRResRetrDed.Tag = "6001252";
@@ -1446,16 +1446,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZResNOLDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRRZResNOLDed.Location = new System.Drawing.Point(346, 165);
             this.txtMIGRRZResNOLDed.Name = "txtMIGRRZResNOLDed";
-            this.txtMIGRRZResNOLDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZResNOLDed.OLTErrorFlag = 0;
-            this.txtMIGRRZResNOLDed.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRRZResNOLDed.OLTMaxlength = 12;
-            this.txtMIGRRZResNOLDed.OLTReadOnly = false;
-            this.txtMIGRRZResNOLDed.OLTShowAsLabel = false;
-            this.txtMIGRRZResNOLDed.OLTText = "0";
-            this.txtMIGRRZResNOLDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZResNOLDed.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRRZResNOLDed.OLTUpperCase = true;
+            this.txtMIGRRZResNOLDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZResNOLDed.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZResNOLDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRRZResNOLDed.JALVOTIXMaxlength = 12;
+            this.txtMIGRRZResNOLDed.JALVOTIXReadOnly = false;
+            this.txtMIGRRZResNOLDed.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZResNOLDed.JALVOTIXText = "0";
+            this.txtMIGRRZResNOLDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZResNOLDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRRZResNOLDed.JALVOTIXUpperCase = true;
             this.txtMIGRRZResNOLDed.Size = new System.Drawing.Size(114, 19);
             this.txtMIGRRZResNOLDed.TabIndex = 722;
             this.txtMIGRRZResNOLDed.Tag = "6001251";
@@ -1487,16 +1487,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZResBusisInc.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIGRRZResBusisInc.Location = new System.Drawing.Point(347, 145);
             this.txtMIGRRZResBusisInc.Name = "txtMIGRRZResBusisInc";
-            this.txtMIGRRZResBusisInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZResBusisInc.OLTErrorFlag = 0;
-            this.txtMIGRRZResBusisInc.OLTInitialValue = OLTTextControl.InitialValueType.Numeric;
-            this.txtMIGRRZResBusisInc.OLTMaxlength = 12;
-            this.txtMIGRRZResBusisInc.OLTReadOnly = false;
-            this.txtMIGRRZResBusisInc.OLTShowAsLabel = false;
-            this.txtMIGRRZResBusisInc.OLTText = "0";
-            this.txtMIGRRZResBusisInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZResBusisInc.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtMIGRRZResBusisInc.OLTUpperCase = true;
+            this.txtMIGRRZResBusisInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZResBusisInc.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZResBusisInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Numeric;
+            this.txtMIGRRZResBusisInc.JALVOTIXMaxlength = 12;
+            this.txtMIGRRZResBusisInc.JALVOTIXReadOnly = false;
+            this.txtMIGRRZResBusisInc.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZResBusisInc.JALVOTIXText = "0";
+            this.txtMIGRRZResBusisInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZResBusisInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtMIGRRZResBusisInc.JALVOTIXUpperCase = true;
             this.txtMIGRRZResBusisInc.Size = new System.Drawing.Size(113, 19);
             this.txtMIGRRZResBusisInc.TabIndex = 720;
             this.txtMIGRRZResBusisInc.Tag = "6001250";
@@ -1562,16 +1562,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZBusiName.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIGRRZBusiName.Location = new System.Drawing.Point(259, 47);
             this.txtMIGRRZBusiName.Name = "txtMIGRRZBusiName";
-            this.txtMIGRRZBusiName.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZBusiName.OLTErrorFlag = 0;
-            this.txtMIGRRZBusiName.OLTInitialValue = OLTTextControl.InitialValueType.Alphabetic;
-            this.txtMIGRRZBusiName.OLTMaxlength = 35;
-            this.txtMIGRRZBusiName.OLTReadOnly = false;
-            this.txtMIGRRZBusiName.OLTShowAsLabel = false;
-            this.txtMIGRRZBusiName.OLTText = "";
-            this.txtMIGRRZBusiName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZBusiName.OLTTextBoxType = OLTTextControl.TextBoxType.StringField;
-            this.txtMIGRRZBusiName.OLTUpperCase = true;
+            this.txtMIGRRZBusiName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZBusiName.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZBusiName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Alphabetic;
+            this.txtMIGRRZBusiName.JALVOTIXMaxlength = 35;
+            this.txtMIGRRZBusiName.JALVOTIXReadOnly = false;
+            this.txtMIGRRZBusiName.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZBusiName.JALVOTIXText = "";
+            this.txtMIGRRZBusiName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZBusiName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StringField;
+            this.txtMIGRRZBusiName.JALVOTIXUpperCase = true;
             this.txtMIGRRZBusiName.Size = new System.Drawing.Size(311, 19);
             this.txtMIGRRZBusiName.TabIndex = 715;
             // 
@@ -1621,16 +1621,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txMIGRRZZip.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txMIGRRZZip.Location = new System.Drawing.Point(390, 108);
             this.txMIGRRZZip.Name = "txMIGRRZZip";
-            this.txMIGRRZZip.OLTBackColor = System.Drawing.Color.White;
-            this.txMIGRRZZip.OLTErrorFlag = 0;
-            this.txMIGRRZZip.OLTInitialValue = OLTTextControl.InitialValueType.Alphabetic;
-            this.txMIGRRZZip.OLTMaxlength = 5;
-            this.txMIGRRZZip.OLTReadOnly = false;
-            this.txMIGRRZZip.OLTShowAsLabel = false;
-            this.txMIGRRZZip.OLTText = "";
-            this.txMIGRRZZip.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txMIGRRZZip.OLTTextBoxType = OLTTextControl.TextBoxType.PostalCode;
-            this.txMIGRRZZip.OLTUpperCase = true;
+            this.txMIGRRZZip.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txMIGRRZZip.JALVOTIXErrorFlag = 0;
+            this.txMIGRRZZip.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Alphabetic;
+            this.txMIGRRZZip.JALVOTIXMaxlength = 5;
+            this.txMIGRRZZip.JALVOTIXReadOnly = false;
+            this.txMIGRRZZip.JALVOTIXShowAsLabel = false;
+            this.txMIGRRZZip.JALVOTIXText = "";
+            this.txMIGRRZZip.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txMIGRRZZip.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.PostalCode;
+            this.txMIGRRZZip.JALVOTIXUpperCase = true;
             this.txMIGRRZZip.Size = new System.Drawing.Size(54, 19);
             this.txMIGRRZZip.TabIndex = 717;
             // 
@@ -1667,16 +1667,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZCity.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIGRRZCity.Location = new System.Drawing.Point(259, 86);
             this.txtMIGRRZCity.Name = "txtMIGRRZCity";
-            this.txtMIGRRZCity.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZCity.OLTErrorFlag = 0;
-            this.txtMIGRRZCity.OLTInitialValue = OLTTextControl.InitialValueType.Alphabetic;
-            this.txtMIGRRZCity.OLTMaxlength = 35;
-            this.txtMIGRRZCity.OLTReadOnly = false;
-            this.txtMIGRRZCity.OLTShowAsLabel = false;
-            this.txtMIGRRZCity.OLTText = "";
-            this.txtMIGRRZCity.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZCity.OLTTextBoxType = OLTTextControl.TextBoxType.StringField;
-            this.txtMIGRRZCity.OLTUpperCase = true;
+            this.txtMIGRRZCity.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZCity.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZCity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Alphabetic;
+            this.txtMIGRRZCity.JALVOTIXMaxlength = 35;
+            this.txtMIGRRZCity.JALVOTIXReadOnly = false;
+            this.txtMIGRRZCity.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZCity.JALVOTIXText = "";
+            this.txtMIGRRZCity.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZCity.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StringField;
+            this.txtMIGRRZCity.JALVOTIXUpperCase = true;
             this.txtMIGRRZCity.Size = new System.Drawing.Size(183, 19);
             this.txtMIGRRZCity.TabIndex = 718;
             // 
@@ -1685,16 +1685,16 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZAddr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIGRRZAddr.Location = new System.Drawing.Point(259, 66);
             this.txtMIGRRZAddr.Name = "txtMIGRRZAddr";
-            this.txtMIGRRZAddr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZAddr.OLTErrorFlag = 0;
-            this.txtMIGRRZAddr.OLTInitialValue = OLTTextControl.InitialValueType.Alphabetic;
-            this.txtMIGRRZAddr.OLTMaxlength = 35;
-            this.txtMIGRRZAddr.OLTReadOnly = false;
-            this.txtMIGRRZAddr.OLTShowAsLabel = false;
-            this.txtMIGRRZAddr.OLTText = "";
-            this.txtMIGRRZAddr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIGRRZAddr.OLTTextBoxType = OLTTextControl.TextBoxType.StringField;
-            this.txtMIGRRZAddr.OLTUpperCase = true;
+            this.txtMIGRRZAddr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIGRRZAddr.JALVOTIXErrorFlag = 0;
+            this.txtMIGRRZAddr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Alphabetic;
+            this.txtMIGRRZAddr.JALVOTIXMaxlength = 35;
+            this.txtMIGRRZAddr.JALVOTIXReadOnly = false;
+            this.txtMIGRRZAddr.JALVOTIXShowAsLabel = false;
+            this.txtMIGRRZAddr.JALVOTIXText = "";
+            this.txtMIGRRZAddr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIGRRZAddr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StringField;
+            this.txtMIGRRZAddr.JALVOTIXUpperCase = true;
             this.txtMIGRRZAddr.Size = new System.Drawing.Size(311, 19);
             this.txtMIGRRZAddr.TabIndex = 716;
             // 

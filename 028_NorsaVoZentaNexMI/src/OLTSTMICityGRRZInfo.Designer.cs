@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGROnlineGame.Location = new System.Drawing.Point(458, 269);
             this.txtMIGROnlineGame.Name = "txtMIGROnlineGame";
             this.txtMIGROnlineGame.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMIGROnlineGame.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMIGROnlineGame.JALVOTIXErrorFlag = 0;
             this.txtMIGROnlineGame.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Text;
             this.txtMIGROnlineGame.JALVOTIXMaxlength = 12;
             this.txtMIGROnlineGame.JALVOTIXReadOnly = false;
@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRPortionOfGain.Location = new System.Drawing.Point(457, 235);
             this.txtMIGRPortionOfGain.Name = "txtMIGRPortionOfGain";
             this.txtMIGRPortionOfGain.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMIGRPortionOfGain.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMIGRPortionOfGain.JALVOTIXErrorFlag = 0;
             this.txtMIGRPortionOfGain.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Text;
             this.txtMIGRPortionOfGain.JALVOTIXMaxlength = 12;
             this.txtMIGRPortionOfGain.JALVOTIXReadOnly = false;
@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRLottyWing.Location = new System.Drawing.Point(457, 205);
             this.txtMIGRLottyWing.Name = "txtMIGRLottyWing";
             this.txtMIGRLottyWing.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMIGRLottyWing.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMIGRLottyWing.JALVOTIXErrorFlag = 0;
             this.txtMIGRLottyWing.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Text;
             this.txtMIGRLottyWing.JALVOTIXMaxlength = 12;
             this.txtMIGRLottyWing.JALVOTIXReadOnly = false;
@@ -840,7 +840,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txMIGRRZZip.Location = new System.Drawing.Point(393, 94);
             this.txMIGRRZZip.Name = "txMIGRRZZip";
             this.txMIGRRZZip.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txMIGRRZZip.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txMIGRRZZip.JALVOTIXErrorFlag = 0;
             this.txMIGRRZZip.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txMIGRRZZip.JALVOTIXMaxlength = 5;
             this.txMIGRRZZip.JALVOTIXReadOnly = false;
@@ -886,7 +886,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZCity.Location = new System.Drawing.Point(262, 70);
             this.txtMIGRRZCity.Name = "txtMIGRRZCity";
             this.txtMIGRRZCity.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZCity.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMIGRRZCity.JALVOTIXErrorFlag = 0;
             this.txtMIGRRZCity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txtMIGRRZCity.JALVOTIXMaxlength = 35;
             this.txtMIGRRZCity.JALVOTIXReadOnly = false;
@@ -904,7 +904,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIGRRZAddr.Location = new System.Drawing.Point(262, 45);
             this.txtMIGRRZAddr.Name = "txtMIGRRZAddr";
             this.txtMIGRRZAddr.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMIGRRZAddr.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMIGRRZAddr.JALVOTIXErrorFlag = 0;
             this.txtMIGRRZAddr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
             this.txtMIGRRZAddr.JALVOTIXMaxlength = 35;
             this.txtMIGRRZAddr.JALVOTIXReadOnly = false;

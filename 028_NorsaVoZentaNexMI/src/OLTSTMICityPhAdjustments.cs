@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.MI
             // Set before the context menu is built so that the shared menu code can see which
             // screen it belongs to.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu conMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu conMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip conmnu = conMenu.GenerateIndivContextMenu();
 
             this.ContextMenuStrip = conmnu;
@@ -52,14 +52,14 @@ namespace NorsaVo.ZentaNex.MI
             {
                 // An empty stored amount shows as "0", so FormatAmount and the save step never see
                 // a blank amount from the load.
-                txtAliminoyCity.OLTText = dtblCustomerDtls.Rows[0]["mi_ph_aliminoy_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_aliminoy_city"].ToString();
-                txtContriCity.OLTText = dtblCustomerDtls.Rows[0]["mi_ph_ira_contri_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_ira_contri_city"].ToString();
-                txtEmpbusiExpCity.OLTText = dtblCustomerDtls.Rows[0]["mi_ph_empbusi_exp_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_empbusi_exp_city"].ToString();
-                txtMoveExpCity.OLTText = dtblCustomerDtls.Rows[0]["mi_ph_move_exp_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_move_exp_city"].ToString();
-                txtOtherAdjElrevan1.OLTText = dtblCustomerDtls.Rows[0]["mi_ph_other_adj_elrevan1_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_other_adj_elrevan1_city"].ToString();
-                txtOtherAdjElrevan2.OLTText = dtblCustomerDtls.Rows[0]["mi_ph_other_adj_elrevan2_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_other_adj_elrevan2_city"].ToString();
-                txtOtherAdjDes1.OLTText = dtblCustomerDtls.Rows[0]["mi_ph_other_adj_des1_city"].ToString();
-                txtOtherAdjDes2.OLTText = dtblCustomerDtls.Rows[0]["mi_ph_other_adj_des2_city"].ToString();
+                txtAliminoyCity.JALVOTIXText = dtblCustomerDtls.Rows[0]["mi_ph_aliminoy_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_aliminoy_city"].ToString();
+                txtContriCity.JALVOTIXText = dtblCustomerDtls.Rows[0]["mi_ph_ira_contri_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_ira_contri_city"].ToString();
+                txtEmpbusiExpCity.JALVOTIXText = dtblCustomerDtls.Rows[0]["mi_ph_empbusi_exp_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_empbusi_exp_city"].ToString();
+                txtMoveExpCity.JALVOTIXText = dtblCustomerDtls.Rows[0]["mi_ph_move_exp_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_move_exp_city"].ToString();
+                txtOtherAdjElrevan1.JALVOTIXText = dtblCustomerDtls.Rows[0]["mi_ph_other_adj_elrevan1_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_other_adj_elrevan1_city"].ToString();
+                txtOtherAdjElrevan2.JALVOTIXText = dtblCustomerDtls.Rows[0]["mi_ph_other_adj_elrevan2_city"].ToString() == "" ? "0" : dtblCustomerDtls.Rows[0]["mi_ph_other_adj_elrevan2_city"].ToString();
+                txtOtherAdjDes1.JALVOTIXText = dtblCustomerDtls.Rows[0]["mi_ph_other_adj_des1_city"].ToString();
+                txtOtherAdjDes2.JALVOTIXText = dtblCustomerDtls.Rows[0]["mi_ph_other_adj_des2_city"].ToString();
             }
             string strCtlName = "";
             DataTable dtblW2Dtls = new DataTable();
@@ -74,27 +74,27 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     foreach (Control c in pnlEmployee.Controls)
                     {
-                        // Compares the full type name as a string, so a subclass of OLTTxtBox
+                        // Compares the full type name as a string, so a subclass of JALVOTIXTxtBox
                         // would not match and would be skipped.
-                        if (c.GetType().ToString().Equals("OLTTextControl.OLTTxtBox"))
+                        if (c.GetType().ToString().Equals("JALVOTIXTextControl.JALVOTIXTxtBox"))
                         {
-                            OLTTextControl.OLTTxtBox txtBox = (OLTTextControl.OLTTxtBox)c;
+                            JALVOTIXTextControl.JALVOTIXTxtBox txtBox = (JALVOTIXTextControl.JALVOTIXTxtBox)c;
 
 
                             strCtlName = "txtMiPhEmpName" + (i + 1);
                             if (txtBox.Name == strCtlName)
                             {
-                                txtBox.OLTText = dtblW2Dtls.Rows[i]["mi_ph_emp_name"].ToString().Trim();
+                                txtBox.JALVOTIXText = dtblW2Dtls.Rows[i]["mi_ph_emp_name"].ToString().Trim();
                             }
                             strCtlName = "txtMiPhWorkLoc" + (i + 1);
                             if (txtBox.Name == strCtlName)
                             {
-                                txtBox.OLTText = dtblW2Dtls.Rows[i]["mi_ph_work_loc"].ToString().Trim();
+                                txtBox.JALVOTIXText = dtblW2Dtls.Rows[i]["mi_ph_work_loc"].ToString().Trim();
                             }
                             strCtlName = "txtMiPhWages" + (i + 1);
                             if (txtBox.Name == strCtlName)
                             {
-                                txtBox.OLTText = dtblW2Dtls.Rows[i]["mi_ph_wages"].ToString().Trim() == "" ? "0" : dtblW2Dtls.Rows[i]["mi_ph_wages"].ToString().Trim();
+                                txtBox.JALVOTIXText = dtblW2Dtls.Rows[i]["mi_ph_wages"].ToString().Trim() == "" ? "0" : dtblW2Dtls.Rows[i]["mi_ph_wages"].ToString().Trim();
                             }
                         }
                     }
@@ -171,16 +171,16 @@ namespace NorsaVo.ZentaNex.MI
                 gbstrUpdateQury = "";
                 gbstrUpdateQury = "update mi_ph_1040 set";
                 // A cleared amount box is stored as '0', never as an empty string.
-                gbstrUpdateQury = gbstrUpdateQury + " mi_ph_move_exp_city='" + (txtMoveExpCity.OLTText == "" ? "0" : txtMoveExpCity.OLTText) + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_empbusi_exp_city='" + (txtEmpbusiExpCity.OLTText == "" ? "0" : txtEmpbusiExpCity.OLTText) + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_aliminoy_city='" + (txtAliminoyCity.OLTText == "" ? "0" : txtAliminoyCity.OLTText) + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_ira_contri_city='" + (txtContriCity.OLTText == "" ? "0" : txtContriCity.OLTText) + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_other_adj_elrevan1_city='" + (txtOtherAdjElrevan1.OLTText == "" ? "0" : txtOtherAdjElrevan1.OLTText) + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_other_adj_elrevan2_city='" + (txtOtherAdjElrevan2.OLTText == "" ? "0" : txtOtherAdjElrevan2.OLTText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + " mi_ph_move_exp_city='" + (txtMoveExpCity.JALVOTIXText == "" ? "0" : txtMoveExpCity.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_empbusi_exp_city='" + (txtEmpbusiExpCity.JALVOTIXText == "" ? "0" : txtEmpbusiExpCity.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_aliminoy_city='" + (txtAliminoyCity.JALVOTIXText == "" ? "0" : txtAliminoyCity.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_ira_contri_city='" + (txtContriCity.JALVOTIXText == "" ? "0" : txtContriCity.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_other_adj_elrevan1_city='" + (txtOtherAdjElrevan1.JALVOTIXText == "" ? "0" : txtOtherAdjElrevan1.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_other_adj_elrevan2_city='" + (txtOtherAdjElrevan2.JALVOTIXText == "" ? "0" : txtOtherAdjElrevan2.JALVOTIXText) + "'";
                 // Description text goes through FixText before being quoted, unlike the amounts,
                 // which are written as typed.
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_other_adj_des1_city='" + BraneNo.FixText(txtOtherAdjDes1.OLTText) + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_other_adj_des2_city='" + BraneNo.FixText(txtOtherAdjDes2.OLTText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_other_adj_des1_city='" + BraneNo.FixText(txtOtherAdjDes1.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_other_adj_des2_city='" + BraneNo.FixText(txtOtherAdjDes2.JALVOTIXText) + "'";
                 XMLConnect.XMLQuery(gbstrUpdateQury.ToString());
                 // All W-2 rows are removed and rebuilt. The loop below then always writes exactly
                 // four rows, including blank ones, so the next load fills every set of boxes.
@@ -201,23 +201,23 @@ namespace NorsaVo.ZentaNex.MI
                     foreach (Control c in pnlEmployee.Controls)
                     {
                         string strCtlName = "";
-                        if (c.GetType().ToString().Equals("OLTTextControl.OLTTxtBox"))
+                        if (c.GetType().ToString().Equals("JALVOTIXTextControl.JALVOTIXTxtBox"))
                         {
-                            OLTTextControl.OLTTxtBox txtBox = (OLTTextControl.OLTTxtBox)c;
+                            JALVOTIXTextControl.JALVOTIXTxtBox txtBox = (JALVOTIXTextControl.JALVOTIXTxtBox)c;
                             strCtlName = "txtMiPhEmpName" + (l.ToString());
                             if (txtBox.Name == strCtlName)
                             {
-                                gbstrUpdateQury1 = gbstrUpdateQury1 + "mi_ph_emp_name='" + BraneNo.FixText(txtBox.OLTText) + "',";
+                                gbstrUpdateQury1 = gbstrUpdateQury1 + "mi_ph_emp_name='" + BraneNo.FixText(txtBox.JALVOTIXText) + "',";
                             }
                             strCtlName = "txtMiPhWorkLoc" + (l.ToString());
                             if (txtBox.Name == strCtlName)
                             {
-                                gbstrUpdateQury1 = gbstrUpdateQury1 + "mi_ph_work_loc='" + BraneNo.FixText(txtBox.OLTText) + "',";
+                                gbstrUpdateQury1 = gbstrUpdateQury1 + "mi_ph_work_loc='" + BraneNo.FixText(txtBox.JALVOTIXText) + "',";
                             }
                             strCtlName = "txtMiPhWages" + (l.ToString());
                             if (txtBox.Name == strCtlName)
                             {
-                                gbstrUpdateQury1 = gbstrUpdateQury1 + "mi_ph_wages='" + txtBox.OLTText + "',";
+                                gbstrUpdateQury1 = gbstrUpdateQury1 + "mi_ph_wages='" + txtBox.JALVOTIXText + "',";
                             }
                         }
                     }
@@ -247,34 +247,34 @@ namespace NorsaVo.ZentaNex.MI
             {
                 // A description is required only when its amount is above zero. With an amount of
                 // zero, any earlier error marking on the description is left as it was.
-                if (BraneNo.FormatAmount(txtOtherAdjElrevan1.OLTText) > 0)
+                if (BraneNo.FormatAmount(txtOtherAdjElrevan1.JALVOTIXText) > 0)
                 {
                     // The field is reset to white with no error before the check, so a mark from
                     // an earlier failed save is cleared once the entry is fixed.
                     txtOtherAdjDes1.txtData.BackColor = Color.White;
                     errproMICityPH.SetError(txtOtherAdjDes1, "");
-                    txtOtherAdjDes1.OLTErrorFlag = 0;
-                    if (txtOtherAdjDes1.OLTText == "")
+                    txtOtherAdjDes1.JALVOTIXErrorFlag = 0;
+                    if (txtOtherAdjDes1.JALVOTIXText == "")
                     {
                         errproMICityPH.SetError(txtOtherAdjDes1, BraneNo.getErrorMessage("DescErr"));
-                        txtOtherAdjDes1.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOtherAdjDes1.OLTErrorFlag = 1;
+                        txtOtherAdjDes1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtOtherAdjDes1.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
             }
             if (strCheckName == "ALL")
             {
-                if (BraneNo.FormatAmount(txtOtherAdjElrevan2.OLTText) > 0)
+                if (BraneNo.FormatAmount(txtOtherAdjElrevan2.JALVOTIXText) > 0)
                 {
                     txtOtherAdjDes2.txtData.BackColor = Color.White;
                     errproMICityPH.SetError(txtOtherAdjDes2, "");
-                    txtOtherAdjDes2.OLTErrorFlag = 0;
-                    if (txtOtherAdjDes2.OLTText == "")
+                    txtOtherAdjDes2.JALVOTIXErrorFlag = 0;
+                    if (txtOtherAdjDes2.JALVOTIXText == "")
                     {
                         errproMICityPH.SetError(txtOtherAdjDes2, BraneNo.getErrorMessage("DescErr"));
-                        txtOtherAdjDes2.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOtherAdjDes2.OLTErrorFlag = 1;
+                        txtOtherAdjDes2.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtOtherAdjDes2.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -284,99 +284,99 @@ namespace NorsaVo.ZentaNex.MI
                 // An employer row is checked only when its wages are above zero. Name and work
                 // location must then each be at least 3 characters; "" is listed separately but is
                 // also covered by the length test.
-                if (BraneNo.FormatAmount(txtMiPhWages1.OLTText) > 0)
+                if (BraneNo.FormatAmount(txtMiPhWages1.JALVOTIXText) > 0)
                 {
                     txtMiPhEmpName1.txtData.BackColor = Color.White;
                     errproMICityPH.SetError(txtMiPhEmpName1, "");
-                    txtMiPhEmpName1.OLTErrorFlag = 0;
-                    if (txtMiPhEmpName1.OLTText == "" || txtMiPhEmpName1.OLTText.Length < 3)
+                    txtMiPhEmpName1.JALVOTIXErrorFlag = 0;
+                    if (txtMiPhEmpName1.JALVOTIXText == "" || txtMiPhEmpName1.JALVOTIXText.Length < 3)
                     {
                         errproMICityPH.SetError(txtMiPhEmpName1, "Employer Name is incorrect");
-                        txtMiPhEmpName1.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMiPhEmpName1.OLTErrorFlag = 1;
+                        txtMiPhEmpName1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiPhEmpName1.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
 
                     txtMiPhWorkLoc1.txtData.BackColor = Color.White;
                     errproMICityPH.SetError(txtMiPhWorkLoc1, "");
-                    txtMiPhWorkLoc1.OLTErrorFlag = 0;
-                    if (txtMiPhWorkLoc1.OLTText == "" || txtMiPhWorkLoc1.OLTText.Length < 3)
+                    txtMiPhWorkLoc1.JALVOTIXErrorFlag = 0;
+                    if (txtMiPhWorkLoc1.JALVOTIXText == "" || txtMiPhWorkLoc1.JALVOTIXText.Length < 3)
                     {
                         errproMICityPH.SetError(txtMiPhWorkLoc1, "Work Location is incorrect");
-                        txtMiPhWorkLoc1.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMiPhWorkLoc1.OLTErrorFlag = 1;
+                        txtMiPhWorkLoc1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiPhWorkLoc1.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
-                if (BraneNo.FormatAmount(txtMiPhWages2.OLTText) > 0)
+                if (BraneNo.FormatAmount(txtMiPhWages2.JALVOTIXText) > 0)
                 {
                     txtMiPhEmpName2.txtData.BackColor = Color.White;
                     errproMICityPH.SetError(txtMiPhEmpName2, "");
-                    txtMiPhEmpName2.OLTErrorFlag = 0;
-                    if (txtMiPhEmpName2.OLTText == "" || txtMiPhEmpName2.OLTText.Length < 3)
+                    txtMiPhEmpName2.JALVOTIXErrorFlag = 0;
+                    if (txtMiPhEmpName2.JALVOTIXText == "" || txtMiPhEmpName2.JALVOTIXText.Length < 3)
                     {
                         errproMICityPH.SetError(txtMiPhEmpName2, "Employer Name is incorrect");
-                        txtMiPhEmpName2.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMiPhEmpName2.OLTErrorFlag = 1;
+                        txtMiPhEmpName2.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiPhEmpName2.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
 
                     txtMiPhWorkLoc2.txtData.BackColor = Color.White;
                     errproMICityPH.SetError(txtMiPhWorkLoc2, "");
-                    txtMiPhWorkLoc2.OLTErrorFlag = 0;
-                    if (txtMiPhWorkLoc2.OLTText == "" || txtMiPhWorkLoc2.OLTText.Length < 3)
+                    txtMiPhWorkLoc2.JALVOTIXErrorFlag = 0;
+                    if (txtMiPhWorkLoc2.JALVOTIXText == "" || txtMiPhWorkLoc2.JALVOTIXText.Length < 3)
                     {
                         errproMICityPH.SetError(txtMiPhWorkLoc2, "Work Location is incorrect");
-                        txtMiPhWorkLoc2.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMiPhWorkLoc2.OLTErrorFlag = 1;
+                        txtMiPhWorkLoc2.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiPhWorkLoc2.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
-                if (BraneNo.FormatAmount(txtMiPhWages3.OLTText) > 0)
+                if (BraneNo.FormatAmount(txtMiPhWages3.JALVOTIXText) > 0)
                 {
                     txtMiPhEmpName3.txtData.BackColor = Color.White;
                     errproMICityPH.SetError(txtMiPhEmpName3, "");
-                    txtMiPhEmpName3.OLTErrorFlag = 0;
-                    if (txtMiPhEmpName3.OLTText == "" || txtMiPhEmpName3.OLTText.Length < 3)
+                    txtMiPhEmpName3.JALVOTIXErrorFlag = 0;
+                    if (txtMiPhEmpName3.JALVOTIXText == "" || txtMiPhEmpName3.JALVOTIXText.Length < 3)
                     {
                         errproMICityPH.SetError(txtMiPhEmpName3, "Employer Name is incorrect");
-                        txtMiPhEmpName3.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMiPhEmpName3.OLTErrorFlag = 1;
+                        txtMiPhEmpName3.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiPhEmpName3.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
 
                     txtMiPhWorkLoc3.txtData.BackColor = Color.White;
                     errproMICityPH.SetError(txtMiPhWorkLoc3, "");
-                    txtMiPhWorkLoc3.OLTErrorFlag = 0;
-                    if (txtMiPhWorkLoc3.OLTText == "" || txtMiPhWorkLoc3.OLTText.Length < 3)
+                    txtMiPhWorkLoc3.JALVOTIXErrorFlag = 0;
+                    if (txtMiPhWorkLoc3.JALVOTIXText == "" || txtMiPhWorkLoc3.JALVOTIXText.Length < 3)
                     {
                         errproMICityPH.SetError(txtMiPhWorkLoc3, "Work Location is incorrect");
-                        txtMiPhWorkLoc3.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMiPhWorkLoc3.OLTErrorFlag = 1;
+                        txtMiPhWorkLoc3.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiPhWorkLoc3.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
-                if (BraneNo.FormatAmount(txtMiPhWages4.OLTText) > 0)
+                if (BraneNo.FormatAmount(txtMiPhWages4.JALVOTIXText) > 0)
                 {
                     txtMiPhEmpName4.txtData.BackColor = Color.White;
                     errproMICityPH.SetError(txtMiPhEmpName4, "");
-                    txtMiPhEmpName4.OLTErrorFlag = 0;
-                    if (txtMiPhEmpName4.OLTText == "" || txtMiPhEmpName4.OLTText.Length < 3)
+                    txtMiPhEmpName4.JALVOTIXErrorFlag = 0;
+                    if (txtMiPhEmpName4.JALVOTIXText == "" || txtMiPhEmpName4.JALVOTIXText.Length < 3)
                     {
                         errproMICityPH.SetError(txtMiPhEmpName4, "Employer Name is incorrect");
-                        txtMiPhEmpName4.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMiPhEmpName4.OLTErrorFlag = 1;
+                        txtMiPhEmpName4.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiPhEmpName4.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
 
                     txtMiPhWorkLoc4.txtData.BackColor = Color.White;
                     errproMICityPH.SetError(txtMiPhWorkLoc4, "");
-                    txtMiPhWorkLoc4.OLTErrorFlag = 0;
-                    if (txtMiPhWorkLoc4.OLTText == "" || txtMiPhWorkLoc4.OLTText.Length < 3)
+                    txtMiPhWorkLoc4.JALVOTIXErrorFlag = 0;
+                    if (txtMiPhWorkLoc4.JALVOTIXText == "" || txtMiPhWorkLoc4.JALVOTIXText.Length < 3)
                     {
                         errproMICityPH.SetError(txtMiPhWorkLoc4, "Work Location is incorrect");
-                        txtMiPhWorkLoc4.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMiPhWorkLoc4.OLTErrorFlag = 1;
+                        txtMiPhWorkLoc4.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiPhWorkLoc4.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }

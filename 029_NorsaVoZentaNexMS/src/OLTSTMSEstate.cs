@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.MS {
 			}
 			else
 			{
-                talsaNorNew frm = new talsaNorNew("Warning", "Please select any one of the record from MS Income (Loss)", (short)1);
+                talsaNorNew frm = new talsaNorNew("Warning", "Please select any one of the record from MS Income (Loss)", 1);
                 frm.ShowDialog();
 			}
 		}

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 
 namespace NorsaVo.ZentaNex.MS
@@ -23,16 +23,16 @@ namespace NorsaVo.ZentaNex.MS
       private System.Windows.Forms.Label lblCreditThisYrEntity;
       private System.Windows.Forms.Label lblCarryNextYr;
       private System.Windows.Forms.Label lblDoller6;
-      private OLTTextControl.OLTTxtBox txtIncome;
+      private JALVOTIXTextControl.JALVOTIXTxtBox txtIncome;
       private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
       private System.Windows.Forms.ErrorProvider errproSTMS;
       private System.Windows.Forms.Label lblHR1;
       private System.Windows.Forms.Label lblSTOtherCredit;
       private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoIncomeInd;
-      private OLTTextControl.OLTTxtBox txtFEIN;
+      private JALVOTIXTextControl.JALVOTIXTxtBox txtFEIN;
       private System.Windows.Forms.Label lblCarryPriorYr;
       private System.Windows.Forms.Label lblReceivedYrEntity;
-      private OLTTextControl.OLTTxtBox txtName;
+      private JALVOTIXTextControl.JALVOTIXTxtBox txtName;
       private System.ComponentModel.IContainer components = null;
 
       private string gstrAction = null;
@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.MS
          // ***************** REGIONAL INTELLISENSE MENU OPTIONS* ************
          // Delete is not allowed as these are routing level screens.
          // These calls need to be made after the InitializeComponent() call.
-         OLTFedContextMenu ContextMenuBuilder = new OLTFedContextMenu();
+         JALVOTIXFedContextMenu ContextMenuBuilder = new JALVOTIXFedContextMenu();
          ContextMenuStrip tsr = ContextMenuBuilder.GenerateIndivContextMenu();
          this.ContextMenuStrip = tsr;
          // Overwrite the event from the contextMEnuBuilder 
@@ -113,9 +113,9 @@ namespace NorsaVo.ZentaNex.MS
                DataTable dtOtherCredit = XMLConnect.XMLQuery(strSelectOther);
                if (dtOtherCredit.Rows.Count > 0)
                {
-                  this.txtName.OLTText = dtOtherCredit.Rows[0]["ms_part_name"].ToString();				 
-                  this.txtFEIN.OLTText = dtOtherCredit.Rows[0]["ms_fein"].ToString();
-                  this.txtIncome.OLTText = dtOtherCredit.Rows[0]["ms_part_inc_elrevan"].ToString();
+                  this.txtName.JALVOTIXText = dtOtherCredit.Rows[0]["ms_part_name"].ToString();				 
+                  this.txtFEIN.JALVOTIXText = dtOtherCredit.Rows[0]["ms_fein"].ToString();
+                  this.txtIncome.JALVOTIXText = dtOtherCredit.Rows[0]["ms_part_inc_elrevan"].ToString();
                   // Only "0" and "1" map to their own index; any other stored value, including
                   // blank, shows as index 2 ("Joint").
                   if(dtOtherCredit.Rows[0]["ms_schb_p2_whos"].ToString().Trim()=="0")
@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.MS
          }
 	         catch (Exception ex)
 	         {
-	            BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+	            BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 	         }
          // EscapeKeyPress must be the last item in this constructor.
          // It sets the ESC key to pop off this screen (just like the Bypass).
@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.MS
          }
          catch (Exception exp)
          {
-            BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+            BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
             return;
          }
       }
@@ -234,12 +234,12 @@ namespace NorsaVo.ZentaNex.MS
          {
             txtName.txtData.BackColor = System.Drawing.Color.White;
             errproSTMS.SetError(txtName, "");
-            txtName.OLTErrorFlag = 0;
-            	if (txtName.OLTText == "" || txtName.OLTText.Length == 0)
+            txtName.JALVOTIXErrorFlag = 0;
+            	if (txtName.JALVOTIXText == "" || txtName.JALVOTIXText.Length == 0)
             	{
                		errproSTMS.SetError(txtName, BraneNo.getErrorMessage("NameErr"));
-               		txtName.txtData.BackColor = BraneNo.OLTErrColor;
-               		txtName.OLTErrorFlag = 1;
+               		txtName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+               		txtName.JALVOTIXErrorFlag = 1;
                		blnErrFlag = true;
             	}
          }
@@ -247,14 +247,14 @@ namespace NorsaVo.ZentaNex.MS
          {
             txtFEIN.txtData.BackColor = Color.White;
             errproSTMS.SetError(txtFEIN, "");
-            txtFEIN.OLTErrorFlag = 0;
+            txtFEIN.JALVOTIXErrorFlag = 0;
             	// The box takes at most 9 characters, so the length test passes only for exactly
             	// 9; empty input is caught by the same test.
-            	if ((txtFEIN.OLTText == "" || txtFEIN.OLTText.Length == 0) || txtFEIN.OLTText.Length < 9)
+            	if ((txtFEIN.JALVOTIXText == "" || txtFEIN.JALVOTIXText.Length == 0) || txtFEIN.JALVOTIXText.Length < 9)
             	{
                		errproSTMS.SetError(txtFEIN, BraneNo.getErrorMessage("FederalEINErr"));
-              		txtFEIN.txtData.BackColor = BraneNo.OLTErrColor;
-               		txtFEIN.OLTErrorFlag = 1;
+              		txtFEIN.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+               		txtFEIN.JALVOTIXErrorFlag = 1;
                		blnErrFlag = true;
             	}
          }
@@ -278,9 +278,9 @@ namespace NorsaVo.ZentaNex.MS
 
          StringBuilder strQuery1 = new StringBuilder(50);
          strQuery1.Append("update ms_partner_scorp set ");
-         strQuery1.Append(" ms_part_name='" + BraneNo.FixText(txtName.OLTText) + "'");
-         strQuery1.Append(" ,ms_fein='" + BraneNo.FixText(txtFEIN.OLTText) + "'");
-         strQuery1.Append(" ,ms_part_inc_elrevan='" + BraneNo.FixText(txtIncome.OLTText) + "'");
+         strQuery1.Append(" ms_part_name='" + BraneNo.FixText(txtName.JALVOTIXText) + "'");
+         strQuery1.Append(" ,ms_fein='" + BraneNo.FixText(txtFEIN.JALVOTIXText) + "'");
+         strQuery1.Append(" ,ms_part_inc_elrevan='" + BraneNo.FixText(txtIncome.JALVOTIXText) + "'");
          // rdoIncomeInd.Value is the DataValue of the checked item, "0", "1" or "2", the same
          // codes the Edit branch reads back.
          strQuery1.Append(" ,ms_schb_p2_whos='" + rdoIncomeInd.Value + "'");
@@ -407,14 +407,14 @@ namespace NorsaVo.ZentaNex.MS
          Infragistics.Win.ValueListItem valueListItem3 = new Infragistics.Win.ValueListItem();
          Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
          this.gbxOtherCrdit = new System.Windows.Forms.GroupBox();
-         this.txtName = new OLTTextControl.OLTTxtBox();
-         this.txtFEIN = new OLTTextControl.OLTTxtBox();
+         this.txtName = new JALVOTIXTextControl.JALVOTIXTxtBox();
+         this.txtFEIN = new JALVOTIXTextControl.JALVOTIXTxtBox();
          this.rdoIncomeInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
          this.lblHR1 = new System.Windows.Forms.Label();
          this.lblSTOtherCredit = new System.Windows.Forms.Label();
          this.lblDoller6 = new System.Windows.Forms.Label();
          this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
-         this.txtIncome = new OLTTextControl.OLTTxtBox();
+         this.txtIncome = new JALVOTIXTextControl.JALVOTIXTxtBox();
          this.lblCarryNextYr = new System.Windows.Forms.Label();
          this.lblCarryPriorYr = new System.Windows.Forms.Label();
          this.lblReceivedYrEntity = new System.Windows.Forms.Label();
@@ -451,16 +451,16 @@ namespace NorsaVo.ZentaNex.MS
          this.txtName.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
          this.txtName.Location = new System.Drawing.Point(292, 111);
          this.txtName.Name = "txtName";
-         this.txtName.OLTBackColor = System.Drawing.Color.White;
-         this.txtName.OLTErrorFlag = 0;
-         this.txtName.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-         this.txtName.OLTMaxlength = 35;
-         this.txtName.OLTReadOnly = false;
-         this.txtName.OLTShowAsLabel = false;
-         this.txtName.OLTText = "";
-         this.txtName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-         this.txtName.OLTTextBoxType = OLTTextControl.TextBoxType.Alphanumeric;
-         this.txtName.OLTUpperCase = true;
+         this.txtName.JALVOTIXBackColor = System.Drawing.Color.White;
+         this.txtName.JALVOTIXErrorFlag = 0;
+         this.txtName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+         this.txtName.JALVOTIXMaxlength = 35;
+         this.txtName.JALVOTIXReadOnly = false;
+         this.txtName.JALVOTIXShowAsLabel = false;
+         this.txtName.JALVOTIXText = "";
+         this.txtName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+         this.txtName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Alphanumeric;
+         this.txtName.JALVOTIXUpperCase = true;
          this.txtName.Size = new System.Drawing.Size(200, 19);
          this.txtName.TabIndex = 1;
          this.txtName.Tag = "1001101";
@@ -470,16 +470,16 @@ namespace NorsaVo.ZentaNex.MS
          this.txtFEIN.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
          this.txtFEIN.Location = new System.Drawing.Point(292, 136);
          this.txtFEIN.Name = "txtFEIN";
-         this.txtFEIN.OLTBackColor = System.Drawing.Color.White;
-         this.txtFEIN.OLTErrorFlag = 0;
-         this.txtFEIN.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-         this.txtFEIN.OLTMaxlength = 9;
-         this.txtFEIN.OLTReadOnly = false;
-         this.txtFEIN.OLTShowAsLabel = false;
-         this.txtFEIN.OLTText = "";
-         this.txtFEIN.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-         this.txtFEIN.OLTTextBoxType = OLTTextControl.TextBoxType.FedEIN;
-         this.txtFEIN.OLTUpperCase = true;
+         this.txtFEIN.JALVOTIXBackColor = System.Drawing.Color.White;
+         this.txtFEIN.JALVOTIXErrorFlag = 0;
+         this.txtFEIN.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+         this.txtFEIN.JALVOTIXMaxlength = 9;
+         this.txtFEIN.JALVOTIXReadOnly = false;
+         this.txtFEIN.JALVOTIXShowAsLabel = false;
+         this.txtFEIN.JALVOTIXText = "";
+         this.txtFEIN.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+         this.txtFEIN.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.FedEIN;
+         this.txtFEIN.JALVOTIXUpperCase = true;
          this.txtFEIN.Size = new System.Drawing.Size(200, 19);
          this.txtFEIN.TabIndex = 2;
          this.txtFEIN.Tag = "1001101";
@@ -560,16 +560,16 @@ namespace NorsaVo.ZentaNex.MS
          this.txtIncome.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
          this.txtIncome.Location = new System.Drawing.Point(292, 162);
          this.txtIncome.Name = "txtIncome";
-         this.txtIncome.OLTBackColor = System.Drawing.Color.White;
-         this.txtIncome.OLTErrorFlag = 0;
-         this.txtIncome.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-         this.txtIncome.OLTMaxlength = 11;
-         this.txtIncome.OLTReadOnly = false;
-         this.txtIncome.OLTShowAsLabel = false;
-         this.txtIncome.OLTText = "0";
-         this.txtIncome.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-         this.txtIncome.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-         this.txtIncome.OLTUpperCase = true;
+         this.txtIncome.JALVOTIXBackColor = System.Drawing.Color.White;
+         this.txtIncome.JALVOTIXErrorFlag = 0;
+         this.txtIncome.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+         this.txtIncome.JALVOTIXMaxlength = 11;
+         this.txtIncome.JALVOTIXReadOnly = false;
+         this.txtIncome.JALVOTIXShowAsLabel = false;
+         this.txtIncome.JALVOTIXText = "0";
+         this.txtIncome.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+         this.txtIncome.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+         this.txtIncome.JALVOTIXUpperCase = true;
          this.txtIncome.Size = new System.Drawing.Size(125, 19);
          this.txtIncome.TabIndex = 3;
          // 

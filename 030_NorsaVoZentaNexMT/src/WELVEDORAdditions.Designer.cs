@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 if (blnErrFlag)
                 {
-                    talsaNor objWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

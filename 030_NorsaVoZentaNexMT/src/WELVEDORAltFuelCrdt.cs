@@ -497,7 +497,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor warnPage = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warnPage = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnPage.ShowDialog();
                     // If the warning lets the user bypass it, the error is dropped so that
                     // disposal goes ahead without the data being saved.

@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor objfrm = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew objfrm = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objfrm.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                     {

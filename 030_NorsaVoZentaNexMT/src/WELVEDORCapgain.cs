@@ -1,5 +1,5 @@
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -12,14 +12,14 @@ namespace NorsaVo.ZentaNex.MT
     {
         private decimal gdecNetCapGnID;
         private DataTable dtResData;
-        private OLTTxtBox txtMtLcapOthstAllInc;
+        private JALVOTIXTxtBox txtMtLcapOthstAllInc;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lblMtStincTaxDed;
-        private OLTTxtBox txtMtLcapTaxliaPaid;
+        private JALVOTIXTxtBox txtMtLcapTaxliaPaid;
         private System.Windows.Forms.Label lblDolMtOtherrecoveries;
-        private OLTTxtBox txtMtLcapOthstNetInc;
+        private JALVOTIXTxtBox txtMtLcapOthstNetInc;
         private Infragistics.Win.Misc.UltraButton cmdHelp = new Infragistics.Win.Misc.UltraButton();
         private System.Windows.Forms.Label lblMtDepcareAssist;
         private System.Windows.Forms.Label lblMtOtherrecoveries;
@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.MT
             this.Height = 452;
             gstrAction = Action;
             gdecNetCapGnID = NetCapGnID;
-            OLTFedContextMenu oltBuildContMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltBuildContMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ourContextMenu = oltBuildContMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = ourContextMenu;
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -84,16 +84,16 @@ namespace NorsaVo.ZentaNex.MT
                         cboMtLcapOthstAbbr.Value = dtResData.Rows[0]["mt_lcap_othst_abbr"].ToString();
                         // Stored amounts are rounded to whole dollars before display, so 1234.5
                         // shows as 1235.
-                        txtMtLcapOthstNetInc.OLTText = FormatAmount(dtResData.Rows[0]["mt_lcap_othst_net_inc"].ToString()).ToString();
-                        txtMtLcapOthstAllInc.OLTText = FormatAmount(dtResData.Rows[0]["mt_lcap_othst_all_inc"].ToString()).ToString();
-                        txtMtLcapTaxliaPaid.OLTText = FormatAmount(dtResData.Rows[0]["mt_lcap_taxlia_paid"].ToString()).ToString();
+                        txtMtLcapOthstNetInc.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_lcap_othst_net_inc"].ToString()).ToString();
+                        txtMtLcapOthstAllInc.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_lcap_othst_all_inc"].ToString()).ToString();
+                        txtMtLcapTaxliaPaid.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_lcap_taxlia_paid"].ToString()).ToString();
                     }
                 }
                 catch (Exception oltExcep)
                 {
                     // Load errors are logged and the screen still opens with whatever fields were
                     // already filled.
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oltExcep.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oltExcep.Message.ToString());
                 }
             }
 
@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.MT
             if (!BraneNo.gblnIsReturnClosing)
             {
                 TextBox focusedTextBoxData = (TextBox)sender;
-                // The parent's name is used because the focused TextBox sits inside the OLTTxtBox
+                // The parent's name is used because the focused TextBox sits inside the JALVOTIXTxtBox
                 // wrapper, whose name is the one the validator knows.
                 ValidateInputs(focusedTextBoxData.Parent.Name);
             }
@@ -201,15 +201,15 @@ namespace NorsaVo.ZentaNex.MT
                     strQuery += "mt_lcap_othst_abbr='" + cboMtLcapOthstAbbr.Value + "'";
                     // Whole-dollar rounding happens in FormatAmount before OLTRound, e.g. "99.5"
                     // becomes 100.
-                    strQuery += ",mt_lcap_othst_net_inc='" + BraneNo.OLTRound(FormatAmount(txtMtLcapOthstNetInc.OLTText)) + "'";
-                    strQuery += ",mt_lcap_othst_all_inc='" + BraneNo.OLTRound(FormatAmount(txtMtLcapOthstAllInc.OLTText)) + "'";
-                    strQuery += ",mt_lcap_taxlia_paid='" + BraneNo.OLTRound(FormatAmount(txtMtLcapTaxliaPaid.OLTText)) + "'";
+                    strQuery += ",mt_lcap_othst_net_inc='" + BraneNo.JALVOTIXRound(FormatAmount(txtMtLcapOthstNetInc.JALVOTIXText)) + "'";
+                    strQuery += ",mt_lcap_othst_all_inc='" + BraneNo.JALVOTIXRound(FormatAmount(txtMtLcapOthstAllInc.JALVOTIXText)) + "'";
+                    strQuery += ",mt_lcap_taxlia_paid='" + BraneNo.JALVOTIXRound(FormatAmount(txtMtLcapTaxliaPaid.JALVOTIXText)) + "'";
                     strQuery += " where mt_net_lcapgnID='" + gdecNetCapGnID.ToString() + "'";
                     XMLConnect.XMLQuery(strQuery);
                 }
                 catch (Exception oltExcep)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oltExcep.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oltExcep.Message.ToString());
                 }
             }
         }
@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.MT
                 if (cboMtLcapOthstAbbr.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboMtLcapOthstAbbr, "Please Enter the Valid State Name");
-                    cboMtLcapOthstAbbr.BackColor = BraneNo.OLTErrColor;
+                    cboMtLcapOthstAbbr.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -356,14 +356,14 @@ namespace NorsaVo.ZentaNex.MT
             Infragistics.Win.Appearance appearance99 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance100 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance101 = new Infragistics.Win.Appearance();
-            this.txtMtLcapOthstAllInc = new OLTTxtBox();
+            this.txtMtLcapOthstAllInc = new JALVOTIXTxtBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.lblMtStincTaxDed = new System.Windows.Forms.Label();
-            this.txtMtLcapTaxliaPaid = new OLTTxtBox();
+            this.txtMtLcapTaxliaPaid = new JALVOTIXTxtBox();
             this.lblDolMtOtherrecoveries = new System.Windows.Forms.Label();
-            this.txtMtLcapOthstNetInc = new OLTTxtBox();
+            this.txtMtLcapOthstNetInc = new JALVOTIXTxtBox();
             this.lblMtDepcareAssist = new System.Windows.Forms.Label();
             this.lblMtOtherrecoveries = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
@@ -379,16 +379,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtLcapOthstAllInc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtLcapOthstAllInc.Location = new System.Drawing.Point(480, 110);
             this.txtMtLcapOthstAllInc.Name = "txtMtLcapOthstAllInc";
-            this.txtMtLcapOthstAllInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtLcapOthstAllInc.OLTErrorFlag = 0;
-            this.txtMtLcapOthstAllInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMtLcapOthstAllInc.OLTMaxlength = 11;
-            this.txtMtLcapOthstAllInc.OLTReadOnly = false;
-            this.txtMtLcapOthstAllInc.OLTShowAsLabel = false;
-            this.txtMtLcapOthstAllInc.OLTText = "0";
-            this.txtMtLcapOthstAllInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtLcapOthstAllInc.OLTTextBoxType = OLTTextControl.TextBoxType.DecVal;
-            this.txtMtLcapOthstAllInc.OLTUpperCase = true;
+            this.txtMtLcapOthstAllInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtLcapOthstAllInc.JALVOTIXErrorFlag = 0;
+            this.txtMtLcapOthstAllInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMtLcapOthstAllInc.JALVOTIXMaxlength = 11;
+            this.txtMtLcapOthstAllInc.JALVOTIXReadOnly = false;
+            this.txtMtLcapOthstAllInc.JALVOTIXShowAsLabel = false;
+            this.txtMtLcapOthstAllInc.JALVOTIXText = "0";
+            this.txtMtLcapOthstAllInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtLcapOthstAllInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DecVal;
+            this.txtMtLcapOthstAllInc.JALVOTIXUpperCase = true;
             this.txtMtLcapOthstAllInc.Size = new System.Drawing.Size(110, 19);
             this.txtMtLcapOthstAllInc.TabIndex = 3;
             this.txtMtLcapOthstAllInc.Tag = "FAQMTSCHSCH1LN14";
@@ -431,16 +431,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtLcapTaxliaPaid.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtLcapTaxliaPaid.Location = new System.Drawing.Point(480, 134);
             this.txtMtLcapTaxliaPaid.Name = "txtMtLcapTaxliaPaid";
-            this.txtMtLcapTaxliaPaid.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtLcapTaxliaPaid.OLTErrorFlag = 0;
-            this.txtMtLcapTaxliaPaid.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMtLcapTaxliaPaid.OLTMaxlength = 11;
-            this.txtMtLcapTaxliaPaid.OLTReadOnly = false;
-            this.txtMtLcapTaxliaPaid.OLTShowAsLabel = false;
-            this.txtMtLcapTaxliaPaid.OLTText = "0";
-            this.txtMtLcapTaxliaPaid.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtLcapTaxliaPaid.OLTTextBoxType = OLTTextControl.TextBoxType.DecVal;
-            this.txtMtLcapTaxliaPaid.OLTUpperCase = true;
+            this.txtMtLcapTaxliaPaid.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtLcapTaxliaPaid.JALVOTIXErrorFlag = 0;
+            this.txtMtLcapTaxliaPaid.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMtLcapTaxliaPaid.JALVOTIXMaxlength = 11;
+            this.txtMtLcapTaxliaPaid.JALVOTIXReadOnly = false;
+            this.txtMtLcapTaxliaPaid.JALVOTIXShowAsLabel = false;
+            this.txtMtLcapTaxliaPaid.JALVOTIXText = "0";
+            this.txtMtLcapTaxliaPaid.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtLcapTaxliaPaid.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DecVal;
+            this.txtMtLcapTaxliaPaid.JALVOTIXUpperCase = true;
             this.txtMtLcapTaxliaPaid.Size = new System.Drawing.Size(110, 19);
             this.txtMtLcapTaxliaPaid.TabIndex = 4;
             this.txtMtLcapTaxliaPaid.Tag = "FAQMTSCHSCH1LN10";
@@ -456,16 +456,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtLcapOthstNetInc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtLcapOthstNetInc.Location = new System.Drawing.Point(480, 58);
             this.txtMtLcapOthstNetInc.Name = "txtMtLcapOthstNetInc";
-            this.txtMtLcapOthstNetInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtLcapOthstNetInc.OLTErrorFlag = 0;
-            this.txtMtLcapOthstNetInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMtLcapOthstNetInc.OLTMaxlength = 11;
-            this.txtMtLcapOthstNetInc.OLTReadOnly = false;
-            this.txtMtLcapOthstNetInc.OLTShowAsLabel = false;
-            this.txtMtLcapOthstNetInc.OLTText = "0";
-            this.txtMtLcapOthstNetInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtLcapOthstNetInc.OLTTextBoxType = OLTTextControl.TextBoxType.DecVal;
-            this.txtMtLcapOthstNetInc.OLTUpperCase = true;
+            this.txtMtLcapOthstNetInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtLcapOthstNetInc.JALVOTIXErrorFlag = 0;
+            this.txtMtLcapOthstNetInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMtLcapOthstNetInc.JALVOTIXMaxlength = 11;
+            this.txtMtLcapOthstNetInc.JALVOTIXReadOnly = false;
+            this.txtMtLcapOthstNetInc.JALVOTIXShowAsLabel = false;
+            this.txtMtLcapOthstNetInc.JALVOTIXText = "0";
+            this.txtMtLcapOthstNetInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtLcapOthstNetInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DecVal;
+            this.txtMtLcapOthstNetInc.JALVOTIXUpperCase = true;
             this.txtMtLcapOthstNetInc.Size = new System.Drawing.Size(110, 19);
             this.txtMtLcapOthstNetInc.TabIndex = 0;
             this.txtMtLcapOthstNetInc.Tag = "FAQMTSCHSCH1LN4";

@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor objfrm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objfrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrm.ShowDialog(); //Show the Warning message having (Yes,Ok,Cancel) button                    
                     if (BraneNo.gblnCanBypassWarn) //If can bypass the Warning then set Error Flag=false and close the return
                     {

@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor ofw = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew ofw = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     ofw.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                     {

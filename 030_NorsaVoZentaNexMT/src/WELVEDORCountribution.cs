@@ -639,7 +639,7 @@ namespace NorsaVo.ZentaNex.MT
                 {
                     string strMessage = BraneNo.gstrErrWarnMsg;
 
-                    talsaNor obfrm = new talsaNor("Warning", strMessage, 2);
+                    talsaNorNew obfrm = new talsaNorNew("Warning", strMessage, 2);
                     obfrm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

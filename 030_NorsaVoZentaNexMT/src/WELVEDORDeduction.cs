@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor msgform = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew msgform = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     msgform.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

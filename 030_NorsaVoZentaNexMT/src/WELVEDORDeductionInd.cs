@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor jalvotixWarning = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, talsaNor.WarningType.WarningTypeOK);
+                    TalviRel.talsaNorNew jalvotixWarning = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

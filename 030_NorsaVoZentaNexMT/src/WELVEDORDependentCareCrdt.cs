@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.MT
                 if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag) 
                 {
-                    talsaNor wrnWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew wrnWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     wrnWarning.ShowDialog();
                     if (TalviRel.BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }

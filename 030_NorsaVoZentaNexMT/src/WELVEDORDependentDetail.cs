@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.MT
 
 				if(blnErrFlag)
 				{
-					talsaNor gstrWarun=new talsaNor("Warning",BraneNo.gstrErrWarnMsg,2);
+					talsaNorNew gstrWarun=new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
 					gstrWarun.ShowDialog();
 					// The error is dropped only if the warning dialog allows bypassing. Otherwise
 					// disposal is skipped.

@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor ofrmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew ofrmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ofrmWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

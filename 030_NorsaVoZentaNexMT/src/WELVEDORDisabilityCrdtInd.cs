@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor talsaNorObj = new talsaNor("Warning",
+                    talsaNorNew talsaNorObj = new talsaNorNew("Warning",
                                                                        BraneNo.gstrErrWarnMsg,
                                                                        2);
                     talsaNorObj.ShowDialog();

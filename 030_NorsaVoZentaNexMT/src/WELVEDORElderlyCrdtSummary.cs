@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.MT
         {
             if (lvwElderlyCrdtSummary.SelectedItems.Count == 1)
             {
-                NorsaVo.TalviRel.talsaNorNew newWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)NorsaVo.TalviRel.talsaNorNew.enumWarnButtonType.JALVOTIXYesNo);
+                NorsaVo.TalviRel.talsaNorNew newWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 newWarning.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {

@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor frmWarn = new NorsaVo.TalviRel.talsaNor(
+                    NorsaVo.TalviRel.talsaNorNew frmWarn = new NorsaVo.TalviRel.talsaNorNew(
                         "Warning",
                         BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();

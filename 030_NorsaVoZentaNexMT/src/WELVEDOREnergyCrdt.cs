@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.MT
 
             // The shared context menu has no delete action on this page; save, back and help call
             // the same handlers as the buttons.
-            ContextMenuStrip ContMenu = new TalviRel.OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip ContMenu = new TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = ContMenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTSaveButton_ContextMenu);
@@ -322,36 +322,36 @@ namespace NorsaVo.ZentaNex.MT
                 dtResData = XMLConnect.XMLQuery(_query);
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtMtGeothAddress.OLTText = dtResData.Rows[0]["mt_geoth_address"].ToString();
+                    txtMtGeothAddress.JALVOTIXText = dtResData.Rows[0]["mt_geoth_address"].ToString();
                     chkMtGeothAddressch1.Checked = (dtResData.Rows[0]["mt_geoth_addressch1"].ToString() == "1" ? true : false);
                     cboMtDateInstall.Value = dtResData.Rows[0]["mt_date_install"].ToString();
                     cboMtMonth.Value = dtResData.Rows[0]["mt_month"].ToString();
                     cboMtYeare.Value = dtResData.Rows[0]["mt_yeare"].ToString();
-                    txtMtDescription.OLTText = dtResData.Rows[0]["mt_description"].ToString();
-                    txtMtEnrgbType.OLTText = dtResData.Rows[0]["mt_enrgb_type"].ToString();
+                    txtMtDescription.JALVOTIXText = dtResData.Rows[0]["mt_description"].ToString();
+                    txtMtEnrgbType.JALVOTIXText = dtResData.Rows[0]["mt_enrgb_type"].ToString();
                     // Money fields are shown as whole dollars, since FormatAmount rounds them.
                     // Stored text is kept unrounded only if it is not re-saved.
-                    txtMtCstSystem.OLTText = FormatAmount(dtResData.Rows[0]["mt_cst_system"].ToString()).ToString();
-                    txtMtAmount.OLTText = FormatAmount(dtResData.Rows[0]["mt_amount"].ToString()).ToString();
+                    txtMtCstSystem.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_cst_system"].ToString()).ToString();
+                    txtMtAmount.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_amount"].ToString()).ToString();
 
-                    txtMtCreditAllow.OLTText = FormatAmount(dtResData.Rows[0]["mt_credit_allow"].ToString()).ToString();
-                    txtMtTotCredite.OLTText = FormatAmount(dtResData.Rows[0]["mt_tot_credite"].ToString()).ToString();
+                    txtMtCreditAllow.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_credit_allow"].ToString()).ToString();
+                    txtMtTotCredite.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_tot_credite"].ToString()).ToString();
 
-                    txtMtGeothAddress2.OLTText = dtResData.Rows[0]["mt_geoth_address2"].ToString();
+                    txtMtGeothAddress2.JALVOTIXText = dtResData.Rows[0]["mt_geoth_address2"].ToString();
                     chkMtGeothAddressch2.Checked = (dtResData.Rows[0]["mt_geoth_addressch2"].ToString() == "1" ? true : false);
                     cboMtDateInstall2.Value = dtResData.Rows[0]["mt_date_install2"].ToString();
                     cboMtMonth2.Value = dtResData.Rows[0]["mt_monthe2"].ToString();
                     cboMtYeare2.Value = dtResData.Rows[0]["mt_year2"].ToString();
-                    txtMtDescription2.OLTText = dtResData.Rows[0]["mt_description2"].ToString();
-                    txtMtCstSystem2.OLTText = FormatAmount(dtResData.Rows[0]["mt_cst_system2"].ToString()).ToString();
-                    txtMtAmount2.OLTText = FormatAmount(dtResData.Rows[0]["mt_amount2"].ToString()).ToString();
-                    txtMtNonfosCdtAllow.OLTText = FormatAmount(dtResData.Rows[0]["mt_nonfos_cdt_allow"].ToString()).ToString();
-                    txtMtNfPrevyr.OLTText = FormatAmount(dtResData.Rows[0]["mt_nf_prevyr"].ToString()).ToString();
+                    txtMtDescription2.JALVOTIXText = dtResData.Rows[0]["mt_description2"].ToString();
+                    txtMtCstSystem2.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_cst_system2"].ToString()).ToString();
+                    txtMtAmount2.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_amount2"].ToString()).ToString();
+                    txtMtNonfosCdtAllow.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_nonfos_cdt_allow"].ToString()).ToString();
+                    txtMtNfPrevyr.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_nf_prevyr"].ToString()).ToString();
                     // This cost is loaded as stored, without FormatAmount, unlike the other
                     // amounts.
-                    txtMtCstSystem3.OLTText = dtResData.Rows[0]["mt_cst_system3"].ToString();
-                    txtMtBioCdtAllow.OLTText = FormatAmount(dtResData.Rows[0]["mt_bio_cdt_allow"].ToString()).ToString();
-                    txtMtBmPrevyr.OLTText = FormatAmount(dtResData.Rows[0]["mt_bm_prevyr"].ToString()).ToString();
+                    txtMtCstSystem3.JALVOTIXText = dtResData.Rows[0]["mt_cst_system3"].ToString();
+                    txtMtBioCdtAllow.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_bio_cdt_allow"].ToString()).ToString();
+                    txtMtBmPrevyr.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_bm_prevyr"].ToString()).ToString();
 
 
                     // Loaded after the layout code, so a stored value replaces the forced Primary
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.MT
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             cmdOLTSaveandContinue.Click += new System.EventHandler(this.cmdOLTSaveandContinue_Click);
             if (BraneNo.canShowBackButton("MT"))
@@ -455,25 +455,25 @@ namespace NorsaVo.ZentaNex.MT
                         XMLConnect.XMLQuery("insert into mt_engrB");
 
                     string strQuery = "update mt_engrB set";
-                    strQuery = strQuery + " mt_geoth_address='" + EscapeSql(txtMtGeothAddress.OLTText) + "'";
+                    strQuery = strQuery + " mt_geoth_address='" + EscapeSql(txtMtGeothAddress.JALVOTIXText) + "'";
                     // Checkbox state is stored as 0 or 1 without quotes, matching the "1" test
                     // used when loading.
                     strQuery = strQuery + ",mt_geoth_addressch1=" + Convert.ToInt16(chkMtGeothAddressch1.Checked);
                     strQuery = strQuery + ",mt_date_install='" + EscapeSql(Convert.ToString(cboMtDateInstall.Value)) + "'";
                     strQuery = strQuery + ",mt_month='" + EscapeSql(Convert.ToString(cboMtMonth.Value)) + "'";
                     strQuery = strQuery + ",mt_yeare='" + EscapeSql(Convert.ToString(cboMtYeare.Value)) + "'";
-                    strQuery = strQuery + ",mt_description='" + EscapeSql(txtMtDescription.OLTText) + "'";
-                    strQuery = strQuery + ",mt_enrgb_type='" + EscapeSql(txtMtEnrgbType.OLTText) + "'";
-                    strQuery = strQuery + ",mt_cst_system='" + EscapeSql(txtMtCstSystem.OLTText) + "'";
-                    strQuery = strQuery + ",mt_amount='" + EscapeSql(txtMtAmount.OLTText) + "'";
+                    strQuery = strQuery + ",mt_description='" + EscapeSql(txtMtDescription.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_enrgb_type='" + EscapeSql(txtMtEnrgbType.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_cst_system='" + EscapeSql(txtMtCstSystem.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_amount='" + EscapeSql(txtMtAmount.JALVOTIXText) + "'";
 
                     // When state_filing_ind is non-zero, the two geothermal carryforward boxes are
                     // disabled in the constructor. They are then stored as zero whatever text they
                     // show.
                     if (state_filing_ind == 0)
                     {
-                        strQuery += ",mt_credit_allow='" + EscapeSql(txtMtCreditAllow.OLTText) + "'";
-                        strQuery += ",mt_tot_credite='" + EscapeSql(txtMtTotCredite.OLTText) + "'";
+                        strQuery += ",mt_credit_allow='" + EscapeSql(txtMtCreditAllow.JALVOTIXText) + "'";
+                        strQuery += ",mt_tot_credite='" + EscapeSql(txtMtTotCredite.JALVOTIXText) + "'";
                     }
                     else
                     {
@@ -481,19 +481,19 @@ namespace NorsaVo.ZentaNex.MT
                         strQuery += ",mt_tot_credite='0'";
                     }
 
-                    strQuery = strQuery + ",mt_geoth_address2='" + EscapeSql(txtMtGeothAddress2.OLTText) + "'";
+                    strQuery = strQuery + ",mt_geoth_address2='" + EscapeSql(txtMtGeothAddress2.JALVOTIXText) + "'";
                     strQuery = strQuery + ",mt_geoth_addressch2=" + Convert.ToInt16(chkMtGeothAddressch2.Checked);
                     strQuery = strQuery + ",mt_date_install2='" + EscapeSql(Convert.ToString(cboMtDateInstall2.Value)) + "'";
                     strQuery = strQuery + ",mt_monthe2='" + EscapeSql(Convert.ToString(cboMtMonth2.Value)) + "'";
                     strQuery = strQuery + ",mt_year2='" + EscapeSql(Convert.ToString(cboMtYeare2.Value)) + "'";
-                    strQuery = strQuery + ",mt_description2='" + EscapeSql(txtMtDescription2.OLTText) + "'";
-                    strQuery = strQuery + ",mt_cst_system2='" + EscapeSql(txtMtCstSystem2.OLTText) + "'";
-                    strQuery = strQuery + ",mt_amount2='" + EscapeSql(txtMtAmount2.OLTText) + "'";
-                    strQuery = strQuery + ",mt_nonfos_cdt_allow='" + EscapeSql(txtMtNonfosCdtAllow.OLTText) + "'";
-                    strQuery = strQuery + ",mt_nf_prevyr='" + EscapeSql(txtMtNfPrevyr.OLTText) + "'";
-                    strQuery = strQuery + ",mt_cst_system3='" + EscapeSql(txtMtCstSystem3.OLTText) + "'";
-                    strQuery = strQuery + ",mt_bio_cdt_allow='" + EscapeSql(txtMtBioCdtAllow.OLTText) + "'";
-                    strQuery = strQuery + ",mt_bm_prevyr='" + EscapeSql(txtMtBmPrevyr.OLTText) + "'";
+                    strQuery = strQuery + ",mt_description2='" + EscapeSql(txtMtDescription2.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_cst_system2='" + EscapeSql(txtMtCstSystem2.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_amount2='" + EscapeSql(txtMtAmount2.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_nonfos_cdt_allow='" + EscapeSql(txtMtNonfosCdtAllow.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_nf_prevyr='" + EscapeSql(txtMtNfPrevyr.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_cst_system3='" + EscapeSql(txtMtCstSystem3.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_bio_cdt_allow='" + EscapeSql(txtMtBioCdtAllow.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_bm_prevyr='" + EscapeSql(txtMtBmPrevyr.JALVOTIXText) + "'";
                     
                     strQuery = strQuery + ",mt_whose_cytew='" + EscapeSql(Convert.ToString(rdoMtWhoseCytew.Value)) + "'";
                     XMLConnect.XMLQuery(strQuery);
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -523,10 +523,10 @@ namespace NorsaVo.ZentaNex.MT
                 this.errCreditSec.SetError(txtMtCreditAllow, "");
                 // Amounts are rounded to whole dollars before comparing. For example, 1500.49
                 // rounds to 1500 and passes, while 1500.5 rounds to 1501 and fails.
-                if (FormatAmount(txtMtCreditAllow.OLTText) > 1500)
+                if (FormatAmount(txtMtCreditAllow.JALVOTIXText) > 1500)
                 {
                     this.errCreditSec.SetError(txtMtCreditAllow, "Amount of Your Geo-Thermal System Credit Originally Allowed Should Not Exceed $1,500");
-                    this.txtMtCreditAllow.txtData.BackColor = BraneNo.OLTErrColor;
+                    this.txtMtCreditAllow.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -537,10 +537,10 @@ namespace NorsaVo.ZentaNex.MT
                 this.errCreditSec.SetError(txtMtBmPrevyr, "");
                 // Both prior-year carryforward amounts share a $500 limit and are checked whether
                 // or not their panels are visible.
-                if (FormatAmount(txtMtBmPrevyr.OLTText) > 500)
+                if (FormatAmount(txtMtBmPrevyr.JALVOTIXText) > 500)
                 {
                     this.errCreditSec.SetError(txtMtBmPrevyr, "Amount you entered should be a money value and should not be greater than $500");
-                    this.txtMtBmPrevyr.txtData.BackColor = BraneNo.OLTErrColor;
+                    this.txtMtBmPrevyr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -549,10 +549,10 @@ namespace NorsaVo.ZentaNex.MT
             {
                 txtMtNfPrevyr.txtData.BackColor = Color.White;
                 this.errCreditSec.SetError(txtMtNfPrevyr, "");
-                if (FormatAmount(txtMtNfPrevyr.OLTText) > 500)
+                if (FormatAmount(txtMtNfPrevyr.JALVOTIXText) > 500)
                 {
                     this.errCreditSec.SetError(txtMtNfPrevyr, "Amount you entered should be a money value and should not be greater than $500");
-                    this.txtMtNfPrevyr.txtData.BackColor = BraneNo.OLTErrColor;
+                    this.txtMtNfPrevyr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -571,7 +571,7 @@ namespace NorsaVo.ZentaNex.MT
                     if (this.cboMtDateInstall.SelectedIndex == -1 || cboMtDateInstall.SelectedIndex == 0)
                     {
                         errCreditSec.SetError(cboMtDateInstall, BraneNo.getErrorMessage("DayErr"));
-                        cboMtDateInstall.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtDateInstall.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -582,7 +582,7 @@ namespace NorsaVo.ZentaNex.MT
                     if (this.cboMtMonth.SelectedIndex == -1 || cboMtMonth.SelectedIndex == 0)
                     {
                         errCreditSec.SetError(cboMtMonth, BraneNo.getErrorMessage("MonthErr"));
-                        cboMtMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.MT
                     if (this.cboMtYeare.SelectedIndex == -1 || cboMtYeare.SelectedIndex == 0)
                     {
                         errCreditSec.SetError(cboMtYeare, BraneNo.getErrorMessage("YearErr"));
-                        cboMtYeare.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtYeare.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -608,7 +608,7 @@ namespace NorsaVo.ZentaNex.MT
                     if (this.cboMtDateInstall2.SelectedIndex == -1 || cboMtDateInstall2.SelectedIndex == 0)
                     {
                         errCreditSec.SetError(cboMtDateInstall2, BraneNo.getErrorMessage("DayErr"));
-                        cboMtDateInstall2.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtDateInstall2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -619,7 +619,7 @@ namespace NorsaVo.ZentaNex.MT
                     if (this.cboMtMonth2.SelectedIndex == -1 || cboMtMonth2.SelectedIndex == 0)
                     {
                         errCreditSec.SetError(cboMtMonth2, BraneNo.getErrorMessage("MonthErr"));
-                        cboMtMonth2.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtMonth2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -630,7 +630,7 @@ namespace NorsaVo.ZentaNex.MT
                     if (this.cboMtYeare2.SelectedIndex == -1 || cboMtYeare2.SelectedIndex == 0)
                     {
                         errCreditSec.SetError(cboMtYeare2, BraneNo.getErrorMessage("YearErr"));
-                        cboMtYeare2.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtYeare2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -660,9 +660,9 @@ namespace NorsaVo.ZentaNex.MT
                     if (BraneNo.IsValidDate(iYear, iMonth, iDate) == 0)
                     {
                         errCreditSec.SetError(cboMtYeare, BraneNo.getErrorMessage("DateErr"));
-                        cboMtDateInstall.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMtMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMtYeare.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtDateInstall.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMtMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMtYeare.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -682,9 +682,9 @@ namespace NorsaVo.ZentaNex.MT
                     if (BraneNo.IsValidDate(iYear, iMonth, iDate) == 0)
                     {
                         errCreditSec.SetError(cboMtYeare2, BraneNo.getErrorMessage("DateErr"));
-                        cboMtDateInstall2.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMtMonth2.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMtYeare2.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtDateInstall2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMtMonth2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMtYeare2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -858,7 +858,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
@@ -1032,17 +1032,17 @@ namespace NorsaVo.ZentaNex.MT
             this.cboMtYeare = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboMtMonth = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblDateSep1 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtMtGeothAddress = new OLTTextControl.OLTTxtBox();
+            this.txtMtGeothAddress = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtTotCredite = new System.Windows.Forms.Label();
-            this.txtMtTotCredite = new OLTTextControl.OLTTxtBox();
+            this.txtMtTotCredite = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtCreditAllow = new System.Windows.Forms.Label();
-            this.txtMtCreditAllow = new OLTTextControl.OLTTxtBox();
+            this.txtMtCreditAllow = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtAmount = new System.Windows.Forms.Label();
-            this.txtMtAmount = new OLTTextControl.OLTTxtBox();
+            this.txtMtAmount = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtCstSystem = new System.Windows.Forms.Label();
-            this.txtMtCstSystem = new OLTTextControl.OLTTxtBox();
+            this.txtMtCstSystem = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtDescription = new System.Windows.Forms.Label();
-            this.txtMtDescription = new OLTTextControl.OLTTxtBox();
+            this.txtMtDescription = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtGeothAddress = new System.Windows.Forms.Label();
             this.lblMtDateInstall = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
@@ -1050,16 +1050,16 @@ namespace NorsaVo.ZentaNex.MT
             this.lblGenInfoHead = new System.Windows.Forms.Label();
             this.pnlEnergyB = new System.Windows.Forms.Panel();
             this.lblMtEnrgbType = new System.Windows.Forms.Label();
-            this.txtMtEnrgbType = new OLTTextControl.OLTTxtBox();
+            this.txtMtEnrgbType = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtEngyB = new System.Windows.Forms.Label();
             this.chkMtGeothAddressch2 = new System.Windows.Forms.CheckBox();
             this.cboMtDateInstall2 = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboMtYeare2 = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboMtMonth2 = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblDateSep2 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtMtGeothAddress2 = new OLTTextControl.OLTTxtBox();
+            this.txtMtGeothAddress2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtDescription2 = new System.Windows.Forms.Label();
-            this.txtMtDescription2 = new OLTTextControl.OLTTxtBox();
+            this.txtMtDescription2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtGeothAddress2 = new System.Windows.Forms.Label();
             this.lblMtDateInstall2 = new System.Windows.Forms.Label();
             this.pnlRecNonfossil = new System.Windows.Forms.Panel();
@@ -1067,15 +1067,15 @@ namespace NorsaVo.ZentaNex.MT
             this.lblDolMtAmount2 = new System.Windows.Forms.Label();
             this.lblDolMtCstSystem2 = new System.Windows.Forms.Label();
             this.lblMtAmount2 = new System.Windows.Forms.Label();
-            this.txtMtAmount2 = new OLTTextControl.OLTTxtBox();
+            this.txtMtAmount2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtCstSystem2 = new System.Windows.Forms.Label();
-            this.txtMtCstSystem2 = new OLTTextControl.OLTTxtBox();
+            this.txtMtCstSystem2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblHidden = new System.Windows.Forms.Label();
             this.pnlLowEmission = new System.Windows.Forms.Panel();
             this.lblLowEmission = new System.Windows.Forms.Label();
             this.lblDolMtCstSystem3 = new System.Windows.Forms.Label();
             this.lblMtCstSystem3 = new System.Windows.Forms.Label();
-            this.txtMtCstSystem3 = new OLTTextControl.OLTTxtBox();
+            this.txtMtCstSystem3 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.pnlSepCombineInfo = new System.Windows.Forms.Panel();
             this.lblMtWhoseCytew = new System.Windows.Forms.Label();
             this.rdoMtWhoseCytew = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
@@ -1085,17 +1085,17 @@ namespace NorsaVo.ZentaNex.MT
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.txtMtNfPrevyr = new OLTTextControl.OLTTxtBox();
+            this.txtMtNfPrevyr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtMtNonfosCdtAllow = new OLTTextControl.OLTTxtBox();
+            this.txtMtNonfosCdtAllow = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.pnlenrgbcarryforward = new System.Windows.Forms.Panel();
             this.label5 = new System.Windows.Forms.Label();
             this.lblDolMtEnrgbPriorYear = new System.Windows.Forms.Label();
             this.lblDolMtEnrgbCrdtAllow = new System.Windows.Forms.Label();
             this.lblMtEnrgbPriorYear = new System.Windows.Forms.Label();
-            this.txtMtBmPrevyr = new OLTTextControl.OLTTxtBox();
+            this.txtMtBmPrevyr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtEnrgbCrdtAllow = new System.Windows.Forms.Label();
-            this.txtMtBioCdtAllow = new OLTTextControl.OLTTxtBox();
+            this.txtMtBioCdtAllow = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.pnlGeothermal.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cboMtDateInstall)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMtYeare)).BeginInit();
@@ -1424,16 +1424,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtGeothAddress.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtGeothAddress.Location = new System.Drawing.Point(415, 29);
             this.txtMtGeothAddress.Name = "txtMtGeothAddress";
-            this.txtMtGeothAddress.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtGeothAddress.OLTErrorFlag = 0;
-            this.txtMtGeothAddress.OLTInitialValue = OLTTextControl.InitialValueType.NoChanges;
-            this.txtMtGeothAddress.OLTMaxlength = ((short)(100));
-            this.txtMtGeothAddress.OLTReadOnly = false;
-            this.txtMtGeothAddress.OLTShowAsLabel = false;
-            this.txtMtGeothAddress.OLTText = "";
-            this.txtMtGeothAddress.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtGeothAddress.OLTTextBoxType = OLTTextControl.TextBoxType.Optional_10_and_Allowed_A_B_C_D_E_F_G_H_I_J_K_L_M_N_O_P_Q_R_S_T_U_V_W_X_Y_Z_0_1_2_3_4_5_6_7_8_9__a_b_c_d_e_f_g_h_i_j_k_l_m_n_o_p_q_r_s_t_u_v_w_x_y_z_Space_Amp_At_Forward_Slash_Backward_Slash_Hyphen_Underscore_Hash_Period_Dollar_Coma_Asteric_Percentage_Plus_Open_Parenthesis_Close_Parenthesis_Open_Angular_Klammer_Close_Angular_Klammer_Colon_Semi_Colon_Question_Mark;
-            this.txtMtGeothAddress.OLTUpperCase = true;
+            this.txtMtGeothAddress.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtGeothAddress.JALVOTIXErrorFlag = 0;
+            this.txtMtGeothAddress.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoChanges;
+            this.txtMtGeothAddress.JALVOTIXMaxlength = ((short)(100));
+            this.txtMtGeothAddress.JALVOTIXReadOnly = false;
+            this.txtMtGeothAddress.JALVOTIXShowAsLabel = false;
+            this.txtMtGeothAddress.JALVOTIXText = "";
+            this.txtMtGeothAddress.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtGeothAddress.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Optional_10_and_Allowed_A_B_C_D_E_F_G_H_I_J_K_L_M_N_O_P_Q_R_S_T_U_V_W_X_Y_Z_0_1_2_3_4_5_6_7_8_9__a_b_c_d_e_f_g_h_i_j_k_l_m_n_o_p_q_r_s_t_u_v_w_x_y_z_Space_Amp_At_Forward_Slash_Backward_Slash_Hyphen_Underscore_Hash_Period_Dollar_Coma_Asteric_Percentage_Plus_Open_Parenthesis_Close_Parenthesis_Open_Angular_Klammer_Close_Angular_Klammer_Colon_Semi_Colon_Question_Mark;
+            this.txtMtGeothAddress.JALVOTIXUpperCase = true;
             this.txtMtGeothAddress.Size = new System.Drawing.Size(129, 19);
             this.txtMtGeothAddress.TabIndex = 0;
             // 
@@ -1453,16 +1453,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtTotCredite.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtTotCredite.Location = new System.Drawing.Point(415, 204);
             this.txtMtTotCredite.Name = "txtMtTotCredite";
-            this.txtMtTotCredite.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtTotCredite.OLTErrorFlag = 0;
-            this.txtMtTotCredite.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtTotCredite.OLTMaxlength = ((short)(11));
-            this.txtMtTotCredite.OLTReadOnly = false;
-            this.txtMtTotCredite.OLTShowAsLabel = false;
-            this.txtMtTotCredite.OLTText = "0";
-            this.txtMtTotCredite.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtTotCredite.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtTotCredite.OLTUpperCase = true;
+            this.txtMtTotCredite.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtTotCredite.JALVOTIXErrorFlag = 0;
+            this.txtMtTotCredite.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtTotCredite.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtTotCredite.JALVOTIXReadOnly = false;
+            this.txtMtTotCredite.JALVOTIXShowAsLabel = false;
+            this.txtMtTotCredite.JALVOTIXText = "0";
+            this.txtMtTotCredite.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtTotCredite.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtTotCredite.JALVOTIXUpperCase = true;
             this.txtMtTotCredite.Size = new System.Drawing.Size(150, 19);
             this.txtMtTotCredite.TabIndex = 9;
             // 
@@ -1482,16 +1482,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtCreditAllow.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtCreditAllow.Location = new System.Drawing.Point(415, 154);
             this.txtMtCreditAllow.Name = "txtMtCreditAllow";
-            this.txtMtCreditAllow.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtCreditAllow.OLTErrorFlag = 0;
-            this.txtMtCreditAllow.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtCreditAllow.OLTMaxlength = ((short)(11));
-            this.txtMtCreditAllow.OLTReadOnly = false;
-            this.txtMtCreditAllow.OLTShowAsLabel = false;
-            this.txtMtCreditAllow.OLTText = "0";
-            this.txtMtCreditAllow.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtCreditAllow.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtCreditAllow.OLTUpperCase = true;
+            this.txtMtCreditAllow.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtCreditAllow.JALVOTIXErrorFlag = 0;
+            this.txtMtCreditAllow.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtCreditAllow.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtCreditAllow.JALVOTIXReadOnly = false;
+            this.txtMtCreditAllow.JALVOTIXShowAsLabel = false;
+            this.txtMtCreditAllow.JALVOTIXText = "0";
+            this.txtMtCreditAllow.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtCreditAllow.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtCreditAllow.JALVOTIXUpperCase = true;
             this.txtMtCreditAllow.Size = new System.Drawing.Size(150, 19);
             this.txtMtCreditAllow.TabIndex = 8;
             // 
@@ -1511,16 +1511,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtAmount.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtAmount.Location = new System.Drawing.Point(415, 129);
             this.txtMtAmount.Name = "txtMtAmount";
-            this.txtMtAmount.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtAmount.OLTErrorFlag = 0;
-            this.txtMtAmount.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtAmount.OLTMaxlength = ((short)(11));
-            this.txtMtAmount.OLTReadOnly = false;
-            this.txtMtAmount.OLTShowAsLabel = false;
-            this.txtMtAmount.OLTText = "0";
-            this.txtMtAmount.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtAmount.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtAmount.OLTUpperCase = true;
+            this.txtMtAmount.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtAmount.JALVOTIXErrorFlag = 0;
+            this.txtMtAmount.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtAmount.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtAmount.JALVOTIXReadOnly = false;
+            this.txtMtAmount.JALVOTIXShowAsLabel = false;
+            this.txtMtAmount.JALVOTIXText = "0";
+            this.txtMtAmount.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtAmount.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtAmount.JALVOTIXUpperCase = true;
             this.txtMtAmount.Size = new System.Drawing.Size(150, 19);
             this.txtMtAmount.TabIndex = 7;
             // 
@@ -1540,16 +1540,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtCstSystem.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtCstSystem.Location = new System.Drawing.Point(415, 104);
             this.txtMtCstSystem.Name = "txtMtCstSystem";
-            this.txtMtCstSystem.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtCstSystem.OLTErrorFlag = 0;
-            this.txtMtCstSystem.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtCstSystem.OLTMaxlength = ((short)(11));
-            this.txtMtCstSystem.OLTReadOnly = false;
-            this.txtMtCstSystem.OLTShowAsLabel = false;
-            this.txtMtCstSystem.OLTText = "0";
-            this.txtMtCstSystem.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtCstSystem.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtCstSystem.OLTUpperCase = true;
+            this.txtMtCstSystem.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtCstSystem.JALVOTIXErrorFlag = 0;
+            this.txtMtCstSystem.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtCstSystem.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtCstSystem.JALVOTIXReadOnly = false;
+            this.txtMtCstSystem.JALVOTIXShowAsLabel = false;
+            this.txtMtCstSystem.JALVOTIXText = "0";
+            this.txtMtCstSystem.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtCstSystem.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtCstSystem.JALVOTIXUpperCase = true;
             this.txtMtCstSystem.Size = new System.Drawing.Size(150, 19);
             this.txtMtCstSystem.TabIndex = 6;
             // 
@@ -1569,16 +1569,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtDescription.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtDescription.Location = new System.Drawing.Point(415, 79);
             this.txtMtDescription.Name = "txtMtDescription";
-            this.txtMtDescription.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtDescription.OLTErrorFlag = 0;
-            this.txtMtDescription.OLTInitialValue = OLTTextControl.InitialValueType.NoChanges;
-            this.txtMtDescription.OLTMaxlength = ((short)(50));
-            this.txtMtDescription.OLTReadOnly = false;
-            this.txtMtDescription.OLTShowAsLabel = false;
-            this.txtMtDescription.OLTText = "";
-            this.txtMtDescription.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtDescription.OLTTextBoxType = OLTTextControl.TextBoxType.Optional_10_and_Allowed_A_B_C_D_E_F_G_H_I_J_K_L_M_N_O_P_Q_R_S_T_U_V_W_X_Y_Z_0_1_2_3_4_5_6_7_8_9__a_b_c_d_e_f_g_h_i_j_k_l_m_n_o_p_q_r_s_t_u_v_w_x_y_z_Space_Amp_At_Forward_Slash_Backward_Slash_Hyphen_Underscore_Hash_Period_Dollar_Coma_Asteric_Percentage_Plus_Open_Parenthesis_Close_Parenthesis_Open_Angular_Klammer_Close_Angular_Klammer_Colon_Semi_Colon_Question_Mark;
-            this.txtMtDescription.OLTUpperCase = true;
+            this.txtMtDescription.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtDescription.JALVOTIXErrorFlag = 0;
+            this.txtMtDescription.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoChanges;
+            this.txtMtDescription.JALVOTIXMaxlength = ((short)(50));
+            this.txtMtDescription.JALVOTIXReadOnly = false;
+            this.txtMtDescription.JALVOTIXShowAsLabel = false;
+            this.txtMtDescription.JALVOTIXText = "";
+            this.txtMtDescription.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtDescription.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Optional_10_and_Allowed_A_B_C_D_E_F_G_H_I_J_K_L_M_N_O_P_Q_R_S_T_U_V_W_X_Y_Z_0_1_2_3_4_5_6_7_8_9__a_b_c_d_e_f_g_h_i_j_k_l_m_n_o_p_q_r_s_t_u_v_w_x_y_z_Space_Amp_At_Forward_Slash_Backward_Slash_Hyphen_Underscore_Hash_Period_Dollar_Coma_Asteric_Percentage_Plus_Open_Parenthesis_Close_Parenthesis_Open_Angular_Klammer_Close_Angular_Klammer_Colon_Semi_Colon_Question_Mark;
+            this.txtMtDescription.JALVOTIXUpperCase = true;
             this.txtMtDescription.Size = new System.Drawing.Size(150, 19);
             this.txtMtDescription.TabIndex = 5;
             // 
@@ -1677,16 +1677,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtEnrgbType.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtEnrgbType.Location = new System.Drawing.Point(415, 104);
             this.txtMtEnrgbType.Name = "txtMtEnrgbType";
-            this.txtMtEnrgbType.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtEnrgbType.OLTErrorFlag = 0;
-            this.txtMtEnrgbType.OLTInitialValue = OLTTextControl.InitialValueType.NoChanges;
-            this.txtMtEnrgbType.OLTMaxlength = ((short)(20));
-            this.txtMtEnrgbType.OLTReadOnly = false;
-            this.txtMtEnrgbType.OLTShowAsLabel = false;
-            this.txtMtEnrgbType.OLTText = "";
-            this.txtMtEnrgbType.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtEnrgbType.OLTTextBoxType = OLTTextControl.TextBoxType.Optional_10_and_Allowed_A_B_C_D_E_F_G_H_I_J_K_L_M_N_O_P_Q_R_S_T_U_V_W_X_Y_Z_0_1_2_3_4_5_6_7_8_9__a_b_c_d_e_f_g_h_i_j_k_l_m_n_o_p_q_r_s_t_u_v_w_x_y_z_Space_Amp_At_Forward_Slash_Backward_Slash_Hyphen_Underscore_Hash_Period_Dollar_Coma_Asteric_Percentage_Plus_Open_Parenthesis_Close_Parenthesis_Open_Angular_Klammer_Close_Angular_Klammer_Colon_Semi_Colon_Question_Mark;
-            this.txtMtEnrgbType.OLTUpperCase = true;
+            this.txtMtEnrgbType.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtEnrgbType.JALVOTIXErrorFlag = 0;
+            this.txtMtEnrgbType.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoChanges;
+            this.txtMtEnrgbType.JALVOTIXMaxlength = ((short)(20));
+            this.txtMtEnrgbType.JALVOTIXReadOnly = false;
+            this.txtMtEnrgbType.JALVOTIXShowAsLabel = false;
+            this.txtMtEnrgbType.JALVOTIXText = "";
+            this.txtMtEnrgbType.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtEnrgbType.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Optional_10_and_Allowed_A_B_C_D_E_F_G_H_I_J_K_L_M_N_O_P_Q_R_S_T_U_V_W_X_Y_Z_0_1_2_3_4_5_6_7_8_9__a_b_c_d_e_f_g_h_i_j_k_l_m_n_o_p_q_r_s_t_u_v_w_x_y_z_Space_Amp_At_Forward_Slash_Backward_Slash_Hyphen_Underscore_Hash_Period_Dollar_Coma_Asteric_Percentage_Plus_Open_Parenthesis_Close_Parenthesis_Open_Angular_Klammer_Close_Angular_Klammer_Colon_Semi_Colon_Question_Mark;
+            this.txtMtEnrgbType.JALVOTIXUpperCase = true;
             this.txtMtEnrgbType.Size = new System.Drawing.Size(150, 19);
             this.txtMtEnrgbType.TabIndex = 6;
             // 
@@ -1914,16 +1914,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtGeothAddress2.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtGeothAddress2.Location = new System.Drawing.Point(415, 29);
             this.txtMtGeothAddress2.Name = "txtMtGeothAddress2";
-            this.txtMtGeothAddress2.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtGeothAddress2.OLTErrorFlag = 0;
-            this.txtMtGeothAddress2.OLTInitialValue = OLTTextControl.InitialValueType.NoChanges;
-            this.txtMtGeothAddress2.OLTMaxlength = ((short)(100));
-            this.txtMtGeothAddress2.OLTReadOnly = false;
-            this.txtMtGeothAddress2.OLTShowAsLabel = false;
-            this.txtMtGeothAddress2.OLTText = "";
-            this.txtMtGeothAddress2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtGeothAddress2.OLTTextBoxType = OLTTextControl.TextBoxType.Optional_10_and_Allowed_A_B_C_D_E_F_G_H_I_J_K_L_M_N_O_P_Q_R_S_T_U_V_W_X_Y_Z_0_1_2_3_4_5_6_7_8_9__a_b_c_d_e_f_g_h_i_j_k_l_m_n_o_p_q_r_s_t_u_v_w_x_y_z_Space_Amp_At_Forward_Slash_Backward_Slash_Hyphen_Underscore_Hash_Period_Dollar_Coma_Asteric_Percentage_Plus_Open_Parenthesis_Close_Parenthesis_Open_Angular_Klammer_Close_Angular_Klammer_Colon_Semi_Colon_Question_Mark;
-            this.txtMtGeothAddress2.OLTUpperCase = true;
+            this.txtMtGeothAddress2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtGeothAddress2.JALVOTIXErrorFlag = 0;
+            this.txtMtGeothAddress2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoChanges;
+            this.txtMtGeothAddress2.JALVOTIXMaxlength = ((short)(100));
+            this.txtMtGeothAddress2.JALVOTIXReadOnly = false;
+            this.txtMtGeothAddress2.JALVOTIXShowAsLabel = false;
+            this.txtMtGeothAddress2.JALVOTIXText = "";
+            this.txtMtGeothAddress2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtGeothAddress2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Optional_10_and_Allowed_A_B_C_D_E_F_G_H_I_J_K_L_M_N_O_P_Q_R_S_T_U_V_W_X_Y_Z_0_1_2_3_4_5_6_7_8_9__a_b_c_d_e_f_g_h_i_j_k_l_m_n_o_p_q_r_s_t_u_v_w_x_y_z_Space_Amp_At_Forward_Slash_Backward_Slash_Hyphen_Underscore_Hash_Period_Dollar_Coma_Asteric_Percentage_Plus_Open_Parenthesis_Close_Parenthesis_Open_Angular_Klammer_Close_Angular_Klammer_Colon_Semi_Colon_Question_Mark;
+            this.txtMtGeothAddress2.JALVOTIXUpperCase = true;
             this.txtMtGeothAddress2.Size = new System.Drawing.Size(129, 19);
             this.txtMtGeothAddress2.TabIndex = 0;
             // 
@@ -1943,16 +1943,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtDescription2.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtDescription2.Location = new System.Drawing.Point(415, 79);
             this.txtMtDescription2.Name = "txtMtDescription2";
-            this.txtMtDescription2.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtDescription2.OLTErrorFlag = 0;
-            this.txtMtDescription2.OLTInitialValue = OLTTextControl.InitialValueType.NoChanges;
-            this.txtMtDescription2.OLTMaxlength = ((short)(50));
-            this.txtMtDescription2.OLTReadOnly = false;
-            this.txtMtDescription2.OLTShowAsLabel = false;
-            this.txtMtDescription2.OLTText = "";
-            this.txtMtDescription2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtDescription2.OLTTextBoxType = OLTTextControl.TextBoxType.Optional_10_and_Allowed_A_B_C_D_E_F_G_H_I_J_K_L_M_N_O_P_Q_R_S_T_U_V_W_X_Y_Z_0_1_2_3_4_5_6_7_8_9__a_b_c_d_e_f_g_h_i_j_k_l_m_n_o_p_q_r_s_t_u_v_w_x_y_z_Space_Amp_At_Forward_Slash_Backward_Slash_Hyphen_Underscore_Hash_Period_Dollar_Coma_Asteric_Percentage_Plus_Open_Parenthesis_Close_Parenthesis_Open_Angular_Klammer_Close_Angular_Klammer_Colon_Semi_Colon_Question_Mark;
-            this.txtMtDescription2.OLTUpperCase = true;
+            this.txtMtDescription2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtDescription2.JALVOTIXErrorFlag = 0;
+            this.txtMtDescription2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoChanges;
+            this.txtMtDescription2.JALVOTIXMaxlength = ((short)(50));
+            this.txtMtDescription2.JALVOTIXReadOnly = false;
+            this.txtMtDescription2.JALVOTIXShowAsLabel = false;
+            this.txtMtDescription2.JALVOTIXText = "";
+            this.txtMtDescription2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtDescription2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Optional_10_and_Allowed_A_B_C_D_E_F_G_H_I_J_K_L_M_N_O_P_Q_R_S_T_U_V_W_X_Y_Z_0_1_2_3_4_5_6_7_8_9__a_b_c_d_e_f_g_h_i_j_k_l_m_n_o_p_q_r_s_t_u_v_w_x_y_z_Space_Amp_At_Forward_Slash_Backward_Slash_Hyphen_Underscore_Hash_Period_Dollar_Coma_Asteric_Percentage_Plus_Open_Parenthesis_Close_Parenthesis_Open_Angular_Klammer_Close_Angular_Klammer_Colon_Semi_Colon_Question_Mark;
+            this.txtMtDescription2.JALVOTIXUpperCase = true;
             this.txtMtDescription2.Size = new System.Drawing.Size(150, 19);
             this.txtMtDescription2.TabIndex = 5;
             // 
@@ -2041,16 +2041,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtAmount2.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtAmount2.Location = new System.Drawing.Point(415, 51);
             this.txtMtAmount2.Name = "txtMtAmount2";
-            this.txtMtAmount2.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtAmount2.OLTErrorFlag = 0;
-            this.txtMtAmount2.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtAmount2.OLTMaxlength = ((short)(11));
-            this.txtMtAmount2.OLTReadOnly = false;
-            this.txtMtAmount2.OLTShowAsLabel = false;
-            this.txtMtAmount2.OLTText = "0";
-            this.txtMtAmount2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtAmount2.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtAmount2.OLTUpperCase = true;
+            this.txtMtAmount2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtAmount2.JALVOTIXErrorFlag = 0;
+            this.txtMtAmount2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtAmount2.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtAmount2.JALVOTIXReadOnly = false;
+            this.txtMtAmount2.JALVOTIXShowAsLabel = false;
+            this.txtMtAmount2.JALVOTIXText = "0";
+            this.txtMtAmount2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtAmount2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtAmount2.JALVOTIXUpperCase = true;
             this.txtMtAmount2.Size = new System.Drawing.Size(150, 19);
             this.txtMtAmount2.TabIndex = 1;
             // 
@@ -2070,16 +2070,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtCstSystem2.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtCstSystem2.Location = new System.Drawing.Point(415, 27);
             this.txtMtCstSystem2.Name = "txtMtCstSystem2";
-            this.txtMtCstSystem2.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtCstSystem2.OLTErrorFlag = 0;
-            this.txtMtCstSystem2.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtCstSystem2.OLTMaxlength = ((short)(11));
-            this.txtMtCstSystem2.OLTReadOnly = false;
-            this.txtMtCstSystem2.OLTShowAsLabel = false;
-            this.txtMtCstSystem2.OLTText = "0";
-            this.txtMtCstSystem2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtCstSystem2.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtCstSystem2.OLTUpperCase = true;
+            this.txtMtCstSystem2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtCstSystem2.JALVOTIXErrorFlag = 0;
+            this.txtMtCstSystem2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtCstSystem2.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtCstSystem2.JALVOTIXReadOnly = false;
+            this.txtMtCstSystem2.JALVOTIXShowAsLabel = false;
+            this.txtMtCstSystem2.JALVOTIXText = "0";
+            this.txtMtCstSystem2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtCstSystem2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtCstSystem2.JALVOTIXUpperCase = true;
             this.txtMtCstSystem2.Size = new System.Drawing.Size(150, 19);
             this.txtMtCstSystem2.TabIndex = 0;
             // 
@@ -2142,16 +2142,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtCstSystem3.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtCstSystem3.Location = new System.Drawing.Point(415, 24);
             this.txtMtCstSystem3.Name = "txtMtCstSystem3";
-            this.txtMtCstSystem3.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtCstSystem3.OLTErrorFlag = 0;
-            this.txtMtCstSystem3.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtCstSystem3.OLTMaxlength = ((short)(11));
-            this.txtMtCstSystem3.OLTReadOnly = false;
-            this.txtMtCstSystem3.OLTShowAsLabel = false;
-            this.txtMtCstSystem3.OLTText = "0";
-            this.txtMtCstSystem3.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtCstSystem3.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtCstSystem3.OLTUpperCase = true;
+            this.txtMtCstSystem3.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtCstSystem3.JALVOTIXErrorFlag = 0;
+            this.txtMtCstSystem3.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtCstSystem3.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtCstSystem3.JALVOTIXReadOnly = false;
+            this.txtMtCstSystem3.JALVOTIXShowAsLabel = false;
+            this.txtMtCstSystem3.JALVOTIXText = "0";
+            this.txtMtCstSystem3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtCstSystem3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtCstSystem3.JALVOTIXUpperCase = true;
             this.txtMtCstSystem3.Size = new System.Drawing.Size(150, 19);
             this.txtMtCstSystem3.TabIndex = 0;
             // 
@@ -2265,16 +2265,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtNfPrevyr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtNfPrevyr.Location = new System.Drawing.Point(415, 52);
             this.txtMtNfPrevyr.Name = "txtMtNfPrevyr";
-            this.txtMtNfPrevyr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtNfPrevyr.OLTErrorFlag = 0;
-            this.txtMtNfPrevyr.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtNfPrevyr.OLTMaxlength = ((short)(11));
-            this.txtMtNfPrevyr.OLTReadOnly = false;
-            this.txtMtNfPrevyr.OLTShowAsLabel = false;
-            this.txtMtNfPrevyr.OLTText = "0";
-            this.txtMtNfPrevyr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtNfPrevyr.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtNfPrevyr.OLTUpperCase = true;
+            this.txtMtNfPrevyr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtNfPrevyr.JALVOTIXErrorFlag = 0;
+            this.txtMtNfPrevyr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtNfPrevyr.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtNfPrevyr.JALVOTIXReadOnly = false;
+            this.txtMtNfPrevyr.JALVOTIXShowAsLabel = false;
+            this.txtMtNfPrevyr.JALVOTIXText = "0";
+            this.txtMtNfPrevyr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtNfPrevyr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtNfPrevyr.JALVOTIXUpperCase = true;
             this.txtMtNfPrevyr.Size = new System.Drawing.Size(150, 19);
             this.txtMtNfPrevyr.TabIndex = 1;
             // 
@@ -2294,16 +2294,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtNonfosCdtAllow.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtNonfosCdtAllow.Location = new System.Drawing.Point(415, 27);
             this.txtMtNonfosCdtAllow.Name = "txtMtNonfosCdtAllow";
-            this.txtMtNonfosCdtAllow.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtNonfosCdtAllow.OLTErrorFlag = 0;
-            this.txtMtNonfosCdtAllow.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtNonfosCdtAllow.OLTMaxlength = ((short)(11));
-            this.txtMtNonfosCdtAllow.OLTReadOnly = false;
-            this.txtMtNonfosCdtAllow.OLTShowAsLabel = false;
-            this.txtMtNonfosCdtAllow.OLTText = "0";
-            this.txtMtNonfosCdtAllow.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtNonfosCdtAllow.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtNonfosCdtAllow.OLTUpperCase = true;
+            this.txtMtNonfosCdtAllow.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtNonfosCdtAllow.JALVOTIXErrorFlag = 0;
+            this.txtMtNonfosCdtAllow.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtNonfosCdtAllow.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtNonfosCdtAllow.JALVOTIXReadOnly = false;
+            this.txtMtNonfosCdtAllow.JALVOTIXShowAsLabel = false;
+            this.txtMtNonfosCdtAllow.JALVOTIXText = "0";
+            this.txtMtNonfosCdtAllow.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtNonfosCdtAllow.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtNonfosCdtAllow.JALVOTIXUpperCase = true;
             this.txtMtNonfosCdtAllow.Size = new System.Drawing.Size(150, 19);
             this.txtMtNonfosCdtAllow.TabIndex = 0;
             // 
@@ -2370,16 +2370,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtBmPrevyr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtBmPrevyr.Location = new System.Drawing.Point(415, 51);
             this.txtMtBmPrevyr.Name = "txtMtBmPrevyr";
-            this.txtMtBmPrevyr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtBmPrevyr.OLTErrorFlag = 0;
-            this.txtMtBmPrevyr.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtBmPrevyr.OLTMaxlength = ((short)(11));
-            this.txtMtBmPrevyr.OLTReadOnly = false;
-            this.txtMtBmPrevyr.OLTShowAsLabel = false;
-            this.txtMtBmPrevyr.OLTText = "0";
-            this.txtMtBmPrevyr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtBmPrevyr.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtBmPrevyr.OLTUpperCase = true;
+            this.txtMtBmPrevyr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtBmPrevyr.JALVOTIXErrorFlag = 0;
+            this.txtMtBmPrevyr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtBmPrevyr.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtBmPrevyr.JALVOTIXReadOnly = false;
+            this.txtMtBmPrevyr.JALVOTIXShowAsLabel = false;
+            this.txtMtBmPrevyr.JALVOTIXText = "0";
+            this.txtMtBmPrevyr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtBmPrevyr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtBmPrevyr.JALVOTIXUpperCase = true;
             this.txtMtBmPrevyr.Size = new System.Drawing.Size(150, 19);
             this.txtMtBmPrevyr.TabIndex = 1;
             // 
@@ -2399,16 +2399,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtBioCdtAllow.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtBioCdtAllow.Location = new System.Drawing.Point(415, 27);
             this.txtMtBioCdtAllow.Name = "txtMtBioCdtAllow";
-            this.txtMtBioCdtAllow.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtBioCdtAllow.OLTErrorFlag = 0;
-            this.txtMtBioCdtAllow.OLTInitialValue = OLTTextControl.InitialValueType.AlwaysZero;
-            this.txtMtBioCdtAllow.OLTMaxlength = ((short)(11));
-            this.txtMtBioCdtAllow.OLTReadOnly = false;
-            this.txtMtBioCdtAllow.OLTShowAsLabel = false;
-            this.txtMtBioCdtAllow.OLTText = "0";
-            this.txtMtBioCdtAllow.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtBioCdtAllow.OLTTextBoxType = OLTTextControl.TextBoxType.Renamed_Amount9;
-            this.txtMtBioCdtAllow.OLTUpperCase = true;
+            this.txtMtBioCdtAllow.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtBioCdtAllow.JALVOTIXErrorFlag = 0;
+            this.txtMtBioCdtAllow.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.AlwaysZero;
+            this.txtMtBioCdtAllow.JALVOTIXMaxlength = ((short)(11));
+            this.txtMtBioCdtAllow.JALVOTIXReadOnly = false;
+            this.txtMtBioCdtAllow.JALVOTIXShowAsLabel = false;
+            this.txtMtBioCdtAllow.JALVOTIXText = "0";
+            this.txtMtBioCdtAllow.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtBioCdtAllow.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Renamed_Amount9;
+            this.txtMtBioCdtAllow.JALVOTIXUpperCase = true;
             this.txtMtBioCdtAllow.Size = new System.Drawing.Size(150, 19);
             this.txtMtBioCdtAllow.TabIndex = 0;
             // 
@@ -2460,16 +2460,16 @@ namespace NorsaVo.ZentaNex.MT
         private Label lblGenInfoHR;
         private Label lblGenInfoHead;
         private Label lblMtCreditAllow;
-        private OLTTextControl.OLTTxtBox txtMtCreditAllow;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtCreditAllow;
         private Label lblMtAmount;
-        private OLTTextControl.OLTTxtBox txtMtAmount;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtAmount;
         private Label lblMtCstSystem;
-        private OLTTextControl.OLTTxtBox txtMtCstSystem;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtCstSystem;
         private Label lblMtDescription;
-        private OLTTextControl.OLTTxtBox txtMtDescription;
-        private OLTTextControl.OLTTxtBox txtMtGeothAddress;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtDescription;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtGeothAddress;
         private Label lblMtTotCredite;
-        private OLTTextControl.OLTTxtBox txtMtTotCredite;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtTotCredite;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMtDateInstall;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMtYeare;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMtMonth;
@@ -2487,9 +2487,9 @@ namespace NorsaVo.ZentaNex.MT
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMtYeare2;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMtMonth2;
         private Infragistics.Win.Misc.UltraLabel lblDateSep2;
-        private OLTTextControl.OLTTxtBox txtMtGeothAddress2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtGeothAddress2;
         private Label lblMtDescription2;
-        private OLTTextControl.OLTTxtBox txtMtDescription2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtDescription2;
         private Label lblMtGeothAddress2;
         private Label lblMtDateInstall2;
         private Panel pnlRecNonfossil;
@@ -2497,20 +2497,20 @@ namespace NorsaVo.ZentaNex.MT
         private Label lblDolMtAmount2;
         private Label lblDolMtCstSystem2;
         private Label lblMtAmount2;
-        private OLTTextControl.OLTTxtBox txtMtAmount2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtAmount2;
         private Label lblMtCstSystem2;
-        private OLTTextControl.OLTTxtBox txtMtCstSystem2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtCstSystem2;
         private Label lblHidden;
         private Panel pnlLowEmission;
         private Label lblLowEmission;
         private Label lblDolMtCstSystem3;
         private Label lblMtCstSystem3;
-        private OLTTextControl.OLTTxtBox txtMtCstSystem3;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtCstSystem3;
         private Panel pnlSepCombineInfo;
         private Label lblMtWhoseCytew;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoMtWhoseCytew;
         private Label lblMtEnrgbType;
-        private OLTTextControl.OLTTxtBox txtMtEnrgbType;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtEnrgbType;
         private ErrorProvider errCreditSec;
         private Label label1;
         private Panel pnlenrgbnonfcarryforward;
@@ -2518,16 +2518,16 @@ namespace NorsaVo.ZentaNex.MT
         private Label label3;
         private Label label4;
         private Label label6;
-        private OLTTextControl.OLTTxtBox txtMtNfPrevyr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtNfPrevyr;
         private Label label7;
-        private OLTTextControl.OLTTxtBox txtMtNonfosCdtAllow;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtNonfosCdtAllow;
         private Panel pnlenrgbcarryforward;
         private Label label5;
         private Label lblDolMtEnrgbPriorYear;
         private Label lblDolMtEnrgbCrdtAllow;
         private Label lblMtEnrgbPriorYear;
-        private OLTTextControl.OLTTxtBox txtMtBmPrevyr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtBmPrevyr;
         private Label lblMtEnrgbCrdtAllow;
-        private OLTTextControl.OLTTxtBox txtMtBioCdtAllow;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtBioCdtAllow;
     }
 }

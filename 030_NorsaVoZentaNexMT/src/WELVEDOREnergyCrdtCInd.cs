@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 if (blnErrFlag)
                 {
-                    talsaNor fm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew fm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fm.ShowDialog();
                     //based on whethere user warned the invalid data(like to bypass), It will clear the error flag
                     if (BraneNo.gblnCanBypassWarn)

@@ -258,8 +258,8 @@ namespace NorsaVo.ZentaNex.MT {
                     BraneNo.gblnIsNaviLinkClicked = false;
                 }
                 if (blnErrFlag) {
-                    talsaNor talsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true) {
                         blnErrFlag = false;
                     }

@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.MT
                 //form warning
                 if (this.blnErrFlag == true)
                 {
-                    talsaNor objfrmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objfrmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarn.ShowDialog();
                     // The warning dialog sets gblnCanBypassWarn; if bypass is allowed the error is
                     // dropped so disposal proceeds.

@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.MT
 
             if (lvwWMRESummary.SelectedItems.Count == 1)
             {
-                talsaNorNew frmConfirmDel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", talsaNorNew.WarningType.YESNO);
+                talsaNorNew frmConfirmDel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmConfirmDel.ShowDialog();
                 // The confirmation result is read from a shared flag set by the warning dialog,
                 // not from ShowDialog's return value.
@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.MT
             // multi-entry dialog. With none, nothing happens.
             if (lvwWMRESummary.Items.Count == 1)
             {
-                talsaNorNew frmConfirmDel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", talsaNorNew.WarningType.YESNO);
+                talsaNorNew frmConfirmDel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmConfirmDel.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {

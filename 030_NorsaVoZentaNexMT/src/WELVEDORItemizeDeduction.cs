@@ -899,7 +899,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 if (this.blnErrFlag)
                 {
-                    talsaNor dlgthis = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew dlgthis = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dlgthis.ShowDialog();
 
                     // When the warning dialog lets the user bypass it, the error flag is cleared

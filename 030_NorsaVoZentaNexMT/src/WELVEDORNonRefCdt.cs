@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.MT
                     NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (this.blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor ObjChildFormWarning = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew ObjChildFormWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     ObjChildFormWarning.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         this.blnErrFlag = false;

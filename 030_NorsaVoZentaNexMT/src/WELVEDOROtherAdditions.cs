@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor objtalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {
@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtSouAddInc.Location = new System.Drawing.Point(390, 102);
             this.txtMtSouAddInc.Name = "txtMtSouAddInc";
             this.txtMtSouAddInc.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtSouAddInc.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.None;
+            this.txtMtSouAddInc.JALVOTIXErrorFlag = 0;
             this.txtMtSouAddInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMtSouAddInc.JALVOTIXMaxlength = 11;
             this.txtMtSouAddInc.JALVOTIXReadOnly = false;
@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtOtherAdditions.Location = new System.Drawing.Point(390, 79);
             this.txtMtOtherAdditions.Name = "txtMtOtherAdditions";
             this.txtMtOtherAdditions.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtOtherAdditions.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.None;
+            this.txtMtOtherAdditions.JALVOTIXErrorFlag = 0;
             this.txtMtOtherAdditions.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMtOtherAdditions.JALVOTIXMaxlength = 11;
             this.txtMtOtherAdditions.JALVOTIXReadOnly = false;
@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtDescrip.Location = new System.Drawing.Point(390, 56);
             this.txtMtDescrip.Name = "txtMtDescrip";
             this.txtMtDescrip.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtDescrip.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.None;
+            this.txtMtDescrip.JALVOTIXErrorFlag = 0;
             this.txtMtDescrip.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.EMPTY;
             this.txtMtDescrip.JALVOTIXMaxlength = 19;
             this.txtMtDescrip.JALVOTIXReadOnly = false;
@@ -622,7 +622,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtSouAddIncSp.Location = new System.Drawing.Point(495, 102);
             this.txtMtSouAddIncSp.Name = "txtMtSouAddIncSp";
             this.txtMtSouAddIncSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtSouAddIncSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.None;
+            this.txtMtSouAddIncSp.JALVOTIXErrorFlag = 0;
             this.txtMtSouAddIncSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMtSouAddIncSp.JALVOTIXMaxlength = 11;
             this.txtMtSouAddIncSp.JALVOTIXReadOnly = false;
@@ -652,7 +652,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtDescripSp.Location = new System.Drawing.Point(495, 56);
             this.txtMtDescripSp.Name = "txtMtDescripSp";
             this.txtMtDescripSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtDescripSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.None;
+            this.txtMtDescripSp.JALVOTIXErrorFlag = 0;
             this.txtMtDescripSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.EMPTY;
             this.txtMtDescripSp.JALVOTIXMaxlength = 19;
             this.txtMtDescripSp.JALVOTIXReadOnly = false;
@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtOtherAdditionsSp.Location = new System.Drawing.Point(495, 79);
             this.txtMtOtherAdditionsSp.Name = "txtMtOtherAdditionsSp";
             this.txtMtOtherAdditionsSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtOtherAdditionsSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.None;
+            this.txtMtOtherAdditionsSp.JALVOTIXErrorFlag = 0;
             this.txtMtOtherAdditionsSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMtOtherAdditionsSp.JALVOTIXMaxlength = 11;
             this.txtMtOtherAdditionsSp.JALVOTIXReadOnly = false;

@@ -1092,7 +1092,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 if (blnErrFlag)
                 {
-                    talsaNor jalriFen = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalriFen = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalriFen.ShowDialog();
 
                     // When the warning can be bypassed, the errors are dropped and disposal goes

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor warnForm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warnForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnForm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.MT
 
               if (blnErrFlag)
               {
-                  talsaNor oltfrmJalvoTixWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                  talsaNorNew oltfrmJalvoTixWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                   oltfrmJalvoTixWarn.ShowDialog();
                   if (BraneNo.gblnCanBypassWarn)
                       blnErrFlag = false;

@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor oltwarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew oltwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltwarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

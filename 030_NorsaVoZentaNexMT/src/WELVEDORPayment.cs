@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if(blnErrFlag)
                 {
-                    talsaNor frm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

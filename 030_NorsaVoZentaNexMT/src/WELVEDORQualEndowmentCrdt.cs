@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor jalriFenWarnObj = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew jalriFenWarnObj = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalriFenWarnObj.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

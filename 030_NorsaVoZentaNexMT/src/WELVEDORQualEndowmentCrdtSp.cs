@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.MT
                 // If error has occured , display error message
                 if (blnErrFlag == true)
                 {
-                    talsaNor tmptalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew tmptalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     tmptalsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Collections.Generic;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.ZenmeZa;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex;
 namespace NorsaVo.ZentaNex.MT
@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.MT
         private UltraComboEditor cboMtQecContYear;
         private UltraComboEditor cboMtQecContMonth;
         private UltraLabel lblMtQecContDateSep;
-        private OLTTextControl.OLTTxtBox txtMtQecAllContElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMtQecAllContElrevan;
         private Label lblMtQecAllContElrevan;
         private Label lblMtQecContDate;
         private UltraOptionSet rdoMtChRemainUniInd;
@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.MT
             this.Controls.Add(cmdHelp);
 
             //right button context menu
-            ContextMenuStrip strip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip strip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = strip;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
@@ -101,14 +101,14 @@ namespace NorsaVo.ZentaNex.MT
                     cboMtQecContDay.Value = dtResData.Rows[0]["mt_qec_cont_day"].ToString();
                     cboMtQecContMonth.Value = dtResData.Rows[0]["mt_qec_cont_month"].ToString();
                     cboMtQecContYear.Value = dtResData.Rows[0]["mt_qec_cont_year"].ToString();
-                    txtMtQecAllContElrevan.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mt_qec_all_cont_elrevan"].ToString()).ToString();
+                    txtMtQecAllContElrevan.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mt_qec_all_cont_elrevan"].ToString()).ToString();
 
 
                 }
             }
             catch (Exception e)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
             }
 
             dtResData = XMLConnect.XMLQuery("select mt_filing_status from mt_form2");
@@ -219,14 +219,14 @@ namespace NorsaVo.ZentaNex.MT
                     strSQLUpdate += ",mt_qec_cont_day='" + cboMtQecContDay.Value + "'";
                     strSQLUpdate += ",mt_qec_cont_month='" + cboMtQecContMonth.Value + "'";
                     strSQLUpdate += ",mt_qec_cont_year='" + cboMtQecContYear.Value + "'";
-                    strSQLUpdate += ",mt_qec_all_cont_elrevan='" + txtMtQecAllContElrevan.OLTText + "'";
+                    strSQLUpdate += ",mt_qec_all_cont_elrevan='" + txtMtQecAllContElrevan.JALVOTIXText + "'";
 
                     XMLConnect.XMLQuery(strSQLUpdate);
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "MT");
                 }
                 catch (Exception e)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.MT
             blnErrFlag = false;
 
 
-            if (BraneNo.FormatAmount(txtMtQecAllContElrevan.OLTText) > 0)
+            if (BraneNo.FormatAmount(txtMtQecAllContElrevan.JALVOTIXText) > 0)
             {
 
                 //Day
@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.MT
                     if (cboMtQecContDay.SelectedIndex == -1 || cboMtQecContDay.SelectedIndex == 0)
                     {
                         errCreditSec.SetError(cboMtQecContDay, BraneNo.getErrorMessage("DayErr"));
-                        cboMtQecContDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtQecContDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
 
                     }
@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.MT
                     if (cboMtQecContMonth.SelectedIndex == -1 || cboMtQecContMonth.SelectedIndex == 0)
                     {
                         errCreditSec.SetError(cboMtQecContMonth, BraneNo.getErrorMessage("MonthErr"));
-                        cboMtQecContMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtQecContMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
 
                     }
@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.MT
                     if (cboMtQecContYear.SelectedIndex == -1 || cboMtQecContYear.SelectedIndex == 0)
                     {
                         errCreditSec.SetError(cboMtQecContYear, BraneNo.getErrorMessage("YearErr"));
-                        cboMtQecContYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtQecContYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
 
                     }
@@ -307,9 +307,9 @@ namespace NorsaVo.ZentaNex.MT
                     if (BraneNo.IsValidDate(strYear, strMonth, strDay) == 0)
                     {
                         errCreditSec.SetError(cboMtQecContYear, BraneNo.getErrorMessage("DateErr"));
-                        cboMtQecContDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMtQecContMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMtQecContYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtQecContDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMtQecContMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMtQecContYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
 
                     }
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn) { blnErrFlag = false; }
                 }
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.MT
             this.cboMtQecContYear = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboMtQecContMonth = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblMtQecContDateSep = new Infragistics.Win.Misc.UltraLabel();
-            this.txtMtQecAllContElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtMtQecAllContElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMtQecAllContElrevan = new System.Windows.Forms.Label();
             this.lblMtQecContDate = new System.Windows.Forms.Label();
             this.rdoMtChRemainUniInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
@@ -784,16 +784,16 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtQecAllContElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMtQecAllContElrevan.Location = new System.Drawing.Point(425, 311);
             this.txtMtQecAllContElrevan.Name = "txtMtQecAllContElrevan";
-            this.txtMtQecAllContElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtMtQecAllContElrevan.OLTErrorFlag = 0;
-            this.txtMtQecAllContElrevan.OLTInitialValue = OLTTextControl.InitialValueType.CurencyValue;
-            this.txtMtQecAllContElrevan.OLTMaxlength = 11;
-            this.txtMtQecAllContElrevan.OLTReadOnly = false;
-            this.txtMtQecAllContElrevan.OLTShowAsLabel = false;
-            this.txtMtQecAllContElrevan.OLTText = "0";
-            this.txtMtQecAllContElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMtQecAllContElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtMtQecAllContElrevan.OLTUpperCase = true;
+            this.txtMtQecAllContElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMtQecAllContElrevan.JALVOTIXErrorFlag = 0;
+            this.txtMtQecAllContElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.CurencyValue;
+            this.txtMtQecAllContElrevan.JALVOTIXMaxlength = 11;
+            this.txtMtQecAllContElrevan.JALVOTIXReadOnly = false;
+            this.txtMtQecAllContElrevan.JALVOTIXShowAsLabel = false;
+            this.txtMtQecAllContElrevan.JALVOTIXText = "0";
+            this.txtMtQecAllContElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMtQecAllContElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtMtQecAllContElrevan.JALVOTIXUpperCase = true;
             this.txtMtQecAllContElrevan.Size = new System.Drawing.Size(110, 19);
             this.txtMtQecAllContElrevan.TabIndex = 4;
             this.txtMtQecAllContElrevan.Tag = "FAQMTFRMQECLN5";

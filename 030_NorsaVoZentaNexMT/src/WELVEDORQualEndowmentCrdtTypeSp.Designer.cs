@@ -283,8 +283,8 @@ namespace NorsaVo.ZentaNex.MT
 				}
 				if (blnErrFlag == true)
 				{
-					TalviRel.talsaNor talsaNor = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-					talsaNor.ShowDialog();
+					TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn == true)
 					{
 						blnErrFlag = false;
@@ -397,7 +397,7 @@ namespace NorsaVo.ZentaNex.MT
 			this.cboMtQecContYearSp = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
 			this.cboMtQecContMonthSp = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
 			this.lblMtQecContDateSepSp = new Infragistics.Win.Misc.UltraLabel();
-			this.txtMtQecAllContElrevanSp = new NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox();
+			this.txtMtQecAllContElrevanSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.lblMtQecAllContElrevanSp = new System.Windows.Forms.Label();
 			this.lblMtQecContDateSp = new System.Windows.Forms.Label();
 			this.rdoMtChRemainUniIndSp = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
@@ -636,13 +636,13 @@ namespace NorsaVo.ZentaNex.MT
 			this.txtMtQecAllContElrevanSp.Name = "txtMtQecAllContElrevanSp";
 			this.txtMtQecAllContElrevanSp.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtMtQecAllContElrevanSp.JALVOTIXErrorFlag = 0;
-			this.txtMtQecAllContElrevanSp.JALVOTIXInitialValue = NorsaVo.JALVOTIXTextControl.InitialValueType.Zero;
+			this.txtMtQecAllContElrevanSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
 			this.txtMtQecAllContElrevanSp.JALVOTIXMaxlength = 11;
 			this.txtMtQecAllContElrevanSp.JALVOTIXReadOnly = false;
 			this.txtMtQecAllContElrevanSp.JALVOTIXShowAsLabel = false;
 			this.txtMtQecAllContElrevanSp.JALVOTIXText = "0";
 			this.txtMtQecAllContElrevanSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtMtQecAllContElrevanSp.JALVOTIXTextBoxType = NorsaVo.JALVOTIXTextControl.TextBoxType.MoneyField4;
+			this.txtMtQecAllContElrevanSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.MoneyField4;
 			this.txtMtQecAllContElrevanSp.JALVOTIXUpperCase = true;
 			this.txtMtQecAllContElrevanSp.Size = new System.Drawing.Size(151, 19);
 			this.txtMtQecAllContElrevanSp.TabIndex = 4;

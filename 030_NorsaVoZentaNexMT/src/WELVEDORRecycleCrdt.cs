@@ -644,7 +644,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor JALVOTIXMessageWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew JALVOTIXMessageWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXMessageWarning.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.MT
 				{
 					// The warning shows gstrErrWarnMsg. The error flag is dropped only if
 					// gblnCanBypassWarn is set after the dialog closes.
-					talsaNor warn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					warn.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn)
 					{

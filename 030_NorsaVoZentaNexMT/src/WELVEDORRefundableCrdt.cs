@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor frmW = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 0x2);
+                    talsaNorNew frmW = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmW.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -483,10 +483,9 @@ namespace NorsaVo.ZentaNex.MT
                 // error so disposal can go ahead.
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor frmWarning =
-                        new NorsaVo.TalviRel.talsaNor("Warning",
-                        NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg,
-                        NorsaVo.TalviRel.MsgBoxButtonType.OKCancel);
+                    NorsaVo.TalviRel.talsaNorNew frmWarning =
+                        new NorsaVo.TalviRel.talsaNorNew("Warning",
+                        NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {
@@ -665,7 +664,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExMedicCaresavings.Location = new System.Drawing.Point(390, 415);
             this.txtSch2ExMedicCaresavings.Name = "txtSch2ExMedicCaresavings";
             this.txtSch2ExMedicCaresavings.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExMedicCaresavings.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExMedicCaresavings.JALVOTIXErrorFlag = 0;
             this.txtSch2ExMedicCaresavings.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExMedicCaresavings.JALVOTIXMaxlength = 11;
             this.txtSch2ExMedicCaresavings.JALVOTIXReadOnly = false;
@@ -695,7 +694,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExStdLoanPay.Location = new System.Drawing.Point(390, 385);
             this.txtSch2ExStdLoanPay.Name = "txtSch2ExStdLoanPay";
             this.txtSch2ExStdLoanPay.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExStdLoanPay.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExStdLoanPay.JALVOTIXErrorFlag = 0;
             this.txtSch2ExStdLoanPay.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExStdLoanPay.JALVOTIXMaxlength = 11;
             this.txtSch2ExStdLoanPay.JALVOTIXReadOnly = false;
@@ -769,7 +768,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExHealthins.Location = new System.Drawing.Point(390, 354);
             this.txtSch2ExHealthins.Name = "txtSch2ExHealthins";
             this.txtSch2ExHealthins.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExHealthins.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExHealthins.JALVOTIXErrorFlag = 0;
             this.txtSch2ExHealthins.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExHealthins.JALVOTIXMaxlength = 11;
             this.txtSch2ExHealthins.JALVOTIXReadOnly = false;
@@ -799,7 +798,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExIncChildtax.Location = new System.Drawing.Point(390, 331);
             this.txtSch2ExIncChildtax.Name = "txtSch2ExIncChildtax";
             this.txtSch2ExIncChildtax.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExIncChildtax.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExIncChildtax.JALVOTIXErrorFlag = 0;
             this.txtSch2ExIncChildtax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExIncChildtax.JALVOTIXMaxlength = 11;
             this.txtSch2ExIncChildtax.JALVOTIXReadOnly = false;
@@ -829,7 +828,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExTaxedtips.Location = new System.Drawing.Point(390, 308);
             this.txtSch2ExTaxedtips.Name = "txtSch2ExTaxedtips";
             this.txtSch2ExTaxedtips.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExTaxedtips.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExTaxedtips.JALVOTIXErrorFlag = 0;
             this.txtSch2ExTaxedtips.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExTaxedtips.JALVOTIXMaxlength = 11;
             this.txtSch2ExTaxedtips.JALVOTIXReadOnly = false;
@@ -859,7 +858,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2Partpension65.Location = new System.Drawing.Point(390, 285);
             this.txtSch2Partpension65.Name = "txtSch2Partpension65";
             this.txtSch2Partpension65.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2Partpension65.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2Partpension65.JALVOTIXErrorFlag = 0;
             this.txtSch2Partpension65.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2Partpension65.JALVOTIXMaxlength = 11;
             this.txtSch2Partpension65.JALVOTIXReadOnly = false;
@@ -890,7 +889,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2PartpensionAnnuity.Location = new System.Drawing.Point(390, 262);
             this.txtSch2PartpensionAnnuity.Name = "txtSch2PartpensionAnnuity";
             this.txtSch2PartpensionAnnuity.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2PartpensionAnnuity.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2PartpensionAnnuity.JALVOTIXErrorFlag = 0;
             this.txtSch2PartpensionAnnuity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2PartpensionAnnuity.JALVOTIXMaxlength = 11;
             this.txtSch2PartpensionAnnuity.JALVOTIXReadOnly = false;
@@ -920,7 +919,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExLifeinsNG.Location = new System.Drawing.Point(390, 232);
             this.txtSch2ExLifeinsNG.Name = "txtSch2ExLifeinsNG";
             this.txtSch2ExLifeinsNG.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExLifeinsNG.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExLifeinsNG.JALVOTIXErrorFlag = 0;
             this.txtSch2ExLifeinsNG.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExLifeinsNG.JALVOTIXMaxlength = 11;
             this.txtSch2ExLifeinsNG.JALVOTIXReadOnly = false;
@@ -950,7 +949,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExIncNonresi.Location = new System.Drawing.Point(390, 201);
             this.txtSch2ExIncNonresi.Name = "txtSch2ExIncNonresi";
             this.txtSch2ExIncNonresi.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExIncNonresi.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExIncNonresi.JALVOTIXErrorFlag = 0;
             this.txtSch2ExIncNonresi.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExIncNonresi.JALVOTIXMaxlength = 11;
             this.txtSch2ExIncNonresi.JALVOTIXReadOnly = false;
@@ -980,7 +979,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExMilitary.Location = new System.Drawing.Point(390, 178);
             this.txtSch2ExMilitary.Name = "txtSch2ExMilitary";
             this.txtSch2ExMilitary.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExMilitary.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExMilitary.JALVOTIXErrorFlag = 0;
             this.txtSch2ExMilitary.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExMilitary.JALVOTIXMaxlength = 11;
             this.txtSch2ExMilitary.JALVOTIXReadOnly = false;
@@ -1010,7 +1009,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2Recoveries.Location = new System.Drawing.Point(390, 148);
             this.txtSch2Recoveries.Name = "txtSch2Recoveries";
             this.txtSch2Recoveries.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2Recoveries.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2Recoveries.JALVOTIXErrorFlag = 0;
             this.txtSch2Recoveries.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2Recoveries.JALVOTIXMaxlength = 11;
             this.txtSch2Recoveries.JALVOTIXReadOnly = false;
@@ -1040,7 +1039,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExCapgainsDivi.Location = new System.Drawing.Point(390, 110);
             this.txtSch2ExCapgainsDivi.Name = "txtSch2ExCapgainsDivi";
             this.txtSch2ExCapgainsDivi.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExCapgainsDivi.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExCapgainsDivi.JALVOTIXErrorFlag = 0;
             this.txtSch2ExCapgainsDivi.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExCapgainsDivi.JALVOTIXMaxlength = 11;
             this.txtSch2ExCapgainsDivi.JALVOTIXReadOnly = false;
@@ -1070,7 +1069,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExWorkersComp.Location = new System.Drawing.Point(390, 79);
             this.txtSch2ExWorkersComp.Name = "txtSch2ExWorkersComp";
             this.txtSch2ExWorkersComp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExWorkersComp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExWorkersComp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExWorkersComp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExWorkersComp.JALVOTIXMaxlength = 11;
             this.txtSch2ExWorkersComp.JALVOTIXReadOnly = false;
@@ -1222,7 +1221,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExTribal.Location = new System.Drawing.Point(390, 56);
             this.txtSch2ExTribal.Name = "txtSch2ExTribal";
             this.txtSch2ExTribal.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExTribal.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExTribal.JALVOTIXErrorFlag = 0;
             this.txtSch2ExTribal.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExTribal.JALVOTIXMaxlength = 11;
             this.txtSch2ExTribal.JALVOTIXReadOnly = false;
@@ -1281,7 +1280,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2SubFedtxLn23.Location = new System.Drawing.Point(390, 446);
             this.txtSch2SubFedtxLn23.Name = "txtSch2SubFedtxLn23";
             this.txtSch2SubFedtxLn23.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2SubFedtxLn23.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2SubFedtxLn23.JALVOTIXErrorFlag = 0;
             this.txtSch2SubFedtxLn23.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2SubFedtxLn23.JALVOTIXMaxlength = 11;
             this.txtSch2SubFedtxLn23.JALVOTIXReadOnly = false;
@@ -1323,7 +1322,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2SubTierIISp.Location = new System.Drawing.Point(495, 446);
             this.txtSch2SubTierIISp.Name = "txtSch2SubTierIISp";
             this.txtSch2SubTierIISp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2SubTierIISp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2SubTierIISp.JALVOTIXErrorFlag = 0;
             this.txtSch2SubTierIISp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2SubTierIISp.JALVOTIXMaxlength = 11;
             this.txtSch2SubTierIISp.JALVOTIXReadOnly = false;
@@ -1342,7 +1341,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExWorkersCompSp.Location = new System.Drawing.Point(495, 79);
             this.txtSch2ExWorkersCompSp.Name = "txtSch2ExWorkersCompSp";
             this.txtSch2ExWorkersCompSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExWorkersCompSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExWorkersCompSp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExWorkersCompSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExWorkersCompSp.JALVOTIXMaxlength = 11;
             this.txtSch2ExWorkersCompSp.JALVOTIXReadOnly = false;
@@ -1361,7 +1360,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExTribalSp.Location = new System.Drawing.Point(495, 56);
             this.txtSch2ExTribalSp.Name = "txtSch2ExTribalSp";
             this.txtSch2ExTribalSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExTribalSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExTribalSp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExTribalSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExTribalSp.JALVOTIXMaxlength = 11;
             this.txtSch2ExTribalSp.JALVOTIXReadOnly = false;
@@ -1402,7 +1401,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExMedicCaresavingsSp.Location = new System.Drawing.Point(495, 415);
             this.txtSch2ExMedicCaresavingsSp.Name = "txtSch2ExMedicCaresavingsSp";
             this.txtSch2ExMedicCaresavingsSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExMedicCaresavingsSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExMedicCaresavingsSp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExMedicCaresavingsSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExMedicCaresavingsSp.JALVOTIXMaxlength = 11;
             this.txtSch2ExMedicCaresavingsSp.JALVOTIXReadOnly = false;
@@ -1432,7 +1431,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExStdLoanPaySp.Location = new System.Drawing.Point(495, 385);
             this.txtSch2ExStdLoanPaySp.Name = "txtSch2ExStdLoanPaySp";
             this.txtSch2ExStdLoanPaySp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExStdLoanPaySp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExStdLoanPaySp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExStdLoanPaySp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExStdLoanPaySp.JALVOTIXMaxlength = 11;
             this.txtSch2ExStdLoanPaySp.JALVOTIXReadOnly = false;
@@ -1473,7 +1472,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExCapgainsDiviSp.Location = new System.Drawing.Point(495, 110);
             this.txtSch2ExCapgainsDiviSp.Name = "txtSch2ExCapgainsDiviSp";
             this.txtSch2ExCapgainsDiviSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExCapgainsDiviSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExCapgainsDiviSp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExCapgainsDiviSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExCapgainsDiviSp.JALVOTIXMaxlength = 11;
             this.txtSch2ExCapgainsDiviSp.JALVOTIXReadOnly = false;
@@ -1514,7 +1513,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExHealthinsSp.Location = new System.Drawing.Point(495, 354);
             this.txtSch2ExHealthinsSp.Name = "txtSch2ExHealthinsSp";
             this.txtSch2ExHealthinsSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExHealthinsSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExHealthinsSp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExHealthinsSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExHealthinsSp.JALVOTIXMaxlength = 11;
             this.txtSch2ExHealthinsSp.JALVOTIXReadOnly = false;
@@ -1533,7 +1532,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2RecoveriesSp.Location = new System.Drawing.Point(495, 148);
             this.txtSch2RecoveriesSp.Name = "txtSch2RecoveriesSp";
             this.txtSch2RecoveriesSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2RecoveriesSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2RecoveriesSp.JALVOTIXErrorFlag = 0;
             this.txtSch2RecoveriesSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2RecoveriesSp.JALVOTIXMaxlength = 11;
             this.txtSch2RecoveriesSp.JALVOTIXReadOnly = false;
@@ -1574,7 +1573,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExIncChildtaxSp.Location = new System.Drawing.Point(495, 331);
             this.txtSch2ExIncChildtaxSp.Name = "txtSch2ExIncChildtaxSp";
             this.txtSch2ExIncChildtaxSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExIncChildtaxSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExIncChildtaxSp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExIncChildtaxSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExIncChildtaxSp.JALVOTIXMaxlength = 11;
             this.txtSch2ExIncChildtaxSp.JALVOTIXReadOnly = false;
@@ -1593,7 +1592,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExMilitarySp.Location = new System.Drawing.Point(495, 178);
             this.txtSch2ExMilitarySp.Name = "txtSch2ExMilitarySp";
             this.txtSch2ExMilitarySp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExMilitarySp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExMilitarySp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExMilitarySp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExMilitarySp.JALVOTIXMaxlength = 11;
             this.txtSch2ExMilitarySp.JALVOTIXReadOnly = false;
@@ -1634,7 +1633,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExTaxedtipsSp.Location = new System.Drawing.Point(495, 308);
             this.txtSch2ExTaxedtipsSp.Name = "txtSch2ExTaxedtipsSp";
             this.txtSch2ExTaxedtipsSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExTaxedtipsSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExTaxedtipsSp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExTaxedtipsSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExTaxedtipsSp.JALVOTIXMaxlength = 11;
             this.txtSch2ExTaxedtipsSp.JALVOTIXReadOnly = false;
@@ -1653,7 +1652,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExIncNonresiSp.Location = new System.Drawing.Point(495, 201);
             this.txtSch2ExIncNonresiSp.Name = "txtSch2ExIncNonresiSp";
             this.txtSch2ExIncNonresiSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExIncNonresiSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExIncNonresiSp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExIncNonresiSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExIncNonresiSp.JALVOTIXMaxlength = 11;
             this.txtSch2ExIncNonresiSp.JALVOTIXReadOnly = false;
@@ -1694,7 +1693,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2Partpension65Sp.Location = new System.Drawing.Point(495, 285);
             this.txtSch2Partpension65Sp.Name = "txtSch2Partpension65Sp";
             this.txtSch2Partpension65Sp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2Partpension65Sp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2Partpension65Sp.JALVOTIXErrorFlag = 0;
             this.txtSch2Partpension65Sp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2Partpension65Sp.JALVOTIXMaxlength = 11;
             this.txtSch2Partpension65Sp.JALVOTIXReadOnly = false;
@@ -1713,7 +1712,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2ExLifeinsNGSp.Location = new System.Drawing.Point(495, 232);
             this.txtSch2ExLifeinsNGSp.Name = "txtSch2ExLifeinsNGSp";
             this.txtSch2ExLifeinsNGSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2ExLifeinsNGSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2ExLifeinsNGSp.JALVOTIXErrorFlag = 0;
             this.txtSch2ExLifeinsNGSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2ExLifeinsNGSp.JALVOTIXMaxlength = 11;
             this.txtSch2ExLifeinsNGSp.JALVOTIXReadOnly = false;
@@ -1755,7 +1754,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtSch2PartpensionAnnuitySp.Location = new System.Drawing.Point(495, 262);
             this.txtSch2PartpensionAnnuitySp.Name = "txtSch2PartpensionAnnuitySp";
             this.txtSch2PartpensionAnnuitySp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSch2PartpensionAnnuitySp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorType.NoError;
+            this.txtSch2PartpensionAnnuitySp.JALVOTIXErrorFlag = 0;
             this.txtSch2PartpensionAnnuitySp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtSch2PartpensionAnnuitySp.JALVOTIXMaxlength = 11;
             this.txtSch2PartpensionAnnuitySp.JALVOTIXReadOnly = false;

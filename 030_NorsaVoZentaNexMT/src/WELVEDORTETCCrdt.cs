@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.MT
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    talsaNor fm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew fm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
                 }

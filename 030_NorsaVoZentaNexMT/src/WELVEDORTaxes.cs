@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor frmWarningMsg = new NorsaVo.TalviRel.talsaNor(@"Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew frmWarningMsg = new NorsaVo.TalviRel.talsaNorNew(@"Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmWarningMsg.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {

@@ -1261,7 +1261,7 @@ namespace  NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor errMsgObj = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew errMsgObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     errMsgObj.ShowDialog();
                     // The warning dialog decides whether the error can be bypassed. Only then is
                     // the local flag cleared, which lets the disposal below go ahead.

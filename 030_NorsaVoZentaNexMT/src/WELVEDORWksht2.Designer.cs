@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtWksht2AdjustGrInc.Location = new System.Drawing.Point(390, 276);
             this.txtMtWksht2AdjustGrInc.Name = "txtMtWksht2AdjustGrInc";
             this.txtMtWksht2AdjustGrInc.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtWksht2AdjustGrInc.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtWksht2AdjustGrInc.JALVOTIXErrorFlag = 0;
             this.txtMtWksht2AdjustGrInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtWksht2AdjustGrInc.JALVOTIXMaxlength = 11;
             this.txtMtWksht2AdjustGrInc.JALVOTIXReadOnly = false;
@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtTotItemDedPrevYr.Location = new System.Drawing.Point(390, 223);
             this.txtMtTotItemDedPrevYr.Name = "txtMtTotItemDedPrevYr";
             this.txtMtTotItemDedPrevYr.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtTotItemDedPrevYr.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtTotItemDedPrevYr.JALVOTIXErrorFlag = 0;
             this.txtMtTotItemDedPrevYr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtTotItemDedPrevYr.JALVOTIXMaxlength = 11;
             this.txtMtTotItemDedPrevYr.JALVOTIXReadOnly = false;
@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtWksht2TaxRefPrevYr.Location = new System.Drawing.Point(390, 94);
             this.txtMtWksht2TaxRefPrevYr.Name = "txtMtWksht2TaxRefPrevYr";
             this.txtMtWksht2TaxRefPrevYr.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtWksht2TaxRefPrevYr.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtWksht2TaxRefPrevYr.JALVOTIXErrorFlag = 0;
             this.txtMtWksht2TaxRefPrevYr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtWksht2TaxRefPrevYr.JALVOTIXMaxlength = 11;
             this.txtMtWksht2TaxRefPrevYr.JALVOTIXReadOnly = false;
@@ -269,7 +269,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtWksht2PrevyrTaxableInc.Location = new System.Drawing.Point(390, 321);
             this.txtMtWksht2PrevyrTaxableInc.Name = "txtMtWksht2PrevyrTaxableInc";
             this.txtMtWksht2PrevyrTaxableInc.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtWksht2PrevyrTaxableInc.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtWksht2PrevyrTaxableInc.JALVOTIXErrorFlag = 0;
             this.txtMtWksht2PrevyrTaxableInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtWksht2PrevyrTaxableInc.JALVOTIXMaxlength = 12;
             this.txtMtWksht2PrevyrTaxableInc.JALVOTIXReadOnly = false;
@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtWhtst2Line2.Location = new System.Drawing.Point(390, 64);
             this.txtMtWhtst2Line2.Name = "txtMtWhtst2Line2";
             this.txtMtWhtst2Line2.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtWhtst2Line2.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtWhtst2Line2.JALVOTIXErrorFlag = 0;
             this.txtMtWhtst2Line2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtWhtst2Line2.JALVOTIXMaxlength = 11;
             this.txtMtWhtst2Line2.JALVOTIXReadOnly = false;
@@ -397,7 +397,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtPrevyrTaxableIncSp.Location = new System.Drawing.Point(495, 321);
             this.txtMtPrevyrTaxableIncSp.Name = "txtMtPrevyrTaxableIncSp";
             this.txtMtPrevyrTaxableIncSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtPrevyrTaxableIncSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtPrevyrTaxableIncSp.JALVOTIXErrorFlag = 0;
             this.txtMtPrevyrTaxableIncSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtPrevyrTaxableIncSp.JALVOTIXMaxlength = 12;
             this.txtMtPrevyrTaxableIncSp.JALVOTIXReadOnly = false;
@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtWksht2AdjustGrIncSp.Location = new System.Drawing.Point(495, 276);
             this.txtMtWksht2AdjustGrIncSp.Name = "txtMtWksht2AdjustGrIncSp";
             this.txtMtWksht2AdjustGrIncSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtWksht2AdjustGrIncSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtWksht2AdjustGrIncSp.JALVOTIXErrorFlag = 0;
             this.txtMtWksht2AdjustGrIncSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtWksht2AdjustGrIncSp.JALVOTIXMaxlength = 11;
             this.txtMtWksht2AdjustGrIncSp.JALVOTIXReadOnly = false;
@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtWhtst2Line2Sp.Location = new System.Drawing.Point(495, 64);
             this.txtMtWhtst2Line2Sp.Name = "txtMtWhtst2Line2Sp";
             this.txtMtWhtst2Line2Sp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtWhtst2Line2Sp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtWhtst2Line2Sp.JALVOTIXErrorFlag = 0;
             this.txtMtWhtst2Line2Sp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtWhtst2Line2Sp.JALVOTIXMaxlength = 11;
             this.txtMtWhtst2Line2Sp.JALVOTIXReadOnly = false;
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtWksht2TaxRefPrevYrSp.Location = new System.Drawing.Point(495, 94);
             this.txtMtWksht2TaxRefPrevYrSp.Name = "txtMtWksht2TaxRefPrevYrSp";
             this.txtMtWksht2TaxRefPrevYrSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtWksht2TaxRefPrevYrSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtWksht2TaxRefPrevYrSp.JALVOTIXErrorFlag = 0;
             this.txtMtWksht2TaxRefPrevYrSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtWksht2TaxRefPrevYrSp.JALVOTIXMaxlength = 11;
             this.txtMtWksht2TaxRefPrevYrSp.JALVOTIXReadOnly = false;
@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtTotItemDedPrevYrSp.Location = new System.Drawing.Point(495, 223);
             this.txtMtTotItemDedPrevYrSp.Name = "txtMtTotItemDedPrevYrSp";
             this.txtMtTotItemDedPrevYrSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtTotItemDedPrevYrSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtTotItemDedPrevYrSp.JALVOTIXErrorFlag = 0;
             this.txtMtTotItemDedPrevYrSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtTotItemDedPrevYrSp.JALVOTIXMaxlength = 11;
             this.txtMtTotItemDedPrevYrSp.JALVOTIXReadOnly = false;
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtWksht21040Refcdt.Location = new System.Drawing.Point(390, 147);
             this.txtMtWksht21040Refcdt.Name = "txtMtWksht21040Refcdt";
             this.txtMtWksht21040Refcdt.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtWksht21040Refcdt.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtWksht21040Refcdt.JALVOTIXErrorFlag = 0;
             this.txtMtWksht21040Refcdt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtWksht21040Refcdt.JALVOTIXMaxlength = 11;
             this.txtMtWksht21040Refcdt.JALVOTIXReadOnly = false;
@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.MT{
             this.txtMtWksht21040RefcdtSp.Location = new System.Drawing.Point(495, 147);
             this.txtMtWksht21040RefcdtSp.Name = "txtMtWksht21040RefcdtSp";
             this.txtMtWksht21040RefcdtSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtWksht21040RefcdtSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtMtWksht21040RefcdtSp.JALVOTIXErrorFlag = 0;
             this.txtMtWksht21040RefcdtSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.DefaultValMax;
             this.txtMtWksht21040RefcdtSp.JALVOTIXMaxlength = 11;
             this.txtMtWksht21040RefcdtSp.JALVOTIXReadOnly = false;

@@ -398,7 +398,7 @@ public partial class WELVEDORWksht2 : System.Windows.Forms.UserControl {
             if (blnErrFlag)
             {
 
-                talsaNor JalvotixWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                talsaNorNew JalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                 JalvotixWarning.ShowDialog();
                 if (BraneNo.gblnCanBypassWarn)
                 {

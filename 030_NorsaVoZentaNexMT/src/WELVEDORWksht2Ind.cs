@@ -302,8 +302,8 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor objfrmJALVOTIXErrWarn
-                        = new TalviRel.talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew objfrmJALVOTIXErrWarn
+                        = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objfrmJALVOTIXErrWarn.ShowDialog();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {//dont show this WarningMsg

@@ -567,7 +567,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor wrngFrm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, FormFor.F1040MT);
+                    talsaNorNew wrngFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     wrngFrm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {
@@ -698,7 +698,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtTaxonDistributionSp.Location = new System.Drawing.Point(445, 26);
             this.txtMtTaxonDistributionSp.Name = "txtMtTaxonDistributionSp";
             this.txtMtTaxonDistributionSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtTaxonDistributionSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.Default;
+            this.txtMtTaxonDistributionSp.JALVOTIXErrorFlag = 0;
             this.txtMtTaxonDistributionSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Amount;
             this.txtMtTaxonDistributionSp.JALVOTIXMaxlength = 11;
             this.txtMtTaxonDistributionSp.JALVOTIXReadOnly = false;
@@ -727,7 +727,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtRecteTxSp.Location = new System.Drawing.Point(445, 3);
             this.txtMtRecteTxSp.Name = "txtMtRecteTxSp";
             this.txtMtRecteTxSp.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtRecteTxSp.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.Default;
+            this.txtMtRecteTxSp.JALVOTIXErrorFlag = 0;
             this.txtMtRecteTxSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMtRecteTxSp.JALVOTIXMaxlength = 12;
             this.txtMtRecteTxSp.JALVOTIXReadOnly = false;
@@ -782,7 +782,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtRecteTx.Location = new System.Drawing.Point(451, 33);
             this.txtMtRecteTx.Name = "txtMtRecteTx";
             this.txtMtRecteTx.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtRecteTx.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.Default;
+            this.txtMtRecteTx.JALVOTIXErrorFlag = 0;
             this.txtMtRecteTx.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtMtRecteTx.JALVOTIXMaxlength = 12;
             this.txtMtRecteTx.JALVOTIXReadOnly = false;
@@ -822,7 +822,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMtTaxonDistribution.Location = new System.Drawing.Point(451, 56);
             this.txtMtTaxonDistribution.Name = "txtMtTaxonDistribution";
             this.txtMtTaxonDistribution.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtMtTaxonDistribution.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.Default;
+            this.txtMtTaxonDistribution.JALVOTIXErrorFlag = 0;
             this.txtMtTaxonDistribution.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Amount;
             this.txtMtTaxonDistribution.JALVOTIXMaxlength = 11;
             this.txtMtTaxonDistribution.JALVOTIXReadOnly = false;

@@ -1,16 +1,16 @@
 using System;using System.Collections.Generic;using System.ComponentModel;using System.Data;using System.Drawing;using System.Text;using System.Windows.Forms;
-using Infragistics.Win.Misc;using OLTTextControl;using Infragistics.Win;using Infragistics.Win.UltraWinEditors;using NorsaVo.TalviRel;
+using Infragistics.Win.Misc;using JALVOTIXTextControl;using Infragistics.Win;using Infragistics.Win.UltraWinEditors;using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.ND {public partial class RENVENOR400ESinfo : UserControl{string strSqlQuery = "";private bool blnErrFlag;DataTable dtResData;int state_filing_ind;double dblnettaxliab;public RENVENOR400ESinfo(){InitializeComponent();
     //10-5-2011-for theme purposes
     ApplyTheme();
     // The exception log reads this control name.
-    BraneNo.gstrControlName = this.Name;ContextMenuStrip oltFedContext = new OLTFedContextMenu().GenerateIndivContextMenu();this.ContextMenuStrip = oltFedContext;this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+    BraneNo.gstrControlName = this.Name;ContextMenuStrip oltFedContext = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();this.ContextMenuStrip = oltFedContext;this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
     this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
     this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(OLTBackButton_ContextMenu);
-    lblNdWitholdNotRepo.Text = BraneNo.OLTTaxYearLabel(lblNdWitholdNotRepo.Text);
-    lblEstFedTax.Text = BraneNo.OLTTaxYearLabel(lblEstFedTax.Text);
-    lblTaxWithHold.Text = BraneNo.OLTTaxYearLabel(lblTaxWithHold.Text);
-    lblTaxLiab.Text = BraneNo.OLTTaxYearLabel(lblTaxLiab.Text);
+    lblNdWitholdNotRepo.Text = BraneNo.JALVOTIXTaxYearLabel(lblNdWitholdNotRepo.Text);
+    lblEstFedTax.Text = BraneNo.JALVOTIXTaxYearLabel(lblEstFedTax.Text);
+    lblTaxWithHold.Text = BraneNo.JALVOTIXTaxYearLabel(lblTaxWithHold.Text);
+    lblTaxLiab.Text = BraneNo.JALVOTIXTaxYearLabel(lblTaxLiab.Text);
     cmdOLTSaveandContinue.Click += new EventHandler(this.cmdOLTSaveandContinue_Click);rdoNdEstTaxInd.ValueChanged += new EventHandler(rdoNdEstTaxInd_ValueChanged);
     // Load errors in the try block below are logged under this region name.
     cmdHelp.Click += new EventHandler(cmdHelp_Click);BraneNo.gstrRegionName = "OLTRetrieveNDRRInfo";
@@ -26,14 +26,14 @@ namespace NorsaVo.ZentaNex.ND {public partial class RENVENOR400ESinfo : UserCont
         strSqlQuery = strSqlQuery + " from nd_400es";
         dtResData = XMLConnect.XMLQuery(strSqlQuery);
         if (dtResData.Rows.Count > 0)
-        {txtNDEstFedTax.OLTText = dtResData.Rows[0]["nd_es_est_fed_taxabl_inc"].ToString();
-            txtNDAddAdj.OLTText = dtResData.Rows[0]["nd_es_addn_adj"].ToString();
-            txtNDSubAdj.OLTText = dtResData.Rows[0]["nd_es_sub_adj"].ToString();
-            txtNDCredits.OLTText = dtResData.Rows[0]["nd_es_credit"].ToString();
-            txtNDStTaxWth.OLTText = dtResData.Rows[0]["nd_es_est_tax_withold"].ToString();
-            txtNDNetTaxLiab.OLTText = dtResData.Rows[0]["nd_es_prev_net_tax_liabl"].ToString();
-            txtNDSTIncSource.OLTText = dtResData.Rows[0]["nd_es_inc_nd_source"].ToString();
-            txtNDFedAdjGI.OLTText = dtResData.Rows[0]["nd_es_est_fed_adjgross"].ToString();
+        {txtNDEstFedTax.JALVOTIXText = dtResData.Rows[0]["nd_es_est_fed_taxabl_inc"].ToString();
+            txtNDAddAdj.JALVOTIXText = dtResData.Rows[0]["nd_es_addn_adj"].ToString();
+            txtNDSubAdj.JALVOTIXText = dtResData.Rows[0]["nd_es_sub_adj"].ToString();
+            txtNDCredits.JALVOTIXText = dtResData.Rows[0]["nd_es_credit"].ToString();
+            txtNDStTaxWth.JALVOTIXText = dtResData.Rows[0]["nd_es_est_tax_withold"].ToString();
+            txtNDNetTaxLiab.JALVOTIXText = dtResData.Rows[0]["nd_es_prev_net_tax_liabl"].ToString();
+            txtNDSTIncSource.JALVOTIXText = dtResData.Rows[0]["nd_es_inc_nd_source"].ToString();
+            txtNDFedAdjGI.JALVOTIXText = dtResData.Rows[0]["nd_es_est_fed_adjgross"].ToString();
             (rdoNdEsQualFarmerInd.Value) = BraneNo.FormatInt(dtResData.Rows[0]["nd_es_qual_farmer_ind"].ToString());
         }
         // The filing indicator and the computed liability come through XMLFormConnect, while the
@@ -53,8 +53,8 @@ namespace NorsaVo.ZentaNex.ND {public partial class RENVENOR400ESinfo : UserCont
         {
             txtNDSTIncSource.Enabled = false;
             txtNDFedAdjGI.Enabled = false;
-            txtNDSTIncSource.OLTText = "0";
-            txtNDFedAdjGI.OLTText = "0";
+            txtNDSTIncSource.JALVOTIXText = "0";
+            txtNDFedAdjGI.JALVOTIXText = "0";
         }
         strSqlQuery = "SELECT nd_tax_liability from nd_1";
         dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.ND {public partial class RENVENOR400ESinfo : UserCont
         lblTaxLiab.Text = "Net tax liability from " + BraneNo.TaxYear.ToString() + " Form ND-1, line 25 Computed value is $" + dblnettaxliab.ToString();
    }
     catch (Exception ex)
-    {BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());}
+    {BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());}
 // This runs after the try block, so the panel still follows the option set if loading failed. The
 // designer default (CheckedIndex 1, value "0") then hides the panel.
 if ((rdoNdEstTaxInd.Value).ToString() == "1")
@@ -128,21 +128,21 @@ private void VerifyAndSaveCustomerInfo()
             strSqlQuery = strSqlQuery + " nd_es_form_ind='" + SqlText((rdoNdEstTaxInd.Value).ToString()) + "'";
             XMLConnect.XMLQuery(strSqlQuery);
             strSqlQuery = "update nd_400es set";
-            strSqlQuery = strSqlQuery + " nd_es_est_fed_taxabl_inc='" + SqlText(txtNDEstFedTax.OLTText) + "'";
-            strSqlQuery = strSqlQuery + ",nd_es_addn_adj='" + SqlText(txtNDAddAdj.OLTText) + "'";
-            strSqlQuery = strSqlQuery + ",nd_es_sub_adj='" + SqlText(txtNDSubAdj.OLTText) + "'";
-            strSqlQuery = strSqlQuery + ",nd_es_credit='" + SqlText(txtNDCredits.OLTText) + "'";
-            strSqlQuery = strSqlQuery + ",nd_es_est_tax_withold='" + SqlText(txtNDStTaxWth.OLTText) + "'";
-            strSqlQuery = strSqlQuery + ",nd_es_prev_net_tax_liabl='" + SqlText(txtNDNetTaxLiab.OLTText) + "'";
-            strSqlQuery = strSqlQuery + ",nd_es_inc_nd_source='" + SqlText(txtNDSTIncSource.OLTText) + "'";
-            strSqlQuery = strSqlQuery + ",nd_es_est_fed_adjgross='" + SqlText(txtNDFedAdjGI.OLTText) + "'";
+            strSqlQuery = strSqlQuery + " nd_es_est_fed_taxabl_inc='" + SqlText(txtNDEstFedTax.JALVOTIXText) + "'";
+            strSqlQuery = strSqlQuery + ",nd_es_addn_adj='" + SqlText(txtNDAddAdj.JALVOTIXText) + "'";
+            strSqlQuery = strSqlQuery + ",nd_es_sub_adj='" + SqlText(txtNDSubAdj.JALVOTIXText) + "'";
+            strSqlQuery = strSqlQuery + ",nd_es_credit='" + SqlText(txtNDCredits.JALVOTIXText) + "'";
+            strSqlQuery = strSqlQuery + ",nd_es_est_tax_withold='" + SqlText(txtNDStTaxWth.JALVOTIXText) + "'";
+            strSqlQuery = strSqlQuery + ",nd_es_prev_net_tax_liabl='" + SqlText(txtNDNetTaxLiab.JALVOTIXText) + "'";
+            strSqlQuery = strSqlQuery + ",nd_es_inc_nd_source='" + SqlText(txtNDSTIncSource.JALVOTIXText) + "'";
+            strSqlQuery = strSqlQuery + ",nd_es_est_fed_adjgross='" + SqlText(txtNDFedAdjGI.JALVOTIXText) + "'";
             strSqlQuery = strSqlQuery + ",nd_es_qual_farmer_ind='" + SqlText((rdoNdEsQualFarmerInd.Value).ToString()) + "'";
             XMLConnect.XMLQuery(strSqlQuery);
             // This walks exactly three parents up to find lblRefundMeterEvent, so the screen must
             // stay nested at that depth.
             CalculateRefundMeter();}
         catch (Exception ex)
-        {   BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());}
+        {   BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());}
     }
 }
 /// <summary>

@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor Warning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew Warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     Warning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

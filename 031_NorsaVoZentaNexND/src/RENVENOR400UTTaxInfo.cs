@@ -751,7 +751,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor orw = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew orw = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     orw.ShowDialog();
                     // If the user chooses to bypass the warning, the error flag is cleared, so the
                     // screen is disposed and navigation goes ahead with the entries as they stand.

@@ -636,7 +636,7 @@ namespace NorsaVo.ZentaNex.ND
 
 				if (blnErrFlag == true)
 				{
-					NorsaVo.TalviRel.talsaNor objJALVOTIXFrm = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+					NorsaVo.TalviRel.talsaNorNew objJALVOTIXFrm = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
 					objJALVOTIXFrm.ShowDialog();
 					if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
 					{

@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor frmEFWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmEFWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmEFWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

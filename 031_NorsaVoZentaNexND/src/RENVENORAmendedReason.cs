@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor objWarnForm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objWarnForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarnForm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.DorbeTro;
 using System.Data;
@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.ND
         private Panel pnlNdEstimatedPayment;
         private Label lblNdNextYrEstitax;
         private Label lblDollar1;
-        private OLTTxtBox txtNdNextYrEstitax;
+        private JALVOTIXTxtBox txtNdNextYrEstitax;
         private Label lblPayNextYr;
 
         #endregion
@@ -107,17 +107,17 @@ namespace NorsaVo.ZentaNex.ND
                         nd_taxdue = BraneNo.FormatDouble(dtResData.Rows[0]["nd_taxdue"].ToString());
                         lblTotalTaxVal.Text = "$" + nd_tax_liability.ToString();
                         lblTotalPaymentsVal.Text = "$" + nd_total_payments.ToString();
-                        txtNdNextYrEstitax.OLTText = BraneNo.FormatDouble(dtResData.Rows[0]["nd_next_yr_estitax"].ToString()).ToString();
+                        txtNdNextYrEstitax.JALVOTIXText = BraneNo.FormatDouble(dtResData.Rows[0]["nd_next_yr_estitax"].ToString()).ToString();
                     }
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             // --- Remarks ---
@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.ND
             {
                 lblDisplay.Text = "That Means That You Neither Owe (Or) Have A Refund";
                 pnlNdEstimatedPayment.Visible = false;
-                txtNdNextYrEstitax.OLTText = "0";
+                txtNdNextYrEstitax.JALVOTIXText = "0";
             }
             if (nd_overpayment > 0)
             {
@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.ND
                 // Owing hides the next-year panel and zeroes its box, so VerifyAndSaveCustomerInfo
                 // saves 0 for next year's estimate.
                 pnlNdEstimatedPayment.Visible = false;
-                txtNdNextYrEstitax.OLTText = "0";
+                txtNdNextYrEstitax.JALVOTIXText = "0";
             }
 
             cmdOLTSaveandContinue.Click += new EventHandler(cmdOLTSaveandContinue_Click);
@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     catch (Exception ex)
                     {
-                        BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                     }
 
                     BraneNo.gstrRegionName = "OLTRetND-1Info";
@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     catch (Exception ex)
                     {
-                        BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                     }
 
                     // Liability minus withholding minus current-year payments. For example, 3000 -
@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.ND
                     // with an overpayment of 120.40 and an entry of 200, 120.40 is applied and the
                     // refund is 0. With an overpayment of 250.60 and an entry of 100, the refund
                     // is Math.Round(150.60) = 151.
-                    nd_next_yr_estitax = BraneNo.FormatDouble(txtNdNextYrEstitax.OLTText);
+                    nd_next_yr_estitax = BraneNo.FormatDouble(txtNdNextYrEstitax.JALVOTIXText);
                     // Reset first so a failure inside this try leaves 0, not the value from an
                     // earlier save.
                     nd_amount_owe = 0;
@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
               
             }
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     // The user may bypass the warning. Otherwise the error flag stays set and the
                     // leave is blocked.
@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.ND
             this.pnlNdEstimatedPayment = new System.Windows.Forms.Panel();
             this.lblNdNextYrEstitax = new System.Windows.Forms.Label();
             this.lblDollar1 = new System.Windows.Forms.Label();
-            this.txtNdNextYrEstitax = new OLTTextControl.OLTTxtBox();
+            this.txtNdNextYrEstitax = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblPayNextYr = new System.Windows.Forms.Label();
             this.gbxSTTaxSummary.SuspendLayout();
             this.pnlNdEstimatedPayment.SuspendLayout();
@@ -734,16 +734,16 @@ namespace NorsaVo.ZentaNex.ND
             this.txtNdNextYrEstitax.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNdNextYrEstitax.Location = new System.Drawing.Point(449, 22);
             this.txtNdNextYrEstitax.Name = "txtNdNextYrEstitax";
-            this.txtNdNextYrEstitax.OLTBackColor = System.Drawing.Color.White;
-            this.txtNdNextYrEstitax.OLTErrorFlag = 0;
-            this.txtNdNextYrEstitax.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNdNextYrEstitax.OLTMaxlength = 11;
-            this.txtNdNextYrEstitax.OLTReadOnly = false;
-            this.txtNdNextYrEstitax.OLTShowAsLabel = false;
-            this.txtNdNextYrEstitax.OLTText = "0";
-            this.txtNdNextYrEstitax.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNdNextYrEstitax.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtNdNextYrEstitax.OLTUpperCase = true;
+            this.txtNdNextYrEstitax.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNdNextYrEstitax.JALVOTIXErrorFlag = 0;
+            this.txtNdNextYrEstitax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNdNextYrEstitax.JALVOTIXMaxlength = 11;
+            this.txtNdNextYrEstitax.JALVOTIXReadOnly = false;
+            this.txtNdNextYrEstitax.JALVOTIXShowAsLabel = false;
+            this.txtNdNextYrEstitax.JALVOTIXText = "0";
+            this.txtNdNextYrEstitax.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNdNextYrEstitax.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtNdNextYrEstitax.JALVOTIXUpperCase = true;
             this.txtNdNextYrEstitax.Size = new System.Drawing.Size(108, 19);
             this.txtNdNextYrEstitax.TabIndex = 0;
             // 

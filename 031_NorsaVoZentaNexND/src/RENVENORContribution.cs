@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.ND
                 // dialog allows it to be bypassed.
                 if (blnErrFlag)
                 {
-                    talsaNor objWarnMsg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objWarnMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarnMsg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

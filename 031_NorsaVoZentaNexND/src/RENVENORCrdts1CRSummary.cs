@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.ND
         {
             if (lvwCrdts1CRSummary.Items.Count == 1)
             {
-                talsaNorNew confirmDelScreen = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)WarningType.YesNo);
+                talsaNorNew confirmDelScreen = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 confirmDelScreen.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd)
@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.ND
 
                 if (blnErrFlag)
                 {
-                    talsaNor warn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, (int)WarningType.YesNo);
+                    talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warn.ShowDialog();
                     // Answering the warning so that it can be bypassed clears the error, which
                     // lets disposal go on below.

@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor objForm = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew objForm = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objForm.ShowDialog();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
@@ -641,7 +641,7 @@ namespace NorsaVo.ZentaNex.ND
 			this.txtNdResidentIncome.Location = new System.Drawing.Point(487, 78);
 			this.txtNdResidentIncome.Name = "txtNdResidentIncome";
 			this.txtNdResidentIncome.JALVOTIXBackColor = System.Drawing.Color.White;
-			this.txtNdResidentIncome.JALVOTIXErrorFlag = JALVOTIXTextControl.JALVOTIXErrors.NoError;
+			this.txtNdResidentIncome.JALVOTIXErrorFlag = 0;
 			this.txtNdResidentIncome.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
 			this.txtNdResidentIncome.JALVOTIXMaxlength = 11;
 			this.txtNdResidentIncome.JALVOTIXReadOnly = false;
@@ -683,7 +683,7 @@ namespace NorsaVo.ZentaNex.ND
 			this.txtNdIncTaxFrmOtState.Location = new System.Drawing.Point(487, 168);
 			this.txtNdIncTaxFrmOtState.Name = "txtNdIncTaxFrmOtState";
 			this.txtNdIncTaxFrmOtState.JALVOTIXBackColor = System.Drawing.Color.White;
-			this.txtNdIncTaxFrmOtState.JALVOTIXErrorFlag = JALVOTIXTextControl.JALVOTIXErrors.NoError;
+			this.txtNdIncTaxFrmOtState.JALVOTIXErrorFlag = 0;
 			this.txtNdIncTaxFrmOtState.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
 			this.txtNdIncTaxFrmOtState.JALVOTIXMaxlength = 11;
 			this.txtNdIncTaxFrmOtState.JALVOTIXReadOnly = false;
@@ -714,7 +714,7 @@ namespace NorsaVo.ZentaNex.ND
 			this.txtNdPortionFedAgi.Location = new System.Drawing.Point(487, 129);
 			this.txtNdPortionFedAgi.Name = "txtNdPortionFedAgi";
 			this.txtNdPortionFedAgi.JALVOTIXBackColor = System.Drawing.Color.White;
-			this.txtNdPortionFedAgi.JALVOTIXErrorFlag = JALVOTIXTextControl.JALVOTIXErrors.NoError;
+			this.txtNdPortionFedAgi.JALVOTIXErrorFlag = 0;
 			this.txtNdPortionFedAgi.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
 			this.txtNdPortionFedAgi.JALVOTIXMaxlength = 11;
 			this.txtNdPortionFedAgi.JALVOTIXReadOnly = false;

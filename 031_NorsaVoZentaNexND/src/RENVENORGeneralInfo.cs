@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frmErrWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmErrWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmErrWarn.ShowDialog();
                     // The warning is skipped over only when gblnCanBypassWarn is set after the
                     // dialog closes. Otherwise the error keeps the screen from being disposed.

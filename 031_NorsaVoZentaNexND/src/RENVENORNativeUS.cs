@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.ND
 
                 if (blnErrFlag)
                 {
-                    talsaNor Warname = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew Warname = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     Warname.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

@@ -1169,8 +1169,8 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag)
                 {
-                    var talsaNor = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    var talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {

@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor objJALVOTIXWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarning.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn == true)

@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.ND {
 					BraneNo.gblnIsNaviLinkClicked = false;
 				}
 				if (blnErrFlag == true) {
-					talsaNor fInter = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew fInter = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					fInter.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn == true) {
 						blnErrFlag = false;

@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.ND
 
                 if (blnErrFlag)
                 {
-                    talsaNor onjWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew onjWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     onjWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.ND
                 /*Neglect warning if Calling from State Naigation -- since custom error message appers from Calculating*/
                 if (blnErrFlag)
                 {
-                    talsaNor frmObj = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmObj.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

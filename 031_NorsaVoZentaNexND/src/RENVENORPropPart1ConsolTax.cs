@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag)
                 {
-                    var objtalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    var objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor frmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     { blnErrFlag = false; }

@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     if (blnErrFlag)
                     {
-                        talsaNor frmWarn = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                        talsaNorNew frmWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                         frmWarn.ShowDialog();
                         // The warning form decides through gblnCanBypassWarn whether the error is
                         // dropped and leaving may go ahead.

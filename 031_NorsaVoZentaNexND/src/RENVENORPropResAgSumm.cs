@@ -518,7 +518,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor frmGoWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmGoWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmGoWarning.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn)

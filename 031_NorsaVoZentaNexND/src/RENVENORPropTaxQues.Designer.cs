@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor jalriFen2 = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalriFen2 = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalriFen2.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -306,8 +306,8 @@ namespace NorsaVo.ZentaNex.ND
 			if (lvwCrdtsQECSummary.Items.Count == 1)
 			{
 				// Delete single entry
-				talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2); // 2 - DELETE
-				talsaNor.ShowDialog();
+				talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2); // 2 - DELETE
+				talsaNorNew.ShowDialog();
 				if (BraneNo.gblnWarningConfirmInd)	// User action on the Form
 				{
 					//Delete only if user selects YES

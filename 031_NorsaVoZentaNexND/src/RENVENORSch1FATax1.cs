@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.ND
 				}
 				if (blnErrFlag == true)
 				{
-					talsaNor talsaNorMsg = new talsaNor("Warning",BraneNo.gstrErrWarnMsg,2);                    
+					talsaNorNew talsaNorMsg = new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);                    
 					talsaNorMsg.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn)
 					{

@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.ND
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor onWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew onWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     onWarning.ShowDialog();
 
                     if (BraneNo.gblnCanBypassWarn == true)

@@ -542,7 +542,7 @@ namespace NorsaVo.ZentaNex.ND
 				}
 				if (blnErrFlag) {
 					//Showing Warning Screen to give a chance to get back
-					NorsaVo.TalviRel.talsaNor err = new NorsaVo.TalviRel.talsaNor("Warning",BraneNo.gstrErrWarnMsg , 2);
+					NorsaVo.TalviRel.talsaNorNew err = new NorsaVo.TalviRel.talsaNorNew("Warning",BraneNo.gstrErrWarnMsg , 2);
 					err.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn) {
 						blnErrFlag = false;

@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor objWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
                     // The error is dropped only if the warning dialog allowed it to be bypassed.
                     if (BraneNo.gblnCanBypassWarn)

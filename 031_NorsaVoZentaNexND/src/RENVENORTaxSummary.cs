@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.ND
 
                 if (blnErrFlag)
                 {
-                    talsaNor frmObj = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmObj.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             catch (Exception ex3)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex3.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex3.Message.ToString());
             }
 
             BraneNo.gdblIsStateAmended = false;
@@ -744,7 +744,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             catch (Exception ex3)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex3.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex3.Message.ToString());
             }
 
             if (blnCanAddNextCtrl)

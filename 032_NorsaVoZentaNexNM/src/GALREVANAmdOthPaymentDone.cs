@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.NM
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cbonmpaymentdate;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cbonmpaymentyear;
         private System.Windows.Forms.Label lblPaymentDate;
-        private OLTTextControl.OLTTxtBox txtnmpaymentmade;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtnmpaymentmade;
         private System.Windows.Forms.Label lblDoller1;
         private System.Windows.Forms.Label lblnmpaymentmade;
         #endregion
@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.NM
             this.Width = 601;
             this.Height = 452;
 
-            ContextMenuStrip ctxmnu = new TalviRel.OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip ctxmnu = new TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = ctxmnu;
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += OLTSaveButton_ContextMenu;
@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.NM
 
                     if (dtResData.Rows.Count > 0)
                     {
-                        txtnmpaymentmade.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["nm_payment_made"].ToString()).ToString();
+                        txtnmpaymentmade.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["nm_payment_made"].ToString()).ToString();
                         cbonmpaymentmon.Value = dtResData.Rows[0]["nm_payment_mon"].ToString();
                         cbonmpaymentdate.Value = dtResData.Rows[0]["nm_payment_date"].ToString();
                         cbonmpaymentyear.Value = dtResData.Rows[0]["nm_payment_year"].ToString();
@@ -94,7 +94,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             //Adding back button
@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.NM
 
                     string ql = "update nm_amd_other_payment set ";
 
-                    ql += "nm_payment_made ='" + txtnmpaymentmade.OLTText + "'";
+                    ql += "nm_payment_made ='" + txtnmpaymentmade.JALVOTIXText + "'";
                     ql += ",nm_payment_date='" + cbonmpaymentdate.Value + "'";
                     ql += ",nm_payment_mon='" + cbonmpaymentmon.Value + "'";
                     ql += ",nm_payment_year='" + cbonmpaymentyear.Value + "'";
@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
             }
@@ -196,9 +196,9 @@ namespace NorsaVo.ZentaNex.NM
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cbonmpaymentyear.Value.ToString()), selectedMonth, selectedDay) == 0)
                 {
                     errproGALREVANAmdOthPay.SetError(cbonmpaymentyear, BraneNo.getErrorMessage("DateErr"));
-                    cbonmpaymentdate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cbonmpaymentmon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cbonmpaymentyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cbonmpaymentdate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cbonmpaymentmon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cbonmpaymentyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     return;
                 }
@@ -206,9 +206,9 @@ namespace NorsaVo.ZentaNex.NM
             else
             {
                 errproGALREVANAmdOthPay.SetError(cbonmpaymentyear, BraneNo.getErrorMessage("DateErr"));
-                cbonmpaymentdate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cbonmpaymentmon.Appearance.BackColor = BraneNo.OLTErrColor;
-                cbonmpaymentyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cbonmpaymentdate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cbonmpaymentmon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cbonmpaymentyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
         }
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.NM
             this.cbonmpaymentdate = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cbonmpaymentyear = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblPaymentDate = new System.Windows.Forms.Label();
-            this.txtnmpaymentmade = new OLTTextControl.OLTTxtBox();
+            this.txtnmpaymentmade = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDoller1 = new System.Windows.Forms.Label();
             this.lblnmpaymentmade = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.errproGALREVANAmdOthPay)).BeginInit();
@@ -698,16 +698,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtnmpaymentmade.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtnmpaymentmade.Location = new System.Drawing.Point(404, 76);
             this.txtnmpaymentmade.Name = "txtnmpaymentmade";
-            this.txtnmpaymentmade.OLTBackColor = System.Drawing.Color.White;
-            this.txtnmpaymentmade.OLTErrorFlag = 0;
-            this.txtnmpaymentmade.OLTInitialValue = OLTTextControl.InitialValueType.IVZero;
-            this.txtnmpaymentmade.OLTMaxlength = 11;
-            this.txtnmpaymentmade.OLTReadOnly = false;
-            this.txtnmpaymentmade.OLTShowAsLabel = false;
-            this.txtnmpaymentmade.OLTText = "0";
-            this.txtnmpaymentmade.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtnmpaymentmade.OLTTextBoxType = OLTTextControl.TextBoxType.AmountField;
-            this.txtnmpaymentmade.OLTUpperCase = true;
+            this.txtnmpaymentmade.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtnmpaymentmade.JALVOTIXErrorFlag = 0;
+            this.txtnmpaymentmade.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.IVZero;
+            this.txtnmpaymentmade.JALVOTIXMaxlength = 11;
+            this.txtnmpaymentmade.JALVOTIXReadOnly = false;
+            this.txtnmpaymentmade.JALVOTIXShowAsLabel = false;
+            this.txtnmpaymentmade.JALVOTIXText = "0";
+            this.txtnmpaymentmade.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtnmpaymentmade.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountField;
+            this.txtnmpaymentmade.JALVOTIXUpperCase = true;
             this.txtnmpaymentmade.Size = new System.Drawing.Size(125, 19);
             this.txtnmpaymentmade.TabIndex = 696;
             this.txtnmpaymentmade.Tag = "FAQNMFRMPITXDES1";

@@ -6,7 +6,7 @@ using System.Data;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
-using NorsaVo.JALVOTIXTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.NM
@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.NM
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.Label lblMediCareExpenseHR;
 		private System.Windows.Forms.Label lblHR1;
-		private NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox txtNMMediCareExpense;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtNMMediCareExpense;
 		private System.Windows.Forms.Label lblDoller2;
 		private System.Windows.Forms.Label lblNMMediCareExpense;
 		private System.Windows.Forms.Label label1;
@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.NM
 			Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
 			this.lblMediCareExpenseHR = new System.Windows.Forms.Label();
 			this.lblHR1 = new System.Windows.Forms.Label();
-			this.txtNMMediCareExpense = new NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox();
+			this.txtNMMediCareExpense = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.lblDoller2 = new System.Windows.Forms.Label();
 			this.lblNMMediCareExpense = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
@@ -585,13 +585,13 @@ namespace NorsaVo.ZentaNex.NM
 			this.txtNMMediCareExpense.Name = "txtNMMediCareExpense";
 			this.txtNMMediCareExpense.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtNMMediCareExpense.JALVOTIXErrorFlag = 0;
-			this.txtNMMediCareExpense.JALVOTIXInitialValue = NorsaVo.JALVOTIXTextControl.InitialValueType.Zero;
+			this.txtNMMediCareExpense.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
 			this.txtNMMediCareExpense.JALVOTIXMaxlength = 11;
 			this.txtNMMediCareExpense.JALVOTIXReadOnly = true;
 			this.txtNMMediCareExpense.JALVOTIXShowAsLabel = true;
 			this.txtNMMediCareExpense.JALVOTIXText = "0";
 			this.txtNMMediCareExpense.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtNMMediCareExpense.JALVOTIXTextBoxType = NorsaVo.JALVOTIXTextControl.TextBoxType.MoneyField;
+			this.txtNMMediCareExpense.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.MoneyField;
 			this.txtNMMediCareExpense.JALVOTIXUpperCase = true;
 			this.txtNMMediCareExpense.Size = new System.Drawing.Size(115, 19);
 			this.txtNMMediCareExpense.TabIndex = 0;

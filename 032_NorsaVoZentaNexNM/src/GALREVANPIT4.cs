@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using Infragistics.Win.Misc;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.NM
             this.Controls.Add(cmdHelp);
 
             //Context Menu for PDF Gen
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objOLTContextMenuStrip = objOLTFedContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = objOLTContextMenuStrip;
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new System.EventHandler(OLTAddButton_ContextMenu);
@@ -116,32 +116,32 @@ namespace NorsaVo.ZentaNex.NM
                     else { rdoNmPit4ArtculLocInd.CheckedIndex = 0; }
 
                     NMPIT4ID = dtbl1.Rows[0]["nm_pit4ID"].ToString();
-                    txtNmPit4CrsIdNum.OLTText = dtbl1.Rows[0]["nm_pit4_crs_id_num"].ToString();
-                    txtNmPit4PhyAddr1.OLTText = dtbl1.Rows[0]["nm_pit4_phy_addr1"].ToString();
-                    txtNmPit4PhyAddr2.OLTText = dtbl1.Rows[0]["nm_pit4_phy_addr2"].ToString();
-                    txtNmPit4PhyCity.OLTText = dtbl1.Rows[0]["nm_pit4_phy_city"].ToString();
+                    txtNmPit4CrsIdNum.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_crs_id_num"].ToString();
+                    txtNmPit4PhyAddr1.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_phy_addr1"].ToString();
+                    txtNmPit4PhyAddr2.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_phy_addr2"].ToString();
+                    txtNmPit4PhyCity.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_phy_city"].ToString();
                     cboNmPit4PhyState.Value = dtbl1.Rows[0]["nm_pit4_phy_state"].ToString();
-                    txtNmPit4PhyZip.OLTText = dtbl1.Rows[0]["nm_pit4_phy_zip"].ToString();
-                    txtNmPit4PhyZipext.OLTText = dtbl1.Rows[0]["nm_pit4_phy_zipext"].ToString();
+                    txtNmPit4PhyZip.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_phy_zip"].ToString();
+                    txtNmPit4PhyZipext.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_phy_zipext"].ToString();
                     cboNmPit4Part1Month.Value = dtbl1.Rows[0]["nm_pit4_part1_month"].ToString();
                     cboNmPit4Part1Date.Value = dtbl1.Rows[0]["nm_pit4_part1_date"].ToString();
                     cboNmPit4Part1Year.Value = dtbl1.Rows[0]["nm_pit4_part1_year"].ToString();
                     cboNmPit4Part2Month.Value = dtbl1.Rows[0]["nm_pit4_part2_month"].ToString();
                     cboNmPit4Part2Date.Value = dtbl1.Rows[0]["nm_pit4_part2_date"].ToString();
                     cboNmPit4Part2Year.Value = dtbl1.Rows[0]["nm_pit4_part2_year"].ToString();
-                    txtNmPit4ProjectTotElrevan.OLTText = dtbl1.Rows[0]["nm_pit4_project_tot_elrevan"].ToString();
+                    txtNmPit4ProjectTotElrevan.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_project_tot_elrevan"].ToString();
                     chkNmPit4PriorYearInd.Checked = dtbl1.Rows[0]["nm_pit4_prior_year_ind"].ToString() == "1" ? true : false;
-                    txtNmPit4PriorYears.OLTText = dtbl1.Rows[0]["nm_pit4_prior_years"].ToString();
-                    txtNmPit4CurApprvElrevan.OLTText = dtbl1.Rows[0]["nm_pit4_cur_apprv_elrevan"].ToString();
-                    txtNmPit4PriApprvElrevan.OLTText = dtbl1.Rows[0]["nm_pit4_pri_apprv_elrevan"].ToString();
-                    txtNmPit4CurrentAppamt.OLTText = dtbl1.Rows[0]["nm_pit4_current_appamt"].ToString();
-                    txtNmPit4ClaimntPryrcdt.OLTText = dtbl1.Rows[0]["nm_pit4_claimnt_pryrcdt"].ToString();
-                    txtNmPit4CrdtAprovlNum.OLTText = dtbl1.Rows[0]["nm_pit4_crdt_aprovl_num"].ToString();
+                    txtNmPit4PriorYears.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_prior_years"].ToString();
+                    txtNmPit4CurApprvElrevan.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_cur_apprv_elrevan"].ToString();
+                    txtNmPit4PriApprvElrevan.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_pri_apprv_elrevan"].ToString();
+                    txtNmPit4CurrentAppamt.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_current_appamt"].ToString();
+                    txtNmPit4ClaimntPryrcdt.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_claimnt_pryrcdt"].ToString();
+                    txtNmPit4CrdtAprovlNum.JALVOTIXText = dtbl1.Rows[0]["nm_pit4_crdt_aprovl_num"].ToString();
                 }
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             //Schedule A
@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.NM
         //Autopopulate City, State and Zip.
         private void txtData_KeyUp(object sender, KeyEventArgs e)
         {
-            if (txtNmPit4PhyZip.OLTText.Trim().Length == 5)
+            if (txtNmPit4PhyZip.JALVOTIXText.Trim().Length == 5)
             {
                 AutoPullStateAndCity("txtNmPit4PhyZip");
                 if (blnErrFlag == false)
@@ -192,29 +192,29 @@ namespace NorsaVo.ZentaNex.NM
         {
             if (strControlName == "txtNmPit4PhyZip")
             {
-                DataTable dtblState = BraneNo.AutoPopulateByZipCode(txtNmPit4PhyZip.OLTText.Trim());
+                DataTable dtblState = BraneNo.AutoPopulateByZipCode(txtNmPit4PhyZip.JALVOTIXText.Trim());
                 if (dtblState.Rows.Count > 0)
                 {
                     //autopopulate.
-                    txtNmPit4PhyCity.OLTText = dtblState.Rows[0]["city"].ToString();
-                    txtNmPit4PhyCity.OLTBackColor = Color.White;
+                    txtNmPit4PhyCity.JALVOTIXText = dtblState.Rows[0]["city"].ToString();
+                    txtNmPit4PhyCity.JALVOTIXBackColor = Color.White;
                     errproNMPIT4.SetError(txtNmPit4PhyCity, "");
-                    txtNmPit4PhyCity.OLTErrorFlag = 0;
+                    txtNmPit4PhyCity.JALVOTIXErrorFlag = 0;
 
                     cboNmPit4PhyState.Value = dtblState.Rows[0]["state"].ToString();
                     cboNmPit4PhyState.Appearance.BackColor = Color.White;
                     errproNMPIT4.SetError(cboNmPit4PhyState, "");
 
-                    txtNmPit4PhyZip.OLTBackColor = Color.White;
+                    txtNmPit4PhyZip.JALVOTIXBackColor = Color.White;
                     errproNMPIT4.SetError(txtNmPit4PhyZip, "");
-                    txtNmPit4PhyZip.OLTErrorFlag = 0;
+                    txtNmPit4PhyZip.JALVOTIXErrorFlag = 0;
                     return;
                 }
                 else
                 {
-                    txtNmPit4PhyCity.OLTText = "";
+                    txtNmPit4PhyCity.JALVOTIXText = "";
                     cboNmPit4PhyState.SelectedIndex = -1;
-                    txtNmPit4PhyZip.OLTText = "";
+                    txtNmPit4PhyZip.JALVOTIXText = "";
                 }
             }
         }
@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
 
@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             if (BraneNo.gblnIsReturnClosing == false)
             {
-                OLTTxtBox txt = (OLTTxtBox)sender;
+                JALVOTIXTxtBox txt = (JALVOTIXTxtBox)sender;
                 ValidateInputs(txt.Name);
             }
         }
@@ -376,37 +376,37 @@ namespace NorsaVo.ZentaNex.NM
                     string qry1 = "";
                     qry1 = "update nm_pit4 set";
                     qry1 += " nm_pit4_artcul_loc_ind='" +rdoNmPit4ArtculLocInd.Value +"'";
-                    qry1 += ",nm_pit4_crs_id_num='" + txtNmPit4CrsIdNum.OLTText + "'";
-                    qry1 += ",nm_pit4_phy_addr1='" + txtNmPit4PhyAddr1.OLTText + "'";
-                    qry1 += ",nm_pit4_phy_addr2='" + txtNmPit4PhyAddr2.OLTText + "'";
-                    qry1 += ",nm_pit4_phy_city='" + txtNmPit4PhyCity.OLTText + "'";
+                    qry1 += ",nm_pit4_crs_id_num='" + txtNmPit4CrsIdNum.JALVOTIXText + "'";
+                    qry1 += ",nm_pit4_phy_addr1='" + txtNmPit4PhyAddr1.JALVOTIXText + "'";
+                    qry1 += ",nm_pit4_phy_addr2='" + txtNmPit4PhyAddr2.JALVOTIXText + "'";
+                    qry1 += ",nm_pit4_phy_city='" + txtNmPit4PhyCity.JALVOTIXText + "'";
                     qry1 += ",nm_pit4_phy_state='" + cboNmPit4PhyState.Value + "'";
-                    qry1 += ",nm_pit4_phy_zip='" + txtNmPit4PhyZip.OLTText + "'";
-                    qry1 += ",nm_pit4_phy_zipext='" + txtNmPit4PhyZipext.OLTText + "'";
+                    qry1 += ",nm_pit4_phy_zip='" + txtNmPit4PhyZip.JALVOTIXText + "'";
+                    qry1 += ",nm_pit4_phy_zipext='" + txtNmPit4PhyZipext.JALVOTIXText + "'";
                     qry1 += ",nm_pit4_part1_date='" + cboNmPit4Part1Date.Value + "'";
                     qry1 += ",nm_pit4_part1_month='" + cboNmPit4Part1Month.Value + "'";
                     qry1 += ",nm_pit4_part1_year='" + cboNmPit4Part1Year.Value + "'";
                     qry1 += ",nm_pit4_part2_date='" + cboNmPit4Part2Date.Value + "'";
                     qry1 += ",nm_pit4_part2_month='" + cboNmPit4Part2Month.Value + "'";
                     qry1 += ",nm_pit4_part2_year='" + cboNmPit4Part2Year.Value + "'";
-                    qry1 += ",nm_pit4_project_tot_elrevan='" + txtNmPit4ProjectTotElrevan.OLTText + "'";
+                    qry1 += ",nm_pit4_project_tot_elrevan='" + txtNmPit4ProjectTotElrevan.JALVOTIXText + "'";
                     qry1 += ",nm_pit4_prior_year_ind='" + Convert.ToInt16(chkNmPit4PriorYearInd.Checked) + "'";
                     if (chkNmPit4PriorYearInd.Checked == true)
-                    { qry1 += ",nm_pit4_prior_years='" + BraneNo.FormatCorpdescription(txtNmPit4PriorYears.OLTText.Trim()) + "'"; }
+                    { qry1 += ",nm_pit4_prior_years='" + BraneNo.FormatCorpdescription(txtNmPit4PriorYears.JALVOTIXText.Trim()) + "'"; }
                     else
                     { qry1 += ",nm_pit4_prior_years=''"; }
-                    qry1 += ",nm_pit4_cur_apprv_elrevan='" + txtNmPit4CurApprvElrevan.OLTText + "'";
-                    qry1 += ",nm_pit4_pri_apprv_elrevan='" + txtNmPit4PriApprvElrevan.OLTText + "'";
-                    qry1 += ",nm_pit4_current_appamt='" + txtNmPit4CurrentAppamt.OLTText + "'";
-                    qry1 += ",nm_pit4_claimnt_pryrcdt='" + txtNmPit4ClaimntPryrcdt.OLTText + "'";
-                    qry1 += ",nm_pit4_crdt_aprovl_num='" + txtNmPit4CrdtAprovlNum.OLTText + "'";
+                    qry1 += ",nm_pit4_cur_apprv_elrevan='" + txtNmPit4CurApprvElrevan.JALVOTIXText + "'";
+                    qry1 += ",nm_pit4_pri_apprv_elrevan='" + txtNmPit4PriApprvElrevan.JALVOTIXText + "'";
+                    qry1 += ",nm_pit4_current_appamt='" + txtNmPit4CurrentAppamt.JALVOTIXText + "'";
+                    qry1 += ",nm_pit4_claimnt_pryrcdt='" + txtNmPit4ClaimntPryrcdt.JALVOTIXText + "'";
+                    qry1 += ",nm_pit4_crdt_aprovl_num='" + txtNmPit4CrdtAprovlNum.JALVOTIXText + "'";
                     qry1 += " where nm_pit4ID='" + NMPIT4ID + "'";
                     XMLConnect.XMLQuery(qry1);
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "NM");
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -419,41 +419,41 @@ namespace NorsaVo.ZentaNex.NM
             if (strCheckName == "ALL")
             {
                 //reset all colors before verification
-                txtNmPit4CrsIdNum.OLTBackColor = Color.White;
+                txtNmPit4CrsIdNum.JALVOTIXBackColor = Color.White;
                 errproNMPIT4.SetError(txtNmPit4CrsIdNum, "");
-                txtNmPit4CrsIdNum.OLTErrorFlag = 0;
+                txtNmPit4CrsIdNum.JALVOTIXErrorFlag = 0;
 
-                if (txtNmPit4CrsIdNum.OLTText.Trim().Length > 0 && txtNmPit4CrsIdNum.OLTText.Trim().Length != 11)
+                if (txtNmPit4CrsIdNum.JALVOTIXText.Trim().Length > 0 && txtNmPit4CrsIdNum.JALVOTIXText.Trim().Length != 11)
                 {
                     errproNMPIT4.SetError(txtNmPit4CrsIdNum, "Please enter a vaild CRS Identification number. It Should be a 11 digit numeric value.");
-                    txtNmPit4CrsIdNum.OLTBackColor = BraneNo.OLTErrColor;
-                    txtNmPit4CrsIdNum.OLTErrorFlag = 1;
+                    txtNmPit4CrsIdNum.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtNmPit4CrsIdNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
 
 
                 //reset all colors before verification
-                txtNmPit4PhyAddr1.OLTBackColor = Color.White;
+                txtNmPit4PhyAddr1.JALVOTIXBackColor = Color.White;
                 errproNMPIT4.SetError(txtNmPit4PhyAddr1, "");
-                txtNmPit4PhyAddr1.OLTErrorFlag = 0;
+                txtNmPit4PhyAddr1.JALVOTIXErrorFlag = 0;
 
-                if (txtNmPit4PhyAddr1.OLTText.Trim().Length == 0)
+                if (txtNmPit4PhyAddr1.JALVOTIXText.Trim().Length == 0)
                 {
                     errproNMPIT4.SetError(txtNmPit4PhyAddr1, BraneNo.getErrorMessage("AddrErr"));
-                    txtNmPit4PhyAddr1.OLTBackColor = BraneNo.OLTErrColor;
-                    txtNmPit4PhyAddr1.OLTErrorFlag = 1;
+                    txtNmPit4PhyAddr1.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtNmPit4PhyAddr1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
 
                 //reset all colors before verification
-                txtNmPit4PhyCity.OLTBackColor = Color.White;
+                txtNmPit4PhyCity.JALVOTIXBackColor = Color.White;
                 errproNMPIT4.SetError(txtNmPit4PhyCity, "");
-                txtNmPit4PhyCity.OLTErrorFlag = 0;
-                if (txtNmPit4PhyCity.OLTText.Trim().Length == 0)
+                txtNmPit4PhyCity.JALVOTIXErrorFlag = 0;
+                if (txtNmPit4PhyCity.JALVOTIXText.Trim().Length == 0)
                 {
                     errproNMPIT4.SetError(txtNmPit4PhyCity, BraneNo.getErrorMessage("CityErr"));
-                    txtNmPit4PhyCity.OLTBackColor = BraneNo.OLTErrColor;
-                    txtNmPit4PhyCity.OLTErrorFlag = 1;
+                    txtNmPit4PhyCity.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtNmPit4PhyCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
 
@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.NM
                 if (cboNmPit4PhyState.SelectedIndex < 1)
                 {
                     errproNMPIT4.SetError(cboNmPit4PhyState, BraneNo.getErrorMessage("StateErr"));
-                    cboNmPit4PhyState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmPit4PhyState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -480,18 +480,18 @@ namespace NorsaVo.ZentaNex.NM
                     if (BraneNo.IsValidDate(intPart1ApprvYear, intPart1ApprvMonth, intPart1ApprvDate) == 0)
                     {
                         errproNMPIT4.SetError(cboNmPit4Part1Year, "Please select a valid date");
-                        cboNmPit4Part1Date.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNmPit4Part1Month.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNmPit4Part1Year.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNmPit4Part1Date.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNmPit4Part1Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNmPit4Part1Year.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
                 else
                 {
                     errproNMPIT4.SetError(cboNmPit4Part1Year, BraneNo.getErrorMessage("DateErr"));
-                    cboNmPit4Part1Date.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmPit4Part1Month.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmPit4Part1Year.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmPit4Part1Date.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmPit4Part1Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmPit4Part1Year.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -508,59 +508,59 @@ namespace NorsaVo.ZentaNex.NM
                     if (BraneNo.IsValidDate(intPart2ApprvYear, intPart2ApprvMonth, intPart2ApprvDate) == 0)
                     {
                         errproNMPIT4.SetError(cboNmPit4Part2Year, "Please select a valid date.");
-                        cboNmPit4Part2Date.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNmPit4Part2Month.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNmPit4Part2Year.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNmPit4Part2Date.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNmPit4Part2Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNmPit4Part2Year.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
                 else
                 {
                     errproNMPIT4.SetError(cboNmPit4Part2Year, "Please select a valid date.");
-                    cboNmPit4Part2Date.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmPit4Part2Month.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmPit4Part2Year.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmPit4Part2Date.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmPit4Part2Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmPit4Part2Year.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
                 if (chkNmPit4PriorYearInd.Checked == true)
                 {
                     //reset all colors before verification
-                    txtNmPit4PriorYears.OLTBackColor = Color.White;
+                    txtNmPit4PriorYears.JALVOTIXBackColor = Color.White;
                     errproNMPIT4.SetError(txtNmPit4PriorYears, "");
-                    txtNmPit4PriorYears.OLTErrorFlag = 0;
+                    txtNmPit4PriorYears.JALVOTIXErrorFlag = 0;
 
-                    if ((txtNmPit4PriorYears.OLTText.Trim().Length == 0) || (IsValidClaimedPriorYear(txtNmPit4PriorYears.OLTText.Trim()) == 0))
+                    if ((txtNmPit4PriorYears.JALVOTIXText.Trim().Length == 0) || (IsValidClaimedPriorYear(txtNmPit4PriorYears.JALVOTIXText.Trim()) == 0))
                     {
                         errproNMPIT4.SetError(txtNmPit4PriorYears, "Please enter years(YYYY) in a comma seperated value. No Special Character is allowed.");
-                        txtNmPit4PriorYears.OLTBackColor = BraneNo.OLTErrColor;
-                        txtNmPit4PriorYears.OLTErrorFlag = 1;
+                        txtNmPit4PriorYears.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                        txtNmPit4PriorYears.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
 
                 if (strCheckName == "ALL" || strCheckName == "txtNmPit4PhyZip")
                 {
-                    txtNmPit4PhyZip.OLTBackColor = Color.White;
+                    txtNmPit4PhyZip.JALVOTIXBackColor = Color.White;
                     errproNMPIT4.SetError(txtNmPit4PhyZip, "");
-                    txtNmPit4PhyZip.OLTErrorFlag = 0;
-                    if (txtNmPit4PhyZip.OLTText.Trim().Length != 5)
+                    txtNmPit4PhyZip.JALVOTIXErrorFlag = 0;
+                    if (txtNmPit4PhyZip.JALVOTIXText.Trim().Length != 5)
                     {
                         errproNMPIT4.SetError(txtNmPit4PhyZip, BraneNo.getErrorMessage("ZipCodeErr"));
-                        txtNmPit4PhyZip.OLTBackColor = BraneNo.OLTErrColor;
-                        txtNmPit4PhyZip.OLTErrorFlag = 1;
+                        txtNmPit4PhyZip.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                        txtNmPit4PhyZip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
 
                 //Schedule A
-                lblSchASSN.OLTBackColor = Color.LightGray;
+                lblSchASSN.JALVOTIXBackColor = Color.LightGray;
                 errproNMPIT4.SetError(lblSchASSN, "");
-                lblSchASSN.OLTErrorFlag = 0;
+                lblSchASSN.JALVOTIXErrorFlag = 0;
 
-                lblSchAPercent.OLTBackColor = Color.LightGray;
+                lblSchAPercent.JALVOTIXBackColor = Color.LightGray;
                 errproNMPIT4.SetError(lblSchAPercent, "");
-                lblSchAPercent.OLTErrorFlag = 0;
+                lblSchAPercent.JALVOTIXErrorFlag = 0;
 
                 BraneNo.gstrRegionName = "GALREVANPIT4-GetRowCount";
                 DataTable dtbl1 = XMLConnect.XMLQuery("select nm_pit4_schaID from nm_pit4_scha");
@@ -580,8 +580,8 @@ namespace NorsaVo.ZentaNex.NM
                     if (dtbl1.Rows.Count != 1)
                     {
                         errproNMPIT4.SetError(lblSchASSN, "In Schedule A Information you entered, the Claimant(Taxpayer) information is not found or found more than once.");
-                        lblSchASSN.OLTBackColor = BraneNo.OLTErrColor;
-                        lblSchASSN.OLTErrorFlag = 1;
+                        lblSchASSN.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                        lblSchASSN.JALVOTIXErrorFlag = 1;
                         mblnErrFlag = true;
                     }
 
@@ -596,8 +596,8 @@ namespace NorsaVo.ZentaNex.NM
                     if (dblownprtotal != 100.0)
                     {
                         errproNMPIT4.SetError(lblSchAPercent, "The total of the Schedule A ownership percentage entered should be 100%.");
-                        lblSchAPercent.OLTBackColor = BraneNo.OLTErrColor;
-                        lblSchAPercent.OLTErrorFlag = 1;
+                        lblSchAPercent.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                        lblSchAPercent.JALVOTIXErrorFlag = 1;
                         mblnErrFlag = true;
                     }
                 }
@@ -789,21 +789,21 @@ namespace NorsaVo.ZentaNex.NM
             Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
             Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
-            this.txtNmPit4CrsIdNum = new OLTTextControl.OLTTxtBox();
+            this.txtNmPit4CrsIdNum = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNmPit4CrsIdNum = new System.Windows.Forms.Label();
             this.lblHR1 = new System.Windows.Forms.Label();
             this.lblEntityInfo = new System.Windows.Forms.Label();
             this.lblNmPit4PhyStZip = new System.Windows.Forms.Label();
             this.cboNmPit4PhyState = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtNmPit4PhyZipext = new OLTTextControl.OLTTxtBox();
-            this.txtNmPit4PhyZip = new OLTTextControl.OLTTxtBox();
-            this.txtNmPit4PhyCity = new OLTTextControl.OLTTxtBox();
+            this.txtNmPit4PhyZipext = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtNmPit4PhyZip = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtNmPit4PhyCity = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNmPit4PhyCity = new System.Windows.Forms.Label();
-            this.txtNmPit4PhyAddr1 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPit4PhyAddr1 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNmPit4PhyAddLine1 = new System.Windows.Forms.Label();
             this.chkNmPit4PriorYearInd = new System.Windows.Forms.CheckBox();
             this.label6 = new System.Windows.Forms.Label();
-            this.txtNmPit4PriorYears = new OLTTextControl.OLTTxtBox();
+            this.txtNmPit4PriorYears = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cboNmPit4Part1Month = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboNmPit4Part1Date = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboNmPit4Part1Year = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -813,20 +813,20 @@ namespace NorsaVo.ZentaNex.NM
             this.cboNmPit4Part2Year = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblNmPit4Part2ApprvDate = new System.Windows.Forms.Label();
             this.lblNmPit4ProjectTotElrevan = new System.Windows.Forms.Label();
-            this.txtNmPit4ProjectTotElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtNmPit4ProjectTotElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDoller1 = new System.Windows.Forms.Label();
-            this.txtNmPit4CurApprvElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtNmPit4CurApprvElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label8 = new System.Windows.Forms.Label();
             this.lblNmPit4CurApprvElrevan = new System.Windows.Forms.Label();
-            this.txtNmPit4PriApprvElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtNmPit4PriApprvElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label10 = new System.Windows.Forms.Label();
             this.lblNmPit4PriApprvElrevan = new System.Windows.Forms.Label();
-            this.txtNmPit4ClaimntPryrcdt = new OLTTextControl.OLTTxtBox();
+            this.txtNmPit4ClaimntPryrcdt = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label12 = new System.Windows.Forms.Label();
             this.lblNmPit4ClaimntPryrcdt = new System.Windows.Forms.Label();
-            this.txtNmPit4PhyAddr2 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPit4PhyAddr2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNmPit4PhyAddr2 = new System.Windows.Forms.Label();
-            this.txtNmPit4CurrentAppamt = new OLTTextControl.OLTTxtBox();
+            this.txtNmPit4CurrentAppamt = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label15 = new System.Windows.Forms.Label();
             this.lblNmPit4CurrentAppamt = new System.Windows.Forms.Label();
             this.label17 = new System.Windows.Forms.Label();
@@ -846,12 +846,12 @@ namespace NorsaVo.ZentaNex.NM
             this.errproNMPIT4 = new System.Windows.Forms.ErrorProvider(this.components);
             this.lblNmPit4cultural = new System.Windows.Forms.Label();
             this.rdoNmPit4ArtculLocInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
-            this.lblSchAPercent = new OLTTextControl.OLTTxtBox();
-            this.lblSchASSN = new OLTTextControl.OLTTxtBox();
+            this.lblSchAPercent = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.lblSchASSN = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.lblSchAName = new OLTTextControl.OLTTxtBox();
-            this.lblSchACRSIDNo = new OLTTextControl.OLTTxtBox();
-            this.txtNmPit4CrdtAprovlNum = new OLTTextControl.OLTTxtBox();
+            this.lblSchAName = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.lblSchACRSIDNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtNmPit4CrdtAprovlNum = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNmPit4CrdtAprovlNum = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -874,16 +874,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4CrsIdNum.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4CrsIdNum.Location = new System.Drawing.Point(394, 51);
             this.txtNmPit4CrsIdNum.Name = "txtNmPit4CrsIdNum";
-            this.txtNmPit4CrsIdNum.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4CrsIdNum.OLTErrorFlag = 0;
-            this.txtNmPit4CrsIdNum.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtNmPit4CrsIdNum.OLTMaxlength = 11;
-            this.txtNmPit4CrsIdNum.OLTReadOnly = false;
-            this.txtNmPit4CrsIdNum.OLTShowAsLabel = false;
-            this.txtNmPit4CrsIdNum.OLTText = "";
-            this.txtNmPit4CrsIdNum.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNmPit4CrsIdNum.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-            this.txtNmPit4CrsIdNum.OLTUpperCase = true;
+            this.txtNmPit4CrsIdNum.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4CrsIdNum.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4CrsIdNum.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtNmPit4CrsIdNum.JALVOTIXMaxlength = 11;
+            this.txtNmPit4CrsIdNum.JALVOTIXReadOnly = false;
+            this.txtNmPit4CrsIdNum.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4CrsIdNum.JALVOTIXText = "";
+            this.txtNmPit4CrsIdNum.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNmPit4CrsIdNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+            this.txtNmPit4CrsIdNum.JALVOTIXUpperCase = true;
             this.txtNmPit4CrsIdNum.Size = new System.Drawing.Size(121, 18);
             this.txtNmPit4CrsIdNum.TabIndex = 1;
             this.txtNmPit4CrsIdNum.Tag = "FAQNMFRMPIT4DEGI";
@@ -954,16 +954,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4PhyZipext.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4PhyZipext.Location = new System.Drawing.Point(517, 166);
             this.txtNmPit4PhyZipext.Name = "txtNmPit4PhyZipext";
-            this.txtNmPit4PhyZipext.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4PhyZipext.OLTErrorFlag = 0;
-            this.txtNmPit4PhyZipext.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtNmPit4PhyZipext.OLTMaxlength = 4;
-            this.txtNmPit4PhyZipext.OLTReadOnly = false;
-            this.txtNmPit4PhyZipext.OLTShowAsLabel = false;
-            this.txtNmPit4PhyZipext.OLTText = "";
-            this.txtNmPit4PhyZipext.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNmPit4PhyZipext.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-            this.txtNmPit4PhyZipext.OLTUpperCase = true;
+            this.txtNmPit4PhyZipext.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4PhyZipext.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4PhyZipext.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtNmPit4PhyZipext.JALVOTIXMaxlength = 4;
+            this.txtNmPit4PhyZipext.JALVOTIXReadOnly = false;
+            this.txtNmPit4PhyZipext.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4PhyZipext.JALVOTIXText = "";
+            this.txtNmPit4PhyZipext.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNmPit4PhyZipext.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+            this.txtNmPit4PhyZipext.JALVOTIXUpperCase = true;
             this.txtNmPit4PhyZipext.Size = new System.Drawing.Size(46, 19);
             this.txtNmPit4PhyZipext.TabIndex = 7;
             this.txtNmPit4PhyZipext.Tag = "FAQNMFRMPIT4DEGI";
@@ -973,16 +973,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4PhyZip.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4PhyZip.Location = new System.Drawing.Point(450, 166);
             this.txtNmPit4PhyZip.Name = "txtNmPit4PhyZip";
-            this.txtNmPit4PhyZip.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4PhyZip.OLTErrorFlag = 0;
-            this.txtNmPit4PhyZip.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtNmPit4PhyZip.OLTMaxlength = 5;
-            this.txtNmPit4PhyZip.OLTReadOnly = false;
-            this.txtNmPit4PhyZip.OLTShowAsLabel = false;
-            this.txtNmPit4PhyZip.OLTText = "";
-            this.txtNmPit4PhyZip.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNmPit4PhyZip.OLTTextBoxType = OLTTextControl.TextBoxType.ZipCode;
-            this.txtNmPit4PhyZip.OLTUpperCase = true;
+            this.txtNmPit4PhyZip.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4PhyZip.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4PhyZip.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtNmPit4PhyZip.JALVOTIXMaxlength = 5;
+            this.txtNmPit4PhyZip.JALVOTIXReadOnly = false;
+            this.txtNmPit4PhyZip.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4PhyZip.JALVOTIXText = "";
+            this.txtNmPit4PhyZip.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNmPit4PhyZip.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ZipCode;
+            this.txtNmPit4PhyZip.JALVOTIXUpperCase = true;
             this.txtNmPit4PhyZip.Size = new System.Drawing.Size(65, 19);
             this.txtNmPit4PhyZip.TabIndex = 6;
             this.txtNmPit4PhyZip.Tag = "FAQNMFRMPIT4DEGI";
@@ -993,16 +993,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4PhyCity.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4PhyCity.Location = new System.Drawing.Point(394, 143);
             this.txtNmPit4PhyCity.Name = "txtNmPit4PhyCity";
-            this.txtNmPit4PhyCity.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4PhyCity.OLTErrorFlag = 0;
-            this.txtNmPit4PhyCity.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtNmPit4PhyCity.OLTMaxlength = 22;
-            this.txtNmPit4PhyCity.OLTReadOnly = false;
-            this.txtNmPit4PhyCity.OLTShowAsLabel = false;
-            this.txtNmPit4PhyCity.OLTText = "";
-            this.txtNmPit4PhyCity.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNmPit4PhyCity.OLTTextBoxType = OLTTextControl.TextBoxType.Address;
-            this.txtNmPit4PhyCity.OLTUpperCase = true;
+            this.txtNmPit4PhyCity.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4PhyCity.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4PhyCity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtNmPit4PhyCity.JALVOTIXMaxlength = 22;
+            this.txtNmPit4PhyCity.JALVOTIXReadOnly = false;
+            this.txtNmPit4PhyCity.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4PhyCity.JALVOTIXText = "";
+            this.txtNmPit4PhyCity.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNmPit4PhyCity.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Address;
+            this.txtNmPit4PhyCity.JALVOTIXUpperCase = true;
             this.txtNmPit4PhyCity.Size = new System.Drawing.Size(121, 18);
             this.txtNmPit4PhyCity.TabIndex = 4;
             this.txtNmPit4PhyCity.TabStop = false;
@@ -1025,16 +1025,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4PhyAddr1.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4PhyAddr1.Location = new System.Drawing.Point(394, 97);
             this.txtNmPit4PhyAddr1.Name = "txtNmPit4PhyAddr1";
-            this.txtNmPit4PhyAddr1.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4PhyAddr1.OLTErrorFlag = 0;
-            this.txtNmPit4PhyAddr1.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtNmPit4PhyAddr1.OLTMaxlength = 35;
-            this.txtNmPit4PhyAddr1.OLTReadOnly = false;
-            this.txtNmPit4PhyAddr1.OLTShowAsLabel = false;
-            this.txtNmPit4PhyAddr1.OLTText = "";
-            this.txtNmPit4PhyAddr1.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNmPit4PhyAddr1.OLTTextBoxType = OLTTextControl.TextBoxType.Address;
-            this.txtNmPit4PhyAddr1.OLTUpperCase = true;
+            this.txtNmPit4PhyAddr1.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4PhyAddr1.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4PhyAddr1.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtNmPit4PhyAddr1.JALVOTIXMaxlength = 35;
+            this.txtNmPit4PhyAddr1.JALVOTIXReadOnly = false;
+            this.txtNmPit4PhyAddr1.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4PhyAddr1.JALVOTIXText = "";
+            this.txtNmPit4PhyAddr1.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNmPit4PhyAddr1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Address;
+            this.txtNmPit4PhyAddr1.JALVOTIXUpperCase = true;
             this.txtNmPit4PhyAddr1.Size = new System.Drawing.Size(121, 18);
             this.txtNmPit4PhyAddr1.TabIndex = 2;
             this.txtNmPit4PhyAddr1.Tag = "FAQNMFRMPIT4DEGI";
@@ -1078,16 +1078,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4PriorYears.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4PriorYears.Location = new System.Drawing.Point(394, 301);
             this.txtNmPit4PriorYears.Name = "txtNmPit4PriorYears";
-            this.txtNmPit4PriorYears.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4PriorYears.OLTErrorFlag = 0;
-            this.txtNmPit4PriorYears.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtNmPit4PriorYears.OLTMaxlength = 20;
-            this.txtNmPit4PriorYears.OLTReadOnly = false;
-            this.txtNmPit4PriorYears.OLTShowAsLabel = false;
-            this.txtNmPit4PriorYears.OLTText = "";
-            this.txtNmPit4PriorYears.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNmPit4PriorYears.OLTTextBoxType = OLTTextControl.TextBoxType.General;
-            this.txtNmPit4PriorYears.OLTUpperCase = true;
+            this.txtNmPit4PriorYears.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4PriorYears.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4PriorYears.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtNmPit4PriorYears.JALVOTIXMaxlength = 20;
+            this.txtNmPit4PriorYears.JALVOTIXReadOnly = false;
+            this.txtNmPit4PriorYears.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4PriorYears.JALVOTIXText = "";
+            this.txtNmPit4PriorYears.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNmPit4PriorYears.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.General;
+            this.txtNmPit4PriorYears.JALVOTIXUpperCase = true;
             this.txtNmPit4PriorYears.Size = new System.Drawing.Size(121, 18);
             this.txtNmPit4PriorYears.TabIndex = 9;
             this.txtNmPit4PriorYears.Tag = "FAQNMFRMPIT4DEGI";
@@ -1244,16 +1244,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4ProjectTotElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4ProjectTotElrevan.Location = new System.Drawing.Point(394, 262);
             this.txtNmPit4ProjectTotElrevan.Name = "txtNmPit4ProjectTotElrevan";
-            this.txtNmPit4ProjectTotElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4ProjectTotElrevan.OLTErrorFlag = 0;
-            this.txtNmPit4ProjectTotElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPit4ProjectTotElrevan.OLTMaxlength = 11;
-            this.txtNmPit4ProjectTotElrevan.OLTReadOnly = false;
-            this.txtNmPit4ProjectTotElrevan.OLTShowAsLabel = false;
-            this.txtNmPit4ProjectTotElrevan.OLTText = "0";
-            this.txtNmPit4ProjectTotElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPit4ProjectTotElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPit4ProjectTotElrevan.OLTUpperCase = true;
+            this.txtNmPit4ProjectTotElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4ProjectTotElrevan.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4ProjectTotElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPit4ProjectTotElrevan.JALVOTIXMaxlength = 11;
+            this.txtNmPit4ProjectTotElrevan.JALVOTIXReadOnly = false;
+            this.txtNmPit4ProjectTotElrevan.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4ProjectTotElrevan.JALVOTIXText = "0";
+            this.txtNmPit4ProjectTotElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPit4ProjectTotElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPit4ProjectTotElrevan.JALVOTIXUpperCase = true;
             this.txtNmPit4ProjectTotElrevan.Size = new System.Drawing.Size(121, 19);
             this.txtNmPit4ProjectTotElrevan.TabIndex = 16;
             this.txtNmPit4ProjectTotElrevan.Tag = "FAQNMFRMPIT4DEGI";
@@ -1274,16 +1274,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4CurApprvElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4CurApprvElrevan.Location = new System.Drawing.Point(394, 539);
             this.txtNmPit4CurApprvElrevan.Name = "txtNmPit4CurApprvElrevan";
-            this.txtNmPit4CurApprvElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4CurApprvElrevan.OLTErrorFlag = 0;
-            this.txtNmPit4CurApprvElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPit4CurApprvElrevan.OLTMaxlength = 11;
-            this.txtNmPit4CurApprvElrevan.OLTReadOnly = false;
-            this.txtNmPit4CurApprvElrevan.OLTShowAsLabel = false;
-            this.txtNmPit4CurApprvElrevan.OLTText = "0";
-            this.txtNmPit4CurApprvElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPit4CurApprvElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPit4CurApprvElrevan.OLTUpperCase = true;
+            this.txtNmPit4CurApprvElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4CurApprvElrevan.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4CurApprvElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPit4CurApprvElrevan.JALVOTIXMaxlength = 11;
+            this.txtNmPit4CurApprvElrevan.JALVOTIXReadOnly = false;
+            this.txtNmPit4CurApprvElrevan.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4CurApprvElrevan.JALVOTIXText = "0";
+            this.txtNmPit4CurApprvElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPit4CurApprvElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPit4CurApprvElrevan.JALVOTIXUpperCase = true;
             this.txtNmPit4CurApprvElrevan.Size = new System.Drawing.Size(121, 19);
             this.txtNmPit4CurApprvElrevan.TabIndex = 21;
             this.txtNmPit4CurApprvElrevan.Tag = "FAQNMFRMPIT4DEGI";
@@ -1315,16 +1315,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4PriApprvElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4PriApprvElrevan.Location = new System.Drawing.Point(394, 564);
             this.txtNmPit4PriApprvElrevan.Name = "txtNmPit4PriApprvElrevan";
-            this.txtNmPit4PriApprvElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4PriApprvElrevan.OLTErrorFlag = 0;
-            this.txtNmPit4PriApprvElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPit4PriApprvElrevan.OLTMaxlength = 11;
-            this.txtNmPit4PriApprvElrevan.OLTReadOnly = false;
-            this.txtNmPit4PriApprvElrevan.OLTShowAsLabel = false;
-            this.txtNmPit4PriApprvElrevan.OLTText = "0";
-            this.txtNmPit4PriApprvElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPit4PriApprvElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPit4PriApprvElrevan.OLTUpperCase = true;
+            this.txtNmPit4PriApprvElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4PriApprvElrevan.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4PriApprvElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPit4PriApprvElrevan.JALVOTIXMaxlength = 11;
+            this.txtNmPit4PriApprvElrevan.JALVOTIXReadOnly = false;
+            this.txtNmPit4PriApprvElrevan.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4PriApprvElrevan.JALVOTIXText = "0";
+            this.txtNmPit4PriApprvElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPit4PriApprvElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPit4PriApprvElrevan.JALVOTIXUpperCase = true;
             this.txtNmPit4PriApprvElrevan.Size = new System.Drawing.Size(121, 19);
             this.txtNmPit4PriApprvElrevan.TabIndex = 22;
             this.txtNmPit4PriApprvElrevan.Tag = "FAQNMFRMPIT4DEGI";
@@ -1356,16 +1356,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4ClaimntPryrcdt.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4ClaimntPryrcdt.Location = new System.Drawing.Point(394, 589);
             this.txtNmPit4ClaimntPryrcdt.Name = "txtNmPit4ClaimntPryrcdt";
-            this.txtNmPit4ClaimntPryrcdt.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4ClaimntPryrcdt.OLTErrorFlag = 0;
-            this.txtNmPit4ClaimntPryrcdt.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPit4ClaimntPryrcdt.OLTMaxlength = 11;
-            this.txtNmPit4ClaimntPryrcdt.OLTReadOnly = false;
-            this.txtNmPit4ClaimntPryrcdt.OLTShowAsLabel = false;
-            this.txtNmPit4ClaimntPryrcdt.OLTText = "0";
-            this.txtNmPit4ClaimntPryrcdt.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPit4ClaimntPryrcdt.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPit4ClaimntPryrcdt.OLTUpperCase = true;
+            this.txtNmPit4ClaimntPryrcdt.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4ClaimntPryrcdt.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4ClaimntPryrcdt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPit4ClaimntPryrcdt.JALVOTIXMaxlength = 11;
+            this.txtNmPit4ClaimntPryrcdt.JALVOTIXReadOnly = false;
+            this.txtNmPit4ClaimntPryrcdt.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4ClaimntPryrcdt.JALVOTIXText = "0";
+            this.txtNmPit4ClaimntPryrcdt.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPit4ClaimntPryrcdt.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPit4ClaimntPryrcdt.JALVOTIXUpperCase = true;
             this.txtNmPit4ClaimntPryrcdt.Size = new System.Drawing.Size(121, 19);
             this.txtNmPit4ClaimntPryrcdt.TabIndex = 23;
             this.txtNmPit4ClaimntPryrcdt.Tag = "FAQNMFRMPIT4DEGI";
@@ -1398,16 +1398,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4PhyAddr2.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4PhyAddr2.Location = new System.Drawing.Point(394, 120);
             this.txtNmPit4PhyAddr2.Name = "txtNmPit4PhyAddr2";
-            this.txtNmPit4PhyAddr2.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4PhyAddr2.OLTErrorFlag = 0;
-            this.txtNmPit4PhyAddr2.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtNmPit4PhyAddr2.OLTMaxlength = 35;
-            this.txtNmPit4PhyAddr2.OLTReadOnly = false;
-            this.txtNmPit4PhyAddr2.OLTShowAsLabel = false;
-            this.txtNmPit4PhyAddr2.OLTText = "";
-            this.txtNmPit4PhyAddr2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNmPit4PhyAddr2.OLTTextBoxType = OLTTextControl.TextBoxType.Address;
-            this.txtNmPit4PhyAddr2.OLTUpperCase = true;
+            this.txtNmPit4PhyAddr2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4PhyAddr2.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4PhyAddr2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtNmPit4PhyAddr2.JALVOTIXMaxlength = 35;
+            this.txtNmPit4PhyAddr2.JALVOTIXReadOnly = false;
+            this.txtNmPit4PhyAddr2.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4PhyAddr2.JALVOTIXText = "";
+            this.txtNmPit4PhyAddr2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNmPit4PhyAddr2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Address;
+            this.txtNmPit4PhyAddr2.JALVOTIXUpperCase = true;
             this.txtNmPit4PhyAddr2.Size = new System.Drawing.Size(121, 18);
             this.txtNmPit4PhyAddr2.TabIndex = 3;
             this.txtNmPit4PhyAddr2.Tag = "FAQNMFRMPIT4DEGI";
@@ -1428,16 +1428,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4CurrentAppamt.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4CurrentAppamt.Location = new System.Drawing.Point(394, 614);
             this.txtNmPit4CurrentAppamt.Name = "txtNmPit4CurrentAppamt";
-            this.txtNmPit4CurrentAppamt.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4CurrentAppamt.OLTErrorFlag = 0;
-            this.txtNmPit4CurrentAppamt.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPit4CurrentAppamt.OLTMaxlength = 11;
-            this.txtNmPit4CurrentAppamt.OLTReadOnly = false;
-            this.txtNmPit4CurrentAppamt.OLTShowAsLabel = false;
-            this.txtNmPit4CurrentAppamt.OLTText = "0";
-            this.txtNmPit4CurrentAppamt.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPit4CurrentAppamt.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPit4CurrentAppamt.OLTUpperCase = true;
+            this.txtNmPit4CurrentAppamt.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4CurrentAppamt.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4CurrentAppamt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPit4CurrentAppamt.JALVOTIXMaxlength = 11;
+            this.txtNmPit4CurrentAppamt.JALVOTIXReadOnly = false;
+            this.txtNmPit4CurrentAppamt.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4CurrentAppamt.JALVOTIXText = "0";
+            this.txtNmPit4CurrentAppamt.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPit4CurrentAppamt.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPit4CurrentAppamt.JALVOTIXUpperCase = true;
             this.txtNmPit4CurrentAppamt.Size = new System.Drawing.Size(121, 19);
             this.txtNmPit4CurrentAppamt.TabIndex = 24;
             this.txtNmPit4CurrentAppamt.Tag = "FAQNMFRMPIT4DEGI";
@@ -1676,16 +1676,16 @@ namespace NorsaVo.ZentaNex.NM
             this.lblSchAPercent.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSchAPercent.Location = new System.Drawing.Point(439, 415);
             this.lblSchAPercent.Name = "lblSchAPercent";
-            this.lblSchAPercent.OLTBackColor = System.Drawing.Color.LightGray;
-            this.lblSchAPercent.OLTErrorFlag = 0;
-            this.lblSchAPercent.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.lblSchAPercent.OLTMaxlength = 20;
-            this.lblSchAPercent.OLTReadOnly = true;
-            this.lblSchAPercent.OLTShowAsLabel = true;
-            this.lblSchAPercent.OLTText = "Ownership Percent";
-            this.lblSchAPercent.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.lblSchAPercent.OLTTextBoxType = OLTTextControl.TextBoxType.General;
-            this.lblSchAPercent.OLTUpperCase = false;
+            this.lblSchAPercent.JALVOTIXBackColor = System.Drawing.Color.LightGray;
+            this.lblSchAPercent.JALVOTIXErrorFlag = 0;
+            this.lblSchAPercent.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.lblSchAPercent.JALVOTIXMaxlength = 20;
+            this.lblSchAPercent.JALVOTIXReadOnly = true;
+            this.lblSchAPercent.JALVOTIXShowAsLabel = true;
+            this.lblSchAPercent.JALVOTIXText = "Ownership Percent";
+            this.lblSchAPercent.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.lblSchAPercent.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.General;
+            this.lblSchAPercent.JALVOTIXUpperCase = false;
             this.lblSchAPercent.Size = new System.Drawing.Size(127, 18);
             this.lblSchAPercent.TabIndex = 34826;
             // 
@@ -1695,16 +1695,16 @@ namespace NorsaVo.ZentaNex.NM
             this.lblSchASSN.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSchASSN.Location = new System.Drawing.Point(211, 415);
             this.lblSchASSN.Name = "lblSchASSN";
-            this.lblSchASSN.OLTBackColor = System.Drawing.Color.LightGray;
-            this.lblSchASSN.OLTErrorFlag = 0;
-            this.lblSchASSN.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.lblSchASSN.OLTMaxlength = 20;
-            this.lblSchASSN.OLTReadOnly = true;
-            this.lblSchASSN.OLTShowAsLabel = true;
-            this.lblSchASSN.OLTText = "SSN";
-            this.lblSchASSN.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.lblSchASSN.OLTTextBoxType = OLTTextControl.TextBoxType.General;
-            this.lblSchASSN.OLTUpperCase = false;
+            this.lblSchASSN.JALVOTIXBackColor = System.Drawing.Color.LightGray;
+            this.lblSchASSN.JALVOTIXErrorFlag = 0;
+            this.lblSchASSN.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.lblSchASSN.JALVOTIXMaxlength = 20;
+            this.lblSchASSN.JALVOTIXReadOnly = true;
+            this.lblSchASSN.JALVOTIXShowAsLabel = true;
+            this.lblSchASSN.JALVOTIXText = "SSN";
+            this.lblSchASSN.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.lblSchASSN.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.General;
+            this.lblSchASSN.JALVOTIXUpperCase = false;
             this.lblSchASSN.Size = new System.Drawing.Size(115, 18);
             this.lblSchASSN.TabIndex = 34827;
             // 
@@ -1724,16 +1724,16 @@ namespace NorsaVo.ZentaNex.NM
             this.lblSchAName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSchAName.Location = new System.Drawing.Point(10, 415);
             this.lblSchAName.Name = "lblSchAName";
-            this.lblSchAName.OLTBackColor = System.Drawing.Color.LightGray;
-            this.lblSchAName.OLTErrorFlag = 0;
-            this.lblSchAName.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.lblSchAName.OLTMaxlength = 11;
-            this.lblSchAName.OLTReadOnly = true;
-            this.lblSchAName.OLTShowAsLabel = true;
-            this.lblSchAName.OLTText = "NAME";
-            this.lblSchAName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.lblSchAName.OLTTextBoxType = OLTTextControl.TextBoxType.Address;
-            this.lblSchAName.OLTUpperCase = true;
+            this.lblSchAName.JALVOTIXBackColor = System.Drawing.Color.LightGray;
+            this.lblSchAName.JALVOTIXErrorFlag = 0;
+            this.lblSchAName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.lblSchAName.JALVOTIXMaxlength = 11;
+            this.lblSchAName.JALVOTIXReadOnly = true;
+            this.lblSchAName.JALVOTIXShowAsLabel = true;
+            this.lblSchAName.JALVOTIXText = "NAME";
+            this.lblSchAName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.lblSchAName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Address;
+            this.lblSchAName.JALVOTIXUpperCase = true;
             this.lblSchAName.Size = new System.Drawing.Size(202, 18);
             this.lblSchAName.TabIndex = 34829;
             // 
@@ -1743,16 +1743,16 @@ namespace NorsaVo.ZentaNex.NM
             this.lblSchACRSIDNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSchACRSIDNo.Location = new System.Drawing.Point(327, 415);
             this.lblSchACRSIDNo.Name = "lblSchACRSIDNo";
-            this.lblSchACRSIDNo.OLTBackColor = System.Drawing.Color.LightGray;
-            this.lblSchACRSIDNo.OLTErrorFlag = 0;
-            this.lblSchACRSIDNo.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.lblSchACRSIDNo.OLTMaxlength = 11;
-            this.lblSchACRSIDNo.OLTReadOnly = true;
-            this.lblSchACRSIDNo.OLTShowAsLabel = true;
-            this.lblSchACRSIDNo.OLTText = "CRS ID N.O.";
-            this.lblSchACRSIDNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.lblSchACRSIDNo.OLTTextBoxType = OLTTextControl.TextBoxType.Address;
-            this.lblSchACRSIDNo.OLTUpperCase = true;
+            this.lblSchACRSIDNo.JALVOTIXBackColor = System.Drawing.Color.LightGray;
+            this.lblSchACRSIDNo.JALVOTIXErrorFlag = 0;
+            this.lblSchACRSIDNo.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.lblSchACRSIDNo.JALVOTIXMaxlength = 11;
+            this.lblSchACRSIDNo.JALVOTIXReadOnly = true;
+            this.lblSchACRSIDNo.JALVOTIXShowAsLabel = true;
+            this.lblSchACRSIDNo.JALVOTIXText = "CRS ID N.O.";
+            this.lblSchACRSIDNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.lblSchACRSIDNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Address;
+            this.lblSchACRSIDNo.JALVOTIXUpperCase = true;
             this.lblSchACRSIDNo.Size = new System.Drawing.Size(112, 18);
             this.lblSchACRSIDNo.TabIndex = 24342;
             // 
@@ -1762,16 +1762,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPit4CrdtAprovlNum.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPit4CrdtAprovlNum.Location = new System.Drawing.Point(394, 189);
             this.txtNmPit4CrdtAprovlNum.Name = "txtNmPit4CrdtAprovlNum";
-            this.txtNmPit4CrdtAprovlNum.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPit4CrdtAprovlNum.OLTErrorFlag = 0;
-            this.txtNmPit4CrdtAprovlNum.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtNmPit4CrdtAprovlNum.OLTMaxlength = 20;
-            this.txtNmPit4CrdtAprovlNum.OLTReadOnly = false;
-            this.txtNmPit4CrdtAprovlNum.OLTShowAsLabel = false;
-            this.txtNmPit4CrdtAprovlNum.OLTText = "";
-            this.txtNmPit4CrdtAprovlNum.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNmPit4CrdtAprovlNum.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtNmPit4CrdtAprovlNum.OLTUpperCase = true;
+            this.txtNmPit4CrdtAprovlNum.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPit4CrdtAprovlNum.JALVOTIXErrorFlag = 0;
+            this.txtNmPit4CrdtAprovlNum.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtNmPit4CrdtAprovlNum.JALVOTIXMaxlength = 20;
+            this.txtNmPit4CrdtAprovlNum.JALVOTIXReadOnly = false;
+            this.txtNmPit4CrdtAprovlNum.JALVOTIXShowAsLabel = false;
+            this.txtNmPit4CrdtAprovlNum.JALVOTIXText = "";
+            this.txtNmPit4CrdtAprovlNum.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNmPit4CrdtAprovlNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtNmPit4CrdtAprovlNum.JALVOTIXUpperCase = true;
             this.txtNmPit4CrdtAprovlNum.Size = new System.Drawing.Size(121, 18);
             this.txtNmPit4CrdtAprovlNum.TabIndex = 8;
             this.txtNmPit4CrdtAprovlNum.Tag = "FAQNMFRMPIT4DEGI";
@@ -1917,21 +1917,21 @@ namespace NorsaVo.ZentaNex.NM
         #endregion
 
         private System.ComponentModel.IContainer components = null;
-        private OLTTextControl.OLTTxtBox txtNmPit4CrsIdNum;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4CrsIdNum;
         private System.Windows.Forms.Label lblNmPit4CrsIdNum;
         private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label lblEntityInfo;
         private System.Windows.Forms.Label lblNmPit4PhyStZip;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNmPit4PhyState;
-        private OLTTextControl.OLTTxtBox txtNmPit4PhyZipext;
-        private OLTTextControl.OLTTxtBox txtNmPit4PhyZip;
-        private OLTTextControl.OLTTxtBox txtNmPit4PhyCity;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4PhyZipext;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4PhyZip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4PhyCity;
         private System.Windows.Forms.Label lblNmPit4PhyCity;
-        private OLTTextControl.OLTTxtBox txtNmPit4PhyAddr1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4PhyAddr1;
         private System.Windows.Forms.Label lblNmPit4PhyAddLine1;
         private System.Windows.Forms.CheckBox chkNmPit4PriorYearInd;
         private System.Windows.Forms.Label label6;
-        private OLTTextControl.OLTTxtBox txtNmPit4PriorYears;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4PriorYears;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNmPit4Part1Month;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNmPit4Part1Date;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNmPit4Part1Year;
@@ -1941,20 +1941,20 @@ namespace NorsaVo.ZentaNex.NM
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNmPit4Part2Year;
         private System.Windows.Forms.Label lblNmPit4Part2ApprvDate;
         private System.Windows.Forms.Label lblNmPit4ProjectTotElrevan;
-        private OLTTextControl.OLTTxtBox txtNmPit4ProjectTotElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4ProjectTotElrevan;
         private System.Windows.Forms.Label lblDoller1;
-        private OLTTextControl.OLTTxtBox txtNmPit4CurApprvElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4CurApprvElrevan;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label lblNmPit4CurApprvElrevan;
-        private OLTTextControl.OLTTxtBox txtNmPit4PriApprvElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4PriApprvElrevan;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label lblNmPit4PriApprvElrevan;
-        private OLTTextControl.OLTTxtBox txtNmPit4ClaimntPryrcdt;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4ClaimntPryrcdt;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label lblNmPit4ClaimntPryrcdt;
-        private OLTTextControl.OLTTxtBox txtNmPit4PhyAddr2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4PhyAddr2;
         private System.Windows.Forms.Label lblNmPit4PhyAddr2;
-        private OLTTextControl.OLTTxtBox txtNmPit4CurrentAppamt;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4CurrentAppamt;
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.Label lblNmPit4CurrentAppamt;
         private System.Windows.Forms.Label label17;
@@ -1974,12 +1974,12 @@ namespace NorsaVo.ZentaNex.NM
         private System.Windows.Forms.ErrorProvider errproNMPIT4;
         private System.Windows.Forms.Label lblNmPit4cultural;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoNmPit4ArtculLocInd;
-        private OLTTextControl.OLTTxtBox lblSchAPercent;
-        private OLTTextControl.OLTTxtBox lblSchASSN;
+        private JALVOTIXTextControl.JALVOTIXTxtBox lblSchAPercent;
+        private JALVOTIXTextControl.JALVOTIXTxtBox lblSchASSN;
         private System.Windows.Forms.Label label1;
-        private OLTTextControl.OLTTxtBox lblSchAName;
-        private OLTTextControl.OLTTxtBox lblSchACRSIDNo;
-        private OLTTextControl.OLTTxtBox txtNmPit4CrdtAprovlNum;
+        private JALVOTIXTextControl.JALVOTIXTxtBox lblSchAName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox lblSchACRSIDNo;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPit4CrdtAprovlNum;
         private System.Windows.Forms.Label lblNmPit4CrdtAprovlNum;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;

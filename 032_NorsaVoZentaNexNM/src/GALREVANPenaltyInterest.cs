@@ -297,8 +297,8 @@ namespace NorsaVo.ZentaNex.NM
                 { BraneNo.gblnIsNaviLinkClicked = false; }
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNorNew talsaNor = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     { blnErrFlag = false; }
                 }

@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.NM
             cmdHelp.TabIndex = 0;
             this.Controls.Add(cmdHelp);
             //OLTMenu
-            ContextMenuStrip ctxMenu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip ctxMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = ctxMenu;
             // Deleting this screen is not offered from the context menu.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -106,12 +106,12 @@ namespace NorsaVo.ZentaNex.NM
                 // amounts.
                 if (dt.Rows.Count > 0)
                 {
-                    txtNmRenewEngyAppNum.OLTText = dt.Rows[0]["nm_renew_engy_app_num"].ToString();
-                    txtNmRpd41227CrsNum.OLTText = dt.Rows[0]["nm_rpd41227_crs_num"].ToString();
-                    txtNmRpd41227EngyName.OLTText = dt.Rows[0]["nm_rpd41227_engy_name"].ToString();
-                    txtNmRpd41227ContcNam.OLTText = dt.Rows[0]["nm_rpd41227_contc_nam"].ToString();
-                    txtNmRpd41227PhNo.OLTText = dt.Rows[0]["nm_rpd41227_ph_no"].ToString();
-                    txtNmRpd41227Email.OLTText = dt.Rows[0]["nm_rpd41227_email"].ToString();
+                    txtNmRenewEngyAppNum.JALVOTIXText = dt.Rows[0]["nm_renew_engy_app_num"].ToString();
+                    txtNmRpd41227CrsNum.JALVOTIXText = dt.Rows[0]["nm_rpd41227_crs_num"].ToString();
+                    txtNmRpd41227EngyName.JALVOTIXText = dt.Rows[0]["nm_rpd41227_engy_name"].ToString();
+                    txtNmRpd41227ContcNam.JALVOTIXText = dt.Rows[0]["nm_rpd41227_contc_nam"].ToString();
+                    txtNmRpd41227PhNo.JALVOTIXText = dt.Rows[0]["nm_rpd41227_ph_no"].ToString();
+                    txtNmRpd41227Email.JALVOTIXText = dt.Rows[0]["nm_rpd41227_email"].ToString();
 		            // Combo values are assigned as strings. A stored value that is not in a
 		            // combo's item list leaves that combo without a matching selection, and
 		            // validation then reports it as a missing date.
@@ -124,15 +124,15 @@ namespace NorsaVo.ZentaNex.NM
 		            cboNmRpd41227Prodmon.Value = dt.Rows[0]["nm_rpd41227_prodmon"].ToString();
 		            cboNmRpd41227Proddt.Value = dt.Rows[0]["nm_rpd41227_proddt"].ToString();
 		            cboNmRpd41227Prodyr.Value = dt.Rows[0]["nm_rpd41227_prodyr"].ToString();
-                    txtNmNpd41227LesEcty.OLTText = dt.Rows[0]["nm_rpd41227_les_ecty"].ToString();
-                    txtNmRpd41227Percent.OLTText = dt.Rows[0]["nm_rpd41227_percent"].ToString();
-                    txtNmRpd41227CrdtTakn.OLTText = dt.Rows[0]["nm_rpd41227_crdt_takn"].ToString();
-                    txtNmRpd41227CrdtRefd.OLTText = dt.Rows[0]["nm_rpd41227_crdt_refd"].ToString();
+                    txtNmNpd41227LesEcty.JALVOTIXText = dt.Rows[0]["nm_rpd41227_les_ecty"].ToString();
+                    txtNmRpd41227Percent.JALVOTIXText = dt.Rows[0]["nm_rpd41227_percent"].ToString();
+                    txtNmRpd41227CrdtTakn.JALVOTIXText = dt.Rows[0]["nm_rpd41227_crdt_takn"].ToString();
+                    txtNmRpd41227CrdtRefd.JALVOTIXText = dt.Rows[0]["nm_rpd41227_crdt_refd"].ToString();
                 }
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             // The Schedule A list is loaded even when the main query fails, because the two reads
             // are independent.
@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
 
@@ -312,12 +312,12 @@ namespace NorsaVo.ZentaNex.NM
                     string sqlExpression = "update nm_rpd41227 set " ;
                     // Single quotes are doubled so that free-text values stay inside their SQL
                     // string literals.
-                    sqlExpression = sqlExpression + "nm_renew_engy_app_num='" + txtNmRenewEngyAppNum.OLTText.Replace("'", "''") + "'";
-                    sqlExpression = sqlExpression + ",nm_rpd41227_crs_num='" + txtNmRpd41227CrsNum.OLTText.Replace("'", "''") + "'";
-                    sqlExpression = sqlExpression + ",nm_rpd41227_engy_name='" + txtNmRpd41227EngyName.OLTText.Replace("'", "''") + "'";
-                    sqlExpression = sqlExpression + ",nm_rpd41227_contc_nam='" + txtNmRpd41227ContcNam.OLTText.Replace("'", "''") + "'";
-                    sqlExpression = sqlExpression + ",nm_rpd41227_ph_no='" + txtNmRpd41227PhNo.OLTText.Replace("'", "''") + "'";
-                    sqlExpression = sqlExpression + ",nm_rpd41227_email='" + txtNmRpd41227Email.OLTText.Replace("'", "''") + "'";
+                    sqlExpression = sqlExpression + "nm_renew_engy_app_num='" + txtNmRenewEngyAppNum.JALVOTIXText.Replace("'", "''") + "'";
+                    sqlExpression = sqlExpression + ",nm_rpd41227_crs_num='" + txtNmRpd41227CrsNum.JALVOTIXText.Replace("'", "''") + "'";
+                    sqlExpression = sqlExpression + ",nm_rpd41227_engy_name='" + txtNmRpd41227EngyName.JALVOTIXText.Replace("'", "''") + "'";
+                    sqlExpression = sqlExpression + ",nm_rpd41227_contc_nam='" + txtNmRpd41227ContcNam.JALVOTIXText.Replace("'", "''") + "'";
+                    sqlExpression = sqlExpression + ",nm_rpd41227_ph_no='" + txtNmRpd41227PhNo.JALVOTIXText.Replace("'", "''") + "'";
+                    sqlExpression = sqlExpression + ",nm_rpd41227_email='" + txtNmRpd41227Email.JALVOTIXText.Replace("'", "''") + "'";
 		            sqlExpression = sqlExpression + ",nm_rpd41227_begmon='" + cboNmRpd41227Begmon.Value + "'";
 		            sqlExpression = sqlExpression + ",nm_rpd41227_begdt='" + cboNmRpd41227Begdt.Value + "'";
 		            sqlExpression = sqlExpression + ",nm_rpd41227_begyr='" + cboNmRpd41227Begyr.Value + "'";
@@ -329,16 +329,16 @@ namespace NorsaVo.ZentaNex.NM
 		            sqlExpression = sqlExpression + ",nm_rpd41227_prodyr='" + cboNmRpd41227Prodyr.Value + "'";
 		            // Amounts pass through FormatAmount before they are stored. The percent value
 		            // is stored exactly as typed.
-		            sqlExpression = sqlExpression + ",nm_rpd41227_les_ecty='" + BraneNo.FormatAmount(txtNmNpd41227LesEcty.OLTText) + "'";
-		            sqlExpression = sqlExpression + ",nm_rpd41227_percent='" + txtNmRpd41227Percent.OLTText + "'";
-		            sqlExpression = sqlExpression + ",nm_rpd41227_crdt_takn='" + BraneNo.FormatAmount(txtNmRpd41227CrdtTakn.OLTText) + "'";
-		            sqlExpression = sqlExpression + ",nm_rpd41227_crdt_refd='" + BraneNo.FormatAmount(txtNmRpd41227CrdtRefd.OLTText) + "'";
+		            sqlExpression = sqlExpression + ",nm_rpd41227_les_ecty='" + BraneNo.FormatAmount(txtNmNpd41227LesEcty.JALVOTIXText) + "'";
+		            sqlExpression = sqlExpression + ",nm_rpd41227_percent='" + txtNmRpd41227Percent.JALVOTIXText + "'";
+		            sqlExpression = sqlExpression + ",nm_rpd41227_crdt_takn='" + BraneNo.FormatAmount(txtNmRpd41227CrdtTakn.JALVOTIXText) + "'";
+		            sqlExpression = sqlExpression + ",nm_rpd41227_crdt_refd='" + BraneNo.FormatAmount(txtNmRpd41227CrdtRefd.JALVOTIXText) + "'";
                     
                     XMLConnect.XMLQuery(sqlExpression);
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -356,16 +356,16 @@ namespace NorsaVo.ZentaNex.NM
             blnErrFlag = false;
             if ((strCheckName == "ALL" || strCheckName == "txtNmRpd41227CrsNum"))
             {
-                txtNmRpd41227CrsNum.OLTBackColor = System.Drawing.Color.White;
+                txtNmRpd41227CrsNum.JALVOTIXBackColor = System.Drawing.Color.White;
                 errproNMRPD41227.SetError(txtNmRpd41227CrsNum, "");
-                txtNmRpd41227CrsNum.OLTErrorFlag = 0;
+                txtNmRpd41227CrsNum.JALVOTIXErrorFlag = 0;
                 // The CRS id must be exactly 11 characters after trimming, which matches its
                 // maximum length. An empty value is rejected.
-                if (txtNmRpd41227CrsNum.OLTText.Trim().Length != 11)
+                if (txtNmRpd41227CrsNum.JALVOTIXText.Trim().Length != 11)
                 {
                     errproNMRPD41227.SetError(txtNmRpd41227CrsNum, "Please Enter Valid CRS ID");
-                    txtNmRpd41227CrsNum.OLTBackColor = BraneNo.OLTErrColor;
-                    txtNmRpd41227CrsNum.OLTErrorFlag = 1;
+                    txtNmRpd41227CrsNum.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtNmRpd41227CrsNum.JALVOTIXErrorFlag = 1;
                     txtNmRpd41227CrsNum.Focus();
                     blnErrFlag = true;
                 }
@@ -401,18 +401,18 @@ namespace NorsaVo.ZentaNex.NM
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmRpd41227Begyr.Value.ToString()), mon11, day11) == 0)
                 {
                     errproNMRPD41227.SetError(cboNmRpd41227Begyr, "Please select a valid date");
-                    cboNmRpd41227Begdt.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41227Begmon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41227Begyr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmRpd41227Begdt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41227Begmon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41227Begyr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else 
             {
                 errproNMRPD41227.SetError(cboNmRpd41227Begyr, "Please select a valid date");
-                cboNmRpd41227Begdt.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41227Begmon.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41227Begyr.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNmRpd41227Begdt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41227Begmon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41227Begyr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
             }
             if (cboNmRpd41227Enddt.SelectedIndex > 0 && cboNmRpd41227Endmon.SelectedIndex > 0 && cboNmRpd41227Endyr.SelectedIndex > 0)
@@ -422,18 +422,18 @@ namespace NorsaVo.ZentaNex.NM
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmRpd41227Endyr.Value.ToString()), mon11, day11) == 0)
                 {
                     errproNMRPD41227.SetError(cboNmRpd41227Endyr, "Please select a valid date");
-                    cboNmRpd41227Enddt.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41227Endmon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41227Endyr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmRpd41227Enddt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41227Endmon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41227Endyr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else 
             {
                 errproNMRPD41227.SetError(cboNmRpd41227Endyr, "Please select a valid date");
-                cboNmRpd41227Enddt.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41227Endmon.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41227Endyr.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNmRpd41227Enddt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41227Endmon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41227Endyr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
             }
             if (cboNmRpd41227Proddt.SelectedIndex > 0 && cboNmRpd41227Prodmon.SelectedIndex > 0 && cboNmRpd41227Prodyr.SelectedIndex > 0)
@@ -443,39 +443,39 @@ namespace NorsaVo.ZentaNex.NM
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmRpd41227Prodyr.Value.ToString()), mon11, day11) == 0)
                 {
                     errproNMRPD41227.SetError(cboNmRpd41227Prodyr, "Please select a valid date");
-                    cboNmRpd41227Proddt.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41227Prodmon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41227Prodyr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmRpd41227Proddt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41227Prodmon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41227Prodyr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 errproNMRPD41227.SetError(cboNmRpd41227Prodyr, "Please select a valid date");
-                cboNmRpd41227Proddt.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41227Prodmon.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41227Prodyr.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNmRpd41227Proddt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41227Prodmon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41227Prodyr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
-            txtNmRpd41227PhNo.OLTBackColor = System.Drawing.Color.White;
+            txtNmRpd41227PhNo.JALVOTIXBackColor = System.Drawing.Color.White;
             errproNMRPD41227.SetError(txtNmRpd41227PhNo, "");
             // The phone number is optional. When it is filled in, it must be exactly 10 characters
             // after trimming.
-            if (txtNmRpd41227PhNo.OLTText.Trim().Length != 0 && txtNmRpd41227PhNo.OLTText.Trim().Length != 10)
+            if (txtNmRpd41227PhNo.JALVOTIXText.Trim().Length != 0 && txtNmRpd41227PhNo.JALVOTIXText.Trim().Length != 10)
             {
-                txtNmRpd41227PhNo.OLTBackColor = BraneNo.OLTErrColor;
+                txtNmRpd41227PhNo.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                 errproNMRPD41227.SetError(txtNmRpd41227PhNo, "Please enter a valid Phone number.It Should be a 10 digit numeric value");
                 blnErrFlag = true;
             }
-            txtNmRpd41227Email.OLTBackColor = Color.White;
+            txtNmRpd41227Email.JALVOTIXBackColor = Color.White;
             errproNMRPD41227.SetError(txtNmRpd41227Email, "");
-            if (txtNmRpd41227Email.OLTText.Trim() != "" && txtNmRpd41227Email.OLTText.Length != 0)
+            if (txtNmRpd41227Email.JALVOTIXText.Trim() != "" && txtNmRpd41227Email.JALVOTIXText.Length != 0)
             {
-                if (txtNmRpd41227Email.OLTText.Length < 6 || txtNmRpd41227Email.OLTText.Length > 50 || txtNmRpd41227Email.OLTText.IndexOf("@") < 1
-                    || txtNmRpd41227Email.OLTText.IndexOf(".") < 1 || txtNmRpd41227Email.OLTText.Substring(0, 4).ToUpper() == "WWW." || txtNmRpd41227Email.OLTText.Trim().Contains(","))
+                if (txtNmRpd41227Email.JALVOTIXText.Length < 6 || txtNmRpd41227Email.JALVOTIXText.Length > 50 || txtNmRpd41227Email.JALVOTIXText.IndexOf("@") < 1
+                    || txtNmRpd41227Email.JALVOTIXText.IndexOf(".") < 1 || txtNmRpd41227Email.JALVOTIXText.Substring(0, 4).ToUpper() == "WWW." || txtNmRpd41227Email.JALVOTIXText.Trim().Contains(","))
                 {
                     errproNMRPD41227.SetError(txtNmRpd41227Email, BraneNo.getErrorMessage("EmailErr"));
-                    txtNmRpd41227Email.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNmRpd41227Email.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 } 
             }

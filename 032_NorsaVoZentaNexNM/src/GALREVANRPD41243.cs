@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 
 namespace NorsaVo.ZentaNex.NM
@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.NM
             cmdHelp.TabIndex = 0;
             this.Controls.Add(cmdHelp);
 
-            ContextMenuStrip cnt = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip cnt = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = cnt;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
@@ -97,20 +97,20 @@ namespace NorsaVo.ZentaNex.NM
                     ",nm_rpd41243_phone_number,nm_rpd41243_email_addrs,nm_rpd41243_to_year from nm_rpd41243");
                 if (dtblnm.Rows.Count > 0)
                 {
-                    txtNmRpd41243CrsIdNum.OLTText = dtblnm.Rows[0]["nm_rpd41243_crs_id_num"].ToString();
+                    txtNmRpd41243CrsIdNum.JALVOTIXText = dtblnm.Rows[0]["nm_rpd41243_crs_id_num"].ToString();
                     cboNmRpd41243FromMonth.Value = dtblnm.Rows[0]["nm_rpd41243_from_month"].ToString();
                     cboNmRpd41243FromDate.Value = dtblnm.Rows[0]["nm_rpd41243_from_date"].ToString();
                     cboNmRpd41243FromYear.Value = dtblnm.Rows[0]["nm_rpd41243_from_year"].ToString();
                     cboNmRpd41243ToMonth.Value = dtblnm.Rows[0]["nm_rpd41243_to_month"].ToString();
                     cboNmRpd41243ToDate.Value = dtblnm.Rows[0]["nm_rpd41243_to_date"].ToString();
                     cboNmRpd41243ToYear.Value = dtblnm.Rows[0]["nm_rpd41243_to_year"].ToString();
-                    txtNmRpd41243PhoneNumber.OLTText = dtblnm.Rows[0]["nm_rpd41243_phone_number"].ToString().Trim();
-                    txtNmRpd41243EmailAddrs.OLTText = dtblnm.Rows[0]["nm_rpd41243_email_addrs"].ToString().Trim();
+                    txtNmRpd41243PhoneNumber.JALVOTIXText = dtblnm.Rows[0]["nm_rpd41243_phone_number"].ToString().Trim();
+                    txtNmRpd41243EmailAddrs.JALVOTIXText = dtblnm.Rows[0]["nm_rpd41243_email_addrs"].ToString().Trim();
                 }
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             ReloadScheduleASummary();
         }
@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
         #endregion
@@ -285,21 +285,21 @@ namespace NorsaVo.ZentaNex.NM
                     string strUpdate;
                     strUpdate = "update nm_rpd41243 set ";
 
-                    strUpdate = strUpdate + "nm_rpd41243_crs_id_num='" + txtNmRpd41243CrsIdNum.OLTText + "'";
+                    strUpdate = strUpdate + "nm_rpd41243_crs_id_num='" + txtNmRpd41243CrsIdNum.JALVOTIXText + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_from_month='" + cboNmRpd41243FromMonth.Value + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_from_date='" + cboNmRpd41243FromDate.Value + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_from_year='" + cboNmRpd41243FromYear.Value + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_to_month='" + cboNmRpd41243ToMonth.Value + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_to_date='" + cboNmRpd41243ToDate.Value + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_to_year='" + cboNmRpd41243ToYear.Value + "'";
-                    strUpdate = strUpdate + ",nm_rpd41243_phone_number='" + txtNmRpd41243PhoneNumber.OLTText + "'";
-                    strUpdate = strUpdate + ",nm_rpd41243_email_addrs='" + txtNmRpd41243EmailAddrs.OLTText + "'";
+                    strUpdate = strUpdate + ",nm_rpd41243_phone_number='" + txtNmRpd41243PhoneNumber.JALVOTIXText + "'";
+                    strUpdate = strUpdate + ",nm_rpd41243_email_addrs='" + txtNmRpd41243EmailAddrs.JALVOTIXText + "'";
 
                     XMLConnect.XMLQuery(strUpdate);
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -333,18 +333,18 @@ namespace NorsaVo.ZentaNex.NM
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmRpd41243FromYear.Value.ToString()), monval, datval) == 0)
                 {
                     errproNMRPD41243.SetError(cboNmRpd41243FromYear, "Please select a valid date");
-                    cboNmRpd41243FromDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41243FromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41243FromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmRpd41243FromDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41243FromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41243FromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 errproNMRPD41243.SetError(cboNmRpd41243FromYear, "Please select a valid date");
-                cboNmRpd41243FromDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41243FromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41243FromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNmRpd41243FromDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41243FromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41243FromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -355,18 +355,18 @@ namespace NorsaVo.ZentaNex.NM
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmRpd41243ToYear.Value.ToString()), monval, datval) == 0)
                 {
                     errproNMRPD41243.SetError(cboNmRpd41243ToYear, "Please select a valid date");
-                    cboNmRpd41243ToDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41243ToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41243ToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmRpd41243ToDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41243ToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41243ToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 errproNMRPD41243.SetError(cboNmRpd41243ToYear, "Please select a valid date");
-                cboNmRpd41243ToDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41243ToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41243ToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNmRpd41243ToDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41243ToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41243ToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.NM
                         {
 
                             errproNMRPD41243.SetError(cboNmRpd41243ToDate, "Please select a valid Date");
-                            cboNmRpd41243ToDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNmRpd41243ToDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
 
@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.NM
                         {
 
                             errproNMRPD41243.SetError(cboNmRpd41243ToMonth, "Please select a valid Month");
-                            cboNmRpd41243ToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNmRpd41243ToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -400,34 +400,34 @@ namespace NorsaVo.ZentaNex.NM
                     {
 
                         errproNMRPD41243.SetError(cboNmRpd41243ToYear, "Please select a valid Year");
-                        cboNmRpd41243ToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNmRpd41243ToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
             }
             #region CONTAX TELEPHONE
-            txtNmRpd41243PhoneNumber.OLTBackColor = System.Drawing.Color.White;
+            txtNmRpd41243PhoneNumber.JALVOTIXBackColor = System.Drawing.Color.White;
             errproNMRPD41243.SetError(txtNmRpd41243PhoneNumber, "");
 
-            if (txtNmRpd41243PhoneNumber.OLTText.Trim().Length != 0 && txtNmRpd41243PhoneNumber.OLTText.Trim().Length != 10)
+            if (txtNmRpd41243PhoneNumber.JALVOTIXText.Trim().Length != 0 && txtNmRpd41243PhoneNumber.JALVOTIXText.Trim().Length != 10)
             {
 
-                txtNmRpd41243PhoneNumber.OLTBackColor = BraneNo.OLTErrColor;
+                txtNmRpd41243PhoneNumber.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                 errproNMRPD41243.SetError(txtNmRpd41243PhoneNumber, "Please enter a valid Phone number.It Should be a 10 digit numeric value");
                 blnErrFlag = true;
             }
 
             #endregion
-            txtNmRpd41243EmailAddrs.OLTBackColor = System.Drawing.Color.White;
+            txtNmRpd41243EmailAddrs.JALVOTIXBackColor = System.Drawing.Color.White;
             errproNMRPD41243.SetError(txtNmRpd41243EmailAddrs, "");
-            if (txtNmRpd41243EmailAddrs.OLTText.Trim() != "" && txtNmRpd41243EmailAddrs.OLTText.Length != 0)
+            if (txtNmRpd41243EmailAddrs.JALVOTIXText.Trim() != "" && txtNmRpd41243EmailAddrs.JALVOTIXText.Length != 0)
             {
-                if (txtNmRpd41243EmailAddrs.OLTText.Length < 6 || txtNmRpd41243EmailAddrs.OLTText.Length > 50 || txtNmRpd41243EmailAddrs.OLTText.IndexOf("@") < 1 ||
-                     txtNmRpd41243EmailAddrs.OLTText.IndexOf(".") < 1 || txtNmRpd41243EmailAddrs.OLTText.Substring(0, 4).ToUpper() == "WWW." || txtNmRpd41243EmailAddrs.OLTText.Trim().Contains(","))
+                if (txtNmRpd41243EmailAddrs.JALVOTIXText.Length < 6 || txtNmRpd41243EmailAddrs.JALVOTIXText.Length > 50 || txtNmRpd41243EmailAddrs.JALVOTIXText.IndexOf("@") < 1 ||
+                     txtNmRpd41243EmailAddrs.JALVOTIXText.IndexOf(".") < 1 || txtNmRpd41243EmailAddrs.JALVOTIXText.Substring(0, 4).ToUpper() == "WWW." || txtNmRpd41243EmailAddrs.JALVOTIXText.Trim().Contains(","))
                 {
 
                     errproNMRPD41243.SetError(txtNmRpd41243EmailAddrs, BraneNo.getErrorMessage("EmailErr"));
-                    txtNmRpd41243EmailAddrs.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNmRpd41243EmailAddrs.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.NM
 		{
 			if (BraneNo.gblnIsReturnClosing == false)
 			{
-				NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox textbox = (NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox)sender;
+				JALVOTIXTextControl.JALVOTIXTxtBox textbox = (JALVOTIXTextControl.JALVOTIXTxtBox)sender;
 				ValidateInputs(textbox.Name);
 			}
 		}

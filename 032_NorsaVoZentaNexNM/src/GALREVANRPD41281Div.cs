@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.NM
             this.Controls.Add(this.cmdHelp);
 
             #endregion
-            ContextMenuStrip buildIndivContextMenu = new TalviRel.OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip buildIndivContextMenu = new TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = buildIndivContextMenu;
 
             //disable the delete button on the context menu
@@ -90,20 +90,20 @@ namespace NorsaVo.ZentaNex.NM
                                                 + " from nm_rpd41281_div_cdt where nm_rpd41281_div_cdtID='" + RecordID + "'");
                     if (dt.Rows.Count > 0)
                     {
-                        txtNmDiv41281OwnerName.OLTText = dt.Rows[0]["nm_div41281_owner_name"].ToString();
-                        txtNmDiv41281AdrsLin1.OLTText = dt.Rows[0]["nm_div41281_adrs_lin1"].ToString();
-                        txtNmDiv41281AdrsLin2.OLTText = dt.Rows[0]["nm_div41281_adrs_lin2"].ToString();
-                        txtNmDiv41281CityName.OLTText = dt.Rows[0]["nm_div41281_city_name"].ToString();
+                        txtNmDiv41281OwnerName.JALVOTIXText = dt.Rows[0]["nm_div41281_owner_name"].ToString();
+                        txtNmDiv41281AdrsLin1.JALVOTIXText = dt.Rows[0]["nm_div41281_adrs_lin1"].ToString();
+                        txtNmDiv41281AdrsLin2.JALVOTIXText = dt.Rows[0]["nm_div41281_adrs_lin2"].ToString();
+                        txtNmDiv41281CityName.JALVOTIXText = dt.Rows[0]["nm_div41281_city_name"].ToString();
                         cboNmDiv41281StatNam.Value = dt.Rows[0]["nm_div41281_stat_nam"].ToString();
-                        txtNmDiv41281ZipCode.OLTText = dt.Rows[0]["nm_div41281_zip_code"].ToString();
-                        txtNmDiv41281ZpCodext.OLTText = dt.Rows[0]["nm_div41281_zp_codext"].ToString();
-                        txtNmDiv41281SsnFein.OLTText = dt.Rows[0]["nm_div41281_ssn_fein"].ToString();
-                        txtNmDiv41281OwnPercInt.OLTText = dt.Rows[0]["nm_div41281_own_perc_int"].ToString();
+                        txtNmDiv41281ZipCode.JALVOTIXText = dt.Rows[0]["nm_div41281_zip_code"].ToString();
+                        txtNmDiv41281ZpCodext.JALVOTIXText = dt.Rows[0]["nm_div41281_zp_codext"].ToString();
+                        txtNmDiv41281SsnFein.JALVOTIXText = dt.Rows[0]["nm_div41281_ssn_fein"].ToString();
+                        txtNmDiv41281OwnPercInt.JALVOTIXText = dt.Rows[0]["nm_div41281_own_perc_int"].ToString();
                     }
                 }
                 catch (Exception exec)
                 {
-                    TalviRel.BraneNo.OLTStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, exec.Message.ToString());
+                    TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, exec.Message.ToString());
                 }
             }
             #endregion
@@ -154,15 +154,15 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     #endregion
                     strSQl = "Update nm_rpd41281_div_cdt set ";
-                    strSQl += "nm_div41281_owner_name = '" + BraneNo.FixText(txtNmDiv41281OwnerName.OLTText.ToString()) + "'";
-                    strSQl += ",nm_div41281_adrs_lin1 = '" + BraneNo.FormatAddress(txtNmDiv41281AdrsLin1.OLTText.ToString()) + "'";
-                    strSQl += ",nm_div41281_adrs_lin2 = '" + BraneNo.FormatAddress(txtNmDiv41281AdrsLin2.OLTText.ToString()) + "'";
-                    strSQl += ",nm_div41281_city_name = '" + BraneNo.FormatCity(txtNmDiv41281CityName.OLTText.ToString()) + "'";
+                    strSQl += "nm_div41281_owner_name = '" + BraneNo.FixText(txtNmDiv41281OwnerName.JALVOTIXText.ToString()) + "'";
+                    strSQl += ",nm_div41281_adrs_lin1 = '" + BraneNo.FormatAddress(txtNmDiv41281AdrsLin1.JALVOTIXText.ToString()) + "'";
+                    strSQl += ",nm_div41281_adrs_lin2 = '" + BraneNo.FormatAddress(txtNmDiv41281AdrsLin2.JALVOTIXText.ToString()) + "'";
+                    strSQl += ",nm_div41281_city_name = '" + BraneNo.FormatCity(txtNmDiv41281CityName.JALVOTIXText.ToString()) + "'";
                     strSQl += ",nm_div41281_stat_nam = '" + BraneNo.FixText(Convert.ToString(cboNmDiv41281StatNam.Value)) + "'";
-                    strSQl += ",nm_div41281_zip_code = '" + BraneNo.FixText(txtNmDiv41281ZipCode.OLTText.ToString()) + "'";
-                    strSQl += ",nm_div41281_zp_codext = '" + BraneNo.FixText(txtNmDiv41281ZpCodext.OLTText.ToString()) + "'";
-                    strSQl += ",nm_div41281_ssn_fein = '" + BraneNo.FixText(txtNmDiv41281SsnFein.OLTText.ToString()) + "'";
-                    strSQl += ",nm_div41281_own_perc_int = '" + BraneNo.FixText(txtNmDiv41281OwnPercInt.OLTText.ToString()) + "'";
+                    strSQl += ",nm_div41281_zip_code = '" + BraneNo.FixText(txtNmDiv41281ZipCode.JALVOTIXText.ToString()) + "'";
+                    strSQl += ",nm_div41281_zp_codext = '" + BraneNo.FixText(txtNmDiv41281ZpCodext.JALVOTIXText.ToString()) + "'";
+                    strSQl += ",nm_div41281_ssn_fein = '" + BraneNo.FixText(txtNmDiv41281SsnFein.JALVOTIXText.ToString()) + "'";
+                    strSQl += ",nm_div41281_own_perc_int = '" + BraneNo.FixText(txtNmDiv41281OwnPercInt.JALVOTIXText.ToString()) + "'";
                     strSQl += " where nm_rpd41281_div_cdtID='" + RecordID + "'";
                     DataTable dt2 = XMLConnect.XMLQuery(strSQl);
                 }
@@ -185,58 +185,58 @@ namespace NorsaVo.ZentaNex.NM
             if (strCheckName == "ALL")
             {
                 #region Owner Name
-                txtNmDiv41281OwnerName.OLTBackColor = Color.White;
+                txtNmDiv41281OwnerName.JALVOTIXBackColor = Color.White;
                 errproNMScheduleA.SetError(this.txtNmDiv41281OwnerName, "");
-                if (txtNmDiv41281OwnerName.OLTText.Trim().Length < 1)
+                if (txtNmDiv41281OwnerName.JALVOTIXText.Trim().Length < 1)
                 {
                     errproNMScheduleA.SetError(this.txtNmDiv41281OwnerName, BraneNo.getErrorMessage("NameErr"));
-                    txtNmDiv41281OwnerName.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNmDiv41281OwnerName.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 #endregion
 
                 #region Address Line 1
-                txtNmDiv41281AdrsLin1.OLTBackColor = Color.White;
+                txtNmDiv41281AdrsLin1.JALVOTIXBackColor = Color.White;
                 errproNMScheduleA.SetError(this.txtNmDiv41281AdrsLin1, "");
-                if (txtNmDiv41281AdrsLin1.OLTText == "" || txtNmDiv41281AdrsLin1.OLTText.Length == 0 || txtNmDiv41281AdrsLin1.OLTText.Length < 1)
+                if (txtNmDiv41281AdrsLin1.JALVOTIXText == "" || txtNmDiv41281AdrsLin1.JALVOTIXText.Length == 0 || txtNmDiv41281AdrsLin1.JALVOTIXText.Length < 1)
                 {
                     errproNMScheduleA.SetError(this.txtNmDiv41281AdrsLin1, BraneNo.getErrorMessage("AddrErr"));
-                    txtNmDiv41281AdrsLin1.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNmDiv41281AdrsLin1.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 #endregion
 
                 #region City
-                txtNmDiv41281CityName.OLTBackColor = Color.White;
+                txtNmDiv41281CityName.JALVOTIXBackColor = Color.White;
                 errproNMScheduleA.SetError(this.txtNmDiv41281CityName, "");
-                if (txtNmDiv41281CityName.OLTText.Trim().Length == 0 || txtNmDiv41281CityName.OLTText.Trim() == "")
+                if (txtNmDiv41281CityName.JALVOTIXText.Trim().Length == 0 || txtNmDiv41281CityName.JALVOTIXText.Trim() == "")
                 {
-                    txtNmDiv41281CityName.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNmDiv41281CityName.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     errproNMScheduleA.SetError(this.txtNmDiv41281CityName, BraneNo.getErrorMessage("CityErr"));
                     blnErrFlag = true;
                 }
                 #endregion
 
                 #region Zip Code
-                txtNmDiv41281ZipCode.OLTBackColor = Color.White;
+                txtNmDiv41281ZipCode.JALVOTIXBackColor = Color.White;
                 errproNMScheduleA.SetError(this.txtNmDiv41281ZipCode, "");
-                if (txtNmDiv41281ZipCode.OLTText.Trim().Length != 5 || txtNmDiv41281ZipCode.OLTText.Trim() == "")
+                if (txtNmDiv41281ZipCode.JALVOTIXText.Trim().Length != 5 || txtNmDiv41281ZipCode.JALVOTIXText.Trim() == "")
                 {
-                    txtNmDiv41281ZipCode.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNmDiv41281ZipCode.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     errproNMScheduleA.SetError(this.txtNmDiv41281ZipCode, BraneNo.getErrorMessage("ZipErr"));
                     blnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "txtNmDiv41281ZipCode")
             {
-                txtNmDiv41281ZipCode.OLTBackColor = Color.White;
+                txtNmDiv41281ZipCode.JALVOTIXBackColor = Color.White;
                 errproNMScheduleA.SetError(this.txtNmDiv41281ZipCode, "");
-                txtNmDiv41281ZipCode.OLTErrorFlag = 0;
-                if (BraneNo.IsValidZip(Convert.ToString(cboNmDiv41281StatNam.Value), txtNmDiv41281ZipCode.OLTText) != 1)
+                txtNmDiv41281ZipCode.JALVOTIXErrorFlag = 0;
+                if (BraneNo.IsValidZip(Convert.ToString(cboNmDiv41281StatNam.Value), txtNmDiv41281ZipCode.JALVOTIXText) != 1)
                 {
                     errproNMScheduleA.SetError(this.txtNmDiv41281ZipCode, BraneNo.getErrorMessage("ZipErr"));
-                    txtNmDiv41281ZipCode.OLTBackColor = BraneNo.OLTErrColor;
-                    txtNmDiv41281ZipCode.OLTErrorFlag = 1;
+                    txtNmDiv41281ZipCode.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtNmDiv41281ZipCode.JALVOTIXErrorFlag = 1;
                     txtNmDiv41281ZipCode.Focus();
                     blnErrFlag = true;
                 }
@@ -246,25 +246,25 @@ namespace NorsaVo.ZentaNex.NM
             if (strCheckName == "ALL")
             {
                 #region Ssn Fein
-                txtNmDiv41281SsnFein.OLTBackColor = Color.White;
+                txtNmDiv41281SsnFein.JALVOTIXBackColor = Color.White;
                 errproNMScheduleA.SetError(this.txtNmDiv41281SsnFein, "");
-                txtNmDiv41281SsnFein.OLTErrorFlag = 0;
-                if (txtNmDiv41281SsnFein.OLTText.Trim().Length != 11)
+                txtNmDiv41281SsnFein.JALVOTIXErrorFlag = 0;
+                if (txtNmDiv41281SsnFein.JALVOTIXText.Trim().Length != 11)
                 {
                     errproNMScheduleA.SetError(this.txtNmDiv41281SsnFein, BraneNo.getErrorMessage("SsnErr"));
-                    txtNmDiv41281SsnFein.OLTBackColor = BraneNo.OLTErrColor;
-                    txtNmDiv41281SsnFein.OLTErrorFlag = 1;
+                    txtNmDiv41281SsnFein.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtNmDiv41281SsnFein.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 #endregion
 
                 #region OWN Perc Interest
-                txtNmDiv41281OwnPercInt.OLTBackColor = Color.White;
+                txtNmDiv41281OwnPercInt.JALVOTIXBackColor = Color.White;
                 errproNMScheduleA.SetError(this.txtNmDiv41281OwnPercInt, "");
-                if (BraneNo.FormatDouble(txtNmDiv41281OwnPercInt.OLTText.ToString()) > 100 || BraneNo.FormatDouble(txtNmDiv41281OwnPercInt.OLTText.ToString()) == 0 || txtNmDiv41281OwnPercInt.OLTText.ToString() == "")
+                if (BraneNo.FormatDouble(txtNmDiv41281OwnPercInt.JALVOTIXText.ToString()) > 100 || BraneNo.FormatDouble(txtNmDiv41281OwnPercInt.JALVOTIXText.ToString()) == 0 || txtNmDiv41281OwnPercInt.JALVOTIXText.ToString() == "")
                 {
                     errproNMScheduleA.SetError(this.txtNmDiv41281OwnPercInt, "Percentage you have entered should be less than or equal to 100%");
-                    txtNmDiv41281OwnPercInt.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNmDiv41281OwnPercInt.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 #endregion
@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.NM
         private void txtData_KeyUp(object sender, KeyEventArgs e)
         {
 
-            if (txtNmDiv41281ZipCode.OLTText.Trim().Length == 5)
+            if (txtNmDiv41281ZipCode.JALVOTIXText.Trim().Length == 5)
             {
                 AutoPullStateAndCity("txtNmDiv41281ZipCode");
 
@@ -299,27 +299,27 @@ namespace NorsaVo.ZentaNex.NM
             #region ZipCodeAutoPop
             if (strControlName == "txtNmDiv41281ZipCode")
             {
-                DataTable dt = BraneNo.AutoPopulateByZipCode(txtNmDiv41281ZipCode.OLTText.Trim());
+                DataTable dt = BraneNo.AutoPopulateByZipCode(txtNmDiv41281ZipCode.JALVOTIXText.Trim());
                 if (dt.Rows.Count > 0)
                 {
-                    txtNmDiv41281CityName.OLTText = dt.Rows[0]["city"].ToString();
-                    txtNmDiv41281CityName.OLTBackColor = System.Drawing.Color.White;
+                    txtNmDiv41281CityName.JALVOTIXText = dt.Rows[0]["city"].ToString();
+                    txtNmDiv41281CityName.JALVOTIXBackColor = System.Drawing.Color.White;
                     errproNMScheduleA.SetError(this.txtNmDiv41281CityName, "");
-                    txtNmDiv41281CityName.OLTErrorFlag = 0;
+                    txtNmDiv41281CityName.JALVOTIXErrorFlag = 0;
 
                     cboNmDiv41281StatNam.Value = dt.Rows[0]["state"].ToString();
                     cboNmDiv41281StatNam.Appearance.BackColor = Color.White;
                     errproNMScheduleA.SetError(this.cboNmDiv41281StatNam, "");
 
-                    txtNmDiv41281ZipCode.OLTBackColor = System.Drawing.Color.White;
+                    txtNmDiv41281ZipCode.JALVOTIXBackColor = System.Drawing.Color.White;
                     errproNMScheduleA.SetError(this.txtNmDiv41281ZipCode, "");
-                    txtNmDiv41281ZipCode.OLTErrorFlag = 0;
+                    txtNmDiv41281ZipCode.JALVOTIXErrorFlag = 0;
                 }
                 else
                 {
-                    txtNmDiv41281CityName.OLTText = "";
+                    txtNmDiv41281CityName.JALVOTIXText = "";
                     cboNmDiv41281StatNam.SelectedIndex = -1;
-                    txtNmDiv41281ZipCode.OLTText = "";
+                    txtNmDiv41281ZipCode.JALVOTIXText = "";
                 }
             }
             #endregion

@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.NM
             this.Controls.Add(this.cmdHelp);
             #endregion 
 
-            ContextMenuStrip strip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip strip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = strip;
 
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(OLTAddButton_ContextMenu);
@@ -114,10 +114,10 @@ namespace NorsaVo.ZentaNex.NM
                                                             ",nm_41282_elrevan_fed_cdt_clm from nm_rpd41282");
                     if (dtbl.Rows.Count > 0)
                     {                        
-                        txtNMContctName.OLTText = dtbl.Rows[0]["nm_lan41282_contct_name"].ToString();
-                        txtNMContctPhone.OLTText = dtbl.Rows[0]["nm_lan41282_contct_phone"].ToString();
-                        txtNMContctEmail.OLTText = dtbl.Rows[0]["nm_lan41282_contct_email"].ToString();
-                        txtNMElrevanFedCdtClm.OLTText = dtbl.Rows[0]["nm_41282_elrevan_fed_cdt_clm"].ToString();
+                        txtNMContctName.JALVOTIXText = dtbl.Rows[0]["nm_lan41282_contct_name"].ToString();
+                        txtNMContctPhone.JALVOTIXText = dtbl.Rows[0]["nm_lan41282_contct_phone"].ToString();
+                        txtNMContctEmail.JALVOTIXText = dtbl.Rows[0]["nm_lan41282_contct_email"].ToString();
+                        txtNMElrevanFedCdtClm.JALVOTIXText = dtbl.Rows[0]["nm_41282_elrevan_fed_cdt_clm"].ToString();
                         cboNmLan41282FromMonth.Value = dtbl.Rows[0]["nm_lan41282_from_month"].ToString();
                         cboNmLan41282FromDate.Value = dtbl.Rows[0]["nm_lan41282_from_date"].ToString();
                         cboNmLan41282FromYear.Value = dtbl.Rows[0]["nm_lan41282_from_year"].ToString();
@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
           
 
@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             catch (Exception ex)
             {
-                NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
 
@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             if (!BraneNo.gblnIsReturnClosing)
             {
-                OLTTextControl.OLTTxtBox TextBox = (OLTTextControl.OLTTxtBox)sender;
+                JALVOTIXTextControl.JALVOTIXTxtBox TextBox = (JALVOTIXTextControl.JALVOTIXTxtBox)sender;
                 ValidateInputs(TextBox.Name);
             }
         }
@@ -342,12 +342,12 @@ namespace NorsaVo.ZentaNex.NM
                         nm_rpd41282ID = dtbl.Rows[0]["nm_rpd41282ID"].ToString();
                     }
                     strInsert = "update nm_rpd41282 set ";
-                    strInsert += "nm_lan41282_contct_name='" + BraneNo.FixText(txtNMContctName.OLTText) + "'";
-                    strInsert += ",nm_lan41282_contct_phone='" + BraneNo.FixText(txtNMContctPhone.OLTText) + "'";
-                    strInsert += ",nm_lan41282_contct_email='" + BraneNo.FixText(txtNMContctEmail.OLTText) + "'";
+                    strInsert += "nm_lan41282_contct_name='" + BraneNo.FixText(txtNMContctName.JALVOTIXText) + "'";
+                    strInsert += ",nm_lan41282_contct_phone='" + BraneNo.FixText(txtNMContctPhone.JALVOTIXText) + "'";
+                    strInsert += ",nm_lan41282_contct_email='" + BraneNo.FixText(txtNMContctEmail.JALVOTIXText) + "'";
                     // The amount goes through FormatAmount, and text fields through FixText,
                     // before being put into the statement.
-                    strInsert += ",nm_41282_elrevan_fed_cdt_clm='" + BraneNo.FormatAmount(txtNMElrevanFedCdtClm.OLTText) + "'";
+                    strInsert += ",nm_41282_elrevan_fed_cdt_clm='" + BraneNo.FormatAmount(txtNMElrevanFedCdtClm.JALVOTIXText) + "'";
                     strInsert += ",nm_lan41282_from_month='" + cboNmLan41282FromMonth.Value + "'";
                     strInsert += ",nm_lan41282_from_date='" + cboNmLan41282FromDate.Value + "'";
                     strInsert += ",nm_lan41282_from_year='" + cboNmLan41282FromYear.Value + "'";
@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -403,18 +403,18 @@ namespace NorsaVo.ZentaNex.NM
                     if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmLan41282FromYear.Value.ToString()), intMonth, intDay) == 0)
                     {
                         errproSTNM.SetError(cboNmLan41282FromYear, "Please select a valid date");
-                        cboNmLan41282FromDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNmLan41282FromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNmLan41282FromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNmLan41282FromDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNmLan41282FromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNmLan41282FromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
                 else
                 {
                     errproSTNM.SetError(cboNmLan41282FromYear, "Please select a valid date");
-                    cboNmLan41282FromDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmLan41282FromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmLan41282FromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmLan41282FromDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmLan41282FromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmLan41282FromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 if (cboNmLan41282EndDate.SelectedIndex > 0 && cboNmLan41282EndMonth.SelectedIndex > 0 && cboNmLan41282EndYear.SelectedIndex > 0)
@@ -424,18 +424,18 @@ namespace NorsaVo.ZentaNex.NM
                     if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmLan41282EndYear.Value.ToString()), intMonth, intDay) == 0)
                     {
                         errproSTNM.SetError(cboNmLan41282EndYear, "Please select a valid date");
-                        cboNmLan41282EndDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNmLan41282EndMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNmLan41282EndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNmLan41282EndDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNmLan41282EndMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNmLan41282EndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
                 else
                 {
                     errproSTNM.SetError(cboNmLan41282EndYear, "Please select a valid date");
-                    cboNmLan41282EndDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmLan41282EndMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmLan41282EndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmLan41282EndDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmLan41282EndMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmLan41282EndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -457,13 +457,13 @@ namespace NorsaVo.ZentaNex.NM
                         && BraneNo.FormatInt(cboNmLan41282FromDate.Value.ToString()) > BraneNo.FormatInt(cboNmLan41282EndDate.Value.ToString()))
                         {
                             errproSTNM.SetError(cboNmLan41282EndDate, "Please select a valid Date");
-                            cboNmLan41282EndDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNmLan41282EndDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         if (BraneNo.FormatInt(cboNmLan41282FromMonth.Value.ToString()) > BraneNo.FormatInt(cboNmLan41282EndMonth.Value.ToString()))
                         {
                             errproSTNM.SetError(cboNmLan41282EndMonth, "Please select a valid Month");
-                            cboNmLan41282EndMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNmLan41282EndMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -472,35 +472,35 @@ namespace NorsaVo.ZentaNex.NM
                     if (BraneNo.FormatInt(cboNmLan41282FromYear.Value.ToString()) > BraneNo.FormatInt(cboNmLan41282EndYear.Value.ToString()))
                     {
                         errproSTNM.SetError(cboNmLan41282EndYear, "Please select a valid Year");
-                        cboNmLan41282EndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNmLan41282EndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
 
-                txtNMContctPhone.OLTBackColor = System.Drawing.Color.White;
+                txtNMContctPhone.JALVOTIXBackColor = System.Drawing.Color.White;
                 errproSTNM.SetError(txtNMContctPhone, "");
-                txtNMContctPhone.OLTErrorFlag = 0;
+                txtNMContctPhone.JALVOTIXErrorFlag = 0;
                 // Phone is optional. When given, it must be exactly 10 characters after trimming.
-                if (txtNMContctPhone.OLTText.Trim().Length != 0 && txtNMContctPhone.OLTText.Trim().Length != 10)
+                if (txtNMContctPhone.JALVOTIXText.Trim().Length != 0 && txtNMContctPhone.JALVOTIXText.Trim().Length != 10)
                 {
-                    txtNMContctPhone.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNMContctPhone.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     errproSTNM.SetError(txtNMContctPhone, BraneNo.getErrorMessage("PhoneErr"));
-                    txtNMContctPhone.OLTErrorFlag = 1;
+                    txtNMContctPhone.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
 
                 //Function for email address validation
-                txtNMContctEmail.OLTBackColor = System.Drawing.Color.White;
+                txtNMContctEmail.JALVOTIXBackColor = System.Drawing.Color.White;
                 errproSTNM.SetError(txtNMContctEmail, "");
-                txtNMContctEmail.OLTErrorFlag = 0;
-                if (txtNMContctEmail.OLTText.Trim() != "" && txtNMContctEmail.OLTText.Length != 0)
+                txtNMContctEmail.JALVOTIXErrorFlag = 0;
+                if (txtNMContctEmail.JALVOTIXText.Trim() != "" && txtNMContctEmail.JALVOTIXText.Length != 0)
                 {
-                    if (txtNMContctEmail.OLTText.Length < 6 || txtNMContctEmail.OLTText.Length > 50 || txtNMContctEmail.OLTText.IndexOf("@") < 1 || txtNMContctEmail.OLTText.IndexOf(".") < 1
-                            || txtNMContctEmail.OLTText.Substring(0, 4).ToUpper() == "WWW." || txtNMContctEmail.OLTText.Trim().Contains(","))
+                    if (txtNMContctEmail.JALVOTIXText.Length < 6 || txtNMContctEmail.JALVOTIXText.Length > 50 || txtNMContctEmail.JALVOTIXText.IndexOf("@") < 1 || txtNMContctEmail.JALVOTIXText.IndexOf(".") < 1
+                            || txtNMContctEmail.JALVOTIXText.Substring(0, 4).ToUpper() == "WWW." || txtNMContctEmail.JALVOTIXText.Trim().Contains(","))
                     {
                         errproSTNM.SetError(txtNMContctEmail, BraneNo.getErrorMessage("EmailErr"));
-                        txtNMContctEmail.OLTBackColor = BraneNo.OLTErrColor;
-                        txtNMContctEmail.OLTErrorFlag = 1;
+                        txtNMContctEmail.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                        txtNMContctEmail.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }

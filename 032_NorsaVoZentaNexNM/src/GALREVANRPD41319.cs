@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             if (this.lvw41319SchA.SelectedItems.Count == 1)
             {
-                var tInfo = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",talsaNorNew.WARNING_BUTTON_TYPE.YESNO);
+                var tInfo = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 tInfo.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd )
@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.NM
         }
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            var tInfo = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete 41319 and 41319 Schedule A Informations?", talsaNorNew.WARNING_BUTTON_TYPE.YESNO);
+            var tInfo = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete 41319 and 41319 Schedule A Informations?", 2);
             tInfo.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd )
             {

@@ -14,9 +14,9 @@ namespace NorsaVo.ZentaNex.NM
 	public class GALREVANRPD41334SchA : System.Windows.Forms.UserControl
 	{
 		private Infragistics.Win.Misc.UltraButton cmdHelp = new Infragistics.Win.Misc.UltraButton();
-        private OLTTextControl.OLTTxtBox txtNMElrevanCrdtAprvd;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNMElrevanCrdtAprvd;
         private System.Windows.Forms.Label label7;
-        private OLTTextControl.OLTTxtBox txtNMCrtClmPreYr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNMCrtClmPreYr;
         private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label lblAdditions;
@@ -25,9 +25,9 @@ namespace NorsaVo.ZentaNex.NM
 		private System.Windows.Forms.Label label2;
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.ErrorProvider errproNMScheduleA;
-		private OLTTextControl.OLTTxtBox txtNMSchaAppvlNum;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtNMSchaAppvlNum;
 		private System.Windows.Forms.Label lblNMSchaAppvlNum;
-		private OLTTextControl.OLTTxtBox txtNm41334AppliedAttach;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtNm41334AppliedAttach;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label4;
 		private System.Windows.Forms.Label label5;
@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.NM
             this.Controls.Add(cmdHelp);
 
 			//Create the ContextMenuStrip object
-			TalviRel.OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+			TalviRel.JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip objCntxtMenu = oltFedContextMenu.GenerateIndivContextMenu();
 			this.ContextMenuStrip = objCntxtMenu;
 			// This screen has no delete action, so the shared menu's delete item is disabled.
@@ -138,16 +138,16 @@ namespace NorsaVo.ZentaNex.NM
 				   " from nm_rpd41334_scha where nm_rpd41334_schaID='" + EscapeSqlValue(RecordID) + "'");
 				    if (objDataTable.Rows.Count > 0)
 					{
-                        txtNMSchaAppvlNum.OLTText = objDataTable.Rows[0]["nm_41334_scha_appvl_num"].ToString();
+                        txtNMSchaAppvlNum.JALVOTIXText = objDataTable.Rows[0]["nm_41334_scha_appvl_num"].ToString();
                         // Stored date parts are assigned as text. They only select an entry when
                         // they match one of the zero-padded list items.
                         cboNm41334ApprovalMm.Value = objDataTable.Rows[0]["nm_41334_approval_mm"].ToString();
                         cboNm41334ApprovalDd.Value = objDataTable.Rows[0]["nm_41334_approval_dd"].ToString();
                         cboNm41334ApprovalYy.Value = objDataTable.Rows[0]["nm_41334_approval_yy"].ToString(); 
 
-                        txtNMElrevanCrdtAprvd.OLTText = objDataTable.Rows[0]["nm_41334_elrevan_crdt_aprvd"].ToString();
-                        txtNMCrtClmPreYr.OLTText = objDataTable.Rows[0]["nm_41334_crt_clm_pre_yr"].ToString();
-                        txtNm41334AppliedAttach.OLTText = objDataTable.Rows[0]["nm_41334_applied_attach"].ToString();
+                        txtNMElrevanCrdtAprvd.JALVOTIXText = objDataTable.Rows[0]["nm_41334_elrevan_crdt_aprvd"].ToString();
+                        txtNMCrtClmPreYr.JALVOTIXText = objDataTable.Rows[0]["nm_41334_crt_clm_pre_yr"].ToString();
+                        txtNm41334AppliedAttach.JALVOTIXText = objDataTable.Rows[0]["nm_41334_applied_attach"].ToString();
                         nm_rpd41334_schaID = objDataTable.Rows[0]["nm_rpd41334_schaID"].ToString();
 
 					}
@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.NM
 					// A failed load is recorded through OLTStoreException and not shown to the
 					// user. The screen stays open with its designer defaults, which are 0 for each
 					// amount and blank for the rest.
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,objOltGenExp.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,objOltGenExp.Message.ToString());
 				}
 			}
 		
@@ -246,17 +246,17 @@ namespace NorsaVo.ZentaNex.NM
 					}
 
                     //special formula for nm_41334_unusd_cry_frwd
-                    nm_41334_unusd_cry_frwd = BraneNo.FormatAmount(txtNMElrevanCrdtAprvd.OLTText.ToString()) - BraneNo.FormatAmount(txtNMCrtClmPreYr.OLTText.ToString());
+                    nm_41334_unusd_cry_frwd = BraneNo.FormatAmount(txtNMElrevanCrdtAprvd.JALVOTIXText.ToString()) - BraneNo.FormatAmount(txtNMCrtClmPreYr.JALVOTIXText.ToString());
 
                     strQuery = "Update nm_rpd41334_scha set ";
-                    strQuery = strQuery + "nm_41334_scha_appvl_num = '" + EscapeSqlValue(txtNMSchaAppvlNum.OLTText.ToString()) + "'";
+                    strQuery = strQuery + "nm_41334_scha_appvl_num = '" + EscapeSqlValue(txtNMSchaAppvlNum.JALVOTIXText.ToString()) + "'";
                     strQuery = strQuery + ",nm_41334_approval_mm = '" + EscapeSqlValue(cboNm41334ApprovalMm.Value.ToString()) + "'";
                     strQuery = strQuery + ",nm_41334_approval_dd = '" + EscapeSqlValue(cboNm41334ApprovalDd.Value.ToString()) + "'";
                     strQuery = strQuery + ",nm_41334_approval_yy = '" + EscapeSqlValue(cboNm41334ApprovalYy.Value.ToString()) + "'";
-                    strQuery = strQuery + ",nm_41334_elrevan_crdt_aprvd = '" + BraneNo.FormatAmount(txtNMElrevanCrdtAprvd.OLTText.ToString()) + "'";
-                    strQuery = strQuery + ",nm_41334_crt_clm_pre_yr = '" + BraneNo.FormatAmount(txtNMCrtClmPreYr.OLTText.ToString()) + "'";
+                    strQuery = strQuery + ",nm_41334_elrevan_crdt_aprvd = '" + BraneNo.FormatAmount(txtNMElrevanCrdtAprvd.JALVOTIXText.ToString()) + "'";
+                    strQuery = strQuery + ",nm_41334_crt_clm_pre_yr = '" + BraneNo.FormatAmount(txtNMCrtClmPreYr.JALVOTIXText.ToString()) + "'";
                     strQuery = strQuery + ",nm_41334_unusd_cry_frwd = '" + BraneNo.FormatAmount(nm_41334_unusd_cry_frwd.ToString()) + "'";
-                    strQuery = strQuery + ",nm_41334_applied_attach = '" + BraneNo.FormatAmount(txtNm41334AppliedAttach.OLTText.ToString())+ "'";
+                    strQuery = strQuery + ",nm_41334_applied_attach = '" + BraneNo.FormatAmount(txtNm41334AppliedAttach.JALVOTIXText.ToString())+ "'";
                     // The update is keyed on RecordID. If the insert returned no rows, RecordID
                     // keeps the value passed to the constructor, and the update targets that ID.
                     strQuery = strQuery + " where nm_rpd41334_schaID ='" + EscapeSqlValue(RecordID) + "'";
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.NM
 				}
 				catch(Exception objOltGenExp)
 				{
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,objOltGenExp.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,objOltGenExp.Message.ToString());
 				}	
 			}
 		}
@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.NM
             errproNMScheduleA.SetError(cboNm41334ApprovalYy, "");
  
 	
-            txtNMCrtClmPreYr.OLTBackColor = Color.White;
+            txtNMCrtClmPreYr.JALVOTIXBackColor = Color.White;
             errproNMScheduleA.SetError(txtNMCrtClmPreYr, "");
 	
 		}
@@ -316,42 +316,42 @@ namespace NorsaVo.ZentaNex.NM
                 if (BraneNo.IsValidDate(TalviRel.BraneNo.FormatInt(cboNm41334ApprovalYy.Value.ToString()), mm, dd) == 0)
                 {
                     errproNMScheduleA.SetError(cboNm41334ApprovalYy, "Please select a valid date");
-                    cboNm41334ApprovalDd.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNm41334ApprovalMm.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNm41334ApprovalYy.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNm41334ApprovalDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNm41334ApprovalMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNm41334ApprovalYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 errproNMScheduleA.SetError(cboNm41334ApprovalYy, "Please select a valid date");
-                cboNm41334ApprovalDd.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNm41334ApprovalMm.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNm41334ApprovalYy.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNm41334ApprovalDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNm41334ApprovalMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNm41334ApprovalYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
 
-            txtNMSchaAppvlNum.OLTBackColor = Color.White;
+            txtNMSchaAppvlNum.JALVOTIXBackColor = Color.White;
             errproNMScheduleA.SetError(txtNMSchaAppvlNum, "");
             // The approval number must be non-blank and pass IsAlphaNumeric. Both checks use the
             // trimmed text.
-            if (BraneNo.IsAlphaNumeric(txtNMSchaAppvlNum.OLTText.Trim()) == 0 || txtNMSchaAppvlNum.OLTText.ToString().Trim() == "")
+            if (BraneNo.IsAlphaNumeric(txtNMSchaAppvlNum.JALVOTIXText.Trim()) == 0 || txtNMSchaAppvlNum.JALVOTIXText.ToString().Trim() == "")
             {
                 errproNMScheduleA.SetError(txtNMSchaAppvlNum, "Please enter a vaild credit Number.");
-                txtNMSchaAppvlNum.OLTBackColor = BraneNo.OLTErrColor;
+                txtNMSchaAppvlNum.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
 
-            txtNMCrtClmPreYr.OLTBackColor = Color.White;
+            txtNMCrtClmPreYr.JALVOTIXBackColor = Color.White;
             errproNMScheduleA.SetError(txtNMCrtClmPreYr, "");
             // The prior-year claim may equal the approved amount, giving a carry-forward of 0, but
             // may not exceed it.
-            if (BraneNo.FormatAmount(txtNMCrtClmPreYr.OLTText) > BraneNo.FormatAmount(txtNMElrevanCrdtAprvd.OLTText))
+            if (BraneNo.FormatAmount(txtNMCrtClmPreYr.JALVOTIXText) > BraneNo.FormatAmount(txtNMElrevanCrdtAprvd.JALVOTIXText))
             {
                 errproNMScheduleA.SetError(txtNMCrtClmPreYr, "Please enter the Amount less than the amount of credit approved ");
-                txtNMCrtClmPreYr.OLTBackColor = BraneNo.OLTErrColor;
+                txtNMCrtClmPreYr.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -473,14 +473,14 @@ namespace NorsaVo.ZentaNex.NM
             this.lblNMElrevanCrdtAprvd = new System.Windows.Forms.Label();
             this.lblNMCrtClmPreY = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtNMElrevanCrdtAprvd = new OLTTextControl.OLTTxtBox();
+            this.txtNMElrevanCrdtAprvd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label7 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtNMCrtClmPreYr = new OLTTextControl.OLTTxtBox();
+            this.txtNMCrtClmPreYr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.errproNMScheduleA = new System.Windows.Forms.ErrorProvider(this.components);
-            this.txtNMSchaAppvlNum = new OLTTextControl.OLTTxtBox();
+            this.txtNMSchaAppvlNum = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNMSchaAppvlNum = new System.Windows.Forms.Label();
-            this.txtNm41334AppliedAttach = new OLTTextControl.OLTTxtBox();
+            this.txtNm41334AppliedAttach = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
@@ -588,16 +588,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNMElrevanCrdtAprvd.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNMElrevanCrdtAprvd.Location = new System.Drawing.Point(374, 78);
             this.txtNMElrevanCrdtAprvd.Name = "txtNMElrevanCrdtAprvd";
-            this.txtNMElrevanCrdtAprvd.OLTBackColor = System.Drawing.Color.White;
-            this.txtNMElrevanCrdtAprvd.OLTErrorFlag = 0;
-            this.txtNMElrevanCrdtAprvd.OLTInitialValue = OLTTextControl.InitialValueType.Number;
-            this.txtNMElrevanCrdtAprvd.OLTMaxlength = 11;
-            this.txtNMElrevanCrdtAprvd.OLTReadOnly = false;
-            this.txtNMElrevanCrdtAprvd.OLTShowAsLabel = false;
-            this.txtNMElrevanCrdtAprvd.OLTText = "0";
-            this.txtNMElrevanCrdtAprvd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNMElrevanCrdtAprvd.OLTTextBoxType = OLTTextControl.TextBoxType.Integer;
-            this.txtNMElrevanCrdtAprvd.OLTUpperCase = true;
+            this.txtNMElrevanCrdtAprvd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNMElrevanCrdtAprvd.JALVOTIXErrorFlag = 0;
+            this.txtNMElrevanCrdtAprvd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Number;
+            this.txtNMElrevanCrdtAprvd.JALVOTIXMaxlength = 11;
+            this.txtNMElrevanCrdtAprvd.JALVOTIXReadOnly = false;
+            this.txtNMElrevanCrdtAprvd.JALVOTIXShowAsLabel = false;
+            this.txtNMElrevanCrdtAprvd.JALVOTIXText = "0";
+            this.txtNMElrevanCrdtAprvd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNMElrevanCrdtAprvd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Integer;
+            this.txtNMElrevanCrdtAprvd.JALVOTIXUpperCase = true;
             this.txtNMElrevanCrdtAprvd.Size = new System.Drawing.Size(125, 19);
             this.txtNMElrevanCrdtAprvd.TabIndex = 4;
             this.txtNMElrevanCrdtAprvd.Tag = "FAQNMFRM1334DEGI";
@@ -629,16 +629,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNMCrtClmPreYr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNMCrtClmPreYr.Location = new System.Drawing.Point(374, 101);
             this.txtNMCrtClmPreYr.Name = "txtNMCrtClmPreYr";
-            this.txtNMCrtClmPreYr.OLTBackColor = System.Drawing.Color.White;
-            this.txtNMCrtClmPreYr.OLTErrorFlag = 0;
-            this.txtNMCrtClmPreYr.OLTInitialValue = OLTTextControl.InitialValueType.Number;
-            this.txtNMCrtClmPreYr.OLTMaxlength = 11;
-            this.txtNMCrtClmPreYr.OLTReadOnly = false;
-            this.txtNMCrtClmPreYr.OLTShowAsLabel = false;
-            this.txtNMCrtClmPreYr.OLTText = "0";
-            this.txtNMCrtClmPreYr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNMCrtClmPreYr.OLTTextBoxType = OLTTextControl.TextBoxType.Integer;
-            this.txtNMCrtClmPreYr.OLTUpperCase = true;
+            this.txtNMCrtClmPreYr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNMCrtClmPreYr.JALVOTIXErrorFlag = 0;
+            this.txtNMCrtClmPreYr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Number;
+            this.txtNMCrtClmPreYr.JALVOTIXMaxlength = 11;
+            this.txtNMCrtClmPreYr.JALVOTIXReadOnly = false;
+            this.txtNMCrtClmPreYr.JALVOTIXShowAsLabel = false;
+            this.txtNMCrtClmPreYr.JALVOTIXText = "0";
+            this.txtNMCrtClmPreYr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNMCrtClmPreYr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Integer;
+            this.txtNMCrtClmPreYr.JALVOTIXUpperCase = true;
             this.txtNMCrtClmPreYr.Size = new System.Drawing.Size(125, 19);
             this.txtNMCrtClmPreYr.TabIndex = 5;
             this.txtNMCrtClmPreYr.Tag = "FAQNMFRM1334DEGI";
@@ -655,16 +655,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNMSchaAppvlNum.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNMSchaAppvlNum.Location = new System.Drawing.Point(374, 30);
             this.txtNMSchaAppvlNum.Name = "txtNMSchaAppvlNum";
-            this.txtNMSchaAppvlNum.OLTBackColor = System.Drawing.Color.White;
-            this.txtNMSchaAppvlNum.OLTErrorFlag = 0;
-            this.txtNMSchaAppvlNum.OLTInitialValue = OLTTextControl.InitialValueType.NoValue;
-            this.txtNMSchaAppvlNum.OLTMaxlength = 20;
-            this.txtNMSchaAppvlNum.OLTReadOnly = false;
-            this.txtNMSchaAppvlNum.OLTShowAsLabel = false;
-            this.txtNMSchaAppvlNum.OLTText = "";
-            this.txtNMSchaAppvlNum.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNMSchaAppvlNum.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtNMSchaAppvlNum.OLTUpperCase = true;
+            this.txtNMSchaAppvlNum.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNMSchaAppvlNum.JALVOTIXErrorFlag = 0;
+            this.txtNMSchaAppvlNum.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoValue;
+            this.txtNMSchaAppvlNum.JALVOTIXMaxlength = 20;
+            this.txtNMSchaAppvlNum.JALVOTIXReadOnly = false;
+            this.txtNMSchaAppvlNum.JALVOTIXShowAsLabel = false;
+            this.txtNMSchaAppvlNum.JALVOTIXText = "";
+            this.txtNMSchaAppvlNum.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNMSchaAppvlNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtNMSchaAppvlNum.JALVOTIXUpperCase = true;
             this.txtNMSchaAppvlNum.Size = new System.Drawing.Size(125, 18);
             this.txtNMSchaAppvlNum.TabIndex = 0;
             this.txtNMSchaAppvlNum.Tag = "FAQNMFRM1334DEGI";
@@ -685,16 +685,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNm41334AppliedAttach.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNm41334AppliedAttach.Location = new System.Drawing.Point(374, 125);
             this.txtNm41334AppliedAttach.Name = "txtNm41334AppliedAttach";
-            this.txtNm41334AppliedAttach.OLTBackColor = System.Drawing.Color.White;
-            this.txtNm41334AppliedAttach.OLTErrorFlag = 0;
-            this.txtNm41334AppliedAttach.OLTInitialValue = OLTTextControl.InitialValueType.Number;
-            this.txtNm41334AppliedAttach.OLTMaxlength = 11;
-            this.txtNm41334AppliedAttach.OLTReadOnly = false;
-            this.txtNm41334AppliedAttach.OLTShowAsLabel = false;
-            this.txtNm41334AppliedAttach.OLTText = "0";
-            this.txtNm41334AppliedAttach.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNm41334AppliedAttach.OLTTextBoxType = OLTTextControl.TextBoxType.Integer;
-            this.txtNm41334AppliedAttach.OLTUpperCase = true;
+            this.txtNm41334AppliedAttach.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNm41334AppliedAttach.JALVOTIXErrorFlag = 0;
+            this.txtNm41334AppliedAttach.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Number;
+            this.txtNm41334AppliedAttach.JALVOTIXMaxlength = 11;
+            this.txtNm41334AppliedAttach.JALVOTIXReadOnly = false;
+            this.txtNm41334AppliedAttach.JALVOTIXShowAsLabel = false;
+            this.txtNm41334AppliedAttach.JALVOTIXText = "0";
+            this.txtNm41334AppliedAttach.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNm41334AppliedAttach.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Integer;
+            this.txtNm41334AppliedAttach.JALVOTIXUpperCase = true;
             this.txtNm41334AppliedAttach.Size = new System.Drawing.Size(125, 19);
             this.txtNm41334AppliedAttach.TabIndex = 6;
             this.txtNm41334AppliedAttach.Tag = "FAQNMFRM1334DEGI";

@@ -5,7 +5,7 @@ using Infragistics.Win;
 using System.Data;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.ZentaNex.NM
 {
@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.NM
             #endregion help
 
             #region ContextMenuStrip
-            ContextMenuStrip oltcontextmenustrip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip oltcontextmenustrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = oltcontextmenustrip;
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTAddButton_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             if (lvw41361SchA.SelectedItems.Count == 1)
             {
-                talsaNorNew oltmessage = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", OLTWarningButtonType.YESNO);
+                talsaNorNew oltmessage = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", 2);
                 oltmessage.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             catch (Exception e)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
             }
         }
 
@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             if (!BraneNo.gblnIsReturnClosing)
             {
-                OLTTxtBox txt = (OLTTxtBox)sender;
+                JALVOTIXTxtBox txt = (JALVOTIXTxtBox)sender;
                 ValidateInputs(txt.Name);
             }
         }
@@ -232,15 +232,15 @@ namespace NorsaVo.ZentaNex.NM
                         nm_rpd41361ID = dt41361.Rows[0]["nm_rpd41361ID"].ToString();
                     }
                     XMLConnect.XMLQuery("update nm_rpd41361 set "
-                                    + "nm_rpd41361_nam_owner='" + txtNmRpd41361NamOwner.OLTText + "'"
-                                    + ",nm_rpd41361_ssn='" + txtNmRpd41361Ssn.OLTText + "'"
-                                    + ",nm_rpd41361_tx_crt_apvd='" + txtNMTaxCrtApvd.OLTText + "'"
-                                    + ",nm_rpd41361_avl_cdt_clim='" + txtNMAvlCdtClim.OLTText + "'"
+                                    + "nm_rpd41361_nam_owner='" + txtNmRpd41361NamOwner.JALVOTIXText + "'"
+                                    + ",nm_rpd41361_ssn='" + txtNmRpd41361Ssn.JALVOTIXText + "'"
+                                    + ",nm_rpd41361_tx_crt_apvd='" + txtNMTaxCrtApvd.JALVOTIXText + "'"
+                                    + ",nm_rpd41361_avl_cdt_clim='" + txtNMAvlCdtClim.JALVOTIXText + "'"
                                     + " where nm_rpd41361ID='" + nm_rpd41361ID + "'");
                 }
                 catch (Exception e)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
         }
@@ -251,21 +251,21 @@ namespace NorsaVo.ZentaNex.NM
             if (strCheckName == "ALL")
             {
                 //Name of Owner
-                txtNmRpd41361NamOwner.OLTBackColor = System.Drawing.Color.White;
+                txtNmRpd41361NamOwner.JALVOTIXBackColor = System.Drawing.Color.White;
                 errproSTNM.SetError(txtNmRpd41361NamOwner, "");
-                if (txtNmRpd41361NamOwner.OLTText.Trim().Length == 0 || txtNmRpd41361NamOwner.OLTText.Trim() == "")
+                if (txtNmRpd41361NamOwner.JALVOTIXText.Trim().Length == 0 || txtNmRpd41361NamOwner.JALVOTIXText.Trim() == "")
                 {
                     errproSTNM.SetError(txtNmRpd41361NamOwner, "Please Enter the Name of Owner.");
-                    txtNmRpd41361NamOwner.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNmRpd41361NamOwner.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 // Owner Social Security Number 
-                txtNmRpd41361Ssn.OLTBackColor = System.Drawing.Color.White;
+                txtNmRpd41361Ssn.JALVOTIXBackColor = System.Drawing.Color.White;
                 errproSTNM.SetError(txtNmRpd41361Ssn, "");
-                if ((txtNmRpd41361Ssn.OLTText.Trim().Length > 0 && txtNmRpd41361Ssn.OLTText.Trim().Length != 9) || (txtNmRpd41361Ssn.OLTText.Trim().Length == 0 || txtNmRpd41361Ssn.OLTText.Trim() == ""))
+                if ((txtNmRpd41361Ssn.JALVOTIXText.Trim().Length > 0 && txtNmRpd41361Ssn.JALVOTIXText.Trim().Length != 9) || (txtNmRpd41361Ssn.JALVOTIXText.Trim().Length == 0 || txtNmRpd41361Ssn.JALVOTIXText.Trim() == ""))
                 {
                     errproSTNM.SetError(txtNmRpd41361Ssn, BraneNo.getErrorMessage("SsnErr"));
-                    txtNmRpd41361Ssn.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNmRpd41361Ssn.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.NM
 
         private void OLTDeleteScreen_ContextMenu(Object sender, System.EventArgs e)
         {
-            talsaNorNew oltmessage = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete 41361 and 41361 Schedule A Informations?", OLTWarningButtonType.YESNO);
+            talsaNorNew oltmessage = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete 41361 and 41361 Schedule A Informations?", 2);
             oltmessage.ShowDialog();
         }
        
@@ -372,16 +372,16 @@ namespace NorsaVo.ZentaNex.NM
                 dt41361 = XMLConnect.XMLQuery("select nm_rpd41361ID,nm_rpd41361_nam_owner,nm_rpd41361_ssn,nm_rpd41361_tx_crt_apvd,nm_rpd41361_tx_crt_aval,nm_rpd41361_avl_cdt_clim from nm_rpd41361");
                 if (dt41361.Rows.Count > 0)
                 {
-                    txtNmRpd41361NamOwner.OLTText = dt41361.Rows[0]["nm_rpd41361_nam_owner"].ToString();
-                    txtNmRpd41361Ssn.OLTText = dt41361.Rows[0]["nm_rpd41361_ssn"].ToString();
-                    txtNMTaxCrtApvd.OLTText = BraneNo.InputFieldFmtAmount(dt41361.Rows[0]["nm_rpd41361_tx_crt_apvd"].ToString());
-                    txtNMAvlCdtClim.OLTText = BraneNo.InputFieldFmtAmount(dt41361.Rows[0]["nm_rpd41361_avl_cdt_clim"].ToString());
+                    txtNmRpd41361NamOwner.JALVOTIXText = dt41361.Rows[0]["nm_rpd41361_nam_owner"].ToString();
+                    txtNmRpd41361Ssn.JALVOTIXText = dt41361.Rows[0]["nm_rpd41361_ssn"].ToString();
+                    txtNMTaxCrtApvd.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt41361.Rows[0]["nm_rpd41361_tx_crt_apvd"].ToString());
+                    txtNMAvlCdtClim.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt41361.Rows[0]["nm_rpd41361_avl_cdt_clim"].ToString());
                     nm_rpd41361ID = dt41361.Rows[0]["nm_rpd41361ID"].ToString();
                 }
             }
             catch (Exception e)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
             }
         }
 

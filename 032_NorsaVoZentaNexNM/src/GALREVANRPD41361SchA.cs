@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 using NorsaVo.TalviRel;
 
@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.NM
 			Controls.Add(cmdHelp);
 			//-----------------------------
 
-			ContextMenuStrip mnuDynamicMenu=new OLTFedContextMenu().GenerateIndivContextMenu();
+			ContextMenuStrip mnuDynamicMenu=new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
 			this.ContextMenuStrip=mnuDynamicMenu;
 			// This screen offers no delete from the context menu.
 			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled=false;
@@ -88,9 +88,9 @@ namespace NorsaVo.ZentaNex.NM
 						 										+ " from nm_rpd41361_scha where nm_rpd41361_schaID='" + (RecordID ?? "").Replace("'", "''") + "'");  
 					if (rs.Rows.Count > 0)
 					{
-						txtNm41361SchaCrdtNum.OLTText =  rs.Rows[0]["nm_41361_scha_crdt_num"].ToString();
-                        txtNm41361SchaCrdtAprvd.OLTText = rs.Rows[0]["nm_41361_scha_crdt_aprvd"].ToString();
-                        txtNm41361SchaPreTxLib.OLTText = rs.Rows[0]["nm_41361_scha_pre_tx_lib"].ToString();
+						txtNm41361SchaCrdtNum.JALVOTIXText =  rs.Rows[0]["nm_41361_scha_crdt_num"].ToString();
+                        txtNm41361SchaCrdtAprvd.JALVOTIXText = rs.Rows[0]["nm_41361_scha_crdt_aprvd"].ToString();
+                        txtNm41361SchaPreTxLib.JALVOTIXText = rs.Rows[0]["nm_41361_scha_pre_tx_lib"].ToString();
 						// The ID is taken from the row itself rather than from the nmSchSAID
 						// argument.
 						nm_rpd41361_schaID = rs.Rows[0]["nm_rpd41361_schaID"].ToString();
@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.NM
 				}
 				catch (Exception _Exception)
 				{
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName , BraneNo.gstrControlName , _Exception.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName , BraneNo.gstrControlName , _Exception.Message.ToString());
 				}
 
 			}
@@ -172,13 +172,13 @@ namespace NorsaVo.ZentaNex.NM
                     // Carry-forward is the approved credit minus previous liabilities, for example
                     // 5000 - 1200 = 3800. ValidateInputs has already rejected liabilities above
                     // the approved amount, so a saved value is zero or more.
-                    nm_41361_scha_cry_frwd = BraneNo.FormatAmount(txtNm41361SchaCrdtAprvd.OLTText.ToString()) - BraneNo.FormatAmount(txtNm41361SchaPreTxLib.OLTText.ToString());
+                    nm_41361_scha_cry_frwd = BraneNo.FormatAmount(txtNm41361SchaCrdtAprvd.JALVOTIXText.ToString()) - BraneNo.FormatAmount(txtNm41361SchaPreTxLib.JALVOTIXText.ToString());
 
 					{
 						strGdQuery = "Update nm_rpd41361_scha set ";
-						strGdQuery = strGdQuery + "nm_41361_scha_crdt_num = '" + txtNm41361SchaCrdtNum.OLTText.ToString().Replace("'", "''") + "'";
-                        strGdQuery = strGdQuery + ",nm_41361_scha_crdt_aprvd = '" + BraneNo.FormatAmount(txtNm41361SchaCrdtAprvd.OLTText.ToString()) + "'";
-                        strGdQuery = strGdQuery + ",nm_41361_scha_pre_tx_lib = '" + BraneNo.FormatAmount(txtNm41361SchaPreTxLib.OLTText.ToString()) + "'";
+						strGdQuery = strGdQuery + "nm_41361_scha_crdt_num = '" + txtNm41361SchaCrdtNum.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                        strGdQuery = strGdQuery + ",nm_41361_scha_crdt_aprvd = '" + BraneNo.FormatAmount(txtNm41361SchaCrdtAprvd.JALVOTIXText.ToString()) + "'";
+                        strGdQuery = strGdQuery + ",nm_41361_scha_pre_tx_lib = '" + BraneNo.FormatAmount(txtNm41361SchaPreTxLib.JALVOTIXText.ToString()) + "'";
                         strGdQuery = strGdQuery + ",nm_41361_scha_cry_frwd = '" + BraneNo.FormatAmount(nm_41361_scha_cry_frwd.ToString()) + "'";
 						// The update is keyed on RecordID, which is set by the constructor or by
 						// the insert above.
@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.NM
 				}
 				catch (Exception _Exception)
 				{
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, _Exception.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, _Exception.Message.ToString());
 				}
 			}
 
@@ -204,26 +204,26 @@ namespace NorsaVo.ZentaNex.NM
 			blnErrFlag = false;
 
             //--- Check credit number ---
-			txtNm41361SchaCrdtNum.OLTBackColor = System.Drawing.Color.White;
+			txtNm41361SchaCrdtNum.JALVOTIXBackColor = System.Drawing.Color.White;
             errproNMScheduleA.SetError(txtNm41361SchaCrdtNum, "");
             // A credit number is required and must pass IsAlphaNumeric. Blank text, or text with
             // other characters, sets the error.
-            if ((BraneNo.IsAlphaNumeric(txtNm41361SchaCrdtNum.OLTText.Trim()) == 0) || (txtNm41361SchaCrdtNum.OLTText.ToString().Trim() == ""))
+            if ((BraneNo.IsAlphaNumeric(txtNm41361SchaCrdtNum.JALVOTIXText.Trim()) == 0) || (txtNm41361SchaCrdtNum.JALVOTIXText.ToString().Trim() == ""))
             {
                 errproNMScheduleA.SetError(txtNm41361SchaCrdtNum, "Please enter a vaild credit Number.");
-                txtNm41361SchaCrdtNum.OLTBackColor = BraneNo.OLTErrColor;
+                txtNm41361SchaCrdtNum.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
             //--- Check if Amount 1  is less than amount 2 or not. ---
-			txtNm41361SchaPreTxLib.OLTBackColor = System.Drawing.Color.White;
+			txtNm41361SchaPreTxLib.JALVOTIXBackColor = System.Drawing.Color.White;
 			errproNMScheduleA.SetError(txtNm41361SchaPreTxLib, "");
             // Equal amounts pass this check and give a carry-forward of 0; only liabilities
             // strictly greater are flagged.
-            if ((BraneNo.FormatAmount(txtNm41361SchaPreTxLib.OLTText) > BraneNo.FormatAmount(txtNm41361SchaCrdtAprvd.OLTText)))
+            if ((BraneNo.FormatAmount(txtNm41361SchaPreTxLib.JALVOTIXText) > BraneNo.FormatAmount(txtNm41361SchaCrdtAprvd.JALVOTIXText)))
             {
                 errproNMScheduleA.SetError(txtNm41361SchaPreTxLib, "Please enter the Amount less than the amount of credit approved");
-                txtNm41361SchaPreTxLib.OLTBackColor = BraneNo.OLTErrColor;
+                txtNm41361SchaPreTxLib.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 		}
@@ -362,12 +362,12 @@ namespace NorsaVo.ZentaNex.NM
 			this.lblNm41361SchaCrdtAprvd = new System.Windows.Forms.Label();
 			this.lblNm41361SchaPreTxLib = new System.Windows.Forms.Label();
 			this.label2 = new System.Windows.Forms.Label();
-			this.txtNm41361SchaCrdtAprvd = new OLTTextControl.OLTTxtBox();
+			this.txtNm41361SchaCrdtAprvd = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.label7 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
-			this.txtNm41361SchaPreTxLib = new OLTTextControl.OLTTxtBox();
+			this.txtNm41361SchaPreTxLib = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.errproNMScheduleA = new System.Windows.Forms.ErrorProvider(this.components);
-			this.txtNm41361SchaCrdtNum = new OLTTextControl.OLTTxtBox();
+			this.txtNm41361SchaCrdtNum = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.lblNm41361SchaCrdtNum = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this.errproNMScheduleA)).BeginInit();
 			this.SuspendLayout();
@@ -465,16 +465,16 @@ namespace NorsaVo.ZentaNex.NM
 			this.txtNm41361SchaCrdtAprvd.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtNm41361SchaCrdtAprvd.Location = new System.Drawing.Point(373, 53);
 			this.txtNm41361SchaCrdtAprvd.Name = "txtNm41361SchaCrdtAprvd";
-			this.txtNm41361SchaCrdtAprvd.OLTBackColor = System.Drawing.Color.White;
-			this.txtNm41361SchaCrdtAprvd.OLTErrorFlag = 0;
-			this.txtNm41361SchaCrdtAprvd.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-			this.txtNm41361SchaCrdtAprvd.OLTMaxlength = 11;
-			this.txtNm41361SchaCrdtAprvd.OLTReadOnly = false;
-			this.txtNm41361SchaCrdtAprvd.OLTShowAsLabel = false;
-			this.txtNm41361SchaCrdtAprvd.OLTText = "0";
-			this.txtNm41361SchaCrdtAprvd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txtNm41361SchaCrdtAprvd.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-			this.txtNm41361SchaCrdtAprvd.OLTUpperCase = true;
+			this.txtNm41361SchaCrdtAprvd.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtNm41361SchaCrdtAprvd.JALVOTIXErrorFlag = 0;
+			this.txtNm41361SchaCrdtAprvd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+			this.txtNm41361SchaCrdtAprvd.JALVOTIXMaxlength = 11;
+			this.txtNm41361SchaCrdtAprvd.JALVOTIXReadOnly = false;
+			this.txtNm41361SchaCrdtAprvd.JALVOTIXShowAsLabel = false;
+			this.txtNm41361SchaCrdtAprvd.JALVOTIXText = "0";
+			this.txtNm41361SchaCrdtAprvd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtNm41361SchaCrdtAprvd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+			this.txtNm41361SchaCrdtAprvd.JALVOTIXUpperCase = true;
 			this.txtNm41361SchaCrdtAprvd.Size = new System.Drawing.Size(125, 19);
 			this.txtNm41361SchaCrdtAprvd.TabIndex = 1;
 			this.txtNm41361SchaCrdtAprvd.Tag = "FAQNMFRM1361DEGI";
@@ -506,16 +506,16 @@ namespace NorsaVo.ZentaNex.NM
 			this.txtNm41361SchaPreTxLib.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtNm41361SchaPreTxLib.Location = new System.Drawing.Point(373, 76);
 			this.txtNm41361SchaPreTxLib.Name = "txtNm41361SchaPreTxLib";
-			this.txtNm41361SchaPreTxLib.OLTBackColor = System.Drawing.Color.White;
-			this.txtNm41361SchaPreTxLib.OLTErrorFlag = 0;
-			this.txtNm41361SchaPreTxLib.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-			this.txtNm41361SchaPreTxLib.OLTMaxlength = 11;
-			this.txtNm41361SchaPreTxLib.OLTReadOnly = false;
-			this.txtNm41361SchaPreTxLib.OLTShowAsLabel = false;
-			this.txtNm41361SchaPreTxLib.OLTText = "0";
-			this.txtNm41361SchaPreTxLib.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txtNm41361SchaPreTxLib.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-			this.txtNm41361SchaPreTxLib.OLTUpperCase = true;
+			this.txtNm41361SchaPreTxLib.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtNm41361SchaPreTxLib.JALVOTIXErrorFlag = 0;
+			this.txtNm41361SchaPreTxLib.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+			this.txtNm41361SchaPreTxLib.JALVOTIXMaxlength = 11;
+			this.txtNm41361SchaPreTxLib.JALVOTIXReadOnly = false;
+			this.txtNm41361SchaPreTxLib.JALVOTIXShowAsLabel = false;
+			this.txtNm41361SchaPreTxLib.JALVOTIXText = "0";
+			this.txtNm41361SchaPreTxLib.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtNm41361SchaPreTxLib.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+			this.txtNm41361SchaPreTxLib.JALVOTIXUpperCase = true;
 			this.txtNm41361SchaPreTxLib.Size = new System.Drawing.Size(125, 19);
 			this.txtNm41361SchaPreTxLib.TabIndex = 2;
 			this.txtNm41361SchaPreTxLib.Tag = "FAQNMFRM1361DEGI";
@@ -532,16 +532,16 @@ namespace NorsaVo.ZentaNex.NM
 			this.txtNm41361SchaCrdtNum.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtNm41361SchaCrdtNum.Location = new System.Drawing.Point(373, 31);
 			this.txtNm41361SchaCrdtNum.Name = "txtNm41361SchaCrdtNum";
-			this.txtNm41361SchaCrdtNum.OLTBackColor = System.Drawing.Color.White;
-			this.txtNm41361SchaCrdtNum.OLTErrorFlag = 0;
-			this.txtNm41361SchaCrdtNum.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-			this.txtNm41361SchaCrdtNum.OLTMaxlength = 20;
-			this.txtNm41361SchaCrdtNum.OLTReadOnly = false;
-			this.txtNm41361SchaCrdtNum.OLTShowAsLabel = false;
-			this.txtNm41361SchaCrdtNum.OLTText = "";
-			this.txtNm41361SchaCrdtNum.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtNm41361SchaCrdtNum.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-			this.txtNm41361SchaCrdtNum.OLTUpperCase = true;
+			this.txtNm41361SchaCrdtNum.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtNm41361SchaCrdtNum.JALVOTIXErrorFlag = 0;
+			this.txtNm41361SchaCrdtNum.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+			this.txtNm41361SchaCrdtNum.JALVOTIXMaxlength = 20;
+			this.txtNm41361SchaCrdtNum.JALVOTIXReadOnly = false;
+			this.txtNm41361SchaCrdtNum.JALVOTIXShowAsLabel = false;
+			this.txtNm41361SchaCrdtNum.JALVOTIXText = "";
+			this.txtNm41361SchaCrdtNum.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtNm41361SchaCrdtNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+			this.txtNm41361SchaCrdtNum.JALVOTIXUpperCase = true;
 			this.txtNm41361SchaCrdtNum.Size = new System.Drawing.Size(211, 18);
 			this.txtNm41361SchaCrdtNum.TabIndex = 0;
 			this.txtNm41361SchaCrdtNum.Tag = "FAQNMFRM1361DEGI";
@@ -593,12 +593,12 @@ namespace NorsaVo.ZentaNex.NM
 		private System.Windows.Forms.Label lblNm41361SchaCrdtAprvd;
 		private System.Windows.Forms.Label lblNm41361SchaPreTxLib;
 		private System.Windows.Forms.Label label2;
-		private OLTTxtBox txtNm41361SchaCrdtAprvd;
+		private JALVOTIXTxtBox txtNm41361SchaCrdtAprvd;
 		private System.Windows.Forms.Label label7;
-		private OLTTxtBox txtNm41361SchaPreTxLib;
+		private JALVOTIXTxtBox txtNm41361SchaPreTxLib;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.ErrorProvider errproNMScheduleA;
-		private OLTTxtBox txtNm41361SchaCrdtNum;
+		private JALVOTIXTxtBox txtNm41361SchaCrdtNum;
 		private System.Windows.Forms.Label lblNm41361SchaCrdtNum;
 		private UltraButton cmdHelp = new UltraButton();
 

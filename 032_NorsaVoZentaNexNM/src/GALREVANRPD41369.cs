@@ -176,8 +176,7 @@ namespace NorsaVo.ZentaNex.NM
             if (lvw41369details.SelectedItems.Count == 1)
             {
                 talsaNorNew jalvotixWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation",
-                    "Are you sure you want to delete this record?",
-                    NorsaVo.TalviRel.dlgButton.YesNo);
+                    "Are you sure you want to delete this record?", 2);
                 jalvotixWarning.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd)   //Yes

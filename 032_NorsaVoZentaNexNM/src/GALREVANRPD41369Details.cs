@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.ZentaNex.NM;
 
@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.NM
             this.Controls.Add(this.cmdHelp);
 
             #region Right Click Menu
-            ContextMenuStrip rightClickMenu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip rightClickMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = rightClickMenu;
 
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(OLTAddButton_ContextMenu);
@@ -116,8 +116,8 @@ namespace NorsaVo.ZentaNex.NM
                         cboNm41369Ws1TaxYear.Items.Add(RD41369Wks1.Rows[0]["nm_41369ws1_tax_year"].ToString());
                         cboNm41369Ws1TaxYear.Value = RD41369Wks1.Rows[0]["nm_41369ws1_tax_year"].ToString();
 
-                        txtNm41369Ws1IrsLossElrevan.OLTText = RD41369Wks1.Rows[0]["nm_41369_ws1_irs_loss_elrevan"].ToString();
-                        txtNm41369Ws1GovObliElrevan.OLTText = RD41369Wks1.Rows[0]["nm_41369_ws1_gov_obli_elrevan"].ToString();
+                        txtNm41369Ws1IrsLossElrevan.JALVOTIXText = RD41369Wks1.Rows[0]["nm_41369_ws1_irs_loss_elrevan"].ToString();
+                        txtNm41369Ws1GovObliElrevan.JALVOTIXText = RD41369Wks1.Rows[0]["nm_41369_ws1_gov_obli_elrevan"].ToString();
 
 
                         nm_rpd41369_wks1ID = RD41369Wks1.Rows[0]["nm_rpd41369_wks1ID"].ToString();
@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
                 
@@ -217,8 +217,8 @@ namespace NorsaVo.ZentaNex.NM
         {
             if (lvw41369Col5.SelectedItems.Count == 1)
             {
-                talsaNorNew talsaNor = new talsaNorNew("Ledgerline Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new talsaNorNew("Ledgerline Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLConnect.XMLQuery("delete from nm_rpd41369 where nm_rpd41369ID='" + lvw41369Col5.SelectedItems[0].Text + "' and parent_id='" + RecordID + "'");
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
         #endregion
@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             if (!BraneNo.gblnIsReturnClosing)
             {
-                OLTTxtBox textBox = (OLTTxtBox)sender;
+                JALVOTIXTxtBox textBox = (JALVOTIXTxtBox)sender;
                 this.ValidateInputs(textBox.Name);
             }
         }
@@ -347,12 +347,12 @@ namespace NorsaVo.ZentaNex.NM
                     {
                         nm_rpd41369_wks1ID = RecordID;
                     }
-                    nm_41369_nol_loss_inc_elrevan = BraneNo.FormatDouble(txtNm41369Ws1IrsLossElrevan.OLTText.ToString()) +
-                        BraneNo.FormatDouble(txtNm41369Ws1GovObliElrevan.OLTText.ToString());
+                    nm_41369_nol_loss_inc_elrevan = BraneNo.FormatDouble(txtNm41369Ws1IrsLossElrevan.JALVOTIXText.ToString()) +
+                        BraneNo.FormatDouble(txtNm41369Ws1GovObliElrevan.JALVOTIXText.ToString());
                     strsql = "update nm_rpd41369_wks1 set ";
                     strsql = strsql + "nm_41369ws1_tax_year='" + cboNm41369Ws1TaxYear.Value.ToString() + "'";
-                    strsql = strsql + ",nm_41369_ws1_irs_loss_elrevan='" + txtNm41369Ws1IrsLossElrevan.OLTText + "'";
-                    strsql = strsql + ",nm_41369_ws1_gov_obli_elrevan='" + txtNm41369Ws1GovObliElrevan.OLTText + "'";
+                    strsql = strsql + ",nm_41369_ws1_irs_loss_elrevan='" + txtNm41369Ws1IrsLossElrevan.JALVOTIXText + "'";
+                    strsql = strsql + ",nm_41369_ws1_gov_obli_elrevan='" + txtNm41369Ws1GovObliElrevan.JALVOTIXText + "'";
                     strsql = strsql + ",nm_41369_nol_loss_inc_elrevan='" + nm_41369_nol_loss_inc_elrevan + "'";
                     strsql = strsql + " where nm_rpd41369_wks1ID='" + nm_rpd41369_wks1ID + "'";
 
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.NM
                 if (cboNm41369Ws1TaxYear.Value == null)
                 {
                     errproSTNM.SetError(cboNm41369Ws1TaxYear, "Please select a valid year");
-                    cboNm41369Ws1TaxYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNm41369Ws1TaxYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

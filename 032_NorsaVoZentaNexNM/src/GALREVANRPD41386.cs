@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.NM
             #endregion
 
             //set OLTContextMenu
-            ContextMenuStrip Stcontext = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip Stcontext = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = Stcontext;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
@@ -112,22 +112,22 @@ namespace NorsaVo.ZentaNex.NM
 
                 if (trnRetriveDT.Rows.Count > 0)
                 {
-                    this.txtNmRpd41386CrsNum.OLTText = trnRetriveDT.Rows[0]["nm_rpd41386_crs_num"].ToString();
+                    this.txtNmRpd41386CrsNum.JALVOTIXText = trnRetriveDT.Rows[0]["nm_rpd41386_crs_num"].ToString();
                     cboNmRpd41386FromMon.Value = trnRetriveDT.Rows[0]["nm_rpd41386_from_mon"].ToString();
                     cboNmRpd41386FromDate.Value = trnRetriveDT.Rows[0]["nm_rpd41386_from_date"].ToString();
                     cboNmRpd41386FromYear.Value = trnRetriveDT.Rows[0]["nm_rpd41386_from_year"].ToString();
                     cboNmRpd41386ToMon.Value = trnRetriveDT.Rows[0]["nm_rpd41386_to_mon"].ToString();
                     cboNmRpd413864ToDate.Value = trnRetriveDT.Rows[0]["nm_rpd41386_to_date"].ToString();
                     cboNmRpd41386ToYear.Value = trnRetriveDT.Rows[0]["nm_rpd41386_to_year"].ToString();
-                    txtNmRpd41386PhoneNum.OLTText = trnRetriveDT.Rows[0]["nm_rpd41386_phone_num"].ToString().Trim();
-                    txtNmRpd41386Email.OLTText = trnRetriveDT.Rows[0]["nm_rpd41386_email"].ToString().Trim();
-                    txtNmRpd41386TaxRef.OLTText = trnRetriveDT.Rows[0]["nm_rpd41386_tax_ref"].ToString();
-                    txtrpdNm41386ApprvNum.OLTText = trnRetriveDT.Rows[0]["nm_rpd41386_apprv_num"].ToString();
+                    txtNmRpd41386PhoneNum.JALVOTIXText = trnRetriveDT.Rows[0]["nm_rpd41386_phone_num"].ToString().Trim();
+                    txtNmRpd41386Email.JALVOTIXText = trnRetriveDT.Rows[0]["nm_rpd41386_email"].ToString().Trim();
+                    txtNmRpd41386TaxRef.JALVOTIXText = trnRetriveDT.Rows[0]["nm_rpd41386_tax_ref"].ToString();
+                    txtrpdNm41386ApprvNum.JALVOTIXText = trnRetriveDT.Rows[0]["nm_rpd41386_apprv_num"].ToString();
                 }
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             ReloadScheduleASummary();
         }
@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
         #endregion
@@ -278,23 +278,23 @@ namespace NorsaVo.ZentaNex.NM
                 {
                     //update - code changes based on DUL 47017
                     String updateSQL = "update nm_rpd41386 set ";
-                    updateSQL = updateSQL + "nm_rpd41386_crs_num='" + this.txtNmRpd41386CrsNum.OLTText + "'";
+                    updateSQL = updateSQL + "nm_rpd41386_crs_num='" + this.txtNmRpd41386CrsNum.JALVOTIXText + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_from_mon='" + this.cboNmRpd41386FromMon.Value + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_from_date='" + this.cboNmRpd41386FromDate.Value + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_from_year='" + this.cboNmRpd41386FromYear.Value + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_to_mon='" + this.cboNmRpd41386ToMon.Value + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_to_date='" + this.cboNmRpd413864ToDate.Value + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_to_year='" + this.cboNmRpd41386ToYear.Value + "'";
-                    updateSQL = updateSQL + ",nm_rpd41386_phone_num='" + this.txtNmRpd41386PhoneNum.OLTText + "'";
-                    updateSQL = updateSQL + ",nm_rpd41386_email='" + this.txtNmRpd41386Email.OLTText + "'";
-                    updateSQL = updateSQL + ",nm_rpd41386_tax_ref='" + BraneNo.FormatAmount(this.txtNmRpd41386TaxRef.OLTText) + "'"; // SSCR 71517
-                    updateSQL = updateSQL + ",nm_rpd41386_apprv_num='" + this.txtrpdNm41386ApprvNum.OLTText + "'";
+                    updateSQL = updateSQL + ",nm_rpd41386_phone_num='" + this.txtNmRpd41386PhoneNum.JALVOTIXText + "'";
+                    updateSQL = updateSQL + ",nm_rpd41386_email='" + this.txtNmRpd41386Email.JALVOTIXText + "'";
+                    updateSQL = updateSQL + ",nm_rpd41386_tax_ref='" + BraneNo.FormatAmount(this.txtNmRpd41386TaxRef.JALVOTIXText) + "'"; // SSCR 71517
+                    updateSQL = updateSQL + ",nm_rpd41386_apprv_num='" + this.txtrpdNm41386ApprvNum.JALVOTIXText + "'";
                     //
                     XMLConnect.XMLQuery(updateSQL);
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -311,14 +311,14 @@ namespace NorsaVo.ZentaNex.NM
             ////CRS Identification Number
             if (strCheckName == "ALL" || strCheckName == "txtNmRpd41386CrsNum")
             {
-                txtNmRpd41386CrsNum.OLTBackColor = System.Drawing.Color.White;
+                txtNmRpd41386CrsNum.JALVOTIXBackColor = System.Drawing.Color.White;
                 errproNMRPD41386.SetError(txtNmRpd41386CrsNum, "");
-                txtNmRpd41386CrsNum.OLTErrorFlag = 0;
-                if (txtNmRpd41386CrsNum.OLTText == "" || txtNmRpd41386CrsNum.OLTText.Trim().Length != 11)
+                txtNmRpd41386CrsNum.JALVOTIXErrorFlag = 0;
+                if (txtNmRpd41386CrsNum.JALVOTIXText == "" || txtNmRpd41386CrsNum.JALVOTIXText.Trim().Length != 11)
                 {
                     errproNMRPD41386.SetError(txtNmRpd41386CrsNum, "Please Enter Valid CRS ID");
-                    txtNmRpd41386CrsNum.OLTBackColor = BraneNo.OLTErrColor;
-                    txtNmRpd41386CrsNum.OLTErrorFlag = 1;
+                    txtNmRpd41386CrsNum.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtNmRpd41386CrsNum.JALVOTIXErrorFlag = 1;
                     txtNmRpd41386CrsNum.Focus();
                     blnErrFlag = true;
                 }
@@ -348,18 +348,18 @@ namespace NorsaVo.ZentaNex.NM
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmRpd41386FromYear.Value.ToString()), intSelMon, intSelDate) == 0)
                 {
                     this.errproNMRPD41386.SetError(cboNmRpd41386FromYear, "Please select a valid date");
-                    cboNmRpd41386FromDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41386FromMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41386FromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmRpd41386FromDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41386FromMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41386FromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 this.errproNMRPD41386.SetError(cboNmRpd41386FromYear, "Please select a valid date");
-                cboNmRpd41386FromDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41386FromMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41386FromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNmRpd41386FromDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41386FromMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41386FromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             if (cboNmRpd413864ToDate.SelectedIndex > 0 && cboNmRpd41386ToMon.SelectedIndex > 0 && cboNmRpd41386ToYear.SelectedIndex > 0)
@@ -369,18 +369,18 @@ namespace NorsaVo.ZentaNex.NM
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmRpd41386ToYear.Value.ToString()), intSelMon, intSelDate) == 0)
                 {
                     this.errproNMRPD41386.SetError(cboNmRpd41386ToYear, "Please select a valid date");
-                    cboNmRpd413864ToDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41386ToMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41386ToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmRpd413864ToDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41386ToMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41386ToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 this.errproNMRPD41386.SetError(cboNmRpd41386ToYear, "Please select a valid date");
-                cboNmRpd413864ToDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41386ToMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41386ToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNmRpd413864ToDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41386ToMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41386ToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             //
@@ -395,43 +395,43 @@ namespace NorsaVo.ZentaNex.NM
                             && (BraneNo.FormatInt(cboNmRpd41386FromDate.Value.ToString()) > BraneNo.FormatInt(cboNmRpd413864ToDate.Value.ToString()))))
                         {
                             this.errproNMRPD41386.SetError(cboNmRpd413864ToDate, "Please select a valid Date");
-                            cboNmRpd413864ToDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNmRpd413864ToDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         // 
                         if (BraneNo.FormatInt(cboNmRpd41386FromMon.Value.ToString()) > BraneNo.FormatInt(cboNmRpd41386ToMon.Value.ToString()))
                         {
                             this.errproNMRPD41386.SetError(cboNmRpd41386ToMon, "Please select a valid Month");
-                            cboNmRpd41386ToMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNmRpd41386ToMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
                     if (BraneNo.FormatInt(cboNmRpd41386FromYear.Value.ToString()) > BraneNo.FormatInt(cboNmRpd41386ToYear.Value.ToString()))
                     {
                         this.errproNMRPD41386.SetError(cboNmRpd41386ToYear, "Please select a valid Year");
-                        cboNmRpd41386ToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNmRpd41386ToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
             //Phone number
-            txtNmRpd41386PhoneNum.OLTBackColor = System.Drawing.Color.White;
+            txtNmRpd41386PhoneNum.JALVOTIXBackColor = System.Drawing.Color.White;
             errproNMRPD41386.SetError(txtNmRpd41386PhoneNum, "");
-            if (txtNmRpd41386PhoneNum.OLTText.Trim().Length != 0 && txtNmRpd41386PhoneNum.OLTText.Trim().Length != 10)
+            if (txtNmRpd41386PhoneNum.JALVOTIXText.Trim().Length != 0 && txtNmRpd41386PhoneNum.JALVOTIXText.Trim().Length != 10)
             {
-                txtNmRpd41386PhoneNum.OLTBackColor = BraneNo.OLTErrColor;
+                txtNmRpd41386PhoneNum.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                 errproNMRPD41386.SetError(txtNmRpd41386PhoneNum, "Please enter a valid Phone number.It Should be a 10 digit numeric value");
                 blnErrFlag = true;
             }
 
             //Email Address
-            txtNmRpd41386Email.OLTBackColor = System.Drawing.Color.White;
+            txtNmRpd41386Email.JALVOTIXBackColor = System.Drawing.Color.White;
             errproNMRPD41386.SetError(txtNmRpd41386Email, "");
-            if (txtNmRpd41386Email.OLTText.Trim() != "" && txtNmRpd41386Email.OLTText.Length != 0)
+            if (txtNmRpd41386Email.JALVOTIXText.Trim() != "" && txtNmRpd41386Email.JALVOTIXText.Length != 0)
             {
-                if (txtNmRpd41386Email.OLTText.Length < 6 || txtNmRpd41386Email.OLTText.Length > 50 || txtNmRpd41386Email.OLTText.IndexOf("@") < 1 || txtNmRpd41386Email.OLTText.IndexOf(".") < 1 || txtNmRpd41386Email.OLTText.Substring(0, 4).ToUpper() == "WWW." || txtNmRpd41386Email.OLTText.Trim().Contains(","))
+                if (txtNmRpd41386Email.JALVOTIXText.Length < 6 || txtNmRpd41386Email.JALVOTIXText.Length > 50 || txtNmRpd41386Email.JALVOTIXText.IndexOf("@") < 1 || txtNmRpd41386Email.JALVOTIXText.IndexOf(".") < 1 || txtNmRpd41386Email.JALVOTIXText.Substring(0, 4).ToUpper() == "WWW." || txtNmRpd41386Email.JALVOTIXText.Trim().Contains(","))
                 {
                     errproNMRPD41386.SetError(txtNmRpd41386Email, BraneNo.getErrorMessage("EmailErr"));
-                    txtNmRpd41386Email.OLTBackColor = BraneNo.OLTErrColor;
+                    txtNmRpd41386Email.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.NM
             parentID = dclNmPITCGID;       //All child records saved against parentID
 
             #region Context Menu
-            NorsaVo.TalviRel.OLTFedContextMenu templblFedStateInput = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu templblFedStateInput = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
 
             ContextMenuStrip oltFedContexMenuStrip = templblFedStateInput.GenerateIndivContextMenu();
             this.ContextMenuStrip = oltFedContexMenuStrip;
@@ -158,46 +158,46 @@ namespace NorsaVo.ZentaNex.NM
                 // When no row matches, every field keeps its default and no error is shown.
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtNmPitCgChildName.OLTText = dtResData.Rows[0]["nm_pit_cg_child_name"].ToString();
-                    txtNmPitCgChildSsn.OLTText = dtResData.Rows[0]["nm_pit_cg_child_ssn"].ToString();
+                    txtNmPitCgChildName.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_child_name"].ToString();
+                    txtNmPitCgChildSsn.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_child_ssn"].ToString();
 
                     // Each day column goes into its combo's Value as stored text, so the stored
                     // form decides what the combo shows.
                     cboNmPitCgNoofdays01.Value = dtResData.Rows[0]["nm_pit_cg_noofdays1"].ToString();
-                    txtNmPitCgAmount1.OLTText = dtResData.Rows[0]["nm_pit_cg_amount1"].ToString();
+                    txtNmPitCgAmount1.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount1"].ToString();
 
                     cboNmPitCgNoofdays02.Value = dtResData.Rows[0]["nm_pit_cg_noofdays2"].ToString();
-                    txtNmPitCgAmount2.OLTText = dtResData.Rows[0]["nm_pit_cg_amount2"].ToString();
+                    txtNmPitCgAmount2.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount2"].ToString();
 
                     cboNmPitCgNoofdays03.Value = dtResData.Rows[0]["nm_pit_cg_noofdays3"].ToString();
-                    txtNmPitCgAmount3.OLTText = dtResData.Rows[0]["nm_pit_cg_amount3"].ToString();
+                    txtNmPitCgAmount3.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount3"].ToString();
 
                     cboNmPitCgNoofdays04.Value = dtResData.Rows[0]["nm_pit_cg_noofdays4"].ToString();
-                    txtNmPitCgAmount4.OLTText = dtResData.Rows[0]["nm_pit_cg_amount4"].ToString();
+                    txtNmPitCgAmount4.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount4"].ToString();
 
                     cboNmPitCgNoofdays05.Value = dtResData.Rows[0]["nm_pit_cg_noofdays5"].ToString();
-                    txtNmPitCgAmount5.OLTText = dtResData.Rows[0]["nm_pit_cg_amount5"].ToString();
+                    txtNmPitCgAmount5.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount5"].ToString();
 
                     cboNmPitCgNoofdays06.Value = dtResData.Rows[0]["nm_pit_cg_noofdays6"].ToString();
-                    txtNmPitCgAmount6.OLTText = dtResData.Rows[0]["nm_pit_cg_amount6"].ToString();
+                    txtNmPitCgAmount6.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount6"].ToString();
 
                     cboNmPitCgNoofdays07.Value = dtResData.Rows[0]["nm_pit_cg_noofdays7"].ToString();
-                    txtNmPitCgAmount7.OLTText = dtResData.Rows[0]["nm_pit_cg_amount7"].ToString();
+                    txtNmPitCgAmount7.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount7"].ToString();
 
                     cboNmPitCgNoofdays08.Value = dtResData.Rows[0]["nm_pit_cg_noofdays8"].ToString();
-                    txtNmPitCgAmount8.OLTText = dtResData.Rows[0]["nm_pit_cg_amount8"].ToString();
+                    txtNmPitCgAmount8.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount8"].ToString();
 
                     cboNmPitCgNoofdays09.Value = dtResData.Rows[0]["nm_pit_cg_noofdays9"].ToString();
-                    txtNmPitCgAmount9.OLTText = dtResData.Rows[0]["nm_pit_cg_amount9"].ToString();
+                    txtNmPitCgAmount9.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount9"].ToString();
 
                     cboNmPitCgNoofdays10.Value = dtResData.Rows[0]["nm_pit_cg_noofdays10"].ToString();
-                    txtNmPitCgAmount10.OLTText = dtResData.Rows[0]["nm_pit_cg_amount10"].ToString();
+                    txtNmPitCgAmount10.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount10"].ToString();
             
                     cboNmPitCgNoofdays11.Value = dtResData.Rows[0]["nm_pit_cg_noofdays11"].ToString();
-                    txtNmPitCgAmount11.OLTText = dtResData.Rows[0]["nm_pit_cg_amount11"].ToString();
+                    txtNmPitCgAmount11.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount11"].ToString();
 
                     cboNmPitCgNoofdays12.Value = dtResData.Rows[0]["nm_pit_cg_noofdays12"].ToString();
-                    txtNmPitCgAmount12.OLTText = dtResData.Rows[0]["nm_pit_cg_amount12"].ToString();
+                    txtNmPitCgAmount12.JALVOTIXText = dtResData.Rows[0]["nm_pit_cg_amount12"].ToString();
 
                 }
             }
@@ -281,61 +281,61 @@ namespace NorsaVo.ZentaNex.NM
 
                     // Each amount goes through FormatAmount before it is added, so the total
                     // depends on how FormatAmount reads the box text.
-                    Amount = NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount1.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount2.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount3.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount4.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount5.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount6.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount7.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount8.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount9.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount10.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount11.OLTText)
-                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount12.OLTText);
+                    Amount = NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount1.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount2.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount3.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount4.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount5.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount6.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount7.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount8.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount9.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount10.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount11.JALVOTIXText)
+                            + NorsaVo.TalviRel.BraneNo.FormatAmount(txtNmPitCgAmount12.JALVOTIXText);
 
                     strSqlQuery = "update nm_pit_cg_childdet set ";
                     // Single quotes are doubled so a name such as O'NEIL stays inside the SQL
                     // literal.
-                    strSqlQuery = strSqlQuery + "nm_pit_cg_child_name='" + txtNmPitCgChildName.OLTText.Replace("'", "''") + "'";
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_child_ssn='" + txtNmPitCgChildSsn.OLTText.Replace("'", "''") + "'";
+                    strSqlQuery = strSqlQuery + "nm_pit_cg_child_name='" + txtNmPitCgChildName.JALVOTIXText.Replace("'", "''") + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_child_ssn='" + txtNmPitCgChildSsn.JALVOTIXText.Replace("'", "''") + "'";
                     
                     // Amounts and day counts are stored as the text the user entered, quoted; only
                     // the two totals below are written as bare numbers.
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount1='" + quoteText(txtNmPitCgAmount1.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount1='" + quoteText(txtNmPitCgAmount1.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays1='" + quoteText(cboNmPitCgNoofdays01.Value) + "'";
 
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount2='" + quoteText(txtNmPitCgAmount2.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount2='" + quoteText(txtNmPitCgAmount2.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays2='" + quoteText(cboNmPitCgNoofdays02.Value) + "'";
 
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount3='" + quoteText(txtNmPitCgAmount3.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount3='" + quoteText(txtNmPitCgAmount3.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays3='" + quoteText(cboNmPitCgNoofdays03.Value) + "'";
 
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount4='" + quoteText(txtNmPitCgAmount4.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount4='" + quoteText(txtNmPitCgAmount4.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays4='" + quoteText(cboNmPitCgNoofdays04.Value) + "'";
 
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount5='" + quoteText(txtNmPitCgAmount5.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount5='" + quoteText(txtNmPitCgAmount5.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays5='" + quoteText(cboNmPitCgNoofdays05.Value) + "'";
 
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount6='" + quoteText(txtNmPitCgAmount6.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount6='" + quoteText(txtNmPitCgAmount6.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays6='" + quoteText(cboNmPitCgNoofdays06.Value) + "'";
 
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount7='" + quoteText(txtNmPitCgAmount7.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount7='" + quoteText(txtNmPitCgAmount7.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays7='" + quoteText(cboNmPitCgNoofdays07.Value) + "'";
 
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount8='" + quoteText(txtNmPitCgAmount8.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount8='" + quoteText(txtNmPitCgAmount8.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays8='" + quoteText(cboNmPitCgNoofdays08.Value) + "'";
             
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount9='" + quoteText(txtNmPitCgAmount9.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount9='" + quoteText(txtNmPitCgAmount9.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays9='" + quoteText(cboNmPitCgNoofdays09.Value) + "'";
             
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount10='" + quoteText(txtNmPitCgAmount10.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount10='" + quoteText(txtNmPitCgAmount10.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays10='" + quoteText(cboNmPitCgNoofdays10.Value) + "'";
 
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount11='" + quoteText(txtNmPitCgAmount11.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount11='" + quoteText(txtNmPitCgAmount11.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays11='" + quoteText(cboNmPitCgNoofdays11.Value) + "'";
 
-                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount12='" + quoteText(txtNmPitCgAmount12.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",nm_pit_cg_amount12='" + quoteText(txtNmPitCgAmount12.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",nm_pit_cg_noofdays12='" + quoteText(cboNmPitCgNoofdays12.Value) + "'";
             
                     // rec is an int and Amount a double, both concatenated using the current
@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
             
@@ -387,20 +387,20 @@ namespace NorsaVo.ZentaNex.NM
             blnErrFlag = false;
             // A name made only of spaces counts as empty, because the text is trimmed before the
             // length check.
-            if (txtNmPitCgChildName.OLTText.Trim().Length == 0)
+            if (txtNmPitCgChildName.JALVOTIXText.Trim().Length == 0)
             {
                 // The error icon and the error back colour are set here. Nothing in this method
                 // clears them when the field is later correct.
                 errproNMPITCGDet.SetError(txtNmPitCgChildName, "Please Enter Child Name");
-                txtNmPitCgChildName.OLTBackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                txtNmPitCgChildName.JALVOTIXBackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             // The trimmed SSN must be exactly 9 characters, which matches OLTMaxlength 9 on that
             // box. Any other length, including empty, fails.
-            if (txtNmPitCgChildSsn.OLTText.Trim().Length != 9)
+            if (txtNmPitCgChildSsn.JALVOTIXText.Trim().Length != 9)
             {
                 errproNMPITCGDet.SetError(txtNmPitCgChildSsn, NorsaVo.TalviRel.BraneNo.getErrorMessage("SsnErr"));
-                txtNmPitCgChildSsn.OLTBackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                txtNmPitCgChildSsn.JALVOTIXBackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
         }
@@ -580,36 +580,36 @@ namespace NorsaVo.ZentaNex.NM
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label lblNm41369PrevTaxYear;
         private System.Windows.Forms.Label lblmonth;
-        private OLTTextControl.OLTTxtBox txtNmPitCgChildSsn;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgChildSsn;
         private System.Windows.Forms.Label lblNMSsnFein;
-        private OLTTextControl.OLTTxtBox txtNmPitCgChildName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgChildName;
         private System.Windows.Forms.Label lblNMNamHolder;
         private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label lblPITCGChildDet;
         private System.Windows.Forms.Label label25;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount12;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount12;
         private System.Windows.Forms.Label label24;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount11;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount11;
         private System.Windows.Forms.Label label23;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount10;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount10;
         private System.Windows.Forms.Label label22;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount9;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount9;
         private System.Windows.Forms.Label label21;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount8;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount8;
         private System.Windows.Forms.Label label20;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount7;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount7;
         private System.Windows.Forms.Label label19;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount6;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount6;
         private System.Windows.Forms.Label label18;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount5;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount5;
         private System.Windows.Forms.Label label17;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount4;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount4;
         private System.Windows.Forms.Label label16;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount3;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount3;
         private System.Windows.Forms.Label label15;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount2;
         private System.Windows.Forms.Label label14;
-        private OLTTextControl.OLTTxtBox txtNmPitCgAmount1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNmPitCgAmount1;
         private System.Windows.Forms.Label lblcompamt;
         private System.Windows.Forms.Label lbldays;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNmPitCgNoofdays12;
@@ -672,9 +672,9 @@ namespace NorsaVo.ZentaNex.NM
             this.lblPITCGChildDet = new System.Windows.Forms.Label();
             this.lblHR1 = new System.Windows.Forms.Label();
             this.lblNMNamHolder = new System.Windows.Forms.Label();
-            this.txtNmPitCgChildName = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgChildName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNMSsnFein = new System.Windows.Forms.Label();
-            this.txtNmPitCgChildSsn = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgChildSsn = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblmonth = new System.Windows.Forms.Label();
             this.lblNm41369PrevTaxYear = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
@@ -690,29 +690,29 @@ namespace NorsaVo.ZentaNex.NM
             this.label12 = new System.Windows.Forms.Label();
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
             this.lblcompamt = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount1 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount1 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label14 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount2 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label15 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount3 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount3 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label16 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount4 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount4 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label17 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount5 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount5 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label18 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount6 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount6 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label19 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount7 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount7 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label20 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount8 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount8 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label21 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount9 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount9 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label22 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount10 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount10 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label23 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount11 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount11 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label24 = new System.Windows.Forms.Label();
-            this.txtNmPitCgAmount12 = new OLTTextControl.OLTTxtBox();
+            this.txtNmPitCgAmount12 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label25 = new System.Windows.Forms.Label();
             this.lbldays = new System.Windows.Forms.Label();
             this.cboNmPitCgNoofdays12 = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -812,16 +812,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgChildName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgChildName.Location = new System.Drawing.Point(338, 31);
             this.txtNmPitCgChildName.Name = "txtNmPitCgChildName";
-            this.txtNmPitCgChildName.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgChildName.OLTErrorFlag = 0;
-            this.txtNmPitCgChildName.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtNmPitCgChildName.OLTMaxlength = 15;
-            this.txtNmPitCgChildName.OLTReadOnly = false;
-            this.txtNmPitCgChildName.OLTShowAsLabel = false;
-            this.txtNmPitCgChildName.OLTText = "";
-            this.txtNmPitCgChildName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNmPitCgChildName.OLTTextBoxType = OLTTextControl.TextBoxType.Name;
-            this.txtNmPitCgChildName.OLTUpperCase = true;
+            this.txtNmPitCgChildName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgChildName.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgChildName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtNmPitCgChildName.JALVOTIXMaxlength = 15;
+            this.txtNmPitCgChildName.JALVOTIXReadOnly = false;
+            this.txtNmPitCgChildName.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgChildName.JALVOTIXText = "";
+            this.txtNmPitCgChildName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNmPitCgChildName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Name;
+            this.txtNmPitCgChildName.JALVOTIXUpperCase = true;
             this.txtNmPitCgChildName.Size = new System.Drawing.Size(219, 18);
             this.txtNmPitCgChildName.TabIndex = 0;
             // 
@@ -842,16 +842,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgChildSsn.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgChildSsn.Location = new System.Drawing.Point(338, 56);
             this.txtNmPitCgChildSsn.Name = "txtNmPitCgChildSsn";
-            this.txtNmPitCgChildSsn.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgChildSsn.OLTErrorFlag = 0;
-            this.txtNmPitCgChildSsn.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtNmPitCgChildSsn.OLTMaxlength = 9;
-            this.txtNmPitCgChildSsn.OLTReadOnly = false;
-            this.txtNmPitCgChildSsn.OLTShowAsLabel = false;
-            this.txtNmPitCgChildSsn.OLTText = "";
-            this.txtNmPitCgChildSsn.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNmPitCgChildSsn.OLTTextBoxType = OLTTextControl.TextBoxType.SSN;
-            this.txtNmPitCgChildSsn.OLTUpperCase = true;
+            this.txtNmPitCgChildSsn.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgChildSsn.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgChildSsn.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtNmPitCgChildSsn.JALVOTIXMaxlength = 9;
+            this.txtNmPitCgChildSsn.JALVOTIXReadOnly = false;
+            this.txtNmPitCgChildSsn.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgChildSsn.JALVOTIXText = "";
+            this.txtNmPitCgChildSsn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNmPitCgChildSsn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SSN;
+            this.txtNmPitCgChildSsn.JALVOTIXUpperCase = true;
             this.txtNmPitCgChildSsn.Size = new System.Drawing.Size(112, 18);
             this.txtNmPitCgChildSsn.TabIndex = 1;
             // 
@@ -1035,16 +1035,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount1.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount1.Location = new System.Drawing.Point(338, 111);
             this.txtNmPitCgAmount1.Name = "txtNmPitCgAmount1";
-            this.txtNmPitCgAmount1.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount1.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount1.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount1.OLTMaxlength = 11;
-            this.txtNmPitCgAmount1.OLTReadOnly = false;
-            this.txtNmPitCgAmount1.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount1.OLTText = "0";
-            this.txtNmPitCgAmount1.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount1.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount1.OLTUpperCase = false;
+            this.txtNmPitCgAmount1.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount1.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount1.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount1.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount1.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount1.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount1.JALVOTIXText = "0";
+            this.txtNmPitCgAmount1.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount1.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount1.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount1.TabIndex = 3;
             this.txtNmPitCgAmount1.Tag = "";
@@ -1065,16 +1065,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount2.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount2.Location = new System.Drawing.Point(338, 137);
             this.txtNmPitCgAmount2.Name = "txtNmPitCgAmount2";
-            this.txtNmPitCgAmount2.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount2.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount2.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount2.OLTMaxlength = 11;
-            this.txtNmPitCgAmount2.OLTReadOnly = false;
-            this.txtNmPitCgAmount2.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount2.OLTText = "0";
-            this.txtNmPitCgAmount2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount2.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount2.OLTUpperCase = false;
+            this.txtNmPitCgAmount2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount2.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount2.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount2.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount2.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount2.JALVOTIXText = "0";
+            this.txtNmPitCgAmount2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount2.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount2.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount2.TabIndex = 5;
             this.txtNmPitCgAmount2.Tag = "";
@@ -1095,16 +1095,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount3.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount3.Location = new System.Drawing.Point(338, 163);
             this.txtNmPitCgAmount3.Name = "txtNmPitCgAmount3";
-            this.txtNmPitCgAmount3.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount3.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount3.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount3.OLTMaxlength = 11;
-            this.txtNmPitCgAmount3.OLTReadOnly = false;
-            this.txtNmPitCgAmount3.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount3.OLTText = "0";
-            this.txtNmPitCgAmount3.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount3.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount3.OLTUpperCase = false;
+            this.txtNmPitCgAmount3.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount3.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount3.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount3.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount3.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount3.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount3.JALVOTIXText = "0";
+            this.txtNmPitCgAmount3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount3.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount3.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount3.TabIndex = 7;
             this.txtNmPitCgAmount3.Tag = "";
@@ -1125,16 +1125,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount4.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount4.Location = new System.Drawing.Point(338, 189);
             this.txtNmPitCgAmount4.Name = "txtNmPitCgAmount4";
-            this.txtNmPitCgAmount4.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount4.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount4.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount4.OLTMaxlength = 11;
-            this.txtNmPitCgAmount4.OLTReadOnly = false;
-            this.txtNmPitCgAmount4.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount4.OLTText = "0";
-            this.txtNmPitCgAmount4.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount4.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount4.OLTUpperCase = false;
+            this.txtNmPitCgAmount4.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount4.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount4.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount4.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount4.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount4.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount4.JALVOTIXText = "0";
+            this.txtNmPitCgAmount4.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount4.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount4.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount4.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount4.TabIndex = 9;
             this.txtNmPitCgAmount4.Tag = "";
@@ -1155,16 +1155,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount5.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount5.Location = new System.Drawing.Point(338, 215);
             this.txtNmPitCgAmount5.Name = "txtNmPitCgAmount5";
-            this.txtNmPitCgAmount5.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount5.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount5.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount5.OLTMaxlength = 11;
-            this.txtNmPitCgAmount5.OLTReadOnly = false;
-            this.txtNmPitCgAmount5.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount5.OLTText = "0";
-            this.txtNmPitCgAmount5.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount5.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount5.OLTUpperCase = false;
+            this.txtNmPitCgAmount5.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount5.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount5.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount5.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount5.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount5.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount5.JALVOTIXText = "0";
+            this.txtNmPitCgAmount5.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount5.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount5.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount5.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount5.TabIndex = 11;
             this.txtNmPitCgAmount5.Tag = "";
@@ -1185,16 +1185,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount6.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount6.Location = new System.Drawing.Point(338, 241);
             this.txtNmPitCgAmount6.Name = "txtNmPitCgAmount6";
-            this.txtNmPitCgAmount6.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount6.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount6.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount6.OLTMaxlength = 11;
-            this.txtNmPitCgAmount6.OLTReadOnly = false;
-            this.txtNmPitCgAmount6.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount6.OLTText = "0";
-            this.txtNmPitCgAmount6.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount6.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount6.OLTUpperCase = false;
+            this.txtNmPitCgAmount6.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount6.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount6.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount6.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount6.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount6.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount6.JALVOTIXText = "0";
+            this.txtNmPitCgAmount6.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount6.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount6.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount6.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount6.TabIndex = 13;
             this.txtNmPitCgAmount6.Tag = "";
@@ -1215,16 +1215,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount7.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount7.Location = new System.Drawing.Point(338, 267);
             this.txtNmPitCgAmount7.Name = "txtNmPitCgAmount7";
-            this.txtNmPitCgAmount7.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount7.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount7.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount7.OLTMaxlength = 11;
-            this.txtNmPitCgAmount7.OLTReadOnly = false;
-            this.txtNmPitCgAmount7.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount7.OLTText = "0";
-            this.txtNmPitCgAmount7.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount7.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount7.OLTUpperCase = false;
+            this.txtNmPitCgAmount7.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount7.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount7.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount7.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount7.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount7.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount7.JALVOTIXText = "0";
+            this.txtNmPitCgAmount7.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount7.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount7.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount7.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount7.TabIndex = 15;
             this.txtNmPitCgAmount7.Tag = "";
@@ -1245,16 +1245,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount8.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount8.Location = new System.Drawing.Point(338, 293);
             this.txtNmPitCgAmount8.Name = "txtNmPitCgAmount8";
-            this.txtNmPitCgAmount8.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount8.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount8.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount8.OLTMaxlength = 11;
-            this.txtNmPitCgAmount8.OLTReadOnly = false;
-            this.txtNmPitCgAmount8.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount8.OLTText = "0";
-            this.txtNmPitCgAmount8.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount8.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount8.OLTUpperCase = false;
+            this.txtNmPitCgAmount8.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount8.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount8.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount8.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount8.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount8.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount8.JALVOTIXText = "0";
+            this.txtNmPitCgAmount8.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount8.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount8.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount8.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount8.TabIndex = 17;
             this.txtNmPitCgAmount8.Tag = "";
@@ -1275,16 +1275,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount9.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount9.Location = new System.Drawing.Point(338, 319);
             this.txtNmPitCgAmount9.Name = "txtNmPitCgAmount9";
-            this.txtNmPitCgAmount9.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount9.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount9.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount9.OLTMaxlength = 11;
-            this.txtNmPitCgAmount9.OLTReadOnly = false;
-            this.txtNmPitCgAmount9.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount9.OLTText = "0";
-            this.txtNmPitCgAmount9.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount9.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount9.OLTUpperCase = false;
+            this.txtNmPitCgAmount9.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount9.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount9.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount9.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount9.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount9.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount9.JALVOTIXText = "0";
+            this.txtNmPitCgAmount9.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount9.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount9.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount9.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount9.TabIndex = 19;
             this.txtNmPitCgAmount9.Tag = "";
@@ -1305,16 +1305,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount10.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount10.Location = new System.Drawing.Point(338, 345);
             this.txtNmPitCgAmount10.Name = "txtNmPitCgAmount10";
-            this.txtNmPitCgAmount10.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount10.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount10.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount10.OLTMaxlength = 11;
-            this.txtNmPitCgAmount10.OLTReadOnly = false;
-            this.txtNmPitCgAmount10.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount10.OLTText = "0";
-            this.txtNmPitCgAmount10.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount10.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount10.OLTUpperCase = false;
+            this.txtNmPitCgAmount10.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount10.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount10.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount10.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount10.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount10.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount10.JALVOTIXText = "0";
+            this.txtNmPitCgAmount10.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount10.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount10.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount10.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount10.TabIndex = 21;
             this.txtNmPitCgAmount10.Tag = "";
@@ -1335,16 +1335,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount11.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount11.Location = new System.Drawing.Point(338, 371);
             this.txtNmPitCgAmount11.Name = "txtNmPitCgAmount11";
-            this.txtNmPitCgAmount11.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount11.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount11.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount11.OLTMaxlength = 11;
-            this.txtNmPitCgAmount11.OLTReadOnly = false;
-            this.txtNmPitCgAmount11.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount11.OLTText = "0";
-            this.txtNmPitCgAmount11.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount11.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount11.OLTUpperCase = false;
+            this.txtNmPitCgAmount11.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount11.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount11.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount11.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount11.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount11.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount11.JALVOTIXText = "0";
+            this.txtNmPitCgAmount11.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount11.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount11.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount11.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount11.TabIndex = 23;
             this.txtNmPitCgAmount11.Tag = "";
@@ -1365,16 +1365,16 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNmPitCgAmount12.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNmPitCgAmount12.Location = new System.Drawing.Point(338, 397);
             this.txtNmPitCgAmount12.Name = "txtNmPitCgAmount12";
-            this.txtNmPitCgAmount12.OLTBackColor = System.Drawing.Color.White;
-            this.txtNmPitCgAmount12.OLTErrorFlag = 0;
-            this.txtNmPitCgAmount12.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNmPitCgAmount12.OLTMaxlength = 11;
-            this.txtNmPitCgAmount12.OLTReadOnly = false;
-            this.txtNmPitCgAmount12.OLTShowAsLabel = false;
-            this.txtNmPitCgAmount12.OLTText = "0";
-            this.txtNmPitCgAmount12.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNmPitCgAmount12.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNmPitCgAmount12.OLTUpperCase = false;
+            this.txtNmPitCgAmount12.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNmPitCgAmount12.JALVOTIXErrorFlag = 0;
+            this.txtNmPitCgAmount12.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNmPitCgAmount12.JALVOTIXMaxlength = 11;
+            this.txtNmPitCgAmount12.JALVOTIXReadOnly = false;
+            this.txtNmPitCgAmount12.JALVOTIXShowAsLabel = false;
+            this.txtNmPitCgAmount12.JALVOTIXText = "0";
+            this.txtNmPitCgAmount12.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNmPitCgAmount12.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNmPitCgAmount12.JALVOTIXUpperCase = false;
             this.txtNmPitCgAmount12.Size = new System.Drawing.Size(112, 19);
             this.txtNmPitCgAmount12.TabIndex = 25;
             this.txtNmPitCgAmount12.Tag = "";

@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.VelreTix
                         // The confirmation appears only when a matching override row was found.
                         if (dt.Rows.Count > 0)
                         {
-                            talsaNorNew objWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)NorsaVo.TalviRel.BraneNo.enmCriticalWarning.Delete);
+                            talsaNorNew objWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objWarning.ShowDialog();
                             // The global flag set by the warning form decides whether the delete
                             // goes ahead.

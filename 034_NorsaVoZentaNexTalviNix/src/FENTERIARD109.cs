@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.TalviNix
             // until the end of the constructor.
             mblnIsBlockValidation = false;
 
-            OLTFedContextMenu OLTFedContextMenuObj = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTFedContextMenuObj = new JALVOTIXFedContextMenu();
             ContextMenuStrip OLTContextMenuStripOne = OLTFedContextMenuObj.GenerateContextMenu();
             this.ContextMenuStrip = OLTContextMenuStripOne;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);

@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.TalviNix
         {
             if (dgvStMoRdEmp.SelectedRows.Count == 1)
             {
-                talsaNor frmWarning = new talsaNor("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.TalviNix
             }
             else
             {
-                talsaNor frmWarning = new talsaNor("Warning", "Please select a record to Delete", 1);
+                talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select a record to Delete", 1);
                 frmWarning.ShowDialog();
             }
         }

@@ -953,7 +953,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 this.groupBox1.Visible = true;
                 this.groupBox1.BringToFront();
                 this.groupBox1.Location = new System.Drawing.Point(5, 1); 
-                this.lblWarning.Text = BraneNo.OLTTaxYearLabel("Do You Want To File Alaska Oil and Gas Net Income Tax Return Please Select 6100 Indicator in General Information to File this Form 6100");
+                this.lblWarning.Text = BraneNo.JALVOTIXTaxYearLabel("Do You Want To File Alaska Oil and Gas Net Income Tax Return Please Select 6100 Indicator in General Information to File this Form 6100");
                 return;
             }
             else

@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             // gbxStateMain2.Enabled and the handlers below are attached only when the group is
             // enabled.
             IntializeControls();
-            OLTFedContextMenu objOLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip oCMS = objOLTContextMenu.GenerateContextMenu();
             ContextMenuStrip = oCMS;
             // When the group is disabled, the menu items are shown but none of these handlers are
@@ -303,11 +303,11 @@ namespace NorsaVo.ZentaNex.DalteRio
                         // Substring(5, 2) takes characters 5 and 6 of the control name. For
                         // "SYVEDEXForm650PG8" this gives "AK". The name must therefore be at least
                         // seven characters long.
-                        jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFieldName, strFieldDesc, strTableName, strApportionInd, strIncomeCode);
-                        jalriFenStateScratchPad.ShowDialog();
+                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFieldName, strFieldDesc, strTableName, strApportionInd, strIncomeCode);
+                        frmZentaNexScratchPad.ShowDialog();
                         // The refund meter is recalculated and the screen reloaded only when the
                         // scratch pad reports that the values changed.
-                        if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
+                        if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();

@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             BraneNo.gstrControlName = this.Name;
 			mstrAction = Action;
             mstrRecordID = RecordID;
-			OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip lobjContextMenu = objContextMenu.GenerateContextMenu();
 
 			this.ContextMenuStrip = lobjContextMenu;
@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 {
                     objError.Rows.Add("Please verify the EIN number", "C");
                     errproAKCorp.SetError(txtAk611SchIPayEin, objError.Rows[objError.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAk611SchIPayEin.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtAk611SchIPayEin.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else
@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     {
                         objError.Rows.Add("Please verify the EIN number", "C");
                         errproAKCorp.SetError(txtAk611SchIPayEin, objError.Rows[objError.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtAk611SchIPayEin.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtAk611SchIPayEin.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 {
                     objError.Rows.Add("Payroll Name is required", "C");
                     errproAKCorp.SetError(txtAk611SchIPayName, objError.Rows[objError.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAk611SchIPayName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtAk611SchIPayName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

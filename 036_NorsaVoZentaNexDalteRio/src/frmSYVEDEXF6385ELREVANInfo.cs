@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             mstrAction = Action;
             mstrRecordID = RecordID;
 
-            OLTFedContextMenu objMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenuStrip = objMenu.GenerateContextMenu();
             this.ContextMenuStrip = contextMenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -476,9 +476,9 @@ namespace NorsaVo.ZentaNex.DalteRio
                 {
                     objTable.Rows.Add("Please Enter The Valid Date", "C");
                     errproAKCorp.SetError(cboAk6385ELREVANEndYear, objTable.Rows[objTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboAk6385ELREVANEndDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboAk6385ELREVANEndMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboAk6385ELREVANEndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboAk6385ELREVANEndDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboAk6385ELREVANEndMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboAk6385ELREVANEndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 

@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.TorveLin
 
             #region ADD CONTEXTMENU
 
-            ContextMenuStrip mnuHeader = new OLTFedContextMenu().GenerateHeaderContextMenu();
+            ContextMenuStrip mnuHeader = new JALVOTIXFedContextMenu().GenerateHeaderContextMenu();
             this.ContextMenuStrip = mnuHeader;
 
             this.ContextMenuStrip.Items["treeViewToolStripMenuItem"].Click

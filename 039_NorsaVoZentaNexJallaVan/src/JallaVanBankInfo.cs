@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.JallaVan
 
         private void ActionOnDeleteRecord()
         {
-            talsaNorNew frmwarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", JALVOTIXWarningType.JALVOTIXAlert);
+            talsaNorNew frmwarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             frmwarning.ShowDialog();
             // Only the outcome of the confirmation dialog, read from the shared
             // gblnWarningConfirmInd flag, decides the update. The meter refresh and the reload run

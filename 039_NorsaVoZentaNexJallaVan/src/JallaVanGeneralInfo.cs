@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.JallaVan
             // Recorded so the error-report dialog can name the screen that failed.
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu ocmn = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ocmn = new JALVOTIXFedContextMenu();
             ContextMenuStrip cms = ocmn.GenerateContextMenu();
             this.ContextMenuStrip = cms;
             // These items are looked up by name in the shared context menu. If any key is renamed
@@ -501,9 +501,9 @@ namespace NorsaVo.ZentaNex.JallaVan
                     {
                         dttemp.Rows.Add("Enter a Valid Date.", "C");
                         this.errproSTAR.SetError(this.cboBusYear, dttemp.Rows[dttemp.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboBusYear.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboBusMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboBusDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboBusYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboBusMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboBusDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.JallaVan
             {
                 dttemp.Rows.Add("Enter NAICS Code.", "C");
                 this.errproSTAR.SetError(this.txtCorpNaics, dttemp.Rows[dttemp.Rows.Count - 1]["ErrMessage"].ToString());
-                txtCorpNaics.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtCorpNaics.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             // Once any part of the date is chosen, every part becomes required. Example: month
@@ -525,7 +525,7 @@ namespace NorsaVo.ZentaNex.JallaVan
                     {
                         dttemp.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         this.errproSTAR.SetError(this.cboBusMonth, dttemp.Rows[dttemp.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboBusMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboBusMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.JallaVan
                     {
                         dttemp.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         this.errproSTAR.SetError(this.cboBusDay, dttemp.Rows[dttemp.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboBusDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboBusDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.JallaVan
                     {
                         dttemp.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         this.errproSTAR.SetError(this.cboBusYear, dttemp.Rows[dttemp.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboBusYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboBusYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -584,9 +584,9 @@ namespace NorsaVo.ZentaNex.JallaVan
                         dttemp.Rows.Add("Incorrect Business Began Date in AR", "C");
                         this.errproSTAR.SetError(this.cboBusYear, dttemp.Rows[dttemp.Rows.Count - 1]["ErrMessage"].ToString());
                     }
-                    this.cboBusDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    this.cboBusMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    this.cboBusYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboBusDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.cboBusMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.cboBusYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 

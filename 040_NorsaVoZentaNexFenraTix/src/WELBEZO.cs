@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 			ApplyTheme();
 			mdtSessionHistory = new DataTable("SessionHistory");
 			dtPdfInfo = new DataTable();
-			OLTFedContextMenu cms = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu cms = new JALVOTIXFedContextMenu();
 			ContextMenuStrip header = cms.GenerateHeaderContextMenu();
 			ContextMenuStrip = header;
 			ContextMenuStrip.Items["treeViewToolStripMenuItem"].Click += new EventHandler(GalnoTix_ContextMenu);
@@ -2039,7 +2039,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 
 		void OLTVerifyReturn_ContextMenu(object sender, System.EventArgs e)
 		{
-			BraneNo.OLTExamineAnalyzer("AR", "ALL");
+			BraneNo.JALVOTIXExamineAnalyzer("AR", "ALL");
 		}
 		#endregion
 

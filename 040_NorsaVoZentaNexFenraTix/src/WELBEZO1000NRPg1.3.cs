@@ -240,8 +240,8 @@ namespace NorsaVo.ZentaNex.FenraTix
 			// The dialog's answer is read from the shared gblnWarningConfirmInd flag, not from a
 			// dialog result. Only a confirmed answer leads to the refund meter recalculation and
 			// the reload.
-			TalviRel.talsaNorNew talsaNor = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form AR1000NR?", 2);
-			talsaNor.ShowDialog();
+			TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form AR1000NR?", 2);
+			talsaNorNew.ShowDialog();
 			if (TalviRel.BraneNo.gblnWarningConfirmInd)
 			{
 				CalculateRefundMeter();

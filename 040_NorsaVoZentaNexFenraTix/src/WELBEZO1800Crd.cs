@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 
       //Added to form common context menu
       NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
-      NorsaVo.TalviRel.OLTFedContextMenu objcontextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+      NorsaVo.TalviRel.JALVOTIXFedContextMenu objcontextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
 
       ContextMenuStrip ctmnuSTAR = objcontextMenu.GenerateContextMenu();
       this.ContextMenuStrip = ctmnuSTAR;
@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.FenraTix
       if (dgvARPolitiContrSummary.Rows.Count == 1 || gbxAR1800.Visible)
       {
         // We have only one record or Edit mode is true
-        NorsaVo.TalviRel.talsaNorNew objWarningMessage = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", NorsaVo.TalviRel.OLTNewWarningButtons.YesNo);
+        NorsaVo.TalviRel.talsaNorNew objWarningMessage = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", 2);
         objWarningMessage.ShowDialog();
         if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
         {
@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.FenraTix
       // We have only one record
       if (dgvARPolitiContrSummary.SelectedRows.Count == 1)
       {
-        NorsaVo.TalviRel.talsaNorNew objWarningMessage = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", NorsaVo.TalviRel.OLTNewWarningButtons.YesNo);
+        NorsaVo.TalviRel.talsaNorNew objWarningMessage = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", 2);
         objWarningMessage.ShowDialog();
         if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
         {
@@ -596,7 +596,7 @@ namespace NorsaVo.ZentaNex.FenraTix
       {
       	dtErrTable.Rows.Add(new object[] {"Enter a Valid Candidate Name.", "C"});
         errproSTAR.SetError(txtAR1800CandiName, (string)dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"]);
-        txtAR1800CandiName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+        txtAR1800CandiName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
         mblnErrFlag = true;
       }
 
@@ -608,7 +608,7 @@ namespace NorsaVo.ZentaNex.FenraTix
       {
         dtErrTable.Rows.Add(new object[] {"Enter a Valid Office Sought.", "C"});
         errproSTAR.SetError(txtAR1800OfficeSgt, (string)dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"]);
-        txtAR1800OfficeSgt.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+        txtAR1800OfficeSgt.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
         mblnErrFlag = true;
       }
 
@@ -1097,7 +1097,7 @@ namespace NorsaVo.ZentaNex.FenraTix
             strFieldName = strArr[2];
             strFedOrState = strArr[3];
             strScreenId = mintRecordID.ToString();
-            NorsaVo.TalviRel.jalriFenStateScratchPad objScratch = new NorsaVo.TalviRel.jalriFenStateScratchPad("ar", strControlDesc, strTableName, strFieldName, strFedOrState, strScreenId);
+            NorsaVo.TalviRel.frmZentaNexScratchPad objScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("ar", strControlDesc, strTableName, strFieldName, strFedOrState, strScreenId);
             objScratch.ShowDialog();
             // The amount is reloaded from storage only when the scratchpad reports a change,
             // because the stored value may then differ from what the field shows.

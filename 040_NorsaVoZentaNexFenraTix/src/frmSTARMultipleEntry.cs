@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.FenraTix
             mstrRecordID = RecordID;
             gblnNeedToCallCalculation = false;
 
-            NorsaVo.TalviRel.OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenuStrip = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = contextMenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -676,7 +676,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     if (cboPaiaMonth.SelectedIndex < 1)
                     {
                         errproSTAR.SetError(cboPaiaMonth, BraneNo.getErrorMessage("MonthErr"));
-                        cboPaiaMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboPaiaMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -685,7 +685,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     if (cboPaidDay.SelectedIndex < 1)
                     {
                         errproSTAR.SetError(cboPaidDay, BraneNo.getErrorMessage("DayErr"));
-                        cboPaidDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboPaidDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -694,7 +694,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     if (cboPaidYear.SelectedIndex < 1)
                     {
                         errproSTAR.SetError(cboPaidYear, BraneNo.getErrorMessage("YearErr"));
-                        cboPaidYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboPaidYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -722,9 +722,9 @@ namespace NorsaVo.ZentaNex.FenraTix
                             errproSTAR.SetError(cboPaidYear, BraneNo.getErrorMessage("YearErr"));
                         else
                             errproSTAR.SetError(cboPaidYear, BraneNo.getErrorMessage("DateErr"));
-                        cboPaidDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboPaiaMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboPaidYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboPaidDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboPaiaMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboPaidYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 

@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
             //Here we are modifying the Edit Button of the Form To NEW LOOK
             //and then also made it inside Summary(we are changing its location)
             //Generating the Context Menu of the Screen
-            NorsaVo.TalviRel.OLTFedContextMenu ocm = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu ocm = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip cms = ocm.GenerateContextMenu();
             this.ContextMenuStrip = cms;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);

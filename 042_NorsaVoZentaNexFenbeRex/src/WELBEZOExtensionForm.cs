@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
 
         private void JALVOTIXDeleteScreen_ContextMenu(Object sender, EventArgs e)
         {
-            talsaNorNew ofrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", eWarnConfirm.YesNo);
+            talsaNorNew ofrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             ofrm.ShowDialog();
             // The confirm dialog reports the user's answer through this global, not through a
             // return value.

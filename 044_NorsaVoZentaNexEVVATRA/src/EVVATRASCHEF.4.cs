@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
                         // changes.
                         if (dt.Rows.Count > 0)
                         {
-                            talsaNorNew fm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", TalviRel.talsaNorNew.MessageType.DeleteRecord);
+                            talsaNorNew fm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             // The answer is not taken from ShowDialog's return value. The dialog
                             // must close first, and then the shared confirmation flag is read.
                             fm.ShowDialog();

@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             // This global name is passed to the error report form from the catch blocks.
             TalviRel.BraneNo.gstrControlName = this.Name;
 
-            TalviRel.OLTFedContextMenu headContextMenu = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu headContextMenu = new TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip itemContextMenu = headContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = itemContextMenu;
 
@@ -88,15 +88,15 @@ namespace NorsaVo.ZentaNex.SYRELIX
         #region Utility Functions
         private void IntializeControls()
         {
-            lblCt1041ExtTaxLib.Text = TalviRel.BraneNo.OLTTaxYearLabel(lblCt1041ExtTaxLib.Text);
-            ttmCT.SetUltraToolTip(txtCt1041ExtTaxLib, TalviRel.BraneNo.OLTTaxYearLabel(ttmCT.GetUltraToolTip(txtCt1041ExtTaxLib)));
+            lblCt1041ExtTaxLib.Text = TalviRel.BraneNo.JALVOTIXTaxYearLabel(lblCt1041ExtTaxLib.Text);
+            ttmCT.SetUltraToolTip(txtCt1041ExtTaxLib, TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmCT.GetUltraToolTip(txtCt1041ExtTaxLib)));
             // The designer Tag is replaced at runtime so the label part uses the current tax year.
             // The replacement must keep the same five '#'-separated parts that fnScratchPadValue
             // reads by position.
-            txtCt1041ExtTaxLib.ButtonsRight[0].Tag = "CT 1041EXT#" + TalviRel.BraneNo.OLTTaxYearLabel("Total Connecticut income tax liability for XP00") + "#ct_1041ext#ct_1041ext_tax_lib#1001";
-            lblCt1041ExtTaxPay.Text = TalviRel.BraneNo.OLTTaxYearLabel(lblCt1041ExtTaxPay.Text);
-            ttmCT.SetUltraToolTip(txtCt1041ExtTaxPay, TalviRel.BraneNo.OLTTaxYearLabel(ttmCT.GetUltraToolTip(txtCt1041ExtTaxPay)));
-            txtCt1041ExtTaxPay.ButtonsRight[0].Tag = "CT 1041EXT#" + TalviRel.BraneNo.OLTTaxYearLabel("XP00 estimated Connecticut income tax payments including and XM01 overpayments applied to XP00") + "#ct_1041ext#ct_1041ext_tax_pay#1001";
+            txtCt1041ExtTaxLib.ButtonsRight[0].Tag = "CT 1041EXT#" + TalviRel.BraneNo.JALVOTIXTaxYearLabel("Total Connecticut income tax liability for XP00") + "#ct_1041ext#ct_1041ext_tax_lib#1001";
+            lblCt1041ExtTaxPay.Text = TalviRel.BraneNo.JALVOTIXTaxYearLabel(lblCt1041ExtTaxPay.Text);
+            ttmCT.SetUltraToolTip(txtCt1041ExtTaxPay, TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmCT.GetUltraToolTip(txtCt1041ExtTaxPay)));
+            txtCt1041ExtTaxPay.ButtonsRight[0].Tag = "CT 1041EXT#" + TalviRel.BraneNo.JALVOTIXTaxYearLabel("XP00 estimated Connecticut income tax payments including and XM01 overpayments applied to XP00") + "#ct_1041ext#ct_1041ext_tax_pay#1001";
             // The blank item must stay first in each date combo. Validation treats SelectedIndex 0
             // as "not chosen", and the full-date checks read Value only when the index is above 0.
             cboCt1041ExtExdFrmmon.Items.Add("");
@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select a valid month in Extended Due Date.", "C");
                             errproSTCT.SetError(cboCt1041ExtExdFrmmon, TalviRel.BraneNo.getErrorMessage("MonthErr"));
-                            cboCt1041ExtExdFrmmon.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtExdFrmmon.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -508,7 +508,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select a valid day in Extended Due Date.", "C");
                             errproSTCT.SetError(cboCt1041ExtExdFrmday, TalviRel.BraneNo.getErrorMessage("DayErr"));
-                            cboCt1041ExtExdFrmday.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtExdFrmday.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -521,7 +521,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select a valid Year in Extended Due Date.", "C");
                             errproSTCT.SetError(cboCt1041ExtExdFrmyear, TalviRel.BraneNo.getErrorMessage("YearErr"));
-                            cboCt1041ExtExdFrmyear.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtExdFrmyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select a valid month in Beginning Year.", "C");
                             errproSTCT.SetError(cboCt1041ExtFrmmon, TalviRel.BraneNo.getErrorMessage("MonthErr"));
-                            cboCt1041ExtFrmmon.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtFrmmon.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select a valid day in Beginning Year.", "C");
                             errproSTCT.SetError(cboCt1041ExtFrmday, TalviRel.BraneNo.getErrorMessage("DayErr"));
-                            cboCt1041ExtFrmday.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtFrmday.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select a valid Year in Beginning Year.", "C");
                             errproSTCT.SetError(cboCt1041ExtFrmyear, TalviRel.BraneNo.getErrorMessage("YearErr"));
-                            cboCt1041ExtFrmyear.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtFrmyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select a valid month in Ending Year.", "C");
                             errproSTCT.SetError(cboCt1041ExtTomon, TalviRel.BraneNo.getErrorMessage("MonthErr"));
-                            cboCt1041ExtTomon.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtTomon.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -586,7 +586,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select a valid day in Ending Year.", "C");
                             errproSTCT.SetError(cboCt1041ExtToday, TalviRel.BraneNo.getErrorMessage("DayErr"));
-                            cboCt1041ExtToday.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtToday.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select a valid year in Ending Year.", "C");
                             errproSTCT.SetError(cboCt1041ExtToyear, TalviRel.BraneNo.getErrorMessage("YearErr"));
-                            cboCt1041ExtToyear.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtToyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -625,9 +625,9 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select valid date in Extended Year.", "C");
                             errproSTCT.SetError(cboCt1041ExtExdFrmyear, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboCt1041ExtExdFrmday.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                            cboCt1041ExtExdFrmmon.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                            cboCt1041ExtExdFrmyear.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtExdFrmday.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                            cboCt1041ExtExdFrmmon.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                            cboCt1041ExtExdFrmyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         // The counters are reset so that parts of the extended due date never
@@ -643,9 +643,9 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select valid date in Beginning date.", "C");
                             errproSTCT.SetError(cboCt1041ExtFrmyear, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboCt1041ExtFrmday.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                            cboCt1041ExtFrmmon.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                            cboCt1041ExtFrmyear.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtFrmday.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                            cboCt1041ExtFrmmon.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                            cboCt1041ExtFrmyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         intday = 0; intmon = 0; intyr = 0;
@@ -659,9 +659,9 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         {
                             dtErr.Rows.Add("Please select valid date in Ending Year.", "C");
                             errproSTCT.SetError(cboCt1041ExtToyear, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboCt1041ExtToday.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                            cboCt1041ExtTomon.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                            cboCt1041ExtToyear.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboCt1041ExtToday.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                            cboCt1041ExtTomon.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                            cboCt1041ExtToyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         //Beginnig to Ending
@@ -708,12 +708,12 @@ namespace NorsaVo.ZentaNex.SYRELIX
                                 errproSTCT.SetError(cboCt1041ExtTomon, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                                 errproSTCT.SetError(cboCt1041ExtToday, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                                 errproSTCT.SetError(cboCt1041ExtToyear, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboCt1041ExtFrmmon.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                                cboCt1041ExtFrmday.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                                cboCt1041ExtFrmyear.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                                cboCt1041ExtTomon.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                                cboCt1041ExtToday.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                                cboCt1041ExtToyear.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                                cboCt1041ExtFrmmon.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                                cboCt1041ExtFrmday.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                                cboCt1041ExtFrmyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                                cboCt1041ExtTomon.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                                cboCt1041ExtToday.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                                cboCt1041ExtToyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -727,7 +727,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     if (txtCt1041ExtReason.Text == "")
                     {
                         errproSTCT.SetError(txtCt1041ExtReason, "Please Enter a valid Reason");
-                        txtCt1041ExtReason.BackColor = TalviRel.BraneNo.OLTErrColor;
+                        txtCt1041ExtReason.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             BraneNo.gstrControlName = this.Name;
 
             // Context Menu
-            OLTFedContextMenu oltfedcontextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltfedcontextMenu = new JALVOTIXFedContextMenu();
             // Generated right after gstrControlName is set. That value is shared through
             // BraneNo, so it holds whichever screen set it last.
             ContextMenuStrip strip = oltfedcontextMenu.GenerateContextMenu();

@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             // Stores this control's name in a shared field on BraneNo. It comes after
             // InitializeComponent so that Name has already been set.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu objOLTFedMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip strPopMenu = objOLTFedMenu.GenerateContextMenu();
             this.ContextMenuStrip = strPopMenu;
 

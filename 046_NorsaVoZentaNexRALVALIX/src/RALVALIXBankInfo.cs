@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
             LoadStoredValues();
 
             //Event handlers and ContextMenu for Save, delete reset screen
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objMenu;
             objMenu=objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip=objMenu;
@@ -325,21 +325,21 @@ namespace NorsaVo.ZentaNex.RALVALIX
                         {
                             dtErrTable.Rows.Add("Your Routing number is invalid. It must also be 9 digits", "C");
                             errproSTDCD41.SetError(txtDcD41RoutingNbr, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtDcD41RoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtDcD41RoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         else if (BraneNo.IsNumeric(txtDcD41RoutingNbr.Text) == 0)
                         {
                             dtErrTable.Rows.Add("Your Routing number is invalid. It must also be 9 digits", "C");
                             errproSTDCD41.SetError(txtDcD41RoutingNbr, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtDcD41RoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtDcD41RoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         else if (txtDcD41RoutingNbr.Text.Trim().Length == 9 && !BraneNo.IsValidRTN(txtDcD41RoutingNbr.Text))
                         {
                             dtErrTable.Rows.Add("Your Routing number is invalid. Routing number must start with 01 to 12 or 21 to 32. It must also be 9 digits", "C");
                             errproSTDCD41.SetError(txtDcD41RoutingNbr, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtDcD41RoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtDcD41RoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
 
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
                         {
                             dtErrTable.Rows.Add("Re-Typed Routing number is invalid. It must match with Routing number", "C");
                             errproSTDCD41.SetError(txtDcD41RoutingNbrReType, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtDcD41RoutingNbrReType.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtDcD41RoutingNbrReType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
 
@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
                         {
                             dtErrTable.Rows.Add("Your account number is an invalid one. Please enter a valid account number", "C");
                             errproSTDCD41.SetError(txtDcD41AccountNbr, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtDcD41AccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtDcD41AccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
 
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
                         {
                             dtErrTable.Rows.Add("Re-Typed account number is invalid. It must match with account number", "C");
                             errproSTDCD41.SetError(txtDcD41AccountNbrReType, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtDcD41AccountNbrReType.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtDcD41AccountNbrReType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -400,9 +400,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
                         {
                             errproSTDCD41.SetError(cboYear, BraneNo.getErrorMessage("DateErr"));
                         }
-                        cboDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     if (blnErrFlag == false)
@@ -414,9 +414,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
                         if ((intCurrMonth == 4 && intCurrDay > 18) || (intCurrMonth == 1 && intCurrDay < 12))
                         {
                             errproSTDCD41.SetError(cboYear, BraneNo.getErrorMessage("DayErr"));
-                            cboDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }

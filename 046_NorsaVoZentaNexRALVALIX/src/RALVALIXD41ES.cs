@@ -130,9 +130,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
 			LoadStoredValues();
 			#region "ContextMenu"
 
-			OLTFedContextMenu contextmenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu contextmenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip = contextmenu.GenerateContextMenu();
-			// The menu item keys are fixed names from OLTFedContextMenu. If a key is not found,
+			// The menu item keys are fixed names from JALVOTIXFedContextMenu. If a key is not found,
 			// the Items indexer returns null and attaching the handler throws.
 			ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
 			ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
@@ -825,9 +825,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
           if ((cboDcD41EsQuarter1Dd.SelectedIndex == 0 && cboDcD41EsQuarter1Mm.SelectedIndex == 0 && cboDcD41EsQuarter1Yy.SelectedIndex == 0) || (cboDcD41EsQuarter1Dd.SelectedIndex == -1 && cboDcD41EsQuarter1Mm.SelectedIndex == -1 && cboDcD41EsQuarter1Yy.SelectedIndex == -1))
           {
             errproSTDCD41.SetError(cboDcD41EsQuarter1Yy, "Enter month,date & year");
-            cboDcD41EsQuarter1Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-            cboDcD41EsQuarter1Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-            cboDcD41EsQuarter1Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+            cboDcD41EsQuarter1Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+            cboDcD41EsQuarter1Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+            cboDcD41EsQuarter1Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
             blnErrFlag = true;
           }
         }
@@ -836,9 +836,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
           if ((cboDcD41EsQuarter2Dd.SelectedIndex == 0 && cboDcD41EsQuarter2Mm.SelectedIndex == 0 && cboDcD41EsQuarter2Yy.SelectedIndex == 0) || (cboDcD41EsQuarter2Dd.SelectedIndex == -1 && cboDcD41EsQuarter2Mm.SelectedIndex == -1 && cboDcD41EsQuarter2Yy.SelectedIndex == -1))
           {
             errproSTDCD41.SetError(cboDcD41EsQuarter2Yy, "Enter month,date & year");
-            cboDcD41EsQuarter2Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-            cboDcD41EsQuarter2Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-            cboDcD41EsQuarter2Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+            cboDcD41EsQuarter2Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+            cboDcD41EsQuarter2Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+            cboDcD41EsQuarter2Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
             blnErrFlag = true;
           }
         }
@@ -847,9 +847,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
           if ((cboDcD41EsQuarter3Dd.SelectedIndex == 0 && cboDcD41EsQuarter3Mm.SelectedIndex == 0 && cboDcD41EsQuarter3Yy.SelectedIndex == 0) || (cboDcD41EsQuarter3Dd.SelectedIndex == -1 && cboDcD41EsQuarter3Mm.SelectedIndex == -1 && cboDcD41EsQuarter3Yy.SelectedIndex == -1))
           {
             errproSTDCD41.SetError(cboDcD41EsQuarter3Yy, "Enter month,date & year");
-            cboDcD41EsQuarter3Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-            cboDcD41EsQuarter3Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-            cboDcD41EsQuarter3Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+            cboDcD41EsQuarter3Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+            cboDcD41EsQuarter3Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+            cboDcD41EsQuarter3Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
             blnErrFlag = true;
           }
         }
@@ -858,9 +858,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
           if ((cboDcD41EsQuarter4Dd.SelectedIndex == 0 && cboDcD41EsQuarter4Mm.SelectedIndex == 0 && cboDcD41EsQuarter4Yy.SelectedIndex == 0) || (cboDcD41EsQuarter4Dd.SelectedIndex == -1 && cboDcD41EsQuarter4Mm.SelectedIndex == -1 && cboDcD41EsQuarter4Yy.SelectedIndex == -1))
           {
             errproSTDCD41.SetError(cboDcD41EsQuarter4Yy, "Enter month,date & year");
-            cboDcD41EsQuarter4Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-            cboDcD41EsQuarter4Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-            cboDcD41EsQuarter4Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+            cboDcD41EsQuarter4Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+            cboDcD41EsQuarter4Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+            cboDcD41EsQuarter4Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
             blnErrFlag = true;
           }
         }
@@ -890,9 +890,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
         if ((BraneNo.InputFieldFmtAmount(txtDcD41EsPaymentQtr1.Text) == "0.00") && (BraneNo.InputFieldFmtAmount(txtDcD41EsPaymentQtr2.Text) == "0.00") && (BraneNo.InputFieldFmtAmount(txtDcD41EsPaymentQtr3.Text) == "0.00") && (BraneNo.InputFieldFmtAmount(txtDcD41EsPaymentQtr4.Text) == "0.00"))
         {
           errproSTDCD41.SetError(cboDcD41EsQuarter1Yy, "Enter tax amount, month, date & year");
-          cboDcD41EsQuarter1Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-          cboDcD41EsQuarter1Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-          cboDcD41EsQuarter1Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+          cboDcD41EsQuarter1Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+          cboDcD41EsQuarter1Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+          cboDcD41EsQuarter1Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
           blnErrFlag = true;
         }
         //Date Error Checking
@@ -939,9 +939,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
               {
                 errproSTDCD41.SetError(cboDcD41EsQuarter1Dd, BraneNo.getErrorMessage("DateErr"));
               }
-              cboDcD41EsQuarter1Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-              cboDcD41EsQuarter1Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-              cboDcD41EsQuarter1Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+              cboDcD41EsQuarter1Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+              cboDcD41EsQuarter1Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+              cboDcD41EsQuarter1Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
               blnErrFlag = true;
             }
           }
@@ -980,9 +980,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
               {
                 errproSTDCD41.SetError(cboDcD41EsQuarter2Dd, BraneNo.getErrorMessage("DateErr"));
               }
-              cboDcD41EsQuarter2Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-              cboDcD41EsQuarter2Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-              cboDcD41EsQuarter2Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+              cboDcD41EsQuarter2Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+              cboDcD41EsQuarter2Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+              cboDcD41EsQuarter2Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
               blnErrFlag = true;
             }
           }
@@ -1021,9 +1021,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
               {
                 errproSTDCD41.SetError(cboDcD41EsQuarter3Dd, BraneNo.getErrorMessage("DateErr"));
               }
-              cboDcD41EsQuarter3Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-              cboDcD41EsQuarter3Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-              cboDcD41EsQuarter3Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+              cboDcD41EsQuarter3Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+              cboDcD41EsQuarter3Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+              cboDcD41EsQuarter3Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
               blnErrFlag = true;
             }
           }
@@ -1036,13 +1036,13 @@ namespace NorsaVo.ZentaNex.RALVALIX
             if (cboDcD41EsQuarter4Mm.SelectedIndex == -1 || cboDcD41EsQuarter4Mm.SelectedIndex == 0)
             {
               errproSTDCD41.SetError(cboDcD41EsQuarter4Yy, BraneNo.getErrorMessage("DateErr"));
-              cboDcD41EsQuarter4Mm.Appearance.BackColor = BraneNo.OLTErrColor;
+              cboDcD41EsQuarter4Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
               blnErrFlag = true;
             }
             if (cboDcD41EsQuarter4Yy.SelectedIndex == -1 || cboDcD41EsQuarter4Yy.SelectedIndex == 0)
             {
               errproSTDCD41.SetError(cboDcD41EsQuarter4Yy, BraneNo.getErrorMessage("DateErr"));
-              cboDcD41EsQuarter4Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+              cboDcD41EsQuarter4Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
               blnErrFlag = true;
             }
           }
@@ -1052,13 +1052,13 @@ namespace NorsaVo.ZentaNex.RALVALIX
             if (cboDcD41EsQuarter4Dd.SelectedIndex == -1 || cboDcD41EsQuarter4Dd.SelectedIndex == 0)
             {
               errproSTDCD41.SetError(cboDcD41EsQuarter4Yy, BraneNo.getErrorMessage("DateErr"));
-              cboDcD41EsQuarter4Dd.Appearance.BackColor = BraneNo.OLTErrColor;
+              cboDcD41EsQuarter4Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
               blnErrFlag = true;
             }
             if (cboDcD41EsQuarter4Yy.SelectedIndex == -1 || cboDcD41EsQuarter4Yy.SelectedIndex == 0)
             {
               errproSTDCD41.SetError(cboDcD41EsQuarter4Yy, BraneNo.getErrorMessage("DateErr"));
-              cboDcD41EsQuarter4Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+              cboDcD41EsQuarter4Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
               blnErrFlag = true;
             }
           }
@@ -1067,13 +1067,13 @@ namespace NorsaVo.ZentaNex.RALVALIX
             if (cboDcD41EsQuarter4Dd.SelectedIndex == -1 || cboDcD41EsQuarter4Dd.SelectedIndex == 0)
             {
               errproSTDCD41.SetError(cboDcD41EsQuarter4Yy, BraneNo.getErrorMessage("DateErr"));
-              cboDcD41EsQuarter4Dd.Appearance.BackColor = BraneNo.OLTErrColor;
+              cboDcD41EsQuarter4Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
               blnErrFlag = true;
             }
             if (cboDcD41EsQuarter4Mm.SelectedIndex == -1 || cboDcD41EsQuarter4Mm.SelectedIndex == 0)
             {
               errproSTDCD41.SetError(cboDcD41EsQuarter4Yy, BraneNo.getErrorMessage("DateErr"));
-              cboDcD41EsQuarter4Mm.Appearance.BackColor = BraneNo.OLTErrColor;
+              cboDcD41EsQuarter4Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
               blnErrFlag = true;
             }
           }
@@ -1110,9 +1110,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
               {
                 errproSTDCD41.SetError(cboDcD41EsQuarter4Dd, BraneNo.getErrorMessage("DateErr"));
               }
-              cboDcD41EsQuarter4Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-              cboDcD41EsQuarter4Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-              cboDcD41EsQuarter4Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+              cboDcD41EsQuarter4Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+              cboDcD41EsQuarter4Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+              cboDcD41EsQuarter4Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
               blnErrFlag = true;
             }
           }

@@ -118,7 +118,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			InitializeComponent();
 			ApplyTheme();
 			BraneNo.gstrControlName = Name;
-			OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip contextMenuStrip = oLTFedContextMenu.GenerateContextMenu();
 			ContextMenuStrip = contextMenuStrip;
 			ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
@@ -897,10 +897,10 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			text3 = array[2];
 			text4 = array[3];
 			text5 = "1001";
-			jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("DC", text, text2, text3, text4, text5);
-			jalriFenStateScratchPad.ShowDialog();
+			frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("DC", text, text2, text3, text4, text5);
+			frmZentaNexScratchPad.ShowDialog();
 			// Reloads only when the scratch pad reports a change that needs recalculation.
-			if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
+			if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
 			{
 				NORRILIAFrmFunctions.CalculateRefundMeter(this);
 				LoadStoredValues();

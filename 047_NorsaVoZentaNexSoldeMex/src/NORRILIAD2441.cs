@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             TalviRel.BraneNo.gstrControlName = this.Name;
 
             //DEFINE THE CONTEXT MENU 
-            TalviRel.OLTFedContextMenu contextclass = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu contextclass = new TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip objContext = contextclass.GenerateContextMenu();
             this.ContextMenuStrip = objContext;
             ((ToolStripMenuItem)(this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"])).Click += new EventHandler(OLTResetScreen_ContextMenu);

@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu objOLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTContextMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip objOLTFedControl = objOLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objOLTFedControl;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -775,7 +775,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 if (cboDCFedParentId.SelectedIndex < 1 && mstrAction.ToUpper() == "ADD")
                 {
                     errproCALDELOR.SetError(cboDCFedParentId, "Select Dependent Name / SSN");
-                    cboDCFedParentId.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboDCFedParentId.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -792,7 +792,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     {
                         dtInvalid.Rows.Add(BraneNo.getErrorMessage("AlphaNumErr"), "C");
                         errproCALDELOR.SetError(txtDCElcFacilityName, dtInvalid.Rows[dtInvalid.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtDCElcFacilityName.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtDCElcFacilityName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -813,7 +813,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         {
                             dtInvalid.Rows.Add("Please enter a valid Child Development Facility License Number. It must begin with the prefix CDC, CDX, or CDH followed by 6 digit numeric number.");
                             errproCALDELOR.SetError(txtDcElcFacilityLicno, dtInvalid.Rows[dtInvalid.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtDcElcFacilityLicno.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtDcElcFacilityLicno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -821,7 +821,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     {
                         dtInvalid.Rows.Add("Please enter a valid Child Development Facility License Number. It must begin with the prefix CDC, CDX, or CDH followed by 6 digit numeric number.");
                         errproCALDELOR.SetError(txtDcElcFacilityLicno, dtInvalid.Rows[dtInvalid.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtDcElcFacilityLicno.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtDcElcFacilityLicno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
 
                     }
@@ -837,7 +837,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     {
                         dtInvalid.Rows.Add(BraneNo.getErrorMessage("EinErr"), "C");
                         errproCALDELOR.SetError(txtDCElcFacilityEin, dtInvalid.Rows[dtInvalid.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtDCElcFacilityEin.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtDCElcFacilityEin.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -876,9 +876,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             dtInvalid.Rows.Add(TalviRel.BraneNo.getErrorMessage("DateErr").ToString(), "C");
                             errproCALDELOR.SetError(cboDCElcPaymentYY, dtInvalid.Rows[dtInvalid.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboDCElcPaymentDD.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                        cboDCElcPaymentMM.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                        cboDCElcPaymentYY.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                        cboDCElcPaymentDD.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                        cboDCElcPaymentMM.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                        cboDCElcPaymentYY.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -690,7 +690,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 
         private void JALVOTIXDeleteScreen_ContextMenu(Object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.talsaNorNew result = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this DC FR147?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", (int)NorsaVo.TalviRel.BraneNo.JALVOTIXRadBtnOptions.YesNo);
+            NorsaVo.TalviRel.talsaNorNew result = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this DC FR147?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             result.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
@@ -903,7 +903,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         { }
                         if (OLTdtTCMSOverride.Rows.Count > 0)
                         {
-                            TalviRel.talsaNorNew result = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)TalviRel.BraneNo.JALVOTIXRadBtnOptions.YesNo);
+                            TalviRel.talsaNorNew result = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             result.ShowDialog();
                             if (TalviRel.BraneNo.gblnWarningConfirmInd)
                             {

@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 
 					    if (dtbForDelete.Rows.Count > 0)
 					    {
-						    TalviRel.talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",WarningType.Warning);
+						    TalviRel.talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?", 2);
 						    objtalsaNorNew.ShowDialog();
 						    if (BraneNo.gblnWarningConfirmInd) 
 						    {

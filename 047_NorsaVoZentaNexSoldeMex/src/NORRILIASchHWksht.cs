@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // This is set before anything that can fail. The error report in IntializeControls
             // passes it as the control name.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltFedcms = oltFedContextMenu.GenerateContextMenu();
             ContextMenuStrip = oltFedcms;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.OLTResetScreen_ContextMenu);

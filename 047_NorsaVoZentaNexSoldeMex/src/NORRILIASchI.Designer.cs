@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 
                   if (iDtRecsForDel.Rows.Count > 0)
                   {
-                     TalviRel.talsaNorNew iFrmDelConFirmation = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", TalviRel.JALVOTIXWarningTypes.JALVOTIXConfirmationWithoutCancel);
+                     TalviRel.talsaNorNew iFrmDelConFirmation = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                      iFrmDelConFirmation.ShowDialog();
                      if (TalviRel.BraneNo.gblnWarningConfirmInd == true)
                      {

@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             ApplyTheme();
             InitializeControls();
             llblD2440.TabStop = false;
-            CalraNiaContextMenu oltContextMenu;
+            JALVOTIXFedContextMenu oltContextMenu;
             ContextMenuStrip ctxMenuStrip;
             UltraButton cmdSaveButton;
             // Only direct children of gbxSchIInputs are wired. A control placed inside a nested
@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // buttons would throw ArgumentOutOfRange.
             InitializeScrtchTxtBxTags();
             LoadStoredValues();
-            oltContextMenu = new CalraNiaContextMenu();
+            oltContextMenu = new JALVOTIXFedContextMenu();
             ctxMenuStrip = oltContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = ctxMenuStrip;
             // The group box shares the same strip, so a right-click over the inputs shows the same

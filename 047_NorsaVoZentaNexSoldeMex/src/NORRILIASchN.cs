@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             EITCQualChild_count = EITCQualChild_count + RefState.Rows.Count;
             //end
 
-            TalviRel.OLTFedContextMenu ConxtFun = new OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu ConxtFun = new JALVOTIXFedContextMenu();
             cmdQualChildAdd = ConxtFun.GenerateAddButton(); 
             cmdQualChildAdd.Name = "cmdQualChildAdd";
             cmdQualChildAdd.Click += new System.EventHandler(cmdQualChildAdd_Click);
@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             BraneNo.FmtNamesp(txtCustCity.Text) == 0)
                         {
                             errproCALDELOR.SetError(txtCustCity, BraneNo.getErrorMessage("CityErr"));
-                            txtCustCity.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                            txtCustCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                         }
                     }
                     if (strCheckName == "ALL" || strCheckName == "txtCustZip")
@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             BraneNo.IsNumeric(txtCustZip.Text) == 0)
                         {
                             errproCALDELOR.SetError(txtCustZip, BraneNo.getErrorMessage("ZipErr"));
-                            txtCustZip.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                            txtCustZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                         }
                         else if (strCheckName == "txtCustZip")
                         {
@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             BraneNo.IsNumeric(txtZipExt.Text) == 0)
                         {
                             errproCALDELOR.SetError(txtZipExt, BraneNo.getErrorMessage("ZipextErr"));
-                            txtZipExt.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                            txtZipExt.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
 
                         }
 
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         if (cboCustState.SelectedIndex == -1 || cboCustState.SelectedIndex == 0)
                         {
                             errproCALDELOR.SetError(cboCustState, BraneNo.getErrorMessage("StateErr"));
-                            cboCustState.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                            cboCustState.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                         }
                     }
                     if (strCheckName == "ALL")
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             if (BraneNo.IsValidZip(cboCustState.Value.ToString(), txtCustZip.Text) == 0)
                             {
                                 errproCALDELOR.SetError(txtCustZip, BraneNo.getErrorMessage("ZipErr"));
-                                txtCustZip.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                                txtCustZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                             }
                         }
 
@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 if (cbodccustbirthMM.SelectedIndex < 1)
                 {
                     errproCALDELOR.SetError(cbodccustbirthMM, BraneNo.getErrorMessage("MonthErr")); cbodccustbirthMM.Appearance.BackColor =
-                    BraneNo.OLTErrColor; blnErrFlag = true;
+                    BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "cbodccustbirthDD")
@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 if (cbodccustbirthDD.SelectedIndex < 1)
                 {
                     errproCALDELOR.SetError(cbodccustbirthDD, BraneNo.getErrorMessage("DayErr"));
-                    cbodccustbirthDD.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                    cbodccustbirthDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "cbodccustbirthYYYY")
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 if (cbodccustbirthYYYY.SelectedIndex < 1)
                 {
                     errproCALDELOR.SetError(cbodccustbirthYYYY, BraneNo.getErrorMessage("YearErr"));
-                    cbodccustbirthYYYY.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                    cbodccustbirthYYYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
             }
             #endregion
@@ -518,7 +518,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 {
                     dtErr.Rows.Add(BraneNo.getErrorMessage("SsnErr"), "C");
                     errproCALDELOR.SetError(txtCustSSN, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtCustSSN.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                    txtCustSSN.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
             }
             #endregion
@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 if (IsValidDateES(yearval, monval, dayval) == 0)
                 {
                     errproCALDELOR.SetError(cbodccustbirthDD, BraneNo.getErrorMessage("DateErr"));
-                    cbodccustbirthDD.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                    cbodccustbirthDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
 
             }
@@ -608,12 +608,12 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 if (dayval == 0)
                 {
                     errproCALDELOR.SetError(cbodccustbirthDD, BraneNo.getErrorMessage("DayErr"));
-                    cbodccustbirthDD.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                    cbodccustbirthDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
                 if (yearval == 0)
                 {
                     errproCALDELOR.SetError(cbodccustbirthYYYY, BraneNo.getErrorMessage("YearErr"));
-                    cbodccustbirthYYYY.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                    cbodccustbirthYYYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
 
             }
@@ -622,12 +622,12 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 if (monval == 0)
                 {
                     errproCALDELOR.SetError(cbodccustbirthMM, BraneNo.getErrorMessage("DayErr"));
-                    cbodccustbirthMM.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                    cbodccustbirthMM.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
                 if (yearval == 0)
                 {
                     errproCALDELOR.SetError(cbodccustbirthYYYY, BraneNo.getErrorMessage("YearErr"));
-                    cbodccustbirthYYYY.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                    cbodccustbirthYYYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
             }
             else if (yearval > 0 && ((monval == 0) && (dayval == 0)))
@@ -635,12 +635,12 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 if (dayval == 0)
                 {
                     errproCALDELOR.SetError(cbodccustbirthDD, BraneNo.getErrorMessage("DayErr"));
-                    cbodccustbirthDD.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                    cbodccustbirthDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
                 if (monval == 0)
                 {
                     errproCALDELOR.SetError(cbodccustbirthMM, BraneNo.getErrorMessage("DayErr"));
-                    cbodccustbirthMM.Appearance.BackColor = BraneNo.OLTErrColor; blnErrFlag = true;
+                    cbodccustbirthMM.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
                 }
             }
             else

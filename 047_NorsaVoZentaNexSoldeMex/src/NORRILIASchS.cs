@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             LoadStoredValues();
 
             #region "Context Menu"
-            CalraNiaContextMenu objCalraNiaConMenu = new CalraNiaContextMenu();
+            JALVOTIXFedContextMenu objCalraNiaConMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip conmenu = objCalraNiaConMenu.GenerateContextMenu();
             this.ContextMenuStrip = conmenu;
             #endregion "End of Context Menu"
@@ -651,7 +651,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
         }
         private void OLTDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.talsaNorNew deleteCon = new NorsaVo.TalviRel.talsaNorNew("Zentax Confirmation", "Are you sure you want to delete DC Schedule S information?", (int)NorsaVo.TalviRel.BraneNo.OLTWarningType.Confirm);
+            NorsaVo.TalviRel.talsaNorNew deleteCon = new NorsaVo.TalviRel.talsaNorNew("Zentax Confirmation", "Are you sure you want to delete DC Schedule S information?", 2);
             deleteCon.ShowDialog();
             // The confirm dialog reports the answer through a shared flag, not a return value.
             // That flag has to be read right after ShowDialog.
@@ -907,7 +907,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
         {
             if (dgvSchSEIN.SelectedRows.Count == 1)
             {
-                talsaNorNew StDelete = new talsaNorNew("Zentax Confirmation", "Are you sure you want to delete this record?", (int)BraneNo.OLTWarningType.Confirm);
+                talsaNorNew StDelete = new talsaNorNew("Zentax Confirmation", "Are you sure you want to delete this record?", 2);
                 StDelete.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -921,7 +921,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             }
             else
             {
-                talsaNorNew StEditWarn = new talsaNorNew("Warning", "Please select any one of the record from DC Schedule S EIN information", (int)BraneNo.OLTWarningType.Ok);
+                talsaNorNew StEditWarn = new talsaNorNew("Warning", "Please select any one of the record from DC Schedule S EIN information", 1);
                 StEditWarn.ShowDialog();
             }
         }
@@ -981,13 +981,13 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     if (BraneNo.FormatInt(txtDcCaljNoExemptPri.Text) == 0)
                     {
                         errproCALDELOR.SetError(txtDcCaljNoExemptPri, "Please, enter the number of exemptions belongs to primary.");
-                        txtDcCaljNoExemptPri.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtDcCaljNoExemptPri.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     if (BraneNo.FormatInt(txtDcCaljNoExemptSp.Text) == 0)
                     {
                         errproCALDELOR.SetError(txtDcCaljNoExemptSp, "Please, enter the number of exemptions belongs to spouse.");
-                        txtDcCaljNoExemptSp.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtDcCaljNoExemptSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     // The sum checks run only after both exemption counts are non-zero, so a
@@ -1001,24 +1001,24 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         {
                             errproCALDELOR.SetError(txtAddIncPri, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
                             errproCALDELOR.SetError(txtAddIncSp, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
-                            txtAddIncPri.Appearance.BackColor = BraneNo.OLTErrColor;
-                            txtAddIncSp.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtAddIncPri.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            txtAddIncSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         if (BraneNo.FormatAmount(txtSubIncPri.Text) + BraneNo.FormatAmount(txtSubIncSp.Text) != dblSubIncElrevan)
                         {
                             errproCALDELOR.SetError(txtSubIncPri, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
                             errproCALDELOR.SetError(txtSubIncSp, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
-                            txtSubIncPri.Appearance.BackColor = BraneNo.OLTErrColor;
-                            txtSubIncSp.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtSubIncPri.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            txtSubIncSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         if (BraneNo.FormatAmount(txtDedPri.Text) + BraneNo.FormatAmount(txtDedSp.Text) != dblDedElrevan)
                         {
                             errproCALDELOR.SetError(txtDedPri, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
                             errproCALDELOR.SetError(txtDedSp, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
-                            txtDedPri.Appearance.BackColor = BraneNo.OLTErrColor;
-                            txtDedSp.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtDedPri.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            txtDedSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         // For example, with 3 exemptions on the return, splits of 2 and 1 pass,
@@ -1027,8 +1027,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         {
                             errproCALDELOR.SetError(txtDcCaljNoExemptPri, "Please verify that the number of exemptions belongs to primary and spouse must be equal to total number of exemptions.");
                             errproCALDELOR.SetError(txtDcCaljNoExemptSp, "Please verify that the number of exemptions belongs to primary and spouse must be equal to total number of exemptions.");
-                            txtDcCaljNoExemptPri.Appearance.BackColor = BraneNo.OLTErrColor;
-                            txtDcCaljNoExemptSp.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtDcCaljNoExemptPri.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            txtDcCaljNoExemptSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -1122,7 +1122,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         // Otherwise the menu item does nothing.
                         if (dtbOverrideTables.Rows.Count > 0)
                         {
-                            NorsaVo.TalviRel.talsaNorNew strCon = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)NorsaVo.TalviRel.BraneNo.OLTWarningType.Confirm);
+                            NorsaVo.TalviRel.talsaNorNew strCon = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             strCon.ShowDialog();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {

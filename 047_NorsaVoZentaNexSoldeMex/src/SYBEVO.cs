@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             LoadStoredValues();
 
             //load the context menu
-            TalviRel.OLTFedContextMenu thrContextMenu = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu thrContextMenu = new TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip thrctForm = thrContextMenu.GenerateContextMenu();
             ContextMenuStrip = thrctForm;
             gbxdc8379inputs.ContextMenuStrip = thrctForm;
@@ -276,8 +276,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 // Total credits include the qualifying-child, non-qualifying-child, property tax
                 // and early learning credits together with the non-refundable credit.
                 // dc_oth_refund_cdt is loaded but is not added to the total.
-                dctotaladditions = BraneNo.OLTRound(dc_ftdc_busi_inc + dc_addition_fr_SchI);
-                dctotalcredits = BraneNo.OLTRound(dc_non_refundable_cdt + dc_40_with_qual_child + dc_40_without_qual_child + dc_prop_tax_cdt + dc_schu_earlylearn_cdt);
+                dctotaladditions = BraneNo.JALVOTIXRound(dc_ftdc_busi_inc + dc_addition_fr_SchI);
+                dctotalcredits = BraneNo.JALVOTIXRound(dc_non_refundable_cdt + dc_40_with_qual_child + dc_40_without_qual_child + dc_prop_tax_cdt + dc_schu_earlylearn_cdt);
 
                 lbldcfagi.Text = dc_fed_adj_gross_income.ToString();
                 lbldctotadd.Text = dctotaladditions.ToString();
@@ -853,16 +853,16 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     if (filingstatus == 1)
                     {
 
-                        dc_8379_joint_fedagi = BraneNo.OLTRound(dc_fed_adj_gross_income);
+                        dc_8379_joint_fedagi = BraneNo.JALVOTIXRound(dc_fed_adj_gross_income);
                         dc_8379_injsp_fedagi = BraneNo.FormatAmount(txtDc8379InjspFedagi.Text);
                         // Each "othsp" amount is the joint amount minus the injured spouse's
                         // entry. Example: joint 80,000 with an injured entry of 30,000 gives
                         // 50,000. ValidateInputs has already rejected any injured entry above the
                         // joint figure.
-                        dc_8379_othsp_fedagi = BraneNo.OLTRound(dc_fed_adj_gross_income - dc_8379_injsp_fedagi);
-                        dc_8379_joint_addtoagi = BraneNo.OLTRound(dctotaladditions);
+                        dc_8379_othsp_fedagi = BraneNo.JALVOTIXRound(dc_fed_adj_gross_income - dc_8379_injsp_fedagi);
+                        dc_8379_joint_addtoagi = BraneNo.JALVOTIXRound(dctotaladditions);
                         dc_8379_injsp_addtoagi = BraneNo.FormatAmount(txtDc8379InjspAddtoagi.Text);
-                        dc_8379_othsp_addtoagi = BraneNo.OLTRound(dc_8379_joint_addtoagi - dc_8379_injsp_addtoagi);
+                        dc_8379_othsp_addtoagi = BraneNo.JALVOTIXRound(dc_8379_joint_addtoagi - dc_8379_injsp_addtoagi);
                         // Clamping to zero happens after the other-spouse amount has been worked
                         // out, so a negative joint figure still feeds into that subtraction before
                         // it is set to 0.
@@ -873,13 +873,13 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         if (dc_8379_othsp_addtoagi < 0)
                             dc_8379_othsp_addtoagi = 0;
 
-                        dc_8379_joint_totfagi = BraneNo.OLTRound(dc_8379_joint_fedagi + dc_8379_joint_addtoagi);
-                        dc_8379_injsp_totfagi = BraneNo.OLTRound(dc_8379_injsp_fedagi + dc_8379_injsp_addtoagi);
-                        dc_8379_othsp_totfagi = BraneNo.OLTRound(dc_8379_othsp_fedagi + dc_8379_othsp_addtoagi);
+                        dc_8379_joint_totfagi = BraneNo.JALVOTIXRound(dc_8379_joint_fedagi + dc_8379_joint_addtoagi);
+                        dc_8379_injsp_totfagi = BraneNo.JALVOTIXRound(dc_8379_injsp_fedagi + dc_8379_injsp_addtoagi);
+                        dc_8379_othsp_totfagi = BraneNo.JALVOTIXRound(dc_8379_othsp_fedagi + dc_8379_othsp_addtoagi);
 
-                        dc_8379_joint_subfragi = BraneNo.OLTRound(dc_subtraction);
+                        dc_8379_joint_subfragi = BraneNo.JALVOTIXRound(dc_subtraction);
                         dc_8379_injsp_subfragi = BraneNo.FormatAmount(txtDc8379InjspSubfragi.Text);
-                        dc_8379_othsp_subfragi = BraneNo.OLTRound(dc_8379_joint_subfragi - dc_8379_injsp_subfragi);
+                        dc_8379_othsp_subfragi = BraneNo.JALVOTIXRound(dc_8379_joint_subfragi - dc_8379_injsp_subfragi);
                         if (dc_8379_joint_subfragi < 0)
                             dc_8379_joint_subfragi = 0;
                         if (dc_8379_injsp_subfragi < 0)
@@ -887,13 +887,13 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         if (dc_8379_othsp_subfragi < 0)
                             dc_8379_othsp_subfragi = 0;
 
-                        dc_8379_joint_dcagi = BraneNo.OLTRound(dc_8379_joint_totfagi - dc_8379_joint_subfragi);
-                        dc_8379_injsp_dcagi = BraneNo.OLTRound(dc_8379_injsp_totfagi - dc_8379_injsp_subfragi);
-                        dc_8379_othsp_dcagi = BraneNo.OLTRound(dc_8379_othsp_totfagi - dc_8379_othsp_subfragi);
+                        dc_8379_joint_dcagi = BraneNo.JALVOTIXRound(dc_8379_joint_totfagi - dc_8379_joint_subfragi);
+                        dc_8379_injsp_dcagi = BraneNo.JALVOTIXRound(dc_8379_injsp_totfagi - dc_8379_injsp_subfragi);
+                        dc_8379_othsp_dcagi = BraneNo.JALVOTIXRound(dc_8379_othsp_totfagi - dc_8379_othsp_subfragi);
 
-                        dc_8379_joint_dedamt = BraneNo.OLTRound(dc_deduction_elrevan);
+                        dc_8379_joint_dedamt = BraneNo.JALVOTIXRound(dc_deduction_elrevan);
                         dc_8379_injsp_dedamt = BraneNo.FormatAmount(txtDc8379InjspDedamt.Text);
-                        dc_8379_othsp_dedamt = BraneNo.OLTRound(dc_8379_joint_dedamt - dc_8379_injsp_dedamt);
+                        dc_8379_othsp_dedamt = BraneNo.JALVOTIXRound(dc_8379_joint_dedamt - dc_8379_injsp_dedamt);
                         if (dc_8379_joint_dedamt < 0)
                             dc_8379_joint_dedamt = 0;
                         if (dc_8379_injsp_dedamt < 0)
@@ -901,9 +901,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         if (dc_8379_othsp_dedamt < 0)
                             dc_8379_othsp_dedamt = 0;
 
-                        dc_8379_joint_dctaxinc = BraneNo.OLTRound(dc_8379_joint_dcagi - dc_8379_joint_dedamt);
-                        dc_8379_injsp_dctaxinc = BraneNo.OLTRound(dc_8379_injsp_dcagi - dc_8379_injsp_dedamt);
-                        dc_8379_othsp_dctaxinc = BraneNo.OLTRound(dc_8379_othsp_dcagi - dc_8379_othsp_dedamt);
+                        dc_8379_joint_dctaxinc = BraneNo.JALVOTIXRound(dc_8379_joint_dcagi - dc_8379_joint_dedamt);
+                        dc_8379_injsp_dctaxinc = BraneNo.JALVOTIXRound(dc_8379_injsp_dcagi - dc_8379_injsp_dedamt);
+                        dc_8379_othsp_dctaxinc = BraneNo.JALVOTIXRound(dc_8379_othsp_dcagi - dc_8379_othsp_dedamt);
 
                         // Tax for the injured spouse's share: at or below 100,000 it is read from
                         // the tax table; above that a bracket formula applies, which is the amount
@@ -931,37 +931,37 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             // 3,500 = 11,150.
                             if (dc_8379_injsp_dctaxinc <= 250000)
                             {
-                                cal_i_line3 = BraneNo.OLTRound(dc_8379_injsp_dctaxinc - CONSTTaxCalIline3);
-                                cal_i_line5 = BraneNo.OLTRound(cal_i_line3 * CONSTTaxCalIline5);
-                                dc_8379_injsp_tax = BraneNo.OLTRound(cal_i_line5 + CONSTTaxCalIAdd);
+                                cal_i_line3 = BraneNo.JALVOTIXRound(dc_8379_injsp_dctaxinc - CONSTTaxCalIline3);
+                                cal_i_line5 = BraneNo.JALVOTIXRound(cal_i_line3 * CONSTTaxCalIline5);
+                                dc_8379_injsp_tax = BraneNo.JALVOTIXRound(cal_i_line5 + CONSTTaxCalIAdd);
                             }
                             else if ((dc_8379_injsp_dctaxinc > 250000) && (dc_8379_injsp_dctaxinc <= 500000))
                             {
-                                cal_i_line3 = BraneNo.OLTRound(dc_8379_injsp_dctaxinc - CONSTTaxCalIline3_1);
-                                cal_i_line5 = BraneNo.OLTRound(cal_i_line3 * CONSTTaxCalIline5_1);
-                                dc_8379_injsp_tax = BraneNo.OLTRound(cal_i_line5 + CONSTTaxCalIAdd_1);
+                                cal_i_line3 = BraneNo.JALVOTIXRound(dc_8379_injsp_dctaxinc - CONSTTaxCalIline3_1);
+                                cal_i_line5 = BraneNo.JALVOTIXRound(cal_i_line3 * CONSTTaxCalIline5_1);
+                                dc_8379_injsp_tax = BraneNo.JALVOTIXRound(cal_i_line5 + CONSTTaxCalIAdd_1);
 
                             }
                             else if ((dc_8379_injsp_dctaxinc > 500000) && (dc_8379_injsp_dctaxinc <= 1000000))
                             {
-                                cal_i_line3 = BraneNo.OLTRound(dc_8379_injsp_dctaxinc - CONSTTaxCalIline3_2);
-                                cal_i_line5 = BraneNo.OLTRound(cal_i_line3 * CONSTTaxCalIline5_2);
-                                dc_8379_injsp_tax = BraneNo.OLTRound(cal_i_line5 + CONSTTaxCalIAdd_2);
+                                cal_i_line3 = BraneNo.JALVOTIXRound(dc_8379_injsp_dctaxinc - CONSTTaxCalIline3_2);
+                                cal_i_line5 = BraneNo.JALVOTIXRound(cal_i_line3 * CONSTTaxCalIline5_2);
+                                dc_8379_injsp_tax = BraneNo.JALVOTIXRound(cal_i_line5 + CONSTTaxCalIAdd_2);
 
                             }
                             else
                             {
                                 // Any taxable income above 1,000,000 ends up here. Example for
                                 // 1,200,000: 200,000 * 0.1075 + 91,525 = 113,025.
-                                cal_i_line3 = BraneNo.OLTRound(dc_8379_injsp_dctaxinc - CONSTTaxCalIline3_3);
-                                cal_i_line5 = BraneNo.OLTRound(cal_i_line3 * CONSTTaxCalIline5_3);
-                                dc_8379_injsp_tax = BraneNo.OLTRound(cal_i_line5 + CONSTTaxCalIAdd_3);
+                                cal_i_line3 = BraneNo.JALVOTIXRound(dc_8379_injsp_dctaxinc - CONSTTaxCalIline3_3);
+                                cal_i_line5 = BraneNo.JALVOTIXRound(cal_i_line3 * CONSTTaxCalIline5_3);
+                                dc_8379_injsp_tax = BraneNo.JALVOTIXRound(cal_i_line5 + CONSTTaxCalIAdd_3);
 
                             }
                         }
 
 
-                        dc_8379_injsp_tax = BraneNo.OLTRound(dc_8379_injsp_tax);
+                        dc_8379_injsp_tax = BraneNo.JALVOTIXRound(dc_8379_injsp_tax);
 
                         // The other spouse's share goes through the same table and brackets as the
                         // injured spouse, using the same worksheet fields cal_i_line3 and
@@ -982,33 +982,33 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         {
                             if (dc_8379_othsp_dctaxinc <= 250000)
                             {
-                                cal_i_line3 = BraneNo.OLTRound(dc_8379_othsp_dctaxinc - CONSTTaxCalIline3);
-                                cal_i_line5 = BraneNo.OLTRound(cal_i_line3 * CONSTTaxCalIline5);
-                                dc_8379_othsp_tax = BraneNo.OLTRound(cal_i_line5 + CONSTTaxCalIAdd);
+                                cal_i_line3 = BraneNo.JALVOTIXRound(dc_8379_othsp_dctaxinc - CONSTTaxCalIline3);
+                                cal_i_line5 = BraneNo.JALVOTIXRound(cal_i_line3 * CONSTTaxCalIline5);
+                                dc_8379_othsp_tax = BraneNo.JALVOTIXRound(cal_i_line5 + CONSTTaxCalIAdd);
                             }
                             else if ((dc_8379_othsp_dctaxinc > 250000) && (dc_8379_othsp_dctaxinc <= 500000))
                             {
-                                cal_i_line3 = BraneNo.OLTRound(dc_8379_othsp_dctaxinc - CONSTTaxCalIline3_1);
-                                cal_i_line5 = BraneNo.OLTRound(cal_i_line3 * CONSTTaxCalIline5_1);
-                                dc_8379_othsp_tax = BraneNo.OLTRound(cal_i_line5 + CONSTTaxCalIAdd_1);
+                                cal_i_line3 = BraneNo.JALVOTIXRound(dc_8379_othsp_dctaxinc - CONSTTaxCalIline3_1);
+                                cal_i_line5 = BraneNo.JALVOTIXRound(cal_i_line3 * CONSTTaxCalIline5_1);
+                                dc_8379_othsp_tax = BraneNo.JALVOTIXRound(cal_i_line5 + CONSTTaxCalIAdd_1);
 
                             }
                             else if ((dc_8379_othsp_dctaxinc > 500000) && (dc_8379_othsp_dctaxinc <= 1000000))
                             {
-                                cal_i_line3 = BraneNo.OLTRound(dc_8379_othsp_dctaxinc - CONSTTaxCalIline3_2);
-                                cal_i_line5 = BraneNo.OLTRound(cal_i_line3 * CONSTTaxCalIline5_2);
-                                dc_8379_othsp_tax = BraneNo.OLTRound(cal_i_line5 + CONSTTaxCalIAdd_2);
+                                cal_i_line3 = BraneNo.JALVOTIXRound(dc_8379_othsp_dctaxinc - CONSTTaxCalIline3_2);
+                                cal_i_line5 = BraneNo.JALVOTIXRound(cal_i_line3 * CONSTTaxCalIline5_2);
+                                dc_8379_othsp_tax = BraneNo.JALVOTIXRound(cal_i_line5 + CONSTTaxCalIAdd_2);
 
                             }
                             else
                             {
-                                cal_i_line3 = BraneNo.OLTRound(dc_8379_othsp_dctaxinc - CONSTTaxCalIline3_3);
-                                cal_i_line5 = BraneNo.OLTRound(cal_i_line3 * CONSTTaxCalIline5_3);
-                                dc_8379_othsp_tax = BraneNo.OLTRound(cal_i_line5 + CONSTTaxCalIAdd_3);
+                                cal_i_line3 = BraneNo.JALVOTIXRound(dc_8379_othsp_dctaxinc - CONSTTaxCalIline3_3);
+                                cal_i_line5 = BraneNo.JALVOTIXRound(cal_i_line3 * CONSTTaxCalIline5_3);
+                                dc_8379_othsp_tax = BraneNo.JALVOTIXRound(cal_i_line5 + CONSTTaxCalIAdd_3);
 
                             }
                         }
-                        dc_8379_othsp_tax = BraneNo.OLTRound(dc_8379_othsp_tax);
+                        dc_8379_othsp_tax = BraneNo.JALVOTIXRound(dc_8379_othsp_tax);
 
 
                         if (dc_8379_injsp_tax < 0)
@@ -1021,14 +1021,14 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         // joint taxable income of 0 the result is 0.
                         dc_8379_joint_tax = 0;
                         if (dc_8379_joint_dctaxinc > 0)
-                            dc_8379_joint_tax = BraneNo.OLTRound(dc_8379_injsp_tax + dc_8379_othsp_tax);
+                            dc_8379_joint_tax = BraneNo.JALVOTIXRound(dc_8379_injsp_tax + dc_8379_othsp_tax);
 
                         if (dc_8379_joint_tax < 0)
                             dc_8379_joint_tax = 0;
 
-                        dc_8379_joint_credits = BraneNo.OLTRound(dctotalcredits);
+                        dc_8379_joint_credits = BraneNo.JALVOTIXRound(dctotalcredits);
                         dc_8379_injsp_credits = BraneNo.FormatAmount(txtDc8379InjspCredits.Text);
-                        dc_8379_othsp_credits = BraneNo.OLTRound(dc_8379_joint_credits - dc_8379_injsp_credits);
+                        dc_8379_othsp_credits = BraneNo.JALVOTIXRound(dc_8379_joint_credits - dc_8379_injsp_credits);
                         if (dc_8379_joint_credits < 0)
                             dc_8379_joint_credits = 0;
                         if (dc_8379_injsp_credits < 0)
@@ -1036,9 +1036,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         if (dc_8379_othsp_credits < 0)
                             dc_8379_othsp_credits = 0;
 
-                        dc_8379_joint_estpay = BraneNo.OLTRound(dc_line33);
+                        dc_8379_joint_estpay = BraneNo.JALVOTIXRound(dc_line33);
                         dc_8379_injsp_estpay = BraneNo.FormatAmount(txtDc8379InjspEstpay.Text);
-                        dc_8379_othsp_estpay = BraneNo.OLTRound(dc_8379_joint_estpay - dc_8379_injsp_estpay);
+                        dc_8379_othsp_estpay = BraneNo.JALVOTIXRound(dc_8379_joint_estpay - dc_8379_injsp_estpay);
                         if (dc_8379_joint_estpay < 0)
                             dc_8379_joint_estpay = 0;
                         if (dc_8379_injsp_estpay < 0)
@@ -1046,9 +1046,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         if (dc_8379_othsp_estpay < 0)
                             dc_8379_othsp_estpay = 0;
 
-                        dc_8379_joint_withhold = BraneNo.OLTRound(dc_inc_tax_withheld);
+                        dc_8379_joint_withhold = BraneNo.JALVOTIXRound(dc_inc_tax_withheld);
                         dc_8379_injsp_withhold = BraneNo.FormatAmount(txtDc8379InjspWithhold.Text);
-                        dc_8379_othsp_withhold = BraneNo.OLTRound(dc_8379_joint_withhold - dc_8379_injsp_withhold);
+                        dc_8379_othsp_withhold = BraneNo.JALVOTIXRound(dc_8379_joint_withhold - dc_8379_injsp_withhold);
                         if (dc_8379_joint_withhold < 0)
                             dc_8379_joint_withhold = 0;
                         if (dc_8379_injsp_withhold < 0)
@@ -1175,28 +1175,28 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     if (TalviRel.BraneNo.FormatAmount(txtDc8379InjspFedagi.Text) > dc_fed_adj_gross_income)
                     {
                         errproCALDELOR.SetError(txtDc8379InjspFedagi, "Amount shown on joint return should not be greater than Injured Spouse amount");
-                        txtDc8379InjspFedagi.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                        txtDc8379InjspFedagi.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     if (TalviRel.BraneNo.FormatAmount(txtDc8379InjspAddtoagi.Text) > dctotaladditions)
                     {
                         errproCALDELOR.SetError(txtDc8379InjspAddtoagi, "Amount shown on joint return should not be greater than Injured Spouse amount");
-                        txtDc8379InjspAddtoagi.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                        txtDc8379InjspAddtoagi.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     if (TalviRel.BraneNo.FormatAmount(txtDc8379InjspSubfragi.Text) > dc_subtraction)
                     {
                         errproCALDELOR.SetError(txtDc8379InjspSubfragi, "Amount shown on joint return should not be greater than Injured Spouse amount");
-                        txtDc8379InjspSubfragi.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                        txtDc8379InjspSubfragi.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     if (TalviRel.BraneNo.FormatAmount(txtDc8379InjspDedamt.Text) > dc_deduction_elrevan)
                     {
                         errproCALDELOR.SetError(txtDc8379InjspDedamt, "Amount shown on joint return should not be greater than Injured Spouse amount");
-                        txtDc8379InjspDedamt.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                        txtDc8379InjspDedamt.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
@@ -1204,21 +1204,21 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     if (TalviRel.BraneNo.FormatAmount(txtDc8379InjspCredits.Text) > dctotalcredits)
                     {
                         errproCALDELOR.SetError(txtDc8379InjspCredits, "Amount shown on joint return should not be greater than Injured Spouse amount");
-                        txtDc8379InjspCredits.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                        txtDc8379InjspCredits.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     if (TalviRel.BraneNo.FormatAmount(txtDc8379InjspEstpay.Text) > dc_line33)
                     {
                         errproCALDELOR.SetError(txtDc8379InjspEstpay, "Amount shown on joint return should not be greater than Injured Spouse amount");
-                        txtDc8379InjspEstpay.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                        txtDc8379InjspEstpay.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     if (TalviRel.BraneNo.FormatAmount(txtDc8379InjspWithhold.Text) > dc_inc_tax_withheld)
                     {
                         errproCALDELOR.SetError(txtDc8379InjspWithhold, "Amount shown on joint return should not be greater than Injured Spouse amount");
-                        txtDc8379InjspWithhold.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                        txtDc8379InjspWithhold.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 

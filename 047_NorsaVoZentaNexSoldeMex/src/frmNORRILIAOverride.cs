@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 
             cmdClose.Click += new EventHandler(cmdClose_Click);
             //---Generating Escape Control
-            OLTFedContextMenu oltContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenu = oltContextMenu.GenerateContextMenu();
             ContextMenuStrip = contextMenu;
             ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.OLTSaveButton_ContextMenu);
@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 {
                     // Every failure in the save is logged under the current region name and then
                     // swallowed. The caller sees no error.
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }

@@ -669,8 +669,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
 			gbxDCFp31SchD2.Visible=false;
 			if(dgvDcFp31SchD2.SelectedRows.Count ==1)
 			{
-				talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
-				talsaNor.ShowDialog();
+				talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
+				talsaNorNew.ShowDialog();
 				if(BraneNo.gblnWarningConfirmInd)
 				{
 					TalviRel.BraneNo.gstrRegionName = "DC S SCH C090220161036";
@@ -685,8 +685,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
 			}
 			else
 			{
-				talsaNorNew talsaNor = new talsaNorNew("Warning","Please select any one of the record from DC FP31 Schedule D2",1);
-				talsaNor.ShowDialog();	
+				talsaNorNew talsaNorNew = new talsaNorNew("Warning","Please select any one of the record from DC FP31 Schedule D2",1);
+				talsaNorNew.ShowDialog();	
 
 			}
 		}
@@ -1079,8 +1079,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
 			// every grid row, which is that one row.
 			if(dgvDcFp31SchD2.Rows.Count == 1 || gbxDCFp31SchD2.Visible)
 			{
-				talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-				talsaNor.ShowDialog();
+				talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+				talsaNorNew.ShowDialog();
 				if(BraneNo.gblnWarningConfirmInd )
 				{	
 					System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();

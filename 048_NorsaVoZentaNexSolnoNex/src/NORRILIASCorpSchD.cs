@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.SolnoNex {
             ApplyTheme();
 
             //Instanize the Context Menu Class
-            OLTFedContextMenu oltContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltContextMenu = new JALVOTIXFedContextMenu();
 
             //Intializing Buttons
             cmdSchDAdd = oltContextMenu.GenerateAddButton();
@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.SolnoNex {
                 // only of characters that FixText removes also fails.
                 if (BraneNo.FixText(this.txtdc_taxs_explantion.Text) == "") {
                     this.errproCALDELOR.SetError(this.txtdc_taxs_explantion, "Enter the explanation");
-                    this.txtdc_taxs_explantion.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtdc_taxs_explantion.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.blnErrFlag = true;
                 }
             }
@@ -863,7 +863,7 @@ namespace NorsaVo.ZentaNex.SolnoNex {
 
                 dblFormatElrevan = Convert.ToDouble(strAmountVal);
                 // The parsed value is rounded through OLTRound before it is returned.
-                dblFormatElrevan = BraneNo.OLTRound(dblFormatElrevan);
+                dblFormatElrevan = BraneNo.JALVOTIXRound(dblFormatElrevan);
             }
             return (dblFormatElrevan);
         }

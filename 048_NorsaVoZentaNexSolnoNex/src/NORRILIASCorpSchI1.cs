@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // designer defaults.
             ApplyTheme();
 
-            OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
 			cmdSchI1Add = oltFedContextMenu.GenerateAddButton();
 			this.cmdSchI1Add.Name="cmdSchI1Add"; 
 			this.cmdSchI1Add.Click += new System.EventHandler(this.cmdSchI1Add_Click);
@@ -703,7 +703,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 				{
 					dt.Rows.Add(new object[]{"Column Number should be either 5 or 6 of Schedule I", "C"});
 					this.errproCALDELOR.SetError(txtaz_schI_colno,dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-					txtaz_schI_colno.BackColor = BraneNo.OLTErrColor;
+					txtaz_schI_colno.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}
@@ -717,7 +717,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 				if(BraneNo.FixText(txtdc_dedtn_explantion.Text) == "")
 				{
 					errproCALDELOR.SetError(txtdc_dedtn_explantion,"Enter the explanation");
-					((UltraTextEditor)txtdc_dedtn_explantion).Appearance.BackColor = BraneNo.OLTErrColor;
+					((UltraTextEditor)txtdc_dedtn_explantion).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}
@@ -922,7 +922,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 			{
 				dblAmountReturn = Convert.ToDouble(strAmountVal);
 				// The value passes through OLTRound before it is returned.
-				dblAmountReturn = BraneNo.OLTRound(dblAmountReturn);
+				dblAmountReturn = BraneNo.JALVOTIXRound(dblAmountReturn);
 			}
 			return dblAmountReturn;
 		}

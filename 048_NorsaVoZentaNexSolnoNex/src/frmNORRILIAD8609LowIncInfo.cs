@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             mdblRecordID = RecordID;
             mintmainRecordID = mainRecordID;
 
-            OLTFedContextMenu oltcontextmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltcontextmenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip Contxtmenu = oltcontextmenu.GenerateContextMenu();
             this.ContextMenuStrip = Contxtmenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     // text.
                     dtErr.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                     errproCALDELOR.SetError(this.cboDcLowIncYear, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboDcLowIncYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboDcLowIncYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

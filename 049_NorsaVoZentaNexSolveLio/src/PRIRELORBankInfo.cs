@@ -1422,8 +1422,8 @@ namespace NorsaVo.ZentaNex.SolveLio
         /// </summary>
         private void ActionOnDeleteRecord()
         {
-            TalviRel.talsaNorNew talsaNor = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
-            talsaNor.ShowDialog();
+            TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
+            talsaNorNew.ShowDialog();
             if (TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 TalviRel.XMLFormConnect.XMLQuery("update de_pri_200_01 set "

@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             //
             // Context menus' handles
             //
-            OLTFedContextMenu contextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip mnustrpFedCtrl = contextMenu.GenerateContextMenu();
             this.ContextMenuStrip = mnustrpFedCtrl;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -517,7 +517,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 dtErrLocs.Rows.Add("Kindly,Check your Account type", "C");
                 errproSTDE.SetError(rdoDEExtBankInfoInd, dtErrLocs.Rows[dtErrLocs.Rows.Count - 1]["ErrMessage"].ToString());
-                rdoDEExtBankInfoInd.Appearance.BackColor = BraneNo.OLTErrColor;           
+                rdoDEExtBankInfoInd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;           
                 mblnErrFlag = true;
             }
 
@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     dtErrLocs.Rows.Add("Select the Type of Account", "C");
                     errproSTDE.SetError(rdoDEExtAccType, "Select the Type of Account");
-                    rdoDEExtAccType.Appearance.BackColor = BraneNo.OLTErrColor;
+                    rdoDEExtAccType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     dtErrLocs.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                     errproSTDE.SetError(txtDEExtRoutingNbr, dtErrLocs.Rows[dtErrLocs.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtDEExtRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDEExtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -547,14 +547,14 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     dtErrLocs.Rows.Add(BraneNo.getErrorMessage("AcctErr").ToString(), "C");
                     errproSTDE.SetError(txtDEExtAccNbr, dtErrLocs.Rows[dtErrLocs.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtDEExtAccNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDEExtAccNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (Convert.ToBoolean(BraneNo.IsAlphaNumeric(BraneNo.FixText(txtDEExtAccNbr.Text))) == false)
                 {
                     dtErrLocs.Rows.Add(BraneNo.getErrorMessage("AcctErr").ToString(), "C");
                     errproSTDE.SetError(txtDEExtAccNbr, dtErrLocs.Rows[dtErrLocs.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtDEExtAccNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDEExtAccNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     dtErrLocs.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                     errproSTDE.SetError(txtDEExtRoutingNbrRetype, dtErrLocs.Rows[dtErrLocs.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtDEExtRoutingNbrRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDEExtRoutingNbrRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     dtErrLocs.Rows.Add("Re - Typed account number is invalid.It must match with account number", "C");
                     errproSTDE.SetError(txtDEExtAccNbrRetype, dtErrLocs.Rows[dtErrLocs.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtDEExtAccNbrRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDEExtAccNbrRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 //Routing numbver and account number can't be same
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     dtErrLocs.Rows.Add("Your Account Number can not same as Routing Number", "C");
                     errproSTDE.SetError(txtDEExtAccNbr, dtErrLocs.Rows[dtErrLocs.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtDEExtAccNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDEExtAccNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -598,7 +598,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                         {
                             dtErrLocs.Rows.Add(BraneNo.getErrorMessage("MonthErr").ToString(), "C");
                             errproSTDE.SetError(cboDEExtEwMonth, BraneNo.getErrorMessage("MonthErr"));
-                            cboDEExtEwMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboDEExtEwMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
 
@@ -609,7 +609,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                         {
                             dtErrLocs.Rows.Add(BraneNo.getErrorMessage("DayErr").ToString(), "C");
                             errproSTDE.SetError(cboDEExtEwDay, BraneNo.getErrorMessage("DayErr"));
-                            cboDEExtEwDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboDEExtEwDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
 
@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                         {
                             dtErrLocs.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
                             errproSTDE.SetError(cboDEExtEwYear, BraneNo.getErrorMessage("YearErr"));
-                            cboDEExtEwYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboDEExtEwYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -644,9 +644,9 @@ namespace NorsaVo.ZentaNex.SolveLio
                         {
                             dtErrLocs.Rows.Add(BraneNo.getErrorMessage("DateErr").ToString(), "C");
                             errproSTDE.SetError(cboDEExtEwYear, "Please Enter the Valid Date");
-                            cboDEExtEwDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboDEExtEwMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboDEExtEwYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboDEExtEwDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboDEExtEwMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboDEExtEwYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         else
@@ -660,16 +660,16 @@ namespace NorsaVo.ZentaNex.SolveLio
                             {
                                 dtErrLocs.Rows.Add(BraneNo.getErrorMessage("DateErr").ToString(), "C");
                                 errproSTDE.SetError(cboDEExtEwYear, "Please Enter the Valid Date");
-                                cboDEExtEwDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboDEExtEwMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboDEExtEwYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboDEExtEwDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboDEExtEwMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboDEExtEwYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                             else if (inpb == 4 && inpa > 30)
                             {
                                 dtErrLocs.Rows.Add(BraneNo.getErrorMessage("DateErr").ToString(), "C");
                                 errproSTDE.SetError(cboDEExtEwDay, "please select the date within April 30th");
-                                cboDEExtEwDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboDEExtEwDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                             

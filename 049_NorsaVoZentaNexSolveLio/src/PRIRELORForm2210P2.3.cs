@@ -70,19 +70,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                     // All four columns are marked, not just one, because a sum mismatch cannot be
                     // traced to a single period.
                     errproSTDE.SetError(txtDeCol1DeAgi, strErroMsg);
-                    txtDeCol1DeAgi.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol1DeAgi.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol2DeAgi, strErroMsg);
-                    txtDeCol2DeAgi.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol2DeAgi.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol3DeAgi, strErroMsg);
-                    txtDeCol3DeAgi.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol3DeAgi.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol4DeAgi, strErroMsg);
-                    txtDeCol4DeAgi.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol4DeAgi.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -104,19 +104,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     gdtFormErrors.Rows.Add(new object[] { strErroMsg, "C" });
                     errproSTDE.SetError(txtDeCol1ItemDed, strErroMsg);
-                    txtDeCol1ItemDed.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol1ItemDed.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol2ItemDed, strErroMsg);
-                    txtDeCol2ItemDed.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol2ItemDed.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol3ItemDed, strErroMsg);
-                    txtDeCol3ItemDed.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol3ItemDed.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol4ItemDed, strErroMsg);
-                    txtDeCol4ItemDed.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol4ItemDed.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -137,19 +137,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     gdtFormErrors.Rows.Add(new object[] { strErroMsg, "C" });
                     errproSTDE.SetError(txtDeCol1DeStdElrevan, strErroMsg);
-                    txtDeCol1DeStdElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol1DeStdElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol2DeStdElrevan, strErroMsg);
-                    txtDeCol2DeStdElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol2DeStdElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol3DeStdElrevan, strErroMsg);
-                    txtDeCol3DeStdElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol3DeStdElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol4DeStdElrevan, strErroMsg);
-                    txtDeCol4DeStdElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol4DeStdElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -170,19 +170,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     gdtFormErrors.Rows.Add(new object[] { strErroMsg, "C" });
                     errproSTDE.SetError(txtDeCol1TaxLumSum, strErroMsg);
-                    txtDeCol1TaxLumSum.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol1TaxLumSum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol2TaxLumSum, strErroMsg);
-                    txtDeCol2TaxLumSum.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol2TaxLumSum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol3TaxLumSum, strErroMsg);
-                    txtDeCol3TaxLumSum.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol3TaxLumSum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol4TaxLumSum, strErroMsg);
-                    txtDeCol4TaxLumSum.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol4TaxLumSum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -203,19 +203,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     gdtFormErrors.Rows.Add(new object[] { strErroMsg, "C" });
                     errproSTDE.SetError(txtDeCol1PerCredit, strErroMsg);
-                    txtDeCol1PerCredit.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol1PerCredit.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol2PerCredit, strErroMsg);
-                    txtDeCol2PerCredit.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol2PerCredit.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol3PerCredit, strErroMsg);
-                    txtDeCol3PerCredit.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol3PerCredit.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol4PerCredit, strErroMsg);
-                    txtDeCol4PerCredit.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol4PerCredit.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -237,19 +237,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     gdtFormErrors.Rows.Add(new object[] { strErroMsg, "C" });
                     errproSTDE.SetError(txtDeCol1OtNonCred, strErroMsg);
-                    txtDeCol1OtNonCred.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol1OtNonCred.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol2OtNonCred, strErroMsg);
-                    txtDeCol2OtNonCred.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol2OtNonCred.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol3OtNonCred, strErroMsg);
-                    txtDeCol3OtNonCred.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol3OtNonCred.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol4OtNonCred, strErroMsg);
-                    txtDeCol4OtNonCred.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol4OtNonCred.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -270,19 +270,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     gdtFormErrors.Rows.Add(new object[] { strErroMsg, "C" });
                     errproSTDE.SetError(txtDeCol1QuartPortion, strErroMsg);
-                    txtDeCol1QuartPortion.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol1QuartPortion.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol2QuartPortion, strErroMsg);
-                    txtDeCol2QuartPortion.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol2QuartPortion.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol3QuartPortion, strErroMsg);
-                    txtDeCol3QuartPortion.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol3QuartPortion.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                     errproSTDE.SetError(txtDeCol4QuartPortion, strErroMsg);
-                    txtDeCol4QuartPortion.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDeCol4QuartPortion.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 strDynId = strButtonFrom[4];
 
                 // "de" is the state code passed to the scratchpad along with the five tag parts.
-                TalviRel.jalriFenStateScratchPad objPad = new TalviRel.jalriFenStateScratchPad("de", strFormName, strFieldName, strGridIndex, strIsDynamic, strDynId);
+                TalviRel.frmZentaNexScratchPad objPad = new TalviRel.frmZentaNexScratchPad("de", strFormName, strFieldName, strGridIndex, strIsDynamic, strDynId);
                 objPad.ShowDialog();
 
                 // recalculate and reload the values

@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 
             #region NorsaVo Custom Code
             ApplyTheme();
-            NorsaVo.TalviRel.OLTFedContextMenu OLTContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu OLTContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip m_pContextMenu = OLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = m_pContextMenu;
             // The menu items are looked up by name. The string indexer of ToolStripItemCollection

@@ -697,8 +697,8 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 gbxAddOREdit.Visible = false;
                 action = "";
-                NorsaVo.TalviRel.talsaNorNew talsaNor = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from DE Schedule I information.", 1);
-                talsaNor.ShowDialog();
+                NorsaVo.TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from DE Schedule I information.", 1);
+                talsaNorNew.ShowDialog();
             }
         }
 
@@ -798,8 +798,8 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 gbxAddOREdit.Visible = false;
                 action = "";
-                NorsaVo.TalviRel.talsaNorNew talsaNor = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from DE Schedule I information.", 1);
-                talsaNor.ShowDialog();
+                NorsaVo.TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from DE Schedule I information.", 1);
+                talsaNorNew.ShowDialog();
             }
         }
 
@@ -913,8 +913,8 @@ namespace NorsaVo.ZentaNex.SolveLio
             if (dgvDESchCR.SelectedRows.Count == 1)
             {
                 action = "DELETE";
-                NorsaVo.TalviRel.talsaNorNew talsaNor = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                NorsaVo.TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
@@ -928,8 +928,8 @@ namespace NorsaVo.ZentaNex.SolveLio
             else
             {
                 gbxAddOREdit.Visible = false;
-                NorsaVo.TalviRel.talsaNorNew talsaNor = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from DE Schedule I information.", 1);
-                talsaNor.ShowDialog();
+                NorsaVo.TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from DE Schedule I information.", 1);
+                talsaNorNew.ShowDialog();
             }
             // action is always reset afterwards, so the edit box stays hidden on its next
             // visibility check.
@@ -1201,8 +1201,8 @@ namespace NorsaVo.ZentaNex.SolveLio
 
                         if (dtRecordToDelete.Rows.Count > 0)
                         {
-                            NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-                            talsaNor.ShowDialog();
+                            NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
+                            talsaNorNew.ShowDialog();
 
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
@@ -1248,8 +1248,8 @@ namespace NorsaVo.ZentaNex.SolveLio
             // one confirmation. With more rows, the user picks them from a list.
             if (this.dgvDESchCR.Rows.Count == 1 || gbxAddOREdit.Visible)
             {
-                NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Colorado schedule C information?", 2);
-                talsaNor.ShowDialog();
+                NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Colorado schedule C information?", 2);
+                talsaNorNew.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
 

@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             //Step(1): Load Previous Storing data
             ReLoadStoredValues();
             //Creating context menu
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip conMenu = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = conMenu;
             this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(OLTDoOveride_ContextMenu);
@@ -726,7 +726,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -981,7 +981,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 dtErrorMessages.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                 errproSTDE.SetError(cboDeOtStName, BraneNo.getErrorMessage("StateErr"));
-                cboDeOtStName.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboDeOtStName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
@@ -1006,7 +1006,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     {
                         dtErrorMessages.Rows.Add("You have already used this state for other state credit", "C");
                         errproSTDE.SetError(cboDeOtStName, "You have already used this state for other state credit");
-                        cboDeOtStName.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboDeOtStName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -172,8 +172,8 @@ namespace NorsaVo.ZentaNex.SolveLio
         {
             // The last argument 2 is passed as is to the warning dialog; confirmation is read back
             // from the shared gblnWarningConfirmInd flag.
-            talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this DE Schedule A?", 2);
-            talsaNor.ShowDialog();
+            talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this DE Schedule A?", 2);
+            talsaNorNew.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 // Removes all schedule rows, then scratch-pad and override rows tied to that
@@ -246,8 +246,8 @@ namespace NorsaVo.ZentaNex.SolveLio
 
                         if (dtDetails.Rows.Count > 0)
                         {
-                            talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-                            talsaNor.ShowDialog();
+                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
+                            talsaNorNew.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int delCnt = 0; delCnt < dtDetails.Rows.Count; delCnt++)

@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.MelbeMex
             LoadStoredValues();
 
             //Added for Context Menu
-            NorsaVo.TalviRel.OLTFedContextMenu mnuFedCont = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu mnuFedCont = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip mnuCont = mnuFedCont.GenerateContextMenu();
             this.ContextMenuStrip = mnuCont;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.MelbeMex
                         strTableName = strScValues[3];
                         strParentName = strScValues[4];
 
-                        NorsaVo.TalviRel.jalriFenStateScratchPad jalriFenStateScratchPadRef = new NorsaVo.TalviRel.jalriFenStateScratchPad("de", strFormID, strSectionRef, strScratchPadColName, strTableName, strParentName);
+                        NorsaVo.TalviRel.frmZentaNexScratchPad jalriFenStateScratchPadRef = new NorsaVo.TalviRel.frmZentaNexScratchPad("de", strFormID, strSectionRef, strScratchPadColName, strTableName, strParentName);
                         jalriFenStateScratchPadRef.ShowDialog();
                         if (jalriFenStateScratchPadRef.gblnNeedToCallCalculation == true)
                         {

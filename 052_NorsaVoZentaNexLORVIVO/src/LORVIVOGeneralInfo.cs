@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
 			// this screen can fail.
 			NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
 
-            NorsaVo.TalviRel.OLTFedContextMenu fedMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu fedMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip cmDynamicMenu = fedMenu.GenerateContextMenu();
             this.ContextMenuStrip = cmDynamicMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -920,7 +920,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                         {
                             dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("MonthErr"), "C" });
                             errproSTGA.SetError(cboGADeathMonth, NorsaVo.TalviRel.BraneNo.getErrorMessage("MonthErr"));
-                            cboGADeathMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboGADeathMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -930,7 +930,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                         {
                             dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("DayErr"), "C" });
                             errproSTGA.SetError(cboGADeathDay, NorsaVo.TalviRel.BraneNo.getErrorMessage("DayErr"));
-                            cboGADeathDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboGADeathDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -940,7 +940,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                         {
                             dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"), "C" });
                             errproSTGA.SetError(cboGADeathYear, NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"));
-                            cboGADeathYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboGADeathYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -968,9 +968,9 @@ namespace NorsaVo.ZentaNex.LORVIVO
                         {
                             dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("DateErr"), "C" });
                             errproSTGA.SetError(cboGADeathYear, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboGADeathDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                            cboGADeathMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                            cboGADeathYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboGADeathDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                            cboGADeathMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                            cboGADeathYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -989,7 +989,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
 					{
 						dtErrTable.Rows.Add(new object[] {NorsaVo.TalviRel.BraneNo.getErrorMessage("EmailErr"),"NC"});
 						errproSTGA.SetError(txtGa501NotifyEmail, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-						txtGa501NotifyEmail.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+						txtGa501NotifyEmail.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -1007,7 +1007,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                     {
                         dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("MonthErr"), "C" });
                         errproSTGA.SetError(cboGa501Ewmonth, NorsaVo.TalviRel.BraneNo.getErrorMessage("MonthErr"));
-                        cboGa501Ewmonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboGa501Ewmonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -1017,7 +1017,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                     {
                         dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("DayErr"), "C" });
                         errproSTGA.SetError(cboGa501Ewday, NorsaVo.TalviRel.BraneNo.getErrorMessage("DayErr"));
-                        cboGa501Ewday.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboGa501Ewday.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -1027,7 +1027,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                     {
                         dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"), "C" });
                         errproSTGA.SetError(cboGa501Ewyear, NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"));
-                        cboGa501Ewyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboGa501Ewyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -1052,9 +1052,9 @@ namespace NorsaVo.ZentaNex.LORVIVO
                     {
                         dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("DateErr"), "C" });
                         errproSTGA.SetError(cboGa501Ewyear, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboGa501Ewday.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                        cboGa501Ewmonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                        cboGa501Ewyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboGa501Ewday.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                        cboGa501Ewmonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                        cboGa501Ewyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -1082,7 +1082,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                     {
                         dtErrTable.Rows.Add(new object[] { "Please select Account Type.", "C" });
                         errproSTGA.SetError(rdoGa501AccType, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        rdoGa501AccType.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        rdoGa501AccType.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     // The mask allows 9 digits with blank prompts. Trim removes unfilled
@@ -1092,7 +1092,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                     {
                         dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("RouteErr"), "C" });
                         errproSTGA.SetError(txtGa501RouNum, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtGa501RouNum.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtGa501RouNum.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (txtGa501RouNum.Text.Trim().Length == 9)
@@ -1101,7 +1101,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                         {
                             dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("RouteErr"), "C" });
                             errproSTGA.SetError(txtGa501RouNum, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtGa501RouNum.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtGa501RouNum.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         // The retype is compared untrimmed, so both boxes must hold identical raw
@@ -1110,7 +1110,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                         {
                             dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("RouteErr"), "C" });
                             errproSTGA.SetError(txtGa501RouNumRetype, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtGa501RouNumRetype.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtGa501RouNumRetype.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -1120,14 +1120,14 @@ namespace NorsaVo.ZentaNex.LORVIVO
                     {
                         dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("AcctErr"), "C" });
                         errproSTGA.SetError(txtGa501AccNum, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtGa501AccNum.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtGa501AccNum.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (txtGa501AccNum.Text != txtGa501AccNumRetype.Text)
                     {
                         dtErrTable.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("AcctErr"), "C" });
                         errproSTGA.SetError(txtGa501AccNumRetype, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtGa501AccNumRetype.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtGa501AccNumRetype.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
 
             #region Context Menu
 
-            OLTFedContextMenu conFedtMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu conFedtMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ConFedMenu = conFedtMenu.GenerateContextMenu();
             this.ContextMenuStrip = ConFedMenu;
             // The save button sits 25 pixels below the credit field; with the field at Y 149 and
@@ -123,9 +123,9 @@ namespace NorsaVo.ZentaNex.LORVIVO
         /// </summary>
         private void IntializeControls()
         {
-            this.lblGa501Sch4CrdtGen.Text = BraneNo.OLTTaxYearLabel(lblGa501Sch4CrdtGen.Text);
+            this.lblGa501Sch4CrdtGen.Text = BraneNo.JALVOTIXTaxYearLabel(lblGa501Sch4CrdtGen.Text);
             UltraToolTipInfo myInfo = new UltraToolTipInfo("", ToolTipImage.Default, null, DefaultableBoolean.Default);
-            myInfo.ToolTipText = BraneNo.OLTTaxYearLabel("Credit Generated In " + BraneNo.TaxYear.ToString());
+            myInfo.ToolTipText = BraneNo.JALVOTIXTaxYearLabel("Credit Generated In " + BraneNo.TaxYear.ToString());
             this.ttmSTGA.SetUltraToolTip(this.txtGa501Sch4CrdtGen, myInfo);
             (this.txtGa501Sch4CrdtGen.ButtonsRight[0]).Tag = "Schedule 4" + "#" + "Credit Generated In " + BraneNo.TaxYear.ToString() + "#ga_501_pass_thru_busi_det#ga_501_sch4_crdt_gen#1001";
         }
@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 {
                     // A read failure is logged and the form stays open with whatever values were
                     // loaded before the failure.
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 // Runs even when no row was found, so the credit field's look reflects the
                 // scratchpad state for this record ID.
@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
 
                 {
                     this.errproSTGA.SetError(this.txtGa501Sch4CompName, "Please Enter Valid Company Name");
-                    this.txtGa501Sch4CompName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtGa501Sch4CompName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 if (this.txtGa501Sch4Fein.Text.Trim().Length != 9 && this.txtGa501Sch4Fein.Text.Length > 0)
                 {
                     this.errproSTGA.SetError(this.txtGa501Sch4Fein, BraneNo.getErrorMessage("EinErr"));
-                    this.txtGa501Sch4Fein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtGa501Sch4Fein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 if (!System.Text.RegularExpressions.Regex.IsMatch(txtGa501Sch4Certificate.Text, "^\\d+$") && this.txtGa501Sch4Certificate.Text.Length > 0)
                 {
                     this.errproSTGA.SetError(this.txtGa501Sch4Certificate, "Enter Valid Certificate Number");
-                    this.txtGa501Sch4Certificate.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtGa501Sch4Certificate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                         primaryKey = mstrRecordID.ToString();
                         
 
-                        jalriFenStateScratchPad jalriFenScratch = new jalriFenStateScratchPad("GA", entityKey, entityDescription, tableName, fieldName, primaryKey);
+                        frmZentaNexScratchPad jalriFenScratch = new frmZentaNexScratchPad("GA", entityKey, entityDescription, tableName, fieldName, primaryKey);
                         jalriFenScratch.ShowDialog();
                         // When the scratchpad reports a change, stored values are reloaded so the
                         // credit field shows its result.

@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             InitializeComponent();
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu objContextmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextmenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ctxMenuStrip = objContextmenu.GenerateContextMenu();
             this.ContextMenuStrip = ctxMenuStrip;
             IntializeControls();
@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     {
                         dtErrTable.Rows.Add(new object[] { "Please enter a valid Amended Explanation.", "C" });
                         errproSTGA.SetError(txtGAStateAmdExpln, "Please enter a valid Amended Explanation");
-                        txtGAStateAmdExpln.BackColor = BraneNo.OLTErrColor;
+                        txtGAStateAmdExpln.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -470,7 +470,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                         // part holds.
                         strPRONo = "1001";
                         //Scratch Pad
-                        jalriFenStateScratchPad frmState = new jalriFenStateScratchPad("GA", strFormName, strControlCaption, strTableName, strColName, strPRONo);
+                        frmZentaNexScratchPad frmState = new frmZentaNexScratchPad("GA", strFormName, strControlCaption, strTableName, strColName, strPRONo);
                         frmState.ShowDialog();
                         if (frmState.gblnNeedToCallCalculation)
                         {

@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             MainRecID = mainRecID;
             IntializeControls();
             LoadStoredValues();
-            OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextstrip = oltFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = contextstrip;
             int yAxis = this.txtGa5347SurGurName.Location.Y + this.txtGa5347SurGurName.Height + 25;
@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 }
                 catch (Exception E)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, E.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, E.Message.ToString());
                 }
             }
         }
@@ -501,7 +501,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 if (this.txtGa5347SurName.Text.Trim() == "" || BraneNo.FmtNamesp(this.txtGa5347SurName.Text) == 0)
                 {
                     errproSTGA.SetError(this.txtGa5347SurName, BraneNo.getErrorMessage("NameErr"));
-                    this.txtGa5347SurName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtGa5347SurName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 if (this.cboGa5347SurRel.Text.Trim() == "")
                 {
                     errproSTGA.SetError(this.cboGa5347SurRel, "Kindly Select Your RelationShip");
-                    this.cboGa5347SurRel.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboGa5347SurRel.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -521,7 +521,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 if (BraneNo.IsNumeric(this.txtGa5347SurAge.Text.Trim()) == 0 || this.txtGa5347SurAge.Text == "")
                 {
                     errproSTGA.SetError(this.txtGa5347SurAge, BraneNo.getErrorMessage("NumErr"));
-                    this.txtGa5347SurAge.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtGa5347SurAge.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 else
@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                             if (BraneNo.FormatInt(this.txtGa5347SurAge.Text) < 18 && this.txtGa5347SurAge.Text !="")
                             {
                                 errproSTGA.SetError(this.txtGa5347SurGurName, "Please enter a valid Guardian name");
-                                this.txtGa5347SurGurName.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.txtGa5347SurGurName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                         }
@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     if (this.txtGa5347SurAddr.Text.Trim() == "" || this.txtGa5347SurAddr.Text.Length < 4)
                     {
                         errproSTGA.SetError(this.txtGa5347SurAddr, BraneNo.getErrorMessage("AddrErr"));
-                        this.txtGa5347SurAddr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtGa5347SurAddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     if (this.txtGa5347SurCity.Text.Trim() == "" || this.txtGa5347SurCity.Text.Length < 4)
                     {
                         errproSTGA.SetError(this.txtGa5347SurCity, BraneNo.getErrorMessage("CityErr"));
-                        this.txtGa5347SurCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtGa5347SurCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     if (this.txtGa5347SurZip.Text == "" || this.txtGa5347SurZip.Text.Length == 0 || this.txtGa5347SurZip.Text.Length != 5 || BraneNo.IsNumeric(this.txtGa5347SurZip.Text) == 0)
                     {
                         errproSTGA.SetError(this.txtGa5347SurZip, BraneNo.getErrorMessage("ZipErr"));
-                        this.txtGa5347SurZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtGa5347SurZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     if (this.cboGa5347SurState.SelectedIndex == -1 || this.cboGa5347SurState.SelectedIndex == 0)
                     {
                         errproSTGA.SetError(this.cboGa5347SurState, BraneNo.getErrorMessage("StateErr"));
-                        this.cboGa5347SurState.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboGa5347SurState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -602,7 +602,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                         if (BraneNo.IsValidZip(this.cboGa5347SurState.Value.ToString(), this.txtGa5347SurZip.Text) == 0)
                         {
                             errproSTGA.SetError(this.txtGa5347SurZip, BraneNo.getErrorMessage("ZipErr"));
-                            this.txtGa5347SurZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.txtGa5347SurZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }

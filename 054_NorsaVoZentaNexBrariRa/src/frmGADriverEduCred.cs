@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             IntializeControls();
             LoadStoredValues();
             // for Context Menu Display
-            OLTFedContextMenu objFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenuStrip = objFedContextMenu.GenerateContextMenu();
             ContextMenuStrip = contextMenuStrip;
             // The Save button sits 25 pixels below the year combo. With the designer's year combo
@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             #region Unchanged Codings
@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -633,9 +633,9 @@ namespace NorsaVo.ZentaNex.BrariRa
                     {
                         errproSTGA.SetError(cboGaCompYear, BraneNo.getErrorMessage("DateErr"));
                     }
-                    cboGaCompDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboGaCompMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboGaCompYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboGaCompDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboGaCompMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboGaCompYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 if ((Convert.ToString(cboGaDepSsn.Value).Trim() == "") || (Convert.ToString(cboGaDepSsn.Value).Trim().Length == 0))
                 {
                     errproSTGA.SetError(cboGaDepSsn, "Select the Dependent SSN");
-                    cboGaDepSsn.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboGaDepSsn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -654,7 +654,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 if ((txtGaTrainingSchoolName.Text.Trim() == "") || (txtGaTrainingSchoolName.Text.Trim().Length == 0))
                 {
                     errproSTGA.SetError(txtGaTrainingSchoolName, "Enter the Name of private driver training school");
-                    txtGaTrainingSchoolName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtGaTrainingSchoolName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             LoadStoredValues();
 
            
-            OLTFedContextMenu ContextMenu_Control = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ContextMenu_Control = new JALVOTIXFedContextMenu();
             ContextMenuStrip CotextMenuStrip = new ContextMenuStrip();
             CotextMenuStrip = ContextMenu_Control.GenerateContextMenu();
             this.ContextMenuStrip = CotextMenuStrip;
@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 {
                     // A failed read is logged and the dialog stays open with whatever was filled
                     // before the failure.
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message);
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message);
                 }
                 // These calls mark a box that has scratch-pad detail or an override behind it, so
                 // the user can tell that the value is derived.
@@ -1051,7 +1051,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 if (cboGaStateAbbr.Text.Trim() == "")
                 {
                     errproSTGA.SetError(cboGaStateAbbr, "Select State");
-                    cboGaStateAbbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboGaStateAbbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

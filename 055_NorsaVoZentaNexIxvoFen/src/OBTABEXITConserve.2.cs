@@ -72,10 +72,10 @@ namespace NorsaVo.ZentaNex.IxvoFen
         }
         private void JALVOTIXDeleteScreen_ContextMenu(Object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew
+            NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew
                                              ("Delete Confirmation" , "Are you sure you want to delete this Record?" + Environment.NewLine + "" +
                                               "Note: This will delete all the related entries to GA-IT CONSV", 2) ;
-            talsaNor.ShowDialog();
+            talsaNorNew.ShowDialog();
 
             if (BraneNo.gblnWarningConfirmInd == true)
             {
@@ -143,9 +143,9 @@ namespace NorsaVo.ZentaNex.IxvoFen
         {
             if (dgvGAITConsv.SelectedRows.Count == 1)
             {
-                talsaNorNew talsaNor = new
+                talsaNorNew talsaNorNew = new
                 talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     XMLFormConnect.XMLQuery("delete from ga_it_consv where ga_it_consvID=" + dgvGAITConsv.SelectedRows[0].Cells["ga_it_consvID"].Value.ToString());

@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
 
             // This one generator instance supplies both the context menu and all the buttons built
             // below.
-            OLTFedContextMenu obj = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu obj = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmsOLTCommon = obj.GenerateContextMenu();
             ContextMenuStrip = cmsOLTCommon;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
@@ -398,8 +398,8 @@ namespace NorsaVo.ZentaNex.IxvoFen
 
             // Both headings are passed through the tax-year label helper, so their designer text
             // acts as the template.
-            lblMainHead.Text = BraneNo.OLTTaxYearLabel(lblMainHead.Text);
-            lblSubHead.Text = BraneNo.OLTTaxYearLabel(lblSubHead.Text);
+            lblMainHead.Text = BraneNo.JALVOTIXTaxYearLabel(lblMainHead.Text);
+            lblSubHead.Text = BraneNo.JALVOTIXTaxYearLabel(lblSubHead.Text);
 
             // The detail panel stays hidden until an entry is added or edited.
             gbxITConsv.Visible = false;

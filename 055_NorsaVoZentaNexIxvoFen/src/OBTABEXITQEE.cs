@@ -191,7 +191,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
         }
         private void JALVOTIXDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            talsaNorNew frmWarng = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + System.Environment.NewLine + "Note: This will delete all the related entries to GA-Schedule 2 Including Form GA-INDCR", NorsaVo.TalviRel.talsaNorNew.enumButtons.YesNo);
+            talsaNorNew frmWarng = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + System.Environment.NewLine + "Note: This will delete all the related entries to GA-Schedule 2 Including Form GA-INDCR", 2);
             frmWarng.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
@@ -953,7 +953,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                         // nothing is deleted.
                         if (dtRowsToDel.Rows.Count > 0)
                         {
-                            NorsaVo.TalviRel.talsaNorNew frmWarng = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", NorsaVo.TalviRel.talsaNorNew.enumButtons.YesNo);
+                            NorsaVo.TalviRel.talsaNorNew frmWarng = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmWarng.ShowDialog();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {

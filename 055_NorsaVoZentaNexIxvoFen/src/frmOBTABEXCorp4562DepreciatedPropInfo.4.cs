@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                         }
                         if (dtbDataTable.Rows.Count > 0)
                         {
-                            talsaNorNew objJALVOTIXWarningWin = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)JALVOTIXWarning.JALVOTIXWarningYesNo);
+                            talsaNorNew objJALVOTIXWarningWin = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objJALVOTIXWarningWin.ShowDialog();
                             // Overrides are deleted and the return recalculated only when the user
                             // confirms.

@@ -68,7 +68,7 @@ namespace NorsaVo.ZentaNex.SolvoVel
             //Set Current Control name for Header Global Variable
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu objOLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTContextMenu = new JALVOTIXFedContextMenu();
 
             ContextMenuStrip cntmMenuStrip = objOLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cntmMenuStrip;

@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.QuataNix {
 
       BraneNo.gstrControlName = this.Name;
 
-      OLTFedContextMenu objContectMenu = new OLTFedContextMenu();
+      JALVOTIXFedContextMenu objContectMenu = new JALVOTIXFedContextMenu();
       ContextMenuStrip cmsGA = objContectMenu.GenerateContextMenu();
       this.ContextMenuStrip = cmsGA;
       this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.QuataNix {
           if (cboGASsn.SelectedIndex < 0) {
             dtErrors.Rows.Add("Select any Non resident Stockholder's ID", "C");
             errproSTGA.SetError(cboGASsn, "Select any Non resident Stockholder's ID");
-            cboGASsn.Appearance.BackColor = BraneNo.OLTErrColor;
+            cboGASsn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
             mblnErrFlag = true;
           }
         }
@@ -453,7 +453,7 @@ namespace NorsaVo.ZentaNex.QuataNix {
           if (txtGAStockhdrZip.Text == "" || txtGAStockhdrZip.Text.Length == 0 || txtGAStockhdrZip.Text.Length != 5) {
             dtErrors.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
             errproSTGA.SetError(txtGAStockhdrZip, BraneNo.getErrorMessage("ZipErr"));
-            txtGAStockhdrZip.Appearance.BackColor = BraneNo.OLTErrColor;
+            txtGAStockhdrZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
             mblnErrFlag = true;
           }
         }
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.QuataNix {
           errproSTGA.SetError(cboGAStockhdrState, "");
           if (cboGAStockhdrState.SelectedIndex == -1 || cboGAStockhdrState.SelectedIndex == 0) {
             errproSTGA.SetError(cboGAStockhdrState, BraneNo.getErrorMessage("StateErr"));
-            cboGAStockhdrState.Appearance.BackColor = BraneNo.OLTErrColor;
+            cboGAStockhdrState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
             mblnErrFlag = true;
           }
         }
@@ -470,7 +470,7 @@ namespace NorsaVo.ZentaNex.QuataNix {
           errproSTGA.SetError(txtGAStockhdrZip, "");
           if (cboGAStockhdrState.SelectedIndex != -1 && cboGAStockhdrState.SelectedIndex != 0 && BraneNo.IsNumeric(txtGAStockhdrZip.Text) == 1 && BraneNo.IsValidZip(cboGAStockhdrState.Value.ToString(), txtGAStockhdrZip.Text) == 0) {
             errproSTGA.SetError(txtGAStockhdrZip, BraneNo.getErrorMessage("ZipErr"));
-            txtGAStockhdrZip.Appearance.BackColor = BraneNo.OLTErrColor;
+            txtGAStockhdrZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
             mblnErrFlag = true;
           }
         }
@@ -480,7 +480,7 @@ namespace NorsaVo.ZentaNex.QuataNix {
           if (txtGAStockhdrPhno.Text != "" && txtGAStockhdrPhno.Text.Length != 10) {
             dtErrors.Rows.Add(BraneNo.getErrorMessage("PhoneErr1"), "C");
             errproSTGA.SetError(txtGAStockhdrPhno, BraneNo.getErrorMessage("PhoneErr1"));
-            txtGAStockhdrPhno.Appearance.BackColor = BraneNo.OLTErrColor;
+            txtGAStockhdrPhno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
             mblnErrFlag = true;
           }
         }

@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.QuataNix
             strQueryClause = "";
             mstrAction = "";
             BraneNo.gstrControlName = Name;
-            OLTFedContextMenu contextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenuStrip = contextMenu.GenerateContextMenu();
             ContextMenuStrip = contextMenuStrip;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
@@ -194,9 +194,9 @@ namespace NorsaVo.ZentaNex.QuataNix
                 cboGaScorpCredCode.Items.Add(dtResData.Rows[intRow]["code"] + " - " + dtResData.Rows[intRow]["cdtdescription"].ToString().ToUpper());
             }
 
-            lblGaScorpCrdtCuryr.Text = BraneNo.OLTTaxYearLabel(lblGaScorpCrdtCuryr.Text);
+            lblGaScorpCrdtCuryr.Text = BraneNo.JALVOTIXTaxYearLabel(lblGaScorpCrdtCuryr.Text);
             UltraToolTipInfo ttiCtrl = new UltraToolTipInfo("", ToolTipImage.Default, null, DefaultableBoolean.Default);
-            ttiCtrl.ToolTipText = BraneNo.OLTTaxYearLabel("Enter Credit used in " + BraneNo.TaxYear);
+            ttiCtrl.ToolTipText = BraneNo.JALVOTIXTaxYearLabel("Enter Credit used in " + BraneNo.TaxYear);
             ttmSTGA.SetUltraToolTip(txtGaScorpCrdtCuryr, ttiCtrl);
 
             gbxPassCdt.Visible = false;
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
                 ReloadPassThrDetSummary();
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                     if (cboGaScorpCredCode.Text.Trim() == "")
                     {
                         errproSTGA.SetError(cboGaScorpCredCode, "Select Credit Type Code");
-                        cboGaScorpCredCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboGaScorpCredCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -565,7 +565,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                     if (BraneNo.FormatAmount(txtGaScorpCrdtCuryr.Text) > dblMaxVal)
                     {
                         errproSTGA.SetError(txtGaScorpCrdtCuryr, "Credit used in 2015 Cannot exceed $" + dblMaxVal.ToString() + " as per given records");
-                        txtGaScorpCrdtCuryr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtGaScorpCrdtCuryr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

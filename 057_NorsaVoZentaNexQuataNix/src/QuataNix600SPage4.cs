@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.QuataNix
             BraneNo.gstrControlName = this.Name;
             
             //Initialize context menu
-            NorsaVo.TalviRel.OLTFedContextMenu oltContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu oltContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip myContextMenu = oltContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = myContextMenu;
 

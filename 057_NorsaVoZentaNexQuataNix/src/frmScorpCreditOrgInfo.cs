@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.QuataNix
             IntializeControls();
             LoadStoredValues();
             // Add Context Menu
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cntFedContextMenu = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cntFedContextMenu;
 
@@ -130,9 +130,9 @@ namespace NorsaVo.ZentaNex.QuataNix
         private void IntializeControls()
         {
             // Replaces the year placeholder in the designer label with the current tax year.
-            lblGaScorpCrdtGen.Text = BraneNo.OLTTaxYearLabel(this.lblGaScorpCrdtGen.Text);
+            lblGaScorpCrdtGen.Text = BraneNo.JALVOTIXTaxYearLabel(this.lblGaScorpCrdtGen.Text);
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("", ToolTipImage.Default, null, DefaultableBoolean.Default);
-            ultraToolTipInfo.ToolTipText = BraneNo.OLTTaxYearLabel("Credit Generated In " + BraneNo.TaxYear);
+            ultraToolTipInfo.ToolTipText = BraneNo.JALVOTIXTaxYearLabel("Credit Generated In " + BraneNo.TaxYear);
             ttmSTGA.SetUltraToolTip(txtGaScorpCrdtGen, ultraToolTipInfo);
             // fnScratchPadValue splits this tag on '#'. The parts are 0 = form name, 1 = caption,
             // 2 = table, 3 = amount column. With a tax year of 2016 it reads "GA 600S#Credit
@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                 {
                     // Load errors are logged rather than shown, so the form still opens with
                     // whatever fields were filled before the failure.
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, myException.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, myException.Message.ToString());
                 }
                 // Runs even when the query failed, so the amount box shows whether a worksheet
                 // backs this record.
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                 if (BraneNo.Formatdescription(txtGaScorpCompName.Text).Length == 0)
                 {
                     errproSTGA.SetError(txtGaScorpCompName, "Please Enter Valid Company Name");
-                    txtGaScorpCompName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtGaScorpCompName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                 if (BraneNo.IsValidEIN(txtGaScorpFein.Text) == 0)
                 {
                     errproSTGA.SetError(txtGaScorpFein, BraneNo.getErrorMessage("EinErr"));
-                    txtGaScorpFein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtGaScorpFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.blnErrFlag = true;
                 }
             }
@@ -589,7 +589,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                 if (Regex.IsMatch(txtGaScorpCertificate.Text, @"^\d+$") == false && txtGaScorpCertificate.Text.Length > 0)
                 {
                     errproSTGA.SetError(txtGaScorpCertificate, "Enter Valid Certificate Number");
-                    txtGaScorpCertificate.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtGaScorpCertificate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             #region Context Menu Initialize
             // The header context menu is built elsewhere. Each item is hooked only if that key is
             // present, so a menu without an item is tolerated.
-            OLTFedContextMenu objOLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objCustomStrip = objOLTContextMenu.GenerateHeaderContextMenu();
 
             this.ContextMenuStrip = objCustomStrip;

@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             InitializeComponent();
             ApplyTheme();
             // The shared control name is set before any helper from BraneNo or
-            // CalraNiaContextMenu is called, so those helpers see this screen's name while the
+            // JALVOTIXFedContextMenu is called, so those helpers see this screen's name while the
             // constructor runs.
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
             // Each of the eight year-specific fields gets its own UltraToolTipInfo, and the
@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // The context menu comes from the shared generator. The handlers below look items up
             // by key, so every key used here except the scratch pad key must exist in the
             // generated menu.
-            NorsaVo.TalviRel.CalraNiaContextMenu objCm = new NorsaVo.TalviRel.CalraNiaContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu objCm = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip objContextMenu = objCm.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;
             // ToolStripItemCollection's string indexer returns null for an unknown key, so a

@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         // tag without '#' or with no matching row does nothing.
                         if (dtOverride.Rows.Count > 0)
                         {
-                            talsaNorNew oFrm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)NorsaVo.TalviRel.JALVOTIXWarningNew.enumWarningFlags.warningokCancel);
+                            talsaNorNew oFrm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             oFrm.ShowDialog();
                             // The dialog's answer is read from a shared flag, not from the
                             // ShowDialog result.

@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         if (tmp.Rows.Count > 0)
                         {
                             talsaNorNew frmwrnstidcpymsg = new talsaNorNew("Delete Confirmation",
-                                          "Are you sure you want to cancel the override entry for this line.?", (int)BraneNo.JALVOTIXMessageType.Confirmation);
+                                          "Are you sure you want to cancel the override entry for this line.?", 2);
 
                             frmwrnstidcpymsg.ShowDialog();
 

@@ -176,8 +176,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // without showing the pick list. The loop then collects that single ID.
             if (dgvID68RSumm.Rows.Count == 1)
             {
-                talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection strcolSelectedRecID = new StringCollection();
@@ -297,8 +297,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
         {
             if (dgvID68RSumm.SelectedRows.Count == 1)
             {
-                NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection strcolSelectedRecID = new StringCollection();

@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // Records this control's name for the error reports raised from the save.
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu clsfedconmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu clsfedconmenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip fedcontextmenu = clsfedconmenu.GenerateContextMenu();
             this.ContextMenuStrip = fedcontextmenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
             // Uses the highest amendment counter for ID. The return counts as amended only if that
             // latest row has amended_ind '1'.
-            int amdid = BraneNo.OLTMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='ID' and amended_ind = '1'");
+            int amdid = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='ID' and amended_ind = '1'");
             dtResData = XMLConnect.XMLQuery("select amended_ind from amended_det where amended_ind = '1' and FedOrSt = 'ID' and amd_FedOrSt_ctr = '" + amdid + "'");
             if (dtResData.Rows.Count > 0)
             {
@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 }
                 else if (id_40_amend_refund > 0)
                 {
-                    id_owe = BraneNo.OLTRound(id_40_amend_refund);
+                    id_owe = BraneNo.JALVOTIXRound(id_40_amend_refund);
                     id_refund = 0;
                 }
             }
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
             // Repeats the amendment lookup so that Reset and reload after a save see the current
             // amended state.
-            int amdid = BraneNo.OLTMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='ID' and amended_ind = '1'");
+            int amdid = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='ID' and amended_ind = '1'");
             dtResData = XMLConnect.XMLQuery("select amended_ind from amended_det where amended_ind = '1' and FedOrSt = 'ID' and amd_FedOrSt_ctr = '" + amdid + "'");
             if (dtResData.Rows.Count > 0)
             {
@@ -397,7 +397,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                            }
                            else if (id_40_amend_refund > 0)
                            {
-                               id_owe = BraneNo.OLTRound(id_40_amend_refund);
+                               id_owe = BraneNo.JALVOTIXRound(id_40_amend_refund);
                                id_refund = 0;
                            }
                        }
@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                          }
                          else if (id_43_amend_refund > 0)
                          {
-                             id_owe = BraneNo.OLTRound(id_43_amend_refund);
+                             id_owe = BraneNo.JALVOTIXRound(id_43_amend_refund);
                              id_refund = 0;
                          }
                      }
@@ -856,7 +856,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     {
                         dtStOweDetailsList.Rows.Add("Please select Account Type.", "C");
                         errproSTID.SetError(rdoIdRefundTypeacc, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                        rdoIdRefundTypeacc.Appearance.BackColor = BraneNo.OLTErrColor;
+                        rdoIdRefundTypeacc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -868,7 +868,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             dtStOweDetailsList.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                             errproSTID.SetError(txtIdRefundRoutno, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtIdRefundRoutno.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtIdRefundRoutno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         else if (txtIdRefundRoutno.Text.Trim().Length == 9)
@@ -881,7 +881,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                             {
                                 dtStOweDetailsList.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                                 errproSTID.SetError(txtIdRefundRoutno, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                                txtIdRefundRoutno.Appearance.BackColor = BraneNo.OLTErrColor;
+                                txtIdRefundRoutno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
 
@@ -891,7 +891,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                             {
                                 dtStOweDetailsList.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
                                 errproSTID.SetError(txtIdRetypeRoutingNbr, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                                txtIdRetypeRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                                txtIdRetypeRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -902,14 +902,14 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             dtStOweDetailsList.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
                             errproSTID.SetError(txtIdRefundAccno, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtIdRefundAccno.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtIdRefundAccno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         else if (txtIdRefundAccno.Text != txtIdRetypeAccountNbr.Text)
                         {
                             dtStOweDetailsList.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
                             errproSTID.SetError(txtIdRetypeAccountNbr, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtIdRetypeAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtIdRetypeAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -920,7 +920,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     // With the outside-U.S. box checked, the full validation always flags an
                     // error. Saving still happens if the user continues past the error dialog.
                     errproSTID.SetError(chkIDFinalDepoutUSInd,"The IAT direct deposit refund or payment is not allowed.Please choose a domestic bank account");
-                    chkIDFinalDepoutUSInd.BackColor = BraneNo.OLTErrColor;
+                    chkIDFinalDepoutUSInd.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -947,7 +947,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                             {
                                 dtStOweDetailsList.Rows.Add(BraneNo.getErrorMessage("MonthErr").ToString(), "C");
                                 errproSTID.SetError(cboIdEwMonth, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboIdEwMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboIdEwMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
 
                             }
@@ -961,7 +961,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                             {
                                 dtStOweDetailsList.Rows.Add(BraneNo.getErrorMessage("DayErr").ToString(), "C");
                                 errproSTID.SetError(cboIdEwDay, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboIdEwDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboIdEwDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -974,7 +974,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                             {
                                 dtStOweDetailsList.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
                                 errproSTID.SetError(cboIdEwYear, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboIdEwYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboIdEwYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -1022,9 +1022,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                                     dtStOweDetailsList.Rows.Add(BraneNo.getErrorMessage("DateErr").ToString(), "C");
                                     errproSTID.SetError(cboIdEwYear, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
                                 }
-                                cboIdEwMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboIdEwDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboIdEwYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboIdEwMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboIdEwDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboIdEwYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
 
@@ -1035,9 +1035,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                                 dtStOweDetailsList.Rows.Add("The direct debit date must be on or before April 15-"
                                    + (BraneNo.TaxYear + 1), "C");
                                 errproSTID.SetError(cboIdEwYear, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboIdEwDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboIdEwMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboIdEwYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboIdEwDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboIdEwMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboIdEwYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
 
@@ -1055,9 +1055,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                                     dtStOweDetailsList.Rows.Add("Payment draft date should be current date or greater than current date and also be on or before April 15-"
                                    + (BraneNo.TaxYear + 1), "C");
                                     errproSTID.SetError(cboIdEwDay, dtStOweDetailsList.Rows[dtStOweDetailsList.Rows.Count - 1]["ErrMessage"].ToString());
-                                    cboIdEwMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboIdEwDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboIdEwYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    cboIdEwMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboIdEwDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboIdEwYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                             }

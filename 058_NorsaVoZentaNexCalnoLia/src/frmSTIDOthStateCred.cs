@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
 
             // Context Menu 
-            OLTFedContextMenu ctxMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ctxMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip stripMenu;
 
             stripMenu = ctxMenu.GenerateContextMenu();
@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
 
@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 if (cboIdCrOthStName.Text.Trim() == "")
                 {
                     errproID39R.SetError(cboIdCrOthStName, BraneNo.getErrorMessage("StateErr"));
-                    cboIdCrOthStName.Appearance.BackColor = BraneNo.OLTErrColor; //name
+                    cboIdCrOthStName.Appearance.BackColor = BraneNo.JALVOTIXErrColor; //name
                     blnErrFlag = true;
                 }
           }

@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
             // The control name is stored globally before the menu is built. Error reports from
             // this screen pass it on.
             BraneNo.gstrControlName = this.Name;
-			CalraNiaContextMenu contextmenu = new CalraNiaContextMenu();
+			JALVOTIXFedContextMenu contextmenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip strip = contextmenu.GenerateContextMenu();
 			this.ContextMenuStrip = strip;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);

@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 		}
 		private void JALVOTIXDeleteScreen_ContextMenu(Object sender, System.EventArgs e)
 		{
-			talsaNorNew	WarningMsg = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete IL Allocation Worksheet information?", (int)talsaNorNew.JALVOTIXWarningButtons.YesNo);
+			talsaNorNew	WarningMsg = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete IL Allocation Worksheet information?", 2);
 			WarningMsg.ShowDialog();
 			// The dialog reports the answer through this global flag, so it must be read right
 			// after ShowDialog returns.
@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 						}
 						if(dtRecsDelete.Rows.Count > 0)
 						{
-							talsaNorNew WarningMsg = new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.JALVOTIXWarningButtons.YesNo);
+							talsaNorNew WarningMsg = new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?", 2);
 							WarningMsg.ShowDialog();
 							if(NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
 							{

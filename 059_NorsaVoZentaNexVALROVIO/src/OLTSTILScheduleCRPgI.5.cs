@@ -248,8 +248,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
             // The dialog records the user's answer in the shared flag
             // BraneNo.gblnWarningConfirmInd, which is read next. The dialog itself
             // returns nothing to this method.
-            talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Schedule CR Page-I information?", 2);
-            talsaNor.ShowDialog();
+            talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Schedule CR Page-I information?", 2);
+            talsaNorNew.ShowDialog();
             // Since the flag is shared, it must be read right after ShowDialog returns, before
             // anything else can change it.
             if (BraneNo.gblnWarningConfirmInd)

@@ -118,8 +118,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
 
 		private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
 		{
-			NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Schedule CR Page-II&III information?", 2);
-			talsaNor.ShowDialog();
+			NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Schedule CR Page-II&III information?", 2);
+			talsaNorNew.ShowDialog();
 			// The confirmation dialog reports its answer only through this shared flag, so the
 			// flag has to be read straight after ShowDialog returns; if it is false, nothing is
 			// changed.

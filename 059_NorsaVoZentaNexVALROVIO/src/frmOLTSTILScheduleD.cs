@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			LoadStoredValues();	
 
 			//------Context Menu Mech for each screen---------------
-			OLTFedContextMenu oltFedContextMenu=new OLTFedContextMenu ();
+			JALVOTIXFedContextMenu oltFedContextMenu=new JALVOTIXFedContextMenu ();
 			ContextMenuStrip  menu = oltFedContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip=menu;
 			// The item keys must match the names used by the shared context menu generator. A

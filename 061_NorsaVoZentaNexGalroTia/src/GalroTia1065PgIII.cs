@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                         }
                         if (dtDelOverring.Rows.Count > 0)
                         {
-                            talsaNorNew JALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)eJALVOTIXWarning.YesNo);
+                            talsaNorNew JALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             JALVOTIXWarning.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {

@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.GalroTia
             // Recorded so that error reports raised from this screen name it.
             BraneNo.gstrControlName = this.Name;
             //-- Create a new NorsaVo Context menu for each screen
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenu = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                     {
                         dtErrorList.Rows.Add("Enter the valid Final Return Date", "C");
                         errproSTIL.SetError(cboIl1065FfDay, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboIl1065FfDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboIl1065FfDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                     {
                         dtErrorList.Rows.Add("Enter the valid Final Return Month ", "C");
                         errproSTIL.SetError(cboIl1065FfMonth, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboIl1065FfMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboIl1065FfMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                     {
                         dtErrorList.Rows.Add("Enter the valid Final Return Year", "C");
                         errproSTIL.SetError(cboIl1065FfYear, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboIl1065FfYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboIl1065FfYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -429,9 +429,9 @@ namespace NorsaVo.ZentaNex.GalroTia
                             dtErrorList.Rows.Add("Date is incorrect", "C");
                             errproSTIL.SetError(cboIl1065FfYear, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboIl1065FfDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboIl1065FfMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboIl1065FfYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboIl1065FfDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboIl1065FfMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboIl1065FfYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -454,9 +454,9 @@ namespace NorsaVo.ZentaNex.GalroTia
                     {
                         dtErrorList.Rows.Add("Date is incorrect", "C");
                         errproSTIL.SetError(cboIl1065FfSoldYear, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboIl1065FfSoldDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboIl1065FfSoldMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboIl1065FfSoldYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboIl1065FfSoldDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboIl1065FfSoldMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboIl1065FfSoldYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     // Because this sits inside the "ALL" branch, the FEIN rule only ever runs
@@ -470,7 +470,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                             //-- Fill Error Code
                             dtErrorList.Rows.Add("Enter the New Owner’s FEIN", "C");
                             errproSTIL.SetError(txtIl1065FfFein, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtIl1065FfFein.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtIl1065FfFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                 //-- Fill Error Code
                 dtErrorList.Rows.Add("Please enter valid Zip", "C");
                 errproSTIL.SetError(txtIl1065Zip, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                txtIl1065Zip.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtIl1065Zip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             // The state needs at least 2 characters. MaxLength is 2, so in practice exactly two,
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.GalroTia
             {
                 dtErrorList.Rows.Add("Please enter valid State", "C");
                 errproSTIL.SetError(txtIl1065State, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                txtIl1065State.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtIl1065State.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             string strTemp = txtIl1065City.Text.ToString();
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.GalroTia
             {
                 dtErrorList.Rows.Add("Please enter valid City", "C");
                 errproSTIL.SetError(txtIl1065City, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                txtIl1065City.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtIl1065City.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             if (strCheckName == "ALL" || strCheckName == "txtIl1065Naics")
@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                     //-- Fill Error Code
                     dtErrorList.Rows.Add("Write your 6 digit NAICS Code.", "C");
                     errproSTIL.SetError(txtIl1065Naics, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtIl1065Naics.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtIl1065Naics.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // A 6-digit code whose first digit is '0' is rejected separately. That also covers
@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                     //-- Fill Error Code
                     dtErrorList.Rows.Add("NAICS Code cannot begin with a 'O' (zero) & cannot contain all 'O' (zeros)", "C");
                     errproSTIL.SetError(txtIl1065Naics, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtIl1065Naics.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtIl1065Naics.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.ValteRel
 
                         if (dtRecToDel.Rows.Count > 0)
                         {
-                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", MessageBoxButtons.AbortRetryIgnore);
+                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             talsaNorNew.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {

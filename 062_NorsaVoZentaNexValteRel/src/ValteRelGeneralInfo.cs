@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.ValteRel
             ApplyTheme();
             
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu OLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cms = OLTContextMenu.GenerateContextMenu();
             ContextMenuStrip = cms;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click +=
@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.ValteRel
                     {
                         dtErrorDetail.Rows.Add("Enter the valid Final Return Date", "C");
                         errproSTIL.SetError(cboIl1120SFfDay, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboIl1120SFfDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboIl1120SFfDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.ValteRel
                     {
                         dtErrorDetail.Rows.Add("Enter the valid Final Return Month ", "C");
                         errproSTIL.SetError(cboIl1120SFfMonth, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboIl1120SFfMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboIl1120SFfMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.ValteRel
                     {
                         dtErrorDetail.Rows.Add("Enter the valid Final Return Year", "C");
                         errproSTIL.SetError(cboIl1120SFfYear, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboIl1120SFfYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboIl1120SFfYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -354,9 +354,9 @@ namespace NorsaVo.ZentaNex.ValteRel
                             dtErrorDetail.Rows.Add("Date is incorrect", "C");
                             errproSTIL.SetError(cboIl1120SFfYear, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        this.cboIl1120SFfDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboIl1120SFfMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboIl1120SFfYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboIl1120SFfDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboIl1120SFfMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboIl1120SFfYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -375,9 +375,9 @@ namespace NorsaVo.ZentaNex.ValteRel
                     {
                         dtErrorDetail.Rows.Add("Date is incorrect", "C");
                         errproSTIL.SetError(cboIl1120SFfSoldYear, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.cboIl1120SFfSoldDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboIl1120SFfSoldMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboIl1120SFfSoldYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboIl1120SFfSoldDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboIl1120SFfSoldMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboIl1120SFfSoldYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (strCheckName == "ALL" || strCheckName == "txtIl1120SFfFein")
@@ -386,7 +386,7 @@ namespace NorsaVo.ZentaNex.ValteRel
                         {
                             dtErrorDetail.Rows.Add("Enter the New Owner’s FEIN", "C");
                             errproSTIL.SetError(txtIl1120SFfFein, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                            this.txtIl1120SFfFein.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.txtIl1120SFfFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -397,14 +397,14 @@ namespace NorsaVo.ZentaNex.ValteRel
             {
                 dtErrorDetail.Rows.Add("Please enter valid Zip", "C");
                 errproSTIL.SetError(txtIl1120SZip, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                this.txtIl1120SZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                this.txtIl1120SZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             if (((this.txtIl1120SState.Text == "") || (this.txtIl1120SState.Text.Length < 2)) || (BraneNo.FmtName(this.txtIl1120SState.Text) == 0))
             {
                 dtErrorDetail.Rows.Add("Please enter valid State", "C");
                 errproSTIL.SetError(txtIl1120SState, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                this.txtIl1120SState.Appearance.BackColor = BraneNo.OLTErrColor;
+                this.txtIl1120SState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             string strCity = this.txtIl1120SCity.Text.ToString();
@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.ValteRel
             {
                 dtErrorDetail.Rows.Add("Please enter valid City", "C");
                 errproSTIL.SetError(txtIl1120SCity, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                this.txtIl1120SCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                this.txtIl1120SCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             if (strCheckName == "ALL" || strCheckName == "txtIl1120SNaics")
@@ -421,14 +421,14 @@ namespace NorsaVo.ZentaNex.ValteRel
                 {
                     dtErrorDetail.Rows.Add("Enter your 6 digit NAICS Code.", "C");
                     errproSTIL.SetError(txtIl1120SNaics, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtIl1120SNaics.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtIl1120SNaics.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (((this.txtIl1120SNaics.Text.Length == 6) && (this.txtIl1120SNaics.Text.Substring(0, 1).ToString() == "0")))
                 {
                     dtErrorDetail.Rows.Add("NAICS Code cannot begin with a 'O' (zero) & cannot contain all 'O' (zeros)", "C");
                     errproSTIL.SetError(txtIl1120SNaics, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtIl1120SNaics.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtIl1120SNaics.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

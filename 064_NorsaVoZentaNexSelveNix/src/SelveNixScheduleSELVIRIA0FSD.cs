@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 
 		#region "Context menu on back page"
 		BraneNo.gstrControlName=this.Name;
-		OLTFedContextMenu FedContextMenu=new OLTFedContextMenu();
+		JALVOTIXFedContextMenu FedContextMenu=new JALVOTIXFedContextMenu();
 		ContextMenuStrip OLTContextMenu=FedContextMenu.GenerateContextMenu();
 		ContextMenuStrip=OLTContextMenu;
 		ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -327,8 +327,8 @@ namespace NorsaVo.ZentaNex.SelveNix
 				else if(dblTaxlPrcTage<50)
 					dblDedPer=50;
 
-				dblDedElrevan=BraneNo.OLTRound((dblTotDividend*dblDedPer)/100);
-				dblRemainingDiv=BraneNo.OLTRound((dblTotDividend-dblDedElrevan));
+				dblDedElrevan=BraneNo.JALVOTIXRound((dblTotDividend*dblDedPer)/100);
+				dblRemainingDiv=BraneNo.JALVOTIXRound((dblTotDividend-dblDedElrevan));
 	
 				if(mstrAction.ToUpper()=="ADD")
 				{
@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 			{
 				dtEntryErrors.Rows.Add(new object[]{"Please enter the recipient FEIN.","C"});
 				errproSTIN.SetError(txtInSchFsdReciFid,dtEntryErrors.Rows[dtEntryErrors.Rows.Count-1]["ErrMessage"].ToString());
-				txtInSchFsdReciFid.Appearance.BackColor=BraneNo.OLTErrColor;
+				txtInSchFsdReciFid.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 				mblnErrFlag=true;
 			}
 		}
@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 			{
 				dtEntryErrors.Rows.Add(new object[]{"Please enter the name of the entity paying dividends to the recipient.","C"});
 				errproSTIN.SetError(txtInSchFsdPayName,dtEntryErrors.Rows[dtEntryErrors.Rows.Count-1]["ErrMessage"].ToString());
-				txtInSchFsdPayName.Appearance.BackColor=BraneNo.OLTErrColor;
+				txtInSchFsdPayName.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 				mblnErrFlag=true;
 			}
 		}
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 			{
 				dtEntryErrors.Rows.Add(new object[]{"Please enter the paying entity FEIN.","C"});
 				errproSTIN.SetError(txtInSchFsdPayFid,dtEntryErrors.Rows[dtEntryErrors.Rows.Count-1]["ErrMessage"].ToString());
-				txtInSchFsdPayFid.Appearance.BackColor=BraneNo.OLTErrColor;
+				txtInSchFsdPayFid.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 				mblnErrFlag=true;
 			}
 		}
@@ -452,14 +452,14 @@ namespace NorsaVo.ZentaNex.SelveNix
 			{
 				dtEntryErrors.Rows.Add(new object[]{"Please enter the percent of voting stock owned.","C"});
 				errproSTIN.SetError(lblInSchFsdPercVotSym,dtEntryErrors.Rows[dtEntryErrors.Rows.Count-1]["ErrMessage"].ToString());
-				txtInSchFsdPercVot.Appearance.BackColor=BraneNo.OLTErrColor;
+				txtInSchFsdPercVot.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 				mblnErrFlag=true;
 			}
 			else if(BraneNo.FormatDouble(txtInSchFsdPercVot.Text.Trim())<0 || BraneNo.FormatDouble(txtInSchFsdPercVot.Text.Trim())>100)
 			{
 				dtEntryErrors.Rows.Add(new object[]{"The percent of voting stock owned should be between 0 and 100.","C"});
 				errproSTIN.SetError(lblInSchFsdPercVotSym,dtEntryErrors.Rows[dtEntryErrors.Rows.Count-1]["ErrMessage"].ToString());
-				txtInSchFsdPercVot.Appearance.BackColor=BraneNo.OLTErrColor;
+				txtInSchFsdPercVot.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 				mblnErrFlag=true;
 			}
 		}
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 			{
 				dtEntryErrors.Rows.Add(new object[]{"Please select the dividend code.","C"});
 				errproSTIN.SetError(cboInSchFsdDivCode,dtEntryErrors.Rows[dtEntryErrors.Rows.Count-1]["ErrMessage"].ToString());
-				cboInSchFsdDivCode.Appearance.BackColor=BraneNo.OLTErrColor;
+				cboInSchFsdDivCode.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 				mblnErrFlag=true;
 			}
 		}

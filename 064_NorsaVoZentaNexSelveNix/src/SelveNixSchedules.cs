@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.SelveNix
             InitializeComponent();
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu ocnConMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ocnConMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip conMen = ocnConMenu.GenerateContextMenu();
             this.ContextMenuStrip = conMen;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                         strSchKey = strTag.Split('#')[2];
                         strTableName = strTag.Split('#')[3];
                         strColumnName = strTag.Split('#')[4];
-                        jalriFenStateScratchPad frmOLTATScr = new jalriFenStateScratchPad("in", strSchName, strHeaderName, strSchKey, strTableName, strColumnName);
+                        frmZentaNexScratchPad frmOLTATScr = new frmZentaNexScratchPad("in", strSchName, strHeaderName, strSchKey, strTableName, strColumnName);
                         frmOLTATScr.ShowDialog();
                         // The worksheet may have written a new total into the field's column. The
                         // screen is reloaded from the stored data after the recalculation so the

@@ -68,7 +68,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
 			// The control name is published globally so error reports raised later can name this
 			// screen.
 			NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
-			NorsaVo.TalviRel.OLTFedContextMenu objContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+			NorsaVo.TalviRel.JALVOTIXFedContextMenu objContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
 			this.ContextMenuStrip = objContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
 			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += OLTDeleteScreen_ContextMenu;
@@ -670,7 +670,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
 					tblErrInfo.Rows.Add(new object[]{"Date month is incorrect", "C"});
 					errproSTIN.SetError(cboInCorpInMonth, tblErrInfo.Rows[tblErrInfo.Rows.Count - 1]["ErrMessage"].ToString());
 
-					cboInCorpInMonth.Appearance.BackColor =  NorsaVo.TalviRel.BraneNo.OLTErrColor ;
+					cboInCorpInMonth.Appearance.BackColor =  NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor ;
 					mblnErrFlag = true;
 				}
 			}
@@ -682,7 +682,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
 					tblErrInfo.Rows.Add(new object[]{"Date day is incorrect", "C"});
 					errproSTIN.SetError(cboInCorpInDay, tblErrInfo.Rows[tblErrInfo.Rows.Count - 1]["ErrMessage"].ToString());
 
-					cboInCorpInDay.Appearance.BackColor =  NorsaVo.TalviRel.BraneNo.OLTErrColor ;
+					cboInCorpInDay.Appearance.BackColor =  NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor ;
 					mblnErrFlag = true;
 				}
 			}
@@ -694,7 +694,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
 					tblErrInfo.Rows.Add(new object[]{"Date year is incorrect", "C"});
 					errproSTIN.SetError(cboInCorpInYear, tblErrInfo.Rows[tblErrInfo.Rows.Count - 1]["ErrMessage"].ToString());
 
-					cboInCorpInYear.Appearance.BackColor =  NorsaVo.TalviRel.BraneNo.OLTErrColor ;
+					cboInCorpInYear.Appearance.BackColor =  NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor ;
 					mblnErrFlag = true;
 				}
 			}

@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 strMemo_Value = arrScr[2];
                 strStep_No = arrScr[3];
                 strParent_ID = arrScr[4];
-                jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("in", strTable_Name, strField_Name, strMemo_Value, strStep_No, strParent_ID);
+                frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("in", strTable_Name, strField_Name, strMemo_Value, strStep_No, strParent_ID);
                 frmScratch.ShowDialog();
                 // Recalculation and reload run only when the scratchpad reports that a calculation
                 // is needed. The refund meter is recalculated before values are reloaded.

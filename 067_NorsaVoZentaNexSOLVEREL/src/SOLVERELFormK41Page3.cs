@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             // Stored values load before the handlers below are attached. Setting Text during the
             // load therefore fires no Enter/Leave logic.
             LoadStoredValues();
-            OLTFedContextMenu cmObj = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu cmObj = new JALVOTIXFedContextMenu();
             ContextMenuStrip objcm = cmObj.GenerateContextMenu();
             this.ContextMenuStrip = objcm;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);

@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             // and this call hides the panel when the status is 2.
             SwitchToCorForm();
             #region Context Menu Related Code
-            NorsaVo.TalviRel.OLTFedContextMenu OLTContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu OLTContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip SampleContextMenu = OLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = SampleContextMenu;
             // Only when the entry panel is visible here do the menu items get their handlers. A
@@ -662,7 +662,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 if (cboForeignState.SelectedIndex == -1)
                 {
                     errproSTKS.SetError(cboForeignState, NorsaVo.TalviRel.BraneNo.getErrorMessage("StateErr"));
-                    cboForeignState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboForeignState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 // On Add every stored state counts as taken. On Edit the record being edited is
@@ -685,7 +685,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                             if (cboForeignState.Text == dtResData.Rows[i]["foreign_state"].ToString())
                             {
                                 errproSTKS.SetError(cboForeignState, NorsaVo.TalviRel.BraneNo.getErrorMessage("StateErr"));
-                                cboForeignState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                                cboForeignState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                         }

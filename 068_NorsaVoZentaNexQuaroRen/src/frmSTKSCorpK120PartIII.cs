@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
 			LoadStoredValues();
 
             //Context Menu
-            OLTFedContextMenu objOLTContext = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTContext = new JALVOTIXFedContextMenu();
             ContextMenuStrip menu = objOLTContext.GenerateContextMenu();
             this.ContextMenuStrip = menu;
 
@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                 if (txtKsCcorpPart3Name.Text == "")
                 {
                     errproSTKS.SetError(txtKsCcorpPart3Name, "Please Enter the name");
-                    this.txtKsCcorpPart3Name.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtKsCcorpPart3Name.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -508,7 +508,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                 if (txtKsCcorpPart3Ein.Text == "" || txtKsCcorpPart3Ein.Text.Length != 9)
                 {
                     errproSTKS.SetError(txtKsCcorpPart3Ein, "Please Enter the EIN");
-                    this.txtKsCcorpPart3Ein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtKsCcorpPart3Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                     // The EIN is the last check, so returning here skips nothing that follows.
                     return;

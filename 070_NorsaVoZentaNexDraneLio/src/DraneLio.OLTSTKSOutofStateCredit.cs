@@ -92,7 +92,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 
             //------Screens-Context-Menu------
 
-            OLTFedContextMenu objFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip mnuClickOptions = objFedContextMenu.GenerateContextMenu();
 
             this.ContextMenuStrip = mnuClickOptions;
@@ -710,7 +710,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if (cboForeignState.SelectedIndex == -1)
                 {
                     this.errproSTKS.SetError(cboForeignState, TalviRel.BraneNo.getErrorMessage("StateErr"));
-                    cboForeignState.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                    cboForeignState.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 // The duplicate check covers both modes. Add compares against every stored entry.
@@ -733,7 +733,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         if (cboForeignState.Text == dtResData.Rows[OwnStLst]["foreign_state"].ToString())
                         {
                             this.errproSTKS.SetError(cboForeignState, TalviRel.BraneNo.getErrorMessage("StateErr"));
-                            cboForeignState.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                            cboForeignState.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }

@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             this.txtKsk53ASecPreExp.ButtonsRight[0].Tag = "KS K53#Second preceding taxable year, if applicable#ks_k53_prt1#ks_k53_A_sec_pre_exp#1001";
 
             #region Context Menu Controls
-            OLTFedContextMenu objOLTContext = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTContext = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip ctMenu = objOLTContext.GenerateContextMenu();
             // The menu items are looked up by key, so the names used below must match those
             // created by GenerateContextMenu.
@@ -891,7 +891,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if (txtKsk53Ein.Text.Trim() == "" || txtKsk53Ein.Text.Trim().Length < 9 || txtKsk53Ein.Text == "000000000")
                 {
                     errproSTKS.SetError(txtKsk53Ein, "Please Enter the Valid Employer Identification Number");
-                    txtKsk53Ein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKsk53Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			#endregion
 
 			# region OLTContextMenu
-			OLTFedContextMenu oltmenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oltmenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip cntMenu = oltmenu.GenerateContextMenu();
 			this.ContextMenuStrip = cntMenu;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 							fieldtype = KeysArr[3];
 							parentId = mstrRecordId;
 							
-							jalriFenStateScratchPad frm = new jalriFenStateScratchPad("ks", fieldName, title, dataValue, fieldtype, parentId);
+							frmZentaNexScratchPad frm = new frmZentaNexScratchPad("ks", fieldName, title, dataValue, fieldtype, parentId);
 							frm.ShowDialog();
 							if (frm.gblnNeedToCallCalculation == true)
 							{
@@ -824,7 +824,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					if (cboKsk57PrtMon.SelectedIndex < 1)
 					{
 						errproSTKS.SetError(cboKsk57PrtMon, BraneNo.getErrorMessage("MonthErr"));
-						cboKsk57PrtMon.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboKsk57PrtMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 				}
@@ -834,7 +834,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					if (cboKsk57PrtDay.SelectedIndex < 1)
 					{
 						errproSTKS.SetError(cboKsk57PrtDay, BraneNo.getErrorMessage("DayErr"));
-						cboKsk57PrtDay.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboKsk57PrtDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 				}
@@ -843,7 +843,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					if (cboKsk57PrtYr.SelectedIndex < 1)
 					{
 						errproSTKS.SetError(cboKsk57PrtYr, BraneNo.getErrorMessage("YearErr"));
-						cboKsk57PrtYr.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboKsk57PrtYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 				}
@@ -877,9 +877,9 @@ namespace NorsaVo.ZentaNex.DraneLio
 						{
 							errproSTKS.SetError(cboKsk57PrtYr, BraneNo.getErrorMessage("DateErr"));
 						}
-						cboKsk57PrtDay.Appearance.BackColor = BraneNo.OLTErrColor;
-						cboKsk57PrtMon.Appearance.BackColor = BraneNo.OLTErrColor;
-						cboKsk57PrtYr.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboKsk57PrtDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cboKsk57PrtMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cboKsk57PrtYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 
 					}

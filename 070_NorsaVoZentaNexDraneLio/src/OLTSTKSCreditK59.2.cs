@@ -42,8 +42,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             if (dgvKSK59.SelectedRows.Count == 1)
             {
                 talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation",
-                    "Are you sure you want to delete this record?",
-                    tagJALVOTIXOptionType.OLTYESNO);
+                    "Are you sure you want to delete this record?", 2);
                 frm.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
@@ -64,8 +63,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             else
             {
                 talsaNorNew frm = new talsaNorNew("Warning",
-                   "Please select any one of the record from KS credit K59", 
-                   tagJALVOTIXOptionType.OLTINFORMATION);
+                   "Please select any one of the record from KS credit K59", 1);
                 frm.ShowDialog();
             }
         }
@@ -125,7 +123,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if (dgvKSK59PartC.Rows.Count >= 1)
                 {
                     talsaNorNew frmW = new talsaNorNew("Warning",
-                        "Please select any one of the record from KS K59 Part-C Credit", tagJALVOTIXOptionType.OLTINFORMATION);
+                        "Please select any one of the record from KS K59 Part-C Credit", 1);
                     frmW.ShowDialog();
                 }                
             }
@@ -153,8 +151,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             if (dgvKSK59PartC.SelectedRows.Count == 1)
             {
                 talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation",
-                    "Are you sure you want to delete this record?", 
-                    tagJALVOTIXOptionType.OLTYESNO);
+                    "Are you sure you want to delete this record?", 2);
                 frm.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
@@ -166,7 +163,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             else
             {
                 talsaNorNew frm = new talsaNorNew("Warning",
-                    "Please select any one of the record from KS K59 Part-C Credit", tagJALVOTIXOptionType.OLTINFORMATION);
+                    "Please select any one of the record from KS K59 Part-C Credit", 1);
                 frm.ShowDialog();
             }
         }
@@ -216,7 +213,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     talsaNorNew frmW = new talsaNorNew("Warning",
                         "Please select any one of the record from KS K59 Part-E Credit"
-                        , tagJALVOTIXOptionType.OLTINFORMATION);
+                        , 1);
                     frmW.ShowDialog();
                 }
             }
@@ -244,8 +241,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             if (dgvKSK59PartE.SelectedRows.Count == 1)
             {
                 talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation",
-                   "Are you sure you want to delete this record?", 
-                   tagJALVOTIXOptionType.OLTYESNO);
+                   "Are you sure you want to delete this record?", 2);
                 frm.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
@@ -259,8 +255,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             else
             {
                 talsaNorNew frm = new talsaNorNew("Warning",
-                   "Please select any one of the record from KS K59 Part-E Credit", 
-                   tagJALVOTIXOptionType.OLTINFORMATION);
+                   "Please select any one of the record from KS K59 Part-E Credit", 1);
                 frm.ShowDialog();
             }
         }

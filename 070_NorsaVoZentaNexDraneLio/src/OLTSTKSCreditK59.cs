@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				{
 					dataTable.Rows.Add(dgvKSK59["KSK59Name", i].Value.ToString(), dgvKSK59["KSK59EIN", i].Value.ToString(), dgvKSK59["KSK59id", i].Value.ToString());
 				}
-				frmMultiEntryDelete frmMultiEntryDelete = new frmMultiEntryDelete("KS", "K-59", thisIsVoluntary: false, dataTable);
+				frmMultiEntryDelete frmMultiEntryDelete = new frmMultiEntryDelete("KS", "K-59", blnSelectAll: false, dataTable);
 				frmMultiEntryDelete.ShowDialog();
 				if (frmMultiEntryDelete.gstrcolSelectedRecID.Count > 0)
 				{

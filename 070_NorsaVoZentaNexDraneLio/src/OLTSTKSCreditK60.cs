@@ -123,7 +123,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				cboKsk60State.Items.Add(dtResData.Rows[i]["state_abbr"].ToString().ToUpper());
 			}			
 
-			NorsaVo.TalviRel.OLTFedContextMenu OLTSTKSContextMenu=new NorsaVo.TalviRel.OLTFedContextMenu();
+			NorsaVo.TalviRel.JALVOTIXFedContextMenu OLTSTKSContextMenu=new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
 			ContextMenuStrip Mymenu=OLTSTKSContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip=Mymenu;
 			//Add Handler to Standard menu
@@ -770,7 +770,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     if (txtKsk60Ein.Text.Trim().Length < 9 || txtKsk60Ein.Text == "000000000")
                     {
                         this.errproSTKS.SetError(txtKsk60Ein, "Please Enter the Valid Employer Identification Number");
-                        txtKsk60Ein.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtKsk60Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -782,7 +782,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if (txtKsK60CerNumber.Text == "")
                 {
                     this.errproSTKS.SetError(txtKsK60CerNumber, "Please Enter the Certificate Number");
-                    txtKsK60CerNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKsK60CerNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -794,7 +794,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				if(txtKsk60OrgName.Text == "")
 				{
 					this.errproSTKS.SetError(txtKsk60OrgName, "Please Enter Name of Organization");
-					txtKsk60OrgName.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtKsk60OrgName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}
@@ -806,7 +806,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				if (txtKsk60Street.Text == "")
 				{
 					this.errproSTKS.SetError(txtKsk60Street, "Please Enter Valid Street Address");
-					txtKsk60Street.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtKsk60Street.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;				}
 			}
 			
@@ -817,7 +817,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				if (cboKsk60State.SelectedIndex == -1)
 				{
 					this.errproSTKS.SetError(cboKsk60State, BraneNo.getErrorMessage("StateErr"));
-					cboKsk60State.Appearance.BackColor = BraneNo.OLTErrColor;
+					cboKsk60State.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}
@@ -829,7 +829,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				if (txtKsk60ZipCode.Text == "" || txtKsk60ZipCode.Text.Length != 5)
 				{
 					this.errproSTKS.SetError(txtKsk60ZipCode,BraneNo.getErrorMessage("ZipCodeErr"));
-					txtKsk60ZipCode.Appearance.BackColor= BraneNo.OLTErrColor;
+					txtKsk60ZipCode.Appearance.BackColor= BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}
@@ -848,7 +848,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 						if (txtKsk60City.Text == "" || txtKsk60City.Text.Length == 0 || txtKsk60City.Text.Length < 3 || BraneNo.FmtNamesp(txtKsk60City.Text) == 0)
 						{
 							this.errproSTKS.SetError(txtKsk60City,BraneNo.getErrorMessage("CityErr"));
-							txtKsk60City.Appearance.BackColor= BraneNo.OLTErrColor;
+							txtKsk60City.Appearance.BackColor= BraneNo.JALVOTIXErrColor;
 							blnErrFlag = true;
 						}
 					}
@@ -858,7 +858,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 						if (txtKsk60ZipCode.Text == "" || txtKsk60ZipCode.Text.Length == 0 || txtKsk60ZipCode.Text.Length != 5 || BraneNo.IsNumeric(txtKsk60ZipCode.Text) == 0)
 						{
 							this.errproSTKS.SetError(txtKsk60ZipCode,BraneNo.getErrorMessage("ZipErr"));
-							txtKsk60ZipCode.Appearance.BackColor= BraneNo.OLTErrColor;
+							txtKsk60ZipCode.Appearance.BackColor= BraneNo.JALVOTIXErrColor;
 							blnErrFlag = true;
 						}
 						else if(strCheckName=="txtKsk60ZipCode")
@@ -881,7 +881,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 						if (cboKsk60State.SelectedIndex == -1 || cboKsk60State.SelectedIndex == 0)
 						{
 							this.errproSTKS.SetError(cboKsk60State, BraneNo.getErrorMessage("StateErr"));
-							cboKsk60State.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboKsk60State.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							blnErrFlag = true;
 						}
 					}
@@ -893,7 +893,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 							if (BraneNo.IsValidZip(cboKsk60State.Value.ToString(), txtKsk60ZipCode.Text) == 0)
 							{
 								this.errproSTKS.SetError(txtKsk60ZipCode, BraneNo.getErrorMessage("ZipErr"));
-								txtKsk60ZipCode.Appearance.BackColor = BraneNo.OLTErrColor;
+								txtKsk60ZipCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 								blnErrFlag = true;
 							}
 						}
@@ -908,7 +908,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				if (FormatAmount(txtKsk60TotCont.Text) < 250)
 				{
 					this.errproSTKS.SetError(txtKsk60TotCont, "Total Contributions must be greater than $250");
-					txtKsk60TotCont.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtKsk60TotCont.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;				}
 			}
 		}

@@ -13,9 +13,9 @@ namespace NorsaVo.ZentaNex.DraneLio
         {
             if (dgvKSK88.Rows.Count == 1 || gbxKSState.Visible)
             {
-                var talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
+                var talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
                     2);
-                talsaNor.ShowDialog();
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     var strcol = new StringCollection();
@@ -102,8 +102,8 @@ namespace NorsaVo.ZentaNex.DraneLio
             }
             else if (dgvKSK88.Rows.Count >= 1)
             {
-                var talsaNor = new talsaNorNew("Warning", "Please select any one of the record from KS credit K88", 1);
-                talsaNor.ShowDialog();
+                var talsaNorNew = new talsaNorNew("Warning", "Please select any one of the record from KS credit K88", 1);
+                talsaNorNew.ShowDialog();
             }
             txtKsk88PartName.Focus();
         }
@@ -129,9 +129,9 @@ namespace NorsaVo.ZentaNex.DraneLio
             cmdK88Add.Enabled = true;
             if (dgvKSK88.SelectedRows.Count == 1)
             {
-                var talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
+                var talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
                     2);
-                talsaNor.ShowDialog();
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLFormConnect.XMLQuery("delete from ks_k88 where ks_k88ID=" + dgvKSK88.SelectedRows[0].Cells["KSK88id"].Value.ToString());
@@ -143,8 +143,8 @@ namespace NorsaVo.ZentaNex.DraneLio
             }
             else
             {
-                var talsaNor = new talsaNorNew("Warning", "Please select any one of the record from KS credit K88", 1);
-                talsaNor.ShowDialog();
+                var talsaNorNew = new talsaNorNew("Warning", "Please select any one of the record from KS credit K88", 1);
+                talsaNorNew.ShowDialog();
             }
         }
 

@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             // Attached only after loading, so setting CheckedIndex above did not raise the
             // override prompt.
             rdoResidentType.ValueChanged += new System.EventHandler(this.rdoResidentType_ValueChanged);
-            TalviRel.OLTFedContextMenu objContext = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu objContext = new TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip objContextmenu = new ContextMenuStrip();
             objContextmenu = objContext.GenerateContextMenu();
             this.ContextMenuStrip = objContextmenu;
@@ -926,7 +926,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     if (cboFromMonth.SelectedIndex < 1)
                     {
                         errproSTKS.SetError(cboFromMonth, BraneNo.getErrorMessage("MonthErr"));
-                        cboFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -935,7 +935,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     if (cboFromDay.SelectedIndex < 1)
                     {
                         errproSTKS.SetError(cboFromDay, BraneNo.getErrorMessage("DayErr"));
-                        cboFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -944,7 +944,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     if (cboFromYear.SelectedIndex < 1)
                     {
                         errproSTKS.SetError(cboFromYear, BraneNo.getErrorMessage("YearErr"));
-                        cboFromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboFromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -953,7 +953,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     if (cboToMonth.SelectedIndex < 1)
                     {
                         errproSTKS.SetError(cboToMonth, BraneNo.getErrorMessage("MonthErr"));
-                        cboToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -962,7 +962,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     if (cboToDay.SelectedIndex < 1)
                     {
                         errproSTKS.SetError(cboToDay, BraneNo.getErrorMessage("DayErr"));
-                        cboToDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -971,7 +971,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     if (cboToYear.SelectedIndex < 1)
                     {
                         errproSTKS.SetError(cboToYear, BraneNo.getErrorMessage("YearErr"));
-                        cboToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -983,7 +983,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         if (cboFromMonthSP.SelectedIndex < 1)
                         {
                             errproSTKS.SetError(cboFromMonthSP, BraneNo.getErrorMessage("MonthErr"));
-                            cboFromMonthSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboFromMonthSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -992,7 +992,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         if (cboFromDaySP.SelectedIndex < 1)
                         {
                             errproSTKS.SetError(cboFromDaySP, BraneNo.getErrorMessage("DayErr"));
-                            cboFromDaySP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboFromDaySP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -1001,7 +1001,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         if (cboFromYearSP.SelectedIndex < 1)
                         {
                             errproSTKS.SetError(cboFromYearSP, BraneNo.getErrorMessage("YearErr"));
-                            cboFromYearSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboFromYearSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -1010,7 +1010,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         if (cboToMonthSP.SelectedIndex < 1)
                         {
                             errproSTKS.SetError(cboToMonthSP, BraneNo.getErrorMessage("MonthErr"));
-                            cboToMonthSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboToMonthSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -1019,7 +1019,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         if (cboToDaySP.SelectedIndex < 1)
                         {
                             errproSTKS.SetError(cboToDaySP, BraneNo.getErrorMessage("DayErr"));
-                            cboToDaySP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboToDaySP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -1028,7 +1028,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         if (cboToYearSP.SelectedIndex < 1)
                         {
                             errproSTKS.SetError(cboToYearSP, BraneNo.getErrorMessage("YearErr"));
-                            cboToYearSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboToYearSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -1054,9 +1054,9 @@ namespace NorsaVo.ZentaNex.DraneLio
                             errproSTKS.SetError(cboFromYear, BraneNo.getErrorMessage("YearErr"));
                         else
                             errproSTKS.SetError(cboFromYear, BraneNo.getErrorMessage("DateErr"));
-                        cboFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboFromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboFromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     intFromDay = 0;
@@ -1074,9 +1074,9 @@ namespace NorsaVo.ZentaNex.DraneLio
                             errproSTKS.SetError(cboToYear, BraneNo.getErrorMessage("YearErr"));
                         else
                             errproSTKS.SetError(cboToYear, BraneNo.getErrorMessage("DateErr"));
-                        cboToDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     if (mstrFilingStatus == "joint")
@@ -1096,9 +1096,9 @@ namespace NorsaVo.ZentaNex.DraneLio
                                 errproSTKS.SetError(cboFromYearSP, BraneNo.getErrorMessage("YearErr"));
                             else
                                 errproSTKS.SetError(cboFromYearSP, BraneNo.getErrorMessage("DateErr"));
-                            cboFromDaySP.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboFromMonthSP.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboFromYearSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboFromDaySP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboFromMonthSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboFromYearSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         intFromDay = 0;
@@ -1116,9 +1116,9 @@ namespace NorsaVo.ZentaNex.DraneLio
                                 errproSTKS.SetError(cboToYearSP, BraneNo.getErrorMessage("YearErr"));
                             else
                                 errproSTKS.SetError(cboToYearSP, BraneNo.getErrorMessage("DateErr"));
-                            cboToDaySP.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboToMonthSP.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboToYearSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboToDaySP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboToMonthSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboToYearSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -1195,7 +1195,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     if (cboKsCounty.SelectedIndex < 1)
                     {
                         errproSTKS.SetError(cboKsCounty, "Please select the County");
-                        cboKsCounty.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKsCounty.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -1211,7 +1211,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     if (cboKsPyNrState.SelectedIndex < 1)
                     {
                         errproSTKS.SetError(cboKsPyNrState, "Please select the state");
-                        cboKsPyNrState.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKsPyNrState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -1228,7 +1228,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if (txtStateAmdExpln.Text == "")
                 {
                     errproSTKS.SetError(txtStateAmdExpln, "Please verify that the entry should not be empty");
-                    txtStateAmdExpln.BackColor = BraneNo.OLTErrColor;
+                    txtStateAmdExpln.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

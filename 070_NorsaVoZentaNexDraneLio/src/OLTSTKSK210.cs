@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             LoadStoredValues();
             //End---Set Control values
             //Start---Create Context Menu 
-            OLTFedContextMenu appViewContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu appViewContextMenu = new JALVOTIXFedContextMenu();
             // Menu items are looked up by name. If a name is missing from the generated menu, the
             // indexer returns null and the event hookup throws.
             ContextMenuStrip appViewContextMenuStrip = appViewContextMenu.GenerateContextMenu();
@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             field = FormValues[2];
                             lower = FormValues[3];
                             estimated = FormValues[4];
-                            jalriFenStateScratchPad frmscratchpad = new jalriFenStateScratchPad("ks",form, parent, field, lower, estimated);
+                            frmZentaNexScratchPad frmscratchpad = new frmZentaNexScratchPad("ks",form, parent, field, lower, estimated);
                             frmscratchpad.ShowDialog();
                             // Recalculate before reloading, so the reloaded fields show amounts
                             // that include the scratch-pad result.
@@ -584,7 +584,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if ((cboMonth.SelectedIndex < 1))
                 {
                     errproSTKS.SetError(cboMonth, (BraneNo.getErrorMessage("MonthErr")));
-                    cboMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if ((cboDay.SelectedIndex < 1))
                 {
                     errproSTKS.SetError(cboDay, (BraneNo.getErrorMessage("DayErr")));
-                    cboDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -602,7 +602,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if ((cboYear.SelectedIndex < 1))
                 {
                     errproSTKS.SetError(cboYear, (BraneNo.getErrorMessage("YearErr")));
-                    cboYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -638,9 +638,9 @@ namespace NorsaVo.ZentaNex.DraneLio
                     {
                         errproSTKS.SetError(cboYear, (BraneNo.getErrorMessage("DateErr")));
                     }
-                    cboDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 
             if ((dgvKSK40ptMem.SelectedRows.Count == 1))
             {
-                talsaNorNew objtalsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.WarningType.YesNo);
+                talsaNorNew objtalsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNor.ShowDialog();
 
                 // The warning form reports the user's answer through this global flag. It is read
@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             else
             {
                 // Deleting without exactly one selected row only shows a warning.
-                talsaNorNew objtalsaNor = new talsaNorNew("Warning", "Please select any one of the record from K40PT", (int)talsaNorNew.WarningType.OKWarn);
+                talsaNorNew objtalsaNor = new talsaNorNew("Warning", "Please select any one of the record from K40PT", 1);
                 objtalsaNor.ShowDialog();
             }
         }
@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.DraneLio
         {
 
            
-            talsaNorNew objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form K40-PT?", (int)talsaNorNew.WarningType.YesNo);
+            talsaNorNew objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form K40-PT?", 2);
             objJALVOTIXWarning.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd == true)
             {

@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             }
             LoadStoredValues();
             //ContextMenu=============================
-            OLTFedContextMenu OLTcmToolStrip = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTcmToolStrip = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip OLTcmsContextMen;
             OLTcmsContextMen = OLTcmToolStrip.GenerateContextMenu();
             this.ContextMenuStrip = OLTcmsContextMen;
@@ -635,7 +635,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if (cboKsk68ContMon.SelectedIndex < 1)
                 {
                     errproSTKS.SetError(cboKsk68ContMon, BraneNo.getErrorMessage("MonthErr"));
-                    cboKsk68ContMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsk68ContMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -644,7 +644,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if (cboKsk68ContDay.SelectedIndex < 1)
                 {
                     errproSTKS.SetError(cboKsk68ContDay, BraneNo.getErrorMessage("DayErr"));
-                    cboKsk68ContDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsk68ContDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -653,7 +653,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 if (cboKsk68ContYear.SelectedIndex < 1)
                 {
                     errproSTKS.SetError(cboKsk68ContYear, BraneNo.getErrorMessage("YearErr"));
-                    cboKsk68ContYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsk68ContYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -688,9 +688,9 @@ namespace NorsaVo.ZentaNex.DraneLio
                     {
                         errproSTKS.SetError(cboKsk68ContYear, BraneNo.getErrorMessage("DateErr"));
                     }
-                    cboKsk68ContDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKsk68ContMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKsk68ContYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKsk68ContDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKsk68ContMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKsk68ContYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 						// override was found.
 						if(dtMasDel.Rows.Count > 0)
 						{
-							NorsaVo.TalviRel.talsaNorNew frmwarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",BraneNo.WarningType.YesNo);
+							NorsaVo.TalviRel.talsaNorNew frmwarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?", 2);
 							frmwarning.ShowDialog();
 							if(NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
 							{							

@@ -42,9 +42,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // are coloured.
                     errproSTKY.SetError(cboKy740EsYear1Qtr, "You must enter the date for the first Quarter");
 
-                    cboKy740EsMon1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKy740EsDay1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKy740EsYear1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKy740EsMon1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKy740EsDay1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKy740EsYear1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -67,9 +67,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             dtblError.Rows.Add("Date of 1st Quarter is incorrect", "C");
                             errproSTKY.SetError(cboKy740EsYear1Qtr, "Please verify the first quarter date.");
 
-                            cboKy740EsYear1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboKy740EsDay1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboKy740EsMon1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboKy740EsYear1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboKy740EsDay1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboKy740EsMon1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                             mblnErrFlag = true;
                         }
@@ -85,9 +85,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     dtblError.Rows.Add("You must enter the date for the 2nd Quarter", "C");
                     errproSTKY.SetError(cboKy740EsYear2Qtr, "You must enter the date for the 2nd Quarter");
 
-                    cboKy740EsMon2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKy740EsDay2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKy740EsYear2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKy740EsMon2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKy740EsDay2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKy740EsYear2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -104,9 +104,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             dtblError.Rows.Add("Date of 2nd Quarter is incorrect", "C");
                             errproSTKY.SetError(cboKy740EsYear2Qtr, "Please verify the second quarter date.");
 
-                            cboKy740EsYear2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboKy740EsDay2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboKy740EsMon2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboKy740EsYear2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboKy740EsDay2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboKy740EsMon2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                             mblnErrFlag = true;
                         }
@@ -122,9 +122,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     dtblError.Rows.Add("You must enter the date for the 3rd Quarter", "C");
                     errproSTKY.SetError(cboKy740EsYear3Qtr, "You must enter the date for the 3rd Quarter");
 
-                    cboKy740EsMon3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKy740EsDay3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKy740EsYear3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKy740EsMon3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKy740EsDay3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKy740EsYear3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -141,9 +141,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             dtblError.Rows.Add("Date of 3rd Quarter is incorrect", "C");
                             errproSTKY.SetError(cboKy740EsYear3Qtr, "Please verify the third quarter date.");
 
-                            cboKy740EsYear3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboKy740EsDay3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboKy740EsMon3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboKy740EsYear3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboKy740EsDay3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboKy740EsMon3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                             mblnErrFlag = true;
                         }
@@ -159,9 +159,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     dtblError.Rows.Add("You must enter the date for the 4th Quarter", "C");
                     errproSTKY.SetError(cboKy740EsYear4Qtr, "You must enter the date for the fourth Quarter");
 
-                    cboKy740EsMon4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKy740EsDay4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboKy740EsYear4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKy740EsMon4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKy740EsDay4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboKy740EsYear4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -178,9 +178,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             dtblError.Rows.Add("Date of 4th Quarter is incorrect", "C");
                             errproSTKY.SetError(cboKy740EsYear4Qtr, "Please verify the fourth quarter date.");
 
-                            cboKy740EsYear4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboKy740EsDay4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboKy740EsMon4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboKy740EsYear4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboKy740EsDay4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboKy740EsMon4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                             mblnErrFlag = true;
                         }
@@ -729,7 +729,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             strKeyFieldTable = TmpString[3];
                             strKeyFieldAttribute = TmpString[4];
 
-                            jalriFenStateScratchPad frmScratchPadSCR = new jalriFenStateScratchPad("ky", strPDFName, strLineNumber, strKeyFields, strKeyFieldTable, strKeyFieldAttribute);
+                            frmZentaNexScratchPad frmScratchPadSCR = new frmZentaNexScratchPad("ky", strPDFName, strLineNumber, strKeyFields, strKeyFieldTable, strKeyFieldAttribute);
                             frmScratchPadSCR.ShowDialog();
 
                             // The meter is refreshed before the stored values are reloaded.

@@ -435,8 +435,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             if (dgvKYAutomobile.SelectedRows.Count == 1)
             {
-                TalviRel.talsaNorNew talsaNor = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
 
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
@@ -455,8 +455,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
             else
             {
-                TalviRel.talsaNorNew talsaNor = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from KY Automobile Information", 1);
-                talsaNor.ShowDialog();
+                TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from KY Automobile Information", 1);
+                talsaNorNew.ShowDialog();
             }
         }
         private void cmdSubEdit_Click(System.Object sender, System.EventArgs e)

@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             IntializeControls();
             LoadStoredValues();
             #region ContextMenu
-            OLTFedContextMenu OLTCont = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTCont = new JALVOTIXFedContextMenu();
             ContextMenuStrip MyContextMenu = OLTCont.GenerateContextMenu();
             this.ContextMenuStrip = MyContextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // present before anything is deleted.
             if (dgvLLECredit.Rows.Count > 1)
             {
-                talsaNorNew f = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete all records?", JALVOTIXEnums.enumWarningMsg.Confirmation);
+                talsaNorNew f = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete all records?", 2);
                 f.ShowDialog();
 
                 // The confirmation form has no return value here. The answer comes back through
@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 if (dgvLLECredit.SelectedRows.Count == 1)
                 {
-                    talsaNorNew f = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", JALVOTIXEnums.enumWarningMsg.Confirmation);
+                    talsaNorNew f = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     f.ShowDialog();
 
                     if (BraneNo.gblnWarningConfirmInd == true)
@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 }
                 else if (dgvLLECredit.SelectedRows.Count > 1)
                 {
-                    talsaNorNew f = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", JALVOTIXEnums.enumWarningMsg.Confirmation);
+                    talsaNorNew f = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     f.ShowDialog();
                     if (BraneNo.gblnWarningConfirmInd == true)
                     {
@@ -133,7 +133,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 else
                 {
                     // This warning shows when no row is selected while the grid holds rows.
-                    talsaNorNew f = new talsaNorNew("JALVOTIX Warning", "You must select a row by clickig row number", JALVOTIXEnums.enumWarningMsg.Warning);
+                    talsaNorNew f = new talsaNorNew("JALVOTIX Warning", "You must select a row by clickig row number", 1);
                     f.ShowDialog();
                 }
             }
@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             if (dgvOSCCredit.SelectedRows.Count == 1)
             {
-                talsaNorNew f = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", JALVOTIXEnums.enumWarningMsg.Confirmation);
+                talsaNorNew f = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 f.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
             else
             {
-                talsaNorNew f = new talsaNorNew("Warning", "Please select any one of the record from KY Out of State Credit", JALVOTIXEnums.enumWarningMsg.Warning);
+                talsaNorNew f = new talsaNorNew("Warning", "Please select any one of the record from KY Out of State Credit", 1);
                 f.ShowDialog();
             }
         }

@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // Records this screen's name in shared state so that error reports raised here
             // identify it.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu cmnuGenerateFed = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu cmnuGenerateFed = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmnuRightClick = cmnuGenerateFed.GenerateContextMenu();
             this.ContextMenuStrip = cmnuRightClick;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);

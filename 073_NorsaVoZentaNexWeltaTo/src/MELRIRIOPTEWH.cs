@@ -386,7 +386,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             gbxKYState.Visible = false;
             if (dgvPTEWH.SelectedRows.Count == 1)
             {
-                talsaNorNew deleterec = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", talsaNorNew.Buttontype.YesNo);
+                talsaNorNew deleterec = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 deleterec.ShowDialog();
                 
                 if (BraneNo.gblnWarningConfirmInd)  
@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
             else
             {
-                talsaNorNew wrnMsg = new talsaNorNew("Warning","Please select any one of the record.", talsaNorNew.Buttontype.OKOnly);
+                talsaNorNew wrnMsg = new talsaNorNew("Warning","Please select any one of the record.", 1);
                 wrnMsg.ShowDialog();
             }
         }
@@ -811,7 +811,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             if (dgvPTEWH.Rows.Count == 1 || gbxKYState.Visible)
             {
                 //Added for deleting object with confirmation and alert message
-                talsaNorNew objCheckRetDel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", talsaNorNew.Buttontype.YesNo);
+                talsaNorNew objCheckRetDel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objCheckRetDel.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {

@@ -174,8 +174,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             if (dgvPropTaxSchA.SelectedRows.Count == 1)
             {
-                talsaNorNew frmWarningMsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
-                        (int)BraneNo.MessageTypeConstants.Confirmation);
+                talsaNorNew frmWarningMsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 
                 frmWarningMsg.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
@@ -191,8 +190,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
             else
             {
-                talsaNorNew frmWarningMsg = new talsaNorNew("Warning", "Please select any one of the record from KY Property Tax - Schedule A",
-                    (int)BraneNo.MessageTypeConstants.Critical);
+                talsaNorNew frmWarningMsg = new talsaNorNew("Warning", "Please select any one of the record from KY Property Tax - Schedule A", 1);
 
                 frmWarningMsg.ShowDialog();
             }
@@ -240,8 +238,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             if (dgvPropTaxSchB.SelectedRows.Count == 1)
             {
-                talsaNorNew frmWarningMsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
-                        (int)BraneNo.MessageTypeConstants.Confirmation);
+                talsaNorNew frmWarningMsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 
                 frmWarningMsg.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
@@ -257,8 +254,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
             else
             {
-                talsaNorNew frmWarningMsg = new talsaNorNew("Warning", "Please select any one of the record from KY Property Tax - Schedule B",
-                    (int)BraneNo.MessageTypeConstants.Critical);
+                talsaNorNew frmWarningMsg = new talsaNorNew("Warning", "Please select any one of the record from KY Property Tax - Schedule B", 1);
 
                 frmWarningMsg.ShowDialog();
             }

@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             LoadStoredValues();
 
             //Custom Code added to generate context menu control
-            OLTFedContextMenu objFedMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objstrpStateMenu = objFedMenu.GenerateContextMenu();
             ContextMenuStrip = objstrpStateMenu;
             //Assigns the menu item actions for context menu controls
@@ -430,13 +430,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (cboKyPropSchAClass.SelectedIndex < 1)
                 {
                     errproSTKY.SetError(cboKyPropSchAClass, "Please select the class");
-                    cboKyPropSchAClass.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKyPropSchAClass.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (cboKyPropSchAAge.SelectedIndex < 1)
                 {
                     errproSTKY.SetError(cboKyPropSchAAge, "Please select the age");
-                    cboKyPropSchAAge.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKyPropSchAAge.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // The cost box shows " 0.00" when left empty or at zero, so this empty check only
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (txtKyPropSchAOriCost.Text == "")
                 {
                     errproSTKY.SetError(txtKyPropSchAOriCost, "Please enter the original cost");
-                    txtKyPropSchAOriCost.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKyPropSchAOriCost.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

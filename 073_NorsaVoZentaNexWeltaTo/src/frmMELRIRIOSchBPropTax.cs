@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
             LoadStoredValues();
 
-            OLTFedContextMenu contextMenus = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contextMenus = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextmenu = contextMenus.GenerateContextMenu();
             this.ContextMenuStrip = contextmenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -427,13 +427,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (cboKyPropSchBClass.SelectedIndex < 1)
                 {
                     errproSTKY.SetError(cboKyPropSchBClass, "Please select the class");
-                    cboKyPropSchBClass.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKyPropSchBClass.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (this.cboKyPropSchBAge.SelectedIndex < 1)
                 {
                     errproSTKY.SetError(cboKyPropSchBAge, "Please select the age");
-                    cboKyPropSchBAge.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKyPropSchBAge.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // Leaving the cost field turns an empty or zero value into NullText " 0.00", so
@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (txtKyPropSchBOriCost.Text == "")
                 {
                     errproSTKY.SetError(txtKyPropSchBOriCost, "Please enter the original cost");
-                    txtKyPropSchBOriCost.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKyPropSchBOriCost.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

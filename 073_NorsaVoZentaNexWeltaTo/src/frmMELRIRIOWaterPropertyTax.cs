@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             mstrRecordID = RecordID;
             LoadStoredValues();
             //Context Menu
-            OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip oCmenuStrip = oltFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = oCmenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -242,35 +242,35 @@ namespace NorsaVo.ZentaNex.WeltaTo
             if (txtKyCoastalGuardNo.Text.Trim().Length == 0)
             {
                 errproSTKY.SetError(txtKyCoastalGuardNo, "Please Enter the Coastal Guard Number");
-                txtKyCoastalGuardNo.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtKyCoastalGuardNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             //----------------------------------------------------
             if (txtKyVesselName.Text.Trim().Length == 0)
             {
                 errproSTKY.SetError(txtKyVesselName, "Please Enter the Vessel Name");
-                txtKyVesselName.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtKyVesselName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             //----------------------------------------------------
             if (txtKyWaterDescription.Text.Trim().Length == 0)
             {
                 errproSTKY.SetError(txtKyWaterDescription, "Please Enter the Description(Year, Make, Model, Length,  Size, Beam, Motor Horse Power)");
-                txtKyWaterDescription.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtKyWaterDescription.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             //----------------------------------------------------
             if (txtKyWaterTaxpyrVal.Text.Trim().Length == 0)
             {
                 errproSTKY.SetError(txtKyWaterTaxpyrVal, "Please Enter Taxpayer's Value");
-                txtKyWaterTaxpyrVal.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtKyWaterTaxpyrVal.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             //--------------------------------------------------------
             if (txtKyWaterGenrlCondtn.Text.Trim().Length == 0)
             {
                 errproSTKY.SetError(txtKyWaterGenrlCondtn, "Please Enter the Statement of General Condition");
-                txtKyWaterGenrlCondtn.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtKyWaterGenrlCondtn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
         }

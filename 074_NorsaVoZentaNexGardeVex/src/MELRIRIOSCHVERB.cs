@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             IntializeControls();
             LoadStoredValues();
             BraneNo.gstrControlName = this.Name;
-            CalraNiaContextMenu mObjFCMenu = new CalraNiaContextMenu();
+            JALVOTIXFedContextMenu mObjFCMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cms = mObjFCMenu.GenerateContextMenu();
             this.ContextMenuStrip = cms;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -305,49 +305,49 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     dtErrTble.Rows.Add("Please enter the valid Address", "C");
                     errproSTKY.SetError(txtKySchVerbAddress, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtKySchVerbAddress.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKySchVerbAddress.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (chkkyschverbothrind.Checked && txtkyschverbothrexpl.Text.Trim().Length == 0)
                 {
                     dtErrTble.Rows.Add("Please Enter the Other Explanation", "C");
                     errproSTKY.SetError(txtkyschverbothrexpl, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtkyschverbothrexpl.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtkyschverbothrexpl.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (txtKySchVerbCity.Text.Trim().Length < 1)
                 {
                     dtErrTble.Rows.Add("Please enter the valid city", "C");
                     errproSTKY.SetError(txtKySchVerbCity, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtKySchVerbCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKySchVerbCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (cboKySchVerbState.SelectedIndex < 1)
                 {
                     dtErrTble.Rows.Add("Please Select the valid state", "C");
                     errproSTKY.SetError(cboKySchVerbState, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboKySchVerbState.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                    cboKySchVerbState.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (txtKySchVerbCountyLoc.Text.Length < 3)
                 {
                     dtErrTble.Rows.Add("Please Enter valid county Location", "C");
                     errproSTKY.SetError(txtKySchVerbCountyLoc, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtKySchVerbCountyLoc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKySchVerbCountyLoc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (txtKySchVerbZip.Text.Trim().Length != 5)
                 {
                     dtErrTble.Rows.Add("Please enter the zipcode", "C");
                     errproSTKY.SetError(txtKySchVerbZip, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtKySchVerbZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKySchVerbZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (txtKySchVerbZip.Text.Trim().Length == 5 && cboKySchVerbState.SelectedIndex > 0 && BraneNo.IsValidZip(cboKySchVerbState.Value.ToString().Trim(), txtKySchVerbZip.Text) == 0)
                 {
                     dtErrTble.Rows.Add("Please enter the valid zipcode", "C");
                     errproSTKY.SetError(txtKySchVerbZip, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtKySchVerbZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKySchVerbZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (strCheckName == "txtKySchVerbZip")
@@ -801,7 +801,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                         strTableName = strTags[2];
                         strFieldName = strTags[3];
                         strParentID = strTags[4];
-                        TalviRel.jalriFenStateScratchPad frmScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ky", strSchedule, strCodeSection, strTableName, strFieldName, strParentID);
+                        TalviRel.frmZentaNexScratchPad frmScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ky", strSchedule, strCodeSection, strTableName, strFieldName, strParentID);
                         frmScratchPad.ShowDialog();
                         if (frmScratchPad.gblnNeedToCallCalculation)
                         {

@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         {
             if (dgvPart1.SelectedRows.Count == 1)
             {
-                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)JALVOTIXWarningType.WarningBoth);
+                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarn.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -639,7 +639,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             }
             else
             {
-                talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record from KY Schedule CCI Part 1", (int)JALVOTIXWarningType.WarningOk);
+                talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record from KY Schedule CCI Part 1", 1);
                 objWarn.ShowDialog();
             }
         }
@@ -1287,7 +1287,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         /// <param name="e">EventArgs</param>
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", (int)JALVOTIXWarningType.WarningBoth);
+            talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             objWarn.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
@@ -1365,7 +1365,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
                         if (dtOvrs.Rows.Count > 0)
                         {
-                            talsaNorNew objWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)JALVOTIXWarningType.WarningBoth);
+                            talsaNorNew objWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objWarn.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {

@@ -380,7 +380,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (this.dgvKYTCSTaxCrd.SelectedRows.Count == 1)
             {
 
-                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", warningtype.sure);
+                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarn.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -411,7 +411,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             {
                 // Shown whenever the selection is not exactly one row, including when nothing is
                 // selected.
-                talsaNorNew objInfo = new talsaNorNew("Warning", "Please select any one of the record from KY Schedule OBDAVIO", warningtype.ok);
+                talsaNorNew objInfo = new talsaNorNew("Warning", "Please select any one of the record from KY Schedule OBDAVIO", 1);
                 objInfo.ShowDialog();
             }
         }

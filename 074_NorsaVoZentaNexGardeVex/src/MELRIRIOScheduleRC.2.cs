@@ -45,9 +45,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                         // The message goes on the year box only, but all three parts of the row
                         // are colored so the user sees which date failed.
                         errproSTKY.SetError(cboKySchrcp3Taxyear1Yy, dtErrMess.Rows[dtErrMess.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboKySchrcp3Taxyear1Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchrcp3Taxyear1Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchrcp3Taxyear1Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKySchrcp3Taxyear1Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchrcp3Taxyear1Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchrcp3Taxyear1Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -64,9 +64,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                     {
                         dtErrMess.Rows.Add("Date is incorrect", "C");
                         errproSTKY.SetError(cboKySchrcp3Taxyear2Yy, dtErrMess.Rows[dtErrMess.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboKySchrcp3Taxyear2Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchrcp3Taxyear2Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchrcp3Taxyear2Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKySchrcp3Taxyear2Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchrcp3Taxyear2Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchrcp3Taxyear2Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -83,9 +83,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                     {
                         dtErrMess.Rows.Add("Date is incorrect", "C");
                         errproSTKY.SetError(cboKySchrcp3Taxyear3Yy, dtErrMess.Rows[dtErrMess.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboKySchrcp3Taxyear3Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchrcp3Taxyear3Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchrcp3Taxyear3Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKySchrcp3Taxyear3Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchrcp3Taxyear3Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchrcp3Taxyear3Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -102,9 +102,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                     {
                         dtErrMess.Rows.Add("Date is incorrect", "C");
                         errproSTKY.SetError(cboKySchrcp3Taxyear4Yy, dtErrMess.Rows[dtErrMess.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboKySchrcp3Taxyear4Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchrcp3Taxyear4Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchrcp3Taxyear4Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKySchrcp3Taxyear4Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchrcp3Taxyear4Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchrcp3Taxyear4Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -121,9 +121,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                     {
                         dtErrMess.Rows.Add("Date is incorrect", "C");
                         errproSTKY.SetError(cboKySchrcp3Taxyear5Yy, dtErrMess.Rows[dtErrMess.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboKySchrcp3Taxyear5Mm.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchrcp3Taxyear5Dd.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchrcp3Taxyear5Yy.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKySchrcp3Taxyear5Mm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchrcp3Taxyear5Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchrcp3Taxyear5Yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -133,7 +133,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     dtErrMess.Rows.Add("Please Enter Pass-through Entity Name", "C");
                     errproSTKY.SetError(txtKySchrcPassthruName, dtErrMess.Rows[dtErrMess.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtKySchrcPassthruName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKySchrcPassthruName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     dtErrMess.Rows.Add("Please Enter Valid Federal Identification Number", "C");
                     errproSTKY.SetError(txtKySchrcPassthruFein, dtErrMess.Rows[dtErrMess.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtKySchrcPassthruFein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKySchrcPassthruFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     dtErrMess.Rows.Add("Please Enter valid description", "C");
                     errproSTKY.SetError(txtKySchrcOthrExpl, dtErrMess.Rows[dtErrMess.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtKySchrcOthrExpl.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtKySchrcOthrExpl.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

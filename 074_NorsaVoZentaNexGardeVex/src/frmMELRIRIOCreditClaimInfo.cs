@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             mstrRecordID = RecordID;
             mstrHeaderText = HeaderText;
 
-            OLTFedContextMenu GenContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu GenContextMenu = new JALVOTIXFedContextMenu();
 
             ContextMenuStrip MyTestContentMenu = GenContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = MyTestContentMenu;
@@ -840,7 +840,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     dtErrorFields.Rows.Add("Please Select Month", "NC");
                     errproSTKY.SetError(cboKyTaxYearMm, BraneNo.getErrorMessage("MonthErr"));
 
-                    cboKyTaxYearMm.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKyTaxYearMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (cboKyTaxYearYy.SelectedIndex <= 0)
@@ -848,7 +848,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     dtErrorFields.Rows.Add("Please Select Year", "NC");
                     errproSTKY.SetError(cboKyTaxYearYy, BraneNo.getErrorMessage("YearErr"));
 
-                    cboKyTaxYearYy.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboKyTaxYearYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             this.mstrRecordID=RecordID;
             gblnNeedToCallCalculation = false;
             //Formey context menu declaration...
-            OLTFedContextMenu cmFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu cmFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip CxMenuStripChange = cmFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = CxMenuStripChange;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -562,21 +562,21 @@ namespace NorsaVo.ZentaNex.GardeVex
                     {
                         dtValid.Rows.Add(new object[] { "Please select Month.", "C" });
                         errproSTKY.SetError(cboKySchcellMon, "Please select the Month.");
-                        cboKySchcellMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKySchcellMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (cboKySchcellDay.SelectedIndex == 0)
                     {
                         dtValid.Rows.Add(new object[] { "Please select date.", "C" });
                         errproSTKY.SetError(cboKySchcellDay, "Please select the date.");
-                        cboKySchcellDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKySchcellDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (cboKySchcellYear.SelectedIndex == 0)
                     {
                         dtValid.Rows.Add(new object[] { "Please select Year.", "C" });
                         errproSTKY.SetError(cboKySchcellYear, "Please select the Year.");
-                        cboKySchcellYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKySchcellYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -598,9 +598,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                     {
                         dtValid.Rows.Add(new object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                         errproSTKY.SetError(cboKySchcellYear, dtValid.Rows[dtValid.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboKySchcellDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchcellMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboKySchcellYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboKySchcellDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchcellMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboKySchcellYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             this.LoadStoredValues();
             #endregion
             #region COntext Menu & Help Events
-            TalviRel.OLTFedContextMenu objNewContextMenu = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu objNewContextMenu = new TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip returnContextMenu = objNewContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = returnContextMenu;
             returnContextMenu.Items["helpToolStripMenuItem"].Click += new EventHandler(this.OLTProcess_ContextMenu);
@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 if (txtKyFoodName.Text.Trim() == "")
                 {
                     errproSTKY.SetError(txtKyFoodName, "Please enter Food Description Name");
-                    ((UltraTextEditor)(txtKyFoodName)).Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                    ((UltraTextEditor)(txtKyFoodName)).Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -488,9 +488,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                     {
                         dt.Rows.Add(TalviRel.BraneNo.getErrorMessage("DateErr"), "C");
                         errproSTKY.SetError(cbokyFoodyear, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                        ((UltraComboEditor)(cbokyFoodday)).Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                        ((UltraComboEditor)(cbokyFoodmonth)).Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                        ((UltraComboEditor)(cbokyFoodyear)).Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                        ((UltraComboEditor)(cbokyFoodday)).Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                        ((UltraComboEditor)(cbokyFoodmonth)).Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                        ((UltraComboEditor)(cbokyFoodyear)).Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 
 
             //To Generate Main Context Menu
-            OLTFedContextMenu objFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip locContextMenu = objFedContextMenu.GenerateContextMenu();
             //For Intializing The Right Click Context Menu
             this.ContextMenuStrip = locContextMenu;

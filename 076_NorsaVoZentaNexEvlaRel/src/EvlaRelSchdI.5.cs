@@ -265,7 +265,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 		{
 			// The three deletes have no row filter, so every stored row of this schedule goes,
 			// along with all of its overrides and scratchpad entries.
-			talsaNorNew warningBox = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", (int) OLTdWarning.WarningYesNoDefNo);
+			talsaNorNew warningBox = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
 			warningBox.ShowDialog();
 			
 			if (BraneNo.gblnWarningConfirmInd == true)
@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 						// Delete Overrides
 						if (tbDel.Rows.Count > 0)
 						{
-							talsaNorNew warningBox = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int) OLTdWarning.WarningYesNoDefNo);
+							talsaNorNew warningBox = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							warningBox.ShowDialog();
 							if (BraneNo.gblnWarningConfirmInd == true)
 							{

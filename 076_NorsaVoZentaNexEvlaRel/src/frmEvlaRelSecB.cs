@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             mstrRecordID = RecordID;
             IntializeControls();
 			LoadStoredValues();
-            OLTFedContextMenu olfc = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu olfc = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip ctxcmnu = olfc.GenerateContextMenu();
             this.ContextMenuStrip = ctxcmnu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         strFromTableName = arrScratchPadArray[2];
                         strScrachPadCtrlName = arrScratchPadArray[3];
                         strRecordID = mstrRecordID;
-                        jalriFenStateScratchPad olfssp = new jalriFenStateScratchPad("la", strFormCode, strFormVersion, strFromTableName, strScrachPadCtrlName, strRecordID);
+                        frmZentaNexScratchPad olfssp = new frmZentaNexScratchPad("la", strFormCode, strFormVersion, strFromTableName, strScrachPadCtrlName, strRecordID);
                         olfssp.ShowDialog();
                         // Stored values are reloaded only when the scratch pad reports that a
                         // recalculation is needed; otherwise the screen keeps what it shows.

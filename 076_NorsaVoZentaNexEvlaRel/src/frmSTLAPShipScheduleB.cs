@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			this.LoadStoredValues();
 
             //Context Menu Generation
-            OLTFedContextMenu OLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip OLTMenu = OLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = OLTMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -734,7 +734,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					// The error-provider text is read back from the row just added, so the message
 					// shown on the field matches the one listed in the dialog.
 					errproSTLASCorp.SetError(txtLaPshipLocProp,dtErrorMessages.Rows[dtErrorMessages.Rows.Count-1]["ErrMessage"].ToString());
-					txtLaPshipLocProp.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtLaPshipLocProp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					this.mblnErrFlag = true;
 				}
 			}
@@ -746,7 +746,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 				{
 					dtErrorMessages.Rows.Add(new object[] {"Please enter the Kind and location of property","C"});
 					errproSTLASCorp.SetError(txtExpRepairs,dtErrorMessages.Rows[dtErrorMessages.Rows.Count-1]["ErrMessage"].ToString());
-					txtExpRepairs.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtExpRepairs.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
 			}
@@ -759,7 +759,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 				{
 					dtErrorMessages.Rows.Add(new object[] {"Please enter the Kind and location of property","C"});
 					errproSTLASCorp.SetError(txtExpOtherExp,dtErrorMessages.Rows[dtErrorMessages.Rows.Count-1]["ErrMessage"].ToString());
-					txtExpOtherExp.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtExpOtherExp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }
@@ -981,7 +981,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 						// The record id, not the field value, is passed in as the old value.
 						strOldvalue = mstrRecordID;
 
-						jalriFenStateScratchPad frmscratchPad=new jalriFenStateScratchPad("la",strReturnEntryvalues,strFieldName,strTable,strCol,strOldvalue);
+						frmZentaNexScratchPad frmscratchPad=new frmZentaNexScratchPad("la",strReturnEntryvalues,strFieldName,strTable,strCol,strOldvalue);
 						frmscratchPad.ShowDialog();
 						// The screen reloads only when the scratch pad reports a change, so edits
 						// it made to the stored amount appear in the field.

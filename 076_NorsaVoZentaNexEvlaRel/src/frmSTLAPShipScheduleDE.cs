@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			// saved month, day and year strings can match existing items.
 			LoadStoredValues();
 
-			OLTFedContextMenu OLTContextMenu=new OLTFedContextMenu();
+			JALVOTIXFedContextMenu OLTContextMenu=new JALVOTIXFedContextMenu();
 			ContextMenuStrip OLTAddNstyleMenu =OLTContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip=OLTAddNstyleMenu;	
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					if ((cboLaPshipYearAcq.SelectedIndex==-1) || cboLaPshipYearAcq.SelectedIndex==0)
 					{
 						errproSTLAPShip.SetError(cboLaPshipYearAcq,BraneNo.getErrorMessage("YearErr"));
-						cboLaPshipYearAcq.Appearance.BackColor=BraneNo.OLTErrColor;
+						cboLaPshipYearAcq.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 						mblnErrFlag=true;
 					}
 				}
@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					if ((cboLaPshipMonthAcq.SelectedIndex==-1) || cboLaPshipMonthAcq.SelectedIndex==0)
 					{
 						errproSTLAPShip.SetError(cboLaPshipMonthAcq,BraneNo.getErrorMessage("MonthErr"));
-						cboLaPshipMonthAcq.Appearance.BackColor=BraneNo.OLTErrColor;
+						cboLaPshipMonthAcq.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 						mblnErrFlag=true;
 					}
 				}
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					if ((cboLaPshipDayAcq.SelectedIndex==-1) || cboLaPshipDayAcq.SelectedIndex==0)
 					{
 						errproSTLAPShip.SetError(cboLaPshipDayAcq,BraneNo.getErrorMessage("DayErr"));
-						cboLaPshipDayAcq.Appearance.BackColor=BraneNo.OLTErrColor;
+						cboLaPshipDayAcq.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 						mblnErrFlag=true;
 					}
 				}
@@ -607,9 +607,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
 						else
 							errproSTLAPShip.SetError(cboLaPshipYearAcq,BraneNo.getErrorMessage("DateErr"));
 							
-						cboLaPshipDayAcq.Appearance.BackColor=BraneNo.OLTErrColor;
-						cboLaPshipMonthAcq.Appearance.BackColor=BraneNo.OLTErrColor;
-						cboLaPshipYearAcq.Appearance.BackColor=BraneNo.OLTErrColor;	
+						cboLaPshipDayAcq.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
+						cboLaPshipMonthAcq.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
+						cboLaPshipYearAcq.Appearance.BackColor=BraneNo.JALVOTIXErrColor;	
 					
 						mblnErrFlag=true;
 					}
@@ -634,7 +634,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					if ((cboLaPshipYearSold.SelectedIndex==-1) || cboLaPshipYearSold.SelectedIndex==0)
 					{
 						errproSTLAPShip.SetError(cboLaPshipYearSold,BraneNo.getErrorMessage("YearErr"));
-						cboLaPshipYearSold.Appearance.BackColor=BraneNo.OLTErrColor;
+						cboLaPshipYearSold.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 						mblnErrFlag=true;
 					}
 				}
@@ -644,7 +644,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					if ((cboLaPshipMonthSold.SelectedIndex==-1) || cboLaPshipMonthSold.SelectedIndex==0)
 					{
 						errproSTLAPShip.SetError(cboLaPshipMonthSold,BraneNo.getErrorMessage("MonthErr"));
-						cboLaPshipMonthSold.Appearance.BackColor=BraneNo.OLTErrColor;
+						cboLaPshipMonthSold.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 						mblnErrFlag=true;
 					}
 				}
@@ -654,7 +654,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					if ((cboLaPshipDaySold.SelectedIndex==-1) || cboLaPshipDaySold.SelectedIndex==0)
 					{
 						errproSTLAPShip.SetError(cboLaPshipDaySold,BraneNo.getErrorMessage("DayErr"));
-						cboLaPshipDaySold.Appearance.BackColor=BraneNo.OLTErrColor;
+						cboLaPshipDaySold.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 						mblnErrFlag=true;
 					}
 				}
@@ -676,9 +676,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
 						else
 							errproSTLAPShip.SetError(cboLaPshipYearSold,BraneNo.getErrorMessage("DateErr"));
 							
-						cboLaPshipDaySold.Appearance.BackColor=BraneNo.OLTErrColor;
-						cboLaPshipMonthSold.Appearance.BackColor=BraneNo.OLTErrColor;
-						cboLaPshipYearSold.Appearance.BackColor=BraneNo.OLTErrColor;	
+						cboLaPshipDaySold.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
+						cboLaPshipMonthSold.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
+						cboLaPshipYearSold.Appearance.BackColor=BraneNo.JALVOTIXErrColor;	
 					
 						mblnErrFlag=true;
 					}
@@ -703,9 +703,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					if (BraneNo.FormatInt(cboLaPshipYearSold.Value.ToString()) < BraneNo.FormatInt(cboLaPshipYearAcq.Value.ToString()))
 					{
 						errproSTLAPShip.SetError(cboLaPshipYearSold, "Please give the valid sold date.");
-						cboLaPshipDaySold.Appearance.BackColor = BraneNo.OLTErrColor;
-						cboLaPshipMonthSold.Appearance.BackColor = BraneNo.OLTErrColor;
-						cboLaPshipYearSold.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboLaPshipDaySold.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cboLaPshipMonthSold.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cboLaPshipYearSold.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
 						mblnErrFlag = true;
 					}
@@ -714,9 +714,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
 						(BraneNo.FormatInt(cboLaPshipMonthSold.Value.ToString()) < BraneNo.FormatInt(cboLaPshipMonthAcq.Value.ToString())))
 					{
 						errproSTLAPShip.SetError(cboLaPshipYearSold, "Please give the valid sold date.");
-						cboLaPshipDaySold.Appearance.BackColor = BraneNo.OLTErrColor;
-						cboLaPshipMonthSold.Appearance.BackColor = BraneNo.OLTErrColor;
-						cboLaPshipYearSold.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboLaPshipDaySold.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cboLaPshipMonthSold.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cboLaPshipYearSold.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
 						mblnErrFlag	=	true;
 					}
@@ -726,9 +726,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
 						(BraneNo.FormatInt(cboLaPshipDaySold.Value.ToString()) < BraneNo.FormatInt(cboLaPshipDayAcq.Value.ToString())) )
 					{
 						errproSTLAPShip.SetError(cboLaPshipYearSold, "Please give the valid sold date.");
-						cboLaPshipDaySold.Appearance.BackColor = BraneNo.OLTErrColor;
-						cboLaPshipMonthSold.Appearance.BackColor = BraneNo.OLTErrColor;
-						cboLaPshipYearSold.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboLaPshipDaySold.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cboLaPshipMonthSold.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cboLaPshipYearSold.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}

@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 						}
 						if (thisOverRides.Rows.Count > 0)
 						{
-							talsaNorNew objWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", talsaNor.JALVOTIXWarningEnumButtons.YESNO);
+							talsaNorNew objWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							objWarning.ShowDialog();
 							// The dialog's answer arrives through this shared flag, not through
 							// ShowDialog's return value, so it has to be read right after the

@@ -49,14 +49,14 @@ namespace NorsaVo.ZentaNex.ELRABEX
 					{
 						dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("ElrevanMisMatch").ToString(), "C");
 						errproSTMD.SetError(txtMdWithdrawalElrevan, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-						txtMdWithdrawalElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+						txtMdWithdrawalElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 					if (BraneNo.FormatAmount(txtMdWithdrawalElrevan.Text) == 0)
 					{
 						dtblErrMsgSTMD.Rows.Add("Please Enter Withdrawal Amount", "C");
 						errproSTMD.SetError(txtMdWithdrawalElrevan, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-						txtMdWithdrawalElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+						txtMdWithdrawalElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     {
                         dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("MonthErr").ToString(), "C");
                         errproSTMD.SetError(cboEwmonth, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboEwmonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEwmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -87,7 +87,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     {
                         dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("DayErr").ToString(), "C");
                         errproSTMD.SetError(cboEwday, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboEwday.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     {
                         dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
                         errproSTMD.SetError(cboEwyear, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboEwyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEwyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -140,9 +140,9 @@ namespace NorsaVo.ZentaNex.ELRABEX
                             dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("DateErr").ToString(), "C");
                             errproSTMD.SetError(cboEwday, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboEwday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboEwmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboEwyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboEwmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboEwyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 			{                                
                  dtblErrMsgSTMD.Rows.Add("Please Select a Valid Account Type", "C");
                  errproSTMD.SetError(rdoAccountType, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                 rdoAccountType.Appearance.BackColor = BraneNo.OLTErrColor;
+                 rdoAccountType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                  mblnErrFlag = true;
             }
 
@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                             {
                                 dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                                 errproSTMD.SetError(txtRoutingNbr, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                                txtRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                                txtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                             else if (txtRoutingNbr.Text.Trim().Length == 9)
@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                                 {
                                     dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                                     errproSTMD.SetError(txtRoutingNbr, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                                    txtRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    txtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                             }
@@ -216,14 +216,14 @@ namespace NorsaVo.ZentaNex.ELRABEX
                             {
                                 dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                                 errproSTMD.SetError(txtRetypeRoutingNbr, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                                txtRetypeRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                                txtRetypeRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                             if (txtAccountNbr.Text.Trim().Length == 0)
                             {
                                 dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("AcctErr").ToString(), "C");
                                 errproSTMD.SetError(txtAccountNbr, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                                txtAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                                txtAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                             // The account holder name is required only while its box is enabled.
@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                             {
                                 dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("NameErr").ToString(), "C");
                                 errproSTMD.SetError(txtMdNameAppBankAcc, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                                txtMdNameAppBankAcc.Appearance.BackColor = BraneNo.OLTErrColor;
+                                txtMdNameAppBankAcc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
 
@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                             {
                                 dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("AcctErr").ToString(), "C");
                                 errproSTMD.SetError(txtAccountNbr, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                                txtAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                                txtAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                             // A mismatched retype marks only the retype box. The original account
@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                             {
                                 dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("AcctErr").ToString(), "C");
                                 errproSTMD.SetError(txtRetypeAccountNbr, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                                txtRetypeAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                                txtRetypeAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     errproSTMD.SetError(txtRoutingNbr, "");
                     dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
                     errproSTMD.SetError(txtRoutingNbr, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;                    
                 }
 
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     errproSTMD.SetError(txtAccountNbr, "");
                     dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
                     errproSTMD.SetError(txtAccountNbr, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;                                        
+                    txtAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;                                        
                     mblnErrFlag = true;
                 }
 			// The decedent block covers SSN, date of death and domicile, and runs only while the
@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 					{
 						dtblErrMsgSTMD.Rows.Add("Please enter valid SSN","C");
 						errproSTMD.SetError(txtMdDeceSsn, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count-1]["ErrMessage"].ToString());
-						txtMdDeceSsn.Appearance.BackColor = BraneNo.OLTErrColor;
+						txtMdDeceSsn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag=true;  
 					}
 				}
@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     {
                         dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("MonthErr").ToString(), "C");
                         errproSTMD.SetError(cboMdDeceMonth, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMdDeceMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMdDeceMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     
@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     {
                         dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("DayErr").ToString(), "C");
                         errproSTMD.SetError(cboMdDeceDate, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMdDeceDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMdDeceDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     
@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     {
                         dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
                         errproSTMD.SetError(cboMdDeceYear, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMdDeceYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMdDeceYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     
@@ -387,9 +387,9 @@ namespace NorsaVo.ZentaNex.ELRABEX
                             dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("DateErr").ToString(), "C");
                             errproSTMD.SetError(cboMdDeceDate, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboMdDeceDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMdDeceMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMdDeceYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMdDeceDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMdDeceMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMdDeceYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     {
                         dtblErrMsgSTMD.Rows.Add("Kindly Select Domicile of Decedent", "C"); 
                         errproSTMD.SetError(cboMdDomicileDece, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMdDomicileDece.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMdDomicileDece.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     {
                         dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("ComboSelectErr").ToString(), "C");
                         errproSTMD.SetError(cboMdSubdiviCounty, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMdSubdiviCounty.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMdSubdiviCounty.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                    

@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             LoadStoredValues();
 
             //To generate Right click option for this control
-            OLTFedContextMenu ctxMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ctxMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip cntMenu = ctxMenu.GenerateContextMenu();
             ContextMenuStrip = cntMenu;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -802,9 +802,9 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     if ((cboMEDayApril.SelectedIndex == 0) && (cboMEMonApril.SelectedIndex == 0) && (cboMEYearApril.SelectedIndex == 0))
                     {
                         errproSTME.SetError(cboMEYearApril, "Enter month,date & year");
-                        cboMEDayApril.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEMonApril.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEYearApril.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEDayApril.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEMonApril.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEYearApril.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -813,9 +813,9 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     if ((cboMEDayJune.SelectedIndex == 0) && (cboMEMonJune.SelectedIndex == 0) && (cboMEYearJune.SelectedIndex == 0))
                     {
                         errproSTME.SetError(cboMEYearJune, "Enter month,date & year");
-                        cboMEDayJune.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEMonJune.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEYearJune.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEDayJune.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEMonJune.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEYearJune.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -824,9 +824,9 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     if ((cboMEDaySept.SelectedIndex == 0) && (cboMEMonSept.SelectedIndex == 0) && (cboMEYearSept.SelectedIndex == 0))
                     {
                         errproSTME.SetError(cboMEYearSept, "Enter month,date & year");
-                        cboMEDaySept.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEMonSept.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEYearSept.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEDaySept.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEMonSept.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEYearSept.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -835,18 +835,18 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     if ((cboMEDayJan.SelectedIndex == 0) && (cboMEMonJan.SelectedIndex == 0) && (cboMEYearJan.SelectedIndex == 0))
                     {
                         errproSTME.SetError(cboMEYearJan, "Enter month,date & year");
-                        cboMEDayJan.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEMonJan.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEYearJan.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEDayJan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEMonJan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEYearJan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
                 if ((BraneNo.InputFieldFmtAmount(txtTaxDueApril.Text) == "0.00") && (BraneNo.InputFieldFmtAmount(txtTaxDueJune.Text) == "0.00") && (BraneNo.InputFieldFmtAmount(txtTaxDueSept.Text) == "0.00") && (BraneNo.InputFieldFmtAmount(txtTaxDueJan.Text) == "0.00"))
                 {
                     errproSTME.SetError(cboMEYearApril, "Enter tax amount, month, date & year");
-                    cboMEDayApril.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMEMonApril.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMEYearApril.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMEDayApril.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMEMonApril.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMEYearApril.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -884,9 +884,9 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         else
                             errproSTME.SetError(cboMEDayApril, BraneNo.getErrorMessage("DateErr"));
 
-                        cboMEDayApril.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEMonApril.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEYearApril.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEDayApril.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEMonApril.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEYearApril.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
 
                     }
@@ -925,9 +925,9 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         else
                             errproSTME.SetError(cboMEDayJune, BraneNo.getErrorMessage("DateErr"));
 
-                        cboMEDayJune.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEMonJune.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEYearJune.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEDayJune.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEMonJune.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEYearJune.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
 
                     }
@@ -966,9 +966,9 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         else
                             errproSTME.SetError(cboMEDaySept, BraneNo.getErrorMessage("DateErr"));
 
-                        cboMEDaySept.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEMonSept.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMEYearSept.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEDaySept.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEMonSept.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMEYearSept.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
 
                     }
@@ -982,13 +982,13 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     if (cboMEMonJan.SelectedIndex == -1 || cboMEMonJan.SelectedIndex == 0)
                     {
                         errproSTME.SetError(cboMEYearJan, BraneNo.getErrorMessage("DateErr"));
-                        cboMEMonJan.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEMonJan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     if (cboMEYearJan.SelectedIndex == -1 || cboMEYearJan.SelectedIndex == 0)
                     {
                         errproSTME.SetError(cboMEYearJan, BraneNo.getErrorMessage("DateErr"));
-                        cboMEYearJan.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEYearJan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
@@ -998,13 +998,13 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     if ((cboMEDayJan.SelectedIndex == -1) || (cboMEDayJan.SelectedIndex == 0))
                     {
                         errproSTME.SetError(cboMEYearJan, BraneNo.getErrorMessage("DateErr"));
-                        cboMEDayJan.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEDayJan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     if ((cboMEYearJan.SelectedIndex == -1) || (cboMEYearJan.SelectedIndex == 0))
                     {
                         errproSTME.SetError(cboMEYearJan, BraneNo.getErrorMessage("DateErr"));
-                        cboMEYearJan.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEYearJan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
@@ -1014,13 +1014,13 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     if ((cboMEDayJan.SelectedIndex == -1) || (cboMEDayJan.SelectedIndex == 0))
                     {
                         errproSTME.SetError(cboMEYearJan, BraneNo.getErrorMessage("DateErr"));
-                        cboMEDayJan.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEDayJan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     if ((cboMEMonJan.SelectedIndex == -1) || (cboMEMonJan.SelectedIndex == 0))
                     {
                         errproSTME.SetError(cboMEYearJan, BraneNo.getErrorMessage("DateErr"));
-                        cboMEMonJan.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMEMonJan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }

@@ -165,8 +165,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             talsaNorNew rdfrmObj =
             new talsaNorNew("JALVOTIX Confirmation",
-                                  "Are you sure you want to delete Maine State Fiduciary 1041 General information?",
-                                  (int)ButtonDispaly.DispalyNoAndYes);
+                                  "Are you sure you want to delete Maine State Fiduciary 1041 General information?", 2);
             rdfrmObj.ShowDialog();
 
             if (BraneNo.gblnWarningConfirmInd == true)
@@ -571,8 +570,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         {
                             talsaNorNew rdfrmObj =
                             new talsaNorNew("Delete Confirmation",
-                                                  "Are you sure you want to cancel the override entry for this line.?",
-                                                  (int)ButtonDispaly.DispalyNoAndYes);
+                                                  "Are you sure you want to cancel the override entry for this line.?", 2);
                             rdfrmObj.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {

@@ -110,7 +110,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 			// text.
 			this.lblRetirementSub.Text = "Maine Public Employees Retirement System Pick-Up Contributions paid during " + BraneNo.TaxYear +
 				" which have been previously taxed by the state.................................................................................";
-			OLTFedContextMenu objViewContext = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu objViewContext = new JALVOTIXFedContextMenu();
 			System.Windows.Forms.ContextMenuStrip strContexMenu = objViewContext.GenerateContextMenu();
 			this.ContextMenuStrip = strContexMenu;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -879,7 +879,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 				if (BraneNo.FormatAmount(this.txtOtherAdd.Text) > 0 && txtOtherAddDesc.Text.Trim().Length < 3 )
 				{
 					errproSTME1041.SetError(txtOtherAddDesc, "Please enter other addition list");
-					txtOtherAddDesc.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtOtherAddDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
                 
@@ -894,7 +894,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 				if (BraneNo.FormatAmount(this.txtOtherSub.Text) > 0 && txtOtherSubDesc.Text.Trim().Length < 3)
 				{
 					errproSTME1041.SetError(txtOtherSubDesc, "Please enter other subtraction list");
-					txtOtherSubDesc.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtOtherSubDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 

@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             ApplyTheme();
             LoadStoredValues();
             #region ContextMenuConfigurations
-            OLTFedContextMenu objConMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objConMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip menu = objConMenu.GenerateContextMenu();
             this.ContextMenuStrip = menu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);

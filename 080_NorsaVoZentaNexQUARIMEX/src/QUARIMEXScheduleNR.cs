@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             InitializeComponent();
             ApplyTheme();
 
-            OLTFedContextMenu contextMenuObj = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contextMenuObj = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenuStrip1 = contextMenuObj.GenerateContextMenu();
 
             ContextMenuStrip = contextMenuStrip1;
@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         strLineName = strTagvalues[2];
                         strTablename = strTagvalues[3];
                         strFldname = strTagvalues[4];
-                        jalriFenStateScratchPad ScratchPad = new jalriFenStateScratchPad("me", strFormId, strPrntId, strLineName, strTablename, strFldname);
+                        frmZentaNexScratchPad ScratchPad = new frmZentaNexScratchPad("me", strFormId, strPrntId, strLineName, strTablename, strFldname);
                         ScratchPad.ShowDialog();
                         if (ScratchPad.gblnNeedToCallCalculation == true)
                         {
@@ -725,14 +725,14 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     dt.Rows.Add(new String[] { "Percentage value must not exceed 100", "P" });
                     errproSTME1041.SetError(txtEstateportamtFed, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtEstateportamtFed.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtEstateportamtFed.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 if (BraneNo.FormatDouble(txtEstateportamtME.Text) > 100)
                 {
                     dt.Rows.Add(new String[] { "Percentage value must not exceed 100", "P" });
                     errproSTME1041.SetError(txtEstateportamtME, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtEstateportamtME.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtEstateportamtME.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

@@ -139,9 +139,9 @@ namespace NorsaVo.ZentaNex.NorraNor
                             errproSTME.SetError(cboColADate, BraneNo.getErrorMessage("DateErr"));
                         }
 
-                        cboColADate.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboColAMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboColAYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboColADate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboColAMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboColAYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -185,9 +185,9 @@ namespace NorsaVo.ZentaNex.NorraNor
                             errproSTME.SetError(cboColBDate, BraneNo.getErrorMessage("DateErr"));
                         }
 
-                        cboColBDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboColBMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboColBYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboColBDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboColBMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboColBYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -231,9 +231,9 @@ namespace NorsaVo.ZentaNex.NorraNor
                             errproSTME.SetError(cboColCDate, BraneNo.getErrorMessage("DateErr"));
                         }
 
-                        cboColCDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboColCMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboColCYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboColCDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboColCMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboColCYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -277,9 +277,9 @@ namespace NorsaVo.ZentaNex.NorraNor
                             errproSTME.SetError(cboColDDate, BraneNo.getErrorMessage("DateErr"));
                         }
 
-                        cboColDDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboColDMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboColDYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboColDDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboColDMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboColDYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }

@@ -92,7 +92,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 			dtPdfInfo = new System.Data.DataTable();
 
 			//New Context Menu
-			System.Windows.Forms.ContextMenuStrip NewContext = new NorsaVo.TalviRel.OLTFedContextMenu().GenerateHeaderContextMenu();
+			System.Windows.Forms.ContextMenuStrip NewContext = new NorsaVo.TalviRel.JALVOTIXFedContextMenu().GenerateHeaderContextMenu();
 			this.ContextMenuStrip = NewContext;
 			
 			this.ContextMenuStrip.Items["treeViewToolStripMenuItem"].Click += new EventHandler(GalnoTix_ContextMenu);

@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew objJALVOTIXWarningNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Maine State C Corp 1120EXT Information?", (int)BraneNo.WarnButton.YesNoButton);
+            talsaNorNew objJALVOTIXWarningNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Maine State C Corp 1120EXT Information?", 2);
             objJALVOTIXWarningNew.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                         }
                         if (dtDel.Rows.Count > 0)
                         {
-                            talsaNorNew objJALVOTIXWarningNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)BraneNo.WarnButton.YesNoButton);
+                            talsaNorNew objJALVOTIXWarningNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objJALVOTIXWarningNew.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {

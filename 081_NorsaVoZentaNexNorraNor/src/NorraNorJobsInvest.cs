@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             chkme_job_ind.CheckedChanged += new EventHandler(chkme_job_ind_CheckedChanged);
 
             //To Load all ContextMenuItems.
-           OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+           JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMnuStrp = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = contextMnuStrp;
             this.gbxMEjobsInv.ContextMenuStrip = contextMnuStrp;

@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.NorraNor
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew popUpConfirmal = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Maine State CCorp Pine Tree Development information?"
-                                                                    , talsaNorNew.WarningType.JalvotixQuestion_Delete_DeleteAll);
+                                                                    , 2);
             popUpConfirmal.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
@@ -809,7 +809,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                         if (dtRecFoDel.Rows.Count > 0)
                         {
                             talsaNorNew popUpConfirmal = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?"
-                                                                    , talsaNorNew.WarningType.JalvotixQuestion_Delete_DeleteAll);
+                                                                    , 2);
                             popUpConfirmal.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {

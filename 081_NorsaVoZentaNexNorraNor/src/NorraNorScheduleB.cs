@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             // Load XML based storage and store in dtResData;
             this.LoadStoredValues();
 
-            OLTFedContextMenu objFedCMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedCMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cntxMenu = objFedCMenu.GenerateContextMenu();
             this.ContextMenuStrip = cntxMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);

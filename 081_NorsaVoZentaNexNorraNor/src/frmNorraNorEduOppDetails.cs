@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             BraneNo.gstrRegionName = "RALVILIXRetrive";
 
             #region Context Menu
-            OLTFedContextMenu objCntxtMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objCntxtMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objCMenu = objCntxtMenu.GenerateContextMenu();
             this.ContextMenuStrip = objCMenu;
             //previously created clickevent to be reset accordingly in this method along with reset option
@@ -540,7 +540,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 if (cboMeLoanPayMm.SelectedIndex == -1)
                 {
                     errproSTME.SetError(cboMeLoanPayMm, "Please Select a Month");
-                    cboMeLoanPayMm.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMeLoanPayMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 

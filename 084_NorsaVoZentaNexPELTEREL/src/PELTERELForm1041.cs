@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
             // does not trigger the zero-blanking logic.
             LoadStoredValues();
 			#region - OLT Specific processing - form right click
-			CalraNiaContextMenu objOLTRightClickMenu = new CalraNiaContextMenu();		// anytime you wish to call the OLT context menu - call this routine
+			JALVOTIXFedContextMenu objOLTRightClickMenu = new JALVOTIXFedContextMenu();		// anytime you wish to call the OLT context menu - call this routine
 			System.Windows.Forms.ContextMenuStrip objContext = objOLTRightClickMenu.GenerateContextMenu();		// build the context menu
 
 			this.ContextMenuStrip = objContext;		// set the context menu

@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
             BraneNo.gstrControlName = this.Name;
 
             //Creating the context menu
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextStrip = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContextStrip;
             // Items are found by name. If the generated menu has no item with that name, the
@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                         strCFieldCat = strTagVaulues[3];
                         strUniqueFieldID = strTagVaulues[4];
 
-                        jalriFenStateScratchPad oltFrmScratchPad = new jalriFenStateScratchPad("mi", strCName, strCDataName, strCIDStForm, strCFieldCat, strUniqueFieldID);
+                        frmZentaNexScratchPad oltFrmScratchPad = new frmZentaNexScratchPad("mi", strCName, strCDataName, strCIDStForm, strCFieldCat, strUniqueFieldID);
                         oltFrmScratchPad.ShowDialog();
 
                         // The calculation runs before the reload so that the reloaded fields show
@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
             {
                 errTable.Rows.Add("Percentage Should not greater than 100.", "NC");
                 errproMI1041.SetError(this.txtMiDp3MiBenPercS, errTable.Rows[errTable.Rows.Count - 1]["ErrMessage"].ToString());
-                this.txtMiDp3MiBenPercS.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                this.txtMiDp3MiBenPercS.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
             {
                 errTable.Rows.Add("Percentage Should not greater than 100.", "NC");
                 errproMI1041.SetError(this.txtMiDp3MiBenPercL, errTable.Rows[errTable.Rows.Count - 1]["ErrMessage"].ToString());
-                this.txtMiDp3MiBenPercL.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                this.txtMiDp3MiBenPercL.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             // Only the "ALL" check shows the error dialog. Any other value only marks the fields

@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             LoadStoredValues();
 
             //Right click menu items for FED Forms.
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ctxEvlaViaForms = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = ctxEvlaViaForms;
 

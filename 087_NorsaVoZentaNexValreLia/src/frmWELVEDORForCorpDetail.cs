@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.ValreLia
              
             this.LoadStoredValues();
 
-            NorsaVo.TalviRel.OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
 
             #region Context Menu
             System.Windows.Forms.ContextMenuStrip M = oltFedContextMenu.GenerateContextMenu();
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.ValreLia
 
                     objErrorDataTable.Rows.Add(new object[] { "Please enter the company name.", "NC" });
                     errproSTMT.SetError(txtMtSchweForcorpName, objErrorDataTable.Rows[objErrorDataTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMtSchweForcorpName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtMtSchweForcorpName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 {
                     objErrorDataTable.Rows.Add(new object[] { "Please enter the country of Incorporation/Organization.", "NC" });
                     errproSTMT.SetError(txtMtSchweForcorpCountry, objErrorDataTable.Rows[objErrorDataTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMtSchweForcorpCountry.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtMtSchweForcorpCountry.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 

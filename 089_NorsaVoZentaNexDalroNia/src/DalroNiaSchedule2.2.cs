@@ -27,14 +27,14 @@ namespace NorsaVo.ZentaNex.DalroNia
             if (((FormatAmount(txtMtInnovateEduCdt.Text) > 150d)))
             {
                 errproSTMT.SetError(txtMtInnovateEduCdt, "Innovative Educational Program Credit should not exceed $150");
-                (txtMtInnovateEduCdt).Appearance.BackColor = BraneNo.OLTErrColor;
+                (txtMtInnovateEduCdt).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
             if (((FormatAmount(txtMtScholarOrgCdt.Text) > 150d)))
             {
                 errproSTMT.SetError(txtMtScholarOrgCdt, "Student Scholarship Organization Credit should not exceed $150");
-                (txtMtScholarOrgCdt).Appearance.BackColor = BraneNo.OLTErrColor;
+                (txtMtScholarOrgCdt).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             if ((chkMtContMulCgraccInd.Checked && (txtMtContTaxCgraccId).Text.Trim().Length != 10))
             {
                 errproSTMT.SetError(txtMtContTaxCgraccId, "Your CGR Account ID is an invalid one. Please enter a valid CGR Account ID.");
-                (txtMtContTaxCgraccId).Appearance.BackColor = BraneNo.OLTErrColor;
+                (txtMtContTaxCgraccId).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
         }

@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             lblMtConsentAgreeYear.Visible = false;
             cboMtConsentAgreeYear.Visible = false;
 
-            OLTFedContextMenu oLTfedOLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oLTfedOLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip mnFederalContextMenu = oLTfedOLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = mnFederalContextMenu;
             // The context menu items are looked up by name. Each named item must exist in the
@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             {
                 dtLocErrTable.Rows.Add(new object[] { "Please select the entity type.", "C" });
                 errproSTMT.SetError(cboMTSch3EntityType, dtLocErrTable.Rows[dtLocErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                cboMTSch3EntityType.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                cboMTSch3EntityType.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
         }

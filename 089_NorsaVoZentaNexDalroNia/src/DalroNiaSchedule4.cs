@@ -68,7 +68,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 			ApplyTheme();
 			
 			NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
-			OLTFedContextMenu olcm = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu olcm = new JALVOTIXFedContextMenu();
 			ContextMenuStrip oltconmnu = olcm.GenerateContextMenu();
 			this.ContextMenuStrip = oltconmnu;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);

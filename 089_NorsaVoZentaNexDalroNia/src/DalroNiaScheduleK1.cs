@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             // The control name goes into a shared static field of BraneNo, so it reflects
             // whichever screen was constructed last.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu oltContext = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltContext = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltCM = oltContext.GenerateContextMenu();
             this.ContextMenuStrip = oltCM;
             // Context-menu items are looked up by these exact item names. If a name is missing

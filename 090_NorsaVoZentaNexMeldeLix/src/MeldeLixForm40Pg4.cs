@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.MeldeLix
 
             // gstrControlName is set just above, so it already holds this page's name here.
             // IntializeControls also passes it to the error report.
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ContextMenuItems = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = ContextMenuItems;
             // Items[key] returns null for a missing key, so each item indexed directly here must

@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                         strBackFldName = strBackArr[3];
                         strBackParentID = strBackArr[4];
 
-                        NorsaVo.TalviRel.jalriFenStateScratchPad frmStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ne", strBackRefCode, strBackFrmRefCode, strBackTableName, strBackFldName, strBackParentID);
+                        NorsaVo.TalviRel.frmZentaNexScratchPad frmStateScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ne", strBackRefCode, strBackFrmRefCode, strBackTableName, strBackFldName, strBackParentID);
                         frmStateScratchPad.ShowDialog();
                         // Recalculation and reload happen only when the scratch pad reports that
                         // values changed.
@@ -245,8 +245,8 @@ namespace NorsaVo.ZentaNex.BelnoVik
                         }
                         if (dtblRecForDel.Rows.Count > 0)
                         {
-                            NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line?", 2);
-                            talsaNor.ShowDialog();
+                            NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line?", 2);
+                            talsaNorNew.ShowDialog();
                             // The answer comes from a shared static flag set by the warning form,
                             // not from the dialog result.
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)

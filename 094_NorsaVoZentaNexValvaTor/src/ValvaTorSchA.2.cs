@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
         }
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew frmDisp = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this NE ScheduleA?", JALVOTIXWarningType.atwtOKCancel);
+            talsaNorNew frmDisp = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this NE ScheduleA?", 2);
             
             {
                 frmDisp.ShowDialog();

@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                         strFieldTag = scratchpadlink[2];
                         strAllowOverRide = scratchpadlink[3];
                         strToolTipText = scratchpadlink[4];
-                        jalriFenStateScratchPad frmStscratchpad = new jalriFenStateScratchPad("ne", strpro, strForm, strFieldTag, strAllowOverRide, strToolTipText);
+                        frmZentaNexScratchPad frmStscratchpad = new frmZentaNexScratchPad("ne", strpro, strForm, strFieldTag, strAllowOverRide, strToolTipText);
                         frmStscratchpad.ShowDialog();
 
                         // Recalculation and reload run only when the scratch pad reports a change

@@ -115,9 +115,9 @@ namespace NorsaVo.ZentaNex.CalviTix {
 			// Stored values are loaded before the event handlers are wired, so filling the fields
 			// does not fire the leave handlers and cause validation.
 			LoadStoredValues();
-			CalraNiaContextMenu objContext;
+			JALVOTIXFedContextMenu objContext;
 			ContextMenuStrip objContextMenuStrip;
-			objContext = new CalraNiaContextMenu();
+			objContext = new JALVOTIXFedContextMenu();
 			objContextMenuStrip = objContext.GenerateContextMenu();
 			this.ContextMenuStrip = objContextMenuStrip;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(RenmeTecScreen_ContextMenu);

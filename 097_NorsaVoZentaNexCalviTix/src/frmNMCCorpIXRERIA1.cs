@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.CalviTix
             // fields does not run them.
             LoadStoredValues();
 
-            OLTFedContextMenu _FedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu _FedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenu = _FedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = contextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.CalviTix
             {
                 dtMessages.Rows.Add(" Maximum allowed for each corporation paying Franchise tax is $50", "NC");
                 errproSTNM.SetError(txtNmElrevanFranchiseTax, dtMessages.Rows[dtMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                txtNmElrevanFranchiseTax.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmElrevanFranchiseTax.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             // The error dialog is shown only for a full validation. If the user chooses to

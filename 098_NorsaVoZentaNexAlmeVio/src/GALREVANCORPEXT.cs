@@ -160,8 +160,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
             rdoNmExtAttach41096Ind.ValueChanged += new EventHandler(rdoNmExtAttach41096Ind_ValueChanged);
             rdoNmExtStateInd.ValueChanged += new EventHandler(rdoStateExtInd_ValueChanged);
             //Context Menu - Start
-            TalviRel.OLTFedContextMenu oLTFedContextMenu = new TalviRel.OLTFedContextMenu();
-            System.Windows.Forms.ContextMenuStrip oLTContextMenuStrip = new TalviRel.OLTFedContextMenu().GenerateContextMenu();
+            TalviRel.JALVOTIXFedContextMenu oLTFedContextMenu = new TalviRel.JALVOTIXFedContextMenu();
+            System.Windows.Forms.ContextMenuStrip oLTContextMenuStrip = new TalviRel.JALVOTIXFedContextMenu().GenerateContextMenu();
             this.ContextMenuStrip = oLTContextMenuStrip;
             // The item keys must match the names produced by GenerateContextMenu. An unknown key
             // returns null and the handler assignment throws.
@@ -721,7 +721,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (this.txtNmExtCrsIdNum.Text.Trim().Length != 11)
                 {
                     errproSTNM.SetError(txtNmExtCrsIdNum, "Please enter a vaild 11 digit CRS ID number.");
-                    txtNmExtCrsIdNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNmExtCrsIdNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -729,7 +729,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             if (BraneNo.FormatAmount(txtNmExtPayElrevan.Text.Trim()) <= 0)
             {
                 errproSTNM.SetError(txtNmExtPayElrevan, "Please Enter Valid amount");
-                txtNmExtPayElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmExtPayElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             // The date and explanation are required only when the RPD-41096 answer is Yes.
@@ -759,15 +759,15 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // The error icon goes on the year combo only, but all three combos are
                     // colored.
                     errproSTNM.SetError(cboNmExtTimeYear, dtErrProvider.Rows[dtErrProvider.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboNmExtTimeDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmExtTimeMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmExtTimeYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmExtTimeDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmExtTimeMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmExtTimeYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (txtNmExtExplanation.Text.Trim() == "")
                 {
                     errproSTNM.SetError(txtNmExtExplanation, BraneNo.getErrorMessage("DescErr"));
-                    txtNmExtExplanation.BackColor = BraneNo.OLTErrColor;
+                    txtNmExtExplanation.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 dtblErrMsg.Columns.Add("ErrMessage");
                 dtblErrMsg.Columns.Add("ErrType");
                 dtblErrMsg.Rows.Add(new object[] { "Please delete the Claimant information before deleting the Location(s) of Eligible Business", "C" });
-               frmNMFormErrorMessage frmErrMsg = new frmNMFormErrorMessage("NM", "General Information", dtblErrMsg);
+               valvaNix frmErrMsg = new valvaNix("NM", "General Information", dtblErrMsg);
                 frmErrMsg.ShowDialog();
                 if (frmErrMsg.mblnContinueWithErrors) { ResetAllErrProMsgs(); }
             }
@@ -653,7 +653,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     {
                         dtblErrMsg.Rows.Add(new object[] { "Your Maximum Remaining Credit avilable is : " + nolcnt + ".", "C" });
                     }
-                    frmNMFormErrorMessage frmErrMsg = new frmNMFormErrorMessage("NM", "General Information", dtblErrMsg);
+                    valvaNix frmErrMsg = new valvaNix("NM", "General Information", dtblErrMsg);
                     frmErrMsg.ShowDialog();
                     if (frmErrMsg.mblnContinueWithErrors) { ResetAllErrProMsgs(); }
                 }
@@ -751,7 +751,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 dtblErrMsg.Columns.Add("ErrMessage");
                 dtblErrMsg.Columns.Add("ErrType");
                 dtblErrMsg.Rows.Add(new object[] { "Your maximum Location count is " + rowCnt.ToString() + ". and your Maximum Division of total credit amount is " + dlcnt.ToString() + ". So Please Enter the credit amount less than " + dlcnt + ".", "C" });
-                frmNMFormErrorMessage frmErrMsg = new frmNMFormErrorMessage("NM", "General Information", dtblErrMsg);
+                valvaNix frmErrMsg = new valvaNix("NM", "General Information", dtblErrMsg);
                 frmErrMsg.ShowDialog();
                 if (frmErrMsg.mblnContinueWithErrors) { ResetAllErrProMsgs(); }
             }

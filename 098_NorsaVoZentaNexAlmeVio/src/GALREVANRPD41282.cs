@@ -1033,7 +1033,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 // path.
                 if (objDataGridView.RowCount > 1)
                 {
-                    NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete all records in RPD41282 Schedule B ?", (int)NorsaVo.TalviRel.JALVOTIXWarningMessages.Confirm);
+                    NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete all records in RPD41282 Schedule B ?", 2);
                     objtalsaNor.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                     {
@@ -1043,8 +1043,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 }
                 else
                 {
-                    NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Warning", "There are no records in RPD41282 Schedule A to delete.",
-                                                                                    (int)NorsaVo.TalviRel.JALVOTIXWarningMessages.Stop);
+                    NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Warning", "There are no records in RPD41282 Schedule A to delete.", 1);
                     objtalsaNor.ShowDialog();
 
                 }
@@ -1056,8 +1055,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 // stay the ID column.
                 if (objDataGridView.SelectedRows.Count == 1 && objDataGridView.SelectedRows[0].Cells[objDataGridView.Columns.Count - 1].Value != null)
                 {
-                    NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
-                                                                                    (int)NorsaVo.TalviRel.JALVOTIXWarningMessages.Confirm);
+                    NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     objtalsaNor.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                     {
@@ -1073,8 +1071,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 }
                 else
                 {
-                    NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record information.",
-                                                                                    (int)NorsaVo.TalviRel.JALVOTIXWarningMessages.Stop);
+                    NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record information.", 1);
                     objtalsaNor.ShowDialog();
                 }
             }
@@ -1206,7 +1203,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         {
 
 
-            NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete New Mexico Form RPD-41282 informations?", (int)NorsaVo.TalviRel.JALVOTIXWarningMessages.Confirm);
+            NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete New Mexico Form RPD-41282 informations?", 2);
             objtalsaNor.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {

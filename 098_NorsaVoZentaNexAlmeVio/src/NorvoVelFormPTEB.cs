@@ -124,8 +124,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.Disposed +=new EventHandler(NorvoVelFormPTEB_Disposed);
 
             //Pop-up Menu; also enabled Context Menu
-            OLTFedContextMenu OLTFedContextMenu = new OLTFedContextMenu();
-            System.Windows.Forms.ContextMenuStrip OLTContextMenuStrip = new OLTFedContextMenu().GenerateContextMenu();            
+            JALVOTIXFedContextMenu JALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
+            System.Windows.Forms.ContextMenuStrip OLTContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();            
             this.ContextMenuStrip = OLTContextMenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
 
             //Save Button
-            Infragistics.Win.Misc.UltraButton OLTSaveButton = OLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton OLTSaveButton = JALVOTIXFedContextMenu.GenerateSaveButton();
             // The Save button is placed 15 pixels in from the bottom-right corner of the group
             // box.
             OLTSaveButton.Location = new Point(gbxSTNMPTEB.Width - OLTSaveButton.Width - 15, gbxSTNMPTEB.Height - OLTSaveButton.Height - 15);

@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // no Leave-driven validation.
             LoadStoredValues();
 
-            OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltContextMenu = oltFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = oltContextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -1150,9 +1150,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         if (dataForDel.Rows.Count > 0)
                         {
                             //Show warning message for deletion show only if there is row to delete
-                            talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
+                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             // Nothing is deleted unless the user confirms.
-                            talsaNor.ShowDialog();
+                            talsaNorNew.ShowDialog();
 
                             //Delete the data and refill the override table
                             if (BraneNo.gblnWarningConfirmInd)

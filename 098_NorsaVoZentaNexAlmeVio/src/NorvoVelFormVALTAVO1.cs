@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             LoadStoredValues(); // Load Saved Values to screen controls from Database                               
 
             //OLT Context Menu & Save Button                       
-            NorsaVo.TalviRel.OLTFedContextMenu clsSTContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu clsSTContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip conMenu = clsSTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = conMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);

@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                     dt.Columns.Add("ErrType");
                     dt.Rows.Add("Your maximum Location count is " + locationcount + ". and your Maximum Division of total credit amount is " + dctotalcreditsum + ". So Please Enter the credit amount less than " + dctotalcreditsum +".", "C");
                     mblnErrFlag = true;
-                    frmNMFormErrorMessage frmError = new frmNMFormErrorMessage("NM", "General Information", dt);
+                    valvaNix frmError = new valvaNix("NM", "General Information", dt);
                     frmError.ShowDialog();
 
                 }

@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 			gblnNeedToCallCalculation = false;
 			#region Actions to do after loading
 			NorsaVo.TalviRel.BraneNo.gstrRegionName = "GALREVANRetrive";
-			OLTFedContextMenu OLTContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu OLTContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip zentaNexContextMenuStrip;
 
 			zentaNexContextMenuStrip = OLTContextMenu.GenerateContextMenu();
@@ -537,18 +537,18 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 				if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNm41281SchaApYrYy.Value.ToString()), Month, Day) == 0)
 				{
 					errproSTNM.SetError(cboNm41281SchaApYrYy, "Please select a valid date");
-					cboNm41281SchaApYrDd.Appearance.BackColor = BraneNo.OLTErrColor;
-					cboNm41281SchaApYrMm.Appearance.BackColor = BraneNo.OLTErrColor;
-					cboNm41281SchaApYrYy.Appearance.BackColor = BraneNo.OLTErrColor;
+					cboNm41281SchaApYrDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					cboNm41281SchaApYrMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					cboNm41281SchaApYrYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
 			else
 			{
 				errproSTNM.SetError(cboNm41281SchaApYrYy, "Please select a valid date");
-				cboNm41281SchaApYrDd.Appearance.BackColor = BraneNo.OLTErrColor;
-				cboNm41281SchaApYrMm.Appearance.BackColor = BraneNo.OLTErrColor;
-				cboNm41281SchaApYrYy.Appearance.BackColor = BraneNo.OLTErrColor;
+				cboNm41281SchaApYrDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+				cboNm41281SchaApYrMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+				cboNm41281SchaApYrYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 				mblnErrFlag = true;
 			}
 
@@ -556,7 +556,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 			errproSTNM.SetError(txtNm41281SchaTotCtClm,"");
 			if (BraneNo.FormatAmount(txtNm41281SchaTotCtClm.Text) > BraneNo.FormatAmount(txtNm41281SchaElrevanAppCt.Text))
 			{
-				txtNm41281SchaTotCtClm.Appearance.BackColor =BraneNo.OLTErrColor;
+				txtNm41281SchaTotCtClm.Appearance.BackColor =BraneNo.JALVOTIXErrColor;
 				errproSTNM.SetError(txtNm41281SchaTotCtClm,"Please enter the Amount less than the Credit allowed in previous tax year.");
 				mblnErrFlag = true;
 			}

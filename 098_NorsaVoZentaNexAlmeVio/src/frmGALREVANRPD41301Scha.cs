@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "GALREVANRetrive";
             //OLT Graphic Unit--> Creation of Context Menu
 
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cm1 = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cm1;
 
@@ -643,9 +643,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNMSchaOgVouYear.Value.ToString()), iMonth, iDate) == 0)
                 {
                     errproSTNM.SetError(cboNMSchaOgVouYear, "Please select a valid date");
-                    cboNMSchaOgVouDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNMSchaOgVouMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNMSchaOgVouYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNMSchaOgVouDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNMSchaOgVouMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNMSchaOgVouYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                 }
@@ -653,22 +653,22 @@ namespace NorsaVo.ZentaNex.AlmeVio
             else
             {
                 errproSTNM.SetError(cboNMSchaOgVouYear, "Please select a valid date");
-                cboNMSchaOgVouDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNMSchaOgVouMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNMSchaOgVouYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNMSchaOgVouDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNMSchaOgVouMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNMSchaOgVouYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             if (txtNMSchaVoucNumb.Text.Trim().Length == 0)
             {
                 errproSTNM.SetError(txtNMSchaVoucNumb, "Please Enter Valid Voucher Number");
-                txtNMSchaVoucNumb.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNMSchaVoucNumb.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             txtNMSchaPrCrtClm.Appearance.BackColor = System.Drawing.Color.White;
             errproSTNM.SetError(txtNMSchaPrCrtClm, "");
             if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtNMSchaPrCrtClm.Text) > NorsaVo.TalviRel.BraneNo.FormatAmount(txtNMSchaVoucValue.Text))
             {
-                txtNMSchaPrCrtClm.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNMSchaPrCrtClm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNMSchaPrCrtClm, "Please enter the Amount less than the amount of transfer investment voucher .");
                 mblnErrFlag = true;
             }

@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             BraneNo.gstrRegionName = "GALREVANRetrive";
             // The region name set just above is what an error report shows if building the menu
             // fails.
-            OLTFedContextMenu OLTSTCntxtMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTSTCntxtMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmStrip = OLTSTCntxtMenu.GenerateContextMenu();
             this.ContextMenuStrip = cmStrip;
             cmStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -654,18 +654,18 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // The error icon appears only beside the year list, while all three lists are
                     // coloured.
                     errproSTNM.SetError(cboNm41334ApprovalYy, "Please select a valid date");
-                    cboNm41334ApprovalDd.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNm41334ApprovalMm.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNm41334ApprovalYy.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNm41334ApprovalDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNm41334ApprovalMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNm41334ApprovalYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
             else
             {
                 errproSTNM.SetError(cboNm41334ApprovalYy, "Please select a valid date");
-                cboNm41334ApprovalDd.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNm41334ApprovalMm.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNm41334ApprovalYy.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNm41334ApprovalDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNm41334ApprovalMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNm41334ApprovalYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
@@ -675,7 +675,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // the approved amount are rejected.
             if (BraneNo.FormatAmount(txtNMCrtClmPreYr.Text) >  BraneNo.FormatAmount(txtNMElrevanCrdtAprvd.Text))
             {
-                txtNMCrtClmPreYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNMCrtClmPreYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNMCrtClmPreYr, "Please enter the Amount less than the amount of credit approved.");
                 mblnErrFlag = true;
             }
@@ -722,7 +722,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         /// </summary>
         private void OLTDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.talsaNorNew frmConfirm = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete this NM Form RPD 41334 (Solar Market Development Tax Credit Claim Form)?", NorsaVo.TalviRel.OLTWarningMessage.MessageTypeOption.Confirmation);
+            NorsaVo.TalviRel.talsaNorNew frmConfirm = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete this NM Form RPD 41334 (Solar Market Development Tax Credit Claim Form)?", 2);
             frmConfirm.ShowDialog();
 
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)

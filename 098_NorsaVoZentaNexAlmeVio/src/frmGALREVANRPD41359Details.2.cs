@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (txtNmPassthroEntFein.Text == "" || txtNmPassthroEntFein.Text.Length == 0 || txtNmPassthroEntFein.Text.Length < 9 || BraneNo.IsNumeric(txtNmPassthroEntFein.Text) != 1)
                 {
                     errproSTNM.SetError(txtNmPassthroEntFein, BraneNo.getErrorMessage("EinErr"));
-                    txtNmPassthroEntFein.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                    txtNmPassthroEntFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "txtNmPassthroEntName")
@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (txtNmPassthroEntName.Text == "" || txtNmPassthroEntName.Text.Length == 0 || txtNmPassthroEntName.Text.Length < 1)
                 {
                     errproSTNM.SetError(txtNmPassthroEntName, "Please check the Name.");
-                    txtNmPassthroEntName.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                    txtNmPassthroEntName.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                 }
             }
 
@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (txtNmPassthroEntStreet.Text == "" || txtNmPassthroEntStreet.Text.Length == 0 || txtNmPassthroEntStreet.Text.Length < 1)
                 {
                     errproSTNM.SetError(txtNmPassthroEntStreet, BraneNo.getErrorMessage("AddrErr"));
-                    txtNmPassthroEntStreet.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                    txtNmPassthroEntStreet.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "txtNmPassthroEntCity")
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (txtNmPassthroEntCity.Text == "" || txtNmPassthroEntCity.Text.Length == 0 || txtNmPassthroEntCity.Text.Length < 1)
                 {
                     errproSTNM.SetError(txtNmPassthroEntCity, BraneNo.getErrorMessage("CityErr"));
-                    txtNmPassthroEntCity.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                    txtNmPassthroEntCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "txtNmPassthroEntPhone")
@@ -191,7 +191,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if ((txtNmPassthroEntPhone.Text != "" || txtNmPassthroEntPhone.Text.Length > 0) && txtNmPassthroEntPhone.Text.Length < 10 || BraneNo.IsNumeric(txtNmPassthroEntPhone.Text) != 1)
                 {
                     errproSTNM.SetError(txtNmPassthroEntPhone, "Please enter a valid phone number.");
-                    txtNmPassthroEntPhone.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                    txtNmPassthroEntPhone.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "txtNmPassthroEntCrsId")
@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (txtNmPassthroEntCrsId.Text.Length > 0 && BraneNo.IsNumeric(txtNmPassthroEntCrsId.Text) != 1)
                 {
                     errproSTNM.SetError(txtNmPassthroEntCrsId, "Please enter a valid CRS identification number");
-                    txtNmPassthroEntCrsId.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                    txtNmPassthroEntCrsId.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                 }
             }
             // Only the checks for the address type currently selected run. Fields of the other
@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if (txtNmPassthroEntZip.Text == "" || txtNmPassthroEntZip.Text.Length == 0 || txtNmPassthroEntZip.Text.Length != 5 || BraneNo.IsNumeric(txtNmPassthroEntZip.Text) != 1)
                     {
                         errproSTNM.SetError(txtNmPassthroEntZip, BraneNo.getErrorMessage("ZipErr"));
-                        txtNmPassthroEntZip.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        txtNmPassthroEntZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
                 }
 
@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if ((txtNmPassthroEntZipext.Text != "" || txtNmPassthroEntZipext.Text.Length > 0) && txtNmPassthroEntZipext.Text.Length != 4 || BraneNo.IsNumeric(txtNmPassthroEntZipext.Text) != 1)
                     {
                         errproSTNM.SetError(txtNmPassthroEntZipext, BraneNo.getErrorMessage("ZipextErr"));
-                        txtNmPassthroEntZipext.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        txtNmPassthroEntZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
                 }
                 if (strCheckName == "ALL" || strCheckName == "cboNmPassthroEntState")
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if (cboNmPassthroEntState.SelectedIndex == -1 || cboNmPassthroEntState.SelectedIndex == 0)
                     {
                         errproSTNM.SetError(cboNmPassthroEntState, BraneNo.getErrorMessage("StateErr"));
-                        cboNmPassthroEntState.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        cboNmPassthroEntState.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
                 }
                 // The zip-to-state cross-check runs only on a full pass and only once a state is
@@ -248,13 +248,13 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         if ((BraneNo.IsValidZip(cboNmPassthroEntState.Value.ToString(), txtNmPassthroEntZip.Text.Substring(0, 5)) == 0))
                         {
                             errproSTNM.SetError(txtNmPassthroEntZip, BraneNo.getErrorMessage("ZipErr"));
-                            txtNmPassthroEntZip.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                            txtNmPassthroEntZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                         }
                     }
                     else if (txtNmPassthroEntZip.Text.Length < 5)
                     {
                         errproSTNM.SetError(txtNmPassthroEntZip, BraneNo.getErrorMessage("ZipErr"));
-                        txtNmPassthroEntZip.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        txtNmPassthroEntZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
 
                 }
@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if (BraneNo.FmtNamesp1(txtNmPassthroEntForstate.Text) == 0)
                     {
                         errproSTNM.SetError(txtNmPassthroEntForstate, BraneNo.getErrorMessage("ForeignStateErr"));
-                        txtNmPassthroEntForstate.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        txtNmPassthroEntForstate.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
                 }
                 if (strCheckName == "ALL" || strCheckName == "cboNmPassthroEntForcntry")
@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if (cboNmPassthroEntForcntry.SelectedIndex < 1)
                     {
                         errproSTNM.SetError(cboNmPassthroEntForcntry, "Please select a valid foreign country name.");
-                        cboNmPassthroEntForcntry.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        cboNmPassthroEntForcntry.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
                 }
             }
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (txtNmOwnerFein.Text == "" || txtNmOwnerFein.Text.Length < 1 || BraneNo.IsNumeric(txtNmOwnerFein.Text) != 1)
                 {
                     errproSTNM.SetError(txtNmOwnerFein, "Please enter a valid Owner’s identification number");
-                    txtNmOwnerFein.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                    txtNmOwnerFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "txtNmOwnerName")
@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (txtNmOwnerName.Text == "" || txtNmOwnerName.Text.Length == 0 || txtNmOwnerName.Text.Length < 1)
                 {
                     errproSTNM.SetError(txtNmOwnerName, "Please check the Name.");
-                    txtNmOwnerName.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                    txtNmOwnerName.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "txtNmOwnerStreet")
@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (txtNmOwnerStreet.Text == "" || txtNmOwnerStreet.Text.Length == 0 || txtNmOwnerStreet.Text.Length < 1)
                 {
                     errproSTNM.SetError(txtNmOwnerStreet, BraneNo.getErrorMessage("AddrErr"));
-                    txtNmOwnerStreet.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                    txtNmOwnerStreet.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "txtNmOwnerCity")
@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (txtNmOwnerCity.Text == "" || txtNmOwnerCity.Text.Length == 0 || txtNmOwnerCity.Text.Length < 1)
                 {
                     errproSTNM.SetError(txtNmOwnerCity, BraneNo.getErrorMessage("CityErr"));
-                    txtNmOwnerCity.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                    txtNmOwnerCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                 }
             }
             // The owner address checks mirror the entity's, switched by the owner's own check box.
@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if (txtNmOwnerZip.Text == "" || txtNmOwnerZip.Text.Length == 0 || txtNmOwnerZip.Text.Length != 5 || BraneNo.IsNumeric(txtNmOwnerZip.Text) != 1)
                     {
                         errproSTNM.SetError(txtNmOwnerZip, BraneNo.getErrorMessage("ZipErr"));
-                        txtNmOwnerZip.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        txtNmOwnerZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
                 }
 
@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if ((txtNmOwnerZipext.Text != "" || txtNmOwnerZipext.Text.Length > 0) && txtNmOwnerZipext.Text.Length != 4 || BraneNo.IsNumeric(txtNmOwnerZipext.Text) != 1)
                     {
                         errproSTNM.SetError(txtNmOwnerZipext, BraneNo.getErrorMessage("ZipextErr"));
-                        txtNmOwnerZipext.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        txtNmOwnerZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
                 }
                 if (strCheckName == "ALL" || strCheckName == "cboNmOwnerState")
@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if (cboNmOwnerState.SelectedIndex == -1 || cboNmOwnerState.SelectedIndex == 0)
                     {
                         errproSTNM.SetError(cboNmOwnerState, BraneNo.getErrorMessage("StateErr"));
-                        cboNmOwnerState.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        cboNmOwnerState.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
                 }
                 // The owner cross-check is likewise limited to full passes with a state chosen.
@@ -355,13 +355,13 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         if ((BraneNo.IsValidZip(cboNmOwnerState.Value.ToString(), txtNmOwnerZip.Text.Substring(0, 5)) == 0))
                         {
                             errproSTNM.SetError(txtNmOwnerZip, BraneNo.getErrorMessage("ZipErr"));
-                            txtNmOwnerZip.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                            txtNmOwnerZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                         }
                     }
                     else if (txtNmOwnerZip.Text.Length < 5)
                     {
                         errproSTNM.SetError(txtNmOwnerZip, BraneNo.getErrorMessage("ZipErr"));
-                        txtNmOwnerZip.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        txtNmOwnerZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
 
                 }
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if (BraneNo.FmtNamesp1(txtNmOwnerForstate.Text) == 0)
                     {
                         errproSTNM.SetError(txtNmOwnerForstate, BraneNo.getErrorMessage("ForeignStateErr"));
-                        txtNmOwnerForstate.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        txtNmOwnerForstate.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
                 }
                 if (strCheckName == "ALL" || strCheckName == "cboNmOwnerForcntry")
@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if (cboNmOwnerForcntry.SelectedIndex < 1)
                     {
                         errproSTNM.SetError(cboNmOwnerForcntry, "Please select a valid foreign country name.");
-                        cboNmOwnerForcntry.Appearance.BackColor = BraneNo.OLTErrColor; mblnErrFlag = true;
+                        cboNmOwnerForcntry.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
                 }
             }

@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.gblnNeedToCallCalculation = false;
 
             BraneNo.gstrRegionName = "GALREVANRetrive";
-            TalviRel.OLTFedContextMenu _menuObj = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu _menuObj = new TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip _menu = _menuObj.GenerateContextMenu();
             this.ContextMenuStrip = _menu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.OLTResetScreen_ContextMenu);
@@ -586,9 +586,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 if (valDate == 0)
                 {
                     errproSTNM.SetError(cboNm41386ApvlYear, "Please select a valid date");
-                    cboNm41386ApvlDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNm41386ApvlMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNm41386ApvlYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNm41386ApvlDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNm41386ApvlMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNm41386ApvlYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -596,16 +596,16 @@ namespace NorsaVo.ZentaNex.AlmeVio
             else
             {
                 errproSTNM.SetError(cboNm41386ApvlYear, "Please select a valid date");
-                cboNm41386ApvlDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNm41386ApvlMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNm41386ApvlYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNm41386ApvlDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNm41386ApvlMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNm41386ApvlYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
             if (txtNm41386CrdtNum.Text.Trim().Length == 0)
             {
                 errproSTNM.SetError(txtNm41386CrdtNum, "Please Enter Valid Voucher Number");
-                txtNm41386CrdtNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNm41386CrdtNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
@@ -618,7 +618,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // going negative.
             if (BraneNo.FormatAmount(txtNm41386PrevClaim.Text) > BraneNo.FormatAmount(txtNm41386ElrevanApvd.Text))
             {
-                txtNm41386PrevClaim.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNm41386PrevClaim.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNm41386PrevClaim, "Please enter the valid Amount.");
                 mblnErrFlag = true;
             }

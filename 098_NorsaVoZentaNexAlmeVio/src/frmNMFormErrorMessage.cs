@@ -5,9 +5,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.AlmeVio
+namespace NorsaVo.TalviRel
 {
-    public class frmNMFormErrorMessage : Form
+    public class valvaNix : Form
     {
         // Fields
         private IContainer components = null;
@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         /// </summary>
         private string mstrFormIdent = "";
 
-        public frmNMFormErrorMessage(string strFedOrState, string strFormIdent, DataTable dtErrCols)
+        public valvaNix(string strFedOrState, string strFormIdent, DataTable dtErrCols)
         {
             this.InitializeComponent();
             ApplyTheme();
@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmNMFormErrorMessage));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(valvaNix));
             this.lblErrorMsgHead = new Infragistics.Win.Misc.UltraLabel();
             this.pnlErrDisp = new System.Windows.Forms.Panel();
             this.cmdIgnoreContinue = new Infragistics.Win.Misc.UltraButton();
@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             appearance1.BorderColor = System.Drawing.Color.Gray;
             appearance1.FontData.BoldAsString = "True";
             appearance1.ForeColor = System.Drawing.Color.Black;
-            appearance1.ImageBackground = global::NorsaVo.NorvoVelResource.busyhdr;
+            appearance1.ImageBackground = PribeNia.busyhdr;
             appearance1.TextVAlignAsString = "Middle";
             this.lblErrorMsgHead.Appearance = appearance1;
             this.lblErrorMsgHead.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Solid;
@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             appearance2.FontData.Name = "Verdana";
             appearance2.FontData.SizeInPoints = 8.25F;
             appearance2.ForeColor = System.Drawing.Color.Black;
-            appearance2.ImageBackground = global::NorsaVo.NorvoVelResource.busyhdr;
+            appearance2.ImageBackground = PribeNia.busyhdr;
             this.cmdIgnoreContinue.Appearance = appearance2;
             this.cmdIgnoreContinue.BackColorInternal = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdIgnoreContinue.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             appearance3.FontData.Name = "Verdana";
             appearance3.FontData.SizeInPoints = 8.25F;
             appearance3.ForeColor = System.Drawing.Color.Black;
-            appearance3.ImageBackground = global::NorsaVo.NorvoVelResource.busyhdr;
+            appearance3.ImageBackground = PribeNia.busyhdr;
             this.cmdClose1.Appearance = appearance3;
             this.cmdClose1.BackColorInternal = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdClose1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -284,8 +284,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
             appearance4.FontData.Name = "Verdana";
             appearance4.FontData.SizeInPoints = 8.25F;
             appearance4.ForeColor = System.Drawing.Color.Black;
-            appearance4.Image = ((object)(resources.GetObject("appearance4.Image")));
-            appearance4.ImageBackground = global::NorsaVo.NorvoVelResource.busyhdr;
+            appearance4.Image = PribeNia.blank;
+            appearance4.ImageBackground = PribeNia.busyhdr;
             this.cmdClose.Appearance = appearance4;
             this.cmdClose.BackColorInternal = System.Drawing.Color.Transparent;
             this.cmdClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.cmdClose.TabStop = false;
             this.cmdClose.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             // 
-            // frmNMFormErrorMessage
+            // valvaNix
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -310,9 +310,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmNMFormErrorMessage";
+            this.Name = "valvaNix";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "frmNMFormErrorMessage";
+            this.Text = "valvaNix";
             this.pnlErrDisp.ResumeLayout(false);
             this.ResumeLayout(false);
 

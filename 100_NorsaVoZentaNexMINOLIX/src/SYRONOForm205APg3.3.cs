@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 if (cboAcqMM.SelectedIndex < 1)
                 {
                     this.errproSTNY.SetError(cboAcqMM, BraneNo.getErrorMessage("MonthErr"));
-                    cboAcqMM.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboAcqMM.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 if (cboAcqDD.SelectedIndex < 1)
                 {
                     this.errproSTNY.SetError(cboAcqDD, BraneNo.getErrorMessage("DayErr"));
-                    cboAcqDD.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboAcqDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 if (cboAcqYY.SelectedIndex < 1)
                 {
                     this.errproSTNY.SetError(cboAcqYY, BraneNo.getErrorMessage("YearErr"));
-                    cboAcqYY.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboAcqYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 if (cboSoldMM.SelectedIndex < 1)
                 {
                     this.errproSTNY.SetError(cboSoldMM, BraneNo.getErrorMessage("MonthErr"));
-                    cboSoldMM.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboSoldMM.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 if (cboSoldDD.SelectedIndex < 1)
                 {
                     this.errproSTNY.SetError(cboSoldDD, BraneNo.getErrorMessage("DayErr"));
-                    cboSoldDD.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboSoldDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 if (cboSoldYY.SelectedIndex < 1)
                 {
                     this.errproSTNY.SetError(cboSoldYY, BraneNo.getErrorMessage("YearErr"));
-                    cboSoldYY.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboSoldYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -120,9 +120,9 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     {
                         this.errproSTNY.SetError(cboAcqYY, BraneNo.getErrorMessage("DateErr"));
                     }
-                    cboAcqDD.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboAcqMM.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboAcqYY.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboAcqDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboAcqMM.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboAcqYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -152,9 +152,9 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     {
                         this.errproSTNY.SetError(cboSoldYY, BraneNo.getErrorMessage("DateErr"));
                     }
-                    cboSoldDD.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboSoldMM.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboSoldYY.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboSoldDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboSoldMM.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboSoldYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 

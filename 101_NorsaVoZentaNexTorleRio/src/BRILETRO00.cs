@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                 cboNyCt300MfiDueYear.Items.Add(fnLoop.ToString("0#"));
             }
-            OLTFedContextMenu objCustomMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objCustomMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip newMenu = objCustomMenu.GenerateContextMenu();
             this.ContextMenuStrip = newMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += this.OLTResetScreen_ContextMenu;
@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         strYear = strAccess[2];
                         strPage = strAccess[3];
                         strSeq = strAccess[4];
-                        jalriFenStateScratchPad oltFedScratchPad = new jalriFenStateScratchPad("ny", strTable, strField, strYear, strPage, strSeq);
+                        frmZentaNexScratchPad oltFedScratchPad = new frmZentaNexScratchPad("ny", strTable, strField, strYear, strPage, strSeq);
                         oltFedScratchPad.ShowDialog();
                         // Recalculates and reloads only when the dialog says its total changed.
                         // Otherwise the screen keeps what the user typed, which is already saved.
@@ -406,9 +406,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                             dtFormErrors.Rows.Add(new object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                             errproNYCCorp.SetError(cboNyCt300MfiDueYear, dtFormErrors.Rows[(dtFormErrors.Rows.Count - 1)]["ErrMessage"].ToString());
                         }
-                        cboNyCt300MfiDueDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNyCt300MfiDueMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNyCt300MfiDueYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNyCt300MfiDueDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNyCt300MfiDueMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNyCt300MfiDueYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
             SwitchToCorForm();
 
-            NorsaVo.TalviRel.OLTFedContextMenu objGalriTorntextMenu = new OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu objGalriTorntextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip mnuApplication = objGalriTorntextMenu.GenerateContextMenu();
             this.ContextMenuStrip = mnuApplication;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);

@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         // The confirmation dialog appears only when a stored override was found.
                         if (dtRecForDel.Rows.Count > 0)
                         {
-                            talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)BraneNo.WarningConfirmOptionsEnum.ConfirmNoSave );
+                            talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNorNew.ShowDialog();
                             // The warning dialog sets this flag. Deletes and recalculation run
                             // only after the user confirms.

@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 				cboNyCt13DetYear.Enabled= true;
 
 			}
-			OLTFedContextMenu fedContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu fedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip = fedContextMenu.GenerateContextMenu();
 
 			// Menu items are looked up by key, so these names must match the keys in the generated

@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             // and those changes must not be overwritten by the theme.
             LoadStoredValues();
             // Fill up contextmenu
-            NorsaVo.TalviRel.OLTFedContextMenu ocm = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu ocm = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip cmsFed = ocm.GenerateContextMenu();
 
             this.ContextMenuStrip = cmsFed;

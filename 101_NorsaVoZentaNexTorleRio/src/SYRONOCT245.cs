@@ -205,8 +205,8 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtAddCharge.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
 
             //generate context menu
-            OLTFedContextMenu ctxMenu = new OLTFedContextMenu();
-            // The shared context menu comes from OLTFedContextMenu. Its items are then looked up
+            JALVOTIXFedContextMenu ctxMenu = new JALVOTIXFedContextMenu();
+            // The shared context menu comes from JALVOTIXFedContextMenu. Its items are then looked up
             // by key, so the key strings below must match the names that GenerateContextMenu gives
             // its items. A key that is not present returns null, and the += on it throws.
             ContextMenuStrip fedContextMenu = ctxMenu.GenerateContextMenu();

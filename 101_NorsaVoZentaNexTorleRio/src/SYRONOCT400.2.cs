@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 		private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
 		{
 			// The delete runs only after a Yes on the confirmation dialog.
-			talsaNorNew frmSave = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete NY CT-400 information?", (int)WarningButtonDisplay.YesNo);
+			talsaNorNew frmSave = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete NY CT-400 information?", 2);
 			frmSave.ShowDialog();
 			
 			if(BraneNo.gblnWarningConfirmInd == true)
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
 						if(tblJALVOTIX.Rows.Count > 0)
 						{
-							talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)WarningButtonDisplay.YesNo);
+							talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							frmWarning.ShowDialog();
 			
 							if(BraneNo.gblnWarningConfirmInd == true)

@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             LoadStoredValues();
 
-            OLTFedContextMenu clsconmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu clsconmenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmnuFed = clsconmenu.GenerateContextMenu();
             this.ContextMenuStrip = cmnuFed;
             //Set Context Menu Events
@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         _strtabsyn = _strScratchPadVariables[3];
                         _strindexsyn = _strScratchPadVariables[4];
 
-                        NorsaVo.TalviRel.jalriFenStateScratchPad frmsp = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", _stfidsyn, _stidsyn, _stformsyn, _strtabsyn, _strindexsyn);
+                        NorsaVo.TalviRel.frmZentaNexScratchPad frmsp = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", _stfidsyn, _stidsyn, _stformsyn, _strtabsyn, _strindexsyn);
                         frmsp.ShowDialog();
                         if (frmsp.gblnNeedToCallCalculation)
                         {

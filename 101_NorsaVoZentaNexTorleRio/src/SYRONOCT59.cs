@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 this.cboNyOvrpmtCtYear.Items.Add(i.ToString("0#"));
             }
             this.LoadStoredValues();
-            OLTFedContextMenu menu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu menu = new JALVOTIXFedContextMenu();
             base.ContextMenuStrip = menu.GenerateContextMenu();
             base.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.OLTResetScreen_ContextMenu);
             base.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(this.OLTDeleteScreen_ContextMenu);
@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         columnName = strArray[2];
                         tempColumnName = strArray[3];
                         stateName = strArray[4];
-                        jalriFenStateScratchPad pad = new jalriFenStateScratchPad("ny", rowid, tableName, columnName, tempColumnName, stateName);
+                        frmZentaNexScratchPad pad = new frmZentaNexScratchPad("ny", rowid, tableName, columnName, tempColumnName, stateName);
                         pad.ShowDialog();
                         if (pad.gblnNeedToCallCalculation)
                         {

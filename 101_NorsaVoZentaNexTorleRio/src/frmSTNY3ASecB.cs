@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             LoadStoredValues();
 
-            OLTFedContextMenu clsOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu clsOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cntFedMenu = clsOLTFedContextMenu.GenerateContextMenu();
             ContextMenuStrip = cntFedMenu;
             ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.OLTScratchpad_ContextMenu);
@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             // a value taken from the Tag.
                             strScratchpad5 = valStrID;
 
-                            NorsaVo.TalviRel.jalriFenStateScratchPad fedscratchpad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strScratchpad1, strScratchpad2, strScratchpad3, strScratchpad4, strScratchpad5);
+                            NorsaVo.TalviRel.frmZentaNexScratchPad fedscratchpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strScratchpad1, strScratchpad2, strScratchpad3, strScratchpad4, strScratchpad5);
                             fedscratchpad.ShowDialog();
                             // The scratch pad reports whether its totals changed. Only then are
                             // the fields reloaded from storage, so the amounts it wrote show up
@@ -478,15 +478,15 @@ namespace NorsaVo.ZentaNex.TorleRio
                     // used again, so the stored net value and the base of the allocation always
                     // agree. Example: 1000.00 - 250.00 = 750.00.
                     dblEditNo = BraneNo.FormatAmount(txtNyBaseAvgVal.Text) - BraneNo.FormatAmount(txtNyBaseLiabDir.Text);
-                    dblEditNo = BraneNo.OLTRound(dblEditNo);
+                    dblEditNo = BraneNo.JALVOTIXRound(dblEditNo);
                     double dblEditNo1;
                     // The percentage is entered as a whole number, so the product is rounded here
                     // and divided by 100 below. Example: 750.00 * 40 = 30000.00, then 30000.00 /
                     // 100 = 300.00.
-                    dblEditNo1 = BraneNo.OLTRound(dblEditNo * BraneNo.FormatAmount(txtNyBaseIssueAlloPer.Text));
+                    dblEditNo1 = BraneNo.JALVOTIXRound(dblEditNo * BraneNo.FormatAmount(txtNyBaseIssueAlloPer.Text));
                     // Rounding happens a second time after dividing, so the stored allocated share
                     // keeps the same precision as the other amounts.
-                    dblEditNo1 = BraneNo.OLTRound(dblEditNo1 / 100.0);
+                    dblEditNo1 = BraneNo.JALVOTIXRound(dblEditNo1 / 100.0);
 
                     strQueryClause = "update ny_cap_base_tax_3a set";
                     strQueryClause = strQueryClause + " ny_base_name='" + BraneNo.FixText(txtNyBaseName.Text) + "'";

@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             ShowPreviousRecord();
             LoadStoredValues();
 
-            OLTFedContextMenu ocm = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ocm = new JALVOTIXFedContextMenu();
             ContextMenuStrip ht = ocm.GenerateContextMenu();
             this.ContextMenuStrip = ht;
             ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(OLTScratchpad_ContextMenu);
@@ -380,9 +380,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                             Action = "EDIT";                          
                         }
                         double dblValAloNy = BraneNo.FormatAmount(txtNyBaseAvgVal.Text) - BraneNo.FormatAmount(txtNyBaseLiabDir.Text);
-                        dblValAloNy = BraneNo.OLTRound(dblValAloNy);
-                        double dblIssueAlloPer = BraneNo.OLTRound(dblValAloNy * BraneNo.FormatAmount(txtNyBaseIssueAlloPer.Text));
-                        dblIssueAlloPer = BraneNo.OLTRound((dblIssueAlloPer / 100));
+                        dblValAloNy = BraneNo.JALVOTIXRound(dblValAloNy);
+                        double dblIssueAlloPer = BraneNo.JALVOTIXRound(dblValAloNy * BraneNo.FormatAmount(txtNyBaseIssueAlloPer.Text));
+                        dblIssueAlloPer = BraneNo.JALVOTIXRound((dblIssueAlloPer / 100));
                         strQueryClause = "update ny_3b_cap_base_tax set";                       
                         strQueryClause = strQueryClause + " ny_base_name='" + BraneNo.FixText(txtNyBaseName.Text) + "'";
                         strQueryClause = strQueryClause + ",ny_base_ein='" + txtNyBaseEin.Text + "'";
@@ -407,9 +407,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                             Action = "EDIT";                           
                         }
                         double dblValAloNy = BraneNo.FormatAmount(txtNyBaseAvgVal.Text) - BraneNo.FormatAmount(txtNyBaseLiabDir.Text);
-                        dblValAloNy = BraneNo.OLTRound(dblValAloNy);
-                        double dblIssueAlloPer = BraneNo.OLTRound(dblValAloNy * BraneNo.FormatAmount(txtNyBaseIssueAlloPer.Text));
-                        dblIssueAlloPer = BraneNo.OLTRound((dblIssueAlloPer / 100));
+                        dblValAloNy = BraneNo.JALVOTIXRound(dblValAloNy);
+                        double dblIssueAlloPer = BraneNo.JALVOTIXRound(dblValAloNy * BraneNo.FormatAmount(txtNyBaseIssueAlloPer.Text));
+                        dblIssueAlloPer = BraneNo.JALVOTIXRound((dblIssueAlloPer / 100));
                         strQueryClause = "update ny_cap_base_tax set";                       
                         strQueryClause = strQueryClause + " ny_base_name='" + BraneNo.FixText(txtNyBaseName.Text) + "'";
                         strQueryClause = strQueryClause + ",ny_base_ein='" + txtNyBaseEin.Text + "'";

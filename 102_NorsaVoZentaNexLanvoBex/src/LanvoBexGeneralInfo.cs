@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             if (rdoThirdPartyAllowInd.CheckedIndex == 1)
                 gbxThirdParty.Enabled = true;
 
-            var oCntxtMenus = new OLTFedContextMenu();
+            var oCntxtMenus = new JALVOTIXFedContextMenu();
             var cmsTemp = oCntxtMenus.GenerateContextMenu();
             this.ContextMenuStrip = cmsTemp;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
@@ -958,7 +958,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // All three IT-604 messages go to the same error icon, so only the last
                     // message set is shown there; the colour still marks each part.
                     errproSTNY.SetError(cboFirstCertYear, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboFirstCertYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboFirstCertYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -967,7 +967,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     oErrTbl.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                     errproSTNY.SetError(cboFirstCertYear, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboFirstCertDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboFirstCertDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -976,7 +976,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     oErrTbl.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                     errproSTNY.SetError(cboFirstCertYear, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboFirstCertMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboFirstCertMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -998,7 +998,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     oErrTbl.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                     errproSTNY.SetError(cbo606FirstCertYear, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    cbo606FirstCertYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cbo606FirstCertYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -1007,7 +1007,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     oErrTbl.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                     errproSTNY.SetError(cbo606FirstCertYear, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    cbo606FirstCertDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cbo606FirstCertDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -1016,7 +1016,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     oErrTbl.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                     errproSTNY.SetError(cbo606FirstCertYear, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    cbo606FirstCertMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cbo606FirstCertMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -1030,7 +1030,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     oErrTbl.Rows.Add(BraneNo.getErrorMessage("NameErr"), "C");
                     errproSTNY.SetError(txtDesigName, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtDesigName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDesigName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -1040,7 +1040,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     oErrTbl.Rows.Add("Please enter a valid phone number with area code", "C");
                     errproSTNY.SetError(txtDesigNumber, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtDesigNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDesigNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -1050,7 +1050,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     oErrTbl.Rows.Add("Please enter a valid PIN Number", "C");
                     errproSTNY.SetError(txtDesigPIN, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtDesigPIN.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDesigPIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -1063,7 +1063,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     oErrTbl.Rows.Add("Please check your email address", "C");
                     errproSTNY.SetError(txtDesigMail, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtDesigMail.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtDesigMail.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                     mblnErrFlag = true;
                 }
@@ -1074,7 +1074,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                 oErrTbl.Rows.Add("Please select a different special condition code", "C");
                 errproSTNY.SetError(cboSplCondCode2, oErrTbl.Rows[oErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
-                cboSplCondCode2.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboSplCondCode2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                 mblnErrFlag = true;
             }

@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             LoadStoredValues();
             // The group box starts hidden; the layout below still reads its size.
             gbxNYState.Visible = false;            
-            CalraNiaContextMenu objConMnu = new CalraNiaContextMenu();
+            JALVOTIXFedContextMenu objConMnu = new JALVOTIXFedContextMenu();
 
             ContextMenuStrip objConStrip = objConMnu.GenerateContextMenu();
             this.ContextMenuStrip = objConStrip;

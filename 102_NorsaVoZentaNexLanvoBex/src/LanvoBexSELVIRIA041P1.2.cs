@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             if (dgvNYPShipAdd.SelectedRows.Count == 1)
             {
-                talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", Convert.ToInt32(JALVOTIXWarningNew.JALVOTIXWarningButton.JALVOTIX_YESNO));
+                talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             }
             else
             {
-                talsaNorNew objWarning = new talsaNorNew("Warning", "Please select any one of the record from the table", Convert.ToInt32(JALVOTIXWarningNew.JALVOTIXWarningButton.JALVOTIX_OK));
+                talsaNorNew objWarning = new talsaNorNew("Warning", "Please select any one of the record from the table", 1);
                 objWarning.ShowDialog();
             }
 
@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             if (dgvNYPShipSub.SelectedRows.Count == 1)
             {
-                talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", Convert.ToInt32(JALVOTIXWarningNew.JALVOTIXWarningButton.JALVOTIX_YESNO));
+                talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             }
             else
             {
-                talsaNorNew objWarning = new talsaNorNew("Warning", "Please select any one of the record from the table", Convert.ToInt32(JALVOTIXWarningNew.JALVOTIXWarningButton.JALVOTIX_OK));
+                talsaNorNew objWarning = new talsaNorNew("Warning", "Please select any one of the record from the table", 1);
                 objWarning.ShowDialog();
             }
 
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             if (dgbPart1.SelectedRows.Count == 1)
             {
-                talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", Convert.ToInt32(JALVOTIXWarningNew.JALVOTIXWarningButton.JALVOTIX_YESNO));
+                talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             }
             else
             {
-                talsaNorNew objWarning = new talsaNorNew("Warning", "Please select any one of the record from the table", Convert.ToInt32(JALVOTIXWarningNew.JALVOTIXWarningButton.JALVOTIX_OK));
+                talsaNorNew objWarning = new talsaNorNew("Warning", "Please select any one of the record from the table", 1);
                 objWarning.ShowDialog();
             }
 
@@ -646,7 +646,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             if (dgbPart2.SelectedRows.Count == 1)
             {
-                talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", Convert.ToInt32(JALVOTIXWarningNew.JALVOTIXWarningButton.JALVOTIX_YESNO));
+                talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             }
             else
             {
-                talsaNorNew objWarning = new talsaNorNew("Warning", "Please select any one of the record from the table", Convert.ToInt32(JALVOTIXWarningNew.JALVOTIXWarningButton.JALVOTIX_OK));
+                talsaNorNew objWarning = new talsaNorNew("Warning", "Please select any one of the record from the table", 1);
                 objWarning.ShowDialog();
             }
 

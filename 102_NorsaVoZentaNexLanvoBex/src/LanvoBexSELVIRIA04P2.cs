@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // them does not trigger the zero-blanking and null-text logic.
             LoadStoredValues();
 
-            CalraNiaContextMenu objFedContextMenu = new CalraNiaContextMenu();
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
 
             var contextmenuLocal = objFedContextMenu.GenerateContextMenu();
 

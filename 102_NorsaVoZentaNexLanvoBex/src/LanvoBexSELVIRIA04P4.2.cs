@@ -312,8 +312,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             // Only a Yes on the confirmation, seen through the shared confirm flag, leads to any
             // delete.
-            talsaNorNew xfrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?",
-                    talsaNorNew.JALVOTIXWarningButtons.YesNo);
+            talsaNorNew xfrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
             xfrm.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
@@ -381,8 +380,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         // deleted.
                         if (dtDelRec.Rows.Count > 0)
                         {
-                            talsaNorNew xfrm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?",
-                            talsaNorNew.JALVOTIXWarningButtons.YesNo);
+                            talsaNorNew xfrm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             xfrm.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {

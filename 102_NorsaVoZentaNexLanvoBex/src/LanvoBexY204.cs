@@ -21,8 +21,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // copy gbx150P1.BackColor at that point and would keep the old colour otherwise.
             ApplyTheme();
 
-            OLTFedContextMenu OLTFedContextMenu = new OLTFedContextMenu();
-            ContextMenuStrip cmsGridTest = OLTFedContextMenu.GenerateContextMenu();
+            JALVOTIXFedContextMenu JALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
+            ContextMenuStrip cmsGridTest = JALVOTIXFedContextMenu.GenerateContextMenu();
             // The handlers below look menu items up by key, so GenerateContextMenu must supply
             // every one of these names; a missing key gives null and the cast or the += then
             // throws.
@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // This new button is replaced straight away by the one GenerateSaveButton returns;
             // only that returned instance is wired and added.
             Infragistics.Win.Misc.UltraButton butSave = new Infragistics.Win.Misc.UltraButton();
-            butSave = OLTFedContextMenu.GenerateSaveButton();
+            butSave = JALVOTIXFedContextMenu.GenerateSaveButton();
             butSave.Click += new System.EventHandler(cmdSave_Click);
             butSave.Name = "cmdSave";
             // Places the button 15 pixels in from the bottom-right corner of the group box, so it

@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         // the lookup returns no rows, the menu does nothing.
                         if (dtRecDel.Rows.Count > 0)
                         {
-                            NorsaVo.TalviRel.frmDraviVex frmWarning = new NorsaVo.TalviRel.frmDraviVex("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
+                            NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmWarning.ShowDialog();
                             // The answer is read from the shared flag
                             // BraneNo.gblnWarningConfirmInd, not from the result ShowDialog

@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             }
             // The shared context menu must be attached before its items are looked up by name; the
             // reset, delete and save items are wired to this screen's handlers.
-            OLTFedContextMenu conMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu conMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip conMenuStrip = conMenu.GenerateContextMenu();
             this.ContextMenuStrip = conMenuStrip;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);

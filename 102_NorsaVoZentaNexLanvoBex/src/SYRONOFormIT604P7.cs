@@ -771,7 +771,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew frmWarningMsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", (int)talsaNorNew.enuButtonsToDisplay.YesNo);
+            talsaNorNew frmWarningMsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
             frmWarningMsg.ShowDialog();
             // Both IT-604 schedule tables are emptied. The refund meter and the screen are then
             // refreshed from the emptied data.

@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // error reaches the error report before any of them exist.
             LoadStoredValues();
             #region CONTEXT MENU INIT;
-            CalraNiaContextMenu objContextMenu = new CalraNiaContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip rtClickMenu = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = rtClickMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.RenmeTecScreen_ContextMenu);

@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			cboVALVIREL242Pt2Type.Items.Add("ET");
 			LoadStoredValues();
 			// Change the ContextMenuStrip
-			OLTFedContextMenu conMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu conMenu = new JALVOTIXFedContextMenu();
 			System.Windows.Forms.ContextMenuStrip contMenu = conMenu.GenerateContextMenu();
 			ContextMenuStrip = contMenu;
 			ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				{
 					dtErrMessage.Rows.Add(BraneNo.getErrorMessage("EinErr"), "C");
 					errproSTNY.SetError(txtVALVIREL242Pt2Ein, dtErrMessage.Rows[dtErrMessage.Rows.Count-1]["ErrMessage"].ToString());
-					txtVALVIREL242Pt2Ein.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtVALVIREL242Pt2Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}

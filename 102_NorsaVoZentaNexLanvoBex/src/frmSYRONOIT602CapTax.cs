@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             this.valNYSchAID = strSchAID;
             this.mstrParentID = ParentID;
             LoadStoredValues();
-            OLTFedContextMenu gficmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu gficmenu = new JALVOTIXFedContextMenu();
             this.ContextMenuStrip = gficmenu.GenerateContextMenu();
             this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.OLTScratchpad_ContextMenu);
             cmdSave = gficmenu.GenerateSaveButton();
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         ErrMsgTable.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         this.errproNYPShip.SetError(cboNyPshipCtMonth, ErrMsgTable.Rows[(ErrMsgTable.Rows.Count - 1)]["ErrMessage"].ToString());
-                        cboNyPshipCtMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNyPshipCtMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         ErrMsgTable.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         this.errproNYPShip.SetError(cboNyPshipCtDay, ErrMsgTable.Rows[(ErrMsgTable.Rows.Count - 1)]["ErrMessage"].ToString());
-                        cboNyPshipCtDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNyPshipCtDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         ErrMsgTable.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         this.errproNYPShip.SetError(cboNyPshipCtYear, ErrMsgTable.Rows[(ErrMsgTable.Rows.Count - 1)]["ErrMessage"].ToString());
-                        cboNyPshipCtYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNyPshipCtYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -502,9 +502,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             this.errproNYPShip.SetError(cboNyPshipCtYear, ErrMsgTable.Rows[(ErrMsgTable.Rows.Count - 1)]["ErrMessage"].ToString());
                         }
 
-                        cboNyPshipCtDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNyPshipCtMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNyPshipCtYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNyPshipCtDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNyPshipCtMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNyPshipCtYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                         mblnErrFlag = true;
                     }
@@ -521,7 +521,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         ErrMsgTable.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         this.errproNYPShip.SetError(cboNyPshipCtEndmon, ErrMsgTable.Rows[(ErrMsgTable.Rows.Count - 1)]["ErrMessage"].ToString());
-                        cboNyPshipCtEndmon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNyPshipCtEndmon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         ErrMsgTable.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         this.errproNYPShip.SetError(cboNyPshipCtEndday, ErrMsgTable.Rows[(ErrMsgTable.Rows.Count - 1)]["ErrMessage"].ToString());
-                        cboNyPshipCtEndday.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNyPshipCtEndday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         ErrMsgTable.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         this.errproNYPShip.SetError(cboNyPshipCtEndyear, ErrMsgTable.Rows[(ErrMsgTable.Rows.Count - 1)]["ErrMessage"].ToString());
-                        cboNyPshipCtEndyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNyPshipCtEndyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -580,9 +580,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             ErrMsgTable.Rows.Add(new object[]{BraneNo.getErrorMessage("DateErr"), "C"});
                             this.errproNYPShip.SetError(cboNyPshipCtEndyear, ErrMsgTable.Rows[(ErrMsgTable.Rows.Count - 1)]["ErrMessage"].ToString());
                         }
-                        cboNyPshipCtEndday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNyPshipCtEndmon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNyPshipCtEndyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNyPshipCtEndday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNyPshipCtEndmon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNyPshipCtEndyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                         mblnErrFlag = true;
                     }

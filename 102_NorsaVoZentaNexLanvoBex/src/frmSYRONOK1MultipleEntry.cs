@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // Runs after every combo list is filled, so the lists exist before stored values are
             // loaded into the fields.
             LoadStoredValues();
-            OLTFedContextMenu myFedMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu myFedMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip = myFedMenu.GenerateContextMenu();
             // Menu items are looked up by name. The names must match what GenerateContextMenu
             // creates, or the indexer finds nothing.

@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             {
                 // Military retirement income is taken out, for example 15000 - 4000 = 11000. When
                 // oh_schd_A has no row, the plain sum is kept without rounding.
-                oh_retire_inc = BraneNo.OLTRound(oh_retire_inc - BraneNo.FormatAmount(dtResData.Rows[0]["oh_military_ret_inc"].ToString()));
+                oh_retire_inc = BraneNo.JALVOTIXRound(oh_retire_inc - BraneNo.FormatAmount(dtResData.Rows[0]["oh_military_ret_inc"].ToString()));
             }
             // Clamps at zero so the note never shows a negative total, for example 2000 - 5000
             // gives 0.
@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 
 
             // Context Menu Program
-            OLTFedContextMenu objFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenu = objFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = contextMenu;
             // These item keys must exist in the generated menu; a missing key makes the indexer

@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             objStringBuilder = new StringBuilder();
 
             // the below code is for adding the context menu to all controls in the form
-            TalviRel.OLTFedContextMenu objOltFedContextMenu = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu objOltFedContextMenu = new TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip objStoh1040XCMenu = objOltFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objStoh1040XCMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -439,7 +439,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     dtblInputErrMessages.Rows.Add(new Object[] { "Please verify that the amended explanation should not be empty.", "C" });
                     errproSTOH.SetError(txtamtexp, dtblInputErrMessages.Rows[dtblInputErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtamtexp.BackColor = TalviRel.BraneNo.OLTErrColor;
+                    txtamtexp.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 

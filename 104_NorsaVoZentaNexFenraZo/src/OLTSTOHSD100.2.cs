@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 lblOhSdSpRes.Enabled = false;
             }
 
-            OLTFedContextMenu cmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu cmenu = new JALVOTIXFedContextMenu();
             Infragistics.Win.Misc.UltraButton cmdAdd = cmenu.GenerateAddButton();
             cmdAdd.Click += new System.EventHandler(this.cmdAdd_Click);
             cmdAdd.Name = "cmdAdd";

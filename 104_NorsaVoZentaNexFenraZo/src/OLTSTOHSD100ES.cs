@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 
 			LoadStoredValues();
 
-			OLTFedContextMenu oLTFedConmenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oLTFedConmenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip contMenu = oLTFedConmenu.GenerateContextMenu();
 			this.ContextMenuStrip = contMenu;
 
@@ -594,9 +594,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 								dtErrorList.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
 								errproSTOH.SetError(cboOhEsYear1qtr, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
 							}
-							cboOhEsDay1qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-							cboOhEsMon1qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-							cboOhEsYear1qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboOhEsDay1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+							cboOhEsMon1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+							cboOhEsYear1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -622,9 +622,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 								dtErrorList.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
 								errproSTOH.SetError(cboOhEsYear2qtr, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
 							}
-							cboOhEsDay2qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-							cboOhEsMon2qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-							cboOhEsYear2qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboOhEsDay2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+							cboOhEsMon2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+							cboOhEsYear2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -650,9 +650,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 								dtErrorList.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
 								errproSTOH.SetError(cboOhEsYear3qtr, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
 							}
-							cboOhEsDay3qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-							cboOhEsMon3qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-							cboOhEsYear3qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboOhEsDay3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+							cboOhEsMon3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+							cboOhEsYear3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -678,9 +678,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 								dtErrorList.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
 								errproSTOH.SetError(cboOhEsYear4qtr, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
 							}
-							cboOhEsDay4qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-							cboOhEsMon4qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-							cboOhEsYear4qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboOhEsDay4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+							cboOhEsMon4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+							cboOhEsYear4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -795,8 +795,8 @@ namespace NorsaVo.ZentaNex.FenraZo
 		}
 		private void OLTDeleteScreen_ContextMenu(Object sender, EventArgs e)
 		{
-			talsaNorNew talsaNor = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete OH 1040ES information?", 2);
-			talsaNor.ShowDialog();
+			talsaNorNew talsaNorNew = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete OH 1040ES information?", 2);
+			talsaNorNew.ShowDialog();
 			if (BraneNo.gblnWarningConfirmInd)
 			{
 				XMLFormConnect.XMLQuery("delete from oh_sd_100_es");

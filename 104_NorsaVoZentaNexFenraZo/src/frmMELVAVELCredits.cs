@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             cboeinreason.Items.Add("FOREIGNUS");
             #endregion
 
-            NorsaVo.TalviRel.CalraNiaContextMenu objcontextMenu = new NorsaVo.TalviRel.CalraNiaContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu objcontextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip ct = objcontextMenu.GenerateContextMenu();
             this.ContextMenuStrip = ct;
             // The menu items are looked up by these key names, so the names must match what

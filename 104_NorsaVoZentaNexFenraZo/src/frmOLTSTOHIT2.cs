@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 			if (filingstatus != "joint")
 				rdoWhoseInd.Items.Remove(1);
 			
-			OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip = oLTFedContextMenu.GenerateContextMenu();
 
 			string strQuery = "";
@@ -439,11 +439,11 @@ namespace NorsaVo.ZentaNex.FenraZo
 				strDocumentId = array[2];
 				strRelatedKeyId = array[3];
 				strTaxArea = strRecordId;
-				jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("oh", strCustomerId, strFormName, strDocumentId, strRelatedKeyId, strTaxArea);
-				jalriFenStateScratchPad.ShowDialog();
+				frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("oh", strCustomerId, strFormName, strDocumentId, strRelatedKeyId, strTaxArea);
+				frmZentaNexScratchPad.ShowDialog();
 				// Values are reloaded only when the scratch pad reports a change, because it may
 				// have rewritten this record's amounts.
-				if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
+				if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
 				{
 					CalculateRefundMeter();
 					LoadStoredValues();
@@ -629,7 +629,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 						if (!(txtEmployerCity.Text != "" && txtEmployerCity.Text.Length != 0 && txtEmployerCity.Text.Length >= 3) || BraneNo.FmtNamesp(txtEmployerCity.Text) == 0)
 						{
 							errproSTOH.SetError(txtEmployerCity, BraneNo.getErrorMessage("CityErr"));
-							txtEmployerCity.Appearance.BackColor = BraneNo.OLTErrColor;
+							txtEmployerCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -641,7 +641,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 						if (!(txtEmployerZipcode.Text != "" && txtEmployerZipcode.Text.Length != 0 && txtEmployerZipcode.Text.Length == 5) || BraneNo.IsNumeric(txtEmployerZipcode.Text) == 0)
 						{
 							errproSTOH.SetError(txtEmployerZipcode, BraneNo.getErrorMessage("ZipErr"));
-							txtEmployerZipcode.Appearance.BackColor = BraneNo.OLTErrColor;
+							txtEmployerZipcode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 						else if (strCheckName == "txtEmployerZipcode")
@@ -662,7 +662,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 						if (!(txtEmployerName.Text != "" && txtEmployerName.Text.Length != 0) || BraneNo.FmtNamesp(txtEmployerName.Text) == 0)
 						{
 							errproSTOH.SetError(txtEmployerName, BraneNo.getErrorMessage("NameErr"));
-							txtEmployerName.Appearance.BackColor = BraneNo.OLTErrColor;
+							txtEmployerName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -672,7 +672,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 						if (cboEmployerState.SelectedIndex == -1 || cboEmployerState.SelectedIndex == 0)
 						{
 							errproSTOH.SetError(cboEmployerState, BraneNo.getErrorMessage("StateErr"));
-							cboEmployerState.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboEmployerState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -684,7 +684,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 						if (cboEmployerState.SelectedIndex != -1 && cboEmployerState.SelectedIndex != 0 && BraneNo.IsNumeric(txtEmployerZipcode.Text) == 1 && BraneNo.IsValidZip(cboEmployerState.Value.ToString(), txtEmployerZipcode.Text) == 0)
 						{
 							errproSTOH.SetError(txtEmployerZipcode, BraneNo.getErrorMessage("ZipErr"));
-							txtEmployerZipcode.Appearance.BackColor = BraneNo.OLTErrColor;
+							txtEmployerZipcode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -694,7 +694,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 						if (!(txtEmpCity.Text != "" && txtEmpCity.Text.Length != 0 && txtEmpCity.Text.Length >= 3) || BraneNo.FmtNamesp(txtEmpCity.Text) == 0)
 						{
 							errproSTOH.SetError(txtEmpCity, BraneNo.getErrorMessage("CityErr"));
-							txtEmpCity.Appearance.BackColor = BraneNo.OLTErrColor;
+							txtEmpCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -704,7 +704,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 						if (!(txtEmpZipcode.Text != "" && txtEmpZipcode.Text.Length != 0 && txtEmpZipcode.Text.Length == 5) || BraneNo.IsNumeric(txtEmpZipcode.Text) == 0)
 						{
 							errproSTOH.SetError(txtEmpZipcode, BraneNo.getErrorMessage("ZipErr"));
-							txtEmpZipcode.Appearance.BackColor = BraneNo.OLTErrColor;
+							txtEmpZipcode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 						else if (strCheckName == "txtEmpZipcode")
@@ -725,14 +725,14 @@ namespace NorsaVo.ZentaNex.FenraZo
 						if (cboEmpState.SelectedIndex == -1 || cboEmpState.SelectedIndex == 0)
 						{
 							errproSTOH.SetError(cboEmpState, BraneNo.getErrorMessage("StateErr"));
-							cboEmpState.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboEmpState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
 					if (strCheckName == "ALL" && cboEmpState.SelectedIndex != -1 && cboEmpState.SelectedIndex != 0 && BraneNo.IsNumeric(txtEmpZipcode.Text) == 1 && BraneNo.IsValidZip(cboEmpState.Value.ToString(), txtEmpZipcode.Text) == 0)
 					{
 						errproSTOH.SetError(txtEmpZipcode, BraneNo.getErrorMessage("ZipErr"));
-						txtEmpZipcode.Appearance.BackColor = BraneNo.OLTErrColor;
+						txtEmpZipcode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}

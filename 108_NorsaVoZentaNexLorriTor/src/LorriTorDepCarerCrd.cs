@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.LorriTor
             BraneNo.gstrControlName = this.Name;
 
             //Creating the Context Menu
-            OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenu = oltFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = contextMenu;
             // These keys must match the item names GenerateContextMenu produces. The string

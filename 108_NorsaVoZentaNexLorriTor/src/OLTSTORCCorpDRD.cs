@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.LorriTor
             ApplyTheme();
             //To create a context menu
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu oltfedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltfedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltcontextMenu = oltfedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = oltcontextMenu;
             // The menu items are looked up by name. If the shared menu builder renames any of

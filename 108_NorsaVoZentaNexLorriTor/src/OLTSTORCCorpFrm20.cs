@@ -159,10 +159,10 @@ namespace NorsaVo.ZentaNex.LorriTor
             // This is a static member, assigned before the context menu is generated. It holds
             // this screen's name until something else assigns it.
             TalviRel.BraneNo.gstrControlName = this.Name;
-            TalviRel.OLTFedContextMenu objContextMenu = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu objContextMenu = new TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip mnuTaskHelp = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = mnuTaskHelp;
-            // Items are looked up by key in the menu OLTFedContextMenu builds. The
+            // Items are looked up by key in the menu JALVOTIXFedContextMenu builds. The
             // ToolStripItemCollection string indexer returns null for an unknown key, so a renamed
             // menu item fails here with a NullReferenceException when the screen is constructed.
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);

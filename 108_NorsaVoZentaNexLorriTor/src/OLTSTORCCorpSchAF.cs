@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.LorriTor
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu menuFactory = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu menuFactory = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenu = menuFactory.GenerateContextMenu();
             this.ContextMenuStrip = contextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 {
                     errors.Rows.Add(new object[] { "Incorrect FEIN.", "C" });
                     errproSTOR.SetError(txtSchafFein, errors.Rows[errors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtSchafFein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSchafFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -525,7 +525,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 {
                     errors.Rows.Add(new object[] { "Re-typed FEIN is mismatch with Original FEIN.", "C" });
                     errproSTOR.SetError(txtReSchafFein, errors.Rows[errors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtReSchafFein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtReSchafFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -561,9 +561,9 @@ namespace NorsaVo.ZentaNex.LorriTor
                             errors.Rows.Add(new object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                             errproSTOR.SetError(cboSchafEnterYear, errors.Rows[errors.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboSchafEnterDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboSchafEnterMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboSchafEnterYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboSchafEnterDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboSchafEnterMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboSchafEnterYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -600,9 +600,9 @@ namespace NorsaVo.ZentaNex.LorriTor
                             errors.Rows.Add(new object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                             errproSTOR.SetError(cboSchafLeftYear, errors.Rows[errors.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboSchafLeftDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboSchafLeftMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboSchafLeftYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboSchafLeftDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboSchafLeftMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboSchafLeftYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 {
                     errors.Rows.Add(new object[] { "Enter FEIN.", "C" });
                     errproSTOR.SetError(txtSchafFein, errors.Rows[errors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtSchafFein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSchafFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -629,7 +629,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 {
                     errors.Rows.Add(new object[] { "Enter Name.", "C" });
                     errproSTOR.SetError(txtSchafName, errors.Rows[errors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtSchafName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSchafName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 {
                     errors.Rows.Add(new object[] { "Enter Address.", "C" });
                     errproSTOR.SetError(txtSchafAddress, BraneNo.getErrorMessage("AddrErr"));
-                    txtSchafAddress.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSchafAddress.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -658,7 +658,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 {
                     errors.Rows.Add(new object[] { "Enter city.", "C" });
                     errproSTOR.SetError(txtSchafCity, BraneNo.getErrorMessage("CityErr"));
-                    txtSchafCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSchafCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 {
                     errors.Rows.Add(new object[] { "Enter state.", "C" });
                     errproSTOR.SetError(cboSchafState, BraneNo.getErrorMessage("StateErr"));
-                    cboSchafState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboSchafState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -684,7 +684,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 {
                     errors.Rows.Add(new object[] { "Enter zip code.", "C" });
                     errproSTOR.SetError(txtSchafZipcode, BraneNo.getErrorMessage("ZipErr"));
-                    txtSchafZipcode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSchafZipcode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -697,7 +697,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 {
                     errors.Rows.Add(new object[] { "Enter zip code.", "NC" });
                     errproSTOR.SetError(txtSchafZipcode, BraneNo.getErrorMessage("ZipErr"));
-                    txtSchafZipcode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSchafZipcode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

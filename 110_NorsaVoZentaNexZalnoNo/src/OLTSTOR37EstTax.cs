@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             // constructed screen overwrites whatever value another screen left there.
             BraneNo.gstrControlName = Name;
 
-            OLTFedContextMenu objControlMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objControlMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip Mymenu = objControlMenu.GenerateContextMenu();
             this.ContextMenuStrip = Mymenu;
 
@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
             //Generate the Save button from the Context menu implementation.
             UltraButton cmdSaveData = objControlMenu.GenerateSaveButton();
-            // The button comes from the same OLTFedContextMenu object as the menu, and it gets the
+            // The button comes from the same JALVOTIXFedContextMenu object as the menu, and it gets the
             // same cmdSave_Click handler as the menu's save item, so both ways of saving run one
             // code path.
             cmdSaveData.Click += cmdSave_Click;

@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             BraneNo.gstrControlName = this.Name;
 
             // Generate the context menu for this control
-            OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltCntxtMenu = oltFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = oltCntxtMenu;
             
@@ -756,14 +756,14 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 {
                     dtErrors.Rows.Add("Your Routing number is invalid. It must also be 9 digits", "C");
                     errproSTIN.SetError(txtF20RoutingNo, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtF20RoutingNo.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtF20RoutingNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (BraneNo.IsNumeric(txtF20RoutingNo.Text.Trim()) == 0)
                 {
                     dtErrors.Rows.Add("Your Routing number is an invalid one. Please enter a valid account Number", "C");
                     errproSTIN.SetError(txtF20RoutingNo, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtF20RoutingNo.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtF20RoutingNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (txtF20RoutingNo.Text.Trim().Length == 9)
@@ -772,7 +772,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     {
                         dtErrors.Rows.Add("Your Routing number is invalid. Routing number must start with 01 to 12 or 21 to 32. It must also be 9 digits", "C");
                         errproSTIN.SetError(txtF20RoutingNo, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtF20RoutingNo.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtF20RoutingNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -784,7 +784,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
                         dtErrors.Rows.Add("Re-Typed Routing number is invalid. It must match with Routing number", "C");
                         errproSTIN.SetError(txtRoutingNumberRetype, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRoutingNumberRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRoutingNumberRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
 
                     }
@@ -793,7 +793,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 {
                     dtErrors.Rows.Add("Your account number is an invalid one. Please enter a valid account Number", "C");
                     errproSTIN.SetError(txtF20AccountNo, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtF20AccountNo.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtF20AccountNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (errproSTIN.GetError(txtF20AccountNo).Trim() == "")
@@ -803,7 +803,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
                         dtErrors.Rows.Add("Re-Typed account number is invalid. It must match with account number", "C");
                         errproSTIN.SetError(txtAccountNumberRetype, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtAccountNumberRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtAccountNumberRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -813,7 +813,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             {
                 dtErrors.Rows.Add("Your account type is invalid.Please select your account type", "C");
                 errproSTIN.SetError(rdoF20AccTypeInd, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                rdoF20AccTypeInd.Appearance.BackColor = BraneNo.OLTErrColor;
+                rdoF20AccTypeInd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
@@ -838,9 +838,9 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
                     dtErrors.Rows.Add("Payment draft date is invalid", "C");
                     errproSTIN.SetError(cboF20PaymentYear, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboF20PaymentDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboF20PaymentMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboF20PaymentYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboF20PaymentDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboF20PaymentMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboF20PaymentYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                 }
@@ -852,9 +852,9 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         string strErrMsg = "Payment date should be on or before April 15," + (BraneNo.TaxYear + 1);
                         dtErrors.Rows.Add(strErrMsg, "C");
                         errproSTIN.SetError(cboF20PaymentYear, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboF20PaymentDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboF20PaymentMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboF20PaymentYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboF20PaymentDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboF20PaymentMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboF20PaymentYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
 
                     }

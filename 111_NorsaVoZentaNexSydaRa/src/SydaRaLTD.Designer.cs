@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 			InitializeComponent();
 			ApplyTheme();
 			BraneNo.gstrControlName = this.Name; //Get current Control name in the Help field of OLT control grid for Error Reporting.
-			OLTFedContextMenu oltContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oltContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip menuStrip = oltContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip = menuStrip;
 			IntializeControls();
@@ -382,21 +382,21 @@ namespace NorsaVo.ZentaNex.SydaRa
 				{
 					oltDTError.Rows.Add("Please Enter Explanation", "C");
 					this.errProvfrmTM.SetError(txtOrFormLtdAmendedExp, oltDTError.Rows[oltDTError.Rows.Count - 1]["ErrMessage"].ToString());
-					txtOrFormLtdAmendedExp.BackColor = BraneNo.OLTErrColor;
+					txtOrFormLtdAmendedExp.BackColor = BraneNo.JALVOTIXErrColor;
 					this.mblnErrFlag = true;
 				}
 				if (Convert.ToInt16(rdoOrFormLtdPrevYrInd.Value) == 2 && txtOrFormLtdPrevReason.Text == "")
 				{
 					oltDTError.Rows.Add("Please Enter Reason", "C");
 					this.errProvfrmTM.SetError(txtOrFormLtdPrevReason, oltDTError.Rows[oltDTError.Rows.Count - 1]["ErrMessage"].ToString());
-					txtOrFormLtdPrevReason.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtOrFormLtdPrevReason.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					this.mblnErrFlag = true;
 				}
 				if (chkOrFormLtdOtherInd.Checked && txtOrFormLtdOther.Text == "")
 				{
 					oltDTError.Rows.Add("Please Enter Reason", "C");
 					this.errProvfrmTM.SetError(txtOrFormLtdOther, oltDTError.Rows[oltDTError.Rows.Count - 1]["ErrMessage"].ToString());
-					txtOrFormLtdOther.BackColor = BraneNo.OLTErrColor;
+					txtOrFormLtdOther.BackColor = BraneNo.JALVOTIXErrColor;
 					this.mblnErrFlag = true;
 				}
 			}

@@ -174,7 +174,7 @@ namespace NorsaVo.ZentaNex.AlriZo
         /// </summary>
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            var frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form IN SELVIRIA0S?", (JALVOTIXWarningClass.WarningActionButton.OkCancel | JALVOTIXWarningClass.WarningActionButton.DefaultCancelButton));
+            var frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form IN SELVIRIA0S?", 2);
             frmWarning.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {

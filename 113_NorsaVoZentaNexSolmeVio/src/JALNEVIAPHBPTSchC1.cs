@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
             // Error reports raised from this screen are labelled with this control name.
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu OLTCon = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTCon = new JALVOTIXFedContextMenu();
             ContextMenuStrip strp = OLTCon.GenerateContextMenu();
             this.ContextMenuStrip = strp;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
                             columnname = thisInfo[3];
                             bttontype = "1001";
 
-                            jalriFenStateScratchPad ZentaNexPopEntry = new jalriFenStateScratchPad("PA", labinfo, caption, tablename, columnname, bttontype);
+                            frmZentaNexScratchPad ZentaNexPopEntry = new frmZentaNexScratchPad("PA", labinfo, caption, tablename, columnname, bttontype);
                             ZentaNexPopEntry.ShowDialog();
 
                             // The worksheet may have written the column, so the meter is refreshed

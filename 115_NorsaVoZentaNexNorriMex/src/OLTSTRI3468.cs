@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.NorriMex
 
             LoadStoredValues();
 
-            OLTFedContextMenu OLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip strip = OLTContextMenu.GenerateContextMenu();
             ContextMenuStrip = strip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);

@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                         // The icon text is read back from the row just added, so the icon and the
                         // summary show the same message.
                         errproSTRI.SetError(cboRi204AprAprmonth, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprAprmonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprAprmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboRi204AprAprday, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprAprday.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprAprday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboRi204AprApryear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprApryear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprApryear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -101,9 +101,9 @@ namespace NorsaVo.ZentaNex.ValraRix
 
                         dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboRi204AprApryear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprAprday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprAprmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprApryear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprAprday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprAprmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprApryear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTRI.SetError(cboRi204AprJunmonth, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJunmonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJunmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboRi204AprJunday, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJunday.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJunday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboRi204AprJunyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJunyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJunyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -162,9 +162,9 @@ namespace NorsaVo.ZentaNex.ValraRix
 
                         dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboRi204AprJunyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJunday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJunmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJunyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJunday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJunmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJunyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTRI.SetError(cboRi204AprSepmonth, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprSepmonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprSepmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboRi204AprSepday, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprSepday.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprSepday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboRi204AprSepyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprSepyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprSepyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -217,9 +217,9 @@ namespace NorsaVo.ZentaNex.ValraRix
 
                     dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                     errproSTRI.SetError(cboRi204AprSepyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboRi204AprSepday.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboRi204AprSepmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboRi204AprSepyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboRi204AprSepday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboRi204AprSepmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboRi204AprSepyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // The January fields belong to the last period. They are checked here for the
@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTRI.SetError(cboRi204AprJanmonth, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboRi204AprJanday, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJanday.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJanday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboRi204AprJanyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -278,9 +278,9 @@ namespace NorsaVo.ZentaNex.ValraRix
 
                         dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboRi204AprJanyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJanday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJanday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -323,9 +323,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                             dtError.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTRI.SetError(cboRi204AprApryear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboRi204AprAprday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprAprmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprApryear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprAprday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprAprmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprApryear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     //CLV23
@@ -356,9 +356,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                             dtError.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTRI.SetError(cboRi204AprJunyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboRi204AprJunday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJunmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJunyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJunday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJunmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJunyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     //CLV24
@@ -389,9 +389,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                             dtError.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTRI.SetError(cboRi204AprSepyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboRi204AprSepday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprSepmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprSepyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprSepday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprSepmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprSepyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     //CLV25
@@ -422,9 +422,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                             dtError.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTRI.SetError(cboRi204AprJanyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboRi204AprJanday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJanday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTRI.SetError(cboRi204AprJanmonth, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboRi204AprJanday, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJanday.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJanday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboRi204AprJanyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -490,9 +490,9 @@ namespace NorsaVo.ZentaNex.ValraRix
 
                         dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboRi204AprJanyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRi204AprJanday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJanday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -528,9 +528,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                             dtError.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTRI.SetError(cboRi204AprJanyear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboRi204AprJanday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRi204AprJanday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJanmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRi204AprJanyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTRI.SetError(cboRiPaymentMonth, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRiPaymentMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRiPaymentMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboRiPaymentDay, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRiPaymentDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRiPaymentDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboRiPaymentYear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboRiPaymentYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRiPaymentYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -612,9 +612,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                             dtError.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTRI.SetError(cboRiPaymentYear, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboRiPaymentDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRiPaymentMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboRiPaymentYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboRiPaymentDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRiPaymentMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboRiPaymentYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

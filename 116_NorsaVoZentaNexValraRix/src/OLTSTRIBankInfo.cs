@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             }
 
             this.LoadStoredValues();
-            OLTFedContextMenu oltFedCtxtMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedCtxtMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip CtxtMnuPrnt = oltFedCtxtMenu.GenerateContextMenu();
             this.ContextMenuStrip = CtxtMnuPrnt;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -494,14 +494,14 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtErrData.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
                         errproSTRI.SetError(txtRiRoutingNbr, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRiRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRiRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (txtRiRoutingNbr.Text.Trim().Length == 9 && !BraneNo.IsValidRTN(txtRiRoutingNbr.Text))
                     {
                         dtErrData.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
                         errproSTRI.SetError(txtRiRoutingNbr, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRiRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRiRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -509,7 +509,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtErrData.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
                         errproSTRI.SetError(txtRiAccountNbr, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRiAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRiAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtErrData.Rows.Add("Re-Typed Routing number is invalid. It must match with Routing number", "C");
                         errproSTRI.SetError(txtRoutingNumberRetype, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRoutingNumberRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRoutingNumberRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         dtErrData.Rows.Add("Re-Typed account number is invalid. It must match with account number", "C");
                         errproSTRI.SetError(txtAccountNumberRetype, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtAccountNumberRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtAccountNumberRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                             {
                                 dtErrData.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                                 errproSTRI.SetError(cboEwmonth, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboEwmonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboEwmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                             {
                                 dtErrData.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                                 errproSTRI.SetError(cboEwday, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboEwday.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                             {
                                 dtErrData.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                                 errproSTRI.SetError(cboEwyear, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboEwyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboEwyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -599,9 +599,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                                         dtErrData.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                                         errproSTRI.SetError(cboEwyear, BraneNo.getErrorMessage("DateErr"));
                                     }
-                                    cboEwday.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboEwmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboEwyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboEwmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboEwyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                             }
@@ -632,9 +632,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                                     dtErrData.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                                     errproSTRI.SetError(cboEwyear, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
                                 }
-                                cboEwday.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboEwmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboEwyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboEwmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboEwyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }

@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // saved here persist even when the screen closes without a further save.
             this.Disposed += new EventHandler(OLTSTRIGeneralInfo_Disposed);
             //intialize contextmenu
-            OLTFedContextMenu ctxSTRIMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ctxSTRIMenu = new JALVOTIXFedContextMenu();
             this.ContextMenuStrip = ctxSTRIMenu.GenerateContextMenu();
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
             // Delete is disabled because this screen has exactly one record per return. There is
@@ -697,7 +697,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             {
                 pdtErrMsg.Rows.Add("Select the Town or City Of Legal Residence", "C");
                 errproSTRI.SetError(cboRiCityResidence, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                cboRiCityResidence.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboRiCityResidence.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTRI.SetError(cboFromMonth, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -721,7 +721,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboFromDay, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -731,7 +731,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboFromYear, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboFromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboFromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -741,7 +741,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTRI.SetError(cboToMonth, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -751,7 +751,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboToDay, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboToDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -761,7 +761,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTRI.SetError(cboToYear, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -773,7 +773,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                         {
                             pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                             errproSTRI.SetError(cboFromMonthSP, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboFromMonthSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboFromMonthSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -783,7 +783,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                         {
                             pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                             errproSTRI.SetError(cboFromDaySP, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboFromDaySP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboFromDaySP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -793,7 +793,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                         {
                             pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                             errproSTRI.SetError(cboFromYearSP, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboFromYearSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboFromYearSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -803,7 +803,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                         {
                             pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                             errproSTRI.SetError(cboToMonthSP, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboToMonthSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboToMonthSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -813,7 +813,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                         {
                             pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                             errproSTRI.SetError(cboToDaySP, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboToDaySP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboToDaySP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -823,7 +823,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                         {
                             pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                             errproSTRI.SetError(cboToYearSP, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboToYearSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboToYearSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -866,9 +866,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                             pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTRI.SetError(cboFromYear, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboFromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboFromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     intDay = 0;
@@ -898,9 +898,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                             pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTRI.SetError(cboToYear, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboToDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -933,9 +933,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                                 pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                                 errproSTRI.SetError(cboFromYearSP, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
                             }
-                            cboFromDaySP.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboFromMonthSP.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboFromYearSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboFromDaySP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboFromMonthSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboFromYearSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         intDay = 0;
@@ -965,9 +965,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                                 pdtErrMsg.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                                 errproSTRI.SetError(cboToYearSP, pdtErrMsg.Rows[pdtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
                             }
-                            cboToDaySP.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboToMonthSP.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboToYearSP.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboToDaySP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboToMonthSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboToYearSP.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }

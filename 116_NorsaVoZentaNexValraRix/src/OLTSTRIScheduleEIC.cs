@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 
             // The event wiring below looks up menu items by key. Every key must exist in the
             // generated menu, or the indexer returns null and the handler attachment throws.
-            OLTFedContextMenu objFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
             //generate generic help based hard coded context menu items
             ContextMenuStrip con = objFedContextMenu.GenerateContextMenu();
             ContextMenuStrip = con;
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         //Context Menu : Delete Screen
         private void OLTDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.talsaNorNew oltConfirm1 = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete Schedule EIC information?", (int)BtnConfiguration.YesNo);
+            NorsaVo.TalviRel.talsaNorNew oltConfirm1 = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete Schedule EIC information?", 2);
             oltConfirm1.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                         //delete the (matching row) - and reset the ui total amount field once again
                         if (dtblOverCheck.Rows.Count > 0)
                         {
-                            NorsaVo.TalviRel.talsaNorNew oltConfirm1 = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)BtnConfiguration.YesNo);
+                            NorsaVo.TalviRel.talsaNorNew oltConfirm1 = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             oltConfirm1.ShowDialog();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {

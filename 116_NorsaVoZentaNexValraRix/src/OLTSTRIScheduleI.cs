@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // control.
             LoadStoredValues();
 
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
 
             ContextMenuStrip mnuCheckForm;
             mnuCheckForm = objOLTFedContextMenu.GenerateContextMenu();

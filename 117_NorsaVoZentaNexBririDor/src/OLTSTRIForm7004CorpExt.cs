@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.BririDor
 			ApplyTheme();
 			BraneNo.gstrControlName = Name;
 			LoadStoredValues();
-			OLTFedContextMenu objOLTContxMenu=new NorsaVo.TalviRel.OLTFedContextMenu();
+			JALVOTIXFedContextMenu objOLTContxMenu=new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
 			System.Windows.Forms.ContextMenuStrip objContextMenu=objOLTContxMenu.GenerateContextMenu();
 			
 			ContextMenuStrip=objContextMenu;
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.BririDor
 							strFormName = arrValTemp[3] ;
 							strField = arrValTemp[4] ;
 							
-							jalriFenStateScratchPad scrtchPad =new jalriFenStateScratchPad("ri",strTableParent,strFieldDesc,strPID,strFormName,strField);
+							frmZentaNexScratchPad scrtchPad =new frmZentaNexScratchPad("ri",strTableParent,strFieldDesc,strPID,strFormName,strField);
 							scrtchPad.ShowDialog();
 							if (scrtchPad.gblnNeedToCallCalculation == true) 
 							{

@@ -164,8 +164,7 @@ namespace NorsaVo.ZentaNex.SydeTec
         /// </summary>
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            var oWarningForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form SC PT100?",
-                    (int)talsaNorNew.MessageType.OKNo);
+            var oWarningForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form SC PT100?", 2);
             oWarningForm.ShowDialog();
 
             // The warning dialog reports its answer through this shared flag, not through a return
@@ -456,8 +455,7 @@ namespace NorsaVo.ZentaNex.SydeTec
         {
             if (dgvSCpt100.SelectedRows.Count == 1)
             {
-                var oWarningForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
-                    (int)talsaNorNew.MessageType.OKNo);
+                var oWarningForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oWarningForm.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd)
@@ -474,7 +472,7 @@ namespace NorsaVo.ZentaNex.SydeTec
             }
             else
             {
-                var oWarningForm = new talsaNorNew("Warning", "Please select any one of the record from SC Other Withholding.", (int)talsaNorNew.MessageType.OKOnly);
+                var oWarningForm = new talsaNorNew("Warning", "Please select any one of the record from SC Other Withholding.", 1);
                 oWarningForm.ShowDialog();
             }
         }

@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.IntializeControls();
             this.LoadStoredValues();
 
-        OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+        JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
         ContextMenuStrip strip = oltFedContextMenu.GenerateContextMenu();
         this.ContextMenuStrip = strip;
 

@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
 
 
-            OLTFedContextMenu objOltfedMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOltfedMenu = new JALVOTIXFedContextMenu();
 
             System.Windows.Forms.ContextMenuStrip objContextMenu = objOltfedMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;

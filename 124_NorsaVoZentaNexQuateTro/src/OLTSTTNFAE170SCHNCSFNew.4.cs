@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            talsaNorNew jalriFenWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", NorsaVo.TalviRel.MessageBoxButtons.OKCancel);
+            talsaNorNew jalriFenWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
             jalriFenWarn.ShowDialog();
             // The warning form reports its result through a shared static flag rather than a
             // return value, so the flag must be read straight after ShowDialog returns.
@@ -274,8 +274,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         if (dtRecsForDel.Rows.Count > 0)
                         {
                             talsaNorNew jalriFenWarn = new talsaNorNew("Delete Confirmation",
-                            "Are you sure you want to cancel the override entry for this line.?",
-                            NorsaVo.TalviRel.MessageBoxButtons.OKCancel);
+                            "Are you sure you want to cancel the override entry for this line.?", 2);
 
                             jalriFenWarn.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd == true)

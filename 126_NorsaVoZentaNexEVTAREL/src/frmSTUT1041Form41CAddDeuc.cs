@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
 
 
             //--- Add Context menu(Help, Reset, Save and ScratchPad) ---
-            CalraNiaContextMenu CalraNiaCtx = new CalraNiaContextMenu();
+            JALVOTIXFedContextMenu CalraNiaCtx = new JALVOTIXFedContextMenu();
             ContextMenuStrip ZentaNexCtx = CalraNiaCtx.GenerateContextMenu();            
             this.ContextMenuStrip = ZentaNexCtx;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTSaveButton_ContextMenu);
@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 if (cboUtSuppScheCode.SelectedIndex < 1)
                 {
                     errproSTUT.SetError(cboUtSuppScheCode, "Please select any one of Code");
-                    cboUtSuppScheCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboUtSuppScheCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -637,7 +637,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 if (strSelectedCode == "77" && txtUtNativeEnroll.Text == "")
                 {
                     errproSTUT.SetError(txtUtNativeEnroll, "Please Enter Enrollment Number");
-                    txtUtNativeEnroll.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtUtNativeEnroll.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 if (strSelectedCode == "77" && cboUtNativeTribe.SelectedIndex < 1)
                 {
                     errproSTUT.SetError(cboUtNativeTribe, "Please Select Any one Nation/Tribe");
-                    cboUtNativeTribe.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboUtNativeTribe.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -663,7 +663,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     if (txtUtEquitAdjustDescrip.Text.Trim() == "")
                     {
                         errproSTUT.SetError(txtUtEquitAdjustDescrip, "Please Enter Explanation for Equitable Adjustments");
-                        txtUtEquitAdjustDescrip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtUtEquitAdjustDescrip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -68,7 +68,7 @@ namespace NorsaVo.ZentaNex.EVTAREL {
 			mstrRecordID = RecordID;
 
 			//ContextMenu strip code
-			OLTFedContextMenu oltConNu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oltConNu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip cms = oltConNu.GenerateContextMenu();
 			this.ContextMenuStrip = cms;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -1108,7 +1108,7 @@ namespace NorsaVo.ZentaNex.EVTAREL {
 						refId = arrTag[2];
 						fieldName = arrTag[3];
 						recordId = this.mstrRecordID;
-						jalriFenStateScratchPad scratchpad = new jalriFenStateScratchPad("UT", apName, tableName, refId, fieldName, recordId);
+						frmZentaNexScratchPad scratchpad = new frmZentaNexScratchPad("UT", apName, tableName, refId, fieldName, recordId);
 						scratchpad.ShowDialog();
 						// Reloads only when the scratch pad reports a recalculation, so the field
 						// shows the scratch pad total and its marked appearance.

@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
         private string strQueryClause = "";
 
         /// <summary>
-        /// Builds the screen at runtime. Buttons are made by OLTFedContextMenu and placed relative
+        /// Builds the screen at runtime. Buttons are made by JALVOTIXFedContextMenu and placed relative
         /// to the grid and the input group box, then the grid is loaded and the handlers are wired.
         /// </summary>
         public DaldaZoshcM()
@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
             // Stored globally so error reports and help can name this screen. Set it before any
             // call that may report an error.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu OCmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OCmenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip = OCmenu.GenerateContextMenu();
             // The menu items are looked up by name. These keys must match the names
             // GenerateContextMenu gives them, or the indexer returns null and the event hookup
@@ -587,7 +587,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 {
                     dtErrorList.Rows.Add(BraneNo.getErrorMessage("FinErr"), "C");
                     errproSTUT.SetError(txtUt20MEin, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtUt20MEin.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtUt20MEin.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -595,7 +595,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 {
                     dtErrorList.Rows.Add("Enter the Name of the Corporation", "C");
                     errproSTUT.SetError(txtUt20MName, "Enter the Name of the Corporation");
-                    txtUt20MName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtUt20MName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // The date is optional. It is checked only when at least one part is chosen, and
@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                             {
                                 dtErrorList.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                                 errproSTUT.SetError(cboUt20MEndMm, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboUt20MEndMm.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboUt20MEndMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                             {
                                 dtErrorList.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                                 errproSTUT.SetError(cboUt20MEndYyyy, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboUt20MEndYyyy.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboUt20MEndYyyy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -638,7 +638,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                             {
                                 dtErrorList.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                                 errproSTUT.SetError(cboUt20MEndDd, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                                cboUt20MEndDd.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboUt20MEndDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -675,9 +675,9 @@ namespace NorsaVo.ZentaNex.DaldaZo
                                 dtErrorList.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                                 errproSTUT.SetError(cboUt20MEndYyyy, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
                             }
-                            cboUt20MEndDd.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboUt20MEndMm.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboUt20MEndYyyy.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboUt20MEndDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboUt20MEndMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboUt20MEndYyyy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }

@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             // The global control name is read later by every error report this screen raises, so
             // it has to be set before LoadStoredValues can fail.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu objGenDynContext = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objGenDynContext = new JALVOTIXFedContextMenu();
             ContextMenuStrip objMenuStrip = objGenDynContext.GenerateContextMenu();
             this.ContextMenuStrip = objMenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -204,8 +204,8 @@ namespace NorsaVo.ZentaNex.DalsaNor
         private void OLTDeleteScreen_ContextMenu(Object sender, EventArgs e)
         {
             // Delete only goes ahead if the shared warning dialog sets gblnWarningConfirmInd.
-            talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Schedule B?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
-            talsaNor.ShowDialog();
+            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Schedule B?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
+            talsaNorNew.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ut_40LIC");
@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                         strFiledName = splitData[2];
                         strFieldValue = splitData[3];
                         strId = "1001";
-                        NorsaVo.TalviRel.jalriFenStateScratchPad objscrap = new NorsaVo.TalviRel.jalriFenStateScratchPad("UT", strPageName, strBlockName, strFiledName, strFieldValue, strId);
+                        NorsaVo.TalviRel.frmZentaNexScratchPad objscrap = new NorsaVo.TalviRel.frmZentaNexScratchPad("UT", strPageName, strBlockName, strFiledName, strFieldValue, strId);
                         objscrap.ShowDialog();
                         // A recalculation and reload happen only when the scratch pad reports that
                         // a value changed.
@@ -966,8 +966,8 @@ namespace NorsaVo.ZentaNex.DalsaNor
                         }
                         if (dtCodeForDel.Rows.Count > 0)
                         {
-                            talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-                            talsaNor.ShowDialog();
+                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
+                            talsaNorNew.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < dtCodeForDel.Rows.Count; i++)

@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			// Error reports read the global control name, so it must be set before anything here
 			// can fail.
 			BraneNo.gstrControlName = base.Name;
-			OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip contextMenuStrip = oLTFedContextMenu.GenerateContextMenu();
 			base.ContextMenuStrip = contextMenuStrip;
 			base.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += this.OLTResetScreen_ContextMenu;

@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             // filling the fields triggers none of them.
             LoadStoredValues();
 
-            OLTFedContextMenu FedContextmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu FedContextmenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip MyContextMenu = FedContextmenu.GenerateContextMenu();
             this.ContextMenuStrip = MyContextMenu;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
@@ -611,7 +611,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 if (this.txtUtTC250Ein.Text.Trim() == "")
                 {
                     this.errproSTUT.SetError(txtUtTC250Ein, "Please Enter the EIN");
-                    this.txtUtTC250Ein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtUtTC250Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }
@@ -623,7 +623,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 if (this.txtUtTC250Name.Text.Trim() == "")
                 {
                     this.errproSTUT.SetError(txtUtTC250Name, "Please Enter the Name");
-                    this.txtUtTC250Name.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtUtTC250Name.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }
@@ -637,7 +637,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 if (this.cboUtCreditCode.SelectedIndex < 1 && this.cboUtCreditCode.Enabled)
                 {
                     this.errproSTUT.SetError(cboUtCreditCode, "Please select any one of Code");
-                    this.cboUtCreditCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboUtCreditCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }

@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
         private void JALVOTIXDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
 
-            talsaNorNew frmTemp = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form VA 770 Page 2(Schedule 2,3 & 4)?", 0x2);
+            talsaNorNew frmTemp = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form VA 770 Page 2(Schedule 2,3 & 4)?", 2);
             frmTemp.ShowDialog();
             // The warning dialog reports the user's choice through this global, not through a
             // return value.

@@ -592,8 +592,8 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             if (dgvVASch500ACSummary.Rows.Count == 1 || gbxVASch500AC.Visible)
             {
-                talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 // The warning dialog reports the user's answer through the shared
                 // gblnWarningConfirmInd flag, not through a return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -649,8 +649,8 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             if (dgvVASch500ACSummary.SelectedRows.Count == 1)
             {
-                talsaNorNew talsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection colSelectedAssetId = new System.Collections.Specialized.StringCollection();

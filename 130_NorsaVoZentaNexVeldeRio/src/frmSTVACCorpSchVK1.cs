@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             LoadStoredValues();
 
             //Context Menu Code Start
-            OLTFedContextMenu clsTaxMaster = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu clsTaxMaster = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltContextMenu = clsTaxMaster.GenerateContextMenu();
             this.ContextMenuStrip = oltContextMenu;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -551,7 +551,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 {
                     dtErr.Rows.Add("Enter Pass-Through Entity FEIN", "C");
                     errproSTVACCorp.SetError(txtVaVk1PassFein, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtVaVk1PassFein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtVaVk1PassFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -566,7 +566,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                     {
                         dtErr.Rows.Add("Enter Recipient FEIN (Consolidated/Combined Filers Only)", "C");
                         errproSTVACCorp.SetError(txtVaVk1RecipFein, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtVaVk1RecipFein.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtVaVk1RecipFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

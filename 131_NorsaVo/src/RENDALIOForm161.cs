@@ -119,7 +119,7 @@ namespace NorsaVo
                     // gstrControlName is reached through the type, so it is shared. It names
                     // whichever screen was constructed last.
                     BraneNo.gstrControlName = this.Name;
-                    OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+                    JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
                     ContextMenuStrip MainContextMenuStripForForm = oltFedContextMenu.GenerateContextMenu();
                     this.ContextMenuStrip = MainContextMenuStripForForm;
                     IntializeControls();
@@ -321,7 +321,7 @@ namespace NorsaVo
                                 strTableName = strBtnTagArray[3];
                                 strColName = strBtnTagArray[4];
 
-                                jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("vt", strCategory, strVariableID, strMessageTxt, strTableName, strColName);
+                                frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("vt", strCategory, strVariableID, strMessageTxt, strTableName, strColName);
                                 frmScratch.ShowDialog();
                                 // A recalculation and reload happen only when the pad reports that
                                 // one is needed. Otherwise the screen is left as it was.

@@ -129,8 +129,8 @@ namespace NorsaVo.ZentaNex.BELMEMEX
         /// </param>
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew talsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + System.Environment.NewLine + "Note: This will delete all the related entries to Schedule CC", 2);
-            talsaNor.ShowDialog();
+            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + System.Environment.NewLine + "Note: This will delete all the related entries to Schedule CC", 2);
+            talsaNorNew.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 // The delete has no filter, so every row of wi_fid_schcc is removed.

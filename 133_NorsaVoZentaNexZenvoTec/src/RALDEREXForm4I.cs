@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             // another screen replaces it.
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu objZentaNex = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objZentaNex = new JALVOTIXFedContextMenu();
             ContextMenuStrip objOLTContextMenu = objZentaNex.GenerateContextMenu();
             this.ContextMenuStrip = objOLTContextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.OLTResetScreen_ContextMenu);

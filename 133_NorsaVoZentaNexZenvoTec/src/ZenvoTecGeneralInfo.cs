@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             BraneNo.gstrControlName = this.Name;
 
             // Creat Context Menu for this User Control
-            OLTFedContextMenu oltContxtMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltContxtMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltContextMenuStrip = oltContxtMenu.GenerateContextMenu();
             this.ContextMenuStrip = oltContextMenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         {
                             dtErrTble.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                             errproSTWI.SetError(cboWiCcorpExtenMon, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboWiCcorpExtenMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboWiCcorpExtenMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         {
                             dtErrTble.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                             errproSTWI.SetError(cboWiCcorpExtenDay, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboWiCcorpExtenDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboWiCcorpExtenDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         {
                             dtErrTble.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                             errproSTWI.SetError(cboWiCcorpExtenYear, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboWiCcorpExtenYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboWiCcorpExtenYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -486,9 +486,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         {
                             dtErrTble.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTWI.SetError(cboWiCcorpExtenYear, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboWiCcorpExtenMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboWiCcorpExtenDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboWiCcorpExtenYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboWiCcorpExtenMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboWiCcorpExtenDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboWiCcorpExtenYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 {
                     dtErrTble.Rows.Add("Enter NAICS code", "C");
                     errproSTWI.SetError(txtWiCcorpNaicsCode, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtWiCcorpNaicsCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtWiCcorpNaicsCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 cboWiCcorpIncorpYr.Appearance.BackColor = System.Drawing.Color.White;
@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 {
                     dtErrTble.Rows.Add("Enter Year of Incorporation", "C");
                     errproSTWI.SetError(cboWiCcorpIncorpYr, dtErrTble.Rows[dtErrTble.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboWiCcorpIncorpYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboWiCcorpIncorpYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 cboWiCcorpIncorpSt.Appearance.BackColor = System.Drawing.Color.White;
@@ -526,8 +526,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     dtErrTble.Rows.Add("Enter State of Incorporation or Foreign country name", "C");
                     errproSTWI.SetError(cboWiCcorpIncorpSt, "Enter State of Incorporation or Foreign country name");
                     errproSTWI.SetError(txtWiCcorpCntry, "Enter State of Incorporation or Foreign country name");
-                    txtWiCcorpCntry.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboWiCcorpIncorpSt.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtWiCcorpCntry.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboWiCcorpIncorpSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

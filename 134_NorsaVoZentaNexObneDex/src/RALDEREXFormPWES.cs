@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             // recently built screen.
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu fedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu fedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmsScreen = fedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cmsScreen;
             // These lookups assume the shared menu provides these item keys; a missing key throws
@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -470,7 +470,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTWI.SetError(cboWiPWEsMon1, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsMon1.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsMon1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTWI.SetError(cboWiPWEsDay1, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsDay1.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsDay1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTWI.SetError(cboWiPWEsYear1, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsYear1.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsYear1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -517,9 +517,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     dtErrList.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                     errproSTWI.SetError(cboWiPWEsYear1, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboWiPWEsMon1.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboWiPWEsDay1.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboWiPWEsYear1.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboWiPWEsMon1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboWiPWEsDay1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboWiPWEsYear1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTWI.SetError(cboWiPWEsMon2, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsMon2.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsMon2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTWI.SetError(cboWiPWEsDay2, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsDay2.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsDay2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -567,7 +567,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTWI.SetError(cboWiPWEsYear2, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsYear2.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsYear2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -581,9 +581,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     dtErrList.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                     errproSTWI.SetError(cboWiPWEsYear2, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboWiPWEsMon2.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboWiPWEsDay2.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboWiPWEsYear2.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboWiPWEsMon2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboWiPWEsDay2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboWiPWEsYear2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTWI.SetError(cboWiPWEsMon3, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsMon3.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsMon3.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -618,7 +618,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTWI.SetError(cboWiPWEsDay3, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsDay3.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsDay3.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -632,7 +632,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTWI.SetError(cboWiPWEsYear3, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsYear3.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsYear3.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -646,9 +646,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     dtErrList.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                     errproSTWI.SetError(cboWiPWEsYear3, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboWiPWEsMon3.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboWiPWEsDay3.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboWiPWEsYear3.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboWiPWEsMon3.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboWiPWEsDay3.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboWiPWEsYear3.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -668,7 +668,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTWI.SetError(cboWiPWEsMon4, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsMon4.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsMon4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -682,7 +682,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTWI.SetError(cboWiPWEsDay4, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsDay4.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsDay4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -696,7 +696,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtErrList.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTWI.SetError(cboWiPWEsYear4, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWiPWEsYear4.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWiPWEsYear4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -710,9 +710,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     dtErrList.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                     errproSTWI.SetError(cboWiPWEsYear4, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboWiPWEsMon4.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboWiPWEsDay4.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboWiPWEsYear4.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboWiPWEsMon4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboWiPWEsDay4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboWiPWEsYear4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -783,8 +783,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                         lstrTableName = strScratchenValues[2];
                         lstrColName = strScratchenValues[3];
                         lstrDataField = "1001";
-                        jalriFenStateScratchPad fmrScratchPad;
-                        fmrScratchPad = new jalriFenStateScratchPad(lstrState, lstrFormName, lstrFormDesc, lstrTableName, lstrColName, lstrDataField);
+                        frmZentaNexScratchPad fmrScratchPad;
+                        fmrScratchPad = new frmZentaNexScratchPad(lstrState, lstrFormName, lstrFormDesc, lstrTableName, lstrColName, lstrDataField);
                         fmrScratchPad.ShowDialog();
 
                         // Recalculate and reload only when the scratch pad reports a change,

@@ -387,8 +387,8 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// <param name="e">event parameters</param>
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + Environment.NewLine + "Note: This will delete all the related entries to Form PW1", 2);
-            talsaNor.ShowDialog();
+            talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + Environment.NewLine + "Note: This will delete all the related entries to Form PW1", 2);
+            talsaNorNew.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 //Delete All Table Info in XML Section
@@ -765,8 +765,8 @@ namespace NorsaVo.ZentaNex.ObneDex
         {
             if (dgvWIPW1.SelectedRows.Count == 1)
             {
-                talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The row is deleted by the hidden ID column. Delete and edit act only when
@@ -853,8 +853,8 @@ namespace NorsaVo.ZentaNex.ObneDex
         {
             if (dgvWIPW1Name.SelectedRows.Count == 1)
             {
-                talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                talsaNor.ShowDialog();
+                talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+                talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLFormConnect.XMLQuery("delete from wi_scorp_PW1Addinfo where wi_scorp_PW1AddinfoID=" + dgvWIPW1Name.SelectedRows[0].Cells["wi_scorp_PW1AddinfoID"].Value.ToString() + "");

@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             BraneNo.gstrControlName = this.Name;
 
             //Creating Context Menu
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenu = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = contextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);

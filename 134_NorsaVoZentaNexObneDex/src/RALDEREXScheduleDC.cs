@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             // this control.
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
 
-            NorsaVo.TalviRel.OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
             this.ContextMenuStrip = oLTFedContextMenu.GenerateContextMenu();
 
             // These indexers assume the generated menu always has these item keys; a missing key
@@ -1123,7 +1123,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             }
             catch (Exception ex)
             {
-                NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 return;
             }
         }
@@ -1196,7 +1196,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             }
             catch (Exception ex)
             {
-                NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 return;
             }
         }

@@ -361,9 +361,9 @@ namespace NorsaVo.ZentaNex.ObneDex
 		private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
 		{
 			
-			NorsaVo.TalviRel.talsaNorNew talsaNor = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation",
-				"Are you sure you want to delete this Record?" + System.Environment.NewLine + "Note: This will delete all the related entries to Schedule FC", Int16.Parse("2"));
-			talsaNor.ShowDialog();
+			NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation",
+				"Are you sure you want to delete this Record?" + System.Environment.NewLine + "Note: This will delete all the related entries to Schedule FC", 2);
+			talsaNorNew.ShowDialog();
 			// The warning form reports the user's choice through this global flag rather than a
 			// dialog result, so it must be read right after ShowDialog returns.
 			if(NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)

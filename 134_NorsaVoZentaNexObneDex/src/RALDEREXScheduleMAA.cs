@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.ObneDex
         {
             // Deleting the screen clears the child entity and business rows for this schedule as
             // well as the main row.
-            NorsaVo.TalviRel.talsaNorNew lvarWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + Environment.NewLine + "Note: This will delete all the related entries to sch MA", NorsaVo.TalviRel.talsaNorNew.WarningType.YesNo);
+            NorsaVo.TalviRel.talsaNorNew lvarWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + Environment.NewLine + "Note: This will delete all the related entries to sch MA", 2);
             lvarWarning.ShowDialog();
 
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             // The grid does not allow multiselect, so one selected row is the only case that acts.
             if (dgvWIBussIncome.SelectedRows.Count == 1)
             {
-                NorsaVo.TalviRel.talsaNorNew lvarWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", NorsaVo.TalviRel.talsaNorNew.WarningType.YesNo);
+                NorsaVo.TalviRel.talsaNorNew lvarWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 lvarWarning.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -850,7 +850,7 @@ namespace NorsaVo.ZentaNex.ObneDex
         {
             if (dgvWISchEntiytDet.SelectedRows.Count == 1)
             {
-                NorsaVo.TalviRel.talsaNorNew lvarWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", NorsaVo.TalviRel.talsaNorNew.WarningType.YesNo);
+                NorsaVo.TalviRel.talsaNorNew lvarWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 lvarWarning.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -959,7 +959,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         }
                         if (dtblRecUpdt.Rows.Count > 0)
                         {
-                            NorsaVo.TalviRel.talsaNorNew lvarWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", NorsaVo.TalviRel.talsaNorNew.WarningType.YesNo);
+                            NorsaVo.TalviRel.talsaNorNew lvarWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             lvarWarning.ShowDialog();
 
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)

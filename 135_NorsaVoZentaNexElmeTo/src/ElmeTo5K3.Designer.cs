@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 						    }
 						    if (tbltemp.Rows.Count > 0)
 						    {
-							    NorsaVo.TalviRel.talsaNorNew frmTemp = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int) NorsaVo.TalviRel.OLTOLEFunctions.MessageBoxButtonsList.JALVOTIXYesNo);
+							    NorsaVo.TalviRel.talsaNorNew frmTemp = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							    frmTemp.ShowDialog();
 							    if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
 							    {

@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
         {
             if (dgvWI5MOthRed.SelectedRows.Count == 1)
             {
-                talsaNorNew fConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", MsgButtonType.YesNo);
+                talsaNorNew fConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 fConfirm.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd == true)

@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.RI
 				if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
 				if (blnErrFlag)
 				{
-					talsaNor frmWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					frmWarn.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn)
 					{

@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.RI
                 {
                     // A failed validation shows a warning. If the user is allowed to bypass it,
                     // the error is dropped and the control goes on to dispose.
-                    talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -770,7 +770,7 @@ namespace NorsaVo.ZentaNex.RI
                 {
                     // Shows the error text collected elsewhere. If the user is allowed to bypass
                     // it, the error flag is cleared and the screen is disposed anyway.
-                    talsaNor objtalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

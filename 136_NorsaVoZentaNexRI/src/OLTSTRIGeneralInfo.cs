@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.RI
 					NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 				if(blnErrFlag)
 				{
-					NorsaVo.TalviRel.talsaNor objWarningJALVOTIX = new NorsaVo.TalviRel.talsaNor("Warning",NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg,2);
+					NorsaVo.TalviRel.talsaNorNew objWarningJALVOTIX = new NorsaVo.TalviRel.talsaNorNew("Warning",NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg,2);
 					objWarningJALVOTIX.ShowDialog();
 					if(NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
 						this.blnErrFlag = false;

@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.RI
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor dlgWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew dlgWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dlgWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

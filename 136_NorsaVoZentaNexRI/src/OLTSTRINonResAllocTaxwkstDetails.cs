@@ -299,7 +299,7 @@ using Infragistics.Win.UltraWinEditors;
                 if (blnErrFlag == true)
                 {
 
-                    talsaNor Warning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew Warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     Warning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

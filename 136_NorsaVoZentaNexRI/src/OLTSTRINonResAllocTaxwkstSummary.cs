@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.RI
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor JALVOTIXWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew JALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarning.ShowDialog();
                     // The user may accept the warning and leave anyway. In that case the error is
                     // cleared so disposal can proceed.

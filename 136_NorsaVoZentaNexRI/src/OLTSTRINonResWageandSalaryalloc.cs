@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.RI
                 if (blnErrFlag)
                 {
                     //Display the warning message before exiting the form / screen.
-                    NorsaVo.TalviRel.talsaNor frmwarning = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew frmwarning = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmwarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

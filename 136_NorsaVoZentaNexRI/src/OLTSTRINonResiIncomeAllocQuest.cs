@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.RI
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (this.blnErrFlag)
                 {
-                    new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2).ShowDialog();
+                    new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2).ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         this.blnErrFlag = false;
                 }

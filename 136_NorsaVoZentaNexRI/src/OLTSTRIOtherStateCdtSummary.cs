@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.RI
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor talsaNor1 = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew talsaNor1 = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNor1.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

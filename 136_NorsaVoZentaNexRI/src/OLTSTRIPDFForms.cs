@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.RI
                 } 
                 if (blnErrFlag)
                 {
-                    talsaNor objfrm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objfrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.RI
 
                 if (blnErrFlag)
                 {
-                    talsaNor jalvotixDialog = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalvotixDialog = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixDialog.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

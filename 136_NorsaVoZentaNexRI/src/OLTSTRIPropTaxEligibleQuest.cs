@@ -307,8 +307,8 @@ namespace NorsaVo.ZentaNex.RI
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor talsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

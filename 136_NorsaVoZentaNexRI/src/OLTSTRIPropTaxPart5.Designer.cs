@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.RI
             this.txtRi1040hOthNontaxInc.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtRi1040hOthNontaxInc.JALVOTIXErrorFlag = 0;
             this.txtRi1040hOthNontaxInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtRi1040hOthNontaxInc.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtRi1040hOthNontaxInc.JALVOTIXMaxlength = 12;
             this.txtRi1040hOthNontaxInc.JALVOTIXReadOnly = false;
             this.txtRi1040hOthNontaxInc.JALVOTIXShowAsLabel = false;
             this.txtRi1040hOthNontaxInc.JALVOTIXText = "0";
@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.RI
             this.txtRi1040hCashPublic.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtRi1040hCashPublic.JALVOTIXErrorFlag = 0;
             this.txtRi1040hCashPublic.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtRi1040hCashPublic.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtRi1040hCashPublic.JALVOTIXMaxlength = 12;
             this.txtRi1040hCashPublic.JALVOTIXReadOnly = false;
             this.txtRi1040hCashPublic.JALVOTIXShowAsLabel = false;
             this.txtRi1040hCashPublic.JALVOTIXText = "0";
@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.RI
             this.txtRi1040hAddbacRent.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtRi1040hAddbacRent.JALVOTIXErrorFlag = 0;
             this.txtRi1040hAddbacRent.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtRi1040hAddbacRent.JALVOTIXMaxlength = ((uint)(12u));
+            this.txtRi1040hAddbacRent.JALVOTIXMaxlength = 12;
             this.txtRi1040hAddbacRent.JALVOTIXReadOnly = false;
             this.txtRi1040hAddbacRent.JALVOTIXShowAsLabel = false;
             this.txtRi1040hAddbacRent.JALVOTIXText = "0";

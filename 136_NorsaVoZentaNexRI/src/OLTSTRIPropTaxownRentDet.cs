@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.RI
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor dlg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew dlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dlg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.RI
 				}
 				if (blnErrFlag)
 				{
-					talsaNor jalvotixWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew jalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					jalvotixWarning.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn)
 					{

@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.RI
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor olfrmwarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew olfrmwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     olfrmwarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor warning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {// they want to continue, so turn off flag

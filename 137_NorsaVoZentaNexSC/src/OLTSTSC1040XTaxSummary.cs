@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor frmWarningObj = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew frmWarningObj = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarningObj.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag)
                 {
-                    talsaNor jalvotixWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalvotixWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarn.ShowDialog();
                     // When the warning can be bypassed, the error flag is cleared so disposal
                     // proceeds below.

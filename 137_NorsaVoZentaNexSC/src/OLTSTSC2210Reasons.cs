@@ -610,7 +610,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (blnErrFlag)
                 {
 
-                    TalviRel.talsaNor helpView = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew helpView = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     helpView.ShowDialog();
                     // The warning dialog may let the filer go on anyway. In that case the error is
                     // dropped so disposal goes ahead.

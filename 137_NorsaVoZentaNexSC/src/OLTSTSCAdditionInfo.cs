@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor objJALVOTIXWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objJALVOTIXWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarn.ShowDialog();
                     // The warning dialog decides whether the error can be bypassed. When it can,
                     // the error flag is cleared, so the control really disposes below.

@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.SC
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor jalrifen = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalrifen = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalrifen.ShowDialog();
                     // If the user may bypass the warning, the error is cleared and disposal goes
                     // ahead.

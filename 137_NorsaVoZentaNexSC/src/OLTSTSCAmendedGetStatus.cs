@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor objWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
                     // The error state is dropped only if the user chose to bypass the warning.
                     // Otherwise the screen keeps its error state.

@@ -989,8 +989,8 @@ namespace NorsaVo.ZentaNex.SC
                 } 
                 if (blnErrFlag)
                 {
-                    talsaNor talsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    talsaNor.ShowDialog();
+                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew.ShowDialog();
                     // The warning dialog sets gblnCanBypassWarn. When it is true, the error is
                     // dropped and disposal continues.
                     if (BraneNo.gblnCanBypassWarn)

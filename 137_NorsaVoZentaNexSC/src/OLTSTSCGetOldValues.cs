@@ -44,67 +44,67 @@ namespace NorsaVo.ZentaNex.SC
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
-		private OLTTextControl.OLTTxtBox txtSetFocus;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtSetFocus;
 		private System.ComponentModel.IContainer components;
 
 		#region "Controls"
 
-        private OLTTextControl.OLTTxtBox txtSCUseTaxOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCUseTaxOld;
         private System.Windows.Forms.Label lblDollar29;
         private System.Windows.Forms.Label lblSCUseTax;
         private System.Windows.Forms.Label lblDollar12;
         private System.Windows.Forms.Label lblDescSCUseTax;
-        private OLTTextControl.OLTTxtBox txtSCOverpaidOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCOverpaidOld;
         private System.Windows.Forms.Label lblDollar28;
         private System.Windows.Forms.Label lblSCOverpaid;
         private System.Windows.Forms.Label lblDollar11;
         private System.Windows.Forms.Label lblDescSCOverpaid;
-        private OLTTextControl.OLTTxtBox txtSCTuiTaxCdtOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCTuiTaxCdtOld;
         private System.Windows.Forms.Label lblDollar27;
         private System.Windows.Forms.Label lblSCTuiTaxCdt;
         private System.Windows.Forms.Label lblDollar10;
         private System.Windows.Forms.Label lblDescSCTuiTaxCdt;
-        private OLTTextControl.OLTTxtBox txtSCYrEstPayOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCYrEstPayOld;
         private System.Windows.Forms.Label lblDollar26;
         private System.Windows.Forms.Label lblSCYrEstPay;
         private System.Windows.Forms.Label lblDollar9;
         private System.Windows.Forms.Label lblDescSCYrEstPay;
-        private OLTTextControl.OLTTxtBox txtSCIncTaxWithOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCIncTaxWithOld;
         private System.Windows.Forms.Label lblDollar25;
         private System.Windows.Forms.Label lblSCIncTaxWith;
         private System.Windows.Forms.Label lblDollar8;
         private System.Windows.Forms.Label lblDescSCIncTaxWith;
-        private OLTTextControl.OLTTxtBox txtSCOthNonRefCdtOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCOthNonRefCdtOld;
         private System.Windows.Forms.Label lblDollar24;
         private System.Windows.Forms.Label lblSCOthNonRefCdt;
         private System.Windows.Forms.Label lblDollar7;
         private System.Windows.Forms.Label lblDescSCOthNonRefCdt;
-        private OLTTextControl.OLTTxtBox txtSCTwoWageCdtOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCTwoWageCdtOld;
         private System.Windows.Forms.Label lblDollar23;
         private System.Windows.Forms.Label lblSCTwoWageCdt;
         private System.Windows.Forms.Label lblDollar6;
         private System.Windows.Forms.Label lblDescSCTwoWageCdt;
-        private OLTTextControl.OLTTxtBox txtSCchildCareOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCchildCareOld;
         private System.Windows.Forms.Label lblDollar22;
         private System.Windows.Forms.Label lblSCChildCare;
         private System.Windows.Forms.Label lblDollar5;
         private System.Windows.Forms.Label lblDescSCChildCare;
-        private OLTTextControl.OLTTxtBox txtASCTaxLumpSumOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtASCTaxLumpSumOld;
         private System.Windows.Forms.Label lblDollar21;
         private System.Windows.Forms.Label lblSCTaxLumpSum;
         private System.Windows.Forms.Label lblDollar4;
         private System.Windows.Forms.Label lblDescSCTaxLumpSum;
-        private OLTTextControl.OLTTxtBox txtSCTaxOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCTaxOld;
         private System.Windows.Forms.Label lblDollar20;
         private System.Windows.Forms.Label lblSCTax;
         private System.Windows.Forms.Label lblDollar3;
         private System.Windows.Forms.Label lblDescSCTax;
-        private OLTTextControl.OLTTxtBox txtSCNetAdjIncOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCNetAdjIncOld;
         private System.Windows.Forms.Label lblDollar19;
         private System.Windows.Forms.Label lblSCNetAdjInc;
         private System.Windows.Forms.Label lblDollar2;
         private System.Windows.Forms.Label lblDescSCNetAdjInc;
-        private OLTTextControl.OLTTxtBox txtSCFedTaxIncOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCFedTaxIncOld;
         private System.Windows.Forms.Label lblDollar18;
         private System.Windows.Forms.Label lblOriginalHead;
         private System.Windows.Forms.Label lblSCAmdHead;
@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.SC
         private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label lblSCOldValues;
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
-        private OLTTextControl.OLTTxtBox txtSCContribOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCContribOld;
         private System.Windows.Forms.Label lblDollar30;
         private System.Windows.Forms.Label lblSCContrib;
         private System.Windows.Forms.Label lblDollar13;
@@ -127,37 +127,37 @@ namespace NorsaVo.ZentaNex.SC
 		#endregion 
         #region FEDERAL
         private System.Windows.Forms.Panel pnlPartyearOldValue;
-        private OLTTextControl.OLTTxtBox txtSCSchNRAdjustmentsOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCSchNRAdjustmentsOld;
         private System.Windows.Forms.Label lblDollar34;
         private System.Windows.Forms.Label lblSCSchNRAdjustments;
         private System.Windows.Forms.Label lblDollar17;
         private System.Windows.Forms.Label lblDescSCSchNRAdjustments;
-        private OLTTextControl.OLTTxtBox txtSCAdjGrossIncOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCAdjGrossIncOld;
         private System.Windows.Forms.Label lblDollar32;
         private System.Windows.Forms.Label lblSCAdjGrossInc;
         private System.Windows.Forms.Label lblDollar15;
         private System.Windows.Forms.Label lblDescSCAdjGrossInc;
-        private OLTTextControl.OLTTxtBox txtFedAdjGrossIncOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtFedAdjGrossIncOld;
         private System.Windows.Forms.Label lblDollar31;
         private System.Windows.Forms.Label lblFedAdjGrossInc;
         private System.Windows.Forms.Label lblDollar14;
         private System.Windows.Forms.Label lblDescFedAdjGrossInc;
-        private OLTTextControl.OLTTxtBox txtSCTotalDeductionsOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCTotalDeductionsOld;
         private System.Windows.Forms.Label lblDollar33;
         private System.Windows.Forms.Label lblSCTotalDeductions;
         private System.Windows.Forms.Label lblDollar16;
         private System.Windows.Forms.Label lblDescSCTotalDeductions;
-        private OLTTextControl.OLTTxtBox txtSCTaxBusiIncomeOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCTaxBusiIncomeOld;
         private System.Windows.Forms.Label lblDollar36;
         private System.Windows.Forms.Label lblSCTaxBusiIncome;
         private System.Windows.Forms.Label lblDollar35;
         private System.Windows.Forms.Label lblDescSCTaxBusiIncome;
-        private OLTTextControl.OLTTxtBox txtSCExcessCatrPsavAccOld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSCExcessCatrPsavAccOld;
         private System.Windows.Forms.Label lblDollar38;
         private System.Windows.Forms.Label lblSCExcessCatrPsavAcc;
         private System.Windows.Forms.Label lblDollar37;
         private System.Windows.Forms.Label lbldescSCExcessCatrPsavAcc;
-        private OLTTextControl.OLTTxtBox txtScAmdElrevanOweInt;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtScAmdElrevanOweInt;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         #endregion
@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.SC
                 backButton.Location = new Point(backButton.Location.X, this.cmdOLTSaveandContinue.Location.Y);
                 this.Controls.Add(backButton);
             }
-            OLTFedContextMenu contextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip clickmenu = contextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = clickmenu;
             //enable the menu items which you need here
@@ -350,32 +350,32 @@ namespace NorsaVo.ZentaNex.SC
             objdataset = XMLConnect.XMLQuery(gstrSqlquery);
             if (objdataset.Rows.Count > 0)
             {
-                txtSCFedTaxIncOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_fed_tax_inc_old"].ToString()).ToString());
-                txtSCNetAdjIncOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_net_adj_inc_old"].ToString()).ToString());
+                txtSCFedTaxIncOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_fed_tax_inc_old"].ToString()).ToString());
+                txtSCNetAdjIncOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_net_adj_inc_old"].ToString()).ToString());
 
-                txtSCTaxOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_tax_old"].ToString()).ToString());
-                txtASCTaxLumpSumOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_tax_lump_sum_old"].ToString()).ToString());
-                txtSCTaxBusiIncomeOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_tax_busi_income_old"].ToString()).ToString());
-                txtSCExcessCatrPsavAccOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_excess_catrp_sav_acc_old"].ToString()).ToString());
-                txtSCchildCareOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_child_care_old"].ToString()).ToString());
-                txtSCTwoWageCdtOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_two_wage_cdt_old"].ToString()).ToString());
-                txtSCOthNonRefCdtOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_oth_non_ref_cdt_old"].ToString()).ToString());
-                txtSCIncTaxWithOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_inc_tax_with_old"].ToString()).ToString());
-                txtSCYrEstPayOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_yr_est_pay_old"].ToString()).ToString());
-                txtSCTuiTaxCdtOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_tui_tax_cdt_old"].ToString()).ToString());
-                txtSCOverpaidOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_overpaid_old"].ToString()).ToString());
-                txtSCUseTaxOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_use_tax_old"].ToString()).ToString());
-                txtSCContribOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_contrib_old"].ToString()).ToString());
-                txtScAmdElrevanOweInt.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_amd_elrevan_owe_int"].ToString()).ToString());
+                txtSCTaxOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_tax_old"].ToString()).ToString());
+                txtASCTaxLumpSumOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_tax_lump_sum_old"].ToString()).ToString());
+                txtSCTaxBusiIncomeOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_tax_busi_income_old"].ToString()).ToString());
+                txtSCExcessCatrPsavAccOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_excess_catrp_sav_acc_old"].ToString()).ToString());
+                txtSCchildCareOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_child_care_old"].ToString()).ToString());
+                txtSCTwoWageCdtOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_two_wage_cdt_old"].ToString()).ToString());
+                txtSCOthNonRefCdtOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_oth_non_ref_cdt_old"].ToString()).ToString());
+                txtSCIncTaxWithOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_inc_tax_with_old"].ToString()).ToString());
+                txtSCYrEstPayOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_yr_est_pay_old"].ToString()).ToString());
+                txtSCTuiTaxCdtOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_tui_tax_cdt_old"].ToString()).ToString());
+                txtSCOverpaidOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_overpaid_old"].ToString()).ToString());
+                txtSCUseTaxOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_use_tax_old"].ToString()).ToString());
+                txtSCContribOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_contrib_old"].ToString()).ToString());
+                txtScAmdElrevanOweInt.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_amd_elrevan_owe_int"].ToString()).ToString());
                 // The four part-year fields are loaded only for part-year residents. Otherwise
                 // they keep their designer value of "0", and that "0" is still saved by
                 // fnSaveValues.
                 if (sc_part_yr_resi == 1)
                 {
-                    txtFedAdjGrossIncOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["fed_adj_gross_inc_old"].ToString()).ToString());
-                    txtSCAdjGrossIncOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_adj_gross_inc_old"].ToString()).ToString());
-                    txtSCTotalDeductionsOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_total_deductions_old"].ToString()).ToString());
-                    txtSCSchNRAdjustmentsOld.OLTText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_schNR_adjustments_old"].ToString()).ToString());
+                    txtFedAdjGrossIncOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["fed_adj_gross_inc_old"].ToString()).ToString());
+                    txtSCAdjGrossIncOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_adj_gross_inc_old"].ToString()).ToString());
+                    txtSCTotalDeductionsOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_total_deductions_old"].ToString()).ToString());
+                    txtSCSchNRAdjustmentsOld.JALVOTIXText = (BraneNo.FormatAmount(objdataset.Rows[0]["sc_schNR_adjustments_old"].ToString()).ToString());
                 }
 
             }
@@ -412,46 +412,46 @@ namespace NorsaVo.ZentaNex.SC
 		{
             //validations for input old values
             if (FormatAmount(lblSCFedTaxInc.Text) <= 0)
-                this.txtSCFedTaxIncOld.OLTText = "0";
+                this.txtSCFedTaxIncOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCNetAdjInc.Text) <= 0)
-                this.txtSCNetAdjIncOld.OLTText = "0";
+                this.txtSCNetAdjIncOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCTax.Text) <= 0)
-                this.txtSCTaxOld.OLTText = "0";
+                this.txtSCTaxOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCTaxLumpSum.Text) <= 0)
-                this.txtASCTaxLumpSumOld.OLTText = "0";
+                this.txtASCTaxLumpSumOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCChildCare.Text) <= 0)
-                this.txtSCchildCareOld.OLTText = "0";
+                this.txtSCchildCareOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCTwoWageCdt.Text) <= 0)
-                this.txtSCTwoWageCdtOld.OLTText = "0";
+                this.txtSCTwoWageCdtOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCOthNonRefCdt.Text) <= 0)
-                this.txtSCOthNonRefCdtOld.OLTText = "0";
+                this.txtSCOthNonRefCdtOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCIncTaxWith.Text) <= 0)
-                this.txtSCIncTaxWithOld.OLTText = "0";
+                this.txtSCIncTaxWithOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCYrEstPay.Text) <= 0)
-                this.txtSCYrEstPayOld.OLTText = "0";
+                this.txtSCYrEstPayOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCTuiTaxCdt.Text) <= 0)
-                this.txtSCTuiTaxCdtOld.OLTText = "0";
+                this.txtSCTuiTaxCdtOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCOverpaid.Text) <= 0)
-                this.txtSCOverpaidOld.OLTText = "0";
+                this.txtSCOverpaidOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCUseTax.Text) <= 0)
-                this.txtSCUseTaxOld.OLTText = "0";
+                this.txtSCUseTaxOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCContrib.Text) <= 0)
-                this.txtSCContribOld.OLTText = "0";
+                this.txtSCContribOld.JALVOTIXText = "0";
             // This assignment is unconditional, unlike every other field here.
-            this.txtScAmdElrevanOweInt.OLTText = "0";
+            this.txtScAmdElrevanOweInt.JALVOTIXText = "0";
                         
             if (FormatAmount(lblFedAdjGrossInc.Text) <= 0)
-                this.txtFedAdjGrossIncOld.OLTText = "0";
+                this.txtFedAdjGrossIncOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCAdjGrossInc.Text) <= 0)
-                this.txtSCAdjGrossIncOld.OLTText = "0";
+                this.txtSCAdjGrossIncOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCTotalDeductions.Text) <= 0)
-                this.txtSCTotalDeductionsOld.OLTText = "0";
+                this.txtSCTotalDeductionsOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCSchNRAdjustments.Text) <= 0)
-                this.txtSCSchNRAdjustmentsOld.OLTText = "0";
+                this.txtSCSchNRAdjustmentsOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCExcessCatrPsavAcc.Text) <= 0)
-                this.txtSCExcessCatrPsavAccOld.OLTText = "0";
+                this.txtSCExcessCatrPsavAccOld.JALVOTIXText = "0";
             if (FormatAmount(lblSCTaxBusiIncome.Text) <= 0)
-                this.txtSCTaxBusiIncomeOld.OLTText = "0";
+                this.txtSCTaxBusiIncomeOld.JALVOTIXText = "0";
 		}
 
 		private void fnSaveValues()
@@ -461,28 +461,28 @@ namespace NorsaVo.ZentaNex.SC
             gstrSqlquery = "update amended_sc set";
             // Doubling each single quote keeps an apostrophe in the text from ending the SQL
             // literal early. For example, 1'0 is written as '1''0'.
-            gstrSqlquery = gstrSqlquery + " sc_fed_tax_inc_old='" + this.txtSCFedTaxIncOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_net_adj_inc_old='" + this.txtSCNetAdjIncOld.OLTText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + " sc_fed_tax_inc_old='" + this.txtSCFedTaxIncOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_net_adj_inc_old='" + this.txtSCNetAdjIncOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
 
-            gstrSqlquery = gstrSqlquery + ", sc_tax_old='" + this.txtSCTaxOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_tax_lump_sum_old='" + this.txtASCTaxLumpSumOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_tax_busi_income_old='" + this.txtSCTaxBusiIncomeOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_excess_catrp_sav_acc_old='" + this.txtSCExcessCatrPsavAccOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_child_care_old='" + this.txtSCchildCareOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_two_wage_cdt_old='" + this.txtSCTwoWageCdtOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_inc_tax_with_old='" + this.txtSCIncTaxWithOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_oth_non_ref_cdt_old='" + this.txtSCOthNonRefCdtOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_yr_est_pay_old='" + this.txtSCYrEstPayOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_tui_tax_cdt_old='" + this.txtSCTuiTaxCdtOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_use_tax_old='" + this.txtSCUseTaxOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_overpaid_old='" + this.txtSCOverpaidOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_contrib_old='" + this.txtSCContribOld.OLTText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_tax_old='" + this.txtSCTaxOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_tax_lump_sum_old='" + this.txtASCTaxLumpSumOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_tax_busi_income_old='" + this.txtSCTaxBusiIncomeOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_excess_catrp_sav_acc_old='" + this.txtSCExcessCatrPsavAccOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_child_care_old='" + this.txtSCchildCareOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_two_wage_cdt_old='" + this.txtSCTwoWageCdtOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_inc_tax_with_old='" + this.txtSCIncTaxWithOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_oth_non_ref_cdt_old='" + this.txtSCOthNonRefCdtOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_yr_est_pay_old='" + this.txtSCYrEstPayOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_tui_tax_cdt_old='" + this.txtSCTuiTaxCdtOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_use_tax_old='" + this.txtSCUseTaxOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_overpaid_old='" + this.txtSCOverpaidOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_contrib_old='" + this.txtSCContribOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
 
-            gstrSqlquery = gstrSqlquery + ", fed_adj_gross_inc_old='" + this.txtFedAdjGrossIncOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_adj_gross_inc_old='" + this.txtSCAdjGrossIncOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_total_deductions_old='" + this.txtSCTotalDeductionsOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_schNR_adjustments_old='" + this.txtSCSchNRAdjustmentsOld.OLTText.Trim().Replace("'", "''") + "'";
-            gstrSqlquery = gstrSqlquery + ", sc_amd_elrevan_owe_int='" + this.txtScAmdElrevanOweInt.OLTText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", fed_adj_gross_inc_old='" + this.txtFedAdjGrossIncOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_adj_gross_inc_old='" + this.txtSCAdjGrossIncOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_total_deductions_old='" + this.txtSCTotalDeductionsOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_schNR_adjustments_old='" + this.txtSCSchNRAdjustmentsOld.JALVOTIXText.Trim().Replace("'", "''") + "'";
+            gstrSqlquery = gstrSqlquery + ", sc_amd_elrevan_owe_int='" + this.txtScAmdElrevanOweInt.JALVOTIXText.Trim().Replace("'", "''") + "'";
             
 
             XMLConnect.XMLQuery(gstrSqlquery);
@@ -565,14 +565,14 @@ namespace NorsaVo.ZentaNex.SC
                 // normal even if the check now passes.
                 txtSCTuiTaxCdtOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCTuiTaxCdtOld, "");
-                txtSCTuiTaxCdtOld.OLTErrorFlag = 0;
+                txtSCTuiTaxCdtOld.JALVOTIXErrorFlag = 0;
                 // An original amount may not exceed the amended amount shown beside it after both
                 // are rounded. For example, 100.4 against 100 passes, and 100.6 against 100 fails.
-                if (FormatAmount(txtSCTuiTaxCdtOld.OLTText) > FormatAmount(lblSCTuiTaxCdt.Text))
+                if (FormatAmount(txtSCTuiTaxCdtOld.JALVOTIXText) > FormatAmount(lblSCTuiTaxCdt.Text))
                 {
                     errproGetOldValues.SetError(txtSCTuiTaxCdtOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCTuiTaxCdtOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCTuiTaxCdtOld.OLTErrorFlag = 1;
+                    txtSCTuiTaxCdtOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCTuiTaxCdtOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -582,12 +582,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCOverpaidOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCOverpaidOld, "");
-                txtSCOverpaidOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCOverpaidOld.OLTText) > FormatAmount(lblSCOverpaid.Text))
+                txtSCOverpaidOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCOverpaidOld.JALVOTIXText) > FormatAmount(lblSCOverpaid.Text))
                 {
                     errproGetOldValues.SetError(txtSCOverpaidOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCOverpaidOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCOverpaidOld.OLTErrorFlag = 1;
+                    txtSCOverpaidOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCOverpaidOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -597,12 +597,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCContribOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCContribOld, "");
-                txtSCContribOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCContribOld.OLTText) > FormatAmount(lblSCContrib.Text))
+                txtSCContribOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCContribOld.JALVOTIXText) > FormatAmount(lblSCContrib.Text))
                 {
                     errproGetOldValues.SetError(txtSCContribOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCContribOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCContribOld.OLTErrorFlag = 1;
+                    txtSCContribOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCContribOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -612,12 +612,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCYrEstPayOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCYrEstPayOld, "");
-                txtSCYrEstPayOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCYrEstPayOld.OLTText) > FormatAmount(lblSCYrEstPay.Text))
+                txtSCYrEstPayOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCYrEstPayOld.JALVOTIXText) > FormatAmount(lblSCYrEstPay.Text))
                 {
                     errproGetOldValues.SetError(txtSCYrEstPayOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCYrEstPayOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCYrEstPayOld.OLTErrorFlag = 1;
+                    txtSCYrEstPayOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCYrEstPayOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -627,12 +627,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCFedTaxIncOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCFedTaxIncOld, "");
-                txtSCFedTaxIncOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCFedTaxIncOld.OLTText) > FormatAmount(lblSCFedTaxInc.Text))
+                txtSCFedTaxIncOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCFedTaxIncOld.JALVOTIXText) > FormatAmount(lblSCFedTaxInc.Text))
                 {
                     errproGetOldValues.SetError(txtSCFedTaxIncOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCFedTaxIncOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCFedTaxIncOld.OLTErrorFlag = 1;
+                    txtSCFedTaxIncOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCFedTaxIncOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -642,12 +642,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCOthNonRefCdtOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCOthNonRefCdtOld, "");
-                txtSCOthNonRefCdtOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCOthNonRefCdtOld.OLTText) > FormatAmount(lblSCOthNonRefCdt.Text))
+                txtSCOthNonRefCdtOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCOthNonRefCdtOld.JALVOTIXText) > FormatAmount(lblSCOthNonRefCdt.Text))
                 {
                     errproGetOldValues.SetError(txtSCOthNonRefCdtOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCOthNonRefCdtOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCOthNonRefCdtOld.OLTErrorFlag = 1;
+                    txtSCOthNonRefCdtOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCOthNonRefCdtOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -657,12 +657,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCUseTaxOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCUseTaxOld, "");
-                txtSCUseTaxOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCUseTaxOld.OLTText) > FormatAmount(lblSCUseTax.Text))
+                txtSCUseTaxOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCUseTaxOld.JALVOTIXText) > FormatAmount(lblSCUseTax.Text))
                 {
                     errproGetOldValues.SetError(txtSCUseTaxOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCUseTaxOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCUseTaxOld.OLTErrorFlag = 1;
+                    txtSCUseTaxOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCUseTaxOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -672,12 +672,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCNetAdjIncOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCNetAdjIncOld, "");
-                txtSCNetAdjIncOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCNetAdjIncOld.OLTText) > FormatAmount(lblSCNetAdjInc.Text))
+                txtSCNetAdjIncOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCNetAdjIncOld.JALVOTIXText) > FormatAmount(lblSCNetAdjInc.Text))
                 {
                     errproGetOldValues.SetError(txtSCNetAdjIncOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCNetAdjIncOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCNetAdjIncOld.OLTErrorFlag = 1;
+                    txtSCNetAdjIncOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCNetAdjIncOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -687,12 +687,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCchildCareOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCchildCareOld, "");
-                txtSCchildCareOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCchildCareOld.OLTText) > FormatAmount(lblSCChildCare.Text))
+                txtSCchildCareOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCchildCareOld.JALVOTIXText) > FormatAmount(lblSCChildCare.Text))
                 {
                     errproGetOldValues.SetError(txtSCchildCareOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCchildCareOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCchildCareOld.OLTErrorFlag = 1;
+                    txtSCchildCareOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCchildCareOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -702,12 +702,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCTotalDeductionsOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCTotalDeductionsOld, "");
-                txtSCTotalDeductionsOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCTotalDeductionsOld.OLTText) > FormatAmount(lblSCTotalDeductions.Text))
+                txtSCTotalDeductionsOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCTotalDeductionsOld.JALVOTIXText) > FormatAmount(lblSCTotalDeductions.Text))
                 {
                     errproGetOldValues.SetError(txtSCTotalDeductionsOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCTotalDeductionsOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCTotalDeductionsOld.OLTErrorFlag = 1;
+                    txtSCTotalDeductionsOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCTotalDeductionsOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -717,12 +717,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCIncTaxWithOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCIncTaxWithOld, "");
-                txtSCIncTaxWithOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCIncTaxWithOld.OLTText) > FormatAmount(lblSCIncTaxWith.Text))
+                txtSCIncTaxWithOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCIncTaxWithOld.JALVOTIXText) > FormatAmount(lblSCIncTaxWith.Text))
                 {
                     errproGetOldValues.SetError(txtSCIncTaxWithOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCIncTaxWithOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCIncTaxWithOld.OLTErrorFlag = 1;
+                    txtSCIncTaxWithOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCIncTaxWithOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -732,12 +732,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCTwoWageCdtOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCTwoWageCdtOld, "");
-                txtSCTwoWageCdtOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCTwoWageCdtOld.OLTText) > FormatAmount(lblSCTwoWageCdt.Text))
+                txtSCTwoWageCdtOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCTwoWageCdtOld.JALVOTIXText) > FormatAmount(lblSCTwoWageCdt.Text))
                 {
                     errproGetOldValues.SetError(txtSCTwoWageCdtOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCTwoWageCdtOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCTwoWageCdtOld.OLTErrorFlag = 1;
+                    txtSCTwoWageCdtOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCTwoWageCdtOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -747,12 +747,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCTaxOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCTaxOld, "");
-                txtSCTaxOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCTaxOld.OLTText) > FormatAmount(lblSCTax.Text))
+                txtSCTaxOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCTaxOld.JALVOTIXText) > FormatAmount(lblSCTax.Text))
                 {
                     errproGetOldValues.SetError(txtSCTaxOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCTaxOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCTaxOld.OLTErrorFlag = 1;
+                    txtSCTaxOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCTaxOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -762,12 +762,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtFedAdjGrossIncOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtFedAdjGrossIncOld, "");
-                txtFedAdjGrossIncOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtFedAdjGrossIncOld.OLTText) > FormatAmount(lblFedAdjGrossInc.Text))
+                txtFedAdjGrossIncOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtFedAdjGrossIncOld.JALVOTIXText) > FormatAmount(lblFedAdjGrossInc.Text))
                 {
                     errproGetOldValues.SetError(txtFedAdjGrossIncOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtFedAdjGrossIncOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtFedAdjGrossIncOld.OLTErrorFlag = 1;
+                    txtFedAdjGrossIncOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtFedAdjGrossIncOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -777,12 +777,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtSCAdjGrossIncOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtSCAdjGrossIncOld, "");
-                txtSCAdjGrossIncOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtSCAdjGrossIncOld.OLTText) > FormatAmount(lblSCAdjGrossInc.Text))
+                txtSCAdjGrossIncOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtSCAdjGrossIncOld.JALVOTIXText) > FormatAmount(lblSCAdjGrossInc.Text))
                 {
                     errproGetOldValues.SetError(txtSCAdjGrossIncOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtSCAdjGrossIncOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSCAdjGrossIncOld.OLTErrorFlag = 1;
+                    txtSCAdjGrossIncOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSCAdjGrossIncOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -792,12 +792,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 txtASCTaxLumpSumOld.txtData.BackColor = System.Drawing.Color.White;
                 errproGetOldValues.SetError(txtASCTaxLumpSumOld, "");
-                txtASCTaxLumpSumOld.OLTErrorFlag = 0;
-                if (FormatAmount(txtASCTaxLumpSumOld.OLTText) > FormatAmount(lblSCTaxLumpSum.Text))
+                txtASCTaxLumpSumOld.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtASCTaxLumpSumOld.JALVOTIXText) > FormatAmount(lblSCTaxLumpSum.Text))
                 {
                     errproGetOldValues.SetError(txtASCTaxLumpSumOld, "State Amount Should Not Greater Then Federal Amount");
-                    txtASCTaxLumpSumOld.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtASCTaxLumpSumOld.OLTErrorFlag = 1;
+                    txtASCTaxLumpSumOld.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtASCTaxLumpSumOld.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -930,7 +930,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {
@@ -981,62 +981,62 @@ namespace NorsaVo.ZentaNex.SC
 		{
             this.components = new System.ComponentModel.Container();
             Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
-            this.txtSCUseTaxOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCUseTaxOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar29 = new System.Windows.Forms.Label();
             this.lblSCUseTax = new System.Windows.Forms.Label();
             this.lblDollar12 = new System.Windows.Forms.Label();
             this.lblDescSCUseTax = new System.Windows.Forms.Label();
-            this.txtSCOverpaidOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCOverpaidOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar28 = new System.Windows.Forms.Label();
             this.lblSCOverpaid = new System.Windows.Forms.Label();
             this.lblDollar11 = new System.Windows.Forms.Label();
             this.lblDescSCOverpaid = new System.Windows.Forms.Label();
-            this.txtSCTuiTaxCdtOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCTuiTaxCdtOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar27 = new System.Windows.Forms.Label();
             this.lblSCTuiTaxCdt = new System.Windows.Forms.Label();
             this.lblDollar10 = new System.Windows.Forms.Label();
             this.lblDescSCTuiTaxCdt = new System.Windows.Forms.Label();
-            this.txtSCYrEstPayOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCYrEstPayOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar26 = new System.Windows.Forms.Label();
             this.lblSCYrEstPay = new System.Windows.Forms.Label();
             this.lblDollar9 = new System.Windows.Forms.Label();
             this.lblDescSCYrEstPay = new System.Windows.Forms.Label();
-            this.txtSCIncTaxWithOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCIncTaxWithOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar25 = new System.Windows.Forms.Label();
             this.lblSCIncTaxWith = new System.Windows.Forms.Label();
             this.lblDollar8 = new System.Windows.Forms.Label();
             this.lblDescSCIncTaxWith = new System.Windows.Forms.Label();
-            this.txtSCOthNonRefCdtOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCOthNonRefCdtOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar24 = new System.Windows.Forms.Label();
             this.lblSCOthNonRefCdt = new System.Windows.Forms.Label();
             this.lblDollar7 = new System.Windows.Forms.Label();
             this.lblDescSCOthNonRefCdt = new System.Windows.Forms.Label();
-            this.txtSCTwoWageCdtOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCTwoWageCdtOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar23 = new System.Windows.Forms.Label();
             this.lblSCTwoWageCdt = new System.Windows.Forms.Label();
             this.lblDollar6 = new System.Windows.Forms.Label();
             this.lblDescSCTwoWageCdt = new System.Windows.Forms.Label();
-            this.txtSCchildCareOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCchildCareOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar22 = new System.Windows.Forms.Label();
             this.lblSCChildCare = new System.Windows.Forms.Label();
             this.lblDollar5 = new System.Windows.Forms.Label();
             this.lblDescSCChildCare = new System.Windows.Forms.Label();
-            this.txtASCTaxLumpSumOld = new OLTTextControl.OLTTxtBox();
+            this.txtASCTaxLumpSumOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar21 = new System.Windows.Forms.Label();
             this.lblSCTaxLumpSum = new System.Windows.Forms.Label();
             this.lblDollar4 = new System.Windows.Forms.Label();
             this.lblDescSCTaxLumpSum = new System.Windows.Forms.Label();
-            this.txtSCTaxOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCTaxOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar20 = new System.Windows.Forms.Label();
             this.lblSCTax = new System.Windows.Forms.Label();
             this.lblDollar3 = new System.Windows.Forms.Label();
             this.lblDescSCTax = new System.Windows.Forms.Label();
-            this.txtSCNetAdjIncOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCNetAdjIncOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar19 = new System.Windows.Forms.Label();
             this.lblSCNetAdjInc = new System.Windows.Forms.Label();
             this.lblDollar2 = new System.Windows.Forms.Label();
             this.lblDescSCNetAdjInc = new System.Windows.Forms.Label();
-            this.txtSCFedTaxIncOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCFedTaxIncOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar18 = new System.Windows.Forms.Label();
             this.lblOriginalHead = new System.Windows.Forms.Label();
             this.lblSCAmdHead = new System.Windows.Forms.Label();
@@ -1047,7 +1047,7 @@ namespace NorsaVo.ZentaNex.SC
             this.lblHR1 = new System.Windows.Forms.Label();
             this.lblSCOldValues = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
-            this.txtSCContribOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCContribOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar30 = new System.Windows.Forms.Label();
             this.lblSCContrib = new System.Windows.Forms.Label();
             this.lblDollar13 = new System.Windows.Forms.Label();
@@ -1055,37 +1055,37 @@ namespace NorsaVo.ZentaNex.SC
             this.errproGetOldValues = new System.Windows.Forms.ErrorProvider(this.components);
             this.lblSizeChange = new System.Windows.Forms.Label();
             this.pnlPartyearOldValue = new System.Windows.Forms.Panel();
-            this.txtSCSchNRAdjustmentsOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCSchNRAdjustmentsOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar34 = new System.Windows.Forms.Label();
             this.lblSCSchNRAdjustments = new System.Windows.Forms.Label();
             this.lblDollar17 = new System.Windows.Forms.Label();
             this.lblDescSCSchNRAdjustments = new System.Windows.Forms.Label();
-            this.txtSCAdjGrossIncOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCAdjGrossIncOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar32 = new System.Windows.Forms.Label();
             this.lblSCAdjGrossInc = new System.Windows.Forms.Label();
             this.lblDollar15 = new System.Windows.Forms.Label();
             this.lblDescSCAdjGrossInc = new System.Windows.Forms.Label();
-            this.txtFedAdjGrossIncOld = new OLTTextControl.OLTTxtBox();
+            this.txtFedAdjGrossIncOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar31 = new System.Windows.Forms.Label();
             this.lblFedAdjGrossInc = new System.Windows.Forms.Label();
             this.lblDollar14 = new System.Windows.Forms.Label();
             this.lblDescFedAdjGrossInc = new System.Windows.Forms.Label();
-            this.txtSCTotalDeductionsOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCTotalDeductionsOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar33 = new System.Windows.Forms.Label();
             this.lblSCTotalDeductions = new System.Windows.Forms.Label();
             this.lblDollar16 = new System.Windows.Forms.Label();
             this.lblDescSCTotalDeductions = new System.Windows.Forms.Label();
-            this.txtSCTaxBusiIncomeOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCTaxBusiIncomeOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar36 = new System.Windows.Forms.Label();
             this.lblSCTaxBusiIncome = new System.Windows.Forms.Label();
             this.lblDollar35 = new System.Windows.Forms.Label();
             this.lblDescSCTaxBusiIncome = new System.Windows.Forms.Label();
-            this.txtSCExcessCatrPsavAccOld = new OLTTextControl.OLTTxtBox();
+            this.txtSCExcessCatrPsavAccOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar38 = new System.Windows.Forms.Label();
             this.lblSCExcessCatrPsavAcc = new System.Windows.Forms.Label();
             this.lblDollar37 = new System.Windows.Forms.Label();
             this.lbldescSCExcessCatrPsavAcc = new System.Windows.Forms.Label();
-            this.txtScAmdElrevanOweInt = new OLTTextControl.OLTTxtBox();
+            this.txtScAmdElrevanOweInt = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.errproGetOldValues)).BeginInit();
@@ -1097,16 +1097,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCUseTaxOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCUseTaxOld.Location = new System.Drawing.Point(452, 341);
             this.txtSCUseTaxOld.Name = "txtSCUseTaxOld";
-            this.txtSCUseTaxOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCUseTaxOld.OLTErrorFlag = 0;
-            this.txtSCUseTaxOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCUseTaxOld.OLTMaxlength = 12;
-            this.txtSCUseTaxOld.OLTReadOnly = false;
-            this.txtSCUseTaxOld.OLTShowAsLabel = false;
-            this.txtSCUseTaxOld.OLTText = "0";
-            this.txtSCUseTaxOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCUseTaxOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCUseTaxOld.OLTUpperCase = false;
+            this.txtSCUseTaxOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCUseTaxOld.JALVOTIXErrorFlag = 0;
+            this.txtSCUseTaxOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCUseTaxOld.JALVOTIXMaxlength = 12;
+            this.txtSCUseTaxOld.JALVOTIXReadOnly = false;
+            this.txtSCUseTaxOld.JALVOTIXShowAsLabel = false;
+            this.txtSCUseTaxOld.JALVOTIXText = "0";
+            this.txtSCUseTaxOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCUseTaxOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCUseTaxOld.JALVOTIXUpperCase = false;
             this.txtSCUseTaxOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCUseTaxOld.TabIndex = 13;
             // 
@@ -1158,16 +1158,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCOverpaidOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCOverpaidOld.Location = new System.Drawing.Point(452, 320);
             this.txtSCOverpaidOld.Name = "txtSCOverpaidOld";
-            this.txtSCOverpaidOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCOverpaidOld.OLTErrorFlag = 0;
-            this.txtSCOverpaidOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCOverpaidOld.OLTMaxlength = 12;
-            this.txtSCOverpaidOld.OLTReadOnly = false;
-            this.txtSCOverpaidOld.OLTShowAsLabel = false;
-            this.txtSCOverpaidOld.OLTText = "0";
-            this.txtSCOverpaidOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCOverpaidOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCOverpaidOld.OLTUpperCase = false;
+            this.txtSCOverpaidOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCOverpaidOld.JALVOTIXErrorFlag = 0;
+            this.txtSCOverpaidOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCOverpaidOld.JALVOTIXMaxlength = 12;
+            this.txtSCOverpaidOld.JALVOTIXReadOnly = false;
+            this.txtSCOverpaidOld.JALVOTIXShowAsLabel = false;
+            this.txtSCOverpaidOld.JALVOTIXText = "0";
+            this.txtSCOverpaidOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCOverpaidOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCOverpaidOld.JALVOTIXUpperCase = false;
             this.txtSCOverpaidOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCOverpaidOld.TabIndex = 12;
             // 
@@ -1219,16 +1219,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCTuiTaxCdtOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCTuiTaxCdtOld.Location = new System.Drawing.Point(452, 299);
             this.txtSCTuiTaxCdtOld.Name = "txtSCTuiTaxCdtOld";
-            this.txtSCTuiTaxCdtOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCTuiTaxCdtOld.OLTErrorFlag = 0;
-            this.txtSCTuiTaxCdtOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCTuiTaxCdtOld.OLTMaxlength = 12;
-            this.txtSCTuiTaxCdtOld.OLTReadOnly = false;
-            this.txtSCTuiTaxCdtOld.OLTShowAsLabel = false;
-            this.txtSCTuiTaxCdtOld.OLTText = "0";
-            this.txtSCTuiTaxCdtOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCTuiTaxCdtOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCTuiTaxCdtOld.OLTUpperCase = false;
+            this.txtSCTuiTaxCdtOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCTuiTaxCdtOld.JALVOTIXErrorFlag = 0;
+            this.txtSCTuiTaxCdtOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCTuiTaxCdtOld.JALVOTIXMaxlength = 12;
+            this.txtSCTuiTaxCdtOld.JALVOTIXReadOnly = false;
+            this.txtSCTuiTaxCdtOld.JALVOTIXShowAsLabel = false;
+            this.txtSCTuiTaxCdtOld.JALVOTIXText = "0";
+            this.txtSCTuiTaxCdtOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCTuiTaxCdtOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCTuiTaxCdtOld.JALVOTIXUpperCase = false;
             this.txtSCTuiTaxCdtOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCTuiTaxCdtOld.TabIndex = 11;
             // 
@@ -1280,16 +1280,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCYrEstPayOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCYrEstPayOld.Location = new System.Drawing.Point(452, 278);
             this.txtSCYrEstPayOld.Name = "txtSCYrEstPayOld";
-            this.txtSCYrEstPayOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCYrEstPayOld.OLTErrorFlag = 0;
-            this.txtSCYrEstPayOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCYrEstPayOld.OLTMaxlength = 12;
-            this.txtSCYrEstPayOld.OLTReadOnly = false;
-            this.txtSCYrEstPayOld.OLTShowAsLabel = false;
-            this.txtSCYrEstPayOld.OLTText = "0";
-            this.txtSCYrEstPayOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCYrEstPayOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCYrEstPayOld.OLTUpperCase = false;
+            this.txtSCYrEstPayOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCYrEstPayOld.JALVOTIXErrorFlag = 0;
+            this.txtSCYrEstPayOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCYrEstPayOld.JALVOTIXMaxlength = 12;
+            this.txtSCYrEstPayOld.JALVOTIXReadOnly = false;
+            this.txtSCYrEstPayOld.JALVOTIXShowAsLabel = false;
+            this.txtSCYrEstPayOld.JALVOTIXText = "0";
+            this.txtSCYrEstPayOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCYrEstPayOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCYrEstPayOld.JALVOTIXUpperCase = false;
             this.txtSCYrEstPayOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCYrEstPayOld.TabIndex = 10;
             // 
@@ -1341,16 +1341,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCIncTaxWithOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCIncTaxWithOld.Location = new System.Drawing.Point(452, 249);
             this.txtSCIncTaxWithOld.Name = "txtSCIncTaxWithOld";
-            this.txtSCIncTaxWithOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCIncTaxWithOld.OLTErrorFlag = 0;
-            this.txtSCIncTaxWithOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCIncTaxWithOld.OLTMaxlength = 12;
-            this.txtSCIncTaxWithOld.OLTReadOnly = false;
-            this.txtSCIncTaxWithOld.OLTShowAsLabel = false;
-            this.txtSCIncTaxWithOld.OLTText = "0";
-            this.txtSCIncTaxWithOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCIncTaxWithOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCIncTaxWithOld.OLTUpperCase = false;
+            this.txtSCIncTaxWithOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCIncTaxWithOld.JALVOTIXErrorFlag = 0;
+            this.txtSCIncTaxWithOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCIncTaxWithOld.JALVOTIXMaxlength = 12;
+            this.txtSCIncTaxWithOld.JALVOTIXReadOnly = false;
+            this.txtSCIncTaxWithOld.JALVOTIXShowAsLabel = false;
+            this.txtSCIncTaxWithOld.JALVOTIXText = "0";
+            this.txtSCIncTaxWithOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCIncTaxWithOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCIncTaxWithOld.JALVOTIXUpperCase = false;
             this.txtSCIncTaxWithOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCIncTaxWithOld.TabIndex = 9;
             // 
@@ -1401,16 +1401,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCOthNonRefCdtOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCOthNonRefCdtOld.Location = new System.Drawing.Point(452, 226);
             this.txtSCOthNonRefCdtOld.Name = "txtSCOthNonRefCdtOld";
-            this.txtSCOthNonRefCdtOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCOthNonRefCdtOld.OLTErrorFlag = 0;
-            this.txtSCOthNonRefCdtOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCOthNonRefCdtOld.OLTMaxlength = 12;
-            this.txtSCOthNonRefCdtOld.OLTReadOnly = false;
-            this.txtSCOthNonRefCdtOld.OLTShowAsLabel = false;
-            this.txtSCOthNonRefCdtOld.OLTText = "0";
-            this.txtSCOthNonRefCdtOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCOthNonRefCdtOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCOthNonRefCdtOld.OLTUpperCase = false;
+            this.txtSCOthNonRefCdtOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCOthNonRefCdtOld.JALVOTIXErrorFlag = 0;
+            this.txtSCOthNonRefCdtOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCOthNonRefCdtOld.JALVOTIXMaxlength = 12;
+            this.txtSCOthNonRefCdtOld.JALVOTIXReadOnly = false;
+            this.txtSCOthNonRefCdtOld.JALVOTIXShowAsLabel = false;
+            this.txtSCOthNonRefCdtOld.JALVOTIXText = "0";
+            this.txtSCOthNonRefCdtOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCOthNonRefCdtOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCOthNonRefCdtOld.JALVOTIXUpperCase = false;
             this.txtSCOthNonRefCdtOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCOthNonRefCdtOld.TabIndex = 8;
             // 
@@ -1462,16 +1462,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCTwoWageCdtOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCTwoWageCdtOld.Location = new System.Drawing.Point(452, 204);
             this.txtSCTwoWageCdtOld.Name = "txtSCTwoWageCdtOld";
-            this.txtSCTwoWageCdtOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCTwoWageCdtOld.OLTErrorFlag = 0;
-            this.txtSCTwoWageCdtOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCTwoWageCdtOld.OLTMaxlength = 12;
-            this.txtSCTwoWageCdtOld.OLTReadOnly = false;
-            this.txtSCTwoWageCdtOld.OLTShowAsLabel = false;
-            this.txtSCTwoWageCdtOld.OLTText = "0";
-            this.txtSCTwoWageCdtOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCTwoWageCdtOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCTwoWageCdtOld.OLTUpperCase = false;
+            this.txtSCTwoWageCdtOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCTwoWageCdtOld.JALVOTIXErrorFlag = 0;
+            this.txtSCTwoWageCdtOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCTwoWageCdtOld.JALVOTIXMaxlength = 12;
+            this.txtSCTwoWageCdtOld.JALVOTIXReadOnly = false;
+            this.txtSCTwoWageCdtOld.JALVOTIXShowAsLabel = false;
+            this.txtSCTwoWageCdtOld.JALVOTIXText = "0";
+            this.txtSCTwoWageCdtOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCTwoWageCdtOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCTwoWageCdtOld.JALVOTIXUpperCase = false;
             this.txtSCTwoWageCdtOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCTwoWageCdtOld.TabIndex = 7;
             // 
@@ -1523,16 +1523,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCchildCareOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCchildCareOld.Location = new System.Drawing.Point(452, 184);
             this.txtSCchildCareOld.Name = "txtSCchildCareOld";
-            this.txtSCchildCareOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCchildCareOld.OLTErrorFlag = 0;
-            this.txtSCchildCareOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCchildCareOld.OLTMaxlength = 12;
-            this.txtSCchildCareOld.OLTReadOnly = false;
-            this.txtSCchildCareOld.OLTShowAsLabel = false;
-            this.txtSCchildCareOld.OLTText = "0";
-            this.txtSCchildCareOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCchildCareOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCchildCareOld.OLTUpperCase = false;
+            this.txtSCchildCareOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCchildCareOld.JALVOTIXErrorFlag = 0;
+            this.txtSCchildCareOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCchildCareOld.JALVOTIXMaxlength = 12;
+            this.txtSCchildCareOld.JALVOTIXReadOnly = false;
+            this.txtSCchildCareOld.JALVOTIXShowAsLabel = false;
+            this.txtSCchildCareOld.JALVOTIXText = "0";
+            this.txtSCchildCareOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCchildCareOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCchildCareOld.JALVOTIXUpperCase = false;
             this.txtSCchildCareOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCchildCareOld.TabIndex = 6;
             // 
@@ -1584,16 +1584,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtASCTaxLumpSumOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtASCTaxLumpSumOld.Location = new System.Drawing.Point(452, 114);
             this.txtASCTaxLumpSumOld.Name = "txtASCTaxLumpSumOld";
-            this.txtASCTaxLumpSumOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtASCTaxLumpSumOld.OLTErrorFlag = 0;
-            this.txtASCTaxLumpSumOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtASCTaxLumpSumOld.OLTMaxlength = 12;
-            this.txtASCTaxLumpSumOld.OLTReadOnly = false;
-            this.txtASCTaxLumpSumOld.OLTShowAsLabel = false;
-            this.txtASCTaxLumpSumOld.OLTText = "0";
-            this.txtASCTaxLumpSumOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtASCTaxLumpSumOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtASCTaxLumpSumOld.OLTUpperCase = false;
+            this.txtASCTaxLumpSumOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtASCTaxLumpSumOld.JALVOTIXErrorFlag = 0;
+            this.txtASCTaxLumpSumOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtASCTaxLumpSumOld.JALVOTIXMaxlength = 12;
+            this.txtASCTaxLumpSumOld.JALVOTIXReadOnly = false;
+            this.txtASCTaxLumpSumOld.JALVOTIXShowAsLabel = false;
+            this.txtASCTaxLumpSumOld.JALVOTIXText = "0";
+            this.txtASCTaxLumpSumOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtASCTaxLumpSumOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtASCTaxLumpSumOld.JALVOTIXUpperCase = false;
             this.txtASCTaxLumpSumOld.Size = new System.Drawing.Size(105, 19);
             this.txtASCTaxLumpSumOld.TabIndex = 3;
             // 
@@ -1645,16 +1645,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCTaxOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCTaxOld.Location = new System.Drawing.Point(452, 94);
             this.txtSCTaxOld.Name = "txtSCTaxOld";
-            this.txtSCTaxOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCTaxOld.OLTErrorFlag = 0;
-            this.txtSCTaxOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCTaxOld.OLTMaxlength = 12;
-            this.txtSCTaxOld.OLTReadOnly = false;
-            this.txtSCTaxOld.OLTShowAsLabel = false;
-            this.txtSCTaxOld.OLTText = "0";
-            this.txtSCTaxOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCTaxOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCTaxOld.OLTUpperCase = false;
+            this.txtSCTaxOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCTaxOld.JALVOTIXErrorFlag = 0;
+            this.txtSCTaxOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCTaxOld.JALVOTIXMaxlength = 12;
+            this.txtSCTaxOld.JALVOTIXReadOnly = false;
+            this.txtSCTaxOld.JALVOTIXShowAsLabel = false;
+            this.txtSCTaxOld.JALVOTIXText = "0";
+            this.txtSCTaxOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCTaxOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCTaxOld.JALVOTIXUpperCase = false;
             this.txtSCTaxOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCTaxOld.TabIndex = 2;
             // 
@@ -1706,16 +1706,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCNetAdjIncOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCNetAdjIncOld.Location = new System.Drawing.Point(452, 72);
             this.txtSCNetAdjIncOld.Name = "txtSCNetAdjIncOld";
-            this.txtSCNetAdjIncOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCNetAdjIncOld.OLTErrorFlag = 0;
-            this.txtSCNetAdjIncOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCNetAdjIncOld.OLTMaxlength = 12;
-            this.txtSCNetAdjIncOld.OLTReadOnly = false;
-            this.txtSCNetAdjIncOld.OLTShowAsLabel = false;
-            this.txtSCNetAdjIncOld.OLTText = "0";
-            this.txtSCNetAdjIncOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCNetAdjIncOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCNetAdjIncOld.OLTUpperCase = false;
+            this.txtSCNetAdjIncOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCNetAdjIncOld.JALVOTIXErrorFlag = 0;
+            this.txtSCNetAdjIncOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCNetAdjIncOld.JALVOTIXMaxlength = 12;
+            this.txtSCNetAdjIncOld.JALVOTIXReadOnly = false;
+            this.txtSCNetAdjIncOld.JALVOTIXShowAsLabel = false;
+            this.txtSCNetAdjIncOld.JALVOTIXText = "0";
+            this.txtSCNetAdjIncOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCNetAdjIncOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCNetAdjIncOld.JALVOTIXUpperCase = false;
             this.txtSCNetAdjIncOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCNetAdjIncOld.TabIndex = 1;
             // 
@@ -1767,16 +1767,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCFedTaxIncOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCFedTaxIncOld.Location = new System.Drawing.Point(452, 50);
             this.txtSCFedTaxIncOld.Name = "txtSCFedTaxIncOld";
-            this.txtSCFedTaxIncOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCFedTaxIncOld.OLTErrorFlag = 0;
-            this.txtSCFedTaxIncOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCFedTaxIncOld.OLTMaxlength = 12;
-            this.txtSCFedTaxIncOld.OLTReadOnly = false;
-            this.txtSCFedTaxIncOld.OLTShowAsLabel = false;
-            this.txtSCFedTaxIncOld.OLTText = "0";
-            this.txtSCFedTaxIncOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCFedTaxIncOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCFedTaxIncOld.OLTUpperCase = false;
+            this.txtSCFedTaxIncOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCFedTaxIncOld.JALVOTIXErrorFlag = 0;
+            this.txtSCFedTaxIncOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCFedTaxIncOld.JALVOTIXMaxlength = 12;
+            this.txtSCFedTaxIncOld.JALVOTIXReadOnly = false;
+            this.txtSCFedTaxIncOld.JALVOTIXShowAsLabel = false;
+            this.txtSCFedTaxIncOld.JALVOTIXText = "0";
+            this.txtSCFedTaxIncOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCFedTaxIncOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCFedTaxIncOld.JALVOTIXUpperCase = false;
             this.txtSCFedTaxIncOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCFedTaxIncOld.TabIndex = 0;
             // 
@@ -1900,16 +1900,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCContribOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCContribOld.Location = new System.Drawing.Point(452, 375);
             this.txtSCContribOld.Name = "txtSCContribOld";
-            this.txtSCContribOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCContribOld.OLTErrorFlag = 0;
-            this.txtSCContribOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCContribOld.OLTMaxlength = 12;
-            this.txtSCContribOld.OLTReadOnly = false;
-            this.txtSCContribOld.OLTShowAsLabel = false;
-            this.txtSCContribOld.OLTText = "0";
-            this.txtSCContribOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCContribOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCContribOld.OLTUpperCase = false;
+            this.txtSCContribOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCContribOld.JALVOTIXErrorFlag = 0;
+            this.txtSCContribOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCContribOld.JALVOTIXMaxlength = 12;
+            this.txtSCContribOld.JALVOTIXReadOnly = false;
+            this.txtSCContribOld.JALVOTIXShowAsLabel = false;
+            this.txtSCContribOld.JALVOTIXText = "0";
+            this.txtSCContribOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCContribOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCContribOld.JALVOTIXUpperCase = false;
             this.txtSCContribOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCContribOld.TabIndex = 14;
             // 
@@ -2002,16 +2002,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCSchNRAdjustmentsOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCSchNRAdjustmentsOld.Location = new System.Drawing.Point(446, 78);
             this.txtSCSchNRAdjustmentsOld.Name = "txtSCSchNRAdjustmentsOld";
-            this.txtSCSchNRAdjustmentsOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCSchNRAdjustmentsOld.OLTErrorFlag = 0;
-            this.txtSCSchNRAdjustmentsOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCSchNRAdjustmentsOld.OLTMaxlength = 12;
-            this.txtSCSchNRAdjustmentsOld.OLTReadOnly = false;
-            this.txtSCSchNRAdjustmentsOld.OLTShowAsLabel = false;
-            this.txtSCSchNRAdjustmentsOld.OLTText = "0";
-            this.txtSCSchNRAdjustmentsOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCSchNRAdjustmentsOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCSchNRAdjustmentsOld.OLTUpperCase = false;
+            this.txtSCSchNRAdjustmentsOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCSchNRAdjustmentsOld.JALVOTIXErrorFlag = 0;
+            this.txtSCSchNRAdjustmentsOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCSchNRAdjustmentsOld.JALVOTIXMaxlength = 12;
+            this.txtSCSchNRAdjustmentsOld.JALVOTIXReadOnly = false;
+            this.txtSCSchNRAdjustmentsOld.JALVOTIXShowAsLabel = false;
+            this.txtSCSchNRAdjustmentsOld.JALVOTIXText = "0";
+            this.txtSCSchNRAdjustmentsOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCSchNRAdjustmentsOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCSchNRAdjustmentsOld.JALVOTIXUpperCase = false;
             this.txtSCSchNRAdjustmentsOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCSchNRAdjustmentsOld.TabIndex = 3;
             // 
@@ -2063,16 +2063,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCAdjGrossIncOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCAdjGrossIncOld.Location = new System.Drawing.Point(446, 24);
             this.txtSCAdjGrossIncOld.Name = "txtSCAdjGrossIncOld";
-            this.txtSCAdjGrossIncOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCAdjGrossIncOld.OLTErrorFlag = 0;
-            this.txtSCAdjGrossIncOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCAdjGrossIncOld.OLTMaxlength = 12;
-            this.txtSCAdjGrossIncOld.OLTReadOnly = false;
-            this.txtSCAdjGrossIncOld.OLTShowAsLabel = false;
-            this.txtSCAdjGrossIncOld.OLTText = "0";
-            this.txtSCAdjGrossIncOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCAdjGrossIncOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCAdjGrossIncOld.OLTUpperCase = false;
+            this.txtSCAdjGrossIncOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCAdjGrossIncOld.JALVOTIXErrorFlag = 0;
+            this.txtSCAdjGrossIncOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCAdjGrossIncOld.JALVOTIXMaxlength = 12;
+            this.txtSCAdjGrossIncOld.JALVOTIXReadOnly = false;
+            this.txtSCAdjGrossIncOld.JALVOTIXShowAsLabel = false;
+            this.txtSCAdjGrossIncOld.JALVOTIXText = "0";
+            this.txtSCAdjGrossIncOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCAdjGrossIncOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCAdjGrossIncOld.JALVOTIXUpperCase = false;
             this.txtSCAdjGrossIncOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCAdjGrossIncOld.TabIndex = 1;
             // 
@@ -2124,16 +2124,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtFedAdjGrossIncOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtFedAdjGrossIncOld.Location = new System.Drawing.Point(446, 4);
             this.txtFedAdjGrossIncOld.Name = "txtFedAdjGrossIncOld";
-            this.txtFedAdjGrossIncOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtFedAdjGrossIncOld.OLTErrorFlag = 0;
-            this.txtFedAdjGrossIncOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtFedAdjGrossIncOld.OLTMaxlength = 12;
-            this.txtFedAdjGrossIncOld.OLTReadOnly = false;
-            this.txtFedAdjGrossIncOld.OLTShowAsLabel = false;
-            this.txtFedAdjGrossIncOld.OLTText = "0";
-            this.txtFedAdjGrossIncOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtFedAdjGrossIncOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtFedAdjGrossIncOld.OLTUpperCase = false;
+            this.txtFedAdjGrossIncOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtFedAdjGrossIncOld.JALVOTIXErrorFlag = 0;
+            this.txtFedAdjGrossIncOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtFedAdjGrossIncOld.JALVOTIXMaxlength = 12;
+            this.txtFedAdjGrossIncOld.JALVOTIXReadOnly = false;
+            this.txtFedAdjGrossIncOld.JALVOTIXShowAsLabel = false;
+            this.txtFedAdjGrossIncOld.JALVOTIXText = "0";
+            this.txtFedAdjGrossIncOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtFedAdjGrossIncOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtFedAdjGrossIncOld.JALVOTIXUpperCase = false;
             this.txtFedAdjGrossIncOld.Size = new System.Drawing.Size(105, 19);
             this.txtFedAdjGrossIncOld.TabIndex = 0;
             // 
@@ -2185,16 +2185,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCTotalDeductionsOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCTotalDeductionsOld.Location = new System.Drawing.Point(446, 47);
             this.txtSCTotalDeductionsOld.Name = "txtSCTotalDeductionsOld";
-            this.txtSCTotalDeductionsOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCTotalDeductionsOld.OLTErrorFlag = 0;
-            this.txtSCTotalDeductionsOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCTotalDeductionsOld.OLTMaxlength = 12;
-            this.txtSCTotalDeductionsOld.OLTReadOnly = false;
-            this.txtSCTotalDeductionsOld.OLTShowAsLabel = false;
-            this.txtSCTotalDeductionsOld.OLTText = "0";
-            this.txtSCTotalDeductionsOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCTotalDeductionsOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCTotalDeductionsOld.OLTUpperCase = false;
+            this.txtSCTotalDeductionsOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCTotalDeductionsOld.JALVOTIXErrorFlag = 0;
+            this.txtSCTotalDeductionsOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCTotalDeductionsOld.JALVOTIXMaxlength = 12;
+            this.txtSCTotalDeductionsOld.JALVOTIXReadOnly = false;
+            this.txtSCTotalDeductionsOld.JALVOTIXShowAsLabel = false;
+            this.txtSCTotalDeductionsOld.JALVOTIXText = "0";
+            this.txtSCTotalDeductionsOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCTotalDeductionsOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCTotalDeductionsOld.JALVOTIXUpperCase = false;
             this.txtSCTotalDeductionsOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCTotalDeductionsOld.TabIndex = 2;
             // 
@@ -2246,16 +2246,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCTaxBusiIncomeOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCTaxBusiIncomeOld.Location = new System.Drawing.Point(452, 136);
             this.txtSCTaxBusiIncomeOld.Name = "txtSCTaxBusiIncomeOld";
-            this.txtSCTaxBusiIncomeOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCTaxBusiIncomeOld.OLTErrorFlag = 0;
-            this.txtSCTaxBusiIncomeOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCTaxBusiIncomeOld.OLTMaxlength = 12;
-            this.txtSCTaxBusiIncomeOld.OLTReadOnly = false;
-            this.txtSCTaxBusiIncomeOld.OLTShowAsLabel = false;
-            this.txtSCTaxBusiIncomeOld.OLTText = "0";
-            this.txtSCTaxBusiIncomeOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCTaxBusiIncomeOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCTaxBusiIncomeOld.OLTUpperCase = false;
+            this.txtSCTaxBusiIncomeOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCTaxBusiIncomeOld.JALVOTIXErrorFlag = 0;
+            this.txtSCTaxBusiIncomeOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCTaxBusiIncomeOld.JALVOTIXMaxlength = 12;
+            this.txtSCTaxBusiIncomeOld.JALVOTIXReadOnly = false;
+            this.txtSCTaxBusiIncomeOld.JALVOTIXShowAsLabel = false;
+            this.txtSCTaxBusiIncomeOld.JALVOTIXText = "0";
+            this.txtSCTaxBusiIncomeOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCTaxBusiIncomeOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCTaxBusiIncomeOld.JALVOTIXUpperCase = false;
             this.txtSCTaxBusiIncomeOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCTaxBusiIncomeOld.TabIndex = 4;
             // 
@@ -2307,16 +2307,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCExcessCatrPsavAccOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSCExcessCatrPsavAccOld.Location = new System.Drawing.Point(452, 159);
             this.txtSCExcessCatrPsavAccOld.Name = "txtSCExcessCatrPsavAccOld";
-            this.txtSCExcessCatrPsavAccOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtSCExcessCatrPsavAccOld.OLTErrorFlag = 0;
-            this.txtSCExcessCatrPsavAccOld.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtSCExcessCatrPsavAccOld.OLTMaxlength = 12;
-            this.txtSCExcessCatrPsavAccOld.OLTReadOnly = false;
-            this.txtSCExcessCatrPsavAccOld.OLTShowAsLabel = false;
-            this.txtSCExcessCatrPsavAccOld.OLTText = "0";
-            this.txtSCExcessCatrPsavAccOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSCExcessCatrPsavAccOld.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtSCExcessCatrPsavAccOld.OLTUpperCase = false;
+            this.txtSCExcessCatrPsavAccOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSCExcessCatrPsavAccOld.JALVOTIXErrorFlag = 0;
+            this.txtSCExcessCatrPsavAccOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtSCExcessCatrPsavAccOld.JALVOTIXMaxlength = 12;
+            this.txtSCExcessCatrPsavAccOld.JALVOTIXReadOnly = false;
+            this.txtSCExcessCatrPsavAccOld.JALVOTIXShowAsLabel = false;
+            this.txtSCExcessCatrPsavAccOld.JALVOTIXText = "0";
+            this.txtSCExcessCatrPsavAccOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSCExcessCatrPsavAccOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtSCExcessCatrPsavAccOld.JALVOTIXUpperCase = false;
             this.txtSCExcessCatrPsavAccOld.Size = new System.Drawing.Size(105, 19);
             this.txtSCExcessCatrPsavAccOld.TabIndex = 5;
             // 
@@ -2368,16 +2368,16 @@ namespace NorsaVo.ZentaNex.SC
             this.txtScAmdElrevanOweInt.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtScAmdElrevanOweInt.Location = new System.Drawing.Point(312, 409);
             this.txtScAmdElrevanOweInt.Name = "txtScAmdElrevanOweInt";
-            this.txtScAmdElrevanOweInt.OLTBackColor = System.Drawing.Color.White;
-            this.txtScAmdElrevanOweInt.OLTErrorFlag = 0;
-            this.txtScAmdElrevanOweInt.OLTInitialValue = OLTTextControl.InitialValueType.NumericZeroValue;
-            this.txtScAmdElrevanOweInt.OLTMaxlength = 12;
-            this.txtScAmdElrevanOweInt.OLTReadOnly = false;
-            this.txtScAmdElrevanOweInt.OLTShowAsLabel = false;
-            this.txtScAmdElrevanOweInt.OLTText = "0";
-            this.txtScAmdElrevanOweInt.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtScAmdElrevanOweInt.OLTTextBoxType = OLTTextControl.TextBoxType.AMOUNT;
-            this.txtScAmdElrevanOweInt.OLTUpperCase = false;
+            this.txtScAmdElrevanOweInt.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtScAmdElrevanOweInt.JALVOTIXErrorFlag = 0;
+            this.txtScAmdElrevanOweInt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NumericZeroValue;
+            this.txtScAmdElrevanOweInt.JALVOTIXMaxlength = 12;
+            this.txtScAmdElrevanOweInt.JALVOTIXReadOnly = false;
+            this.txtScAmdElrevanOweInt.JALVOTIXShowAsLabel = false;
+            this.txtScAmdElrevanOweInt.JALVOTIXText = "0";
+            this.txtScAmdElrevanOweInt.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtScAmdElrevanOweInt.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AMOUNT;
+            this.txtScAmdElrevanOweInt.JALVOTIXUpperCase = false;
             this.txtScAmdElrevanOweInt.Size = new System.Drawing.Size(105, 19);
             this.txtScAmdElrevanOweInt.TabIndex = 248;
             // 

@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor curFrom = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew curFrom = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     curFrom.ShowDialog();
                     // The filer may bypass the warning; bypassing clears the error so that
                     // disposal goes ahead.

@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (blnErrFlag)
                 {
                     //show the messagebox only for user-input error
-                    talsaNor frm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
                     // If the user chooses to bypass the warning, the error is dropped. The control
                     // is then disposed below like an error-free one.

@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag)
                 {
-                    talsaNor frmWarnMsg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarnMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarnMsg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     { blnErrFlag = false; }

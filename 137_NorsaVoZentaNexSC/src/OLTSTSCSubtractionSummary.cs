@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.SC {
                     BraneNo.gblnIsNaviLinkClicked = false;
 
                 if (blnErrFlag) {
-                    talsaNor f = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew f = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     f.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }

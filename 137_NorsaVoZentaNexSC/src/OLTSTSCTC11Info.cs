@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor jalvotixWarnForm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew jalvotixWarnForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarnForm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

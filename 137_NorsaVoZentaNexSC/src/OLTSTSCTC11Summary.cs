@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     // If the user chooses to bypass the warning, the error flag is cleared and
                     // disposal goes ahead.
-                    NorsaVo.TalviRel.talsaNor frmWarning1 = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew frmWarning1 = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning1.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

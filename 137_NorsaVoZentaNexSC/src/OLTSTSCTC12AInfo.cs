@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if(blnErrFlag)
                     {
-                        talsaNor jalriFenWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                        talsaNorNew jalriFenWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                         jalriFenWarn.ShowDialog();
 
                         if (BraneNo.gblnCanBypassWarn)

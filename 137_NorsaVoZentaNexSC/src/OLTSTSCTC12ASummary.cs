@@ -480,7 +480,7 @@ namespace NorsaVo.ZentaNex.SC
                     BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    talsaNor frmErrWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmErrWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmErrWarn.ShowDialog();
                     // The user may choose to bypass the warning; only then is the error cleared
                     // and the control allowed to dispose below.

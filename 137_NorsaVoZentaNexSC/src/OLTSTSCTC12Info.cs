@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor objWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (blnErrFlag == true)
                 {
                     //new page for warning message
-                    NorsaVo.TalviRel.talsaNor objWarn = new NorsaVo.TalviRel.talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew objWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)

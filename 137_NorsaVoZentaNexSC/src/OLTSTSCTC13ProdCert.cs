@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (blnErrFlag)
                 {
                     int msgchoice = 2;
-                    talsaNor ReturnWarn = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, msgchoice);
+                    talsaNorNew ReturnWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, msgchoice);
                     ReturnWarn.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor ofrmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew ofrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ofrmWarning.ShowDialog();
                     // The error flag is cleared only if the user is allowed to bypass the warning.
                     if (BraneNo.gblnCanBypassWarn)

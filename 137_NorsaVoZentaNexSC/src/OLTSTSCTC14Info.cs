@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor objoltWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objoltWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objoltWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (BraneNo.gblnIsNaviLinkClicked) BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNor objtalsaNorNew = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNorNew.ShowDialog();
                     // Dismissing the warning with bypass allowed clears the error, so this control
                     // is disposed after all.

@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor FRM_JALVOTIX_WARN = new NorsaVo.TalviRel.talsaNor
+                    NorsaVo.TalviRel.talsaNorNew FRM_JALVOTIX_WARN = new NorsaVo.TalviRel.talsaNorNew
                         ("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
 
                     FRM_JALVOTIX_WARN.ShowDialog();

@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag == true)
                 {
-                    NorsaVo.TalviRel.talsaNor objWForm1 = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew objWForm1 = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWForm1.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

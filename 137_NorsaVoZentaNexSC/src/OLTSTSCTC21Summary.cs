@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor frmWarningmsg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmWarningmsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarningmsg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (blnErrFlag)
                 {
 
-                    TalviRel.talsaNor talsaNorObj = new TalviRel.talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew talsaNorObj = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorObj.ShowDialog();
                     // When the warning can be bypassed, the error flag is cleared so disposal goes
                     // ahead.

@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor myMsg = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew myMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     myMsg.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

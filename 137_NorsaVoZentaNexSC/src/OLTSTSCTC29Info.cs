@@ -123,7 +123,7 @@ namespace NorsaVo.ZentaNex.SC
         /// An empty errorInfo clears the highlight and the provider message. Any other text paints
         /// the box and sets blnErrFlag. Nothing here clears blnErrFlag.
         /// </summary>
-        private void SetTextBoxError(NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox objTextBox, string errorInfo)
+        private void SetTextBoxError(JALVOTIXTextControl.JALVOTIXTxtBox objTextBox, string errorInfo)
         {
             try
             {

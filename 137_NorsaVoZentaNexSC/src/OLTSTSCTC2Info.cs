@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor ObjfrmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, (int)JALVOTIXConstant.WarningBoxType.WarningCancel);
+                    talsaNorNew ObjfrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ObjfrmWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

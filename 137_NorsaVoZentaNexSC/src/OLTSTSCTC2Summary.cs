@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (BraneNo.gblnIsNaviLinkClicked) { BraneNo.gblnIsNaviLinkClicked = false; }
                 if (blnErrFlag)
                 {
-                    NorsaVo.TalviRel.talsaNor objJALVOTIXWarn = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    NorsaVo.TalviRel.talsaNorNew objJALVOTIXWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarn.ShowDialog();
                     // If the warning dialog allows bypassing, the error is dropped and disposal
                     // goes ahead below.

@@ -508,7 +508,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor warningForm = new TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew warningForm = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningForm.ShowDialog();
 
                     // If the warning form allows bypassing, the error is dropped so the page is

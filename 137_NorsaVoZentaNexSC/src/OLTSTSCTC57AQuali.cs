@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.SC
             if (lvwSCTC57ATutionSummary.SelectedItems.Count == 1)
             {
                 VerifyAndSaveCustomerInfo();
-                talsaNorNew jalriFenMsg = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)TalviRel.talsaNorNew.JALVOTIXButtons.YesNo);
+                talsaNorNew jalriFenMsg = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 jalriFenMsg.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -1122,7 +1122,7 @@ namespace NorsaVo.ZentaNex.SC
             this.txtTC57TutionElrevan.Location = new System.Drawing.Point(480, 121);
             this.txtTC57TutionElrevan.Name = "txtTC57TutionElrevan";
             this.txtTC57TutionElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtTC57TutionElrevan.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtTC57TutionElrevan.JALVOTIXErrorFlag = 0;
             this.txtTC57TutionElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtTC57TutionElrevan.JALVOTIXMaxlength = 11;
             this.txtTC57TutionElrevan.JALVOTIXReadOnly = false;
@@ -1258,7 +1258,7 @@ namespace NorsaVo.ZentaNex.SC
             this.jalvotixTxtBox3.Location = new System.Drawing.Point(480, 121);
             this.jalvotixTxtBox3.Name = "jalvotixTxtBox3";
             this.jalvotixTxtBox3.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.jalvotixTxtBox3.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.jalvotixTxtBox3.JALVOTIXErrorFlag = 0;
             this.jalvotixTxtBox3.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.jalvotixTxtBox3.JALVOTIXMaxlength = 11;
             this.jalvotixTxtBox3.JALVOTIXReadOnly = false;
@@ -1454,7 +1454,7 @@ namespace NorsaVo.ZentaNex.SC
             this.jalvotixTxtBox4.Location = new System.Drawing.Point(286, 33);
             this.jalvotixTxtBox4.Name = "jalvotixTxtBox4";
             this.jalvotixTxtBox4.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.jalvotixTxtBox4.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.jalvotixTxtBox4.JALVOTIXErrorFlag = 0;
             this.jalvotixTxtBox4.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
             this.jalvotixTxtBox4.JALVOTIXMaxlength = 35;
             this.jalvotixTxtBox4.JALVOTIXReadOnly = false;
@@ -1813,7 +1813,7 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCEligibleSchool.Location = new System.Drawing.Point(451, 427);
             this.txtSCEligibleSchool.Name = "txtSCEligibleSchool";
             this.txtSCEligibleSchool.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtSCEligibleSchool.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtSCEligibleSchool.JALVOTIXErrorFlag = 0;
             this.txtSCEligibleSchool.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
             this.txtSCEligibleSchool.JALVOTIXMaxlength = 35;
             this.txtSCEligibleSchool.JALVOTIXReadOnly = false;
@@ -1952,7 +1952,7 @@ namespace NorsaVo.ZentaNex.SC
             this.txtScTc57AQualifystgrade.Location = new System.Drawing.Point(451, 201);
             this.txtScTc57AQualifystgrade.Name = "txtScTc57AQualifystgrade";
             this.txtScTc57AQualifystgrade.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtScTc57AQualifystgrade.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtScTc57AQualifystgrade.JALVOTIXErrorFlag = 0;
             this.txtScTc57AQualifystgrade.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
             this.txtScTc57AQualifystgrade.JALVOTIXMaxlength = 11;
             this.txtScTc57AQualifystgrade.JALVOTIXReadOnly = false;
@@ -2013,7 +2013,7 @@ namespace NorsaVo.ZentaNex.SC
             this.txtlScTc57ANoofexpchild.Location = new System.Drawing.Point(451, 155);
             this.txtlScTc57ANoofexpchild.Name = "txtlScTc57ANoofexpchild";
             this.txtlScTc57ANoofexpchild.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtlScTc57ANoofexpchild.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtlScTc57ANoofexpchild.JALVOTIXErrorFlag = 0;
             this.txtlScTc57ANoofexpchild.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtlScTc57ANoofexpchild.JALVOTIXMaxlength = 11;
             this.txtlScTc57ANoofexpchild.JALVOTIXReadOnly = false;
@@ -2043,7 +2043,7 @@ namespace NorsaVo.ZentaNex.SC
             this.txtScTc57Anoofchild.Location = new System.Drawing.Point(451, 130);
             this.txtScTc57Anoofchild.Name = "txtScTc57Anoofchild";
             this.txtScTc57Anoofchild.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtScTc57Anoofchild.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtScTc57Anoofchild.JALVOTIXErrorFlag = 0;
             this.txtScTc57Anoofchild.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtScTc57Anoofchild.JALVOTIXMaxlength = 11;
             this.txtScTc57Anoofchild.JALVOTIXReadOnly = false;
@@ -2084,7 +2084,7 @@ namespace NorsaVo.ZentaNex.SC
             this.txtScTc57ATotalcost.Location = new System.Drawing.Point(451, 100);
             this.txtScTc57ATotalcost.Name = "txtScTc57ATotalcost";
             this.txtScTc57ATotalcost.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtScTc57ATotalcost.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
+            this.txtScTc57ATotalcost.JALVOTIXErrorFlag = 0;
             this.txtScTc57ATotalcost.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtScTc57ATotalcost.JALVOTIXMaxlength = 11;
             this.txtScTc57ATotalcost.JALVOTIXReadOnly = false;

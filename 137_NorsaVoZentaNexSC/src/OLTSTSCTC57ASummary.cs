@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (BraneNo.gblnIsNaviLinkClicked) { BraneNo.gblnIsNaviLinkClicked = false; }
                 if (blnErrFlag)
                 {
-                    talsaNor frmForChoice = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmForChoice = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmForChoice.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn) { blnErrFlag = false; }
                 }

@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag)
                 {
-                    talsaNor frmwarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmwarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmwarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)//Continue
                     {

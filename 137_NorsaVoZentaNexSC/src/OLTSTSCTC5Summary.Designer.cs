@@ -353,7 +353,7 @@ protected override void Dispose(bool disposing)
 		}
 		if (blnErrFlag == true)
 		{
-			talsaNor objWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+			talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 			objWarning.ShowDialog();
 			if (BraneNo.gblnCanBypassWarn == true)
 			{

@@ -501,7 +501,7 @@ private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
 
                 if (blnErrFlag == true)
                 {
-                    talsaNor ObjtalsaNor = new talsaNor("Warning",BraneNo.gstrErrWarnMsg,2);
+                    talsaNorNew ObjtalsaNor = new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
                     ObjtalsaNor.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag)
                 {
-                    talsaNor JALVOTIXWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew JALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag)
                 {
-                    talsaNor talsaNorTemp = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew talsaNorTemp = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorTemp.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

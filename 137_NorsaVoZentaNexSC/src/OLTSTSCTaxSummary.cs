@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 if (blnErrFlag)
                 {
-                    talsaNor frmwarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew frmwarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmwarning.ShowDialog();
                     ////On Yes close the stuff without saving
                     if (BraneNo.gblnCanBypassWarn)

@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.SC
                 // allows it; otherwise disposal stops further down.
                 if (blnErrFlag)
                 {
-                  talsaNor objFrmWarning = new talsaNor("Warning",BraneNo.gstrErrWarnMsg,2);
+                  talsaNorNew objFrmWarning = new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
                   objFrmWarning.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {

@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor objtalsaNor = new talsaNor("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew objtalsaNor = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {

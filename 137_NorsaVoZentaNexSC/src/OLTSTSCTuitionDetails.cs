@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.SC {
 					BraneNo.gblnIsNaviLinkClicked = false;
 				}
 				if (blnErrFlag) {
-					talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					frmWarning.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn) {
 						blnErrFlag = false;

@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.SC
 				
 				if (blnErrFlag)
 				{
-					NorsaVo.TalviRel.talsaNor talsaNorInstance = new NorsaVo.TalviRel.talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+					NorsaVo.TalviRel.talsaNorNew talsaNorInstance = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorInstance.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag)
                 {
-                    TalviRel.talsaNor objWarning = new TalviRel.talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew objWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {

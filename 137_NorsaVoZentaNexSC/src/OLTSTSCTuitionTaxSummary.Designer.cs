@@ -374,8 +374,8 @@ namespace NorsaVo.ZentaNex.SC
 				}
 				if (this.blnErrFlag)
 				{
-					talsaNor talsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
-					talsaNor.ShowDialog();
+					talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
+					talsaNorNew.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn)
 					{
 						this.blnErrFlag = false;

@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag)
                 {
-                    talsaNor varAutoCalgbl = new talsaNor("Warning", "" + BraneNo.gstrErrWarnMsg + "", 2);
+                    talsaNorNew varAutoCalgbl = new talsaNorNew("Warning", "" + BraneNo.gstrErrWarnMsg + "", 2);
                     varAutoCalgbl.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                     {

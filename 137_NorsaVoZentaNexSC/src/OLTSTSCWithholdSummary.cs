@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The dialog reports the answer through the global confirm flag, not a return
                 // value.
-                TalviRel.talsaNorNew frmFormDeleteWarning = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (byte)2);
+                TalviRel.talsaNorNew frmFormDeleteWarning = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmFormDeleteWarning.ShowDialog();
 
                 if (TalviRel.BraneNo.gblnWarningConfirmInd == true)
@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.SC
             if (lvwSCWithholdSummary.Items.Count == 1)
             {
                 StringCollection strcolRecIDtoDel = new StringCollection();
-                TalviRel.talsaNorNew frmFormDeleteWarning = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (byte)2);
+                TalviRel.talsaNorNew frmFormDeleteWarning = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmFormDeleteWarning.ShowDialog();
 
                 if (TalviRel.BraneNo.gblnWarningConfirmInd == true)
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 if (blnErrFlag == true)
                 {
-                    TalviRel.talsaNor frmFormWarning = new TalviRel.talsaNor("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
+                    TalviRel.talsaNorNew frmFormWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmFormWarning.ShowDialog();
                     // Accepting the bypass clears the error, so disposal below goes ahead.
                     if (TalviRel.BraneNo.gblnCanBypassWarn == true)

@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.TN
             cmdOLTSTSaveandContinue.Click += new System.EventHandler(this.cmdOLTSTSaveandContinue_Click);
             cboTnInc250DivorintSchind.LostFocus += new EventHandler(ValidateComboOnLostFocus);
             //context menu
-            NorsaVo.TalviRel.OLTFedContextMenu cntmenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu cntmenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             this.ContextMenuStrip = cntmenu.GenerateIndivContextMenu();
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.TN
                         if (dtGetallocInt.Rows.Count > 0)
                         {
                             strdivorintElrevan = dtGetallocInt.Rows[0]["tn_inc250_divorint_elrevan"].ToString().Trim();
-                            txtTnInc250DivorintElrevanTemp.OLTText = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(strdivorintElrevan);
+                            txtTnInc250DivorintElrevanTemp.JALVOTIXText = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(strdivorintElrevan);
                         }
                         strQueryClause = "select tn_inc250_divorint_schind,tn_inc250_divorint_desc,tn_inc250_divorint_elrevan,";
                         strQueryClause = strQueryClause + "tn_inc250_fed_form_name,tn_inc250_fed_id from tn_inc250_schedules";
@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.TN
                         {
                             strdivorint = dtResData.Rows[0]["tn_inc250_fed_id"].ToString();
                             cboTnInc250DivorintSchind.Value = dtResData.Rows[0]["tn_inc250_divorint_schind"].ToString();
-                            txtTnInc250DivorintDesc.OLTText = dtResData.Rows[0]["tn_inc250_divorint_desc"].ToString();
+                            txtTnInc250DivorintDesc.JALVOTIXText = dtResData.Rows[0]["tn_inc250_divorint_desc"].ToString();
                         }
                         DataTable dtFedElrevan;
                         if (strfedformname == "1099DIV")
@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.TN
                             {
                                 TNord_div = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["ord_div"].ToString());
                                 TNcap_gain = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["tot_cap_gain"].ToString());
-                                tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.OLTRound(TNord_div + TNcap_gain);
+                                tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(TNord_div + TNcap_gain);
                             }
                         }
                         else if (strfedformname == "1099INT")
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.TN
                                 TNint_on_USSav = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["int_on_USSav"].ToString());
                                 TNint_on_USSav_pryr = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["int_on_USSav_pryr"].ToString());
                                 TNabp_adj = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["abp_adj"].ToString());
-                                tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.OLTRound(TNint_inc + TNint_on_USSav - TNint_on_USSav_pryr - TNabp_adj);
+                                tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(TNint_inc + TNint_on_USSav - TNint_on_USSav_pryr - TNabp_adj);
                             }
                         }
                         else if (strfedformname == "SCHK11065")
@@ -173,7 +173,7 @@ namespace NorsaVo.ZentaNex.TN
                                 if (dtFedElrevan.Rows.Count > 0)
                                 {
                                     TNf1065_ord_div = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["f1065_ord_div"].ToString());
-                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.OLTRound(TNf1065_ord_div);
+                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(TNf1065_ord_div);
                                 }
                             }
 
@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.TN
                                 if (dtFedElrevan.Rows.Count > 0)
                                 {
                                     TNf1065_int_income = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["f1065_int_income"].ToString());
-                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.OLTRound(TNf1065_int_income);
+                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(TNf1065_int_income);
                                 }
                             }
                         }
@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.TN
                                 if (dtFedElrevan.Rows.Count > 0)
                                 {
                                     TNf1041_tot_ord_div = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["f1041_tot_ord_div"].ToString());
-                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.OLTRound(TNf1041_tot_ord_div);
+                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(TNf1041_tot_ord_div);
                                 }
                             }
 
@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.TN
                                 if (dtFedElrevan.Rows.Count > 0)
                                 {
                                     TNf1041_interest = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["f1041_interest"].ToString());
-                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.OLTRound(TNf1041_interest);
+                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(TNf1041_interest);
                                 }
                             }
                         }
@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.TN
                                 if (dtFedElrevan.Rows.Count > 0)
                                 {
                                     TNf1120_ord_div = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["f1120_ord_div"].ToString());
-                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.OLTRound(TNf1120_ord_div);
+                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(TNf1120_ord_div);
                                 }
                             }
 
@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.TN
                                 if (dtFedElrevan.Rows.Count > 0)
                                 {
                                     TNf1120_int_income = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["f1120_int_income"].ToString());
-                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.OLTRound(TNf1120_int_income);
+                                    tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(TNf1120_int_income);
                                 }
                             }
                         }
@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.TN
                                 TNoid1099_adjustment = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["oid1099_adjustment"].ToString());
                                 TNoid1099_nominee_int = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["oid1099_nominee_int"].ToString());
 
-                                tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.OLTRound(TNorig_issue_disc + TNothr_periodic_int + TNori_disc_treas_oblig - TNoid1099_adjustment - TNoid1099_nominee_int);
+                                tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(TNorig_issue_disc + TNothr_periodic_int + TNori_disc_treas_oblig - TNoid1099_adjustment - TNoid1099_nominee_int);
                             }
                         }
                         else if (strfedformname == "1099SF")
@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.TN
                             if (dtFedElrevan.Rows.Count > 0)
                             {
                                 TNsf_interest_elrevan = NorsaVo.TalviRel.BraneNo.FormatAmount(dtFedElrevan.Rows[0]["sf_interest_elrevan"].ToString());
-                                tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.OLTRound(TNsf_interest_elrevan);
+                                tn_fed_total_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(TNsf_interest_elrevan);
                             }
 
                         }
@@ -293,15 +293,15 @@ namespace NorsaVo.ZentaNex.TN
                         if (dtResData.Rows.Count > 0)
                         {
                             cboTnInc250DivorintSchind.Value = dtResData.Rows[0]["tn_inc250_divorint_schind"].ToString();
-                            txtTnInc250DivorintDesc.OLTText = dtResData.Rows[0]["tn_inc250_divorint_desc"].ToString();
-                            txtTnInc250DivorintElrevan.OLTText = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["tn_inc250_divorint_elrevan"].ToString());
+                            txtTnInc250DivorintDesc.JALVOTIXText = dtResData.Rows[0]["tn_inc250_divorint_desc"].ToString();
+                            txtTnInc250DivorintElrevan.JALVOTIXText = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["tn_inc250_divorint_elrevan"].ToString());
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
-                NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
+                NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                              NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
             }
             //================================================================
@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.TN
                                 strdivorintScind = "SCHADIV";
                             }
                             strfedformname2 = "ALLOCATED" + strfedformname;
-                            if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevanTemp.OLTText.ToString()) > 0)
+                            if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevanTemp.JALVOTIXText.ToString()) > 0)
                             {
                                 strQueryClause = "select tn_inc250_schedulesID from tn_inc250_schedules where ";
                                 strQueryClause = strQueryClause + "tn_inc250_fed_id='" + strdivorint + "' and tn_inc250_fed_form_name='" + strfedformname2 + "'";
@@ -400,18 +400,18 @@ namespace NorsaVo.ZentaNex.TN
 
                                 strUpdateQry = "update tn_inc250_schedules set ";
                                 strUpdateQry = strUpdateQry + "tn_inc250_divorint_schind='" + strdivorintScind.ToString() + "'";
-                                strUpdateQry = strUpdateQry + ",tn_inc250_divorint_desc='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtTnInc250DivorintDesc.OLTText) + "'";
-                                strUpdateQry = strUpdateQry + ",tn_inc250_divorint_elrevan='" + txtTnInc250DivorintElrevanTemp.OLTText + "'";
+                                strUpdateQry = strUpdateQry + ",tn_inc250_divorint_desc='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtTnInc250DivorintDesc.JALVOTIXText) + "'";
+                                strUpdateQry = strUpdateQry + ",tn_inc250_divorint_elrevan='" + txtTnInc250DivorintElrevanTemp.JALVOTIXText + "'";
                                 strUpdateQry = strUpdateQry + ",tn_inc250_fed_id='" + strdivorint + "'";
                                 strUpdateQry = strUpdateQry + ",tn_inc250_fed_form_name='" + strfedformname2 + "'";
                                 strUpdateQry = strUpdateQry + " where tn_inc250_schedulesID='" + mdecRecordID + "'";
                                 NorsaVo.TalviRel.XMLConnect.XMLQuery(strUpdateQry);
 
-                                dblnresult = tn_fed_total_elrevan - NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevanTemp.OLTText.ToString());
+                                dblnresult = tn_fed_total_elrevan - NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevanTemp.JALVOTIXText.ToString());
 
                                 strUpdateQry = "update tn_inc250_schedules set ";
                                 strUpdateQry = strUpdateQry + "tn_inc250_divorint_schind='" + cboTnInc250DivorintSchind.Value.ToString() + "'";
-                                strUpdateQry = strUpdateQry + ",tn_inc250_divorint_desc='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtTnInc250DivorintDesc.OLTText) + "'";
+                                strUpdateQry = strUpdateQry + ",tn_inc250_divorint_desc='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtTnInc250DivorintDesc.JALVOTIXText) + "'";
                                 strUpdateQry = strUpdateQry + ",tn_inc250_divorint_elrevan='" + dblnresult + "'";
                                 strUpdateQry = strUpdateQry + " where tn_inc250_fed_id='" + strdivorint + "' and tn_inc250_fed_form_name='" + strfedformname + "'";
                                 strUpdateQry = strUpdateQry + " and tn_inc250_divorint_schind='" + cboTnInc250DivorintSchind.Value.ToString() + "'";
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.TN
                                     mdecRecordID = Convert.ToDecimal(dtGettn_inc250_schedules.Rows[0]["tn_inc250_schedulesID"]);
                                     NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from tn_inc250_schedules where tn_inc250_schedulesID='" + mdecRecordID + "' and tn_inc250_fed_id='" + strdivorint + "'");
                                 }
-                                dblnresult = tn_fed_total_elrevan - NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevanTemp.OLTText.ToString());
+                                dblnresult = tn_fed_total_elrevan - NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevanTemp.JALVOTIXText.ToString());
  
                                 strUpdateQry = "update tn_inc250_schedules set ";
                                 strUpdateQry = strUpdateQry + "tn_inc250_divorint_elrevan='" + dblnresult + "'";
@@ -441,8 +441,8 @@ namespace NorsaVo.ZentaNex.TN
                         {
                             strUpdateQry = "update tn_inc250_schedules set ";
                             strUpdateQry = strUpdateQry + "tn_inc250_divorint_schind='" + cboTnInc250DivorintSchind.Value + "'";
-                            strUpdateQry = strUpdateQry + ",tn_inc250_divorint_desc='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtTnInc250DivorintDesc.OLTText) + "'";
-                            strUpdateQry = strUpdateQry + ",tn_inc250_divorint_elrevan='" + NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevan.OLTText) + "'";
+                            strUpdateQry = strUpdateQry + ",tn_inc250_divorint_desc='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtTnInc250DivorintDesc.JALVOTIXText) + "'";
+                            strUpdateQry = strUpdateQry + ",tn_inc250_divorint_elrevan='" + NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevan.JALVOTIXText) + "'";
                             strUpdateQry = strUpdateQry + " where tn_inc250_schedulesID=" + mdecRecordID.ToString() + "";
                             dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery(strUpdateQry);
                         }
@@ -460,8 +460,8 @@ namespace NorsaVo.ZentaNex.TN
                         }
                         strUpdateQry = "update tn_inc250_schedules set ";
                         strUpdateQry = strUpdateQry + "tn_inc250_divorint_schind='" + cboTnInc250DivorintSchind.Value + "'";
-                        strUpdateQry = strUpdateQry + ",tn_inc250_divorint_desc='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtTnInc250DivorintDesc.OLTText) + "'";
-                        strUpdateQry = strUpdateQry + ",tn_inc250_divorint_elrevan='" + NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevan.OLTText) + "'";
+                        strUpdateQry = strUpdateQry + ",tn_inc250_divorint_desc='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtTnInc250DivorintDesc.JALVOTIXText) + "'";
+                        strUpdateQry = strUpdateQry + ",tn_inc250_divorint_elrevan='" + NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevan.JALVOTIXText) + "'";
                         strUpdateQry = strUpdateQry + " where tn_inc250_schedulesID=" + mdecRecordID.ToString() + "";
                         dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery(strUpdateQry);
 
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.TN
                 }
                 catch (Exception ex)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                                  NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -497,10 +497,10 @@ namespace NorsaVo.ZentaNex.TN
             {
                 if (strCheckName == "ALL" || strCheckName == "txtTnInc250DivorintElrevanTemp")
                 {
-                    if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevanTemp.OLTText.ToString()) > tn_fed_total_elrevan)
+                    if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevanTemp.JALVOTIXText.ToString()) > tn_fed_total_elrevan)
                     {
                         errproSTTNINC250PG2.SetError(txtTnInc250DivorintElrevanTemp, "This amount should not be greater than the value pulled from federal amount.");
-                        txtTnInc250DivorintElrevanTemp.OLTBackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtTnInc250DivorintElrevanTemp.JALVOTIXBackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -516,25 +516,25 @@ namespace NorsaVo.ZentaNex.TN
                         if (cboTnInc250DivorintSchind.SelectedIndex == -1 || cboTnInc250DivorintSchind.SelectedIndex == 0)
                         {
                             errproSTTNINC250PG2.SetError(cboTnInc250DivorintSchind, "Please Select Type of Income");
-                            cboTnInc250DivorintSchind.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboTnInc250DivorintSchind.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtTnInc250DivorintDesc")
                 {
-                    if (txtTnInc250DivorintDesc.OLTText == "" && txtTnInc250DivorintElrevan.OLTText.Length > 0)
+                    if (txtTnInc250DivorintDesc.JALVOTIXText == "" && txtTnInc250DivorintElrevan.JALVOTIXText.Length > 0)
                     {
                         errproSTTNINC250PG2.SetError(txtTnInc250DivorintDesc, "Please enter the description.");
-                        txtTnInc250DivorintDesc.OLTBackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtTnInc250DivorintDesc.JALVOTIXBackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
-                    if (txtTnInc250DivorintDesc.OLTText.Length > 0)
+                    if (txtTnInc250DivorintDesc.JALVOTIXText.Length > 0)
                     {
-                        if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevan.OLTText.ToString()) == 0)
+                        if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtTnInc250DivorintElrevan.JALVOTIXText.ToString()) == 0)
                         {
                             errproSTTNINC250PG2.SetError(txtTnInc250DivorintElrevan, "Please enter the amount.");
-                            txtTnInc250DivorintElrevan.OLTBackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtTnInc250DivorintElrevan.JALVOTIXBackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }

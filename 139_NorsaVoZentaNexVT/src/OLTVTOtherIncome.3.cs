@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
-using OLTTextControl;
+using JALVOTIXTextControl;
 namespace NorsaVo.ZentaNex.VT
 {
 	public partial class OLTVTOtherIncome : UserControl
@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.VT
 					// Compared as doubles with exact equality, so fractional cents can mismatch
 					// from rounding: 0.1 + 0.2 gives 0.30000000000000004, not 0.3. Whole-dollar
 					// amounts compare exactly.
-					if ((FormatAmount(lblFedCapGain.Text) != FormatAmount(txtVtPriCapGain.OLTText) + FormatAmount(txtVtSpoCapGain.OLTText))) {
+					if ((FormatAmount(lblFedCapGain.Text) != FormatAmount(txtVtPriCapGain.JALVOTIXText) + FormatAmount(txtVtSpoCapGain.JALVOTIXText))) {
 						SetLabelBoxError(lblFedCapGain, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.VT
 					
 				}
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriAlimony")) || (strCheckName == "txtVtSpoAlimony")))) {
-					if ((FormatAmount(lblFedAlimony.Text) != FormatAmount(txtVtPriAlimony.OLTText) + FormatAmount(txtVtSpoAlimony.OLTText))) {
+					if ((FormatAmount(lblFedAlimony.Text) != FormatAmount(txtVtPriAlimony.JALVOTIXText) + FormatAmount(txtVtSpoAlimony.JALVOTIXText))) {
 						SetLabelBoxError(lblFedAlimony, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.VT
 					
 				}
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriTaxRef")) || (strCheckName == "txtVtSpoTaxRef")))) {
-					if ((FormatAmount(lblFedTaxRef.Text) != FormatAmount(txtVtPriTaxRef.OLTText) + FormatAmount(txtVtSpoTaxRef.OLTText))) {
+					if ((FormatAmount(lblFedTaxRef.Text) != FormatAmount(txtVtPriTaxRef.JALVOTIXText) + FormatAmount(txtVtSpoTaxRef.JALVOTIXText))) {
 						SetLabelBoxError(lblFedTaxRef, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.VT
 					
 				}
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriOthInc")) || (strCheckName == "txtVtSpoOthInc")))) {
-					if ((FormatAmount(lblFedOthInc.Text) != FormatAmount(txtVtPriOthInc.OLTText) + FormatAmount(txtVtSpoOthInc.OLTText))) {
+					if ((FormatAmount(lblFedOthInc.Text) != FormatAmount(txtVtPriOthInc.JALVOTIXText) + FormatAmount(txtVtSpoOthInc.JALVOTIXText))) {
 						SetLabelBoxError(lblFedOthInc, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.VT
 				// This line's spouse box is named txtVtSpTaxableInt, so callers must pass that
 				// name, not a "Spo" form.
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriTaxableInt")) || (strCheckName == "txtVtSpTaxableInt")))) {
-					if ((FormatAmount(lblFedTaxableInt.Text) != FormatAmount(txtVtPriTaxableInt.OLTText) + FormatAmount(txtVtSpTaxableInt.OLTText))) {
+					if ((FormatAmount(lblFedTaxableInt.Text) != FormatAmount(txtVtPriTaxableInt.JALVOTIXText) + FormatAmount(txtVtSpTaxableInt.JALVOTIXText))) {
 						SetLabelBoxError(lblFedTaxableInt, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.VT
 					
 				}
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriTutDed")) || (strCheckName == "txtVtSpoTutDed")))) {
-					if ((FormatAmount(lblFedTutDed.Text) != FormatAmount(txtVtPriTutDed.OLTText) + FormatAmount(txtVtSpoTutDed.OLTText))) {
+					if ((FormatAmount(lblFedTutDed.Text) != FormatAmount(txtVtPriTutDed.JALVOTIXText) + FormatAmount(txtVtSpoTutDed.JALVOTIXText))) {
 						SetLabelBoxError(lblFedTutDed, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.VT
 					
 				}
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriEduExp")) || (strCheckName == "txtVtSpoEduExp")))) {
-					if ((FormatAmount(lblFedEduExp.Text) != FormatAmount(txtVtPriEduExp.OLTText) + FormatAmount(txtVtSpoEduExp.OLTText))) {
+					if ((FormatAmount(lblFedEduExp.Text) != FormatAmount(txtVtPriEduExp.JALVOTIXText) + FormatAmount(txtVtSpoEduExp.JALVOTIXText))) {
 						SetLabelBoxError(lblFedEduExp, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.VT
 					
 				}
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriStudLoan")) || (strCheckName == "txtVtSpoStudLoan")))) {
-					if ((FormatAmount(lblFedStudLoan.Text) != FormatAmount(txtVtPriStudLoan.OLTText) + FormatAmount(txtVtSpoStudLoan.OLTText))) {
+					if ((FormatAmount(lblFedStudLoan.Text) != FormatAmount(txtVtPriStudLoan.JALVOTIXText) + FormatAmount(txtVtSpoStudLoan.JALVOTIXText))) {
 						SetLabelBoxError(lblFedStudLoan, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -110,7 +110,7 @@ namespace NorsaVo.ZentaNex.VT
 					
 				}
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriAlimPaid")) || (strCheckName == "txtVtSpoAlimPaid")))) {
-					if ((FormatAmount(lblFedAlimPaid.Text) != FormatAmount(txtVtPriAlimPaid.OLTText) + FormatAmount(txtVtSpoAlimPaid.OLTText))) {
+					if ((FormatAmount(lblFedAlimPaid.Text) != FormatAmount(txtVtPriAlimPaid.JALVOTIXText) + FormatAmount(txtVtSpoAlimPaid.JALVOTIXText))) {
 						SetLabelBoxError(lblFedAlimPaid, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -120,7 +120,7 @@ namespace NorsaVo.ZentaNex.VT
 					
 				}
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriOtherAdj")) || (strCheckName == "txtVtSpoOtherAdj")))) {
-					if ((FormatAmount(lblFedOtherAdj.Text) != FormatAmount(txtVtPriOtherAdj.OLTText) + FormatAmount(txtVtSpoOtherAdj.OLTText))) {
+					if ((FormatAmount(lblFedOtherAdj.Text) != FormatAmount(txtVtPriOtherAdj.JALVOTIXText) + FormatAmount(txtVtSpoOtherAdj.JALVOTIXText))) {
 						SetLabelBoxError(lblFedOtherAdj, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.VT
 					
 				}
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriMovExp")) || (strCheckName == "txtVtSpoMovExp")))) {
-					if ((FormatAmount(lblFedMovExp.Text) != FormatAmount(txtVtPriMovExp.OLTText) + FormatAmount(txtVtSpoMovExp.OLTText))) {
+					if ((FormatAmount(lblFedMovExp.Text) != FormatAmount(txtVtPriMovExp.JALVOTIXText) + FormatAmount(txtVtSpoMovExp.JALVOTIXText))) {
 						SetLabelBoxError(lblFedMovExp, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}
@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.VT
 					
 				}
 				if (((((strCheckName == "ALL") || (strCheckName == "txtVtPriChildTaxCrd")) || (strCheckName == "txtVtSpoChildTaxCrd")))) {
-					if ((FormatAmount(lblFedChildTaxCrd.Text) != FormatAmount(txtVtPriChildTaxCrd.OLTText) + FormatAmount(txtVtSpoChildTaxCrd.OLTText))) {
+					if ((FormatAmount(lblFedChildTaxCrd.Text) != FormatAmount(txtVtPriChildTaxCrd.JALVOTIXText) + FormatAmount(txtVtSpoChildTaxCrd.JALVOTIXText))) {
 						SetLabelBoxError(lblFedChildTaxCrd, "Federal Amount must be equal to the Primary and Spouse");
 						
 					}

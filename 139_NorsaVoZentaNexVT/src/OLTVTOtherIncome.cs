@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.VT
             cmdHelp.Click +=new EventHandler(this.cmdHelp_Click);
             // Each screen builds its own menu instance. The changes below therefore affect only
             // this screen.
-            OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenu = oLTFedContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = contextMenu;
 
@@ -91,31 +91,31 @@ namespace NorsaVo.ZentaNex.VT
                 dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select pri_tut_fee,sp_tut_fee,pri_edu_expense,sp_edu_expense,pri_int_paid_2002_stu_loan,sp_int_paid_2002_stu_loan,pri_alimony_paid,sp_alimony_paid,pri_other_adjustments,sp_other_adjustments,pri_mov_exp,sp_mov_exp,pri_adv_cld_tax_cred,sp_adv_cld_tax_cred from ind_joint_agincome");
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtVtPriTutDed.OLTText = FormatAmount(dtResData.Rows[0]["pri_tut_fee"].ToString()).ToString();
-                    txtVtSpoTutDed.OLTText = FormatAmount(dtResData.Rows[0]["sp_tut_fee"].ToString()).ToString();
-                    txtVtPriEduExp.OLTText = FormatAmount(dtResData.Rows[0]["pri_edu_expense"].ToString()).ToString();
-                    txtVtSpoEduExp.OLTText = FormatAmount(dtResData.Rows[0]["sp_edu_expense"].ToString()).ToString();
+                    txtVtPriTutDed.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_tut_fee"].ToString()).ToString();
+                    txtVtSpoTutDed.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_tut_fee"].ToString()).ToString();
+                    txtVtPriEduExp.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_edu_expense"].ToString()).ToString();
+                    txtVtSpoEduExp.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_edu_expense"].ToString()).ToString();
                     // The column name is used as it stands. The year shown to the user comes from
                     // TaxYear on the label, not from this column.
-                    txtVtPriStudLoan.OLTText = FormatAmount(dtResData.Rows[0]["pri_int_paid_2002_stu_loan"].ToString()).ToString();
-                    txtVtSpoStudLoan.OLTText = FormatAmount(dtResData.Rows[0]["sp_int_paid_2002_stu_loan"].ToString()).ToString();
-                    txtVtPriAlimPaid.OLTText = FormatAmount(dtResData.Rows[0]["pri_alimony_paid"].ToString()).ToString();
-                    txtVtSpoAlimPaid.OLTText = FormatAmount(dtResData.Rows[0]["sp_alimony_paid"].ToString()).ToString();
-                    txtVtPriOtherAdj.OLTText = FormatAmount(dtResData.Rows[0]["pri_other_adjustments"].ToString()).ToString();
-                    txtVtSpoOtherAdj.OLTText = FormatAmount(dtResData.Rows[0]["sp_other_adjustments"].ToString()).ToString();
-                    txtVtPriMovExp.OLTText = FormatAmount(dtResData.Rows[0]["pri_mov_exp"].ToString()).ToString();
-                    txtVtSpoMovExp.OLTText = FormatAmount(dtResData.Rows[0]["sp_mov_exp"].ToString()).ToString();
-                    txtVtPriChildTaxCrd.OLTText = FormatAmount(dtResData.Rows[0]["pri_adv_cld_tax_cred"].ToString()).ToString();
-                    txtVtSpoChildTaxCrd.OLTText = FormatAmount(dtResData.Rows[0]["sp_adv_cld_tax_cred"].ToString()).ToString();
+                    txtVtPriStudLoan.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_int_paid_2002_stu_loan"].ToString()).ToString();
+                    txtVtSpoStudLoan.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_int_paid_2002_stu_loan"].ToString()).ToString();
+                    txtVtPriAlimPaid.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_alimony_paid"].ToString()).ToString();
+                    txtVtSpoAlimPaid.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_alimony_paid"].ToString()).ToString();
+                    txtVtPriOtherAdj.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_other_adjustments"].ToString()).ToString();
+                    txtVtSpoOtherAdj.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_other_adjustments"].ToString()).ToString();
+                    txtVtPriMovExp.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_mov_exp"].ToString()).ToString();
+                    txtVtSpoMovExp.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_mov_exp"].ToString()).ToString();
+                    txtVtPriChildTaxCrd.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_adv_cld_tax_cred"].ToString()).ToString();
+                    txtVtSpoChildTaxCrd.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_adv_cld_tax_cred"].ToString()).ToString();
                 }
 
                 dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select pri_capital_gain,sp_capital_gain,pri_int1099,sp_int1099,pri_alimony_inc,sp_alimony_inc,pri_ss_benifits,sp_ss_benifits,pri_unemp_comp,sp_unemp_comp,pri_other_income,sp_other_income,pri_taxable_refund,sp_taxable_refund from ind_joint_income");
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtVtPriCapGain.OLTText = FormatAmount(dtResData.Rows[0]["pri_capital_gain"].ToString()).ToString();
-                    txtVtSpoCapGain.OLTText = FormatAmount(dtResData.Rows[0]["sp_capital_gain"].ToString()).ToString();
-                    txtVtPriAlimony.OLTText = FormatAmount(dtResData.Rows[0]["pri_alimony_inc"].ToString()).ToString();
-                    txtVtSpoAlimony.OLTText = FormatAmount(dtResData.Rows[0]["sp_alimony_inc"].ToString()).ToString();
+                    txtVtPriCapGain.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_capital_gain"].ToString()).ToString();
+                    txtVtSpoCapGain.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_capital_gain"].ToString()).ToString();
+                    txtVtPriAlimony.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_alimony_inc"].ToString()).ToString();
+                    txtVtSpoAlimony.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_alimony_inc"].ToString()).ToString();
                    // Social Security and unemployment amounts go into private fields, not into any
                    // box on this screen. The unemployment pair may be replaced by the
                    // ind_unemp_comp read further down.
@@ -123,14 +123,14 @@ namespace NorsaVo.ZentaNex.VT
                    dblSpssbenifits= FormatAmount(dtResData.Rows[0]["sp_ss_benifits"].ToString());
                    dblPriunempcomp = FormatAmount(dtResData.Rows[0]["pri_unemp_comp"].ToString());
                    dblSpunempcomp = FormatAmount(dtResData.Rows[0]["sp_unemp_comp"].ToString());
-                    txtVtPriOthInc.OLTText = FormatAmount(dtResData.Rows[0]["pri_other_income"].ToString()).ToString();
-                    txtVtSpoOthInc.OLTText = FormatAmount(dtResData.Rows[0]["sp_other_income"].ToString()).ToString();
-                    txtVtPriTaxRef.OLTText = FormatAmount(dtResData.Rows[0]["pri_taxable_refund"].ToString()).ToString();
-                    txtVtSpoTaxRef.OLTText = FormatAmount(dtResData.Rows[0]["sp_taxable_refund"].ToString()).ToString();
+                    txtVtPriOthInc.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_other_income"].ToString()).ToString();
+                    txtVtSpoOthInc.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_other_income"].ToString()).ToString();
+                    txtVtPriTaxRef.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_taxable_refund"].ToString()).ToString();
+                    txtVtSpoTaxRef.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_taxable_refund"].ToString()).ToString();
                     // Taxable interest is filled from the int1099 columns. They are read last
                     // here, but the order within this block does not matter.
-                    txtVtPriTaxableInt.OLTText = FormatAmount(dtResData.Rows[0]["pri_int1099"].ToString()).ToString();
-                    txtVtSpTaxableInt.OLTText = FormatAmount(dtResData.Rows[0]["sp_int1099"].ToString()).ToString();
+                    txtVtPriTaxableInt.JALVOTIXText = FormatAmount(dtResData.Rows[0]["pri_int1099"].ToString()).ToString();
+                    txtVtSpTaxableInt.JALVOTIXText = FormatAmount(dtResData.Rows[0]["sp_int1099"].ToString()).ToString();
 
                 }
                 // This call runs only if every query above succeeded. It runs before the Schedule
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 // Only the exception message is stored, not its stack trace. Construction then
                 // continues.
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             // The back button is added even when loading failed, because this check sits outside
             // the try.
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.VT
 
         private Label lblSubtractionHead;
         private Label lblSubtractionHR;
-        private OLTTextControl.OLTTxtBox txtVtSpoCapGain;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoCapGain;
         private Label lblDolSpoCapGain;
         private Label lblFedCapGain;
         private Label lblDolPriCapGain;
@@ -189,82 +189,82 @@ namespace NorsaVo.ZentaNex.VT
         private Label lblPrimary;
         private Label lblDescription;
         private Label lblFederal;
-        private OLTTextControl.OLTTxtBox txtVtPriCapGain;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriCapGain;
         private Label lblDolFedCapGain;
         private Label lblDolFedAlimony;
-        private OLTTextControl.OLTTxtBox txtVtPriAlimony;
-        private OLTTextControl.OLTTxtBox txtVtSpoAlimony;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriAlimony;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoAlimony;
         private Label lblDolSpoAlimony;
         private Label lblFedAlimony;
         private Label lblDolPriAlimony;
         private Label lblVtAlimony;
         private Label lblDolFedTaxRef;
-        private OLTTextControl.OLTTxtBox txtVtPriTaxRef;
-        private OLTTextControl.OLTTxtBox txtVtSpoTaxRef;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriTaxRef;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoTaxRef;
         private Label lblDolSpoTaxRef;
         private Label lblFedTaxRef;
         private Label lblDolPriTaxRef;
         private Label lblVtTaxRef;
         private Label lblDolFedOthInc;
-        private OLTTextControl.OLTTxtBox txtVtPriOthInc;
-        private OLTTextControl.OLTTxtBox txtVtSpoOthInc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriOthInc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoOthInc;
         private Label lblDolSpoOthInc;
         private Label lblFedOthInc;
         private Label lblDolPriOthInc;
         private Label lblVtOthInc;
         private Label lblDolFedTutDed;
-        private OLTTextControl.OLTTxtBox txtVtPriTutDed;
-        private OLTTextControl.OLTTxtBox txtVtSpoTutDed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriTutDed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoTutDed;
         private Label lblDolSpoTutDed;
         private Label lblFedTutDed;
         private Label lblDolPriTutDed;
         private Label lblVtTutDed;
         private Label lblDolFedEduExp;
-        private OLTTextControl.OLTTxtBox txtVtPriEduExp;
-        private OLTTextControl.OLTTxtBox txtVtSpoEduExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriEduExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoEduExp;
         private Label lblDolSpoEduExp;
         private Label lblFedEduExp;
         private Label lblDolPriEduExp;
         private Label lblVtEduExp;
         private Label lblDolFedStudLoan;
-        private OLTTextControl.OLTTxtBox txtVtPriStudLoan;
-        private OLTTextControl.OLTTxtBox txtVtSpoStudLoan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriStudLoan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoStudLoan;
         private Label lblDolSpoStudLoan;
         private Label lblFedStudLoan;
         private Label lblDolPriStudLoan;
         private Label lblVtStudLoan;
         private Label lblDolFedAlimPaid;
-        private OLTTextControl.OLTTxtBox txtVtPriAlimPaid;
-        private OLTTextControl.OLTTxtBox txtVtSpoAlimPaid;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriAlimPaid;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoAlimPaid;
         private Label lblDolSpoAlimPaid;
         private Label lblFedAlimPaid;
         private Label lblDolPriAlimPaid;
         private Label lblVtAlimPaid;
         private Label lblVtOtherAdj;
         private Label lblDolFedOtherAdj;
-        private OLTTextControl.OLTTxtBox txtVtPriOtherAdj;
-        private OLTTextControl.OLTTxtBox txtVtSpoOtherAdj;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriOtherAdj;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoOtherAdj;
         private Label lblDolSpoOtherAdj;
         private Label lblFedOtherAdj;
         private Label lblDolPriOtherAdj;
         private Label lblVtMovExp;
         private Label lblDolFedMovExp;
-        private OLTTextControl.OLTTxtBox txtVtPriMovExp;
-        private OLTTextControl.OLTTxtBox txtVtSpoMovExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriMovExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoMovExp;
         private Label lblDolSpoMovExp;
         private Label lblFedMovExp;
         private Label lblDolPriMovExp;
         private Label lblVtChildTaxCrd;
         private Label lblDolFedChildTaxCrd;
-        private OLTTextControl.OLTTxtBox txtVtPriChildTaxCrd;
-        private OLTTextControl.OLTTxtBox txtVtSpoChildTaxCrd;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriChildTaxCrd;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoChildTaxCrd;
         private Label lblDolSpoChildTaxCrd;
         private Label lblFedChildTaxCrd;
         private Label lblDolPriChildTaxCrd;
         private Infragistics.Win.Misc.UltraButton cmdOLTSTSaveandContinue;
-        private OLTTextControl.OLTTxtBox txtVtSpTaxableInt;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpTaxableInt;
         private Label lblDolSpTaxInt;
-        private OLTTextControl.OLTTxtBox txtVtPriTaxableInt;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriTaxableInt;
         private Label lblDolPriTaxeInt;
         private Label lblVtTaxableInt;
         private Label lblFedTaxableInt;

@@ -18,8 +18,8 @@ namespace NorsaVo.ZentaNex.VT
 		private System.Windows.Forms.Label label1;
 		private Infragistics.Win.Misc.UltraButton cmdOLTSTSaveandContinue;
 		private System.Windows.Forms.ErrorProvider errProvTenantName;
-		private OLTTextControl.OLTTxtBox txtTenantLname;
-		private OLTTextControl.OLTTxtBox txtTenantFname;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtTenantLname;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtTenantFname;
 		string mstrAction = null;
 		string mstrChildAction = null;
 		decimal mdecRecordID = default(decimal);
@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.VT
 			gblnNeedToCallCalculation = false;
 			BraneNo.gstrRegionName = "OLTRetrive";
 			this.cmdHelp.Click += new EventHandler(cmdHelp_Click);
-			OLTFedContextMenu tmpFedContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu tmpFedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip tmpContextMenuStrip = tmpFedContextMenu.GenerateIndivContextMenu();
 			this.ContextMenuStrip = tmpContextMenuStrip;
 			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
@@ -60,14 +60,14 @@ namespace NorsaVo.ZentaNex.VT
                     DataTable tmpDataTable = XMLConnect.XMLQuery(strSQL);
 					if (tmpDataTable.Rows.Count > 0)
 					{
-						txtTenantFname.OLTText = tmpDataTable.Rows[0]["vt_tenant_fname"].ToString().Trim();
-						txtTenantLname.OLTText = tmpDataTable.Rows[0]["vt_tenant_lname"].ToString().Trim();
+						txtTenantFname.JALVOTIXText = tmpDataTable.Rows[0]["vt_tenant_fname"].ToString().Trim();
+						txtTenantLname.JALVOTIXText = tmpDataTable.Rows[0]["vt_tenant_lname"].ToString().Trim();
 					}
 				}
 			}
 			catch (Exception Ex)
 			{
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
 			}
 			//Adding the Back Button to VT Returns Only
 			if (BraneNo.canShowBackButton("VT"))
@@ -110,8 +110,8 @@ namespace NorsaVo.ZentaNex.VT
 						}
 					}
 					string strSQL = "update vt_lc142_tenant set ";
-					strSQL = strSQL + "vt_tenant_fname='" + txtTenantFname.OLTText + "'";
-					strSQL = strSQL + ",vt_tenant_lname='" + txtTenantLname.OLTText + "'";
+					strSQL = strSQL + "vt_tenant_fname='" + txtTenantFname.JALVOTIXText + "'";
+					strSQL = strSQL + ",vt_tenant_lname='" + txtTenantLname.JALVOTIXText + "'";
 					strSQL = strSQL + " where vt_lc142_id='" + mdecRecordID.ToString() + "' & vt_lc142_tenantID='" + mdecChildRecordID.ToString() + "'";
                     XMLConnect.XMLQuery(strSQL.ToString());
 					CalculateRefundMeter();
@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.VT
 				}
 				catch (Exception Ex)
 				{
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
 				}
 			}
 		}
@@ -134,12 +134,12 @@ namespace NorsaVo.ZentaNex.VT
                         //txtTenantFname
                         txtTenantFname.txtData.BackColor = Color.White;
                         this.errProvTenantName.SetError(txtTenantFname, "");
-                        txtTenantFname.OLTErrorFlag = 0;
-                        if ((((txtTenantFname.OLTText.Trim() == "") | (txtTenantFname.OLTText.Length == 0))))
+                        txtTenantFname.JALVOTIXErrorFlag = 0;
+                        if ((((txtTenantFname.JALVOTIXText.Trim() == "") | (txtTenantFname.JALVOTIXText.Length == 0))))
                         {
                             this.errProvTenantName.SetError(txtTenantFname, "Enter Tenant Firstname");
-                            txtTenantFname.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtTenantFname.OLTErrorFlag = 1;
+                            txtTenantFname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                            txtTenantFname.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
                     }
@@ -148,12 +148,12 @@ namespace NorsaVo.ZentaNex.VT
 						//txtTenantLname
 						txtTenantLname.txtData.BackColor = Color.White;
 						this.errProvTenantName.SetError(txtTenantLname, "");
-						txtTenantLname.OLTErrorFlag = 0;
-						if ((((txtTenantLname.OLTText.Trim() == "") | (txtTenantLname.OLTText.Length == 0))))
+						txtTenantLname.JALVOTIXErrorFlag = 0;
+						if ((((txtTenantLname.JALVOTIXText.Trim() == "") | (txtTenantLname.JALVOTIXText.Length == 0))))
 						{
 							this.errProvTenantName.SetError(txtTenantLname, "Enter Tenant Lastname");
-							txtTenantLname.txtData.BackColor = BraneNo.OLTErrColor;
-							txtTenantLname.OLTErrorFlag = 1;
+							txtTenantLname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+							txtTenantLname.JALVOTIXErrorFlag = 1;
 							blnErrFlag = true;
 						}
 					}
@@ -259,8 +259,8 @@ namespace NorsaVo.ZentaNex.VT
 			this.label1 = new System.Windows.Forms.Label();
 			this.cmdOLTSTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
 			this.errProvTenantName = new System.Windows.Forms.ErrorProvider(this.components);
-			this.txtTenantFname = new OLTTextControl.OLTTxtBox();
-			this.txtTenantLname = new OLTTextControl.OLTTxtBox();
+			this.txtTenantFname = new JALVOTIXTextControl.JALVOTIXTxtBox();
+			this.txtTenantLname = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			((System.ComponentModel.ISupportInitialize)(this.errProvTenantName)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -353,16 +353,16 @@ namespace NorsaVo.ZentaNex.VT
 			this.txtTenantFname.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtTenantFname.Location = new System.Drawing.Point(366, 51);
 			this.txtTenantFname.Name = "txtTenantFname";
-			this.txtTenantFname.OLTBackColor = System.Drawing.Color.White;
-			this.txtTenantFname.OLTErrorFlag = 0;
-			this.txtTenantFname.OLTInitialValue = OLTTextControl.InitialValueType.None;
-			this.txtTenantFname.OLTMaxlength = 35;
-			this.txtTenantFname.OLTReadOnly = false;
-			this.txtTenantFname.OLTShowAsLabel = false;
-			this.txtTenantFname.OLTText = "";
-			this.txtTenantFname.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtTenantFname.OLTTextBoxType = OLTTextControl.TextBoxType.Name;
-			this.txtTenantFname.OLTUpperCase = false;
+			this.txtTenantFname.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtTenantFname.JALVOTIXErrorFlag = 0;
+			this.txtTenantFname.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+			this.txtTenantFname.JALVOTIXMaxlength = 35;
+			this.txtTenantFname.JALVOTIXReadOnly = false;
+			this.txtTenantFname.JALVOTIXShowAsLabel = false;
+			this.txtTenantFname.JALVOTIXText = "";
+			this.txtTenantFname.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtTenantFname.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Name;
+			this.txtTenantFname.JALVOTIXUpperCase = false;
 			this.txtTenantFname.Size = new System.Drawing.Size(208, 19);
 			this.txtTenantFname.TabIndex = 1;
 			// 
@@ -371,16 +371,16 @@ namespace NorsaVo.ZentaNex.VT
 			this.txtTenantLname.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtTenantLname.Location = new System.Drawing.Point(366, 77);
 			this.txtTenantLname.Name = "txtTenantLname";
-			this.txtTenantLname.OLTBackColor = System.Drawing.Color.White;
-			this.txtTenantLname.OLTErrorFlag = 0;
-			this.txtTenantLname.OLTInitialValue = OLTTextControl.InitialValueType.None;
-			this.txtTenantLname.OLTMaxlength = 35;
-			this.txtTenantLname.OLTReadOnly = false;
-			this.txtTenantLname.OLTShowAsLabel = false;
-			this.txtTenantLname.OLTText = "";
-			this.txtTenantLname.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtTenantLname.OLTTextBoxType = OLTTextControl.TextBoxType.Name;
-			this.txtTenantLname.OLTUpperCase = false;
+			this.txtTenantLname.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtTenantLname.JALVOTIXErrorFlag = 0;
+			this.txtTenantLname.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+			this.txtTenantLname.JALVOTIXMaxlength = 35;
+			this.txtTenantLname.JALVOTIXReadOnly = false;
+			this.txtTenantLname.JALVOTIXShowAsLabel = false;
+			this.txtTenantLname.JALVOTIXText = "";
+			this.txtTenantLname.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtTenantLname.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Name;
+			this.txtTenantLname.JALVOTIXUpperCase = false;
 			this.txtTenantLname.Size = new System.Drawing.Size(208, 19);
 			this.txtTenantLname.TabIndex = 2;
 			// 

@@ -1149,7 +1149,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             this.txtParams.Location = new System.Drawing.Point(103, 54);
             this.txtParams.Name = "txtParams";
             this.txtParams.JALVOTIXBackColor = System.Drawing.Color.White;
-            this.txtParams.JALVOTIXErrorFlag = JALVOTIXTextControl.ControlErrorState.NoError;
+            this.txtParams.JALVOTIXErrorFlag = 0;
             this.txtParams.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
             this.txtParams.JALVOTIXMaxlength = 8;
             this.txtParams.JALVOTIXReadOnly = false;

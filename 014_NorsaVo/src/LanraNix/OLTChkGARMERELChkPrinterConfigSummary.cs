@@ -50,7 +50,7 @@ namespace NorsaVo.LanraNix
 		private System.Windows.Forms.Label lblHRSplit1;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label lblConfigurationName;
-		private OLTTextControl.OLTTxtBox txtConfigurationName;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtConfigurationName;
 		private Infragistics.Win.Misc.UltraButton cmdDelete;
 		private string mstrConfigFor = "";
 		private System.Windows.Forms.RichTextBox rtbPrinterConfigNote;
@@ -159,7 +159,7 @@ namespace NorsaVo.LanraNix
 				
 				dgvCheckSetup.Rows.Add(new object[]{arrCheckProperties[i],0,0,0,0});
 			}
-			txtConfigurationName.OLTText = "";
+			txtConfigurationName.JALVOTIXText = "";
 			cbxUseConfigurationInd.Checked = false;
 			dgvPrinterConfigSummary.ClearSelection();
 
@@ -332,7 +332,7 @@ namespace NorsaVo.LanraNix
 			// reference position as Left/Down offsets.
 			if (ResultTable.Rows.Count > 0)
 			{
-				txtConfigurationName.OLTText = ResultTable.Rows[0]["ConfigurationName"].ToString();
+				txtConfigurationName.JALVOTIXText = ResultTable.Rows[0]["ConfigurationName"].ToString();
 				cbxUseConfigurationInd.Checked = (ResultTable.Rows[0]["UseConfigurationInd"].ToString() == "1"?true:false);
 				dblBarcodelocX = OLTChkFunctions.FormatDouble(ResultTable.Rows[0]["BarcodelocX"].ToString());
 				dblBarcodelocY = OLTChkFunctions.FormatDouble(ResultTable.Rows[0]["BarcodelocY"].ToString());
@@ -944,7 +944,7 @@ namespace NorsaVo.LanraNix
 				}
 				strSQL = "update GARMERELPrinterSettings set ";
 				strSQL += "UseConfigurationInd='"+intUseConfigurationInd.ToString()+"'";
-				strSQL += ",ConfigurationName='"+txtConfigurationName.OLTText.ToString()+"'";
+				strSQL += ",ConfigurationName='"+txtConfigurationName.JALVOTIXText.ToString()+"'";
 				strSQL += ",BarcodelocX='"+dblBarcodelocX+"'";
 				strSQL += ",BarcodelocY='"+dblBarcodelocY+"'";
 				strSQL += ",AuthNumberlocX='"+dblAuthNumberlocX+"'";
@@ -1051,7 +1051,7 @@ namespace NorsaVo.LanraNix
 				this.errproOLTGARMEREL.SetError(txtConfigurationName,"");
 				// Only the configuration name is checked. Offsets are not validated here and are
 				// cleaned later by FixPoint.
-				if (txtConfigurationName.OLTText == "" || txtConfigurationName.OLTText.Length == 0)
+				if (txtConfigurationName.JALVOTIXText == "" || txtConfigurationName.JALVOTIXText.Length == 0)
 				{
 					errproOLTGARMEREL.SetError(this.txtConfigurationName,"Configuration Name cannot be empty");
 					txtConfigurationName.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
@@ -2185,7 +2185,7 @@ namespace NorsaVo.LanraNix
             this.lblHRSplit1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.lblConfigurationName = new System.Windows.Forms.Label();
-            this.txtConfigurationName = new OLTTextControl.OLTTxtBox();
+            this.txtConfigurationName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.rtbPrinterConfigNote = new System.Windows.Forms.RichTextBox();
             this.cmdDelete = new Infragistics.Win.Misc.UltraButton();
             this.errproOLTGARMEREL = new System.Windows.Forms.ErrorProvider(this.components);
@@ -2518,16 +2518,16 @@ namespace NorsaVo.LanraNix
             this.txtConfigurationName.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtConfigurationName.Location = new System.Drawing.Point(332, 31);
             this.txtConfigurationName.Name = "txtConfigurationName";
-            this.txtConfigurationName.OLTBackColor = System.Drawing.Color.White;
-            this.txtConfigurationName.OLTErrorFlag = 0;
-            this.txtConfigurationName.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtConfigurationName.OLTMaxlength = 30;
-            this.txtConfigurationName.OLTReadOnly = false;
-            this.txtConfigurationName.OLTShowAsLabel = false;
-            this.txtConfigurationName.OLTText = "";
-            this.txtConfigurationName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtConfigurationName.OLTTextBoxType = OLTTextControl.TextBoxType.Alpha_Numeric_with_Ampersand_Only;
-            this.txtConfigurationName.OLTUpperCase = true;
+            this.txtConfigurationName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtConfigurationName.JALVOTIXErrorFlag = 0;
+            this.txtConfigurationName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtConfigurationName.JALVOTIXMaxlength = 30;
+            this.txtConfigurationName.JALVOTIXReadOnly = false;
+            this.txtConfigurationName.JALVOTIXShowAsLabel = false;
+            this.txtConfigurationName.JALVOTIXText = "";
+            this.txtConfigurationName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtConfigurationName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Alpha_Numeric_with_Ampersand_Only;
+            this.txtConfigurationName.JALVOTIXUpperCase = true;
             this.txtConfigurationName.Size = new System.Drawing.Size(184, 19);
             this.txtConfigurationName.TabIndex = 1;
             // 

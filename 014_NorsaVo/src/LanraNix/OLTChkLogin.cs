@@ -9,7 +9,7 @@ using System.ComponentModel;
 using System.Collections.Specialized;
 
 using Infragistics.Win.Misc;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using OLTEncryptionDecryption;
 
 namespace NorsaVo.LanraNix
@@ -34,9 +34,9 @@ namespace NorsaVo.LanraNix
         private Label lblLIAcctName;
         private Panel panel2;
         private PictureBox pictureBox1;
-        private OLTTxtBox txtLIFirmName;
-        private OLTTxtBox txtLIPass;
-        private OLTTxtBox txtLIAcctName;
+        private JALVOTIXTxtBox txtLIFirmName;
+        private JALVOTIXTxtBox txtLIPass;
+        private JALVOTIXTxtBox txtLIAcctName;
         private UltraButton cmdLogIn;
         private ErrorProvider errProChkPrint;
 
@@ -72,7 +72,7 @@ namespace NorsaVo.LanraNix
                 {
                     TextBox txtCtrl = (TextBox)sender;
                     // The switch uses the parent's name, so the inner TextBox must sit directly
-                    // inside the OLTTxtBox whose name is matched here.
+                    // inside the JALVOTIXTxtBox whose name is matched here.
                     string lstrControlName = txtCtrl.Parent.Name;
                     switch (lstrControlName)
                     {
@@ -124,43 +124,43 @@ namespace NorsaVo.LanraNix
             
             //--Account Name
             errProChkPrint.SetError(txtLIAcctName, "");
-            txtLIAcctName.OLTBackColor = Color.White;
+            txtLIAcctName.JALVOTIXBackColor = Color.White;
             // The empty and zero-length tests are covered by the under-6 test, so a trimmed
             // account name of 0 to 5 characters fails, as does any quote anywhere in the raw text.
-            if (txtLIAcctName.OLTText.Trim() == "" || txtLIAcctName.OLTText.Trim().Length == 0 || txtLIAcctName.OLTText.Trim().Length < 6 || txtLIAcctName.OLTText.Contains("'"))
+            if (txtLIAcctName.JALVOTIXText.Trim() == "" || txtLIAcctName.JALVOTIXText.Trim().Length == 0 || txtLIAcctName.JALVOTIXText.Trim().Length < 6 || txtLIAcctName.JALVOTIXText.Contains("'"))
             {
                 errProChkPrint.SetError(txtLIAcctName, "You must enter the Account Name.");
-                if (txtLIAcctName.OLTText.Contains("'"))
+                if (txtLIAcctName.JALVOTIXText.Contains("'"))
                 {
                     errProChkPrint.SetError(txtLIAcctName, "Please enter valid Account Name.");
                  }
                 // Each failing field takes focus in turn, so the last invalid field in order (firm
                 // name, then password, then account name) keeps the focus.
                 txtLIAcctName.Focus();
-                txtLIAcctName.OLTBackColor = OLTChkFunctions.OLTErrorColor;
+                txtLIAcctName.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
                 lblnRecordFound = false;
             }
             //--Password
             errProChkPrint.SetError(txtLIPass, "");
-            txtLIPass.OLTBackColor = Color.White;
+            txtLIPass.JALVOTIXBackColor = Color.White;
             // A password of 0 to 5 characters after trimming fails; the untrimmed text is what is
             // later sent.
-            if (txtLIPass.OLTText.Trim() == "" || txtLIPass.OLTText.Trim().Length == 0 || txtLIPass.OLTText.Trim().Length < 6)
+            if (txtLIPass.JALVOTIXText.Trim() == "" || txtLIPass.JALVOTIXText.Trim().Length == 0 || txtLIPass.JALVOTIXText.Trim().Length < 6)
             {
                 errProChkPrint.SetError(txtLIPass, "You must enter the Password.");
                 txtLIPass.Focus();
-                txtLIPass.OLTBackColor = OLTChkFunctions.OLTErrorColor;
+                txtLIPass.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
                 lblnRecordFound = false;
             }
             //--Firm Name
             errProChkPrint.SetError(txtLIFirmName, "");
-            txtLIFirmName.OLTBackColor = Color.White;
+            txtLIFirmName.JALVOTIXBackColor = Color.White;
             // A firm name needs at least 2 characters after trimming.
-            if (txtLIFirmName.OLTText.Trim() == "" || txtLIFirmName.OLTText.Trim().Length == 0 || txtLIFirmName.OLTText.Trim().Length < 2)
+            if (txtLIFirmName.JALVOTIXText.Trim() == "" || txtLIFirmName.JALVOTIXText.Trim().Length == 0 || txtLIFirmName.JALVOTIXText.Trim().Length < 2)
             {
                 errProChkPrint.SetError(txtLIFirmName, "You must enter the Firm Name.");
                 txtLIFirmName.Focus();
-                txtLIFirmName.OLTBackColor = OLTChkFunctions.OLTErrorColor;
+                txtLIFirmName.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
                 lblnRecordFound = false;
             }
             //--Valiating User Information
@@ -218,14 +218,14 @@ namespace NorsaVo.LanraNix
                             loanDoc.LoadXml("<?xml version=\"1.0\"?><AccLoginInfo/>");
 
                             XmlElement ctrlElement = loanDoc.CreateElement("accName");
-                            XmlText dataText1 = loanDoc.CreateTextNode(txtLIAcctName.OLTText);
+                            XmlText dataText1 = loanDoc.CreateTextNode(txtLIAcctName.JALVOTIXText);
                             ctrlElement.AppendChild(dataText1);
                             loanDoc.DocumentElement.AppendChild(ctrlElement);
                             ctrlElement = null;
                             dataText1 = null;
                             
                             ctrlElement = loanDoc.CreateElement("passwrd");
-                            XmlText dataText3 = loanDoc.CreateTextNode(txtLIPass.OLTText);
+                            XmlText dataText3 = loanDoc.CreateTextNode(txtLIPass.JALVOTIXText);
                             ctrlElement.AppendChild(dataText3);
                             loanDoc.DocumentElement.AppendChild(ctrlElement);
                             ctrlElement = null;
@@ -235,7 +235,7 @@ namespace NorsaVo.LanraNix
                             // Each quote in the firm name is replaced by the sequence '+
                             // char(39)+' before sending; the account name needs no such step
                             // because a quote there is rejected above.
-                            XmlText dataText4 = loanDoc.CreateTextNode(txtLIFirmName.OLTText.Replace("'", "'+ char(39)+'"));
+                            XmlText dataText4 = loanDoc.CreateTextNode(txtLIFirmName.JALVOTIXText.Replace("'", "'+ char(39)+'"));
                             ctrlElement.AppendChild(dataText4);
                             loanDoc.DocumentElement.AppendChild(ctrlElement);
                             ctrlElement = null;
@@ -278,9 +278,9 @@ namespace NorsaVo.LanraNix
                             {
                                 // These copies are taken only on a found record, so the compares
                                 // below pass only then and fail on all three fields otherwise.
-                                lstrAccName = txtLIAcctName.OLTText;  
-                                lstrPass = txtLIPass.OLTText;
-                                lstrFirmName = txtLIFirmName.OLTText;
+                                lstrAccName = txtLIAcctName.JALVOTIXText;  
+                                lstrPass = txtLIPass.JALVOTIXText;
+                                lstrFirmName = txtLIFirmName.JALVOTIXText;
                                 // The request document is reused to hold the decrypted reply,
                                 // after its request copy was already sent and logged.
                                 loanDoc.LoadXml(lstrDecryptvar);
@@ -329,49 +329,49 @@ namespace NorsaVo.LanraNix
                             }
                             //--Account Name
                             errProChkPrint.SetError(txtLIAcctName, "");
-                            txtLIAcctName.OLTBackColor = Color.White;
+                            txtLIAcctName.JALVOTIXBackColor = Color.White;
                             // This compare can only fail when the service answered "Record Not
                             // Available", because then the three saved values stay empty while the
                             // boxes hold at least 6, 6 and 2 characters.
-                            if (txtLIAcctName.OLTText != lstrAccName)
+                            if (txtLIAcctName.JALVOTIXText != lstrAccName)
                             {
                                 errProChkPrint.SetError(txtLIAcctName, "Invalid Account Name.");
                                 txtLIAcctName.Focus();
-                                txtLIAcctName.OLTBackColor = OLTChkFunctions.OLTErrorColor;
+                                txtLIAcctName.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
                                 lblnRecordFound = false;
                             }
                             //--Password
                             errProChkPrint.SetError(txtLIPass, "");
-                            txtLIPass.OLTBackColor = Color.White;
-                            if (txtLIPass.OLTText != lstrPass)
+                            txtLIPass.JALVOTIXBackColor = Color.White;
+                            if (txtLIPass.JALVOTIXText != lstrPass)
                             {
                                 errProChkPrint.SetError(txtLIPass, "Invalid Password.");
                                 txtLIPass.Focus();
-                                txtLIPass.OLTBackColor = OLTChkFunctions.OLTErrorColor;
+                                txtLIPass.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
                                 lblnRecordFound = false;
                             }
                             //--Firm Name
                             errProChkPrint.SetError(txtLIFirmName, "");
-                            txtLIFirmName.OLTBackColor = Color.White;
-                            if (txtLIFirmName.OLTText != lstrFirmName)
+                            txtLIFirmName.JALVOTIXBackColor = Color.White;
+                            if (txtLIFirmName.JALVOTIXText != lstrFirmName)
                             {
                                 errProChkPrint.SetError(txtLIFirmName, "Invalid Firm Name.");
                                 txtLIFirmName.Focus();
-                                txtLIFirmName.OLTBackColor = OLTChkFunctions.OLTErrorColor;
+                                txtLIFirmName.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
                                 lblnRecordFound = false;
                             }
                             
                             if (lblnRecordFound)
                             {
                                 errProChkPrint.SetError(txtLIAcctName, "");
-                                txtLIAcctName.OLTBackColor = Color.White;
+                                txtLIAcctName.JALVOTIXBackColor = Color.White;
                                 // Login is refused when none of the four bank-product flags is
                                 // set, even with valid credentials.
                                 if (!OLTChkFunctions.gblnVELDADORRegInd && !OLTChkFunctions.gblnMIMEMEXRegInd && !OLTChkFunctions.gblnZALVATIARegInd && !OLTChkFunctions.gblnGARMERELRegInd)
                                 {
                                     errProChkPrint.SetError(txtLIAcctName, "This account not yet registered with bank product.");
                                     txtLIAcctName.Focus();
-                                    txtLIAcctName.OLTBackColor = OLTChkFunctions.OLTErrorColor;
+                                    txtLIAcctName.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
                                     lblnRecordFound = false;
                                 }
                             }
@@ -461,9 +461,9 @@ namespace NorsaVo.LanraNix
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             this.pnlLogin = new Panel();
             this.cmdLogIn = new UltraButton();
-            this.txtLIFirmName = new OLTTxtBox();
-            this.txtLIPass = new OLTTxtBox();
-            this.txtLIAcctName = new OLTTxtBox();
+            this.txtLIFirmName = new JALVOTIXTxtBox();
+            this.txtLIPass = new JALVOTIXTxtBox();
+            this.txtLIAcctName = new JALVOTIXTxtBox();
             this.lblAutoUpdCurProcess = new Label();
             this.proBarAutoUpdate = new ProgressBar();
             this.lblLIFirmName = new Label();
@@ -530,16 +530,16 @@ namespace NorsaVo.LanraNix
             this.txtLIFirmName.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.txtLIFirmName.Location = new Point(229, 142);
             this.txtLIFirmName.Name = "txtLIFirmName";
-            this.txtLIFirmName.OLTBackColor = Color.White;
-            this.txtLIFirmName.OLTErrorFlag = 0;
-            this.txtLIFirmName.OLTInitialValue = InitialValueType.None;
-            this.txtLIFirmName.OLTMaxlength = 100;
-            this.txtLIFirmName.OLTReadOnly = false;
-            this.txtLIFirmName.OLTShowAsLabel = false;
-            this.txtLIFirmName.OLTText = "";
-            this.txtLIFirmName.OLTTextAlign = HorizontalAlignment.Left;
-            this.txtLIFirmName.OLTTextBoxType = TextBoxType.Normal;
-            this.txtLIFirmName.OLTUpperCase = true;
+            this.txtLIFirmName.JALVOTIXBackColor = Color.White;
+            this.txtLIFirmName.JALVOTIXErrorFlag = 0;
+            this.txtLIFirmName.JALVOTIXInitialValue = InitialValueType.None;
+            this.txtLIFirmName.JALVOTIXMaxlength = 100;
+            this.txtLIFirmName.JALVOTIXReadOnly = false;
+            this.txtLIFirmName.JALVOTIXShowAsLabel = false;
+            this.txtLIFirmName.JALVOTIXText = "";
+            this.txtLIFirmName.JALVOTIXTextAlign = HorizontalAlignment.Left;
+            this.txtLIFirmName.JALVOTIXTextBoxType = TextBoxType.Normal;
+            this.txtLIFirmName.JALVOTIXUpperCase = true;
             this.txtLIFirmName.Size = new Size(167, 18);
             this.txtLIFirmName.TabIndex = 111;
             // 
@@ -548,16 +548,16 @@ namespace NorsaVo.LanraNix
             this.txtLIPass.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.txtLIPass.Location = new Point(229, 110);
             this.txtLIPass.Name = "txtLIPass";
-            this.txtLIPass.OLTBackColor = Color.White;
-            this.txtLIPass.OLTErrorFlag = 0;
-            this.txtLIPass.OLTInitialValue = InitialValueType.None;
-            this.txtLIPass.OLTMaxlength = 25;
-            this.txtLIPass.OLTReadOnly = false;
-            this.txtLIPass.OLTShowAsLabel = false;
-            this.txtLIPass.OLTText = "";
-            this.txtLIPass.OLTTextAlign = HorizontalAlignment.Left;
-            this.txtLIPass.OLTTextBoxType = TextBoxType.Password;
-            this.txtLIPass.OLTUpperCase = false;
+            this.txtLIPass.JALVOTIXBackColor = Color.White;
+            this.txtLIPass.JALVOTIXErrorFlag = 0;
+            this.txtLIPass.JALVOTIXInitialValue = InitialValueType.None;
+            this.txtLIPass.JALVOTIXMaxlength = 25;
+            this.txtLIPass.JALVOTIXReadOnly = false;
+            this.txtLIPass.JALVOTIXShowAsLabel = false;
+            this.txtLIPass.JALVOTIXText = "";
+            this.txtLIPass.JALVOTIXTextAlign = HorizontalAlignment.Left;
+            this.txtLIPass.JALVOTIXTextBoxType = TextBoxType.Password;
+            this.txtLIPass.JALVOTIXUpperCase = false;
             this.txtLIPass.Size = new Size(167, 18);
             this.txtLIPass.TabIndex = 110;
             // 
@@ -566,16 +566,16 @@ namespace NorsaVo.LanraNix
             this.txtLIAcctName.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.txtLIAcctName.Location = new Point(229, 79);
             this.txtLIAcctName.Name = "txtLIAcctName";
-            this.txtLIAcctName.OLTBackColor = Color.White;
-            this.txtLIAcctName.OLTErrorFlag = 0;
-            this.txtLIAcctName.OLTInitialValue = InitialValueType.None;
-            this.txtLIAcctName.OLTMaxlength = 25;
-            this.txtLIAcctName.OLTReadOnly = false;
-            this.txtLIAcctName.OLTShowAsLabel = false;
-            this.txtLIAcctName.OLTText = "";
-            this.txtLIAcctName.OLTTextAlign = HorizontalAlignment.Left;
-            this.txtLIAcctName.OLTTextBoxType = TextBoxType.AlphaNumeric;
-            this.txtLIAcctName.OLTUpperCase = false;
+            this.txtLIAcctName.JALVOTIXBackColor = Color.White;
+            this.txtLIAcctName.JALVOTIXErrorFlag = 0;
+            this.txtLIAcctName.JALVOTIXInitialValue = InitialValueType.None;
+            this.txtLIAcctName.JALVOTIXMaxlength = 25;
+            this.txtLIAcctName.JALVOTIXReadOnly = false;
+            this.txtLIAcctName.JALVOTIXShowAsLabel = false;
+            this.txtLIAcctName.JALVOTIXText = "";
+            this.txtLIAcctName.JALVOTIXTextAlign = HorizontalAlignment.Left;
+            this.txtLIAcctName.JALVOTIXTextBoxType = TextBoxType.AlphaNumeric;
+            this.txtLIAcctName.JALVOTIXUpperCase = false;
             this.txtLIAcctName.Size = new Size(167, 18);
             this.txtLIAcctName.TabIndex = 109;
             // 

@@ -69,7 +69,7 @@ namespace NorsaVo.LanraNix
         private System.Windows.Forms.GroupBox gbxSearchBox;
         private System.Windows.Forms.Label lblSubHeading;
         private System.Windows.Forms.Label lblChkNumber;
-        private OLTTextControl.OLTTxtBox txtCheckNumber;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCheckNumber;
         private Infragistics.Win.Misc.UltraButton cmdShowDetails;
         private System.Windows.Forms.Label lblSerachBy;
         private System.Windows.Forms.ComboBox cboSearchBy;
@@ -509,32 +509,32 @@ namespace NorsaVo.LanraNix
             // Check number: up to 8 digits. ValidateInputs requires at least 6.
             if (cboSearchBy.SelectedIndex == 4)
             {
-                txtCheckNumber.OLTMaxlength = 8;
+                txtCheckNumber.JALVOTIXMaxlength = 8;
                 txtCheckNumber.txtData.ReadOnly = false;
-                txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.NUMBERONLY;
+                txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NUMBERONLY;
                 lblChkNumber.Text = "Check Number";
             }
             else if (cboSearchBy.SelectedIndex == 5)
             {
                 // SSN: 11 characters, which leaves room for the two dashes (for example
                 // 123-45-6789). ValidateInputs requires exactly 11.
-                txtCheckNumber.OLTMaxlength = 11;
+                txtCheckNumber.JALVOTIXMaxlength = 11;
                 txtCheckNumber.txtData.ReadOnly = false;
-                txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.SSN;
+                txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SSN;
                 lblChkNumber.Text = "SSN";
             }
             else if (cboSearchBy.SelectedIndex == 6)
             {
-                txtCheckNumber.OLTMaxlength = 20;
+                txtCheckNumber.JALVOTIXMaxlength = 20;
                 txtCheckNumber.txtData.ReadOnly = false;
-                txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.ALLOWALPHASSPACE;
+                txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ALLOWALPHASSPACE;
                 lblChkNumber.Text = "First Name";
             }
             else if (cboSearchBy.SelectedIndex == 7)
             {
-                txtCheckNumber.OLTMaxlength = 25;
+                txtCheckNumber.JALVOTIXMaxlength = 25;
                 txtCheckNumber.txtData.ReadOnly = false;
-                txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.ALLOWALPHASSPACE;
+                txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ALLOWALPHASSPACE;
                 lblChkNumber.Text = "Last Name";
             }
 
@@ -779,24 +779,24 @@ namespace NorsaVo.LanraNix
                     mstrSearchOption = "CheckNo";
                     // Params holds the text exactly as typed. A check number shorter than 6 digits
                     // has already been rejected by ValidateInputs.
-                    mstrParams = txtCheckNumber.OLTText.ToString();
+                    mstrParams = txtCheckNumber.JALVOTIXText.ToString();
                 }
                 else if (intSelIndx == 5)
                 {
                     mstrSearchOption = "ssn";
                     // Dashes are removed so the service gets nine digits, for example
                     // "123-45-6789" becomes "123456789".
-                    mstrParams = (txtCheckNumber.OLTText.Replace("-","")).ToString();
+                    mstrParams = (txtCheckNumber.JALVOTIXText.Replace("-","")).ToString();
                 }
                 else if (intSelIndx == 6)
                 {
                     mstrSearchOption = "FirstName";
-                    mstrParams = txtCheckNumber.OLTText.ToString();
+                    mstrParams = txtCheckNumber.JALVOTIXText.ToString();
                 }
                 else if (intSelIndx == 7)
                 {
                     mstrSearchOption = "LastName";
-                    mstrParams = txtCheckNumber.OLTText.ToString();
+                    mstrParams = txtCheckNumber.JALVOTIXText.ToString();
                 }
                 // The grid is cleared before the reload check, so a failed validation leaves an
                 // empty grid rather than old rows.
@@ -1159,7 +1159,7 @@ namespace NorsaVo.LanraNix
             if(intSelValue==4)
             {
                 // A check number needs at least 6 digits.
-                if (txtCheckNumber.txtData.Text == "" || txtCheckNumber.OLTText.Length < 6)
+                if (txtCheckNumber.txtData.Text == "" || txtCheckNumber.JALVOTIXText.Length < 6)
                 {
                     txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
                     errproOLTRCB.SetError(txtCheckNumber, "Enter valid Check Number");
@@ -1314,7 +1314,7 @@ namespace NorsaVo.LanraNix
             this.gbxSearchBox = new System.Windows.Forms.GroupBox();
             this.lblFailureMsg = new System.Windows.Forms.Label();
             this.lblChkNumber = new System.Windows.Forms.Label();
-            this.txtCheckNumber = new OLTTextControl.OLTTxtBox();
+            this.txtCheckNumber = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cmdShowDetails = new Infragistics.Win.Misc.UltraButton();
             this.lblSerachBy = new System.Windows.Forms.Label();
             this.cboSearchBy = new System.Windows.Forms.ComboBox();
@@ -1420,16 +1420,16 @@ namespace NorsaVo.LanraNix
             this.txtCheckNumber.Font = new System.Drawing.Font("Verdana", 9F);
             this.txtCheckNumber.Location = new System.Drawing.Point(479, 38);
             this.txtCheckNumber.Name = "txtCheckNumber";
-            this.txtCheckNumber.OLTBackColor = System.Drawing.Color.White;
-            this.txtCheckNumber.OLTErrorFlag = 0;
-            this.txtCheckNumber.OLTInitialValue = OLTTextControl.InitialValueType.NoInitialValue;
-            this.txtCheckNumber.OLTMaxlength = 6;
-            this.txtCheckNumber.OLTReadOnly = false;
-            this.txtCheckNumber.OLTShowAsLabel = false;
-            this.txtCheckNumber.OLTText = "";
-            this.txtCheckNumber.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.ANYTHING;
-            this.txtCheckNumber.OLTUpperCase = false;
+            this.txtCheckNumber.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCheckNumber.JALVOTIXErrorFlag = 0;
+            this.txtCheckNumber.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoInitialValue;
+            this.txtCheckNumber.JALVOTIXMaxlength = 6;
+            this.txtCheckNumber.JALVOTIXReadOnly = false;
+            this.txtCheckNumber.JALVOTIXShowAsLabel = false;
+            this.txtCheckNumber.JALVOTIXText = "";
+            this.txtCheckNumber.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ANYTHING;
+            this.txtCheckNumber.JALVOTIXUpperCase = false;
             this.txtCheckNumber.Size = new System.Drawing.Size(165, 19);
             this.txtCheckNumber.TabIndex = 2;
             // 

@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using OLTChkBase;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
@@ -206,24 +206,24 @@ namespace NorsaVo.LanraNix
                 txtParams.Visible = true;
                 // Allows 11 characters, so the SSN includes its two dashes. ValidateInputs
                 // requires exactly 11.
-                txtParams.OLTMaxlength = 11;
-                txtParams.OLTTextBoxType = TextBoxType.SSN;
+                txtParams.JALVOTIXMaxlength = 11;
+                txtParams.JALVOTIXTextBoxType = TextBoxType.SSN;
                 lblSearchLabel.Visible = true;
                 lblSearchLabel.Text = "SSN";
             }
             else if (strSortOption == "firstname")
             {
                 txtParams.Visible = true;
-                txtParams.OLTMaxlength = 20;
-                txtParams.OLTTextBoxType = TextBoxType.SearchTextBox;
+                txtParams.JALVOTIXMaxlength = 20;
+                txtParams.JALVOTIXTextBoxType = TextBoxType.SearchTextBox;
                 lblSearchLabel.Visible = true;
                 lblSearchLabel.Text = "First Name";
             }
             else if (strSortOption == "lastname")
             {
                 txtParams.Visible = true;
-                txtParams.OLTMaxlength = 25;
-                txtParams.OLTTextBoxType = TextBoxType.SearchTextBox;
+                txtParams.JALVOTIXMaxlength = 25;
+                txtParams.JALVOTIXTextBoxType = TextBoxType.SearchTextBox;
                 lblSearchLabel.Visible = true;
                 lblSearchLabel.Text = "Last Name";
             }
@@ -544,7 +544,7 @@ namespace NorsaVo.LanraNix
                 {
                     ValidateInputs();
                     mstrSearchOption = "firstname";
-                    // Names are trimmed before sending. The heading below shows txtParams.OLTText
+                    // Names are trimmed before sending. The heading below shows txtParams.JALVOTIXText
                     // instead.
                     strParams = txtParams.txtData.Text.Trim();
                 }
@@ -598,15 +598,15 @@ namespace NorsaVo.LanraNix
 					}
                     else if (mstrSearchOption == "ssn")
                     {
-                        lblMainHeading.Text = "Voided/Reissued Checks for Printing for SSN = " + txtParams.OLTText;
+                        lblMainHeading.Text = "Voided/Reissued Checks for Printing for SSN = " + txtParams.JALVOTIXText;
                     }
                     else if (mstrSearchOption == "firstname")
                     {
-                        lblMainHeading.Text = "Voided/Reissued Checks for Printing for First Name = " + txtParams.OLTText;
+                        lblMainHeading.Text = "Voided/Reissued Checks for Printing for First Name = " + txtParams.JALVOTIXText;
                     }
                     else if (mstrSearchOption == "lastname")
                     {
-                        lblMainHeading.Text = "Voided/Reissued Checks for Printing for Last Name = " + txtParams.OLTText;
+                        lblMainHeading.Text = "Voided/Reissued Checks for Printing for Last Name = " + txtParams.JALVOTIXText;
                     }
 					// The search only runs when no validation error was raised.
 					ReloadCancelUsersSummary();

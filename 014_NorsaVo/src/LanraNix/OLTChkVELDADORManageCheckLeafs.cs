@@ -36,8 +36,8 @@ namespace NorsaVo.LanraNix
         private GroupBox gbxSearchBox;
         private Infragistics.Win.Misc.UltraButton cmdCheckNoAdd;
         private Label lblSubHeading;
-        private OLTTextControl.OLTTxtBox txtMaxCheckNo;
-        private OLTTextControl.OLTTxtBox txtMinCheckNo;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMaxCheckNo;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMinCheckNo;
         private Label lblMaxCheckNo;
         private Label lblMinCheckNo;
         private Label lblSubHeading1;
@@ -122,13 +122,13 @@ namespace NorsaVo.LanraNix
                         // The raw text from the boxes is sent. ValidateInputs has already limited
                         // it to 8 characters, with the minimum at least 42000001 and the maximum
                         // at most 58000000.
-                        xmlt_NewText = xmlcm_InputDoc.CreateTextNode(txtMinCheckNo.OLTText);
+                        xmlt_NewText = xmlcm_InputDoc.CreateTextNode(txtMinCheckNo.JALVOTIXText);
                         xmle_NewElem.AppendChild(xmlt_NewText);
                         xmlcm_InputDoc.DocumentElement.AppendChild(xmle_NewElem);
                         xmle_NewElem = null;
                         xmlt_NewText = null;
                         xmle_NewElem = xmlcm_InputDoc.CreateElement("MaxCheckLeafNo");
-                        xmlt_NewText = xmlcm_InputDoc.CreateTextNode(txtMaxCheckNo.OLTText);
+                        xmlt_NewText = xmlcm_InputDoc.CreateTextNode(txtMaxCheckNo.JALVOTIXText);
                         xmle_NewElem.AppendChild(xmlt_NewText);
                         xmlcm_InputDoc.DocumentElement.AppendChild(xmle_NewElem);
                         xmle_NewElem = null; xmlt_NewText = null;
@@ -333,8 +333,8 @@ namespace NorsaVo.LanraNix
             {
                 CheckLeafMaxNo.Width = 250;
             }
-            txtMaxCheckNo.OLTText = "";
-            txtMinCheckNo.OLTText = "";
+            txtMaxCheckNo.JALVOTIXText = "";
+            txtMinCheckNo.JALVOTIXText = "";
             string s_DebugString = "In " + this.Name + Environment.NewLine;
             for (int i = 0; i < mstrcolDebugInfo.Count; i++)
             {
@@ -355,32 +355,32 @@ namespace NorsaVo.LanraNix
 
             // These are parsed up front but used only by the range checks below, which run after
             // both fields pass.
-            double intMin = OLTChkFunctions.FormatDouble(txtMinCheckNo.OLTText.ToString().Trim());
-            double intMax = OLTChkFunctions.FormatDouble(txtMaxCheckNo.OLTText.ToString().Trim());
+            double intMin = OLTChkFunctions.FormatDouble(txtMinCheckNo.JALVOTIXText.ToString().Trim());
+            double intMax = OLTChkFunctions.FormatDouble(txtMaxCheckNo.JALVOTIXText.ToString().Trim());
 
             txtMinCheckNo.txtData.BackColor = Color.White;
             errproOLTSBBT.SetError(txtMinCheckNo, "");
-            txtMinCheckNo.OLTErrorFlag = 0;
+            txtMinCheckNo.JALVOTIXErrorFlag = 0;
             // The minimum must be non-empty, at least 8 characters long (the box allows at most
             // 8), and at least 42000001.
-            if (txtMinCheckNo.OLTText.ToString().Trim() == "" || txtMinCheckNo.OLTText.ToString().Trim().Length < 8 || OLTChkFunctions.FormatInt(txtMinCheckNo.OLTText.ToString().Trim()) < 42000001)
+            if (txtMinCheckNo.JALVOTIXText.ToString().Trim() == "" || txtMinCheckNo.JALVOTIXText.ToString().Trim().Length < 8 || OLTChkFunctions.FormatInt(txtMinCheckNo.JALVOTIXText.ToString().Trim()) < 42000001)
             {
                 errproOLTSBBT.SetError(txtMinCheckNo, "Please enter valid minimum check leaf number");
                 txtMinCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
-                txtMinCheckNo.OLTErrorFlag = 1;
+                txtMinCheckNo.JALVOTIXErrorFlag = 1;
                 blnVELDADORErrFlag = true;
             }
 
             txtMaxCheckNo.txtData.BackColor = Color.White;
             errproOLTSBBT.SetError(txtMaxCheckNo, "");
-            txtMaxCheckNo.OLTErrorFlag = 0;
+            txtMaxCheckNo.JALVOTIXErrorFlag = 0;
             // The maximum must be non-empty, at least 8 characters long, and no more than
             // 58000000.
-            if (txtMaxCheckNo.OLTText.ToString().Trim() == "" || txtMaxCheckNo.OLTText.ToString().Trim().Length < 8 || OLTChkFunctions.FormatInt(txtMaxCheckNo.OLTText.ToString().Trim()) > 58000000)
+            if (txtMaxCheckNo.JALVOTIXText.ToString().Trim() == "" || txtMaxCheckNo.JALVOTIXText.ToString().Trim().Length < 8 || OLTChkFunctions.FormatInt(txtMaxCheckNo.JALVOTIXText.ToString().Trim()) > 58000000)
             {
                 errproOLTSBBT.SetError(txtMaxCheckNo, "Please enter valid maximum check leaf number");
                 txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
-                txtMaxCheckNo.OLTErrorFlag = 1;
+                txtMaxCheckNo.JALVOTIXErrorFlag = 1;
                 blnVELDADORErrFlag = true;
             }
 
@@ -388,26 +388,26 @@ namespace NorsaVo.LanraNix
             {
                 txtMinCheckNo.txtData.BackColor = Color.White;
                 errproOLTSBBT.SetError(txtMinCheckNo, "");
-                txtMinCheckNo.OLTErrorFlag = 0;
+                txtMinCheckNo.JALVOTIXErrorFlag = 0;
                 // A minimum equal to the maximum passes, giving a range of a single check.
                 if (intMin > intMax)
                 {
                     errproOLTSBBT.SetError(txtMinCheckNo, "Minimum check leaf number should be less than maximum check leaf number");
                     txtMinCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
-                    txtMinCheckNo.OLTErrorFlag = 1;
+                    txtMinCheckNo.JALVOTIXErrorFlag = 1;
                     blnVELDADORErrFlag = true;
                 }
 
                 txtMaxCheckNo.txtData.BackColor = Color.White;
                 errproOLTSBBT.SetError(txtMaxCheckNo, "");
-                txtMaxCheckNo.OLTErrorFlag = 0;
+                txtMaxCheckNo.JALVOTIXErrorFlag = 0;
                 // Only the difference is limited. For example, 42000001 to 42000101 has a
                 // difference of 100 and passes, while 42000001 to 42000102 is rejected.
                 if (intMax - intMin > 100)
                 {
                     errproOLTSBBT.SetError(txtMaxCheckNo, "You can only add 100 checks.");
                     txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
-                    txtMaxCheckNo.OLTErrorFlag = 1;
+                    txtMaxCheckNo.JALVOTIXErrorFlag = 1;
                     blnVELDADORErrFlag = true;
                 }
             }
@@ -606,8 +606,8 @@ namespace NorsaVo.LanraNix
             this.lblHR1 = new System.Windows.Forms.Label();
             this.lblMainHeading = new System.Windows.Forms.Label();
             this.gbxSearchBox = new System.Windows.Forms.GroupBox();
-            this.txtMaxCheckNo = new OLTTextControl.OLTTxtBox();
-            this.txtMinCheckNo = new OLTTextControl.OLTTxtBox();
+            this.txtMaxCheckNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMinCheckNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMaxCheckNo = new System.Windows.Forms.Label();
             this.lblMinCheckNo = new System.Windows.Forms.Label();
             this.cmdCheckNoAdd = new Infragistics.Win.Misc.UltraButton();
@@ -667,16 +667,16 @@ namespace NorsaVo.LanraNix
             this.txtMaxCheckNo.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMaxCheckNo.Location = new System.Drawing.Point(467, 58);
             this.txtMaxCheckNo.Name = "txtMaxCheckNo";
-            this.txtMaxCheckNo.OLTBackColor = System.Drawing.Color.White;
-            this.txtMaxCheckNo.OLTErrorFlag = 0;
-            this.txtMaxCheckNo.OLTInitialValue = OLTTextControl.InitialValueType.NONE;
-            this.txtMaxCheckNo.OLTMaxlength = 8;
-            this.txtMaxCheckNo.OLTReadOnly = false;
-            this.txtMaxCheckNo.OLTShowAsLabel = false;
-            this.txtMaxCheckNo.OLTText = "";
-            this.txtMaxCheckNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMaxCheckNo.OLTTextBoxType = OLTTextControl.TextBoxType.NUMERIC;
-            this.txtMaxCheckNo.OLTUpperCase = true;
+            this.txtMaxCheckNo.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMaxCheckNo.JALVOTIXErrorFlag = 0;
+            this.txtMaxCheckNo.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NONE;
+            this.txtMaxCheckNo.JALVOTIXMaxlength = 8;
+            this.txtMaxCheckNo.JALVOTIXReadOnly = false;
+            this.txtMaxCheckNo.JALVOTIXShowAsLabel = false;
+            this.txtMaxCheckNo.JALVOTIXText = "";
+            this.txtMaxCheckNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMaxCheckNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NUMERIC;
+            this.txtMaxCheckNo.JALVOTIXUpperCase = true;
             this.txtMaxCheckNo.Size = new System.Drawing.Size(206, 19);
             this.txtMaxCheckNo.TabIndex = 1;
             // 
@@ -687,16 +687,16 @@ namespace NorsaVo.LanraNix
             this.txtMinCheckNo.ForeColor = System.Drawing.Color.Black;
             this.txtMinCheckNo.Location = new System.Drawing.Point(467, 28);
             this.txtMinCheckNo.Name = "txtMinCheckNo";
-            this.txtMinCheckNo.OLTBackColor = System.Drawing.Color.White;
-            this.txtMinCheckNo.OLTErrorFlag = 0;
-            this.txtMinCheckNo.OLTInitialValue = OLTTextControl.InitialValueType.NONE;
-            this.txtMinCheckNo.OLTMaxlength = 8;
-            this.txtMinCheckNo.OLTReadOnly = false;
-            this.txtMinCheckNo.OLTShowAsLabel = false;
-            this.txtMinCheckNo.OLTText = "";
-            this.txtMinCheckNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMinCheckNo.OLTTextBoxType = OLTTextControl.TextBoxType.NUMERIC;
-            this.txtMinCheckNo.OLTUpperCase = true;
+            this.txtMinCheckNo.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMinCheckNo.JALVOTIXErrorFlag = 0;
+            this.txtMinCheckNo.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NONE;
+            this.txtMinCheckNo.JALVOTIXMaxlength = 8;
+            this.txtMinCheckNo.JALVOTIXReadOnly = false;
+            this.txtMinCheckNo.JALVOTIXShowAsLabel = false;
+            this.txtMinCheckNo.JALVOTIXText = "";
+            this.txtMinCheckNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMinCheckNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NUMERIC;
+            this.txtMinCheckNo.JALVOTIXUpperCase = true;
             this.txtMinCheckNo.Size = new System.Drawing.Size(206, 19);
             this.txtMinCheckNo.TabIndex = 0;
             // 

@@ -7,7 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Infragistics.Win.UltraWinEditors;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.LanraNix
 {
@@ -50,7 +50,7 @@ namespace NorsaVo.LanraNix
 
 		private Label lblChkNumber;
 
-		private OLTTxtBox txtCheckNumber;
+		private JALVOTIXTxtBox txtCheckNumber;
 
 		private Infragistics.Win.Misc.UltraButton cmdShowDetails;
 
@@ -417,27 +417,27 @@ namespace NorsaVo.LanraNix
 			switch (cboSearchBy.SelectedIndex)
 			{
 			case 4:
-				txtCheckNumber.OLTMaxlength = 8;
+				txtCheckNumber.JALVOTIXMaxlength = 8;
 				txtCheckNumber.txtData.ReadOnly = false;
-				txtCheckNumber.OLTTextBoxType = TextBoxType.Number;
+				txtCheckNumber.JALVOTIXTextBoxType = TextBoxType.Number;
 				lblChkNumber.Text = "Check Number";
 				break;
 			case 5:
-				txtCheckNumber.OLTMaxlength = 11;
+				txtCheckNumber.JALVOTIXMaxlength = 11;
 				txtCheckNumber.txtData.ReadOnly = false;
-				txtCheckNumber.OLTTextBoxType = TextBoxType.SSN;
+				txtCheckNumber.JALVOTIXTextBoxType = TextBoxType.SSN;
 				lblChkNumber.Text = "SSN";
 				break;
 			case 6:
-				txtCheckNumber.OLTMaxlength = 20;
+				txtCheckNumber.JALVOTIXMaxlength = 20;
 				txtCheckNumber.txtData.ReadOnly = false;
-				txtCheckNumber.OLTTextBoxType = TextBoxType.Characters;
+				txtCheckNumber.JALVOTIXTextBoxType = TextBoxType.Characters;
 				lblChkNumber.Text = "First Name";
 				break;
 			case 7:
-				txtCheckNumber.OLTMaxlength = 25;
+				txtCheckNumber.JALVOTIXMaxlength = 25;
 				txtCheckNumber.txtData.ReadOnly = false;
-				txtCheckNumber.OLTTextBoxType = TextBoxType.Characters;
+				txtCheckNumber.JALVOTIXTextBoxType = TextBoxType.Characters;
 				lblChkNumber.Text = "Last Name";
 				break;
 			}
@@ -651,21 +651,21 @@ namespace NorsaVo.LanraNix
 					break;
 				case 4:
 					mstrSearchOption = "CheckNo";
-					mstrParams = txtCheckNumber.OLTText.ToString();
+					mstrParams = txtCheckNumber.JALVOTIXText.ToString();
 					break;
 				case 5:
 					mstrSearchOption = "ssn";
 					// The SSN box holds 11 characters with dashes. The dashes are removed here, so
 					// 9 digits are sent.
-					mstrParams = txtCheckNumber.OLTText.Replace("-", "").ToString();
+					mstrParams = txtCheckNumber.JALVOTIXText.Replace("-", "").ToString();
 					break;
 				case 6:
 					mstrSearchOption = "FirstName";
-					mstrParams = txtCheckNumber.OLTText.ToString();
+					mstrParams = txtCheckNumber.JALVOTIXText.ToString();
 					break;
 				case 7:
 					mstrSearchOption = "LastName";
-					mstrParams = txtCheckNumber.OLTText.ToString();
+					mstrParams = txtCheckNumber.JALVOTIXText.ToString();
 					break;
 				}
 				dgvSearchCheckLeafSummary.Rows.Clear();
@@ -1006,7 +1006,7 @@ namespace NorsaVo.LanraNix
 			{
 				// A check number needs at least 6 characters. The box allows at most 8 in that
 				// mode.
-				if (txtCheckNumber.txtData.Text == "" || txtCheckNumber.OLTText.Length < 6)
+				if (txtCheckNumber.txtData.Text == "" || txtCheckNumber.JALVOTIXText.Length < 6)
 				{
 					txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
 					errproOLTSBBT.SetError(txtCheckNumber, "Enter valid Check Number");
@@ -1121,7 +1121,7 @@ namespace NorsaVo.LanraNix
 			this.gbxSearchBox = new System.Windows.Forms.GroupBox();
 			this.lblFailureMsg = new System.Windows.Forms.Label();
 			this.lblChkNumber = new System.Windows.Forms.Label();
-			this.txtCheckNumber = new OLTTextControl.OLTTxtBox();
+			this.txtCheckNumber = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.cmdShowDetails = new Infragistics.Win.Misc.UltraButton();
 			this.lblSerachBy = new System.Windows.Forms.Label();
 			this.cboSearchBy = new System.Windows.Forms.ComboBox();
@@ -1208,16 +1208,16 @@ namespace NorsaVo.LanraNix
 			this.txtCheckNumber.Font = new System.Drawing.Font("Verdana", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.txtCheckNumber.Location = new System.Drawing.Point(473, 38);
 			this.txtCheckNumber.Name = "txtCheckNumber";
-			this.txtCheckNumber.OLTBackColor = System.Drawing.Color.White;
-			this.txtCheckNumber.OLTErrorFlag = OLTTextControl.ErrColor.Transparency;
-			this.txtCheckNumber.OLTInitialValue = OLTTextControl.InitialValueType.BlankVal;
-			this.txtCheckNumber.OLTMaxlength = 8;
-			this.txtCheckNumber.OLTReadOnly = false;
-			this.txtCheckNumber.OLTShowAsLabel = false;
-			this.txtCheckNumber.OLTText = "";
-			this.txtCheckNumber.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.Nothing;
-			this.txtCheckNumber.OLTUpperCase = false;
+			this.txtCheckNumber.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtCheckNumber.JALVOTIXErrorFlag = 0;
+			this.txtCheckNumber.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.BlankVal;
+			this.txtCheckNumber.JALVOTIXMaxlength = 8;
+			this.txtCheckNumber.JALVOTIXReadOnly = false;
+			this.txtCheckNumber.JALVOTIXShowAsLabel = false;
+			this.txtCheckNumber.JALVOTIXText = "";
+			this.txtCheckNumber.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Nothing;
+			this.txtCheckNumber.JALVOTIXUpperCase = false;
 			this.txtCheckNumber.Size = new System.Drawing.Size(165, 19);
 			this.txtCheckNumber.TabIndex = 1;
 			appearance.BackColor2 = System.Drawing.Color.FromArgb(88, 18, 80);

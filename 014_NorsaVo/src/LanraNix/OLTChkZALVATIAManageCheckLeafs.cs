@@ -24,7 +24,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 
 
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 #endregion NameSpaces
 
@@ -55,8 +55,8 @@ namespace NorsaVo.LanraNix
         private System.Windows.Forms.GroupBox gbxSearchBox;
         private Infragistics.Win.Misc.UltraButton cmdCheckNoAdd;
         private System.Windows.Forms.Label lblSubHeading;
-        private OLTTextControl.OLTTxtBox txtMaxCheckNo;
-        private OLTTextControl.OLTTxtBox txtMinCheckNo;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMaxCheckNo;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMinCheckNo;
         private System.Windows.Forms.Label lblMaxCheckNo;
         private System.Windows.Forms.Label lblMinCheckNo;
         private System.Windows.Forms.Label lblSubHeading1;
@@ -156,14 +156,14 @@ namespace NorsaVo.LanraNix
                         xelemVALRIVAN = doc0.CreateElement("MinCheckLeafNo");
                         // The raw eight-character text is sent, leading zeros included. The delete
                         // handler instead sends the number parsed from the grid.
-                        xtextVALRIVAN = doc0.CreateTextNode(txtMinCheckNo.OLTText);
+                        xtextVALRIVAN = doc0.CreateTextNode(txtMinCheckNo.JALVOTIXText);
                         xelemVALRIVAN.AppendChild(xtextVALRIVAN);
                         doc0.DocumentElement.AppendChild(xelemVALRIVAN);
                         xelemVALRIVAN = null;
                         xtextVALRIVAN = null;
 
                         xelemVALRIVAN = doc0.CreateElement("MaxCheckLeafNo");
-                        xtextVALRIVAN = doc0.CreateTextNode(txtMaxCheckNo.OLTText);
+                        xtextVALRIVAN = doc0.CreateTextNode(txtMaxCheckNo.JALVOTIXText);
                         xelemVALRIVAN.AppendChild(xtextVALRIVAN);
                         doc0.DocumentElement.AppendChild(xelemVALRIVAN);
                         xelemVALRIVAN = null;
@@ -419,8 +419,8 @@ namespace NorsaVo.LanraNix
 
             // The input boxes are cleared on every reload, including the one run from the
             // constructor.
-            txtMaxCheckNo.OLTText = "";
-            txtMinCheckNo.OLTText = "";
+            txtMaxCheckNo.JALVOTIXText = "";
+            txtMinCheckNo.JALVOTIXText = "";
 
             string strDebugInfo;
 
@@ -442,34 +442,34 @@ namespace NorsaVo.LanraNix
             blnZALVATIAErrFlag = false;
             // Both values are parsed before any check, so an invalid entry here only matters for
             // the range checks, which are skipped when a box has already failed.
-            double minChkNo = OLTChkFunctions.FormatDouble(txtMinCheckNo.OLTText.ToString().Trim());
-            double maxChkNo = OLTChkFunctions.FormatDouble(txtMaxCheckNo.OLTText.ToString().Trim());
+            double minChkNo = OLTChkFunctions.FormatDouble(txtMinCheckNo.JALVOTIXText.ToString().Trim());
+            double maxChkNo = OLTChkFunctions.FormatDouble(txtMaxCheckNo.JALVOTIXText.ToString().Trim());
 
             txtMinCheckNo.txtData.BackColor = Color.White;
             errproOLTEPS.SetError(txtMinCheckNo, "");
-            txtMinCheckNo.OLTErrorFlag = 0;
+            txtMinCheckNo.JALVOTIXErrorFlag = 0;
             // The minimum must be eight characters with a value of at least 10000000. For example,
             // "09999999" is rejected and "10000000" is accepted.
-            if ((txtMinCheckNo.OLTText.ToString().Trim() == "") || (txtMinCheckNo.OLTText.ToString().Trim().Length < 8) ||
-                (OLTChkFunctions.FormatInt(txtMinCheckNo.OLTText.ToString().Trim()) < 10000000))
+            if ((txtMinCheckNo.JALVOTIXText.ToString().Trim() == "") || (txtMinCheckNo.JALVOTIXText.ToString().Trim().Length < 8) ||
+                (OLTChkFunctions.FormatInt(txtMinCheckNo.JALVOTIXText.ToString().Trim()) < 10000000))
             {
                 errproOLTEPS.SetError(txtMinCheckNo, "Please enter valid minimum check leaf number");
                 txtMinCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
-                txtMinCheckNo.OLTErrorFlag = 1;
+                txtMinCheckNo.JALVOTIXErrorFlag = 1;
                 blnZALVATIAErrFlag = true;
             }
 
             txtMaxCheckNo.txtData.BackColor = Color.White;
             errproOLTEPS.SetError(txtMaxCheckNo, "");
-            txtMaxCheckNo.OLTErrorFlag = 0;
+            txtMaxCheckNo.JALVOTIXErrorFlag = 0;
             // The maximum must be eight characters with a value of at most 19999999. There is no
             // lower bound here; the ordering check below covers that.
-            if ((txtMaxCheckNo.OLTText.ToString().Trim() == "") || (txtMaxCheckNo.OLTText.ToString().Trim().Length < 8) ||
-                (OLTChkFunctions.FormatInt(txtMaxCheckNo.OLTText.ToString().Trim()) > 19999999))
+            if ((txtMaxCheckNo.JALVOTIXText.ToString().Trim() == "") || (txtMaxCheckNo.JALVOTIXText.ToString().Trim().Length < 8) ||
+                (OLTChkFunctions.FormatInt(txtMaxCheckNo.JALVOTIXText.ToString().Trim()) > 19999999))
             {
                 errproOLTEPS.SetError(txtMaxCheckNo, "Please enter valid maximum check leaf number");
                 txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
-                txtMaxCheckNo.OLTErrorFlag = 1;
+                txtMaxCheckNo.JALVOTIXErrorFlag = 1;
                 blnZALVATIAErrFlag = true;
             }
 
@@ -479,27 +479,27 @@ namespace NorsaVo.LanraNix
             {
                 txtMinCheckNo.txtData.BackColor = Color.White;
                 errproOLTEPS.SetError(txtMinCheckNo, "");
-                txtMinCheckNo.OLTErrorFlag = 0;
+                txtMinCheckNo.JALVOTIXErrorFlag = 0;
                 // Equal values pass this check, so a single-leaf range such as 10000000 to
                 // 10000000 is allowed.
                 if (minChkNo > maxChkNo)
                 {
                     errproOLTEPS.SetError(txtMinCheckNo, "Minimum check leaf number should be less than maximum check leaf number");
                     txtMinCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
-                    txtMinCheckNo.OLTErrorFlag = 1;
+                    txtMinCheckNo.JALVOTIXErrorFlag = 1;
                     blnZALVATIAErrFlag = true;
                 }
 
                 txtMaxCheckNo.txtData.BackColor = Color.White;
                 errproOLTEPS.SetError(txtMaxCheckNo, "");
-                txtMaxCheckNo.OLTErrorFlag = 0;
+                txtMaxCheckNo.JALVOTIXErrorFlag = 0;
                 // The difference may be up to 100, which allows 101 leaves. For example, 10000000
                 // to 10000100 passes and 10000000 to 10000101 fails.
                 if ((maxChkNo - minChkNo) > 100)
                 {
                     errproOLTEPS.SetError(txtMaxCheckNo, "You can only add 100 checks.");
                     txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
-                    txtMaxCheckNo.OLTErrorFlag = 1;
+                    txtMaxCheckNo.JALVOTIXErrorFlag = 1;
                     blnZALVATIAErrFlag = true;
                 }
             }
@@ -738,8 +738,8 @@ namespace NorsaVo.LanraNix
             this.lblHR1 = new System.Windows.Forms.Label();
             this.lblMainHeading = new System.Windows.Forms.Label();
             this.gbxSearchBox = new System.Windows.Forms.GroupBox();
-            this.txtMaxCheckNo = new OLTTextControl.OLTTxtBox();
-            this.txtMinCheckNo = new OLTTextControl.OLTTxtBox();
+            this.txtMaxCheckNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMinCheckNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMaxCheckNo = new System.Windows.Forms.Label();
             this.lblMinCheckNo = new System.Windows.Forms.Label();
             this.cmdCheckNoAdd = new Infragistics.Win.Misc.UltraButton();
@@ -799,16 +799,16 @@ namespace NorsaVo.LanraNix
             this.txtMaxCheckNo.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMaxCheckNo.Location = new System.Drawing.Point(467, 58);
             this.txtMaxCheckNo.Name = "txtMaxCheckNo";
-            this.txtMaxCheckNo.OLTBackColor = System.Drawing.Color.White;
-            this.txtMaxCheckNo.OLTErrorFlag = 0;
-            this.txtMaxCheckNo.OLTInitialValue = ((OLTTextControl.InitialValueType)(0));
-            this.txtMaxCheckNo.OLTMaxlength = 8;
-            this.txtMaxCheckNo.OLTReadOnly = false;
-            this.txtMaxCheckNo.OLTShowAsLabel = false;
-            this.txtMaxCheckNo.OLTText = "";
-            this.txtMaxCheckNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMaxCheckNo.OLTTextBoxType = ((OLTTextControl.TextBoxType)(9));
-            this.txtMaxCheckNo.OLTUpperCase = true;
+            this.txtMaxCheckNo.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMaxCheckNo.JALVOTIXErrorFlag = 0;
+            this.txtMaxCheckNo.JALVOTIXInitialValue = ((JALVOTIXTextControl.InitialValueType)(0));
+            this.txtMaxCheckNo.JALVOTIXMaxlength = 8;
+            this.txtMaxCheckNo.JALVOTIXReadOnly = false;
+            this.txtMaxCheckNo.JALVOTIXShowAsLabel = false;
+            this.txtMaxCheckNo.JALVOTIXText = "";
+            this.txtMaxCheckNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMaxCheckNo.JALVOTIXTextBoxType = ((JALVOTIXTextControl.TextBoxType)(9));
+            this.txtMaxCheckNo.JALVOTIXUpperCase = true;
             this.txtMaxCheckNo.Size = new System.Drawing.Size(206, 19);
             this.txtMaxCheckNo.TabIndex = 1;
             // 
@@ -819,16 +819,16 @@ namespace NorsaVo.LanraNix
             this.txtMinCheckNo.ForeColor = System.Drawing.Color.Black;
             this.txtMinCheckNo.Location = new System.Drawing.Point(467, 28);
             this.txtMinCheckNo.Name = "txtMinCheckNo";
-            this.txtMinCheckNo.OLTBackColor = System.Drawing.Color.White;
-            this.txtMinCheckNo.OLTErrorFlag = 0;
-            this.txtMinCheckNo.OLTInitialValue = ((OLTTextControl.InitialValueType)(0));
-            this.txtMinCheckNo.OLTMaxlength = 8;
-            this.txtMinCheckNo.OLTReadOnly = false;
-            this.txtMinCheckNo.OLTShowAsLabel = false;
-            this.txtMinCheckNo.OLTText = "";
-            this.txtMinCheckNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMinCheckNo.OLTTextBoxType = ((OLTTextControl.TextBoxType)(9));
-            this.txtMinCheckNo.OLTUpperCase = true;
+            this.txtMinCheckNo.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMinCheckNo.JALVOTIXErrorFlag = 0;
+            this.txtMinCheckNo.JALVOTIXInitialValue = ((JALVOTIXTextControl.InitialValueType)(0));
+            this.txtMinCheckNo.JALVOTIXMaxlength = 8;
+            this.txtMinCheckNo.JALVOTIXReadOnly = false;
+            this.txtMinCheckNo.JALVOTIXShowAsLabel = false;
+            this.txtMinCheckNo.JALVOTIXText = "";
+            this.txtMinCheckNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMinCheckNo.JALVOTIXTextBoxType = ((JALVOTIXTextControl.TextBoxType)(9));
+            this.txtMinCheckNo.JALVOTIXUpperCase = true;
             this.txtMinCheckNo.Size = new System.Drawing.Size(206, 19);
             this.txtMinCheckNo.TabIndex = 0;
             // 

@@ -412,32 +412,32 @@ namespace NorsaVo.LanraNix
             // mapping, and the same mapping in cmdShowDetails_Click and ValidateInputs.
             if (cboSearchBy.SelectedIndex == 4)
             {
-                txtCheckNumber.OLTMaxlength = 8;
+                txtCheckNumber.JALVOTIXMaxlength = 8;
                 txtCheckNumber.txtData.ReadOnly = false;
-                txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.OLTIntegerType;
+                txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.OLTIntegerType;
                 lblChkNumber.Text = "Check Number";
             }
             else if (cboSearchBy.SelectedIndex == 5)
             {
                 // A length of 11 allows for the dashes in "123-45-6789". ValidateInputs requires
                 // exactly 11 characters.
-                txtCheckNumber.OLTMaxlength = 11;
+                txtCheckNumber.JALVOTIXMaxlength = 11;
                 txtCheckNumber.txtData.ReadOnly = false;
-                txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.OLTSSNType;
+                txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.OLTSSNType;
                 lblChkNumber.Text = "SSN";
             }
             else if (cboSearchBy.SelectedIndex == 6)
             {
-                txtCheckNumber.OLTMaxlength = 20;
+                txtCheckNumber.JALVOTIXMaxlength = 20;
                 txtCheckNumber.txtData.ReadOnly = false;
-                txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.OLTAlphaOnlyType;
+                txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.OLTAlphaOnlyType;
                 lblChkNumber.Text = "First Name";
             }
             else if (cboSearchBy.SelectedIndex == 7)
             {
-                txtCheckNumber.OLTMaxlength = 25;
+                txtCheckNumber.JALVOTIXMaxlength = 25;
                 txtCheckNumber.txtData.ReadOnly = false;
-                txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.OLTAlphaOnlyType;
+                txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.OLTAlphaOnlyType;
                 lblChkNumber.Text = "Last Name";
             }
             // Print links and paging are shown only for "All checks". The grid is cleared below,
@@ -678,23 +678,23 @@ namespace NorsaVo.LanraNix
                 else if (intSelOptIndex == 4)
                 {
                     mstrSearchOption = "CheckNo";
-                    mstrParams = txtCheckNumber.OLTText.ToString();
+                    mstrParams = txtCheckNumber.JALVOTIXText.ToString();
                 }
                 else if (intSelOptIndex == 5)
                 {
                     mstrSearchOption = "ssn";
                     // Dashes are removed, so the service receives "123456789" for "123-45-6789".
-                    mstrParams = txtCheckNumber.OLTText.Replace("-","").ToString();    
+                    mstrParams = txtCheckNumber.JALVOTIXText.Replace("-","").ToString();    
                 }
                 else if (intSelOptIndex == 6)
                 {
                     mstrSearchOption = "FirstName";
-                    mstrParams = txtCheckNumber.OLTText.ToString();    
+                    mstrParams = txtCheckNumber.JALVOTIXText.ToString();    
                 }
                 else if (intSelOptIndex == 7)
                 {
                     mstrSearchOption = "LastName";
-                    mstrParams = txtCheckNumber.OLTText.ToString();    
+                    mstrParams = txtCheckNumber.JALVOTIXText.ToString();    
                 }
                 dgvSearchCheckLeafSummary.Rows.Clear();
                 // An invalid entry leaves the grid empty, and the error provider message marks the
@@ -1096,7 +1096,7 @@ namespace NorsaVo.LanraNix
             {
                 // A check number needs at least 6 digits. The input type and maximum length of 8
                 // are set in cboSearchBy_SelectedIndexChanged.
-                if (txtCheckNumber.txtData.Text == "" || txtCheckNumber.OLTText.Length < 6)
+                if (txtCheckNumber.txtData.Text == "" || txtCheckNumber.JALVOTIXText.Length < 6)
                 {
                     txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
                     errproOLTEPS.SetError(txtCheckNumber, "Enter valid Check Number");
@@ -1237,7 +1237,7 @@ namespace NorsaVo.LanraNix
             this.gbxSearchBox = new System.Windows.Forms.GroupBox();
             this.lblFailureMsg = new System.Windows.Forms.Label();
             this.lblChkNumber = new System.Windows.Forms.Label();
-            this.txtCheckNumber = new OLTTextControl.OLTTxtBox();
+            this.txtCheckNumber = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cmdShowDetails = new Infragistics.Win.Misc.UltraButton();
             this.lblSerachBy = new System.Windows.Forms.Label();
             this.cboSearchBy = new System.Windows.Forms.ComboBox();
@@ -1343,16 +1343,16 @@ namespace NorsaVo.LanraNix
             this.txtCheckNumber.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCheckNumber.Location = new System.Drawing.Point(479, 38);
             this.txtCheckNumber.Name = "txtCheckNumber";
-            this.txtCheckNumber.OLTBackColor = System.Drawing.Color.White;
-            this.txtCheckNumber.OLTErrorFlag = 0;
-            this.txtCheckNumber.OLTInitialValue = OLTTextControl.InitialValueType.OLTNone;
-            this.txtCheckNumber.OLTMaxlength = 8;
-            this.txtCheckNumber.OLTReadOnly = false;
-            this.txtCheckNumber.OLTShowAsLabel = false;
-            this.txtCheckNumber.OLTText = "";
-            this.txtCheckNumber.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCheckNumber.OLTTextBoxType = OLTTextControl.TextBoxType.OLTAnyType;
-            this.txtCheckNumber.OLTUpperCase = false;
+            this.txtCheckNumber.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCheckNumber.JALVOTIXErrorFlag = 0;
+            this.txtCheckNumber.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.OLTNone;
+            this.txtCheckNumber.JALVOTIXMaxlength = 8;
+            this.txtCheckNumber.JALVOTIXReadOnly = false;
+            this.txtCheckNumber.JALVOTIXShowAsLabel = false;
+            this.txtCheckNumber.JALVOTIXText = "";
+            this.txtCheckNumber.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCheckNumber.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.OLTAnyType;
+            this.txtCheckNumber.JALVOTIXUpperCase = false;
             this.txtCheckNumber.Size = new System.Drawing.Size(165, 19);
             this.txtCheckNumber.TabIndex = 2;
             // 
@@ -1891,7 +1891,7 @@ namespace NorsaVo.LanraNix
         private System.Windows.Forms.GroupBox gbxSearchBox;
         private System.Windows.Forms.Label lblSubHeading;
         private System.Windows.Forms.Label lblChkNumber;
-        private OLTTextControl.OLTTxtBox txtCheckNumber;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCheckNumber;
         private Infragistics.Win.Misc.UltraButton cmdShowDetails;
         private System.Windows.Forms.Label lblSerachBy;
         private System.Windows.Forms.ComboBox cboSearchBy;

@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
             //-------
             LoadStoredValues();
             //---------
-            OLTFedContextMenu objFclass = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFclass = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenu = objFclass.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;
             //---------

@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.ZalreTo
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
             IntializeControls();
-            OLTFedContextMenu contMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip mnstrpFed = contMenu.GenerateContextMenu();
             this.ContextMenuStrip = mnstrpFed;
             if (gbxFormOverrideMsg.Visible == false)
@@ -521,7 +521,7 @@ namespace NorsaVo.ZentaNex.ZalreTo
                     {
                         dtErrMsg.Rows.Add("Please Select the Month", "C");
                         errproSTNJ.SetError(cboNjExtMonth, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboNjExtMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNjExtMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -531,7 +531,7 @@ namespace NorsaVo.ZentaNex.ZalreTo
                     {
                         dtErrMsg.Rows.Add("Please Select the Day", "C");
                         errproSTNJ.SetError(cboNjExtDay, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboNjExtDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNjExtDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.ZalreTo
                     {
                         dtErrMsg.Rows.Add("Please Select the Year", "C");
                         errproSTNJ.SetError(cboNjExtYear, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboNjExtYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNjExtYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -577,9 +577,9 @@ namespace NorsaVo.ZentaNex.ZalreTo
                             dtErrMsg.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTNJ.SetError(cboNjExtYear, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboNjExtDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNjExtMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNjExtYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNjExtDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNjExtMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNjExtYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -592,21 +592,21 @@ namespace NorsaVo.ZentaNex.ZalreTo
                 {
                     dtErrMsg.Rows.Add("Your Routing number is invalid. It must also be 9 digits", "C");
                     errproSTNJ.SetError(txtExtRoutingNumber, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtExtRoutingNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtExtRoutingNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (BraneNo.IsNumeric(txtExtRoutingNumber.Text) == 0)
                 {
                     dtErrMsg.Rows.Add("Your Routing number is invalid. It must also be 9 digits", "C");
                     errproSTNJ.SetError(txtExtRoutingNumber, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtExtRoutingNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtExtRoutingNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (txtExtRoutingNumber.Text.Trim().Length == 9 && BraneNo.IsValidRTN(txtExtRoutingNumber.Text) != true)
                 {
                     dtErrMsg.Rows.Add("Your Routing number is invalid. Routing number must start with 01 to 12 or 21 to 32. It must also be 9 digits", "C");
                     errproSTNJ.SetError(txtExtRoutingNumber, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtExtRoutingNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtExtRoutingNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // The retype comparison runs only when the routing number itself raised no error,
@@ -615,14 +615,14 @@ namespace NorsaVo.ZentaNex.ZalreTo
                 {
                     dtErrMsg.Rows.Add("Re-Typed Routing number is invalid. It must match with Routing number", "C");
                     errproSTNJ.SetError(txtExtRoutingNumberRetype, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtExtRoutingNumberRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtExtRoutingNumberRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (txtExtAccountNumber.Text.Trim().Length == 0)
                 {
                     dtErrMsg.Rows.Add("Your account number is an invalid one. Please enter a valid account Number", "C");
                     errproSTNJ.SetError(txtExtAccountNumber, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtExtAccountNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtExtAccountNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // As with routing, the account retype check is skipped while the account number
@@ -631,7 +631,7 @@ namespace NorsaVo.ZentaNex.ZalreTo
                 {
                     dtErrMsg.Rows.Add("Re-Typed account number is invalid. It must match with account number", "C");
                     errproSTNJ.SetError(txtExtAccountNumberRetype, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtExtAccountNumberRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtExtAccountNumberRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (strCheckName == "ALL" || strCheckName == "cboNjExtBankMon")
@@ -640,7 +640,7 @@ namespace NorsaVo.ZentaNex.ZalreTo
                     {
                         dtErrMsg.Rows.Add("Please Select the Withdrawal Month", "C");
                         errproSTNJ.SetError(cboNjExtBankMon, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboNjExtBankMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNjExtBankMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -650,7 +650,7 @@ namespace NorsaVo.ZentaNex.ZalreTo
                     {
                         dtErrMsg.Rows.Add("Please Select the Withdrawal Day", "C");
                         errproSTNJ.SetError(cboNjExtBankDay, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboNjExtBankDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNjExtBankDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -660,7 +660,7 @@ namespace NorsaVo.ZentaNex.ZalreTo
                     {
                         dtErrMsg.Rows.Add("Please Select the Withdrawal Year", "C");
                         errproSTNJ.SetError(cboNjExtBankYear, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboNjExtBankYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNjExtBankYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -695,9 +695,9 @@ namespace NorsaVo.ZentaNex.ZalreTo
                             dtErrMsg.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTNJ.SetError(cboNjExtBankYear, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboNjExtBankDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNjExtBankMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNjExtBankYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNjExtBankDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNjExtBankMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNjExtBankYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     int intRestrictB4Y;
@@ -718,9 +718,9 @@ namespace NorsaVo.ZentaNex.ZalreTo
                     {
                         dtErrMsg.Rows.Add("Payment date for extension should be on or before April 18, 2017", "C");
                         errproSTNJ.SetError(cboNjExtBankYear, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboNjExtBankDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNjExtBankMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNjExtBankYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNjExtBankDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNjExtBankMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNjExtBankYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -732,14 +732,14 @@ namespace NorsaVo.ZentaNex.ZalreTo
                     {
                         dtErrMsg.Rows.Add("Please check type of Account", "C");
                         errproSTNJ.SetError(rdoExtAccountType, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        rdoExtAccountType.Appearance.BackColor = BraneNo.OLTErrColor;
+                        rdoExtAccountType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else
                     {
                         dtErrMsg.Rows.Add("Please check type of Account", "C");
                         errproSTNJ.SetError(rdoExtAccountType, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        rdoExtAccountType.Appearance.BackColor = BraneNo.OLTErrColor;
+                        rdoExtAccountType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

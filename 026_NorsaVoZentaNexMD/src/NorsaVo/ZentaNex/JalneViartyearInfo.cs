@@ -887,7 +887,7 @@ namespace NorsaVo.ZentaNex
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor warningForm = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, 2);
+                    talsaNorNew warningForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningForm.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

@@ -17,65 +17,65 @@ namespace NorsaVo.GalviTec
         private System.Windows.Forms.Label lblMIBCRZState;
         private System.Windows.Forms.Label lblMIBCRZCity;
         private System.Windows.Forms.Label lblMIBCRZAddress;
-        private OLTTextControl.OLTTxtBox txMIBCRZZip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txMIBCRZZip;
         private System.Windows.Forms.Label lblMIBCZip;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMIBCRZState;
-        private OLTTextControl.OLTTxtBox txtMIBCRZCity;
-        private OLTTextControl.OLTTxtBox txtMIBCRZAddr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZCity;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZAddr;
         private System.Windows.Forms.Label lblBusinessName;
-        private OLTTextControl.OLTTxtBox txtMIBCRZBusiName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZBusiName;
         private System.Windows.Forms.Label lblMIBCNonRestHead;
         private System.Windows.Forms.Label lblMIBCResHead;
         private System.Windows.Forms.Label lblMIBCRZDesc;
-        private OLTTextControl.OLTTxtBox txtMIBCNResPTRDed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCNResPTRDed;
         private System.Windows.Forms.Label lblDollar13;
-        private OLTTextControl.OLTTxtBox txtMIBCResPTRDed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCResPTRDed;
         private System.Windows.Forms.Label lblNJOtherDed;
         private System.Windows.Forms.Label lblDollar6;
-        private OLTTextControl.OLTTxtBox txtMIBCNResRetrDed;
-        private OLTTextControl.OLTTxtBox txtMIBCRZNResNOLDed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCNResRetrDed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZNResNOLDed;
         private System.Windows.Forms.Label lblDollar4;
-        private OLTTextControl.OLTTxtBox txtMIBCRZNResBusisInc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZNResBusisInc;
         private System.Windows.Forms.Label lblDollar3;
-        private OLTTextControl.OLTTxtBox txtMIBCResRetrDed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCResRetrDed;
         private System.Windows.Forms.Label lblNJOtherIncLoss;
         private System.Windows.Forms.Label lblDollar2;
-        private OLTTextControl.OLTTxtBox txtMIBCRZResNOLDed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZResNOLDed;
         private System.Windows.Forms.Label lblMIBCNOLDed;
         private System.Windows.Forms.Label lblDollar1;
-        private OLTTextControl.OLTTxtBox txtMIBCRZResBusisInc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZResBusisInc;
         private System.Windows.Forms.Label lblMIBCBusisinc;
         private System.Windows.Forms.Label lblDollar5;
         private System.Windows.Forms.Label lblDollar7;
         private System.Windows.Forms.Label lblPTREIN;
-        private OLTTextControl.OLTTxtBox txtMIBCPTREIN;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCPTREIN;
         private System.Windows.Forms.Label lblrentalRealEstateName;
-        private OLTTextControl.OLTTxtBox txtMIBCRREstateAddr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRREstateAddr;
         private System.Windows.Forms.Label lblMIBCRZRREState;
         private System.Windows.Forms.Label lblRRECity;
-        private OLTTextControl.OLTTxtBox txtMIBCRZRREZip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZRREZip;
         private System.Windows.Forms.Label label7;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMIBCRZRREState;
-        private OLTTextControl.OLTTxtBox txtMIBCRZRRECity;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZRRECity;
         private System.Windows.Forms.Label label8;
-        private OLTTextControl.OLTTxtBox txtMIBCRZRRENResInc;
-        private OLTTextControl.OLTTxtBox txtMIBCRZRREResInc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZRRENResInc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRZRREResInc;
         private System.Windows.Forms.Label lblMIBCRZRREInc;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label12;
-        private OLTTextControl.OLTTxtBox txtMIBCCityTotalWages;
-        private OLTTextControl.OLTTxtBox txtMIBCCityGrossRents;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCCityTotalWages;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCCityGrossRents;
         private System.Windows.Forms.Label label13;
-        private OLTTextControl.OLTTxtBox txtMIBCCityAvgVal;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCCityAvgVal;
         private System.Windows.Forms.Label label14;
-        private OLTTextControl.OLTTxtBox txtMIBCRenZTotalWages;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRenZTotalWages;
         private System.Windows.Forms.Label lblMIBCRZTotalWag;
         private System.Windows.Forms.Label label16;
-        private OLTTextControl.OLTTxtBox txtMIBCRenZGrossRents;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRenZGrossRents;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label18;
-        private OLTTextControl.OLTTxtBox txtMIBCRenZAvgVal;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMIBCRenZAvgVal;
         private System.Windows.Forms.Label lblMIBCRZAvgPP;
         private System.Windows.Forms.Label lblBCCityHeader;
         private System.Windows.Forms.Label lblRenHeaderCity;
@@ -95,7 +95,7 @@ namespace NorsaVo.GalviTec
             this.Width = 601;
             this.Height = 452;
 
-            OLTFedContextMenu objFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip ctxmnu = objFedContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = ctxmnu;
             // This screen cannot be deleted from the context menu, so that item is disabled.
@@ -183,7 +183,7 @@ namespace NorsaVo.GalviTec
             if (!BraneNo.gblnIsReturnClosing)
             {
                 TextBox objTex = (TextBox)sender;
-                // The text box handed in is the inner txtData, so its Parent is the OLTTxtBox that
+                // The text box handed in is the inner txtData, so its Parent is the JALVOTIXTxtBox that
                 // carries the designer name checked below. For the named fields ValidateInputs
                 // only acts on "ALL", so this call just clears blnErrFlag.
                 ValidateInputs(objTex.Parent.Name);
@@ -243,24 +243,24 @@ namespace NorsaVo.GalviTec
             if (strCheckName == "ALL")
             {
                 // Validating Businees information fields
-                if (txtMIBCRZBusiName.OLTText != "" || txtMIBCRZAddr.OLTText != "" || txtMIBCRZCity.OLTText != "" || cboMIBCRZState.SelectedIndex > 0 || txMIBCRZZip.OLTText !="")
+                if (txtMIBCRZBusiName.JALVOTIXText != "" || txtMIBCRZAddr.JALVOTIXText != "" || txtMIBCRZCity.JALVOTIXText != "" || cboMIBCRZState.SelectedIndex > 0 || txMIBCRZZip.JALVOTIXText !="")
                 {
                     txtMIBCRZBusiName.txtData.BackColor = System.Drawing.Color.White;
                     errProSchRZ.SetError(txtMIBCRZBusiName, "");
-                    if (txtMIBCRZBusiName.OLTText.Length == 0)
+                    if (txtMIBCRZBusiName.JALVOTIXText.Length == 0)
                     {
                         errProSchRZ.SetError(txtMIBCRZBusiName, "Please Enter the Valid Business Name.");
-                        txtMIBCRZBusiName.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMIBCRZBusiName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     // address validation
                     txtMIBCRZAddr.txtData.BackColor = System.Drawing.Color.White;
                     errProSchRZ.SetError(txtMIBCRZAddr, "");
-                    if (txtMIBCRZAddr.OLTText.Length== 0)
+                    if (txtMIBCRZAddr.JALVOTIXText.Length== 0)
                     {
                         errProSchRZ.SetError(txtMIBCRZAddr, "Please Enter the Valid Business Address.");
-                        txtMIBCRZAddr.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMIBCRZAddr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
@@ -269,20 +269,20 @@ namespace NorsaVo.GalviTec
                     errProSchRZ.SetError(txtMIBCRZCity, "");
                     // The length-zero test is already covered by the length-below-3 test. A city
                     // of 1 or 2 characters is rejected.
-                    if (txtMIBCRZCity.OLTText.Length < 3 || txtMIBCRZCity.OLTText.Length == 0)
+                    if (txtMIBCRZCity.JALVOTIXText.Length < 3 || txtMIBCRZCity.JALVOTIXText.Length == 0)
                     {
                         errProSchRZ.SetError(txtMIBCRZCity, "Please enter valid city name (minimum 3 letters).");
-                        txtMIBCRZCity.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMIBCRZCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     // ZIP code validation
                     txMIBCRZZip.txtData.BackColor = System.Drawing.Color.White;
                     errProSchRZ.SetError(txMIBCRZZip, "");
-                    if ((txMIBCRZZip.OLTText == "" || txMIBCRZZip.OLTText.Length == 0) || txMIBCRZZip.OLTText.Length != 5)
+                    if ((txMIBCRZZip.JALVOTIXText == "" || txMIBCRZZip.JALVOTIXText.Length == 0) || txMIBCRZZip.JALVOTIXText.Length != 5)
                     {
                         
                         errProSchRZ.SetError(txMIBCRZZip,BraneNo.getErrorMessage("ZipErr" ));
-                        txMIBCRZZip.txtData.BackColor = BraneNo.OLTErrColor;
+                        txMIBCRZZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     // Here the length error set just above is erased before the state and ZIP
@@ -294,44 +294,44 @@ namespace NorsaVo.GalviTec
                     // selection. In both cases the ZIP is not matched against a state.
                     if (cboMIBCRZState.SelectedIndex != -1 && cboMIBCRZState.SelectedIndex != 0)
                     {
-                        if (BraneNo.IsValidZip(cboMIBCRZState.Value.ToString(), txMIBCRZZip.OLTText) ==0)
+                        if (BraneNo.IsValidZip(cboMIBCRZState.Value.ToString(), txMIBCRZZip.JALVOTIXText) ==0)
                         {
                             errProSchRZ.SetError(txMIBCRZZip, BraneNo.getErrorMessage("ZipErr"));
-                            txMIBCRZZip.txtData.BackColor = BraneNo.OLTErrColor;
+                            txMIBCRZZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
                    
                 }
                 // Validating rental real estate fields
-                if (txtMIBCRREstateAddr.OLTText != "" || txtMIBCRZRRECity.OLTText != "" || cboMIBCRZRREState.SelectedIndex > 0 || txtMIBCRZRREZip.OLTText!="")
+                if (txtMIBCRREstateAddr.JALVOTIXText != "" || txtMIBCRZRRECity.JALVOTIXText != "" || cboMIBCRZRREState.SelectedIndex > 0 || txtMIBCRZRREZip.JALVOTIXText!="")
                 {
                     // address validation
                     txtMIBCRREstateAddr.txtData.BackColor = System.Drawing.Color.White;
                     errProSchRZ.SetError(txtMIBCRREstateAddr, "");
-                    if (txtMIBCRREstateAddr.OLTText.Length == 0)
+                    if (txtMIBCRREstateAddr.JALVOTIXText.Length == 0)
                     {
                         errProSchRZ.SetError(txtMIBCRREstateAddr, "Please Enter the Valid Rental Real Estate Address.");
-                        txtMIBCRREstateAddr.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMIBCRREstateAddr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
                     // City validation
                     txtMIBCRZRRECity.txtData.BackColor = System.Drawing.Color.White;
                     errProSchRZ.SetError(txtMIBCRZRRECity, "");
-                    if (txtMIBCRZRRECity.OLTText.Length < 3 || txtMIBCRZRRECity.OLTText.Length == 0)
+                    if (txtMIBCRZRRECity.JALVOTIXText.Length < 3 || txtMIBCRZRRECity.JALVOTIXText.Length == 0)
                     {
                         errProSchRZ.SetError(txtMIBCRZRRECity, "Please enter valid city name (minimum 3 letters).");
-                        txtMIBCRZRRECity.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMIBCRZRRECity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     // ZIP code validation
                     txtMIBCRZRREZip.txtData.BackColor = System.Drawing.Color.White;
                     errProSchRZ.SetError(txtMIBCRZRREZip, "");
-                    if ((txtMIBCRZRREZip.OLTText == "" || txtMIBCRZRREZip.OLTText.Length==0)  || txtMIBCRZRREZip.OLTText.Length != 5)
+                    if ((txtMIBCRZRREZip.JALVOTIXText == "" || txtMIBCRZRREZip.JALVOTIXText.Length==0)  || txtMIBCRZRREZip.JALVOTIXText.Length != 5)
                     {
                         errProSchRZ.SetError(txtMIBCRZRREZip, BraneNo.getErrorMessage("ZipErr" ));
-                        txtMIBCRZRREZip.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMIBCRZRREZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
@@ -341,10 +341,10 @@ namespace NorsaVo.GalviTec
                     errProSchRZ.SetError(txtMIBCRZRREZip, "");
                     if (cboMIBCRZRREState.SelectedIndex != -1 && cboMIBCRZRREState.SelectedIndex != 0)
                     {
-                        if (BraneNo.IsValidZip(cboMIBCRZRREState.Value.ToString(), txtMIBCRZRREZip.OLTText) ==0 )
+                        if (BraneNo.IsValidZip(cboMIBCRZRREState.Value.ToString(), txtMIBCRZRREZip.JALVOTIXText) ==0 )
                         {
                             errProSchRZ.SetError(txtMIBCRZRREZip, BraneNo.getErrorMessage("ZipErr"));
-                            txtMIBCRZRREZip.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtMIBCRZRREZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -386,44 +386,44 @@ namespace NorsaVo.GalviTec
                 // for amounts.
                 if (ldtbl.Rows.Count > 0)
                 {
-                    txtMIBCRZBusiName.OLTText = ldtbl.Rows[0]["mi_bc_schRZ_busi_name"].ToString();
-                    txtMIBCRZAddr.OLTText = ldtbl.Rows[0]["mi_bc_schRZ_busi_addr"].ToString();
-                    txtMIBCRZCity.OLTText = ldtbl.Rows[0]["mi_bc_schRZ_busi_city"].ToString();
+                    txtMIBCRZBusiName.JALVOTIXText = ldtbl.Rows[0]["mi_bc_schRZ_busi_name"].ToString();
+                    txtMIBCRZAddr.JALVOTIXText = ldtbl.Rows[0]["mi_bc_schRZ_busi_addr"].ToString();
+                    txtMIBCRZCity.JALVOTIXText = ldtbl.Rows[0]["mi_bc_schRZ_busi_city"].ToString();
                     cboMIBCRZState.Value = ldtbl.Rows[0]["mi_bc_schARZ_busi_state"].ToString();
-                    txMIBCRZZip.OLTText = ldtbl.Rows[0]["mi_bc_schRZ_busi_zip"].ToString();
-                    txtMIBCRZResBusisInc.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_res_businc"].ToString()).ToString();
-                    txtMIBCRZNResBusisInc.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_nonres_businc"].ToString()).ToString();
-                    txtMIBCRZResNOLDed.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_res_NOL_ded"].ToString()).ToString();
-                    txtMIBCRZNResNOLDed.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_nonres_NOL_ded"].ToString()).ToString();
-                    txtMIBCResRetrDed.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_res_retrded"].ToString()).ToString();
-                    txtMIBCNResRetrDed.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_nonres_retrded"].ToString()).ToString();
-                    txtMIBCPTREIN.OLTText = ldtbl.Rows[0]["mi_bc_schRZ_ptr_ein"].ToString();
-                    txtMIBCResPTRDed.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_resptr_ded"].ToString()).ToString();
-                    txtMIBCNResPTRDed.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_nonresptr_ded"].ToString()).ToString();
-                    txtMIBCRREstateAddr.OLTText = ldtbl.Rows[0]["mi_bc_schRZ_RRE_addr"].ToString();
-                    txtMIBCRZRRECity.OLTText = ldtbl.Rows[0]["mi_bc_schRZ_RRE_city"].ToString();
+                    txMIBCRZZip.JALVOTIXText = ldtbl.Rows[0]["mi_bc_schRZ_busi_zip"].ToString();
+                    txtMIBCRZResBusisInc.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_res_businc"].ToString()).ToString();
+                    txtMIBCRZNResBusisInc.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_nonres_businc"].ToString()).ToString();
+                    txtMIBCRZResNOLDed.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_res_NOL_ded"].ToString()).ToString();
+                    txtMIBCRZNResNOLDed.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_nonres_NOL_ded"].ToString()).ToString();
+                    txtMIBCResRetrDed.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_res_retrded"].ToString()).ToString();
+                    txtMIBCNResRetrDed.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_nonres_retrded"].ToString()).ToString();
+                    txtMIBCPTREIN.JALVOTIXText = ldtbl.Rows[0]["mi_bc_schRZ_ptr_ein"].ToString();
+                    txtMIBCResPTRDed.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_resptr_ded"].ToString()).ToString();
+                    txtMIBCNResPTRDed.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_nonresptr_ded"].ToString()).ToString();
+                    txtMIBCRREstateAddr.JALVOTIXText = ldtbl.Rows[0]["mi_bc_schRZ_RRE_addr"].ToString();
+                    txtMIBCRZRRECity.JALVOTIXText = ldtbl.Rows[0]["mi_bc_schRZ_RRE_city"].ToString();
                     cboMIBCRZRREState.Value = ldtbl.Rows[0]["mi_bc_schRZ_RRE_state"].ToString();
-                    txtMIBCRZRREZip.OLTText = ldtbl.Rows[0]["mi_bc_schRZ_RRE_zip"].ToString();
-                    txtMIBCRZRREResInc.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_resRRE_inc"].ToString()).ToString();
-                    txtMIBCRZRRENResInc.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_nresRRE_inc"].ToString()).ToString();
-                    txtMIBCRenZAvgVal.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_ren_avgvalue"].ToString()).ToString();
-                    txtMIBCCityAvgVal.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_city_avgvalue"].ToString()).ToString();
-                    txtMIBCRenZGrossRents.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_ren_grossrents"].ToString()).ToString();
-                    txtMIBCCityGrossRents.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_city_grossrents"].ToString()).ToString();
-                    txtMIBCRenZTotalWages.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_ren_totwages"].ToString()).ToString();
-                    txtMIBCCityTotalWages.OLTText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_city_totwages"].ToString()).ToString();
+                    txtMIBCRZRREZip.JALVOTIXText = ldtbl.Rows[0]["mi_bc_schRZ_RRE_zip"].ToString();
+                    txtMIBCRZRREResInc.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_resRRE_inc"].ToString()).ToString();
+                    txtMIBCRZRRENResInc.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_nresRRE_inc"].ToString()).ToString();
+                    txtMIBCRenZAvgVal.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_ren_avgvalue"].ToString()).ToString();
+                    txtMIBCCityAvgVal.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_city_avgvalue"].ToString()).ToString();
+                    txtMIBCRenZGrossRents.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_ren_grossrents"].ToString()).ToString();
+                    txtMIBCCityGrossRents.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_city_grossrents"].ToString()).ToString();
+                    txtMIBCRenZTotalWages.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_ren_totwages"].ToString()).ToString();
+                    txtMIBCCityTotalWages.JALVOTIXText = BraneNo.FormatAmount(ldtbl.Rows[0]["mi_bc_schRZ_city_totwages"].ToString()).ToString();
                     // A saved EIN without a dash is shown as NN-NNNNNNN. For example 123456789
                     // becomes 12-3456789. Substring(2, 7) needs at least 9 characters, and a
                     // shorter value throws into the catch below.
                     if (ldtbl.Rows[0]["mi_bc_schRZ_ptr_ein"].ToString().Trim() != "") 
-                        txtMIBCPTREIN.OLTText = txtMIBCPTREIN.OLTText.Substring(0, 2) + "-" + txtMIBCPTREIN.OLTText.Substring(2, 7);
+                        txtMIBCPTREIN.JALVOTIXText = txtMIBCPTREIN.JALVOTIXText.Substring(0, 2) + "-" + txtMIBCPTREIN.JALVOTIXText.Substring(2, 7);
                 }
             }
             catch (Exception ex)
             {
                 // A failed load is recorded with the region "OLTRetrive" and the control name. The
                 // screen then opens with whatever fields were filled before the failure.
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
 
@@ -436,40 +436,40 @@ namespace NorsaVo.GalviTec
                 // fields go through FixText and the EIN through FixNum, while amount fields are
                 // inserted exactly as typed.
                 mstrSqlQuery = "update mi_bc_schRZ set ";
-                mstrSqlQuery += "mi_bc_schRZ_busi_name='" + BraneNo.FixText(txtMIBCRZBusiName.OLTText.ToString()) + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_busi_addr='" + BraneNo.FixText(txtMIBCRZAddr.OLTText.ToString()) + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_busi_city='" + BraneNo.FixText(txtMIBCRZCity.OLTText.ToString()) + "'";
+                mstrSqlQuery += "mi_bc_schRZ_busi_name='" + BraneNo.FixText(txtMIBCRZBusiName.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_busi_addr='" + BraneNo.FixText(txtMIBCRZAddr.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_busi_city='" + BraneNo.FixText(txtMIBCRZCity.JALVOTIXText.ToString()) + "'";
                 // cboMIBCRZState.Value is read with ToString(), so a Value of null throws here,
                 // and the exception is stored by the catch instead of saving.
                 mstrSqlQuery += ",mi_bc_schARZ_busi_state='" + cboMIBCRZState.Value.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_busi_zip='" + BraneNo.FixText(txMIBCRZZip.OLTText.ToString()) + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_res_businc='" + txtMIBCRZResBusisInc.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_nonres_businc='" + txtMIBCRZNResBusisInc.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_res_NOL_ded='" + txtMIBCRZResNOLDed.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_nonres_NOL_ded='" + txtMIBCRZNResNOLDed.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_res_retrded='" + txtMIBCResRetrDed.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_nonres_retrded='" + txtMIBCNResRetrDed.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_ptr_ein='" + BraneNo.FixNum(txtMIBCPTREIN.OLTText.ToString()) + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_resptr_ded='" + txtMIBCResPTRDed.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_nonresptr_ded='" + txtMIBCNResPTRDed.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_RRE_addr='" + BraneNo.FixText(txtMIBCRREstateAddr.OLTText.ToString()) + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_RRE_city ='" + BraneNo.FixText(txtMIBCRZRRECity.OLTText.ToString()) + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_busi_zip='" + BraneNo.FixText(txMIBCRZZip.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_res_businc='" + txtMIBCRZResBusisInc.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_nonres_businc='" + txtMIBCRZNResBusisInc.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_res_NOL_ded='" + txtMIBCRZResNOLDed.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_nonres_NOL_ded='" + txtMIBCRZNResNOLDed.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_res_retrded='" + txtMIBCResRetrDed.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_nonres_retrded='" + txtMIBCNResRetrDed.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_ptr_ein='" + BraneNo.FixNum(txtMIBCPTREIN.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_resptr_ded='" + txtMIBCResPTRDed.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_nonresptr_ded='" + txtMIBCNResPTRDed.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_RRE_addr='" + BraneNo.FixText(txtMIBCRREstateAddr.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_RRE_city ='" + BraneNo.FixText(txtMIBCRZRRECity.JALVOTIXText.ToString()) + "'";
                 mstrSqlQuery += ",mi_bc_schRZ_RRE_state='" + cboMIBCRZRREState.Value.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_RRE_zip='" + BraneNo.FixText(txtMIBCRZRREZip.OLTText.ToString()) + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_resRRE_inc='" + txtMIBCRZRREResInc.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_nresRRE_inc='" + txtMIBCRZRRENResInc.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_ren_avgvalue='" + txtMIBCRenZAvgVal.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_city_avgvalue='" + txtMIBCCityAvgVal.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_ren_grossrents='" + txtMIBCRenZGrossRents.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_city_grossrents='" + txtMIBCCityGrossRents.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_ren_totwages='" + txtMIBCRenZTotalWages.OLTText.ToString() + "'";
-                mstrSqlQuery += ",mi_bc_schRZ_city_totwages='" + txtMIBCCityTotalWages.OLTText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_RRE_zip='" + BraneNo.FixText(txtMIBCRZRREZip.JALVOTIXText.ToString()) + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_resRRE_inc='" + txtMIBCRZRREResInc.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_nresRRE_inc='" + txtMIBCRZRRENResInc.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_ren_avgvalue='" + txtMIBCRenZAvgVal.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_city_avgvalue='" + txtMIBCCityAvgVal.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_ren_grossrents='" + txtMIBCRenZGrossRents.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_city_grossrents='" + txtMIBCCityGrossRents.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_ren_totwages='" + txtMIBCRenZTotalWages.JALVOTIXText.ToString() + "'";
+                mstrSqlQuery += ",mi_bc_schRZ_city_totwages='" + txtMIBCCityTotalWages.JALVOTIXText.ToString() + "'";
 
                 DataTable ldtRes = XMLConnect.XMLQuery(mstrSqlQuery);
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
         //This is for activating the help screen under the help system.
@@ -557,12 +557,12 @@ namespace NorsaVo.GalviTec
         private void AutoPullStateAndCity()
         {
             //Length condition validates whether its a valid zipcode or not
-            if (txMIBCRZZip.OLTText.Trim() != "" && txMIBCRZZip.OLTText.Trim().Length == 5)
+            if (txMIBCRZZip.JALVOTIXText.Trim() != "" && txMIBCRZZip.JALVOTIXText.Trim().Length == 5)
             {
-                DataTable lrec = BraneNo.AutoPopulateByZipCode(txMIBCRZZip.OLTText.Trim().Trim());
+                DataTable lrec = BraneNo.AutoPopulateByZipCode(txMIBCRZZip.JALVOTIXText.Trim().Trim());
                 if (lrec.Rows.Count > 0)
                 {
-                    txtMIBCRZCity.OLTText = lrec.Rows[0]["city"].ToString();
+                    txtMIBCRZCity.JALVOTIXText = lrec.Rows[0]["city"].ToString();
                     txtMIBCRZCity.txtData.BackColor = System.Drawing.Color.White;
                     errProSchRZ.SetError(txtMIBCRZCity, "");
                     cboMIBCRZState.Value = lrec.Rows[0]["state"].ToString();
@@ -571,12 +571,12 @@ namespace NorsaVo.GalviTec
                 }
             }
             //Length condition validates whether the entered data is valid zipcode or not
-            if (txtMIBCRZRREZip.OLTText.Trim() != "" && txtMIBCRZRREZip.OLTText.Trim().Length ==5 )
+            if (txtMIBCRZRREZip.JALVOTIXText.Trim() != "" && txtMIBCRZRREZip.JALVOTIXText.Trim().Length ==5 )
             {
-                DataTable lrec = BraneNo.AutoPopulateByZipCode(txtMIBCRZRREZip.OLTText.Trim().Trim());
+                DataTable lrec = BraneNo.AutoPopulateByZipCode(txtMIBCRZRREZip.JALVOTIXText.Trim().Trim());
                 if (lrec.Rows.Count > 0)
                 {
-                    txtMIBCRZRRECity.OLTText = lrec.Rows[0]["city"].ToString();
+                    txtMIBCRZRRECity.JALVOTIXText = lrec.Rows[0]["city"].ToString();
                     txtMIBCRZRRECity.txtData.BackColor = System.Drawing.Color.White;
                     errProSchRZ.SetError(txtMIBCRZRRECity, "");
                     cboMIBCRZRREState.Value = lrec.Rows[0]["state"].ToString();
@@ -706,65 +706,65 @@ namespace NorsaVo.GalviTec
             this.lblMIBCRZState = new System.Windows.Forms.Label();
             this.lblMIBCRZCity = new System.Windows.Forms.Label();
             this.lblMIBCRZAddress = new System.Windows.Forms.Label();
-            this.txMIBCRZZip = new OLTTextControl.OLTTxtBox();
+            this.txMIBCRZZip = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCZip = new System.Windows.Forms.Label();
             this.cboMIBCRZState = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtMIBCRZCity = new OLTTextControl.OLTTxtBox();
-            this.txtMIBCRZAddr = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRZCity = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMIBCRZAddr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblBusinessName = new System.Windows.Forms.Label();
-            this.txtMIBCRZBusiName = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRZBusiName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCNonRestHead = new System.Windows.Forms.Label();
             this.lblMIBCResHead = new System.Windows.Forms.Label();
             this.lblMIBCRZDesc = new System.Windows.Forms.Label();
-            this.txtMIBCNResPTRDed = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCNResPTRDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar13 = new System.Windows.Forms.Label();
-            this.txtMIBCResPTRDed = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCResPTRDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNJOtherDed = new System.Windows.Forms.Label();
             this.lblDollar6 = new System.Windows.Forms.Label();
-            this.txtMIBCNResRetrDed = new OLTTextControl.OLTTxtBox();
-            this.txtMIBCRZNResNOLDed = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCNResRetrDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMIBCRZNResNOLDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar4 = new System.Windows.Forms.Label();
-            this.txtMIBCRZNResBusisInc = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRZNResBusisInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar3 = new System.Windows.Forms.Label();
-            this.txtMIBCResRetrDed = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCResRetrDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNJOtherIncLoss = new System.Windows.Forms.Label();
             this.lblDollar2 = new System.Windows.Forms.Label();
-            this.txtMIBCRZResNOLDed = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRZResNOLDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCNOLDed = new System.Windows.Forms.Label();
             this.lblDollar1 = new System.Windows.Forms.Label();
-            this.txtMIBCRZResBusisInc = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRZResBusisInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCBusisinc = new System.Windows.Forms.Label();
             this.lblDollar5 = new System.Windows.Forms.Label();
             this.lblDollar7 = new System.Windows.Forms.Label();
             this.lblPTREIN = new System.Windows.Forms.Label();
-            this.txtMIBCPTREIN = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCPTREIN = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblrentalRealEstateName = new System.Windows.Forms.Label();
-            this.txtMIBCRREstateAddr = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRREstateAddr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCRZRREState = new System.Windows.Forms.Label();
             this.lblRRECity = new System.Windows.Forms.Label();
-            this.txtMIBCRZRREZip = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRZRREZip = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label7 = new System.Windows.Forms.Label();
             this.cboMIBCRZRREState = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtMIBCRZRRECity = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRZRRECity = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label8 = new System.Windows.Forms.Label();
-            this.txtMIBCRZRRENResInc = new OLTTextControl.OLTTxtBox();
-            this.txtMIBCRZRREResInc = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRZRRENResInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMIBCRZRREResInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCRZRREInc = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
-            this.txtMIBCCityTotalWages = new OLTTextControl.OLTTxtBox();
-            this.txtMIBCCityGrossRents = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCCityTotalWages = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMIBCCityGrossRents = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label13 = new System.Windows.Forms.Label();
-            this.txtMIBCCityAvgVal = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCCityAvgVal = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label14 = new System.Windows.Forms.Label();
-            this.txtMIBCRenZTotalWages = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRenZTotalWages = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCRZTotalWag = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
-            this.txtMIBCRenZGrossRents = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRenZGrossRents = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label17 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
-            this.txtMIBCRenZAvgVal = new OLTTextControl.OLTTxtBox();
+            this.txtMIBCRenZAvgVal = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMIBCRZAvgPP = new System.Windows.Forms.Label();
             this.lblBCCityHeader = new System.Windows.Forms.Label();
             this.lblRenHeaderCity = new System.Windows.Forms.Label();
@@ -854,16 +854,16 @@ namespace NorsaVo.GalviTec
             this.txMIBCRZZip.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txMIBCRZZip.Location = new System.Drawing.Point(390, 108);
             this.txMIBCRZZip.Name = "txMIBCRZZip";
-            this.txMIBCRZZip.OLTBackColor = System.Drawing.Color.White;
-            this.txMIBCRZZip.OLTErrorFlag = 0;
-            this.txMIBCRZZip.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txMIBCRZZip.OLTMaxlength = 5;
-            this.txMIBCRZZip.OLTReadOnly = false;
-            this.txMIBCRZZip.OLTShowAsLabel = false;
-            this.txMIBCRZZip.OLTText = "";
-            this.txMIBCRZZip.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txMIBCRZZip.OLTTextBoxType = OLTTextControl.TextBoxType.ZipOnly;
-            this.txMIBCRZZip.OLTUpperCase = true;
+            this.txMIBCRZZip.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txMIBCRZZip.JALVOTIXErrorFlag = 0;
+            this.txMIBCRZZip.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txMIBCRZZip.JALVOTIXMaxlength = 5;
+            this.txMIBCRZZip.JALVOTIXReadOnly = false;
+            this.txMIBCRZZip.JALVOTIXShowAsLabel = false;
+            this.txMIBCRZZip.JALVOTIXText = "";
+            this.txMIBCRZZip.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txMIBCRZZip.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ZipOnly;
+            this.txMIBCRZZip.JALVOTIXUpperCase = true;
             this.txMIBCRZZip.Size = new System.Drawing.Size(54, 19);
             this.txMIBCRZZip.TabIndex = 2;
             // 
@@ -900,16 +900,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZCity.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIBCRZCity.Location = new System.Drawing.Point(259, 86);
             this.txtMIBCRZCity.Name = "txtMIBCRZCity";
-            this.txtMIBCRZCity.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZCity.OLTErrorFlag = 0;
-            this.txtMIBCRZCity.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMIBCRZCity.OLTMaxlength = 35;
-            this.txtMIBCRZCity.OLTReadOnly = false;
-            this.txtMIBCRZCity.OLTShowAsLabel = false;
-            this.txtMIBCRZCity.OLTText = "";
-            this.txtMIBCRZCity.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZCity.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaOrNumeric;
-            this.txtMIBCRZCity.OLTUpperCase = true;
+            this.txtMIBCRZCity.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZCity.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZCity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMIBCRZCity.JALVOTIXMaxlength = 35;
+            this.txtMIBCRZCity.JALVOTIXReadOnly = false;
+            this.txtMIBCRZCity.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZCity.JALVOTIXText = "";
+            this.txtMIBCRZCity.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZCity.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaOrNumeric;
+            this.txtMIBCRZCity.JALVOTIXUpperCase = true;
             this.txtMIBCRZCity.Size = new System.Drawing.Size(183, 19);
             this.txtMIBCRZCity.TabIndex = 3;
             // 
@@ -918,16 +918,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZAddr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIBCRZAddr.Location = new System.Drawing.Point(259, 66);
             this.txtMIBCRZAddr.Name = "txtMIBCRZAddr";
-            this.txtMIBCRZAddr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZAddr.OLTErrorFlag = 0;
-            this.txtMIBCRZAddr.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMIBCRZAddr.OLTMaxlength = 35;
-            this.txtMIBCRZAddr.OLTReadOnly = false;
-            this.txtMIBCRZAddr.OLTShowAsLabel = false;
-            this.txtMIBCRZAddr.OLTText = "";
-            this.txtMIBCRZAddr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZAddr.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaOrNumeric;
-            this.txtMIBCRZAddr.OLTUpperCase = true;
+            this.txtMIBCRZAddr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZAddr.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZAddr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMIBCRZAddr.JALVOTIXMaxlength = 35;
+            this.txtMIBCRZAddr.JALVOTIXReadOnly = false;
+            this.txtMIBCRZAddr.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZAddr.JALVOTIXText = "";
+            this.txtMIBCRZAddr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZAddr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaOrNumeric;
+            this.txtMIBCRZAddr.JALVOTIXUpperCase = true;
             this.txtMIBCRZAddr.Size = new System.Drawing.Size(311, 19);
             this.txtMIBCRZAddr.TabIndex = 1;
             // 
@@ -946,16 +946,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZBusiName.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIBCRZBusiName.Location = new System.Drawing.Point(259, 47);
             this.txtMIBCRZBusiName.Name = "txtMIBCRZBusiName";
-            this.txtMIBCRZBusiName.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZBusiName.OLTErrorFlag = 0;
-            this.txtMIBCRZBusiName.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMIBCRZBusiName.OLTMaxlength = 35;
-            this.txtMIBCRZBusiName.OLTReadOnly = false;
-            this.txtMIBCRZBusiName.OLTShowAsLabel = false;
-            this.txtMIBCRZBusiName.OLTText = "";
-            this.txtMIBCRZBusiName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZBusiName.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaOrNumeric;
-            this.txtMIBCRZBusiName.OLTUpperCase = true;
+            this.txtMIBCRZBusiName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZBusiName.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZBusiName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMIBCRZBusiName.JALVOTIXMaxlength = 35;
+            this.txtMIBCRZBusiName.JALVOTIXReadOnly = false;
+            this.txtMIBCRZBusiName.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZBusiName.JALVOTIXText = "";
+            this.txtMIBCRZBusiName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZBusiName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaOrNumeric;
+            this.txtMIBCRZBusiName.JALVOTIXUpperCase = true;
             this.txtMIBCRZBusiName.Size = new System.Drawing.Size(311, 19);
             this.txtMIBCRZBusiName.TabIndex = 0;
             // 
@@ -1001,16 +1001,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCNResPTRDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCNResPTRDed.Location = new System.Drawing.Point(470, 203);
             this.txtMIBCNResPTRDed.Name = "txtMIBCNResPTRDed";
-            this.txtMIBCNResPTRDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCNResPTRDed.OLTErrorFlag = 0;
-            this.txtMIBCNResPTRDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCNResPTRDed.OLTMaxlength = 12;
-            this.txtMIBCNResPTRDed.OLTReadOnly = false;
-            this.txtMIBCNResPTRDed.OLTShowAsLabel = false;
-            this.txtMIBCNResPTRDed.OLTText = "0";
-            this.txtMIBCNResPTRDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCNResPTRDed.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCNResPTRDed.OLTUpperCase = true;
+            this.txtMIBCNResPTRDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCNResPTRDed.JALVOTIXErrorFlag = 0;
+            this.txtMIBCNResPTRDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCNResPTRDed.JALVOTIXMaxlength = 12;
+            this.txtMIBCNResPTRDed.JALVOTIXReadOnly = false;
+            this.txtMIBCNResPTRDed.JALVOTIXShowAsLabel = false;
+            this.txtMIBCNResPTRDed.JALVOTIXText = "0";
+            this.txtMIBCNResPTRDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCNResPTRDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCNResPTRDed.JALVOTIXUpperCase = true;
             this.txtMIBCNResPTRDed.Size = new System.Drawing.Size(112, 19);
             this.txtMIBCNResPTRDed.TabIndex = 13;
             this.txtMIBCNResPTRDed.Tag = "6001256";
@@ -1032,16 +1032,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCResPTRDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCResPTRDed.Location = new System.Drawing.Point(347, 204);
             this.txtMIBCResPTRDed.Name = "txtMIBCResPTRDed";
-            this.txtMIBCResPTRDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCResPTRDed.OLTErrorFlag = 0;
-            this.txtMIBCResPTRDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCResPTRDed.OLTMaxlength = 12;
-            this.txtMIBCResPTRDed.OLTReadOnly = false;
-            this.txtMIBCResPTRDed.OLTShowAsLabel = false;
-            this.txtMIBCResPTRDed.OLTText = "0";
-            this.txtMIBCResPTRDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCResPTRDed.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCResPTRDed.OLTUpperCase = true;
+            this.txtMIBCResPTRDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCResPTRDed.JALVOTIXErrorFlag = 0;
+            this.txtMIBCResPTRDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCResPTRDed.JALVOTIXMaxlength = 12;
+            this.txtMIBCResPTRDed.JALVOTIXReadOnly = false;
+            this.txtMIBCResPTRDed.JALVOTIXShowAsLabel = false;
+            this.txtMIBCResPTRDed.JALVOTIXText = "0";
+            this.txtMIBCResPTRDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCResPTRDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCResPTRDed.JALVOTIXUpperCase = true;
             this.txtMIBCResPTRDed.Size = new System.Drawing.Size(113, 19);
             this.txtMIBCResPTRDed.TabIndex = 12;
             this.txtMIBCResPTRDed.Tag = "6001256";
@@ -1073,16 +1073,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCNResRetrDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCNResRetrDed.Location = new System.Drawing.Point(470, 183);
             this.txtMIBCNResRetrDed.Name = "txtMIBCNResRetrDed";
-            this.txtMIBCNResRetrDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCNResRetrDed.OLTErrorFlag = 0;
-            this.txtMIBCNResRetrDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCNResRetrDed.OLTMaxlength = 12;
-            this.txtMIBCNResRetrDed.OLTReadOnly = false;
-            this.txtMIBCNResRetrDed.OLTShowAsLabel = false;
-            this.txtMIBCNResRetrDed.OLTText = "0";
-            this.txtMIBCNResRetrDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCNResRetrDed.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCNResRetrDed.OLTUpperCase = true;
+            this.txtMIBCNResRetrDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCNResRetrDed.JALVOTIXErrorFlag = 0;
+            this.txtMIBCNResRetrDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCNResRetrDed.JALVOTIXMaxlength = 12;
+            this.txtMIBCNResRetrDed.JALVOTIXReadOnly = false;
+            this.txtMIBCNResRetrDed.JALVOTIXShowAsLabel = false;
+            this.txtMIBCNResRetrDed.JALVOTIXText = "0";
+            this.txtMIBCNResRetrDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCNResRetrDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCNResRetrDed.JALVOTIXUpperCase = true;
             this.txtMIBCNResRetrDed.Size = new System.Drawing.Size(113, 19);
             this.txtMIBCNResRetrDed.TabIndex = 10;
             this.txtMIBCNResRetrDed.Tag = "6001252";
@@ -1093,16 +1093,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZNResNOLDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCRZNResNOLDed.Location = new System.Drawing.Point(470, 164);
             this.txtMIBCRZNResNOLDed.Name = "txtMIBCRZNResNOLDed";
-            this.txtMIBCRZNResNOLDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZNResNOLDed.OLTErrorFlag = 0;
-            this.txtMIBCRZNResNOLDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCRZNResNOLDed.OLTMaxlength = 12;
-            this.txtMIBCRZNResNOLDed.OLTReadOnly = false;
-            this.txtMIBCRZNResNOLDed.OLTShowAsLabel = false;
-            this.txtMIBCRZNResNOLDed.OLTText = "0";
-            this.txtMIBCRZNResNOLDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZNResNOLDed.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCRZNResNOLDed.OLTUpperCase = true;
+            this.txtMIBCRZNResNOLDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZNResNOLDed.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZNResNOLDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCRZNResNOLDed.JALVOTIXMaxlength = 12;
+            this.txtMIBCRZNResNOLDed.JALVOTIXReadOnly = false;
+            this.txtMIBCRZNResNOLDed.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZNResNOLDed.JALVOTIXText = "0";
+            this.txtMIBCRZNResNOLDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZNResNOLDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCRZNResNOLDed.JALVOTIXUpperCase = true;
             this.txtMIBCRZNResNOLDed.Size = new System.Drawing.Size(113, 19);
             this.txtMIBCRZNResNOLDed.TabIndex = 8;
             this.txtMIBCRZNResNOLDed.Tag = "6001251";
@@ -1124,16 +1124,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZNResBusisInc.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCRZNResBusisInc.Location = new System.Drawing.Point(471, 145);
             this.txtMIBCRZNResBusisInc.Name = "txtMIBCRZNResBusisInc";
-            this.txtMIBCRZNResBusisInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZNResBusisInc.OLTErrorFlag = 0;
-            this.txtMIBCRZNResBusisInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCRZNResBusisInc.OLTMaxlength = 12;
-            this.txtMIBCRZNResBusisInc.OLTReadOnly = false;
-            this.txtMIBCRZNResBusisInc.OLTShowAsLabel = false;
-            this.txtMIBCRZNResBusisInc.OLTText = "0";
-            this.txtMIBCRZNResBusisInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZNResBusisInc.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCRZNResBusisInc.OLTUpperCase = true;
+            this.txtMIBCRZNResBusisInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZNResBusisInc.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZNResBusisInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCRZNResBusisInc.JALVOTIXMaxlength = 12;
+            this.txtMIBCRZNResBusisInc.JALVOTIXReadOnly = false;
+            this.txtMIBCRZNResBusisInc.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZNResBusisInc.JALVOTIXText = "0";
+            this.txtMIBCRZNResBusisInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZNResBusisInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCRZNResBusisInc.JALVOTIXUpperCase = true;
             this.txtMIBCRZNResBusisInc.Size = new System.Drawing.Size(111, 19);
             this.txtMIBCRZNResBusisInc.TabIndex = 6;
             this.txtMIBCRZNResBusisInc.Tag = "6001250";
@@ -1155,16 +1155,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCResRetrDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCResRetrDed.Location = new System.Drawing.Point(346, 184);
             this.txtMIBCResRetrDed.Name = "txtMIBCResRetrDed";
-            this.txtMIBCResRetrDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCResRetrDed.OLTErrorFlag = 0;
-            this.txtMIBCResRetrDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCResRetrDed.OLTMaxlength = 12;
-            this.txtMIBCResRetrDed.OLTReadOnly = false;
-            this.txtMIBCResRetrDed.OLTShowAsLabel = false;
-            this.txtMIBCResRetrDed.OLTText = "0";
-            this.txtMIBCResRetrDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCResRetrDed.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCResRetrDed.OLTUpperCase = true;
+            this.txtMIBCResRetrDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCResRetrDed.JALVOTIXErrorFlag = 0;
+            this.txtMIBCResRetrDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCResRetrDed.JALVOTIXMaxlength = 12;
+            this.txtMIBCResRetrDed.JALVOTIXReadOnly = false;
+            this.txtMIBCResRetrDed.JALVOTIXShowAsLabel = false;
+            this.txtMIBCResRetrDed.JALVOTIXText = "0";
+            this.txtMIBCResRetrDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCResRetrDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCResRetrDed.JALVOTIXUpperCase = true;
             this.txtMIBCResRetrDed.Size = new System.Drawing.Size(114, 19);
             this.txtMIBCResRetrDed.TabIndex = 9;
             this.txtMIBCResRetrDed.Tag = "6001252";
@@ -1196,16 +1196,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZResNOLDed.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCRZResNOLDed.Location = new System.Drawing.Point(346, 165);
             this.txtMIBCRZResNOLDed.Name = "txtMIBCRZResNOLDed";
-            this.txtMIBCRZResNOLDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZResNOLDed.OLTErrorFlag = 0;
-            this.txtMIBCRZResNOLDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCRZResNOLDed.OLTMaxlength = 12;
-            this.txtMIBCRZResNOLDed.OLTReadOnly = false;
-            this.txtMIBCRZResNOLDed.OLTShowAsLabel = false;
-            this.txtMIBCRZResNOLDed.OLTText = "0";
-            this.txtMIBCRZResNOLDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZResNOLDed.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCRZResNOLDed.OLTUpperCase = true;
+            this.txtMIBCRZResNOLDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZResNOLDed.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZResNOLDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCRZResNOLDed.JALVOTIXMaxlength = 12;
+            this.txtMIBCRZResNOLDed.JALVOTIXReadOnly = false;
+            this.txtMIBCRZResNOLDed.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZResNOLDed.JALVOTIXText = "0";
+            this.txtMIBCRZResNOLDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZResNOLDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCRZResNOLDed.JALVOTIXUpperCase = true;
             this.txtMIBCRZResNOLDed.Size = new System.Drawing.Size(114, 19);
             this.txtMIBCRZResNOLDed.TabIndex = 7;
             this.txtMIBCRZResNOLDed.Tag = "6001251";
@@ -1237,16 +1237,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZResBusisInc.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCRZResBusisInc.Location = new System.Drawing.Point(347, 145);
             this.txtMIBCRZResBusisInc.Name = "txtMIBCRZResBusisInc";
-            this.txtMIBCRZResBusisInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZResBusisInc.OLTErrorFlag = 0;
-            this.txtMIBCRZResBusisInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCRZResBusisInc.OLTMaxlength = 12;
-            this.txtMIBCRZResBusisInc.OLTReadOnly = false;
-            this.txtMIBCRZResBusisInc.OLTShowAsLabel = false;
-            this.txtMIBCRZResBusisInc.OLTText = "0";
-            this.txtMIBCRZResBusisInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZResBusisInc.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCRZResBusisInc.OLTUpperCase = true;
+            this.txtMIBCRZResBusisInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZResBusisInc.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZResBusisInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCRZResBusisInc.JALVOTIXMaxlength = 12;
+            this.txtMIBCRZResBusisInc.JALVOTIXReadOnly = false;
+            this.txtMIBCRZResBusisInc.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZResBusisInc.JALVOTIXText = "0";
+            this.txtMIBCRZResBusisInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZResBusisInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCRZResBusisInc.JALVOTIXUpperCase = true;
             this.txtMIBCRZResBusisInc.Size = new System.Drawing.Size(113, 19);
             this.txtMIBCRZResBusisInc.TabIndex = 5;
             this.txtMIBCRZResBusisInc.Tag = "6001250";
@@ -1298,16 +1298,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCPTREIN.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIBCPTREIN.Location = new System.Drawing.Point(65, 202);
             this.txtMIBCPTREIN.Name = "txtMIBCPTREIN";
-            this.txtMIBCPTREIN.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCPTREIN.OLTErrorFlag = 0;
-            this.txtMIBCPTREIN.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMIBCPTREIN.OLTMaxlength = 10;
-            this.txtMIBCPTREIN.OLTReadOnly = false;
-            this.txtMIBCPTREIN.OLTShowAsLabel = false;
-            this.txtMIBCPTREIN.OLTText = "";
-            this.txtMIBCPTREIN.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCPTREIN.OLTTextBoxType = OLTTextControl.TextBoxType.SSNEIN;
-            this.txtMIBCPTREIN.OLTUpperCase = true;
+            this.txtMIBCPTREIN.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCPTREIN.JALVOTIXErrorFlag = 0;
+            this.txtMIBCPTREIN.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMIBCPTREIN.JALVOTIXMaxlength = 10;
+            this.txtMIBCPTREIN.JALVOTIXReadOnly = false;
+            this.txtMIBCPTREIN.JALVOTIXShowAsLabel = false;
+            this.txtMIBCPTREIN.JALVOTIXText = "";
+            this.txtMIBCPTREIN.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCPTREIN.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SSNEIN;
+            this.txtMIBCPTREIN.JALVOTIXUpperCase = true;
             this.txtMIBCPTREIN.Size = new System.Drawing.Size(152, 19);
             this.txtMIBCPTREIN.TabIndex = 11;
             // 
@@ -1326,16 +1326,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRREstateAddr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIBCRREstateAddr.Location = new System.Drawing.Point(261, 237);
             this.txtMIBCRREstateAddr.Name = "txtMIBCRREstateAddr";
-            this.txtMIBCRREstateAddr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRREstateAddr.OLTErrorFlag = 0;
-            this.txtMIBCRREstateAddr.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMIBCRREstateAddr.OLTMaxlength = 35;
-            this.txtMIBCRREstateAddr.OLTReadOnly = false;
-            this.txtMIBCRREstateAddr.OLTShowAsLabel = false;
-            this.txtMIBCRREstateAddr.OLTText = "";
-            this.txtMIBCRREstateAddr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRREstateAddr.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaOrNumeric;
-            this.txtMIBCRREstateAddr.OLTUpperCase = true;
+            this.txtMIBCRREstateAddr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRREstateAddr.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRREstateAddr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMIBCRREstateAddr.JALVOTIXMaxlength = 35;
+            this.txtMIBCRREstateAddr.JALVOTIXReadOnly = false;
+            this.txtMIBCRREstateAddr.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRREstateAddr.JALVOTIXText = "";
+            this.txtMIBCRREstateAddr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRREstateAddr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaOrNumeric;
+            this.txtMIBCRREstateAddr.JALVOTIXUpperCase = true;
             this.txtMIBCRREstateAddr.Size = new System.Drawing.Size(311, 19);
             this.txtMIBCRREstateAddr.TabIndex = 14;
             // 
@@ -1364,16 +1364,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZRREZip.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIBCRZRREZip.Location = new System.Drawing.Point(392, 277);
             this.txtMIBCRZRREZip.Name = "txtMIBCRZRREZip";
-            this.txtMIBCRZRREZip.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZRREZip.OLTErrorFlag = 0;
-            this.txtMIBCRZRREZip.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMIBCRZRREZip.OLTMaxlength = 5;
-            this.txtMIBCRZRREZip.OLTReadOnly = false;
-            this.txtMIBCRZRREZip.OLTShowAsLabel = false;
-            this.txtMIBCRZRREZip.OLTText = "";
-            this.txtMIBCRZRREZip.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZRREZip.OLTTextBoxType = OLTTextControl.TextBoxType.ZipOnly;
-            this.txtMIBCRZRREZip.OLTUpperCase = true;
+            this.txtMIBCRZRREZip.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZRREZip.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZRREZip.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMIBCRZRREZip.JALVOTIXMaxlength = 5;
+            this.txtMIBCRZRREZip.JALVOTIXReadOnly = false;
+            this.txtMIBCRZRREZip.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZRREZip.JALVOTIXText = "";
+            this.txtMIBCRZRREZip.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZRREZip.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ZipOnly;
+            this.txtMIBCRZRREZip.JALVOTIXUpperCase = true;
             this.txtMIBCRZRREZip.Size = new System.Drawing.Size(54, 19);
             this.txtMIBCRZRREZip.TabIndex = 15;
             // 
@@ -1410,16 +1410,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZRRECity.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMIBCRZRRECity.Location = new System.Drawing.Point(261, 256);
             this.txtMIBCRZRRECity.Name = "txtMIBCRZRRECity";
-            this.txtMIBCRZRRECity.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZRRECity.OLTErrorFlag = 0;
-            this.txtMIBCRZRRECity.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMIBCRZRRECity.OLTMaxlength = 35;
-            this.txtMIBCRZRRECity.OLTReadOnly = false;
-            this.txtMIBCRZRRECity.OLTShowAsLabel = false;
-            this.txtMIBCRZRRECity.OLTText = "";
-            this.txtMIBCRZRRECity.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZRRECity.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaOrNumeric;
-            this.txtMIBCRZRRECity.OLTUpperCase = true;
+            this.txtMIBCRZRRECity.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZRRECity.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZRRECity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMIBCRZRRECity.JALVOTIXMaxlength = 35;
+            this.txtMIBCRZRRECity.JALVOTIXReadOnly = false;
+            this.txtMIBCRZRRECity.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZRRECity.JALVOTIXText = "";
+            this.txtMIBCRZRRECity.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZRRECity.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaOrNumeric;
+            this.txtMIBCRZRRECity.JALVOTIXUpperCase = true;
             this.txtMIBCRZRRECity.Size = new System.Drawing.Size(183, 19);
             this.txtMIBCRZRRECity.TabIndex = 16;
             // 
@@ -1440,16 +1440,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZRRENResInc.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCRZRRENResInc.Location = new System.Drawing.Point(471, 297);
             this.txtMIBCRZRRENResInc.Name = "txtMIBCRZRRENResInc";
-            this.txtMIBCRZRRENResInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZRRENResInc.OLTErrorFlag = 0;
-            this.txtMIBCRZRRENResInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCRZRRENResInc.OLTMaxlength = 12;
-            this.txtMIBCRZRRENResInc.OLTReadOnly = false;
-            this.txtMIBCRZRRENResInc.OLTShowAsLabel = false;
-            this.txtMIBCRZRRENResInc.OLTText = "0";
-            this.txtMIBCRZRRENResInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZRRENResInc.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCRZRRENResInc.OLTUpperCase = true;
+            this.txtMIBCRZRRENResInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZRRENResInc.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZRRENResInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCRZRRENResInc.JALVOTIXMaxlength = 12;
+            this.txtMIBCRZRRENResInc.JALVOTIXReadOnly = false;
+            this.txtMIBCRZRRENResInc.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZRRENResInc.JALVOTIXText = "0";
+            this.txtMIBCRZRRENResInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZRRENResInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCRZRRENResInc.JALVOTIXUpperCase = true;
             this.txtMIBCRZRRENResInc.Size = new System.Drawing.Size(113, 19);
             this.txtMIBCRZRRENResInc.TabIndex = 19;
             this.txtMIBCRZRRENResInc.Tag = "6001258";
@@ -1460,16 +1460,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRZRREResInc.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCRZRREResInc.Location = new System.Drawing.Point(347, 298);
             this.txtMIBCRZRREResInc.Name = "txtMIBCRZRREResInc";
-            this.txtMIBCRZRREResInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRZRREResInc.OLTErrorFlag = 0;
-            this.txtMIBCRZRREResInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCRZRREResInc.OLTMaxlength = 12;
-            this.txtMIBCRZRREResInc.OLTReadOnly = false;
-            this.txtMIBCRZRREResInc.OLTShowAsLabel = false;
-            this.txtMIBCRZRREResInc.OLTText = "0";
-            this.txtMIBCRZRREResInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRZRREResInc.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCRZRREResInc.OLTUpperCase = true;
+            this.txtMIBCRZRREResInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRZRREResInc.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRZRREResInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCRZRREResInc.JALVOTIXMaxlength = 12;
+            this.txtMIBCRZRREResInc.JALVOTIXReadOnly = false;
+            this.txtMIBCRZRREResInc.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRZRREResInc.JALVOTIXText = "0";
+            this.txtMIBCRZRREResInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRZRREResInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCRZRREResInc.JALVOTIXUpperCase = true;
             this.txtMIBCRZRREResInc.Size = new System.Drawing.Size(114, 19);
             this.txtMIBCRZRREResInc.TabIndex = 18;
             this.txtMIBCRZRREResInc.Tag = "6001258";
@@ -1523,16 +1523,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCCityTotalWages.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCCityTotalWages.Location = new System.Drawing.Point(471, 373);
             this.txtMIBCCityTotalWages.Name = "txtMIBCCityTotalWages";
-            this.txtMIBCCityTotalWages.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCCityTotalWages.OLTErrorFlag = 0;
-            this.txtMIBCCityTotalWages.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCCityTotalWages.OLTMaxlength = 12;
-            this.txtMIBCCityTotalWages.OLTReadOnly = false;
-            this.txtMIBCCityTotalWages.OLTShowAsLabel = false;
-            this.txtMIBCCityTotalWages.OLTText = "0";
-            this.txtMIBCCityTotalWages.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCCityTotalWages.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCCityTotalWages.OLTUpperCase = true;
+            this.txtMIBCCityTotalWages.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCCityTotalWages.JALVOTIXErrorFlag = 0;
+            this.txtMIBCCityTotalWages.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCCityTotalWages.JALVOTIXMaxlength = 12;
+            this.txtMIBCCityTotalWages.JALVOTIXReadOnly = false;
+            this.txtMIBCCityTotalWages.JALVOTIXShowAsLabel = false;
+            this.txtMIBCCityTotalWages.JALVOTIXText = "0";
+            this.txtMIBCCityTotalWages.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCCityTotalWages.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCCityTotalWages.JALVOTIXUpperCase = true;
             this.txtMIBCCityTotalWages.Size = new System.Drawing.Size(113, 19);
             this.txtMIBCCityTotalWages.TabIndex = 25;
             this.txtMIBCCityTotalWages.Tag = "6001255";
@@ -1543,16 +1543,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCCityGrossRents.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCCityGrossRents.Location = new System.Drawing.Point(471, 354);
             this.txtMIBCCityGrossRents.Name = "txtMIBCCityGrossRents";
-            this.txtMIBCCityGrossRents.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCCityGrossRents.OLTErrorFlag = 0;
-            this.txtMIBCCityGrossRents.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCCityGrossRents.OLTMaxlength = 12;
-            this.txtMIBCCityGrossRents.OLTReadOnly = false;
-            this.txtMIBCCityGrossRents.OLTShowAsLabel = false;
-            this.txtMIBCCityGrossRents.OLTText = "0";
-            this.txtMIBCCityGrossRents.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCCityGrossRents.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCCityGrossRents.OLTUpperCase = true;
+            this.txtMIBCCityGrossRents.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCCityGrossRents.JALVOTIXErrorFlag = 0;
+            this.txtMIBCCityGrossRents.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCCityGrossRents.JALVOTIXMaxlength = 12;
+            this.txtMIBCCityGrossRents.JALVOTIXReadOnly = false;
+            this.txtMIBCCityGrossRents.JALVOTIXShowAsLabel = false;
+            this.txtMIBCCityGrossRents.JALVOTIXText = "0";
+            this.txtMIBCCityGrossRents.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCCityGrossRents.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCCityGrossRents.JALVOTIXUpperCase = true;
             this.txtMIBCCityGrossRents.Size = new System.Drawing.Size(113, 19);
             this.txtMIBCCityGrossRents.TabIndex = 23;
             this.txtMIBCCityGrossRents.Tag = "6001254";
@@ -1574,16 +1574,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCCityAvgVal.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCCityAvgVal.Location = new System.Drawing.Point(472, 335);
             this.txtMIBCCityAvgVal.Name = "txtMIBCCityAvgVal";
-            this.txtMIBCCityAvgVal.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCCityAvgVal.OLTErrorFlag = 0;
-            this.txtMIBCCityAvgVal.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCCityAvgVal.OLTMaxlength = 12;
-            this.txtMIBCCityAvgVal.OLTReadOnly = false;
-            this.txtMIBCCityAvgVal.OLTShowAsLabel = false;
-            this.txtMIBCCityAvgVal.OLTText = "0";
-            this.txtMIBCCityAvgVal.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCCityAvgVal.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCCityAvgVal.OLTUpperCase = true;
+            this.txtMIBCCityAvgVal.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCCityAvgVal.JALVOTIXErrorFlag = 0;
+            this.txtMIBCCityAvgVal.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCCityAvgVal.JALVOTIXMaxlength = 12;
+            this.txtMIBCCityAvgVal.JALVOTIXReadOnly = false;
+            this.txtMIBCCityAvgVal.JALVOTIXShowAsLabel = false;
+            this.txtMIBCCityAvgVal.JALVOTIXText = "0";
+            this.txtMIBCCityAvgVal.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCCityAvgVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCCityAvgVal.JALVOTIXUpperCase = true;
             this.txtMIBCCityAvgVal.Size = new System.Drawing.Size(111, 19);
             this.txtMIBCCityAvgVal.TabIndex = 21;
             this.txtMIBCCityAvgVal.Tag = "6001253";
@@ -1605,16 +1605,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRenZTotalWages.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCRenZTotalWages.Location = new System.Drawing.Point(348, 374);
             this.txtMIBCRenZTotalWages.Name = "txtMIBCRenZTotalWages";
-            this.txtMIBCRenZTotalWages.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRenZTotalWages.OLTErrorFlag = 0;
-            this.txtMIBCRenZTotalWages.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCRenZTotalWages.OLTMaxlength = 12;
-            this.txtMIBCRenZTotalWages.OLTReadOnly = false;
-            this.txtMIBCRenZTotalWages.OLTShowAsLabel = false;
-            this.txtMIBCRenZTotalWages.OLTText = "0";
-            this.txtMIBCRenZTotalWages.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRenZTotalWages.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCRenZTotalWages.OLTUpperCase = true;
+            this.txtMIBCRenZTotalWages.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRenZTotalWages.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRenZTotalWages.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCRenZTotalWages.JALVOTIXMaxlength = 12;
+            this.txtMIBCRenZTotalWages.JALVOTIXReadOnly = false;
+            this.txtMIBCRenZTotalWages.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRenZTotalWages.JALVOTIXText = "0";
+            this.txtMIBCRenZTotalWages.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRenZTotalWages.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCRenZTotalWages.JALVOTIXUpperCase = true;
             this.txtMIBCRenZTotalWages.Size = new System.Drawing.Size(113, 19);
             this.txtMIBCRenZTotalWages.TabIndex = 24;
             this.txtMIBCRenZTotalWages.Tag = "6001255";
@@ -1646,16 +1646,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRenZGrossRents.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCRenZGrossRents.Location = new System.Drawing.Point(348, 355);
             this.txtMIBCRenZGrossRents.Name = "txtMIBCRenZGrossRents";
-            this.txtMIBCRenZGrossRents.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRenZGrossRents.OLTErrorFlag = 0;
-            this.txtMIBCRenZGrossRents.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCRenZGrossRents.OLTMaxlength = 12;
-            this.txtMIBCRenZGrossRents.OLTReadOnly = false;
-            this.txtMIBCRenZGrossRents.OLTShowAsLabel = false;
-            this.txtMIBCRenZGrossRents.OLTText = "0";
-            this.txtMIBCRenZGrossRents.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRenZGrossRents.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCRenZGrossRents.OLTUpperCase = true;
+            this.txtMIBCRenZGrossRents.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRenZGrossRents.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRenZGrossRents.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCRenZGrossRents.JALVOTIXMaxlength = 12;
+            this.txtMIBCRenZGrossRents.JALVOTIXReadOnly = false;
+            this.txtMIBCRenZGrossRents.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRenZGrossRents.JALVOTIXText = "0";
+            this.txtMIBCRenZGrossRents.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRenZGrossRents.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCRenZGrossRents.JALVOTIXUpperCase = true;
             this.txtMIBCRenZGrossRents.Size = new System.Drawing.Size(113, 19);
             this.txtMIBCRenZGrossRents.TabIndex = 22;
             this.txtMIBCRenZGrossRents.Tag = "6001254";
@@ -1687,16 +1687,16 @@ namespace NorsaVo.GalviTec
             this.txtMIBCRenZAvgVal.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtMIBCRenZAvgVal.Location = new System.Drawing.Point(348, 335);
             this.txtMIBCRenZAvgVal.Name = "txtMIBCRenZAvgVal";
-            this.txtMIBCRenZAvgVal.OLTBackColor = System.Drawing.Color.White;
-            this.txtMIBCRenZAvgVal.OLTErrorFlag = 0;
-            this.txtMIBCRenZAvgVal.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMIBCRenZAvgVal.OLTMaxlength = 12;
-            this.txtMIBCRenZAvgVal.OLTReadOnly = false;
-            this.txtMIBCRenZAvgVal.OLTShowAsLabel = false;
-            this.txtMIBCRenZAvgVal.OLTText = "0";
-            this.txtMIBCRenZAvgVal.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIBCRenZAvgVal.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMIBCRenZAvgVal.OLTUpperCase = true;
+            this.txtMIBCRenZAvgVal.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMIBCRenZAvgVal.JALVOTIXErrorFlag = 0;
+            this.txtMIBCRenZAvgVal.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMIBCRenZAvgVal.JALVOTIXMaxlength = 12;
+            this.txtMIBCRenZAvgVal.JALVOTIXReadOnly = false;
+            this.txtMIBCRenZAvgVal.JALVOTIXShowAsLabel = false;
+            this.txtMIBCRenZAvgVal.JALVOTIXText = "0";
+            this.txtMIBCRenZAvgVal.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMIBCRenZAvgVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMIBCRenZAvgVal.JALVOTIXUpperCase = true;
             this.txtMIBCRenZAvgVal.Size = new System.Drawing.Size(113, 19);
             this.txtMIBCRenZAvgVal.TabIndex = 20;
             this.txtMIBCRenZAvgVal.Tag = "6001253";

@@ -40,7 +40,7 @@ namespace NorsaVo.GalviTec
             lblCfFarmInc.Text = CalledCity;
 
 
-            OLTFedContextMenu objContextMnu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMnu = new JALVOTIXFedContextMenu();
             ContextMenuStrip clientContextMenuStrip = objContextMnu.GenerateIndivContextMenu();
             this.ContextMenuStrip = clientContextMenuStrip;
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -102,15 +102,15 @@ namespace NorsaVo.GalviTec
 
                     strSqlQuery = "update mi_city_cf_excladj_farm set";
                     strSqlQuery = strSqlQuery + " mi_cf_farm_net_profit='" + lblMiCFFarmNetProfit.Text.ToString() + "'";
-                    strSqlQuery = strSqlQuery + ",mi_cf_farm_avg_prty_ew='" + txtMiCFFarmAvgPrtyEw.OLTText.ToString() + "'";
-                    strSqlQuery = strSqlQuery + ",mi_cf_farm_avg_prty_gr='" + txtMiCFFarmAvgPrtyGr.OLTText.ToString() + "'";
-                    strSqlQuery = strSqlQuery + ",mi_cf_farm_gross_rent_ew='" + txtMiCFFarmGrossRentEw.OLTText.ToString() + "'";
-                    strSqlQuery = strSqlQuery + ",mi_cf_farm_gross_rent_gr='" + txtMiCFFarmGrossRentGr.OLTText.ToString() + "'";
-                    strSqlQuery = strSqlQuery + ",mi_cf_farm_tot_wages_ew='" + txtMiCFFarmTotWagesEw.OLTText.ToString() + "'";
-                    strSqlQuery = strSqlQuery + ",mi_cf_farm_tot_wages_gr='" + txtMiCFFarmTotWagesGr.OLTText.ToString() + "'";
-                    strSqlQuery = strSqlQuery + ",mi_cf_farm_gross_reci_ew='" + txtMiCFFarmGrossReciEw.OLTText.ToString() + "'";
-                    strSqlQuery = strSqlQuery + ",mi_cf_farm_gross_reci_gr='" + txtMiCFFarmGrossReciGr.OLTText.ToString() + "'";
-                    strSqlQuery = strSqlQuery + ",mi_cf_farm_address\t='" + BraneNo.Formatdescription(txtMiCFFarmAdd.OLTText) + "'";
+                    strSqlQuery = strSqlQuery + ",mi_cf_farm_avg_prty_ew='" + txtMiCFFarmAvgPrtyEw.JALVOTIXText.ToString() + "'";
+                    strSqlQuery = strSqlQuery + ",mi_cf_farm_avg_prty_gr='" + txtMiCFFarmAvgPrtyGr.JALVOTIXText.ToString() + "'";
+                    strSqlQuery = strSqlQuery + ",mi_cf_farm_gross_rent_ew='" + txtMiCFFarmGrossRentEw.JALVOTIXText.ToString() + "'";
+                    strSqlQuery = strSqlQuery + ",mi_cf_farm_gross_rent_gr='" + txtMiCFFarmGrossRentGr.JALVOTIXText.ToString() + "'";
+                    strSqlQuery = strSqlQuery + ",mi_cf_farm_tot_wages_ew='" + txtMiCFFarmTotWagesEw.JALVOTIXText.ToString() + "'";
+                    strSqlQuery = strSqlQuery + ",mi_cf_farm_tot_wages_gr='" + txtMiCFFarmTotWagesGr.JALVOTIXText.ToString() + "'";
+                    strSqlQuery = strSqlQuery + ",mi_cf_farm_gross_reci_ew='" + txtMiCFFarmGrossReciEw.JALVOTIXText.ToString() + "'";
+                    strSqlQuery = strSqlQuery + ",mi_cf_farm_gross_reci_gr='" + txtMiCFFarmGrossReciGr.JALVOTIXText.ToString() + "'";
+                    strSqlQuery = strSqlQuery + ",mi_cf_farm_address\t='" + BraneNo.Formatdescription(txtMiCFFarmAdd.JALVOTIXText) + "'";
 
 
                     strSqlQuery = strSqlQuery + " where mi_city_cf_excladj_farmID='" + mstrRecordID + "'";
@@ -151,16 +151,16 @@ namespace NorsaVo.GalviTec
             if (dtResData.Rows.Count > 0)
             {
                 lblMiCFDistPayerid.Text = dtResData.Rows[0]["mi_cf_farm_empid"].ToString();
-                txtMiCFFarmAdd.OLTText = dtResData.Rows[0]["mi_cf_farm_address"].ToString();
+                txtMiCFFarmAdd.JALVOTIXText = dtResData.Rows[0]["mi_cf_farm_address"].ToString();
                 lblMiCFFarmNetProfit.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_net_profit"].ToString());
-                txtMiCFFarmAvgPrtyEw.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_avg_prty_ew"].ToString());
-                txtMiCFFarmAvgPrtyGr.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_avg_prty_gr"].ToString());
-                txtMiCFFarmGrossRentEw.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_gross_rent_ew"].ToString());
-                txtMiCFFarmGrossRentGr.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_gross_rent_gr"].ToString());
-                txtMiCFFarmTotWagesEw.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_tot_wages_ew"].ToString());
-                txtMiCFFarmTotWagesGr.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_tot_wages_gr"].ToString());
-                txtMiCFFarmGrossReciEw.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_gross_reci_ew"].ToString());
-                txtMiCFFarmGrossReciGr.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_gross_reci_gr"].ToString());
+                txtMiCFFarmAvgPrtyEw.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_avg_prty_ew"].ToString());
+                txtMiCFFarmAvgPrtyGr.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_avg_prty_gr"].ToString());
+                txtMiCFFarmGrossRentEw.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_gross_rent_ew"].ToString());
+                txtMiCFFarmGrossRentGr.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_gross_rent_gr"].ToString());
+                txtMiCFFarmTotWagesEw.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_tot_wages_ew"].ToString());
+                txtMiCFFarmTotWagesGr.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_tot_wages_gr"].ToString());
+                txtMiCFFarmGrossReciEw.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_gross_reci_ew"].ToString());
+                txtMiCFFarmGrossReciGr.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mi_cf_farm_gross_reci_gr"].ToString());
             }
 
         }

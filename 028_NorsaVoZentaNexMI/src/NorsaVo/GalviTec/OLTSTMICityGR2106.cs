@@ -35,7 +35,7 @@ namespace NorsaVo.GalviTec
         {
             InitializeComponent();
             ApplyTheme();
-            OLTFedContextMenu objIndivContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objIndivContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip myIndivCMSstrip = objIndivContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = myIndivCMSstrip;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);

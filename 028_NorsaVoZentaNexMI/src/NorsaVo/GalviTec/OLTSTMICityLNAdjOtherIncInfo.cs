@@ -7,7 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.GalviTec
 {
@@ -32,7 +32,7 @@ namespace NorsaVo.GalviTec
 
             BraneNo.gstrRegionName = this.Name;
 
-            OLTFedContextMenu fedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu fedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenuStrip = fedContextMenu.GenerateIndivContextMenu();
 
             this.ContextMenuStrip = contextMenuStrip; 
@@ -65,13 +65,13 @@ namespace NorsaVo.GalviTec
                 dtResData = XMLConnect.XMLQuery(gbstrQuery);
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtMiLsSourceIncome.OLTText = dtResData.Rows[0]["mi_ls_source_income"].ToString().Trim();
-                    txtMiLsNatureIncome.OLTText = dtResData.Rows[0]["mi_ls_nature_income"].ToString().Trim();
-                    txtMiLsOtherIncome.OLTText = dtResData.Rows[0]["mi_ls_other_income"].ToString() == "" ? "0" : dtResData.Rows[0]["mi_ls_other_income"].ToString();
-                    txtMiLsSourceFedId.OLTText = dtResData.Rows[0]["mi_ls_source_fed_id"].ToString().Trim();
+                    txtMiLsSourceIncome.JALVOTIXText = dtResData.Rows[0]["mi_ls_source_income"].ToString().Trim();
+                    txtMiLsNatureIncome.JALVOTIXText = dtResData.Rows[0]["mi_ls_nature_income"].ToString().Trim();
+                    txtMiLsOtherIncome.JALVOTIXText = dtResData.Rows[0]["mi_ls_other_income"].ToString() == "" ? "0" : dtResData.Rows[0]["mi_ls_other_income"].ToString();
+                    txtMiLsSourceFedId.JALVOTIXText = dtResData.Rows[0]["mi_ls_source_fed_id"].ToString().Trim();
 
-                    if(txtMiLsSourceFedId.OLTText.Length==9)
-                        txtMiLsSourceFedId.OLTText = txtMiLsSourceFedId.OLTText.Substring(0,2) + "-" + txtMiLsSourceFedId.OLTText.Substring(2,7);
+                    if(txtMiLsSourceFedId.JALVOTIXText.Length==9)
+                        txtMiLsSourceFedId.JALVOTIXText = txtMiLsSourceFedId.JALVOTIXText.Substring(0,2) + "-" + txtMiLsSourceFedId.JALVOTIXText.Substring(2,7);
                 }
             }
 
@@ -163,10 +163,10 @@ namespace NorsaVo.GalviTec
                 }
 
                 gbstrQuery = "update mi_city_ls_adj_oth_inc set ";
-                gbstrQuery = gbstrQuery + "mi_ls_source_income='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtMiLsSourceIncome.OLTText) + "'";
-                gbstrQuery = gbstrQuery + ",mi_ls_source_fed_id='" + txtMiLsSourceFedId.OLTText.Replace("-", "") + "'";
-                gbstrQuery = gbstrQuery + ",mi_ls_nature_income='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtMiLsNatureIncome.OLTText) + "'";
-                gbstrQuery = gbstrQuery + ",mi_ls_other_income='" + txtMiLsOtherIncome.OLTText + "'";
+                gbstrQuery = gbstrQuery + "mi_ls_source_income='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtMiLsSourceIncome.JALVOTIXText) + "'";
+                gbstrQuery = gbstrQuery + ",mi_ls_source_fed_id='" + txtMiLsSourceFedId.JALVOTIXText.Replace("-", "") + "'";
+                gbstrQuery = gbstrQuery + ",mi_ls_nature_income='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtMiLsNatureIncome.JALVOTIXText) + "'";
+                gbstrQuery = gbstrQuery + ",mi_ls_other_income='" + txtMiLsOtherIncome.JALVOTIXText + "'";
                 gbstrQuery = gbstrQuery + " where mi_city_ls_adj_oth_incID='" + dblWkCrdOthCtyID + "'";
                 XMLConnect.XMLQuery(gbstrQuery);
 
@@ -182,11 +182,11 @@ namespace NorsaVo.GalviTec
             {
                 txtMiLsSourceIncome.txtData.BackColor = System.Drawing.Color.White;
                 errproMILS.SetError(txtMiLsSourceIncome, "");
-                if (txtMiLsSourceIncome.OLTText.Trim() == "" || txtMiLsSourceIncome.OLTText.Trim().Length == 0)
+                if (txtMiLsSourceIncome.JALVOTIXText.Trim() == "" || txtMiLsSourceIncome.JALVOTIXText.Trim().Length == 0)
                 {
                     errproMILS.SetError(txtMiLsSourceIncome, "Please enter a valid name");
-                    txtMiLsSourceIncome.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMiLsSourceIncome.OLTErrorFlag = 1;
+                    txtMiLsSourceIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtMiLsSourceIncome.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -194,11 +194,11 @@ namespace NorsaVo.GalviTec
             {
                 txtMiLsNatureIncome.txtData.BackColor = System.Drawing.Color.White;
                 errproMILS.SetError(txtMiLsNatureIncome, "");
-                if (txtMiLsNatureIncome.OLTText.Trim() == "" || txtMiLsNatureIncome.OLTText.Trim().Length == 0)
+                if (txtMiLsNatureIncome.JALVOTIXText.Trim() == "" || txtMiLsNatureIncome.JALVOTIXText.Trim().Length == 0)
                 {
                     errproMILS.SetError(txtMiLsNatureIncome, "Please enter a valid text");
-                    txtMiLsNatureIncome.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMiLsNatureIncome.OLTErrorFlag = 1;
+                    txtMiLsNatureIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtMiLsNatureIncome.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -206,11 +206,11 @@ namespace NorsaVo.GalviTec
             {
                 txtMiLsSourceFedId.txtData.BackColor = System.Drawing.Color.White;
                 errproMILS.SetError(txtMiLsSourceFedId, "");
-                if (txtMiLsSourceFedId.OLTText.Trim().Length < 10)
+                if (txtMiLsSourceFedId.JALVOTIXText.Trim().Length < 10)
                 {
                     errproMILS.SetError(txtMiLsSourceFedId, "Please enter a valid identification number");
-                    txtMiLsSourceFedId.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMiLsSourceFedId.OLTErrorFlag = 1;
+                    txtMiLsSourceFedId.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtMiLsSourceFedId.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }

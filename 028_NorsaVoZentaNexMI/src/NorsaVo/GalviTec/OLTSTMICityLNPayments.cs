@@ -8,7 +8,7 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 
 using Infragistics.Win;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 
 using OLT_MI_IndivNavigation = NorsaVo.GalviTec.OLTSTMIFlowNavigation;
@@ -35,7 +35,7 @@ namespace NorsaVo.GalviTec
         {
             InitializeComponent();
             ApplyTheme();
-            OLTFedContextMenu oltFedContextMenuInd = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextMenuInd = new JALVOTIXFedContextMenu();
             ContextMenuStrip myStrip = oltFedContextMenuInd.GenerateIndivContextMenu();
             this.ContextMenuStrip = myStrip;
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -59,15 +59,15 @@ namespace NorsaVo.GalviTec
             if (dtb.Rows.Count > 0)
             {
                 lblTaxWithheld.Text = (dtb.Rows[0]["tax_withheld_fed"].ToString() == "") ? "0" : dtb.Rows[0]["tax_withheld_fed"].ToString();
-                txtEstIncTax.OLTText = (dtb.Rows[0]["est_inc_tax_fed"].ToString() == "") ? "0" : dtb.Rows[0]["est_inc_tax_fed"].ToString();
-                txtExtensionPay.OLTText = (dtb.Rows[0]["extension_pay_fed"].ToString() == "") ? "0" : dtb.Rows[0]["extension_pay_fed"].ToString();
-                txtCreditLastYear.OLTText = (dtb.Rows[0]["last_year_cdt_fed"].ToString() == "") ? "0" : dtb.Rows[0]["last_year_cdt_fed"].ToString();
-                txtNextYearTaxElrevan.OLTText = (dtb.Rows[0]["next_year_tax_elrevan"].ToString() == "") ? "0" : dtb.Rows[0]["next_year_tax_elrevan"].ToString();
+                txtEstIncTax.JALVOTIXText = (dtb.Rows[0]["est_inc_tax_fed"].ToString() == "") ? "0" : dtb.Rows[0]["est_inc_tax_fed"].ToString();
+                txtExtensionPay.JALVOTIXText = (dtb.Rows[0]["extension_pay_fed"].ToString() == "") ? "0" : dtb.Rows[0]["extension_pay_fed"].ToString();
+                txtCreditLastYear.JALVOTIXText = (dtb.Rows[0]["last_year_cdt_fed"].ToString() == "") ? "0" : dtb.Rows[0]["last_year_cdt_fed"].ToString();
+                txtNextYearTaxElrevan.JALVOTIXText = (dtb.Rows[0]["next_year_tax_elrevan"].ToString() == "") ? "0" : dtb.Rows[0]["next_year_tax_elrevan"].ToString();
                 lblLnOtherCityCdtElrevan.Text = (dtb.Rows[0]["ln_other_city_cdt_elrevan"].ToString() == "") ? "0" : dtb.Rows[0]["ln_other_city_cdt_elrevan"].ToString();
                 lblLnCdtAllwCorpTax.Text = (dtb.Rows[0]["ln_cdt_allw_corp_tax"].ToString() == "") ? "0" : dtb.Rows[0]["ln_cdt_allw_corp_tax"].ToString();
-                txtMiLnPolicePbmSolv.OLTText = (dtb.Rows[0]["mi_ln_police_pbm_solv"].ToString() == "") ? "0" : dtb.Rows[0]["mi_ln_police_pbm_solv"].ToString();
-                txtMiLnHopeScholarship.OLTText = (dtb.Rows[0]["mi_ln_hope_scholarship"].ToString() == "") ? "0" : dtb.Rows[0]["mi_ln_hope_scholarship"].ToString();
-                txtMiLnHomelessAssist.OLTText = (dtb.Rows[0]["mi_ln_homeless_assist"].ToString() == "") ? "0" : dtb.Rows[0]["mi_ln_homeless_assist"].ToString();
+                txtMiLnPolicePbmSolv.JALVOTIXText = (dtb.Rows[0]["mi_ln_police_pbm_solv"].ToString() == "") ? "0" : dtb.Rows[0]["mi_ln_police_pbm_solv"].ToString();
+                txtMiLnHopeScholarship.JALVOTIXText = (dtb.Rows[0]["mi_ln_hope_scholarship"].ToString() == "") ? "0" : dtb.Rows[0]["mi_ln_hope_scholarship"].ToString();
+                txtMiLnHomelessAssist.JALVOTIXText = (dtb.Rows[0]["mi_ln_homeless_assist"].ToString() == "") ? "0" : dtb.Rows[0]["mi_ln_homeless_assist"].ToString();
             }
             if (BraneNo.canShowBackButton("MI"))
             {
@@ -103,13 +103,13 @@ namespace NorsaVo.GalviTec
             {
                 gbstrUpdateQury = "";
                 gbstrUpdateQury = "update mi_ln_L1040 set";
-                gbstrUpdateQury += " est_inc_tax_fed='" + ((txtEstIncTax.OLTText == "") ? "0" : txtEstIncTax.OLTText) + "'";
-                gbstrUpdateQury += ",extension_pay_fed='" + ((txtExtensionPay.OLTText == "") ? "0" : txtExtensionPay.OLTText) + "'";
-                gbstrUpdateQury += ",last_year_cdt_fed='" + ((txtCreditLastYear.OLTText == "") ? "0" : txtCreditLastYear.OLTText) + "'";
-                gbstrUpdateQury += ",next_year_tax_elrevan='" + ((txtNextYearTaxElrevan.OLTText == "") ? "0" : txtNextYearTaxElrevan.OLTText) + "'";
-                gbstrUpdateQury += ",mi_ln_police_pbm_solv='" + ((txtMiLnPolicePbmSolv.OLTText == "") ? "0" : txtMiLnPolicePbmSolv.OLTText) + "'";
-                gbstrUpdateQury += ",mi_ln_hope_scholarship='" + ((txtMiLnHopeScholarship.OLTText == "") ? "0" : txtMiLnHopeScholarship.OLTText) + "'";
-                gbstrUpdateQury += ",mi_ln_homeless_assist='" + ((txtMiLnHomelessAssist.OLTText == "") ? "0" : txtMiLnHomelessAssist.OLTText) + "'";
+                gbstrUpdateQury += " est_inc_tax_fed='" + ((txtEstIncTax.JALVOTIXText == "") ? "0" : txtEstIncTax.JALVOTIXText) + "'";
+                gbstrUpdateQury += ",extension_pay_fed='" + ((txtExtensionPay.JALVOTIXText == "") ? "0" : txtExtensionPay.JALVOTIXText) + "'";
+                gbstrUpdateQury += ",last_year_cdt_fed='" + ((txtCreditLastYear.JALVOTIXText == "") ? "0" : txtCreditLastYear.JALVOTIXText) + "'";
+                gbstrUpdateQury += ",next_year_tax_elrevan='" + ((txtNextYearTaxElrevan.JALVOTIXText == "") ? "0" : txtNextYearTaxElrevan.JALVOTIXText) + "'";
+                gbstrUpdateQury += ",mi_ln_police_pbm_solv='" + ((txtMiLnPolicePbmSolv.JALVOTIXText == "") ? "0" : txtMiLnPolicePbmSolv.JALVOTIXText) + "'";
+                gbstrUpdateQury += ",mi_ln_hope_scholarship='" + ((txtMiLnHopeScholarship.JALVOTIXText == "") ? "0" : txtMiLnHopeScholarship.JALVOTIXText) + "'";
+                gbstrUpdateQury += ",mi_ln_homeless_assist='" + ((txtMiLnHomelessAssist.JALVOTIXText == "") ? "0" : txtMiLnHomelessAssist.JALVOTIXText) + "'";
                 XMLConnect.XMLQuery(gbstrUpdateQury);
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MI");

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.GalviTec
@@ -35,7 +35,7 @@ namespace NorsaVo.GalviTec
             this.Height = 452;
 
             //ContextMenu Section starts
-            OLTFedContextMenu objCnxtMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objCnxtMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objCnxtStrip = objCnxtMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = objCnxtStrip;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(OLTHelp_ContextMenu);
@@ -53,20 +53,20 @@ namespace NorsaVo.GalviTec
             dtResData = XMLConnect.XMLQuery(strSqlQuery);
             if (dtResData.Rows.Count > 0)
             {
-                txtMcSchaNresWage.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_scha_nres_wage"].ToString()).ToString();
-                txtMcMilitaryPay.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_military_pay"].ToString()).ToString();
-                txtMcSubPay.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_sub_pay"].ToString()).ToString();
-                txtMcPropVal.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_prop_val"].ToString()).ToString();
+                txtMcSchaNresWage.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_scha_nres_wage"].ToString()).ToString();
+                txtMcMilitaryPay.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_military_pay"].ToString()).ToString();
+                txtMcSubPay.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_sub_pay"].ToString()).ToString();
+                txtMcPropVal.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_prop_val"].ToString()).ToString();
                 // Boxes whose names end in Mc sit in the City column and the others in the
                 // Everywhere column, so each Schedule E item is stored as an everywhere and city
                 // pair.
-                txtMcPropValMc.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_prop_val_mc"].ToString()).ToString();
-                txtMcRentPaid.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_rent_paid"].ToString()).ToString();
-                txtMcRentPaidMc.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_rent_paid_mc"].ToString()).ToString();
-                txtMcEmpWages.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_emp_wages"].ToString()).ToString();
-                txtMcEmpWagesMc.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_emp_wages_mc"].ToString()).ToString();
-                txtMcGrossRepElrevan.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_gross_rep_elrevan"].ToString()).ToString();
-                txtMcGrossRepElrevanMc.OLTText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_gross_rep_elrevan_mc"].ToString()).ToString();
+                txtMcPropValMc.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_prop_val_mc"].ToString()).ToString();
+                txtMcRentPaid.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_rent_paid"].ToString()).ToString();
+                txtMcRentPaidMc.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_rent_paid_mc"].ToString()).ToString();
+                txtMcEmpWages.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_emp_wages"].ToString()).ToString();
+                txtMcEmpWagesMc.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_emp_wages_mc"].ToString()).ToString();
+                txtMcGrossRepElrevan.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_gross_rep_elrevan"].ToString()).ToString();
+                txtMcGrossRepElrevanMc.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["mc_gross_rep_elrevan_mc"].ToString()).ToString();
             }
             // The list must be filled before the Edit and Delete handlers run, because they read
             // the selected row's hidden ID from column 0.
@@ -240,17 +240,17 @@ namespace NorsaVo.GalviTec
             if (blnErrFlag == false)
             {
                 strSqlQuery = @"update mi_city_mc_info set ";
-                strSqlQuery = strSqlQuery + "mc_scha_nres_wage='" + txtMcSchaNresWage.OLTText.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mc_military_pay='" + txtMcMilitaryPay.OLTText.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mc_sub_pay='" + txtMcSubPay.OLTText.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mc_prop_val='" + txtMcPropVal.OLTText.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mc_prop_val_mc='" + txtMcPropValMc.OLTText.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mc_rent_paid='" + txtMcRentPaid.OLTText.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mc_rent_paid_mc='" + txtMcRentPaidMc.OLTText.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mc_emp_wages='" + txtMcEmpWages.OLTText.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mc_emp_wages_mc='" + txtMcEmpWagesMc.OLTText.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mc_gross_rep_elrevan='" + txtMcGrossRepElrevan.OLTText.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mc_gross_rep_elrevan_mc='" + txtMcGrossRepElrevanMc.OLTText.ToString() + "'";
+                strSqlQuery = strSqlQuery + "mc_scha_nres_wage='" + txtMcSchaNresWage.JALVOTIXText.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",mc_military_pay='" + txtMcMilitaryPay.JALVOTIXText.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",mc_sub_pay='" + txtMcSubPay.JALVOTIXText.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",mc_prop_val='" + txtMcPropVal.JALVOTIXText.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",mc_prop_val_mc='" + txtMcPropValMc.JALVOTIXText.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",mc_rent_paid='" + txtMcRentPaid.JALVOTIXText.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",mc_rent_paid_mc='" + txtMcRentPaidMc.JALVOTIXText.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",mc_emp_wages='" + txtMcEmpWages.JALVOTIXText.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",mc_emp_wages_mc='" + txtMcEmpWagesMc.JALVOTIXText.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",mc_gross_rep_elrevan='" + txtMcGrossRepElrevan.JALVOTIXText.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",mc_gross_rep_elrevan_mc='" + txtMcGrossRepElrevanMc.JALVOTIXText.ToString() + "'";
                 XMLConnect.XMLQuery(strSqlQuery);
 
                 // This needs the screen to be nested three levels below the control that holds

@@ -20,22 +20,22 @@ namespace NorsaVo.GalviTec
         private double dblSgW2ID = 0;
         bool blnErrFlag = false;
         private Label lblW2TaxWithheldSD;
-        private OLTTextControl.OLTTxtBox txtW2TaxWithheld;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtW2TaxWithheld;
         private Label lblW2TaxWithheld;
         private Label lblDate;
-        private OLTTextControl.OLTTxtBox txtW2EmpName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtW2EmpName;
         private Label lblW2EmpName;
-        private OLTTextControl.OLTTxtBox txtW2EmpAddr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtW2EmpAddr;
         private Label lblW2EmpAddr;
         private Label lblw2Info;
         private Label lblW2HD;
         private Label lblW2HR;
         private UltraButton cmdOLTSaveandContinue;
         private Label lblNonw2WagesSD;
-        private OLTTextControl.OLTTxtBox txtNonw2Wages;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtNonw2Wages;
         private Label lblNonw2Wages;
         private Label lblW2WagesSD;
-        private OLTTextControl.OLTTxtBox txtW2Wages;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtW2Wages;
         private Label lblW2Wages;
         private Label label1;
         private UltraComboEditor cboFromYear;
@@ -60,7 +60,7 @@ namespace NorsaVo.GalviTec
 
             this.InitializeComponent();
             ApplyTheme();
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip MainContextMenu = objContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = MainContextMenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -112,13 +112,13 @@ namespace NorsaVo.GalviTec
                 DataTable dtage = XMLConnect.XMLQuery(gbstrSelectQury);
                 if (dtage.Rows.Count > 0)
                 {
-                    txtW2EmpAddr.OLTText = dtage.Rows[0]["mi_ph_w2_emp_addr"].ToString();
-                    txtW2EmpName.OLTText = dtage.Rows[0]["mi_ph_w2_emp_name"].ToString();
-                    txtW2TaxWithheld.OLTText = dtage.Rows[0]["mi_ph_w2_tax_withheld"].ToString() == "" ? "0"
+                    txtW2EmpAddr.JALVOTIXText = dtage.Rows[0]["mi_ph_w2_emp_addr"].ToString();
+                    txtW2EmpName.JALVOTIXText = dtage.Rows[0]["mi_ph_w2_emp_name"].ToString();
+                    txtW2TaxWithheld.JALVOTIXText = dtage.Rows[0]["mi_ph_w2_tax_withheld"].ToString() == "" ? "0"
                         : dtage.Rows[0]["mi_ph_w2_tax_withheld"].ToString();
-                    txtW2Wages.OLTText = dtage.Rows[0]["mi_ph_w2_wages"].ToString() == "" ? "0"
+                    txtW2Wages.JALVOTIXText = dtage.Rows[0]["mi_ph_w2_wages"].ToString() == "" ? "0"
                         : dtage.Rows[0]["mi_ph_w2_wages"].ToString();
-                    txtNonw2Wages.OLTText = dtage.Rows[0]["mi_ph_nonw2_wages"].ToString() == "" ? "0"
+                    txtNonw2Wages.JALVOTIXText = dtage.Rows[0]["mi_ph_nonw2_wages"].ToString() == "" ? "0"
                         : dtage.Rows[0]["mi_ph_nonw2_wages"].ToString();
                     this.cboFromDay.Value = dtage.Rows[0]["mi_ph_w2_from_day"].ToString();
                     this.cboFromMonth.Value = dtage.Rows[0]["mi_ph_w2_from_month"].ToString();
@@ -188,17 +188,17 @@ namespace NorsaVo.GalviTec
                 }
                 gbstrUpdateQury = "";
                 gbstrUpdateQury = "update mi_ph_w2 set";
-                gbstrUpdateQury = gbstrUpdateQury + " mi_ph_w2_emp_addr='" + BraneNo.FixText(txtW2EmpAddr.OLTText) + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_emp_name='" + BraneNo.FixText(txtW2EmpName.OLTText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + " mi_ph_w2_emp_addr='" + BraneNo.FixText(txtW2EmpAddr.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_emp_name='" + BraneNo.FixText(txtW2EmpName.JALVOTIXText) + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_from_day='" + this.cboFromDay.Text.ToString() + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_from_month='" + this.cboFromMonth.Text.ToString() + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_from_yy='" + this.cboFromYear.Text.ToString() + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_to_day='" + this.cboToDay.Text.ToString() + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_to_month='" + this.cboToMonth.Text.ToString() + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_to_yy='" + this.cboToYear.Text.ToString() + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_tax_withheld='" + (txtW2TaxWithheld.OLTText == "" ? "0" : txtW2TaxWithheld.OLTText) + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_wages='" + (txtW2Wages.OLTText == "" ? "0" : txtW2Wages.OLTText) + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_nonw2_wages='" + (txtNonw2Wages.OLTText == "" ? "0" : txtNonw2Wages.OLTText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_tax_withheld='" + (txtW2TaxWithheld.JALVOTIXText == "" ? "0" : txtW2TaxWithheld.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_w2_wages='" + (txtW2Wages.JALVOTIXText == "" ? "0" : txtW2Wages.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ph_nonw2_wages='" + (txtNonw2Wages.JALVOTIXText == "" ? "0" : txtNonw2Wages.JALVOTIXText) + "'";
                 gbstrUpdateQury = gbstrUpdateQury + " where mi_ph_w2ID='" + dblSgW2ID + "'";
                 DataTable dtage = XMLConnect.XMLQuery(gbstrUpdateQury);
                 CalculateRefundMeter();
@@ -213,13 +213,13 @@ namespace NorsaVo.GalviTec
                 {
                     this.txtW2EmpName.txtData.BackColor = System.Drawing.Color.White;
                     this.errproMICityPH.SetError(this.txtW2EmpName, "");
-                    this.txtW2EmpName.OLTErrorFlag = 0;
+                    this.txtW2EmpName.JALVOTIXErrorFlag = 0;
 
-                    if (this.txtW2EmpName.OLTText == "" || this.txtW2EmpName.OLTText.Length == 0)
+                    if (this.txtW2EmpName.JALVOTIXText == "" || this.txtW2EmpName.JALVOTIXText.Length == 0)
                     {
                         this.errproMICityPH.SetError(this.txtW2EmpName, "Please enter valid name.");
-                        this.txtW2EmpName.txtData.BackColor = BraneNo.OLTErrColor;                        
-                        this.txtW2EmpName.OLTErrorFlag = 1;
+                        this.txtW2EmpName.txtData.BackColor = BraneNo.JALVOTIXErrColor;                        
+                        this.txtW2EmpName.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -227,13 +227,13 @@ namespace NorsaVo.GalviTec
                 {
                     this.txtW2EmpAddr.txtData.BackColor = System.Drawing.Color.White;
                     this.errproMICityPH.SetError(this.txtW2EmpAddr, "");
-                    this.txtW2EmpAddr.OLTErrorFlag = 0;
+                    this.txtW2EmpAddr.JALVOTIXErrorFlag = 0;
 
-                    if (this.txtW2EmpAddr.OLTText == "" || this.txtW2EmpAddr.OLTText.Length == 0)
+                    if (this.txtW2EmpAddr.JALVOTIXText == "" || this.txtW2EmpAddr.JALVOTIXText.Length == 0)
                     {
                         this.errproMICityPH.SetError(this.txtW2EmpAddr, "Please enter valid Address.");
-                        this.txtW2EmpAddr.txtData.BackColor = BraneNo.OLTErrColor;                        
-                        this.txtW2EmpAddr.OLTErrorFlag = 1;
+                        this.txtW2EmpAddr.txtData.BackColor = BraneNo.JALVOTIXErrColor;                        
+                        this.txtW2EmpAddr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -248,19 +248,19 @@ namespace NorsaVo.GalviTec
                         if (BraneNo.FormatAmount(cboFromYear.Text) > BraneNo.FormatAmount(cboToYear.Text))
                         {
                             this.errproMICityPH.SetError(cboFromYear, "Your Year Must Lesser Then To Year");
-                            this.cboFromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.cboFromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
 
                             if (BraneNo.FormatAmount(cboFromMonth.Text) > BraneNo.FormatAmount(cboToMonth.Text))
                             {
                                 this.errproMICityPH.SetError(cboFromMonth, "Your Month Must Lesser Then To Month");
-                                this.cboFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
 
                                 if (BraneNo.FormatAmount(cboFromDay.Text) > BraneNo.FormatAmount(cboToDay.Text))
                                 {
                                     this.errproMICityPH.SetError(cboFromDay, "Your Day Should Lesser Then To Date");
-                                    this.cboFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    this.cboFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     blnErrFlag = true;
                                 }
                             }
@@ -269,7 +269,7 @@ namespace NorsaVo.GalviTec
                                 if (BraneNo.FormatAmount(cboFromDay.Text) > BraneNo.FormatAmount(cboToDay.Text))
                                 {
                                     this.errproMICityPH.SetError(cboFromDay, "Your Day Should Lesser Then To Date");
-                                    this.cboFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    this.cboFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     blnErrFlag = true;
                                 }
                             }
@@ -279,13 +279,13 @@ namespace NorsaVo.GalviTec
                             if (BraneNo.FormatAmount(cboFromMonth.Text) > BraneNo.FormatAmount(cboToMonth.Text))
                             {
                                 this.errproMICityPH.SetError(cboFromMonth, "Your Month Must Lesser Then To Month");
-                                this.cboFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
 
                                 if (BraneNo.FormatAmount(cboFromDay.Text) > BraneNo.FormatAmount(cboToDay.Text))
                                 {
                                     this.errproMICityPH.SetError(cboFromDay, "Your Day Should Lesser Then To Date");
-                                    this.cboFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    this.cboFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     blnErrFlag = true;
                                 }
                             }
@@ -294,7 +294,7 @@ namespace NorsaVo.GalviTec
                                 if (BraneNo.FormatAmount(cboFromDay.Text) > BraneNo.FormatAmount(cboToDay.Text))
                                 {
                                     this.errproMICityPH.SetError(cboFromDay, "Your Day Should Lesser Then To Date");
-                                    this.cboFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    this.cboFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     blnErrFlag = true;
                                 }
                             }
@@ -315,9 +315,9 @@ namespace NorsaVo.GalviTec
                             else
                                 this.errproMICityPH.SetError(cboFromYear, BraneNo.getErrorMessage("DateErr"));
 
-                            this.cboFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            this.cboFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            this.cboFromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.cboFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.cboFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.cboFromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         if (cboToDay.SelectedIndex != -1 && cboToDay.SelectedIndex != 0)
@@ -333,9 +333,9 @@ namespace NorsaVo.GalviTec
                             else
                                 this.errproMICityPH.SetError(cboToYear, BraneNo.getErrorMessage("DateErr"));
 
-                            this.cboToDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            this.cboToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            this.cboToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.cboToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.cboToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            this.cboToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -485,12 +485,12 @@ namespace NorsaVo.GalviTec
             Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
             this.errproMICityPH = new System.Windows.Forms.ErrorProvider(this.components);
             this.lblW2TaxWithheldSD = new System.Windows.Forms.Label();
-            this.txtW2TaxWithheld = new OLTTextControl.OLTTxtBox();
+            this.txtW2TaxWithheld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblW2TaxWithheld = new System.Windows.Forms.Label();
             this.lblDate = new System.Windows.Forms.Label();
-            this.txtW2EmpName = new OLTTextControl.OLTTxtBox();
+            this.txtW2EmpName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblW2EmpName = new System.Windows.Forms.Label();
-            this.txtW2EmpAddr = new OLTTextControl.OLTTxtBox();
+            this.txtW2EmpAddr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblW2EmpAddr = new System.Windows.Forms.Label();
             this.lblw2Info = new System.Windows.Forms.Label();
             this.lblW2HD = new System.Windows.Forms.Label();
@@ -498,10 +498,10 @@ namespace NorsaVo.GalviTec
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.label1 = new System.Windows.Forms.Label();
             this.lblW2WagesSD = new System.Windows.Forms.Label();
-            this.txtW2Wages = new OLTTextControl.OLTTxtBox();
+            this.txtW2Wages = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblW2Wages = new System.Windows.Forms.Label();
             this.lblNonw2WagesSD = new System.Windows.Forms.Label();
-            this.txtNonw2Wages = new OLTTextControl.OLTTxtBox();
+            this.txtNonw2Wages = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblNonw2Wages = new System.Windows.Forms.Label();
             this.cboFromYear = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboFromDay = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -540,16 +540,16 @@ namespace NorsaVo.GalviTec
             this.txtW2TaxWithheld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtW2TaxWithheld.Location = new System.Drawing.Point(351, 174);
             this.txtW2TaxWithheld.Name = "txtW2TaxWithheld";
-            this.txtW2TaxWithheld.OLTBackColor = System.Drawing.Color.White;
-            this.txtW2TaxWithheld.OLTErrorFlag = 0;
-            this.txtW2TaxWithheld.OLTInitialValue = OLTTextControl.InitialValueType.Int64;
-            this.txtW2TaxWithheld.OLTMaxlength = ((short)(11));
-            this.txtW2TaxWithheld.OLTReadOnly = false;
-            this.txtW2TaxWithheld.OLTShowAsLabel = false;
-            this.txtW2TaxWithheld.OLTText = "0";
-            this.txtW2TaxWithheld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtW2TaxWithheld.OLTTextBoxType = OLTTextControl.TextBoxType.MoneyNoDec;
-            this.txtW2TaxWithheld.OLTUpperCase = true;
+            this.txtW2TaxWithheld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtW2TaxWithheld.JALVOTIXErrorFlag = 0;
+            this.txtW2TaxWithheld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Int64;
+            this.txtW2TaxWithheld.JALVOTIXMaxlength = ((short)(11));
+            this.txtW2TaxWithheld.JALVOTIXReadOnly = false;
+            this.txtW2TaxWithheld.JALVOTIXShowAsLabel = false;
+            this.txtW2TaxWithheld.JALVOTIXText = "0";
+            this.txtW2TaxWithheld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtW2TaxWithheld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.MoneyNoDec;
+            this.txtW2TaxWithheld.JALVOTIXUpperCase = true;
             this.txtW2TaxWithheld.Size = new System.Drawing.Size(98, 19);
             this.txtW2TaxWithheld.TabIndex = 8;
             // 
@@ -580,16 +580,16 @@ namespace NorsaVo.GalviTec
             this.txtW2EmpName.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtW2EmpName.Location = new System.Drawing.Point(351, 62);
             this.txtW2EmpName.Name = "txtW2EmpName";
-            this.txtW2EmpName.OLTBackColor = System.Drawing.Color.White;
-            this.txtW2EmpName.OLTErrorFlag = 0;
-            this.txtW2EmpName.OLTInitialValue = OLTTextControl.InitialValueType.Empty;
-            this.txtW2EmpName.OLTMaxlength = ((short)(35));
-            this.txtW2EmpName.OLTReadOnly = false;
-            this.txtW2EmpName.OLTShowAsLabel = false;
-            this.txtW2EmpName.OLTText = "";
-            this.txtW2EmpName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtW2EmpName.OLTTextBoxType = OLTTextControl.TextBoxType.Address;
-            this.txtW2EmpName.OLTUpperCase = true;
+            this.txtW2EmpName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtW2EmpName.JALVOTIXErrorFlag = 0;
+            this.txtW2EmpName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtW2EmpName.JALVOTIXMaxlength = ((short)(35));
+            this.txtW2EmpName.JALVOTIXReadOnly = false;
+            this.txtW2EmpName.JALVOTIXShowAsLabel = false;
+            this.txtW2EmpName.JALVOTIXText = "";
+            this.txtW2EmpName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtW2EmpName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Address;
+            this.txtW2EmpName.JALVOTIXUpperCase = true;
             this.txtW2EmpName.Size = new System.Drawing.Size(226, 19);
             this.txtW2EmpName.TabIndex = 0;
             // 
@@ -609,16 +609,16 @@ namespace NorsaVo.GalviTec
             this.txtW2EmpAddr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtW2EmpAddr.Location = new System.Drawing.Point(351, 90);
             this.txtW2EmpAddr.Name = "txtW2EmpAddr";
-            this.txtW2EmpAddr.OLTBackColor = System.Drawing.Color.White;
-            this.txtW2EmpAddr.OLTErrorFlag = 0;
-            this.txtW2EmpAddr.OLTInitialValue = OLTTextControl.InitialValueType.Empty;
-            this.txtW2EmpAddr.OLTMaxlength = ((short)(50));
-            this.txtW2EmpAddr.OLTReadOnly = false;
-            this.txtW2EmpAddr.OLTShowAsLabel = false;
-            this.txtW2EmpAddr.OLTText = "";
-            this.txtW2EmpAddr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtW2EmpAddr.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtW2EmpAddr.OLTUpperCase = true;
+            this.txtW2EmpAddr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtW2EmpAddr.JALVOTIXErrorFlag = 0;
+            this.txtW2EmpAddr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtW2EmpAddr.JALVOTIXMaxlength = ((short)(50));
+            this.txtW2EmpAddr.JALVOTIXReadOnly = false;
+            this.txtW2EmpAddr.JALVOTIXShowAsLabel = false;
+            this.txtW2EmpAddr.JALVOTIXText = "";
+            this.txtW2EmpAddr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtW2EmpAddr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtW2EmpAddr.JALVOTIXUpperCase = true;
             this.txtW2EmpAddr.Size = new System.Drawing.Size(226, 19);
             this.txtW2EmpAddr.TabIndex = 1;
             // 
@@ -711,16 +711,16 @@ namespace NorsaVo.GalviTec
             this.txtW2Wages.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtW2Wages.Location = new System.Drawing.Point(351, 202);
             this.txtW2Wages.Name = "txtW2Wages";
-            this.txtW2Wages.OLTBackColor = System.Drawing.Color.White;
-            this.txtW2Wages.OLTErrorFlag = 0;
-            this.txtW2Wages.OLTInitialValue = OLTTextControl.InitialValueType.Int64;
-            this.txtW2Wages.OLTMaxlength = ((short)(11));
-            this.txtW2Wages.OLTReadOnly = false;
-            this.txtW2Wages.OLTShowAsLabel = false;
-            this.txtW2Wages.OLTText = "0";
-            this.txtW2Wages.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtW2Wages.OLTTextBoxType = OLTTextControl.TextBoxType.MoneyNoDec;
-            this.txtW2Wages.OLTUpperCase = true;
+            this.txtW2Wages.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtW2Wages.JALVOTIXErrorFlag = 0;
+            this.txtW2Wages.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Int64;
+            this.txtW2Wages.JALVOTIXMaxlength = ((short)(11));
+            this.txtW2Wages.JALVOTIXReadOnly = false;
+            this.txtW2Wages.JALVOTIXShowAsLabel = false;
+            this.txtW2Wages.JALVOTIXText = "0";
+            this.txtW2Wages.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtW2Wages.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.MoneyNoDec;
+            this.txtW2Wages.JALVOTIXUpperCase = true;
             this.txtW2Wages.Size = new System.Drawing.Size(98, 19);
             this.txtW2Wages.TabIndex = 9;
             // 
@@ -752,16 +752,16 @@ namespace NorsaVo.GalviTec
             this.txtNonw2Wages.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNonw2Wages.Location = new System.Drawing.Point(351, 230);
             this.txtNonw2Wages.Name = "txtNonw2Wages";
-            this.txtNonw2Wages.OLTBackColor = System.Drawing.Color.White;
-            this.txtNonw2Wages.OLTErrorFlag = 0;
-            this.txtNonw2Wages.OLTInitialValue = OLTTextControl.InitialValueType.Int64;
-            this.txtNonw2Wages.OLTMaxlength = ((short)(11));
-            this.txtNonw2Wages.OLTReadOnly = false;
-            this.txtNonw2Wages.OLTShowAsLabel = false;
-            this.txtNonw2Wages.OLTText = "0";
-            this.txtNonw2Wages.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNonw2Wages.OLTTextBoxType = OLTTextControl.TextBoxType.MoneyNoDec;
-            this.txtNonw2Wages.OLTUpperCase = true;
+            this.txtNonw2Wages.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNonw2Wages.JALVOTIXErrorFlag = 0;
+            this.txtNonw2Wages.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Int64;
+            this.txtNonw2Wages.JALVOTIXMaxlength = ((short)(11));
+            this.txtNonw2Wages.JALVOTIXReadOnly = false;
+            this.txtNonw2Wages.JALVOTIXShowAsLabel = false;
+            this.txtNonw2Wages.JALVOTIXText = "0";
+            this.txtNonw2Wages.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNonw2Wages.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.MoneyNoDec;
+            this.txtNonw2Wages.JALVOTIXUpperCase = true;
             this.txtNonw2Wages.Size = new System.Drawing.Size(98, 19);
             this.txtNonw2Wages.TabIndex = 10;
             // 

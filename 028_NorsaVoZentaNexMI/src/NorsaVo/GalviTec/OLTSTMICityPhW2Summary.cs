@@ -40,7 +40,7 @@ namespace NorsaVo.GalviTec
 			InitializeComponent();
 			
 			ApplyTheme();
-			OLTFedContextMenu objOLTContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu objOLTContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip ctMenuStrip = objOLTContextMenu.GenerateIndivContextMenu();
 			this.ContextMenuStrip = ctMenuStrip;
 			// These item keys must exist in the menu returned by GenerateIndivContextMenu, or the

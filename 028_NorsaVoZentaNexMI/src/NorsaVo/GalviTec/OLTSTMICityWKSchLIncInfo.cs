@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 namespace NorsaVo.GalviTec
@@ -12,23 +12,23 @@ namespace NorsaVo.GalviTec
     {
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
-        private OLTTextControl.OLTTxtBox txtMiWkSchlEmpldZipext;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMiWkSchlEmpldZipext;
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label label1;
-        private OLTTextControl.OLTTxtBox txtMiWkSchlWalkIncNr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMiWkSchlWalkIncNr;
         private System.Windows.Forms.Label label2;
         private Infragistics.Win.Misc.UltraButton cmdHelp;
-        private OLTTextControl.OLTTxtBox txtMiWkSchlEmpName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMiWkSchlEmpName;
         private System.Windows.Forms.Label lblEmpName;
         private System.Windows.Forms.Label lblWagesSD;
-        private OLTTextControl.OLTTxtBox txtMiWkSchlAllIncRes;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMiWkSchlAllIncRes;
         private System.Windows.Forms.Label lblWages;
         private System.Windows.Forms.Label lblZip;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMiWkSchlEmpldState;
-        private OLTTextControl.OLTTxtBox txtMiWkSchlEmpldAddres;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMiWkSchlEmpldAddres;
         private System.Windows.Forms.Label lblWorkLoc;
-        private OLTTextControl.OLTTxtBox txtMiWkSchlEmpldZip;
-        private OLTTextControl.OLTTxtBox txtMiWkSchlEmpldCity;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMiWkSchlEmpldZip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMiWkSchlEmpldCity;
         private System.Windows.Forms.Label lblW2HD;
         private System.Windows.Forms.Label lblW2HR;
         private System.Windows.Forms.Label lblStateWorkLoc;
@@ -56,7 +56,7 @@ namespace NorsaVo.GalviTec
             InitializeComponent();
             ApplyTheme();
             BraneNo.gstrRegionName = Name;
-            OLTFedContextMenu contextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cms = contextMenu.GenerateIndivContextMenu();
             ContextMenuStrip = cms;
             // These item keys must match the names produced by GenerateIndivContextMenu, or the
@@ -106,16 +106,16 @@ namespace NorsaVo.GalviTec
                 dtResData = XMLConnect.XMLQuery(gbstrQuery);
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtMiWkSchlEmpName.OLTText = dtResData.Rows[0]["mi_wk_schl_emp_name"].ToString().Trim();
-                    txtMiWkSchlEmpldAddres.OLTText = dtResData.Rows[0]["mi_wk_schl_empld_addres"].ToString().Trim();
-                    txtMiWkSchlEmpldCity.OLTText = dtResData.Rows[0]["mi_wk_schl_empld_city"].ToString().Trim();
+                    txtMiWkSchlEmpName.JALVOTIXText = dtResData.Rows[0]["mi_wk_schl_emp_name"].ToString().Trim();
+                    txtMiWkSchlEmpldAddres.JALVOTIXText = dtResData.Rows[0]["mi_wk_schl_empld_addres"].ToString().Trim();
+                    txtMiWkSchlEmpldCity.JALVOTIXText = dtResData.Rows[0]["mi_wk_schl_empld_city"].ToString().Trim();
                     cboMiWkSchlEmpldState.Value = dtResData.Rows[0]["mi_wk_schl_empld_state"].ToString().Trim();
-                    txtMiWkSchlEmpldZip.OLTText = dtResData.Rows[0]["mi_wk_schl_empld_zip"].ToString().Trim();
-                    txtMiWkSchlEmpldZipext.OLTText = dtResData.Rows[0]["mi_wk_schl_empld_zipext"].ToString().Trim();
+                    txtMiWkSchlEmpldZip.JALVOTIXText = dtResData.Rows[0]["mi_wk_schl_empld_zip"].ToString().Trim();
+                    txtMiWkSchlEmpldZipext.JALVOTIXText = dtResData.Rows[0]["mi_wk_schl_empld_zipext"].ToString().Trim();
                     // An empty stored amount is shown as "0", which matches the Zero initial value
                     // of the currency boxes.
-                    txtMiWkSchlAllIncRes.OLTText = dtResData.Rows[0]["mi_wk_schl_all_inc_res"].ToString() == "" ? "0" : dtResData.Rows[0]["mi_wk_schl_all_inc_res"].ToString();
-                    txtMiWkSchlWalkIncNr.OLTText = dtResData.Rows[0]["mi_wk_schl_walk_inc_nr"].ToString() == "" ? "0" : dtResData.Rows[0]["mi_wk_schl_walk_inc_nr"].ToString();
+                    txtMiWkSchlAllIncRes.JALVOTIXText = dtResData.Rows[0]["mi_wk_schl_all_inc_res"].ToString() == "" ? "0" : dtResData.Rows[0]["mi_wk_schl_all_inc_res"].ToString();
+                    txtMiWkSchlWalkIncNr.JALVOTIXText = dtResData.Rows[0]["mi_wk_schl_walk_inc_nr"].ToString() == "" ? "0" : dtResData.Rows[0]["mi_wk_schl_walk_inc_nr"].ToString();
                     // When no value is stored, the option set keeps its designer default of
                     // CheckedIndex 0, which is Taxpayer ("H").
                     if (dtResData.Rows[0]["mi_wk_schl_whos_wage_is"].ToString() != "") rdoMiWkSchlWhosWageIs.Value = dtResData.Rows[0]["mi_wk_schl_whos_wage_is"].ToString();
@@ -164,7 +164,7 @@ namespace NorsaVo.GalviTec
             if (!BraneNo.gblnIsReturnClosing)
             {
                 System.Windows.Forms.TextBox txtBox1 = ((TextBox)((System.Windows.Forms.TextBox)sender));
-                // The event comes from the inner TextBox of an OLTTxtBox, so the wrapper's Name is
+                // The event comes from the inner TextBox of an JALVOTIXTxtBox, so the wrapper's Name is
                 // the one ValidateInputs matches.
                 this.ValidateInputs(txtBox1.Parent.Name);
             }
@@ -212,8 +212,8 @@ namespace NorsaVo.GalviTec
                 gbstrQuery = "update mi_city_wk_schl_inc set";
                 // Single quotes are doubled so that typed amounts cannot end the quoted SQL
                 // literal.
-                gbstrQuery = gbstrQuery + " mi_wk_schl_all_inc_res='" + txtMiWkSchlAllIncRes.OLTText.Replace("'", "''") + "'";
-                gbstrQuery = gbstrQuery + ",mi_wk_schl_walk_inc_nr='" + txtMiWkSchlWalkIncNr.OLTText.Replace("'", "''") + "'";
+                gbstrQuery = gbstrQuery + " mi_wk_schl_all_inc_res='" + txtMiWkSchlAllIncRes.JALVOTIXText.Replace("'", "''") + "'";
+                gbstrQuery = gbstrQuery + ",mi_wk_schl_walk_inc_nr='" + txtMiWkSchlWalkIncNr.JALVOTIXText.Replace("'", "''") + "'";
                 gbstrQuery = gbstrQuery + ",mi_wk_schl_whos_wage_is='" + rdoMiWkSchlWhosWageIs.Value + "'";
                 gbstrQuery = gbstrQuery + " where mi_city_wk_schl_incID='" + dblWkSchLIncID + "'";
                 XMLConnect.XMLQuery(gbstrQuery);
@@ -232,11 +232,11 @@ namespace NorsaVo.GalviTec
                 errproMIWKCty.SetError(txtMiWkSchlEmpName, "");
                 // The length below 3 test already covers the empty case, so a name needs at least
                 // 3 characters and must pass the alphanumeric check after trimming.
-                if (txtMiWkSchlEmpName.OLTText == "" || txtMiWkSchlEmpName.OLTText.Length == 0 || txtMiWkSchlEmpName.OLTText.Length < 3 || BraneNo.IsAlphaNumericsp(txtMiWkSchlEmpName.OLTText.Trim()) == 0)
+                if (txtMiWkSchlEmpName.JALVOTIXText == "" || txtMiWkSchlEmpName.JALVOTIXText.Length == 0 || txtMiWkSchlEmpName.JALVOTIXText.Length < 3 || BraneNo.IsAlphaNumericsp(txtMiWkSchlEmpName.JALVOTIXText.Trim()) == 0)
                 {
                     errproMIWKCty.SetError(txtMiWkSchlEmpName, BraneNo.getErrorMessage("NameErr1"));
-                    txtMiWkSchlEmpName.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMiWkSchlEmpName.OLTErrorFlag = 1;
+                    txtMiWkSchlEmpName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtMiWkSchlEmpName.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -244,11 +244,11 @@ namespace NorsaVo.GalviTec
             {
                 txtMiWkSchlEmpldAddres.txtData.BackColor = Color.White;
                 errproMIWKCty.SetError(txtMiWkSchlEmpldAddres, "");
-                if (txtMiWkSchlEmpldAddres.OLTText == "" || txtMiWkSchlEmpldAddres.OLTText.Length == 0 || txtMiWkSchlEmpldAddres.OLTText.Length < 3 || BraneNo.IsAlphaNumericsp(txtMiWkSchlEmpldAddres.OLTText.Trim()) == 0)
+                if (txtMiWkSchlEmpldAddres.JALVOTIXText == "" || txtMiWkSchlEmpldAddres.JALVOTIXText.Length == 0 || txtMiWkSchlEmpldAddres.JALVOTIXText.Length < 3 || BraneNo.IsAlphaNumericsp(txtMiWkSchlEmpldAddres.JALVOTIXText.Trim()) == 0)
                 {
                     errproMIWKCty.SetError(txtMiWkSchlEmpldAddres, BraneNo.getErrorMessage("AddrErr"));
-                    txtMiWkSchlEmpldAddres.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMiWkSchlEmpldAddres.OLTErrorFlag = 1;
+                    txtMiWkSchlEmpldAddres.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtMiWkSchlEmpldAddres.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -256,11 +256,11 @@ namespace NorsaVo.GalviTec
             {
                 txtMiWkSchlEmpldCity.txtData.BackColor = Color.White;
                 errproMIWKCty.SetError(txtMiWkSchlEmpldCity, "");
-                if (txtMiWkSchlEmpldCity.OLTText == "" || txtMiWkSchlEmpldCity.OLTText.Length == 0 || txtMiWkSchlEmpldCity.OLTText.Length < 3 || BraneNo.FmtNamesp(txtMiWkSchlEmpldCity.OLTText.Trim()) == 0)
+                if (txtMiWkSchlEmpldCity.JALVOTIXText == "" || txtMiWkSchlEmpldCity.JALVOTIXText.Length == 0 || txtMiWkSchlEmpldCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtMiWkSchlEmpldCity.JALVOTIXText.Trim()) == 0)
                 {
                     errproMIWKCty.SetError(txtMiWkSchlEmpldCity, BraneNo.getErrorMessage("CityErr"));
-                    txtMiWkSchlEmpldCity.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMiWkSchlEmpldCity.OLTErrorFlag = 1;
+                    txtMiWkSchlEmpldCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtMiWkSchlEmpldCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -268,24 +268,24 @@ namespace NorsaVo.GalviTec
             {
                 txtMiWkSchlEmpldZip.txtData.BackColor = Color.White;
                 errproMIWKCty.SetError(txtMiWkSchlEmpldZip, "");
-                txtMiWkSchlEmpldZip.OLTErrorFlag = 0;
+                txtMiWkSchlEmpldZip.JALVOTIXErrorFlag = 0;
                 // The zip must be exactly 5 characters; an empty value also fails here.
-                if ((txtMiWkSchlEmpldZip.OLTText == "" || txtMiWkSchlEmpldZip.OLTText.Length == 0)|| txtMiWkSchlEmpldZip.OLTText.Length != 5)
+                if ((txtMiWkSchlEmpldZip.JALVOTIXText == "" || txtMiWkSchlEmpldZip.JALVOTIXText.Length == 0)|| txtMiWkSchlEmpldZip.JALVOTIXText.Length != 5)
                 {
                     errproMIWKCty.SetError(txtMiWkSchlEmpldZip, BraneNo.getErrorMessage("ZipErr"));
-                    txtMiWkSchlEmpldZip.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMiWkSchlEmpldZip.OLTErrorFlag = 1;
+                    txtMiWkSchlEmpldZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtMiWkSchlEmpldZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 else if (strCheckName == "txtMiWkWorkLocZip")
                 {
-                    DataTable dtCheck = BraneNo.AutoPopulateByZipCode(txtMiWkSchlEmpldZip.OLTText.Trim());
+                    DataTable dtCheck = BraneNo.AutoPopulateByZipCode(txtMiWkSchlEmpldZip.JALVOTIXText.Trim());
                     if (dtCheck.Rows.Count > 0)
                     {
-                        txtMiWkSchlEmpldCity.OLTText = dtCheck.Rows[0]["city"].ToString();
+                        txtMiWkSchlEmpldCity.JALVOTIXText = dtCheck.Rows[0]["city"].ToString();
                         txtMiWkSchlEmpldCity.txtData.BackColor = Color.White;
                         errproMIWKCty.SetError(txtMiWkSchlEmpldCity, "");
-                        txtMiWkSchlEmpldCity.OLTErrorFlag = 0;
+                        txtMiWkSchlEmpldCity.JALVOTIXErrorFlag = 0;
                         cboMiWkSchlEmpldState.Value = dtCheck.Rows[0]["state"].ToString();
                         cboMiWkSchlEmpldState.Appearance.BackColor = Color.White;
                         errproMIWKCty.SetError(cboMiWkSchlEmpldState, "");
@@ -301,22 +301,22 @@ namespace NorsaVo.GalviTec
                 if (cboMiWkSchlEmpldState.SelectedIndex == -1 || cboMiWkSchlEmpldState.SelectedIndex == 0)
                 {
                     errproMIWKCty.SetError(cboMiWkSchlEmpldState, BraneNo.getErrorMessage("StateErr"));
-                    cboMiWkSchlEmpldState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMiWkSchlEmpldState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 // After the state check, the zip is checked again against the chosen state. Its
                 // earlier error is cleared first, so this result replaces the one from the zip
                 // block.
-                if (txtMiWkSchlEmpldZip.OLTText != "" && cboMiWkSchlEmpldState.Text != "")
+                if (txtMiWkSchlEmpldZip.JALVOTIXText != "" && cboMiWkSchlEmpldState.Text != "")
                 {
                     txtMiWkSchlEmpldZip.txtData.BackColor = Color.White;
                     errproMIWKCty.SetError(txtMiWkSchlEmpldZip, "");
-                    txtMiWkSchlEmpldZip.OLTErrorFlag = 0;
-                    if (BraneNo.IsValidZip(cboMiWkSchlEmpldState.Text.ToString(), txtMiWkSchlEmpldZip.OLTText).ToString() == "0" || txtMiWkSchlEmpldZip.OLTText.Length < 5)
+                    txtMiWkSchlEmpldZip.JALVOTIXErrorFlag = 0;
+                    if (BraneNo.IsValidZip(cboMiWkSchlEmpldState.Text.ToString(), txtMiWkSchlEmpldZip.JALVOTIXText).ToString() == "0" || txtMiWkSchlEmpldZip.JALVOTIXText.Length < 5)
                     {
                         errproMIWKCty.SetError(txtMiWkSchlEmpldZip, BraneNo.getErrorMessage("ZipCodeErr"));
-                        txtMiWkSchlEmpldZip.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMiWkSchlEmpldZip.OLTErrorFlag = 1;
+                        txtMiWkSchlEmpldZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiWkSchlEmpldZip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -325,14 +325,14 @@ namespace NorsaVo.GalviTec
             {
                 txtMiWkSchlEmpldZipext.txtData.BackColor = Color.White;
                 errproMIWKCty.SetError(txtMiWkSchlEmpldZipext, "");
-                txtMiWkSchlEmpldZipext.OLTErrorFlag = 0;
+                txtMiWkSchlEmpldZipext.JALVOTIXErrorFlag = 0;
                 // The extension is optional: empty passes, and any other value must be exactly 4
                 // characters.
-                if ((txtMiWkSchlEmpldZipext.OLTText != "" || txtMiWkSchlEmpldZipext.OLTText.Length > 0) && txtMiWkSchlEmpldZipext.OLTText.Length != 4)
+                if ((txtMiWkSchlEmpldZipext.JALVOTIXText != "" || txtMiWkSchlEmpldZipext.JALVOTIXText.Length > 0) && txtMiWkSchlEmpldZipext.JALVOTIXText.Length != 4)
                 {
                     errproMIWKCty.SetError(txtMiWkSchlEmpldZipext, BraneNo.getErrorMessage("ZipextErr"));
-                    txtMiWkSchlEmpldZipext.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMiWkSchlEmpldZipext.OLTErrorFlag = 1;
+                    txtMiWkSchlEmpldZipext.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtMiWkSchlEmpldZipext.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -449,23 +449,23 @@ namespace NorsaVo.GalviTec
             Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
             this.label4 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtMiWkSchlEmpldZipext = new OLTTextControl.OLTTxtBox();
+            this.txtMiWkSchlEmpldZipext = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtMiWkSchlWalkIncNr = new OLTTextControl.OLTTxtBox();
+            this.txtMiWkSchlWalkIncNr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label2 = new System.Windows.Forms.Label();
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
-            this.txtMiWkSchlEmpName = new OLTTextControl.OLTTxtBox();
+            this.txtMiWkSchlEmpName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblEmpName = new System.Windows.Forms.Label();
             this.lblWagesSD = new System.Windows.Forms.Label();
-            this.txtMiWkSchlAllIncRes = new OLTTextControl.OLTTxtBox();
+            this.txtMiWkSchlAllIncRes = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblWages = new System.Windows.Forms.Label();
             this.lblZip = new System.Windows.Forms.Label();
             this.cboMiWkSchlEmpldState = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtMiWkSchlEmpldAddres = new OLTTextControl.OLTTxtBox();
+            this.txtMiWkSchlEmpldAddres = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblWorkLoc = new System.Windows.Forms.Label();
-            this.txtMiWkSchlEmpldZip = new OLTTextControl.OLTTxtBox();
-            this.txtMiWkSchlEmpldCity = new OLTTextControl.OLTTxtBox();
+            this.txtMiWkSchlEmpldZip = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMiWkSchlEmpldCity = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblW2HD = new System.Windows.Forms.Label();
             this.lblW2HR = new System.Windows.Forms.Label();
             this.lblStateWorkLoc = new System.Windows.Forms.Label();
@@ -508,16 +508,16 @@ namespace NorsaVo.GalviTec
             this.txtMiWkSchlEmpldZipext.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMiWkSchlEmpldZipext.Location = new System.Drawing.Point(447, 183);
             this.txtMiWkSchlEmpldZipext.Name = "txtMiWkSchlEmpldZipext";
-            this.txtMiWkSchlEmpldZipext.OLTBackColor = System.Drawing.Color.White;
-            this.txtMiWkSchlEmpldZipext.OLTErrorFlag = 0;
-            this.txtMiWkSchlEmpldZipext.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtMiWkSchlEmpldZipext.OLTMaxlength = 4;
-            this.txtMiWkSchlEmpldZipext.OLTReadOnly = false;
-            this.txtMiWkSchlEmpldZipext.OLTShowAsLabel = false;
-            this.txtMiWkSchlEmpldZipext.OLTText = "";
-            this.txtMiWkSchlEmpldZipext.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMiWkSchlEmpldZipext.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-            this.txtMiWkSchlEmpldZipext.OLTUpperCase = true;
+            this.txtMiWkSchlEmpldZipext.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMiWkSchlEmpldZipext.JALVOTIXErrorFlag = 0;
+            this.txtMiWkSchlEmpldZipext.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtMiWkSchlEmpldZipext.JALVOTIXMaxlength = 4;
+            this.txtMiWkSchlEmpldZipext.JALVOTIXReadOnly = false;
+            this.txtMiWkSchlEmpldZipext.JALVOTIXShowAsLabel = false;
+            this.txtMiWkSchlEmpldZipext.JALVOTIXText = "";
+            this.txtMiWkSchlEmpldZipext.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMiWkSchlEmpldZipext.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+            this.txtMiWkSchlEmpldZipext.JALVOTIXUpperCase = true;
             this.txtMiWkSchlEmpldZipext.Size = new System.Drawing.Size(76, 19);
             this.txtMiWkSchlEmpldZipext.TabIndex = 35;
             // 
@@ -556,16 +556,16 @@ namespace NorsaVo.GalviTec
             this.txtMiWkSchlWalkIncNr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMiWkSchlWalkIncNr.Location = new System.Drawing.Point(351, 233);
             this.txtMiWkSchlWalkIncNr.Name = "txtMiWkSchlWalkIncNr";
-            this.txtMiWkSchlWalkIncNr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMiWkSchlWalkIncNr.OLTErrorFlag = 0;
-            this.txtMiWkSchlWalkIncNr.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMiWkSchlWalkIncNr.OLTMaxlength = 11;
-            this.txtMiWkSchlWalkIncNr.OLTReadOnly = false;
-            this.txtMiWkSchlWalkIncNr.OLTShowAsLabel = false;
-            this.txtMiWkSchlWalkIncNr.OLTText = "0";
-            this.txtMiWkSchlWalkIncNr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMiWkSchlWalkIncNr.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtMiWkSchlWalkIncNr.OLTUpperCase = true;
+            this.txtMiWkSchlWalkIncNr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMiWkSchlWalkIncNr.JALVOTIXErrorFlag = 0;
+            this.txtMiWkSchlWalkIncNr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMiWkSchlWalkIncNr.JALVOTIXMaxlength = 11;
+            this.txtMiWkSchlWalkIncNr.JALVOTIXReadOnly = false;
+            this.txtMiWkSchlWalkIncNr.JALVOTIXShowAsLabel = false;
+            this.txtMiWkSchlWalkIncNr.JALVOTIXText = "0";
+            this.txtMiWkSchlWalkIncNr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMiWkSchlWalkIncNr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtMiWkSchlWalkIncNr.JALVOTIXUpperCase = true;
             this.txtMiWkSchlWalkIncNr.Size = new System.Drawing.Size(98, 19);
             this.txtMiWkSchlWalkIncNr.TabIndex = 45;
             this.txtMiWkSchlWalkIncNr.Tag = "8001415";
@@ -605,16 +605,16 @@ namespace NorsaVo.GalviTec
             this.txtMiWkSchlEmpName.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMiWkSchlEmpName.Location = new System.Drawing.Point(351, 58);
             this.txtMiWkSchlEmpName.Name = "txtMiWkSchlEmpName";
-            this.txtMiWkSchlEmpName.OLTBackColor = System.Drawing.Color.White;
-            this.txtMiWkSchlEmpName.OLTErrorFlag = 0;
-            this.txtMiWkSchlEmpName.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtMiWkSchlEmpName.OLTMaxlength = 30;
-            this.txtMiWkSchlEmpName.OLTReadOnly = false;
-            this.txtMiWkSchlEmpName.OLTShowAsLabel = false;
-            this.txtMiWkSchlEmpName.OLTText = "";
-            this.txtMiWkSchlEmpName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMiWkSchlEmpName.OLTTextBoxType = OLTTextControl.TextBoxType.Name;
-            this.txtMiWkSchlEmpName.OLTUpperCase = true;
+            this.txtMiWkSchlEmpName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMiWkSchlEmpName.JALVOTIXErrorFlag = 0;
+            this.txtMiWkSchlEmpName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtMiWkSchlEmpName.JALVOTIXMaxlength = 30;
+            this.txtMiWkSchlEmpName.JALVOTIXReadOnly = false;
+            this.txtMiWkSchlEmpName.JALVOTIXShowAsLabel = false;
+            this.txtMiWkSchlEmpName.JALVOTIXText = "";
+            this.txtMiWkSchlEmpName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMiWkSchlEmpName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Name;
+            this.txtMiWkSchlEmpName.JALVOTIXUpperCase = true;
             this.txtMiWkSchlEmpName.Size = new System.Drawing.Size(226, 19);
             this.txtMiWkSchlEmpName.TabIndex = 10;
             // 
@@ -646,16 +646,16 @@ namespace NorsaVo.GalviTec
             this.txtMiWkSchlAllIncRes.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMiWkSchlAllIncRes.Location = new System.Drawing.Point(351, 208);
             this.txtMiWkSchlAllIncRes.Name = "txtMiWkSchlAllIncRes";
-            this.txtMiWkSchlAllIncRes.OLTBackColor = System.Drawing.Color.White;
-            this.txtMiWkSchlAllIncRes.OLTErrorFlag = 0;
-            this.txtMiWkSchlAllIncRes.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMiWkSchlAllIncRes.OLTMaxlength = 11;
-            this.txtMiWkSchlAllIncRes.OLTReadOnly = false;
-            this.txtMiWkSchlAllIncRes.OLTShowAsLabel = false;
-            this.txtMiWkSchlAllIncRes.OLTText = "0";
-            this.txtMiWkSchlAllIncRes.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMiWkSchlAllIncRes.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtMiWkSchlAllIncRes.OLTUpperCase = true;
+            this.txtMiWkSchlAllIncRes.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMiWkSchlAllIncRes.JALVOTIXErrorFlag = 0;
+            this.txtMiWkSchlAllIncRes.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMiWkSchlAllIncRes.JALVOTIXMaxlength = 11;
+            this.txtMiWkSchlAllIncRes.JALVOTIXReadOnly = false;
+            this.txtMiWkSchlAllIncRes.JALVOTIXShowAsLabel = false;
+            this.txtMiWkSchlAllIncRes.JALVOTIXText = "0";
+            this.txtMiWkSchlAllIncRes.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMiWkSchlAllIncRes.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtMiWkSchlAllIncRes.JALVOTIXUpperCase = true;
             this.txtMiWkSchlAllIncRes.Size = new System.Drawing.Size(98, 19);
             this.txtMiWkSchlAllIncRes.TabIndex = 40;
             this.txtMiWkSchlAllIncRes.Tag = "8001415";
@@ -704,16 +704,16 @@ namespace NorsaVo.GalviTec
             this.txtMiWkSchlEmpldAddres.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMiWkSchlEmpldAddres.Location = new System.Drawing.Point(351, 108);
             this.txtMiWkSchlEmpldAddres.Name = "txtMiWkSchlEmpldAddres";
-            this.txtMiWkSchlEmpldAddres.OLTBackColor = System.Drawing.Color.White;
-            this.txtMiWkSchlEmpldAddres.OLTErrorFlag = 0;
-            this.txtMiWkSchlEmpldAddres.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtMiWkSchlEmpldAddres.OLTMaxlength = 30;
-            this.txtMiWkSchlEmpldAddres.OLTReadOnly = false;
-            this.txtMiWkSchlEmpldAddres.OLTShowAsLabel = false;
-            this.txtMiWkSchlEmpldAddres.OLTText = "";
-            this.txtMiWkSchlEmpldAddres.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMiWkSchlEmpldAddres.OLTTextBoxType = OLTTextControl.TextBoxType.Address;
-            this.txtMiWkSchlEmpldAddres.OLTUpperCase = true;
+            this.txtMiWkSchlEmpldAddres.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMiWkSchlEmpldAddres.JALVOTIXErrorFlag = 0;
+            this.txtMiWkSchlEmpldAddres.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtMiWkSchlEmpldAddres.JALVOTIXMaxlength = 30;
+            this.txtMiWkSchlEmpldAddres.JALVOTIXReadOnly = false;
+            this.txtMiWkSchlEmpldAddres.JALVOTIXShowAsLabel = false;
+            this.txtMiWkSchlEmpldAddres.JALVOTIXText = "";
+            this.txtMiWkSchlEmpldAddres.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMiWkSchlEmpldAddres.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Address;
+            this.txtMiWkSchlEmpldAddres.JALVOTIXUpperCase = true;
             this.txtMiWkSchlEmpldAddres.Size = new System.Drawing.Size(226, 19);
             this.txtMiWkSchlEmpldAddres.TabIndex = 15;
             // 
@@ -733,16 +733,16 @@ namespace NorsaVo.GalviTec
             this.txtMiWkSchlEmpldZip.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMiWkSchlEmpldZip.Location = new System.Drawing.Point(351, 183);
             this.txtMiWkSchlEmpldZip.Name = "txtMiWkSchlEmpldZip";
-            this.txtMiWkSchlEmpldZip.OLTBackColor = System.Drawing.Color.White;
-            this.txtMiWkSchlEmpldZip.OLTErrorFlag = 0;
-            this.txtMiWkSchlEmpldZip.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtMiWkSchlEmpldZip.OLTMaxlength = 5;
-            this.txtMiWkSchlEmpldZip.OLTReadOnly = false;
-            this.txtMiWkSchlEmpldZip.OLTShowAsLabel = false;
-            this.txtMiWkSchlEmpldZip.OLTText = "";
-            this.txtMiWkSchlEmpldZip.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMiWkSchlEmpldZip.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-            this.txtMiWkSchlEmpldZip.OLTUpperCase = true;
+            this.txtMiWkSchlEmpldZip.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMiWkSchlEmpldZip.JALVOTIXErrorFlag = 0;
+            this.txtMiWkSchlEmpldZip.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtMiWkSchlEmpldZip.JALVOTIXMaxlength = 5;
+            this.txtMiWkSchlEmpldZip.JALVOTIXReadOnly = false;
+            this.txtMiWkSchlEmpldZip.JALVOTIXShowAsLabel = false;
+            this.txtMiWkSchlEmpldZip.JALVOTIXText = "";
+            this.txtMiWkSchlEmpldZip.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMiWkSchlEmpldZip.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+            this.txtMiWkSchlEmpldZip.JALVOTIXUpperCase = true;
             this.txtMiWkSchlEmpldZip.Size = new System.Drawing.Size(84, 19);
             this.txtMiWkSchlEmpldZip.TabIndex = 20;
             // 
@@ -751,16 +751,16 @@ namespace NorsaVo.GalviTec
             this.txtMiWkSchlEmpldCity.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMiWkSchlEmpldCity.Location = new System.Drawing.Point(351, 133);
             this.txtMiWkSchlEmpldCity.Name = "txtMiWkSchlEmpldCity";
-            this.txtMiWkSchlEmpldCity.OLTBackColor = System.Drawing.Color.White;
-            this.txtMiWkSchlEmpldCity.OLTErrorFlag = 0;
-            this.txtMiWkSchlEmpldCity.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtMiWkSchlEmpldCity.OLTMaxlength = 25;
-            this.txtMiWkSchlEmpldCity.OLTReadOnly = false;
-            this.txtMiWkSchlEmpldCity.OLTShowAsLabel = false;
-            this.txtMiWkSchlEmpldCity.OLTText = "";
-            this.txtMiWkSchlEmpldCity.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMiWkSchlEmpldCity.OLTTextBoxType = OLTTextControl.TextBoxType.Name;
-            this.txtMiWkSchlEmpldCity.OLTUpperCase = true;
+            this.txtMiWkSchlEmpldCity.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMiWkSchlEmpldCity.JALVOTIXErrorFlag = 0;
+            this.txtMiWkSchlEmpldCity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtMiWkSchlEmpldCity.JALVOTIXMaxlength = 25;
+            this.txtMiWkSchlEmpldCity.JALVOTIXReadOnly = false;
+            this.txtMiWkSchlEmpldCity.JALVOTIXShowAsLabel = false;
+            this.txtMiWkSchlEmpldCity.JALVOTIXText = "";
+            this.txtMiWkSchlEmpldCity.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMiWkSchlEmpldCity.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Name;
+            this.txtMiWkSchlEmpldCity.JALVOTIXUpperCase = true;
             this.txtMiWkSchlEmpldCity.Size = new System.Drawing.Size(226, 19);
             this.txtMiWkSchlEmpldCity.TabIndex = 25;
             // 

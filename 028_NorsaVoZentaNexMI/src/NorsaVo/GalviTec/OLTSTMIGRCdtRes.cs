@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.GalviTec
 {
@@ -15,14 +15,14 @@ namespace NorsaVo.GalviTec
         private Infragistics.Win.Misc.UltraButton cmdHelp;
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label label29;
-        private OLTTextControl.OLTTxtBox txtGrCdtIncoTax;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGrCdtIncoTax;
         private System.Windows.Forms.Label lblGrBusiProf;
         private System.Windows.Forms.Label label7;
-        private OLTTextControl.OLTTxtBox txtGROthExmElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGROthExmElrevan;
         private System.Windows.Forms.Label label1;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMIGROthCyName;
         private System.Windows.Forms.Label label3;
-        private OLTTextControl.OLTTxtBox txtGRCdtTax;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGRCdtTax;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.ErrorProvider errproGRCdtInfo;
         private System.Windows.Forms.Label label5;
@@ -43,7 +43,7 @@ namespace NorsaVo.GalviTec
             this.strAction = strAction;
             this.dblCdtID = dblCdtID;
 
-            OLTFedContextMenu obj = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu obj = new JALVOTIXFedContextMenu();
             ContextMenuStrip MenuStrip = obj.GenerateIndivContextMenu();
             this.ContextMenuStrip = MenuStrip;
 
@@ -111,9 +111,9 @@ namespace NorsaVo.GalviTec
 
                 strSqlQuery = "update mi_gr_cdt_tax_paid_res set ";
                 strSqlQuery = strSqlQuery + "mi_gr_cdt_oth_city_name='" + cboMIGROthCyName.Value.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",mi_gr_cdt_nonres_taxableinco='" + txtGrCdtIncoTax.OLTText + "'";
-                strSqlQuery = strSqlQuery + ",mi_gr_cdt_othcty_excempt_elrevan='" + txtGROthExmElrevan.OLTText + "'";
-                strSqlQuery = strSqlQuery + ",mi_gr_cdt_othcty_tax_cdt='" + txtGRCdtTax.OLTText + "'";
+                strSqlQuery = strSqlQuery + ",mi_gr_cdt_nonres_taxableinco='" + txtGrCdtIncoTax.JALVOTIXText + "'";
+                strSqlQuery = strSqlQuery + ",mi_gr_cdt_othcty_excempt_elrevan='" + txtGROthExmElrevan.JALVOTIXText + "'";
+                strSqlQuery = strSqlQuery + ",mi_gr_cdt_othcty_tax_cdt='" + txtGRCdtTax.JALVOTIXText + "'";
                 strSqlQuery = strSqlQuery + " where mi_gr_cdt_tax_paid_resID='" + dblCdtID + "'";
                 XMLConnect.XMLQuery(strSqlQuery);
                 CalculateRefundMeter();
@@ -133,9 +133,9 @@ namespace NorsaVo.GalviTec
                     if (mydt.Rows.Count > 0)
                     {
                         cboMIGROthCyName.Text = mydt.Rows[0]["mi_gr_cdt_oth_city_name"].ToString();
-                        txtGrCdtIncoTax.OLTText = BraneNo.InputFieldFmtAmount(mydt.Rows[0]["mi_gr_cdt_nonres_taxableinco"].ToString());
-                        txtGROthExmElrevan.OLTText = BraneNo.InputFieldFmtAmount(mydt.Rows[0]["mi_gr_cdt_othcty_excempt_elrevan"].ToString());
-                        txtGRCdtTax.OLTText = BraneNo.InputFieldFmtAmount(mydt.Rows[0]["mi_gr_cdt_othcty_tax_cdt"].ToString());
+                        txtGrCdtIncoTax.JALVOTIXText = BraneNo.InputFieldFmtAmount(mydt.Rows[0]["mi_gr_cdt_nonres_taxableinco"].ToString());
+                        txtGROthExmElrevan.JALVOTIXText = BraneNo.InputFieldFmtAmount(mydt.Rows[0]["mi_gr_cdt_othcty_excempt_elrevan"].ToString());
+                        txtGRCdtTax.JALVOTIXText = BraneNo.InputFieldFmtAmount(mydt.Rows[0]["mi_gr_cdt_othcty_tax_cdt"].ToString());
                     }
                 }
                 catch (Exception ex)
@@ -158,7 +158,7 @@ namespace NorsaVo.GalviTec
                 if (cboMIGROthCyName.SelectedIndex < 1)
                 {
                     errproGRCdtInfo.SetError(cboMIGROthCyName, "Select City name");
-                    cboMIGROthCyName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMIGROthCyName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -166,10 +166,10 @@ namespace NorsaVo.GalviTec
             {
                 txtGRCdtTax.BackColor = Color.White;
                 errproGRCdtInfo.SetError(txtGRCdtTax, "");
-                if (BraneNo.FormatAmount(txtGRCdtTax.OLTText) > 100)
+                if (BraneNo.FormatAmount(txtGRCdtTax.JALVOTIXText) > 100)
                 {
                     errproGRCdtInfo.SetError(txtGRCdtTax, "Percentage Value Should not exceed 100");
-                    txtGRCdtTax.BackColor = BraneNo.OLTErrColor;
+                    txtGRCdtTax.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -292,14 +292,14 @@ namespace NorsaVo.GalviTec
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.label29 = new System.Windows.Forms.Label();
-            this.txtGrCdtIncoTax = new OLTTextControl.OLTTxtBox();
+            this.txtGrCdtIncoTax = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblGrBusiProf = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtGROthExmElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtGROthExmElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label1 = new System.Windows.Forms.Label();
             this.cboMIGROthCyName = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtGRCdtTax = new OLTTextControl.OLTTxtBox();
+            this.txtGRCdtTax = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label4 = new System.Windows.Forms.Label();
             this.errproGRCdtInfo = new System.Windows.Forms.ErrorProvider(this.components);
             this.label2 = new System.Windows.Forms.Label();
@@ -401,16 +401,16 @@ namespace NorsaVo.GalviTec
             this.txtGrCdtIncoTax.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGrCdtIncoTax.Location = new System.Drawing.Point(400, 89);
             this.txtGrCdtIncoTax.Name = "txtGrCdtIncoTax";
-            this.txtGrCdtIncoTax.OLTBackColor = System.Drawing.Color.White;
-            this.txtGrCdtIncoTax.OLTErrorFlag = 0;
-            this.txtGrCdtIncoTax.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtGrCdtIncoTax.OLTMaxlength = 12;
-            this.txtGrCdtIncoTax.OLTReadOnly = false;
-            this.txtGrCdtIncoTax.OLTShowAsLabel = false;
-            this.txtGrCdtIncoTax.OLTText = "0";
-            this.txtGrCdtIncoTax.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGrCdtIncoTax.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtGrCdtIncoTax.OLTUpperCase = true;
+            this.txtGrCdtIncoTax.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtGrCdtIncoTax.JALVOTIXErrorFlag = 0;
+            this.txtGrCdtIncoTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtGrCdtIncoTax.JALVOTIXMaxlength = 12;
+            this.txtGrCdtIncoTax.JALVOTIXReadOnly = false;
+            this.txtGrCdtIncoTax.JALVOTIXShowAsLabel = false;
+            this.txtGrCdtIncoTax.JALVOTIXText = "0";
+            this.txtGrCdtIncoTax.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtGrCdtIncoTax.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtGrCdtIncoTax.JALVOTIXUpperCase = true;
             this.txtGrCdtIncoTax.Size = new System.Drawing.Size(98, 19);
             this.txtGrCdtIncoTax.TabIndex = 1;
             this.txtGrCdtIncoTax.Tag = "6751383";
@@ -442,16 +442,16 @@ namespace NorsaVo.GalviTec
             this.txtGROthExmElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGROthExmElrevan.Location = new System.Drawing.Point(400, 127);
             this.txtGROthExmElrevan.Name = "txtGROthExmElrevan";
-            this.txtGROthExmElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtGROthExmElrevan.OLTErrorFlag = 0;
-            this.txtGROthExmElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtGROthExmElrevan.OLTMaxlength = 12;
-            this.txtGROthExmElrevan.OLTReadOnly = false;
-            this.txtGROthExmElrevan.OLTShowAsLabel = false;
-            this.txtGROthExmElrevan.OLTText = "0";
-            this.txtGROthExmElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGROthExmElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtGROthExmElrevan.OLTUpperCase = true;
+            this.txtGROthExmElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtGROthExmElrevan.JALVOTIXErrorFlag = 0;
+            this.txtGROthExmElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtGROthExmElrevan.JALVOTIXMaxlength = 12;
+            this.txtGROthExmElrevan.JALVOTIXReadOnly = false;
+            this.txtGROthExmElrevan.JALVOTIXShowAsLabel = false;
+            this.txtGROthExmElrevan.JALVOTIXText = "0";
+            this.txtGROthExmElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtGROthExmElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtGROthExmElrevan.JALVOTIXUpperCase = true;
             this.txtGROthExmElrevan.Size = new System.Drawing.Size(98, 19);
             this.txtGROthExmElrevan.TabIndex = 2;
             this.txtGROthExmElrevan.Tag = "6751383";
@@ -502,16 +502,16 @@ namespace NorsaVo.GalviTec
             this.txtGRCdtTax.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGRCdtTax.Location = new System.Drawing.Point(400, 162);
             this.txtGRCdtTax.Name = "txtGRCdtTax";
-            this.txtGRCdtTax.OLTBackColor = System.Drawing.Color.White;
-            this.txtGRCdtTax.OLTErrorFlag = 0;
-            this.txtGRCdtTax.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtGRCdtTax.OLTMaxlength = 12;
-            this.txtGRCdtTax.OLTReadOnly = false;
-            this.txtGRCdtTax.OLTShowAsLabel = false;
-            this.txtGRCdtTax.OLTText = "0";
-            this.txtGRCdtTax.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGRCdtTax.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtGRCdtTax.OLTUpperCase = true;
+            this.txtGRCdtTax.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtGRCdtTax.JALVOTIXErrorFlag = 0;
+            this.txtGRCdtTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtGRCdtTax.JALVOTIXMaxlength = 12;
+            this.txtGRCdtTax.JALVOTIXReadOnly = false;
+            this.txtGRCdtTax.JALVOTIXShowAsLabel = false;
+            this.txtGRCdtTax.JALVOTIXText = "0";
+            this.txtGRCdtTax.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtGRCdtTax.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtGRCdtTax.JALVOTIXUpperCase = true;
             this.txtGRCdtTax.Size = new System.Drawing.Size(98, 19);
             this.txtGRCdtTax.TabIndex = 3;
             this.txtGRCdtTax.Tag = "6751383";

@@ -20,58 +20,58 @@ namespace NorsaVo.GalviTec
         private int mintYpos;
         private int mintControlsCtr = 0;
         
-        private OLTTextControl.OLTTxtBox txtSetFocus;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSetFocus;
 
         private System.ComponentModel.IContainer components = null;
-        private OLTTextControl.OLTTxtBox txtSpDomProd;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpDomProd;
         private System.Windows.Forms.Label lblSpDomProdSD;
-        private OLTTextControl.OLTTxtBox txtSpOtherAdj;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpOtherAdj;
         private System.Windows.Forms.Label lblSpOtherAdjSD;
-        private OLTTextControl.OLTTxtBox txtSpHSAded;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpHSAded;
         private System.Windows.Forms.Label lblSpHSAdedSD;
-        private OLTTextControl.OLTTxtBox txtSpBusiExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpBusiExp;
         private System.Windows.Forms.Label lblSpBusiExpSD;
-        private OLTTextControl.OLTTxtBox txtSpAlimonyPaid;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpAlimonyPaid;
         private System.Windows.Forms.Label lblSpAlimonyPaidSD;
-        private OLTTextControl.OLTTxtBox txtSpEarlyWith;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpEarlyWith;
         private System.Windows.Forms.Label lblSpEarlyWithSD;
-        private OLTTextControl.OLTTxtBox txtSpSelfEmpSIMded;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpSelfEmpSIMded;
         private System.Windows.Forms.Label lblSpSelfEmpSIMdedSD;
-        private OLTTextControl.OLTTxtBox txtSpSelfEmpHealthDed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpSelfEmpHealthDed;
         private System.Windows.Forms.Label lblSpSelfEmpHealthDedSD;
-        private OLTTextControl.OLTTxtBox txtSpSelfEmp50per;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpSelfEmp50per;
         private System.Windows.Forms.Label lblSpSelfEmp50perSD;
-        private OLTTextControl.OLTTxtBox txtSpMovExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpMovExp;
         private System.Windows.Forms.Label lblSpMovExpSD;
-        private OLTTextControl.OLTTxtBox txtSpTutFee;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpTutFee;
         private System.Windows.Forms.Label lblSpTutFeeSD;
-        private OLTTextControl.OLTTxtBox txtSpStdLoan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpStdLoan;
         private System.Windows.Forms.Label lblSpStdLoanSD;
-        private OLTTextControl.OLTTxtBox txtSpIRADed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpIRADed;
         private System.Windows.Forms.Label lblSpIRADedSD;
-        private OLTTextControl.OLTTxtBox txtSpEduExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpEduExp;
         private System.Windows.Forms.Label lblSpEduExpSD;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Label lblMovSD;
         private System.Windows.Forms.Label lblFedMovExp;
         private System.Windows.Forms.Label lblMovFD;
         private System.Windows.Forms.Label lblMov;
-        private OLTTextControl.OLTTxtBox txtPriTutFee;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriTutFee;
         private System.Windows.Forms.Label lblTuitSD;
         private System.Windows.Forms.Label lblFedTuitionFee;
         private System.Windows.Forms.Label lblTuitFD;
         private System.Windows.Forms.Label lblTuit;
-        private OLTTextControl.OLTTxtBox txtPriStdLoan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriStdLoan;
         private System.Windows.Forms.Label lblStdLoanSD;
         private System.Windows.Forms.Label lblFedStdLoan;
         private System.Windows.Forms.Label lblStdLoanFD;
         private System.Windows.Forms.Label lblStdLoan;
-        private OLTTextControl.OLTTxtBox txtPriIRADed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriIRADed;
         private System.Windows.Forms.Label lblIRADEDSD;
         private System.Windows.Forms.Label lblFedIRADed;
         private System.Windows.Forms.Label lblIRADEDFD;
         private System.Windows.Forms.Label lblIRADED;
-        private OLTTextControl.OLTTxtBox txtPriEduExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriEduExp;
         private System.Windows.Forms.Label lblEduSD;
         private System.Windows.Forms.Label lbladjheader;
         private System.Windows.Forms.Label label2;
@@ -79,9 +79,9 @@ namespace NorsaVo.GalviTec
         private System.Windows.Forms.Label lblEduFD;
         private System.Windows.Forms.Label lblEdu;
         private System.Windows.Forms.Label lblResiAdj;
-        private OLTTextControl.OLTTxtBox txtPriMovExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriMovExp;
         private System.Windows.Forms.Label lblHR2;
-        private OLTTextControl.OLTTxtBox txtPriDomProd;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriDomProd;
         private System.Windows.Forms.Label lblDomSD;
         private System.Windows.Forms.Label lblFedDomProd;
         private System.Windows.Forms.Label lblDomFD;
@@ -89,43 +89,43 @@ namespace NorsaVo.GalviTec
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label label1;
-        private OLTTextControl.OLTTxtBox txtPriOtherAdj;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriOtherAdj;
         private System.Windows.Forms.Label lblOAdjSD;
         private System.Windows.Forms.Label lblFedOtherAdj;
         private System.Windows.Forms.Label lblOAdjFD;
         private System.Windows.Forms.Label lblOAdj;
-        private OLTTextControl.OLTTxtBox txtPriHSAded;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriHSAded;
         private System.Windows.Forms.Label lblHSASD;
         private System.Windows.Forms.Label lblFedHSAded;
         private System.Windows.Forms.Label lblHSAFD;
-        private OLTTextControl.OLTTxtBox txtPriBusiExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriBusiExp;
         private System.Windows.Forms.Label lblHSA;
         private System.Windows.Forms.ErrorProvider errproMIGeneralInfo;
         private System.Windows.Forms.Label lblbusiExpSD;
         private System.Windows.Forms.Label lblFedBusiExp;
         private System.Windows.Forms.Label lblbusiExpFD;
         private System.Windows.Forms.Label lblbusiExp;
-        private OLTTextControl.OLTTxtBox txtPriAlimonyPaid;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriAlimonyPaid;
         private System.Windows.Forms.Label lblAlimonySD;
         private System.Windows.Forms.Label lblFedAlimonyPaid;
         private System.Windows.Forms.Label lblAlimonyFD;
         private System.Windows.Forms.Label lblAlimony;
-        private OLTTextControl.OLTTxtBox txtPriEarlyWith;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriEarlyWith;
         private System.Windows.Forms.Label lblPenaltySD;
         private System.Windows.Forms.Label lblFedEarlyWith;
         private System.Windows.Forms.Label lblPenaltyAFD;
         private System.Windows.Forms.Label lblPenalty;
-        private OLTTextControl.OLTTxtBox txtPriSelfEmpSIMded;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriSelfEmpSIMded;
         private System.Windows.Forms.Label lblSEPSD;
         private System.Windows.Forms.Label lblFedSelfEmpSEPded;
         private System.Windows.Forms.Label lblSEPFD;
         private System.Windows.Forms.Label lblSEP;
-        private OLTTextControl.OLTTxtBox txtPriSelfEmpHealthDed;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriSelfEmpHealthDed;
         private System.Windows.Forms.Label lblhealthSD;
         private System.Windows.Forms.Label lblFedHealthDed;
         private System.Windows.Forms.Label lblhealthFD;
         private System.Windows.Forms.Label lblhealth;
-        private OLTTextControl.OLTTxtBox txtPriSelfEmp50per;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriSelfEmp50per;
         private System.Windows.Forms.Label lblSESD;
         private System.Windows.Forms.Label lblFedSEtax;
         private System.Windows.Forms.Label lblSEFD;
@@ -152,7 +152,7 @@ namespace NorsaVo.GalviTec
 			// menu is built, so the menu handlers can find this screen.
 			BraneNo.gstrControlName = this.Name;
 
-			OLTFedContextMenu oOLTFedContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oOLTFedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip ocmnu = oOLTFedContextMenu.GenerateIndivContextMenu();
 			this.ContextMenuStrip = ocmnu;
 			// Delete and Help are disabled here. Save and Back are routed to this screen's own
@@ -172,35 +172,35 @@ namespace NorsaVo.GalviTec
             DataTable chkds = XMLConnect.XMLQuery(gbstrSelectQury);
             if (chkds.Rows.Count > 0)
             {
-                txtPriAlimonyPaid.OLTText = chkds.Rows[0]["pri_alimony_paid"].ToString() == "" ? "0" : chkds.Rows[0]["pri_alimony_paid"].ToString();
-                txtPriBusiExp.OLTText = chkds.Rows[0]["pri_busi_exp_reser"].ToString() == "" ? "0" : chkds.Rows[0]["pri_busi_exp_reser"].ToString();
-                txtPriDomProd.OLTText = chkds.Rows[0]["pri_dom_prod_act_deduction"].ToString() == "" ? "0" : chkds.Rows[0]["pri_dom_prod_act_deduction"].ToString();
-                txtPriEarlyWith.OLTText = chkds.Rows[0]["pri_early_with"].ToString() == "" ? "0" : chkds.Rows[0]["pri_early_with"].ToString();
-                txtPriEduExp.OLTText = chkds.Rows[0]["pri_edu_expense"].ToString() == "" ? "0" : chkds.Rows[0]["pri_edu_expense"].ToString();
-                txtPriHSAded.OLTText = chkds.Rows[0]["pri_HSA_ded"].ToString() == "" ? "0" : chkds.Rows[0]["pri_HSA_ded"].ToString();
-                txtPriIRADed.OLTText = chkds.Rows[0]["pri_ira_ded"].ToString() == "" ? "0" : chkds.Rows[0]["pri_ira_ded"].ToString();
-                txtPriMovExp.OLTText = chkds.Rows[0]["pri_mov_exp"].ToString() == "" ? "0" : chkds.Rows[0]["pri_mov_exp"].ToString();
-                txtPriOtherAdj.OLTText = chkds.Rows[0]["pri_other_adjustments"].ToString() == "" ? "0" : chkds.Rows[0]["pri_other_adjustments"].ToString();
-                txtPriSelfEmp50per.OLTText = chkds.Rows[0]["pri_self_emp_50per"].ToString() == "" ? "0" : chkds.Rows[0]["pri_self_emp_50per"].ToString();
-                txtPriSelfEmpHealthDed.OLTText = chkds.Rows[0]["pri_self_emp_health_ded"].ToString() == "" ? "0" : chkds.Rows[0]["pri_self_emp_health_ded"].ToString();
-                txtPriSelfEmpSIMded.OLTText = chkds.Rows[0]["pri_self_emp_SIM_SEP_ded"].ToString() == "" ? "0" : chkds.Rows[0]["pri_self_emp_SIM_SEP_ded"].ToString();
-                txtPriStdLoan.OLTText = chkds.Rows[0]["pri_int_paid_2002_stu_loan"].ToString() == "" ? "0" : chkds.Rows[0]["pri_int_paid_2002_stu_loan"].ToString();
-                txtPriTutFee.OLTText = chkds.Rows[0]["pri_tut_fee"].ToString() == "" ? "0" : chkds.Rows[0]["pri_tut_fee"].ToString();
+                txtPriAlimonyPaid.JALVOTIXText = chkds.Rows[0]["pri_alimony_paid"].ToString() == "" ? "0" : chkds.Rows[0]["pri_alimony_paid"].ToString();
+                txtPriBusiExp.JALVOTIXText = chkds.Rows[0]["pri_busi_exp_reser"].ToString() == "" ? "0" : chkds.Rows[0]["pri_busi_exp_reser"].ToString();
+                txtPriDomProd.JALVOTIXText = chkds.Rows[0]["pri_dom_prod_act_deduction"].ToString() == "" ? "0" : chkds.Rows[0]["pri_dom_prod_act_deduction"].ToString();
+                txtPriEarlyWith.JALVOTIXText = chkds.Rows[0]["pri_early_with"].ToString() == "" ? "0" : chkds.Rows[0]["pri_early_with"].ToString();
+                txtPriEduExp.JALVOTIXText = chkds.Rows[0]["pri_edu_expense"].ToString() == "" ? "0" : chkds.Rows[0]["pri_edu_expense"].ToString();
+                txtPriHSAded.JALVOTIXText = chkds.Rows[0]["pri_HSA_ded"].ToString() == "" ? "0" : chkds.Rows[0]["pri_HSA_ded"].ToString();
+                txtPriIRADed.JALVOTIXText = chkds.Rows[0]["pri_ira_ded"].ToString() == "" ? "0" : chkds.Rows[0]["pri_ira_ded"].ToString();
+                txtPriMovExp.JALVOTIXText = chkds.Rows[0]["pri_mov_exp"].ToString() == "" ? "0" : chkds.Rows[0]["pri_mov_exp"].ToString();
+                txtPriOtherAdj.JALVOTIXText = chkds.Rows[0]["pri_other_adjustments"].ToString() == "" ? "0" : chkds.Rows[0]["pri_other_adjustments"].ToString();
+                txtPriSelfEmp50per.JALVOTIXText = chkds.Rows[0]["pri_self_emp_50per"].ToString() == "" ? "0" : chkds.Rows[0]["pri_self_emp_50per"].ToString();
+                txtPriSelfEmpHealthDed.JALVOTIXText = chkds.Rows[0]["pri_self_emp_health_ded"].ToString() == "" ? "0" : chkds.Rows[0]["pri_self_emp_health_ded"].ToString();
+                txtPriSelfEmpSIMded.JALVOTIXText = chkds.Rows[0]["pri_self_emp_SIM_SEP_ded"].ToString() == "" ? "0" : chkds.Rows[0]["pri_self_emp_SIM_SEP_ded"].ToString();
+                txtPriStdLoan.JALVOTIXText = chkds.Rows[0]["pri_int_paid_2002_stu_loan"].ToString() == "" ? "0" : chkds.Rows[0]["pri_int_paid_2002_stu_loan"].ToString();
+                txtPriTutFee.JALVOTIXText = chkds.Rows[0]["pri_tut_fee"].ToString() == "" ? "0" : chkds.Rows[0]["pri_tut_fee"].ToString();
 
-                txtSpAlimonyPaid.OLTText = chkds.Rows[0]["sp_alimony_paid"].ToString() == "" ? "0" : chkds.Rows[0]["sp_alimony_paid"].ToString();
-                txtSpBusiExp.OLTText = chkds.Rows[0]["sp_busi_exp_reser"].ToString() == "" ? "0" : chkds.Rows[0]["sp_busi_exp_reser"].ToString();
-                txtSpDomProd.OLTText = chkds.Rows[0]["sp_dom_prod_act_deduction"].ToString() == "" ? "0" : chkds.Rows[0]["sp_dom_prod_act_deduction"].ToString();
-                txtSpEarlyWith.OLTText = chkds.Rows[0]["sp_early_with"].ToString() == "" ? "0" : chkds.Rows[0]["sp_early_with"].ToString();
-                txtSpEduExp.OLTText = chkds.Rows[0]["sp_edu_expense"].ToString() == "" ? "0" : chkds.Rows[0]["sp_edu_expense"].ToString();
-                txtSpHSAded.OLTText = chkds.Rows[0]["sp_HSA_ded"].ToString() == "" ? "0" : chkds.Rows[0]["sp_HSA_ded"].ToString();
-                txtSpIRADed.OLTText = chkds.Rows[0]["sp_ira_ded"].ToString() == "" ? "0" : chkds.Rows[0]["sp_ira_ded"].ToString();
-                txtSpMovExp.OLTText = chkds.Rows[0]["sp_mov_exp"].ToString() == "" ? "0" : chkds.Rows[0]["sp_mov_exp"].ToString();
-                txtSpOtherAdj.OLTText = chkds.Rows[0]["sp_other_adjustments"].ToString() == "" ? "0" : chkds.Rows[0]["sp_other_adjustments"].ToString();
-                txtSpSelfEmp50per.OLTText = chkds.Rows[0]["sp_self_emp_50per"].ToString() == "" ? "0" : chkds.Rows[0]["sp_self_emp_50per"].ToString();
-                txtSpSelfEmpHealthDed.OLTText = chkds.Rows[0]["sp_self_emp_health_ded"].ToString() == "" ? "0" : chkds.Rows[0]["sp_self_emp_health_ded"].ToString();
-                txtSpSelfEmpSIMded.OLTText = chkds.Rows[0]["sp_self_emp_SIM_SEP_ded"].ToString() == "" ? "0" : chkds.Rows[0]["sp_self_emp_SIM_SEP_ded"].ToString();
-                txtSpStdLoan.OLTText = chkds.Rows[0]["sp_int_paid_2002_stu_loan"].ToString() == "" ? "0" : chkds.Rows[0]["sp_int_paid_2002_stu_loan"].ToString();
-                txtSpTutFee.OLTText = chkds.Rows[0]["sp_tut_fee"].ToString() == "" ? "0" : chkds.Rows[0]["sp_tut_fee"].ToString();
+                txtSpAlimonyPaid.JALVOTIXText = chkds.Rows[0]["sp_alimony_paid"].ToString() == "" ? "0" : chkds.Rows[0]["sp_alimony_paid"].ToString();
+                txtSpBusiExp.JALVOTIXText = chkds.Rows[0]["sp_busi_exp_reser"].ToString() == "" ? "0" : chkds.Rows[0]["sp_busi_exp_reser"].ToString();
+                txtSpDomProd.JALVOTIXText = chkds.Rows[0]["sp_dom_prod_act_deduction"].ToString() == "" ? "0" : chkds.Rows[0]["sp_dom_prod_act_deduction"].ToString();
+                txtSpEarlyWith.JALVOTIXText = chkds.Rows[0]["sp_early_with"].ToString() == "" ? "0" : chkds.Rows[0]["sp_early_with"].ToString();
+                txtSpEduExp.JALVOTIXText = chkds.Rows[0]["sp_edu_expense"].ToString() == "" ? "0" : chkds.Rows[0]["sp_edu_expense"].ToString();
+                txtSpHSAded.JALVOTIXText = chkds.Rows[0]["sp_HSA_ded"].ToString() == "" ? "0" : chkds.Rows[0]["sp_HSA_ded"].ToString();
+                txtSpIRADed.JALVOTIXText = chkds.Rows[0]["sp_ira_ded"].ToString() == "" ? "0" : chkds.Rows[0]["sp_ira_ded"].ToString();
+                txtSpMovExp.JALVOTIXText = chkds.Rows[0]["sp_mov_exp"].ToString() == "" ? "0" : chkds.Rows[0]["sp_mov_exp"].ToString();
+                txtSpOtherAdj.JALVOTIXText = chkds.Rows[0]["sp_other_adjustments"].ToString() == "" ? "0" : chkds.Rows[0]["sp_other_adjustments"].ToString();
+                txtSpSelfEmp50per.JALVOTIXText = chkds.Rows[0]["sp_self_emp_50per"].ToString() == "" ? "0" : chkds.Rows[0]["sp_self_emp_50per"].ToString();
+                txtSpSelfEmpHealthDed.JALVOTIXText = chkds.Rows[0]["sp_self_emp_health_ded"].ToString() == "" ? "0" : chkds.Rows[0]["sp_self_emp_health_ded"].ToString();
+                txtSpSelfEmpSIMded.JALVOTIXText = chkds.Rows[0]["sp_self_emp_SIM_SEP_ded"].ToString() == "" ? "0" : chkds.Rows[0]["sp_self_emp_SIM_SEP_ded"].ToString();
+                txtSpStdLoan.JALVOTIXText = chkds.Rows[0]["sp_int_paid_2002_stu_loan"].ToString() == "" ? "0" : chkds.Rows[0]["sp_int_paid_2002_stu_loan"].ToString();
+                txtSpTutFee.JALVOTIXText = chkds.Rows[0]["sp_tut_fee"].ToString() == "" ? "0" : chkds.Rows[0]["sp_tut_fee"].ToString();
             }
             // ShowControls must run after the boxes are loaded. It reads the federal amounts,
             // hides rows, and assigns tab order on top of the loaded values.
@@ -260,7 +260,7 @@ namespace NorsaVo.GalviTec
 
         /// <summary>
         /// The lost-focus handler is attached to the inner txtData box, so its Parent is the
-        /// OLTTxtBox whose Name ValidateInputs matches on. Validation is skipped while the return
+        /// JALVOTIXTxtBox whose Name ValidateInputs matches on. Validation is skipped while the return
         /// is closing, because Dispose runs its own full check.
         /// </summary>
         private void ValidateTextOnLostFocus(object sender, EventArgs e)
@@ -372,26 +372,26 @@ namespace NorsaVo.GalviTec
             // stay 0.
             if (chkds.Rows.Count > 0)
             {
-                dblTutionTotal = FormatAmount(txtPriTutFee.OLTText) + FormatAmount(txtSpTutFee.OLTText);
+                dblTutionTotal = FormatAmount(txtPriTutFee.JALVOTIXText) + FormatAmount(txtSpTutFee.JALVOTIXText);
                 // This guard avoids dividing 0 by 0. When both boxes are 0 the shares stay 0
                 // instead of becoming NaN.
                 if (dblTutionTotal != 0) 
                 {
                     // Worked example: taxpayer 300, spouse 100, federal deduction 1000. The
                     // taxpayer gets 300/400*1000 = 750 and the spouse gets 250.
-                    dblPriTutionDed = (FormatAmount(txtPriTutFee.OLTText) / dblTutionTotal) * FormatAmount(chkds.Rows[0]["tution_fee_ded"].ToString());
-                    dblSpTutionDed = (FormatAmount(txtSpTutFee.OLTText) / dblTutionTotal) * FormatAmount(chkds.Rows[0]["tution_fee_ded"].ToString());
+                    dblPriTutionDed = (FormatAmount(txtPriTutFee.JALVOTIXText) / dblTutionTotal) * FormatAmount(chkds.Rows[0]["tution_fee_ded"].ToString());
+                    dblSpTutionDed = (FormatAmount(txtSpTutFee.JALVOTIXText) / dblTutionTotal) * FormatAmount(chkds.Rows[0]["tution_fee_ded"].ToString());
                 }
                 // Each share is rounded on its own, away from zero. The two shares can therefore
                 // differ by a unit from the federal amount: 1001 split 1:1 gives 500.5 each, which
                 // rounds to 501 + 501 = 1002.
                 dblPriTutionDed = OLTRound(dblPriTutionDed);
                 dblSpTutionDed = OLTRound(dblSpTutionDed);
-                dblLoanTotal = FormatAmount(txtPriStdLoan.OLTText) + FormatAmount(txtSpStdLoan.OLTText);
+                dblLoanTotal = FormatAmount(txtPriStdLoan.JALVOTIXText) + FormatAmount(txtSpStdLoan.JALVOTIXText);
                 if (dblLoanTotal != 0)
                 {
-                    dblPriLoanDed = (FormatAmount(txtPriStdLoan.OLTText) / dblLoanTotal) * FormatAmount(chkds.Rows[0]["std_loan_int_ded"].ToString());
-                    dblSpLoanDed = (FormatAmount(txtSpStdLoan.OLTText) / dblLoanTotal) * FormatAmount(chkds.Rows[0]["std_loan_int_ded"].ToString());
+                    dblPriLoanDed = (FormatAmount(txtPriStdLoan.JALVOTIXText) / dblLoanTotal) * FormatAmount(chkds.Rows[0]["std_loan_int_ded"].ToString());
+                    dblSpLoanDed = (FormatAmount(txtSpStdLoan.JALVOTIXText) / dblLoanTotal) * FormatAmount(chkds.Rows[0]["std_loan_int_ded"].ToString());
                 }
                 dblPriLoanDed = OLTRound(dblPriLoanDed);
                 dblSpLoanDed = OLTRound(dblSpLoanDed);
@@ -399,15 +399,15 @@ namespace NorsaVo.GalviTec
             }
             // The state totals use the prorated tuition and loan deductions, not the raw tuition
             // and loan boxes. Those raw boxes are saved as entered but are left out of the totals.
-            dblStateTotal = FormatAmount(txtPriEduExp.OLTText) + dblPriLoanDed + dblPriTutionDed + FormatAmount(txtPriAlimonyPaid.OLTText);
-            dblStateTotal = dblStateTotal + FormatAmount(txtPriOtherAdj.OLTText) + FormatAmount(txtPriIRADed.OLTText) + FormatAmount(txtPriMovExp.OLTText);
-            dblStateTotal = dblStateTotal + FormatAmount(txtPriSelfEmp50per.OLTText) + FormatAmount(txtPriSelfEmpHealthDed.OLTText) + FormatAmount(txtPriSelfEmpSIMded.OLTText);
-            dblStateTotal = dblStateTotal + FormatAmount(txtPriEarlyWith.OLTText) + FormatAmount(txtPriHSAded.OLTText) + FormatAmount(txtPriBusiExp.OLTText) + FormatAmount(txtPriDomProd.OLTText);
+            dblStateTotal = FormatAmount(txtPriEduExp.JALVOTIXText) + dblPriLoanDed + dblPriTutionDed + FormatAmount(txtPriAlimonyPaid.JALVOTIXText);
+            dblStateTotal = dblStateTotal + FormatAmount(txtPriOtherAdj.JALVOTIXText) + FormatAmount(txtPriIRADed.JALVOTIXText) + FormatAmount(txtPriMovExp.JALVOTIXText);
+            dblStateTotal = dblStateTotal + FormatAmount(txtPriSelfEmp50per.JALVOTIXText) + FormatAmount(txtPriSelfEmpHealthDed.JALVOTIXText) + FormatAmount(txtPriSelfEmpSIMded.JALVOTIXText);
+            dblStateTotal = dblStateTotal + FormatAmount(txtPriEarlyWith.JALVOTIXText) + FormatAmount(txtPriHSAded.JALVOTIXText) + FormatAmount(txtPriBusiExp.JALVOTIXText) + FormatAmount(txtPriDomProd.JALVOTIXText);
 
-            dblSpoState = FormatAmount(txtSpEduExp.OLTText) + dblSpLoanDed + dblSpTutionDed + FormatAmount(txtSpAlimonyPaid.OLTText);
-            dblSpoState = dblSpoState + FormatAmount(txtSpOtherAdj.OLTText) + FormatAmount(txtSpIRADed.OLTText) + FormatAmount(txtSpMovExp.OLTText);
-            dblSpoState = dblSpoState + FormatAmount(txtSpSelfEmp50per.OLTText) + FormatAmount(txtSpSelfEmpHealthDed.OLTText) + FormatAmount(txtSpSelfEmpSIMded.OLTText);
-            dblSpoState = dblSpoState + FormatAmount(txtSpEarlyWith.OLTText) + FormatAmount(txtSpHSAded.OLTText) + FormatAmount(txtSpBusiExp.OLTText) + FormatAmount(txtSpDomProd.OLTText);
+            dblSpoState = FormatAmount(txtSpEduExp.JALVOTIXText) + dblSpLoanDed + dblSpTutionDed + FormatAmount(txtSpAlimonyPaid.JALVOTIXText);
+            dblSpoState = dblSpoState + FormatAmount(txtSpOtherAdj.JALVOTIXText) + FormatAmount(txtSpIRADed.JALVOTIXText) + FormatAmount(txtSpMovExp.JALVOTIXText);
+            dblSpoState = dblSpoState + FormatAmount(txtSpSelfEmp50per.JALVOTIXText) + FormatAmount(txtSpSelfEmpHealthDed.JALVOTIXText) + FormatAmount(txtSpSelfEmpSIMded.JALVOTIXText);
+            dblSpoState = dblSpoState + FormatAmount(txtSpEarlyWith.JALVOTIXText) + FormatAmount(txtSpHSAded.JALVOTIXText) + FormatAmount(txtSpBusiExp.JALVOTIXText) + FormatAmount(txtSpDomProd.JALVOTIXText);
 
             gbstrUpdateQury = "";
             // The entered texts are written as quoted literals. Each one passes through
@@ -415,47 +415,47 @@ namespace NorsaVo.GalviTec
             // stored as "0".
             gbstrUpdateQury = "update ind_joint_agincome set";
 
-            gbstrUpdateQury = gbstrUpdateQury + " pri_tut_fee ='" + (txtPriTutFee.OLTText == "" ? "0" : EscapeQueryValue(txtPriTutFee.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_tut_fee ='" + (txtSpTutFee.OLTText == "" ? "0" : EscapeQueryValue(txtSpTutFee.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + " pri_tut_fee ='" + (txtPriTutFee.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriTutFee.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_tut_fee ='" + (txtSpTutFee.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpTutFee.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_edu_expense ='" + (txtPriEduExp.OLTText == "" ? "0" : EscapeQueryValue(txtPriEduExp.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_edu_expense ='" + (txtSpEduExp.OLTText == "" ? "0" : EscapeQueryValue(txtSpEduExp.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_edu_expense ='" + (txtPriEduExp.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriEduExp.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_edu_expense ='" + (txtSpEduExp.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpEduExp.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_int_paid_2002_stu_loan ='" + (txtPriStdLoan.OLTText == "" ? "0" : EscapeQueryValue(txtPriStdLoan.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_int_paid_2002_stu_loan ='" + (txtSpStdLoan.OLTText == "" ? "0" : EscapeQueryValue(txtSpStdLoan.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_int_paid_2002_stu_loan ='" + (txtPriStdLoan.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriStdLoan.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_int_paid_2002_stu_loan ='" + (txtSpStdLoan.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpStdLoan.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_alimony_paid ='" + (txtPriAlimonyPaid.OLTText == "" ? "0" : EscapeQueryValue(txtPriAlimonyPaid.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_alimony_paid ='" + (txtSpAlimonyPaid.OLTText == "" ? "0" : EscapeQueryValue(txtSpAlimonyPaid.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_alimony_paid ='" + (txtPriAlimonyPaid.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriAlimonyPaid.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_alimony_paid ='" + (txtSpAlimonyPaid.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpAlimonyPaid.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_other_adjustments ='" + (txtPriOtherAdj.OLTText == "" ? "0" : EscapeQueryValue(txtPriOtherAdj.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_other_adjustments ='" + (txtSpOtherAdj.OLTText == "" ? "0" : EscapeQueryValue(txtSpOtherAdj.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_other_adjustments ='" + (txtPriOtherAdj.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriOtherAdj.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_other_adjustments ='" + (txtSpOtherAdj.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpOtherAdj.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_ira_ded ='" + (txtPriIRADed.OLTText == "" ? "0" : EscapeQueryValue(txtPriIRADed.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_ira_ded ='" + (txtSpIRADed.OLTText == "" ? "0" : EscapeQueryValue(txtSpIRADed.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_ira_ded ='" + (txtPriIRADed.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriIRADed.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_ira_ded ='" + (txtSpIRADed.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpIRADed.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_mov_exp ='" + (txtPriMovExp.OLTText == "" ? "0" : EscapeQueryValue(txtPriMovExp.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_mov_exp ='" + (txtSpMovExp.OLTText == "" ? "0" : EscapeQueryValue(txtSpMovExp.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_mov_exp ='" + (txtPriMovExp.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriMovExp.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_mov_exp ='" + (txtSpMovExp.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpMovExp.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_self_emp_50per ='" + (txtPriSelfEmp50per.OLTText == "" ? "0" : EscapeQueryValue(txtPriSelfEmp50per.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_self_emp_50per ='" + (txtSpSelfEmp50per.OLTText == "" ? "0" : EscapeQueryValue(txtSpSelfEmp50per.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_self_emp_50per ='" + (txtPriSelfEmp50per.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriSelfEmp50per.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_self_emp_50per ='" + (txtSpSelfEmp50per.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpSelfEmp50per.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_self_emp_health_ded ='" + (txtPriSelfEmpHealthDed.OLTText == "" ? "0" : EscapeQueryValue(txtPriSelfEmpHealthDed.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_self_emp_health_ded='" + (txtSpSelfEmpHealthDed.OLTText == "" ? "0" : EscapeQueryValue(txtSpSelfEmpHealthDed.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_self_emp_health_ded ='" + (txtPriSelfEmpHealthDed.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriSelfEmpHealthDed.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_self_emp_health_ded='" + (txtSpSelfEmpHealthDed.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpSelfEmpHealthDed.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_self_emp_SIM_SEP_ded ='" + (txtPriSelfEmpSIMded.OLTText == "" ? "0" : EscapeQueryValue(txtPriSelfEmpSIMded.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_self_emp_SIM_SEP_ded ='" + (txtSpSelfEmpSIMded.OLTText == "" ? "0" : EscapeQueryValue(txtSpSelfEmpSIMded.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_self_emp_SIM_SEP_ded ='" + (txtPriSelfEmpSIMded.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriSelfEmpSIMded.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_self_emp_SIM_SEP_ded ='" + (txtSpSelfEmpSIMded.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpSelfEmpSIMded.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_early_with ='" + (txtPriEarlyWith.OLTText == "" ? "0" : EscapeQueryValue(txtPriEarlyWith.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_early_with ='" + (txtSpEarlyWith.OLTText == "" ? "0" : EscapeQueryValue(txtSpEarlyWith.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_early_with ='" + (txtPriEarlyWith.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriEarlyWith.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_early_with ='" + (txtSpEarlyWith.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpEarlyWith.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_dom_prod_act_deduction ='" + (txtPriDomProd.OLTText == "" ? "0" : EscapeQueryValue(txtPriDomProd.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_dom_prod_act_deduction ='" + (txtSpDomProd.OLTText == "" ? "0" : EscapeQueryValue(txtSpDomProd.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_dom_prod_act_deduction ='" + (txtPriDomProd.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriDomProd.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_dom_prod_act_deduction ='" + (txtSpDomProd.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpDomProd.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_busi_exp_reser ='" + (txtPriBusiExp.OLTText == "" ? "0" : EscapeQueryValue(txtPriBusiExp.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_busi_exp_reser ='" + (txtSpBusiExp.OLTText == "" ? "0" : EscapeQueryValue(txtSpBusiExp.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_busi_exp_reser ='" + (txtPriBusiExp.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriBusiExp.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_busi_exp_reser ='" + (txtSpBusiExp.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpBusiExp.JALVOTIXText)) + "'";
 
-            gbstrUpdateQury = gbstrUpdateQury + ",pri_HSA_ded ='" + (txtPriHSAded.OLTText == "" ? "0" : EscapeQueryValue(txtPriHSAded.OLTText)) + "'";
-            gbstrUpdateQury = gbstrUpdateQury + ",sp_HSA_ded ='" + (txtSpHSAded.OLTText == "" ? "0" : EscapeQueryValue(txtSpHSAded.OLTText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",pri_HSA_ded ='" + (txtPriHSAded.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtPriHSAded.JALVOTIXText)) + "'";
+            gbstrUpdateQury = gbstrUpdateQury + ",sp_HSA_ded ='" + (txtSpHSAded.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtSpHSAded.JALVOTIXText)) + "'";
 
             // The derived doubles are written using the current culture's default formatting, so
             // the stored text follows the machine's number format.
@@ -547,14 +547,14 @@ namespace NorsaVo.GalviTec
                 // mark.
                 txtPriAlimonyPaid.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriAlimonyPaid, "");
-                txtPriAlimonyPaid.OLTErrorFlag = 0;
+                txtPriAlimonyPaid.JALVOTIXErrorFlag = 0;
                 // Both sides are rounded to whole units before they are compared. With federal
                 // 100, entries of 50.4 and 50.4 round to 50 + 50 = 100, which passes.
-                if (FormatAmount(txtPriAlimonyPaid.OLTText) + FormatAmount(txtSpAlimonyPaid.OLTText) > FormatAmount(lblFedAlimonyPaid.Text))
+                if (FormatAmount(txtPriAlimonyPaid.JALVOTIXText) + FormatAmount(txtSpAlimonyPaid.JALVOTIXText) > FormatAmount(lblFedAlimonyPaid.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriAlimonyPaid, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriAlimonyPaid.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriAlimonyPaid.OLTErrorFlag = 1;
+                    txtPriAlimonyPaid.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriAlimonyPaid.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -563,12 +563,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriBusiExp.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriBusiExp, "");
-                txtPriBusiExp.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriBusiExp.OLTText) + FormatAmount(txtSpBusiExp.OLTText) > FormatAmount(lblFedBusiExp.Text))
+                txtPriBusiExp.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriBusiExp.JALVOTIXText) + FormatAmount(txtSpBusiExp.JALVOTIXText) > FormatAmount(lblFedBusiExp.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriBusiExp, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriBusiExp.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriBusiExp.OLTErrorFlag = 1;
+                    txtPriBusiExp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriBusiExp.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -577,12 +577,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriDomProd.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriDomProd, "");
-                txtPriDomProd.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriDomProd.OLTText) + FormatAmount(txtSpDomProd.OLTText) > FormatAmount(lblFedDomProd.Text))
+                txtPriDomProd.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriDomProd.JALVOTIXText) + FormatAmount(txtSpDomProd.JALVOTIXText) > FormatAmount(lblFedDomProd.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriDomProd, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriDomProd.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriDomProd.OLTErrorFlag = 1;
+                    txtPriDomProd.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriDomProd.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -591,12 +591,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriEarlyWith.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriEarlyWith, "");
-                txtPriEarlyWith.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriEarlyWith.OLTText) + FormatAmount(txtSpEarlyWith.OLTText) > FormatAmount(lblFedEarlyWith.Text))
+                txtPriEarlyWith.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriEarlyWith.JALVOTIXText) + FormatAmount(txtSpEarlyWith.JALVOTIXText) > FormatAmount(lblFedEarlyWith.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriEarlyWith, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriEarlyWith.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriEarlyWith.OLTErrorFlag = 1;
+                    txtPriEarlyWith.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriEarlyWith.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -605,12 +605,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriEduExp.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriEduExp, "");
-                txtPriEduExp.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriEduExp.OLTText) + FormatAmount(txtSpEduExp.OLTText) > FormatAmount(lblFedEduExp.Text))
+                txtPriEduExp.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriEduExp.JALVOTIXText) + FormatAmount(txtSpEduExp.JALVOTIXText) > FormatAmount(lblFedEduExp.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriEduExp, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriEduExp.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriEduExp.OLTErrorFlag = 1;
+                    txtPriEduExp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriEduExp.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -619,12 +619,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriSelfEmpHealthDed.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriSelfEmpHealthDed, "");
-                txtPriSelfEmpHealthDed.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriSelfEmpHealthDed.OLTText) + FormatAmount(txtSpSelfEmpHealthDed.OLTText) > FormatAmount(lblFedHealthDed.Text))
+                txtPriSelfEmpHealthDed.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriSelfEmpHealthDed.JALVOTIXText) + FormatAmount(txtSpSelfEmpHealthDed.JALVOTIXText) > FormatAmount(lblFedHealthDed.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriSelfEmpHealthDed, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriSelfEmpHealthDed.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriSelfEmpHealthDed.OLTErrorFlag = 1;
+                    txtPriSelfEmpHealthDed.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriSelfEmpHealthDed.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -633,12 +633,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriHSAded.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriHSAded, "");
-                txtPriHSAded.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriHSAded.OLTText) + FormatAmount(txtSpHSAded.OLTText) > FormatAmount(lblFedHSAded.Text))
+                txtPriHSAded.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriHSAded.JALVOTIXText) + FormatAmount(txtSpHSAded.JALVOTIXText) > FormatAmount(lblFedHSAded.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriHSAded, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriHSAded.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriHSAded.OLTErrorFlag = 1;
+                    txtPriHSAded.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriHSAded.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -647,12 +647,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriIRADed.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriIRADed, "");
-                txtPriIRADed.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriIRADed.OLTText) + FormatAmount(txtSpIRADed.OLTText) > FormatAmount(lblFedIRADed.Text))
+                txtPriIRADed.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriIRADed.JALVOTIXText) + FormatAmount(txtSpIRADed.JALVOTIXText) > FormatAmount(lblFedIRADed.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriIRADed, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriIRADed.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriIRADed.OLTErrorFlag = 1;
+                    txtPriIRADed.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriIRADed.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -661,12 +661,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriMovExp.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriMovExp, "");
-                txtPriMovExp.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriMovExp.OLTText) + FormatAmount(txtSpMovExp.OLTText) > FormatAmount(lblFedMovExp.Text))
+                txtPriMovExp.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriMovExp.JALVOTIXText) + FormatAmount(txtSpMovExp.JALVOTIXText) > FormatAmount(lblFedMovExp.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriMovExp, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriMovExp.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriMovExp.OLTErrorFlag = 1;
+                    txtPriMovExp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriMovExp.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -675,12 +675,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriOtherAdj.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriOtherAdj, "");
-                txtPriOtherAdj.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriOtherAdj.OLTText) + FormatAmount(txtSpOtherAdj.OLTText) > FormatAmount(lblFedOtherAdj.Text))
+                txtPriOtherAdj.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriOtherAdj.JALVOTIXText) + FormatAmount(txtSpOtherAdj.JALVOTIXText) > FormatAmount(lblFedOtherAdj.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriOtherAdj, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriOtherAdj.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriOtherAdj.OLTErrorFlag = 1;
+                    txtPriOtherAdj.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriOtherAdj.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -689,12 +689,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriSelfEmpSIMded.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriSelfEmpSIMded, "");
-                txtPriSelfEmpSIMded.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriSelfEmpSIMded.OLTText) + FormatAmount(txtSpSelfEmpSIMded.OLTText) > FormatAmount(lblFedSelfEmpSEPded.Text))
+                txtPriSelfEmpSIMded.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriSelfEmpSIMded.JALVOTIXText) + FormatAmount(txtSpSelfEmpSIMded.JALVOTIXText) > FormatAmount(lblFedSelfEmpSEPded.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriSelfEmpSIMded, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriSelfEmpSIMded.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriSelfEmpSIMded.OLTErrorFlag = 1;
+                    txtPriSelfEmpSIMded.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriSelfEmpSIMded.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -703,12 +703,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriSelfEmp50per.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriSelfEmp50per, "");
-                txtPriSelfEmp50per.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriSelfEmp50per.OLTText) + FormatAmount(txtSpSelfEmp50per.OLTText) > FormatAmount(lblFedSEtax.Text))
+                txtPriSelfEmp50per.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriSelfEmp50per.JALVOTIXText) + FormatAmount(txtSpSelfEmp50per.JALVOTIXText) > FormatAmount(lblFedSEtax.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriSelfEmp50per, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriSelfEmp50per.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriSelfEmp50per.OLTErrorFlag = 1;
+                    txtPriSelfEmp50per.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriSelfEmp50per.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -717,12 +717,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriStdLoan.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriStdLoan, "");
-                txtPriStdLoan.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriStdLoan.OLTText) + FormatAmount(txtSpStdLoan.OLTText) > FormatAmount(lblFedStdLoan.Text))
+                txtPriStdLoan.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriStdLoan.JALVOTIXText) + FormatAmount(txtSpStdLoan.JALVOTIXText) > FormatAmount(lblFedStdLoan.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriStdLoan, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriStdLoan.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriStdLoan.OLTErrorFlag = 1;
+                    txtPriStdLoan.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriStdLoan.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -731,12 +731,12 @@ namespace NorsaVo.GalviTec
             {
                 txtPriTutFee.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriTutFee, "");
-                txtPriTutFee.OLTErrorFlag = 0;
-                if (FormatAmount(txtPriTutFee.OLTText) + FormatAmount(txtSpTutFee.OLTText) > FormatAmount(lblFedTuitionFee.Text))
+                txtPriTutFee.JALVOTIXErrorFlag = 0;
+                if (FormatAmount(txtPriTutFee.JALVOTIXText) + FormatAmount(txtSpTutFee.JALVOTIXText) > FormatAmount(lblFedTuitionFee.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriTutFee, "State Amount Should Not Greater Then Federal Amount");
-                    txtPriTutFee.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPriTutFee.OLTErrorFlag = 1;
+                    txtPriTutFee.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriTutFee.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -756,8 +756,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriAlimonyPaid.OLTText = "0";
-                txtSpAlimonyPaid.OLTText = "0";
+                txtPriAlimonyPaid.JALVOTIXText = "0";
+                txtSpAlimonyPaid.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedBusiExp.Text) > 0)
@@ -765,8 +765,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriBusiExp.OLTText = "0";
-                txtSpBusiExp.OLTText = "0";
+                txtPriBusiExp.JALVOTIXText = "0";
+                txtSpBusiExp.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedDomProd.Text) > 0)
@@ -774,8 +774,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriDomProd.OLTText = "0";
-                txtSpDomProd.OLTText = "0";
+                txtPriDomProd.JALVOTIXText = "0";
+                txtSpDomProd.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedEarlyWith.Text) > 0)
@@ -783,8 +783,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriEarlyWith.OLTText = "0";
-                txtSpEarlyWith.OLTText = "0";
+                txtPriEarlyWith.JALVOTIXText = "0";
+                txtSpEarlyWith.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedEduExp.Text) > 0)
@@ -792,8 +792,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriEduExp.OLTText = "0";
-                txtSpEduExp.OLTText = "0";
+                txtPriEduExp.JALVOTIXText = "0";
+                txtSpEduExp.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedHealthDed.Text) > 0)
@@ -801,8 +801,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriSelfEmpHealthDed.OLTText = "0";
-                txtSpSelfEmpHealthDed.OLTText = "0";
+                txtPriSelfEmpHealthDed.JALVOTIXText = "0";
+                txtSpSelfEmpHealthDed.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedHSAded.Text) > 0)
@@ -810,8 +810,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriHSAded.OLTText = "0";
-                txtSpHSAded.OLTText = "0";
+                txtPriHSAded.JALVOTIXText = "0";
+                txtSpHSAded.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedIRADed.Text) > 0)
@@ -819,8 +819,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriIRADed.OLTText = "0";
-                txtSpIRADed.OLTText = "0";
+                txtPriIRADed.JALVOTIXText = "0";
+                txtSpIRADed.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedMovExp.Text) > 0)
@@ -828,8 +828,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriMovExp.OLTText = "0";
-                txtSpMovExp.OLTText = "0";
+                txtPriMovExp.JALVOTIXText = "0";
+                txtSpMovExp.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedOtherAdj.Text) > 0)
@@ -837,8 +837,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriOtherAdj.OLTText = "0";
-                txtSpOtherAdj.OLTText = "0";
+                txtPriOtherAdj.JALVOTIXText = "0";
+                txtSpOtherAdj.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedSelfEmpSEPded.Text) > 0)
@@ -846,8 +846,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriSelfEmpSIMded.OLTText = "0";
-                txtSpSelfEmpSIMded.OLTText = "0";
+                txtPriSelfEmpSIMded.JALVOTIXText = "0";
+                txtSpSelfEmpSIMded.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedSEtax.Text) > 0)
@@ -855,8 +855,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriSelfEmp50per.OLTText = "0";
-                txtSpSelfEmp50per.OLTText = "0";
+                txtPriSelfEmp50per.JALVOTIXText = "0";
+                txtSpSelfEmp50per.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedStdLoan.Text) > 0)
@@ -864,8 +864,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriStdLoan.OLTText = "0";
-                txtSpStdLoan.OLTText = "0";
+                txtPriStdLoan.JALVOTIXText = "0";
+                txtSpStdLoan.JALVOTIXText = "0";
             }
 
             if (FormatAmount(lblFedTuitionFee.Text) > 0)
@@ -873,8 +873,8 @@ namespace NorsaVo.GalviTec
             }
             else
             {
-                txtPriTutFee.OLTText = "0";
-                txtSpTutFee.OLTText = "0";
+                txtPriTutFee.JALVOTIXText = "0";
+                txtSpTutFee.JALVOTIXText = "0";
             }
 
 
@@ -1354,7 +1354,7 @@ namespace NorsaVo.GalviTec
 		/// Makes the seven controls of one adjustment row visible and moves them all to the same Y,
 		/// keeping each one's designer X column.
 		/// </summary>
-		private void EnableFrmControls(Label lbldesc, Label lblFdoll, Label lblPridoll, Label lblSpDoll, Label lblfed, OLTTextControl.OLTTxtBox txtPri, OLTTextControl.OLTTxtBox txtSpou, int ypos)
+		private void EnableFrmControls(Label lbldesc, Label lblFdoll, Label lblPridoll, Label lblSpDoll, Label lblfed, JALVOTIXTextControl.JALVOTIXTxtBox txtPri, JALVOTIXTextControl.JALVOTIXTxtBox txtSpou, int ypos)
 		{
 			lbldesc.Visible = true;
             lbldesc.Location = new Point(lbldesc.Location.X, ypos);
@@ -1375,7 +1375,7 @@ namespace NorsaVo.GalviTec
 		/// <summary>
 		/// Hides the seven controls of one adjustment row and leaves their positions as they are.
 		/// </summary>
-		private void DisableFrmControls(Label lbldesc, Label lblFdoll, Label lblPridoll, Label lblSpDoll, Label lblfed, OLTTextControl.OLTTxtBox txtPri, OLTTextControl.OLTTxtBox txtSpou)
+		private void DisableFrmControls(Label lbldesc, Label lblFdoll, Label lblPridoll, Label lblSpDoll, Label lblfed, JALVOTIXTextControl.JALVOTIXTxtBox txtPri, JALVOTIXTextControl.JALVOTIXTxtBox txtSpou)
 		{
 			lbldesc.Visible = false;
 			lblFdoll.Visible = false;
@@ -1455,55 +1455,55 @@ namespace NorsaVo.GalviTec
     {
         this.components = new System.ComponentModel.Container();
         Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
-        this.txtSpDomProd = new OLTTextControl.OLTTxtBox();
+        this.txtSpDomProd = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpDomProdSD = new System.Windows.Forms.Label();
-        this.txtSpOtherAdj = new OLTTextControl.OLTTxtBox();
+        this.txtSpOtherAdj = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpOtherAdjSD = new System.Windows.Forms.Label();
-        this.txtSpHSAded = new OLTTextControl.OLTTxtBox();
+        this.txtSpHSAded = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpHSAdedSD = new System.Windows.Forms.Label();
-        this.txtSpBusiExp = new OLTTextControl.OLTTxtBox();
+        this.txtSpBusiExp = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpBusiExpSD = new System.Windows.Forms.Label();
-        this.txtSpAlimonyPaid = new OLTTextControl.OLTTxtBox();
+        this.txtSpAlimonyPaid = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpAlimonyPaidSD = new System.Windows.Forms.Label();
-        this.txtSpEarlyWith = new OLTTextControl.OLTTxtBox();
+        this.txtSpEarlyWith = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpEarlyWithSD = new System.Windows.Forms.Label();
-        this.txtSpSelfEmpSIMded = new OLTTextControl.OLTTxtBox();
+        this.txtSpSelfEmpSIMded = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpSelfEmpSIMdedSD = new System.Windows.Forms.Label();
-        this.txtSpSelfEmpHealthDed = new OLTTextControl.OLTTxtBox();
+        this.txtSpSelfEmpHealthDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpSelfEmpHealthDedSD = new System.Windows.Forms.Label();
-        this.txtSpSelfEmp50per = new OLTTextControl.OLTTxtBox();
+        this.txtSpSelfEmp50per = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpSelfEmp50perSD = new System.Windows.Forms.Label();
-        this.txtSpMovExp = new OLTTextControl.OLTTxtBox();
+        this.txtSpMovExp = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpMovExpSD = new System.Windows.Forms.Label();
-        this.txtSpTutFee = new OLTTextControl.OLTTxtBox();
+        this.txtSpTutFee = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpTutFeeSD = new System.Windows.Forms.Label();
-        this.txtSpStdLoan = new OLTTextControl.OLTTxtBox();
+        this.txtSpStdLoan = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpStdLoanSD = new System.Windows.Forms.Label();
-        this.txtSpIRADed = new OLTTextControl.OLTTxtBox();
+        this.txtSpIRADed = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpIRADedSD = new System.Windows.Forms.Label();
-        this.txtSpEduExp = new OLTTextControl.OLTTxtBox();
+        this.txtSpEduExp = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSpEduExpSD = new System.Windows.Forms.Label();
         this.label19 = new System.Windows.Forms.Label();
         this.lblMovSD = new System.Windows.Forms.Label();
         this.lblFedMovExp = new System.Windows.Forms.Label();
         this.lblMovFD = new System.Windows.Forms.Label();
         this.lblMov = new System.Windows.Forms.Label();
-        this.txtPriTutFee = new OLTTextControl.OLTTxtBox();
+        this.txtPriTutFee = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblTuitSD = new System.Windows.Forms.Label();
         this.lblFedTuitionFee = new System.Windows.Forms.Label();
         this.lblTuitFD = new System.Windows.Forms.Label();
         this.lblTuit = new System.Windows.Forms.Label();
-        this.txtPriStdLoan = new OLTTextControl.OLTTxtBox();
+        this.txtPriStdLoan = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblStdLoanSD = new System.Windows.Forms.Label();
         this.lblFedStdLoan = new System.Windows.Forms.Label();
         this.lblStdLoanFD = new System.Windows.Forms.Label();
         this.lblStdLoan = new System.Windows.Forms.Label();
-        this.txtPriIRADed = new OLTTextControl.OLTTxtBox();
+        this.txtPriIRADed = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblIRADEDSD = new System.Windows.Forms.Label();
         this.lblFedIRADed = new System.Windows.Forms.Label();
         this.lblIRADEDFD = new System.Windows.Forms.Label();
         this.lblIRADED = new System.Windows.Forms.Label();
-        this.txtPriEduExp = new OLTTextControl.OLTTxtBox();
+        this.txtPriEduExp = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblEduSD = new System.Windows.Forms.Label();
         this.lbladjheader = new System.Windows.Forms.Label();
         this.label2 = new System.Windows.Forms.Label();
@@ -1511,9 +1511,9 @@ namespace NorsaVo.GalviTec
         this.lblEduFD = new System.Windows.Forms.Label();
         this.lblEdu = new System.Windows.Forms.Label();
         this.lblResiAdj = new System.Windows.Forms.Label();
-        this.txtPriMovExp = new OLTTextControl.OLTTxtBox();
+        this.txtPriMovExp = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblHR2 = new System.Windows.Forms.Label();
-        this.txtPriDomProd = new OLTTextControl.OLTTxtBox();
+        this.txtPriDomProd = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblDomSD = new System.Windows.Forms.Label();
         this.lblFedDomProd = new System.Windows.Forms.Label();
         this.lblDomFD = new System.Windows.Forms.Label();
@@ -1521,43 +1521,43 @@ namespace NorsaVo.GalviTec
         this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
         this.lblHR1 = new System.Windows.Forms.Label();
         this.label1 = new System.Windows.Forms.Label();
-        this.txtPriOtherAdj = new OLTTextControl.OLTTxtBox();
+        this.txtPriOtherAdj = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblOAdjSD = new System.Windows.Forms.Label();
         this.lblFedOtherAdj = new System.Windows.Forms.Label();
         this.lblOAdjFD = new System.Windows.Forms.Label();
         this.lblOAdj = new System.Windows.Forms.Label();
-        this.txtPriHSAded = new OLTTextControl.OLTTxtBox();
+        this.txtPriHSAded = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblHSASD = new System.Windows.Forms.Label();
         this.lblFedHSAded = new System.Windows.Forms.Label();
         this.lblHSAFD = new System.Windows.Forms.Label();
-        this.txtPriBusiExp = new OLTTextControl.OLTTxtBox();
+        this.txtPriBusiExp = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblHSA = new System.Windows.Forms.Label();
         this.errproMIGeneralInfo = new System.Windows.Forms.ErrorProvider(this.components);
         this.lblbusiExpSD = new System.Windows.Forms.Label();
         this.lblFedBusiExp = new System.Windows.Forms.Label();
         this.lblbusiExpFD = new System.Windows.Forms.Label();
         this.lblbusiExp = new System.Windows.Forms.Label();
-        this.txtPriAlimonyPaid = new OLTTextControl.OLTTxtBox();
+        this.txtPriAlimonyPaid = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblAlimonySD = new System.Windows.Forms.Label();
         this.lblFedAlimonyPaid = new System.Windows.Forms.Label();
         this.lblAlimonyFD = new System.Windows.Forms.Label();
         this.lblAlimony = new System.Windows.Forms.Label();
-        this.txtPriEarlyWith = new OLTTextControl.OLTTxtBox();
+        this.txtPriEarlyWith = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblPenaltySD = new System.Windows.Forms.Label();
         this.lblFedEarlyWith = new System.Windows.Forms.Label();
         this.lblPenaltyAFD = new System.Windows.Forms.Label();
         this.lblPenalty = new System.Windows.Forms.Label();
-        this.txtPriSelfEmpSIMded = new OLTTextControl.OLTTxtBox();
+        this.txtPriSelfEmpSIMded = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSEPSD = new System.Windows.Forms.Label();
         this.lblFedSelfEmpSEPded = new System.Windows.Forms.Label();
         this.lblSEPFD = new System.Windows.Forms.Label();
         this.lblSEP = new System.Windows.Forms.Label();
-        this.txtPriSelfEmpHealthDed = new OLTTextControl.OLTTxtBox();
+        this.txtPriSelfEmpHealthDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblhealthSD = new System.Windows.Forms.Label();
         this.lblFedHealthDed = new System.Windows.Forms.Label();
         this.lblhealthFD = new System.Windows.Forms.Label();
         this.lblhealth = new System.Windows.Forms.Label();
-        this.txtPriSelfEmp50per = new OLTTextControl.OLTTxtBox();
+        this.txtPriSelfEmp50per = new JALVOTIXTextControl.JALVOTIXTxtBox();
         this.lblSESD = new System.Windows.Forms.Label();
         this.lblFedSEtax = new System.Windows.Forms.Label();
         this.lblSEFD = new System.Windows.Forms.Label();
@@ -1571,16 +1571,16 @@ namespace NorsaVo.GalviTec
         this.txtSpDomProd.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpDomProd.Location = new System.Drawing.Point(485, 375);
         this.txtSpDomProd.Name = "txtSpDomProd";
-        this.txtSpDomProd.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpDomProd.OLTErrorFlag = 0;
-        this.txtSpDomProd.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpDomProd.OLTMaxlength = 12;
-        this.txtSpDomProd.OLTReadOnly = false;
-        this.txtSpDomProd.OLTShowAsLabel = false;
-        this.txtSpDomProd.OLTText = "0";
-        this.txtSpDomProd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpDomProd.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpDomProd.OLTUpperCase = false;
+        this.txtSpDomProd.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpDomProd.JALVOTIXErrorFlag = 0;
+        this.txtSpDomProd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpDomProd.JALVOTIXMaxlength = 12;
+        this.txtSpDomProd.JALVOTIXReadOnly = false;
+        this.txtSpDomProd.JALVOTIXShowAsLabel = false;
+        this.txtSpDomProd.JALVOTIXText = "0";
+        this.txtSpDomProd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpDomProd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpDomProd.JALVOTIXUpperCase = false;
         this.txtSpDomProd.Size = new System.Drawing.Size(87, 19);
         this.txtSpDomProd.TabIndex = 27;
         // 
@@ -1600,16 +1600,16 @@ namespace NorsaVo.GalviTec
         this.txtSpOtherAdj.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpOtherAdj.Location = new System.Drawing.Point(485, 149);
         this.txtSpOtherAdj.Name = "txtSpOtherAdj";
-        this.txtSpOtherAdj.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpOtherAdj.OLTErrorFlag = 0;
-        this.txtSpOtherAdj.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpOtherAdj.OLTMaxlength = 12;
-        this.txtSpOtherAdj.OLTReadOnly = false;
-        this.txtSpOtherAdj.OLTShowAsLabel = false;
-        this.txtSpOtherAdj.OLTText = "0";
-        this.txtSpOtherAdj.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpOtherAdj.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpOtherAdj.OLTUpperCase = false;
+        this.txtSpOtherAdj.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpOtherAdj.JALVOTIXErrorFlag = 0;
+        this.txtSpOtherAdj.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpOtherAdj.JALVOTIXMaxlength = 12;
+        this.txtSpOtherAdj.JALVOTIXReadOnly = false;
+        this.txtSpOtherAdj.JALVOTIXShowAsLabel = false;
+        this.txtSpOtherAdj.JALVOTIXText = "0";
+        this.txtSpOtherAdj.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpOtherAdj.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpOtherAdj.JALVOTIXUpperCase = false;
         this.txtSpOtherAdj.Size = new System.Drawing.Size(87, 19);
         this.txtSpOtherAdj.TabIndex = 9;
         // 
@@ -1629,16 +1629,16 @@ namespace NorsaVo.GalviTec
         this.txtSpHSAded.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpHSAded.Location = new System.Drawing.Point(485, 314);
         this.txtSpHSAded.Name = "txtSpHSAded";
-        this.txtSpHSAded.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpHSAded.OLTErrorFlag = 0;
-        this.txtSpHSAded.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpHSAded.OLTMaxlength = 12;
-        this.txtSpHSAded.OLTReadOnly = false;
-        this.txtSpHSAded.OLTShowAsLabel = false;
-        this.txtSpHSAded.OLTText = "0";
-        this.txtSpHSAded.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpHSAded.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpHSAded.OLTUpperCase = false;
+        this.txtSpHSAded.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpHSAded.JALVOTIXErrorFlag = 0;
+        this.txtSpHSAded.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpHSAded.JALVOTIXMaxlength = 12;
+        this.txtSpHSAded.JALVOTIXReadOnly = false;
+        this.txtSpHSAded.JALVOTIXShowAsLabel = false;
+        this.txtSpHSAded.JALVOTIXText = "0";
+        this.txtSpHSAded.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpHSAded.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpHSAded.JALVOTIXUpperCase = false;
         this.txtSpHSAded.Size = new System.Drawing.Size(87, 19);
         this.txtSpHSAded.TabIndex = 23;
         // 
@@ -1658,16 +1658,16 @@ namespace NorsaVo.GalviTec
         this.txtSpBusiExp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpBusiExp.Location = new System.Drawing.Point(485, 344);
         this.txtSpBusiExp.Name = "txtSpBusiExp";
-        this.txtSpBusiExp.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpBusiExp.OLTErrorFlag = 0;
-        this.txtSpBusiExp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpBusiExp.OLTMaxlength = 12;
-        this.txtSpBusiExp.OLTReadOnly = false;
-        this.txtSpBusiExp.OLTShowAsLabel = false;
-        this.txtSpBusiExp.OLTText = "0";
-        this.txtSpBusiExp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpBusiExp.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpBusiExp.OLTUpperCase = false;
+        this.txtSpBusiExp.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpBusiExp.JALVOTIXErrorFlag = 0;
+        this.txtSpBusiExp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpBusiExp.JALVOTIXMaxlength = 12;
+        this.txtSpBusiExp.JALVOTIXReadOnly = false;
+        this.txtSpBusiExp.JALVOTIXShowAsLabel = false;
+        this.txtSpBusiExp.JALVOTIXText = "0";
+        this.txtSpBusiExp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpBusiExp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpBusiExp.JALVOTIXUpperCase = false;
         this.txtSpBusiExp.Size = new System.Drawing.Size(87, 19);
         this.txtSpBusiExp.TabIndex = 25;
         // 
@@ -1687,16 +1687,16 @@ namespace NorsaVo.GalviTec
         this.txtSpAlimonyPaid.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpAlimonyPaid.Location = new System.Drawing.Point(485, 125);
         this.txtSpAlimonyPaid.Name = "txtSpAlimonyPaid";
-        this.txtSpAlimonyPaid.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpAlimonyPaid.OLTErrorFlag = 0;
-        this.txtSpAlimonyPaid.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpAlimonyPaid.OLTMaxlength = 12;
-        this.txtSpAlimonyPaid.OLTReadOnly = false;
-        this.txtSpAlimonyPaid.OLTShowAsLabel = false;
-        this.txtSpAlimonyPaid.OLTText = "0";
-        this.txtSpAlimonyPaid.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpAlimonyPaid.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpAlimonyPaid.OLTUpperCase = false;
+        this.txtSpAlimonyPaid.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpAlimonyPaid.JALVOTIXErrorFlag = 0;
+        this.txtSpAlimonyPaid.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpAlimonyPaid.JALVOTIXMaxlength = 12;
+        this.txtSpAlimonyPaid.JALVOTIXReadOnly = false;
+        this.txtSpAlimonyPaid.JALVOTIXShowAsLabel = false;
+        this.txtSpAlimonyPaid.JALVOTIXText = "0";
+        this.txtSpAlimonyPaid.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpAlimonyPaid.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpAlimonyPaid.JALVOTIXUpperCase = false;
         this.txtSpAlimonyPaid.Size = new System.Drawing.Size(87, 19);
         this.txtSpAlimonyPaid.TabIndex = 7;
         // 
@@ -1716,16 +1716,16 @@ namespace NorsaVo.GalviTec
         this.txtSpEarlyWith.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpEarlyWith.Location = new System.Drawing.Point(485, 289);
         this.txtSpEarlyWith.Name = "txtSpEarlyWith";
-        this.txtSpEarlyWith.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpEarlyWith.OLTErrorFlag = 0;
-        this.txtSpEarlyWith.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpEarlyWith.OLTMaxlength = 12;
-        this.txtSpEarlyWith.OLTReadOnly = false;
-        this.txtSpEarlyWith.OLTShowAsLabel = false;
-        this.txtSpEarlyWith.OLTText = "0";
-        this.txtSpEarlyWith.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpEarlyWith.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpEarlyWith.OLTUpperCase = false;
+        this.txtSpEarlyWith.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpEarlyWith.JALVOTIXErrorFlag = 0;
+        this.txtSpEarlyWith.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpEarlyWith.JALVOTIXMaxlength = 12;
+        this.txtSpEarlyWith.JALVOTIXReadOnly = false;
+        this.txtSpEarlyWith.JALVOTIXShowAsLabel = false;
+        this.txtSpEarlyWith.JALVOTIXText = "0";
+        this.txtSpEarlyWith.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpEarlyWith.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpEarlyWith.JALVOTIXUpperCase = false;
         this.txtSpEarlyWith.Size = new System.Drawing.Size(87, 19);
         this.txtSpEarlyWith.TabIndex = 21;
         // 
@@ -1745,16 +1745,16 @@ namespace NorsaVo.GalviTec
         this.txtSpSelfEmpSIMded.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpSelfEmpSIMded.Location = new System.Drawing.Point(485, 266);
         this.txtSpSelfEmpSIMded.Name = "txtSpSelfEmpSIMded";
-        this.txtSpSelfEmpSIMded.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpSelfEmpSIMded.OLTErrorFlag = 0;
-        this.txtSpSelfEmpSIMded.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpSelfEmpSIMded.OLTMaxlength = 12;
-        this.txtSpSelfEmpSIMded.OLTReadOnly = false;
-        this.txtSpSelfEmpSIMded.OLTShowAsLabel = false;
-        this.txtSpSelfEmpSIMded.OLTText = "0";
-        this.txtSpSelfEmpSIMded.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpSelfEmpSIMded.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpSelfEmpSIMded.OLTUpperCase = false;
+        this.txtSpSelfEmpSIMded.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpSelfEmpSIMded.JALVOTIXErrorFlag = 0;
+        this.txtSpSelfEmpSIMded.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpSelfEmpSIMded.JALVOTIXMaxlength = 12;
+        this.txtSpSelfEmpSIMded.JALVOTIXReadOnly = false;
+        this.txtSpSelfEmpSIMded.JALVOTIXShowAsLabel = false;
+        this.txtSpSelfEmpSIMded.JALVOTIXText = "0";
+        this.txtSpSelfEmpSIMded.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpSelfEmpSIMded.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpSelfEmpSIMded.JALVOTIXUpperCase = false;
         this.txtSpSelfEmpSIMded.Size = new System.Drawing.Size(87, 19);
         this.txtSpSelfEmpSIMded.TabIndex = 19;
         // 
@@ -1774,16 +1774,16 @@ namespace NorsaVo.GalviTec
         this.txtSpSelfEmpHealthDed.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpSelfEmpHealthDed.Location = new System.Drawing.Point(485, 243);
         this.txtSpSelfEmpHealthDed.Name = "txtSpSelfEmpHealthDed";
-        this.txtSpSelfEmpHealthDed.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpSelfEmpHealthDed.OLTErrorFlag = 0;
-        this.txtSpSelfEmpHealthDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpSelfEmpHealthDed.OLTMaxlength = 12;
-        this.txtSpSelfEmpHealthDed.OLTReadOnly = false;
-        this.txtSpSelfEmpHealthDed.OLTShowAsLabel = false;
-        this.txtSpSelfEmpHealthDed.OLTText = "0";
-        this.txtSpSelfEmpHealthDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpSelfEmpHealthDed.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpSelfEmpHealthDed.OLTUpperCase = false;
+        this.txtSpSelfEmpHealthDed.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpSelfEmpHealthDed.JALVOTIXErrorFlag = 0;
+        this.txtSpSelfEmpHealthDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpSelfEmpHealthDed.JALVOTIXMaxlength = 12;
+        this.txtSpSelfEmpHealthDed.JALVOTIXReadOnly = false;
+        this.txtSpSelfEmpHealthDed.JALVOTIXShowAsLabel = false;
+        this.txtSpSelfEmpHealthDed.JALVOTIXText = "0";
+        this.txtSpSelfEmpHealthDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpSelfEmpHealthDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpSelfEmpHealthDed.JALVOTIXUpperCase = false;
         this.txtSpSelfEmpHealthDed.Size = new System.Drawing.Size(87, 19);
         this.txtSpSelfEmpHealthDed.TabIndex = 17;
         // 
@@ -1803,16 +1803,16 @@ namespace NorsaVo.GalviTec
         this.txtSpSelfEmp50per.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpSelfEmp50per.Location = new System.Drawing.Point(485, 219);
         this.txtSpSelfEmp50per.Name = "txtSpSelfEmp50per";
-        this.txtSpSelfEmp50per.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpSelfEmp50per.OLTErrorFlag = 0;
-        this.txtSpSelfEmp50per.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpSelfEmp50per.OLTMaxlength = 12;
-        this.txtSpSelfEmp50per.OLTReadOnly = false;
-        this.txtSpSelfEmp50per.OLTShowAsLabel = false;
-        this.txtSpSelfEmp50per.OLTText = "0";
-        this.txtSpSelfEmp50per.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpSelfEmp50per.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpSelfEmp50per.OLTUpperCase = false;
+        this.txtSpSelfEmp50per.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpSelfEmp50per.JALVOTIXErrorFlag = 0;
+        this.txtSpSelfEmp50per.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpSelfEmp50per.JALVOTIXMaxlength = 12;
+        this.txtSpSelfEmp50per.JALVOTIXReadOnly = false;
+        this.txtSpSelfEmp50per.JALVOTIXShowAsLabel = false;
+        this.txtSpSelfEmp50per.JALVOTIXText = "0";
+        this.txtSpSelfEmp50per.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpSelfEmp50per.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpSelfEmp50per.JALVOTIXUpperCase = false;
         this.txtSpSelfEmp50per.Size = new System.Drawing.Size(87, 19);
         this.txtSpSelfEmp50per.TabIndex = 15;
         // 
@@ -1832,16 +1832,16 @@ namespace NorsaVo.GalviTec
         this.txtSpMovExp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpMovExp.Location = new System.Drawing.Point(485, 196);
         this.txtSpMovExp.Name = "txtSpMovExp";
-        this.txtSpMovExp.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpMovExp.OLTErrorFlag = 0;
-        this.txtSpMovExp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpMovExp.OLTMaxlength = 12;
-        this.txtSpMovExp.OLTReadOnly = false;
-        this.txtSpMovExp.OLTShowAsLabel = false;
-        this.txtSpMovExp.OLTText = "0";
-        this.txtSpMovExp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpMovExp.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpMovExp.OLTUpperCase = false;
+        this.txtSpMovExp.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpMovExp.JALVOTIXErrorFlag = 0;
+        this.txtSpMovExp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpMovExp.JALVOTIXMaxlength = 12;
+        this.txtSpMovExp.JALVOTIXReadOnly = false;
+        this.txtSpMovExp.JALVOTIXShowAsLabel = false;
+        this.txtSpMovExp.JALVOTIXText = "0";
+        this.txtSpMovExp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpMovExp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpMovExp.JALVOTIXUpperCase = false;
         this.txtSpMovExp.Size = new System.Drawing.Size(87, 19);
         this.txtSpMovExp.TabIndex = 13;
         // 
@@ -1861,16 +1861,16 @@ namespace NorsaVo.GalviTec
         this.txtSpTutFee.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpTutFee.Location = new System.Drawing.Point(485, 53);
         this.txtSpTutFee.Name = "txtSpTutFee";
-        this.txtSpTutFee.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpTutFee.OLTErrorFlag = 0;
-        this.txtSpTutFee.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpTutFee.OLTMaxlength = 12;
-        this.txtSpTutFee.OLTReadOnly = false;
-        this.txtSpTutFee.OLTShowAsLabel = false;
-        this.txtSpTutFee.OLTText = "0";
-        this.txtSpTutFee.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpTutFee.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpTutFee.OLTUpperCase = false;
+        this.txtSpTutFee.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpTutFee.JALVOTIXErrorFlag = 0;
+        this.txtSpTutFee.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpTutFee.JALVOTIXMaxlength = 12;
+        this.txtSpTutFee.JALVOTIXReadOnly = false;
+        this.txtSpTutFee.JALVOTIXShowAsLabel = false;
+        this.txtSpTutFee.JALVOTIXText = "0";
+        this.txtSpTutFee.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpTutFee.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpTutFee.JALVOTIXUpperCase = false;
         this.txtSpTutFee.Size = new System.Drawing.Size(87, 19);
         this.txtSpTutFee.TabIndex = 1;
         // 
@@ -1890,16 +1890,16 @@ namespace NorsaVo.GalviTec
         this.txtSpStdLoan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpStdLoan.Location = new System.Drawing.Point(485, 102);
         this.txtSpStdLoan.Name = "txtSpStdLoan";
-        this.txtSpStdLoan.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpStdLoan.OLTErrorFlag = 0;
-        this.txtSpStdLoan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpStdLoan.OLTMaxlength = 12;
-        this.txtSpStdLoan.OLTReadOnly = false;
-        this.txtSpStdLoan.OLTShowAsLabel = false;
-        this.txtSpStdLoan.OLTText = "0";
-        this.txtSpStdLoan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpStdLoan.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpStdLoan.OLTUpperCase = false;
+        this.txtSpStdLoan.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpStdLoan.JALVOTIXErrorFlag = 0;
+        this.txtSpStdLoan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpStdLoan.JALVOTIXMaxlength = 12;
+        this.txtSpStdLoan.JALVOTIXReadOnly = false;
+        this.txtSpStdLoan.JALVOTIXShowAsLabel = false;
+        this.txtSpStdLoan.JALVOTIXText = "0";
+        this.txtSpStdLoan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpStdLoan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpStdLoan.JALVOTIXUpperCase = false;
         this.txtSpStdLoan.Size = new System.Drawing.Size(87, 19);
         this.txtSpStdLoan.TabIndex = 5;
         // 
@@ -1919,16 +1919,16 @@ namespace NorsaVo.GalviTec
         this.txtSpIRADed.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpIRADed.Location = new System.Drawing.Point(485, 172);
         this.txtSpIRADed.Name = "txtSpIRADed";
-        this.txtSpIRADed.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpIRADed.OLTErrorFlag = 0;
-        this.txtSpIRADed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpIRADed.OLTMaxlength = 12;
-        this.txtSpIRADed.OLTReadOnly = false;
-        this.txtSpIRADed.OLTShowAsLabel = false;
-        this.txtSpIRADed.OLTText = "0";
-        this.txtSpIRADed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpIRADed.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpIRADed.OLTUpperCase = false;
+        this.txtSpIRADed.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpIRADed.JALVOTIXErrorFlag = 0;
+        this.txtSpIRADed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpIRADed.JALVOTIXMaxlength = 12;
+        this.txtSpIRADed.JALVOTIXReadOnly = false;
+        this.txtSpIRADed.JALVOTIXShowAsLabel = false;
+        this.txtSpIRADed.JALVOTIXText = "0";
+        this.txtSpIRADed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpIRADed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpIRADed.JALVOTIXUpperCase = false;
         this.txtSpIRADed.Size = new System.Drawing.Size(87, 19);
         this.txtSpIRADed.TabIndex = 11;
         // 
@@ -1948,16 +1948,16 @@ namespace NorsaVo.GalviTec
         this.txtSpEduExp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtSpEduExp.Location = new System.Drawing.Point(485, 77);
         this.txtSpEduExp.Name = "txtSpEduExp";
-        this.txtSpEduExp.OLTBackColor = System.Drawing.Color.White;
-        this.txtSpEduExp.OLTErrorFlag = 0;
-        this.txtSpEduExp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtSpEduExp.OLTMaxlength = 12;
-        this.txtSpEduExp.OLTReadOnly = false;
-        this.txtSpEduExp.OLTShowAsLabel = false;
-        this.txtSpEduExp.OLTText = "0";
-        this.txtSpEduExp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtSpEduExp.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtSpEduExp.OLTUpperCase = false;
+        this.txtSpEduExp.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtSpEduExp.JALVOTIXErrorFlag = 0;
+        this.txtSpEduExp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtSpEduExp.JALVOTIXMaxlength = 12;
+        this.txtSpEduExp.JALVOTIXReadOnly = false;
+        this.txtSpEduExp.JALVOTIXShowAsLabel = false;
+        this.txtSpEduExp.JALVOTIXText = "0";
+        this.txtSpEduExp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtSpEduExp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtSpEduExp.JALVOTIXUpperCase = false;
         this.txtSpEduExp.Size = new System.Drawing.Size(87, 19);
         this.txtSpEduExp.TabIndex = 3;
         // 
@@ -2031,16 +2031,16 @@ namespace NorsaVo.GalviTec
         this.txtPriTutFee.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriTutFee.Location = new System.Drawing.Point(381, 53);
         this.txtPriTutFee.Name = "txtPriTutFee";
-        this.txtPriTutFee.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriTutFee.OLTErrorFlag = 0;
-        this.txtPriTutFee.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriTutFee.OLTMaxlength = 12;
-        this.txtPriTutFee.OLTReadOnly = false;
-        this.txtPriTutFee.OLTShowAsLabel = false;
-        this.txtPriTutFee.OLTText = "0";
-        this.txtPriTutFee.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriTutFee.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriTutFee.OLTUpperCase = false;
+        this.txtPriTutFee.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriTutFee.JALVOTIXErrorFlag = 0;
+        this.txtPriTutFee.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriTutFee.JALVOTIXMaxlength = 12;
+        this.txtPriTutFee.JALVOTIXReadOnly = false;
+        this.txtPriTutFee.JALVOTIXShowAsLabel = false;
+        this.txtPriTutFee.JALVOTIXText = "0";
+        this.txtPriTutFee.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriTutFee.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriTutFee.JALVOTIXUpperCase = false;
         this.txtPriTutFee.Size = new System.Drawing.Size(87, 19);
         this.txtPriTutFee.TabIndex = 0;
         // 
@@ -2092,16 +2092,16 @@ namespace NorsaVo.GalviTec
         this.txtPriStdLoan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriStdLoan.Location = new System.Drawing.Point(381, 102);
         this.txtPriStdLoan.Name = "txtPriStdLoan";
-        this.txtPriStdLoan.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriStdLoan.OLTErrorFlag = 0;
-        this.txtPriStdLoan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriStdLoan.OLTMaxlength = 12;
-        this.txtPriStdLoan.OLTReadOnly = false;
-        this.txtPriStdLoan.OLTShowAsLabel = false;
-        this.txtPriStdLoan.OLTText = "0";
-        this.txtPriStdLoan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriStdLoan.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriStdLoan.OLTUpperCase = false;
+        this.txtPriStdLoan.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriStdLoan.JALVOTIXErrorFlag = 0;
+        this.txtPriStdLoan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriStdLoan.JALVOTIXMaxlength = 12;
+        this.txtPriStdLoan.JALVOTIXReadOnly = false;
+        this.txtPriStdLoan.JALVOTIXShowAsLabel = false;
+        this.txtPriStdLoan.JALVOTIXText = "0";
+        this.txtPriStdLoan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriStdLoan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriStdLoan.JALVOTIXUpperCase = false;
         this.txtPriStdLoan.Size = new System.Drawing.Size(87, 19);
         this.txtPriStdLoan.TabIndex = 4;
         // 
@@ -2153,16 +2153,16 @@ namespace NorsaVo.GalviTec
         this.txtPriIRADed.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriIRADed.Location = new System.Drawing.Point(381, 172);
         this.txtPriIRADed.Name = "txtPriIRADed";
-        this.txtPriIRADed.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriIRADed.OLTErrorFlag = 0;
-        this.txtPriIRADed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriIRADed.OLTMaxlength = 12;
-        this.txtPriIRADed.OLTReadOnly = false;
-        this.txtPriIRADed.OLTShowAsLabel = false;
-        this.txtPriIRADed.OLTText = "0";
-        this.txtPriIRADed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriIRADed.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriIRADed.OLTUpperCase = false;
+        this.txtPriIRADed.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriIRADed.JALVOTIXErrorFlag = 0;
+        this.txtPriIRADed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriIRADed.JALVOTIXMaxlength = 12;
+        this.txtPriIRADed.JALVOTIXReadOnly = false;
+        this.txtPriIRADed.JALVOTIXShowAsLabel = false;
+        this.txtPriIRADed.JALVOTIXText = "0";
+        this.txtPriIRADed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriIRADed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriIRADed.JALVOTIXUpperCase = false;
         this.txtPriIRADed.Size = new System.Drawing.Size(87, 19);
         this.txtPriIRADed.TabIndex = 10;
         // 
@@ -2214,16 +2214,16 @@ namespace NorsaVo.GalviTec
         this.txtPriEduExp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriEduExp.Location = new System.Drawing.Point(381, 77);
         this.txtPriEduExp.Name = "txtPriEduExp";
-        this.txtPriEduExp.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriEduExp.OLTErrorFlag = 0;
-        this.txtPriEduExp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriEduExp.OLTMaxlength = 12;
-        this.txtPriEduExp.OLTReadOnly = false;
-        this.txtPriEduExp.OLTShowAsLabel = false;
-        this.txtPriEduExp.OLTText = "0";
-        this.txtPriEduExp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriEduExp.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriEduExp.OLTUpperCase = false;
+        this.txtPriEduExp.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriEduExp.JALVOTIXErrorFlag = 0;
+        this.txtPriEduExp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriEduExp.JALVOTIXMaxlength = 12;
+        this.txtPriEduExp.JALVOTIXReadOnly = false;
+        this.txtPriEduExp.JALVOTIXShowAsLabel = false;
+        this.txtPriEduExp.JALVOTIXText = "0";
+        this.txtPriEduExp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriEduExp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriEduExp.JALVOTIXUpperCase = false;
         this.txtPriEduExp.Size = new System.Drawing.Size(87, 19);
         this.txtPriEduExp.TabIndex = 2;
         // 
@@ -2308,16 +2308,16 @@ namespace NorsaVo.GalviTec
         this.txtPriMovExp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriMovExp.Location = new System.Drawing.Point(381, 196);
         this.txtPriMovExp.Name = "txtPriMovExp";
-        this.txtPriMovExp.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriMovExp.OLTErrorFlag = 0;
-        this.txtPriMovExp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriMovExp.OLTMaxlength = 12;
-        this.txtPriMovExp.OLTReadOnly = false;
-        this.txtPriMovExp.OLTShowAsLabel = false;
-        this.txtPriMovExp.OLTText = "0";
-        this.txtPriMovExp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriMovExp.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriMovExp.OLTUpperCase = false;
+        this.txtPriMovExp.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriMovExp.JALVOTIXErrorFlag = 0;
+        this.txtPriMovExp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriMovExp.JALVOTIXMaxlength = 12;
+        this.txtPriMovExp.JALVOTIXReadOnly = false;
+        this.txtPriMovExp.JALVOTIXShowAsLabel = false;
+        this.txtPriMovExp.JALVOTIXText = "0";
+        this.txtPriMovExp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriMovExp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriMovExp.JALVOTIXUpperCase = false;
         this.txtPriMovExp.Size = new System.Drawing.Size(87, 19);
         this.txtPriMovExp.TabIndex = 12;
         // 
@@ -2334,16 +2334,16 @@ namespace NorsaVo.GalviTec
         this.txtPriDomProd.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriDomProd.Location = new System.Drawing.Point(381, 375);
         this.txtPriDomProd.Name = "txtPriDomProd";
-        this.txtPriDomProd.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriDomProd.OLTErrorFlag = 0;
-        this.txtPriDomProd.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriDomProd.OLTMaxlength = 12;
-        this.txtPriDomProd.OLTReadOnly = false;
-        this.txtPriDomProd.OLTShowAsLabel = false;
-        this.txtPriDomProd.OLTText = "0";
-        this.txtPriDomProd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriDomProd.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriDomProd.OLTUpperCase = false;
+        this.txtPriDomProd.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriDomProd.JALVOTIXErrorFlag = 0;
+        this.txtPriDomProd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriDomProd.JALVOTIXMaxlength = 12;
+        this.txtPriDomProd.JALVOTIXReadOnly = false;
+        this.txtPriDomProd.JALVOTIXShowAsLabel = false;
+        this.txtPriDomProd.JALVOTIXText = "0";
+        this.txtPriDomProd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriDomProd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriDomProd.JALVOTIXUpperCase = false;
         this.txtPriDomProd.Size = new System.Drawing.Size(87, 19);
         this.txtPriDomProd.TabIndex = 26;
         // 
@@ -2432,16 +2432,16 @@ namespace NorsaVo.GalviTec
         this.txtPriOtherAdj.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriOtherAdj.Location = new System.Drawing.Point(381, 149);
         this.txtPriOtherAdj.Name = "txtPriOtherAdj";
-        this.txtPriOtherAdj.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriOtherAdj.OLTErrorFlag = 0;
-        this.txtPriOtherAdj.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriOtherAdj.OLTMaxlength = 12;
-        this.txtPriOtherAdj.OLTReadOnly = false;
-        this.txtPriOtherAdj.OLTShowAsLabel = false;
-        this.txtPriOtherAdj.OLTText = "0";
-        this.txtPriOtherAdj.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriOtherAdj.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriOtherAdj.OLTUpperCase = false;
+        this.txtPriOtherAdj.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriOtherAdj.JALVOTIXErrorFlag = 0;
+        this.txtPriOtherAdj.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriOtherAdj.JALVOTIXMaxlength = 12;
+        this.txtPriOtherAdj.JALVOTIXReadOnly = false;
+        this.txtPriOtherAdj.JALVOTIXShowAsLabel = false;
+        this.txtPriOtherAdj.JALVOTIXText = "0";
+        this.txtPriOtherAdj.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriOtherAdj.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriOtherAdj.JALVOTIXUpperCase = false;
         this.txtPriOtherAdj.Size = new System.Drawing.Size(87, 19);
         this.txtPriOtherAdj.TabIndex = 8;
         // 
@@ -2493,16 +2493,16 @@ namespace NorsaVo.GalviTec
         this.txtPriHSAded.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriHSAded.Location = new System.Drawing.Point(381, 314);
         this.txtPriHSAded.Name = "txtPriHSAded";
-        this.txtPriHSAded.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriHSAded.OLTErrorFlag = 0;
-        this.txtPriHSAded.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriHSAded.OLTMaxlength = 12;
-        this.txtPriHSAded.OLTReadOnly = false;
-        this.txtPriHSAded.OLTShowAsLabel = false;
-        this.txtPriHSAded.OLTText = "0";
-        this.txtPriHSAded.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriHSAded.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriHSAded.OLTUpperCase = false;
+        this.txtPriHSAded.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriHSAded.JALVOTIXErrorFlag = 0;
+        this.txtPriHSAded.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriHSAded.JALVOTIXMaxlength = 12;
+        this.txtPriHSAded.JALVOTIXReadOnly = false;
+        this.txtPriHSAded.JALVOTIXShowAsLabel = false;
+        this.txtPriHSAded.JALVOTIXText = "0";
+        this.txtPriHSAded.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriHSAded.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriHSAded.JALVOTIXUpperCase = false;
         this.txtPriHSAded.Size = new System.Drawing.Size(87, 19);
         this.txtPriHSAded.TabIndex = 22;
         // 
@@ -2543,16 +2543,16 @@ namespace NorsaVo.GalviTec
         this.txtPriBusiExp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriBusiExp.Location = new System.Drawing.Point(381, 344);
         this.txtPriBusiExp.Name = "txtPriBusiExp";
-        this.txtPriBusiExp.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriBusiExp.OLTErrorFlag = 0;
-        this.txtPriBusiExp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriBusiExp.OLTMaxlength = 12;
-        this.txtPriBusiExp.OLTReadOnly = false;
-        this.txtPriBusiExp.OLTShowAsLabel = false;
-        this.txtPriBusiExp.OLTText = "0";
-        this.txtPriBusiExp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriBusiExp.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriBusiExp.OLTUpperCase = false;
+        this.txtPriBusiExp.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriBusiExp.JALVOTIXErrorFlag = 0;
+        this.txtPriBusiExp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriBusiExp.JALVOTIXMaxlength = 12;
+        this.txtPriBusiExp.JALVOTIXReadOnly = false;
+        this.txtPriBusiExp.JALVOTIXShowAsLabel = false;
+        this.txtPriBusiExp.JALVOTIXText = "0";
+        this.txtPriBusiExp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriBusiExp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriBusiExp.JALVOTIXUpperCase = false;
         this.txtPriBusiExp.Size = new System.Drawing.Size(87, 19);
         this.txtPriBusiExp.TabIndex = 24;
         // 
@@ -2620,16 +2620,16 @@ namespace NorsaVo.GalviTec
         this.txtPriAlimonyPaid.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriAlimonyPaid.Location = new System.Drawing.Point(381, 125);
         this.txtPriAlimonyPaid.Name = "txtPriAlimonyPaid";
-        this.txtPriAlimonyPaid.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriAlimonyPaid.OLTErrorFlag = 0;
-        this.txtPriAlimonyPaid.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriAlimonyPaid.OLTMaxlength = 12;
-        this.txtPriAlimonyPaid.OLTReadOnly = false;
-        this.txtPriAlimonyPaid.OLTShowAsLabel = false;
-        this.txtPriAlimonyPaid.OLTText = "0";
-        this.txtPriAlimonyPaid.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriAlimonyPaid.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriAlimonyPaid.OLTUpperCase = false;
+        this.txtPriAlimonyPaid.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriAlimonyPaid.JALVOTIXErrorFlag = 0;
+        this.txtPriAlimonyPaid.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriAlimonyPaid.JALVOTIXMaxlength = 12;
+        this.txtPriAlimonyPaid.JALVOTIXReadOnly = false;
+        this.txtPriAlimonyPaid.JALVOTIXShowAsLabel = false;
+        this.txtPriAlimonyPaid.JALVOTIXText = "0";
+        this.txtPriAlimonyPaid.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriAlimonyPaid.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriAlimonyPaid.JALVOTIXUpperCase = false;
         this.txtPriAlimonyPaid.Size = new System.Drawing.Size(87, 19);
         this.txtPriAlimonyPaid.TabIndex = 6;
         // 
@@ -2681,16 +2681,16 @@ namespace NorsaVo.GalviTec
         this.txtPriEarlyWith.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriEarlyWith.Location = new System.Drawing.Point(381, 289);
         this.txtPriEarlyWith.Name = "txtPriEarlyWith";
-        this.txtPriEarlyWith.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriEarlyWith.OLTErrorFlag = 0;
-        this.txtPriEarlyWith.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriEarlyWith.OLTMaxlength = 12;
-        this.txtPriEarlyWith.OLTReadOnly = false;
-        this.txtPriEarlyWith.OLTShowAsLabel = false;
-        this.txtPriEarlyWith.OLTText = "0";
-        this.txtPriEarlyWith.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriEarlyWith.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriEarlyWith.OLTUpperCase = false;
+        this.txtPriEarlyWith.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriEarlyWith.JALVOTIXErrorFlag = 0;
+        this.txtPriEarlyWith.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriEarlyWith.JALVOTIXMaxlength = 12;
+        this.txtPriEarlyWith.JALVOTIXReadOnly = false;
+        this.txtPriEarlyWith.JALVOTIXShowAsLabel = false;
+        this.txtPriEarlyWith.JALVOTIXText = "0";
+        this.txtPriEarlyWith.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriEarlyWith.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriEarlyWith.JALVOTIXUpperCase = false;
         this.txtPriEarlyWith.Size = new System.Drawing.Size(87, 19);
         this.txtPriEarlyWith.TabIndex = 20;
         // 
@@ -2742,16 +2742,16 @@ namespace NorsaVo.GalviTec
         this.txtPriSelfEmpSIMded.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriSelfEmpSIMded.Location = new System.Drawing.Point(381, 266);
         this.txtPriSelfEmpSIMded.Name = "txtPriSelfEmpSIMded";
-        this.txtPriSelfEmpSIMded.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriSelfEmpSIMded.OLTErrorFlag = 0;
-        this.txtPriSelfEmpSIMded.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriSelfEmpSIMded.OLTMaxlength = 12;
-        this.txtPriSelfEmpSIMded.OLTReadOnly = false;
-        this.txtPriSelfEmpSIMded.OLTShowAsLabel = false;
-        this.txtPriSelfEmpSIMded.OLTText = "0";
-        this.txtPriSelfEmpSIMded.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriSelfEmpSIMded.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriSelfEmpSIMded.OLTUpperCase = false;
+        this.txtPriSelfEmpSIMded.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriSelfEmpSIMded.JALVOTIXErrorFlag = 0;
+        this.txtPriSelfEmpSIMded.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriSelfEmpSIMded.JALVOTIXMaxlength = 12;
+        this.txtPriSelfEmpSIMded.JALVOTIXReadOnly = false;
+        this.txtPriSelfEmpSIMded.JALVOTIXShowAsLabel = false;
+        this.txtPriSelfEmpSIMded.JALVOTIXText = "0";
+        this.txtPriSelfEmpSIMded.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriSelfEmpSIMded.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriSelfEmpSIMded.JALVOTIXUpperCase = false;
         this.txtPriSelfEmpSIMded.Size = new System.Drawing.Size(87, 19);
         this.txtPriSelfEmpSIMded.TabIndex = 18;
         // 
@@ -2803,16 +2803,16 @@ namespace NorsaVo.GalviTec
         this.txtPriSelfEmpHealthDed.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriSelfEmpHealthDed.Location = new System.Drawing.Point(381, 243);
         this.txtPriSelfEmpHealthDed.Name = "txtPriSelfEmpHealthDed";
-        this.txtPriSelfEmpHealthDed.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriSelfEmpHealthDed.OLTErrorFlag = 0;
-        this.txtPriSelfEmpHealthDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriSelfEmpHealthDed.OLTMaxlength = 12;
-        this.txtPriSelfEmpHealthDed.OLTReadOnly = false;
-        this.txtPriSelfEmpHealthDed.OLTShowAsLabel = false;
-        this.txtPriSelfEmpHealthDed.OLTText = "0";
-        this.txtPriSelfEmpHealthDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriSelfEmpHealthDed.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriSelfEmpHealthDed.OLTUpperCase = false;
+        this.txtPriSelfEmpHealthDed.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriSelfEmpHealthDed.JALVOTIXErrorFlag = 0;
+        this.txtPriSelfEmpHealthDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriSelfEmpHealthDed.JALVOTIXMaxlength = 12;
+        this.txtPriSelfEmpHealthDed.JALVOTIXReadOnly = false;
+        this.txtPriSelfEmpHealthDed.JALVOTIXShowAsLabel = false;
+        this.txtPriSelfEmpHealthDed.JALVOTIXText = "0";
+        this.txtPriSelfEmpHealthDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriSelfEmpHealthDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriSelfEmpHealthDed.JALVOTIXUpperCase = false;
         this.txtPriSelfEmpHealthDed.Size = new System.Drawing.Size(87, 19);
         this.txtPriSelfEmpHealthDed.TabIndex = 16;
         // 
@@ -2864,16 +2864,16 @@ namespace NorsaVo.GalviTec
         this.txtPriSelfEmp50per.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.txtPriSelfEmp50per.Location = new System.Drawing.Point(381, 219);
         this.txtPriSelfEmp50per.Name = "txtPriSelfEmp50per";
-        this.txtPriSelfEmp50per.OLTBackColor = System.Drawing.Color.White;
-        this.txtPriSelfEmp50per.OLTErrorFlag = 0;
-        this.txtPriSelfEmp50per.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-        this.txtPriSelfEmp50per.OLTMaxlength = 12;
-        this.txtPriSelfEmp50per.OLTReadOnly = false;
-        this.txtPriSelfEmp50per.OLTShowAsLabel = false;
-        this.txtPriSelfEmp50per.OLTText = "0";
-        this.txtPriSelfEmp50per.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-        this.txtPriSelfEmp50per.OLTTextBoxType = OLTTextControl.TextBoxType.Numeric;
-        this.txtPriSelfEmp50per.OLTUpperCase = false;
+        this.txtPriSelfEmp50per.JALVOTIXBackColor = System.Drawing.Color.White;
+        this.txtPriSelfEmp50per.JALVOTIXErrorFlag = 0;
+        this.txtPriSelfEmp50per.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+        this.txtPriSelfEmp50per.JALVOTIXMaxlength = 12;
+        this.txtPriSelfEmp50per.JALVOTIXReadOnly = false;
+        this.txtPriSelfEmp50per.JALVOTIXShowAsLabel = false;
+        this.txtPriSelfEmp50per.JALVOTIXText = "0";
+        this.txtPriSelfEmp50per.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this.txtPriSelfEmp50per.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+        this.txtPriSelfEmp50per.JALVOTIXUpperCase = false;
         this.txtPriSelfEmp50per.Size = new System.Drawing.Size(87, 19);
         this.txtPriSelfEmp50per.TabIndex = 14;
         // 

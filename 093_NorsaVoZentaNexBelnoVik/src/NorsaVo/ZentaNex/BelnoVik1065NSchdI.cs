@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex
 
             private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
             { 
-                talsaNorNew jalriFenWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Information?", JALVOTIXWarnType.JALVOTIXConfirmation);
+                talsaNorNew jalriFenWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Information?", 2);
                 jalriFenWarn.ShowDialog();
                 // Nothing is deleted unless the shared confirmation flag is set when the dialog
                 // closes.
@@ -734,7 +734,7 @@ namespace NorsaVo.ZentaNex
 
                             if (dtDelArray.Rows.Count > 0)
                             {
-                                talsaNorNew jalriFenWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", JALVOTIXWarnType.JALVOTIXConfirmation);
+                                talsaNorNew jalriFenWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                                 jalriFenWarn.ShowDialog();
                                 // Confirmation is read from the shared gblnWarningConfirmInd flag,
                                 // not from the dialog's result.

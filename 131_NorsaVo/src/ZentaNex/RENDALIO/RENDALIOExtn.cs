@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
             this.IntializeControls();
             this.LoadStoredValues();
 
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenu = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                         {
                             dt_Error.Rows.Add("Please check type of Account", "C");
                             this.errproSTVT.SetError(this.rdoVT168ExtAccType, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
-                            this.rdoVT168ExtAccType.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.rdoVT168ExtAccType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
 
@@ -588,14 +588,14 @@ namespace NorsaVo.ZentaNex.RENDALIO
                         {
                             dt_Error.Rows.Add("Your Routing number is invalid. It must also be 9 digits", "C");
                             this.errproSTVT.SetError(this.txtVT168ExtRoutingNum, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
-                            this.txtVT168ExtRoutingNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.txtVT168ExtRoutingNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         else if (BraneNo.IsNumeric(this.txtVT168ExtRoutingNum.Text) == 0)
                         {
                             dt_Error.Rows.Add("Your Routing number is invalid. It must also be 9 digits", "C");
                             this.errproSTVT.SetError(this.txtVT168ExtRoutingNum, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
-                            this.txtVT168ExtRoutingNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.txtVT168ExtRoutingNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         else if (this.txtVT168ExtRoutingNum.Text.Trim().Length == 9)
@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                             {
                                 dt_Error.Rows.Add("Your Routing number is invalid. Routing number must start with 01 to 12 or 21 to 32. It must also be 9 digits", "C");
                                 this.errproSTVT.SetError(this.txtVT168ExtRoutingNum, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
-                                this.txtVT168ExtRoutingNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.txtVT168ExtRoutingNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                             {
                                 dt_Error.Rows.Add("Re-Typed Routing number is invalid. It must match with Routing number", "C");
                                 this.errproSTVT.SetError(this.txtVT168ExtRoutingNumRetype, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
-                                this.txtVT168ExtRoutingNumRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.txtVT168ExtRoutingNumRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                         {
                             dt_Error.Rows.Add("Your account number is an invalid one. Please enter a valid account Number", "C");
                             this.errproSTVT.SetError(this.txtVT168ExtAccNum, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
-                            this.txtVT168ExtAccNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.txtVT168ExtAccNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
 
@@ -637,7 +637,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                             {
                                 dt_Error.Rows.Add("Re-Typed account number is invalid. It must match with account number", "C");
                                 this.errproSTVT.SetError(this.txtVT168ExtAccNumRetype, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
-                                this.txtVT168ExtAccNumRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.txtVT168ExtAccNumRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -651,7 +651,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                             {
                                 dt_Error.Rows.Add("Please Select the Withdrawal Month", "C");
                                 this.errproSTVT.SetError(this.cboVT168ExtBankMon, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
-                                this.cboVT168ExtBankMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboVT168ExtBankMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -661,7 +661,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                             {
                                 dt_Error.Rows.Add("Please Select the Withdrawal Day", "C");
                                 this.errproSTVT.SetError(this.cboVT168ExtBankDay, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
-                                this.cboVT168ExtBankDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboVT168ExtBankDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                             {
                                 dt_Error.Rows.Add("Please Select the Withdrawal Year", "C");
                                 this.errproSTVT.SetError(this.cboVT168ExtBankYear, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
-                                this.cboVT168ExtBankYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboVT168ExtBankYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -701,9 +701,9 @@ namespace NorsaVo.ZentaNex.RENDALIO
                                     dt_Error.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                                     this.errproSTVT.SetError(this.cboVT168ExtBankYear, dt_Error.Rows[dt_Error.Rows.Count - 1]["ErrMessage"].ToString());
                                 }
-                                this.cboVT168ExtBankDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                this.cboVT168ExtBankMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                                this.cboVT168ExtBankYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                this.cboVT168ExtBankDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                this.cboVT168ExtBankMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                this.cboVT168ExtBankYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                             
@@ -783,7 +783,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                         strFieldName = strOverrideButtonTag[3];
                         strParentKey = strOverrideButtonTag[4];
 
-                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("vt", strProductSerial, strParentFormName, strTableName, strFieldName, strParentKey);
+                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("vt", strProductSerial, strParentFormName, strTableName, strFieldName, strParentKey);
                         objfrmZentaNexScratchPad.ShowDialog();
                         if (objfrmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {

@@ -1,0 +1,12 @@
+namespace NorsaVo.TalviRel
+{
+    /// <summary>Theme members the screens use that the check-print copy of PribeNia lacks.</summary>
+    public partial class PribeNia
+    {
+        /// <summary>The themes CurrentThemeColor takes; DEFAULT keeps the designer colours.</summary>
+        public enum JalvoTixEnumTheme { DEFAULT, BROWN, ORANGE, GREEN, VIOLET, PURPLE, LIGHTBLUE, BLUE, RED, COBRAND }
+
+        /// <summary>Image of the drop-down button of an amount that is picked from a list.</summary>
+        public static System.Drawing.Image DropDownNew = ReadImageFromFile("DropDownNew.png");
+    }
+}

@@ -1,0 +1,349 @@
+// Stand-in for Infragistics.Win.UltraWinEditors.UltraOptionSet, built on the WinForms Panel holding one RadioButton
+// for each of its Items: CheckedIndex, CheckedItem, Value (the checked item's DataValue) and Text (its DisplayText)
+// read and choose the checked item, and ValueChanged is raised when it changes.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    /// <summary>
+    /// A set of options of which one at most is checked.
+    /// </summary>
+    public class UltraOptionSet : Panel, UltraControlBase, ISupportInitialize
+    {
+        private readonly AppearanceApplier mobjAppearance;
+        private readonly ValueListItemsCollection mobjItems = new ValueListItemsCollection();
+        private readonly List<RadioButton> mlstButtons = new List<RadioButton>();
+        private const int GLYPH_WIDTH = 18;
+        private int mintCheckedIndex = -1;
+        private ValueListItem mobjCheckedItem;
+        private int mintPendingIndex = -1;
+        private int mintItemSpacingHorizontal;
+        private int mintItemSpacingVertical;
+        private int mintTextIndentation;
+        private UIElementBorderStyle menmBorderStyle;
+        private AppearanceBase mobjItemAppearance;
+
+        /// <summary>
+        /// Creates an empty option set.
+        /// </summary>
+        public UltraOptionSet()
+        {
+            mobjAppearance = new AppearanceApplier(this, true);
+            mobjItems.Changed += delegate { LoadItems(); };
+        }
+
+        /// <summary>
+        /// Creates an empty option set; the designer passes its components container.
+        /// </summary>
+        public UltraOptionSet(IContainer objContainer) : this()
+        {
+        }
+
+        /// <summary>
+        /// Raised when another item is checked.
+        /// </summary>
+        public event EventHandler ValueChanged;
+
+        /// <summary>
+        /// The options.
+        /// </summary>
+        public ValueListItemsCollection Items
+        {
+            get { return mobjItems; }
+        }
+
+        /// <summary>
+        /// Position of the checked item, -1 when none is checked; setting it checks that item (a position set
+        /// before the items are added is checked once they are).
+        /// </summary>
+        public int CheckedIndex
+        {
+            get { return mintCheckedIndex; }
+            set
+            {
+                mintPendingIndex = value >= mlstButtons.Count ? value : -1;
+                int intIndex = value >= 0 && value < mlstButtons.Count ? value : -1;
+                if (intIndex == mintCheckedIndex)
+                {
+                    return;
+                }
+                mintCheckedIndex = intIndex;
+                mobjCheckedItem = intIndex >= 0 ? mobjItems[intIndex] : null;
+                for (int intButton = 0; intButton < mlstButtons.Count; intButton++)
+                {
+                    mlstButtons[intButton].Checked = intButton == intIndex;
+                }
+                if (ValueChanged != null)
+                {
+                    ValueChanged(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The checked item, or null.
+        /// </summary>
+        public ValueListItem CheckedItem
+        {
+            get { return mobjCheckedItem; }
+        }
+
+        /// <summary>
+        /// The checked item's DataValue, or null; setting it checks the item with that data value (none when no
+        /// item has it).
+        /// </summary>
+        public object Value
+        {
+            get { return CheckedItem == null ? null : CheckedItem.DataValue; }
+            set { CheckedIndex = IndexOfDataValue(value); }
+        }
+
+        /// <summary>
+        /// The checked item's DisplayText ("" when none is checked); setting it checks the item shown with that text
+        /// (or, failing that, with that data value) and leaves the set as it is when no item has it.
+        /// </summary>
+        public override string Text
+        {
+            get { return CheckedItem == null ? "" : CheckedItem.DisplayText; }
+            set
+            {
+                int intIndex = -1;
+                for (int intItem = 0; intIndex < 0 && intItem < mobjItems.Count; intItem++)
+                {
+                    if (string.Equals(mobjItems[intItem].DisplayText.Trim(), (value ?? "").Trim(), StringComparison.OrdinalIgnoreCase))
+                    {
+                        intIndex = intItem;
+                    }
+                }
+                if (intIndex < 0)
+                {
+                    intIndex = IndexOfDataValue(value);
+                }
+                if (intIndex >= 0)
+                {
+                    CheckedIndex = intIndex;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Colours and font of the option set.
+        /// </summary>
+        public AppearanceBase Appearance
+        {
+            get { return mobjAppearance.Appearance; }
+            set { mobjAppearance.Appearance = value; }
+        }
+
+        /// <summary>
+        /// Colours and font of the options.
+        /// </summary>
+        public AppearanceBase ItemAppearance
+        {
+            get { return mobjItemAppearance ?? (mobjItemAppearance = new Appearance()); }
+            set { mobjItemAppearance = value; ArrangeButtons(); }
+        }
+
+        /// <summary>
+        /// Space between options side by side.
+        /// </summary>
+        public int ItemSpacingHorizontal
+        {
+            get { return mintItemSpacingHorizontal; }
+            set { mintItemSpacingHorizontal = value; ArrangeButtons(); }
+        }
+
+        /// <summary>
+        /// Space between rows of options.
+        /// </summary>
+        public int ItemSpacingVertical
+        {
+            get { return mintItemSpacingVertical; }
+            set { mintItemSpacingVertical = value; ArrangeButtons(); }
+        }
+
+        /// <summary>
+        /// Space before the text of an option.
+        /// </summary>
+        public int TextIndentation
+        {
+            get { return mintTextIndentation; }
+            set { mintTextIndentation = value; ArrangeButtons(); }
+        }
+
+        /// <summary>
+        /// The border drawn around the option set.
+        /// </summary>
+        public new UIElementBorderStyle BorderStyle
+        {
+            get { return menmBorderStyle; }
+            set
+            {
+                menmBorderStyle = value;
+                base.BorderStyle = BorderStyles.ToWinForms(value);
+            }
+        }
+
+        /// <summary>
+        /// Background colour set by the designer.
+        /// </summary>
+        public Color BackColorInternal
+        {
+            get { return BackColor; }
+            set { mobjAppearance.SetBackColor(value); }
+        }
+
+        /// <summary>
+        /// How the option set blends with what is behind it (style only).
+        /// </summary>
+        public AlphaBlendMode AlphaBlendMode { get; set; }
+
+        /// <summary>
+        /// Colour drawn transparent in images (style only).
+        /// </summary>
+        public Color ImageTransparentColor { get; set; }
+
+        /// <summary>
+        /// Whether the options draw flat (style only).
+        /// </summary>
+        public DefaultableBoolean UseFlatMode { get; set; }
+
+        /// <summary>
+        /// Whether the option set draws with the system theme (style only).
+        /// </summary>
+        public DefaultableBoolean UseOsThemes { get; set; }
+
+        /// <summary>
+        /// Gives the focus to the checked option, or to the first one when none is checked.
+        /// </summary>
+        public new bool Focus()
+        {
+            if (mlstButtons.Count == 0)
+            {
+                return base.Focus();
+            }
+            return mlstButtons[Math.Max(mintCheckedIndex, 0)].Focus();
+        }
+
+        /// <summary>
+        /// Starts the designer's initialization (nothing to hold back).
+        /// </summary>
+        public void BeginInit()
+        {
+        }
+
+        /// <summary>
+        /// Ends the designer's initialization.
+        /// </summary>
+        public void EndInit()
+        {
+        }
+
+        private int IndexOfDataValue(object objValue)
+        {
+            for (int intIndex = 0; intIndex < mobjItems.Count; intIndex++)
+            {
+                if (mobjItems[intIndex].HasDataValue(objValue))
+                {
+                    return intIndex;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Makes one RadioButton for each item. The checked item stays checked while it is still held; otherwise
+        /// the item whose CheckState is Checked is checked.
+        /// </summary>
+        private void LoadItems()
+        {
+            foreach (RadioButton rdoOld in mlstButtons)
+            {
+                Controls.Remove(rdoOld);
+                rdoOld.Dispose();
+            }
+            mlstButtons.Clear();
+            int intChecked = -1;
+            for (int intIndex = 0; intIndex < mobjItems.Count; intIndex++)
+            {
+                ValueListItem objItem = mobjItems[intIndex];
+                RadioButton rdoItem = new RadioButton();
+                rdoItem.Text = objItem.DisplayText;
+                rdoItem.AutoCheck = false;
+                rdoItem.TabStop = intIndex == 0;
+                rdoItem.Click += OnButtonClick;
+                if (objItem == mobjCheckedItem || (intChecked < 0 && (objItem.CheckState == CheckState.Checked || intIndex == mintPendingIndex)))
+                {
+                    intChecked = intIndex;
+                }
+                mlstButtons.Add(rdoItem);
+                Controls.Add(rdoItem);
+            }
+            ArrangeButtons();
+            if (intChecked >= 0 && mobjItems[intChecked] == mobjCheckedItem)
+            {
+                mintCheckedIndex = intChecked;
+                mlstButtons[intChecked].Checked = true;
+                return;
+            }
+            mintCheckedIndex = -1;
+            mobjCheckedItem = null;
+            CheckedIndex = intChecked;
+        }
+
+        private void OnButtonClick(object sender, EventArgs e)
+        {
+            CheckedIndex = mlstButtons.IndexOf((RadioButton)sender);
+        }
+
+        /// <summary>
+        /// Lays the options out left to right, starting a new row where the next one would pass the right edge.
+        /// </summary>
+        private void ArrangeButtons()
+        {
+            int intLeft = 0;
+            int intTop = 0;
+            int intRowHeight = 0;
+            foreach (RadioButton rdoItem in mlstButtons)
+            {
+                if (mobjItemAppearance != null)
+                {
+                    if (!mobjItemAppearance.ForeColor.IsEmpty)
+                    {
+                        rdoItem.ForeColor = mobjItemAppearance.ForeColor;
+                    }
+                    if (mobjItemAppearance.FontData.IsSet)
+                    {
+                        rdoItem.Font = mobjItemAppearance.FontData.ToFont(Font);
+                    }
+                }
+                Size sizText = TextRenderer.MeasureText(rdoItem.Text, rdoItem.Font);
+                Size sizItem = new Size(sizText.Width + GLYPH_WIDTH + mintTextIndentation, sizText.Height);
+                rdoItem.Size = sizItem;
+                if (intLeft > 0 && intLeft + sizItem.Width > ClientSize.Width)
+                {
+                    intLeft = 0;
+                    intTop += intRowHeight + mintItemSpacingVertical;
+                    intRowHeight = 0;
+                }
+                rdoItem.Location = new Point(intLeft, intTop);
+                intLeft += sizItem.Width + mintItemSpacingHorizontal;
+                intRowHeight = Math.Max(intRowHeight, sizItem.Height);
+            }
+        }
+
+        /// <summary>
+        /// Lays the options out again for the new size.
+        /// </summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            ArrangeButtons();
+        }
+    }
+}
