@@ -1,9 +1,3 @@
-using NorsaVo.TalviRel.CommonModules;
-using NorsaVo.TalviRel.DBaccess;
-using NorsaVo.TalviRel.FedCalculations;
-using NorsaVo.TalviRel.ObroRexs;
-using NorsaVo.TalviRel.GlobalModules;
-using NorsaVo.TalviRel.Properties;
 using System;
 using System.Windows.Forms;
 using System.Data;

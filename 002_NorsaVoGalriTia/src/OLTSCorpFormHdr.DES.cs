@@ -79,7 +79,7 @@ public partial class OLTSCorpFormHdr : NorriLor
         // make them searchable too.
         string[] strAddCategory = { "F", "K1", "K1F", "K1S", "K1P" };
         // Auto Complete Text box as on when keys are pressed suggest the matching with available Data Source
-        txtSearchFormVal.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+        txtSearchFormVal.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
         txtSearchFormVal.AutoCompleteSource = AutoCompleteSource.CustomSource;
         txtSearchFormVal.AutoCompleteCustomSource.Clear();
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using NorsaVo.TalviRel.JALVOTIXSchedularEngine;
 using System.Data.OleDb;
 using NorsaVo.TalviRel;
 

@@ -2,9 +2,6 @@ using PDFlib_dotnet;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.PelsaRix;
-using NorsaVo.TalviRel.FormCommon;
-using NorsaVo.TalviRel.PressLog;
-using NorsaVo.TalviRel.PdfDocPoint;
 
 namespace NorsaVo.ZentaNex.PelsaRix
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.ZentaNexFunctions;
 using NorsaVo.ZentaNex.RENVENOR.GeneralDBase;
 using NorsaVo.ZentaNex.RENVENOR.RENVENORFunctions;
 

@@ -1,4 +1,5 @@
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.QuaneVio

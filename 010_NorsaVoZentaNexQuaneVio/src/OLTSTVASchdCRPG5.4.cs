@@ -5,13 +5,9 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
 
-using ClsOLTCRDCal = NorsaVo.TalviRel.JALVOTIXCreditFunctions;
 
-using JALVOTIXIncomeClasses = NorsaVo.TalviRel.JALVOTIXIncomeClasses;
-using DorriTixControl = NorsaVo.TalviRel.DorriTixControl;
 using JALVOTIXRefundRptInfo = NorsaVo.ZentaNex.EvviRo.JALVOTIXRefundRptInfo;
 using JALVOTIXFedCalcRprtInfo = NorsaVo.EvdaRix.JALVOTIXFedCalcRprtInfo;
-using JALVOTIXVarFunctions = NorsaVo.TalviRel.JALVOTIXVarFunctions;
 
 namespace NorsaVo.ZentaNex.QuaneVio
 {

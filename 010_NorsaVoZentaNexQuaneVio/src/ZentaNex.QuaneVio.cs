@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using MeterUC = NorsaVo.TalviRel.RefundMeterUserCtl;
 using Infragistics.Win.UltraWinMaskedEdit;
 namespace NorsaVo.ZentaNex.QuaneVio
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.Odbc;
 using NorsaVo.ZentaNex;
-using NorsaVo.TalviRel.PlugInInterface;
 using NorsaVo.TalviRel;
 using System.Data.SqlClient;
 using NorsaVo;

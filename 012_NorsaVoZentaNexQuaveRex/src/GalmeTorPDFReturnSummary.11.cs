@@ -4,7 +4,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.XMLFormXSDClass;
 using System.Collections.Specialized;
 using PDFlib_dotnet;
 using Infragistics.Win.UltraWinEditors;

@@ -3,9 +3,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.DfnsGenl;
-using NorsaVo.TalviRel.DfnsStateGenl;
-using NorsaVo.TalviRel.DfnsStateMA;
 using NorsaVo.ZentaNex.RenbeVan;
 using System.Windows.Forms;
 

@@ -11,7 +11,6 @@ using JALVOTIXTextControl;
 using NorsaVo.EvlaVia;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.TalviRel.EvdaRix;
 using NorsaVo.ZentaNex.VelroBex;
 using Infragistics.Win.UltraWinTabControl;
 

@@ -9,7 +9,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.OBTABEXPDFAudit;
 using OLTg = NorsaVo.TalviRel.BraneNo;
-using JALVOTIXInitVariables = NorsaVo.TalviRel.JALVOTIXInitVariables;
 
 namespace NorsaVo.ZentaNex.GA
 {

@@ -6,6 +6,7 @@ using System.Data;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex;
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.Misc;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Connection = NorsaVo.TalviRel.XMLConnect;
 using ColValue = NorsaVo.ZentaNex.SyneZo.clsColumnValues;
 using HdrInfo = NorsaVo.TalviRel.BraneNo;
-using Functions = NorsaVo.TalviRel.JALVOTIXFunctions;
 using Threading = System.Threading;
 using System.Threading;
 

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.NM

@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.TorveLin
 
         private void AutoCompleteSearchForm()
         {
-            txtSearchFormVal.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtSearchFormVal.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             txtSearchFormVal.AutoCompleteSource = AutoCompleteSource.CustomSource;
             txtSearchFormVal.AutoCompleteCustomSource.Clear();
             for (int i = 0; i < tvwAllForms.Nodes.Count; i++)

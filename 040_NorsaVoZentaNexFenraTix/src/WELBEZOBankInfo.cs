@@ -9,6 +9,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.FenraTix;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
 namespace NorsaVo.ZentaNex.FenraTix
 {
     /// <summary>

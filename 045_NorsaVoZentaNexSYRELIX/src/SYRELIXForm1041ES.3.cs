@@ -7,13 +7,10 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.PrinoNo;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.TalviRel.XMLETransfer;
 using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.EvdaRix;
 using NorsaVo.EvdaRix.FedERL;
-using NorsaVo.TalviRel.MapUtilForms;
 using System.Linq;
-using NorsaVo.TalviRel.XMLAcceptenceRejectance;
 using System.Data.SqlTypes;
 
 namespace NorsaVo.ZentaNex.SYRELIX

@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void AutoCompleteSearchForm()
         {
             #region AutoComplete txtSearchForm node by text logic
-            txtSearchForm.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtSearchForm.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             txtSearchForm.AutoCompleteSource = AutoCompleteSource.CustomSource;
             txtSearchForm.AutoCompleteCustomSource.Clear();
             for (int i = 0; i < tvwAllForms.Nodes.Count; i++)

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ND = NorsaVo.TalviRel.JALVOTIXNotesDisplay;
 using HF = NorsaVo.TalviRel.BraneNo;
 using FN = NorsaVo.ZentaNex.SolveLio.PRIRELORFrmFunction;
 using Infragistics.Win.UltraWinMaskedEdit;

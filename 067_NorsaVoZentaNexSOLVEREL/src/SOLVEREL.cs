@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
         /// </summary>
         private void AutoCompleteSearchForm()
         {
-            txtSearchForm.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtSearchForm.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             txtSearchForm.AutoCompleteSource = AutoCompleteSource.CustomSource;
             txtSearchForm.AutoCompleteCustomSource.Clear();
             for (int rootNodeCount = 0; rootNodeCount < tvwAllForms.Nodes.Count; rootNodeCount++)

@@ -1,5 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.PublicClass;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.CyviNo

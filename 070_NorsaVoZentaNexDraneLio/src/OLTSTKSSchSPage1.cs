@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using NorsaVo.TalviRel.Front_End_Validation;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
 using System.Data.SqlClient;

@@ -4,7 +4,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.TalviRel.ZentaNex;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.GardeVex;
 using Infragistics.Win.Misc;

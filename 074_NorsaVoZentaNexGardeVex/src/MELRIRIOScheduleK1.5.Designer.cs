@@ -6,6 +6,7 @@ using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;

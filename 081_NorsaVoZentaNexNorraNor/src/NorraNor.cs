@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 		{
 			int intRootCnt;
 			int intChildCnt = 0;
-			txtSearchForm.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+			txtSearchForm.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
 			txtSearchForm.AutoCompleteSource = AutoCompleteSource.CustomSource;
 			txtSearchForm.AutoCompleteCustomSource.Clear();
 			

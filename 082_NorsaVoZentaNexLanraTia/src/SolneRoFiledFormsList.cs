@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using oltbtn = NorsaVo.TalviRel.JALVOTIXButtonFunctions;
 using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.ZentaNex.LanraTia

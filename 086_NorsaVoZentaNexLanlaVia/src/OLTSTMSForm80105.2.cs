@@ -10,8 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.Graphic;
-using NorsaVo.TalviRel.Validation;
 using NorsaVo.ZentaNex.NorvaRex;
 using Infragistics.Shared;
 

@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.ValreLia
         /// </summary>
         private void AutoCompleteSearchForm()
         {
-            txtSearchForm.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtSearchForm.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             txtSearchForm.AutoCompleteSource = AutoCompleteSource.CustomSource;
             txtSearchForm.AutoCompleteCustomSource.Clear();
             for (int loopCounter = 0; loopCounter < tvwAllForms.Nodes.Count; loopCounter++)

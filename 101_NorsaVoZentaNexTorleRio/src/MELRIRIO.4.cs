@@ -1,8 +1,6 @@
 #region Default ( Using, Name Space, Class Defination, Global Variables / Constants )
 using System;
 using System.Windows.Forms;
-using CorpCommonFunctions = NorsaVo.TalviRel.ObteTo;
-using CorpBaseClass = NorsaVo.TalviRel.ZentaNexForms.ZentaNexCorp;
 using System.Drawing;
 using DorreRa = NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;

@@ -1,5 +1,6 @@
 using Infragistics.Shared;
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using TalviRel = NorsaVo.TalviRel.TalviRel;
 namespace NorsaVo.ZentaNex.LanvoBex
 {
     public partial class frmSYRONOK1MultipleEntry : System.Windows.Forms.Form

@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.NorriMex
         void AutoCompleteSearchForm()
         {
             //Set the Textbox to combobox style auto-completion. 
-            txtSearchForm.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtSearchForm.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             //Set the source for the Textbox’s auto-completion to a 
             //string collection.
             txtSearchForm.AutoCompleteSource = AutoCompleteSource.CustomSource;

@@ -5,7 +5,6 @@ namespace NorsaVo.ZentaNex.SydeTec
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
-    using NorsaVo.TalviRel.Reports;
     using NorsaVo.EvdaRix;
     using NorsaVo.ZentaNex.ZendaTro;
     using NorsaVo.ZentaNex.DalvaRix;

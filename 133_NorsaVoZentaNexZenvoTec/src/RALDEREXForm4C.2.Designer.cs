@@ -1,5 +1,4 @@
 using EstimationGE;
-using NorsaVo.TalviRel.JALVOTIXDskGeneralClasses;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.DraveRex;
 using System;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.EventArgs;
 
 namespace NorsaVo.ZentaNex.ObneDex
 {

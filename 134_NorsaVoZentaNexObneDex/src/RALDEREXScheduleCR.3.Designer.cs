@@ -5,6 +5,7 @@ namespace NorsaVo.ZentaNex.ObneDex
     using System.Windows.Forms;
 
     using Infragistics.Win;
+    using Appearance = Infragistics.Win.Appearance;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;

@@ -6,6 +6,7 @@ using System.Xml;
 using System.Data;
 using System.IO;
 using System.Drawing;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

@@ -12,6 +12,7 @@ using System.Xml;
 using System.Threading;
 using System.ServiceModel;
 using System.Collections.Specialized;
+using NorsaVo.TalviRel;
 #endregion
 
 namespace NorsaVo.JALVOTIXCheckPrint

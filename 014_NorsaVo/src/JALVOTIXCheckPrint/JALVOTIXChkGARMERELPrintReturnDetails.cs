@@ -10,6 +10,7 @@ using System.Drawing.Printing;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
+using NorsaVo.TalviRel;
 namespace NorsaVo.JALVOTIXCheckPrint
 {
 	/// <summary>

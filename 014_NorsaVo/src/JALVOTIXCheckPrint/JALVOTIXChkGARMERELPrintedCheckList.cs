@@ -10,6 +10,7 @@ using System.Threading;
 using System.ServiceModel;
 using System.Collections.Specialized;
 using JALVOTIXTextControl;
+using NorsaVo.TalviRel;
 namespace NorsaVo.JALVOTIXCheckPrint
 {
 	public class JALVOTIXChkGARMERELPrintedCheckList : UserControl

@@ -8,6 +8,7 @@ using System.Collections.Specialized;
 using System.ServiceModel;
 using System.Drawing;
 using Infragistics.Win;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

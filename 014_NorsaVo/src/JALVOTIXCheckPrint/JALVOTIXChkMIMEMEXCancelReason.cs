@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Security.Principal;
 using Infragistics.Win;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

@@ -16,6 +16,7 @@ using System.Web.Services.Discovery;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

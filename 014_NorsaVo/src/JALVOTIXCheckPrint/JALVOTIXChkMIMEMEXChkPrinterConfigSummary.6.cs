@@ -5,6 +5,7 @@ using System.Diagnostics;
 using JALVOTIXEncryptionDecryption;
 using TBarCode11Lib;
 using Infragistics.Win;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

@@ -9,6 +9,7 @@ using System.Xml;
 using System.IO;
 using NorsaVo.JALVOTIXCheckPrint;
 using JALVOTIXTextControl;
+using NorsaVo.TalviRel;
 
 #endregion
 

@@ -9,6 +9,7 @@ using System.Security.AccessControl;
 using System.IO;
 using System.ServiceModel;
 using System.Xml.Serialization;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint {
     public partial class JALVOTIXChkMIMEMEXPrintReturnDetails : UserControl {

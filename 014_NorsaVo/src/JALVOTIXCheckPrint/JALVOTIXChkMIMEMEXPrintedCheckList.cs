@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Diagnostics;
 using System.Collections.Specialized;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

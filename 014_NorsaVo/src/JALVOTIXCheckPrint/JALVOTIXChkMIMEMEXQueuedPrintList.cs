@@ -11,6 +11,7 @@ using NorsaVo.JALVOTIXCheckPrint;
 using NorsaVo.Messages;
 using System.Data;
 using System.Collections.Specialized;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Infragistics.Win.UltraWinTabControl;
+using NorsaVo.TalviRel;
 using jalvotixDecrypt = JALVOTIXEncryptionDecryption.jalvotixEncrypt;
 using jalvotixEncrypt = JALVOTIXEncryptionDecryption.jalvotixEncrypt;
 

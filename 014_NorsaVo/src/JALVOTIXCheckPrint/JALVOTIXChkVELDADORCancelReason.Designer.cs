@@ -5,6 +5,7 @@ namespace NorsaVo.JALVOTIXCheckPrint {
     using System.Drawing;
     using System.Windows.Forms;
     using System.Xml;
+    using NorsaVo.TalviRel;
 
     public class JALVOTIXChkVELDADORCancelReason : System.Windows.Forms.UserControl {
 

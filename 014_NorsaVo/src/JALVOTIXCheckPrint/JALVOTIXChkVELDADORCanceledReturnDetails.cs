@@ -12,6 +12,7 @@ using System.ServiceModel;
 using NorsaVo.JALVOTIXEncryptionDecryption;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

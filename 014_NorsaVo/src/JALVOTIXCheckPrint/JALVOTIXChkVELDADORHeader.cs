@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Microsoft.Win32;
 using JALVOTIXEncryptionDecryption;
+using NorsaVo.TalviRel;
 namespace NorsaVo.JALVOTIXCheckPrint
 {
 public class JALVOTIXChkVELDADORHeader : System.Windows.Forms.UserControl

@@ -11,6 +11,7 @@ using System.Collections.Specialized;
 using Infragistics.Win.Misc;
 using System.Security.Cryptography;
 using PDFlib;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

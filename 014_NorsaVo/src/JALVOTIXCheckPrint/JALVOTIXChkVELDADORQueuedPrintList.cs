@@ -8,6 +8,7 @@ using System.Xml;
 using NorsaVo.JALVOTIXCheckPrint;
 using System.Net.NetworkInformation;
 using System.Threading;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

@@ -11,6 +11,7 @@ using System.Xml;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
+using NorsaVo.TalviRel;
 
 #endregion Using
 

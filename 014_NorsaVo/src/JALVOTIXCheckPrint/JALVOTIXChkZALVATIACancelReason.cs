@@ -10,6 +10,7 @@ using JALVOTIXSecurity;
 using JALVOTIXEncryptionDecryption;
 
 using System.Drawing;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.IO;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

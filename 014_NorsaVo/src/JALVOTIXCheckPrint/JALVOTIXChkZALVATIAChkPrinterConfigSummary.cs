@@ -4,6 +4,7 @@ using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using System.Data;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
+using NorsaVo.TalviRel;
 namespace NorsaVo.JALVOTIXCheckPrint
 {
 	public class JALVOTIXChkZALVATIAPrintReturnDetails : System.Windows.Forms.UserControl

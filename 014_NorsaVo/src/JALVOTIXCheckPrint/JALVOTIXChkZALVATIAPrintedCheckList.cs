@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Xml;
 using System.Windows.Forms;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using System.Xml;
 using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

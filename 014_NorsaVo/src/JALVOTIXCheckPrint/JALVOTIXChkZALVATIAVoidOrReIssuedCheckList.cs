@@ -13,6 +13,7 @@ using System.Xml;
 using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

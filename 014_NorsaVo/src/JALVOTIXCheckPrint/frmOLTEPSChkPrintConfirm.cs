@@ -11,6 +11,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using PDFlib_dotnet;
 using System.Collections.Specialized;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

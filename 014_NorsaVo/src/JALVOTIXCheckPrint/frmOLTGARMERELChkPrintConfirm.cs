@@ -8,6 +8,7 @@ using System.Collections.Specialized;
 using System.ServiceModel;
 using System.IO;
 using PDFlib_dotnet;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

@@ -12,6 +12,7 @@ using PDFlib_dotnet;
 using TBarCode11Lib;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
+using NorsaVo.TalviRel;
 
 
 namespace NorsaVo.JALVOTIXCheckPrint

@@ -22,6 +22,7 @@ using JALVOTIXCheckPrint;
 using JALVOTIXCheckPrint.Model;
 using NorsaVo.JALVOTIXDrivers;
 using System.Management;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

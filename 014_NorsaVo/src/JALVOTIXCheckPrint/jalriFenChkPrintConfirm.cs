@@ -13,6 +13,7 @@ using System.Diagnostics;
 using System.Threading;
 using NorsaVo.JALVOTIXCheckPrint;
 using NorsaVo;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

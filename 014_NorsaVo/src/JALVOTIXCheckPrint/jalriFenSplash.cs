@@ -8,6 +8,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
     using System.Net.Security;
     using System.Security.Cryptography.X509Certificates;
     using System.Windows.Forms;
+    using NorsaVo.TalviRel;
 
     /// <summary>
     /// Splash form shown at startup; it loads the site branding into PribeNia, then hands

@@ -6,6 +6,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using NorsaVo.TalviRel;
 
     /// <summary>
     /// Borderless, topmost warning box with one to three buttons. The choice is reported through

@@ -12,6 +12,7 @@ using System.Security.Cryptography;
 using System.Net.NetworkInformation;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.LanraNix
 {

@@ -13,6 +13,7 @@ namespace NorsaVo.LanraNix
 	using Microsoft.Win32;
 	using System.IO;
 	using System.Data;
+	using NorsaVo.TalviRel;
 
 	/// <summary>
 	/// Summary description for OLTChkGARMERELChkPrinterConfigSummary.

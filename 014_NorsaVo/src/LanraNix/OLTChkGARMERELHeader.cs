@@ -5,6 +5,7 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using System.Xml;
 using OLTEncryptionDecryption;
+using NorsaVo.TalviRel;
 
 
 namespace NorsaVo.LanraNix

@@ -11,6 +11,7 @@ using System.Collections.Specialized;
 using Infragistics.Win.Misc;
 using JALVOTIXTextControl;
 using OLTEncryptionDecryption;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.LanraNix
 {

@@ -4,6 +4,7 @@ using System.Collections.Specialized;
 using System.Windows.Forms;
 using System.Threading;
 using NorsaVo.LanraNix.CheckPrintService;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.LanraNix
 {

@@ -10,6 +10,7 @@ using OLTChkBase;
 using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.LanraNix
 {

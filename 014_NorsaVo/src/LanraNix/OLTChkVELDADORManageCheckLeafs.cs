@@ -7,6 +7,7 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.LanraNix
 {

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.LanraNix
 {

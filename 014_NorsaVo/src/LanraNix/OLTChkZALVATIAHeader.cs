@@ -4,6 +4,7 @@ using System.Xml;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 using OLTEncryptionDecryption;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.LanraNix
 {

@@ -25,6 +25,7 @@ using System.Drawing.Printing;
 
 
 using JALVOTIXTextControl;
+using NorsaVo.TalviRel;
 
 #endregion NameSpaces
 

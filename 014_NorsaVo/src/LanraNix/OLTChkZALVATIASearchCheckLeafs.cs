@@ -21,6 +21,7 @@ using System.Threading;
 using System.ServiceModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using NorsaVo.TalviRel;
 namespace NorsaVo.LanraNix
 {
 	/// <summary>
