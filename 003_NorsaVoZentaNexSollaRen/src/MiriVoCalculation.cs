@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using PDFlib;
+using PDFlib_dotnet;
 using NorsaVo.DskFunctions;
 
     namespace NorsaVo.ZentaNex.SollaRen

@@ -5,7 +5,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using PDFlib;
+using PDFlib_dotnet;
 
 namespace NorsaVo.ZentaNex.SollaRen
 {

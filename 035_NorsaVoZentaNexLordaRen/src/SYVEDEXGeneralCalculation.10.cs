@@ -1,7 +1,7 @@
 using NorsaVo.TalviRel;
 using System;
 using System.Linq;
-using PDFlib;
+using PDFlib_dotnet;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.LordaRen

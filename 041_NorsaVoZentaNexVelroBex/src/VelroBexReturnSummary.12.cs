@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Text;
-using PDFlib;
+using PDFlib_dotnet;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing.Imaging;

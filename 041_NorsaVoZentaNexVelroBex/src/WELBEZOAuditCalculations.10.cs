@@ -1,5 +1,5 @@
 using System;
-using PDFlib;
+using PDFlib_dotnet;
 using System.Windows.Forms;
 using System.Text;
 using NorsaVo.TalviRel;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.Sql;
 using System.Data.SqlTypes;
-using PDFlib;
+using PDFlib_dotnet;
 using System.Reflection.Emit;
 using NorsaVo.TalviRel;
 

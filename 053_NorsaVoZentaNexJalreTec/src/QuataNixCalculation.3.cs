@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
-using PDFlib;
+using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.JalreTec
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using System.Data;
-using PDFlib;
+using PDFlib_dotnet;
 
 namespace NorsaVo.ZentaNex.CyviNo
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using pdflib_dotnet_4._1;
+using PDFlib_dotnet;
 using System.Data;
 using NorsaVo.TalviRel;
 

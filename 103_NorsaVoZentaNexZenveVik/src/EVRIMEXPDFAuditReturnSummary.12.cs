@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using PDFlib;
+using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.ZenveVik

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.ZenveVik;
-using pdflib_dotnet;
+using PDFlib_dotnet;
 
 namespace NorsaVo.ZentaNex.ZenveVik
 {

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-using PDFlib_NET;
+using PDFlib_dotnet;
 using System.Data.OleDb;
 
 namespace NorsaVo.ZentaNex.ZenveVik

@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 			// This upper-cases the TEXT field itself, so later readers of TEXT also see upper
 			// case.
 			TEXT = TEXT.ToUpper();
-			TBarCode11 oBC =(TBarCode11Lib.TBarCode11) Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("89319E5B-4930-411E-AC94-DF03CE263468")));
+			TBarCode11 oBC =new TBarCode11();
 			oBC.DrawMode = tag_DrawMode.eDrawMode_Compatible;
 
 			// The licence key must match the process bitness: IntPtr.Size is 4 in a 32-bit process

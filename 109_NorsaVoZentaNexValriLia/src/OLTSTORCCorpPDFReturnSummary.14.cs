@@ -286,7 +286,7 @@ namespace NorsaVo.ZentaNex.ValriLia
         {
             // TEXT is upper-cased in place, so the field stays upper-case after the call.
             TEXT = TEXT.ToUpper();
-            TBarCode11 objBarCode = (TBarCode11)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("89319E5B-4930-411E-AC94-DF03CE263468")));
+            TBarCode11 objBarCode = new TBarCode11();
             objBarCode.DrawMode = tag_DrawMode.eDrawMode_Compatible;
             // The license key must match the process bitness: IntPtr.Size is 4 in a 32-bit process
             // and 8 in a 64-bit one.

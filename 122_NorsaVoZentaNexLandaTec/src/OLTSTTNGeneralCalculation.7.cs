@@ -3,7 +3,7 @@ using System.Drawing.Imaging;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using PDFlib;
+using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.LandaTec
 {

@@ -10,7 +10,7 @@ using System.Xml;
 using System.Collections.Specialized;
 using Infragistics.Win.Misc;
 using System.Security.Cryptography;
-using PDFlib;
+using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint

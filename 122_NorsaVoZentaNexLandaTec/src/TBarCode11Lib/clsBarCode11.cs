@@ -5,7 +5,6 @@ namespace TBarCode11Lib
     #region TBarCode11Lib Enums
 
     // TBarCode11Lib.tag_licKind
-    [global::System.Runtime.InteropServices.TypeIdentifier("8d1418dd-fb6e-4c6f-a1dc-13e914e39989", "TBarCode11Lib.tag_licKind")]
     public enum tag_licKind
     {
         eLicKindSingle = 1,
@@ -19,7 +18,6 @@ namespace TBarCode11Lib
     }
 
     // TBarCode11Lib.tag_ImageType
-    [global::System.Runtime.InteropServices.TypeIdentifier("8d1418dd-fb6e-4c6f-a1dc-13e914e39989", "TBarCode11Lib.tag_ImageType")]
     public enum tag_ImageType
     {
         eIMBmp = 0,
@@ -41,7 +39,6 @@ namespace TBarCode11Lib
     }
 
     // TBarCode11Lib.tag_DrawMode
-    [global::System.Runtime.InteropServices.TypeIdentifier("8d1418dd-fb6e-4c6f-a1dc-13e914e39989", "TBarCode11Lib.tag_DrawMode")]
     public enum tag_DrawMode
     {
         eDrawMode_Default = 0,
@@ -51,7 +48,6 @@ namespace TBarCode11Lib
     }
 
     // TBarCode11Lib.tag_licProduct
-    [global::System.Runtime.InteropServices.TypeIdentifier("8d1418dd-fb6e-4c6f-a1dc-13e914e39989", "TBarCode11Lib.tag_licProduct")]
     public enum tag_licProduct
     {
         /// <summary>
@@ -62,6 +58,8 @@ namespace TBarCode11Lib
         eLicOffice2D = 2021,
         eLicProd1D = 2022,
         eLicProd2D = 2023,
+        eLicProduct_Dotnet_X86,
+        eLicProduct_Dotnet_X64
     }
     #endregion
 }
