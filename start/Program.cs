@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.ServiceModel;
@@ -73,9 +74,30 @@ namespace NorsaVo.Start
                 ClientSize = ctlModule.Size,
                 StartPosition = FormStartPosition.CenterScreen
             };
-            ctlModule.Dock = DockStyle.Fill;
-            frmMain.Controls.Add(ctlModule);
+            frmMain.Controls.Add(new Label { Name = "lblRefundMeterEvent", Size = Size.Empty });
+            frmMain.Controls.Add(new Label { Name = "lblIntializeEvent", Size = Size.Empty });
+            frmMain.Controls.Add(HostScreen(ctlModule));
             return frmMain;
+        }
+
+        /// <summary>
+        /// Stand-in for the desktop state shell that hosts the input screens: the screen sits docked
+        /// six panels deep, so the window is its seventh parent, where the screens look for the
+        /// zero-size labels lblRefundMeterEvent and lblIntializeEvent that they move to signal the
+        /// shell (recalculate, show help). The stand-in takes the signal and does nothing more.
+        /// </summary>
+        private static Control HostScreen(Control ctlModule)
+        {
+            Control ctlHost = ctlModule;
+            for (int intLevel = 0; intLevel < 6; intLevel++)
+            {
+                ctlHost.Dock = DockStyle.Fill;
+                var pnlLevel = new Panel { Size = ctlModule.Size };
+                pnlLevel.Controls.Add(ctlHost);
+                ctlHost = pnlLevel;
+            }
+            ctlHost.Dock = DockStyle.Fill;
+            return ctlHost;
         }
 
         /// <summary>
