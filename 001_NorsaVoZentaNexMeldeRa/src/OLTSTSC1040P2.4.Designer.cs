@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using TalviRel;
 using OLTSTSCPDFAudit;
-using EvdaRix;
+using NorsaVo.EvdaRix;
 using Infra = Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.MeldeRa

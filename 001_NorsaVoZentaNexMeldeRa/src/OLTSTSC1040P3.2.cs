@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.NorteTo;
 using NorsaVo.ZentaNex.MeldeRa;
-using NorsaVo.EvlaVia.OLTFED4505;
-using NorsaVo.EvlaVia.OLTFEDMultipleEntry;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;

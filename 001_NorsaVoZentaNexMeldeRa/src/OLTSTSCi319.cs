@@ -1,4 +1,3 @@
-using NorsaVo.EvdaRix.DAAppSchParLeg;
 using NorsaVo.ZentaNex.NorteTo.DASTSCi319;
 using System.ComponentModel;
 using System.Data;

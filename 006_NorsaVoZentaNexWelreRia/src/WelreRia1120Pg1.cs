@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.FENTERIAGeneralForms;
-using NorsaVo.JALVOTIXFed.EvdaRix;
 
 namespace NorsaVo.ZentaNex.WelreRia
 {

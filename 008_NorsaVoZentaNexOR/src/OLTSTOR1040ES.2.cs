@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.EvlaVia.SolbeTo.Child_Forms;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.NorriNia;
 using Infragistics.Win;

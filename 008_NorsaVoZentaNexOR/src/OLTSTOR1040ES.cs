@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using EvdaRix;
+using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.OR
 {

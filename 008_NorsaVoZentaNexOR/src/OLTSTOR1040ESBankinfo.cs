@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
-using NorsaVo.EvlaVia.SolbeTo;
 
 namespace NorsaVo.ZentaNex.OR
 {

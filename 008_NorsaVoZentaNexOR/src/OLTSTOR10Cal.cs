@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using NorsaVo;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.EvlaVia.SolbeTo;
 using NorsaVo.ZentaNex;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.NorriNia;

@@ -7,7 +7,6 @@ using System.Text;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.NorriNia;
 using NorsaVo.EvlaVia;
-using NorsaVo.EvlaVia.SolbeTo;
 using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinTabControl;
 

@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
 using NorsaVo.ZentaNex.NorriNia;
 using NorsaVo.EvdaRix;
-using NorsaVo.EvlaVia.SolbeTo;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.EvlaVia;

@@ -4,7 +4,6 @@ using Infragistics.Win.Misc;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using System.Data;
-using NorsaVo.EvlaVia.SolbeTo;
 
 namespace NorsaVo.ZentaNex.OR
 {

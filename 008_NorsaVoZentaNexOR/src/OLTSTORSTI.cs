@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.SolbeTo;
 using NorsaVo.ZentaNex;
 
 namespace NorsaVo.ZentaNex.OR

@@ -6,7 +6,7 @@ using NorsaVo.ZentaNex.EvviRo;
 using ClsFunc;
 using Infragistics.Win.Misc;
 using ZentaNexCommon;
-using EvdaRix;
+using NorsaVo.EvdaRix;
 
 
 

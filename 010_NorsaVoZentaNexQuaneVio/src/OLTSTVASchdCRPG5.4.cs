@@ -7,7 +7,6 @@ using NorsaVo.TalviRel;
 
 
 using JALVOTIXRefundRptInfo = NorsaVo.ZentaNex.EvviRo.JALVOTIXRefundRptInfo;
-using JALVOTIXFedCalcRprtInfo = NorsaVo.EvdaRix.JALVOTIXFedCalcRprtInfo;
 
 namespace NorsaVo.ZentaNex.QuaneVio
 {

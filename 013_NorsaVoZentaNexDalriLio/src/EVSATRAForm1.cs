@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RenbeVan;
 using NorsaVo.ZentaNex.SyneZo;
-using pdfAuditDataFunctions = NorsaVo.EvdaRix.Audit_Data_Functions;
 
 #endregion
 

@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.EvdaRix.PDFTemplate;
 using NorsaVo.ZentaNex.VelroBex;
 using Infragistics.Win.UltraWinEditors;
 

@@ -9,7 +9,6 @@ using Infragistics.Win;
 using InfragisticsWinControl = Infragistics.Win.Misc;
 using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
-using JALVOTIXFedResource = NorsaVo.EvlaVia.JALVOTIXFedResource;
 
 namespace NorsaVo.ZentaNex.KS
 {

@@ -1,7 +1,6 @@
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.FederalPage;
 using NorsaVo.ZentaNex;
 using System;
 using System.Data;

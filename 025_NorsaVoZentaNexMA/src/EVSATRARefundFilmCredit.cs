@@ -8,7 +8,6 @@ using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.SyneZo;
-using NorsaVo.EvlaVia.EvdaRix;
 
 
 using Infragistics.Win;

@@ -16,8 +16,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
-using EvdaRix.MethodsLibrary;
-using EvdaRix.RulesLibrary;
 using OLTSTMIPDFAudit;
 
 using NorsaVo.EvlaVia;

@@ -8,7 +8,6 @@ using NorsaVo.TalviRel;
 using System.Data;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex.NorvaRex;
-using NorsaVo.JALVOTIXFed.EvdaRix;
 
 namespace NorsaVo.ZentaNex.MS
 {

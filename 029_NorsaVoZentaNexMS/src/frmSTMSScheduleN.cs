@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.F1040;
 using NorsaVo.ZentaNex.NorvaRex;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.DorbeTro;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.EvdaRix; 
  
 namespace NorsaVo.ZentaNex.ND
 {   

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.ZentaNex.VelroBex;
-using NorsaVo.ZentaNex.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 

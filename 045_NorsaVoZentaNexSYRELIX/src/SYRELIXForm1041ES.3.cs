@@ -9,7 +9,6 @@ using NorsaVo.ZentaNex.PrinoNo;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.EvdaRix;
-using NorsaVo.EvdaRix.FedERL;
 using System.Linq;
 using System.Data.SqlTypes;
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.EvdaRix.EvdaRixFunctions;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;

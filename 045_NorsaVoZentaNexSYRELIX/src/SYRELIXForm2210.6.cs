@@ -5,7 +5,7 @@ using Infragistics.Win;
 using NorsaVo.ZentaNex.PrinoNo;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using EvdaRix;
+using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.SYRELIX
 {

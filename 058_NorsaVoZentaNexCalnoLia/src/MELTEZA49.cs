@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
-using EvdaRix;
+using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.MELTEZAGeneralForms;
 using NorsaVo.ZentaNex.MELTEZAPDFAudit;

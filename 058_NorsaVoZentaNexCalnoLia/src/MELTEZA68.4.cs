@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 using Infragistics.Win;
 
-using NorsaVo.EvlaViaForms.JALVOTIXFedAuditForms.JALVOTIXGeneralForms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.ZentaNexFunctions;
 using NorsaVo.ZentaNex.MELTEZAGeneralForms;

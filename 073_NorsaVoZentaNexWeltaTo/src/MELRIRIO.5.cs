@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvdaRix;
 using NorsaVo.ZentaNex.VelreTix;
 using NorsaVo.ZentaNex.GardeVex;
 using NorsaVo.ZentaNex.AlreDor;

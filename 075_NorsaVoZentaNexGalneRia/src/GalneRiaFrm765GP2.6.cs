@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using BriteRa;
-using EvdaRix;
+using NorsaVo.EvdaRix;
 using GardeVex;
 using Infragistics.Win.UltraWinEditors; 
 using Infragistics.Win.UltraWinMaskedEdit;

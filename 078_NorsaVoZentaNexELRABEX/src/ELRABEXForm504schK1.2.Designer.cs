@@ -15,7 +15,6 @@ using NorsaVo.ELRABEX.ELRABEX;
 using NorsaVo.OLTUGeneratedForm;
 using NorsaVo.OLTUMath;
 using NorsaVo.OLTUMessageBox;
-using OLTPDFAudit.OLTFED.EvdaRix;
 using OLTPDFAudit.OLTSTMDCorp.OLTSTMDCorpPDFAudit;
 
     

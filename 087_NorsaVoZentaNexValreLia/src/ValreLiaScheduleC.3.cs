@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.MelmeRo;
-using NorsaVo.EvdaRix.OLTSTPDFAudit;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.ValreLia

@@ -12,7 +12,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Data.SqlTypes;
-using NorsaVo.EvdaRix.OLTFDPDFPackage;
 using NorsaVo.ZentaNex.DormeVan;
 
 namespace NorsaVo.ZentaNex.MINOLIX

@@ -8,7 +8,6 @@ using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.JALVOTIXPdfAudit.EvdaRix;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.ZentaNex.DormeVan;
 using NorsaVo.ZentaNex.GalnoRa;

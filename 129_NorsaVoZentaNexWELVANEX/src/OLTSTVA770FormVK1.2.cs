@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Collections.Generic;
 using System.Data.Odbc;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix.EvdaRixMain;
 using NorsaVo.ZentaNex.SyviZa.SyviZaMain;
  
 using NorsaVo.ZentaNex.TeldaVio.TeldaVioMain;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.FedRefund;
 using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.RI

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.JALVOTIXPopClass;
-using EvdaRix;
+using NorsaVo.EvdaRix;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex.NorteTo;
 using ZentaNex;

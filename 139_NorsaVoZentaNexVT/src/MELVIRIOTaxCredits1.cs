@@ -5,7 +5,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.PDFCreation;
 using NorsaVo.ZentaNex.TalnoLio;
 
 namespace NorsaVo.ZentaNex.VT

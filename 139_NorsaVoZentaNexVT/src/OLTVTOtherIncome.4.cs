@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
 using NorsaVo.ZentaNex.ZentaNex.TalnoLio;
-using NorsaVo.EvlaVia.EvlaViaPDFAudit;
 #endregion
 
 
