@@ -851,7 +851,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         }   
                         else
                         {
-                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                             dtResData = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -868,7 +868,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                     }  
                     else
                     {
-                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                         dtResData = XMLFormConnect.XMLQuery(selectQuery);
                         if (dtResData.Rows.Count > 0)
                         {
@@ -967,7 +967,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         }
                         else
                         {
-                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHADIV' or tn_inc250_divorint_schind='SCHBDIV')";
+                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHADIV' or tn_inc250_divorint_schind='SCHBDIV') & tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                             dtResData = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -1003,7 +1003,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         }
                         else
                         {
-                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHAINT' or tn_inc250_divorint_schind='SCHBINT')";
+                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHAINT' or tn_inc250_divorint_schind='SCHBINT') & tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                             dtResData = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -1020,7 +1020,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                     }
                     else
                     {
-                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                         dtResData = XMLFormConnect.XMLQuery(selectQuery);
                         if (dtResData.Rows.Count > 0)
                         {
@@ -1109,7 +1109,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         intamt = int_income;
                         if (divcapamt > 0)
                         {
-                            selectQuery = "select tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_form_name = 'SCHK11065' & tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
+                            selectQuery = "select tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_form_name = 'SCHK11065' & tn_inc250_fed_id='" + tn_fed_id.ToString() + "'" + " & (tn_inc250_divorint_schind='SCHADIV' or tn_inc250_divorint_schind='SCHBDIV')";
                             dtResData1 = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData1.Rows.Count == 0)
                             {
@@ -1127,7 +1127,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         }
                         else
                         {
-                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHADIV' or tn_inc250_divorint_schind='SCHBDIV')";
+                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHADIV' or tn_inc250_divorint_schind='SCHBDIV') & tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                             dtResData = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -1162,7 +1162,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         }
                         else
                         {
-                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHAINT' or tn_inc250_divorint_schind='SCHBINT')";
+                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHAINT' or tn_inc250_divorint_schind='SCHBINT') & tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                             dtResData = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -1179,7 +1179,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                     }
                     else
                     {
-                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                         dtResData = XMLFormConnect.XMLQuery(selectQuery);
                         if (dtResData.Rows.Count > 0)
                         {
@@ -1278,7 +1278,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         }
                         else
                         {
-                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHADIV' or tn_inc250_divorint_schind='SCHBDIV')";
+                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHADIV' or tn_inc250_divorint_schind='SCHBDIV') & tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                             dtResData = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -1313,7 +1313,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         }
                         else
                         {
-                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHAINT' or tn_inc250_divorint_schind='SCHBINT')";
+                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where (tn_inc250_divorint_schind='SCHAINT' or tn_inc250_divorint_schind='SCHBINT') & tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                             dtResData = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -1330,7 +1330,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                     }
                     else
                     {
-                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                         dtResData = XMLFormConnect.XMLQuery(selectQuery);
                         if (dtResData.Rows.Count > 0)
                         {
@@ -1439,7 +1439,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         }
                         else
                         {
-                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                             dtResData = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -1456,7 +1456,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                     }
                     else
                     {
-                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                         dtResData = XMLFormConnect.XMLQuery(selectQuery);
                         if (dtResData.Rows.Count > 0)
                         {
@@ -1559,7 +1559,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         }
                         else
                         {
-                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                             dtResData = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -1576,7 +1576,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                     }
                     else
                     {
-                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                         dtResData = XMLFormConnect.XMLQuery(selectQuery);
                         if (dtResData.Rows.Count > 0)
                         {
@@ -1669,7 +1669,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                         }
                         else
                         {
-                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                            selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                             dtResData = XMLFormConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -1686,7 +1686,7 @@ namespace NorsaVo.ZentaNex.BraveRio
                     }
                     else
                     {
-                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules";
+                        selectQuery = "select tn_inc250_fed_form_name,tn_inc250_schedulesID from tn_inc250_schedules where tn_inc250_fed_id='" + tn_fed_id.ToString() + "'";
                         dtResData = XMLFormConnect.XMLQuery(selectQuery);
                         if (dtResData.Rows.Count > 0)
                         {
