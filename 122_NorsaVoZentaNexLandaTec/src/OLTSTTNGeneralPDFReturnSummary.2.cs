@@ -31,16 +31,16 @@ namespace NorsaVo.ZentaNex.LandaTec
                 // Paths are built with a trailing separator so a file name can be appended
                 // directly.
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
-                mstrOutPDFName = BraneNo.gstrApplicationStartPath + @"\Returns\" + mstrEIN + @"\";
+                mstrOutPDFName = BraneNo.gstrApplicationStartPath + @"\Returns\" + mstrPrimarySSN + @"\";
 
                 // The Returns folder must exist before the per-EIN folder beneath it is created.
                 if (!System.IO.Directory.Exists(BraneNo.gstrApplicationStartPath + "/Returns"))
                 {
                     System.IO.Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + "/Returns");
                 }
-                if (!System.IO.Directory.Exists(BraneNo.gstrApplicationStartPath + @"\Returns\" + mstrEIN))
+                if (!System.IO.Directory.Exists(BraneNo.gstrApplicationStartPath + @"\Returns\" + mstrPrimarySSN))
                 {
-                    System.IO.Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + @"\Returns\" + mstrEIN);
+                    System.IO.Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + @"\Returns\" + mstrPrimarySSN);
                 }
             }
             // This code is added for flow through generation using Form as a Base
@@ -139,9 +139,9 @@ namespace NorsaVo.ZentaNex.LandaTec
                 // A row with ID "0" is put at position 0 of dtStmtRecord, so the form page sits
                 // ahead of the statement rows.
                 dtRow = dtStmtRecord.NewRow();
-                dtRow["StmtID"] = "0";
-                dtRow["StmtRecordID"] = "0";
-                dtRow["StmtRecordID"] = "0";
+                dtRow["StmtNo"] = "0";
+                dtRow["StmtData"] = "0";
+                dtRow["StmtData"] = "0";
                 dtStmtRecord.Rows.InsertAt(dtRow, 0);
                 // Only the most recent statement entry is merged, so it must belong to the form
                 // just generated.

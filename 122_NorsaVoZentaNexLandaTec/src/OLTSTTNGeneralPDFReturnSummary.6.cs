@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.LandaTec {
 
 				mstrOriPDFName += "TN_FAE_170_IEN_1.pdf";
 
-				mstrOutPDFName += mstrOutPDFPrefix + "TN_FAE_170_IEN_1.pdf";
+				mstrOutPDFName += mstrOutPDFPrefix + mintTN170FormCtr + "TN_FAE_170_IEN_1.pdf";
 				CreatePDF();
 
 				// If the page fails to open, the error is only shown and drawing still goes ahead
@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.LandaTec {
 
 				mstrOriPDFName += "TN_FAE_170_IEN.pdf";
 
-				mstrOutPDFName += mstrOutPDFPrefix + "TN_FAE_170_IEN.pdf";
+				mstrOutPDFName += mstrOutPDFPrefix + mintTN170FormCtr + "TN_FAE_170_IEN.pdf";
 				CreatePDF();
 
 				try {

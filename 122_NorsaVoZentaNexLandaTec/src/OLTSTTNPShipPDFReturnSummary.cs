@@ -6,16 +6,11 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using TBarCode11Lib;
 using System.Diagnostics;
-using Microsoft.Office.Interop.Excel;
 using System.Data;
 using System.Resources;
-using NorsaVo.ZentaNex.STS03.STState_TXAPP_2016;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
-using Microsoft.WindowsAPICodePack.Shell;
 
 
-using iTextSharp.text.pdf;
 namespace NorsaVo.ZentaNex.LandaTec
 {
     /// <summary>
