@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Globalization;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
@@ -35,6 +36,8 @@ namespace NorsaVo.Start
         {
             string strStartPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
             Environment.CurrentDirectory = strStartPath;
+            // The program's amounts and dates are American, whatever the machine's language.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("en-US");
             BraneNo.gstrApplicationStartPath = strStartPath;
             string strTaxYear = ConfigurationManager.AppSettings["TaxYear"];
             if (!string.IsNullOrEmpty(strTaxYear))
@@ -82,17 +85,25 @@ namespace NorsaVo.Start
 
         /// <summary>
         /// Stand-in for the desktop state shell that hosts the input screens: the screen sits docked
-        /// six panels deep, so the window is its seventh parent, where the screens look for the
-        /// zero-size labels lblRefundMeterEvent and lblIntializeEvent that they move to signal the
-        /// shell (recalculate, show help). The stand-in takes the signal and does nothing more.
+        /// six panels deep, and each panel and the window hold the zero-size labels
+        /// lblRefundMeterEvent and lblIntializeEvent that the screens move to signal the shell
+        /// (recalculate, show help) from the depth they were written for. The stand-in takes the
+        /// signal and does nothing more. A screen that a screen puts in its place is docked at the
+        /// top of the innermost panel, which scrolls, as the shells dock their pages.
         /// </summary>
         private static Control HostScreen(Control ctlModule)
         {
-            Control ctlHost = ctlModule;
+            var pnlScreens = new Panel { Size = ctlModule.Size, AutoScroll = true };
+            ctlModule.Dock = DockStyle.Fill;
+            pnlScreens.Controls.Add(ctlModule);
+            pnlScreens.ControlAdded += (sender, e) => e.Control.Dock = DockStyle.Top;
+            Control ctlHost = pnlScreens;
             for (int intLevel = 0; intLevel < 6; intLevel++)
             {
                 ctlHost.Dock = DockStyle.Fill;
                 var pnlLevel = new Panel { Size = ctlModule.Size };
+                pnlLevel.Controls.Add(new Label { Name = "lblRefundMeterEvent", Size = Size.Empty });
+                pnlLevel.Controls.Add(new Label { Name = "lblIntializeEvent", Size = Size.Empty });
                 pnlLevel.Controls.Add(ctlHost);
                 ctlHost = pnlLevel;
             }

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Specialized;
+using NorsaVo.TalviRel;
 
 
 namespace NorsaVo.ZentaNex.MD

@@ -568,13 +568,13 @@ namespace NorsaVo.ZentaNex.MD
                         }
                         else
                         {
-                            if ((this.cboMdTaxareaNe.Value).ToString().ToUpper() == "ALL AREAS")
+                            if (Convert.ToString(this.cboMdTaxareaNe.Value).ToUpper() == "ALL AREAS")
                             {
                                 DtMDPre2 = NorsaVo.TalviRel.XMLConnect.XMLQuery("select md_district_code from ref_md_county_district_stmd where md_county='" + (this.cboMdCountyNe.Value).ToString().ToUpper() + "' and md_district_name ='" + (this.cboMdTaxareaNe.Value).ToString().ToUpper() + "'");
                             }
                             else
                             {
-                                DtMDPre2 = NorsaVo.TalviRel.XMLConnect.XMLQuery("select md_district_code from ref_md_county_district_stmd where md_county='" + (this.cboMdCountyNe.Value).ToString().ToUpper() + "' and md_district_name ='" + System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase((this.cboMdTaxareaNe.Value).ToString().ToLower()) + "'");
+                                DtMDPre2 = NorsaVo.TalviRel.XMLConnect.XMLQuery("select md_district_code from ref_md_county_district_stmd where md_county='" + (this.cboMdCountyNe.Value).ToString().ToUpper() + "' and md_district_name ='" + System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Convert.ToString(this.cboMdTaxareaNe.Value).ToLower()) + "'");
                             }
                         }
                         if (DtMDPre2.Rows.Count > 0)
@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.MD
                     this.txtMDPolSubdivision.txtData.BackColor = System.Drawing.Color.White;
                     errproGenInfoSec.SetError(this.txtMDPolSubdivision, "");
                     this.txtMDPolSubdivision.JALVOTIXErrorFlag = 0;
-                    if ((this.cboMdTaxareaNe.Value).ToString().ToUpper() != "ALL AREAS" && this.txtMDPolSubdivision.JALVOTIXText.Trim() != "")
+                    if (Convert.ToString(this.cboMdTaxareaNe.Value).ToUpper() != "ALL AREAS" && this.txtMDPolSubdivision.JALVOTIXText.Trim() != "")
                     {
                         errproGenInfoSec.SetError(this.txtMDPolSubdivision, "Maryland County is required Only if you select ALL AREAS in Maryland Political Subdivision");
                         this.txtMDPolSubdivision.txtData.BackColor = BraneNo.JALVOTIXErrColor;
