@@ -70,7 +70,7 @@ namespace NorsaVo.EvdaRix
             dtFiledFormsForPMT.Rows.Add("FED", strFedFormsFiled);
 
             string strReturnFolder = EvdaRixReturnSummary.ReturnFolder();
-            foreach (DataRow drState in XMLConnect.XMLQuery("select state from ind_label_state where state_filing_ind='1'").Rows)
+            foreach (DataRow drState in XMLConnect.XMLQuery("select state from ind_label_state").Rows)
             {
                 string strState = drState["state"].ToString().Trim();
                 AddSectionHeader(strState + " Return");

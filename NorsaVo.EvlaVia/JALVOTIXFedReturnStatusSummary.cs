@@ -63,8 +63,8 @@ namespace NorsaVo.EvlaVia
         }
 
         /// <summary>
-        /// The federal row reads ind_transmission and ind_tax_refund_owe; each state with
-        /// state_filing_ind 1 in ind_label_state gets a row from its ind_transmission_state row.
+        /// The federal row reads ind_transmission and ind_tax_refund_owe; each state of the return
+        /// (its ind_label_state row) gets a row from its ind_transmission_state row.
         /// A return not transmitted yet is "Not Filed", or "Incomplete" for a state whose
         /// interview is not finished.
         /// </summary>
@@ -83,7 +83,7 @@ namespace NorsaVo.EvlaVia
             dgvReturnStatus.Rows.Add("Federal", "E-file", strFedStatus == "" ? "Not Filed" : strFedStatus, strRefundOwe);
 
             DataTable dtStTransmission = XMLConnect.XMLQuery("select state,st_filed from ind_transmission_state");
-            foreach (DataRow drState in XMLConnect.XMLQuery("select state,paper_file_ind,st_incomplete_ind from ind_label_state where state_filing_ind='1'").Rows)
+            foreach (DataRow drState in XMLConnect.XMLQuery("select state,paper_file_ind,st_incomplete_ind from ind_label_state").Rows)
             {
                 string strState = drState["state"].ToString().Trim();
                 string strStStatus = "";

@@ -1,5 +1,3 @@
-using System.Data;
-using System.Linq;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace NorsaVo.TalviRel
@@ -45,13 +43,12 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
-        /// Shows the host's State tab when the return files at least one state return
-        /// (ind_label_state rows with state_filing_ind 1), and hides it otherwise.
+        /// Shows the host's State tab when the return holds at least one state return (a row of
+        /// ind_label_state), and hides it otherwise.
         /// </summary>
         public static void CreateStateTab(UltraTabControl infrFedStTABctrl)
         {
-            infrFedStTABctrl.Tabs["State"].Visible = XMLFormConnect.XMLQuery("select state_filing_ind from ind_label_state").Rows.Cast<DataRow>()
-                .Any(r => r["state_filing_ind"].ToString().Trim() == "1");
+            infrFedStTABctrl.Tabs["State"].Visible = XMLFormConnect.XMLQuery("select state from ind_label_state").Rows.Count > 0;
         }
     }
 }

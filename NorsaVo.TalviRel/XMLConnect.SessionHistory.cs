@@ -43,6 +43,7 @@ namespace NorsaVo.TalviRel
                     }
                     lstHistory.Add(new[] { GetContainerName(strPageName), strPageName });
                     WriteSessionHistory(xmlDoc, xmlHistory, strPrefix, lstHistory);
+                    RaiseStatePageId(xmlDoc, strPageName, strStateAbbr);
                     break;
                 case "RETRIEVE":
                     int intPrevIndex = intPageIndex < 0 ? lstHistory.Count - 1 : intPageIndex - 1;
@@ -76,6 +77,27 @@ namespace NorsaVo.TalviRel
                 }
             }
             SaveChangedDataFile();
+        }
+
+        /// <summary>
+        /// Raises st_page_id, the furthest page the state's screens reached (its row of
+        /// ind_label_state), to the page's page_id in the state's navigation table
+        /// ref_&lt;ST&gt;_nav_page_id_st&lt;st&gt;; the state shell enables its menu entries up to it.
+        /// A page the table does not list changes nothing.
+        /// </summary>
+        private static void RaiseStatePageId(XmlDocument xmlDoc, string strPageName, string strStateAbbr)
+        {
+            XmlDocument xmlNavTable = GetRefTable("ref_" + strStateAbbr.ToUpper() + "_nav_page_id_st" + strStateAbbr.ToLower());
+            XmlNode xmlState = xmlDoc.SelectSingleNode("/*/ind_label_state[state='" + strStateAbbr + "']");
+            foreach (XmlNode xmlPage in xmlNavTable.SelectNodes("/*/*"))
+            {
+                if (xmlState != null && CellText(xmlPage, "page_name") == strPageName
+                    && ToNumber(CellText(xmlPage, "page_id")) > ToNumber(CellText(xmlState, "st_page_id")))
+                {
+                    SetCell(xmlState, "st_page_id", CellText(xmlPage, "page_id"));
+                    SaveChangedDataFile();
+                }
+            }
         }
 
         /// <summary>Name of the control that holds the open page of this name, or "" when it is not open.</summary>

@@ -6,6 +6,7 @@ using System.IO;
 using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.Start
@@ -79,8 +80,27 @@ namespace NorsaVo.Start
             };
             frmMain.Controls.Add(new Label { Name = "lblRefundMeterEvent", Size = Size.Empty });
             frmMain.Controls.Add(new Label { Name = "lblIntializeEvent", Size = Size.Empty });
-            frmMain.Controls.Add(HostScreen(ctlModule));
+            frmMain.Controls.Add(HostScreen(objType.GetConstructor(new[] { typeof(int) }) != null ? HostShell(ctlModule) : ctlModule));
             return frmMain;
+        }
+
+        /// <summary>
+        /// Stand-in for the desktop's return tabs around a state shell: the shell sits on the State
+        /// page (infrJALVOTIXIndivStateLayout) of the Federal/State tab control (infrFedStTABctrl),
+        /// which the shell's last screen turns to, clearing the State page, once the return is done.
+        /// </summary>
+        private static Control HostShell(Control ctlShell)
+        {
+            var tabFedSt = new UltraTabControl { Name = "infrFedStTABctrl", Size = ctlShell.Size };
+            var pgState = new UltraTabPageControl { Name = "infrJALVOTIXIndivStateLayout" };
+            ctlShell.Dock = DockStyle.Fill;
+            pgState.Controls.Add(ctlShell);
+            tabFedSt.Tabs.AddRange(new[]
+            {
+                new UltraTab { Key = "Federal", Text = "Federal", TabPage = new UltraTabPageControl() },
+                new UltraTab(true) { Key = "State", Text = "State", TabPage = pgState }
+            });
+            return tabFedSt;
         }
 
         /// <summary>

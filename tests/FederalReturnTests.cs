@@ -127,7 +127,7 @@ namespace NorsaVo.Tests
             XMLConnect.XMLQuery("insert into ind_label_state where state='MD' & state_filing_ind='0'");
 
             var ctlView = new JALVOTIXFedViewMyReturn("INTERVIEWSCR");
-            Assert.Equal(new[] { "FED:Form 1040#", "TN:TNINC250#", "CT:" },
+            Assert.Equal(new[] { "FED:Form 1040#", "TN:TNINC250#", "CT:", "MD:" },
                 ctlView.dtFiledFormsForPMT.Rows.Cast<DataRow>().Select(dr => dr["FedOrSt"] + ":" + dr["FormsFiled"]));
             // A state form is listed, but opens nothing until the state has written its PDF.
             Label lblTNForm = ctlView.Controls.OfType<Panel>().Single().Controls.OfType<Label>().Single(lbl => lbl.Text == "TN_INC_250");
@@ -145,7 +145,7 @@ namespace NorsaVo.Tests
 
             var ctlSummary = new JALVOTIXFedReturnStatusSummary();
             DataGridView dgvStatus = ctlSummary.Controls.OfType<DataGridView>().Single();
-            Assert.Equal(new[] { "Federal|E-file|Not Filed|($1,250)", "TN|E-file|Incomplete|", "MD|Paper|ACCEPTED|" },
+            Assert.Equal(new[] { "Federal|E-file|Not Filed|($1,250)", "TN|E-file|Incomplete|", "MD|Paper|ACCEPTED|", "VA|E-file|Not Filed|" },
                 dgvStatus.Rows.Cast<DataGridViewRow>().Select(dgr => string.Join("|", dgr.Cells.Cast<DataGridViewCell>().Select(dgc => dgc.Value))));
         }
     }

@@ -172,6 +172,19 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void FiledFormsListFillsTheShellsFormsGrid()
+        {
+            string strReturn = NewReturn("insert into ind_label_state where state='TN' & state_ext_ind='1' & paper_file_ind='0'",
+                "insert into tn_inc250_return where tn_inc250_county='Davidson' & tn_refund_dd_ind='1' & tn_indiv_bank_routing_num='061000104' & tn_indiv_bank_acc_num='12345'",
+                "insert into tn_scratchpad_info where table_name='tn_inc250_return'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TN.OLTSTTN", strReturn);
+            DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
+            Assert.Equal(new[] { "TNINC250", "TNINC251", "TNBANKINFO", "TNWORKPAD" }, dgvForms.Rows.Cast<DataGridViewRow>().Select(dgr => dgr.Cells[2].Value.ToString()));
+            Assert.Equal("TNINC250#TNINC251#TNBANKINFO#", Stored("StateFormsList", "ind_label_state"));
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData("0", "1", "1", "TNINC250#")]
         [InlineData("1", "0", "1", "TNINC250#TNINC251#")]

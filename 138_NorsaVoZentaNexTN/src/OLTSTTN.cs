@@ -306,10 +306,10 @@ namespace NorsaVo.ZentaNex.TN
             // The forms library is loaded per state from the application folder, for example
             // JALVOTIXClassLibraries/NorsaVo.ZentaNex.FenriLia.dll.
             Assembly oOLTSTPDFLibrary = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath +
-            "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.dll");
+            "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.FenriLia.dll");
             // The type lookup ignores case and returns null instead of throwing when the type is
             // missing.
-            Type tTypeST_Filed_Forms = oOLTSTPDFLibrary.GetType("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.OLTST" + this.Name.Substring(5) +
+            Type tTypeST_Filed_Forms = oOLTSTPDFLibrary.GetType("NorsaVo.ZentaNex.FenriLia.OLTST" + this.Name.Substring(5) +
             "FiledFormsList", false, true);
             object tObjClassST_Filed_Forms =(System.Object)Activator.CreateInstance(tTypeST_Filed_Forms);
             DataTable dtShowPdfSummary = (DataTable)tTypeST_Filed_Forms.GetMethod("StateFiledFormsList").Invoke((System.Object)tObjClassST_Filed_Forms, new object[0]);
@@ -1078,15 +1078,12 @@ namespace NorsaVo.ZentaNex.TN
             // 
             // pdfDesc
             // 
-            this.pdfDesc.ActiveLinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             dataGridViewCellStyle1.Padding = new System.Windows.Forms.Padding(7, 0, 0, 0);
             this.pdfDesc.DefaultCellStyle = dataGridViewCellStyle1;
             this.pdfDesc.FillWeight = 129F;
             this.pdfDesc.HeaderText = "TN State Forms";
-            this.pdfDesc.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
-            this.pdfDesc.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             this.pdfDesc.Name = "pdfDesc";
             this.pdfDesc.ReadOnly = true;
             this.pdfDesc.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -1111,6 +1108,7 @@ namespace NorsaVo.ZentaNex.TN
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
             this.lblRefundMeterEvent.Size = new System.Drawing.Size(0, 13);
             this.lblRefundMeterEvent.TabIndex = 151;
+            this.lblRefundMeterEvent.Visible = false;
             // 
             // splitFedFormsRefMeter
             // 
@@ -1179,6 +1177,9 @@ namespace NorsaVo.ZentaNex.TN
             this.showPdfPropName,
             this.showPdfPropSSN,
             this.BlankFormInd});
+            this.pdfDesc.ActiveLinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
+            this.pdfDesc.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
+            this.pdfDesc.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -104,13 +104,13 @@ namespace NorsaVo.ZentaNex.TN
                 filing_status = dtResData.Rows[0]["filing_status"].ToString();
             }
 
-            dtResData = XMLConnect.XMLQuery("SELECT blind FROM customer and relation='P'");
+            dtResData = XMLConnect.XMLQuery("SELECT blind FROM customer where relation='P'");
             if (dtResData.Rows.Count > 0)
             {
                  blind = dtResData.Rows[0]["blind"].ToString();
             }
 
-            dtResData = XMLConnect.XMLQuery("SELECT blind FROM customer and relation='S'");
+            dtResData = XMLConnect.XMLQuery("SELECT blind FROM customer where relation='S'");
             if (dtResData.Rows.Count > 0)
             {
                 spouse_blind = dtResData.Rows[0]["blind"].ToString();
