@@ -13,6 +13,8 @@ namespace NorsaVo.TalviRel
         private Label lblBusyInfo;
         private PictureBox pbxApplnBusy;
         private Timer tmrApplicationBusy;
+        /// <summary>Whether the notice was made on a thread that already had windows (set before the form's own).</summary>
+        private readonly bool mblnOnWindowThread = System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext;
 
         /// <summary>Shows the notice for an update of the return.</summary>
         public jalriFenApplicationBusyDesign() : this("")
@@ -39,6 +41,24 @@ namespace NorsaVo.TalviRel
             tmrApplicationBusy.Interval = 500;
             tmrApplicationBusy.Tick += new EventHandler(tmrApplicationBusy_Tick);
             tmrApplicationBusy.Enabled = true;
+        }
+
+        /// <summary>
+        /// Shows the notice until the flag clears. The calculations show it from a thread of their
+        /// own while the program's window thread works; there it waits without a window, since
+        /// under Mono a window of a second thread races the first for the X display.
+        /// </summary>
+        public new DialogResult ShowDialog()
+        {
+            if (mblnOnWindowThread)
+            {
+                return base.ShowDialog();
+            }
+            while (BraneNo.gblnIsApplicationBusy)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            return DialogResult.OK;
         }
 
         private void tmrApplicationBusy_Tick(object sender, EventArgs e)

@@ -6,7 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using TalviRel;
+using NorsaVo.TalviRel;
 using OLTSTSCPDFAudit;
 using NorsaVo.EvdaRix;
 using Infra = Infragistics.Win;

@@ -9,7 +9,6 @@ using NorsaVo.BelvaLor;
 using static NorsaVo.TalviRel.BraneNo;
 using static NorsaVo.FenleTix.ObteTroConstants;
 using static NorsaVo.FenleTix.JALVOTIXDskCorpFieldVariable;
-using static NorsaVo.TalviRel.JALVOTIXCommonFunctions;
 using static NorsaVo.TalviRel.OLTBIZCommonFunctions;
 using static NorsaVo.BelvaLor.JALVOTIXFedFieldConstants;
 using static NorsaVo.BelvaLor.JALVOTIXFedFieldVariables;

@@ -716,7 +716,7 @@ namespace NorsaVo.GalriTia
             this.txtF1120sEstTaxPay.AutoSize = false;
             this.txtF1120sEstTaxPay.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance4.Image = global::NorsaVo.TalviRel.Resources.GalriTia.ow;
+            appearance4.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton1.Appearance = appearance4;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton1.Tag = "1120S#24a Estimated Tax Payment#scorp_return#f1120s_est_tax_pay#1001";

@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using static NorsaVo.TalviRel.BraneNo;
 using static NorsaVo.TalviRel.XMLFormConnect;
 using static NorsaVo.TalviRel.XMLConnect;
-using static NorsaVo.TalviRel.XMLLib;
 using static NorsaVo.TalviRel.JALVOTIXConstant;
 
 namespace  NorsaVo.ZentaNex.SollaRen

@@ -819,7 +819,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 {
                     dtErrTable.Rows.Add("Please select any one of description", "C");
                     errproSTLASCorp.SetError(txtLAScorpDescrip, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtLAScorpDescrip.Appearance.BackColor = BraneNo.BelmeTec;
+                    txtLAScorpDescrip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

@@ -7,8 +7,6 @@ using NorsaVo.ZentaNex.QuaveRex;
 using PDFlib_dotnet;
 using System.Windows.Forms;
 using static NorsaVo.TalviRel.BraneNo;
-using static NorsaVo.TalviRel.JALVOTIXUtilityFunctions;
-using static NorsaVo.TalviRel.OLTXMLFunctions;
 namespace NorsaVo.ZentaNex.QuaveRex
 {
     public partial class NORRILIACCorpPDFReturnSummary

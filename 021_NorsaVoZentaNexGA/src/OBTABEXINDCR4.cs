@@ -33,8 +33,8 @@ namespace NorsaVo.ZentaNex.GA
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new System.EventHandler(OLTBackButton_ContextMenu);
 
             DataTable dtbl = null;
-            lblGaFosterCrdtCuryr.Text = Common.OLTTaxYearLabel(lblGaFosterCrdtCuryr.Text);
-            lblGaResidenceCrdtCuryr.Text = Common.OLTTaxYearLabel(lblGaResidenceCrdtCuryr.Text);
+            lblGaFosterCrdtCuryr.Text = Common.JALVOTIXTaxYearLabel(lblGaFosterCrdtCuryr.Text);
+            lblGaResidenceCrdtCuryr.Text = Common.JALVOTIXTaxYearLabel(lblGaResidenceCrdtCuryr.Text);
             Common.gstrRegionName = "OLTRetrive";
             try
             {
@@ -123,12 +123,12 @@ namespace NorsaVo.ZentaNex.GA
 
                     // This value is stored as ga_part8; it is the same child-times-2000 figure
                     // used as the foster limit in ValidateInputs.
-                    ga_part8 = Common.OLTRound(Common.FormatInt(txtGaNumFosterChild.JALVOTIXText)) * 2000;
+                    ga_part8 = Common.JALVOTIXRound(Common.FormatInt(txtGaNumFosterChild.JALVOTIXText)) * 2000;
 
                     ga_mul_val_1and2 = 0;
                     ga_less_val_3or4 = 0;
                     ga_purchase_price = Common.FormatDouble(txtGaPurchasePrice.JALVOTIXText);
-                    ga_mul_val_1and2 = Common.OLTRound(ga_purchase_price * .3333);
+                    ga_mul_val_1and2 = Common.JALVOTIXRound(ga_purchase_price * .3333);
                     ga_unused_credit = Common.FormatDouble(txtGAUnusedCredit.JALVOTIXText);
                     // If the two values are equal, the unused credit is taken; the result is the
                     // same either way.
@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.GA
                         ga_less_val_3or4 = ga_unused_credit;
                     }
 
-                    ga_part9 = Common.OLTRound(ga_less_val_3or4);
+                    ga_part9 = Common.JALVOTIXRound(ga_less_val_3or4);
 
                     // The values are written as raw numbers concatenated into the update query, so
                     // each one passes through FormatInt or FormatDouble first.
@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.GA
                 if (BraneNo.FormatAmount(txtGaFosterCrdtCuryr.JALVOTIXText) > dblWorkSheet)
                 {
                     errproSTGA.SetError(txtGaFosterCrdtCuryr, "Credit used in 2015 Cannot exceed $" + dblWorkSheet + ".Any unused credit can be carried forward until used");
-                    txtGaFosterCrdtCuryr.txtData.BackColor = Common.OLTErrColor;
+                    txtGaFosterCrdtCuryr.txtData.BackColor = Common.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.GA
                 if (BraneNo.FormatAmount(txtGaResidenceCrdtCuryr.JALVOTIXText) > dblWorkSheet)
                 {
                     errproSTGA.SetError(txtGaResidenceCrdtCuryr, "Credit used in 2015 Cannot exceed $" + dblWorkSheet + "");
-                    txtGaResidenceCrdtCuryr.txtData.BackColor = Common.OLTErrColor;
+                    txtGaResidenceCrdtCuryr.txtData.BackColor = Common.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static NorsaVo.TalviRel.JALVOTIXStFunctions;
 
 namespace NorsaVo.ZentaNex.DalteRio
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Linq;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.LanlaVia

@@ -3,6 +3,7 @@ using System.Data;
 
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;

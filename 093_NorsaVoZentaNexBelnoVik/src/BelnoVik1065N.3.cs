@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using static NorsaVo.TalviRel.FrmPrBluePrint;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.BelnoVik

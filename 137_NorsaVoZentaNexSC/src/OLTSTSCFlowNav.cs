@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using TalviRel;
+using NorsaVo.TalviRel;
 using NorsaVo.NorsaVo;
 using JALVOTIXTextControl;
 

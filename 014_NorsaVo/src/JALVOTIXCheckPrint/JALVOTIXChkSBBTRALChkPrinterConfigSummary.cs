@@ -12,8 +12,8 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
-using jalvotixDecrypt = JALVOTIXEncryptionDecryption.jalvotixEncrypt;
-using jalvotixEncrypt = JALVOTIXEncryptionDecryption.jalvotixEncrypt;
+using jalvotixDecrypt = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt;
+using jalvotixEncrypt = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt;
 
 
 namespace NorsaVo.JALVOTIXCheckPrint

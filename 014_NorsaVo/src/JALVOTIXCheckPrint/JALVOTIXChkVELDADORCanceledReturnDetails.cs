@@ -9,7 +9,7 @@ using System.IO;
 using System.Xml;
 using System.Data;
 using System.ServiceModel;
-using NorsaVo.JALVOTIXEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;

@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Net;
 using System.Drawing;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using System.Text;
 using System.Security.Cryptography;
 using System.Net.NetworkInformation;
@@ -70,8 +70,8 @@ namespace NorsaVo.LanraNix
         public static string gstrWebServiceURL = "";
         public static string gstrWebServiceLocation = "";
         public static bool gblnUseDskServiceInd = false;
-        public static string ELLAFENWebServiceUN = OLTEncryptDecrypt.EncryptData("WEB_SERVICE_USERNAME_PLACEHOLDER", OLTPassword);
-        public static string ELLAFENWebServicePW = OLTEncryptDecrypt.EncryptData("WEB_SERVICE_PASSWORD_PLACEHOLDER", OLTPassword);
+        public static string ELLAFENWebServiceUN = JALVOTIXEncryptDecrypt.EncryptData("WEB_SERVICE_USERNAME_PLACEHOLDER", OLTPassword);
+        public static string ELLAFENWebServicePW = JALVOTIXEncryptDecrypt.EncryptData("WEB_SERVICE_PASSWORD_PLACEHOLDER", OLTPassword);
 
         public static string DecryptFile(string fileName)
         {
@@ -409,7 +409,7 @@ namespace NorsaVo.LanraNix
                             {
                                 XMLDoc = new XmlDocument();
                                 sr = new StreamReader(gstrApplicationStartPath + "/" + gstrXmlFileName + mstrRefFileExt);
-                                XMLDoc.LoadXml(OLTEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
+                                XMLDoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
                                 sr.Close();
                                 string strSelectPath = null;
                                 if (strCriteria != null)
@@ -504,7 +504,7 @@ namespace NorsaVo.LanraNix
                                 XMLDoc = new XmlDocument();
                                 sr = new StreamReader(strPgFileName);
                                 string strEncryptedContent = sr.ReadToEnd();
-                                f = OLTEncryptDecrypt.DecryptData(strEncryptedContent, OLTPassword);
+                                f = JALVOTIXEncryptDecrypt.DecryptData(strEncryptedContent, OLTPassword);
                                 XMLDoc.LoadXml(f);
                                 sr.Close();
                             }
@@ -575,7 +575,7 @@ namespace NorsaVo.LanraNix
                         {
                             XMLDoc = new XmlDocument();
                             sr = new StreamReader(gstrApplicationStartPath + "/" + gstrXmlFileName + mstrPrintInfoExt);
-                            XMLDoc.LoadXml(OLTEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
+                            XMLDoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
                             sr.Close();
                         }
                         catch
@@ -704,7 +704,7 @@ namespace NorsaVo.LanraNix
                             }
                         }
                         var asciiEncoding = new ASCIIEncoding(); // Used to get byte-array from decrypted obj
-                        var strFileData = OLTEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
+                        var strFileData = JALVOTIXEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
 
                         //Char array to byte array and writting them to byte array
                         var bytes = asciiEncoding.GetBytes(strFileData);
@@ -719,7 +719,7 @@ namespace NorsaVo.LanraNix
                         {
                             XMLDoc = new XmlDocument();
                             sr = new StreamReader(gstrApplicationStartPath + "/" + gstrXmlFileName + mstrPrintInfoExt);
-                            XMLDoc.LoadXml(OLTEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
+                            XMLDoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
                             sr.Close();
                         }
                         catch
@@ -804,7 +804,7 @@ namespace NorsaVo.LanraNix
                             }
                         }
                         var asciiEncoding1 = new ASCIIEncoding(); // Used to get byte-array from decrypted obj
-                        var strFileData1 = OLTEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
+                        var strFileData1 = JALVOTIXEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
                         //Char array to byte array and writting them to byte array
                         var bytes1 = asciiEncoding1.GetBytes(strFileData1);
                         string strPgIFileName = gstrApplicationStartPath + "/" + gstrXmlFileName + mstrPrintInfoExt;
@@ -826,7 +826,7 @@ namespace NorsaVo.LanraNix
                         {
                             XMLDoc = new XmlDocument();
                             sr = new StreamReader(gstrApplicationStartPath + "/" + gstrXmlFileName + mstrPrintInfoExt);
-                            XMLDoc.LoadXml(OLTEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
+                            XMLDoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
                             sr.Close();
                         }
                         catch
@@ -888,7 +888,7 @@ namespace NorsaVo.LanraNix
                             XMLDoc["CustomSettings"].RemoveChild(nodeListDelete[intDelNodeCount]);
 
                         var asciiEncoding2 = new ASCIIEncoding(); // Used to get byte-array from decrypted obj
-                        var strFileData2 = OLTEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
+                        var strFileData2 = JALVOTIXEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
                         //Char array to byte array and writting them to byte array
                         var bytes2 = asciiEncoding2.GetBytes(strFileData2);
                         string strPgDFileName = gstrApplicationStartPath + "/" + gstrXmlFileName + mstrPrintInfoExt;
@@ -983,7 +983,7 @@ namespace NorsaVo.LanraNix
                             {
                                 XMLDoc = new XmlDocument();
                                 sr = new StreamReader(strPriorFname);
-                                XMLDoc.LoadXml(OLTEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
+                                XMLDoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
                                 sr.Close();
                                 string strSelectPath = null;
                                 if (strCriteria != null)
@@ -1078,7 +1078,7 @@ namespace NorsaVo.LanraNix
                                 XMLDoc = new XmlDocument();
                                 sr = new StreamReader(strPgFileName);
                                 string strEncryptedContent = sr.ReadToEnd();
-                                var f = OLTEncryptDecrypt.DecryptData(strEncryptedContent, OLTPassword);
+                                var f = JALVOTIXEncryptDecrypt.DecryptData(strEncryptedContent, OLTPassword);
                                 XMLDoc.LoadXml(f);
                                 sr.Close();
                             }
@@ -1149,7 +1149,7 @@ namespace NorsaVo.LanraNix
                         {
                             XMLDoc = new XmlDocument();
                             sr = new StreamReader(strPriorFname);
-                            XMLDoc.LoadXml(OLTEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
+                            XMLDoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
                             sr.Close();
                         }
                         catch
@@ -1278,7 +1278,7 @@ namespace NorsaVo.LanraNix
                             }
                         }
                         var asciiEncoding = new ASCIIEncoding(); // Used to get byte-array from decrypted obj
-                        var strFileData = OLTEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
+                        var strFileData = JALVOTIXEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
 
                         //Char array to byte array and writting them to byte array
                         var bytes = asciiEncoding.GetBytes(strFileData);
@@ -1293,7 +1293,7 @@ namespace NorsaVo.LanraNix
                         {
                             XMLDoc = new XmlDocument();
                             sr = new StreamReader(strPriorFname);
-                            XMLDoc.LoadXml(OLTEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
+                            XMLDoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
                             sr.Close();
                         }
                         catch
@@ -1378,7 +1378,7 @@ namespace NorsaVo.LanraNix
                             }
                         }
                         var asciiEncoding1 = new ASCIIEncoding(); // Used to get byte-array from decrypted obj
-                        var strFileData1 = OLTEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
+                        var strFileData1 = JALVOTIXEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
                         //Char array to byte array and writting them to byte array
                         var bytes1 = asciiEncoding1.GetBytes(strFileData1);
                         string strPgIFileName = strPriorFname;
@@ -1400,7 +1400,7 @@ namespace NorsaVo.LanraNix
                         {
                             XMLDoc = new XmlDocument();
                             sr = new StreamReader(strPriorFname);
-                            XMLDoc.LoadXml(OLTEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
+                            XMLDoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(sr.ReadToEnd(), OLTPassword));
                             sr.Close();
                         }
                         catch
@@ -1462,7 +1462,7 @@ namespace NorsaVo.LanraNix
                             XMLDoc["CustomSettings"].RemoveChild(nodeListDelete[intDelNodeCount]);
 
                         var asciiEncoding2 = new ASCIIEncoding(); // Used to get byte-array from decrypted obj
-                        var strFileData2 = OLTEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
+                        var strFileData2 = JALVOTIXEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), OLTPassword);
                         //Char array to byte array and writting them to byte array
                         var bytes2 = asciiEncoding2.GetBytes(strFileData2);
                         string strPgDFileName = strPriorFname;
@@ -1563,7 +1563,7 @@ namespace NorsaVo.LanraNix
                         sr = new StreamReader(strPgFileName);
                         strInputUpdateData = sr.ReadToEnd();
                         sr.Close();
-                        XMLDoc.LoadXml(OLTEncryptDecrypt.DecryptData(strInputUpdateData, "ENCRYPTION_PASSWORD_PLACEHOLDER"));
+                        XMLDoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(strInputUpdateData, "ENCRYPTION_PASSWORD_PLACEHOLDER"));
 
                         string strSelectPath = null;
                         strSelectPath = "descendant::" + strTagName;
@@ -1674,7 +1674,7 @@ namespace NorsaVo.LanraNix
                         sr = new StreamReader(FileName);
                         strInputUpdateData = sr.ReadToEnd();
                         sr.Close();
-                        XMLDoc.LoadXml(OLTEncryptDecrypt.DecryptData(strInputUpdateData, "ENCRYPTION_PASSWORD_PLACEHOLDER"));
+                        XMLDoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(strInputUpdateData, "ENCRYPTION_PASSWORD_PLACEHOLDER"));
                         string strUpdatePath = "descendant::" + strSplit[1];
                         if (strUpdateCriteria != null)
                         {
@@ -1725,7 +1725,7 @@ namespace NorsaVo.LanraNix
                                 xmlNodeMasterUpdate.InnerText = strColVal[intCount];
                         }
                         var asciiEncoding = new ASCIIEncoding(); // Used to get byte-array from decrypted obj
-                        var strFileData = OLTEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), "ENCRYPTION_PASSWORD_PLACEHOLDER");
+                        var strFileData = JALVOTIXEncryptDecrypt.EncryptData(XMLDoc.OuterXml.ToString(), "ENCRYPTION_PASSWORD_PLACEHOLDER");
 
                         //Char array to byte array and writting them to byte array
                         var bytes = asciiEncoding.GetBytes(strFileData);
@@ -1773,7 +1773,7 @@ namespace NorsaVo.LanraNix
                 var dataStreamReader = new StreamReader(dataStream);
                 var retRes = dataStreamReader.ReadToEnd();
                 foreach (var strString in retRes.Split('#'))
-                    DecryptedString += OLTEncryptDecrypt.DecryptData(strString, OLTPassword);
+                    DecryptedString += JALVOTIXEncryptDecrypt.DecryptData(strString, OLTPassword);
                 if (DecryptedString.Contains("<MessageStatus>SUCCESS</MessageStatus>"))
                     blnInternetInd = true;
                 else
@@ -1941,7 +1941,7 @@ namespace NorsaVo.LanraNix
                     PribeNia.gstrSiteName = "Checkprintservice.example";
                 }
                 else if (FormatInt(PribeNia.gstrSiteID) == 9002 || FormatInt(PribeNia.gstrSiteID) == 9010 || (FormatInt(PribeNia.gstrSiteID) >= 9013 && FormatInt(PribeNia.gstrSiteID) <= 9099))
-                    PribeNia.OLTCobrandInfo();
+                    PribeNia.JALVOTIXCobrandInfo();
                 else
                 {
                     PribeNia.gstrProductName = "ELLAFEN";
@@ -2019,7 +2019,7 @@ namespace NorsaVo.LanraNix
                         ELLAFENChkWASMXClient.Dispose();
                     }
 
-                    strConnectStatus = OLTEncryptDecrypt.DecryptData(strConnectStatus, OLTPassword);
+                    strConnectStatus = JALVOTIXEncryptDecrypt.DecryptData(strConnectStatus, OLTPassword);
                     if (strConnectStatus.ToUpper().IndexOf("SUCCESS") > 0)
                         blnInternetConnection = true;
                     if (blnInternetConnection)
@@ -2140,12 +2140,12 @@ namespace NorsaVo.LanraNix
             if (File.Exists(strDebugFilePath))
             {
                 StreamReader objStreamReader = new StreamReader(strDebugFilePath);
-                strCurXMLData = OLTEncryptDecrypt.DecryptData(objStreamReader.ReadToEnd(), OLTPassword);
+                strCurXMLData = JALVOTIXEncryptDecrypt.DecryptData(objStreamReader.ReadToEnd(), OLTPassword);
                 objStreamReader.Close();
             }
             strCurXMLData += Environment.NewLine + strInformation;
             var encoding = new ASCIIEncoding();
-            strCurXMLData = OLTEncryptDecrypt.EncryptData(strCurXMLData, OLTPassword);
+            strCurXMLData = JALVOTIXEncryptDecrypt.EncryptData(strCurXMLData, OLTPassword);
             var bytes = encoding.GetBytes(strCurXMLData);
             var writeStream = new FileStream(strDebugFilePath, FileMode.Create, FileAccess.Write);
             writeStream.Write(bytes, 0, bytes.Length);

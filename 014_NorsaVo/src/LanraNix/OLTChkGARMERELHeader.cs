@@ -4,7 +4,7 @@ using System.IO;
 using System.ServiceModel;
 using System.Windows.Forms;
 using System.Xml;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using NorsaVo.TalviRel;
 
 
@@ -135,7 +135,7 @@ namespace NorsaVo.LanraNix
 
                     // The test reply comes back encrypted with OLTPassword. It must be decrypted
                     // before the text can be searched.
-                    strTestConnectionResult = OLTEncryptDecrypt.DecryptData(strTestConnectionResult, OLTChkFunctions.OLTPassword);
+                    strTestConnectionResult = JALVOTIXEncryptDecrypt.DecryptData(strTestConnectionResult, OLTChkFunctions.OLTPassword);
 
                     // The check is "> 0", not "!= -1". A reply that begins with "SUCCESS" counts
                     // as a failure, so the word must appear after at least one character.

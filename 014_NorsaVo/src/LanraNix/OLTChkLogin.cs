@@ -10,7 +10,7 @@ using System.Collections.Specialized;
 
 using Infragistics.Win.Misc;
 using JALVOTIXTextControl;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.LanraNix
@@ -198,7 +198,7 @@ namespace NorsaVo.LanraNix
                         }
                         // The test reply is decrypted with a fixed key, while the login request
                         // and reply use EncryptString and DecryptString.
-                        lstrWebResultInfoButSucceeded =OLTEncryptDecrypt.DecryptData(lstrWebResultInfoButSucceeded, OLTChkFunctions.OLTPassword);
+                        lstrWebResultInfoButSucceeded =JALVOTIXEncryptDecrypt.DecryptData(lstrWebResultInfoButSucceeded, OLTChkFunctions.OLTPassword);
                         // IndexOf must be greater than zero, so a decrypted reply that starts with
                         // "SUCCESS" fails this test; the text has to appear after at least one
                         // leading character.

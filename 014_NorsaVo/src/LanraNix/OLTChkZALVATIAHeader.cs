@@ -3,7 +3,7 @@ using System.IO;
 using System.Xml;
 using System.Windows.Forms;
 using System.Collections.Specialized;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.LanraNix
@@ -142,7 +142,7 @@ namespace NorsaVo.LanraNix
 
                     // The TestingConnection reply is decrypted with OLTPassword. The count reply
                     // further down goes through OLTChkFunctions.DecryptString instead.
-                    sLOCATION = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(sLOCATION,OLTChkFunctions.OLTPassword);
+                    sLOCATION = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(sLOCATION,OLTChkFunctions.OLTPassword);
                     if (sLOCATION.ToUpper().IndexOf("SUCCESS") > 0)
                     {
                         blnIsConnectionActive = true;
