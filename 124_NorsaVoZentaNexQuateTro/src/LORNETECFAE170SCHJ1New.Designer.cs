@@ -397,7 +397,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.txtTnSchj1AddnlExp.AutoSize = false;
             this.txtTnSchj1AddnlExp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance10.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance10.Image = LORNETECGeneralResource.ow;
+            appearance10.Image = OLTSTTNGeneralResource.ow;
             editorButton1.Appearance = appearance10;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3DFlat;
             this.txtTnSchj1AddnlExp.ButtonsRight.Add(editorButton1);
@@ -540,7 +540,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.txtTnSchj1Addnincitems.AutoSize = false;
             this.txtTnSchj1Addnincitems.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance15.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance15.Image = LORNETECGeneralResource.ow;
+            appearance15.Image = OLTSTTNGeneralResource.ow;
             editorButton2.Appearance = appearance15;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3DFlat;
             this.txtTnSchj1Addnincitems.ButtonsRight.Add(editorButton2);
@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.txtTnSchj1Ordincloss.AutoSize = false;
             this.txtTnSchj1Ordincloss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance18.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance18.Image = LORNETECGeneralResource.ow;
+            appearance18.Image = OLTSTTNGeneralResource.ow;
             editorButton3.Appearance = appearance18;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3DFlat;
             this.txtTnSchj1Ordincloss.ButtonsRight.Add(editorButton3);

@@ -628,7 +628,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             // The shared flag is cleared before the dialog opens, so a value left from another
             // screen cannot suppress the refresh below.
             BraneNo.gblnCanBypassWarn = false;
-            frmLORNETECOverride OLTOverFedform = new frmLORNETECOverride(strFedFormID, strStateFormID, strTableName, strFieldName, strParentID, false);
+            NorsaVo.ZentaNex.FenriLia.frmOLTSTTNOverride OLTOverFedform = new NorsaVo.ZentaNex.FenriLia.frmOLTSTTNOverride(strFedFormID, strStateFormID, strTableName, strFieldName, strParentID, false);
             OLTOverFedform.ShowDialog();
             // The override form clears gblnCanBypassWarn to signal that a refresh is needed; the
             // flag is reset afterwards so the next dialog starts from false.
@@ -649,27 +649,27 @@ namespace NorsaVo.ZentaNex.QuateTro
             // Each scratch button is keyed "SCRATCH"; fnScratchPadValue opens the pad only for a
             // box whose single right button carries that key.
             EditorButton mebScratchPad = new EditorButton("SCRATCH");
-            mebScratchPad.Appearance.Image = LORNETECGeneralResource.scratchpad;
+            mebScratchPad.Appearance.Image = OLTSTTNGeneralResource.scratchpad;
             mebScratchPad.ButtonStyle = UIElementButtonStyle.Button3DFlat;
             this.txtTnSchj1NetlossExprecv.ButtonsRight.Add(mebScratchPad);
 
             EditorButton mebScratchPad1 = new EditorButton("SCRATCH");
-            mebScratchPad1.Appearance.Image = LORNETECGeneralResource.scratchpad;
+            mebScratchPad1.Appearance.Image = OLTSTTNGeneralResource.scratchpad;
             mebScratchPad1.ButtonStyle = UIElementButtonStyle.Button3DFlat;
             this.txtTnSchj1AmtsubSelfemptax.ButtonsRight.Add(mebScratchPad1);
 
             EditorButton mebScratchPad2 = new EditorButton("SCRATCH");
-            mebScratchPad2.Appearance.Image = LORNETECGeneralResource.scratchpad;
+            mebScratchPad2.Appearance.Image = OLTSTTNGeneralResource.scratchpad;
             mebScratchPad2.ButtonStyle = UIElementButtonStyle.Button3DFlat;
             this.txtTnSchj1AmtcontNotprededt.ButtonsRight.Add(mebScratchPad2);
 
             EditorButton mebScratchPad3 = new EditorButton("SCRATCH");
-            mebScratchPad3.Appearance.Image = LORNETECGeneralResource.scratchpad;
+            mebScratchPad3.Appearance.Image = OLTSTTNGeneralResource.scratchpad;
             mebScratchPad3.ButtonStyle = UIElementButtonStyle.Button3DFlat;
             this.txtTnSchj1NetgainExprecv.ButtonsRight.Add(mebScratchPad3);
 
             EditorButton mebScratchPad4 = new EditorButton("SCRATCH");
-            mebScratchPad4.Appearance.Image = LORNETECGeneralResource.scratchpad;
+            mebScratchPad4.Appearance.Image = OLTSTTNGeneralResource.scratchpad;
             mebScratchPad4.ButtonStyle = UIElementButtonStyle.Button3DFlat;
             this.txtTnSchj1AnylossAsstPrinevik.ButtonsRight.Add(mebScratchPad4);
 

@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.txtTnSchnInvworkEndtotevy.AutoSize = false;
             this.txtTnSchnInvworkEndtotevy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance7.Image = global::NorsaVo.ZentaNex.OLTSTTNGeneralResource.ow;
+            appearance7.Image = global::NorsaVo.ZentaNex.QuateTro.OLTSTTNGeneralResource.ow;
             editorButton1.Appearance = appearance7;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtTnSchnInvworkEndtotevy.ButtonsRight.Add(editorButton1);
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.txtTnSchnInvworkBgntotevy.AutoSize = false;
             this.txtTnSchnInvworkBgntotevy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance10.Image = global::NorsaVo.ZentaNex.OLTSTTNGeneralResource.ow;
+            appearance10.Image = global::NorsaVo.ZentaNex.QuateTro.OLTSTTNGeneralResource.ow;
             editorButton2.Appearance = appearance10;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtTnSchnInvworkBgntotevy.ButtonsRight.Add(editorButton2);
@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.txtTnSchnLanbuildBgntotevy.AutoSize = false;
             this.txtTnSchnLanbuildBgntotevy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance13.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance13.Image = global::NorsaVo.ZentaNex.OLTSTTNGeneralResource.ow;
+            appearance13.Image = global::NorsaVo.ZentaNex.QuateTro.OLTSTTNGeneralResource.ow;
             editorButton3.Appearance = appearance13;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtTnSchnLanbuildBgntotevy.ButtonsRight.Add(editorButton3);
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.txtTnSchnLanbuildEndtotevy.AutoSize = false;
             this.txtTnSchnLanbuildEndtotevy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance16.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance16.Image = global::NorsaVo.ZentaNex.OLTSTTNGeneralResource.ow;
+            appearance16.Image = global::NorsaVo.ZentaNex.QuateTro.OLTSTTNGeneralResource.ow;
             editorButton4.Appearance = appearance16;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtTnSchnLanbuildEndtotevy.ButtonsRight.Add(editorButton4);

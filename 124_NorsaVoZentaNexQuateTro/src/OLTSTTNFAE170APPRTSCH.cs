@@ -653,7 +653,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 // expected to set it. When it stays false, the meter is recalculated and the
                 // values are reloaded.
                 BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.QuateTro.frmOLTSTTNOverride objFrmOverRideData = new NorsaVo.ZentaNex.QuateTro.frmOLTSTTNOverride(strFileName, strSectionName, strColumnName, strfootNoteName, strRegionType, false);
+                NorsaVo.ZentaNex.FenriLia.frmOLTSTTNOverride objFrmOverRideData = new NorsaVo.ZentaNex.FenriLia.frmOLTSTTNOverride(strFileName, strSectionName, strColumnName, strfootNoteName, strRegionType, false);
                 objFrmOverRideData.ShowDialog();
                 if (!BraneNo.gblnCanBypassWarn)
                 {

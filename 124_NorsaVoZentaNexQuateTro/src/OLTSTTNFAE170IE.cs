@@ -9,6 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenriLia;
 
 namespace NorsaVo.ZentaNex.QuateTro
 {

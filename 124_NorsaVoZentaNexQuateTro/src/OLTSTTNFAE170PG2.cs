@@ -5,6 +5,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
+using NorsaVo.ZentaNex.FenriLia;
 
 namespace NorsaVo.ZentaNex.QuateTro
 {
@@ -421,7 +422,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 				// The dialog sets gblnCanBypassWarn when it is closed without an applied change;
 				// otherwise the meter and fields are refreshed.
 				BraneNo.gblnCanBypassWarn = false;
-				NorsaVo.ZentaNex.QuateTro.frmOLTSTTNOverride objFormOverride;
+				NorsaVo.ZentaNex.FenriLia.frmOLTSTTNOverride objFormOverride;
 				objFormOverride = new frmOLTSTTNOverride(strDatabase, strColumn, strTaxYear, strMsgSrcInd, strFormNmbr, false);
 				objFormOverride.ShowDialog();
 				if (! BraneNo.gblnCanBypassWarn) {

@@ -1,13 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
-using FAEXRMDataContext;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using System.Windows.Forms.VisualStyles;
-using NorsaVo.JALVOTIXResources;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.QuateTro

@@ -12,6 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenriLia;
 
 namespace NorsaVo.ZentaNex.QuateTro
 {

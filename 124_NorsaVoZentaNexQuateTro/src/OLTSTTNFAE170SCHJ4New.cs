@@ -9,6 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.ZentaNex.FenriLia;
 
 namespace NorsaVo.ZentaNex.QuateTro
 {

@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinEditors;
 using System.Data;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
+using NorsaVo.ZentaNex.FenriLia;
 
 namespace NorsaVo.ZentaNex.QuateTro
 {

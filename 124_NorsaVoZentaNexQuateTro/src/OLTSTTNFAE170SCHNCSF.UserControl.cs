@@ -9,10 +9,11 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenriLia;
 
 namespace NorsaVo.ZentaNex.QuateTro
 {
-	public partial class OLTSTTNFAE170SCHNCSF: System.Windows.Forms.UserControl
+	public partial class OLTSTTNFAE170SCHNCSFNew: System.Windows.Forms.UserControl
 	{
 		 // Link Label click event
 		private void LinkLabelClickEvent(Object sender, LinkLabelLinkClickedEventArgs e) 
@@ -342,6 +343,8 @@ namespace NorsaVo.ZentaNex.QuateTro
 					objStringBuilder.Append(",tn_schsf_partloans_evy='" + txtTnSchsfPartloansEvy.Text.ToString()+"'");
 					objStringBuilder.Append(",tn_schsf_affligrpmemb_intn='" + txtTnSchsfAffligrpmembIntn.Text.ToString()+"'");
 					objStringBuilder.Append(",tn_schsf_affligrpmemb_evy='" + txtTnSchsfAffligrpmembEvy.Text.ToString()+"'");
+					objStringBuilder.Append(",tn_schsf_salofsec_evy='" + txtTnSchsfSalofsecEvy.Text.ToString()+"'");
+					objStringBuilder.Append(",tn_schsf_totrecptsTCA_evy='" + txtTnSchsfTotrecptstcaEvy.Text.ToString()+"'");
 
 					XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
 					CalculateRefundMeter();

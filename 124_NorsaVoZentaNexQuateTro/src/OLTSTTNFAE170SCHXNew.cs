@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Collections.Generic;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
+using NorsaVo.ZentaNex.FenriLia;
 
 namespace NorsaVo.ZentaNex.QuateTro
 {
