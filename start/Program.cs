@@ -1,8 +1,10 @@
 using System;
 using System.Configuration;
+using System.Data;
 using System.Globalization;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
@@ -51,6 +53,32 @@ namespace NorsaVo.Start
                 BraneNo.OLTPRORemoteAddres = new EndpointAddress(strServiceAddress);
             }
             XMLConnect.gstrFileName = strReturn;
+            BraneNo.gstrProductFormType = ProductOfReturn()[0];
+        }
+
+        /// <summary>
+        /// The product of the return, as the federal business shell that opens it would set it:
+        /// the form type the parts compare (BraneNo.gstrProductFormType) and the name the screens
+        /// built for several products take in their constructor, known by the entity's label
+        /// table the return holds; an individual's return (1040) holds none of them.
+        /// </summary>
+        private static string[] ProductOfReturn()
+        {
+            string[][] strProducts =
+            {
+                new[] { "ccorp_label", "1120", "CCORP" },
+                new[] { "scorp_label", "1120S", "SCORP" },
+                new[] { "pship_label", "1065", "PSHIP" },
+                new[] { "f1041_label", "1041", "1041" }
+            };
+            foreach (string[] strProduct in strProducts)
+            {
+                if (!string.IsNullOrEmpty(XMLConnect.gstrFileName) && XMLConnect.XMLQuery("select * from " + strProduct[0]).Rows.Count > 0)
+                {
+                    return new[] { strProduct[1], strProduct[2] };
+                }
+            }
+            return new[] { "1040", "1040" };
         }
 
         /// <summary>Creates the module named by its full type name and the window that shows it.</summary>
@@ -62,15 +90,30 @@ namespace NorsaVo.Start
             {
                 throw new TypeLoadException("No assembly of the program holds " + strTypeName);
             }
+            bool blnFormsList = objType.GetMethod("StateFiledFormsList") != null;
+            if (!typeof(Control).IsAssignableFrom(objType) && (blnFormsList || objType.GetMethod("getStateFormNames") != null))
+            {
+                return MainWindow(FormsPage(objType, blnFormsList));
+            }
             object objModule = objType.GetConstructor(new[] { typeof(int) }) != null
                 ? Activator.CreateInstance(objType, 0)
-                : Activator.CreateInstance(objType);
+                : objType.GetConstructor(Type.EmptyTypes) == null && objType.GetConstructor(new[] { typeof(string) }) != null
+                    ? Activator.CreateInstance(objType, ProductOfReturn()[1])
+                    : Activator.CreateInstance(objType);
             var frmModule = objModule as Form;
             if (frmModule != null)
             {
                 return frmModule;
             }
             var ctlModule = (Control)objModule;
+            // An interview shell holds its sections' strip (msStateHeader); its forms page and
+            // last screen look for the return's Federal/State tabs around it.
+            return MainWindow(HostScreen(ctlModule.Controls.Find("msStateHeader", false).Length > 0 ? HostShell(ctlModule) : ctlModule));
+        }
+
+        /// <summary>The program's main window around a hosted module.</summary>
+        private static Form MainWindow(Control ctlModule)
+        {
             var frmMain = new Form
             {
                 Text = PribeNia.gstrApplicationName + " " + BraneNo.TaxYear,
@@ -80,8 +123,84 @@ namespace NorsaVo.Start
             };
             frmMain.Controls.Add(new Label { Name = "lblRefundMeterEvent", Size = Size.Empty });
             frmMain.Controls.Add(new Label { Name = "lblIntializeEvent", Size = Size.Empty });
-            frmMain.Controls.Add(HostScreen(objType.GetConstructor(new[] { typeof(int) }) != null ? HostShell(ctlModule) : ctlModule));
+            ctlModule.Dock = DockStyle.Fill;
+            frmMain.Controls.Add(ctlModule);
             return frmMain;
+        }
+
+        /// <summary>
+        /// Stand-in for the forms page of a business product's shell, which is not in this tree,
+        /// as the state shells' fnShowPdf and dgvShowPDFSummary_CellContentClick do it: it runs
+        /// the product's calculation (its Calculate…Return) as the shell does on save, lists the
+        /// forms of the product's filed-forms list, and a click writes the form with the
+        /// product's PDF class over its blank form in Original\ (to Returns\&lt;EIN&gt;\), or
+        /// lists what kept it from being written. A PDF class
+        /// without a forms list offers all its forms at once.
+        /// </summary>
+        private static Control FormsPage(Type objType, bool blnFormsList)
+        {
+            string strPrefix = System.Text.RegularExpressions.Regex.Replace(objType.Name, "(FiledFormsList|PDFReturnSummary|ReturnSummary)$", "");
+            Type[] objTypes = objType.Assembly.GetTypes().Where(t => t.Namespace == objType.Namespace).ToArray();
+            Type objPdfType = blnFormsList ? objTypes.Single(t => t.Name == strPrefix + "PDFReturnSummary") : objType;
+            Func<Type, MethodInfo[]> fnCalculations = t => t.GetMethods().Where(m => m.DeclaringType == t && m.GetParameters().Length == 0
+                && m.Name.StartsWith("Calculate") && m.Name.EndsWith("Return")).OrderBy(m => m.MetadataToken).ToArray();
+            Type objCalcType = objTypes.FirstOrDefault(t => t.Name == strPrefix + "Calculation")
+                ?? objTypes.SingleOrDefault(t => !t.IsAbstract && fnCalculations(t).Length > 0);
+            if (objCalcType != null)
+            {
+                MethodInfo[] objMethods = fnCalculations(objCalcType);
+                MethodInfo objCalculate = objMethods.FirstOrDefault(m => m.Name.Contains(BraneNo.gstrProductFormType)) ?? objMethods[0];
+                objCalculate.Invoke(Activator.CreateInstance(objCalcType), null);
+                XMLFormConnect.StoreMemoryContentToFile();
+            }
+            DataTable dtForms;
+            if (blnFormsList)
+            {
+                dtForms = (DataTable)objType.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(objType), null);
+            }
+            else
+            {
+                dtForms = new DataTable();
+                foreach (string strColumn in new[] { "DisplayText", "PdfKey", "ParentID", "ParentForm", "PropName", "PropSSN" })
+                {
+                    dtForms.Columns.Add(strColumn);
+                }
+                dtForms.Rows.Add("All forms", "ALL FORMS", "", "", "", "");
+            }
+            var dgvShowPDFSummary = new DataGridView
+            {
+                Name = "dgvShowPDFSummary", Size = new Size(500, 400), ReadOnly = true, AllowUserToAddRows = false,
+                RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
+            };
+            dgvShowPDFSummary.Columns.Add(new DataGridViewLinkColumn { Name = "pdfDesc", HeaderText = "Forms" });
+            foreach (DataRow drForm in dtForms.Rows)
+            {
+                dgvShowPDFSummary.Rows.Add(drForm["DisplayText"].ToString());
+                dgvShowPDFSummary.Rows[dgvShowPDFSummary.Rows.Count - 1].Tag = drForm;
+            }
+            dgvShowPDFSummary.CellContentClick += (sender, e) =>
+            {
+                if (e.RowIndex == -1 || dgvShowPDFSummary.Columns[e.ColumnIndex].Name != "pdfDesc")
+                {
+                    return;
+                }
+                var drForm = (DataRow)dgvShowPDFSummary.Rows[e.RowIndex].Tag;
+                // The extra arguments are the parent id, then each further part that is not empty, joined with '#'.
+                string pdfExtendedArgs = "";
+                if (drForm["ParentID"].ToString() != "")
+                {
+                    pdfExtendedArgs = string.Join("#", new[] { "ParentID", "ParentForm", "PropName", "PropSSN" }
+                        .Select(strColumn => drForm[strColumn].ToString()).Where(strPart => strPart != ""));
+                }
+                BraneNo.gstrcolProductErrMsg.Clear();
+                object objPdf = Activator.CreateInstance(objPdfType, drForm["PdfKey"].ToString(), pdfExtendedArgs);
+                objPdfType.GetMethod("getStateFormNames").Invoke(objPdf, null);
+                if (BraneNo.gstrcolProductErrMsg.Count > 0)
+                {
+                    new jalriFenErrSolutionSummary().ShowDialog();
+                }
+            };
+            return dgvShowPDFSummary;
         }
 
         /// <summary>
