@@ -696,7 +696,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 dtResData = XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
                 for (int intCount = 0; intCount < dtResData.Rows.Count; intCount++)
                 {
-                    dgv172Summary.Rows.Add(new object[] { dtResData.Rows[intCount]["tn_172_due_date"].ToString().Trim(), BraneNo.FormatAmount(dtResData.Rows[intCount]["tn_172_estimated_payment"].ToString()), dtResData.Rows[intCount]["tn_corp_fae172ID"].ToString() });
+                    dgv172Summary.Rows.Add(new object[] { dtResData.Rows[intCount]["tn_172_due_date"].ToString().Trim(), BraneNo.FormatAmount(dtResData.Rows[intCount]["tn_172_netexcise_tax_liablity"].ToString()), dtResData.Rows[intCount]["tn_corp_fae172ID"].ToString() });
                 }
                 if (dtResData.Rows.Count > 0)
                 {
