@@ -10,7 +10,7 @@ using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.QuateTro
 {
     // The screen's plainest layout: its designer layout is not in this tree. It creates the controls its code
-    // uses, one line a field (the field's description, from its button tag, beside it), in the group box the
+    // uses, one line a field (QuateTroLayout), its description taken from its button tag, in the group box the
     // constructor sizes from its last field.
     public partial class OLTSTTNFAE170PG2
     {
@@ -580,45 +580,45 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.gbxStateMain.Location = new Point(5, 28);
             this.gbxStateMain.Size = new Size(740, 100);
             int intTab = 0;
-            PlaceAmount(this.txtTnSchdGrspremumTaxcdt, null, "Tn Schd Grspremum Taxcdt", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchdTennesseeInctax, null, "Tn Schd Tennessee Inctax", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchdGreenenetaxcrd, null, "Green Energy Tax Credit(attach schedule)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchdCarbonchataxcrd, null, "Carbon Charge Credit(attach schedule)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchdBrownfieldtax, null, "Brownfield Property Tax Credit(attach schedule)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnHeadquataxcrd, null, "Head quarters Relocation Expense Credits (attach schedule)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchdIndmachcdtFrmscht, null, "Industrial Machinery Credit from Schedule T, Line 11", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchdJobtaxcdtFrmschx, null, "Jobs Tax Credit from Schedule X, Line 16", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchdJobtaxcdtAcrdtca, null, "Jobs Tax Credit computed in accordance with Tenn.Code.Ann. Section 67-4-2109 (b)(2) from Schedule X, Line 21", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchePverpayPrevyrs, null, "Overpayment from previous year if available", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSche1StquartEstipay, null, "First quarterly estimated payment", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSche2NdquartEstipay, null, "Second quarterly estimated payment", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSche3RdquartEstipay, null, "Third quarterly estimated payment", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSche4ThquartEstipay, null, "Fourth quarterly estimated payment", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnScheExtenPayment, null, "Extension payment", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchf1Tortalor, null, "Net Worth ( total assets less total liabilities)", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchf1Indebtedness, null, "Indebtedness to or guaranteed by parent or affiliated corporation", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchf2ConsoliTortalor, null, "Consolidated Net Worth (total assets less total liabilities)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchf2AppliRatio, null, "Tn Schf2 Appli Ratio", "{double:1.6}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchgLand, null, "Land", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchgBuild, null, "Buildings, leaseholds, and improvements", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchgMachiequip, null, "Machinery, equipment, furniture, and fixtures", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchgAutotrucks, null, "Automobiles and trucks", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchgPrepsuppTangprop, null, "Prepaid supplies and other tangible personal property (Attach schedule)", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchgRealpropPartshare, null, "Share of partnership real and tangible property provided that the partnership does not file a return (Attach schedule)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchgInvworkProgrss, null, "Inventories and work in progress", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchgDedtexemptInv, null, "Deduct exempt inventory in excess of $30 million (§67-4-2108(a)(6)(B))", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchgDedtvalCertipce, null, "Deduct value of certified pollution control equipment (Include copy of certificate (§67-5-604))", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchgEqiproCertigepf, null, "Equipment used to produce electricity at a Certified Green Energy Production Facility", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchgDedtexemptCapinv, null, "Deduct exempt required capital investments (T.C.A. Section 67-4-2108(a)(6)(G))", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchgRealprop, null, "Real property", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.lblTnSchgRealpropMul, null, "Tn Schg Realprop Mul", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchgMachiequipmanu, null, "Machinery & equipment used in manufacturing && processing", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.lblTnSchgMachiequipmanuMul, null, "Tn Schg Machiequipmanu Mul", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchgFurnioff, null, "Furniture, office machinery, and equipment", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.lblTnSchgFurnioffMul, null, "Tn Schg Furnioff Mul", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchgDelivmobequip, null, "Delivery or mobile equipment", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.lblTnSchgDelivmobequipMul, null, "Tn Schg Delivmobequip Mul", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnschhgrosrecpfedtax, null, "Gross receipts or sales per federal income tax return", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchdGrspremumTaxcdt, null, "Tn Schd Grspremum Taxcdt", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchdTennesseeInctax, null, "Tn Schd Tennessee Inctax", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchdGreenenetaxcrd, null, "Green Energy Tax Credit(attach schedule)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchdCarbonchataxcrd, null, "Carbon Charge Credit(attach schedule)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchdBrownfieldtax, null, "Brownfield Property Tax Credit(attach schedule)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnHeadquataxcrd, null, "Head quarters Relocation Expense Credits (attach schedule)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchdIndmachcdtFrmscht, null, "Industrial Machinery Credit from Schedule T, Line 11", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchdJobtaxcdtFrmschx, null, "Jobs Tax Credit from Schedule X, Line 16", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchdJobtaxcdtAcrdtca, null, "Jobs Tax Credit computed in accordance with Tenn.Code.Ann. Section 67-4-2109 (b)(2) from Schedule X, Line 21", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchePverpayPrevyrs, null, "Overpayment from previous year if available", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSche1StquartEstipay, null, "First quarterly estimated payment", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSche2NdquartEstipay, null, "Second quarterly estimated payment", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSche3RdquartEstipay, null, "Third quarterly estimated payment", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSche4ThquartEstipay, null, "Fourth quarterly estimated payment", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnScheExtenPayment, null, "Extension payment", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchf1Tortalor, null, "Net Worth ( total assets less total liabilities)", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchf1Indebtedness, null, "Indebtedness to or guaranteed by parent or affiliated corporation", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchf2ConsoliTortalor, null, "Consolidated Net Worth (total assets less total liabilities)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchf2AppliRatio, null, "Tn Schf2 Appli Ratio", "{double:1.6}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgLand, null, "Land", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgBuild, null, "Buildings, leaseholds, and improvements", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgMachiequip, null, "Machinery, equipment, furniture, and fixtures", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgAutotrucks, null, "Automobiles and trucks", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgPrepsuppTangprop, null, "Prepaid supplies and other tangible personal property (Attach schedule)", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgRealpropPartshare, null, "Share of partnership real and tangible property provided that the partnership does not file a return (Attach schedule)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgInvworkProgrss, null, "Inventories and work in progress", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgDedtexemptInv, null, "Deduct exempt inventory in excess of $30 million (§67-4-2108(a)(6)(B))", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgDedtvalCertipce, null, "Deduct value of certified pollution control equipment (Include copy of certificate (§67-5-604))", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgEqiproCertigepf, null, "Equipment used to produce electricity at a Certified Green Energy Production Facility", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgDedtexemptCapinv, null, "Deduct exempt required capital investments (T.C.A. Section 67-4-2108(a)(6)(G))", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgRealprop, null, "Real property", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.lblTnSchgRealpropMul, null, "Tn Schg Realprop Mul", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgMachiequipmanu, null, "Machinery & equipment used in manufacturing && processing", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.lblTnSchgMachiequipmanuMul, null, "Tn Schg Machiequipmanu Mul", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgFurnioff, null, "Furniture, office machinery, and equipment", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.lblTnSchgFurnioffMul, null, "Tn Schg Furnioff Mul", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchgDelivmobequip, null, "Delivery or mobile equipment", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.lblTnSchgDelivmobequipMul, null, "Tn Schg Delivmobequip Mul", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnschhgrosrecpfedtax, null, "Gross receipts or sales per federal income tax return", "{double:11.2}", false, false, ref intTab);
             this.gbxStateMain.Height = 20 + intTab * 24 + 50;
             this.Controls.Add(this.gbxStateMain);
             this.Controls.Add(this.lblMainHead);
@@ -627,36 +627,6 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.Name = "OLTSTTNFAE170PG2";
             this.Size = new Size(760, 600);
             this.ResumeLayout(false);
-        }
-
-        // Puts a control on the next row of the group box, its description (or its own label) to the left.
-        private void PlaceControl(Control ctrl, Label lbl, string strDesc, ref int intTab)
-        {
-            int intTop = 20 + intTab * 24;
-            Label lblDesc = lbl ?? new Label();
-            lblDesc.Text = strDesc;
-            lblDesc.AutoEllipsis = true;
-            lblDesc.Location = new Point(10, intTop);
-            lblDesc.Size = new Size(480, 20);
-            ctrl.Location = new Point(500, intTop);
-            ctrl.Size = new Size(ctrl is LinkLabel ? 220 : 130, 20);
-            ctrl.TabIndex = intTab++;
-            this.gbxStateMain.Controls.Add(lblDesc);
-            this.gbxStateMain.Controls.Add(ctrl);
-        }
-
-        // An amount line; a computed line is read-only, and carries the override button where its code looks for one.
-        private void PlaceAmount(UltraMaskedEdit txt, Label lbl, string strDesc, string strMask, bool blnReadOnly, bool blnOverride, ref int intTab)
-        {
-            txt.ReadOnly = blnReadOnly;
-            if (blnOverride)
-                txt.ButtonsRight.Add(new EditorButton() { Appearance = { Image = OLTSTTNGeneralResource.ow } });
-            txt.InputMask = strMask;
-            txt.EditAs = EditAsType.Double;
-            txt.Nullable = false;
-            txt.NullText = " 0.00";
-            txt.PromptChar = ' ';
-            PlaceControl(txt, lbl, strDesc, ref intTab);
         }
     }
 }

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 namespace NorsaVo.ZentaNex.QuateTro
 {
     // The screen's plainest layout: its designer layout is not in this tree. It creates the controls its code
-    // uses, one line a field (the field's description, from its button tag, beside it), in the group box the
+    // uses, one line a field (QuateTroLayout), its description taken from its button tag, in the group box the
     // constructor sizes from its last field.
     public partial class OLTSTTNFAE170SCHJNew
     {
@@ -236,33 +236,33 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.gbxStateMain.Location = new Point(5, 28);
             this.gbxStateMain.Size = new Size(740, 100);
             int intTab = 0;
-            PlaceAmount(this.txtTnSchjFedtaxinc, this.lblTnSchjFedtaxinc, "Federal income or loss (Enter amount from Schedule J-1, J-2, J-3, or J-4)", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchjAnydepreircAddn, this.lblTnSchjAnydepreircAddn, "Any depreciation under the provisions of IRC Section 168 not permitted for excise tax purposes due to Tennessee permanently decoupling from federal bonus depreciation and any expense/deprecation deducted as a result of `safe harbor` lease elections. (attach schedule)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjIntgExpPaid, this.lblTnSchjIntgExpPaid, "Intangible Expenses paid, accrued, or incurred to an affiliated business entity or entities deducted for federal income tax purposes", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjSaleofasstGain, this.lblTnSchjSaleofasstGain, "Any gain on the sale of an asset sold within twelve months after the date of distribution to a nontaxable entity", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjExcisetaxExp, this.lblTnSchjExcisetaxExp, "Tennessee excise tax expense (to the extent reported for federal purposes)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjGrspremiumtaxDedt, this.lblTnSchjGrspremiumtaxDedt, "Gross premiums tax deducted in determining federal income and used as an excise tax credit", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjIntrstincOblist, this.lblTnSchjIntrstincOblist, "Interest income on obligations of states and their political subdivisions,less allowable amortization", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjDeplenotRecovcost, this.lblTnSchjDeplenotRecovcost, "Depletion not based on actual recovery of cost", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjNetlossExprecv, this.lblTnSchjNetlossExprecv, "Any net loss or expense received from a pass-through entity subject to the excise tax", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjExcssfmvProp, this.lblTnSchjExcssfmvProp, "Excess fair market value over book value of property donated", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjExcssrentPaid, this.lblTnSchjExcssrentPaid, "Excess rent to/from an affiliate. A taxpayer paying excess rent enters a positive amount on this line. A taxpayer receiving excess rent,to the extent added back to net earnings by its affiliate,enter a negative amount on this line", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjAnydepreircDedn, this.lblTnSchjAnydepreircDedn, "Any depreciation under the provisions of IRC Section 168 permitted for excise tax purposes due to Tenneessee permanently decoupling from federal bonus depreciation", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjAnyexsGainloss, this.lblTnSchjAnyexsGainloss, "Any excess gain (or loss) from the basis adjustment resulting from Tennessee permanently decoupling from federal bonus", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjDivrecvFrmcorp, this.lblTnSchjDivrecvFrmcorp, "Dividends received from corporations, at least 80% owned (attach schedule)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjQualiNonpftorgdon, this.lblTnSchjQualiNonpftorgdon, "Donations to Qualified Public School Support Groups and nonprofit organizations", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjNetgainIncmrec, this.lblTnSchjNetgainIncmrec, "Any net gain or income received from a pass-through entity subject to the excise tax", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjAnyexpOthinctax, this.lblTnSchjAnyexpOthinctax, "Any expense other than income taxes, not deducted in determining federal taxable income for which a credit against the federal income tax is allowable", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjAnyincInclfedpur, this.lblTnSchjAnyincInclfedpur, "Any income included for federal tax purposes and any depreciation or other expense that could have been deducted for “safe harbor” lease elections. (attach schedule)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjNonbusiEarngs, this.lblTnSchjNonbusiEarngs, "Nonbusiness earnings - Schedule M, Line 8", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchjIntangexpBusienty, this.lblTnSchjIntangexpBusienty, "Intangible expense to an affiliated business entity (Intangible expense disclosure form MUST be completed to avoid the  adjustment provided in T.C.A. Section 67-4-2006(d)(3))", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchjIntangincAfflbusi, this.lblTnSchjIntangincAfflbusi, "Intangible income from an affiliated business entity if the corresponding intangible expense has not been disclosed or has been disallowed", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchjNonbusiEarn, this.lblTnSchjNonbusiEarn, "Nonbusiness earnings directly allocated to Tennessee (From Schedule M, Line 9)", "{double:11.2}", false, true, ref intTab);
-            PlaceAmount(this.txtTnSchjLosscryoverPreyrs, this.lblTnSchjLosscryoverPreyrs, "Loss carryover from prior years (From Schedule U)", "{double:11.2}", false, true, ref intTab);
-            PlaceControl(this.llblSchM1, null, "Sch M1", ref intTab);
-            PlaceControl(this.llblSchM, null, "Sch M", ref intTab);
-            PlaceControl(this.llblSchU, null, "Sch U", ref intTab);
-            PlaceControl(this.llblSchJind, null, "Sch Jind", ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjFedtaxinc, this.lblTnSchjFedtaxinc, "Federal income or loss (Enter amount from Schedule J-1, J-2, J-3, or J-4)", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjAnydepreircAddn, this.lblTnSchjAnydepreircAddn, "Any depreciation under the provisions of IRC Section 168 not permitted for excise tax purposes due to Tennessee permanently decoupling from federal bonus depreciation and any expense/deprecation deducted as a result of `safe harbor` lease elections. (attach schedule)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjIntgExpPaid, this.lblTnSchjIntgExpPaid, "Intangible Expenses paid, accrued, or incurred to an affiliated business entity or entities deducted for federal income tax purposes", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjSaleofasstGain, this.lblTnSchjSaleofasstGain, "Any gain on the sale of an asset sold within twelve months after the date of distribution to a nontaxable entity", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjExcisetaxExp, this.lblTnSchjExcisetaxExp, "Tennessee excise tax expense (to the extent reported for federal purposes)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjGrspremiumtaxDedt, this.lblTnSchjGrspremiumtaxDedt, "Gross premiums tax deducted in determining federal income and used as an excise tax credit", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjIntrstincOblist, this.lblTnSchjIntrstincOblist, "Interest income on obligations of states and their political subdivisions,less allowable amortization", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjDeplenotRecovcost, this.lblTnSchjDeplenotRecovcost, "Depletion not based on actual recovery of cost", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjNetlossExprecv, this.lblTnSchjNetlossExprecv, "Any net loss or expense received from a pass-through entity subject to the excise tax", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjExcssfmvProp, this.lblTnSchjExcssfmvProp, "Excess fair market value over book value of property donated", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjExcssrentPaid, this.lblTnSchjExcssrentPaid, "Excess rent to/from an affiliate. A taxpayer paying excess rent enters a positive amount on this line. A taxpayer receiving excess rent,to the extent added back to net earnings by its affiliate,enter a negative amount on this line", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjAnydepreircDedn, this.lblTnSchjAnydepreircDedn, "Any depreciation under the provisions of IRC Section 168 permitted for excise tax purposes due to Tenneessee permanently decoupling from federal bonus depreciation", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjAnyexsGainloss, this.lblTnSchjAnyexsGainloss, "Any excess gain (or loss) from the basis adjustment resulting from Tennessee permanently decoupling from federal bonus", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjDivrecvFrmcorp, this.lblTnSchjDivrecvFrmcorp, "Dividends received from corporations, at least 80% owned (attach schedule)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjQualiNonpftorgdon, this.lblTnSchjQualiNonpftorgdon, "Donations to Qualified Public School Support Groups and nonprofit organizations", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjNetgainIncmrec, this.lblTnSchjNetgainIncmrec, "Any net gain or income received from a pass-through entity subject to the excise tax", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjAnyexpOthinctax, this.lblTnSchjAnyexpOthinctax, "Any expense other than income taxes, not deducted in determining federal taxable income for which a credit against the federal income tax is allowable", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjAnyincInclfedpur, this.lblTnSchjAnyincInclfedpur, "Any income included for federal tax purposes and any depreciation or other expense that could have been deducted for “safe harbor” lease elections. (attach schedule)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjNonbusiEarngs, this.lblTnSchjNonbusiEarngs, "Nonbusiness earnings - Schedule M, Line 8", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjIntangexpBusienty, this.lblTnSchjIntangexpBusienty, "Intangible expense to an affiliated business entity (Intangible expense disclosure form MUST be completed to avoid the  adjustment provided in T.C.A. Section 67-4-2006(d)(3))", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjIntangincAfflbusi, this.lblTnSchjIntangincAfflbusi, "Intangible income from an affiliated business entity if the corresponding intangible expense has not been disclosed or has been disallowed", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjNonbusiEarn, this.lblTnSchjNonbusiEarn, "Nonbusiness earnings directly allocated to Tennessee (From Schedule M, Line 9)", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjLosscryoverPreyrs, this.lblTnSchjLosscryoverPreyrs, "Loss carryover from prior years (From Schedule U)", "{double:11.2}", false, true, ref intTab);
+            QuateTroLayout.PlaceControl(this.gbxStateMain, this.llblSchM1, null, "Sch M1", ref intTab);
+            QuateTroLayout.PlaceControl(this.gbxStateMain, this.llblSchM, null, "Sch M", ref intTab);
+            QuateTroLayout.PlaceControl(this.gbxStateMain, this.llblSchU, null, "Sch U", ref intTab);
+            QuateTroLayout.PlaceControl(this.gbxStateMain, this.llblSchJind, null, "Sch Jind", ref intTab);
             this.gbxStateMain.Height = 20 + intTab * 24 + 50;
             this.Controls.Add(this.gbxStateMain);
             this.Controls.Add(this.lblMainHead);
@@ -271,36 +271,6 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.Name = "OLTSTTNFAE170SCHJNew";
             this.Size = new Size(760, 600);
             this.ResumeLayout(false);
-        }
-
-        // Puts a control on the next row of the group box, its description (or its own label) to the left.
-        private void PlaceControl(Control ctrl, Label lbl, string strDesc, ref int intTab)
-        {
-            int intTop = 20 + intTab * 24;
-            Label lblDesc = lbl ?? new Label();
-            lblDesc.Text = strDesc;
-            lblDesc.AutoEllipsis = true;
-            lblDesc.Location = new Point(10, intTop);
-            lblDesc.Size = new Size(480, 20);
-            ctrl.Location = new Point(500, intTop);
-            ctrl.Size = new Size(ctrl is LinkLabel ? 220 : 130, 20);
-            ctrl.TabIndex = intTab++;
-            this.gbxStateMain.Controls.Add(lblDesc);
-            this.gbxStateMain.Controls.Add(ctrl);
-        }
-
-        // An amount line; a computed line is read-only, and carries the override button where its code looks for one.
-        private void PlaceAmount(UltraMaskedEdit txt, Label lbl, string strDesc, string strMask, bool blnReadOnly, bool blnOverride, ref int intTab)
-        {
-            txt.ReadOnly = blnReadOnly;
-            if (blnOverride)
-                txt.ButtonsRight.Add(new EditorButton() { Appearance = { Image = OLTSTTNGeneralResource.ow } });
-            txt.InputMask = strMask;
-            txt.EditAs = EditAsType.Double;
-            txt.Nullable = false;
-            txt.NullText = " 0.00";
-            txt.PromptChar = ' ';
-            PlaceControl(txt, lbl, strDesc, ref intTab);
         }
     }
 }

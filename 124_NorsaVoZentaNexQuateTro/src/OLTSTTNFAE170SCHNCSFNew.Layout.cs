@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 namespace NorsaVo.ZentaNex.QuateTro
 {
     // The screen's plainest layout: its designer layout is not in this tree. It creates the controls its code
-    // uses, one line a field (the field's description, from its button tag, beside it), in the group box the
+    // uses, one line a field (QuateTroLayout), its description taken from its button tag, in the group box the
     // constructor sizes from its last field.
     public partial class OLTSTTNFAE170SCHNCSFNew
     {
@@ -625,72 +625,72 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.gbxStateMain.Location = new Point(5, 28);
             this.gbxStateMain.Size = new Size(740, 100);
             int intTab = 0;
-            PlaceControl(this.cboTnCorpSchncSfSchind, null, "Apportionment schedule", ref intTab);
+            QuateTroLayout.PlaceControl(this.gbxStateMain, this.cboTnCorpSchncSfSchind, null, "Apportionment schedule", ref intTab);
             this.cboTnCorpSchncSfSchind.Items.Add("", "");
             this.cboTnCorpSchncSfSchind.Items.Add("SCHNC", "Schedule NC");
             this.cboTnCorpSchncSfSchind.Items.Add("SCHSF", "Schedule SF");
-            PlaceAmount(this.txtTnSchncLanbuildBgnintn, null, "Land, buildings, leaseholds, and improvements (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncLanbuildEndintn, null, "Land, buildings, leaseholds, and improvements (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncLanbuildBgntotevy, null, "Land, buildings, leaseholds, and improvements (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncLanbuildEndtotevy, null, "Land, buildings, leaseholds, and improvements (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncMachequipBgnintn, null, "Machinery, equipment, furniture, and fixtures (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncMachequipEndintn, null, "Machinery, equipment, furniture, and fixtures (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncMachequipBgntotevy, null, "Machinery, equipment, furniture, and fixtures (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncMachequipEndtotevy, null, "Machinery, equipment, furniture, and fixtures (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncAutotruckBgnintn, null, "Automobiles and trucks (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncAutotruckEndintn, null, "Automobiles and trucks (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncAutotruckBgntotevy, null, "Automobiles and trucks (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncAutotruckEndtotevy, null, "Automobiles and trucks (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncInvworkBgnintn, null, "Inventories and work in progress (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncInvworkEndintn, null, "Inventories and work in progress (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncInvworkBgntotevy, null, "Inventories and work in progress (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncInvworkEndtotevy, null, "Inventories and work in progress (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncPrepsuppBgnintn, null, "Prepaid supplies and other property (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncPrepsuppEndintn, null, "Prepaid supplies and other property (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncPrepsuppBgntotevy, null, "Prepaid supplies and other property (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncPrepsuppEndtotevy, null, "Prepaid supplies and other property (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncSharepropBgnintn, null, "Share of partnership property (if partnership is not taxable) (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncSharepropEndintn, null, "Share of partnership property (if partnership is not taxable) (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncSharepropBgntotevy, null, "Share of partnership property (if partnership is not taxable) (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncSharepropEndtotevy, null, "Share of partnership property (if partnership is not taxable) (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncLesexpinvBgnintn, null, "Less exempt inventory (see §67-4-2111(b)(1)) (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncLesexpinvEndintn, null, "Less exempt inventory (see §67-4-2111(b)(1)) (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncLesexpinvBgntotevy, null, "Less exempt inventory (see §67-4-2111(b)(1)) (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncLesexpinvEndtotevy, null, "Less exempt inventory (see §67-4-2111(b)(1)) (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncRentpropEndintn, null, "Rented property (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncRentpmulEndintn, null, "Tn Schnc Rentpmul Endintn (end of year, in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchncRentpropEndtotevy, null, "Rented property (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncRentpmulEndtotevy, null, "Tn Schnc Rentpmul Endtotevy (end of year, everywhere)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchncPayrollIntn, null, "Payroll factor (in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncPayrollEvy, null, "Payroll factor (everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncSales1Intn, null, "Sales factor - (Business Gross Receipts) (in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchncSales1Evy, null, "Sales factor - (Business Gross Receipts) (everywhere)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfLeaspropEvy, null, "Receipts from leases of real property", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfTangpropEvy, null, "Interest income and other receipts from loans or installment sales secured by real or tangible personal property", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfConsnotsecEvy, null, "Interest income and other receipts from consumer loans which are not secured", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfTpropnotsecEvy, null, "Interest income and receipts from commercial and installment loans which are not secured by real or tangible property", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfLettdraftEvy, null, "Receipts and fee income from letters of credit, acceptance of drafts, and other devices for guaranteeing loans or credit", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfCdtcardEvy, null, "Interest income, merchant discount, and other receipts including service charges from credit card and travel and entertainment credit cards, and credit card holders’ fees", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfSaleofassetEvy, null, "Sales of an intangible or tangible asset", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfSalofsecEvy, null, "Receipts from the sale of a security by a dealer in such property", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfFiduothserEvy, null, "Receipts from fiduciary and other services", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfCheckbondsEvy, null, "Receipts from the issuance of travelers checks, money orders and U.S. Savings Bonds", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfPartloansEvy, null, "Interest income and other receipts from participation loans", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfTotrecptstcaEvy, null, "Other financial institution receipts", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfAffligrpmembIntn, null, "Receipts of affliliated group member that is not a Financial Institution (T.C.A. Section 67-4-2111 (h)-(k)) (in Tennessee)", "{double:11.2}", false, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfLeaspropIntn, null, "Tn Schsf Leasprop Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfTangpropIntn, null, "Tn Schsf Tangprop Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfConsnotsecIntn, null, "Tn Schsf Consnotsec Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfTpropnotsecIntn, null, "Tn Schsf Tpropnotsec Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfLettdraftIntn, null, "Tn Schsf Lettdraft Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfCdtcardIntn, null, "Tn Schsf Cdtcard Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfSaleofassetIntn, null, "Tn Schsf Saleofasset Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfFiduothserIntn, null, "Tn Schsf Fiduothser Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfCheckbondsIntn, null, "Tn Schsf Checkbonds Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfPartloansIntn, null, "Tn Schsf Partloans Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfTotrecptstcaIntn, null, "Tn Schsf Totrecptstca Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfSalofsecIntn, null, "Tn Schsf Salofsec Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
-            PlaceAmount(this.txtTnSchsfAffligrpmembEvy, null, "Receipts of affliliated group member that is not a Financial Institution (T.C.A. Section 67-4-2111 (h)-(k)) (everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncLanbuildBgnintn, null, "Land, buildings, leaseholds, and improvements (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncLanbuildEndintn, null, "Land, buildings, leaseholds, and improvements (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncLanbuildBgntotevy, null, "Land, buildings, leaseholds, and improvements (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncLanbuildEndtotevy, null, "Land, buildings, leaseholds, and improvements (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncMachequipBgnintn, null, "Machinery, equipment, furniture, and fixtures (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncMachequipEndintn, null, "Machinery, equipment, furniture, and fixtures (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncMachequipBgntotevy, null, "Machinery, equipment, furniture, and fixtures (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncMachequipEndtotevy, null, "Machinery, equipment, furniture, and fixtures (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncAutotruckBgnintn, null, "Automobiles and trucks (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncAutotruckEndintn, null, "Automobiles and trucks (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncAutotruckBgntotevy, null, "Automobiles and trucks (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncAutotruckEndtotevy, null, "Automobiles and trucks (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncInvworkBgnintn, null, "Inventories and work in progress (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncInvworkEndintn, null, "Inventories and work in progress (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncInvworkBgntotevy, null, "Inventories and work in progress (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncInvworkEndtotevy, null, "Inventories and work in progress (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncPrepsuppBgnintn, null, "Prepaid supplies and other property (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncPrepsuppEndintn, null, "Prepaid supplies and other property (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncPrepsuppBgntotevy, null, "Prepaid supplies and other property (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncPrepsuppEndtotevy, null, "Prepaid supplies and other property (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncSharepropBgnintn, null, "Share of partnership property (if partnership is not taxable) (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncSharepropEndintn, null, "Share of partnership property (if partnership is not taxable) (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncSharepropBgntotevy, null, "Share of partnership property (if partnership is not taxable) (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncSharepropEndtotevy, null, "Share of partnership property (if partnership is not taxable) (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncLesexpinvBgnintn, null, "Less exempt inventory (see §67-4-2111(b)(1)) (beginning of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncLesexpinvEndintn, null, "Less exempt inventory (see §67-4-2111(b)(1)) (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncLesexpinvBgntotevy, null, "Less exempt inventory (see §67-4-2111(b)(1)) (beginning of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncLesexpinvEndtotevy, null, "Less exempt inventory (see §67-4-2111(b)(1)) (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncRentpropEndintn, null, "Rented property (end of year, in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncRentpmulEndintn, null, "Tn Schnc Rentpmul Endintn (end of year, in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncRentpropEndtotevy, null, "Rented property (end of year, everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncRentpmulEndtotevy, null, "Tn Schnc Rentpmul Endtotevy (end of year, everywhere)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncPayrollIntn, null, "Payroll factor (in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncPayrollEvy, null, "Payroll factor (everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncSales1Intn, null, "Sales factor - (Business Gross Receipts) (in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchncSales1Evy, null, "Sales factor - (Business Gross Receipts) (everywhere)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfLeaspropEvy, null, "Receipts from leases of real property", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfTangpropEvy, null, "Interest income and other receipts from loans or installment sales secured by real or tangible personal property", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfConsnotsecEvy, null, "Interest income and other receipts from consumer loans which are not secured", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfTpropnotsecEvy, null, "Interest income and receipts from commercial and installment loans which are not secured by real or tangible property", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfLettdraftEvy, null, "Receipts and fee income from letters of credit, acceptance of drafts, and other devices for guaranteeing loans or credit", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfCdtcardEvy, null, "Interest income, merchant discount, and other receipts including service charges from credit card and travel and entertainment credit cards, and credit card holders’ fees", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfSaleofassetEvy, null, "Sales of an intangible or tangible asset", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfSalofsecEvy, null, "Receipts from the sale of a security by a dealer in such property", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfFiduothserEvy, null, "Receipts from fiduciary and other services", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfCheckbondsEvy, null, "Receipts from the issuance of travelers checks, money orders and U.S. Savings Bonds", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfPartloansEvy, null, "Interest income and other receipts from participation loans", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfTotrecptstcaEvy, null, "Other financial institution receipts", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfAffligrpmembIntn, null, "Receipts of affliliated group member that is not a Financial Institution (T.C.A. Section 67-4-2111 (h)-(k)) (in Tennessee)", "{double:11.2}", false, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfLeaspropIntn, null, "Tn Schsf Leasprop Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfTangpropIntn, null, "Tn Schsf Tangprop Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfConsnotsecIntn, null, "Tn Schsf Consnotsec Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfTpropnotsecIntn, null, "Tn Schsf Tpropnotsec Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfLettdraftIntn, null, "Tn Schsf Lettdraft Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfCdtcardIntn, null, "Tn Schsf Cdtcard Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfSaleofassetIntn, null, "Tn Schsf Saleofasset Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfFiduothserIntn, null, "Tn Schsf Fiduothser Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfCheckbondsIntn, null, "Tn Schsf Checkbonds Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfPartloansIntn, null, "Tn Schsf Partloans Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfTotrecptstcaIntn, null, "Tn Schsf Totrecptstca Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfSalofsecIntn, null, "Tn Schsf Salofsec Intn (in Tennessee)", "{double:11.2}", true, false, ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchsfAffligrpmembEvy, null, "Receipts of affliliated group member that is not a Financial Institution (T.C.A. Section 67-4-2111 (h)-(k)) (everywhere)", "{double:11.2}", false, false, ref intTab);
             this.gbxStateMain.Height = 20 + intTab * 24 + 50;
             this.Controls.Add(this.gbxStateMain);
             this.Controls.Add(this.lblMainHead);
@@ -699,36 +699,6 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.Name = "OLTSTTNFAE170SCHNCSFNew";
             this.Size = new Size(760, 600);
             this.ResumeLayout(false);
-        }
-
-        // Puts a control on the next row of the group box, its description (or its own label) to the left.
-        private void PlaceControl(Control ctrl, Label lbl, string strDesc, ref int intTab)
-        {
-            int intTop = 20 + intTab * 24;
-            Label lblDesc = lbl ?? new Label();
-            lblDesc.Text = strDesc;
-            lblDesc.AutoEllipsis = true;
-            lblDesc.Location = new Point(10, intTop);
-            lblDesc.Size = new Size(480, 20);
-            ctrl.Location = new Point(500, intTop);
-            ctrl.Size = new Size(ctrl is LinkLabel ? 220 : 130, 20);
-            ctrl.TabIndex = intTab++;
-            this.gbxStateMain.Controls.Add(lblDesc);
-            this.gbxStateMain.Controls.Add(ctrl);
-        }
-
-        // An amount line; a computed line is read-only, and carries the override button where its code looks for one.
-        private void PlaceAmount(UltraMaskedEdit txt, Label lbl, string strDesc, string strMask, bool blnReadOnly, bool blnOverride, ref int intTab)
-        {
-            txt.ReadOnly = blnReadOnly;
-            if (blnOverride)
-                txt.ButtonsRight.Add(new EditorButton() { Appearance = { Image = OLTSTTNGeneralResource.ow } });
-            txt.InputMask = strMask;
-            txt.EditAs = EditAsType.Double;
-            txt.Nullable = false;
-            txt.NullText = " 0.00";
-            txt.PromptChar = ' ';
-            PlaceControl(txt, lbl, strDesc, ref intTab);
         }
     }
 }
