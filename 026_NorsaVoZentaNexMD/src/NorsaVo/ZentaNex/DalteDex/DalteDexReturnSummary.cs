@@ -7,7 +7,6 @@ using System.Collections.Specialized;
 using System.Data;
 using System.IO;
 using NorsaVo.TalviRel;
-using PDFlib_dotnet;
 
 namespace NorsaVo.ZentaNex.DalteDex
 {
@@ -18,8 +17,6 @@ namespace NorsaVo.ZentaNex.DalteDex
         private StringCollection mstrcolStmts = new StringCollection();
         private readonly string mstrReturn;
         private readonly string mstrCalledFrom;
-        private PDFlib mobjPDF;
-        private double mdblPDFLineY;
         #endregion
 
         /// <summary>The lines of Form 502 (505): label, table and column of the return's data.</summary>
@@ -115,42 +112,8 @@ namespace NorsaVo.ZentaNex.DalteDex
         {
             DataTable dtPrimary = XMLConnect.XMLQuery("select first_name,last_name,ssn from customer where relation='P'");
             string strSSN = dtPrimary.Rows.Count > 0 ? dtPrimary.Rows[0]["ssn"].ToString().Trim() : "";
-            string strFolder = BraneNo.gstrApplicationStartPath + "\\Returns\\" + (strSSN == "" ? XMLConnect.gstrFileName : strSSN) + "\\";
-            Directory.CreateDirectory(strFolder);
-            mobjPDF = new PDFlib();
-            if (mobjPDF.open_file(strFolder + strFileName) == -1)
-            {
-                return "";
-            }
-            mobjPDF.begin_page(612, 792);
-            mobjPDF.setfont(mobjPDF.load_font("Helvetica-Bold", "host", ""), 14);
-            mobjPDF.show_xy("Maryland " + strTitle + "  " + BraneNo.TaxYear, 50, 740);
-            mobjPDF.setfont(mobjPDF.load_font("Helvetica", "host", ""), 10);
-            mdblPDFLineY = 705;
-            if (dtPrimary.Rows.Count > 0)
-            {
-                ShowLine("Name", (dtPrimary.Rows[0]["first_name"] + " " + dtPrimary.Rows[0]["last_name"]).Trim() + "   SSN " + BraneNo.ConfigSSN(strSSN));
-            }
-            for (int intLine = 0; intLine < strLines.GetLength(0); intLine++)
-            {
-                DataTable dtValue = XMLConnect.XMLQuery("select " + strLines[intLine, 2] + " from " + strLines[intLine, 1]);
-                ShowLine(strLines[intLine, 0], BraneNo.SummaryFieldFmtAmount(dtValue.Rows.Count > 0 ? dtValue.Rows[0][strLines[intLine, 2]].ToString() : ""));
-            }
-            foreach (string strTextLine in strText.Split('\n'))
-            {
-                mobjPDF.show_xy(strTextLine.TrimEnd('\r'), 50, mdblPDFLineY);
-                mdblPDFLineY -= 15;
-            }
-            mobjPDF.end_page();
-            mobjPDF.close();
-            return strFolder + strFileName;
-        }
-
-        private void ShowLine(string strLabel, string strValue)
-        {
-            mobjPDF.show_xy(strLabel, 50, mdblPDFLineY);
-            mobjPDF.show_boxed(strValue, 560, mdblPDFLineY, 0, 0, "right", "");
-            mdblPDFLineY -= 20;
+            string strTaxpayer = dtPrimary.Rows.Count > 0 ? (dtPrimary.Rows[0]["first_name"] + " " + dtPrimary.Rows[0]["last_name"]).Trim() + "   SSN " + BraneNo.ConfigSSN(strSSN) : "";
+            return BraneNo.WriteStateSummaryPage(strSSN, strFileName, "Maryland " + strTitle, strTaxpayer, strLines, strText);
         }
         #endregion
     }
