@@ -31,6 +31,17 @@ namespace NorsaVo.TalviRel
         private UltraButton cmdCancel;
 
         /// <summary>
+        /// Opens the scratch pad that sbDictAttribs names: "state#form#line#table#field#parent#", as
+        /// the screens build it from the scratch-pad button's tag. The amounts handed to and from
+        /// the pad and the controls it refers to are not used by the pad.
+        /// </summary>
+        public frmZentaNexScratchPad(System.Text.StringBuilder sbDictAttribs, bool blnNeedValidation, double[] decSetAmounts, double[] decGetAmounts, System.Text.StringBuilder strReferenceControls, string strGridColumnName)
+            : this(sbDictAttribs.ToString().Split('#')[0], sbDictAttribs.ToString().Split('#')[1], sbDictAttribs.ToString().Split('#')[2],
+                  sbDictAttribs.ToString().Split('#')[3], sbDictAttribs.ToString().Split('#')[4], sbDictAttribs.ToString().Split('#')[5])
+        {
+        }
+
+        /// <summary>
         /// Opens the scratch pad of the field strFieldName of the table strTableName in the record
         /// strParentID, on the form strFormName, for the state strStateAbbr; strLineDesc names the line.
         /// </summary>
