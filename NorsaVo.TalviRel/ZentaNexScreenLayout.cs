@@ -18,8 +18,11 @@ namespace NorsaVo.TalviRel
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
-        /// <summary>Lays out the screen host, titled strTitle.</summary>
-        public static void Lay(Control objHost, string strTitle)
+        /// <summary>
+        /// Lays out the screen host, titled strTitle; the editors named in strScratchPadEditors get the
+        /// scratch-pad button (key "SCRATCH") that the screen's code tags and opens.
+        /// </summary>
+        public static void Lay(Control objHost, string strTitle, params string[] strScratchPadEditors)
         {
             objHost.SuspendLayout();
             objHost.Name = objHost.GetType().Name;
@@ -124,6 +127,14 @@ namespace NorsaVo.TalviRel
                 intHostY = Math.Max(intHostY, dicRowY[objHost]);
             }
             objHost.ClientSize = new Size(810, Math.Min(640, intHostY + 45));
+            foreach (string strEditor in strScratchPadEditors)
+            {
+                EditorButtonControlBase objEditor = dicControls.ContainsKey(strEditor) ? dicControls[strEditor] as EditorButtonControlBase : null;
+                if (objEditor != null && objEditor.ButtonsRight.Count == 0)
+                {
+                    objEditor.ButtonsRight.Add(new EditorButton("SCRATCH"));
+                }
+            }
             AttachHandlers(objHost, dicControls);
             objHost.ResumeLayout(false);
         }
