@@ -139,6 +139,39 @@ namespace NorsaVo.TalviRel
             objHost.ResumeLayout(false);
         }
 
+        /// <summary>
+        /// The plainest rest of a layout whose last pieces are not in the tree: the controls the
+        /// screen's designer code made and placed nowhere are put at the places it gave them, in the
+        /// screen's main group box (gbxStateMain) where it has one, and the screen's handlers named
+        /// &lt;control&gt;_&lt;event&gt; are attached to the controls the layout did not wire.
+        /// </summary>
+        public static void AddUnplaced(Control objHost)
+        {
+            Dictionary<string, Control> dicControls = new Dictionary<string, Control>();
+            foreach (FieldInfo fiField in objHost.GetType().GetFields(Members).OrderBy(f => f.MetadataToken))
+            {
+                Control objControl = fiField.GetValue(objHost) as Control;
+                if (objControl != null && objControl != objHost && objControl.Parent == null && !(objControl is Form))
+                {
+                    objControl.Name = objControl.Name == "" ? fiField.Name : objControl.Name;
+                    dicControls[fiField.Name] = objControl;
+                }
+            }
+            Control objMain = objHost.GetType().GetField("gbxStateMain", Members) == null ? null : objHost.GetType().GetField("gbxStateMain", Members).GetValue(objHost) as Control;
+            if (objMain != null && objMain.Parent == null)
+            {
+                objHost.Controls.Add(objMain);
+            }
+            foreach (Control objControl in dicControls.Values)
+            {
+                if (objControl != objMain)
+                {
+                    (objMain != null && !(objControl is GroupBox) ? objMain : objHost).Controls.Add(objControl);
+                }
+            }
+            AttachHandlers(objHost, dicControls);
+        }
+
         /// <summary>The group box an entry belongs to: the one whose name (less gb/gbx) its name holds, the longest first.</summary>
         private static GroupBox Box(string strName, List<GroupBox> lstBoxes)
         {
