@@ -142,8 +142,7 @@ namespace NorsaVo.TalviRel
         /// <summary>
         /// The plainest rest of a layout whose last pieces are not in the tree: the controls the
         /// screen's designer code made and placed nowhere are put at the places it gave them, in the
-        /// screen's main group box (gbxStateMain) where it has one, and the screen's handlers named
-        /// &lt;control&gt;_&lt;event&gt; are attached to the controls the layout did not wire.
+        /// screen's main group box (gbxStateMain) where it has one.
         /// </summary>
         public static void AddUnplaced(Control objHost)
         {
@@ -169,7 +168,6 @@ namespace NorsaVo.TalviRel
                     (objMain != null && !(objControl is GroupBox) ? objMain : objHost).Controls.Add(objControl);
                 }
             }
-            AttachHandlers(objHost, dicControls);
         }
 
         /// <summary>The group box an entry belongs to: the one whose name (less gb/gbx) its name holds, the longest first.</summary>
