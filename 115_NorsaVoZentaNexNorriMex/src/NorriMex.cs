@@ -831,12 +831,10 @@ namespace NorsaVo.ZentaNex.NorriMex
             // index i and is skipped by i++.
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                // Only pages whose type namespace contains the state code taken from this
-                // control's Name are disposed. The two Substring offsets assume the Name is long
-                // enough and has the code at those positions; the Name "NorriMex" has 7 characters,
-                // so Length - 7 = 0.
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + Name.Substring(Name.Length - 7, 2) + "CCorp") ||
-                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + Name.Substring(5, 2) + "GeneralForms"))
+                // Only the Rhode Island pages are disposed: the C-corporation pages of this part
+                // and the shared business forms (2220, 7004) of BririDor.
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.NorriMex.") ||
+                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.BririDor."))
                 {
                     // gblnIsReturnClosing stays set while the page is disposed, so other
                     // components can tell a page switch apart from a normal close.
@@ -853,7 +851,7 @@ namespace NorsaVo.ZentaNex.NorriMex
 
         void LoadSTHelpInformation(DataTable dtHelpFile)
         {
-            string strHelpUrl = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, Name.Substring(5, 2));
+            string strHelpUrl = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "RI");
             if (strHelpUrl != "")
             {
                 wbHelpShow.Url = new Uri(strHelpUrl);

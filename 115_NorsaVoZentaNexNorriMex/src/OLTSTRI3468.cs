@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.NorriMex
         {
             // Reset clears the inputs and then reloads, so the fields show whatever is stored
             // after the clear.
-            NorriMexClearInputs.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.NorriMex
 
             if (BraneNo.gblnWarningConfirmInd)
             {
-                NorriMexClearInputs.ClearInputScreen(this);
+                OLTSTRIFunction.ClearInputScreen(this);
                 CalculateRefundMeter();
                 LoadStoredValues();
             }

@@ -9,6 +9,130 @@ namespace NorsaVo.ZentaNex.NorriMex
 {
     public partial class OLTSTRIScheduleBCR : UserControl
     {
+        private DataTable dtResData;
+        private string strQueryClause = "";
+        private bool mblnIsExceptionThrown = false;
+        private bool mblnErrFlag = false;
+
+        /// <summary>The columns of ri_1120 the credit fields save to, in the order of the load query.</summary>
+        private static readonly string[] mstrCreditColumns = { "ri_tax_cdt_cont_scholar", "ri_adult_child_cdt", "ri_anchor_insti_cdt", "ri_hist_prese_invest", "ri_emp_apprentic_cdt",
+            "ri_resi_renewegy_cdt", "ri_job_trai_cdt", "ri_inves_tax_cdt", "ri_employ_tax", "ri_incen_inno_growth", "ri_educ_develop_cdt", "ri_adult_educa_cdt", "ri_newqual_job_incact",
+            "ri_rebuild_tax_cdt", "ri_res_devel_exp_cdt", "ri_res_devel_prop_cdt", "ri_mot_pic_prod_cdt", "ri_disabl_acces_cdt", "ri_job_devel_rate_reduc", "ri_enter_zon_cdt" };
+
+        public OLTSTRIScheduleBCR()
+        {
+            InitializeComponent();
+            ApplyTheme();
+            BraneNo.gstrControlName = this.Name;
+            LoadStoredValues();
+
+            JALVOTIXFedContextMenu objMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objMenu.GenerateContextMenu();
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += JALVOTIXDoOveride_ContextMenu;
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += JALVOTIXUndoOverride_ContextMenu;
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += JALVOTIXSaveButton_ContextMenu;
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += JALVOTIXScratchpad_ContextMenu;
+
+            Infragistics.Win.Misc.UltraButton cmdSave = objMenu.GenerateSaveButton();
+            cmdSave.Name = "cmdSave";
+            cmdSave.Click += cmdSave_Click;
+            cmdSave.Location = OLTSTRIFunction.locateSaveButton(gbxStateMain, cmdSave);
+            cmdSave.TabIndex = txtRiEnterZonCdt.TabIndex + 1;
+            gbxStateMain.Controls.Add(cmdSave);
+
+            foreach (Control ctlControl in gbxStateMain.Controls)
+            {
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtAmount = ctlControl as Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit;
+                if (txtAmount != null && txtAmount.ButtonsRight.Count > 0 && txtAmount.ButtonsRight[0].Key == "SCRATCH")
+                    txtAmount.DoubleClick += fnScratchPadValue;
+            }
+            txtRiInvesTaxCdt.EditorButtonClick += OverrideButtonClick;
+            this.Disposed += (sender, e) => XMLFormConnect.StoreMemoryContentToFile();
+        }
+
+        private void cmdSave_Click(object sender, EventArgs e)
+        {
+            VerifyAndSaveCustomerInfo();
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
+                CalculateRefundMeter();
+        }
+
+        /// <summary>Saves the credits; the masks take only amounts, so there is nothing more to check.</summary>
+        private void VerifyAndSaveCustomerInfo()
+        {
+            mblnErrFlag = false;
+            BraneNo.gstrRegionName = "OLTSTRIUpdate";
+            try
+            {
+                Control[] ctlCredits = { txtRiTaxCdtContScholar, txtRiAdultChildCdt, txtRiAnchorInstiCdt, txtRiHistPreseInvest, txtRiEmpApprenticCdt, txtRiResiRenewegyCdt, txtRiJobTraiCdt,
+                    txtRiInvesTaxCdt, txtRiEmployTax, txtRiIncenInnoGrowth, txtRiEducDevelopCdt, txtRiAdultEducaCdt, txtRiNewqualJobIncact, txtRiRebuildTaxCdt, txtRiResDevelExpCdt,
+                    txtRiResDevelPropCdt, txtRiMotPicProdCdt, txtRiDisablAccesCdt, txtRiJobDevelRateReduc, txtRiEnterZonCdt };
+                strQueryClause = "update ri_1120 set ";
+                for (int intCredit = 0; intCredit < ctlCredits.Length; intCredit++)
+                    strQueryClause += (intCredit > 0 ? "," : "") + mstrCreditColumns[intCredit] + "='" + BraneNo.FormatAmount(ctlCredits[intCredit].Text) + "'";
+                XMLFormConnect.XMLQuery(strQueryClause);
+            }
+            catch (Exception ex)
+            {
+                mblnIsExceptionThrown = true;
+                new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message).ShowDialog();
+                this.Dispose();
+            }
+        }
+
+        /// <summary>Opens the scratch pad of the focused credit, after saving the screen.</summary>
+        private void fnScratchPadValue(object sender, EventArgs e)
+        {
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtAmount = this.ActiveControl as Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit;
+            if (txtAmount == null || txtAmount.ButtonsRight.Count != 1 || txtAmount.ButtonsRight[0].Key != "SCRATCH")
+                return;
+            VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag)
+                return;
+            string[] strTagParts = txtAmount.ButtonsRight[0].Tag.ToString().Split('#');
+            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ri", strTagParts[0], strTagParts[1], strTagParts[2], strTagParts[3], strTagParts[4]);
+            frmScratchPad.ShowDialog();
+            if (frmScratchPad.gblnNeedToCallCalculation)
+            {
+                CalculateRefundMeter();
+                LoadStoredValues();
+            }
+        }
+
+        /// <summary>The investment tax credit comes from RI-3468; its button overrides it.</summary>
+        private void OverrideButtonClick(object sender, EditorButtonEventArgs e)
+        {
+            VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag)
+                return;
+            string[] strTagParts = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
+            BraneNo.gblnCanBypassWarn = false;
+            new frmOLTSTRIOverride(strTagParts[0], strTagParts[1], strTagParts[2], strTagParts[3], strTagParts[4]).ShowDialog();
+            if (!BraneNo.gblnCanBypassWarn)
+            {
+                CalculateRefundMeter();
+                LoadStoredValues();
+            }
+            BraneNo.gblnCanBypassWarn = false;
+        }
+
+        public DataTable GetSTRelatedPDFS()
+        {
+            DataTable dtbl = new DataTable();
+            foreach (string strColumn in new[] { "DisplayText", "PdfKey", "TargetLink", "PubInsInd" })
+                dtbl.Columns.Add(strColumn);
+            dtbl.Rows.Add("RI 1120", "RI 1120", "ri_1120.pdf", "0");
+            return dtbl;
+        }
+
+        public DataTable GetSTHelpInfo()
+        {
+            DataTable dtbl = new DataTable();
+            dtbl.Columns.Add("FileName");
+            return dtbl;
+        }
+
         //	 This function is to retrieve the Stored input value and load it on the screen
         private void LoadStoredValues()
         {
