@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.ObroTec
             for (int intLine = 0; intLine < strLines.GetLength(0); intLine++)
             {
                 string strValue = dtRow.Rows.Count > 0 && dtRow.Columns.Contains(strLines[intLine, 1]) ? dtRow.Rows[0][strLines[intLine, 1]].ToString() : "";
-                ShowLine((intLine + 1).ToString(), strLines[intLine, 0], strLines[intLine, 1] == "ri_appor_ratio" ? BraneNo.FormatAmount(strValue).ToString("0.000000") : BraneNo.FormatAmount(strValue).ToString("#,##0"));
+                ShowLine((intLine + 1).ToString(), strLines[intLine, 0], strLines[intLine, 1] == "ri_appor_ratio" ? BraneNo.FormatDouble(strValue).ToString("0.000000") : BraneNo.FormatAmount(strValue).ToString("#,##0"));
             }
             if (strListQuery != "")
             {
