@@ -122,10 +122,10 @@ namespace NorsaVo.ZentaNex.NorriMex
             this.lblMainHead.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.lblMainHead.BackColor = System.Drawing.Color.FromArgb(223, 216, 224);
             this.lblMainHead.ForeColor = System.Drawing.Color.FromArgb(88, 18, 80);
-            this.lblMainHead.SetBounds(6, 10, 848, 18);
+            this.lblMainHead.SetBounds(6, 10, 708, 18);
             this.gbxStateMain.Controls.Add(this.lblMainHead);
             this.label1.Text = "Schedule E - Exempt dividends and interest";
-            this.label1.SetBounds(12, 36, 300, 16);
+            this.label1.SetBounds(12, 36, 560, 16);
             this.gbxStateMain.Controls.Add(this.label1);
             this.lblRi100perOwn.Text = "Dividends from corporations 100% owned";
             this.lblRi100perOwn.SetBounds(12, 60, 300, 16);
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.NorriMex
             this.txtRiIntObliGrosTax.ButtonsRight.Add(editorButton8);
             this.gbxStateMain.Controls.Add(this.txtRiIntObliGrosTax);
             this.label3.Text = "Schedule H - Apportionment: Rhode Island / Everywhere";
-            this.label3.SetBounds(12, 252, 300, 16);
+            this.label3.SetBounds(12, 252, 560, 16);
             this.gbxStateMain.Controls.Add(this.label3);
             this.lblRiGrosRecptSales.Text = "Gross receipts from sales";
             this.lblRiGrosRecptSales.SetBounds(12, 276, 300, 16);
@@ -549,12 +549,12 @@ namespace NorsaVo.ZentaNex.NorriMex
             this.chkRiAltAllAppor.TabIndex = 28;
             this.gbxStateMain.Controls.Add(this.chkRiAltAllAppor);
             this.label63.Text = "";
-            this.label63.SetBounds(12, 540, 300, 16);
+            this.label63.SetBounds(12, 540, 700, 16);
             this.gbxStateMain.Controls.Add(this.label63);
             this.lblRiCurYrMnus1.Text = "Net operating loss carryover by year";
             this.lblRiCurYrMnus1.SetBounds(12, 564, 300, 16);
             this.gbxStateMain.Controls.Add(this.lblRiCurYrMnus1);
-            this.txtRiCurYrMnus1.SetBounds(320, 562, 120, 18);
+            this.txtRiCurYrMnus1.SetBounds(320, 562, 90, 18);
             this.txtRiCurYrMnus1.Name = "txtRiCurYrMnus1";
             this.txtRiCurYrMnus1.TabIndex = 29;
             this.txtRiCurYrMnus1.InputMask = "{double:-11.2}";
@@ -567,7 +567,7 @@ namespace NorsaVo.ZentaNex.NorriMex
             editorButton28.Tag = "RI 1120#Net operating loss carryover by year#ri_1120#ri_cur_yr_mnus_1#1001";
             this.txtRiCurYrMnus1.ButtonsRight.Add(editorButton28);
             this.gbxStateMain.Controls.Add(this.txtRiCurYrMnus1);
-            this.txtRiCurYrMnus2.SetBounds(450, 562, 120, 18);
+            this.txtRiCurYrMnus2.SetBounds(415, 562, 90, 18);
             this.txtRiCurYrMnus2.Name = "txtRiCurYrMnus2";
             this.txtRiCurYrMnus2.TabIndex = 30;
             this.txtRiCurYrMnus2.InputMask = "{double:-11.2}";
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.NorriMex
             editorButton29.Tag = "RI 1120#Net operating loss carryover by year#ri_1120#ri_cur_yr_mnus_2#1001";
             this.txtRiCurYrMnus2.ButtonsRight.Add(editorButton29);
             this.gbxStateMain.Controls.Add(this.txtRiCurYrMnus2);
-            this.txtRiCurYrMnus3.SetBounds(580, 562, 120, 18);
+            this.txtRiCurYrMnus3.SetBounds(510, 562, 90, 18);
             this.txtRiCurYrMnus3.Name = "txtRiCurYrMnus3";
             this.txtRiCurYrMnus3.TabIndex = 31;
             this.txtRiCurYrMnus3.InputMask = "{double:-11.2}";
@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.NorriMex
             editorButton30.Tag = "RI 1120#Net operating loss carryover by year#ri_1120#ri_cur_yr_mnus_3#1001";
             this.txtRiCurYrMnus3.ButtonsRight.Add(editorButton30);
             this.gbxStateMain.Controls.Add(this.txtRiCurYrMnus3);
-            this.txtRiCurYrMnus4.SetBounds(710, 562, 120, 18);
+            this.txtRiCurYrMnus4.SetBounds(605, 562, 90, 18);
             this.txtRiCurYrMnus4.Name = "txtRiCurYrMnus4";
             this.txtRiCurYrMnus4.TabIndex = 32;
             this.txtRiCurYrMnus4.InputMask = "{double:-11.2}";
@@ -606,11 +606,11 @@ namespace NorsaVo.ZentaNex.NorriMex
             editorButton31.Tag = "RI 1120#Net operating loss carryover by year#ri_1120#ri_cur_yr_mnus_4#1001";
             this.txtRiCurYrMnus4.ButtonsRight.Add(editorButton31);
             this.gbxStateMain.Controls.Add(this.txtRiCurYrMnus4);
-            this.gbxStateMain.SetBounds(3, 0, 860, 646);
+            this.gbxStateMain.SetBounds(3, 0, 720, 646);
             this.Controls.Add(this.gbxStateMain);
             this.Name = "OLTSTRI1120PG4";
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
-            this.Size = new System.Drawing.Size(868, 650);
+            this.Size = new System.Drawing.Size(728, 650);
             this.ResumeLayout(false);
         }
     }
