@@ -2,19 +2,6 @@ namespace NorsaVo.ZentaNex.PrileRex
 {
     partial class PrileRexGeneralInfo
     {
-        /// <summary> 
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         /// <summary>
         /// Apply the theme and color to the controls.
         /// </summary>

@@ -18,6 +18,130 @@ namespace NorsaVo.ZentaNex.PrileRex
 {
     public partial class PrileRexGeneralInfo : UserControl
     {
+        private DataTable dtResData;
+        private bool mblnErrFlag = false;
+        private bool mblnIsExceptionThrown = false;
+
+        /// <summary>
+        /// The RI-1120S general information screen: the state lists and the date of incorporation
+        /// lists are filled, the stored values shown, and the menu, save button and field events set.
+        /// </summary>
+        public PrileRexGeneralInfo()
+        {
+            InitializeComponent();
+            ApplyTheme();
+            BraneNo.gstrControlName = this.Name;
+            IntializeControls();
+            cboIncorpMonth.Items.Add("");
+            cboIncorpDate.Items.Add("");
+            cboIncorpYear.Items.Add("");
+            for (int i = 1; i < 13; i++)
+                cboIncorpMonth.Items.Add(i.ToString("0#"));
+            for (int i = 1; i < 32; i++)
+                cboIncorpDate.Items.Add(i.ToString("0#"));
+            for (int i = BraneNo.TaxYear; i >= 1980; i--)
+                cboIncorpYear.Items.Add(i.ToString());
+            LoadStoredValues();
+
+            JALVOTIXFedContextMenu objMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objMenu.GenerateContextMenu();
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += JALVOTIXResetScreen_ContextMenu;
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += JALVOTIXHelp_ContextMenu;
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += JALVOTIXDoOveride_ContextMenu;
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += JALVOTIXUndoOverride_ContextMenu;
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += JALVOTIXSaveButton_ContextMenu;
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += JALVOTIXScratchpad_ContextMenu;
+
+            Infragistics.Win.Misc.UltraButton cmdSave = objMenu.GenerateSaveButton();
+            cmdSave.Name = "cmdSave";
+            cmdSave.Click += cmdSave_Click;
+            cmdSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, cmdSave);
+            gbxWholeBox.Controls.Add(cmdSave);
+
+            txtRiScGrossReceipts.EditorButtonClick += OverrideButtonClickTypeOne;
+            txtRiScDepreAssets.EditorButtonClick += OverrideButtonClickTypeOne;
+            txtRiScTotalAssets.EditorButtonClick += OverrideButtonClickTypeOne;
+            txtRiLocPrinZip.Leave += AfterInfraTextBoxLeaveVerify;
+            txtRiScorpBookZipcode.Leave += AfterInfraTextBoxLeaveVerify;
+            cboRiLocPrinSt.SelectionChanged += cboRiLocPrinSt_SelectionChanged;
+            cboRiScorpBookState.SelectionChanged += cboRiScorpBookState_SelectionChanged;
+            this.Disposed += (sender, e) => XMLFormConnect.StoreMemoryContentToFile();
+        }
+
+        private void cmdSave_Click(object sender, EventArgs e)
+        {
+            VerifyAndSaveCustomerInfo();
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
+                CalculateRefundMeter();
+        }
+
+        /// <summary>Checks the screen and, when it passes, saves it to ri_1120s, the columns LoadStoredValues reads.</summary>
+        private void VerifyAndSaveCustomerInfo()
+        {
+            ValidateInputs("ALL");
+            if (mblnErrFlag)
+                return;
+            BraneNo.gstrRegionName = "PRILEREXGIUpdate";
+            try
+            {
+                string strSql = "update ri_1120s set ";
+                strSql += "ri_init_ret_ind='" + Convert.ToInt16(chkRiScorpInitialRetInd.Checked) + "'";
+                strSql += ",ri_final_ret_ind='" + Convert.ToInt16(chkRiScorpFinalRetInd.Checked) + "'";
+                strSql += ",ri_qsub_inc_ind='" + Convert.ToInt16(chkRiScorpQsubIncInd.Checked) + "'";
+                strSql += ",ri_short_yr_ind='" + Convert.ToInt16(chkRiScorpShortYrInd.Checked) + "'";
+                strSql += ",ri_cont_prep_ind='" + (rdoRiScorpConPrepInd.CheckedIndex == 0 ? "1" : "0") + "'";
+                strSql += ",ri_amd_ind='" + Convert.ToInt16(rdoRiAmdInd.Checked) + "'";
+                strSql += ",ri_addr_chnge_ind='" + Convert.ToInt16(chkRiScorpAddrChangInd.Checked) + "'";
+                strSql += ",ri_gross_receipts='" + BraneNo.FormatAmount(txtRiScGrossReceipts.Text) + "'";
+                strSql += ",ri_depre_assets='" + BraneNo.FormatAmount(txtRiScDepreAssets.Text) + "'";
+                strSql += ",ri_total_assets='" + BraneNo.FormatAmount(txtRiScTotalAssets.Text) + "'";
+                strSql += ",ri_sales_under_44a2ib='" + BraneNo.FixText(txtRiSecStateIdNum.Text.Trim()) + "'";
+                strSql += ",ri_loc_prin_buss='" + BraneNo.FixText(txtRiScLocPrinBuss.Text.Trim()) + "'";
+                strSql += ",ri_prin_buss_city='" + BraneNo.FixText(txtRiLocPrinCity.Text.Trim()) + "'";
+                strSql += ",ri_prin_buss_state='" + cboRiLocPrinSt.Text + "'";
+                strSql += ",ri_prin_buss_zip='" + BraneNo.FixText(txtRiLocPrinZip.Text.Trim()) + "'";
+                strSql += ",ri_corp_book_rec='" + BraneNo.FixText(txtRiScCorpBookRec.Text.Trim()) + "'";
+                strSql += ",ri_scorp_book_city='" + BraneNo.FixText(txtRiScorpBookCity.Text.Trim()) + "'";
+                strSql += ",ri_scorp_book_state='" + cboRiScorpBookState.Text + "'";
+                strSql += ",ri_scorp_book_zipcode='" + BraneNo.FixText(txtRiScorpBookZipcode.Text.Trim()) + "'";
+                strSql += ",ri_states_liable='" + cboRiScStatesLiable.Text + "'";
+                strSql += ",ri_state_incorp='" + cboScorpState.Text + "'";
+                strSql += ",ri_date_incorp='" + cboIncorpMonth.Text + cboIncorpDate.Text + cboIncorpYear.Text + "'";
+                strSql += ",ri_us_buss_code='" + BraneNo.FixText(txtRiScUSBussCode.Text.Trim()) + "'";
+                strSql += ",ri_president='" + BraneNo.FixText(txtRiScPresident.Text.Trim()) + "'";
+                strSql += ",ri_treasurer='" + BraneNo.FixText(txtRiScTreasurer.Text.Trim()) + "'";
+                strSql += ",ri_naics_code='" + BraneNo.FixText(txtRiNaicsCode.Text.Trim()) + "'";
+                strSql += ",ri_email_id='" + BraneNo.FixText(txtRiEmailId.Text.Trim()) + "'";
+                XMLFormConnect.XMLQuery(strSql);
+            }
+            catch (Exception ex)
+            {
+                mblnIsExceptionThrown = true;
+                new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message).ShowDialog();
+                this.Dispose();
+            }
+        }
+
+        /// <summary>Opens the scratch pad of the focused amount, when it has one, after saving the screen.</summary>
+        private void fnScratchPadValue(object sender, EventArgs e)
+        {
+            UltraMaskedEdit txtAmount = this.ActiveControl as UltraMaskedEdit;
+            if (txtAmount == null || txtAmount.ButtonsRight.Count != 1 || txtAmount.ButtonsRight[0].Key != "SCRATCH")
+                return;
+            VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag)
+                return;
+            string[] strTagParts = txtAmount.ButtonsRight[0].Tag.ToString().Split('#');
+            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ri", strTagParts[0], strTagParts[1], strTagParts[2], strTagParts[3], strTagParts[4]);
+            frmScratchPad.ShowDialog();
+            if (frmScratchPad.gblnNeedToCallCalculation)
+            {
+                CalculateRefundMeter();
+                LoadStoredValues();
+            }
+        }
+
         #region Methods
 
         /// <summary>
