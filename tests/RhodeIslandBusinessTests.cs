@@ -80,11 +80,9 @@ namespace NorsaVo.Tests
         [Fact]
         public void Form2220SavesBothColumnsAndShowsTheTaxOfTheReturn()
         {
-            // The shell sets the product of the return; line 1 is the tax of the return of that product.
-            BraneNo.gstrProductFormType = "1120";
-            string strReturn = NewReturn("", "insert into ri_1120 where ri_1120_tax_due='4200'");
+            // The start sets the product of the return from its entity; line 1 is the tax of the return of that product.
+            string strReturn = NewReturn("", "insert into ccorp_label where ccorp_name='Narragansett Mills Inc'", "insert into ri_1120 where ri_1120_tax_due='4200'");
             Form frmMain = Open("NorsaVo.ZentaNex.BririDor.OLTSTRIForm2220", strReturn);
-            BraneNo.gstrProductFormType = "1040";
             Assert.Equal("4200.00", Find<Control>(frmMain, "txtRi2220TotalTax").Text.Trim());
             Enter(frmMain, "txtRi2220AmountPaidColA", "1000");
             Enter(frmMain, "txtRi2220AmountPaidColB", "1100.50");
