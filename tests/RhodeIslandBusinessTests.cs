@@ -168,10 +168,10 @@ namespace NorsaVo.Tests
         [Fact]
         public void FormsListIsWrittenAsPdfsHoldingTheReturnsValues()
         {
-            NewReturn("RI1120SAMPLE");
+            NewReturn("RI1120SAMPLE", "insert into ri_scratchpad_info where table_name='ri_1120' & field_name='ri_interest' & line_desc='Bank interest' & line_elrevan='2000'");
             new NorriMexCalculation().CalculateSTRICCorpReturn();
             DataTable dtForms = new NorriMexFiledFormsList().StateFiledFormsList();
-            Assert.Equal(new[] { "RI1120", "RISCHBCR", "RI2220" }, dtForms.Rows.Cast<DataRow>().Select(drForm => drForm["PdfKey"].ToString()));
+            Assert.Equal(new[] { "RI1120", "RISCHBCR", "RI2220", "RIWORKPAD" }, dtForms.Rows.Cast<DataRow>().Select(drForm => drForm["PdfKey"].ToString()));
             foreach (DataRow drForm in dtForms.Rows)
             {
                 string strFile = new NorriMexPDFReturnSummary(drForm["PdfKey"].ToString(), "").getStateFormNames()[0].Split('#')[1];
@@ -179,7 +179,7 @@ namespace NorsaVo.Tests
                 {
                     string strText = string.Join(" ", pdfForm.GetPages().Select(pdfPage => pdfPage.Text));
                     Assert.Contains("OCEAN STATE TOOLS INC", strText);
-                    Assert.Contains(drForm["PdfKey"].ToString() == "RI1120" ? "9,052" : drForm["PdfKey"].ToString() == "RISCHBCR" ? "1,200" : "5,000", strText);
+                    Assert.Contains(drForm["PdfKey"].ToString() == "RI1120" ? "9,052" : drForm["PdfKey"].ToString() == "RISCHBCR" ? "1,200" : drForm["PdfKey"].ToString() == "RI2220" ? "5,000" : "Bank interest", strText);
                 }
             }
         }
