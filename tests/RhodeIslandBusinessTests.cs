@@ -153,6 +153,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleBCRSavesItsCreditsAndShowsThemAgain()
+        {
+            string strReturn = NewReturn("RI1120SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.NorriMex.OLTSTRIScheduleBCR", strReturn);
+            Enter(frmMain, "txtRiTaxCdtContScholar", "300");
+            Enter(frmMain, "txtRiEmployTax", "800");
+            Save(frmMain);
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.NorriMex.OLTSTRIScheduleBCR", strReturn);
+            Assert.Equal(new[] { "300.00", "800.00", "700.00" }, new[] { "txtRiTaxCdtContScholar", "txtRiEmployTax", "txtRiJobTraiCdt" }.Select(strName => Find<Control>(frmMain, strName).Text.Trim()));
+            frmMain.Dispose();
+            new NorriMexCalculation().CalculateSTRICCorpReturn();
+            Assert.Equal("1800", Stored("ri_tot_cdts_main", "ri_1120"));
+        }
+
+        [Fact]
         public void GeneralInformationRefusesAShortBusinessCode()
         {
             string strReturn = NewReturn("RI1120SAMPLE");
