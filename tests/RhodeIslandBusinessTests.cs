@@ -151,6 +151,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleBCRSavesItsCreditsAndShowsThemAgain()
+        {
+            string strReturn = NewReturn("RI1120SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.NorriMex.OLTSTRIScheduleBCR", strReturn);
+            Enter(frmMain, "txtRiTaxCdtContScholar", "300");
+            Enter(frmMain, "txtRiEmployTax", "800");
+            Save(frmMain);
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.NorriMex.OLTSTRIScheduleBCR", strReturn);
+            Assert.Equal(new[] { "300.00", "800.00", "700.00" }, new[] { "txtRiTaxCdtContScholar", "txtRiEmployTax", "txtRiJobTraiCdt" }.Select(strName => Find<Control>(frmMain, strName).Text.Trim()));
+            frmMain.Dispose();
+            new NorriMexCalculation().CalculateSTRICCorpReturn();
+            Assert.Equal("1800", Stored("ri_tot_cdts_main", "ri_1120"));
+        }
+
+        [Fact]
         public void GeneralInformationRefusesAShortBusinessCode()
         {
             string strReturn = NewReturn("RI1120SAMPLE");
@@ -166,10 +183,10 @@ namespace NorsaVo.Tests
         [Fact]
         public void FormsListIsWrittenAsPdfsHoldingTheReturnsValues()
         {
-            NewReturn("RI1120SAMPLE");
+            NewReturn("RI1120SAMPLE", "insert into ri_scratchpad_info where table_name='ri_1120' & field_name='ri_interest' & line_desc='Bank interest' & line_elrevan='2000'");
             new NorriMexCalculation().CalculateSTRICCorpReturn();
             DataTable dtForms = new NorriMexFiledFormsList().StateFiledFormsList();
-            Assert.Equal(new[] { "RI1120", "RISCHBCR", "RI2220" }, dtForms.Rows.Cast<DataRow>().Select(drForm => drForm["PdfKey"].ToString()));
+            Assert.Equal(new[] { "RI1120", "RISCHBCR", "RI2220", "RIWORKPAD" }, dtForms.Rows.Cast<DataRow>().Select(drForm => drForm["PdfKey"].ToString()));
             foreach (DataRow drForm in dtForms.Rows)
             {
                 string strFile = new NorriMexPDFReturnSummary(drForm["PdfKey"].ToString(), "").getStateFormNames()[0].Split('#')[1];
@@ -177,7 +194,7 @@ namespace NorsaVo.Tests
                 {
                     string strText = string.Join(" ", pdfForm.GetPages().Select(pdfPage => pdfPage.Text));
                     Assert.Contains("OCEAN STATE TOOLS INC", strText);
-                    Assert.Contains(drForm["PdfKey"].ToString() == "RI1120" ? "9,052" : drForm["PdfKey"].ToString() == "RISCHBCR" ? "1,200" : "5,000", strText);
+                    Assert.Contains(drForm["PdfKey"].ToString() == "RI1120" ? "9,052" : drForm["PdfKey"].ToString() == "RISCHBCR" ? "1,200" : drForm["PdfKey"].ToString() == "RI2220" ? "5,000" : "Bank interest", strText);
                 }
             }
         }
