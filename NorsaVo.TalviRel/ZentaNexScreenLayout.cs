@@ -117,6 +117,9 @@ namespace NorsaVo.TalviRel
             }
             foreach (GroupBox gbxBox in lstBoxes)
             {
+                // The form-override message shows only while the form is overridden (the screens'
+                // SwitchToCorForm shows it); the screens' layouts make it hidden.
+                gbxBox.Visible = gbxBox.Name != "gbxFormOverrideMsg";
                 gbxBox.Text = gbxBox.Text == "" ? Words(gbxBox.Name) : gbxBox.Text;
                 gbxBox.SetBounds(5, intHostY, 790, (dicRowY.ContainsKey(gbxBox) ? dicRowY[gbxBox] : 20) + 45);
                 objHost.Controls.Add(gbxBox);
