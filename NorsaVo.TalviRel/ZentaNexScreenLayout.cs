@@ -20,7 +20,8 @@ namespace NorsaVo.TalviRel
 
         /// <summary>
         /// Lays out the screen host, titled strTitle; the editors named in strScratchPadEditors get the
-        /// scratch-pad button (key "SCRATCH") that the screen's code tags and opens.
+        /// scratch-pad button (key "SCRATCH") that the screen's code opens, tagged where the entry
+        /// gives the tag after the name ("editor#form#line#table#column#parent").
         /// </summary>
         public static void Lay(Control objHost, string strTitle, params string[] strScratchPadEditors)
         {
@@ -132,10 +133,12 @@ namespace NorsaVo.TalviRel
             objHost.ClientSize = new Size(810, Math.Min(640, intHostY + 45));
             foreach (string strEditor in strScratchPadEditors)
             {
-                EditorButtonControlBase objEditor = dicControls.ContainsKey(strEditor) ? dicControls[strEditor] as EditorButtonControlBase : null;
+                // "editor" or "editor#form#line#table#column#parent": the button's tag follows the name.
+                string strName = strEditor.Split('#')[0];
+                EditorButtonControlBase objEditor = dicControls.ContainsKey(strName) ? dicControls[strName] as EditorButtonControlBase : null;
                 if (objEditor != null && objEditor.ButtonsRight.Count == 0)
                 {
-                    objEditor.ButtonsRight.Add(new EditorButton("SCRATCH"));
+                    objEditor.ButtonsRight.Add(new EditorButton("SCRATCH") { Tag = strEditor.Contains("#") ? strEditor.Substring(strName.Length + 1) : null });
                 }
             }
             AttachHandlers(objHost, dicControls);
