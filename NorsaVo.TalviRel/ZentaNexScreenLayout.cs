@@ -20,8 +20,9 @@ namespace NorsaVo.TalviRel
 
         /// <summary>
         /// Lays out the screen host, titled strTitle; the editors named in strScratchPadEditors get the
-        /// scratch-pad button (key "SCRATCH") that the screen's code opens, tagged where the entry
-        /// gives the tag after the name ("editor#form#line#table#column#parent").
+        /// editor button that the screen's code opens: the scratch pad (key "SCRATCH") or, where the
+        /// entry starts "OVERRIDE:", the override dialog, tagged where the entry gives the tag after
+        /// the name ("editor#form#line#table#column#parent").
         /// </summary>
         public static void Lay(Control objHost, string strTitle, params string[] strScratchPadEditors)
         {
@@ -133,12 +134,15 @@ namespace NorsaVo.TalviRel
             objHost.ClientSize = new Size(810, Math.Min(640, intHostY + 45));
             foreach (string strEditor in strScratchPadEditors)
             {
-                // "editor" or "editor#form#line#table#column#parent": the button's tag follows the name.
-                string strName = strEditor.Split('#')[0];
+                // "[KEY:]editor[#form#line#table#column#parent]": the button's key (SCRATCH when none
+                // is given, OVERRIDE for an override button) and its tag around the editor's name.
+                string strKey = strEditor.Contains(":") ? strEditor.Substring(0, strEditor.IndexOf(':')) : "SCRATCH";
+                string strEntry = strEditor.Substring(strEditor.IndexOf(':') + 1);
+                string strName = strEntry.Split('#')[0];
                 EditorButtonControlBase objEditor = dicControls.ContainsKey(strName) ? dicControls[strName] as EditorButtonControlBase : null;
                 if (objEditor != null && objEditor.ButtonsRight.Count == 0)
                 {
-                    objEditor.ButtonsRight.Add(new EditorButton("SCRATCH") { Tag = strEditor.Contains("#") ? strEditor.Substring(strName.Length + 1) : null });
+                    objEditor.ButtonsRight.Add(new EditorButton(strKey) { Tag = strEntry.Contains("#") ? strEntry.Substring(strName.Length + 1) : null });
                 }
             }
             AttachHandlers(objHost, dicControls);
