@@ -409,10 +409,10 @@ namespace NorsaVo.ZentaNex.RI
             // Reflection into state-specific forms list
             Assembly asmbly = Assembly.LoadFrom(
                 NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath +
-                "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.dll");
+                "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.ValraRix.dll");
 
             Type typeForms = asmbly.GetType(
-                "NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.OLTST" + this.Name.Substring(5) + "FiledFormsList",
+                "NorsaVo.ZentaNex.ValraRix.OLTST" + this.Name.Substring(5) + "FiledFormsList",
                 false, true);
 
             object OrderByedFormsList = Activator.CreateInstance(typeForms);

@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.RI
                 dtRIData = XMLConnect.XMLQuery(strSelQuery);
                 if (dtRIData.Rows.Count > 0)
                 {
-                    decimal dclEstimatedTax = BraneNo.FormatAmount(dtRIData.Rows[0]["ri_estimated_payments"].ToString());
+                    double dclEstimatedTax = BraneNo.FormatAmount(dtRIData.Rows[0]["ri_estimated_payments"].ToString());
                 }
                 // Only the combination of equal payments, "No" to annualized income and "No" to
                 // farmer or fisherman opens the short form; any other answer opens the long form.

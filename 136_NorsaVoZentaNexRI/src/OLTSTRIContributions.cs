@@ -1373,7 +1373,7 @@ namespace NorsaVo.ZentaNex.RI
 			// 
 			this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			appearance2.BackColor = System.Drawing.Color.White;
-			appearance2.Image = ZentaNex.OLTSTRIResource.HelpIndiv;
+			appearance2.Image = OLTSTRIResource.HelpIndiv;
 			this.cmdHelp.Appearance = appearance2;
 			this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
 			this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;

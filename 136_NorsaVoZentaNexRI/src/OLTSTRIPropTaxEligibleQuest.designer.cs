@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.RI
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance10.BackColor = System.Drawing.Color.White;
-            appearance10.Image = global::NorsaVo.ZentaNex.OLTSTRIResource.HelpIndiv;
+            appearance10.Image = global::NorsaVo.ZentaNex.RI.OLTSTRIResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance10;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaCommandButton;

@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.RI
             string[] ustrUCParaCollection = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "RI");
             if (ustrUCParaCollection.Length > 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
-                OLTSTRIStatePageNav istrNavObj = OLTSTRIStatePageNav.getEqualPageObject(ustrUCParaCollection[1]);
+                object istrNavObj = OLTSTRIStatePageNav.getEqualPageObject(ustrUCParaCollection[1]);
                 System.Windows.Forms.UserControl obj = (System.Windows.Forms.UserControl)istrNavObj;
                 obj.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(obj);

@@ -11,7 +11,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
 using System.Drawing.Printing;
-using NorsaVo.ZentaNex.RI.PDFAudit;
 using NorsaVo.ZentaNex.RI;
 using NorsaVo.ZentaNex.PrisaNia;
 

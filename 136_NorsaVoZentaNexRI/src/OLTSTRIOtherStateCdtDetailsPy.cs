@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+namespace NorsaVo.ZentaNex.RI
+{
+    /// <summary>
+    /// One part-year credit for tax paid to another state (Add, or Edit of the row RecordID), opened from OLTSTRIOtherStateCdtSummaryPy.
+    /// Known only by its callers' `new`: a blank screen of this name (no layout or fields of it
+    /// stand in the tree).
+    /// </summary>
+    public class OLTSTRIOtherStateCdtDetailsPy : UserControl
+    {
+        public OLTSTRIOtherStateCdtDetailsPy(string Action, decimal RecordID)
+        {
+            this.Name = "OLTSTRIOtherStateCdtDetailsPy";
+            this.Size = new System.Drawing.Size(601, 452);
+        }
+    }
+}
