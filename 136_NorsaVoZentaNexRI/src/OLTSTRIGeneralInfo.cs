@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.RI
 				{
 					string strSql="";
 					strSql = "update ri_1040 set ";
-					strSql = strSql + "ri_non_resi='"+rdoRiNonResi.Value;
+					strSql = strSql + "ri_non_resi='"+rdoRiNonResi.Value+"'";
 					strSql = strSql + ",ri_electrol_cont="+rdoRiElectrolCont.Value;
 					strSql = strSql + ",ri_donate_spec_cont="+rdoRiDonateSpecCont.Value;
 					
