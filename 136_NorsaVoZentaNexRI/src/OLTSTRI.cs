@@ -1435,6 +1435,7 @@ namespace NorsaVo.ZentaNex.RI
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
             this.lblRefundMeterEvent.Size = new System.Drawing.Size(0, 13);
             this.lblRefundMeterEvent.TabIndex = 147;
+            this.lblRefundMeterEvent.Visible = false;
             // 
             // SplitFedInputScrPreview
             // 

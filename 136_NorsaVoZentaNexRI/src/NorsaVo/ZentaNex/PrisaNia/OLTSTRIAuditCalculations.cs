@@ -24,8 +24,8 @@ namespace NorsaVo.ZentaNex.PrisaNia
         /// <summary>Each exemption; deduction and exemptions shrink by a fifth for each step of modified AGI over the limit.</summary>
         private const double ExemptionAmount = 4150, PhaseOutStart = 201050, PhaseOutStep = 4600;
 
-        /// <summary>Use tax rate (Schedule U) and the estimate of option 1, a share of modified AGI.</summary>
-        private const double UseTaxRate = 0.07, UseTaxTableRate = 0.0008;
+        /// <summary>Use tax rate (Schedule U).</summary>
+        private const double UseTaxRate = 0.07;
 
         /// <summary>Lead abatement credit (RI-6238): half the cost of each unit, at most 1,500 a unit.</summary>
         private const double LeadCreditRate = 0.5, LeadCreditMax = 1500;
@@ -205,19 +205,19 @@ namespace NorsaVo.ZentaNex.PrisaNia
         }
 
         /// <summary>
-        /// Schedule U: option 1 a share of modified AGI; else the tax on the purchases (the total of
-        /// the actual use tax screen and each listed purchase) less the sales tax paid on them.
+        /// Schedule U: option 1 (the actual use tax screen) the tax on the total purchases less the
+        /// sales tax paid to other states; option 2 each listed purchase's tax less the sales tax
+        /// paid on it.
         /// </summary>
         private double UseTax()
         {
             double dblOption1 = 0, dblDue = 0;
             if (Text("ri_use_tax", "ri_use_tax_op_ind") == "1")
             {
-                dblOption1 = BraneNo.JALVOTIXRound(ri_modified_federal_agi * UseTaxTableRate);
+                dblOption1 = Math.Max(0, BraneNo.JALVOTIXRound(Amount("ri_use_tax", "ri_tot_sale_price", null) * UseTaxRate) - Amount("ri_use_tax", "ri_credit_use_Tax", null));
             }
             else
             {
-                dblDue = Math.Max(0, BraneNo.JALVOTIXRound(Amount("ri_use_tax", "ri_tot_sale_price", null) * UseTaxRate) - Amount("ri_use_tax", "ri_credit_use_Tax", null));
                 foreach (string strLine in new[] { "1", "2", "3", "4" })
                 {
                     dblDue += Math.Max(0, BraneNo.JALVOTIXRound(Amount("ri_use_tax", "ri_proptax_elrevan" + strLine, null) * UseTaxRate) - Amount("ri_use_tax", "ri_sales_tax_paid" + strLine, null));
