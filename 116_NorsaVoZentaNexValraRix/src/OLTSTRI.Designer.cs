@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // cmdRefundMeterMinMax
             // 
             appearance2.BackColor = System.Drawing.Color.White;
-            appearance2.Image = global::NorsaVo.ZentaNex.ValraRix.Properties.Resources.min;
+            appearance2.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.min;
             this.cmdRefundMeterMinMax.Appearance = appearance2;
             this.cmdRefundMeterMinMax.BackColor = System.Drawing.Color.White;
             this.cmdRefundMeterMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
@@ -665,7 +665,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // 
             this.cmdPanelSetup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance3.BackColor = System.Drawing.Color.Gainsboro;
-            appearance3.Image = global::NorsaVo.ZentaNex.ValraRix.Properties.Resources.ManagePanels;
+            appearance3.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.ManagePanels;
             this.cmdPanelSetup.Appearance = appearance3;
             this.cmdPanelSetup.BackColor = System.Drawing.Color.Gainsboro;
             this.cmdPanelSetup.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
@@ -826,7 +826,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // cmdShowPDFMinMax
             // 
             appearance9.BackColor = System.Drawing.Color.White;
-            appearance9.Image = global::NorsaVo.ZentaNex.ValraRix.Properties.Resources.min;
+            appearance9.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.min;
             this.cmdShowPDFMinMax.Appearance = appearance9;
             this.cmdShowPDFMinMax.BackColor = System.Drawing.Color.White;
             this.cmdShowPDFMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -485,7 +486,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
             // Clears the controls and then reloads the stored values, so the screen shows saved
             // data rather than the edits just made.
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
             LoadStoredValues();
         }
 

@@ -10,6 +10,7 @@ namespace NorsaVo.ZentaNex.ValraRix
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
+    using NorsaVo.ZentaNex.BririDor;
 
     /// <summary>
     /// The OLTSTRI1040ES class
@@ -24,7 +25,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
             // Clears every input first, so fields not filled from the stored row keep no earlier
             // values. This matters when the override removal reloads the screen.
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
             // Set before the try block so the error report below names this region.
             BraneNo.gstrRegionName = "OLTSTRIRetrive";            
             try

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -175,7 +176,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             saveButton.Name = "cmdSave";
             // The save button is placed and added before CntrlEvntHndlrs runs. Being an
             // UltraButton, it matches no case there.
-            saveButton.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, saveButton);
+            saveButton.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, saveButton);
             gbxWholeBox.Controls.Add(saveButton);
             CntrlEvntHndlrs(this);
             // Wired only after LoadStoredValues, so loading a saved answer does not trigger the

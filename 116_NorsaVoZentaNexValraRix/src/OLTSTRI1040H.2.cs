@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -288,13 +289,13 @@ namespace NorsaVo.ZentaNex.ValraRix
                     // The outer box is resized along with the group's visibility, and the save
                     // button is moved to match the new height each time.
                     gbxWholeBox.Height = 1058;
-                    cmdSave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, cmdSave);
+                    cmdSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, cmdSave);
                 }
                 else
                 {
                     gbxPropertyTax.Visible = false;
                     gbxWholeBox.Height = 350;
-                    cmdSave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, cmdSave);
+                    cmdSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, cmdSave);
                 }
             }
             else
@@ -302,7 +303,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 pnlProperty.Visible = false;
                 gbxPropertyTax.Visible = false;
                 gbxWholeBox.Height = 350;
-                cmdSave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, cmdSave);
+                cmdSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, cmdSave);
             }
 
         }

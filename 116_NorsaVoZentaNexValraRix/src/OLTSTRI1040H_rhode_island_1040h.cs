@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
@@ -179,7 +180,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 this.cmdSave.Name = "cmdSave";
                 // The save button sits inside gbxWholeBox, so it is hidden together with the form
                 // when the override message is shown.
-                this.cmdSave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, cmdSave);
+                this.cmdSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, cmdSave);
                 this.gbxWholeBox.Controls.Add(cmdSave);
             }
 

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.Data;
 using System.Drawing;
@@ -339,7 +340,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // The screen is cleared first. Values that a query below does not set, such as the
             // payment date when annualized fields load instead, then stay blank instead of keeping
             // what was shown before.
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
             // The region name is set before the try block so that an error report raised by any
             // query below names this load.
             BraneNo.gstrRegionName = "OLTSTRIRetrive";

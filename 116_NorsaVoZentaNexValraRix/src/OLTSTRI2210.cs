@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -194,7 +195,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             ultsave.Name = "cmdSave";
             // The save button is placed inside gbxWholeBox. Its tab stop comes right after the
             // column D year, so it follows the last date field.
-            ultsave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, ultsave);
+            ultsave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, ultsave);
             ultsave.TabIndex = this.cboRi204AprJanyear.TabIndex + 1;
             gbxWholeBox.Controls.Add(ultsave);
             // Handlers are attached only after every control, including the save button, is in

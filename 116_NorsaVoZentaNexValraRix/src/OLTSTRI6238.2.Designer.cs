@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRI6238PspEstInc.Appearance = appearance20;
             this.txtRI6238PspEstInc.AutoSize = false;
             this.txtRI6238PspEstInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance28.Image = NorsaVo.ZentaNex.OLTSTRIResource.scratchpad;
+            appearance28.Image = NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.scratchpad;
             editorButton1.Appearance = appearance28;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";
@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRi6238RntInc.AutoSize = false;
             this.txtRi6238RntInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance57.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance57.Image = global::NorsaVo.ZentaNex.OLTSTRIResource.ow;
+            appearance57.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.ow;
             editorButton4.Appearance = appearance57;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Tag = "RI 6238#Enter the Rental Income#ri_6238#ri_6238_rnt_inc#1001";
@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRi6238PenAnuInc.AutoSize = false;
             this.txtRi6238PenAnuInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance55.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance55.Image = global::NorsaVo.ZentaNex.OLTSTRIResource.ow;
+            appearance55.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.ow;
             editorButton3.Appearance = appearance55;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Tag = "RI 6238#Enter the Pension and annuity Income#ri_6238#ri_6238_pen_anu_inc#1001";
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRi6238BusFrmInc.AutoSize = false;
             this.txtRi6238BusFrmInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance53.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance53.Image = global::NorsaVo.ZentaNex.OLTSTRIResource.ow;
+            appearance53.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.ow;
             editorButton2.Appearance = appearance53;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Tag = "RI 6238#Enter the Business and Farm Income#ri_6238#ri_6238_bus_frm_inc#1001";
@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRi6238DivInt.AutoSize = false;
             this.txtRi6238DivInt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance51.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance51.Image = global::NorsaVo.ZentaNex.OLTSTRIResource.ow;
+            appearance51.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.ow;
             editorButton7.Appearance = appearance51;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Tag = "RI 6238#Enter the Dividends and Interest#ri_6238#ri_6238_div_int#1001";
@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRi6238WgSal.AutoSize = false;
             this.txtRi6238WgSal.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance49.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance49.Image = global::NorsaVo.ZentaNex.OLTSTRIResource.ow;
+            appearance49.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.ow;
             editorButton8.Appearance = appearance49;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Tag = "RI 6238#Enter the Wages,Salaries#ri_6238#ri_6238_wg_sal#1001";
@@ -478,7 +478,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRri6238UnempBf.AutoSize = false;
             this.txtRri6238UnempBf.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance47.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance47.Image = global::NorsaVo.ZentaNex.OLTSTRIResource.ow;
+            appearance47.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.ow;
             editorButton6.Appearance = appearance47;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Tag = "RI 6238#Enter the Unemployment Benefit#ri_6238#ri_6238_unemp_bf#1001";
@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRi6238SsRrBf.AutoSize = false;
             this.txtRi6238SsRrBf.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance45.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance45.Image = global::NorsaVo.ZentaNex.OLTSTRIResource.ow;
+            appearance45.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.ow;
             editorButton5.Appearance = appearance45;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Tag = "RI 6238#Enter the Social Security and Railroad  retirement Benefits#ri_6238#ri_6238" +

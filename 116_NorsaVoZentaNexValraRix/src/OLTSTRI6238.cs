@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -255,7 +256,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 // The save button is placed and added inside the main group box, after the loop
                 // below runs over that box's controls; its tab index follows the last income
                 // field, so tabbing from that field reaches Save.
-                zentaNex.Location= OLTSTRIFrmFunction.locateSaveButton(gbxRI6238box, zentaNex);
+                zentaNex.Location= OLTSTRIFunction.locateSaveButton(gbxRI6238box, zentaNex);
             zentaNex.TabIndex = txtRI6238MilCmp.TabIndex + 1;
             gbxRI6238box.Controls.Add(zentaNex);
 

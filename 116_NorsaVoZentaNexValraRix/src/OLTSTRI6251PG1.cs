@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.Data;
 using System.Linq;
@@ -68,7 +69,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 Infragistics.Win.Misc.UltraButton myButton1 = objOLTSTRIContextMenu.GenerateSaveButton();
                 myButton1.Click += new System.EventHandler(cmdSave_Click);
                 myButton1.Name = "cmdSave";
-                myButton1.Location = NorsaVo.ZentaNex.ValraRix.OLTSTRIFrmFunction.locateSaveButton(gbxRi6251Pg1, myButton1);
+                myButton1.Location = NorsaVo.ZentaNex.BririDor.OLTSTRIFunction.locateSaveButton(gbxRi6251Pg1, myButton1);
                 // This puts the save button right after the last field in tab order.
                 myButton1.TabIndex = txtRiTaxElrevan.TabIndex + 1;
                 gbxRi6251Pg1.Controls.Add(myButton1);

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -53,7 +54,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             Infragistics.Win.Misc.UltraButton btnSaveButton = objJALVOTIXFedContextMenu.GenerateSaveButton();
             btnSaveButton.Click += new EventHandler(cmdSave_Click);
             btnSaveButton.Name = "cmdSave";
-            btnSaveButton.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, btnSaveButton);
+            btnSaveButton.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, btnSaveButton);
             // Puts the save button right after the last field in tab order, so Tab from line 17
             // reaches it.
             btnSaveButton.TabIndex = txtRi8615Tax.TabIndex+1;

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -122,7 +123,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             Infragistics.Win.Misc.UltraButton saveButton = oltFedCtxtMenu.GenerateSaveButton();
             saveButton.Click += new EventHandler(cmdSave_Click);
             saveButton.Name = "cmdSave";
-            saveButton.Location = OLTSTRIFrmFunction.locateSaveButton(gbxBankInfo, saveButton);
+            saveButton.Location = OLTSTRIFunction.locateSaveButton(gbxBankInfo, saveButton);
             gbxBankInfo.Controls.Add(saveButton);
 
             // Handlers are chosen by exact full type name. A subclass of a listed editor would not
@@ -766,7 +767,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         private void LoadStoredValues()
         {
             //First Clear Input Screens
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
 
             // days left until April 18th; negative means the payment date has passed
             DateTime? dt = DateTime.Today;

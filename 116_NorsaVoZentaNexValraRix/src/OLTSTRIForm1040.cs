@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -85,7 +86,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             cmdSave.Name = "cmdSave";
             // The save button's position comes from the layout of the group box. Its tab index
             // puts it right after the next-year payment field, the last input in tab order.
-            cmdSave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, cmdSave);
+            cmdSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, cmdSave);
             cmdSave.TabIndex = txtRiNxtYrPayments.TabIndex + 1;
             gbxWholeBox.Controls.Add(cmdSave);
             // Handlers are attached by the exact runtime type name. A subclass of any of these

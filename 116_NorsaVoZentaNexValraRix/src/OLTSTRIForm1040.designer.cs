@@ -5,6 +5,7 @@ namespace NorsaVo.ZentaNex.ValraRix
     using System.Windows.Forms;
     using System.Drawing;
     using NorsaVo.TalviRel;
+    using NorsaVo.ZentaNex.BririDor;
     using NorsaVo.EvdaRix;
     using NorsaVo.ZentaNex.PrisaNia;
 
@@ -138,7 +139,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 
         private void LoadStoredValues()
         {
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
             DateTime currentDateTime = DateTime.Today;
             mintPmtdays = BraneNo.NumofDays(currentDateTime.Month, currentDateTime.Day,
                 currentDateTime.Year, 4, 15, BraneNo.TaxYear + 1);

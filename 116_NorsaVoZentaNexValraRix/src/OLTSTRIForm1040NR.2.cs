@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+using NorsaVo.ZentaNex.BririDor;
+
 namespace NorsaVo.ZentaNex.ValraRix
 {
     partial class OLTSTRIForm1040NR
@@ -113,7 +115,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 		{
             // Fields are cleared first so a missing row leaves blanks instead of values from the
             // previous load.
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
 			System.DateTime Today = System.DateTime.Today;
 			// Days from today to April 15 of the year after the tax year; e.g. tax year 2023 gives
 			// a due date of 4/15/2024.

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.Data;
 using System.Drawing;
@@ -192,7 +193,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 UltraButton ubtnSave = objContextGenerator.GenerateSaveButton();
                 ubtnSave.Click += new EventHandler(cmdSave_Click);
                 ubtnSave.Name = "cmdSave";
-                ubtnSave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, ubtnSave);
+                ubtnSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, ubtnSave);
                 gbxWholeBox.Controls.Add(ubtnSave);
             }
             foreach (Control ctrl in gbxWholeBox.Controls)

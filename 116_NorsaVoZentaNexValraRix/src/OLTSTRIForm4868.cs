@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.Data;
 using System.Drawing;
@@ -102,7 +103,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             btnSave.Name = "cmdSave";
             // The save button is created at runtime and positioned relative to the group box.
             // Because of that it is not part of the designer layout.
-            btnSave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxForm4868box, btnSave);
+            btnSave.Location = OLTSTRIFunction.locateSaveButton(gbxForm4868box, btnSave);
 
             gbxForm4868box.Controls.Add(btnSave);
             // Focus and colour handlers are attached only after the save button has been added to
@@ -792,7 +793,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         /// </summary>
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -804,7 +805,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         /// </summary>
         private void LoadStoredValues()//LoadFormData
         {
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
 
             BraneNo.gstrRegionName = "OLTSTRIRetrive";
 

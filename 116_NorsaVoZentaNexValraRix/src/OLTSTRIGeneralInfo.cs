@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.Data;
 using System.Drawing;
@@ -254,7 +255,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             UltraButton cmdSave = ctxSTRIMenu.GenerateSaveButton();
             // The Save button is built in code, not in the designer, so its location comes from
             // the shared helper that measures gbxWholeBox.
-            cmdSave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, cmdSave);
+            cmdSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, cmdSave);
             cmdSave.Name = "cmdSave";
             cmdSave.Click += new System.EventHandler(cmdSave_Click);
             // Setting the tab index to one past the address-change radio places Save last in the

@@ -1,5 +1,5 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
-using System.Windows;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             objUltraBtnSave.Name = "cmdSave";
             // The save button is placed relative to the group box. Its tab index comes right after
             // txtRiEicCalLn4, so Tab reaches it from the last field.
-            objUltraBtnSave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, objUltraBtnSave);
+            objUltraBtnSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, objUltraBtnSave);
             objUltraBtnSave.TabIndex = this.txtRiEicCalLn4.TabIndex + 1;
             gbxWholeBox.Controls.Add(objUltraBtnSave);
 

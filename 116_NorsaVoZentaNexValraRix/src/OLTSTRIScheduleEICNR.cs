@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -60,7 +61,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             oButton.Name = "cmdSave"; //HardCoded because it is used in verification of screen actions
             // The button's position is worked out against the group box before the button is added
             // to it.
-            oButton.Location = OLTSTRIFrmFunction.locateSaveButton(this.gbxWholeBox, oButton);
+            oButton.Location = OLTSTRIFunction.locateSaveButton(this.gbxWholeBox, oButton);
             // The save button comes right after the total field in tab order.
             oButton.TabIndex = this.txtRiTotEic.TabIndex + 1;
             this.gbxWholeBox.Controls.Add(oButton);

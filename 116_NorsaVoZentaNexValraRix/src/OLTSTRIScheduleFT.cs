@@ -6,6 +6,7 @@ namespace NorsaVo.ZentaNex.ValraRix
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
+    using NorsaVo.ZentaNex.BririDor;
     using NorsaVo.ZentaNex.PrisaNia;
     using System;
     using System.ComponentModel;
@@ -82,7 +83,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             UltraButton button = menu.GenerateSaveButton();
             button.Click += new EventHandler(this.cmdSave_Click);
             button.Name = "cmdSave";
-            button.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, button);
+            button.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, button);
             // Puts the added save button right after the tax-paid field in tab order.
             button.TabIndex = txtRiTaxduePaidOthst.TabIndex + 1;
             gbxWholeBox.Controls.Add(button);
@@ -656,7 +657,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.SuspendLayout();
             this.gbxOSC.SuspendLayout();
             this.txtRiOthStateName.BeginInit();
-            this.errproSTRI.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproSTRI)).BeginInit();
             base.SuspendLayout();
             this.gbxWholeBox.Controls.Add(this.txtRiModifiedFagi);
             this.gbxWholeBox.Controls.Add(this.gbxOSC);
@@ -936,7 +937,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.ResumeLayout(false);
             this.gbxOSC.ResumeLayout(false);
             this.txtRiOthStateName.EndInit();
-            this.errproSTRI.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproSTRI)).EndInit();
             base.ResumeLayout(false);
         }
     }

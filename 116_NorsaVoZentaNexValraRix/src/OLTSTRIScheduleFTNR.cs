@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -125,7 +126,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 			}
 			else
 			{
-				ultraButton.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, ultraButton);
+				ultraButton.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, ultraButton);
 			}
 			// Puts Save right after the last total field in tab order.
 			ultraButton.TabIndex = txtRiAgiOthSt.TabIndex + 1;
@@ -646,7 +647,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 		{
 			// Clears the screen first so that after a reset or delete, fields with no stored row
 			// show their empty state rather than old values.
-			OLTSTRIFrmFunction.ClearInputScreen(this);
+			OLTSTRIFunction.ClearInputScreen(this);
 			NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTRIRetrive";
 			try
 			{

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -115,7 +116,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 cmdSchCSave.Location = new System.Drawing.Point(406, 154);
                 this.gbxRIState.Controls.Add(cmdSchCSave);
 
-                OLTSTRIFrmFunction.alignSaveCancelButton(this.gbxRIState, cmdSchCCancel, cmdSchCSave);
+                OLTSTRIFunction.alignSaveCancelButton(this.gbxRIState, cmdSchCCancel, cmdSchCSave);
             }
 
             #endregion

@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiSchd5IntColD.Appearance = appearance1;
             this.txtRiSchd5IntColD.AutoSize = false;
             this.txtRiSchd5IntColD.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance3.Image = global::NorsaVo.Resources.OLTSTRIResource.scratchpad;
+            appearance3.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.scratchpad;
             editorButton12.Appearance = appearance3;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton12.Key = "SCRATCH";
@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiSchd5WagesColA.AutoSize = false;
             this.txtRiSchd5WagesColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance44.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance44.Image = global::NorsaVo.Resources.OLTSTRIResource.ow;
+            appearance44.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.ow;
             editorButton15.Appearance = appearance44;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton15.Tag = "SCHEDULEIII#Wages,Salaries,Tips etc#ri_sch5py#ri_schd5_wages_colA#1001";
@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiSchd5WagesColD.Appearance = appearance46;
             this.txtRiSchd5WagesColD.AutoSize = false;
             this.txtRiSchd5WagesColD.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance47.Image = global::NorsaVo.Resources.OLTSTRIResource.scratchpad;
+            appearance47.Image = global::NorsaVo.ZentaNex.ValraRix.OLTSTRIResource.scratchpad;
             editorButton16.Appearance = appearance47;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton16.Key = "SCRATCH";

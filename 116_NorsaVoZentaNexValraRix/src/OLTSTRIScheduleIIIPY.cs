@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -16,7 +17,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
             // Clears every input first, so any field the queries below do not fill shows blank
             // instead of a value from an earlier load.
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
             // The error report names this region, so it identifies which load step failed.
             BraneNo.gstrRegionName = "OLTSTRIRetreive";
 

@@ -2,7 +2,6 @@ namespace NorsaVo.ZentaNex.ValraRix
 {
     public partial class OLTSTRIScheduleIINR : System.Windows.Forms.UserControl
     {
-        private System.ComponentModel.IContainer components;
 
         private void InitializeComponent()
         {
@@ -814,117 +813,5 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.InitializeComponentPart4();
         }
 
-        private System.Windows.Forms.GroupBox gbxWholeBox;
-        private System.Windows.Forms.GroupBox gbxPart2;
-        private System.Windows.Forms.Label lblMainHead;
-        private System.Windows.Forms.Label lblRiAllocationWage;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoRiAllocationWage;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTotDaysOutsideRi;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNoNonworkingDays;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNoVocationLeave;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNoSickLeave;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label53;
-        private System.Windows.Forms.Label lblTotDaysOutsideRi;
-        private System.Windows.Forms.Label label41;
-        private System.Windows.Forms.Label lblNoNonworkingDays;
-        private System.Windows.Forms.Label label50;
-        private System.Windows.Forms.Label lblNoVocationLeave;
-        private System.Windows.Forms.Label label33;
-        private System.Windows.Forms.Label label37;
-        private System.Windows.Forms.Label lblNoSickLeave;
-        private System.Windows.Forms.Label label49;
-        private System.Windows.Forms.Label lblTotDays;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiNrWageSal;
-        private System.Windows.Forms.Label label52;
-        private System.Windows.Forms.Label lblRiNrWageSal;
-        private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.Label label27;
-        private System.Windows.Forms.Label label60;
-        private System.Windows.Forms.Label label62;
-        private System.Windows.Forms.Label label66;
-        private System.Windows.Forms.Label label74;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiGrossSalesRi;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiWageSalRi;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiTangiblePropertyRi;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiPropertyRentedRi;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiRealPropertyOwnedRi;
-        private System.Windows.Forms.Label label78;
-        private System.Windows.Forms.Label label82;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiGrossSalesTot;
-        private System.Windows.Forms.Label label63;
-        private System.Windows.Forms.Label lblRiGrossSales;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiWageSalTot;
-        private System.Windows.Forms.Label label67;
-        private System.Windows.Forms.Label lblRiWageSal;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiTangiblePropertyTot;
-        private System.Windows.Forms.Label label75;
-        private System.Windows.Forms.Label lblRiTangibleProperty;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiPropertyRentedTot;
-        private System.Windows.Forms.Label label79;
-        private System.Windows.Forms.Label lblRiPropertyRented;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiRealPropertyOwnedTot;
-        private System.Windows.Forms.Label label83;
-        private System.Windows.Forms.Label lblRiRealPropertyOwned;
-        private System.Windows.Forms.Label label7;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3TaxAllowable;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label lblRiSchd3TaxAllowable;
-        private System.Windows.Forms.Label label23;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3Allocation;
-        private System.Windows.Forms.Label label28;
-        private System.Windows.Forms.Label lblRiSchd3Allocation;
-        private System.Windows.Forms.Label label34;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3NetModColB;
-        private System.Windows.Forms.Label label35;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3NetModColA;
-        private System.Windows.Forms.Label label36;
-        private System.Windows.Forms.Label lblRiSchd3NetMod;
-        private System.Windows.Forms.Label label42;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3AdjColB;
-        private System.Windows.Forms.Label label43;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3AdjColA;
-        private System.Windows.Forms.Label label44;
-        private System.Windows.Forms.Label lbltxtRiSchd3Adj;
-        private System.Windows.Forms.Label label24;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3MiscColB;
-        private System.Windows.Forms.Label label25;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3MiscColA;
-        private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.Label lbltxtRiSchd3Misc;
-        private System.Windows.Forms.Label label20;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3FarmColB;
-        private System.Windows.Forms.Label label21;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3FarmColA;
-        private System.Windows.Forms.Label label22;
-        private System.Windows.Forms.Label lblRiSchd3Farm;
-        private System.Windows.Forms.Label label16;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3PenColB;
-        private System.Windows.Forms.Label label17;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3PenColA;
-        private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.Label lblRiSchd3Pen;
-        private System.Windows.Forms.Label label8;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3BusincColB;
-        private System.Windows.Forms.Label label9;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3BusincColA;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label lblRiSchd3Businc;
-        private System.Windows.Forms.Label label4;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3IntColB;
-        private System.Windows.Forms.Label label5;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3IntColA;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label lblRiSchd3Int;
-        private System.Windows.Forms.Label label3;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3WagesColB;
-        private System.Windows.Forms.Label label56;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiSchd3WagesColA;
-        private System.Windows.Forms.Label label57;
-        private System.Windows.Forms.Label lblRiSchd3Wages;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label1;
-        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTRI;
-        private System.Windows.Forms.ErrorProvider errproSTRI;
     }
 }

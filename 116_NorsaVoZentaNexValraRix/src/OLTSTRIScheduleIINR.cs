@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -180,7 +181,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             UltraButton cmdSave = cm.GenerateSaveButton();
             cmdSave.Click += new EventHandler(this.cmdSave_Click);
             cmdSave.Name = "cmdSave";
-            cmdSave.Location = OLTSTRIFrmFunction.locateSaveButton(gbxWholeBox, cmdSave);
+            cmdSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, cmdSave);
 
             // Puts the save button directly after txtRiGrossSalesTot in tab order.
             cmdSave.TabIndex = txtRiGrossSalesTot.TabIndex + 1;

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using NorsaVo.EvdaRix;
 using System;
 using System.Data;
@@ -263,7 +264,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 // are skipped. It is cleared again afterwards so the value does not carry over to
                 // the next caller.
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
-                ValraRix.frmOLTSTRIOverride frmOvr = new ValraRix.frmOLTSTRIOverride(strSTCustomID, strOverRideID, strTableName, strFieldName, strParentID);
+                BririDor.frmOLTSTRIOverride frmOvr = new BririDor.frmOLTSTRIOverride(strSTCustomID, strOverRideID, strTableName, strFieldName, strParentID);
                 frmOvr.ShowDialog();
                 if (TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {
@@ -282,7 +283,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
 
             // Clears first so fields stay blank when no row is stored.
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
             // The region name is passed to the error report below to show where a failure
             // happened.
             TalviRel.BraneNo.gstrRegionName = "OLTSTRIRetrive";

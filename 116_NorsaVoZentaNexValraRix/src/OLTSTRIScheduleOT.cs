@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.BririDor;
 using System;
 using System.Data;
 using System.Drawing;
@@ -53,7 +54,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 			Infragistics.Win.Misc.UltraButton newSaveButton =  objContextMenu.GenerateSaveButton();
 			newSaveButton.Click += new System.EventHandler(this.cmdSave_Click);
 			newSaveButton.Name = "cmdSave";
-			newSaveButton.Location = OLTSTRIFrmFunction.locateSaveButton(this.gbxWholeBox, newSaveButton);
+			newSaveButton.Location = OLTSTRIFunction.locateSaveButton(this.gbxWholeBox, newSaveButton);
 			// The save button is placed right after the last field, whose TabIndex is 8, so
 			// tabbing reaches it last.
 			newSaveButton.TabIndex = this.txtRi1250gain5yrsColg.TabIndex+1;
@@ -594,7 +595,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 		{
 			// The screen is cleared first, so a table with no rows leaves the fields cleared
 			// instead of showing stale values.
-			OLTSTRIFrmFunction.ClearInputScreen(this);
+			OLTSTRIFunction.ClearInputScreen(this);
 			
 			TalviRel.BraneNo.gstrRegionName = "OLTSTRIRetrive";
 			try

@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 
         private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
             ReloadRISchWSummary();
         }
 
@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 
         private void ResetAllValues()
         {
-            OLTSTRIFrmFunction.ClearInputScreen(this);
+            OLTSTRIFunction.ClearInputScreen(this);
 
             txtEmployerName.Appearance.BackColor = System.Drawing.Color.White;
             errproSTRI.SetError(txtEmployerName, "");
