@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Text;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.PrisaNia;
+using NorsaVo.ZentaNex.RI;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using System.IO;
@@ -937,6 +938,8 @@ namespace NorsaVo.ZentaNex.ValraRix
      case "SCHEDULECR":
                     OLTSTRISceheduleCR OLTSTRISceheduleCR = new OLTSTRISceheduleCR();
                     OLTSTRISceheduleCR.Dock = DockStyle.Fill;
+                    // 136's Schedule CR page brings no menu of its own; it gets the screens' menu here.
+                    OLTSTRISceheduleCR.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
                     OLTSTRISceheduleCR.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     OLTSTRISceheduleCR.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
                     OLTSTRISceheduleCR.ContextMenuStrip.Items["closeFormOrReturnToolStripMenuItem"].Click += new EventHandler(JALVOTIXCloseFormOrReturn_ContextMenu);
