@@ -174,15 +174,12 @@ namespace NorsaVo.ZentaNex.ValraRix
             // 
             // pdfDesc
             // 
-            this.pdfDesc.ActiveLinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             dataGridViewCellStyle1.Padding = new System.Windows.Forms.Padding(7, 0, 0, 0);
             this.pdfDesc.DefaultCellStyle = dataGridViewCellStyle1;
             this.pdfDesc.FillWeight = 129F;
             this.pdfDesc.HeaderText = "RI Filed Forms";
-            this.pdfDesc.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
-            this.pdfDesc.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             this.pdfDesc.Name = "pdfDesc";
             this.pdfDesc.ReadOnly = true;
             this.pdfDesc.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -893,6 +890,10 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.showPdfPropName,
             this.showPdfPropSSN,
             this.BlankFormInd});
+            // Mono sets a link column's colours and underline only once the column is in its grid.
+            this.pdfDesc.ActiveLinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
+            this.pdfDesc.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
+            this.pdfDesc.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
