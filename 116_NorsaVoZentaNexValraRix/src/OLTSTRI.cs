@@ -1160,10 +1160,11 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                // Only input screens whose type name starts with "NorsaVo.ZentaNex.OLTST" + the
-                // last two letters of this control's Name + "FormBase" are removed. With Name
-                // "OLTSTRI" that prefix is "NorsaVo.ZentaNex.ValraRix".
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase"))
+                // Only the state's input screens are removed: this part's (the state's FormBase,
+                // NorsaVo.ZentaNex.ValraRix) and the pages it takes from the state's interview part
+                // (NorsaVo.ZentaNex. + the last two letters of this control's Name, "RI").
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.ValraRix") ||
+                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(this.Name.Length - 2) + "."))
                 {
 
                     //Although back button is not available for accessing the UC dispose logic which calls 'manageSessionHistory("CLEARALL", mstrCurCtrlIndexVal, "");'

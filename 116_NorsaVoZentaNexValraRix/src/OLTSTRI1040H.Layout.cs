@@ -208,6 +208,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.rdoRiPropertyTaxInd);
             this.txtRiPhone.InputMask = "{double:-11.2}";
             this.txtRiPhone.PromptChar = ' ';
+            this.txtRiPhone.NullText = "0.00";
             this.txtRiPhone.Location = new System.Drawing.Point(400, 116);
             this.txtRiPhone.Size = new System.Drawing.Size(150, 21);
             this.txtRiPhone.TabIndex = 4;
@@ -222,6 +223,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiPrptyTaxPaid);
             this.txtRiPrptyTaxPaid.InputMask = "{double:-11.2}";
             this.txtRiPrptyTaxPaid.PromptChar = ' ';
+            this.txtRiPrptyTaxPaid.NullText = "0.00";
             this.txtRiPrptyTaxPaid.Location = new System.Drawing.Point(400, 164);
             this.txtRiPrptyTaxPaid.Size = new System.Drawing.Size(150, 21);
             this.txtRiPrptyTaxPaid.TabIndex = 6;
@@ -232,6 +234,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiElrevanRentPaid);
             this.txtRiElrevanRentPaid.InputMask = "{double:-11.2}";
             this.txtRiElrevanRentPaid.PromptChar = ' ';
+            this.txtRiElrevanRentPaid.NullText = "0.00";
             this.txtRiElrevanRentPaid.Location = new System.Drawing.Point(400, 188);
             this.txtRiElrevanRentPaid.Size = new System.Drawing.Size(150, 21);
             this.txtRiElrevanRentPaid.TabIndex = 7;
@@ -294,18 +297,21 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.rdoRiReceivingDisablePay);
             this.txtRi1040hOthNontaxInc.InputMask = "{double:-11.2}";
             this.txtRi1040hOthNontaxInc.PromptChar = ' ';
+            this.txtRi1040hOthNontaxInc.NullText = "0.00";
             this.txtRi1040hOthNontaxInc.Location = new System.Drawing.Point(400, 380);
             this.txtRi1040hOthNontaxInc.Size = new System.Drawing.Size(150, 21);
             this.txtRi1040hOthNontaxInc.TabIndex = 15;
             this.gbxWholeBox.Controls.Add(this.txtRi1040hOthNontaxInc);
             this.txtRi1040hCashPublic.InputMask = "{double:-11.2}";
             this.txtRi1040hCashPublic.PromptChar = ' ';
+            this.txtRi1040hCashPublic.NullText = "0.00";
             this.txtRi1040hCashPublic.Location = new System.Drawing.Point(400, 404);
             this.txtRi1040hCashPublic.Size = new System.Drawing.Size(150, 21);
             this.txtRi1040hCashPublic.TabIndex = 16;
             this.gbxWholeBox.Controls.Add(this.txtRi1040hCashPublic);
             this.txtRi1040hAddbacRent.InputMask = "{double:-11.2}";
             this.txtRi1040hAddbacRent.PromptChar = ' ';
+            this.txtRi1040hAddbacRent.NullText = "0.00";
             this.txtRi1040hAddbacRent.Location = new System.Drawing.Point(400, 428);
             this.txtRi1040hAddbacRent.Size = new System.Drawing.Size(150, 21);
             this.txtRi1040hAddbacRent.TabIndex = 17;
@@ -338,6 +344,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiNoPeople);
             this.txtRiNoPeople.InputMask = "{double:-11.2}";
             this.txtRiNoPeople.PromptChar = ' ';
+            this.txtRiNoPeople.NullText = "0.00";
             this.txtRiNoPeople.Location = new System.Drawing.Point(400, 572);
             this.txtRiNoPeople.Size = new System.Drawing.Size(150, 21);
             this.txtRiNoPeople.TabIndex = 23;
@@ -348,6 +355,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiNoPeopleUnder18);
             this.txtRiNoPeopleUnder18.InputMask = "{double:-11.2}";
             this.txtRiNoPeopleUnder18.PromptChar = ' ';
+            this.txtRiNoPeopleUnder18.NullText = "0.00";
             this.txtRiNoPeopleUnder18.Location = new System.Drawing.Point(400, 596);
             this.txtRiNoPeopleUnder18.Size = new System.Drawing.Size(150, 21);
             this.txtRiNoPeopleUnder18.TabIndex = 24;

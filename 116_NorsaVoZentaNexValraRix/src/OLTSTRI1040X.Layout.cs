@@ -290,6 +290,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.rdoRiAmdAddrChangeInd);
             this.txtRiNonRecpCdtOld.InputMask = "{double:-11.2}";
             this.txtRiNonRecpCdtOld.PromptChar = ' ';
+            this.txtRiNonRecpCdtOld.NullText = "0.00";
             this.txtRiNonRecpCdtOld.Location = new System.Drawing.Point(400, 44);
             this.txtRiNonRecpCdtOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiNonRecpCdtOld.TabIndex = 1;
@@ -300,6 +301,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiNRCheckContributionOld);
             this.txtRiNRCheckContributionOld.InputMask = "{double:-11.2}";
             this.txtRiNRCheckContributionOld.PromptChar = ' ';
+            this.txtRiNRCheckContributionOld.NullText = "0.00";
             this.txtRiNRCheckContributionOld.Location = new System.Drawing.Point(400, 68);
             this.txtRiNRCheckContributionOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiNRCheckContributionOld.TabIndex = 2;
@@ -310,6 +312,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiNonOthRiCrdOld);
             this.txtRiNonOthRiCrdOld.InputMask = "{double:-11.2}";
             this.txtRiNonOthRiCrdOld.PromptChar = ' ';
+            this.txtRiNonOthRiCrdOld.NullText = "0.00";
             this.txtRiNonOthRiCrdOld.Location = new System.Drawing.Point(400, 92);
             this.txtRiNonOthRiCrdOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiNonOthRiCrdOld.TabIndex = 3;
@@ -320,6 +323,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiNonAlloIncTaxOld);
             this.txtRiNonAlloIncTaxOld.InputMask = "{double:-11.2}";
             this.txtRiNonAlloIncTaxOld.PromptChar = ' ';
+            this.txtRiNonAlloIncTaxOld.NullText = "0.00";
             this.txtRiNonAlloIncTaxOld.Location = new System.Drawing.Point(400, 116);
             this.txtRiNonAlloIncTaxOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiNonAlloIncTaxOld.TabIndex = 4;
@@ -330,6 +334,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiNonPreAllowCrdOld);
             this.txtRiNonPreAllowCrdOld.InputMask = "{double:-11.2}";
             this.txtRiNonPreAllowCrdOld.PromptChar = ' ';
+            this.txtRiNonPreAllowCrdOld.NullText = "0.00";
             this.txtRiNonPreAllowCrdOld.Location = new System.Drawing.Point(400, 140);
             this.txtRiNonPreAllowCrdOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiNonPreAllowCrdOld.TabIndex = 5;
@@ -340,18 +345,21 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiIncTaxesAnotherStateOld);
             this.txtRiIncTaxesAnotherStateOld.InputMask = "{double:-11.2}";
             this.txtRiIncTaxesAnotherStateOld.PromptChar = ' ';
+            this.txtRiIncTaxesAnotherStateOld.NullText = "0.00";
             this.txtRiIncTaxesAnotherStateOld.Location = new System.Drawing.Point(400, 164);
             this.txtRiIncTaxesAnotherStateOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiIncTaxesAnotherStateOld.TabIndex = 6;
             this.gbxStateMain.Controls.Add(this.txtRiIncTaxesAnotherStateOld);
             this.txtRi6238CdtOld.InputMask = "{double:-11.2}";
             this.txtRi6238CdtOld.PromptChar = ' ';
+            this.txtRi6238CdtOld.NullText = "0.00";
             this.txtRi6238CdtOld.Location = new System.Drawing.Point(400, 188);
             this.txtRi6238CdtOld.Size = new System.Drawing.Size(150, 21);
             this.txtRi6238CdtOld.TabIndex = 7;
             this.gbxStateMain.Controls.Add(this.txtRi6238CdtOld);
             this.txtRiRecapCdtOld.InputMask = "{double:-11.2}";
             this.txtRiRecapCdtOld.PromptChar = ' ';
+            this.txtRiRecapCdtOld.NullText = "0.00";
             this.txtRiRecapCdtOld.Location = new System.Drawing.Point(400, 212);
             this.txtRiRecapCdtOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiRecapCdtOld.TabIndex = 8;
@@ -362,6 +370,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiCheckContributionOld);
             this.txtRiCheckContributionOld.InputMask = "{double:-11.2}";
             this.txtRiCheckContributionOld.PromptChar = ' ';
+            this.txtRiCheckContributionOld.NullText = "0.00";
             this.txtRiCheckContributionOld.Location = new System.Drawing.Point(400, 236);
             this.txtRiCheckContributionOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiCheckContributionOld.TabIndex = 9;
@@ -372,6 +381,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiUseSalesTaxOld);
             this.txtRiUseSalesTaxOld.InputMask = "{double:-11.2}";
             this.txtRiUseSalesTaxOld.PromptChar = ' ';
+            this.txtRiUseSalesTaxOld.NullText = "0.00";
             this.txtRiUseSalesTaxOld.Location = new System.Drawing.Point(400, 260);
             this.txtRiUseSalesTaxOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiUseSalesTaxOld.TabIndex = 10;
@@ -382,6 +392,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiOtherCrdOld);
             this.txtRiOtherCrdOld.InputMask = "{double:-11.2}";
             this.txtRiOtherCrdOld.PromptChar = ' ';
+            this.txtRiOtherCrdOld.NullText = "0.00";
             this.txtRiOtherCrdOld.Location = new System.Drawing.Point(400, 284);
             this.txtRiOtherCrdOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiOtherCrdOld.TabIndex = 11;
@@ -392,6 +403,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiPreAlloFedCrdOld);
             this.txtRiPreAlloFedCrdOld.InputMask = "{double:-11.2}";
             this.txtRiPreAlloFedCrdOld.PromptChar = ' ';
+            this.txtRiPreAlloFedCrdOld.NullText = "0.00";
             this.txtRiPreAlloFedCrdOld.Location = new System.Drawing.Point(400, 308);
             this.txtRiPreAlloFedCrdOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiPreAlloFedCrdOld.TabIndex = 12;
@@ -412,6 +424,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiOverpayOrgpayOld);
             this.txtRiOverpayOrgpayOld.InputMask = "{double:-11.2}";
             this.txtRiOverpayOrgpayOld.PromptChar = ' ';
+            this.txtRiOverpayOrgpayOld.NullText = "0.00";
             this.txtRiOverpayOrgpayOld.Location = new System.Drawing.Point(400, 380);
             this.txtRiOverpayOrgpayOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiOverpayOrgpayOld.TabIndex = 15;
@@ -422,6 +435,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiEarnIncCrdOld);
             this.txtRiEarnIncCrdOld.InputMask = "{double:-11.2}";
             this.txtRiEarnIncCrdOld.PromptChar = ' ';
+            this.txtRiEarnIncCrdOld.NullText = "0.00";
             this.txtRiEarnIncCrdOld.Location = new System.Drawing.Point(400, 404);
             this.txtRiEarnIncCrdOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiEarnIncCrdOld.TabIndex = 16;
@@ -432,6 +446,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiNonresRelEstWitholdOld);
             this.txtRiNonresRelEstWitholdOld.InputMask = "{double:-11.2}";
             this.txtRiNonresRelEstWitholdOld.PromptChar = ' ';
+            this.txtRiNonresRelEstWitholdOld.NullText = "0.00";
             this.txtRiNonresRelEstWitholdOld.Location = new System.Drawing.Point(400, 428);
             this.txtRiNonresRelEstWitholdOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiNonresRelEstWitholdOld.TabIndex = 17;
@@ -442,6 +457,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiPropTaxOld);
             this.txtRiPropTaxOld.InputMask = "{double:-11.2}";
             this.txtRiPropTaxOld.PromptChar = ' ';
+            this.txtRiPropTaxOld.NullText = "0.00";
             this.txtRiPropTaxOld.Location = new System.Drawing.Point(400, 452);
             this.txtRiPropTaxOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiPropTaxOld.TabIndex = 18;
@@ -452,6 +468,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiEstiTaxOld);
             this.txtRiEstiTaxOld.InputMask = "{double:-11.2}";
             this.txtRiEstiTaxOld.PromptChar = ' ';
+            this.txtRiEstiTaxOld.NullText = "0.00";
             this.txtRiEstiTaxOld.Location = new System.Drawing.Point(400, 476);
             this.txtRiEstiTaxOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiEstiTaxOld.TabIndex = 19;
@@ -462,6 +479,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiIncWithheldOld);
             this.txtRiIncWithheldOld.InputMask = "{double:-11.2}";
             this.txtRiIncWithheldOld.PromptChar = ' ';
+            this.txtRiIncWithheldOld.NullText = "0.00";
             this.txtRiIncWithheldOld.Location = new System.Drawing.Point(400, 500);
             this.txtRiIncWithheldOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiIncWithheldOld.TabIndex = 20;
@@ -472,6 +490,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiIncTaxOld);
             this.txtRiIncTaxOld.InputMask = "{double:-11.2}";
             this.txtRiIncTaxOld.PromptChar = ' ';
+            this.txtRiIncTaxOld.NullText = "0.00";
             this.txtRiIncTaxOld.Location = new System.Drawing.Point(400, 524);
             this.txtRiIncTaxOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiIncTaxOld.TabIndex = 21;
@@ -482,6 +501,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiExemptionsOld);
             this.txtRiExemptionsOld.InputMask = "{double:-11.2}";
             this.txtRiExemptionsOld.PromptChar = ' ';
+            this.txtRiExemptionsOld.NullText = "0.00";
             this.txtRiExemptionsOld.Location = new System.Drawing.Point(400, 548);
             this.txtRiExemptionsOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiExemptionsOld.TabIndex = 22;
@@ -492,6 +512,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiDeductionsOld);
             this.txtRiDeductionsOld.InputMask = "{double:-11.2}";
             this.txtRiDeductionsOld.PromptChar = ' ';
+            this.txtRiDeductionsOld.NullText = "0.00";
             this.txtRiDeductionsOld.Location = new System.Drawing.Point(400, 572);
             this.txtRiDeductionsOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiDeductionsOld.TabIndex = 23;
@@ -502,6 +523,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiNetModificationOld);
             this.txtRiNetModificationOld.InputMask = "{double:-11.2}";
             this.txtRiNetModificationOld.PromptChar = ' ';
+            this.txtRiNetModificationOld.NullText = "0.00";
             this.txtRiNetModificationOld.Location = new System.Drawing.Point(400, 596);
             this.txtRiNetModificationOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiNetModificationOld.TabIndex = 24;
@@ -512,6 +534,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiOverpay2005Old);
             this.txtRiOverpay2005Old.InputMask = "{double:-11.2}";
             this.txtRiOverpay2005Old.PromptChar = ' ';
+            this.txtRiOverpay2005Old.NullText = "0.00";
             this.txtRiOverpay2005Old.Location = new System.Drawing.Point(400, 620);
             this.txtRiOverpay2005Old.Size = new System.Drawing.Size(150, 21);
             this.txtRiOverpay2005Old.TabIndex = 25;
@@ -522,6 +545,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiIntDueOnElrevanOld);
             this.txtRiIntDueOnElrevanOld.InputMask = "{double:-11.2}";
             this.txtRiIntDueOnElrevanOld.PromptChar = ' ';
+            this.txtRiIntDueOnElrevanOld.NullText = "0.00";
             this.txtRiIntDueOnElrevanOld.Location = new System.Drawing.Point(400, 644);
             this.txtRiIntDueOnElrevanOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiIntDueOnElrevanOld.TabIndex = 26;
@@ -532,6 +556,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxStateMain.Controls.Add(this.lblRiFedAGIOld);
             this.txtRiFedAGIOld.InputMask = "{double:-11.2}";
             this.txtRiFedAGIOld.PromptChar = ' ';
+            this.txtRiFedAGIOld.NullText = "0.00";
             this.txtRiFedAGIOld.Location = new System.Drawing.Point(400, 668);
             this.txtRiFedAGIOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiFedAGIOld.TabIndex = 27;

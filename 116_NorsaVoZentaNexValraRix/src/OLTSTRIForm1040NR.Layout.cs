@@ -201,6 +201,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiTaxAfterCredits);
             this.txtNrRiTaxAfterCredits.InputMask = "{double:-11.2}";
             this.txtNrRiTaxAfterCredits.PromptChar = ' ';
+            this.txtNrRiTaxAfterCredits.NullText = "0.00";
             this.txtNrRiTaxAfterCredits.Location = new System.Drawing.Point(400, 20);
             this.txtNrRiTaxAfterCredits.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiTaxAfterCredits.TabIndex = 0;
@@ -211,6 +212,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiNxtYrPayments);
             this.txtNrRiNxtYrPayments.InputMask = "{double:-11.2}";
             this.txtNrRiNxtYrPayments.PromptChar = ' ';
+            this.txtNrRiNxtYrPayments.NullText = "0.00";
             this.txtNrRiNxtYrPayments.Location = new System.Drawing.Point(400, 44);
             this.txtNrRiNxtYrPayments.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiNxtYrPayments.TabIndex = 1;
@@ -221,6 +223,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiRefund);
             this.txtNrRiRefund.InputMask = "{double:-11.2}";
             this.txtNrRiRefund.PromptChar = ' ';
+            this.txtNrRiRefund.NullText = "0.00";
             this.txtNrRiRefund.Location = new System.Drawing.Point(400, 68);
             this.txtNrRiRefund.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiRefund.TabIndex = 2;
@@ -231,6 +234,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiUnderEstiInter);
             this.txtRiUnderEstiInter.InputMask = "{double:-11.2}";
             this.txtRiUnderEstiInter.PromptChar = ' ';
+            this.txtRiUnderEstiInter.NullText = "0.00";
             this.txtRiUnderEstiInter.Location = new System.Drawing.Point(400, 92);
             this.txtRiUnderEstiInter.Size = new System.Drawing.Size(150, 21);
             this.txtRiUnderEstiInter.TabIndex = 3;
@@ -241,6 +245,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiOtherPayments);
             this.txtNrRiOtherPayments.InputMask = "{double:-11.2}";
             this.txtNrRiOtherPayments.PromptChar = ' ';
+            this.txtNrRiOtherPayments.NullText = "0.00";
             this.txtNrRiOtherPayments.Location = new System.Drawing.Point(400, 116);
             this.txtNrRiOtherPayments.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiOtherPayments.TabIndex = 4;
@@ -251,6 +256,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiEic);
             this.txtNrRiEic.InputMask = "{double:-11.2}";
             this.txtNrRiEic.PromptChar = ' ';
+            this.txtNrRiEic.NullText = "0.00";
             this.txtNrRiEic.Location = new System.Drawing.Point(400, 140);
             this.txtNrRiEic.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiEic.TabIndex = 5;
@@ -261,6 +267,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiPropertyTaxCredit);
             this.txtNrRiPropertyTaxCredit.InputMask = "{double:-11.2}";
             this.txtNrRiPropertyTaxCredit.PromptChar = ' ';
+            this.txtNrRiPropertyTaxCredit.NullText = "0.00";
             this.txtNrRiPropertyTaxCredit.Location = new System.Drawing.Point(400, 164);
             this.txtNrRiPropertyTaxCredit.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiPropertyTaxCredit.TabIndex = 6;
@@ -271,6 +278,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiEstimatedPayments);
             this.txtNrRiEstimatedPayments.InputMask = "{double:-11.2}";
             this.txtNrRiEstimatedPayments.PromptChar = ' ';
+            this.txtNrRiEstimatedPayments.NullText = "0.00";
             this.txtNrRiEstimatedPayments.Location = new System.Drawing.Point(400, 188);
             this.txtNrRiEstimatedPayments.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiEstimatedPayments.TabIndex = 7;
@@ -281,6 +289,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiTaxWithheld);
             this.txtNrRiTaxWithheld.InputMask = "{double:-11.2}";
             this.txtNrRiTaxWithheld.PromptChar = ' ';
+            this.txtNrRiTaxWithheld.NullText = "0.00";
             this.txtNrRiTaxWithheld.Location = new System.Drawing.Point(400, 212);
             this.txtNrRiTaxWithheld.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiTaxWithheld.TabIndex = 8;
@@ -291,6 +300,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiUseSalesTax);
             this.txtNrRiUseSalesTax.InputMask = "{double:-11.2}";
             this.txtNrRiUseSalesTax.PromptChar = ' ';
+            this.txtNrRiUseSalesTax.NullText = "0.00";
             this.txtNrRiUseSalesTax.Location = new System.Drawing.Point(400, 236);
             this.txtNrRiUseSalesTax.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiUseSalesTax.TabIndex = 9;
@@ -301,6 +311,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiPercentAllowableCrd);
             this.txtNrRiPercentAllowableCrd.InputMask = "{double:-11.2}";
             this.txtNrRiPercentAllowableCrd.PromptChar = ' ';
+            this.txtNrRiPercentAllowableCrd.NullText = "0.00";
             this.txtNrRiPercentAllowableCrd.Location = new System.Drawing.Point(400, 260);
             this.txtNrRiPercentAllowableCrd.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiPercentAllowableCrd.TabIndex = 10;
@@ -317,36 +328,42 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.rdoRiIncomeSourceInd);
             this.lbNrlRiNetMod.InputMask = "{double:-11.2}";
             this.lbNrlRiNetMod.PromptChar = ' ';
+            this.lbNrlRiNetMod.NullText = "0.00";
             this.lbNrlRiNetMod.Location = new System.Drawing.Point(400, 308);
             this.lbNrlRiNetMod.Size = new System.Drawing.Size(150, 21);
             this.lbNrlRiNetMod.TabIndex = 12;
             this.gbxWholeBox.Controls.Add(this.lbNrlRiNetMod);
             this.lblNrRiFederalAgi.InputMask = "{double:-11.2}";
             this.lblNrRiFederalAgi.PromptChar = ' ';
+            this.lblNrRiFederalAgi.NullText = "0.00";
             this.lblNrRiFederalAgi.Location = new System.Drawing.Point(400, 332);
             this.lblNrRiFederalAgi.Size = new System.Drawing.Size(150, 21);
             this.lblNrRiFederalAgi.TabIndex = 13;
             this.gbxWholeBox.Controls.Add(this.lblNrRiFederalAgi);
             this.lbltNrRiIncomeTax.InputMask = "{double:-11.2}";
             this.lbltNrRiIncomeTax.PromptChar = ' ';
+            this.lbltNrRiIncomeTax.NullText = "0.00";
             this.lbltNrRiIncomeTax.Location = new System.Drawing.Point(400, 356);
             this.lbltNrRiIncomeTax.Size = new System.Drawing.Size(150, 21);
             this.lbltNrRiIncomeTax.TabIndex = 14;
             this.gbxWholeBox.Controls.Add(this.lbltNrRiIncomeTax);
             this.lblNrRiFedExemp.InputMask = "{double:-11.2}";
             this.lblNrRiFedExemp.PromptChar = ' ';
+            this.lblNrRiFedExemp.NullText = "0.00";
             this.lblNrRiFedExemp.Location = new System.Drawing.Point(400, 380);
             this.lblNrRiFedExemp.Size = new System.Drawing.Size(150, 21);
             this.lblNrRiFedExemp.TabIndex = 15;
             this.gbxWholeBox.Controls.Add(this.lblNrRiFedExemp);
             this.lblNrRiFedDed.InputMask = "{double:-11.2}";
             this.lblNrRiFedDed.PromptChar = ' ';
+            this.lblNrRiFedDed.NullText = "0.00";
             this.lblNrRiFedDed.Location = new System.Drawing.Point(400, 404);
             this.lblNrRiFedDed.Size = new System.Drawing.Size(150, 21);
             this.lblNrRiFedDed.TabIndex = 16;
             this.gbxWholeBox.Controls.Add(this.lblNrRiFedDed);
             this.lblNrRiOtherCredits.InputMask = "{double:-11.2}";
             this.lblNrRiOtherCredits.PromptChar = ' ';
+            this.lblNrRiOtherCredits.NullText = "0.00";
             this.lblNrRiOtherCredits.Location = new System.Drawing.Point(400, 428);
             this.lblNrRiOtherCredits.Size = new System.Drawing.Size(150, 21);
             this.lblNrRiOtherCredits.TabIndex = 17;
@@ -357,6 +374,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblNrRiTotalContributions);
             this.txtNrRiTotalContributions.InputMask = "{double:-11.2}";
             this.txtNrRiTotalContributions.PromptChar = ' ';
+            this.txtNrRiTotalContributions.NullText = "0.00";
             this.txtNrRiTotalContributions.Location = new System.Drawing.Point(400, 452);
             this.txtNrRiTotalContributions.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiTotalContributions.TabIndex = 18;

@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiOblStatePolSub);
             this.txtRiOblStatePolSub.InputMask = "{double:-11.2}";
             this.txtRiOblStatePolSub.PromptChar = ' ';
+            this.txtRiOblStatePolSub.NullText = "0.00";
             this.txtRiOblStatePolSub.Location = new System.Drawing.Point(400, 20);
             this.txtRiOblStatePolSub.Size = new System.Drawing.Size(150, 21);
             this.txtRiOblStatePolSub.TabIndex = 0;
@@ -357,6 +358,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiFidAdjBenef);
             this.txtRiFidAdjBenef.InputMask = "{double:-11.2}";
             this.txtRiFidAdjBenef.PromptChar = ' ';
+            this.txtRiFidAdjBenef.NullText = "0.00";
             this.txtRiFidAdjBenef.Location = new System.Drawing.Point(400, 44);
             this.txtRiFidAdjBenef.Size = new System.Drawing.Size(150, 21);
             this.txtRiFidAdjBenef.TabIndex = 1;
@@ -367,6 +369,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiFamilyEduAcc);
             this.txtRiFamilyEduAcc.InputMask = "{double:-11.2}";
             this.txtRiFamilyEduAcc.PromptChar = ' ';
+            this.txtRiFamilyEduAcc.NullText = "0.00";
             this.txtRiFamilyEduAcc.Location = new System.Drawing.Point(400, 68);
             this.txtRiFamilyEduAcc.Size = new System.Drawing.Size(150, 21);
             this.txtRiFamilyEduAcc.TabIndex = 2;
@@ -377,6 +380,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiBonusDepreFedPur);
             this.txtRiBonusDepreFedPur.InputMask = "{double:-11.2}";
             this.txtRiBonusDepreFedPur.PromptChar = ' ';
+            this.txtRiBonusDepreFedPur.NullText = "0.00";
             this.txtRiBonusDepreFedPur.Location = new System.Drawing.Point(400, 92);
             this.txtRiBonusDepreFedPur.Size = new System.Drawing.Size(150, 21);
             this.txtRiBonusDepreFedPur.TabIndex = 3;
@@ -387,6 +391,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiRecapTutSavPgm);
             this.txtRiRecapTutSavPgm.InputMask = "{double:-11.2}";
             this.txtRiRecapTutSavPgm.PromptChar = ' ';
+            this.txtRiRecapTutSavPgm.NullText = "0.00";
             this.txtRiRecapTutSavPgm.Location = new System.Drawing.Point(400, 116);
             this.txtRiRecapTutSavPgm.Size = new System.Drawing.Size(150, 21);
             this.txtRiRecapTutSavPgm.TabIndex = 4;
@@ -397,6 +402,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiRecapHistTaxCdt);
             this.txtRiRecapHistTaxCdt.InputMask = "{double:-11.2}";
             this.txtRiRecapHistTaxCdt.PromptChar = ' ';
+            this.txtRiRecapHistTaxCdt.NullText = "0.00";
             this.txtRiRecapHistTaxCdt.Location = new System.Drawing.Point(400, 140);
             this.txtRiRecapHistTaxCdt.Size = new System.Drawing.Size(150, 21);
             this.txtRiRecapHistTaxCdt.TabIndex = 5;
@@ -407,6 +413,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiRecapScitMedSavAcc);
             this.txtRiRecapScitMedSavAcc.InputMask = "{double:-11.2}";
             this.txtRiRecapScitMedSavAcc.PromptChar = ' ';
+            this.txtRiRecapScitMedSavAcc.NullText = "0.00";
             this.txtRiRecapScitMedSavAcc.Location = new System.Drawing.Point(400, 164);
             this.txtRiRecapScitMedSavAcc.Size = new System.Drawing.Size(150, 21);
             this.txtRiRecapScitMedSavAcc.TabIndex = 6;
@@ -417,6 +424,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiIncUsObl);
             this.txtRiIncUsObl.InputMask = "{double:-11.2}";
             this.txtRiIncUsObl.PromptChar = ' ';
+            this.txtRiIncUsObl.NullText = "0.00";
             this.txtRiIncUsObl.Location = new System.Drawing.Point(400, 188);
             this.txtRiIncUsObl.Size = new System.Drawing.Size(150, 21);
             this.txtRiIncUsObl.TabIndex = 7;
@@ -427,6 +435,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiFidAdjDecrBenef);
             this.txtRiFidAdjDecrBenef.InputMask = "{double:-11.2}";
             this.txtRiFidAdjDecrBenef.PromptChar = ' ';
+            this.txtRiFidAdjDecrBenef.NullText = "0.00";
             this.txtRiFidAdjDecrBenef.Location = new System.Drawing.Point(400, 212);
             this.txtRiFidAdjDecrBenef.Size = new System.Drawing.Size(150, 21);
             this.txtRiFidAdjDecrBenef.TabIndex = 8;
@@ -437,6 +446,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiElectDedResDevel);
             this.txtRiElectDedResDevel.InputMask = "{double:-11.2}";
             this.txtRiElectDedResDevel.PromptChar = ' ';
+            this.txtRiElectDedResDevel.NullText = "0.00";
             this.txtRiElectDedResDevel.Location = new System.Drawing.Point(400, 236);
             this.txtRiElectDedResDevel.Size = new System.Drawing.Size(150, 21);
             this.txtRiElectDedResDevel.TabIndex = 9;
@@ -447,6 +457,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiRrDecrBenefit);
             this.txtRiRrDecrBenefit.InputMask = "{double:-11.2}";
             this.txtRiRrDecrBenefit.PromptChar = ' ';
+            this.txtRiRrDecrBenefit.NullText = "0.00";
             this.txtRiRrDecrBenefit.Location = new System.Drawing.Point(400, 260);
             this.txtRiRrDecrBenefit.Size = new System.Drawing.Size(150, 21);
             this.txtRiRrDecrBenefit.TabIndex = 10;
@@ -457,6 +468,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiQualInvestVentCap);
             this.txtRiQualInvestVentCap.InputMask = "{double:-11.2}";
             this.txtRiQualInvestVentCap.PromptChar = ' ';
+            this.txtRiQualInvestVentCap.NullText = "0.00";
             this.txtRiQualInvestVentCap.Location = new System.Drawing.Point(400, 284);
             this.txtRiQualInvestVentCap.Size = new System.Drawing.Size(150, 21);
             this.txtRiQualInvestVentCap.TabIndex = 11;
@@ -467,6 +479,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiFamilyDecrEduAcc);
             this.txtRiFamilyDecrEduAcc.InputMask = "{double:-11.2}";
             this.txtRiFamilyDecrEduAcc.PromptChar = ' ';
+            this.txtRiFamilyDecrEduAcc.NullText = "0.00";
             this.txtRiFamilyDecrEduAcc.Location = new System.Drawing.Point(400, 308);
             this.txtRiFamilyDecrEduAcc.Size = new System.Drawing.Size(150, 21);
             this.txtRiFamilyDecrEduAcc.TabIndex = 12;
@@ -477,6 +490,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiContTutSavPgm);
             this.txtRiContTutSavPgm.InputMask = "{double:-11.2}";
             this.txtRiContTutSavPgm.PromptChar = ' ';
+            this.txtRiContTutSavPgm.NullText = "0.00";
             this.txtRiContTutSavPgm.Location = new System.Drawing.Point(400, 332);
             this.txtRiContTutSavPgm.Size = new System.Drawing.Size(150, 21);
             this.txtRiContTutSavPgm.TabIndex = 13;
@@ -487,6 +501,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiExempTaxProfit);
             this.txtRiExempTaxProfit.InputMask = "{double:-11.2}";
             this.txtRiExempTaxProfit.PromptChar = ' ';
+            this.txtRiExempTaxProfit.NullText = "0.00";
             this.txtRiExempTaxProfit.Location = new System.Drawing.Point(400, 356);
             this.txtRiExempTaxProfit.Size = new System.Drawing.Size(150, 21);
             this.txtRiExempTaxProfit.TabIndex = 14;
@@ -497,6 +512,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiBonusDepreFedRet);
             this.txtRiBonusDepreFedRet.InputMask = "{double:-11.2}";
             this.txtRiBonusDepreFedRet.PromptChar = ' ';
+            this.txtRiBonusDepreFedRet.NullText = "0.00";
             this.txtRiBonusDepreFedRet.Location = new System.Drawing.Point(400, 380);
             this.txtRiBonusDepreFedRet.Size = new System.Drawing.Size(150, 21);
             this.txtRiBonusDepreFedRet.TabIndex = 15;
@@ -507,6 +523,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRi179DepreDecrFedPur);
             this.txtRi179DepreDecrFedPur.InputMask = "{double:-11.2}";
             this.txtRi179DepreDecrFedPur.PromptChar = ' ';
+            this.txtRi179DepreDecrFedPur.NullText = "0.00";
             this.txtRi179DepreDecrFedPur.Location = new System.Drawing.Point(400, 404);
             this.txtRi179DepreDecrFedPur.Size = new System.Drawing.Size(150, 21);
             this.txtRi179DepreDecrFedPur.TabIndex = 16;
@@ -517,6 +534,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiModiPerCompenEmp);
             this.txtRiModiPerCompenEmp.InputMask = "{double:-11.2}";
             this.txtRiModiPerCompenEmp.PromptChar = ' ';
+            this.txtRiModiPerCompenEmp.NullText = "0.00";
             this.txtRiModiPerCompenEmp.Location = new System.Drawing.Point(400, 428);
             this.txtRiModiPerCompenEmp.Size = new System.Drawing.Size(150, 21);
             this.txtRiModiPerCompenEmp.TabIndex = 17;
@@ -527,6 +545,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiTaxIncentCapInvest);
             this.txtRiTaxIncentCapInvest.InputMask = "{double:-11.2}";
             this.txtRiTaxIncentCapInvest.PromptChar = ' ';
+            this.txtRiTaxIncentCapInvest.NullText = "0.00";
             this.txtRiTaxIncentCapInvest.Location = new System.Drawing.Point(400, 452);
             this.txtRiTaxIncentCapInvest.Size = new System.Drawing.Size(150, 21);
             this.txtRiTaxIncentCapInvest.TabIndex = 18;
@@ -537,6 +556,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiTaxIncentEmployer);
             this.txtRiTaxIncentEmployer.InputMask = "{double:-11.2}";
             this.txtRiTaxIncentEmployer.PromptChar = ' ';
+            this.txtRiTaxIncentEmployer.NullText = "0.00";
             this.txtRiTaxIncentEmployer.Location = new System.Drawing.Point(400, 476);
             this.txtRiTaxIncentEmployer.Size = new System.Drawing.Size(150, 21);
             this.txtRiTaxIncentEmployer.TabIndex = 19;
@@ -547,6 +567,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiHistTaxCdtInc);
             this.txtRiHistTaxCdtInc.InputMask = "{double:-11.2}";
             this.txtRiHistTaxCdtInc.PromptChar = ' ';
+            this.txtRiHistTaxCdtInc.NullText = "0.00";
             this.txtRiHistTaxCdtInc.Location = new System.Drawing.Point(400, 500);
             this.txtRiHistTaxCdtInc.Size = new System.Drawing.Size(150, 21);
             this.txtRiHistTaxCdtInc.TabIndex = 20;
@@ -557,6 +578,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiActiveDutyMilNr);
             this.txtRiActiveDutyMilNr.InputMask = "{double:-11.2}";
             this.txtRiActiveDutyMilNr.PromptChar = ' ';
+            this.txtRiActiveDutyMilNr.NullText = "0.00";
             this.txtRiActiveDutyMilNr.Location = new System.Drawing.Point(400, 524);
             this.txtRiActiveDutyMilNr.Size = new System.Drawing.Size(150, 21);
             this.txtRiActiveDutyMilNr.TabIndex = 21;
@@ -567,6 +589,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiScitMedSavAcc);
             this.txtRiScitMedSavAcc.InputMask = "{double:-11.2}";
             this.txtRiScitMedSavAcc.PromptChar = ' ';
+            this.txtRiScitMedSavAcc.NullText = "0.00";
             this.txtRiScitMedSavAcc.Location = new System.Drawing.Point(400, 548);
             this.txtRiScitMedSavAcc.Size = new System.Drawing.Size(150, 21);
             this.txtRiScitMedSavAcc.TabIndex = 22;
@@ -577,6 +600,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiInsBenefDomPartnr);
             this.txtRiInsBenefDomPartnr.InputMask = "{double:-11.2}";
             this.txtRiInsBenefDomPartnr.PromptChar = ' ';
+            this.txtRiInsBenefDomPartnr.NullText = "0.00";
             this.txtRiInsBenefDomPartnr.Location = new System.Drawing.Point(400, 572);
             this.txtRiInsBenefDomPartnr.Size = new System.Drawing.Size(150, 21);
             this.txtRiInsBenefDomPartnr.TabIndex = 23;
@@ -587,6 +611,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiDisIndeptClaim);
             this.txtRiDisIndeptClaim.InputMask = "{double:-11.2}";
             this.txtRiDisIndeptClaim.PromptChar = ' ';
+            this.txtRiDisIndeptClaim.NullText = "0.00";
             this.txtRiDisIndeptClaim.Location = new System.Drawing.Point(400, 596);
             this.txtRiDisIndeptClaim.Size = new System.Drawing.Size(150, 21);
             this.txtRiDisIndeptClaim.TabIndex = 24;
@@ -597,6 +622,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiBussOwnCertZone);
             this.txtRiBussOwnCertZone.InputMask = "{double:-11.2}";
             this.txtRiBussOwnCertZone.PromptChar = ' ';
+            this.txtRiBussOwnCertZone.NullText = "0.00";
             this.txtRiBussOwnCertZone.Location = new System.Drawing.Point(400, 620);
             this.txtRiBussOwnCertZone.Size = new System.Drawing.Size(150, 21);
             this.txtRiBussOwnCertZone.TabIndex = 25;
@@ -607,6 +633,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiIncDisBussIndept);
             this.txtRiIncDisBussIndept.InputMask = "{double:-11.2}";
             this.txtRiIncDisBussIndept.PromptChar = ' ';
+            this.txtRiIncDisBussIndept.NullText = "0.00";
             this.txtRiIncDisBussIndept.Location = new System.Drawing.Point(400, 644);
             this.txtRiIncDisBussIndept.Size = new System.Drawing.Size(150, 21);
             this.txtRiIncDisBussIndept.TabIndex = 26;
@@ -617,6 +644,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiModSocilsecInc);
             this.txtRiModSocilsecInc.InputMask = "{double:-11.2}";
             this.txtRiModSocilsecInc.PromptChar = ' ';
+            this.txtRiModSocilsecInc.NullText = "0.00";
             this.txtRiModSocilsecInc.Location = new System.Drawing.Point(400, 668);
             this.txtRiModSocilsecInc.Size = new System.Drawing.Size(150, 21);
             this.txtRiModSocilsecInc.TabIndex = 27;

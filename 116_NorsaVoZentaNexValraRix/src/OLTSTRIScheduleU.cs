@@ -46,6 +46,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 txtLines[i].Location = new Point(400, 25 + i * 28);
                 txtLines[i].Size = new Size(150, 21);
                 txtLines[i].InputMask = "{double:-11.2}";
+                txtLines[i].NullText = "0.00";
                 txtLines[i].TabIndex = i;
                 gbxWholeBox.Controls.Add(lblLines[i]);
                 gbxWholeBox.Controls.Add(txtLines[i]);

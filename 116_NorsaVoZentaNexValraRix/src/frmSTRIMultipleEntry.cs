@@ -47,6 +47,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 if (ctlInputs[i] is UltraMaskedEdit)
                 {
                     ((UltraMaskedEdit)ctlInputs[i]).InputMask = "{double:-11.2}";
+                    ((UltraMaskedEdit)ctlInputs[i]).NullText = "0.00";
                 }
             }
             txtRiOthStNamePy.Name = "txtRiOthStNamePy";
