@@ -1,0 +1,212 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using JALVOTIXTextControl;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.PrisaNia;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Rhode Island's RI-1040 interview shell of part 136 (NorsaVo.ZentaNex.RI.OLTSTRI), opened from
+    /// the start and driven through its menu and screens, and its calculation and forms writer
+    /// (PrisaNia) as the shell calls them.
+    /// </summary>
+    public class RhodeIslandShellTests
+    {
+        /// <summary>
+        /// A joint return with one dependant, federal AGI 85,000, RI withholding 3,000, the RI state
+        /// row, and the rows the queries insert.
+        /// </summary>
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into ind_filing_status where filing_status='joint'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='RHODA' & last_name='ISLAND' & ssn='534560001'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='S' & first_name='ROGER' & ssn='534560002'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & first_name='NORA'");
+            XMLFormConnect.XMLQuery("insert into ind_agincome where tot_adj_gross_inc='85000'");
+            XMLFormConnect.XMLQuery("insert into state_withheld where state_abbr='RI' & st_withheld='3000'");
+            XMLFormConnect.XMLQuery("insert into state_withheld where state_abbr='MA' & st_withheld='700'");
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private const string mstrResident = "insert into ind_label_state where state='RI' & state_filing_ind='0'";
+
+        /// <summary>Lets the screens' events run until the busy notice of a calculation has closed.</summary>
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            while (Application.OpenForms.Count > 1 && (DateTime.Now - dtmStart).TotalSeconds < 10);
+        }
+
+        private static Form OpenShell(string strReturn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RI.OLTSTRI", strReturn);
+            frmMain.Show();
+            Settle();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Page(Form frmMain)
+        {
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            return ctlPages[ctlPages.Count - 1];
+        }
+
+        private static Control Click(Form frmMain, string strButton)
+        {
+            Find<Button>(Page(frmMain), strButton).PerformClick();
+            Settle();
+            return Page(frmMain);
+        }
+
+        /// <summary>The refund meter of the shell: its caption and amount.</summary>
+        private static string Meter(Form frmMain)
+        {
+            SplitContainer splMeter = Find<SplitContainer>(frmMain, "splitFedFormsRefMeter");
+            return Find<Label>(splMeter, "lblRefundOwe").Text + " " + Find<Label>(splMeter, "lblRefundOweVal").Text;
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void GeneralInformationStaysUntilACityIsChosenThenIsSavedAndShownAgain()
+        {
+            string strReturn = NewReturn(mstrResident);
+            Form frmMain = OpenShell(strReturn);
+            Assert.Equal("JalneViartyearInfo", Page(frmMain).Name);
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTRIGeneralInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Find<UltraComboEditor>(ctlPage, "cboRiCityResidence").Value = "Bristol";
+            Assert.Equal("OLTSTRIForm4868", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("Bristol", Stored("ri_city_residence", "ri_1040"));
+            Assert.True(Find<ToolStrip>(frmMain, "msStateHeader").Items["infrOLTSTRIGeneralInfo"].Enabled);
+            frmMain.Dispose();
+
+            frmMain = OpenShell(strReturn);
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrOLTSTRIGeneralInfo"]).DropDownItems["llblRIGeneral"].PerformClick();
+            Settle();
+            Assert.Equal("Bristol", Find<UltraComboEditor>(Page(frmMain), "cboRiCityResidence").Value.ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void RefundMeterFollowsEachSaveAndTheTaxSummaryShowsTheReturn()
+        {
+            // 85,000 less 17,500 and three exemptions of 4,150: 55,050 at 3.75% is 2,064; 936 back.
+            Form frmMain = OpenShell(NewReturn("insert into ind_label_state where state='RI' & state_filing_ind='0' & st_page_id='470'"));
+            Assert.Equal("Refund $ 936", Meter(frmMain));
+
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrOLTSTRIAdjustments"]).DropDownItems["llblAdditionInfo"].PerformClick();
+            Settle();
+            Find<JALVOTIXTxtBox>(Page(frmMain), "txtRiFidAdjBenef").JALVOTIXText = "1000";
+            Assert.Equal("OLTSTRIDeductions", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            // 1,000 more at 3.75%.
+            Assert.Equal("Refund $ 898", Meter(frmMain));
+
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Settle();
+            Control ctlPage = Page(frmMain);
+            Assert.Equal(new[] { "$ 85,000", "$ 86,000", "$ 56,050", "$ 2,102", "$ 3,000" },
+                new[] { "lblFedTotalAGIVal", "lblRIAGIval", "lblTaxableIncomeVal", "lblTaxVal", "lblPaymentsVal" }.Select(strName => Find<Label>(ctlPage, strName).Text));
+            Assert.Equal("That means you are DUE A REFUND", Find<Label>(ctlPage, "lblRetStatusInfo").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ResidentReturnTakesCreditsUseTaxContributionsAndNextYearsShare()
+        {
+            NewReturn(mstrResident,
+                "insert into ri_1040 where ri_estimated_payments='400' & ri_total_contributions='10' & ri_nxt_yr_payments='5000'",
+                "insert into ri_other_st_cdt where ri_oth_st_name='MA' & ri_income_oth_st='10000' & ri_tax_due_oth_st='510' & ri_osc_del_ind='0'",
+                "insert into ri_other_st_cdt where ri_oth_st_name='CT' & ri_income_oth_st='2000' & ri_tax_due_oth_st='40' & ri_osc_del_ind='0'",
+                "insert into ri_other_st_cdt where ri_oth_st_name='NY' & ri_income_oth_st='9000' & ri_tax_due_oth_st='900' & ri_osc_del_ind='1'",
+                "insert into ri_use_tax where ri_use_tax_op_ind='0' & ri_proptax_elrevan1='1000' & ri_sales_tax_paid1='20' & ri_proptax_elrevan2='100' & ri_sales_tax_paid2='30'");
+            new OLTSTRIAuditCalculations().CalculateSTRIReturn();
+
+            // Tax 2,064; MA limited to the RI tax on its share (243), CT to its own tax (40).
+            Assert.Equal("243", XMLFormConnect.XMLQuery("select ri_max_tax_cdt from ri_other_st_cdt where ri_oth_st_name='MA'").Rows[0][0].ToString());
+            Assert.Equal("283", Stored("ri_total_credits", "ri_1040"));
+            // Use tax: 70 - 20 on the first purchase, nothing on the second (more paid than due).
+            Assert.Equal("50", Stored("ri_use_sales_tax", "ri_1040"));
+            // Payments 3,400 less 2,064 - 283 + 50 + 10: 1,559 over; next year takes at most that.
+            Assert.Equal(new[] { "1559", "1559", "0", "0" }, new[] { "ri_overpaid", "ri_nxt_yr_payments", "ri_refund", "ri_tax_due" }.Select(strColumn => Stored(strColumn, "ri_1040")));
+            Assert.Equal("Refund 0", string.Join(" ", new OLTSTRIAuditCalculations().ReturnStateSummary().Rows.Cast<DataRow>().Last().ItemArray));
+        }
+
+        [Fact]
+        public void PartYearReturnTaxesTheRhodeIslandShareAndChargesUnderpaymentInterest()
+        {
+            NewReturn("insert into ind_label_state where state='RI' & state_filing_ind='1'",
+                "insert into ind_state_info where st_partyear_state='RI' & st_partyear_res_ind='1' & st_total_income='42500' & st_total_adjustments='0'");
+            XMLFormConnect.XMLQuery("update state_withheld set st_withheld='100' where state_abbr='RI'");
+            new OLTSTRIAuditCalculations().CalculateSTRIReturn();
+
+            // Half of the 2,064 of a resident; withholding 100 leaves 932 due.
+            Assert.Equal(new[] { "1032", "932", "0" }, new[] { "nr_ri_total_tax", "nr_ri_tax_due", "nr_ri_refund" }.Select(strColumn => Stored(strColumn, "ri_1040_nr")));
+            // 80% of 1,032 is 826, 726 short; a year at 18%.
+            Assert.Equal("726", Stored("ri_under_underpaid", "ri_underpayment"));
+            Assert.Equal("131", Stored("ri_under_esti_inter", "ri_underpayment"));
+            Assert.Equal("Amount You Owe 932", string.Join(" ", new OLTSTRIAuditCalculations().ReturnStateSummary().Rows.Cast<DataRow>().Last().ItemArray));
+        }
+
+        [Theory]
+        [InlineData("1", "25000", "1", "2000", "0", "400")]
+        [InlineData("1", "10000", "0", "0", "4000", "300")]
+        [InlineData("1", "31000", "1", "2000", "0", "0")]
+        [InlineData("0", "10000", "1", "2000", "0", "0")]
+        public void PropertyTaxReliefIsTheTaxAboveTheIncomeShareUpTo400(string strClaimed, string strAgi, string strOwner, string strTaxPaid, string strRent, string strCredit)
+        {
+            NewReturn(mstrResident, "insert into ri_property_tax where ri_property_tax_ind='" + strClaimed + "' & ri_home_ind='" + strOwner
+                + "' & ri_prpty_tax_paid='" + strTaxPaid + "' & ri_elrevan_rent_paid='" + strRent + "'");
+            XMLFormConnect.XMLQuery("update ind_agincome set tot_adj_gross_inc='" + strAgi + "'");
+            new OLTSTRIAuditCalculations().CalculateSTRIReturn();
+            Assert.Equal(strCredit, Stored("ri_property_tax_credit", "ri_1040"));
+        }
+
+        [Fact]
+        public void FormOfTheListIsWrittenOverItsBlankFormWithTheReturnsLines()
+        {
+            NewReturn(mstrResident, "insert into ri_1040 where ri_estimated_payments='400'");
+            new OLTSTRIAuditCalculations().CalculateSTRIReturn();
+            string[] strForm = new PrisaNiaReturnSummary("RI1040", "").getStateFormNames()[0].Split('#');
+            Assert.Equal("RI-1040", strForm[0]);
+            using (PdfDocument pdfForm = PdfDocument.Open(strForm[1]))
+            {
+                string strText = string.Join(" ", pdfForm.GetPage(1).GetWords().Select(pdfWord => pdfWord.Text));
+                Assert.Contains("RHODA ISLAND 534560001", strText);
+                Assert.Contains("RI income tax 2,064", strText);
+                Assert.Contains("Refund 1,336", strText);
+            }
+            Assert.Empty(new PrisaNiaReturnSummary("", "").getStateFormNames());
+            File.Delete(strForm[1]);
+        }
+    }
+}
