@@ -16,8 +16,10 @@ namespace NorsaVo.ZentaNex.PrisaNia
     public class PrisaNiaReturnSummary
     {
         /// <summary>
-        /// Each form: its key, blank form, title, and its lines "number:text:table.column" (a
-        /// table of several rows is printed row by row with "*" for its number).
+        /// Each form: its key, blank form, title, and its lines "number:text:table.column[:text]" (a
+        /// table of several rows is printed row by row with "*" for its number; ":text" prints the
+        /// value as it stands, not as an amount). For a part-year or nonresident return the
+        /// refund and amount due of ri_1040 are read from ri_1040_nr.
         /// </summary>
         private static readonly string[,] mstrForms =
         {
@@ -35,10 +37,10 @@ namespace NorsaVo.ZentaNex.PrisaNia
             { "RI1040MU", "RI_1040MU.pdf", "RI-1040MU  Credit for Taxes Paid to Multiple States", "*:ri_oth_st_name:ri_other_st_cdt.ri_income_oth_st;*:  tax paid:ri_other_st_cdt.ri_tax_due_oth_st;*:  credit:ri_other_st_cdt.ri_max_tax_cdt" },
             { "RI1040NRMU", "RI_1040NRMU.pdf", "RI-1040NRMU  Credit for Taxes Paid to Multiple States", "*:ri_oth_st_name_py:ri_other_st_cdt_py.ri_income_oth_st_py;*:  tax paid:ri_other_st_cdt_py.ri_tax_due_oth_st_py;*:  credit:ri_other_st_cdt_py.ri_max_tax_cdt" },
             { "RISCHW", "ri_schw.pdf", "RI Schedule W  Rhode Island Tax Withheld", "*:state_abbr:state_withheld.st_withheld;1:Total RI tax withheld:ri_1040.ri_tax_withheld" },
-            { "RI1040V", "RI_1040V.pdf", "RI-1040V  Payment Voucher", "1:Amount due:ri_1040.ri_tax_due;2:Amount due (nonresident):ri_1040_nr.nr_ri_tax_due" },
+            { "RI1040V", "RI_1040V.pdf", "RI-1040V  Payment Voucher", "1:Amount due:ri_1040.ri_tax_due" },
             { "USETAX", "RI_SchdU.pdf", "RI Schedule U  Use/Sales Tax", "1:Total purchases:ri_use_tax.ri_tot_sale_price;2:Sales tax paid to other states:ri_use_tax.ri_credit_use_Tax;3:Use tax due (option 1):ri_use_tax.ri_tot_elrevan_due_op1;4:Use tax due:ri_use_tax.ri_tot_elrevan_due" },
             { "RISCHCR", "ri_sch_cr.pdf", "RI Schedule CR  Other Rhode Island Credits", "1:Total credits:ri_sch_cr.ri_total_cdts" },
-            { "RIBANKINFO", "State_Blank.pdf", "Bank Information", "1:Refund:ri_1040.ri_refund;2:Amount due:ri_1040.ri_tax_due" },
+            { "RIBANKINFO", "State_Blank.pdf", "Bank Information", "1:Routing number:ri_1040.ri_routing_nbr:text;2:Account number:ri_1040.ri_account_nbr:text;3:Account type:ri_1040.ri_account_type:text;4:Bank:ri_1040.ri_bank_name:text;5:Refund:ri_1040.ri_refund;6:Amount due:ri_1040.ri_tax_due" },
             { "RIWORKPAD", "stmt_record_combine.pdf", "RI - Work Pad", "*:line_desc:ri_scratchpad_info.line_elrevan" },
             { "RI1040X", "RI_1040X_R.pdf", "RI-1040X  Amended Income Tax Return", "1:Modified federal AGI:ri_1040.ri_modified_federal_agi;2:RI tax:ri_1040.ri_tax;3:Tax after credits:ri_1040.ri_tax_after_credits;4:Total payments:ri_1040.ri_total_payments;5:Overpayment of the original return:ri_amended_part1.ri_overpay_orgpay_old;6:Refund:ri_1040.ri_refund;7:Amount due:ri_1040.ri_tax_due" },
         };
@@ -112,6 +114,11 @@ namespace NorsaVo.ZentaNex.PrisaNia
             mdblYPos -= 14;
             mobjPDF.show_xy(mstrAddress, 40, mdblYPos);
             mdblYPos -= 30;
+            DataTable dtFiling = XMLFormConnect.XMLQuery("select state_filing_ind from ind_label_state where state='RI'");
+            if (dtFiling.Rows.Count > 0 && BraneNo.FormatInt(dtFiling.Rows[0]["state_filing_ind"].ToString()) != 0)
+            {
+                strLines = strLines.Replace("ri_1040.ri_refund", "ri_1040_nr.nr_ri_refund").Replace("ri_1040.ri_tax_due", "ri_1040_nr.nr_ri_tax_due");
+            }
             foreach (string strLine in strLines.Split(';'))
             {
                 string[] strParts = strLine.Split(':');
@@ -126,12 +133,20 @@ namespace NorsaVo.ZentaNex.PrisaNia
                     continue;
                 }
                 DataTable dtValue = XMLFormConnect.XMLQuery("select " + strSource[1] + " from " + strSource[0]);
-                ShowLine(strParts[0], strParts[1], dtValue.Rows.Count > 0 ? dtValue.Rows[0][strSource[1]].ToString() : "");
+                string strValue = dtValue.Rows.Count > 0 ? dtValue.Rows[0][strSource[1]].ToString() : "";
+                if (strParts.Length > 3)
+                {
+                    mobjPDF.show_xy(strParts[0], 40, mdblYPos);
+                    mobjPDF.show_xy(strParts[1] + ":  " + strValue.Trim(), 70, mdblYPos);
+                    mdblYPos -= 14;
+                    continue;
+                }
+                ShowLine(strParts[0], strParts[1], strValue);
             }
             mobjPDF.end_page();
             mobjPDF.close_pdi_page(mintPDFPage);
             mobjPDF.close();
-            mstrcolForms.Add(strTitle.Substring(0, strTitle.IndexOf("  ")) + "#" + mstrOutPDFName);
+            mstrcolForms.Add(strTitle.Split(new[] { "  " }, StringSplitOptions.None)[0] + "#" + mstrOutPDFName);
         }
 
         /// <summary>Begins a page the size of the blank form's first page and lays that page under it.</summary>
