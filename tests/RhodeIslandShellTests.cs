@@ -141,23 +141,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void ResidentReturnTakesCreditsUseTaxContributionsAndNextYearsShare()
+        public void ResidentReturnTakesCreditsLeadAbatementUseTaxContributionsAndNextYearsShare()
         {
             NewReturn(mstrResident,
                 "insert into ri_1040 where ri_estimated_payments='400' & ri_total_contributions='10' & ri_nxt_yr_payments='5000'",
                 "insert into ri_other_st_cdt where ri_oth_st_name='MA' & ri_income_oth_st='10000' & ri_tax_due_oth_st='510' & ri_osc_del_ind='0'",
                 "insert into ri_other_st_cdt where ri_oth_st_name='CT' & ri_income_oth_st='2000' & ri_tax_due_oth_st='40' & ri_osc_del_ind='0'",
                 "insert into ri_other_st_cdt where ri_oth_st_name='NY' & ri_income_oth_st='9000' & ri_tax_due_oth_st='900' & ri_osc_del_ind='1'",
-                "insert into ri_use_tax where ri_use_tax_op_ind='0' & ri_proptax_elrevan1='1000' & ri_sales_tax_paid1='20' & ri_proptax_elrevan2='100' & ri_sales_tax_paid2='30'");
+                "insert into ri_use_tax where ri_use_tax_op_ind='0' & ri_proptax_elrevan1='1000' & ri_sales_tax_paid1='20' & ri_proptax_elrevan2='100' & ri_sales_tax_paid2='30'",
+                "insert into ri_6238 where ri_6238_ut1_clmt_ind='2' & ri_6238_ut1_cst_inr='200' & ri_6238_ut2_clmt_ind='' & ri_6238_ut2_cst_inr='900'");
             new OLTSTRIAuditCalculations().CalculateSTRIReturn();
 
-            // Tax 2,064; MA limited to the RI tax on its share (243), CT to its own tax (40).
+            // Tax 2,064; MA limited to the RI tax on its share (243), CT to its own tax (40); half
+            // the lead abatement of the unit with a claimant (100).
             Assert.Equal("243", XMLFormConnect.XMLQuery("select ri_max_tax_cdt from ri_other_st_cdt where ri_oth_st_name='MA'").Rows[0][0].ToString());
-            Assert.Equal("283", Stored("ri_total_credits", "ri_1040"));
+            Assert.Equal("383", Stored("ri_total_credits", "ri_1040"));
             // Use tax: 70 - 20 on the first purchase, nothing on the second (more paid than due).
             Assert.Equal("50", Stored("ri_use_sales_tax", "ri_1040"));
-            // Payments 3,400 less 2,064 - 283 + 50 + 10: 1,559 over; next year takes at most that.
-            Assert.Equal(new[] { "1559", "1559", "0", "0" }, new[] { "ri_overpaid", "ri_nxt_yr_payments", "ri_refund", "ri_tax_due" }.Select(strColumn => Stored(strColumn, "ri_1040")));
+            // Payments 3,400 less 2,064 - 383 + 50 + 10: 1,659 over; next year takes at most that.
+            Assert.Equal(new[] { "1659", "1659", "0", "0" }, new[] { "ri_overpaid", "ri_nxt_yr_payments", "ri_refund", "ri_tax_due" }.Select(strColumn => Stored(strColumn, "ri_1040")));
             Assert.Equal("Refund 0", string.Join(" ", new OLTSTRIAuditCalculations().ReturnStateSummary().Rows.Cast<DataRow>().Last().ItemArray));
         }
 

@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.PrisaNia
         /// <summary>Use tax rate (Schedule U).</summary>
         private const double UseTaxRate = 0.07;
 
-        /// <summary>Lead abatement credit (RI-6238): half the cost of each unit, at most 1,500 a unit.</summary>
+        /// <summary>Lead abatement credit (RI-6238): half the cost of each unit with a claimant (owner, renter or landlord), at most 1,500 a unit.</summary>
         private const double LeadCreditRate = 0.5, LeadCreditMax = 1500;
 
         /// <summary>Property tax relief (RI-1040H): at most 400; household income up to 30,000; rent counts at 20%.</summary>
@@ -135,7 +135,7 @@ namespace NorsaVo.ZentaNex.PrisaNia
             ri_6238_credit = 0;
             foreach (string strUnit in new[] { "1", "2", "3" })
             {
-                if (Text("ri_6238", "ri_6238_ut" + strUnit + "_clmt_ind") == "1")
+                if (Text("ri_6238", "ri_6238_ut" + strUnit + "_clmt_ind") != "")
                 {
                     ri_6238_credit += Math.Min(LeadCreditMax, BraneNo.JALVOTIXRound(Amount("ri_6238", "ri_6238_ut" + strUnit + "_cst_inr", null) * LeadCreditRate));
                 }
