@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.BririDor;
@@ -11,15 +12,23 @@ namespace NorsaVo.ZentaNex.ValraRix
 {
     /// <summary>
     /// Schedule U (use tax), the hub's USETAX node, written from its callers in its plainest form:
-    /// the use tax due by the table option and by the schedule (ri_use_tax's ri_tot_elrevan_due_op1
-    /// and ri_tot_elrevan_due, which the forms list reads); Save stores them and asks the hub for the
-    /// calculation; the shared context menu as on the other screens.
+    /// the choice of the use tax table (a share of modified federal AGI) or the actual purchases,
+    /// the purchases and the sales tax paid on them (ri_use_tax, which the RI calculation reads);
+    /// Save stores them and asks the hub for the calculation, whose use tax due by either way
+    /// (ri_tot_elrevan_due_op1, ri_tot_elrevan_due, read by the forms list) shows below them;
+    /// the shared context menu as on the other screens.
     /// </summary>
     public partial class OLTSTRIScheduleU : UserControl
     {
         private GroupBox gbxWholeBox = new GroupBox();
+        private Label lblRiUseTaxOpInd = new Label();
+        private Label lblRiTotSalePrice = new Label();
+        private Label lblRiCreditUseTax = new Label();
         private Label lblRiTotElrevanDueOp1 = new Label();
         private Label lblRiTotElrevanDue = new Label();
+        private UltraOptionSet rdoRiUseTaxOpInd = new UltraOptionSet();
+        private UltraMaskedEdit txtRiTotSalePrice = new UltraMaskedEdit();
+        private UltraMaskedEdit txtRiCreditUseTax = new UltraMaskedEdit();
         private UltraMaskedEdit txtRiTotElrevanDueOp1 = new UltraMaskedEdit();
         private UltraMaskedEdit txtRiTotElrevanDue = new UltraMaskedEdit();
         private bool mblnErrFlag;
@@ -32,22 +41,39 @@ namespace NorsaVo.ZentaNex.ValraRix
             gbxWholeBox.Name = "gbxWholeBox";
             gbxWholeBox.Text = "Schedule U - Use Tax";
             gbxWholeBox.Location = new Point(5, 1);
-            gbxWholeBox.Size = new Size(620, 140);
+            gbxWholeBox.Size = new Size(620, 220);
+            lblRiUseTaxOpInd.Text = "Figure the use tax on the purchases, or from the use tax table (a share of modified federal AGI)";
+            lblRiUseTaxOpInd.Location = new Point(10, 28);
+            lblRiUseTaxOpInd.Size = new Size(380, 30);
+            rdoRiUseTaxOpInd.Name = "rdoRiUseTaxOpInd";
+            rdoRiUseTaxOpInd.Items.Add("0", "Purchases");
+            rdoRiUseTaxOpInd.Items.Add("1", "Table");
+            rdoRiUseTaxOpInd.CheckedIndex = 0;
+            rdoRiUseTaxOpInd.Location = new Point(400, 28);
+            rdoRiUseTaxOpInd.Size = new Size(200, 21);
+            gbxWholeBox.Controls.Add(lblRiUseTaxOpInd);
+            gbxWholeBox.Controls.Add(rdoRiUseTaxOpInd);
+            lblRiTotSalePrice.Text = "Total price of purchases subject to use tax";
+            lblRiCreditUseTax.Text = "Sales tax paid to other states on them";
             lblRiTotElrevanDueOp1.Text = "Use tax due from the use tax table";
-            lblRiTotElrevanDue.Text = "Total use tax due from Schedule U";
+            lblRiTotElrevanDue.Text = "Use tax due on the purchases";
+            txtRiTotSalePrice.Name = "txtRiTotSalePrice";
+            txtRiCreditUseTax.Name = "txtRiCreditUseTax";
             txtRiTotElrevanDueOp1.Name = "txtRiTotElrevanDueOp1";
             txtRiTotElrevanDue.Name = "txtRiTotElrevanDue";
-            Label[] lblLines = { lblRiTotElrevanDueOp1, lblRiTotElrevanDue };
-            UltraMaskedEdit[] txtLines = { txtRiTotElrevanDueOp1, txtRiTotElrevanDue };
+            txtRiTotElrevanDueOp1.ReadOnly = true;
+            txtRiTotElrevanDue.ReadOnly = true;
+            Label[] lblLines = { lblRiTotSalePrice, lblRiCreditUseTax, lblRiTotElrevanDueOp1, lblRiTotElrevanDue };
+            UltraMaskedEdit[] txtLines = { txtRiTotSalePrice, txtRiCreditUseTax, txtRiTotElrevanDueOp1, txtRiTotElrevanDue };
             for (int i = 0; i < txtLines.Length; i++)
             {
-                lblLines[i].Location = new Point(10, 28 + i * 28);
+                lblLines[i].Location = new Point(10, 68 + i * 28);
                 lblLines[i].Size = new Size(380, 18);
-                txtLines[i].Location = new Point(400, 25 + i * 28);
+                txtLines[i].Location = new Point(400, 65 + i * 28);
                 txtLines[i].Size = new Size(150, 21);
                 txtLines[i].InputMask = "{double:-11.2}";
                 txtLines[i].NullText = "0.00";
-                txtLines[i].TabIndex = i;
+                txtLines[i].TabIndex = i + 1;
                 gbxWholeBox.Controls.Add(lblLines[i]);
                 gbxWholeBox.Controls.Add(txtLines[i]);
             }
@@ -62,7 +88,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             cmdSave.Name = "cmdSave";
             cmdSave.Click += new EventHandler(cmdSave_Click);
             cmdSave.Location = OLTSTRIFunction.locateSaveButton(gbxWholeBox, cmdSave);
-            cmdSave.TabIndex = txtLines.Length;
+            cmdSave.TabIndex = txtLines.Length + 1;
             gbxWholeBox.Controls.Add(cmdSave);
             this.Disposed += new EventHandler(OLTSTRIScheduleU_Disposed);
         }
@@ -75,9 +101,12 @@ namespace NorsaVo.ZentaNex.ValraRix
         private void LoadStoredValues()
         {
             OLTSTRIFunction.ClearInputScreen(gbxWholeBox);
-            dtResData = XMLFormConnect.XMLQuery("select ri_tot_elrevan_due_op1,ri_tot_elrevan_due from ri_use_tax");
+            dtResData = XMLFormConnect.XMLQuery("select ri_use_tax_op_ind,ri_tot_sale_price,ri_credit_use_Tax,ri_tot_elrevan_due_op1,ri_tot_elrevan_due from ri_use_tax");
             if (dtResData.Rows.Count > 0)
             {
+                rdoRiUseTaxOpInd.Value = dtResData.Rows[0]["ri_use_tax_op_ind"].ToString() == "1" ? "1" : "0";
+                txtRiTotSalePrice.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ri_tot_sale_price"].ToString());
+                txtRiCreditUseTax.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ri_credit_use_Tax"].ToString());
                 txtRiTotElrevanDueOp1.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ri_tot_elrevan_due_op1"].ToString());
                 txtRiTotElrevanDue.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ri_tot_elrevan_due"].ToString());
             }
@@ -89,8 +118,9 @@ namespace NorsaVo.ZentaNex.ValraRix
             BraneNo.gstrRegionName = "OLTSTRIUpdate";
             try
             {
-                XMLFormConnect.XMLQuery("update ri_use_tax set ri_tot_elrevan_due_op1='" + BraneNo.FormatAmount(txtRiTotElrevanDueOp1.Text) + "'"
-                    + ",ri_tot_elrevan_due='" + BraneNo.FormatAmount(txtRiTotElrevanDue.Text) + "'");
+                XMLFormConnect.XMLQuery("update ri_use_tax set ri_use_tax_op_ind='" + Convert.ToString(rdoRiUseTaxOpInd.Value) + "'"
+                    + ",ri_tot_sale_price='" + BraneNo.FormatAmount(txtRiTotSalePrice.Text) + "'"
+                    + ",ri_credit_use_Tax='" + BraneNo.FormatAmount(txtRiCreditUseTax.Text) + "'");
             }
             catch (Exception EdEx)
             {
