@@ -1,5 +1,7 @@
 // Plainest layout of this screen, written for it: its layout file is not in the tree. Each field the
-// code declares is created and shown, its label beside it; numbered labels are created only.
+// code declares is created and shown, its label (or its name) beside it; numbered labels are created
+// only; the lines the screen marks as overridden or as scratch pads get that button (table and column
+// as the screen names them).
 namespace NorsaVo.ZentaNex.ValraRix
 {
     partial class OLTSTRI1040H
@@ -200,12 +202,14 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.rdoRiLegalResident.Size = new System.Drawing.Size(150, 21);
             this.rdoRiLegalResident.TabIndex = 2;
             this.gbxWholeBox.Controls.Add(this.rdoRiLegalResident);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Property Tax Ind", Location = new System.Drawing.Point(10, 95), Size = new System.Drawing.Size(380, 18) });
             this.rdoRiPropertyTaxInd.Items.Add("1", "Yes");
             this.rdoRiPropertyTaxInd.Items.Add("0", "No");
             this.rdoRiPropertyTaxInd.Location = new System.Drawing.Point(400, 92);
             this.rdoRiPropertyTaxInd.Size = new System.Drawing.Size(150, 21);
             this.rdoRiPropertyTaxInd.TabIndex = 3;
             this.gbxWholeBox.Controls.Add(this.rdoRiPropertyTaxInd);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Phone", Location = new System.Drawing.Point(10, 119), Size = new System.Drawing.Size(380, 18) });
             this.txtRiPhone.InputMask = "{double:-11.2}";
             this.txtRiPhone.PromptChar = ' ';
             this.txtRiPhone.NullText = "0.00";
@@ -213,6 +217,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiPhone.Size = new System.Drawing.Size(150, 21);
             this.txtRiPhone.TabIndex = 4;
             this.gbxWholeBox.Controls.Add(this.txtRiPhone);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Areacode", Location = new System.Drawing.Point(10, 143), Size = new System.Drawing.Size(380, 18) });
             this.txtRiAreacode.Location = new System.Drawing.Point(400, 140);
             this.txtRiAreacode.Size = new System.Drawing.Size(150, 21);
             this.txtRiAreacode.TabIndex = 5;
@@ -224,6 +229,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiPrptyTaxPaid.InputMask = "{double:-11.2}";
             this.txtRiPrptyTaxPaid.PromptChar = ' ';
             this.txtRiPrptyTaxPaid.NullText = "0.00";
+            this.txtRiPrptyTaxPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040H#Ri Prpty Tax Paid#ri_property_tax#ri_prpty_tax_paid#1001" });
             this.txtRiPrptyTaxPaid.Location = new System.Drawing.Point(400, 164);
             this.txtRiPrptyTaxPaid.Size = new System.Drawing.Size(150, 21);
             this.txtRiPrptyTaxPaid.TabIndex = 6;
@@ -235,10 +241,12 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiElrevanRentPaid.InputMask = "{double:-11.2}";
             this.txtRiElrevanRentPaid.PromptChar = ' ';
             this.txtRiElrevanRentPaid.NullText = "0.00";
+            this.txtRiElrevanRentPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040H#Ri Elrevan Rent Paid#ri_property_tax#ri_elrevan_rent_paid#1001" });
             this.txtRiElrevanRentPaid.Location = new System.Drawing.Point(400, 188);
             this.txtRiElrevanRentPaid.Size = new System.Drawing.Size(150, 21);
             this.txtRiElrevanRentPaid.TabIndex = 7;
             this.gbxWholeBox.Controls.Add(this.txtRiElrevanRentPaid);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Ll Zip", Location = new System.Drawing.Point(10, 215), Size = new System.Drawing.Size(380, 18) });
             this.txtRiLlZip.Location = new System.Drawing.Point(400, 212);
             this.txtRiLlZip.Size = new System.Drawing.Size(150, 21);
             this.txtRiLlZip.TabIndex = 8;
@@ -295,43 +303,54 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.rdoRiReceivingDisablePay.Size = new System.Drawing.Size(150, 21);
             this.rdoRiReceivingDisablePay.TabIndex = 14;
             this.gbxWholeBox.Controls.Add(this.rdoRiReceivingDisablePay);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri1040h Oth Nontax Inc", Location = new System.Drawing.Point(10, 383), Size = new System.Drawing.Size(380, 18) });
             this.txtRi1040hOthNontaxInc.InputMask = "{double:-11.2}";
             this.txtRi1040hOthNontaxInc.PromptChar = ' ';
             this.txtRi1040hOthNontaxInc.NullText = "0.00";
+            this.txtRi1040hOthNontaxInc.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040H#Ri1040h Oth Nontax Inc#ri_property_tax#ri_1040h_oth_nontax_inc#1001" });
             this.txtRi1040hOthNontaxInc.Location = new System.Drawing.Point(400, 380);
             this.txtRi1040hOthNontaxInc.Size = new System.Drawing.Size(150, 21);
             this.txtRi1040hOthNontaxInc.TabIndex = 15;
             this.gbxWholeBox.Controls.Add(this.txtRi1040hOthNontaxInc);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri1040h Cash Public", Location = new System.Drawing.Point(10, 407), Size = new System.Drawing.Size(380, 18) });
             this.txtRi1040hCashPublic.InputMask = "{double:-11.2}";
             this.txtRi1040hCashPublic.PromptChar = ' ';
             this.txtRi1040hCashPublic.NullText = "0.00";
+            this.txtRi1040hCashPublic.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040H#Ri1040h Cash Public#ri_property_tax#ri_1040h_cash_public#1001" });
             this.txtRi1040hCashPublic.Location = new System.Drawing.Point(400, 404);
             this.txtRi1040hCashPublic.Size = new System.Drawing.Size(150, 21);
             this.txtRi1040hCashPublic.TabIndex = 16;
             this.gbxWholeBox.Controls.Add(this.txtRi1040hCashPublic);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri1040h Addbac Rent", Location = new System.Drawing.Point(10, 431), Size = new System.Drawing.Size(380, 18) });
             this.txtRi1040hAddbacRent.InputMask = "{double:-11.2}";
             this.txtRi1040hAddbacRent.PromptChar = ' ';
             this.txtRi1040hAddbacRent.NullText = "0.00";
+            this.txtRi1040hAddbacRent.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040H#Ri1040h Addbac Rent#ri_property_tax#ri_1040h_addbac_rent#1001" });
             this.txtRi1040hAddbacRent.Location = new System.Drawing.Point(400, 428);
             this.txtRi1040hAddbacRent.Size = new System.Drawing.Size(150, 21);
             this.txtRi1040hAddbacRent.TabIndex = 17;
             this.gbxWholeBox.Controls.Add(this.txtRi1040hAddbacRent);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Zip", Location = new System.Drawing.Point(10, 455), Size = new System.Drawing.Size(380, 18) });
             this.txtRiZip.Location = new System.Drawing.Point(400, 452);
             this.txtRiZip.Size = new System.Drawing.Size(150, 21);
             this.txtRiZip.TabIndex = 18;
             this.gbxWholeBox.Controls.Add(this.txtRiZip);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Cbo Ri State", Location = new System.Drawing.Point(10, 479), Size = new System.Drawing.Size(380, 18) });
             this.CboRiState.Location = new System.Drawing.Point(400, 476);
             this.CboRiState.Size = new System.Drawing.Size(150, 21);
             this.CboRiState.TabIndex = 19;
             this.gbxWholeBox.Controls.Add(this.CboRiState);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri City", Location = new System.Drawing.Point(10, 503), Size = new System.Drawing.Size(380, 18) });
             this.txtRiCity.Location = new System.Drawing.Point(400, 500);
             this.txtRiCity.Size = new System.Drawing.Size(150, 21);
             this.txtRiCity.TabIndex = 20;
             this.gbxWholeBox.Controls.Add(this.txtRiCity);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Address", Location = new System.Drawing.Point(10, 527), Size = new System.Drawing.Size(380, 18) });
             this.txtRiAddress.Location = new System.Drawing.Point(400, 524);
             this.txtRiAddress.Size = new System.Drawing.Size(150, 21);
             this.txtRiAddress.TabIndex = 21;
             this.gbxWholeBox.Controls.Add(this.txtRiAddress);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Addrchange", Location = new System.Drawing.Point(10, 551), Size = new System.Drawing.Size(380, 18) });
             this.rdoRiAddrchange.Items.Add("1", "Yes");
             this.rdoRiAddrchange.Items.Add("0", "No");
             this.rdoRiAddrchange.Location = new System.Drawing.Point(400, 548);

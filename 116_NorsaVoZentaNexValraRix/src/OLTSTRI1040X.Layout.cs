@@ -1,5 +1,7 @@
 // Plainest layout of this screen, written for it: its layout file is not in the tree. Each field the
-// code declares is created and shown, its label beside it; numbered labels are created only.
+// code declares is created and shown, its label (or its name) beside it; numbered labels are created
+// only; the lines the screen marks as overridden or as scratch pads get that button (table and column
+// as the screen names them).
 namespace NorsaVo.ZentaNex.ValraRix
 {
     partial class OLTSTRI1040X
@@ -282,12 +284,14 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.label6 = new System.Windows.Forms.Label();
             this.label6.Name = "label6";
             this.SuspendLayout();
+            this.gbxStateMain.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Amd Addr Change Ind", Location = new System.Drawing.Point(10, 23), Size = new System.Drawing.Size(380, 18) });
             this.rdoRiAmdAddrChangeInd.Items.Add("1", "Yes");
             this.rdoRiAmdAddrChangeInd.Items.Add("0", "No");
             this.rdoRiAmdAddrChangeInd.Location = new System.Drawing.Point(400, 20);
             this.rdoRiAmdAddrChangeInd.Size = new System.Drawing.Size(150, 21);
             this.rdoRiAmdAddrChangeInd.TabIndex = 0;
             this.gbxStateMain.Controls.Add(this.rdoRiAmdAddrChangeInd);
+            this.gbxStateMain.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Non Recp Cdt Old", Location = new System.Drawing.Point(10, 47), Size = new System.Drawing.Size(380, 18) });
             this.txtRiNonRecpCdtOld.InputMask = "{double:-11.2}";
             this.txtRiNonRecpCdtOld.PromptChar = ' ';
             this.txtRiNonRecpCdtOld.NullText = "0.00";
@@ -350,6 +354,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiIncTaxesAnotherStateOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiIncTaxesAnotherStateOld.TabIndex = 6;
             this.gbxStateMain.Controls.Add(this.txtRiIncTaxesAnotherStateOld);
+            this.gbxStateMain.Controls.Add(new System.Windows.Forms.Label { Text = "Ri6238 Cdt Old", Location = new System.Drawing.Point(10, 191), Size = new System.Drawing.Size(380, 18) });
             this.txtRi6238CdtOld.InputMask = "{double:-11.2}";
             this.txtRi6238CdtOld.PromptChar = ' ';
             this.txtRi6238CdtOld.NullText = "0.00";
@@ -357,6 +362,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRi6238CdtOld.Size = new System.Drawing.Size(150, 21);
             this.txtRi6238CdtOld.TabIndex = 7;
             this.gbxStateMain.Controls.Add(this.txtRi6238CdtOld);
+            this.gbxStateMain.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Recap Cdt Old", Location = new System.Drawing.Point(10, 215), Size = new System.Drawing.Size(380, 18) });
             this.txtRiRecapCdtOld.InputMask = "{double:-11.2}";
             this.txtRiRecapCdtOld.PromptChar = ' ';
             this.txtRiRecapCdtOld.NullText = "0.00";
@@ -408,12 +414,14 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiPreAlloFedCrdOld.Size = new System.Drawing.Size(150, 21);
             this.txtRiPreAlloFedCrdOld.TabIndex = 12;
             this.gbxStateMain.Controls.Add(this.txtRiPreAlloFedCrdOld);
+            this.gbxStateMain.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Amd Filing Status", Location = new System.Drawing.Point(10, 335), Size = new System.Drawing.Size(380, 18) });
             this.rdoRiAmdFilingStatus.Items.Add("1", "Yes");
             this.rdoRiAmdFilingStatus.Items.Add("0", "No");
             this.rdoRiAmdFilingStatus.Location = new System.Drawing.Point(400, 332);
             this.rdoRiAmdFilingStatus.Size = new System.Drawing.Size(150, 21);
             this.rdoRiAmdFilingStatus.TabIndex = 13;
             this.gbxStateMain.Controls.Add(this.rdoRiAmdFilingStatus);
+            this.gbxStateMain.Controls.Add(new System.Windows.Forms.Label { Text = "amtexp", Location = new System.Drawing.Point(10, 359), Size = new System.Drawing.Size(380, 18) });
             this.txtamtexp.Location = new System.Drawing.Point(400, 356);
             this.txtamtexp.Size = new System.Drawing.Size(150, 21);
             this.txtamtexp.TabIndex = 14;

@@ -1,5 +1,7 @@
 // Plainest layout of this screen, written for it: its layout file is not in the tree. Each field the
-// code declares is created and shown, its label beside it; numbered labels are created only.
+// code declares is created and shown, its label (or its name) beside it; numbered labels are created
+// only; the lines the screen marks as overridden or as scratch pads get that button (table and column
+// as the screen names them).
 namespace NorsaVo.ZentaNex.ValraRix
 {
     partial class OLTSTRIForm1040
@@ -229,6 +231,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiUnderEstiInter.InputMask = "{double:-11.2}";
             this.txtRiUnderEstiInter.PromptChar = ' ';
             this.txtRiUnderEstiInter.NullText = "0.00";
+            this.txtRiUnderEstiInter.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040#Ri Under Esti Inter#ri_underpayment#ri_under_esti_inter#1001" });
             this.txtRiUnderEstiInter.Location = new System.Drawing.Point(400, 68);
             this.txtRiUnderEstiInter.Size = new System.Drawing.Size(150, 21);
             this.txtRiUnderEstiInter.TabIndex = 2;
@@ -240,6 +243,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiOtherPayments.InputMask = "{double:-11.2}";
             this.txtRiOtherPayments.PromptChar = ' ';
             this.txtRiOtherPayments.NullText = "0.00";
+            this.txtRiOtherPayments.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040#Ri Other Payments#ri_1040#ri_other_payments#1001" });
             this.txtRiOtherPayments.Location = new System.Drawing.Point(400, 92);
             this.txtRiOtherPayments.Size = new System.Drawing.Size(150, 21);
             this.txtRiOtherPayments.TabIndex = 3;
@@ -251,6 +255,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiResLeadCdt.InputMask = "{double:-11.2}";
             this.txtRiResLeadCdt.PromptChar = ' ';
             this.txtRiResLeadCdt.NullText = "0.00";
+            this.txtRiResLeadCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040#Ri Res Lead Cdt#ri_1040#ri_6238_cdt#1001" });
             this.txtRiResLeadCdt.Location = new System.Drawing.Point(400, 116);
             this.txtRiResLeadCdt.Size = new System.Drawing.Size(150, 21);
             this.txtRiResLeadCdt.TabIndex = 4;
@@ -262,6 +267,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiEic.InputMask = "{double:-11.2}";
             this.txtRiEic.PromptChar = ' ';
             this.txtRiEic.NullText = "0.00";
+            this.txtRiEic.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040#Ri Eic#ri_1040#ri_eic#1001" });
             this.txtRiEic.Location = new System.Drawing.Point(400, 140);
             this.txtRiEic.Size = new System.Drawing.Size(150, 21);
             this.txtRiEic.TabIndex = 5;
@@ -273,6 +279,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiEstimatedPayments.InputMask = "{double:-11.2}";
             this.txtRiEstimatedPayments.PromptChar = ' ';
             this.txtRiEstimatedPayments.NullText = "0.00";
+            this.txtRiEstimatedPayments.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040#Ri Estimated Payments#ri_1040#ri_estimated_payments#1001" });
             this.txtRiEstimatedPayments.Location = new System.Drawing.Point(400, 164);
             this.txtRiEstimatedPayments.Size = new System.Drawing.Size(150, 21);
             this.txtRiEstimatedPayments.TabIndex = 6;
@@ -295,10 +302,12 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiPercentAllowableCrd.InputMask = "{double:-11.2}";
             this.txtRiPercentAllowableCrd.PromptChar = ' ';
             this.txtRiPercentAllowableCrd.NullText = "0.00";
+            this.txtRiPercentAllowableCrd.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040#Ri Percent Allowable Crd#ri_1040#ri_percent_allowable_crd#1001" });
             this.txtRiPercentAllowableCrd.Location = new System.Drawing.Point(400, 212);
             this.txtRiPercentAllowableCrd.Size = new System.Drawing.Size(150, 21);
             this.txtRiPercentAllowableCrd.TabIndex = 8;
             this.gbxWholeBox.Controls.Add(this.txtRiPercentAllowableCrd);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Income Tax", Location = new System.Drawing.Point(10, 239), Size = new System.Drawing.Size(380, 18) });
             this.lblRiIncomeTax.InputMask = "{double:-11.2}";
             this.lblRiIncomeTax.PromptChar = ' ';
             this.lblRiIncomeTax.NullText = "0.00";
@@ -306,6 +315,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblRiIncomeTax.Size = new System.Drawing.Size(150, 21);
             this.lblRiIncomeTax.TabIndex = 9;
             this.gbxWholeBox.Controls.Add(this.lblRiIncomeTax);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Fed Exemp", Location = new System.Drawing.Point(10, 263), Size = new System.Drawing.Size(380, 18) });
             this.lblRiFedExemp.InputMask = "{double:-11.2}";
             this.lblRiFedExemp.PromptChar = ' ';
             this.lblRiFedExemp.NullText = "0.00";
@@ -313,6 +323,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblRiFedExemp.Size = new System.Drawing.Size(150, 21);
             this.lblRiFedExemp.TabIndex = 10;
             this.gbxWholeBox.Controls.Add(this.lblRiFedExemp);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Fed Ded", Location = new System.Drawing.Point(10, 287), Size = new System.Drawing.Size(380, 18) });
             this.lblRiFedDed.InputMask = "{double:-11.2}";
             this.lblRiFedDed.PromptChar = ' ';
             this.lblRiFedDed.NullText = "0.00";
@@ -320,6 +331,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblRiFedDed.Size = new System.Drawing.Size(150, 21);
             this.lblRiFedDed.TabIndex = 11;
             this.gbxWholeBox.Controls.Add(this.lblRiFedDed);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Net Modific", Location = new System.Drawing.Point(10, 311), Size = new System.Drawing.Size(380, 18) });
             this.lblRiNetModific.InputMask = "{double:-11.2}";
             this.lblRiNetModific.PromptChar = ' ';
             this.lblRiNetModific.NullText = "0.00";
@@ -327,6 +339,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblRiNetModific.Size = new System.Drawing.Size(150, 21);
             this.lblRiNetModific.TabIndex = 12;
             this.gbxWholeBox.Controls.Add(this.lblRiNetModific);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Fedral Agi", Location = new System.Drawing.Point(10, 335), Size = new System.Drawing.Size(380, 18) });
             this.lblRiFedralAgi.InputMask = "{double:-11.2}";
             this.lblRiFedralAgi.PromptChar = ' ';
             this.lblRiFedralAgi.NullText = "0.00";
@@ -345,6 +358,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiCreditIncTax.Size = new System.Drawing.Size(150, 21);
             this.txtRiCreditIncTax.TabIndex = 14;
             this.gbxWholeBox.Controls.Add(this.txtRiCreditIncTax);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Use Sales Tax Due", Location = new System.Drawing.Point(10, 383), Size = new System.Drawing.Size(380, 18) });
             this.lblRiUseSalesTaxDue.InputMask = "{double:-11.2}";
             this.lblRiUseSalesTaxDue.PromptChar = ' ';
             this.lblRiUseSalesTaxDue.NullText = "0.00";
@@ -363,6 +377,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiTotalContributions.Size = new System.Drawing.Size(150, 21);
             this.txtRiTotalContributions.TabIndex = 16;
             this.gbxWholeBox.Controls.Add(this.txtRiTotalContributions);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "RRi Other Credits", Location = new System.Drawing.Point(10, 431), Size = new System.Drawing.Size(380, 18) });
             this.lblRRiOtherCredits.InputMask = "{double:-11.2}";
             this.lblRRiOtherCredits.PromptChar = ' ';
             this.lblRRiOtherCredits.NullText = "0.00";
@@ -370,6 +385,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblRRiOtherCredits.Size = new System.Drawing.Size(150, 21);
             this.lblRRiOtherCredits.TabIndex = 17;
             this.gbxWholeBox.Controls.Add(this.lblRRiOtherCredits);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Prop Tax Relief Credit", Location = new System.Drawing.Point(10, 455), Size = new System.Drawing.Size(380, 18) });
             this.lblRiPropTaxReliefCredit.InputMask = "{double:-11.2}";
             this.lblRiPropTaxReliefCredit.PromptChar = ' ';
             this.lblRiPropTaxReliefCredit.NullText = "0.00";

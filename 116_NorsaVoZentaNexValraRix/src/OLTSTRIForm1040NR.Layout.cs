@@ -1,5 +1,7 @@
 // Plainest layout of this screen, written for it: its layout file is not in the tree. Each field the
-// code declares is created and shown, its label beside it; numbered labels are created only.
+// code declares is created and shown, its label (or its name) beside it; numbered labels are created
+// only; the lines the screen marks as overridden or as scratch pads get that button (table and column
+// as the screen names them).
 namespace NorsaVo.ZentaNex.ValraRix
 {
     partial class OLTSTRIForm1040NR
@@ -202,6 +204,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtNrRiTaxAfterCredits.InputMask = "{double:-11.2}";
             this.txtNrRiTaxAfterCredits.PromptChar = ' ';
             this.txtNrRiTaxAfterCredits.NullText = "0.00";
+            this.txtNrRiTaxAfterCredits.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040NR#Nr Ri Tax After Credits#ri_1040_nr#nr_ri_tax_after_credits#1001" });
             this.txtNrRiTaxAfterCredits.Location = new System.Drawing.Point(400, 20);
             this.txtNrRiTaxAfterCredits.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiTaxAfterCredits.TabIndex = 0;
@@ -235,6 +238,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiUnderEstiInter.InputMask = "{double:-11.2}";
             this.txtRiUnderEstiInter.PromptChar = ' ';
             this.txtRiUnderEstiInter.NullText = "0.00";
+            this.txtRiUnderEstiInter.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040NR#Ri Under Esti Inter#ri_underpayment#ri_under_esti_inter#1001" });
             this.txtRiUnderEstiInter.Location = new System.Drawing.Point(400, 92);
             this.txtRiUnderEstiInter.Size = new System.Drawing.Size(150, 21);
             this.txtRiUnderEstiInter.TabIndex = 3;
@@ -246,6 +250,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtNrRiOtherPayments.InputMask = "{double:-11.2}";
             this.txtNrRiOtherPayments.PromptChar = ' ';
             this.txtNrRiOtherPayments.NullText = "0.00";
+            this.txtNrRiOtherPayments.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040NR#Nr Ri Other Payments#ri_1040_nr#nr_ri_other_payments#1001" });
             this.txtNrRiOtherPayments.Location = new System.Drawing.Point(400, 116);
             this.txtNrRiOtherPayments.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiOtherPayments.TabIndex = 4;
@@ -257,6 +262,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtNrRiEic.InputMask = "{double:-11.2}";
             this.txtNrRiEic.PromptChar = ' ';
             this.txtNrRiEic.NullText = "0.00";
+            this.txtNrRiEic.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040NR#Nr Ri Eic#ri_1040_nr#nr_ri_eic#1001" });
             this.txtNrRiEic.Location = new System.Drawing.Point(400, 140);
             this.txtNrRiEic.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiEic.TabIndex = 5;
@@ -268,6 +274,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtNrRiPropertyTaxCredit.InputMask = "{double:-11.2}";
             this.txtNrRiPropertyTaxCredit.PromptChar = ' ';
             this.txtNrRiPropertyTaxCredit.NullText = "0.00";
+            this.txtNrRiPropertyTaxCredit.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040NR#Nr Ri Property Tax Credit#ri_1040_nr#nr_ri_property_tax_credit#1001" });
             this.txtNrRiPropertyTaxCredit.Location = new System.Drawing.Point(400, 164);
             this.txtNrRiPropertyTaxCredit.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiPropertyTaxCredit.TabIndex = 6;
@@ -279,6 +286,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtNrRiEstimatedPayments.InputMask = "{double:-11.2}";
             this.txtNrRiEstimatedPayments.PromptChar = ' ';
             this.txtNrRiEstimatedPayments.NullText = "0.00";
+            this.txtNrRiEstimatedPayments.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040NR#Nr Ri Estimated Payments#ri_1040_nr#nr_ri_estimated_payments#1001" });
             this.txtNrRiEstimatedPayments.Location = new System.Drawing.Point(400, 188);
             this.txtNrRiEstimatedPayments.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiEstimatedPayments.TabIndex = 7;
@@ -312,6 +320,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtNrRiPercentAllowableCrd.InputMask = "{double:-11.2}";
             this.txtNrRiPercentAllowableCrd.PromptChar = ' ';
             this.txtNrRiPercentAllowableCrd.NullText = "0.00";
+            this.txtNrRiPercentAllowableCrd.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040NR#Nr Ri Percent Allowable Crd#ri_1040_nr#nr_ri_percent_allowable_crd#1001" });
             this.txtNrRiPercentAllowableCrd.Location = new System.Drawing.Point(400, 260);
             this.txtNrRiPercentAllowableCrd.Size = new System.Drawing.Size(150, 21);
             this.txtNrRiPercentAllowableCrd.TabIndex = 10;
@@ -326,6 +335,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.rdoRiIncomeSourceInd.Size = new System.Drawing.Size(150, 21);
             this.rdoRiIncomeSourceInd.TabIndex = 11;
             this.gbxWholeBox.Controls.Add(this.rdoRiIncomeSourceInd);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "lb Nrl Ri Net Mod", Location = new System.Drawing.Point(10, 311), Size = new System.Drawing.Size(380, 18) });
             this.lbNrlRiNetMod.InputMask = "{double:-11.2}";
             this.lbNrlRiNetMod.PromptChar = ' ';
             this.lbNrlRiNetMod.NullText = "0.00";
@@ -333,6 +343,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lbNrlRiNetMod.Size = new System.Drawing.Size(150, 21);
             this.lbNrlRiNetMod.TabIndex = 12;
             this.gbxWholeBox.Controls.Add(this.lbNrlRiNetMod);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Nr Ri Federal Agi", Location = new System.Drawing.Point(10, 335), Size = new System.Drawing.Size(380, 18) });
             this.lblNrRiFederalAgi.InputMask = "{double:-11.2}";
             this.lblNrRiFederalAgi.PromptChar = ' ';
             this.lblNrRiFederalAgi.NullText = "0.00";
@@ -340,6 +351,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblNrRiFederalAgi.Size = new System.Drawing.Size(150, 21);
             this.lblNrRiFederalAgi.TabIndex = 13;
             this.gbxWholeBox.Controls.Add(this.lblNrRiFederalAgi);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "t Nr Ri Income Tax", Location = new System.Drawing.Point(10, 359), Size = new System.Drawing.Size(380, 18) });
             this.lbltNrRiIncomeTax.InputMask = "{double:-11.2}";
             this.lbltNrRiIncomeTax.PromptChar = ' ';
             this.lbltNrRiIncomeTax.NullText = "0.00";
@@ -347,6 +359,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lbltNrRiIncomeTax.Size = new System.Drawing.Size(150, 21);
             this.lbltNrRiIncomeTax.TabIndex = 14;
             this.gbxWholeBox.Controls.Add(this.lbltNrRiIncomeTax);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Nr Ri Fed Exemp", Location = new System.Drawing.Point(10, 383), Size = new System.Drawing.Size(380, 18) });
             this.lblNrRiFedExemp.InputMask = "{double:-11.2}";
             this.lblNrRiFedExemp.PromptChar = ' ';
             this.lblNrRiFedExemp.NullText = "0.00";
@@ -354,6 +367,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblNrRiFedExemp.Size = new System.Drawing.Size(150, 21);
             this.lblNrRiFedExemp.TabIndex = 15;
             this.gbxWholeBox.Controls.Add(this.lblNrRiFedExemp);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Nr Ri Fed Ded", Location = new System.Drawing.Point(10, 407), Size = new System.Drawing.Size(380, 18) });
             this.lblNrRiFedDed.InputMask = "{double:-11.2}";
             this.lblNrRiFedDed.PromptChar = ' ';
             this.lblNrRiFedDed.NullText = "0.00";
@@ -361,6 +375,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblNrRiFedDed.Size = new System.Drawing.Size(150, 21);
             this.lblNrRiFedDed.TabIndex = 16;
             this.gbxWholeBox.Controls.Add(this.lblNrRiFedDed);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Nr Ri Other Credits", Location = new System.Drawing.Point(10, 431), Size = new System.Drawing.Size(380, 18) });
             this.lblNrRiOtherCredits.InputMask = "{double:-11.2}";
             this.lblNrRiOtherCredits.PromptChar = ' ';
             this.lblNrRiOtherCredits.NullText = "0.00";
