@@ -185,6 +185,62 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void NonresidentScheduleIIKeepsEachAmountWhereItsButtonNamesIt()
+        {
+            string strReturn = NewReturn("insert into ind_label_state where state='RI' & state_filing_ind='1'",
+                "insert into ind_state_info where st_partyear_state='RI' & st_partyear_res_ind='0'");
+            Form frmMain = OpenHub(strReturn);
+            Control ctlPage = Node(frmMain, "SCHEDULEII");
+            Assert.Equal("OLTSTRIScheduleIINR", ctlPage.Name);
+            Find<Control>(ctlPage, "txtRiGrossSalesRi").Text = "1000";
+            Find<Control>(ctlPage, "txtRiSchd3WagesColA").Text = "2500";
+            Find<Control>(ctlPage, "txtNoSickLeave").Text = "3";
+            Save(ctlPage);
+            Assert.Equal("1000", Stored("ri_gross_sales_ri", "ri_business_allocation"));
+            Assert.Equal("3", Stored("ri_no_sick_leave", "ri_alloc_wage_salary"));
+            frmMain.Dispose();
+
+            frmMain = OpenHub(strReturn);
+            ctlPage = Node(frmMain, "SCHEDULEII");
+            Assert.Equal("1000.00", Find<Control>(ctlPage, "txtRiGrossSalesRi").Text);
+            Assert.Equal("2500.00", Find<Control>(ctlPage, "txtRiSchd3WagesColA").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PartYearScheduleIIIListsEachOtherStateEntered()
+        {
+            Form frmMain = OpenHub(NewReturn("insert into ind_label_state where state='RI' & state_filing_ind='1'",
+                "insert into ind_state_info where st_partyear_state='RI' & st_partyear_res_ind='1'"));
+            Control ctlPage = Node(frmMain, "SCHEDULEIII");
+            string[] strState = null;
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmEntry = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmSTRIMultipleEntry");
+                if (frmEntry != null && strState != null)
+                {
+                    Find<Control>(frmEntry, "txtRiOthStNamePy").Text = strState[0];
+                    Find<Control>(frmEntry, "txtRiIncomeOthStPy").Text = strState[1];
+                    Find<Control>(frmEntry, "txtRiTaxDueOthStPy").Text = strState[2];
+                    strState = null;
+                    Find<Button>(frmEntry, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            foreach (string[] strEntry in new[] { new[] { "MA", "10000", "510" }, new[] { "CT", "2000", "40" } })
+            {
+                strState = strEntry;
+                Find<Button>(ctlPage, "cmdOthAdd").PerformClick();
+                Settle();
+            }
+            tmrDialog.Stop();
+            Assert.Equal(new[] { "MA|10000.00|510.00", "CT|2000.00|40.00" }, Find<DataGridView>(ctlPage, "dgvRIOSC").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["OSCName"].Value + "|" + dgvRow.Cells["OSCIncome"].Value + "|" + dgvRow.Cells["OSCTax"].Value));
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData("0", "RI1040")]
         [InlineData("1", "RI1040NR")]

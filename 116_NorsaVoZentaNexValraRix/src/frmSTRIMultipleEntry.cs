@@ -37,9 +37,11 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.StartPosition = FormStartPosition.CenterParent;
             string[] strLabels = { "Name of the other state", "Income taxed by the other state", "Tax paid to the other state", "Total federal AGI" };
             Control[] ctlInputs = { txtRiOthStNamePy, txtRiIncomeOthStPy, txtRiTaxDueOthStPy, txtRiTotAGIPy };
+            string[] strNames = { "txtRiOthStNamePy", "txtRiIncomeOthStPy", "txtRiTaxDueOthStPy", "txtRiTotAGIPy" };
             for (int i = 0; i < ctlInputs.Length; i++)
             {
                 this.Controls.Add(new Label { Text = strLabels[i], Location = new Point(10, 15 + i * 30), Size = new Size(240, 20) });
+                ctlInputs[i].Name = strNames[i];
                 ctlInputs[i].Location = new Point(260, 12 + i * 30);
                 ctlInputs[i].Size = new Size(160, 21);
                 ctlInputs[i].TabIndex = i;
@@ -50,7 +52,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     ((UltraMaskedEdit)ctlInputs[i]).NullText = "0.00";
                 }
             }
-            txtRiOthStNamePy.Name = "txtRiOthStNamePy";
+            cmdSave.Name = "cmdSave";
             cmdSave.Text = "Save";
             cmdSave.Location = new Point(260, 140);
             cmdSave.Click += new EventHandler(cmdSave_Click);
