@@ -121,8 +121,8 @@ namespace NorsaVo.Tests
         {
             Form frmMain = OpenHub(NewReturn(mstrResident));
             Control ctlPage = SaveScheduleU(frmMain);
-            // The calculation's use tax (7% of the purchases less the sales tax paid) shows on the screen and reaches the RI-1040.
-            Assert.Equal("500.00", Find<Control>(ctlPage, "txtRiTotElrevanDue").Text);
+            // The calculation's use tax by option 1 (7% of the purchases less the sales tax paid) shows on the screen and reaches the RI-1040.
+            Assert.Equal("500.00", Find<Control>(ctlPage, "txtRiTotElrevanDueOp1").Text);
             Assert.Equal("500", Stored("ri_use_sales_tax", "ri_1040"));
             Control ucHub = Find<Control>(frmMain, "OLTSTRI");
             Assert.Equal("$ 85000", Find<Label>(ucHub, "lblTotalAGIVal").Text);
