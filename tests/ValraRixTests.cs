@@ -117,6 +117,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ReturnsLinkSavesItAndOpensTheFormItNames()
+        {
+            Form frmMain = OpenHub(NewReturn(mstrResident));
+            Control ctlPage = Node(frmMain, "RI1040");
+            Find<Control>(ctlPage, "txtRiNxtYrPayments").Text = "100";
+            LinkLabel llblUseTax = Find<LinkLabel>(ctlPage, "llblRiUseTax");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(llblUseTax, new object[] { new LinkLabelLinkClickedEventArgs(llblUseTax.Links[0]) });
+            Settle();
+            Assert.Equal("100.00", Stored("ri_nxt_yr_payments", "ri_1040"));
+            Assert.Equal("OLTSTRIScheduleU", Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls[0].Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void RefundMeterShowsTheCalculationOfTheSavedForm()
         {
             Form frmMain = OpenHub(NewReturn(mstrResident));
