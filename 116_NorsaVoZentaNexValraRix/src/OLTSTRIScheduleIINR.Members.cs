@@ -14,6 +14,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 {
     partial class OLTSTRIScheduleIINR
     {
+        // The default theme keeps the layout's colours, as on the resident Schedule II.
         public void ApplyTheme()
         {
         }
