@@ -1,5 +1,7 @@
 // Plainest layout of this screen, written for it: its layout file is not in the tree. Each field the
-// code declares is created and shown, its label beside it; numbered labels are created only.
+// code declares is created and shown, its label (or its name) beside it; numbered labels are created
+// only; the lines the screen marks as overridden or as scratch pads get that button (table and column
+// as the screen names them).
 namespace NorsaVo.ZentaNex.ValraRix
 {
     partial class OLTSTRIForm1040
@@ -229,6 +231,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiUnderEstiInter.InputMask = "{double:-11.2}";
             this.txtRiUnderEstiInter.PromptChar = ' ';
             this.txtRiUnderEstiInter.NullText = "0.00";
+            this.txtRiUnderEstiInter.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040#Ri Under Esti Inter#ri_underpayment#ri_under_esti_inter#1001" });
             this.txtRiUnderEstiInter.Location = new System.Drawing.Point(400, 68);
             this.txtRiUnderEstiInter.Size = new System.Drawing.Size(150, 21);
             this.txtRiUnderEstiInter.TabIndex = 2;
@@ -240,6 +243,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiOtherPayments.InputMask = "{double:-11.2}";
             this.txtRiOtherPayments.PromptChar = ' ';
             this.txtRiOtherPayments.NullText = "0.00";
+            this.txtRiOtherPayments.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040#Ri Other Payments#ri_1040#ri_other_payments#1001" });
             this.txtRiOtherPayments.Location = new System.Drawing.Point(400, 92);
             this.txtRiOtherPayments.Size = new System.Drawing.Size(150, 21);
             this.txtRiOtherPayments.TabIndex = 3;
@@ -251,6 +255,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiResLeadCdt.InputMask = "{double:-11.2}";
             this.txtRiResLeadCdt.PromptChar = ' ';
             this.txtRiResLeadCdt.NullText = "0.00";
+            this.txtRiResLeadCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040#Ri Res Lead Cdt#ri_1040#ri_6238_cdt#1001" });
             this.txtRiResLeadCdt.Location = new System.Drawing.Point(400, 116);
             this.txtRiResLeadCdt.Size = new System.Drawing.Size(150, 21);
             this.txtRiResLeadCdt.TabIndex = 4;
@@ -262,6 +267,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiEic.InputMask = "{double:-11.2}";
             this.txtRiEic.PromptChar = ' ';
             this.txtRiEic.NullText = "0.00";
+            this.txtRiEic.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040#Ri Eic#ri_1040#ri_eic#1001" });
             this.txtRiEic.Location = new System.Drawing.Point(400, 140);
             this.txtRiEic.Size = new System.Drawing.Size(150, 21);
             this.txtRiEic.TabIndex = 5;
@@ -273,6 +279,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiEstimatedPayments.InputMask = "{double:-11.2}";
             this.txtRiEstimatedPayments.PromptChar = ' ';
             this.txtRiEstimatedPayments.NullText = "0.00";
+            this.txtRiEstimatedPayments.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "RI 1040#Ri Estimated Payments#ri_1040#ri_estimated_payments#1001" });
             this.txtRiEstimatedPayments.Location = new System.Drawing.Point(400, 164);
             this.txtRiEstimatedPayments.Size = new System.Drawing.Size(150, 21);
             this.txtRiEstimatedPayments.TabIndex = 6;
@@ -295,10 +302,12 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiPercentAllowableCrd.InputMask = "{double:-11.2}";
             this.txtRiPercentAllowableCrd.PromptChar = ' ';
             this.txtRiPercentAllowableCrd.NullText = "0.00";
+            this.txtRiPercentAllowableCrd.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "RI 1040#Ri Percent Allowable Crd#ri_1040#ri_percent_allowable_crd#1001" });
             this.txtRiPercentAllowableCrd.Location = new System.Drawing.Point(400, 212);
             this.txtRiPercentAllowableCrd.Size = new System.Drawing.Size(150, 21);
             this.txtRiPercentAllowableCrd.TabIndex = 8;
             this.gbxWholeBox.Controls.Add(this.txtRiPercentAllowableCrd);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Income Tax", Location = new System.Drawing.Point(10, 239), Size = new System.Drawing.Size(380, 18) });
             this.lblRiIncomeTax.InputMask = "{double:-11.2}";
             this.lblRiIncomeTax.PromptChar = ' ';
             this.lblRiIncomeTax.NullText = "0.00";
@@ -306,6 +315,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblRiIncomeTax.Size = new System.Drawing.Size(150, 21);
             this.lblRiIncomeTax.TabIndex = 9;
             this.gbxWholeBox.Controls.Add(this.lblRiIncomeTax);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Fed Exemp", Location = new System.Drawing.Point(10, 263), Size = new System.Drawing.Size(380, 18) });
             this.lblRiFedExemp.InputMask = "{double:-11.2}";
             this.lblRiFedExemp.PromptChar = ' ';
             this.lblRiFedExemp.NullText = "0.00";
@@ -313,6 +323,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblRiFedExemp.Size = new System.Drawing.Size(150, 21);
             this.lblRiFedExemp.TabIndex = 10;
             this.gbxWholeBox.Controls.Add(this.lblRiFedExemp);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Fed Ded", Location = new System.Drawing.Point(10, 287), Size = new System.Drawing.Size(380, 18) });
             this.lblRiFedDed.InputMask = "{double:-11.2}";
             this.lblRiFedDed.PromptChar = ' ';
             this.lblRiFedDed.NullText = "0.00";
@@ -320,6 +331,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblRiFedDed.Size = new System.Drawing.Size(150, 21);
             this.lblRiFedDed.TabIndex = 11;
             this.gbxWholeBox.Controls.Add(this.lblRiFedDed);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Net Modific", Location = new System.Drawing.Point(10, 311), Size = new System.Drawing.Size(380, 18) });
             this.lblRiNetModific.InputMask = "{double:-11.2}";
             this.lblRiNetModific.PromptChar = ' ';
             this.lblRiNetModific.NullText = "0.00";
@@ -327,6 +339,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblRiNetModific.Size = new System.Drawing.Size(150, 21);
             this.lblRiNetModific.TabIndex = 12;
             this.gbxWholeBox.Controls.Add(this.lblRiNetModific);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Fedral Agi", Location = new System.Drawing.Point(10, 335), Size = new System.Drawing.Size(380, 18) });
             this.lblRiFedralAgi.InputMask = "{double:-11.2}";
             this.lblRiFedralAgi.PromptChar = ' ';
             this.lblRiFedralAgi.NullText = "0.00";
@@ -345,6 +358,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiCreditIncTax.Size = new System.Drawing.Size(150, 21);
             this.txtRiCreditIncTax.TabIndex = 14;
             this.gbxWholeBox.Controls.Add(this.txtRiCreditIncTax);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Use Sales Tax Due", Location = new System.Drawing.Point(10, 383), Size = new System.Drawing.Size(380, 18) });
             this.lblRiUseSalesTaxDue.InputMask = "{double:-11.2}";
             this.lblRiUseSalesTaxDue.PromptChar = ' ';
             this.lblRiUseSalesTaxDue.NullText = "0.00";
@@ -363,6 +377,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.txtRiTotalContributions.Size = new System.Drawing.Size(150, 21);
             this.txtRiTotalContributions.TabIndex = 16;
             this.gbxWholeBox.Controls.Add(this.txtRiTotalContributions);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "RRi Other Credits", Location = new System.Drawing.Point(10, 431), Size = new System.Drawing.Size(380, 18) });
             this.lblRRiOtherCredits.InputMask = "{double:-11.2}";
             this.lblRRiOtherCredits.PromptChar = ' ';
             this.lblRRiOtherCredits.NullText = "0.00";
@@ -370,6 +385,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.lblRRiOtherCredits.Size = new System.Drawing.Size(150, 21);
             this.lblRRiOtherCredits.TabIndex = 17;
             this.gbxWholeBox.Controls.Add(this.lblRRiOtherCredits);
+            this.gbxWholeBox.Controls.Add(new System.Windows.Forms.Label { Text = "Ri Prop Tax Relief Credit", Location = new System.Drawing.Point(10, 455), Size = new System.Drawing.Size(380, 18) });
             this.lblRiPropTaxReliefCredit.InputMask = "{double:-11.2}";
             this.lblRiPropTaxReliefCredit.PromptChar = ' ';
             this.lblRiPropTaxReliefCredit.NullText = "0.00";
@@ -379,31 +395,38 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.lblRiPropTaxReliefCredit);
             this.llblRiUseTax.Location = new System.Drawing.Point(10, 476);
             this.llblRiUseTax.Size = new System.Drawing.Size(560, 18);
-            this.llblRiUseTax.Text = "Ri Use Tax";
+            this.llblRiUseTax.Text = "Schedule U";
+            this.llblRiUseTax.Tag = "USETAX";
             this.gbxWholeBox.Controls.Add(this.llblRiUseTax);
             this.llblRi2210.Location = new System.Drawing.Point(10, 498);
             this.llblRi2210.Size = new System.Drawing.Size(560, 18);
-            this.llblRi2210.Text = "Ri2210";
+            this.llblRi2210.Text = "RI-2210";
+            this.llblRi2210.Tag = "RI2210";
             this.gbxWholeBox.Controls.Add(this.llblRi2210);
             this.llblRi1040H.Location = new System.Drawing.Point(10, 520);
             this.llblRi1040H.Size = new System.Drawing.Size(560, 18);
-            this.llblRi1040H.Text = "Ri1040 H";
+            this.llblRi1040H.Text = "RI-1040H";
+            this.llblRi1040H.Tag = "RI1040H";
             this.gbxWholeBox.Controls.Add(this.llblRi1040H);
             this.llblContrib.Location = new System.Drawing.Point(10, 542);
             this.llblContrib.Size = new System.Drawing.Size(560, 18);
-            this.llblContrib.Text = "Contrib";
+            this.llblContrib.Text = "Contributions";
+            this.llblContrib.Tag = "CONTRIB";
             this.gbxWholeBox.Controls.Add(this.llblContrib);
             this.llblScheduleI.Location = new System.Drawing.Point(10, 564);
             this.llblScheduleI.Size = new System.Drawing.Size(560, 18);
             this.llblScheduleI.Text = "Schedule I";
+            this.llblScheduleI.Tag = "SCHEDULEI";
             this.gbxWholeBox.Controls.Add(this.llblScheduleI);
             this.llblRi6238.Location = new System.Drawing.Point(10, 586);
             this.llblRi6238.Size = new System.Drawing.Size(560, 18);
-            this.llblRi6238.Text = "Ri6238";
+            this.llblRi6238.Text = "RI-6238";
+            this.llblRi6238.Tag = "RI6238";
             this.gbxWholeBox.Controls.Add(this.llblRi6238);
             this.llblScheduleEIC.Location = new System.Drawing.Point(10, 608);
             this.llblScheduleEIC.Size = new System.Drawing.Size(560, 18);
             this.llblScheduleEIC.Text = "Schedule EIC";
+            this.llblScheduleEIC.Tag = "SCHEDULEEIC";
             this.gbxWholeBox.Controls.Add(this.llblScheduleEIC);
             this.lblRiPropertyTaxCredit.Location = new System.Drawing.Point(10, 630);
             this.lblRiPropertyTaxCredit.Size = new System.Drawing.Size(560, 18);
@@ -416,6 +439,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.llblScheduleII.Location = new System.Drawing.Point(10, 674);
             this.llblScheduleII.Size = new System.Drawing.Size(560, 18);
             this.llblScheduleII.Text = "Schedule II";
+            this.llblScheduleII.Tag = "SCHEDULEII";
             this.gbxWholeBox.Controls.Add(this.llblScheduleII);
             this.lblRiOtherCredits.Location = new System.Drawing.Point(10, 696);
             this.lblRiOtherCredits.Size = new System.Drawing.Size(560, 18);
@@ -436,6 +460,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.llblScheduleM.Location = new System.Drawing.Point(10, 784);
             this.llblScheduleM.Size = new System.Drawing.Size(560, 18);
             this.llblScheduleM.Text = "Schedule M";
+            this.llblScheduleM.Tag = "SCHEDULEM";
             this.gbxWholeBox.Controls.Add(this.llblScheduleM);
             this.lblRiNetModification.Location = new System.Drawing.Point(10, 806);
             this.lblRiNetModification.Size = new System.Drawing.Size(560, 18);
@@ -456,6 +481,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.llblScheduleCR.Location = new System.Drawing.Point(10, 894);
             this.llblScheduleCR.Size = new System.Drawing.Size(560, 18);
             this.llblScheduleCR.Text = "Schedule CR";
+            this.llblScheduleCR.Tag = "SCHEDULECR";
             this.gbxWholeBox.Controls.Add(this.llblScheduleCR);
             this.lblFormOverrideMsg.Location = new System.Drawing.Point(10, 20);
             this.lblFormOverrideMsg.Size = new System.Drawing.Size(540, 60);
