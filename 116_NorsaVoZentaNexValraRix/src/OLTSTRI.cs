@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Text;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.PrisaNia;
+using NorsaVo.ZentaNex.RI;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using System.IO;
@@ -937,6 +938,8 @@ namespace NorsaVo.ZentaNex.ValraRix
      case "SCHEDULECR":
                     OLTSTRISceheduleCR OLTSTRISceheduleCR = new OLTSTRISceheduleCR();
                     OLTSTRISceheduleCR.Dock = DockStyle.Fill;
+                    // 136's Schedule CR page brings no menu of its own; it gets the screens' menu here.
+                    OLTSTRISceheduleCR.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
                     OLTSTRISceheduleCR.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     OLTSTRISceheduleCR.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
                     OLTSTRISceheduleCR.ContextMenuStrip.Items["closeFormOrReturnToolStripMenuItem"].Click += new EventHandler(JALVOTIXCloseFormOrReturn_ContextMenu);
@@ -1157,10 +1160,11 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                // Only input screens whose type name starts with "NorsaVo.ZentaNex.OLTST" + the
-                // last two letters of this control's Name + "FormBase" are removed. With Name
-                // "OLTSTRI" that prefix is "NorsaVo.ZentaNex.ValraRix".
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase"))
+                // Only the state's input screens are removed: this part's (the state's FormBase,
+                // NorsaVo.ZentaNex.ValraRix) and the pages it takes from the state's interview part
+                // (NorsaVo.ZentaNex. + the last two letters of this control's Name, "RI").
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.ValraRix") ||
+                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(this.Name.Length - 2) + "."))
                 {
 
                     //Although back button is not available for accessing the UC dispose logic which calls 'manageSessionHistory("CLEARALL", mstrCurCtrlIndexVal, "");'
