@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.ZendaTro;
-using NorsaVo.ZentaNex.DalvaRix;
 
 namespace NorsaVo.ZentaNex.MelmeRen
 {

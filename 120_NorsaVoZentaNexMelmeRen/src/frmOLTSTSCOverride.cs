@@ -46,6 +46,13 @@ namespace NorsaVo.ZentaNex.MelmeRen
         private string mstrFieldName = "";
         private string mstrParentIDVal = "";
 
+        // The screens of the other South Carolina parts open the dialog with the five strings only,
+        // for an amount line.
+        public frmOLTSTSCOverride(string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentIDVal)
+            : this(strFormName, strLineDesc, strTableName, strFieldName, strParentIDVal, false)
+        {
+        }
+
         public frmOLTSTSCOverride(string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentIDVal, bool blnIsPercent)
         {
             mblnIsPercent = blnIsPercent;
