@@ -9,8 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalvaRix;
-using NorsaVo.ZentaNex.ZendaTro;
+using NorsaVo.ZentaNex.MelmeRen;
 
 namespace NorsaVo.ZentaNex.DordeTo
 {

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.ZendaTro;
-using NorsaVo.ZentaNex.DalvaRix;
 
 
 
@@ -23,11 +21,6 @@ namespace NorsaVo.ZentaNex.DordeTo
 
         #region Designer Stuff
 
-        /// <summary>
-        /// The Windows Forms designer adds non-visual components, such as the tooltip manager and
-        /// the error provider, to this container so that disposing the container disposes them too.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
         private Label label13;
         private CheckBox chkScCcorpChgAddInd;
         /// <summary>

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel ;
-using NorsaVo.ZentaNex.DalvaRix;
 using System.Linq;
 namespace NorsaVo.ZentaNex.DordeTo
 {
