@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MelmeRen;
 using System.Data;
 using Infragistics.Win.UltraWinToolTip;
 namespace NorsaVo.ZentaNex.SydeTec

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalvaRix;
 
 #endregion
 

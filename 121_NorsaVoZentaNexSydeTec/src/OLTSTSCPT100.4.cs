@@ -9,9 +9,7 @@ namespace NorsaVo.ZentaNex.SydeTec
     using System.ComponentModel;
 
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.DalvaRix;
     using NorsaVo.EvdaRix;
-    using NorsaVo.ZentaNex.ZendaTro;
 
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinEditors;

@@ -8,8 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ZendaTro;
-using NorsaVo.ZentaNex.DalvaRix;
+using NorsaVo.ZentaNex.DordeTo;
 
 namespace NorsaVo.ZentaNex.SydeTec
 {
@@ -298,9 +297,9 @@ namespace NorsaVo.ZentaNex.SydeTec
                 dgvSCSchDir.Rows.Clear();
                 // The ID is selected but placed in the last grid cell. The edit and delete
                 // handlers read it back from the ScSchDirID column.
-                System.Data.DataTable objTable = XMLFormConnect.XMLQuery("select sc_scorp_schD_dirID,sc_schD_dir_name,sc_schD_dir_title from sc_scorp_schD_dir");
+                System.Data.DataTable objTable = XMLFormConnect.XMLQuery("select sc_ccorp_schD_dirID,sc_schD_dir_name,sc_schD_dir_title from sc_ccorp_schD_dir");
                 for (int intReloop = 0; intReloop <= objTable.Rows.Count - 1; intReloop++) {
-                    dgvSCSchDir.Rows.Add(new object[] { objTable.Rows[intReloop]["sc_schD_dir_name"].ToString(), objTable.Rows[intReloop]["sc_schD_dir_title"].ToString(), objTable.Rows[intReloop]["sc_scorp_schD_dirID"].ToString() });
+                    dgvSCSchDir.Rows.Add(new object[] { objTable.Rows[intReloop]["sc_schD_dir_name"].ToString(), objTable.Rows[intReloop]["sc_schD_dir_title"].ToString(), objTable.Rows[intReloop]["sc_ccorp_schD_dirID"].ToString() });
                 }
                 // With more than three rows the Title column is narrowed by 15 pixels. With three
                 // or fewer it gets 240.
@@ -435,7 +434,7 @@ namespace NorsaVo.ZentaNex.SydeTec
                 // gblnWarningConfirmInd is read after the modal dialog closes. Nothing is deleted
                 // unless it is set.
                 if (BraneNo.gblnWarningConfirmInd) {
-                    XMLFormConnect.XMLQuery("delete from sc_scorp_schD_dir where sc_scorp_schD_dirID=" + dgvSCSchDir.SelectedRows[0].Cells["ScSchDirID"].Value.ToString());
+                    XMLFormConnect.XMLQuery("delete from sc_ccorp_schD_dir where sc_ccorp_schD_dirID=" + dgvSCSchDir.SelectedRows[0].Cells["ScSchDirID"].Value.ToString());
                     ReloadSchDSummary();
                
                     // Deletion always recalculates, because no dialog is there to set the

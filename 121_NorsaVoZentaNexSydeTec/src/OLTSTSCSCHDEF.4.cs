@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.SydeTec
                     XMLFormConnect.XMLQuery("delete from sc_scorp_schDEG");
                     // The child tables are cleared along with the main row so no orphaned detail
                     // rows remain.
-                    XMLFormConnect.XMLQuery("delete from sc_scorp_schD_dir");
+                    XMLFormConnect.XMLQuery("delete from sc_ccorp_schD_dir");
                     XMLFormConnect.XMLQuery("delete from sc_scorp_schF");
                 }
                 BraneNo.DelOverrideFieldOnDelScreen("sc", "sc_scorp_schDEG", "sc_schE_tot_cap_pd_sur", "1001");

@@ -6,8 +6,6 @@ namespace NorsaVo.ZentaNex.SydeTec
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.EvdaRix;
-    using NorsaVo.ZentaNex.ZendaTro;
-    using NorsaVo.ZentaNex.DalvaRix;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -10,9 +10,7 @@ namespace NorsaVo.ZentaNex.SydeTec
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.DalvaRix;
     using Microsoft.Win32;
-using NorsaVo.ZentaNex.ZendaTro;
 using NorsaVo.EvdaRix;
 
 public partial class OLTSTSCSCHDEF : UserControl

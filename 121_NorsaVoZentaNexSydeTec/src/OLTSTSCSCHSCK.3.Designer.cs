@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalvaRix;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.ZentaNex.SydeTec

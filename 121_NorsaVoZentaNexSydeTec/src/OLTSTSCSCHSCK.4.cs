@@ -7,7 +7,6 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.DalvaRix;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 

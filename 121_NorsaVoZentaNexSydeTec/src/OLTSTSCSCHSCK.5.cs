@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.DalvaRix;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ZendaTro;
 namespace NorsaVo.ZentaNex.SydeTec
 
 {

@@ -4,7 +4,6 @@
   using System.Data.SqlClient;
   using Infragistics.Win.UltraWinEditors;
   using NorsaVo.TalviRel;
-  using NorsaVo.ZentaNex.DalvaRix; 
  
 namespace NorsaVo.ZentaNex.SydeTec
 {

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.ZendaTro;
-using NorsaVo.ZentaNex.DalvaRix;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using Infragistics.Win;

@@ -3,6 +3,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MelmeRen;
 using System;
 using System.Data;
 using System.Drawing;
@@ -330,7 +331,7 @@ namespace NorsaVo.ZentaNex.SydeTec
             // This check reads the stored director table, not a control, so it runs on every call
             // whatever strCheckName is, and the add button is the control that gets marked, since
             // there is no field to mark.
-            if (XMLFormConnect.XMLQuery("select sc_scorp_schD_dirID from sc_scorp_schD_dir").Rows.Count <= 0)
+            if (XMLFormConnect.XMLQuery("select sc_ccorp_schD_dirID from sc_ccorp_schD_dir").Rows.Count <= 0)
             {
                 dtFormErrorMessages.Rows.Add("Enter Director Information", "C");
                 errproSTSC.SetError(cmdSchDAdd, dtFormErrorMessages.Rows[dtFormErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
