@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
@@ -53,6 +54,30 @@ namespace NorsaVo.Tests
         {
             DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
             return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>
+        /// Answers the next dialog named strName with what act does to it; the timer ticks once more
+        /// after, so the dialog's modal loop sees that it is gone.
+        /// </summary>
+        private static void WhenDialogOpens(string strName, Action<Form> act)
+        {
+            var tmrDialog = new Timer { Interval = 200 };
+            bool blnDone = false;
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName && frmOpen.Visible);
+                if (blnDone)
+                {
+                    tmrDialog.Stop();
+                }
+                else if (frmDialog != null)
+                {
+                    blnDone = true;
+                    act(frmDialog);
+                }
+            };
+            tmrDialog.Start();
         }
 
         [Fact]
@@ -112,6 +137,152 @@ namespace NorsaVo.Tests
             Click(frmMain, "cmdSck1Add");
             Click(frmMain, "cmdCancel");
             Assert.Single(XMLFormConnect.XMLQuery("select sc_1065_sck1ID from sc_1065_sck1").Rows.Cast<DataRow>());
+            frmMain.Dispose();
+        }
+
+
+
+        [Fact]
+        public void Sc1120SavesTheReturnAndShowsItAgainButRefusesAShortFileNumber()
+        {
+            string strReturn = NewReturn("insert into sc_ccorp_1120 where sc_file='987654321'");
+            Form frmMain = Open("DordeTo.OLTSTSC1120", strReturn);
+            Enter(frmMain, "txtScFile", "98765");
+            Enter(frmMain, "txtScCcorpFedTaxInc", "250000");
+            WhenDialogOpens("valvaNix", frmErrors => frmErrors.Close());
+            Click(frmMain, "cmdSave");
+            Assert.Equal("987654321|", Stored("sc_file", "sc_ccorp_1120") + "|" + Stored("sc_ccorp_fed_tax_inc", "sc_ccorp_1120"));
+            Enter(frmMain, "txtScFile", "123456789");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("DordeTo.OLTSTSC1120", strReturn);
+            Assert.Equal("123456789|250000.00", Find<Control>(frmMain, "txtScFile").Text.Trim() + "|" + Find<Control>(frmMain, "txtScCcorpFedTaxInc").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        /// <summary>The SC1120 statements dialog as the screen's link opens it for line 2's other adjustments.</summary>
+        private static Form OpenStatements()
+        {
+            var frmStatements = new NorsaVo.ZentaNex.DordeTo.frmOLTSTSCMultiEntrySummary(new StringBuilder("sc_ccorp_statements#sc_description#sc_amount#"), new StringBuilder("##"),
+                new StringBuilder("####"), new StringBuilder("SC 1120#Net Adjustment from line 12, Schedule A and B#type='SCHABMAIN'##"), new DataTable());
+            frmStatements.Show();
+            return frmStatements;
+        }
+
+        [Fact]
+        public void Sc1120StatementsKeepTheirLinesUnderTheirLineAndShowTheTotal()
+        {
+            NewReturn("insert into sc_ccorp_statements where type='SCLESS' & sc_description='Loss 2014' & sc_amount='700'");
+            Form frmStatements = OpenStatements();
+            var dgvLines = Find<DataGridView>(frmStatements, "dgvMultiEntrySum");
+            Assert.DoesNotContain(dgvLines.Rows.Cast<DataGridViewRow>(), dgvRow => Convert.ToString(dgvRow.Cells["dgvDescription"].Value) != "");
+            dgvLines.Rows.Add("Depreciation difference", "1000", null);
+            dgvLines.Rows.Add("State income taxes", "500.50", null);
+            dgvLines.Rows.Add("No amount", "", null);
+            Click(frmStatements, "Save");
+
+            Assert.Equal(new[] { "SCLESS|700", "SCHABMAIN|1000", "SCHABMAIN|501" }, XMLFormConnect.XMLQuery("select type,sc_amount from sc_ccorp_statements").Rows
+                .Cast<DataRow>().Select(drRow => drRow[0] + "|" + drRow[1]));
+            frmStatements = OpenStatements();
+            Assert.Equal("$1,501.00", Find<Label>(frmStatements, "lblMultiEntryTotElrevan").Text.Trim());
+            frmStatements.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleMListsItsThreePartsAndSavesTheCommonParent()
+        {
+            string strReturn = NewReturn("insert into sc_corp_schM_part1 where sc_corp_schM_part1_name='Sub One' & sc_corp_schM_part1_fein='111111111'",
+                "insert into sc_corp_schM_part1 where sc_corp_schM_part1_name='Sub Two' & sc_corp_schM_part1_fein='222222222'",
+                "insert into sc_corp_schM_part2 where sc_corp_schM_part2_fed_inc='5000'",
+                "insert into sc_corp_schM_part3 where sc_corp_schM_part3_lic_fee='15'");
+            Form frmMain = Open("DordeTo.OLTSTSCSCHM", strReturn);
+            Assert.Equal(new[] { 2, 1, 1 }, new[] { "dgvSCSchMpart1", "dgvSCSchMpart2", "dgvSCSchMpart3" }.Select(strGrid => Find<DataGridView>(frmMain, strGrid).Rows.Count));
+            Enter(frmMain, "txtSCcorpSchMname", "Parent Co");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+            Assert.Equal("Parent Co", Stored("sc_schM_corp_name", "sc_corp_schM"));
+        }
+
+        [Fact]
+        public void ScheduleScKSavesItsColumnsAndShowsThemAgain()
+        {
+            string strReturn = NewReturn("insert into sc_scorp_sch_scK");
+            Form frmMain = Open("SydeTec.OLTSTSCSCHSCK", strReturn);
+            Enter(frmMain, "txtScSchkOrdBusIncColb", "120000");
+            Enter(frmMain, "txtScSchkOrdBusIncColc", "-2000");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("SydeTec.OLTSTSCSCHSCK", strReturn);
+            Assert.Equal("120000.00|-2000.00", Find<Control>(frmMain, "txtScSchkOrdBusIncColb").Text.Trim() + "|" + Find<Control>(frmMain, "txtScSchkOrdBusIncColc").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SchedulesDToHListTheDirectorsAndIncomeTheirDialogsSaveButRefuseADirectorWithoutName()
+        {
+            string strReturn = NewReturn();
+            var frmDirector = new NorsaVo.ZentaNex.DordeTo.frmSTSCSchD("Add", "0");
+            frmDirector.Show();
+            Enter(frmDirector, "txtScSchdDirTitle", "President");
+            Enter(frmDirector, "txtScSchdDirAdd", "1 King St");
+            Enter(frmDirector, "txtScSchdDirCity", "Charleston");
+            Enter(frmDirector, "txtScSchdDirZipcode", "29401");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmDirector, "cboScSchdDirState").Value = "SC";
+            WhenDialogOpens("valvaNix", frmErrors => frmErrors.Close());
+            Click(frmDirector, "cmdSave");
+            Assert.Null(Stored("sc_schD_dir_title", "sc_ccorp_schD_dir"));
+            Enter(frmDirector, "txtScSchdDirName", "Carol Director");
+            Click(frmDirector, "cmdSave");
+
+            var frmIncome = new NorsaVo.ZentaNex.SydeTec.frmSTSCSchF("Add", "0");
+            frmIncome.Show();
+            Enter(frmIncome, "txtScSchFAllocInc", "Rents");
+            Enter(frmIncome, "txtScSchFGrossElrevan", "5000");
+            Click(frmIncome, "cmdSave");
+
+            Form frmMain = Open("SydeTec.OLTSTSCSCHDEF", strReturn);
+            Assert.Equal("Carol Director", Find<DataGridView>(frmMain, "dgvSCSchDir").Rows[0].Cells[0].Value.ToString());
+            Assert.Equal("Rents", Find<DataGridView>(frmMain, "dgvSCSchF").Rows[0].Cells[0].Value.ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Pt100ListsThePropertyWithItsTotalsAndSavesTheReturnButNotWithoutItsFileNumber()
+        {
+            string strReturn = NewReturn("insert into sc_scorp_PT100", "insert into sc_scorp_pt100_net_dep where sc_scorp_pt100_tot_acq_ct='40000' & sc_scorp_pt100_ls_inc_dep='12000'");
+            var frmProperty = new NorsaVo.ZentaNex.SydeTec.frmSTSCScorpPT100("Add", "0");
+            frmProperty.Show();
+            Enter(frmProperty, "txtScScorpPt100TotAcqCt", "9000");
+            Enter(frmProperty, "txtScScorpPt100LsIncDep", "3000");
+            Click(frmProperty, "cmdSave");
+
+            Form frmMain = Open("SydeTec.OLTSTSCPT100", strReturn);
+            Assert.Equal(2, Find<DataGridView>(frmMain, "dgvSCpt100").Rows.Count);
+            Assert.Equal("$ 49000.00|$ 15000.00", Find<Label>(frmMain, "lblSumAmount1").Text + "|" + Find<Label>(frmMain, "lblSumAmount2").Text);
+            Enter(frmMain, "txtScScorpPt100NaicsCode", "541211");
+            Enter(frmMain, "txtScScorpPt100NoLocSc", "2");
+            WhenDialogOpens("valvaNix", frmErrors => frmErrors.Close());
+            Click(frmMain, "cmdSave");
+            Assert.Equal("", Stored("sc_scorp_pt100_naics_code", "sc_scorp_PT100"));
+            Enter(frmMain, "txtScScorpPt100PfileNo", "55512");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+            Assert.Equal("541211", Stored("sc_scorp_pt100_naics_code", "sc_scorp_PT100"));
+        }
+
+        [Fact]
+        public void Sc1120SWithholdingSavesAndShowsItAgain()
+        {
+            string strReturn = NewReturn("insert into sc_scorp_1120SWH");
+            Form frmMain = Open("SydeTec.OLTSTSC1120SWH", strReturn);
+            Enter(frmMain, "txtScSc1120SwhPerIncNr", "30");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("SydeTec.OLTSTSC1120SWH", strReturn);
+            Assert.Equal(30, BraneNo.FormatAmount(Find<Control>(frmMain, "txtScSc1120SwhPerIncNr").Text));
             frmMain.Dispose();
         }
     }

@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.DordeTo
         {
             Color clrBack = Color.FromArgb(245, 244, 247);
             gbxScratchPadInfo = new GroupBox { Name = "gbxScratchPadInfo", Location = new Point(7, 5), Size = new Size(617, 360), BackColor = clrBack };
-            dgvMultiEntrySum = new DataGridView { Name = "dgvMultiEntrySum", Location = new Point(15, 35), Size = new Size(583, 223), BackgroundColor = clrBack, AllowUserToResizeRows = false, RowHeadersWidth = 50, EditMode = DataGridViewEditMode.EditOnEnter, SelectionMode = DataGridViewSelectionMode.FullRowSelect, ScrollBars = ScrollBars.Vertical, TabIndex = 0 };
+            dgvMultiEntrySum = new DataGridView { Name = "dgvMultiEntrySum", Location = new Point(15, 35), Size = new Size(583, 223), BackgroundColor = clrBack, AllowUserToResizeRows = false, RowHeadersWidth = 50, EditMode = DataGridViewEditMode.EditOnEnter, SelectionMode = DataGridViewSelectionMode.FullRowSelect, ScrollBars = ScrollBars.Vertical, AllowUserToAddRows = false, TabIndex = 0 };
             lblMainHead = new Label { Name = "lblMainHead", Location = new Point(5, 10), Size = new Size(607, 14), Font = new Font("Verdana", 8.25F, FontStyle.Bold), BackColor = Color.FromArgb(223, 216, 224), ForeColor = Color.FromArgb(88, 18, 80) };
             lblTotal = new Label { Name = "lblTotal", Text = "Total Amount", Location = new Point(362, 289), Size = new Size(90, 14), Font = new Font("Verdana", 8.25F, FontStyle.Bold) };
             lblMultiEntryTotElrevan = new Label { Name = "lblMultiEntryTotElrevan", Text = "0.00", Location = new Point(465, 287), Size = new Size(104, 14), TextAlign = ContentAlignment.MiddleRight, Font = new Font("Verdana", 7.5F, FontStyle.Bold) };
