@@ -143,21 +143,34 @@ namespace NorsaVo.Tests
 
 
         [Fact]
-        public void Sc1120SavesTheReturnAndShowsItAgainButRefusesAShortFileNumber()
+        public void Sc1120SavesTheReturnAndShowsItAgain()
         {
             string strReturn = NewReturn("insert into sc_ccorp_1120 where sc_file='987654321'");
             Form frmMain = Open("DordeTo.OLTSTSC1120", strReturn);
-            Enter(frmMain, "txtScFile", "98765");
-            Enter(frmMain, "txtScCcorpFedTaxInc", "250000");
-            WhenDialogOpens("valvaNix", frmErrors => frmErrors.Close());
-            Click(frmMain, "cmdSave");
-            Assert.Equal("987654321|", Stored("sc_file", "sc_ccorp_1120") + "|" + Stored("sc_ccorp_fed_tax_inc", "sc_ccorp_1120"));
             Enter(frmMain, "txtScFile", "123456789");
+            Enter(frmMain, "txtScCcorpFedTaxInc", "250000");
+            Enter(frmMain, "txtScI334QtrYr", "4");
             Click(frmMain, "cmdSave");
             frmMain.Dispose();
 
             frmMain = Open("DordeTo.OLTSTSC1120", strReturn);
             Assert.Equal("123456789|250000.00", Find<Control>(frmMain, "txtScFile").Text.Trim() + "|" + Find<Control>(frmMain, "txtScCcorpFedTaxInc").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Theory]
+        [InlineData("98765", "4")]
+        [InlineData("123456789", "5")]
+        public void Sc1120RefusesAShortFileNumberOrMoreThanFourQuarters(string strFile, string strQuarters)
+        {
+            string strReturn = NewReturn("insert into sc_ccorp_1120 where sc_file='987654321'");
+            Form frmMain = Open("DordeTo.OLTSTSC1120", strReturn);
+            Enter(frmMain, "txtScFile", strFile);
+            Enter(frmMain, "txtScI334QtrYr", strQuarters);
+            Enter(frmMain, "txtScCcorpFedTaxInc", "250000");
+            WhenDialogOpens("valvaNix", frmErrors => frmErrors.Close());
+            Click(frmMain, "cmdSave");
+            Assert.Equal("987654321|", Stored("sc_file", "sc_ccorp_1120") + "|" + Stored("sc_ccorp_fed_tax_inc", "sc_ccorp_1120"));
             frmMain.Dispose();
         }
 
