@@ -57,23 +57,19 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>
-        /// Answers the next dialog named strName with what act does to it; the timer ticks once more
-        /// after, so the dialog's modal loop sees that it is gone.
+        /// Answers the next dialog named strName with what act does to it, from a timer while the
+        /// dialog is modal (act must not pump messages itself: a nested loop would take the quit
+        /// message that ends the dialog's own loop).
         /// </summary>
         private static void WhenDialogOpens(string strName, Action<Form> act)
         {
             var tmrDialog = new Timer { Interval = 200 };
-            bool blnDone = false;
             tmrDialog.Tick += (sender, e) =>
             {
                 Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName && frmOpen.Visible);
-                if (blnDone)
+                if (frmDialog != null)
                 {
                     tmrDialog.Stop();
-                }
-                else if (frmDialog != null)
-                {
-                    blnDone = true;
                     act(frmDialog);
                 }
             };
@@ -125,22 +121,23 @@ namespace NorsaVo.Tests
         public void K1LineOverrideIsKeptForThatPartnerAndCancelOfANewPartnerLeavesNoRow()
         {
             string strReturn = NewReturn("insert into sc_1065_sck1 where sc_1065_part_in='111223333' & sc_1065_ord_inc_fed_sck1='30000.00'");
-            // The dialog as the K-1 screen's override button opens it, from the button's tag.
-            var frmOverride = new NorsaVo.ZentaNex.MelmeRen.frmOLTSTSCOverride("Schedule K-1", "Ordinary business income (loss) (Federal K-1)", "sc_1065_sck1", "sc_1065_ord_inc_fed_sck1", "1001", false);
-            frmOverride.Show();
-            Enter(frmOverride, "txtOverride", "25000");
-            Click(frmOverride, "cmdSave");
+            Form frmMain = Open("MelmeRen.OLTSTSCSCK1", strReturn);
+            Click(frmMain, "cmdSck1Edit");
+            WhenDialogOpens("frmOLTSTSCOverride", frmOverride =>
+            {
+                Enter(frmOverride, "txtOverride", "25000");
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            });
+            Find<Control>(frmMain, "txtSc1065OrdIncFedSck").Controls.OfType<Button>().Single().PerformClick();
             Assert.Equal("25000|30000|sc_1065_sck1|sc_1065_ord_inc_fed_sck1|1001", string.Join("|",
                 XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan,table_name,field_name,parent_id from sc_override").Rows[0].ItemArray));
 
-            Form frmMain = Open("MelmeRen.OLTSTSCSCK1", strReturn);
+            Click(frmMain, "cmdCancel");
             Click(frmMain, "cmdSck1Add");
             Click(frmMain, "cmdCancel");
             Assert.Single(XMLFormConnect.XMLQuery("select sc_1065_sck1ID from sc_1065_sck1").Rows.Cast<DataRow>());
             frmMain.Dispose();
         }
-
-
 
         [Fact]
         public void Sc1120SavesTheReturnAndShowsItAgain()
@@ -168,7 +165,7 @@ namespace NorsaVo.Tests
             Enter(frmMain, "txtScFile", strFile);
             Enter(frmMain, "txtScI334QtrYr", strQuarters);
             Enter(frmMain, "txtScCcorpFedTaxInc", "250000");
-            WhenDialogOpens("valvaNix", frmErrors => frmErrors.Close());
+            WhenDialogOpens("valvaNix", frmErrors => Find<Button>(frmErrors, "cmdClose").PerformClick());
             Click(frmMain, "cmdSave");
             Assert.Equal("987654321|", Stored("sc_file", "sc_ccorp_1120") + "|" + Stored("sc_ccorp_fed_tax_inc", "sc_ccorp_1120"));
             frmMain.Dispose();
@@ -243,7 +240,7 @@ namespace NorsaVo.Tests
             Enter(frmDirector, "txtScSchdDirCity", "Charleston");
             Enter(frmDirector, "txtScSchdDirZipcode", "29401");
             Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmDirector, "cboScSchdDirState").Value = "SC";
-            WhenDialogOpens("valvaNix", frmErrors => frmErrors.Close());
+            WhenDialogOpens("valvaNix", frmErrors => Find<Button>(frmErrors, "cmdClose").PerformClick());
             Click(frmDirector, "cmdSave");
             Assert.Null(Stored("sc_schD_dir_title", "sc_ccorp_schD_dir"));
             Enter(frmDirector, "txtScSchdDirName", "Carol Director");
@@ -276,7 +273,7 @@ namespace NorsaVo.Tests
             Assert.Equal("$ 49000.00|$ 15000.00", Find<Label>(frmMain, "lblSumAmount1").Text + "|" + Find<Label>(frmMain, "lblSumAmount2").Text);
             Enter(frmMain, "txtScScorpPt100NaicsCode", "541211");
             Enter(frmMain, "txtScScorpPt100NoLocSc", "2");
-            WhenDialogOpens("valvaNix", frmErrors => frmErrors.Close());
+            WhenDialogOpens("valvaNix", frmErrors => Find<Button>(frmErrors, "cmdClose").PerformClick());
             Click(frmMain, "cmdSave");
             Assert.Equal("", Stored("sc_scorp_pt100_naics_code", "sc_scorp_PT100"));
             Enter(frmMain, "txtScScorpPt100PfileNo", "55512");
