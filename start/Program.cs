@@ -28,8 +28,35 @@ namespace NorsaVo.Start
             }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Idle += (sender, e) => ReleaseDisposedModalWindows();
             Application.Run(CreateWindow(args[0], args.Length > 1 ? args[1] : ""));
             return 0;
+        }
+
+        /// <summary>
+        /// The program's dialogs close themselves with Dispose(). Under Mono, a modal dialog disposed
+        /// that way stays on the X11 driver's stack of modal windows and leaves the windows it
+        /// disabled disabled, so the screen under it takes no more input; this drops such a dialog
+        /// from the stack and enables those windows again. Elsewhere (no such driver) it does nothing.
+        /// </summary>
+        private static void ReleaseDisposedModalWindows()
+        {
+            Type objX11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            FieldInfo objField = objX11 == null ? null : objX11.GetField("ModalWindows", BindingFlags.NonPublic | BindingFlags.Static);
+            System.Collections.Stack stkModal = objField == null ? null : objField.GetValue(null) as System.Collections.Stack;
+            bool blnReleased = false;
+            while (stkModal != null && stkModal.Count > 0 && Control.FromHandle((IntPtr)stkModal.Peek()) == null)
+            {
+                stkModal.Pop();
+                blnReleased = true;
+            }
+            if (blnReleased && stkModal.Count == 0)
+            {
+                foreach (Form frmOpen in Application.OpenForms)
+                {
+                    frmOpen.Enabled = true;
+                }
+            }
         }
 
         /// <summary>Sets the globals the parts read before anything of theirs runs.</summary>
