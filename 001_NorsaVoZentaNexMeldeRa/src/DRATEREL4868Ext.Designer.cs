@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtSC4868TaxCdts.AutoSize = false;
             this.txtSC4868TaxCdts.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance3.Image = DRATERELResource.ow;
+            appearance3.Image = OLTSTSCResource.ow;
             editorButton3.Appearance = appearance3;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton3.Tag = "SC4868#Tax credits you expect to claim#sc_extension#sc_4868_tax_cdts#1001";
@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtSC4868PayDecEstTax.AutoSize = false;
             this.txtSC4868PayDecEstTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance8.Image = DRATERELResource.ow;
+            appearance8.Image = OLTSTSCResource.ow;
             editorButton1.Appearance = appearance8;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton1.Tag = "SC4868#Payment on declaration of Estimated Tax #sc_extension#sc_4868_pay_dec_est_t" +
@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtSC4868SCIncTxWh.AutoSize = false;
             this.txtSC4868SCIncTxWh.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance10.Image = DRATERELResource.ow;
+            appearance10.Image = OLTSTSCResource.ow;
             editorButton2.Appearance = appearance10;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton2.Tag = "SC4868#SC Tax Withheld #sc_extension#sc_4868_inc_tax_wheld#1001";
@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtSC4868UseTax.AutoSize = false;
             this.txtSC4868UseTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance20.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance20.Image = DRATERELResource.ow;
+            appearance20.Image = OLTSTSCResource.ow;
             editorButton5.Appearance = appearance20;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton5.Tag = "SC4868#Use Tax due for online, mail-order, or out-of-state purchases #sc_extension" +
@@ -637,7 +637,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtSC4868TotStIncTax.AutoSize = false;
             this.txtSC4868TotStIncTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance15.Image = DRATERELResource.ow;
+            appearance15.Image = OLTSTSCResource.ow;
             editorButton4.Appearance = appearance15;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton4.Tag = "SC4868#Total South Carolina Income Tax you expect to owe#sc_extension#sc_4868_to" +

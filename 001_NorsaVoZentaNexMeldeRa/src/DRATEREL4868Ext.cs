@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 // Cleared before and after the dialog so an earlier value cannot leak in. If the
                 // dialog leaves it false, the screen recalculates and reloads.
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.MeldeRa.frmDRATERELOverride objfrmDRATERELOverride = new NorsaVo.ZentaNex.MeldeRa.frmDRATERELOverride(strStart, strtableName, strfieldName, strparentID, strlineNo);
+                NorsaVo.ZentaNex.MelmeRen.frmOLTSTSCOverride objfrmDRATERELOverride = new NorsaVo.ZentaNex.MelmeRen.frmOLTSTSCOverride(strStart, strtableName, strfieldName, strparentID, strlineNo);
                 objfrmDRATERELOverride.ShowDialog();
                 if (!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                 {

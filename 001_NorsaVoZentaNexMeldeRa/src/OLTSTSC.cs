@@ -944,7 +944,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     LoadSTHelpInformation(dtHelpFile);
                     break;
                 case "SC4868":
-                    OLTSTSC4868Ext ucOLTSC4868Ext = new OLTSTSC4868Ext();
+                    DRATEREL4868Ext ucOLTSC4868Ext = new DRATEREL4868Ext();
                     ucOLTSC4868Ext.Dock = DockStyle.Fill;
                     ucOLTSC4868Ext.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXViewOrPrint_ContextMenu);
                     ucOLTSC4868Ext.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXOpenForms_Click);

@@ -1,4 +1,5 @@
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MelmeRen;
 using System;
 using System.ComponentModel;
 using System.Data;

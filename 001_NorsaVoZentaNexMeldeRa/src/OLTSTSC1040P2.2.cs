@@ -441,245 +441,27 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 llblGeneralInfo.LinkClicked += new LinkLabelLinkClickedEventHandler(this.LinkLabelClickEvent);
             }
         }
-        #region Public Fields
-        /// <summary>
-        /// Set back to "0" after either grid deletes a row.
-        /// </summary>
-        string mstrCopyStatus = "0";
-        public int iconNum;
-        #endregion Public Fields
+        //Next button Click Event
+        private void NextCtrlLinkLabelClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
+            {
+                LinkLabel SelectedLinkedCtrl = (LinkLabel)(sender);
+                NorsaVo.TalviRel.BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#" + SelectedLinkedCtrl.Tag.ToString().ToUpper().Trim();
+                Dispose();
+            }
+        }
 
-
-        #region Private Properties
-        int CCnt;
-        Control[] ctrlArray;
-        int[] IntEditNos = new int[] { 20, 21 }; // Setting up the special leave event
-        private int[] copTaxRef = { 15, 26 }; // Setting up an int for a max of 2 subtraction Other UP is type 15 - noOthAdj amount and 26 - 66pcs for SC
-        private int[] cosTaxRef = { 16, 31 }; // Setting up an int for a max of 9 subtraction Other UP is type 16 - noOthSub amount and 31.
-        int copMaxRows = 2;
-        int cosMaxRows = 9;
-        string mstrButtonText = "";
-        #endregion Private Properties
-        #region Private Events
-        #region Private Events - Form Events
-        #endregion Form Events
-
-        #region Private Events - Mouse Events
-        #region LinkLabel Events
+        //Going to the Destination User screen
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Passes "SC" as the state code along with the current jurisdiction and form.
-            HeaderMenuFunctions.LinkLabelLinkInformation(sender, e, HeaderMenuFunctions.CurrentJurisdiction, "SC", HeaderMenuFunctions.CurrentForm);
-
-        }
-        #endregion SpecialMouseEvents
-
-        /// <summary>
-        /// Opens the add popup for the addition grid, given the addition type array and placed at
-        /// the group box's location.
-        /// </summary>
-        private void cmdOtherAdditionAdd_Click(object sender, EventArgs e)
-        {
-            JALVOTIXOtherUp oOth = new JALVOTIXOtherUp();
-            oOth.CopRow = OLTDMHelp.FindMaxRow(dgvSCOtherAdd);
-            oOth.CopType = copTaxRef;
-            oOth.CopDGV = dgvSCOtherAdd;
-            oOth.ShowWindow(gbxSC1040Pg2.Location.X, gbxSC1040Pg2.Location.Y);
-        }
-
-        /// <summary>
-        /// Edit works on the row of the current cell, not the selected row, so it relies on the
-        /// grid having a current cell.
-        /// </summary>
-        private void cmdOtherAdditionEdit_Click(object sender, EventArgs e)
-        {
-            // An empty grid shows a message and opens nothing.
-            if (dgvSCOtherAdd.Rows.Count <= 0)
+            LinkLabel SelectedLinkedCtrl = (LinkLabel)(sender);
+            if (SelectedLinkedCtrl.Tag.ToString().Trim() != "")
             {
-                MessageBox.Show("There are no rows to edit.");
-            }
-            else
-            {
-                JALVOTIXOtherUp oOth = new JALVOTIXOtherUp();
-                // CopEdit switches the popup to editing the existing row given by CopChgRow.
-                oOth.CopEdit = true;
-                oOth.CopRow = OLTDMHelp.FindMaxRow(dgvSCOtherAdd);
-                oOth.CopDGV = dgvSCOtherAdd;
-                oOth.CopChgRow = dgvSCOtherAdd.CurrentCell.RowIndex;
-                oOth.CopType = copTaxRef;
-                oOth.EditUpShow();
+                NorsaVo.TalviRel.BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#" + SelectedLinkedCtrl.Tag.ToString().ToUpper().Trim();
+                Dispose();
             }
         }
-
-        /// <summary>
-        /// Deletes one row from the addition grid. The grid counts as empty when the first cell of
-        /// the first row is blank, even if more rows exist.
-        /// </summary>
-        private void cmdOtherAdditionDelete_Click(object sender, EventArgs e)
-        {
-            if ((dgvSCOtherAdd.Rows.Count > 0) && (((string)dgvSCOtherAdd.Rows[0].Cells[0].Value).ToString().Trim() != ""))
-            {
-                var SelectedRowCount = dgvSCOtherAdd.Rows.GetRowCount(DataGridViewElementStates.Selected);
-                int scMaxrow = 1;
-                // With no selected row, the current cell moves to the row from FindMaxRow. If that
-                // selects a row, its index is used; if not, row 1 is used.
-                if (SelectedRowCount == 0)
-                {
-                    if (scMaxrow != -1)
-                    {
-                        scMaxrow = OLTDMHelp.FindMaxRow(dgvSCOtherAdd);
-                        dgvSCOtherAdd.CurrentCell = dgvSCOtherAdd.Rows[scMaxrow].Cells[0];
-                        SelectedRowCount = dgvSCOtherAdd.Rows.GetRowCount(DataGridViewElementStates.Selected);
-                        if (SelectedRowCount == 0)
-                        {
-                            scMaxrow = 1;
-                        }
-                        else
-                        {
-                            scMaxrow = dgvSCOtherAdd.SelectedRows[0].Index;
-                        }
-                    }
-                }
-                else
-                {
-                    // A selected row always takes precedence over the FindMaxRow choice.
-                    scMaxrow = dgvSCOtherAdd.SelectedRows[0].Index;
-                }
-                JALVOTIXFedDelForms oEWorks = new JALVOTIXFedDelForms();
-                oEWorks.fnFormDelete(dgvSCOtherAdd, scMaxrow);
-                // The current cell is cleared while the grid is refilled, then put back on the
-                // first cell. A following Edit therefore works on row 0. This assumes the refill
-                // leaves at least one row, because [0, 0] throws on an empty grid.
-                dgvSCOtherAdd.CurrentCell = null;
-                JALVOTIXFedDgv oform = new JALVOTIXFedDgv();
-                oform.fnColumnFillMin(dgvSCOtherAdd);
-                dgvSCOtherAdd.CurrentCell = dgvSCOtherAdd[0, 0];
-                if (this.mstrCopyStatus == "1")
-                {
-                    this.mstrCopyStatus = "0";
-                }
-            }
-            else
-            {
-                MessageBox.Show("There are no rows to delete.");
-            }
-        }
-
-        // Other Subtraction buttons
-        private void cmdOtherSubtractionAdd_Click(object sender, EventArgs e)
-        {
-            JALVOTIXOtherUp oOth = new JALVOTIXOtherUp();
-            oOth.CopRow = OLTDMHelp.FindMaxRow(dgvSCOtherSub);
-            oOth.CopType = cosTaxRef;
-            oOth.CopDGV = dgvSCOtherSub;
-            oOth.ShowWindow(gbxSC1040Pg2.Location.X, gbxSC1040Pg2.Location.Y);
-        }
-
-        /// <summary>
-        /// Same rules as the addition Edit, applied to the subtraction grid.
-        /// </summary>
-        private void cmdOtherSubtractionEdit_Click(object sender, EventArgs e)
-        {
-            if (dgvSCOtherSub.Rows.Count <= 0)
-            {
-                MessageBox.Show("There are no rows to edit.");
-            }
-            else
-            {
-                JALVOTIXOtherUp oOth = new JALVOTIXOtherUp();
-                oOth.CopEdit = true;
-                oOth.CopRow = OLTDMHelp.FindMaxRow(dgvSCOtherSub);
-                oOth.CopDGV = dgvSCOtherSub;
-                oOth.CopChgRow = dgvSCOtherSub.CurrentCell.RowIndex;
-                oOth.CopType = cosTaxRef;
-                oOth.EditUpShow();
-            }
-        }
-
-        /// <summary>
-        /// Same row-choice and empty-grid rules as the addition Delete, applied to the subtraction
-        /// grid.
-        /// </summary>
-        private void cmdOtherSubtractionDelete_Click(object sender, EventArgs e)
-        {
-            if ((dgvSCOtherSub.Rows.Count > 0) && (((string)dgvSCOtherSub.Rows[0].Cells[0].Value).ToString().Trim() != ""))
-            {
-                var SelectedRowCount = dgvSCOtherSub.Rows.GetRowCount(DataGridViewElementStates.Selected);
-                int scMaxrow = 1;
-                if (SelectedRowCount == 0)
-                {
-                    if (scMaxrow != -1)
-                    {
-                        scMaxrow = OLTDMHelp.FindMaxRow(dgvSCOtherSub);
-                        dgvSCOtherSub.CurrentCell = dgvSCOtherSub.Rows[scMaxrow].Cells[0];
-                        SelectedRowCount = dgvSCOtherSub.Rows.GetRowCount(DataGridViewElementStates.Selected);
-                        if (SelectedRowCount == 0)
-                        {
-                            scMaxrow = 1;
-                        }
-                        else
-                        {
-                            scMaxrow = dgvSCOtherSub.SelectedRows[0].Index;
-                        }
-                    }
-                }
-                else
-                {
-                    scMaxrow = dgvSCOtherSub.SelectedRows[0].Index;
-                }
-                JALVOTIXFedDelForms oEWorks = new JALVOTIXFedDelForms();
-                oEWorks.fnFormDelete(dgvSCOtherSub, scMaxrow);
-                dgvSCOtherSub.CurrentCell = null;
-                JALVOTIXFedDgv oform = new JALVOTIXFedDgv();
-                oform.fnColumnFillMin(dgvSCOtherSub);
-                // Leaves the current cell on the first row, as the addition Delete does.
-                dgvSCOtherSub.CurrentCell = dgvSCOtherSub[0, 0];
-                if (this.mstrCopyStatus == "1")
-                {
-                    this.mstrCopyStatus = "0";
-                }
-            }
-            else
-            {
-                MessageBox.Show("There are no rows to delete.");
-            }
-        }
-
-        /// <summary>
-        /// Collects changes, and when there are none it reports that and returns without checking
-        /// or saving.
-        /// </summary>
-        private void cmdSave_Click(object sender, EventArgs e)
-        {
-            // Combo values are copied into the structure first, so the change checks see what is
-            // currently shown.
-            ComboInfragisticsToStructure();
-            // Had to be in this order
-            StoredValueChanges.Clear();
-            PopupChangeCheck(1);
-            DGVAndComboCheck();
-            ChangeCheck();
-            GetChangeCountCheck();
-
-            // Zero means the checks above found no difference, so no error check and no save take
-            // place.
-            if (bScreenChgCntChange == 0)
-            {
-                // Any form value other than "SC 1040" makes the message name SC 1040NR.
-                MessageBox.Show("No Changes were made to the "+((mstrElectedForm=="SC 1040")?"SC 1040":"SC 1040NR")+" page 2.");
-                return;
-            }
-
-            // Errors are calculated before the values are stored, so the save reflects the current
-            // check.
-            CalcErrorCheckpTwo();
-            SaveStoredValues();
-        }
-        #endregion Mouse Events
-        #endregion Private Events
-
-        #region Private Methods
-
-        #endregion Private Methods
     }
 }

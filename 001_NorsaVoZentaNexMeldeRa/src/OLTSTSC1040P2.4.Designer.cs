@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using OLTSTSCPDFAudit;
+using NorsaVo.ZentaNex.NorteTo;
 using NorsaVo.EvdaRix;
 using Infra = Infragistics.Win;
 

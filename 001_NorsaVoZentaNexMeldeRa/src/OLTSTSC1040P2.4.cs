@@ -2,6 +2,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MelmeRen;
 using NorsaVo.ZentaNex.NorteTo;
 using NorsaVo.EvdaRix;
 using System;

@@ -154,5 +154,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
            base.Dispose(disposing);         
       }
+
+        /// <summary>The screen's plainest layout (its designer code is not in the tree).</summary>
+        private void InitializeComponent()
+        {
+            OLTSTSCScreenLayout.Lay(this, "SC 1040 - South Carolina Individual Income Tax Return  Page 3");
+        }
     }
 }

@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MelmeRen;
 using NorsaVo.ZentaNex.NorteTo;
 using NorsaVo.EvdaRix;
 using System.Drawing;

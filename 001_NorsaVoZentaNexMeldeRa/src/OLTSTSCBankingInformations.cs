@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MelmeRen;
 
 namespace NorsaVo.ZentaNex.MeldeRa
 {

@@ -255,8 +255,6 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 txtsctc36prevamt.Text = BraneNo.InputFieldFmtAmount(dtTmp.Rows[0]["sc_TC36_tax_years"].ToString().Trim());
             }
 
-            ReloadSCTC1Summary();
-            ReloadSCTC22Summary();
 
         }
 

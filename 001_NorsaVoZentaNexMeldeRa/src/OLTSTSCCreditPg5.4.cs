@@ -322,5 +322,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
             base.Dispose(disposing);
         }
 
+        /// <summary>The screen's plainest layout (its designer code is not in the tree).</summary>
+        private void InitializeComponent()
+        {
+            OLTSTSCScreenLayout.Lay(this, "SC1040TC Tax Credits - Page 5");
+        }
     }
 }

@@ -116,5 +116,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 this.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
             }
         }
+
+        /// <summary>The screen's plainest layout (its designer code is not in the tree).</summary>
+        private void InitializeComponent()
+        {
+            OLTSTSCScreenLayout.Lay(this, "South Carolina General Information");
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MelmeRen;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;

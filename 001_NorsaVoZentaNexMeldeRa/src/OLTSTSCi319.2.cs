@@ -37,6 +37,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
         public OLTSTSCi319()
         {
+            this.DoubleBuffered = true;
             InitializeComponent();
 
             ApplyTheme();

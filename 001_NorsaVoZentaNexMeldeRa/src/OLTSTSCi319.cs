@@ -1,4 +1,4 @@
-using NorsaVo.ZentaNex.NorteTo.DASTSCi319;
+using NorsaVo.ZentaNex.NorteTo;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
@@ -160,20 +160,5 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private System.Windows.Forms.DataGridViewTextBoxColumn StuSSN;
         private System.Windows.Forms.DataGridViewTextBoxColumn TotExp;
         private System.Windows.Forms.DataGridViewTextBoxColumn sc_tu_cdtID;
-
-        /// <summary>
-        /// Parameterless constructor so the Windows Forms designer and callers can create the
-        /// control. All layout and child controls come from InitializeComponent.
-        /// </summary>
-        public OLTSTSCi319()
-        {
-            // Double buffering is turned on before the designer builds the child controls, so the
-            // control paints through an off-screen buffer from its first paint and flickers less
-            // during repaints. This applies to the control's own surface; child controls such as
-            // the grid keep their own painting settings.
-            this.DoubleBuffered = true;
-            // This call is required by the Windows.Forms Designer.
-            InitializeComponent();
-        }
     }
 }

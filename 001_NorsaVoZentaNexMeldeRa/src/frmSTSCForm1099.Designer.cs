@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtWithheldElrevan.Appearance = appearance3;
             this.txtWithheldElrevan.AutoSize = false;
             this.txtWithheldElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance4.Image = DRATERELResource.scratchpad;
+            appearance4.Image = OLTSTSCResource.scratchpad;
             editorButton1.Appearance = appearance4;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton1.Key = "SCRATCH";

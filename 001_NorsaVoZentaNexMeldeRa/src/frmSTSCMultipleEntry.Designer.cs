@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtSCGrossElrevan.Appearance = appearance5;
             this.txtSCGrossElrevan.AutoSize = false;
             this.txtSCGrossElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance6.Image = global::NorsaVo.ZentaNex.MeldeRa.DRATERELResource.scratchpad;
+            appearance6.Image = global::NorsaVo.ZentaNex.MeldeRa.OLTSTSCResource.scratchpad;
             editorButton1.Appearance = appearance6;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton1.Key = "SCRATCH";
@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtSCTaxPaid.Appearance = appearance9;
             this.txtSCTaxPaid.AutoSize = false;
             this.txtSCTaxPaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance10.Image = global::NorsaVo.ZentaNex.MeldeRa.DRATERELResource.scratchpad;
+            appearance10.Image = global::NorsaVo.ZentaNex.MeldeRa.OLTSTSCResource.scratchpad;
             editorButton2.Appearance = appearance10;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton2.Key = "SCRATCH";

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DRATERELPDFAudit; 
+using NorsaVo.ZentaNex.NorteTo;
 
 namespace NorsaVo.ZentaNex.MeldeRa
 {

@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.ZentaNex.NorteTo;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MelmeRen;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.MeldeRa;
 

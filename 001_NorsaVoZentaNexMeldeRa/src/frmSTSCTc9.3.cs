@@ -10,10 +10,6 @@ namespace NorsaVo.ZentaNex.MeldeRa
 {
     public partial class frmSTSCTc9 : Form
     {
-        private string mstrAction;
-        private string mstrRecordID;
-        private string strQueryClause;
-        DataTable dtResData;
 
         //Loads the Stored Values in the Textbox
         private void LoadStoredValues()

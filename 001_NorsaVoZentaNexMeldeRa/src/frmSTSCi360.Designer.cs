@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using JalvotixPDFAuditProj;
 using NorsaVo.ZentaNex.NorteTo;
 #endregion Using Directives
 

@@ -1,0 +1,226 @@
+// South Carolina's PDF forms, in their plainest working form (namespace NorsaVo.ZentaNex.NorteTo, no
+// file of the tree holds it and the form templates are not in the tree): the form of a key of the SC
+// forms list (OLTSTSCFiledFormsList) is written over its blank form in Original\ into the return's
+// folder, one page of the lines the SC calculation works (SC1040) or of the values its table keeps
+// (the record of the parent's id where the list names one), and handed on as "display name#full
+// path" as the SC shells open them.
+using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.IO;
+using NorsaVo.TalviRel;
+using PDFlib_dotnet;
+
+namespace NorsaVo.ZentaNex.NorteTo
+{
+    public class OLTSTSCPDFAuditReturnSummary
+    {
+        #region Private Data
+        private StringCollection mstrcolForms = new StringCollection();
+        private PDFlib mobjPDF;
+        private double mdblPDFLineY;
+        #endregion
+
+        /// <summary>The lines of Form SC1040: label, table and column of the return's data.</summary>
+        private static readonly string[,] mstrarr1040Lines =
+        {
+            { "1  Federal taxable income", "sc_1040", "sc_fed_taxable_inc" },
+            { "    Total additions", "sc_1040", "sc_tot_additions" },
+            { "    Total subtractions", "sc_1040", "sc_tot_subtractions" },
+            { "5  Income subject to tax", "sc_1040", "sc_inc" },
+            { "6  Tax on income subject to tax", "sc_1040", "sc_tax" },
+            { "    Tax on lump sum distribution", "sc_1040", "sc_tax_lump_sum" },
+            { "    Tax on active trade or business income", "sc_1040", "sc_tax_busi_income" },
+            { "10 Total South Carolina tax", "sc_1040", "sc_tot_tax" },
+            { "    Nonrefundable credits", "sc_1040", "sc_tot_non_ref_cdt" },
+            { "    Tax less credits", "sc_1040", "sc_diff_tnrc_tsct" },
+            { "    SC income tax withheld", "sc_1040", "sc_withheld" },
+            { "    Estimated tax payments", "sc_1040", "sc_yr_est_pay" },
+            { "    Amount paid with extension", "sc_1040", "sc_elrevan_paid_ext" },
+            { "    Total payments", "sc_1040", "sc_tot_payments" },
+            { "    Overpaid", "sc_1040", "sc_overpaid" },
+            { "    Contributions", "sc_1040", "sc_total_contributions" },
+            { "    Use tax", "sc_1040", "sc_use_tax" },
+            { "    Refund", "sc_1040", "sc_net_refund" },
+            { "    Balance due", "sc_1040", "sc_bal_due" },
+        };
+
+        /// <summary>Each key of the forms list: its title, blank form in Original\ and table.</summary>
+        private static readonly string[,] mstrarrForms =
+        {
+            { "SC4868", "SC4868 Extension", "sc_4868.pdf", "sc_extension" },
+            { "SC4868BANK", "SC4868 Bank Information", "state_blank.pdf", "sc_1040" },
+            { "SC4868SEND", "SC4868 Where to Send", "state_blank.pdf", "sc_extension" },
+            { "BANKINFO_ES", "SC1040ES Bank Information", "state_blank.pdf", "sc_form_es" },
+            { "SC1040X", "Schedule AMD", "sc_sch_amd.pdf", "sc_1040x" },
+            { "SC1040NR", "Schedule NR", "sc_schNR.pdf", "sc_schNR" },
+            { "SC4972", "SC4972 Tax on Lump-Sum Distributions", "sc_4972.pdf", "sc_f4972" },
+            { "SC_I334", "I-334 Milk Credit", "SC_I334.pdf", "sc_i334" },
+            { "SCI335", "I-335 Active Trade or Business Income", "sc_I335.pdf", "sc_I335" },
+            { "SCI335B", "I-335B", "sc_I335B.pdf", "sc_I335B" },
+            { "SC_I360", "I-360", "sc_i360.pdf", "sc_i360" },
+            { "SCI319", "I-319 Tuition Tax Credit", "sc_i-319.pdf", "sc_tu_cdt" },
+            { "SCUSETAX", "UT-3W Use Tax Worksheet", "sc_use_tax_wksht.pdf", "sc_use_tax" },
+            { "SCTC", "SC1040TC Tax Credits", "sc_1040tc.pdf", "sc_1040TC" },
+            { "SCOSC", "Credit for Taxes Paid to Another State", "sc_other_st_cdt.pdf", "sc_cdt_state" },
+            { "SC_TC1", "Schedule TC-1", "sc_TC1.pdf", "sc_schTC1" },
+            { "SC_TC2", "Schedule TC-2", "sc_TC2.pdf", "sc_schTC2" },
+            { "SC_TC9", "Schedule TC-9", "sc_TC9.pdf", "sc_schTC9" },
+            { "SC_TC11", "Schedule TC-11", "sc_TC11.pdf", "sc_schTC11" },
+            { "SCTC11Wksht", "Schedule TC-11 Worksheet", "sc_TC11_wrksht.pdf", "sc_tc11_worksheet" },
+            { "SC_TC12", "Schedule TC-12", "sc_TC12.pdf", "sc_schTC12" },
+            { "SC_TC14", "Schedule TC-14", "sc_TC14.pdf", "sc_schTC14" },
+            { "SC_TC19", "Schedule TC-19", "sc_TC19.pdf", "sc_schTC19" },
+            { "SC_TC21", "Schedule TC-21", "sc_TC21.pdf", "sc_schTC21" },
+            { "SC_TC22", "Schedule TC-22", "sc_TC22.pdf", "sc_schTC22" },
+            { "SCTC26", "Schedule TC-26", "sc_TC26.pdf", "sc_schTC26" },
+            { "SCTC27", "Schedule TC-27", "sc_TC27.pdf", "sc_TC27" },
+            { "SCTC29", "Schedule TC-29", "SC_TC29.pdf", "sc_tc29" },
+            { "SCTC31", "Schedule TC-31", "SC_TC31.pdf", "sc_tc31" },
+            { "SCTC36", "Schedule TC-36", "SC_TC36.pdf", "sc_tc36" },
+            { "SCTC38", "Schedule TC-38", "sc_TC38.pdf", "sc_tc38" },
+            { "SCTC43", "Schedule TC-43", "SC_TC43.pdf", "sc_tc43" },
+            { "SCTC44", "Schedule TC-44", "sc_TC44.pdf", "sc_tc_44" },
+            { "SCTC53", "Schedule TC-53", "sc_tc53.pdf", "sc_tc53" },
+            { "SC1310", "SC1310 Claiming Refund Due a Deceased Taxpayer", "sc_1310.pdf", "sc_1310" },
+            { "SC2210", "SC2210 Underpayment of Estimated Tax", "sc_2210.pdf", "sc_2210" },
+        };
+
+        /// <summary>Writes the form of strPdfKey.</summary>
+        public OLTSTSCPDFAuditReturnSummary(string strPdfKey) : this(strPdfKey, "")
+        {
+        }
+
+        /// <summary>
+        /// Writes the form of strPdfKey; strParent ("id[#name[#SSN]]") names the record of a form
+        /// the return holds more than once.
+        /// </summary>
+        public OLTSTSCPDFAuditReturnSummary(string strPdfKey, string strParent)
+        {
+            string strKey = strPdfKey.Trim();
+            string strRecordID = (strParent ?? "").Split('#')[0].Trim();
+            if (strKey == "SC1040P3" || strKey == "SC1040P2" || strKey == "8453" || strKey == "VOUCHER")
+            {
+                string strTitle = strKey == "8453" ? "SC8453 Declaration" : strKey == "VOUCHER" ? "SC1040-V Payment Voucher" : "SC1040 Individual Income Tax Return";
+                Add("SC " + (strKey == "SC1040P2" || strKey == "SC1040P3" ? "1040" : strKey), WritePage("SC_" + strKey + ".pdf", strTitle, "sc_1040.pdf", mstrarr1040Lines, null, ""));
+                return;
+            }
+            if (strKey.StartsWith("SC1040ES"))
+            {
+                Add("SC 1040ES", WritePage("SC_" + strKey + ".pdf", "SC1040ES Estimated Tax", "SC1040ES_V1.pdf", new string[0, 3], "sc_form_es", ""));
+                return;
+            }
+            for (int intForm = 0; intForm < mstrarrForms.GetLength(0); intForm++)
+            {
+                if (mstrarrForms[intForm, 0] == strKey)
+                {
+                    Add(mstrarrForms[intForm, 1], WritePage("SC_" + strKey + (strRecordID == "" || strRecordID == "0" ? "" : "_" + strRecordID) + ".pdf",
+                        mstrarrForms[intForm, 1], mstrarrForms[intForm, 2], new string[0, 3], mstrarrForms[intForm, 3], strRecordID));
+                    return;
+                }
+            }
+            Add("SC " + strKey, WritePage("SC_" + strKey + ".pdf", strKey, "state_blank.pdf", mstrarr1040Lines, null, ""));
+        }
+
+        /// <summary>The forms written, each "display name#full path".</summary>
+        public StringCollection getStateFormNames()
+        {
+            return mstrcolForms;
+        }
+
+        /// <summary>The extension's forms written (the SC4868 keys), as getStateFormNames.</summary>
+        public StringCollection getStExtFormNames()
+        {
+            return mstrcolForms;
+        }
+
+        /// <summary>The estimated tax vouchers written (the SC1040ES keys), as getStateFormNames.</summary>
+        public StringCollection getStOtherFormNames()
+        {
+            return mstrcolForms;
+        }
+
+        #region PDF Pages
+        private void Add(string strName, string strFile)
+        {
+            if (strFile != "")
+            {
+                mstrcolForms.Add(strName + "#" + strFile);
+            }
+        }
+
+        /// <summary>
+        /// Writes one page into the return's folder (Returns\&lt;primary SSN&gt;\) over the blank
+        /// form strTemplate of Original\: the taxpayer, the labelled lines, then each value of the
+        /// record of strTable (the one of strRecordID where its id is given). Returns the file, or
+        /// "" when it cannot be written (a PDF viewer holds it open).
+        /// </summary>
+        private string WritePage(string strFileName, string strTitle, string strTemplate, string[,] strLines, string strTable, string strRecordID)
+        {
+            DataTable dtPrimary = XMLConnect.XMLQuery("select first_name,last_name,ssn from customer where relation='P'");
+            string strSSN = dtPrimary.Rows.Count > 0 ? dtPrimary.Rows[0]["ssn"].ToString().Trim() : "";
+            string strFolder = BraneNo.gstrApplicationStartPath + "\\Returns\\" + (strSSN == "" ? XMLConnect.gstrFileName : strSSN) + "\\";
+            Directory.CreateDirectory(strFolder);
+            mobjPDF = new PDFlib();
+            if (mobjPDF.open_file(strFolder + strFileName) == -1)
+            {
+                return "";
+            }
+            mobjPDF.begin_page(612, 792);
+            string strBlankForm = BraneNo.gstrApplicationStartPath + "\\Original\\" + strTemplate;
+            if (File.Exists(strBlankForm.Replace('\\', Path.DirectorySeparatorChar)) || File.Exists(strBlankForm))
+            {
+                int intDoc = mobjPDF.open_pdi(strBlankForm, "", 0);
+                int intPage = intDoc == -1 ? -1 : mobjPDF.open_pdi_page(intDoc, 1, "");
+                if (intPage != -1)
+                {
+                    mobjPDF.place_pdi_page(intPage, 0, 0, 1, 1);
+                    mobjPDF.close_pdi_page(intPage);
+                }
+            }
+            mobjPDF.setfont(mobjPDF.load_font("Helvetica-Bold", "host", ""), 14);
+            mobjPDF.show_xy("South Carolina " + strTitle + "  " + BraneNo.TaxYear, 50, 740);
+            mobjPDF.setfont(mobjPDF.load_font("Helvetica", "host", ""), 10);
+            mdblPDFLineY = 705;
+            if (dtPrimary.Rows.Count > 0)
+            {
+                ShowLine("Name", (dtPrimary.Rows[0]["first_name"] + " " + dtPrimary.Rows[0]["last_name"]).Trim() + "   SSN " + BraneNo.ConfigSSN(strSSN));
+            }
+            for (int intLine = 0; intLine < strLines.GetLength(0); intLine++)
+            {
+                DataTable dtValue = XMLConnect.XMLQuery("select " + strLines[intLine, 2] + " from " + strLines[intLine, 1]);
+                ShowLine(strLines[intLine, 0], BraneNo.SummaryFieldFmtAmount(dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strLines[intLine, 2]) ? dtValue.Rows[0][strLines[intLine, 2]].ToString() : ""));
+            }
+            if (strTable != null)
+            {
+                DataTable dtRecord = XMLConnect.XMLQuery("select * from " + strTable);
+                foreach (DataRow drRecord in dtRecord.Rows)
+                {
+                    if (strRecordID != "" && strRecordID != "0" && dtRecord.Columns.Contains(strTable + "ID") && drRecord[strTable + "ID"].ToString().Trim() != strRecordID)
+                    {
+                        continue;
+                    }
+                    foreach (DataColumn dcValue in dtRecord.Columns)
+                    {
+                        string strValue = drRecord[dcValue].ToString().Trim();
+                        if (strValue != "" && !dcValue.ColumnName.EndsWith("ID") && mdblPDFLineY > 40)
+                        {
+                            ShowLine(dcValue.ColumnName, strValue);
+                        }
+                    }
+                }
+            }
+            mobjPDF.end_page();
+            mobjPDF.close();
+            return strFolder + strFileName;
+        }
+
+        private void ShowLine(string strLabel, string strValue)
+        {
+            mobjPDF.show_xy(strLabel, 50, mdblPDFLineY);
+            mobjPDF.show_boxed(strValue, 560, mdblPDFLineY, 0, 0, "right", "");
+            mdblPDFLineY -= 16;
+        }
+        #endregion
+    }
+}

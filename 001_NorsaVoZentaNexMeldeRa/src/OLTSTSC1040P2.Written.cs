@@ -1,0 +1,71 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.MeldeRa
+{
+    // Page 2's last layout part and the handlers its constructor, load and checks call and no
+    // piece holds.
+    public partial class OLTSTSC1040P2 : UserControl
+    {
+        /// <summary>The page: the override message (shown only in override mode) over the page 2 group.</summary>
+        private void InitializeComponentPart6()
+        {
+            int intWidth = 0, intHeight = 0;
+            foreach (Control objControl in this.gbxSC1040Pg2.Controls)
+            {
+                intWidth = Math.Max(intWidth, objControl.Right);
+                intHeight = Math.Max(intHeight, objControl.Bottom);
+            }
+            this.gbxSC1040Pg2.SetBounds(5, 5, intWidth + 15, intHeight + 50);
+            this.gbxFormOverrideMsg.Visible = false;
+            this.Controls.Add(this.gbxSC1040Pg2);
+            this.Controls.Add(this.gbxFormOverrideMsg);
+            this.Name = "OLTSTSC1040P2";
+            this.BackColor = Color.White;
+            this.AutoScroll = true;
+            this.Size = new Size(this.gbxSC1040Pg2.Right + 10, this.gbxSC1040Pg2.Bottom + 10);
+            ((System.ComponentModel.ISupportInitialize)(this.errproSTSC)).EndInit();
+            this.gbxSC1040Pg2.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>Everything held in memory is written to file when the page goes away.</summary>
+        private void OLTSTSC1040P2_Disposed(object sender, EventArgs e)
+        {
+            XMLFormConnect.StoreMemoryContentToFile();
+        }
+
+        /// <summary>The page's error provider blinks never, as the other SC pages'.</summary>
+        private void IntializeControls()
+        {
+            errproSTSC.BlinkStyle = ErrorBlinkStyle.NeverBlink;
+        }
+
+        /// <summary>Clears the errors shown on the page.</summary>
+        private void ResetAllErrProMsgs()
+        {
+            mblnErrFlag = false;
+            mblnIsExceptionThrown = false;
+            foreach (Control objControl in gbxSC1040Pg2.Controls)
+            {
+                errproSTSC.SetError(objControl, "");
+            }
+        }
+
+        /// <summary>Empties the page's entries before the stored values are shown.</summary>
+        private void ClearInputScreen()
+        {
+            foreach (Control objControl in gbxSC1040Pg2.Controls)
+            {
+                if (objControl is UltraMaskedEdit)
+                {
+                    objControl.Text = "";
+                }
+            }
+            ResetAllErrProMsgs();
+        }
+    }
+}

@@ -1,0 +1,165 @@
+// The plainest layout of the SC screens whose designer code is not in the tree (their
+// InitializeComponent calls it): each control the screen's code declares and nothing has created is
+// made and named after its field, its entries laid out one a row under their labels' text, in the
+// group box their name belongs to, and the screen's handlers named <control>_<event> attached.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+
+namespace NorsaVo.ZentaNex.MeldeRa
+{
+    internal static class OLTSTSCScreenLayout
+    {
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+
+        /// <summary>Lays out the screen host, titled strTitle.</summary>
+        internal static void Lay(Control objHost, string strTitle)
+        {
+            objHost.SuspendLayout();
+            objHost.Name = objHost.GetType().Name;
+            objHost.Text = strTitle;
+            objHost.BackColor = Color.White;
+            if (objHost is ScrollableControl)
+            {
+                ((ScrollableControl)objHost).AutoScroll = true;
+            }
+            List<FieldInfo> lstFields = objHost.GetType().GetFields(Members).OrderBy(f => f.MetadataToken).ToList();
+            Dictionary<string, Control> dicControls = new Dictionary<string, Control>();
+            List<DataGridViewColumn> lstColumns = new List<DataGridViewColumn>();
+            foreach (FieldInfo fiField in lstFields)
+            {
+                Type tpField = fiField.FieldType;
+                if (fiField.GetValue(objHost) == null && typeof(Component).IsAssignableFrom(tpField) && !tpField.IsAbstract && tpField.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    object objNew = Activator.CreateInstance(tpField);
+                    fiField.SetValue(objHost, objNew);
+                    if (objNew is DataGridViewColumn)
+                    {
+                        ((DataGridViewColumn)objNew).Name = fiField.Name;
+                        ((DataGridViewColumn)objNew).HeaderText = Words(fiField.Name);
+                        lstColumns.Add((DataGridViewColumn)objNew);
+                    }
+                }
+                if (fiField.GetValue(objHost) is Control && !dicControls.ContainsKey(fiField.Name))
+                {
+                    Control objControl = (Control)fiField.GetValue(objHost);
+                    objControl.Name = fiField.Name;
+                    dicControls.Add(fiField.Name, objControl);
+                }
+            }
+            List<GroupBox> lstBoxes = dicControls.Values.OfType<GroupBox>().ToList();
+            DataGridView[] dgvGrids = dicControls.Values.OfType<DataGridView>().ToArray();
+            if (dgvGrids.Length == 1)
+            {
+                dgvGrids[0].Columns.AddRange(lstColumns.ToArray());
+            }
+            Label lblTitle = dicControls.ContainsKey("lblMainHead") ? (Label)dicControls["lblMainHead"] : null;
+            int intHostY = 5;
+            if (lblTitle != null)
+            {
+                lblTitle.Text = strTitle;
+                lblTitle.Font = new Font("Verdana", 9F, FontStyle.Bold);
+                lblTitle.SetBounds(5, intHostY, 600, 20);
+                objHost.Controls.Add(lblTitle);
+                intHostY += 25;
+            }
+            Dictionary<Control, int> dicRowY = new Dictionary<Control, int>();
+            foreach (Control objControl in dicControls.Values)
+            {
+                if (objControl is Label || objControl is GroupBox)
+                {
+                    continue;
+                }
+                Control objParent = Box(objControl.Name, lstBoxes) ?? (Control)lstBoxes.FirstOrDefault() ?? objHost;
+                int intY = dicRowY.ContainsKey(objParent) ? dicRowY[objParent] : (objParent == objHost ? intHostY : 20);
+                Label lblCaption = Caption(objControl.Name, dicControls);
+                if (lblCaption != null)
+                {
+                    lblCaption.Text = lblCaption.Text == "" ? Words(lblCaption.Name) : lblCaption.Text;
+                    lblCaption.SetBounds(10, intY + 3, 330, 18);
+                    objParent.Controls.Add(lblCaption);
+                }
+                if (objControl is UltraOptionSet && ((UltraOptionSet)objControl).Items.Count == 0)
+                {
+                    ((UltraOptionSet)objControl).Items.Add("1", "Yes");
+                    ((UltraOptionSet)objControl).Items.Add("0", "No");
+                }
+                objControl.SetBounds(350, intY, objControl is DataGridView ? 420 : 200, objControl is DataGridView ? 120 : 21);
+                objParent.Controls.Add(objControl);
+                dicRowY[objParent] = intY + objControl.Height + 6;
+            }
+            foreach (GroupBox gbxBox in lstBoxes)
+            {
+                gbxBox.Text = gbxBox.Text == "" ? Words(gbxBox.Name) : gbxBox.Text;
+                gbxBox.SetBounds(5, intHostY, 790, (dicRowY.ContainsKey(gbxBox) ? dicRowY[gbxBox] : 20) + 45);
+                objHost.Controls.Add(gbxBox);
+                intHostY += gbxBox.Height + 5;
+            }
+            if (dicRowY.ContainsKey(objHost))
+            {
+                intHostY = Math.Max(intHostY, dicRowY[objHost]);
+            }
+            objHost.ClientSize = new Size(810, Math.Min(640, intHostY + 45));
+            AttachHandlers(objHost, dicControls);
+            objHost.ResumeLayout(false);
+        }
+
+        /// <summary>The group box an entry belongs to: the one whose name (less gb/gbx and SC) its name holds, the longest first.</summary>
+        private static GroupBox Box(string strName, List<GroupBox> lstBoxes)
+        {
+            return lstBoxes.Select(g => new { Box = g, Key = Regex.Replace(g.Name, "^(gbx|gb)(SC)?", "", RegexOptions.IgnoreCase).ToLower() })
+                .Where(k => k.Key.Length > 2 && strName.ToLower().Contains(k.Key)).OrderByDescending(k => k.Key.Length).Select(k => k.Box).FirstOrDefault();
+        }
+
+        /// <summary>The label of an entry: lbl and the entry's name less its prefix (txt, cbo, rdo, chk).</summary>
+        private static Label Caption(string strName, Dictionary<string, Control> dicControls)
+        {
+            string strStem = Regex.Replace(strName, "^(txt|cbo|rdo|chk|dgv)", "", RegexOptions.IgnoreCase);
+            foreach (KeyValuePair<string, Control> kvLabel in dicControls)
+            {
+                if (kvLabel.Value is Label && string.Equals(kvLabel.Key, "lbl" + strStem, StringComparison.OrdinalIgnoreCase))
+                {
+                    return (Label)kvLabel.Value;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>A name as words: "lblTC9ClassEquip" gives "TC9 Class Equip".</summary>
+        internal static string Words(string strName)
+        {
+            string strStem = Regex.Replace(strName, "^(lbl|txt|cbo|rdo|chk|gbx|gb|dgv)", "");
+            return Regex.Replace(strStem.Replace("_", " "), "(?<=[a-z0-9])(?=[A-Z])", " ").Trim();
+        }
+
+        /// <summary>Attaches each method named &lt;control&gt;_&lt;event&gt; to that event of the control.</summary>
+        private static void AttachHandlers(Control objHost, Dictionary<string, Control> dicControls)
+        {
+            foreach (MethodInfo miHandler in objHost.GetType().GetMethods(Members))
+            {
+                int intSplit = miHandler.Name.LastIndexOf('_');
+                if (intSplit <= 0 || miHandler.GetParameters().Length != 2)
+                {
+                    continue;
+                }
+                string strControl = miHandler.Name.Substring(0, intSplit);
+                Control objControl = dicControls.ContainsKey(strControl) ? dicControls[strControl] : null;
+                EventInfo eiEvent = objControl == null ? null : objControl.GetType().GetEvent(miHandler.Name.Substring(intSplit + 1));
+                if (eiEvent != null)
+                {
+                    Delegate dlHandler = Delegate.CreateDelegate(eiEvent.EventHandlerType, objHost, miHandler, false);
+                    if (dlHandler != null)
+                    {
+                        eiEvent.AddEventHandler(objControl, dlHandler);
+                    }
+                }
+            }
+        }
+    }
+}
