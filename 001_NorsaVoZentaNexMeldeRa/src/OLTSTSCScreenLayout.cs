@@ -32,10 +32,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
             List<FieldInfo> lstFields = objHost.GetType().GetFields(Members).OrderBy(f => f.MetadataToken).ToList();
             Dictionary<string, Control> dicControls = new Dictionary<string, Control>();
             List<DataGridViewColumn> lstColumns = new List<DataGridViewColumn>();
+            Dictionary<DataGridViewColumn, DataGridView> lstGridOfColumn = new Dictionary<DataGridViewColumn, DataGridView>();
+            DataGridView dgvLastGrid = null;
             foreach (FieldInfo fiField in lstFields)
             {
                 Type tpField = fiField.FieldType;
-                if (fiField.GetValue(objHost) == null && typeof(Component).IsAssignableFrom(tpField) && !tpField.IsAbstract && tpField.GetConstructor(Type.EmptyTypes) != null)
+                if (fiField.GetValue(objHost) == null && (typeof(Component).IsAssignableFrom(tpField) || typeof(DataGridViewColumn).IsAssignableFrom(tpField)) && !tpField.IsAbstract && tpField.GetConstructor(Type.EmptyTypes) != null)
                 {
                     object objNew = Activator.CreateInstance(tpField);
                     fiField.SetValue(objHost, objNew);
@@ -46,6 +48,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         lstColumns.Add((DataGridViewColumn)objNew);
                     }
                 }
+                if (fiField.GetValue(objHost) is DataGridView)
+                {
+                    dgvLastGrid = (DataGridView)fiField.GetValue(objHost);
+                }
+                if (fiField.GetValue(objHost) is DataGridViewColumn && ((DataGridViewColumn)fiField.GetValue(objHost)).DataGridView == null)
+                {
+                    lstGridOfColumn[(DataGridViewColumn)fiField.GetValue(objHost)] = dgvLastGrid;
+                }
                 if (fiField.GetValue(objHost) is Control && !dicControls.ContainsKey(fiField.Name))
                 {
                     Control objControl = (Control)fiField.GetValue(objHost);
@@ -54,10 +64,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 }
             }
             List<GroupBox> lstBoxes = dicControls.Values.OfType<GroupBox>().ToList();
-            DataGridView[] dgvGrids = dicControls.Values.OfType<DataGridView>().ToArray();
-            if (dgvGrids.Length == 1)
+            foreach (DataGridViewColumn dgvColumn in lstColumns)
             {
-                dgvGrids[0].Columns.AddRange(lstColumns.ToArray());
+                DataGridView dgvGrid = lstGridOfColumn[dgvColumn] ?? dicControls.Values.OfType<DataGridView>().FirstOrDefault();
+                if (dgvGrid != null)
+                {
+                    dgvGrid.Columns.Add(dgvColumn);
+                }
             }
             Label lblTitle = dicControls.ContainsKey("lblMainHead") ? (Label)dicControls["lblMainHead"] : null;
             int intHostY = 5;
@@ -79,6 +92,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 Control objParent = Box(objControl.Name, lstBoxes) ?? (Control)lstBoxes.FirstOrDefault() ?? objHost;
                 int intY = dicRowY.ContainsKey(objParent) ? dicRowY[objParent] : (objParent == objHost ? intHostY : 20);
                 Label lblCaption = Caption(objControl.Name, dicControls);
+                if (lblCaption == null && !(objControl is DataGridView) && !(objControl is ButtonBase))
+                {
+                    lblCaption = new Label();
+                    lblCaption.Name = "lbl" + objControl.Name;
+                }
                 if (lblCaption != null)
                 {
                     lblCaption.Text = lblCaption.Text == "" ? Words(lblCaption.Name) : lblCaption.Text;
