@@ -1382,7 +1382,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                if ((SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + "OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase"))
+                if ((SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith(typeof(OLTSTSC).Namespace + "."))
                     || (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + "OLTST" + this.Name.Substring(5, 2) + "GeneralForms")))
                 {
                     BraneNo.gblnIsReturnClosing = true;

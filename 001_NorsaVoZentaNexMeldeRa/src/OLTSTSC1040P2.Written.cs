@@ -10,9 +10,23 @@ namespace NorsaVo.ZentaNex.MeldeRa
     // piece holds.
     public partial class OLTSTSC1040P2 : UserControl
     {
-        /// <summary>The page: the override message (shown only in override mode) over the page 2 group.</summary>
+        /// <summary>
+        /// The page: the other additions' and subtractions' grids (description, amount, hidden
+        /// id), the override message (shown only in override mode) over the page 2 group.
+        /// </summary>
         private void InitializeComponentPart6()
         {
+            DataGridViewTextBoxColumn[] dgvColumns = { Otherdesc, Otheramt, OtherAddID, OtherSubdesc, OtherSubElrevan, OtherSubID };
+            string[] strHeaders = { "Description", "Amount", "", "Description", "Amount", "" };
+            string[] strNames = { "Otherdesc", "Otheramt", "OtherAddID", "OtherSubdesc", "OtherSubElrevan", "OtherSubID" };
+            for (int i = 0; i < dgvColumns.Length; i++)
+            {
+                dgvColumns[i].Name = strNames[i];
+                dgvColumns[i].HeaderText = strHeaders[i];
+                dgvColumns[i].Visible = strHeaders[i] != "";
+            }
+            this.dgvSCOtherAdd.Columns.AddRange(new DataGridViewColumn[] { Otherdesc, Otheramt, OtherAddID });
+            this.dgvSCOtherSub.Columns.AddRange(new DataGridViewColumn[] { OtherSubdesc, OtherSubElrevan, OtherSubID });
             int intWidth = 0, intHeight = 0;
             foreach (Control objControl in this.gbxSC1040Pg2.Controls)
             {
@@ -49,16 +63,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             mblnErrFlag = false;
             mblnIsExceptionThrown = false;
-            foreach (Control objControl in gbxSC1040Pg2.Controls)
+            foreach (Control objControl in new System.Collections.ArrayList(gbxSC1040Pg2.Controls))
             {
-                errproSTSC.SetError(objControl, "");
+                if (errproSTSC.GetError(objControl) != "")
+                {
+                    errproSTSC.SetError(objControl, "");
+                }
             }
         }
 
         /// <summary>Empties the page's entries before the stored values are shown.</summary>
         private void ClearInputScreen()
         {
-            foreach (Control objControl in gbxSC1040Pg2.Controls)
+            foreach (Control objControl in new System.Collections.ArrayList(gbxSC1040Pg2.Controls))
             {
                 if (objControl is UltraMaskedEdit)
                 {

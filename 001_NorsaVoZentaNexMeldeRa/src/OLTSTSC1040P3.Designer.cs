@@ -159,6 +159,24 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void InitializeComponent()
         {
             OLTSTSCScreenLayout.Lay(this, "SC 1040 - South Carolina Individual Income Tax Return  Page 3");
+            // The right button of each amount: the override button of a line the calculation
+            // works, the scratch pad of an entered one; its tag names the line's sc_1040 column.
+            object[,] objButtons =
+            {
+                { txtScChildCare, "sc_child_care", "OW" }, { txtScTwoWageCdt, "sc_two_wage_cdt", "OW" }, { txtScOthNonRefCdt, "sc_oth_non_ref_cdt", "OW" },
+                { txtScTuiTaxCdt, "sc_tui_tax_cdt", "OW" }, { txtScTotalContributions, "sc_total_contributions", "OW" }, { txtScUseTax1, "sc_use_tax", "OW" },
+                { txtScPenaltyElrevan, "sc_late_filing_amount", "OW" }, { txtScYrEstPay, "sc_yr_est_pay", "SCRATCH" }, { txtScElrevanPaidExt, "sc_elrevan_paid_ext", "SCRATCH" },
+                { txtScNrRealEstate, "sc_nr_real_estate", "SCRATCH" }, { txtScI333AdditiveCdt, "sc_i333_additive_cdt", "SCRATCH" },
+                { txtScI334MilkCdt, "sc_i334_milk_cdt", "SCRATCH" }, { txtElrevanApplyNxtYear, "elrevan_apply_nxt_year", "SCRATCH" },
+            };
+            for (int i = 0; i < objButtons.GetLength(0); i++)
+            {
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtAmount = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)objButtons[i, 0];
+                Infragistics.Win.UltraWinEditors.EditorButton objButton = new Infragistics.Win.UltraWinEditors.EditorButton((string)objButtons[i, 2]);
+                objButton.Appearance.Image = (string)objButtons[i, 2] == "OW" ? OLTSTSCResource.ow : OLTSTSCResource.scratchpad;
+                objButton.Tag = "FORM SC1040#" + OLTSTSCScreenLayout.Words(txtAmount.Name) + "#" + ((string)objButtons[i, 1] == "sc_i334_milk_cdt" ? "sc_i334" : "sc_1040") + "#" + objButtons[i, 1] + "#1001";
+                txtAmount.ButtonsRight.Add(objButton);
+            }
         }
     }
 }

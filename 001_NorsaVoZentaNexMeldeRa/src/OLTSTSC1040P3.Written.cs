@@ -54,17 +54,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             mblnErrFlag = false;
             mblnIsExceptionThrown = false;
-            foreach (Control objControl in gbxStateMain.Controls)
+            foreach (Control objControl in new System.Collections.ArrayList(gbxStateMain.Controls))
             {
-                errproSTSC.SetError(objControl, "");
+                if (errproSTSC.GetError(objControl) != "")
+                {
+                    errproSTSC.SetError(objControl, "");
+                }
             }
         }
 
-        /// <summary>The page's error provider, and the stored values shown.</summary>
+        /// <summary>The page's error provider blinks never, as the other SC pages'.</summary>
         private void IntializeControls()
         {
             errproSTSC.BlinkStyle = ErrorBlinkStyle.NeverBlink;
-            LoadStoredValues();
         }
 
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)

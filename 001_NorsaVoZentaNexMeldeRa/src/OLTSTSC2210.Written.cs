@@ -150,9 +150,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void ResetAllErrProMsgs()
         {
             mblnErrFlag = false;
-            foreach (Control objControl in gbxSC2210.Controls)
+            foreach (Control objControl in new System.Collections.ArrayList(gbxSC2210.Controls))
             {
-                errproSTSC.SetError(objControl, "");
+                if (errproSTSC.GetError(objControl) != "")
+                {
+                    errproSTSC.SetError(objControl, "");
+                }
             }
         }
     }

@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     continue;
                 }
-                Control objParent = Box(objControl.Name, lstBoxes) ?? (Control)lstBoxes.FirstOrDefault() ?? objHost;
+                Control objParent = Box(objControl.Name, lstBoxes) ?? (Control)lstBoxes.FirstOrDefault(g => g.Name.IndexOf("Override", StringComparison.OrdinalIgnoreCase) < 0) ?? objHost;
                 int intY = dicRowY.ContainsKey(objParent) ? dicRowY[objParent] : (objParent == objHost ? intHostY : 20);
                 Label lblCaption = Caption(objControl.Name, dicControls);
                 if (lblCaption == null && !(objControl is DataGridView) && !(objControl is ButtonBase))
