@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.NorteTo;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// South Carolina's SC1040 forms-mode hub of part 001 (NorsaVo.ZentaNex.MeldeRa.OLTSTSC), opened
+    /// from the start, its SC calculation and PDF forms (NorsaVo.ZentaNex.NorteTo) and forms list.
+    /// </summary>
+    public class MeldeRaTests
+    {
+        /// <summary>A single filer's return: federal income, SC withholding, one SC addition and subtraction.</summary>
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[]
+            {
+                "insert into ind_filing_status where filing_status='single'",
+                "insert into customer where relation='P' & first_name='CAROL' & last_name='SOUTH' & ssn='" + new Random().Next(100000000, 999999999) + "'",
+                "insert into ind_agincome where tot_adj_gross_inc='52800'",
+                "insert into ind_tax_credit where deduction='12800'",
+                "insert into ind_label_state where state='SC' & state_filing_ind='0'",
+                "insert into state_withheld where state_abbr='SC' & st_withheld='2100'",
+                "insert into sc_other_addition where sc_other_addi_disp='BONUS DEPRECIATION' & sc_oth_add_inc='500'",
+                "insert into sc_other_subtraction where sc_oth_sub_desc='OTHER' & sc_oth_sub='200'",
+            }.Concat(strInserts))
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            while (Application.OpenForms.Count > 1 && (DateTime.Now - dtmStart).TotalSeconds < 10);
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static double Stored(string strColumn)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from sc_1040");
+            return dtRows.Rows.Count == 0 ? 0 : BraneNo.FormatAmount(dtRows.Rows[0][strColumn].ToString());
+        }
+
+        /// <summary>Clicks a form of the hub's tree and gives the screen it shows.</summary>
+        private static Control OpenNode(Control ctlHub, TreeNode tvnNode)
+        {
+            MethodInfo miClick = ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            miClick.Invoke(ctlHub, new object[] { tvnNode.TreeView, new TreeNodeMouseClickEventArgs(tvnNode, MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control.ControlCollection ctlScreens = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls;
+            return ctlScreens[ctlScreens.Count - 1];
+        }
+
+        [Fact]
+        public void HubOpensEachFormOfItsTreeAndTheRefundMeterShowsTheReturnWorkedOnSave()
+        {
+            NewReturn("insert into sc_1040 where sc_st_tax_ref='300'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Settle();
+            Control ctlHub = frmMain.Controls.Find("OLTSTSC", true).First();
+            TreeView tvwForms = Find<TreeView>(ctlHub, "tvwAllForms");
+            Assert.Equal(20, tvwForms.Nodes.Count);
+            foreach (TreeNode tvnNode in tvwForms.Nodes.Cast<TreeNode>().ToArray())
+            {
+                Assert.StartsWith("OLTSTSC", OpenNode(ctlHub, tvnNode).Name.Replace("DRATEREL", "OLTSTSC"));
+            }
+
+            // Page 3: estimated payments of 900 saved; the hub works the return and shows the refund:
+            // taxable 52,800 - 12,800 + 500 - 300 - 200 = 40,000; tax 2,316; payments 2,100 + 900.
+            Control ctlPage3 = OpenNode(ctlHub, tvwForms.Nodes["SC1040P3"]);
+            Find<UltraMaskedEdit>(ctlPage3, "txtScYrEstPay").Text = "900";
+            Find<Button>(ctlPage3, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal(40000, Stored("sc_inc"));
+            Assert.Equal(2316, Stored("sc_tot_tax"));
+            Assert.Equal("$ 684", Find<Label>(ctlHub, "lblRefundOweVal").Text);
+            Assert.Equal("900.00", Find<UltraMaskedEdit>(OpenNode(ctlHub, tvwForms.Nodes["SC1040P3"]), "txtScYrEstPay").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CalculationTaxesTheIncomeByTheTableCapsTheCreditsAtTheTaxAndOwesWhatThePaymentsDoNotCover()
+        {
+            Assert.Equal(0, OLTSTSCAuditCalculations.TableTax(2850));
+            Assert.Equal(85.5, OLTSTSCAuditCalculations.TableTax(5700), 2);
+            Assert.Equal(2315.5, OLTSTSCAuditCalculations.TableTax(40000), 2);
+
+            NewReturn("insert into sc_1040 where sc_st_tax_ref='300' & sc_child_care='5000'",
+                "insert into sc_1040TC where sc_tot_tc1_cdt='100' & sc_other_state_cdt='50'");
+            OLTSTSCAuditCalculations objCalculation = new OLTSTSCAuditCalculations();
+            objCalculation.CalculateSTSCReturn();
+            Assert.Equal(2316, Stored("sc_tot_non_ref_cdt"));
+            Assert.Equal(0, Stored("sc_diff_tnrc_tsct"));
+            Assert.Equal(2100, Stored("sc_net_refund"));
+
+            NewReturn("insert into sc_1040 where sc_st_tax_ref='300' & sc_use_tax='84' & sc_vet_tst_fd='16'");
+            objCalculation.CalculateSTSCReturn();
+            Assert.Equal(2316 + 84 + 16 - 2100, Stored("sc_bal_due"));
+            Assert.Equal(0, Stored("sc_net_refund"));
+            Assert.Equal("Amount You Owe", OLTSTSCAuditCalculations.ReturnStateSummary().Rows.Cast<DataRow>().Last()["Description"]);
+        }
+
+        [Fact]
+        public void FormsListNamesTheReturnsFormsAndEachIsWrittenAsAPdfHoldingItsValues()
+        {
+            NewReturn("insert into sc_1040 where sc_st_tax_ref='300'", "insert into sc_f4972 where sc_f4972_ordinary_income='12000'");
+            new OLTSTSCAuditCalculations().CalculateSTSCReturn();
+            Type tpList = typeof(OLTSTSCAuditCalculations).Assembly.GetType("NorsaVo.ZentaNex.MeldeRa.OLTSTSCFiledFormsList");
+            DataTable dtForms = (DataTable)tpList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(tpList), null);
+            string[] strKeys = dtForms.Rows.Cast<DataRow>().Select(r => r["PdfKey"].ToString()).ToArray();
+            Assert.Contains("SC1040P3", strKeys);
+            foreach (DataRow drForm in dtForms.Rows)
+            {
+                StringCollection strcolForms = new OLTSTSCPDFAuditReturnSummary(drForm["PdfKey"].ToString(), drForm["ParentID"].ToString()).getStateFormNames();
+                string strFile = strcolForms[0].Split('#')[1];
+                using (PdfDocument objPdf = PdfDocument.Open(strFile.Replace('\\', Path.DirectorySeparatorChar)))
+                {
+                    string strText = string.Join(" ", objPdf.GetPages().Select(p => p.Text));
+                    Assert.Contains("South Carolina", strText);
+                    if (drForm["PdfKey"].ToString() == "SC1040P3")
+                    {
+                        Assert.Contains("40,000", strText);
+                        Assert.Contains("2,316", strText);
+                    }
+                }
+            }
+        }
+    }
+}
