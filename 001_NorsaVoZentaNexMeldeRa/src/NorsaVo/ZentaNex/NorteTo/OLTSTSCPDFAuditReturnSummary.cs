@@ -84,6 +84,30 @@ namespace NorsaVo.ZentaNex.NorteTo
             { "SCTC53", "Schedule TC-53", "sc_tc53.pdf", "sc_tc53" },
             { "SC1310", "SC1310 Claiming Refund Due a Deceased Taxpayer", "sc_1310.pdf", "sc_1310" },
             { "SC2210", "SC2210 Underpayment of Estimated Tax", "sc_2210.pdf", "sc_2210" },
+            { "SC530", "SC530 Penalty Waiver Reasons", "SC_530.pdf", "sc_2210" },
+            { "BANKINFO", "Electronic Funds Withdrawal", "EFW.pdf", "sc_1040" },
+            { "SCCONT", "I-330 Contributions for Check-offs", "sc_i_330.pdf", "sc_1040" },
+            { "SC_I333", "I-333 Additive Credit", "SC_I333.pdf", "sc_1040" },
+            { "SC_I361", "I-361", "sc_i361.pdf", "sc_i360" },
+            { "SCI385", "I-385", "sc_.pdf", "sc_i385" },
+            { "SC_TC3", "Schedule TC-3", "sc_TC3.pdf", "sc_1040TC" },
+            { "SC_TC5", "Schedule TC-5", "sc_TC5.pdf", "sc_1040TC" },
+            { "SCTC57", "Schedule TC-57", "sc_tc57.pdf", "sc_tc57" },
+            { "SCTC60", "Schedule TC-60", "sc_TC60.pdf", "sc_1040TC" },
+            { "SCTC61", "Schedule TC-61", "sc_TC61.pdf", "sc_tc61" },
+            { "SCTC63", "Schedule TC-63", "sc_TC63.pdf", "sc_tc63" },
+            { "SCTC63R", "Schedule TC-63R", "sc_tc63r.pdf", "sc_tc63r" },
+            { "SCTC64", "Schedule TC-64", "sc_tc64.pdf", "sc_tc64" },
+            { "SCTC65", "Schedule TC-65", "sc_tc65.pdf", "sc_tc65" },
+            { "SCTC66", "Schedule TC-66", "sc_tc66.pdf", "sc_tc66" },
+            { "SCWORKPAD", "Work Pad", "stmt_record_combine.pdf", "sc_scratchpad_info" },
+            { "SC_DEDADJWSHT", "Deductions and Adjustments Worksheet (Schedule NR)", "sc_wksht_DedAdj_NR.pdf", "sc_dedadjwksht_nr" },
+            { "SC_DEDAGE65WSHT", "Age 65 and Older Deduction Worksheet", "sc_wksht_lnq1q2.pdf", "sc_age65_oldrded_wksht" },
+            { "SC_RETDEDWSHT", "Retirement Deduction Worksheet", "sc_wksht_lnp1p2.pdf", "sc_1040_retded_wksht" },
+            { "SC_SURVIVESPRETDEDWSHT", "Surviving Spouse Retirement Deduction Worksheet", "sc_wksht_lnp3p4.pdf", "sc_1040_retded_wksht" },
+            { "SC_SURVIVESPRETDEDWSHT_SP", "Surviving Spouse Retirement Deduction Worksheet (Spouse)", "sc_wksht_lnp3p4_sp.pdf", "sc_1040_retded_wksht" },
+            { "SC_STTAXADJWSHT", "State Tax Addback Worksheet", "sc_wksht_stadjtax.pdf", "sc_statetaxadjwksht" },
+            { "SC_TWOWAGECDTWSHT", "Two Wage Earner Credit Worksheet", "sc_wkst_two_wage_ln12.pdf", "sc_1040" },
         };
 
         /// <summary>Writes the form of strPdfKey.</summary>
@@ -99,10 +123,11 @@ namespace NorsaVo.ZentaNex.NorteTo
         {
             string strKey = strPdfKey.Trim();
             string strRecordID = (strParent ?? "").Split('#')[0].Trim();
-            if (strKey == "SC1040P3" || strKey == "SC1040P2" || strKey == "8453" || strKey == "VOUCHER")
+            if (strKey == "SC1040P3" || strKey == "SC1040P2" || strKey.EndsWith("8453") || strKey.EndsWith("VOUCHER"))
             {
-                string strTitle = strKey == "8453" ? "SC8453 Declaration" : strKey == "VOUCHER" ? "SC1040-V Payment Voucher" : "SC1040 Individual Income Tax Return";
-                Add("SC " + (strKey == "SC1040P2" || strKey == "SC1040P3" ? "1040" : strKey), WritePage("SC_" + strKey + ".pdf", strTitle, "sc_1040.pdf", mstrarr1040Lines, null, ""));
+                bool bln8453 = strKey.EndsWith("8453"), blnVoucher = strKey.EndsWith("VOUCHER");
+                string strTitle = bln8453 ? "SC8453 Declaration" : blnVoucher ? "SC1040-V Payment Voucher" : "SC1040 Individual Income Tax Return";
+                Add(bln8453 ? "SC 8453" : blnVoucher ? "SC 1040V" : "SC 1040", WritePage("SC_" + strKey + ".pdf", strTitle, bln8453 ? "sc_8453.pdf" : blnVoucher ? "SC1040V.pdf" : "sc_1040.pdf", mstrarr1040Lines, null, ""));
                 return;
             }
             if (strKey.StartsWith("SC1040ES"))
