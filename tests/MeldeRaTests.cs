@@ -121,6 +121,9 @@ namespace NorsaVo.Tests
             NewReturn("insert into sc_1040 where sc_st_tax_ref='300' & sc_use_tax='84' & sc_vet_tst_fd='16'");
             objCalculation.CalculateSTSCReturn();
             Assert.Equal(2316 + 84 + 16 - 2100, Stored("sc_bal_due"));
+            XMLFormConnect.XMLQuery("insert into sc_override where table_name='sc_1040' & field_name='sc_total_contributions' & override_elrevan='40'");
+            objCalculation.CalculateSTSCReturn();
+            Assert.Equal(2316 + 84 + 40 - 2100, Stored("sc_bal_due"));
             Assert.Equal(0, Stored("sc_net_refund"));
             Assert.Equal("Amount You Owe", OLTSTSCAuditCalculations.ReturnStateSummary().Rows.Cast<DataRow>().Last()["Description"]);
         }

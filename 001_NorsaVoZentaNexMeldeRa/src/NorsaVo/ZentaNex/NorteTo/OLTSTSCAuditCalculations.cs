@@ -65,13 +65,13 @@ namespace NorsaVo.ZentaNex.NorteTo
                 }
                 sc_tax = BraneNo.JALVOTIXRound(TableTax(sc_inc));
                 double dblBusinessTax = BraneNo.JALVOTIXRound(Amount("sc_1040", "sc_tax_busi_income", null));
-                sc_tot_tax = sc_tax + Amount("sc_1040", "sc_tax_lump_sum", null) + dblBusinessTax;
+                sc_tot_tax = Overridden("sc_tot_tax", sc_tax + Amount("sc_1040", "sc_tax_lump_sum", null) + dblBusinessTax);
                 double dblTaxCredits = CalculateTaxCredits();
-                sc_tot_non_ref_cdt = Math.Min(sc_tot_tax, Columns("sc_1040", mstrNonRefundable) + dblTaxCredits);
+                sc_tot_non_ref_cdt = Math.Min(sc_tot_tax, Overridden("sc_tot_non_ref_cdt", Columns("sc_1040", mstrNonRefundable) + dblTaxCredits));
                 sc_diff_tnrc_tsct = sc_tot_tax - sc_tot_non_ref_cdt;
                 sc_withheld = Sum("state_withheld", "st_withheld", "state_abbr='SC'") + Sum("sc_other_withheld", "sc_withheld_elrevan", null);
                 sc_tot_payments = sc_withheld + Columns("sc_1040", mstrPayments) + Amount("sc_i334", "sc_i334_milk_cdt", null);
-                sc_total_contributions = CalculateContributions();
+                sc_total_contributions = Overridden("sc_total_contributions", CalculateContributions());
                 sc_use_tax = Amount("sc_1040", "sc_use_tax", null);
                 double dblOwed = sc_diff_tnrc_tsct + sc_use_tax + sc_total_contributions
                     + Amount("sc_1040", "sc_late_filing_penality", null) + Amount("sc_1040", "sc_late_filing_interest", null);
@@ -202,6 +202,13 @@ namespace NorsaVo.ZentaNex.NorteTo
         }
 
         #region Reading the data file
+        /// <summary>A line of sc_1040 the user overrode (the SC override dialog's sc_override row) takes the override in place of the worked amount.</summary>
+        private static double Overridden(string strColumn, double dblWorked)
+        {
+            DataTable dtOverride = XMLConnect.XMLQuery("select override_elrevan from sc_override where table_name='sc_1040' & field_name='" + strColumn + "'");
+            return dtOverride.Rows.Count > 0 && dtOverride.Columns.Contains("override_elrevan") ? BraneNo.FormatAmount(dtOverride.Rows[0]["override_elrevan"].ToString()) : dblWorked;
+        }
+
         private static double Columns(string strTable, string[] strColumns)
         {
             double dblSum = 0;
