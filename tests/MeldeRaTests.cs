@@ -104,6 +104,33 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form2210KeepsItsBoxesAndAmountsAndOpensTheInstallmentsOnlyForVariedIncome()
+        {
+            NewReturn("insert into sc_1040 where sc_st_tax_ref='300'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Settle();
+            Control ctlHub = frmMain.Controls.Find("OLTSTSC", true).First();
+            TreeNode tvn2210 = Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SC2210"];
+            Control ctl2210 = OpenNode(ctlHub, tvn2210);
+            Assert.True(Find<UltraMaskedEdit>(ctl2210, "txtAprInstall").ReadOnly);
+            Find<CheckBox>(ctl2210, "chkVariedSalInd").Checked = true;
+            Assert.False(Find<UltraMaskedEdit>(ctl2210, "txtAprInstall").ReadOnly);
+            Find<UltraMaskedEdit>(ctl2210, "txtSC2002Tax").Text = "1500";
+            Find<UltraMaskedEdit>(ctl2210, "txtAprInstall").Text = "250";
+            Find<Button>(ctl2210, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal("1", XMLFormConnect.XMLQuery("select sc_varied_sal_ind from sc_2210").Rows[0][0].ToString());
+
+            ctl2210 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes["GI"]);
+            ctl2210 = OpenNode(ctlHub, tvn2210);
+            Assert.Equal("1500.00", Find<UltraMaskedEdit>(ctl2210, "txtSC2002Tax").Text);
+            Assert.Equal("250.00", Find<UltraMaskedEdit>(ctl2210, "txtAprInstall").Text);
+            Assert.True(Find<CheckBox>(ctl2210, "chkVariedSalInd").Checked);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void CalculationTaxesTheIncomeByTheTableCapsTheCreditsAtTheTaxAndOwesWhatThePaymentsDoNotCover()
         {
             Assert.Equal(0, OLTSTSCAuditCalculations.TableTax(2850));

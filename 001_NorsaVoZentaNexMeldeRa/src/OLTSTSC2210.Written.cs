@@ -38,6 +38,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXScratchpad_ContextMenu);
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXSaveButton_ContextMenu);
             Infragistics.Win.Misc.UltraButton cmdSave = oFedMenu.GenerateSaveButton();
+            cmdSave.Name = "cmdSave";
             cmdSave.Click += new EventHandler(this.cmdSave_Click);
             cmdSave.Location = new Point(gbxSC2210.Width - cmdSave.Width - 20, gbxSC2210.Height - cmdSave.Height - 15);
             gbxSC2210.Controls.Add(cmdSave);

@@ -121,6 +121,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void InitializeComponent()
         {
             OLTSTSCScreenLayout.Lay(this, "South Carolina General Information");
+            // The residency: 0 full-year resident, 1 part-year resident, 2 nonresident.
+            rdoResidentType.Items.Clear();
+            rdoResidentType.Items.Add("0", "Full-year resident");
+            rdoResidentType.Items.Add("1", "Part-year resident");
+            rdoResidentType.Items.Add("2", "Nonresident");
+            rdoResidentType.Width = 380;
         }
     }
 }
