@@ -8,16 +8,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
     // Schedules TC-9, TC-11 and TC-12 (page 2 of the credits): the fields its handlers use and its plainest layout.
     public partial class OLTSTSCCreditPg2 : UserControl
     {
+        private System.Windows.Forms.GroupBox gbxSCCRDP2;
+        private System.Windows.Forms.GroupBox gbSCTc9;
+        private System.Windows.Forms.GroupBox gbSCTc11;
+        private System.Windows.Forms.GroupBox gbSCTc12;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboTC11EIZCounty;
         private System.Windows.Forms.CheckBox chkTc11Ind;
         private System.Windows.Forms.CheckBox chkTc12Ind;
         private System.Windows.Forms.CheckBox chkTc9Ind;
         private System.Windows.Forms.ErrorProvider errproSTSC;
-        private System.Windows.Forms.GroupBox gbSCTc11;
-        private System.Windows.Forms.GroupBox gbSCTc12;
-        private System.Windows.Forms.GroupBox gbSCTc9;
         public bool gblnNeedToCallCalculation;
-        private System.Windows.Forms.GroupBox gbxSCCRDP2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label11;

@@ -74,14 +74,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
             }
             Label lblTitle = dicControls.ContainsKey("lblMainHead") ? (Label)dicControls["lblMainHead"] : null;
             int intHostY = 5;
-            if (lblTitle != null)
+            if (lblTitle != null || !(objHost is Form))
             {
+                lblTitle = lblTitle ?? new Label { Name = "lblMainHead" };
                 lblTitle.Text = strTitle;
                 lblTitle.Font = new Font("Verdana", 9F, FontStyle.Bold);
                 lblTitle.SetBounds(5, intHostY, 600, 20);
                 objHost.Controls.Add(lblTitle);
                 intHostY += 25;
             }
+            // Entries no group box's name claims go to the box that claims none (the screen's main
+            // box), else to the first box that is not the override message.
+            GroupBox gbxMain = lstBoxes.FirstOrDefault(g => !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))
+                ?? lstBoxes.FirstOrDefault(g => g.Name.IndexOf("Override", StringComparison.OrdinalIgnoreCase) < 0);
             Dictionary<Control, int> dicRowY = new Dictionary<Control, int>();
             foreach (Control objControl in dicControls.Values)
             {
@@ -89,13 +94,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     continue;
                 }
-                Control objParent = Box(objControl.Name, lstBoxes) ?? (Control)lstBoxes.FirstOrDefault(g => g.Name.IndexOf("Override", StringComparison.OrdinalIgnoreCase) < 0) ?? objHost;
+                Control objParent = Box(objControl.Name, lstBoxes) ?? (Control)gbxMain ?? objHost;
                 int intY = dicRowY.ContainsKey(objParent) ? dicRowY[objParent] : (objParent == objHost ? intHostY : 20);
                 Label lblCaption = Caption(objControl.Name, dicControls);
+                if (objControl is CheckBox && objControl.Text == "")
+                {
+                    objControl.Text = Words(objControl.Name);
+                }
                 if (lblCaption == null && !(objControl is DataGridView) && !(objControl is ButtonBase))
                 {
                     lblCaption = new Label();
                     lblCaption.Name = "lbl" + objControl.Name;
+                    lblCaption.Text = Words(objControl.Name);
                 }
                 if (lblCaption != null)
                 {
@@ -108,7 +118,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     ((UltraOptionSet)objControl).Items.Add("1", "Yes");
                     ((UltraOptionSet)objControl).Items.Add("0", "No");
                 }
-                objControl.SetBounds(350, intY, objControl is DataGridView ? 420 : 200, objControl is DataGridView ? 120 : 21);
+                objControl.SetBounds(objControl is CheckBox && lblCaption == null ? 10 : 350, intY, objControl is DataGridView ? 420 : objControl is CheckBox && lblCaption == null ? 540 : 200, objControl is DataGridView ? 120 : 21);
                 objParent.Controls.Add(objControl);
                 dicRowY[objParent] = intY + objControl.Height + 6;
             }
