@@ -18,8 +18,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
-        /// <summary>Lays out the screen host, titled strTitle.</summary>
-        internal static void Lay(Control objHost, string strTitle)
+        /// <summary>
+        /// Lays out the screen host, titled strTitle; strMainBox names the group box of the entries
+        /// no box claims, strClaims ("box=pattern") the box of the entries whose name fits the pattern.
+        /// </summary>
+        internal static void Lay(Control objHost, string strTitle, string strMainBox = null, string strClaims = null)
         {
             objHost.SuspendLayout();
             objHost.Name = objHost.GetType().Name;
@@ -85,7 +88,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             }
             // Entries no group box's name claims go to the box that claims none (the screen's main
             // box), else to the first box that is not the override message.
-            GroupBox gbxMain = lstBoxes.FirstOrDefault(g => !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))
+            GroupBox gbxMain = strMainBox != null ? (GroupBox)dicControls[strMainBox] : lstBoxes.FirstOrDefault(g => !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))
                 ?? lstBoxes.FirstOrDefault(g => g.Name.IndexOf("Override", StringComparison.OrdinalIgnoreCase) < 0);
             Dictionary<Control, int> dicRowY = new Dictionary<Control, int>();
             foreach (Control objControl in dicControls.Values)
@@ -94,7 +97,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     continue;
                 }
-                Control objParent = Box(objControl.Name, lstBoxes) ?? (Control)gbxMain ?? objHost;
+                Control objParent = (strClaims != null && Regex.IsMatch(objControl.Name, strClaims.Split('=')[1]) ? (GroupBox)dicControls[strClaims.Split('=')[0]] : null)
+                    ?? Box(objControl.Name, lstBoxes) ?? (Control)gbxMain ?? objHost;
                 int intY = dicRowY.ContainsKey(objParent) ? dicRowY[objParent] : (objParent == objHost ? intHostY : 20);
                 Label lblCaption = Caption(objControl.Name, dicControls);
                 if (objControl is CheckBox && objControl.Text == "")
@@ -112,6 +116,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     lblCaption.Text = lblCaption.Text == "" ? Words(lblCaption.Name) : lblCaption.Text;
                     lblCaption.SetBounds(10, intY + 3, 330, 18);
                     objParent.Controls.Add(lblCaption);
+                }
+                if (objControl is DataGridView)
+                {
+                    // The screens fill their lists themselves (Add/Edit), a row at a time.
+                    ((DataGridView)objControl).AllowUserToAddRows = false;
+                    ((DataGridView)objControl).SelectionMode = DataGridViewSelectionMode.FullRowSelect;
                 }
                 if (objControl is UltraOptionSet && ((UltraOptionSet)objControl).Items.Count == 0)
                 {
