@@ -78,13 +78,20 @@ namespace NorsaVo.Tests
         [Fact]
         public void HubOpensEachFormOfItsTreeAndTheRefundMeterShowsTheReturnWorkedOnSave()
         {
-            NewReturn("insert into sc_1040 where sc_st_tax_ref='300'");
+            NewReturn("insert into sc_1040 where sc_st_tax_ref='300' & county='Richland'");
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", XMLConnect.gstrFileName);
             frmMain.Show();
             Settle();
             Control ctlHub = frmMain.Controls.Find("OLTSTSC", true).First();
             TreeView tvwForms = Find<TreeView>(ctlHub, "tvwAllForms");
             Assert.Equal(20, tvwForms.Nodes.Count);
+
+            // General information, the first form: a full-year resident of Richland county saved.
+            Control.ControlCollection ctlScreens = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls;
+            Find<Button>(ctlScreens[ctlScreens.Count - 1], "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select sc_part_yr_resi from sc_1040").Rows[0][0].ToString());
+            Assert.Equal("Richland", XMLFormConnect.XMLQuery("select county from sc_1040").Rows[0][0].ToString());
             foreach (TreeNode tvnNode in tvwForms.Nodes.Cast<TreeNode>().ToArray())
             {
                 Assert.StartsWith("OLTSTSC", OpenNode(ctlHub, tvnNode).Name.Replace("DRATEREL", "OLTSTSC"));
