@@ -151,6 +151,10 @@ namespace NorsaVo.Tests
             Assert.Equal(2316, Stored("sc_tot_non_ref_cdt"));
             Assert.Equal(0, Stored("sc_diff_tnrc_tsct"));
             Assert.Equal(2100, Stored("sc_net_refund"));
+            // Schedule AMD: the refund of the original return (500) already received comes off.
+            XMLFormConnect.XMLQuery("insert into amended_sc where sc_overpaid_old='500'");
+            objCalculation.OLTSTSC1040XCalculation();
+            Assert.Equal("1600", XMLFormConnect.XMLQuery("select sc_amd_refund from amended_sc").Rows[0][0].ToString());
 
             NewReturn("insert into sc_1040 where sc_st_tax_ref='300' & sc_use_tax='84' & sc_vet_tst_fd='16'");
             objCalculation.CalculateSTSCReturn();

@@ -9,7 +9,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
     /// <summary>
     /// Schedule AMD (node SC1040X), known by nothing but the hub's new: its plainest form, a titled
     /// page with the standard context menu showing the amended return's refund or balance that the
-    /// SC calculation works against the original return (sc_1040x).
+    /// SC calculation works against the original return (amended_sc).
     /// </summary>
     public class OLTSTSC1040X : UserControl
     {
@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             OLTSTSCAuditCalculations objCalculation = new OLTSTSCAuditCalculations();
             objCalculation.CalculateSTSCReturn();
             objCalculation.OLTSTSC1040XCalculation();
-            DataTable dtAmended = XMLFormConnect.XMLQuery("select sc_amd_refund,sc_amd_total_owe from sc_1040x");
+            DataTable dtAmended = XMLFormConnect.XMLQuery("select sc_amd_refund,sc_amd_total_owe from amended_sc");
             Label lblMainHead = new Label();
             lblMainHead.Font = new Font("Verdana", 9F, FontStyle.Bold);
             lblMainHead.SetBounds(5, 5, 590, 20);

@@ -105,21 +105,22 @@ namespace NorsaVo.ZentaNex.NorteTo
         }
 
         /// <summary>
-        /// Schedule AMD: the refund or balance of this (amended) return set against the refund
-        /// received or the tax paid with the original return (sc_1040x), kept as sc_amd_refund or
-        /// sc_amd_total_owe.
+        /// Schedule AMD: this (amended) return's payments, less the overpayment of the original
+        /// return (amended_sc.sc_overpaid_old, the old figures the amended screens keep), set against
+        /// its tax, use tax and contributions; the refund is kept as sc_amd_refund, a balance as
+        /// sc_amd_elrevan_owe and, with the interest entered, sc_amd_total_owe.
         /// </summary>
         public void OLTSTSC1040XCalculation()
         {
-            DataTable dtAmended = XMLConnect.XMLQuery("select sc_1040xID from sc_1040x");
-            if (dtAmended.Rows.Count == 0)
+            if (XMLConnect.XMLQuery("select amended_scID from amended_sc").Rows.Count == 0)
             {
-                XMLConnect.XMLQuery("insert into sc_1040x (sc_1040xID) values ('1001')");
+                XMLConnect.XMLQuery("insert into amended_sc");
             }
-            double dblBefore = Amount("sc_1040x", "sc_amd_orig_paid", null) - Amount("sc_1040x", "sc_amd_orig_refund", null);
-            double dblNow = sc_bal_due - sc_net_refund + dblBefore;
-            XMLConnect.XMLQuery("update sc_1040x set sc_amd_total_owe='" + Fmt(Math.Max(0, dblNow)) + "',sc_amd_elrevan_owe='" + Fmt(Math.Max(0, dblNow))
-                + "',sc_amd_refund='" + Fmt(Math.Max(0, -dblNow)) + "'");
+            double dblPayments = sc_tot_payments - Amount("amended_sc", "sc_overpaid_old", null);
+            double dblOwed = sc_diff_tnrc_tsct + sc_use_tax + sc_total_contributions;
+            double dblOwe = Math.Max(0, dblOwed - dblPayments);
+            XMLConnect.XMLQuery("update amended_sc set sc_amd_refund='" + Fmt(Math.Max(0, dblPayments - dblOwed)) + "',sc_amd_elrevan_owe='" + Fmt(dblOwe)
+                + "',sc_amd_total_owe='" + Fmt(dblOwe > 0 ? dblOwe + Amount("amended_sc", "sc_amd_elrevan_owe_int", null) : 0) + "'");
         }
 
         /// <summary>The lines the refund meter and the tax summary show, worked last and kept in sc_1040.</summary>
@@ -160,7 +161,7 @@ namespace NorsaVo.ZentaNex.NorteTo
         {
             if (XMLConnect.XMLQuery("select sc_1040ID from sc_1040").Rows.Count == 0)
             {
-                XMLConnect.XMLQuery("insert into sc_1040 (sc_1040ID) values ('1001')");
+                XMLConnect.XMLQuery("insert into sc_1040");
             }
         }
 

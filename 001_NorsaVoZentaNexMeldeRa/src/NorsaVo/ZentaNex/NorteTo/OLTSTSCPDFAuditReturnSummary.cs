@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.NorteTo
             { "SC4868BANK", "SC4868 Bank Information", "state_blank.pdf", "sc_1040" },
             { "SC4868SEND", "SC4868 Where to Send", "state_blank.pdf", "sc_extension" },
             { "BANKINFO_ES", "SC1040ES Bank Information", "state_blank.pdf", "sc_form_es" },
-            { "SC1040X", "Schedule AMD", "sc_sch_amd.pdf", "sc_1040x" },
+            { "SC1040X", "Schedule AMD", "sc_sch_amd.pdf", "amended_sc" },
             { "SC1040NR", "Schedule NR", "sc_schNR.pdf", "sc_schNR" },
             { "SC4972", "SC4972 Tax on Lump-Sum Distributions", "sc_4972.pdf", "sc_f4972" },
             { "SC_I334", "I-334 Milk Credit", "SC_I334.pdf", "sc_i334" },
