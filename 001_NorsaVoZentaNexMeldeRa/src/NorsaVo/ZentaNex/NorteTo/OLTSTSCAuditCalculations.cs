@@ -20,8 +20,6 @@ namespace NorsaVo.ZentaNex.NorteTo
             { 2850, 0 }, { 5700, 0.03 }, { 8550, 0.04 }, { 11400, 0.05 }, { 14250, 0.06 }, { double.MaxValue, 0.07 },
         };
 
-        /// <summary>The active trade or business income rate (I-335), and the two wage earner credit: its rate on the lower earned income, at most this income.</summary>
-        private const double BusinessIncomeRate = 0.05, TwoWageRate = 0.007, TwoWageMaxIncome = 30000;
         #endregion
 
         /// <summary>Page 2: additions; subtractions; the columns of sc_1040 each sums.</summary>
@@ -31,15 +29,15 @@ namespace NorsaVo.ZentaNex.NorteTo
             "sc_st_tax_ref", "sc_out_of_st_inc_gain", "sc_44net_cap_gain", "sc_vol_fire_fight_pr", "sc_vol_fire_fight_sp",
             "sc_per_disab_ret", "sc_ret_ded_pri", "sc_ret_ded_sp", "sc_ret_ded_sps1_pr", "sc_ret_ded_sps1_sp", "sc_age65_ded_pri",
             "sc_age65_ded_sp", "sc_mili_ret_inc_pri", "sc_mili_ret_inc_sp", "sc_int_inc_us_gov_ovr", "sc_busi_income_ded",
-            "sc_exp_nat_gaurd", "sc_natgaurd_train", "sc_cons_prot_serv", "sc_excess_catrp_sav_acc", "sc_add_self_emp_hlth", "sc_ssben_retinc",
+            "sc_exp_nat_gaurd", "sc_natgaurd_train", "sc_cons_prot_serv", "sc_add_self_emp_hlth", "sc_ssben_retinc",
         };
 
-        /// <summary>Page 3: the nonrefundable credits, and the payments, kept in sc_1040.</summary>
-        private static readonly string[] mstrNonRefundable = { "sc_child_care", "sc_two_wage_cdt", "sc_oth_non_ref_cdt", "sc_tui_tax_cdt" };
-        private static readonly string[] mstrPayments = { "sc_yr_est_pay", "sc_elrevan_paid_ext", "sc_nr_real_estate", "sc_i333_additive_cdt" };
+        /// <summary>Page 3: the nonrefundable credits, and the payments and refundable credits (tuition, I-333), kept in sc_1040.</summary>
+        private static readonly string[] mstrNonRefundable = { "sc_child_care", "sc_two_wage_cdt", "sc_oth_non_ref_cdt" };
+        private static readonly string[] mstrPayments = { "sc_yr_est_pay", "sc_elrevan_paid_ext", "sc_nr_real_estate", "sc_tui_tax_cdt", "sc_i333_additive_cdt" };
 
-        public double sc_fed_taxable_inc, sc_tot_additions, sc_tot_subtractions, sc_inc, sc_tax, sc_tot_tax;
-        public double sc_tot_non_ref_cdt, sc_diff_tnrc_tsct, sc_withheld, sc_tot_payments, sc_overpaid;
+        public double sc_fed_tax_inc, sc_tot_additions, sc_tot_subtractions, sc_inc, sc_tax, sc_tot_tax;
+        public double sc_tot_non_ref_cdt, sc_diff_tnrc_tsct, sc_inc_tax_with, sc_oth_with, sc_tot_payments, sc_overpaid;
         public double sc_total_contributions, sc_use_tax, sc_net_refund, sc_bal_due;
 
         /// <summary>
@@ -52,10 +50,10 @@ namespace NorsaVo.ZentaNex.NorteTo
             try
             {
                 EnsureReturnRow();
-                sc_fed_taxable_inc = Math.Max(0, Amount("ind_agincome", "tot_adj_gross_inc", null) - Amount("ind_tax_credit", "deduction", null));
+                sc_fed_tax_inc = Math.Max(0, Amount("ind_agincome", "tot_adj_gross_inc", null) - Amount("ind_tax_credit", "deduction", null));
                 sc_tot_additions = Columns("sc_1040", mstrAdditions) + Sum("sc_other_addition", "sc_oth_add_inc", null);
                 sc_tot_subtractions = Columns("sc_1040", mstrSubtractions) + Sum("sc_other_subtraction", "sc_oth_sub", null);
-                sc_inc = Math.Max(0, sc_fed_taxable_inc + sc_tot_additions - sc_tot_subtractions);
+                sc_inc = Math.Max(0, sc_fed_tax_inc + sc_tot_additions - sc_tot_subtractions);
                 if (Text("sc_1040", "sc_part_yr_resi") == "1")
                 {
                     // A nonresident or part-year resident's tax is that of all income, in the share of
@@ -65,12 +63,13 @@ namespace NorsaVo.ZentaNex.NorteTo
                 }
                 sc_tax = BraneNo.JALVOTIXRound(TableTax(sc_inc));
                 double dblBusinessTax = BraneNo.JALVOTIXRound(Amount("sc_1040", "sc_tax_busi_income", null));
-                sc_tot_tax = Overridden("sc_tot_tax", sc_tax + Amount("sc_1040", "sc_tax_lump_sum", null) + dblBusinessTax);
+                sc_tot_tax = Overridden("sc_tot_tax", sc_tax + Amount("sc_1040", "sc_tax_lump_sum", null) + dblBusinessTax + Amount("sc_1040", "sc_excess_catrp_sav_acc", null));
                 double dblTaxCredits = CalculateTaxCredits();
                 sc_tot_non_ref_cdt = Math.Min(sc_tot_tax, Overridden("sc_tot_non_ref_cdt", Columns("sc_1040", mstrNonRefundable) + dblTaxCredits));
                 sc_diff_tnrc_tsct = sc_tot_tax - sc_tot_non_ref_cdt;
-                sc_withheld = Sum("state_withheld", "st_withheld", "state_abbr='SC'") + Sum("sc_other_withheld", "sc_withheld_elrevan", null);
-                sc_tot_payments = sc_withheld + Columns("sc_1040", mstrPayments) + Amount("sc_i334", "sc_i334_milk_cdt", null);
+                sc_inc_tax_with = Sum("state_withheld", "st_withheld", "state_abbr='SC'");
+                sc_oth_with = Sum("sc_other_withheld", "sc_withheld_elrevan", null);
+                sc_tot_payments = sc_inc_tax_with + sc_oth_with + Columns("sc_1040", mstrPayments) + Amount("sc_i334", "sc_i334_milk_cdt", null);
                 sc_total_contributions = Overridden("sc_total_contributions", CalculateContributions());
                 sc_use_tax = Amount("sc_1040", "sc_use_tax", null);
                 double dblOwed = sc_diff_tnrc_tsct + sc_use_tax + sc_total_contributions
@@ -78,10 +77,10 @@ namespace NorsaVo.ZentaNex.NorteTo
                 sc_overpaid = Math.Max(0, sc_tot_payments - sc_diff_tnrc_tsct);
                 sc_net_refund = Math.Max(0, sc_tot_payments - dblOwed - Amount("sc_1040", "elrevan_apply_nxt_year", null));
                 sc_bal_due = Math.Max(0, dblOwed - sc_tot_payments);
-                XMLConnect.XMLQuery("update sc_1040 set sc_fed_taxable_inc='" + Fmt(sc_fed_taxable_inc) + "',sc_tot_additions='" + Fmt(sc_tot_additions)
+                XMLConnect.XMLQuery("update sc_1040 set sc_fed_tax_inc='" + Fmt(sc_fed_tax_inc) + "',sc_tot_additions='" + Fmt(sc_tot_additions)
                     + "',sc_tot_subtractions='" + Fmt(sc_tot_subtractions) + "',sc_inc='" + Fmt(sc_inc) + "',sc_tax='" + Fmt(sc_tax)
                     + "',sc_tot_tax='" + Fmt(sc_tot_tax) + "',sc_tot_non_ref_cdt='" + Fmt(sc_tot_non_ref_cdt) + "',sc_diff_tnrc_tsct='" + Fmt(sc_diff_tnrc_tsct)
-                    + "',sc_withheld='" + Fmt(sc_withheld) + "',sc_tot_payments='" + Fmt(sc_tot_payments) + "',sc_overpaid='" + Fmt(sc_overpaid)
+                    + "',sc_inc_tax_with='" + Fmt(sc_inc_tax_with) + "',sc_oth_with='" + Fmt(sc_oth_with) + "',sc_tot_payments='" + Fmt(sc_tot_payments) + "',sc_overpaid='" + Fmt(sc_overpaid)
                     + "',sc_total_contributions='" + Fmt(sc_total_contributions) + "',sc_net_refund='" + Fmt(sc_net_refund)
                     + "',sc_bal_due='" + Fmt(sc_bal_due) + "',sc_elrevan_due='" + Fmt(sc_bal_due) + "'");
             }
