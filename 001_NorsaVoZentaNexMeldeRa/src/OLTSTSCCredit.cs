@@ -42,12 +42,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             return dtSTRelatedPdfs;
         }
 
-        /// <summary>The page's help topic.</summary>
+        /// <summary>The page's help topics: none.</summary>
         public DataTable GetSTHelpInfo()
         {
             DataTable dtTemp = new DataTable();
             dtTemp.Columns.Add("FileName");
-            dtTemp.Rows.Add("7001098");
             return dtTemp;
         }
     }
