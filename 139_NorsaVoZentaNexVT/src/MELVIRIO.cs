@@ -17,14 +17,15 @@ namespace NorsaVo.ZentaNex.VT
         private Thread ApplicationBusyThread;
         int gintCurrentTabIndex;
         bool blnCanAddNextCtrl;
+        private const string mstrState = "VT";
         public MELVIRIO(int tabIndx)
         {
             this.gintCurrentTabIndex = -1;
             InitializeComponent();
             ApplyTheme();
-            // "MELVIRIO".Substring(5) is "VT". Every query, table name and assembly name in this
-            // class builds its state code this way, so renaming the control changes all of them.
-            XMLConnect.manageSessionHistory("CLEARALL", "SESSION", this.Name.Substring(5));
+            // Every query, table name and assembly name in this class builds its state code from
+            // mstrState.
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION", mstrState);
             // Main menu code goes here
             this.Controls.Add(GenerateMenuStrip());
 
@@ -42,30 +43,30 @@ namespace NorsaVo.ZentaNex.VT
             // amendment type is '1' is removed together with its amendment explanation.
             if (OtherSiteAmdInd == 1)
             {
-                dtEnableOtherState = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                dtEnableOtherState = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + mstrState + "'");
                 if (dtEnableOtherState.Rows.Count == 0)
                 {
-                    dtEnableOtherState = XMLConnect.XMLQuery("insert into state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                    dtEnableOtherState = XMLConnect.XMLQuery("insert into state_amended_org where state_abbr='" + mstrState + "'");
                     string strUpQry = "update state_amended_org set ";
                     strUpQry += "full_access_ind='1',st_amd_type_ind='1',ameneded_ind='1'";
-                    strUpQry += " where state_abbr='" + this.Name.Substring(5) + "'";
+                    strUpQry += " where state_abbr='" + mstrState + "'";
                     XMLConnect.XMLQuery(strUpQry);
                 }
             }
             else
             {
-                dtEnableOtherState = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5) + "' & st_amd_type_ind='1'");
+                dtEnableOtherState = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + mstrState + "' & st_amd_type_ind='1'");
                 if (dtEnableOtherState.Rows.Count > 0)
                 {
-                    XMLConnect.XMLQuery("delete from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
-                    XMLConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + this.Name.Substring(5) + "'");
+                    XMLConnect.XMLQuery("delete from state_amended_org where state_abbr='" + mstrState + "'");
+                    XMLConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + mstrState + "'");
                 }
             }
 
             // full_access_ind decides whether the return counts as amended and whether Tax Summary
             // opens the amended or the regular summary page. If there is no row, both indicators
             // stay 0.
-            dtEnableOtherState = XMLConnect.XMLQuery("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+            dtEnableOtherState = XMLConnect.XMLQuery("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='" + mstrState + "'");
             if (dtEnableOtherState.Rows.Count > 0)
             {
                 mIntFullAccessInd = BraneNo.FormatInt(dtEnableOtherState.Rows[0]["full_access_ind"].ToString());
@@ -119,7 +120,7 @@ namespace NorsaVo.ZentaNex.VT
             tmpDataTable.Columns.Add("Direction");
 
             // Every dropdown entry reads Rows[0], so this table must have at least one row.
-            DataTable dtStateXDoc = XMLConnect.XMLQuery("select * from ref_" + this.Name.Substring(5).ToUpper() + "_nav_page_id_st" + this.Name.Substring(5).ToLower());
+            DataTable dtStateXDoc = XMLConnect.XMLQuery("select * from ref_" + mstrState.ToUpper() + "_nav_page_id_st" + mstrState.ToLower());
 
             tmpDataTable.Rows.Clear();
             tmpDataTable.Rows.Add(new object[] { "infrStateResidentInfo", "Residential Status", "infrStateResidentInfo", "", "" });
@@ -161,7 +162,7 @@ namespace NorsaVo.ZentaNex.VT
             menuStrip.Items["infrStatePaymentsInfo"].Click += new EventHandler(llblPaymentNav_Click);
 
             tmpDataTable.Rows.Clear();
-            tmpDataTable.Rows.Add(new object[] { "infrStateTaxSummary", this.Name.Substring(5) + "Tax Summary", "infrStateTaxSummary", "", "" });
+            tmpDataTable.Rows.Add(new object[] { "infrStateTaxSummary", mstrState + "Tax Summary", "infrStateTaxSummary", "", "" });
             menuStrip.Items.Add(GenerateMenuStripItem(tmpDataTable));
             menuStrip.Items["infrStateTaxSummary"].Click += new EventHandler(infrStateTaxSummary_Click);
 
@@ -366,8 +367,8 @@ namespace NorsaVo.ZentaNex.VT
 
 
         /// <summary>
-        /// Loads the state form library by name, e.g. &lt;start
-        /// path&gt;/OLTClassLibraries/NorsaVo.ZentaNex.RalnoVel.dll, and calls
+        /// Loads the state form library by name, &lt;start
+        /// path&gt;/JALVOTIXClassLibraries/NorsaVo.ZentaNex.VT.dll, and calls
         /// MELVIRIOFiledFormsList.StateFiledFormsList to get the list of filed forms. The type is
         /// looked up ignoring case.
         /// </summary>
@@ -375,9 +376,9 @@ namespace NorsaVo.ZentaNex.VT
         {
             dgvShowPDFSummary.Rows.Clear();
 
-            string filePathEXE = BraneNo.gstrApplicationStartPath + "/OLTClassLibraries/NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.dll";
+            string filePathEXE = BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex." + mstrState + ".dll";
             Assembly assembly = Assembly.LoadFrom(filePathEXE);
-            Type type = assembly.GetType("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
+            Type type = assembly.GetType("NorsaVo.ZentaNex.TalnoLio.MELVIRIOFiledFormsList", false, true);
             object obj = Activator.CreateInstance(type);
 
             MethodInfo method = type.GetMethod("StateFiledFormsList");
@@ -594,8 +595,8 @@ namespace NorsaVo.ZentaNex.VT
                 // already matches them all. If several controls match, only the last one found is
                 // disposed.
                 if (this.SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." )||
-                    this.SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(5)) ||
-                     this.SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "PDFAudit"))
+                    this.SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + mstrState) ||
+                     this.SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + mstrState + "PDFAudit"))
                 {
                     ctrlIndx = i;
                 }
@@ -619,7 +620,7 @@ namespace NorsaVo.ZentaNex.VT
             this.clearViewLayout();
             if (this.blnCanAddNextCtrl)
             {
-                JalneViartyearInfo tmpInfoCtrl = new JalneViartyearInfo(this.Name.Substring(5));
+                JalneViartyearInfo tmpInfoCtrl = new JalneViartyearInfo(mstrState);
                 tmpInfoCtrl.Location = new System.Drawing.Point(0, 0);
                 this.SplitFedInputScrPreview.Panel2.Controls.Add(tmpInfoCtrl);
 
@@ -860,7 +861,7 @@ namespace NorsaVo.ZentaNex.VT
 
 
             string qry = "";
-            qry = "select st_page_id from ind_label_state where state=" + "'" + this.Name.Substring(5) + "'" + "";
+            qry = "select st_page_id from ind_label_state where state=" + "'" + mstrState + "'" + "";
             tmpDtbl = XMLConnect.XMLQuery(qry);
             if (tmpDtbl.Rows.Count > 0)
             {
@@ -964,10 +965,10 @@ namespace NorsaVo.ZentaNex.VT
                                 else
                                 {
                                     int intPageId = 0;
-                                    DataTable dtPageId = XMLConnect.XMLQuery("select " + this.Name.Substring(5) + "_session_page_maxID from " + this.Name.Substring(5) + "_session_history");
+                                    DataTable dtPageId = XMLConnect.XMLQuery("select " + mstrState + "_session_page_maxID from " + mstrState + "_session_history");
                                     if (dtPageId.Rows.Count > 0)
                                     {
-                                        intPageId = System.Convert.ToInt32(dtPageId.Rows[0][this.Name.Substring(5) + "_session_page_maxID"].ToString());
+                                        intPageId = System.Convert.ToInt32(dtPageId.Rows[0][mstrState + "_session_page_maxID"].ToString());
                                     }
 
                                     // History pages are read for k = 1 through maxID + 1. If any
@@ -979,15 +980,15 @@ namespace NorsaVo.ZentaNex.VT
                                     {
                                         for (int k = 1; k <= intPageId; k++)
                                         {
-                                            dtPageId = XMLConnect.XMLQuery("select " + this.Name.Substring(5) + "_session_pagename_" + k + " from " + this.Name.Substring(5) + "_session_history");
+                                            dtPageId = XMLConnect.XMLQuery("select " + mstrState + "_session_pagename_" + k + " from " + mstrState + "_session_history");
                                             if (dtPageId.Rows.Count > 0)
                                             {
-                                                string PageName = dtPageId.Rows[0][this.Name.Substring(5) + "_session_pagename_" + k].ToString().Trim();
+                                                string PageName = dtPageId.Rows[0][mstrState + "_session_pagename_" + k].ToString().Trim();
 
                                                 if (PageName == "MELVIRIOOtherStateCdt")
                                                 {
                                                     //this is to clear back link when changing OTHST
-                                                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", this.Name.Substring(5));
+                                                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", mstrState);
                                                 }
                                             }
                                         }
@@ -1168,7 +1169,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 string CtrlName = this.SplitFedInputScrPreview.Panel2.Controls[this.SplitFedInputScrPreview.Panel2.Controls.Count - 1].Name;
 
-                string ctrlParentContainer = BraneNo.getParentContainerByPageName(CtrlName, this.Name.Substring(5));
+                string ctrlParentContainer = BraneNo.getParentContainerByPageName(CtrlName, mstrState);
                 if (ctrlParentContainer != null)
                 {
 
@@ -1278,11 +1279,11 @@ namespace NorsaVo.ZentaNex.VT
                 // PageDetails[1] names the page object to restore. If that page cannot be loaded,
                 // PageDetails[0] is reset to the resident-info tab. When resuming from the last
                 // visit, the stored history is cleared after it has been read.
-                string[] PageDetails = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, this.Name.Substring(5));
+                string[] PageDetails = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, mstrState);
                 if (BraneNo.gblnIsStartFromLastVisit)
                 {
                     BraneNo.gblnIsStartFromLastVisit = false;
-                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", this.Name.Substring(5));
+                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", mstrState);
                 }
                 if (PageDetails.Length > 0)
                 {
@@ -1345,13 +1346,13 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     case "MIN":
                         this.splitFedFormsRefMeter.SplitterDistance = 59;
-                        oUltraTTI.ToolTipText = "Maximize " + this.Name.Substring(5) + " Forms";
+                        oUltraTTI.ToolTipText = "Maximize " + mstrState + " Forms";
                         cmdShowPDFMinMax.Tag = "MAX";
                         cmdShowPDFMinMax.Appearance.Image = PribeNia.max;
                         break;
                     case "MAX":
                         splitFedFormsRefMeter.SplitterDistance = 0;
-                        oUltraTTI.ToolTipText = "Minimize " + this.Name.Substring(5) + " Forms";
+                        oUltraTTI.ToolTipText = "Minimize " + mstrState + " Forms";
                         cmdShowPDFMinMax.Tag = "MIN";
                         cmdShowPDFMinMax.Appearance.Image = PribeNia.min;
                         break;

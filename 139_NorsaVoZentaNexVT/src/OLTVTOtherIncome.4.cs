@@ -3,7 +3,7 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.ZentaNex.TalnoLio;
+using NorsaVo.ZentaNex.TalnoLio;
 #endregion
 
 

@@ -46,8 +46,8 @@ namespace NorsaVo.ZentaNex.VT
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Enabled = false;
             // Save and back from the context menu use their own handlers, separate from the
             // on-screen buttons.
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(this.OLTBackButton_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.cmdOLTSTSaveandContinue_Click);
+            this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(this.cmdJALVOTIXBack_Click);
 
             // One try covers every load. If any query or conversion fails, everything after it is
             // skipped, including ReLocateInputs and the Schedule D and unemployment reads. Values
@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.VT
             if (BraneNo.canShowBackButton("VT"))
             {
                 Infragistics.Win.Misc.UltraButton cmdBack = BraneNo.buildOLTBackButton();
-                cmdBack.Click += new EventHandler(this.cmdOLTBack_Click);
+                cmdBack.Click += new EventHandler(this.cmdJALVOTIXBack_Click);
                 // The button keeps the X position it was built with and takes the
                 // save-and-continue button's Y, so both share one row. The save button must
                 // already exist from InitializeComponent.
@@ -178,99 +178,6 @@ namespace NorsaVo.ZentaNex.VT
         public string strQueryUpdate;
         public string r1099ID;
 
-        private Label lblSubtractionHead;
-        private Label lblSubtractionHR;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoCapGain;
-        private Label lblDolSpoCapGain;
-        private Label lblFedCapGain;
-        private Label lblDolPriCapGain;
-        private Label lblVtCapGain;
-        private Label lblSpouce;
-        private Label lblPrimary;
-        private Label lblDescription;
-        private Label lblFederal;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriCapGain;
-        private Label lblDolFedCapGain;
-        private Label lblDolFedAlimony;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriAlimony;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoAlimony;
-        private Label lblDolSpoAlimony;
-        private Label lblFedAlimony;
-        private Label lblDolPriAlimony;
-        private Label lblVtAlimony;
-        private Label lblDolFedTaxRef;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriTaxRef;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoTaxRef;
-        private Label lblDolSpoTaxRef;
-        private Label lblFedTaxRef;
-        private Label lblDolPriTaxRef;
-        private Label lblVtTaxRef;
-        private Label lblDolFedOthInc;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriOthInc;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoOthInc;
-        private Label lblDolSpoOthInc;
-        private Label lblFedOthInc;
-        private Label lblDolPriOthInc;
-        private Label lblVtOthInc;
-        private Label lblDolFedTutDed;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriTutDed;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoTutDed;
-        private Label lblDolSpoTutDed;
-        private Label lblFedTutDed;
-        private Label lblDolPriTutDed;
-        private Label lblVtTutDed;
-        private Label lblDolFedEduExp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriEduExp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoEduExp;
-        private Label lblDolSpoEduExp;
-        private Label lblFedEduExp;
-        private Label lblDolPriEduExp;
-        private Label lblVtEduExp;
-        private Label lblDolFedStudLoan;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriStudLoan;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoStudLoan;
-        private Label lblDolSpoStudLoan;
-        private Label lblFedStudLoan;
-        private Label lblDolPriStudLoan;
-        private Label lblVtStudLoan;
-        private Label lblDolFedAlimPaid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriAlimPaid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoAlimPaid;
-        private Label lblDolSpoAlimPaid;
-        private Label lblFedAlimPaid;
-        private Label lblDolPriAlimPaid;
-        private Label lblVtAlimPaid;
-        private Label lblVtOtherAdj;
-        private Label lblDolFedOtherAdj;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriOtherAdj;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoOtherAdj;
-        private Label lblDolSpoOtherAdj;
-        private Label lblFedOtherAdj;
-        private Label lblDolPriOtherAdj;
-        private Label lblVtMovExp;
-        private Label lblDolFedMovExp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriMovExp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoMovExp;
-        private Label lblDolSpoMovExp;
-        private Label lblFedMovExp;
-        private Label lblDolPriMovExp;
-        private Label lblVtChildTaxCrd;
-        private Label lblDolFedChildTaxCrd;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriChildTaxCrd;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpoChildTaxCrd;
-        private Label lblDolSpoChildTaxCrd;
-        private Label lblFedChildTaxCrd;
-        private Label lblDolPriChildTaxCrd;
-        private Infragistics.Win.Misc.UltraButton cmdOLTSTSaveandContinue;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtSpTaxableInt;
-        private Label lblDolSpTaxInt;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtVtPriTaxableInt;
-        private Label lblDolPriTaxeInt;
-        private Label lblVtTaxableInt;
-        private Label lblFedTaxableInt;
-        private Label lblDolFedTaxInt;
-        private ErrorProvider errOtherInc;
-        private Infragistics.Win.Misc.UltraButton cmdHelp;
         /// <summary>
         /// This initial table is replaced by the first query result.
         /// </summary>
@@ -443,7 +350,6 @@ namespace NorsaVo.ZentaNex.VT
         double dblNetshorttermcap = 0.0;
         double dblNetlongtermcap = 0.0;
 
-        private System.ComponentModel.IContainer components = null;
 
     }
 }

@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             // The context-menu back item checks canShowBackButton without the "VT" argument the
             // constructor uses.
-            if (BraneNo.canShowBackButton())
+            if (BraneNo.canShowBackButton("VT"))
             {
                 cmdJALVOTIXBack_Click(sender, e);       
             }
