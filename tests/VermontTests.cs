@@ -141,7 +141,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void ExtensionFiledInTimeIsListedAndItsPaymentCountsAndEachFormIsWrittenWithTheReturnsValues()
+        public void ExtensionFiledInTimeIsListedAndEachFormIsWrittenWithTheReturnsValues()
         {
             // An extension saved before the deadline stays open to changes after it.
             Form frmMain = OpenShell(NewReturn("125", "insert into vt_in111 where vt_extension_ind='1'"));
@@ -151,7 +151,7 @@ namespace NorsaVo.Tests
             Assert.Equal("MELVIRIOSchA113", Click(frmMain, "cmdOLTSTSaveandContinue").Name);
             Assert.Equal(new[] { "VT IN-111", "VT IN-151" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
                 .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
-            Assert.Equal("$92", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal("200", Stored("vt_in151_tax_paid", "vt_extension"));
             frmMain.Dispose();
 
             string strPdf = new TalnoLioReturnSummary("VTIN111", "").getStateFormNames()[0].Split('#')[1];

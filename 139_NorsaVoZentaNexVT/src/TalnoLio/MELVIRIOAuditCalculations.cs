@@ -52,8 +52,7 @@ namespace NorsaVo.ZentaNex.TalnoLio
                     + Amount("vt_in111", "vt_campaign_fund", null) + Amount("vt_in111", "vt_greenup_fund", null);
                 vt_total_taxcont = vt_tax_amount - vt_total_ct + vt_contributions;
                 vt_total_payment = Sum("state_withheld", "st_withheld", "state_abbr='VT'") + Amount("vt_in111", "vt_pay_estimat", null)
-                    + Amount("vt_in111", "vt_elrevan_relestate", null) + Amount("vt_in111", "vt_bus_payment", null)
-                    + Amount("vt_extension", "vt_in151_tax_paid", null);
+                    + Amount("vt_in111", "vt_elrevan_relestate", null) + Amount("vt_in111", "vt_bus_payment", null);
                 vt_elrevan_overpay = Math.Max(0, vt_total_payment - vt_total_taxcont);
                 vt_amount_owe = Math.Max(0, vt_total_taxcont - vt_total_payment);
                 vt_elrevan_refund = Math.Max(0, vt_elrevan_overpay - Amount("vt_in111", "vt_estimate_pay2003", null) - Amount("vt_in111", "vt_property_tax", null));

@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.TalnoLio
             { "VTIN111", "Vermont Veterans' Fund", "vt_in111", "vt_campaign_fund" },
             { "VTIN111", "Green Up Vermont", "vt_in111", "vt_greenup_fund" },
             { "VTIN111", "Total Vermont tax and contributions", "vt_in111", "vt_total_taxcont" },
-            { "VTIN111", "Estimated payments", "vt_in111", "vt_pay_estimat" },
+            { "VTIN111", "Estimated and extension payments", "vt_in111", "vt_pay_estimat" },
             { "VTIN111", "Real estate withholding", "vt_in111", "vt_elrevan_relestate" },
             { "VTIN111", "Business entity payments", "vt_in111", "vt_bus_payment" },
             { "VTIN111", "Total payments and credits", "vt_in111", "vt_total_payment" },
