@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.LormeVia;
 
 namespace NorsaVo
 {
@@ -156,9 +155,9 @@ namespace NorsaVo
                     ((ToolStripMenuItem)(ContextMenuStrip.Items["deleteScreenToolStripMenuItem"])).Enabled = false;
                     ((ToolStripMenuItem)(ContextMenuStrip.Items["helpToolStripMenuItem"])).Click += new System.EventHandler(this.OLTHelp_ContextMenu);
                     ((ToolStripMenuItem)(ContextMenuStrip.Items["doOverrideToolStripMenuItem"])).Click += new System.EventHandler(this.OLTDoOveride_ContextMenu);
-                    ((ToolStripMenuItem)(ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"])).Click += new System.EventHandler(this.OLTUndoOverride_ContextMenu);
-                    ((ToolStripMenuItem)(ContextMenuStrip.Items["saveButtonToolStripMenuItem"])).Click += new System.EventHandler(this.OLTSaveButton_ContextMenu);
-                    ((ToolStripMenuItem)(ContextMenuStrip.Items["scratchPadToolStripMenuItem"])).Click += new System.EventHandler(this.OLTScratchpad_ContextMenu);
+                    ((ToolStripMenuItem)(ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"])).Click += new System.EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
+                    ((ToolStripMenuItem)(ContextMenuStrip.Items["saveButtonToolStripMenuItem"])).Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
+                    ((ToolStripMenuItem)(ContextMenuStrip.Items["scratchPadToolStripMenuItem"])).Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
                     // The save button comes from the same menu helper and is placed 15 px in from
                     // the bottom-right corner of gbxStateMain. For example, a 800x600 group box
                     // and a 100x30 button give (685, 555).

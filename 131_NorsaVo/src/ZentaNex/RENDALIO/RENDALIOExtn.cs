@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TalneZo;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 

@@ -5,8 +5,6 @@ namespace NorsaVo.ZentaNex.RENDALIO
     using System.Data;
     using System;
     using System.Windows.Forms;
-    using NorsaVo.ZentaNex.TalneZo;
-    using NorsaVo.ZentaNex.LormeVia;
     using NorsaVo.EvdaRix;
     using System.Drawing;
     using Infragistics.Win.UltraWinEditors;

@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.LormeVia;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace NorsaVo.ZentaNex.RENDALIO

@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.LormeVia;
-using NorsaVo.ZentaNex.TalneZo;
 
 namespace NorsaVo.ZentaNex.RENDALIO
 {
