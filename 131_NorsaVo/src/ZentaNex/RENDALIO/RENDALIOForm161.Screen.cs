@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
 {
     public partial class RENDALIOForm161
     {
-        /// <summary>The lines: field, column of vt_1041_frm161, text.</summary>
+        /// <summary>The lines: field, column of vt_1041_frm161, text, and its label where the code names one.</summary>
         private object[,] mobjLines;
 
         private void InitializeComponent()
@@ -42,6 +42,10 @@ namespace NorsaVo.ZentaNex.RENDALIO
             this.txtVt1041NrPayments = NewAmount("txtVt1041NrPayments", "SCR");
             this.txtVt1041Overpayment = NewAmount("txtVt1041Overpayment", "SCR");
             this.txtVt1041OverpayFrwd = NewAmount("txtVt1041OverpayFrwd", "SCR");
+            this.lblVt1041BonusDepre = new Label();
+            this.lblVt1041AdjBonusDep = new Label();
+            this.lblVt1041Overpayment = new Label();
+            this.lblVt1041OverpayFrwd = new Label();
             this.lblSCHDA = new LinkLabel { Name = "lblSCHDA", Text = "Schedule A", Tag = "VTSCHDA", AutoSize = true };
             this.lblSCHDB = new LinkLabel { Name = "lblSCHDB", Text = "Schedule B", Tag = "VTSCHDB", AutoSize = true };
             this.lblSCHDB1 = new LinkLabel { Name = "lblSCHDB1", Text = "Schedule B-1", Tag = "VTSCHDB1", AutoSize = true };
@@ -50,24 +54,24 @@ namespace NorsaVo.ZentaNex.RENDALIO
             this.lblSCHDD = new LinkLabel { Name = "lblSCHDD", Text = "Schedule D", Tag = "VTSCHDD", AutoSize = true };
             mobjLines = new object[,]
             {
-                { txtVt1041FedTaxInc, "vt_1041_fed_tax_inc", "Federal taxable income" },
-                { txtVt1041IncNonVtSt, "vt_1041_inc_non_vt_st", "Interest income from non-Vermont state and local obligations" },
-                { txtVt1041BonusDepre, "vt_1041_bonus_depre", "Bonus depreciation allowed under federal law" },
-                { txtVt1041IntIncUsOblig, "vt_1041_int_inc_us_oblig", "Interest income from U.S. obligations" },
-                { txtVt1041CapitalGains, "vt_1041_capital_gains", "Capital gains exclusion" },
-                { txtVt1041AdjBonusDep, "vt_1041_adj_bonus_dep", "Bonus depreciation adjustment" },
-                { txtVt1041StLocIncome, "vt_1041_st_loc_income", "State and local income taxes" },
-                { txtVt1041IncAdjmnt, "vt_1041_inc_adjmnt", "Income adjustment (Schedule E)" },
-                { txtVt1041VtTax, "vt_1041_vt_tax", "Vermont tax" },
-                { txtVt1041AddVtTax, "vt_1041_add_vt_tax", "Additions to Vermont tax" },
-                { txtVt1041SubVtTax, "vt_1041_sub_vt_tax", "Subtractions from Vermont tax" },
-                { txtVt1041OtherStCrd, "vt_1041_other_st_crd", "Credit for income tax paid to other states" },
-                { txtVt1041TaxWithheld, "vt_1041_tax_withheld", "Vermont tax withheld" },
-                { txtVt1041EstimTax, "vt_1041_estim_tax", "Estimated tax payments" },
-                { txtVt1041RealEstWithhld, "vt_1041_real_est_withhld", "Vermont real estate withholding" },
-                { txtVt1041NrPayments, "vt_1041_nr_payments", "Business entity payments for nonresident beneficiaries" },
-                { txtVt1041Overpayment, "vt_1041_overpayment_py", "Prior year overpayment applied" },
-                { txtVt1041OverpayFrwd, "vt_1041_overpay_frwd", "Amount of overpayment to be credited to next year taxes" },
+                { txtVt1041FedTaxInc, "vt_1041_fed_tax_inc", "Federal taxable income", null },
+                { txtVt1041IncNonVtSt, "vt_1041_inc_non_vt_st", "Interest income from non-Vermont state and local obligations", null },
+                { txtVt1041BonusDepre, "vt_1041_bonus_depre", "Bonus depreciation allowed under federal law", this.lblVt1041BonusDepre },
+                { txtVt1041IntIncUsOblig, "vt_1041_int_inc_us_oblig", "Interest income from U.S. obligations", null },
+                { txtVt1041CapitalGains, "vt_1041_capital_gains", "Capital gains exclusion", null },
+                { txtVt1041AdjBonusDep, "vt_1041_adj_bonus_dep", "Bonus depreciation adjustment", this.lblVt1041AdjBonusDep },
+                { txtVt1041StLocIncome, "vt_1041_st_loc_income", "State and local income taxes", null },
+                { txtVt1041IncAdjmnt, "vt_1041_inc_adjmnt", "Income adjustment (Schedule E)", null },
+                { txtVt1041VtTax, "vt_1041_vt_tax", "Vermont tax", null },
+                { txtVt1041AddVtTax, "vt_1041_add_vt_tax", "Additions to Vermont tax", null },
+                { txtVt1041SubVtTax, "vt_1041_sub_vt_tax", "Subtractions from Vermont tax", null },
+                { txtVt1041OtherStCrd, "vt_1041_other_st_crd", "Credit for income tax paid to other states", null },
+                { txtVt1041TaxWithheld, "vt_1041_tax_withheld", "Vermont tax withheld", null },
+                { txtVt1041EstimTax, "vt_1041_estim_tax", "Estimated tax payments", null },
+                { txtVt1041RealEstWithhld, "vt_1041_real_est_withhld", "Vermont real estate withholding", null },
+                { txtVt1041NrPayments, "vt_1041_nr_payments", "Business entity payments for nonresident beneficiaries", null },
+                { txtVt1041Overpayment, "vt_1041_overpayment_py", "Prior year overpayment applied", this.lblVt1041Overpayment },
+                { txtVt1041OverpayFrwd, "vt_1041_overpay_frwd", "Amount of overpayment to be credited to next year taxes", this.lblVt1041OverpayFrwd },
             };
             this.SuspendLayout();
             this.lblMainHead.Text = "Vermont Form FI-161 Fiduciary Return of Income";
@@ -87,7 +91,10 @@ namespace NorsaVo.ZentaNex.RENDALIO
             for (int intLine = 0; intLine < mobjLines.GetLength(0); intLine++)
             {
                 UltraMaskedEdit txtLine = (UltraMaskedEdit)mobjLines[intLine, 0];
-                this.gbxStateMain.Controls.Add(new Label { Text = (string)mobjLines[intLine, 2], Bounds = new Rectangle(10, intY + 2, 420, 18) });
+                Label lblLine = (Label)mobjLines[intLine, 3] ?? new Label();
+                lblLine.Text = (string)mobjLines[intLine, 2];
+                lblLine.Bounds = new Rectangle(10, intY + 2, 420, 18);
+                this.gbxStateMain.Controls.Add(lblLine);
                 txtLine.Location = new Point(440, intY);
                 txtLine.TabIndex = intLine + 1;
                 this.gbxStateMain.Controls.Add(txtLine);

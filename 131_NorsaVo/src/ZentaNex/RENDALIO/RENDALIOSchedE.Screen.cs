@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
 {
     public partial class RENDALIOSchedE
     {
-        /// <summary>The lines: field, column of vt_1041_schd_e, text.</summary>
+        /// <summary>The lines: field, column of vt_1041_schd_e, text, and its label where the code names one.</summary>
         private object[,] mobjLines;
 
         private void InitializeComponent()
@@ -43,24 +43,24 @@ namespace NorsaVo.ZentaNex.RENDALIO
             this.txtVt1041NonVtMunicSt = NewAmount("txtVt1041NonVtMunicSt", "SCR");
             mobjLines = new object[,]
             {
-                { txtVt1041IntIncFed, "vt_1041_int_inc_fed", "Interest income (federal)" },
-                { txtVt1041IntIncSt, "vt_1041_int_inc_st", "Interest income (Vermont share)" },
-                { txtVt1041OrdDivFed, "vt_1041_ord_div_fed", "Ordinary dividends (federal)" },
-                { txtVt1041OrdDivSt, "vt_1041_ord_div_st", "Ordinary dividends (Vermont share)" },
-                { txtVt1041BusiIncFed, "vt_1041_busi_inc_fed", "Business income or (loss) (federal)" },
-                { txtVt1041BusiIncSt, "vt_1041_busi_inc_st", "Business income or (loss) (Vermont share)" },
-                { txtVt1041CapiGainFed, "vt_1041_capi_gain_fed", "Capital gain or (loss) (federal)" },
-                { txtVt1041CapiGainSt, "vt_1041_capi_gain_st", "Capital gain or (loss) (Vermont share)" },
-                { txtVt1041EstInsFed, "vt_1041_est_ins_fed", "Rents, royalties, partnerships, other estates and trusts (federal)" },
-                { txtVt1041EstInsSt, "vt_1041_est_ins_st", "Rents, royalties, partnerships, other estates and trusts (Vermont share)" },
-                { txtVt1041FarmIncomeFed, "vt_1041_farm_income_fed", "Farm income or (loss) (federal)" },
-                { txtVt1041FarmIncomeSt, "vt_1041_farm_income_st", "Farm income or (loss) (Vermont share)" },
-                { txtVt1041OrdGainFed, "vt_1041_ord_gain_fed", "Ordinary gain or (loss) (federal)" },
-                { txtVt1041OrdGainSt, "vt_1041_ord_gain_st", "Ordinary gain or (loss) (Vermont share)" },
-                { txtVt1041OtherIncFed, "vt_1041_other_inc_fed", "Other income (federal)" },
-                { txtVt1041OtherIncSt, "vt_1041_other_inc_st", "Other income (Vermont share)" },
-                { txtVt1041NonVtMunicFed, "vt_1041_non_vt_munic_fed", "Interest from non-Vermont state and municipal obligations (federal)" },
-                { txtVt1041NonVtMunicSt, "vt_1041_non_vt_munic_st", "Interest from non-Vermont state and municipal obligations (Vermont share)" },
+                { txtVt1041IntIncFed, "vt_1041_int_inc_fed", "Interest income (federal)", null },
+                { txtVt1041IntIncSt, "vt_1041_int_inc_st", "Interest income (Vermont share)", null },
+                { txtVt1041OrdDivFed, "vt_1041_ord_div_fed", "Ordinary dividends (federal)", null },
+                { txtVt1041OrdDivSt, "vt_1041_ord_div_st", "Ordinary dividends (Vermont share)", null },
+                { txtVt1041BusiIncFed, "vt_1041_busi_inc_fed", "Business income or (loss) (federal)", null },
+                { txtVt1041BusiIncSt, "vt_1041_busi_inc_st", "Business income or (loss) (Vermont share)", null },
+                { txtVt1041CapiGainFed, "vt_1041_capi_gain_fed", "Capital gain or (loss) (federal)", null },
+                { txtVt1041CapiGainSt, "vt_1041_capi_gain_st", "Capital gain or (loss) (Vermont share)", null },
+                { txtVt1041EstInsFed, "vt_1041_est_ins_fed", "Rents, royalties, partnerships, other estates and trusts (federal)", null },
+                { txtVt1041EstInsSt, "vt_1041_est_ins_st", "Rents, royalties, partnerships, other estates and trusts (Vermont share)", null },
+                { txtVt1041FarmIncomeFed, "vt_1041_farm_income_fed", "Farm income or (loss) (federal)", null },
+                { txtVt1041FarmIncomeSt, "vt_1041_farm_income_st", "Farm income or (loss) (Vermont share)", null },
+                { txtVt1041OrdGainFed, "vt_1041_ord_gain_fed", "Ordinary gain or (loss) (federal)", null },
+                { txtVt1041OrdGainSt, "vt_1041_ord_gain_st", "Ordinary gain or (loss) (Vermont share)", null },
+                { txtVt1041OtherIncFed, "vt_1041_other_inc_fed", "Other income (federal)", null },
+                { txtVt1041OtherIncSt, "vt_1041_other_inc_st", "Other income (Vermont share)", null },
+                { txtVt1041NonVtMunicFed, "vt_1041_non_vt_munic_fed", "Interest from non-Vermont state and municipal obligations (federal)", null },
+                { txtVt1041NonVtMunicSt, "vt_1041_non_vt_munic_st", "Interest from non-Vermont state and municipal obligations (Vermont share)", null },
             };
             this.SuspendLayout();
             this.lblMainHead.Text = "Vermont Schedule E: Income from Vermont Sources";
@@ -72,7 +72,10 @@ namespace NorsaVo.ZentaNex.RENDALIO
             for (int intLine = 0; intLine < mobjLines.GetLength(0); intLine++)
             {
                 UltraMaskedEdit txtLine = (UltraMaskedEdit)mobjLines[intLine, 0];
-                this.gbxStateMain.Controls.Add(new Label { Text = (string)mobjLines[intLine, 2], Bounds = new Rectangle(10, intY + 2, 420, 18) });
+                Label lblLine = (Label)mobjLines[intLine, 3] ?? new Label();
+                lblLine.Text = (string)mobjLines[intLine, 2];
+                lblLine.Bounds = new Rectangle(10, intY + 2, 420, 18);
+                this.gbxStateMain.Controls.Add(lblLine);
                 txtLine.Location = new Point(440, intY);
                 txtLine.TabIndex = intLine + 1;
                 this.gbxStateMain.Controls.Add(txtLine);
