@@ -192,3 +192,114 @@ namespace NorsaVo.Tests
         }
     }
 }
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Vermont's fiduciary FI-161 screens of part 131 (NorsaVo.ZentaNex.RENDALIO), each opened from
+    /// the start by its type name as the fiduciary shell (not in the tree) would host it.
+    /// </summary>
+    public class VermontFiduciaryTests
+    {
+        private static Form Open(string strScreen, params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            BraneNo.gstrProductFormType = "1041";
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return Reopen(strScreen, strReturn);
+        }
+
+        private static Form Reopen(string strScreen, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RENDALIO." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Form frmMain, string strName) where T : Control
+        {
+            return (T)frmMain.Controls.Find(strName, true).Single();
+        }
+
+        private static void Save(Form frmMain, params string[] strEntries)
+        {
+            for (int i = 0; i < strEntries.Length; i += 2)
+            {
+                Find<Control>(frmMain, strEntries[i]).Text = strEntries[i + 1];
+            }
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void Form161SavesItsPaymentsButNoMoreCreditedForwardThanWasPaid()
+        {
+            Form frmMain = Open("RENDALIOForm161", "insert into vt_1041_frm161 where vt_1041_fed_tax_inc='42000'");
+            Save(frmMain, "txtVt1041EstimTax", "800", "txtVt1041OverpayFrwd", "900");
+            Assert.Equal("", Stored("vt_1041_estim_tax", "vt_1041_frm161") ?? "");
+            Save(frmMain, "txtVt1041OverpayFrwd", "300");
+            Assert.Equal("300", Stored("vt_1041_overpay_frwd", "vt_1041_frm161"));
+            string strReturn = XMLConnect.gstrFileName;
+            frmMain.Dispose();
+            frmMain = Reopen("RENDALIOForm161", strReturn);
+            Assert.Equal(new[] { "42000.00", "800.00" }, new[] { "txtVt1041FedTaxInc", "txtVt1041EstimTax" }.Select(strName => Find<Control>(frmMain, strName).Text.Trim()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleEKeepsTheVermontShareWithinTheFederalAmount()
+        {
+            Form frmMain = Open("RENDALIOSchedE", "insert into vt_1041_schd_e where vt_1041_int_inc_fed='3000'");
+            Save(frmMain, "txtVt1041IntIncSt", "4000");
+            Assert.Equal("", Stored("vt_1041_int_inc_st", "vt_1041_schd_e") ?? "");
+            Save(frmMain, "txtVt1041IntIncSt", "1200");
+            Assert.Equal("1200", Stored("vt_1041_int_inc_st", "vt_1041_schd_e"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void MunicipalBondScheduleSavesAndItsOverrideGoesThroughTheVermontOverrideDialog()
+        {
+            Form frmMain = Open("RENDALIOSchedSOLMEREN");
+            Save(frmMain, "txtVt1041TotIntDivSt", "500");
+            Assert.Equal("500.00", Stored("vt_1041_tot_int_div_st", "vt_1041_schd_a").Trim());
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmMELVIRIOOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "300";
+                    Find<Button>(frmOverride, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(frmMain, "txtVt1041TotIntDiv").Controls.OfType<Button>().Single().PerformClick();
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan,table_name,field_name,parent_id from vt_override");
+            Assert.Equal("300|vt_1041_schd_a|vt_1041_tot_int_div|1001", string.Join("|", dtOverride.Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Extension168IsFiledWithItsPaymentWhenTheTrustMayFileIt()
+        {
+            Form frmMain = Open("RENDALIOExtn", "insert into vt_corp_indicators where vt_frm168_elg_ind='1'", "insert into vt_1041_extnfrm168 where vt_168ext_bank_info_ind='0'");
+            Find<UltraOptionSet>(frmMain, "rdoVtExtensionInd").CheckedIndex = 0;
+            Save(frmMain, "txtVtfrm168TaxPaid", "250");
+            Assert.Equal("250.00", Stored("vt_frm168_tax_paid", "vt_1041_extnfrm168").Trim());
+            frmMain.Dispose();
+        }
+    }
+}
