@@ -164,6 +164,28 @@ namespace NorsaVo.Tests
             }
         }
 
+        [Fact]
+        public void MilitaryPayEnteredInTheAdjustmentsLowersVermontIncome()
+        {
+            Form frmMain = OpenShell(NewReturn("125"));
+            Control ctlPage = Menu(frmMain, "infrStateTaxInfo", "llblAdjNav");
+            Enter(ctlPage, "txtVtMilitaryPay", "1000");
+            Enter(ctlPage, "txtVtMonthService", "6");
+            Assert.Equal("MELVIRIOOtherStateCdt", Click(frmMain, "cmdOLTSTSaveandContinue").Name);
+            Assert.Equal("$ 60200", Find<Label>(Menu(frmMain, "infrStateTaxSummary"), "lblVtDolAdjetInc").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CreditsGoOnThroughTheRenterRebateAndLandlordCertificateToPayments()
+        {
+            Form frmMain = OpenShell(NewReturn("125"));
+            Assert.Equal("MELVIRIOTaxCreditsSummary", Menu(frmMain, "infrStateCreditInfo", "llblTaxCreditsNav").Name);
+            Assert.Equal(new[] { "MELVIRIOPR141", "MELVIRIOLC142", "MELVIRIOPayments" },
+                new[] { 1, 2, 3 }.Select(i => Click(frmMain, "cmdOLTSTSaveandContinue").Name));
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData("single", "0", "", 2608)]
         [InlineData("joint", "0", "", 1961)]
