@@ -186,6 +186,27 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void AmendingSiteAsksWhyAndWritesTheAmendedReturn()
+        {
+            string strReturn = NewReturn("125", "insert into auth_access where OtherSiteAmdInd='1' & amended_ctr='0'", "insert into state_amend_expln where state_abbr='VT'");
+            Program.SetGlobals(strReturn + "AMD0");
+            XMLFormConnect.XMLQuery("insert into ind_agincome where tot_adj_gross_inc='50000'");
+            Form frmMain = OpenShell(strReturn);
+            Assert.Equal("MELVIRIOAmendedTaxSummary", Menu(frmMain, "infrStateTaxSummary").Name);
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("MELVIRIOAmendedReason", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Find<TextBox>(ctlPage, "txtExplanation").Text = "Corrected federal income";
+            Assert.Equal("MELVIRIOAMDPDFForms", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            string strPdf = Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", strReturn.Substring(6, 9), "AMDVT_REASON.pdf");
+            using (PdfDocument objPdf = PdfDocument.Open(strPdf))
+            {
+                // The screen keeps the explanation without its spaces.
+                Assert.Contains("Correctedfederalincome", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+            }
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData("single", "0", "", 2608)]
         [InlineData("joint", "0", "", 1961)]

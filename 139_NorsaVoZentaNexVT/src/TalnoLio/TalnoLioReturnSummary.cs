@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.TalnoLio
             return mstrcolStmts;
         }
 
-        /// <summary>Writes the amended IN-111 and the explanation of changes (state_amend_expln) as "AMD REASON".</summary>
+        /// <summary>Writes the amended IN-111 and the explanation of changes (state_amend_expln.state_amd_expln) as "AMD REASON".</summary>
         public StringCollection GenerateStateAmendedPDF()
         {
             StringCollection strcolAmended = new StringCollection();
@@ -121,13 +121,8 @@ namespace NorsaVo.ZentaNex.TalnoLio
             {
                 strcolAmended.Add("VT IN-111#" + strFile);
             }
-            DataTable dtReason = XMLConnect.XMLQuery("select * from state_amend_expln where state_abbr='VT'");
-            string strReason = "";
-            foreach (DataColumn dcReason in dtReason.Columns)
-            {
-                strReason += dtReason.Rows.Count > 0 && dcReason.ColumnName != "state_abbr" && !dcReason.ColumnName.EndsWith("ID") ? dtReason.Rows[0][dcReason].ToString().Trim() + "\n" : "";
-            }
-            strFile = WritePage("AMDVT_REASON.pdf", "VT_IN_111.pdf", "Explanation of Changes", "", strReason.Trim());
+            DataTable dtReason = XMLConnect.XMLQuery("select state_amd_expln from state_amend_expln where state_abbr='VT'");
+            strFile = WritePage("AMDVT_REASON.pdf", "VT_IN_111.pdf", "Explanation of Changes", "", dtReason.Rows.Count > 0 ? dtReason.Rows[0]["state_amd_expln"].ToString() : "");
             if (strFile != "")
             {
                 strcolAmended.Add("AMD REASON#" + strFile);
