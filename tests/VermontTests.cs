@@ -187,6 +187,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TaxCreditAddedForAnEntityIsListedAndLowersTheTax()
+        {
+            Form frmMain = OpenShell(NewReturn("125"));
+            Menu(frmMain, "infrStateCreditInfo", "llblTaxCreditsNav");
+            Control ctlPage = Click(frmMain, "cmdAdd");
+            Enter(ctlPage, "txtVtEntityName", "ACME WIDGETS");
+            Enter(ctlPage, "txtVtFein", "123456789");
+            ctlPage = Click(frmMain, "cmdOLTSTSaveandContinue");
+            Assert.Equal("MELVIRIOTaxCredits3", ctlPage.Name);
+            Enter(ctlPage, "txtvt_payroll_tax_cdt", "400");
+            Assert.Equal("MELVIRIOTaxCredits2", Click(frmMain, "cmdOLTSTSaveandContinue").Name);
+            ctlPage = Click(frmMain, "cmdOLTSTSaveandContinue");
+            Assert.Equal(new[] { "ACME WIDGETS" }, Find<ListView>(ctlPage, "lvwEntities").Items.Cast<ListViewItem>().Select(lviEntity => lviEntity.SubItems[1].Text));
+            Assert.Equal("$ 400", Find<Label>(Menu(frmMain, "infrStateTaxSummary"), "lblVtDolTotaCt").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void AmendingSiteAsksWhyAndWritesTheAmendedReturn()
         {
             string strReturn = NewReturn("125", "insert into auth_access where OtherSiteAmdInd='1' & amended_ctr='0'", "insert into state_amend_expln where state_abbr='VT'");
