@@ -238,6 +238,17 @@ namespace NorsaVo.Tests
             Assert.Equal(dblTax, BraneNo.FormatAmount(Stored("vt_tax_amount", "vt_in111")));
         }
 
+        [Fact]
+        public void OtherStateCreditIsCappedAtTheVermontTaxOnThatStatesShareAndScheduleDCreditsAdd()
+        {
+            // The tax of 2,608 on an adjusted income of 61,200: half of it is the other state's, so
+            // at most 1,304 of the 2,000 paid there counts; 100 of Schedule D credits add to it.
+            NewReturn("125", "insert into vt_in_117 where vt_del_ind='0' & vt_adj_gr_inc_oth_st='30600' & vt_oth_st_taxpd_ln1='2000'",
+                "insert into vt_in112_schd where vt_char_hous_cdt='100'");
+            new MELVIRIOAuditCalculations().CalculateSTVTReturn();
+            Assert.Equal("1404", Stored("vt_total_ct", "vt_in111"));
+        }
+
         [Theory]
         [InlineData("", "infrStateResidentInfo")]
         [InlineData("30", "infrStateGeneral")]

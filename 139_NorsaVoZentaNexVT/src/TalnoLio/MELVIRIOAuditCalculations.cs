@@ -116,8 +116,10 @@ namespace NorsaVo.ZentaNex.TalnoLio
 
         /// <summary>
         /// Credits: tax paid to other states (IN-117, each at most the Vermont tax on that state's
-        /// share of the income), the business tax credits of IN-119, the child and dependent care
-        /// credit (a share of the federal one) and the low income child care credit.
+        /// share of the income), the business tax credits of IN-119, the credits of IN-112 Schedule D
+        /// (higher education investment, charitable housing, mobile home park sale, research and
+        /// development, veteran business), the child and dependent care credit (a share of the
+        /// federal one) and the low income child care credit.
         /// </summary>
         private double CalculateCredits()
         {
@@ -133,6 +135,13 @@ namespace NorsaVo.ZentaNex.TalnoLio
                 foreach (DataColumn dcCredit in dtTaxCredits.Columns)
                 {
                     dblCredits += dcCredit.ColumnName.EndsWith("_cdt") ? BraneNo.FormatAmount(drCredit[dcCredit].ToString()) : 0;
+                }
+            }
+            foreach (DataRow drCredit in XMLConnect.XMLQuery("select vt_high_edu_invest,vt_char_hous_cdt,vt_quali_sale_mobi_home_prk,vt_res_dev,vt_veteran_busi_credit from vt_in112_schd").Rows)
+            {
+                foreach (object objAmount in drCredit.ItemArray)
+                {
+                    dblCredits += BraneNo.FormatAmount(objAmount.ToString());
                 }
             }
             return dblCredits + BraneNo.JALVOTIXRound(Amount("ind_tax_credit", "child_dep_care_cdt", null) * ChildCareShare) + Amount("vt_in111", "vt_low_inccret", null);
