@@ -87,7 +87,8 @@ namespace NorsaVo.Start
         /// <summary>
         /// Stand-in for the desktop's return tabs around a state shell: the shell sits on the State
         /// page (infrJALVOTIXIndivStateLayout) of the Federal/State tab control (infrFedStTABctrl),
-        /// which the shell's last screen turns to, clearing the State page, once the return is done.
+        /// which the shell's last screen turns to, clearing the State page, once the return is done;
+        /// the amended returns' last screens also hide its "YY State" tab.
         /// </summary>
         private static Control HostShell(Control ctlShell)
         {
@@ -98,7 +99,8 @@ namespace NorsaVo.Start
             tabFedSt.Tabs.AddRange(new[]
             {
                 new UltraTab { Key = "Federal", Text = "Federal", TabPage = new UltraTabPageControl() },
-                new UltraTab(true) { Key = "State", Text = "State", TabPage = pgState }
+                new UltraTab(true) { Key = "State", Text = "State", TabPage = pgState },
+                new UltraTab { Key = "YY State", Text = "YY State", TabPage = new UltraTabPageControl(), Visible = false }
             });
             return tabFedSt;
         }
