@@ -222,6 +222,8 @@ namespace NorsaVo.Tests
                 // The screen keeps the explanation without its spaces.
                 Assert.Contains("Correctedfederalincome", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
             }
+            Find<Button>(Page(frmMain), "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Empty(Find<Control>(frmMain, "infrJALVOTIXIndivStateLayout").Controls);
             frmMain.Dispose();
         }
 
