@@ -99,6 +99,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PartYearResidentGoesThroughThePartYearScreensAndIsTaxedOnTheVermontShare()
+        {
+            Form frmMain = OpenShell(NewReturn("125", "update ind_label_state set state_filing_ind='1' where state='VT'",
+                "insert into ind_state_info where st_partyear_state='VT' & st_partyear_res_ind='1' & st_stay_frommonth='07' & st_stay_fromdate='01' & st_stay_fromyear='2023' & st_stay_tomonth='12' & st_stay_todate='31' & st_stay_toyear='2023'",
+                "insert into ind_income where line7_WagesSalTip='61200' & total_income='61200'"));
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("JalneViartyearIncome", ctlPage.Name);
+            Find<Control>(ctlPage, "txtst_wages_salaries_tips_0").Text = "30600";
+            Assert.Equal("MELVIRIOGeneralInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            // Half the tax of 2,608 against the 2,500 withheld.
+            Assert.Equal("$1,196", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void GeneralInformationNeedsTheSchoolDistrictAndShowsItWhenComingBack()
         {
             string strReturn = NewReturn("125");
