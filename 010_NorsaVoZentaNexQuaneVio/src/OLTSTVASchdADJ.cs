@@ -3,9 +3,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.EvviRo;
 
-using ClsFunc;
 using Infragistics.Win.Misc;
-using ZentaNexCommon;
 using NorsaVo.EvdaRix;
 
 
@@ -177,42 +175,5 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private System.Windows.Forms.Label label54;
 
         #endregion Controls
-
-        #region Constructor
-
-        //Constructor
-        public OLTSTVASchdADJ()
-        {
-            // Every control field below stays null until this call creates it, so any code that
-            // reads or wires a control must come after it.
-            InitializeComponent();
-        }
-
-        #endregion Constructor
-
-        #region Dispose
-
-        //UserControl overrides dispose to clean up the component list.
-        protected override void Dispose(bool disposing)
-        {
-            // Owned components are released only on an explicit Dispose; when called from the
-            // finalizer (disposing false), other managed objects may already be gone and must not
-            // be touched.
-            if (disposing)
-            {
-                // The container is null when no component needing it was created, so the check
-                // keeps disposal from throwing.
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            // Runs whether or not disposing is true, so the control's own window handle and child
-            // controls are always released, and it comes last so the components are released
-            // first.
-            base.Dispose(disposing);
-        }
-
-        #endregion Dispose
     }
 }

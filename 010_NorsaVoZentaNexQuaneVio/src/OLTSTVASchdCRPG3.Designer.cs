@@ -6,81 +6,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
 {
     public partial class OLTSTVASchdCRPG3 : UserControl
     {
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaBargePriorYrCrd;
-        private Label label86;
-        private Label label88;
-        private Label label89;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaPortPriorYrCrd;
-        private Label label78;
-        private Label label79;
-        private Label label80;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaInterPriorYrCrd;
-        private Label label75;
-        private Label label76;
-        private Label label77;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaFarmPriorYrCrd;
-        private Label label70;
-        private Label label71;
-        private Label label73;
-        private Label label48;
-        private Label label44;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVa50perTaxreturn;
-        private Label label33;
-        private Label label34;
-        private Label label35;
-        private Label label38;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthfarmCrd;
-        private Label label29;
-        private Label label30;
-        private Label label31;
-        private Label label32;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaGreenPriorYrCrd;
-        private Label label16;
-        private Label label27;
-        private Label label28;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaCommPriorCrd;
-        private Label label14;
-        private Label label13;
-        private Label label11;
-        private Label label26;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthcommCrd;
-        private Label label5;
-        private Label label6;
-        private Label label7;
-        private Label label12;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaTotCreditsS;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLandPreviousyesrS;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLandOrgcrdS;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaTotCredits;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLandPreviousyesr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLandOrgcrd;
-        private Label label74;
-        private Label label40;
-        private Label label61;
-        private Label label72;
-        private Label label83;
-        private Label label10;
-        private Label lblLandPreviousyesr;
-        private Label lblVaTotCredits;
-        private Label label3;
-        private Label label82;
-        private Label label84;
-        private Label label85;
-        private Label lblLandOrginating;
-        private Label label87;
-        private Label lblRiparianPreviousyesr;
-        private Label label43;
-        private Label label116;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRiparianPreviousyesr;
-        private Label label117;
-        private Label label118;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRaparianCredit;
-        private Label lblRaparianCredit;
-        private Label label119;
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private IContainer components = null;
         
         void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
