@@ -1297,7 +1297,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void LoadStateFiledForms(DataTable dtPdfShow)
         {
             dgvShowPDFSummary.Rows.Clear();
-            NorsaVo.ZentaNex.EvviRo.OLTSTVAFiledFormsList jalvotixSTFileList = new NorsaVo.ZentaNex.EvviRo.OLTSTVAFiledFormsList();
+            OLTSTVAFiledFormsList jalvotixSTFileList = new OLTSTVAFiledFormsList();
             DataTable dtShowStateList = jalvotixSTFileList.StateFiledFormsList();
             if (dtShowStateList.Rows.Count > 0)
             {
@@ -1621,7 +1621,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             }
 
             /*Apply Bold-*/
-            NorsaVo.ZentaNex.EvviRo.OLTSTVAFiledFormsList jalvotixSTFileList = new NorsaVo.ZentaNex.EvviRo.OLTSTVAFiledFormsList();
+            OLTSTVAFiledFormsList jalvotixSTFileList = new OLTSTVAFiledFormsList();
             DataTable dtFiledTvwNodes = jalvotixSTFileList.StateFiledTvwNodeList();
             if (dtFiledTvwNodes.Rows.Count > 0)
             {

@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.QuaneVio
 {
-    public partial class PRIVIRIOForm502Fed1 : System.Windows.Forms.UserControl
+    public partial class OLTSTVAForm502Fed1 : System.Windows.Forms.UserControl
     {
         private void InitializeComponentPart4()
         {

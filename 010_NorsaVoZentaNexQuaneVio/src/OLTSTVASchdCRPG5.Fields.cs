@@ -1,0 +1,39 @@
+using Infragistics.Shared;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Infragistics.Win;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.EvviRo;
+using NorsaVo;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Text;
+using System.Windows.Forms;
+using System;
+
+namespace NorsaVo.ZentaNex.QuaneVio
+{
+    // The controls and fields the pieces of OLTSTVASchdCRPG5 use, declared once.
+    public partial class OLTSTVASchdCRPG5
+    {
+        private System.Windows.Forms.ErrorProvider errproState;
+        private System.Windows.Forms.GroupBox gbxStateMain;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLandOrgcrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLandOrgcrdS;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLandPreviousyesr;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLandPreviousyesrS;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVa50perTaxreturn;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaBargePriorYrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaCommPriorCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthcommCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthfarmCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaFarmPriorYrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaGreenPriorYrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaInterPriorYrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaPortPriorYrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaTotCredits;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaTotCreditsS;
+    }
+}
