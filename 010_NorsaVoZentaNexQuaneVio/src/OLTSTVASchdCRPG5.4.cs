@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 
 
 
-using JALVOTIXRefundRptInfo = NorsaVo.ZentaNex.EvviRo.JALVOTIXRefundRptInfo;
 
 namespace NorsaVo.ZentaNex.QuaneVio
 {
