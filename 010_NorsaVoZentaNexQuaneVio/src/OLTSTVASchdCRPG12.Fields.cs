@@ -108,5 +108,13 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaRecymatTaxPerRet;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaVehemisCarryOvrCrd;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaVehemisPurLeasePrice;
+        private System.Windows.Forms.Label lblVaConstillQualPropCost;
+        private System.Windows.Forms.Label lblVaFertiappQualEquipCost;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaConstillQualPropCost;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaFertiappQualEquipCost;
+        private bool mblnErrFlag;
+        private double mdblVAConserTillageCrd;
+        private double mdblVAConstFertilizerCrd;
+        private int va_show_scan_form;
     }
 }

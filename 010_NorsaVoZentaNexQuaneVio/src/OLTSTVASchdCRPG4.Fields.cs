@@ -78,5 +78,32 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private System.Windows.Forms.Label label99;
         private System.Windows.Forms.Label lblLandOrginating;
         private bool mblnIsExceptionThrown;
+        private Label label108;
+        private Label label109;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label115;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaEduCarryOvrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthbyEduDept;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthbyFoodDept;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaFireCryOvrCrdPri;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaFireCryOvrCrdSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaFireSftyTaxCrdPri;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaFireSftyTaxCrdSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaFoodCropCryOvrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaHouseOpporEligiCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaHouseTaxCryOvrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaMajorRdeCryOvrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaMotionpicProdRefdCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaPassThroElecRefdCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaReforesTaxCryOvrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaSollavikBestMgtRefdCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaTillagePaetcRefdCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaWrkTaxCryOvrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaWrkTotEligiCrd;
+        private bool mblnErrFlag;
+        private double mdblVaElrevanAuthbyFoodDept;
+        private string mstrFilingstatus;
+        private string mstrNonResInd;
+        private int va_show_scan_form;
     }
 }

@@ -35,5 +35,26 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaPortPriorYrCrd;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaTotCredits;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaTotCreditsS;
+        private System.Windows.Forms.Label lblVaCoalempCoalEmpElrevan1;
+        private System.Windows.Forms.Label lblVaCoalempCreditElrevan1;
+        private System.Windows.Forms.Label lblVaCoalempCreditElrevan3;
+        private System.Windows.Forms.Label lblVaCoalempCreditElrevan5;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaCoalempCoalEmpElrevan1;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaCoalempCreditElrevan1;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaCoalempCreditElrevan3;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaCoalempCreditElrevan5;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaEduCarryOvrCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthTeleworkCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthagribestCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthbargrailCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthbyEduDept;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthbyFoodDept;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthbyMRDEDept;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthinttradeCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthmotionpicCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthportvolCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthresearchdevCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanAuthresrchdivRefCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVaElrevanGreenjobCrd;
     }
 }

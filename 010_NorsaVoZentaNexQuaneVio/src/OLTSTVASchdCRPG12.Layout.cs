@@ -1,0 +1,21 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.QuaneVio
+{
+    public partial class OLTSTVASchdCRPG12
+    {
+        public OLTSTVASchdCRPG12()
+        {
+            InitializeComponent();
+            ApplyTheme();
+            IntializeControls();
+            LoadStoredValues();
+        }
+
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Schedule CR - Credit Computation Pages 1 and 2", "objActiveEditor");
+        }
+    }
+}
