@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule CR - Credit Computation Page 4", "txtMaskedBox");
+            ZentaNexScreenLayout.Lay(this, "Schedule CR - Credit Computation Page 4");
         }
     }
 }
