@@ -1255,15 +1255,14 @@ namespace NorsaVo.ZentaNex.QuaneVio
         }
 
         /// <summary>
-        /// Disposes every Panel2 control whose type name starts with "NorsaVo.ZentaNex.OLTST" plus
-        /// the last two letters of this control's Name plus "FormBase". For "OLTSTVA" that prefix
-        /// is "NorsaVo.ZentaNex.QuaneVio". The strAction argument is not read.
+        /// Disposes every Panel2 control of the Virginia forms' namespace, NorsaVo.ZentaNex.QuaneVio.
+        /// The strAction argument is not read.
         /// </summary>
         private void clearViewLayout(string strAction)
         {
             for (int intCtrlIndex = 0; intCtrlIndex < SplitNaviInput.Panel2.Controls.Count; intCtrlIndex++)
             {
-                if (SplitNaviInput.Panel2.Controls[intCtrlIndex].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase"))
+                if (SplitNaviInput.Panel2.Controls[intCtrlIndex].GetType().ToString().StartsWith("NorsaVo.ZentaNex.QuaneVio"))
                 {
                     // gblnIsReturnClosing stays true only for the length of the Dispose call.
                     NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing = true; //JALVOTIX-14964 - Start

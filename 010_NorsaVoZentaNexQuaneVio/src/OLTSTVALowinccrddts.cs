@@ -2,6 +2,7 @@
 // the 763 Schedule ADJ; the dialog's designer code is not in the tree, so it has its plainest layout.
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -32,6 +33,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             Icon = PribeNia.ShowIcon;
             StartPosition = FormStartPosition.CenterParent;
             cmdSave = new JALVOTIXFedContextMenu().GenerateSaveButton();
+            cmdSave.Name = "cmdSave";
             cmdSave.Location = new System.Drawing.Point(ClientSize.Width - cmdSave.Width - 15, ClientSize.Height - cmdSave.Height - 10);
             cmdSave.Click += new EventHandler(cmdSave_Click);
             Controls.Add(cmdSave);
@@ -52,7 +54,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// <summary>Saves the dependent when the names and the SSN are given; each missing one is marked.</summary>
         private void cmdSave_Click(object sender, EventArgs e)
         {
-            string strSSN = txtVaDepSsn.Value == null ? "" : txtVaDepSsn.Value.ToString().Replace("-", "").Trim();
+            string strSSN = new string(txtVaDepSsn.Text.Where(char.IsDigit).ToArray());
             errproState.SetError(txtVaDepFirstname, txtVaDepFirstname.Text.Trim() == "" ? "Please enter the dependent's first name." : "");
             errproState.SetError(txtVaDepLastname, txtVaDepLastname.Text.Trim() == "" ? "Please enter the dependent's last name." : "");
             errproState.SetError(txtVaDepSsn, strSSN.Length != 9 ? "Please enter the dependent's social security number." : "");

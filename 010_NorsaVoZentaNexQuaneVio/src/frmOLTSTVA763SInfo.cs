@@ -32,6 +32,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             Icon = PribeNia.ShowIcon;
             StartPosition = FormStartPosition.CenterParent;
             cmdSave = new JALVOTIXFedContextMenu().GenerateSaveButton();
+            cmdSave.Name = "cmdSave";
             cmdSave.Location = new System.Drawing.Point(ClientSize.Width - cmdSave.Width - 15, ClientSize.Height - cmdSave.Height - 10);
             cmdSave.Click += new EventHandler(cmdSave_Click);
             Controls.Add(cmdSave);

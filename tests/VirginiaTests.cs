@@ -1,0 +1,112 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.EvviRo;
+using NorsaVo.ZentaNex.QuaneVio;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Virginia's individual return (part 010): the forms-mode hub OLTSTVA opened from the start,
+    /// its Form 760 calculation (EvviRo) and its dialogs.
+    /// </summary>
+    [Collection("Data file")]
+    public class VirginiaTests
+    {
+        /// <summary>A copy of data/Returns/VASAMPLE (a joint return, one dependent, $85,000 federal AGI) with the rows the queries write.</summary>
+        private static string NewReturn(params string[] strQueries)
+        {
+            string strReturn = "VaTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "VASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strQuery in strQueries)
+            {
+                XMLConnect.XMLQuery(strQuery);
+            }
+            return strReturn;
+        }
+
+        private static string Value(string strColumn, string strTable)
+        {
+            DataTable dtValue = XMLConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtValue.Rows.Count == 0 ? null : dtValue.Rows[0][strColumn].ToString();
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        [Fact]
+        public void Form760SavedInTheHubIsCalculatedIntoTheRefundMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            TreeView tvwAllForms = Find<TreeView>(frmMain, "tvwAllForms");
+            TreeNode tnForm760 = tvwAllForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "760");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(tvwAllForms, new object[] { new TreeNodeMouseClickEventArgs(tnForm760, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ctlForm760 = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.OfType<OLTSTVAForm760>().Single();
+            Find<Control>(ctlForm760, "txtVaCurrentYrPay").Text = "400";
+            Find<Button>(ctlForm760, "cmdSave").PerformClick();
+            Application.DoEvents();
+
+            // $85,000 less the $16,000 joint standard deduction and three $930 exemptions is
+            // $66,210, taxed $3,550 (5.75% above $17,000); $4,300 was paid.
+            Assert.Equal("400", Value("va_curr_yr_payment", "va_760"));
+            Assert.Equal("66210", Value("va_taxable_income", "va_760"));
+            Assert.Equal("3550", Value("va_tax", "va_760"));
+            Assert.Equal("750", Value("va_refund", "va_760"));
+            Assert.Contains("750", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Theory]
+        [InlineData(3000, 60)]
+        [InlineData(5000, 120)]
+        [InlineData(17000, 720)]
+        [InlineData(20000, 892.5)]
+        public void TaxRisesByBracket(double dblTaxable, double dblTax)
+        {
+            Assert.Equal(dblTax, OLTSTVAAuditCalculations.BracketTax(dblTaxable), 2);
+        }
+
+        [Fact]
+        public void ItemizedDeductionLessStateTaxAndCreditsNoMoreThanTheTax()
+        {
+            NewReturn("update ind_label set itemizeq='1'",
+                "update va_760 set va_tot_item_ded='30000',va_loc_inc_tax='4000',va_cdt_another_state='9000'");
+
+            new OLTSTVAAuditCalculations().CalculateSTVAReturn();
+
+            Assert.Equal("26000", Value("va_deduction", "va_760"));
+            Assert.Equal(Value("va_tax", "va_760"), Value("va_total_credit", "va_760"));
+            Assert.Equal("0", Value("va_net_tax", "va_760"));
+            Assert.Equal("3900", Value("state_refund", "ind_state_payments"));
+        }
+
+        [Fact]
+        public void DependentWithoutSocialSecurityNumberIsNotSaved()
+        {
+            NewReturn();
+            OLTSTVALowinccrddts frmDependent = new OLTSTVALowinccrddts("Add", "0");
+            Find<Control>(frmDependent, "txtVaDepFirstname").Text = "ANN";
+            Find<Control>(frmDependent, "txtVaDepLastname").Text = "LEE";
+            Find<Button>(frmDependent, "cmdSave").PerformClick();
+
+            Assert.Null(Value("va_dep_firstname", "va_dependent_crd"));
+            Find<Control>(frmDependent, "txtVaDepSsn").Text = "400-05-5555";
+            Find<Button>(frmDependent, "cmdSave").PerformClick();
+            Assert.Equal("400055555", Value("va_dep_ssn", "va_dependent_crd"));
+            frmDependent.Dispose();
+        }
+    }
+}
