@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.EvviRo;
@@ -56,6 +57,8 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Control ctlForm760 = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.OfType<OLTSTVAForm760>().Single();
             Find<Control>(ctlForm760, "txtVaCurrentYrPay").Text = "400";
+            // No purchases that owe use tax (the screen asks before it saves).
+            Find<UltraOptionSet>(ctlForm760, "rdoVaUsetaxInd").CheckedIndex = 1;
             Find<Button>(ctlForm760, "cmdSave").PerformClick();
             Application.DoEvents();
 
@@ -98,6 +101,7 @@ namespace NorsaVo.Tests
         {
             NewReturn();
             OLTSTVALowinccrddts frmDependent = new OLTSTVALowinccrddts("Add", "0");
+            frmDependent.Show();
             Find<Control>(frmDependent, "txtVaDepFirstname").Text = "ANN";
             Find<Control>(frmDependent, "txtVaDepLastname").Text = "LEE";
             Find<Button>(frmDependent, "cmdSave").PerformClick();

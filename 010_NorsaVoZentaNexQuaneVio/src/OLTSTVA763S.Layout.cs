@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 763-S - Virginia Special Nonresident Claim", "editor", "txtVa763sTaxWithRefund", "txtnumber");
+            ZentaNexScreenLayout.Lay(this, "Form 763-S - Virginia Special Nonresident Claim", "txtVa763sTaxWithRefund");
         }
     }
 }

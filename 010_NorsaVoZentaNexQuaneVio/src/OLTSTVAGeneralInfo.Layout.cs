@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Virginia General Information");
+            ZentaNexScreenLayout.Lay(this, "Virginia General Information", "OVERRIDE:txtVaFedEicClaimElrevan#Virginia General Information#fed eic claim elrevan#va_760#va_fed_eic_claim_elrevan#1001");
             // The amended explanation is read from its group box.
             gbxAmendedExpl.Controls.Add(txtStateAmdExpln);
         }

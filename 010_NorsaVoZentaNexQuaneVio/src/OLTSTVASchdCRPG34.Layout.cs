@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule CR - Credit Computation Pages 3 and 4", "objMaskedEdit", "txtDaycarePreviousyesr", "txtEquPreviousyesr", "txtEquPreviousyesrS", "txtEquityInvestment", "txtEquityInvestmentS", "txtHomeAccess", "txtHomePreviousyesr", "txtPriorLimit", "txtRaparianCredit", "txtRetraining", "txtRiparianPreviousyesr", "txtVaBiogrnCarryOvrCrd", "txtVaBiogrnCrdElrevan", "txtVaBiogrnTotCrd", "txtVaMotoroilPurchasePrice", "txtretrainingPreviousyesr");
+            ZentaNexScreenLayout.Lay(this, "Schedule CR - Credit Computation Pages 3 and 4", "txtDaycarePreviousyesr", "txtEquPreviousyesr", "txtEquPreviousyesrS", "txtEquityInvestment", "txtEquityInvestmentS", "txtHomeAccess", "txtHomePreviousyesr", "txtPriorLimit", "txtRaparianCredit", "txtRetraining", "txtRiparianPreviousyesr", "txtVaBiogrnCarryOvrCrd", "txtVaBiogrnCrdElrevan", "txtVaBiogrnTotCrd", "txtVaMotoroilPurchasePrice", "txtretrainingPreviousyesr");
         }
     }
 }
