@@ -1,0 +1,15 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.QuaneVio
+{
+    public partial class OLTSTVAGeneralInfo
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Virginia General Information", "OVERRIDE:txtVaFedEicClaimElrevan#Virginia General Information#fed eic claim elrevan#va_760#va_fed_eic_claim_elrevan#1001");
+            // The amended explanation is read from its group box.
+            gbxAmendedExpl.Controls.Add(txtStateAmdExpln);
+        }
+    }
+}
