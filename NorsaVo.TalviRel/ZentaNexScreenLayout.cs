@@ -19,13 +19,16 @@ namespace NorsaVo.TalviRel
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
         /// <summary>
-        /// Lays out the screen host, titled strTitle; the editors named in strScratchPadEditors get the
-        /// editor button that the screen's code opens: the scratch pad (key "SCRATCH") or, where the
-        /// entry starts "OVERRIDE:", the override dialog, tagged where the entry gives the tag after
-        /// the name ("editor#form#line#table#column#parent").
+        /// Lays out the screen host, titled strTitle. Entries: "BOX:box" names the group box of the
+        /// entries no box claims, "CLAIM:box=pattern" the box of the entries whose name fits the
+        /// pattern; any other entry gives an editor the button the screen's code opens: the scratch
+        /// pad (key "SCRATCH") or, where it starts "OVERRIDE:", the override dialog, tagged where the
+        /// entry gives the tag after the name ("editor#form#line#table#column#parent").
         /// </summary>
-        public static void Lay(Control objHost, string strTitle, params string[] strScratchPadEditors)
+        public static void Lay(Control objHost, string strTitle, params string[] strEntries)
         {
+            string strMainBox = strEntries.Where(e => e.StartsWith("BOX:")).Select(e => e.Substring(4)).FirstOrDefault();
+            string strClaims = strEntries.Where(e => e.StartsWith("CLAIM:")).Select(e => e.Substring(6)).FirstOrDefault();
             objHost.SuspendLayout();
             objHost.Name = objHost.GetType().Name;
             objHost.Text = strTitle;
@@ -79,14 +82,19 @@ namespace NorsaVo.TalviRel
             }
             Label lblTitle = dicControls.ContainsKey("lblMainHead") ? (Label)dicControls["lblMainHead"] : null;
             int intHostY = 5;
-            if (lblTitle != null)
+            if (lblTitle != null || !(objHost is Form))
             {
+                lblTitle = lblTitle ?? new Label { Name = "lblMainHead" };
                 lblTitle.Text = strTitle;
                 lblTitle.Font = new Font("Verdana", 9F, FontStyle.Bold);
                 lblTitle.SetBounds(5, intHostY, 600, 20);
                 objHost.Controls.Add(lblTitle);
                 intHostY += 25;
             }
+            // Entries no group box's name claims go to the box that claims none (the screen's main
+            // box), else to the first box that is not the override message.
+            GroupBox gbxMain = strMainBox != null ? (GroupBox)dicControls[strMainBox] : lstBoxes.FirstOrDefault(g => !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))
+                ?? lstBoxes.FirstOrDefault(g => g.Name.IndexOf("Override", StringComparison.OrdinalIgnoreCase) < 0);
             Dictionary<Control, int> dicRowY = new Dictionary<Control, int>();
             foreach (Control objControl in dicControls.Values)
             {
@@ -94,13 +102,19 @@ namespace NorsaVo.TalviRel
                 {
                     continue;
                 }
-                Control objParent = Box(objControl.Name, lstBoxes) ?? (Control)lstBoxes.FirstOrDefault() ?? objHost;
+                Control objParent = (strClaims != null && Regex.IsMatch(objControl.Name, strClaims.Split('=')[1]) ? (GroupBox)dicControls[strClaims.Split('=')[0]] : null)
+                    ?? Box(objControl.Name, lstBoxes) ?? (Control)gbxMain ?? objHost;
                 int intY = dicRowY.ContainsKey(objParent) ? dicRowY[objParent] : (objParent == objHost ? intHostY : 20);
                 Label lblCaption = Caption(objControl.Name, dicControls);
+                if (objControl is CheckBox && objControl.Text == "")
+                {
+                    objControl.Text = Words(objControl.Name);
+                }
                 if (lblCaption == null && !(objControl is DataGridView) && !(objControl is ButtonBase))
                 {
                     lblCaption = new Label();
                     lblCaption.Name = "lbl" + objControl.Name;
+                    lblCaption.Text = Words(objControl.Name);
                 }
                 if (lblCaption != null)
                 {
@@ -108,12 +122,18 @@ namespace NorsaVo.TalviRel
                     lblCaption.SetBounds(10, intY + 3, 330, 18);
                     objParent.Controls.Add(lblCaption);
                 }
+                if (objControl is DataGridView)
+                {
+                    // The screens fill their lists themselves (Add/Edit), a row at a time.
+                    ((DataGridView)objControl).AllowUserToAddRows = false;
+                    ((DataGridView)objControl).SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                }
                 if (objControl is UltraOptionSet && ((UltraOptionSet)objControl).Items.Count == 0)
                 {
                     ((UltraOptionSet)objControl).Items.Add("1", "Yes");
                     ((UltraOptionSet)objControl).Items.Add("0", "No");
                 }
-                objControl.SetBounds(350, intY, objControl is DataGridView ? 420 : 200, objControl is DataGridView ? 120 : 21);
+                objControl.SetBounds(objControl is CheckBox && lblCaption == null ? 10 : 350, intY, objControl is DataGridView ? 420 : objControl is CheckBox && lblCaption == null ? 540 : 200, objControl is DataGridView ? 120 : 21);
                 objParent.Controls.Add(objControl);
                 dicRowY[objParent] = intY + objControl.Height + 6;
             }
@@ -132,7 +152,7 @@ namespace NorsaVo.TalviRel
                 intHostY = Math.Max(intHostY, dicRowY[objHost]);
             }
             objHost.ClientSize = new Size(810, Math.Min(640, intHostY + 45));
-            foreach (string strEditor in strScratchPadEditors)
+            foreach (string strEditor in strEntries.Where(e => !e.StartsWith("BOX:") && !e.StartsWith("CLAIM:")))
             {
                 // "[KEY:]editor[#form#line#table#column#parent]": the button's key (SCRATCH when none
                 // is given, OVERRIDE for an override button) and its tag around the editor's name.
@@ -180,10 +200,10 @@ namespace NorsaVo.TalviRel
             }
         }
 
-        /// <summary>The group box an entry belongs to: the one whose name (less gb/gbx) its name holds, the longest first.</summary>
+        /// <summary>The group box an entry belongs to: the one whose name (less gb/gbx and SC) its name holds, the longest first.</summary>
         private static GroupBox Box(string strName, List<GroupBox> lstBoxes)
         {
-            return lstBoxes.Select(g => new { Box = g, Key = Regex.Replace(g.Name, "^(gbx|gb)", "", RegexOptions.IgnoreCase).ToLower() })
+            return lstBoxes.Select(g => new { Box = g, Key = Regex.Replace(g.Name, "^(gbx|gb)(SC)?", "", RegexOptions.IgnoreCase).ToLower() })
                 .Where(k => k.Key.Length > 2 && strName.ToLower().Contains(k.Key)).OrderByDescending(k => k.Key.Length).Select(k => k.Box).FirstOrDefault();
         }
 

@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         /// <summary>The screen's plainest layout (its designer code is not in the tree).</summary>
         private void InitializeComponent()
         {
-            OLTSTSCScreenLayout.Lay(this, "SC 1040 - South Carolina Individual Income Tax Return  Page 3");
+            ZentaNexScreenLayout.Lay(this, "SC 1040 - South Carolina Individual Income Tax Return  Page 3");
             // The right button of each amount: the override button of a line the calculation
             // works, the scratch pad of an entered one; its tag names the line's sc_1040 column.
             object[,] objButtons =
@@ -174,7 +174,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtAmount = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)objButtons[i, 0];
                 Infragistics.Win.UltraWinEditors.EditorButton objButton = new Infragistics.Win.UltraWinEditors.EditorButton((string)objButtons[i, 2]);
                 objButton.Appearance.Image = (string)objButtons[i, 2] == "OW" ? OLTSTSCResource.ow : OLTSTSCResource.scratchpad;
-                objButton.Tag = "FORM SC1040#" + OLTSTSCScreenLayout.Words(txtAmount.Name) + "#" + ((string)objButtons[i, 1] == "sc_i334_milk_cdt" ? "sc_i334" : "sc_1040") + "#" + objButtons[i, 1] + "#1001";
+                objButton.Tag = "FORM SC1040#" + ZentaNexScreenLayout.Words(txtAmount.Name) + "#" + ((string)objButtons[i, 1] == "sc_i334_milk_cdt" ? "sc_i334" : "sc_1040") + "#" + objButtons[i, 1] + "#1001";
                 txtAmount.ButtonsRight.Add(objButton);
             }
         }

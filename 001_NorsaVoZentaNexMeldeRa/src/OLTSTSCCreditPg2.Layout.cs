@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
         private void InitializeComponent()
         {
-            OLTSTSCScreenLayout.Lay(this, "SC1040TC Tax Credits - Page 2");
+            ZentaNexScreenLayout.Lay(this, "SC1040TC Tax Credits - Page 2");
         }
     }
 }

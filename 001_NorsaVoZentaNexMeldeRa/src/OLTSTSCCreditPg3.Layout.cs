@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
         private void InitializeComponent()
         {
-            OLTSTSCScreenLayout.Lay(this, "SC1040TC Tax Credits - Page 3");
+            ZentaNexScreenLayout.Lay(this, "SC1040TC Tax Credits - Page 3");
         }
 
         public OLTSTSCCreditPg3()

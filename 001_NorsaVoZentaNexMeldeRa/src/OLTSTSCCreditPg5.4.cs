@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         /// <summary>The screen's plainest layout (its designer code is not in the tree).</summary>
         private void InitializeComponent()
         {
-            OLTSTSCScreenLayout.Lay(this, "SC1040TC Tax Credits - Page 5");
+            ZentaNexScreenLayout.Lay(this, "SC1040TC Tax Credits - Page 5");
         }
     }
 }

@@ -120,7 +120,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         /// <summary>The screen's plainest layout (its designer code is not in the tree).</summary>
         private void InitializeComponent()
         {
-            OLTSTSCScreenLayout.Lay(this, "South Carolina General Information", "gbxSCGI", "gbxPartYearInfo=^cbo(From|To)");
+            NorsaVo.TalviRel.ZentaNexScreenLayout.Lay(this, "South Carolina General Information", "BOX:gbxSCGI", "CLAIM:gbxPartYearInfo=^cbo(From|To)");
             // The residency: 0 full-year resident, 1 part-year resident, 2 nonresident.
             rdoResidentType.Items.Clear();
             rdoResidentType.Items.Add("0", "Full-year resident");

@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
         private void InitializeComponent()
         {
-            OLTSTSCScreenLayout.Lay(this, "SC I-335 Active Trade or Business Income");
+            ZentaNexScreenLayout.Lay(this, "SC I-335 Active Trade or Business Income");
         }
 
         public frmSTSCI335(string Action, string RecordID)

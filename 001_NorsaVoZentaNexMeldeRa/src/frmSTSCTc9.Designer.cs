@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         /// <summary>The screen's plainest layout (its designer code is not in the tree).</summary>
         private void InitializeComponent()
         {
-            OLTSTSCScreenLayout.Lay(this, "Schedule TC-9 Credit for Child Care Programs");
+            NorsaVo.TalviRel.ZentaNexScreenLayout.Lay(this, "Schedule TC-9 Credit for Child Care Programs");
         }
 
         #endregion
