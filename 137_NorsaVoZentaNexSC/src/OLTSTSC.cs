@@ -633,9 +633,9 @@ namespace NorsaVo.ZentaNex.SC
         {
             dgvShowPDFSummary.Rows.Clear();
             DataTable dtSTFormList = new DataTable();
-            string sasmblyPath = BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.dll";
+            string sasmblyPath = BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.MeldeRa.dll";
             Assembly sasmblyS = Assembly.LoadFrom(sasmblyPath);
-            System.Type t = sasmblyS.GetType("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
+            System.Type t = sasmblyS.GetType("NorsaVo.ZentaNex.MeldeRa.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
             // Create an instance of the required type
             object o = Activator.CreateInstance(t);
             // StateFiledFormsList must return a DataTable with the columns DisplayText, PdfKey,

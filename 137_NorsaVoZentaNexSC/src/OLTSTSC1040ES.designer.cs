@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 else if (mIntSTAmdTypeInd == 1)
                 {
-                    ZentaNex.OLTSTSCPDFAudit.OLTSTSCAuditCalculations oldCalc = new ZentaNex.OLTSTSCPDFAudit.OLTSTSCAuditCalculations();
+                    NorteTo.OLTSTSCAuditCalculations oldCalc = new NorteTo.OLTSTSCAuditCalculations();
                     oldCalc.CalculateSTSCReturn();
                     OLTSTSCGetOldValues auditScreen = new OLTSTSCGetOldValues();
                     auditScreen.Location = new Point(0, 1);

@@ -169,5 +169,70 @@ namespace NorsaVo.ZentaNex.SC
         }
 
 
+
+        /// <summary>
+        /// Saves only when the payment dates pass the check; the caller reads blnErrFlag to stay.
+        /// </summary>
+        private void VerifyAndSaveCustomerInfo()
+        {
+            blnErrFlag = false;
+            ValidateInputs("ALL");
+            if (blnErrFlag == false)
+            {
+                fnSaveGivenValues();
+            }
+        }
+
+        private void cmdHelp_Click(object sender, EventArgs e)
+        {
+            frmHelpShow curFrom = new frmHelpShow("SC", getAllFAQInfo(), "7001098");
+            curFrom.ShowDialog();
+        }
+
+        public System.Data.DataTable getAllFAQInfo()
+        {
+            System.Data.DataTable allFAQ = new System.Data.DataTable();
+            allFAQ.Columns.Add("FileName");
+            allFAQ.Rows.Add("7001098");
+            return allFAQ;
+        }
+
+        private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
+        {
+            cmdHelp_Click(cmdHelp, e);
+        }
+
+        private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
+        {
+            cmdJALVOTIXSaveandContinue.Focus();
+            cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, e);
+        }
+
+        private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
+        {
+            if (BraneNo.canShowBackButton("SC"))
+            {
+                Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
+                cmdJALVOTIXBack.Focus();
+                cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
+            }
+        }
+
+        /// <summary>
+        /// Moving the shell's lblRefundMeterEvent signals it to recalculate the refund meter.
+        /// </summary>
+        private void CalculateRefundMeter()
+        {
+            this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 300 - 277);
+        }
+
+        public void ApplyTheme()
+        {
+            if (PribeNia.CurrentThemeColor != "DEFAULT")
+            {
+                this.lblIncomeHead.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
+            }
+        }
     }
 }

@@ -17,7 +17,6 @@ namespace NorsaVo.ZentaNex.SC
         private int sc_pay_credit_ind;
         private double sc_net_refund;
         private double sc_bal_due;
-        private IContainer components;
         private Label lblIncomeHR;
         private Label lblIncomeHead;
         private Label label1;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.NorsaVo;
 using JALVOTIXTextControl;
 
 

@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.SC
             // cmdHelp
             // 
             appearance33.BackColor = System.Drawing.Color.White;
-            appearance33.Image = global::NorsaVo.ZentaNex.OLTSTSCResource.HelpIndiv;
+            appearance33.Image = global::NorsaVo.ZentaNex.SC.OLTSTSCResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance33;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;

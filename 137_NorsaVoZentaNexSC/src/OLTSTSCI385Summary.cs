@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.SC
             this.lblCF = new Label();
             this.lblSCi385head = new Label();
             this.errproWISchCF = new ErrorProvider(this.components);
-            this.errproWISchCF.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproWISchCF)).BeginInit();
             base.SuspendLayout();
             this.lvwSCTi385Summary.BackColor = Color.White;
             this.lvwSCTi385Summary.BorderStyle = BorderStyle.FixedSingle;
@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.SC
             base.Controls.Add(this.lblSCi385head);
             base.Name = "OLTSTSCI385Summary";
             base.Size = new Size(0x259, 0x1c4);
-            this.errproWISchCF.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproWISchCF)).EndInit();
             base.ResumeLayout(false);
         }
 

@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
                 {
-                    NorsaVo.ZentaNex.OLTSTFunctions.STSCVerfiyDet();
+                    OLTSTFunctions.STSCVerfiyDet();
                 }
             }
 
@@ -742,7 +742,7 @@ namespace NorsaVo.ZentaNex.SC
             // cmdHelp
             // 
             appearance18.BackColor = System.Drawing.Color.White;
-            appearance18.Image = global::NorsaVo.ZentaNex.OLTSTSCResource.HelpIndiv;
+            appearance18.Image = global::NorsaVo.ZentaNex.SC.OLTSTSCResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance18;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

@@ -9,7 +9,6 @@ using Infragistics.Win.Misc;
 using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.JALVOTIXText;
 
 namespace NorsaVo.ZentaNex.SC
 {

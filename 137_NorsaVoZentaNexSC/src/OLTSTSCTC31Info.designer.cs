@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.SC
             // cmdHelp
             // 
             appearance2.BackColor = System.Drawing.Color.White;
-            appearance2.Image = global::NorsaVo.ZentaNex.OLTSTSCResource.HelpIndiv;
+            appearance2.Image = global::NorsaVo.ZentaNex.SC.OLTSTSCResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance2;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

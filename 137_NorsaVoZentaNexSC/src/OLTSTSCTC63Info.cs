@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
-using System.Windows;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinToolbars;

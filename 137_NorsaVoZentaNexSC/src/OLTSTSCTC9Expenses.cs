@@ -1212,7 +1212,7 @@ private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
             // cmdHelp
             // 
             appearance19.BackColor = System.Drawing.Color.White;
-            appearance19.Image = global::NorsaVo.ZentaNex.OLTSTSCResource.HelpIndiv;
+            appearance19.Image = global::NorsaVo.ZentaNex.SC.OLTSTSCResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance19;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

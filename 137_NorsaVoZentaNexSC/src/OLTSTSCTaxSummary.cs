@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
-using System.Windows;
 
 using System.Drawing.Drawing2D;
 
