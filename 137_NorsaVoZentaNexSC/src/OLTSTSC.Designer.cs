@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.SC
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
             this.lblRefundMeterEvent.Size = new System.Drawing.Size(0, 13);
             this.lblRefundMeterEvent.TabIndex = 131;
+            this.lblRefundMeterEvent.Visible = false;
             // 
             // SplitFedInputScrPreview
             // 

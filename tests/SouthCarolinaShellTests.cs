@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using JALVOTIXTextControl;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// South Carolina's SC1040 interview shell of part 137 (NorsaVo.ZentaNex.SC.OLTSTSC), opened
+    /// from the start and driven through its menu and its screens' buttons.
+    /// </summary>
+    public class SouthCarolinaShellTests
+    {
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into ind_filing_status where filing_status='joint'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='CAROL' & last_name='PALMETTO' & ssn='400001111'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='S' & first_name='SAM' & last_name='PALMETTO' & ssn='400002222'");
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private const string mstrReachedForms = "insert into ind_label_state where state='SC' & st_page_id='290'";
+
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            while (Application.OpenForms.Count > 1 && (DateTime.Now - dtmStart).TotalSeconds < 10);
+        }
+
+        private static Form OpenShell(string strReturn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SC.OLTSTSC", strReturn);
+            frmMain.Show();
+            Settle();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Page(Form frmMain)
+        {
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            return ctlPages[ctlPages.Count - 1];
+        }
+
+        private static Control Click(Form frmMain, string strButton)
+        {
+            Find<Button>(Page(frmMain), strButton).PerformClick();
+            Settle();
+            return Page(frmMain);
+        }
+
+        private const string mstrWages = "insert into ind_income where line7_WagesSalTip='60000' & total_income='60000'";
+        private const string mstrAgi = "insert into ind_agincome where tot_adj_gross_inc='60000'";
+
+        private static void Enter(Control ctlPage, string strName, string strText)
+        {
+            Find<JALVOTIXTxtBox>(ctlPage, strName).JALVOTIXText = strText;
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        private static Control Menu(Form frmMain, string strSection, string strItem = null)
+        {
+            ToolStripMenuItem tsSection = (ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items[strSection];
+            (strItem == null ? tsSection : tsSection.DropDownItems[strItem]).PerformClick();
+            Settle();
+            return Page(frmMain);
+        }
+
+        private static string RefundMeter(Form frmMain)
+        {
+            return Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text;
+        }
+
+        [Fact]
+        public void InterviewGoesThroughEverySectionToTheFormsPageAndKeepsWhatWasSaved()
+        {
+            string strReturn = NewReturn(mstrReachedForms);
+            Form frmMain = OpenShell(strReturn);
+            Assert.Equal("JalneViartyearInfo", Page(frmMain).Name);
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSCGeneralInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Find<UltraComboEditor>(ctlPage, "cboSCCounty").Value = "Richland";
+            List<string> lstPages = new List<string>();
+            for (ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue"); ctlPage.Name != "OLTSTSCPDFForms" && lstPages.Count < 30; ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue"))
+            {
+                lstPages.Add(ctlPage.Name);
+            }
+            Assert.Equal(new[] { "OLTSTSC4868", "OLTSTSCAdditionInfo", "OLTSTSCSubtractionInfo", "OLTSTSCVolunteerDeduction", "OLTSTSCBusinessded",
+                "OLTSTSCUseTaxSummary", "OLTSTSCTaxesInfo", "OLTSTSCCreditInfo", "OLTSTSCOtherCredits", "OLTSTSCI360Summary", "OLTSTSCTuitionTaxSummary",
+                "OLTSTSCWithholdSummary", "OLTSTSCPayments", "OLTSTSCContribution", "OLTSTSCESInd", "OLTSTSC1040ES", "OLTSTSCTaxSummary" }, lstPages);
+            Assert.Equal("0", Stored("st_incomplete_ind", "ind_label_state"));
+            frmMain.Dispose();
+
+            frmMain = OpenShell(strReturn);
+            Assert.Equal("Richland", Find<UltraComboEditor>(Menu(frmMain, "infrStateGeneralInfo"), "cboSCCounty").Value.ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PaymentsEnteredTurnWhatIsOwedIntoARefundInTheMeterAndTheTaxSummary()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Control ctlPage = Menu(frmMain, "infrStatePaymentsInfo", "llblPaymentNav");
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("Amount You Owe ($3,716)", RefundMeter(frmMain));
+            ctlPage = Menu(frmMain, "infrStatePaymentsInfo", "llblPaymentNav");
+            Enter(ctlPage, "txtEstTaxPayments", "5000");
+            Assert.Equal("OLTSTSCContribution", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("Refund $1,284", RefundMeter(frmMain));
+            ctlPage = Menu(frmMain, "infrStateTaxSummary");
+            Assert.Equal("$5000", Find<Label>(ctlPage, "lblSCTotalPayments").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void BalanceDueAsksForLateFilingPenaltyAndInterestBeforeTheUnderpayment()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Menu(frmMain, "infrStateTaxSummary");
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSCLateFilingInfo", ctlPage.Name);
+            Enter(ctlPage, "txtsc_late_filing_penality", "-5");
+            Assert.Equal("OLTSTSCLateFilingInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("", Stored("sc_late_filing_penality", "sc_1040"));
+            Enter(ctlPage, "txtsc_late_filing_penality", "25");
+            Enter(ctlPage, "txtsc_late_filing_interest", "10");
+            Assert.Equal("OLTSTSC2210Eligible", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("35", Stored("sc_late_filing_amount", "sc_1040"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CreditChecklistOpensTheMarkedCreditsInTheirOrder()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Control ctlPage = Menu(frmMain, "infrStateCreditInfo", "llblChecklistNav");
+            Find<CheckBox>(ctlPage, "chksc_TC43_ind").Checked = true;
+            Find<CheckBox>(ctlPage, "chksc_tc1_ind").Checked = true;
+            Assert.Equal("OLTSTSCTC1Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSCTC43Info", ctlPage.Name);
+            Enter(ctlPage, "txtsc_tot_tc43_cdt", "1200");
+            Assert.Equal("OLTSTSCOtherCredits", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "1", "0", "1" }, new[] { "sc_tc1_ind", "sc_tc2_ind", "sc_TC43_ind" }.Select(strFlag => Stored(strFlag, "sc_cdt_organiser_ind")));
+            Assert.Equal("1200", Stored("sc_tot_tc43_cdt", "sc_1040"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void RefundAsksForTheBankAccountBeforeTheForms()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi, "insert into state_withheld where state_abbr='SC' & st_withheld='5000'"));
+            Menu(frmMain, "infrStateTaxSummary");
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSCDirectDeposit", ctlPage.Name);
+            Find<UltraOptionSet>(ctlPage, "rdoSCRefundddInd").CheckedIndex = 0;
+            Enter(ctlPage, "txtRoutingNbr", "123456789");
+            Enter(ctlPage, "txtRoutingNbrRetype", "123456789");
+            Assert.Equal("OLTSTSCDirectDeposit", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AmendingSiteOpensTheAmendedTaxSummary()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, "insert into auth_access where OtherSiteAmdInd='1'"));
+            Assert.Equal("OLTSTSC1040XTaxSummary", Menu(frmMain, "infrStateTaxSummary").Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FormsListNamesTheFormsOfTheReturn()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Assert.Equal(new[] { "SC 1040", "SC 2210", "SC 8453", "SC 1040-V" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            frmMain.Dispose();
+        }
+    }
+}
