@@ -202,5 +202,43 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "SC 1040", "SC 2210", "SC 8453", "SC 1040-V" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void PartYearResidentGivesTheSouthCarolinaSharesBeforeTheGeneralPage()
+        {
+            string strReturn = NewReturn("insert into ind_label_state where state='SC' & state_filing_ind='1' & st_page_id='290'",
+                "insert into ind_state_info where st_partyear_state='SC' & st_partyear_res_ind='1' & st_stay_frommonth='03' & st_stay_fromdate='15' & st_stay_fromyear='2023' & st_stay_tomonth='12' & st_stay_todate='31' & st_stay_toyear='2023'",
+                mstrWages, mstrAgi, "update ind_filing_status set filing_status='single'");
+            Form frmMain = OpenShell(strReturn);
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("JalneViartyearIncome", ctlPage.Name);
+            Find<Control>(ctlPage, "txtst_wages_salaries_tips_0").Text = "45000";
+            Assert.Equal("OLTSCGeneralInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("45000", Stored("st_wages_salaries_tips", "ind_state_info"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void OtherWithholdingListsEachEntryAndCountsInThePayments()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Menu(frmMain, "infrStatePaymentsInfo", "llblWithholdNav");
+            foreach (string[] strEntry in new[] { new[] { "1099G", "12345678", "600" }, new[] { "1099INT", "123456789", "400" } })
+            {
+                Control ctlPage = Click(frmMain, "cmdWithholdAdd");
+                Find<UltraComboEditor>(ctlPage, "cboWithheldDesc").Value = strEntry[0];
+                Enter(ctlPage, "txtStateIDNumber", strEntry[1]);
+                Enter(ctlPage, "txtWithheldElrevan", strEntry[2]);
+                if (strEntry[1].Length != 9)
+                {
+                    Assert.Equal("OLTSTSCWithholdInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+                    Enter(ctlPage, "txtStateIDNumber", "123456780");
+                }
+                Assert.Equal("OLTSTSCWithholdSummary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            }
+            Assert.Equal(new[] { "1099G", "1099INT" }, Find<ListView>(Page(frmMain), "lvwSCWithholdSummary").Items.Cast<ListViewItem>().Select(lviItem => lviItem.SubItems[1].Text).ToArray());
+            Assert.Equal("Amount You Owe ($2,716)", RefundMeter(frmMain));
+            frmMain.Dispose();
+        }
     }
 }
