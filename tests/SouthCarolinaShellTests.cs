@@ -240,5 +240,29 @@ namespace NorsaVo.Tests
             Assert.Equal("Amount You Owe ($2,716)", RefundMeter(frmMain));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ActiveTradeOrBusinessListsTheK1sAndKeepsTheirSouthCarolinaLines()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms,
+                "insert into k1_form_1065 where f1065_pship_name='RIVER PARTNERS' & f1065_pship_in='570000001' & f1065_ord_income='8000'",
+                "insert into k1_form_1120s where f1120_corp_name='HARBOR INC' & f1120_corp_in='570000002' & f1120_ord_income='3000'"));
+            Menu(frmMain, "infrStateTaxInfo", "llblbusdedNav");
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSCI335BSummary", ctlPage.Name);
+            ListView lvwK1s = Find<ListView>(ctlPage, "lvwSCk1Summary");
+            Assert.Equal(new[] { "RIVER PARTNERS", "HARBOR INC" }, lvwK1s.Items.Cast<ListViewItem>().Select(lviItem => lviItem.SubItems[1].Text).ToArray());
+            lvwK1s.Items[0].Selected = true;
+            ctlPage = Click(frmMain, "cmdEdit");
+            Assert.Equal("OLTSTSCI335BInfo", ctlPage.Name);
+            Assert.Equal("8000", Find<Label>(ctlPage, "lblFedOrdinaryInc").Text);
+            Enter(ctlPage, "txtSCk1OrdIncome", "6000");
+            Enter(ctlPage, "txtSCownershipInt", "150");
+            Assert.Equal("OLTSTSCI335BInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Enter(ctlPage, "txtSCownershipInt", "50");
+            Assert.Equal("OLTSTSCI335BSummary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "6000", "50", "P" }, new[] { "sck1_ord_income", "sc_ownership_int", "sc_sck1_type_inc" }.Select(strColumn => Stored(strColumn, "sc_I335B")).ToArray());
+            frmMain.Dispose();
+        }
     }
 }

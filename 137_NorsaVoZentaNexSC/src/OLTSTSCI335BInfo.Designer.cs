@@ -30,29 +30,29 @@ namespace NorsaVo.ZentaNex.SC
             this.lblResiIncome = NewLabel("SC", 370, 52, 100, FontStyle.Bold);
             this.label39 = NewLabel("SC column C", 480, 52, 100, FontStyle.Bold);
             int y = 70;
-            this.lblWages = Line(ref y, "Ordinary business income (loss)", out lblFedOrdinaryInc, out txtSCk1OrdIncome, "txtSCk1OrdIncome", out txtSck1OrdIncomeColc, "txtSck1OrdIncomeColc");
-            this.lblInt = Line(ref y, "Net rental real estate income (loss)", out lblFedincfrmscheduleE, out txtSCk1IncFrmScheduleE, "txtSCk1IncFrmScheduleE", out txtSck1IncFrmScheduleeColc, "txtSck1IncFrmScheduleeColc");
-            this.lblDiv = Line(ref y, "Other net rental income (loss)", out lblFedOtherRental, out txtSCk1OtherRental, "txtSCk1OtherRental", out txtSck1OtherRentalColc, "txtSck1OtherRentalColc");
-            this.lblRefund = Line(ref y, "Guaranteed payments", out lblFedPaymentPartner, out txtSCk1GuarantPay, "txtSCk1GuarantPay", out txtSck1GuarantPayColc, "txtSck1GuarantPayColc");
-            this.lblAlimony = Line(ref y, "Interest income", out lblFedIntIncome, out txtSCk1IntIncome, "txtSCk1IntIncome", out txtSck1IntIncomeColc, "txtSck1IntIncomeColc");
-            this.lblSchC = Line(ref y, "Ordinary dividends", out lblFedOrdQualDiv, out txtSCk1OrdQualdiv, "txtSCk1OrdQualdiv");
-            this.lblCap = Line(ref y, "Royalties", out lblFedRoyaltyInc, out txtSCk1RoyaltyInc, "txtSCk1RoyaltyInc", out txtSck1RoyaltyIncColc, "txtSck1RoyaltyIncColc");
-            this.lblOGain = Line(ref y, "Net short-term capital gain (loss)", out lblFedShortTermGain, out txtSCk1ShortTermGain, "txtSCk1ShortTermGain");
-            this.lblIRA = Line(ref y, "Net long-term capital gain (loss)", out lblFedLongTermGain, out txtSCk1LongTermGain, "txtSCk1LongTermGain");
-            this.lblPension = Line(ref y, "Collectibles (28%) gain (loss)", out lblFedCollectiblesGain, out txtSCk1CollectiblesGain, "txtSCk1CollectiblesGain");
-            this.lblSchE = Line(ref y, "Unrecaptured section 1250 gain", out lblFedUnrecaptureGain, out txtSCk1UnrecaptureGain, "txtSCk1UnrecaptureGain");
-            this.lblSchF = Line(ref y, "Net section 1231 gain (loss)", out lblFed1231Gain, out txtSCk11231Gain, "txtSCk11231Gain", out txtSck11231GainColc, "txtSck11231GainColc");
-            this.lblSSb = Line(ref y, "Other income (loss)", out lblFedOthertotalElrevan, out txtSCk1OtherIncElrevan, "txtSCk1OtherIncElrevan", out txtSck1OtherIncElrevanColc, "txtSck1OtherIncElrevanColc");
-            this.lblUnemp = Line(ref y, "Section 179 deduction", out lblFedSec179ExpDed, out txtSCk1Sec179ExpDed, "txtSCk1Sec179ExpDed", out txtSck1Sec179ExpDedColc, "txtSck1Sec179ExpDedColc");
-            this.lblOtherInc = Line(ref y, "Other deductions", out lblFedOtherDedtotalElrevan, out txtSCK1OtherDedElrevan, "txtSCK1OtherDedElrevan");
-            this.label7 = Line(ref y, "Self-employment earnings (loss)", out lblFedSEEarningtotalElrevan, out txtSCk1SEEarningElrevan, "txtSCk1SEEarningElrevan");
-            this.label11 = Line(ref y, "Credits", out lblFedCCRtotalElrevan, out txtSCk1CdtElrevan, "txtSCk1CdtElrevan");
-            this.label15 = Line(ref y, "Foreign transactions", out lblFedForeigntotalTranElrevan, out txtSCk1ForeignTranElrevan, "txtSCk1ForeignTranElrevan", out txtSck1ForeignTranElrevanColc, "txtSck1ForeignTranElrevanColc");
-            this.label19 = Line(ref y, "Alternative minimum tax items", out lblFedAMTitemTotalamt, out txtSCk1AMTitemElrevan, "txtSCk1AMTitemElrevan");
-            this.label23 = Line(ref y, "Tax-exempt income and nondeductible expenses", out lblFedNondedExpTotalamt, out txtSCk1NondedExpElrevan, "txtSCk1NondedExpElrevan");
-            this.label27 = Line(ref y, "Distributions", out lblFedDistributionTotalamt, out txtSCk1DistributionElrevan, "txtSCk1DistributionElrevan");
-            this.label31 = Line(ref y, "Items affecting shareholder basis", out lblAffShareTotalamt, out txtSCk1ItemAffectShareElrevan, "txtSCk1ItemAffectShareElrevan");
-            this.label35 = Line(ref y, "Other information", out lblFedotherInfoTotalamt, out txtSCk1OtherInfoElrevan, "txtSCk1OtherInfoElrevan");
+            this.lblWages = Line(ref y, "Ordinary business income (loss)", "lblFedOrdinaryInc", out lblFedOrdinaryInc, out txtSCk1OrdIncome, "txtSCk1OrdIncome", out txtSck1OrdIncomeColc, "txtSck1OrdIncomeColc");
+            this.lblInt = Line(ref y, "Net rental real estate income (loss)", "lblFedincfrmscheduleE", out lblFedincfrmscheduleE, out txtSCk1IncFrmScheduleE, "txtSCk1IncFrmScheduleE", out txtSck1IncFrmScheduleeColc, "txtSck1IncFrmScheduleeColc");
+            this.lblDiv = Line(ref y, "Other net rental income (loss)", "lblFedOtherRental", out lblFedOtherRental, out txtSCk1OtherRental, "txtSCk1OtherRental", out txtSck1OtherRentalColc, "txtSck1OtherRentalColc");
+            this.lblRefund = Line(ref y, "Guaranteed payments", "lblFedPaymentPartner", out lblFedPaymentPartner, out txtSCk1GuarantPay, "txtSCk1GuarantPay", out txtSck1GuarantPayColc, "txtSck1GuarantPayColc");
+            this.lblAlimony = Line(ref y, "Interest income", "lblFedIntIncome", out lblFedIntIncome, out txtSCk1IntIncome, "txtSCk1IntIncome", out txtSck1IntIncomeColc, "txtSck1IntIncomeColc");
+            this.lblSchC = Line(ref y, "Ordinary dividends", "lblFedOrdQualDiv", out lblFedOrdQualDiv, out txtSCk1OrdQualdiv, "txtSCk1OrdQualdiv");
+            this.lblCap = Line(ref y, "Royalties", "lblFedRoyaltyInc", out lblFedRoyaltyInc, out txtSCk1RoyaltyInc, "txtSCk1RoyaltyInc", out txtSck1RoyaltyIncColc, "txtSck1RoyaltyIncColc");
+            this.lblOGain = Line(ref y, "Net short-term capital gain (loss)", "lblFedShortTermGain", out lblFedShortTermGain, out txtSCk1ShortTermGain, "txtSCk1ShortTermGain");
+            this.lblIRA = Line(ref y, "Net long-term capital gain (loss)", "lblFedLongTermGain", out lblFedLongTermGain, out txtSCk1LongTermGain, "txtSCk1LongTermGain");
+            this.lblPension = Line(ref y, "Collectibles (28%) gain (loss)", "lblFedCollectiblesGain", out lblFedCollectiblesGain, out txtSCk1CollectiblesGain, "txtSCk1CollectiblesGain");
+            this.lblSchE = Line(ref y, "Unrecaptured section 1250 gain", "lblFedUnrecaptureGain", out lblFedUnrecaptureGain, out txtSCk1UnrecaptureGain, "txtSCk1UnrecaptureGain");
+            this.lblSchF = Line(ref y, "Net section 1231 gain (loss)", "lblFed1231Gain", out lblFed1231Gain, out txtSCk11231Gain, "txtSCk11231Gain", out txtSck11231GainColc, "txtSck11231GainColc");
+            this.lblSSb = Line(ref y, "Other income (loss)", "lblFedOthertotalElrevan", out lblFedOthertotalElrevan, out txtSCk1OtherIncElrevan, "txtSCk1OtherIncElrevan", out txtSck1OtherIncElrevanColc, "txtSck1OtherIncElrevanColc");
+            this.lblUnemp = Line(ref y, "Section 179 deduction", "lblFedSec179ExpDed", out lblFedSec179ExpDed, out txtSCk1Sec179ExpDed, "txtSCk1Sec179ExpDed", out txtSck1Sec179ExpDedColc, "txtSck1Sec179ExpDedColc");
+            this.lblOtherInc = Line(ref y, "Other deductions", "lblFedOtherDedtotalElrevan", out lblFedOtherDedtotalElrevan, out txtSCK1OtherDedElrevan, "txtSCK1OtherDedElrevan");
+            this.label7 = Line(ref y, "Self-employment earnings (loss)", "lblFedSEEarningtotalElrevan", out lblFedSEEarningtotalElrevan, out txtSCk1SEEarningElrevan, "txtSCk1SEEarningElrevan");
+            this.label11 = Line(ref y, "Credits", "lblFedCCRtotalElrevan", out lblFedCCRtotalElrevan, out txtSCk1CdtElrevan, "txtSCk1CdtElrevan");
+            this.label15 = Line(ref y, "Foreign transactions", "lblFedForeigntotalTranElrevan", out lblFedForeigntotalTranElrevan, out txtSCk1ForeignTranElrevan, "txtSCk1ForeignTranElrevan", out txtSck1ForeignTranElrevanColc, "txtSck1ForeignTranElrevanColc");
+            this.label19 = Line(ref y, "Alternative minimum tax items", "lblFedAMTitemTotalamt", out lblFedAMTitemTotalamt, out txtSCk1AMTitemElrevan, "txtSCk1AMTitemElrevan");
+            this.label23 = Line(ref y, "Tax-exempt income and nondeductible expenses", "lblFedNondedExpTotalamt", out lblFedNondedExpTotalamt, out txtSCk1NondedExpElrevan, "txtSCk1NondedExpElrevan");
+            this.label27 = Line(ref y, "Distributions", "lblFedDistributionTotalamt", out lblFedDistributionTotalamt, out txtSCk1DistributionElrevan, "txtSCk1DistributionElrevan");
+            this.label31 = Line(ref y, "Items affecting shareholder basis", "lblAffShareTotalamt", out lblAffShareTotalamt, out txtSCk1ItemAffectShareElrevan, "txtSCk1ItemAffectShareElrevan");
+            this.label35 = Line(ref y, "Other information", "lblFedotherInfoTotalamt", out lblFedotherInfoTotalamt, out txtSCk1OtherInfoElrevan, "txtSCk1OtherInfoElrevan");
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
             this.cmdHelp.Location = new Point(10, y + 6);
             this.cmdHelp.Name = "cmdHelp";
@@ -95,20 +95,21 @@ namespace NorsaVo.ZentaNex.SC
             return txtNew;
         }
 
-        private Label Line(ref int y, string strText, out Label lblFed, out JALVOTIXTxtBox txtSC, string strSCName)
+        private Label Line(ref int y, string strText, string strFedName, out Label lblFed, out JALVOTIXTxtBox txtSC, string strSCName)
         {
             Label lblItem = NewLabel(strText, 10, y + 2, 250, FontStyle.Regular);
             lblFed = NewLabel("", 260, y + 2, 100, FontStyle.Regular);
+            lblFed.Name = strFedName;
             lblFed.TextAlign = ContentAlignment.TopRight;
             txtSC = NewBox(strSCName, 370, y, TextBoxType.Amount);
             y += 23;
             return lblItem;
         }
 
-        private Label Line(ref int y, string strText, out Label lblFed, out JALVOTIXTxtBox txtSC, string strSCName, out JALVOTIXTxtBox txtColc, string strColcName)
+        private Label Line(ref int y, string strText, string strFedName, out Label lblFed, out JALVOTIXTxtBox txtSC, string strSCName, out JALVOTIXTxtBox txtColc, string strColcName)
         {
             txtColc = NewBox(strColcName, 480, y, TextBoxType.Amount);
-            return Line(ref y, strText, out lblFed, out txtSC, strSCName);
+            return Line(ref y, strText, strFedName, out lblFed, out txtSC, strSCName);
         }
     }
 }
