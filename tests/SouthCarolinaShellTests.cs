@@ -264,5 +264,26 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "6000", "50", "P" }, new[] { "sck1_ord_income", "sc_ownership_int", "sc_sck1_type_inc" }.Select(strColumn => Stored(strColumn, "sc_I335B")).ToArray());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void UnderpaidEstimatedTaxGoesThroughTheSC2210PagesAndKeepsTheInstallments()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi, "insert into sc_2210 where sc_90per_tax='3300'"));
+            Menu(frmMain, "infrStateTaxSummary");
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSC2210Eligible", ctlPage.Name);
+            Enter(ctlPage, "txtSC2002Tax", "3000");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSC2210Reasons", ctlPage.Name);
+            Find<CheckBox>(ctlPage, "chkLowerPenaltyInd").Checked = true;
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSC2210Underpay", ctlPage.Name);
+            Enter(ctlPage, "txtAprEsttax", "750");
+            Enter(ctlPage, "txtJuneEsttax", "750");
+            Assert.Equal("OLTSTSCPDFForms", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "3000", "750", "750" }, new[] { "sc_2002_tax", "sc_apr_esttax", "sc_june_esttax" }.Select(strColumn => Stored(strColumn, "sc_2210")).ToArray());
+            frmMain.Dispose();
+        }
     }
 }

@@ -3574,6 +3574,7 @@ namespace NorsaVo.ZentaNex.SC {
             this.cmdJALVOTIXSaveandContinue.Size = new System.Drawing.Size(168, 28);
             this.cmdJALVOTIXSaveandContinue.TabIndex = 45;
             this.cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
+            this.cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
             this.cmdJALVOTIXSaveandContinue.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             // 
             // label23
