@@ -184,14 +184,26 @@ namespace NorsaVo.Tests
             Enter(ctlPage, "txtRoutingNbr", "123456789");
             Enter(ctlPage, "txtRoutingNbrRetype", "123456789");
             Assert.Equal("OLTSTSCDirectDeposit", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Enter(ctlPage, "txtRoutingNbr", "011000015");
+            Enter(ctlPage, "txtRoutingNbrRetype", "011000015");
+            Enter(ctlPage, "txtAccountNbr", "12345678");
+            Enter(ctlPage, "txtAccountNbrRetype", "12345678");
+            Find<UltraOptionSet>(ctlPage, "rdoAccountType").CheckedIndex = 0;
+            Assert.Equal("OLTSTSCPDFForms", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "011000015", "12345678" }, new[] { "routing_nbr", "account_nbr" }.Select(strColumn => Stored(strColumn, "sc_1040")).ToArray());
             frmMain.Dispose();
         }
 
         [Fact]
-        public void AmendingSiteOpensTheAmendedTaxSummary()
+        public void AmendingSiteGoesFromTheAmendedTaxSummaryThroughTheExplanationToTheAmendedForms()
         {
             Form frmMain = OpenShell(NewReturn(mstrReachedForms, "insert into auth_access where OtherSiteAmdInd='1'"));
             Assert.Equal("OLTSTSC1040XTaxSummary", Menu(frmMain, "infrStateTaxSummary").Name);
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSC1040XAmendedReason", ctlPage.Name);
+            Assert.Equal("OLTSTSC1040XAmendedReason", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Find<TextBox>(ctlPage, "txtExplanation").Text = "Corrected the withholding";
+            Assert.Equal("OLTSTSCAMDPDFForms", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
             frmMain.Dispose();
         }
 
