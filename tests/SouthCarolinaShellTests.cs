@@ -297,5 +297,26 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "3000", "750", "750" }, new[] { "sc_2002_tax", "sc_apr_esttax", "sc_june_esttax" }.Select(strColumn => Stored(strColumn, "sc_2210")).ToArray());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void UseTaxListsEachPurchaseWithItsStore()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateTaxInfo", "llblusetaxNav");
+            foreach (string[] strPurchase in new[] { new[] { "ONLINE TOOLS", "1200", "72" }, new[] { "CATALOG BOOKS", "300", "18" } })
+            {
+                Control ctlPage = Click(frmMain, "cmdUseTaxAdd");
+                Find<UltraComboEditor>(ctlPage, "cboPurchaseDay").Value = "15";
+                Find<UltraComboEditor>(ctlPage, "cboPurchaseMonth").Value = "03";
+                Find<UltraComboEditor>(ctlPage, "cboPurchaseYear").Value = BraneNo.TaxYear;
+                Enter(ctlPage, "txtSCTotPurc", strPurchase[1]);
+                Enter(ctlPage, "txtScSale", strPurchase[2]);
+                Assert.Equal("OLTSTSCUseTaxInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+                Enter(ctlPage, "txtSCComName", strPurchase[0]);
+                Assert.Equal("OLTSTSCUseTaxSummary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            }
+            Assert.Equal(new[] { "ONLINE TOOLS", "CATALOG BOOKS" }, Find<ListView>(Page(frmMain), "lvwSCUseTax").Items.Cast<ListViewItem>().Select(lviItem => lviItem.SubItems[1].Text).ToArray());
+            frmMain.Dispose();
+        }
     }
 }
