@@ -318,5 +318,27 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "ONLINE TOOLS", "CATALOG BOOKS" }, Find<ListView>(Page(frmMain), "lvwSCUseTax").Items.Cast<ListViewItem>().Select(lviItem => lviItem.SubItems[1].Text).ToArray());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void OtherStateCreditListsEachStateOnce()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblTCOther");
+            foreach (string[] strCredit in new[] { new[] { "GA", "10000", "400" }, new[] { "NC", "5000", "200" } })
+            {
+                Control ctlPage = Click(frmMain, "cmdStateAdd");
+                Enter(ctlPage, "txtSCGrossElrevan", "0");
+                Enter(ctlPage, "txtSCTaxPaid", strCredit[2]);
+                Assert.Equal("OLTSTSCOhterStateCdtInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+                string[] strOffered = Find<UltraComboEditor>(ctlPage, "cboSCStateName").Items.Cast<Infragistics.Win.ValueListItem>().Select(vliItem => vliItem.DataValue.ToString()).ToArray();
+                Assert.DoesNotContain("SC", strOffered);
+                Assert.Equal(strCredit[0] == "NC", !strOffered.Contains("GA"));
+                Find<UltraComboEditor>(ctlPage, "cboSCStateName").Value = strCredit[0];
+                Enter(ctlPage, "txtSCGrossElrevan", strCredit[1]);
+                Assert.Equal("OLTSTSCOtherStateCdt", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            }
+            Assert.Equal(new[] { "GA", "NC" }, Find<ListView>(Page(frmMain), "lvwSCOutofStateSummary").Items.Cast<ListViewItem>().Select(lviItem => lviItem.SubItems[2].Text).ToArray());
+            frmMain.Dispose();
+        }
     }
 }
