@@ -340,5 +340,23 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "GA", "NC" }, Find<ListView>(Page(frmMain), "lvwSCOutofStateSummary").Items.Cast<ListViewItem>().Select(lviItem => lviItem.SubItems[2].Text).ToArray());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void TeacherExpensesAreListedForTaxpayerAndSpouse()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblI360Nav");
+            foreach (string[] strEntry in new[] { new[] { "0", "250" }, new[] { "1", "150" } })
+            {
+                Control ctlPage = Click(frmMain, "cmdI360Add");
+                Find<UltraOptionSet>(ctlPage, "rdoSc360Name").CheckedIndex = int.Parse(strEntry[0]);
+                Find<UltraOptionSet>(ctlPage, "rdoSc360ClassRoomInd").CheckedIndex = 0;
+                Enter(ctlPage, "txtSc360ElrevanSpent", strEntry[1]);
+                Assert.Equal("OLTSTSCI360Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            }
+            Assert.Equal(new[] { "CAROL  PALMETTO|250", "SAM  PALMETTO|150" }, Find<ListView>(Page(frmMain), "lvwSCI360Summary").Items.Cast<ListViewItem>()
+                .Select(lviItem => lviItem.SubItems[1].Text.Trim() + "|" + lviItem.SubItems[2].Text).ToArray());
+            frmMain.Dispose();
+        }
     }
 }
