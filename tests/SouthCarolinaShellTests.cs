@@ -358,5 +358,21 @@ namespace NorsaVo.Tests
                 .Select(lviItem => lviItem.SubItems[1].Text.Trim() + "|" + lviItem.SubItems[2].Text).ToArray());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void LumpSumDistributionOffersThe4972OptionOnlyWhenTheReturnHasOne()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Assert.Null(((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateTaxInfo"]).DropDownItems["llbl4972Nav"]);
+            frmMain.Dispose();
+
+            frmMain = OpenShell(NewReturn(mstrReachedForms, "insert into sc_f4972 where sc_f4972_cap_gain='5000'"));
+            Control ctlPage = Menu(frmMain, "infrStateTaxInfo", "llbl4972Nav");
+            Assert.Equal("OLTSTSCTaxesInfo", ctlPage.Name);
+            Find<UltraOptionSet>(ctlPage, "rdoSC4972option").CheckedIndex = 0;
+            Assert.Equal("OLTSTSCCreditInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("1", Stored("sc_f4972_part3_ind", "sc_f4972"));
+            frmMain.Dispose();
+        }
     }
 }
