@@ -374,5 +374,20 @@ namespace NorsaVo.Tests
             Assert.Equal("1", Stored("sc_f4972_part3_ind", "sc_f4972"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void VoluntaryContributionsComeOutOfTheRefund()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi, "insert into state_withheld where state_abbr='SC' & st_withheld='5000'"));
+            Control ctlPage = Menu(frmMain, "infrStatePaymentsInfo", "llblVolContrib");
+            Enter(ctlPage, "txtsc_end_wildlife_fd", "25");
+            Enter(ctlPage, "txtsc_k12_edu_fnd", "-10");
+            Assert.Equal("OLTSTSCContribution", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Enter(ctlPage, "txtsc_k12_edu_fnd", "10");
+            Assert.Equal("OLTSTSCESInd", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("35", Stored("sc_tot_contrib", "sc_1040"));
+            Assert.Equal("Refund $1,249", RefundMeter(frmMain));
+            frmMain.Dispose();
+        }
     }
 }

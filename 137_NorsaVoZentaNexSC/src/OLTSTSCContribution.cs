@@ -21,6 +21,7 @@ namespace NorsaVo.ZentaNex.SC
             { "sc_military_rel_fnd", "Military Family Relief Fund" },
             { "sc_litter_cntrl_fnd", "Litter Control Fund" },
             { "sc_state_forest_fnd", "State Forest Fund" },
+            { "sc_state_park_fnd", "State Park Fund" },
             { "sc_police_chplins_fnd", "Police Chaplains Fund" },
             { "sc_natrual_resr_fund", "Natural Resources Fund" },
             { "sc_fin_lit_fund", "Financial Literacy Fund" },

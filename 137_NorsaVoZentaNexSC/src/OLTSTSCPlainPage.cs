@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.SC
         private readonly string mstrTable;
         private readonly List<KeyValuePair<string, JALVOTIXTxtBox>> mlstFields = new List<KeyValuePair<string, JALVOTIXTxtBox>>();
         private readonly ErrorProvider errSCPage = new ErrorProvider();
-        private int mintNextY = 44;
+        private int mintNextY = 40;
 
         protected OLTSTSCPlainPage(string strName, string strHead, string strTable)
         {
@@ -31,6 +31,7 @@ namespace NorsaVo.ZentaNex.SC
             this.Name = strName;
             this.BackColor = Color.White;
             this.Size = new Size(601, 452);
+            this.AutoScroll = true;
             Label lblHead = new Label();
             lblHead.Font = new Font("Arial", 9.75F, FontStyle.Bold);
             lblHead.ForeColor = Color.FromArgb(88, 18, 80);
@@ -63,7 +64,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             Label lblLine = new Label();
             lblLine.Font = new Font("Arial", 8.25F);
-            lblLine.Location = new Point(20, mintNextY + 3);
+            lblLine.Location = new Point(20, mintNextY + 2);
             lblLine.Size = new Size(400, 16);
             lblLine.Text = strText;
             JALVOTIXTxtBox txtLine = new JALVOTIXTxtBox();
@@ -75,7 +76,7 @@ namespace NorsaVo.ZentaNex.SC
             this.Controls.Add(lblLine);
             this.Controls.Add(txtLine);
             mlstFields.Add(new KeyValuePair<string, JALVOTIXTxtBox>(strColumn, txtLine));
-            mintNextY += 24;
+            mintNextY += 21;
             return txtLine;
         }
 
