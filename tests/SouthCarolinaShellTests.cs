@@ -389,5 +389,29 @@ namespace NorsaVo.Tests
             Assert.Equal("Refund $1,249", RefundMeter(frmMain));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ChildrensEducationCreditTakesEachStudentOnce()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, "insert into customer where relation='D' & first_name='ANNA' & last_name='PALMETTO' & ssn='400003333'",
+                "insert into customer where relation='D' & first_name='LUKE' & last_name='PALMETTO' & ssn='400004444'"));
+            Menu(frmMain, "infrStateCreditInfo", "llblI361Nav");
+            foreach (string strStudent in new[] { "400003333", "400004444" })
+            {
+                Control ctlPage = Click(frmMain, "cmdI361Add");
+                Find<UltraComboEditor>(ctlPage, "cboStdSSN").Value = "400003333";
+                Enter(ctlPage, "txtStdHighSchool", "PALMETTO HIGH");
+                Enter(ctlPage, "txtSc361PrtIIItotCost", "2000");
+                if (strStudent != "400003333")
+                {
+                    Assert.Equal("OLTSTSCI361Info1", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+                    Find<UltraComboEditor>(ctlPage, "cboStdSSN").Value = strStudent;
+                }
+                Assert.Equal("OLTSTSCI361Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            }
+            Assert.Equal(new[] { "400003333", "400004444" }, XMLFormConnect.XMLQuery("select sc_stud_ssn from sc_i361").Rows.Cast<DataRow>().Select(drRow => drRow["sc_stud_ssn"].ToString()).ToArray());
+            Assert.Equal(2, Find<ListView>(Page(frmMain), "lvwSCI361Summary").Items.Count);
+            frmMain.Dispose();
+        }
     }
 }
