@@ -168,6 +168,9 @@ namespace NorsaVo.Tests
             Assert.Equal("OLTSTSCTC43Info", ctlPage.Name);
             Enter(ctlPage, "txtsc_tot_tc43_cdt", "1200");
             Assert.Equal("OLTSTSCOtherCredits", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            ctlPage = Click(frmMain, "cmdJALVOTIXBack");
+            Assert.Equal("OLTSTSCTC43Info", ctlPage.Name);
+            Assert.Equal("1200", Find<JALVOTIXTxtBox>(ctlPage, "txtsc_tot_tc43_cdt").JALVOTIXText);
             Assert.Equal(new[] { "1", "0", "1" }, new[] { "sc_tc1_ind", "sc_tc2_ind", "sc_TC43_ind" }.Select(strFlag => Stored(strFlag, "sc_cdt_organiser_ind")));
             Assert.Equal("1200", Stored("sc_tot_tc43_cdt", "sc_1040"));
             frmMain.Dispose();
