@@ -200,13 +200,19 @@ namespace NorsaVo.Tests
         [Fact]
         public void AmendingSiteGoesFromTheAmendedTaxSummaryThroughTheExplanationToTheAmendedForms()
         {
-            Form frmMain = OpenShell(NewReturn(mstrReachedForms, "insert into auth_access where OtherSiteAmdInd='1'"));
+            string strReturn = NewReturn(mstrReachedForms, "insert into auth_access where OtherSiteAmdInd='1'");
+            Form frmMain = OpenShell(strReturn);
             Assert.Equal("OLTSTSC1040XTaxSummary", Menu(frmMain, "infrStateTaxSummary").Name);
             Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
             Assert.Equal("OLTSTSC1040XAmendedReason", ctlPage.Name);
             Assert.Equal("OLTSTSC1040XAmendedReason", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
             Find<TextBox>(ctlPage, "txtExplanation").Text = "Corrected the withholding";
             Assert.Equal("OLTSTSCAMDPDFForms", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            frmMain.Dispose();
+
+            frmMain = OpenShell(strReturn);
+            Assert.Equal("OLTSTSCAmendedGetStatus", Menu(frmMain, "infrStateTaxSummary", "llblGetAmendedStatus").Name);
+            Assert.Equal("OLTSTSCGetOldValues", Menu(frmMain, "infrStateTaxSummary", "llblSCGetOldValues").Name);
             frmMain.Dispose();
         }
 
