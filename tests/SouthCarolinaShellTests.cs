@@ -422,5 +422,17 @@ namespace NorsaVo.Tests
             Assert.Equal(2, Find<ListView>(Page(frmMain), "lvwSCI361Summary").Items.Count);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ExtensionFiledIsKeptWithItsPayment()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Control ctlPage = Menu(frmMain, "infrStateGeneralInfo", "llbl4868Ext");
+            Find<UltraOptionSet>(ctlPage, "rdoSC4868option").CheckedIndex = 0;
+            Enter(ctlPage, "txtSc4686PayElrevan", "500");
+            Assert.Equal("OLTSTSCAdditionInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "1", "500", "y" }, new[] { Stored("state_ext_ind", "ind_label_state"), Stored("extension_payment_elrevan", "ind_label_state"), Stored("sc_extension_ind", "sc_1040") });
+            frmMain.Dispose();
+        }
     }
 }
