@@ -434,5 +434,30 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "1", "500", "y" }, new[] { Stored("state_ext_ind", "ind_label_state"), Stored("extension_payment_elrevan", "ind_label_state"), Stored("sc_extension_ind", "sc_1040") });
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void EstimatedTaxForNextYearKeepsEachQuarter()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStatePaymentsInfo", "llblEstTaxPay");
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSC1040ES", ctlPage.Name);
+            Find<UltraOptionSet>(ctlPage, "rdoOptMethodInd").CheckedIndex = 1;
+            foreach (string strQuarter in new[] { "1", "2", "3", "4" })
+            {
+                Enter(ctlPage, "txtScFrmesPay" + strQuarter + "Qtr", strQuarter + "00");
+            }
+            Assert.Equal("OLTSTSC1040ES", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            string[] strMonths = { "04", "06", "09", "01" };
+            for (int intQuarter = 1; intQuarter <= 4; intQuarter++)
+            {
+                Find<UltraComboEditor>(ctlPage, "cboScFrmesMon" + intQuarter + "Qtr").Value = strMonths[intQuarter - 1];
+                Find<UltraComboEditor>(ctlPage, "cboScFrmesDay" + intQuarter + "Qtr").Value = "15";
+                Find<UltraComboEditor>(ctlPage, "cboScFrmesYear" + intQuarter + "Qtr").Value = (BraneNo.TaxYear + (intQuarter == 4 ? 2 : 1)).ToString();
+            }
+            Assert.Equal("OLTSTSCTaxSummary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "100", "200", "300", "400" }, new[] { "1", "2", "3", "4" }.Select(strQuarter => Stored("sc_frmes_pay_" + strQuarter + "qtr", "sc_form_es")).ToArray());
+            frmMain.Dispose();
+        }
     }
 }
