@@ -459,5 +459,23 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "100", "200", "300", "400" }, new[] { "1", "2", "3", "4" }.Select(strQuarter => Stored("sc_frmes_pay_" + strQuarter + "qtr", "sc_form_es")).ToArray());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void AdditionsAndSubtractionsChangeTheIncomeSubjectToTax()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Control ctlPage = Menu(frmMain, "infrStateAdditions");
+            Enter(ctlPage, "txtSCOutofLoss", "1000");
+            Assert.Equal("OLTSTSCAdditionInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Enter(ctlPage, "txtOutOfStLossType", "GEORGIA RENTAL LOSS");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSCSubtractionInfo", ctlPage.Name);
+            Assert.Equal("61000", Stored("sc_inc", "sc_1040"));
+            Enter(ctlPage, "txtSCDisable", "2500");
+            Enter(ctlPage, "txtSCOutofSt", "0");
+            Assert.Equal("OLTSTSCVolunteerDeduction", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("58500", Stored("sc_inc", "sc_1040"));
+            frmMain.Dispose();
+        }
     }
 }
