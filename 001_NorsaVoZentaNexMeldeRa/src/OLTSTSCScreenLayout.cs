@@ -18,8 +18,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
-        /// <summary>Lays out the screen host, titled strTitle.</summary>
-        internal static void Lay(Control objHost, string strTitle)
+        /// <summary>
+        /// Lays out the screen host, titled strTitle; strMainBox names the group box of the entries
+        /// no box claims, strClaims ("box=pattern") the box of the entries whose name fits the pattern.
+        /// </summary>
+        internal static void Lay(Control objHost, string strTitle, string strMainBox = null, string strClaims = null)
         {
             objHost.SuspendLayout();
             objHost.Name = objHost.GetType().Name;
@@ -74,14 +77,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
             }
             Label lblTitle = dicControls.ContainsKey("lblMainHead") ? (Label)dicControls["lblMainHead"] : null;
             int intHostY = 5;
-            if (lblTitle != null)
+            if (lblTitle != null || !(objHost is Form))
             {
+                lblTitle = lblTitle ?? new Label { Name = "lblMainHead" };
                 lblTitle.Text = strTitle;
                 lblTitle.Font = new Font("Verdana", 9F, FontStyle.Bold);
                 lblTitle.SetBounds(5, intHostY, 600, 20);
                 objHost.Controls.Add(lblTitle);
                 intHostY += 25;
             }
+            // Entries no group box's name claims go to the box that claims none (the screen's main
+            // box), else to the first box that is not the override message.
+            GroupBox gbxMain = strMainBox != null ? (GroupBox)dicControls[strMainBox] : lstBoxes.FirstOrDefault(g => !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))
+                ?? lstBoxes.FirstOrDefault(g => g.Name.IndexOf("Override", StringComparison.OrdinalIgnoreCase) < 0);
             Dictionary<Control, int> dicRowY = new Dictionary<Control, int>();
             foreach (Control objControl in dicControls.Values)
             {
@@ -89,13 +97,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     continue;
                 }
-                Control objParent = Box(objControl.Name, lstBoxes) ?? (Control)lstBoxes.FirstOrDefault(g => g.Name.IndexOf("Override", StringComparison.OrdinalIgnoreCase) < 0) ?? objHost;
+                Control objParent = (strClaims != null && Regex.IsMatch(objControl.Name, strClaims.Split('=')[1]) ? (GroupBox)dicControls[strClaims.Split('=')[0]] : null)
+                    ?? Box(objControl.Name, lstBoxes) ?? (Control)gbxMain ?? objHost;
                 int intY = dicRowY.ContainsKey(objParent) ? dicRowY[objParent] : (objParent == objHost ? intHostY : 20);
                 Label lblCaption = Caption(objControl.Name, dicControls);
+                if (objControl is CheckBox && objControl.Text == "")
+                {
+                    objControl.Text = Words(objControl.Name);
+                }
                 if (lblCaption == null && !(objControl is DataGridView) && !(objControl is ButtonBase))
                 {
                     lblCaption = new Label();
                     lblCaption.Name = "lbl" + objControl.Name;
+                    lblCaption.Text = Words(objControl.Name);
                 }
                 if (lblCaption != null)
                 {
@@ -103,12 +117,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     lblCaption.SetBounds(10, intY + 3, 330, 18);
                     objParent.Controls.Add(lblCaption);
                 }
+                if (objControl is DataGridView)
+                {
+                    // The screens fill their lists themselves (Add/Edit), a row at a time.
+                    ((DataGridView)objControl).AllowUserToAddRows = false;
+                    ((DataGridView)objControl).SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                }
                 if (objControl is UltraOptionSet && ((UltraOptionSet)objControl).Items.Count == 0)
                 {
                     ((UltraOptionSet)objControl).Items.Add("1", "Yes");
                     ((UltraOptionSet)objControl).Items.Add("0", "No");
                 }
-                objControl.SetBounds(350, intY, objControl is DataGridView ? 420 : 200, objControl is DataGridView ? 120 : 21);
+                objControl.SetBounds(objControl is CheckBox && lblCaption == null ? 10 : 350, intY, objControl is DataGridView ? 420 : objControl is CheckBox && lblCaption == null ? 540 : 200, objControl is DataGridView ? 120 : 21);
                 objParent.Controls.Add(objControl);
                 dicRowY[objParent] = intY + objControl.Height + 6;
             }

@@ -24,19 +24,22 @@ namespace NorsaVo.ZentaNex.NorteTo
         /// <summary>The lines of Form SC1040: label, table and column of the return's data.</summary>
         private static readonly string[,] mstrarr1040Lines =
         {
-            { "1  Federal taxable income", "sc_1040", "sc_fed_taxable_inc" },
+            { "1  Federal taxable income", "sc_1040", "sc_fed_tax_inc" },
             { "    Total additions", "sc_1040", "sc_tot_additions" },
             { "    Total subtractions", "sc_1040", "sc_tot_subtractions" },
             { "5  Income subject to tax", "sc_1040", "sc_inc" },
             { "6  Tax on income subject to tax", "sc_1040", "sc_tax" },
             { "    Tax on lump sum distribution", "sc_1040", "sc_tax_lump_sum" },
             { "    Tax on active trade or business income", "sc_1040", "sc_tax_busi_income" },
+            { "    Tax on excess catastrophe savings account withdrawals", "sc_1040", "sc_excess_catrp_sav_acc" },
             { "10 Total South Carolina tax", "sc_1040", "sc_tot_tax" },
             { "    Nonrefundable credits", "sc_1040", "sc_tot_non_ref_cdt" },
             { "    Tax less credits", "sc_1040", "sc_diff_tnrc_tsct" },
-            { "    SC income tax withheld", "sc_1040", "sc_withheld" },
+            { "    SC income tax withheld", "sc_1040", "sc_inc_tax_with" },
+            { "    Other SC withholding", "sc_1040", "sc_oth_with" },
             { "    Estimated tax payments", "sc_1040", "sc_yr_est_pay" },
             { "    Amount paid with extension", "sc_1040", "sc_elrevan_paid_ext" },
+            { "    Tuition tax credit", "sc_1040", "sc_tui_tax_cdt" },
             { "    Total payments", "sc_1040", "sc_tot_payments" },
             { "    Overpaid", "sc_1040", "sc_overpaid" },
             { "    Contributions", "sc_1040", "sc_total_contributions" },
@@ -52,7 +55,7 @@ namespace NorsaVo.ZentaNex.NorteTo
             { "SC4868BANK", "SC4868 Bank Information", "state_blank.pdf", "sc_1040" },
             { "SC4868SEND", "SC4868 Where to Send", "state_blank.pdf", "sc_extension" },
             { "BANKINFO_ES", "SC1040ES Bank Information", "state_blank.pdf", "sc_form_es" },
-            { "SC1040X", "Schedule AMD", "sc_sch_amd.pdf", "sc_1040x" },
+            { "SC1040X", "Schedule AMD", "sc_sch_amd.pdf", "amended_sc" },
             { "SC1040NR", "Schedule NR", "sc_schNR.pdf", "sc_schNR" },
             { "SC4972", "SC4972 Tax on Lump-Sum Distributions", "sc_4972.pdf", "sc_f4972" },
             { "SC_I334", "I-334 Milk Credit", "SC_I334.pdf", "sc_i334" },
@@ -84,6 +87,30 @@ namespace NorsaVo.ZentaNex.NorteTo
             { "SCTC53", "Schedule TC-53", "sc_tc53.pdf", "sc_tc53" },
             { "SC1310", "SC1310 Claiming Refund Due a Deceased Taxpayer", "sc_1310.pdf", "sc_1310" },
             { "SC2210", "SC2210 Underpayment of Estimated Tax", "sc_2210.pdf", "sc_2210" },
+            { "SC530", "SC530 Penalty Waiver Reasons", "SC_530.pdf", "sc_2210" },
+            { "BANKINFO", "Electronic Funds Withdrawal", "EFW.pdf", "sc_1040" },
+            { "SCCONT", "I-330 Contributions for Check-offs", "sc_i_330.pdf", "sc_1040" },
+            { "SC_I333", "I-333 Additive Credit", "SC_I333.pdf", "sc_1040" },
+            { "SC_I361", "I-361", "sc_i361.pdf", "sc_i360" },
+            { "SCI385", "I-385", "sc_.pdf", "sc_i385" },
+            { "SC_TC3", "Schedule TC-3", "sc_TC3.pdf", "sc_1040TC" },
+            { "SC_TC5", "Schedule TC-5", "sc_TC5.pdf", "sc_1040TC" },
+            { "SCTC57", "Schedule TC-57", "sc_tc57.pdf", "sc_tc57" },
+            { "SCTC60", "Schedule TC-60", "sc_TC60.pdf", "sc_1040TC" },
+            { "SCTC61", "Schedule TC-61", "sc_TC61.pdf", "sc_tc61" },
+            { "SCTC63", "Schedule TC-63", "sc_TC63.pdf", "sc_tc63" },
+            { "SCTC63R", "Schedule TC-63R", "sc_tc63r.pdf", "sc_tc63r" },
+            { "SCTC64", "Schedule TC-64", "sc_tc64.pdf", "sc_tc64" },
+            { "SCTC65", "Schedule TC-65", "sc_tc65.pdf", "sc_tc65" },
+            { "SCTC66", "Schedule TC-66", "sc_tc66.pdf", "sc_tc66" },
+            { "SCWORKPAD", "Work Pad", "stmt_record_combine.pdf", "sc_scratchpad_info" },
+            { "SC_DEDADJWSHT", "Deductions and Adjustments Worksheet (Schedule NR)", "sc_wksht_DedAdj_NR.pdf", "sc_dedadjwksht_nr" },
+            { "SC_DEDAGE65WSHT", "Age 65 and Older Deduction Worksheet", "sc_wksht_lnq1q2.pdf", "sc_age65_oldrded_wksht" },
+            { "SC_RETDEDWSHT", "Retirement Deduction Worksheet", "sc_wksht_lnp1p2.pdf", "sc_1040_retded_wksht" },
+            { "SC_SURVIVESPRETDEDWSHT", "Surviving Spouse Retirement Deduction Worksheet", "sc_wksht_lnp3p4.pdf", "sc_1040_retded_wksht" },
+            { "SC_SURVIVESPRETDEDWSHT_SP", "Surviving Spouse Retirement Deduction Worksheet (Spouse)", "sc_wksht_lnp3p4_sp.pdf", "sc_1040_retded_wksht" },
+            { "SC_STTAXADJWSHT", "State Tax Addback Worksheet", "sc_wksht_stadjtax.pdf", "sc_statetaxadjwksht" },
+            { "SC_TWOWAGECDTWSHT", "Two Wage Earner Credit Worksheet", "sc_wkst_two_wage_ln12.pdf", "sc_1040" },
         };
 
         /// <summary>Writes the form of strPdfKey.</summary>
@@ -99,10 +126,11 @@ namespace NorsaVo.ZentaNex.NorteTo
         {
             string strKey = strPdfKey.Trim();
             string strRecordID = (strParent ?? "").Split('#')[0].Trim();
-            if (strKey == "SC1040P3" || strKey == "SC1040P2" || strKey == "8453" || strKey == "VOUCHER")
+            if (strKey == "SC1040P3" || strKey == "SC1040P2" || strKey.EndsWith("8453") || strKey.EndsWith("VOUCHER"))
             {
-                string strTitle = strKey == "8453" ? "SC8453 Declaration" : strKey == "VOUCHER" ? "SC1040-V Payment Voucher" : "SC1040 Individual Income Tax Return";
-                Add("SC " + (strKey == "SC1040P2" || strKey == "SC1040P3" ? "1040" : strKey), WritePage("SC_" + strKey + ".pdf", strTitle, "sc_1040.pdf", mstrarr1040Lines, null, ""));
+                bool bln8453 = strKey.EndsWith("8453"), blnVoucher = strKey.EndsWith("VOUCHER");
+                string strTitle = bln8453 ? "SC8453 Declaration" : blnVoucher ? "SC1040-V Payment Voucher" : "SC1040 Individual Income Tax Return";
+                Add(bln8453 ? "SC 8453" : blnVoucher ? "SC 1040V" : "SC 1040", WritePage("SC_" + strKey + ".pdf", strTitle, bln8453 ? "sc_8453.pdf" : blnVoucher ? "SC1040V.pdf" : "sc_1040.pdf", mstrarr1040Lines, null, ""));
                 return;
             }
             if (strKey.StartsWith("SC1040ES"))
