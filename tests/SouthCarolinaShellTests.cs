@@ -217,10 +217,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void FormsListNamesTheFormsOfTheReturn()
+        public void FormsListNamesTheFormsOfTheReturnAndWritesTheOneClicked()
         {
             Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
-            Assert.Equal(new[] { "SC 1040", "SC 2210", "SC 8453", "SC 1040-V" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
+            Assert.Equal(new[] { "SC 1040", "SC 2210", "SC 8453", "SC 1040-V" }, dgvForms.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            string strPdf = System.IO.Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", "400001111", "SC_SC1040P3.pdf");
+            System.IO.File.Delete(strPdf);
+            // The viewer the form is then handed to cannot be started here; its message is closed.
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrClose.Start();
+            typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(dgvForms, new object[] { new DataGridViewCellEventArgs(dgvForms.Columns["pdfDesc"].Index, 0) });
+            tmrClose.Stop();
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("CAROL", strWords);
+                Assert.Contains("60,000", strWords);
+            }
             frmMain.Dispose();
         }
 
