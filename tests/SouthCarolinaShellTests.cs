@@ -493,5 +493,30 @@ namespace NorsaVo.Tests
             Assert.Equal("58500", Stored("sc_inc", "sc_1040"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void TuitionCreditOfAnEligibleStudentAsksForTheCollegeOfItsKind()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblTuitionCdtNav");
+            Control ctlPage = Click(frmMain, "cmdTuitionTaxAdd");
+            foreach (string strYes in new[] { "rdoSCDeplStatus", "rdoSCHscDipAft", "rdoSdtEnrlInd", "rdoInstTutInd", "rdoSdtSeekCerInd", "rdoSCCdtTotHrs" })
+            {
+                Find<UltraOptionSet>(ctlPage, strYes).Value = "1";
+            }
+            foreach (string strNo in new[] { "rdoSCFirstEnroll", "rdoDefSdtLoanInd", "rdoRecSclrchipInd", "rdoGuiltyFelInd", "rdoGuiltyAclDrugInd" })
+            {
+                Find<UltraOptionSet>(ctlPage, strNo).Value = "0";
+            }
+            Find<UltraOptionSet>(ctlPage, "rdoSCCrdtlmt").Value = "1";
+            Enter(ctlPage, "txtSCCdtHrs", "150");
+            Assert.Equal("OLTSTSCTuitionCdtEligible", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Enter(ctlPage, "txtSCCdtHrs", "30");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSCTuitionDetails", ctlPage.Name);
+            Assert.Equal(XMLFormConnect.XMLQuery("select sc_coll_un from ref_sc_college_univ_stsc where sc_2or4Yr_ind='1'").Rows.Cast<DataRow>().Select(drRow => drRow["sc_coll_un"].ToString().ToUpper()),
+                Find<UltraComboEditor>(ctlPage, "cboQualColumnName").Items.Cast<Infragistics.Win.ValueListItem>().Skip(1).Select(vliItem => vliItem.DisplayText));
+            frmMain.Dispose();
+        }
     }
 }
