@@ -518,5 +518,26 @@ namespace NorsaVo.Tests
                 Find<UltraComboEditor>(ctlPage, "cboQualColumnName").Items.Cast<Infragistics.Win.ValueListItem>().Skip(1).Select(vliItem => vliItem.DisplayText));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void IrrigationCreditIsAQuarterOfTheCostUpToItsLimit()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblSCTC1");
+            Control ctlPage = Click(frmMain, "cmdTC1Add");
+            Find<UltraOptionSet>(ctlPage, "rdoTC1CreditType").Value = "3";
+            Enter(ctlPage, "txtTC1EquipDesc1", "SPRINKLER");
+            Enter(ctlPage, "txtTC1EquipElrevan1", "12000");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("2500", Stored("sc_tc1_tot_cdt", "sc_schTC1"));
+            Assert.False(Find<Button>(ctlPage, "cmdTC1Add").Enabled);
+            Find<ListView>(ctlPage, "lvwSCTC1Summary").Items[0].Selected = true;
+            ctlPage = Click(frmMain, "cmdTC1Edit");
+            Assert.Equal("12000", Find<JALVOTIXTxtBox>(ctlPage, "txtTC1EquipElrevan1").JALVOTIXText);
+            Enter(ctlPage, "txtTC1EquipElrevan1", "4000");
+            Assert.Equal("OLTSTSCTC1Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("1000", Stored("sc_tc1_tot_cdt", "sc_schTC1"));
+            frmMain.Dispose();
+        }
     }
 }
