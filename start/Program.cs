@@ -38,21 +38,26 @@ namespace NorsaVo.Start
         /// <summary>
         /// The program's dialogs close themselves with Dispose(). Under Mono, a modal dialog disposed
         /// that way stays on the X11 driver's stack of modal windows and leaves the windows it
-        /// disabled disabled, so the screen under it takes no more input; this drops such a dialog
-        /// from the stack and enables those windows again. Elsewhere (no such driver) it does nothing.
+        /// disabled disabled, so the screen under it takes no more input; this drops such dialogs
+        /// from the stack and, when no live one is left, enables those windows again (when the
+        /// program is idle and before a window is made). Elsewhere (no such driver) it does nothing.
         /// </summary>
         private static void ReleaseDisposedModalWindows()
         {
             Type objX11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
             FieldInfo objField = objX11 == null ? null : objX11.GetField("ModalWindows", BindingFlags.NonPublic | BindingFlags.Static);
             System.Collections.Stack stkModal = objField == null ? null : objField.GetValue(null) as System.Collections.Stack;
-            bool blnReleased = false;
-            while (stkModal != null && stkModal.Count > 0 && Control.FromHandle((IntPtr)stkModal.Peek()) == null)
+            if (stkModal == null || stkModal.Cast<object>().All(objHandle => Control.FromHandle((IntPtr)objHandle) != null))
             {
-                stkModal.Pop();
-                blnReleased = true;
+                return;
             }
-            if (blnReleased && stkModal.Count == 0)
+            object[] objLive = stkModal.Cast<object>().Where(objHandle => Control.FromHandle((IntPtr)objHandle) != null).Reverse().ToArray();
+            stkModal.Clear();
+            foreach (object objHandle in objLive)
+            {
+                stkModal.Push(objHandle);
+            }
+            if (stkModal.Count == 0)
             {
                 foreach (Form frmOpen in Application.OpenForms)
                 {
@@ -111,6 +116,7 @@ namespace NorsaVo.Start
         /// <summary>Creates the module named by its full type name and the window that shows it.</summary>
         public static Form CreateWindow(string strTypeName, string strReturn)
         {
+            ReleaseDisposedModalWindows();
             SetGlobals(strReturn);
             Type objType = FindType(strTypeName);
             if (objType == null)
