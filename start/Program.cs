@@ -30,7 +30,6 @@ namespace NorsaVo.Start
             }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Idle += (sender, e) => ReleaseDisposedModalWindows();
             Application.Run(CreateWindow(args[0], args.Length > 1 ? args[1] : ""));
             return 0;
         }
@@ -42,6 +41,8 @@ namespace NorsaVo.Start
         /// from the stack and, when no live one is left, enables those windows again (when the
         /// program is idle and before a window is made). Elsewhere (no such driver) it does nothing.
         /// </summary>
+        private static bool mblnReleasesModals;
+
         private static void ReleaseDisposedModalWindows()
         {
             Type objX11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
@@ -116,6 +117,11 @@ namespace NorsaVo.Start
         /// <summary>Creates the module named by its full type name and the window that shows it.</summary>
         public static Form CreateWindow(string strTypeName, string strReturn)
         {
+            if (!mblnReleasesModals)
+            {
+                Application.Idle += (sender, e) => ReleaseDisposedModalWindows();
+                mblnReleasesModals = true;
+            }
             ReleaseDisposedModalWindows();
             SetGlobals(strReturn);
             Type objType = FindType(strTypeName);
