@@ -24,8 +24,16 @@ namespace NorsaVo.ZentaNex.QuaneVio
 		
 		double dblOriginalVal = 0;
 		
-		public frmOLTSTVAOverride(string strFormName,string strLineDesc,string strTableName,string strFieldName,string strParentIDVal)
+		bool mblnIsPercent = false;
+		
+		public frmOLTSTVAOverride(string strFormName,string strLineDesc,string strTableName,string strFieldName,string strParentIDVal) : this(strFormName, strLineDesc, strTableName, strFieldName, strParentIDVal, false)
 		{
+		}
+		
+		/// <summary>The override of a line; a percent line (blnIsPercent) keeps its decimals and shows no dollar sign.</summary>
+		public frmOLTSTVAOverride(string strFormName,string strLineDesc,string strTableName,string strFieldName,string strParentIDVal,bool blnIsPercent)
+		{
+			mblnIsPercent = blnIsPercent;
 			mstrFormName = strFormName;
 			mstrLineDesc = strLineDesc;
 			mstrTableName = strTableName;
@@ -41,7 +49,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			BraneNo.gstrControlName = this.Name;
 			chkComputedVal.TabStop = false;
 			
-			if (((mstrTableName == "va_760" && (mstrFieldName == "va_exempt_noof_dep" || mstrFieldName == "va_exempt_noof_dep_s"))|| ((mstrFieldName == "va_ratio_schd_elrevan_pri"|| mstrFieldName =="va_ratio_schd_elrevan_sp")&& mstrTableName=="va_schedule_adj")))
+			if (mblnIsPercent || ((mstrTableName == "va_760" && (mstrFieldName == "va_exempt_noof_dep" || mstrFieldName == "va_exempt_noof_dep_s"))|| ((mstrFieldName == "va_ratio_schd_elrevan_pri"|| mstrFieldName =="va_ratio_schd_elrevan_sp")&& mstrTableName=="va_schedule_adj")))
 			{
 				lblDoll1.Visible = false;
 				lblDoll2.Visible = false;
@@ -52,7 +60,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			DataTable olddt = XMLFormConnect.XMLQuery(strSql);
 			if (olddt.Rows.Count > 0)
 				dblOriginalVal = BraneNo.FormatAmount(olddt.Rows[0][mstrFieldName].ToString());
-			if((mstrFieldName == "va_ratio_schd_elrevan_pri" || mstrFieldName == "va_ratio_schd_elrevan_sp")&& mstrTableName=="va_schedule_adj")
+			if(mblnIsPercent || ((mstrFieldName == "va_ratio_schd_elrevan_pri" || mstrFieldName == "va_ratio_schd_elrevan_sp")&& mstrTableName=="va_schedule_adj"))
 			{
 				txtOverride.InputMask = "{double:11.3}";
 				if (olddt.Rows.Count > 0)
@@ -195,7 +203,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 							mdecChildRecordID = Convert.ToDecimal(olddt.Rows[0]["va_overrideID"]);
 						}
 						strSql = "update va_override set ";
-						if((mstrFieldName == "va_ratio_schd_elrevan_pri" || mstrFieldName == "va_ratio_schd_elrevan_sp")&& mstrTableName=="va_schedule_adj")
+						if(mblnIsPercent || ((mstrFieldName == "va_ratio_schd_elrevan_pri" || mstrFieldName == "va_ratio_schd_elrevan_sp")&& mstrTableName=="va_schedule_adj"))
 							strSql = strSql + "override_elrevan='" + BraneNo.FormatDouble(txtOverride.Text) + "'";
 						else
 							strSql = strSql + "override_elrevan='" + BraneNo.FormatAmount(txtOverride.Text) + "'";

@@ -7,9 +7,8 @@ using Infragistics.Win.UltraWinEditors;
 using System.Collections.Generic;
 using System.Data.Odbc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyviZa.SyviZaMain;
+using NorsaVo.ZentaNex.QuaneVio;
  
-using NorsaVo.ZentaNex.TeldaVio.TeldaVioMain;
 
 namespace NorsaVo.ZentaNex.WELVANEX
 {

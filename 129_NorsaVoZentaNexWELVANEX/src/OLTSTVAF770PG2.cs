@@ -10,8 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing.Imaging;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TeldaVio;
-using NorsaVo.ZentaNex.SyviZa;
+using NorsaVo.ZentaNex.QuaneVio;
 
 namespace NorsaVo.ZentaNex.WELVANEX
 {

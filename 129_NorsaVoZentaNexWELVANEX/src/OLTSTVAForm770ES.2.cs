@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TeldaVio;
 
 namespace NorsaVo.ZentaNex.WELVANEX
 {
