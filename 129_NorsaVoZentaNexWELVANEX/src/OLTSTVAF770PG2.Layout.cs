@@ -94,8 +94,12 @@ namespace NorsaVo.ZentaNex.WELVANEX
             }
             lnkSch3OthAdditions.Text = "Explain other additions";
             lnkSch3OthAdditions.Tag = "Addfedtaxinc";
+            lnkSch3OthAdditions.SetBounds(560, txtSch3OthAdditions.Top, 200, 18);
             lnkSch3OthSubtraction.Text = "Explain other subtractions";
             lnkSch3OthSubtraction.Tag = "Subfedtaxinc";
+            lnkSch3OthSubtraction.SetBounds(560, txtSch3OthSubtraction.Top, 200, 18);
+            gbxVACrop.Controls.Add(lnkSch3OthAdditions);
+            gbxVACrop.Controls.Add(lnkSch3OthSubtraction);
             cmdSummaryBtn1.Visible = false;
         }
 
