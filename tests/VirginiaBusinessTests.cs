@@ -1,0 +1,152 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Virginia's fiduciary Form 770 screens (part 129) and corporate Form 500 screens (part 130),
+    /// opened from the start as the program opens a screen whose shell is not in the tree.
+    /// </summary>
+    public class VirginiaBusinessTests
+    {
+        /// <summary>A fresh copy of a sample return of data/Returns, made the return of the program.</summary>
+        private static string NewReturn(string strSample)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strSample + ".xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static Form Open(string strType, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static string Text(Control ctlIn, string strName)
+        {
+            return Find<Control>(ctlIn, strName).Text.Trim();
+        }
+
+        private static void Click(Control ctlIn, string strName)
+        {
+            Find<Button>(ctlIn, strName).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>Does what the user does in the next dialog named strName that opens.</summary>
+        private static void WhenShown(string strName, Action<Form> actAnswer)
+        {
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        [Fact]
+        public void Form770Page2SavesItsLinesAndTotalsTheExplainedAdditions()
+        {
+            string strReturn = NewReturn("VA770SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.WELVANEX.OLTSTVAF770PG2", strReturn);
+            // Other additions is the sum of the return's explained additions.
+            Assert.Equal("350.00", Text(frmMain, "txtSch3OthAdditions"));
+            Find<Control>(frmMain, "txtSch2FedDedDist").Text = "4500";
+            Find<Control>(frmMain, "txtSch3IncTaxesSt").Text = "75.25";
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.WELVANEX.OLTSTVAF770PG2", strReturn);
+            Assert.Equal(new[] { "4500.00", "75.25" }, new[] { Text(frmMain, "txtSch2FedDedDist"), Text(frmMain, "txtSch3IncTaxesSt") });
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form770Page2OverridesAPercentWithItsDecimals()
+        {
+            string strReturn = NewReturn("VA770SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.WELVANEX.OLTSTVAF770PG2", strReturn);
+            WhenShown("frmOLTSTVAOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "0.755";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            });
+            Find<Control>(frmMain, "txtSch2BenPercent").Controls.OfType<Button>().First().PerformClick();
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan,field_name from va_override");
+            Assert.Equal(new[] { "0.755", "0.7027", "sch2_ben_percent" }, dtOverride.Rows[0].ItemArray.Select(objValue => objValue.ToString()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form770Page3SavesItsCredits()
+        {
+            string strReturn = NewReturn("VA770SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.WELVANEX.OLTSTVAF770PG3", strReturn);
+            Assert.Equal("1200.00", Text(frmMain, "txtSch5CrdHistoricCrd"));
+            Find<Control>(frmMain, "txtSch5CrdLandPreserCrd").Text = "900";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("900.00", Stored("sch5_crd_land_preser_crd", "va_estate_sch5_crd"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form770ESRefusesAVoucherWithoutItsDate()
+        {
+            string strReturn = NewReturn("VA770SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.WELVANEX.OLTSTVAForm770ES", strReturn);
+            Assert.Equal("60000.00", Text(frmMain, "txtVa770EsFedIncome"));
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoVa770EsMethodInd").CheckedIndex = 1;
+            Find<Control>(frmMain, "txtVa770EsOverpayV1Elrevan").Text = "500";
+            WhenShown("valvaNix", frmErrors => frmErrors.Dispose());
+            Click(frmMain, "cmdSave");
+            Assert.Equal(new[] { "1", "" }, new[] { Stored("va_es_method_ind", "va_770_es"), Stored("va_770es_voucher1_elrevan", "va_770_es") });
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form770VK1AddsABeneficiaryToItsSummary()
+        {
+            string strReturn = NewReturn("VA770SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.WELVANEX.OLTSTVA770FormVK1", strReturn);
+            var dgvSummary = Find<DataGridView>(frmMain, "dgvVA770Schvk1Summary");
+            Assert.Equal(2, dgvSummary.Rows.Count);
+            Click(frmMain, "cmdVA770Schvk1Add");
+            Find<Control>(frmMain, "txtVA770vk1kBenName").Text = "ANNE BYRD";
+            Find<Control>(frmMain, "txtVA770vk1FedNetInc").Text = "5000";
+            Click(frmMain, "cmdSave");
+            Assert.Equal(new[] { "LUCY BYRD", "THOMAS BYRD", "ANNE BYRD" }, dgvSummary.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells[1].Value.ToString()));
+
+            // Edit shows the saved beneficiary again.
+            dgvSummary.CurrentCell = dgvSummary.Rows[2].Cells[0];
+            Click(frmMain, "cmdVA770Schvk1Edit");
+            Assert.Equal("5000.00", Text(frmMain, "txtVA770vk1FedNetInc"));
+            frmMain.Dispose();
+        }
+    }
+}
