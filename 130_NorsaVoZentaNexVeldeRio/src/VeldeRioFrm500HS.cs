@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.QuaneVio;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {

@@ -6,12 +6,11 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.QuaneVio;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.TeldaVio;
-using NorsaVo.ZentaNex.SyviZa;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {

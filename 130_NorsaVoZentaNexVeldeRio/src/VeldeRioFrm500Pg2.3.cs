@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors; 
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TeldaVio;
-using NorsaVo.ZentaNex.SyviZa;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {

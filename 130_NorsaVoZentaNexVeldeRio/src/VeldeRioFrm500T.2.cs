@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using OLTDSKFedPDF = NorsaVo.EvdaRix;
-using OLTDSKSTGenForms = NorsaVo.ZentaNex.TeldaVio;
-using OLTDSKSTPDF = NorsaVo.ZentaNex.SyviZa;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {

@@ -8,6 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.QuaneVio;
 using System.Runtime.CompilerServices;
 using NorsaVo.ZentaNex;
 using NorsaVo.ZentaNex.VeldeRio;
@@ -368,7 +369,6 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// No remarks.
         /// </remarks>
 
-        Boolean mblnisDropDownShowed;
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if (this.GetScrollState(2)) // Vertical Scrollbar on, so allow to scroll

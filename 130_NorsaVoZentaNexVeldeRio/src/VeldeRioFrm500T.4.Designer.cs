@@ -1,4 +1,3 @@
-using NorsaVo.ZentaNex.SyviZa;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {

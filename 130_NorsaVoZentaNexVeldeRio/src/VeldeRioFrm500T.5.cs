@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.SyviZa;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.TeldaVio;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {

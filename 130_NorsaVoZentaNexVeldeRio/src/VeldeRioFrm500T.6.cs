@@ -12,7 +12,6 @@ using Infragistics.Win;
 
 
 
-using NorsaVo.ZentaNex.SyviZa;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {

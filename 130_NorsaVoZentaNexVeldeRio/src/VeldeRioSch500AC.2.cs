@@ -7,10 +7,9 @@ using System.Text;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 
-using NorsaVo.ZentaNex.TeldaVio;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.SyviZa;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.QuaneVio;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {

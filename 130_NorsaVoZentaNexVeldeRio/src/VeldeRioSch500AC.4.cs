@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TeldaVio;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace NorsaVo.ZentaNex.VeldeRio

@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Drawing.Printing;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TeldaVio;
-using PDFAudit = NorsaVo.ZentaNex.SyviZa;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {

@@ -7,8 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TeldaVio;
-using NorsaVo.ZentaNex.SyviZa;
+using NorsaVo.ZentaNex.QuaneVio;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {

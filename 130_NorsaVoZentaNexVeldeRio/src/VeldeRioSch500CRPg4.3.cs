@@ -11,8 +11,6 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.TeldaVio;
-using NorsaVo.ZentaNex.SyviZa;
 #endregion
 
 namespace NorsaVo.ZentaNex.VeldeRio

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.TeldaVio;
-using NorsaVo.ZentaNex.SyviZa;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.VeldeRio
 {

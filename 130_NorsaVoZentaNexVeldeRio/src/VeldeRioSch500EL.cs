@@ -2,10 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.QuaneVio;
 using System.Drawing;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.TeldaVio;
 using Infragistics.Win;
 namespace NorsaVo.ZentaNex.VeldeRio
 {

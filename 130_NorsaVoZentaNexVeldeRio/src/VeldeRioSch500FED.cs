@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Data;
 
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.QuaneVio;
 
 namespace NorsaVo.ZentaNex.VeldeRio
 {
@@ -312,7 +313,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 // earlier cannot skip the reload. The dialog may set it to true, and then the
                 // refund meter and screen are not refreshed.
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.VeldeRio.frmOLTSTVAOverride frmOLTSTVAOverride1 = new NorsaVo.ZentaNex.VeldeRio.frmOLTSTVAOverride(strFormCode, strFieldLocation, strFieldsInfoToRecal, strCalcFunctionName, strIsSingleNode, false);
+                NorsaVo.ZentaNex.QuaneVio.frmOLTSTVAOverride frmOLTSTVAOverride1 = new NorsaVo.ZentaNex.QuaneVio.frmOLTSTVAOverride(strFormCode, strFieldLocation, strFieldsInfoToRecal, strCalcFunctionName, strIsSingleNode, false);
                 frmOLTSTVAOverride1.ShowDialog();
                 if (!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                 {

@@ -1,0 +1,124 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.VeldeRio
+{
+    public partial class VeldeRioSch500A
+    {
+        public VeldeRioSch500A()
+        {
+            InitializeComponent();
+            BraneNo.gstrControlName = this.Name;
+            JALVOTIXFedContextMenu objMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objMenu.GenerateContextMenu();
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(cmdSave_Click);
+            Infragistics.Win.Misc.UltraButton cmdSave = objMenu.GenerateSaveButton();
+            cmdSave.Name = "cmdSave";
+            cmdSave.Click += new EventHandler(cmdSave_Click);
+            cmdSave.Location = new Point(600, label4.Top);
+            this.Controls.Add(cmdSave);
+            foreach (UltraMaskedEdit txtLine in Lines())
+            {
+                if (txtLine.ButtonsRight.Count == 1 && txtLine.ButtonsRight[0].Key == "OVERRIDE")
+                {
+                    txtLine.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
+                }
+            }
+            this.Click += new EventHandler(SetPageFocus);
+            LoadStoredValues();
+        }
+
+        /// <summary>The amount and factor lines of the schedule.</summary>
+        private UltraMaskedEdit[] Lines()
+        {
+            return new UltraMaskedEdit[] { txtVaS500ATotAlloInc, txtVaS500AVaAlloInc, txtVaS500ANonInvestInc, txtVaS500ANonInvestLoss, txtVaS500ATotPropFact, txtVaS500AVaPropFact,
+                txtVaS500ATotPayFact, txtVaS500AVaPayFact, txtVaS500ATotSaleFact, txtVaS500AVaSaleFact, txtS500ATotRentFact, txtS500AVaRentFact, txtS500ATotOthSales,
+                txtVaS500ATotSinFact, txtVaS500AVaSinFact };
+        }
+
+        /// <summary>Blanks the lines and the method boxes before the stored values are shown.</summary>
+        private void ClearInputScreen()
+        {
+            foreach (UltraMaskedEdit txtLine in Lines())
+            {
+                txtLine.Text = "0.00";
+            }
+            foreach (CheckBox chkMethod in new CheckBox[] { chkVaS500AMotor, chkVaS500AFinancial, chkVaS500AConstruct, chkVaS500ARailway, chkVaS500ARetail, chkVaS500AManuAlterWt,
+                chkVaS500AStdMulFact, chkVaS500AEnterpriseDCO, chkVaS500ACombFiler, chkVaS500AManuWageCert, chkVaS500AMotorExcep1, chkVaS500AMotorExcep2 })
+            {
+                chkMethod.Checked = false;
+            }
+            cboBeginDay.SelectedIndex = 0;
+            cboBeginMonth.SelectedIndex = 0;
+            cboBeginYear.SelectedIndex = 0;
+            ResetAllErrProMsgs();
+        }
+
+        /// <summary>Clears the marks of the checked entries; validation is held off while the screen is reset.</summary>
+        private void ResetAllErrProMsgs()
+        {
+            mblnIsBlockValidation = true;
+            foreach (Control objChecked in new Control[] { cboBeginDay, cboBeginMonth, cboBeginYear, chkVaS500AManuWageCert, label4 })
+            {
+                errproSTVASCorp.SetError(objChecked, "");
+            }
+            cboBeginDay.Appearance.BackColor = Color.White;
+            cboBeginMonth.Appearance.BackColor = Color.White;
+            cboBeginYear.Appearance.BackColor = Color.White;
+        }
+        /// <summary>
+        /// The plainest layout of the screen, whose designer code is not in the tree: each line that
+        /// the screen's code shows as a scratch-pad or overridden line gets its button, tagged
+        /// "form#line#table#field#record" as the screen's handlers read it.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Schedule 500A - Multistate Corporation Allocation and Apportionment");
+            txtVaS500AVaAlloInc.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaAlloInc") + "#va_corp_sch500a#s500a_va_allo_inc#1001" });
+            txtVaS500ATotSinFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotSinFact") + "#va_corp_sch500a#s500a_tot_sin_fact#1001" });
+            txtVaS500AVaSinFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaSinFact") + "#va_corp_sch500a#s500a_va_sin_fact#1001" });
+            txtVaS500AVaPropFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaPropFact") + "#va_corp_sch500a#s500a_va_prop_fact#1001" });
+            txtS500AVaRentFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtS500AVaRentFact") + "#va_corp_sch500a#s500a_va_rent_fact#1001" });
+            txtVaS500AVaPayFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaPayFact") + "#va_corp_sch500a#s500a_va_pay_fact#1001" });
+            txtS500ATotOthSales.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtS500ATotOthSales") + "#va_corp_sch500a#s500a_tot_oth_sales#1001" });
+            txtVaS500AVaSaleFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaSaleFact") + "#va_corp_sch500a#s500a_va_sale_fact#1001" });
+            txtVaS500ANonInvestInc.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ANonInvestInc") + "#va_corp_sch500a#s500a_non_invest_inc#1001" });
+            txtVaS500ANonInvestLoss.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ANonInvestLoss") + "#va_corp_sch500a#s500a_non_invest_loss#1001" });
+            txtVaS500ATotAlloInc.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotAlloInc") + "#va_corp_sch500a#s500a_tot_allo_inc#1001" });
+            txtVaS500ATotPropFact.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotPropFact") + "#va_corp_sch500a#s500a_tot_prop_fact#1001" });
+            txtVaS500ATotPayFact.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotPayFact") + "#va_corp_sch500a#s500a_tot_pay_fact#1001" });
+            txtVaS500ATotSaleFact.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotSaleFact") + "#va_corp_sch500a#s500a_tot_sale_fact#1001" });
+            txtS500ATotRentFact.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtS500ATotRentFact") + "#va_corp_sch500a#s500a_tot_rent_fact#1001" });
+            label4.Text = "Section A - Apportionable method (check one)";
+            label4.SetBounds(10, 30, 580, 16);
+            this.Controls.Add(label4);
+            cboBeginMonth.Items.Add("", "");
+            cboBeginDay.Items.Add("", "");
+            cboBeginYear.Items.Add("", "");
+            for (int intItem = 1; intItem <= 31; intItem++)
+            {
+                if (intItem <= 12)
+                {
+                    cboBeginMonth.Items.Add(intItem.ToString("00"), intItem.ToString("00"));
+                }
+                cboBeginDay.Items.Add(intItem.ToString("00"), intItem.ToString("00"));
+            }
+            for (int intYear = BraneNo.TaxYear - 5; intYear <= BraneNo.TaxYear; intYear++)
+            {
+                cboBeginYear.Items.Add(intYear.ToString(), intYear.ToString());
+            }
+            foreach (UltraMaskedEdit txtLine in Lines())
+            {
+                txtLine.InputMask = "{double:-11.2}";
+                txtLine.NullText = " 0.00";
+            }
+        }
+    }
+}
