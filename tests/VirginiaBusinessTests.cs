@@ -148,5 +148,121 @@ namespace NorsaVo.Tests
             Assert.Equal("5000.00", Text(frmMain, "txtVA770vk1FedNetInc"));
             frmMain.Dispose();
         }
+
+        [Theory]
+        [InlineData("VeldeRioGeneralInfo")]
+        [InlineData("VeldeRioFrm500Pg1")]
+        [InlineData("VeldeRioFrm500Pg2")]
+        [InlineData("VeldeRioFrm500T")]
+        [InlineData("VeldeRio500CP")]
+        [InlineData("VeldeRioFrm500HS")]
+        [InlineData("VeldeRioSch500AC")]
+        [InlineData("VeldeRioSch500Adj")]
+        [InlineData("VeldeRioSch500EL")]
+        [InlineData("VeldeRioSch500FED")]
+        [InlineData("VeldeRioSch500CRPg1")]
+        [InlineData("VeldeRioSch500CRPg2")]
+        [InlineData("VeldeRioSch500CRPg3")]
+        [InlineData("VeldeRioSch500CRPg4")]
+        [InlineData("OLTSTVAForm500ES")]
+        public void Form500ScreenOpensAndSavesTheCorporationsReturn(string strScreen)
+        {
+            string strReturn = NewReturn("VA500SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio." + strScreen, strReturn);
+            Control[] ctlSaves = frmMain.Controls.Find("cmdSave", true);
+            // A failed load or save reports the error (draveLia) and closes the screen's window.
+            WhenShown("draveLia", frmReport => frmReport.Close());
+            if (ctlSaves.Length > 0 && ctlSaves[0].Visible)
+            {
+                WhenShown("valvaNix", frmErrors => frmErrors.Close());
+                Click(frmMain, "cmdSave");
+            }
+            Assert.False(frmMain.IsDisposed);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form500Page2SavesItsPaymentsAndShowsThemAgain()
+        {
+            string strReturn = NewReturn("VA500SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioFrm500Pg2", strReturn);
+            Assert.Equal("9000.00", Text(frmMain, "txtF500VaEstPayment"));
+            Find<Control>(frmMain, "txtF500ExtPayment").Text = "1250";
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioFrm500Pg2", strReturn);
+            Assert.Equal("1250.00", Text(frmMain, "txtF500ExtPayment"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Schedule500ARefusesAScheduleWithoutItsApportionmentMethod()
+        {
+            string strReturn = NewReturn("VA500SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioSch500A", strReturn);
+            Assert.True(Find<CheckBox>(frmMain, "chkVaS500AStdMulFact").Checked);
+            Find<CheckBox>(frmMain, "chkVaS500AStdMulFact").Checked = false;
+            Find<Control>(frmMain, "txtVaS500AVaPropFact").Text = "350000";
+            WhenShown("valvaNix", frmErrors => frmErrors.Close());
+            Click(frmMain, "cmdSave");
+            Assert.Equal("320000", Stored("s500a_va_prop_fact", "va_corp_sch500a"));
+
+            Find<CheckBox>(frmMain, "chkVaS500AStdMulFact").Checked = true;
+            Find<Control>(frmMain, "txtVaS500AVaPropFact").Text = "350000";
+            Click(frmMain, "cmdSave");
+            var ctlA = Find<Control>(frmMain, "VeldeRioSch500A");
+            Assert.Equal("350000.00", Stored("s500a_va_prop_fact", "va_corp_sch500a"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Adds an entry through a screen's dialog: the dialog's entries are typed and saved as the user does.</summary>
+        private static DataGridView AddThroughDialog(string strScreen, string strAdd, string strDialog, string strGrid, params string[] strEntries)
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio." + strScreen, NewReturn("VA500SAMPLE"));
+            WhenShown(strDialog, frmDialog =>
+            {
+                for (int intEntry = 0; intEntry < strEntries.Length; intEntry += 2)
+                {
+                    Control ctlEntry = Find<Control>(frmDialog, strEntries[intEntry]);
+                    if (ctlEntry is Infragistics.Win.UltraWinEditors.UltraComboEditor)
+                        ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ctlEntry).SelectedIndex = int.Parse(strEntries[intEntry + 1]);
+                    else
+                        ctlEntry.Text = strEntries[intEntry + 1];
+                }
+                Find<Button>(frmDialog, "cmdSave").PerformClick();
+                if (!frmDialog.IsDisposed)
+                    frmDialog.Close();
+            });
+            Click(frmMain, strAdd);
+            return Find<DataGridView>(frmMain, strGrid);
+        }
+
+        [Fact]
+        public void Form500NolDialogAddsALossToPage1()
+        {
+            DataGridView dgvLosses = AddThroughDialog("VeldeRioFrm500Pg1", "cmdVAFedNOLAdd", "frmSTVACCorpF500FedNOL", "dgvVAFedNOL",
+                "txtVaFedNolFein", "541111111", "txtVaFedNol", "5000", "txtVaPercFedNol", "50", "cboVaYrOfLoss", "1");
+            Assert.Equal("5000", Stored("va_fed_nol", "va_corp_fed_nol").Replace(".00", ""));
+            Assert.Equal(1, dgvLosses.Rows.Count);
+        }
+
+        [Fact]
+        public void Form500TDialogAddsAnAffiliatesMinimumTax()
+        {
+            DataGridView dgvAffiliates = AddThroughDialog("VeldeRioFrm500T", "cmdVA500TAdd", "frmSTVACCorpF500T", "dgvVA500Tsumm",
+                "txtVa500tName", "SHENANDOAH POWER", "txtVa500tFein", "542222222", "txtVa500tMiniTax", "750");
+            Assert.Equal("SHENANDOAH POWER", Stored("va_500t_name", "va_500t_mintax"));
+            Assert.Equal(1, dgvAffiliates.Rows.Count);
+        }
+
+        [Fact]
+        public void Schedule500AdjVK1DialogAddsAPassThroughWithholding()
+        {
+            DataGridView dgvEntities = AddThroughDialog("VeldeRioSch500Adj", "cmdVASchVK1Add", "frmSTVACCorpSchVK1", "dgvVASchVk1",
+                "txtVaVk1PassFein", "543333333", "txtVaVk1Withhold", "400", "txtVaVk1RecipFein", "541234568");
+            Assert.Equal("543333333", Stored("va_vk1_pass_fein", "va_corp_sch500adj_vk1").Replace("-", ""));
+            Assert.Equal(1, dgvEntities.Rows.Count);
+        }
     }
 }

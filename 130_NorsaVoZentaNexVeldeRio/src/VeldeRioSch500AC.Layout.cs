@@ -51,6 +51,14 @@ namespace NorsaVo.ZentaNex.VeldeRio
             txtVa500acSpecDepAllow.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA Form 500AC#" + ZentaNexScreenLayout.Words("txtVa500acSpecDepAllow") + "#va_corp_sch500ac#va_500ac_spec_dep_allow#1001" });
             txtVa500acPropSubj.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA Form 500AC#" + ZentaNexScreenLayout.Words("txtVa500acPropSubj") + "#va_corp_sch500ac#va_500ac_prop_subj#1001" });
             txtVa500acOthDeprec.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA Form 500AC#" + ZentaNexScreenLayout.Words("txtVa500acOthDeprec") + "#va_corp_sch500ac#va_500ac_oth_deprec#1001" });
+            // The summary of the affiliated corporations stands above the entry panel, which the summary mode hides.
+            this.Controls.Add(dgvVASch500ACSummary);
+            dgvVASch500ACSummary.SetBounds(10, 30, 600, 150);
+            dgvVASch500ACSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            dgvVASch500ACSummary.AllowUserToAddRows = false;
+            dgvVASch500ACSummary.ReadOnly = true;
+            VaSch500ACID.Visible = false;
+            gbxVASch500AC.Top = 215;
         }
     }
 }

@@ -29,6 +29,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
             txtVaS500AdjAddLines.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjAddLines") + "#va_corp_sch500adj#s500adj_add_lines#1001" });
             txtVaS500AdjOverpay.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjOverpay") + "#va_corp_sch500adj#s500adj_overpay#1001" });
             txtVaS500AdjTaxableAdd.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjTaxableAdd") + "#va_corp_sch500adj#s500adj_taxable_add#1001" });
+            dgvVASchVk1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            dgvVASchVk1.AllowUserToAddRows = false;
+            dgvVASchVk1.ReadOnly = true;
+            VA502AdditionID.Visible = false;
         }
     }
 }
