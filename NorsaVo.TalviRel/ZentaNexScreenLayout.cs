@@ -20,7 +20,9 @@ namespace NorsaVo.TalviRel
 
         /// <summary>
         /// Lays out the screen host, titled strTitle; the editors named in strScratchPadEditors get the
-        /// scratch-pad button (key "SCRATCH") that the screen's code tags and opens.
+        /// editor button that the screen's code opens: the scratch pad (key "SCRATCH") or, where the
+        /// entry starts "OVERRIDE:", the override dialog, tagged where the entry gives the tag after
+        /// the name ("editor#form#line#table#column#parent").
         /// </summary>
         public static void Lay(Control objHost, string strTitle, params string[] strScratchPadEditors)
         {
@@ -117,6 +119,9 @@ namespace NorsaVo.TalviRel
             }
             foreach (GroupBox gbxBox in lstBoxes)
             {
+                // The form-override message shows only while the form is overridden (the screens'
+                // SwitchToCorForm shows it); the screens' layouts make it hidden.
+                gbxBox.Visible = gbxBox.Name != "gbxFormOverrideMsg";
                 gbxBox.Text = gbxBox.Text == "" ? Words(gbxBox.Name) : gbxBox.Text;
                 gbxBox.SetBounds(5, intHostY, 790, (dicRowY.ContainsKey(gbxBox) ? dicRowY[gbxBox] : 20) + 45);
                 objHost.Controls.Add(gbxBox);
@@ -129,10 +134,15 @@ namespace NorsaVo.TalviRel
             objHost.ClientSize = new Size(810, Math.Min(640, intHostY + 45));
             foreach (string strEditor in strScratchPadEditors)
             {
-                EditorButtonControlBase objEditor = dicControls.ContainsKey(strEditor) ? dicControls[strEditor] as EditorButtonControlBase : null;
+                // "[KEY:]editor[#form#line#table#column#parent]": the button's key (SCRATCH when none
+                // is given, OVERRIDE for an override button) and its tag around the editor's name.
+                string strKey = strEditor.Contains(":") ? strEditor.Substring(0, strEditor.IndexOf(':')) : "SCRATCH";
+                string strEntry = strEditor.Substring(strEditor.IndexOf(':') + 1);
+                string strName = strEntry.Split('#')[0];
+                EditorButtonControlBase objEditor = dicControls.ContainsKey(strName) ? dicControls[strName] as EditorButtonControlBase : null;
                 if (objEditor != null && objEditor.ButtonsRight.Count == 0)
                 {
-                    objEditor.ButtonsRight.Add(new EditorButton("SCRATCH"));
+                    objEditor.ButtonsRight.Add(new EditorButton(strKey) { Tag = strEntry.Contains("#") ? strEntry.Substring(strName.Length + 1) : null });
                 }
             }
             AttachHandlers(objHost, dicControls);
