@@ -54,8 +54,8 @@ namespace NorsaVo.Tests
             return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
         }
 
-        /// <summary>Does what the user does in the next dialog named strName that opens.</summary>
-        private static void WhenShown(string strName, Action<Form> actAnswer)
+        /// <summary>Does what the user does in the next dialog named strName that opens, until the watch is disposed.</summary>
+        private static Timer WhenShown(string strName, Action<Form> actAnswer)
         {
             var tmrDialog = new Timer { Interval = 100 };
             tmrDialog.Tick += (sender, e) =>
@@ -68,6 +68,7 @@ namespace NorsaVo.Tests
                 }
             };
             tmrDialog.Start();
+            return tmrDialog;
         }
 
         [Fact]
@@ -123,7 +124,7 @@ namespace NorsaVo.Tests
             Assert.Equal("60000.00", Text(frmMain, "txtVa770EsFedIncome"));
             Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoVa770EsMethodInd").CheckedIndex = 1;
             Find<Control>(frmMain, "txtVa770EsOverpayV1Elrevan").Text = "500";
-            WhenShown("valvaNix", frmErrors => frmErrors.Dispose());
+            WhenShown("valvaNix", frmErrors => frmErrors.Close());
             Click(frmMain, "cmdSave");
             Assert.Equal(new[] { "1", "" }, new[] { Stored("va_es_method_ind", "va_770_es"), Stored("va_770es_voucher1_elrevan", "va_770_es") });
             frmMain.Dispose();
@@ -171,11 +172,11 @@ namespace NorsaVo.Tests
             Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio." + strScreen, strReturn);
             Control[] ctlSaves = frmMain.Controls.Find("cmdSave", true);
             // A failed load or save reports the error (draveLia) and closes the screen's window.
-            WhenShown("draveLia", frmReport => frmReport.Close());
-            if (ctlSaves.Length > 0 && ctlSaves[0].Visible)
+            using (WhenShown("draveLia", frmReport => frmReport.Close()))
+            using (WhenShown("valvaNix", frmErrors => frmErrors.Close()))
             {
-                WhenShown("valvaNix", frmErrors => frmErrors.Close());
-                Click(frmMain, "cmdSave");
+                if (ctlSaves.Length > 0 && ctlSaves[0].Visible)
+                    Click(frmMain, "cmdSave");
             }
             Assert.False(frmMain.IsDisposed);
             frmMain.Dispose();

@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Virginia Corporation Estimated Tax Worksheet (Form 500ES)");
+            VeldeRioScreenLayout.Lay(this, "Virginia Corporation Estimated Tax Worksheet (Form 500ES)");
             txtVa500NetIncome.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ES#" + ZentaNexScreenLayout.Words("txtVa500NetIncome") + "#va_500_es#va_500_net_income#1001" });
             txtVa500OverpayCrdTax.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ES#" + ZentaNexScreenLayout.Words("txtVa500OverpayCrdTax") + "#va_500_es#va_500_overpay_crd_tax#1001" });
             rdoVa500EsMethodInd.Items.Clear();

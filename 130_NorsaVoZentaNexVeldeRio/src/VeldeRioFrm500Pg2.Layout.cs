@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 500 - Page 2");
+            VeldeRioScreenLayout.Lay(this, "Form 500 - Page 2");
             txtF500SavLoanAsso.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500#" + ZentaNexScreenLayout.Words("txtF500SavLoanAsso") + "#va_corp_frm500#f500_sav_loan_asso#1001" });
             txtF500VaEstPayment.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500#" + ZentaNexScreenLayout.Words("txtF500VaEstPayment") + "#va_corp_frm500#f500_va_est_payment#1001" });
             txtF500ExtPayment.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500#" + ZentaNexScreenLayout.Words("txtF500ExtPayment") + "#va_corp_frm500#f500_ext_payment#1001" });

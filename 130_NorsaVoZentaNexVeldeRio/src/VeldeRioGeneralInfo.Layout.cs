@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Virginia Corporation - General Information");
+            VeldeRioScreenLayout.Lay(this, "Virginia Corporation - General Information");
             txtF500TeleCompElrevan.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500#" + ZentaNexScreenLayout.Words("txtF500TeleCompElrevan") + "#va_corp_frm500#f500_tele_comp_elrevan#1001" });
             txtF500NoncorpTeleElrevan.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500#" + ZentaNexScreenLayout.Words("txtF500NoncorpTeleElrevan") + "#va_corp_frm500#f500_noncorp_tele_elrevan#1001" });
             txtF500ElectSuppElrevan.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500#" + ZentaNexScreenLayout.Words("txtF500ElectSuppElrevan") + "#va_corp_frm500#f500_elect_supp_elrevan#1001" });

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             Infragistics.Win.Misc.UltraButton cmdSave = objMenu.GenerateSaveButton();
             cmdSave.Name = "cmdSave";
             cmdSave.Click += new EventHandler(cmdSave_Click);
-            cmdSave.Location = new Point(600, label4.Top);
+            cmdSave.Location = new Point(700, 30);
             this.Controls.Add(cmdSave);
             foreach (UltraMaskedEdit txtLine in Lines())
             {
@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule 500A - Multistate Corporation Allocation and Apportionment");
+            VeldeRioScreenLayout.Lay(this, "Schedule 500A - Multistate Corporation Allocation and Apportionment");
             txtVaS500AVaAlloInc.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaAlloInc") + "#va_corp_sch500a#s500a_va_allo_inc#1001" });
             txtVaS500ATotSinFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotSinFact") + "#va_corp_sch500a#s500a_tot_sin_fact#1001" });
             txtVaS500AVaSinFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaSinFact") + "#va_corp_sch500a#s500a_va_sin_fact#1001" });
@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             txtVaS500ATotSaleFact.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotSaleFact") + "#va_corp_sch500a#s500a_tot_sale_fact#1001" });
             txtS500ATotRentFact.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtS500ATotRentFact") + "#va_corp_sch500a#s500a_tot_rent_fact#1001" });
             label4.Text = "Section A - Apportionable method (check one)";
-            label4.SetBounds(10, 30, 580, 16);
+            label4.SetBounds(450, chkVaS500AMotor.Top, 330, 16);
             this.Controls.Add(label4);
             cboBeginMonth.Items.Add("", "");
             cboBeginDay.Items.Add("", "");

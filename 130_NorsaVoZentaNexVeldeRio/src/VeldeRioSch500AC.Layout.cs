@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule 500AC - Affiliated Corporations");
+            VeldeRioScreenLayout.Lay(this, "Schedule 500AC - Affiliated Corporations");
             txtVa500acSavLoanDebt.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA Form 500AC#" + ZentaNexScreenLayout.Words("txtVa500acSavLoanDebt") + "#va_corp_sch500ac#va_500ac_sav_loan_debt#1001" });
             txtVa500acTotDiv.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA Form 500AC#" + ZentaNexScreenLayout.Words("txtVa500acTotDiv") + "#va_corp_sch500ac#va_500ac_tot_div#1001" });
             txtVa500acNonAppoInvInc.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA Form 500AC#" + ZentaNexScreenLayout.Words("txtVa500acNonAppoInvInc") + "#va_corp_sch500ac#va_500ac_non_appo_inv_inc#1001" });

@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule 500ADJ - Adjustments");
+            VeldeRioScreenLayout.Lay(this, "Schedule 500ADJ - Adjustments");
             txtVaS500AdjFixAdd.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjFixAdd") + "#va_corp_sch500adj#s500adj_fix_add#1001" });
             txtVaS500AdjFixAddOth.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjFixAddOth") + "#va_corp_sch500adj#s500adj_fix_add_oth#1001" });
             txtVaS500AdjNetIncTax.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjNetIncTax") + "#va_corp_sch500adj#s500adj_net_inc_tax#1001" });

@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule 500CR - Page 3");
+            VeldeRioScreenLayout.Lay(this, "Schedule 500CR - Page 3");
             txtRetraining.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500CR#" + ZentaNexScreenLayout.Words("txtRetraining") + "#va_CR_wrk_tax#va_wrk_ret_crd#1001" });
             txtretrainingPreviousyesr.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500CR#" + ZentaNexScreenLayout.Words("txtretrainingPreviousyesr") + "#va_CR_wrk_tax#va_carry_ovr_crd#1001" });
             txtRaparianCredit.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500CR#" + ZentaNexScreenLayout.Words("txtRaparianCredit") + "#va_CR_waterwy_tax#va_wtr_buff_crd#1001" });

@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule 500CR - Page 4");
+            VeldeRioScreenLayout.Lay(this, "Schedule 500CR - Page 4");
             txtVaFarmTotEliCrd.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500CR#" + ZentaNexScreenLayout.Words("txtVaFarmTotEliCrd") + "#va_CR_farm_vine_crd#va_farm_tot_eli_crd#1001" });
             txtVaFarmPriorYrCrd.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500CR#" + ZentaNexScreenLayout.Words("txtVaFarmPriorYrCrd") + "#va_CR_farm_vine_crd#va_farm_pri_yr_crd#1001" });
             txtVaTradeTotEliCrd.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500CR#" + ZentaNexScreenLayout.Words("txtVaTradeTotEliCrd") + "#va_CR_inter_trade_crd#va_trade_tot_eli_crd#1001" });

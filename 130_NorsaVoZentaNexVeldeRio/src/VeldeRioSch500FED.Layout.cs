@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule 500FED");
+            VeldeRioScreenLayout.Lay(this, "Schedule 500FED");
             txtVa500FedDomProd.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
             txtVa500FedIncBfrNol.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
             txtVa500FedNolDed1120.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
