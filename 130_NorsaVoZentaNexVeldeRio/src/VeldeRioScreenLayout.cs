@@ -5,7 +5,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 {
     /// <summary>
     /// The plainest layout of the Form 500 screens whose designer code is not in the tree: the
-    /// program's plain layout, with each check box captioned by its name, as it has no label of its own.
+    /// program's plain layout, with each check box and option captioned by its name, as it has no label of its own.
     /// </summary>
     internal static class VeldeRioScreenLayout
     {
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             foreach (Control objControl in objParent.Controls)
             {
-                if (objControl is CheckBox && objControl.Text == "")
+                if ((objControl is CheckBox || objControl is RadioButton) && objControl.Text == "")
                 {
                     objControl.Text = ZentaNexScreenLayout.Words(objControl.Name);
                     objControl.Width = 430;
