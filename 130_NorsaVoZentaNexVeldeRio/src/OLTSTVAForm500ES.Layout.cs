@@ -75,13 +75,51 @@ namespace NorsaVo.ZentaNex.VeldeRio
             rdoVa500EsNoOfInd.Items.Add("3", "after the 4th month and before the 6th month");
             rdoVa500EsNoOfInd.Items.Add("2", "after the 6th month and before the 9th month");
             rdoVa500EsNoOfInd.Items.Add("1", "after the 9th month and before the 12th month");
-            rdoVa500EsNoOfInd.Height = 84;
             foreach (UltraMaskedEdit txtLine in new UltraMaskedEdit[] { txtVa500NetIncome, txtVa500OverpayCrdTax, txtVa500EsOverpayV1Elrevan, txtVa500EsOverpayV2Elrevan,
                 txtVa500EsOverpayV3Elrevan, txtVa500EsOverpayV4Elrevan, txtVa500EsEstTaxyrElrevan1, txtVa500EsEstTaxyrElrevan2, txtVa500EsEstTaxyrElrevan3, txtVa500EsEstTaxyrElrevan4 })
             {
                 txtLine.InputMask = "{double:-11.2}";
                 txtLine.NullText = " 0.00";
             }
+            // The method options stand above the worksheet (gbxESInfo) and the vouchers (gbxESVocher),
+            // which the chosen method enables in turn.
+            int intY = 30;
+            Place(this, rdoVa500EsMethodInd, ref intY, 40);
+            Place(this, rdoVa500EsNoOfInd, ref intY, 76);
+            gbxESInfo.Top = intY;
+            intY = 20;
+            foreach (Control objLine in new Control[] { txtVa500NetIncome, txtVa500OverpayCrdTax, txtVa500ESAccNum })
+            {
+                Place(gbxESInfo, objLine, ref intY, 21);
+            }
+            gbxESInfo.Height = intY + 10;
+            gbxESVocher.Top = gbxESInfo.Bottom + 5;
+            intY = 20;
+            for (int intQuarter = 1; intQuarter <= 4; intQuarter++)
+            {
+                foreach (string strLine in new[] { "cboVa500esMon", "cboVa500esDay", "cboVa500esYear", "txtVa500EsOverpayV", "txtVa500EsEstTaxyrElrevan" })
+                {
+                    string strName = strLine.StartsWith("cbo") ? strLine + intQuarter + "Qtr" : strLine + intQuarter + (strLine.EndsWith("V") ? "Elrevan" : "");
+                    Place(gbxESVocher, Controls.Find(strName, true)[0], ref intY, 21);
+                }
+            }
+            gbxESVocher.Height = intY + 10;
+        }
+
+        /// <summary>Puts an entry and its caption on the next row of a box.</summary>
+        private static void Place(Control objBox, Control objEntry, ref int intY, int intHeight)
+        {
+            foreach (string strCaption in new[] { "lbl" + objEntry.Name, "lbl" + objEntry.Name.Substring(3) })
+            {
+                foreach (Control objCaption in objEntry.Parent.Controls.Find(strCaption, false))
+                {
+                    objBox.Controls.Add(objCaption);
+                    objCaption.Top = intY + 3;
+                }
+            }
+            objBox.Controls.Add(objEntry);
+            objEntry.SetBounds(350, intY, objEntry is UltraOptionSet ? 400 : 200, intHeight);
+            intY += intHeight + 6;
         }
     }
 }
