@@ -217,6 +217,29 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Schedule500ACAddsAnAffiliatedCorporationToItsSummary()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioSch500AC", NewReturn("VA500SAMPLE"));
+            Click(frmMain, "cmdVASch500ACAdd");
+            foreach (string[] strEntry in new[] { new[] { "txtSch500AcFein", "545555555" }, new[] { "txtSch500AcName", "PIEDMONT LUMBER CO" },
+                new[] { "txtSch500AcAddress", "9 MILL RD" }, new[] { "txtSch500AcCity", "RICHMOND" }, new[] { "txtSch500AcZipcode", "23219" } })
+                Find<Control>(frmMain, strEntry[0]).Text = strEntry[1];
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboSch500AcState").Value = "VA";
+            foreach (string strDate in new[] { "Enter", "Left" })
+                foreach (string strPart in new[] { "Month", "Day", "Year" })
+                {
+                    var cboPart = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboSch500Ac" + strDate + strPart);
+                    cboPart.SelectedIndex = strDate == "Enter" ? 1 : cboPart.Items.Count - 1;
+                }
+            Find<CheckBox>(frmMain, "chkVa500acMulFactDoubWt").Checked = true;
+            using (WhenShown("valvaNix", frmErrors => frmErrors.Close()))
+                Click(frmMain, "cmdSave");
+            Assert.Equal("PIEDMONT LUMBER CO", Stored("sch500ac_name", "va_corp_sch500ac"));
+            Assert.Single(Find<DataGridView>(frmMain, "dgvVASch500ACSummary").Rows.Cast<DataGridViewRow>());
+            frmMain.Dispose();
+        }
+
         /// <summary>Adds an entry through a screen's dialog: the dialog's entries are typed and saved as the user does.</summary>
         private static DataGridView AddThroughDialog(string strScreen, string strAdd, string strDialog, string strGrid, params string[] strEntries)
         {
