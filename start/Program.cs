@@ -30,8 +30,35 @@ namespace NorsaVo.Start
             }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Idle += (sender, e) => ReleaseDisposedModalWindows();
             Application.Run(CreateWindow(args[0], args.Length > 1 ? args[1] : ""));
             return 0;
+        }
+
+        /// <summary>
+        /// The program's dialogs close themselves with Dispose(). Under Mono, a modal dialog disposed
+        /// that way stays on the X11 driver's stack of modal windows and leaves the windows it
+        /// disabled disabled, so the screen under it takes no more input; this drops such a dialog
+        /// from the stack and enables those windows again. Elsewhere (no such driver) it does nothing.
+        /// </summary>
+        private static void ReleaseDisposedModalWindows()
+        {
+            Type objX11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            FieldInfo objField = objX11 == null ? null : objX11.GetField("ModalWindows", BindingFlags.NonPublic | BindingFlags.Static);
+            System.Collections.Stack stkModal = objField == null ? null : objField.GetValue(null) as System.Collections.Stack;
+            bool blnReleased = false;
+            while (stkModal != null && stkModal.Count > 0 && Control.FromHandle((IntPtr)stkModal.Peek()) == null)
+            {
+                stkModal.Pop();
+                blnReleased = true;
+            }
+            if (blnReleased && stkModal.Count == 0)
+            {
+                foreach (Form frmOpen in Application.OpenForms)
+                {
+                    frmOpen.Enabled = true;
+                }
+            }
         }
 
         /// <summary>Sets the globals the parts read before anything of theirs runs.</summary>
@@ -206,7 +233,8 @@ namespace NorsaVo.Start
         /// <summary>
         /// Stand-in for the desktop's return tabs around a state shell: the shell sits on the State
         /// page (infrJALVOTIXIndivStateLayout) of the Federal/State tab control (infrFedStTABctrl),
-        /// which the shell's last screen turns to, clearing the State page, once the return is done.
+        /// which the shell's last screen turns to, clearing the State page, once the return is done;
+        /// the amended returns' last screens also hide its "YY State" tab.
         /// </summary>
         private static Control HostShell(Control ctlShell)
         {
@@ -217,7 +245,8 @@ namespace NorsaVo.Start
             tabFedSt.Tabs.AddRange(new[]
             {
                 new UltraTab { Key = "Federal", Text = "Federal", TabPage = new UltraTabPageControl() },
-                new UltraTab(true) { Key = "State", Text = "State", TabPage = pgState }
+                new UltraTab(true) { Key = "State", Text = "State", TabPage = pgState },
+                new UltraTab { Key = "YY State", Text = "YY State", TabPage = new UltraTabPageControl(), Visible = false }
             });
             return tabFedSt;
         }
