@@ -240,8 +240,8 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>Adds an entry through a screen's dialog: the dialog's entries are typed and saved as the user does.</summary>
-        private static DataGridView AddThroughDialog(string strScreen, string strAdd, string strDialog, string strGrid, params string[] strEntries)
+        /// <summary>Adds an entry through a screen's dialog, typed and saved as the user does: the rows of the screen's grid then.</summary>
+        private static int AddThroughDialog(string strScreen, string strAdd, string strDialog, string strGrid, params string[] strEntries)
         {
             Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio." + strScreen, NewReturn("VA500SAMPLE"));
             WhenShown(strDialog, frmDialog =>
@@ -259,34 +259,36 @@ namespace NorsaVo.Tests
                     frmDialog.Close();
             });
             Click(frmMain, strAdd);
-            return Find<DataGridView>(frmMain, strGrid);
+            int intRows = Find<DataGridView>(frmMain, strGrid).Rows.Count;
+            frmMain.Dispose();
+            return intRows;
         }
 
         [Fact]
         public void Form500NolDialogAddsALossToPage1()
         {
-            DataGridView dgvLosses = AddThroughDialog("VeldeRioFrm500Pg1", "cmdVAFedNOLAdd", "frmSTVACCorpF500FedNOL", "dgvVAFedNOL",
+            int intLosses = AddThroughDialog("VeldeRioFrm500Pg1", "cmdVAFedNOLAdd", "frmSTVACCorpF500FedNOL", "dgvVAFedNOL",
                 "txtVaFedNolFein", "541111111", "txtVaFedNol", "5000", "txtVaPercFedNol", "50", "cboVaYrOfLoss", "1");
             Assert.Equal("5000", Stored("va_fed_nol", "va_corp_fed_nol").Replace(".00", ""));
-            Assert.Equal(1, dgvLosses.Rows.Count);
+            Assert.Equal(1, intLosses);
         }
 
         [Fact]
         public void Form500TDialogAddsAnAffiliatesMinimumTax()
         {
-            DataGridView dgvAffiliates = AddThroughDialog("VeldeRioFrm500T", "cmdVA500TAdd", "frmSTVACCorpF500T", "dgvVA500Tsumm",
+            int intAffiliates = AddThroughDialog("VeldeRioFrm500T", "cmdVA500TAdd", "frmSTVACCorpF500T", "dgvVA500Tsumm",
                 "txtVa500tName", "SHENANDOAH POWER", "txtVa500tFein", "542222222", "txtVa500tMiniTax", "750");
             Assert.Equal("SHENANDOAH POWER", Stored("va_500t_name", "va_500t_mintax"));
-            Assert.Equal(1, dgvAffiliates.Rows.Count);
+            Assert.Equal(1, intAffiliates);
         }
 
         [Fact]
         public void Schedule500AdjVK1DialogAddsAPassThroughWithholding()
         {
-            DataGridView dgvEntities = AddThroughDialog("VeldeRioSch500Adj", "cmdVASchVK1Add", "frmSTVACCorpSchVK1", "dgvVASchVk1",
+            int intEntities = AddThroughDialog("VeldeRioSch500Adj", "cmdVASchVK1Add", "frmSTVACCorpSchVK1", "dgvVASchVk1",
                 "txtVaVk1PassFein", "543333333", "txtVaVk1Withhold", "400", "txtVaVk1RecipFein", "541234568");
             Assert.Equal("543333333", Stored("va_vk1_pass_fein", "va_corp_sch500adj_vk1").Replace("-", ""));
-            Assert.Equal(1, dgvEntities.Rows.Count);
+            Assert.Equal(1, intEntities);
         }
     }
 }
