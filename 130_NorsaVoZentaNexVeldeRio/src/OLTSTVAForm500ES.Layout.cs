@@ -64,9 +64,9 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            VeldeRioScreenLayout.Lay(this, "Virginia Corporation Estimated Tax Worksheet (Form 500ES)");
-            txtVa500NetIncome.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ES#" + ZentaNexScreenLayout.Words("txtVa500NetIncome") + "#va_500_es#va_500_net_income#1001" });
-            txtVa500OverpayCrdTax.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ES#" + ZentaNexScreenLayout.Words("txtVa500OverpayCrdTax") + "#va_500_es#va_500_overpay_crd_tax#1001" });
+            VeldeRioScreenLayout.Lay(this, "Virginia Corporation Estimated Tax Worksheet (Form 500ES)",
+                "SCRATCH:txtVa500NetIncome#VA 500ES#Va500 Net Income#va_500_es#va_500_net_income#1001",
+                "SCRATCH:txtVa500OverpayCrdTax#VA 500ES#Va500 Overpay Crd Tax#va_500_es#va_500_overpay_crd_tax#1001");
             rdoVa500EsMethodInd.Items.Clear();
             rdoVa500EsMethodInd.Items.Add("1", (BraneNo.TaxYear + 1) + " Estimated Tax Worksheet");
             rdoVa500EsMethodInd.Items.Add("2", "Estimate using " + BraneNo.TaxYear + " tax liability");

@@ -1,6 +1,3 @@
-using Infragistics.Win.UltraWinEditors;
-using NorsaVo.TalviRel;
-
 namespace NorsaVo.ZentaNex.VeldeRio
 {
     public partial class VeldeRioGeneralInfo
@@ -12,10 +9,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            VeldeRioScreenLayout.Lay(this, "Virginia Corporation - General Information");
-            txtF500TeleCompElrevan.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500#" + ZentaNexScreenLayout.Words("txtF500TeleCompElrevan") + "#va_corp_frm500#f500_tele_comp_elrevan#1001" });
-            txtF500NoncorpTeleElrevan.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500#" + ZentaNexScreenLayout.Words("txtF500NoncorpTeleElrevan") + "#va_corp_frm500#f500_noncorp_tele_elrevan#1001" });
-            txtF500ElectSuppElrevan.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500#" + ZentaNexScreenLayout.Words("txtF500ElectSuppElrevan") + "#va_corp_frm500#f500_elect_supp_elrevan#1001" });
+            VeldeRioScreenLayout.Lay(this, "Virginia Corporation - General Information",
+                "SCRATCH:txtF500TeleCompElrevan#VA 500#F500 Tele Comp Elrevan#va_corp_frm500#f500_tele_comp_elrevan#1001",
+                "SCRATCH:txtF500NoncorpTeleElrevan#VA 500#F500 Noncorp Tele Elrevan#va_corp_frm500#f500_noncorp_tele_elrevan#1001",
+                "SCRATCH:txtF500ElectSuppElrevan#VA 500#F500 Elect Supp Elrevan#va_corp_frm500#f500_elect_supp_elrevan#1001");
         }
     }
 }

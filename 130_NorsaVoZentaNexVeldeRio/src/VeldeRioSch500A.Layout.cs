@@ -80,22 +80,22 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            VeldeRioScreenLayout.Lay(this, "Schedule 500A - Multistate Corporation Allocation and Apportionment");
-            txtVaS500AVaAlloInc.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaAlloInc") + "#va_corp_sch500a#s500a_va_allo_inc#1001" });
-            txtVaS500ATotSinFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotSinFact") + "#va_corp_sch500a#s500a_tot_sin_fact#1001" });
-            txtVaS500AVaSinFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaSinFact") + "#va_corp_sch500a#s500a_va_sin_fact#1001" });
-            txtVaS500AVaPropFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaPropFact") + "#va_corp_sch500a#s500a_va_prop_fact#1001" });
-            txtS500AVaRentFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtS500AVaRentFact") + "#va_corp_sch500a#s500a_va_rent_fact#1001" });
-            txtVaS500AVaPayFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaPayFact") + "#va_corp_sch500a#s500a_va_pay_fact#1001" });
-            txtS500ATotOthSales.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtS500ATotOthSales") + "#va_corp_sch500a#s500a_tot_oth_sales#1001" });
-            txtVaS500AVaSaleFact.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500AVaSaleFact") + "#va_corp_sch500a#s500a_va_sale_fact#1001" });
-            txtVaS500ANonInvestInc.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ANonInvestInc") + "#va_corp_sch500a#s500a_non_invest_inc#1001" });
-            txtVaS500ANonInvestLoss.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ANonInvestLoss") + "#va_corp_sch500a#s500a_non_invest_loss#1001" });
-            txtVaS500ATotAlloInc.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotAlloInc") + "#va_corp_sch500a#s500a_tot_allo_inc#1001" });
-            txtVaS500ATotPropFact.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotPropFact") + "#va_corp_sch500a#s500a_tot_prop_fact#1001" });
-            txtVaS500ATotPayFact.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotPayFact") + "#va_corp_sch500a#s500a_tot_pay_fact#1001" });
-            txtVaS500ATotSaleFact.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtVaS500ATotSaleFact") + "#va_corp_sch500a#s500a_tot_sale_fact#1001" });
-            txtS500ATotRentFact.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500A#" + ZentaNexScreenLayout.Words("txtS500ATotRentFact") + "#va_corp_sch500a#s500a_tot_rent_fact#1001" });
+            VeldeRioScreenLayout.Lay(this, "Schedule 500A - Multistate Corporation Allocation and Apportionment",
+                "SCRATCH:txtVaS500AVaAlloInc#VA 500A#Va S500 AVa Allo Inc#va_corp_sch500a#s500a_va_allo_inc#1001",
+                "SCRATCH:txtVaS500ATotSinFact#VA 500A#Va S500 ATot Sin Fact#va_corp_sch500a#s500a_tot_sin_fact#1001",
+                "SCRATCH:txtVaS500AVaSinFact#VA 500A#Va S500 AVa Sin Fact#va_corp_sch500a#s500a_va_sin_fact#1001",
+                "SCRATCH:txtVaS500AVaPropFact#VA 500A#Va S500 AVa Prop Fact#va_corp_sch500a#s500a_va_prop_fact#1001",
+                "SCRATCH:txtS500AVaRentFact#VA 500A#S500 AVa Rent Fact#va_corp_sch500a#s500a_va_rent_fact#1001",
+                "SCRATCH:txtVaS500AVaPayFact#VA 500A#Va S500 AVa Pay Fact#va_corp_sch500a#s500a_va_pay_fact#1001",
+                "SCRATCH:txtS500ATotOthSales#VA 500A#S500 ATot Oth Sales#va_corp_sch500a#s500a_tot_oth_sales#1001",
+                "SCRATCH:txtVaS500AVaSaleFact#VA 500A#Va S500 AVa Sale Fact#va_corp_sch500a#s500a_va_sale_fact#1001",
+                "SCRATCH:txtVaS500ANonInvestInc#VA 500A#Va S500 ANon Invest Inc#va_corp_sch500a#s500a_non_invest_inc#1001",
+                "SCRATCH:txtVaS500ANonInvestLoss#VA 500A#Va S500 ANon Invest Loss#va_corp_sch500a#s500a_non_invest_loss#1001",
+                "OVERRIDE:txtVaS500ATotAlloInc#VA 500A#Va S500 ATot Allo Inc#va_corp_sch500a#s500a_tot_allo_inc#1001",
+                "OVERRIDE:txtVaS500ATotPropFact#VA 500A#Va S500 ATot Prop Fact#va_corp_sch500a#s500a_tot_prop_fact#1001",
+                "OVERRIDE:txtVaS500ATotPayFact#VA 500A#Va S500 ATot Pay Fact#va_corp_sch500a#s500a_tot_pay_fact#1001",
+                "OVERRIDE:txtVaS500ATotSaleFact#VA 500A#Va S500 ATot Sale Fact#va_corp_sch500a#s500a_tot_sale_fact#1001",
+                "OVERRIDE:txtS500ATotRentFact#VA 500A#S500 ATot Rent Fact#va_corp_sch500a#s500a_tot_rent_fact#1001");
             label4.Text = "Section A - Apportionable method (check one)";
             label4.SetBounds(450, chkVaS500AMotor.Top, 330, 16);
             this.Controls.Add(label4);

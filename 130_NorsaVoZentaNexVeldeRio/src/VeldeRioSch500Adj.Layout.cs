@@ -1,6 +1,3 @@
-using Infragistics.Win.UltraWinEditors;
-using NorsaVo.TalviRel;
-
 namespace NorsaVo.ZentaNex.VeldeRio
 {
     public partial class VeldeRioSch500Adj
@@ -12,23 +9,23 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            VeldeRioScreenLayout.Lay(this, "Schedule 500ADJ - Adjustments");
-            txtVaS500AdjFixAdd.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjFixAdd") + "#va_corp_sch500adj#s500adj_fix_add#1001" });
-            txtVaS500AdjFixAddOth.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjFixAddOth") + "#va_corp_sch500adj#s500adj_fix_add_oth#1001" });
-            txtVaS500AdjNetIncTax.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjNetIncTax") + "#va_corp_sch500adj#s500adj_net_inc_tax#1001" });
-            txtVaS500AdjOthStObli.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjOthStObli") + "#va_corp_sch500adj#s500adj_oth_st_obli#1001" });
-            txtVaS500AdjFixSub.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjFixSub") + "#va_corp_sch500adj#s500adj_fix_sub#1001" });
-            txtVaS500AdjFixSubOth.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjFixSubOth") + "#va_corp_sch500adj#s500adj_fix_sub_oth#1001" });
-            txtVaS500AdjIncObli.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjIncObli") + "#va_corp_sch500adj#s500adj_inc_obli#1001" });
-            txtVaS500AdjForeDiv.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjForeDiv") + "#va_corp_sch500adj#s500adj_fore_div#1001" });
-            txtVaS500AdjRefundCrd.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjRefundCrd") + "#va_corp_sch500adj#s500adj_refund_crd#1001" });
-            txtVaS500AdjSubpartInc.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjSubpartInc") + "#va_corp_sch500adj#s500adj_subpart_inc#1001" });
-            txtVaS500AdjForeInc.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjForeInc") + "#va_corp_sch500adj#s500adj_fore_inc#1001" });
-            txtVaS500AdjDivCorp.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjDivCorp") + "#va_corp_sch500adj#s500adj_div_corp#1001" });
-            txtVaS500AdjPaidOri.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjPaidOri") + "#va_corp_sch500adj#s500adj_paid_ori#1001" });
-            txtVaS500AdjAddLines.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjAddLines") + "#va_corp_sch500adj#s500adj_add_lines#1001" });
-            txtVaS500AdjOverpay.ButtonsRight.Add(new EditorButton { Key = "SCRATCH", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjOverpay") + "#va_corp_sch500adj#s500adj_overpay#1001" });
-            txtVaS500AdjTaxableAdd.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE", Tag = "VA 500ADJ#" + ZentaNexScreenLayout.Words("txtVaS500AdjTaxableAdd") + "#va_corp_sch500adj#s500adj_taxable_add#1001" });
+            VeldeRioScreenLayout.Lay(this, "Schedule 500ADJ - Adjustments",
+                "SCRATCH:txtVaS500AdjFixAdd#VA 500ADJ#Va S500 Adj Fix Add#va_corp_sch500adj#s500adj_fix_add#1001",
+                "SCRATCH:txtVaS500AdjFixAddOth#VA 500ADJ#Va S500 Adj Fix Add Oth#va_corp_sch500adj#s500adj_fix_add_oth#1001",
+                "SCRATCH:txtVaS500AdjNetIncTax#VA 500ADJ#Va S500 Adj Net Inc Tax#va_corp_sch500adj#s500adj_net_inc_tax#1001",
+                "SCRATCH:txtVaS500AdjOthStObli#VA 500ADJ#Va S500 Adj Oth St Obli#va_corp_sch500adj#s500adj_oth_st_obli#1001",
+                "SCRATCH:txtVaS500AdjFixSub#VA 500ADJ#Va S500 Adj Fix Sub#va_corp_sch500adj#s500adj_fix_sub#1001",
+                "SCRATCH:txtVaS500AdjFixSubOth#VA 500ADJ#Va S500 Adj Fix Sub Oth#va_corp_sch500adj#s500adj_fix_sub_oth#1001",
+                "SCRATCH:txtVaS500AdjIncObli#VA 500ADJ#Va S500 Adj Inc Obli#va_corp_sch500adj#s500adj_inc_obli#1001",
+                "SCRATCH:txtVaS500AdjForeDiv#VA 500ADJ#Va S500 Adj Fore Div#va_corp_sch500adj#s500adj_fore_div#1001",
+                "SCRATCH:txtVaS500AdjRefundCrd#VA 500ADJ#Va S500 Adj Refund Crd#va_corp_sch500adj#s500adj_refund_crd#1001",
+                "SCRATCH:txtVaS500AdjSubpartInc#VA 500ADJ#Va S500 Adj Subpart Inc#va_corp_sch500adj#s500adj_subpart_inc#1001",
+                "SCRATCH:txtVaS500AdjForeInc#VA 500ADJ#Va S500 Adj Fore Inc#va_corp_sch500adj#s500adj_fore_inc#1001",
+                "SCRATCH:txtVaS500AdjDivCorp#VA 500ADJ#Va S500 Adj Div Corp#va_corp_sch500adj#s500adj_div_corp#1001",
+                "SCRATCH:txtVaS500AdjPaidOri#VA 500ADJ#Va S500 Adj Paid Ori#va_corp_sch500adj#s500adj_paid_ori#1001",
+                "SCRATCH:txtVaS500AdjAddLines#VA 500ADJ#Va S500 Adj Add Lines#va_corp_sch500adj#s500adj_add_lines#1001",
+                "SCRATCH:txtVaS500AdjOverpay#VA 500ADJ#Va S500 Adj Overpay#va_corp_sch500adj#s500adj_overpay#1001",
+                "OVERRIDE:txtVaS500AdjTaxableAdd#VA 500ADJ#Va S500 Adj Taxable Add#va_corp_sch500adj#s500adj_taxable_add#1001");
             dgvVASchVk1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             dgvVASchVk1.AllowUserToAddRows = false;
             dgvVASchVk1.ReadOnly = true;

@@ -46,37 +46,37 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         private void InitializeComponent()
         {
-            VeldeRioScreenLayout.Lay(this, "Schedule 500FED");
-            txtVa500FedDomProd.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedIncBfrNol.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedNolDed1120.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedSplDed.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedIncAftNol.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedSubF.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedForenDiv.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedTaxExempt.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedSalWagWotc.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedSplAllow.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedProp168F.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedOtherDepr.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedDeemExclu.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedDeemGross.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedOthdivExclu.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedOthdivGross.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedTotInt.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedRentRoy.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedPerServInc.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedTotOth.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedTotIncLoss.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedDeprDepl.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedOthExp.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedPerServDed.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedOthAllocDed.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedTotAllocDed.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedApporDed.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedNolDed1118.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedTotDed.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
-            txtVa500FedTotBfrAdj.ButtonsRight.Add(new EditorButton { Key = "OVERRIDE" });
+            VeldeRioScreenLayout.Lay(this, "Schedule 500FED",
+                "OVERRIDE:txtVa500FedDomProd",
+                "OVERRIDE:txtVa500FedIncBfrNol",
+                "OVERRIDE:txtVa500FedNolDed1120",
+                "OVERRIDE:txtVa500FedSplDed",
+                "OVERRIDE:txtVa500FedIncAftNol",
+                "OVERRIDE:txtVa500FedSubF",
+                "OVERRIDE:txtVa500FedForenDiv",
+                "OVERRIDE:txtVa500FedTaxExempt",
+                "OVERRIDE:txtVa500FedSalWagWotc",
+                "OVERRIDE:txtVa500FedSplAllow",
+                "OVERRIDE:txtVa500FedProp168F",
+                "OVERRIDE:txtVa500FedOtherDepr",
+                "OVERRIDE:txtVa500FedDeemExclu",
+                "OVERRIDE:txtVa500FedDeemGross",
+                "OVERRIDE:txtVa500FedOthdivExclu",
+                "OVERRIDE:txtVa500FedOthdivGross",
+                "OVERRIDE:txtVa500FedTotInt",
+                "OVERRIDE:txtVa500FedRentRoy",
+                "OVERRIDE:txtVa500FedPerServInc",
+                "OVERRIDE:txtVa500FedTotOth",
+                "OVERRIDE:txtVa500FedTotIncLoss",
+                "OVERRIDE:txtVa500FedDeprDepl",
+                "OVERRIDE:txtVa500FedOthExp",
+                "OVERRIDE:txtVa500FedPerServDed",
+                "OVERRIDE:txtVa500FedOthAllocDed",
+                "OVERRIDE:txtVa500FedTotAllocDed",
+                "OVERRIDE:txtVa500FedApporDed",
+                "OVERRIDE:txtVa500FedNolDed1118",
+                "OVERRIDE:txtVa500FedTotDed",
+                "OVERRIDE:txtVa500FedTotBfrAdj");
         }
     }
 }

@@ -9,9 +9,9 @@ namespace NorsaVo.ZentaNex.VeldeRio
     /// </summary>
     internal static class VeldeRioScreenLayout
     {
-        public static void Lay(Control objHost, string strTitle)
+        public static void Lay(Control objHost, string strTitle, params string[] strEditorButtons)
         {
-            ZentaNexScreenLayout.Lay(objHost, strTitle);
+            ZentaNexScreenLayout.Lay(objHost, strTitle, strEditorButtons);
             Caption(objHost);
         }
 
