@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 	/// estimated payments, preparer and officer. The page steps run in order, because each one
 	/// opens, fills and ends its page on the same PDFlib object.
 	/// </summary>
-	public class AlriZoPDFReturnSummary
+	public partial class AlriZoPDFReturnSummary
 	{
 
       //OR 20S

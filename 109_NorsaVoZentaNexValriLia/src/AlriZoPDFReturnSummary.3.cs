@@ -9,20 +9,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
     public partial class AlriZoPDFReturnSummary
     {
-        private string mstrOriPDFName = "";
-        private string mstrOutPDFName = "";
-        private int mintPDFpdi = 0;
-        private int mintPDFPage = 0;
-        private double mdblPDFPageHeight = 0;
-        private PDFlib mobjPDF;
-        public int mintStmtNumber = 0;
-        private StringCollection mstrcolStmtContent = new StringCollection();
-        public StringCollection mstrcolSTForms = new StringCollection();
 
-        private double dblPDFHeight = 0;
-        string strScorpname = "";
-        private string mstrEIN = "";
-        private string mstrOutPDFPrefix = "";
 
         /// <summary>
         /// Show schedule O-R-CORP-AP page

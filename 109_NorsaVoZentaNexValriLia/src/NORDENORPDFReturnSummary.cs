@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.ValriLia
         private string mstrPDFfontFace = "Courier";
         private double mdblPDFfontSize = 10;
 
-        private readonly DataTable dtErrCols;
+        private DataTable dtErrCols;
         private DataTable dtResData;
 
         readonly Process objPdfProcess = new Process();

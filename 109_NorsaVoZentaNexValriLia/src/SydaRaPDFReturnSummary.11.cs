@@ -14,44 +14,29 @@ namespace NorsaVo.ZentaNex.ValriLia
     /// getsingnatureinfo must run before PrintSignatureImage. It creates dtErrCols and sets the
     /// signing flags, and without it the primary and spouse signatures are never stamped.
     /// </summary>
-    public class SydaRaPDFReturnSummary
+    public partial class SydaRaPDFReturnSummary
     {
         #region Form Required Fields 
 
         //global variable,global table     
-        private int mintPDFfont;
         /// <summary>
         /// Row 0 is the heading message, and one row follows for each signature type found missing.
         /// </summary>
-        private DataTable dtErrCols;
         //table for getting return data connect
-        private DataTable dtResData;
 
-        private string strPartnershipName;
-        private string strPartnershipEin;
-        public int mintStmtNumber = 0;
 
         /// <summary>
         /// One row per statement line, with columns StmtNo then StmtData, in that order.
         /// </summary>
-        private DataTable dtStmtRecord;
 
         /// <summary>
         /// Each entry joins a form label and the output path with "#".
         /// </summary>
-        private StringCollection mstrcolStmts;
         
 
         #endregion
         // Variable Declarations
-        PDFlib mobjPDF;
-        string mstrPDFLicence;
-        string mstrPDFfontFace;
-        string mstrOutPDFPrefix;
 
-        bool mblnSignInd = false;
-        bool mblnSpouseSignInd = false;
-        string strSignFilingStatus;
 
         /// <summary>
         /// Writes the collected statements as continuous statement pages
