@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Text;
 using System.Drawing;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ZalnoNo;
 
 namespace NorsaVo.ZentaNex.SydaRa
 {

@@ -6,7 +6,6 @@ using NorsaVo.ZentaNex.ZalnoNo;
 using NorsaVo.EvdaRix;
 using System.Drawing;
 using System.Drawing.Printing;
-using NorsaVo.ZentaNex.ValriLia;
 using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.SydaRa

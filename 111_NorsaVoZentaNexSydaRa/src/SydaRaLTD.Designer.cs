@@ -9,6 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Shared;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ZalnoNo;
 using System.Resources;
 using System.ComponentModel;
 namespace NorsaVo.ZentaNex.SydaRa

@@ -4,6 +4,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ZalnoNo;
 using System;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.Common;
-using NorsaVo.ZentaNex.ValriLia;
 using NorsaVo.ZentaNex.ZalnoNo;
 using NorsaVo.TalviRel;
 using System.Drawing;

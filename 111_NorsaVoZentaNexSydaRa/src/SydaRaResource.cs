@@ -1,0 +1,27 @@
+namespace NorsaVo.ZentaNex.SydaRa
+{
+    /// <summary>
+    ///   A strongly-typed resource class for the images of the part, kept in SydaRaResource.resx (blank placeholders).
+    /// </summary>
+    internal class SydaRaResource {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.SydaRa.SydaRaResource", typeof(SydaRaResource).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static System.Drawing.Bitmap ow {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ow", resourceCulture)));
+            }
+        }
+    }
+}
