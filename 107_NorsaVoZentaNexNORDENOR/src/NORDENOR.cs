@@ -608,9 +608,8 @@ namespace NorsaVo.ZentaNex.NORDENOR
             }
         }
         /// <summary>
-        /// Disposes input screens whose type name begins with the state's 1041 or GeneralForms
-        /// prefix. The two letters come from this control's name, six characters from its end.
-        /// Screens of other types stay in Panel2, and blnCanAddNextCtrl then stays false.
+        /// Disposes the Oregon input screens: the fiduciary pages of this part and the shared
+        /// business forms of ZalnoNo. Screens of other types stay in Panel2, and blnCanAddNextCtrl then stays false.
         /// </summary>
         private void clearViewLayout(string strAction)
         {
@@ -618,7 +617,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
             // index i and is skipped by this loop.
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 6, 2) + "1041") || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 6, 2) + "GeneralForms"))
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.NORDENOR.") || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.ZalnoNo."))
                 {
                     // The closing flag is raised only while the screen is disposed, so that
                     // removal is treated as a close and not as a navigation.
@@ -631,9 +630,8 @@ namespace NorsaVo.ZentaNex.NORDENOR
         }
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {
-            // Characters 5 and 6 of this control's name are passed as the state code to the help
-            // builder. An empty path leaves the current help page shown.
-            string strHTMLPath = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
+            // The state code is passed to the help builder. An empty path leaves the current help page shown.
+            string strHTMLPath = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "OR");
             if (strHTMLPath != "")
             {
                 this.wbHelpShow.Url = new Uri(strHTMLPath);

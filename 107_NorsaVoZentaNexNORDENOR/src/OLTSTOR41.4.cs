@@ -13,68 +13,6 @@ namespace NorsaVo.ZentaNex.NORDENOR
 
 	public partial class OLTSTOR41 : System.Windows.Forms.UserControl
 	{
-		bool mblnErrFlag = false;
-		bool mblnIsExceptionThrown = false;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041PenaltyPayLate;
-		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtOr1041BusIdNum;
-		private System.Windows.Forms.CheckBox chkOr1041990TInd;
-		private System.Windows.Forms.CheckBox chkOr1041PartYrTrustInd;
-		private System.Windows.Forms.CheckBox chkOr1041NonresInd;
-		private System.Windows.Forms.CheckBox chkOr1041FirstRetInd;
-		private System.Windows.Forms.CheckBox chkOr1041ExtFileInd;
-		private System.Windows.Forms.CheckBox chkOr1041AmdRetInd;
-		private System.Windows.Forms.CheckBox chkOr1041Form24Ind;
-		private System.Windows.Forms.CheckBox chkOr1041FinalRetInd;
-		private System.Windows.Forms.CheckBox chkOr1041NameAddInd;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041RevDisNetInc;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041FidAdj;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041RevTaxInc;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041TaxExmptIncDed;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041DisDed;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041Nltcg9A;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041IntDueRet;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041PaymentClaim;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041OrIncTaxWthheld;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboToYear;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboToDay;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboToMonth;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboFromYear;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboFromDay;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboFromMonth;
-		private System.Windows.Forms.CheckBox chkOr1041NewAddInd;
-		private System.Windows.Forms.CheckBox chkCalenderYrInd;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboTaxEndYear;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboTaxEndDate;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboTaxEndMonth;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboTaxBeginYear;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboTaxBeginDate;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboTaxBeginMonth;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblOr1041OthCrd;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOr1041OrIncPay1819;
-		private System.Windows.Forms.CheckBox chkOr1041FeinAddInd;
-		private System.Windows.Forms.CheckBox chkOr1041FidNameInd;
-		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtOr1041TrstDeathSsn;
-		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtOr1041EstateSsn;
-		private System.Windows.Forms.CheckBox chkOr1041DeathInd;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOr1041TrstDeathMonth;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOr1041TrstDeathDay;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOr1041TrstDeathYear;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMonth;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboDay;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboYear;
-		private System.Windows.Forms.CheckBox chkOr1041TrustFilEstInd;
-		private System.Windows.Forms.CheckBox chkOr1041FuneralInd;
-		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtOr1041OthDesc;
-		private System.Windows.Forms.CheckBox chkOr1041OtherInd;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOr990TDueYear;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOr990TDueDate;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOr990TDueMonth;
-		private System.Windows.Forms.CheckBox chkSignInd;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOrCrdIncPdPriorYr;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOrTaxLiabPriorYr;
-		private System.Windows.Forms.CheckBox chkOrKickerRefund;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblOr1041CfwdCrd;
-		private System.Windows.Forms.CheckBox chkOrPrepInfoInd;
 
 		//--------------------------------------------------------------------------------
 		//  Subroutine:     LoadStoredValues

@@ -3,6 +3,7 @@ namespace NorsaVo.ZentaNex.NORDENOR {
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
+    using NorsaVo.ZentaNex.ZalnoNo;
     using System;
     using System.Data;
     using System.Drawing;
