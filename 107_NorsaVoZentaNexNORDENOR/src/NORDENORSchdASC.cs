@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
     /// </summary>
     public class NORDENORSchdASC : UserControl
     {
-        /// <summary>Form identifier of the dialog, heading, table, id, code and amount columns of each kind.</summary>
+        /// <summary>Form identifier of the dialog, heading, table, code and amount columns of each kind.</summary>
         private static readonly string[][] mstrKinds =
         {
             new[] { "OROTHADD", "Other Additions", "or_1041_asc_addition", "or_1041_asc_add_code", "or_1041_asc_add_elrevan" },

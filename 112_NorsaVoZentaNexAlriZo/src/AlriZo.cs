@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SydaRa;
 using NorsaVo.ZentaNex.ValriLia;
 using NorsaVo.ZentaNex.ZalnoNo;
 
@@ -815,8 +816,8 @@ namespace NorsaVo.ZentaNex.AlriZo
         }
 
         /// <summary>
-        /// Disposes every Panel2 child whose runtime type name starts with the prefix built from
-        /// this control's Name. gblnIsReturnClosing is raised only around each Dispose, so code
+        /// Disposes every Panel2 child that is an Oregon page: the S-corporation pages of this
+        /// part, the shared business forms of ZalnoNo and the K-1 schedule of SydaRa. gblnIsReturnClosing is raised only around each Dispose, so code
         /// running during that disposal can tell that a screen close is happening. The strAction
         /// argument is not read.
         /// </summary>
@@ -824,8 +825,9 @@ namespace NorsaVo.ZentaNex.AlriZo
         {
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + Name.Substring(Name.Length - 7, 2) + "SCorp")
-                    || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + Name.Substring(5, 2) + "GeneralForms"))
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.AlriZo.")
+                    || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.ZalnoNo.")
+                    || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.SydaRa."))
                 {
                     BraneNo.gblnIsReturnClosing = true;
                     SplitNaviInput.Panel2.Controls[i].Dispose();
@@ -839,7 +841,7 @@ namespace NorsaVo.ZentaNex.AlriZo
 
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {
-            string strFAQUrl = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, Name.Substring(5, 2));
+            string strFAQUrl = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "OR");
 
             if (strFAQUrl != "")
             {
