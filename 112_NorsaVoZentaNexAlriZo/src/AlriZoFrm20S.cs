@@ -24,8 +24,8 @@ namespace NorsaVo.ZentaNex.AlriZo
         {
             new[] { "or_scorp_built_gain", "1 Built-in gains tax (federal Form 1120S)", "O" },
             new[] { "or_scorp_excess_net", "2 Excess net passive income (federal Form 1120S)", "O" },
-            new[] { "or_scorp_tot_add", "3 Additions (Schedule OR-ASC-CORP)", "C" },
-            new[] { "or_scorp_tot_sub", "4 Subtractions (Schedule OR-ASC-CORP)", "C" },
+            new[] { "or_scorp_addtion", "3 Additions (Schedule OR-ASC-CORP)", "C" },
+            new[] { "or_scorp_subtraction", "4 Subtractions (Schedule OR-ASC-CORP)", "C" },
             new[] { "or_scorp_income", "5 Income before net loss deduction", "C" },
             new[] { "or_scorp_tax_income", "7 Oregon taxable income", "O" },
             new[] { "or_scorp_tax", "8 Tax on taxable income", "C" },
