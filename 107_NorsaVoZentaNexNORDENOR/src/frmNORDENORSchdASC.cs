@@ -439,7 +439,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
                         {
                             strQ = strQ + ", " + GTableNameCC + " ='" + cboORStateAbbr.Value + "'";
                         }
-                        else
+                        else if (GTableNameCC != "")
                         {
                             strQ = strQ + ", " + GTableNameCC + " = ''";    
                         }
