@@ -73,7 +73,8 @@ namespace NorsaVo.ZentaNex.ValriLia
         StringCollection mstrcolOpenedFiles = new StringCollection();
 
         string strSelfPrepReturnInd = "";
-        string mstrPrimarySSN = "";
+        /// <summary>The partnership's EIN, the folder under Returns that its forms are written to.</summary>
+        string mstrPrimarySSN = PartnershipEIN();
         string strOrPshipBin = "";
         int mintNameChngInd = 0;
 
@@ -91,6 +92,12 @@ namespace NorsaVo.ZentaNex.ValriLia
         /// <summary>
         /// Default Constructor
         /// </summary>
+        private static string PartnershipEIN()
+        {
+            DataTable dtLabel = XMLFormConnect.XMLQuery("select partnership_EIN from pship_label");
+            return dtLabel.Rows.Count > 0 ? dtLabel.Rows[0]["partnership_EIN"].ToString().Trim() : "";
+        }
+
         public SydaRaPDFReturnSummary()
         {
             // The statement table gets its two columns here, before any rendering, because the
