@@ -1,0 +1,185 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ValriLia;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Oregon's business returns: the fiduciary Form 41 hub (part 107), the S-corporation OR-20-S hub
+    /// (part 112), their shared screens and dialogs (part 110) and the business calculations and
+    /// PDF forms (part 109), opened from the start as the program opens them.
+    /// </summary>
+    public class OregonBusinessTests
+    {
+        /// <summary>A fresh copy of a sample return of data/Returns.</summary>
+        private static string NewReturn(string strSample)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strSample + ".xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static Form Open(string strType, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static void Click(Control ctlIn, string strName)
+        {
+            Find<Button>(ctlIn, strName).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Opens the hub's page of a tree node by the hub's search box.</summary>
+        private static Control Page(Form frmMain, string strNode)
+        {
+            Find<Control>(frmMain, "txtSearchForm").Text = strNode;
+            Click(frmMain, "cmdSearchForm");
+            return Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.OfType<UserControl>().Single();
+        }
+
+        private static string[] Stored(string strColumn, string strTable)
+        {
+            return XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows.Cast<DataRow>().Select(drRow => drRow[strColumn].ToString()).ToArray();
+        }
+
+        /// <summary>Does what the user does in the next dialog named strName that opens, then lets it close.</summary>
+        private static void WhenShown(string strName, Action<Form> actAnswer)
+        {
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        [Fact]
+        public void Form41ScheduleAscEntryIsStoredListedAndRecalculatesTheRefund()
+        {
+            string strReturn = NewReturn("ORF41SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.NORDENOR.NORDENOR", strReturn);
+            Control ctlPage = Page(frmMain, "OR Schedule ASC FID");
+            Assert.Equal(2, Find<DataGridView>(ctlPage, "dgvOROTHADD").Rows.Count);
+            WhenShown("frmNORDENORSchdASC", frmEntry =>
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmEntry, "cboORCode").Value = "301";
+                Find<Control>(frmEntry, "txtORElrevan").Text = "1200";
+                Click(frmEntry, "cmdSave");
+            });
+            Click(ctlPage, "cmdAddOROTHSUB");
+            Assert.Equal(new[] { "301|1200.00|OROTHSUB" }, XMLFormConnect.XMLQuery("select or_1041_asc_sub_code,or_1041_asc_sub_elrevan,or_1041_asc_sub_type from or_1041_asc_subtraction").Rows.Cast<DataRow>().Select(drRow => string.Join("|", drRow.ItemArray)));
+            Assert.Equal("301", Find<DataGridView>(ctlPage, "dgvOROTHSUB").Rows[0].Cells["Code"].Value);
+            // Withholding 2000 and OR-18/19 payments 1500, no tax: the refund meter shows the refund.
+            Assert.Equal("$ 3500", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form41ScheduleAscRefusesAnEntryWithoutItsCode()
+        {
+            string strReturn = NewReturn("ORF41SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.NORDENOR.NORDENOR", strReturn);
+            Control ctlPage = Page(frmMain, "OR Schedule ASC FID");
+            WhenShown("frmNORDENORSchdASC", frmEntry =>
+            {
+                Find<Control>(frmEntry, "txtORElrevan").Text = "1200";
+                Click(frmEntry, "cmdSave");
+                Assert.True(frmEntry.Visible);
+                frmEntry.Dispose();
+            });
+            Click(ctlPage, "cmdAddOROTHSUB");
+            Assert.Empty(Stored("or_1041_asc_sub_elrevan", "or_1041_asc_subtraction"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form20SSavesItsEntriesRecalculatesAndShowsThemAgain()
+        {
+            string strReturn = NewReturn("OR20SSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.AlriZo.AlriZo", strReturn);
+            Control ctlPage = Page(frmMain, "OR-20S");
+            Find<Control>(ctlPage, "txtor_scorp_LIFO_benefit").Text = "500";
+            Click(ctlPage, "cmdSave");
+            // Built-in gain 60000 + additions 5500 - subtractions 2500 - net loss 3000 = 60000; 6.6% = 3960; + LIFO 500.
+            Assert.Equal(new[] { "5500.00", "60000.00", "3960.00", "4460.00" }, new[] { "or_scorp_addtion", "or_scorp_tax_income", "or_scorp_tax", "or_scorp_total_due" }.Select(strColumn => Find<Control>(ctlPage, "txt" + strColumn).Text.Trim()));
+            Assert.Equal("($ 4,460)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.AlriZo.AlriZo", strReturn);
+            Assert.Equal("500.00", Find<Control>(Page(frmMain, "OR-20S"), "txtor_scorp_LIFO_benefit").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void OverrideDialogReplacesTheComputedTaxableIncomeOfForm20S()
+        {
+            NewReturn("OR20SSAMPLE");
+            var frmOverride = new NorsaVo.ZentaNex.ZalnoNo.frmOLTSTOROverride("OR Form 20-S", "7 Oregon taxable income", "or_scorp_frm20s", "or_scorp_tax_income", "1001", false);
+            frmOverride.Show();
+            Find<Control>(frmOverride, "txtOverride").Text = "50000";
+            Click(frmOverride, "cmdSave");
+            Assert.Equal(new[] { "50000" }, Stored("override_elrevan", "or_override"));
+            new AlriZoCalculation().CalculateSTORSCorpReturn();
+            // 6.6% of the overriding 50000 in place of 6.6% of the computed 60000.
+            Assert.Equal(new[] { "3300" }, Stored("or_scorp_tax", "or_scorp_frm20s"));
+        }
+
+        [Fact]
+        public void Form20InsPage2SavesAndShowsItsLinesAgain()
+        {
+            string strReturn = NewReturn("OR20SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ZalnoNo.OLTSTORF20INSPg2", strReturn);
+            Find<Control>(frmMain, "txtOr20InsPenaltyDue").Text = "75";
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.ZalnoNo.OLTSTORF20INSPg2", strReturn);
+            Assert.Equal("75.00", Find<Control>(frmMain, "txtOr20InsPenaltyDue").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Theory]
+        [InlineData("ORF41SAMPLE", "NORDENOR", "Harold Lindqvist Family Trust", "936543210")]
+        [InlineData("OR20SSAMPLE", "AlriZo", "CASCADE TIMBER WORKS INC", "3960")]
+        [InlineData("OR65SAMPLE", "SydaRa", "WILLAMETTE VALLEY ORCHARDS LP", "50")]
+        [InlineData("OR20SAMPLE", "OLTSTORCCorp", "COLUMBIA GORGE MACHINE WORKS INC", "16170")]
+        public void FormsListIsCalculatedAndWrittenAsPdfsHoldingTheReturnsValues(string strSample, string strProduct, string strName, string strValue)
+        {
+            NewReturn(strSample);
+            Type tpCalculation = typeof(SydaRaCalculation).Assembly.GetType("NorsaVo.ZentaNex.ValriLia." + strProduct + "Calculation");
+            tpCalculation.GetMethods().Single(miMethod => miMethod.Name.StartsWith("Calculate") && miMethod.Name.EndsWith("Return")).Invoke(Activator.CreateInstance(tpCalculation), null);
+            Type tpList = typeof(SydaRaCalculation).Assembly.GetType("NorsaVo.ZentaNex.ValriLia." + strProduct + "FiledFormsList");
+            DataTable dtForms = (DataTable)tpList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(tpList), null);
+            Type tpPdf = typeof(SydaRaCalculation).Assembly.GetType("NorsaVo.ZentaNex.ValriLia." + strProduct + "PDFReturnSummary");
+            string strFile = ((System.Collections.Specialized.StringCollection)tpPdf.GetMethod("getStateFormNames").Invoke(Activator.CreateInstance(tpPdf, dtForms.Rows[0]["PdfKey"].ToString(), ""), null))[0].Split('#')[1];
+            using (PdfDocument pdfForm = PdfDocument.Open(strFile.Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", pdfForm.GetPages().Select(pdfPage => pdfPage.Text)).Replace(" ", "");
+                Assert.Contains(strName.Replace(" ", ""), strText);
+                Assert.Contains(strValue, strText);
+            }
+        }
+    }
+}
