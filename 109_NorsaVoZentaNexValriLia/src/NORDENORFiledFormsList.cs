@@ -77,7 +77,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             DataTable dtOROTHADDData = XMLFormConnect.XMLQuery(strXmlQuery);
             strXmlQuery = "select or_1041_asc_sub_code from or_1041_asc_subtraction where or_1041_asc_sub_type='OROTHSUB'";
             DataTable dtOROTHSUBData = XMLFormConnect.XMLQuery(strXmlQuery);
-            strXmlQuery = "select or_1041_asc_crd_code from or_1041_asc_credit where or_1041_asc_crd_type='OROTHCDT'";
+            strXmlQuery = "select or_1041_std_crdt_code from or_1041_std_crdt where or_1041_std_crd_type='OROTHCDT'";
             DataTable dtOROTHCDTData = XMLFormConnect.XMLQuery(strXmlQuery);
 
             //add these forms all the time
