@@ -75,6 +75,19 @@ namespace NorsaVo.Tests
             tmrDialog.Start();
         }
 
+        [Theory]
+        [InlineData("NorsaVo.ZentaNex.NORDENOR.NORDENOR", "ORF41SAMPLE")]
+        [InlineData("NorsaVo.ZentaNex.AlriZo.AlriZo", "OR20SSAMPLE")]
+        public void HubOpensEachFormOfItsTree(string strHub, string strSample)
+        {
+            Form frmMain = Open(strHub, NewReturn(strSample));
+            foreach (TreeNode tvnForm in Find<TreeView>(frmMain, "tvwAllForms").Nodes.Cast<TreeNode>().Skip(1))
+            {
+                Assert.NotNull(Page(frmMain, tvnForm.Text));
+            }
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void Form41ScheduleAscEntryIsStoredListedAndRecalculatesTheRefund()
         {
