@@ -133,7 +133,7 @@ namespace NorsaVo.ZentaNex.OR
                     cmdShowPDFMinMax.Tag = "MAX";
                     cmdShowPDFMinMax_Click(new object(), new EventArgs());
                     cmdShowPDFMinMax.Visible = false;
-                    OLTSTORFormLTD ctrlStOther = new OLTSTORFormLTD();
+                    SydaRa.SydaRaLTD ctrlStOther = new SydaRa.SydaRaLTD();
                     ctrlStOther.Location = new Point(0, 1);
 
                     SplitFedInputScrPreview.Panel2.Controls.Add(ctrlStOther);
@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.OR
                     cmdShowPDFMinMax.Tag = "MAX";
                     cmdShowPDFMinMax_Click(new object(), new EventArgs());
                     cmdShowPDFMinMax.Visible = false;
-                    OLTSTORFormLTD ctrlStOther = new OLTSTORFormLTD();
+                    SydaRa.SydaRaLTD ctrlStOther = new SydaRa.SydaRaLTD();
                     ctrlStOther.Location = new Point(0, 1);
 
                     SplitFedInputScrPreview.Panel2.Controls.Add(ctrlStOther);
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.OR
                     cmdShowPDFMinMax.Tag = "MAX";
                     cmdShowPDFMinMax_Click(new object(), new EventArgs());
                     cmdShowPDFMinMax.Visible = false;
-                    OLTSTORFormTM ctrlStOther = new OLTSTORFormTM();
+                    SydaRa.SydaRaTM ctrlStOther = new SydaRa.SydaRaTM();
                     ctrlStOther.Location = new Point(0, 1);
 
                     SplitFedInputScrPreview.Panel2.Controls.Add(ctrlStOther);
@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.OR
                     cmdShowPDFMinMax.Tag = "MAX";
                     cmdShowPDFMinMax_Click(new object(), new EventArgs());
                     cmdShowPDFMinMax.Visible = false;
-                    OLTSTORFormTM ctrlStOther = new OLTSTORFormTM();
+                    SydaRa.SydaRaTM ctrlStOther = new SydaRa.SydaRaTM();
                     ctrlStOther.Location = new Point(0, 1);
 
                     SplitFedInputScrPreview.Panel2.Controls.Add(ctrlStOther);
@@ -503,17 +503,17 @@ namespace NorsaVo.ZentaNex.OR
        
 
         /// <summary>
-        /// Fills the left forms list from the state's FormBase assembly. For "OR" it loads
-        /// OLTClassLibraries/NorsaVo.ZentaNex.TeltaRex.dll and calls StateFiledFormsList
-        /// on NorsaVo.ZentaNex.TeltaRex.OLTSTORFiledFormsList.
+        /// Fills the left forms list from the state's assembly. For "OR" it loads
+        /// JALVOTIXClassLibraries/NorsaVo.ZentaNex.OR.dll and calls StateFiledFormsList
+        /// on NorsaVo.ZentaNex.NorriNia.OLTSTORFiledFormsList.
         /// </summary>
         public void fnShowPdf()
         {
             dgvShowPDFSummary.Rows.Clear();
-            Assembly assemblyObj = System.Reflection.Assembly.LoadFrom(NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "/OLTClassLibraries/NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.dll");
+            Assembly assemblyObj = System.Reflection.Assembly.LoadFrom(NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex." + this.Name.Substring(5) + ".dll");
             // The type lookup ignores case and returns null instead of throwing when the type is
             // not found.
-            Type checkType = assemblyObj.GetType("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
+            Type checkType = assemblyObj.GetType("NorsaVo.ZentaNex.NorriNia.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
             object classObject = System.Activator.CreateInstance(checkType);
             MethodInfo methodInfo = checkType.GetMethod("StateFiledFormsList");
             Object outValue = methodInfo.Invoke(classObject, new object[] { });
@@ -865,7 +865,7 @@ namespace NorsaVo.ZentaNex.OR
             clearViewLayout();
             if (blnCanAddNextCtrl == true)
             {
-                OLTSTORForm24 ctrlORForm24 = new OLTSTORForm24();
+                ZalnoNo.OLTSTORForm24 ctrlORForm24 = new ZalnoNo.OLTSTORForm24();
                 ctrlORForm24.Location = new Point(0, 0);
                 SplitFedInputScrPreview.Panel2.Controls.Add(ctrlORForm24);
             }
@@ -876,7 +876,7 @@ namespace NorsaVo.ZentaNex.OR
             clearViewLayout();
             if (blnCanAddNextCtrl == true)
             {
-                OLTSTORFormLTD ctrlORFormLTD = new OLTSTORFormLTD();
+                SydaRa.SydaRaLTD ctrlORFormLTD = new SydaRa.SydaRaLTD();
                 ctrlORFormLTD.Location = new Point(0, 0);
                 SplitFedInputScrPreview.Panel2.Controls.Add(ctrlORFormLTD);
             }
@@ -898,7 +898,7 @@ namespace NorsaVo.ZentaNex.OR
             clearViewLayout();
             if (blnCanAddNextCtrl == true)
             {
-                OLTSTORFormTM ctrlORFormTM = new OLTSTORFormTM();
+                SydaRa.SydaRaTM ctrlORFormTM = new SydaRa.SydaRaTM();
                 ctrlORFormTM.Location = new Point(0, 0);
                 SplitFedInputScrPreview.Panel2.Controls.Add(ctrlORFormTM);
             }
@@ -909,7 +909,7 @@ namespace NorsaVo.ZentaNex.OR
             clearViewLayout();
             if (blnCanAddNextCtrl == true)
             {
-                OLTSTORFormTMAP ctrlORFormTMAP = new OLTSTORFormTMAP();
+                SydaRa.SydaRaTMAP ctrlORFormTMAP = new SydaRa.SydaRaTMAP();
                 ctrlORFormTMAP.Location = new Point(0, 0);
                 SplitFedInputScrPreview.Panel2.Controls.Add(ctrlORFormTMAP);
             }

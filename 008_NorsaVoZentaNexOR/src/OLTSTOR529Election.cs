@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.OR
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
-                NorsaVo.ZentaNex.OLTSTFunctions.STORVerfiyDet();
+                OLTSTFunctions.STORVerfiyDet();
             }
 
             if (BraneNo.gblnIsReturnClosing || (mblnErrFlag && BraneNo.gblnIsNaviLinkClicked))

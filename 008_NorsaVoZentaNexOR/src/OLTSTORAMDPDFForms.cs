@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.OR
             {
                 strorarefundstr = strorarefundstr + "If you are due a refund it will be sent separately from any other refund.";
             }
-            jalriFenBlankForm obfrmHowpay = new jalriFenBlankForm( strorarefundstr);
+            NorsaVo.EvdaRix.jalriFenFedAuditBlankForm obfrmHowpay = new NorsaVo.EvdaRix.jalriFenFedAuditBlankForm( strorarefundstr);
             obfrmHowpay.ShowDialog();
         }
         /// <summary>

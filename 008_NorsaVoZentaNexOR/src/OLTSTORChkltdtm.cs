@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     if (chkOrLtdInd.Checked || chkOrLtdIndSp.Checked)
                     {
-                        OLTSTORFormLTD formLTD = new OLTSTORFormLTD();
+                        SydaRa.SydaRaLTD formLTD = new SydaRa.SydaRaLTD();
                         formLTD.Location = new System.Drawing.Point(168, 2);
                         this.Parent.Controls.Add(formLTD);
                         // The control is looked up by its literal name and disposed. That runs
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     if (chkOrTMInd.Checked || chkOrTMIndSp.Checked)
                     {
-                        OLTSTORFormTM formTM = new OLTSTORFormTM();
+                        SydaRa.SydaRaTM formTM = new SydaRa.SydaRaTM();
                         formTM.Location = new System.Drawing.Point(168, 2);
                         this.Parent.Controls.Add(formTM);
                         this.Parent.Controls["OLTSTORChkltdtm"].Dispose();

@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.OR
             }
             if (strPageName == "OLTSTORFormLTD")
             {
-                ZentaNex.OR.OLTSTORFormLTD formltd1 = new ZentaNex.OR.OLTSTORFormLTD {
+                ZentaNex.SydaRa.SydaRaLTD formltd1 = new ZentaNex.SydaRa.SydaRaLTD {
                     Location = new System.Drawing.Point(0xa8, 2)
                 };
                 return formltd1;
@@ -67,14 +67,14 @@ namespace NorsaVo.ZentaNex.OR
             }
             if (strPageName == "OLTSTORFormTM")
             {
-                ZentaNex.OR.OLTSTORFormTM formtm1 = new ZentaNex.OR.OLTSTORFormTM {
+                ZentaNex.SydaRa.SydaRaTM formtm1 = new ZentaNex.SydaRa.SydaRaTM {
                     Location = new System.Drawing.Point(0xa8, 2)
                 };
                 return formtm1;
             }
             if (strPageName == "OLTSTORFormTMAP")
             {
-                ZentaNex.OR.OLTSTORFormTMAP formtmap1 = new ZentaNex.OR.OLTSTORFormTMAP {
+                ZentaNex.SydaRa.SydaRaTMAP formtmap1 = new ZentaNex.SydaRa.SydaRaTMAP {
                     Location = new System.Drawing.Point(0xa8, 2)
                 };
                 return formtmap1;
@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.OR
             }
             if (strPageName == "OLTSTORForm24")
             {
-                ZentaNex.OR.OLTSTORForm24 form241 = new ZentaNex.OR.OLTSTORForm24 {
+                ZentaNex.ZalnoNo.OLTSTORForm24 form241 = new ZentaNex.ZalnoNo.OLTSTORForm24 {
                     Location = new System.Drawing.Point(0xa8, 2)
                 };
                 return form241;

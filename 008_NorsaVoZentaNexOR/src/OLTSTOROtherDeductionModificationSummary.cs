@@ -747,7 +747,7 @@ namespace NorsaVo.ZentaNex.OR
 			// 
 			this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			appearance8.BackColor = Color.White;
-			appearance8.Image = global::NorsaVo.ZentaNex.OLTSTORResource.HelpIndiv;
+			appearance8.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.HelpIndiv;
 			this.cmdHelp.Appearance = appearance8;
 			this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
 			this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonBoldSoftFlat;

@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.OR
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
-                NorsaVo.ZentaNex.OLTSTFunctions.STORVerfiyDet();
+                OLTSTFunctions.STORVerfiyDet();
             }
             if (NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing || (blnErrFlag && NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked))
             {

@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.OR
             }
             else if (TalviRel.BraneNo.gstrStateFormType.Substring(7) == "ORTMP" || TalviRel.BraneNo.gstrStateFormType.Substring(7) == "ORTMS")
             {
-                OLTSTORFormTMAP OLTSTORStateBankingForTM = new OLTSTORFormTMAP();
+                SydaRa.SydaRaTMAP OLTSTORStateBankingForTM = new SydaRa.SydaRaTMAP();
                 OLTSTORStateBankingForTM.Location = new Point(168, 2);
                 this.Parent.Controls.Add(OLTSTORStateBankingForTM);
                 this.Parent.Controls["OLTSTORStateBankingBlock"].Dispose();
