@@ -8,7 +8,6 @@ namespace NorsaVo.ZentaNex.OR
     public class OLTSTORFederalPensionIncome : ZentaNexBlankScreen { }
     public class OLTSTORDepreciationSch : ZentaNexBlankScreen { }
     public class OLTSTORCapLossWksht : ZentaNexBlankScreen { }
-    public class OLTSTORConributions : ZentaNexBlankScreen { }
     public class OLTSTORCredits : ZentaNexBlankScreen { }
     public class OLTSTORESInd : ZentaNexBlankScreen { }
     public class OLTSTORExtensionPayment : ZentaNexBlankScreen { }
