@@ -53,6 +53,7 @@ namespace NorsaVo.ZentaNex.OR
                 txtAmounts[i].Text = dtValues.Rows.Count > 0 ? BraneNo.InputFieldFmtAmount(dtValues.Rows[0][mstrarrFields[i, 0]].ToString()) : "";
                 Controls.Add(txtAmounts[i]);
             }
+            cmdJALVOTIXSaveandContinue.Name = "cmdJALVOTIXSaveandContinue";
             cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
             cmdJALVOTIXSaveandContinue.SetBounds(414, 406, 148, 23);
             cmdJALVOTIXSaveandContinue.Click += cmdJALVOTIXSaveandContinue_Click;

@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
+using System.Linq;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.SydaRa
@@ -17,6 +18,12 @@ namespace NorsaVo.ZentaNex.SydaRa
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Oregon Form 65");
+            // The check boxes carry their question as their own text.
+            foreach (System.Windows.Forms.CheckBox chkBox in gbxORPShip.Controls.OfType<System.Windows.Forms.CheckBox>())
+            {
+                chkBox.Text = ZentaNexScreenLayout.Words(chkBox.Name);
+                chkBox.Width = 400;
+            }
             lblSummaryElrevan1.Text = lblSummaryElrevan2.Text = lblSummaryElrevan3.Text = "$ 0";
             cmdSummaryBtn1.Text = "Additions";
             cmdSummaryBtn2.Text = "Subtractions";

@@ -1,3 +1,4 @@
+using System.Linq;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.SydaRa
@@ -8,6 +9,12 @@ namespace NorsaVo.ZentaNex.SydaRa
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Oregon Partnership General Information");
+            // The check boxes carry their question as their own text.
+            foreach (System.Windows.Forms.CheckBox chkBox in gbxORPShip.Controls.OfType<System.Windows.Forms.CheckBox>())
+            {
+                chkBox.Text = ZentaNexScreenLayout.Words(chkBox.Name);
+                chkBox.Width = 400;
+            }
         }
     }
 }

@@ -1,0 +1,206 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using JALVOTIXTextControl;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.NorriNia;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Oregon's OR-40 interview shell (part 008, NorsaVo.ZentaNex.OR.OLTSTOR) with its calculation and
+    /// forms (NorriNia), and the partnership Form 65 screens of part 111, opened from the start.
+    /// </summary>
+    public class OregonTests
+    {
+        /// <summary>A fresh return: a copy of a sample return of data/Returns, or an empty one, with the rows the queries insert.</summary>
+        private static string NewReturn(string strSample, params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            if (strSample != "")
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strSample + ".xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in strInserts)
+                XMLFormConnect.XMLQuery(strInsert);
+            return strReturn;
+        }
+
+        /// <summary>Lets the screens' events run until the busy notice of a calculation has closed.</summary>
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            while (Application.OpenForms.Count > 1 && (DateTime.Now - dtmStart).TotalSeconds < 10);
+        }
+
+        private static Form Open(string strType, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Settle();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Page(Form frmMain)
+        {
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            return ctlPages[ctlPages.Count - 1];
+        }
+
+        private static Control Click(Form frmMain, string strButton)
+        {
+            Find<Button>(Page(frmMain), strButton).PerformClick();
+            Settle();
+            return Page(frmMain);
+        }
+
+        /// <summary>Answers the dialog of that name once it shows.</summary>
+        private static void WhenShown(string strName, Action<Form> actAnswer)
+        {
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>The sample return, its interview reached the forms page.</summary>
+        private static string SampleReturn()
+        {
+            string strReturn = NewReturn("ORSAMPLE");
+            XMLFormConnect.XMLQuery("update ind_label_state set st_page_id='190' where state='OR'");
+            return strReturn;
+        }
+
+        [Fact]
+        public void ShellShowsTheRefundAndWritesTheFormsOfTheReturn()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());
+            // Federal AGI 85,000 + 750 - 1,200, less the joint deduction and the federal tax: 72,840
+            // taxable, 5,804 tax, 808 credits (three exemptions and 100), 5,200 withheld, 10 given.
+            Assert.Equal("REFUND", Find<Label>(frmMain, "lblRefundOwe").Text);
+            Assert.Equal("$194", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal(new[] { "OR 40", "OR ASC" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            frmMain.Dispose();
+
+            string strForm = new NorriNiaReturnSummary("OR40", "").getStateFormNames()[0].Split('#')[1];
+            using (PdfDocument pdfForm = PdfDocument.Open(strForm))
+            {
+                string strText = pdfForm.GetPage(1).Text;
+                Assert.Contains("GONZAGA", strText);
+                Assert.Contains("72,840", strText);
+                Assert.Contains("194", strText);
+            }
+        }
+
+        [Fact]
+        public void ContributionsComeOutOfTheRefundAndTheFlowGoesOnToTheDirectDeposit()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());
+            ((ToolStrip)Find<ToolStrip>(frmMain, "msStateHeader")).Items["infrStateTaxSummary"].PerformClick();
+            Settle();
+            Assert.Equal("OLTSTORTaxSummary", Page(frmMain).Name);
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTORConributions", ctlPage.Name);
+            Find<JALVOTIXTxtBox>(ctlPage, "txtor_child_abuse").JALVOTIXText = "50";
+            Assert.Equal("OLTSTORDirectRefund", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("144", Stored("or_net_refund", "or_40"));
+            Assert.Equal("$144", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>
+        /// The OR-40 rules: the deduction (standard or itemized), the federal tax subtraction and the
+        /// exemption credit with their AGI limits, the brackets, and a refund or an amount owed.
+        /// </summary>
+        [Theory]
+        // 30,000 - 2,605 - 2,000 = 25,395 taxable: 1,937 tax, 236 credit, 1,500 withheld.
+        [InlineData("single", "30000", "2000", "0", "1500", "AMOUNT YOU OWE", 201)]
+        // Above both AGI limits: 147,395 taxable, 12,870 tax, no credit, no subtraction.
+        [InlineData("single", "150000", "25000", "0", "12000", "AMOUNT YOU OWE", 870)]
+        // Itemized 20,000 less 5,000 state tax: 45,100 taxable, 3,661 tax, 236 credit.
+        [InlineData("single", "60100", "0", "1", "4000", "REFUND", 575)]
+        // Joint rates and deduction, two exemptions: 100,000 - 5,210 - 7,800 = 86,990 taxable, 7,042 tax.
+        [InlineData("joint", "100000", "9000", "0", "6000", "AMOUNT YOU OWE", 570)]
+        public void CalculationWorksTheLinesOfTheReturn(string strStatus, string strAgi, string strFedTax, string strItemize, string strWithheld, string strLine, double dblAmount)
+        {
+            NewReturn("", "insert into customer where relation='P' & first_name='ANNA' & ssn='400001111'",
+                strStatus == "joint" ? "insert into customer where relation='S' & first_name='BEN' & ssn='400002222'" : "insert into customer where relation='X'",
+                "insert into ind_agincome where tot_adj_gross_inc='" + strAgi + "'",
+                "insert into itemizeded where totItemDed='20000' & stLocIncTax='5000'",
+                "insert into or_40 where or_filing_status='" + strStatus + "' & or_fed_taxliability='" + strFedTax + "' & or_itemize_ind='" + strItemize + "' & or_withheld='" + strWithheld + "'");
+            new OLTSTORAuditCalculations().CalculateSTORReturn();
+            DataRow drLine = OLTSTORAuditCalculations.ReturnStateSummary().Rows.Cast<DataRow>().Last();
+            Assert.Equal(strLine, drLine["Description"].ToString());
+            Assert.Equal(dblAmount, BraneNo.FormatAmount(drLine["Amount"].ToString()));
+        }
+
+        [Fact]
+        public void Form65SavesWhatIsTypedOnceThePartnerIsComplete()
+        {
+            string strReturn = NewReturn("OR65SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.SydaRa.SydaRaFrm65", strReturn);
+            Assert.Equal("$ 1500.00", Find<Label>(frmMain, "lblSummaryElrevan1").Text);
+            Find<UltraMaskedEdit>(frmMain, "txtOrPshipPhoneNum").Text = "50355";
+            Find<UltraMaskedEdit>(frmMain, "txtOrPshipPayment").Text = "400";
+            bool blnErrorsShown = false;
+            WhenShown("valvaNix", frmErrors => { blnErrorsShown = true; frmErrors.Close(); });
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Settle();
+            Assert.True(blnErrorsShown);
+            Assert.Equal("150", Stored("or_pship_payment", "or_pship_frm65"));
+
+            Find<UltraMaskedEdit>(frmMain, "txtOrPshipPhoneNum").Text = "5035550199";
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal("5035550199", Find<UltraMaskedEdit>(frmMain, "txtOrPshipPhoneNum").Text);
+            Assert.Equal("400", Stored("or_pship_payment", "or_pship_frm65"));
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.SydaRa.SydaRaFrm65", strReturn);
+            Assert.Equal("5035550199", Find<UltraMaskedEdit>(frmMain, "txtOrPshipPhoneNum").Text);
+            Assert.Equal("400", BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmMain, "txtOrPshipPayment").Text).ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleK1ShowsTheFirstPartner()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.SydaRa.SydaRaScheduleK1", NewReturn("OR65SAMPLE"));
+            Assert.Equal("DANA WELLS", Find<UltraTextEditor>(frmMain, "txtORPshipCorpName").Text);
+            Assert.Equal("OR", Find<UltraComboEditor>(frmMain, "cboOrSchdk1LegalRes").Value.ToString());
+            Assert.Equal(48000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmMain, "txtOrSchdk1Buss").Text));
+            frmMain.Dispose();
+        }
+    }
+}
