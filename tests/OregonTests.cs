@@ -178,7 +178,7 @@ namespace NorsaVo.Tests
             Find<Button>(frmMain, "cmdSave").PerformClick();
             Settle();
             Assert.True(blnErrorsShown);
-            Assert.Equal("150", Stored("or_pship_payment", "or_pship_frm65"));
+            Assert.Equal("100", Stored("or_pship_payment", "or_pship_frm65"));
 
             Find<UltraMaskedEdit>(frmMain, "txtOrPshipPhoneNum").Text = "5035550199";
             Find<Button>(frmMain, "cmdSave").PerformClick();
