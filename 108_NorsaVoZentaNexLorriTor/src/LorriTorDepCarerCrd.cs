@@ -8,6 +8,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ZalnoNo;
 
 namespace NorsaVo.ZentaNex.LorriTor
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ValriLia;
 using NorsaVo.ZentaNex.ZalnoNo;
 using Infragistics.Win.UltraWinEditors;
 

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ZalnoNo;
 
 namespace NorsaVo.ZentaNex.LorriTor
 {

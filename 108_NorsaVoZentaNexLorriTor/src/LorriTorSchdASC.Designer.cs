@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.ZalnoNo;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.ValriLia;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.LorriTor

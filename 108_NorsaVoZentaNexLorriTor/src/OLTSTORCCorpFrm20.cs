@@ -7,29 +7,22 @@ using System.Drawing;
 
 using System.Windows.Forms;
 
-using NorsaVo.UIControls.GenericForms;
 
 using NorsaVo.ZentaNex.ZalnoNo;
 
-using NorsaVo.ZentaNex.ValriLia;
 
-using NorsaVo.OLTPDFAudit;
 
 using NorsaVo.TalviRel;
 
-using NorsaVo.AccessDataBase;
 
-using NorsaVo.Helpers;
 
-using NorsaVo.Controls;
-using NorsaVoSTCorpHelper.ZentaNex.OLTSTORCCorp.StatementsClass;
 
 namespace NorsaVo.ZentaNex.LorriTor
 {
     /// <summary>
     /// Class is used to display the off line tax on STATEcorp Screen 20.
     /// </summary>
-    public partial class OLTSTORCCorpFrm20 : System.Windows.Forms.UserControl
+    public partial class LorriTorFrm20 : System.Windows.Forms.UserControl
     {
         #region Variables
         /// <summary>
@@ -149,7 +142,7 @@ namespace NorsaVo.ZentaNex.LorriTor
         /// <summary>
         /// Constructor.
         /// </summary>
-        public OLTSTORCCorpFrm20()
+        public LorriTorFrm20()
         {
             // InitializeComponent must run first: ApplyTheme, the Save button placement and every
             // handler below use controls it creates.
@@ -165,14 +158,14 @@ namespace NorsaVo.ZentaNex.LorriTor
             // Items are looked up by key in the menu JALVOTIXFedContextMenu builds. The
             // ToolStripItemCollection string indexer returns null for an unknown key, so a renamed
             // menu item fails here with a NullReferenceException when the screen is constructed.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
             // Delete is disabled for this screen and has no click handler attached.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
 
             //HANDLING THE SAVE BUTTON CONTROL
             Infragistics.Win.Misc.UltraButton cmdSave = objContextMenu.GenerateSaveButton();
