@@ -202,5 +202,40 @@ namespace NorsaVo.Tests
             Assert.Equal(48000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmMain, "txtOrSchdk1Buss").Text));
             frmMain.Dispose();
         }
+
+        [Theory]
+        [InlineData("LorriTorGeneralInfo", "txtOrCorpDbaAbn")]
+        [InlineData("LorriTorFrm20", "txtF20FedTaxInc")]
+        [InlineData("LorriTorFrm20I", "txtF20FedTaxInc")]
+        [InlineData("LorriTorSchdASC", "")]
+        [InlineData("LorriTorDepCarerCrd", "")]
+        [InlineData("LorriTorLenderCrd", "txtLendTotIntLoan")]
+        [InlineData("OLTSTORCCorpDRD", "")]
+        [InlineData("OLTSTORCCorpSchAF", "")]
+        public void CorporationScreensOpenOnTheReturn(string strScreen, string strField)
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LorriTor." + strScreen, NewReturn("OR20SAMPLE"));
+            // The Schedule ASC screen is named as the shells know it.
+            Assert.NotEmpty(frmMain.Controls.Find(strScreen == "LorriTorSchdASC" ? "OLTSTORSchdASC" : strScreen, true));
+            if (strField != "")
+                Assert.True(Find<Control>(frmMain, strField).Visible);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form20SavesWhatIsTypedAndShowsItAgain()
+        {
+            string strReturn = NewReturn("OR20SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.LorriTor.LorriTorFrm20", strReturn);
+            Assert.Equal(250000, BraneNo.FormatAmount(Find<Control>(frmMain, "txtF20FedTaxInc").Text));
+            Find<Control>(frmMain, "txtF20NetLossDed").Text = "1200";
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Settle();
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.LorriTor.LorriTorFrm20", strReturn);
+            Assert.Equal(1200, BraneNo.FormatAmount(Find<Control>(frmMain, "txtF20NetLossDed").Text));
+            frmMain.Dispose();
+        }
     }
 }
