@@ -194,6 +194,33 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PartnershipGeneralInformationSavesOnceItsChecksPass()
+        {
+            string strReturn = NewReturn("OR65SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.SydaRa.SydaRaGeneralInfo", strReturn);
+            Assert.Equal("Salem", Find<UltraTextEditor>(frmMain, "txtOrPshipCity").Text);
+            Find<UltraTextEditor>(frmMain, "txtOrGenPartTitle").Text = "Managing Partner";
+            // A technical termination needs an initial or a final return.
+            Find<CheckBox>(frmMain, "chkOrPshipTechterInd").Checked = true;
+            bool blnErrorsShown = false;
+            WhenShown("valvaNix", frmErrors => { blnErrorsShown = true; frmErrors.Close(); });
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Settle();
+            Assert.True(blnErrorsShown);
+            Assert.Equal("General Partner", Stored("or_pship_title_gen_partner", "or_pship_frm65"));
+
+            Find<CheckBox>(frmMain, "chkOrPshipFinalInd").Checked = true;
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Settle();
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.SydaRa.SydaRaGeneralInfo", strReturn);
+            Assert.Equal("Managing Partner", Find<UltraTextEditor>(frmMain, "txtOrGenPartTitle").Text);
+            Assert.True(Find<CheckBox>(frmMain, "chkOrPshipFinalInd").Checked);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ScheduleK1ShowsTheFirstPartner()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.SydaRa.SydaRaScheduleK1", NewReturn("OR65SAMPLE"));
