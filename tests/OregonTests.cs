@@ -124,6 +124,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void RefundMeterFollowsEachChangeThePagesSignal()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());
+            Control lblSignal = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Parent.Controls["lblRefundMeterEvent"];
+            foreach (string[] strCase in new[] { new[] { "6000", "$994" }, new[] { "7000", "$1,994" } })
+            {
+                XMLFormConnect.XMLQuery("update or_40 set or_withheld='" + strCase[0] + "'");
+                lblSignal.Location = new System.Drawing.Point(400, 23);
+                Settle();
+                Assert.Equal(strCase[1], Find<Label>(frmMain, "lblRefundOweVal").Text);
+            }
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ContributionsComeOutOfTheRefundAndTheFlowGoesOnToTheDirectDeposit()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());

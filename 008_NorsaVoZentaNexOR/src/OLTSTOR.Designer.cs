@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.OR
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
             this.lblRefundMeterEvent.Size = new System.Drawing.Size(0, 13);
             this.lblRefundMeterEvent.TabIndex = 149;
+            this.lblRefundMeterEvent.Visible = false;
             // 
             // OLTSTOR
             // 

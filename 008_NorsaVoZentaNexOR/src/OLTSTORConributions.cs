@@ -88,8 +88,8 @@ namespace NorsaVo.ZentaNex.OR
                 strUpdate += (i > 0 ? "," : "") + mstrarrFields[i, 0] + "='" + BraneNo.FormatAmount(txtAmounts[i].Text) + "'";
             }
             XMLConnect.XMLQuery(strUpdate);
-            // The shell recalculates the return and refreshes its refund meter.
-            ((OLTSTOR)this.Parent.Parent.Parent).RefundMeterCallculation();
+            // Moving the shell's hidden label recalculates the return and refreshes the refund meter.
+            this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
             OLTSTORDirectRefund ctrlDirectRefund = new OLTSTORDirectRefund();
             ctrlDirectRefund.Location = new Point(168, 2);
             this.Parent.Controls.Add(ctrlDirectRefund);
