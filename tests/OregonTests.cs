@@ -279,5 +279,19 @@ namespace NorsaVo.Tests
             Assert.Equal(1200, BraneNo.FormatAmount(Find<Control>(frmMain, "txtF20NetLossDed").Text));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void CorporationGeneralInformationSavesNothingWhileItsDatesAreMissing()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LorriTor.LorriTorGeneralInfo", NewReturn("OR20SAMPLE"));
+            Find<Control>(frmMain, "txtOrCorpDbaAbn").Text = "GORGE MACHINING";
+            bool blnErrorsShown = false;
+            WhenShown("valvaNix", frmErrors => { blnErrorsShown = true; frmErrors.Close(); });
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Settle();
+            Assert.True(blnErrorsShown);
+            Assert.Equal("", Stored("or_corp_dba_abn", "or_corp_frm20"));
+            frmMain.Dispose();
+        }
     }
 }
