@@ -394,10 +394,10 @@ namespace NorsaVo.ZentaNex.MS
         public void fnShowPdf()
         {
             dgvShowPDFSummary.Rows.Clear();
-            Assembly auditClass = System.Reflection.Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.dll");
+            Assembly auditClass = System.Reflection.Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.LanlaVia.dll");
             // The last two GetType arguments mean: do not throw if the type is missing, and ignore
             // case in the type name.
-            Type testType = auditClass.GetType("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
+            Type testType = auditClass.GetType("NorsaVo.ZentaNex.LanlaVia.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
             object testObj = Activator.CreateInstance(testType);
             MethodInfo methodInfo = testType.GetMethod("StateFiledFormsList");
             object result = methodInfo.Invoke(testObj, new object[] { });

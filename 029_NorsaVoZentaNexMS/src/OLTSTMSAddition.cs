@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.MS
                     NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                     // The hidden ContId column holds ms_alimonyID. Convert.ToDecimal throws if
                     // that cell is empty or not numeric.
-                    NorsaVo.ZentaNex.MS.frmOLTSTMSAlimonyPaid FOLTSTMSAlimonyPaid = new frmOLTSTMSAlimonyPaid("Edit", System.Convert.ToDecimal(dgvPartnership.SelectedRows[0].Cells["ContId"].Value.ToString()));
+                    LanlaVia.frmOLTSTMSAlimonyPaid FOLTSTMSAlimonyPaid = new LanlaVia.frmOLTSTMSAlimonyPaid("Edit", dgvPartnership.SelectedRows[0].Cells["ContId"].Value.ToString());
                     FOLTSTMSAlimonyPaid.ShowDialog();
                     // The refund meter and grid are refreshed only when the flag is true after the
                     // dialog closes. The flag is then cleared so a later tab change does not see a

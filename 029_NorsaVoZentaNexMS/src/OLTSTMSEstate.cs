@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.MS {
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
             {
-                ZentaNex.OLTSTFunctions.STMSVerfiyDet();
+                MS.OLTSTFunctions.STMSVerfiyDet();
             }
             // When the return is closing, or an error is pending after a link navigation, a
             // pending error shows the warning and is dropped if the user chooses to bypass it.
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.MS {
             // history and the back routine runs from here.
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "MELRIRIOTaxSummary", "SC");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMSTaxSummary", "MS");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
             // The base control is disposed only when no error is pending. With blnErrFlag set, the

@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.NorvaRex;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.OLTST;
 using NorsaVo.EvlaVia;
 namespace NorsaVo.ZentaNex.MS
 {

@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.MS
 			// navigates back.
 			if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
 			{
-				NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "MELRIRIOTaxSummary", "SC");
+				NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTMSTaxSummary", "MS");
 				cmdJALVOTIXBack_Click(new System.Object(), new System.EventArgs());
 			}
 

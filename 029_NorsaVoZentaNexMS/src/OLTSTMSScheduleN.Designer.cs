@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.MS
            }
            if ((NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange))
            {
-               ZentaNex.OLTSTFunctions.STMSVerfiyDet();
+               MS.OLTSTFunctions.STMSVerfiyDet();
            }
            if (NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true || ((blnErrFlag == true) && (NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked == true)))
            {
@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.MS
            }
            if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent == true)
            {
-               NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "MELRIRIOTaxSummary", "SC");
+               NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTMSTaxSummary", "MS");
                cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
            }
 

@@ -1058,7 +1058,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     break;
 
                 case "80155":
-                    ZentaNex.LanlaVia.OLTSTMSNOL lclOLTSTMSNOL = new ZentaNex.LanlaVia.OLTSTMSNOL();
+                    ZentaNex.MS.OLTSTMSNOL lclOLTSTMSNOL = new ZentaNex.MS.OLTSTMSNOL();
                     lclOLTSTMSNOL.Dock = System.Windows.Forms.DockStyle.Fill;
                     (lclOLTSTMSNOL.ContextMenuStrip.Items["viewprintToolStripMenuItem"] as ToolStripMenuItem).Click += JALVOTIXViewOrPrint_ContextMenu;
                     (lclOLTSTMSNOL.ContextMenuStrip.Items["openFormsToolStripMenuItem"] as ToolStripMenuItem).Click += JALVOTIXOpenForms_Click;
@@ -1224,7 +1224,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
             // that moves into its place.
             for (int intViewLayLoop = 0; intViewLayLoop < SplitNaviInput.Panel2.Controls.Count; intViewLayLoop++)
             {
-                if (SplitNaviInput.Panel2.Controls[intViewLayLoop].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length-2) + "FormBase"))
+                if (SplitNaviInput.Panel2.Controls[intViewLayLoop].GetType().ToString().StartsWith("NorsaVo.ZentaNex.LanlaVia") ||
+                    SplitNaviInput.Panel2.Controls[intViewLayLoop].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(this.Name.Length - 2) + "."))
                 {
 
                     TalviRel.BraneNo.gblnIsReturnClosing = true;

@@ -10,11 +10,5 @@ namespace NorsaVo.ZentaNex.LanlaVia
 {
     public partial class OLTSTMSForm80105 : UserControl
     {
-        public OLTSTMSForm80105()
-        {
-            // This call must come before any code that touches the child controls.
-            InitializeComponent();
-        }
-        
     }
 }

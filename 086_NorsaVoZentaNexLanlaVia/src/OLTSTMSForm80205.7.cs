@@ -11,10 +11,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
         /// <summary>
         /// Static, so one value is shared by every instance of this control, not per screen.
         /// </summary>
-        static double mdblMSNonResAGI = 0;
         /// <summary>
         /// Also static and shared; starts at zero until some instance assigns it.
         /// </summary>
-        static double mdblTotPer = 0;
     }
 }

@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
             appearance1.ForeColor = Color.Blue;
             this.ttmSTMS.Appearance = appearance1;
             this.ttmSTMS.AutoPopDelay = 3000;
-            this.ttmSTMS.ContainingControl = (Control)this;
+            this.ttmSTMS.ContainingControl = (ContainerControl)this;
             this.errproSTMS.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             this.errproSTMS.ContainerControl = (ContainerControl)this;
             this.lblMainHead.BackColor = Color.FromArgb(223, 216, 224);

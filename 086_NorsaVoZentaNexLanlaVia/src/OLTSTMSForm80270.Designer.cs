@@ -12,8 +12,6 @@ namespace NorsaVo.ZentaNex.LanlaVia
     public partial class OLTSTMSForm80270 : System.Windows.Forms.UserControl
     {
         #region Global Variables
-        private static double mdblMSNonResAGI;
-        private static double mdblTotPer;
         #endregion
 
         private void LoadStoredValues()

@@ -1,0 +1,176 @@
+// Mississippi's return calculation (namespace NorsaVo.ZentaNex.NorvaRex, the Mississippi audit library
+// the MS shell, the MS forms hub and their screens call; no file of the tree holds it). It works the
+// lines of Form 80-105 (resident, ms_80_105) or Form 80-205 (nonresident and part-year, ms_205_PN)
+// from what the MS screens keep: adjusted gross income, deductions and exemptions, the tax of each
+// spouse, credits, payments, contributions, and the refund or balance due the refund meter shows.
+using System;
+using System.Data;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.NorvaRex
+{
+    public class OLTSTMSAuditCalculations
+    {
+        #region Rules of the tax year
+        /// <summary>Upper end of each rate bracket and its rate, applied to each spouse's taxable income.</summary>
+        private static readonly double[,] mdblBrackets = { { 5000, 0.03 }, { 10000, 0.04 }, { double.MaxValue, 0.05 } };
+        #endregion
+
+        public double ms_adj_gross_inc_pri, ms_adj_gross_inc_sp, ms_taxable_inc_pri, ms_taxable_inc_sp, ms_total_inc_tax;
+        public double ms_credits, ms_net_tax, ms_total_credit, ms_overpayment, ms_refund, ms_balance_due, ms_total_due;
+
+        /// <summary>
+        /// Works the Mississippi return from the data file and writes its lines: ms_80_105 for a
+        /// resident (state_filing_ind "0"), ms_205_PN for a nonresident or part-year resident.
+        /// </summary>
+        public void CalculateSTMSReturn()
+        {
+            BraneNo.gstrRegionName = "NorvaRexCalculateSTMSReturn";
+            DataTable dtState = XMLFormConnect.XMLQuery("select state_filing_ind from ind_label_state where state='MS'");
+            if (dtState.Rows.Count > 0 && dtState.Rows[0]["state_filing_ind"].ToString().Trim() == "1")
+            {
+                Calculate80205();
+            }
+            else
+            {
+                Calculate80105();
+            }
+        }
+
+        /// <summary>Tax of one taxable income by the brackets.</summary>
+        public static double BracketTax(double dblTaxable)
+        {
+            double dblTax = 0, dblLower = 0;
+            for (int i = 0; i < mdblBrackets.GetLength(0) && dblTaxable > dblLower; i++)
+            {
+                dblTax += (Math.Min(dblTaxable, mdblBrackets[i, 0]) - dblLower) * mdblBrackets[i, 1];
+                dblLower = mdblBrackets[i, 0];
+            }
+            return BraneNo.JALVOTIXRound(dblTax);
+        }
+
+        /// <summary>
+        /// Form 80-105: each spouse's income less the exclusions of the other-income schedule, less
+        /// deduction and exemption, taxed by the brackets; credits (at most the tax), consumer use
+        /// tax and the catastrophe savings tax; withholding and estimated payments; contributions
+        /// and next year's estimate come out of an overpayment, interest is added to an amount due.
+        /// </summary>
+        private void Calculate80105()
+        {
+            DataTable dt = XMLFormConnect.XMLQuery("select ms_filing_status,ms_wages_pri,ms_wages_sp,ms_deduction_pri,ms_deduction_sp,ms_exemption_elrevan_pri,ms_exmeption_elrevan_sp,ms_tax_paid_other_st_cdt,ms_other_credit,ms_consumer_tax,ms_catastrophe_tax,ms_inctax_withheld,ms_curr_esti_pay,ms_total_contribution,ms_next_yr_payment,ms_int_under_tax,ms_int_underpayment from ms_80_105");
+            if (dt.Rows.Count == 0)
+            {
+                return;
+            }
+            DataRow dr = dt.Rows[0];
+            ms_adj_gross_inc_pri = Math.Max(0, Amount(dr, "ms_wages_pri") - Exclusions("pri"));
+            ms_adj_gross_inc_sp = Math.Max(0, Amount(dr, "ms_wages_sp") - Exclusions("sp"));
+            ms_taxable_inc_pri = Math.Max(0, ms_adj_gross_inc_pri - Amount(dr, "ms_deduction_pri") - Amount(dr, "ms_exemption_elrevan_pri"));
+            ms_taxable_inc_sp = Math.Max(0, ms_adj_gross_inc_sp - Amount(dr, "ms_deduction_sp") - Amount(dr, "ms_exmeption_elrevan_sp"));
+            ms_total_inc_tax = BracketTax(ms_taxable_inc_pri) + BracketTax(ms_taxable_inc_sp);
+            ms_credits = Math.Min(ms_total_inc_tax, Amount(dr, "ms_tax_paid_other_st_cdt") + Amount(dr, "ms_other_credit"));
+            ms_net_tax = ms_total_inc_tax - ms_credits + Amount(dr, "ms_consumer_tax") + Amount(dr, "ms_catastrophe_tax");
+            ms_total_credit = Amount(dr, "ms_inctax_withheld") + Amount(dr, "ms_curr_esti_pay");
+            Settle(ms_total_credit - ms_net_tax, Amount(dr, "ms_total_contribution") + Amount(dr, "ms_next_yr_payment"), Amount(dr, "ms_int_under_tax") + Amount(dr, "ms_int_underpayment"));
+            XMLFormConnect.XMLQuery("update ms_80_105 set ms_adj_gross_inc_pri='" + ms_adj_gross_inc_pri + "',ms_adj_gross_inc_sp='" + ms_adj_gross_inc_sp
+                + "',ms_taxable_inc_pri='" + ms_taxable_inc_pri + "',ms_taxable_inc_sp='" + ms_taxable_inc_sp + "',ms_total_inc_tax='" + ms_total_inc_tax
+                + "',ms_net_tax='" + ms_net_tax + "',ms_total_credit='" + ms_total_credit + "',ms_overpayment='" + ms_overpayment + "',ms_refund='" + ms_refund
+                + "',ms_balance_due='" + ms_balance_due + "',ms_total_due='" + ms_total_due + "'");
+        }
+
+        /// <summary>
+        /// Form 80-205: the tax of the income from all sources (federal AGI less deduction and
+        /// exemption), times the share of the Mississippi income in the federal AGI.
+        /// </summary>
+        private void Calculate80205()
+        {
+            DataTable dt = XMLFormConnect.XMLQuery("select ms_adj_gros_inc_pri,ms_adj_gros_inc_sp,ms_fed_adj_gross_inc_pri,ms_fed_adj_gross_inc_sp,ms_std_item_ded_pri,ms_elrevan_exem_pri,ms_other_credit,ms_inctax_withheld,ms_curr_year_payment,ms_overpay_next_yr,ms_int_under_tax,ms_interst_penalty from ms_205_PN");
+            if (dt.Rows.Count == 0)
+            {
+                return;
+            }
+            DataRow dr = dt.Rows[0];
+            ms_adj_gross_inc_pri = Amount(dr, "ms_adj_gros_inc_pri") + Amount(dr, "ms_adj_gros_inc_sp");
+            ms_adj_gross_inc_sp = Amount(dr, "ms_fed_adj_gross_inc_pri") + Amount(dr, "ms_fed_adj_gross_inc_sp");
+            double dblRatio = ms_adj_gross_inc_sp <= 0 ? 0 : Math.Min(1, Math.Max(0, ms_adj_gross_inc_pri / ms_adj_gross_inc_sp));
+            ms_taxable_inc_pri = Math.Max(0, ms_adj_gross_inc_sp - Amount(dr, "ms_std_item_ded_pri") - Amount(dr, "ms_elrevan_exem_pri"));
+            ms_total_inc_tax = BraneNo.JALVOTIXRound(BracketTax(ms_taxable_inc_pri) * dblRatio);
+            ms_credits = Math.Min(ms_total_inc_tax, Amount(dr, "ms_other_credit"));
+            ms_net_tax = ms_total_inc_tax - ms_credits;
+            ms_total_credit = Amount(dr, "ms_inctax_withheld") + Amount(dr, "ms_curr_year_payment");
+            Settle(ms_total_credit - ms_net_tax, Amount(dr, "ms_overpay_next_yr"), Amount(dr, "ms_int_under_tax") + Amount(dr, "ms_interst_penalty"));
+            XMLFormConnect.XMLQuery("update ms_205_PN set MS_adj_gros_inc_a='" + ms_adj_gross_inc_pri + "',MS_adj_gros_inc_b='" + ms_adj_gross_inc_sp
+                + "',ms_ratio='" + Math.Round(dblRatio * 100, 2) + "',ms_taxable_inc_pri='" + ms_taxable_inc_pri + "',ms_taxable_inc_sp='0',ms_total_inc_tax_pn='" + ms_total_inc_tax
+                + "',ms_net_tax='" + ms_net_tax + "',ms_tot_credits='" + ms_total_credit + "',ms_over_payment='" + ms_overpayment + "',ms_elrevan_overpay_refund='" + ms_refund
+                + "',ms_balance_due='" + ms_balance_due + "',ms_total_due='" + ms_total_due + "'");
+        }
+
+        /// <summary>
+        /// Payments less tax: an overpayment less what is kept of it (contributions, next year's
+        /// estimate) is refunded, what they exceed is due; interest and penalty join an amount due.
+        /// </summary>
+        private void Settle(double dblOver, double dblKept, double dblInterest)
+        {
+            ms_overpayment = Math.Max(0, dblOver);
+            ms_refund = Math.Max(0, ms_overpayment - dblKept);
+            ms_balance_due = Math.Max(0, dblKept - dblOver);
+            ms_total_due = ms_balance_due > 0 ? ms_balance_due + dblInterest : 0;
+        }
+
+        /// <summary>The exclusions of the other-income schedule of the primary ("pri") or the spouse ("sp").</summary>
+        private static double Exclusions(string strWho)
+        {
+            DataTable dt = XMLFormConnect.XMLQuery("select ms_national_guard_" + strWho + ",ms_mpact_macs_" + strWho + ",ms_macs_" + strWho + ",ms_tax_pen_" + strWho + ",ms_catastrophe_" + strWho + " from ms_schedule_other_inc");
+            double dblTotal = 0;
+            if (dt.Rows.Count > 0)
+            {
+                foreach (DataColumn dc in dt.Columns)
+                {
+                    dblTotal += Amount(dt.Rows[0], dc.ColumnName);
+                }
+            }
+            return dblTotal;
+        }
+
+        private static double Amount(DataRow dr, string strColumn)
+        {
+            return dr.Table.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dr[strColumn].ToString()) : 0;
+        }
+
+        /// <summary>
+        /// The state summary of the return as it stands: its lines, then "REFUND" or "AMOUNT YOU OWE"
+        /// (Description, Amount), as the shells' refund meter and summary popup read it.
+        /// </summary>
+        public static DataTable ReturnStateSummary()
+        {
+            DataTable dtSummary = new DataTable();
+            dtSummary.Columns.Add("Description");
+            dtSummary.Columns.Add("Amount");
+            DataTable dtState = XMLFormConnect.XMLQuery("select state_filing_ind from ind_label_state where state='MS'");
+            bool blnPN = dtState.Rows.Count > 0 && dtState.Rows[0]["state_filing_ind"].ToString().Trim() == "1";
+            DataTable dt = blnPN
+                ? XMLFormConnect.XMLQuery("select MS_adj_gros_inc_a,ms_taxable_inc_pri,ms_total_inc_tax_pn,ms_tot_credits,ms_elrevan_overpay_refund,ms_total_due from ms_205_PN")
+                : XMLFormConnect.XMLQuery("select ms_adj_gross_inc_pri,ms_adj_gross_inc_sp,ms_taxable_inc_pri,ms_taxable_inc_sp,ms_total_inc_tax,ms_total_credit,ms_refund,ms_total_due from ms_80_105");
+            if (dt.Rows.Count == 0)
+            {
+                return dtSummary;
+            }
+            DataRow dr = dt.Rows[0];
+            double dblAGI = blnPN ? Amount(dr, "MS_adj_gros_inc_a") : Amount(dr, "ms_adj_gross_inc_pri") + Amount(dr, "ms_adj_gross_inc_sp");
+            dtSummary.Rows.Add("MS Adjusted Gross Income", dblAGI.ToString());
+            dtSummary.Rows.Add("Taxable Income", (Amount(dr, "ms_taxable_inc_pri") + Amount(dr, "ms_taxable_inc_sp")).ToString());
+            dtSummary.Rows.Add("Income Tax", (blnPN ? Amount(dr, "ms_total_inc_tax_pn") : Amount(dr, "ms_total_inc_tax")).ToString());
+            dtSummary.Rows.Add("Payments", (blnPN ? Amount(dr, "ms_tot_credits") : Amount(dr, "ms_total_credit")).ToString());
+            double dblDue = Amount(dr, "ms_total_due");
+            if (dblDue > 0)
+            {
+                dtSummary.Rows.Add("AMOUNT YOU OWE", dblDue.ToString());
+            }
+            else
+            {
+                dtSummary.Rows.Add("REFUND", (blnPN ? Amount(dr, "ms_elrevan_overpay_refund") : Amount(dr, "ms_refund")).ToString());
+            }
+            return dtSummary;
+        }
+    }
+}

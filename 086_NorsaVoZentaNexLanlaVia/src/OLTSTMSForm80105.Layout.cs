@@ -1,0 +1,25 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.LanlaVia
+{
+    public partial class OLTSTMSForm80105
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Form 80-105 - Mississippi Resident Individual Income Tax Return",
+                "txtWagesPri#MS 80105#WagesPri#ms_80_105#ms_wages_pri#1001",
+                "txtWagesSp#MS 80105#WagesSp#ms_80_105#ms_wages_sp#1001",
+                "txtDedElrevanPri#MS 80105#DedElrevanPri#ms_80_105#ms_deduction_pri#1001",
+                "txtDedElrevanSp#MS 80105#DedElrevanSp#ms_80_105#ms_deduction_sp#1001",
+                "txtExempPri#MS 80105#ExempPri#ms_80_105#ms_exemption_elrevan_pri#1001",
+                "txtExempSp#MS 80105#ExempSp#ms_80_105#ms_exmeption_elrevan_sp#1001",
+                "txtIncTaxWithheld#MS 80105#IncTaxWithheld#ms_80_105#ms_inctax_withheld#1001",
+                "txtPymtElrevan#MS 80105#PymtElrevan#ms_80_105#ms_curr_esti_pay#1001",
+                "txtPaidCredit#MS 80105#PaidCredit#ms_80_105#ms_tax_paid_other_st_cdt#1001",
+                "txtOtherCrd#MS 80105#OtherCrd#ms_80_105#ms_other_credit#1001",
+                "txtConsumer#MS 80105#Consumer#ms_80_105#ms_consumer_tax#1001",
+                "txtCatastrophe#MS 80105#Catastrophe#ms_80_105#ms_catastrophe_tax#1001");
+        }
+    }
+}
