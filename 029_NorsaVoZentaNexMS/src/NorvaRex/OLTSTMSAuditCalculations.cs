@@ -14,6 +14,9 @@ namespace NorsaVo.ZentaNex.NorvaRex
         #region Rules of the tax year
         /// <summary>Upper end of each rate bracket and its rate, applied to each spouse's taxable income.</summary>
         private static readonly double[,] mdblBrackets = { { 5000, 0.03 }, { 10000, 0.04 }, { double.MaxValue, 0.05 } };
+
+        /// <summary>The exemption of a filing status, and the additional exemption of each dependent and of each taxpayer aged 65 or over.</summary>
+        private const double ExemptionSingle = 6000, ExemptionJoint = 12000, ExemptionHoh = 8000, ExemptionAdditional = 1500;
         #endregion
 
         public double ms_adj_gross_inc_pri, ms_adj_gross_inc_sp, ms_taxable_inc_pri, ms_taxable_inc_sp, ms_total_inc_tax;
@@ -63,6 +66,8 @@ namespace NorsaVo.ZentaNex.NorvaRex
                 return;
             }
             DataRow dr = dt.Rows[0];
+            double[] dblExemption = Exemptions(dr["ms_filing_status"].ToString().Trim());
+            XMLFormConnect.XMLQuery("update ms_80_105 set ms_line_13='" + dblExemption[0] + "',ms_line_14='" + dblExemption[1] + "'");
             ms_adj_gross_inc_pri = Math.Max(0, Amount(dr, "ms_wages_pri") - Exclusions("pri"));
             ms_adj_gross_inc_sp = Math.Max(0, Amount(dr, "ms_wages_sp") - Exclusions("sp"));
             ms_taxable_inc_pri = Math.Max(0, ms_adj_gross_inc_pri - Amount(dr, "ms_deduction_pri") - Amount(dr, "ms_exemption_elrevan_pri"));
@@ -115,6 +120,29 @@ namespace NorsaVo.ZentaNex.NorvaRex
             ms_refund = Math.Max(0, ms_overpayment - dblKept);
             ms_balance_due = Math.Max(0, dblKept - dblOver);
             ms_total_due = ms_balance_due > 0 ? ms_balance_due + dblInterest : 0;
+        }
+
+        /// <summary>
+        /// The exemption the 80-105 screens split between the spouses (ms_line_13), and a married
+        /// taxpayer filing separately's spouse's own (ms_line_14): by filing status, and 1,500 more
+        /// for each dependent and each taxpayer aged 65 or over.
+        /// </summary>
+        public static double[] Exemptions(string strFilingStatus)
+        {
+            double dblAdditional = ExemptionAdditional * (XMLFormConnect.XMLQuery("select customerID from customer where relation='D'").Rows.Count
+                + XMLFormConnect.XMLQuery("select customerID from customer where age_o65='1'").Rows.Count);
+            switch (strFilingStatus)
+            {
+                case "joint":
+                case "sep_combined":
+                    return new[] { ExemptionJoint + dblAdditional, 0.0 };
+                case "hoh":
+                    return new[] { ExemptionHoh + dblAdditional, 0.0 };
+                case "separate":
+                    return new[] { ExemptionSingle + dblAdditional, ExemptionSingle };
+                default:
+                    return new[] { ExemptionSingle + dblAdditional, 0.0 };
+            }
         }
 
         /// <summary>The exclusions of the other-income schedule of the primary ("pri") or the spouse ("sp").</summary>

@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.NorvaRex;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Mississippi: the forms hub of part 086 (NorsaVo.ZentaNex.LanlaVia.OLTSTMS) and the interview
+    /// shell of part 029 (NorsaVo.ZentaNex.MS.OLTSTMS), opened from the start, and the MS
+    /// calculation and forms (NorsaVo.ZentaNex.NorvaRex) their refund meters and forms lists use.
+    /// </summary>
+    public class MississippiTests
+    {
+        /// <summary>A Mississippi resident couple filing combined, with the rows the MS screens update, and the rows the queries insert.</summary>
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='MAGNOLIA' & last_name='DELTA' & ssn='427456780'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='S' & first_name='JACKSON' & last_name='DELTA' & ssn='427456781'");
+            XMLFormConnect.XMLQuery("insert into ind_filing_status where filing_status='joint'");
+            XMLFormConnect.XMLQuery("insert into ind_agincome where tot_adj_gross_inc='82000'");
+            XMLFormConnect.XMLQuery("insert into ms_80_105 where ms_filing_status='sep_combined'");
+            XMLFormConnect.XMLQuery("insert into ms_schedule_b");
+            XMLFormConnect.XMLQuery("insert into ms_schedule_other_inc");
+            XMLFormConnect.XMLQuery("insert into ms_get_old_val");
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private const string mstrResident = "insert into ind_label_state where state='MS' & state_filing_ind='0'";
+
+        private static void Settle()
+        {
+            for (int i = 0; i < 10; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        private static Form Open(string strType, string strReturn)
+        {
+            // Coming to the State tab from the federal return, as the program does, recalculates the state return.
+            BraneNo.gblnCanCallStateCalcInTabChange = true;
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Settle();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>Clicks the hub tree's node of the tag and returns the screen the hub shows for it.</summary>
+        private static Control Node(Form frmMain, string strTag)
+        {
+            Control ucHub = Find<Control>(frmMain, "OLTSTMS");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        /// <summary>Form 80-105 of the hub: each spouse's wages, deduction and exemption, withholding, saved.</summary>
+        private static Control Save80105(Form frmMain)
+        {
+            Control ctlPage = Node(frmMain, "80105");
+            Find<Control>(ctlPage, "txtWagesPri").Text = "52000";
+            Find<Control>(ctlPage, "txtWagesSp").Text = "30000";
+            Find<Control>(ctlPage, "txtDedElrevanPri").Text = "2300";
+            Find<Control>(ctlPage, "txtDedElrevanSp").Text = "2300";
+            Find<Control>(ctlPage, "txtExempPri").Text = "6000";
+            Find<Control>(ctlPage, "txtExempSp").Text = "6000";
+            Find<Control>(ctlPage, "txtIncTaxWithheld").Text = "3500";
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            return ctlPage;
+        }
+
+        [Fact]
+        public void HubSaves80105ShowsItAgainAndItsRefundMeterShowsTheCalculation()
+        {
+            string strReturn = NewReturn(mstrResident);
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", strReturn);
+            Save80105(frmMain);
+            Assert.Equal("52000", Stored("ms_wages_pri", "ms_80_105"));
+            // Taxpayer 52,000 - 2,300 - 6,000 = 43,700: 2,035; spouse 30,000 - 8,300 = 21,700: 935 (3/4/5%).
+            Assert.Equal("2970", Stored("ms_total_inc_tax", "ms_80_105"));
+            Assert.Equal("530", Stored("ms_refund", "ms_80_105"));
+            Control ucHub = Find<Control>(frmMain, "OLTSTMS");
+            Assert.Equal("Refund", Find<Label>(ucHub, "lblRefundOwe").Text);
+            Assert.Equal("$530", Find<Label>(ucHub, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", strReturn);
+            Control ctlPage = Node(frmMain, "80105");
+            Assert.Equal("52000.00", Find<Control>(ctlPage, "txtWagesPri").Text);
+            Assert.Equal("30000.00", Find<Control>(ctlPage, "txtWagesSp").Text);
+            frmMain.Dispose();
+        }
+    }
+}
