@@ -120,5 +120,46 @@ namespace NorsaVo.Tests
             Assert.Equal("30000.00", Find<Control>(ctlPage, "txtWagesSp").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void FormsListWritesTheListedFormWithTheReturnsValues()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", NewReturn(mstrResident));
+            Save80105(frmMain);
+            DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
+            Assert.Contains("MS80105", dgvForms.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["showPdfKey"].Value.ToString()));
+            frmMain.Dispose();
+
+            // The interview shell (029) loads the same list by reflection from the hub's assembly.
+            Type typForms = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.LanlaVia.dll")
+                .GetType("NorsaVo.ZentaNex.LanlaVia.OLTSTMSFiledFormsList", false, true);
+            DataTable dtForms = (DataTable)typForms.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typForms), null);
+            Assert.Equal("MS_80_105_app.pdf", dtForms.Select("PdfKey='MS80105'")[0]["TargetLink"]);
+
+            // Clicking the form writes it as the hub does.
+            string strFile = new NorvaRexReturnSummary("MS80105", "").getStateFormNames()[0].ToString().Split('#')[1];
+            using (PdfDocument pdfForm = PdfDocument.Open(strFile.Replace('\\', '/')))
+            {
+                string strText = string.Join(" ", pdfForm.GetPages().Select(pdfPage => pdfPage.Text));
+                Assert.Contains("43,700", strText);
+                Assert.Contains("2,970", strText);
+            }
+        }
+
+        [Fact]
+        public void Hub80105RefusesDeductionsThatDoNotAddUpToTheMississippiDeduction()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", NewReturn(mstrResident));
+            Control ctlPage = Node(frmMain, "80105");
+            Find<Control>(ctlPage, "txtWagesPri").Text = "52000";
+            Find<Control>(ctlPage, "txtDedElrevanPri").Text = "2300";
+            Find<Control>(ctlPage, "txtDedElrevanSp").Text = "2000";
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            // The screen marks both deduction lines and keeps nothing.
+            Assert.Equal(BraneNo.JALVOTIXErrColor, Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlPage, "txtDedElrevanSp").Appearance.BackColor);
+            Assert.Equal("", Stored("ms_wages_pri", "ms_80_105"));
+            frmMain.Dispose();
+        }
     }
 }
