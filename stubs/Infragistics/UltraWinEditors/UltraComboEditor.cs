@@ -34,6 +34,16 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>
+        /// The combo's back colour; a transparent one (which the control takes) shows the colour of
+        /// its parent, as WinForms' ComboBox refuses transparent colours.
+        /// </summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value.A < 255 && Parent != null ? Parent.BackColor : (value.A < 255 ? SystemColors.Window : value); }
+        }
+
+        /// <summary>
         /// Raised when the Value changes (an item is chosen or text is typed).
         /// </summary>
         public event EventHandler ValueChanged;
