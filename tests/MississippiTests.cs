@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using JALVOTIXTextControl;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.NorvaRex;
@@ -159,6 +160,62 @@ namespace NorsaVo.Tests
             // The screen marks both deduction lines and keeps nothing.
             Assert.Equal(BraneNo.JALVOTIXErrColor, Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlPage, "txtDedElrevanSp").Appearance.BackColor);
             Assert.Equal("", Stored("ms_wages_pri", "ms_80_105"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>The interview shell's return: the wages split between the couple, withholding and the county the general information asks.</summary>
+        private static string NewShellReturn()
+        {
+            // The return has reached the tax summary once, so the shell's menu opens each section.
+            string strReturn = NewReturn("insert into ind_label_state where state='MS' & state_filing_ind='0' & st_page_id='80'", "insert into ind_income where line7_WagesSalTip='82000' & taxable_int='1000'",
+                "insert into alloc_pri_sp where whose='P' & inc_wages='52000'", "insert into alloc_pri_sp where whose='S' & inc_wages='30000'");
+            XMLFormConnect.XMLQuery("update ms_80_105 set ms_county='HINDS',ms_county_code='25',ms_deduction_pri='2300',ms_deduction_sp='2300',ms_exemption_elrevan_pri='6000',ms_exmeption_elrevan_sp='6000',ms_inctax_withheld='3500'");
+            return strReturn;
+        }
+
+        private static Control ShellPage(Form frmMain)
+        {
+            // The forms page's Save & Continue leaves the return: the shell is gone from the State tab.
+            Control[] ctlShell = frmMain.Controls.Find("SplitFedInputScrPreview", true);
+            Control.ControlCollection ctlPages = ctlShell.Length == 0 ? null : ((SplitContainer)ctlShell[0]).Panel2.Controls;
+            return ctlPages == null || ctlPages.Count == 0 ? null : ctlPages[ctlPages.Count - 1];
+        }
+
+        [Fact]
+        public void ShellGoesThroughItsSectionsToTheFormsPage()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.MS.OLTSTMS", NewShellReturn());
+            var lstPages = new System.Collections.Generic.List<string>();
+            for (Control ctlPage = ShellPage(frmMain); ctlPage != null && lstPages.Count < 30; ctlPage = ShellPage(frmMain))
+            {
+                lstPages.Add(ctlPage.Name);
+                Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+                Settle();
+            }
+            Assert.Equal(new[] { "JalneViartyearInfo", "OLTSTMSGeneralInfo", "OLTSTPriSpIncome", "OLTSTMSExtensionPayment", "OLTSTMSAddition", "OLTSTMSPartnership",
+                "OLTSTMSEstate", "OLTSTMSScheduleN", "OLTSTMSNOL", "OLTSTMSAdjustments", "OLTSTMSCreditInfo", "OLTSTMS80315Ind", "OLTSTMSOtherTaxCredit",
+                "OLTSTMSPayments", "OLTSTMSESInd", "OLTSTMSTaxSummary", "OLTSTMSContribution", "OLTSTMSRefundDirect", "OLTSTMSPDFForms" }, lstPages);
+            Assert.Equal("0", Stored("st_incomplete_ind", "ind_label_state"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ShellsScheduleBInterestIsTaxedAndTheRefundMeterShowsIt()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.MS.OLTSTMS", NewShellReturn());
+            Assert.Equal("$530", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            ToolStripMenuItem tsIncome = (ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrSTMSAdditions"];
+            tsIncome.DropDownItems["lblMSAlimony"].PerformClick();
+            Settle();
+            Control ctlPage = ShellPage(frmMain);
+            Assert.Equal("OLTSTMSAddition", ctlPage.Name);
+            Find<JALVOTIXTxtBox>(ctlPage, "txtMsTaxableIntPri").JALVOTIXText = "1000";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal("1000", Stored("ms_taxable_int_pri", "ms_schedule_b"));
+            // 1,000 more of the taxpayer's income in the 5% bracket: 50 more tax, 50 less refund.
+            Assert.Equal("3020", Stored("ms_total_inc_tax", "ms_80_105"));
+            Assert.Equal("$480", Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
     }

@@ -68,8 +68,8 @@ namespace NorsaVo.ZentaNex.NorvaRex
             DataRow dr = dt.Rows[0];
             double[] dblExemption = Exemptions(dr["ms_filing_status"].ToString().Trim());
             XMLFormConnect.XMLQuery("update ms_80_105 set ms_line_13='" + dblExemption[0] + "',ms_line_14='" + dblExemption[1] + "'");
-            ms_adj_gross_inc_pri = Math.Max(0, Amount(dr, "ms_wages_pri") - Exclusions("pri"));
-            ms_adj_gross_inc_sp = Math.Max(0, Amount(dr, "ms_wages_sp") - Exclusions("sp"));
+            ms_adj_gross_inc_pri = Math.Max(0, Income(dr, "pri", "P") - Exclusions("pri"));
+            ms_adj_gross_inc_sp = Math.Max(0, Income(dr, "sp", "S") - Exclusions("sp"));
             ms_taxable_inc_pri = Math.Max(0, ms_adj_gross_inc_pri - Amount(dr, "ms_deduction_pri") - Amount(dr, "ms_exemption_elrevan_pri"));
             ms_taxable_inc_sp = Math.Max(0, ms_adj_gross_inc_sp - Amount(dr, "ms_deduction_sp") - Amount(dr, "ms_exmeption_elrevan_sp"));
             ms_total_inc_tax = BracketTax(ms_taxable_inc_pri) + BracketTax(ms_taxable_inc_sp);
@@ -143,6 +143,23 @@ namespace NorsaVo.ZentaNex.NorvaRex
                 default:
                     return new[] { ExemptionSingle + dblAdditional, 0.0 };
             }
+        }
+
+        /// <summary>
+        /// A spouse's income ("pri"/"sp"): the 80-105's wages line where the forms hub keeps it,
+        /// else the spouse's share of wages and scholarships (alloc_pri_sp, whose "P"/"S") the
+        /// interview's income page keeps; with the interest and dividends of the income pages.
+        /// </summary>
+        private static double Income(DataRow dr, string strWho, string strWhose)
+        {
+            double dblIncome = Amount(dr, "ms_wages_" + strWho);
+            if (dr["ms_wages_" + strWho].ToString().Trim() == "")
+            {
+                DataTable dtShare = XMLFormConnect.XMLQuery("select inc_wages,inc_tax_scholar from alloc_pri_sp where whose='" + strWhose + "'");
+                dblIncome = dtShare.Rows.Count == 0 ? 0 : Amount(dtShare.Rows[0], "inc_wages") + Amount(dtShare.Rows[0], "inc_tax_scholar");
+            }
+            DataTable dtOther = XMLFormConnect.XMLQuery("select ms_taxable_int_" + strWho + ",ms_ord_div_" + strWho + " from ms_schedule_b");
+            return dblIncome + (dtOther.Rows.Count == 0 ? 0 : Amount(dtOther.Rows[0], "ms_taxable_int_" + strWho) + Amount(dtOther.Rows[0], "ms_ord_div_" + strWho));
         }
 
         /// <summary>The exclusions of the other-income schedule of the primary ("pri") or the spouse ("sp").</summary>
