@@ -15,6 +15,9 @@ namespace NorsaVo.ZentaNex.NorvaRex
         /// <summary>Upper end of each rate bracket and its rate, applied to each spouse's taxable income.</summary>
         private static readonly double[,] mdblBrackets = { { 5000, 0.03 }, { 10000, 0.04 }, { double.MaxValue, 0.05 } };
 
+        /// <summary>The standard deduction of a filing status: single and married filing separately, head of household, married.</summary>
+        private const double StdDedSingle = 2300, StdDedHoh = 3400, StdDedJoint = 4600;
+
         /// <summary>The exemption of a filing status, and the additional exemption of each dependent and of each taxpayer aged 65 or over.</summary>
         private const double ExemptionSingle = 6000, ExemptionJoint = 12000, ExemptionHoh = 8000, ExemptionAdditional = 1500;
         #endregion
@@ -89,16 +92,19 @@ namespace NorsaVo.ZentaNex.NorvaRex
         /// </summary>
         private void Calculate80205()
         {
-            DataTable dt = XMLFormConnect.XMLQuery("select ms_adj_gros_inc_pri,ms_adj_gros_inc_sp,ms_fed_adj_gross_inc_pri,ms_fed_adj_gross_inc_sp,ms_std_item_ded_pri,ms_elrevan_exem_pri,ms_other_credit,ms_inctax_withheld,ms_curr_year_payment,ms_overpay_next_yr,ms_int_under_tax,ms_interst_penalty from ms_205_PN");
+            DataTable dt = XMLFormConnect.XMLQuery("select ms_adj_gros_inc_pri,ms_adj_gros_inc_sp,ms_fed_adj_gross_inc_pri,ms_fed_adj_gross_inc_sp,ms_std_item_ded_pri,ms_std_item_ded_sp,ms_elrevan_exem_pri,ms_elrevan_exem_sp,ms_other_credit,ms_inctax_withheld,ms_curr_year_payment,ms_overpay_next_yr,ms_int_under_tax,ms_interst_penalty from ms_205_PN");
             if (dt.Rows.Count == 0)
             {
                 return;
             }
             DataRow dr = dt.Rows[0];
+            DataTable dtStatus = XMLFormConnect.XMLQuery("select ms_filing_status from ms_80_105");
+            string strStatus = dtStatus.Rows.Count > 0 ? dtStatus.Rows[0]["ms_filing_status"].ToString().Trim() : "";
+            XMLFormConnect.XMLQuery("update ms_205_PN set ms_std_Itm_ded_b='" + StandardDeduction(strStatus) + "',ms_exe_compu_b='" + Exemptions(strStatus)[0] + "'");
             ms_adj_gross_inc_pri = Amount(dr, "ms_adj_gros_inc_pri") + Amount(dr, "ms_adj_gros_inc_sp");
             ms_adj_gross_inc_sp = Amount(dr, "ms_fed_adj_gross_inc_pri") + Amount(dr, "ms_fed_adj_gross_inc_sp");
             double dblRatio = ms_adj_gross_inc_sp <= 0 ? 0 : Math.Min(1, Math.Max(0, ms_adj_gross_inc_pri / ms_adj_gross_inc_sp));
-            ms_taxable_inc_pri = Math.Max(0, ms_adj_gross_inc_sp - Amount(dr, "ms_std_item_ded_pri") - Amount(dr, "ms_elrevan_exem_pri"));
+            ms_taxable_inc_pri = Math.Max(0, ms_adj_gross_inc_sp - Amount(dr, "ms_std_item_ded_pri") - Amount(dr, "ms_std_item_ded_sp") - Amount(dr, "ms_elrevan_exem_pri") - Amount(dr, "ms_elrevan_exem_sp"));
             ms_total_inc_tax = BraneNo.JALVOTIXRound(BracketTax(ms_taxable_inc_pri) * dblRatio);
             ms_credits = Math.Min(ms_total_inc_tax, Amount(dr, "ms_other_credit"));
             ms_net_tax = ms_total_inc_tax - ms_credits;
@@ -142,6 +148,22 @@ namespace NorsaVo.ZentaNex.NorvaRex
                     return new[] { ExemptionSingle + dblAdditional, ExemptionSingle };
                 default:
                     return new[] { ExemptionSingle + dblAdditional, 0.0 };
+            }
+        }
+
+        /// <summary>The standard deduction of a filing status (80-205's ms_std_Itm_ded_b, which its screens split).</summary>
+        public static double StandardDeduction(string strFilingStatus)
+        {
+            switch (strFilingStatus)
+            {
+                case "joint":
+                case "sep_combined":
+                case "joint_sp_died":
+                    return StdDedJoint;
+                case "hoh":
+                    return StdDedHoh;
+                default:
+                    return StdDedSingle;
             }
         }
 
