@@ -167,7 +167,7 @@ namespace NorsaVo.Tests
         private static string NewShellReturn()
         {
             // The return has reached the tax summary once, so the shell's menu opens each section.
-            string strReturn = NewReturn("insert into ind_label_state where state='MS' & state_filing_ind='0' & st_page_id='80'", "insert into ind_income where line7_WagesSalTip='82000' & taxable_int='1000'",
+            string strReturn = NewReturn("insert into ind_label_state where state='MS' & state_filing_ind='0' & st_page_id='170'", "insert into ind_income where line7_WagesSalTip='82000' & taxable_int='1000'",
                 "insert into alloc_pri_sp where whose='P' & inc_wages='52000'", "insert into alloc_pri_sp where whose='S' & inc_wages='30000'");
             XMLFormConnect.XMLQuery("update ms_80_105 set ms_county='HINDS',ms_county_code='25',ms_deduction_pri='2300',ms_deduction_sp='2300',ms_exemption_elrevan_pri='6000',ms_exmeption_elrevan_sp='6000',ms_inctax_withheld='3500'");
             return strReturn;
@@ -216,6 +216,26 @@ namespace NorsaVo.Tests
             // 1,000 more of the taxpayer's income in the 5% bracket: 50 more tax, 50 less refund.
             Assert.Equal("3020", Stored("ms_total_inc_tax", "ms_80_105"));
             Assert.Equal("$480", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AmendedReturnsTaxSummaryLeadsThroughTheAmendedPagesToTheAmendedForms()
+        {
+            string strReturn = NewShellReturn();
+            XMLFormConnect.XMLQuery("insert into auth_access where OtherSiteAmdInd='1'");
+            XMLFormConnect.XMLQuery("insert into state_amend_expln where state_abbr='MS' & state_amd_expln='Interest income left out'");
+            Form frmMain = Open("NorsaVo.ZentaNex.MS.OLTSTMS", strReturn);
+            Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateTaxSummary"].PerformClick();
+            Settle();
+            var lstPages = new System.Collections.Generic.List<string>();
+            for (Control ctlPage = ShellPage(frmMain); ctlPage != null && lstPages.Count < 10; ctlPage = ShellPage(frmMain))
+            {
+                lstPages.Add(ctlPage.Name);
+                Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+                Settle();
+            }
+            Assert.Equal(new[] { "OLTSTMS180Summary", "OLTSTMSGetFilingStatus", "OLTSTMSContribution", "OLTSTMSRefundDirect", "OLTSTMSAMDPDFForms" }, lstPages);
             frmMain.Dispose();
         }
     }
