@@ -238,5 +238,53 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "OLTSTMS180Summary", "OLTSTMSGetFilingStatus", "OLTSTMSContribution", "OLTSTMSRefundDirect", "OLTSTMSAMDPDFForms" }, lstPages);
             frmMain.Dispose();
         }
+
+        [Theory]
+        [InlineData(0, 0)]
+        [InlineData(5000, 150)]
+        [InlineData(7500, 250)]
+        [InlineData(20000, 850)]
+        public void TaxIsThreeFourAndFivePercentOfEachBracket(double dblTaxable, double dblTax)
+        {
+            Assert.Equal(dblTax, OLTSTMSAuditCalculations.BracketTax(dblTaxable));
+        }
+
+        [Theory]
+        [InlineData("single", 2300, 7500, 0)]
+        [InlineData("hoh", 3400, 9500, 0)]
+        [InlineData("sep_combined", 4600, 13500, 0)]
+        [InlineData("separate", 2300, 7500, 6000)]
+        public void DeductionAndExemptionFollowTheFilingStatusAndTheDependents(string strStatus, double dblStandard, double dblExemption, double dblSpouseOwn)
+        {
+            NewReturn(mstrResident, "insert into customer where relation='D' & first_name='BILOXI'");
+            Assert.Equal(dblStandard, OLTSTMSAuditCalculations.StandardDeduction(strStatus));
+            Assert.Equal(new[] { dblExemption, dblSpouseOwn }, OLTSTMSAuditCalculations.Exemptions(strStatus));
+        }
+
+        [Fact]
+        public void NonresidentIsTaxedOnTheMississippiShareOfTheTaxOfAllIncome()
+        {
+            NewReturn("insert into ind_label_state where state='MS' & state_filing_ind='1'",
+                "insert into ms_205_PN where ms_adj_gros_inc_pri='41000' & ms_fed_adj_gross_inc_pri='82000' & ms_std_item_ded_pri='4600' & ms_elrevan_exem_pri='12000' & ms_inctax_withheld='1000' & ms_interst_penalty='15'");
+            new OLTSTMSAuditCalculations().CalculateSTMSReturn();
+            // 82,000 - 4,600 - 12,000 = 65,400 taxed 3,120; Mississippi's half 1,560, less 1,000 withheld, with 15 interest.
+            Assert.Equal("50", Stored("ms_ratio", "ms_205_PN"));
+            Assert.Equal("1560", Stored("ms_total_inc_tax_pn", "ms_205_PN"));
+            Assert.Equal("560", Stored("ms_balance_due", "ms_205_PN"));
+            Assert.Equal("575", Stored("ms_total_due", "ms_205_PN"));
+            Assert.Equal(new[] { "AMOUNT YOU OWE", "575" }, OLTSTMSAuditCalculations.ReturnStateSummary().Rows.Cast<DataRow>().Last().ItemArray);
+        }
+
+        [Fact]
+        public void ContributionsBeyondTheOverpaymentAreDueAndCreditsGoNoFurtherThanTheTax()
+        {
+            NewReturn(mstrResident);
+            XMLFormConnect.XMLQuery("update ms_80_105 set ms_wages_pri='9000',ms_exemption_elrevan_pri='6000',ms_other_credit='500',ms_inctax_withheld='100',ms_total_contribution='150',ms_int_underpayment='7'");
+            new OLTSTMSAuditCalculations().CalculateSTMSReturn();
+            // 3,000 taxable: 90 tax, the 500 credit takes it all; 100 withheld less 150 contributed: 50 due, 57 with interest.
+            Assert.Equal("0", Stored("ms_net_tax", "ms_80_105"));
+            Assert.Equal("0", Stored("ms_refund", "ms_80_105"));
+            Assert.Equal("57", Stored("ms_total_due", "ms_80_105"));
+        }
     }
 }
