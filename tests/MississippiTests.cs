@@ -286,5 +286,30 @@ namespace NorsaVo.Tests
             Assert.Equal("0", Stored("ms_refund", "ms_80_105"));
             Assert.Equal("57", Stored("ms_total_due", "ms_80_105"));
         }
+
+        [Fact]
+        public void HubsRelatedFormsListTheFormsOfTheOpenScreen()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", NewReturn(mstrResident));
+            Node(frmMain, "80360");
+            string[] strForms = null;
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmRelated = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmOLTSTMSRelatedForms");
+                if (frmRelated != null)
+                {
+                    tmrDialog.Stop();
+                    strForms = Find<DataGridView>(frmRelated, "dgvRelatedShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells[1].Value.ToString()).ToArray();
+                    Find<Button>(frmRelated, "cmdClose").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Button>(frmMain, "cmdStateRelatedForms").PerformClick();
+            Settle();
+            tmrDialog.Stop();
+            Assert.Equal(new[] { "Form 80105", "Form 80205", "Form 80360" }, strForms);
+            frmMain.Dispose();
+        }
     }
 }
