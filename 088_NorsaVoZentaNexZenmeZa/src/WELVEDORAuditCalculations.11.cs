@@ -10,7 +10,6 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 {
     public partial class WELVEDORAuditCalculations
     {
-        private string mt_filing_status;
 
         private void mt_cal_recyecredit()
         {
@@ -593,7 +592,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             mt_ext_curyr_tax_liab = BraneNo.JALVOTIXRound(mt_total_tax + mt_total_tax_sp);
             // The override is applied after the computed value, so a user-entered amount replaces
             // it. The 90 percent figure is then taken from the overridden value.
-            mt_ext_curyr_tax_liab = this.GetOverRideAmount("mt_extension", "mt_ext_curyr_tax_liab", "1001", mt_ext_curyr_tax_liab);
+            mt_ext_curyr_tax_liab = GetOverRideAmount("mt_extension", "mt_ext_curyr_tax_liab", "1001", mt_ext_curyr_tax_liab);
 
             // Current-year liability comes from both taxpayers' totals, and 90 percent of it is
             // one of the two safe amounts.
@@ -607,11 +606,11 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             // Withholding for both taxpayers is summed, and any override replaces the sum.
             // Estimated payments and refundable credits follow the same pattern.
             mt_ext_curyr_inctx_wthld = BraneNo.JALVOTIXRound(mt_elrevan_withheld + mt_min_roy_withheld + mt_pass_thro_withheld + mt_elrevan_withheld_sp + mt_min_roy_withheld_sp + mt_pass_thro_withheld_sp);
-            mt_ext_curyr_inctx_wthld = this.GetOverRideAmount("mt_extension", "mt_ext_curyr_inctx_wthld", "1001", mt_ext_curyr_inctx_wthld);
+            mt_ext_curyr_inctx_wthld = GetOverRideAmount("mt_extension", "mt_ext_curyr_inctx_wthld", "1001", mt_ext_curyr_inctx_wthld);
             mt_ext_curyr_esttax_pymt = BraneNo.JALVOTIXRound(mt_pay_estimated + mt_pay_estimated_sp);
-            mt_ext_curyr_esttax_pymt = this.GetOverRideAmount("mt_extension", "mt_ext_curyr_esttax_pymt", "1001", mt_ext_curyr_esttax_pymt);
+            mt_ext_curyr_esttax_pymt = GetOverRideAmount("mt_extension", "mt_ext_curyr_esttax_pymt", "1001", mt_ext_curyr_esttax_pymt);
             mt_ext_curyr_ref_cdts = BraneNo.JALVOTIXRound(mt_tot_ref_cdt + mt_tot_ref_cdt_sp);
-            mt_ext_curyr_ref_cdts = this.GetOverRideAmount("mt_extension", "mt_ext_curyr_ref_cdts", "1001", mt_ext_curyr_ref_cdts);
+            mt_ext_curyr_ref_cdts = GetOverRideAmount("mt_extension", "mt_ext_curyr_ref_cdts", "1001", mt_ext_curyr_ref_cdts);
             mt_ext_tot_payandoffset = BraneNo.JALVOTIXRound(mt_ext_curyr_inctx_wthld + mt_ext_curyr_esttax_pymt + mt_ext_curyr_ref_cdts);
 
             // The extension payment is the shortfall between what must be covered and the payments

@@ -9,7 +9,6 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 {
     public partial class WELVEDORAuditCalculations  
     {
-        string mt_filing_status;
 
         /// <summary>
         /// Returns the user's override for one field of one parent row when one exists, and

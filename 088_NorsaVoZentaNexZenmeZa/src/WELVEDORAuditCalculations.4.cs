@@ -7,8 +7,6 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 {
     public partial class WELVEDORAuditCalculations
     {
-        string mt_filing_status = string.Empty;
-        string mt_wksht2_fstatus = string.Empty;
         /// <summary>
         /// Works out the prior-year state tax refund worksheet for the filer and, when
         /// mt_filing_status is sep_combine, for the spouse, and writes every line back to

@@ -7,7 +7,6 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 {
     public partial class WELVEDORAuditCalculations
     {
-        string mt_filing_status;
         /// <summary>
         /// Fills the disability exclusion worksheet from the mt_diability row and writes the
         /// results back. Taxpayer lines are always computed. Spouse lines are computed only when

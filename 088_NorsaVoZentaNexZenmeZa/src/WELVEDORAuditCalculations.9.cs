@@ -8,7 +8,6 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 {
     public partial class WELVEDORAuditCalculations
     {
-        string mt_filing_status;        
 
         /// <summary>
         /// Writes the state-income share and the prorated amount for the filer, and for the spouse

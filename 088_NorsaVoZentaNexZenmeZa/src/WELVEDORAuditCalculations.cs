@@ -1,6 +1,5 @@
 using System.Threading;
 using System.Windows.Forms;
-using NorsaVo.OLTDTableAdapters;
 using System.Data;
 
 using PDFlib_dotnet;

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using JALVOTIX.STMT.PDFAudit;
-using NorsaVoAdaptor;
 using System.Collections.Specialized;
 
 namespace NorsaVo.ZentaNex.ZenmeZa
