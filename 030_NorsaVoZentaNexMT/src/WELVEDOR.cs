@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.MT
             ToolStripManager.Renderer = new ToolStripProfessionalRenderer(new CustomProfessionalColors());
             ToolStripManager.VisualStylesEnabled = false;
             // The state abbreviation comes from the control name by dropping its first five
-            // characters, so "WELVEDOR" gives "MT". Every query and label here that uses
+            // characters, so "OLTSTMT" gives "MT". Every query and label here that uses
             // Substring(5) depends on the Name staying in that form.
             DataTable dtblIndLabelState = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + this.Name.Substring(5) + "'");
             if (dtblIndLabelState.Rows.Count > 0)
@@ -1974,7 +1974,7 @@ namespace NorsaVo.ZentaNex.MT
             this.Controls.Add(this.lblRefundMeterEvent);
             this.Controls.Add(this.SplitFedInputScrPreview);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "WELVEDOR";
+            this.Name = "OLTSTMT";
             this.Size = new System.Drawing.Size(775, 511);
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);
             this.splitFedFormsRefMeter.Panel2.ResumeLayout(false);

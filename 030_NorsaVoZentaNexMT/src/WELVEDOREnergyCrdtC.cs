@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.MT
             {
                 WELVEDORFlowNav.CalculateRefundMeter(this);
 
-                System.Windows.Forms.UserControl ucNextPage = (System.Windows.Forms.UserControl)WELVEDORNav.getNextCreditPage(CreditPage.EngyCrdt);
+                System.Windows.Forms.UserControl ucNextPage = (System.Windows.Forms.UserControl)WELVEDORNav.getNextCreditPage(45);
 
                 if (BraneNo.mblnStateTabChange)
                 {

@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.MT
             // state tab was not changed during the back action.
             if (strPrvState.Length > 0 && !(BraneNo.gblnIsStateTabChangedOnBack))
             {
-                UserControl dorreLiorl = WELVEDORFlowNav.getEqualPageObject(strPrvState[1]);
+                UserControl dorreLiorl = (UserControl)WELVEDORFlowNav.getEqualPageObject(strPrvState[1]);
                 dorreLiorl.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(dorreLiorl);
             }

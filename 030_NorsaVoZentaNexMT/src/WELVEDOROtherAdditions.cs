@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.MT
             Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
             this.cmdHelp.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             appearance27.BackColor = System.Drawing.Color.White;
-            appearance27.Image = NorsaVo.ZentaNex.WELVEDORResource.HelpIndiv;
+            appearance27.Image = NorsaVo.ZentaNex.MT.WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = appearance27;
             cmdHelp.BackColor = System.Drawing.Color.White;
             cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
