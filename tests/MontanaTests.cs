@@ -1,0 +1,78 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ZenmeZa;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Montana's Form 2 interview shell of part 030 (NorsaVo.ZentaNex.MT.WELVEDOR), opened from the
+    /// start, and the calculation and PDF library of part 088 it reaches.
+    /// </summary>
+    public class MontanaTests
+    {
+        /// <summary>A joint full-year return: wages 64,000, interest 1,000, MT withholding 2,500, estimates 300.</summary>
+        private static void NewReturn(string strSSN)
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='MONTY' & last_name='HELENA' & ssn='" + strSSN + "'",
+                "insert into customer where relation='S' & first_name='MONA' & last_name='HELENA' & ssn='634567891'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_label_state where state='MT' & state_filing_ind='0'",
+                "insert into ind_income where line7_WagesSalTip='64000' & taxable_int='1000' & total_income='65000'",
+                "insert into ind_agincome where tot_adj_gross_inc='65000'",
+                "insert into state_withheld where state_abbr='MT' & st_withheld='2500'",
+                "insert into mt_form2 where mt_filing_status='joint' & mt_pay_estimated='300'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        [Fact]
+        public void ShellOpensOnTheResidencyPageWithTheCalculatedBalanceAndTheFormsFiled()
+        {
+            NewReturn("634567890");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MT.WELVEDOR", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("JalneViartyearInfo", ctlPages[ctlPages.Count - 1].Name);
+            // 53,700 taxable at 6.9% less 555 is 3,150; less 2,800 paid.
+            Assert.Equal("Amount You Owe", Find<Label>(frmMain, "lblRefundOwe").Text);
+            Assert.Equal("($ 350)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Contains("MT Form 2", Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form2IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("634567899");
+            // The shell, opened, calculates the return; then, as its forms list asks for one form: its key, no parent record.
+            Program.CreateWindow("NorsaVo.ZentaNex.MT.WELVEDOR", XMLConnect.gstrFileName).Dispose();
+            string[] strForm = new ZenmeZaReturnSummary("MTFORM2", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("MONTY", strWords);
+                Assert.Contains("634567899", strWords);
+                Assert.Contains("64000", strWords);
+                Assert.Contains("65000", strWords);
+            }
+        }
+    }
+}
