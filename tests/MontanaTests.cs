@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using JALVOTIXTextControl;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.ZenmeZa;
@@ -41,20 +43,61 @@ namespace NorsaVo.Tests
             return (T)ctlIn.Controls.Find(strName, true).First();
         }
 
+        private static Control Page(Form frmMain)
+        {
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            return ctlPages[ctlPages.Count - 1];
+        }
+
+        /// <summary>Save &amp; Continue on the page shown, and the page then shown.</summary>
+        private static Control Continue(Form frmMain)
+        {
+            Find<Button>(Page(frmMain), "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            return Page(frmMain);
+        }
+
+        private static Form OpenShell()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MT.WELVEDOR", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
         [Fact]
         public void ShellOpensOnTheResidencyPageWithTheCalculatedBalanceAndTheFormsFiled()
         {
             NewReturn("634567890");
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MT.WELVEDOR", XMLConnect.gstrFileName);
-            frmMain.Show();
-            Application.DoEvents();
-            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
-            Assert.Equal("JalneViartyearInfo", ctlPages[ctlPages.Count - 1].Name);
+            Form frmMain = OpenShell();
+            Assert.Equal("JalneViartyearInfo", Page(frmMain).Name);
             // 53,700 taxable at 6.9% less 555 is 3,150; less 2,800 paid.
             Assert.Equal("Amount You Owe", Find<Label>(frmMain, "lblRefundOwe").Text);
             Assert.Equal("($ 350)", Find<Label>(frmMain, "lblRefundOweVal").Text);
             Assert.Contains("MT Form 2", Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
                 .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void GeneralInformationStaysUntilTheDesigneesPhoneIsWholeAndShowsWhatWasSaved()
+        {
+            NewReturn("634567890");
+            Form frmMain = OpenShell();
+            Control ctlPage = Continue(frmMain);
+            Assert.Equal("WELVEDORGeneralInfo", ctlPage.Name);
+            Find<UltraOptionSet>(ctlPage, "rdoMt3RdPartyDesigInd").Value = "1";
+            Find<JALVOTIXTxtBox>(ctlPage, "txtMt3RdPartyDesigName").JALVOTIXText = "Pat Preparer";
+            Find<JALVOTIXTxtBox>(ctlPage, "txtMt3RdPartyDesigPhone").JALVOTIXText = "406555012";
+            Assert.Equal("WELVEDORGeneralInfo", Continue(frmMain).Name);
+            Find<JALVOTIXTxtBox>(ctlPage, "txtMt3RdPartyDesigPhone").JALVOTIXText = "4065550123";
+            Assert.Equal("WELVEDORFilingStatus", Continue(frmMain).Name);
+            frmMain.Dispose();
+
+            frmMain = OpenShell();
+            ctlPage = Continue(frmMain);
+            Assert.Equal("Pat Preparer", Find<JALVOTIXTxtBox>(ctlPage, "txtMt3RdPartyDesigName").JALVOTIXText);
+            Assert.Equal("4065550123", Find<JALVOTIXTxtBox>(ctlPage, "txtMt3RdPartyDesigPhone").JALVOTIXText);
             frmMain.Dispose();
         }
 
