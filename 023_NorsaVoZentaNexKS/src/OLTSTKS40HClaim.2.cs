@@ -280,8 +280,8 @@ namespace NorsaVo.ZentaNex.KS
         }
         #endregion
 
-        #region JALVOTIXHelp_ContextMenu
-        private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
+        #region OLTHelp_ContextMenu
+        private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpFile = "";
 
@@ -324,28 +324,28 @@ namespace NorsaVo.ZentaNex.KS
 
         #endregion
 
-        #region JALVOTIXSaveButton_ContextMenu
-        private void JALVOTIXSaveButton_ContextMenu(object sender, System.EventArgs e)
+        #region OLTSaveButton_ContextMenu
+        private void OLTSaveButton_ContextMenu(object sender, System.EventArgs e)
         {
             // Focus is moved to the button first, so the field being edited loses focus, and any
             // handler that runs on leaving it fires before the save.
-            cmdJALVOTIXSaveandContinue.Focus();
-            cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, e);
+            cmdOLTSaveandContinue.Focus();
+            cmdOLTSaveandContinue_Click(cmdOLTSaveandContinue, e);
         }
 
         #endregion
 
-        #region JALVOTIXBackButton_ContextMenu
-        private void JALVOTIXBackButton_ContextMenu(object sender, System.EventArgs e)
+        #region OLTBackButton_ContextMenu
+        private void OLTBackButton_ContextMenu(object sender, System.EventArgs e)
         {
             if (BraneNo.canShowBackButton("KS"))
             {
                 // The Back button is looked up by name among this control's direct children. A
                 // missing button would give null here.
-                Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
+                Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdOLTBack"];
                 cmdJALVOTIXBack.Focus();
 
-                cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
+                cmdOLTBack_Click(cmdJALVOTIXBack, e);
             }
         }
 
@@ -436,7 +436,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 lblUseTaxInfoHead.ForeColor = PribeNia.FromArgb_88_18_80;
                 label4.ForeColor = PribeNia.FromArgb_88_18_80;                
-                cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
+                cmdOLTSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
                 
                
                 label1.ForeColor = PribeNia.FromArgb_88_18_80;

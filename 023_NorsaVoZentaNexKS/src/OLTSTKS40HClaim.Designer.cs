@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.KS
             this.cboks_k40h_deces_dd = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboks_k40h_deces_yy = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboks_k40h_deces_mm = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.lblJALVOTIXStrDate = new Infragistics.Win.Misc.UltraLabel();
+            this.lblOLTStrDate = new Infragistics.Win.Misc.UltraLabel();
             this.lblks_k40h_deces_mmddyy = new System.Windows.Forms.Label();
             this.chkks_k40h_addr_chang_ind = new System.Windows.Forms.CheckBox();
             this.chkks_k40h_amd_ind = new System.Windows.Forms.CheckBox();
@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.KS
             this.cboks_k40h_child_dd = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.label4 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.cmdJALVOTIXSaveandContinue = new Infragistics.Win.Misc.UltraButton();
+            this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.errTaxSec = new System.Windows.Forms.ErrorProvider(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -502,14 +502,14 @@ namespace NorsaVo.ZentaNex.KS
             this.cboks_k40h_deces_mm.Size = new System.Drawing.Size(40, 19);
             this.cboks_k40h_deces_mm.TabIndex = 2;
             // 
-            // lblJALVOTIXStrDate
+            // lblOLTStrDate
             // 
-            this.lblJALVOTIXStrDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblJALVOTIXStrDate.Location = new System.Drawing.Point(450, 12);
-            this.lblJALVOTIXStrDate.Name = "lblJALVOTIXStrDate";
-            this.lblJALVOTIXStrDate.Size = new System.Drawing.Size(74, 15);
-            this.lblJALVOTIXStrDate.TabIndex = 3;
-            this.lblJALVOTIXStrDate.Text = "/                / ";
+            this.lblOLTStrDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblOLTStrDate.Location = new System.Drawing.Point(450, 12);
+            this.lblOLTStrDate.Name = "lblOLTStrDate";
+            this.lblOLTStrDate.Size = new System.Drawing.Size(74, 15);
+            this.lblOLTStrDate.TabIndex = 3;
+            this.lblOLTStrDate.Text = "/                / ";
             // 
             // lblks_k40h_deces_mmddyy
             // 
@@ -984,7 +984,7 @@ namespace NorsaVo.ZentaNex.KS
             this.label6.TabIndex = 8;
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // cmdJALVOTIXSaveandContinue
+            // cmdOLTSaveandContinue
             // 
             appearance47.AlphaLevel = ((short)(193));
             appearance47.BackColor = System.Drawing.Color.Gainsboro;
@@ -992,15 +992,15 @@ namespace NorsaVo.ZentaNex.KS
             appearance47.BackGradientStyle = Infragistics.Win.GradientStyle.ForwardDiagonal;
             appearance47.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(243)))), ((int)(((byte)(243)))), ((int)(((byte)(243)))));
             appearance47.ForeColor = System.Drawing.Color.Black;
-            this.cmdJALVOTIXSaveandContinue.Appearance = appearance47;
-            this.cmdJALVOTIXSaveandContinue.BackColor = System.Drawing.Color.Transparent;
-            this.cmdJALVOTIXSaveandContinue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(414, 980);
-            this.cmdJALVOTIXSaveandContinue.Name = "cmdJALVOTIXSaveandContinue";
-            this.cmdJALVOTIXSaveandContinue.Size = new System.Drawing.Size(168, 28);
-            this.cmdJALVOTIXSaveandContinue.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
-            this.cmdJALVOTIXSaveandContinue.TabIndex = 7;
-            this.cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
+            this.cmdOLTSaveandContinue.Appearance = appearance47;
+            this.cmdOLTSaveandContinue.BackColor = System.Drawing.Color.Transparent;
+            this.cmdOLTSaveandContinue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdOLTSaveandContinue.Location = new System.Drawing.Point(414, 980);
+            this.cmdOLTSaveandContinue.Name = "cmdOLTSaveandContinue";
+            this.cmdOLTSaveandContinue.Size = new System.Drawing.Size(168, 28);
+            this.cmdOLTSaveandContinue.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.cmdOLTSaveandContinue.TabIndex = 7;
+            this.cmdOLTSaveandContinue.Text = "Save && Continue Return";
             // 
             // errTaxSec
             // 
@@ -1147,7 +1147,7 @@ namespace NorsaVo.ZentaNex.KS
             this.pnlKs40hInfo.Controls.Add(this.cboks_k40h_child_dd);
             this.pnlKs40hInfo.Controls.Add(this.ultraLabel3);
             this.pnlKs40hInfo.Controls.Add(this.ultraLabel2);
-            this.pnlKs40hInfo.Controls.Add(this.lblJALVOTIXStrDate);
+            this.pnlKs40hInfo.Controls.Add(this.lblOLTStrDate);
             this.pnlKs40hInfo.Location = new System.Drawing.Point(5, 120);
             this.pnlKs40hInfo.Name = "pnlKs40hInfo";
             this.pnlKs40hInfo.Size = new System.Drawing.Size(580, 855);
@@ -1993,7 +1993,7 @@ namespace NorsaVo.ZentaNex.KS
             this.Controls.Add(this.rdoKsK40hFilingInd);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label6);
-            this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
+            this.Controls.Add(this.cmdOLTSaveandContinue);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.lblUseTaxInfoHR);
             this.Controls.Add(this.lblUseTaxInfoHead);

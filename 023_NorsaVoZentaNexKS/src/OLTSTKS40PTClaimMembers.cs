@@ -8,7 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.BraleRen;
+using NorsaVo.ZentaNex.BraleRen;
 using NorsaVo.EvlaVia;
 using NorsaVo.EvdaRix;
 

@@ -14,6 +14,26 @@ namespace NorsaVo.ZentaNex.KS
     /// </summary>
     public partial class OLTSTKSForeignTaxCredit : UserControl
     {
+        /// <summary>The page's related forms (DisplayText, PdfKey, TargetLink, PubInsInd), as the K-40 forms hub asks each page: the K-40.</summary>
+        public DataTable GetSTRelatedPDFS()
+        {
+            DataTable dtValue = new DataTable();
+            foreach (string strColumn in new[] { "DisplayText", "PdfKey", "TargetLink", "PubInsInd" })
+            {
+                dtValue.Columns.Add(strColumn);
+            }
+            dtValue.Rows.Add("KS K-40", "KSK40", "KS_K40.pdf", "0");
+            return dtValue;
+        }
+
+        /// <summary>The page's help topics (FileName): none.</summary>
+        public DataTable GetSTHelpInfo()
+        {
+            DataTable dtHelp = new DataTable();
+            dtHelp.Columns.Add("FileName");
+            return dtHelp;
+        }
+
         private DataTable dtResData;
         private int state_filing_ind;
         private int st_partyear_res_ind;

@@ -16,6 +16,25 @@ namespace NorsaVo.ZentaNex.KS
     /// </summary>
     public class OLTSTKSK120EXSummary : UserControl
     {
+        /// <summary>The page's related forms (DisplayText, PdfKey, TargetLink, PubInsInd), as the K-40 forms hub asks each page: none.</summary>
+        public DataTable GetSTRelatedPDFS()
+        {
+            DataTable dtValue = new DataTable();
+            foreach (string strColumn in new[] { "DisplayText", "PdfKey", "TargetLink", "PubInsInd" })
+            {
+                dtValue.Columns.Add(strColumn);
+            }
+            return dtValue;
+        }
+
+        /// <summary>The page's help topics (FileName): none.</summary>
+        public DataTable GetSTHelpInfo()
+        {
+            DataTable dtHelp = new DataTable();
+            dtHelp.Columns.Add("FileName");
+            return dtHelp;
+        }
+
         private UltraButton cmdHelp = new UltraButton();
         private IContainer components;
         private UltraButton cmdKsk120exAdd;

@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					break;
 				case "FORTAXCRDT":
 					//Foreign Tax Worksheet
-					OLTSTKSForeignTaxCredit MyOLTSTKSForeignTaxCredit = new OLTSTKSForeignTaxCredit();
+					NorsaVo.ZentaNex.KS.OLTSTKSForeignTaxCredit MyOLTSTKSForeignTaxCredit = new NorsaVo.ZentaNex.KS.OLTSTKSForeignTaxCredit();
 					
 					MyOLTSTKSForeignTaxCredit.Dock = System.Windows.Forms.DockStyle.Fill;
 					MyOLTSTKSForeignTaxCredit.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += JALVOTIXViewOrPrint_ContextMenu;
@@ -1028,7 +1028,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					break;
 				case "KSK120EX":
 					//KS Expensing Schedule
-					NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSK120EX MyOLTSTKSK120EX = new NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSK120EX("1040");
+					NorsaVo.ZentaNex.KS.OLTSTKSK120EXSummary MyOLTSTKSK120EX = new NorsaVo.ZentaNex.KS.OLTSTKSK120EXSummary();
 					
 					MyOLTSTKSK120EX.Dock = System.Windows.Forms.DockStyle.Fill;
 					MyOLTSTKSK120EX.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += JALVOTIXViewOrPrint_ContextMenu;

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using NorsaVo.ZentaNex.BraleRen;
 namespace NorsaVo.ZentaNex.DraneLio
 {
@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			if (!this.blnErrFlag)
 			{
 				// "0" is passed as the contribution id when adding a new contribution.
-				new frmSTKSCreditK31Cont(this.mstrAction, this.mstrRecordId, "Add", "0").ShowDialog();
+				new NorsaVo.ZentaNex.KS.frmSTKSK31Cont(this.mstrAction, this.mstrRecordId, "Add", "0").ShowDialog();
 				this.ReloadKSK31ContSummary();
 			}
 		}
@@ -632,7 +632,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				this.VerifyAndSaveCustomerInfo();
 				if (!this.blnErrFlag)
 				{
-					new frmSTKSCreditK31Cont(this.mstrAction, this.mstrRecordId, "Edit", this.dgvKSK31Cont.SelectedRows[0].Cells["ks_k31_contID"].Value.ToString()).ShowDialog();
+					new NorsaVo.ZentaNex.KS.frmSTKSK31Cont(this.mstrAction, this.mstrRecordId, "Edit", this.dgvKSK31Cont.SelectedRows[0].Cells["ks_k31_contID"].Value.ToString()).ShowDialog();
 					this.ReloadKSK31ContSummary();
 					return;
 				}
@@ -652,7 +652,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				this.VerifyAndSaveCustomerInfo();
 				if (!this.blnErrFlag)
 				{
-					new frmSTKSCreditK31Cont(this.mstrAction, this.mstrRecordId, "Edit", this.dgvKSK31Cont.SelectedRows[0].Cells["ks_k31_contID"].Value.ToString()).ShowDialog();
+					new NorsaVo.ZentaNex.KS.frmSTKSK31Cont(this.mstrAction, this.mstrRecordId, "Edit", this.dgvKSK31Cont.SelectedRows[0].Cells["ks_k31_contID"].Value.ToString()).ShowDialog();
 					this.ReloadKSK31ContSummary();
 				}
 			}

@@ -5,7 +5,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.DraneLio

@@ -2,7 +2,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using NorsaVo.ZentaNex.BraleRen;
 using System.Windows.Forms;
 

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using NorsaVo.ZentaNex.BraleRen;
 using NorsaVo.EvdaRix;
 using Infragistics.Win;
@@ -30,7 +30,6 @@ namespace NorsaVo.ZentaNex.DraneLio
         UltraButton cmdK35Edit = new UltraButton();
         UltraButton cmdK35Delete = new UltraButton();
 
-        private System.ComponentModel.IContainer components;
         private UltraToolTipManager ttmSTKS;
         private System.Windows.Forms.ErrorProvider errproSTKS;
         private System.Windows.Forms.DataGridView dgvKSK35;

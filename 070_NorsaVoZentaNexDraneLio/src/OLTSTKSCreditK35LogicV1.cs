@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using NorsaVo.ZentaNex.BraleRen;
 
 
@@ -17,10 +17,7 @@ namespace NorsaVo.ZentaNex.DraneLio
     public partial class OLTSTKSCreditK35 : UserControl
     {
         #region Variable Declaration
-        private bool blnErrFlag = false;
-        private DataTable dtResData;
 
-        private string mstrRecordId;
         
         #endregion
 

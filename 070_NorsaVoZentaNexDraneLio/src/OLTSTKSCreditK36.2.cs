@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using NorsaVo.ZentaNex.BraleRen;
 
 namespace NorsaVo.ZentaNex.DraneLio

@@ -14,21 +14,6 @@ namespace NorsaVo.ZentaNex.DraneLio
     /// </summary>
     public partial class OLTSTKSCreditK37 : UserControl
     {        
-        #region Method:OLTSTKSCreditK37
-
-        /// <summary>
-        /// CONSTRUCTOR:Constructor of OLTSTKSCreditK37 Class.
-        /// </summary>
-        public OLTSTKSCreditK37()
-        {
-            // This creates every control that ApplyTheme recolours, so ApplyTheme can only be
-            // called after construction. The constructor does not call it, so the owner of the
-            // panel must apply the theme itself.
-            InitializeComponent();
-        }
-
-        #endregion               
-
         //***Don't Modify this Method***
 
         #region Method:ApplyTheme

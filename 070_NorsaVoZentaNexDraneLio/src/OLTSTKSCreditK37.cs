@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 
 namespace NorsaVo.ZentaNex.DraneLio
 {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 
 namespace NorsaVo.ZentaNex.DraneLio
 {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using NorsaVo.ZentaNex.BraleRen;
 using NorsaVo.EvdaRix;
 

@@ -7,7 +7,6 @@ namespace NorsaVo.ZentaNex.DraneLio
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Component Designer generated code
         private void LoadStoredValues()

@@ -8,7 +8,7 @@ using System.Resources;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 namespace NorsaVo.ZentaNex.DraneLio
 {
 	public partial class OLTSTKSCreditK59 : UserControl

@@ -11,7 +11,7 @@ using NorsaVo.JALVOTIXFedExtendedAPI;
 using NorsaVo.JALVOTIXFedDataSet;
 using NorsaVo.JALVOTIXFedExceptionForms;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.BraleRen;
 

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.BraleRen;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 
 namespace NorsaVo.ZentaNex.DraneLio
 {

@@ -3,7 +3,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using NorsaVo.ZentaNex.BraleRen;
 using NorsaVo.TalviRel;
 

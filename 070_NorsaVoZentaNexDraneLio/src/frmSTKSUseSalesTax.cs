@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 namespace NorsaVo.ZentaNex.DraneLio
 {
     public partial class frmSTKSUseSalesTax : Form

@@ -1,0 +1,39 @@
+namespace NorsaVo.ZentaNex.KS
+{
+    /// <summary>
+    ///   A strongly-typed resource class for the images of the part, kept in OLTSTKSResource.resx (blank placeholders).
+    /// </summary>
+    internal class OLTSTKSResource {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.KS.OLTSTKSResource", typeof(OLTSTKSResource).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static System.Drawing.Bitmap HelpIndiv {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("HelpIndiv", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap checkdd1 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("checkdd1", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap max {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("max", resourceCulture)));
+            }
+        }
+    }
+}
