@@ -1203,7 +1203,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 		private void clearViewLayout(string strAction)
 		{
 			for (int intII = 0; intII <= SplitNaviInput.Panel2.Controls.Count - 1; intII++) {
-				if (SplitNaviInput.Panel2.Controls[intII].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length -2) + "FormBase") || SplitNaviInput.Panel2.Controls[intII].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length -2) + "GeneralForms")) {
+				if (SplitNaviInput.Panel2.Controls[intII].GetType().ToString().StartsWith(typeof(OLTSTKS).Namespace + ".") || SplitNaviInput.Panel2.Controls[intII].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(this.Name.Length -2) + ".")) {
 					// gblnIsReturnClosing is true only while the screen is disposing, so that
 					// screen's own dispose logic can tell it is being swapped out. It is reset
 					// straight after.
