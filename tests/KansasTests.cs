@@ -1,0 +1,226 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.BraleRen;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Kansas: the K-40 forms hub of part 070 (NorsaVo.ZentaNex.DraneLio.OLTSTKS), the K-40 interview
+    /// shell of part 023 (NorsaVo.ZentaNex.KS.OLTSTKS), both opened from the start, and the K-40
+    /// calculation and forms they call (NorsaVo.ZentaNex.BraleRen).
+    /// </summary>
+    public class KansasTests
+    {
+        /// <summary>A joint return of three (wages 65,000, Kansas tax withheld 2,600) with the KS state row, and the rows the queries insert.</summary>
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into ind_filing_status where filing_status='joint'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='DOROTHY' & last_name='GALE' & ssn='400007777'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='S' & first_name='HENRY' & ssn='400008888'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & first_name='TOTO' & ssn='400009999'");
+            XMLFormConnect.XMLQuery("insert into ind_agincome where tot_adj_gross_inc='65000'");
+            XMLFormConnect.XMLQuery("insert into state_withheld where state_abbr='KS' & st_withheld='2600'");
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private const string mstrStateRow = "insert into ind_label_state where state='KS' & st_page_id='130'";
+        private const string mstrCounty = "insert into ks_40 where county='SHAWNEE' & est_tax_paid='200'";
+
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            while (Application.OpenForms.Count > 1 && (DateTime.Now - dtmStart).TotalSeconds < 10);
+        }
+
+        private static Form Open(string strType, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Settle();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static void Raise(Control ctlOn, string strMethod, EventArgs e)
+        {
+            ctlOn.GetType().GetMethod(strMethod, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(ctlOn, new object[] { e });
+            Settle();
+        }
+
+        /// <summary>Opens the hub's tree node of the tag, as a click on it does, and returns the form screen shown.</summary>
+        private static Control OpenNode(Form frmMain, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == strTag);
+            Raise(tvwForms, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0));
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+            return ctlPages[ctlPages.Count - 1];
+        }
+
+        /// <summary>Clicks the first form of the forms grid (its viewer's message closed) and returns the words of the PDF written.</summary>
+        private static string[] ClickFirstForm(Form frmMain, string strPdf)
+        {
+            System.IO.File.Delete(strPdf);
+            DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrClose.Start();
+            dgvForms.CurrentCell = dgvForms.Rows[0].Cells["pdfDesc"];
+            Raise(dgvForms, "OnCellContentClick", new DataGridViewCellEventArgs(dgvForms.Columns["pdfDesc"].Index, 0));
+            tmrClose.Stop();
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                return objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+            }
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void HubSavesTheK40AndShowsItsRefundAndForms()
+        {
+            string strReturn = NewReturn(mstrStateRow, mstrCounty, "insert into ks_suppsch where st_mun_bond='500' & int_usgov_ob='300'");
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            Control ctlPage = OpenNode(frmMain, "KS40");
+            Assert.Equal("OLTSTKS40", ctlPage.Name);
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlPage, "txtChChkOff").Text = "25";
+            Find<Control>(ctlPage, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(ctlPage, "cmdSave"), null);
+            Settle();
+            // 65,200 Kansas AGI less 8,000 and three exemptions of 2,250: 50,450 taxable, tax 2,004;
+            // payments 2,800, so 796 overpaid, 25 to the chickadee checkoff.
+            Assert.Equal("$ 65200", Find<Label>(frmMain, "lblTotalAGIVal").Text);
+            Assert.Equal("$ 2004", Find<Label>(frmMain, "lblTaxVal").Text);
+            Assert.Equal("Refund $ 771", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal(new[] { "KS K-40", "KS Schedule S" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            ctlPage = OpenNode(frmMain, "KS40");
+            Assert.Equal("25.00", Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlPage, "txtChChkOff").Text);
+            string[] strWords = ClickFirstForm(frmMain, System.IO.Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", "400007777", "KS_K40.pdf"));
+            Assert.Contains("DOROTHY", strWords);
+            Assert.Contains("65,200", strWords);
+            Assert.Contains("771", strWords);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ShellGoesFromResidenceToGeneralAndKeepsItUntilTheSchoolDistrictIsGiven()
+        {
+            string strReturn = NewReturn(mstrStateRow, mstrCounty);
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", strReturn);
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("JalneViartyearInfo", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal("Refund $ 807", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("OLTSTKSGeneralInfo", ctlPage.Name);
+            Find<UltraComboEditor>(ctlPage, "cboSchoolDist").Value = "";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal("OLTSTKSGeneralInfo", ctlPages[ctlPages.Count - 1].Name);
+            Find<UltraComboEditor>(ctlPage, "cboSchoolDist").Value = "SEAMAN";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.NotEqual("OLTSTKSGeneralInfo", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal("SEAMAN", Stored("sch_dist_name", "ks_40"));
+            frmMain.Dispose();
+        }
+
+        [Theory]
+        [InlineData(15000, false, 465)]
+        [InlineData(30000, false, 1252.5)]
+        [InlineData(40000, false, 1822.5)]
+        [InlineData(30000, true, 930)]
+        [InlineData(70000, true, 3075)]
+        public void TaxIsEachSliceOfTaxableIncomeAtItsRate(double dblTaxable, bool blnJoint, double dblTax)
+        {
+            Assert.Equal(dblTax, OLTSTKSAuditCalculations.BracketTax(dblTaxable, blnJoint), 6);
+        }
+
+        [Fact]
+        public void NonresidentPaysTheKansasShareAndItemizedDeductionsReplaceTheStandardOnesWhenLarger()
+        {
+            NewReturn("insert into ind_label_state where state='KS' & state_filing_ind='1'", "insert into ks_schs_non_resident where net_modapp_ks_srcinc='32500'",
+                "insert into itemizeded where totItemDed='14000' & stLocIncTax='3000'");
+            OLTSTKSAuditCalculations objCalc = new OLTSTKSAuditCalculations();
+            objCalc.CalculateSTKSReturn();
+            // 11,000 itemized (14,000 less state income tax) beat the joint 8,000; tax on 65,000 - 17,750 = 47,250.
+            Assert.Equal(17750, objCalc.tot_dedu);
+            Assert.Equal(0.5, objCalc.ks_nonres_percent);
+            Assert.Equal(Math.Round(OLTSTKSAuditCalculations.BracketTax(47250, true) / 2), objCalc.tot_ks_tax);
+            Assert.Equal(objCalc.tot_ks_tax.ToString(), Stored("tot_ks_tax", "ks_40"));
+        }
+
+        [Fact]
+        public void UseTaxAndCreditsChangeTheBalanceAndAnAmountOwedCarriesPenaltiesAndContributions()
+        {
+            NewReturn(mstrStateRow, "insert into ks_40 where crd_paid_oth_st='300' & interest='10' & penalty='5' & ch_chk_off='20' & ks_inc_tax='999'",
+                "insert into ks_k40_use_tax where ks_use_tax_city='TOPEKA' & ks_usetax_puchase_elrevan='1000'");
+            XMLFormConnect.XMLQuery("update state_withheld set st_withheld='1500'");
+            OLTSTKSAuditCalculations objCalc = new OLTSTKSAuditCalculations();
+            objCalc.CalculateSTKSReturn();
+            // Tax on 65,000 - 14,750 = 50,250, less the 300 credit, plus use tax 91.50 at Topeka's 9.15%;
+            // withheld 1,500 from the W-2s, not the 999 typed.
+            double dblTax = Math.Round(OLTSTKSAuditCalculations.BracketTax(50250, true));
+            Assert.Equal(92, objCalc.use_tax);
+            Assert.Equal(1500, objCalc.tot_refund_crd);
+            Assert.Equal(dblTax - 300 + 92 - 1500 + 10 + 5 + 20, objCalc.elrevan_owe);
+            Assert.Equal(0, objCalc.refund);
+            Assert.Equal("Amount You Owe", objCalc.ReturnStateSummary().Rows[0]["Description"]);
+        }
+
+        [Fact]
+        public void ContributionsLargerThanTheOverpaymentAreOwed()
+        {
+            NewReturn(mstrStateRow, "insert into ks_40 where sr_meals_cnt='900'");
+            OLTSTKSAuditCalculations objCalc = new OLTSTKSAuditCalculations();
+            objCalc.CalculateSTKSReturn();
+            Assert.Equal(2600 - Math.Round(OLTSTKSAuditCalculations.BracketTax(50250, true)), objCalc.overpay);
+            Assert.Equal(900 - objCalc.overpay, objCalc.elrevan_owe);
+            Assert.Equal(0, objCalc.refund);
+        }
+
+        [Fact]
+        public void FormsListFilesEachFormWhoseTableHoldsARow()
+        {
+            NewReturn(mstrStateRow, "insert into ks_40h where ks_k40h_fed_inc='9000'", "insert into ks_extension where ks_ext_pay_elrevan='50'");
+            OLTSTKSFiledFormsList objList = new OLTSTKSFiledFormsList();
+            Assert.Equal(new[] { "KSK40", "KSK40H", "KSKEXT" }, objList.StateFiledFormsList().Rows.Cast<DataRow>().Select(dr => dr["PdfKey"].ToString()));
+            Assert.Equal("KSK40#KSK40H#KSKEXT#", Stored("StateFormsList", "ind_label_state"));
+            string strFile = new BraleRenReturnSummary("KSK40H", "").getStateFormNames()[0].Split('#')[1];
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strFile))
+            {
+                Assert.Contains("9,000", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+            }
+        }
+    }
+}
