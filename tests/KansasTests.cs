@@ -132,7 +132,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void ShellGoesFromResidenceToGeneralAndKeepsItUntilTheSchoolDistrictIsGiven()
+        public void ShellKeepsGeneralUntilTheSchoolDistrictIsGivenThenGoesThroughEverySectionToTheForms()
         {
             string strReturn = NewReturn(mstrStateRow, mstrCounty);
             Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", strReturn);
@@ -152,6 +152,17 @@ namespace NorsaVo.Tests
             Settle();
             Assert.NotEqual("OLTSTKSGeneralInfo", ctlPages[ctlPages.Count - 1].Name);
             Assert.Equal("SEAMAN", Stored("sch_dist_name", "ks_40"));
+            System.Collections.Generic.List<string> lstPages = new System.Collections.Generic.List<string>();
+            for (Control ctlNext = ctlPages[ctlPages.Count - 1]; ctlNext.Name != "OLTSTKSPDFForms" && lstPages.Count < 40; ctlNext = ctlPages[ctlPages.Count - 1])
+            {
+                lstPages.Add(ctlNext.Name);
+                Control[] ctlButtons = ctlNext.Controls.Find("cmdJALVOTIXSaveandContinue", true).Concat(ctlNext.Controls.Find("cmdOLTSaveandContinue", true)).ToArray();
+                if (ctlButtons.Length == 0) { lstPages.Add("NOBUTTON"); break; }
+                ctlButtons[0].GetType().GetMethod("PerformClick").Invoke(ctlButtons[0], null);
+                Settle();
+            }
+            Assert.Equal(new[] { "OLTSTKSAdditionInfo", "OLTSTKSK120EXSummary", "OLTSTKSSubtractionInfo", "OLTSTKSOutOfStateCrdtSummary", "OLTSTKSForeignTaxCredit",
+                "OLTSTKSCreditChkList", "OLTSTKSUseTaxInfo", "OLTSTKS40HClaimInd", "OLTSTKSPayment", "OLTSTKSESInd", "OLTSTKSTaxSummary" }, lstPages);
             frmMain.Dispose();
         }
 
