@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					break;
 				case "FORTAXCRDT":
 					//Foreign Tax Worksheet
-					OLTSTKSForeignTaxCredit MyOLTSTKSForeignTaxCredit = new OLTSTKSForeignTaxCredit();
+					NorsaVo.ZentaNex.KS.OLTSTKSForeignTaxCredit MyOLTSTKSForeignTaxCredit = new NorsaVo.ZentaNex.KS.OLTSTKSForeignTaxCredit();
 					
 					MyOLTSTKSForeignTaxCredit.Dock = System.Windows.Forms.DockStyle.Fill;
 					MyOLTSTKSForeignTaxCredit.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += JALVOTIXViewOrPrint_ContextMenu;
@@ -1028,7 +1028,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					break;
 				case "KSK120EX":
 					//KS Expensing Schedule
-					NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSK120EX MyOLTSTKSK120EX = new NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSK120EX("1040");
+					NorsaVo.ZentaNex.KS.OLTSTKSK120EXSummary MyOLTSTKSK120EX = new NorsaVo.ZentaNex.KS.OLTSTKSK120EXSummary();
 					
 					MyOLTSTKSK120EX.Dock = System.Windows.Forms.DockStyle.Fill;
 					MyOLTSTKSK120EX.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += JALVOTIXViewOrPrint_ContextMenu;
@@ -1203,7 +1203,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 		private void clearViewLayout(string strAction)
 		{
 			for (int intII = 0; intII <= SplitNaviInput.Panel2.Controls.Count - 1; intII++) {
-				if (SplitNaviInput.Panel2.Controls[intII].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length -2) + "FormBase") || SplitNaviInput.Panel2.Controls[intII].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length -2) + "GeneralForms")) {
+				if (SplitNaviInput.Panel2.Controls[intII].GetType().ToString().StartsWith(typeof(OLTSTKS).Namespace + ".") || SplitNaviInput.Panel2.Controls[intII].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(this.Name.Length -2) + ".")) {
 					// gblnIsReturnClosing is true only while the screen is disposing, so that
 					// screen's own dispose logic can tell it is being swapped out. It is reset
 					// straight after.
