@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
     /// Builds both lists once in the constructor and also writes the filed forms list back to
     /// ind_label_state as a side effect of construction.
     /// </summary>
-    class SOLVERELFiledFormsList
+    public class SOLVERELFiledFormsList
     {
         private DataTable mdtFiledTvwNodes;
         private DataTable mdtFiledForms;

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SOLVEREL;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Collections.Specialized;
 using System.Windows.Forms;
