@@ -10,6 +10,7 @@ using System.Drawing;
 using System.Collections.Specialized;
 using System.Text;
 using System.IO;
+using NorsaVo.ZentaNex.DraneLio;
 
 namespace NorsaVo.ZentaNex.SOLVEREL
 {
@@ -550,7 +551,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                     }
                 case "KSK120EX":
                     {
-                        NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSK120EX objOLTSTKSK120EX = new NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSK120EX("1041");
+                        NorsaVo.ZentaNex.KS.OLTSTKSK120EXSummary objOLTSTKSK120EX = new NorsaVo.ZentaNex.KS.OLTSTKSK120EXSummary();
                         objOLTSTKSK120EX.Dock = DockStyle.Fill;
                         objOLTSTKSK120EX.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                         objOLTSTKSK120EX.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -608,7 +609,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
 
                 case "KSK34":
                     {
-                        NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK34 objOLTSTKSCreditK34 = new NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK34();
+                        NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK34 objOLTSTKSCreditK34 = new NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK34();
                         objOLTSTKSCreditK34.Dock = DockStyle.Fill;
                         objOLTSTKSCreditK34.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                         objOLTSTKSCreditK34.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -628,7 +629,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
 
                 case "KSK37":
                     {
-                        NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK37 objOLTSTKSCreditK37 = new NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK37();
+                        NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK37 objOLTSTKSCreditK37 = new NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK37();
                         objOLTSTKSCreditK37.Dock = DockStyle.Fill;
                         objOLTSTKSCreditK37.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                         objOLTSTKSCreditK37.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -648,7 +649,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
 
                 case "KSK53":
                     {
-                        NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK53 objOLTSTKSCreditK53 = new NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK53();
+                        NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK53 objOLTSTKSCreditK53 = new NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK53();
                         objOLTSTKSCreditK53.Dock = DockStyle.Fill;
                         objOLTSTKSCreditK53.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                         objOLTSTKSCreditK53.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -668,7 +669,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
 
                 case "KSK59":
                     {
-                        NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK59 objOLTSTKSCreditK59 = new NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK59();
+                        NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK59 objOLTSTKSCreditK59 = new NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK59();
                         objOLTSTKSCreditK59.Dock = DockStyle.Fill;
                         objOLTSTKSCreditK59.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                         objOLTSTKSCreditK59.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -688,7 +689,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
 
                 case "KSK60":
                     {
-                        NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK60 objOLTSTKSCreditK60 = new NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK60();
+                        NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK60 objOLTSTKSCreditK60 = new NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK60();
                         objOLTSTKSCreditK60.Dock = DockStyle.Fill;
                         objOLTSTKSCreditK60.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                         objOLTSTKSCreditK60.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -708,7 +709,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
 
                 case "KSK68":
                     {
-                        NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK68 objOLTSTKSCreditK68 = new NorsaVo.ZentaNex.OLTSTKSGeneralForms.OLTSTKSCreditK68();
+                        NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK68 objOLTSTKSCreditK68 = new NorsaVo.ZentaNex.DraneLio.OLTSTKSCreditK68();
                         objOLTSTKSCreditK68.Dock = DockStyle.Fill;
                         objOLTSTKSCreditK68.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                         objOLTSTKSCreditK68.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);

@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+    using NorsaVo.ZentaNex.DraneLio;
 
     public class SOLVERELBankInfo : System.Windows.Forms.UserControl
     {

@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.CyviNo;

@@ -5,7 +5,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Security.Permissions;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using System.Data;
 using System.Drawing;
 using Infragistics.Win;

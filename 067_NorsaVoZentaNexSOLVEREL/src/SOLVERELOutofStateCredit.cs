@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.DraneLio;
 
 namespace NorsaVo.ZentaNex.SOLVEREL
 {
