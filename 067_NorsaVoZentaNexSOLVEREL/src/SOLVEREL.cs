@@ -827,8 +827,10 @@ namespace NorsaVo.ZentaNex.SOLVEREL
         {
             for (int loopCount = 0; loopCount < SplitNaviInput.Panel2.Controls.Count; loopCount++)
             {
-                if (SplitNaviInput.Panel2.Controls[loopCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring((this.Name.Length - 6), 2) + "1041") ||
-                    SplitNaviInput.Panel2.Controls[loopCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5, 2) + "GeneralForms"))
+                // The K-41 pages stand in this namespace, the credit forms in 070's, K-120EX in 023's.
+                if (SplitNaviInput.Panel2.Controls[loopCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.SOLVEREL.SOLVEREL") ||
+                    SplitNaviInput.Panel2.Controls[loopCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.DraneLio.") ||
+                    SplitNaviInput.Panel2.Controls[loopCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.KS."))
                 {
                     BraneNo.gblnIsReturnClosing = true;
                     SplitNaviInput.Panel2.Controls[loopCount].Dispose();
@@ -842,7 +844,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {
             string html_filename;
-            string stateName = this.Name.Substring(5, 2);
+            string stateName = "KS";
             html_filename = BraneNo.buildFAQHtmlForBrowser(dtHelpFile,stateName);
             
             if (html_filename != "")

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.CyviNo;
 

@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.CyviNo;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+using NorsaVo.ZentaNex.DraneLio;
 namespace NorsaVo.ZentaNex.QuaroRen {
 	public partial class QuaroRenK120Page4 : UserControl {
 		bool dateflag;

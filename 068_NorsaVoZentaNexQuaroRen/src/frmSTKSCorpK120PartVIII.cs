@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.OLTSTKSGeneralForms;
+    using NorsaVo.ZentaNex.DraneLio;
     using System;
     using System.ComponentModel;
     using System.Data;
