@@ -1,0 +1,96 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Kansas business: the fiduciary K-41 forms hub of part 067 (NorsaVo.ZentaNex.SOLVEREL.SOLVEREL)
+    /// opened from the start, with the K-41 calculation and forms of part 069 (NorsaVo.ZentaNex.CyviNo).
+    /// </summary>
+    public class KansasBusinessTests
+    {
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            while (Application.OpenForms.Count > 1 && (DateTime.Now - dtmStart).TotalSeconds < 10);
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static void Raise(Control ctlOn, string strMethod, EventArgs e)
+        {
+            ctlOn.GetType().GetMethod(strMethod, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(ctlOn, new object[] { e });
+            Settle();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void K41HubKeepsGeneralInformationUntilTheDateIsWholeThenCalculatesAndWritesTheK41()
+        {
+            string strEin = "48" + new Random().Next(1000000, 9999999);
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into f1041_label where estate_trust_ein='" + strEin + "' & estate_trust_name='Estate of Ada Lind'");
+            XMLFormConnect.XMLQuery("insert into ind_label_state where state='KS'");
+            XMLFormConnect.XMLQuery("insert into f1041_return where taxable_inc_elrevan='10900'");
+            XMLFormConnect.XMLQuery("insert into ks_1041_frmk41 where ks_county_abbr='DG' & ks_sch_dist_no='497' & ks_resident_status='1' & ks_estate_filing_ind='E' & ks_decesede_mon='03' & ks_decesede_day='14' & ks_st_loc_bond_int='700' & ks_int_US_gov='300' & ks_k41_es_tax_paid='250'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SOLVEREL.SOLVEREL", strReturn);
+            frmMain.Show();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("SOLVERELGeneralInfo", ctlPage.Name);
+            // No year of death: the page keeps it and nothing is calculated.
+            Find<Control>(ctlPage, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(ctlPage, "cmdSave"), null);
+            Settle();
+            Assert.Equal("", Stored("ks_decesede_year", "ks_1041_frmk41") ?? "");
+            Assert.Equal("$ 0", Find<Label>(frmMain, "lblTaxVal").Text);
+            Find<UltraComboEditor>(ctlPage, "cboKsDecesedYear").Value = 2022;
+            Find<Control>(ctlPage, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(ctlPage, "cmdSave"), null);
+            Settle();
+            // 10,900 federal taxable income and 400 of modifications (700 bond interest less 300 US interest).
+            Assert.Equal("2022", Stored("ks_decesede_year", "ks_1041_frmk41"));
+            Assert.Equal("$ 11300", Find<Label>(frmMain, "lblTaxableIncVal").Text);
+            Assert.Equal("$ 305", Find<Label>(frmMain, "lblTaxVal").Text);
+            DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
+            Assert.Equal("KS K41", dgvForms.Rows[0].Cells["pdfDesc"].Value.ToString());
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrClose.Start();
+            dgvForms.CurrentCell = dgvForms.Rows[0].Cells["pdfDesc"];
+            Raise(dgvForms, "OnCellContentClick", new DataGridViewCellEventArgs(dgvForms.Columns["pdfDesc"].Index, 0));
+            tmrClose.Stop();
+            string strPdf = Directory.GetFiles(Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", strEin), "*ks_1041_k41.pdf").Single();
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains(strEin, strWords);
+                Assert.Contains("11300", strWords);
+                Assert.Contains("305", strWords);
+            }
+            frmMain.Dispose();
+        }
+    }
+}
