@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
     /// </summary>
     private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
     {
-      QuaroRenClearInputs.ClearInputScreen((Control) this);
+      NorsaVo.ZentaNex.CyviNo.QuaroRenFiledFormsList.ClearInputScreen((Control) this);
       this.LoadStoredValues();
     }
 
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
       // its return value.
       if (!BraneNo.gblnWarningConfirmInd)
         return;
-      QuaroRenClearInputs.ClearInputScreen((Control) this);
+      NorsaVo.ZentaNex.CyviNo.QuaroRenFiledFormsList.ClearInputScreen((Control) this);
       this.CalculateRefundMeter();
       this.LoadStoredValues();
     }

@@ -13,7 +13,6 @@ namespace NorsaVo.ZentaNex.QuaroRen
         private int ks_income_method = 1;
         private bool mblnisDropDownShowed = false;
 
-        private System.ComponentModel.IContainer components;
         private GroupBox gbxInputs;
         private Label label13;
         private Label label14;

@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
 		private void JALVOTIXResetScreen_ContextMenu(Object sender, System.EventArgs e)
 		{
 			// After clearing, stored values are loaded again so that calculated fields reappear.
-			QuaroRenClearInputs.ClearInputScreen(this);
+			NorsaVo.ZentaNex.CyviNo.QuaroRenFiledFormsList.ClearInputScreen(this);
 			this.LoadStoredValues();
 		}
 		#endregion
