@@ -92,5 +92,46 @@ namespace NorsaVo.Tests
             }
             frmMain.Dispose();
         }
+            /// <summary>The start's forms page of a 069 forms list over a copy of a sample return; returns the words of the first form written.</summary>
+        private static string[] WriteFirstForm(string strFormsList, string strSample, string strEin, string[] strListed)
+        {
+            string strReturn = strSample + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CyviNo." + strFormsList, strReturn);
+            DataGridView dgvForms = (DataGridView)frmMain.Controls.Find("dgvShowPDFSummary", true).Single();
+            Assert.Equal(strListed, dgvForms.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            string strFolder = Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", strEin);
+            string[] strBefore = Directory.Exists(strFolder) ? Directory.GetFiles(strFolder) : new string[0];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dgvForms, new object[] { new DataGridViewCellEventArgs(0, 0) });
+            string strPdf = Directory.GetFiles(strFolder).Except(strBefore).Single();
+            frmMain.Dispose();
+            BraneNo.gstrProductFormType = "1040";
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                return objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+            }
+        }
+
+        [Fact]
+        public void CorporationFormsListCalculatesTheK120AndWritesIt()
+        {
+            // 250,000 federal taxable income and 1,200 municipal interest added back.
+            string[] strWords = WriteFirstForm("QuaroRenFiledFormsList", "KS1120SAMPLE", "487654321", new[] { "KS K120" });
+            Assert.Equal("1200", Stored("ks_total_add", "ks_ccorp_frm120"));
+            Assert.Contains("487654321", strWords);
+            Assert.Contains("251200", strWords);
+        }
+
+        [Fact]
+        public void SCorporationFormsListCalculatesTheK120SAndWritesIt()
+        {
+            // 95,000 ordinary income and 2,300 of interest and dividends.
+            string[] strWords = WriteFirstForm("OLTSTKSSCorpFiledFormsList", "KS1120SSAMPLE", "489988776", new[] { "KS K120S" });
+            Assert.Contains("489988776", strWords);
+            Assert.Contains("97300", strWords);
+        }
     }
 }
