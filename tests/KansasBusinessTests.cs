@@ -74,6 +74,14 @@ namespace NorsaVo.Tests
             Assert.Equal("2022", Stored("ks_decesede_year", "ks_1041_frmk41"));
             Assert.Equal("$ 11300", Find<Label>(frmMain, "lblTaxableIncVal").Text);
             Assert.Equal("$ 305", Find<Label>(frmMain, "lblTaxVal").Text);
+            // Page 1's withholding (100) with the 250 of estimates overpays the 305 by 45.
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            Raise(tvwForms, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "KSK41PG1"), MouseButtons.Left, 1, 0, 0));
+            ctlPage = ctlPages[ctlPages.Count - 1];
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtks_inc_tax_withheld").JALVOTIXText = "100";
+            Find<Control>(ctlPage, "cmdJALVOTIXSaveandContinue").GetType().GetMethod("PerformClick").Invoke(Find<Control>(ctlPage, "cmdJALVOTIXSaveandContinue"), null);
+            Settle();
+            Assert.Equal("Amount Overpaid $ 45", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
             Assert.Equal("KS K41", dgvForms.Rows[0].Cells["pdfDesc"].Value.ToString());
             System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
@@ -89,6 +97,7 @@ namespace NorsaVo.Tests
                 Assert.Contains(strEin, strWords);
                 Assert.Contains("11300", strWords);
                 Assert.Contains("305", strWords);
+                Assert.Contains("45", strWords);
             }
             frmMain.Dispose();
         }
