@@ -132,6 +132,40 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void HubOpensEveryFormOfItsTree()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            System.Collections.Generic.List<string> lstScreens = new System.Collections.Generic.List<string>();
+            // An error report a screen shows is closed and named, so one failing form does not stop the others.
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 300 };
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => { lstScreens.Add("ERROR " + frmOpen.GetType().Name); frmOpen.Close(); });
+            tmrClose.Start();
+            foreach (TreeNode tnNode in Find<TreeView>(frmMain, "tvwAllForms").Nodes.Cast<TreeNode>().ToList())
+            {
+                lstScreens.Add(tnNode.Tag + "=" + OpenNode(frmMain, tnNode.Tag.ToString()).GetType().Name);
+            }
+            tmrClose.Stop();
+            Assert.Equal(27, lstScreens.Count);
+            Assert.DoesNotContain(lstScreens, strScreen => strScreen.StartsWith("ERROR"));
+            Assert.Contains("KSK40H=OLTSTKSK40H", lstScreens);
+            frmMain.Dispose();
+        }
+
+        [Theory]
+        [InlineData("OLTSTKSCreditK36")]
+        [InlineData("OLTSTKSCreditK57")]
+        [InlineData("OLTSTKSCreditK84")]
+        [InlineData("OLTSTKSCreditK85")]
+        [InlineData("OLTSTKSK40HRTN")]
+        [InlineData("OLTSTKSMandatoryInfo")]
+        public void ScreenNoNodeOpensOpensAlone(string strScreen)
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio." + strScreen, NewReturn(mstrStateRow, mstrCounty));
+            Assert.NotEmpty(frmMain.Controls.Find(strScreen, true));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ShellKeepsGeneralUntilTheSchoolDistrictIsGivenThenGoesThroughEverySectionToTheForms()
         {
             string strReturn = NewReturn(mstrStateRow, mstrCounty);
