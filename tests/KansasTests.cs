@@ -200,6 +200,31 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void ShellUseTaxPurchaseIsCheckedListedAndTaxedAtItsCityRate()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStUseTax"]).PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("OLTSTKSUseTaxInfo", ctlPages[ctlPages.Count - 1].Name);
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdK40UseTaxAdd").PerformClick();
+            Settle();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Find<UltraComboEditor>(ctlPage, "cboKSUseTaxCity").Value = "TOPEKA";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtKSUsetaxPuchaseElrevan").JALVOTIXText = "-5";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal("OLTSTKSUseTaxMultiEntry", ctlPages[ctlPages.Count - 1].Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtKSUsetaxPuchaseElrevan").JALVOTIXText = "1000";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Single(Find<ListView>(ctlPages[ctlPages.Count - 1], "dgvKSK40UseSalesTax").Items.Cast<ListViewItem>());
+            // 807 less the use tax of 9.15% on 1,000.
+            Assert.Equal("Refund $ 715", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData(15000, false, 465)]
         [InlineData(30000, false, 1252.5)]
