@@ -269,6 +269,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AmountsPutInPlaceOfComputedLinesWin()
+        {
+            NewReturn(mstrStateRow, "insert into ks_suppsch where st_mun_bond='500'",
+                "insert into ks_override where table_name='ks_40' & field_name='modi_fed_grs' & parent_id='1001' & override_elrevan='1000'",
+                "insert into ks_override where table_name='ks_40' & field_name='ks_inc_tax' & parent_id='1001' & override_elrevan='2000'");
+            OLTSTKSAuditCalculations objCalc = new OLTSTKSAuditCalculations();
+            objCalc.CalculateSTKSReturn();
+            Assert.Equal(66000, objCalc.ks_adj_grs);
+            Assert.Equal(2000, objCalc.tot_refund_crd);
+            Assert.Equal("500", Stored("original_elrevan", "ks_override"));
+        }
+
+        [Fact]
         public void ContributionsLargerThanTheOverpaymentAreOwed()
         {
             NewReturn(mstrStateRow, "insert into ks_40 where sr_meals_cnt='900'");

@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.BraleRen
                 fed_agi = Amount("ind_agincome", "tot_adj_gross_inc");
                 ks_additions = Total("ks_suppsch", mstrAdditions);
                 ks_subtractions = Total("ks_suppsch", mstrSubtractions);
-                modi_fed_grs = ks_additions - ks_subtractions;
+                modi_fed_grs = Overridden("modi_fed_grs", ks_additions - ks_subtractions);
                 ks_adj_grs = fed_agi + modi_fed_grs;
                 CalculateDeductions();
                 tax_inc = Math.Max(0, ks_adj_grs - tot_dedu);
@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.BraleRen
             return dtPurchases.Rows.Count > 0 ? BraneNo.JALVOTIXRound(dblUseTax) : Amount("ks_40", "use_tax");
         }
 
-        /// <summary>Line 20: Kansas tax withheld on the W-2s and 1099s, or the amount typed on the K-40 when there is none.</summary>
+        /// <summary>Line 20: Kansas tax withheld on the W-2s and 1099s (or the amount put in its place), or the amount typed on the K-40 when there is none.</summary>
         private static double Withheld()
         {
             DataTable dtWithheld = XMLConnect.XMLQuery("select st_withheld from state_withheld where state_abbr='KS'");
@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.BraleRen
             {
                 dblWithheld += BraneNo.FormatAmount(drRow["st_withheld"].ToString());
             }
+            dblWithheld = Overridden("ks_inc_tax", dblWithheld);
             XMLConnect.XMLQuery("update ks_40 set ks_inc_tax='" + Fmt(dblWithheld) + "'");
             return dblWithheld;
         }
@@ -194,6 +195,22 @@ namespace NorsaVo.ZentaNex.BraleRen
                 dtSummary.Rows.Add("Refund", Fmt(Amount("ks_40", "refund")));
             }
             return dtSummary;
+        }
+
+        /// <summary>
+        /// The amount put in place of a computed K-40 line with the override dialog (ks_override, as
+        /// the K-40 screen shows it), else the computed one; the computed one is kept as original_elrevan.
+        /// </summary>
+        private static double Overridden(string strField, double dblComputed)
+        {
+            string strWhere = " where table_name='ks_40' & field_name='" + strField + "'";
+            DataTable dtOverride = XMLConnect.XMLQuery("select override_elrevan from ks_override" + strWhere);
+            if (dtOverride.Rows.Count == 0)
+            {
+                return dblComputed;
+            }
+            XMLConnect.XMLQuery("update ks_override set original_elrevan='" + Fmt(dblComputed) + "'" + strWhere);
+            return BraneNo.FormatAmount(dtOverride.Rows[0]["override_elrevan"].ToString());
         }
 
         #region Reading the data file
