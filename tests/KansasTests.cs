@@ -154,6 +154,7 @@ namespace NorsaVo.Tests
         [Theory]
         [InlineData("OLTSTKSCreditK36")]
         [InlineData("OLTSTKSCreditK57")]
+        [InlineData("OLTSTKSCreditK64")]
         [InlineData("OLTSTKSCreditK84")]
         [InlineData("OLTSTKSCreditK85")]
         [InlineData("OLTSTKSK40HRTN")]
