@@ -38,7 +38,7 @@ namespace NorsaVo.Tests
         }
 
         private const string mstrStateRow = "insert into ind_label_state where state='KS' & st_page_id='130'";
-        private const string mstrCounty = "insert into ks_40 where county='SHAWNEE' & est_tax_paid='200'";
+        private const string mstrCounty = "insert into ks_40 where county='SHAWNEE' & sch_dist_name='TOPEKA' & est_tax_paid='200'";
 
         private static void Settle()
         {
@@ -128,6 +128,31 @@ namespace NorsaVo.Tests
             Assert.Contains("DOROTHY", strWords);
             Assert.Contains("65,200", strWords);
             Assert.Contains("771", strWords);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HubGeneralInformationRefusesAPartYearResidentWithoutDates()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            Control ctlPage = OpenNode(frmMain, "GI");
+            // The screen asks whether to change the residential status of the return: yes.
+            System.Windows.Forms.Timer tmrYes = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrYes.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList()
+                .ForEach(frmOpen => ((Button)frmOpen.Controls.Find("cmdWarningYes", true).First()).PerformClick());
+            tmrYes.Start();
+            Find<UltraOptionSet>(ctlPage, "rdoResidentType").CheckedIndex = 1;
+            Settle();
+            Control ctlSave = Find<Control>(ctlPage, "cmdSave");
+            ctlSave.GetType().GetMethod("PerformClick").Invoke(ctlSave, null);
+            Settle();
+            Assert.Null(Stored("ind_state_infoID", "ind_state_info"));
+            Find<UltraOptionSet>(ctlPage, "rdoResidentType").CheckedIndex = 0;
+            ctlSave.GetType().GetMethod("PerformClick").Invoke(ctlSave, null);
+            Settle();
+            Settle();
+            tmrYes.Stop();
+            Assert.Equal("0", Stored("state_filing_ind", "ind_label_state"));
             frmMain.Dispose();
         }
 
