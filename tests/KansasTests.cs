@@ -38,7 +38,7 @@ namespace NorsaVo.Tests
         }
 
         private const string mstrStateRow = "insert into ind_label_state where state='KS' & st_page_id='130'";
-        private const string mstrCounty = "insert into ks_40 where county='SHAWNEE' & est_tax_paid='200'";
+        private const string mstrCounty = "insert into ks_40 where county='SHAWNEE' & sch_dist_name='TOPEKA' & est_tax_paid='200'";
 
         private static void Settle()
         {
@@ -132,6 +132,66 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void HubGeneralInformationRefusesAPartYearResidentWithoutDates()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            Control ctlPage = OpenNode(frmMain, "GI");
+            // The screen asks whether to change the residential status of the return: yes.
+            System.Windows.Forms.Timer tmrYes = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrYes.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList()
+                .ForEach(frmOpen => ((Button)frmOpen.Controls.Find("cmdWarningYes", true).First()).PerformClick());
+            tmrYes.Start();
+            Find<UltraOptionSet>(ctlPage, "rdoResidentType").CheckedIndex = 1;
+            Settle();
+            Control ctlSave = Find<Control>(ctlPage, "cmdSave");
+            ctlSave.GetType().GetMethod("PerformClick").Invoke(ctlSave, null);
+            Settle();
+            Assert.Null(Stored("ind_state_infoID", "ind_state_info"));
+            Find<UltraOptionSet>(ctlPage, "rdoResidentType").CheckedIndex = 0;
+            ctlSave.GetType().GetMethod("PerformClick").Invoke(ctlSave, null);
+            Settle();
+            Settle();
+            tmrYes.Stop();
+            Assert.Equal("0", Stored("state_filing_ind", "ind_label_state"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HubOpensEveryFormOfItsTree()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            System.Collections.Generic.List<string> lstScreens = new System.Collections.Generic.List<string>();
+            // An error report a screen shows is closed and named, so one failing form does not stop the others.
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 300 };
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => { lstScreens.Add("ERROR " + frmOpen.GetType().Name); frmOpen.Close(); });
+            tmrClose.Start();
+            foreach (TreeNode tnNode in Find<TreeView>(frmMain, "tvwAllForms").Nodes.Cast<TreeNode>().ToList())
+            {
+                lstScreens.Add(tnNode.Tag + "=" + OpenNode(frmMain, tnNode.Tag.ToString()).GetType().Name);
+            }
+            tmrClose.Stop();
+            Assert.Equal(27, lstScreens.Count);
+            Assert.DoesNotContain(lstScreens, strScreen => strScreen.StartsWith("ERROR"));
+            Assert.Contains("KSK40H=OLTSTKSK40H", lstScreens);
+            frmMain.Dispose();
+        }
+
+        [Theory]
+        [InlineData("OLTSTKSCreditK36")]
+        [InlineData("OLTSTKSCreditK57")]
+        [InlineData("OLTSTKSCreditK64")]
+        [InlineData("OLTSTKSCreditK84")]
+        [InlineData("OLTSTKSCreditK85")]
+        [InlineData("OLTSTKSK40HRTN")]
+        [InlineData("OLTSTKSMandatoryInfo")]
+        public void ScreenNoNodeOpensOpensAlone(string strScreen)
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio." + strScreen, NewReturn(mstrStateRow, mstrCounty));
+            Assert.NotEmpty(frmMain.Controls.Find(strScreen, true));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ShellKeepsGeneralUntilTheSchoolDistrictIsGivenThenGoesThroughEverySectionToTheForms()
         {
             string strReturn = NewReturn(mstrStateRow, mstrCounty);
@@ -163,6 +223,31 @@ namespace NorsaVo.Tests
             }
             Assert.Equal(new[] { "OLTSTKSAdditionInfo", "OLTSTKSK120EXSummary", "OLTSTKSSubtractionInfo", "OLTSTKSOutOfStateCrdtSummary", "OLTSTKSForeignTaxCredit",
                 "OLTSTKSCreditChkList", "OLTSTKSUseTaxInfo", "OLTSTKS40HClaimInd", "OLTSTKSPayment", "OLTSTKSESInd", "OLTSTKSTaxSummary" }, lstPages);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ShellUseTaxPurchaseIsCheckedListedAndTaxedAtItsCityRate()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStUseTax"]).PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("OLTSTKSUseTaxInfo", ctlPages[ctlPages.Count - 1].Name);
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdK40UseTaxAdd").PerformClick();
+            Settle();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Find<UltraComboEditor>(ctlPage, "cboKSUseTaxCity").Value = "TOPEKA";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtKSUsetaxPuchaseElrevan").JALVOTIXText = "-5";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal("OLTSTKSUseTaxMultiEntry", ctlPages[ctlPages.Count - 1].Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtKSUsetaxPuchaseElrevan").JALVOTIXText = "1000";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Single(Find<ListView>(ctlPages[ctlPages.Count - 1], "dgvKSK40UseSalesTax").Items.Cast<ListViewItem>());
+            // 807 less the use tax of 9.15% on 1,000.
+            Assert.Equal("Refund $ 715", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
 
@@ -207,6 +292,19 @@ namespace NorsaVo.Tests
             Assert.Equal(dblTax - 300 + 92 - 1500 + 10 + 5 + 20, objCalc.elrevan_owe);
             Assert.Equal(0, objCalc.refund);
             Assert.Equal("Amount You Owe", objCalc.ReturnStateSummary().Rows[0]["Description"]);
+        }
+
+        [Fact]
+        public void AmountsPutInPlaceOfComputedLinesWin()
+        {
+            NewReturn(mstrStateRow, "insert into ks_suppsch where st_mun_bond='500'",
+                "insert into ks_override where table_name='ks_40' & field_name='modi_fed_grs' & parent_id='1001' & override_elrevan='1000'",
+                "insert into ks_override where table_name='ks_40' & field_name='ks_inc_tax' & parent_id='1001' & override_elrevan='2000'");
+            OLTSTKSAuditCalculations objCalc = new OLTSTKSAuditCalculations();
+            objCalc.CalculateSTKSReturn();
+            Assert.Equal(66000, objCalc.ks_adj_grs);
+            Assert.Equal(2000, objCalc.tot_refund_crd);
+            Assert.Equal("500", Stored("original_elrevan", "ks_override"));
         }
 
         [Fact]
