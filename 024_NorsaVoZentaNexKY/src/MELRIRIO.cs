@@ -11,6 +11,7 @@ using System.Collections.Specialized;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.WeltaTo;
 
 namespace NorsaVo.ZentaNex.KY
 {
@@ -617,7 +618,7 @@ namespace NorsaVo.ZentaNex.KY
         }
         private void LoadCYTXPDFInfo()
         {
-            MELRIRIOCYTXPDFAudit.OLTKYCYTXFiledFormsList stCYTxFilFormslst = new MELRIRIOCYTXPDFAudit.OLTKYCYTXFiledFormsList();
+            SelnoRex.OLTKYCYTXFiledFormsList stCYTxFilFormslst = new SelnoRex.OLTKYCYTXFiledFormsList();
             DataTable dt = stCYTxFilFormslst.KYCYTXFiledFormsList();
             if (dt.Rows.Count > 0)
             {
@@ -679,7 +680,7 @@ namespace NorsaVo.ZentaNex.KY
                     }
                     if (strStatecytx == "CYTX")
                     {
-                        MELRIRIOCYTXPDFAudit.OLTKYCYTXPDFAuditReturnSummary stGetStateCYTXFilFormlst = new MELRIRIOCYTXPDFAudit.OLTKYCYTXPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), parentData);
+                        SelnoRex.OLTKYCYTXPDFAuditReturnSummary stGetStateCYTXFilFormlst = new SelnoRex.OLTKYCYTXPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), parentData);
                         strColBP = stGetStateCYTXFilFormlst.getCityFormNames();
                     }
                     else

@@ -1,4 +1,5 @@
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.WeltaTo;
 namespace NorsaVo.ZentaNex.KY
 {
 	/// <summary>

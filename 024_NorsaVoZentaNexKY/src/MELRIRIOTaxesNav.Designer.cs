@@ -11,6 +11,7 @@ using global::Infragistics.Win.Misc;
 using global::Infragistics.Win.UltraWinTabControl;
 using global::NorsaVo.TalviRel;
 
+using NorsaVo.ZentaNex.WeltaTo;
 namespace NorsaVo.ZentaNex.KY
 {
     #pragma warning disable 0436

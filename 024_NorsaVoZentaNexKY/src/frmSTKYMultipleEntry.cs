@@ -44,6 +44,13 @@ namespace NorsaVo.ZentaNex.KY
         System.ComponentModel.IContainer components = null;
 
         #region Constructor
+        /// <summary>The dialog titled strTitle (073's Schedule M names its lists so).</summary>
+        public frmSTKYMultipleEntry(string FormIdentifier, string Action, string RecordID, string strTitle)
+            : this(FormIdentifier, Action, RecordID)
+        {
+            this.Text = strTitle;
+        }
+
         public frmSTKYMultipleEntry(string FormIdentifier, string Action, string RecordID)
         {
             InitializeComponent();

@@ -11,6 +11,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.GardeVex;
 using NorsaVo.ZentaNex.VelreTix;
 
+using NorsaVo.ZentaNex.KY;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
     public partial class MELRIRIO : UserControl
@@ -102,7 +103,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 case "740P2": // 740 Schedules Pg.2
                     // SCHDN, M
 
-                    MELRIRIOForm740PG2 _740PG2 = new MELRIRIOForm740PG2();
+                    MELRIRIOForm740PG2Test _740PG2 = new MELRIRIOForm740PG2Test();
                     _740PG2.Dock = DockStyle.Fill;
                     _740PG2.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += JALVOTIXViewOrPrint_ContextMenu;
                     _740PG2.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += JALVOTIXOpenForms_Click;

@@ -9,6 +9,7 @@ using NorsaVo.ZentaNex.GardeVex;
 
 
 
+using NorsaVo.ZentaNex.KY;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
     public partial class MELRIRIOAircraftPropertyTax : UserControl

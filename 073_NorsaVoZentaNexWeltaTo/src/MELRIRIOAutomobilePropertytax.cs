@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.AlreDor;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.GardeVex;
-using NorsaVo.VelreTix;
+using NorsaVo.ZentaNex.VelreTix;
 using NorsaVo.ZentaNex.SelnoRex;
 
 

@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 
 
+using NorsaVo.ZentaNex.GardeVex;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
     public partial class MELRIRIOBankingInformations : UserControl

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GardeVex;
+using NorsaVo.ZentaNex.KY;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace NorsaVo.ZentaNex.WeltaTo

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using JALVOTIX;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.AlreDor;
 using NorsaVo.EvdaRix;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
+using NorsaVo.ZentaNex.GardeVex;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
     public partial class MELRIRIOForm740NPPG4 : UserControl

@@ -7,6 +7,7 @@ using NorsaVo.ZentaNex.VelreTix;
 using NorsaVo.ZentaNex.SelnoRex;
 using NorsaVo.ZentaNex.AlreDor;
 
+using NorsaVo.ZentaNex.GardeVex;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
     public partial class MELRIRIOForm740PG13 : UserControl

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
+using NorsaVo.ZentaNex.GardeVex;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
     public partial class MELRIRIOForm740X : UserControl

@@ -7,6 +7,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using NorsaVo.EvdaRix;
+using NorsaVo.ZentaNex.KY;
+using NorsaVo.ZentaNex.GardeVex;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
     public partial class MELRIRIOSchdM : UserControl

@@ -10,6 +10,8 @@ using NorsaVo.TalviRel;
 using Microsoft;
 
 
+using NorsaVo.ZentaNex.KY;
+using NorsaVo.ZentaNex.GardeVex;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
 	public partial class MELRIRIOTangiblePropertyTax : System.Windows.Forms.UserControl

@@ -14,6 +14,7 @@ using NorsaVo.ZentaNex.GardeVex;
 using NorsaVo.ZentaNex.AlreDor;
 using NorsaVo.ZentaNex.SelnoRex;
 
+using NorsaVo.ZentaNex.KY;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
     public partial class MELRIRIOTangiblePropertyTaxPage2 : System.Windows.Forms.UserControl

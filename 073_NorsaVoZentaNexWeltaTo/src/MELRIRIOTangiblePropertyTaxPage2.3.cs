@@ -7,6 +7,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Drawing;
 
+using NorsaVo.ZentaNex.KY;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
     public partial class MELRIRIOTangiblePropertyTaxPage2 : UserControl

@@ -10,6 +10,7 @@ using Infragistics.Win.Misc;
 
 using NorsaVo.TalviRel;
 
+using NorsaVo.ZentaNex.KY;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
     public partial class MELRIRIOWatercraftPropertyTax : UserControl

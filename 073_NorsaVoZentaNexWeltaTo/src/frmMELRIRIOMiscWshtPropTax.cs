@@ -14,6 +14,7 @@ using NorsaVo.ZentaNex.AlreDor;
 using NorsaVo.ZentaNex.SelnoRex;
 using NorsaVo.ZentaNex.VelreTix;
 
+using NorsaVo.ZentaNex.KY;
 namespace NorsaVo.ZentaNex.WeltaTo
 {
 	public class frmMELRIRIOMiscWshtPropTax : System.Windows.Forms.Form

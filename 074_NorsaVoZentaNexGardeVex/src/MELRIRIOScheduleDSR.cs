@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.BriteRa;
 
 
 namespace NorsaVo.ZentaNex.GardeVex
@@ -111,7 +110,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                         {
                             CalculateRefundMeter();
                         }
-                        RELoadStoredValues();
+                        LoadStoredValues();
                     }
                 }
             }

@@ -1,0 +1,85 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.WeltaTo
+{
+    // The plainest layout of the KY forms whose designer code is not in the tree (their constructors
+    // call InitializeComponent): each declared control made, named and placed by the core's layout,
+    // the editors whose override button the forms' code tags given one.
+    partial class MELRIRIOForm2210K
+    {
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Form 2210-K - Underpayment of Estimated Tax by Individuals", "OVERRIDE:txtKy2210FarmInc", "OVERRIDE:txtKy2210GrossInc", "OVERRIDE:txtKy2210P3EsttaxpaidA", "OVERRIDE:txtKy2210P3EsttaxpaidB", "OVERRIDE:txtKy2210P3EsttaxpaidC", "OVERRIDE:txtKy2210P3EsttaxpaidD", "OVERRIDE:txtKy2210P3WithheldA", "OVERRIDE:txtKy2210P3WithheldB", "OVERRIDE:txtKy2210P3WithheldC", "OVERRIDE:txtKy2210Taxliable2002");
+        }
+    }
+
+    partial class MELRIRIOForm740PG13
+    {
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Form 740 - Pages 1 and 3", "OVERRIDE:txtKy4972Line13P", "OVERRIDE:txtKy4972Line13S", "OVERRIDE:txtKyAddSchdMA", "OVERRIDE:txtKyAddSchdMB", "OVERRIDE:txtKyEduCredit", "OVERRIDE:txtKyFamilySize", "OVERRIDE:txtKyFedAdjGrossIncA", "OVERRIDE:txtKyFedAdjGrossIncB", "OVERRIDE:txtKyFedF2441Elrevan", "OVERRIDE:txtKyItemizeDedA", "OVERRIDE:txtKyItemizeDedB", "OVERRIDE:txtKySubSchdMA", "OVERRIDE:txtKySubSchdMB");
+        }
+    }
+
+    partial class MELRIRIOForm740X
+    {
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Form 740-X - Amended Kentucky Individual Income Tax Return", "OVERRIDE:txtKy2002EstiPaymentOld", "OVERRIDE:txtKy740HomeTaxCdtOld", "OVERRIDE:txtKyAdjGrossIncAOld", "OVERRIDE:txtKyAdjGrossIncBOld", "OVERRIDE:txtKyAmdElrevanPaid", "OVERRIDE:txtKyAmdOverpaidOld", "OVERRIDE:txtKyBuisnessCreditAOld", "OVERRIDE:txtKyBuisnessCreditBOld", "OVERRIDE:txtKyChildDepCareCdtOld", "OVERRIDE:txtKyComputeInterest", "OVERRIDE:txtKyEducationCreditOld", "OVERRIDE:txtKyFamilyCreditOld", "OVERRIDE:txtKyFilmIndutCredOld", "OVERRIDE:txtKyIncTaxWithheldOld", "OVERRIDE:txtKyItemizeDedAOld", "OVERRIDE:txtKyItemizeDedBOld", "OVERRIDE:txtKyPersonalCreditAOld", "OVERRIDE:txtKyPersonalCreditBOld", "OVERRIDE:txtKyRefCorpCreditOld", "OVERRIDE:txtKyRefundRehabCredOld", "OVERRIDE:txtKyTotalTaxAOld", "OVERRIDE:txtKyTotalTaxBOld", "OVERRIDE:txtKyUseTaxOld");
+        }
+    }
+
+    partial class MELRIRIOGeneralInfo
+    {
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "General Information");
+        }
+    }
+
+    partial class MELRIRIOSchdM
+    {
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Schedule M - Federal Adjusted Gross Income Modifications", "OVERRIDE:txtKyDomestProdExclP", "OVERRIDE:txtKyDomestProdExclS", "OVERRIDE:txtKyPart1Line1Pri", "OVERRIDE:txtKyPart1Line1Sp", "OVERRIDE:txtKyPart1Line2Pri", "OVERRIDE:txtKyPart1Line2Sp", "OVERRIDE:txtKyPart1Line3Pri", "OVERRIDE:txtKyPart1Line3Sp", "OVERRIDE:txtKyPart1Line4Pri", "OVERRIDE:txtKyPart1Line4Sp", "OVERRIDE:txtKyPart2Line10Pri", "OVERRIDE:txtKyPart2Line10Sp", "OVERRIDE:txtKyPart2Line11Pri", "OVERRIDE:txtKyPart2Line11Sp", "OVERRIDE:txtKyPart2Line12Pri", "OVERRIDE:txtKyPart2Line12Sp", "OVERRIDE:txtKyPart2Line13Pri", "OVERRIDE:txtKyPart2Line13Sp", "OVERRIDE:txtKyPart2Line14Pri", "OVERRIDE:txtKyPart2Line14Sp", "OVERRIDE:txtKyPart2Line15Pri", "OVERRIDE:txtKyPart2Line15Sp", "OVERRIDE:txtKyPart2Line8Pri", "OVERRIDE:txtKyPart2Line8Sp", "OVERRIDE:txtKyPart2Line9Pri", "OVERRIDE:txtKyPart2Line9Sp", "OVERRIDE:txtKySchmFedNolP", "OVERRIDE:txtKySchmFedNolS", "OVERRIDE:txtKySchmKyDomP", "OVERRIDE:txtKySchmKyDomS", "OVERRIDE:txtKySchmKyNolP", "OVERRIDE:txtKySchmKyNolS");
+        }
+    }
+
+    partial class MELRIRIO1040ES
+    {
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Form 740-ES - Estimated Tax", "OVERRIDE:txtKyForm740EsTaxWhld");
+        }
+    }
+    partial class MELRIRIOForm740NPPG2
+    {
+        /// <summary>The controls its other parts create and place nowhere.</summary>
+        private void InitializeComponentPart4()
+        {
+            ZentaNexScreenLayout.AddUnplaced(this);
+        }
+    }
+
+    partial class MELRIRIOTangiblePropertyTax
+    {
+        private System.Windows.Forms.CheckBox ChkKyTPPothrCounty;
+        private System.Windows.Forms.CheckBox ChkKyTPPAlterMethod;
+
+        /// <summary>
+        /// The tangible property tax form (its constructor and designer code are not in the tree):
+        /// the plainest layout, the program's context menu with the form's handlers, its stored values.
+        /// </summary>
+        public MELRIRIOTangiblePropertyTax()
+        {
+            ZentaNexScreenLayout.Lay(this, "Tangible Personal Property Tax Return");
+            BraneNo.gstrControlName = this.Name;
+            ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
+            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += JALVOTIXResetScreen_ContextMenu;
+            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += JALVOTIXHelp_ContextMenu;
+            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += JALVOTIXSaveButton_ContextMenu;
+            IntializeControls();
+            LoadStoredValues();
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace NorsaVo.ZentaNex.GardeVex
+{
+    /// <summary>
+    ///   A strongly-typed resource class for the images of the part, kept in MELRIRIOGenFormsRes.resx (blank placeholders).
+    /// </summary>
+    internal class MELRIRIOGenFormsRes {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.GardeVex.MELRIRIOGenFormsRes", typeof(MELRIRIOGenFormsRes).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static System.Drawing.Bitmap busyhdr {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("busyhdr", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap closeblk {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("closeblk", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap ow {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ow", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap scratchpad {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("scratchpad", resourceCulture)));
+            }
+        }
+    }
+}
