@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.KY
             InitializeComponent();
 
             ApplyTheme();
-            // The class name is "MELRIRIO", so Name.Substring(5) gives "KY". Every query and
+            // The control's Name is "OLTSTKY", so Name.Substring(5) gives "KY". Every query and
             // session call in this control uses that two-letter code. Renaming the control changes
             // every one of them. Session history for this state is cleared each time the screen is
             // built.
@@ -583,8 +583,8 @@ namespace NorsaVo.ZentaNex.KY
             dgvShowPDFSummary.Rows.Clear();
 
             Assembly libStateAccess;
-            libStateAccess = Assembly.LoadFrom(NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.dll");
-             Type typeSTAssessment = libStateAccess.GetType("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
+            libStateAccess = Assembly.LoadFrom(NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.WeltaTo.dll");
+             Type typeSTAssessment = libStateAccess.GetType("NorsaVo.ZentaNex.WeltaTo.MELRIRIOFiledFormsList", false, true);
             object objSTAssessment;
             objSTAssessment = Activator.CreateInstance(typeSTAssessment);
             MethodInfo methodSTAssessment = typeSTAssessment.GetMethod("StateFiledFormsList");
@@ -2246,7 +2246,7 @@ namespace NorsaVo.ZentaNex.KY
             this.Controls.Add(this.lblRefundMeterEvent);
             this.Controls.Add(this.SplitFedInputScrPreview);
             this.Cursor = System.Windows.Forms.Cursors.Arrow;
-            this.Name = "MELRIRIO";
+            this.Name = "OLTSTKY";
             this.Size = new System.Drawing.Size(775, 511);
             ((System.ComponentModel.ISupportInitialize)(this.dgvShowPDFSummary)).EndInit();
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);

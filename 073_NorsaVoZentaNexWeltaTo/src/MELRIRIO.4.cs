@@ -198,12 +198,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             for (int i = 0; i < this.SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                // The prefixes are built from the last two characters of this control's Name. Only
-                // panel children from those form, general-form, city-tax and shared-function
-                // namespaces get disposed.
-                if (this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase") ||
-                    this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "GeneralForms") ||
-                    this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.JALVOTIX" + this.Name.Substring(this.Name.Length - 2) + "CityTax") ||
+                // Only panel children from the KY form (WeltaTo, and the KY shell's pages it opens),
+                // general-form (GardeVex), city-tax (VelreTix) and shared-function namespaces get
+                // disposed.
+                if (this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.WeltaTo.") ||
+                    this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.KY.") ||
+                    this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.GardeVex.") ||
+                    this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.VelreTix.") ||
                     this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.TalviRel."))
                 {
                     // The closing flag is set only for the span of Dispose, so dispose handlers

@@ -1279,7 +1279,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             this.Controls.Add(this.splitBaseContainer);
             this.Controls.Add(this.lblIntializeEvent);
             this.Location = new System.Drawing.Point(0, 50);
-            this.Name = "MELRIRIO";
+            this.Name = "OLTSTKY";
             this.Size = new System.Drawing.Size(963, 701);
             this.infrProMyOfficeLayout.ResumeLayout(false);
             this.ultraTabPageControl1.ResumeLayout(false);

@@ -144,8 +144,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             strQuery.Append("st_page_id='330'");
             strQuery.Append(",st_incomplete_ind='0'");
             // The state key is the control's Name from the sixth character on, so Name must have
-            // at least five characters by now or Substring throws. If Name were "MELRIRIO", the key
-            // would be "KY". The same key is used in every query below.
+            // at least five characters by now or Substring throws. The Name "OLTSTKY" gives the key
+            // "KY". The same key is used in every query below.
             strQuery.Append(" where state='" + Name.Substring(5) + "'");
             XMLFormConnect.XMLQuery(strQuery.ToString());
             int intAmendmentInd = 0;

@@ -11,16 +11,16 @@ namespace NorsaVo.ZentaNex.AlreDor
 {
     public class AlreDorReturnSummary
     {
-        /// <summary>The KY forms: key, display name, file, title.</summary>
+        /// <summary>The KY forms: key, display name, form file (its blank in Original\, the written one in the return's folder), title.</summary>
         public static readonly string[][] Forms =
         {
-            new string[] { "KY740", "KY 740", "KY_740.pdf", "Form 740 Individual Income Tax Return" },
-            new string[] { "KY740NP", "KY 740-NP", "KY_740NP.pdf", "Form 740-NP Nonresident or Part-Year Resident Income Tax Return" },
-            new string[] { "KYSCHM", "KY Schedule M", "KY_SchM.pdf", "Schedule M Federal Adjusted Gross Income Modifications" },
-            new string[] { "KYSCHP", "KY Schedule P", "KY_SchP.pdf", "Schedule P Pension Income Exclusion" },
-            new string[] { "KY740ES", "KY 740-ES", "KY_740ES.pdf", "Form 740-ES Estimated Tax Voucher" },
-            new string[] { "8879", "KY 8879(K)", "KY_8879.pdf", "Form 8879(K) Electronic Filing Authorization" },
-            new string[] { "VOUCHER", "KY 740-V", "KY_740V.pdf", "Form 740-V Payment Voucher" },
+            new string[] { "KY740", "KY 740", "ky_740.pdf", "Form 740 Individual Income Tax Return" },
+            new string[] { "KY740NP", "KY 740-NP", "ky_740_NP.pdf", "Form 740-NP Nonresident or Part-Year Resident Income Tax Return" },
+            new string[] { "KYSCHM", "KY Schedule M", "ky_scheduleM.pdf", "Schedule M Federal Adjusted Gross Income Modifications" },
+            new string[] { "KYSCHP", "KY Schedule P", "ky_scheduleP.pdf", "Schedule P Pension Income Exclusion" },
+            new string[] { "KY740ES", "KY 740-ES", "ky_740es_voc1.pdf", "Form 740-ES Estimated Tax Voucher" },
+            new string[] { "8879", "KY 8879(K)", "ky_8879.pdf", "Form 8879(K) Electronic Filing Authorization" },
+            new string[] { "VOUCHER", "KY 740-V", "ky_pv.pdf", "Form 740-V Payment Voucher" },
         };
 
         /// <summary>The lines of each form: key ("KY740" stands for 740-NP too), label, table, column.</summary>
@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.AlreDor
         public StringCollection GenerateStateAmendedPDF()
         {
             StringCollection strcolAmended = new StringCollection();
-            string strFile = WritePage("AMDKY_740X.pdf", "Form 740-X  Amended Return", "KY740", "");
+            string strFile = WritePage("AMDky_740x.pdf", "Form 740-X  Amended Return", "KY740", "");
             if (strFile != "")
             {
                 strcolAmended.Add("KY 740-X#" + strFile);
