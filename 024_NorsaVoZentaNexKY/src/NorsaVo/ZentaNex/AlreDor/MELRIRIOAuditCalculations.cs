@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.AlreDor
         /// <summary>The personal tax credit of the taxpayer, the spouse, and again of each one 65 or over.</summary>
         public const double PersonalCredit = 20;
 
-        /// <summary>The business credits of Form 740 (columns of ky_740, taxpayer and spouse).</summary>
+        /// <summary>The business credits of Form 740 (columns of ky_othercredit, taxpayer and spouse).</summary>
         private static readonly string[] mstrarrBusinessCredits =
         {
             "ky_angel_inv_crd", "ky_cell_ethanol_crd", "ky_clean_coal_cdt", "ky_dis_spi_crd", "ky_endow_cdt", "ky_energy_eff_crd",
@@ -40,19 +40,20 @@ namespace NorsaVo.ZentaNex.AlreDor
         /// <summary>The voluntary contributions of Form 740 (columns of ky_740).</summary>
         private static readonly string[] mstrarrContributions =
         {
-            "ky_nature_wildlife_fund", "ky_child_victims_trust_fund", "ky_veterans_pgm_trust_fund", "ky_brestcancer_contrib", "ky_foodbanks_fund",
+            "ky_nature_wildlife_fund", "ky_child_victims_trust_fund", "ky_veterans_pgm_trust_fund", "ky_BrestCancer_Contrib", "ky_foodbanks_fund",
             "ky_local_his_tru_fund", "ky_rape_cri_cen_fund", "ky_pedia_can_res_fund", "ky_spe_olymp_ky_fund",
         };
         #endregion
 
         public double ky_adj_gross_inc_a, ky_adj_gross_inc_b, ky_deduction_a, ky_deduction_b, ky_taxable_income_a, ky_taxable_income_b;
         public double ky_tax_a, ky_tax_b, ky_total_tax, ky_factor, ky_personal_credit, ky_business_credit, ky_total_tax_liability;
-        public double ky_line_26, ky_amount_overpaid, ky_additional_tax_due, ky_total_contribution, ky_refund, ky_amount_owe;
+        public double ky_inc_tax_withheld, ky_line_26, ky_amount_overpaid, ky_additional_tax_due, ky_total_contribution, ky_refund, ky_amount_owe;
         public string ky_filing_status = "";
 
         /// <summary>
         /// Works the Kentucky return from the data file and writes its lines into ky_740: column B is
-        /// the taxpayer's (the whole return's), column A the spouse's on a combined separate return.
+        /// the taxpayer's (the whole return's), column A the spouse's on a combined separate return;
+        /// the Kentucky tax withheld is the federal return's state withholding of KY (state_withheld).
         /// </summary>
         public void CalculateSTKYReturn()
         {
@@ -94,10 +95,15 @@ namespace NorsaVo.ZentaNex.AlreDor
                 ky_business_credit = 0;
                 foreach (string strCredit in mstrarrBusinessCredits)
                 {
-                    ky_business_credit += Amount("ky_740", strCredit + "_p") + Amount("ky_740", strCredit + "_s");
+                    ky_business_credit += Amount("ky_othercredit", strCredit + "_p") + Amount("ky_othercredit", strCredit + "_s");
                 }
                 ky_total_tax_liability = Math.Max(0, ky_total_tax - ky_personal_credit - ky_business_credit);
-                ky_line_26 = Amount("ky_740", "ky_inc_tax_withheld") + Amount("ky_740", "ky_2002_esti_payment")
+                ky_inc_tax_withheld = 0;
+                foreach (DataRow drWithheld in XMLConnect.XMLQuery("select st_withheld from state_withheld where state_abbr='KY'").Rows)
+                {
+                    ky_inc_tax_withheld += BraneNo.FormatAmount(drWithheld["st_withheld"].ToString());
+                }
+                ky_line_26 = ky_inc_tax_withheld + Amount("ky_740", "ky_2002_esti_payment")
                     + Amount("ky_740", "ky_refund_rehab_cred") + Amount("ky_740", "ky_film_indut_cred");
                 ky_total_contribution = 0;
                 foreach (string strFund in mstrarrContributions)
@@ -217,7 +223,7 @@ namespace NorsaVo.ZentaNex.AlreDor
                 + "',ky_taxable_income_a='" + Fmt(ky_taxable_income_a) + "',ky_taxable_income_b='" + Fmt(ky_taxable_income_b)
                 + "',ky_tax_a='" + Fmt(ky_tax_a) + "',ky_tax_b='" + Fmt(ky_tax_b) + "',ky_total_tax='" + Fmt(ky_total_tax)
                 + "',ky_total_credits_ln8='" + Fmt(ky_personal_credit) + "',ky_total_tax_liability='" + Fmt(ky_total_tax_liability)
-                + "',ky_line_26='" + Fmt(ky_line_26) + "',ky_amount_overpaid='" + Fmt(ky_amount_overpaid) + "',ky_additional_tax_due='" + Fmt(ky_additional_tax_due)
+                + "',ky_inc_tax_withheld='" + Fmt(ky_inc_tax_withheld) + "',ky_line_26='" + Fmt(ky_line_26) + "',ky_amount_overpaid='" + Fmt(ky_amount_overpaid) + "',ky_additional_tax_due='" + Fmt(ky_additional_tax_due)
                 + "',ky_total_contribution='" + Fmt(ky_total_contribution) + "',ky_refund='" + Fmt(ky_refund) + "',ky_amount_owe='" + Fmt(ky_amount_owe) + "'");
         }
 
