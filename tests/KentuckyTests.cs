@@ -4,6 +4,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.Start;
+using NorsaVo.ZentaNex.AlreDor;
+using NorsaVo.ZentaNex.SelnoRex;
+using UglyToad.PdfPig;
 using NorsaVo.TalviRel;
 using Xunit;
 
@@ -60,6 +63,30 @@ namespace NorsaVo.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Closes the page's error list ("Close and Correct") when it shows.</summary>
+        private static Timer CloseErrors()
+        {
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmErrors = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "valvaNix");
+                if (frmErrors != null)
+                {
+                    Find<Button>(frmErrors, "cmdClose1").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        private static string PdfText(string strFile)
+        {
+            using (PdfDocument objPdf = PdfDocument.Open(strFile))
+            {
+                return string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+            }
+        }
+
         private static string Stored(string strColumn, string strTable)
         {
             DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
@@ -88,6 +115,127 @@ namespace NorsaVo.Tests
             OpenNode(frmMain, "740P2");
             Assert.Equal(new[] { "3000.00", "700.00" }, new[] { "txtKyIncTaxWithheld", "txtKy2002EstiPayment" }.Select(strName => Find<Control>(frmMain, strName).Text.Trim()));
             frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HubFormsListWritesTheFiledFormsWithTheReturnsValues()
+        {
+            string strReturn = NewReturn("insert into ky_740 where ky_filing_status='single' & ky_2002_esti_payment='700'",
+                "insert into state_withheld where state_abbr='KY' & st_withheld='3000'", "insert into ky_schedule_m where ky_part1_line3_pri='500'");
+            Form frmMain = Open(mstrHub, strReturn);
+            DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
+            Assert.Equal(new[] { "KY740", "KYSCHM" }, dgvForms.Rows.Cast<DataGridViewRow>().Select(dgr => dgr.Cells[2].Value.ToString()));
+            frmMain.Dispose();
+            new MELRIRIOAuditCalculations().CalculateSTKYReturn();
+            string strPdf = new AlreDorReturnSummary("KY740", "").getStateFormNames()[0].Split('#')[1];
+            string strText = PdfText(strPdf);
+            Assert.Contains("BLUEGRASS", strText);
+            Assert.Contains("60,500", strText);
+            Assert.Contains("522", strText);
+        }
+
+        [Fact]
+        public void HubFormRefusesAnOtherContributionWithoutItsAmount()
+        {
+            string strReturn = NewReturn("insert into ky_740 where ky_filing_status='single' & ky_nature_wildlife_fund='25'");
+            Form frmMain = Open(mstrHub, strReturn);
+            OpenNode(frmMain, "740P2");
+            DataGridView dgvLLECredit = Find<DataGridView>(frmMain, "dgvLLECredit");
+            dgvLLECredit.Rows.Cast<DataGridViewRow>().Where(dgr => !dgr.IsNewRow).ToList().ForEach(dgr => dgvLLECredit.Rows.Remove(dgr));
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoKyNatureWildlifeFund").CheckedIndex = 3;
+            Find<Control>(frmMain, "txtKyNatureWildlifeFund").Text = "0";
+            Timer tmrErrors = CloseErrors();
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            tmrErrors.Stop();
+            Assert.Equal(25, BraneNo.FormatAmount(Stored("ky_nature_wildlife_fund", "ky_740")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ShellShowsTheRefundAndMovesFromResidencyToGeneral()
+        {
+            string strReturn = NewReturn("insert into ky_740 where ky_filing_status='single'", "insert into state_withheld where state_abbr='KY' & st_withheld='3500'");
+            Form frmMain = Open("NorsaVo.ZentaNex.KY.MELRIRIO", strReturn);
+            Assert.Equal("351", Stored("ky_refund", "ky_740"));
+            Assert.Equal("$351", Find<Control>(frmMain, "lblRefundOweVal").Text);
+            Find<Button>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.NotEmpty(frmMain.Controls.Find("MELRIRIOGeneral", true));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CityPageSavesTheOl3AndListsItAsACityForm()
+        {
+            string strReturn = NewReturn("insert into ky_city_form_ol where ky_acc_num=''");
+            Form frmMain = Open("NorsaVo.ZentaNex.VelreTix.OLTKYCITYLVOL3Page1", strReturn);
+            Find<Control>(frmMain, "txtKyAccountNumber").Text = "123456";
+            Find<Control>(frmMain, "txtKyTotalDaysWrkLS").Text = "200";
+            Find<Control>(frmMain, "txtKyTotalDaysWrkEvery").Text = "250";
+            Find<Control>(frmMain, "txtKyPrinBusActivity").Text = "Legal services";
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            frmMain.Dispose();
+            frmMain = Open("NorsaVo.ZentaNex.VelreTix.OLTKYCITYLVOL3Page1", strReturn);
+            Assert.Equal(new[] { "123456", "200", "250" }, new[] { "txtKyAccountNumber", "txtKyTotalDaysWrkLS", "txtKyTotalDaysWrkEvery" }.Select(strName => Find<Control>(frmMain, strName).Text.Trim()));
+            // An account number that is not a number is refused.
+            Find<Control>(frmMain, "txtKyAccountNumber").Text = "12A";
+            Timer tmrErrors = CloseErrors();
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            tmrErrors.Stop();
+            Assert.Equal("123456", Stored("ky_acc_num", "ky_city_form_ol"));
+            frmMain.Dispose();
+            Assert.Equal("KYCITYOL3", new OLTKYCYTXFiledFormsList().KYCYTXFiledFormsList().Rows[0]["PdfKey"]);
+            string strText = PdfText(new OLTKYCYTXPDFAuditReturnSummary("KYCITYOL3", "").getCityFormNames()[0].Split('#')[1]);
+            Assert.Contains("Days worked in Louisville 200", strText);
+            Assert.Contains("Days worked everywhere 250", strText);
+        }
+
+        [Theory]
+        [InlineData(3000, 60)]
+        [InlineData(5000, 130)]
+        [InlineData(8000, 280)]
+        [InlineData(75000, 4166)]
+        [InlineData(100000, 5666)]
+        public void TaxIsEachBracketsSliceAtItsRate(double dblTaxable, double dblTax)
+        {
+            Assert.Equal(dblTax, BraneNo.JALVOTIXRound(MELRIRIOAuditCalculations.BracketTax(dblTaxable)));
+        }
+
+        [Fact]
+        public void CombinedSeparateReturnTaxesEachSpouseOnItsOwnColumn()
+        {
+            NewReturn("insert into customer where relation='S' & age_o65='1'", "insert into ky_740 where ky_filing_status='sep_combined'",
+                "insert into ind_joint_income where sp_total_income='20000'", "insert into ind_joint_agincome where sp_total_adj='0'");
+            MELRIRIOAuditCalculations objCalc = new MELRIRIOAuditCalculations();
+            objCalc.CalculateSTKYReturn();
+            // Spouse (A): 20,000 - 2,190 = 17,810; taxpayer (B): 40,000 - 2,190 = 37,810.
+            Assert.Equal(new[] { 17810d, 37810d }, new[] { objCalc.ky_taxable_income_a, objCalc.ky_taxable_income_b });
+            Assert.Equal(BraneNo.JALVOTIXRound(MELRIRIOAuditCalculations.BracketTax(17810)), objCalc.ky_tax_a);
+            // Taxpayer, spouse and the spouse again at 65: three personal credits.
+            Assert.Equal(60, objCalc.ky_personal_credit);
+        }
+
+        [Fact]
+        public void NonresidentIsTaxedOnKentuckysShareAndFilesThe740Np()
+        {
+            NewReturn("insert into ky_740 where ky_filing_status='single'", "update ind_label_state set state_filing_ind='1' where state='KY'",
+                "insert into ind_state_info where st_partyear_state='KY' & st_total_income='30000' & st_total_adjustments='0'");
+            MELRIRIOAuditCalculations objCalc = new MELRIRIOAuditCalculations();
+            objCalc.CalculateSTKYReturn();
+            Assert.Equal(0.5, objCalc.ky_factor, 3);
+            Assert.Equal(BraneNo.JALVOTIXRound(MELRIRIOAuditCalculations.BracketTax(57810) * 0.5), objCalc.ky_tax_b);
+            Assert.True(AlreDorReturnSummary.IsFiled("KY740NP"));
+            Assert.False(AlreDorReturnSummary.IsFiled("KY740"));
+        }
+
+        [Fact]
+        public void ShortPaymentsPenaltiesAndContributionsAreOwed()
+        {
+            NewReturn("insert into ky_740 where ky_filing_status='single' & ky_2002_esti_payment='1000' & ky_interest='15' & ky_late_payment_penalty='25' & ky_nature_wildlife_fund='10'");
+            new MELRIRIOAuditCalculations().CalculateSTKYReturn();
+            // Liability 3,149 less 1,000 paid: 2,149, plus 40 penalties and interest and the 10 contribution.
+            Assert.Equal(new[] { "2149", "2199", "0" }, new[] { Stored("ky_additional_tax_due", "ky_740"), Stored("ky_amount_owe", "ky_740"), Stored("ky_refund", "ky_740") });
+            Assert.Equal("AMOUNT YOU OWE", MELRIRIOAuditCalculations.ReturnStateSummary().Rows.Cast<DataRow>().Last()["Description"]);
         }
     }
 }

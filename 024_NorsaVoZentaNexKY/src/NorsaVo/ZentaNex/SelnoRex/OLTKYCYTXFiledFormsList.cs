@@ -44,7 +44,6 @@ namespace NorsaVo.ZentaNex.SelnoRex
         /// <summary>The lines of the OL-3: label, table, column.</summary>
         private static readonly string[,] mstrarrOL3Lines =
         {
-            { "Account number", "ky_city_form_ol", "ky_acc_num" },
             { "Employee business expenses", "ky_city_form_ol", "ky_city_empbusexpnses" },
             { "Days worked in Louisville", "ky_city_form_ol", "ky_totaldays_louisville" },
             { "Days worked everywhere", "ky_city_form_ol", "ky_totaldays_everywhere" },
