@@ -152,7 +152,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void ShellShowsTheRefundAndMovesFromResidencyToGeneral()
+        public void ShellShowsTheRefundAndMovesThroughGeneralToTheAdditions()
         {
             string strReturn = NewReturn("insert into ky_740 where ky_filing_status='single'", "insert into state_withheld where state_abbr='KY' & st_withheld='3500'");
             Form frmMain = Open("NorsaVo.ZentaNex.KY.MELRIRIO", strReturn);
@@ -161,6 +161,12 @@ namespace NorsaVo.Tests
             Find<Button>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
             Application.DoEvents();
             Assert.NotEmpty(frmMain.Controls.Find("MELRIRIOGeneral", true));
+            foreach (string strPage in new[] { "MELRIRIOFilingExtension", "MELRIRIOAddition" })
+            {
+                Find<Button>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
+                Application.DoEvents();
+                Assert.NotEmpty(frmMain.Controls.Find(strPage, true));
+            }
             frmMain.Dispose();
         }
 
