@@ -152,7 +152,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void ShellShowsTheRefundAndMovesThroughGeneralToTheAdditions()
+        public void ShellShowsTheRefundAndMovesThroughItsSectionsToTheTaxes()
         {
             string strReturn = NewReturn("insert into ky_740 where ky_filing_status='single'", "insert into state_withheld where state_abbr='KY' & st_withheld='3500'");
             Form frmMain = Open("NorsaVo.ZentaNex.KY.MELRIRIO", strReturn);
@@ -161,7 +161,7 @@ namespace NorsaVo.Tests
             Find<Button>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
             Application.DoEvents();
             Assert.NotEmpty(frmMain.Controls.Find("MELRIRIOGeneral", true));
-            foreach (string strPage in new[] { "MELRIRIOFilingExtension", "MELRIRIOAddition" })
+            foreach (string strPage in new[] { "MELRIRIOFilingExtension", "MELRIRIOAddition", "MELRIRIOOtherAddition", "MELRIRIOSubtractions", "MELRIRIOOtherSubtraction", "MELRIRIOItemizeded", "MELRIRIOTaxes" })
             {
                 Find<Button>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
                 Application.DoEvents();

@@ -1,24 +1,71 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.KY
 {
-    // Pages of the KY interview known by nothing but their callers' "new" (MELRIRIOFlowNavigation,
-    // the navigation pages and the credit pages name them; no file of the tree holds them): blank
-    // screens of their names (README).
-    public class MELRIRIOBankInfo : ZentaNexBlankScreen { }
-    public class MELRIRIOContribution : ZentaNexBlankScreen { }
-    public class MELRIRIOCredts : ZentaNexBlankScreen { }
-    public class MELRIRIOESInd : ZentaNexBlankScreen { }
-    public class MELRIRIOItemizeded : ZentaNexBlankScreen { }
-    public class MELRIRIOOtherAddition : ZentaNexBlankScreen { }
-    public class MELRIRIOAmendedSummary : ZentaNexBlankScreen { }
-    public class MELRIRIOPTEWHSummary : ZentaNexBlankScreen { }
-    public class MELRIRIOAutomobilePropTax : ZentaNexBlankScreen { }
-    public class MELRIRIOBoatDealerPropTax : ZentaNexBlankScreen { }
-    public class MELRIRIOCorporationCredit : ZentaNexBlankScreen { }
-    public class MELRIRIOCityLOHA : ZentaNexBlankScreen { }
-    public class MELRIRIOCityLOHA1 : ZentaNexBlankScreen { }
-    public class MELRIRIOAnnualInput : ZentaNexBlankScreen { }
+    /// <summary>
+    /// A page of the KY interview flow known by nothing but its callers' "new" (MELRIRIOFlowNavigation,
+    /// the navigation pages and the credit pages name them; no file of the tree holds them): a blank
+    /// screen of its name whose Save &amp; Continue opens the page after it in the state's navigation
+    /// table (ref_KY_nav_page_id_stky), as the flow's other pages open their next one.
+    /// </summary>
+    public class MELRIRIOFlowPage : ZentaNexBlankScreen
+    {
+        public MELRIRIOFlowPage()
+        {
+            Size = new Size(601, 452);
+            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(440, 418, 148, 23) };
+            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            Controls.Add(cmdJALVOTIXSaveandContinue);
+        }
+
+        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        {
+            XMLConnect.manageSessionHistory("INSERT", this.Name, "KY");
+            DataTable dtPages = XMLConnect.XMLQuery("select page_id,page_name from ref_KY_nav_page_id_stky");
+            double dblPageID = double.MaxValue;
+            foreach (DataRow drPage in dtPages.Rows)
+            {
+                dblPageID = drPage["page_name"].ToString() == this.Name ? BraneNo.FormatDouble(drPage["page_id"].ToString()) : dblPageID;
+            }
+            string strNextPage = "";
+            double dblNextID = double.MaxValue;
+            foreach (DataRow drPage in dtPages.Rows)
+            {
+                double dblID = BraneNo.FormatDouble(drPage["page_id"].ToString());
+                if (dblID > dblPageID && dblID < dblNextID)
+                {
+                    dblNextID = dblID;
+                    strNextPage = drPage["page_name"].ToString();
+                }
+            }
+            UserControl objNextPage = strNextPage == "" ? null : MELRIRIOFlowNavigation.getEqualPageObject(strNextPage) as UserControl;
+            if (objNextPage != null)
+            {
+                objNextPage.Location = new Point(0, 1);
+                this.Parent.Controls.Add(objNextPage);
+                this.Dispose();
+            }
+        }
+    }
+
+    public class MELRIRIOBankInfo : MELRIRIOFlowPage { }
+    public class MELRIRIOContribution : MELRIRIOFlowPage { }
+    public class MELRIRIOCredts : MELRIRIOFlowPage { }
+    public class MELRIRIOESInd : MELRIRIOFlowPage { }
+    public class MELRIRIOItemizeded : MELRIRIOFlowPage { }
+    public class MELRIRIOOtherAddition : MELRIRIOFlowPage { }
+    public class MELRIRIOAmendedSummary : MELRIRIOFlowPage { }
+    public class MELRIRIOPTEWHSummary : MELRIRIOFlowPage { }
+    public class MELRIRIOAutomobilePropTax : MELRIRIOFlowPage { }
+    public class MELRIRIOBoatDealerPropTax : MELRIRIOFlowPage { }
+    public class MELRIRIOCorporationCredit : MELRIRIOFlowPage { }
+    public class MELRIRIOCityLOHA : MELRIRIOFlowPage { }
+    public class MELRIRIOCityLOHA1 : MELRIRIOFlowPage { }
+    public class MELRIRIOAnnualInput : MELRIRIOFlowPage { }
 
     public class MELRIRIOCorporationCreditSummaryInput : ZentaNexBlankScreen
     {
