@@ -11,6 +11,7 @@ using System.Collections.Specialized;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.WeltaTo;
 
 namespace NorsaVo.ZentaNex.KY
 {
@@ -24,7 +25,7 @@ namespace NorsaVo.ZentaNex.KY
             InitializeComponent();
 
             ApplyTheme();
-            // The class name is "MELRIRIO", so Name.Substring(5) gives "KY". Every query and
+            // The control's Name is "OLTSTKY", so Name.Substring(5) gives "KY". Every query and
             // session call in this control uses that two-letter code. Renaming the control changes
             // every one of them. Session history for this state is cleared each time the screen is
             // built.
@@ -582,8 +583,8 @@ namespace NorsaVo.ZentaNex.KY
             dgvShowPDFSummary.Rows.Clear();
 
             Assembly libStateAccess;
-            libStateAccess = Assembly.LoadFrom(NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.dll");
-             Type typeSTAssessment = libStateAccess.GetType("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
+            libStateAccess = Assembly.LoadFrom(NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.WeltaTo.dll");
+             Type typeSTAssessment = libStateAccess.GetType("NorsaVo.ZentaNex.WeltaTo.MELRIRIOFiledFormsList", false, true);
             object objSTAssessment;
             objSTAssessment = Activator.CreateInstance(typeSTAssessment);
             MethodInfo methodSTAssessment = typeSTAssessment.GetMethod("StateFiledFormsList");
@@ -617,7 +618,7 @@ namespace NorsaVo.ZentaNex.KY
         }
         private void LoadCYTXPDFInfo()
         {
-            MELRIRIOCYTXPDFAudit.OLTKYCYTXFiledFormsList stCYTxFilFormslst = new MELRIRIOCYTXPDFAudit.OLTKYCYTXFiledFormsList();
+            SelnoRex.OLTKYCYTXFiledFormsList stCYTxFilFormslst = new SelnoRex.OLTKYCYTXFiledFormsList();
             DataTable dt = stCYTxFilFormslst.KYCYTXFiledFormsList();
             if (dt.Rows.Count > 0)
             {
@@ -679,7 +680,7 @@ namespace NorsaVo.ZentaNex.KY
                     }
                     if (strStatecytx == "CYTX")
                     {
-                        MELRIRIOCYTXPDFAudit.OLTKYCYTXPDFAuditReturnSummary stGetStateCYTXFilFormlst = new MELRIRIOCYTXPDFAudit.OLTKYCYTXPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), parentData);
+                        SelnoRex.OLTKYCYTXPDFAuditReturnSummary stGetStateCYTXFilFormlst = new SelnoRex.OLTKYCYTXPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), parentData);
                         strColBP = stGetStateCYTXFilFormlst.getCityFormNames();
                     }
                     else
@@ -2245,7 +2246,7 @@ namespace NorsaVo.ZentaNex.KY
             this.Controls.Add(this.lblRefundMeterEvent);
             this.Controls.Add(this.SplitFedInputScrPreview);
             this.Cursor = System.Windows.Forms.Cursors.Arrow;
-            this.Name = "MELRIRIO";
+            this.Name = "OLTSTKY";
             this.Size = new System.Drawing.Size(775, 511);
             ((System.ComponentModel.ISupportInitialize)(this.dgvShowPDFSummary)).EndInit();
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);
