@@ -1138,7 +1138,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             appearance13.ForeColor = Color.Blue;
             this.ttmSTKY.Appearance = appearance13;
             this.ttmSTKY.AutoPopDelay = 3000;
-            this.ttmSTKY.ContainingControl = (Control)this;
+            this.ttmSTKY.ContainingControl = this;
             appearance14.BackColor = Color.White;
             appearance14.BorderColor = Color.FromArgb(103, 113, 156);
             appearance14.FontData.Name = "Verdana";

@@ -1,0 +1,95 @@
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Infragistics.Win;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.GardeVex;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Text;
+using System.Windows.Forms;
+using System;
+
+namespace NorsaVo.ZentaNex.GardeVex
+{
+    // The controls and fields the pieces of MELRIRIOScheduleOPTE use, declared once.
+    public partial class MELRIRIOScheduleOPTE
+    {
+        private System.ComponentModel.Container components;
+        private System.Windows.Forms.ErrorProvider errproSTKY;
+        private System.Windows.Forms.GroupBox gbxKYSCrop;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label lblMainHead;
+        private bool mblnErrFlag;
+        private bool mblnIsBlockValidation;
+        private bool mblnIsExceptionThrown;
+        private bool mblnisDropDownShowed;
+        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTKY;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKyInterRevenue1;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKyInterRevenue2;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKyOtherAddition;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteAdditonsK1;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteAllowableDepl;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteElrevanCommcrdCorp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteElrevanTobmasAgree;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteElrevanTobquotaprog;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteGainFrm4797;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteGainKentucky;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteKyallowableDepl;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteLossFrm4797;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteLossKentucky;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteOtherSubtract;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchoptePayProducerTob;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchopteSubtractionsK1;
+    }
+}
