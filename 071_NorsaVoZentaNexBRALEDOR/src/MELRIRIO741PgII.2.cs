@@ -1,7 +1,7 @@
 #region USING DIRECTIVES
 
 using System;
-using NorsaVo.ZentaNex.MELRIRIO;
+using NorsaVo.ZentaNex.KY;
 using System.ComponentModel;
 using System.Data;  
 using System.Drawing;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Collections.Specialized;
 
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.GardeVex;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

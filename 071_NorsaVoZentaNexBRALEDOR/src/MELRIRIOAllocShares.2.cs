@@ -7,6 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.GardeVex;
 
 // ReSharper disable once CheckNamespace
 namespace NorsaVo.ZentaNex.BRALEDOR

@@ -14,7 +14,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.GardeVex;
-using NorsaVo.OTSTKYCorpPDFAudit;
+using NorsaVo.ZentaNex.BriteRa;
 using NorsaVo.EvdaRix;
 #endregion
 
@@ -312,13 +312,13 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         #region "Save Value Events"
 
         // OLT Save When ContextMenu is Clicked In Save Button
-        private void OLTSaveButton_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXSaveButton_ContextMenu(object sender, System.EventArgs e)
         {
             cmdSave_Click(sender, e);
         }
                
         // Invoke The Override Button When ContextMenu is clicked
-        private void OLTDoOveride_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
             // Only masked edits with exactly one right-hand button take part in override handling.
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         }
 
         // Perform Undo Override When ContextMenu is clicked
-        private void OLTUndoOverride_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
@@ -411,7 +411,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         #region "ScratchPad Events"
 
         // Invoke When OnClick event of the ContextMenuItem is fired for Scratch Pad ContextMenu
-        private void OLTScratchpad_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXScratchpad_ContextMenu(object sender, System.EventArgs e)
         {
             fnScratchPadValue(sender, e);
         }
