@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                     LoadSTHelpInformation(dtHelpInfo);
                     break;
                 case "KYSCHFD":
-                    MELRIRIOSchFD MyMELRIRIOSCHFd = new MELRIRIOSchFD();
+                    NorsaVo.ZentaNex.KY.MELRIRIOSchFD MyMELRIRIOSCHFd = new NorsaVo.ZentaNex.KY.MELRIRIOSchFD();
                     MyMELRIRIOSCHFd.Dock = DockStyle.Fill;
                     MyMELRIRIOSCHFd.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     MyMELRIRIOSCHFd.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);

@@ -8,7 +8,9 @@ using System.Data;
 using System.Threading;
 
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.GardeVex;
 using NorsaVo.ZentaNex.BriteRa;
+using NorsaVo.ZentaNex.PelviLinPDFAudit;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.PelviLin
@@ -66,10 +68,12 @@ namespace NorsaVo.ZentaNex.PelviLin
         {
             for (int i = 0; i < (SplitNaviInput.Panel2.Controls.Count); i++)
             {
-                // The type prefix uses the two characters of this.Name that start seven from the
-                // end, so Name must be at least seven characters long.
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + (this.Name).Substring((this.Name).Length - 7, 2) + "CCorp") ||
-                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + (this.Name).Substring((this.Name).Length - 7, 2) + "GeneralForms"))
+                // Only panel children of the 720 pages (PelviLin), the general forms (GardeVex), the
+                // business forms (BriteRa) and the KY shell's pages it opens (KY) are disposed.
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.PelviLin.") ||
+                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.GardeVex.") ||
+                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.BriteRa.") ||
+                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.KY."))
                 {
                     // The closing flag is raised only for the duration of this Dispose call.
                     BraneNo.gblnIsReturnClosing = true;
@@ -87,7 +91,7 @@ namespace NorsaVo.ZentaNex.PelviLin
             String strMyHtmlCode = "";
             // The two characters at index 5 of this.Name are passed on, so Name must be at least
             // seven characters long. An empty result leaves the browser unchanged.
-            strMyHtmlCode = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, (this.Name).Substring(5, 2));
+            strMyHtmlCode = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "KY");
             
             if (strMyHtmlCode != "")
             {

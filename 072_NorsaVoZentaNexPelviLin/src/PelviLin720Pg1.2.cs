@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.GardeVex;
+using NorsaVo.ZentaNex.BRALEDOR;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.GardeVex;
 
 namespace NorsaVo.ZentaNex.PelviLin
 {

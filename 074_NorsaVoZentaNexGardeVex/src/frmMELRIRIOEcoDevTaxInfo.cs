@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.BriteRa;
+using NorsaVo.ZentaNex.PelviLinPDFAudit;
 using System;
 using System.ComponentModel;
 using System.Data;
