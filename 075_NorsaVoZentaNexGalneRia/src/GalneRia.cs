@@ -647,7 +647,7 @@ break;
 	break;
 	case "KYSCHFD":
 	/// KYSCHFD BEGIN
-	MELRIRIOSchFD objKYSCHFD = new MELRIRIOSchFD();
+	NorsaVo.ZentaNex.KY.MELRIRIOSchFD objKYSCHFD = new NorsaVo.ZentaNex.KY.MELRIRIOSchFD();
 	objKYSCHFD.Dock = DockStyle.Fill;
 	objKYSCHFD.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
 	objKYSCHFD.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXOpenForms_Click);
@@ -1301,9 +1301,9 @@ private void clearViewLayout(string strAction)
 {
 for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
 {
-// Both Substring calls need this.Name to have at least 7 characters. The first counts back 7 from
-// the end; the second takes 2 characters at position 5.
-if ((SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 7, 2) + "PShip")) || (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5, 2) + "GeneralForms"))) // 5 - is initial string length and 2 is state code length
+// Only the 765 pages (GalneRia), the general forms (GardeVex), the business forms (BriteRa) and the
+// KY shell's pages it opens (KY) are disposed.
+if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.GalneRia.") || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.GardeVex.") || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.BriteRa.") || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.KY."))
 {
 // The flag is raised only around Dispose. Code running during disposal can check it to tell a
 // close apart from normal editing.
@@ -1325,7 +1325,7 @@ blnCanAddNextCtrl = true;
 /// </summary>
 private void LoadSTHelpInformation(DataTable dtHelpFile)
 {
-string strurl = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
+string strurl = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "KY");
 if (strurl != "")
 {
 wbHelpShow.Url = new Uri(strurl);

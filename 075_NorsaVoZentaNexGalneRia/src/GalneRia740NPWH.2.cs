@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.GardeVex;
 
 namespace NorsaVo.ZentaNex.GalneRia
 {

@@ -10,6 +10,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Shared;
 
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.GardeVex;
 
 namespace NorsaVo.ZentaNex.GalneRia
 {
