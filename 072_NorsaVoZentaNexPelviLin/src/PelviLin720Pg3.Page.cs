@@ -44,6 +44,10 @@ namespace NorsaVo.ZentaNex.PelviLin
                 Controls.Add(txtCities[i]);
                 Controls.Add(txtStates[i]);
             }
+            ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
+            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
             cmdSave.Name = "cmdSave"; cmdSave.Text = "Save"; cmdSave.Location = new Point(480, 40 + mstrAddresses.Length * 30);
             cmdSave.Click += cmdSave_Click;
             Controls.Add(cmdSave);

@@ -20,7 +20,12 @@ namespace NorsaVo.ZentaNex.GalneRia
         {
             ZentaNexScreenLayout.Lay(this, "Form 765 Page 2 - Kentucky Partnership Income and LLET Return");
             BraneNo.gstrControlName = this.Name;
-            Infragistics.Win.Misc.UltraButton UltCmdSave = new JALVOTIXFedContextMenu().GenerateSaveButton();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objContextMenu.GenerateContextMenu();
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(cmdSave_Click);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            Infragistics.Win.Misc.UltraButton UltCmdSave = objContextMenu.GenerateSaveButton();
             UltCmdSave.Click += new EventHandler(cmdSave_Click);
             UltCmdSave.Name = "cmdSave";
             this.Controls.Add(UltCmdSave);
