@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Kentucky business: the 720 forms hub (072), the 765 forms hub (075), their general forms (074)
+    /// and the 741 screens (071), opened from the start.
+    /// </summary>
+    public class KentuckyBusinessTests
+    {
+        /// <summary>A fresh return of the entity (its label row sets the product) and the rows the queries insert.</summary>
+        private static string NewReturn(string strLabel, params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery(strLabel);
+            XMLFormConnect.XMLQuery("insert into ind_label_state where state='KY'");
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private static Form Open(string strType, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control objParent, string strName) where T : Control
+        {
+            return (T)objParent.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Clicks the hub's tree node of the tag as the user does.</summary>
+        private static void OpenNode(Form frmMain, string strHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            TreeNode objNode = tvwForms.Nodes.Cast<TreeNode>().Single(tn => tn.Tag.ToString() == strTag);
+            Control objHub = tvwForms;
+            while (objHub.GetType().FullName != strHub)
+            {
+                objHub = objHub.Parent;
+            }
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(objHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(objNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 || !dtRows.Columns.Contains(strColumn) ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        private static void Save(Form frmMain)
+        {
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void Form720SavesIncomeShowsItAgainAndTheSummaryShowsTheCalculation()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            string strReturn = NewReturn("insert into ccorp_label where ccorp_name='BLUEGRASS MACHINE WORKS INC' & ccorp_ein='611234567'",
+                "insert into ky_ccorp_frm720 where ky_720_fed_taxable_inc='200000' & ky_720_net_oper_loss_ded='12000' & ky_720_non_refund_tax_crd='500' & ky_720_esti_tax_payment='8000'");
+            Form frmMain = Open(strHub, strReturn);
+            OpenNode(frmMain, strHub, "KY720PG2");
+            Find<Control>(frmMain, "txtKy720StateTaxes").Text = "4000";
+            Save(frmMain);
+            // 204,000 less the loss 12,000, taxed at 5% (9,600), less the credit 500; paid 8,000: 1,100 due.
+            Assert.Equal(new[] { "204000", "192000", "9600", "9100", "1100", "0" },
+                new[] { "net_income", "taxable_net_income", "income_tax", "net_inc_tax_liab", "total_payment", "refund_inctax" }.Select(strLine => Stored("ky_720_" + strLine, "ky_ccorp_frm720")));
+            Assert.Equal("Amount You Owe", Find<Label>(frmMain, "lblRefundOwe").Text);
+            OpenNode(frmMain, strHub, "KY720PG1");
+            OpenNode(frmMain, strHub, "KY720PG2");
+            Assert.Equal("4000.00", Find<Control>(frmMain, "txtKy720StateTaxes").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form720Page3RefusesAZipCodeOfFourDigitsAndKeepsOneOfFive()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            string strReturn = NewReturn("insert into ccorp_label where ccorp_name='BLUEGRASS MACHINE WORKS INC' & ccorp_ein='611234567'", "insert into ky_ccorp_frm720");
+            Form frmMain = Open(strHub, strReturn);
+            OpenNode(frmMain, strHub, "KY720PG3");
+            Find<Control>(frmMain, "txtKy720PresidentZip").Text = "4060";
+            Save(frmMain);
+            Assert.True(string.IsNullOrEmpty(Stored("ky_720_president_zip", "ky_ccorp_frm720")));
+            Find<Control>(frmMain, "txtKy720PresidentZip").Text = "40601";
+            Save(frmMain);
+            Assert.Equal("40601", Stored("ky_720_president_zip", "ky_ccorp_frm720"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form765LletIsAtLeastTheMinimumAndTheOverpaymentIsRefunded()
+        {
+            const string strHub = "NorsaVo.ZentaNex.GalneRia.GalneRia";
+            string strReturn = NewReturn("insert into pship_label where partnership_name='LIMESTONE VALLEY PARTNERS LP' & partnership_EIN='611234568'",
+                "insert into ky_pship_frm765 where ky_765_fed_ordinary_income='150000' & ky_765_esti_tax_payment='400'");
+            Form frmMain = Open(strHub, strReturn);
+            OpenNode(frmMain, strHub, "KY765PG1");
+            Find<Control>(frmMain, "txtKy765SchlletComputation").Text = "100";
+            Save(frmMain);
+            // LLET 100 is below the least LLET, 175; paid 400: 225 refunded.
+            Assert.Equal(new[] { "175", "0", "225" }, new[] { "llet_liability", "total_payment", "amount_refund" }.Select(strLine => Stored("ky_765_" + strLine, "ky_pship_frm765")));
+            Assert.Equal("$ 225", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+    }
+}
