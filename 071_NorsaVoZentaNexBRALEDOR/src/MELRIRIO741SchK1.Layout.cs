@@ -17,6 +17,10 @@ namespace NorsaVo.ZentaNex.BRALEDOR
             dgvKyK1Summary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             dgvKyK1Summary.MultiSelect = false;
             dgvKyK1Summary.AllowUserToAddRows = false;
+            // The summary stays on the screen above the entry box, which shows only while a beneficiary is added or edited.
+            Controls.Add(dgvKyK1Summary);
+            dgvKyK1Summary.SetBounds(5, 30, 520, 120);
+            gbxKYK1.Top = 160;
         }
     }
 }
