@@ -120,5 +120,20 @@ namespace NorsaVo.Tests
             Assert.Equal("$ 225", Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+        [Fact]
+        public void Form741PageIISavesAnAdditionAndShowsItAgain()
+        {
+            const string strScreen = "NorsaVo.ZentaNex.BRALEDOR.MELRIRIO741PgII";
+            string strReturn = NewReturn("insert into f1041_label where estate_trust_name='ESTATE OF HENRY CLAYTON' & estate_trust_ein='611234569'",
+                "insert into ky_estate_frm741 where ky_741_accounting_inc='48000'");
+            Form frmMain = Open(strScreen, strReturn);
+            Find<Control>(frmMain, "txtKy741OtherAdditions").Text = "500";
+            Save(frmMain);
+            Assert.Equal(500, BraneNo.FormatAmount(Stored("ky_741_other_additions", "ky_estate_frm741")));
+            frmMain.Dispose();
+            frmMain = Open(strScreen, strReturn);
+            Assert.Equal(new[] { "48000.00", "500.00" }, new[] { "txtKy741AccountingInc", "txtKy741OtherAdditions" }.Select(strName => Find<Control>(frmMain, strName).Text.Trim()));
+            frmMain.Dispose();
+        }
     }
 }
