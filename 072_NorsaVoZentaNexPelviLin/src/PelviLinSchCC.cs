@@ -5,7 +5,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 {
     /// <summary>
     /// Schedule CC's code, written from its callers (the 720 hub news it and asks its related forms and
-    /// help): the designer's page shown. Its load and save are not in the tree (README: left).
+    /// help): the designer's page shown with the program's context menu the hub hooks. Its load and save are not in the tree (README: left).
     /// </summary>
     public partial class PelviLinSchCC
     {
@@ -13,6 +13,7 @@ namespace NorsaVo.ZentaNex.PelviLin
         {
             InitializeComponent();
             BraneNo.gstrControlName = this.Name;
+            ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
         }
 
         public DataTable GetSTRelatedPDFS()
