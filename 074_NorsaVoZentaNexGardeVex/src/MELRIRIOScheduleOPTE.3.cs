@@ -7,6 +7,27 @@ namespace NorsaVo.ZentaNex.GardeVex
 {
     public partial class MELRIRIOScheduleOPTE
     {
+        /// <summary>
+        /// Schedule O-PTE's constructor (not in the tree), as the other schedules': designer layout,
+        /// context menu, save button, the stored values.
+        /// </summary>
+        public MELRIRIOScheduleOPTE()
+        {
+            InitializeComponent();
+            ApplyTheme();
+            BraneNo.gstrControlName = this.Name;
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objContextMenu.GenerateContextMenu();
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(cmdSave_Click);
+            Infragistics.Win.Misc.UltraButton UltCmdSave = objContextMenu.GenerateSaveButton();
+            UltCmdSave.Click += new EventHandler(cmdSave_Click);
+            UltCmdSave.Name = "cmdSave";
+            UltCmdSave.Location = new System.Drawing.Point(gbxKYSCrop.Width - UltCmdSave.Width - 15, gbxKYSCrop.Height - UltCmdSave.Height - 15);
+            gbxKYSCrop.Controls.Add(UltCmdSave);
+            LoadStoredValues();
+        }
+
         // The stored values of Schedule O-PTE, read back from ky_scorp_schopte (the table the save
         // writes; written from the callers, the SQL-Server version's load stays out of the build).
         private void LoadStoredValues()
