@@ -2,7 +2,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Data;
 using PDFlib_dotnet; //header file for pdflib.
-using OTD;
 
 namespace NorsaVo.ZentaNex.VelroBex
 {
