@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.AR
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance.BackColor = System.Drawing.Color.White;
-            appearance.Image = global::NorsaVo.ZentaNex.WELBEZOResource.HelpIndiv;
+            appearance.Image = global::NorsaVo.ZentaNex.AR.WELBEZOResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;

@@ -1425,7 +1425,7 @@ namespace NorsaVo.ZentaNex.AR
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance2.BackColor = System.Drawing.Color.White;
-            appearance2.Image = global::NorsaVo.ZentaNex.WELBEZOResource.HelpIndiv;
+            appearance2.Image = global::NorsaVo.ZentaNex.AR.WELBEZOResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance2;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;

@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.AR
             BraneNo.gblnIsBackClicked = true;
             // A non-empty result must hold at least two entries, because element 1 names the page
             // to go back to.
-            string[] strReturn = XMLConnect.manageSessionHistory(manageSessionHistoryOps.RETRIEVE.ToString(), this.Name, "AR");
+            string[] strReturn = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "AR");
             if (strReturn.Length != 0 && BraneNo.gblnIsStateTabChangedOnBack == false)
             {
                 var obj = WELBEZOFlowNavigation.getEqualPageObject(strReturn[1]);
@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.AR
             CalculateRefundMeter();
             // The screen is added to the session history only after its data is written, so Back
             // can later find it.
-            XMLConnect.manageSessionHistory(manageSessionHistoryOps.INSERT.ToString(), this.Name, "AR");
+            XMLConnect.manageSessionHistory("INSERT", this.Name, "AR");
         }
 
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)

@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.AR
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance1.BackColor = System.Drawing.Color.White;
-            appearance1.Image = global::NorsaVo.ZentaNex.WELBEZOResource.HelpIndiv;
+            appearance1.Image = global::NorsaVo.ZentaNex.AR.WELBEZOResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance1;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
