@@ -4,7 +4,6 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using System.Data;
-using NorsaVo.ZentaNex.EvlaRio;
 
 namespace NorsaVo.ZentaNex.VELREMEX
 {

@@ -970,7 +970,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 					break;
 
 				case "AR4":
-					WELBEZO4 objstar4 = new WELBEZO4();
+					VELREMEX.WELBEZO4 objstar4 = new VELREMEX.WELBEZO4();
 					objstar4.Dock = DockStyle.Fill;
 					objstar4.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(OLTViewOrPrint_ContextMenu);
 					objstar4.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(OLTOpenForms_Click);
@@ -1114,7 +1114,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 					break;
 
 				case "AR2210":
-					WELBEZO2210 objstar2210 = new WELBEZO2210();
+					VELREMEX.VELREMEX2210 objstar2210 = new VELREMEX.VELREMEX2210();
 					objstar2210.Dock = DockStyle.Fill;
 					objstar2210.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(OLTViewOrPrint_ContextMenu);
 					objstar2210.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(OLTOpenForms_Click);
@@ -1132,7 +1132,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 					break;
 
 				case "AR2210A":
-					WELBEZO2210A objstar2210a = new WELBEZO2210A();
+					VELREMEX.VELREMEX2210A objstar2210a = new VELREMEX.VELREMEX2210A();
 					objstar2210a.Dock = DockStyle.Fill;
 					objstar2210a.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(OLTViewOrPrint_ContextMenu);
 					objstar2210a.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(OLTOpenForms_Click);
@@ -1150,7 +1150,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 					break;
 
 				case "AR1040ES":
-					WELBEZO1040ES objstar1040es = new WELBEZO1040ES();
+					AR.WELBEZO1040ES objstar1040es = new AR.WELBEZO1040ES();
 					objstar1040es.Dock = DockStyle.Fill;
 					objstar1040es.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(OLTViewOrPrint_ContextMenu);
 					objstar1040es.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(OLTOpenForms_Click);

@@ -88,7 +88,6 @@ namespace NorsaVo.ZentaNex.FenraTix
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtArTaxLumpDistaverSch;
         private Label lblArIraQualPlan;
         private Label lblArTaxLumpDistaverSch;
-        private bool mblnisDropDownShowed = false;
         private bool mblnIsBlockValidation = false;
         private bool mblnIsExceptionThrown = false;
         private bool mblnErrFlag = false;

@@ -1,0 +1,13 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.FenraTix
+{
+    public partial class WELBEZO1000NRPg1
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "AR1000NR - Page 1");
+        }
+    }
+}
