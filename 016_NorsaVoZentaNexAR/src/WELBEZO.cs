@@ -22,6 +22,8 @@ namespace NorsaVo.ZentaNex.AR
     // ----------------------------------------------------------------------------
     public class WELBEZO : UserControl
     {
+        // The state this shell serves (its name "WELBEZO" does not end in it).
+        private const string mstrState = "AR";
         #region Properties
 
         /// <summary>
@@ -68,7 +70,7 @@ namespace NorsaVo.ZentaNex.AR
         /// Hosts the state return screen. The top strip holds the navigation menus and the left
         /// panel holds the refund meter and the list of state forms. Panel2 of
         /// SplitFedInputScrPreview shows exactly one input page at a time. Name is set to "WELBEZO"
-        /// in InitializeComponent, so Name.Substring(5) gives "AR", and that state code is used in
+        /// in InitializeComponent, so mstrState gives "AR", and that state code is used in
         /// every query and type name below. tabIndx picks the first page to show, as mapped in
         /// changeTabNavigation.
         /// </summary>
@@ -82,7 +84,7 @@ namespace NorsaVo.ZentaNex.AR
             this.ApplyTheme();
             // Clears the AR page history, so navigation for this screen starts with no remembered
             // pages.
-            XMLConnect.manageSessionHistory("CLEARALL", "SESSION", Name.Substring(5));
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION", mstrState);
 
             DataTable dtIndInfoSTHeader = XMLConnect.XMLQuery("select self_prep_return_ind from ind_label");
             if (dtIndInfoSTHeader.Rows.Count > 0)
@@ -99,7 +101,7 @@ namespace NorsaVo.ZentaNex.AR
             this.Controls.Add(this.GenerateMenuStrip());
             ToolStripManager.Renderer = new ToolStripProfessionalRenderer(new CustomProfessionalColors());
             ToolStripManager.VisualStylesEnabled = false;
-            dtIndInfoSTHeader = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + Name.Substring(5) + "'");
+            dtIndInfoSTHeader = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + mstrState + "'");
             if (dtIndInfoSTHeader.Rows.Count > 0)
             {
                 strFilingind = dtIndInfoSTHeader.Rows[0]["state_filing_ind"].ToString();
@@ -113,32 +115,32 @@ namespace NorsaVo.ZentaNex.AR
             // all three flags set to 1. An existing record is left as it is.
             if (OtherSiteAmdInd == 1)
             {
-                dtIndInfoSTHeader = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + Name.Substring(5) + "'");
+                dtIndInfoSTHeader = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + mstrState + "'");
                 if (dtIndInfoSTHeader.Rows.Count == 0)
                 {
-                    dtIndInfoSTHeader = XMLConnect.XMLQuery("insert into state_amended_org where state_abbr='" + Name.Substring(5) + "'");
+                    dtIndInfoSTHeader = XMLConnect.XMLQuery("insert into state_amended_org where state_abbr='" + mstrState + "'");
                     XMLConnect.XMLQuery("update state_amended_org set " +
                                               "full_access_ind='1'," +
                                               "st_amd_type_ind='1'," +
                                               "ameneded_ind='1'" +
-                                              " where state_abbr='" + Name.Substring(5) + "'");
+                                              " where state_abbr='" + mstrState + "'");
                 }
             }
             else
             {
                 // Otherwise, any amended record created the other way (st_amd_type_ind = 1) is
                 // removed, together with its explanation rows.
-                dtIndInfoSTHeader = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + Name.Substring(5) + "' & st_amd_type_ind='1'");
+                dtIndInfoSTHeader = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + mstrState + "' & st_amd_type_ind='1'");
                 if (dtIndInfoSTHeader.Rows.Count > 0)
                 {
-                    XMLConnect.XMLQuery("delete from state_amended_org where state_abbr='" + Name.Substring(5) + "'");
-                    dtIndInfoSTHeader = XMLConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + Name.Substring(5) + "'");
+                    XMLConnect.XMLQuery("delete from state_amended_org where state_abbr='" + mstrState + "'");
+                    dtIndInfoSTHeader = XMLConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + mstrState + "'");
 
                 }
             }
             // Reads the flags from whichever record is left after the steps above. If there is no
             // record, both stay 0 and the return is treated as not amended.
-            dtIndInfoSTHeader = XMLConnect.XMLQuery("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='" + Name.Substring(5) + "'");
+            dtIndInfoSTHeader = XMLConnect.XMLQuery("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='" + mstrState + "'");
             if (dtIndInfoSTHeader.Rows.Count > 0)
             {
                 mIntFullAccessInd = BraneNo.FormatInt(dtIndInfoSTHeader.Rows[0]["full_access_ind"].ToString());
@@ -197,7 +199,7 @@ namespace NorsaVo.ZentaNex.AR
 
             // Every dropdown entry takes its page id from row 0 of this table, so the table must
             // have at least one row.
-            DataTable dtMain = XMLConnect.XMLQuery("select * from ref_" + Name.Substring(5).ToUpper() + "_nav_page_id_st" + Name.Substring(5).ToLower());
+            DataTable dtMain = XMLConnect.XMLQuery("select * from ref_" + mstrState.ToUpper() + "_nav_page_id_st" + mstrState.ToLower());
 
             dtMenuItemInfo.Rows.Clear();
             dtMenuItemInfo.Rows.Add(
@@ -315,7 +317,7 @@ namespace NorsaVo.ZentaNex.AR
 
             dtMenuItemInfo.Rows.Clear();
             dtMenuItemInfo.Rows.Add(
-                new object[] { "infrStateTaxSummary", Name.Substring(5) + " TaxSummary", "infrStateTaxSummary", "", "" }
+                new object[] { "infrStateTaxSummary", mstrState + " TaxSummary", "infrStateTaxSummary", "", "" }
                 );
             msStateHeader.Items.Add(GenerateMenuStripItem(dtMenuItemInfo));
             msStateHeader.Items["infrStateTaxSummary"].Click += new EventHandler(this.infrStateTaxSummary_Click);
@@ -549,15 +551,14 @@ namespace NorsaVo.ZentaNex.AR
             }
         }
         /// <summary>
-        /// Fills the forms list from the per-state FormBase library, loaded by path and by type
-        /// name built from the state code. For AR, the type is
+        /// Fills the forms list from the AR forms library, loaded by path: its type
         /// NorsaVo.ZentaNex.FenraTix.WELBEZOFiledFormsList. The values in each row must
         /// follow the grid's column order, ending with BlankFormInd = "0".
         /// </summary>
         public void fnShowPdf()
         {
             this.dgvShowPDFSummary.Rows.Clear();
-            Type typFiledFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + Name.Substring(5) + "FormBase.dll").GetType("NorsaVo.ZentaNex.OLTST" + Name.Substring(5) + "FormBase.OLTST" + Name.Substring(5) + "FiledFormsList", false, true);
+            Type typFiledFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.FenraTix.dll").GetType("NorsaVo.ZentaNex.FenraTix.WELBEZOFiledFormsList", false, true);
             object members = Activator.CreateInstance(typFiledFormsList);
             DataTable jalvoTixFiledFormsList = (DataTable)typFiledFormsList.GetMethod("StateFiledFormsList").Invoke(members, new object[0]);
             this.dgvShowPDFSummary.Rows.Clear();
@@ -734,7 +735,7 @@ namespace NorsaVo.ZentaNex.AR
             {
                 // Any type under NorsaVo.ZentaNex. matches the first test, so the other two tests
                 // add no further matches.
-                if (SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.") || SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + Name.Substring(5)) || SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + Name.Substring(5) + "PDFAudit"))
+                if (SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.") || SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + mstrState) || SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + mstrState + "PDFAudit"))
                 {
                     recCount = i;
                 }
@@ -754,7 +755,7 @@ namespace NorsaVo.ZentaNex.AR
             this.clearViewLayout();
             if (blnCanAddNextCtrl)
             {
-                JalneViartyearInfo tmpCtrlPartyearInfo = new JalneViartyearInfo(Name.Substring(5));
+                JalneViartyearInfo tmpCtrlPartyearInfo = new JalneViartyearInfo(mstrState);
                 tmpCtrlPartyearInfo.Location = new Point(0, 0);
                 this.SplitFedInputScrPreview.Panel2.Controls.Add(tmpCtrlPartyearInfo);
             }
@@ -814,7 +815,7 @@ namespace NorsaVo.ZentaNex.AR
         /// </summary>
         private void llblIncomeNav_Click(object sender, EventArgs e)
         {
-            DataTable dtIndInfo = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + Name.Substring(5) + "'");
+            DataTable dtIndInfo = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + mstrState + "'");
             if (dtIndInfo.Rows.Count > 0)
             {
                 strFilingind = dtIndInfo.Rows[0]["state_filing_ind"].ToString();
@@ -1073,7 +1074,7 @@ namespace NorsaVo.ZentaNex.AR
         private void EnableOrDisableNavLinks()
         {
             double dblTotalPagesInSuite = 0;
-            DataTable dtIndInfoSTHeader = XMLConnect.XMLQuery("select st_page_id from ind_label_state where state='" + Name.Substring(5) + "'");
+            DataTable dtIndInfoSTHeader = XMLConnect.XMLQuery("select st_page_id from ind_label_state where state='" + mstrState + "'");
             if (dtIndInfoSTHeader.Rows.Count > 0)
             {
                 dblTotalPagesInSuite = BraneNo.FormatAmount(dtIndInfoSTHeader.Rows[0]["st_page_id"].ToString());
@@ -1189,10 +1190,10 @@ namespace NorsaVo.ZentaNex.AR
                                 if (!blnHealthInsurDedEnabled)
                                 {
                                     int intSessionPgCount = 0;
-                                    DataTable dtSessionPgCount = XMLConnect.XMLQuery("select " + Name.Substring(5) + "_session_page_maxID from " + Name.Substring(5) + "_session_history");
+                                    DataTable dtSessionPgCount = XMLConnect.XMLQuery("select " + mstrState + "_session_page_maxID from " + mstrState + "_session_history");
                                     if (dtSessionPgCount.Rows.Count > 0)
                                     {
-                                        intSessionPgCount = Convert.ToInt32(dtSessionPgCount.Rows[0][Name.Substring(5) + "_session_page_maxID"].ToString());
+                                        intSessionPgCount = Convert.ToInt32(dtSessionPgCount.Rows[0][mstrState + "_session_page_maxID"].ToString());
                                     }
                                     intSessionPgCount = intSessionPgCount + 1;
 
@@ -1200,13 +1201,13 @@ namespace NorsaVo.ZentaNex.AR
                                     {
                                         for (int i = 1; i <= intSessionPgCount; i++)
                                         {
-                                            dtSessionPgCount = XMLConnect.XMLQuery("select " + Name.Substring(5) + "_session_pagename_" + i + " from " + Name.Substring(5) + "_session_history");
+                                            dtSessionPgCount = XMLConnect.XMLQuery("select " + mstrState + "_session_pagename_" + i + " from " + mstrState + "_session_history");
                                             if (dtSessionPgCount.Rows.Count > 0)
                                             {
-                                                string pgName = dtSessionPgCount.Rows[0]["" + Name.Substring(5) + "_session_pagename_" + i + ""].ToString().Trim();
+                                                string pgName = dtSessionPgCount.Rows[0]["" + mstrState + "_session_pagename_" + i + ""].ToString().Trim();
                                                 if (pgName == "WELBEZOHealthInsurDedWksht")
                                                 {
-                                                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", Name.Substring(5));
+                                                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", mstrState);
                                                 }
                                             }
                                         }
@@ -1220,7 +1221,7 @@ namespace NorsaVo.ZentaNex.AR
                         switch (strTabName)
                         {
                             case "infrSTARCredits":
-                                dtIndInfo1113 = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + Name.Substring(5) + "'");
+                                dtIndInfo1113 = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + mstrState + "'");
                                 if (dtIndInfo1113.Rows.Count > 0)
                                 {
                                     strFilingind = dtIndInfo1113.Rows[0]["state_filing_ind"].ToString();
@@ -1245,10 +1246,10 @@ namespace NorsaVo.ZentaNex.AR
                                 else
                                 {
                                     int intSessionPgCount = 0;
-                                    DataTable dtSessionPgCount = XMLConnect.XMLQuery("select " + Name.Substring(5) + "_session_page_maxID from " + Name.Substring(5) + "_session_history");
+                                    DataTable dtSessionPgCount = XMLConnect.XMLQuery("select " + mstrState + "_session_page_maxID from " + mstrState + "_session_history");
                                     if (dtSessionPgCount.Rows.Count > 0)
                                     {
-                                        intSessionPgCount = Convert.ToInt32(dtSessionPgCount.Rows[0][Name.Substring(5) + "_session_page_maxID"].ToString());
+                                        intSessionPgCount = Convert.ToInt32(dtSessionPgCount.Rows[0][mstrState + "_session_page_maxID"].ToString());
                                     }
                                     intSessionPgCount = intSessionPgCount + 1;
 
@@ -1256,13 +1257,13 @@ namespace NorsaVo.ZentaNex.AR
                                     {
                                         for (int i = 1; i <= intSessionPgCount; i++)
                                         {
-                                            dtSessionPgCount = XMLConnect.XMLQuery("select " + Name.Substring(5) + "_session_pagename_" + i + " from " + Name.Substring(5) + "_session_history");
+                                            dtSessionPgCount = XMLConnect.XMLQuery("select " + mstrState + "_session_pagename_" + i + " from " + mstrState + "_session_history");
                                             if (dtSessionPgCount.Rows.Count > 0)
                                             {
-                                                string pgName = dtSessionPgCount.Rows[0]["" + Name.Substring(5) + "_session_pagename_" + i + ""].ToString().Trim();
+                                                string pgName = dtSessionPgCount.Rows[0]["" + mstrState + "_session_pagename_" + i + ""].ToString().Trim();
                                                 if (pgName == "WELBEZOOtherStateCredit")
                                                 {
-                                                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", Name.Substring(5));
+                                                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", mstrState);
                                                 }
                                             }
                                         }
@@ -1463,7 +1464,7 @@ namespace NorsaVo.ZentaNex.AR
             if (SplitFedInputScrPreview.Panel2.Controls.Count > 0)
             {
 
-                string strParentName = BraneNo.getParentContainerByPageName(SplitFedInputScrPreview.Panel2.Controls[SplitFedInputScrPreview.Panel2.Controls.Count - 1].Name, Name.Substring(5));
+                string strParentName = BraneNo.getParentContainerByPageName(SplitFedInputScrPreview.Panel2.Controls[SplitFedInputScrPreview.Panel2.Controls.Count - 1].Name, mstrState);
                 if (strParentName != null)
                 {
                     selectTabByTabname(strParentName);
@@ -1572,11 +1573,11 @@ namespace NorsaVo.ZentaNex.AR
             // names that page.
             if (BraneNo.gblnIsStateTabChangedOnBack)
             {
-                String[] strRetEquControl = XMLConnect.manageSessionHistory("RETRIEVE", Name, Name.Substring(5));
+                String[] strRetEquControl = XMLConnect.manageSessionHistory("RETRIEVE", Name, mstrState);
                 if (BraneNo.gblnIsStartFromLastVisit == true)
                 {
                     BraneNo.gblnIsStartFromLastVisit = false;
-                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", Name.Substring(5));
+                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", mstrState);
                 }
 
                 if (strRetEquControl.Length > 0)
@@ -1638,7 +1639,7 @@ namespace NorsaVo.ZentaNex.AR
                 if (strTagValue == "MIN")
                 {
                     this.splitFedFormsRefMeter.SplitterDistance = 58;
-                    tltInfo.ToolTipText = "Maximize " + Name.Substring(5) + " Forms";
+                    tltInfo.ToolTipText = "Maximize " + mstrState + " Forms";
                     this.cmdShowPDFMinMax.Tag = "MAX";
                     this.cmdShowPDFMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.max;
                     this.dgvShowPDFSummary.Size = new Size(168, 398);
@@ -1646,7 +1647,7 @@ namespace NorsaVo.ZentaNex.AR
                 else if (strTagValue == "MAX")
                 {
                     this.splitFedFormsRefMeter.SplitterDistance = 0;
-                    tltInfo.ToolTipText = "Minimize " + Name.Substring(5) + " Forms";
+                    tltInfo.ToolTipText = "Minimize " + mstrState + " Forms";
                     this.cmdShowPDFMinMax.Tag = "MIN";
                     this.cmdShowPDFMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.min;
                     this.dgvShowPDFSummary.Size = new Size(168, 454);

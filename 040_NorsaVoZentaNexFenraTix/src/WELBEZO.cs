@@ -20,6 +20,8 @@ namespace NorsaVo.ZentaNex.FenraTix
 {
 	public class WELBEZO : UserControl
 	{
+		// The state this shell serves (its name "WELBEZO" does not end in it).
+		private const string mstrState = "AR";
 
 		#region "Global Data Declaration"
 
@@ -79,39 +81,39 @@ namespace NorsaVo.ZentaNex.FenraTix
 			}
 			if (intAmdState == 1)
 			{
-				// Name is "WELBEZO", so Name.Substring(5) is "AR".
-				dtAmdState = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + Name.Substring(5) + "'");
+				// Name is "WELBEZO", so mstrState is "AR".
+				dtAmdState = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + mstrState + "'");
 				if (dtAmdState.Rows.Count == 0)
 				{
-					dtAmdState = XMLFormConnect.XMLQuery("insert into state_amended_org where state_abbr='" + Name.Substring(5) + "'");
+					dtAmdState = XMLFormConnect.XMLQuery("insert into state_amended_org where state_abbr='" + mstrState + "'");
 					strSqlStmt.Remove(0, strSqlStmt.Length);
 					strSqlStmt.Append("update state_amended_org set ");
 					strSqlStmt.Append("full_access_ind='1',st_amd_type_ind='1',ameneded_ind='1'");
-					strSqlStmt.Append(" where state_abbr='" + Name.Substring(5) + "'");
+					strSqlStmt.Append(" where state_abbr='" + mstrState + "'");
 					XMLFormConnect.XMLQuery(strSqlStmt.ToString());
 				}
 			}
 			else
 			{
-				dtAmdState = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + Name.Substring(5) + "' & st_amd_type_ind='1'");
+				dtAmdState = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + mstrState + "' & st_amd_type_ind='1'");
 				if (dtAmdState.Rows.Count > 0)
 				{
-					XMLFormConnect.XMLQuery("delete from state_amended_org where state_abbr='" + Name.Substring(5) + "'");
-					XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + Name.Substring(5) + "'");
+					XMLFormConnect.XMLQuery("delete from state_amended_org where state_abbr='" + mstrState + "'");
+					XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + mstrState + "'");
 				}
 			}
 			// After the steps above, an existing amended record is marked completed. With no
 			// record, any explanation rows left behind are deleted.
 			strSqlStmt.Remove(0, strSqlStmt.Length);
-			strSqlStmt.Append("select state_amended_orgID from state_amended_org where state_abbr='" + Name.Substring(5) + "'");
+			strSqlStmt.Append("select state_amended_orgID from state_amended_org where state_abbr='" + mstrState + "'");
 			dtAmdState = XMLFormConnect.XMLQuery(strSqlStmt.ToString());
 			if (dtAmdState.Rows.Count > 0)
 			{
-				XMLFormConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + Name.Substring(5) + "'");
+				XMLFormConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + mstrState + "'");
 			}
 			else
 			{
-				XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + Name.Substring(5) + "'");
+				XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + mstrState + "'");
 			}
 
 			// The constructor calls the handler directly with X = 400, which is not 383. It has
@@ -1324,7 +1326,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 		{
 			for (int intCtrlIndex = 0; intCtrlIndex < SplitNaviInput.Panel2.Controls.Count; intCtrlIndex++)
 			{
-				if (SplitNaviInput.Panel2.Controls[intCtrlIndex].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + Name.Substring(Name.Length - 2) + "FormBase"))
+				if (SplitNaviInput.Panel2.Controls[intCtrlIndex].GetType().ToString().StartsWith("NorsaVo.ZentaNex.FenraTix"))
 				{
 					// gblnIsReturnClosing is true only for the duration of each Dispose call. This
 					// lets the page being disposed tell that the screen is switching pages.
@@ -1340,9 +1342,9 @@ namespace NorsaVo.ZentaNex.FenraTix
 
 		private void LoadSTHelpInformation(DataTable dtHelpFile)
 		{
-			// Name.Substring(5, 2) is "AR". This state code is passed when the help HTML is built.
+			// mstrState is "AR". This state code is passed when the help HTML is built.
 			// An empty URL leaves the browser on its current page.
-			string strFileurl = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, Name.Substring(5, 2));
+			string strFileurl = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, mstrState);
 			if (strFileurl != "")
 			{
 				wbHelpShow.Url = new System.Uri(strFileurl);
