@@ -13,11 +13,11 @@ namespace NorsaVo.ZentaNex.AR
     public class frmWELBEZOOSC : Form
     {
         private Label lblMainHead;
-        private Label lblOtherState;
+        private Label lblAR_OtherState;
         private TextBox txtAR_OtherState;
-        private Label lblOtherStateAGI;
+        private Label lblAR_OtherStateAGI;
         private TextBox txtAR_OtherStateAGI;
-        private Label lblOtherStateTaxDue;
+        private Label lblAR_OtherStateTaxDue;
         private TextBox txtAR_OtherStateTaxDue;
         private Button cmdSave;
         private Button cmdCancel;
@@ -29,6 +29,11 @@ namespace NorsaVo.ZentaNex.AR
             mstrAction = Action;
             mdecRecordID = RecordID;
             ZentaNexScreenLayout.Lay(this, "Credit for Tax Paid to Another State");
+            lblAR_OtherState.Text = "Other state (two-letter code)";
+            lblAR_OtherStateAGI.Text = "AGI reported to the other state";
+            lblAR_OtherStateTaxDue.Text = "Tax due to the other state";
+            cmdSave.Text = "Save";
+            cmdCancel.Text = "Cancel";
             this.Icon = PribeNia.ShowIcon;
             this.StartPosition = FormStartPosition.CenterParent;
             this.AcceptButton = cmdSave;
