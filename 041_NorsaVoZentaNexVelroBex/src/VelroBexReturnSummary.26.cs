@@ -10,7 +10,8 @@ namespace NorsaVo.ZentaNex.VelroBex
         /// <summary>
         /// Builds one filled AR2210A page (annualized installment worksheet) from the blank
         /// template and adds it to the return's form list, as ShowAR2210 does for AR2210: one
-        /// row a worksheet line of ar_annual_wksht, its four periods in the quarter columns.
+        /// row a worksheet line of ar_annual_wksht, its four periods in the quarter columns (as
+        /// stored: the worksheet's annualization factors are not whole amounts).
         /// </summary>
         private void ShowAR2210A()
         {
@@ -45,10 +46,10 @@ namespace NorsaVo.ZentaNex.VelroBex
                 foreach (DataRow row in rows)
                 {
                     mobjPDF.show_boxed(row["ar_annual_desc"].ToString(), 50, y, 40, 12, "left", "");
-                    mobjPDF.show_boxed(FormatAmount(row["ar_annul_elrevan_A"].ToString()).ToString(), 338, y, 58, 12, "right", "");
-                    mobjPDF.show_boxed(FormatAmount(row["ar_annul_elrevan_B"].ToString()).ToString(), 398, y, 58, 12, "right", "");
-                    mobjPDF.show_boxed(FormatAmount(row["ar_annul_elrevan_C"].ToString()).ToString(), 456, y, 58, 12, "right", "");
-                    mobjPDF.show_boxed(FormatAmount(row["ar_annul_elrevan_D"].ToString()).ToString(), 515, y, 58, 12, "right", "");
+                    mobjPDF.show_boxed(BraneNo.FormatDouble(row["ar_annul_elrevan_A"].ToString()).ToString(), 338, y, 58, 12, "right", "");
+                    mobjPDF.show_boxed(BraneNo.FormatDouble(row["ar_annul_elrevan_B"].ToString()).ToString(), 398, y, 58, 12, "right", "");
+                    mobjPDF.show_boxed(BraneNo.FormatDouble(row["ar_annul_elrevan_C"].ToString()).ToString(), 456, y, 58, 12, "right", "");
+                    mobjPDF.show_boxed(BraneNo.FormatDouble(row["ar_annul_elrevan_D"].ToString()).ToString(), 515, y, 58, 12, "right", "");
                     y -= 15;
                 }
             }

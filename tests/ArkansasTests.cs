@@ -1,0 +1,200 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+using UglyToad.PdfPig;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Arkansas's individual return: the forms-mode hub of part 040 (NorsaVo.ZentaNex.FenraTix.WELBEZO),
+    /// the interview shell of part 016 (NorsaVo.ZentaNex.AR.WELBEZO) and the calculation and forms of
+    /// part 041 they run, opened from the start.
+    /// </summary>
+    public class ArkansasTests
+    {
+        /// <summary>A joint return of Arkansas residents: W-2s of each spouse, interest, dividends, Schedule D, AR tax withheld, and the rows the queries insert.</summary>
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into customer where relation='P' & first_name='OTIS' & last_name='OZARK' & ssn='431567890'",
+                "insert into customer where relation='S' & first_name='ADA' & last_name='OZARK' & ssn='431567891'",
+                "insert into w2 where whose_w2='0' & statutory_emp='0' & wages_tips='52000'",
+                "insert into w2 where whose_w2='1' & statutory_emp='0' & wages_tips='31000'",
+                "insert into ind_income where line7_WagesSalTip='83000' & taxable_int='1200' & ord_div='800'",
+                "insert into state_withheld where state_abbr='AR' & st_withheld='3400'",
+                "insert into ar_1000 where ar_filing_status='joint'" }.Concat(strInserts))
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private const string mstrResident = "insert into ind_label_state where state='AR' & state_filing_ind='0' & st_page_id='160'";
+        private const string mstrGains = "insert into scheduleD where net_short_term_cap='-500' & net_long_term_cap='4000'";
+
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            while (Application.OpenForms.Count > 1 && (DateTime.Now - dtmStart).TotalSeconds < 10);
+        }
+
+        private static Form Open(string strType, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Settle();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Clicks the forms tree's node of the tag and returns the screen the hub shows for it.</summary>
+        private static Control Node(Form frmMain, string strTag)
+        {
+            Control ucHub = Find<Control>(frmMain, "WELBEZO");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>The text of the form the forms library writes for the key, over its blank form.</summary>
+        private static string FormText(string strPdfKey)
+        {
+            string strFile = new NorsaVo.ZentaNex.VelroBex.VelroBexReturnSummary(strPdfKey, "").getStateFormNames()[0].ToString().Split('#')[1];
+            using (PdfDocument pdfForm = PdfDocument.Open(strFile.Replace('\\', '/')))
+            {
+                return string.Join(" ", pdfForm.GetPages().Select(pdfPage => pdfPage.Text));
+            }
+        }
+
+        [Fact]
+        public void HubPageOneSavesWhatIsEnteredAndShowsItAgainWithTheCalculationInTheRefundMeter()
+        {
+            string strReturn = NewReturn(mstrResident, mstrGains);
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", strReturn);
+            Control ctlPage = Node(frmMain, "AR1000PG1");
+            Assert.Equal("WELBEZO1000Pg1", ctlPage.Name);
+            Find<CheckBox>(ctlPage, "chkArPrDeafInd").Checked = true;
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal("Y", Stored("ar_pr_deaf_ind", "ar_1000"));
+            // Wages, interest, dividends and half of the net capital gain (4,000 less 500).
+            Assert.Equal("83000.00", Find<Control>(ctlPage, "txtArWagesSalTipsPri").Text);
+            Assert.Equal("1750.00", Find<Control>(ctlPage, "txtArCapGainLoss").Text);
+            Control ucHub = Find<Control>(frmMain, "WELBEZO");
+            Assert.Equal("$ 86,750", Find<Label>(ucHub, "lblTotalAGIVal").Text);
+            Assert.Equal("Amount You Owe", Find<Label>(ucHub, "lblRefundOwe").Text);
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", strReturn);
+            Assert.True(Find<CheckBox>(Node(frmMain, "AR1000PG1"), "chkArPrDeafInd").Checked);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FormsListNamesTheReturnsFormsAndEachIsWrittenWithItsValues()
+        {
+            NewReturn(mstrResident, mstrGains);
+            new NorsaVo.ZentaNex.VelroBex.WELBEZOAuditCalculations().CalculateSTARReturn();
+            // The interview shell (016) loads the forms list by reflection from the forms library's assembly.
+            Type typForms = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.FenraTix.dll")
+                .GetType("NorsaVo.ZentaNex.FenraTix.WELBEZOFiledFormsList", false, true);
+            DataTable dtForms = (DataTable)typForms.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typForms), null);
+            Assert.Contains("AR1000D", dtForms.Rows.Cast<DataRow>().Select(drForm => drForm["PdfKey"].ToString()));
+            string strText = FormText("AR1000");
+            Assert.Contains("83000", strText);
+            Assert.Contains("86750", strText);
+            Assert.Contains("1750", FormText("AR1000D"));
+        }
+
+        [Theory]
+        [InlineData("4000", "-500", "1750")]
+        [InlineData("-3000", "0", "-3000")]
+        public void CapitalGainsTaxHalfANetGainAndAllOfANetLoss(string strLong, string strShort, string strLine)
+        {
+            NewReturn(mstrResident, "insert into scheduleD where net_short_term_cap='" + strShort + "' & net_long_term_cap='" + strLong + "'");
+            new NorsaVo.ZentaNex.VelroBex.WELBEZOAuditCalculations().CalculateSTARReturn();
+            Assert.Equal(strLine, Stored("ar_tot_tax_cap_gn", "ar1000D"));
+            Assert.Equal(strLine, Stored("ar_cap_gain_loss", "ar_1000"));
+        }
+
+        [Fact]
+        public void AnnualizedPenaltyFormIsWrittenFromItsWorksheet()
+        {
+            NewReturn(mstrResident,
+                "insert into ar_annual_wksht where ar_annual_desc='1' & ar_annul_elrevan_A='21000' & ar_annul_elrevan_B='42000' & ar_annul_elrevan_C='63000' & ar_annul_elrevan_D='84000'",
+                "insert into ar_annual_wksht where ar_annual_desc='2' & ar_annul_elrevan_A='4' & ar_annul_elrevan_B='2.4' & ar_annul_elrevan_C='1.5' & ar_annul_elrevan_D='1'");
+            string strText = FormText("AR2210A");
+            Assert.Contains("OTIS", strText);
+            Assert.Contains("63000", strText);
+            Assert.Contains("2.4", strText);
+        }
+
+        [Fact]
+        public void ShellShowsTheFormsListRefundMeterAndTaxSummaryOfTheCalculation()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.AR.WELBEZO", NewReturn(mstrResident, mstrGains));
+            Assert.Contains("AR 1000D", Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("WELBEZOTaxSummary", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal("Amount You Owe", Find<Label>(frmMain, "lblRefundOwe").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void OtherStateCreditTakesAnotherStateOnly()
+        {
+            NewReturn(mstrResident);
+            var frmCredit = new NorsaVo.ZentaNex.AR.frmWELBEZOOSC("Add", 0);
+            frmCredit.Show();
+            Find<Control>(frmCredit, "txtAR_OtherState").Text = "AR";
+            Find<Control>(frmCredit, "txtAR_OtherStateAGI").Text = "3000";
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmMessage = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen != frmCredit && frmOpen.Visible);
+                if (frmMessage != null)
+                {
+                    tmrDialog.Dispose();
+                    frmMessage.Close();
+                }
+            };
+            tmrDialog.Start();
+            Find<Button>(frmCredit, "cmdSave").PerformClick();
+            Assert.Null(Stored("AR_OtherState", "ar_other_state"));
+
+            Find<Control>(frmCredit, "txtAR_OtherState").Text = "tx";
+            Find<Button>(frmCredit, "cmdSave").PerformClick();
+            Assert.Equal("TX|3000|1", string.Join("|", XMLFormConnect.XMLQuery("select AR_OtherState,AR_OtherStateAGI,state_manualentry_ind from ar_other_state").Rows[0].ItemArray));
+        }
+    }
+}
