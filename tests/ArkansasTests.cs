@@ -196,5 +196,33 @@ namespace NorsaVo.Tests
             Find<Button>(frmCredit, "cmdSave").PerformClick();
             Assert.Equal("TX|3000|1", string.Join("|", XMLFormConnect.XMLQuery("select AR_OtherState,AR_OtherStateAGI,state_manualentry_ind from ar_other_state").Rows[0].ItemArray));
         }
+            [Fact]
+        public void TaxSummaryLeadsThroughThePenaltyPageAndBankPageToTheFormsPage()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.AR.WELBEZO", NewReturn(mstrResident, mstrGains,
+                "insert into ar_annual_wksht where ar_annual_desc='1' & ar_est_mon_quarter1='04' & ar_est_day_quarter1='15' & ar_est_mon_quarter2='06' & ar_est_day_quarter2='15' & ar_est_mon_quarter3='09' & ar_est_day_quarter3='15' & ar_est_mon_quarter4='01' & ar_est_day_quarter4='15'"));
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Func<Control> fnContinue = () =>
+            {
+                Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                Settle();
+                return ctlPages[ctlPages.Count - 1];
+            };
+            // More than 1,000 owed: the penalty page, which stays until each installment's date is whole.
+            Control ctlPage = fnContinue();
+            Assert.Equal("WELBEZO2210Input", ctlPage.Name);
+            Assert.Equal("WELBEZO2210Input", fnContinue().Name);
+            for (int i = 1; i <= 4; i++)
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboArEstYrQuarter" + i).Value = i < 4 ? 2023 : 2024;
+            }
+            Assert.Equal("WELBEZODirectDeposit", fnContinue().Name);
+            Assert.Equal("2024", Stored("ar_est_year_quarter4", "ar_annual_wksht"));
+            Assert.Equal("WELBEZOPDFForms", fnContinue().Name);
+            Assert.Equal("0", Stored("st_incomplete_ind", "ind_label_state where state='AR'"));
+            frmMain.Dispose();
+        }
     }
 }
