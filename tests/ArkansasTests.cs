@@ -118,6 +118,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TreeOpensEachArForm()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident, mstrGains));
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            string[] strTags = tvwForms.Nodes.Cast<TreeNode>().Select(tnForm => tnForm.Tag.ToString()).ToArray();
+            // Each node shows its own screen: this part's, 038's AR4/AR2210/AR2210A, 016's AR1000ES.
+            Assert.Equal(
+                new[] { "FenraTix.WELBEZOGeneralInfo", "FenraTix.WELBEZO1000Pg1", "FenraTix.WELBEZO1000Pg2", "FenraTix.WELBEZO1000NRPg1", "FenraTix.WELBEZO1000NRPg2",
+                    "FenraTix.WELBEZO1000D", "VELREMEX.WELBEZO4", "FenraTix.WELBEZO1000Adj", "FenraTix.WELBEZO1000OD", "FenraTix.WELBEZO3", "FenraTix.WELBEZO1075",
+                    "FenraTix.WELBEZO1000TD", "FenraTix.WELBEZO1800Crd", "FenraTix.WELBEZO1113Crd", "FenraTix.WELBEZO1000DC", "FenraTix.WELBEZOOI", "FenraTix.WELBEZO1000TC",
+                    "FenraTix.WELBEZO1000RC5", "FenraTix.WELBEZOMS", "FenraTix.WELBEZO1000CO", "FenraTix.WELBEZO1000EC", "VELREMEX.VELREMEX2210", "AR.WELBEZO1040ES",
+                    "FenraTix.WELBEZOBankInfo", "FenraTix.WELBEZOExtensionForm", "VELREMEX.VELREMEX2210A" },
+                strTags.Select(strTag => Node(frmMain, strTag).GetType().FullName.Replace("NorsaVo.ZentaNex.", "")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void FormsListNamesTheReturnsFormsAndEachIsWrittenWithItsValues()
         {
             NewReturn(mstrResident, mstrGains);

@@ -1317,16 +1317,16 @@ namespace NorsaVo.ZentaNex.FenraTix
 
 		#region "Method Function"
 		/// <summary>
-		/// Disposes every page in Panel2 whose type name starts with "NorsaVo.ZentaNex.OLTST" plus
-		/// the last two letters of Name. Name is "WELBEZO", so the prefix is
-		/// "NorsaVo.ZentaNex.FenraTix". The navigation buttons live in Panel1 and are never
-		/// touched.
+		/// Disposes every page in Panel2 of the AR forms: this part's, and the AR4/AR2210 screens of
+		/// NorsaVo.ZentaNex.VELREMEX and the AR1000ES page of NorsaVo.ZentaNex.AR the tree opens.
+		/// The navigation buttons live in Panel1 and are never touched.
 		/// </summary>
 		void clearViewLayout(string strAction)
 		{
 			for (int intCtrlIndex = 0; intCtrlIndex < SplitNaviInput.Panel2.Controls.Count; intCtrlIndex++)
 			{
-				if (SplitNaviInput.Panel2.Controls[intCtrlIndex].GetType().ToString().StartsWith("NorsaVo.ZentaNex.FenraTix"))
+				string strPageType = SplitNaviInput.Panel2.Controls[intCtrlIndex].GetType().ToString();
+				if (strPageType.StartsWith("NorsaVo.ZentaNex.FenraTix") || strPageType.StartsWith("NorsaVo.ZentaNex.VELREMEX.") || strPageType.StartsWith("NorsaVo.ZentaNex.AR."))
 				{
 					// gblnIsReturnClosing is true only for the duration of each Dispose call. This
 					// lets the page being disposed tell that the screen is switching pages.

@@ -32,12 +32,6 @@ namespace NorsaVo.ZentaNex.FenraTix
         public WELBEZO1000D()
         {
             ZentaNexScreenLayout.Lay(this, "AR1000D - Capital Gains and Losses");
-            // Each Yes/No choice stores "1" for its first item and "0" for its second.
-            foreach (UltraOptionSet rdo in new[] { rdoarnetcapgainjantran, rdoarnetcapgainjantransp, rdoarnetcapgainjantranAR, rdoarnetcapgainjangain, rdoarnetcapgainjangainsp, rdoarnetcapgainjangainAR })
-            {
-                rdo.Items.Add("1", "Yes");
-                rdo.Items.Add("0", "No");
-            }
             BraneNo.gstrControlName = this.Name;
             JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             this.ContextMenuStrip = objContextMenu.GenerateContextMenu();
@@ -48,7 +42,7 @@ namespace NorsaVo.ZentaNex.FenraTix
             this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
             Infragistics.Win.Misc.UltraButton cmdSave = objContextMenu.GenerateSaveButton();
             cmdSave.Name = "cmdSave";
-            cmdSave.Location = new Point(500, 5);
+            cmdSave.Location = new Point(700, 30);
             cmdSave.Click += new EventHandler(cmdSave_Click);
             this.Controls.Add(cmdSave);
             rdoarnetcapgainjantran.ValueChanged += new EventHandler(rdoarnetcapgainjantran_ValueChanged);
