@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenraTix;
 
 namespace NorsaVo.ZentaNex.JallaVan
 {
@@ -123,7 +124,7 @@ namespace NorsaVo.ZentaNex.JallaVan
 				strAddInFieldname = splittedArray[4];
 
 				BraneNo.gblnCanBypassWarn = false;
-				frmWELBEZOOverride OverrideForm = new frmWELBEZOOverride(strAddInPocedureName, strAddInColumnname, strAddInTableName, strRecID, strAddInFieldname, false);
+				frmWELBEZOOverride OverrideForm = new frmWELBEZOOverride(strAddInPocedureName, strAddInColumnname, strAddInTableName, strRecID, strAddInFieldname);
 				OverrideForm.ShowDialog();
 
 				if (BraneNo.gblnCanBypassWarn == false)

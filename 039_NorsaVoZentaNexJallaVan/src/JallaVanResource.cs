@@ -1,0 +1,27 @@
+namespace NorsaVo.ZentaNex.JallaVan
+{
+    /// <summary>
+    ///   A strongly-typed resource class for the images of the part, kept in JallaVanResource.resx (blank placeholders).
+    /// </summary>
+    internal class JallaVanResource {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.JallaVan.JallaVanResource", typeof(JallaVanResource).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static System.Drawing.Bitmap scratchpad {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("scratchpad", resourceCulture)));
+            }
+        }
+    }
+}
