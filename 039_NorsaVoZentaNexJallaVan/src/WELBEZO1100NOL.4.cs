@@ -124,13 +124,13 @@ namespace NorsaVo.ZentaNex.JallaVan
 
                 // The first row carries the grid's column header captions with an empty UniqueID.
                 // The picker shows it as a heading row, not as a record.
-                dtblRecDetails.Rows.Add(new object[] { dgvARNOLccorp.Columns["DisabledName"].HeaderText, dgvARNOLccorp.Columns["DisabledSSN"].HeaderText, "" });
+                dtblRecDetails.Rows.Add(new object[] { dgvARNOLccorp.Columns["AR1075InstitutionName"].HeaderText, dgvARNOLccorp.Columns["InstType"].HeaderText, "" });
 
                 for (int intArrRecCount = 0; intArrRecCount < dgvARNOLccorp.Rows.Count; intArrRecCount++)
                 {
                     // Each record row pairs the two displayed column values with its ar_1100nolID.
                     // The picker hands back that ID for each row the user selects.
-                    dtblRecDetails.Rows.Add(new object[] { dgvARNOLccorp["DisabledName",  intArrRecCount].Value.ToString(), dgvARNOLccorp["DisabledSSN",  intArrRecCount].Value.ToString(), dgvARNOLccorp["ar_1100nolID",  intArrRecCount].Value.ToString() });
+                    dtblRecDetails.Rows.Add(new object[] { dgvARNOLccorp["AR1075InstitutionName",  intArrRecCount].Value.ToString(), dgvARNOLccorp["InstType",  intArrRecCount].Value.ToString(), dgvARNOLccorp["ar_1100nolID",  intArrRecCount].Value.ToString() });
                 }
 
                 frmMultiEntryDelete frmMEDObj = new frmMultiEntryDelete("AR", "Form AR 1100NOL", false, dtblRecDetails);

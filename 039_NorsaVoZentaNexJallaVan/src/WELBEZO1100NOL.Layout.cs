@@ -12,6 +12,10 @@ namespace NorsaVo.ZentaNex.JallaVan
             dgvARNOLccorp.Parent = this;
             dgvARNOLccorp.SetBounds(12, 30, 600, 150);
             gbxARnolccorp.Top = dgvARNOLccorp.Bottom + 60;
+            AR1075InstitutionName.HeaderText = "Date of Loss";
+            InstType.HeaderText = "Net Operating Loss";
+            AR1075AmountPaid.HeaderText = "Expires";
+            ar_1100nolID.Visible = false;
         }
     }
 }
