@@ -11,6 +11,7 @@ namespace NorsaVo.ZentaNex.JallaVan
             ZentaNexScreenLayout.Lay(this, "AR1100CT - Net Operating Loss");
             dgvARNOLccorp.Parent = this;
             dgvARNOLccorp.SetBounds(12, 30, 600, 150);
+            dgvARNOLccorp.MultiSelect = false;
             gbxARnolccorp.Top = dgvARNOLccorp.Bottom + 60;
             AR1075InstitutionName.HeaderText = "Date of Loss";
             InstType.HeaderText = "Net Operating Loss";

@@ -1,0 +1,141 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Arkansas's business screens (parts 039 AR1100CT, 042 AR1050, 043 AR1100S, 038 AR1002), each
+    /// opened from the start by its type name as its missing shell would host it.
+    /// </summary>
+    public class ArkansasBusinessTests
+    {
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private static Form Open(string strScreen, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlParent, string strName) where T : Control
+        {
+            return (T)ctlParent.Controls.Find(strName, true).Single();
+        }
+
+        private static void Enter(Control ctlParent, string strName, string strText)
+        {
+            Find<Control>(ctlParent, strName).Text = strText;
+        }
+
+        private static void Click(Control ctlParent, string strName)
+        {
+            Find<Button>(ctlParent, strName).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>
+        /// Answers the next dialog named strName with what act does to it, from a timer while the
+        /// dialog is modal.
+        /// </summary>
+        private static void WhenDialogOpens(string strName, Action<Form> act)
+        {
+            var tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    act(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        private static void CloseErrors()
+        {
+            WhenDialogOpens("valvaNix", frmErrors => Find<Button>(frmErrors, "cmdClose").PerformClick());
+        }
+
+        [Fact]
+        public void Ar1100GeneralInfoSavesAndShowsAgainButRefusesAReturnWithoutNaicsCode()
+        {
+            string strReturn = NewReturn("insert into ccorp_label where ccorp_name='Ozark Timber Products Inc'", "update ar_ccorp set ar_corp_naics='321113',ar_date_beg_bus='03/15/2009'");
+            Form frmMain = Open("JallaVan.JallaVanGeneralInfo", strReturn);
+            Enter(frmMain, "txtArOffTitle", "Treasurer");
+            Enter(frmMain, "txtCorpNaics", "");
+            CloseErrors();
+            Click(frmMain, "cmdSave");
+            Assert.Equal("|321113", Stored("ar_off_title", "ar_ccorp") + "|" + Stored("ar_corp_naics", "ar_ccorp"));
+            Enter(frmMain, "txtCorpNaics", "321114");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("JallaVan.JallaVanGeneralInfo", strReturn);
+            Assert.Equal("Treasurer|321114", Find<Control>(frmMain, "txtArOffTitle").Text.Trim() + "|" + Find<Control>(frmMain, "txtCorpNaics").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Ar1100NolListAddsALossAndEditShowsItsClaimAgain()
+        {
+            string strReturn = NewReturn("insert into ccorp_label", "insert into ar_1100nol where ar_1100nol_taxmon='12' & ar_1100nol_taxday='31' & ar_1100nol_taxyear='2021' & ar_1100nol_nolamt='25000.00'");
+            Form frmMain = Open("JallaVan.WELBEZO1100NOL", strReturn);
+            Click(frmMain, "cmdARnolccorpAdd");
+            foreach (string strCombo in new[] { "cboarnoltaxmon", "cboarnoltaxday", "cboarnoltaxyear", "cboarnoltax1mon", "cboarnoltax1day", "cboarnoltax1year" })
+            {
+                Find<UltraComboEditor>(frmMain, strCombo).SelectedIndex = 3;
+            }
+            Enter(frmMain, "txtarnolnolamt", "8000");
+            Enter(frmMain, "txtarnolclaim1amt", "1500");
+            Click(frmMain, "cmdARnolccorpSave");
+            var dgvLosses = Find<DataGridView>(frmMain, "dgvARNOLccorp");
+            Assert.Equal(new[] { "25000", "8000" }, dgvLosses.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells[1].Value.ToString()));
+
+            dgvLosses.ClearSelection();
+            dgvLosses.Rows[1].Selected = true;
+            Click(frmMain, "cmdARnolccorpEdit");
+            Assert.Equal("8000.00|1500.00", Find<Control>(frmMain, "txtarnolnolamt").Text.Trim() + "|" + Find<Control>(frmMain, "txtarnolclaim1amt").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Ar1100RecLineOverrideIsStoredForItsLine()
+        {
+            string strReturn = NewReturn("insert into ccorp_label", "update ar1100_rec set ar1100_parta_ln1='12000.00'");
+            Form frmMain = Open("JallaVan.WELBEZO1100REC", strReturn);
+            WhenDialogOpens("frmWELBEZOOverride", frmOverride =>
+            {
+                Enter(frmOverride, "txtOverride", "9000");
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            });
+            Find<Control>(frmMain, "txtAr1100PartaLn1").Controls.OfType<Button>().First().PerformClick();
+            Assert.Equal("9000|12000|ar1100_rec|ar1100_parta_ln1|1001", string.Join("|",
+                XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan,table_name,field_name,parent_id from ar_override").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+    }
+}
