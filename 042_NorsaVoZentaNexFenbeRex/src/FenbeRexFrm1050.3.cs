@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenraTix;
 
 namespace NorsaVo.ZentaNex.FenbeRex
 {
@@ -132,7 +133,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
                 strParentID = arrTags[3];
                 strWarnInd = arrTags[4];
                 BraneNo.gblnCanBypassWarn = false;
-                frmWELBEZOOverride frmObj = new frmWELBEZOOverride(strTableName, strFieldName, strControlValue, strParentID, strWarnInd, false);
+                frmWELBEZOOverride frmObj = new frmWELBEZOOverride(strTableName, strFieldName, strControlValue, strParentID, strWarnInd);
                 frmObj.ShowDialog();
 
                 if (!BraneNo.gblnCanBypassWarn) 

@@ -6,7 +6,6 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.EvlaRio;
 
 namespace NorsaVo.ZentaNex.FenbeRex
 {

@@ -626,8 +626,8 @@ namespace NorsaVo.ZentaNex.FenbeRex
                     //Ok we are forcing this as FSEG is not done for PShip
 
                     NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
-                    NorsaVo.ZentaNex.FenbeRex.frmWELBEZOOverride overrideElrevan = new NorsaVo.ZentaNex.FenbeRex.frmWELBEZOOverride(
-                        verification_where, Description, Tablename, Fieldname, recordid, flag);
+                    NorsaVo.ZentaNex.FenraTix.frmWELBEZOOverride overrideElrevan = new NorsaVo.ZentaNex.FenraTix.frmWELBEZOOverride(
+                        verification_where, Description, Tablename, Fieldname, recordid);
                     overrideElrevan.ShowDialog();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                     {

@@ -9,6 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenraTix;
 using System.ComponentModel;
 using Infragistics.Shared;
 
@@ -350,7 +351,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
                 strParentFieldId = strOverRide[3];
                 strOverRideValue = strOverRide[4];
                 BraneNo.gblnCanBypassWarn = false;
-				frmWELBEZOOverride objJALVOTIXOverride = new frmWELBEZOOverride(strFieldText, strOverrideTableName, strChildFieldId, strParentFieldId, strOverRideValue, false);
+				frmWELBEZOOverride objJALVOTIXOverride = new frmWELBEZOOverride(strFieldText, strOverrideTableName, strChildFieldId, strParentFieldId, strOverRideValue);
                 objJALVOTIXOverride.ShowDialog();
                 if (!BraneNo.gblnCanBypassWarn) {
                     CalculateRefundMeter();

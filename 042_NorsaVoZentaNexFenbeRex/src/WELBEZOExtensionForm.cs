@@ -9,7 +9,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.EvlaRio;
 
 namespace NorsaVo.ZentaNex.FenbeRex
 {

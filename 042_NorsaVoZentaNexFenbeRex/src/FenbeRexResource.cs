@@ -1,0 +1,27 @@
+namespace NorsaVo.ZentaNex.FenbeRex
+{
+    /// <summary>
+    ///   A strongly-typed resource class for the images of the part, kept in FenbeRexResource.resx (blank placeholders).
+    /// </summary>
+    internal class FenbeRexResource {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.FenbeRex.FenbeRexResource", typeof(FenbeRexResource).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static System.Drawing.Bitmap ow {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ow", resourceCulture)));
+            }
+        }
+    }
+}
