@@ -137,5 +137,46 @@ namespace NorsaVo.Tests
                 XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan,table_name,field_name,parent_id from ar_override").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Ar1050GeneralInfoSavesAnOtherEntityOnlyWithItsDescription()
+        {
+            string strReturn = NewReturn("insert into pship_label where partnership_name='Buffalo River Partners LP'", "update ar_pship_frm1050 set f1050_entity_type_ind='1',ar_partner_cellno='5015551234'");
+            Form frmMain = Open("FenbeRex.FenbeRexGeneralInfo", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoF1050EntityTypeInd").CheckedIndex = 4;
+            Enter(frmMain, "txtF1050OthType", "");
+            CloseErrors();
+            Click(frmMain, "cmdSave");
+            Assert.Equal("1", Stored("f1050_entity_type_ind", "ar_pship_frm1050"));
+            Enter(frmMain, "txtF1050OthType", "Joint venture");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("FenbeRex.FenbeRexGeneralInfo", strReturn);
+            Assert.Equal("4|Joint venture", Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoF1050EntityTypeInd").CheckedIndex + "|" + Find<Control>(frmMain, "txtF1050OthType").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Ar1050IncomeLinesAndScheduleBSaveAndShowAgain()
+        {
+            string strReturn = NewReturn("insert into pship_label");
+            Form frmMain = Open("FenbeRex.FenbeRexFrm1050", strReturn);
+            Enter(frmMain, "txtF1050GrossSales", "180000");
+            Enter(frmMain, "txtF1050GrossSalesAr", "120000");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+            frmMain = Open("FenbeRex.FenbeRexSchB", strReturn);
+            Enter(frmMain, "txtSchbEndCash", "22000");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("FenbeRex.FenbeRexFrm1050", strReturn);
+            Assert.Equal("180000.00|120000.00", Find<Control>(frmMain, "txtF1050GrossSales").Text.Trim() + "|" + Find<Control>(frmMain, "txtF1050GrossSalesAr").Text.Trim());
+            frmMain.Dispose();
+            frmMain = Open("FenbeRex.FenbeRexSchB", strReturn);
+            Assert.Equal("22000.00", Find<Control>(frmMain, "txtSchbEndCash").Text.Trim());
+            frmMain.Dispose();
+        }
     }
 }
