@@ -230,33 +230,6 @@ namespace NorsaVo.ZentaNex.TaldaNix
         /// override button and an "Ar"-suffixed partner. Names matter because handlers above are
         /// attached by field, and the user control's own name must stay stable for dynamic loading.
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SIntExp;
-        private GroupBox gbxARSCorp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SDepreElse;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SSalWages;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SCompOff;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SOthInc;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SNetGainLoss;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SGoodsSold;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SGrossSales;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100STaxes;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SRent;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SBadDebts;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SRepairs;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SDepletion;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SAdvert;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SExcNetPass;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SEstimatTax;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SPayments;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100TeldeLixCapGains;
-        private Label lblF1100SEstimatTax;
-        private Label lblF1100SPayments;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SOthDed;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SPensProfit;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SEmpBenfit;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SDepreciat;
-        private LinkLabel llblARNetPassTax;
-        private LinkLabel llblARSchD;
 
         /// <summary>
         /// Fills in the labels that depend on the tax year and enables the amended-return field
@@ -308,31 +281,10 @@ namespace NorsaVo.ZentaNex.TaldaNix
         /// still takes focus handlers, arrow navigation and scratch-pad double-click, which have no
         /// effect while it is disabled.
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtArScorpAmdOnly;
-        private Label label57;
-        private Label label2;
-        private Label label60;
         /// <summary>
         /// The "Ar" partners of the override fields. They have no editor-button subscription, so
         /// they never enter override mode.
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SGrossSalesAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SGoodsSoldAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SNetGainLossAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SOthIncAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SCompOffAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SSalWagesAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SRepairsAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SBadDebtsAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SRentAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100STaxesAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SIntExpAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SDepreElseAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SDepletionAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SAdvertAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SPensProfitAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SEmpBenfitAr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1100SOthDedAr;
 
     }
 }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvlaRio;
 
 namespace NorsaVo.ZentaNex.TaldaNix
 {

@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenraTix;
 namespace NorsaVo.ZentaNex.TaldaNix
 {
     /// <summary>
@@ -257,7 +258,7 @@ namespace NorsaVo.ZentaNex.TaldaNix
                 string[] strTag = (((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender)).ButtonsRight[0]).Tag.ToString()).Split("#".ToCharArray());
                 form = strTag[0]; sect = strTag[1]; valu = strTag[2]; amd = strTag[3]; doc = strTag[4];
                 BraneNo.gblnCanBypassWarn = false;
-                frmWELBEZOOverride formframmWELBEZOOverride = new frmWELBEZOOverride(form, sect, valu, amd, doc, false);
+                frmWELBEZOOverride formframmWELBEZOOverride = new frmWELBEZOOverride(form, sect, valu, amd, doc);
                 formframmWELBEZOOverride.ShowDialog();
 
                 if (BraneNo.gblnCanBypassWarn == false)

@@ -7,6 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenraTix;
 
 namespace NorsaVo.ZentaNex.TaldaNix
 {
@@ -292,7 +293,7 @@ namespace NorsaVo.ZentaNex.TaldaNix
                 strFieldName = strOverrideTag[4];
                 //ARSCH0089
                 BraneNo.gblnCanBypassWarn = false;
-                frmWELBEZOOverride OverRideForm = new frmWELBEZOOverride(strLineNumber, strMethod, strFormula, strFormName, strFieldName, false);
+                frmWELBEZOOverride OverRideForm = new frmWELBEZOOverride(strLineNumber, strMethod, strFormula, strFormName, strFieldName);
                 OverRideForm.ShowDialog();
                 //ARSCH0089
                 if (BraneNo.gblnCanBypassWarn == false) 

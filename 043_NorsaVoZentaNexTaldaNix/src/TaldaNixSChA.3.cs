@@ -8,10 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
-using iTextSharp.text.pdf;
-using iTextSharp.text;
-using NorsaVo.Properties;
-using System.ServiceModel;
 namespace NorsaVo.ZentaNex.TaldaNix
 {
     #region Public Members

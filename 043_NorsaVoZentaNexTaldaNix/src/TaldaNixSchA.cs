@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using System.Data;
-using NorsaVo.ZentaNex.EvlaRio;
 using NorsaVo.EvdaRix;
 #endregion
 
