@@ -178,5 +178,24 @@ namespace NorsaVo.Tests
             Assert.Equal("22000.00", Find<Control>(frmMain, "txtSchbEndCash").Text.Trim());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Ar1100SIncomeLinesSaveButAnArkansasAmountOverItsTotalIsRefused()
+        {
+            string strReturn = NewReturn("insert into scorp_label where scorp_name='Ouachita Outfitters Inc'");
+            Form frmMain = Open("TaldaNix.TaldaNixFrm1100S", strReturn);
+            Enter(frmMain, "txtF1100SGrossSales", "250000");
+            Enter(frmMain, "txtF1100SGrossSalesAr", "300000");
+            CloseErrors();
+            Click(frmMain, "cmdSave");
+            Assert.Equal("", Stored("f1100s_gross_sales", "ar_scorp_frm1100s") ?? "");
+            Enter(frmMain, "txtF1100SGrossSalesAr", "150000");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("TaldaNix.TaldaNixFrm1100S", strReturn);
+            Assert.Equal("250000.00|150000.00", Find<Control>(frmMain, "txtF1100SGrossSales").Text.Trim() + "|" + Find<Control>(frmMain, "txtF1100SGrossSalesAr").Text.Trim());
+            frmMain.Dispose();
+        }
     }
 }
