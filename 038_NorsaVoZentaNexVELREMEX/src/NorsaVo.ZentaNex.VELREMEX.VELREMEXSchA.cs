@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenraTix;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
@@ -423,7 +424,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
                 strLineNumber = eventArguments[3];
                 strSettingControlName = eventArguments[4];
                 BraneNo.gblnCanBypassWarn = false;
-                frmWELBEZOOverride frmORForm = new frmWELBEZOOverride(strFormName, scheduleName, pdfName, strLineNumber, strSettingControlName, false);
+                frmWELBEZOOverride frmORForm = new frmWELBEZOOverride(strFormName, scheduleName, pdfName, strLineNumber, strSettingControlName);
                 frmORForm.ShowDialog();
                 // The screen is refreshed only when the dialog left the bypass flag false, and the
                 // flag is cleared afterwards so the next dialog starts from false.

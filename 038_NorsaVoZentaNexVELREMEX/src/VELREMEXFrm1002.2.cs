@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo;
 using NorsaVo.EvdaRix;
 
-using NorsaVo.ZentaNex.EvlaRio;
 
 #endregion 
 

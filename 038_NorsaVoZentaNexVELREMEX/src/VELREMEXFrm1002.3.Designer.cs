@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using JALVOTIXManagement;
-using JALVOTIXDataEditControlManager;
 using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.ZentaNex.VELREMEX

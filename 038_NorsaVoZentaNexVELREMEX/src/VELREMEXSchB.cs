@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenraTix;
 using System.Collections.Specialized;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -619,7 +620,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
 					//Pass Values To The New Override Screen
 					//******************************************************			
 					BraneNo.gblnCanBypassWarn = false;
-	                frmWELBEZOOverride objfrmJALVOTIXOverride = new frmWELBEZOOverride(strChangeDisplayName,strChangeApprList,strTableName,strFieldName,strOverrideID,blnIsOfflineRec);
+	                frmWELBEZOOverride objfrmJALVOTIXOverride = new frmWELBEZOOverride(strChangeDisplayName,strChangeApprList,strTableName,strFieldName,strOverrideID);
 	                objfrmJALVOTIXOverride.ShowDialog();
 					
 	                if(!BraneNo.gblnCanBypassWarn)
