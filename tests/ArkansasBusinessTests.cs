@@ -197,5 +197,41 @@ namespace NorsaVo.Tests
             Assert.Equal("250000.00|150000.00", Find<Control>(frmMain, "txtF1100SGrossSales").Text.Trim() + "|" + Find<Control>(frmMain, "txtF1100SGrossSalesAr").Text.Trim());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Ar1002ScheduleASavesTheGainsButRefusesANegativeArkansasShortTermGain()
+        {
+            string strReturn = NewReturn("insert into f1041_label where estate_trust_name='Estate of Ruth Harper'");
+            Form frmMain = Open("VELREMEX.VELREMEXSchA", strReturn);
+            Enter(frmMain, "txtSchaLgCapGainLoss", "6500");
+            Enter(frmMain, "txtSchaArNetShtCapGain", "-900");
+            CloseErrors();
+            Click(frmMain, "cmdSave");
+            Assert.Equal("", Stored("schA_lg_cap_gain_loss", "ar_estate_schA") ?? "");
+            Enter(frmMain, "txtSchaArNetShtCapGain", "900");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("VELREMEX.VELREMEXSchA", strReturn);
+            Assert.Equal("6500.00|900.00", Find<Control>(frmMain, "txtSchaLgCapGainLoss").Text.Trim() + "|" + Find<Control>(frmMain, "txtSchaArNetShtCapGain").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Ar1002ScheduleBEditsTheDistributionOfTheBeneficiaryChosen()
+        {
+            string strReturn = NewReturn("insert into f1041_label", "insert into ar_estate_schB where schB_first_name='Laura' & schB_ssn='432221111' & schB_dist_elrevan='3000.00'",
+                "insert into ar_estate_schB where schB_first_name='Mark' & schB_ssn='432223333' & schB_dist_elrevan='3000.00'");
+            Form frmMain = Open("VELREMEX.VELREMEXSchB", strReturn);
+            var dgvBeneficiaries = Find<DataGridView>(frmMain, "dgvARSchBIncDist");
+            dgvBeneficiaries.ClearSelection();
+            dgvBeneficiaries.Rows[1].Selected = true;
+            Click(frmMain, "cmdARSchBEdit");
+            Assert.Equal("432223333", Find<Control>(frmMain, "lblSchbSsn").Text.Trim());
+            Enter(frmMain, "txtSchbDistElrevan", "4500");
+            Click(frmMain, "cmdARSchBSave");
+            Assert.Equal(new[] { "3000.00", "4500.00" }, XMLFormConnect.XMLQuery("select schB_dist_elrevan from ar_estate_schB").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
+            frmMain.Dispose();
+        }
     }
 }
