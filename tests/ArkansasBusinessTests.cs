@@ -233,5 +233,21 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "3000.00", "4500.00" }, XMLFormConnect.XMLQuery("select schB_dist_elrevan from ar_estate_schB").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Ar1002SavesItsIncomeAndShowsItAgain()
+        {
+            string strReturn = NewReturn("insert into f1041_label");
+            Form frmMain = Open("VELREMEX.VELREMEXFrm1002", strReturn);
+            Enter(frmMain, "txtF1002AllIntInc", "4200");
+            Enter(frmMain, "txtF1002ArIntInc", "3100");
+            Find<CheckBox>(frmMain, "chkF1002FinalInd").Checked = true;
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            frmMain = Open("VELREMEX.VELREMEXFrm1002", strReturn);
+            Assert.Equal("4200.00|3100.00|True", Find<Control>(frmMain, "txtF1002AllIntInc").Text.Trim() + "|" + Find<Control>(frmMain, "txtF1002ArIntInc").Text.Trim() + "|" + Find<CheckBox>(frmMain, "chkF1002FinalInd").Checked);
+            frmMain.Dispose();
+        }
     }
 }
