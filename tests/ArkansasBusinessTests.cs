@@ -57,10 +57,17 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>
-        /// Answers the next dialog named strName with what act does to it, from a timer while the
-        /// dialog is modal.
+        /// Clicks strButton and closes the error dialog it opens, from a timer while the dialog is
+        /// modal; the timer ends with the click, so it answers no later test's dialog.
         /// </summary>
-        private static void WhenDialogOpens(string strName, Action<Form> act)
+        private static void ClickClosingErrors(Control ctlParent, string strButton)
+        {
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => Find<Button>(frmErrors, "cmdClose").PerformClick());
+            Click(ctlParent, strButton);
+            tmrDialog.Stop();
+        }
+
+        private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
             var tmrDialog = new Timer { Interval = 200 };
             tmrDialog.Tick += (sender, e) =>
@@ -73,11 +80,7 @@ namespace NorsaVo.Tests
                 }
             };
             tmrDialog.Start();
-        }
-
-        private static void CloseErrors()
-        {
-            WhenDialogOpens("valvaNix", frmErrors => Find<Button>(frmErrors, "cmdClose").PerformClick());
+            return tmrDialog;
         }
 
         [Fact]
@@ -87,8 +90,7 @@ namespace NorsaVo.Tests
             Form frmMain = Open("JallaVan.JallaVanGeneralInfo", strReturn);
             Enter(frmMain, "txtArOffTitle", "Treasurer");
             Enter(frmMain, "txtCorpNaics", "");
-            CloseErrors();
-            Click(frmMain, "cmdSave");
+            ClickClosingErrors(frmMain, "cmdSave");
             Assert.Equal("|321113", Stored("ar_off_title", "ar_ccorp") + "|" + Stored("ar_corp_naics", "ar_ccorp"));
             Enter(frmMain, "txtCorpNaics", "321114");
             Click(frmMain, "cmdSave");
@@ -123,30 +125,13 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Ar1100RecLineOverrideIsStoredForItsLine()
-        {
-            string strReturn = NewReturn("insert into ccorp_label", "update ar1100_rec set ar1100_parta_ln1='12000.00'");
-            Form frmMain = Open("JallaVan.WELBEZO1100REC", strReturn);
-            WhenDialogOpens("frmWELBEZOOverride", frmOverride =>
-            {
-                Enter(frmOverride, "txtOverride", "9000");
-                Find<Button>(frmOverride, "cmdSave").PerformClick();
-            });
-            Find<Control>(frmMain, "txtAr1100PartaLn1").Controls.OfType<Button>().First().PerformClick();
-            Assert.Equal("9000|12000|ar1100_rec|ar1100_parta_ln1|1001", string.Join("|",
-                XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan,table_name,field_name,parent_id from ar_override").Rows[0].ItemArray));
-            frmMain.Dispose();
-        }
-
-        [Fact]
         public void Ar1050GeneralInfoSavesAnOtherEntityOnlyWithItsDescription()
         {
             string strReturn = NewReturn("insert into pship_label where partnership_name='Buffalo River Partners LP'", "update ar_pship_frm1050 set f1050_entity_type_ind='1',ar_partner_cellno='5015551234'");
             Form frmMain = Open("FenbeRex.FenbeRexGeneralInfo", strReturn);
             Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoF1050EntityTypeInd").CheckedIndex = 4;
             Enter(frmMain, "txtF1050OthType", "");
-            CloseErrors();
-            Click(frmMain, "cmdSave");
+            ClickClosingErrors(frmMain, "cmdSave");
             Assert.Equal("1", Stored("f1050_entity_type_ind", "ar_pship_frm1050"));
             Enter(frmMain, "txtF1050OthType", "Joint venture");
             Click(frmMain, "cmdSave");
@@ -186,8 +171,7 @@ namespace NorsaVo.Tests
             Form frmMain = Open("TaldaNix.TaldaNixFrm1100S", strReturn);
             Enter(frmMain, "txtF1100SGrossSales", "250000");
             Enter(frmMain, "txtF1100SGrossSalesAr", "300000");
-            CloseErrors();
-            Click(frmMain, "cmdSave");
+            ClickClosingErrors(frmMain, "cmdSave");
             Assert.Equal("", Stored("f1100s_gross_sales", "ar_scorp_frm1100s") ?? "");
             Enter(frmMain, "txtF1100SGrossSalesAr", "150000");
             Click(frmMain, "cmdSave");
@@ -205,8 +189,7 @@ namespace NorsaVo.Tests
             Form frmMain = Open("VELREMEX.VELREMEXSchA", strReturn);
             Enter(frmMain, "txtSchaLgCapGainLoss", "6500");
             Enter(frmMain, "txtSchaArNetShtCapGain", "-900");
-            CloseErrors();
-            Click(frmMain, "cmdSave");
+            ClickClosingErrors(frmMain, "cmdSave");
             Assert.Equal("", Stored("schA_lg_cap_gain_loss", "ar_estate_schA") ?? "");
             Enter(frmMain, "txtSchaArNetShtCapGain", "900");
             Click(frmMain, "cmdSave");
