@@ -92,6 +92,9 @@ namespace NorsaVo.Tests
             Enter(frmMain, "txtCorpNaics", "");
             ClickClosingErrors(frmMain, "cmdSave");
             Assert.Equal("|321113", Stored("ar_off_title", "ar_ccorp") + "|" + Stored("ar_corp_naics", "ar_ccorp"));
+            frmMain.Dispose();
+            frmMain = Open("JallaVan.JallaVanGeneralInfo", strReturn);
+            Enter(frmMain, "txtArOffTitle", "Treasurer");
             Enter(frmMain, "txtCorpNaics", "321114");
             Click(frmMain, "cmdSave");
             frmMain.Dispose();
@@ -133,6 +136,9 @@ namespace NorsaVo.Tests
             Enter(frmMain, "txtF1050OthType", "");
             ClickClosingErrors(frmMain, "cmdSave");
             Assert.Equal("1", Stored("f1050_entity_type_ind", "ar_pship_frm1050"));
+            frmMain.Dispose();
+            frmMain = Open("FenbeRex.FenbeRexGeneralInfo", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoF1050EntityTypeInd").CheckedIndex = 4;
             Enter(frmMain, "txtF1050OthType", "Joint venture");
             Click(frmMain, "cmdSave");
             frmMain.Dispose();
@@ -173,6 +179,9 @@ namespace NorsaVo.Tests
             Enter(frmMain, "txtF1100SGrossSalesAr", "300000");
             ClickClosingErrors(frmMain, "cmdSave");
             Assert.Equal("", Stored("f1100s_gross_sales", "ar_scorp_frm1100s") ?? "");
+            frmMain.Dispose();
+            frmMain = Open("TaldaNix.TaldaNixFrm1100S", strReturn);
+            Enter(frmMain, "txtF1100SGrossSales", "250000");
             Enter(frmMain, "txtF1100SGrossSalesAr", "150000");
             Click(frmMain, "cmdSave");
             frmMain.Dispose();
@@ -191,6 +200,9 @@ namespace NorsaVo.Tests
             Enter(frmMain, "txtSchaArNetShtCapGain", "-900");
             ClickClosingErrors(frmMain, "cmdSave");
             Assert.Equal("", Stored("schA_lg_cap_gain_loss", "ar_estate_schA") ?? "");
+            frmMain.Dispose();
+            frmMain = Open("VELREMEX.VELREMEXSchA", strReturn);
+            Enter(frmMain, "txtSchaLgCapGainLoss", "6500");
             Enter(frmMain, "txtSchaArNetShtCapGain", "900");
             Click(frmMain, "cmdSave");
             frmMain.Dispose();
