@@ -118,6 +118,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TreeOpensEachArForm()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident, mstrGains));
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            string[] strTags = tvwForms.Nodes.Cast<TreeNode>().Select(tnForm => tnForm.Tag.ToString()).ToArray();
+            // Each node shows its own screen: this part's, 038's AR4/AR2210/AR2210A, 016's AR1000ES.
+            Assert.Equal(
+                new[] { "FenraTix.WELBEZOGeneralInfo", "FenraTix.WELBEZO1000Pg1", "FenraTix.WELBEZO1000Pg2", "FenraTix.WELBEZO1000NRPg1", "FenraTix.WELBEZO1000NRPg2",
+                    "FenraTix.WELBEZO1000D", "VELREMEX.WELBEZO4", "FenraTix.WELBEZO1000Adj", "FenraTix.WELBEZO1000OD", "FenraTix.WELBEZO3", "FenraTix.WELBEZO1075",
+                    "FenraTix.WELBEZO1000TD", "FenraTix.WELBEZO1800Crd", "FenraTix.WELBEZO1113Crd", "FenraTix.WELBEZO1000DC", "FenraTix.WELBEZOOI", "FenraTix.WELBEZO1000TC",
+                    "FenraTix.WELBEZO1000RC5", "FenraTix.WELBEZOMS", "FenraTix.WELBEZO1000CO", "FenraTix.WELBEZO1000EC", "VELREMEX.VELREMEX2210", "AR.WELBEZO1040ES",
+                    "FenraTix.WELBEZOBankInfo", "FenraTix.WELBEZOExtensionForm", "VELREMEX.VELREMEX2210A" },
+                strTags.Select(strTag => Node(frmMain, strTag).GetType().FullName.Replace("NorsaVo.ZentaNex.", "")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void FormsListNamesTheReturnsFormsAndEachIsWrittenWithItsValues()
         {
             NewReturn(mstrResident, mstrGains);
@@ -195,6 +212,34 @@ namespace NorsaVo.Tests
             Find<Control>(frmCredit, "txtAR_OtherState").Text = "tx";
             Find<Button>(frmCredit, "cmdSave").PerformClick();
             Assert.Equal("TX|3000|1", string.Join("|", XMLFormConnect.XMLQuery("select AR_OtherState,AR_OtherStateAGI,state_manualentry_ind from ar_other_state").Rows[0].ItemArray));
+        }
+            [Fact]
+        public void TaxSummaryLeadsThroughThePenaltyPageAndBankPageToTheFormsPage()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.AR.WELBEZO", NewReturn(mstrResident, mstrGains,
+                "insert into ar_annual_wksht where ar_annual_desc='1' & ar_est_mon_quarter1='04' & ar_est_day_quarter1='15' & ar_est_mon_quarter2='06' & ar_est_day_quarter2='15' & ar_est_mon_quarter3='09' & ar_est_day_quarter3='15' & ar_est_mon_quarter4='01' & ar_est_day_quarter4='15'"));
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Func<Control> fnContinue = () =>
+            {
+                Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                Settle();
+                return ctlPages[ctlPages.Count - 1];
+            };
+            // More than 1,000 owed: the penalty page, which stays until each installment's date is whole.
+            Control ctlPage = fnContinue();
+            Assert.Equal("WELBEZO2210Input", ctlPage.Name);
+            Assert.Equal("WELBEZO2210Input", fnContinue().Name);
+            for (int i = 1; i <= 4; i++)
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboArEstYrQuarter" + i).Value = i < 4 ? 2023 : 2024;
+            }
+            Assert.Equal("WELBEZODirectDeposit", fnContinue().Name);
+            Assert.Equal("2024", Stored("ar_est_year_quarter4", "ar_annual_wksht"));
+            Assert.Equal("WELBEZOPDFForms", fnContinue().Name);
+            Assert.Equal("0", Stored("st_incomplete_ind", "ind_label_state where state='AR'"));
+            frmMain.Dispose();
         }
     }
 }
