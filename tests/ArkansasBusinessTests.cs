@@ -244,5 +244,22 @@ namespace NorsaVo.Tests
             Assert.Equal("4200.00|3100.00|True", Find<Control>(frmMain, "txtF1002AllIntInc").Text.Trim() + "|" + Find<Control>(frmMain, "txtF1002ArIntInc").Text.Trim() + "|" + Find<CheckBox>(frmMain, "chkF1002FinalInd").Checked);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Ar1100RecLineOverrideIsStoredForItsLine()
+        {
+            string strReturn = NewReturn("insert into ccorp_label", "update ar1100_rec set ar1100_parta_ln1='12000.00'");
+            Form frmMain = Open("JallaVan.WELBEZO1100REC", strReturn);
+            Timer tmrDialog = WhenDialogOpens("frmWELBEZOOverride", frmOverride =>
+            {
+                Enter(frmOverride, "txtOverride", "9000");
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            });
+            Find<Control>(frmMain, "txtAr1100PartaLn1").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal("9000|12000|ar1100_rec|ar1100_parta_ln1|1001", string.Join("|",
+                XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan,table_name,field_name,parent_id from ar_override").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
