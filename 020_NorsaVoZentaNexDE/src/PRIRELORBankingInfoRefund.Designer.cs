@@ -107,7 +107,7 @@ namespace NorsaVo.ZentaNex.DE
             // 
             // pnlBankInformation
             // 
-            this.pnlBankInformation.BackgroundImage = global::NorsaVo.ZentaNex.DE.Properties.Resources.checkdd;
+            this.pnlBankInformation.BackgroundImage = global::NorsaVo.ZentaNex.DE.PRIRELORResource.checkdd1;
             this.pnlBankInformation.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pnlBankInformation.Controls.Add(this.llblOverrideBankDet);
             this.pnlBankInformation.Controls.Add(this.lblPayName);

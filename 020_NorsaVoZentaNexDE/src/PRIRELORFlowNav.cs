@@ -18,24 +18,24 @@ namespace NorsaVo.ZentaNex.DE
             {
                 // The part-year screens take the state code in their constructor. The screens
                 // further down are built without arguments.
-                nextpage = new ZentaNex.DE.JalneViartyearInfo("DE");
-                ((ZentaNex.DE.JalneViartyearInfo)nextpage).Location = new System.Drawing.Point(1, 2);
+                nextpage = new ZentaNex.JalneViartyearInfo("DE");
+                ((ZentaNex.JalneViartyearInfo)nextpage).Location = new System.Drawing.Point(1, 2);
             }
             else if (strPageName == "OLTSTPriSpIncome")
             {
                 // This screen is the only one placed at x = 168; all the others sit at (1, 2).
-                nextpage = new ZentaNex.DE.OLTSTPriSpIncome("DE");
-                ((ZentaNex.DE.OLTSTPriSpIncome)nextpage).Location = new System.Drawing.Point(168, 2);
+                nextpage = new ZentaNex.OLTSTPriSpIncome("DE");
+                ((ZentaNex.OLTSTPriSpIncome)nextpage).Location = new System.Drawing.Point(168, 2);
             }
             else if (strPageName == "JalneViartyearIncome")
             {
-                nextpage = new ZentaNex.DE.JalneViartyearIncome("DE");
-                ((ZentaNex.DE.JalneViartyearIncome)nextpage).Location = new System.Drawing.Point(1, 2);
+                nextpage = new ZentaNex.JalneViartyearIncome("DE");
+                ((ZentaNex.JalneViartyearIncome)nextpage).Location = new System.Drawing.Point(1, 2);
             }
             else if (strPageName == "JalneViartyearAdjustments")
             {
-                nextpage = new ZentaNex.DE.JalneViartyearAdjustments("DE");
-                ((ZentaNex.DE.JalneViartyearAdjustments)nextpage).Location = new System.Drawing.Point(1, 2);
+                nextpage = new ZentaNex.JalneViartyearAdjustments("DE");
+                ((ZentaNex.JalneViartyearAdjustments)nextpage).Location = new System.Drawing.Point(1, 2);
             }
             else if (strPageName == "PRIRELORCreditScheduleW02Summery")
             {

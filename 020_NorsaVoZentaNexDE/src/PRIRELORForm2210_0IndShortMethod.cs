@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.DE
             string[] prevPageInfo = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "DE");
             if (prevPageInfo.Length > 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
-                UserControl userControl = PRIRELORFlowNav.getEqualPageObject(prevPageInfo[1]);
+                UserControl userControl = (UserControl)PRIRELORFlowNav.getEqualPageObject(prevPageInfo[1]);
                 userControl.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(userControl);
             }

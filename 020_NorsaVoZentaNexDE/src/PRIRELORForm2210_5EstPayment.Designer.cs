@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.DE
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance3.BackColor = System.Drawing.Color.White;
-            appearance3.Image = global::NorsaVo.ZentaNex.PRIRELORResource.HelpIndiv;
+            appearance3.Image = global::NorsaVo.ZentaNex.DE.PRIRELORResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance3;
             this.cmdHelp.BackColor = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;

@@ -2515,12 +2515,10 @@ namespace NorsaVo.ZentaNex.DE
 		internal System.Windows.Forms.Label lblCreLandCreditHead;
 		internal System.Windows.Forms.Label label66;
 		internal System.Windows.Forms.Label lblDescOtherInc;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSpOtherInc;
 		/// <summary>
 		/// Every entry box starts with the text "0" and a Zero initial value, so the primary and
 		/// spouse columns are never blank at load.
 		/// </summary>
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtPriOtherInc;
 		/// <summary>
 		/// The text starts as the literal "FederalAmount" in the designer. Each federal label is 84
 		/// pixels wide, so longer values are clipped.
@@ -2528,20 +2526,14 @@ namespace NorsaVo.ZentaNex.DE
 		internal System.Windows.Forms.Label lblFedAmntOtherInc;
 		internal System.Windows.Forms.Label lblSpDollerTaxableRefunds;
 		internal System.Windows.Forms.Label lblPriDollerTaxableRefunds;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSpTaxableRefunds;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtPriTaxableRefunds;
 		internal System.Windows.Forms.Label lblFedAmntTaxableRefunds;
 		internal System.Windows.Forms.Label lblDescTaxableRefunds;
 		internal System.Windows.Forms.Label lblSpDollerAlimony;
 		internal System.Windows.Forms.Label lblPriDollerAlimony;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSpAlimony;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtPriAlimony;
 		internal System.Windows.Forms.Label lblFedAmntAlimony;
 		internal System.Windows.Forms.Label lblDescAlimony;
 		internal System.Windows.Forms.Label lblSpDollerCapGain;
 		internal System.Windows.Forms.Label lblPriDollerCapGain;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSpCapitalGains;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtPriCapitalGains;
 		internal System.Windows.Forms.Label lblFedAmntCapitalGains;
 		internal System.Windows.Forms.Label lblDescCapitalGains;
 		/// <summary>
@@ -2561,68 +2553,46 @@ namespace NorsaVo.ZentaNex.DE
 		internal System.Windows.Forms.Label label11;
 		internal System.Windows.Forms.Label lblTutionFeeDedSpDoler;
 		internal System.Windows.Forms.Label lblTutionFeeDedPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtTutionFeeDedSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtTutionFeeDedPri;
 		internal System.Windows.Forms.Label lblTutionFeeDed;
 		internal System.Windows.Forms.Label lblDescTutionFeeDed;
 		internal System.Windows.Forms.Label lblStdLoanIntDedSpDoler;
 		internal System.Windows.Forms.Label lblStdLoanIntDedPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtStdLoanIntDedSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtStdLoanIntDedPri;
 		internal System.Windows.Forms.Label lblStdLoanIntDed;
 		internal System.Windows.Forms.Label lblDescStdLoanIntDed;
 		internal System.Windows.Forms.Label lblAlimonyPaidSpDoler;
 		internal System.Windows.Forms.Label lblAlimonyPaidPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtAlimonyPaidSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtAlimonyPaidPri;
 		internal System.Windows.Forms.Label lblAlimonyPaid;
 		internal System.Windows.Forms.Label lblDescAlimonyPaid;
 		internal System.Windows.Forms.Label lblEarlyWithPenSpDoler;
 		internal System.Windows.Forms.Label lblEarlyWithPenPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtEarlyWithPenSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtEarlyWithPenPri;
 		internal System.Windows.Forms.Label lblEarlyWithPen;
 		internal System.Windows.Forms.Label lblDescEarlyWithPen;
 		internal System.Windows.Forms.Label lblSelfEmpHealthDedSpDoler;
 		internal System.Windows.Forms.Label lblSelfEmpHealthDedPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmpHealthDedSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmpHealthDedPri;
 		internal System.Windows.Forms.Label lblSelfEmpHealthDed;
 		internal System.Windows.Forms.Label lblDescSelfEmpHealthDed;
 		internal System.Windows.Forms.Label lblSelfEmpSimSepDedSpDoler;
 		internal System.Windows.Forms.Label lblSelfEmpSimSepDedPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmpSimSepDedSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmpSimSepDedPri;
 		internal System.Windows.Forms.Label lblSelfEmpSimSepDed;
 		internal System.Windows.Forms.Label lblDescSelfEmpSimSepDed;
 		internal System.Windows.Forms.Label lblSelfEmp50PerSpDoler;
 		internal System.Windows.Forms.Label lblSelfEmp50PerPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmp50PerSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmp50PerPri;
 		internal System.Windows.Forms.Label lblSelfEmp50Per;
 		internal System.Windows.Forms.Label lblDescSelfEmp50Per;
 		internal System.Windows.Forms.Label lblMovingExpSpDoler;
 		internal System.Windows.Forms.Label lblMovingExpPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtMovingExpSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtMovingExpPri;
 		internal System.Windows.Forms.Label lblMovingExp;
 		internal System.Windows.Forms.Label lblDescMovingExp;
 		internal System.Windows.Forms.Label lblHsaDedSpDoler;
 		internal System.Windows.Forms.Label lblHsaDedPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtHsaDedSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtHsaDedPri;
 		internal System.Windows.Forms.Label lblHsaDed;
 		internal System.Windows.Forms.Label lblDescHsaDed;
 		internal System.Windows.Forms.Label lblBusiExpReserArtistSpDoler;
 		internal System.Windows.Forms.Label lblBusiExpReserArtistPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtBusiExpReserArtistSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtBusiExpReserArtistPri;
 		internal System.Windows.Forms.Label lblBusiExpReserArtist;
 		internal System.Windows.Forms.Label lblDescBusiExpReserArtist;
 		internal System.Windows.Forms.Label lblEduExpSpDoler;
 		internal System.Windows.Forms.Label lblEduExpPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtEduExpSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtEduExpPri;
 		internal System.Windows.Forms.Label lblEduExp;
 		internal System.Windows.Forms.Label lblDescEduExp;
 		internal System.Windows.Forms.Label label2;
@@ -2638,8 +2608,6 @@ namespace NorsaVo.ZentaNex.DE
 		internal System.Windows.Forms.Label lblDescOtherAdjDoler;
 		internal System.Windows.Forms.Label lblOtherAdjSpDoler;
 		internal System.Windows.Forms.Label lblOtherAdjPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtOtherAdjSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtOtherAdjPri;
 		/// <summary>
 		/// Holds the "FederalAmount" text for the other-adjustments row at x 224, not the row
 		/// description. The same goes for lblDomProdActDeduction, lblPriIraDed and the other
@@ -2661,8 +2629,6 @@ namespace NorsaVo.ZentaNex.DE
 		internal System.Windows.Forms.Label lblDescDomProdActDeductionDoler;
 		internal System.Windows.Forms.Label lblDomProdActDeductionSpDoler;
 		internal System.Windows.Forms.Label lblDomProdActDeductionPriDoler;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtDomProdActDeductionSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtDomProdActDeductionPri;
 		internal System.Windows.Forms.Label lblDomProdActDeduction;
 		internal System.Windows.Forms.Label lblDescDomProdActDeduction;
 		/// <summary>
@@ -2695,8 +2661,6 @@ namespace NorsaVo.ZentaNex.DE
 		internal System.Windows.Forms.Label lblFedDollerCapGain;
 		internal System.Windows.Forms.Label lblSpDollerTaxableInt;
 		internal System.Windows.Forms.Label lblPriDollerTaxableInt;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtSpTaxableInt;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtPriTaxableInt;
 		internal System.Windows.Forms.Label lblFedAmntTaxableInt;
 		internal System.Windows.Forms.Label lblDescTaxableInt;
 		internal System.Windows.Forms.Label label21;
@@ -2709,8 +2673,6 @@ namespace NorsaVo.ZentaNex.DE
 		/// The rent and royalty pair is the only entry row of type Number with a 12-character
 		/// limit. Every other box is an Amount with 11.
 		/// </summary>
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtRentRealEstatSp;
-		internal JALVOTIXTextControl.JALVOTIXTxtBox txtRentRealEstatPri;
 		internal System.Windows.Forms.Label lblFedRentRealEstat;
 		internal System.Windows.Forms.Label lblRentRealEstat;
 		/// <summary>

@@ -16,155 +16,34 @@ namespace NorsaVo.ZentaNex.DE
         /// fills them.
         /// </summary>
         bool mblnErrFlag = false;
-        double pri_unemp_comp;
-        double sp_unemp_comp;
-        double pri_ss_benifits;
-        double sp_ss_benifits;
-        double tot_ss_ben;
-        double pri_tax_ss_benefits;
-        double sp_tax_ss_benefits;
-        double dcb_inc;
-        double hoh_income;
-        double lit_elrevan_fr_adopcdt;
-        double tax_scholar;
         /// <summary>
         /// String fields start as "" rather than null, so comparisons and concatenation work before
         /// any value is loaded.
         /// </summary>
         string de_filing_status="";
-        double tax_ss_benefits;
-        double r99_dis_pen_pr;
-        double r99_dis_pen_sp;
-        string whodiv1099 = "";
-        double pri_w2;
-        double allocated_tips;
-        double elrevan_not_report;
-        double unemp_compen_pr;
-        double unemp_compen_sp;
-        double int_inc;
-		double sp_nonstateex;
-		double pri_nonstateex;
-		double sp_stateexempt;
-		double pri_stateexempt;
-		string part = "";
-		double early_with_tot;
-		double who;
-		double wages;
-		double sp_div;
-		double pri_div;
-		double ord_div;
-		double chkNom;
-		double early_with;
-		double fed_inc_tax;
-		double int_on_USSav;
-		double Int;
-		double fed_exempt;
-		double pri_IRA_dist;
-        double sp_IRA_dist;
-        string who1 = "";
-        int i_r1099;
-        double TotGrossDist;
-        double TaxTotGrossDist;
-		double pension;
-		double Taxpension;
-		double pensionNEG;
-		double TaxpensionNEG;
-		string r1099ids = "";
 		/// <summary>
 		/// Starts as an empty array rather than null, so length checks and loops over it see zero
 		/// items before it is filled.
 		/// </summary>
-		string[] r1099ids_array = new string[0];
-        string dist_code = "";
-        string who_r1099 = "";
-        string r1099_ID = "";
-        string ira_sep_simp_ind = "";
-        string tax_elrevan_not_det = "";
-		string r99_dis_pen_ind = "";
 
-        double pri_tax_pen;
-		double gross_dist;
-		double tax_elrevan;
-		double pen_exempt;
-		double sp_tax_pen;
 
-        double pri_total_income;
-        double pri_int;
-        double pri_capital_gain;
-        double pri_alimony_inc;
-        double pri_other_income;
-        double pri_taxable_refund;
 
-        double sp_total_income;
-        double sp_int;
-        double pri_supp_income;
-        double sp_supp_income;
-        double sp_capital_gain;
-        double sp_alimony_inc;
-        double sp_other_income;
-        double sp_taxable_refund;
 
-        double total_joint_inc;
-        double total_income;
 
-        double tution_fee_ded;
-        double std_loan_int_ded;
-        double line10a;
-        double line10b;
 
-        double tot_tut_fee_ded;
-        double pri_tut_fee;
-        double sp_tut_fee;
-        double pri_tut_fee_ded;
-        double sp_tut_fee_ded;
 
-        double tot_int_paid_2002_stu_loan;
-        double pri_int_paid_2002_stu_loan;
 
-        double pri_ira_ded;
-        double sp_ira_ded;
-        double sp_int_paid_2002_stu_loan;
-        double pri_int_paid_2002_stu_loan_ded;
-        double sp_int_paid_2002_stu_loan_ded;
         
-        double pri_total_adjustments;
-        double pri_edu_expense;
-        double pri_alimony_paid;
-        double pri_other_adjustments;
-        double pri_mov_exp;
-        double pri_self_emp_50per;
-        double pri_self_emp_health_ded;
-        double pri_self_emp_SIM_SEP_ded;
-        double pri_early_with;
-        double sp_total_adjustments;
-        double sp_edu_expense;
-        double sp_alimony_paid;
-        double sp_other_adjustments;
-        double sp_mov_exp;
-        double sp_self_emp_50per;
-        double sp_self_emp_health_ded;
-        double sp_self_emp_SIM_SEP_ded;
-        double sp_early_with;
         double supp_income;
         double supp_incomeLOC;
 
-        double pri_adj_gross_income;
-        double sp_adj_gross_income;
-        double total_adj_inc;
-        double tot_adj_gross_inc;
 
-        double pri_dom_prod_act_deduction;
-        double sp_dom_prod_act_deduction;
 
         double edu_exp;
         double busi_exp_reser_artist;
         double HSA_ded;
         double ira_deduction;
         
-        double pri_busi_exp_reser;
-        double sp_busi_exp_reser;
-        double pri_HSA_ded;
-        double sp_HSA_ded;
 
         double other_adj;
         double alimony_paid;
@@ -184,171 +63,9 @@ namespace NorsaVo.ZentaNex.DE
         double ss_benefits;
         double taxable_int;
 
-        private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Label lblHR1;
-        private Infragistics.Win.Misc.UltraButton cmdJALVOTIXSaveandContinue;
-        private System.Windows.Forms.Panel pnlIncome;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.Label lblSpDollerOtherInc;
-        private System.Windows.Forms.Label lblPriDollerOtherInc;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpOtherInc;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriOtherInc;
-        private System.Windows.Forms.Label lblFedAmntOtherInc;
-        private System.Windows.Forms.Label lblDescOtherInc;
-        private System.Windows.Forms.Label label66;
-        private System.Windows.Forms.Label lblSpDollerTaxableRefunds;
-        private System.Windows.Forms.Label lblPriDollerTaxableRefunds;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpTaxableRefunds;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriTaxableRefunds;
-        private System.Windows.Forms.Label lblFedAmntTaxableRefunds;
-        private System.Windows.Forms.Label lblDescTaxableRefunds;
-        private System.Windows.Forms.Label lblSpDollerAlimony;
-        private System.Windows.Forms.Label lblPriDollerAlimony;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpAlimony;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriAlimony;
-        private System.Windows.Forms.Label lblFedAmntAlimony;
-        private System.Windows.Forms.Label lblDescAlimony;
-        private System.Windows.Forms.Label lblSpDollerCapGain;
-        private System.Windows.Forms.Label lblPriDollerCapGain;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpCapitalGains;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriCapitalGains;
-        private System.Windows.Forms.Label lblFedAmntCapitalGains;
-        private System.Windows.Forms.Label lblDescCapitalGains;
-        private System.Windows.Forms.Label lblSpDollerTaxableInt;
-        private System.Windows.Forms.Label lblPriDollerTaxableInt;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSpTaxableInt;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriTaxableInt;
-        private System.Windows.Forms.Label lblFedAmntTaxableInt;
-        private System.Windows.Forms.Label lblDescTaxableInt;
-        private System.Windows.Forms.Label lblFedDollerTaxableInt;
-        private System.Windows.Forms.Label lblFedDollerOtherInc;
-        private System.Windows.Forms.Label lblFedDollerTaxableRefunds;
-        private System.Windows.Forms.Label lblFedDollerAlimony;
-        private System.Windows.Forms.Label lblFedDollerCapGain;
-        private System.Windows.Forms.Panel pnlAdjustment;
-        private System.Windows.Forms.Label lblDescTutionFeeDedDoler;
-        private System.Windows.Forms.Label lblDescStdLoanIntDedDoler;
-        private System.Windows.Forms.Label lblDescAlimonyPaidDoler;
-        private System.Windows.Forms.Label lblDescEarlyWithPenDoler;
-        private System.Windows.Forms.Label lblDescSelfEmpHealthDedDoler;
-        private System.Windows.Forms.Label lblDescSelfEmpSimSepDedDoler;
-        private System.Windows.Forms.Label lblDescSelfEmp50PerDoler;
-        private System.Windows.Forms.Label lblDescMovingExpDoler;
-        private System.Windows.Forms.Label lblDescHsaDedDoler;
-        private System.Windows.Forms.Label lblDescBusiExpReserArtistDoler;
-        private System.Windows.Forms.Label lblDescEduExpDoler;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label lblTutionFeeDedSpDoler;
-        private System.Windows.Forms.Label lblTutionFeeDedPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtTutionFeeDedSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtTutionFeeDedPri;
-        private System.Windows.Forms.Label lblTutionFeeDed;
-        private System.Windows.Forms.Label lblDescTutionFeeDed;
-        private System.Windows.Forms.Label lblStdLoanIntDedSpDoler;
-        private System.Windows.Forms.Label lblStdLoanIntDedPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtStdLoanIntDedSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtStdLoanIntDedPri;
-        private System.Windows.Forms.Label lblStdLoanIntDed;
-        private System.Windows.Forms.Label lblDescStdLoanIntDed;
-        private System.Windows.Forms.Label lblAlimonyPaidSpDoler;
-        private System.Windows.Forms.Label lblAlimonyPaidPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtAlimonyPaidSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtAlimonyPaidPri;
-        private System.Windows.Forms.Label lblAlimonyPaid;
-        private System.Windows.Forms.Label lblDescAlimonyPaid;
-        private System.Windows.Forms.Label lblEarlyWithPenSpDoler;
-        private System.Windows.Forms.Label lblEarlyWithPenPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtEarlyWithPenSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtEarlyWithPenPri;
-        private System.Windows.Forms.Label lblEarlyWithPen;
-        private System.Windows.Forms.Label lblDescEarlyWithPen;
-        private System.Windows.Forms.Label lblSelfEmpHealthDedSpDoler;
-        private System.Windows.Forms.Label lblSelfEmpHealthDedPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmpHealthDedSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmpHealthDedPri;
-        private System.Windows.Forms.Label lblSelfEmpHealthDed;
-        private System.Windows.Forms.Label lblDescSelfEmpHealthDed;
-        private System.Windows.Forms.Label lblSelfEmpSimSepDedSpDoler;
-        private System.Windows.Forms.Label lblSelfEmpSimSepDedPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmpSimSepDedSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmpSimSepDedPri;
-        private System.Windows.Forms.Label lblSelfEmpSimSepDed;
-        private System.Windows.Forms.Label lblDescSelfEmpSimSepDed;
-        private System.Windows.Forms.Label lblSelfEmp50PerSpDoler;
-        private System.Windows.Forms.Label lblSelfEmp50PerPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmp50PerSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtSelfEmp50PerPri;
-        private System.Windows.Forms.Label lblSelfEmp50Per;
-        private System.Windows.Forms.Label lblDescSelfEmp50Per;
-        private System.Windows.Forms.Label lblMovingExpSpDoler;
-        private System.Windows.Forms.Label lblMovingExpPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtMovingExpSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtMovingExpPri;
-        private System.Windows.Forms.Label lblMovingExp;
-        private System.Windows.Forms.Label lblDescMovingExp;
-        private System.Windows.Forms.Label lblHsaDedSpDoler;
-        private System.Windows.Forms.Label lblHsaDedPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtHsaDedSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtHsaDedPri;
-        private System.Windows.Forms.Label lblHsaDed;
-        private System.Windows.Forms.Label lblDescHsaDed;
-        private System.Windows.Forms.Label lblBusiExpReserArtistSpDoler;
-        private System.Windows.Forms.Label lblBusiExpReserArtistPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtBusiExpReserArtistSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtBusiExpReserArtistPri;
-        private System.Windows.Forms.Label lblBusiExpReserArtist;
-        private System.Windows.Forms.Label lblDescBusiExpReserArtist;
-        private System.Windows.Forms.Label lblEduExpSpDoler;
-        private System.Windows.Forms.Label lblEduExpPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtEduExpSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtEduExpPri;
-        private System.Windows.Forms.Label lblEduExp;
-        private System.Windows.Forms.Label lblDescEduExp;
-        private System.Windows.Forms.Label lblCreLandCreditHead;
-        private System.Windows.Forms.Label label2;
         /// <summary>
         /// Shows validation messages beside the input boxes on this screen.
         /// </summary>
-        private System.Windows.Forms.ErrorProvider errproSTDE;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label lblLastLable;
-        private System.Windows.Forms.Label lblRentRealEstatDoler;
-        private System.Windows.Forms.Label lblRentRealEstatSpDoler;
-        private System.Windows.Forms.Label lblRentRealEstatPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtRentRealEstatSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtRentRealEstatPri;
-        private System.Windows.Forms.Label lblFedRentRealEstat;
-        private System.Windows.Forms.Label lblRentRealEstat;
-        private System.Windows.Forms.Label lblDescDomProdActDeductionDoler;
-        private System.Windows.Forms.Label lblDomProdActDeductionSpDoler;
-        private System.Windows.Forms.Label lblDomProdActDeductionPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtDomProdActDeductionSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtDomProdActDeductionPri;
-        private System.Windows.Forms.Label lblDomProdActDeduction;
-        private System.Windows.Forms.Label lblDescDomProdActDeduction;
-        private System.Windows.Forms.Label lblDescPriIraDedDoler;
-        private System.Windows.Forms.Label lblPriIraDedSpDoler;
-        private System.Windows.Forms.Label lblPriIraDedPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriIraDedSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPriIraDedPri;
-        private System.Windows.Forms.Label lblPriIraDed;
-        private System.Windows.Forms.Label lblDescPriIraDed;
-        private System.Windows.Forms.Label lblDescOtherAdjDoler;
-        private System.Windows.Forms.Label lblOtherAdjSpDoler;
-        private System.Windows.Forms.Label lblOtherAdjPriDoler;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherAdjSp;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherAdjPri;
-        private System.Windows.Forms.Label lblOtherAdj;
-        private System.Windows.Forms.Label lblDescOtherAdj;
-        private Infragistics.Win.Misc.UltraButton cmdHelp;
 
         public PRIRELORIncomeResiAndAdjustments()
         {
