@@ -7,7 +7,6 @@ namespace NorsaVo.ZentaNex.SolveLio
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
-		private System.ComponentModel.IContainer components = null;
 		/// <summary>
         /// Clean up any resources being used.
 		/// </summary>
@@ -735,111 +734,5 @@ namespace NorsaVo.ZentaNex.SolveLio
 		}
 
 		#endregion
-        private System.Windows.Forms.GroupBox gbxCmdSaveBox;
-	    private System.Windows.Forms.Label lblDeFedAgiPriSlNo;
-        private System.Windows.Forms.Label lblDescDeFedAgiPri;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label33;
-        private System.Windows.Forms.Label label32;
-        private System.Windows.Forms.Label lblMainHead;
-        private System.Windows.Forms.Label lblDescDeSsRrBenLumsumdistPri;
-        private System.Windows.Forms.Label label35;
-        private System.Windows.Forms.Label lblDescDeNolCarryPri;
-        private System.Windows.Forms.Label label34;
-        private System.Windows.Forms.Label lblDescDeWorkOppCdtPri;
-        private System.Windows.Forms.Label lblDescDeFiduAdjPri;
-        private System.Windows.Forms.Label lblDescDeStateTaxRefundPri;
-        private System.Windows.Forms.Label label19;
-        private System.Windows.Forms.Label lblDescDePensionRetExclPri;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Label lblDescDeIntUsOblPri;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.Label lblDescDeFiduciaryAdjPri;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label lblDescDeIntStateLocalOblPri;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.ErrorProvider errproSTDE;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeTotItemDedPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeTotItemDedSp;
-        private System.Windows.Forms.Label label45;
-        private System.Windows.Forms.Label label48;
-        private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.Label label37;
-        private System.Windows.Forms.Label label39;
-        private System.Windows.Forms.Label label42;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label8;
-        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTDE;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeIntStateLocalOblPri;
-        private System.Windows.Forms.Label label14;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeIntStateLocalOblSp;
-        private System.Windows.Forms.Label label17;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeFrm700TaxCreditsSp;
-        private System.Windows.Forms.Label lblDolerDeFrm700TaxCreditsSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeStateIncTaxSp;
-        private System.Windows.Forms.Label lblDolerDeStateIncTaxSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeCharMilesDedSp;
-        private System.Windows.Forms.Label lblDolerDeCharMilesDedSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeForeignTaxesSp;
-        private System.Windows.Forms.Label lblDolerDeForeignTaxesSp;
-        private System.Windows.Forms.Label lblDolerDeTotItemDedSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeFrm700TaxCreditsPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeStateIncTaxPri;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label lblDolerDeStateIncTaxPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeCharMilesDedPri;
-        private System.Windows.Forms.Label lblDolerDeCharMilesDedPri;
-        private System.Windows.Forms.Label label3;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeForeignTaxesPri;
-        private System.Windows.Forms.Label lblDolerDeForeignTaxesPri;
-        private System.Windows.Forms.Label lblDolerDeTotItemDedPri;
-        private System.Windows.Forms.Label lblDescDeFrm700TaxCreditsPri;
-        private System.Windows.Forms.Label lblDescDeForeignTaxesPri;
-        private System.Windows.Forms.Label lblDescDeStateIncTaxPri;
-        private System.Windows.Forms.Label lblDescDeCharMilesDedPri;
-        private System.Windows.Forms.Label lblDescDeTotItemDedPri;
-        private System.Windows.Forms.Label lblAlFedInctxSlNo;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeSsRrBenLumsumdistPri;
-        private System.Windows.Forms.Label lblDolerDeSsRrBenLumsumdistPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeNolCarryPri;
-        private System.Windows.Forms.Label lblDolerDeNolCarryPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeWorkOppCdtPri;
-        private System.Windows.Forms.Label lblDolerDeWorkOppCdtPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeFiduAdjPri;
-        private System.Windows.Forms.Label lblDolerDeFiduAdjPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeStateTaxRefundPri;
-        private System.Windows.Forms.Label lblDolerDeStateTaxRefundPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDePensionRetExclPriold;
-        private System.Windows.Forms.Label lblDolerDePensionRetExclPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeIntUsOblPri;
-        private System.Windows.Forms.Label lblDolerDeIntUsOblPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeFiduciaryAdjPri;
-        private System.Windows.Forms.Label lblDolerDeFiduciaryAdjPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeFedAgiPri;
-        private System.Windows.Forms.Label lblDolerDeFedAgiPri;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeSsRrBenLumsumdistSp;
-        private System.Windows.Forms.Label lblDolerDeSsRrBenLumsumdistSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeNolCarrySp;
-        private System.Windows.Forms.Label lblDolerDeNolCarrySp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeWorkOppCdtSp;
-        private System.Windows.Forms.Label lblDolerDeWorkOppCdtSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeFiduAdjSp;
-        private System.Windows.Forms.Label lblDolerDeFiduAdjSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeStateTaxRefundSp;
-        private System.Windows.Forms.Label lblDolerDeStateTaxRefundSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDePensionRetExclSpold;
-        private System.Windows.Forms.Label lblDolerDePensionRetExclSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeIntUsOblSp;
-        private System.Windows.Forms.Label lblDolerDeIntUsOblSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeFiduciaryAdjSp;
-        private System.Windows.Forms.Label lblDolerDeFiduciaryAdjSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDeFedAgiSp;
-        private System.Windows.Forms.Label lblDolerDeFedAgiSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDePensionRetExclSp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDePensionRetExclPri;
-        private System.Windows.Forms.GroupBox gbxFormOverrideMsg;
-        private System.Windows.Forms.Label lblWarning;
-        private System.Windows.Forms.Label lblFormOverrideMsg;
     }
 }

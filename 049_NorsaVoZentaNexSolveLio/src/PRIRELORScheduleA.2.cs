@@ -337,12 +337,5 @@ namespace NorsaVo.ZentaNex.SolveLio
                 }
             }
         }
-
-        private void PRIRELORScheduleA_Disposed(object sender, EventArgs e)
-        {
-            // Persists the in-memory data store to file when the panel is disposed, so edits
-            // survive closing the schedule.
-            XMLFormConnect.StoreMemoryContentToFile();
-        }
     }
 }

@@ -104,6 +104,9 @@ namespace NorsaVo.ZentaNex.SolveLio {
         }
 
         void PRIRELORScheduleA_Disposed(object sender, EventArgs e) {
+            // Persists the in-memory data store to file when the panel is disposed, so edits
+            // survive closing the schedule.
+            XMLFormConnect.StoreMemoryContentToFile();
             this.gbxWholeBox.Dispose();
             this.lblMainHead.Dispose();
             this.lblSubHead1.Dispose();
