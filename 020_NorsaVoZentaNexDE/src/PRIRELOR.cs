@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.DE
                 // this.Name is "PRIRELOR", so Substring(5) yields "DE". The same call appears
                 // throughout as the state abbreviation. Renaming the control changes every query
                 // and session key that uses it.
-                XMLConnect.manageSessionHistory("CLEARALL", "SESSION", this.Name.Substring(5)); //clears the session history, if any
+                XMLConnect.manageSessionHistory("CLEARALL", "SESSION", "DE"); //clears the session history, if any
                 // The menu must be added before changeTabNavigation and EnableOrDisableNavLinks
                 // run, because both look up "msStateHeader" in this.Controls.
                 this.Controls.Add(GenerateMenuStrip());
@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.DE
 
 
                 //We are using strFilingind to get state filing ind.
-                dtResData = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + this.Name.Substring(5) + "'");
+                dtResData = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + "DE" + "'");
                 if (dtResData.Rows.Count > 0)
                 {
                     strFilingind = dtResData.Rows[0]["state_filing_ind"].ToString();
@@ -130,30 +130,30 @@ namespace NorsaVo.ZentaNex.DE
                 // access, amended type 1.
                 if (OtherSiteAmdInd == 1)
                 {
-                    dtResData = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                    dtResData = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + "DE" + "'");
                     if (dtResData.Rows.Count == 0)
                     {
                        
-                        dtResData = XMLConnect.XMLQuery("insert into state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                        dtResData = XMLConnect.XMLQuery("insert into state_amended_org where state_abbr='" + "DE" + "'");
                         XMLConnect.XMLQuery("update state_amended_org set " 
                             + "full_access_ind='1',st_amd_type_ind='1',ameneded_ind='1'" 
-                            + " where state_abbr='" + this.Name.Substring(5) + "'");
+                            + " where state_abbr='" + "DE" + "'");
                     }
                 }
                 else if (OtherSiteAmdInd != 1)
                 {
                     // Only rows with st_amd_type_ind '1' are removed here. The amended record and
                     // its explanation are deleted together, so neither is left behind alone.
-                    dtResData = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5) + "' & st_amd_type_ind='1'");
+                    dtResData = XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + "DE" + "' & st_amd_type_ind='1'");
                     if (dtResData.Rows.Count > 0)
                     {
-                        XMLConnect.XMLQuery("delete from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
-                        XMLConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + this.Name.Substring(5) + "'");
+                        XMLConnect.XMLQuery("delete from state_amended_org where state_abbr='" + "DE" + "'");
+                        XMLConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + "DE" + "'");
                     }
                 }
                 // The flags are read after the insert or delete above, so they reflect this load's
                 // state. If there is no row, both stay 0 and the return is treated as not amended.
-                dtResData = XMLConnect.XMLQuery("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                dtResData = XMLConnect.XMLQuery("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='" + "DE" + "'");
                 if (dtResData.Rows.Count > 0)
                 {
                     mIntFullAccessInd = BraneNo.FormatInt(dtResData.Rows[0]["full_access_ind"].ToString());
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.DE
             // The table name is built from the state abbreviation, for example
             // ref_DE_nav_page_id_stde. Every link below takes page_id from row 0, so this query
             // must return at least one row.
-            DataTable dtNavPageInfo = XMLConnect.XMLQuery("select * from ref_" + this.Name.Substring(5).ToUpper() + "_nav_page_id_st" + this.Name.Substring(5).ToLower());
+            DataTable dtNavPageInfo = XMLConnect.XMLQuery("select * from ref_" + "DE".ToUpper() + "_nav_page_id_st" + "DE".ToLower());
             
             dtMenuItems.Rows.Clear();
             // Residential Status has no dropdown entries. Its own Click handler opens the
@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.DE
             dtMenuItems.Rows.Clear();
             // The caption becomes "DE TaxSummary". The Name keeps the "Summery" spelling, which
             // the width switch and EnableOrDisableNavLinks match on.
-            dtMenuItems.Rows.Add(new Object[] { "infrStTaxSummery", this.Name.Substring(5) + " TaxSummary", "infrStTaxSummery", "", "" });
+            dtMenuItems.Rows.Add(new Object[] { "infrStTaxSummery", "DE" + " TaxSummary", "infrStTaxSummery", "", "" });
             msStateHeader.Items.Add(GenerateMenuStripItem(dtMenuItems));
             // Like Residential Status, the summary tab opens a screen on click instead of through
             // a dropdown.
@@ -809,8 +809,8 @@ namespace NorsaVo.ZentaNex.DE
                 // The first prefix already matches every type in NorsaVo.ZentaNex, so the other
                 // two conditions add no further matches.
                 if (SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.") ||
-                    SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(5)) ||
-                    SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "PDFAudit"))
+                    SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + "DE") ||
+                    SplitFedInputScrPreview.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + "DE" + "PDFAudit"))
                 {
                     ctrlIndx = i;
                 }
@@ -833,7 +833,7 @@ namespace NorsaVo.ZentaNex.DE
             clearViewLayout();
             if (blnCanAddNextCtrl)
             {
-                JalneViartyearInfo addctrl = new JalneViartyearInfo(this.Name.Substring(5));
+                JalneViartyearInfo addctrl = new JalneViartyearInfo("DE");
                 addctrl.Location = new Point(0, 0);
                 SplitFedInputScrPreview.Panel2.Controls.Add(addctrl);
             }
@@ -877,7 +877,7 @@ namespace NorsaVo.ZentaNex.DE
             Double dblvalue = 0;
 
             selectQuery = "select st_page_id from ind_label_state"
-                                 + " where state='" + this.Name.Substring(5) + "'";
+                                 + " where state='" + "DE" + "'";
             dtResData = XMLConnect.XMLQuery(selectQuery);
 
             if (dtResData.Rows.Count > 0)
@@ -1170,7 +1170,7 @@ namespace NorsaVo.ZentaNex.DE
 
             if (SplitFedInputScrPreview.Panel2.Controls.Count > 0)
             {
-                string strTabName = BraneNo.getParentContainerByPageName(SplitFedInputScrPreview.Panel2.Controls[SplitFedInputScrPreview.Panel2.Controls.Count - 1].Name,this.Name.Substring(5));                
+                string strTabName = BraneNo.getParentContainerByPageName(SplitFedInputScrPreview.Panel2.Controls[SplitFedInputScrPreview.Panel2.Controls.Count - 1].Name,"DE");                
                 if (strTabName != null)
                 {
                     selectTabByTabname(strTabName);
@@ -1271,11 +1271,11 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.gblnIsStateTabChangedOnBack)
             {
                 String[] strSessionRetrieveArr
-                = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, this.Name.Substring(5));
+                = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "DE");
                 if (BraneNo.gblnIsStartFromLastVisit)
                 {
                     BraneNo.gblnIsStartFromLastVisit = false;
-                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", this.Name.Substring(5));
+                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", "DE");
                 }
                 if (strSessionRetrieveArr.Length > 0)
                 {
@@ -1339,14 +1339,14 @@ namespace NorsaVo.ZentaNex.DE
                 if (strMinMaxInd == "MIN")
                 {
                     splitFedFormsRefMeter.SplitterDistance = 59;
-                    tmpTtmStateHdr.ToolTipText = "Maximize " + this.Name.Substring(5) + " Forms";
+                    tmpTtmStateHdr.ToolTipText = "Maximize " + "DE" + " Forms";
                     cmdShowPDFMinMax.Tag = "MAX";
                     cmdShowPDFMinMax.Appearance.Image = PribeNia.max;
                 }
                 else if (strMinMaxInd == "MAX")
                 {
                     splitFedFormsRefMeter.SplitterDistance = 0;
-                    tmpTtmStateHdr.ToolTipText = "Minimize " + this.Name.Substring(5) + " Forms";
+                    tmpTtmStateHdr.ToolTipText = "Minimize " + "DE" + " Forms";
                     cmdShowPDFMinMax.Tag = "MIN";
                     cmdShowPDFMinMax.Appearance.Image = PribeNia.min;
                 }
