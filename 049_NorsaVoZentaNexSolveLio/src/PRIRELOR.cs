@@ -75,38 +75,38 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 // Substring(5) of the control Name gives the state code. "PRIRELOR" yields "DE".
                 // The Name must be at least 5 characters long.
-                dtAuth_Access = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5).Replace("'", "''") + "'");
+                dtAuth_Access = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + "DE".Replace("'", "''") + "'");
                 if (dtAuth_Access.Rows.Count == 0)
                 {
-                    dtAuth_Access = XMLFormConnect.XMLQuery("insert into state_amended_org where state_abbr='" + this.Name.Substring(5).Replace("'", "''") + "'");
+                    dtAuth_Access = XMLFormConnect.XMLQuery("insert into state_amended_org where state_abbr='" + "DE".Replace("'", "''") + "'");
                     strQuery.Remove(0, strQuery.Length);
                     strQuery.Append("update state_amended_org set ");
                     strQuery.Append("full_access_ind='1',st_amd_type_ind='1',ameneded_ind='1'");
-                    strQuery.Append(" where state_abbr='" + this.Name.Substring(5).Replace("'", "''") + "'");
+                    strQuery.Append(" where state_abbr='" + "DE".Replace("'", "''") + "'");
                     XMLFormConnect.XMLQuery(Convert.ToString(strQuery));
                 }       
             }
             else
             {
-                dtAuth_Access = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5).Replace("'", "''") + "' & st_amd_type_ind='1'");
+                dtAuth_Access = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + "DE".Replace("'", "''") + "' & st_amd_type_ind='1'");
                 if (dtAuth_Access.Rows.Count > 0)
                 {
-                    XMLFormConnect.XMLQuery("delete from state_amended_org where state_abbr='" + this.Name.Substring(5).Replace("'", "''") + "'");
-                    XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + this.Name.Substring(5).Replace("'", "''") + "'");
+                    XMLFormConnect.XMLQuery("delete from state_amended_org where state_abbr='" + "DE".Replace("'", "''") + "'");
+                    XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + "DE".Replace("'", "''") + "'");
                 }
             }
             // The completed flag is set if an amended row now exists. Otherwise any leftover
             // amendment explanations are removed.
             strQuery.Remove(0, strQuery.Length);
-            strQuery.Append("select state_amended_orgID from state_amended_org where state_abbr='" + this.Name.Substring(5).Replace("'", "''") + "'");
+            strQuery.Append("select state_amended_orgID from state_amended_org where state_abbr='" + "DE".Replace("'", "''") + "'");
             dtAuth_Access = XMLFormConnect.XMLQuery(strQuery.ToString());
             if (dtAuth_Access.Rows.Count > 0)
             {
-                XMLFormConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + this.Name.Substring(5).Replace("'", "''") + "'");
+                XMLFormConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + "DE".Replace("'", "''") + "'");
             }
             else
             {
-                XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + this.Name.Substring(5).Replace("'", "''") + "'");
+                XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + "DE".Replace("'", "''") + "'");
             }
             // When the tab change asks for a state calculation, moving the label to 400 (not 383)
             // forces a full recalculation, and that pass also bolds the filed forms. Without the
@@ -742,7 +742,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     break;
                 
                 case "DE1027":
-                    PRIRELOREXT userCtrlDEEXT = new PRIRELOREXT();
+                    PRIRELOREXTBankInfo userCtrlDEEXT = new PRIRELOREXTBankInfo();
                     userCtrlDEEXT.Dock = DockStyle.Fill;
                     UserControlEvents(userCtrlDEEXT);
                     PRIRELORFrmFunction.arrangeControls(userCtrlDEEXT);
@@ -960,7 +960,7 @@ namespace NorsaVo.ZentaNex.SolveLio
         {
             // buildFAQHtmlForBrowser returns "" when there is no page to show, and in that case
             // the current help stays.
-            string strOLKHelp = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));            
+            string strOLKHelp = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "DE");            
             if (strOLKHelp != "")
             {
                 wbHelpShow.Url = new Uri(strOLKHelp);

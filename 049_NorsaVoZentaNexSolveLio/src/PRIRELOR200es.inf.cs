@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     {
                         dt.Rows.Add(new object[] { strTag }); 
                     }
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
+                    frmHelpShow frmHelp = new frmHelpShow("DE", dt);
                     frmHelp.ShowDialog();
                 }
             }

@@ -913,7 +913,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 mblnIsBlockValidation = false;
                 // The form code comes from the control name. "PRIRELORBankInfo" gives Substring(5,
                 // 2) = "DE" and Substring(5) = "DEBankInfo".
-                TalviRel.valvaNix obroRex1Err = new TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), ldt_errmsg);
+                TalviRel.valvaNix obroRex1Err = new TalviRel.valvaNix("DE".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), ldt_errmsg);
                 obroRex1Err.ShowDialog();
                 // Choosing to continue clears the flags, so VerifyAndSaveCustomerInfo saves the
                 // data despite the errors.

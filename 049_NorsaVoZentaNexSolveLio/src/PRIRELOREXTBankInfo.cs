@@ -695,7 +695,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                         // The Substring calls take the state and screen from this control's name
                         // and need it to be at least 7 characters long. For "PRIRELOREXTBankInfo",
                         // (5, 2) gives "DE" and (5, Length - 5) gives "DEEXTBankInfo".
-                        valvaNix frmErrMessage = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrLocs);
+                        valvaNix frmErrMessage = new valvaNix("DE".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrLocs);
                         frmErrMessage.ShowDialog();
                         if (frmErrMessage.mblnContinueWithErrors)
                         {
@@ -859,7 +859,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 else
                     UdtFile.Rows.Add(tag);
 
-                frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), UdtFile);
+                frmHelpShow frmHelp = new frmHelpShow("DE", UdtFile);
                 frmHelp.ShowDialog();
             }
         }

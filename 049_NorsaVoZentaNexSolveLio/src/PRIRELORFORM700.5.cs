@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtHistPresSpScorpCdt.Appearance = appearance684;
             ((System.Windows.Forms.Control)(this.txtHistPresSpScorpCdt)).AutoSize = false;
             this.txtHistPresSpScorpCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance687.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance687.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton96.Appearance = appearance687;
             editorButton96.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton96.Key = "SCRATCH";
@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtHistPresSpCcorpCdt.Appearance = appearance689;
             ((System.Windows.Forms.Control)(this.txtHistPresSpCcorpCdt)).AutoSize = false;
             this.txtHistPresSpCcorpCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance690.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance690.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton97.Appearance = appearance690;
             editorButton97.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton97.Key = "SCRATCH";
@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtHistPresSpPvsYrCdt.Appearance = appearance692;
             ((System.Windows.Forms.Control)(this.txtHistPresSpPvsYrCdt)).AutoSize = false;
             this.txtHistPresSpPvsYrCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance693.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance693.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton98.Appearance = appearance693;
             editorButton98.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton98.Key = "SCRATCH";
@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtLandHisSpDecEstCdt.Appearance = appearance695;
             ((System.Windows.Forms.Control)(this.txtLandHisSpDecEstCdt)).AutoSize = false;
             this.txtLandHisSpDecEstCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance696.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance696.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton99.Appearance = appearance696;
             editorButton99.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton99.Key = "SCRATCH";
@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtLandHisSpEstCdt.Appearance = appearance698;
             ((System.Windows.Forms.Control)(this.txtLandHisSpEstCdt)).AutoSize = false;
             this.txtLandHisSpEstCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance699.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance699.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton100.Appearance = appearance699;
             editorButton100.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton100.Key = "SCRATCH";
@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtLandHisSpSolePptrCdt.Appearance = appearance701;
             ((System.Windows.Forms.Control)(this.txtLandHisSpSolePptrCdt)).AutoSize = false;
             this.txtLandHisSpSolePptrCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance702.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance702.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton101.Appearance = appearance702;
             editorButton101.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton101.Key = "SCRATCH";
@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtLandHisSpPartnerCdt.Appearance = appearance704;
             ((System.Windows.Forms.Control)(this.txtLandHisSpPartnerCdt)).AutoSize = false;
             this.txtLandHisSpPartnerCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance705.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance705.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton102.Appearance = appearance705;
             editorButton102.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton102.Key = "SCRATCH";
@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtLandHisSpScorpCdt.Appearance = appearance707;
             ((System.Windows.Forms.Control)(this.txtLandHisSpScorpCdt)).AutoSize = false;
             this.txtLandHisSpScorpCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance708.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance708.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton103.Appearance = appearance708;
             editorButton103.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton103.Key = "SCRATCH";
@@ -524,7 +524,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtLandHisSpCcorpCdt.Appearance = appearance710;
             ((System.Windows.Forms.Control)(this.txtLandHisSpCcorpCdt)).AutoSize = false;
             this.txtLandHisSpCcorpCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance711.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance711.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton104.Appearance = appearance711;
             editorButton104.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton104.Key = "SCRATCH";
@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtLandHisSpPvsYrCdt.Appearance = appearance713;
             ((System.Windows.Forms.Control)(this.txtLandHisSpPvsYrCdt)).AutoSize = false;
             this.txtLandHisSpPvsYrCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance714.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance714.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton105.Appearance = appearance714;
             editorButton105.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton105.Key = "SCRATCH";
@@ -630,7 +630,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.txtReserDevSpSolePptrCdt.Appearance = appearance716;
             ((System.Windows.Forms.Control)(this.txtReserDevSpSolePptrCdt)).AutoSize = false;
             this.txtReserDevSpSolePptrCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance717.Image = global::NorsaVo.ZentaNex.PRIRELORResource.scratchpad;
+            appearance717.Image = global::NorsaVo.ZentaNex.SolveLio.PRIRELORResource.scratchpad;
             editorButton106.Appearance = appearance717;
             editorButton106.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton106.Key = "SCRATCH";

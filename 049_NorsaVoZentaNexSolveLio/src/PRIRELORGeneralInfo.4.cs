@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     // The error dialog gets the form code from characters 5 and 6 of this
                     // control's name and the rest of the name from index 5 onward, so the name
                     // must be at least 7 characters long or Substring throws.
-                    valvaNix frmErrorDetails = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtValidations);
+                    valvaNix frmErrorDetails = new valvaNix("DE".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtValidations);
                     frmErrorDetails.ShowDialog();
                     // When the user chooses to continue despite the errors, every mark is cleared.
                     // mblnErrFlag stays true, and mblnIsBlockValidation has already been set to

@@ -722,7 +722,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     // characters), Substring(5, 2) is "DE" and Substring(5, 11 - 5) is "DESchW".
                     // Renaming the control changes both values, and a Name shorter than 7
                     // characters throws.
-                    TalviRel.valvaNix ShowValidationErr = new TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErr);
+                    TalviRel.valvaNix ShowValidationErr = new TalviRel.valvaNix("DE".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErr);
                     ShowValidationErr.ShowDialog();
                 }
             }

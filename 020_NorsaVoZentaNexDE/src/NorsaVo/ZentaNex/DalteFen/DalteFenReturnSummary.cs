@@ -110,5 +110,18 @@ namespace NorsaVo.ZentaNex.DalteFen
                 dtForms.Rows.Add("DE 200-V", "VOUCHER", "DE_200V.pdf", "0", "0", "", "", "");
             return dtForms;
         }
+
+        /// <summary>The forms-mode tree's nodes (TagValue) of the forms the return files.</summary>
+        public DataTable StateFiledTvwNodeList()
+        {
+            DataTable dtNodes = new DataTable();
+            foreach (string strColumn in new string[] { "DisplayText", "TagValue", "ToolTipText" })
+                dtNodes.Columns.Add(strColumn);
+            bool blnResident = DalteFenReturnSummary.FormName() == "200-01";
+            dtNodes.Rows.Add("General Information", "GI", "General Information");
+            dtNodes.Rows.Add(blnResident ? "200-01 Page 1" : "200-02 Page 1", blnResident ? "DE_200_01_P1" : "DE200_02_P1", "");
+            dtNodes.Rows.Add(blnResident ? "200-01 Page 2" : "200-02 Page 2", blnResident ? "DE_200_01_P2" : "DE200_02_P2", "");
+            return dtNodes;
+        }
     }
 }
