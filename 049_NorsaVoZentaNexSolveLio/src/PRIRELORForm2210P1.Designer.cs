@@ -1,4 +1,5 @@
 using System;
+using NorsaVo.ZentaNex.DalteFen;
 
 namespace NorsaVo.ZentaNex.SolveLio
 {

@@ -1,4 +1,5 @@
 using System;
+using NorsaVo.ZentaNex.DalteFen;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;

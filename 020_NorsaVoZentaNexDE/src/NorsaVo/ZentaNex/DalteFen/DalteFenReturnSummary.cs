@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.DalteFen
             return strcolAmended;
         }
 
-        internal static string FormName()
+        public static string FormName()
         {
             return new PRIRELORAuditCalculations().getFormType() == 1 ? "200-01" : "200-02";
         }
