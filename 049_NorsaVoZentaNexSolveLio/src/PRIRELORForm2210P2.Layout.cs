@@ -1,0 +1,13 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.SolveLio
+{
+    public partial class PRIRELORForm2210P2
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Form 2210 - Underpayment of Estimated Tax, Page 2");
+        }
+    }
+}
