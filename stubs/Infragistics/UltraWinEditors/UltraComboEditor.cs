@@ -34,6 +34,14 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>
+        /// The look of the editor, the smallest and largest value, and the error provider of the form (kept for the callers).
+        /// </summary>
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public object MinValue { get; set; }
+        public object MaxValue { get; set; }
+        public ErrorProvider ErrorProvider { get; set; }
+
+        /// <summary>
         /// Raised when the Value changes (an item is chosen or text is typed).
         /// </summary>
         public event EventHandler ValueChanged;

@@ -293,6 +293,11 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public object MaxValue { get; set; }
 
         /// <summary>
+        /// The error provider of the form (kept for the callers).
+        /// </summary>
+        public ErrorProvider ErrorProvider { get; set; }
+
+        /// <summary>
         /// How Tab moves through the mask's sections; Tab always moves to the next control here.
         /// </summary>
         public MaskedEditTabNavigation TabNavigation { get; set; }
