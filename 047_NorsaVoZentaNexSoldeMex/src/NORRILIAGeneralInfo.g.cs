@@ -19,51 +19,6 @@ namespace NorsaVo.ZentaNex.SoldeMex
 {		
 	public partial class NORRILIAGeneralInfo : System.Windows.Forms.UserControl
 	{
-		private System.Windows.Forms.GroupBox gbxPartYearInfo;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboToYearSP;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboToDaySP;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboToMonthSP;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboFromYearSP;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboFromDaySP;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboFromMonthSP;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboToYear;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboToDay;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboToMonth;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboFromYear;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboFromDay;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboFromMonth;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboDCFilingStatus;
-		private System.Windows.Forms.CheckBox chkDCTotDisabledBlindPri;
-		private System.Windows.Forms.Label lblDCFilingStatus;
-		private System.Windows.Forms.LinkLabel llblAllocate;
-		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoResidentType;
-		private System.Windows.Forms.TextBox txtStateAmdExpln;
-		private System.Windows.Forms.Panel pnlDCItemDed;
-		private System.Windows.Forms.Label lblDollar2;
-		private System.Windows.Forms.Label lblDollar1;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtdc_stloctax_part;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtdc_item_ded_part;
-		private System.Windows.Forms.Label lbldc_stloctax_part;
-		private System.Windows.Forms.Label lbldc_item_ded_part;
-		private System.Windows.Forms.Label lblState;
-		private System.Windows.Forms.Label lblFed;
-		private System.Windows.Forms.Label lblMainHead6;
-		private System.Windows.Forms.Label lblFedStLocTax;
-		private System.Windows.Forms.Label lblFedItemDed;
-		private System.Windows.Forms.Label lblDCFilingNote;	
-		String mstrFilingStatus;
-		int intStateFilingInd;
-		int intStPartyearResInd;
-		int intStateFilingIndPrevious;
-		string strdc_filing_status;
-		string strItemizeInd;
-		double dblFedItemDed;
-		double dblWkItemizedDedLn1;
-		double dblFedStLocTax;
-		string dc_pri_from_date;
-		string dc_sp_from_date;
-		string dc_pri_to_date;
-		string dc_sp_to_date;
 		private void LoadStoredValues()
 		{
 			BraneNo.gstrRegionName="NORRILIARetrive";			

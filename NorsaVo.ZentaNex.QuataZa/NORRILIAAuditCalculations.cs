@@ -1,0 +1,138 @@
+// The District of Columbia individual return calculation (namespace NorsaVo.ZentaNex.QuataZa, the DC audit
+// library the D-40 hub and the D-40 interview call; no file of the tree holds it). It works the lines of
+// Form D-40 from what the DC screens and the federal return keep: DC adjusted gross income, deduction,
+// exemptions, tax, credits, payments, and the refund or amount owed the tax summaries show.
+using System;
+using System.Data;
+using System.Globalization;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.QuataZa
+{
+    public class NORRILIAAuditCalculations
+    {
+        #region Rules of the tax year
+        /// <summary>Upper end of each rate bracket and its rate.</summary>
+        private static readonly double[,] mdblBrackets =
+        {
+            { 10000, 0.04 }, { 40000, 0.06 }, { 350000, 0.085 }, { double.MaxValue, 0.0895 },
+        };
+
+        /// <summary>The standard deduction (half of it married filing separately) and each personal exemption.</summary>
+        private const double StandardDeduction = 4000, ExemptionAmount = 1675;
+        #endregion
+
+        /// <summary>The D-40 lines the summaries show: description, table, column.</summary>
+        internal static readonly string[,] D40Lines =
+        {
+            { "DC ADJUSTED GROSS INCOME", "dc_40", "dc_adj_gross_inc" }, { "TAXABLE INCOME", "dc_40", "dc_taxable_income" }, { "TAX", "dc_40", "dc_tax" },
+            { "NON-REFUNDABLE CREDITS", "dc_40", "dc_non_refundable_cdt" }, { "TOTAL TAX", "dc_40", "dc_total_tax" }, { "TOTAL PAYMENTS", "dc_40", "dc_total_payments" },
+            { "REFUND", "dc_40", "dc_refund" }, { "AMOUNT YOU OWE", "dc_40", "dc_amount_owe" },
+        };
+
+        public double dc_fed_agi, dc_additions, dc_subtractions, dc_adj_gross_inc, dc_deduction, dc_exemptions, dc_taxable_income;
+        public double dc_tax, dc_non_refundable_cdt, dc_total_tax, dc_contribution, dc_total_payments, dc_refund, dc_amount_owe;
+        public string dc_filing_status = "";
+
+        /// <summary>
+        /// Works the D-40 from the data file and writes its lines into dc_40 (the hub's and the
+        /// interview's tax summaries read them).
+        /// </summary>
+        public void CalculateCALDELORReturn()
+        {
+            BraneNo.gstrRegionName = "QuataZaCalculateCALDELORReturn";
+            try
+            {
+                dc_filing_status = Text("ind_filing_status", "filing_status");
+                dc_fed_agi = Amount("dc_40", "dc_fed_adj_gross_income");
+                if (dc_fed_agi == 0)
+                {
+                    dc_fed_agi = Amount("ind_agincome", "tot_adj_gross_inc");
+                }
+                dc_additions = Amount("dc_calculation_a", "dc_franchise_fid_rtn") + Amount("dc_40", "dc_addition_fr_SchI");
+                dc_subtractions = Amount("dc_calculation_a", "dc_taxable_refunds") + Amount("dc_calculation_a", "dc_taxbale_ss") + Amount("dc_40", "dc_subtraction_fr_SchI");
+                dc_adj_gross_inc = dc_fed_agi + dc_additions - dc_subtractions;
+                dc_deduction = dc_filing_status == "mfs" ? StandardDeduction / 2 : StandardDeduction;
+                dc_exemptions = Exemptions() * ExemptionAmount;
+                dc_taxable_income = Math.Max(0, dc_adj_gross_inc - dc_deduction - dc_exemptions);
+                dc_tax = BraneNo.JALVOTIXRound(BracketTax(dc_taxable_income));
+                dc_non_refundable_cdt = Math.Min(dc_tax, Amount("dc_40", "dc_oth_non_refund_cred"));
+                dc_total_tax = dc_tax - dc_non_refundable_cdt;
+                dc_contribution = Amount("dc_40", "dc_contribution");
+                dc_total_payments = Amount("dc_40", "dc_inc_tax_withheld") + Amount("dc_40", "dc_2002_esti_payment") + Amount("dc_40", "dc_payment_made_with_ext")
+                    + Amount("dc_40", "dc_oth_refund_cdt") + Amount("dc_40", "dc_prop_tax_cdt");
+                double dblDue = dc_total_tax + dc_contribution;
+                dc_refund = Math.Max(0, dc_total_payments - dblDue - Amount("dc_40", "dc_2003_esti_payment"));
+                dc_amount_owe = Math.Max(0, dblDue - dc_total_payments);
+                XMLFormConnect.XMLQuery("update dc_40 set dc_adj_gross_inc='" + Fmt(dc_adj_gross_inc) + "',dc_deduction_elrevan='" + Fmt(dc_deduction)
+                    + "',dc_taxable_income='" + Fmt(dc_taxable_income) + "',dc_tax='" + Fmt(dc_tax) + "',dc_non_refundable_cdt='" + Fmt(dc_non_refundable_cdt)
+                    + "',dc_total_tax='" + Fmt(dc_total_tax) + "',dc_total_payments='" + Fmt(dc_total_payments) + "',dc_refund='" + Fmt(dc_refund)
+                    + "',dc_amount_owe='" + Fmt(dc_amount_owe) + "'");
+            }
+            catch (Exception ex)
+            {
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, "NORRILIAAuditCalculations", ex.Message.ToString());
+            }
+        }
+
+        /// <summary>The D-40's lines (Description, Amount) as the interview's tax summary lists them.</summary>
+        public DataTable ReturnStateSummary()
+        {
+            DataTable dtSummary = new DataTable();
+            dtSummary.Columns.Add("Description");
+            dtSummary.Columns.Add("Amount");
+            DataTable dt40 = XMLFormConnect.XMLQuery("select dc_adj_gross_inc,dc_taxable_income,dc_tax,dc_non_refundable_cdt,dc_total_tax,dc_total_payments,dc_refund,dc_amount_owe from dc_40");
+            for (int i = 0; i < D40Lines.GetLength(0); i++)
+            {
+                dtSummary.Rows.Add(D40Lines[i, 0], dt40.Rows.Count > 0 ? Fmt(BraneNo.FormatAmount(dt40.Rows[0][D40Lines[i, 2]].ToString())) : "0");
+            }
+            return dtSummary;
+        }
+
+        /// <summary>Tax on the taxable income by the brackets: each slice at its rate.</summary>
+        public static double BracketTax(double dblTaxable)
+        {
+            double dblTax = 0, dblLower = 0;
+            for (int i = 0; i < mdblBrackets.GetLength(0) && dblTaxable > dblLower; i++)
+            {
+                dblTax += (Math.Min(dblTaxable, mdblBrackets[i, 0]) - dblLower) * mdblBrackets[i, 1];
+                dblLower = mdblBrackets[i, 0];
+            }
+            return dblTax;
+        }
+
+        /// <summary>The taxpayer, the spouse of a joint return and each dependant.</summary>
+        private double Exemptions()
+        {
+            double dblCount = 0;
+            foreach (DataRow drPerson in XMLFormConnect.XMLQuery("select relation from customer").Rows)
+            {
+                string strRelation = drPerson["relation"].ToString().Trim();
+                if (strRelation == "P" || strRelation == "D" || strRelation == "QD" || (strRelation == "S" && dc_filing_status == "joint"))
+                {
+                    dblCount++;
+                }
+            }
+            return Math.Max(1, dblCount);
+        }
+
+        #region Reading the data file
+        private static double Amount(string strTable, string strColumn)
+        {
+            DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+        }
+
+        private static string Text(string strTable, string strColumn)
+        {
+            DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? dtValue.Rows[0][strColumn].ToString().Trim() : "";
+        }
+
+        private static string Fmt(double dblValue)
+        {
+            return BraneNo.JALVOTIXRound(dblValue).ToString(CultureInfo.InvariantCulture);
+        }
+        #endregion
+    }
+}
