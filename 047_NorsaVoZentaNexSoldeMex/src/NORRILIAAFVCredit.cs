@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             //PROHELP
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXProcess_ContextMenu);
             //ScratchPad
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(OLTScratchpad_ContextMenu);
             //Save
             Infragistics.Win.Misc.UltraButton cmdSave = AFVCdtClass.GenerateSaveButton();
             gbxDCAFVCdt.Controls.Add(cmdSave);
@@ -212,9 +212,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // Puts Save in the tab order right after the last cost field.
             cmdSave.TabIndex = txtDcConvInsCost.TabIndex + 1;
             cmdSave.Click += new System.EventHandler(cmdSave_Click);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(OLTDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(OLTUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
             this.Disposed += new EventHandler(NORRILIAAFVCredit_Disposed);
 
             // The address city, state and zip fields get extra verify handlers on Leave, on top of

@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			{
 				Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
 				editorButton1.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-				editorButton1.Appearance.Image = global::NORRILIAResource.ow;
+				editorButton1.Appearance.Image = global::NorsaVo.ZentaNex.NORRILIAResource.ow;
 				editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
 				editorButton1.Tag = "Schedule-H#IRA distributions: Taxable amount for Primary#dc_schedule_h#dc_taxiradist_" +
 					"pri#1001";
@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			{
 				Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
 				editorButton1.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-				editorButton1.Appearance.Image = global::NORRILIAResource.ow;
+				editorButton1.Appearance.Image = global::NorsaVo.ZentaNex.NORRILIAResource.ow;
 				editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
 				editorButton1.Tag = "Schedule-H#Other gains for Primary#dc_schedule_h#dc_othgain_pri#1001";
 				this.txtDCOthgainPri.ButtonsRight.Add(editorButton1);
@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			{
 				Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
 				editorButton1.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-				editorButton1.Appearance.Image = global::NORRILIAResource.ow;
+				editorButton1.Appearance.Image = global::NorsaVo.ZentaNex.NORRILIAResource.ow;
 				editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
 				editorButton1.Tag = "Schedule-H#Taxable refunds, credits, or offsets of state and local income taxes for P" +
 					"rimary#dc_schedule_h#dc_taxrefcdt_pri#1001";
@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			{
 				Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
 				editorButton1.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-				editorButton1.Appearance.Image = global::NORRILIAResource.ow;
+				editorButton1.Appearance.Image = global::NorsaVo.ZentaNex.NORRILIAResource.ow;
 				editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
 				editorButton1.Tag = "Schedule-H#Taxable interest for Primary#dc_schedule_h#dc_taxint_pri#1001";
 				this.txtDCTaxintPri.ButtonsRight.Add(editorButton1);
@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			{
 				Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
 				editorButton1.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-				editorButton1.Appearance.Image = global::NORRILIAResource.ow;
+				editorButton1.Appearance.Image = global::NorsaVo.ZentaNex.NORRILIAResource.ow;
 				editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
 				editorButton1.Tag = "Schedule-H#Domestic production activities deduction for Spouse#dc_schedule_h#dc_domp" +
 					"roded_sp#1001";
@@ -598,7 +598,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			{
 				Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
 				editorButton1.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-				editorButton1.Appearance.Image = global::NORRILIAResource.ow;
+				editorButton1.Appearance.Image = global::NorsaVo.ZentaNex.NORRILIAResource.ow;
 				editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
 				editorButton1.Tag = "Schedule-H#Farm income for Spouse#dc_schedule_h#dc_farminc_sp#1001";
 				this.txtDCFarmincSp.ButtonsRight.Add(editorButton1);
@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			{
 				Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
 				editorButton1.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-				editorButton1.Appearance.Image = global::NORRILIAResource.ow;
+				editorButton1.Appearance.Image = global::NorsaVo.ZentaNex.NORRILIAResource.ow;
 				editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
 				editorButton1.Tag = "Schedule-H#IRA distributions: Taxable amount for Spouse#dc_schedule_h#dc_taxiradist" +
 					"_sp#1001";
@@ -715,7 +715,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			{
 				Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
 				editorButton1.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-				editorButton1.Appearance.Image = global::NORRILIAResource.ow;
+				editorButton1.Appearance.Image = global::NorsaVo.ZentaNex.NORRILIAResource.ow;
 				editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
 				editorButton1.Tag = "Schedule-H#Other gains for Spouse#dc_schedule_h#dc_othgain_sp#1001";
 				this.txtDCOthgainSp.ButtonsRight.Add(editorButton1);

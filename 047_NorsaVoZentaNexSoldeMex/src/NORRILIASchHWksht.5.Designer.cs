@@ -179,7 +179,7 @@ public partial class NORRILIASchHWksht : System.Windows.Forms.UserControl
         appearance6.ForeColor = Color.Blue;
         this.ttmCALDELOR.Appearance = (Infragistics.Win.AppearanceBase)appearance6;
         this.ttmCALDELOR.AutoPopDelay = 3000;
-        this.ttmCALDELOR.ContainingControl = (Control)this;
+        this.ttmCALDELOR.ContainingControl = this;
         this.AutoScaleDimensions = new SizeF(6f, 13f);
         this.AutoScaleMode = AutoScaleMode.Font;
         this.AutoScroll = true;

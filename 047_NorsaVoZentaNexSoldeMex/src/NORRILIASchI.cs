@@ -217,10 +217,10 @@ namespace NorsaVo.ZentaNex.SoldeMex
             gbxSchIInputs.ContextMenuStrip = ctxMenuStrip;
             // Menu items are looked up by key. If the generated menu lacks one of these keys, the
             // indexer returns null and the Click subscription throws.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(OLTDeleteScreen_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(OLTProcess_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXProcess_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
             cmdSaveButton = oltContextMenu.GenerateSaveButton();
             gbxSchIInputs.Controls.Add(cmdSaveButton);
             cmdSaveButton.Name = "cmdSchISave";
@@ -231,9 +231,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // Puts the save button directly after txtDcMiliSpReliefAct in the tab order.
             cmdSaveButton.TabIndex = txtDcMiliSpReliefAct.TabIndex + 1;
             cmdSaveButton.Click += new System.EventHandler(cmdSave_Click);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
             txtDcCalaAnnualHhAgi.Leave += new System.EventHandler(txtDcCalaAnnualHhAgi_Leave);
             this.Disposed += new System.EventHandler(NORRILIASchI_Disposed);
             Tooltip();
