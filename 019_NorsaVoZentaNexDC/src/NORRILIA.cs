@@ -44,10 +44,10 @@ namespace NorsaVo.ZentaNex.DC
             InitializeComponent();
             ApplyTheme();
 
-            // Name is "NORRILIA", so Name.Substring(5) gives "DC". Every table filter,
+            // Name is "NORRILIA", so "DC" gives "DC". Every table filter,
             // reference-table name and label in this class builds its state code this way, so
             // renaming the control changes every query below.
-            NorsaVo.TalviRel.XMLConnect.manageSessionHistory("CLEARALL", "SESSION", this.Name.Substring(5));
+            NorsaVo.TalviRel.XMLConnect.manageSessionHistory("CLEARALL", "SESSION", "DC");
 
             this.Controls.Add(GenerateMenuStrip());
 
@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.DC
             // Displays child controls when the tab page is disabled
             ToolStripManager.VisualStylesEnabled = false;
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC  MAIN INV0001";
-            DataTable dtStateFilingInd = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + this.Name.Substring(5) + "'");
+            DataTable dtStateFilingInd = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='" + "DC" + "'");
             if (dtStateFilingInd.Rows.Count > 0)
             {
                 strFilingind = dtStateFilingInd.Rows[0]["state_filing_ind"].ToString();
@@ -77,18 +77,18 @@ namespace NorsaVo.ZentaNex.DC
                 // If Amend Return can be started i.e. OtherSiteAmdInd=1,
                 // check in state_amended_org.If not present create with st_amd_type_ind=1 and full_access_ind=1.
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC  MAIN INV0003";
-                dtOtherSiteAmdInd = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                dtOtherSiteAmdInd = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + "DC" + "'");
                 // The record is created only when none exists, so reopening the tab does not reset
                 // a record that is already there.
                 if (dtOtherSiteAmdInd.Rows.Count == 0)
                 {
                     NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC  MAIN INV0004";
-                    dtOtherSiteAmdInd = NorsaVo.TalviRel.XMLConnect.XMLQuery("insert into state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                    dtOtherSiteAmdInd = NorsaVo.TalviRel.XMLConnect.XMLQuery("insert into state_amended_org where state_abbr='" + "DC" + "'");
 
                     // UPDATE origianl return indicator
                     string strqry = "update state_amended_org set " +
                     "full_access_ind='1',st_amd_type_ind='1',ameneded_ind='1'" +
-                    " where state_abbr='" + this.Name.Substring(5) + "'";
+                    " where state_abbr='" + "DC" + "'";
 
                     NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC  MAIN INV0005";
                     NorsaVo.TalviRel.XMLConnect.XMLQuery(strqry);
@@ -100,15 +100,15 @@ namespace NorsaVo.ZentaNex.DC
                 // Check whether records exists in state_amended_org with st_amd_type_ind=1.
                 // If exits delete the records in state_amended_org and state_amend_expln
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC  MAIN INV0006";
-                dtOtherSiteAmdInd = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5) + "' & st_amd_type_ind='1'");
+                dtOtherSiteAmdInd = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + "DC" + "' & st_amd_type_ind='1'");
                 // This clean-up runs only for records whose st_amd_type_ind is '1'. It deletes
                 // both the state_amended_org row and its explanation rows in state_amend_expln.
                 if (dtOtherSiteAmdInd.Rows.Count > 0)
                 {
                     NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC  MAIN INV0007";
-                    NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                    NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from state_amended_org where state_abbr='" + "DC" + "'");
                     NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC  MAIN INV0008";
-                    NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + this.Name.Substring(5) + "'");
+                    NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + "DC" + "'");
                 }
             }
 
@@ -118,7 +118,7 @@ namespace NorsaVo.ZentaNex.DC
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC  MAIN INV0009";
             // This is read after the create and delete steps above, so the indicators reflect what
             // those steps left. With no row both stay 0 and the return is treated as original.
-            dtOtherSiteAmdInd = NorsaVo.TalviRel.XMLConnect.XMLQuery("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+            dtOtherSiteAmdInd = NorsaVo.TalviRel.XMLConnect.XMLQuery("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='" + "DC" + "'");
             if (dtOtherSiteAmdInd.Rows.Count > 0)
             {
                 mIntFullAccessInd = NorsaVo.TalviRel.BraneNo.FormatInt(dtOtherSiteAmdInd.Rows[0]["full_access_ind"].ToString());
@@ -249,9 +249,8 @@ namespace NorsaVo.ZentaNex.DC
             dtMenuItemsInfo.Columns.Add("Direction");
 
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC  MAIN INV0015";
-            // For this control the query reads ref_DC_nav_page_id_caldelor, with the state upper-cased
-            // before the suffix and lower-cased after it.
-            DataTable refTable = XMLConnect.XMLQuery("select * from ref_" + Name.Substring(5).ToUpper() + "_nav_page_id_st" + Name.Substring(5).ToLower());
+            // The query reads ref_DC_nav_page_id_stdc.
+            DataTable refTable = XMLConnect.XMLQuery("select * from ref_" + "DC" + "_nav_page_id_st" + "dc");
 
             //Residential Status
             dtMenuItemsInfo.Rows.Clear();
@@ -314,7 +313,7 @@ namespace NorsaVo.ZentaNex.DC
 
             // State Tax Summary
             dtMenuItemsInfo.Rows.Clear();
-            dtMenuItemsInfo.Rows.Add("infrStateTaxSummary", Name.Substring(5) + " TaxSummary", "infrStateTaxSummary", "", "");
+            dtMenuItemsInfo.Rows.Add("infrStateTaxSummary", "DC" + " TaxSummary", "infrStateTaxSummary", "", "");
             tsHeader.Items.Add(GenerateMenuStripItem(dtMenuItemsInfo));
 
             tsHeader.Items["infrStateTaxSummary"].Click += new EventHandler(this.infrStateTaxSummary_Click);
@@ -723,8 +722,8 @@ namespace NorsaVo.ZentaNex.DC
             for (int iCtrlIndx = 0; iCtrlIndx < this.SplitFedInputScrPreview.Panel2.Controls.Count; iCtrlIndx++)
             {
                 if (this.SplitFedInputScrPreview.Panel2.Controls[iCtrlIndx].GetType().ToString().StartsWith("NorsaVo.ZentaNex.") ||
-                    this.SplitFedInputScrPreview.Panel2.Controls[iCtrlIndx].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(5)) ||
-                    this.SplitFedInputScrPreview.Panel2.Controls[iCtrlIndx].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "PDFAudit")
+                    this.SplitFedInputScrPreview.Panel2.Controls[iCtrlIndx].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + "DC") ||
+                    this.SplitFedInputScrPreview.Panel2.Controls[iCtrlIndx].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + "DC" + "PDFAudit")
                     )
                 {
                     iCtrlCount = iCtrlIndx;
@@ -775,7 +774,7 @@ namespace NorsaVo.ZentaNex.DC
             this.clearViewLayout();
             if (blnCanAddNextCtrl)
             {
-                JalneViartyearInfo ostSTPartyearInfo = new JalneViartyearInfo(Name.Substring(5));
+                JalneViartyearInfo ostSTPartyearInfo = new JalneViartyearInfo("DC");
                 ostSTPartyearInfo.Location = new System.Drawing.Point(0, 0);
                 this.SplitFedInputScrPreview.Panel2.Controls.Add(ostSTPartyearInfo);
             }
@@ -974,7 +973,7 @@ namespace NorsaVo.ZentaNex.DC
                 DCFilingStatus = dtrFil.Rows[0]["dc_filing_status"].ToString();
             }
 
-            string xfpquery = "select st_page_id from ind_label_state where state='" + this.Name.Substring(5) + "'";
+            string xfpquery = "select st_page_id from ind_label_state where state='" + "DC" + "'";
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC  MAIN INV0018";
             dtrFil = XMLConnect.XMLQuery(xfpquery);
 
@@ -1391,7 +1390,7 @@ namespace NorsaVo.ZentaNex.DC
 
             if (SplitFedInputScrPreview.Panel2.Controls.Count > 0)
             {
-                string parentContainerName = BraneNo.getParentContainerByPageName(SplitFedInputScrPreview.Panel2.Controls[SplitFedInputScrPreview.Panel2.Controls.Count - 1].Name, Name.Substring(5));
+                string parentContainerName = BraneNo.getParentContainerByPageName(SplitFedInputScrPreview.Panel2.Controls[SplitFedInputScrPreview.Panel2.Controls.Count - 1].Name, "DC");
                 if (parentContainerName != null)
                 {
                     this.selectTabByTabname(parentContainerName);
@@ -1480,11 +1479,11 @@ namespace NorsaVo.ZentaNex.DC
             // user resumed from a last visit, that history is cleared after it has been read.
             if (BraneNo.gblnIsStateTabChangedOnBack)
             {
-                string[] arrLastAccessed = NorsaVo.TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", this.Name, this.Name.Substring(5));
+                string[] arrLastAccessed = NorsaVo.TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "DC");
                 if (BraneNo.gblnIsStartFromLastVisit)
                 {
                     BraneNo.gblnIsStartFromLastVisit = false;
-                    NorsaVo.TalviRel.XMLConnect.manageSessionHistory("CLEARALL", "SESSION", this.Name.Substring(5));
+                    NorsaVo.TalviRel.XMLConnect.manageSessionHistory("CLEARALL", "SESSION", "DC");
                 }
                 if (arrLastAccessed.Length != 0)
                 {
@@ -1553,14 +1552,14 @@ namespace NorsaVo.ZentaNex.DC
                     case "MIN":
                         this.splitFedFormsRefMeter.SplitterDistance = 59;
                         //Sets Tool Tip for Maximize Button
-                        ultraTTiPDFMinMax.ToolTipText = "Maximize " + this.Name.Substring(5) + " Forms";
+                        ultraTTiPDFMinMax.ToolTipText = "Maximize " + "DC" + " Forms";
                         this.cmdShowPDFMinMax.Tag = "MAX";
                         this.cmdShowPDFMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.max;
                         break;
                     case "MAX":
                         this.splitFedFormsRefMeter.SplitterDistance = 0;
                         //Sets Tool Tip for Minimize Button
-                        ultraTTiPDFMinMax.ToolTipText = "Minimize " + this.Name.Substring(5) + " Forms";
+                        ultraTTiPDFMinMax.ToolTipText = "Minimize " + "DC" + " Forms";
                         this.cmdShowPDFMinMax.Tag = "MIN";
                         this.cmdShowPDFMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.min;
                         break;

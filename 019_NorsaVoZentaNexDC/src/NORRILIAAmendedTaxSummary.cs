@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.DC
 			BraneNo.gstrRegionName = "DC AMD SUM0001";
 			// The state code comes from the control's name: "NORRILIAAmendedTaxSummary" characters
 			// 5 and 6 give "DC". Renaming the control changes which row is reset.
-			XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='0' where state_abbr='" + Name.Substring(5,2) + "'");
+			XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='0' where state_abbr='" + "DC" + "'");
 			ContextMenuStrip objContextMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
 			this.ContextMenuStrip = objContextMenu;
 			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;

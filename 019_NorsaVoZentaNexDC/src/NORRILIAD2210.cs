@@ -8,9 +8,7 @@ using NorsaVo.TalviRel;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Xml.Serialization;
-using NorsaVo.ZentaNex.NORRILIAPDF;
 using System.Drawing;
-using NorsaVo.ZentaNex.OLTSTPDF;
 
 namespace NorsaVo.ZentaNex.DC
 {

@@ -339,9 +339,8 @@ namespace NorsaVo.ZentaNex.DC
 			// split, so they go to the income page.
 			if (this.DCFilingStatus == "sep_combined" || this.DCFilingStatus == "dom_sep_combined")
 			{
-				// base.Name is "NORRILIAGeneralInfo", so Substring(5, 2) takes the two characters
-				// at index 5 and 6, which are "DC", the state code passed to the next page.
-				OLTSTPriSpIncome oLTSTPriSpIncome = new OLTSTPriSpIncome(base.Name.Substring(5, 2));
+				// The state code "DC" is passed to the next page.
+				OLTSTPriSpIncome oLTSTPriSpIncome = new OLTSTPriSpIncome("DC");
 				oLTSTPriSpIncome.Location = new Point( 0,  1);
 				base.Parent.Controls.Add(oLTSTPriSpIncome);
 				base.Parent.Controls[base.Name].Dispose();

@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.DC
                 // The apartment number is optional. Only a non-empty value is checked for
                 // characters.
                 if (txtApartment.JALVOTIXText != "" || txtApartment.JALVOTIXText.Length > 0){
-                    if (NorsaVo.TalviRel.BraneNo.IsAlphaNumericNumsp(txtApartment.JALVOTIXText) == false)
+                    if (NorsaVo.TalviRel.BraneNo.IsAlphaNumericNumsp(txtApartment.JALVOTIXText) == 0)
                     {
                         errproCALDELORPropRent.SetError(txtApartment, NorsaVo.TalviRel.BraneNo.getErrorMessage("AptnoErr"));
                         txtApartment.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.DC
                 if (txtCity.JALVOTIXText == "" ||
                     txtCity.JALVOTIXText.Length == 0 ||
                     txtCity.JALVOTIXText.Length < 3 ||
-                    BraneNo.FmtNamesp(txtCity.JALVOTIXText) == false)
+                    BraneNo.FmtNamesp(txtCity.JALVOTIXText) == 0)
                 {
                     errproCALDELORPropRent.SetError(txtCity, NorsaVo.TalviRel.BraneNo.getErrorMessage("CityErr"));
                     txtCity.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -509,7 +509,7 @@ namespace NorsaVo.ZentaNex.DC
                 // running the state-specific check. blnErrFlag keeps any earlier result.
                 txtZip.txtData.BackColor = Color.White;
                 errproCALDELORPropRent.SetError(txtZip, "");
-                if (BraneNo.IsValidZip(cboState.Value.ToString(), txtZip.JALVOTIXText) == false)
+                if (BraneNo.IsValidZip(cboState.Value.ToString(), txtZip.JALVOTIXText) == 0)
                 {
                     errproCALDELORPropRent.SetError(txtZip, NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"));
                     txtZip.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;

@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.DC
             // The screen is marked incomplete for its state until Save & Continue succeeds. The
             // state is read from the control's name: characters 5 and 6 of "NORRILIATaxSummary"
             // give "DC".
-            TalviRel.XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='" + this.Name.Substring(5, 2) + "'");
+            TalviRel.XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='" + "DC" + "'");
 
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));

@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.DC
                     BraneNo.gstrRegionName = "DC VER DET0002";
                     // The page ids are compared as strings, so the comparison is lexical rather
                     // than numeric.
-                    if (XMLConnect.XMLQuery("select page_id from ref_DC_nav_page_id_caldelor " +
+                    if (XMLConnect.XMLQuery("select page_id from ref_DC_nav_page_id_stdc " +
                         "where page_name='NORRILIATaxSummary' & page_id <='" + dtNavPages.Rows[0]["st_page_id"].ToString().Replace("'", "''") + "'").Rows.Count > 0)
                         iCount = 1;
                 }
