@@ -915,7 +915,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             // The table lookup matches the row whose min and max enclose the
                             // amount. If no row matches, dc_8379_injsp_tax is left at whatever it
                             // held before, which is either 0.0 or the result of an earlier save.
-                            string TaxResult = "select tax from ref_taxtable_dc_caldelor where min<='" + dc_8379_injsp_dctaxinc + "'";
+                            string TaxResult = "select tax from ref_taxtable_dc_stdc where min<='" + dc_8379_injsp_dctaxinc + "'";
                             TaxResult = TaxResult + " & max>='" + dc_8379_injsp_dctaxinc + "'";
                             TalviRel.BraneNo.gstrRegionName = "DC ADT CALC0037";
                             thrDataTable = TalviRel.XMLConnect.XMLQuery(TaxResult);
@@ -969,7 +969,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         // figures.
                         if (dc_8379_othsp_dctaxinc <= CONSTTaxableInc)
                         {
-                            string TaxResult = "select tax from ref_taxtable_dc_caldelor where min<='" + dc_8379_othsp_dctaxinc + "'";
+                            string TaxResult = "select tax from ref_taxtable_dc_stdc where min<='" + dc_8379_othsp_dctaxinc + "'";
                             TaxResult = TaxResult + " & max>='" + dc_8379_othsp_dctaxinc + "'";
                             TalviRel.BraneNo.gstrRegionName = "DC ADT CALC0038";
                             thrDataTable = TalviRel.XMLConnect.XMLQuery(TaxResult);
