@@ -661,5 +661,13 @@ namespace NorsaVo.ZentaNex.DC
         private UltraButton cmdHelp = new UltraButton();
         private Label lblHidden;
         #endregion
+    
+        /// <summary>The help of the page as the forms-mode hub (047) shows it: none of its own.</summary>
+        public System.Data.DataTable GetSTHelpInfo()
+        {
+            System.Data.DataTable dtHelpIDs = new System.Data.DataTable();
+            dtHelpIDs.Columns.Add("FileName");
+            return dtHelpIDs;
+        }
     }
 }

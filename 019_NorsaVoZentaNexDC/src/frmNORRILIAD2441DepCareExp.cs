@@ -19,6 +19,10 @@ namespace NorsaVo.ZentaNex.DC
 		private string valDCDepExpID;
 
 		private bool blnErrFlag;
+
+		/// <summary>Set when the dialog saved, so its caller recalculates the return.</summary>
+
+		public bool gblnNeedToCallCalculation;
 		private int dcFrmYear;
 		private int dcToYear;
 
@@ -194,6 +198,7 @@ namespace NorsaVo.ZentaNex.DC
 			this.VerifyAndSaveCustomerInfo();
 			if (blnErrFlag == false)
 			{
+				gblnNeedToCallCalculation = true;
 				this.Close();
 			}
 		}

@@ -16,6 +16,8 @@ namespace NorsaVo.ZentaNex.DC
 		string valDCQualDepID;
 		string dc_d2441_qual_dep_ssn = "";
 		bool blnErrFlag=false;
+		/// <summary>Set when the dialog saved, so its caller recalculates the return.</summary>
+		public bool gblnNeedToCallCalculation;
         string mstrSpW7AppliedInd ="";
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.GroupBox gbxOutStCdtInfo;
@@ -149,6 +151,7 @@ namespace NorsaVo.ZentaNex.DC
 			VerifyAndSaveCustomerInfo();
 			if(!blnErrFlag)
 			{
+				gblnNeedToCallCalculation = true;
 				this.Close();
 			}
 		}

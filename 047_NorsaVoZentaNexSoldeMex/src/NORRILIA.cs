@@ -813,7 +813,7 @@ public partial class NORRILIA : UserControl
 
             //GENERAL FORM - SCHEDULE
             case "FP31SCHA":
-                NORRILIAFP31SchA norriLiaFP31SchA = new NORRILIAFP31SchA();
+                DC.NORRILIAFP31SchA norriLiaFP31SchA = new DC.NORRILIAFP31SchA();
                 norriLiaFP31SchA.Dock = DockStyle.Fill;
                 norriLiaFP31SchA.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                 norriLiaFP31SchA.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXOpenForms_Click);

@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // means nothing happens.
             if (dgvDCQualDep.SelectedRows.Count == 1)
             {
-                frmNORRILIAQualDep frmNORRILIAQualDep1 = new frmNORRILIAQualDep("Edit", dgvDCQualDep.SelectedRows[0].Cells["DCQualDepID"].Value.ToString());
+                DC.frmNORRILIAD2441QualDep frmNORRILIAQualDep1 = new DC.frmNORRILIAD2441QualDep("Edit", dgvDCQualDep.SelectedRows[0].Cells["DCQualDepID"].Value.ToString());
                 frmNORRILIAQualDep1.ShowDialog();
                 // The refund meter is recalculated only when the dialog reports a change; the grid
                 // is reloaded every time.
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             if (dgvDCCareExp.SelectedRows.Count == 1)
             {
                 // Uses the hidden DCCareProvID cell as the record key.
-                frmNORRILIADepCareExp frmNORRILIA1 = new frmNORRILIADepCareExp("Edit", dgvDCCareExp.SelectedRows[0].Cells["DCCareProvID"].Value.ToString());
+                DC.frmNORRILIAD2441DepCareExp frmNORRILIA1 = new DC.frmNORRILIAD2441DepCareExp("Edit", dgvDCCareExp.SelectedRows[0].Cells["DCCareProvID"].Value.ToString());
                 frmNORRILIA1.ShowDialog();
                 if (frmNORRILIA1.gblnNeedToCallCalculation)
                 {
