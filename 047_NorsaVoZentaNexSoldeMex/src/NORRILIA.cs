@@ -55,12 +55,11 @@ public partial class NORRILIA : UserControl
 
 
         // Resets this state's page and incomplete flags whenever the screen opens.
-        // Name.Substring(5) gives "DC" for the designer name "NORRILIA".
         StringBuilder sbSql = new StringBuilder();
         sbSql.Append("update ind_label_state set ");
         sbSql.Append("st_page_id='200'");
         sbSql.Append(",st_incomplete_ind='0'");
-        sbSql.Append(" where state='" + this.Name.Substring(5) + "'");
+        sbSql.Append(" where state='" + "DC" + "'");
         BraneNo.gstrRegionName = "DC  MAIN0001";
         XMLFormConnect.XMLQuery(sbSql.ToString());
         int intOtherSiteAmdInd = 0;
@@ -76,15 +75,15 @@ public partial class NORRILIA : UserControl
         if (intOtherSiteAmdInd == 1)//its state Amendment
         {
             BraneNo.gstrRegionName = "DC  MAIN0003";
-            dtOSA = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+            dtOSA = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + "DC" + "'");
             if (dtOSA.Rows.Count == 0)
             {
                 BraneNo.gstrRegionName = "DC  MAIN0004";
-                dtOSA = XMLFormConnect.XMLQuery("insert into state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                dtOSA = XMLFormConnect.XMLQuery("insert into state_amended_org where state_abbr='" + "DC" + "'");
                 sbSql.Remove(0, sbSql.Length);
                 sbSql.Append("update state_amended_org set ");
                 sbSql.Append("full_access_ind='1',st_amd_type_ind='1',ameneded_ind='1'");
-                sbSql.Append(" where state_abbr='" + this.Name.Substring(5) + "'");
+                sbSql.Append(" where state_abbr='" + "DC" + "'");
                 BraneNo.gstrRegionName = "DC  MAIN0005";
                 XMLFormConnect.XMLQuery(sbSql.ToString());
             }
@@ -92,17 +91,17 @@ public partial class NORRILIA : UserControl
         else
         {
             BraneNo.gstrRegionName = "DC  MAIN0006";
-            dtOSA = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5) + "' & st_amd_type_ind='1'");
+            dtOSA = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + "DC" + "' & st_amd_type_ind='1'");
             if (dtOSA.Rows.Count > 0)
             {
                 BraneNo.gstrRegionName = "DC  MAIN0007";
-                XMLFormConnect.XMLQuery("delete from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                XMLFormConnect.XMLQuery("delete from state_amended_org where state_abbr='" + "DC" + "'");
                 BraneNo.gstrRegionName = "DC  MAIN0008";
-                XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + this.Name.Substring(5) + "'");
+                XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + "DC" + "'");
             }
         }
         sbSql.Remove(0, sbSql.Length);
-        sbSql.Append("select state_amended_orgID from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+        sbSql.Append("select state_amended_orgID from state_amended_org where state_abbr='" + "DC" + "'");
         BraneNo.gstrRegionName = "DC  MAIN0009";
         dtOSA = XMLFormConnect.XMLQuery(sbSql.ToString());
         // Marks the amendment step completed whenever any amendment row is left after the step
@@ -110,7 +109,7 @@ public partial class NORRILIA : UserControl
         if (dtOSA.Rows.Count > 0)
         {
             BraneNo.gstrRegionName = "DC  MAIN0010";
-            XMLFormConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + this.Name.Substring(5) + "'");
+            XMLFormConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + "DC" + "'");
         }
         if (BraneNo.gblnCanCallStateCalcInTabChange == true)
         {
@@ -1053,16 +1052,16 @@ public partial class NORRILIA : UserControl
     #region clearViewLayout
     /// <summary>
     /// Removes the current form screen before another one is added. Only controls whose type name
-    /// starts with the OLTST namespace for this state are disposed, using the last two letters of
-    /// Name. For "NORRILIA" that gives "NorsaVo.ZentaNex.SoldeMex" and
-    /// "NorsaVo.ZentaNex.SolnoNex". The argument is not used.
+    /// belongs to the DC screens' namespaces (SoldeMex, SolnoNex, DC) are disposed. The argument is
+    /// not used.
     /// </summary>
     private void clearViewLayout(string strAction)
     {
         for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; ++i)
         {
-            if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase") ||
-                SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "GeneralForms"))
+            if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.SoldeMex.") ||
+                SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.SolnoNex.") ||
+                SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.DC."))
             {
                 // The closing flag is raised only while the screen is being disposed. Screen code
                 // can read it to tell a screen switch from normal editing.
@@ -1079,7 +1078,7 @@ public partial class NORRILIA : UserControl
     #region LoadSTHelpInformation
     private void LoadSTHelpInformation(DataTable dtHelpFile)
     {
-        string strHTMLReturned = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
+        string strHTMLReturned = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "DC");
         if (strHTMLReturned != "")
         {
             wbHelpShow.Url = new Uri(strHTMLReturned);
@@ -1743,7 +1742,7 @@ public partial class NORRILIA : UserControl
     #region JALVOTIXVerifyAnalyzer_ContextMenu
     void JALVOTIXVerifyAnalyzer_ContextMenu(object sender, EventArgs e)
     {
-        StringCollection sAlerts = BraneNo.JALVOTIXExamineAnalyzer(this.Name.Substring(5,2), "ALL");
+        StringCollection sAlerts = BraneNo.JALVOTIXExamineAnalyzer("DC", "ALL");
     }
 
     #endregion JALVOTIXVerifyAnalyzer_ContextMenu

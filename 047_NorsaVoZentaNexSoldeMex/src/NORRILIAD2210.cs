@@ -682,9 +682,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 					{
 						dataTable.Rows.Add(empty);
 					}
-					// Name.Substring(5, 2) takes two characters after the "OLTST" prefix. For
-					// "NORRILIAD2210" this gives "DC". Renaming the control changes it.
-					new frmHelpShow(Name.Substring(5, 2), dataTable).ShowDialog();
+					new frmHelpShow("DC", dataTable).ShowDialog();
 				}
 			}
 		}

@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     }
                     else
                         dtHelp.Rows.Add(new object[] {strTag} );
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5,2),dtHelp);
+                    frmHelpShow frmHelp = new frmHelpShow("DC",dtHelp);
                     frmHelp.ShowDialog();
                 }
             }

@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 {
                     dtPickRecForDel.Rows.Add(dgvELCCredSummary["DCChildFName", i].Value.ToString(), "", dgvELCCredSummary["dc_elcID", i].Value.ToString());
                 }
-                NorsaVo.TalviRel.frmMultiEntryDelete frmMultiDel = new NorsaVo.TalviRel.frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, (dtPickRecForDel));
+                NorsaVo.TalviRel.frmMultiEntryDelete frmMultiDel = new NorsaVo.TalviRel.frmMultiEntryDelete("DC", "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, (dtPickRecForDel));
                 frmMultiDel.ShowDialog();
                 if (frmMultiDel.gstrcolSelectedRecID.Count > 0)
                 {
@@ -888,7 +888,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             if (mblnErrFlag == true && dtInvalid.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                NorsaVo.TalviRel.valvaNix frmErrMsg = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtInvalid);
+                NorsaVo.TalviRel.valvaNix frmErrMsg = new NorsaVo.TalviRel.valvaNix("DC", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtInvalid);
                 frmErrMsg.ShowDialog();
                 if (frmErrMsg.mblnContinueWithErrors == true)
                 {
@@ -987,7 +987,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 else
                     dtHelp.Rows.Add(strFAQ);
                 
-                    NorsaVo.TalviRel.frmHelpShow objOLTHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+                    NorsaVo.TalviRel.frmHelpShow objOLTHelp = new NorsaVo.TalviRel.frmHelpShow("DC", dtHelp);
                     objOLTHelp.ShowDialog();
             }
         }

@@ -599,9 +599,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
 					else
 						dtShowHelp.Rows.Add(strTagString);
 
-					// Substring(5, 2) of this control's name picks the two-letter code passed to
-					// the help form. For "NORRILIAFR127" that gives "DC".
-					frmHelpShow objfrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtShowHelp);
+					// The state code "DC" is passed to the help form.
+					frmHelpShow objfrmHelp = new frmHelpShow("DC", dtShowHelp);
 					objfrmHelp.ShowDialog();
 				}
 			}

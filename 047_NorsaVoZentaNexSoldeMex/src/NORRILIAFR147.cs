@@ -682,7 +682,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     else {
                         HelpFile.Rows.Add(stHelpElementName); }
                     
-                    TalviRel.frmHelpShow OLTfrmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), HelpFile);
+                    TalviRel.frmHelpShow OLTfrmHelpShow = new TalviRel.frmHelpShow("DC", HelpFile);
                     OLTfrmHelpShow.ShowDialog();
                 }
             }

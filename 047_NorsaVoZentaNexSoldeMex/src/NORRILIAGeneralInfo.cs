@@ -596,7 +596,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // The two-character state code comes from the control name, characters 5–6. For
             // "NORRILIAGeneralInfo" that gives "DC". Renaming the control changes which state the
             // allocation screen opens for.
-            frmZentaNexCommonPart frmstDC = new frmZentaNexCommonPart(this.Name.Substring(5, 2));
+            frmZentaNexCommonPart frmstDC = new frmZentaNexCommonPart("DC");
             frmstDC.Dock = DockStyle.Fill;
             frmstDC.ShowDialog();
             if (BraneNo.gblnCanCallStateCalcInTabChange)

@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 					// Characters 5-6 of the control name are passed on; for "NORRILIASchHWksht"
 					// that is "DC". A name shorter than 7 characters throws
 					// ArgumentOutOfRangeException.
-					frmHelpShow objHelp = new frmHelpShow(Name.Substring(5,2), dtbHelp);
+					frmHelpShow objHelp = new frmHelpShow("DC", dtbHelp);
 					objHelp.ShowDialog();
 				}
 			}

@@ -867,9 +867,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			
 			if (mblnErrFlag == true && dt.Rows.Count > 0 && strCheckName == "ALL")
 			{
-				// For this form's name, "frmCALDELOROutStCdtInfo", Substring(5, 2) gives "DC" and
-				// Substring(5) gives "DCOutStCdtInfo".
-				NorsaVo.TalviRel.valvaNix objvalvaNix = new NorsaVo.TalviRel.valvaNix(Name.Substring(5, 2).ToString(), Name.Substring(5, (Name.Length - 5)).ToString(), dt);
+				// The state code "DC" and the form's name after its first five letters are passed on.
+				NorsaVo.TalviRel.valvaNix objvalvaNix = new NorsaVo.TalviRel.valvaNix("DC", Name.Substring(5, (Name.Length - 5)).ToString(), dt);
 				objvalvaNix.ShowDialog();
 				if (objvalvaNix.mblnContinueWithErrors)
 				{
