@@ -72,6 +72,24 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void FormOfTheListIsWrittenWithTheCalculatedLines()
+        {
+            NewReturn();
+            new OLTSTVAAuditCalculations().CalculateSTVAReturn();
+
+            string strForm = new OLTSTVAPDFAuditReturnSummary("VA760", "").getStateFormNames().Cast<string>().Single();
+
+            string strPdf = strForm.Split('#')[1].Replace('\\', Path.DirectorySeparatorChar);
+            Assert.Equal(Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", "400003333"), Path.GetDirectoryName(strPdf));
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+                Assert.Contains("ROBERT LEE", strText);
+                Assert.Contains("66,210", strText);
+            }
+        }
+
         [Theory]
         [InlineData(3000, 60)]
         [InlineData(5000, 120)]
