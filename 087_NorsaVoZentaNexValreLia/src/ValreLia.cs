@@ -14,7 +14,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.AlteVo;
-using NorsaVo.ZentaNex.MelmeRo;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.ValreLia

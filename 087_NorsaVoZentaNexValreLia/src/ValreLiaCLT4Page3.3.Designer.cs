@@ -1,7 +1,6 @@
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.MelmeRo;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -4,13 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using ICSharpCode.SharpZipLib;
 using System.Resources;
 using System.Data;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelmeRo;
 
 namespace NorsaVo.ZentaNex.ValreLia
 {

@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinToolTip;
 using System.Data;
 using System.ComponentModel;
 using System.Web;
-using NorsaVo.ZentaNex.MelmeRo;
 
 namespace NorsaVo.ZentaNex.ValreLia
 {

@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.MelmeRo;
 using NorsaVo.ZentaNex.AlteVo;
 
 

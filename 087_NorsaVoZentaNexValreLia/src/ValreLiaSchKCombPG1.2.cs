@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.MelmeRo;
 
 namespace NorsaVo.ZentaNex.ValreLia
 {

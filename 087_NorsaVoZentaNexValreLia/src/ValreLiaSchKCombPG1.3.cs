@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.ValreLia;
-using NorsaVo.ZentaNex.ValreLiaPDFAudit;
-using NorsaVo.ZentaNex.MelmeRo;
 using NorsaVo.TalviRel;
 using System.Data.OleDb;
 using Infragistics.Win;

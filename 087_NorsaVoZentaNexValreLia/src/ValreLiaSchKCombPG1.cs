@@ -10,8 +10,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.AlteVo;
-using NorsaVo.ZentaNex.MelmeRo;
-using NorsaVo.AlnoNor;
 
 #endregion //using
 

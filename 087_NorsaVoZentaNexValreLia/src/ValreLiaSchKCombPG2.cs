@@ -9,8 +9,6 @@ using System.Linq;
 using Infragistics.Shared;
 using Infragistics.Win.Misc;
 
-using NorsaVo.ZentaNex.OLTSTGenFromGeneral;
-using NorsaVo.ZentaNex.OLTSTCreatePDFAudit;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 

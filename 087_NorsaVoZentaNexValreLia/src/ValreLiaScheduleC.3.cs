@@ -4,7 +4,6 @@ using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.MelmeRo;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.ValreLia

@@ -1,7 +1,6 @@
 #region "Namespaces"
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.AlteVo;
-using NorsaVo.ZentaNex.MelmeRo;
 using System;
 using System.ComponentModel;
 using System.Data;

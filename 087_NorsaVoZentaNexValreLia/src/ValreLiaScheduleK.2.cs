@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelmeRo;
 
 namespace NorsaVo.ZentaNex.ValreLia
 {

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Collections.Specialized;
 
 using NorsaVo.ZentaNex.AlteVo;
-using NorsaVo.ZentaNex.MelmeRo;
 
 using NorsaVo.TalviRel;
 

@@ -8,7 +8,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelmeRo;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.AlteVo;
 #endregion
