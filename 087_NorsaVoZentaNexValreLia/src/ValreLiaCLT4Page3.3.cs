@@ -9,6 +9,7 @@ using System.Data;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.AlteVo;
 
 namespace NorsaVo.ZentaNex.ValreLia
 {

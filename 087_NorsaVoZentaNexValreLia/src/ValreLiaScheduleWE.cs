@@ -1108,7 +1108,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                             // without a matching caption get no tooltip.
                             if (strTitle != null)
                             {
-                                System.Data.DataTable dtdata = ZentaNexCommonCode.fnStateTooltipTxt(strTitle.Text.ToString());
+                                Infragistics.Win.UltraWinToolTip.UltraToolTipInfo dtdata = ZentaNexCommonCode.fnStateTooltipTxt(strTitle.Text.ToString());
                                 ttmSTMT.SetUltraToolTip(objControl, dtdata);
                             }
                         }

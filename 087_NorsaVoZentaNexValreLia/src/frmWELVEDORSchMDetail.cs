@@ -816,7 +816,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             appearance9.ForeColor = Color.Blue;
             this.ttmSTMT.Appearance = appearance9;
             this.ttmSTMT.AutoPopDelay = 3000;
-            this.ttmSTMT.ContainingControl = (Control)this;
+            this.ttmSTMT.ContainingControl = this;
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(245, 244, 247);
