@@ -992,18 +992,14 @@ namespace NorsaVo.ZentaNex.ValreLia
         }
 
         /// <summary>
-        /// Removes the current input control from the panel. Only controls whose type full name
-        /// starts with one of two prefixes are disposed. The prefixes are built from characters of
-        /// this.Name: Substring(Length-7,2) and Substring(5,2). For "ValreLia" these give "ri" and
-        /// "Ti". Renaming the control therefore changes which types are matched. strAction is not
-        /// read.
+        /// Removes the current input control from the panel. Only controls whose type lives in the
+        /// screens' namespace (NorsaVo.ZentaNex.ValreLia) are disposed. strAction is not read.
         /// </summary>
         private void clearViewLayout(string strAction)
         {
             for (int loopCount = 0; loopCount < SplitNaviInput.Panel2.Controls.Count; loopCount++)
             {
-                if (SplitNaviInput.Panel2.Controls[loopCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 7, 2) + "CCorp")
-                    || SplitNaviInput.Panel2.Controls[loopCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5, 2) + "GeneralForms"))
+                if (SplitNaviInput.Panel2.Controls[loopCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.ValreLia."))
                 {
                     // The global closing flag is raised only for the span of Dispose, so code that
                     // runs on the control's disposal can tell a screen switch from user editing.
@@ -1020,7 +1016,7 @@ namespace NorsaVo.ZentaNex.ValreLia
 
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {
-            string strOutPDFName = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
+            string strOutPDFName = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "MT");
             if (strOutPDFName != "")
             {
                 wbHelpShow.Url = new System.Uri(strOutPDFName);
