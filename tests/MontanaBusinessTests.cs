@@ -1,0 +1,49 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ValreLia;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>Montana's CLT-4 forms hub (part 087, NorsaVo.ZentaNex.ValreLia.ValreLia) opened from the start.</summary>
+    public class MontanaBusinessTests
+    {
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        [Fact]
+        public void Clt4HubRecalculatesIntoTheRefundMeterAndWritesTheFormsListed()
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            XMLFormConnect.XMLQuery("insert into ccorp_label where ccorp_name='BIG SKY OUTFITTERS INC' & ccorp_ein='811234567'");
+            XMLFormConnect.XMLQuery("insert into mt_ccorp_clt4 where mt_fed_taxable_inc='200000' & mt_st_loc_income='4000' & mt_sec243_dividend='3000'"
+                + " & mt_quarter_esti_pay='9000' & mt_tentative_pay='1500'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValreLia.ValreLia", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            // A page's save moves the hidden label off 383: 201,000 at 6.75% is 13,568, less 10,500 paid.
+            Control ctlHub = Find<Control>(frmMain, "ValreLia");
+            Find<Label>(ctlHub, "lblRefundMeterEvent").Location = new System.Drawing.Point(400, 23);
+            Application.DoEvents();
+            Assert.Equal("Amount You Owe", Find<Label>(ctlHub, "lblRefundOwe").Text);
+            Assert.Equal("($ 3,068)", Find<Label>(ctlHub, "lblRefundOweVal").Text);
+            Assert.Contains("MT CLT-4", Find<DataGridView>(ctlHub, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            string[] strForm = new ValreLiaPDFReturnSummary("MTCLT4", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPages().Select(objPage => objPage.Text));
+                Assert.Contains("BIG SKY OUTFITTERS INC", strText);
+                Assert.Contains("13568", strText.Replace(",", ""));
+            }
+            frmMain.Dispose();
+        }
+    }
+}
