@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
             //Resetting the contents to stored ones or Database
-            NorsaVo.ZentaNex.DalroNia.DalroNiaClearInputs.ClearInputScreen(this);
+            ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
             // Reset clears the inputs, then reloads what is stored. If nothing is stored, the
             // fields stay cleared.
             LoadStoredValues();
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             // closes.
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
-                NorsaVo.ZentaNex.DalroNia.DalroNiaClearInputs.ClearInputScreen(this);
+                ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
                 // The meter is recalculated before the reload, so it reflects the cleared screen.
                 CalculateRefundMeter();
                 LoadStoredValues();

@@ -13,6 +13,7 @@ using System.Data;
 using System.Drawing;
 using Microsoft.Win32;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.AlteVo;
 
 namespace NorsaVo.ZentaNex.DalroNia
 {
@@ -50,7 +51,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             }
         }
 
-        private void OLTHelp_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strControlTagName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
@@ -238,7 +239,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             return dblReturnAmount;
         }
 
-        private void OLTDoOveride_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
             // The type is matched by name suffix, so subclasses whose names end in
             // "UltraMaskedEdit" also pass.
@@ -257,7 +258,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             }
         }
 
-        private void OLTUndoOverride_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
@@ -317,13 +318,13 @@ namespace NorsaVo.ZentaNex.DalroNia
             }
         }
 
-        private void OLTSaveButton_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
         {
             // This runs the same path as clicking the save button.
             cmdSave_Click(sender, e);
         }
 
-        private void OLTScratchpad_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXScratchpad_ContextMenu(object sender, EventArgs e)
         {
             fnScratchPadValue(sender, e);
         }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.MelmeRo;
 using NorsaVo.ZentaNex.AlteVo;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.DalroNia
@@ -16,7 +15,6 @@ public partial class DalroNiaMainFormPage1 : UserControl
 		private System.Data.DataTable dtResData;
 		private bool mblnErrFlag;
 		private bool mblnisDropDownShowed;
-		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.GroupBox gbxMTSCrop;
 		private System.Windows.Forms.Label lblMainHead;
 		private System.Windows.Forms.Label label16;
@@ -455,7 +453,7 @@ public partial class DalroNiaMainFormPage1 : UserControl
 
 		private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
 		{
-			DalroNiaClearInputs.ClearInputScreen(this);
+			ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 			LoadStoredValues();
 		}
 
@@ -465,7 +463,7 @@ public partial class DalroNiaMainFormPage1 : UserControl
 			objNew.ShowDialog();
 			if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
 			{
-				DalroNiaClearInputs.ClearInputScreen(this);
+				ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 				CalculateRefundMeter();
 				LoadStoredValues();
 			}

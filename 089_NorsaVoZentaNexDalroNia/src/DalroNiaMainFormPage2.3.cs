@@ -335,24 +335,7 @@ namespace NorsaVo.ZentaNex.DalroNia
           fnScratchPadValue(sender, e);
       }
 
-      private void rdoMtAccOutsideUsInd_ValueChanged(object sender, System.EventArgs e)
-        {
-            // Index 0 means the account is outside the US. It locks and clears the bank details,
-            // the same as on load.
-            if (rdoMtAccOutsideUsInd.CheckedIndex == 0)
-            {
-                gbxBankinfo.Enabled = false;
-                ClearInputScreen();
-
-            }
-            else
-            {
-                gbxBankinfo.Enabled = true;
-            }
-
-        }
-
-        private void ClearInputScreen()
+      private void ClearInputScreen()
       {
             // The withdrawal date is cleared together with the bank details.
             rdoAccountType.CheckedIndex = -1;

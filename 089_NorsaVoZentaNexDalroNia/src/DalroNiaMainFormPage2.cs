@@ -9,7 +9,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.MelmeRo;
 
 namespace NorsaVo.ZentaNex.DalroNia
 {
@@ -521,7 +520,7 @@ private void fnScratchPadValue(object sender, EventArgs e)
         {
             // Reset clears the inputs and reloads without recalculating the refund meter, unlike
             // the delete path.
-            DalroNiaClearInputs.ClearInputScreen(this);
+            ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -532,7 +531,7 @@ private void fnScratchPadValue(object sender, EventArgs e)
             // The delete goes ahead only when the warning dialog sets gblnWarningConfirmInd.
             if (BraneNo.gblnWarningConfirmInd)
             {
-                DalroNiaClearInputs.ClearInputScreen(this);
+                ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
@@ -554,6 +553,17 @@ private void fnScratchPadValue(object sender, EventArgs e)
             {
                 mt_acc_outside_us_ind = rdoMtAccOutsideUsInd.CheckedIndex;
                 errproSTMT.SetError(rdoMtAccOutsideUsInd, "");
+            }
+            // Index 0 means the account is outside the US. It locks and clears the bank details,
+            // the same as on load.
+            if (rdoMtAccOutsideUsInd.CheckedIndex == 0)
+            {
+                gbxBankinfo.Enabled = false;
+                ClearInputScreen();
+            }
+            else
+            {
+                gbxBankinfo.Enabled = true;
             }
         }
         #endregion

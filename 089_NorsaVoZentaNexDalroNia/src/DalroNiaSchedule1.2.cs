@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.AlteVo;
-using NorsaVo.ZentaNex.MelmeRo;
 using System.Drawing;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 	public partial class DalroNiaSchedule1 : UserControl
 	{
 		#region Override Context Menu
-		private void OLTDoOveride_ContextMenu(object sender, System.EventArgs e) {
+		private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e) {
 			if(this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")) {
 				UltraMaskedEdit objElrevan = (UltraMaskedEdit)this.ActiveControl;
 				// A single right-side button marks a field that supports overrides; the
@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 		#endregion
 
 		#region Undo Override
-		private void OLTUndoOverride_ContextMenu(object sender, System.EventArgs e) {
+		private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e) {
 			if(this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")) {
 				UltraMaskedEdit objElrevan = (UltraMaskedEdit)this.ActiveControl;
 				if(objElrevan.ButtonsRight.Count==1) {
@@ -75,13 +75,13 @@ namespace NorsaVo.ZentaNex.DalroNia
 		}
 		#endregion
 
-		#region OLTSaveButton_ContextMenu
-		private void OLTSaveButton_ContextMenu(object sender, System.EventArgs e) {
+		#region JALVOTIXSaveButton_ContextMenu
+		private void JALVOTIXSaveButton_ContextMenu(object sender, System.EventArgs e) {
 			cmdSave_Click(sender, e);
 		}
 		#endregion
-		#region OLTScratchpad_ContextMenu
-		private void OLTScratchpad_ContextMenu(object sender, System.EventArgs e) {
+		#region JALVOTIXScratchpad_ContextMenu
+		private void JALVOTIXScratchpad_ContextMenu(object sender, System.EventArgs e) {
 			fnScratchPadValue(sender, e);
 		}
 		#endregion

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelmeRo;
 using NorsaVo.ZentaNex.AlteVo;
 using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinMaskedEdit;

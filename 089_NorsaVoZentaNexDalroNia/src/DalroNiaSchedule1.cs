@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 		{
 			// Reset clears the screen and reloads the stored values. It does not delete rows or
 			// recalculate the meter.
-			DalroNiaClearInputs.ClearInputScreen(this);
+			ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 			this.LoadStoredValues();
 		}
 		private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 				XMLFormConnect.XMLQuery("delete from mt_scratchpad_info where table_name='mt_scorp_sch1'");
 				// Once the rows are gone, the screen is cleared, the meter recalculated and the
 				// now-empty values reloaded, in that order.
-				DalroNiaClearInputs.ClearInputScreen(this);
+				ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 				this.CalculateRefundMeter();
 				this.LoadStoredValues();
 			}

@@ -1,5 +1,5 @@
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelmeRo;
+using NorsaVo.ZentaNex.AlteVo;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 }
             }
         }
-        private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strTagVal = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         #endregion
 
         #region  Context Menu
-        private void OLTDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
         {
             if ((this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")))
             {
@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             }
 
         }
-        private void OLTUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
         {
             if ((this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")))
             {
@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         /// <summary>
         /// The context menu Save action goes through the same path as the Save button.
         /// </summary>
-        private void OLTSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
         {
             cmdSave_Click(sender, e);
         }
@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         /// The context menu scratch-pad action goes through the same handler as the scratch-pad
         /// button.
         /// </summary>
-        private void OLTScratchpad_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXScratchpad_ContextMenu(System.Object sender, System.EventArgs e)
         {
             fnScratchPadValue(sender, e);
         }

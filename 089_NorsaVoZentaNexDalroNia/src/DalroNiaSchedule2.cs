@@ -6,7 +6,6 @@ namespace NorsaVo.ZentaNex.DalroNia {
 	using Infragistics.Win.UltraWinToolTip;
 	using NorsaVo.TalviRel;
 	using NorsaVo.ZentaNex.AlteVo;
-	using NorsaVo.ZentaNex.MelmeRo;
 	using System;
 	using System.ComponentModel;
 	using System.Data;
@@ -443,7 +442,7 @@ namespace NorsaVo.ZentaNex.DalroNia {
 		/// Clears the inputs, then reloads the stored values into the screen.
 		/// </summary>
 		private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e) {
-			DalroNiaClearInputs.ClearInputScreen(this);
+			ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 			this.LoadStoredValues();
 		}
 
@@ -456,7 +455,7 @@ namespace NorsaVo.ZentaNex.DalroNia {
 				// to it.
 				XMLFormConnect.XMLQuery("delete from mt_scorp_sch2");
 				XMLFormConnect.XMLQuery("delete from mt_scratchpad_info where table_name='mt_scorp_sch2'");
-				DalroNiaClearInputs.ClearInputScreen(this);
+				ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 				// The refund is recalculated after the delete and before the reload, so the totals
 				// shown no longer include this schedule.
 				this.CalculateRefundMeter();

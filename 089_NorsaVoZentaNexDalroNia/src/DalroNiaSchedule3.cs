@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelmeRo;
 using NorsaVo.ZentaNex.AlteVo;
 
 using Infragistics.Win.UltraWinEditors;
@@ -133,7 +132,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 
             // The shared helper places the save and cancel pair. "H" is passed through as it
             // stands.
-            ZenneRaFunctions.SaveCancelLocation1(gbxMTScorpSch3, infragisticSave, infragisticCancel, "H");
+            ZenneRaFunctions.SaveCancelLocation(gbxMTScorpSch3, infragisticSave, infragisticCancel, "H");
 
             // Filling the grid also hides the edit box and clears the inputs, so the screen opens
             // on the summary.
@@ -474,7 +473,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         /// </summary>
         private void OLTResetScreen_ContextMenu(object sender, EventArgs e)
         {
-            DalroNiaFiledFormsList.ClearInputScreen(this);
+            ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -931,7 +930,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             gbxMTScorpSch3.Visible = false;
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
-            DalroNiaFiledFormsList.ClearInputScreen(this);
+            ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
             String strXlFilename = NorsaVo.TalviRel.XMLConnect.gstrFileName;
             TalviRel.BraneNo.gstrRegionName = "OLTMTReload";
             try
@@ -985,7 +984,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 
                 // Inputs are cleared before loading, so fields the record lacks stay empty instead
                 // of keeping the previous row's values.
-                DalroNiaFiledFormsList.ClearInputScreen(this);
+                ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }
@@ -1005,7 +1004,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 String strGetMTScorpSch3ID = dgvMTScorpSch3Summary.SelectedRows[0].Cells["MTScorpSch3ID"].Value.ToString().Trim();
                 mdecMTScorpSch3ID = Convert.ToDecimal(strGetMTScorpSch3ID);
 
-                DalroNiaFiledFormsList.ClearInputScreen(this);
+                ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }

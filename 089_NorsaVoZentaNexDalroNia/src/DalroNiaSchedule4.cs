@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Sql;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelmeRo;
 using NorsaVo.ZentaNex.AlteVo;
 using NorsaVo.EvdaRix;
 
@@ -109,7 +108,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 			cmdCancel.TabIndex = this.txtMtEntityFedInc.TabIndex + 2;
 			gbxMTState.Controls.Add(cmdCancel);
 
-			ZenneRaFunctions.SaveCancelLocation1(gbxMTState, cmdSave, cmdCancel,"H");
+			ZenneRaFunctions.SaveCancelLocation(gbxMTState, cmdSave, cmdCancel,"H");
 
 			// The list is filled before the editor handlers are wired, and it starts with the edit
 			// box hidden.
@@ -459,7 +458,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 		#region Context Menu Events
         private void OLTResetScreen_ContextMenu(object sender, System.EventArgs e)
 		{	
-			DalroNiaFiledFormsList.ClearInputScreen(this);
+			ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 			LoadStoredValues();
 		}
 		#endregion
@@ -853,7 +852,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 			gbxMTState.Visible=false;
 			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
-			DalroNiaFiledFormsList.ClearInputScreen(this);
+			ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 
 			String strScorptFN=XMLConnect.gstrFileName;
 			TalviRel.BraneNo.gstrRegionName = "OLTMTReload";
@@ -911,7 +910,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 				strEditMT_scorp_sch4ID = dgvMTScorpSchIV.SelectedRows[0].Cells["MTScorpSch4ID"].Value.ToString().Trim();
 				mdecMTScorpSch4ID = Convert.ToDecimal(strEditMT_scorp_sch4ID);
 
-				DalroNiaFiledFormsList.ClearInputScreen(this);
+				ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 				
 				LoadStoredValues();
 			}
@@ -937,7 +936,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 strEditMT_scorp_sch4ID = dgvMTScorpSchIV.SelectedRows[0].Cells["MTScorpSch4ID"].Value.ToString().Trim();
                 mdecMTScorpSch4ID = Convert.ToDecimal(strEditMT_scorp_sch4ID);
 
-                DalroNiaFiledFormsList.ClearInputScreen(this);
+                ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 
                 LoadStoredValues();
             }

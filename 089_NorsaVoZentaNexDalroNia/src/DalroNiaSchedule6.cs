@@ -503,7 +503,7 @@ private System.ComponentModel.IContainer components;
         {
             // Reset clears the inputs and then reloads the stored values. Unsaved changes are
             // lost, but stored data is not deleted.
-            DalroNiaFiledFormsList.ClearInputScreen(this);
+            ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
             LoadStoredValues();
         }
 

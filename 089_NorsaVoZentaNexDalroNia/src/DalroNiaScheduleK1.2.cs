@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
 
-            DalroNiaFiledFormsList.ClearInputScreen(this);
+            ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 
             LoadStoredValues();
         }

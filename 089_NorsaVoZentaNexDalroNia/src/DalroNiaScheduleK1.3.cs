@@ -8,7 +8,6 @@ namespace NorsaVo.ZentaNex.DalroNia
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex.AlteVo;
-    using NorsaVo.ZentaNex.MelmeRo;
     using System;
     using System.Collections.Specialized;
     using System.Data;
@@ -227,7 +226,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             gbxMTScorpSchk1.Visible = false;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
-            DalroNiaFiledFormsList.ClearInputScreen(this);
+            ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
 
             BraneNo.gstrRegionName = "OLTMTReload";
             try
@@ -285,7 +284,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 this.mdecMTScorpSchk1ID = Convert.ToDecimal(decMTScorpSchk1ID);
                 // The inputs are cleared before loading, so fields the stored row does not fill
                 // stay blank instead of keeping a previous record's values.
-                DalroNiaFiledFormsList.ClearInputScreen(this);
+                ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }
@@ -306,7 +305,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 this.mstrActionOR = "EDIT";
                 string decMTScorpSchk1ID = dgvMTScorpSchk1Summary.SelectedRows[0].Cells["MTScorpSchK1ID"].Value.ToString().Trim();
                 this.mdecMTScorpSchk1ID = Convert.ToDecimal(decMTScorpSchk1ID);
-                DalroNiaFiledFormsList.ClearInputScreen(this);
+                ValreLia.ValreLiaClearInputs.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }

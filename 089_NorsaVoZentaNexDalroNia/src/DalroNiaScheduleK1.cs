@@ -56,17 +56,17 @@ namespace NorsaVo.ZentaNex.DalroNia
             // Context-menu items are looked up by these exact item names. If a name is missing
             // from the generated menu, the indexer returns null and construction fails with a
             // NullReferenceException.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXResetScreen_ContextMenu);
             // Delete is turned off for this screen. Every other item is wired to a handler on this
             // control.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.OLTHelp_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(this.OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTEditButton_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTCancleButton_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXEditButton_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXCancleButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
             // The generated Edit button replaces the instance created in the field initializer.
             // Handlers, name and size are set on the replacement.
             cmdSubEdit = oltContext.GenerateEditButton();
@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             gbxMTScorpSchk1.Controls.Add(oltbtnCancel);
             // Positioning is delegated, and it runs after both buttons are in the group box so
             // both can be placed together.
-            ZenneRaFunctions.SaveCancelLocation1(gbxMTScorpSchk1, oltbtnSave, oltbtnCancel, "H");
+            ZenneRaFunctions.SaveCancelLocation(gbxMTScorpSchk1, oltbtnSave, oltbtnCancel, "H");
 
             dgvMTScorpSchk1Summary.DoubleClick += new EventHandler(dgvMTScorpSchk1Summary_DoubleClick);
             // The summary grid is loaded before the input fields are wired, so no enter/leave

@@ -1,0 +1,13 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.DalroNia
+{
+    public partial class DalroNiaMainFormPage1
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "CLT-4S Page 1 - S Corporation Information Return");
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace NorsaVo.ZentaNex.DalroNia
+{
+    /// <summary>
+    ///   A strongly-typed resource class for the images of the part, kept in DalroNiaResource.resx (blank placeholders).
+    /// </summary>
+    internal class DalroNiaResource {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.DalroNia.DalroNiaResource", typeof(DalroNiaResource).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static System.Drawing.Icon ShowIcon {
+            get {
+                return ((System.Drawing.Icon)(ResourceManager.GetObject("ShowIcon", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap ow {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ow", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap scratchpad {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("scratchpad", resourceCulture)));
+            }
+        }
+    }
+}
