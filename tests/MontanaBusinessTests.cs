@@ -45,5 +45,24 @@ namespace NorsaVo.Tests
             }
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Clt4sPageOneSavesItsAmountsAndShowsThemAgain()
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            XMLFormConnect.XMLQuery("insert into scorp_label where scorp_name='FLATHEAD LAKE LODGING INC' & scorp_ein='817654321'");
+            XMLFormConnect.XMLQuery("insert into mt_scorp_clt4s where mt_ord_bus_inc='150000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia.DalroNiaMainFormPage1", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<Control>(frmMain, "txtMtTaxes").Text = "3500";
+            Find<Control>(frmMain, "cmdSave").Focus();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            frmMain.Dispose();
+            Form frmAgain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia.DalroNiaMainFormPage1", XMLConnect.gstrFileName);
+            Assert.Equal("3500.00", Find<Control>(frmAgain, "txtMtTaxes").Text);
+            Assert.Equal("150000.00", Find<Control>(frmAgain, "txtMtOrdBusInc").Text);
+            frmAgain.Dispose();
+        }
     }
 }
