@@ -4,13 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using ICSharpCode.SharpZipLib;
 using System.Resources;
 using System.Data;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelmeRo;
+using NorsaVo.ZentaNex.AlteVo;
 
 namespace NorsaVo.ZentaNex.ValreLia
 {
