@@ -172,10 +172,12 @@ namespace NorsaVo.TalviRel
         /// <summary>
         /// The plainest rest of a layout whose last pieces are not in the tree: the controls the
         /// screen's designer code made and placed nowhere are put at the places it gave them, in the
-        /// screen's main group box (gbxStateMain) where it has one.
+        /// screen's main group box (gbxStateMain) where it has one; the screen is named after its class
+        /// where the missing pieces named it.
         /// </summary>
         public static void AddUnplaced(Control objHost)
         {
+            objHost.Name = objHost.Name == "" ? objHost.GetType().Name : objHost.Name;
             Dictionary<string, Control> dicControls = new Dictionary<string, Control>();
             foreach (FieldInfo fiField in objHost.GetType().GetFields(Members).OrderBy(f => f.MetadataToken))
             {

@@ -90,6 +90,23 @@ namespace NorsaVo.Tests
             }
         }
 
+        [Fact]
+        public void EveryFormOfTheHubsTreeOpens()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            TreeView tvwAllForms = Find<TreeView>(frmMain, "tvwAllForms");
+            SplitContainer splInput = Find<SplitContainer>(frmMain, "SplitNaviInput");
+            foreach (TreeNode tnForm in tvwAllForms.Nodes.Cast<TreeNode>().ToArray())
+            {
+                typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(tvwAllForms, new object[] { new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+                Assert.Single(splInput.Panel2.Controls.Cast<Control>().Where(ctlPage => ctlPage.GetType().Namespace == "NorsaVo.ZentaNex.QuaneVio"));
+            }
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData(3000, 60)]
         [InlineData(5000, 120)]

@@ -10,6 +10,18 @@ namespace NorsaVo.ZentaNex.QuaneVio
             ApplyTheme();
             IntializeControls();
             LoadStoredValues();
+            JALVOTIXFedContextMenu menuOption = new JALVOTIXFedContextMenu();
+            ContextMenuStrip = menuOption.GenerateContextMenu();
+            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
+            ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
+            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
+            ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
+            Infragistics.Win.Misc.UltraButton UltraBtnSave = menuOption.GenerateSaveButton();
+            UltraBtnSave.Click += new System.EventHandler(cmdSave_Click);
+            UltraBtnSave.Name = "cmdSave";
+            UltraBtnSave.Location = new System.Drawing.Point(Width - UltraBtnSave.Width - 15, Height - UltraBtnSave.Height - 15);
+            Controls.Add(UltraBtnSave);
         }
 
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
