@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.CO
 	/// <summary>
 	/// Colorado state return workspace. The left panel holds the refund meter and the list of filed
 	/// forms, and the right panel shows one section page at a time. Every "base.Name.Substring(5)"
-	/// depends on InitializeComponent naming the control "GALRITOR", which gives "CO".
+	/// depends on InitializeComponent naming the control "OLTSTCO", which gives "CO".
 	/// </summary>
 	public class GALRITOR : UserControl
 	{
@@ -490,14 +490,14 @@ namespace NorsaVo.ZentaNex.CO
 
 		/// <summary>
 		/// Loads the state's form-base library by name and asks it for the filed-forms list. For CO
-		/// this is "OLTClassLibraries/NorsaVo.ZentaNex.DorriRia.dll", and the type lookup
-		/// ignores case.
+		/// this is the CO library (JALVOTIXClassLibraries/NorsaVo.ZentaNex.CO.dll) and its
+		/// TalriRa.GALRITORFiledFormsList; the type lookup ignores case.
 		/// </summary>
 		public void fnShowPdf()
 		{
 			this.dgvShowPDFSummary.Rows.Clear();
-			Assembly assembly = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/OLTClassLibraries/NorsaVo.ZentaNex.OLTST" + base.Name.Substring(5) + "FormBase.dll");
-			Type type = assembly.GetType("NorsaVo.ZentaNex.OLTST" + base.Name.Substring(5) + "FormBase.OLTST" + base.Name.Substring(5) + "FiledFormsList", false, true);
+			Assembly assembly = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.CO.dll");
+			Type type = assembly.GetType("NorsaVo.ZentaNex.TalriRa.GALRITORFiledFormsList", false, true);
 			object obj = Activator.CreateInstance(type);
 			object obj2 = type.GetMethod("StateFiledFormsList").Invoke(obj, new object[0]);
 			DataTable dataTable = (DataTable)obj2;
@@ -1632,7 +1632,7 @@ namespace NorsaVo.ZentaNex.CO
 			base.Controls.Add(this.SplitFedInputScrPreview);
 			base.Controls.Add(this.lblRefundMeterEvent);
 			this.ForeColor = Color.Black;
-			base.Name = "GALRITOR";
+			base.Name = "OLTSTCO";
 			base.Size = new Size(775, 511);
 			this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);
 			this.splitFedFormsRefMeter.Panel2.ResumeLayout(false);

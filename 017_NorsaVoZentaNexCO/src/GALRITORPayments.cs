@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.CO
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
-                NorsaVo.ZentaNex.OLTSTFunctions.STCOVerfiyDet();
+                NorsaVo.ZentaNex.CO.OLTSTFunctions.STCOVerfiyDet();
 
             }
             // The warning dialog is shown only when the return is closing, or when a link was

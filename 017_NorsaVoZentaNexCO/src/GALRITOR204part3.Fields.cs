@@ -1,0 +1,92 @@
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXTextControl;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System;
+
+namespace NorsaVo.ZentaNex.CO
+{
+    // The controls and fields the pieces of GALRITOR204part3 use, declared once.
+    public partial class GALRITOR204part3
+    {
+        private bool blnErrFlag;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoDatePaymtAp18Apr;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoDatePaymtAp18Jan;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoDatePaymtAp18Jun;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoDatePaymtAp18Sep;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoDatePaymtDecApr;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoDatePaymtDecJun;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoDatePaymtDecSep;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoMonPaymtAp18Apr;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoMonPaymtAp18Jan;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoMonPaymtAp18Jun;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoMonPaymtAp18Sep;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoMonPaymtDecApr;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoMonPaymtDecJun;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoMonPaymtDecSep;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoYearPaymtAp18Apr;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoYearPaymtAp18Jan;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoYearPaymtAp18Jun;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoYearPaymtAp18Sep;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoYearPaymtDecApr;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoYearPaymtDecJun;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCoYearPaymtDecSep;
+        private Infragistics.Win.Misc.UltraButton cmdHelp;
+        private Infragistics.Win.Misc.UltraButton cmdJALVOTIXSaveandContinue;
+        private System.ComponentModel.Container components;
+        private System.Windows.Forms.ErrorProvider errorProSTCO;
+        private System.Windows.Forms.ErrorProvider errorProvider1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lblCOTaxDue;
+        private System.Windows.Forms.Label lblGeneralInfoHR;
+        private System.Windows.Forms.Label lblGeneralInfoHead;
+        private Infragistics.Win.Misc.UltraLabel lblPart4DateLine;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel pnlExtensionPayment;
+        private JALVOTIXTxtBox txtCOPaidEstimTaxApr;
+        private JALVOTIXTxtBox txtCoPaidEstimTaxJan;
+        private JALVOTIXTxtBox txtCoPaidEstimTaxJun;
+        private JALVOTIXTxtBox txtCoPaidEstimTaxSep;
+        private JALVOTIXTxtBox txtCoTaxWithheldApr;
+        private JALVOTIXTxtBox txtCoTaxWithheldJan;
+        private JALVOTIXTxtBox txtCoTaxWithheldJun;
+        private JALVOTIXTxtBox txtCoTaxWithheldSep;
+        private Infragistics.Win.Misc.UltraButton ultraButton1;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel5;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel6;
+    }
+}
