@@ -1,0 +1,96 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.CO;
+using NorsaVo.ZentaNex.TalriRa;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>Colorado's DR 0104 interview shell of part 017 (NorsaVo.ZentaNex.CO.GALRITOR), opened from the start, and its pages.</summary>
+    public class ColoradoTests
+    {
+        /// <summary>A joint return: federal taxable income 48,000, additions 1,500, subtractions 500, CO withholding 2,700, an EZ credit of 150 used, 25 given.</summary>
+        private static void NewReturn(string strSSN)
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='COLE' & last_name='ASPEN' & ssn='" + strSSN + "'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_label_state where state='CO' & state_filing_ind='0' & st_page_id='190'",
+                "insert into state_withheld where state_abbr='CO' & st_withheld='2700'",
+                "insert into co_104 where co_elrevan_from_fed_ln41_1040='48000' & co_state_income_tax_ded='1500' & co_us_govt_interest='500' & co_total_contribution='25'",
+                "insert into co_1366_cryfwd where co_cdt_for='EZI' & co_cdt_gen_yr='2022' & co_cdt_gen_elrevan='400' & co_crd_gen_used='150'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        [Fact]
+        public void ShellOpensWithTheCalculatedRefundAndTheFormsFiled()
+        {
+            NewReturn("524567890");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CO.GALRITOR", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            // 49,000 taxable at 4.63% is 2,269; less 150 credit, 2,700 paid: 581 over, 25 given.
+            Assert.Equal("$556", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal(new[] { "CO DR 0104", "CO DR 1366" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AnAmountOwedIsShownWhenThePaymentsFallShort()
+        {
+            NewReturn("524567891");
+            XMLFormConnect.XMLQuery("update co_104 set co_elrevan_from_fed_ln41_1040='90000'");
+            new GALRITORAuditCalculations().CalculateSTCOReturn();
+            // 91,000 taxable at 4.63% is 4,213; less 150 credit is 4,063 against 2,700 paid.
+            Assert.Equal("1363", GALRITORAuditCalculations.ReturnStateSummary().Select("Description='AMOUNT YOU OWE'")[0]["Amount"]);
+            Assert.Equal("0", GALRITORAuditCalculations.ReturnStateSummary().Select("Description='REFUND'")[0]["Amount"]);
+        }
+
+        [Fact]
+        public void AnEnterpriseZoneEntityAddedInItsDialogIsListedAndAWrongShareIsRefused()
+        {
+            NewReturn("524567892");
+            GALRITOREnterpriseZonecdtsMul frmEntity = new GALRITOREnterpriseZonecdtsMul("Add", "");
+            frmEntity.Show();
+            Find<TextBox>(frmEntity, "txtco_pass_entity_name").Text = "Peak Partners";
+            Find<TextBox>(frmEntity, "txtco_pass_entity_own").Text = "half";
+            Find<Button>(frmEntity, "cmdSave").PerformClick();
+            Assert.Empty(XMLFormConnect.XMLQuery("select co_pass_entity_name from co_pass_entity").Rows);
+            Find<TextBox>(frmEntity, "txtco_pass_entity_own").Text = "50";
+            Find<Button>(frmEntity, "cmdSave").PerformClick();
+            ListView lvwEntities = Find<ListView>(new GALRITOREnterpriseZonecdts(), "lvwCoSrcflowcre");
+            Assert.Equal("Peak Partners", lvwEntities.Items[0].SubItems[1].Text);
+            Assert.Equal("50", lvwEntities.Items[0].SubItems[3].Text);
+        }
+
+        [Fact]
+        public void FormDR0104IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("524567893");
+            new GALRITORAuditCalculations().CalculateSTCOReturn();
+            string[] strForm = new TalriRaReturnSummary("CO104", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("COLE", strWords);
+                Assert.Contains("48,000", strWords);
+                Assert.Contains("2,269", strWords);
+                Assert.Contains("556", strWords);
+            }
+        }
+    }
+}
