@@ -92,5 +92,32 @@ namespace NorsaVo.Tests
                 Assert.Contains("556", strWords);
             }
         }
+
+        /// <summary>A DR 0105 fiduciary return: the trust's label row and its Form 105 and Schedule E/F rows.</summary>
+        private static void NewFiduciaryReturn()
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            XMLFormConnect.XMLQuery("insert into f1041_label where estate_trust_ein='846543210' & estate_trust_name='PIKES PEAK TRUST'");
+            XMLFormConnect.XMLQuery("insert into co_105 where co_105_fed_tax_inc_1041='52000' & co_105_withheld='400'");
+            XMLFormConnect.XMLQuery("insert into co_fidu_schef where co_sche_fed_inter_divi='3000'");
+        }
+
+        [Theory]
+        [InlineData("NorsaVo.ZentaNex.EVVATRA.EVVATRAf105", "txtCo105Withheld", "co_105", "co_105_withheld")]
+        [InlineData("NorsaVo.ZentaNex.EVVATRA.EVVATRASCHEF", "txtCoScheCoInterDivi", "co_fidu_schef", "co_sche_co_inter_divi")]
+        public void AFiduciaryScreenSavesAnAmountAndShowsItAgain(string strScreen, string strEditor, string strTable, string strColumn)
+        {
+            NewFiduciaryReturn();
+            Form frmMain = Program.CreateWindow(strScreen, XMLConnect.gstrFileName);
+            frmMain.Show();
+            Find<Control>(frmMain, strEditor).Text = "650";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            Assert.Equal("650", XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows[0][strColumn].ToString());
+            frmMain = Program.CreateWindow(strScreen, XMLConnect.gstrFileName);
+            Assert.Equal("650.00", Find<Control>(frmMain, strEditor).Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace NorsaVo.ZentaNex.EVVATRA {
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.ZentaNex.EVVATRA;
+    using NorsaVo.ZentaNex.ObviZo;
     using NorsaVo.TalviRel;
 
     public partial class EVVATRASCHEF : System.Windows.Forms.UserControl {

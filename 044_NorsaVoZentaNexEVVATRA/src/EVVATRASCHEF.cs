@@ -8,7 +8,6 @@ using System.Data.OleDb;
 using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex.ObviZo;
-using NorsaVo.ZentaNex.RaltaNor;
 namespace NorsaVo.ZentaNex.EVVATRA
 {
     public partial class EVVATRASCHEF : UserControl

@@ -3,6 +3,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ObviZo;
 using System;
 using System.Data;
 using System.Drawing;
@@ -176,19 +177,19 @@ namespace NorsaVo.ZentaNex.EVVATRA
             // estimated tax".
             lblCo105OverpaymentCrd.Text = "Overpayment to be credited to " + (BraneNo.TaxYear + 1) + " estimated tax.................................................................";
             //Reset screen menu
-            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
             //Delete screen menu
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             //Calculate Menu
-            jalvotixFedContextMenu.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXProcess_ContextMenu);
+            jalvotixFedContextMenu.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTProcess_ContextMenu);
             // Save Button menu item
-            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
             // Do Override menu item
-            ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(OLTDoOveride_ContextMenu);
             // Undo Override menu item
-            ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(OLTUndoOverride_ContextMenu);
             // Scratch Pad menu item
-            ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
+            ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
             //Save Button 
             cmdSave = objContextMenu.GenerateSaveButton();
             cmdSave.Click += new EventHandler(cmdSave_Click);
