@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.CT
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.lblRefundMeterEvent);
             this.Controls.Add(this.SplitFedInputScrPreview);
-            this.Name = "DORRELIO";
+            this.Name = "OLTSTCT";
             this.Size = new System.Drawing.Size(775, 511);
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);
             this.splitFedFormsRefMeter.Panel2.ResumeLayout(false);

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.ZentaNex.OLTST;
 using NorsaVo.ZentaNex.CT;
 
 using NorsaVo.EvdaRix;
@@ -178,7 +177,7 @@ namespace NorsaVo.ZentaNex.CT
             dtMenuItems.Columns.Add("ParentMenu");
             dtMenuItems.Columns.Add("Direction");
 
-            // The table name is built from the state code. For "DORRELIO" it becomes
+            // The table name is built from the state code. For "OLTSTCT" it becomes
             // "ref_CT_nav_page_id_stct". Every link below reads Rows[0], so this query must return
             // at least one row, or building the menu throws.
             DataTable dtResidentialNavIDs = TalviRel.XMLConnect.XMLQuery("select page_id from ref_" + this.Name.Substring(5).ToUpper()+"_nav_page_id_st" +this.Name.Substring(5).ToLower());
@@ -264,7 +263,7 @@ namespace NorsaVo.ZentaNex.CT
             #region TaxSummary
             dtMenuItems.Rows.Clear();
             // this.Name.Substring(5) drops the first five characters of the control name:
-            // "DORRELIO" gives "CT". Every use of Substring(5) in this class relies on the control
+            // "OLTSTCT" gives "CT". Every use of Substring(5) in this class relies on the control
             // keeping that name.
             dtMenuItems.Rows.Add(new object[] { "infrStTaxSummary", this.Name.Substring(5)+" TaxSummary", "infrStTaxSummary", "", "" });
             tmpMsState.Items.Add(GenerateMenuStripItem(dtMenuItems));
@@ -1370,12 +1369,11 @@ namespace NorsaVo.ZentaNex.CT
         public void fnShowPdf()
         {
             this.dgvShowPDFSummary.Rows.Clear();
-            // The forms list comes from an assembly found by naming convention. For CT that is
-            // "<start path>/JALVOTIXClassLibraries/NorsaVo.ZentaNex.DravoVan.dll".
-            Assembly tmpAssemblyFiledFormsList = Assembly.LoadFrom(TalviRel.BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/" + "NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.dll");
+            // The forms list comes from the CT library: "<start path>/JALVOTIXClassLibraries/NorsaVo.ZentaNex.CT.dll".
+            Assembly tmpAssemblyFiledFormsList = Assembly.LoadFrom(TalviRel.BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.CT.dll");
             // ignoreCase is true and throwOnError is false, so a wrong type name yields null here,
             // and CreateInstance then throws.
-            Type tmpTypeFiledFormsList = tmpAssemblyFiledFormsList.GetType("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + "FormBase.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
+            Type tmpTypeFiledFormsList = tmpAssemblyFiledFormsList.GetType("NorsaVo.ZentaNex.SelneRel.DORRELIOFiledFormsList", false, true);
             object objClassObjFiledFormsList = Activator.CreateInstance(tmpTypeFiledFormsList);
             DataTable dtFedFilledForms = (DataTable)tmpTypeFiledFormsList.GetMethod("StateFiledFormsList").Invoke(objClassObjFiledFormsList, new object[] { });
             this.dgvShowPDFSummary.Rows.Clear();

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.CT.Properties;
 
 namespace NorsaVo.ZentaNex.CT
 {
@@ -949,7 +948,7 @@ namespace NorsaVo.ZentaNex.CT
             // 
             // pnlRefundDeposit
             // 
-            this.pnlRefundDeposit.BackgroundImage = global::NorsaVo.ZentaNex.CT.Properties.Resources.checkdd;
+            this.pnlRefundDeposit.BackgroundImage = global::NorsaVo.ZentaNex.CT.DORRELIOResource.checkdd;
             this.pnlRefundDeposit.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pnlRefundDeposit.Controls.Add(this.llblOverrideBankDet);
             this.pnlRefundDeposit.Controls.Add(this.llblRemoveBandDet);

@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.CT
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)//1.0.4.0
             {
-                ZentaNex.OLTSTFunctions.STCTVerfiyDet();//1.0.5.3
+                OLTSTFunctions.STCTVerfiyDet();//1.0.5.3
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing || (blnErrFlag && NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked)) //1.0.10.3 // 2.0.5.0

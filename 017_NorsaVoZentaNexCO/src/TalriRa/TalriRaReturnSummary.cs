@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.TalriRa
             {
                 if (strForm[0] == strPdfKey.Trim().ToUpper())
                 {
-                    string strFile = WritePage(strForm);
+                    string strFile = ZentaNexStateFormPages.Write("Colorado", strForm, mstrarrLines);
                     if (strFile != "")
                         mstrcolForms.Add(strForm[1] + "#" + strFile);
                 }
@@ -73,25 +73,6 @@ namespace NorsaVo.ZentaNex.TalriRa
         {
             return strForm[0] == "CO104" || XMLConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
         }
-
-        /// <summary>Writes one page into the return's folder: the taxpayer and the lines of the form.</summary>
-        private static string WritePage(string[] strForm)
-        {
-            int intCount = 0;
-            for (int i = 0; i < mstrarrLines.GetLength(0); i++)
-                intCount += mstrarrLines[i, 0] == strForm[0] ? 1 : 0;
-            string[,] strLines = new string[intCount, 3];
-            for (int i = 0, j = 0; i < mstrarrLines.GetLength(0); i++)
-            {
-                if (mstrarrLines[i, 0] != strForm[0]) continue;
-                strLines[j, 0] = mstrarrLines[i, 1]; strLines[j, 1] = mstrarrLines[i, 2]; strLines[j, 2] = mstrarrLines[i, 3];
-                j++;
-            }
-            DataTable dtPrimary = XMLConnect.XMLQuery("select first_name,last_name,ssn from customer where relation='P'");
-            string strSSN = dtPrimary.Rows.Count > 0 ? dtPrimary.Rows[0]["ssn"].ToString().Trim() : "";
-            string strTaxpayer = dtPrimary.Rows.Count > 0 ? (dtPrimary.Rows[0]["first_name"] + " " + dtPrimary.Rows[0]["last_name"]).Trim() + "   SSN " + BraneNo.ConfigSSN(strSSN) : "";
-            return BraneNo.WriteStateSummaryPage(strSSN, strForm[2], "Colorado " + strForm[3], strTaxpayer, strLines, "");
-        }
     }
 
     /// <summary>The CO forms the return files (DisplayText, PdfKey, TargetLink, PubInsInd, ParentID, ParentForm, PropName, PropSSN).</summary>
@@ -99,15 +80,7 @@ namespace NorsaVo.ZentaNex.TalriRa
     {
         public DataTable StateFiledFormsList()
         {
-            DataTable dtFiledForms = new DataTable();
-            foreach (string strColumn in new string[] { "DisplayText", "PdfKey", "TargetLink", "PubInsInd", "ParentID", "ParentForm", "PropName", "PropSSN" })
-                dtFiledForms.Columns.Add(strColumn);
-            foreach (string[] strForm in TalriRaReturnSummary.Forms)
-            {
-                if (TalriRaReturnSummary.IsFiled(strForm))
-                    dtFiledForms.Rows.Add(new object[] { strForm[1], strForm[0], strForm[2], "0", "", "", "", "" });
-            }
-            return dtFiledForms;
+            return ZentaNexStateFormPages.FiledForms(TalriRaReturnSummary.Forms, TalriRaReturnSummary.IsFiled);
         }
     }
 }
