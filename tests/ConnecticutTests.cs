@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SelneRel;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>Connecticut's CT-1040 interview shell of part 018 (NorsaVo.ZentaNex.CT.DORRELIO), opened from the start.</summary>
+    public class ConnecticutTests
+    {
+        /// <summary>A joint return: federal AGI 84,000, additions 1,200, subtractions 200, CT withholding 4,000, estimates 250.</summary>
+        private static void NewReturn(string strSSN)
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='NATHAN' & last_name='HALE' & ssn='" + strSSN + "'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_label_state where state='CT' & state_filing_ind='0' & st_page_id='10'",
+                "insert into ind_agincome where tot_adj_gross_inc='84000'",
+                "insert into state_withheld where state_abbr='CT' & st_withheld='4000'",
+                "insert into ct_1040 where ct_add_incomes='1200' & ct_sub_incomes='200' & ct_estimated_credits='250'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        [Fact]
+        public void ShellOpensWithTheCalculatedRefundAndTheFormsFiled()
+        {
+            NewReturn("044567890");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CT.DORRELIO", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            // 85,000 joint: 20,000 at 3% and 65,000 at 5% is 3,850, against 4,250 paid.
+            Assert.Equal("$ 400", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal(new[] { "CT-1040" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TaxOwedIsFiledWithAVoucherAndTheCreditForAnotherStatesTaxIsTaken()
+        {
+            NewReturn("044567891");
+            XMLFormConnect.XMLQuery("update ind_filing_status set filing_status='single'");
+            XMLFormConnect.XMLQuery("insert into ct_sch2 where ct_sch2_st_name='NY' & ct_sch2_tax_paid='300'");
+            new DORRELIOAuditCalculations().CalculateSTCTReturn();
+            // 85,000 single: 300 + 2,000 + 1,925 = 4,225, less 300 paid to NY; 4,250 paid.
+            Assert.Equal("3925", XMLFormConnect.XMLQuery("select ct_total_taxes from ct_1040").Rows[0][0]);
+            XMLFormConnect.XMLQuery("update ct_1040 set ct_estimated_credits='0'");
+            XMLFormConnect.XMLQuery("delete from state_withheld");
+            new DORRELIOAuditCalculations().CalculateSTCTReturn();
+            Assert.Equal("3925", new DORRELIOAuditCalculations().ReturnStateSummary().Select("Description='AMOUNT YOU OWE'")[0]["Amount"]);
+            Assert.Equal(new[] { "CT-1040", "CT Schedule 2", "CT-1040V" }, new DORRELIOFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>()
+                .Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+        }
+
+        [Fact]
+        public void FormCT1040IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("044567892");
+            new DORRELIOAuditCalculations().CalculateSTCTReturn();
+            string[] strForm = new SelneRelReturnSummary("CT1040", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("NATHAN", strWords);
+                Assert.Contains("85,000", strWords);
+                Assert.Contains("3,850", strWords);
+                Assert.Contains("400", strWords);
+            }
+        }
+
+        [Fact]
+        public void SaveAndContinueWalksFromResidencyToTheGeneralPage()
+        {
+            NewReturn("044567893");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CT.DORRELIO", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("DORRELIOResidentialStatus", ctlPages[ctlPages.Count - 1].Name);
+            Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").Focus();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("DORRELIOGeneralInfo", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+        }
+    }
+}
