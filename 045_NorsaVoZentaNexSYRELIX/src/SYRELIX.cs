@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.SYRELIX
@@ -1348,7 +1347,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 // Uses the shared 2210 form class from the general forms namespace.
                 // clearViewLayout's second type prefix lets it be removed.
                 case "CT10412210":
-                    DORRELIOForm2210 objFrm2210 = new DORRELIOForm2210();
+                    SYRELIXForm2210 objFrm2210 = new SYRELIXForm2210();
                     objFrm2210.Dock = DockStyle.Fill;
                     objFrm2210.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     objFrm2210.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -1585,7 +1584,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
         {
             // Characters 5 and 6 of this.Name are passed to the help builder. An empty path means
             // no page was built, and the browser keeps what it had.
-            String strHelpFilePath = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
+            String strHelpFilePath = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "CT");
 
             if (strHelpFilePath != "")
             {

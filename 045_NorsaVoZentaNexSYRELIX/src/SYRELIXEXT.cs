@@ -739,10 +739,8 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 // once. It turns on again here so the preparer gets feedback while correcting
                 // fields. ResetAllErrProMsgs switches it back off.
                 mblnIsBlockValidation = false;
-                // The dialog arguments are cut from the control name starting at index 5. For
-                // "SYRELIXEXT", Substring(5, 2) gives "RE" and the second call gives "REXEXT".
-                // The name must be at least 7 characters long.
-                TalviRel.valvaNix frmErrMsg = new TalviRel.valvaNix((this.Name).Substring(5, 2).ToString(),
+                // The dialog gets the state "CT" and the screen's name cut from index 5 ("IXEXT").
+                TalviRel.valvaNix frmErrMsg = new TalviRel.valvaNix("CT",
                     (this.Name).Substring(5, (this.Name).Length - 5).ToString(), dtErr);
                 frmErrMsg.ShowDialog();
                 // If the preparer chooses to continue, ResetAllErrProMsgs clears mblnErrFlag.
@@ -862,7 +860,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     else dtHelpIndex.Rows.Add(strFileIndex);
                     // The first argument is cut from the control name in the same way as in the
                     // error dialog.
-                    TalviRel.frmHelpShow frmGetHlp = new TalviRel.frmHelpShow((this.Name).Substring(5, 2), dtHelpIndex);
+                    TalviRel.frmHelpShow frmGetHlp = new TalviRel.frmHelpShow("CT", dtHelpIndex);
                     frmGetHlp.ShowDialog();
                 }
             }

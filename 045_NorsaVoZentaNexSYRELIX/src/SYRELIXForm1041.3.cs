@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.ZentaNex.PrinoNo;
 
 #endregion
@@ -77,7 +76,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     // that fire afterwards can still validate.
                     mblnIsBlockValidation = false;
                     // Name must be at least seven characters long, or Substring throws.
-                    valvaNix jalriFenError = new valvaNix(Name.Substring(5, 2), Name.Substring(5, Name.Length - 5), dt);
+                    valvaNix jalriFenError = new valvaNix("CT", Name.Substring(5, Name.Length - 5), dt);
                     jalriFenError.ShowDialog();
                     if (jalriFenError.mblnContinueWithErrors)
                     {
@@ -283,7 +282,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     {
                         oTbl.Rows.Add(strHelpFile);
                     }
-                    var frmShowHelp = new frmHelpShow(Name.Substring(5, 2), oTbl);
+                    var frmShowHelp = new frmHelpShow("CT", oTbl);
                     frmShowHelp.ShowDialog();
                 }
             }

@@ -9,7 +9,6 @@ namespace NorsaVo.ZentaNex.SYRELIX {
     using Infragistics.Win.UltraWinToolTip;
     using Infragistics.Win.Misc;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.OLTSTGeneralForms;
 
     public partial class SYRELIXForm1041 : System.Windows.Forms.UserControl {
 

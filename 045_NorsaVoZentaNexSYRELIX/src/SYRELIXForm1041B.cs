@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         mblnIsBlockValidation = false;
                         // This requires Name to be at least seven characters long. The first
                         // argument is the two characters starting at index 5.
-                        valvaNix errMsgForm = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), oPassedDataTable);
+                        valvaNix errMsgForm = new valvaNix("CT", this.Name.Substring(5, this.Name.Length - 5).ToString(), oPassedDataTable);
                         errMsgForm.ShowDialog();
                         // FIX to allow the form save if message displayed through override button.
                         if (errMsgForm.mblnContinueWithErrors)
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
 
                     // The help form receives the two characters of Name starting at index 5, as
                     // the error form does.
-                    frmHelpShow  HelpForm = new frmHelpShow(this.Name.Substring(5, 2).ToString(),oHelpExtdTable );
+                    frmHelpShow  HelpForm = new frmHelpShow("CT",oHelpExtdTable );
                     HelpForm.ShowDialog();
                 }
             }

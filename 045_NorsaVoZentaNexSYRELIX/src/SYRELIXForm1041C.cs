@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
 				mblnIsBlockValidation = false;
 
 				// If there are any errors show the message.
-				valvaNix frmErrMess = new valvaNix(this.Name.Substring(5,2).ToString(),this.Name.Substring(5,this.Name.Length - 5).ToString(), dtExceptMsg);
+				valvaNix frmErrMess = new valvaNix("CT",this.Name.Substring(5,this.Name.Length - 5).ToString(), dtExceptMsg);
 				frmErrMess.ShowDialog();
 
 				// Reset error flag if the user wishes to continue with errors.
@@ -611,9 +611,8 @@ namespace NorsaVo.ZentaNex.SYRELIX
 						dtTabelInfo.Rows.Add(new object[] {strArgument});
 					}
 		
-					// Substring(5, 2) of this control's name is passed as the first argument, the
-					// same way as in ValidateInputs.
-					frmHelpShow FrmHelp = new frmHelpShow(this.Name.Substring(5,2),dtTabelInfo);
+					// The state "CT" is passed as the first argument, the same way as in ValidateInputs.
+					frmHelpShow FrmHelp = new frmHelpShow("CT",dtTabelInfo);
 					FrmHelp.ShowDialog();
 				}
 			}

@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.PrinoNo;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.EvdaRix;
 using System.Linq;
 using System.Data.SqlTypes;

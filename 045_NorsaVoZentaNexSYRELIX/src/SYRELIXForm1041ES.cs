@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.ZentaNex.GalnoTix;
 #endregion
 
 namespace NorsaVo.ZentaNex.SYRELIX

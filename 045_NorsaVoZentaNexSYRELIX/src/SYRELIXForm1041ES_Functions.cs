@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 mblnIsBlockValidation = false;
                 // The dialog gets two slices of this control's Name, so the Name must be at least
                 // 7 characters long. For a Name "abcdeXYrest" they are "XY" and "XYrest".
-                NorsaVo.TalviRel.valvaNix fefmObroRexErrorForm = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, (this.Name.Length - 5)).ToString(), dtbValidate);
+                NorsaVo.TalviRel.valvaNix fefmObroRexErrorForm = new NorsaVo.TalviRel.valvaNix("CT", this.Name.Substring(5, (this.Name.Length - 5)).ToString(), dtbValidate);
                 fefmObroRexErrorForm.ShowDialog();
                 // If the user chooses to continue with errors, every error marker on the screen is
                 // cleared.
@@ -380,7 +380,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     }
                     // The first argument needs a Name of at least 7 characters, as in
                     // ValidateInputs.
-                    NorsaVo.TalviRel.frmHelpShow fhshJalvotixHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbHelpTable);
+                    NorsaVo.TalviRel.frmHelpShow fhshJalvotixHelp = new NorsaVo.TalviRel.frmHelpShow("CT", dtbHelpTable);
                     fhshJalvotixHelp.ShowDialog();
                 }
             }

@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             if (mblnErrFlag && dtErrorMessages.Rows.Count > 0 && strCheckName.Equals("ALL"))
             {
                 mblnIsBlockValidation = false;
-                NorsaVo.TalviRel.valvaNix frmErrMess = new NorsaVo.TalviRel.valvaNix(this.Name.ToString().Substring(5, 2), this.Name.ToString().Substring(5, this.Name.ToString().Length - 5), dtErrorMessages);
+                NorsaVo.TalviRel.valvaNix frmErrMess = new NorsaVo.TalviRel.valvaNix("CT", this.Name.ToString().Substring(5, this.Name.ToString().Length - 5), dtErrorMessages);
                 frmErrMess.ShowDialog();
                 if (frmErrMess.mblnContinueWithErrors)
                     ResetAllErrProMsgs();
@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     else
                         dtHelpfileNames.Rows.Add(HelpMessage);
 
-                    NorsaVo.TalviRel.frmHelpShow frmShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpfileNames);
+                    NorsaVo.TalviRel.frmHelpShow frmShow = new NorsaVo.TalviRel.frmHelpShow("CT", dtHelpfileNames);
                     frmShow.ShowDialog();
                 }
             }

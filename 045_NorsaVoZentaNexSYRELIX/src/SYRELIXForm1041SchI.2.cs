@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             {
                 this.mblnIsBlockValidation = false;
                 NorsaVo.TalviRel.valvaNix objvalvaNix =
-                        new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMessage);
+                        new NorsaVo.TalviRel.valvaNix("CT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMessage);
                 objvalvaNix.ShowDialog();
                 if (objvalvaNix.mblnContinueWithErrors)
                 {
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     {
                         dtFileList.Rows.Add(new object[] { strFileNameCntrl });
                     }
-                    NorsaVo.TalviRel.frmHelpShow objfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFileList);
+                    NorsaVo.TalviRel.frmHelpShow objfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("CT", dtFileList);
                     objfrmHelpShow.ShowDialog();
                 }
             }

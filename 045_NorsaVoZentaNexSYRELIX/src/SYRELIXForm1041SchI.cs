@@ -6,7 +6,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.ZentaNex.PrinoNo;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;

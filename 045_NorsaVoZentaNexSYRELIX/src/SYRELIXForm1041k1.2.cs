@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     dtSelRecsForDel.Rows.Add(new object[] { dgvCTBeneficiaryk1["Description", i].Value.ToString(), dgvCTBeneficiaryk1["SSN", i].Value.ToString(), dgvCTBeneficiaryk1["ct_sch1041k1ID", i].Value.ToString() });
                 }
 
-                NorsaVo.TalviRel.frmMultiEntryDelete objfrmDel = new NorsaVo.TalviRel.frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtSelRecsForDel);
+                NorsaVo.TalviRel.frmMultiEntryDelete objfrmDel = new NorsaVo.TalviRel.frmMultiEntryDelete("CT", "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtSelRecsForDel);
                 objfrmDel.ShowDialog();
                 if (objfrmDel.gstrcolSelectedRecID.Count > 0)
                 {

@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             if (mblnErrFlag && dtError.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix frmErrMsg1 = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(),
+                valvaNix frmErrMsg1 = new valvaNix("CT", this.Name.Substring(5, this.Name.Length - 5).ToString(),
                                                                                    dtError);
                 frmErrMsg1.ShowDialog();
                 if (frmErrMsg1.mblnContinueWithErrors == true)
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                         strFileName
                     });
                     }
-                    frmHelpShow frmScp = new frmHelpShow(this.Name.Substring(5, 2), dtRes);
+                    frmHelpShow frmScp = new frmHelpShow("CT", dtRes);
                     frmScp.ShowDialog();
                 }
             }

@@ -196,20 +196,20 @@ namespace NorsaVo.ZentaNex.SYRELIX
             // These items are looked up by key. The string indexer of a ToolStripItemCollection
             // returns null for a missing key, so each key here must exist in the menu
             // GenerateContextMenu builds, or the constructor throws NullReferenceException.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;            
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += JALVOTIXResetScreen_ContextMenu;            
             // The delete-screen entry stays in the menu but is disabled on this screen.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += OLTHelp_ContextMenu;
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += JALVOTIXHelp_ContextMenu;
             // The scratch-pad entry is the only item checked with ContainsKey first, so a menu
             // without it is tolerated.
             if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
             {
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += OLTScratchpad_ContextMenu;
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += JALVOTIXScratchpad_ContextMenu;
             }
-            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += OLTAddButton_ContextMenu;
-            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += OLTEditButton_ContextMenu;
-            this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += OLTCancleButton_ContextMenu;
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += OLTSaveButton_ContextMenu;
+            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += JALVOTIXAddButton_ContextMenu;
+            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += JALVOTIXEditButton_ContextMenu;
+            this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += JALVOTIXCancleButton_ContextMenu;
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += JALVOTIXSaveButton_ContextMenu;
 
 
             //gbxInputs control

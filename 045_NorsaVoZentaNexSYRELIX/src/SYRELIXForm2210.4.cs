@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
 			if(mblnErrFlag && dtJALVOTIXMsgTable.Rows.Count>0 && strCheckName=="ALL")
 			{				
 				mblnIsBlockValidation=false;				
-				valvaNix objErrMsg = new valvaNix(this.Name.Substring(5,2).ToString(),this.Name.Substring(5,this.Name.Length-5).ToString(),dtJALVOTIXMsgTable);
+				valvaNix objErrMsg = new valvaNix("CT",this.Name.Substring(5,this.Name.Length-5).ToString(),dtJALVOTIXMsgTable);
 				objErrMsg.ShowDialog();
 				if(objErrMsg.mblnContinueWithErrors)
 				{
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
 					{
 						dtHelpFields.Rows.Add(new object[] {strHelpFileName});
 					}
-					frmHelpShow jalriFenHelp = new frmHelpShow(this.Name.Substring(5,2),dtHelpFields);
+					frmHelpShow jalriFenHelp = new frmHelpShow("CT",dtHelpFields);
 					jalriFenHelp.ShowDialog();
 				}
 			}

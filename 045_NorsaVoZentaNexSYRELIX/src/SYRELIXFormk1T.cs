@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     }
                     else
                         dtbl.Rows.Add(new object[] { lstrHelpCode });
-                    var ofrmHelpShow = new frmHelpShow(Name.Substring(5, 2), dtbl);
+                    var ofrmHelpShow = new frmHelpShow("CT", dtbl);
                     ofrmHelpShow.ShowDialog();
                 }
             }

@@ -1,0 +1,99 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SYRELIX;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Connecticut fiduciary CT-1041 forms hub of part 045 (NorsaVo.ZentaNex.SYRELIX.SYRELIX), opened from the start.</summary>
+    public class ConnecticutFiduciaryTests
+    {
+        /// <summary>A trust: federal taxable income 40,000, additions 1,000, subtractions 500, 3,000 paid with last year's overpayment.</summary>
+        private static string NewReturn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into f1041_label where estate_trust_ein='066543210' & estate_trust_name='NUTMEG TRUST'");
+            XMLFormConnect.XMLQuery("insert into ct_fid_1041C where ct_fed_taxable_inc='40000'");
+            XMLFormConnect.XMLQuery("insert into ct_fid_1041 where ct_other_addition='1000' & ct_refund_of_inctax='500' & ct_prior_year_payment='3000' & ct_resident_status_ind='1'");
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachFormOfTheTreeOpensAndTheFormsFiledAreListed()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SYRELIX");
+            string[] strTags = Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => tnForm.Tag.ToString()).ToArray();
+            Assert.Equal(new[] { "SYRELIXGeneralInfo", "SYRELIXForm1041", "SYRELIXForm1041B", "SYRELIXForm1041C", "SYRELIXForm1041FA", "SYRELIXForm1041SchI",
+                    "SYRELIXForm2210", "SYRELIXForm1041ES", "DORRELIOIT", "SYRELIXForm1041k1", "SYRELIXFormk1T", "SYRELIXEXT" },
+                strTags.Select(strTag => Node(ucHub, strTag).GetType().Name));
+            Assert.Equal(new[] { "CT-1041", "CT-1041 Schedule C" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheTrustsTaxIsWorkedAndWrittenOnFormCT1041()
+        {
+            NewReturn();
+            new SYRELIXCalculation().CalculateSTCT1041Return();
+            // 40,500 at 6.99% is 2,831, against 3,000 paid: 169 overpaid.
+            DataRow dr1041 = XMLFormConnect.XMLQuery("select ct_inc_tax,ct_overpaid_elrevan,ct_due_elrevan from ct_fid_1041").Rows[0];
+            Assert.Equal(new object[] { "2831", "169", "0" }, dr1041.ItemArray);
+            XMLFormConnect.XMLQuery("update ct_fid_1041 set ct_prior_year_payment='1000',ct_penalty='25'");
+            new SYRELIXCalculation().CalculateSTCT1041Return();
+            Assert.Equal("1856", XMLFormConnect.XMLQuery("select ct_due_elrevan from ct_fid_1041").Rows[0][0]);
+            string[] strForm = new SYRELIXPDFReturnSummary("CT1041", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("NUTMEG", strWords);
+                Assert.Contains("40,500", strWords);
+                Assert.Contains("1,856", strWords);
+            }
+        }
+
+        [Fact]
+        public void FormCT1041SavesAnAdditionShowsItAgainAndTheRefundMeterFollows()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SYRELIX");
+            Control ucPage = Node(ucHub, "CT1041");
+            Find<Control>(ucPage, "txtCtOtherAddition").Text = "4000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // 43,500 at 6.99% is 3,041, against 3,000 paid.
+            Assert.Equal("($ 41)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Node(ucHub, "CT1041B");
+            Assert.Equal("4000.00", Find<Control>(Node(ucHub, "CT1041"), "txtCtOtherAddition").Text);
+            frmMain.Dispose();
+        }
+    }
+}
