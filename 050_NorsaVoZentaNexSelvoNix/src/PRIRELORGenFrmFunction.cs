@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.SelvoNix
         /// <summary>
         /// Method - Show Help on popup screen
         /// </summary>
-        internal static void frmStHelpShow(string Heading, string strVal)
+        public static void frmStHelpShow(string Heading, string strVal)
         {
             System.Xml.XmlDocument myDoc = new System.Xml.XmlDocument();
             myDoc.LoadXml(NorsaVo.ZentaNex.SelvoNix.SelvoNixResource.SelvoNixHelp);
