@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SelvoNix;
 using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 
 

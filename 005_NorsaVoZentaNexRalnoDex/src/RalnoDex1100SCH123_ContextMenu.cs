@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SelvoNix;
 using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 
 namespace NorsaVo.ZentaNex.RalnoDex

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SelvoNix;
 using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 
 namespace NorsaVo.ZentaNex.RalnoDex
