@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SelvoNix;
 using Infragistics.Win.UltraWinToolTip;
 
 namespace NorsaVo.ZentaNex.MelbeMex

@@ -20,7 +20,6 @@ namespace NorsaVo.ZentaNex.MelbeMex
         private bool mblnIsExceptionThrown;
         //This flag used to indicate focus is in DropDown List in combo or not
         private bool mblnisDropDownShowed;
-        private System.ComponentModel.IContainer components;
         private ErrorProvider errproDE;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTDE;
         private GroupBox gbxWholeBox;
