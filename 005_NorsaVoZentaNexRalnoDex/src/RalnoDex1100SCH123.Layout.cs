@@ -15,6 +15,12 @@ namespace NorsaVo.ZentaNex.RalnoDex
                 "OVERRIDE:txtDeSch3BWagesClm2#DE SCH 123#Wages#de_corp_sch23#de_sch3b_wages_clm2#1001",
                 "OVERRIDE:txtDeSch3BLesswagesClm2#DE SCH 123#Less wages#de_corp_sch23#de_sch3b_lesswages_clm2#1001",
                 "OVERRIDE:txtDeSch3CGrossReptClm2#DE SCH 123#Gross receipts#de_corp_sch23#de_sch3c_gross_rept_clm2#1001");
+            // Schedule 1's list: description, foreign interest, interest income and the row's hidden key.
+            dataGridViewTextBoxColumn8.HeaderText = "Description";
+            dataGridViewTextBoxColumn9.HeaderText = "Foreign interest";
+            Column1.HeaderText = "Interest income";
+            de_corp_sch1ID.Visible = false;
+            dGV1100.Width = 360;
         }
     }
 }
