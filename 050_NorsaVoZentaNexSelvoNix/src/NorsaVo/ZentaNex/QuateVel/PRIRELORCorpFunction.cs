@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.QuateVel
             cboState.SelectedIndex = 0;
         }
 
-        /// <summary>Month, day and year combos: a blank first item, then "01".."12", "01".."31" and the tax year.</summary>
+        /// <summary>Month, day and year combos: a blank first item (selected), then "01".."12", "01".."31" and the tax year.</summary>
         public static void putDateValues(UltraComboEditor cboMonth, UltraComboEditor cboDay, UltraComboEditor cboYear)
         {
             cboMonth.Items.Clear(); cboDay.Items.Clear(); cboYear.Items.Clear();
@@ -63,6 +63,7 @@ namespace NorsaVo.ZentaNex.QuateVel
             for (int i = 1; i <= 12; i++) cboMonth.Items.Add(i.ToString("00"), i.ToString("00"));
             for (int i = 1; i <= 31; i++) cboDay.Items.Add(i.ToString("00"), i.ToString("00"));
             cboYear.Items.Add(BraneNo.TaxYear.ToString(), BraneNo.TaxYear.ToString());
+            cboMonth.SelectedIndex = 0; cboDay.SelectedIndex = 0; cboYear.SelectedIndex = 0;
         }
     }
 }
