@@ -37,6 +37,8 @@ namespace NorsaVo.ZentaNex.MelbeMex
             Controls.Add(pnlWholeBox);
             pnlWholeBox.SetBounds(5, 30, 790, 190);
             gbxPShipSchK1.Top = pnlWholeBox.Bottom + 5;
+            k1PShipTrustName.HeaderText = "Shareholder";
+            fd_sch_k1ID.Visible = false;
         }
     }
 }
