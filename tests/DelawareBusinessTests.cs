@@ -100,6 +100,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PrtExtHelpShowsTheEntriesOfTheLineHelpTag()
+        {
+            string strReturn = NewReturn("insert into pship_label");
+            Form frmMain = Open("SelvoNix.PRIRELORPRTEXT", strReturn);
+            Control ctlScreen = Find<Control>(frmMain, "PRIRELORPRTEXT");
+            Find<CheckBox>(frmMain, "chkDePrtExtReqInd").Focus();
+            string strHelp = null;
+            Timer tmrDialog = WhenDialogOpens("frmStHelpShow", frmHelp =>
+            {
+                strHelp = frmHelp.Text + "|" + Find<TextBox>(frmHelp, "txtHelp").Text;
+                frmHelp.Close();
+            });
+            ctlScreen.ContextMenuStrip.Items["helpToolStripMenuItem"].PerformClick();
+            tmrDialog.Stop();
+            Assert.StartsWith("DE Delaware PRT-EXT", strHelp);
+            Assert.True(strHelp.Contains("Prt Ext Req Ind"), strHelp);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Corp1100GeneralInfoSavesButRefusesAnIncorporationDateThatIsNoDate()
         {
             string strReturn = NewReturn("insert into ccorp_label", "update de_corp_1100 set de_1100_city='WILMINGTON',de_1100_state='DE',de_1100_zip='19801'");

@@ -15,6 +15,7 @@ namespace NorsaVo.ZentaNex.PRIRELORGeneralForms
 
         public frmStHelpShow(string strHeading, string strHtml)
         {
+            Name = "frmStHelpShow";
             Text = strHeading;
             Size = new Size(520, 360);
             StartPosition = FormStartPosition.CenterScreen;
