@@ -294,5 +294,26 @@ namespace NorsaVo.Tests
             Assert.Equal("|500", string.Join("|", XMLFormConnect.XMLQuery("select de_sec179_deduct from de_1100s_scha1").Rows.Cast<DataRow>().Select(drRow => drRow[0])));
             frmMain.Dispose();
         }
+        [Fact]
+        public void SCorpScheduleA1OverrideIsStoredForTheShareholderChosen()
+        {
+            string strReturn = NewReturn("insert into scorp_label", "insert into de_1100s_scha1 where de_a1_share_name='ANNA SHORE' & de_shar_hol_inc='90000'",
+                "insert into de_1100s_scha1 where de_a1_share_name='BEN SHORE' & de_shar_hol_inc='60000'");
+            Form frmMain = Open("MelbeMex.MelbeMexScheduleA1", strReturn);
+            var dgvShareholders = Find<DataGridView>(frmMain, "dgvPShipSchK1Summary");
+            dgvShareholders.ClearSelection();
+            dgvShareholders.Rows[1].Selected = true;
+            Click(frmMain, "cmdALSchK1Edit");
+            Timer tmrDialog = WhenDialogOpens("frmPRIRELOROverride", frmOverride =>
+            {
+                Enter(frmOverride, "txtOverride", "55000");
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            });
+            Find<Control>(frmMain, "txtDeSharHolInc").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal("55000|60000|de_1100s_scha1|de_shar_hol_inc|1002", string.Join("|",
+                XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan,table_name,field_name,parent_id from de_override").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
