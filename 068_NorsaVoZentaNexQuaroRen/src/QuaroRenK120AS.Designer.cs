@@ -530,8 +530,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
             appearance6.Image = global::NorsaVo.ZentaNex.QuaroRen.QuaroRenResource.ow;
             editorButton3.Appearance = appearance6;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
-            editorButton3.Tag = "KS120AS#Payroll expense included in cost of goods sold#ks_ccorp_frm120as#ks_cost_goods_prinevik" +
-                "d_colB#1001";
+            editorButton3.Tag = "KS120AS#Payroll expense included in cost of goods sold#ks_ccorp_frm120as#ks_cost_goods_sold_colB#1001";
             this.txtKsCostGoodsSoldColB.ButtonsRight.Add(editorButton3);
             this.txtKsCostGoodsSoldColB.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtKsCostGoodsSoldColB.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
