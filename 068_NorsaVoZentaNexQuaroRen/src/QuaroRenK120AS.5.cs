@@ -22,6 +22,9 @@ namespace NorsaVo.ZentaNex.QuaroRen
             this.lblMainHead1.Text = "Schedule AS - Apportionment of Business Income";
             this.lblMainHead1.Font = new Font("Verdana", 9F, FontStyle.Bold);
             this.lblMainHead1.SetBounds(10, 15, 500, 18);
+            this.txtKsPurchaserColA.Name = "txtKsPurchaserColA";
+            this.gbxFormOverrideMsg.Name = "gbxFormOverrideMsg";
+            this.lblKsGenInfo.Name = "lblKsGenInfo";
             this.txtKsPurchaserColA.InputMask = "{double:-11.2}";
             this.txtKsPurchaserColA.NullText = "0.00";
             this.txtKsPurchaserColA.PromptChar = ' ';
