@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -5,7 +6,8 @@ namespace NorsaVo.TalviRel
 {
     /// <summary>
     /// The first page of a state's city and local tax interview; the state's navigation shows it
-    /// (by its name, LanriTorInterviewBaseHdr) between the state pages and the city pages.
+    /// (by its name, LanriTorInterviewBaseHdr) between the state pages and the city pages. Its Save &amp;
+    /// Continue ends the city part: the shell, told by gblnIsCtrlFrmCityTaxSumm, shows its tax summary.
     /// </summary>
     public class LanriTorInterviewBaseHdr : UserControl
     {
@@ -21,7 +23,15 @@ namespace NorsaVo.TalviRel
             lblMainHead.ForeColor = PribeNia.FromArgb_88_18_80;
             Label lblInfo = DialogLook.NewLabel("The next pages ask about the city and local taxes of your "
                 + strStateAbbr.ToUpper() + " return.", 10, 44, 580, 40);
-            Controls.AddRange(new Control[] { lblMainHead, lblInfo });
+            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(440, 418, 148, 23) };
+            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            Controls.AddRange(new Control[] { lblMainHead, lblInfo, cmdJALVOTIXSaveandContinue });
+        }
+
+        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        {
+            BraneNo.gblnIsCtrlFrmCityTaxSumm = true;
+            Dispose();
         }
     }
 }
