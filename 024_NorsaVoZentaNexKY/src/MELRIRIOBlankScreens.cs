@@ -25,6 +25,18 @@ namespace NorsaVo.ZentaNex.KY
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             XMLConnect.manageSessionHistory("INSERT", this.Name, "KY");
+            UserControl objNextPage = MELRIRIOFlowNavigation.getEqualPageObject(NextPage()) as UserControl;
+            if (objNextPage != null)
+            {
+                objNextPage.Location = new Point(0, 1);
+                this.Parent.Controls.Add(objNextPage);
+                this.Dispose();
+            }
+        }
+
+        /// <summary>The page after this one in the state's navigation table ("" after the last).</summary>
+        protected virtual string NextPage()
+        {
             DataTable dtPages = XMLConnect.XMLQuery("select page_id,page_name from ref_KY_nav_page_id_stky");
             double dblPageID = double.MaxValue;
             foreach (DataRow drPage in dtPages.Rows)
@@ -42,18 +54,31 @@ namespace NorsaVo.ZentaNex.KY
                     strNextPage = drPage["page_name"].ToString();
                 }
             }
-            UserControl objNextPage = strNextPage == "" ? null : MELRIRIOFlowNavigation.getEqualPageObject(strNextPage) as UserControl;
-            if (objNextPage != null)
-            {
-                objNextPage.Location = new Point(0, 1);
-                this.Parent.Controls.Add(objNextPage);
-                this.Dispose();
-            }
+            return strNextPage;
         }
     }
 
-    public class MELRIRIOBankInfo : MELRIRIOFlowPage { }
-    public class MELRIRIOContribution : MELRIRIOFlowPage { }
+    /// <summary>The bank information page (after the refund options or the penalties and interest): the forms page follows, as the refund options' own branches go there.</summary>
+    public class MELRIRIOBankInfo : MELRIRIOFlowPage
+    {
+        protected override string NextPage()
+        {
+            return "MELRIRIOPDFForms";
+        }
+    }
+    /// <summary>
+    /// The contributions page, reached from the tax summary (a refund, or an amount owed over 500) and
+    /// from the general page (740-NP-R): a refund goes on to the refund options, an amount owed to
+    /// the penalties and interest page, as the tax summary's own branches go on.
+    /// </summary>
+    public class MELRIRIOContribution : MELRIRIOFlowPage
+    {
+        protected override string NextPage()
+        {
+            DataTable dtRefund = XMLFormConnect.XMLQuery("select ky_refund from ky_740");
+            return dtRefund.Rows.Count > 0 && BraneNo.FormatAmount(dtRefund.Rows[0]["ky_refund"].ToString()) > 0 ? "MELRIRIORefundOptions" : "MELRIRIOOthPenInterest";
+        }
+    }
     public class MELRIRIOCredts : MELRIRIOFlowPage { }
     public class MELRIRIOESInd : MELRIRIOFlowPage { }
     public class MELRIRIOItemizeded : MELRIRIOFlowPage { }
