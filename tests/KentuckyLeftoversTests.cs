@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.Start;
+using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using Xunit;
 
@@ -28,6 +31,121 @@ namespace NorsaVo.Tests
                     }
                 }
             }
+        }
+
+        /// <summary>A fresh return of the entity (its label row sets the product) with the rows the queries insert, open in the hub.</summary>
+        private static Form OpenHub(string strHub, params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into ind_label_state where state='KY'");
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Form frmMain = Program.CreateWindow(strHub, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        /// <summary>Clicks the hub's tree node of the tag as the user does.</summary>
+        private static void OpenNode(Form frmMain, string strHub, string strTag)
+        {
+            TreeView tvwForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwForms;
+            while (objHub.GetType().FullName != strHub)
+            {
+                objHub = objHub.Parent;
+            }
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().Single(tn => tn.Tag.ToString() == strTag), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+        }
+
+        private static Control Find(Control objParent, string strName)
+        {
+            return objParent.Controls.Find(strName, true).First();
+        }
+
+        private static void Save(Control objOn)
+        {
+            Control cmdSave = Find(objOn, "cmdSave");
+            cmdSave.GetType().GetMethod("PerformClick").Invoke(cmdSave, null);
+            Application.DoEvents();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 || !dtRows.Columns.Contains(strColumn) ? "" : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void ScheduleCCRefusesAConversionWithoutItsDateThenSavesAndShowsItsLinesAgain()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            Form frmMain = OpenHub(strHub, "insert into ccorp_label where ccorp_name='BLUEGRASS MACHINE WORKS INC' & ccorp_ein='611234567'", "insert into ky_ccorp_frm720");
+            OpenNode(frmMain, strHub, "KYSCHCC");
+            Find(frmMain, "txtKyBYKCColA").Text = "1200";
+            ((CheckBox)Find(frmMain, "chkKyConNonCoalInd")).Checked = true;
+            Save(frmMain);
+            Assert.Equal("", Stored("ky_bykc_col_a", "ky_ccorp_sch_cc"));
+            foreach (string strPart in new[] { "Mon", "Day", "Yr" })
+            {
+                UltraComboEditor cboDate = (UltraComboEditor)Find(frmMain, "cboKyConNonCoal" + strPart);
+                cboDate.SelectedIndex = 1;
+            }
+            Save(frmMain);
+            Assert.Equal("1200", Stored("ky_bykc_col_a", "ky_ccorp_sch_cc").Split('.')[0]);
+            Assert.Equal("1", Stored("ky_con_non_coal_ind", "ky_ccorp_sch_cc"));
+            OpenNode(frmMain, strHub, "KY720PG1");
+            OpenNode(frmMain, strHub, "KYSCHCC");
+            Assert.Equal("1200", Find(frmMain, "txtKyBYKCColA").Text.Split('.')[0]);
+            Assert.True(((CheckBox)Find(frmMain, "chkKyConNonCoalInd")).Checked);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void GeneralPartnershipTakesItsOrdinaryIncomeFromScheduleKAndOwesAtLeastTheMinimumLlet()
+        {
+            const string strHub = "NorsaVo.ZentaNex.GalneRia.GalneRia";
+            Form frmMain = OpenHub(strHub, "insert into pship_label where partnership_name='LIMESTONE GP' & partnership_EIN='611234569'",
+                "insert into pship_schK where schK_ordbuss_incloss='80000' & schK_nonded_expen='300' & schK_cash_distrib='5000' & schK_distrib_oth_prop='1000'",
+                "insert into ky_pship_frm765gp where ky_765gp_filing_ind='1' & ky_765gp_llet_netinc='150' & ky_765gp_llet_nonrefund_crd='40'");
+            OpenNode(frmMain, strHub, "KY765GP4");
+            Save(frmMain);
+            Assert.Equal("$ 80000", Find(frmMain, "lblKy720sFedOrdinaryIncome").Text);
+            Assert.Equal("$ 80000", Find(frmMain, "lblKy720SOrdinaryIncloss").Text);
+            Assert.Equal(new[] { "300", "6000", "175" }, new[] { "nondeduct_expense", "tot_prop_distribut", "limlia_entitytax" }.Select(strLine => Stored("ky_765gp_" + strLine, "ky_pship_frm765gp")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void LletCreditWorksheetOpensFrom720PageOneAndKeepsItsLines()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            Form frmMain = OpenHub(strHub, "insert into ccorp_label where ccorp_name='BLUEGRASS MACHINE WORKS INC' & ccorp_ein='611234567'", "insert into ky_ccorp_frm720");
+            OpenNode(frmMain, strHub, "KY720PG1");
+            // The timer keeps ticking after the save: the dialog disposes itself and the modal loop ends on the next message.
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmWorksheet = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmMELRIRIOLLETCrdWksht" && f.Visible);
+                if (frmWorksheet != null)
+                {
+                    Find(frmWorksheet, "txtKy741LletInc").Text = "2500";
+                    Find(frmWorksheet, "txtKy741LletEntityTaxcrd").Text = "175";
+                    Control cmdSave = Find(frmWorksheet, "cmdSave");
+                    cmdSave.GetType().GetMethod("PerformClick").Invoke(cmdSave, null);
+                }
+            };
+            tmrDialog.Start();
+            LinkLabel lblWorksheet = (LinkLabel)Find(frmMain, "lblKy720NonRefLletWkst");
+            lblWorksheet.GetType().GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lblWorksheet, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            tmrDialog.Stop();
+            Assert.Equal(new[] { "2500", "175" }, new[] { "ky_741_llet_inc", "ky_741_llet_entity_taxcrd" }.Select(strLine => Stored(strLine, "ky_741_lletcrdwksht").Split('.')[0]));
+            frmMain.Dispose();
         }
 
         [Fact]
