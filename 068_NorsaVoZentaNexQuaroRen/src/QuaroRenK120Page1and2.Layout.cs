@@ -15,9 +15,21 @@ namespace NorsaVo.ZentaNex.QuaroRen
                 "OVERRIDE:txtKsExpDed#KS K120#Kansas expensing deduction#ks_ccorp_frm120#ks_exp_ded#1001",
                 "OVERRIDE:txtKsAccountingInc#KS K120#Apportionable business income#ks_ccorp_frm120#ks_accounting_inc#1001",
                 "OVERRIDE:txtKsTotTax#KS K120#Total tax#ks_ccorp_frm120#ks_total_tax#1001",
-                "txtKsStMuniInt", "txtKsFedNetOptLossDed", "txtKsOtherAdd", "txtKsIRCSec", "txtKsOtherSub", "txtKsNonBusiIncTot",
-                "txtKsNonBusiIncKs", "txtKsNetOptLossDed", "txtKsOtherTaxPay", "txtKsExtensionElrevan", "txtKsPayRemitted",
-                "txtKsOriginalOverpay", "txtKsInterest", "txtKsPenalty", "txtKsEstiTaxPenalty");
+                "txtKsStMuniInt#KS K120#State and municipal interest#ks_ccorp_frm120#ks_st_muni_int#1001",
+                "txtKsFedNetOptLossDed#KS K120#Federal net operating loss deduction#ks_ccorp_frm120#ks_fed_net_opt_loss_ded#1001",
+                "txtKsOtherAdd#KS K120#Other additions#ks_ccorp_frm120#ks_other_add#1001",
+                "txtKsIRCSec#KS K120#IRC section 78 and 951 income#ks_ccorp_frm120#ks_IRC_sec#1001",
+                "txtKsOtherSub#KS K120#Other subtractions#ks_ccorp_frm120#ks_other_sub#1001",
+                "txtKsNonBusiIncTot#KS K120#Total nonbusiness income#ks_ccorp_frm120#ks_non_busi_inc_tot#1001",
+                "txtKsNonBusiIncKs#KS K120#Nonbusiness income allocated to Kansas#ks_ccorp_frm120#ks_non_busi_inc_ks#1001",
+                "txtKsNetOptLossDed#KS K120#Kansas net operating loss deduction#ks_ccorp_frm120#ks_net_opt_loss_ded#1001",
+                "txtKsOtherTaxPay#KS K120#Other tax payments#ks_ccorp_frm120#ks_other_tax_pay#1001",
+                "txtKsExtensionElrevan#KS K120#Extension payment#ks_ccorp_frm120#ks_extension_elrevan#1001",
+                "txtKsPayRemitted#KS K120#Payment remitted with original return#ks_ccorp_frm120#ks_pay_remitted#1001",
+                "txtKsOriginalOverpay#KS K120#Overpayment on original return#ks_ccorp_frm120#ks_original_overpay#1001",
+                "txtKsInterest#KS K120#Interest#ks_ccorp_frm120#ks_interest#1001",
+                "txtKsPenalty#KS K120#Penalty#ks_ccorp_frm120#ks_penalty#1001",
+                "txtKsEstiTaxPenalty#KS K120#Estimated tax penalty#ks_ccorp_frm120#ks_esti_tax_penalty#1001");
         }
     }
 }
