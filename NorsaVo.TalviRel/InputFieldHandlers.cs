@@ -13,7 +13,7 @@ namespace NorsaVo.TalviRel
     /// highlighted while it has focus, an amount of 0 is shown empty while edited, and on leaving
     /// the screen's check runs for that field, then the screen's own extension.
     /// </summary>
-    internal static class InputFieldHandlers
+    public static class InputFieldHandlers
     {
         /// <summary>The hooks of a screen that the handlers call.</summary>
         internal interface IInputScreen
@@ -76,7 +76,7 @@ namespace NorsaVo.TalviRel
             }
         }
 
-        private static void MaskedEnter(UltraMaskedEdit txtMasked)
+        public static void MaskedEnter(UltraMaskedEdit txtMasked)
         {
             txtMasked.BorderStyle = UIElementBorderStyle.Solid;
             if (txtMasked.InputMask.IndexOf("double") != -1 && !txtMasked.ReadOnly)
@@ -90,7 +90,7 @@ namespace NorsaVo.TalviRel
             }
         }
 
-        private static void MaskedLeave(UltraMaskedEdit txtMasked)
+        public static void MaskedLeave(UltraMaskedEdit txtMasked)
         {
             txtMasked.BorderStyle = UIElementBorderStyle.Default;
             if (!txtMasked.ReadOnly)

@@ -1429,7 +1429,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 case "ID56":
                     {
                         #region C#
-                        MELTEZAForm56 objOLTST56 = new MELTEZAForm56();
+                        MELTEZA56 objOLTST56 = new MELTEZA56();
                         objOLTST56.Dock = DockStyle.Fill;
                         objOLTST56.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(OLTViewOrPrint_ContextMenu);
                         objOLTST56.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(OLTOpenForms_Click);

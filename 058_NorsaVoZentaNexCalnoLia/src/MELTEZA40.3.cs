@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using NorsaVo.ZentaNex.MELTEZAGeneralForms;
 
 namespace NorsaVo.ZentaNex.CalnoLia
 {

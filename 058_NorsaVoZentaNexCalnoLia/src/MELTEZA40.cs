@@ -16,13 +16,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
         // Declaration section
         #region"Declarations"
 
-        private bool mblnErrFlag = false;
-        private bool mblnIsBlockValidation = false;
-        private bool mblnIsExceptionThrown = false;
         private bool mblnisDropDownShowed = false;
-        private bool mblnisScratchPad = false;
-        private string strQueryClause = "";
-        private string id_grosscdt_wrkshtID = "";
         private string strSubQueryClause = "";
         private string resstatus = "";
         private System.ComponentModel.IContainer components = null;

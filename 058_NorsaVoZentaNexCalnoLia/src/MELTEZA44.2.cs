@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
+using NorsaVo.ZentaNex.MELTEZAGeneralForms;
 
 namespace NorsaVo.ZentaNex.CalnoLia
 {

@@ -7,6 +7,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
+using NorsaVo.ZentaNex.MELTEZAGeneralForms;
 
 namespace NorsaVo.ZentaNex.CalnoLia
 {

@@ -105,5 +105,6 @@ namespace NorsaVo.ZentaNex.CalnoLia
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIdShrdEntyDesc;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIdShrdEntyTransCode;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIdUnitaryaffil;
+        private Infragistics.Win.Misc.UltraButton cmdqualiinvestAdd, cmdqualiinvestEdit, cmdqualiinvestDelete;
     }
 }

@@ -1,13 +1,11 @@
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using NorsaVo.TalviRel;
-using NorsaVo.JALVOTIXNavigationComponents;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using NorsaVo.ZentaNex.MELTEZAGeneralForms;
 using NorsaVo.EvdaRix;
-using NorsaVo.MELTEZAPDFAudit;
 using NorsaVo.ZentaNex.MELTEZAPDFAudit;
 
 

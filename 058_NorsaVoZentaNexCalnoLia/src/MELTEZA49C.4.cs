@@ -4,10 +4,8 @@ using NorsaVo.ZentaNex.MELTEZAGeneralForms;
 using NorsaVo.ZentaNex.MELTEZAPDFAudit;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.CalnoLia.Validations;
 using System.Data.SqlClient;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.CalnoLia.ProjectionLogic;
 namespace NorsaVo.ZentaNex.CalnoLia
 {
     public partial class MELTEZA49C : System.Windows.Forms.UserControl

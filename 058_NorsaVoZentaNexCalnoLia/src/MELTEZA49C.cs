@@ -3,7 +3,7 @@
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
-using TalviRel;
+using NorsaVo.TalviRel;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;

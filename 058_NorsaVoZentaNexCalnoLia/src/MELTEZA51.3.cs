@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.MELTEZAGeneralForms;
 #pragma warning disable 1591
 
 namespace NorsaVo.ZentaNex.CalnoLia

@@ -196,5 +196,6 @@ namespace NorsaVo.ZentaNex.CalnoLia
         private UltraMaskedEdit txtId56Adjustinc3;
         private UltraMaskedEdit txtId56Adjustinc4;
         private UltraMaskedEdit txtId56Adjustinc5;
+        private double add1, add2, add3, add4, add5, id_56lossresult1, id_56lossresult2, id_56lossresult3, id_56lossresult4, id_56lossresult5, id_56absorresult1, id_56absorresult2, id_56absorresult3, id_56absorresult4, id_56absorresult5, id_nolavailable1, id_nolavailable2, id_nolavailable3, id_nolavailable4, id_nolavailable5;
     }
 }

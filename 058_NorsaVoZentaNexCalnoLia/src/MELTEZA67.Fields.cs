@@ -83,5 +83,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtId67Unitary;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtId67Wages;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtId67Youth;
+        private double id_67_fbs_per_app_yr, id_67_fbs_percentage, id_67_fb_percentage, id_67_fbs_tot_qual_rsch, id_67_fbs_tot_gros_recpt, id_67_fbs_divide, id_67_fb_tot_qual_rsch, id_67_fb_tot_gros_recpt, id_67_ann_gros_recpt_tot, id_67_ann_gros_recpt_avg;
+        private string id_67_fbs_qual_year, id_67_fbs_qual_year_str;
     }
 }

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ZentaNexFunctions;
 using NorsaVo.ZentaNex.MELTEZAGeneralForms;
 
 #endregion

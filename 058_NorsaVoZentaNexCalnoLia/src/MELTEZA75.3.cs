@@ -6,14 +6,13 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 using System.Drawing.Printing;
-using NorsaVo.ZentaNex.STIDPDFAudit;
-using NorsaVo.JALVOTIXFed.FedPDFAudit;
 
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using Infragistics.Win;
+using NorsaVo.ZentaNex.MELTEZAGeneralForms;
 
 
 

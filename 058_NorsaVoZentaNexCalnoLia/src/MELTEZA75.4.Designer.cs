@@ -1,5 +1,4 @@
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.GeneralLibraries;
 
 using System;
 using System.Drawing;

@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             this.txtId68Rcost.Appearance = appearance2;
             this.txtId68Rcost.AutoSize = false;
             this.txtId68Rcost.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance3.Image = global::MELTEZAResource.scratchpad;
+            appearance3.Image = global::NorsaVo.ZentaNex.CalnoLia.MELTEZAResource.scratchpad;
             editorButton1.Appearance = appearance3;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton1.Key = "SCRATCH";

@@ -7,6 +7,7 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.MELTEZAPDFAudit;
+using NorsaVo.ZentaNex.MELTEZAGeneralForms;
 
 namespace NorsaVo.ZentaNex.CalnoLia
 {

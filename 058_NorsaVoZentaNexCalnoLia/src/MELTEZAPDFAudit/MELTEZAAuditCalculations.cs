@@ -1,0 +1,138 @@
+// The Idaho individual return calculation (namespace NorsaVo.ZentaNex.MELTEZAPDFAudit, the ID audit library
+// the Form 40/43 hub and interview call; no file of the tree holds it). It works Form 40 (full-year
+// residents) or Form 43 (part-year and nonresidents, the Idaho share of the tax) from what the ID
+// screens and the federal return keep, and the Form 51 extension payment.
+using System;
+using System.Data;
+using System.Globalization;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
+{
+    public class MELTEZAAuditCalculations
+    {
+        /// <summary>Idaho's flat income tax rate.</summary>
+        public const double TaxRate = 0.058;
+
+        /// <summary>The standard deduction by filing status (joint and a surviving spouse twice a single filer's, a head of household's between).</summary>
+        public static double StandardDeduction(string strFilingStatus)
+        {
+            switch (strFilingStatus)
+            {
+                case "joint": case "qw": return 27700;
+                case "hh": return 20800;
+                default: return 13850;
+            }
+        }
+
+        private static readonly string[] mstrarrDonations40 = { "id_wildlife_donate", "id_childtrust_donate", "id_spl_olympics", "id_gross_donate", "id_vetsup_fund", "id_foodbank_donate", "id_red_cross_donate", "id_familysupp_donate", "id_scholarship_prg" };
+        private static readonly string[] mstrarrDonations43 = { "id_43wildlife", "id_43childrenfund", "id_43spl_olympics", "id_43gross_donate", "id_43vetsup_fund", "id_43foodbank_donate", "id_43scholarship_prg" };
+
+        /// <summary>Works Form 40 or Form 43 (by id_43.resstatus: "40" is a full-year resident) and writes its lines.</summary>
+        public void CalculateSTIDReturn()
+        {
+            BraneNo.gstrRegionName = "MELTEZACalculateSTIDReturn";
+            try
+            {
+                double dblFedAGI = Amount("ind_agincome", "tot_adj_gross_inc");
+                double dblDeduction = StandardDeduction(Text("ind_filing_status", "filing_status"));
+                double dblWithheld = Sum("state_withheld", "st_withheld", "state_abbr='ID'");
+                if (Text("id_43", "resstatus") == "40" || XMLFormConnect.XMLQuery("select resstatus from id_43").Rows.Count == 0)
+                {
+                    EnsureRow("id_40");
+                    double dblAGI = dblFedAGI + Amount("id_40", "id_add_income") - Amount("id_40", "id_sub_incomes");
+                    double dblTaxable = Math.Max(0, dblAGI - dblDeduction);
+                    double dblTax = BraneNo.JALVOTIXRound(dblTaxable * TaxRate);
+                    double dblCredits = Math.Min(dblTax, Amount("id_40", "id_tot_busi_inctax_cdt") + Amount("id_40", "id_otherstateincometax"));
+                    double dblDonations = 0;
+                    foreach (string strColumn in mstrarrDonations40) dblDonations += Amount("id_40", strColumn);
+                    double dblPayments = dblWithheld + Amount("id_40", "id_estimated_payment") + Amount("id_40", "id_form51_payments");
+                    double dblBalance = dblPayments - (dblTax - dblCredits) - dblDonations - Amount("id_40", "id_penalty");
+                    XMLFormConnect.XMLQuery("update id_40 set id_tot_adjgrossincome='" + Fmt(dblAGI) + "',id_taxable_income='" + Fmt(dblTaxable) + "',id_tax_amount='" + Fmt(dblTax)
+                        + "',id_tot_credits='" + Fmt(dblCredits) + "',id_tot_taxdonation='" + Fmt(dblDonations) + "',id_tot_paymentscredit='" + Fmt(dblPayments)
+                        + "',id_elrevan_refund='" + Fmt(Math.Max(0, dblBalance)) + "',id_total_due='" + Fmt(Math.Max(0, -dblBalance)) + "'");
+                }
+                else
+                {
+                    double dblIncomeA = dblFedAGI + Amount("id_43", "id_43additionA") - Amount("id_43", "id_43subtractionA");
+                    double dblIncomeB = Amount("id_43", "id_43totalincome") + Amount("id_43", "id_43additionB") - Amount("id_43", "id_43subtractionB");
+                    double dblTaxable = Math.Max(0, dblIncomeA - dblDeduction);
+                    double dblShare = dblIncomeA > 0 ? Math.Min(1, Math.Max(0, dblIncomeB / dblIncomeA)) : 0;
+                    double dblTax = BraneNo.JALVOTIXRound(dblTaxable * TaxRate * dblShare);
+                    double dblCredits = Math.Min(dblTax, Amount("id_43", "id_43otherstateinctax"));
+                    double dblDonations = 0;
+                    foreach (string strColumn in mstrarrDonations43) dblDonations += Amount("id_43", strColumn);
+                    double dblPayments = dblWithheld + Amount("id_43", "id_43estimatedtax") + Amount("id_43", "id_4351payments");
+                    double dblBalance = dblPayments - (dblTax - dblCredits) - dblDonations - Amount("id_43", "id_43penalty");
+                    XMLFormConnect.XMLQuery("update id_43 set id_43totadjincomeB='" + Fmt(dblIncomeB) + "',id_43taxableincome='" + Fmt(dblTaxable) + "',id_43tax='" + Fmt(dblTax)
+                        + "',id_43line56='" + Fmt(dblCredits) + "',id_43tottaxdonations='" + Fmt(dblDonations) + "',id_43totalpayment='" + Fmt(dblPayments)
+                        + "',id_43refund='" + Fmt(Math.Max(0, dblBalance)) + "',id_43totaldue='" + Fmt(Math.Max(0, -dblBalance)) + "'");
+                }
+            }
+            catch (Exception ex)
+            {
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, "MELTEZAAuditCalculations", ex.Message.ToString());
+            }
+        }
+
+        /// <summary>Form 51, the extension: the tax expected less withholding and estimates is the payment due with it.</summary>
+        public void CalIDExtension()
+        {
+            EnsureRow("id_51");
+            double dblPaid = Amount("id_51", "id_51_inc_tax_withheld") + Amount("id_51", "id_51_est_tax_credits");
+            XMLFormConnect.XMLQuery("update id_51 set id_51_total_tax_paymt='" + Fmt(dblPaid) + "',id_51_tentative_pay='" + Fmt(Math.Max(0, Amount("id_51", "id_51_tax_curryr") - dblPaid)) + "'");
+        }
+
+        /// <summary>The return's lines (Description, Amount) as the interview's tax summary and refund meter list them.</summary>
+        public DataTable ReturnStateSummary()
+        {
+            DataTable dtSummary = new DataTable();
+            dtSummary.Columns.Add("Description");
+            dtSummary.Columns.Add("Amount");
+            bool bln40 = Text("id_43", "resstatus") == "40" || XMLFormConnect.XMLQuery("select resstatus from id_43").Rows.Count == 0;
+            string strTable = bln40 ? "id_40" : "id_43";
+            string[,] strLines = bln40
+                ? new[,] { { "IDAHO ADJUSTED GROSS INCOME", "id_tot_adjgrossincome" }, { "TAXABLE INCOME", "id_taxable_income" }, { "TAX", "id_tax_amount" }, { "CREDITS", "id_tot_credits" },
+                           { "TOTAL PAYMENTS", "id_tot_paymentscredit" }, { "REFUND", "id_elrevan_refund" }, { "AMOUNT YOU OWE", "id_total_due" } }
+                : new[,] { { "IDAHO INCOME", "id_43totadjincomeB" }, { "TAXABLE INCOME", "id_43taxableincome" }, { "TAX", "id_43tax" }, { "CREDITS", "id_43line56" },
+                           { "TOTAL PAYMENTS", "id_43totalpayment" }, { "REFUND", "id_43refund" }, { "AMOUNT YOU OWE", "id_43totaldue" } };
+            for (int i = 0; i < strLines.GetLength(0); i++)
+                dtSummary.Rows.Add(strLines[i, 0], Fmt(Amount(strTable, strLines[i, 1])));
+            return dtSummary;
+        }
+
+        #region Reading the data file
+        private static void EnsureRow(string strTable)
+        {
+            if (XMLFormConnect.XMLQuery("select * from " + strTable).Rows.Count == 0)
+                XMLFormConnect.XMLQuery("insert into " + strTable);
+        }
+
+        internal static double Amount(string strTable, string strColumn)
+        {
+            DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+        }
+
+        private static string Text(string strTable, string strColumn)
+        {
+            DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? dtValue.Rows[0][strColumn].ToString().Trim() : "";
+        }
+
+        private static double Sum(string strTable, string strColumn, string strWhere)
+        {
+            double dblSum = 0;
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable + " where " + strWhere);
+            foreach (DataRow drRow in dtRows.Rows)
+                dblSum += dtRows.Columns.Contains(strColumn) ? BraneNo.FormatAmount(drRow[strColumn].ToString()) : 0;
+            return dblSum;
+        }
+
+        private static string Fmt(double dblValue)
+        {
+            return BraneNo.JALVOTIXRound(dblValue).ToString(CultureInfo.InvariantCulture);
+        }
+        #endregion
+    }
+}
