@@ -1785,15 +1785,15 @@ namespace NorsaVo.ZentaNex.CalnoLia
         }
 
         /// <summary>
-        /// Disposes form controls whose type lives in this screen's namespace or in the matching
-        /// GeneralForms namespace. With Name "MELTEZA" the prefixes are "NorsaVo.ZentaNex.MELTEZA"
-        /// and "NorsaVo.ZentaNex.MELTEZAGeneralForms". Other controls in Panel2 are left alone.
+        /// Disposes form controls whose type lives in this hub's namespace (NorsaVo.ZentaNex.CalnoLia)
+        /// or in the matching GeneralForms namespace ("NorsaVo.ZentaNex.MELTEZAGeneralForms"). Other
+        /// controls in Panel2 are left alone.
         /// </summary>
         private void clearViewLayout(string strAction)
         {
             for (int intCliViewCnt = 0; intCliViewCnt < SplitNaviInput.Panel2.Controls.Count; intCliViewCnt++)
             {
-                if (SplitNaviInput.Panel2.Controls[intCliViewCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) || //housekeeping - must be first row
+                if (SplitNaviInput.Panel2.Controls[intCliViewCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex.CalnoLia.") || //housekeeping - must be first row
                     SplitNaviInput.Panel2.Controls[intCliViewCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms"))
                 {
                     // The flag tells the form being disposed that it is closing because of a

@@ -1,0 +1,105 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MELTEZAPDFAudit;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>Idaho's Form 40/43 forms hub of part 058 (NorsaVo.ZentaNex.CalnoLia.MELTEZA), opened from the start.</summary>
+    public class IdahoTests
+    {
+        /// <summary>A joint full-year return: federal AGI 76,000, additions 800, subtractions 300, ID withholding 2,600, estimates 200, 10 given to wildlife.</summary>
+        private static string NewReturn(string strSSN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='IDA' & last_name='BOISE' & ssn='" + strSSN + "'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_label_state where state='ID' & state_filing_ind='0' & st_page_id='10'",
+                "insert into ind_agincome where tot_adj_gross_inc='76000'",
+                "insert into state_withheld where state_abbr='ID' & st_withheld='2600'",
+                "insert into id_43 where resstatus='40'",
+                "insert into id_40 where id_add_income='800' & id_sub_incomes='300' & id_estimated_payment='200' & id_wildlife_donate='10'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachFormOfTheTreeOpensAndTheFormsFiledAreListed()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", NewReturn("518567890"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            Assert.Equal(new[] { "ID Form 40", "ID Form 39R" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            string[] strTags = Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => tnForm.Tag.ToString()).ToArray();
+            Assert.Equal("GI=MELTEZAGeneralInfo,ID40=MELTEZA40,ID43=MELTEZA43,ID39R=MELTEZA39R,ID39NR=MELTEZA39NR,ID44=MELTEZA44,ID49ABE=MELTEZAForm49ABE,ID49=MELTEZA49,"
+                + "ID49C=MELTEZA49C,ID49E=MELTEZA49E,ID49R=MELTEZA49R,ID56=MELTEZA56,ID67=MELTEZA67,ID68=MELTEZA68,ID68R=MELTEZA68R,ID75=MELTEZA75,IDCG=MELTEZACG,ID51=MELTEZA51,"
+                + "1040IDK1=MELTEZAFormK1,IDBANKINFO=MELTEZABankingInfo,ID529=MELTEZAForm529",
+                string.Join(",", strTags.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form40SavesAPaymentShowsItAgainAndTheRefundMeterFollows()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", NewReturn("518567891"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            Control ucPage = Node(ucHub, "ID40");
+            Find<Control>(ucPage, "txtIdEstimatedPayment").Text = "300";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // 76,500 less 27,700 at 5.8% is 2,830, 10 given, against 2,900 paid.
+            Assert.Equal("$ 60", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Node(ucHub, "ID43");
+            Assert.Equal("300.00", Find<Control>(Node(ucHub, "ID40"), "txtIdEstimatedPayment").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void APartYearResidentIsTaxedOnTheIdahoShareAndForm43IsWritten()
+        {
+            NewReturn("518567892");
+            XMLFormConnect.XMLQuery("update id_43 set resstatus='43',id_43totalincome='38250'");
+            new MELTEZAAuditCalculations().CalculateSTIDReturn();
+            // 76,000 less 27,700 at 5.8% is 2,801.4, of which Idaho's share (38,250 of 76,000) is 1,410; 2,600 withheld.
+            Assert.Equal("1190", new MELTEZAAuditCalculations().ReturnStateSummary().Select("Description='REFUND'")[0]["Amount"]);
+            string[] strForm = new MELTEZAPDFAuditReturnSummary("ID43", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("IDA", strWords);
+                Assert.Contains("38,250", strWords);
+                Assert.Contains("1,410", strWords);
+            }
+        }
+    }
+}
