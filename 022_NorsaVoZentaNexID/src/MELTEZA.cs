@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.ID
             this.gintCurrentTabIndex = -1;
             this.InitializeComponent();
             this.ApplyTheme();
-            // The last two characters of the control name ("ID" for "MELTEZA") are used as the
+            // The last two characters of the control name ("ID" for "OLTSTID") are used as the
             // state code throughout this class. The same code builds the assembly names, type
             // names, table names and menu texts, so renaming the control changes every one of
             // these lookups.
@@ -479,8 +479,8 @@ namespace NorsaVo.ZentaNex.ID
         }
 
         /// <summary>
-        /// Fills the forms grid from the StateFiledFormsList method in the state's FormBase
-        /// assembly, which is loaded at run time by path and type name. The values passed to
+        /// Fills the forms grid from the StateFiledFormsList method of the ID forms list (part 058's
+        /// CalnoLia.MELTEZAFiledFormsList), which is loaded at run time by path and type name. The values passed to
         /// Rows.Add follow the grid's column order from pdfSymbol to BlankFormInd, and the last
         /// value, "0", fills BlankFormInd. GetType is called with ignoreCase true and without
         /// throwing, so a missing type gives null and CreateInstance then throws.
@@ -488,8 +488,8 @@ namespace NorsaVo.ZentaNex.ID
         public void fnShowPdf()
         {
             this.dgvShowPDFSummary.Rows.Clear();
-            Assembly assembly = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + @"/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + base.Name.Substring((int)(base.Name.Length - 2)) + "FormBase.dll");
-            Type type = assembly.GetType("NorsaVo.ZentaNex.OLTST" + base.Name.Substring((int)(base.Name.Length - 2)) + "FormBase.OLTST" + base.Name.Substring((int)(base.Name.Length - 2)) + "FiledFormsList", false, true);
+            Assembly assembly = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + @"/JALVOTIXClassLibraries/NorsaVo.ZentaNex.CalnoLia.dll");
+            Type type = assembly.GetType("NorsaVo.ZentaNex.CalnoLia.MELTEZAFiledFormsList", false, true);
 
             DataTable table = new DataTable();
             object objectValue = Activator.CreateInstance(type);
@@ -1072,7 +1072,7 @@ namespace NorsaVo.ZentaNex.ID
             base.Controls.Add(this.lblRefundMeterEvent);
             base.Controls.Add(this.SplitFedInputScrPreview);
             this.ForeColor = Color.Black;
-            base.Name = "MELTEZA";
+            base.Name = "OLTSTID";
             base.Size = new Size(0x307, 0x1ff);
             ((ISupportInitialize)this.dgvShowPDFSummary).EndInit();
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);

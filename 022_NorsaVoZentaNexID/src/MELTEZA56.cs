@@ -5,10 +5,8 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using ZentaNex.MELTEZA;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinTabControl;
-using ZentaNex;
 using Infragistics.Win.Misc;
 using JALVOTIXTextControl;
 

@@ -912,7 +912,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalNonA.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalNonA.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalNonA.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalNonA.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalNonA.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalNonA.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalNonA.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalNonA.JALVOTIXText = "";
@@ -931,7 +931,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalNonB.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalNonB.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalNonB.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalNonB.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalNonB.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalNonB.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalNonB.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalNonB.JALVOTIXText = "";
@@ -950,7 +950,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalNonC.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalNonC.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalNonC.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalNonC.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalNonC.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalNonC.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalNonC.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalNonC.JALVOTIXText = "";
@@ -969,7 +969,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalNonD.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalNonD.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalNonD.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalNonD.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalNonD.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalNonD.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalNonD.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalNonD.JALVOTIXText = "";
@@ -988,7 +988,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalNonE.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalNonE.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalNonE.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalNonE.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalNonE.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalNonE.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalNonE.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalNonE.JALVOTIXText = "";
@@ -1067,7 +1067,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalE.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalE.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalE.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalE.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalE.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalE.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalE.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalE.JALVOTIXText = "";
@@ -1086,7 +1086,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalD.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalD.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalD.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalD.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalD.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalD.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalD.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalD.JALVOTIXText = "";
@@ -1105,7 +1105,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalC.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalC.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalC.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalC.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalC.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalC.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalC.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalC.JALVOTIXText = "";
@@ -1124,7 +1124,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalB.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalB.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalB.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalB.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalB.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalB.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalB.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalB.JALVOTIXText = "";
@@ -1143,7 +1143,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalA.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalA.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalA.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalA.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalA.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalA.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalA.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalA.JALVOTIXText = "";
@@ -1180,7 +1180,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75TaxPaidE.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75TaxPaidE.JALVOTIXErrorFlag = 0;
 			this.txtId75TaxPaidE.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75TaxPaidE.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75TaxPaidE.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75TaxPaidE.JALVOTIXReadOnly = false;
 			this.txtId75TaxPaidE.JALVOTIXShowAsLabel = false;
 			this.txtId75TaxPaidE.JALVOTIXText = "";
@@ -1199,7 +1199,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75TaxPaidD.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75TaxPaidD.JALVOTIXErrorFlag = 0;
 			this.txtId75TaxPaidD.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75TaxPaidD.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75TaxPaidD.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75TaxPaidD.JALVOTIXReadOnly = false;
 			this.txtId75TaxPaidD.JALVOTIXShowAsLabel = false;
 			this.txtId75TaxPaidD.JALVOTIXText = "";
@@ -1218,7 +1218,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75TaxPaidC.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75TaxPaidC.JALVOTIXErrorFlag = 0;
 			this.txtId75TaxPaidC.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75TaxPaidC.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75TaxPaidC.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75TaxPaidC.JALVOTIXReadOnly = false;
 			this.txtId75TaxPaidC.JALVOTIXShowAsLabel = false;
 			this.txtId75TaxPaidC.JALVOTIXText = "";
@@ -1237,7 +1237,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75TaxPaidB.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75TaxPaidB.JALVOTIXErrorFlag = 0;
 			this.txtId75TaxPaidB.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75TaxPaidB.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75TaxPaidB.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75TaxPaidB.JALVOTIXReadOnly = false;
 			this.txtId75TaxPaidB.JALVOTIXShowAsLabel = false;
 			this.txtId75TaxPaidB.JALVOTIXText = "";
@@ -1256,7 +1256,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75TaxPaidA.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75TaxPaidA.JALVOTIXErrorFlag = 0;
 			this.txtId75TaxPaidA.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75TaxPaidA.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75TaxPaidA.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75TaxPaidA.JALVOTIXReadOnly = false;
 			this.txtId75TaxPaidA.JALVOTIXShowAsLabel = false;
 			this.txtId75TaxPaidA.JALVOTIXText = "";
@@ -1304,7 +1304,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75TaxPaidH.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75TaxPaidH.JALVOTIXErrorFlag = 0;
 			this.txtId75TaxPaidH.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75TaxPaidH.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75TaxPaidH.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75TaxPaidH.JALVOTIXReadOnly = false;
 			this.txtId75TaxPaidH.JALVOTIXShowAsLabel = false;
 			this.txtId75TaxPaidH.JALVOTIXText = "";
@@ -1335,7 +1335,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalH.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalH.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalH.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalH.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalH.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalH.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalH.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalH.JALVOTIXText = "";
@@ -1354,7 +1354,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalNonH.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalNonH.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalNonH.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalNonH.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalNonH.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalNonH.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalNonH.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalNonH.JALVOTIXText = "";
@@ -1384,7 +1384,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75TaxPaidG.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75TaxPaidG.JALVOTIXErrorFlag = 0;
 			this.txtId75TaxPaidG.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75TaxPaidG.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75TaxPaidG.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75TaxPaidG.JALVOTIXReadOnly = false;
 			this.txtId75TaxPaidG.JALVOTIXShowAsLabel = false;
 			this.txtId75TaxPaidG.JALVOTIXText = "";
@@ -1415,7 +1415,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalG.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalG.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalG.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalG.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalG.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalG.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalG.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalG.JALVOTIXText = "";
@@ -1434,7 +1434,7 @@ namespace NorsaVo.ZentaNex.ID
 			this.txtId75FuelgalNonG.JALVOTIXBackColor = System.Drawing.Color.White;
 			this.txtId75FuelgalNonG.JALVOTIXErrorFlag = 0;
 			this.txtId75FuelgalNonG.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NULL;
-			this.txtId75FuelgalNonG.JALVOTIXMaxlength = ((uint)(12));
+			this.txtId75FuelgalNonG.JALVOTIXMaxlength = ((int)(12));
 			this.txtId75FuelgalNonG.JALVOTIXReadOnly = false;
 			this.txtId75FuelgalNonG.JALVOTIXShowAsLabel = false;
 			this.txtId75FuelgalNonG.JALVOTIXText = "";

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.ID
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
             {
-                NorsaVo.ZentaNex.OLTSTFunctions.STIDVerfiyDet();
+                NorsaVo.ZentaNex.ID.OLTSTFunctions.STIDVerfiyDet();
             }
             if (NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true || (blnErrFlag == true && NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked==true))
             {

@@ -2,6 +2,7 @@ using System.Drawing;
 
 using NorsaVo.ZentaNex;
 using System.Windows.Forms;
+using NorsaVo.ZentaNex.CalnoLia;
 
 namespace NorsaVo.ZentaNex.ID
 {

@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.ID
             // cmdHelp
             // 
             appearance11.BackColor = System.Drawing.Color.White;
-            appearance11.Image = global::NorsaVo.ZentaNex.MELTEZAResource.HelpIndiv;
+            appearance11.Image = global::NorsaVo.ZentaNex.ID.MELTEZAResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance11;
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmdHelp.BackColor = System.Drawing.Color.White;
@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.ID
             // ultraButton1
             // 
             appearance12.BackColor = System.Drawing.Color.White;
-            appearance12.Image = global::NorsaVo.ZentaNex.MELTEZAResource.HelpIndiv;
+            appearance12.Image = global::NorsaVo.ZentaNex.ID.MELTEZAResource.HelpIndiv;
             this.ultraButton1.Appearance = appearance12;
             this.ultraButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ultraButton1.BackColor = System.Drawing.Color.White;
