@@ -101,5 +101,21 @@ namespace NorsaVo.Tests
                 Assert.Contains("1,410", strWords);
             }
         }
+
+        [Fact]
+        public void TheInterviewOpensOnResidencyAndSaveAndContinueWalksToAdditions()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", NewReturn("518567893"));
+            frmMain.Show();
+            Application.DoEvents();
+            Assert.Equal(new[] { "ID Form 40", "ID Form 39R" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).Take(2).ToArray());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            string strFirst = ctlPages[ctlPages.Count - 1].Name;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("MELTEZAPartyearInfo>MELTEZAAdditions", strFirst + ">" + ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+        }
     }
 }
