@@ -8,11 +8,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
 {
 	public partial class GalmeTorPDFReturnSummary
 	{
-		private string mstrOriPDFName;
-		private string mstrOutPDFName;    //Return Output
-		private int mintPDFfont;
-		private int mintPDFpdi;
-		private int mintPDFPage;
 
 		private void Show_DCD8609DS(int mintRecordID)
 		{

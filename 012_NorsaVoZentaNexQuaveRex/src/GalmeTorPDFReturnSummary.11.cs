@@ -13,14 +13,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
 {
     public partial class GalmeTorPDFReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFdoc;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private double mdblPDFPageHeight;
-        private double mdblPDFPageWidth;
 
         private void Show_DCWorkPad()
         {

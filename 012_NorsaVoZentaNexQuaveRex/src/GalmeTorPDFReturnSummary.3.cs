@@ -11,8 +11,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
 	public partial class GalmeTorPDFReturnSummary
 	{		
 
-		private string mstrOriPDFName;
-		private string mstrOutPDFName;
 		/// <summary>
 		/// Entry point for building the return. Only the "ALL FORMS" request produces anything; any
 		/// other FormsToGenerate value leaves the run with output paths set and no forms written.

@@ -7,116 +7,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
 {
     public partial class GalmeTorPDFReturnSummary
     {
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
-        public StringCollection mstrcolSTForms;
-        string mstrEIN;
-        string mstrOutPDFPrefix;
-        PDFlib_dotnet.PDFlib mobjPDF;
-        public double spacing;
-
-        string strTaxEndYear;
-        string strTaxEndDate;
-        string strTaxEndMonth;
-
-        string strPShipEIN;
-        string strPShipname;
-        string strPShipSuiteno;
-        string strPShipStaddr;
-        string strPShipStaddr1;
-        string strPShipCity;
-        string strPShipState;
-        string strPShipZip;
-        string strPShipZipext;
-
-        int IntForeignAddrInd;
-        string straddress;
-        string strForeignSuiteno;
-        string strForeignAddr;
-        string strForeignCity;
-        string strForeignCountry;
-        string strForeignZip;
-
-        string f1065_officer_email;
-
-        int self_prep_return_ind;
-        string strprepFirstName;
-        string strprepMiddleIni;
-        string strprepLastName;
-        string strfirmFedEIN;
-        string strFirmName;
-        string strfirmAddress1;
-        string strfirmAreaCode;
-        string strfirmPhoneNum;
-        string strprepPTIN;
-        string strprepSSN;
-        string strfirmCity;
-        string strfirmState;
-        string strfirmZip;
-
-        string dbldc_entyorgnzd_month;
-        string dbldc_entyorgnzd_year;
-        string dbldc_txaccnt_mthd_desc;
-        string dbldc_withld_inctx_desc;
-        double dbldc_gr_rcpts;
-        double dbldc_goodsold_cost;
-        double dbldc_grprft_frm_sales;
-        double dbldc_ordnry_gainpship;
-        double dbldc_net_frmprft;
-        double dbldc_net_cap_gain;
-        double dbldc_oth_inc;
-        double dbldc_tot_gr_inc;
-        double dbldc_sal_wages;
-        double dbldc_prtnr_pymnt;
-        double dbldc_repairs;
-        double dbldc_bad_debts;
-        double dbldc_rent;
-        double dbldc_txes_licns;
-        double dbldc_ded_intrst;
-        double dbldc_depreciatn;
-        double dbldc_depletion;
-        double dbldc_rtirmnt_plns;
-        double dbldc_emp_bnftpgms;
-        double dbldc_oth_ded;
-        double dbldc_tot_ded;
-        double dbldc_ord_incloss;
-        double dbldc_capgn_fedopp_fund;
-        double dbldc_capgn_dcopp_fund;
-        int dbldc_D65amd_ret_ind;
-        int dbldc_final_ret_ind;
-        int dbldc_d65_5253week_ind;
-        int dbldc_txaccnt_mthd_ind;
-        int dbldc_fild1099_1096_ind;
-        int dbldc_d65_ballpark_ind;
-        int dbldc_withld_inctx_ind;
-        int dbldc_1065adj_amd_ind;
-        int dbldc_d65_cert_qhtc_ind;
-        int dbldc_d65_comb_grp_ind;
-        int intdc_d65_qhtc_locdc_ind;
-        int dbldc_noof_prtnrs;
-        int dbldc_ltd_pship_ind;
-        int dbldc_ltd_liblty_ind;
-        int dbldc_prtnr_pship_ind;
-        int dbldc_pship_pship_ind;
-        int dbldc_distr_prop_ind;
-        int dbldc_d65fld_lstyr_ind;
-        int dbldc_frmD30_fld_ind;
-
-        // Designee Fields
-
-        string dc_d65_desg_agent_name;
-        string dc_d65_desg_agent_FEIN;
-        string strDcD65DesigneeName;
-        string strDcD65DesigneePhone;
-        int dc_d65_assign_prep_ind;
-
-        double dc_sales_fctr_col1;
-        double dc_sales_fctr_col2;
-        double dc_apprtnmnt_fctr;
-
         /// <summary>
         /// Fills both pages of the D-65 template and adds the output path to mstrcolSTForms. "AMD"
         /// sets the "AMD" prefix on the output file name, and any other action leaves the prefix as
@@ -469,7 +359,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     mobjPDF.show_xy(dbldc_txaccnt_mthd_desc, 56.36, 577.75);
             }
 
-
             // The number of partners is always printed, so 0 appears as "0".
             mobjPDF.show_xy(dbldc_noof_prtnrs.ToString(), 503.5, 566.81);
 
@@ -578,7 +467,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
             {
                 mobjPDF.show_xy("X", 553.96, 373.02);
             }
-
 
             // Designee details print only when a name is present. The assign-preparer box depends
             // on the name too, not only on its own flag.

@@ -802,7 +802,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             
             // The officer title, firm name, address, phone and email are printed only when the
             // authorization indicator is set.
-            if (dc_auth_parti_ind == 1)
+            if (dc_d30_assign_prep_ind == 1)
             {
                 mobjPDF.show_xy("X", 454.72, 95.95);
                 if (f1065_officer_title.Length > 13)

@@ -8,15 +8,10 @@ namespace NorsaVo.ZentaNex.QuaveRex
     public partial class GalmeTorPDFReturnSummary
     {
 
-        private string  mstrOriPDFName;
 
-        private string mstrOutPDFName;
 
-        private int mintPDFfont;
 
-        private int mintPDFpdi;
 
-        private int mintPDFPage;
 
         /// <summary>
         /// Fills the first page of the extension form. Return type indicator 1 selects form FR-130;

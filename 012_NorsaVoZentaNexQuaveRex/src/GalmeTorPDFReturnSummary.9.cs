@@ -13,11 +13,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
         /// These fields are shared by every Show_ method and are overwritten on each call, so one
         /// form must be finished before the next one starts.
         /// </summary>
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         #region Show_DC_Forms
 

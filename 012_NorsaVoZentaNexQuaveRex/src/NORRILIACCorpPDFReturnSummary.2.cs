@@ -1,8 +1,6 @@
 using System.Data;
 using System.Diagnostics;
 using System.Collections.Specialized;
-using CommonFunctionalities;
-using NorsaVo.ZentaNex.QuaveRex.Resources;
 using NorsaVo.ZentaNex.QuaveRex;
 using PDFlib_dotnet;
 using System.Windows.Forms;

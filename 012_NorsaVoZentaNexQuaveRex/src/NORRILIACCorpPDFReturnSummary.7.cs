@@ -16,55 +16,10 @@ namespace NorsaVo.ZentaNex.QuaveRex
         private string mstrOutPDFName;
         private int mintPDFfont;
         private int mintPDFpdi;
-        private int mintPDFPage;
-
-        public System.Collections.Specialized.StringCollection mstrcolSTForms;
-
-        private string mstrEIN;
-        private string mstrOutPDFPrefix;
-        private PDFlib_dotnet.PDFlib mobjPDF;
-        private string mstrPDFLicence;
-        private string mstrPDFfontFace;
-        private string strTaxBeginYear;
-        private string strTaxBeginDate;
-        private string strTaxBeginMonth;
-        private string strTaxEndYear;
-        private string strTaxEndDate;
-        private string strTaxEndMonth;
-        private string strScorpEIN;
-        private string strScorpname;
-        private double dc_ecodev_znincn_cdt;
-        private double dc_qual_high_tech_cdt;
-        private double dc_org_bnmrw_dnr_cdt;
-        private double dc_schUB_tot_nonrfnd_cdt;
-        private double dc_schUB_retprop_cdt;
-        private double dc_schUB_totref_cdt;
-        private double dc_job_growth_inc_act;
-        private double dc_afvinf_cdt_elrevan;
-        private double dc_afvconv_cdt_elrevan;
-        private double dc_schUB_totafvcdt;
-        private double dc_ub_dhcd_rental_crdt;
-        private double dc_schUB_emp_assist_cdt;
-        private double dc_ub_low_house_crdt;
-        private int dc_afvinf_no_station;
-        private int dc_afvconv_no_vehicle;
-        private int dc_schUB_no_employees;
-        private string dc_ww_desgn_agent_FEIN;
-        private string dc_ww_desgn_agent_name;
-        private string dc_ww_year_elec;
-        private string dc_ww_phone_num;
-        private string dc_ww_bus_addr_ln1;
-        private string dc_ww_bus_addr_ln2;
-        private string dc_ww_city;
-        private string dc_ww_state;
-        private string dc_ww_zip_code;
-        private string dc_ww_zip_ext;
-        private int dc_ww_wordwide_ind;
 
         #endregion
 
         #region "DC Work Pad"
-
 
         /// <summary>
         /// Builds the DC work pad PDF. Every row of dc_scratchpad_info is listed, grouped by form
@@ -172,7 +127,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
             double totalamt = 0;
             string PrintLine = "";
             string strDescription = "";
-
 
             DataTable dtFormLineDesc;
             DataTable dtFormName;
@@ -552,7 +506,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
                 }
 
-
             }
             // The order of these calls matters. The last page is ended first, then the template
             // page handle is released, and then the document is closed, which writes the file.
@@ -657,8 +610,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
             }
             FormatPDFPage();
 
-
-
             mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
             mobjPDF.setfont(mintPDFfont, 12);
             mobjPDF.show_xy(dc_ww_desgn_agent_FEIN, 51, 658.76);
@@ -695,8 +646,6 @@ namespace NorsaVo.ZentaNex.QuaveRex
                  mobjPDF.show_xy(strTaxBeginMonth + strTaxBeginDate + strTaxBeginYear, 58.75, 263.35);
             if (strTaxEndMonth!="" && strTaxEndDate!="" && strTaxEndYear!="")
                 mobjPDF.show_xy(strTaxEndMonth + strTaxEndDate + strTaxEndYear, 346.20, 262.76);
-
-
 
             mobjPDF.end_page();
             mobjPDF.close_pdi_page(mintPDFPage);

@@ -8,11 +8,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
     {
 
 
-        private string mstrOriPDFName;                          // PDF File name
-        private string mstrOutPDFName;                          // PDF File name
         private int mintPDFdoc;                                 // PDF document number - global variable - PDF generation vriable.
-        private int mintPDFfont;
-        private int mintPDFpdi;
         private int mintPDFPage = -1;                               // Indicates page No.
         /// <summary>
         /// Height and width stay 0 until they are assigned, so any coordinate worked out from them

@@ -532,6 +532,17 @@ namespace NorsaVo.ZentaNex.QuaveRex
             return mdtFiledForms;
         }
 
+        /// <summary>The S corporation screens' refund meter and clearing, as the D-41 screens' (RALVALIXFiledFormsList).</summary>
+        public static void CalculateRefundMeter(UserControl DCUsrCntrl)
+        {
+            RALVALIXFiledFormsList.CalculateRefundMeter(DCUsrCntrl);
+        }
+
+        public static void ClearInputScreen(Control cntrlParent)
+        {
+            RALVALIXFiledFormsList.ClearInputScreen(cntrlParent);
+        }
+
         /// <summary>
         /// Maps a tree tag to the PDFs shown with it. Keys are matched case-sensitively, so "SchA"
         /// from the tree does not match "SCHA" here; any unmatched name returns a table with
