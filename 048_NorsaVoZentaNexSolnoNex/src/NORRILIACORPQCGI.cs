@@ -9,6 +9,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using NORRILIAClearInputScreen = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 
 namespace NorsaVo.ZentaNex.SolnoNex
 {

@@ -9,6 +9,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
+using NORRILIAClearInputScreen = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 
 namespace NorsaVo.ZentaNex.SolnoNex
 {

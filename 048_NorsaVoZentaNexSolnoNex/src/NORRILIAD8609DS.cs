@@ -1,3 +1,4 @@
+using NORRILIAClearInputScreen = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 namespace NorsaVo.ZentaNex.SolnoNex
 {
 	    public partial class NORRILIAD8609DS : System.Windows.Forms.UserControl

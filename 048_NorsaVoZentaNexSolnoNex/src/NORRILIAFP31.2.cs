@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.DirectoryServices;
 using NorsaVo.TalviRel;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 namespace NorsaVo.ZentaNex.SolnoNex
 {
 	public partial class NORRILIAFP31 : UserControl

@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                             if (txt1.AccessibleDescription == "SCRATCHPAD")
                             {
                                 Infragistics.Win.UltraWinEditors.EditorButton btnOverride = new Infragistics.Win.UltraWinEditors.EditorButton();
-                                btnOverride.Appearance.Image = global::NorsaVo.ZentaNex.NORRILIASCorpResource.scratchpad;
+                                btnOverride.Appearance.Image = global::NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpResource.scratchpad;
                                 btnOverride.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
                                 btnOverride.Key = "SCRATCH";
                                 txt1.ButtonsRight.Add(btnOverride);

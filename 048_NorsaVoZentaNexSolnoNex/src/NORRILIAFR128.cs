@@ -10,6 +10,7 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
 using System.DirectoryServices;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 
 namespace NorsaVo.ZentaNex.SolnoNex
 {

@@ -9,6 +9,7 @@ using System.Resources;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 
 namespace NorsaVo.ZentaNex.SolnoNex
 {

@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.OleDb;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 namespace NorsaVo.ZentaNex.SolnoNex
 {
     public partial class NORRILIASCorpSchB : UserControl

@@ -2,6 +2,7 @@ using NorsaVo.TalviRel;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 
 namespace NorsaVo.ZentaNex.SolnoNex
 {

@@ -13,6 +13,7 @@ using System.ComponentModel;
 
 
 using NorsaVo.TalviRel;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 
 #endregion
 

@@ -6,6 +6,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 
 namespace NorsaVo.ZentaNex.SolnoNex
 {
@@ -496,7 +497,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
-            NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpFiledFormsList.ClearInputScreen(this);
+            NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList.ClearInputScreen(this);
             this.LoadStoredValues();
         }
 
@@ -517,7 +518,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 // The refund is recalculated from the emptied tables before the screen is cleared
                 // and reloaded.
                 ZendaZo.CalculateRefundMeter(this);
-                NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpFiledFormsList.ClearInputScreen(this);
+                NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList.ClearInputScreen(this);
                 this.LoadStoredValues();
             }
         }

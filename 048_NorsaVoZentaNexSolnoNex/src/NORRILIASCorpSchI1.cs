@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 
 namespace NorsaVo.ZentaNex.SolnoNex
 {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 namespace NorsaVo.ZentaNex.SolnoNex
 {
 	public partial class NORRILIASCorpSchUB : UserControl

@@ -9,6 +9,7 @@ using Infragistics.Win.Misc;
 
 
 using NorsaVo.TalviRel;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 
 namespace NorsaVo.ZentaNex.SolnoNex
 {

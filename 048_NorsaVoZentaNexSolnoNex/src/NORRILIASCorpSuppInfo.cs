@@ -11,6 +11,7 @@ using System.Linq;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.DirectoryServices;
 using System.Security.AccessControl;
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 
 
 namespace NorsaVo.ZentaNex.SolnoNex

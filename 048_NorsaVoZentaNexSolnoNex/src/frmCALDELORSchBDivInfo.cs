@@ -1,3 +1,4 @@
+using ZendaZo = NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList;
 namespace NorsaVo.ZentaNex.SolnoNex
 {
     using System;

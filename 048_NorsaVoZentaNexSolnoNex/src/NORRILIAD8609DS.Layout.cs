@@ -1,0 +1,26 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.SolnoNex
+{
+    public partial class NORRILIAD8609DS
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree: the list of
+        /// projects in the main box, one project's entries and its recipients in the info box, scratch pads on
+        /// the amounts.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Form D-8609DS", "BOX:gbxDCD8609DS", "CLAIM:gbxDCD8609DSInfo=^(txt|cbo|dgvD8609dsDistInfo)",
+                "txtDcD8609DsLihtcElrevan#D-8609DS#Low-income housing tax credit#dc_d8609ds#dc_d8609ds_lihtc_elrevan",
+                "txtDcD8609DsTotAvail#D-8609DS#Total credit available#dc_d8609ds#dc_d8609ds_tot_avail",
+                "txtDcD8609DsTotCrdt#D-8609DS#Total credit#dc_d8609ds#dc_d8609ds_tot_crdt",
+                "txtDcD8609DsTotTrans#D-8609DS#Total credit transferred#dc_d8609ds#dc_d8609ds_tot_trans",
+                "txtDcD8609DsElrevanCrdt#D-8609DS#Credit amount#dc_d8609ds#dc_d8609ds_elrevan_crdt");
+            // The project list's columns are declared after the recipients' grid: they belong to the list.
+            foreach (System.Windows.Forms.DataGridViewColumn dgvColumn in new System.Windows.Forms.DataGridViewColumn[] { DCOwnerName, DCOwnerTIN, DCProjName, dc_d8609dsID })
+            {
+                dgvD8609dsDistInfo.Columns.Remove(dgvColumn);
+                dgvD8609dsSumm.Columns.Add(dgvColumn);
+            }
+        }
+    }
+}
