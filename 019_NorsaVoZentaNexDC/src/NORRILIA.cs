@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.QuataZa;
+using NorsaVo.ZentaNex.SolnoNex;
 
 namespace NorsaVo.ZentaNex.DC
 {

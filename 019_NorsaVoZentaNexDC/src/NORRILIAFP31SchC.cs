@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SolnoNex;
 
 namespace NorsaVo.ZentaNex.DC
 {

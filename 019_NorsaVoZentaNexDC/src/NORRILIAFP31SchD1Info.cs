@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SolnoNex;
 
 namespace NorsaVo.ZentaNex.DC
 {

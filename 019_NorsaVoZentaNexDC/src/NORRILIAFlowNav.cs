@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using NorsaVo.ZentaNex.QuataZa;
 using NorsaVo.ZentaNex;
 using NorsaVo.EvlaVia;
+using NorsaVo.ZentaNex.SolnoNex;
 
 namespace NorsaVo.ZentaNex.DC
 {

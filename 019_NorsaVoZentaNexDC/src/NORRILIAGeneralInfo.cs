@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using NorsaVo.ZentaNex.SolnoNex;
 
 namespace NorsaVo.ZentaNex.DC
 {
