@@ -595,11 +595,11 @@ namespace NorsaVo.ZentaNex.RALVALIX
 							strtbName = tagstrings[2];
 							strfldName = tagstrings[3];
 							strsrcekey = tagstrings[4];
-							DataTable StOverrideID = XMLFormConnect.XMLQuery("select me_overrideID from me_override where table_name='" + strtbName + "' & field_name='" + strfldName + "' & parent_id='" + strsrcekey + "'");
+							DataTable StOverrideID = XMLFormConnect.XMLQuery("select dc_overrideID from dc_override where table_name='" + strtbName + "' & field_name='" + strfldName + "' & parent_id='" + strsrcekey + "'");
 							// Only the first matching override id is collected.
 							if (StOverrideID.Rows.Count > 0)
 							{
-								tbForDel.Rows.Add(new object[] { StOverrideID.Rows[0]["me_overrideID"].ToString() });
+								tbForDel.Rows.Add(new object[] { StOverrideID.Rows[0]["dc_overrideID"].ToString() });
 							}
 						}
 						if (tbForDel.Rows.Count > 0)
@@ -610,7 +610,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
 							{
 								for (int i = 0; i < tbForDel.Rows.Count; i++)
 								{
-									XMLFormConnect.XMLQuery("delete from me_override where me_overrideID='" + tbForDel.Rows[i]["StOverrideID"].ToString() + "'");
+									XMLFormConnect.XMLQuery("delete from dc_override where dc_overrideID='" + tbForDel.Rows[i]["StOverrideID"].ToString() + "'");
 								}
 								CalculateRefundMeter();
 								LoadStoredValues();

@@ -1,0 +1,13 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.RALVALIX
+{
+    public partial class RALVALIXGeneralInfo
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Form D-41 General Information", "BOX:gbxDCGenInfoInputs");
+        }
+    }
+}
