@@ -16,6 +16,69 @@ namespace NorsaVo.Tests
     /// </summary>
     public class DistrictOfColumbiaBusinessTests
     {
+        private static string NewReturn(string strSample)
+        {
+            string strReturn = strSample + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static Form Open(string strScreen, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RALVALIX." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Does what the user does in the next dialog named strName that opens, until the watch is disposed.</summary>
+        private static Timer WhenShown(string strName, Action<Form> actAnswer)
+        {
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        /// <summary>
+        /// Opens a D-41 screen on a copy of the D-41 sample, types the entries (editor name, text), saves with
+        /// strSave, and returns the stored column strColumn of strTable and what the editor of the first entry
+        /// shows when the screen opens again.
+        /// </summary>
+        private static string[] SaveAndOpenAgain(string strScreen, string strSave, string strTable, string strColumn, Action<Form> actSet, params string[] strEntries)
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open(strScreen, strReturn);
+            actSet?.Invoke(frmMain);
+            for (int intEntry = 0; intEntry < strEntries.Length; intEntry += 2)
+            {
+                Find<Control>(frmMain, strEntries[intEntry]).Text = strEntries[intEntry + 1];
+            }
+            Find<Button>(frmMain, strSave).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            string strStored = Stored(strColumn, strTable);
+            frmMain = Open(strScreen, strReturn);
+            string strShown = Find<Control>(frmMain, strEntries[0]).Text.Trim();
+            frmMain.Dispose();
+            return new[] { strStored, strShown };
+        }
+
         private static string Stored(string strColumn, string strTable)
         {
             DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
@@ -92,6 +155,92 @@ namespace NorsaVo.Tests
             Assert.Equal("434", Stored("dc_tot_due", "dc_fidu_D41"));
             Assert.Contains("527770001", strWords);
             Assert.Contains("1234", strWords);
+        }
+
+        [Fact]
+        public void GeneralInformationRefusesATrustWithoutItsCreationDateThenSavesTheGrantor()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open("RALVALIXGeneralInfo", strReturn);
+            foreach (string[] strEntry in new[] { new[] { "txtdc_grntr_name", "Ellen Park" }, new[] { "txtdc_grntr_addr", "1350 Pennsylvania Ave NW" },
+                new[] { "txtdc_grntr_city", "Washington" }, new[] { "cbodc_grntr_state", "DC" }, new[] { "txtdc_grntr_zip", "20004" }, new[] { "txtdc_grntr_zipext", "1234" } })
+            {
+                Find<Control>(frmMain, strEntry[0]).Text = strEntry[1];
+            }
+            // The sample is a complex trust: the date it was created is asked for.
+            Find<Button>(frmMain, "cmdDCGenInfoSave").PerformClick();
+            Assert.Equal("", Stored("dc_grntr_name", "dc_fidu_D41") ?? "");
+            foreach (string strDatePart in new[] { "cbodc_trstcrtd_mm", "cbodc_trstcrtd_dd", "cbodc_trstcrtd_yyyy" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDatePart).SelectedIndex = 3;
+            }
+            Find<Button>(frmMain, "cmdDCGenInfoSave").PerformClick();
+            frmMain.Dispose();
+            Assert.Equal(new[] { "Ellen Park", "03" }, new[] { Stored("dc_grntr_name", "dc_fidu_D41"), Stored("dc_trstcrtd_month", "dc_fidu_D41") });
+            frmMain = Open("RALVALIXGeneralInfo", strReturn);
+            Assert.Equal("Ellen Park", Find<Control>(frmMain, "txtdc_grntr_name").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void D41SavesItsPaymentsAndShowsThemAgain()
+        {
+            Assert.Equal(new[] { "450.00", "450.00" }, SaveAndOpenAgain("RALVALIXD41", "cmdDCD41Save", "dc_fidu_D41", "dc_inc_withheld", null,
+                "txtdc_inc_withheld", "450", "txtdc_ext_pymnt", "120"));
+        }
+
+        [Fact]
+        public void CalculationAAndBSavesItsAdditionsAndShowsThemAgain()
+        {
+            Assert.Equal(new[] { "1200.00", "1200.00" }, SaveAndOpenAgain("RALVALIXD41CalAB", "cmdDCCalABSave", "dc_fidu_CalAB", "dc_frtxded_rntl", null,
+                "txtdc_frtxded_rntl", "1200", "txtdc_scorp_ded", "300"));
+        }
+
+        [Fact]
+        public void D41ESSavesItsPaymentsAndShowsThemAgain()
+        {
+            Assert.Equal(new[] { "250.00", "250.00" }, SaveAndOpenAgain("RALVALIXD41ES", "cmdDC1041Save", "dc_d41es", "dc_d41es_payment_qtr1",
+                frmMain =>
+                {
+                    Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoDcD41EsFileInd").CheckedIndex = 0;
+                    foreach (string strDatePart in new[] { "cboDcD41EsQuarter1Mm", "cboDcD41EsQuarter1Dd", "cboDcD41EsQuarter1Yy" })
+                    {
+                        Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDatePart).SelectedIndex = 1;
+                    }
+                },
+                "txtDcD41EsPaymentQtr1", "250"));
+        }
+
+        [Fact]
+        public void FR127FSavesTheExtensionAndShowsItAgain()
+        {
+            Assert.Equal(new[] { "1500", "1500.00" }, SaveAndOpenAgain("RALVALIXFR127F", "cmdDCGenInfoSave", "dc_fr127f", "dc_fr127f_tot_tax_liab",
+                frmMain => Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdodcExtInd").CheckedIndex = 0,
+                "txtdcTotTaxLiab", "1500", "txtdcEstTaxPay", "800"));
+        }
+
+        [Fact]
+        public void BankInformationRefusesAMistypedRoutingNumberThenSavesTheAccount()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open("RALVALIXBankInfo", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoDcD41AccountType").CheckedIndex = 0;
+            Find<Control>(frmMain, "txtDcD41RoutingNbr").Text = "021000021";
+            Find<Control>(frmMain, "txtDcD41RoutingNbrReType").Text = "021000012";
+            Find<Control>(frmMain, "txtDcD41AccountNbr").Text = "123456789";
+            Find<Control>(frmMain, "txtDcD41AccountNbrReType").Text = "123456789";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMonth").Value = "04";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboDay").Value = "15";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboYear").SelectedIndex = 1;
+            using (WhenShown("valvaNix", frmErrors => Find<Button>(frmErrors, "cmdClose").PerformClick()))
+            {
+                Find<Button>(frmMain, "cmdSave").PerformClick();
+            }
+            Assert.Equal("", Stored("dc_d41_routing_nbr", "dc_fidu_D41") ?? "");
+            Find<Control>(frmMain, "txtDcD41RoutingNbrReType").Text = "021000021";
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            frmMain.Dispose();
+            Assert.Equal(new[] { "021000021", "C" }, new[] { Stored("dc_d41_routing_nbr", "dc_fidu_D41"), Stored("dc_d41_account_type", "dc_fidu_D41") });
         }
     }
 }
