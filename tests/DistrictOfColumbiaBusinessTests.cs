@@ -38,13 +38,13 @@ namespace NorsaVo.Tests
             return (T)ctlIn.Controls.Find(strName, true).First();
         }
 
-        /// <summary>Does what the user does in the next dialog named strName that opens, until the watch is disposed.</summary>
+        /// <summary>Does what the user does in the next dialog named strName (or of that type) that opens, until the watch is disposed.</summary>
         private static Timer WhenShown(string strName, Action<Form> actAnswer)
         {
             var tmrDialog = new Timer { Interval = 100 };
             tmrDialog.Tick += (sender, e) =>
             {
-                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName);
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName || frmOpen.GetType().Name == strName);
                 if (frmDialog != null)
                 {
                     tmrDialog.Stop();
@@ -190,6 +190,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void D41OverrideOfTheInterestIsStoredAndTakenByTheCalculation()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open("RALVALIXD41", strReturn);
+            using (WhenShown("frmNORRILIAOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "2000";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            }))
+            {
+                Find<Control>(frmMain, "txtdc_intrst").Controls.OfType<Button>().Single().PerformClick();
+            }
+            frmMain.Dispose();
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan,table_name,field_name from dc_override");
+            Assert.Equal(new[] { "2000", "dc_fidu_D41", "dc_intrst" }, dtOverride.Rows[0].ItemArray.Select(objValue => objValue.ToString()));
+            Program.CreateWindow("NorsaVo.ZentaNex.QuaveRex.RALVALIXFiledFormsList", strReturn).Dispose();
+            Assert.Equal("2000", Stored("dc_intrst", "dc_fidu_D41"));
+        }
+
+        [Fact]
         public void CalculationAAndBSavesItsAdditionsAndShowsThemAgain()
         {
             Assert.Equal(new[] { "1200.00", "1200.00" }, SaveAndOpenAgain("RALVALIXD41CalAB", "cmdDCCalABSave", "dc_fidu_CalAB", "dc_frtxded_rntl", null,
@@ -209,6 +229,23 @@ namespace NorsaVo.Tests
                     }
                 },
                 "txtDcD41EsPaymentQtr1", "250"));
+        }
+
+        [Fact]
+        public void D41ESUndoesTheOverrideOfAPaymentInTheDistrictsOverrides()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            string strOverrideID = XMLFormConnect.XMLQuery("insert into dc_override").Rows[0]["dc_overrideID"].ToString();
+            XMLFormConnect.XMLQuery("update dc_override set override_elrevan='300',table_name='dc_d41es',field_name='dc_d41es_payment_qtr1',parent_id='1001' where dc_overrideID='" + strOverrideID + "'");
+            Form frmMain = Open("RALVALIXD41ES", strReturn);
+            Control ctlScreen = frmMain.Controls.Find("RALVALIXD41ES", true).Single();
+            ((ContainerControl)ctlScreen).ActiveControl = Find<Control>(frmMain, "txtDcD41EsPaymentQtr1");
+            using (WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            {
+                ctlScreen.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].PerformClick();
+            }
+            frmMain.Dispose();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select dc_overrideID from dc_override").Rows.Count);
         }
 
         [Fact]
