@@ -359,6 +359,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     mobjPDF.show_xy(dbldc_txaccnt_mthd_desc, 56.36, 577.75);
             }
 
+
             // The number of partners is always printed, so 0 appears as "0".
             mobjPDF.show_xy(dbldc_noof_prtnrs.ToString(), 503.5, 566.81);
 
@@ -467,6 +468,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             {
                 mobjPDF.show_xy("X", 553.96, 373.02);
             }
+
 
             // Designee details print only when a name is present. The assign-preparer box depends
             // on the name too, not only on its own flag.

@@ -128,6 +128,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             string PrintLine = "";
             string strDescription = "";
 
+
             DataTable dtFormLineDesc;
             DataTable dtFormName;
 
@@ -506,6 +507,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
                 }
 
+
             }
             // The order of these calls matters. The last page is ended first, then the template
             // page handle is released, and then the document is closed, which writes the file.
@@ -610,6 +612,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
             }
             FormatPDFPage();
 
+
+
             mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
             mobjPDF.setfont(mintPDFfont, 12);
             mobjPDF.show_xy(dc_ww_desgn_agent_FEIN, 51, 658.76);
@@ -646,6 +650,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                  mobjPDF.show_xy(strTaxBeginMonth + strTaxBeginDate + strTaxBeginYear, 58.75, 263.35);
             if (strTaxEndMonth!="" && strTaxEndDate!="" && strTaxEndYear!="")
                 mobjPDF.show_xy(strTaxEndMonth + strTaxEndDate + strTaxEndYear, 346.20, 262.76);
+
+
 
             mobjPDF.end_page();
             mobjPDF.close_pdi_page(mintPDFPage);
