@@ -299,11 +299,12 @@ namespace NorsaVo.TalviRel
         /// <summary>
         /// Which panels of an input screen the user keeps open: one row of InstructionPanelInd,
         /// PDFPreviewPanelInd, FormSearchPanelInd, FormTreePanelInd and RefundMtrPanelInd ("0"
-        /// hides a panel), from the screen settings file; no row when nothing is saved.
+        /// hides a panel), and whether forms print today's date as the signing date
+        /// (UseCurrentDateAsSigDateInd), from the screen settings file; no row when nothing is saved.
         /// </summary>
         public static DataTable GetInputScreenPanelSettings()
         {
-            return ReadScreenSettings("input_screen_panels", "InstructionPanelInd", "PDFPreviewPanelInd", "FormSearchPanelInd", "FormTreePanelInd", "RefundMtrPanelInd");
+            return ReadScreenSettings("input_screen_panels", "InstructionPanelInd", "PDFPreviewPanelInd", "FormSearchPanelInd", "FormTreePanelInd", "RefundMtrPanelInd", "UseCurrentDateAsSigDateInd");
         }
 
         /// <summary>

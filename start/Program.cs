@@ -232,7 +232,10 @@ namespace NorsaVo.Start
                         .Select(strColumn => drForm[strColumn].ToString()).Where(strPart => strPart != ""));
                 }
                 BraneNo.gstrcolProductErrMsg.Clear();
-                object objPdf = Activator.CreateInstance(objPdfType, drForm["PdfKey"].ToString(), pdfExtendedArgs);
+                // A PDF class without a forms list writes all its forms through its one-argument constructor, where it has one.
+                object objPdf = blnFormsList || objPdfType.GetConstructor(new[] { typeof(string) }) == null
+                    ? Activator.CreateInstance(objPdfType, drForm["PdfKey"].ToString(), pdfExtendedArgs)
+                    : Activator.CreateInstance(objPdfType, drForm["PdfKey"].ToString());
                 objPdfType.GetMethod("getStateFormNames").Invoke(objPdf, null);
                 if (BraneNo.gstrcolProductErrMsg.Count > 0)
                 {

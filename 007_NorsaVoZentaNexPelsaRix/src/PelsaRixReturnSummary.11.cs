@@ -1,4 +1,3 @@
-using NorsaVo.ZentaNex.LordeLix;
 using NorsaVo.TalviRel;
 using System;
 using System.IO;
@@ -8,11 +7,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
 {
     public partial class PelsaRixReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         private string GenerateNHBET80BCodeText()
         {

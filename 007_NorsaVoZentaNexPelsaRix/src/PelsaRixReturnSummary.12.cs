@@ -13,8 +13,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
     {
         #region Declarations
 
-        string mstrOriPDFName, mstrOutPDFName = null;
-        int mintPDFfont, mintPDFpdi, mintPDFPage;
         #endregion
 
         /// <summary>

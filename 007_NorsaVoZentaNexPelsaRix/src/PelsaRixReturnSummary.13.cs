@@ -10,11 +10,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
     public partial class PelsaRixReturnSummary
     {
         #region Fields
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        int mintPDFfont = 0;
-        private int mintPDFpdi = 0;
-        int mintPDFPage = 0;
 
         System.Data.DataTable dtResData;
         #endregion

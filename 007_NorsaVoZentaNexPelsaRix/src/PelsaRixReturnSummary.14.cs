@@ -7,12 +7,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
 {
     public partial class PelsaRixReturnSummary
     {
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
-        DataTable dtResData;
 
         /// <summary>
         /// Builds the Schedule IV page from the template's first page and adds a 2D barcode holding

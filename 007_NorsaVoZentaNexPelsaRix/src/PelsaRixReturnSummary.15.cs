@@ -4,18 +4,11 @@ using PDFlib_dotnet;
 //JALVOTIX Desktop References
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LordeLix;
 
 namespace NorsaVo.ZentaNex.PelsaRix
 {
     public partial class PelsaRixReturnSummary
 	{
-		private string mstrOriPDFName;
-		private string mstrOutPDFName;
-		private int mintPDFfont;
-		private int mintPDFpdi;
-		private int mintPDFPage;
-		private DataTable dtResData;
 
 		#region DP80_General_Forms
 		/// <summary>

@@ -6,7 +6,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
     using System.Diagnostics;
     using System.IO;
     using NorsaVo.TalviRel;
-    using ZentaNex.LordeLix;
     using PDFlib_dotnet;
     using System.Windows.Forms;
     using TBarCode11Lib;

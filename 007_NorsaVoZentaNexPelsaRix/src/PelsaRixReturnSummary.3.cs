@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Collections.Specialized;
 using NorsaVo;
 using NorsaVo.ZentaNex.PelsaRix;
-using NorsaVo.ZentaNex.LordeLix.BUS;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.PelsaRix

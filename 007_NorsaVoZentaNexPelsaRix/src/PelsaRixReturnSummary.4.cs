@@ -130,14 +130,9 @@ namespace NorsaVo.ZentaNex.PelsaRix
         /// Path of the form PDF that the continuation statements are appended to; the merged copy's
         /// name is derived from it.
         /// </summary>
-        string mstrOriPDFName;
-        string mstrOutPDFName;
         int mintPDFdoc;
-        int mintPDFpdi;
-        int mintPDFPage;
         double mdblPDFPageHeight;
         double mdblPDFPageWidth;
-        DataTable dtResData = new DataTable();
         DataTable dtResData1 = new DataTable();
         /// <summary>
         /// Decides which forms apply and fills each one. Every form that is produced has its name

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LordeLix;
 
 
 namespace NorsaVo.ZentaNex.PelsaRix
@@ -17,11 +16,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
         /// These file paths and PDFlib handles are shared by both form writers and are set again on
         /// each call.
         /// </summary>
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
 
         
         #endregion "Variables"

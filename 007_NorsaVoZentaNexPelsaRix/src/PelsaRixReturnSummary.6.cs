@@ -8,11 +8,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
 {
     public partial class PelsaRixReturnSummary
     {
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
 
         #region Private Functions
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LordeLix;
 
 
 namespace NorsaVo.ZentaNex.PelsaRix
@@ -23,11 +22,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
         #region "PDF Variables "
 
         //all private variables defined here
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
         #endregion      
 
         #endregion

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LordeLix;
 
 #endregion
 
@@ -13,11 +12,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
 {
     public partial class PelsaRixReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         //NH Business Tax Summary
         private void NHBTSUMM()

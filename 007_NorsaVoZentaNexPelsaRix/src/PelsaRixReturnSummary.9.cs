@@ -10,11 +10,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
 	{
 
 
-		private string mstrOriPDFName ;
-		private string mstrOutPDFName ;
-		private int mintPDFfont ;
-		private int mintPDFpdi ;
-		private int mintPDFPage ;
 
 		/// <summary>
 		/// Builds the business tax summary barcode text as delimiter-separated fields, each field

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LordeLix;
 
 namespace NorsaVo.ZentaNex.PelsaRix
 {
