@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 // This load only probes for the OCR font. The visible fields are then drawn in
                 // Courier New, and the OCR font is selected again just before the scan line.
                 int num = NorsaVo.TalviRel.BraneNo.OLTgetPDFfont(this.mobjPDF, text, "host", "embedding");
-                this.mobjPDF.setfont((double)num, 10.0);
+                this.mobjPDF.setfont(num, 10.0);
             }
             catch (Exception)
             {
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 this.mstrPDFfontFace = "Courier New";
                 this.mdblPDFfontSize = 10.0;
                 this.mintPDFfont = this.mobjPDF.load_font(this.mstrPDFfontFace, "host", "");
-                this.mobjPDF.setfont((double)this.mintPDFfont, this.mdblPDFfontSize);
+                this.mobjPDF.setfont(this.mintPDFfont, this.mdblPDFfontSize);
                 if (this.strF1041EIN.Length == 9)
                 {
                     // The EIN is printed as "NN-NNNNNNN" only when it has 9 characters; otherwise
@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     " ",
                     this.strEstateTrustZipext
                 });
-                this.mobjPDF.setfont((double)this.mintPDFfont, 10.0);
+                this.mobjPDF.setfont(this.mintPDFfont, 10.0);
                 if (this.intF1041FiduciaryInd == 1)
                 {
                     // When the fiduciary indicator is 1, the two person-name fields replace
@@ -555,13 +555,13 @@ namespace NorsaVo.ZentaNex.JalreTec
                 this.mstrPDFfontFace = "Courier New";
                 this.mdblPDFfontSize = 14.0;
                 this.mintPDFfont = this.mobjPDF.load_font(this.mstrPDFfontFace, "host", "");
-                this.mobjPDF.setfont((double)this.mintPDFfont, this.mdblPDFfontSize);
+                this.mobjPDF.setfont(this.mintPDFfont, this.mdblPDFfontSize);
                 // A 14-point X is drawn at a fixed spot on the template.
                 this.mobjPDF.show_xy("X", 480.6, 179.97);
                 this.mstrPDFfontFace = "Courier New";
                 this.mdblPDFfontSize = 10.0;
                 this.mintPDFfont = this.mobjPDF.load_font(this.mstrPDFfontFace, "host", "");
-                this.mobjPDF.setfont((double)this.mintPDFfont, this.mdblPDFfontSize);
+                this.mobjPDF.setfont(this.mintPDFfont, this.mdblPDFfontSize);
                 this.mobjPDF.show_xy(NorsaVo.TalviRel.BraneNo.TaxYear.ToString(), 324.6, 156.795);
                 this.mobjPDF.show_xy(SetStmLineData(this.strEstateTrustStreetadd, 18), 433.35, 217.16);
                 this.mobjPDF.show_xy(SetStmLineData(this.strEstateTrustStreetadd1, 18), 433.35, 205.64);
@@ -574,7 +574,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 this.mobjPDF.show_xy(this.strEstateTrustCity, 433.35, 196.12);
                 this.mobjPDF.show_xy(SetStmLineData(this.strEstateTrustState, 2), 491.29, 196.12);
                 this.mobjPDF.show_xy(SetStmLineData(this.strEstateTrustZip + "-" + this.strEstateTrustZipext, 10), 512.5, 196.12);
-                this.mobjPDF.setfont((double)this.mintPDFfont, 11.24);
+                this.mobjPDF.setfont(this.mintPDFfont, 11.24);
                 // The amount is padded with leading spaces to 8 characters and given ".00". For
                 // example, 1234 becomes "    1234.00", which keeps the digits right-aligned at
                 // this position.
@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     {
                         string text5 = "OCRAStd";
                         int num2 = NorsaVo.TalviRel.BraneNo.OLTgetPDFfont(this.mobjPDF, text5, "host", "embedding");
-                        this.mobjPDF.setfont((double)num2, 11.3);
+                        this.mobjPDF.setfont(num2, 11.3);
                     }
                     catch (Exception)
                     {

@@ -13,13 +13,11 @@ public partial class LORVIVOPDFReturnSummary{
 	/// null until something assigns them.
 	/// </summary>
 	private System.Collections.Specialized.StringCollection mstrcolStMultiPages = new System.Collections.Specialized.StringCollection();
-	private int mintStmtNumber;
 	/// <summary>
 	/// This starts as null, not as an empty collection, so it must be assigned before anything is
 	/// added to it.
 	/// </summary>
 	private System.Collections.Specialized.StringCollection mstrcolStForms;
-	private System.Collections.Specialized.StringCollection mstrcolStStmts;
 	private System.Collections.Specialized.StringCollection mstrcolStmtContent;
 	private System.Collections.Specialized.StringCollection mstrcolSTStmtContent = new System.Collections.Specialized.StringCollection();
 	/// <summary>
@@ -44,13 +42,9 @@ public partial class LORVIVOPDFReturnSummary{
 	/// Most string fields start as "", so concatenating or comparing them never meets null. The
 	/// it303 fields other than the SSN, and the string arrays, do start as null.
 	/// </summary>
-	private string strSelfPrepReturnInd = "";
 	/// <summary>
 	/// The state abbreviation is fixed to GA for this class.
 	/// </summary>
-	private string mstrSTABBR = "GA";
-	private string mstrEIN="";
-	private string strF1041EIN="";
 	public string strFontName = "";
 	public string StrFormName = "";
 	/// <summary>
@@ -70,12 +64,10 @@ public partial class LORVIVOPDFReturnSummary{
 	/// Each instance creates its own PDFlib object when it is constructed. It exists before the
 	/// generation call in the constructor uses it.
 	/// </summary>
-	private PDFlib_dotnet.PDFlib mobjPDF=new PDFlib_dotnet.PDFlib();
 	/// <summary>
 	/// The licence is copied from the shared header functions when the instance is created. A later
 	/// change to that shared value does not reach an existing instance.
 	/// </summary>
-	private string mstrPDFLicence = NorsaVo.TalviRel.BraneNo.gstrPDFLIBLicense;
 	/// <summary>
 	/// Courier is the default font face. Together with mdblPDFfontSize it sets how overlaid text is
 	/// drawn unless changed before writing.
@@ -98,7 +90,6 @@ public partial class LORVIVOPDFReturnSummary{
 	/// every instance.
 	/// </summary>
 	private System.Diagnostics.Process PdfProcess=new System.Diagnostics.Process();
-	private bool mblnPrintThisForm;
 	private string strSsn;
 	private string strFname;
 	private string strPrimarySsn;
@@ -109,20 +100,16 @@ public partial class LORVIVOPDFReturnSummary{
 	private string strSpInitial;
 	private string StrSpouseSsn;
 	private string StrSpSsn;
-	private double check_cnt_res;
-	private System.Data.DataTable dtErrCols;
 	private bool mblnShowPrepSignNotAvailAlert;
 	/// <summary>
 	/// The array is fixed at 49 elements, so valid indexes are 0 to 48. Any loop over it must stop
 	/// at 48.
 	/// </summary>
-	private double[] chk_weight_arr = new double[49];
 	/// <summary>
 	/// This array and count_cnt_val both hold 14 elements, indexes 0 to 13. They must keep the same
 	/// length if they are walked together.
 	/// </summary>
 	private double[] chk_count_str = new double[14];
-	private double[] count_cnt_val = new double[14];
 	/// <summary>
 	/// This array has the same 49-element length as chk_weight_arr, so the two can be indexed in
 	/// step.
@@ -131,14 +118,12 @@ public partial class LORVIVOPDFReturnSummary{
 	private string chk_count_str_temp = "";
 	private string chk_count_str_tot = "";
 	private string chk_count_str_total = "";
-	private System.Data.DataTable dtResData;
 	private string strSqlQuery;
 	private string strQueryClause;
 
 	public string ga_pr_name_ini_workpad = "";
 	private string strFiduciaryName = "";
 	private string strFiduciaryTitle = "";
-	private string strEstateTrustName = "";
 	private string strEstateTrustRoomno = "";
 	private string strEstateTrustStreetadd = "";
 	private string strEstateTrustStreetadd1 = "";
@@ -390,20 +375,10 @@ public partial class LORVIVOPDFReturnSummary{
 	/// <summary>
 	/// This field has no initializer, so it is null until a value is assigned, unlike ga_it303_ssn.
 	/// </summary>
-	private string ga_it303_name;
-	private string ga_it303_address;
-	private string ga_it303_city;
-	private string ga_it303_state;
-	private string ga_it303_zip;
-	private string ga_it303_zip_ext;
-	private string ga_it303_ssn = "";
 	private string[] ga_k1_benef_shrincome;
-	private int ga_ext_ind;
-	private string ga_ext_reason = "";
 	/// <summary>
 	/// The extension payment amount defaults to 0.
 	/// </summary>
-	private double ga_extension_pay_elrevan;
 
 	#region Constructor
 	public LORVIVOPDFReturnSummary(){

@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.JalreTec
     /// <summary>
     /// State Georgia Calculation Class
     /// </summary>
-    public class OBTABEXCCorpCalculation
+    public partial class OBTABEXCCorpCalculation
     {
         #region GetOverRideAmount
         /// <summary>

@@ -9,10 +9,7 @@ namespace NorsaVo.ZentaNex.JalreTec
     {
         //global variable part
         private int mintStmtNumber;
-        private StringCollection mstrcolStForms;
-        private StringCollection mstrcolStStmts;
 //Stmt record content.
-        private StringCollection mstrcolStmtContent;
         /// <summary>
         /// This is public, unlike the other collections, so callers can read the list of opened
         /// files after generation.
@@ -29,14 +26,10 @@ namespace NorsaVo.ZentaNex.JalreTec
         /// <summary>
         /// This indicator is an int despite its m-str prefix, and it is public.
         /// </summary>
-        public int mstrStMultiPagesInd;
         private string mstrOriPDFName;
         private string mstrOutPDFName;
         private string mstrOutBarCodeName;
-        private int mintPDFdoc;
         private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
         private double mdblPDFPageHeight;
         private double mdblPDFPageWidth;
         //Ind to control the creation of a form with pdflib.
@@ -45,9 +38,7 @@ namespace NorsaVo.ZentaNex.JalreTec
         /// This collection and the one below are created here. Most other collections are only
         /// declared, so they stay null until something assigns them.
         /// </summary>
-        private StringCollection mstrcolStMultiPages = new StringCollection();
         //State stmt record content.
-        private StringCollection mstrcolSTStmtContent = new StringCollection();
         private string strSsn;
         private string strFname;
         private string strPrimarySsn;
@@ -58,49 +49,36 @@ namespace NorsaVo.ZentaNex.JalreTec
         private string strSpInitial;
         private string StrSpouseSsn;
         private string StrSpSsn;
-        private bool mblnSignInd;
         /// <summary>
         /// The self-prepared indicator starts as an empty string rather than null, so string
         /// comparisons on it never throw.
         /// </summary>
-        private string strSelfPrepReturnInd = "";
         private DataTable dtErrCols;
         /// <summary>
         /// This bool and mblnSignInd default to false until generation sets them.
         /// </summary>
         private bool mblnShowPrepSignNotAvailAlert;
-        public string strFontName = "";
         /// <summary>
         /// The state abbreviation is fixed to GA for this class and is not taken from the return
         /// data.
         /// </summary>
-        private string mstrSTABBR = "GA";
-        private string mstrEIN = "";
-        public string StrFormName = "";
         /// <summary>
         /// These public integer switches default to 1. Callers can turn a feature off by setting 0
         /// before generation. Because generation runs in the constructor, that change only affects
         /// a later call.
         /// </summary>
-        public int ga_2D_scan_support = 1;
-        public int ga_scanline_enable = 1;
-        private string mstrOutPDFPrefix = "";
         /// <summary>
         /// Each instance has its own PDFlib object, so two summaries built at once do not share
         /// document or page handles. The int handles below refer to this object only.
         /// </summary>
-        private PDFlib_dotnet.PDFlib mobjPDF = new PDFlib_dotnet.PDFlib();
         /// <summary>
         /// The licence string is read from the shared header functions when the instance is
         /// created. A change to that value later does not reach an instance that already exists.
         /// </summary>
-        private string mstrPDFLicence = NorsaVo.TalviRel.BraneNo.gstrPDFLIBLicense;
         /// <summary>
         /// Courier at size 10 is the default font. strFontName starts empty and is separate from
         /// this face name.
         /// </summary>
-        private string mstrPDFfontFace = "Courier";
-        private double mdblPDFfontSize = 10;
         DataTable dtResData;
         string strSqlQuery;
         string strQueryClause;
@@ -136,15 +114,9 @@ namespace NorsaVo.ZentaNex.JalreTec
         /// Two separate Process objects are created for every instance, even when no external
         /// program is started.
         /// </summary>
-        System.Diagnostics.Process objPdfProcess = new System.Diagnostics.Process();
-        System.Diagnostics.Process PdfProcess = new System.Diagnostics.Process();
-        public string ga_pr_name_ini_workpad = "";
-        public string strGA600Data = "";
-        public string TEXT = "";
         /// <summary>
         /// crLf holds only a carriage return, not "\r\n". Text joined with it has no line feed.
         /// </summary>
-        public string crLf = "\r";
 
         /// <summary>
         /// The vendor code is a string so its leading zero is kept. Storing it as a number would

@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.JalreTec
 {
-    public class QuataNixCalculation
+    public partial class QuataNixCalculation
     {
         #region Declarations
         System.Threading.Thread ApplicationBusyThread;
@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.JalreTec
         }
 
         private static double GetOverRideAmount(string strTableName, string strFieldName,
-                                    string strParentIDVal, double dblCurrentValue, string strInputType)
+                                    string strParentIDVal, double dblCurrentValue, string strInputType = "")
         {
             double dblAmount = dblCurrentValue;
             string strQueryClause = "select override_elrevan from ga_override";

@@ -11,10 +11,8 @@ namespace NorsaVo.ZentaNex.JalreTec
         /// This is only created and started when the calculation progress bar is enabled, so it may
         /// be null.
         /// </summary>
-        private System.Threading.Thread ApplicationBusyThread;
         public int mintRecordID;
         public int mint4562ParentID;
-        private System.Data.DataTable dtResData;
 
         private double ga_scorp_taxable_income;
         private double ga_scorp_tax;
@@ -51,16 +49,7 @@ namespace NorsaVo.ZentaNex.JalreTec
         private double ga_scorp_nextyr_esti_tax;
         private double ga_scorp_refunded;
         private double ga_scorp_amount_owe;
-        private double ga_sch5_st_munici_bond_int;
-        private double ga_sch5_netinc_proftax_juris;
-        private double ga_sch5_exp_attri_tax_exemp;
-        private double ga_sch5_fed_ded_domes_prod;
-        private double ga_sch5_intangi_exp_int_cost;
-        private double ga_sch5_other_additions;
         private double ga_sch5_total_additions;
-        private double ga_sch6_inter_obligation_US;
-        private double ga_sch6_excep_intangi_exp;
-        private double ga_sch6_other_subtractions;
         private double ga_sch6_total_subtractions;
         private double ga_sch7_gross_receipt;
         private double ga_sch7_gross_receipt_ew;
@@ -78,7 +67,6 @@ namespace NorsaVo.ZentaNex.JalreTec
         private double ga_sch8_portfolio_other;
         private double ga_sch8_netgain_sec1231;
         private double ga_sch8_other_income;
-        private double ga_sch8_tot_fed_income;
         private double ga_sch8_additions;
         private double ga_sch8_tot_fed_addi_inc;
         private double ga_sch8_subtractions;
@@ -87,8 +75,6 @@ namespace NorsaVo.ZentaNex.JalreTec
         private double ga_sch9_income_alloc_ew;
         private double ga_sch9_busi_inc_apportmt;
         private double ga_sch9_georgia_ratio;
-        private double ga_sch9_netbusi_inc_apportmt;
-        private double ga_sch9_netinc_alloc_GA;
         private double ga_sch9_total_net_income;
 
         private double dblOrdBusIncloss;
@@ -255,7 +241,6 @@ namespace NorsaVo.ZentaNex.JalreTec
         /// This holds the last status update statement that was built. It is public, so callers can
         /// read the final query after the calculation.
         /// </summary>
-        public string strQueryClause = "";
 
         private string ga_scorp_incorp_state = "";
         private string ga_sch5_other_addi_desc = "";
@@ -264,7 +249,6 @@ namespace NorsaVo.ZentaNex.JalreTec
         private string ga_600s_qsss_exmpt_ind = "";
         private string ga_600s_pl86_ind = "";
         private string strK1SSN = "";
-        private string ga_k1_share_ssn = "";
         private string ga_stockhdr_ssn = "";
         private string strScorpEIN = "";
         /// <summary>

@@ -1,5 +1,4 @@
 using System.Data;
-using JALVOTIX;
 using PDFlib_dotnet;
 using System.Data.OleDb;
 using NorsaVo.TalviRel;
