@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Georgia business: the 501, 600, 600S and 700 calculations, forms lists and PDF forms of part 053
+    /// (NorsaVo.ZentaNex.JalreTec) on the start's forms page.
+    /// </summary>
+    [Collection("Data file")]
+    public class GeorgiaBusinessTests : IDisposable
+    {
+        public void Dispose()
+        {
+            BraneNo.gstrProductFormType = "1040";
+        }
+
+        /// <summary>A copy of a sample return of data/Returns, opened on the forms page of the list.</summary>
+        private static DataGridView OpenFormsPage(string strType, string strSample)
+        {
+            string strReturn = strSample + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            return (DataGridView)frmMain.Controls.Find("dgvShowPDFSummary", true).Single();
+        }
+
+        private static string[] Forms(DataGridView dgvForms)
+        {
+            return dgvForms.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray();
+        }
+
+        private static string Value(string strColumn, string strTable)
+        {
+            return XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>Clicks the row of the forms page and returns the words of the PDF it writes to Returns\&lt;EIN&gt;\.</summary>
+        private static string[] Written(DataGridView dgvForms, int intRow, string strEin, string strFileEnd)
+        {
+            string strFolder = Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", strEin);
+            string[] strBefore = Directory.Exists(strFolder) ? Directory.GetFiles(strFolder) : new string[0];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dgvForms, new object[] { new DataGridViewCellEventArgs(0, intRow) });
+            string strPdf = Directory.GetFiles(strFolder).Except(strBefore).Single(strFile => strFile.EndsWith(strFileEnd));
+            using (PdfDocument objPdf = PdfDocument.Open(strPdf))
+            {
+                return objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(w => w.Text).ToArray();
+            }
+        }
+
+        [Fact]
+        public void CorporationIsApportionedTaxedListedAndThe600Written()
+        {
+            DataGridView dgvForms = OpenFormsPage("NorsaVo.ZentaNex.JalreTec.OBTABEXCCorpFiledFormsList", "GA600SAMPLE");
+
+            Assert.Equal("1120", BraneNo.gstrProductFormType);
+            // Receipts half in Georgia: half of 401,000 (400,000 + 2,000 additions - 1,000 subtractions)
+            // is taxed at 6%; the net worth of a Georgia corporation (400,000) wholly, by the table (300).
+            Assert.Equal("200500", Value("ga_600sch1_taxableinc", "ga_ccorp_600"));
+            Assert.Equal("12030", Value("ga_600sch1_incometax", "ga_ccorp_600"));
+            Assert.Equal("300", Value("ga_600sch2_netw_tax", "ga_ccorp_600"));
+            Assert.Equal(new[] { "GA 600", "GA 8453C", "GA PV CORP" }, Forms(dgvForms));
+            string[] strWords = Written(dgvForms, 0, "581234567", ".pdf");
+            Assert.Subset(strWords.ToHashSet(), new[] { "58-1234567", "12030", "300", "12330", "7330" }.ToHashSet());
+        }
+    }
+}
