@@ -71,5 +71,45 @@ namespace NorsaVo.Tests
             string[] strWords = Written(dgvForms, 0, "581234567", ".pdf");
             Assert.Subset(strWords.ToHashSet(), new[] { "58-1234567", "12030", "300", "12330", "7330" }.ToHashSet());
         }
+            [Fact]
+        public void SCorporationTaxesItsNetWorthByItsGeorgiaShareListsEachK1AndWritesThe600S()
+        {
+            DataGridView dgvForms = OpenFormsPage("NorsaVo.ZentaNex.JalreTec.QuataNixFiledFormsList", "GA600SSAMPLE");
+
+            // A Delaware corporation: property and receipts 500,000 of 2,000,000 in Georgia (0.25) of its
+            // 150,000 net worth; 6% of the 4,000 taxable in Georgia; one Georgia K-1 a federal K-1.
+            Assert.Equal("1120S", BraneNo.gstrProductFormType);
+            Assert.Equal("0.25", Value("ga_tortalor_ratio", "ga_scorp_600s"));
+            Assert.Equal("125", Value("ga_sch4_tortalor_tax", "ga_scorp_600s"));
+            Assert.Equal("265", Value("ga_scorp_amount_owe", "ga_scorp_600s"));
+            Assert.Equal(new[] { "GA 600S", "GA K1  1", "GA K1  2", "GA 8453S", "GA PV CORP" }, Forms(dgvForms));
+            Assert.Contains("365", Written(dgvForms, 0, "582345678", "ga_scorp_600s.pdf"));
+        }
+
+        [Fact]
+        public void PartnershipApportionsItsIncomeListsPartnersAndEstimatesAndWritesThe700()
+        {
+            DataGridView dgvForms = OpenFormsPage("NorsaVo.ZentaNex.JalreTec.SolvoVelFiledFormsList", "GA700SAMPLE");
+
+            // 120,000 ordinary income, 3,000 interest and 500 of other states' bond interest; 40% of receipts in Georgia.
+            Assert.Equal("1065", BraneNo.gstrProductFormType);
+            Assert.Equal("123500", Value("ga_700sch7_totincome", "ga_pship_700"));
+            Assert.Equal("49400", Value("ga_700sch1_netbusi_inc", "ga_pship_700"));
+            Assert.Equal(new[] { "GA 700", "GA K1  1", "GA K1  2", "GA 8453P", "GA CR-ES" }, Forms(dgvForms));
+            Assert.Contains("49400", Written(dgvForms, 0, "583456789", "ga_pship_700.pdf"));
+        }
+
+        [Fact]
+        public void EstateTakesItsExemptionIsTaxedByTheBracketsAndWritesThe501()
+        {
+            DataGridView dgvForms = OpenFormsPage("NorsaVo.ZentaNex.JalreTec.LORVIVOFiledFormsList", "GA501SAMPLE");
+
+            // 20,000 less the estate's 2,700 exemption: 230 + 6% of the 10,300 over 7,000.
+            Assert.Equal("1041", BraneNo.gstrProductFormType);
+            Assert.Equal("17300", Value("ga_501sch1_net_taxableinc", "ga_fid_501"));
+            Assert.Equal("848", Value("ga_501sch1_totaltax", "ga_fid_501"));
+            Assert.Equal(new[] { "GA 501", "GA 8453F", "GA 525 TV" }, Forms(dgvForms));
+            Assert.Contains("848", Written(dgvForms, 0, "584567890", "ga_fid_501.pdf"));
+        }
     }
 }
