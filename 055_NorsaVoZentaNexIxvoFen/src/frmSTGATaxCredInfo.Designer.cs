@@ -105,7 +105,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
             this.txtGaCorpElrevanCredit.Appearance = appearance4;
             this.txtGaCorpElrevanCredit.AutoSize = false;
             this.txtGaCorpElrevanCredit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance5.Image = global::OBTABEXGenFormResource.scratchpad;
+            appearance5.Image = global::NorsaVo.ZentaNex.IxvoFen.OBTABEXGenFormResource.scratchpad;
             editorButton1.Appearance = appearance5;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton1.Key = "SCRATCH";
