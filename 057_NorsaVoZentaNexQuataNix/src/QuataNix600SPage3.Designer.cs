@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.IxvoFen;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

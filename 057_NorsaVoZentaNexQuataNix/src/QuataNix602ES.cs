@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.IxvoFen;
 using System;
 using System.Windows.Forms;
 using System.Drawing;

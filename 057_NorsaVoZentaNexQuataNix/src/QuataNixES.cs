@@ -3,6 +3,7 @@
 namespace NorsaVo.ZentaNex.QuataNix
 {
 		using System;
+		using NorsaVo.ZentaNex.IxvoFen;
 		using System.Data;
 		using System.Drawing;
 		using System.Windows.Forms;
