@@ -1725,7 +1725,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                 // The file name is built from the application path, "/faq/FAQ", the two characters
                 // of this control's Name at offset 5, and the row's FileName. Name must be at
                 // least 7 characters long.
-                strFAQFileName = BraneNo.gstrApplicationStartPath + "/faq/FAQ" + this.Name.Substring(5, 2) + dtHelpFile.Rows[i]["FileName"].ToString().Trim() + ".htm";
+                strFAQFileName = BraneNo.gstrApplicationStartPath + "/faq/FAQ" + "GA" + dtHelpFile.Rows[i]["FileName"].ToString().Trim() + ".htm";
                 if (System.IO.File.Exists(strFAQFileName))
                 {
                     System.IO.StreamReader sr = new System.IO.StreamReader(strFAQFileName);
@@ -1819,10 +1819,10 @@ namespace NorsaVo.ZentaNex.QuataNix
             for (int i = 0; i < this.SplitNaviInput.Panel2.Controls.Count; i++)
             {
                 // Only controls whose type name starts with this control's namespace prefix, or
-                // with the matching GeneralForms prefix, are disposed. Other controls in Panel2
+                // with the shared Georgia forms' namespace (IxvoFen), are disposed. Other controls in Panel2
                 // are left alone.
                 if (this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) ||
-                    this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms"))
+                    this.SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.IxvoFen."))
                 {
                     // gblnIsReturnClosing is raised only for the duration of the Dispose call, so
                     // that code reacting to the page closing can tell this removal apart from
