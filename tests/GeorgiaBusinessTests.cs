@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
@@ -110,6 +111,65 @@ namespace NorsaVo.Tests
             Assert.Equal("848", Value("ga_501sch1_totaltax", "ga_fid_501"));
             Assert.Equal(new[] { "GA 501", "GA 8453F", "GA 525 TV" }, Forms(dgvForms));
             Assert.Contains("848", Written(dgvForms, 0, "584567890", "ga_fid_501.pdf"));
+        }
+
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            while ((DateTime.Now - dtmStart).TotalSeconds < 1);
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static void Click(Control ctlButton)
+        {
+            ctlButton.GetType().GetMethod("PerformClick").Invoke(ctlButton, null);
+            Settle();
+        }
+
+        [Fact]
+        public void SCorporationHubRefusesReceiptsEverywhereBelowGeorgiaThenSavesAndRecalculates()
+        {
+            string strReturn = "GA600SSAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "GA600SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuataNix.QuataNix", strReturn);
+            frmMain.Show();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+            Assert.Equal("QuataNixGeneralInfo", ctlPages[ctlPages.Count - 1].Name);
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "GA600S2"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("QuataNix600SPage2", ctlPage.Name);
+            Assert.Equal("300000", BraneNo.FormatAmount(Find<Control>(ctlPage, "txtGASch7GrossReceipt").Text).ToString());
+
+            // Receipts everywhere below those in Georgia: the error list comes up and nothing is stored.
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrClose.Start();
+            Find<Control>(ctlPage, "txtGASch7GrossReceiptEw").Text = "200000";
+            Click(Find<Control>(ctlPage, "cmdSave"));
+            tmrClose.Stop();
+            Assert.Equal("1200000", Value("ga_sch7_gross_receipt_ew", "ga_scorp_600s"));
+
+            Find<Control>(ctlPage, "txtGASch7GrossReceiptEw").Text = "600000";
+            Click(Find<Control>(ctlPage, "cmdSave"));
+            Assert.Equal("600000", BraneNo.FormatAmount(Value("ga_sch7_gross_receipt_ew", "ga_scorp_600s")).ToString());
+            Assert.Equal("0.5", Value("ga_sch7_ratio", "ga_scorp_600s"));
+            Assert.Equal("($ " + Value("ga_scorp_amount_owe", "ga_scorp_600s") + ")", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal(new[] { "GA 600S", "GA K1  1", "GA K1  2", "GA 8453S", "GA PV CORP" }, Forms(Find<DataGridView>(frmMain, "dgvShowPDFSummary")));
+            frmMain.Dispose();
         }
     }
 }
