@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.SolvoVel
             this.txtGa700sch1NetincallocGa.Appearance = appearance5;
             this.txtGa700sch1NetincallocGa.AutoSize = false;
             this.txtGa700sch1NetincallocGa.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance8.Image = global::OBTABEXResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.SolvoVel.OBTABEXResource.scratchpad;
             editorButton5.Appearance = appearance8;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013CaptionButton;
             editorButton5.Key = "SCRATCH";
@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.SolvoVel
             this.txtGa700sch1GaRatio.AutoSize = false;
             this.txtGa700sch1GaRatio.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance25.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance25.Image = global::OBTABEXResource.ow;
+            appearance25.Image = global::NorsaVo.ZentaNex.SolvoVel.OBTABEXResource.ow;
             editorButton3.Appearance = appearance25;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013CaptionButton;
             editorButton3.Tag = "GA 700 Page1#Schedule 1 Line 4 -  Georgia ratio#ga_pship_700#ga_700sch1_ga_ratio#1" +
@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.SolvoVel
             this.txtGa700sch1TotincGa.AutoSize = false;
             this.txtGa700sch1TotincGa.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance34.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance34.Image = global::OBTABEXResource.ow;
+            appearance34.Image = global::NorsaVo.ZentaNex.SolvoVel.OBTABEXResource.ow;
             editorButton2.Appearance = appearance34;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013CaptionButton;
             editorButton2.Tag = "GA 700 Page1#Schedule 1 Line 1 - Total Income for Georgia purposes#ga_pship_700#g" +
@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.SolvoVel
             this.txtGa700sch1IncallocEw.Appearance = appearance40;
             this.txtGa700sch1IncallocEw.AutoSize = false;
             this.txtGa700sch1IncallocEw.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance45.Image = global::OBTABEXResource.scratchpad;
+            appearance45.Image = global::NorsaVo.ZentaNex.SolvoVel.OBTABEXResource.scratchpad;
             editorButton1.Appearance = appearance45;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013CaptionButton;
             editorButton1.Key = "SCRATCH";

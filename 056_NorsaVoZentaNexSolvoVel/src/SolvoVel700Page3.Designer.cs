@@ -1,4 +1,5 @@
 using System;
+using NorsaVo.ZentaNex.IxvoFen;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.SolvoVel
