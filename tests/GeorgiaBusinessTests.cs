@@ -171,5 +171,30 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "GA 600S", "GA K1  1", "GA K1  2", "GA 8453S", "GA PV CORP" }, Forms(Find<DataGridView>(frmMain, "dgvShowPDFSummary")));
             frmMain.Dispose();
         }
+        [Fact]
+        public void PartnershipGeneralInformationRefusesAZipOutsideTheStateThenStoresIt()
+        {
+            string strReturn = "GA700SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "GA700SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolvoVel.SolvoVelGeneralInfo", strReturn);
+            frmMain.Show();
+            Settle();
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrClose.Start();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGAStateLastyr").Value = "GA";
+            Find<Control>(frmMain, "txtGACityLastyr").Text = "Ellijay";
+            Find<Control>(frmMain, "txtGAZipLastyr").Text = "90210";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal("", Value("ga_pship_chgzip", "ga_pship_700"));
+
+            Find<Control>(frmMain, "txtGAZipLastyr").Text = "30540";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrClose.Stop();
+            Assert.Equal("30540", Value("ga_pship_chgzip", "ga_pship_700"));
+            Assert.Equal("GA", Value("ga_pship_chgst", "ga_pship_700"));
+            frmMain.Dispose();
+        }
     }
 }
