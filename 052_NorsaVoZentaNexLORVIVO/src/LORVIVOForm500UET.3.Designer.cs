@@ -153,18 +153,5 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 this.BackColor = global::NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
             }
         }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using NorsaVo.ZentaNex.IxvoFen;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win;

@@ -1,6 +1,7 @@
 #define TraceON
 #define TraceVerbose
 using System;
+using NorsaVo.ZentaNex.QuataNix;
 using System.Data;
 using System.Linq;
 using System.Text;

@@ -1,0 +1,33 @@
+namespace NorsaVo.ZentaNex.LORVIVO
+{
+    /// <summary>
+    ///   A strongly-typed resource class for the images of the part, kept in OBTABEXResource.resx (blank placeholders).
+    /// </summary>
+    internal class OBTABEXResource {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.LORVIVO.OBTABEXResource", typeof(OBTABEXResource).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static System.Drawing.Bitmap ow {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ow", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap scratchpad {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("scratchpad", resourceCulture)));
+            }
+        }
+    }
+}
