@@ -196,5 +196,33 @@ namespace NorsaVo.Tests
             Assert.Equal("GA", Value("ga_pship_chgst", "ga_pship_700"));
             frmMain.Dispose();
         }
+        [Fact]
+        public void FiduciaryGeneralInformationRefusesTheThirtiethOfFebruaryThenStoresTheDateOfDeath()
+        {
+            string strReturn = "GA501SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "GA501SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LORVIVO.LORVIVOGeneralInfo", strReturn);
+            frmMain.Show();
+            Settle();
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrClose.Start();
+            var cboMonth = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathMonth");
+            var cboDay = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathDay");
+            var cboYear = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathYear");
+            cboMonth.Value = "02";
+            cboDay.Value = "30";
+            cboYear.SelectedIndex = 1;
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal("", Value("ga_501_death_day", "ga_fid_501"));
+
+            cboDay.Value = "14";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrClose.Stop();
+            Assert.Equal("14", Value("ga_501_death_day", "ga_fid_501"));
+            Assert.Equal("02", Value("ga_501_death_month", "ga_fid_501"));
+            frmMain.Dispose();
+        }
     }
 }
