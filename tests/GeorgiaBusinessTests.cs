@@ -18,9 +18,15 @@ namespace NorsaVo.Tests
     [Collection("Data file")]
     public class GeorgiaBusinessTests : IDisposable
     {
+        private System.Windows.Forms.Timer mtmrClose;
+
         public void Dispose()
         {
             BraneNo.gstrProductFormType = "1040";
+            if (mtmrClose != null)
+            {
+                mtmrClose.Stop();
+            }
         }
 
         /// <summary>A copy of a sample return of data/Returns, opened on the forms page of the list.</summary>
@@ -129,21 +135,35 @@ namespace NorsaVo.Tests
             return (T)ctlIn.Controls.Find(strName, true).First();
         }
 
-        private static void Click(Control ctlButton)
+        private static void Click(Control ctlIn, string strButton)
         {
+            Control ctlButton = Find<Control>(ctlIn, strButton);
             ctlButton.GetType().GetMethod("PerformClick").Invoke(ctlButton, null);
             Settle();
+        }
+
+        /// <summary>
+        /// The module of the type opened from the start on a copy of the sample return, shown; the error list a
+        /// refused save brings up (modal) is closed as it comes up.
+        /// </summary>
+        private Form OpenScreen(string strType, string strSample)
+        {
+            string strReturn = strSample + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Settle();
+            mtmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            mtmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            mtmrClose.Start();
+            return frmMain;
         }
 
         [Fact]
         public void SCorporationHubRefusesReceiptsEverywhereBelowGeorgiaThenSavesAndRecalculates()
         {
-            string strReturn = "GA600SSAMPLE" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "GA600SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuataNix.QuataNix", strReturn);
-            frmMain.Show();
-            Settle();
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix", "GA600SSAMPLE");
             Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
             Assert.Equal("QuataNixGeneralInfo", ctlPages[ctlPages.Count - 1].Name);
             TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
@@ -154,74 +174,126 @@ namespace NorsaVo.Tests
             Assert.Equal("QuataNix600SPage2", ctlPage.Name);
             Assert.Equal("300000", BraneNo.FormatAmount(Find<Control>(ctlPage, "txtGASch7GrossReceipt").Text).ToString());
 
-            // Receipts everywhere below those in Georgia: the error list comes up and nothing is stored.
-            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
-            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
-            tmrClose.Start();
+            // Receipts everywhere below those in Georgia: refused, nothing is stored.
             Find<Control>(ctlPage, "txtGASch7GrossReceiptEw").Text = "200000";
-            Click(Find<Control>(ctlPage, "cmdSave"));
-            tmrClose.Stop();
+            Click(ctlPage, "cmdSave");
             Assert.Equal("1200000", Value("ga_sch7_gross_receipt_ew", "ga_scorp_600s"));
 
             Find<Control>(ctlPage, "txtGASch7GrossReceiptEw").Text = "600000";
-            Click(Find<Control>(ctlPage, "cmdSave"));
+            Click(ctlPage, "cmdSave");
             Assert.Equal("600000", BraneNo.FormatAmount(Value("ga_sch7_gross_receipt_ew", "ga_scorp_600s")).ToString());
             Assert.Equal("0.5", Value("ga_sch7_ratio", "ga_scorp_600s"));
             Assert.Equal("($ " + Value("ga_scorp_amount_owe", "ga_scorp_600s") + ")", Find<Label>(frmMain, "lblRefundOweVal").Text);
             Assert.Equal(new[] { "GA 600S", "GA K1  1", "GA K1  2", "GA 8453S", "GA PV CORP" }, Forms(Find<DataGridView>(frmMain, "dgvShowPDFSummary")));
             frmMain.Dispose();
         }
+
         [Fact]
         public void PartnershipGeneralInformationRefusesAZipOutsideTheStateThenStoresIt()
         {
-            string strReturn = "GA700SAMPLE" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "GA700SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolvoVel.SolvoVelGeneralInfo", strReturn);
-            frmMain.Show();
-            Settle();
-            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
-            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
-            tmrClose.Start();
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVelGeneralInfo", "GA700SAMPLE");
             Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGAStateLastyr").Value = "GA";
             Find<Control>(frmMain, "txtGACityLastyr").Text = "Ellijay";
             Find<Control>(frmMain, "txtGAZipLastyr").Text = "90210";
-            Click(Find<Control>(frmMain, "cmdSave"));
+            Click(frmMain, "cmdSave");
             Assert.Equal("", Value("ga_pship_chgzip", "ga_pship_700"));
 
             Find<Control>(frmMain, "txtGAZipLastyr").Text = "30540";
-            Click(Find<Control>(frmMain, "cmdSave"));
-            tmrClose.Stop();
+            Click(frmMain, "cmdSave");
             Assert.Equal("30540", Value("ga_pship_chgzip", "ga_pship_700"));
             Assert.Equal("GA", Value("ga_pship_chgst", "ga_pship_700"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void PartnershipPagesOneAndThreeStoreTheirLinesAndShowThemAgain()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVel700Page1", "GA700SAMPLE");
+            Find<Control>(frmMain, "txtGa700sch1IncallocEw").Text = "2500";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("2500.00", Find<Control>(frmMain, "txtGa700sch1IncallocEw").Text);
+            frmMain.Dispose();
+            frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVel700Page3", "GA700SAMPLE");
+            Assert.Equal("500.00", Find<Control>(frmMain, "txtGASch4StMuniciBondInt").Text);
+            Find<Control>(frmMain, "txtGASch4NetincProftaxJuris").Text = "700";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("700", BraneNo.FormatAmount(Value("ga_700sch4_netincpft_juris", "ga_pship_700")).ToString());
+            Assert.Equal("700.00", Find<Control>(frmMain, "txtGASch4NetincProftaxJuris").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PartnershipEstimatesRefuseAPaymentDateWithoutItsDayThenStoreThePayment()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVelES", "GA700SAMPLE");
+            Find<Control>(frmMain, "txtGaPshipEs3QtrPaymt").Text = "750";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaPshipEs3QtrMonth").Value = "09";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaPshipEs3QtrYear").SelectedIndex = 1;
+            Click(frmMain, "cmdSave");
+            Assert.Equal("", Value("ga_pship_es_3qtr_paymt", "ga_pship_es"));
+
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaPshipEs3QtrDay").Value = "15";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("750", BraneNo.FormatAmount(Value("ga_pship_es_3qtr_paymt", "ga_pship_es")).ToString());
+            Assert.Equal("15", Value("ga_pship_es_3qtr_day", "ga_pship_es"));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void FiduciaryGeneralInformationRefusesTheThirtiethOfFebruaryThenStoresTheDateOfDeath()
         {
-            string strReturn = "GA501SAMPLE" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "GA501SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LORVIVO.LORVIVOGeneralInfo", strReturn);
-            frmMain.Show();
-            Settle();
-            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
-            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
-            tmrClose.Start();
-            var cboMonth = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathMonth");
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.LORVIVOGeneralInfo", "GA501SAMPLE");
             var cboDay = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathDay");
-            var cboYear = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathYear");
-            cboMonth.Value = "02";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathMonth").Value = "02";
             cboDay.Value = "30";
-            cboYear.SelectedIndex = 1;
-            Click(Find<Control>(frmMain, "cmdSave"));
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathYear").SelectedIndex = 1;
+            Click(frmMain, "cmdSave");
             Assert.Equal("", Value("ga_501_death_day", "ga_fid_501"));
 
             cboDay.Value = "14";
-            Click(Find<Control>(frmMain, "cmdSave"));
-            tmrClose.Stop();
+            Click(frmMain, "cmdSave");
             Assert.Equal("14", Value("ga_501_death_day", "ga_fid_501"));
             Assert.Equal("02", Value("ga_501_death_month", "ga_fid_501"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Fiduciary501StoresItsPaymentsAndShowsThemAgain()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.LORVIVOForm501", "GA501SAMPLE");
+            Find<Control>(frmMain, "txtGa501EstTaxPaid").Text = "400";
+            Find<Control>(frmMain, "txtGa501TaxWithheld").Text = "120";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("400", BraneNo.FormatAmount(Value("ga_501_est_tax_paid", "ga_fid_501")).ToString());
+            Assert.Equal("120.00", Find<Control>(frmMain, "txtGa501TaxWithheld").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FiduciaryEstimatesRefuseAPaymentDateWithoutItsDayThenStoreThePayment()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.OBTABEX500ES", "GA501SAMPLE");
+            Find<Control>(frmMain, "txtGAQ1Amount").Text = "250";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaQ1MonPayment").Value = "04";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaQ1YearPayment").SelectedIndex = 1;
+            Click(frmMain, "cmdSave");
+            Assert.Equal("", Value("ga_500es_1qtr_paymt", "ga_500es"));
+
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaQ1DayPayment").Value = "15";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("250", BraneNo.FormatAmount(Value("ga_500es_1qtr_paymt", "ga_500es")).ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FiduciaryUnderpaymentFormStoresThePriorYearTaxAndShowsItAgain()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.LORVIVOForm500UET", "GA501SAMPLE");
+            Find<Control>(frmMain, "txtGAUetPrecedYrTax").Text = "900";
+            Find<Control>(frmMain, "txtGAUetAmtpaid1").Text = "200";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("900", BraneNo.FormatAmount(Value("ga_500uet_100p_precyrtax", "ga_fid_500uet")).ToString());
+            Assert.Equal("200.00", Find<Control>(frmMain, "txtGAUetAmtpaid1").Text);
             frmMain.Dispose();
         }
     }
