@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             // The estimate vouchers when the estimates screen set ga_pship_es_ind.
             dtResData = XMLFormConnect.XMLQuery("select ga_pship_es_ind from ga_pship_700");
             if (dtResData.Rows.Count > 0 && BraneNo.FormatInt(dtResData.Rows[0]["ga_pship_es_ind"].ToString().Trim()) == 1)
-                AddForm("GA CR-ES", "GAPSHIPES", "GA_CR_ES.pdf", "0");
+                AddForm("GA CR-ES", "GAPSHIPES", "GA_602ES.pdf", "0");
             // Confirmed 4562s of the forms a partnership attaches them to, numbered across them.
             int intFields = 0;
             foreach (string strFormid in new[] { "1065", "8825", "SCHF" })
