@@ -10,6 +10,71 @@ namespace NorsaVo.ZentaNex.SolveLio
 {
     public partial class PRIRELOR200_01_RP1 : UserControl
     {
+        // Constructor and editor handlers of page 1, after the 200-02 page 1 (PRIRELOR200_02_NRP1).
+        public PRIRELOR200_01_RP1()
+        {
+            InitializeComponent();
+            ApplyTheme();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objContextMenu.GenerateContextMenu();
+            Infragistics.Win.Misc.UltraButton cmdSave = objContextMenu.GenerateSaveButton();
+            cmdSave.Location = PRIRELORFrmFunction.locateSaveButton(gbxCmdSaveBox, cmdSave);
+            cmdSave.Name = "cmdSave";
+            cmdSave.Click += new EventHandler(cmdSave_Click);
+            gbxCmdSaveBox.Controls.Add(cmdSave);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXProcess_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
+            foreach (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtEditor in PRIRELORFrmFunction.Editors(this))
+            {
+                if (txtEditor.ButtonsRight.Count == 0) continue;
+                if (txtEditor.ButtonsRight[0].Key == "SCRATCH") txtEditor.DoubleClick += new EventHandler(fnScratchPadValue);
+                else txtEditor.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
+            }
+            lblDescDeEstimatedPaymentsPri.Text = BraneNo.TaxYear + " Estimated Tax Paid & Payments with Extensions.........";
+            lblDeElrevanNxtYear.Text = BraneNo.TaxYear + " Capital Gains Tax Payments .................................................................................";
+            this.Disposed += new EventHandler(PRIRELORGeneralInfo_Disposed);
+            PRIRELORFrmFunction.viewOrHideContent(this, "1", gbxCmdSaveBox, gbxFormOverrideMsg);
+            if (gbxFormOverrideMsg.Visible)
+            {
+                lblWarning.Text = PRIRELORFrmFunction.lblWarningMsg();
+                Infragistics.Win.Misc.UltraButton cmdYes = objContextMenu.GenerateSaveButton();
+                cmdYes.Click += new EventHandler(cmdYes_Click);
+                cmdYes.Name = "cmdYes";
+                cmdYes.Location = new Point(200, 105);
+                cmdYes.Text = "Yes";
+                gbxFormOverrideMsg.Controls.Add(cmdYes);
+                Infragistics.Win.Misc.UltraButton cmdNo = objContextMenu.GenerateSaveButton();
+                cmdNo.Click += new EventHandler(cmdNo_Click);
+                cmdNo.Name = "cmdNo";
+                cmdNo.Location = new Point(342, 105);
+                cmdNo.Text = "No";
+                gbxFormOverrideMsg.Controls.Add(cmdNo);
+                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Enabled = false;
+            }
+            if (gbxCmdSaveBox.Visible)
+            {
+                LoadStoredValues();
+            }
+            asignEnterLeave(this);
+        }
+
+        private void AfterMaskedTextBoxEnter(object sender, EventArgs e) { PRIRELORFrmFunction.EditorEnter(sender, true); showHelpOnIndex(); }
+        private void AfterMaskedOverRideTextBoxEnter(object sender, EventArgs e) { PRIRELORFrmFunction.EditorEnter(sender, false); showHelpOnIndex(); }
+        private void AfterInfraTextBoxEnter(object sender, EventArgs e) { PRIRELORFrmFunction.EditorEnter(sender, true); showHelpOnIndex(); }
+        private void AfterMaskedTextBoxLeave(object sender, EventArgs e) { PRIRELORFrmFunction.EditorLeave(sender, true); }
+        private void AfterMaskedOverRideTextBoxLeave(object sender, EventArgs e) { PRIRELORFrmFunction.EditorLeave(sender, false); }
+        private void AfterInfraTextBoxLeave(object sender, EventArgs e) { PRIRELORFrmFunction.EditorLeave(sender, true); }
+        private void AfterMaskedTextBoxLeaveVerify(object sender, EventArgs e)
+        {
+            PRIRELORFrmFunction.EditorLeave(sender, true);
+            if (!mblnIsBlockValidation) ValidateInputs(((Control)sender).Name);
+        }
+        private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e) { PRIRELORFrmFunction.ChangeTabNavOnKeyUpDown(e); }
+
         private void asignEnterLeave(Control MskdTxtcntrl1)
         {
             foreach (Control c in MskdTxtcntrl1.Controls)

@@ -209,5 +209,116 @@ namespace NorsaVo.ZentaNex.SolveLio
     {
       PRIRELORFrmFunction.cmdYes_Click(this);
     } 
+
+    // Load, check and save of page 2, after the pieces of page 1 and of the 200-02 pages: the
+    // tagged editors by their table and column, the three untagged pairs by name.
+    private void loadStoredValues()
+    {
+      BraneNo.gstrRegionName = "PRIRELOR200_01_RP2 Load";
+      DataTable dtStatus = XMLFormConnect.XMLQuery("select de_filing_status from de_pri_200_01");
+      if (dtStatus.Rows.Count > 0)
+        de_filing_status = dtStatus.Rows[0]["de_filing_status"].ToString();
+      PRIRELORFrmFunction.LoadTaggedValues(this, txtDePensionRetExclPriold, txtDePensionRetExclSpold);
+      DataTable dtPri = XMLFormConnect.XMLQuery("select de_int_state_local_obl_pri,de_charitable_ded_miles_pri,de_pension_ret_excl_pri from de_pri_200_01");
+      if (dtPri.Rows.Count > 0)
+      {
+        txtDeIntStateLocalOblPri.Text = BraneNo.InputFieldFmtAmount(dtPri.Rows[0]["de_int_state_local_obl_pri"].ToString());
+        txtDeCharMilesDedPri.Text = BraneNo.InputFieldFmtAmount(dtPri.Rows[0]["de_charitable_ded_miles_pri"].ToString());
+        txtDePensionRetExclPri.Text = BraneNo.InputFieldFmtAmount(dtPri.Rows[0]["de_pension_ret_excl_pri"].ToString());
+      }
+      DataTable dtSp = XMLFormConnect.XMLQuery("select de_int_state_local_obl_sp,de_charitable_ded_miles_sp,de_pension_ret_excl_sp from de_sp_200_01");
+      if (dtSp.Rows.Count > 0)
+      {
+        txtDeIntStateLocalOblSp.Text = BraneNo.InputFieldFmtAmount(dtSp.Rows[0]["de_int_state_local_obl_sp"].ToString());
+        txtDeCharMilesDedSp.Text = BraneNo.InputFieldFmtAmount(dtSp.Rows[0]["de_charitable_ded_miles_sp"].ToString());
+        txtDePensionRetExclSp.Text = BraneNo.InputFieldFmtAmount(dtSp.Rows[0]["de_pension_ret_excl_sp"].ToString());
+      }
+    }
+
+    private void VerifyAndSaveCustomerInfo()
+    {
+      ValidateInputs("ALL");
+      if (mblnErrFlag) return;
+      BraneNo.gstrRegionName = "PRIRELOR200_01_RP2 Update";
+      PRIRELORFrmFunction.SaveTaggedValues(this, txtDePensionRetExclPriold, txtDePensionRetExclSpold);
+      XMLFormConnect.XMLQuery("update de_pri_200_01 set de_int_state_local_obl_pri=" + BraneNo.FormatAmount(txtDeIntStateLocalOblPri.Text)
+        + ",de_charitable_ded_miles_pri=" + BraneNo.FormatAmount(txtDeCharMilesDedPri.Text) + ",de_pension_ret_excl_pri=" + BraneNo.FormatAmount(txtDePensionRetExclPri.Text));
+      XMLFormConnect.XMLQuery("update de_sp_200_01 set de_int_state_local_obl_sp=" + BraneNo.FormatAmount(txtDeIntStateLocalOblSp.Text)
+        + ",de_charitable_ded_miles_sp=" + BraneNo.FormatAmount(txtDeCharMilesDedSp.Text) + ",de_pension_ret_excl_sp=" + BraneNo.FormatAmount(txtDePensionRetExclSp.Text));
+    }
+
+    private void cmdSave_Click(object sender, EventArgs e)
+    {
+      VerifyAndSaveCustomerInfo();
+      if (!mblnErrFlag)
+      {
+        CalculateRefundMeter();
+        loadStoredValues();
+      }
+    }
+
+    /// <summary>The pension exclusion of each person is capped: 12,500 from 60 years on, else 2,000 (as on 200-02).</summary>
+    private void ValidateInputs(string strCheckName)
+    {
+      mblnErrFlag = false;
+      DataTable dtErrMessages = new DataTable();
+      dtErrMessages.Columns.Add("ErrMessage");
+      dtErrMessages.Columns.Add("ErrType");
+      UltraMaskedEdit[] txtPensions = { txtDePensionRetExclPri, txtDePensionRetExclSp };
+      bool[] blnOver60 = { blnPrimaryAgeOver60, blnSpouseAgeOver60 };
+      for (int i = 0; i < txtPensions.Length; i++)
+      {
+        txtPensions[i].Appearance.BackColor = Color.White;
+        errproSTDE.SetError(txtPensions[i], "");
+        if (strCheckName != "ALL" && strCheckName != txtPensions[i].Name) continue;
+        double dblCap = blnOver60[i] ? 12500 : 2000;
+        if (BraneNo.FormatAmount(txtPensions[i].Text) > dblCap)
+        {
+          dtErrMessages.Rows.Add("Your Pension Exclusion should not be greater than " + dblCap, "C");
+          errproSTDE.SetError(txtPensions[i], "Your Pension Exclusion should not be greater than " + dblCap);
+          txtPensions[i].Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+          mblnErrFlag = true;
+        }
+      }
+      if (mblnErrFlag && strCheckName == "ALL")
+      {
+        mblnIsBlockValidation = false;
+        new valvaNix("DE", lblMainHead.Text, dtErrMessages).ShowDialog();
+      }
+    }
+
+    private void asignEnterLeave(Control ctlParent)
+    {
+      foreach (UltraMaskedEdit txtEditor in PRIRELORFrmFunction.Editors(ctlParent))
+      {
+        if (txtEditor.BorderStyle == Infragistics.Win.UIElementBorderStyle.None) continue;
+        bool blnOverride = txtEditor.ButtonsRight.Count > 0 && txtEditor.ButtonsRight[0].Key != "SCRATCH";
+        txtEditor.Enter += blnOverride ? new EventHandler(AfterMaskedOverRideTextBoxEnter) : AfterMaskedTextBoxEnter;
+        txtEditor.Leave += blnOverride ? new EventHandler(AfterMaskedOverRideTextBoxLeave) : AfterMaskedTextBoxLeaveVerify;
+        txtEditor.KeyDown += ChangeTabNavOnKeyUpDown;
+      }
+    }
+
+    public void ApplyTheme()
+    {
+      if (PribeNia.CurrentThemeColor == "DEFAULT") return;
+      foreach (UltraMaskedEdit txtEditor in PRIRELORFrmFunction.Editors(this))
+        if (txtEditor.ButtonsRight.Count > 0 && txtEditor.ButtonsRight[0].Key != "SCRATCH")
+          txtEditor.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+    }
+
+    public DataTable GetSTRelatedPDFS()
+    {
+      return PRIRELORFrmFunction.GetSTRelatedPDFSDE("DE200_01P2");
+    }
+
+    public DataTable GetSTHelpInfo()
+    {
+      DataTable dtHelp = new DataTable();
+      dtHelp.Columns.Add("FileName");
+      foreach (string strKey in new[] { "1001154", "1001156", "1001157", "1001158", "1001159", "1001160", "1001163", "1001164", "1001165", "1001166" })
+        dtHelp.Rows.Add(strKey);
+      return dtHelp;
+    }
   }
 }

@@ -484,6 +484,20 @@ namespace NorsaVo.ZentaNex.SolveLio
             fnScratchPadValue(sender, e);
         }
 
+        /// <summary>Deletes the page's entries: every line to zero, saved, and the refund recalculated.</summary>
+        private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
+        {
+            talsaNorNew frmConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form 2210 page 2 ?", 2);
+            frmConfirm.ShowDialog();
+            if (BraneNo.gblnWarningConfirmInd == true)
+            {
+                foreach (Control ctlEntry in PRIRELORFrmFunction.Editors(this))
+                    if (!((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlEntry).ReadOnly) ctlEntry.Text = "0.00";
+                VerifyAndSaveCustomerInfo();
+                CalculateRefundMeter();
+            }
+        }
+
 
         #endregion
 

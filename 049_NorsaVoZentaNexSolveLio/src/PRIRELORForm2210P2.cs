@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXProcess_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
             //To handle Double Click scratchpad event
             txtDeCol1DeAgi.DoubleClick += new EventHandler(this.fnScratchPadValue);
             // All 28 entry fields (7 lines by 4 periods) share one scratch-pad handler. A field

@@ -4,7 +4,10 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Collections.Generic;
+using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DalteFen;
 
@@ -125,6 +128,85 @@ namespace NorsaVo.ZentaNex.SolveLio
         {
             putDateValues(cboMonth, cboDay, cboYear);
             cboYear.Items.Add((BraneNo.TaxYear + 1).ToString(), (BraneNo.TaxYear + 1).ToString());
+        }
+
+        /// <summary>Every masked editor of a page, in its panels and group boxes too.</summary>
+        internal static List<UltraMaskedEdit> Editors(Control ctlParent)
+        {
+            List<UltraMaskedEdit> lstEditors = new List<UltraMaskedEdit>();
+            foreach (Control ctlChild in ctlParent.Controls)
+            {
+                if (ctlChild is UltraMaskedEdit) lstEditors.Add((UltraMaskedEdit)ctlChild);
+                else lstEditors.AddRange(Editors(ctlChild));
+            }
+            return lstEditors;
+        }
+
+        /// <summary>The table and column of an editor whose button tag reads "form#line#table#column#parent", else null.</summary>
+        private static string[] TaggedColumn(UltraMaskedEdit txtEditor)
+        {
+            if (txtEditor.ButtonsRight.Count == 0 || txtEditor.ButtonsRight[0].Tag == null) return null;
+            string[] strParts = txtEditor.ButtonsRight[0].Tag.ToString().Split('#');
+            return strParts.Length >= 5 ? new[] { strParts[2], strParts[3] } : null;
+        }
+
+        /// <summary>Shows each tagged editor's stored value (the page's first row of its table).</summary>
+        internal static void LoadTaggedValues(Control ctlPage, params Control[] ctlSkipped)
+        {
+            foreach (UltraMaskedEdit txtEditor in Editors(ctlPage))
+            {
+                string[] strColumn = TaggedColumn(txtEditor);
+                if (strColumn == null || Array.IndexOf(ctlSkipped, txtEditor) >= 0) continue;
+                DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn[1] + " from " + strColumn[0]);
+                txtEditor.Text = BraneNo.InputFieldFmtAmount(dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn[1]) ? dtValue.Rows[0][strColumn[1]].ToString() : "");
+                BraneNo.changeApprIfOverride("de", strColumn[0], strColumn[1], "1001", txtEditor);
+            }
+        }
+
+        /// <summary>Saves each tagged editor's amount into its table and column, one update a table.</summary>
+        internal static void SaveTaggedValues(Control ctlPage, params Control[] ctlSkipped)
+        {
+            Dictionary<string, string> dicUpdates = new Dictionary<string, string>();
+            foreach (UltraMaskedEdit txtEditor in Editors(ctlPage))
+            {
+                string[] strColumn = TaggedColumn(txtEditor);
+                if (strColumn == null || txtEditor.ReadOnly || Array.IndexOf(ctlSkipped, txtEditor) >= 0) continue;
+                string strSet = strColumn[1] + "=" + BraneNo.FormatAmount(txtEditor.Text);
+                dicUpdates[strColumn[0]] = dicUpdates.ContainsKey(strColumn[0]) ? dicUpdates[strColumn[0]] + "," + strSet : strSet;
+            }
+            foreach (KeyValuePair<string, string> kvpTable in dicUpdates)
+                XMLFormConnect.XMLQuery("update " + kvpTable.Key + " set " + kvpTable.Value);
+        }
+
+        /// <summary>An editor taking focus: raised border, and (blnHighlight) the entry colour and a zero cleared.</summary>
+        internal static void EditorEnter(object sender, bool blnHighlight)
+        {
+            TextEditorControlBase txtEditor = (TextEditorControlBase)sender;
+            TextBox txtBox = (TextBox)sender;
+            txtEditor.BorderStyle = UIElementBorderStyle.RaisedSoft;
+            if (blnHighlight && !txtBox.ReadOnly) txtEditor.Appearance.BackColor = Color.LightGoldenrodYellow;
+            txtBox.SelectAll();
+            if (sender is UltraMaskedEdit && !txtBox.ReadOnly && txtBox.Text.Trim() != "" && BraneNo.FormatAmount(txtBox.Text) == 0)
+                txtBox.Text = "";
+        }
+
+        /// <summary>An editor losing focus: inset border, (blnResetColour) white, an empty amount shown as its null text.</summary>
+        internal static void EditorLeave(object sender, bool blnResetColour)
+        {
+            TextEditorControlBase txtEditor = (TextEditorControlBase)sender;
+            TextBox txtBox = (TextBox)sender;
+            txtEditor.BorderStyle = UIElementBorderStyle.Inset;
+            if (blnResetColour && !txtBox.ReadOnly) txtEditor.Appearance.BackColor = Color.White;
+            if (sender is UltraMaskedEdit && BraneNo.FormatAmount(txtBox.Text) == 0)
+                txtBox.Text = (txtEditor.NullText ?? "").Trim();
+        }
+
+        /// <summary>Up and Down move to the previous and next field.</summary>
+        internal static void ChangeTabNavOnKeyUpDown(KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Down && e.KeyCode != Keys.Up) return;
+            e.Handled = true;
+            SendKeys.Send(e.KeyCode == Keys.Down ? "{Tab}" : "+{Tab}");
         }
     }
 }
