@@ -4,6 +4,7 @@ using Infragistics.Win.UltraWinToolTip;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex.DalteFen;

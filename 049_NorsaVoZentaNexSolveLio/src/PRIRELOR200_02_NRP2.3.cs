@@ -1,5 +1,6 @@
 using System;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 using NorsaVo.ZentaNex.DalteFen;
 using System.Data;
 using System.Drawing;

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 using NorsaVo.ZentaNex.DalteFen;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;

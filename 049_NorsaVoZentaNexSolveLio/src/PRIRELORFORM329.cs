@@ -7,6 +7,7 @@ namespace NorsaVo.ZentaNex.SolveLio
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex.DalteFen;
+    using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 
     /// <summary>
     /// Entry screen for Form 329 records: a grid of saved rows in groupBox1, an add/edit panel in
@@ -577,7 +578,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 strPDFLinkEvent = tagList[4];
                 //---------------------------------------
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
-                DalteFen.frmPRIRELOROverride frm = new frmPRIRELOROverride(strPDFFileToLoad, strPassPDFLinkEvent, strScratchPadInfo, strReturnInfoEvent, strPDFLinkEvent);
+                frmPRIRELOROverride frm = new frmPRIRELOROverride(strPDFFileToLoad, strPassPDFLinkEvent, strScratchPadInfo, strReturnInfoEvent, strPDFLinkEvent);
                 frm.ShowDialog();
                 // Recalculation and reload happen only when the override dialog left the bypass
                 // flag false; the flag is reset afterwards so that the next dialog starts clean.

@@ -1,5 +1,6 @@
 using System;
 using NorsaVo.ZentaNex.DalteFen;
+using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 
 namespace NorsaVo.ZentaNex.SolveLio
 {

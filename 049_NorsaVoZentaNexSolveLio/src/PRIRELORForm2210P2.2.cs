@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 using NorsaVo.ZentaNex.DalteFen;
 
 namespace NorsaVo.ZentaNex.SolveLio

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.DalteFen;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.SolveLio

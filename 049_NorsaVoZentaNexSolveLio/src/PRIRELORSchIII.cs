@@ -1,5 +1,6 @@
 using System;
 using NorsaVo.ZentaNex.DalteFen;
+using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -6,6 +6,7 @@ using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 using NorsaVo.ZentaNex.DalteFen;
 
 namespace NorsaVo.ZentaNex.SolveLio

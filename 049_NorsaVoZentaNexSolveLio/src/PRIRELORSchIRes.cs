@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 using NorsaVo.ZentaNex.DalteFen;
 using System.Collections.Specialized;
 using Infragistics.Win.Misc;

@@ -1,5 +1,6 @@
 using System;
 using NorsaVo.ZentaNex.DalteFen;
+using NorsaVo.ZentaNex.PRIRELORGeneralForms;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
