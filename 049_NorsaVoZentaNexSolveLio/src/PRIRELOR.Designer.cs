@@ -117,6 +117,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.showPdfParentForm = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.showPdfPropName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.showPdfPropSSN = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BlankFormInd = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblIntializeEvent = new System.Windows.Forms.Label();
             this.ttmStateHdr = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.splitFormsSummary.Panel1.SuspendLayout();
@@ -944,7 +945,8 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.showPdfParentID,
             this.showPdfParentForm,
             this.showPdfPropName,
-            this.showPdfPropSSN});
+            this.showPdfPropSSN,
+            this.BlankFormInd});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1047,6 +1049,9 @@ namespace NorsaVo.ZentaNex.SolveLio
             this.showPdfPropSSN.HeaderText = "showPdfPropSSN";
             this.showPdfPropSSN.Name = "showPdfPropSSN";
             this.showPdfPropSSN.Visible = false;
+            // BlankFormInd: the forms list's tenth value ("0"), hidden as on the other state hubs.
+            this.BlankFormInd.Name = "BlankFormInd";
+            this.BlankFormInd.Visible = false;
             // 
             // lblIntializeEvent
             // 
@@ -1142,6 +1147,7 @@ namespace NorsaVo.ZentaNex.SolveLio
         private System.Windows.Forms.DataGridViewTextBoxColumn showPdfParentForm;
         private System.Windows.Forms.DataGridViewTextBoxColumn showPdfPropName;
         private System.Windows.Forms.DataGridViewTextBoxColumn showPdfPropSSN;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BlankFormInd;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lblSpouse;
         private System.Windows.Forms.Label lblDeEstimatedPaymentsSp;
