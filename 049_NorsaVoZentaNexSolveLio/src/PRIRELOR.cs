@@ -942,7 +942,7 @@ namespace NorsaVo.ZentaNex.SolveLio
         {            
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase"))
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.SolveLio"))
                 {
                     // gblnIsReturnClosing is set only while Dispose runs, so code triggered by the
                     // disposal can tell a layout clear apart from a normal leave.
