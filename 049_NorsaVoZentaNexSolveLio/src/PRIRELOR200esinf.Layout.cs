@@ -8,6 +8,10 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 200-ES - Estimated Tax");
+            // The worksheet's filing status (the page stores its index as a number).
+            rdode200esfilingstatus.Items.Clear();
+            rdode200esfilingstatus.Items.Add("0", "Single or separate");
+            rdode200esfilingstatus.Items.Add("1", "Married filing jointly");
         }
     }
 }

@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 2210 - Underpayment of Estimated Tax, Page 2");
+            // The required amount the page loads into this label; none until the 2210 row is there.
+            lblDeCol1QuartPortion.Text = "";
         }
     }
 }
