@@ -63,9 +63,10 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void cmdSave_Click(object sender, EventArgs e)
         {
             int intMonth = BraneNo.FormatInt(txtMonth.Text), intDay = BraneNo.FormatInt(txtDay.Text);
-            errproSTDE.SetError(txtMonth, intMonth < 1 || intMonth > 12 ? "Enter a month from 1 to 12." : "");
-            errproSTDE.SetError(txtDay, intDay < 1 || intDay > 31 ? "Enter a day from 1 to 31." : "");
-            if (errproSTDE.GetError(txtMonth) != "" || errproSTDE.GetError(txtDay) != "")
+            bool blnBadMonth = intMonth < 1 || intMonth > 12, blnBadDay = intDay < 1 || intDay > 31;
+            errproSTDE.SetError(txtMonth, blnBadMonth ? "Enter a month from 1 to 12." : "");
+            errproSTDE.SetError(txtDay, blnBadDay ? "Enter a day from 1 to 31." : "");
+            if (blnBadMonth || blnBadDay)
                 return;
             string strRowID = mstrRowID;
             if (mstrMode == "ADD")

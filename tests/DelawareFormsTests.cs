@@ -1,0 +1,174 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Delaware's forms-mode hub of part 049 (NorsaVo.ZentaNex.SolveLio.PRIRELOR), opened from the
+    /// start on a copy of data/Returns/DESAMPLE: its tree pages, refund meter, filed-forms grid and
+    /// the Schedule W row dialog.
+    /// </summary>
+    [Collection("Data file")]
+    public class DelawareFormsTests
+    {
+        /// <summary>The hub on a copy of DESAMPLE (joint, federal AGI 70,800, two exemptions, 3,600 withheld, 200 estimated).</summary>
+        private static Form OpenHub()
+        {
+            string strReturn = "DeTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "DESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolveLio.PRIRELOR", strReturn);
+            frmMain.Show();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Clicks the tree node of the tag and returns the page it opens.</summary>
+        private static Control OpenPage(Form frmMain, string strTag)
+        {
+            TreeView tvwAllForms = Find<TreeView>(frmMain, "tvwAllForms");
+            TreeNode tnPage = tvwAllForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == strTag);
+            tvwAllForms.SelectedNode = tnPage;
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(tvwAllForms, new object[] { new TreeNodeMouseClickEventArgs(tnPage, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single();
+        }
+
+        private static void Save(Control ctlPage)
+        {
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string Value(string strColumn, string strTable)
+        {
+            return XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>Runs the action on the dialog of the type once it shows (the page opens it modal).</summary>
+        private static void OnDialog(string strType, Action<Form> actDialog)
+        {
+            Timer tmrWatch = new Timer { Interval = 100 };
+            tmrWatch.Tick += delegate
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frm => (strType == null ? frm.Modal : frm.GetType().Name == strType) && frm.Visible);
+                if (frmDialog != null)
+                {
+                    tmrWatch.Stop();
+                    actDialog(frmDialog);
+                }
+            };
+            tmrWatch.Start();
+        }
+
+        [Fact]
+        public void PageTwoSavedInTheTreeShowsAgain()
+        {
+            Form frmMain = OpenHub();
+            Control ctlPage = OpenPage(frmMain, "DE_200_01_P2");
+            Find<Control>(ctlPage, "txtDeFiduAdjPri").Text = "500";
+            Find<Control>(ctlPage, "txtDePensionRetExclPri").Text = "1000";
+            Save(ctlPage);
+
+            Assert.Equal("500", Value("de_fidu_adj_pri", "de_pri_200_01"));
+            Assert.Equal("1000", Value("de_pension_ret_excl_pri", "de_pri_200_01"));
+            OpenPage(frmMain, "DE_200_01_P1");
+            ctlPage = OpenPage(frmMain, "DE_200_01_P2");
+            Assert.Equal("500.00", Find<Control>(ctlPage, "txtDeFiduAdjPri").Text);
+            Assert.Equal("1000.00", Find<Control>(ctlPage, "txtDePensionRetExclPri").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void RefundMeterFollowsTheCreditSavedOnPageOne()
+        {
+            Form frmMain = OpenHub();
+            Control ctlPage = OpenPage(frmMain, "DE_200_01_P1");
+            Find<Control>(ctlPage, "txtDeVolFireFighterCdtPri").Text = "300";
+            Save(ctlPage);
+
+            // Tax 3,227 on 64,300 less 220 personal and 300 firefighter credits; 3,800 paid.
+            Assert.Equal(300, BraneNo.FormatAmount(Value("de_vol_fire_fighter_cdt_pri", "de_pri_200_01")));
+            Assert.Equal("$ 1093", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FiledFormOfTheGridIsWrittenWithTheReturnsValues()
+        {
+            Form frmMain = OpenHub();
+            DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
+            Assert.Equal("DE 200-01", dgvForms.Rows[0].Cells["pdfDesc"].Value);
+            // Opening the written file is left to the desktop; its refusal here is reported and closed.
+            OnDialog(null, frmError => frmError.Close());
+            dgvForms.CurrentCell = dgvForms.Rows[0].Cells["pdfDesc"];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dgvForms, new object[] { new DataGridViewCellEventArgs(dgvForms.CurrentCell.ColumnIndex, 0) });
+            frmMain.Dispose();
+
+            string strPdf = Directory.GetFiles(Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", "222334444"), "DE_20001.pdf").Single();
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+                Assert.Contains("DELIA WARE", strText);
+                Assert.Contains("70,800", strText);
+            }
+        }
+
+        [Fact]
+        public void ScheduleWRowIsAddedThenEdited()
+        {
+            Form frmMain = OpenHub();
+            // Schedule W belongs to the nonresident's 200-02: the page asks to file it instead, and Yes does.
+            Control ctlPage = OpenPage(frmMain, "SCHEDULEW");
+            Find<Button>(ctlPage, "cmdYes").PerformClick();
+            ctlPage = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single();
+            Assert.Equal("2", Value("de_form_type", "de_pri_200_01"));
+            bool blnKeptOpen = false;
+            OnDialog("frmOLTSTSchWP2", frmRow =>
+            {
+                Find<Control>(frmRow, "txtMonth").Text = "13";
+                Find<Button>(frmRow, "cmdSave").PerformClick();
+                // A month out of range keeps the dialog open.
+                blnKeptOpen = frmRow.Visible;
+                Find<Control>(frmRow, "txtMonth").Text = "3";
+                Find<Control>(frmRow, "txtDay").Text = "9";
+                Find<Control>(frmRow, "txtLocation").Text = "Trenton NJ";
+                Find<Control>(frmRow, "txtPurpose").Text = "Client visit";
+                Find<Button>(frmRow, "cmdSave").PerformClick();
+            });
+            Find<Button>(ctlPage, "cmdALSchWAdd").PerformClick();
+
+            Assert.True(blnKeptOpen);
+            DataGridView dgvRows = Find<DataGridView>(ctlPage, "dgvDESchW");
+            Assert.Equal("03/09/" + BraneNo.TaxYear, dgvRows.Rows[0].Cells[0].Value);
+            Assert.Equal("Trenton NJ", dgvRows.Rows[0].Cells[1].Value);
+            string strShown = null;
+            OnDialog("frmOLTSTSchWP2", frmRow =>
+            {
+                strShown = Find<Control>(frmRow, "txtLocation").Text;
+                Find<Control>(frmRow, "txtLocation").Text = "Camden NJ";
+                Find<Button>(frmRow, "cmdSave").PerformClick();
+            });
+            dgvRows.Rows[0].Selected = true;
+            Find<Button>(ctlPage, "cmdALSchWEdit").PerformClick();
+
+            Assert.Equal("Trenton NJ", strShown);
+            Assert.Equal("Camden NJ", Value("de_sch_w_location", "de_sch_w_page2"));
+            Assert.Single(XMLFormConnect.XMLQuery("select de_sch_w_location from de_sch_w_page2").Rows.Cast<DataRow>());
+            frmMain.Dispose();
+        }
+    }
+}
