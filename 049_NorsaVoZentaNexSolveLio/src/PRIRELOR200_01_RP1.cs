@@ -35,8 +35,8 @@ namespace NorsaVo.ZentaNex.SolveLio
                 if (txtEditor.ButtonsRight[0].Key == "SCRATCH") txtEditor.DoubleClick += new EventHandler(fnScratchPadValue);
                 else txtEditor.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
             }
-            lblDescDeEstimatedPaymentsPri.Text = BraneNo.TaxYear + " Estimated Tax Paid & Payments with Extensions.........";
-            lblDeElrevanNxtYear.Text = BraneNo.TaxYear + " Capital Gains Tax Payments .................................................................................";
+            lblDescDeEstimatedPaymentsPri.Text = BraneNo.TaxYear + " Estimated Tax Paid && Payments with Extensions.........";
+            lblDeElrevanNxtYear.Text = (BraneNo.TaxYear + 1) + " Estimated Tax Account ......................................................................................................";
             this.Disposed += new EventHandler(PRIRELORGeneralInfo_Disposed);
             PRIRELORFrmFunction.viewOrHideContent(this, "1", gbxCmdSaveBox, gbxFormOverrideMsg);
             if (gbxFormOverrideMsg.Visible)
