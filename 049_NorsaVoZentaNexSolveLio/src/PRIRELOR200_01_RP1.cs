@@ -37,6 +37,10 @@ namespace NorsaVo.ZentaNex.SolveLio
             }
             lblDescDeEstimatedPaymentsPri.Text = BraneNo.TaxYear + " Estimated Tax Paid && Payments with Extensions.........";
             lblDeElrevanNxtYear.Text = (BraneNo.TaxYear + 1) + " Estimated Tax Account ......................................................................................................";
+            llblSchI.LinkClicked += new LinkLabelLinkClickedEventHandler(LinkLabelClickEvent);
+            llblForm700.LinkClicked += new LinkLabelLinkClickedEventHandler(LinkLabelClickEvent);
+            llbl2210.LinkClicked += new LinkLabelLinkClickedEventHandler(LinkLabelClickEvent);
+            llblFrm329.LinkClicked += new LinkLabelLinkClickedEventHandler(LinkLabelClickEvent);
             this.Disposed += new EventHandler(PRIRELORGeneralInfo_Disposed);
             PRIRELORFrmFunction.viewOrHideContent(this, "1", gbxCmdSaveBox, gbxFormOverrideMsg);
             if (gbxFormOverrideMsg.Visible)
@@ -61,6 +65,17 @@ namespace NorsaVo.ZentaNex.SolveLio
                 LoadStoredValues();
             }
             asignEnterLeave(this);
+        }
+
+        /// <summary>A link saves the page, then hands the hub the page of its tag (as on 200-02 page 1).</summary>
+        private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            VerifyAndSaveCustomerInfo();
+            if (!mblnErrFlag && ((LinkLabel)sender).Tag.ToString().Trim() != "")
+            {
+                BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#" + ((LinkLabel)sender).Tag.ToString().ToUpper().Trim();
+                this.Dispose();
+            }
         }
 
         private void AfterMaskedTextBoxEnter(object sender, EventArgs e) { PRIRELORFrmFunction.EditorEnter(sender, true); showHelpOnIndex(); }
