@@ -109,6 +109,8 @@ namespace NorsaVo.Tests
         public void FiledFormOfTheGridIsWrittenWithTheReturnsValues()
         {
             Form frmMain = OpenHub();
+            // A save on the general information page (open first) has the return calculated.
+            Save(Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single());
             DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
             Assert.Equal("DE 200-01", dgvForms.Rows[0].Cells["pdfDesc"].Value);
             // Opening the written file is left to the desktop; its refusal here is reported and closed.
@@ -124,6 +126,8 @@ namespace NorsaVo.Tests
                 string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
                 Assert.Contains("DELIA WARE", strText);
                 Assert.Contains("70,800", strText);
+                // 70,800 less the 6,500 joint standard deduction.
+                Assert.Contains("64,300", strText);
             }
         }
 
