@@ -92,6 +92,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PensionExclusionAboveTheCapUnderSixtyIsNotSaved()
+        {
+            Form frmMain = OpenHub();
+            XMLFormConnect.XMLQuery("update customer set birthyear='1980'");
+            Control ctlPage = OpenPage(frmMain, "DE_200_01_P2");
+            string strShown = null;
+            OnDialog("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            Find<Control>(ctlPage, "txtDePensionRetExclPri").Text = "3000";
+            Save(ctlPage);
+
+            Assert.Contains("should not be greater than 2000", strShown);
+            Assert.Equal("", Value("de_pension_ret_excl_pri", "de_pri_200_01"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void RefundMeterFollowsTheCreditSavedOnPageOne()
         {
             Form frmMain = OpenHub();
