@@ -85,6 +85,16 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>
+        /// The chosen entry's index (-1 when none); an index past the list leaves the combo unchosen, as the
+        /// screens choose entry 0 of a list they may have left empty.
+        /// </summary>
+        public new int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { base.SelectedIndex = value < base.Items.Count ? value : -1; }
+        }
+
+        /// <summary>
         /// The chosen entry, or null.
         /// </summary>
         public new ValueListItem SelectedItem
