@@ -1,0 +1,84 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FenneVik;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Missouri city earnings tax hub of part 034 (NorsaVo.ZentaNex.TalviNix.OLTMOCYTXBase) and part 085's calculation and forms.</summary>
+    public class MissouriCityTaxTests
+    {
+        /// <summary>A Kansas City wage earner: wages 52,000, 400 withheld by the employer.</summary>
+        private static string NewReturn(string strSSN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='KAY' & last_name='FOUNTAIN' & ssn='" + strSSN + "'",
+                "insert into ind_filing_status where filing_status='single'",
+                "insert into mo_1040 where mo_rd109_ind='1' & mo_stlouis_ind='0'",
+                "insert into mo_form_rd where mo_rd109_res_ind='0' & mo_wages_comm='52000' & mo_loc_tax_whhld='400'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllCityForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().SelectMany(tnCity => new[] { tnCity }.Concat(tnCity.Nodes.Cast<TreeNode>())).First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllCityForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachCityFormOpensAndASaveMovesTheRefundMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalviNix.OLTMOCYTXBase", NewReturn("494567890"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "OLTMOCYTXBase");
+            Assert.Equal("MORD109=FENTERIARD109,MORDNR109=FENTERIARD109NR,MORD108=FENTERIARD108,MORD111112=FENTERIARD112,MOFORME1=FENTERIACYTXFormE1",
+                string.Join(",", new[] { "MORD109", "MORDNR109", "MORD108", "MORD111112", "MOFORME1" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Node(ucHub, "MORD109");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboCYTXSummary").SelectedIndex = 1;
+            Find<Control>(ucPage, "txtMoLocTaxWhhld").Text = "300";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdRD109Save")).PerformClick();
+            Application.DoEvents();
+            // Kansas City's summary: 1% of 52,000 is 520, against 300 withheld.
+            Assert.Equal("Amount You Owe $ 220", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheRD109IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("494567891");
+            new OLTMOCYTXAuditCalculations().CalculateMOCYTX();
+            Assert.Equal(new[] { "MO RD109" }, new OLTMOCYTXFiledFormsList().MOCYTXFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new OLTMOCYTXPDFAuditReturnSummary("MORD109", "").getCityFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("KAY", strWords);
+                Assert.Contains("52,000", strWords);
+                Assert.Contains("520", strWords);
+                Assert.Contains("120", strWords);
+            }
+        }
+    }
+}
