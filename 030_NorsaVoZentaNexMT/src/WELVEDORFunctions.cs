@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.MT
     /// <summary>
     /// Montana helpers for the interview screens.
     /// </summary>
-    public class WELVEDORFunctions
+    public partial class WELVEDORFunctions
     {
 
         public WELVEDORFunctions()

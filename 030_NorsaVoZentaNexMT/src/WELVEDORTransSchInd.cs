@@ -94,7 +94,7 @@ namespace NorsaVo.ZentaNex.MT
                 // transition schedule and every other value goes to subtractions.
                 if (rdoMtTransSchInd.Value.ToString() == "1")
                 {
-                    WELVEDORTransSch objstmtTrnas = new WELVEDORTransSch();
+                    WELVEDORTransWkstSummary objstmtTrnas = new WELVEDORTransWkstSummary();
                     objstmtTrnas.Location = new System.Drawing.Point(0, 1);
                     this.Parent.Controls.Add(objstmtTrnas);
                     // Lookup is by the literal control name, which matches this.Name set in the
