@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.MT
             rdoAccountType.Items.Add("C", "Checking");
             rdoAccountType.Items.Add("S", "Savings");
             ZentaNexScreenLayout.Lay(this, "Bank Account Information");
-            lblMtAccOutsideUsInd.Text = "Will the money go to or come from an account outside the U.S.?";
+            lblMtAccOutsideUsInd.Text = "Is the account outside the United States?";
             lblEwmonth.Text = "Withdrawal date: month (MM)";
             lblEwday.Text = "Withdrawal date: day (DD)";
             lblEwyear.Text = "Withdrawal date: year (YYYY)";

@@ -284,6 +284,7 @@ namespace NorsaVo.ZentaNex.MT
         private void CalculateRefundMeter()
         {
             // This depends on a control named lblRefundMeterEvent three parent levels up.
+            this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(383, 24);
             this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
         }
         private void enableDisableMenuStrip()

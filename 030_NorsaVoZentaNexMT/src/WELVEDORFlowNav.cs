@@ -373,6 +373,10 @@ namespace NorsaVo.ZentaNex.MT
         {
             // The label is placed at (400, 23) in the coordinates of the third ancestor, whatever
             // the size of the screen passed in.
+            // Under Mono the calculation's own reset to 383 inside the label's handler leaves the
+            // label's requested place at 400, so a second move to 400 would be ignored and not
+            // calculate: a move that leaves X at rest (383) comes first.
+            MTUsrCntrl.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(383, 24);
             MTUsrCntrl.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
         }
         #endregion

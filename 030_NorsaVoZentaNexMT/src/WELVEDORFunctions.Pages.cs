@@ -14,19 +14,20 @@ namespace NorsaVo.ZentaNex.MT
     /// </summary>
     public partial class WELVEDORFunctions
     {
-        /// <summary>The page's Save &amp; Continue button, where the other flow pages have it; amount boxes show 0.</summary>
+        /// <summary>The page's Save &amp; Continue button, placed where the other flow pages have it; amount boxes show 0.</summary>
         public static UltraButton NewSaveButton(UserControl ucPage)
         {
             foreach (Control objControl in ucPage.Controls)
             {
                 SetAmountBox(objControl as JALVOTIXTxtBox);
             }
-            UltraButton cmdSave = new UltraButton();
-            cmdSave.Name = "cmdJALVOTIXSaveandContinue";
+            // The layout made the button (and attached the page's cmdJALVOTIXSaveandContinue_Click) among
+            // the entries: it goes where the other flow pages have it, without a caption.
+            ucPage.Controls.RemoveByKey("lblcmdJALVOTIXSaveandContinue");
+            UltraButton cmdSave = (UltraButton)ucPage.Controls["cmdJALVOTIXSaveandContinue"];
             cmdSave.Text = "Save && Continue Return";
             cmdSave.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
             cmdSave.SetBounds(414, 406, 168, 28);
-            ucPage.Controls.Add(cmdSave);
             return cmdSave;
         }
 

@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.MT
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Worksheet III - Capital Gain Exclusion on Pre-1987 Installment Sales");
-            lblMtWksht3Ind.Text = "Are you reporting gain from installment sales made before 1987?";
+            lblMtWksht3Ind.Text = "Do you have gain from pre-1987 installment sales?";
             lblMtInstallSales.Text = "Capital gain from pre-1987 installment sales";
             lblMtFedSchdElrevan7and15.Text = "Federal Schedule D, lines 7 and 15";
             lblMtFedSchdElrevan16.Text = "Federal Schedule D, line 16";

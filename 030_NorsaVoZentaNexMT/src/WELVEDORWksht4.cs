@@ -154,9 +154,9 @@ namespace NorsaVo.ZentaNex.MT
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Worksheet IV - Partial Pension and Annuity Income Exclusion");
-            lblMtWksht4Ind.Text = "Do you claim the partial pension and annuity exclusion?";
-            lblMtFedNonqualDist.Text = "Federal taxable distributions the exclusion does not cover";
-            lblMtFedNonqualDistSp.Text = "Spouse: taxable distributions the exclusion does not cover";
+            lblMtWksht4Ind.Text = "Do you claim the partial pension exclusion?";
+            lblMtFedNonqualDist.Text = "Distributions not eligible for the exclusion";
+            lblMtFedNonqualDistSp.Text = "Spouse: distributions not eligible";
             rdoMtWksht4Ind.Value = "0";
             cmdJALVOTIXSaveandContinue = WELVEDORFunctions.NewSaveButton(this);
         }
