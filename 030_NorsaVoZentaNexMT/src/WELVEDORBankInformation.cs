@@ -21,8 +21,11 @@ namespace NorsaVo.ZentaNex.MT
         private bool mblnAmountOwed;
         private DataTable dtResData;
         private JALVOTIXTxtBox txtRoutingNbr;
+        private Label lblRoutingNbr;
         private JALVOTIXTxtBox txtAccountNbr;
+        private Label lblAccountNbr;
         private UltraOptionSet rdoAccountType;
+        private Label lblAccountType;
         private UltraOptionSet rdoMtAccOutsideUsInd;
         private Label lblMtAccOutsideUsInd;
         private JALVOTIXTxtBox txtEwmonth;
@@ -189,6 +192,9 @@ namespace NorsaVo.ZentaNex.MT
             rdoAccountType.Items.Add("C", "Checking");
             rdoAccountType.Items.Add("S", "Savings");
             ZentaNexScreenLayout.Lay(this, "Bank Account Information");
+            lblRoutingNbr.Text = "Routing number";
+            lblAccountNbr.Text = "Account number";
+            lblAccountType.Text = "Type of account";
             lblMtAccOutsideUsInd.Text = "Is the account outside the United States?";
             lblEwmonth.Text = "Withdrawal date: month (MM)";
             lblEwday.Text = "Withdrawal date: day (DD)";

@@ -127,6 +127,16 @@ namespace NorsaVo.ZentaNex.MT
                 objNextPage = new WELVEDORWksht4();
                 ((UserControl)objNextPage).Location = new Point(0, 1);
             }
+            else if (strPageName == "WELVEDORTransSchInd")
+            {
+                objNextPage = new WELVEDORTransSchInd();
+                ((UserControl)objNextPage).Location = new Point(0, 1);
+            }
+            else if (strPageName == "WELVEDORTransWkstSummary")
+            {
+                objNextPage = new WELVEDORTransWkstSummary();
+                ((UserControl)objNextPage).Location = new Point(0, 1);
+            }
             else if (strPageName == "WELVEDORDisabilityCrdtInd")
             {
                 objNextPage = new WELVEDORDisabilityCrdtInd();
