@@ -1,10 +1,12 @@
 // The load and save of Montana CLT-4 pages whose own load/save is not in the tree (Schedule C, combined
 // Schedule K pages 1-2), written in its plainest form from their callers: each input of the page is the
 // column its override button's tag names ("form#line#table#column#parent"), else the column named after
-// the control (txtMtSchkcombLandA → mtschkcomblanda), in one row of the page's table.
+// the control (txtMtSchkcombLandA → mtschkcomblanda), in one row of the page's table; names and numbers
+// kept as typed (FEIN) are text, the other inputs amounts.
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
@@ -23,9 +25,9 @@ namespace NorsaVo.ZentaNex.ValreLia
                     ? txt.ButtonsRight[0].Tag.ToString().Split('#') : new string[0];
                 if (strarrTag.Length > 3 && strarrTag[2] == strTable)
                     dicFields[strarrTag[3]] = ctl;
-                else if (txt != null && ctl.Name.StartsWith("txt"))
+                else if ((txt != null || ctl is UltraTextEditor) && ctl.Name.StartsWith("txt"))
                     dicFields[ctl.Name.Substring(3).ToLower()] = ctl;
-                else if (!(ctl is UltraMaskedEdit))
+                else if (txt == null && !(ctl is UltraTextEditor))
                     foreach (KeyValuePair<string, Control> kvInner in Fields(ctl, strTable)) dicFields[kvInner.Key] = kvInner.Value;
             }
             return dicFields;
@@ -38,18 +40,24 @@ namespace NorsaVo.ZentaNex.ValreLia
             DataTable dtPage = XMLFormConnect.XMLQuery("select " + string.Join(",", dicFields.Keys) + " from " + strTable);
             if (dtPage.Rows.Count == 0) return;
             foreach (KeyValuePair<string, Control> kvField in dicFields)
-                kvField.Value.Text = BraneNo.InputFieldFmtAmount(dtPage.Rows[0][kvField.Key].ToString());
+                kvField.Value.Text = IsText(kvField.Value) ? dtPage.Rows[0][kvField.Key].ToString() : BraneNo.InputFieldFmtAmount(dtPage.Rows[0][kvField.Key].ToString());
         }
 
         public static void Save(Control ctlPage, string strTable)
         {
             List<string> lstValues = new List<string>();
             foreach (KeyValuePair<string, Control> kvField in Fields(ctlPage, strTable))
-                lstValues.Add(kvField.Key + "='" + Amount(kvField.Value.Text) + "'");
+                lstValues.Add(kvField.Key + "='" + (IsText(kvField.Value) ? BraneNo.FixText(kvField.Value.Text) : Amount(kvField.Value.Text).ToString()) + "'");
             if (XMLFormConnect.XMLQuery("select " + strTable + "ID from " + strTable).Rows.Count == 0)
                 XMLFormConnect.XMLQuery("insert into " + strTable + " (" + strTable + "ID) values ('1001')");
             if (lstValues.Count > 0) XMLFormConnect.XMLQuery("update " + strTable + " set " + string.Join(",", lstValues));
             XMLFormConnect.StoreMemoryContentToFile();
+        }
+
+        /// <summary>A text entry (a name, or a number such as a FEIN kept as typed) rather than an amount.</summary>
+        private static bool IsText(Control ctlField)
+        {
+            return ctlField is UltraTextEditor || ((UltraMaskedEdit)ctlField).EditAs == EditAsType.String;
         }
 
         /// <summary>The amount typed, whole dollars ("" and anything not a number are 0).</summary>
