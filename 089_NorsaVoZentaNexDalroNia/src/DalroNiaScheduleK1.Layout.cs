@@ -39,6 +39,11 @@ namespace NorsaVo.ZentaNex.DalroNia
                 "OVERRIDE:txtMtSchk1PurchaseDed#MT Schedule K1#PurchaseDed#mt_scorp_schk1#mt_schk1_purchase_ded#1001",
                 "OVERRIDE:txtMtSchk1OtherSub#MT Schedule K1#OtherSub#mt_scorp_schk1#mt_schk1_other_sub#1001");
             txtMtSchk1GuaranteePay.AccessibleDescription = "SCRATCHPAD";
+            // The shareholders' summary stays in view above the K-1 entries, which the screen shows
+            // only while a shareholder is edited.
+            Controls.Add(dgvMTScorpSchk1Summary);
+            dgvMTScorpSchk1Summary.SetBounds(5, 30, 600, 110);
+            gbxMTScorpSchk1.Top = 180;
         }
     }
 }
