@@ -22,8 +22,7 @@ namespace NorsaVo.ZentaNex.MT
                 SetAmountBox(objControl as JALVOTIXTxtBox);
             }
             // The layout made the button (and attached the page's cmdJALVOTIXSaveandContinue_Click) among
-            // the entries: it goes where the other flow pages have it, without a caption.
-            ucPage.Controls.RemoveByKey("lblcmdJALVOTIXSaveandContinue");
+            // the entries: it goes where the other flow pages have it.
             UltraButton cmdSave = (UltraButton)ucPage.Controls["cmdJALVOTIXSaveandContinue"];
             cmdSave.Text = "Save && Continue Return";
             cmdSave.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
