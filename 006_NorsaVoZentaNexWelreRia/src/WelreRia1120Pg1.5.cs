@@ -1,7 +1,5 @@
-using Microsoft.VisualBasic;
 using System.Drawing;
 using System.Windows.Forms;
-using DLMObjects;
 using NorsaVo.ZentaNex.FENTERIAGeneralForms;
 
 namespace NorsaVo.ZentaNex.WelreRia

@@ -4,11 +4,7 @@ using System.Drawing;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using FENTERIAClass;
 using NorsaVo;
-using ClsState;
-using IxvoVel;
-using RenneNix;
 using NorsaVo.ZentaNex.FENTERIAGeneralForms;
 using NorsaVo.ZentaNex.ElmeRa;
 namespace NorsaVo.ZentaNex.WelreRia

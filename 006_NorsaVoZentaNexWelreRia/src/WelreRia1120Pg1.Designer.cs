@@ -11,23 +11,6 @@ namespace NorsaVo.ZentaNex.WelreRia
 		private bool mblnisDropDownShowed;
 		private bool mblnisScratchPad;
 
-		public WelreRia1120Pg1()
-		{
-			//This call is required by the Windows Form Designer.
-			InitializeComponent();
-		}
-
-		//UserControl overrides dispose to clean up the component list.
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing) {
-				if ((components != null)) {
-					components.Dispose();
-				}
-			}
-			base.Dispose(disposing);
-		}
-
 		//Required by the Windows Form Designer
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.Label lblMainHead;

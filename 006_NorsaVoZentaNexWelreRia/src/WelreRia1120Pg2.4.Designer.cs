@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120NumeratorPt3.Appearance = appearance7;
             this.txtMo1120NumeratorPt3.AutoSize = false;
             this.txtMo1120NumeratorPt3.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance1.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton65.Appearance = appearance1;
             editorButton65.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton65.Key = "SCRATCH";
@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120DenominatorPt3.Appearance = appearance71;
             this.txtMo1120DenominatorPt3.AutoSize = false;
             this.txtMo1120DenominatorPt3.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance72.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance72.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton66.Appearance = appearance72;
             editorButton66.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton66.Key = "SCRATCH";
@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120NolMod.AutoSize = false;
             this.txtMo1120NolMod.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance5.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.ow;
+            appearance5.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             editorButton67.Appearance = appearance5;
             editorButton67.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton67.Tag = "MO 1120#Net operating loss modification (Do not enter NOL carryover)#mo_ccorp_modification#mo_1120_NOL_mod#1001";
@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120DepRecoverQual.Appearance = appearance15;
             this.txtMo1120DepRecoverQual.AutoSize = false;
             this.txtMo1120DepRecoverQual.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance16.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance16.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton49.Appearance = appearance16;
             editorButton49.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton49.Key = "SCRATCH";
@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120FidpshipAdjSub.Appearance = appearance18;
             this.txtMo1120FidpshipAdjSub.AutoSize = false;
             this.txtMo1120FidpshipAdjSub.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance19.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance19.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton50.Appearance = appearance19;
             editorButton50.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton50.Key = "SCRATCH";
@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120CapGainExcl.Appearance = appearance21;
             this.txtMo1120CapGainExcl.AutoSize = false;
             this.txtMo1120CapGainExcl.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance22.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance22.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton51.Appearance = appearance22;
             editorButton51.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton51.Key = "SCRATCH";
@@ -665,7 +665,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120DonClaimFpt.Appearance = appearance24;
             this.txtMo1120DonClaimFpt.AutoSize = false;
             this.txtMo1120DonClaimFpt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance25.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance25.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton52.Appearance = appearance25;
             editorButton52.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton52.Key = "SCRATCH";
@@ -712,7 +712,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120SubModOffset.Appearance = appearance27;
             this.txtMo1120SubModOffset.AutoSize = false;
             this.txtMo1120SubModOffset.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance28.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance28.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton53.Appearance = appearance28;
             editorButton53.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton53.Key = "SCRATCH";
@@ -760,7 +760,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120DepBaseAdj.Appearance = appearance30;
             this.txtMo1120DepBaseAdj.AutoSize = false;
             this.txtMo1120DepBaseAdj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance31.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance31.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton54.Appearance = appearance31;
             editorButton54.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton54.Key = "SCRATCH";
@@ -807,7 +807,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120StInctaxRef.Appearance = appearance33;
             this.txtMo1120StInctaxRef.AutoSize = false;
             this.txtMo1120StInctaxRef.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance34.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance34.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton55.Appearance = appearance34;
             editorButton55.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton55.Key = "SCRATCH";
@@ -854,7 +854,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120FidpshipAdjAdd.Appearance = appearance36;
             this.txtMo1120FidpshipAdjAdd.AutoSize = false;
             this.txtMo1120FidpshipAdjAdd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance37.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance37.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton56.Appearance = appearance37;
             editorButton56.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton56.Key = "SCRATCH";
@@ -901,7 +901,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120PrevTaxedInc.Appearance = appearance39;
             this.txtMo1120PrevTaxedInc.AutoSize = false;
             this.txtMo1120PrevTaxedInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance40.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance40.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton57.Appearance = appearance40;
             editorButton57.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton57.Key = "SCRATCH";
@@ -987,7 +987,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120StLocBondInt.Appearance = appearance44;
             this.txtMo1120StLocBondInt.AutoSize = false;
             this.txtMo1120StLocBondInt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance45.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance45.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton58.Appearance = appearance45;
             editorButton58.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton58.Key = "SCRATCH";
@@ -1034,7 +1034,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120RedGain.Appearance = appearance47;
             this.txtMo1120RedGain.AutoSize = false;
             this.txtMo1120RedGain.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance48.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance48.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton59.Appearance = appearance48;
             editorButton59.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton59.Key = "SCRATCH";
@@ -1121,7 +1121,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120FedTaxableObli.Appearance = appearance52;
             this.txtMo1120FedTaxableObli.AutoSize = false;
             this.txtMo1120FedTaxableObli.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance53.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance53.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton60.Appearance = appearance53;
             editorButton60.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton60.Key = "SCRATCH";
@@ -1168,7 +1168,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120IntFedObligat.Appearance = appearance55;
             this.txtMo1120IntFedObligat.AutoSize = false;
             this.txtMo1120IntFedObligat.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance56.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance56.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton61.Appearance = appearance56;
             editorButton61.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton61.Key = "SCRATCH";
@@ -1217,7 +1217,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120FedTaxPt3.AutoSize = false;
             this.txtMo1120FedTaxPt3.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance59.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance59.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.ow;
+            appearance59.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             editorButton62.Appearance = appearance59;
             editorButton62.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton62.Tag = "MO 1120#Federal tax from Federal Form 1120, Schedule J, Line 11#mo_ccorp_modificat" +
@@ -1267,7 +1267,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120ForeignTaxCdt.AutoSize = false;
             this.txtMo1120ForeignTaxCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance62.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance62.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.ow;
+            appearance62.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             editorButton63.Appearance = appearance62;
             editorButton63.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton63.Tag = "MO 1120#Foreign tax credit (from Federal Form 1120, Schedule J, Line 5a)#mo_ccorp" +
@@ -1315,7 +1315,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120BuildAmerica.Appearance = appearance64;
             this.txtMo1120BuildAmerica.AutoSize = false;
             this.txtMo1120BuildAmerica.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance65.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance65.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton64.Appearance = appearance65;
             editorButton64.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton64.Key = "SCRATCH";
@@ -1362,7 +1362,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120TransportAct.Appearance = appearance67;
             this.txtMo1120TransportAct.AutoSize = false;
             this.txtMo1120TransportAct.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance68.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance68.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton68.Appearance = appearance68;
             editorButton68.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton68.Key = "SCRATCH";
@@ -1409,7 +1409,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120BussIntexpenAdd.Appearance = appearance70;
             this.txtMo1120BussIntexpenAdd.AutoSize = false;
             this.txtMo1120BussIntexpenAdd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance75.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance75.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton69.Appearance = appearance75;
             editorButton69.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton69.Key = "SCRATCH";
@@ -1456,7 +1456,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMo1120BussIntexpenSub.Appearance = appearance77;
             this.txtMo1120BussIntexpenSub.AutoSize = false;
             this.txtMo1120BussIntexpenSub.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance78.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.scratchpad;
+            appearance78.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             editorButton70.Appearance = appearance78;
             editorButton70.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton70.Key = "SCRATCH";

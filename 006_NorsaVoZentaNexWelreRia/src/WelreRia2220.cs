@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             // constructor from failing when the menu does not include it.
             if (ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
             {
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
             }
             this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
             this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);

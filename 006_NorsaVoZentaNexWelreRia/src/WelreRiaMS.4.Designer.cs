@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMs3OtherMo.Appearance = ba;
             this.txtMs3OtherMo.AutoSize = false;
             this.txtMs3OtherMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            bc.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.scratchpad;
+            bc.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             bb.Appearance = bc;
             bb.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             bb.Key = "SCRATCH";
@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMs3InventoryMo.Appearance = bf;
             this.txtMs3InventoryMo.AutoSize = false;
             this.txtMs3InventoryMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            bh.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.scratchpad;
+            bh.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             bg.Appearance = bh;
             bg.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             bg.Key = "SCRATCH";
@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMs3DepAssetMo.Appearance = bk;
             this.txtMs3DepAssetMo.AutoSize = false;
             this.txtMs3DepAssetMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            bm.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.scratchpad;
+            bm.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             bl.Appearance = bm;
             bl.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             bl.Key = "SCRATCH";
@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMs3LandMo.Appearance = bp;
             this.txtMs3LandMo.AutoSize = false;
             this.txtMs3LandMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            br.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.scratchpad;
+            br.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             bq.Appearance = br;
             bq.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             bq.Key = "SCRATCH";
@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMoMs1ElrevanSaleWitoutMo.Appearance = bu;
             this.txtMoMs1ElrevanSaleWitoutMo.AutoSize = false;
             this.txtMoMs1ElrevanSaleWitoutMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            bw.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.scratchpad;
+            bw.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             bv.Appearance = bw;
             bv.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             bv.Key = "SCRATCH";
@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMoMs3NbiAllSrcs.AutoSize = false;
             this.txtMoMs3NbiAllSrcs.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             cb.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            cb.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.ow;
+            cb.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             ca.Appearance = cb;
             ca.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             ca.Tag = "MO MS#Nonbusiness Income — all sources.#mo_ccorp_ms_three#mo_ms3_nbi_all_srcs#1001";
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMoMs3NbiMoSrcs.AutoSize = false;
             this.txtMoMs3NbiMoSrcs.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             cg.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            cg.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.ow;
+            cg.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             cf.Appearance = cg;
             cf.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             cf.Tag = "MO MS#Nonbusiness Income - Missouri sources.#mo_ccorp_ms_three#mo_ms3_nbi_mo_srcs#1001";
@@ -467,7 +467,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMs3AnnualRentMo.Appearance = cp;
             this.txtMs3AnnualRentMo.AutoSize = false;
             this.txtMs3AnnualRentMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            cr.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.scratchpad;
+            cr.Image = global::NorsaVo.ZentaNex.FENTERIAResource.scratchpad;
             cq.Appearance = cr;
             cq.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             cq.Key = "SCRATCH";
@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMs3LandAll.AutoSize = false;
             this.txtMs3LandAll.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             cw.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            cw.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.ow;
+            cw.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             cv.Appearance = cw;
             cv.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             cv.Tag = "MO MS#Land Income (Everywhere)#mo_ccorp_ms_three#ms3_land_all#1001";
@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMs3DepAssetAll.AutoSize = false;
             this.txtMs3DepAssetAll.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             db.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            db.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.ow;
+            db.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             da.Appearance = db;
             da.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             da.Tag = "MO MS#Depreciable assets Income (Everywhere)#mo_ccorp_ms_three#ms3_dep_asset_all#1001";
@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMs3InventoryAll.AutoSize = false;
             this.txtMs3InventoryAll.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             dg.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            dg.Image = global::NorsaVo.ZentaNex.FENTERIAGeneralForms.FENTERIAResource.ow;
+            dg.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             df.Appearance = dg;
             df.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             df.Tag = "MO MS#Inventory and supplies Income (Everywhere)#mo_ccorp_ms_three#ms3_inventory_all#1001";

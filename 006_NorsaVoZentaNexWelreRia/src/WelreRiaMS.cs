@@ -16,7 +16,6 @@ namespace NorsaVo.ZentaNex.WelreRia
 {
     public partial class WelreRiaMS : UserControl
     {
-        private System.ComponentModel.IContainer components;
         private Label lblMainHead;
         private Label lblDollar1;
         private UltraMaskedEdit txtMoMs1ElrevanSalesWithMo;

@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMoCLes20PerDomcorpMo.AutoSize = false;
             this.txtMoCLes20PerDomcorpMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance12.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance12.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.ow;
+            appearance12.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             editorButton4.Appearance = appearance12;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButton4.Tag = "MO C#Dividends from less-than-20%-owned domestic corporations.#mo_ccorp_schdc#mo_c_les" +
@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMoCMor20PerDomcorpMo.AutoSize = false;
             this.txtMoCMor20PerDomcorpMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance15.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.ow;
+            appearance15.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             editorButton5.Appearance = appearance15;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButton5.Tag = "MO C#Dividends from 20%-or-more-owned domestic corporations.#mo_ccorp_schdc#mo_c_mor" +
@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMoCDebtFinStockMo.AutoSize = false;
             this.txtMoCDebtFinStockMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance22.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance22.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.ow;
+            appearance22.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             editorButton6.Appearance = appearance22;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButton6.Tag = "MO C#Dividends on debt-financed stock of domestic and foreign corporations.#mo_ccorp" +
@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMoCLes20PerPrefstkMo.AutoSize = false;
             this.txtMoCLes20PerPrefstkMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance28.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance28.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.ow;
+            appearance28.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             editorButton7.Appearance = appearance28;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButton7.Tag = "MO C#Dividends on certain preferred stock of less-than-20%-owned public utilities.#m" +
@@ -658,7 +658,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMoCMor20PerPrefstkMo.AutoSize = false;
             this.txtMoCMor20PerPrefstkMo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance33.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance33.Image = global::NorsaVo.ZentaNex.WelreRia.FENTERIAResource.ow;
+            appearance33.Image = global::NorsaVo.ZentaNex.FENTERIAResource.ow;
             editorButton8.Appearance = appearance33;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButton8.Tag = "MO C#Dividends on certain preferred stock of 20%-or-more-owned public utilities.#mo_" +

@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ElmeRa;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Missouri corporation (MO-1120) hub of part 006 (NorsaVo.ZentaNex.WelreRia.WelreRia), its calculation and forms.</summary>
+    public class MissouriCorporationTests
+    {
+        /// <summary>
+        /// Federal taxable income 300,000, additions 5,000, subtractions 2,000, federal income tax 40,000
+        /// (half deducted), 60% of sales in Missouri, 6,000 paid by estimates, 50 given to the veterans' fund.
+        /// </summary>
+        private static string NewReturn(string strEIN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into ccorp_label where ccorp_ein='" + strEIN + "' & ccorp_name='OZARK FIXTURES INC'",
+                "insert into ccorp_return where taxable_inc='300000'",
+                "insert into mo_ccorp_1120 where mo_1120_modification_add='5000' & mo_1120_modification_sub='2000' & mo_1120_fed_inctax_taxyr='40000' & mo_1120_est_tax_payments='6000' & mo_1120_cont_vetran='50'",
+                "insert into mo_ccorp_ms where mo_ms1a_elrevan_sales_with_mo='600000' & mo_ms1a_total_elrevan_sales='1000000'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageAndASavedForm2220MovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", NewReturn("431234567"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "WelreRia");
+            Assert.Equal("MO1120PG1=WelreRia1120Pg1,MOMS=WelreRiaMS,MOC=WelreRiaSchC,MOTC=FENTERIATC,MO1120ES=WelreRia1120ES,MO2220=WelreRia2220",
+                string.Join(",", new[] { "MO1120PG1", "MOMS", "MOC", "MOTC", "MO1120ES", "MO2220" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtMo2220ColaDueDate").Text = "04152023";
+            Find<Control>(ucPage, "txtMo2220Taxinc2Ndmon").Text = "1234";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // (300,000 + 5,000 - 2,000 - 20,000) x 60% = 169,800; 4% is 6,792, against 6,000 paid less the 50 given.
+            Assert.Equal("Amount You Owe ($ 842)", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal("04152023|1234.00", Find<Control>(ucPage, "txtMo2220ColaDueDate").Text + "|" + Find<Control>(ucPage, "txtMo2220Taxinc2Ndmon").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheMO1120IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("431234569");
+            new WelreRiaCalculation().CalculateSTMOCCorpReturn();
+            Assert.Equal(new[] { "MO CCorp 1120", "MO MS" }, new WelreRiaFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new WelreRiaPDFReturnSummary("MO1120", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("OZARK", strWords);
+                Assert.Contains("169,800", strWords);
+                Assert.Contains("6,792", strWords);
+                Assert.Contains("842", strWords);
+            }
+        }
+    }
+}
