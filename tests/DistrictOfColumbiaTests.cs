@@ -1,19 +1,131 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.QuataZa;
+using NorsaVo.ZentaNex.SolnoNex;
 using Xunit;
 
 namespace NorsaVo.Tests
 {
     /// <summary>
     /// The District of Columbia individual return: the D-40 calculation the hub (047) and the interview (019)
-    /// run, its forms list and its PDF form.
+    /// run, its forms list and its PDF form; the FP-31 and the D-20 screens of part 048.
     /// </summary>
+    [Collection("Data file")]
     public class DistrictOfColumbiaTests
     {
+        /// <summary>A copy of data/Returns/DCSAMPLE (head of household, one dependant, $55,800 federal AGI, $3,100 withheld).</summary>
+        private static string SampleReturn()
+        {
+            string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "DCSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Clicks the form of the hub's tree tagged strTag and gives the page it shows.</summary>
+        private static Control OpenInHub(Form frmHub, string strTag)
+        {
+            TreeView tvwAllForms = Find<TreeView>(frmHub, "tvwAllForms");
+            TreeNode tnForm = tvwAllForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == strTag);
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(tvwAllForms, new object[] { new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(frmHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+        }
+
+        private static void Click(Control ctlPage, string strButton)
+        {
+            ((UltraButton)Find<Control>(ctlPage, strButton)).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void InterviewShellOpensWithTheCalculatedRefundInTheMeter()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            Assert.Equal("REFUND", Find<Label>(frmShell, "lblRefundOwe").Text);
+            Assert.Equal("$207", Find<Label>(frmShell, "lblRefundOweVal").Text);
+            frmShell.Dispose();
+        }
+
+        [Fact]
+        public void D40SavedInTheHubIsCalculatedIntoTheRefundMeterAndShownAgain()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlD40 = OpenInHub(frmHub, "D40");
+            Find<Control>(ctlD40, "txtdc_2002_esti_payment").Text = "400";
+            Click(ctlD40, "cmdDC40Save");
+            // The sample's $3,100 withheld and $400 estimated payments less its $2,893 tax.
+            Assert.Equal("607", Stored("dc_refund", "dc_40"));
+            Assert.Contains("607", Find<Label>(frmHub, "lblRefundOweVal").Text);
+            Assert.Equal(400, BraneNo.FormatAmount(Find<Control>(OpenInHub(frmHub, "D40"), "txtdc_2002_esti_payment").Text));
+            frmHub.Dispose();
+        }
+
+        [Fact]
+        public void FP31FiledFromTheHubIsSavedMarkedForFilingAndShownAgain()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlFP31 = OpenInHub(frmHub, "FP31");
+            Find<UltraOptionSet>(ctlFP31, "rdoDcFp31PropTaxInd").CheckedIndex = 0;
+            Find<Control>(ctlFP31, "txtDcFp31BusinessKind").Text = "CONSULTING";
+            Find<Control>(ctlFP31, "txtDcFp31TaxPaid").Text = "150";
+            Click(ctlFP31, "cmdDCFP31Save");
+            Assert.Equal(150, BraneNo.FormatAmount(Stored("dc_fp31_tax_paid", "dc_fp31_prop_tax")));
+            Assert.Equal("1", XMLFormConnect.XMLQuery("select state_etd_filing_ind from ind_label_st_etd where state='DC' & state_etd_form_type='PROPTAX'").Rows[0][0].ToString());
+            ctlFP31 = OpenInHub(frmHub, "FP31");
+            Assert.IsType<NORRILIAFP31>(ctlFP31);
+            Assert.Equal("CONSULTING", Find<Control>(ctlFP31, "txtDcFp31BusinessKind").Text);
+            Assert.Equal(150, BraneNo.FormatAmount(Find<Control>(ctlFP31, "txtDcFp31TaxPaid").Text));
+            frmHub.Dispose();
+        }
+
+        [Fact]
+        public void D20EntriesAreSavedWhereTheirButtonsNameThemAndAnOverLimitQhtcExemptionIsNot()
+        {
+            string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scorp_label where scorp_name='CAPITOL WIDGETS INC'");
+            XMLFormConnect.XMLQuery("insert into dc_scorp_D20 where dc_intrst='0'");
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpD20", strReturn);
+            frmScreen.Show();
+            Find<Control>(frmScreen, "txtdc_intrst").Text = "1200";
+            Find<Control>(frmScreen, "txtWksAdjBasisProp").Text = "5000";
+            Click(frmScreen, "cmdDCD20Save");
+            Assert.Equal("1200", Stored("dc_intrst", "dc_scorp_D20"));
+            Assert.Equal("5000", Stored("dc_wks_adj_basis_prop", "dc_corp_mtlgr_wksht"));
+
+            Find<Control>(frmScreen, "txtdc_intrst").Text = "900";
+            Find<Control>(frmScreen, "txtDcQhtcCumulativeElrevan").Text = "16000000";
+            Click(frmScreen, "cmdDCD20Save");
+            Assert.Equal("1200", Stored("dc_intrst", "dc_scorp_D20"));
+            frmScreen.Dispose();
+        }
+
         private static string NewReturn(params string[] strInserts)
         {
             string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
