@@ -144,6 +144,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void EveryFormOfTheHubsTreeOpens()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            foreach (TreeNode tnForm in Find<TreeView>(frmHub, "tvwAllForms").Nodes.Cast<TreeNode>().ToArray())
+            {
+                Control ctlPage = OpenInHub(frmHub, tnForm.Tag.ToString());
+                Assert.True(ctlPage.GetType().Namespace.StartsWith("NorsaVo.ZentaNex."), tnForm.Text + ": " + ctlPage.GetType());
+            }
+            frmHub.Dispose();
+        }
+
+        [Fact]
         public void D40IsCalculatedListedAndWrittenAsPdf()
         {
             NewReturn("insert into ind_filing_status where filing_status='hoh'",

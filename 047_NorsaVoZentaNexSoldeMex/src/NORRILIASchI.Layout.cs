@@ -4,10 +4,17 @@ namespace NorsaVo.ZentaNex.SoldeMex
 {
     public partial class NORRILIASchI
     {
-        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree: the entries
+        /// InitializeScrtchTxtBxTags tags are marked for the scratch pad the constructor gives them.</summary>
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Schedule I - Additions to and Subtractions from Federal AGI", "BOX:gbxSchIInputs");
+            foreach (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtEntry in new[] { txtPartYrAdj, txtEligIncDist, txtFedBonusDep, txtDiscAward,
+                txtAwards, txtEmerRelief, txtCollegeSav, txtDisabExcl, txtDcCalaAnnualHhAgi, txtTeachMatExp, txtTeachTuitFee, txtLoanRepayAwd,
+                txtHealthIns, txtdc_pover_law_loan, txtSCorpSchK1, txtdc_oth_additions, txtdc_oth_subtraction, txtDcMiliSpReliefAct, txtDcOthPassthruLoss })
+            {
+                txtEntry.AccessibleDescription = "SCRATCHPAD";
+            }
         }
     }
 }
