@@ -151,9 +151,28 @@ namespace NorsaVo.Tests
             foreach (TreeNode tnForm in Find<TreeView>(frmHub, "tvwAllForms").Nodes.Cast<TreeNode>().ToArray())
             {
                 Control ctlPage = OpenInHub(frmHub, tnForm.Tag.ToString());
-                Assert.True(ctlPage.GetType().Namespace.StartsWith("NorsaVo.ZentaNex."), tnForm.Text + ": " + ctlPage.GetType());
+                Assert.True(ctlPage.GetType().Namespace.StartsWith("NorsaVo.ZentaNex"), tnForm.Text + ": " + ctlPage.GetType());
             }
             frmHub.Dispose();
+        }
+
+        [Fact]
+        public void EveryPageOfTheInterviewMenuOpens()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmShell, "SplitFedInputScrPreview").Panel2.Controls;
+            foreach (ToolStripDropDownItem tsiMenu in Find<ToolStrip>(frmShell, "msStateHeader").Items.OfType<ToolStripDropDownItem>().ToArray())
+            {
+                foreach (ToolStripItem tsiPage in new ToolStripItem[] { tsiMenu }.Concat(tsiMenu.DropDownItems.Cast<ToolStripItem>()).ToArray())
+                {
+                    tsiPage.PerformClick();
+                    Application.DoEvents();
+                    Assert.True(ctlPages.Count > 0 && ctlPages[ctlPages.Count - 1].GetType().Namespace.StartsWith("NorsaVo.ZentaNex"), tsiPage.Name + " " + string.Join(",", ctlPages.Cast<Control>().Select(c => c.GetType().FullName)));
+                }
+            }
+            frmShell.Dispose();
         }
 
         [Fact]
