@@ -176,6 +176,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void EveryBusinessScreenOpensAloneFromTheStart()
+        {
+            string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scorp_label where scorp_name='CAPITOL WIDGETS INC'");
+            foreach (Type tpScreen in typeof(NORRILIAFP31).Assembly.GetTypes().Where(t => t.IsPublic && typeof(UserControl).IsAssignableFrom(t)))
+            {
+                Form frmScreen = Program.CreateWindow(tpScreen.FullName, strReturn);
+                frmScreen.Show();
+                Application.DoEvents();
+                Assert.True(frmScreen.Controls.Find(tpScreen.Name, true).Length > 0 || frmScreen.Controls.Cast<Control>().Any(c => c.GetType() == tpScreen), tpScreen.Name);
+                frmScreen.Dispose();
+            }
+        }
+
+        [Fact]
         public void D40IsCalculatedListedAndWrittenAsPdf()
         {
             NewReturn("insert into ind_filing_status where filing_status='hoh'",
