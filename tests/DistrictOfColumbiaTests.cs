@@ -207,8 +207,13 @@ namespace NorsaVo.Tests
                 new[] { Stored("dc_adj_gross_inc"), Stored("dc_taxable_income"), Stored("dc_tax"), Stored("dc_refund"), Stored("dc_amount_owe") });
             DataTable dtForms = new NORRILIAFiledFormsList().StateFiledFormsList();
             Assert.Equal("D40", dtForms.Rows[0]["PdfKey"]);
-            string strPdf = new QuataZaReturnSummary("D40", "").getStateFormNames()[0].Split('#')[1];
-            Assert.True(File.Exists(strPdf.Replace('\\', Path.DirectorySeparatorChar)) || File.Exists(strPdf));
+            string strPdf = new QuataZaReturnSummary("D40", "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar);
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+                Assert.Contains("DISTRICT", strText);
+                Assert.Contains("48,150", strText);
+            }
         }
 
         [Fact]
