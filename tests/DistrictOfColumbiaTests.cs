@@ -60,13 +60,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void InterviewShellOpensWithTheCalculatedRefundInTheMeter()
+        public void InterviewShellShowsTheRefundInTheMeterOnOpeningAndAfterASave()
         {
             Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
             frmShell.Show();
             Application.DoEvents();
             Assert.Equal("REFUND", Find<Label>(frmShell, "lblRefundOwe").Text);
             Assert.Equal("$207", Find<Label>(frmShell, "lblRefundOweVal").Text);
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStatePayments"]).PerformClick();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmShell, "SplitFedInputScrPreview").Panel2.Controls;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtEstimatedPay").JALVOTIXText = "400";
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            // $400 more paid: the refund the meter shows after the save.
+            Assert.Equal("400", Stored("dc_2002_esti_payment", "dc_40"));
+            Assert.Equal("$607", Find<Label>(frmShell, "lblRefundOweVal").Text);
             frmShell.Dispose();
         }
 
