@@ -200,6 +200,18 @@ namespace NorsaVo.Tests
             }
         }
 
+        [Theory]
+        [InlineData("NORRILIAHSR")]
+        [InlineData("SYBEVO")]
+        public void IndividualScreenNothingOpensOpensAloneFromTheStart(string strScreen)
+        {
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex." + strScreen, SampleReturn());
+            frmScreen.Show();
+            Application.DoEvents();
+            Assert.NotEmpty(frmScreen.Controls.Find(strScreen, true));
+            frmScreen.Dispose();
+        }
+
         [Fact]
         public void D40IsCalculatedListedAndWrittenAsPdf()
         {
