@@ -10,6 +10,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
         {
             ZentaNexScreenLayout.Lay(this, "Form D-8609A", "BOX:gbxDCD8609a", "CLAIM:gbxDCD8609aInfo=^(txt|cbo)",
                 "txtDcD8609AAllocCrdt#D-8609A#Credit allocated#dc_d8609a#dc_d8609a_alloc_crdt");
+            // The list keeps left of the Add, Edit and Delete buttons the constructor puts at x 501.
+            dgvD8609aSumm.SetBounds(10, 20, 480, 120);
         }
     }
 }

@@ -15,6 +15,18 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 "txtDcD8609DsTotCrdt#D-8609DS#Total credit#dc_d8609ds#dc_d8609ds_tot_crdt",
                 "txtDcD8609DsTotTrans#D-8609DS#Total credit transferred#dc_d8609ds#dc_d8609ds_tot_trans",
                 "txtDcD8609DsElrevanCrdt#D-8609DS#Credit amount#dc_d8609ds#dc_d8609ds_elrevan_crdt");
+            // The lists keep left of the Add, Edit and Delete buttons the constructor puts at x 501 and 507, the
+            // recipients' list beside its buttons at y 647, the entries below it moved down.
+            dgvD8609dsSumm.SetBounds(10, 20, 480, 120);
+            foreach (System.Windows.Forms.Control ctlEntry in gbxDCD8609DSInfo.Controls)
+            {
+                if (ctlEntry != dgvD8609dsDistInfo && ctlEntry.Top >= 640)
+                {
+                    ctlEntry.Top += 130;
+                }
+            }
+            gbxDCD8609DSInfo.Height += 130;
+            dgvD8609dsDistInfo.SetBounds(10, 647, 480, 100);
             // The project list's columns are declared after the recipients' grid: they belong to the list.
             foreach (System.Windows.Forms.DataGridViewColumn dgvColumn in new System.Windows.Forms.DataGridViewColumn[] { DCOwnerName, DCOwnerTIN, DCProjName, dc_d8609dsID })
             {
