@@ -213,6 +213,30 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void D8609AStatementAddedIsListedAndOneWithAShortSsnIsNot()
+        {
+            string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scorp_label where scorp_name='CAPITOL WIDGETS INC'");
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIAD8609A", strReturn);
+            frmScreen.Show();
+            foreach (string strSsn in new[] { "123456789", "1234" })
+            {
+                Click(frmScreen, "cmdD8609AAdd");
+                Find<Control>(frmScreen, "txtDcD8609ARecipName").Text = "ANACOSTIA HOMES LP";
+                Find<Control>(frmScreen, "txtDcD8609ARecipSsn").Text = strSsn;
+                Find<Control>(frmScreen, "txtDcD8609AProjName").Text = "RIVER TERRACE";
+                Find<Control>(frmScreen, "txtDcD8609AAllocCrdt").Text = "2500";
+                Click(frmScreen, "cmdD8609ASave");
+            }
+            Assert.Single(XMLFormConnect.XMLQuery("select dc_d8609a_recip_ssn from dc_d8609a").Rows.Cast<DataRow>());
+            DataGridView dgvSummary = Find<DataGridView>(frmScreen, "dgvD8609aSumm");
+            Assert.Equal(1, dgvSummary.Rows.Count);
+            Assert.Equal("ANACOSTIA HOMES LP", dgvSummary.Rows[0].Cells["DCRecipName"].Value.ToString());
+            frmScreen.Dispose();
+        }
+
+        [Fact]
         public void D40IsCalculatedListedAndWrittenAsPdf()
         {
             NewReturn("insert into ind_filing_status where filing_status='hoh'",
