@@ -202,6 +202,7 @@ namespace NorsaVo.Tests
 
         [Theory]
         [InlineData("NORRILIAHSR")]
+        [InlineData("NORRILIAELC")]
         [InlineData("SYBEVO")]
         public void IndividualScreenNothingOpensOpensAloneFromTheStart(string strScreen)
         {

@@ -83,6 +83,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
             cmdDCELCAdd.Location = new System.Drawing.Point(intX1, intY1);
 
             InitializeControls();
+            // The dependants are listed before the summary's reload clears the entries to the first of them.
+            fnLoadEligibleCbo();
             LoadStoredValues();
             ReloadELCSummary();
             Tooltip();
@@ -500,7 +502,6 @@ namespace NorsaVo.ZentaNex.SoldeMex
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             mintRecordID = 0;
-            fnLoadEligibleCbo();
         }
 
         private void fnLoadEligibleCbo()
