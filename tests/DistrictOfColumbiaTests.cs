@@ -238,6 +238,32 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AmendedReturnGoesFromItsTaxSummaryToTheReasonWhichMustNotBeEmpty()
+        {
+            string strReturn = SampleReturn();
+            XMLFormConnect.XMLQuery("insert into auth_access where OtherSiteAmdInd='1'");
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", strReturn);
+            frmShell.Show();
+            Application.DoEvents();
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmShell, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("NORRILIAAmendedTaxSummary", ctlPages[ctlPages.Count - 1].Name);
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Control ctlReason = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("NORRILIAAmendedReason", ctlReason.Name);
+            Find<Button>(ctlReason, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.NotEqual("1", Stored("st_amd_completed_ind", "state_amended_org"));
+            Find<TextBox>(ctlReason, "txtExplanation").Text = "DC WITHHOLDING WAS UNDERSTATED";
+            Find<Button>(ctlReason, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("DC WITHHOLDING WAS UNDERSTATED", Stored("state_amd_expln", "state_amend_expln"));
+            Assert.Equal("1", Stored("st_amd_completed_ind", "state_amended_org"));
+            frmShell.Dispose();
+        }
+
+        [Fact]
         public void D40IsCalculatedListedAndWrittenAsPdf()
         {
             NewReturn("insert into ind_filing_status where filing_status='hoh'",
