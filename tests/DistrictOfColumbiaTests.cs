@@ -95,7 +95,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void FP31FiledFromTheHubIsSavedMarkedForFilingAndShownAgain()
+        public void FP31FiledFromTheHubIsSavedMarkedForFilingShownAgainAndLinksToItsSchedule()
         {
             Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
             frmHub.Show();
@@ -110,6 +110,10 @@ namespace NorsaVo.Tests
             Assert.IsType<NORRILIAFP31>(ctlFP31);
             Assert.Equal("CONSULTING", Find<Control>(ctlFP31, "txtDcFp31BusinessKind").Text);
             Assert.Equal(150, BraneNo.FormatAmount(Find<Control>(ctlFP31, "txtDcFp31TaxPaid").Text));
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(ctlFP31, "llblSchBlnk"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.IsType<NORRILIAFP31SchB>(Find<SplitContainer>(frmHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last());
             frmHub.Dispose();
         }
 
