@@ -18,6 +18,19 @@ namespace NorsaVo.ZentaNex.QuataZa
             { 10000, 0.04 }, { 40000, 0.06 }, { 350000, 0.085 }, { double.MaxValue, 0.0895 },
         };
 
+        /// <summary>Schedule I's additions and subtractions: the amounts its pages (additions, subtractions) keep in
+        /// dc_calculation_a, with the taxable refunds and social security the federal return gives.</summary>
+        private static readonly string[] SchIAdditions =
+        {
+            "dc_part_yr_adj", "dc_elig_inc_dist", "dc_fed_bonus_dep", "dc_disc_award", "dc_ded_s_corp", "dc_oth_additions", "dc_oth_passthru_loss",
+        };
+        private static readonly string[] SchISubtractions =
+        {
+            "dc_taxable_refunds", "dc_taxbale_ss", "dc_franchise_fid_rtn", "dc_awards_pri", "dc_emergency_relief_pri", "dc_coll_saving_pri", "dc_disabled_excl",
+            "dc_teach_material_exp", "dc_teach_tuition_fee", "dc_loan_repay_award", "dc_healthcare_ins", "dc_pover_law_loan", "dc_mili_sp_relief_act",
+            "dc_fedel_benifit_pri", "dc_oth_subtraction",
+        };
+
         /// <summary>The standard deduction (half of it married filing separately) and each personal exemption.</summary>
         private const double StandardDeduction = 4000, ExemptionAmount = 1675;
         #endregion
@@ -49,8 +62,9 @@ namespace NorsaVo.ZentaNex.QuataZa
                 {
                     dc_fed_agi = Amount("ind_agincome", "tot_adj_gross_inc");
                 }
-                dc_additions = Amount("dc_calculation_a", "dc_franchise_fid_rtn") + Amount("dc_40", "dc_addition_fr_SchI");
-                dc_subtractions = Amount("dc_calculation_a", "dc_taxable_refunds") + Amount("dc_calculation_a", "dc_taxbale_ss") + Amount("dc_40", "dc_subtraction_fr_SchI");
+                // Schedule I: the additions and subtractions its pages keep, each total overridable on the D-40.
+                dc_additions = OverrideAmount("dc_addition_fr_SchI", Amount("dc_40", "dc_ftdc_busi_inc") + Sum("dc_calculation_a", SchIAdditions));
+                dc_subtractions = OverrideAmount("dc_subtraction_fr_SchI", Sum("dc_calculation_a", SchISubtractions));
                 dc_adj_gross_inc = dc_fed_agi + dc_additions - dc_subtractions;
                 dc_deduction = dc_filing_status == "mfs" ? StandardDeduction / 2 : StandardDeduction;
                 dc_exemptions = Exemptions() * ExemptionAmount;
@@ -64,7 +78,8 @@ namespace NorsaVo.ZentaNex.QuataZa
                 double dblDue = dc_total_tax + dc_contribution;
                 dc_refund = Math.Max(0, dc_total_payments - dblDue - Amount("dc_40", "dc_2003_esti_payment"));
                 dc_amount_owe = Math.Max(0, dblDue - dc_total_payments);
-                XMLFormConnect.XMLQuery("update dc_40 set dc_adj_gross_inc='" + Fmt(dc_adj_gross_inc) + "',dc_deduction_elrevan='" + Fmt(dc_deduction)
+                XMLFormConnect.XMLQuery("update dc_40 set dc_addition_fr_SchI='" + Fmt(dc_additions) + "',dc_subtraction_fr_SchI='" + Fmt(dc_subtractions)
+                    + "',dc_adj_gross_inc='" + Fmt(dc_adj_gross_inc) + "',dc_deduction_elrevan='" + Fmt(dc_deduction)
                     + "',dc_taxable_income='" + Fmt(dc_taxable_income) + "',dc_tax='" + Fmt(dc_tax) + "',dc_non_refundable_cdt='" + Fmt(dc_non_refundable_cdt)
                     + "',dc_total_tax='" + Fmt(dc_total_tax) + "',dc_total_payments='" + Fmt(dc_total_payments) + "',dc_refund='" + Fmt(dc_refund)
                     + "',dc_amount_owe='" + Fmt(dc_amount_owe) + "'");
@@ -121,6 +136,30 @@ namespace NorsaVo.ZentaNex.QuataZa
         {
             DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
             return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+        }
+
+        private static double Sum(string strTable, string[] strColumns)
+        {
+            double dblSum = 0;
+            foreach (string strColumn in strColumns)
+            {
+                dblSum += Amount(strTable, strColumn);
+            }
+            return dblSum;
+        }
+
+        /// <summary>The D-40 line's override (dc_override) where the user gave one, the calculated amount kept as its
+        /// original; else the calculated amount.</summary>
+        private static double OverrideAmount(string strColumn, double dblCalculated)
+        {
+            string strWhere = " where table_name='dc_40' & field_name='" + strColumn + "' & parent_id='1001'";
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan from dc_override" + strWhere);
+            if (dtOverride.Rows.Count == 0)
+            {
+                return dblCalculated;
+            }
+            XMLFormConnect.XMLQuery("update dc_override set original_elrevan='" + Fmt(dblCalculated) + "'" + strWhere);
+            return BraneNo.FormatAmount(dtOverride.Rows[0]["override_elrevan"].ToString());
         }
 
         private static string Text(string strTable, string strColumn)

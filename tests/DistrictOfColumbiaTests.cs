@@ -293,6 +293,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleIAdditionsAndSubtractionsMoveTheDcAgiAndAnOverrideOfTheirLineWins()
+        {
+            NewReturn("insert into ind_filing_status where filing_status='single'", "insert into customer where relation='P' & ssn='123456789'",
+                "insert into ind_agincome where tot_adj_gross_inc='55800'",
+                "insert into dc_calculation_a where dc_taxable_refunds='300' & dc_coll_saving_pri='2000' & dc_oth_additions='500'");
+            new NORRILIAAuditCalculations().CalculateCALDELORReturn();
+            // 55,800 plus 500 added, less 300 refunds and 2,000 to the college savings plan.
+            Assert.Equal(new[] { "500", "2300", "54000" }, new[] { Stored("dc_addition_fr_SchI"), Stored("dc_subtraction_fr_SchI"), Stored("dc_adj_gross_inc") });
+            XMLFormConnect.XMLQuery("insert into dc_override where table_name='dc_40' & field_name='dc_subtraction_fr_SchI' & parent_id='1001' & override_elrevan='1000'");
+            new NORRILIAAuditCalculations().CalculateCALDELORReturn();
+            Assert.Equal("55300", Stored("dc_adj_gross_inc"));
+        }
+
+        [Fact]
         public void TaxOfEachBracketAndBalanceDueWhenPaymentsFallShort()
         {
             Assert.Equal(400 + 1800 + 0.085 * 310000 + 0.0895 * 50000, NORRILIAAuditCalculations.BracketTax(400000), 6);
