@@ -62,19 +62,21 @@ namespace NorsaVo.ZentaNex.QuataZa
                 {
                     dc_fed_agi = Amount("ind_agincome", "tot_adj_gross_inc");
                 }
+                dc_fed_agi = OverrideAmount("dc_40", "dc_fed_adj_gross_income", dc_fed_agi);
                 // Schedule I: the additions and subtractions its pages keep, each total overridable on the D-40.
-                dc_additions = OverrideAmount("dc_addition_fr_SchI", Amount("dc_40", "dc_ftdc_busi_inc") + Sum("dc_calculation_a", SchIAdditions));
-                dc_subtractions = OverrideAmount("dc_subtraction_fr_SchI", Sum("dc_calculation_a", SchISubtractions));
-                dc_adj_gross_inc = dc_fed_agi + dc_additions - dc_subtractions;
+                dc_additions = OverrideAmount("dc_40", "dc_addition_fr_SchI", Amount("dc_40", "dc_ftdc_busi_inc") + Sum("dc_calculation_a", SchIAdditions));
+                dc_subtractions = OverrideAmount("dc_40", "dc_subtraction_fr_SchI", Sum("dc_calculation_a", SchISubtractions));
+                // A part-year resident's income while not a DC resident is not DC's.
+                dc_adj_gross_inc = dc_fed_agi + dc_additions - dc_subtractions - OverrideAmount("dc_40", "dc_part_year_res", Amount("dc_40", "dc_part_year_res"));
                 dc_deduction = dc_filing_status == "mfs" ? StandardDeduction / 2 : StandardDeduction;
                 dc_exemptions = Exemptions() * ExemptionAmount;
                 dc_taxable_income = Math.Max(0, dc_adj_gross_inc - dc_deduction - dc_exemptions);
                 dc_tax = BraneNo.JALVOTIXRound(BracketTax(dc_taxable_income));
-                dc_non_refundable_cdt = Math.Min(dc_tax, Amount("dc_40", "dc_oth_non_refund_cred"));
+                dc_non_refundable_cdt = Math.Min(dc_tax, Line("dc_oth_non_refund_cred"));
                 dc_total_tax = dc_tax - dc_non_refundable_cdt;
-                dc_contribution = Amount("dc_40", "dc_contribution");
-                dc_total_payments = Amount("dc_40", "dc_inc_tax_withheld") + Amount("dc_40", "dc_2002_esti_payment") + Amount("dc_40", "dc_payment_made_with_ext")
-                    + Amount("dc_40", "dc_oth_refund_cdt") + Amount("dc_40", "dc_prop_tax_cdt");
+                dc_contribution = Line("dc_contribution");
+                dc_total_payments = Line("dc_inc_tax_withheld") + Amount("dc_40", "dc_2002_esti_payment") + Amount("dc_40", "dc_payment_made_with_ext")
+                    + Line("dc_oth_refund_cdt") + Line("dc_prop_tax_cdt");
                 double dblDue = dc_total_tax + dc_contribution;
                 dc_refund = Math.Max(0, dc_total_payments - dblDue - Amount("dc_40", "dc_2003_esti_payment"));
                 dc_amount_owe = Math.Max(0, dblDue - dc_total_payments);
@@ -143,16 +145,22 @@ namespace NorsaVo.ZentaNex.QuataZa
             double dblSum = 0;
             foreach (string strColumn in strColumns)
             {
-                dblSum += Amount(strTable, strColumn);
+                dblSum += OverrideAmount(strTable, strColumn, Amount(strTable, strColumn));
             }
             return dblSum;
         }
 
-        /// <summary>The D-40 line's override (dc_override) where the user gave one, the calculated amount kept as its
-        /// original; else the calculated amount.</summary>
-        private static double OverrideAmount(string strColumn, double dblCalculated)
+        /// <summary>A D-40 line as stored, or its override.</summary>
+        private static double Line(string strColumn)
         {
-            string strWhere = " where table_name='dc_40' & field_name='" + strColumn + "' & parent_id='1001'";
+            return OverrideAmount("dc_40", strColumn, Amount("dc_40", strColumn));
+        }
+
+        /// <summary>The line's override (dc_override) where the user gave one, the calculated amount kept as its
+        /// original; else the calculated amount.</summary>
+        private static double OverrideAmount(string strTable, string strColumn, double dblCalculated)
+        {
+            string strWhere = " where table_name='" + strTable + "' & field_name='" + strColumn + "' & parent_id='1001'";
             DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan from dc_override" + strWhere);
             if (dtOverride.Rows.Count == 0)
             {

@@ -95,6 +95,33 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void D40LineOverriddenInTheHubIsWhatTheCalculationUses()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlD40 = OpenInHub(frmHub, "D40");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmNORRILIAOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "3500";
+                    ((UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlD40, "txtdc_inc_tax_withheld").Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            // The sample's $2,893 tax less the $3,500 withheld the override gives.
+            Assert.Equal("3500", XMLFormConnect.XMLQuery("select override_elrevan from dc_override where field_name='dc_inc_tax_withheld'").Rows[0][0].ToString());
+            Assert.Equal("607", Stored("dc_refund", "dc_40"));
+            Assert.Contains("607", Find<Label>(frmHub, "lblRefundOweVal").Text);
+            frmHub.Dispose();
+        }
+
+        [Fact]
         public void FP31FiledFromTheHubIsSavedMarkedForFilingShownAgainAndLinksToItsSchedule()
         {
             Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());

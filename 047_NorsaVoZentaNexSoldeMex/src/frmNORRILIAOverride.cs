@@ -36,10 +36,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             InitializeComponent();
             this.ApplyTheme();
             this.Icon = TalviRel.PribeNia.ShowIcon;
-            // The title takes the two characters at index 8 and 9 of the form's Name, so
-            // "frmNORRILIAOverride" gives "DC Override". A Name shorter than ten characters would
-            // throw ArgumentOutOfRangeException here.
-            this.Text = this.Name.Substring(8, 2) + " Override";
+            this.Text = "DC" + " Override";
             BraneNo.gstrControlName = this.Name;
             lblWarningHead.Text = " " + mstrFormName;
             if (mstrFormName.Contains("Schedule") == false)
