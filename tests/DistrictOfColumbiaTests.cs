@@ -145,7 +145,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void D20EntriesAreSavedWhereTheirButtonsNameThemAndAnOverLimitQhtcExemptionIsNot()
+        public void D20EntriesAreSavedWhereTheirButtonsNameThemALineIsOverriddenAndAnOverLimitQhtcExemptionIsNot()
         {
             string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
             Program.SetGlobals(strReturn);
@@ -158,6 +158,22 @@ namespace NorsaVo.Tests
             Click(frmScreen, "cmdDCD20Save");
             Assert.Equal("1200", Stored("dc_intrst", "dc_scorp_D20"));
             Assert.Equal("5000", Stored("dc_wks_adj_basis_prop", "dc_corp_mtlgr_wksht"));
+
+            // A calculated line's override button opens the DC override dialog, which keeps the amount given.
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen is NorsaVo.ZentaNex.frmNORRILIAOverride);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "700";
+                    Find<Button>(frmOverride, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(frmScreen, "txtdc_repairs").Controls.OfType<Button>().First().PerformClick();
+            Assert.Equal("700|dc_scorp_D20|dc_repairs", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name,field_name from dc_override").Rows[0].ItemArray));
 
             Find<Control>(frmScreen, "txtdc_intrst").Text = "900";
             Find<Control>(frmScreen, "txtDcQhtcCumulativeElrevan").Text = "16000000";
