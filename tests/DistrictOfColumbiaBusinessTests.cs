@@ -1,0 +1,283 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// District of Columbia business: the D-20, D-20 S corporation, D-30 and D-41 calculations and forms of
+    /// part 012 (NorsaVo.ZentaNex.QuaveRex) from the start's forms page.
+    /// </summary>
+    public class DistrictOfColumbiaBusinessTests
+    {
+        private static string NewReturn(string strSample)
+        {
+            string strReturn = strSample + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static Form Open(string strScreen, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RALVALIX." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Does what the user does in the next dialog named strName (or of that type) that opens, until the watch is disposed.</summary>
+        private static Timer WhenShown(string strName, Action<Form> actAnswer)
+        {
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName || frmOpen.GetType().Name == strName);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        /// <summary>
+        /// Opens a D-41 screen on a copy of the D-41 sample, types the entries (editor name, text), saves with
+        /// strSave, and returns the stored column strColumn of strTable and what the editor of the first entry
+        /// shows when the screen opens again.
+        /// </summary>
+        private static string[] SaveAndOpenAgain(string strScreen, string strSave, string strTable, string strColumn, Action<Form> actSet, params string[] strEntries)
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open(strScreen, strReturn);
+            actSet?.Invoke(frmMain);
+            for (int intEntry = 0; intEntry < strEntries.Length; intEntry += 2)
+            {
+                Find<Control>(frmMain, strEntries[intEntry]).Text = strEntries[intEntry + 1];
+            }
+            Find<Button>(frmMain, strSave).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            string strStored = Stored(strColumn, strTable);
+            frmMain = Open(strScreen, strReturn);
+            string strShown = Find<Control>(frmMain, strEntries[0]).Text.Trim();
+            frmMain.Dispose();
+            return new[] { strStored, strShown };
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>The start's forms page of a 012 forms list over a copy of a sample return; returns the words of the form of row intRow written.</summary>
+        private static string[] WriteForm(string strFormsList, string strSample, string strEin, int intRow, out string[] strListed)
+        {
+            string strReturn = strSample + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaveRex." + strFormsList, strReturn);
+            DataGridView dgvForms = (DataGridView)frmMain.Controls.Find("dgvShowPDFSummary", true).Single();
+            strListed = dgvForms.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray();
+            string strFolder = Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", strEin);
+            string[] strBefore = Directory.Exists(strFolder) ? Directory.GetFiles(strFolder) : new string[0];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dgvForms, new object[] { new DataGridViewCellEventArgs(0, intRow) });
+            string strPdf = Directory.GetFiles(strFolder).Except(strBefore).Single();
+            frmMain.Dispose();
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                return objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text).ToArray();
+            }
+        }
+
+        [Fact]
+        public void CorporationFormsListCalculatesTheD20AndWritesIt()
+        {
+            string[] strListed;
+            string[] strWords = WriteForm("NORRILIACCorpFiledFormsList", "DC1120SAMPLE", "531234567", 0, out strListed);
+            // 502,000 total income less 190,000 deductions, 60% of sales in DC (Schedule F): 187,200 taxable,
+            // 15,444 tax at 8.25%, 20,000 estimates paid: 4,556 refunded.
+            Assert.Equal(new[] { "D 20", "MTLGR Worksheet", "DC D20E" }, strListed);
+            Assert.Equal("4556", Stored("dc_refund", "dc_scorp_D20"));
+            Assert.Contains("531234567", strWords);
+            Assert.Equal(new[] { "187200", "15444", "4556" }, strWords.Where(strWord => strWord == "187200" || strWord == "15444" || strWord == "4556").Distinct());
+        }
+
+        [Fact]
+        public void SCorporationFormsListCalculatesItsD20AndWritesIt()
+        {
+            // 400,000 receipts less 150,000 wages and rent, all sales in DC: 250,000 taxable, 20,625 tax, 5,000 paid.
+            string[] strListed;
+            string[] strWords = WriteForm("NORRILIASCorpFiledFormsList", "DC1120SSAMPLE", "539876543", 0, out strListed);
+            Assert.Equal(new[] { "D 20", "MTLGR Worksheet", "DC D20E", "DC 20PV" }, strListed);
+            Assert.Equal("15625", Stored("dc_tx_due", "dc_scorp_D20"));
+            Assert.Contains("539876543", strWords);
+            Assert.Contains("20625", strWords);
+        }
+
+        [Fact]
+        public void UnincorporatedBusinessFormsListCalculatesTheD30AndWritesIt()
+        {
+            // 350,000 net income, half of it apportioned to DC: 175,000, 14,438 tax, 10,000 paid.
+            string[] strListed;
+            string[] strWords = WriteForm("GalmeTorFiledFormsList", "DC1065SAMPLE", "521112222", 0, out strListed);
+            Assert.Equal(new[] { "D 30", "MTLGR Worksheet", "DC D30E", "DC 30P" }, strListed);
+            Assert.Equal("4438", Stored("dc_tx_due", "dc_pship_D30"));
+            Assert.Contains("521112222", strWords);
+            Assert.Contains("175000", strWords);
+        }
+
+        [Fact]
+        public void FiduciaryFormsListCalculatesTheD41AndWritesIt()
+        {
+            // 30,000 income less 5,000 distributions, 1,000 fees and the 100 exemption: 23,900 taxable,
+            // 400 + 6% of 13,900 = 1,234 tax, 800 paid.
+            string[] strListed;
+            string[] strWords = WriteForm("RALVALIXFiledFormsList", "DC1041SAMPLE", "527770001", 0, out strListed);
+            Assert.Equal(new[] { "D 41", "D 41E", "DC 41P" }, strListed);
+            Assert.Equal("434", Stored("dc_tot_due", "dc_fidu_D41"));
+            Assert.Contains("527770001", strWords);
+            Assert.Contains("1234", strWords);
+        }
+
+        [Fact]
+        public void GeneralInformationRefusesATrustWithoutItsCreationDateThenSavesTheGrantor()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open("RALVALIXGeneralInfo", strReturn);
+            foreach (string[] strEntry in new[] { new[] { "txtdc_grntr_name", "Ellen Park" }, new[] { "txtdc_grntr_addr", "1350 Pennsylvania Ave NW" },
+                new[] { "txtdc_grntr_city", "Washington" }, new[] { "cbodc_grntr_state", "DC" }, new[] { "txtdc_grntr_zip", "20004" }, new[] { "txtdc_grntr_zipext", "1234" } })
+            {
+                Find<Control>(frmMain, strEntry[0]).Text = strEntry[1];
+            }
+            // The sample is a complex trust: the date it was created is asked for.
+            Find<Button>(frmMain, "cmdDCGenInfoSave").PerformClick();
+            Assert.Equal("", Stored("dc_grntr_name", "dc_fidu_D41") ?? "");
+            foreach (string strDatePart in new[] { "cbodc_trstcrtd_mm", "cbodc_trstcrtd_dd", "cbodc_trstcrtd_yyyy" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDatePart).SelectedIndex = 3;
+            }
+            Find<Button>(frmMain, "cmdDCGenInfoSave").PerformClick();
+            frmMain.Dispose();
+            Assert.Equal(new[] { "Ellen Park", "03" }, new[] { Stored("dc_grntr_name", "dc_fidu_D41"), Stored("dc_trstcrtd_month", "dc_fidu_D41") });
+            frmMain = Open("RALVALIXGeneralInfo", strReturn);
+            Assert.Equal("Ellen Park", Find<Control>(frmMain, "txtdc_grntr_name").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void D41SavesItsPaymentsAndShowsThemAgain()
+        {
+            Assert.Equal(new[] { "450.00", "450.00" }, SaveAndOpenAgain("RALVALIXD41", "cmdDCD41Save", "dc_fidu_D41", "dc_inc_withheld", null,
+                "txtdc_inc_withheld", "450", "txtdc_ext_pymnt", "120"));
+        }
+
+        [Fact]
+        public void D41OverrideOfTheInterestIsStoredAndTakenByTheCalculation()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open("RALVALIXD41", strReturn);
+            using (WhenShown("frmNORRILIAOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "2000";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            }))
+            {
+                Find<Control>(frmMain, "txtdc_intrst").Controls.OfType<Button>().Single().PerformClick();
+            }
+            frmMain.Dispose();
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan,table_name,field_name from dc_override");
+            Assert.Equal(new[] { "2000", "dc_fidu_D41", "dc_intrst" }, dtOverride.Rows[0].ItemArray.Select(objValue => objValue.ToString()));
+            Program.CreateWindow("NorsaVo.ZentaNex.QuaveRex.RALVALIXFiledFormsList", strReturn).Dispose();
+            Assert.Equal("2000", Stored("dc_intrst", "dc_fidu_D41"));
+        }
+
+        [Fact]
+        public void CalculationAAndBSavesItsAdditionsAndShowsThemAgain()
+        {
+            Assert.Equal(new[] { "1200.00", "1200.00" }, SaveAndOpenAgain("RALVALIXD41CalAB", "cmdDCCalABSave", "dc_fidu_CalAB", "dc_frtxded_rntl", null,
+                "txtdc_frtxded_rntl", "1200", "txtdc_scorp_ded", "300"));
+        }
+
+        [Fact]
+        public void D41ESSavesItsPaymentsAndShowsThemAgain()
+        {
+            Assert.Equal(new[] { "250.00", "250.00" }, SaveAndOpenAgain("RALVALIXD41ES", "cmdDC1041Save", "dc_d41es", "dc_d41es_payment_qtr1",
+                frmMain =>
+                {
+                    Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoDcD41EsFileInd").CheckedIndex = 0;
+                    foreach (string strDatePart in new[] { "cboDcD41EsQuarter1Mm", "cboDcD41EsQuarter1Dd", "cboDcD41EsQuarter1Yy" })
+                    {
+                        Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDatePart).SelectedIndex = 1;
+                    }
+                },
+                "txtDcD41EsPaymentQtr1", "250"));
+        }
+
+        [Fact]
+        public void D41ESUndoesTheOverrideOfAPaymentInTheDistrictsOverrides()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            string strOverrideID = XMLFormConnect.XMLQuery("insert into dc_override").Rows[0]["dc_overrideID"].ToString();
+            XMLFormConnect.XMLQuery("update dc_override set override_elrevan='300',table_name='dc_d41es',field_name='dc_d41es_payment_qtr1',parent_id='1001' where dc_overrideID='" + strOverrideID + "'");
+            Form frmMain = Open("RALVALIXD41ES", strReturn);
+            Control ctlScreen = frmMain.Controls.Find("RALVALIXD41ES", true).Single();
+            ((ContainerControl)ctlScreen).ActiveControl = Find<Control>(frmMain, "txtDcD41EsPaymentQtr1");
+            using (WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            {
+                ctlScreen.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].PerformClick();
+            }
+            frmMain.Dispose();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select dc_overrideID from dc_override").Rows.Count);
+        }
+
+        [Fact]
+        public void FR127FSavesTheExtensionAndShowsItAgain()
+        {
+            Assert.Equal(new[] { "1500", "1500.00" }, SaveAndOpenAgain("RALVALIXFR127F", "cmdDCGenInfoSave", "dc_fr127f", "dc_fr127f_tot_tax_liab",
+                frmMain => Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdodcExtInd").CheckedIndex = 0,
+                "txtdcTotTaxLiab", "1500", "txtdcEstTaxPay", "800"));
+        }
+
+        [Fact]
+        public void BankInformationRefusesAMistypedRoutingNumberThenSavesTheAccount()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open("RALVALIXBankInfo", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoDcD41AccountType").CheckedIndex = 0;
+            Find<Control>(frmMain, "txtDcD41RoutingNbr").Text = "021000021";
+            Find<Control>(frmMain, "txtDcD41RoutingNbrReType").Text = "021000012";
+            Find<Control>(frmMain, "txtDcD41AccountNbr").Text = "123456789";
+            Find<Control>(frmMain, "txtDcD41AccountNbrReType").Text = "123456789";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMonth").Value = "04";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboDay").Value = "15";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboYear").SelectedIndex = 1;
+            using (WhenShown("valvaNix", frmErrors => Find<Button>(frmErrors, "cmdClose").PerformClick()))
+            {
+                Find<Button>(frmMain, "cmdSave").PerformClick();
+            }
+            Assert.Equal("", Stored("dc_d41_routing_nbr", "dc_fidu_D41") ?? "");
+            Find<Control>(frmMain, "txtDcD41RoutingNbrReType").Text = "021000021";
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            frmMain.Dispose();
+            Assert.Equal(new[] { "021000021", "C" }, new[] { Stored("dc_d41_routing_nbr", "dc_fidu_D41"), Stored("dc_d41_account_type", "dc_fidu_D41") });
+        }
+    }
+}

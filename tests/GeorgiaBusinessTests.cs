@@ -1,0 +1,300 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Georgia business: the 501, 600, 600S and 700 calculations, forms lists and PDF forms of part 053
+    /// (NorsaVo.ZentaNex.JalreTec) on the start's forms page.
+    /// </summary>
+    [Collection("Data file")]
+    public class GeorgiaBusinessTests : IDisposable
+    {
+        private System.Windows.Forms.Timer mtmrClose;
+
+        public void Dispose()
+        {
+            BraneNo.gstrProductFormType = "1040";
+            if (mtmrClose != null)
+            {
+                mtmrClose.Stop();
+            }
+        }
+
+        /// <summary>A copy of a sample return of data/Returns, opened on the forms page of the list.</summary>
+        private static DataGridView OpenFormsPage(string strType, string strSample)
+        {
+            string strReturn = strSample + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            return (DataGridView)frmMain.Controls.Find("dgvShowPDFSummary", true).Single();
+        }
+
+        private static string[] Forms(DataGridView dgvForms)
+        {
+            return dgvForms.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray();
+        }
+
+        private static string Value(string strColumn, string strTable)
+        {
+            return XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>Clicks the row of the forms page and returns the words of the PDF it writes to Returns\&lt;EIN&gt;\.</summary>
+        private static string[] Written(DataGridView dgvForms, int intRow, string strEin, string strFileEnd)
+        {
+            string strFolder = Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", strEin);
+            string[] strBefore = Directory.Exists(strFolder) ? Directory.GetFiles(strFolder) : new string[0];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dgvForms, new object[] { new DataGridViewCellEventArgs(0, intRow) });
+            string strPdf = Directory.GetFiles(strFolder).Except(strBefore).Single(strFile => strFile.EndsWith(strFileEnd));
+            using (PdfDocument objPdf = PdfDocument.Open(strPdf))
+            {
+                return objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(w => w.Text).ToArray();
+            }
+        }
+
+        [Fact]
+        public void CorporationIsApportionedTaxedListedAndThe600Written()
+        {
+            DataGridView dgvForms = OpenFormsPage("NorsaVo.ZentaNex.JalreTec.OBTABEXCCorpFiledFormsList", "GA600SAMPLE");
+
+            Assert.Equal("1120", BraneNo.gstrProductFormType);
+            // Receipts half in Georgia: half of 401,000 (400,000 + 2,000 additions - 1,000 subtractions)
+            // is taxed at 6%; the net worth of a Georgia corporation (400,000) wholly, by the table (300).
+            Assert.Equal("200500", Value("ga_600sch1_taxableinc", "ga_ccorp_600"));
+            Assert.Equal("12030", Value("ga_600sch1_incometax", "ga_ccorp_600"));
+            Assert.Equal("300", Value("ga_600sch2_netw_tax", "ga_ccorp_600"));
+            Assert.Equal(new[] { "GA 600", "GA 8453C", "GA PV CORP" }, Forms(dgvForms));
+            string[] strWords = Written(dgvForms, 0, "581234567", ".pdf");
+            Assert.Subset(strWords.ToHashSet(), new[] { "58-1234567", "12030", "300", "12330", "7330" }.ToHashSet());
+        }
+            [Fact]
+        public void SCorporationTaxesItsNetWorthByItsGeorgiaShareListsEachK1AndWritesThe600S()
+        {
+            DataGridView dgvForms = OpenFormsPage("NorsaVo.ZentaNex.JalreTec.QuataNixFiledFormsList", "GA600SSAMPLE");
+
+            // A Delaware corporation: property and receipts 500,000 of 2,000,000 in Georgia (0.25) of its
+            // 150,000 net worth; 6% of the 4,000 taxable in Georgia; one Georgia K-1 a federal K-1.
+            Assert.Equal("1120S", BraneNo.gstrProductFormType);
+            Assert.Equal("0.25", Value("ga_tortalor_ratio", "ga_scorp_600s"));
+            Assert.Equal("125", Value("ga_sch4_tortalor_tax", "ga_scorp_600s"));
+            Assert.Equal("265", Value("ga_scorp_amount_owe", "ga_scorp_600s"));
+            Assert.Equal(new[] { "GA 600S", "GA K1  1", "GA K1  2", "GA 8453S", "GA PV CORP" }, Forms(dgvForms));
+            Assert.Contains("365", Written(dgvForms, 0, "582345678", "ga_scorp_600s.pdf"));
+        }
+
+        [Fact]
+        public void PartnershipApportionsItsIncomeListsPartnersAndEstimatesAndWritesThe700()
+        {
+            DataGridView dgvForms = OpenFormsPage("NorsaVo.ZentaNex.JalreTec.SolvoVelFiledFormsList", "GA700SAMPLE");
+
+            // 120,000 ordinary income, 3,000 interest and 500 of other states' bond interest; 40% of receipts in Georgia.
+            Assert.Equal("1065", BraneNo.gstrProductFormType);
+            Assert.Equal("123500", Value("ga_700sch7_totincome", "ga_pship_700"));
+            Assert.Equal("49400", Value("ga_700sch1_netbusi_inc", "ga_pship_700"));
+            Assert.Equal(new[] { "GA 700", "GA K1  1", "GA K1  2", "GA 8453P", "GA CR-ES" }, Forms(dgvForms));
+            Assert.Contains("49400", Written(dgvForms, 0, "583456789", "ga_pship_700.pdf"));
+        }
+
+        [Fact]
+        public void EstateTakesItsExemptionIsTaxedByTheBracketsAndWritesThe501()
+        {
+            DataGridView dgvForms = OpenFormsPage("NorsaVo.ZentaNex.JalreTec.LORVIVOFiledFormsList", "GA501SAMPLE");
+
+            // 20,000 less the estate's 2,700 exemption: 230 + 6% of the 10,300 over 7,000.
+            Assert.Equal("1041", BraneNo.gstrProductFormType);
+            Assert.Equal("17300", Value("ga_501sch1_net_taxableinc", "ga_fid_501"));
+            Assert.Equal("848", Value("ga_501sch1_totaltax", "ga_fid_501"));
+            Assert.Equal(new[] { "GA 501", "GA 8453F", "GA 525 TV" }, Forms(dgvForms));
+            Assert.Contains("848", Written(dgvForms, 0, "584567890", "ga_fid_501.pdf"));
+        }
+
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            while ((DateTime.Now - dtmStart).TotalSeconds < 1);
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static void Click(Control ctlIn, string strButton)
+        {
+            Control ctlButton = Find<Control>(ctlIn, strButton);
+            ctlButton.GetType().GetMethod("PerformClick").Invoke(ctlButton, null);
+            Settle();
+        }
+
+        /// <summary>
+        /// The module of the type opened from the start on a copy of the sample return, shown; the error list a
+        /// refused save brings up (modal) is closed as it comes up.
+        /// </summary>
+        private Form OpenScreen(string strType, string strSample)
+        {
+            string strReturn = strSample + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Settle();
+            mtmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            mtmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            mtmrClose.Start();
+            return frmMain;
+        }
+
+        [Fact]
+        public void SCorporationHubRefusesReceiptsEverywhereBelowGeorgiaThenSavesAndRecalculates()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix", "GA600SSAMPLE");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+            Assert.Equal("QuataNixGeneralInfo", ctlPages[ctlPages.Count - 1].Name);
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "GA600S2"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("QuataNix600SPage2", ctlPage.Name);
+            Assert.Equal("300000", BraneNo.FormatAmount(Find<Control>(ctlPage, "txtGASch7GrossReceipt").Text).ToString());
+
+            // Receipts everywhere below those in Georgia: refused, nothing is stored.
+            Find<Control>(ctlPage, "txtGASch7GrossReceiptEw").Text = "200000";
+            Click(ctlPage, "cmdSave");
+            Assert.Equal("1200000", Value("ga_sch7_gross_receipt_ew", "ga_scorp_600s"));
+
+            Find<Control>(ctlPage, "txtGASch7GrossReceiptEw").Text = "600000";
+            Click(ctlPage, "cmdSave");
+            Assert.Equal("600000", BraneNo.FormatAmount(Value("ga_sch7_gross_receipt_ew", "ga_scorp_600s")).ToString());
+            Assert.Equal("0.5", Value("ga_sch7_ratio", "ga_scorp_600s"));
+            Assert.Equal("($ " + Value("ga_scorp_amount_owe", "ga_scorp_600s") + ")", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal(new[] { "GA 600S", "GA K1  1", "GA K1  2", "GA 8453S", "GA PV CORP" }, Forms(Find<DataGridView>(frmMain, "dgvShowPDFSummary")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PartnershipGeneralInformationRefusesAZipOutsideTheStateThenStoresIt()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVelGeneralInfo", "GA700SAMPLE");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGAStateLastyr").Value = "GA";
+            Find<Control>(frmMain, "txtGACityLastyr").Text = "Ellijay";
+            Find<Control>(frmMain, "txtGAZipLastyr").Text = "90210";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("", Value("ga_pship_chgzip", "ga_pship_700"));
+
+            Find<Control>(frmMain, "txtGAZipLastyr").Text = "30540";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("30540", Value("ga_pship_chgzip", "ga_pship_700"));
+            Assert.Equal("GA", Value("ga_pship_chgst", "ga_pship_700"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PartnershipPagesOneAndThreeStoreTheirLinesAndShowThemAgain()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVel700Page1", "GA700SAMPLE");
+            Find<Control>(frmMain, "txtGa700sch1IncallocEw").Text = "2500";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("2500.00", Find<Control>(frmMain, "txtGa700sch1IncallocEw").Text);
+            frmMain.Dispose();
+            frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVel700Page3", "GA700SAMPLE");
+            Assert.Equal("500.00", Find<Control>(frmMain, "txtGASch4StMuniciBondInt").Text);
+            Find<Control>(frmMain, "txtGASch4NetincProftaxJuris").Text = "700";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("700", BraneNo.FormatAmount(Value("ga_700sch4_netincpft_juris", "ga_pship_700")).ToString());
+            Assert.Equal("700.00", Find<Control>(frmMain, "txtGASch4NetincProftaxJuris").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PartnershipEstimatesRefuseAPaymentDateWithoutItsDayThenStoreThePayment()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVelES", "GA700SAMPLE");
+            Find<Control>(frmMain, "txtGaPshipEs3QtrPaymt").Text = "750";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaPshipEs3QtrMonth").Value = "09";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaPshipEs3QtrYear").SelectedIndex = 1;
+            Click(frmMain, "cmdSave");
+            Assert.Equal("", Value("ga_pship_es_3qtr_paymt", "ga_pship_es"));
+
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaPshipEs3QtrDay").Value = "15";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("750", BraneNo.FormatAmount(Value("ga_pship_es_3qtr_paymt", "ga_pship_es")).ToString());
+            Assert.Equal("15", Value("ga_pship_es_3qtr_day", "ga_pship_es"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FiduciaryGeneralInformationRefusesTheThirtiethOfFebruaryThenStoresTheDateOfDeath()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.LORVIVOGeneralInfo", "GA501SAMPLE");
+            var cboDay = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathDay");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathMonth").Value = "02";
+            cboDay.Value = "30";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGADeathYear").SelectedIndex = 1;
+            Click(frmMain, "cmdSave");
+            Assert.Equal("", Value("ga_501_death_day", "ga_fid_501"));
+
+            cboDay.Value = "14";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("14", Value("ga_501_death_day", "ga_fid_501"));
+            Assert.Equal("02", Value("ga_501_death_month", "ga_fid_501"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Fiduciary501StoresItsPaymentsAndShowsThemAgain()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.LORVIVOForm501", "GA501SAMPLE");
+            Find<Control>(frmMain, "txtGa501EstTaxPaid").Text = "400";
+            Find<Control>(frmMain, "txtGa501TaxWithheld").Text = "120";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("400", BraneNo.FormatAmount(Value("ga_501_est_tax_paid", "ga_fid_501")).ToString());
+            Assert.Equal("120.00", Find<Control>(frmMain, "txtGa501TaxWithheld").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FiduciaryEstimatesRefuseAPaymentDateWithoutItsDayThenStoreThePayment()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.OBTABEX500ES", "GA501SAMPLE");
+            Find<Control>(frmMain, "txtGAQ1Amount").Text = "250";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaQ1MonPayment").Value = "04";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaQ1YearPayment").SelectedIndex = 1;
+            Click(frmMain, "cmdSave");
+            Assert.Equal("", Value("ga_500es_1qtr_paymt", "ga_500es"));
+
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaQ1DayPayment").Value = "15";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("250", BraneNo.FormatAmount(Value("ga_500es_1qtr_paymt", "ga_500es")).ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FiduciaryUnderpaymentFormStoresThePriorYearTaxAndShowsItAgain()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.LORVIVOForm500UET", "GA501SAMPLE");
+            Find<Control>(frmMain, "txtGAUetPrecedYrTax").Text = "900";
+            Find<Control>(frmMain, "txtGAUetAmtpaid1").Text = "200";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("900", BraneNo.FormatAmount(Value("ga_500uet_100p_precyrtax", "ga_fid_500uet")).ToString());
+            Assert.Equal("200.00", Find<Control>(frmMain, "txtGAUetAmtpaid1").Text);
+            frmMain.Dispose();
+        }
+    }
+}
