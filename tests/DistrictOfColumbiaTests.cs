@@ -1,19 +1,187 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.QuataZa;
+using NorsaVo.ZentaNex.SolnoNex;
 using Xunit;
 
 namespace NorsaVo.Tests
 {
     /// <summary>
     /// The District of Columbia individual return: the D-40 calculation the hub (047) and the interview (019)
-    /// run, its forms list and its PDF form.
+    /// run, its forms list and its PDF form; the FP-31 and the D-20 screens of part 048.
     /// </summary>
+    [Collection("Data file")]
     public class DistrictOfColumbiaTests
     {
+        /// <summary>A copy of data/Returns/DCSAMPLE (head of household, one dependant, $55,800 federal AGI, $3,100 withheld).</summary>
+        private static string SampleReturn()
+        {
+            string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "DCSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Clicks the form of the hub's tree tagged strTag and gives the page it shows.</summary>
+        private static Control OpenInHub(Form frmHub, string strTag)
+        {
+            TreeView tvwAllForms = Find<TreeView>(frmHub, "tvwAllForms");
+            TreeNode tnForm = tvwAllForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == strTag);
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(tvwAllForms, new object[] { new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(frmHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+        }
+
+        private static void Click(Control ctlPage, string strButton)
+        {
+            ((UltraButton)Find<Control>(ctlPage, strButton)).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void InterviewShellShowsTheRefundInTheMeterOnOpeningAndAfterASave()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            Assert.Equal("REFUND", Find<Label>(frmShell, "lblRefundOwe").Text);
+            Assert.Equal("$207", Find<Label>(frmShell, "lblRefundOweVal").Text);
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStatePayments"]).PerformClick();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmShell, "SplitFedInputScrPreview").Panel2.Controls;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtEstimatedPay").JALVOTIXText = "400";
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            // $400 more paid: the refund the meter shows after the save.
+            Assert.Equal("400", Stored("dc_2002_esti_payment", "dc_40"));
+            Assert.Equal("$607", Find<Label>(frmShell, "lblRefundOweVal").Text);
+            frmShell.Dispose();
+        }
+
+        [Fact]
+        public void D40SavedInTheHubIsCalculatedIntoTheRefundMeterAndShownAgain()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlD40 = OpenInHub(frmHub, "D40");
+            Find<Control>(ctlD40, "txtdc_2002_esti_payment").Text = "400";
+            Click(ctlD40, "cmdDC40Save");
+            // The sample's $3,100 withheld and $400 estimated payments less its $2,893 tax.
+            Assert.Equal("607", Stored("dc_refund", "dc_40"));
+            Assert.Contains("607", Find<Label>(frmHub, "lblRefundOweVal").Text);
+            Assert.Equal(400, BraneNo.FormatAmount(Find<Control>(OpenInHub(frmHub, "D40"), "txtdc_2002_esti_payment").Text));
+            frmHub.Dispose();
+        }
+
+        [Fact]
+        public void D40LineOverriddenInTheHubIsWhatTheCalculationUses()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlD40 = OpenInHub(frmHub, "D40");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmNORRILIAOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "3500";
+                    ((UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlD40, "txtdc_inc_tax_withheld").Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            // The sample's $2,893 tax less the $3,500 withheld the override gives.
+            Assert.Equal("3500", XMLFormConnect.XMLQuery("select override_elrevan from dc_override where field_name='dc_inc_tax_withheld'").Rows[0][0].ToString());
+            Assert.Equal("607", Stored("dc_refund", "dc_40"));
+            Assert.Contains("607", Find<Label>(frmHub, "lblRefundOweVal").Text);
+            frmHub.Dispose();
+        }
+
+        [Fact]
+        public void FP31FiledFromTheHubIsSavedMarkedForFilingShownAgainAndLinksToItsSchedule()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlFP31 = OpenInHub(frmHub, "FP31");
+            Find<UltraOptionSet>(ctlFP31, "rdoDcFp31PropTaxInd").CheckedIndex = 0;
+            Find<Control>(ctlFP31, "txtDcFp31BusinessKind").Text = "CONSULTING";
+            Find<Control>(ctlFP31, "txtDcFp31TaxPaid").Text = "150";
+            Click(ctlFP31, "cmdDCFP31Save");
+            Assert.Equal(150, BraneNo.FormatAmount(Stored("dc_fp31_tax_paid", "dc_fp31_prop_tax")));
+            Assert.Equal("1", XMLFormConnect.XMLQuery("select state_etd_filing_ind from ind_label_st_etd where state='DC' & state_etd_form_type='PROPTAX'").Rows[0][0].ToString());
+            ctlFP31 = OpenInHub(frmHub, "FP31");
+            Assert.IsType<NORRILIAFP31>(ctlFP31);
+            Assert.Equal("CONSULTING", Find<Control>(ctlFP31, "txtDcFp31BusinessKind").Text);
+            Assert.Equal(150, BraneNo.FormatAmount(Find<Control>(ctlFP31, "txtDcFp31TaxPaid").Text));
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(ctlFP31, "llblSchBlnk"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.IsType<NORRILIAFP31SchB>(Find<SplitContainer>(frmHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last());
+            frmHub.Dispose();
+        }
+
+        [Fact]
+        public void D20EntriesAreSavedWhereTheirButtonsNameThemALineIsOverriddenAndAnOverLimitQhtcExemptionIsNot()
+        {
+            string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scorp_label where scorp_name='CAPITOL WIDGETS INC'");
+            XMLFormConnect.XMLQuery("insert into dc_scorp_D20 where dc_intrst='0'");
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpD20", strReturn);
+            frmScreen.Show();
+            Find<Control>(frmScreen, "txtdc_intrst").Text = "1200";
+            Find<Control>(frmScreen, "txtWksAdjBasisProp").Text = "5000";
+            Click(frmScreen, "cmdDCD20Save");
+            Assert.Equal("1200", Stored("dc_intrst", "dc_scorp_D20"));
+            Assert.Equal("5000", Stored("dc_wks_adj_basis_prop", "dc_corp_mtlgr_wksht"));
+
+            // A calculated line's override button opens the DC override dialog, which keeps the amount given.
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen is NorsaVo.ZentaNex.frmNORRILIAOverride);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "700";
+                    Find<Button>(frmOverride, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(frmScreen, "txtdc_repairs").Controls.OfType<Button>().First().PerformClick();
+            Assert.Equal("700|dc_scorp_D20|dc_repairs", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name,field_name from dc_override").Rows[0].ItemArray));
+
+            Find<Control>(frmScreen, "txtdc_intrst").Text = "900";
+            Find<Control>(frmScreen, "txtDcQhtcCumulativeElrevan").Text = "16000000";
+            Click(frmScreen, "cmdDCD20Save");
+            Assert.Equal("1200", Stored("dc_intrst", "dc_scorp_D20"));
+            frmScreen.Dispose();
+        }
+
         private static string NewReturn(params string[] strInserts)
         {
             string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
@@ -32,6 +200,117 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void EveryFormOfTheHubsTreeOpens()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            foreach (TreeNode tnForm in Find<TreeView>(frmHub, "tvwAllForms").Nodes.Cast<TreeNode>().ToArray())
+            {
+                Control ctlPage = OpenInHub(frmHub, tnForm.Tag.ToString());
+                Assert.True(ctlPage.GetType().Namespace.StartsWith("NorsaVo.ZentaNex"), tnForm.Text + ": " + ctlPage.GetType());
+            }
+            frmHub.Dispose();
+        }
+
+        [Fact]
+        public void EveryPageOfTheInterviewMenuOpens()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmShell, "SplitFedInputScrPreview").Panel2.Controls;
+            foreach (ToolStripDropDownItem tsiMenu in Find<ToolStrip>(frmShell, "msStateHeader").Items.OfType<ToolStripDropDownItem>().ToArray())
+            {
+                foreach (ToolStripItem tsiPage in new ToolStripItem[] { tsiMenu }.Concat(tsiMenu.DropDownItems.Cast<ToolStripItem>()).ToArray())
+                {
+                    tsiPage.PerformClick();
+                    Application.DoEvents();
+                    Assert.True(ctlPages.Count > 0 && ctlPages[ctlPages.Count - 1].GetType().Namespace.StartsWith("NorsaVo.ZentaNex"), tsiPage.Name + " " + string.Join(",", ctlPages.Cast<Control>().Select(c => c.GetType().FullName)));
+                }
+            }
+            frmShell.Dispose();
+        }
+
+        [Fact]
+        public void EveryBusinessScreenOpensAloneFromTheStart()
+        {
+            string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scorp_label where scorp_name='CAPITOL WIDGETS INC'");
+            foreach (Type tpScreen in typeof(NORRILIAFP31).Assembly.GetTypes().Where(t => t.IsPublic && typeof(UserControl).IsAssignableFrom(t)))
+            {
+                Form frmScreen = Program.CreateWindow(tpScreen.FullName, strReturn);
+                frmScreen.Show();
+                Application.DoEvents();
+                Assert.True(frmScreen.Controls.Find(tpScreen.Name, true).Length > 0 || frmScreen.Controls.Cast<Control>().Any(c => c.GetType() == tpScreen), tpScreen.Name);
+                frmScreen.Dispose();
+            }
+        }
+
+        [Theory]
+        [InlineData("NORRILIAHSR")]
+        [InlineData("NORRILIAELC")]
+        [InlineData("SYBEVO")]
+        public void IndividualScreenNothingOpensOpensAloneFromTheStart(string strScreen)
+        {
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex." + strScreen, SampleReturn());
+            frmScreen.Show();
+            Application.DoEvents();
+            Assert.NotEmpty(frmScreen.Controls.Find(strScreen, true));
+            frmScreen.Dispose();
+        }
+
+        [Fact]
+        public void D8609AStatementAddedIsListedAndOneWithAShortSsnIsNot()
+        {
+            string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scorp_label where scorp_name='CAPITOL WIDGETS INC'");
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIAD8609A", strReturn);
+            frmScreen.Show();
+            foreach (string strSsn in new[] { "123456789", "1234" })
+            {
+                Click(frmScreen, "cmdD8609AAdd");
+                Find<Control>(frmScreen, "txtDcD8609ARecipName").Text = "ANACOSTIA HOMES LP";
+                Find<Control>(frmScreen, "txtDcD8609ARecipSsn").Text = strSsn;
+                Find<Control>(frmScreen, "txtDcD8609AProjName").Text = "RIVER TERRACE";
+                Find<Control>(frmScreen, "txtDcD8609AAllocCrdt").Text = "2500";
+                Click(frmScreen, "cmdD8609ASave");
+            }
+            Assert.Single(XMLFormConnect.XMLQuery("select dc_d8609a_recip_ssn from dc_d8609a").Rows.Cast<DataRow>());
+            DataGridView dgvSummary = Find<DataGridView>(frmScreen, "dgvD8609aSumm");
+            Assert.Equal(1, dgvSummary.Rows.Count);
+            Assert.Equal("ANACOSTIA HOMES LP", dgvSummary.Rows[0].Cells["DCRecipName"].Value.ToString());
+            frmScreen.Dispose();
+        }
+
+        [Fact]
+        public void AmendedReturnGoesFromItsTaxSummaryToTheReasonWhichMustNotBeEmpty()
+        {
+            string strReturn = SampleReturn();
+            XMLFormConnect.XMLQuery("insert into auth_access where OtherSiteAmdInd='1'");
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", strReturn);
+            frmShell.Show();
+            Application.DoEvents();
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmShell, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("NORRILIAAmendedTaxSummary", ctlPages[ctlPages.Count - 1].Name);
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Control ctlReason = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("NORRILIAAmendedReason", ctlReason.Name);
+            Find<Button>(ctlReason, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.NotEqual("1", Stored("st_amd_completed_ind", "state_amended_org"));
+            Find<TextBox>(ctlReason, "txtExplanation").Text = "DC WITHHOLDING WAS UNDERSTATED";
+            Find<Button>(ctlReason, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("DC WITHHOLDING WAS UNDERSTATED", Stored("state_amd_expln", "state_amend_expln"));
+            Assert.Equal("1", Stored("st_amd_completed_ind", "state_amended_org"));
+            frmShell.Dispose();
+        }
+
+        [Fact]
         public void D40IsCalculatedListedAndWrittenAsPdf()
         {
             NewReturn("insert into ind_filing_status where filing_status='hoh'",
@@ -47,8 +326,27 @@ namespace NorsaVo.Tests
                 new[] { Stored("dc_adj_gross_inc"), Stored("dc_taxable_income"), Stored("dc_tax"), Stored("dc_refund"), Stored("dc_amount_owe") });
             DataTable dtForms = new NORRILIAFiledFormsList().StateFiledFormsList();
             Assert.Equal("D40", dtForms.Rows[0]["PdfKey"]);
-            string strPdf = new QuataZaReturnSummary("D40", "").getStateFormNames()[0].Split('#')[1];
-            Assert.True(File.Exists(strPdf.Replace('\\', Path.DirectorySeparatorChar)) || File.Exists(strPdf));
+            string strPdf = new QuataZaReturnSummary("D40", "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar);
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+                Assert.Contains("DISTRICT", strText);
+                Assert.Contains("48,150", strText);
+            }
+        }
+
+        [Fact]
+        public void ScheduleIAdditionsAndSubtractionsMoveTheDcAgiAndAnOverrideOfTheirLineWins()
+        {
+            NewReturn("insert into ind_filing_status where filing_status='single'", "insert into customer where relation='P' & ssn='123456789'",
+                "insert into ind_agincome where tot_adj_gross_inc='55800'",
+                "insert into dc_calculation_a where dc_taxable_refunds='300' & dc_coll_saving_pri='2000' & dc_oth_additions='500'");
+            new NORRILIAAuditCalculations().CalculateCALDELORReturn();
+            // 55,800 plus 500 added, less 300 refunds and 2,000 to the college savings plan.
+            Assert.Equal(new[] { "500", "2300", "54000" }, new[] { Stored("dc_addition_fr_SchI"), Stored("dc_subtraction_fr_SchI"), Stored("dc_adj_gross_inc") });
+            XMLFormConnect.XMLQuery("insert into dc_override where table_name='dc_40' & field_name='dc_subtraction_fr_SchI' & parent_id='1001' & override_elrevan='1000'");
+            new NORRILIAAuditCalculations().CalculateCALDELORReturn();
+            Assert.Equal("55300", Stored("dc_adj_gross_inc"));
         }
 
         [Fact]
