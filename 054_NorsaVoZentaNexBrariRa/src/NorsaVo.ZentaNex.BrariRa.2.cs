@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             this.txtGAOthSubtracDesc1.BeginInit();
             this.txtGAOtherAddiDesc.BeginInit();
             this.gbxNRPYRetireWrkst.SuspendLayout();
-            this.errproSTGA.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproSTGA)).BeginInit();
             this.SuspendLayout();
             // 
             // gbxInputs

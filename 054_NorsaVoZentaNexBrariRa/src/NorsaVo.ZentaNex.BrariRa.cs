@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             this.txtGaNationalGuardCred.Appearance = appearance622;
             this.txtGaNationalGuardCred.AutoSize = false;
             this.txtGaNationalGuardCred.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance854.Image = global::NorsaVo.ZentaNex.OBTABEXPDFAudit.OBTABEXResources.scratchpad;
+            appearance854.Image = global::NorsaVo.ZentaNex.BrariRa.OBTABEXResources.scratchpad;
             editorButton125.Appearance = appearance854;
             editorButton125.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton125.Key = "SCRATCH";
@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             this.txtGaGuardCrdtPryr.Appearance = appearance646;
             this.txtGaGuardCrdtPryr.AutoSize = false;
             this.txtGaGuardCrdtPryr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance862.Image = global::NorsaVo.ZentaNex.OBTABEXPDFAudit.OBTABEXResources.scratchpad;
+            appearance862.Image = global::NorsaVo.ZentaNex.BrariRa.OBTABEXResources.scratchpad;
             editorButton126.Appearance = appearance862;
             editorButton126.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton126.Key = "SCRATCH";
@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             this.txtGaDisasterCrdtPryr.Appearance = appearance631;
             this.txtGaDisasterCrdtPryr.AutoSize = false;
             this.txtGaDisasterCrdtPryr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance869.Image = global::NorsaVo.ZentaNex.OBTABEXPDFAudit.OBTABEXResources.scratchpad;
+            appearance869.Image = global::NorsaVo.ZentaNex.BrariRa.OBTABEXResources.scratchpad;
             editorButton98.Appearance = appearance869;
             editorButton98.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton98.Key = "SCRATCH";
@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             this.txtGaFosterCrdtPryr.Appearance = appearance597;
             this.txtGaFosterCrdtPryr.AutoSize = false;
             this.txtGaFosterCrdtPryr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance613_1.Image = global::NorsaVo.ZentaNex.OBTABEXPDFAudit.OBTABEXResources.scratchpad;
+            appearance613_1.Image = global::NorsaVo.ZentaNex.BrariRa.OBTABEXResources.scratchpad;
             editorButton125_1.Appearance = appearance613_1;
             editorButton125_1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton125_1.Key = "SCRATCH";

@@ -1286,7 +1286,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     LoadSTHelpInformation(dt1);
                     break;
                 case "GAIT303":
-                    OBTABEXIT303 UserInputControlGAIT303 = new OBTABEXIT303();
+                    OBTABEXQuariMex303 UserInputControlGAIT303 = new OBTABEXQuariMex303();
                     UserInputControlGAIT303.Dock = DockStyle.Fill;
                     UserInputControlGAIT303.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     UserInputControlGAIT303.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.IxvoFen;
 
 namespace NorsaVo.ZentaNex.BrariRa
 {

@@ -351,8 +351,8 @@ namespace NorsaVo.ZentaNex.BrariRa
             // part of the across-first tab order. Any TabIndex set earlier, including the save
             // button's, is replaced here. A control added to gbxInputs after this call falls
             // outside that ordering.
-            NorsaVo.ZentaNex.BrariRa.TabOrderManager tbsq = new TabOrderManager(gbxInputs);
-            tbsq.SetTabOrder(TabOrderManager.TabScheme.AcrossFirst);
+            NorsaVo.TalviRel.TabOrderManager tbsq = new NorsaVo.TalviRel.TabOrderManager(gbxInputs);
+            tbsq.SetTabOrder(NorsaVo.TalviRel.TabOrderManager.TabScheme.AcrossFirst);
         }
 
 

@@ -7,9 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 
 using NorsaVo.EvdaRix;
-using NorsaVo.JALVOTIXDskForms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.STGAForms;
 using NorsaVo.EvdaRix;
 
 

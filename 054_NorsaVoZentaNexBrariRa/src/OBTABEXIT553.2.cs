@@ -1,4 +1,5 @@
 using System;
+using NorsaVo.ZentaNex.IxvoFen;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;

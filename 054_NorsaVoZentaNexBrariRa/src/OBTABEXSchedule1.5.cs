@@ -2,6 +2,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System;
+using NorsaVo.ZentaNex.IxvoFen;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;

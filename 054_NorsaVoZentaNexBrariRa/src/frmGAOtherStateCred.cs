@@ -8,7 +8,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuariTro;
+using NorsaVo.ZentaNex.IxvoFen;
+using NorsaVo.ZentaNex.OBTABEXPDFAudit;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.BrariRa
