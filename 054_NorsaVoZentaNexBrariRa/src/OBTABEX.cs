@@ -22,6 +22,8 @@ namespace NorsaVo.ZentaNex.BrariRa
     public class OBTABEX : UserControl
     {
         #region Variables
+        /// <summary>The state of the hub (its name, OBTABEX, does not hold it).</summary>
+        private const string mstrState = "GA";
 
         Thread ApplicationBusyThread;
         string[] mstrCurCtrlIndexVal = new string[2];
@@ -65,7 +67,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             XMLFormConnect.XMLQuery("update ind_label_state set"
                                           + " st_page_id='215'"
                                           + ",st_incomplete_ind='0'"
-                                          + " where state = '" + this.Name.Substring(5) + "'");
+                                          + " where state = '" + mstrState + "'");
             // This will set the flag if we have packets downloaded from other sites. This one time only flag. So after the first time clear this flag
             int intFullAccess = 0;
             DataTable dt3 = XMLFormConnect.XMLQuery("select OtherSiteAmdInd from auth_access");
@@ -78,37 +80,37 @@ namespace NorsaVo.ZentaNex.BrariRa
             }
             if (intFullAccess == 1)
             {
-                DataTable dt4 = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
+                DataTable dt4 = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + mstrState + "'");
                 if (dt4.Rows.Count == 0)
                 {
                     // insert the record
-                    dt4 = XMLFormConnect.XMLQuery("insert into state_amended_org where state_abbr='" + this.Name.Substring(5)  + "'");
-                    XMLFormConnect.XMLQuery("update state_amended_org set full_access_ind='1',st_amd_type_ind='1',ameneded_ind='1' where state_abbr='" + this.Name.Substring(5) + "'");
+                    dt4 = XMLFormConnect.XMLQuery("insert into state_amended_org where state_abbr='" + mstrState  + "'");
+                    XMLFormConnect.XMLQuery("update state_amended_org set full_access_ind='1',st_amd_type_ind='1',ameneded_ind='1' where state_abbr='" + mstrState + "'");
                 }
             }
             else
             {
-                DataTable dt4 = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + this.Name.Substring(5) + "' & st_amd_type_ind='1'");
+                DataTable dt4 = XMLFormConnect.XMLQuery("select state_abbr from state_amended_org where state_abbr='" + mstrState + "' & st_amd_type_ind='1'");
                 if (dt4.Rows.Count > 0)
                 {
-                    XMLFormConnect.XMLQuery("delete from state_amended_org where state_abbr='" + this.Name.Substring(5) + "'");
-                    XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + this.Name.Substring(5) + "'");
+                    XMLFormConnect.XMLQuery("delete from state_amended_org where state_abbr='" + mstrState + "'");
+                    XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + mstrState + "'");
                 }
             }
 
             // amended code
 
-            DataTable dtAmendSt = XMLFormConnect.XMLQuery("select state_amended_orgID from state_amended_org where state_abbr='" + this.Name.Substring(5,2)  + "'");
+            DataTable dtAmendSt = XMLFormConnect.XMLQuery("select state_amended_orgID from state_amended_org where state_abbr='" + mstrState  + "'");
             // An existing amended record is marked complete on every open. Without one, leftover
             // explanation rows are deleted so no amended PDF is produced.
             if (dtAmendSt.Rows.Count > 0)
             {
-                XMLFormConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + this.Name.Substring(5,2) + "'");
+                XMLFormConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + mstrState + "'");
             }
             else
             {
                 // this will clear any futher pdf processing
-                XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + this.Name.Substring(5) + "'");
+                XMLFormConnect.XMLQuery("delete from state_amend_expln where state_abbr='" + mstrState + "'");
             }
 
             // The first node starts highlighted and is recorded as the previous node, so the first
@@ -1422,9 +1424,9 @@ namespace NorsaVo.ZentaNex.BrariRa
         {
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                // Only controls whose type name starts with the state form namespace prefix are
-                // removed. The two letters come from the end of this control's Name ("OBTABEX").
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase"))
+                // Only controls whose type name starts with the state form namespace prefix (the
+                // GA 500 forms, then the GA forms both products share) are removed.
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.BrariRa"))
                 {
                     // The closing flag is true only for the duration of the Dispose, so the form's
                     // own dispose logic can tell this switch apart from other removals.
@@ -1433,7 +1435,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     BraneNo.gblnIsReturnClosing = false;
                     blnCanAddNextCtrl = true;
                 }
-                else if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "GeneralForms"))
+                else if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.IxvoFen"))
                 {
                     BraneNo.gblnIsReturnClosing = true;
                     SplitNaviInput.Panel2.Controls[i].Dispose();
