@@ -311,7 +311,9 @@ namespace NorsaVo.ZentaNex.BrariRa
 
     private void dgvGAOthStateTaxCred_CellValueChanged(object sender, DataGridViewCellEventArgs e)
     {
-      if (this.dgvGAOthStateTaxCred.SelectedRows.Count != 1)
+      // Only the user's change in the grid acts: under Mono the rows the reload adds raise this
+      // event for each value they are given.
+      if (this.dgvGAOthStateTaxCred.SelectedRows.Count != 1 || !this.dgvGAOthStateTaxCred.ContainsFocus)
         return;
       string updateClause;
       // The grid shows the checkbox as true when the stored ga_oth_st_cdt_del_ind is "0". The

@@ -1,0 +1,131 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OBTABEXPDFAudit;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Georgia individual: the 500 forms hub (054), the forms both GA products share and the GA
+    /// calculation and PDF pages they call (055), and the 500 interview screens (021), opened from
+    /// the start.
+    /// </summary>
+    public class GeorgiaTests
+    {
+        private const string mstrHub = "NorsaVo.ZentaNex.BrariRa.OBTABEX";
+
+        /// <summary>
+        /// A fresh return of a Georgia resident couple with a dependant: federal AGI 79,500, GA
+        /// withholding 3,500, 400 estimated tax, 15 of contributions, Schedule 1 additions of 300
+        /// and subtractions of 200, and 150 of Alabama tax on 5,000 of income.
+        /// </summary>
+        private static string NewReturn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[]
+            {
+                "insert into customer where relation='P' & first_name='GARY' & last_name='PEACH' & ssn='258147369' & age_o65='0'",
+                "insert into customer where relation='S' & first_name='GINA' & last_name='PEACH' & ssn='258147370' & age_o65='0'",
+                "insert into customer where relation='D' & first_name='GABE' & last_name='PEACH' & ssn='258147371' & age_o65='0'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_agincome where tot_adj_gross_inc='79500'",
+                "insert into ind_label_state where state='GA' & state_filing_ind='0'",
+                "insert into state_withheld where state_abbr='GA' & st_withheld='3500'",
+                "insert into auth_access where amended_ctr='0'",
+                "insert into ga_500 where ga_estimated_tax='400' & ga_wildlife_fund='10' & ga_cancer_research_fund='5'",
+                "insert into ga_schd1 where ga_int_ng_mun_st='300' & ga_int_us_obl='200'",
+                "insert into ga_other_st_cdt where st_abbr='AL' & other_st_gross_inc='5000' & other_st_tax='150' & ga_oth_st_cdt_del_ind='0' & state_manualentry_ind='1'",
+            })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private static Form Open(string strType, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control objParent, string strName) where T : Control
+        {
+            return (T)objParent.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Clicks the hub's tree node of the tag as the user does.</summary>
+        private static void OpenNode(Form frmMain, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            TreeNode objNode = tvwForms.Nodes.Cast<TreeNode>().Single(tn => tn.Tag.ToString() == strTag);
+            Control objHub = tvwForms;
+            while (objHub.GetType().FullName != mstrHub)
+            {
+                objHub = objHub.Parent;
+            }
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(objHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(objNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+        }
+
+        private static string PdfText(string strFile)
+        {
+            using (PdfDocument objPdf = PdfDocument.Open(strFile))
+            {
+                return string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+            }
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void HubForm500SavesShowsAgainAndTheRefundMeterShowsTheCalculation()
+        {
+            Form frmMain = Open(mstrHub, NewReturn());
+            OpenNode(frmMain, "GA500");
+            Find<Control>(frmMain, "txtGAEstimatedTax").Text = "650";
+            Find<Control>(frmMain, "cmdSave").Show();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(650, BraneNo.FormatAmount(Stored("ga_estimated_tax", "ga_500")));
+            // GA AGI 79,600 less the joint standard deduction 7,100 and exemptions 7,400 + 3,000:
+            // taxable 62,100, tax 3,336; Alabama's credit 150 (its share of the tax is 210);
+            // paid 3,500 + 650 less 3,186 is 964, less 15 of contributions: a refund of 949.
+            Assert.Equal("3336", Stored("ga_tax", "ga_500"));
+            Assert.Equal("949", Stored("ga_refund", "ga_500"));
+            Assert.Equal("$ 949", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            OpenNode(frmMain, "GI");
+            OpenNode(frmMain, "GA500");
+            Assert.Equal("650.00", Find<Control>(frmMain, "txtGAEstimatedTax").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HubFiledFormsListTheGa500WrittenAsAPdfOfTheReturnsLines()
+        {
+            Form frmMain = Open(mstrHub, NewReturn());
+            new OBTABEXAuditCalculations().CalculateSTGAReturn();
+            DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
+            Assert.Contains(dgvForms.Rows.Cast<DataGridViewRow>(), dgr => dgr.Cells["showPdfKey"].Value.ToString() == "GA500");
+            string strForm = new OBTABEXPDFAuditReturnSummary("GA500", "").getStateFormNames()[0];
+            Assert.StartsWith("GA 500#", strForm);
+            string strText = PdfText(strForm.Split('#')[1]);
+            Assert.Contains("Georgia", strText);
+            Assert.Contains("3,336", strText.Replace("3336", "3,336"));
+            frmMain.Dispose();
+        }
+    }
+}
