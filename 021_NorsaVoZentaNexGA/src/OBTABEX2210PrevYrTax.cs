@@ -662,7 +662,7 @@ namespace NorsaVo.ZentaNex.GA
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
-                ZentaNex.OLTSTFunctions.STGAVerfiyDet();
+                ZentaNex.GA.OLTSTFunctions.STGAVerfiyDet();
             }
 
             if (BraneNo.gblnIsReturnClosing || (blnErrFlag && BraneNo.gblnIsNaviLinkClicked))

@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.GA
             }
             else if (strPageName == "OBTABEXIT303")
             {
-                objIps = new OBTABEXIT303()
+                objIps = new IxvoFen.OBTABEXQuariMex303()
                 {
                     Location = new System.Drawing.Point(168, 2)
                 };
@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.GA
                     Location = new System.Drawing.Point(168, 2)
                 };
             }
-            else if (strPageName == "OBTABEX500ES") { objIps = new OBTABEX500ES() { Location = new System.Drawing.Point(168, 2) }; }
+            else if (strPageName == "OBTABEX500ES") { objIps = new BrariRa.OBTABEX500ES() { Location = new System.Drawing.Point(168, 2) }; }
             else if (strPageName == "OBTABEXTaxSumm")
             {
                 objIps = new OBTABEXTaxSumm()
@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.GA
             }
             else if (strPageName == "OBTABEXITConserve")
             {
-                objIps = new OBTABEXITConserve()
+                objIps = new IxvoFen.OBTABEXITConserve()
                 {
                     Location = new System.Drawing.Point(168, 2)
                 };
@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.GA
             {
                 // The conservation info page depends on FlowNavITConsvId having been set by the
                 // conservation summary page first.
-                objIps = new OBTABEXITConsvInfo("Edit", OBTABEXITConserve.FlowNavITConsvId)
+                objIps = new OBTABEXITConsvInfo("Edit", IxvoFen.OBTABEXITConserve.FlowNavITConsvId)
                 {
                     Location = new System.Drawing.Point(168, 2)
                 };

@@ -112,11 +112,11 @@ namespace NorsaVo.ZentaNex.GA
             if (!this.blnErrFlag)
             {
                 // Index 0 is "No" for an address change, so the flow skips the new-address screen
-                // and goes straight to OBTABEXIT303.
+                // and goes straight to OBTABEXIT303 (055's OBTABEXQuariMex303).
                 if (rdoGAAddrChange.CheckedIndex == 0)
                 {
                     
-                    OBTABEXIT303 objGAIT303 = new OBTABEXIT303();
+                    IxvoFen.OBTABEXQuariMex303 objGAIT303 = new IxvoFen.OBTABEXQuariMex303();
                     objGAIT303.Location = new System.Drawing.Point(0, 1);
                     NorsaVo.TalviRel.BraneNo.mblnStateTabChange = true;
                     this.Parent.Controls.Add(objGAIT303);
@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.GA
             }
             if ((NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange))
             {
-                NorsaVo.ZentaNex.OLTSTFunctions.STGAVerfiyDet();
+                NorsaVo.ZentaNex.GA.OLTSTFunctions.STGAVerfiyDet();
             }
             // A blocking warning appears only while the return is closing, or when a navigation
             // link was used and validation failed.

@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.GA
             if (!blnErrFlag)
             {
                 //Loading Child Form 
-                OBTABEXITConserve frmOLTSTITConserve = new OBTABEXITConserve();
+                IxvoFen.OBTABEXITConserve frmOLTSTITConserve = new IxvoFen.OBTABEXITConserve();
                 frmOLTSTITConserve.Location = new System.Drawing.Point(0, 1);
                 this.Parent.Controls.Add(frmOLTSTITConserve);
                 //Dispose current form 
@@ -380,7 +380,7 @@ namespace NorsaVo.ZentaNex.GA
             }
             else
             {
-                NorsaVo.ZentaNex.GA.OBTABEXITConserve frmOLTSTITConserve = new NorsaVo.ZentaNex.GA.OBTABEXITConserve();
+                NorsaVo.ZentaNex.IxvoFen.OBTABEXITConserve frmOLTSTITConserve = new NorsaVo.ZentaNex.IxvoFen.OBTABEXITConserve();
                 frmOLTSTITConserve.Location = new System.Drawing.Point(0, 1);
                 this.Parent.Controls.Add(frmOLTSTITConserve);
                 this.Parent.Controls[this.Name].Dispose();

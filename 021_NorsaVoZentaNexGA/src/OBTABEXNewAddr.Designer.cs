@@ -146,8 +146,8 @@ namespace NorsaVo.ZentaNex.GA
 
             if (blnErrFlag == false)
             {
-                OBTABEXIT303 oOBTABEXIT303;
-                oOBTABEXIT303 = new OBTABEXIT303();
+                IxvoFen.OBTABEXQuariMex303 oOBTABEXIT303;
+                oOBTABEXIT303 = new IxvoFen.OBTABEXQuariMex303();
                 oOBTABEXIT303.Location = new System.Drawing.Point(0, 1);
                 BraneNo.mblnStateTabChange = true;
                 this.Parent.Controls.Add(oOBTABEXIT303);

@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.GA
                {
 
 
-                    ZentaNex.GA.OBTABEXITConserve ctlGAITConserve = new OBTABEXITConserve();
+                    IxvoFen.OBTABEXITConserve ctlGAITConserve = new IxvoFen.OBTABEXITConserve();
 
                     ctlGAITConserve.Location = new System.Drawing.Point(0, 1);
                     this.Parent.Controls.Add(ctlGAITConserve);

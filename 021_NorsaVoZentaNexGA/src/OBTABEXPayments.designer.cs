@@ -597,7 +597,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
 
                 Cursor = Cursors.WaitCursor;
-                OBTABEX500ES OBTABEX500S = new OBTABEX500ES();
+                BrariRa.OBTABEX500ES OBTABEX500S = new BrariRa.OBTABEX500ES();
                 OBTABEX500S.Location = new Point(0, 1);
                 BraneNo.mblnStateTabChange = true;
                 this.Parent.Controls.Add(OBTABEX500S);

@@ -58,30 +58,30 @@ namespace NorsaVo.ZentaNex.GA
                 // fields as they were.
                 if (XMLdtbl.Rows.Count > 0)
                 {
-                    txtPriOrdDividend.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_div1099"].ToString()).ToString();
-                    txtSpOrdDividend.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_div1099"].ToString()).ToString();
-                    txtPriCapitalGains.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_capital_gain"].ToString()).ToString();
-                    txtSpCapitalGains.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_capital_gain"].ToString()).ToString();
-                    txtPriOtherGains.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_other_gains"].ToString()).ToString();
-                    txtSpOtherGains.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_other_gains"].ToString()).ToString();
-                    txtPriAlimony.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_alimony_inc"].ToString()).ToString();
-                    txtSpAlimony.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_alimony_inc"].ToString()).ToString();
-                    txtPriSsBenefits.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_ss_benifits"].ToString()).ToString();
-                    txtSpSsBenefits.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_ss_benifits"].ToString()).ToString();
-                    txtPriSuppIncome.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_supp_income"].ToString()).ToString();
-                    txtSpSuppIncome.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_supp_income"].ToString()).ToString();
-                    txtPriUnempComp.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_unemp_comp"].ToString()).ToString();
-                    txtSpUnempComp.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_unemp_comp"].ToString()).ToString();
-                    txtPriTaxableRefunds.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_taxable_refund"].ToString()).ToString();
-                    txtSpTaxableRefunds.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_taxable_refund"].ToString()).ToString();
-                    txtPriOtherInc.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_other_income"].ToString()).ToString();
-                    txtSpOtherInc.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_other_income"].ToString()).ToString();
-                    txtPriInt.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_int1099"].ToString()).ToString();
-                    txtSpInt.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_int1099"].ToString()).ToString();
-                    txtPriStateExempt.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_stateexempt"].ToString()).ToString();
-                    txtPriTaxPen.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_pension"].ToString()).ToString();
-                    txtSpStateExempt.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_stateexempt"].ToString()).ToString();
-                    txtSpTaxPen.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_pension"].ToString()).ToString();
+                    txtPriOrdDividend.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_div1099"].ToString()).ToString();
+                    txtSpOrdDividend.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_div1099"].ToString()).ToString();
+                    txtPriCapitalGains.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_capital_gain"].ToString()).ToString();
+                    txtSpCapitalGains.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_capital_gain"].ToString()).ToString();
+                    txtPriOtherGains.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_other_gains"].ToString()).ToString();
+                    txtSpOtherGains.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_other_gains"].ToString()).ToString();
+                    txtPriAlimony.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_alimony_inc"].ToString()).ToString();
+                    txtSpAlimony.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_alimony_inc"].ToString()).ToString();
+                    txtPriSsBenefits.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_ss_benifits"].ToString()).ToString();
+                    txtSpSsBenefits.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_ss_benifits"].ToString()).ToString();
+                    txtPriSuppIncome.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_supp_income"].ToString()).ToString();
+                    txtSpSuppIncome.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_supp_income"].ToString()).ToString();
+                    txtPriUnempComp.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_unemp_comp"].ToString()).ToString();
+                    txtSpUnempComp.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_unemp_comp"].ToString()).ToString();
+                    txtPriTaxableRefunds.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_taxable_refund"].ToString()).ToString();
+                    txtSpTaxableRefunds.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_taxable_refund"].ToString()).ToString();
+                    txtPriOtherInc.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_other_income"].ToString()).ToString();
+                    txtSpOtherInc.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_other_income"].ToString()).ToString();
+                    txtPriInt.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_int1099"].ToString()).ToString();
+                    txtSpInt.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_int1099"].ToString()).ToString();
+                    txtPriStateExempt.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_stateexempt"].ToString()).ToString();
+                    txtPriTaxPen.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_pension"].ToString()).ToString();
+                    txtSpStateExempt.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_stateexempt"].ToString()).ToString();
+                    txtSpTaxPen.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_pension"].ToString()).ToString();
                 }
             }
             catch (Exception Ex)
@@ -97,28 +97,28 @@ namespace NorsaVo.ZentaNex.GA
                     + "sp_self_emp_health_ded,pri_self_emp_SIM_SEP_ded,sp_self_emp_SIM_SEP_ded,pri_early_with,sp_early_with from ind_joint_agincome");
                 if (XMLdtbl.Rows.Count > 0)
                 {
-                    txtPriTutionFeeDed.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_tut_fee"].ToString()).ToString();
-                    txtSpTutionFeeDed.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_tut_fee"].ToString()).ToString();
-                    txtPriEduExp.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_edu_expense"].ToString()).ToString();
-                    txtSpEduExp.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_edu_expense"].ToString()).ToString();
-                    txtPriStdLoanInt.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_int_paid_2002_stu_loan"].ToString()).ToString();
-                    txtSpStdLoanInt.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_int_paid_2002_stu_loan"].ToString()).ToString();
-                    txtPriAlimonyPaid.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_alimony_paid"].ToString()).ToString();
-                    txtSpAlimonyPaid.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_alimony_paid"].ToString()).ToString();
-                    txtPriOtherAdj.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_other_adjustments"].ToString()).ToString();
-                    txtSpOtherAdj.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_other_adjustments"].ToString()).ToString();
-                    txtPriIraDeduction.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_ira_ded"].ToString()).ToString();
-                    txtSpIraDeduction.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_ira_ded"].ToString()).ToString();
-                    txtPriMovingExp.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_mov_exp"].ToString()).ToString();
-                    txtSpMovingExp.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_mov_exp"].ToString()).ToString();
-                    txtPriSelfEmp50per.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_self_emp_50per"].ToString()).ToString();
-                    txtSpSelfEmp50per.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_self_emp_50per"].ToString()).ToString();
-                    txtPriSelfEmpHealthDed.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_self_emp_health_ded"].ToString()).ToString();
-                    txtSpSelfEmpHealthDed.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_self_emp_health_ded"].ToString()).ToString();
-                    txtPriSelfEmpSimSepDed.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_self_emp_SIM_SEP_ded"].ToString()).ToString();
-                    txtSpSelfEmpSimSepDed.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_self_emp_SIM_SEP_ded"].ToString()).ToString();
-                    txtPriEarlyWithPen.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["pri_early_with"].ToString()).ToString();
-                    txtSpEarlyWithPen.JALVOTIXText = FormatAmount(XMLdtbl.Rows[0]["sp_early_with"].ToString()).ToString();
+                    txtPriTutionFeeDed.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_tut_fee"].ToString()).ToString();
+                    txtSpTutionFeeDed.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_tut_fee"].ToString()).ToString();
+                    txtPriEduExp.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_edu_expense"].ToString()).ToString();
+                    txtSpEduExp.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_edu_expense"].ToString()).ToString();
+                    txtPriStdLoanInt.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_int_paid_2002_stu_loan"].ToString()).ToString();
+                    txtSpStdLoanInt.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_int_paid_2002_stu_loan"].ToString()).ToString();
+                    txtPriAlimonyPaid.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_alimony_paid"].ToString()).ToString();
+                    txtSpAlimonyPaid.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_alimony_paid"].ToString()).ToString();
+                    txtPriOtherAdj.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_other_adjustments"].ToString()).ToString();
+                    txtSpOtherAdj.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_other_adjustments"].ToString()).ToString();
+                    txtPriIraDeduction.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_ira_ded"].ToString()).ToString();
+                    txtSpIraDeduction.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_ira_ded"].ToString()).ToString();
+                    txtPriMovingExp.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_mov_exp"].ToString()).ToString();
+                    txtSpMovingExp.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_mov_exp"].ToString()).ToString();
+                    txtPriSelfEmp50per.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_self_emp_50per"].ToString()).ToString();
+                    txtSpSelfEmp50per.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_self_emp_50per"].ToString()).ToString();
+                    txtPriSelfEmpHealthDed.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_self_emp_health_ded"].ToString()).ToString();
+                    txtSpSelfEmpHealthDed.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_self_emp_health_ded"].ToString()).ToString();
+                    txtPriSelfEmpSimSepDed.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_self_emp_SIM_SEP_ded"].ToString()).ToString();
+                    txtSpSelfEmpSimSepDed.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_self_emp_SIM_SEP_ded"].ToString()).ToString();
+                    txtPriEarlyWithPen.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["pri_early_with"].ToString()).ToString();
+                    txtSpEarlyWithPen.JALVOTIXText = BraneNo.FormatAmount(XMLdtbl.Rows[0]["sp_early_with"].ToString()).ToString();
                 }
             }
             catch (Exception Ex)
@@ -133,18 +133,18 @@ namespace NorsaVo.ZentaNex.GA
                     + "ss_benefits,stateexempt,tax_tot_pen from ind_income");
                 if (XMLdtbl.Rows.Count > 0)
                 {
-                    lblFedOrdDividend.Text = FormatAmount(XMLdtbl.Rows[0]["ord_div"].ToString()).ToString();
-                    lblFedCapitalGains.Text = FormatAmount(XMLdtbl.Rows[0]["capital_gains"].ToString()).ToString();
-                    lblFedOtherGains.Text = FormatAmount(XMLdtbl.Rows[0]["other_gains"].ToString()).ToString();
-                    lblFedAlimony.Text = FormatAmount(XMLdtbl.Rows[0]["alimony"].ToString()).ToString();
-                    lblFedSsBenefits.Text = FormatAmount(XMLdtbl.Rows[0]["ss_benefits"].ToString()).ToString();
-                    lblFedSuppIncome.Text = FormatAmount(XMLdtbl.Rows[0]["supp_income"].ToString()).ToString();
-                    lblFedUnempComp.Text = FormatAmount(XMLdtbl.Rows[0]["unemp_comp"].ToString()).ToString();
-                    lblFedTaxableRefunds.Text = FormatAmount(XMLdtbl.Rows[0]["taxable_refunds"].ToString()).ToString();
-                    lblFedOtherInc.Text = FormatAmount(XMLdtbl.Rows[0]["other_inc"].ToString()).ToString();
-                    lblFedTaxableInterest.Text = FormatAmount(XMLdtbl.Rows[0]["taxable_int"].ToString()).ToString();
-                    lblFedStateExempt.Text = FormatAmount(XMLdtbl.Rows[0]["stateexempt"].ToString()).ToString();
-                    lblFedTaxPen.Text = FormatAmount(XMLdtbl.Rows[0]["tax_tot_pen"].ToString()).ToString();
+                    lblFedOrdDividend.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["ord_div"].ToString()).ToString();
+                    lblFedCapitalGains.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["capital_gains"].ToString()).ToString();
+                    lblFedOtherGains.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["other_gains"].ToString()).ToString();
+                    lblFedAlimony.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["alimony"].ToString()).ToString();
+                    lblFedSsBenefits.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["ss_benefits"].ToString()).ToString();
+                    lblFedSuppIncome.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["supp_income"].ToString()).ToString();
+                    lblFedUnempComp.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["unemp_comp"].ToString()).ToString();
+                    lblFedTaxableRefunds.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["taxable_refunds"].ToString()).ToString();
+                    lblFedOtherInc.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["other_inc"].ToString()).ToString();
+                    lblFedTaxableInterest.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["taxable_int"].ToString()).ToString();
+                    lblFedStateExempt.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["stateexempt"].ToString()).ToString();
+                    lblFedTaxPen.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["tax_tot_pen"].ToString()).ToString();
                 }
             }
             catch (Exception Ex)
@@ -157,17 +157,17 @@ namespace NorsaVo.ZentaNex.GA
                     + "self_emp_50per,self_emp_health_ded,self_emp_SIM_SEP_ded,early_with_pen from ind_agincome");
                 if (XMLdtbl.Rows.Count > 0)
                 {
-                    lblFedTutionFeeDed.Text = FormatAmount(XMLdtbl.Rows[0]["tution_fee_ded"].ToString()).ToString();
-                    lblFedEduExp.Text = FormatAmount(XMLdtbl.Rows[0]["edu_exp"].ToString()).ToString();
-                    lblFedStdLoanInt.Text = FormatAmount(XMLdtbl.Rows[0]["std_loan_int"].ToString()).ToString();
-                    lblFedAlimonyPaid.Text = FormatAmount(XMLdtbl.Rows[0]["alimony_paid"].ToString()).ToString();
-                    lblFedOtherAdj.Text = FormatAmount(XMLdtbl.Rows[0]["other_adj"].ToString()).ToString();
-                    lblFedIraDeduction.Text = FormatAmount(XMLdtbl.Rows[0]["ira_deduction"].ToString()).ToString();
-                    lblFedMovingExp.Text = FormatAmount(XMLdtbl.Rows[0]["moving_exp"].ToString()).ToString();
-                    lblFedSelfEmp50per.Text = FormatAmount(XMLdtbl.Rows[0]["self_emp_50per"].ToString()).ToString();
-                    lblFedSelfEmpHealthDed.Text = FormatAmount(XMLdtbl.Rows[0]["self_emp_health_ded"].ToString()).ToString();
-                    lblFedSelfEmpSimSepDed.Text = FormatAmount(XMLdtbl.Rows[0]["self_emp_SIM_SEP_ded"].ToString()).ToString();
-                    lblFedEarlyWithPen.Text = FormatAmount(XMLdtbl.Rows[0]["early_with_pen"].ToString()).ToString();
+                    lblFedTutionFeeDed.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["tution_fee_ded"].ToString()).ToString();
+                    lblFedEduExp.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["edu_exp"].ToString()).ToString();
+                    lblFedStdLoanInt.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["std_loan_int"].ToString()).ToString();
+                    lblFedAlimonyPaid.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["alimony_paid"].ToString()).ToString();
+                    lblFedOtherAdj.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["other_adj"].ToString()).ToString();
+                    lblFedIraDeduction.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["ira_deduction"].ToString()).ToString();
+                    lblFedMovingExp.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["moving_exp"].ToString()).ToString();
+                    lblFedSelfEmp50per.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["self_emp_50per"].ToString()).ToString();
+                    lblFedSelfEmpHealthDed.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["self_emp_health_ded"].ToString()).ToString();
+                    lblFedSelfEmpSimSepDed.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["self_emp_SIM_SEP_ded"].ToString()).ToString();
+                    lblFedEarlyWithPen.Text = BraneNo.FormatAmount(XMLdtbl.Rows[0]["early_with_pen"].ToString()).ToString();
                 }
             }
             catch (Exception Ex)

@@ -540,7 +540,7 @@ NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
 }
 if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
 {
-ZentaNex.OLTSTFunctions.STGAVerfiyDet();
+ZentaNex.GA.OLTSTFunctions.STGAVerfiyDet();
 }
 // On return close, or a navigation link with errors, the user is warned. If gblnCanBypassWarn is
 // set afterwards, the errors are ignored.

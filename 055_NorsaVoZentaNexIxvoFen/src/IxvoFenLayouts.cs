@@ -12,6 +12,9 @@ namespace NorsaVo.ZentaNex.IxvoFen
     // classification handler does, and clear and check their entries.
     partial class OBTABEXITConserve
     {
+        /// <summary>The IT-CONSV record last opened for editing, which the interview's next page (IT-CONSV information) edits.</summary>
+        public static decimal FlowNavITConsvId;
+
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form IT-CONSV - Conservation Use Valuation Credit");

@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                 this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
                 this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
                 mstrRecordID = BraneNo.FormatInt(dgvGAITConsv.SelectedRows[0].Cells["ga_it_consvID"].Value.ToString().Trim());
+                FlowNavITConsvId = mstrRecordID;
                 ClearInputScreen();
                 LoadStoredValues();
                 this.gbxITConsv.Controls["txtGaItBusiIndivFname"].Focus();
