@@ -127,5 +127,34 @@ namespace NorsaVo.Tests
             Assert.Contains("3,336", strText.Replace("3336", "3,336"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void InterviewPaymentsSaveShowAgainAndTheTaxSummaryShowsTheCalculation()
+        {
+            string strReturn = NewReturn();
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXPayments", strReturn);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtEstimatedTax").JALVOTIXText = "650";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(650, BraneNo.FormatAmount(Stored("ga_estimated_tax", "ga_500")));
+            frmMain.Dispose();
+            frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXPayments", strReturn);
+            Assert.Equal("650", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtEstimatedTax").JALVOTIXText.Trim());
+            frmMain.Dispose();
+            frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXTaxSumm", strReturn);
+            Assert.Equal("$3336", Find<Label>(frmMain, "lblTaxVal").Text);
+            Assert.Equal("$949", Find<Label>(frmMain, "lblRefundVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void InterviewFormsPageWritesTheGaFormsWithTheReturnsValues()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXPDFForms", NewReturn());
+            string strFile = BraneNo.gstrApplicationStartPath + "\\Returns\\258147369\\GA500.pdf";
+            Assert.Contains("79,600", PdfText(strFile).Replace("79600", "79,600"));
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select st_incomplete_ind from ind_label_state where state='GA'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }
