@@ -156,5 +156,22 @@ namespace NorsaVo.Tests
             Assert.Equal("0", XMLFormConnect.XMLQuery("select st_incomplete_ind from ind_label_state where state='GA'").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void HubEveryFormOfTheTreeOpens()
+        {
+            Form frmMain = Open(mstrHub, NewReturn());
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            System.Collections.Generic.List<string> lstOpened = new System.Collections.Generic.List<string>();
+            foreach (string strTag in tvwForms.Nodes.Cast<TreeNode>().Select(tn => tn.Tag.ToString()).ToList())
+            {
+                OpenNode(frmMain, strTag);
+                Control pnlForm = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2;
+                Assert.Single(pnlForm.Controls.Cast<Control>());
+                lstOpened.Add(pnlForm.Controls[0].GetType().Name);
+            }
+            Assert.Equal(tvwForms.Nodes.Count, lstOpened.Distinct().Count());
+            frmMain.Dispose();
+        }
     }
 }
