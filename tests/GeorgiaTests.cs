@@ -173,5 +173,38 @@ namespace NorsaVo.Tests
             Assert.Equal(tvwForms.Nodes.Count, lstOpened.Distinct().Count());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void InterviewScreensOfEachJobOpenByTypeNameWithoutAnError()
+        {
+            // Additions, subtractions, deductions, IND-CR, other-state and pass-through credits, 4562,
+            // 2210, 500X and refund: each page opens alone, and any dialog it raises is an error.
+            string strReturn = NewReturn();
+            System.Collections.Generic.List<string> lstDialogs = new System.Collections.Generic.List<string>();
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    lstDialogs.Add(frmOpen.GetType().Name + ":" + frmOpen.Text + ":" + string.Join("|", frmOpen.Controls.Cast<Control>().Select(c => c.Text)));
+                    frmOpen.Close();
+                }
+            };
+            tmrDialog.Start();
+            foreach (string strType in "OBTABEXOthAdd OBTABEXOthSub1 OBTABEXDeductions OBTABEXINDCR1 OBTABEXOthStCdtSumm OBTABEXPassThruCdtSumm OBTABEXFrm4562Summary OBTABEX2210Ind OBTABEXAmendedTaxSumm OBTABEXDD".Split(' '))
+            {
+                try
+                {
+                    Form frmMain = Open("NorsaVo.ZentaNex.GA." + strType, strReturn);
+                    frmMain.Dispose();
+                }
+                catch (Exception ex)
+                {
+                    lstDialogs.Add(strType + " THREW " + (ex.InnerException ?? ex).ToString().Split('\n')[0]);
+                }
+            }
+            tmrDialog.Stop();
+            Assert.Equal(new string[0], lstDialogs.ToArray());
+        }
     }
 }
