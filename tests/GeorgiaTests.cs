@@ -206,5 +206,53 @@ namespace NorsaVo.Tests
             tmrDialog.Stop();
             Assert.Equal(new string[0], lstDialogs.ToArray());
         }
+
+        /// <summary>A fresh return of a single Georgia filer with the given federal AGI and the rows the queries insert.</summary>
+        private static void NewSingleReturn(string strAgi, params string[] strInserts)
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='ANN' & last_name='MACON' & ssn='258147390' & age_o65='0'");
+            XMLFormConnect.XMLQuery("insert into ind_filing_status where filing_status='single'");
+            XMLFormConnect.XMLQuery("insert into ind_agincome where tot_adj_gross_inc='" + strAgi + "'");
+            XMLFormConnect.XMLQuery("insert into ind_label_state where state='GA' & state_filing_ind='0'");
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            new OBTABEXAuditCalculations().CalculateSTGAReturn();
+        }
+
+        [Fact]
+        public void CalculationLowIncomeCreditItemizedDeductionAndPartYearShare()
+        {
+            // AGI 9,000: the standard deduction 5,400 and exemption 2,700 leave 900 taxable (tax 11);
+            // the low income credit is 14 for the one exemption and is paid as a prepayment.
+            NewSingleReturn("9000");
+            Assert.Equal(new[] { "900", "11", "14", "3" }, new[] { "ga_taxable_income", "ga_tax", "ga_low_inc_creditc", "ga_refund" }.Select(c => Stored(c, "ga_500")));
+            // Itemized deductions above the standard one are taken, less the state income tax in them.
+            NewSingleReturn("50000", "insert into itemizeded where totItemDed='9000'", "insert into ga_500 where ga_sum_schA_st_adj='1000'");
+            Assert.Equal("8000", Stored("ga_deduction", "ga_500"));
+            // A part-year resident takes Georgia's share (25,000 of 50,000) of the deduction and exemption.
+            NewSingleReturn("50000", "update ind_label_state set state_filing_ind='1'", "insert into ind_state_info where st_partyear_state='GA' & st_partyear_res_ind='1' & st_total_income='25000'");
+            Assert.Equal(new[] { "2700", "1350", "20950" }, new[] { "ga_deduction", "ga_exemption", "ga_taxable_income" }.Select(c => Stored(c, "ga_500")));
+        }
+
+        [Fact]
+        public void CalculationOtherStateCreditOverrideAndAmendedReturn()
+        {
+            // AGI 50,000: taxable 41,900, tax 2,237. Alabama's 400 is capped at the GA tax on its
+            // tenth of the income (224); the user's override of the tax (2,000) then rules.
+            NewSingleReturn("50000", "insert into ga_other_st_cdt where st_abbr='AL' & other_st_gross_inc='5000' & other_st_tax='400' & ga_oth_st_cdt_del_ind='0'");
+            Assert.Equal(new[] { "2237", "224" }, new[] { Stored("ga_tax", "ga_500"), Stored("tax_credit", "ga_other_st_cdt") });
+            XMLFormConnect.XMLQuery("insert into ga_override where table_name='ga_500' & field_name='ga_tax' & parent_id='1001' & override_elrevan='2000'");
+            new OBTABEXAuditCalculations().CalculateSTGAReturn();
+            Assert.Equal(new[] { "2000", "200" }, new[] { Stored("ga_tax", "ga_500"), Stored("tax_credit", "ga_other_st_cdt") });
+            // 500X: paid 2,500 against 1,800, less a refund of 300 already received: 400 to refund.
+            XMLFormConnect.XMLQuery("update ga_500 set ga_estimated_tax='2500',orig_elrevan_refund='300'");
+            OBTABEXAuditCalculations objCalculation = new OBTABEXAuditCalculations();
+            objCalculation.CalculateSTGAReturn();
+            objCalculation.Cal500x();
+            Assert.Equal(new[] { "400", "0" }, new[] { Stored("ga_new_refund", "ga_500x"), Stored("ga_tot_owe", "ga_500x") });
+        }
     }
 }
