@@ -17,6 +17,9 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
         private readonly string mstrPrefix = "";
         #endregion
 
+        /// <summary>The forms of the return: Form 500 and its Schedules 1 and 2.</summary>
+        private static readonly string[] mstrarrReturnForms = { "GA500", "GASCH1", "GASCH2" };
+
         /// <summary>The lines of Form 500: label, table and column of the return's data.</summary>
         private static readonly string[,] mstrarr500Lines =
         {
@@ -91,11 +94,15 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
 
         /// <summary>
         /// Writes the one form of the forms list whose key (GA500, GASCH1, GASCH2, GA500X, GA500ES,
-        /// …) is strFormKey; strParentInfo names the record of a form filed once per record.
+        /// …) is strFormKey, or the return's forms for "ALL FORMS"; strParentInfo names the record
+        /// of a form filed once per record.
         /// </summary>
         public OBTABEXPDFAuditReturnSummary(string strFormKey, string strParentInfo)
         {
-            WriteForm(strFormKey.Trim().ToUpper(), strParentInfo);
+            foreach (string strKey in strFormKey.Trim().ToUpper() == "ALL FORMS" ? mstrarrReturnForms : new[] { strFormKey.Trim().ToUpper() })
+            {
+                WriteForm(strKey, strParentInfo);
+            }
         }
 
         /// <summary>
@@ -105,9 +112,10 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
         public OBTABEXPDFAuditReturnSummary(string strReturn, string strForms, string strCalledFrom)
         {
             mstrPrefix = strCalledFrom.Trim().ToUpper() + (strReturn.Trim().ToUpper() == "OLD" ? "OLD" : "");
-            WriteForm("GA500", "");
-            WriteForm("GASCH1", "");
-            WriteForm("GASCH2", "");
+            foreach (string strKey in mstrarrReturnForms)
+            {
+                WriteForm(strKey, "");
+            }
         }
 
         /// <summary>The Georgia forms written, each "display name#full path".</summary>
