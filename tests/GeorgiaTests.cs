@@ -254,5 +254,25 @@ namespace NorsaVo.Tests
             objCalculation.Cal500x();
             Assert.Equal(new[] { "400", "0" }, new[] { Stored("ga_new_refund", "ga_500x"), Stored("ga_tot_owe", "ga_500x") });
         }
+
+        [Fact]
+        public void Form4562PropertyNeedsItsDescriptionThenSavesAndShowsAgain()
+        {
+            NewSingleReturn("50000", "insert into ga_main_frm4562 where ga_main_frm4562_id='1001'", "insert into ga_4562_property where ga_main_frm4562_id='1001' & ga_prop_discrip='Truck' & ga_cost_or_oth_basis='20000'");
+            Form frmProperty = new NorsaVo.ZentaNex.IxvoFen.frmOBTABEX4562DepreciatedPropInfo("EDIT", 1001, 1001);
+            frmProperty.Show();
+            Assert.Equal("Truck", Find<Control>(frmProperty, "txtPropDiscrip").Text.Trim());
+            Find<Control>(frmProperty, "txtPropDiscrip").Text = "";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmProperty, "cmdSave")).PerformClick();
+            Assert.False(frmProperty.IsDisposed);
+            Assert.Equal("Truck", Stored("ga_prop_discrip", "ga_4562_property"));
+            Find<Control>(frmProperty, "txtPropDiscrip").Text = "Delivery truck";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmProperty, "cmdSave")).PerformClick();
+            Assert.Equal("Delivery truck", Stored("ga_prop_discrip", "ga_4562_property"));
+            frmProperty = new NorsaVo.ZentaNex.IxvoFen.frmOBTABEX4562DepreciatedPropInfo("EDIT", 1001, 1001);
+            frmProperty.Show();
+            Assert.Equal("Delivery truck", Find<Control>(frmProperty, "txtPropDiscrip").Text.Trim());
+            frmProperty.Dispose();
+        }
     }
 }
