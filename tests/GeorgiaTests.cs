@@ -274,5 +274,25 @@ namespace NorsaVo.Tests
             Assert.Equal("Delivery truck", Find<Control>(frmProperty, "txtPropDiscrip").Text.Trim());
             frmProperty.Dispose();
         }
+
+        [Fact]
+        public void HubSchedule1SavesAndTheCalculationTakesItsSubtractions()
+        {
+            string strReturn = NewReturn();
+            XMLFormConnect.XMLQuery("insert into ind_income where tax_ss_benefits='1000'");
+            Form frmMain = Open(mstrHub, strReturn);
+            OpenNode(frmMain, "GASCH1");
+            Find<Control>(frmMain, "txtGAHighEduSavPlan").Text = "500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // Subtractions: US obligations 200, taxable social security 1,000 and the savings plan
+            // 500, against additions of 300: Georgia AGI 79,500 - 1,400.
+            Assert.Equal(new[] { "500.00", "1000", "1700", "-1400" }, new[] { "ga_high_edu_sav_plan", "ga_ss_benifits", "ga_tot_subtractions", "ga_net_adjustments" }.Select(c => Stored(c, "ga_schd1")));
+            Assert.Equal("78100", Stored("ga_adj_gross_inc", "ga_500"));
+            OpenNode(frmMain, "GI");
+            OpenNode(frmMain, "GASCH1");
+            Assert.Equal(new[] { "500.00", "1000.00" }, new[] { "txtGAHighEduSavPlan", "txtSsBenifits" }.Select(c => Find<Control>(frmMain, c).Text.Trim()));
+            frmMain.Dispose();
+        }
     }
 }

@@ -114,11 +114,18 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
             ga_filing_status = Text("ind_filing_status", "filing_status");
         }
 
-        /// <summary>Schedule 1: additions less subtractions, the net adjustment to federal AGI (ga_500 line 9).</summary>
+        /// <summary>
+        /// Schedule 1: additions less subtractions, the net adjustment to federal AGI (ga_500 line 9);
+        /// the taxable social security benefits of the federal return are subtracted.
+        /// </summary>
         private void CalculateSchedule1()
         {
             ga_tot_add = 0;
             ga_tot_subtractions = 0;
+            if (XMLConnect.XMLQuery("select ga_schd1ID from ga_schd1").Rows.Count > 0)
+            {
+                XMLConnect.XMLQuery("update ga_schd1 set ga_ss_benifits='" + Fmt(Override("ga_schd1", "ga_ss_benifits", Amount("ind_income", "tax_ss_benefits", null))) + "'");
+            }
             DataTable dtSchd1 = XMLConnect.XMLQuery("select * from ga_schd1");
             if (dtSchd1.Rows.Count > 0)
             {
