@@ -247,12 +247,14 @@ namespace NorsaVo.Tests
             XMLFormConnect.XMLQuery("insert into ga_override where table_name='ga_500' & field_name='ga_tax' & parent_id='1001' & override_elrevan='2000'");
             new OBTABEXAuditCalculations().CalculateSTGAReturn();
             Assert.Equal(new[] { "2000", "200" }, new[] { Stored("ga_tax", "ga_500"), Stored("tax_credit", "ga_other_st_cdt") });
-            // 500X: paid 2,500 against 1,800, less a refund of 300 already received: 400 to refund.
+            // 500X, with an IND-CR credit of 100: paid 2,500 against 1,700, less a refund of 300
+            // already received: 500 to refund.
+            XMLFormConnect.XMLQuery("insert into ga_IND_CR where ga_guard_crdt_curyr='100'");
             XMLFormConnect.XMLQuery("update ga_500 set ga_estimated_tax='2500',orig_elrevan_refund='300'");
             OBTABEXAuditCalculations objCalculation = new OBTABEXAuditCalculations();
             objCalculation.CalculateSTGAReturn();
             objCalculation.Cal500x();
-            Assert.Equal(new[] { "400", "0" }, new[] { Stored("ga_new_refund", "ga_500x"), Stored("ga_tot_owe", "ga_500x") });
+            Assert.Equal(new[] { "100", "300", "500", "0" }, new[] { Stored("ga_500_ind_cr_summ", "ga_500"), Stored("ga_credits_schd2", "ga_500"), Stored("ga_new_refund", "ga_500x"), Stored("ga_tot_owe", "ga_500x") });
         }
 
         [Fact]

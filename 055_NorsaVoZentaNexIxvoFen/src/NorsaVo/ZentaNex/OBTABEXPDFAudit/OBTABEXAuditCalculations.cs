@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
         public double ga_contributions, ga_refund, ga_amount_owe;
         public string ga_filing_status = "";
         private int mintResidence;
+        private double mdblIndCr;
 
         /// <summary>
         /// Works the Georgia return from the data file and writes its lines: Schedule 1's totals
@@ -208,8 +209,9 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
 
         /// <summary>
         /// Schedule 2 credits: tax paid to each other state (at most the Georgia tax on that state's
-        /// share of Georgia AGI, written to ga_other_st_cdt.tax_credit), the IND-CR credits
-        /// (ga_500_ind_cr_summ) and the pass-through and other Schedule 2 credits; at most the tax.
+        /// share of Georgia AGI, written to ga_other_st_cdt.tax_credit), the IND-CR credits (this
+        /// year's credits of ga_IND_CR, ga_500_ind_cr_summ) and the pass-through and other Schedule 2
+        /// credits; at most the tax.
         /// </summary>
         private void CalculateCredits()
         {
@@ -223,7 +225,14 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
                 XMLConnect.XMLQuery("update ga_other_st_cdt set tax_credit='" + Fmt(dblCredit) + "' where ga_other_st_cdtID='" + BraneNo.FixText(strID) + "'");
                 ga_oth_tax_cdt += dblCredit;
             }
-            double dblIndCr = Amount("ga_500", "ga_500_ind_cr_summ", null);
+            double dblIndCr = 0;
+            DataTable dtIndCr = XMLConnect.XMLQuery("select * from ga_IND_CR");
+            foreach (DataColumn dcCredit in dtIndCr.Columns)
+            {
+                dblIndCr += dtIndCr.Rows.Count > 0 && dcCredit.ColumnName.EndsWith("_curyr") ? BraneNo.FormatAmount(dtIndCr.Rows[0][dcCredit].ToString()) : 0;
+            }
+            dblIndCr = Override("ga_500", "ga_500_ind_cr_summ", dblIndCr);
+            mdblIndCr = dblIndCr;
             double dblPassThru = Sum("ga_pass_thru_cdt", "ga_non_indcr_crdt_curyr", null);
             double dblSchd2 = ga_oth_tax_cdt + dblIndCr + dblPassThru + Amount("ga_schd2", "ga_low_emission_cdt", null)
                 + Amount("ga_schd2", "ga_qual_edu_credit", null) + Amount("ga_schd2", "ga_clean_energy_credit", null);
@@ -247,7 +256,7 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
             XMLConnect.XMLQuery("update ga_500 set ga_fed_adj_gross_inc='" + Fmt(ga_fed_agi) + "',ga_adjustments='" + Fmt(ga_adjustments) + "',ga_adj_gross_inc='" + Fmt(ga_adj_gross_inc)
                 + "',ga_deduction='" + Fmt(ga_deduction) + "',ga_exemption='" + Fmt(ga_exemption) + "',ga_taxable_income='" + Fmt(ga_taxable_income) + "',ga_tax='" + Fmt(ga_tax)
                 + "',ga_low_inc_credita='" + Fmt(ga_low_inc_credita) + "',ga_low_inc_creditb='" + Fmt(ga_low_inc_creditb) + "',ga_low_inc_creditc='" + Fmt(ga_low_inc_creditc)
-                + "',ga_500_sum_sch2='" + Fmt(ga_credits_schd2) + "',ga_credits_schd2='" + Fmt(ga_credits_schd2) + "',ga_balance='" + Fmt(ga_balance)
+                + "',ga_500_ind_cr_summ='" + Fmt(mdblIndCr) + "',ga_500_sum_sch2='" + Fmt(ga_credits_schd2) + "',ga_credits_schd2='" + Fmt(ga_credits_schd2) + "',ga_balance='" + Fmt(ga_balance)
                 + "',ga_inc_tax_withheld='" + Fmt(Override("ga_500", "ga_inc_tax_withheld", Withholding())) + "',ga_tot_prepayment_credit='" + Fmt(ga_tot_prepayment_credit)
                 + "',ga_overpayment='" + Fmt(ga_overpayment) + "',ga_balance_due='" + Fmt(ga_balance_due) + "',ga_refund='" + Fmt(ga_refund) + "',ga_amount_owe='" + Fmt(ga_amount_owe) + "'");
         }
