@@ -119,10 +119,21 @@ namespace NorsaVo.Tests
             Form frmMain = Open(mstrHub, NewReturn());
             new OBTABEXAuditCalculations().CalculateSTGAReturn();
             DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
-            Assert.Contains(dgvForms.Rows.Cast<DataGridViewRow>(), dgr => dgr.Cells["showPdfKey"].Value.ToString() == "GA500");
-            string strForm = new OBTABEXPDFAuditReturnSummary("GA500", "").getStateFormNames()[0];
-            Assert.StartsWith("GA 500#", strForm);
-            string strText = PdfText(strForm.Split('#')[1]);
+            DataGridViewRow dgrGa500 = dgvForms.Rows.Cast<DataGridViewRow>().Single(dgr => dgr.Cells["showPdfKey"].Value.ToString() == "GA500");
+            dgvForms.CurrentCell = dgrGa500.Cells["pdfDesc"];
+            // The hub hands the written PDF to the system's viewer; under Mono that reports a
+            // failure in a message box, which is closed.
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f != frmMain).ToList().ForEach(f => f.Close());
+            tmrDialog.Start();
+            Control objHub = dgvForms;
+            while (objHub.GetType().FullName != mstrHub)
+            {
+                objHub = objHub.Parent;
+            }
+            objHub.GetType().GetMethod("ShowPDFSummaryGridEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub, null);
+            tmrDialog.Stop();
+            string strText = PdfText(BraneNo.gstrApplicationStartPath + "\\Returns\\258147369\\GA500.pdf");
             Assert.Contains("Georgia", strText);
             Assert.Contains("3,336", strText.Replace("3336", "3,336"));
             frmMain.Dispose();
