@@ -16,6 +16,9 @@ namespace NorsaVo.ZentaNex.BrariRa
             InitializeComponent();
             BraneNo.gstrControlName = Name;
             ga_it553_overpayID.Visible = false;
+            dgcSerialNo.HeaderText = "S.No";
+            dgcPrecedTaxYear.HeaderText = "Preceding tax year";
+            dblGAAdjustFiled.HeaderText = "Adjustment as filed";
             dgvGAOverpaymt.AllowUserToAddRows = false;
             dgvGAOverpaymt.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
