@@ -307,5 +307,52 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "500.00", "1000.00" }, new[] { "txtGAHighEduSavPlan", "txtSsBenifits" }.Select(c => Find<Control>(frmMain, c).Text.Trim()));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void HubIndCrRefusesACreditAboveItsAmountThenSavesAndItsCreditsReachTheForm500()
+        {
+            Form frmMain = Open(mstrHub, NewReturn());
+            System.Collections.Generic.List<string> lstDialogs = new System.Collections.Generic.List<string>();
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(f => f != frmMain).ToList())
+                {
+                    lstDialogs.Add(frmOpen.GetType().Name);
+                    frmOpen.Close();
+                }
+            };
+            tmrDialog.Start();
+            try
+            {
+                SaveIndCrGuardCredit(frmMain, lstDialogs);
+            }
+            finally
+            {
+                tmrDialog.Stop();
+            }
+            frmMain.Dispose();
+        }
+
+        private static void SaveIndCrGuardCredit(Form frmMain, System.Collections.Generic.List<string> lstDialogs)
+        {
+            OpenNode(frmMain, "GAINDCR");
+            // The National Guard credit used this year may not exceed the credit and its carryover.
+            Find<Control>(frmMain, "txtGaGuardCrdtCuryr").Text = "100";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new[] { "valvaNix" }, lstDialogs.ToArray());
+            Assert.NotEqual(100, BraneNo.FormatAmount(Stored("ga_guard_crdt_curyr", "ga_IND_CR")));
+            Find<Control>(frmMain, "txtGaNationalGuardCred").Text = "150";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Single(lstDialogs);
+            Assert.Equal(100, BraneNo.FormatAmount(Stored("ga_guard_crdt_curyr", "ga_IND_CR")));
+            // Alabama's 150 and IND-CR's 100 are the Schedule 2 credits.
+            Assert.Equal(new[] { "100", "250" }, new[] { "ga_500_ind_cr_summ", "ga_credits_schd2" }.Select(c => Stored(c, "ga_500")));
+            OpenNode(frmMain, "GI");
+            OpenNode(frmMain, "GAINDCR");
+            Assert.Equal(100, BraneNo.FormatAmount(Find<Control>(frmMain, "txtGaGuardCrdtCuryr").Text));
+        }
     }
 }
