@@ -1,0 +1,358 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OBTABEXPDFAudit;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Georgia individual: the 500 forms hub (054), the forms both GA products share and the GA
+    /// calculation and PDF pages they call (055), and the 500 interview screens (021), opened from
+    /// the start.
+    /// </summary>
+    public class GeorgiaTests
+    {
+        private const string mstrHub = "NorsaVo.ZentaNex.BrariRa.OBTABEX";
+
+        /// <summary>
+        /// A fresh return of a Georgia resident couple with a dependant: federal AGI 79,500, GA
+        /// withholding 3,500, 400 estimated tax, 15 of contributions, Schedule 1 additions of 300
+        /// and subtractions of 200, and 150 of Alabama tax on 5,000 of income.
+        /// </summary>
+        private static string NewReturn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[]
+            {
+                "insert into customer where relation='P' & first_name='GARY' & last_name='PEACH' & ssn='258147369' & age_o65='0'",
+                "insert into customer where relation='S' & first_name='GINA' & last_name='PEACH' & ssn='258147370' & age_o65='0'",
+                "insert into customer where relation='D' & first_name='GABE' & last_name='PEACH' & ssn='258147371' & age_o65='0'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_agincome where tot_adj_gross_inc='79500'",
+                "insert into ind_label_state where state='GA' & state_filing_ind='0'",
+                "insert into state_withheld where state_abbr='GA' & st_withheld='3500'",
+                "insert into auth_access where amended_ctr='0'",
+                "insert into ga_500 where ga_estimated_tax='400' & ga_wildlife_fund='10' & ga_cancer_research_fund='5'",
+                "insert into ga_schd1 where ga_int_ng_mun_st='300' & ga_int_us_obl='200'",
+                "insert into ga_other_st_cdt where st_abbr='AL' & other_st_gross_inc='5000' & other_st_tax='150' & ga_oth_st_cdt_del_ind='0' & state_manualentry_ind='1'",
+            })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private static Form Open(string strType, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control objParent, string strName) where T : Control
+        {
+            return (T)objParent.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Clicks the hub's tree node of the tag as the user does.</summary>
+        private static void OpenNode(Form frmMain, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            TreeNode objNode = tvwForms.Nodes.Cast<TreeNode>().Single(tn => tn.Tag.ToString() == strTag);
+            Control objHub = tvwForms;
+            while (objHub.GetType().FullName != mstrHub)
+            {
+                objHub = objHub.Parent;
+            }
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(objHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(objNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+        }
+
+        private static string PdfText(string strFile)
+        {
+            using (PdfDocument objPdf = PdfDocument.Open(strFile))
+            {
+                return string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+            }
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void HubForm500SavesShowsAgainAndTheRefundMeterShowsTheCalculation()
+        {
+            Form frmMain = Open(mstrHub, NewReturn());
+            OpenNode(frmMain, "GA500");
+            Find<Control>(frmMain, "txtGAEstimatedTax").Text = "650";
+            Find<Control>(frmMain, "cmdSave").Show();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(650, BraneNo.FormatAmount(Stored("ga_estimated_tax", "ga_500")));
+            // GA AGI 79,600 less the joint standard deduction 7,100 and exemptions 7,400 + 3,000:
+            // taxable 62,100, tax 3,336; Alabama's credit 150 (its share of the tax is 210);
+            // paid 3,500 + 650 less 3,186 is 964, less 15 of contributions: a refund of 949.
+            Assert.Equal("3336", Stored("ga_tax", "ga_500"));
+            Assert.Equal("949", Stored("ga_refund", "ga_500"));
+            Assert.Equal("$ 949", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            OpenNode(frmMain, "GI");
+            OpenNode(frmMain, "GA500");
+            Assert.Equal("650.00", Find<Control>(frmMain, "txtGAEstimatedTax").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HubFiledFormsListTheGa500WrittenAsAPdfOfTheReturnsLines()
+        {
+            Form frmMain = Open(mstrHub, NewReturn());
+            new OBTABEXAuditCalculations().CalculateSTGAReturn();
+            DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
+            DataGridViewRow dgrGa500 = dgvForms.Rows.Cast<DataGridViewRow>().Single(dgr => dgr.Cells["showPdfKey"].Value.ToString() == "GA500");
+            dgvForms.CurrentCell = dgrGa500.Cells["pdfDesc"];
+            // The hub hands the written PDF to the system's viewer; under Mono that reports a
+            // failure in a message box, which is closed.
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f != frmMain).ToList().ForEach(f => f.Close());
+            tmrDialog.Start();
+            Control objHub = dgvForms;
+            while (objHub.GetType().FullName != mstrHub)
+            {
+                objHub = objHub.Parent;
+            }
+            objHub.GetType().GetMethod("ShowPDFSummaryGridEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub, null);
+            tmrDialog.Stop();
+            string strText = PdfText(BraneNo.gstrApplicationStartPath + "\\Returns\\258147369\\GA500.pdf");
+            Assert.Contains("Georgia", strText);
+            Assert.Contains("3,336", strText.Replace("3336", "3,336"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void InterviewPaymentsSaveShowAgainAndTheTaxSummaryShowsTheCalculation()
+        {
+            string strReturn = NewReturn();
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXPayments", strReturn);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtEstimatedTax").JALVOTIXText = "650";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(650, BraneNo.FormatAmount(Stored("ga_estimated_tax", "ga_500")));
+            frmMain.Dispose();
+            frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXPayments", strReturn);
+            Assert.Equal("650", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtEstimatedTax").JALVOTIXText.Trim());
+            frmMain.Dispose();
+            frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXTaxSumm", strReturn);
+            Assert.Equal("$3336", Find<Label>(frmMain, "lblTaxVal").Text);
+            Assert.Equal("$949", Find<Label>(frmMain, "lblRefundVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void InterviewFormsPageWritesTheGaFormsWithTheReturnsValues()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXPDFForms", NewReturn());
+            string strFile = BraneNo.gstrApplicationStartPath + "\\Returns\\258147369\\GA500.pdf";
+            Assert.Contains("79,600", PdfText(strFile).Replace("79600", "79,600"));
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select st_incomplete_ind from ind_label_state where state='GA'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HubEveryFormOfTheTreeOpens()
+        {
+            Form frmMain = Open(mstrHub, NewReturn());
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            System.Collections.Generic.List<string> lstOpened = new System.Collections.Generic.List<string>();
+            foreach (string strTag in tvwForms.Nodes.Cast<TreeNode>().Select(tn => tn.Tag.ToString()).ToList())
+            {
+                OpenNode(frmMain, strTag);
+                Control pnlForm = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2;
+                Assert.Single(pnlForm.Controls.Cast<Control>());
+                lstOpened.Add(pnlForm.Controls[0].GetType().Name);
+            }
+            Assert.Equal(tvwForms.Nodes.Count, lstOpened.Distinct().Count());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void InterviewScreensOfEachJobOpenByTypeNameWithoutAnError()
+        {
+            // Additions, subtractions, deductions, IND-CR, other-state and pass-through credits, 4562,
+            // 2210, 500X and refund: each page opens alone, and any dialog it raises is an error.
+            string strReturn = NewReturn();
+            System.Collections.Generic.List<string> lstDialogs = new System.Collections.Generic.List<string>();
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    lstDialogs.Add(frmOpen.GetType().Name + ":" + frmOpen.Text + ":" + string.Join("|", frmOpen.Controls.Cast<Control>().Select(c => c.Text)));
+                    frmOpen.Close();
+                }
+            };
+            tmrDialog.Start();
+            foreach (string strType in "OBTABEXOthAdd OBTABEXOthSub1 OBTABEXDeductions OBTABEXINDCR1 OBTABEXOthStCdtSumm OBTABEXPassThruCdtSumm OBTABEXFrm4562Summary OBTABEX2210Ind OBTABEXAmendedTaxSumm OBTABEXDD".Split(' '))
+            {
+                try
+                {
+                    Form frmMain = Open("NorsaVo.ZentaNex.GA." + strType, strReturn);
+                    frmMain.Dispose();
+                }
+                catch (Exception ex)
+                {
+                    lstDialogs.Add(strType + " THREW " + (ex.InnerException ?? ex).ToString().Split('\n')[0]);
+                }
+            }
+            tmrDialog.Stop();
+            Assert.Equal(new string[0], lstDialogs.ToArray());
+        }
+
+        /// <summary>A fresh return of a single Georgia filer with the given federal AGI and the rows the queries insert.</summary>
+        private static void NewSingleReturn(string strAgi, params string[] strInserts)
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='ANN' & last_name='MACON' & ssn='258147390' & age_o65='0'");
+            XMLFormConnect.XMLQuery("insert into ind_filing_status where filing_status='single'");
+            XMLFormConnect.XMLQuery("insert into ind_agincome where tot_adj_gross_inc='" + strAgi + "'");
+            XMLFormConnect.XMLQuery("insert into ind_label_state where state='GA' & state_filing_ind='0'");
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            new OBTABEXAuditCalculations().CalculateSTGAReturn();
+        }
+
+        [Fact]
+        public void CalculationLowIncomeCreditItemizedDeductionAndPartYearShare()
+        {
+            // AGI 9,000: the standard deduction 5,400 and exemption 2,700 leave 900 taxable (tax 11);
+            // the low income credit is 14 for the one exemption and is paid as a prepayment.
+            NewSingleReturn("9000");
+            Assert.Equal(new[] { "900", "11", "14", "3" }, new[] { "ga_taxable_income", "ga_tax", "ga_low_inc_creditc", "ga_refund" }.Select(c => Stored(c, "ga_500")));
+            // Itemized deductions above the standard one are taken, less the state income tax in them.
+            NewSingleReturn("50000", "insert into itemizeded where totItemDed='9000'", "insert into ga_500 where ga_sum_schA_st_adj='1000'");
+            Assert.Equal("8000", Stored("ga_deduction", "ga_500"));
+            // A part-year resident takes Georgia's share (25,000 of 50,000) of the deduction and exemption.
+            NewSingleReturn("50000", "update ind_label_state set state_filing_ind='1'", "insert into ind_state_info where st_partyear_state='GA' & st_partyear_res_ind='1' & st_total_income='25000'");
+            Assert.Equal(new[] { "2700", "1350", "20950" }, new[] { "ga_deduction", "ga_exemption", "ga_taxable_income" }.Select(c => Stored(c, "ga_500")));
+        }
+
+        [Fact]
+        public void CalculationOtherStateCreditOverrideAndAmendedReturn()
+        {
+            // AGI 50,000: taxable 41,900, tax 2,237. Alabama's 400 is capped at the GA tax on its
+            // tenth of the income (224); the user's override of the tax (2,000) then rules.
+            NewSingleReturn("50000", "insert into ga_other_st_cdt where st_abbr='AL' & other_st_gross_inc='5000' & other_st_tax='400' & ga_oth_st_cdt_del_ind='0'");
+            Assert.Equal(new[] { "2237", "224" }, new[] { Stored("ga_tax", "ga_500"), Stored("tax_credit", "ga_other_st_cdt") });
+            XMLFormConnect.XMLQuery("insert into ga_override where table_name='ga_500' & field_name='ga_tax' & parent_id='1001' & override_elrevan='2000'");
+            new OBTABEXAuditCalculations().CalculateSTGAReturn();
+            Assert.Equal(new[] { "2000", "200" }, new[] { Stored("ga_tax", "ga_500"), Stored("tax_credit", "ga_other_st_cdt") });
+            // 500X, with an IND-CR credit of 100: paid 2,500 against 1,700, less a refund of 300
+            // already received: 500 to refund.
+            XMLFormConnect.XMLQuery("insert into ga_IND_CR where ga_guard_crdt_curyr='100'");
+            XMLFormConnect.XMLQuery("update ga_500 set ga_estimated_tax='2500',orig_elrevan_refund='300'");
+            OBTABEXAuditCalculations objCalculation = new OBTABEXAuditCalculations();
+            objCalculation.CalculateSTGAReturn();
+            objCalculation.Cal500x();
+            Assert.Equal(new[] { "100", "300", "500", "0" }, new[] { Stored("ga_500_ind_cr_summ", "ga_500"), Stored("ga_credits_schd2", "ga_500"), Stored("ga_new_refund", "ga_500x"), Stored("ga_tot_owe", "ga_500x") });
+        }
+
+        [Fact]
+        public void Form4562PropertyNeedsItsDescriptionThenSavesAndShowsAgain()
+        {
+            NewSingleReturn("50000", "insert into ga_main_frm4562 where ga_main_frm4562_id='1001'", "insert into ga_4562_property where ga_main_frm4562_id='1001' & ga_prop_discrip='Truck' & ga_cost_or_oth_basis='20000'");
+            Form frmProperty = new NorsaVo.ZentaNex.IxvoFen.frmOBTABEX4562DepreciatedPropInfo("EDIT", 1001, 1001);
+            frmProperty.Show();
+            Assert.Equal("Truck", Find<Control>(frmProperty, "txtPropDiscrip").Text.Trim());
+            Find<Control>(frmProperty, "txtPropDiscrip").Text = "";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmProperty, "cmdSave")).PerformClick();
+            Assert.False(frmProperty.IsDisposed);
+            Assert.Equal("Truck", Stored("ga_prop_discrip", "ga_4562_property"));
+            Find<Control>(frmProperty, "txtPropDiscrip").Text = "Delivery truck";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmProperty, "cmdSave")).PerformClick();
+            Assert.Equal("Delivery truck", Stored("ga_prop_discrip", "ga_4562_property"));
+            frmProperty = new NorsaVo.ZentaNex.IxvoFen.frmOBTABEX4562DepreciatedPropInfo("EDIT", 1001, 1001);
+            frmProperty.Show();
+            Assert.Equal("Delivery truck", Find<Control>(frmProperty, "txtPropDiscrip").Text.Trim());
+            frmProperty.Dispose();
+        }
+
+        [Fact]
+        public void HubSchedule1SavesAndTheCalculationTakesItsSubtractions()
+        {
+            string strReturn = NewReturn();
+            XMLFormConnect.XMLQuery("insert into ind_income where tax_ss_benefits='1000'");
+            Form frmMain = Open(mstrHub, strReturn);
+            OpenNode(frmMain, "GASCH1");
+            Find<Control>(frmMain, "txtGAHighEduSavPlan").Text = "500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // Subtractions: US obligations 200, taxable social security 1,000 and the savings plan
+            // 500, against additions of 300: Georgia AGI 79,500 - 1,400.
+            Assert.Equal(new[] { "500.00", "1000", "1700", "-1400" }, new[] { "ga_high_edu_sav_plan", "ga_ss_benifits", "ga_tot_subtractions", "ga_net_adjustments" }.Select(c => Stored(c, "ga_schd1")));
+            Assert.Equal("78100", Stored("ga_adj_gross_inc", "ga_500"));
+            OpenNode(frmMain, "GI");
+            OpenNode(frmMain, "GASCH1");
+            Assert.Equal(new[] { "500.00", "1000.00" }, new[] { "txtGAHighEduSavPlan", "txtSsBenifits" }.Select(c => Find<Control>(frmMain, c).Text.Trim()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HubIndCrRefusesACreditAboveItsAmountThenSavesAndItsCreditsReachTheForm500()
+        {
+            Form frmMain = Open(mstrHub, NewReturn());
+            System.Collections.Generic.List<string> lstDialogs = new System.Collections.Generic.List<string>();
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(f => f != frmMain).ToList())
+                {
+                    lstDialogs.Add(frmOpen.GetType().Name);
+                    frmOpen.Close();
+                }
+            };
+            tmrDialog.Start();
+            try
+            {
+                SaveIndCrGuardCredit(frmMain, lstDialogs);
+            }
+            finally
+            {
+                tmrDialog.Stop();
+            }
+            frmMain.Dispose();
+        }
+
+        private static void SaveIndCrGuardCredit(Form frmMain, System.Collections.Generic.List<string> lstDialogs)
+        {
+            OpenNode(frmMain, "GAINDCR");
+            // The National Guard credit used this year may not exceed the credit and its carryover.
+            Find<Control>(frmMain, "txtGaGuardCrdtCuryr").Text = "100";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new[] { "valvaNix" }, lstDialogs.ToArray());
+            Assert.NotEqual(100, BraneNo.FormatAmount(Stored("ga_guard_crdt_curyr", "ga_IND_CR")));
+            Find<Control>(frmMain, "txtGaNationalGuardCred").Text = "150";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Single(lstDialogs);
+            Assert.Equal(100, BraneNo.FormatAmount(Stored("ga_guard_crdt_curyr", "ga_IND_CR")));
+            // Alabama's 150 and IND-CR's 100 are the Schedule 2 credits.
+            Assert.Equal(new[] { "100", "250" }, new[] { "ga_500_ind_cr_summ", "ga_credits_schd2" }.Select(c => Stored(c, "ga_500")));
+            OpenNode(frmMain, "GI");
+            OpenNode(frmMain, "GAINDCR");
+            Assert.Equal(100, BraneNo.FormatAmount(Find<Control>(frmMain, "txtGaGuardCrdtCuryr").Text));
+        }
+    }
+}
