@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.CalriRo
     /// Keeps the NE schedule for credit on taxes paid to other states in step with the common
     /// other-state-credit table, then drops rows whose state no longer qualifies.
     /// </summary>
-    public class BRINERENAuditCalculations
+    public partial class BRINERENAuditCalculations
     {
         private string strQueryClause;
 

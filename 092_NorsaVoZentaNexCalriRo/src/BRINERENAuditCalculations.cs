@@ -13,7 +13,6 @@ namespace NorsaVo.ZentaNex.CalriRo
         #region
 
         StringBuilder objQueryClause;
-        string strQueryClause = "";
 
         double dblne_fed_adj_gross_inc;
         Thread ApplicationBusyThread;
