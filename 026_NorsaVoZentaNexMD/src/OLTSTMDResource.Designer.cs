@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.MD
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class OLTSTMDResource {
+    public class OLTSTMDResource {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap backMenuBar {
+        public static System.Drawing.Bitmap backMenuBar {
             get {
                 object obj = ResourceManager.GetObject("backMenuBar", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap backMenuItem {
+        public static System.Drawing.Bitmap backMenuItem {
             get {
                 object obj = ResourceManager.GetObject("backMenuItem", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -71,7 +71,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap checkdd2 {
+        public static System.Drawing.Bitmap checkdd2 {
             get {
                 object obj = ResourceManager.GetObject("checkdd2", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap cmdBackImage {
+        public static System.Drawing.Bitmap cmdBackImage {
             get {
                 object obj = ResourceManager.GetObject("cmdBackImage", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap HelpIndiv {
+        public static System.Drawing.Bitmap HelpIndiv {
             get {
                 object obj = ResourceManager.GetObject("HelpIndiv", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -101,7 +101,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap max {
+        public static System.Drawing.Bitmap max {
             get {
                 object obj = ResourceManager.GetObject("max", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap min {
+        public static System.Drawing.Bitmap min {
             get {
                 object obj = ResourceManager.GetObject("min", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Node {
+        public static System.Drawing.Bitmap Node {
             get {
                 object obj = ResourceManager.GetObject("Node", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Tabborder {
+        public static System.Drawing.Bitmap Tabborder {
             get {
                 object obj = ResourceManager.GetObject("Tabborder", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -141,9 +141,72 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Tabtopborder {
+        public static System.Drawing.Bitmap Tabtopborder {
             get {
                 object obj = ResourceManager.GetObject("Tabtopborder", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+    
+        public static System.Drawing.Bitmap ManagePanels {
+            get {
+                object obj = ResourceManager.GetObject("ManagePanels", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap first1 {
+            get {
+                object obj = ResourceManager.GetObject("first1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap go2 {
+            get {
+                object obj = ResourceManager.GetObject("go2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap last1 {
+            get {
+                object obj = ResourceManager.GetObject("last1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap next4 {
+            get {
+                object obj = ResourceManager.GetObject("next4", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap ow {
+            get {
+                object obj = ResourceManager.GetObject("ow", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap pdf1 {
+            get {
+                object obj = ResourceManager.GetObject("pdf1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap prev1 {
+            get {
+                object obj = ResourceManager.GetObject("prev1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap scratchpad {
+            get {
+                object obj = ResourceManager.GetObject("scratchpad", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

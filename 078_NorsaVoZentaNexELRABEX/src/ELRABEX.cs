@@ -13,7 +13,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit;
-using NorsaVo.ZentaNex.MiroVel;
+using NorsaVo.ZentaNex.MD;
 namespace NorsaVo.ZentaNex.ELRABEX
 {
     public class ELRABEX : UserControl
@@ -1474,7 +1474,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
         {
             for (int j = 0; j < SplitNaviInput.Panel2.Controls.Count; j++)
             {
-                if (SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) || SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms"))
+                if (SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) || SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith(typeof(OLTSTMD500DM).Namespace + "."))
                 {
                     // gblnIsReturnClosing is set only while the screen is disposed.
                     BraneNo.gblnIsReturnClosing = true;

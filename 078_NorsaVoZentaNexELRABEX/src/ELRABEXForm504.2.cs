@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
+using NorsaVo.ZentaNex.MD;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 
 
 				BraneNo.gblnCanBypassWarn = false;
-				NorsaVo.ZentaNex.MiroVel.frmSTMDOverride objfrm = new NorsaVo.ZentaNex.MiroVel.frmSTMDOverride(strTableName, strFieldNamee, strFormName, strRegionName, strUserCtrlName);
+				NorsaVo.ZentaNex.MD.frmSTMDOverride objfrm = new NorsaVo.ZentaNex.MD.frmSTMDOverride(strTableName, strFieldNamee, strFormName, strRegionName, strUserCtrlName);
 				
 				objfrm.ShowDialog();
 				if (BraneNo.gblnCanBypassWarn == false)

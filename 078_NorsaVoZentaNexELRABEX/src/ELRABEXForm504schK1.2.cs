@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit;
-using NorsaVo.ZentaNex.MiroVel;
+using NorsaVo.ZentaNex.MD;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.ELRABEX

@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdNonProjTaxInc.Appearance = appearance221;
             this.txtMdNonProjTaxInc.AutoSize = false;
             this.txtMdNonProjTaxInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance222.Image = global::NorsaVo.ZentaNex.ELRABEX.MELVIVEXResource.scratchpad;
+            appearance222.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton4.Appearance = appearance222;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton4.Key = "SCRATCH";
@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdIncAttrProj.Appearance = appearance224;
             this.txtMdIncAttrProj.AutoSize = false;
             this.txtMdIncAttrProj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance225.Image = global::NorsaVo.ZentaNex.ELRABEX.MELVIVEXResource.scratchpad;
+            appearance225.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton5.Appearance = appearance225;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton5.Key = "SCRATCH";
@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdShareTaxcdt3.Appearance = appearance230;
             this.txtMdShareTaxcdt3.AutoSize = false;
             this.txtMdShareTaxcdt3.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance231.Image = global::NorsaVo.ZentaNex.ELRABEX.MELVIVEXResource.scratchpad;
+            appearance231.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton6.Appearance = appearance231;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton6.Key = "SCRATCH";
@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdShareTaxcdt2.Appearance = appearance233;
             this.txtMdShareTaxcdt2.AutoSize = false;
             this.txtMdShareTaxcdt2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance234.Image = global::NorsaVo.ZentaNex.ELRABEX.MELVIVEXResource.scratchpad;
+            appearance234.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton7.Appearance = appearance234;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton7.Key = "SCRATCH";
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdShareTaxcdt1.Appearance = appearance236;
             this.txtMdShareTaxcdt1.AutoSize = false;
             this.txtMdShareTaxcdt1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance237.Image = global::NorsaVo.ZentaNex.ELRABEX.MELVIVEXResource.scratchpad;
+            appearance237.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton8.Appearance = appearance237;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton8.Key = "SCRATCH";

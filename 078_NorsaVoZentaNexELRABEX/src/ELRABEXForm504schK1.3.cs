@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit;
-using NorsaVo.ZentaNex.MiroVel;
+using NorsaVo.ZentaNex.MD;
 
 namespace NorsaVo.ZentaNex.ELRABEX
 {

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.MD;
 namespace NorsaVo.ZentaNex.ELRABEX
 {
     public partial class ELRABEXForm504schK1 : System.Windows.Forms.UserControl {

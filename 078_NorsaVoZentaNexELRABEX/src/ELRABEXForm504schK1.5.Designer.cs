@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.MD;
 using NorsaVo;
 
 namespace NorsaVo.ZentaNex.ELRABEX

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
+using NorsaVo.ZentaNex.MD;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.Data.SqlClient;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 //NorsaVo Specific
 using NorsaVo.NorsaVoFunctions;
 using NorsaVo.NorsaVoClasses;
-using NorsaVo.ZentaNex.MiroVel;
+using NorsaVo.ZentaNex.MD;
 
 namespace NorsaVo.ZentaNex.ELRABEX
 {

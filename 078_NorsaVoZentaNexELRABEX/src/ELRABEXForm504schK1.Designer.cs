@@ -110,7 +110,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdBenTradeBusFed.Appearance = appearance78;
             this.txtMdBenTradeBusFed.AutoSize = false;
             this.txtMdBenTradeBusFed.BorderStyle =  Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance6.Image = global::NorsaVo.ZentaNex.MiroVel.OLTSTMDResource.scratchpad;
+            appearance6.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton6.Appearance = appearance6;
             editorButton6.ButtonStyle =  Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             editorButton6.Key = "SCRATCH";
@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdBenLandeasNst.Appearance = appearance81;
             this.txtMdBenLandeasNst.AutoSize = false;
             this.txtMdBenLandeasNst.BorderStyle =  Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance9.Image = global::NorsaVo.ZentaNex.MiroVel.OLTSTMDResource.scratchpad;
+            appearance9.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton7.Appearance = appearance9;
             editorButton7.ButtonStyle =  Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             editorButton7.Key = "SCRATCH";
@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdBenLandeasSt.Appearance = appearance84;
             this.txtMdBenLandeasSt.AutoSize = false;
             this.txtMdBenLandeasSt.BorderStyle =  Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance12.Image = global::NorsaVo.ZentaNex.MiroVel.OLTSTMDResource.scratchpad;
+            appearance12.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton8.Appearance = appearance12;
             editorButton8.ButtonStyle =  Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             editorButton8.Key = "SCRATCH";
@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdBenLandeasFed.Appearance = appearance87;
             this.txtMdBenLandeasFed.AutoSize = false;
             this.txtMdBenLandeasFed.BorderStyle =  Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance15.Image = global::NorsaVo.ZentaNex.MiroVel.OLTSTMDResource.scratchpad;
+            appearance15.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton9.Appearance = appearance15;
             editorButton9.ButtonStyle =  Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             editorButton9.Key = "SCRATCH";
@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdBenLivestockNst.Appearance = appearance90;
             this.txtMdBenLivestockNst.AutoSize = false;
             this.txtMdBenLivestockNst.BorderStyle =  Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance18.Image = global::NorsaVo.ZentaNex.MiroVel.OLTSTMDResource.scratchpad;
+            appearance18.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton10.Appearance = appearance18;
             editorButton10.ButtonStyle =  Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             editorButton10.Key = "SCRATCH";
@@ -436,7 +436,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdBenLivestockSt.Appearance = appearance93;
             this.txtMdBenLivestockSt.AutoSize = false;
             this.txtMdBenLivestockSt.BorderStyle =  Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance21.Image = global::NorsaVo.ZentaNex.MiroVel.OLTSTMDResource.scratchpad;
+            appearance21.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton11.Appearance = appearance21;
             editorButton11.ButtonStyle =  Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             editorButton11.Key = "SCRATCH";
@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdBenLivestockFed.Appearance = appearance96;
             this.txtMdBenLivestockFed.AutoSize = false;
             this.txtMdBenLivestockFed.BorderStyle =  Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance24.Image = global::NorsaVo.ZentaNex.MiroVel.OLTSTMDResource.scratchpad;
+            appearance24.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton12.Appearance = appearance24;
             editorButton12.ButtonStyle =  Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             editorButton12.Key = "SCRATCH";
@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdBenSalexcRetNst.Appearance = appearance99;
             this.txtMdBenSalexcRetNst.AutoSize = false;
             this.txtMdBenSalexcRetNst.BorderStyle =  Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance27.Image = global::NorsaVo.ZentaNex.MiroVel.OLTSTMDResource.scratchpad;
+            appearance27.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton13.Appearance = appearance27;
             editorButton13.ButtonStyle =  Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             editorButton13.Key = "SCRATCH";
@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdBenSalexcRetFed.Appearance = appearance102;
             this.txtMdBenSalexcRetFed.AutoSize = false;
             this.txtMdBenSalexcRetFed.BorderStyle =  Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance30.Image = global::NorsaVo.ZentaNex.MiroVel.OLTSTMDResource.scratchpad;
+            appearance30.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton14.Appearance = appearance30;
             editorButton14.ButtonStyle =  Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             editorButton14.Key = "SCRATCH";
@@ -720,7 +720,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             this.txtMdBenSalexcPriNst.Appearance = appearance105;
             this.txtMdBenSalexcPriNst.AutoSize = false;
             this.txtMdBenSalexcPriNst.BorderStyle =  Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance33.Image = global::NorsaVo.ZentaNex.MiroVel.OLTSTMDResource.scratchpad;
+            appearance33.Image = global::NorsaVo.ZentaNex.MD.OLTSTMDResource.scratchpad;
             editorButton15.Appearance = appearance33;
             editorButton15.ButtonStyle =  Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             editorButton15.Key = "SCRATCH";
