@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.ELRABEX
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "General Information");
+            // The town list's blank first item, which the clearing code selects before a county is chosen.
+            cboMdSubdiviCitytown.Items.Add(" ");
         }
     }
 }
