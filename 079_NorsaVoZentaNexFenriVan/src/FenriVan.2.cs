@@ -9,7 +9,7 @@ using Infragistics.Win;
 using System.Data.OleDb;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit;
-using NorsaVo.ZentaNex.MiroVel;
+using NorsaVo.ZentaNex.MD;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.FenriVan

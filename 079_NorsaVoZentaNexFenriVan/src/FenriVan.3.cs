@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit;
-using NorsaVo.ZentaNex.MiroVel;
+using NorsaVo.ZentaNex.MD;
 using System.Resources;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit;
-using NorsaVo.ZentaNex.MiroVel;
+using NorsaVo.ZentaNex.MD;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.FenriVan

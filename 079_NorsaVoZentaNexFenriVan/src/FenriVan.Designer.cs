@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.MD;
 namespace NorsaVo.ZentaNex.FenriVan
 {
     public partial class FenriVan

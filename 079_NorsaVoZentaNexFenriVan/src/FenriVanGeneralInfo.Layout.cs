@@ -1,0 +1,19 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.FenriVan
+{
+    public partial class FenriVanGeneralInfo
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "General Information",
+                "OVERRIDE:txtMdNoMemReside#MD510#Members residing in Maryland#md_scorp_510#md_no_mem_reside#1001",
+                "OVERRIDE:txtMdNoMemNonres#MD510#Nonresident individual members#md_scorp_510#md_no_mem_nonres#1001",
+                "OVERRIDE:txtMdNoMemNonresEnti#MD510#Nonresident entity members#md_scorp_510#md_no_mem_nonres_enti#1001",
+                "OVERRIDE:txtMdNoMemOther#MD510#Other members#md_scorp_510#md_no_mem_other#1001");
+            // The town list's blank first item, which the clearing code selects before a county is chosen.
+            cboMdSubdiviCitytown.Items.Add(" ");
+        }
+    }
+}
