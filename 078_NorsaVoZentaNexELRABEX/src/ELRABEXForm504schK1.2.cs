@@ -77,6 +77,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             cmdAddtmp.Click += new EventHandler(this.cmdMdSchedulek1Add_Click);
             cmdAddtmp.Name = "cmdMdSchedulek1Add";
             cmdAddtmp.TabIndex = 1;
+            this.Controls.Add(cmdAddtmp);
 
             UltraButton cmdEdittmp = new UltraButton();
             cmdEdittmp = objSetContext.GenerateEditButton();
@@ -90,6 +91,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             cmdDeletetmp.Click += new EventHandler(this.cmdMdSchedulek1Delete_Click);
             cmdDeletetmp.Name = "cmdMdSchedulek1Delete";
             cmdDeletetmp.TabIndex = 3;
+            this.Controls.Add(cmdDeletetmp);
 
             // The grid buttons form a row right-aligned to the grid's right edge, 17 px below the
             // grid. With the grid at (10, 10) and 600x200 and Delete 75 wide, Delete sits at (535,

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Infragistics.Win;
@@ -33,17 +34,40 @@ namespace NorsaVo.ZentaNex.ELRABEX
             dgvMdScheduleK1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         }
 
+        /// <summary>
+        /// The plainest rest of the layout (the other version's pieces placed these controls): the
+        /// title and the beneficiaries' grid above the entries, every control named after its field,
+        /// and the entries no piece placed put one a row under the others of their box.
+        /// </summary>
         private void InitializeComponentPart7()
         {
+            lblMainHead.Text = "Schedule K-1 (504) Beneficiary's Information";
+            lblMainHead.Font = new Font("Verdana", 9F, FontStyle.Bold);
+            lblMainHead.SetBounds(10, 5, 600, 20);
+            lblHeadDesc.SetBounds(10, 28, 760, 20);
+            dgvMdScheduleK1.SetBounds(19, 52, 760, 100);
+            Dictionary<Control, int> dicNextRow = new Dictionary<Control, int>();
+            foreach (System.Reflection.FieldInfo fiField in GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+            {
+                Control objControl = fiField.GetValue(this) as Control;
+                if (objControl == null || objControl.Name != "") continue;
+                objControl.Name = fiField.Name;
+                if (objControl.Parent == null || objControl.Location != Point.Empty) continue;
+                if (!dicNextRow.ContainsKey(objControl.Parent))
+                    dicNextRow[objControl.Parent] = objControl.Parent.Controls.Cast<Control>().Where(c => c.Location != Point.Empty).Select(c => c.Bottom).DefaultIfEmpty(20).Max() + 8;
+                objControl.Location = new Point(objControl is Label ? 10 : 420, dicNextRow[objControl.Parent]);
+                if (objControl is Label) { objControl.AutoSize = false; objControl.Size = new Size(400, 20); }
+                dicNextRow[objControl.Parent] += 26;
+            }
             ZentaNexScreenLayout.AddUnplaced(this);
         }
 
-        /// <summary>The editors of the beneficiary's row, each with the column it is kept in.</summary>
+        /// <summary>The editors of the beneficiary's row (wherever the layout put them), each with the column it is kept in.</summary>
         private Dictionary<string, Control> Editors()
         {
             Dictionary<string, Control> dicEditors = new Dictionary<string, Control>();
             Stack<Control> stkControls = new Stack<Control>();
-            stkControls.Push(gbxInputs);
+            stkControls.Push(this);
             while (stkControls.Count > 0)
             {
                 foreach (Control objControl in stkControls.Pop().Controls)
@@ -75,9 +99,12 @@ namespace NorsaVo.ZentaNex.ELRABEX
             else objControl.Text = strValue;
         }
 
-        /// <summary>The beneficiaries kept, one grid row each.</summary>
+        /// <summary>The beneficiaries kept, one grid row each; the numbers of the federal K-1s' beneficiaries to choose from.</summary>
         private void ReloadmdscheduleK1()
         {
+            cboMdBenefiIdno.Items.Clear();
+            foreach (DataRow drBeneficiary in XMLFormConnect.XMLQuery("select f1041_ben_in from k1_form_1041").Rows)
+                cboMdBenefiIdno.Items.Add(drBeneficiary["f1041_ben_in"].ToString());
             dgvMdScheduleK1.Rows.Clear();
             DataTable dtRows = XMLFormConnect.XMLQuery("select md_fid_504KID,md_benefi_name,md_benefi_idno from md_fid_504K");
             foreach (DataRow drRow in dtRows.Rows)

@@ -1,0 +1,169 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Maryland fiduciary Form 504 hub (part 078) and pass-through Form 510 hub (part 079), opened from the start.</summary>
+    public class MarylandBusinessTests
+    {
+        /// <summary>A resident trust: federal taxable income 50,000, exemption 300, modifications 400, 2,500 withheld and paid; one beneficiary.</summary>
+        private static string NewTrust()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into f1041_label where estate_trust_ein='526543210' & estate_trust_name='CHESAPEAKE TRUST'");
+            XMLFormConnect.XMLQuery("insert into k1_form_1041 where f1041_ben_in='219876543' & f1041_ben_name='CALVERT ARUNDEL' & f1041_ben_city='BALTIMORE'");
+            XMLFormConnect.XMLQuery("insert into md_fid_504 where md_resident_ind='1' & md_fed_taxble_inc='50000' & md_exemption_clai='300' & md_fid_modification='400' & md_tax_withheld='1000' & md_estimated_pay='1500'");
+            XMLFormConnect.XMLQuery("insert into md_fid_504K where md_benefi_idno='212345678' & md_benefi_name='ANNE ARUNDEL'");
+            return strReturn;
+        }
+
+        /// <summary>A partnership of four members, one nonresident individual and one nonresident entity, 80,000 of income allocable to Maryland, 2,000 paid.</summary>
+        private static string NewPartnership()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into pship_label where partnership_EIN='521122334' & partnership_name='SEVERN PARTNERS'");
+            XMLFormConnect.XMLQuery("insert into md_scorp_510 where md_no_mem_reside='2' & md_no_mem_nonres='1' & md_no_mem_nonres_enti='1' & md_no_mem_other='0' & md_distri_inc_tomd='80000' & md_estimated_pay='2000' & telephone_number='4105551234'");
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single();
+        }
+
+        private static string[] FiledForms(Form frmMain)
+        {
+            return Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray();
+        }
+
+        private static void Save(Control ucPage)
+        {
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string[] PdfWords(string strForm)
+        {
+            string strFile = strForm.Split('#')[1].Replace('\\', Path.DirectorySeparatorChar);
+            using (PdfDocument objPdf = PdfDocument.Open(strFile))
+                return objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+        }
+
+        [Fact]
+        public void EachForm504PageOpensFromItsNodeAndTheFormsFiledAreListed()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", NewTrust());
+            frmMain.Show();
+            Application.DoEvents();
+            Assert.Equal(new[] { "MD 504", "MD 504 Schedule K-1" }, FiledForms(frmMain));
+            Control ucHub = Find<Control>(frmMain, "ELRABEX");
+            string[] strTags = Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => tnForm.Tag.ToString()).ToArray();
+            Assert.Equal(new[] { "ELRABEXGeneralInfo", "ELRABEXForm504", "ELRABEXForm504A", "ELRABEXForm504NR", "ELRABEXForm504UP", "OLTSTMD500cr", "OLTSTMD500crpage3",
+                    "OLTSTMD500crpage5", "OLTSTMD500DM", "ELRABEXForm504schK1", "OLTSTMD502S", "OLTSTMD502TP", "ELRABEXForm504D", "ELRABEXForm504NBD", "OLTSTMD510SCHK1",
+                    "ELRABEX502cr", "OLTSTMD502CG" },
+                strTags.Select(strTag => Node(ucHub, strTag).GetType().Name));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form504SavesTheFederalIncomeShowsItAgainAndTheRefundMeterFollows()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", NewTrust());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "ELRABEX");
+            Control ucPage = Node(ucHub, "MD504");
+            Find<Control>(ucPage, "txtMdFedTaxbleInc").Text = "60000";
+            Save(ucPage);
+            // 60,700: 90 on the first 3,000, 4.75% of 57,700 is 2,740.75; 2,831 against 2,500 paid.
+            Assert.Equal("($ 331)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Node(ucHub, "GI");
+            Assert.Equal("60000.00", Find<Control>(Node(ucHub, "MD504"), "txtMdFedTaxbleInc").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AScheduleK1IsAddedForABeneficiaryOfTheFederalReturn()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", NewTrust());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ELRABEX"), "MD504K1");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdMdSchedulek1Add")).PerformClick();
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboBeneficiary = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboMdBenefiIdno");
+            cboBeneficiary.Value = "219876543";
+            ucPage.GetType().GetMethod("AfterInfraComboLeaveVerify", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { cboBeneficiary, EventArgs.Empty });
+            Assert.Equal("CALVERT ARUNDEL", Find<Control>(ucPage, "txtMdBenefiName").Text);
+            Save(ucPage);
+            Assert.Equal(new[] { "ANNE ARUNDEL", "CALVERT ARUNDEL" }, Find<DataGridView>(ucPage, "dgvMdScheduleK1").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells[0].Value.ToString()).ToArray());
+            Assert.Equal("BALTIMORE", XMLFormConnect.XMLQuery("select md_benefi_city from md_fid_504K where md_benefi_idno='219876543'").Rows[0][0]);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheTrustsTaxIsWorkedAtTheGraduatedRatesAndWrittenOnForm504()
+        {
+            NewTrust();
+            new ELRABEXCalculation().CalculateSTMD1041Return();
+            // 50,700: 90 on the first 3,000, 4.75% of 47,700 is 2,265.75; 2,356 against 2,500 paid.
+            DataRow dr504 = XMLFormConnect.XMLQuery("select md_sttaxable_inc,md_504tax,md_over_payment,md_balance_due from md_fid_504").Rows[0];
+            Assert.Equal(new object[] { "50700", "2356", "144", "0" }, dr504.ItemArray);
+            Assert.Equal(6210, ELRABEXCalculation.Tax(130000));
+            string[] strWords = PdfWords(new ELRABEXPDFReturnSummary("MD504", "").getStateFormNames()[0]);
+            Assert.Contains("CHESAPEAKE", strWords);
+            Assert.Contains("50,700", strWords);
+            Assert.Contains("2,356", strWords);
+        }
+
+        [Fact]
+        public void Form510GeneralInformationSavesAnInactiveEntityWithNoTax()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenriVan.FenriVan", NewPartnership());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "FenriVan");
+            Assert.Equal(new[] { "FenriVanGeneralInfo", "OLTSTMD510", "OLTSTMD511", "OLTSTMDSchdA", "FenriVanSchdB", "OLTSTMD500UP", "OLTSTMD500cr", "OLTSTMD500crpage3",
+                    "OLTSTMD500crpage5", "OLTSTMD502S", "OLTSTMD510SCHK1", "OLTSTMD510D", "OLTSTMD510C" },
+                Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => Node(ucHub, tnForm.Tag.ToString()).GetType().Name));
+            Control ucPage = Node(ucHub, "GI");
+            Save(ucPage);
+            // A quarter of 80,000 at 8% and a quarter at 8.25%: 3,250 against 2,000 paid.
+            Assert.Equal("($ 1,250)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            ucPage = Node(ucHub, "MD510");
+            ucPage = Node(ucHub, "GI");
+            Find<CheckBox>(ucPage, "chkMdCheckInactiveInd").Checked = true;
+            Save(ucPage);
+            Assert.Equal("$ 2,000", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Node(ucHub, "MD510");
+            Assert.True(Find<CheckBox>(Node(ucHub, "GI"), "chkMdCheckInactiveInd").Checked);
+            Assert.Equal(new[] { "MD 510" }, FiledForms(frmMain));
+            string[] strWords = PdfWords(new FenriVanPDFReturnSummary("MD510", "").getStateFormNames()[0]);
+            Assert.Contains("SEVERN", strWords);
+            Assert.Contains("80,000", strWords);
+            Assert.Contains("2,000", strWords);
+            frmMain.Dispose();
+        }
+    }
+}
