@@ -138,6 +138,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheTaxPaidToAnotherStateIsCreditedAgainstTheTrustsTax()
+        {
+            NewTrust();
+            Form frmCredit = new NorsaVo.ZentaNex.ELRABEX.frmSTMDOtherstatecredit("ADD", "", "MD");
+            frmCredit.Show();
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmCredit, "cboMdOtherState");
+            cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(itmState => itmState.DataValue.ToString() == "VA");
+            Find<Control>(frmCredit, "txtMdStateTax").Text = "500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmCredit, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new object[] { "VA", "500.00" }, XMLFormConnect.XMLQuery("select md_other_state,md_state_tax from md_oth_st_credit").Rows[0].ItemArray);
+            new ELRABEXCalculation().CalculateSTMD1041Return();
+            // 2,356 less the 500 paid to Virginia, against 2,500 paid.
+            Assert.Equal(new object[] { "1856", "644" }, XMLFormConnect.XMLQuery("select md_504tax,md_over_payment from md_fid_504").Rows[0].ItemArray);
+        }
+
+        [Fact]
         public void Form510GeneralInformationSavesAnInactiveEntityWithNoTax()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenriVan.FenriVan", NewPartnership());

@@ -22,7 +22,8 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
         /// <summary>
         /// Maryland taxable income is the federal taxable income with the exemption claimed on the
         /// federal return added back and the fiduciary's share of the Maryland modifications; the tax
-        /// at the graduated rates less the credits, with the contributions, against the payments and
+        /// at the graduated rates less the credits (the business credits, the tax paid to the other states
+        /// of the other-state credit dialog), with the contributions, against the payments and
         /// credits: the overpayment (less what is applied to next year) or the balance due with the
         /// interest and penalty.
         /// </summary>
@@ -35,7 +36,10 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
                     XMLFormConnect.XMLQuery("insert into md_fid_504");
                 double dblIncome = Amount("md_fed_taxble_inc") + Amount("md_exemption_clai") + Amount("md_fid_modification");
                 double dblTaxable = Math.Max(0, dblIncome);
-                double dblTax = Math.Max(0, Tax(dblTaxable) - Amount("md_busin_tax_credit") - Amount("md_nonref_busi_tax_credit") - Amount("md_other_state_tax"));
+                double dblOtherStates = 0;
+                foreach (DataRow drCredit in XMLFormConnect.XMLQuery("select md_state_tax from md_oth_st_credit").Rows)
+                    dblOtherStates += BraneNo.FormatAmount(drCredit["md_state_tax"].ToString());
+                double dblTax = Math.Max(0, Tax(dblTaxable) - Amount("md_busin_tax_credit") - Amount("md_nonref_busi_tax_credit") - Amount("md_other_state_tax") - dblOtherStates);
                 foreach (string strColumn in new[] { "md_species_fund", "md_504_dis_equvi_fund", "md_cancer_fund", "md_campaign_finance_fund", "md_fid_vet_trust_fund" })
                     dblTax += Amount(strColumn);
                 double dblPayments = Amount("md_tax_withheld") + Amount("md_estimated_pay") + Amount("md_pass_throught_entity") + Amount("md_fid_withheld_504nrs");
