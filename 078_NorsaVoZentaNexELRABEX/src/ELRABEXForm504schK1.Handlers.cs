@@ -46,6 +46,14 @@ namespace NorsaVo.ZentaNex.ELRABEX
             lblMainHead.SetBounds(10, 5, 600, 20);
             lblHeadDesc.SetBounds(10, 28, 760, 20);
             dgvMdScheduleK1.SetBounds(19, 52, 760, 100);
+            // The beneficiary's address: the U.S. address panel shown, the foreign one behind it.
+            pnlUSAddr.SetBounds(25, 95, 766, 153);
+            pnlFrgnAddr.SetBounds(24, 94, 766, 153);
+            pnlFrgnAddr.Visible = false;
+            foreach (Control objAddress in new Control[] { txtMdBenefiAddr, txtMdBenefiAddr2, txtMdBenefiCity, txtMdBenefiState, txtMdBenefiZipcode, label1, label10, label12, label21, label87 })
+                pnlUSAddr.Controls.Add(objAddress);
+            foreach (Control objAddress in new Control[] { txtMdBenFrgnAddr, txtMdBenFrgnAddr2, txtMdBenFrgnCity, txtMdBenFrgnState, txtMdBenFrgnCounty, txtMdBenFrgnZip, label88, label89, label90, label91, label92, label93 })
+                pnlFrgnAddr.Controls.Add(objAddress);
             Dictionary<Control, int> dicNextRow = new Dictionary<Control, int>();
             foreach (System.Reflection.FieldInfo fiField in GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
             {
