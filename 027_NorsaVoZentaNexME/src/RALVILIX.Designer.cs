@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.ME
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.SplitFedInputScrPreview);
             this.Controls.Add(this.lblRefundMeterEvent);
-            this.Name = "RALVILIX";
+            this.Name = "OLTSTME";
             this.Size = new System.Drawing.Size(775, 510);
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);
             this.splitFedFormsRefMeter.Panel2.ResumeLayout(false);

@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.ME
             gintCurrentTabIndex = -1;
             InitializeComponent();
             ApplyTheme();
-            // this.Name.Substring(5) gives the state code: "RALVILIX" becomes "ME". Every query and
+            // this.Name.Substring(5) gives the state code: the control's name "OLTSTME" becomes "ME". Every query and
             // assembly name in this class depends on the control keeping that name, so renaming it
             // breaks them all. This call clears this state's session history for a fresh visit.
             NorsaVo.TalviRel.XMLConnect.manageSessionHistory("CLEARALL", "SESSION", this.Name.Substring(5));
@@ -527,16 +527,13 @@ namespace NorsaVo.ZentaNex.ME
         public void fnShowPdf()
         {
             dgvShowPDFSummary.Rows.Clear();
-            // The forms list comes from a state-specific assembly loaded by path, e.g.
-            // ".../NorsaVo.ZentaNex.JaltaTec.dll". The type name is looked up ignoring
-            // case. It must have a parameterless constructor and a StateFiledFormsList method that
-            // returns a DataTable.
-            Assembly oASM = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST"
-                + this.Name.Substring(5) + "FormBase.dll");
+            // The forms list comes from the ME library: "<start path>/JALVOTIXClassLibraries/NorsaVo.ZentaNex.ME.dll".
+            // The type name is looked up ignoring case. It must have a parameterless constructor and a
+            // StateFiledFormsList method that returns a DataTable.
+            Assembly oASM = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.ME.dll");
 
 
-            Type classType = oASM.GetType("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5) + 
-                "FormBase.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
+            Type classType = oASM.GetType("NorsaVo.ZentaNex.ValviNex.RALVILIXFiledFormsList", false, true);
             object Obj = Activator.CreateInstance(classType);
             MethodInfo miRefreshMe = classType.GetMethod("StateFiledFormsList");
             object objRes = miRefreshMe.Invoke(Obj, new object[] { });

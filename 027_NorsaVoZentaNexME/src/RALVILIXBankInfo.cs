@@ -864,7 +864,7 @@ namespace NorsaVo.ZentaNex.ME
             // 
             // pnlBankInformation
             // 
-            this.pnlBankInformation.BackgroundImage = global::NorsaVo.ZentaNex.ME.Properties.Resources.checkdd;
+            this.pnlBankInformation.BackgroundImage = RALVILIXResource.checkdd;
             this.pnlBankInformation.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pnlBankInformation.Controls.Add(this.cboMEWithdrawYear);
             this.pnlBankInformation.Controls.Add(this.lblWithdrawDate);

@@ -1,5 +1,4 @@
 using System;
-using NorsaVo._Structures;
 
 namespace NorsaVo.ZentaNex.ME
 {

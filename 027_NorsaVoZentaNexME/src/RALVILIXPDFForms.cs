@@ -43,9 +43,8 @@ namespace NorsaVo.ZentaNex.ME
             this.Controls.Add(MyRetObj);
             mstrFiledFormsList = "";
 
-            // Characters 5-6 of the control name pick the state row, e.g. "RALVILIXPDFForms" gives
-            // "ME"; a name shorter than seven characters throws here.
-            DataRow[] dr = MyRetObj.dtFiledFormsForPMT.Select("FedOrSt='" + this.Name.Substring(5, 2) + "'");
+            // The state row of Maine.
+            DataRow[] dr = MyRetObj.dtFiledFormsForPMT.Select("FedOrSt='ME'");
             if (dr.Length > 0)
             {
                 mstrFiledFormsList = dr[0]["FormsFiled"].ToString();

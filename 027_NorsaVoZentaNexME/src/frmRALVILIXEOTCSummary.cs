@@ -84,8 +84,8 @@ namespace NorsaVo.ZentaNex.ME
                 if (!blnErrFlag)
                 {
 
-                    // Add passes 0 as the record ID, since no row exists yet.
-                    frmRALVILIXEducationalOpportunity frmOLTSTEducationalOpp = new frmRALVILIXEducationalOpportunity(Action, 0);
+                    // The worksheet dialog reads its own row of the return.
+                    frmRALVILIXEducationalOpportunity frmOLTSTEducationalOpp = new frmRALVILIXEducationalOpportunity();
                     frmOLTSTEducationalOpp.ShowDialog();
                     
                     // The list is rebuilt after the child dialog closes so added or edited rows
@@ -97,9 +97,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 if (!blnErrFlag)
                 {
-                    // Edit relies on the ID column parsing as a decimal; a non-numeric ID would
-                    // throw here.
-                    frmRALVILIXEducationalOpportunity frmOLTSTEducationalOpp = new frmRALVILIXEducationalOpportunity(Action, Convert.ToDecimal(lvwMEEotc.SelectedItems[0].Text));
+                    frmRALVILIXEducationalOpportunity frmOLTSTEducationalOpp = new frmRALVILIXEducationalOpportunity();
                     frmOLTSTEducationalOpp.ShowDialog();
                     ReloadMEEotcInfo();
                 }
