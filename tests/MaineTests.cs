@@ -1,0 +1,119 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ME;
+using NorsaVo.ZentaNex.ValviNex;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>Maine's 1040ME interview shell of part 027 (NorsaVo.ZentaNex.ME.RALVILIX), opened from the start.</summary>
+    public class MaineTests
+    {
+        /// <summary>A joint return of three: federal AGI 84,000, additions 1,200, subtractions 500, ME withholding 1,500 and 900, estimates 250.</summary>
+        private static void NewReturn(string strSSN)
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='ELLEN' & last_name='MARSH' & ssn='" + strSSN + "'",
+                "insert into customer where relation='S' & first_name='OWEN' & last_name='MARSH'",
+                "insert into customer where relation='D' & first_name='ADA' & last_name='MARSH'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_label_state where state='ME' & state_filing_ind='0' & st_page_id='10'",
+                "insert into ind_agincome where tot_adj_gross_inc='84000'",
+                "insert into ind_income where wages_salaries_tips='80000' & line7_WagesSalTip='80000' & taxable_int='3000'",
+                "insert into state_withheld where state_abbr='ME' & st_withheld='1500'",
+                "insert into state_withheld where state_abbr='ME' & st_withheld='900'",
+                "insert into me_1040 where me_filing_status='joint'",
+                "insert into me_schedule1 where me_add_bonus_dep='1200' & me_sub_mun_bond='500'",
+                "insert into me_1040_esti_payments where me_est_pymts_colA='250'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        [Fact]
+        public void ShellOpensWithTheCalculatedRefundAndTheFormsFiled()
+        {
+            NewReturn("004567890");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            // Maine AGI 84,700 less 29,200 and three exemptions of 5,000 is 40,500, at 5.8% 2,349, against 2,650 paid.
+            Assert.Equal("$ 301", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal(new[] { "1040ME", "1040ME Schedule 1" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SaveAndContinueWalksFromResidencyToTheNextPage()
+        {
+            NewReturn("004567891");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("JalneViartyearInfo", ctlPages[ctlPages.Count - 1].Name);
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("RALVILIX1040EXT", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TaxOwedIsFiledWithAVoucherAndTheCreditForAnotherJurisdictionsTaxIsTaken()
+        {
+            NewReturn("004567892");
+            XMLFormConnect.XMLQuery("update me_1040 set me_filing_status='single'");
+            XMLFormConnect.XMLQuery("insert into me_scha_oth_jurisd_wksh where me_oth_jurd_inc_tax='300'");
+            new RALVILIXAuditCalculations().CalculateSTMEReturn();
+            // 84,700 less 14,600 and 15,000 is 55,100: 26,050 at 5.8% and 29,050 at 6.75% is 3,472, less 300.
+            Assert.Equal("3172", XMLFormConnect.XMLQuery("select me_net_tax from me_1040").Rows[0][0]);
+            Assert.Equal("522", new RALVILIXAuditCalculations().ReturnStateSummary().Select("Description='AMOUNT YOU OWE'")[0]["Amount"]);
+            Assert.Equal(new[] { "1040ME", "1040ME Schedule 1", "1040ME-PV" }, new RALVILIXFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>()
+                .Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+        }
+
+        [Fact]
+        public void WorksheetBShowsOnlyTheFederalAmountsOfTheReturnRowAfterRow()
+        {
+            NewReturn("004567893");
+            using (Form frmHost = new Form())
+            {
+                RALVILIXWorkSheetB ctlWorksheet = new RALVILIXWorkSheetB();
+                frmHost.Controls.Add(ctlWorksheet);
+                frmHost.Show();
+                Assert.Equal("80000", ctlWorksheet.lblFedWages.Text);
+                Assert.True(ctlWorksheet.lblWages.Visible && ctlWorksheet.lblInt.Visible);
+                Assert.False(ctlWorksheet.lblDiv.Visible || ctlWorksheet.lblCap.Visible);
+                Assert.Equal(ctlWorksheet.lblWages.Top + 25, ctlWorksheet.lblInt.Top);
+            }
+        }
+
+        [Fact]
+        public void Form1040MEIsWrittenWithTheReturnsValues()
+        {
+            NewReturn("004567894");
+            new RALVILIXAuditCalculations().CalculateSTMEReturn();
+            string[] strForm = new ValviNexReturnSummary("ME1040", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("ELLEN", strWords);
+                Assert.Contains("84,700", strWords);
+                Assert.Contains("2,349", strWords);
+                Assert.Contains("301", strWords);
+            }
+        }
+    }
+}
