@@ -80,7 +80,7 @@ namespace NorsaVo.Tests
             // 84,700 less 14,600 and 15,000 is 55,100: 26,050 at 5.8% and 29,050 at 6.75% is 3,472, less 300.
             Assert.Equal("3172", XMLFormConnect.XMLQuery("select me_net_tax from me_1040").Rows[0][0]);
             Assert.Equal("522", new RALVILIXAuditCalculations().ReturnStateSummary().Select("Description='AMOUNT YOU OWE'")[0]["Amount"]);
-            Assert.Equal(new[] { "1040ME", "1040ME Schedule 1", "1040ME-PV" }, new RALVILIXFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>()
+            Assert.Equal(new[] { "1040ME", "1040ME Schedule 1", "1040ME-PV" }, new OLTSTMEFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>()
                 .Select(drForm => drForm["DisplayText"].ToString()).ToArray());
         }
 

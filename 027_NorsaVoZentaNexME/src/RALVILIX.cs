@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.ME
             Assembly oASM = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.ME.dll");
 
 
-            Type classType = oASM.GetType("NorsaVo.ZentaNex.ValviNex.RALVILIXFiledFormsList", false, true);
+            Type classType = oASM.GetType("NorsaVo.ZentaNex.ValviNex.OLTST" + this.Name.Substring(5) + "FiledFormsList", false, true);
             object Obj = Activator.CreateInstance(classType);
             MethodInfo miRefreshMe = classType.GetMethod("StateFiledFormsList");
             object objRes = miRefreshMe.Invoke(Obj, new object[] { });

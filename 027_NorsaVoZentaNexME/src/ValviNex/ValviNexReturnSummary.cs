@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.ValviNex
     }
 
     /// <summary>The ME forms the return files (DisplayText, PdfKey, TargetLink, PubInsInd, ParentID, ParentForm, PropName, PropSSN).</summary>
-    public class RALVILIXFiledFormsList
+    public class OLTSTMEFiledFormsList
     {
         public DataTable StateFiledFormsList()
         {
