@@ -47,8 +47,9 @@ namespace NorsaVo.ZentaNex.ValviNex
                 double dblSubtractions = Sum("me_schedule1", "me_sub_pickup_contri") + Sum("me_schedule1", "me_sub_ss_bebefits") + Sum("me_schedule1", "me_sub_mun_bond")
                     + Sum("me_schedule1", "me_sub_bonus_dep") + Sum("me_schedule1", "me_sub_fid_adj");
                 double dblAGI = dblFedAGI + dblAdditions - dblSubtractions;
-                double dblDeduction = StandardDeduction(strStatus) + mdblExemption * XMLConnect.XMLQuery("select customerID from customer").Rows.Count;
-                double dblTaxable = Math.Max(0, dblAGI - dblDeduction);
+                double dblDeduction = StandardDeduction(strStatus);
+                double dblExemptions = mdblExemption * XMLConnect.XMLQuery("select customerID from customer").Rows.Count;
+                double dblTaxable = Math.Max(0, dblAGI - dblDeduction - dblExemptions);
                 double dblTax = BraneNo.JALVOTIXRound(BracketTax(dblTaxable, strStatus));
                 double dblCredits = Math.Min(dblTax, Sum("me_scha_oth_jurisd_wksh", "me_oth_jurd_inc_tax"));
                 double dblUseTax = UseTax();
@@ -57,14 +58,16 @@ namespace NorsaVo.ZentaNex.ValviNex
                 me_usetax_contri = dblUseTax + dblContributions;
                 double dblNetTax = dblTax - dblCredits + dblUseTax + dblContributions;
                 double dblWithheld = Sum("state_withheld", "st_withheld", "state_abbr='ME'");
-                double dblPayments = dblWithheld + Sum("me_1040_esti_payments", "me_est_pymts_colA") + Sum("me_1040_esti_payments", "me_est_pymts_colB")
+                double dblEstimates = Sum("me_1040_esti_payments", "me_est_pymts_colA") + Sum("me_1040_esti_payments", "me_est_pymts_colB")
                     + Sum("me_1040_esti_payments", "me_est_pymts_colC") + Sum("me_1040_esti_payments", "me_est_pymts_colD");
+                double dblPayments = dblWithheld + dblEstimates;
                 double dblOverpaid = Math.Max(0, dblPayments - dblNetTax);
                 double dblRefund = Math.Max(0, dblOverpaid - Amount("me_1040", "me_next_yr_cdt"));
                 double dblOwe = Math.Max(0, dblNetTax - dblPayments);
-                XMLConnect.XMLQuery("update me_1040 set me_fed_adj_gross_inc='" + Fmt(dblFedAGI) + "',me_adj_gross_inc='" + Fmt(dblAGI) + "',me_deduction='" + Fmt(dblDeduction)
+                XMLConnect.XMLQuery("update me_1040 set me_fed_adj_gross_inc='" + Fmt(dblFedAGI) + "',me_income_modify='" + Fmt(dblAdditions - dblSubtractions) + "',me_adj_gross_inc='" + Fmt(dblAGI)
+                    + "',me_deduction='" + Fmt(dblDeduction) + "',me_exemption='" + Fmt(dblExemptions)
                     + "',me_taxable_income='" + Fmt(dblTaxable) + "',me_tax='" + Fmt(dblTax) + "',me_tax_credits='" + Fmt(dblCredits) + "',me_use_tax='" + Fmt(dblUseTax)
-                    + "',me_contributions='" + Fmt(dblContributions) + "',me_net_tax='" + Fmt(dblNetTax) + "',me_inc_tax_withheld='" + Fmt(dblWithheld)
+                    + "',me_contributions='" + Fmt(dblContributions) + "',me_net_tax='" + Fmt(dblNetTax) + "',me_inc_tax_withheld='" + Fmt(dblWithheld) + "',me_curr_esti_payment='" + Fmt(dblEstimates)
                     + "',me_total_payment='" + Fmt(dblPayments) + "',me_overpayment='" + Fmt(dblOverpaid) + "',me_refund='" + Fmt(dblRefund) + "',me_amount_owe='" + Fmt(dblOwe) + "'");
             }
             catch (Exception ex)

@@ -22,8 +22,10 @@ namespace NorsaVo.ZentaNex.ValviNex
         private static readonly string[,] mstrarrLines =
         {
             { "ME1040", "Federal adjusted gross income", "me_1040", "me_fed_adj_gross_inc" },
+            { "ME1040", "Income modifications (Schedule 1)", "me_1040", "me_income_modify" },
             { "ME1040", "Maine adjusted gross income", "me_1040", "me_adj_gross_inc" },
-            { "ME1040", "Deduction and exemptions", "me_1040", "me_deduction" },
+            { "ME1040", "Deduction", "me_1040", "me_deduction" },
+            { "ME1040", "Exemptions", "me_1040", "me_exemption" },
             { "ME1040", "Taxable income", "me_1040", "me_taxable_income" },
             { "ME1040", "Income tax", "me_1040", "me_tax" },
             { "ME1040", "Tax credits", "me_1040", "me_tax_credits" },
@@ -31,6 +33,7 @@ namespace NorsaVo.ZentaNex.ValviNex
             { "ME1040", "Contributions", "me_1040", "me_contributions" },
             { "ME1040", "Total tax", "me_1040", "me_net_tax" },
             { "ME1040", "Maine income tax withheld", "me_1040", "me_inc_tax_withheld" },
+            { "ME1040", "Estimated tax payments", "me_1040", "me_curr_esti_payment" },
             { "ME1040", "Total payments", "me_1040", "me_total_payment" },
             { "ME1040", "Overpayment", "me_1040", "me_overpayment" },
             { "ME1040", "Applied to next year's estimated tax", "me_1040", "me_next_yr_cdt" },
