@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using NorsaVo.ZentaNex.EvriLio;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.ZalreTo;
 

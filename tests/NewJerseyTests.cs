@@ -1,0 +1,96 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The New Jersey fiduciary screens of part 096 (NJ-1041, its K-1s, grantor income, Bus-1 Part III, NJ-630), each opened alone by the start.</summary>
+    public class NewJerseyTests
+    {
+        /// <summary>A trust with interest 4,200 and dividends 3,100, one K-1 and the rows its screens update.</summary>
+        private static string NewReturn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into f1041_label where estate_trust_ein='223456789' & estate_trust_name='PALISADES FAMILY TRUST'",
+                "insert into nj_1041 where nj_1041_interest='4200' & nj_1041_dividend='3100'",
+                "insert into nj_1041_grantor", "insert into nj_630_fidi",
+                "insert into nj_1041_schd_k1 where nj_1041k1_bene_name='ANNA PALISADES' & nj_1041k1_bene_fein='223456780' & nj_1041k1_est_name='PALISADES FAMILY TRUST' & nj_1041k1_est_fein='223456789' & nj_1041k1_dist_perc='50'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static void Click(Control ctlIn, string strButton)
+        {
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlIn, strButton)).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void AK1IsAddedAndAShortFeinIsRefused()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SOLLEFEN.SOLLEFENScheduleK1", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Timer tmrDialog = new Timer { Interval = 300 };
+            int intDialogs = 0;
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { intDialogs++; f.Close(); });
+            tmrDialog.Start();
+            Click(frmMain, "cmdAdd");
+            Find<Control>(frmMain, "txtNj1041K1BeneName").Text = "PAUL PALISADES";
+            Find<Control>(frmMain, "txtNj1041K1BeneFein").Text = "2234";
+            Find<Control>(frmMain, "txtNj1041K1EstName").Text = "PALISADES FAMILY TRUST";
+            Find<Control>(frmMain, "txtNj1041K1EstFein").Text = "223456789";
+            Find<Control>(frmMain, "txtNj1041K1DistPerc").Text = "50";
+            Find<Control>(frmMain, "txtNj1041K1BeneAddress").Text = "9 OAK ST";
+            Find<Control>(frmMain, "txtNj1041K1BeneCity").Text = "CAMDEN";
+            Find<Control>(frmMain, "txtNj1041K1BeneZipcode").Text = "08102";
+            Find<Control>(frmMain, "txtNj1041K1EstAddress").Text = "1 RIVER RD";
+            Find<Control>(frmMain, "txtNj1041K1EstCity").Text = "TRENTON";
+            Find<Control>(frmMain, "txtNj1041K1EstZipcode").Text = "08608";
+            foreach (string strState in new[] { "cboNj1041K1BeneState", "cboNj1041K1EstState" })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strState).Value = "NJ";
+            Click(frmMain, "cmdSave");
+            Assert.True(intDialogs > 0);
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select nj_1041_schd_k1ID from nj_1041_schd_k1").Rows.Count);
+            Find<Control>(frmMain, "txtNj1041K1BeneFein").Text = "223456781";
+            Click(frmMain, "cmdSave");
+            tmrDialog.Stop();
+            Assert.Equal("ANNA PALISADES|PAUL PALISADES", string.Join("|", Find<DataGridView>(frmMain, "dgvNJSchK1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString())));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheNJ1041KeepsItsIncomeAndEachScreenOpens()
+        {
+            string strReturn = NewReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SOLLEFEN.SOLLEFENForm1041", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<Control>(frmMain, "txtNj1041TaxempDiv").Text = "250";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("250|4200", string.Join("|", new[] { "nj_1041_taxemp_div", "nj_1041_interest" }.Select(strColumn => BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select " + strColumn + " from nj_1041").Rows[0][0].ToString()).ToString())));
+            frmMain.Dispose();
+            foreach (string strType in new[] { "SOLLEFEN.SOLLEFENGrantorIncome", "SOLLEFEN.SOLLEFENSchBus1Part3", "ZalreTo.DRASALOR630Corp" })
+            {
+                Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex." + strType, strReturn);
+                frmScreen.Show();
+                Application.DoEvents();
+                Assert.Contains(frmScreen.Controls.Find("cmdSave", true), c => c.Visible || c.Parent != null);
+                frmScreen.Dispose();
+            }
+        }
+    }
+}
