@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.EvneNia;
 
 namespace NorsaVo.ZentaNex.NorvoVel
 {
