@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.MA
         }
         public void ReloadStateReturnSummary()
         {
-            EVSATRAAuditCalculations objFedAuditCalc = new EVSATRAAuditCalculations();
+            EVSATRACalculations objFedAuditCalc = new EVSATRACalculations();
             DataTable dtAuditReturn = new DataTable();
             dtAuditReturn = objFedAuditCalc.ReturnStateSummary();
             
@@ -521,8 +521,9 @@ namespace NorsaVo.ZentaNex.MA
         {
             dgvShowPDFSummary.Rows.Clear();
             
-            Assembly tmpAssembly = System.Reflection.Assembly.LoadFrom(NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "/RalneZaLibraries/NorsaVo.ZentaNex.BRIROLIA" + Name.Substring(5) + "FormBase.dll");
-            Type thisClassType = tmpAssembly.GetType("NorsaVo.ZentaNex.BRIROLIA" + Name.Substring(5) + "FormBase.BRIROLIA" + Name.Substring(5) + "FiledFormsList", false, true);
+            // The MA forms list: SyneZo.EVSATRAFiledFormsList of this library (the control is named "OLTSTMA", so Substring(5) gives "MA").
+            Assembly tmpAssembly = System.Reflection.Assembly.LoadFrom(NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex." + Name.Substring(5) + ".dll");
+            Type thisClassType = tmpAssembly.GetType("NorsaVo.ZentaNex.SyneZo.EVSATRAFiledFormsList", false, true);
 
             object tmpAssemblyObj = Activator.CreateInstance(thisClassType);
 
@@ -573,7 +574,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 if (BraneNo.gstrcolProductErrMsg.Count > 0)
                 {
-                    frmGardaNoSolutionSummary objErrPrinevikSummary = new frmGardaNoSolutionSummary();
+                    jalriFenErrSolutionSummary objErrPrinevikSummary = new jalriFenErrSolutionSummary();
                     objErrPrinevikSummary.ShowDialog();
                     return;
                 }
@@ -626,20 +627,20 @@ namespace NorsaVo.ZentaNex.MA
         }
         private void CallStateCalculation()
         {
-            EVSATRAAuditCalculations objEVSATRAReturnSummary = new EVSATRAAuditCalculations();
+            EVSATRACalculations objEVSATRAReturnSummary = new EVSATRACalculations();
             objEVSATRAReturnSummary.CalculateSTMAReturn();
         }
 
         private void ApplicationStatusCheck()
         {
-            Form tmpForm = new frmElroMexBusyDesign();
+            Form tmpForm = new jalriFenApplicationBusyDesign();
             tmpForm.ShowDialog();
             ApplicationBusyThread.Abort();
         }
 
         private void ShowDetailedReturnSummary(object sender,System.EventArgs e)
         {
-            EVSATRAAuditCalculations objEVSATRAReturnSummary = new EVSATRAAuditCalculations();
+            EVSATRACalculations objEVSATRAReturnSummary = new EVSATRACalculations();
             
             DataTable dtFedReturnDataset = objEVSATRAReturnSummary.ReturnStateSummary();
             if (dtFedReturnDataset.Rows.Count > 0)
@@ -1593,7 +1594,7 @@ namespace NorsaVo.ZentaNex.MA
 
         private void QuabeTixOrPrint_ContextMenu(object sender, EventArgs e)
         {
-                Form objBlankForm = new frmCalraNiaAuditBlankForm("VIEWMYRETURN");
+                Form objBlankForm = new jalriFenFedAuditBlankForm("VIEWMYRETURN");
                 objBlankForm.ShowDialog();
         }
         public void ApplyTheme()
@@ -1709,7 +1710,7 @@ namespace NorsaVo.ZentaNex.MA
             // cmdShowPDFMinMax
             // 
             appearance3.BackColor = System.Drawing.Color.White;
-            appearance3.Image = PelbeBexs.max;
+            appearance3.Image = PribeNia.max;
             this.cmdShowPDFMinMax.Appearance = appearance3;
             this.cmdShowPDFMinMax.BackColorInternal = System.Drawing.Color.White;
             this.cmdShowPDFMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
@@ -1960,7 +1961,7 @@ namespace NorsaVo.ZentaNex.MA
             this.Controls.Add(this.SplitFedInputScrPreview);
             this.Controls.Add(this.lblRefundMeterEvent);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "EVSATRA";
+            this.Name = "OLTSTMA";
             this.Size = new System.Drawing.Size(775, 511);
             ((System.ComponentModel.ISupportInitialize)(this.ultraTabControl2)).EndInit();
             this.ultraTabControl2.ResumeLayout(false);

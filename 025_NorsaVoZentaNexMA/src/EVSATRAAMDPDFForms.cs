@@ -199,16 +199,14 @@ namespace NorsaVo.ZentaNex.MA
             //Update 'State InComplete Indicator ' in Control Indicator Table for this particular State
             if (strAction.ToUpper().Trim() == "FLOW")
             {
-                // The state code comes from the control's own name:
-                // "EVSATRAAMDPDFForms".Substring(5, 2) gives "MA". Renaming the class or the
-                // control's Name changes which state's rows these updates touch.
-                XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='0' where state ='" + this.Name.Substring(5, 2) + "'");
-                DataTable objTbl = XMLConnect.XMLQuery("select state_amended_orgID from state_amended_org where state_abbr='" + this.Name.Substring(5, 2) + "'");
+                // The MA rows of the state tables (the control's name, "EVSATRAAMDPDFForms", holds no state code).
+                XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='0' where state ='MA'");
+                DataTable objTbl = XMLConnect.XMLQuery("select state_amended_orgID from state_amended_org where state_abbr='MA'");
                 if (objTbl.Rows.Count > 0)
                 {
                     // The completed flag is set only when a state_amended_org row for this state
                     // already exists, so no row is created here.
-                    XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + this.Name.Substring(5, 2) + "'");
+                    XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='MA'");
                 }
             }
             // Tax due is tested first, so if both amounts are positive the screen reports tax

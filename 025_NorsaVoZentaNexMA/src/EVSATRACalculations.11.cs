@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.MA
 {
     partial class EVSATRACalculations
     {
-        public void SchdCCalculation(string schdCID, int intCalInd, string MA_nr_MAschC_ids)
+        public void SchdCCalculation(string schdCID, int intCalInd, string MA_nr_MAschC_ids = "")
         {
             DataTable dtresultMA;
             string f6198_id_new = null;

@@ -3,74 +3,22 @@ using System;
 
 namespace NorsaVo.ZentaNex.MA
 {
-    internal class EVSATRACalculations
+    internal partial class EVSATRACalculations
     {
-        private string strSqlQuery;
-        private string ma_filing_status;
 
-        private int schCB_own_rent_ind;
-        private int schCB_exempt_water_ind;
 
-        private double CBC_limit_single;
-        private double CBC_limit_hoh;
-        private double CBC_limit_joint;
-        private double max_CB_cred_allowed;
 
-        private double schY_allow_emp_busi_exp;
-        private double schY_medi_sav_acc_ded;
 
-        private double schB_oth_int_div_excld;
 
-        private double schD_Line11_fed_schD;
-        private double schD_Line12_fed_schD;
-        private double schD_Line13_fed_schD;
 
-        private double schCB_owner_assess_val;
-        private double schCB_csh_pub_assis;
-        private double schCB_elrevan_rent_paid;
-        private double schCB_real_est_tax;
-        private double schCB_elrevan_real_est_tax;
-        private double schCB_int_elrevan_paid;
-        private double schCB_elrevan_betterment;
-        private double schCB_water_sewer_use;
-        private double schCB_part_corp_not_rep;
-        private double schCB_PY_resi_earn_inc;
 
-        private double capital_gains;
-        private double schB_short_term_cap_gn;
 
-        private double tot_ssa1099_amount;
-        private double ma_no_of_dep_elrevan;
-        private double ma_ageo65_elrevan;
-        private double ma_blind_elrevan;
 
-        private double ma_bank_int;
-        private double ma_bank_int_exemp;
 
-        private double ma_tot_income;
 
-        private double schY_pen_ear_sav_wthdwl;
-        private double schY_alim_paid;
-        private double schY_elrevan_excl_und_MGL;
-        private double schY_mov_exp;
-        private double schY_self_emp_hlth_ins_ded;
-        private double schY_hlth_acc_ded;
-        private double schY_Line9_tot;
-        private double schY_std_loan_int_ded;
 
-        private double ma_int_div_inc;
 
-        private double schCB_less_Ln23_790;
 
-        private double schB_tot_int_inc;
-        private double schB_tot_ord_div;
-        private double schB_long_term_cap_gn;
-        private double schB_sub_Ln8_Ln7;
-        private double schB_sub_Ln14_Ln13;
-        private double schD_taxable_LT_cap_gn;
-        private double schD_Line9_fed_schD;
-        private double schD_Line8_fed_schD;
-        private double schCB_less_Ln19_790;
 
         public void SchdCBCalc()
         {

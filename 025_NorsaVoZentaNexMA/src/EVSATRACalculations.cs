@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Connection = NorsaVo.TalviRel.XMLConnect;
-using ColValue = NorsaVo.ZentaNex.SyneZo.clsColumnValues;
 using HdrInfo = NorsaVo.TalviRel.BraneNo;
 using Threading = System.Threading;
 using System.Threading;

@@ -777,7 +777,7 @@ namespace NorsaVo.ZentaNex.MA
             // cmdHelp
             // 
             appearance5.BackColor = System.Drawing.Color.White;
-            appearance5.Image = global::NorsaVo.ZentaNex.PelbeBexs.HelpIndiv;
+            appearance5.Image = global::NorsaVo.ZentaNex.MA.PelbeBexs.HelpIndiv;
             this.cmdHelp.Appearance = appearance5;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;

@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.MA
                         }
                         else
                         {
-                            if (BraneNo.NumofDays(DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Year, 4, ZentaNex.SyneZo.EVSATRAAuditCalculations.intLastDayForPayment, BraneNo.TaxYear + 1) < 0)
+                            if (BraneNo.NumofDays(DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Year, 4, EVSATRACalculations.intLastDayForPayment, BraneNo.TaxYear + 1) < 0)
                             {
                                 this.cboEwday.Value = DateTime.Now.Day.ToString("0#");
                                 this.cboEwmonth.Value = DateTime.Now.Month.ToString("0#");
@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.MA
                         int tmpDay = DateTime.Now.Day;
                         int tmpMonth = DateTime.Now.Month;
                         int tmpYear = DateTime.Now.Year;
-                        if (BraneNo.NumofDays(tmpMonth, tmpDay, tmpYear, 4, ZentaNex.SyneZo.EVSATRAAuditCalculations.intLastDayForPayment, BraneNo.TaxYear + 1) >= 0)
+                        if (BraneNo.NumofDays(tmpMonth, tmpDay, tmpYear, 4, EVSATRACalculations.intLastDayForPayment, BraneNo.TaxYear + 1) >= 0)
                         {
                             //year
                             this.cboEwyear.Appearance.BackColor = System.Drawing.Color.White;
@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.MA
                             }
 
 
-                            if ((this.cboEwday.SelectedIndex != -1 && this.cboEwday.SelectedIndex != 0) && (this.cboEwmonth.SelectedIndex != -1 && this.cboEwmonth.SelectedIndex != 0) && Convert.ToInt32(this.cboEwmonth.Value.ToString()) == 4 && Convert.ToInt32(this.cboEwday.Value.ToString()) > ZentaNex.SyneZo.EVSATRAAuditCalculations.intLastDayForPayment)
+                            if ((this.cboEwday.SelectedIndex != -1 && this.cboEwday.SelectedIndex != 0) && (this.cboEwmonth.SelectedIndex != -1 && this.cboEwmonth.SelectedIndex != 0) && Convert.ToInt32(this.cboEwmonth.Value.ToString()) == 4 && Convert.ToInt32(this.cboEwday.Value.ToString()) > EVSATRACalculations.intLastDayForPayment)
                             {//This message is shown, when user enters a day after the last payment day of April.
                                 if (this.cboEwyear.SelectedIndex == -1 || this.cboEwyear.SelectedIndex == 0)
                                 {
@@ -843,7 +843,7 @@ namespace NorsaVo.ZentaNex.MA
                     tmpMonth = DateTime.Now.Month;
                     tmpYear = DateTime.Now.Year;
 
-                    if (BraneNo.NumofDays(tmpMonth, tmpDay, tmpYear, 4, ZentaNex.SyneZo.EVSATRAAuditCalculations.intLastDayForPayment, BraneNo.TaxYear + 1) >= 0)
+                    if (BraneNo.NumofDays(tmpMonth, tmpDay, tmpYear, 4, EVSATRACalculations.intLastDayForPayment, BraneNo.TaxYear + 1) >= 0)
                     {
 
                         this.cboEwmonth.Visible = true;

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.SyneZo;
 using System.Linq;
-using NorsaVo.ZentaNex.AutoCalculateEngine.STAutoCalcLib;
 using NorsaVo.EvdaRix;
 
 
@@ -117,7 +116,7 @@ namespace NorsaVo.ZentaNex.MA
             int intCurrentDay = DateTime.Now.Day;
             int intCurrentyear = DateTime.Now.Year;
             int intSaidMonth = 4;
-            int intSaidDay = EVSATRAAuditCalculations.intLastDayForPayment;
+            int intSaidDay = EVSATRACalculations.intLastDayForPayment;
             int intSaidyear = BraneNo.TaxYear + 1;
             int intCountDays = BraneNo.NumofDays(intCurrentMonth, intCurrentDay, intCurrentyear, intSaidMonth, intSaidDay, intSaidyear);
             if (intOtherSiteAmdInd == 1 || intAmdInd == 1 || strStFiled == "ACCEPTED")
@@ -625,7 +624,7 @@ namespace NorsaVo.ZentaNex.MA
                     }
                     if ((cboMa4868Ewday.SelectedIndex != -1 && cboMa4868Ewday.SelectedIndex != 0) && (cboMa4868Ewmonth.SelectedIndex != -1 && cboMa4868Ewmonth.SelectedIndex != 0))
                     {
-                        if (Convert.ToInt32(cboMa4868Ewmonth.Value.ToString()) == 4  && Convert.ToInt32(cboMa4868Ewday.Value.ToString()) > EVSATRAAuditCalculations.intLastDayForPayment)
+                        if (Convert.ToInt32(cboMa4868Ewmonth.Value.ToString()) == 4  && Convert.ToInt32(cboMa4868Ewday.Value.ToString()) > EVSATRACalculations.intLastDayForPayment)
                         {
                             if (cboMa4868Ewyear.SelectedIndex == -1 || cboMa4868Ewyear.SelectedIndex == 0)
                             {

@@ -386,7 +386,7 @@ namespace NorsaVo.ZentaNex.MA
                 if (!TalviRel.BraneNo.gblnIsStateTabChangedOnBack)
                 {
                     String strScreenName = returnArr[1];
-                    UserControl usrCntrl = (UserControl)ZentaNex.EVSATRAFlowNav.getEqualPageObject(strScreenName);
+                    UserControl usrCntrl = (UserControl)ZentaNex.MA.EVSATRAFlowNav.getEqualPageObject(strScreenName);
                     usrCntrl.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(usrCntrl);
                 }
@@ -784,7 +784,7 @@ namespace NorsaVo.ZentaNex.MA
 
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
-                ZentaNex.OLTSTFunctions.STMAVerfiyDet();
+                ZentaNex.MA.OLTSTFunctions.STMAVerfiyDet();
             }
 
             if (TalviRel.BraneNo.gblnIsReturnClosing || (blnErrFlag && TalviRel.BraneNo.gblnIsNaviLinkClicked))

@@ -588,7 +588,7 @@ namespace NorsaVo.ZentaNex.MA
             this.txtMaNrTotIncApp.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMaNrTotIncApp.JALVOTIXErrorFlag = 0;
             this.txtMaNrTotIncApp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtMaNrTotIncApp.JALVOTIXMaxlength = 12D;
+            this.txtMaNrTotIncApp.JALVOTIXMaxlength = 12;
             this.txtMaNrTotIncApp.JALVOTIXReadOnly = false;
             this.txtMaNrTotIncApp.JALVOTIXShowAsLabel = false;
             this.txtMaNrTotIncApp.JALVOTIXText = "0";
@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.MA
             this.txtMaNrNonwrkDays.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMaNrNonwrkDays.JALVOTIXErrorFlag = 0;
             this.txtMaNrNonwrkDays.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
-            this.txtMaNrNonwrkDays.JALVOTIXMaxlength = 10D;
+            this.txtMaNrNonwrkDays.JALVOTIXMaxlength = 10;
             this.txtMaNrNonwrkDays.JALVOTIXReadOnly = false;
             this.txtMaNrNonwrkDays.JALVOTIXShowAsLabel = false;
             this.txtMaNrNonwrkDays.JALVOTIXText = "0";
@@ -647,7 +647,7 @@ namespace NorsaVo.ZentaNex.MA
             this.txtMaNrBasisInMa.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMaNrBasisInMa.JALVOTIXErrorFlag = 0;
             this.txtMaNrBasisInMa.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
-            this.txtMaNrBasisInMa.JALVOTIXMaxlength = 12D;
+            this.txtMaNrBasisInMa.JALVOTIXMaxlength = 12;
             this.txtMaNrBasisInMa.JALVOTIXReadOnly = false;
             this.txtMaNrBasisInMa.JALVOTIXShowAsLabel = false;
             this.txtMaNrBasisInMa.JALVOTIXText = "0";
@@ -677,7 +677,7 @@ namespace NorsaVo.ZentaNex.MA
             this.txtMaNrBasisOutMa.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMaNrBasisOutMa.JALVOTIXErrorFlag = 0;
             this.txtMaNrBasisOutMa.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
-            this.txtMaNrBasisOutMa.JALVOTIXMaxlength = 12D;
+            this.txtMaNrBasisOutMa.JALVOTIXMaxlength = 12;
             this.txtMaNrBasisOutMa.JALVOTIXReadOnly = false;
             this.txtMaNrBasisOutMa.JALVOTIXShowAsLabel = false;
             this.txtMaNrBasisOutMa.JALVOTIXText = "0";
@@ -771,7 +771,7 @@ namespace NorsaVo.ZentaNex.MA
             this.txtMaNrOtherBasis.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMaNrOtherBasis.JALVOTIXErrorFlag = 0;
             this.txtMaNrOtherBasis.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
-            this.txtMaNrOtherBasis.JALVOTIXMaxlength = 10D;
+            this.txtMaNrOtherBasis.JALVOTIXMaxlength = 10;
             this.txtMaNrOtherBasis.JALVOTIXReadOnly = false;
             this.txtMaNrOtherBasis.JALVOTIXShowAsLabel = false;
             this.txtMaNrOtherBasis.JALVOTIXText = "";

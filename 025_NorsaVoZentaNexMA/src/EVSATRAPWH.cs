@@ -20,7 +20,6 @@ namespace NorsaVo.ZentaNex.MA
         bool blnErrFlag;
         string strQuery;
 
-        private System.ComponentModel.IContainer components;
         private UltraComboEditor cboMaPwhAgentState;
         private JALVOTIXTxtBox txtMaPwhAgentCty;
         private Label lblMaFrm2GGrantbenefCityName;
@@ -32,7 +31,7 @@ namespace NorsaVo.ZentaNex.MA
         private JALVOTIXTxtBox txtMaPwhAgentZip;
         private Label lblMaFrm2GBenefzip;
         private Label lblMaFrm2GGrantbenefStateName;
-        private UltraButton cmdOLTSaveandContinue;
+        private UltraButton cmdJALVOTIXSaveandContinue;
         private UltraOptionSet rdoMaPwhWaInd;
         private Label lblTmpHeightCtrl;
         private ErrorProvider errproCreditSec;
@@ -131,10 +130,10 @@ namespace NorsaVo.ZentaNex.MA
             this.ContextMenuStrip = myContextMenuStrip;
             //Disable the delete button
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             //Overriding back button handler
-            this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(OLTBackButton_ContextMenu);
+            this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
 
 
             cmdHelp.Click += new EventHandler(cmdHelp_Click);
@@ -297,18 +296,18 @@ namespace NorsaVo.ZentaNex.MA
             {
                 // Back Button
 
-                UltraButton cmdMABack = BraneNo.buildOLTBackButton();//Calling function to set send and back button
-                cmdMABack.Click += new EventHandler(cmdOLTBack_Click);
+                UltraButton cmdMABack = BraneNo.buildJALVOTIXBackButton();//Calling function to set send and back button
+                cmdMABack.Click += new EventHandler(cmdJALVOTIXBack_Click);
                 // The back button sits on the save button's row and follows it in tab order.
-                cmdMABack.Location = new Point(cmdMABack.Location.X, cmdOLTSaveandContinue.Location.Y);
-                cmdMABack.TabIndex = cmdOLTSaveandContinue.TabIndex + 1;
+                cmdMABack.Location = new Point(cmdMABack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
+                cmdMABack.TabIndex = cmdJALVOTIXSaveandContinue.TabIndex + 1;
                 this.Controls.Add(cmdMABack);
 
             }
 
         }
         //This method is called when the Back button is clicked on this page
-        private void cmdOLTBack_Click(object sender, EventArgs e)
+        private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
         {
             // The flag is raised before the control is removed. It is only cleared when this
             // control is disposed here.
@@ -349,7 +348,7 @@ namespace NorsaVo.ZentaNex.MA
                 pnlPWHInfo.Visible = false;
                 // With the panel hidden, the save button moves up to 406, which fits inside the
                 // 452-pixel control height set in the constructor.
-                cmdOLTSaveandContinue.Location = new Point(cmdOLTSaveandContinue.Location.X, 406);
+                cmdJALVOTIXSaveandContinue.Location = new Point(cmdJALVOTIXSaveandContinue.Location.X, 406);
                 cmdHelp.Location = new Point(561, 1);
                 cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Left);
             }
@@ -358,7 +357,7 @@ namespace NorsaVo.ZentaNex.MA
                 pnlPWHInfo.Visible = true;
                 // With the panel shown, the save button moves down to 727, below the panel, and
                 // the control scrolls to reach it.
-                cmdOLTSaveandContinue.Location = new Point(cmdOLTSaveandContinue.Location.X, 727);
+                cmdJALVOTIXSaveandContinue.Location = new Point(cmdJALVOTIXSaveandContinue.Location.X, 727);
                 cmdHelp.Location = new Point(561, 1);
                 // The help button keeps the same point in both states, but it is anchored to the
                 // right only while the panel is shown.
@@ -367,20 +366,20 @@ namespace NorsaVo.ZentaNex.MA
             // Keeps a label 30 pixels below the save button so the AutoScroll area stays tall
             // enough to reach it. With the panel hidden the button sits at 406 and the label at
             // 436; with the panel shown they sit at 727 and 757.
-            lblTmpHeightCtrl.Location = new Point(414, cmdOLTSaveandContinue.Location.Y + 30);
+            lblTmpHeightCtrl.Location = new Point(414, cmdJALVOTIXSaveandContinue.Location.Y + 30);
             // The back button is created at run time and is not a field, so it is found by name
             // and kept on the same row as the save button. It only exists when canShowBackButton
             // allowed it, so the loop may find nothing.
             for (int iLoop = 0; iLoop < this.Controls.Count; iLoop++)
             {
-                if (this.Controls[iLoop].Name == "cmdOLTBack")
+                if (this.Controls[iLoop].Name == "cmdJALVOTIXBack")
                 {
                     UltraButton ultrabutton = (UltraButton)this.Controls[iLoop];
-                    ultrabutton.Location = new Point(ultrabutton.Location.X, cmdOLTSaveandContinue.Location.Y);
+                    ultrabutton.Location = new Point(ultrabutton.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                 }
             }
         }
-        private void cmdOLTSaveandContinue_Click(object sender, EventArgs e)
+        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
             // The screen moves on only if VerifyAndSaveCustomerInfo left blnErrFlag false. On an

@@ -62,12 +62,12 @@ namespace NorsaVo.ZentaNex.MA
                     // including no row at all (the field stays null), selects the part-year one.
                     if (state_filing_ind == "0")
                     {
-                        EVSATRAAuditCalculations ObjSTMAAudit = new EVSATRAAuditCalculations();
+                        EVSATRACalculations ObjSTMAAudit = new EVSATRACalculations();
                         ObjSTMAAudit.FullYearResCalc();
                     }
                     else
                     {
-                        EVSATRAAuditCalculations ObjSTMAAudit = new EVSATRAAuditCalculations();
+                        EVSATRACalculations ObjSTMAAudit = new EVSATRACalculations();
                         ObjSTMAAudit.PartYearResCalc();
                     }
                 }

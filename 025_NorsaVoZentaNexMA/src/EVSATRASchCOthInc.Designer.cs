@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.MA
             //cmdHelp
             //
             appearance4.BackColor = System.Drawing.Color.White;
-            appearance4.Image = global::NorsaVo.ZentaNex.PelbeBexs.HelpIndiv;
+            appearance4.Image = global::NorsaVo.ZentaNex.MA.PelbeBexs.HelpIndiv;
             this.cmdHelp.Appearance = appearance4;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013ToggleButton;

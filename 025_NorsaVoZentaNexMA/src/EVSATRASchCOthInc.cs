@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.MA
                 string[] strHistoryOutput = NorsaVo.TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", "" + this.Name + "", "MA");
                 if ((strHistoryOutput.Length > 0) && (!BraneNo.gblnIsStateTabChangedOnBack))
                 {
-                    UserControl prevPage = (UserControl)NorsaVo.ZentaNex.EVSATRAFlowNav.getEqualPageObject(strHistoryOutput[1]);
+                    UserControl prevPage = (UserControl)NorsaVo.ZentaNex.MA.EVSATRAFlowNav.getEqualPageObject(strHistoryOutput[1]);
                     prevPage.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(prevPage);
                 }
@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.MA
             //VERIFY-CALCULATE BUTTON
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
-                NorsaVo.ZentaNex.OLTSTFunctions.STMAVerfiyDet();
+                NorsaVo.ZentaNex.MA.OLTSTFunctions.STMAVerfiyDet();
             }
 
             //Close the state and on any warning material appears

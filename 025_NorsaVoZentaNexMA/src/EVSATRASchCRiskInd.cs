@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.MA
             if (!blnErrFlag)
             {
 
-                EVSATRAAuditCalculations objCalc = new EVSATRAAuditCalculations();
+                EVSATRACalculations objCalc = new EVSATRACalculations();
                 objCalc.calf6198(schdC_id, ma_f6198_id);
                 objCalc.SchdCCalculation(schdC_id, 0);
                 EVSATRASchCSummary evsaTraSchCSummary = new EVSATRASchCSummary();

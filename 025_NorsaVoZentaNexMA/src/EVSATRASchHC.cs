@@ -468,43 +468,43 @@ namespace NorsaVo.ZentaNex.MA
                     // size-8 threshold and are raised by the loop below.
                     if (ma_hc_fam_size == 1)
                     {
-                        ma_ln6_wksht2 = EVSATRAAuditCalculations.dblHCFamilySize1Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize1Constant;
                     }
                     else if (ma_hc_fam_size == 2)
                     {
-                        ma_ln6_wksht2 = EVSATRAAuditCalculations.dblHCFamilySize2Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize2Constant;
                     }
                     else if (ma_hc_fam_size == 3)
                     {
-                        ma_ln6_wksht2 = EVSATRAAuditCalculations.dblHCFamilySize3Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize3Constant;
                     }
                     else if (ma_hc_fam_size == 4)
                     {
-                        ma_ln6_wksht2 = EVSATRAAuditCalculations.dblHCFamilySize4Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize4Constant;
                     }
                     else if (ma_hc_fam_size == 5)
                     {
-                        ma_ln6_wksht2 = EVSATRAAuditCalculations.dblHCFamilySize5Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize5Constant;
                     }
                     else if (ma_hc_fam_size == 6)
                     {
-                        ma_ln6_wksht2 = EVSATRAAuditCalculations.dblHCFamilySize6Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize6Constant;
                     }
                     else if (ma_hc_fam_size == 7)
                     {
-                        ma_ln6_wksht2 = EVSATRAAuditCalculations.dblHCFamilySize7Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize7Constant;
                     }
                     else if (ma_hc_fam_size == 8)
                     {
-                        ma_ln6_wksht2 = EVSATRAAuditCalculations.dblHCFamilySize8Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize8Constant;
                     }
                     else if (ma_hc_fam_size > 8)
                     {
-                        ma_ln6_wksht2 = EVSATRAAuditCalculations.dblHCFamilySize8Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize8Constant;
                     }
                     else
                     {
-                        ma_ln6_wksht2 = EVSATRAAuditCalculations.dblHCFamilySize1Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize1Constant;
                     }
 
                     // Each member above 8 adds one excess amount on top of the size-8 figure. For
@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.MA
                     // For sizes up to 8 the loop never runs.
                     for (int i = 9; i <= ma_hc_fam_size; i++)
                     {
-                        ma_ln6_wksht2 = ma_ln6_wksht2 + (EVSATRAAuditCalculations.dblHCExcessConstant);
+                        ma_ln6_wksht2 = ma_ln6_wksht2 + (EVSATRACalculations.dblHCExcessConstant);
                     }
 
                     //End

@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.MA
             // 
             this.ultraButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance1.BackColor = System.Drawing.Color.White;
-            appearance1.Image = global::NorsaVo.ZentaNex.PelbeBexs.HelpIndiv;
+            appearance1.Image = global::NorsaVo.ZentaNex.MA.PelbeBexs.HelpIndiv;
             this.ultraButton1.Appearance = appearance1;
             this.ultraButton1.BackColorInternal = System.Drawing.Color.White;
             this.ultraButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
@@ -1961,7 +1961,7 @@ namespace NorsaVo.ZentaNex.MA
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance59.BackColor = System.Drawing.Color.White;
-            appearance59.Image = global::NorsaVo.ZentaNex.PelbeBexs.HelpIndiv;
+            appearance59.Image = global::NorsaVo.ZentaNex.MA.PelbeBexs.HelpIndiv;
             this.cmdHelp.Appearance = appearance59;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;

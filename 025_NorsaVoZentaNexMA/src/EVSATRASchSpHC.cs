@@ -529,43 +529,43 @@ namespace NorsaVo.ZentaNex.MA
                     ma_ln6_wksht1 = BraneNo.JALVOTIXRound(tot_adj_gross_inc);
                     if (ma_hc_fam_size == 1)
                     {
-                        ma_ln6_wksht2 = SyneZo.EVSATRAAuditCalculations.dblHCFamilySize1Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize1Constant;
                     }
                     else if (ma_hc_fam_size == 2)
                     {
-                        ma_ln6_wksht2 = SyneZo.EVSATRAAuditCalculations.dblHCFamilySize2Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize2Constant;
                     }
                     else if (ma_hc_fam_size == 3)
                     {
-                        ma_ln6_wksht2 = SyneZo.EVSATRAAuditCalculations.dblHCFamilySize3Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize3Constant;
                     }
                     else if (ma_hc_fam_size == 4)
                     {
-                        ma_ln6_wksht2 = SyneZo.EVSATRAAuditCalculations.dblHCFamilySize4Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize4Constant;
                     }
                     else if (ma_hc_fam_size == 5)
                     {
-                        ma_ln6_wksht2 = SyneZo.EVSATRAAuditCalculations.dblHCFamilySize5Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize5Constant;
                     }
                     else if (ma_hc_fam_size == 6)
                     {
-                        ma_ln6_wksht2 = SyneZo.EVSATRAAuditCalculations.dblHCFamilySize6Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize6Constant;
                     }
                     else if (ma_hc_fam_size == 7)
                     {
-                        ma_ln6_wksht2 = SyneZo.EVSATRAAuditCalculations.dblHCFamilySize7Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize7Constant;
                     }
                     else if (ma_hc_fam_size == 8)
                     {
-                        ma_ln6_wksht2 = SyneZo.EVSATRAAuditCalculations.dblHCFamilySize8Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize8Constant;
                     }
                     else if (ma_hc_fam_size > 8)
                     {
-                        ma_ln6_wksht2 = SyneZo.EVSATRAAuditCalculations.dblHCFamilySize8Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize8Constant;
                     }
                     else
                     {
-                        ma_ln6_wksht2 = SyneZo.EVSATRAAuditCalculations.dblHCFamilySize1Constant;
+                        ma_ln6_wksht2 = EVSATRACalculations.dblHCFamilySize1Constant;
                     }
                     // Families larger than eight start from the size-eight threshold and add one
                     // excess amount for each member from the ninth up. For example, a family of 10
@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.MA
                     // fewer the loop does not run.
                     for (int i = 9; i <= ma_hc_fam_size; i++)
                     {
-                        ma_ln6_wksht2 = ma_ln6_wksht2 + SyneZo.EVSATRAAuditCalculations.dblHCExcessConstant;
+                        ma_ln6_wksht2 = ma_ln6_wksht2 + EVSATRACalculations.dblHCExcessConstant;
                     }
                     // A rounded income equal to the threshold still counts as at or below it and
                     // sets the level to 1. Only income strictly above the threshold gives 0.

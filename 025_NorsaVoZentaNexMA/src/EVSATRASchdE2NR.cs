@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.MA
             // entries whenever it returns any.
             if (strPageHistory.Length > 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
-                UserControl _objUserControl = EVSATRAFlowNav.getEqualPageObject(strPageHistory[1]);
+                UserControl _objUserControl = (UserControl)EVSATRAFlowNav.getEqualPageObject(strPageHistory[1]);
                 _objUserControl.Dock = DockStyle.Top;
 
                 this.Parent.Controls.Add(_objUserControl);

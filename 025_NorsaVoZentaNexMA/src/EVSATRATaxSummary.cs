@@ -70,10 +70,8 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gstrControlName = this.Name;
             this.Width = 601;
             this.Height = 452;
-            // The state code is cut from this control's Name ("EVSATRATaxSummary" gives "MA" at
-            // index 5, length 2), so renaming the control changes which state row is marked
-            // incomplete. Name is set by InitializeComponent, which must run first.
-            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='" + this.Name.Substring(5, 2) + "'");
+            // The MA row is marked incomplete (the control's name, "EVSATRATaxSummary", holds no state code).
+            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='MA'");
             ContextMenuStrip cm = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = cm;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -107,7 +105,7 @@ namespace NorsaVo.ZentaNex.MA
             if (!BraneNo.gblnIsBackClicked && !BraneNo.gblnVerifySTCalBlockEvent)
             {
                 BraneNo.gblnCanShowCalProgressBar = true;
-                EVSATRAAuditCalculations theEVSATRAAuditCalculations = new EVSATRAAuditCalculations();
+                EVSATRACalculations theEVSATRAAuditCalculations = new EVSATRACalculations();
                 theEVSATRAAuditCalculations.CalculateSTMAReturn();
                 BraneNo.gblnCanShowCalProgressBar = false;
             }

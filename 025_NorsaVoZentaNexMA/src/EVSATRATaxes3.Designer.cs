@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.MA
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
             {
-                NorsaVo.ZentaNex.OLTSTFunctions.STMAVerfiyDet();
+                NorsaVo.ZentaNex.MA.OLTSTFunctions.STMAVerfiyDet();
 
             }
             if (NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true || (blnErrFlag == true && NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked == true))

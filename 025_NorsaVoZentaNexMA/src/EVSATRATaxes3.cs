@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.MA
                 // straight to the next page in the tax flow.
                 if (rdoMaSchdDisInd.CheckedIndex == 1)
                 {
-                    EVSATRAAuditCalculations objAuditCalc = new EVSATRAAuditCalculations();
+                    EVSATRACalculations objAuditCalc = new EVSATRACalculations();
                     objAuditCalc.SchdBDISCalc();
 
                     EVSATRATaxes5 ucTax5 = new EVSATRATaxes5();

@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.MA
                     // The recalculation runs after the update so it works from the values just
                     // saved. If the update throws, the recalculation is skipped, but the refund
                     // meter and session history below still run.
-                    new EVSATRAAuditCalculations().SchdDISPart2Calc();
+                    new EVSATRACalculations().SchdDISPart2Calc();
 
                 }
                 catch (Exception excep)

@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 // The recalculation writes new values into maform1, so the same query must run
                 // again afterwards; the two reads must stay on either side of this call.
-                EVSATRAAuditCalculations newStateCalculations = new EVSATRAAuditCalculations();
+                EVSATRACalculations newStateCalculations = new EVSATRACalculations();
                 newStateCalculations.CalculateSTMAReturn();
 
                 double dblMANewTotaltax = 0.00;
@@ -646,7 +646,7 @@ namespace NorsaVo.ZentaNex.MA
                 Double dSchinvSel = 0;
 
                 //Calculation Call
-                EVSATRAAuditCalculations ObjSchCCalc = new EVSATRAAuditCalculations();
+                EVSATRACalculations ObjSchCCalc = new EVSATRACalculations();
                 ObjSchCCalc.SchdCCalculation(intSchC_id, 0);
 
                 DataTable dtNag = XMLConnect.XMLQuery("select maC_net_profit_loss" +

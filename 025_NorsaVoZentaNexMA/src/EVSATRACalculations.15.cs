@@ -6,37 +6,15 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalriLio
+namespace NorsaVo.ZentaNex.MA
 {
     /// <summary>
     /// Computes Part 2 of the DIS schedule. Line 1 income in six columns, A to F, absorbs a Part 1
     /// loss on line 2 and a schedule B short-term loss on line 4. Lines 3, 5, 7 and 9 follow from
     /// these, and the results are written back to ma_schd_DIS.
     /// </summary>
-    class EVSATRACalculations
+    partial class EVSATRACalculations
     {
-        DataTable dTableCalc;
-        string strSqlQuery;
-        /// <summary>
-        /// This is a field, not a local. If ma_schd_B returns no row, it keeps whatever value an
-        /// earlier call or caller left in it.
-        /// </summary>
-        double schB_avail_short_term_loss;
-        double ma_schDIS_part2ln9_tot;
-        double ma_schDIS_part2_Line2_tot;
-        double ma_schDIS_part2_Line7_tot;
-        double ma_schDIS_part2ln9_colE;
-        double ma_schDIS_part2ln9_colF;
-        double ma_schDIS_part2ln9_colA;
-        double ma_schDIS_part2ln9_colB;
-        double ma_schDIS_part2ln9_colC;
-        double ma_schDIS_part2ln9_colD;
-        /// <summary>
-        /// This is read by SchdDISPart2Calc but never assigned there, so it must be set before the
-        /// call. A negative value is a loss to spread over line 2.
-        /// </summary>
-        double schDIS_part1_Line13;
-
         /// <summary>
         /// Reads lines 1, 4, 6 and 8 from the store and rebuilds lines 2, 3, 4, 5, 7 and 9 column
         /// by column. It then writes everything, including the inputs, back in one update. Column

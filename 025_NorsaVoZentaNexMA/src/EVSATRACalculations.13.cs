@@ -6,12 +6,11 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.RenbeVan;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.SyneZo;
 
 
-namespace NorsaVo.ZentaNex.DalriLio
+namespace NorsaVo.ZentaNex.MA
 {
     partial class EVSATRACalculations
     {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalriLio
+namespace NorsaVo.ZentaNex.MA
 {
     partial class EVSATRACalculations
     {
