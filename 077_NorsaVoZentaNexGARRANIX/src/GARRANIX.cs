@@ -10,7 +10,6 @@ using System.Collections.Specialized;
 using Infragistics.Win.UltraWinToolTip;
 using System.Data;
 using System.IO;
-using NorsaVo.ZentaNex.LansaTix;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.RenbeVan;
 using System.Threading;

@@ -3,9 +3,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using NorsaVo.ZentaNex.RenbeVan;
-using NorsaVo.ZentaNex.LansaTix;
 
-using NorsaVoDLL.TalviRel;
 
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.RenbeVan;
-using NorsaVo.ZentaNex.LansaTix;
 using NorsaVo.EvdaRix;
 using Infragistics.Win;
 using Infragistics.Shared;

@@ -9,7 +9,6 @@ namespace NorsaVo.ZentaNex.GARRANIX {
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
     using NorsaVo.EvdaRix;
-    using NorsaVo.ZentaNex.LansaTix;
 
     public partial class GARRANIXFormSELNONOPg1 : UserControl {
         private Label lblMainHead;

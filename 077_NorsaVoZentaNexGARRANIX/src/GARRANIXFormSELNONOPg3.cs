@@ -15,7 +15,6 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.RenbeVan;
-using NorsaVo.ZentaNex.LansaTix;
 
 #endregion
 

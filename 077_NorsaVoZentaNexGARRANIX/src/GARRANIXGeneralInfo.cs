@@ -2,7 +2,6 @@
 
 using NorsaVo.TalviRel;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LansaTix;
 using NorsaVo.EvdaRix;
 using System;
 using System.Data;

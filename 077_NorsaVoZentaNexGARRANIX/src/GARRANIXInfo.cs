@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LansaTix;
 
 namespace NorsaVo.ZentaNex.GARRANIX
 {

@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RenbeVan;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.LansaTix;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.GARRANIX

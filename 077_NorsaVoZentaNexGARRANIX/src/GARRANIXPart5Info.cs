@@ -1,7 +1,6 @@
 namespace NorsaVo.ZentaNex.GARRANIX {
     using System.Windows.Forms;
     using NorsaVo.ZentaNex.RenbeVan;
-    using NorsaVo.ZentaNex.LansaTix;
     using NorsaVo.EvdaRix;
 
 

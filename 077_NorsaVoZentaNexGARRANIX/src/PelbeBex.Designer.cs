@@ -102,5 +102,19 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static global::System.Drawing.Bitmap ow {
+            get {
+                object obj = ResourceManager.GetObject("ow", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap scratchpad {
+            get {
+                object obj = ResourceManager.GetObject("scratchpad", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

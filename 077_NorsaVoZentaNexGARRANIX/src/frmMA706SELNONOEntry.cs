@@ -10,7 +10,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.LansaTix;
 
 namespace NorsaVo.ZentaNex.GARRANIX
 {
