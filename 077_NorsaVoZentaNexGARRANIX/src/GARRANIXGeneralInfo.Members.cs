@@ -14,6 +14,25 @@ namespace NorsaVo.ZentaNex.GARRANIX
         private bool mblnIsBlockValidation = false;
         private bool mblnIsExceptionThrown = false;
 
+        /// <summary>Builds the screen, its context menu and save button, and shows the values saved.</summary>
+        public GARRANIXGeneralInfo()
+        {
+            InitializeComponent();
+            ApplyTheme();
+            BraneNo.gstrControlName = this.Name;
+            JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objJALVOTIXFedContextMenu.GenerateContextMenu();
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXSaveButton_ContextMenu);
+            Infragistics.Win.Misc.UltraButton ctrlSaveBut = objJALVOTIXFedContextMenu.GenerateSaveButton();
+            ctrlSaveBut.Location = new System.Drawing.Point(gbxInputs.Width - ctrlSaveBut.Width - 15, gbxInputs.Height - ctrlSaveBut.Height - 15);
+            ctrlSaveBut.Name = "cmdSave";
+            ctrlSaveBut.Click += new EventHandler(cmdSave_Click);
+            this.gbxInputs.Controls.Add(ctrlSaveBut);
+            LoadStoredValues();
+        }
+
         /// <summary>Shows the ma_est_706 values saved (a first visit adds the row).</summary>
         private void LoadStoredValues()
         {
