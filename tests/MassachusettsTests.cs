@@ -1,9 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.GARRANIX;
 using NorsaVo.ZentaNex.SyneZo;
 using UglyToad.PdfPig;
 using Xunit;
@@ -79,6 +81,68 @@ namespace NorsaVo.Tests
                 Assert.Contains("ABIGAIL", strWords);
                 Assert.Contains("82,000", strWords);
                 Assert.Contains("1,103", strWords);
+            }
+        }
+
+        /// <summary>An estate: Part 5 real estate 900,000 and stocks 600,000, a 64,400 credit for state death taxes,
+        /// 900,000 of it in Massachusetts (a nonresident), 30,000 paid with the extension, and a lien release (M-4422).</summary>
+        private static string NewEstate()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='SAMUEL' & last_name='ADAMS' & ssn='014567892'");
+            XMLFormConnect.XMLQuery("insert into ma_est_706 where ma_res_status_ind='1' & ma_pt5_val_real_est='900000' & ma_pt5_val_stock_bond='600000'"
+                + " & ma_pt1_cdt_death_tax='64400' & ma_pt2_gros_val='900000' & ma_pt4_pay_ext='30000' & ma_attorney_name='PAUL REVERE'");
+            XMLFormConnect.XMLQuery("insert into ma_est_4422 where ma_4422_purchase_name='JOHN HANCOCK'");
+            return strReturn;
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachFormOfTheEstateTreeOpensAndTheFormsFiledAreListed()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.GARRANIX.GARRANIX", NewEstate());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "GARRANIX");
+            Assert.Equal(new[] { "MA Form M-706", "MA Form M-4422" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            string[] strTags = Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => tnForm.Tag.ToString()).ToArray();
+            Assert.Equal("GI=GARRANIXGeneralInfo,MAFORM706=GARRANIXInfo,MA706PG3=GARRANIXPart5Info,MAFORM792=GARRANIXForm792,MAFORM4422=GARRANIXForm4422,"
+                + "MAFORMNRAPG1=GARRANIXFormSELNONOPg1,MAFORMNRAPG2=GARRANIXFormSELNONOPg2,MAFORMNRAPG3=GARRANIXFormSELNONOPg3,MAFORM4768=GARRANIXForm4768",
+                string.Join(",", strTags.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SavingTheGeneralInformationWorksTheEstateTaxAndM706IsWritten()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.GARRANIX.GARRANIX", NewEstate());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "GARRANIX"), "GI");
+            Assert.Equal("PAUL REVERE", Find<Control>(ucPage, "txtMa706AttorneyName").Text);
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Settle();
+            // The 64,400 credit, prorated by 900,000 of 1,500,000, is 38,640 against 30,000 paid.
+            Assert.Equal("($ 8,640)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+            string[] strForm = new GARRANIXPDFReturnSummary("MAFORM706", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("SAMUEL", strWords);
+                Assert.Contains("1,500,000", strWords);
+                Assert.Contains("38,640", strWords);
             }
         }
     }
