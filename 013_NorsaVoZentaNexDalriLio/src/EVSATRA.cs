@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 this.ApplicationBusyThread.Start();
 
 
-                EVSATRAAuditCalculations objEVSATRAAuditCalculations = new EVSATRAAuditCalculations();
+                EVSATRACalculations objEVSATRAAuditCalculations = new EVSATRACalculations();
                 // A full state calculation runs only for a return. An extension still saves and
                 // reloads the summary and forms.
                 if (BraneNo.gstrStateFormType == "STRETURN")

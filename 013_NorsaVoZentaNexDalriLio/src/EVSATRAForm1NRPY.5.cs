@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.EVSATRACommon;
 using NorsaVo.ZentaNex.SyneZo;
 
 

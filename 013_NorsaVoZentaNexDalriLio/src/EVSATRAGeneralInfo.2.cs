@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // This compares today with the last payment day in April of the year after the tax
                 // year. A negative NumofDays result locks the day and month boxes and shows
                 // lblpayduedate.
-                if (BraneNo.NumofDays(System.DateTime.Now.Month, System.DateTime.Now.Day, System.DateTime.Now.Year, 4, EVSATRAAuditCalculations.intLastDayForPayment, BraneNo.TaxYear + 1) < 0)
+                if (BraneNo.NumofDays(System.DateTime.Now.Month, System.DateTime.Now.Day, System.DateTime.Now.Year, 4, EVSATRACalculations.intLastDayForPayment, BraneNo.TaxYear + 1) < 0)
 				{
 					this.cboEwday.Enabled = false;
 					this.cboEwmonth.Enabled = false;

@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
         private void CalculateRefundMeter()
         {
-            NorsaVo.ZentaNex.SyneZo.EVSATRAAuditCalculations objAudit = new NorsaVo.ZentaNex.SyneZo.EVSATRAAuditCalculations();
+            EVSATRACalculations objAudit = new EVSATRACalculations();
             objAudit.CalculateSTMAReturn();
         }
         #endregion "Override Button Click"

@@ -5,7 +5,7 @@ namespace NorsaVo.ZentaNex.MA
     using System;
     using System.Runtime.CompilerServices;
 
-    internal partial class EVSATRACalculations
+    public partial class EVSATRACalculations
     {
         /// <summary>
         /// Works the part-year resident and nonresident return from start to finish, in a fixed

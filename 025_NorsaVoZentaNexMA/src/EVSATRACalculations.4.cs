@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.MA
 {
- internal partial class EVSATRACalculations
+ public partial class EVSATRACalculations
  {
   /// <summary>
   /// Computes the underpayment penalty for estimated tax. It reads the ma_2210 row and, when

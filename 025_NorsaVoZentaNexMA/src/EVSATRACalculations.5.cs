@@ -3,7 +3,7 @@ using System;
 
 namespace NorsaVo.ZentaNex.MA
 {
-    internal partial class EVSATRACalculations
+    public partial class EVSATRACalculations
     {
 
 

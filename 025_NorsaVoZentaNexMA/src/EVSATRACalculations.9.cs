@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.MA
 {
-    internal partial class EVSATRACalculations
+    public partial class EVSATRACalculations
     {
         public void SchdYCalc()
         {

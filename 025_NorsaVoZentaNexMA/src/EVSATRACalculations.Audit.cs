@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.MA
 {
-    internal partial class EVSATRACalculations
+    public partial class EVSATRACalculations
     {
         /// <summary>Schedule HC worksheet: 300% of the federal poverty level by family size (of the year MAConstants holds), and each member over eight.</summary>
         public const double dblHCFamilySize1Constant = 30630, dblHCFamilySize2Constant = 41070, dblHCFamilySize3Constant = 51510,
