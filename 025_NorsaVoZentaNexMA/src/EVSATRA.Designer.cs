@@ -633,7 +633,7 @@ namespace NorsaVo.ZentaNex.MA
 
         private void ApplicationStatusCheck()
         {
-            Form tmpForm = new jalriFenApplicationBusyDesign();
+            jalriFenApplicationBusyDesign tmpForm = new jalriFenApplicationBusyDesign();
             tmpForm.ShowDialog();
             ApplicationBusyThread.Abort();
         }
