@@ -1,0 +1,149 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.GARRANIX;
+using NorsaVo.ZentaNex.SyneZo;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>Massachusetts' Form 1 interview shell of part 025 (NorsaVo.ZentaNex.MA.EVSATRA), opened from the start.</summary>
+    public class MassachusettsTests
+    {
+        /// <summary>A joint full-year return: wages 52,000 and 30,000 with SS and Medicare withheld, MA withholding 4,600, estimates 200.</summary>
+        private static string NewReturn(string strSSN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='ABIGAIL' & last_name='QUINCY' & ssn='" + strSSN + "' & birthyear='1975'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_label_state where state='MA' & state_filing_ind='0' & st_page_id='800'",
+                "insert into w2 where whose_w2='0' & statutory_emp='0' & wages_tips='52000' & state1='MA' & st1_wages_tips='52000' & soc_sec_tax_withheld='3224' & medicare_tax_withheld='754'",
+                "insert into w2 where whose_w2='1' & statutory_emp='0' & wages_tips='30000' & state1='MA' & st1_wages_tips='30000' & soc_sec_tax_withheld='1860' & medicare_tax_withheld='435'",
+                "insert into state_withheld where state_abbr='MA' & st_withheld='4600'",
+                "insert into maform1 where ma_filing_status='joint' & ma_est_tax_payment='200'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        /// <summary>Lets the screens' events run until the busy notice of a calculation has closed.</summary>
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            while (Application.OpenForms.Count > 1 && (DateTime.Now - dtmStart).TotalSeconds < 10);
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        [Fact]
+        public void TheShellShowsTheCalculatedRefundAndSaveAndContinueWalksOn()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", NewReturn("014567890"));
+            frmMain.Show();
+            Application.DoEvents();
+            // 82,000 less 8,250 exemption and 4,000 of SS and Medicare paid, at 5.3%, is 3,697 against 4,800 paid.
+            Assert.Equal("$ 1103", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal(new[] { "MA Form 1" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            string strFirst = ctlPages[ctlPages.Count - 1].Name;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("EVSATRASiteLimitations>JalneViartyearInfo", strFirst + ">" + ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form1IsWrittenWithTheReturnsValues()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", NewReturn("014567891"));
+            frmMain.Dispose();
+            string[] strForm = new SyneZoReturnSummary("MA1", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("ABIGAIL", strWords);
+                Assert.Contains("82,000", strWords);
+                Assert.Contains("1,103", strWords);
+            }
+        }
+
+        /// <summary>An estate: Part 5 real estate 900,000 and stocks 600,000, a 64,400 credit for state death taxes,
+        /// 900,000 of it in Massachusetts (a nonresident), 30,000 paid with the extension, and a lien release (M-4422).</summary>
+        private static string NewEstate()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='SAMUEL' & last_name='ADAMS' & ssn='014567892'");
+            XMLFormConnect.XMLQuery("insert into ma_est_706 where ma_res_status_ind='1' & ma_pt5_val_real_est='900000' & ma_pt5_val_stock_bond='600000'"
+                + " & ma_pt1_cdt_death_tax='64400' & ma_pt2_gros_val='900000' & ma_pt4_pay_ext='30000' & ma_attorney_name='PAUL REVERE'");
+            XMLFormConnect.XMLQuery("insert into ma_est_4422 where ma_4422_purchase_name='JOHN HANCOCK'");
+            return strReturn;
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachFormOfTheEstateTreeOpensAndTheFormsFiledAreListed()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.GARRANIX.GARRANIX", NewEstate());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "GARRANIX");
+            Assert.Equal(new[] { "MA Form M-706", "MA Form M-4422" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            string[] strTags = Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => tnForm.Tag.ToString()).ToArray();
+            Assert.Equal("GI=GARRANIXGeneralInfo,MAFORM706=GARRANIXInfo,MA706PG3=GARRANIXPart5Info,MAFORM792=GARRANIXForm792,MAFORM4422=GARRANIXForm4422,"
+                + "MAFORMNRAPG1=GARRANIXFormSELNONOPg1,MAFORMNRAPG2=GARRANIXFormSELNONOPg2,MAFORMNRAPG3=GARRANIXFormSELNONOPg3,MAFORM4768=GARRANIXForm4768",
+                string.Join(",", strTags.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SavingTheGeneralInformationWorksTheEstateTaxAndM706IsWritten()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.GARRANIX.GARRANIX", NewEstate());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "GARRANIX"), "GI");
+            Assert.Equal("PAUL REVERE", Find<Control>(ucPage, "txtMa706AttorneyName").Text);
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Settle();
+            // The 64,400 credit, prorated by 900,000 of 1,500,000, is 38,640 against 30,000 paid.
+            Assert.Equal("($ 8,640)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+            string[] strForm = new GARRANIXPDFReturnSummary("MAFORM706", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("SAMUEL", strWords);
+                Assert.Contains("1,500,000", strWords);
+                Assert.Contains("38,640", strWords);
+            }
+        }
+    }
+}
