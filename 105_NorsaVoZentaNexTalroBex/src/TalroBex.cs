@@ -1671,15 +1671,14 @@ namespace NorsaVo.ZentaNex.TalroBex
 
 		/// <summary>
 		/// Disposes every screen in the input panel whose type name starts with "NorsaVo.ZentaNex."
-		/// followed by this control's Name, or by the first 7 characters of that Name plus
-		/// "GeneralForms". The Name must therefore be at least 7 characters long. strAction is not
-		/// read.
+		/// followed by this control's Name, or by "SellaVia" (the general forms' namespace).
+		/// strAction is not read.
 		/// </summary>
 		private void clearViewLayout(string strAction)
 		{
 			for (int intScrCtrlIndx = 0; intScrCtrlIndx < SplitNaviInput.Panel2.Controls.Count; intScrCtrlIndx++)
 			{
-				if (SplitNaviInput.Panel2.Controls[intScrCtrlIndx].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) || SplitNaviInput.Panel2.Controls[intScrCtrlIndx].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0,7) + "GeneralForms"))
+				if (SplitNaviInput.Panel2.Controls[intScrCtrlIndx].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) || SplitNaviInput.Panel2.Controls[intScrCtrlIndx].GetType().ToString().StartsWith("NorsaVo.ZentaNex.SellaVia"))
 				{
 					// Set true value to stop navigation panel dispose event code
 					BraneNo.gblnIsReturnClosing = true;
@@ -1696,10 +1695,9 @@ namespace NorsaVo.ZentaNex.TalroBex
 		private void LoadSTHelpInformation(DataTable dtHelpFile)
 		{
 			string strStateHelpFilePath = "";
-			// The two characters at index 5 of this control's Name are passed to the FAQ builder,
-			// so the Name must be at least 7 characters long. An empty path from the builder
-			// leaves the current page showing.
-			strStateHelpFilePath = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
+			// The state's code is passed to the FAQ builder. An empty path from the builder leaves
+			// the current page showing.
+			strStateHelpFilePath = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "OK");
 			if (strStateHelpFilePath != "")
 			{
 				wbHelpShow.Url = new System.Uri(strStateHelpFilePath);
@@ -2508,7 +2506,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			// 
 			this.cmdPanelSetup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.cmdPanelSetup.Appearance.BackColor = System.Drawing.Color.Gainsboro;
-			this.cmdPanelSetup.Appearance.Image = ((object)(NorsaVo.ZentaNex.TalroBex.ZALMEVEXResource.ManagePanels));
+			this.cmdPanelSetup.Appearance.Image = ((object)(NorsaVo.ZentaNex.ZALMEVEXResource.ManagePanels));
 			this.cmdPanelSetup.BackColorInternal = System.Drawing.Color.Gainsboro;
 			this.cmdPanelSetup.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007Button;
 			this.cmdPanelSetup.ImageSize = new System.Drawing.Size(22, 22);
@@ -2526,7 +2524,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			// cmdFirst
 			// 
 			this.cmdFirst.Appearance.BackColor = System.Drawing.Color.Gainsboro;
-			this.cmdFirst.Appearance.Image = ((object)(NorsaVo.ZentaNex.TalroBex.ZALMEVEXResource.first1));
+			this.cmdFirst.Appearance.Image = ((object)(NorsaVo.ZentaNex.ZALMEVEXResource.first1));
 			this.cmdFirst.BackColorInternal = System.Drawing.Color.Gainsboro;
 			this.cmdFirst.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007Button;
 			this.cmdFirst.ImageSize = new System.Drawing.Size(22, 22);
@@ -2588,7 +2586,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			// cmdPrev
 			// 
 			this.cmdPrev.Appearance.BackColor = System.Drawing.Color.Gainsboro;
-			this.cmdPrev.Appearance.Image = ((object)(NorsaVo.ZentaNex.TalroBex.ZALMEVEXResource.prev1));
+			this.cmdPrev.Appearance.Image = ((object)(NorsaVo.ZentaNex.ZALMEVEXResource.prev1));
 			this.cmdPrev.BackColorInternal = System.Drawing.Color.Gainsboro;
 			this.cmdPrev.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007Button;
 			this.cmdPrev.ImageSize = new System.Drawing.Size(22, 22);
@@ -2606,7 +2604,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			// cmdLast
 			// 
 			this.cmdLast.Appearance.BackColor = System.Drawing.Color.Gainsboro;
-			this.cmdLast.Appearance.Image = ((object)(NorsaVo.ZentaNex.TalroBex.ZALMEVEXResource.last1));
+			this.cmdLast.Appearance.Image = ((object)(NorsaVo.ZentaNex.ZALMEVEXResource.last1));
 			this.cmdLast.BackColorInternal = System.Drawing.Color.Gainsboro;
 			this.cmdLast.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007Button;
 			this.cmdLast.ImageSize = new System.Drawing.Size(22, 22);
@@ -2624,7 +2622,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			// cmdNext
 			// 
 			this.cmdNext.Appearance.BackColor = System.Drawing.Color.Gainsboro;
-			this.cmdNext.Appearance.Image = ((object)(NorsaVo.ZentaNex.TalroBex.ZALMEVEXResource.next4));
+			this.cmdNext.Appearance.Image = ((object)(NorsaVo.ZentaNex.ZALMEVEXResource.next4));
 			this.cmdNext.BackColorInternal = System.Drawing.Color.Gainsboro;
 			this.cmdNext.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007Button;
 			this.cmdNext.ImageSize = new System.Drawing.Size(22, 22);
@@ -2699,7 +2697,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			// cmdShowPDFMinMax
 			// 
 			this.cmdShowPDFMinMax.Appearance.BackColor = System.Drawing.Color.White;
-			this.cmdShowPDFMinMax.Appearance.Image = ((object)(NorsaVo.ZentaNex.TalroBex.ZALMEVEXResource.min));
+			this.cmdShowPDFMinMax.Appearance.Image = ((object)(NorsaVo.ZentaNex.ZALMEVEXResource.min));
 			this.cmdShowPDFMinMax.BackColorInternal = System.Drawing.Color.White;
 			this.cmdShowPDFMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007Button;
 			this.cmdShowPDFMinMax.ImageSize = new System.Drawing.Size(22, 22);
@@ -2718,7 +2716,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			// cmdSTOKRelatedForms
 			// 
 			this.cmdSTOKRelatedForms.Appearance.BackColor = System.Drawing.Color.White;
-			this.cmdSTOKRelatedForms.Appearance.Image = ((object)(NorsaVo.ZentaNex.TalroBex.ZALMEVEXResource.pdf1));
+			this.cmdSTOKRelatedForms.Appearance.Image = ((object)(NorsaVo.ZentaNex.ZALMEVEXResource.pdf1));
 			this.cmdSTOKRelatedForms.BackColorInternal = System.Drawing.Color.White;
 			this.cmdSTOKRelatedForms.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007Button;
 			this.cmdSTOKRelatedForms.ImageSize = new System.Drawing.Size(22, 22);
@@ -2962,7 +2960,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			// 
 			// cmdSearchOKForm
 			// 
-			this.cmdSearchOKForm.Appearance.Image = ((object)(NorsaVo.ZentaNex.TalroBex.ZALMEVEXResource.go2));
+			this.cmdSearchOKForm.Appearance.Image = ((object)(NorsaVo.ZentaNex.ZALMEVEXResource.go2));
 			this.cmdSearchOKForm.BackColorInternal = System.Drawing.Color.White;
 			this.cmdSearchOKForm.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007Button;
 			this.cmdSearchOKForm.ImageSize = new System.Drawing.Size(22, 22);
@@ -3003,7 +3001,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			// cmdRefundMeterMinMax
 			// 
 			this.cmdRefundMeterMinMax.Appearance.BackColor = System.Drawing.Color.White;
-			this.cmdRefundMeterMinMax.Appearance.Image = ((object)(NorsaVo.ZentaNex.TalroBex.ZALMEVEXResource.min));
+			this.cmdRefundMeterMinMax.Appearance.Image = ((object)(NorsaVo.ZentaNex.ZALMEVEXResource.min));
 			this.cmdRefundMeterMinMax.BackColorInternal = System.Drawing.Color.White;
 			this.cmdRefundMeterMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007Button;
 			this.cmdRefundMeterMinMax.ImageSize = new System.Drawing.Size(22, 22);

@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			Infragistics.Win.Appearance appearance121 = new Infragistics.Win.Appearance();
 			Infragistics.Win.UltraWinEditors.EditorButton editorButton60 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
 			Infragistics.Win.Appearance appearance122 = new Infragistics.Win.Appearance();
-			appearance92.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance92.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton50.Appearance = appearance92;
 			editorButton50.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton50.Key = "SCRATCH";
@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			this.txtOkOthInvestEnd.Appearance = appearance94;
 			this.txtOkOthInvestEnd.AutoSize = false;
 			this.txtOkOthInvestEnd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance95.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance95.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton51.Appearance = appearance95;
 			editorButton51.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton51.Key = "SCRATCH";
@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			this.txtOkOthInvestBgn.Appearance = appearance97;
 			this.txtOkOthInvestBgn.AutoSize = false;
 			this.txtOkOthInvestBgn.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance98.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance98.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton52.Appearance = appearance98;
 			editorButton52.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton52.Key = "SCRATCH";
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			this.txtOkBuldDepAsseEnd.Appearance = appearance100;
 			this.txtOkBuldDepAsseEnd.AutoSize = false;
 			this.txtOkBuldDepAsseEnd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance101.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance101.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton53.Appearance = appearance101;
 			editorButton53.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton53.Key = "SCRATCH";
@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			this.txtOkBuldDepAsseBgn.Appearance = appearance103;
 			this.txtOkBuldDepAsseBgn.AutoSize = false;
 			this.txtOkBuldDepAsseBgn.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance104.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance104.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton54.Appearance = appearance104;
 			editorButton54.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton54.Key = "SCRATCH";
@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			this.txtOkLessAccDepBulEnd.Appearance = appearance106;
 			this.txtOkLessAccDepBulEnd.AutoSize = false;
 			this.txtOkLessAccDepBulEnd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance107.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance107.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton55.Appearance = appearance107;
 			editorButton55.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton55.Key = "SCRATCH";
@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			this.txtOkLessAccDepBulBgn.Appearance = appearance109;
 			this.txtOkLessAccDepBulBgn.AutoSize = false;
 			this.txtOkLessAccDepBulBgn.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance110.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance110.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton56.Appearance = appearance110;
 			editorButton56.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton56.Key = "SCRATCH";
@@ -557,7 +557,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			this.txtOkDepltableAsseEnd.Appearance = appearance112;
 			this.txtOkDepltableAsseEnd.AutoSize = false;
 			this.txtOkDepltableAsseEnd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance113.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance113.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton57.Appearance = appearance113;
 			editorButton57.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton57.Key = "SCRATCH";
@@ -615,7 +615,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			this.txtOkDepltableAsseBgn.Appearance = appearance115;
 			this.txtOkDepltableAsseBgn.AutoSize = false;
 			this.txtOkDepltableAsseBgn.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance116.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance116.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton58.Appearance = appearance116;
 			editorButton58.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton58.Key = "SCRATCH";
@@ -696,7 +696,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			this.txtOkLessAccDepDepEnd.Appearance = appearance118;
 			this.txtOkLessAccDepDepEnd.AutoSize = false;
 			this.txtOkLessAccDepDepEnd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance119.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance119.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton59.Appearance = appearance119;
 			editorButton59.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton59.Key = "SCRATCH";
@@ -754,7 +754,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			this.txtOkLessAccDepDepBgn.Appearance = appearance121;
 			this.txtOkLessAccDepDepBgn.AutoSize = false;
 			this.txtOkLessAccDepDepBgn.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance122.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+			appearance122.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
 			editorButton60.Appearance = appearance122;
 			editorButton60.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton60.Key = "SCRATCH";

@@ -5,7 +5,6 @@ namespace NorsaVo.ZentaNex.TalroBex
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private  System.ComponentModel.IContainer components = null;
         #region Control Deceleration
         private System.Windows.Forms.Label label149;
         private System.Windows.Forms.Label label148;

@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             this.txtOkFranBuildingColb.Appearance = appearance246;
             this.txtOkFranBuildingColb.AutoSize = false;
             this.txtOkFranBuildingColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance251.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+            appearance251.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
             editorButton1.Appearance = appearance251;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton1.Key = "SCRATCH";
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             this.txtOkFranLessDepreColb.Appearance = appearance256;
             this.txtOkFranLessDepreColb.AutoSize = false;
             this.txtOkFranLessDepreColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance258.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+            appearance258.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
             editorButton2.Appearance = appearance258;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton2.Key = "SCRATCH";
@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             this.txtOkFranFixDepAstCola.Appearance = appearance264;
             this.txtOkFranFixDepAstCola.AutoSize = false;
             this.txtOkFranFixDepAstCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance266.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+            appearance266.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
             editorButton3.Appearance = appearance266;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton3.Key = "SCRATCH";
@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             this.txtOkFranLessDepCola.Appearance = appearance271;
             this.txtOkFranLessDepCola.AutoSize = false;
             this.txtOkFranLessDepCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance273.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+            appearance273.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
             editorButton4.Appearance = appearance273;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton4.Key = "SCRATCH";
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             this.txtOkFranDepletAstCola.Appearance = appearance276;
             this.txtOkFranDepletAstCola.AutoSize = false;
             this.txtOkFranDepletAstCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance278.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+            appearance278.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
             editorButton5.Appearance = appearance278;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton5.Key = "SCRATCH";
@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             this.txtOkFranLessDepletCola.Appearance = appearance281;
             this.txtOkFranLessDepletCola.AutoSize = false;
             this.txtOkFranLessDepletCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance283.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+            appearance283.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
             editorButton6.Appearance = appearance283;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton6.Key = "SCRATCH";
@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             this.txtOkFranLandColb.Appearance = appearance286;
             this.txtOkFranLandColb.AutoSize = false;
             this.txtOkFranLandColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance288.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+            appearance288.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
             editorButton7.Appearance = appearance288;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton7.Key = "SCRATCH";
@@ -652,7 +652,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             this.txtOkFranIntanAsstCola.Appearance = appearance291;
             this.txtOkFranIntanAsstCola.AutoSize = false;
             this.txtOkFranIntanAsstCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance293.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+            appearance293.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
             editorButton8.Appearance = appearance293;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton8.Key = "SCRATCH";
@@ -733,7 +733,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             this.txtOkFranLessAmortCola.Appearance = appearance296;
             this.txtOkFranLessAmortCola.AutoSize = false;
             this.txtOkFranLessAmortCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance298.Image = global::NorsaVo.ZentaNex.TalroBex.DraviLio.scratchpad;
+            appearance298.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
             editorButton9.Appearance = appearance298;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton9.Key = "SCRATCH";

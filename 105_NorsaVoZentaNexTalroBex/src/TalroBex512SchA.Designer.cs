@@ -788,7 +788,7 @@ public partial class TalroBex512SchA : System.Windows.Forms.UserControl
             this.txtOkIntrstObligUsFed.Appearance = appearance12;
             this.txtOkIntrstObligUsFed.AutoSize = false;
             this.txtOkIntrstObligUsFed.BorderStyle = Infragistics.Win.UIElementBorderStyle.RoundedFlat;
-            appearance13.Image = global::NorsaVo.ZentaNex.TalroBex.ZALMEVEXResource.scratchpad;
+            appearance13.Image = global::NorsaVo.ZentaNex.ZALMEVEXResource.scratchpad;
             editorButton1.Appearance = appearance13;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton1.Key = "SCRATCH";

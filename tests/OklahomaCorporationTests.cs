@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.TeltaTro;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Oklahoma corporation (Form 512) hub of part 105 (NorsaVo.ZentaNex.TalroBex.TalroBex), its calculation and forms.</summary>
+    public class OklahomaCorporationTests
+    {
+        /// <summary>
+        /// Federal taxable income 200,000, Schedule B additions 10,000 and deductions 4,000, 6,000 of rent allocated
+        /// by item, 50% of the rest apportioned to Oklahoma, 1,000 withheld and 4,000 paid by estimates.
+        /// </summary>
+        private static string NewReturn(string strEIN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into ccorp_label where ccorp_ein='" + strEIN + "' & ccorp_name='RED RIVER PUMPS INC'",
+                "insert into ccorp_return where taxable_inc='200000'",
+                "insert into ok_ccorp_512 where ok_512_withheld='1000' & ok_512_estimat_paid_taxyar='4000'",
+                "insert into ok_ccorp_512_schb where ok_512schb_add_elrevan1='10000' & ok_512schb_ded_elrevan1='4000' & ok_tot_secab_per='50'",
+                "insert into ok_512_alloc_item_sch where ok_512_alloc_item_desc='RENT FROM TULSA LOT' & ok_512_alloc_item_elrevan='6000'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageAndASaved512MovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalroBex.TalroBex", NewReturn("731234567"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TalroBex");
+            Assert.Equal("GI=TalroBexGeneralInfo,OK512PAGE3=TalroBex512Page3,OK512SCHA=TalroBex512SchA,OK500A=ZALMEVEX500A,OK512=TalroBex512",
+                string.Join(",", new[] { "GI", "OK512PAGE3", "OK512SCHA", "OK500A", "OK512" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtOk512Withheld").Text = "2000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // (206,000 - 6,000) x 50% + 6,000 = 106,000 at 6% is 6,360, against 6,000 paid.
+            Assert.Equal("Amount You Owe $ 360", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal("106000", Find<Control>(ucPage, "txtOk512TaxableInc").Text.Replace(",", ""));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void The512IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("731234568");
+            new TalroBexCalculation().Calculate();
+            Assert.Equal(new[] { "OK 512", "OK 512 Page 3" }, new TalroBexFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new TalroBexPDFReturnSummary("OK512", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("PUMPS", strWords);
+                Assert.Contains("106,000", strWords);
+                Assert.Contains("6,360", strWords);
+            }
+        }
+    }
+}
