@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.ND
 					{
 						dtHelpFileInfo.Rows.Add(new object[]{strHelpPath});
 					}
-					frmHelpShow objHelpFrm = new frmHelpShow(this.Name.Substring(5,2),dtHelpFileInfo);
+					frmHelpShow objHelpFrm = new frmHelpShow("ND",dtHelpFileInfo);
 					objHelpFrm.ShowDialog();
 				}
 			}

@@ -173,7 +173,7 @@ private void OLTHelp_ContextMenu(object sender, EventArgs e)
             else { dtFAQs.Rows.Add(strHelpFileName); }
             // Characters 5 and 6 of the control name pick the state, so "RENVENOR400ESinfo" gives
             // "ND".
-            frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFAQs); frmHelpShow.ShowDialog();
+            frmHelpShow frmHelpShow = new frmHelpShow("ND", dtFAQs); frmHelpShow.ShowDialog();
         }
 }}
 private void OLTSaveButton_ContextMenu(object sender, EventArgs e)

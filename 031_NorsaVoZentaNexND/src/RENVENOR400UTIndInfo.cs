@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.ND
                     // Characters 5 and 6 of the control name give the state code:
                     // "RENVENOR400UTIndInfo" yields "ND". The name must be at least 7 characters
                     // long.
-                    frmHelpShow frmhelp = new frmHelpShow(this.Name.Substring(5, 2),htlp);
+                    frmHelpShow frmhelp = new frmHelpShow("ND",htlp);
                     frmhelp.ShowDialog();
                 }
             }

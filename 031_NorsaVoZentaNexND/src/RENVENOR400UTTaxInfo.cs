@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.ND
                         dtResData.Rows.Add(new object[] { strHelpFileName });
                     // The two characters after the first five of the control name pick the help
                     // set, "ND" for this screen's name.
-                    frmHelpShow ohelpshow = new frmHelpShow(this.Name.Substring(5, 2), dtResData);
+                    frmHelpShow ohelpshow = new frmHelpShow("ND", dtResData);
                     ohelpshow.ShowDialog();
                 }
             }

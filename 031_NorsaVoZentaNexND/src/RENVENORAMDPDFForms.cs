@@ -190,13 +190,13 @@ namespace NorsaVo.ZentaNex.ND
 			if (strAction.ToUpper().Trim() == "FLOW")
 			{
 				//Mark the state page as complete
-				XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='0' where state ='" + this.Name.Substring(5, 2) + "'");
+				XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='0' where state ='ND'");
 				
 				//Amended Tag as complete
-				dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_amended_orgID from state_amended_org where state_abbr='" + this.Name.Substring(5, 2) + "'");
+				dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_amended_orgID from state_amended_org where state_abbr='ND'");
 				if (dtResData.Rows.Count > 0)
 				{
-					XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + this.Name.Substring(5, 2) + "'");
+					XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='ND'");
 				}
 			}
 		}
@@ -204,7 +204,7 @@ namespace NorsaVo.ZentaNex.ND
 		void llblWhereToSend_Click(object sender, EventArgs e)
 		{
 			//Call the form to show where to send
-			ZentaNex.ND.frmSTOLTBlankForm objJALVOTIXLegRes = new ZentaNex.ND.frmSTOLTBlankForm("WHERETOSEND", "Office of State Tax Commissioner,600 E Boulevard Ave., Dept.127,Bismarck,ND 58505-0550");
+			TalviRel.frmSTOLTBlankForm objJALVOTIXLegRes = new TalviRel.frmSTOLTBlankForm("WHERETOSEND", "Office of State Tax Commissioner,600 E Boulevard Ave., Dept.127,Bismarck,ND 58505-0550");
 			objJALVOTIXLegRes.ShowDialog();
 		}
 
@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.ND
 
 
 			//Call the form to show how to pay
-			ZentaNex.ND.frmSTOLTBlankForm objJALVOTIXLegRes = new ZentaNex.ND.frmSTOLTBlankForm("ND", strMsg);
+			TalviRel.frmSTOLTBlankForm objJALVOTIXLegRes = new TalviRel.frmSTOLTBlankForm("ND", strMsg);
 			objJALVOTIXLegRes.ShowDialog();
 		}
 
@@ -623,7 +623,7 @@ namespace NorsaVo.ZentaNex.ND
 
 			if (BraneNo.gblnVerifySTCalOnTabChange)
 			{
-				NorsaVo.ZentaNex.OLTSTFunctions.STNDVerfiyDet();
+				OLTSTFunctions.STNDVerfiyDet();
 			}
 
 			// A pending error shows a warning once. The error is cleared only if the user is

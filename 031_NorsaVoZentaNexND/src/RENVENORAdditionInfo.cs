@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5 and 6 of the control name give the state code, so for
                     // "RENVENORAdditionInfo" this is "ND".
-                    frmHelpShow frmHS = new frmHelpShow(this.Name.Substring(5, 2), dtFAQID);
+                    frmHelpShow frmHS = new frmHelpShow("ND", dtFAQID);
                     frmHS.ShowDialog();
                 }
             }

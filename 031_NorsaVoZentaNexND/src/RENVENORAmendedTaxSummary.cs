@@ -60,11 +60,8 @@ namespace NorsaVo.ZentaNex.ND
             //To Set Screen Theme
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
-            // The two characters at index 5 of the control name are taken as the state
-            // abbreviation ("ND" from "RENVENORAmendedTaxSummary"), so renaming the control changes
-            // which state row is reset. The amended return is marked not completed each time this
-            // screen opens.
-            XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='0' where state_abbr='" + this.Name.Substring(5, 2) + "'");
+            // The amended return is marked not completed each time this screen opens.
+            XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='0' where state_abbr='ND'");
 
             // The return is recalculated only on forward entry. A Back arrival or a blocked verify
             // event reuses the stored figures, so the summary below shows whatever the last
@@ -174,7 +171,7 @@ namespace NorsaVo.ZentaNex.ND
             // tab changed on Back, no page is added here.
             if (result.Length != 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
-                UserControl ctrWaytoGo = RENVENORFlowNavigation.getEqualPageObject(result[1]);
+                UserControl ctrWaytoGo = (UserControl)RENVENORFlowNavigation.getEqualPageObject(result[1]);
                 ctrWaytoGo.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(ctrWaytoGo);
             }

@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // The page code passed to help is two characters of the control name starting
                     // at index 5, so the name must be at least 7 characters long.
-                    NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
+                    NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("ND", dtFAQ);
                     objHelp.ShowDialog();
                 }
 
@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.ND
             //Verifying the state business rules for tab change
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
-                ZentaNex.OLTSTFunctions.STNDVerfiyDet();
+                OLTSTFunctions.STNDVerfiyDet();
             }
 
             //During return closing OR when the page has error AND navigation link is clicked

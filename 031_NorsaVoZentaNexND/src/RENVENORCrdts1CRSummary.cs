@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.ND
 
                     // Characters 5 and 6 of the control name are the state code. For
                     // "RENVENORCrdts1CRSummary" that is "ND".
-                    frmHelpShow helpshow = new frmHelpShow(this.Name.Substring(5, 2), dt);
+                    frmHelpShow helpshow = new frmHelpShow("ND", dt);
                     helpshow.ShowDialog();
                 }//if (strFAQ !=...
             }//if (this.ActiveControl.Tag...

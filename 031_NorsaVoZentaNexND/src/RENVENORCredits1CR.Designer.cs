@@ -380,7 +380,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
 
 
-                    NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5, 2), objDT);
+                    NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("ND", objDT);
                     objHelp.ShowDialog();
                 }
             }

@@ -618,7 +618,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5 and 6 of the control name give the state code, for example "ND"
                     // in "RENVENORDirectRefund".
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbl_HelpFileNames);
+                    frmHelpShow frmHelp = new frmHelpShow("ND", dtbl_HelpFileNames);
                     frmHelp.ShowDialog();
                 }
             }

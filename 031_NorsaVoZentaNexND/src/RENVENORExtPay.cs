@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.ND
                     {
                         FileName.Rows.Add(strHelp);
                     }
-                    NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), FileName);
+                    NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("ND", FileName);
                     frmHelpShow.ShowDialog();
                 }
             }

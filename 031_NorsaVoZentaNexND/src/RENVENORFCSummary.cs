@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.ND
             // entries.
             if (strOutPageName.Length != 0 && TalviRel.BraneNo.gblnIsStateTabChangedOnBack == false)
             {
-                UserControl strPgObj = RENVENORFlowNavigation.getEqualPageObject(strOutPageName[1]);
+                UserControl strPgObj = (UserControl)RENVENORFlowNavigation.getEqualPageObject(strOutPageName[1]);
                 strPgObj.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(strPgObj);
             }
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.ND
 
                     // Characters 5–6 of the screen name give the state code, e.g.
                     // "RENVENORFCSummary" gives "ND".
-                    TalviRel.frmHelpShow obfrmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
+                    TalviRel.frmHelpShow obfrmHelpShow = new TalviRel.frmHelpShow("ND", dtFAQ);
                     obfrmHelpShow.ShowDialog();
                 }
             }

@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5 and 6 of the control name, "ND" for "RENVENORGeneralInfo",
                     // choose the state help set.
-                    frmHelpShow frmHlpB = new frmHelpShow(this.Name.Substring(5, 2), dtHelpInfo); frmHlpB.ShowDialog();
+                    frmHelpShow frmHlpB = new frmHelpShow("ND", dtHelpInfo); frmHlpB.ShowDialog();
                 }
             }
         }

@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.ND
                     {
                         dtFAQ.Rows.Add(strTagname);
                     }
-                    frmHelpShow JALVOTIXHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
+                    frmHelpShow JALVOTIXHelp = new frmHelpShow("ND", dtFAQ);
                     JALVOTIXHelp.ShowDialog();
                 }
             }

@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.ND
 
                     // Characters 5 and 6 of this control's name select the state. For
                     // "RENVENORMESummary" that gives "ND".
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQXMLFiletoLoad);
+                    frmHelpShow frmHelp = new frmHelpShow("ND", dtFAQXMLFiletoLoad);
                     frmHelp.ShowDialog();
                 }
             }

@@ -224,9 +224,7 @@ Functionalities :
                         dtHelpFiles.Rows.Add(strHelpFileName);
                     }
 
-                    // Substring(5, 2) takes characters 5 and 6 of the control name; for
-                    // "RENVENORMEUnusedCarry" that is "ND".
-                    frmHelpShow objJALVOTIXHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
+                    frmHelpShow objJALVOTIXHelp = new frmHelpShow("ND", dtHelpFiles);
                     objJALVOTIXHelp.ShowDialog();
                 }
             }

@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5-6 of the control name give the state code. For
                     // "RENVENORNativeUS" this is "ND".
-                    frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp); //Display the Help Dialog
+                    frmHelpShow objHelp = new frmHelpShow("ND", dtHelp); //Display the Help Dialog
                     objHelp.ShowDialog();
                 }
             }

@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // The two characters at offset 5 of the control name select the help set. For
                     // "RENVENORPG" that gives "ND".
-                    new frmHelpShow(base.Name.Substring(5, 2), table).ShowDialog();
+                    new frmHelpShow("ND", table).ShowDialog();
                 }
             }
         }

@@ -791,7 +791,7 @@ namespace NorsaVo.ZentaNex.ND
                         faqFiles.Rows.Add(strFileNames);
                     }
 
-                    frmHelpShow newForm = new frmHelpShow(this.Name.Substring(5, 2), faqFiles);
+                    frmHelpShow newForm = new frmHelpShow("ND", faqFiles);
                     newForm.ShowDialog();
                 }
             }

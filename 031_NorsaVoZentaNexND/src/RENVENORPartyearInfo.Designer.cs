@@ -1043,7 +1043,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     else
                         tblTable.Rows.Add(new object[] { tempString });
-                    NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), tblTable);
+                    NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("ND", tblTable);
                     frmHelp.ShowDialog();
                 }
             }

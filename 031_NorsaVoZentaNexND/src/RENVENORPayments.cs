@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.ND
 
                     // Characters 5 and 6 of the control name give the state code:
                     // "RENVENORPayments" yields "ND".
-                    frmHelpShow objFrmhelp = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
+                    frmHelpShow objFrmhelp = new frmHelpShow("ND", dtbl);
                     objFrmhelp.ShowDialog();
 
                 }

@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.ND
                     // Takes two characters from position 5 of the control name. For
                     // "RENVENORPenalty" this gives "ND", and a name shorter than 7 characters would
                     // throw.
-                    frmHelpShow objreg = new frmHelpShow(this.Name.Substring(5, 2), dtlinks);
+                    frmHelpShow objreg = new frmHelpShow("ND", dtlinks);
                     objreg.ShowDialog();
                 }
             }

@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.ND
 						dtFAQ.Rows.Add(new object[] { tagvalue });	
 					}
 
-					NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQ);//Passing property to frmHelpShow
+					NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("ND", dtFAQ);//Passing property to frmHelpShow
 					frmHelpShow.ShowDialog();	
 				}
 			}

@@ -386,7 +386,7 @@ namespace NorsaVo.ZentaNex.ND {
 					else {
 						dtTab.Rows.Add(new object[] { strTag });
 					}
-					frmHelpShow frmFAQ = new frmHelpShow(this.Name.Substring(5,2), dtTab);
+					frmHelpShow frmFAQ = new frmHelpShow("ND", dtTab);
 					frmFAQ.ShowDialog();
 				}
 			}

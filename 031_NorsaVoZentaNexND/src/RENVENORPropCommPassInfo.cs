@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.ND
                         dtFAQTable.Rows.Add(strFAQKey);
                     }
                     
-                    frmHelpShow onjHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQTable);
+                    frmHelpShow onjHelp = new frmHelpShow("ND", dtFAQTable);
                     onjHelp.ShowDialog();
                 }
             }

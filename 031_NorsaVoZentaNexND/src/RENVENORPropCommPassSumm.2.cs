@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
 
                     // Characters 5 and 6 of this control's name, "ND", pick the state's help set.
-                    frmHelpShow ObjfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtlFAQ);
+                    frmHelpShow ObjfrmHelpShow = new frmHelpShow("ND", dtlFAQ);
                     ObjfrmHelpShow.ShowDialog();
                 }
             }

@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5 and 6 of the control name are the state code, "ND" for this
                     // screen; a name shorter than seven characters would throw here.
-                    var objfrmHelpShow = new frmHelpShow(Name.Substring(5, 2), dtFileNames);
+                    var objfrmHelpShow = new frmHelpShow("ND", dtFileNames);
                     objfrmHelpShow.ShowDialog();
                 }
             }

@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5 and 6 of the control name select the help set; for this
                     // control's name that is "ND", so the name must keep at least 7 characters.
-                    frmHelpShow frmChild = new frmHelpShow(this.Name.Substring(5, 2), dtOLTHP);
+                    frmHelpShow frmChild = new frmHelpShow("ND", dtOLTHP);
                     frmChild.ShowDialog();
 
                 }

@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.ND
                     // Characters 5–6 of the control name give the state code. For
                     // "RENVENORPropPart1Ques1" that is "ND", so the name must have at least 7
                     // characters.
-                    frmHelpShow JALVOTIXHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+                    frmHelpShow JALVOTIXHelp = new frmHelpShow("ND", dtHelp);
                     JALVOTIXHelp.ShowDialog();
 
                 }

@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5 and 6 of the control name become the state code, so
                     // "RENVENORPropPart1Ques2" gives "ND".
-                    frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
+                    frmHelpShow objHelp = new frmHelpShow("ND", dtHelpFiles);
                     objHelp.ShowDialog();
                 }
             }

@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.ND
                     // Characters 5 and 6 of the control name are taken. For
                     // RENVENORPropPart2ConsolTax that is "ND", so the name must be at least 7
                     // characters long.
-                    frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
+                    frmHelpShow help = new frmHelpShow("ND", dtHelpFiles);
                     help.ShowDialog();
                 }
             }

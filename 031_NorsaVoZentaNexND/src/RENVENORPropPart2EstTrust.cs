@@ -163,10 +163,7 @@ namespace NorsaVo.ZentaNex.ND {
 						dtHelp.Rows.Add(new object[] { sInput });
 					}
 
-					// this.Name.Substring(5, 2) takes the two characters after the five-character
-					// prefix, so "RENVENORPropPart2EstTrust" yields "ND"; renaming the control
-					// changes the help region and a name under seven characters throws.
-					objFrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+					objFrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("ND", dtHelp);
 					objFrmHelpShow.ShowDialog();
 				}
 			}

@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.ND
                     else { dt.Rows.Add(new object[] { resFilename }); }
                     // Characters 5–6 of the control name are passed to the help form as the state
                     // code: "ND" for "RENVENORPropPart2Ques1".
-                    NorsaVo.TalviRel.frmHelpShow thfrm = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5, 2), dt);
+                    NorsaVo.TalviRel.frmHelpShow thfrm = new NorsaVo.TalviRel.frmHelpShow("ND", dt);
                     thfrm.ShowDialog();
                 }
             }

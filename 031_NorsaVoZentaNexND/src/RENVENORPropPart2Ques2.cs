@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.ND
                     // Characters 5-6 of the control name give the state code. For
                     // "RENVENORPropPart2Ques2" that is "ND". A name shorter than 7 characters would
                     // throw here.
-                    frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtfilename);
+                    frmHelpShow objfrmHelpShow = new frmHelpShow("ND", dtfilename);
                     objfrmHelpShow.ShowDialog();
                 }
             }

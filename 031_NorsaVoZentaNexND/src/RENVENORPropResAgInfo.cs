@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.ND
                     {
                         dtHelp.Rows.Add(new object[] { strTagContent });
                     }
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+                    frmHelpShow frmHelp = new frmHelpShow("ND", dtHelp);
                     frmHelp.ShowDialog();
                 }
             }

@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.ND
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance12.BackColor = System.Drawing.Color.White;
-            appearance12.Image = global::NorsaVo.ZentaNex.RENVENORResource.HelpIndiv;
+            appearance12.Image = global::NorsaVo.ZentaNex.ND.RENVENORResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance12;
             this.cmdHelp.BackColor = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010Button;

@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5 and 6 of the control name give the state code;
                     // "RENVENORPropResAgSumm" yields "ND".
-                    frmHelpShow objhelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
+                    frmHelpShow objhelp = new frmHelpShow("ND", dtFAQ);
                     objhelp.ShowDialog();
                 }
             }

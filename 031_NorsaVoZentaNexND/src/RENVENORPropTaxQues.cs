@@ -185,10 +185,7 @@ namespace NorsaVo.ZentaNex.ND
                     {
                         dt.Rows.Add(strTagHelpFileName);
                     }
-                    // The state code is taken from characters 5 and 6 of the control name.
-                    // "RENVENORPropTaxQues" gives "ND". A name shorter than 7 characters throws
-                    // here.
-                    NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dt);
+                    NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("ND", dt);
                     frmHelp.ShowDialog();
                 }
             }

@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.ND
                     {
                         dtHelpInfo.Rows.Add(new object[] { strAssociatedHelpFile });
                     }
-                    frmHelpShow frmViewHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpInfo);
+                    frmHelpShow frmViewHelp = new frmHelpShow("ND", dtHelpInfo);
                     frmViewHelp.ShowDialog();
                 }
             }

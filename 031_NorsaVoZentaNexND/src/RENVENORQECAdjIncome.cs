@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.ND
 			}
 			// Needs Name to have at least 7 characters; for "RENVENORQECAdjIncome" the substring is
 			// "ND".
-			new frmHelpShow(Name.Substring(5, 2), dataTable).ShowDialog();
+			new frmHelpShow("ND", dataTable).ShowDialog();
 		}
 
 		private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)

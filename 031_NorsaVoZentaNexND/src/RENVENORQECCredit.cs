@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5 and 6 of the control name are the state code; for
                     // "RENVENORQECCredit" that is "ND". The name must be at least 7 characters.
-                    frmHelpShow frmControlHelp = new frmHelpShow(this.Name.Substring(5, 2), dtTag);
+                    frmHelpShow frmControlHelp = new frmHelpShow("ND", dtTag);
                     frmControlHelp.ShowDialog();
                 }
             }

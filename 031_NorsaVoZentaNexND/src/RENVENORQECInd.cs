@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.ND
                     // The first argument is the two characters after the first five of the control
                     // name, e.g. "RENVENORQECInd" gives "ND". A name shorter than seven characters
                     // would throw here.
-                    frmHelpShow objHelpCenterShow = new frmHelpShow(this.Name.Substring(5, 2), dtFileNames);
+                    frmHelpShow objHelpCenterShow = new frmHelpShow("ND", dtFileNames);
                     objHelpCenterShow.ShowDialog();
                 }
             }

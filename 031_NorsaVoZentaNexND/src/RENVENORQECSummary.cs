@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5-6 of the control name ("ND") pick the state for the help
                     // window.
-                    frmHelpShow frmHelpFAQ = new frmHelpShow(this.Name.Substring(5, 2), dtTempData);
+                    frmHelpShow frmHelpFAQ = new frmHelpShow("ND", dtTempData);
                     frmHelpFAQ.ShowDialog();
                 }
             }

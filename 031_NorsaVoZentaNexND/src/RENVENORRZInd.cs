@@ -1078,9 +1078,7 @@ namespace NorsaVo.ZentaNex.ND
                     {
                         dtFileName.Rows.Add(strMenu);
                     }
-                    // For this control's name "RENVENORRZInd", characters 5–6 give "ND". The name
-                    // must therefore be at least 7 characters long.
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFileName);
+                    frmHelpShow frmHelp = new frmHelpShow("ND", dtFileName);
                     frmHelp.ShowDialog();
                 }
             }
@@ -2826,7 +2824,7 @@ namespace NorsaVo.ZentaNex.ND
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance36.BackColor = System.Drawing.Color.White;
-            appearance36.Image = global::NorsaVo.ZentaNex.RENVENORResource.HelpIndiv;
+            appearance36.Image = global::NorsaVo.ZentaNex.ND.RENVENORResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance36;
             this.cmdHelp.BackColor = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;

@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.ND
                     // Characters 5 and 6 of the control's name are passed as the state code. For
                     // "RENVENORRZPart2" that is "ND", so renaming the class changes which help set
                     // is shown.
-                    frmHelpShow frmControlHelp = new frmHelpShow(this.Name.Substring(5, 2), curTab);
+                    frmHelpShow frmControlHelp = new frmHelpShow("ND", curTab);
                     frmControlHelp.ShowDialog();
 
                 }

@@ -609,7 +609,7 @@ namespace NorsaVo.ZentaNex.ND
                         {
                             dtFAQDetails.Rows.Add(strContextHelpVal);
                         }
-                        TalviRel.frmHelpShow frmHelpView1 = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQDetails);
+                        TalviRel.frmHelpShow frmHelpView1 = new TalviRel.frmHelpShow("ND", dtFAQDetails);
                         frmHelpView1.ShowDialog();
                     }
                 

@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.ND
 					{
 						dtIineHelpShow.Rows.Add(helpId);
 					}
-					TalviRel.frmHelpShow ht = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtIineHelpShow);
+					TalviRel.frmHelpShow ht = new TalviRel.frmHelpShow("ND", dtIineHelpShow);
 					ht.ShowDialog();
 				}
 			}

@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.ND
                         dt.Rows.Add(new object[] { strhelpFile });
                     }
 
-                    frmHelpShow jalvotixHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
+                    frmHelpShow jalvotixHelpShow = new frmHelpShow("ND", dt);
                     jalvotixHelpShow.ShowDialog();
 
 

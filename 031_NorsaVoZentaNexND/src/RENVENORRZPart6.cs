@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.ND
 						ddHelpShow.Rows.Add(new object[] { strFileName });
 					// Characters 5 and 6 of the control name pick the state; for "RENVENORRZPart6"
 					// this gives "ND".
-					frmHelpShow fmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), ddHelpShow);
+					frmHelpShow fmHelpShow = new frmHelpShow("ND", ddHelpShow);
 					fmHelpShow.ShowDialog();
 				}
 			}

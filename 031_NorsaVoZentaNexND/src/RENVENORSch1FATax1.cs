@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.ND
 					// This takes two characters from position 5 of the control name. For this
 					// screen's name that gives "ND", and the name must be at least 7 characters
 					// long.
-					frmHelpShow objFRWHelp = new frmHelpShow(this.Name.Substring(5, 2),dt6);                    
+					frmHelpShow objFRWHelp = new frmHelpShow("ND",dt6);                    
 					objFRWHelp.ShowDialog();
 				}
 			}

@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.ND
                         g.Rows.Add(new object[] { strFile });
                     }
 
-                    frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), g);
+                    frmHelpShow objHelp = new frmHelpShow("ND", g);
                     objHelp.ShowDialog();
 
 

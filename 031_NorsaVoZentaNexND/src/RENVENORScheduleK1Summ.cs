@@ -13,7 +13,7 @@ using System.Data.OleDb;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
 using NorsaVo.EvlaVia;
-using NorsaVo.DorbeTro;
+using NorsaVo.ZentaNex.DorbeTro;
 using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.ND
 {
@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.ND
                     });
 					} 
 					// Characters 5-6 of this control's name, "RENVENORScheduleK1Summ", give "ND".
-					frmHelpShow hlp = new frmHelpShow(this.Name.Substring(5,2),dt); 
+					frmHelpShow hlp = new frmHelpShow("ND",dt); 
 					hlp.ShowDialog(); 
 				} 
 			}

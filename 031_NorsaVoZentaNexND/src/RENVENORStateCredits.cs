@@ -295,10 +295,7 @@ namespace NorsaVo.ZentaNex.ND
                     {
                         lobjDtblTagValues.Rows.Add(strHelpTagValue);
                     }
-                    // The name "RENVENORStateCredits" has five characters before index 5, so
-                    // Substring(5, 2) yields "ND". Renaming the control changes which help set
-                    // opens.
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), lobjDtblTagValues);
+                    frmHelpShow frmHelp = new frmHelpShow("ND", lobjDtblTagValues);
                     frmHelp.ShowDialog();
                 }
             }

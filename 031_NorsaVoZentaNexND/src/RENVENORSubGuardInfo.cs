@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.ND
                         dtFAQFileName.Rows.Add(strTagValue);
                     }
                     // Characters 5 and 6 of the name "RENVENORSubGuardInfo" give "ND".
-                    frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQFileName);
+                    frmHelpShow objHelp = new frmHelpShow("ND", dtFAQFileName);
                     objHelp.ShowDialog();
                 }
             }

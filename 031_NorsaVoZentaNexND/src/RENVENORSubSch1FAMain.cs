@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     // Characters 5 and 6 of the control name give the state code. For
                     // "RENVENORSubSch1FAMain" this is "ND".
-                    frmHelpShow objHelp = new frmHelpShow(Name.Substring(5, 2), dt);
+                    frmHelpShow objHelp = new frmHelpShow("ND", dt);
                     objHelp.ShowDialog();
                 }
             }

@@ -30,10 +30,8 @@ namespace NorsaVo.ZentaNex.ND
 
             BraneNo.gstrControlName = this.Name;
 
-            // The two-letter state code is taken from characters 5 and 6 of the control name, so
-            // this relies on the "OLTST" prefix. The screen stays marked incomplete until the
-            // return is verified.
-            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='" + this.Name.Substring(5, 2) + "'");
+            // The screen stays marked incomplete until the return is verified.
+            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='ND'");
 
             JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cntxtMenuFedStStrip = objJALVOTIXFedContextMenu.GenerateIndivContextMenu();
@@ -387,7 +385,7 @@ namespace NorsaVo.ZentaNex.ND
                         dtTab.Rows.Add(FAQName);
                     }
 
-                    frmHelpShow objFrmShow = new frmHelpShow(this.Name.Substring(5, 2), dtTab);
+                    frmHelpShow objFrmShow = new frmHelpShow("ND", dtTab);
                     objFrmShow.ShowDialog();
                 }
             }
