@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.DorbeTro
             new string[] { "ND400UT", "Form 400-UT", "nd_400ut.pdf", "Form 400-UT Underpayment of Estimated Income Tax", "nd_400ut" },
         };
 
-        /// <summary>The lines of each form: key, label, table, column.</summary>
+        /// <summary>The lines of each form (amounts): key, label, table, column.</summary>
         private static readonly string[,] mstrarrLines =
         {
             { "ND1", "Federal taxable income", "nd_1", "nd_fed_taxable_inc" },
@@ -44,14 +44,12 @@ namespace NorsaVo.ZentaNex.DorbeTro
             { "ND1", "Interest on underpayment of estimated tax", "nd_1", "nd_int_underpaid" },
             { "ND1", "Penalty and interest", "nd_1", "nd_penalty_total" },
             { "ND1", "Amount owed", "nd_1", "nd_amount_owe" },
-            { "ND1NR", "ND share of federal income", "nd_1", "nd_nr_factor" },
-            { "ND1NR", "Other state of the primary taxpayer", "nd_1nr", "nd_pri_oth_state" },
-            { "ND1NR", "Other state of the spouse", "nd_1nr", "nd_sp_oth_state" },
-            { "ND1CR", "Other state", "nd_1cr", "nd_other_state" },
+            { "ND1NR", "Federal adjusted gross income", "ind_agincome", "tot_adj_gross_inc" },
+            { "ND1NR", "Income from North Dakota sources", "ind_state_info", "st_total_income" },
+            { "ND1NR", "Adjustments to North Dakota income", "ind_state_info", "st_total_adjustments" },
+            { "ND1NR", "Tax on the North Dakota share", "nd_1", "nd_tax" },
             { "ND1CR", "Income taxed by both states", "nd_1cr", "nd_resident_income" },
             { "ND1CR", "Income tax paid to the other state", "nd_1cr", "nd_inc_tax_frm_ot_state" },
-            { "ND1FC", "Family member", "nd_1fc", "nd_1fc_qualify_mem_name" },
-            { "ND1FC", "Family member's SSN", "nd_1fc", "nd_1fc_qualify_mem_ssn" },
             { "ND1FC", "Care expenses", "nd_1fc", "nd_1fc_qualify_care_exp" },
             { "NDRZ", "Renaissance zone credit", "nd_1", "nd_renaissance_cdt" },
             { "ND1QEC", "Qualified endowment credit", "nd_1", "nd_quali_busi_cdt" },
@@ -114,7 +112,7 @@ namespace NorsaVo.ZentaNex.DorbeTro
             return strcolAmended;
         }
 
-        /// <summary>Whether the return files the form: ND-1 always, Schedule ND-1NR for a part-year or nonresident filer, the others when their table holds a row (RZ and QEC: a credit claimed).</summary>
+        /// <summary>Whether the return files the form: ND-1 always, Schedule ND-1NR for a part-year or nonresident filer, Form 400-UT where interest on an underpayment is owed, the others when their table holds a row (RZ and QEC: a credit claimed).</summary>
         public static bool IsFiled(string[] strForm)
         {
             switch (strForm[0])
@@ -123,6 +121,7 @@ namespace NorsaVo.ZentaNex.DorbeTro
                 case "ND1NR": return RENVENORAuditCalculations.Amount("nd_1", "nd_nr_factor") < 1 && XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='ND' & state_filing_ind='1'").Rows.Count > 0;
                 case "NDRZ": return RENVENORAuditCalculations.Amount("nd_1", "nd_renaissance_cdt") > 0;
                 case "ND1QEC": return RENVENORAuditCalculations.Amount("nd_1", "nd_quali_busi_cdt") > 0;
+                case "ND400UT": return RENVENORAuditCalculations.Amount("nd_1", "nd_int_underpaid") > 0;
                 default: return XMLConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
             }
         }

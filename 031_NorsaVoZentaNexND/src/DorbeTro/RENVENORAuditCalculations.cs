@@ -108,10 +108,13 @@ namespace NorsaVo.ZentaNex.DorbeTro
 
         /// <summary>
         /// Form 400-UT: each quarter's required installment (90% of this year's tax, or 100% of
-        /// last year's where that is less, over four; the amount the filer divides where given),
-        /// less the estimated tax paid by then; interest at 12% a year on each shortfall from its
-        /// due date to the date paid, or to the return's due date. Writes nd_int_underpaid, which
-        /// the tax summary adds to the amount owed; none where an exception is claimed.
+        /// last year's where that is less and the filer did not move into ND, over four; the
+        /// amounts due the filer enters under the annualized or part-year method), against the
+        /// estimated tax paid by its due date (a payment made later counts from the next due date
+        /// on or after it); interest at 12% a year on each period's underpayment until the next
+        /// due date, the last until the return's due date. Writes nd_int_underpaid, which the tax
+        /// summary adds to the amount owed; none for a qualified farmer or under the federal 4th
+        /// quarter exception.
         /// </summary>
         public void CalND1400UT()
         {
@@ -120,7 +123,8 @@ namespace NorsaVo.ZentaNex.DorbeTro
             {
                 CalculateSTNDReturn();
                 double dblInterest = 0;
-                if (Amount("nd_400ut", "nd_exception_ind") == 0)
+                int intException = (int)Amount("nd_400ut", "nd_exception_ind");
+                if (intException != 1 && intException != 3)
                 {
                     double dblRequired = RequiredShare * nd_tax_liability;
                     double dblLastYear = Amount("nd_400ut", "nd_lastyr_tax_liab");
@@ -128,17 +132,23 @@ namespace NorsaVo.ZentaNex.DorbeTro
                         dblRequired = Math.Min(dblRequired, dblLastYear);
                     string[] strCols = { "a", "b", "c", "d" };
                     string[] strDates = { "", "q2_", "q3_", "q4_" };
-                    double dblShortfall = 0;
+                    DateTime[] dtDue = new DateTime[5];
+                    for (int q = 0; q < 4; q++)
+                        dtDue[q] = new DateTime(BraneNo.TaxYear + (q == 3 ? 1 : 0), mintDueDates[q, 0], mintDueDates[q, 1]);
+                    dtDue[4] = new DateTime(BraneNo.TaxYear + 1, 4, 15);
+                    double dblCumRequired = 0;
                     for (int q = 0; q < 4; q++)
                     {
-                        double dblInstallment = Amount("nd_400ut", "nd_divide_elrevan_col" + strCols[q]);
-                        if (dblInstallment == 0)
-                            dblInstallment = dblRequired / 4;
-                        dblShortfall = Math.Max(0, dblShortfall + dblInstallment - Amount("nd_400ut", "nd_est_tax_paid_col" + strCols[q]));
-                        DateTime dtDue = new DateTime(BraneNo.TaxYear + (q == 3 ? 1 : 0), mintDueDates[q, 0], mintDueDates[q, 1]);
-                        DateTime dtPaid = PaymentDate("nd_" + strDates[q], new DateTime(BraneNo.TaxYear + 1, 4, 15));
-                        if (dblShortfall > 0 && dtPaid > dtDue)
-                            dblInterest += dblShortfall * UnderpaymentRate * (dtPaid - dtDue).Days / 365.0;
+                        double dblInstallment = intException == 2 || intException == 4 ? Amount("nd_400ut", "nd_divide_elrevan_col" + strCols[q]) : dblRequired / 4;
+                        dblCumRequired += dblInstallment;
+                        double dblCumPaid = 0;
+                        for (int k = 0; k < 4; k++)
+                        {
+                            if (PaymentDate("nd_" + strDates[k], dtDue[k]) <= dtDue[q])
+                                dblCumPaid += Amount("nd_400ut", "nd_est_tax_paid_col" + strCols[k]);
+                        }
+                        double dblUnderpaid = Math.Max(0, dblCumRequired - dblCumPaid);
+                        dblInterest += dblUnderpaid * UnderpaymentRate * (dtDue[q + 1] - dtDue[q]).Days / 365.0;
                     }
                 }
                 XMLConnect.XMLQuery("update nd_1 set nd_int_underpaid='" + Fmt(BraneNo.JALVOTIXRound(dblInterest)) + "'");
@@ -242,7 +252,7 @@ namespace NorsaVo.ZentaNex.DorbeTro
                 XMLConnect.XMLQuery("insert into " + strTable);
         }
 
-        /// <summary>The date a quarter's payment was made (its day, month, year combos), or strDefault where none is chosen.</summary>
+        /// <summary>The date a quarter's payment was made (its day, month, year combos), or dtDefault where none is chosen.</summary>
         private static DateTime PaymentDate(string strPrefix, DateTime dtDefault)
         {
             int intDay = (int)Amount("nd_400ut", strPrefix + "day_payment"), intMonth = (int)Amount("nd_400ut", strPrefix + "mon_payment"), intYear = (int)Amount("nd_400ut", strPrefix + "year_payment");
