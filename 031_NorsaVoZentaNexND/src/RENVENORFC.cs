@@ -15,8 +15,11 @@ namespace NorsaVo.ZentaNex.ND
     {
         private readonly string mstrAction;
         private string mstrID;
+        private Label lblNd1fcQualifyMemName = new Label { Text = "Family member's name" };
         private JALVOTIXTxtBox txtNd1fcQualifyMemName;
+        private Label lblNd1fcQualifyMemSsn = new Label { Text = "Family member's social security number" };
         private JALVOTIXTxtBox txtNd1fcQualifyMemSsn;
+        private Label lblNd1fcQualifyCareExp = new Label { Text = "Qualified care expenses" };
         private JALVOTIXTxtBox txtNd1fcQualifyCareExp;
         private UltraButton cmdJALVOTIXSaveandContinue;
         private UltraButton cmdJALVOTIXBack;
@@ -28,8 +31,13 @@ namespace NorsaVo.ZentaNex.ND
             mstrAction = strAction;
             mstrID = strID;
             ZentaNexScreenLayout.Lay(this, "Family Member Care Credit");
+            this.AutoScroll = false;
+            this.Size = new Size(601, 452);
             cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
             cmdJALVOTIXBack.Text = "Back";
+            cmdJALVOTIXSaveandContinue.Font = cmdJALVOTIXBack.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
+            cmdJALVOTIXSaveandContinue.SetBounds(414, 406, 168, 28);
+            cmdJALVOTIXBack.SetBounds(300, 406, 100, 28);
             txtNd1fcQualifyMemSsn.JALVOTIXTextBoxType = TextBoxType.Numeric;
             txtNd1fcQualifyCareExp.JALVOTIXTextBoxType = TextBoxType.Amount;
             BraneNo.gstrControlName = this.Name;

@@ -15,16 +15,24 @@ namespace NorsaVo.ZentaNex.ND
     {
         private static readonly string[] mstrColumns = { "nd_renaissance_cdt", "nd_cdt_planned_gift", "nd_cdt_marriage_EIC", "nd_cdt_marriage_EIC_sp" };
 
+        private Label lblNdRenaissanceCdt = new Label { Text = "Renaissance zone credit (Schedule RZ)" };
         private JALVOTIXTxtBox txtNdRenaissanceCdt;
+        private Label lblNdCdtPlannedGift = new Label { Text = "Planned gift credit (Schedule ND-1PG)" };
         private JALVOTIXTxtBox txtNdCdtPlannedGift;
+        private Label lblNdCdtMarriageEIC = new Label { Text = "Marriage penalty credit" };
         private JALVOTIXTxtBox txtNdCdtMarriageEIC;
+        private Label lblNdCdtMarriageEICSp = new Label { Text = "Marriage penalty credit of the spouse" };
         private JALVOTIXTxtBox txtNdCdtMarriageEICSp;
         private UltraButton cmdJALVOTIXSaveandContinue;
 
         public RENVENORStateCreditsPage2()
         {
             ZentaNexScreenLayout.Lay(this, "State Credits (continued)");
+            this.AutoScroll = false;
+            this.Size = new Size(601, 452);
             cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
+            cmdJALVOTIXSaveandContinue.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
+            cmdJALVOTIXSaveandContinue.SetBounds(414, 406, 168, 28);
             BraneNo.gstrControlName = this.Name;
             DataTable dtResData = XMLConnect.XMLQuery("select " + string.Join(",", mstrColumns) + " from nd_1");
             JALVOTIXTxtBox[] txtBoxes = Boxes();
