@@ -181,14 +181,13 @@ namespace NorsaVo.Tests
         public void UnderpaymentInterestIsWorkedOnceEveryPaymentDateIsChosen()
         {
             string strReturn = SampleReturn("ND400UTSAMPLE");
-            new RENVENORAuditCalculations().CalculateSTNDReturn();
-            Assert.Equal("1583", Stored("nd_taxdue", "nd_1"));
-            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENOR400UTIndInfo", strReturn);
-            Assert.Equal(new[] { "RENVENOR400UTIndInfo", "RENVENOR400UTTaxInfo" }, Walk(frmMain, "RENVENOR400UTTaxInfo"));
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORTaxSummary", strReturn);
+            Assert.Equal(new[] { "RENVENORTaxSummary", "RENVENORContribution", "RENVENORPenalty", "RENVENOR400UTIndInfo", "RENVENOR400UTTaxInfo" }, Walk(frmMain, "RENVENOR400UTTaxInfo"));
+            Assert.Equal(new[] { "1583", "1583" }, new[] { "nd_taxdue", "nd_amount_owe" }.Select(c => Stored(c, "nd_1")));
             Control ctlPage = Page(frmMain);
             ((Button)SaveButton(ctlPage)).PerformClick();
             Assert.Same(ctlPage, Page(frmMain));
-            Assert.Equal("", Stored("nd_int_underpaid", "nd_1") ?? "");
+            Assert.Equal("0", Stored("nd_int_underpaid", "nd_1"));
             string[] strDates = { "04/15/2023", "06/15/2023", "09/15/2023", "01/15/2024" };
             string[] strQuarters = { "", "Q2", "Q3", "Q4" };
             for (int q = 0; q < 4; q++)
