@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ValleNex;
 
 namespace NorsaVo.ZentaNex.PELTEREL
 {

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.BriroTra;
 
 namespace NorsaVo.ZentaNex.PELTEREL
 {
