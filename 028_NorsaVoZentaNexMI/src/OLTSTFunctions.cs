@@ -1,6 +1,6 @@
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorteTo;
+using OLTSTMIPDFAudit;
 
 namespace NorsaVo.ZentaNex.MI
 {

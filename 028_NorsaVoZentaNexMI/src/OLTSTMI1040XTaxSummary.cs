@@ -5,8 +5,7 @@ using System.Drawing;
 using Infragistics.Win.Misc;
 using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelvaRex;
-using NorsaVo.ZentaNex.NorteTo;
+using OLTSTMIPDFAudit;
 namespace NorsaVo.ZentaNex.MI
 {
 	/// <summary>

@@ -9,8 +9,6 @@ using System.Resources;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using JALVOTIXTextControl;
-using NorsaVo.ZentaNex.NorteTo;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.ZentaNex;
 using NorsaVo.EvdaRix;
 using NorsaVo.EvlaVia;

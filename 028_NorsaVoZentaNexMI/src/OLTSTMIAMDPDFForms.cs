@@ -17,10 +17,9 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Diagnostics.CodeAnalysis;
 
 using NorsaVo.TalviRel;
+using OLTSTMIPDFAudit;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.NorteTo;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.MI

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.NorteTo;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.EvdaRix;
 using NorsaVo.EvlaVia;
 using NorsaVo.TalviRel;

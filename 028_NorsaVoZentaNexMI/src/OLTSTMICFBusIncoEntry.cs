@@ -6,8 +6,6 @@ using System.Drawing;
 
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.PelvaRex;
-using NorsaVo.ZentaNex.NorteTo;
 using JALVOTIXTextControl;
 
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorteTo;
 
 namespace NorsaVo.ZentaNex.MI
 {

@@ -164,7 +164,7 @@ namespace NorsaVo.ZentaNex.MI
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance16.BackColor = System.Drawing.Color.White;
-            appearance16.Image = NorsaVo.ZentaNex.OLTSTMIResource.HelpIndiv;
+            appearance16.Image = NorsaVo.ZentaNex.MI.OLTSTMIResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance16;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;
@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.MI
             // 
             this.ultraButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance21.BackColor = System.Drawing.Color.White;
-            appearance21.Image = NorsaVo.ZentaNex.OLTSTMIResource.HelpIndiv;
+            appearance21.Image = NorsaVo.ZentaNex.MI.OLTSTMIResource.HelpIndiv;
             this.ultraButton1.Appearance = appearance21;
             this.ultraButton1.BackColorInternal = System.Drawing.Color.White;
             this.ultraButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;

@@ -6,8 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.NorteTo;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.ZentaNex;
 using NorsaVo.EvlaVia;
 using NorsaVo.EvdaRix;
@@ -758,7 +756,7 @@ namespace NorsaVo.ZentaNex.MI
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance5.BackColor = System.Drawing.Color.White;
-            appearance5.Image = global::NorsaVo.ZentaNex.OLTSTMIResource.HelpIndiv;
+            appearance5.Image = global::NorsaVo.ZentaNex.MI.OLTSTMIResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance5;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;

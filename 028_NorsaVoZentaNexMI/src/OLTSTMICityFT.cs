@@ -149,7 +149,7 @@ namespace NorsaVo.ZentaNex.MI
             string[] sessionHistory = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "MI");
             if (sessionHistory.Length > 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
-                UserControl pageToBeRendered = OLTSTMIFlowNavigation.getEqualPageObject(sessionHistory[1], "FT");
+                UserControl pageToBeRendered = (UserControl)OLTSTMIFlowNavigation.getEqualPageObject(sessionHistory[1], "FT");
                 this.Parent.Controls.Add(pageToBeRendered);
             }
             // The page is looked up by its own Name. It must stay unique among the parent's

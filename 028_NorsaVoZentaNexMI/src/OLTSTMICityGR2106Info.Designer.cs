@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.MI
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance1.BackColor = System.Drawing.Color.White;
-            appearance1.Image = global::NorsaVo.ZentaNex.OLTSTMIResource.HelpIndiv;
+            appearance1.Image = global::NorsaVo.ZentaNex.MI.OLTSTMIResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance1;
             this.cmdHelp.BackColor = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

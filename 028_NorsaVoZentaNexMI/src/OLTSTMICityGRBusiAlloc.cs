@@ -3,9 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorteTo;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.ZentaNex;
 using NorsaVo.EvlaVia;
 

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.EvlaVia ;
 using NorsaVo.ZentaNex;
-using JALVOTIXTextConTrol;
+using JALVOTIXTextControl;
 
 
 namespace NorsaVo.ZentaNex.MI

@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorteTo;
-using NorsaVo.ZentaNex.PelvaRex;
 
 namespace NorsaVo.ZentaNex.MI
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorteTo;
 using JALVOTIXTextControl;
 using NorsaVo.EvlaVia;
 using System.Drawing;

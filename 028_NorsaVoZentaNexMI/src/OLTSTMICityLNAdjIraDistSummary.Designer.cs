@@ -2,8 +2,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.PelvaRex;
-using NorsaVo.ZentaNex.NorteTo;
 using System;
 using System.Data;
 using System.Drawing;

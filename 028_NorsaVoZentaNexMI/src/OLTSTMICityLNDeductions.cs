@@ -1301,7 +1301,7 @@ namespace NorsaVo.ZentaNex.MI
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance21.BackColor = System.Drawing.Color.White;
-            appearance21.Image = global::NorsaVo.ZentaNex.OLTSTMIResource.HelpIndiv;
+            appearance21.Image = global::NorsaVo.ZentaNex.MI.OLTSTMIResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance21;
             this.cmdHelp.BackColor = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupBorderless;

@@ -716,7 +716,7 @@ namespace NorsaVo.ZentaNex.MI
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             Appearance26.BackColor = System.Drawing.Color.White;
-            Appearance26.Image = global::NorsaVo.ZentaNex.OLTSTMIResource.HelpIndiv;
+            Appearance26.Image = global::NorsaVo.ZentaNex.MI.OLTSTMIResource.HelpIndiv;
             this.cmdHelp.Appearance = Appearance26;
             this.cmdHelp.BackColor = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.NorteTo;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.ZentaNex;
 using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinTabControl;

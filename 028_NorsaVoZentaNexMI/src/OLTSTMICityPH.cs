@@ -10,8 +10,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
 using JALVOTIXTextControl;
-using NorsaVo.ZentaNex.NorteTo;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.MI

@@ -11,293 +11,149 @@ namespace NorsaVo.ZentaNex.MI
     public partial class OLTSTMICitySG : System.Windows.Forms.UserControl
     {
         
-        private global::System.Windows.Forms.Label lblCityIncomeHD;
 
-        private global::System.Windows.Forms.Label lblCityIncomeHR;
 
-        private global::Infragistics.Win.Misc.UltraButton cmdJALVOTIXSaveandContinue;
         
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtFarmIncExc;
         
-        private global::System.Windows.Forms.Label lblFarmIncSD;
 
-        private global::System.Windows.Forms.Label lblFarmInc;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtRRPTExc;
         
-        private global::System.Windows.Forms.Label lblRRPSD;
         
-        private global::System.Windows.Forms.Label lblRRP;
         
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtPensionDistExc;
         
-        private global::System.Windows.Forms.Label lblPensionSD;
         
-        private global::System.Windows.Forms.Label lblPension;
         
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtIRADistExc;
         
-        private global::System.Windows.Forms.Label lblIRADistSD;
         
-        private global::System.Windows.Forms.Label lblIRADist;
         
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtOtherGainExc;
         
-        private global::System.Windows.Forms.Label lblOtherGainSD;
         
-        private global::System.Windows.Forms.Label lblOtherGain;
         
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtCapitalGainExc;
         
-        private global::System.Windows.Forms.Label lblCapGainSD;
         
-        private global::System.Windows.Forms.Label lblCapGain;
         
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtBusIncomeExc;
         
-        private global::System.Windows.Forms.Label lblBusIncomeSD;
         
-        private global::System.Windows.Forms.Label lblBusIncome;
         
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtAlomonyExc;
         
-        private global::System.Windows.Forms.Label lblAlomonySD;
         
-        private global::System.Windows.Forms.Label lblAlomony;
         
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtTaxableIntExc;
         
-        private global::System.Windows.Forms.Label lblTaxIntSD;
         
-        private global::System.Windows.Forms.Label lblTaxInt;
         
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtWagesExc;
         
-        private global::System.Windows.Forms.Label lblWagesSD;
         
-        private global::System.Windows.Forms.Label lblExclusions;
         
-        private global::System.Windows.Forms.Label lblWages;
         
-        private global::System.Windows.Forms.Label lblCityIncTitle;
         
-        private global::System.Windows.Forms.Label lblSSB;
 
-        private global::System.Windows.Forms.Label lblUnEmp;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtMilitaryPayFed;
 
-        private global::System.Windows.Forms.Label lblMilitaryPayFSD;
         
-        private global::System.Windows.Forms.Label lblMilitaryPay;
 
-        private global::System.Windows.Forms.Label lblLine;
 
-        private global::System.Windows.Forms.Label lblExclusions1;
 
-        private global::System.Windows.Forms.Label lblFedReturn;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtMilitaryPayExc;
 
-        private global::System.Windows.Forms.Label lbllblMilitaryPaySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtOtherIncDesc;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtOtherIncExc;
 
-        private global::System.Windows.Forms.Label lblOtherIncSD;
 
-        private global::System.Windows.Forms.Label lblOtherInc;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtOtherIncExcPy;
 
-        private global::System.Windows.Forms.Label lblOtherIncExcPySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtFarmIncExcPy;
 
-        private global::System.Windows.Forms.Label lblFarmIncExcPySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtRRPTExcPy;
 
-        private global::System.Windows.Forms.Label lblRRPTExcPySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtPensionDistExcPy;
 
-        private global::System.Windows.Forms.Label lblPensionDistExcPySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtIRADistExcPy;
 
-        private global::System.Windows.Forms.Label lblIRADistExcPySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtOtherGainExcPy;
 
-        private global::System.Windows.Forms.Label lblOtherGainExcPySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtCapitalGainExcPy;
 
-        private global::System.Windows.Forms.Label CapitalGainExcPySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtBusIncomeExcPy;
 
-        private global::System.Windows.Forms.Label lblBusIncomeExcPy;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtAlomonyExcPY;
 
-        private global::System.Windows.Forms.Label lblAlomonyExcPYSD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtTaxableIntExcPy;
 
-        private global::System.Windows.Forms.Label lblTaxableIntExcPySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtWagesExcPy;
 
-        private global::System.Windows.Forms.Label lblWagesExcPySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtMilitaryPayExcPy;
 
-        private global::System.Windows.Forms.Label lblMilitaryPayExcPySD;
 
-        private global::System.Windows.Forms.Label lblResIncome;
 
-        private global::System.Windows.Forms.Panel pnlPartYear;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtWagesExcSpPyNR;
 
-        private global::System.Windows.Forms.Label label24;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtWagesExcSpPy;
 
-        private global::System.Windows.Forms.Label label7;
 
-        private global::System.Windows.Forms.Label label22;
 
-        private global::System.Windows.Forms.Label label11;
 
-        private global::System.Windows.Forms.Label label13;
 
-        private global::System.Windows.Forms.Label label6;
 
-        private global::System.Windows.Forms.Label label8;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtAlomonyExcPyNR;
 
-        private global::System.Windows.Forms.Label label9;
 
-        private global::System.Windows.Forms.Label label10;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtWagesExcPyNR;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtOtherIncExcPyNR;
 
-        private global::System.Windows.Forms.Label label12;
 
-        private global::System.Windows.Forms.Label label14;
 
-        private global::System.Windows.Forms.Label label15;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtBusIncomeExcPyNR;
 
-        private global::System.Windows.Forms.Label label16;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtCapitalGainExcPyNR;
 
-        private global::System.Windows.Forms.Label label17;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtFarmIncExcPyNR;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtOtherGainExcPyNR;
 
-        private global::System.Windows.Forms.Label label18;
 
-        private global::System.Windows.Forms.Label label19;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtRRPTExcPyNR;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtIRADistExcPyNR;
 
-        private global::System.Windows.Forms.Label label20;
 
-        private global::System.Windows.Forms.Label label21;
 
-        private global::System.Windows.Forms.Label lblWagesExcSpPySD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtPensionDistExcPyNR;
 
-        private global::System.Windows.Forms.Label label5;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtTaxOrdDivExcPy;
 
-        private global::System.Windows.Forms.Label lblWagesSp;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtSubSCorpExc;
 
-        private global::System.Windows.Forms.Label lblSubSCorpSD;
 
-        private global::System.Windows.Forms.Label lblSubSCorp;
 
-        private global::System.Windows.Forms.Label label3;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtSubScorTaxElrevan;
 
-        private global::System.Windows.Forms.Label lblSubScorpTaxSD;
 
-        private global::System.Windows.Forms.Label label2;
 
-        private global::System.Windows.Forms.Label lblOtherIncFed;
 
-        private global::System.Windows.Forms.Label lblSsbFed;
 
-        private global::System.Windows.Forms.Label lblUnemploymentFed;
 
-        private global::System.Windows.Forms.Label lblFarmIncFed;
 
-        private global::System.Windows.Forms.Label lblRrptFed;
 
-        private global::System.Windows.Forms.Label lblPensionDistFed;
 
-        private global::System.Windows.Forms.Label lblIraDistFed;
 
-        private global::System.Windows.Forms.Label lblOtherGainFed;
 
-        private global::System.Windows.Forms.Label lblCapitalGainFed;
 
-        private global::System.Windows.Forms.Label lblBusIncomeFed;
 
-        private global::System.Windows.Forms.Label lblAlomonyReceivedFed;
 
-        private global::System.Windows.Forms.Label lblTaxOrdDivFed;
 
-        private global::System.Windows.Forms.Label lblTaxableIntFed;
 
-        private global::System.Windows.Forms.Label lblWagesPri;
 
-        private global::System.Windows.Forms.Label label1;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtTaxOrdDivExc;
 
-        private global::System.Windows.Forms.Label label4;
 
-        private global::System.Windows.Forms.Label lblWagesSpElrevan;
 
-        private global::System.Windows.Forms.Label lblWagesExcSpSD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtWagesExcSp;
 
-        private global::System.Windows.Forms.Label lblScroll;
 
-        private global::Infragistics.Win.Misc.UltraButton cmdHelp;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtSSBExc;
 
-        private global::System.Windows.Forms.Label lblSSBSD;
 
-        private global::JALVOTIXTextControl.JALVOTIXTxtBox txtUnEmpExc;
 
-        private global::System.Windows.Forms.Label lblUnEmpSD;
 
-        private global::System.Windows.Forms.Label label23;
 
-        private global::System.Windows.Forms.Label label25;
 
         #region "  Windows Form Designer generated code "
 

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
-using NorsaVo.ZentaNex.NorteTo;
 
 namespace NorsaVo.ZentaNex.MI
 {

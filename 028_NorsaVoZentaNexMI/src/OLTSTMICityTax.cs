@@ -10,7 +10,6 @@ namespace NorsaVo.ZentaNex.MI
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex;
     using Infragistics.Win.Misc;
-    using NorsaVo.ZentaNex.NorteTo;
     #endregion
 
     public class OLTSTMICityTax : UserControl

@@ -674,7 +674,7 @@ namespace NorsaVo.ZentaNex.MI
             // pbxDirectDeposit
             // 
             this.pbxDirectDeposit.ErrorImage = null;
-            this.pbxDirectDeposit.Image = global::NorsaVo.ZentaNex.OLTSTMIResource.checkdd;
+            this.pbxDirectDeposit.Image = global::NorsaVo.ZentaNex.MI.OLTSTMIResource.checkdd;
             this.pbxDirectDeposit.InitialImage = null;
             this.pbxDirectDeposit.Location = new System.Drawing.Point(56, 13);
             this.pbxDirectDeposit.Name = "pbxDirectDeposit";

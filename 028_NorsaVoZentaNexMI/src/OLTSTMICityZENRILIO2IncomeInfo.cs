@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.MI
             getSessionDt = XMLConnect.manageSessionHistory("RETRIEVE", this.Name,"MI");
             if (getSessionDt.Length != 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
-                UserControl jalvotixBackForm = OLTSTMIFlowNavigation.getEqualPageObject(getSessionDt[1], "GR");
+                UserControl jalvotixBackForm = (UserControl)OLTSTMIFlowNavigation.getEqualPageObject(getSessionDt[1], "GR");
                 jalvotixBackForm.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(jalvotixBackForm);
             }

@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
                 {
-                    ZentaNex.OLTSTFunctions.STMIVerfiyDet();
+                    OLTSTFunctions.STMIVerfiyDet();
                 }
             }
 

@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
 using NorsaVo.ZentaNex.MI;
 using NorsaVo.EvlaVia;
-using NorsaVo.ZentaNex.NorteTo;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.ZentaNex.MI

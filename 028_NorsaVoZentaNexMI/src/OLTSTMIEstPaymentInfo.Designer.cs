@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
                 {
-                    ZentaNex.OLTSTFunctions.STMIVerfiyDet();
+                    OLTSTFunctions.STMIVerfiyDet();
                 }
             }
             if ((NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing || (blnErrFlag && NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked)))

@@ -4,11 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorteTo;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.ZentaNex;
-using AFO.w2.state.GeneratedCode;
-using AFO.f1040CYTX.state.Model;
 using NorsaVo.ZentaNex.MI;
 using NorsaVo.EvdaRix;
 using NorsaVo.EvlaVia;

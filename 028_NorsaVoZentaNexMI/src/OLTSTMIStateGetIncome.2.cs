@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.NorteTo;
 
 namespace NorsaVo.ZentaNex.MI
 {	
@@ -106,7 +105,7 @@ namespace NorsaVo.ZentaNex.MI
 				txtPriAllimonyRec.JALVOTIXErrorFlag = 0;
 				// Fails when filer plus spouse exceeds the federal amount. Federal 1000 with 600
 				// and 500 gives 1100, which is flagged; 600 and 400 passes.
-				if ((FormatAmount(txtPriAllimonyRec.JALVOTIXText) +  FormatAmount(txtSpAllimonyRec.JALVOTIXText))  > FormatAmount( lblFedAlimonyRec.Text))
+				if ((BraneNo.FormatAmount(txtPriAllimonyRec.JALVOTIXText) +  BraneNo.FormatAmount(txtSpAllimonyRec.JALVOTIXText))  > BraneNo.FormatAmount( lblFedAlimonyRec.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriAllimonyRec, "State Amount Should Not Greater Then Federal Amount");
 					txtPriAllimonyRec.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -123,11 +122,11 @@ namespace NorsaVo.ZentaNex.MI
                 // combined state sum is flagged; zero or any negative sum passes without being
                 // compared to the federal figure. Federal -500 with 100 and -50 gives 50, which is
                 // flagged. With -300 and -400 the sum is -700, which is accepted.
-                if (FormatAmount(lblFedBusiIncome.Text) < 0)
+                if (BraneNo.FormatAmount(lblFedBusiIncome.Text) < 0)
                 {
                     // The "!= 0" test is implied by "> 0"; the flag is raised only for a sum above
                     // zero.
-                    if (((FormatAmount(txtPriBusiIncome.JALVOTIXText) + FormatAmount(txtSpBusiIncome.JALVOTIXText)) != 0) &&((FormatAmount(txtPriBusiIncome.JALVOTIXText) + FormatAmount(txtSpBusiIncome.JALVOTIXText)) > 0))
+                    if (((BraneNo.FormatAmount(txtPriBusiIncome.JALVOTIXText) + BraneNo.FormatAmount(txtSpBusiIncome.JALVOTIXText)) != 0) &&((BraneNo.FormatAmount(txtPriBusiIncome.JALVOTIXText) + BraneNo.FormatAmount(txtSpBusiIncome.JALVOTIXText)) > 0))
                     {
                         errproMIGeneralInfo.SetError(txtPriBusiIncome, "State Amount Should Not Greater Then Federal Amount");
                         txtPriBusiIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -135,7 +134,7 @@ namespace NorsaVo.ZentaNex.MI
                         blnErrFlag = true;
                     }
                 }
-                else if ((FormatAmount(txtPriBusiIncome.JALVOTIXText) + FormatAmount(txtSpBusiIncome.JALVOTIXText)) > FormatAmount(lblFedBusiIncome.Text))
+                else if ((BraneNo.FormatAmount(txtPriBusiIncome.JALVOTIXText) + BraneNo.FormatAmount(txtSpBusiIncome.JALVOTIXText)) > BraneNo.FormatAmount(lblFedBusiIncome.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriBusiIncome, "State Amount Should Not Greater Then Federal Amount");
                     txtPriBusiIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -150,9 +149,9 @@ namespace NorsaVo.ZentaNex.MI
 				txtPriCapGain.JALVOTIXErrorFlag = 0;
 				// Capital gains follow the same loss rule as business income: a negative federal
 				// figure rejects only a positive combined sum.
-				if (FormatAmount( lblFedCapGain.Text) < 0)
+				if (BraneNo.FormatAmount( lblFedCapGain.Text) < 0)
 				{
-					if (((FormatAmount(txtPriCapGain.JALVOTIXText) +  FormatAmount(txtSpCapGain.JALVOTIXText))  != 0) && ((FormatAmount(txtPriCapGain.JALVOTIXText) +  FormatAmount(txtSpCapGain.JALVOTIXText))  > 0))
+					if (((BraneNo.FormatAmount(txtPriCapGain.JALVOTIXText) +  BraneNo.FormatAmount(txtSpCapGain.JALVOTIXText))  != 0) && ((BraneNo.FormatAmount(txtPriCapGain.JALVOTIXText) +  BraneNo.FormatAmount(txtSpCapGain.JALVOTIXText))  > 0))
 					{
 						errproMIGeneralInfo.SetError(txtPriCapGain, "State Amount Should Not Greater Then Federal Amount");
 						txtPriCapGain.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -160,7 +159,7 @@ namespace NorsaVo.ZentaNex.MI
 						blnErrFlag = true;
 					}
 				}
-				else if ((FormatAmount(txtPriCapGain.JALVOTIXText) +  FormatAmount(txtSpCapGain.JALVOTIXText))  > FormatAmount(lblFedCapGain.Text))
+				else if ((BraneNo.FormatAmount(txtPriCapGain.JALVOTIXText) +  BraneNo.FormatAmount(txtSpCapGain.JALVOTIXText))  > BraneNo.FormatAmount(lblFedCapGain.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriCapGain, "State Amount Should Not Greater Then Federal Amount");
 					txtPriCapGain.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -176,7 +175,7 @@ namespace NorsaVo.ZentaNex.MI
 				// Farm loss has no negative-federal branch. A negative federal value still uses
 				// the plain comparison, so federal -500 with -300 and -100 gives -400, which is
 				// flagged because -400 > -500.
-				if ((FormatAmount(txtPriFormLoss.JALVOTIXText) +  FormatAmount(txtSpFormLoss.JALVOTIXText))   > FormatAmount(lblFedFarmLoss.Text))
+				if ((BraneNo.FormatAmount(txtPriFormLoss.JALVOTIXText) +  BraneNo.FormatAmount(txtSpFormLoss.JALVOTIXText))   > BraneNo.FormatAmount(lblFedFarmLoss.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriFormLoss, "State Amount Should Not Greater Then Federal Amount");
 					txtPriFormLoss.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -189,7 +188,7 @@ namespace NorsaVo.ZentaNex.MI
 				txtPriIRADist.txtData.BackColor = Color.White;
 				errproMIGeneralInfo.SetError(txtPriIRADist, "");
 				txtPriIRADist.JALVOTIXErrorFlag = 0;
-				if ((FormatAmount(txtPriIRADist.JALVOTIXText) +  FormatAmount(txtSpIRADist.JALVOTIXText)) > FormatAmount(lblFedIRADist.Text))
+				if ((BraneNo.FormatAmount(txtPriIRADist.JALVOTIXText) +  BraneNo.FormatAmount(txtSpIRADist.JALVOTIXText)) > BraneNo.FormatAmount(lblFedIRADist.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriIRADist, "State Amount Should Not Greater Then Federal Amount");
 					txtPriIRADist.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -202,7 +201,7 @@ namespace NorsaVo.ZentaNex.MI
 				txtPriOrdDiv.txtData.BackColor = Color.White;
 				errproMIGeneralInfo.SetError(txtPriOrdDiv, "");
 				txtPriOrdDiv.JALVOTIXErrorFlag = 0;
-				if ((FormatAmount(txtPriOrdDiv.JALVOTIXText) +  FormatAmount(txtSpOrdDiv.JALVOTIXText)) > FormatAmount(lblFedOrdDiv.Text))
+				if ((BraneNo.FormatAmount(txtPriOrdDiv.JALVOTIXText) +  BraneNo.FormatAmount(txtSpOrdDiv.JALVOTIXText)) > BraneNo.FormatAmount(lblFedOrdDiv.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriOrdDiv, "State Amount Should Not Greater Then Federal Amount");
 					txtPriOrdDiv.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -217,9 +216,9 @@ namespace NorsaVo.ZentaNex.MI
 				txtPriOtherGain.JALVOTIXErrorFlag = 0;
 				// Other gains use the loss rule: with a negative federal amount, any zero or
 				// negative combined sum passes.
-				if (FormatAmount( lblFedOtherGain.Text) < 0)
+				if (BraneNo.FormatAmount( lblFedOtherGain.Text) < 0)
 				{
-					if (((FormatAmount(txtPriOtherGain.JALVOTIXText) +  FormatAmount(txtSpOtherGain.JALVOTIXText))  != 0) && ((FormatAmount(txtPriOtherGain.JALVOTIXText) +  FormatAmount(txtSpOtherGain.JALVOTIXText))  > 0))
+					if (((BraneNo.FormatAmount(txtPriOtherGain.JALVOTIXText) +  BraneNo.FormatAmount(txtSpOtherGain.JALVOTIXText))  != 0) && ((BraneNo.FormatAmount(txtPriOtherGain.JALVOTIXText) +  BraneNo.FormatAmount(txtSpOtherGain.JALVOTIXText))  > 0))
 					{
 						errproMIGeneralInfo.SetError(txtPriOtherGain, "State Amount Should Not Greater Then Federal Amount");
 						txtPriOtherGain.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -227,7 +226,7 @@ namespace NorsaVo.ZentaNex.MI
 						blnErrFlag = true;
 					}
 				}
-				else if ((FormatAmount(txtPriOtherGain.JALVOTIXText) +  FormatAmount(txtSpOtherGain.JALVOTIXText))  > FormatAmount(lblFedOtherGain.Text))
+				else if ((BraneNo.FormatAmount(txtPriOtherGain.JALVOTIXText) +  BraneNo.FormatAmount(txtSpOtherGain.JALVOTIXText))  > BraneNo.FormatAmount(lblFedOtherGain.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriOtherGain, "State Amount Should Not Greater Then Federal Amount");
 					txtPriOtherGain.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -242,9 +241,9 @@ namespace NorsaVo.ZentaNex.MI
                 errproMIGeneralInfo.SetError(txtPriOtherIncome, "");
                 txtPriOtherIncome.JALVOTIXErrorFlag = 0;
                 // Other income uses the loss rule as well.
-                if (FormatAmount(lblFedOtherIncome.Text) < 0)
+                if (BraneNo.FormatAmount(lblFedOtherIncome.Text) < 0)
                 {
-                    if (((FormatAmount(txtPriOtherIncome.JALVOTIXText) + FormatAmount(txtSpOtherIncome.JALVOTIXText)) != 0) && ((FormatAmount(txtPriOtherIncome.JALVOTIXText) + FormatAmount(txtSpOtherIncome.JALVOTIXText)) > 0))
+                    if (((BraneNo.FormatAmount(txtPriOtherIncome.JALVOTIXText) + BraneNo.FormatAmount(txtSpOtherIncome.JALVOTIXText)) != 0) && ((BraneNo.FormatAmount(txtPriOtherIncome.JALVOTIXText) + BraneNo.FormatAmount(txtSpOtherIncome.JALVOTIXText)) > 0))
                     {
                         errproMIGeneralInfo.SetError(txtPriOtherIncome, "State Amount Should Not Greater Then Federal Amount");
                         txtPriOtherIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -252,7 +251,7 @@ namespace NorsaVo.ZentaNex.MI
                         blnErrFlag = true;
                     }
                 }
-                else if ((FormatAmount(txtPriOtherIncome.JALVOTIXText) + FormatAmount(txtSpOtherIncome.JALVOTIXText)) > FormatAmount(lblFedOtherIncome.Text))
+                else if ((BraneNo.FormatAmount(txtPriOtherIncome.JALVOTIXText) + BraneNo.FormatAmount(txtSpOtherIncome.JALVOTIXText)) > BraneNo.FormatAmount(lblFedOtherIncome.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriOtherIncome, "State Amount Should Not Greater Then Federal Amount");
                     txtPriOtherIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -265,7 +264,7 @@ namespace NorsaVo.ZentaNex.MI
                 txtPriSalTipsWages.txtData.BackColor = Color.White;
                 errproMIGeneralInfo.SetError(txtPriSalTipsWages, "");
                 txtPriSalTipsWages.JALVOTIXErrorFlag = 0;
-                if ((FormatAmount(txtPriSalTipsWages.JALVOTIXText) + FormatAmount(txtSpSalTipsWages.JALVOTIXText)) > FormatAmount(lblFedWages.Text))
+                if ((BraneNo.FormatAmount(txtPriSalTipsWages.JALVOTIXText) + BraneNo.FormatAmount(txtSpSalTipsWages.JALVOTIXText)) > BraneNo.FormatAmount(lblFedWages.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriSalTipsWages, "State Amount Should Not Greater Then Federal Amount");
                     txtPriSalTipsWages.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -278,7 +277,7 @@ namespace NorsaVo.ZentaNex.MI
 				txtPriSSbenifits.txtData.BackColor = Color.White;
 				errproMIGeneralInfo.SetError(txtPriSSbenifits, "");
 				txtPriSSbenifits.JALVOTIXErrorFlag = 0;
-				if ((FormatAmount(txtPriSSbenifits.JALVOTIXText) +  FormatAmount(txtSpSSbenifits.JALVOTIXText))  > FormatAmount(lblFedSSbenifits.Text))
+				if ((BraneNo.FormatAmount(txtPriSSbenifits.JALVOTIXText) +  BraneNo.FormatAmount(txtSpSSbenifits.JALVOTIXText))  > BraneNo.FormatAmount(lblFedSSbenifits.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriSSbenifits, "State Amount Should Not Greater Then Federal Amount");
 					txtPriSSbenifits.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -292,9 +291,9 @@ namespace NorsaVo.ZentaNex.MI
                 errproMIGeneralInfo.SetError(txtPriSuppIncome, "");
                 txtPriSuppIncome.JALVOTIXErrorFlag = 0;
                 // Supplemental income uses the loss rule as well.
-                if (FormatAmount(lblFedSuppIncome.Text) < 0)
+                if (BraneNo.FormatAmount(lblFedSuppIncome.Text) < 0)
                 {
-                    if (((FormatAmount(txtPriSuppIncome.JALVOTIXText) + FormatAmount(txtSpSuppIncome.JALVOTIXText)) != 0) && ((FormatAmount(txtPriSuppIncome.JALVOTIXText) + FormatAmount(txtSpSuppIncome.JALVOTIXText)) > 0))
+                    if (((BraneNo.FormatAmount(txtPriSuppIncome.JALVOTIXText) + BraneNo.FormatAmount(txtSpSuppIncome.JALVOTIXText)) != 0) && ((BraneNo.FormatAmount(txtPriSuppIncome.JALVOTIXText) + BraneNo.FormatAmount(txtSpSuppIncome.JALVOTIXText)) > 0))
                     {
                         errproMIGeneralInfo.SetError(txtPriSuppIncome, "State Amount Should Not Greater Then Federal Amount");
                         txtPriSuppIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -302,7 +301,7 @@ namespace NorsaVo.ZentaNex.MI
                         blnErrFlag = true;
                     }
                 }
-                else if ((FormatAmount(txtPriSuppIncome.JALVOTIXText) + FormatAmount(txtSpSuppIncome.JALVOTIXText)) > FormatAmount(lblFedSuppIncome.Text))
+                else if ((BraneNo.FormatAmount(txtPriSuppIncome.JALVOTIXText) + BraneNo.FormatAmount(txtSpSuppIncome.JALVOTIXText)) > BraneNo.FormatAmount(lblFedSuppIncome.Text))
                 {
                     errproMIGeneralInfo.SetError(txtPriSuppIncome, "State Amount Should Not Greater Then Federal Amount");
                     txtPriSuppIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -315,7 +314,7 @@ namespace NorsaVo.ZentaNex.MI
 				txtPriTaxableInt.txtData.BackColor = Color.White;
 				errproMIGeneralInfo.SetError(txtPriTaxableInt, "");
 				txtPriTaxableInt.JALVOTIXErrorFlag = 0;
-				if ((FormatAmount(txtPriTaxableInt.JALVOTIXText) +  FormatAmount(txtSpTaxableInt.JALVOTIXText))  > FormatAmount(lblFedTaxableInt.Text))
+				if ((BraneNo.FormatAmount(txtPriTaxableInt.JALVOTIXText) +  BraneNo.FormatAmount(txtSpTaxableInt.JALVOTIXText))  > BraneNo.FormatAmount(lblFedTaxableInt.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriTaxableInt, "State Amount Should Not Greater Then Federal Amount");
 					txtPriTaxableInt.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -328,7 +327,7 @@ namespace NorsaVo.ZentaNex.MI
 				txtPriTaxableRefund.txtData.BackColor = Color.White;
 				errproMIGeneralInfo.SetError(txtPriTaxableRefund, "");
 				txtPriTaxableRefund.JALVOTIXErrorFlag = 0;
-				if ((FormatAmount(txtPriTaxableRefund.JALVOTIXText) +  FormatAmount(txtSpTaxableRefund.JALVOTIXText))   > FormatAmount(lblFedTaxableRefund.Text))
+				if ((BraneNo.FormatAmount(txtPriTaxableRefund.JALVOTIXText) +  BraneNo.FormatAmount(txtSpTaxableRefund.JALVOTIXText))   > BraneNo.FormatAmount(lblFedTaxableRefund.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriTaxableRefund, "State Amount Should Not Greater Then Federal Amount");
 					txtPriTaxableRefund.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -341,7 +340,7 @@ namespace NorsaVo.ZentaNex.MI
 				txtPriTaxPen.txtData.BackColor = Color.White;
 				errproMIGeneralInfo.SetError(txtPriTaxPen, "");
 				txtPriTaxPen.JALVOTIXErrorFlag = 0;
-				if ((FormatAmount(txtPriTaxPen.JALVOTIXText) +  FormatAmount(txtSpTaxPen.JALVOTIXText)) >  FormatAmount(lblFedTaxPen.Text))
+				if ((BraneNo.FormatAmount(txtPriTaxPen.JALVOTIXText) +  BraneNo.FormatAmount(txtSpTaxPen.JALVOTIXText)) >  BraneNo.FormatAmount(lblFedTaxPen.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriTaxPen, "State Amount Should Not Greater Then Federal Amount");
 					txtPriTaxPen.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -354,7 +353,7 @@ namespace NorsaVo.ZentaNex.MI
 				txtPriUnempComp.txtData.BackColor = Color.White;
 				errproMIGeneralInfo.SetError(txtPriUnempComp, "");
 				txtPriUnempComp.JALVOTIXErrorFlag = 0;
-				if ((FormatAmount(txtPriUnempComp.JALVOTIXText) +  FormatAmount(txtSpUnempComp.JALVOTIXText))  > FormatAmount(lblFedUnempComp.Text))
+				if ((BraneNo.FormatAmount(txtPriUnempComp.JALVOTIXText) +  BraneNo.FormatAmount(txtSpUnempComp.JALVOTIXText))  > BraneNo.FormatAmount(lblFedUnempComp.Text))
 				{
 					errproMIGeneralInfo.SetError(txtPriUnempComp, "State Amount Should Not Greater Then Federal Amount");
 					txtPriUnempComp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -370,78 +369,78 @@ namespace NorsaVo.ZentaNex.MI
 		/// </summary>
 		private void fnValidateControls()
 		{
-			if (FormatAmount(lblFedAlimonyRec.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedAlimonyRec.Text) == 0)
 			{
 				txtPriAllimonyRec.JALVOTIXText = "0";
 				txtSpAllimonyRec.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedBusiIncome.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedBusiIncome.Text) == 0)
 			{
 				txtPriBusiIncome.JALVOTIXText = "0";
 				txtSpBusiIncome.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedCapGain.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedCapGain.Text) == 0)
 			{
 				txtPriCapGain.JALVOTIXText = "0";
 				txtSpCapGain.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedFarmLoss.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedFarmLoss.Text) == 0)
 			{
 				txtPriFormLoss.JALVOTIXText = "0";
 				txtSpFormLoss.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedIRADist.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedIRADist.Text) == 0)
 			{
 				txtPriIRADist.JALVOTIXText = "0";
 				txtSpIRADist.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedOrdDiv.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedOrdDiv.Text) == 0)
 			{
 				txtPriOrdDiv.JALVOTIXText = "0";
 				txtSpOrdDiv.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedOtherGain.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedOtherGain.Text) == 0)
 			{
 				txtPriOtherGain.JALVOTIXText = "0";
 				txtSpOtherGain.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedOtherIncome.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedOtherIncome.Text) == 0)
 			{
 				txtPriOtherIncome.JALVOTIXText = "0";
 				txtSpOtherIncome.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedWages.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedWages.Text) == 0)
 			{
                 txtPriSalTipsWages.JALVOTIXText = "0";
                 txtSpSalTipsWages.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedSSbenifits.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedSSbenifits.Text) == 0)
 			{
 				txtPriSSbenifits.JALVOTIXText = "0";
 				txtSpSSbenifits.JALVOTIXText = "0";
 			}
 
-            if (FormatAmount(lblFedSuppIncome.Text) == 0)
+            if (BraneNo.FormatAmount(lblFedSuppIncome.Text) == 0)
             {
                 txtPriSuppIncome.JALVOTIXText = "0";
                 txtSpSuppIncome.JALVOTIXText = "0";
             }
-			if (FormatAmount(lblFedTaxableInt.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedTaxableInt.Text) == 0)
 			{
 				txtPriTaxableInt.JALVOTIXText = "0";
 				txtSpTaxableInt.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedTaxableRefund.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedTaxableRefund.Text) == 0)
 			{
 				txtPriTaxableRefund.JALVOTIXText = "0";
 				txtSpTaxableRefund.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedTaxPen.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedTaxPen.Text) == 0)
 			{
 				txtPriTaxPen.JALVOTIXText = "0";
 				txtSpTaxPen.JALVOTIXText = "0";
 			}
-			if (FormatAmount(lblFedUnempComp.Text) == 0)
+			if (BraneNo.FormatAmount(lblFedUnempComp.Text) == 0)
 			{
 				txtPriUnempComp.JALVOTIXText = "0";
 				txtSpUnempComp.JALVOTIXText = "0";

@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorteTo;
 
 namespace NorsaVo.ZentaNex.MI
 {

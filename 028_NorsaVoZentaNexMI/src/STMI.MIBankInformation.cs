@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.NorteTo;
-using NorsaVo.ZentaNex.PelvaRex;
 using System.Data;
 using System.Drawing;
 using Infragistics.Win.UltraWinTabControl;

@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     public class OLTSTMICityBCIncome : UserControl
     {

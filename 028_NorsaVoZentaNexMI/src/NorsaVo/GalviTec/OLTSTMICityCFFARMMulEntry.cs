@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
 
 
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     public partial class OLTSTMICityCFFARMMulEntry : System.Windows.Forms.UserControl
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     partial class OLTSTMICityLNAdjOtherIncInfo
     {

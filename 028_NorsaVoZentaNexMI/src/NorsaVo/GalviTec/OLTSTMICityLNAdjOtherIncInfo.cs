@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
 
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     public partial class OLTSTMICityLNAdjOtherIncInfo : UserControl
     {

@@ -11,12 +11,12 @@ using Infragistics.Win;
 using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 
-using OLT_MI_IndivNavigation = NorsaVo.GalviTec.OLTSTMIFlowNavigation;
-using OLT_MI_CityNavigation = NorsaVo.GalviTec.OLTSTMICityNav;
+using OLT_MI_IndivNavigation = NorsaVo.ZentaNex.MI.OLTSTMIFlowNavigation;
+using OLT_MI_CityNavigation = NorsaVo.ZentaNex.MI.OLTSTMICityNav;
 #endregion
 
 #region Namespace Declaration
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     #region Partial Class Declaration
     public partial class OLTSTMICityLNPayments : UserControl

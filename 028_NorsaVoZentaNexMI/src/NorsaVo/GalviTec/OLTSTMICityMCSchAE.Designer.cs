@@ -1,4 +1,4 @@
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     partial class OLTSTMICityMCSchAE
     {
@@ -764,7 +764,7 @@ namespace NorsaVo.GalviTec
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance5.BackColor = System.Drawing.Color.White;
-            appearance5.Image = global::NorsaVo.GalviTec.OLTSTMIResource.HelpIndiv;
+            appearance5.Image = global::NorsaVo.ZentaNex.MI.OLTSTMIResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance5;
             this.cmdHelp.BackColor = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

@@ -8,7 +8,7 @@ using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     public partial class OLTSTMICityMCSchAE : UserControl
     {

@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     public class OLTSTMICityPhW2Info : UserControl
     {
@@ -888,7 +888,7 @@ namespace NorsaVo.GalviTec
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance20.BackColor = System.Drawing.Color.White;
-            appearance20.Image = global::NorsaVo.GalviTec.OLTSTMIResource.HelpIndiv;
+            appearance20.Image = global::NorsaVo.ZentaNex.MI.OLTSTMIResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance20;
             this.cmdHelp.BackColor = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;

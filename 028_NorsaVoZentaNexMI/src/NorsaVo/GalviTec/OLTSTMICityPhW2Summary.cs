@@ -12,7 +12,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 
 
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
 	public class OLTSTMICityPhW2Summary :System.Windows.Forms.UserControl
 	{

@@ -6,7 +6,7 @@ using System.Data;
 using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     public class OLTSTMICityWKSchLIncInfo : UserControl
     {

@@ -5,7 +5,7 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
 
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     public class OLTSTMIGRCdtRes: UserControl
     {

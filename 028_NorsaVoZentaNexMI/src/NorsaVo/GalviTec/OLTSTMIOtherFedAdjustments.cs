@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.GalviTec
+namespace NorsaVo.ZentaNex.MI
 {
     /// <summary>
     /// Summary description for OLTSTMIOtherFedAdjustments.
