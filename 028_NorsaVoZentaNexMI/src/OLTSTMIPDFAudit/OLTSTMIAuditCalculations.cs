@@ -29,8 +29,8 @@ namespace OLTSTMIPDFAudit
         {
             if (XMLConnect.XMLQuery("select mi_1040ID from mi_1040").Rows.Count == 0)
                 return;
-            double dblAgi = Amount("mi_1040", "fed_adj_gross_inc");
-            double dblAdditions = Amount("mi_1040", "mi_additions");
+            double dblAgi = Amount("ind_agincome", "tot_adj_gross_inc");
+            double dblAdditions = Amount("mi_other_info", "oil_gas_exp_deduct") + Amount("mi_other_info", "oth_add_fed_inc");
             double dblSubtractions = Amount("mi_1040", "mi_subtractions");
             double dblTotal = dblAgi + dblAdditions;
             double dblIncome = dblTotal - dblSubtractions;
@@ -52,7 +52,7 @@ namespace OLTSTMIPDFAudit
 
             double dblOverpaid = Math.Max(0, dblPayments - dblTotalTax);
             double dblTaxDue = Math.Max(0, dblTotalTax - dblPayments);
-            XMLConnect.XMLQuery("update mi_1040 set add_tagi_ma='" + dblTotal + "',sub_atm_ms='" + dblIncome + "',exempt_allow='" + dblExemptions +
+            XMLConnect.XMLQuery("update mi_1040 set fed_adj_gross_inc='" + dblAgi + "',mi_additions='" + dblAdditions + "',add_tagi_ma='" + dblTotal + "',sub_atm_ms='" + dblIncome + "',exempt_allow='" + dblExemptions +
                 "',taxable_inc='" + dblTaxable + "',mi_tax='" + dblTax + "',inc_tax='" + dblTax + "',tot_non_ref_cdt='" + dblCredits + "',add_it_ut='" + dblTotalTax +
                 "',mi_tax_with='" + dblWithheld + "',tot_red_cdt_pay='" + dblPayments + "',overpaid='" + dblOverpaid + "',tax_due='" + dblTaxDue + "'");
         }
