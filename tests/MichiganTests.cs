@@ -3,6 +3,9 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using JALVOTIXTextControl;
+using NorsaVo.ZentaNex.MI;
+using UglyToad.PdfPig;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
 using Xunit;
@@ -16,6 +19,7 @@ namespace NorsaVo.Tests
     public class MichiganTests
     {
         private const string mstrFiduciary = "NorsaVo.ZentaNex.PELTEREL.";
+        private const string mstrMI = "NorsaVo.ZentaNex.MI.";
         private const string mstrFiduciaryEntity = "insert into f1041_label where estate_trust_name='Estate of Mira Holt' & estate_trust_ein='381234567' & estate_trust_streetadd='210 OTTAWA ST'";
 
         /// <summary>Opens a fresh return holding the rows the queries insert.</summary>
@@ -109,6 +113,99 @@ namespace NorsaVo.Tests
             string strReturn = NewReturn(mstrFiduciaryEntity, "insert into mi_1041_schd1 where mi_s1add_gross_int='0'");
             SavesAndShowsAgain(mstrFiduciary + "PELTERELSchedule1", strReturn, "mi_1041_schd1",
                 "txtMiS1AddGrossInt", "mi_s1add_gross_int", "300.00", "txtMiS1SubIncBondObli", "mi_s1sub_inc_bond_obli", "700.00");
+        }
+            /// <summary>A joint MI-1040 return: AGI 74,000, two exemptions, MI tax withheld 2,600 and estimates 200, Grand Rapids chosen.</summary>
+        private static string MichiganReturn()
+        {
+            return NewReturn("insert into customer where relation='P' & first_name='ALAN' & last_name='BROOK' & ssn='234567891'",
+                "insert into customer where relation='S' & first_name='RUTH' & last_name='BROOK' & ssn='345678912'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_income where wages_salaries_tips='72000'",
+                "insert into ind_agincome where tot_adj_gross_inc='74000'",
+                "insert into ind_label_state where state='MI'",
+                "insert into state_withheld where state_abbr='MI' & st_withheld='2600'",
+                "insert into mi_1040 where est_tax_ext_pay='200' & sch_dst_name='LANSING' & sch_dst_cd='33020'",
+                "insert into mi_other_info where oth_add_fed_inc='0'",
+                "insert into mi_state_info where pri_wages_salaries_tips='0'",
+                "insert into mi_1040_sch1 where mi_filer_ssa_ind='0'",
+                "insert into mi_citytax_org_ind where mi_grandrapids_ind='1'");
+        }
+
+        private static Control Page(Form frmMain, string strName)
+        {
+            return frmMain.Controls.Find(strName, true).FirstOrDefault();
+        }
+
+        private static void SaveAndContinue(Form frmMain)
+        {
+            Find<Button>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void GeneralInformationOfAJointReturnContinuesToTheSpousesIncomeSplit()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIGeneralInfo", MichiganReturn());
+            SaveAndContinue(frmMain);
+            Assert.NotNull(Page(frmMain, "OLTSTPriSpIncome"));
+            Assert.Null(Page(frmMain, "OLTSTMIGeneralInfo"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void IncomePageSavesEachSpousesWagesAndContinuesToAdjustments()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIStateGetIncome", MichiganReturn());
+            Assert.Equal("72000", Find<Control>(frmMain, "lblFedWages").Text);
+            Find<JALVOTIXTxtBox>(frmMain, "txtPriSalTipsWages").JALVOTIXText = "40000";
+            Find<JALVOTIXTxtBox>(frmMain, "txtSpSalTipsWages").JALVOTIXText = "32000";
+            SaveAndContinue(frmMain);
+            Assert.Equal(40000, BraneNo.FormatAmount(Stored("pri_wages_salaries_tips", "mi_state_info")));
+            Assert.NotNull(Page(frmMain, "OLTSTMIStateGetAdjustments"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CityNavigationLeadsToTheChosenCityAndElseToTheTaxSummary()
+        {
+            MichiganReturn();
+            MethodInfo fnFlow = typeof(OLTSTMICityGR).Assembly.GetType(mstrMI + "OLTSTMICityNav").GetMethod("getMICityTaxFlow");
+            Assert.IsType<OLTSTMICityGR>(fnFlow.Invoke(null, new object[] { "GR" }));
+            Assert.IsType<OLTSTMITaxSummary>(fnFlow.Invoke(null, new object[] { "DT" }));
+        }
+
+        [Fact]
+        public void TaxSummaryCalculatesTheFlatTaxAndShowsTheRefund()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMITaxSummary", MichiganReturn());
+            // (74,000 - 2 x 5,400) x 4.05 % = 2,560; 2,600 withheld + 200 estimates = 2,800 paid.
+            Assert.Equal("2560", Stored("mi_tax", "mi_1040"));
+            Assert.Equal("240", Stored("overpaid", "mi_1040"));
+            Assert.Equal("0", Stored("tax_due", "mi_1040"));
+            Assert.Contains(frmMain.Controls.Find("lblRefundOwe", true).Concat(AllControls(frmMain)), c => c.Text.Contains("REFUND $240"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AmendedFormsPageWritesTheMi1040WithTheReturnsLines()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIAMDPDFForms", MichiganReturn());
+            frmMain.Dispose();
+            using (PdfDocument objPdf = PdfDocument.Open("Returns/234567891/mi_1040.pdf"))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+                Assert.Contains("74,000", strText);
+                Assert.Contains("2,560", strText);
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control ctlParent)
+        {
+            foreach (Control c in ctlParent.Controls)
+            {
+                yield return c;
+                foreach (Control d in AllControls(c)) yield return d;
+            }
         }
     }
 }

@@ -72,8 +72,10 @@ namespace OLTSTMIPDFAudit
             return strcolForms;
         }
 
+        /// <summary>Recalculates the return, then writes the form of the key.</summary>
         private StringCollection WriteForms(string strKey)
         {
+            new OLTSTMIAuditCalculations().CalculateSTMIReturn();
             StringCollection strcolForms = new StringCollection();
             foreach (string[] strForm in Forms)
             {
