@@ -199,6 +199,16 @@ namespace NorsaVo.Tests
             }
         }
 
+        [Fact]
+        public void CityScheduleTcShowsTheCitysSavedAmounts()
+        {
+            MichiganReturn();
+            XMLFormConnect.XMLQuery("insert into mi_cf_schtc where mi_schtc_cityname='GRAND RAPIDS' & cf_wag_inc_schtc_resA='5000'");
+            OLTSTMICityCFSchTC ctlPage = new OLTSTMICityCFSchTC("GRAND RAPIDS", "GR", "1001");
+            Assert.Equal(5000, BraneNo.FormatAmount(((JALVOTIXTxtBox)ctlPage.Controls.Find("txtGrWagIncSchtcResA", true).First()).JALVOTIXText));
+            ctlPage.Dispose();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> AllControls(Control ctlParent)
         {
             foreach (Control c in ctlParent.Controls)

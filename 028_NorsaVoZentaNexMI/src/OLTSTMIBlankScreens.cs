@@ -51,7 +51,6 @@ namespace NorsaVo.ZentaNex.MI
     public class OLTSTMISchCR5AgreeSummary : ZentaNexBlankScreen { public OLTSTMISchCR5AgreeSummary() { } public OLTSTMISchCR5AgreeSummary(params object[] args) { } }
     public class OLTSTMImiTaxes : ZentaNexBlankScreen { public OLTSTMImiTaxes() { } public OLTSTMImiTaxes(params object[] args) { } }
     public class OLTSTMI5049 : ZentaNexBlankScreen { public OLTSTMI5049() { } }
-    public class OLTSTMICityCFSchTC : ZentaNexBlankScreen { public OLTSTMICityCFSchTC(params object[] args) { } }
 }
 
 namespace NorsaVo.ZentaNex.MI
