@@ -209,6 +209,17 @@ namespace NorsaVo.Tests
             ctlPage.Dispose();
         }
 
+        [Fact]
+        public void Mi5049SavesTheSpousesIncomeAndContinuesToEstimatedPayments()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMI5049", MichiganReturn());
+            Find<JALVOTIXTxtBox>(frmMain, "txtMi5049SpouseWages").JALVOTIXText = "32000";
+            SaveAndContinue(frmMain);
+            Assert.Equal("32000", Stored("mi_5049_spouse_wages", "mi_5049"));
+            Assert.NotNull(Page(frmMain, "OLTSTMIEstPaymentSummary"));
+            frmMain.Dispose();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> AllControls(Control ctlParent)
         {
             foreach (Control c in ctlParent.Controls)

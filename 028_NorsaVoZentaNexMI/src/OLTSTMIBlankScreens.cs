@@ -50,7 +50,6 @@ namespace NorsaVo.ZentaNex.MI
     public class OLTSTMINonRefundCdtI : ZentaNexBlankScreen { public OLTSTMINonRefundCdtI() { } public OLTSTMINonRefundCdtI(params object[] args) { } }
     public class OLTSTMISchCR5AgreeSummary : ZentaNexBlankScreen { public OLTSTMISchCR5AgreeSummary() { } public OLTSTMISchCR5AgreeSummary(params object[] args) { } }
     public class OLTSTMImiTaxes : ZentaNexBlankScreen { public OLTSTMImiTaxes() { } public OLTSTMImiTaxes(params object[] args) { } }
-    public class OLTSTMI5049 : ZentaNexBlankScreen { public OLTSTMI5049() { } }
 }
 
 namespace NorsaVo.ZentaNex.MI

@@ -48,7 +48,6 @@ namespace NorsaVo.ZentaNex.MI
             if (dtRow.Rows.Count > 0)
                 mi_cf_schtcID = dtRow.Rows[0]["mi_cf_schtcID"].ToString();
             LoadStoredValues();
-            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
         }
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
