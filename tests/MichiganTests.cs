@@ -1,0 +1,232 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using JALVOTIXTextControl;
+using NorsaVo.ZentaNex.MI;
+using UglyToad.PdfPig;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Michigan: the fiduciary MI-1041 screens of part 084 (PELTEREL) and the MI-1040 and city screens of
+    /// part 028 (MI), each opened from the start by its type name as the program does.
+    /// </summary>
+    public class MichiganTests
+    {
+        private const string mstrFiduciary = "NorsaVo.ZentaNex.PELTEREL.";
+        private const string mstrMI = "NorsaVo.ZentaNex.MI.";
+        private const string mstrFiduciaryEntity = "insert into f1041_label where estate_trust_name='Estate of Mira Holt' & estate_trust_ein='381234567' & estate_trust_streetadd='210 OTTAWA ST'";
+
+        /// <summary>Opens a fresh return holding the rows the queries insert.</summary>
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static Form Open(string strType, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow(strType, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Form frmMain, string strName) where T : Control
+        {
+            return (T)frmMain.Controls.Find(strName, true).First();
+        }
+
+        private static void Save(Form frmMain)
+        {
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>Enters the amounts on the screen, saves, and opens it again: each shows as saved.</summary>
+        private static void SavesAndShowsAgain(string strType, string strReturn, string strTable, params string[] strControlColumnValue)
+        {
+            Form frmMain = Open(strType, strReturn);
+            for (int i = 0; i < strControlColumnValue.Length; i += 3)
+                Find<Control>(frmMain, strControlColumnValue[i]).Text = strControlColumnValue[i + 2];
+            Save(frmMain);
+            frmMain.Dispose();
+            for (int i = 0; i < strControlColumnValue.Length; i += 3)
+                Assert.Equal(strControlColumnValue[i + 2], Stored(strControlColumnValue[i + 1], strTable));
+            frmMain = Open(strType, strReturn);
+            for (int i = 0; i < strControlColumnValue.Length; i += 3)
+                Assert.Equal(strControlColumnValue[i + 2], Find<Control>(frmMain, strControlColumnValue[i]).Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FiduciaryGeneralInformationSavesTheFileNumber()
+        {
+            string strReturn = NewReturn(mstrFiduciaryEntity, "insert into mi_1041_general where mi_1041_name='ESTATE OF MIRA HOLT' & mi_1041_address='210 OTTAWA ST' & mi_1041_city='LANSING' & mi_1041_state='MI' & mi_1041_zipcode='48933' & mi_1041_fed_ein='381234567' & mi_1041_filingstatus='1' & mi_1041_begin_date='01012023' & mi_1041_end_date='12312023' & mi_1041_create_date='03142023' & mi_1041_death_date='03142023'");
+            SavesAndShowsAgain(mstrFiduciary + "PELTERELGeneralInfo", strReturn, "mi_1041_general", "txtMiCcorpFileNo", "mi_1041_file_no", "P-2023-118");
+        }
+
+        [Fact]
+        public void Form1041SavesPaymentsAndShowsThemAgain()
+        {
+            string strReturn = NewReturn(mstrFiduciaryEntity, "insert into mi_form_1041 where mi_es_fed_taxinc_fidu='11700'");
+            SavesAndShowsAgain(mstrFiduciary + "PELTERELForm1041", strReturn, "mi_form_1041",
+                "txtMiCcIncTaxWithhld", "mi_es_inc_tax_withhld", "250.00", "txtMiCcExtPayment", "mi_es_ext_payment", "100.00");
+        }
+
+        [Fact]
+        public void Form1041DSavesTheMichiganColumnAndRefusesAShareAboveAHundredPercent()
+        {
+            string strReturn = NewReturn(mstrFiduciaryEntity, "insert into mi_form_1041d where mi_d_fed_shrttermtotal_s='1500'");
+            SavesAndShowsAgain(mstrFiduciary + "PELTERELForm1041D", strReturn, "mi_form_1041d",
+                "txtMiDMiShrttermtotalS", "mi_d_mi_shrttermtotal_s", "1400.00", "txtMiDp3MiBenPercS", "mi_dp3_mi_ben_perc_s", "40.00");
+
+            Form frmMain = Open(mstrFiduciary + "PELTERELForm1041D", strReturn);
+            Control ctlScreen = Find<Control>(frmMain, "txtMiDp3MiBenPercL").Parent;
+            while (ctlScreen.GetType().Name != "PELTERELForm1041D") ctlScreen = ctlScreen.Parent;
+            Find<Control>(frmMain, "txtMiDp3MiBenPercL").Text = "100.5";
+            ctlScreen.GetType().GetMethod("ValidateInputs", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctlScreen, new object[] { "FIELD" });
+            Assert.True((bool)ctlScreen.GetType().GetField("mblnErrFlag", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctlScreen));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Schedule1SavesAdditionsAndSubtractions()
+        {
+            string strReturn = NewReturn(mstrFiduciaryEntity, "insert into mi_1041_schd1 where mi_s1add_gross_int='0'");
+            SavesAndShowsAgain(mstrFiduciary + "PELTERELSchedule1", strReturn, "mi_1041_schd1",
+                "txtMiS1AddGrossInt", "mi_s1add_gross_int", "300.00", "txtMiS1SubIncBondObli", "mi_s1sub_inc_bond_obli", "700.00");
+        }
+            /// <summary>A joint MI-1040 return: AGI 74,000, two exemptions, MI tax withheld 2,600 and estimates 200, Grand Rapids chosen.</summary>
+        private static string MichiganReturn()
+        {
+            return NewReturn("insert into customer where relation='P' & first_name='ALAN' & last_name='BROOK' & ssn='234567891'",
+                "insert into customer where relation='S' & first_name='RUTH' & last_name='BROOK' & ssn='345678912'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_income where wages_salaries_tips='72000'",
+                "insert into ind_agincome where tot_adj_gross_inc='74000'",
+                "insert into ind_label_state where state='MI'",
+                "insert into state_withheld where state_abbr='MI' & st_withheld='2600'",
+                "insert into mi_1040 where est_tax_ext_pay='200' & sch_dst_name='LANSING' & sch_dst_cd='33020'",
+                "insert into mi_other_info where oth_add_fed_inc='0'",
+                "insert into mi_state_info where pri_wages_salaries_tips='0'",
+                "insert into mi_1040_sch1 where mi_filer_ssa_ind='0'",
+                "insert into mi_citytax_org_ind where mi_grandrapids_ind='1'");
+        }
+
+        private static Control Page(Form frmMain, string strName)
+        {
+            return frmMain.Controls.Find(strName, true).FirstOrDefault();
+        }
+
+        private static void SaveAndContinue(Form frmMain)
+        {
+            Find<Button>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void GeneralInformationOfAJointReturnContinuesToTheSpousesIncomeSplit()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIGeneralInfo", MichiganReturn());
+            SaveAndContinue(frmMain);
+            Assert.NotNull(Page(frmMain, "OLTSTPriSpIncome"));
+            Assert.Null(Page(frmMain, "OLTSTMIGeneralInfo"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void IncomePageSavesEachSpousesWagesAndContinuesToAdjustments()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIStateGetIncome", MichiganReturn());
+            Assert.Equal("72000", Find<Control>(frmMain, "lblFedWages").Text);
+            Find<JALVOTIXTxtBox>(frmMain, "txtPriSalTipsWages").JALVOTIXText = "40000";
+            Find<JALVOTIXTxtBox>(frmMain, "txtSpSalTipsWages").JALVOTIXText = "32000";
+            SaveAndContinue(frmMain);
+            Assert.Equal(40000, BraneNo.FormatAmount(Stored("pri_wages_salaries_tips", "mi_state_info")));
+            Assert.NotNull(Page(frmMain, "OLTSTMIStateGetAdjustments"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CityNavigationLeadsToTheChosenCityAndElseToTheTaxSummary()
+        {
+            MichiganReturn();
+            MethodInfo fnFlow = typeof(OLTSTMICityGR).Assembly.GetType(mstrMI + "OLTSTMICityNav").GetMethod("getMICityTaxFlow");
+            Assert.IsType<OLTSTMICityGR>(fnFlow.Invoke(null, new object[] { "GR" }));
+            Assert.IsType<OLTSTMITaxSummary>(fnFlow.Invoke(null, new object[] { "DT" }));
+        }
+
+        [Fact]
+        public void TaxSummaryCalculatesTheFlatTaxAndShowsTheRefund()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMITaxSummary", MichiganReturn());
+            // (74,000 - 2 x 5,400) x 4.05 % = 2,560; 2,600 withheld + 200 estimates = 2,800 paid.
+            Assert.Equal("2560", Stored("mi_tax", "mi_1040"));
+            Assert.Equal("240", Stored("overpaid", "mi_1040"));
+            Assert.Equal("0", Stored("tax_due", "mi_1040"));
+            Assert.Contains(frmMain.Controls.Find("lblRefundOwe", true).Concat(AllControls(frmMain)), c => c.Text.Contains("REFUND $240"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AmendedFormsPageWritesTheMi1040WithTheReturnsLines()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIAMDPDFForms", MichiganReturn());
+            frmMain.Dispose();
+            using (PdfDocument objPdf = PdfDocument.Open("Returns/234567891/mi_1040.pdf"))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+                Assert.Contains("74,000", strText);
+                Assert.Contains("2,560", strText);
+            }
+        }
+
+        [Fact]
+        public void CityScheduleTcShowsTheCitysSavedAmounts()
+        {
+            MichiganReturn();
+            XMLFormConnect.XMLQuery("insert into mi_cf_schtc where mi_schtc_cityname='GRAND RAPIDS' & cf_wag_inc_schtc_resA='5000'");
+            OLTSTMICityCFSchTC ctlPage = new OLTSTMICityCFSchTC("GRAND RAPIDS", "GR", "1001");
+            Assert.Equal(5000, BraneNo.FormatAmount(((JALVOTIXTxtBox)ctlPage.Controls.Find("txtGrWagIncSchtcResA", true).First()).JALVOTIXText));
+            ctlPage.Dispose();
+        }
+
+        [Fact]
+        public void Mi5049SavesTheSpousesIncomeAndContinuesToEstimatedPayments()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMI5049", MichiganReturn());
+            Find<JALVOTIXTxtBox>(frmMain, "txtMi5049SpouseWages").JALVOTIXText = "32000";
+            SaveAndContinue(frmMain);
+            Assert.Equal("32000", Stored("mi_5049_spouse_wages", "mi_5049"));
+            Assert.NotNull(Page(frmMain, "OLTSTMIEstPaymentSummary"));
+            frmMain.Dispose();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control ctlParent)
+        {
+            foreach (Control c in ctlParent.Controls)
+            {
+                yield return c;
+                foreach (Control d in AllControls(c)) yield return d;
+            }
+        }
+    }
+}
