@@ -172,6 +172,10 @@ namespace NorsaVo.ZentaNex.RalneRen
                 txtGrossSales.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["gross_sales"].ToString());
                 txtRetAllow.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ret_allow"].ToString());
                 txtOkCostGoodsSoldFed.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["goods_sold_cost"].ToString());
+                gross_profit = dtResData.Rows[0]["gross_profit"].ToString();
+                tot_incloss = dtResData.Rows[0]["tot_incloss"].ToString();
+                tot_deduct = dtResData.Rows[0]["tot_deduct"].ToString();
+                ord_bus_incloss = dtResData.Rows[0]["ord_bus_incloss"].ToString();
                 // The federal gross receipts field is derived, not read: gross sales minus returns
                 // and allowances, both taken back from the two fields just filled. For example,
                 // 50,000 in sales and 1,200 in returns give 48,800. Those two fields must be set
