@@ -369,13 +369,13 @@ namespace NorsaVo.ZentaNex.LanraTia
             double dblSolrenexPassWithholding = 0;
 
             //Clear the data of Schedule SOLRENEX for deleted 1065 records
-            strSQL = "select me_pship_sch_PSIID,me_f1065_pship_in,k1_form_1065_id from me_pship_sch_SOLRENEX";
+            strSQL = "select me_pship_sch_SOLRENEXID,me_f1065_pship_in,k1_form_1065_id from me_pship_sch_SOLRENEX";
             BraneNo.gstrRegionName = "CaltaRexCalc 62038049";
             BraneNo.gstrRegionName = "CaltaRexCalc 62038050";
             objDataTable = XMLFormConnect.XMLQuery(strSQL);
             for (int intRow = 0; intRow < objDataTable.Rows.Count; intRow++)
             {
-                string strPSIID = objDataTable.Rows[intRow]["me_pship_sch_PSIID"].ToString();
+                string strPSIID = objDataTable.Rows[intRow]["me_pship_sch_SOLRENEXID"].ToString();
                 sch1065_part_in = objDataTable.Rows[intRow]["me_f1065_pship_in"].ToString();
                 sch1065_part_in1 = objDataTable.Rows[intRow]["k1_form_1065_id"].ToString();
                 BraneNo.gstrRegionName = "CaltaRexCalc 62038051";
@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                 // K-1 rows without an id or partner number are skipped and get no SOLRENEX row.
                 if (sch1065_part_in1.Length > 0 && sch1065_part_in.Length > 0)
                 {
-                    strSQL1 = "select me_pship_sch_PSIID from me_pship_sch_SOLRENEX where me_f1065_pship_in='" + sch1065_part_in + "' & k1_form_1065_id='" + sch1065_part_in1 + "'";
+                    strSQL1 = "select me_pship_sch_SOLRENEXID from me_pship_sch_SOLRENEX where me_f1065_pship_in='" + sch1065_part_in + "' & k1_form_1065_id='" + sch1065_part_in1 + "'";
                     BraneNo.gstrRegionName = "CaltaRexCalc 62038056";
                     objDataTable1 = XMLFormConnect.XMLQuery(strSQL1);
                     if (objDataTable1.Rows.Count == 0)
@@ -428,11 +428,11 @@ namespace NorsaVo.ZentaNex.LanraTia
                         // and that row is the one updated.
                         if (objDataTable2.Rows.Count > 0)
                         {
-                            intPSIID = Convert.ToInt32(objDataTable2.Rows[0]["me_pship_sch_PSIID"].ToString());
+                            intPSIID = Convert.ToInt32(objDataTable2.Rows[0]["me_pship_sch_SOLRENEXID"].ToString());
                         }
                     }
                     else
-                        intPSIID = Convert.ToInt32(objDataTable1.Rows[0]["me_pship_sch_PSIID"].ToString());
+                        intPSIID = Convert.ToInt32(objDataTable1.Rows[0]["me_pship_sch_SOLRENEXID"].ToString());
 
                     strSQL2 = "update me_pship_sch_SOLRENEX set ";
                     strSQL2 = strSQL2 + "k1_form_1065_id='" + sch1065_part_in1 + "'";
@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                     strSQL2 = strSQL2 + ",me_f1065_pship_in='" + sch1065_part_in + "'";
                     strSQL2 = strSQL2 + ",me_f1065_pship_percent='" + sch1065_part_percent + "'";
                     strSQL2 = strSQL2 + ",me_f1065_ssn_ein_ind='" + sch1065_ssn_ind + "'";
-                    strSQL2 = strSQL2 + " where me_pship_sch_PSIID='" + intPSIID.ToString() + "'";
+                    strSQL2 = strSQL2 + " where me_pship_sch_SOLRENEXID='" + intPSIID.ToString() + "'";
                     BraneNo.gstrRegionName = "CaltaRexCalc 62038058";
                     XMLFormConnect.XMLQuery(strSQL2);
                 }
@@ -453,12 +453,12 @@ namespace NorsaVo.ZentaNex.LanraTia
 
             // Third pass splits the partnership amounts among partners by profit share, applying
             // any per-field override.
-            strSQL = "select me_pship_sch_PSIID,me_f1065_pship_percent from me_pship_sch_SOLRENEX";
+            strSQL = "select me_pship_sch_SOLRENEXID,me_f1065_pship_percent from me_pship_sch_SOLRENEX";
             BraneNo.gstrRegionName = "CaltaRexCalc 62038059";
             objDataTable = XMLFormConnect.XMLQuery(strSQL);
             for (int intRow = 0; intRow < objDataTable.Rows.Count; intRow++)
             {
-                intPSIID = BraneNo.FormatInt(objDataTable.Rows[intRow]["me_pship_sch_PSIID"].ToString());
+                intPSIID = BraneNo.FormatInt(objDataTable.Rows[intRow]["me_pship_sch_SOLRENEXID"].ToString());
                 // The percentage is a whole percent, so amounts are divided by 100; e.g. 40000 *
                 // 25 / 100 = 10000.
                 dblPartnerPercentage = BraneNo.FormatAmount(objDataTable.Rows[intRow]["me_f1065_pship_percent"].ToString());
@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                 strSQL = strSQL + ",me_solrenex_source_deduction='" + dblSolrenex_PassThru_Entity_Income + "'";
                 strSQL = strSQL + ",me_solrenex_maine_income_amount='" + dblSolrenex_PassThru_Entity_Deductions + "'";
                 strSQL = strSQL + ",me_f1065_pship_percent='" + dblPartnerPercentage + "'";
-                strSQL = strSQL + " where me_pship_sch_PSIID='" + intPSIID.ToString() + "'";
+                strSQL = strSQL + " where me_pship_sch_SOLRENEXID='" + intPSIID.ToString() + "'";
                 BraneNo.gstrRegionName = "CaltaRexCalc 62038061";
                 XMLFormConnect.XMLQuery(strSQL);
             }

@@ -865,7 +865,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             long.TryParse(strRecID, out lngRecID);
             string strMEScheduleSOLRENEX = "select me_f1065_pship_income,me_f1065_ssn_ein_ind,me_pship_resi_ind,me_pship_nonresi_ind,me_pship_composite,me_f1065_pship_withholding,me_f1065_pship_state,me_f1065_pship_in,me_f1065_pship_name,me_f1065_pship_add1,me_f1065_pship_city,me_f1065_pship_zip,me_f1065_pship_percent";
             strMEScheduleSOLRENEX += ",me_solrenex_sales_amount_A,me_solrenex_sales_amount_B,me_solrenex_source_income,me_solrenex_source_deduction,me_solrenex_maine_income_amount,me_solrenex_gov_bond_int,me_solrenex_bond_int,me_solrenex_work_deduction,me_solrenex_not_taxable,me_solrenex_pass_entity,me_solrenex_fiduciary_adj,me_solrenex_oth_sub_desc,me_solrenex_oth_sub_modify";
-            strMEScheduleSOLRENEX += ",me_solrenex_municipal_bonds,me_solrenex_discharge_ind,me_solrenex_bonus_deprec,me_solrenex_domestic_prod,me_solrenex_oth_add_desc,me_solrenex_oth_add_modify,me_solrenex_pass_withholding from me_pship_sch_SOLRENEX where me_pship_sch_PSIID = " + lngRecID.ToString();
+            strMEScheduleSOLRENEX += ",me_solrenex_municipal_bonds,me_solrenex_discharge_ind,me_solrenex_bonus_deprec,me_solrenex_domestic_prod,me_solrenex_oth_add_desc,me_solrenex_oth_add_modify,me_solrenex_pass_withholding from me_pship_sch_SOLRENEX where me_pship_sch_SOLRENEXID = " + lngRecID.ToString();
             dtResData = XMLFormConnect.XMLQuery(strMEScheduleSOLRENEX);
             if (dtResData.Rows.Count > 0)
             {

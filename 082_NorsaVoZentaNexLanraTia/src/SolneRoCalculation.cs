@@ -306,14 +306,14 @@ namespace NorsaVo.ZentaNex.LanraTia
             double curTotalElrevan = 0.00;
 
             // Start - calculation                     
-            sqlSrtmt = "select me_scorp_sch_PSIID,me_f1120_share_in,k1_form_1120s_id from me_scorp_sch_SOLRENEX";
+            sqlSrtmt = "select me_scorp_sch_SOLRENEXID,me_f1120_share_in,k1_form_1120s_id from me_scorp_sch_SOLRENEX";
             BraneNo.gstrRegionName = "CaltaRexCalc 62038081";
 
             dt = XMLFormConnect.XMLQuery(sqlSrtmt);
 
             for (int rec = 0; rec < dt.Rows.Count; rec++)
             {
-                strScorpIDVal = dt.Rows[rec]["me_scorp_sch_PSIID"].ToString();
+                strScorpIDVal = dt.Rows[rec]["me_scorp_sch_SOLRENEXID"].ToString();
 
                 strCorpSSNequalsEINInd = dt.Rows[rec]["me_f1120_share_in"].ToString();
                 strScorpFORM1120SIDVal = dt.Rows[rec]["k1_form_1120s_id"].ToString();
@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.LanraTia
 
                 if (strScorpFORM1120SIDVal.Length > 0 && strScorpEinVal.Length > 0)
                 {
-                    sqlSrtmt = "select me_scorp_sch_PSIID from me_scorp_sch_SOLRENEX where me_f1120_share_in='" + strScorpEinVal + "' & k1_form_1120s_id='" + strScorpFORM1120SIDVal + "'";
+                    sqlSrtmt = "select me_scorp_sch_SOLRENEXID from me_scorp_sch_SOLRENEX where me_f1120_share_in='" + strScorpEinVal + "' & k1_form_1120s_id='" + strScorpFORM1120SIDVal + "'";
                     BraneNo.gstrRegionName = "CaltaRexCalc 62038087";
 
                     chkdt = XMLFormConnect.XMLQuery(sqlSrtmt);
@@ -368,10 +368,10 @@ namespace NorsaVo.ZentaNex.LanraTia
                        
                         if (insdt.Rows.Count > 0)
                         {
-                            intScorpID = Convert.ToInt32(insdt.Rows[0]["me_scorp_sch_PSIID"].ToString());
+                            intScorpID = Convert.ToInt32(insdt.Rows[0]["me_scorp_sch_SOLRENEXID"].ToString());
                         }
                     }
-                    else intScorpID = Convert.ToInt32(chkdt.Rows[0]["me_scorp_sch_PSIID"].ToString());
+                    else intScorpID = Convert.ToInt32(chkdt.Rows[0]["me_scorp_sch_SOLRENEXID"].ToString());
 
                     sqlIns = "update me_scorp_sch_SOLRENEX set ";
                     sqlIns = sqlIns + "k1_form_1120s_id='" + strScorpFORM1120SIDVal + "'";
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                     sqlIns = sqlIns + ",me_f1120_share_in='" + strScorpEinVal + "'";
                     sqlIns = sqlIns + ",me_f1120_share_percent='" + strScorpApportPctVal + "'";
                     sqlIns = sqlIns + ",me_f1120_ssn_ein_ind='" + strCorpSSNequalsEINInd + "'";
-                    sqlIns = sqlIns + " where me_scorp_sch_PSIID='" + intScorpID.ToString() + "'";
+                    sqlIns = sqlIns + " where me_scorp_sch_SOLRENEXID='" + intScorpID.ToString() + "'";
 
                     BraneNo.gstrRegionName = "CaltaRexCalc 62038089";
                     XMLFormConnect.XMLQuery(sqlIns);
@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             }
 
 
-            sqlSrtmt = "select me_scorp_sch_PSIID,me_f1120_share_percent from me_scorp_sch_SOLRENEX";
+            sqlSrtmt = "select me_scorp_sch_SOLRENEXID,me_f1120_share_percent from me_scorp_sch_SOLRENEX";
 
             BraneNo.gstrRegionName = "CaltaRexCalc 62038090";
 
@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             
             for (int rec = 0; rec < dt.Rows.Count; rec++)
             {
-                intScorpID = BraneNo.FormatInt(dt.Rows[rec]["me_scorp_sch_PSIID"].ToString());
+                intScorpID = BraneNo.FormatInt(dt.Rows[rec]["me_scorp_sch_SOLRENEXID"].ToString());
                 curApportionPct = BraneNo.FormatAmount(dt.Rows[rec]["me_f1120_share_percent"].ToString());
 
                 curApportionPct = GetOverRideAmount("me_scorp_sch_SOLRENEX", "me_f1120_share_percent", intScorpID.ToString(), curApportionPct);
@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                 sqlIns = sqlIns + ",me_solrenex_source_deduction='" + curApportDed + "'";
                 sqlIns = sqlIns + ",me_solrenex_maine_income_amount='" + curTotalElrevan + "'";
 
-                sqlIns = sqlIns + " where me_scorp_sch_PSIID='" + intScorpID.ToString() + "'";
+                sqlIns = sqlIns + " where me_scorp_sch_SOLRENEXID='" + intScorpID.ToString() + "'";
 
                 BraneNo.gstrRegionName = "CaltaRexCalc 62038092";
 

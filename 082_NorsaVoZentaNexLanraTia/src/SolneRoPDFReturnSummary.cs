@@ -802,7 +802,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             int.TryParse(strRecID, out intRecID);
             string strCmd45 = "select me_f1120_share_income,me_f1120_ssn_ein_ind,me_scorp_resi_ind,me_scorp_nonresi_ind,me_scorp_composite,me_f1120_share_state,me_f1120_share_in,me_f1120_share_name,me_f1120_share_add1,me_f1120_share_city,me_f1120_share_zip,me_f1120_share_percent";
             strCmd45 += ",me_solrenex_sales_amount_A,me_solrenex_sales_amount_B,me_solrenex_source_income,me_solrenex_source_deduction,me_solrenex_maine_income_amount,me_solrenex_gov_bond_int,me_solrenex_bond_int,me_solrenex_work_deduction,me_solrenex_not_taxable,me_solrenex_pass_entity,me_solrenex_fiduciary_adj,me_solrenex_oth_sub_desc,me_solrenex_oth_sub_modify";
-            strCmd45 += ",me_solrenex_municipal_bonds,me_solrenex_discharge_ind,me_solrenex_bonus_deprec,me_solrenex_domestic_prod,me_solrenex_oth_add_desc,me_solrenex_oth_add_modify,me_solrenex_pass_withholding from me_scorp_sch_SOLRENEX where me_scorp_sch_PSIID = " + intRecID.ToString();
+            strCmd45 += ",me_solrenex_municipal_bonds,me_solrenex_discharge_ind,me_solrenex_bonus_deprec,me_solrenex_domestic_prod,me_solrenex_oth_add_desc,me_solrenex_oth_add_modify,me_solrenex_pass_withholding from me_scorp_sch_SOLRENEX where me_scorp_sch_SOLRENEXID = " + intRecID.ToString();
             dtResData = XMLFormConnect.XMLQuery(strCmd45);
 
             if (dtResData.Rows.Count > 0)

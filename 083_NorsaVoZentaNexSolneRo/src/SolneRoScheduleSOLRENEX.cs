@@ -519,7 +519,7 @@ namespace NorsaVo.ZentaNex.SolneRo
                         strQueryClause += ((CheckBox)chkBusinessIndA).Checked ? ",me_scorp_resi_ind='1'" : ",me_scorp_resi_ind='0'";
                         strQueryClause += ((CheckBox)chkBusinessIndB).Checked ? ",me_scorp_nonresi_ind='1'" : ",me_scorp_nonresi_ind='0'";
                         strQueryClause += ((CheckBox)chkBusinessIndC).Checked ? ",me_scorp_composite='1'" : ",me_scorp_composite='0'";
-                        strQueryClause = strQueryClause + " where me_scorp_sch_PSIID='" + num + "'";
+                        strQueryClause = strQueryClause + " where me_scorp_sch_SOLRENEXID='" + num + "'";
                         XMLFormConnect.XMLQuery(strQueryClause);
                         CalculateRefundMeter();
                     }
@@ -656,7 +656,7 @@ namespace NorsaVo.ZentaNex.SolneRo
                 {
                     strQueryClause = "select me_f1120_ssn_ein_ind,me_scorp_resi_ind,me_scorp_nonresi_ind,me_scorp_composite,me_f1120_share_state,me_f1120_share_in,me_f1120_share_name,me_f1120_share_add1,me_f1120_share_city,me_f1120_share_zip,me_f1120_share_percent";
                     strQueryClause = strQueryClause + ",me_solrenex_municipal_bonds,me_solrenex_discharge_ind,me_solrenex_bonus_deprec,me_solrenex_domestic_prod,me_solrenex_oth_add_desc,me_solrenex_oth_add_modify,me_solrenex_pass_withholding";
-                    strQueryClause = strQueryClause + ",me_solrenex_source_income,me_solrenex_source_deduction,me_solrenex_maine_income_amount,me_solrenex_gov_bond_int,me_solrenex_bond_int,me_solrenex_work_deduction,me_solrenex_not_taxable,me_solrenex_pass_entity,me_solrenex_fiduciary_adj,me_solrenex_oth_sub_desc,me_solrenex_oth_sub_modify from me_scorp_sch_SOLRENEX where me_scorp_sch_PSIID='" + dgvMESchdeuleSOLRENEX.SelectedRows[0].Cells["ID"].Value.ToString() + "'";
+                    strQueryClause = strQueryClause + ",me_solrenex_source_income,me_solrenex_source_deduction,me_solrenex_maine_income_amount,me_solrenex_gov_bond_int,me_solrenex_bond_int,me_solrenex_work_deduction,me_solrenex_not_taxable,me_solrenex_pass_entity,me_solrenex_fiduciary_adj,me_solrenex_oth_sub_desc,me_solrenex_oth_sub_modify from me_scorp_sch_SOLRENEX where me_scorp_sch_SOLRENEXID='" + dgvMESchdeuleSOLRENEX.SelectedRows[0].Cells["ID"].Value.ToString() + "'";
                     dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                     if (dtResData.Rows.Count > 0)
                     {
@@ -915,11 +915,11 @@ namespace NorsaVo.ZentaNex.SolneRo
                 // The grid is rebuilt from storage on every reload. The hidden ID column holds the
                 // row key that the edit, save and override code read from SelectedRows[0].
                 dgvMESchdeuleSOLRENEX.Rows.Clear();
-                DataTable dataTable = XMLFormConnect.XMLQuery("select me_scorp_sch_PSIID,me_f1120_share_name,me_f1120_share_in,me_f1120_share_percent from me_scorp_sch_SOLRENEX");
+                DataTable dataTable = XMLFormConnect.XMLQuery("select me_scorp_sch_SOLRENEXID,me_f1120_share_name,me_f1120_share_in,me_f1120_share_percent from me_scorp_sch_SOLRENEX");
                 for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
                     // The percentage is formatted with FormatAmount and shown with a trailing "%".
-                    dgvMESchdeuleSOLRENEX.Rows.Add(dataTable.Rows[i]["me_f1120_share_name"].ToString(), dataTable.Rows[i]["me_f1120_share_in"].ToString(), BraneNo.FormatAmount(dataTable.Rows[i]["me_f1120_share_percent"].ToString()) + "%", dataTable.Rows[i]["me_scorp_sch_PSIID"].ToString());
+                    dgvMESchdeuleSOLRENEX.Rows.Add(dataTable.Rows[i]["me_f1120_share_name"].ToString(), dataTable.Rows[i]["me_f1120_share_in"].ToString(), BraneNo.FormatAmount(dataTable.Rows[i]["me_f1120_share_percent"].ToString()) + "%", dataTable.Rows[i]["me_scorp_sch_SOLRENEXID"].ToString());
                 }
             }
             catch (Exception ex)
@@ -976,7 +976,7 @@ namespace NorsaVo.ZentaNex.SolneRo
             {
                 // Each deleted row also loses its override entries, matched by parent_id. The host
                 // recalculates once after the whole batch.
-                XMLFormConnect.XMLQuery("delete from me_scorp_sch_SOLRENEX where me_scorp_sch_PSIID='" + strcolRecIDtoDel[i] + "'");
+                XMLFormConnect.XMLQuery("delete from me_scorp_sch_SOLRENEX where me_scorp_sch_SOLRENEXID='" + strcolRecIDtoDel[i] + "'");
                 if (XMLFormConnect.XMLQuery("select me_overrideID from me_override where table_name='me_scorp_sch_SOLRENEX' & parent_id='" + strcolRecIDtoDel[i] + "'").Rows.Count > 0)
                 {
                     XMLFormConnect.XMLQuery("delete from me_override where table_name = 'me_scorp_sch_SOLRENEX' & parent_id='" + strcolRecIDtoDel[i] + "'");

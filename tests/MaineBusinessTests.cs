@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Maine business: the 1041ME, 1120S and 1065 calculations and forms of part 082 (NorsaVo.ZentaNex.LanraTia)
+    /// from the start's forms page, the 1120ME hub (081), the fiduciary screens (080) and the S corporation
+    /// shareholder schedule (083).
+    /// </summary>
+    public class MaineBusinessTests
+    {
+        private static string NewReturn(string strSample)
+        {
+            string strReturn = strSample + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>The start's forms page of a 082 forms list over a copy of a sample return; returns the words of the form of row intRow written.</summary>
+        private static string[] WriteForm(string strFormsList, string strSample, string strEin, int intRow, out string[] strListed)
+        {
+            string strReturn = NewReturn(strSample);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanraTia." + strFormsList, strReturn);
+            DataGridView dgvForms = (DataGridView)frmMain.Controls.Find("dgvShowPDFSummary", true).Single();
+            strListed = dgvForms.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray();
+            string strFolder = Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", strEin);
+            string[] strBefore = Directory.Exists(strFolder) ? Directory.GetFiles(strFolder) : new string[0];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dgvForms, new object[] { new DataGridViewCellEventArgs(0, intRow) });
+            string strPdf = Directory.GetFiles(strFolder).Except(strBefore).Single();
+            frmMain.Dispose();
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                return objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text).ToArray();
+            }
+        }
+
+        [Fact]
+        public void FiduciaryFormsListCalculatesThe1041MEAndWritesIt()
+        {
+            string[] strListed;
+            string[] strWords = WriteForm("QUARIMEXFiledFormsList", "ME1041SAMPLE", "017770001", 0, out strListed);
+            // 40,000 federal taxable income and 60% of Schedule 1's 1,000 net addition: 40,600 taxable,
+            // 2,331 + 7.15% over 37,500 = 2,553 tax, 2,700 paid: 147 refunded.
+            Assert.Equal("ME 1041", strListed[0]);
+            Assert.Equal("40600", Stored("me_taxable_inc", "me_form_1041"));
+            Assert.Equal("147", Stored("me_tot_refund", "me_form_1041"));
+            Assert.Contains(strWords, strWord => strWord.Replace(",", "") == "2553");
+        }
+    }
+}
