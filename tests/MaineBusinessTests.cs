@@ -68,5 +68,29 @@ namespace NorsaVo.Tests
             Assert.Equal("147", Stored("me_tot_refund", "me_form_1041"));
             Assert.Contains(strWords, strWord => strWord.Replace(",", "") == "2553");
         }
+
+        [Fact]
+        public void SCorporationFormsListApportionsTheShareholdersIncomeAndWritesThe941P()
+        {
+            string[] strListed;
+            string[] strWords = WriteForm("SolneRoFiledFormsList", "ME1120SSAMPLE", "017770002", 0, out strListed);
+            // 300,000 of 400,000 sales in Maine: 75% of 122,000 Schedule K income is 91,500, shared 60/40.
+            Assert.Equal("ME 941P", strListed[0]);
+            Assert.Equal("91500", Stored("me_source_income", "me_scorp_1120S"));
+            DataTable dtRows = XMLFormConnect.XMLQuery("select me_f1120_share_name,me_solrenex_source_income from me_scorp_sch_SOLRENEX");
+            Assert.Equal(new[] { "54900", "36600" }, dtRows.Rows.Cast<DataRow>().Select(drRow => drRow["me_solrenex_source_income"].ToString()));
+            Assert.Contains("7770002", strWords); // the EIN printed in its boxes: 01 7770002
+        }
+
+        [Fact]
+        public void PartnershipFormsListApportionsThePartnersIncome()
+        {
+            string[] strListed;
+            string[] strWords = WriteForm("RALVILIXPShipFiledFormsList", "ME1065SAMPLE", "017770003", 0, out strListed);
+            // 200,000 of 250,000 sales in Maine: 80% of 81,000 Schedule K income is 64,800.
+            Assert.Equal("64800", Stored("me_source_income", "me_pship_1065"));
+            Assert.Equal(2, XMLFormConnect.XMLQuery("select me_pship_sch_SOLRENEXID from me_pship_sch_SOLRENEX").Rows.Count);
+            Assert.Contains("7770003", strWords);
+        }
     }
 }
