@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.LanraTia;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 namespace NorsaVo.ZentaNex.QUARIMEX
 {

@@ -1400,7 +1400,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 		{
 			if (dtPdfInfo.Rows.Count > 0)
 			{
-				NorsaVo.ZentaNex.NorraNor.frmRALVILIXRelatedForms frmStRelatedForms = new NorsaVo.ZentaNex.NorraNor.frmRALVILIXRelatedForms(dtPdfInfo);
+				NorsaVo.ZentaNex.RALVILIXGeneralForms.frmRALVILIXRelatedForms frmStRelatedForms = new NorsaVo.ZentaNex.RALVILIXGeneralForms.frmRALVILIXRelatedForms(dtPdfInfo);
 				frmStRelatedForms.ShowDialog();
 			}
 		}

@@ -10,6 +10,7 @@ using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraMessageBox;
 using System.Data.OleDb;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 namespace NorsaVo.ZentaNex.NorraNor
 {

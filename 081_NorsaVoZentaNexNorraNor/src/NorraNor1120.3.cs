@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorraNorPDFAudit;
 
 namespace NorsaVo.ZentaNex.NorraNor
 {

@@ -5,6 +5,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.LanraTia;
 using NorsaVo.EvdaRix;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 namespace NorsaVo.ZentaNex.NorraNor
 {

@@ -8,6 +8,7 @@ using NorsaVo.ZentaNex.LanraTia;
 using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 namespace NorsaVo.ZentaNex.NorraNor
 {
     public partial class NorraNorAnnualizedInc : UserControl

@@ -14,6 +14,7 @@ using NorsaVo.ZentaNex;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Xml.XPath;
 using Infragistics.Win.Misc;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 namespace NorsaVo.ZentaNex.NorraNor
 {

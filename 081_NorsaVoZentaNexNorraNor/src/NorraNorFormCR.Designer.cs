@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 namespace NorsaVo.ZentaNex.NorraNor
 {
 	/// <summary>
@@ -1287,7 +1288,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             this.txtTaxableIncome.Appearance = appearance34;
             this.txtTaxableIncome.AutoSize = false;
             this.txtTaxableIncome.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance51.Image = global::NorraNorResource.scratchpad;
+            appearance51.Image = global::NorsaVo.ZentaNex.NorraNor.NorraNorResource.scratchpad;
             editorButton1.Appearance = appearance51;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";
@@ -1365,7 +1366,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             this.txtNOLDeduction.Appearance = appearance58;
             this.txtNOLDeduction.AutoSize = false;
             this.txtNOLDeduction.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance59.Image = global::NorraNorResource.scratchpad;
+            appearance59.Image = global::NorsaVo.ZentaNex.NorraNor.NorraNorResource.scratchpad;
             editorButton3.Appearance = appearance59;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Key = "SCRATCH";
@@ -1443,7 +1444,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             this.txtSpecialDeduction.Appearance = appearance64;
             this.txtSpecialDeduction.AutoSize = false;
             this.txtSpecialDeduction.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance65.Image = global::NorraNorResource.scratchpad;
+            appearance65.Image = global::NorsaVo.ZentaNex.NorraNor.NorraNorResource.scratchpad;
             editorButton4.Appearance = appearance65;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";
@@ -1651,7 +1652,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             this.txtadjcol4.Appearance = appearance68;
             this.txtadjcol4.AutoSize = false;
             this.txtadjcol4.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance69.Image = global::NorraNorResource.scratchpad;
+            appearance69.Image = global::NorsaVo.ZentaNex.NorraNor.NorraNorResource.scratchpad;
             editorButton7.Appearance = appearance69;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Key = "SCRATCH";
@@ -1704,7 +1705,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             this.txtadjcol5every.Appearance = appearance74;
             this.txtadjcol5every.AutoSize = false;
             this.txtadjcol5every.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance75.Image = global::NorraNorResource.scratchpad;
+            appearance75.Image = global::NorsaVo.ZentaNex.NorraNor.NorraNorResource.scratchpad;
             editorButton8.Appearance = appearance75;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Key = "SCRATCH";
@@ -1779,7 +1780,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             this.txtadjcolmaine.Appearance = appearance16;
             this.txtadjcolmaine.AutoSize = false;
             this.txtadjcolmaine.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance77.Image = global::NorraNorResource.scratchpad;
+            appearance77.Image = global::NorsaVo.ZentaNex.NorraNor.NorraNorResource.scratchpad;
             editorButton9.Appearance = appearance77;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton9.Key = "SCRATCH";

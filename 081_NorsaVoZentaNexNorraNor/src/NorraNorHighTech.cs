@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.LanraTia;
 using NorsaVo.EvdaRix;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 namespace NorsaVo.ZentaNex.NorraNor
 {

@@ -12,6 +12,7 @@ using NorsaVo.ZentaNex.LanraTia;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.EvdaRix;
 using System.Collections.Generic;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 #endregion
 
 namespace NorsaVo.ZentaNex.NorraNor

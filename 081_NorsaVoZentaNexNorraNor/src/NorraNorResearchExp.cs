@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Linq;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 
 namespace NorsaVo.ZentaNex.NorraNor

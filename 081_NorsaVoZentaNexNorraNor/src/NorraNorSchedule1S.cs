@@ -6,6 +6,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.LanraTia;
 using System.Drawing;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 #endregion
 namespace NorsaVo.ZentaNex.NorraNor
 {
@@ -520,7 +521,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 // is recalculated and the screen reloaded unless the flag is true afterwards. It
                 // is cleared again so the next caller starts from false.
                 BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.NorraNor.frmRALVILIXOverride jalvotixWin = new NorsaVo.ZentaNex.NorraNor.frmRALVILIXOverride(strKeyOne, strKeyTwo, strFormTag, strFormField, strRecId);
+                NorsaVo.ZentaNex.RALVILIXGeneralForms.frmRALVILIXOverride jalvotixWin = new NorsaVo.ZentaNex.RALVILIXGeneralForms.frmRALVILIXOverride(strKeyOne, strKeyTwo, strFormTag, strFormField, strRecId);
                 jalvotixWin.ShowDialog();
                 if (!BraneNo.gblnCanBypassWarn)
                 {

@@ -8,6 +8,7 @@ using Infragistics.Win.Editors;
 using Infragistics.Win.UltraWinToolTip;
 using Inf = Infragistics.Win;
 using Infragistics.Win;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 namespace NorsaVo.ZentaNex.NorraNor
 {

@@ -8,6 +8,7 @@ using NorsaVo.TalviRel;
 
 using NorsaVo.ZentaNex.LanraTia;
 using NorsaVo.EvdaRix;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 #endregion NameSpaces
 #region Define Name Space and Class

@@ -8,6 +8,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 namespace NorsaVo.ZentaNex.NorraNor
 {

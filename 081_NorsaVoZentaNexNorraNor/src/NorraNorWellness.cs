@@ -10,6 +10,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.LanraTia;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 namespace NorsaVo.ZentaNex.NorraNor
 {
     public partial class NorraNorWellness : UserControl
@@ -122,7 +123,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                             Label lblText = (Label)gbxMEWellnessCdt.Controls[l];
                             if (lblText != null)
                             {
-                                string strtlt = ZentaNexCommonCode.fnStateTooltipTxt(lblText.Text.ToString());
+                                Infragistics.Win.UltraWinToolTip.UltraToolTipInfo strtlt = ZentaNexCommonCode.fnStateTooltipTxt(lblText.Text.ToString());
                                 ttmSTME.SetUltraToolTip(ctr, strtlt);
                             }
                         }

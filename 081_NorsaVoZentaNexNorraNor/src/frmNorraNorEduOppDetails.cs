@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 namespace NorsaVo.ZentaNex.NorraNor
 {

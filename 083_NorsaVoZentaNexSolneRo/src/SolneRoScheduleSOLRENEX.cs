@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 
 namespace NorsaVo.ZentaNex.SolneRo
 {
