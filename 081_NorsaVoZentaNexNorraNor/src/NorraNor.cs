@@ -1059,7 +1059,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 		{
 			for (int intCnt = 0; intCnt < SplitNaviInput.Panel2.Controls.Count; intCnt++) 
 			{
-				if (SplitNaviInput.Panel2.Controls[intCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 7, 2) + "CCorp") || SplitNaviInput.Panel2.Controls[intCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5, 2) + "GeneralForms"))
+				if (SplitNaviInput.Panel2.Controls[intCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex.NorraNor.") || SplitNaviInput.Panel2.Controls[intCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex.RALVILIXGeneralForms"))
 				{
 					// gblnIsReturnClosing is true only for the length of the dispose, so handlers
 					// run during disposal can tell this is a teardown.
@@ -1080,7 +1080,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 			string strBuildHtmlFAQ;
 			
 			//Build Html File
-			strBuildHtmlFAQ = NorsaVo.TalviRel.BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
+			strBuildHtmlFAQ = NorsaVo.TalviRel.BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "ME");
 			if (strBuildHtmlFAQ != "")
 				{
 				wbHelpShow.Url = new System.Uri((strBuildHtmlFAQ));

@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 
                     // The first argument is two characters starting at index 5 of the control
                     // name. For "NorraNor1120Bank" that gives "Li".
-                    frmHelpShow frmhlpSelBox = new frmHelpShow(this.Name.Substring(5, 2), dtFileNames);
+                    frmHelpShow frmhlpSelBox = new frmHelpShow("ME", dtFileNames);
                     frmhlpSelBox.ShowDialog();
                 }
             }

@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     // The help form gets two characters of this control's name starting at index
                     // 5. For "NorraNorSchedule1A" that is "Li". A name shorter than 7 characters
                     // would throw.
-                    frmHelpShow oHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtuHelp);
+                    frmHelpShow oHelpShow = new frmHelpShow("ME", dtuHelp);
                     oHelpShow.ShowDialog();
                 }
             }

@@ -639,7 +639,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     // Takes the two characters at index 5 and 6 of the control's Name; a Name of
                     // "abcdeXYz" gives "XY". A Name shorter than seven characters throws
                     // ArgumentOutOfRangeException.
-                    NorsaVo.TalviRel.frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp); //This line of code is taken as State Sch. Id
+                    NorsaVo.TalviRel.frmHelpShow frmHelp = new frmHelpShow("ME", dtHelp); //This line of code is taken as State Sch. Id
                     frmHelp.ShowDialog();
                 }
             }
