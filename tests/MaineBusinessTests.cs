@@ -92,5 +92,25 @@ namespace NorsaVo.Tests
             Assert.Equal(2, XMLFormConnect.XMLQuery("select me_pship_sch_SOLRENEXID from me_pship_sch_SOLRENEX").Rows.Count);
             Assert.Contains("7770003", strWords);
         }
+
+        [Fact]
+        public void CorporationHubRecalculatesIntoTheRefundMeterAndListsItsForms()
+        {
+            string strReturn = NewReturn("ME1120SAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            // A page's save moves the hidden label: the hub runs the 1120ME calculation into its refund meter.
+            // 300,000 + 5,000 additions - 2,000 subtractions = 303,000: 24,151 by the brackets, 60% of sales
+            // in Maine: 14,491, less 10,000 estimates: 4,491 due.
+            Control ctlHub = Find<Control>(frmMain, "NorraNor");
+            Find<Label>(ctlHub, "lblRefundMeterEvent").Location = new System.Drawing.Point(400, 23);
+            Application.DoEvents();
+            Assert.Equal("Amount Due", Find<Label>(ctlHub, "lblRefundOwe").Text);
+            Assert.Equal("($ 4,491)", Find<Label>(ctlHub, "lblRefundOweVal").Text);
+            Assert.Contains("ME 1120", Find<DataGridView>(ctlHub, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            frmMain.Dispose();
+        }
     }
 }
