@@ -34,8 +34,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 "txtMEEstiTaxPaid#1120ME#M E Esti Tax Paid#me_ccorp_1120#me_corp_estimated_tax#1001",
                 "txtIncomeTaxWithheld#1120ME#Income Tax Withheld#me_ccorp_1120#me_corp_tax_withheld#1001",
                 "txtMeCcorpAmendPayment#1120ME#Me Ccorp Amend Payment#me_ccorp_1120#me_ccorp_amend_payment#1001",
-                "txtMeCcorpAmendOverpay#1120ME#Me Ccorp Amend Overpay#me_ccorp_1120#me_ccorp_amend_overpay#1001",
-                "f");
+                "txtMeCcorpAmendOverpay#1120ME#Me Ccorp Amend Overpay#me_ccorp_1120#me_ccorp_amend_overpay#1001");
         }
     }
 }

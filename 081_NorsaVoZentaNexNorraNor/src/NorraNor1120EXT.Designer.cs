@@ -149,7 +149,6 @@ namespace NorsaVo.ZentaNex.NorraNor
             appearance4.FontData.Name = "Verdana";
             appearance4.FontData.SizeInPoints = 6.75F;
             appearance4.ForeColor = System.Drawing.Color.Black;
-            appearance4.TextHAlignAsString = null;
             appearance4.TextHAlign = Infragistics.Win.HAlign.Right;
             appearance4.TextVAlign = Infragistics.Win.VAlign.Bottom;
             this.txtAmountPay.Appearance = appearance4;

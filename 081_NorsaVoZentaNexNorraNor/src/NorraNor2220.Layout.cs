@@ -8,9 +8,10 @@ namespace NorsaVo.ZentaNex.NorraNor
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 2220ME - Underpayment of Estimated Tax",
-                "m_Infragistics_txt_box",
-                "maskedtxbox",
-                "activectl");
+                "txtTaxPaidColA",
+                "txtTaxPaidColB",
+                "txtTaxPaidColC",
+                "txtTaxPaidColD");
         }
     }
 }

@@ -8,17 +8,13 @@ namespace NorsaVo.ZentaNex.NorraNor
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Jobs and Investment Tax Credit Worksheet",
-                "editor",
                 "txtme_job_inv_att_prop",
                 "txtme_job_inv_cr_claim",
                 "txtme_job_inv_cary_over",
                 "txtme_job_inv_unemp_cont1",
                 "txtme_job_inv_unemp_cont2",
                 "txtme_job_inv_unemp_cont3",
-                "txtme_job_inv_unemp_curcont",
-                "txts",
-                "txtCrd",
-                "txtActive");
+                "txtme_job_inv_unemp_curcont");
         }
     }
 }

@@ -29,10 +29,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 "txtMeNewmarkCapCdt#1120ME SCH 1S#Me Newmark Cap Cdt#me_ccorp_1120#me_newmark_cap_cdt#1001",
                 "txtMeCharityContRecap#1120ME SCH 1S#Me Charity Cont Recap#me_ccorp_1120#me_charity_cont_recap#1001",
                 "txtMeBussIntDedRecap#1120ME SCH 1S#Me Buss Int Ded Recap#me_ccorp_1120#me_buss_int_ded_recap#1001",
-                "txtMeOtherSub#1120ME SCH 1S#Me Other Sub#me_ccorp_1120#me_other_sub#1001",
-                "textBox",
-                "txtbox",
-                "txb");
+                "txtMeOtherSub#1120ME SCH 1S#Me Other Sub#me_ccorp_1120#me_other_sub#1001");
         }
     }
 }

@@ -27,8 +27,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 "txtHealthCareBenifitsA#1120ME SCH C#Health Care Benifits A#me_ccorp_sch_C#me_schC_health_care_cdtA#1001",
                 "txtMeSchcMediaProdCrd#1120ME SCH C#Me Schc Media Prod Crd#me_ccorp_sch_C#me_schC_media_prod_crd#1001",
                 "txtMeSchcBioProdCrd#1120ME SCH C#Me Schc Bio Prod Crd#me_ccorp_sch_C#me_schC_bio_prod_crd#1001",
-                "txtMeSchcCreditRecap#1120ME SCH C#Me Schc Credit Recap#me_ccorp_sch_C#me_schC_credit_recap#1001",
-                "uMskTxtBox");
+                "txtMeSchcCreditRecap#1120ME SCH C#Me Schc Credit Recap#me_ccorp_sch_C#me_schC_credit_recap#1001");
         }
     }
 }
