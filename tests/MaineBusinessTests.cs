@@ -112,5 +112,37 @@ namespace NorsaVo.Tests
                 .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
             frmMain.Dispose();
         }
+
+        /// <summary>Each 1041ME screen, opened alone from the start, saves an entry to the return and shows it again
+        /// (Schedule NR is a nonresident trust's, the ES vouchers a trust paying estimates, its first voucher dated).</summary>
+        [Theory]
+        [InlineData("QUARIMEXGeneralInfo", "cmdME100SSave", "txtPersonPhoneNo", "2075551234", "me_form_1041", "me_person_phone")]
+        [InlineData("RALVILIXForm1041", "cmdME1041Save", "txtTaxWithheld", "1234", "me_form_1041", "me_tax_withheld")]
+        [InlineData("QUARIMEXSchedule1", "cmdME1041Save", "txtMunicipalIncAdd", "1234", "me_1041_sch1", "me_sch1_municipal_inc")]
+        [InlineData("QUARIMEXSchedule3", "cmdME1041Save", "txtTaxableIncome", "1234", "me_1041_sch3", "me_sch3_taxable_inc")]
+        [InlineData("QUARIMEXScheduleA", "cmdME1041Save", "txtRecaptureElrevan", "1234", "me_1041_schA", "me_fed_schG_retir_distri")]
+        [InlineData("QUARIMEXScheduleNR", "cmdME1041Save", "txtNetIncomeME", "1234", "me_1041_schNR", "me_schNR_distri_inc", "update me_form_1041 set me_resident_ind='0',me_nonresident_ind='1'")]
+        [InlineData("QUARIMEXES", "cmdME1041Save", "txtTaxDueApril", "1234", "me_1041_ES", "me_es_taxdue_april", "update me_1041_ES set me_es_form1041='1',me_es_month_april='04',me_es_day_april='15',me_es_year_april='{NEXTYEAR}'")]
+        [InlineData("QUARIMEXEXT", "cmdME1041Save", "txtme_1041ext_amount_pay", "1234", "me_1041_ext", "me_1041ext_amount_pay")]
+        public void FiduciaryScreenSavesAndShowsAgain(string strScreen, string strSave, string strEditor, string strValue, string strTable, string strColumn, string strBefore = null)
+        {
+            string strReturn = NewReturn("ME1041SAMPLE");
+            if (strBefore != null)
+            {
+                XMLFormConnect.XMLQuery(strBefore.Replace("{NEXTYEAR}", (BraneNo.TaxYear + 1).ToString()));
+            }
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QUARIMEX." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<Control>(frmMain, strEditor).Text = strValue;
+            Find<Control>(frmMain, strSave).Focus();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, strSave)).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            Assert.Equal(strValue, Stored(strColumn, strTable).Replace(",", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace(" ", "").Split('.')[0]);
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QUARIMEX." + strScreen, strReturn);
+            Assert.Equal(strValue, new string(Find<Control>(frmMain, strEditor).Text.Split('.')[0].Where(char.IsDigit).ToArray()));
+            frmMain.Dispose();
+        }
     }
 }
