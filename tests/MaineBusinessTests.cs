@@ -144,5 +144,32 @@ namespace NorsaVo.Tests
             Assert.Equal(strValue, new string(Find<Control>(frmMain, strEditor).Text.Split('.')[0].Where(char.IsDigit).ToArray()));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ShareholderScheduleEditsARowAndShowsItAgain()
+        {
+            string strReturn = NewReturn("ME1120SSAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolneRo.SolneRoScheduleSOLRENEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            DataGridView dgvRows = Find<DataGridView>(frmMain, "dgvMESchdeuleSOLRENEX");
+            Assert.Equal(new[] { "Ann Harbor", "Ben Cove" }, dgvRows.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells[0].Value.ToString()));
+            dgvRows.ClearSelection();
+            dgvRows.Rows[1].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubEdit")).PerformClick();
+            Find<Control>(frmMain, "txtMESchSolrenexIncLoss").Text = "30000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            Assert.Equal("30000", XMLFormConnect.XMLQuery("select me_solrenex_maine_income_amount from me_scorp_sch_SOLRENEX where me_scorp_sch_SOLRENEXID='1002'").Rows[0][0].ToString().Split('.')[0]);
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolneRo.SolneRoScheduleSOLRENEX", strReturn);
+            frmMain.Show();
+            dgvRows = Find<DataGridView>(frmMain, "dgvMESchdeuleSOLRENEX");
+            dgvRows.ClearSelection();
+            dgvRows.Rows[1].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubEdit")).PerformClick();
+            Assert.Equal("30000", new string(Find<Control>(frmMain, "txtMESchSolrenexIncLoss").Text.Split('.')[0].Where(char.IsDigit).ToArray()));
+            frmMain.Dispose();
+        }
     }
 }
