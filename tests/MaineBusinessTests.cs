@@ -94,7 +94,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void CorporationHubRecalculatesIntoTheRefundMeterAndListsItsForms()
+        public void CorporationHubRecalculatesIntoTheRefundMeterAndWritesThe1120ME()
         {
             string strReturn = NewReturn("ME1120SAMPLE");
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor", strReturn);
@@ -110,6 +110,16 @@ namespace NorsaVo.Tests
             Assert.Equal("($ 4,491)", Find<Label>(ctlHub, "lblRefundOweVal").Text);
             Assert.Contains("ME 1120", Find<DataGridView>(ctlHub, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
                 .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            // The forms page's click writes the form with 082's PDF class over its blank in Returns\<EIN>\.
+            object objPdf = Activator.CreateInstance(ctlHub.GetType().Assembly.GetReferencedAssemblies().Select(Assembly.Load)
+                .Single(objAssembly => objAssembly.GetName().Name == "NorsaVo.ZentaNex.LanraTia").GetType("NorsaVo.ZentaNex.LanraTia.NorraNorPDFReturnSummary"), "ME1120", "");
+            string strPdf = ((System.Collections.Specialized.StringCollection)objPdf.GetType().GetMethod("getStateFormNames").Invoke(objPdf, null))[0].Split('#')[1];
+            using (UglyToad.PdfPig.PdfDocument objDocument = UglyToad.PdfPig.PdfDocument.Open(strPdf.Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objDocument.GetPages().Select(objPage => objPage.Text)).Replace(",", "");
+                Assert.Contains("Acadia Granite Corp", strText);
+                Assert.Contains("14491", strText);
+            }
             frmMain.Dispose();
         }
 
