@@ -181,5 +181,39 @@ namespace NorsaVo.Tests
             Assert.Equal("30000", new string(Find<Control>(frmMain, "txtMESchSolrenexIncLoss").Text.Split('.')[0].Where(char.IsDigit).ToArray()));
             frmMain.Dispose();
         }
+
+        /// <summary>Each 1120ME page, opened alone from the start, saves an entry to the return and shows it again
+        /// (the extension's payment once its box is checked).</summary>
+        [Theory]
+        [InlineData("NorraNorGeneralInfo", "cmdME100SSave", "txtPersonPhoneNo", "2075551234", "me_ccorp_1120", "me_ccorp_person_phone")]
+        [InlineData("NorraNor1120", "cmdME1120Save", "txtMEEstiTaxPaid", "1234", "me_ccorp_1120", "me_corp_estimated_tax")]
+        [InlineData("NorraNorScheduleB", "cmdME100SSave", "txtSchBExemption", "1234", "me_ccorp_sch_B", "me_schB_exemption")]
+        [InlineData("NorraNorScheduleC", "cmdME100SSave", "txtEmpChildCareCreditA", "1234", "me_ccorp_sch_C", "me_schC_emp_chcare_cdtA")]
+        [InlineData("NorraNorScheduleD", "cmdME100SSave", "txtSchDNetMinimumTax", "1234", "me_ccorp_sch_D", "me_schD_net_minimum_tax")]
+        [InlineData("NorraNorSchedule1S", "cmdME1120Save", "txtMENontaxableInterest", "1234", "me_ccorp_1120", "me_nontax_interest_sub")]
+        [InlineData("NorraNor2220", "cmdSave", "txtElrevanPriorYear", "1234", "me_ccorp_2220", "me_ccorp_priortax")]
+        [InlineData("NorraNor1120EXT", "cmdME100SSave", "txtAmountPay", "1234", "me_ccorp_1120ext", "me_ccorpext_amount_pay", "chk1120Ext")]
+        [InlineData("NorraNorJobsInvest", "cmdSave", "txtme_job_inv_att_prop", "1234", "me_job_inv_tx_cr", "me_job_inv_att_prop")]
+        [InlineData("NorraNorWellness", "cmdSave", "txtMETotExpenditure", "1234", "me_welnes_prgm_crd", "me_tot_expenditure")]
+        public void CorporationPageSavesAndShowsAgain(string strScreen, string strSave, string strEditor, string strValue, string strTable, string strColumn, string strCheck = null)
+        {
+            string strReturn = NewReturn("ME1120SAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            if (strCheck != null)
+            {
+                Find<CheckBox>(frmMain, strCheck).Checked = true;
+            }
+            Find<Control>(frmMain, strEditor).Text = strValue;
+            Find<Control>(frmMain, strSave).Focus();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, strSave)).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            Assert.Equal(strValue, new string(Stored(strColumn, strTable).Split('.')[0].Where(char.IsDigit).ToArray()));
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor." + strScreen, strReturn);
+            Assert.Equal(strValue, new string(Find<Control>(frmMain, strEditor).Text.Split('.')[0].Where(char.IsDigit).ToArray()));
+            frmMain.Dispose();
+        }
     }
 }
