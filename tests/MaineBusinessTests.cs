@@ -195,6 +195,13 @@ namespace NorsaVo.Tests
         [InlineData("NorraNor1120EXT", "cmdME100SSave", "txtAmountPay", "1234", "me_ccorp_1120ext", "me_ccorpext_amount_pay", "chk1120Ext")]
         [InlineData("NorraNorJobsInvest", "cmdSave", "txtme_job_inv_att_prop", "1234", "me_job_inv_tx_cr", "me_job_inv_att_prop")]
         [InlineData("NorraNorWellness", "cmdSave", "txtMETotExpenditure", "1234", "me_welnes_prgm_crd", "me_tot_expenditure")]
+        [InlineData("NorraNorPineTree", "cmdSave", "txtme_pine_own_percnt", "50", "me_ccorp_pine_tree", "me_pine_own_percnt")]
+        [InlineData("NorraNorHighTech", "cmdSave", "txtMECarryforpreyear", "1234", "me_ccorp_high_tech", "me_carryfor_preyear")]
+        [InlineData("NorraNorResearchExp", "cmdSave", "txtme_retc_own_percnt", "50", "me_ccorp_res_exp", "me_ccorp_resexp_percnt")]
+        [InlineData("NorraNorResearchDevelop", "cmdSave", "txtMeCryoverYear", "1234", "me_ccorp_resea_devel", "me_cryover_year")]
+        [InlineData("NorraNorAnnualizedInc", "cmdSave", "txtadjFedthreemonInc", "1234", "me_ccorp_annualized_inc", "me_adjfed_threemon")]
+        [InlineData("NorraNorFormCR", "cmdSave", "txtSpecialDeduction", "1234", "me_ccorp_additional_frcr", "me_frcr_spe_deduct")]
+        [InlineData("NorraNorSchedule1A", "cmdME1120Save", "txtMETaxesImposed", "1234", "me_ccorp_1120", "me_tax_imposed_add")]
         public void CorporationPageSavesAndShowsAgain(string strScreen, string strSave, string strEditor, string strValue, string strTable, string strColumn, string strCheck = null)
         {
             string strReturn = NewReturn("ME1120SAMPLE");
