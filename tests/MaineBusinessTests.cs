@@ -222,5 +222,39 @@ namespace NorsaVo.Tests
             Assert.Equal(strValue, new string(Find<Control>(frmMain, strEditor).Text.Split('.')[0].Where(char.IsDigit).ToArray()));
             frmMain.Dispose();
         }
+
+        /// <summary>
+        /// A 1041ME screen refuses an entry it checks, marks the editor and saves nothing: the general information
+        /// without the trust's EIN, the 1041ME with a refund (under 10,000) and no bank routing number, an ES voucher
+        /// with an amount and no date.
+        /// </summary>
+        [Theory]
+        [InlineData("QUARIMEXGeneralInfo", "cmdME100SSave", null, "txtEmployerEin", "txtPersonPhoneNo", "2075551234", "errproSTME1041", "txtEmployerEin", "me_form_1041", "me_person_phone")]
+        [InlineData("RALVILIXForm1041", "cmdME1041Save", "update me_form_1041 set me_tot_refund='147'", "txtRoutingNumber", "txtTaxWithheld", "1234", "errproSTME1041", "txtRoutingNumber", "me_form_1041", "me_tax_withheld")]
+        [InlineData("QUARIMEXES", "cmdME1041Save", "update me_1041_ES set me_es_form1041='1'", null, "txtTaxDueApril", "1234", "errproSTME", "cboMEYearApril", "me_1041_ES", "me_es_taxdue_april")]
+        public void FiduciaryScreenRefusesAnEntryItChecks(string strScreen, string strSave, string strBefore, string strCleared, string strEditor, string strValue, string strErrors, string strFlagged, string strTable, string strColumn)
+        {
+            string strReturn = NewReturn("ME1041SAMPLE");
+            if (strBefore != null)
+            {
+                XMLFormConnect.XMLQuery(strBefore);
+            }
+            string strStoredBefore = Stored(strColumn, strTable);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QUARIMEX." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            if (strCleared != null)
+            {
+                Find<Control>(frmMain, strCleared).Text = "";
+            }
+            Find<Control>(frmMain, strEditor).Text = strValue;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, strSave)).PerformClick();
+            Application.DoEvents();
+            Control ctlScreen = frmMain.Controls.Find(strScreen, true).First();
+            var errScreen = (ErrorProvider)ctlScreen.GetType().GetField(strErrors, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, strFlagged)));
+            frmMain.Dispose();
+            Assert.Equal(strStoredBefore, Stored(strColumn, strTable));
+        }
     }
 }
