@@ -256,5 +256,52 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(strStoredBefore, Stored(strColumn, strTable));
         }
+
+        [Fact]
+        public void FiduciaryScheduleTwoAddsABeneficiaryAndListsItsNumber()
+        {
+            string strReturn = NewReturn("ME1041SAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QUARIMEX.QUARIMEXSchedule2", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdAdd")).PerformClick();
+            Find<Control>(frmMain, "txtme_name").Text = "Cal Pine";
+            Find<Control>(frmMain, "txtme_SSN").Text = "004445555";
+            Find<Control>(frmMain, "txtme_sch2_per").Text = "10";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdsch2Save")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            Assert.Equal(3, XMLFormConnect.XMLQuery("select me_1041_sch2ID from me_1041_sch2").Rows.Count);
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QUARIMEX.QUARIMEXSchedule2", strReturn);
+            Assert.Contains(Find<DataGridView>(frmMain, "dgvME1041sch2").Rows.Cast<DataGridViewRow>(),
+                dgvRow => dgvRow.Cells.Cast<DataGridViewCell>().Any(dgvCell => Convert.ToString(dgvCell.Value).Replace("-", "") == "004445555"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CorporationBankPageSavesTheRefundsAccountAndShowsItAgain()
+        {
+            string strReturn = NewReturn("ME1120SAMPLE");
+            // The account is asked for a refund of at most 20,000.
+            XMLFormConnect.XMLQuery("update me_ccorp_1120 set me_total_refund='500'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor1120Bank", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            foreach (string strEditor in new[] { "txtRoutingNumber", "txtRoutingNumberRetype" })
+            {
+                Find<Control>(frmMain, strEditor).Text = "011000015";
+            }
+            foreach (string strEditor in new[] { "txtAccountNumber", "txtAccountNumberRetype" })
+            {
+                Find<Control>(frmMain, strEditor).Text = "12345678";
+            }
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdME1120BankSave")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            Assert.Equal("011000015", Stored("me_ccorp_routing_no", "me_ccorp_1120"));
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor1120Bank", strReturn);
+            Assert.Equal("12345678", Find<Control>(frmMain, "txtAccountNumber").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             this.txtme_SSN.AutoSize = false;
             this.txtme_SSN.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             this.txtme_SSN.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
-            this.txtme_SSN.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
+            this.txtme_SSN.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtme_SSN.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtme_SSN.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
             this.txtme_SSN.InputMask = "###-##-####";
