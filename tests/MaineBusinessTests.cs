@@ -303,5 +303,29 @@ namespace NorsaVo.Tests
             Assert.Equal("12345678", Find<Control>(frmMain, "txtAccountNumber").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void CorporationEstimatesPageAddsAVoucherAndListsIt()
+        {
+            string strReturn = NewReturn("ME1120SAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor1120ES", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdAdd")).PerformClick();
+            Find<Control>(frmMain, "txtRoutingNumber").Text = "011000015";
+            Find<Control>(frmMain, "txtAccountNumber").Text = "12345678";
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoAccountType").CheckedIndex = 0;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboToMonth").SelectedIndex = 4;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboToDay").SelectedIndex = 15;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboToYear").SelectedIndex = 2;
+            Find<Control>(frmMain, "txtAmountPay").Text = "2500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            Assert.Equal("2500", Stored("me_1120es_pay_elrevan", "me_1120es").Split('.')[0]);
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor1120ES", strReturn);
+            Assert.Equal("Voucher1", Find<DataGridView>(frmMain, "dgvME1120ES").Rows[0].Cells[0].Value);
+            frmMain.Dispose();
+        }
     }
 }
