@@ -327,5 +327,35 @@ namespace NorsaVo.Tests
             Assert.Equal("Voucher1", Find<DataGridView>(frmMain, "dgvME1120ES").Rows[0].Cells[0].Value);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void CorporationScheduleXAddsAnAdjustmentInItsDialogAndListsIt()
+        {
+            string strReturn = NewReturn("ME1120SAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNorScheduleX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            // The user fills the adjustment dialog and saves it.
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmRALVILIXSchxReason");
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmDialog, "txtMeCcorpLineAdjust").Text = "Line 1 federal taxable income";
+                    Find<Control>(frmDialog, "txtMeCcorpRecentElrevan").Text = "300000";
+                    Find<Control>(frmDialog, "txtMeCcorpAdjustElrevan").Text = "5000";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmDialog, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdAdd")).PerformClick();
+            tmrDialog.Dispose();
+            DataGridViewRow dgvRow = Find<DataGridView>(frmMain, "dgvMEamdReason").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal("Line 1 federal taxable income", dgvRow.Cells[0].Value.ToString());
+            frmMain.Dispose();
+            Assert.Equal("5000", Stored("me_ccorp_adjust_elrevan", "me_ccorp_amdreason").Split('.')[0]);
+        }
     }
 }
