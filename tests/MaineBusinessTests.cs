@@ -224,23 +224,24 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>
-        /// A 1041ME screen refuses an entry it checks, marks the editor and saves nothing: the general information
+        /// A screen refuses an entry it checks, marks the editor and saves nothing: the 1041ME general information
         /// without the trust's EIN, the 1041ME with a refund (under 10,000) and no bank routing number, an ES voucher
-        /// with an amount and no date.
+        /// with an amount and no date, the 1120ME bank page with a routing number short of 9 digits.
         /// </summary>
         [Theory]
-        [InlineData("QUARIMEXGeneralInfo", "cmdME100SSave", null, "txtEmployerEin", "txtPersonPhoneNo", "2075551234", "errproSTME1041", "txtEmployerEin", "me_form_1041", "me_person_phone")]
-        [InlineData("RALVILIXForm1041", "cmdME1041Save", "update me_form_1041 set me_tot_refund='147'", "txtRoutingNumber", "txtTaxWithheld", "1234", "errproSTME1041", "txtRoutingNumber", "me_form_1041", "me_tax_withheld")]
-        [InlineData("QUARIMEXES", "cmdME1041Save", "update me_1041_ES set me_es_form1041='1'", null, "txtTaxDueApril", "1234", "errproSTME", "cboMEYearApril", "me_1041_ES", "me_es_taxdue_april")]
-        public void FiduciaryScreenRefusesAnEntryItChecks(string strScreen, string strSave, string strBefore, string strCleared, string strEditor, string strValue, string strErrors, string strFlagged, string strTable, string strColumn)
+        [InlineData("ME1041SAMPLE", "QUARIMEX.QUARIMEXGeneralInfo", "cmdME100SSave", null, "txtEmployerEin", "txtPersonPhoneNo", "2075551234", "errproSTME1041", "txtEmployerEin", "me_form_1041", "me_person_phone")]
+        [InlineData("ME1041SAMPLE", "QUARIMEX.RALVILIXForm1041", "cmdME1041Save", "update me_form_1041 set me_tot_refund='147'", "txtRoutingNumber", "txtTaxWithheld", "1234", "errproSTME1041", "txtRoutingNumber", "me_form_1041", "me_tax_withheld")]
+        [InlineData("ME1041SAMPLE", "QUARIMEX.QUARIMEXES", "cmdME1041Save", "update me_1041_ES set me_es_form1041='1'", null, "txtTaxDueApril", "1234", "errproSTME", "cboMEYearApril", "me_1041_ES", "me_es_taxdue_april")]
+        [InlineData("ME1120SAMPLE", "NorraNor.NorraNor1120Bank", "cmdME1120BankSave", "update me_ccorp_1120 set me_total_refund='500'", null, "txtRoutingNumber", "123", "errproSTMECCorp", "txtRoutingNumber", "me_ccorp_1120", "me_ccorp_routing_no")]
+        public void ScreenRefusesAnEntryItChecks(string strSample, string strScreen, string strSave, string strBefore, string strCleared, string strEditor, string strValue, string strErrors, string strFlagged, string strTable, string strColumn)
         {
-            string strReturn = NewReturn("ME1041SAMPLE");
+            string strReturn = NewReturn(strSample);
             if (strBefore != null)
             {
                 XMLFormConnect.XMLQuery(strBefore);
             }
             string strStoredBefore = Stored(strColumn, strTable);
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QUARIMEX." + strScreen, strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex." + strScreen, strReturn);
             frmMain.Show();
             Application.DoEvents();
             if (strCleared != null)
@@ -250,7 +251,7 @@ namespace NorsaVo.Tests
             Find<Control>(frmMain, strEditor).Text = strValue;
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, strSave)).PerformClick();
             Application.DoEvents();
-            Control ctlScreen = frmMain.Controls.Find(strScreen, true).First();
+            Control ctlScreen = frmMain.Controls.Find(strScreen.Split('.').Last(), true).First();
             var errScreen = (ErrorProvider)ctlScreen.GetType().GetField(strErrors, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
             Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, strFlagged)));
             frmMain.Dispose();
