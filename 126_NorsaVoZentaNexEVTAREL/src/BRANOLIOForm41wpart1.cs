@@ -329,10 +329,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     recTable.Rows.Add(dgvUTTC40W["ut_41w_emp_name", j].Value.ToString(), dgvUTTC40W["ut_41W_wthtax", j].Value.ToString(),
                         dgvUTTC40W["ut_41w_part1ID", j].Value.ToString());
                 }
-                // The control name "BRANOLIOForm41wpart1" gives Substring(5, 2) = "UT" as the state
-                // code, and Substring(5) = "UTForm41wpart1" as the form title. Renaming the
-                // control changes both.
-                frmMultiEntryDelete multiEntryShow = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, recTable);
+                frmMultiEntryDelete multiEntryShow = new frmMultiEntryDelete("UT", "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, recTable);
                 multiEntryShow.ShowDialog();
                 // An empty selection means the picker was cancelled, and nothing is deleted.
                 if (multiEntryShow.gstrcolSelectedRecID.Count > 0)
@@ -684,7 +681,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
             if (this.mblnErrFlag && dtErrorTable.Rows.Count > 0 && strCheckName == "ALL")
             {
                 this.mblnIsBlockValidation = false;
-                valvaNix errorShowFrm = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrorTable);
+                valvaNix errorShowFrm = new valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrorTable);
                 errorShowFrm.ShowDialog();
                 // If the user chooses to continue despite the errors, all markings are cleared and
                 // leave-time checking is switched back off. mblnErrFlag is also reset, so the
@@ -749,7 +746,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                         strOrgDbRecID = strTagVal[2];
                         strOrgTable = strTagVal[3];
                         strFilterClause = this.mintRecordID.ToString();
-                        frmZentaNexScratchPad scrpadfrm = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strDbRecID, strNewTable, strOrgDbRecID, strOrgTable, strFilterClause);
+                        frmZentaNexScratchPad scrpadfrm = new frmZentaNexScratchPad("UT", strDbRecID, strNewTable, strOrgDbRecID, strOrgTable, strFilterClause);
                         scrpadfrm.ShowDialog();
                         // The pad can change stored amounts, so the refund meter is recalculated
                         // and the fields are reloaded from storage.
@@ -820,7 +817,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     {
                         dtHelpFileName.Rows.Add(new[] { strHelpPath });
                     }
-                    frmHelpShow showHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFileName);
+                    frmHelpShow showHelp = new frmHelpShow("UT", dtHelpFileName);
                     showHelp.ShowDialog();
                 }
             }

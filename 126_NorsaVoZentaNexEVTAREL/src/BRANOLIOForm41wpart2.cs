@@ -413,7 +413,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 			{
 				dataTable.Rows.Add(dgvUTMineralProduction["EINumber", j].Value.ToString(), dgvUTMineralProduction["PayerName", j].Value.ToString(), dgvUTMineralProduction["ut_tc_675rID", j].Value.ToString());
 			}
-			frmMultiEntryDelete frmMultiEntryDelete2 = new frmMultiEntryDelete(base.Name.Substring(5, 2).ToString(), "FORM - " + base.Name.Substring(5, base.Name.Length - 5).ToString(), false, dataTable);
+			frmMultiEntryDelete frmMultiEntryDelete2 = new frmMultiEntryDelete("UT", "FORM - " + base.Name.Substring(5, base.Name.Length - 5).ToString(), false, dataTable);
 			frmMultiEntryDelete2.ShowDialog();
 			if (frmMultiEntryDelete2.gstrcolSelectedRecID.Count > 0)
 			{
@@ -646,7 +646,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 			return;
 		}
 		mblnIsBlockValidation = false;
-		valvaNix valvaNix2 = new valvaNix(base.Name.Substring(5, 2).ToString(), base.Name.Substring(5, base.Name.Length - 5).ToString(), dataTable);
+		valvaNix valvaNix2 = new valvaNix("UT", base.Name.Substring(5, base.Name.Length - 5).ToString(), dataTable);
 		valvaNix2.ShowDialog();
 		if (valvaNix2.mblnContinueWithErrors)
 		{
@@ -764,7 +764,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 		{
 			dataTable.Rows.Add(text);
 		}
-		new frmHelpShow(base.Name.Substring(5, 2), dataTable).ShowDialog();
+		new frmHelpShow("UT", dataTable).ShowDialog();
 	}
 
 	protected override bool ProcessDialogKey(Keys keyData)

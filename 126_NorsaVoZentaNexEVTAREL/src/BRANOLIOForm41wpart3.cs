@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 {
                     delReq.Rows.Add(dgvNonresidentShareholder["FEDERALEIN", i].Value.ToString(), dgvNonresidentShareholder["CORPORATENAME", i].Value.ToString(), dgvNonresidentShareholder["ut_sch_k1ID", i].Value.ToString());
                 }
-                frmMultiEntryDelete frm = new frmMultiEntryDelete(Name.Substring(5, 2).ToString(), "FORM - " + Name.Substring(5, Name.Length - 5).ToString(), false, delReq);
+                frmMultiEntryDelete frm = new frmMultiEntryDelete("UT", "FORM - " + Name.Substring(5, Name.Length - 5).ToString(), false, delReq);
                 frm.ShowDialog();
 
                 if (frm.gstrcolSelectedRecID.Count > 0)
@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
             if (mblnErrFlag && ErrorReq.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix lclErrFrm = new valvaNix(Name.Substring(5, 2).ToString(), Name.Substring(5, Name.Length - 5).ToString(), ErrorReq);
+                valvaNix lclErrFrm = new valvaNix("UT", Name.Substring(5, Name.Length - 5).ToString(), ErrorReq);
                 lclErrFrm.ShowDialog();
                 if (lclErrFrm.mblnContinueWithErrors)
                 {
@@ -542,7 +542,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     {
                         dtFileNames.Rows.Add(lclfailHelpInfo);
                     }
-                    frmHelpShow lclfrmHelpShow = new frmHelpShow(Name.Substring(5, 2), dtFileNames);
+                    frmHelpShow lclfrmHelpShow = new frmHelpShow("UT", dtFileNames);
                     lclfrmHelpShow.ShowDialog();
                 }
             }

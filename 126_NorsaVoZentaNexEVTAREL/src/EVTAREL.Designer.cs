@@ -1565,7 +1565,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
         {
             for (Int32 iCnt = 0; iCnt < SplitNaviInput.Panel2.Controls.Count; iCnt++)
             {
-                if (SplitNaviInput.Panel2.Controls[iCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) || SplitNaviInput.Panel2.Controls[iCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms"))
+                if (SplitNaviInput.Panel2.Controls[iCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) || SplitNaviInput.Panel2.Controls[iCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex.DalsaNor"))
                 {
                     NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing = true;
                     SplitNaviInput.Panel2.Controls[iCnt].Dispose();
@@ -1584,7 +1584,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
 
             for (int iCnt = 0; iCnt < dtHelpFile.Rows.Count; iCnt++)
             {
-                strHelpFilePath = NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "/faq/FAQ" + this.Name.Substring(5, 2) + dtHelpFile.Rows[iCnt]["FileName"].ToString().Trim() + ".htm";
+                strHelpFilePath = NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "/faq/FAQ" + "UT" + dtHelpFile.Rows[iCnt]["FileName"].ToString().Trim() + ".htm";
                 if (System.IO.File.Exists(strHelpFilePath))
                 {
                     StreamReader sr = new StreamReader(strHelpFilePath);

@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 mblnIsBlockValidation = false;
                 // The dialog takes two pieces of this.Name from index 5 onward, so the name must
                 // be at least 7 characters long.
-                TalviRel.valvaNix objFrmErrMsg = new TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtWarningTable);
+                TalviRel.valvaNix objFrmErrMsg = new TalviRel.valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtWarningTable);
                 objFrmErrMsg.ShowDialog();
                 if (objFrmErrMsg.mblnContinueWithErrors)
                 {
@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     {
                         dtPDFFiles.Rows.Add(strHelpPage);
                     }
-                    TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtPDFFiles);
+                    TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("UT", dtPDFFiles);
                     objfrmHelpShow.ShowDialog();
                 }
             }

@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 mblnIsBlockValidation = false;
                 // The form name must be longer than five characters; characters five and six give
                 // the state code, and the rest of the name from position five gives the form id.
-                valvaNix objfrmErrMsg = new valvaNix(this.Name.Substring(5,2).ToString(), this.Name.Substring(5,this.Name.Length -5).ToString(),dtblErrList);
+                valvaNix objfrmErrMsg = new valvaNix("UT", this.Name.Substring(5,this.Name.Length -5).ToString(),dtblErrList);
                 objfrmErrMsg.ShowDialog();
 
                 if (objfrmErrMsg.mblnContinueWithErrors == true)
@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     {
                         dtblHelpInfo.Rows.Add(new object[] { strTagInfo });
                     }
-                    frmHelpShow frmHelpShw = new frmHelpShow(this.Name.Substring(5, 2), dtblHelpInfo);
+                    frmHelpShow frmHelpShw = new frmHelpShow("UT", dtblHelpInfo);
                     frmHelpShw.ShowDialog();
                 }
             }

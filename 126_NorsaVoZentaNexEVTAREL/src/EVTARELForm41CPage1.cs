@@ -468,9 +468,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
              {
                  // Show a messagebox
                  mblnIsBlockValidation = false;
-                 // Name must be at least seven characters. For "EVTARELForm41CPage1",
-                 // Substring(5, 2) gives "VI" and Substring(5) gives "VIKForm41CPage1".
-                 valvaNix loErrMsgScreen = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtLocErrorField);
+                 valvaNix loErrMsgScreen = new valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtLocErrorField);
                  loErrMsgScreen.ShowDialog();
                  if (loErrMsgScreen.mblnContinueWithErrors == true)
                  {
@@ -946,9 +944,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     {
                         dtHelpDisplay.Rows.Add(strDsplyFileName);
                     }
-                    // Same Substring(5, 2) prefix as the error dialog, so Name needs at least
-                    // seven characters.
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpDisplay);
+                    frmHelpShow frmHelp = new frmHelpShow("UT", dtHelpDisplay);
                     frmHelp.ShowDialog();
                 }
             }

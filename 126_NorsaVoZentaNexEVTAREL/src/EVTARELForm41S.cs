@@ -291,9 +291,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 {
                     dtDeleteDG.Rows.Add(dgvUTotherstatetaxcredit["StateName", i].Value.ToString(), dgvUTotherstatetaxcredit["TaxPaidToThisState", i].Value.ToString(), dgvUTotherstatetaxcredit["AddID", i].Value.ToString());
                 }
-                // The form code is taken from the control name. "EVTARELForm41S".Substring(5, 2)
-                // is "VI", and Substring(5, 10) is "VIKForm41S".
-                frmMultiEntryDelete Delete = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtDeleteDG);
+                frmMultiEntryDelete Delete = new frmMultiEntryDelete("UT", "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtDeleteDG);
                 Delete.ShowDialog();
                 if (Delete.gstrcolSelectedRecID.Count > 0)
                     this.ActionOnDeleteRecord(Delete.gstrcolSelectedRecID);
@@ -549,7 +547,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 // with errors, ResetAllErrProMsgs blocks validation again and clears the error
                 // flag.
                 mblnIsBlockValidation = false;
-                valvaNix ErrMessage = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrors);
+                valvaNix ErrMessage = new valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrors);
                 ErrMessage.ShowDialog();
                 if (ErrMessage.mblnContinueWithErrors)
                 {
@@ -694,7 +692,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     {
                         dtHelp.Rows.Add(sFile);
                     }
-                    frmHelpShow helpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+                    frmHelpShow helpShow = new frmHelpShow("UT", dtHelp);
                     helpShow.ShowDialog();
                 }
             }

@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 // The form name is sliced from Name, for example "EVTARELForm548" gives "IK" at
                 // index 5 for 2 characters and "IKForm548" from index 5 on. Renaming the control
                 // changes these keys.
-                valvaNix objvalvaNix = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, (this.Name.Length - 5)).ToString(), dtError);
+                valvaNix objvalvaNix = new valvaNix("UT", this.Name.Substring(5, (this.Name.Length - 5)).ToString(), dtError);
                 objvalvaNix.ShowDialog();
                 if (objvalvaNix.mblnContinueWithErrors == true)
                 {
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     {
                         dtHelpFiles.Rows.Add(strHelpFile);
                     }
-                    frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
+                    frmHelpShow objfrmHelpShow = new frmHelpShow("UT", dtHelpFiles);
                     objfrmHelpShow.ShowDialog();
                 }
             }

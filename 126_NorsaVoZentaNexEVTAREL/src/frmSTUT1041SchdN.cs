@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.EVTAREL {
             this.txtUtIncomeLoss.Appearance = Appearance41;
             this.txtUtIncomeLoss.AutoSize = false;
             this.txtUtIncomeLoss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            Appearance2.Image = global::NorsaVo.ZentaNex.DalsaNor.BRANOLIOResource.scratchpad;
+            Appearance2.Image = global::NorsaVo.ZentaNex.BRANOLIOResource.scratchpad;
             EditorButton2.Appearance = Appearance2;
             EditorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton2.Key = "SCRATCH";

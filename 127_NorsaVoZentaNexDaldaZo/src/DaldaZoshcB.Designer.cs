@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
             if (mblnErrFlag == true && dtErrMessages.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix objfrmDispMsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMessages);
+                valvaNix objfrmDispMsg = new valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMessages);
                 objfrmDispMsg.ShowDialog();
                 if (objfrmDispMsg.mblnContinueWithErrors)
                 {
@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                     {
                         dtHelplist.Rows.Add(strHelp);
                     }
-                    NorsaVo.TalviRel.frmHelpShow objHelpScreen = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelplist);
+                    NorsaVo.TalviRel.frmHelpShow objHelpScreen = new NorsaVo.TalviRel.frmHelpShow("UT", dtHelplist);
                     objHelpScreen.ShowDialog();
                 }
             }

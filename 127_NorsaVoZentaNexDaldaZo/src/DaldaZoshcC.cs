@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
 
                 //Error message that has error in any of the input field
                 //Note: Parameters are Mainmenu Button PAge name, current controlpage name, error table name
-                valvaNix objvalvaNix = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dt);
+                valvaNix objvalvaNix = new valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dt);
                 objvalvaNix.ShowDialog();
 
                 //Logic to find if its continue or not
@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                     }
                     // The first two characters after position 5 of the control name select the
                     // help set. This requires the name to be at least 7 characters long.
-                    frmHelpShow objfrmHelpShow = new frmHelpShow(Name.Substring(5, 2), dtHelpFiles);
+                    frmHelpShow objfrmHelpShow = new frmHelpShow("UT", dtHelpFiles);
                     objfrmHelpShow.ShowDialog();
                 }
             }

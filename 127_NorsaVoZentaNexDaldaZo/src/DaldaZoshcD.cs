@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 if (dtErrTable.Rows.Count > 0 && strCheckName == "ALL")
                 {
                     mblnIsBlockValidation = false;
-                    var jalriFenErr = new valvaNix(Name.Substring(5, 2).ToString(), Name.Substring(5, Name.Length - 5).ToString(), dtErrTable);
+                    var jalriFenErr = new valvaNix("UT", Name.Substring(5, Name.Length - 5).ToString(), dtErrTable);
                     jalriFenErr.ShowDialog();
                     if (jalriFenErr.mblnContinueWithErrors == true)
                     {
@@ -405,8 +405,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                     else
                         helpTable.Rows.Add(gstrTag);
 
-                    // Name must have at least 7 characters for Substring(5, 2).
-                    var jalriFenHelpShow = new frmHelpShow(Name.Substring(5, 2), helpTable);
+                    var jalriFenHelpShow = new frmHelpShow("UT", helpTable);
                     jalriFenHelpShow.ShowDialog();
                 }
             }

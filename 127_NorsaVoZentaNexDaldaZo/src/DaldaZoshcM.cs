@@ -328,9 +328,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                     dtMultiDelete.Rows.Add(dgvUTScheduleM["EIN", intcnt].Value.ToString(), dgvUTScheduleM["IncorporationQualificationno", intcnt].Value.ToString(), dgvUTScheduleM["ut_ccorp_schMID", intcnt].Value.ToString());
                 }
 
-                // Substring(5, 2) and Substring(5) assume the control name is longer than 5
-                // characters. A shorter name would throw.
-                frmMultiEntryDelete OfrmMultiEntryDelete = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtMultiDelete);
+                frmMultiEntryDelete OfrmMultiEntryDelete = new frmMultiEntryDelete("UT", "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtMultiDelete);
                 OfrmMultiEntryDelete.ShowDialog();
                 if (OfrmMultiEntryDelete.gstrcolSelectedRecID.Count > 0)
                 {
@@ -688,7 +686,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                     // Per-field validation on leave is switched on once the user has seen the
                     // error list.
                     mblnIsBlockValidation = false;
-                    valvaNix jalriFenErrorMessage = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrorList);
+                    valvaNix jalriFenErrorMessage = new valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrorList);
                     jalriFenErrorMessage.ShowDialog();
                     // If the user chooses to go on despite the errors, the flags are cleared. The
                     // caller then sees no error, and the record is not saved.
@@ -771,7 +769,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                         dtHelpData.Rows.Add(strTagValue);
                     }
 
-                    frmHelpShow OfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpData);
+                    frmHelpShow OfrmHelpShow = new frmHelpShow("UT", dtHelpData);
                     OfrmHelpShow.ShowDialog();
                 }
             }

@@ -275,9 +275,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				{
 					recordTable.Rows.Add(dgvUT40HD["Nameofdisabledemployee", j].Value.ToString(), dgvUT40HD["SSSnumber", j].Value.ToString(), dgvUT40HD["ut_40HDID", j].Value.ToString());
 				}
-				// Name is "BRANOLIO40HD", so Substring(5, 2) gives "UT" and Substring(5,
-				// Name.Length - 5) gives "UT40HD".
-				frmMultiEntryDelete deleteForm = new frmMultiEntryDelete(Name.Substring(5, 2).ToString(), "FORM - " + Name.Substring(5, Name.Length - 5).ToString(), blnSelectAll: false, recordTable);
+				frmMultiEntryDelete deleteForm = new frmMultiEntryDelete("UT", "FORM - " + Name.Substring(5, Name.Length - 5).ToString(), blnSelectAll: false, recordTable);
 				deleteForm.ShowDialog();
 				// An empty selection deletes nothing and skips the refund recalculation.
 				if (deleteForm.gstrcolSelectedRecID.Count > 0)
@@ -530,7 +528,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			if (mblnErrFlag && errorTable.Rows.Count > 0 && strCheckName == "ALL")
 			{
 				mblnIsBlockValidation = false;
-				valvaNix errorForm = new valvaNix(Name.Substring(5, 2).ToString(), Name.Substring(5, Name.Length - 5).ToString(), errorTable);
+				valvaNix errorForm = new valvaNix("UT", Name.Substring(5, Name.Length - 5).ToString(), errorTable);
 				errorForm.ShowDialog();
 				// If the user chooses to continue, the flag is cleared, so
 				// VerifyAndSaveCustomerInfo goes on and saves despite the missing years.
@@ -655,7 +653,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				{
 					helpFiles.Rows.Add(helpKey);
 				}
-				frmHelpShow helpForm = new frmHelpShow(Name.Substring(5, 2), helpFiles);
+				frmHelpShow helpForm = new frmHelpShow("UT", helpFiles);
 				helpForm.ShowDialog();
 			}
 		}

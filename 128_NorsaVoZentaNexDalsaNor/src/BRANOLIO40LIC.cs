@@ -319,9 +319,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 if (dtValid.Rows.Count > 0 && strCheckName == "ALL")
                 {
                     mblnIsBlockValidation = false;
-                    // For the control name "BRANOLIO40LIC", Substring(5, 2) gives "UT" and
-                    // Substring(5) gives "UT40LIC".
-                    NorsaVo.TalviRel.valvaNix frmErr = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtValid);
+                    NorsaVo.TalviRel.valvaNix frmErr = new NorsaVo.TalviRel.valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtValid);
                     frmErr.ShowDialog();
                     if (frmErr.mblnContinueWithErrors)
                     {
@@ -495,7 +493,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     {
                         dtPDFFile.Rows.Add(strHelpFileName);
                     }
-                    NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtPDFFile);
+                    NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("UT", dtPDFFile);
                     frmHelp.ShowDialog();
                 }
             }

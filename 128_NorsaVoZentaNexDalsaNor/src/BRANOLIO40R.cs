@@ -352,10 +352,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			if (this.mblnErrFlag && dataTable.Rows.Count > 0 && strCheckName == "ALL")
 			{
 				this.mblnIsBlockValidation = false;
-				// The form code comes from the control name. For "BRANOLIO40R", Substring(5, 2)
-				// gives "UT" and Substring(5, 10 - 5) gives "UT40R". Renaming the control changes
-				// both, and a name under 7 characters throws.
-				valvaNix valvaNix = new valvaNix(base.Name.Substring(5, 2).ToString(), base.Name.Substring(5, base.Name.Length - 5).ToString(), dataTable);
+				valvaNix valvaNix = new valvaNix("UT", base.Name.Substring(5, base.Name.Length - 5).ToString(), dataTable);
 				valvaNix.ShowDialog();
 				if (valvaNix.mblnContinueWithErrors)
 				{
@@ -541,7 +538,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 							empty
 						});
 					}
-					frmHelpShow frmHelpShow = new frmHelpShow(base.Name.Substring(5, 2), dataTable);
+					frmHelpShow frmHelpShow = new frmHelpShow("UT", dataTable);
 					frmHelpShow.ShowDialog();
 				}
 			}

@@ -277,10 +277,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			if (this.mblnErrFlag && dataTable.Rows.Count > 0 && strCheckName == "ALL")
 			{
 				this.mblnIsBlockValidation = false;
-				// The form name is cut by position: "BRANOLIO559" gives "UT" from Substring(5, 2)
-				// and "UT559" from Substring(5, Length - 5). Renaming the control changes what the
-				// error form receives.
-				valvaNix valvaNix = new valvaNix(base.Name.Substring(5, 2).ToString(), base.Name.Substring(5, base.Name.Length - 5).ToString(), dataTable);
+				valvaNix valvaNix = new valvaNix("UT", base.Name.Substring(5, base.Name.Length - 5).ToString(), dataTable);
 				valvaNix.ShowDialog();
 				if (valvaNix.mblnContinueWithErrors)
 				{
@@ -451,7 +448,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 					}
 					// The first argument is the same two-letter cut of the control name, which is
 					// "UT" for "BRANOLIO559".
-					frmHelpShow frmHelpShow = new frmHelpShow(base.Name.Substring(5, 2), dataTable);
+					frmHelpShow frmHelpShow = new frmHelpShow("UT", dataTable);
 					frmHelpShow.ShowDialog();
 				}
 			}

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalsaNor
+namespace NorsaVo.ZentaNex
 {
     /// <summary>
     ///   A strongly-typed resource class for the images of the part, kept in BRANOLIOResource.resx (blank placeholders).
@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.DalsaNor.BRANOLIOResource", typeof(BRANOLIOResource).Assembly);
+                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.BRANOLIOResource", typeof(BRANOLIOResource).Assembly);
                 }
                 return resourceMan;
             }

@@ -492,10 +492,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 					dtDelFilter.Rows.Add(new object[] { this.dgvUTotpay["Date", count].Value.ToString(), this.dgvUTotpay["Date", count].Value.ToString(), this.dgvUTotpay["ut_scorp_otherpaymntsID", count].Value.ToString() });
 				}
 
-				// Both arguments are cut from the control's name. For "BRANOLIOSchdE", Substring(5,
-				// 2) gives "UT" and Substring(5, 12 - 5) gives "UTSchdE". Renaming the control
-				// changes both, and a name shorter than 7 characters throws.
-				frmMultiEntryDelete frmDel = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtDelFilter);
+				frmMultiEntryDelete frmDel = new frmMultiEntryDelete("UT", "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtDelFilter);
 				frmDel.ShowDialog();
 
 				if (frmDel.gstrcolSelectedRecID.Count > 0)
@@ -724,7 +721,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				// Clearing the block makes each field's Leave handler validate it again, until the
 				// next reset.
 				this.mblnIsBlockValidation = false;
-				valvaNix frmInfo = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtTemp);
+				valvaNix frmInfo = new valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtTemp);
 				frmInfo.ShowDialog();
 
 				// Choosing to continue clears mblnErrFlag, so the caller goes on and saves despite
@@ -946,7 +943,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 						dtblHelp.Rows.Add(new object[] { activeCtrlHlp });
 					}
 
-					frmHelpShow objfrmHlpShow = new frmHelpShow(this.Name.Substring(5, 2), dtblHelp);
+					frmHelpShow objfrmHlpShow = new frmHelpShow("UT", dtblHelp);
 					objfrmHlpShow.ShowDialog();
 				}
 			}

@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     // Characters 5 and 6 of this control's name are used. For "BRANOLIOSchdK" that
                     // gives "UT". The name must be at least seven characters long, or Substring
                     // throws.
-                    string strHelpControlName = this.Name.Substring(5, 2);
+                    string strHelpControlName = "UT";
 
                     frmHelpShow helpForm = new frmHelpShow(strHelpControlName, dtHelpData);
                     helpForm.ShowDialog();

@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             if ((mblnErrFlag == true) && (dtErr.Rows.Count > 0) && (strCheckName == "ALL"))
             {
                 mblnIsBlockValidation = false;
-                valvaNix objErrorMsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErr);
+                valvaNix objErrorMsg = new valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErr);
                 objErrorMsg.ShowDialog();
                 if (objErrorMsg.mblnContinueWithErrors == true)
                 {
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     {
                         dtFile.Rows.Add(strHelpFile);
                     }
-                    frmHelpShow objHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFile);
+                    frmHelpShow objHelpShow = new frmHelpShow("UT", dtFile);
                     objHelpShow.ShowDialog();
                 }
             }

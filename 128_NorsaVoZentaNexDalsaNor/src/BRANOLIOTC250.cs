@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
                     // Characters 5 and 6 of the control name are passed as the state, which gives
                     // "UT" for BRANOLIOTC250. The name must be at least seven characters long.
-                    NorsaVo.TalviRel.frmHelpShow objfrm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+                    NorsaVo.TalviRel.frmHelpShow objfrm = new NorsaVo.TalviRel.frmHelpShow("UT", dtHelp);
                     objfrm.ShowDialog();
                 }
             }

@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                         dgvUTMineralProduction["PayerName", iRow].Value.ToString(),
                         dgvUTMineralProduction["ut_tc_675rID", iRow].Value.ToString());
                 var frmMultiRecDelete =
-                    new frmMultiEntryDelete(Name.Substring(5, 2).ToString(),
+                    new frmMultiEntryDelete("UT",
                         "FORM - " + Name.Substring(5, Name.Length - 5).ToString(),
                         false, dtregCols);
                 frmMultiRecDelete.ShowDialog();
@@ -694,7 +694,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             {
                 mblnIsBlockValidation = false;
                 var frmFormError =
-                    new valvaNix(Name.Substring(5, 2).ToString(),
+                    new valvaNix("UT",
                         Name.Substring(5, Name.Length - 5).ToString(),
                         dtErrorMessages);
                 frmFormError.ShowDialog();
@@ -815,7 +815,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     {
                         dtHelpTags.Rows.Add(strHelpFilename);
                     }
-                    var frmHelpControl = new frmHelpShow(Name.Substring(5, 2).ToString(), dtHelpTags);
+                    var frmHelpControl = new frmHelpShow("UT", dtHelpTags);
                     frmHelpControl.ShowDialog();
                 }
             }

@@ -44,3 +44,28 @@ namespace NorsaVo.ZentaNex.DalsaNor
         protected override bool IsAmount(string strColumn) { return strColumn == "ut_credit_amount"; }
     }
 }
+
+namespace NorsaVo.ZentaNex.DalsaNor
+{
+    public class frmSTUTRelatedForms : NorsaVo.EvdaRix.jalriFenFedRelatedForms
+    {
+        public frmSTUTRelatedForms(System.Data.DataTable dtRelatedForms) : base(dtRelatedForms)
+        {
+        }
+    }
+
+    // The Utah pages the fiduciary hub opens by name only (no file of the tree holds them): blank.
+    public class BRANOLIOSchdH : ZentaNexBlankScreen { }
+
+    public class BRANOLIOSchdJ : ZentaNexBlankScreen { }
+
+    public class BRANOLIO40H : ZentaNexBlankScreen { }
+
+    public class BRANOLIO40V : ZentaNexBlankScreen
+    {
+        /// <summary>The payment coupon of the product named (1041, …).</summary>
+        public BRANOLIO40V(string strProduct)
+        {
+        }
+    }
+}

@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             if (mblnErrFlag == true && dtErrTable.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix ObjfrmObroRexErrMsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrTable);
+                valvaNix ObjfrmObroRexErrMsg = new valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrTable);
                 ObjfrmObroRexErrMsg.ShowDialog();
                 if ((ObjfrmObroRexErrMsg.mblnContinueWithErrors) == true)
                 {

@@ -438,7 +438,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             if ((mblnErrFlag == true && dtErrDetails.Rows.Count > 0) && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix frmValMsgs = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrDetails);
+                valvaNix frmValMsgs = new valvaNix("UT", this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrDetails);
                 frmValMsgs.ShowDialog();
                 if (frmValMsgs.mblnContinueWithErrors == true)
                 {

@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.CyteTra;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Utah fiduciary TC-41 hub of part 126 (NorsaVo.ZentaNex.EVTAREL.EVTAREL), with 128's pages, and its calculation and forms (NorsaVo.ZentaNex.CyteTra).</summary>
+    public class UtahFiduciaryTests
+    {
+        /// <summary>A trust with federal taxable income of 50,000 and 1,500 of Utah tax withheld.</summary>
+        private static string NewReturn(string strEIN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into f1041_label where estate_trust_ein='" + strEIN + "' & estate_trust_name='BONNEVILLE FAMILY TRUST'",
+                "insert into f1041_return where taxable_inc_elrevan='50000'",
+                "insert into ut_fid_41", "insert into ut_fid_548",
+                "insert into ut_41w_part1 where ut_41w_emp_id='876543299' & ut_41w_emp_name='ZION BANK TRUST DEPT' & ut_41W_wthtax='1500'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageAndASaveMovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EVTAREL.EVTAREL", NewReturn("876543210"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "EVTAREL");
+            Assert.Equal("UTTC41B=EVTARELForm41B,UTTC41S=EVTARELForm41S,UTTC41K=BRANOLIOSchdK,UTTC250=BRANOLIOTC250,UTTC548=EVTARELForm548",
+                string.Join(",", new[] { "UTTC41B", "UTTC41S", "UTTC41K", "UTTC250", "UTTC548" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtUt548TaxYouExpect").Text = "2400";
+            Find<Control>(ucPage, "gbxInputs").Controls.OfType<Infragistics.Win.Misc.UltraButton>().First(b => b.Text == "Save").PerformClick();
+            Application.DoEvents();
+            // 50,000 at 4.65% is 2,325, against 1,500 withheld.
+            Assert.Equal("Amount You Owe ($ 825)", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheTC41IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("876543211");
+            new EVTARELCalculation().CalculateSTUT1041Return();
+            Assert.Equal(new[] { "UT TC-41", "UT TC-41W" }, new EVTARELFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new EVTARELPDFReturnSummary("UTTC41", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("BONNEVILLE", strWords);
+                Assert.Contains("2,325", strWords);
+                Assert.Contains("825", strWords);
+            }
+        }
+    }
+}
