@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.TordeVik;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 

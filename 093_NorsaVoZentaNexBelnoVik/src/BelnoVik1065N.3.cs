@@ -1,6 +1,5 @@
 using Microsoft.Win32;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.FenriVia;
 using NorsaVo.ZentaNex.TordeVik;
 using System;
 using System.ComponentModel;

@@ -6,7 +6,6 @@ using NorsaVo.EvdaRix;
 using System.Data;
 using System.Collections.Specialized;
 using NorsaVo.ZentaNex.TordeVik;
-using NorsaVo.ZentaNex.FenriVia;
 using NorsaVo.ZentaNex.BelnoVik;
 
 namespace NorsaVo.ZentaNex.BelnoVik

@@ -9,7 +9,6 @@ using NorsaVo;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.TordeVik;
-using NorsaVo.ZentaNex.FenriVia;
 
 
 

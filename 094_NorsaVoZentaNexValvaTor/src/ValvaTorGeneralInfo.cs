@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Diagnostics;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.TordeVik;
-using NorsaVo.ZentaNex.FenriVia;
 using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.ValvaTor

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.FenriVia;
 
 namespace NorsaVo.ZentaNex.ValvaTor
 {

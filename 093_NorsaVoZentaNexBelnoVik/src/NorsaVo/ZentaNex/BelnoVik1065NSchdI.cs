@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.TordeVik;
 
 namespace NorsaVo.ZentaNex
 {
