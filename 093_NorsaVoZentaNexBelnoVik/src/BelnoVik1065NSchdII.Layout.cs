@@ -211,6 +211,8 @@ namespace NorsaVo.ZentaNex.BelnoVik
                 }
             }
             lblSchiii12NAtt.Text = "Form 12N attached";
+            lblSchiiiShrName.Text = "Shareholder's name";
+            rdoNe1065K1ResDet.Width = 420;
             gbxNEScorp.Text = "Shareholder";
             gbxFrm12N.Text = "Form 12N";
             VASchVK1SSN.HeaderText = "SSN / EIN";

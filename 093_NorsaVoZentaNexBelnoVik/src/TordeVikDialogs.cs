@@ -5,6 +5,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
@@ -117,6 +118,61 @@ namespace NorsaVo.ZentaNex.TordeVik
             }
             BraneNo.gblnCanCallStateCalcInTabChange = true;
             Close();
+        }
+    }
+
+    /// <summary>The Nebraska screens' layouts whose designer code is not in the tree: after the core's plainest
+    /// layout, their entries in the order of the form's lines, each under its line's caption.</summary>
+    public static class TordeVikLayout
+    {
+        /// <summary>Entries "control[+second control]|caption[|top]" (a caption alone is a heading) from intTop down in
+        /// their group box, a second control (a line's Nebraska column) beside the first, each at its top where one is given and the rows above leave room; the caption goes on the entry's
+        /// label (lbl and its name less txt/cbo/rdo/chk/dgv), a list's above it, left of the list's buttons,
+        /// with room for its total below. Editors keep left of x 520, where the screens put their buttons.</summary>
+        public static void Rows(GroupBox gbxBox, int intTop, params string[] strRows)
+        {
+            int intY = intTop;
+            foreach (string strRow in strRows)
+            {
+                string[] strParts = strRow.Split('|');
+                string[] strNames = strParts[0].Split('+');
+                Control[] ctlEntry = gbxBox.Controls.Find(strNames[0], false);
+                if (strNames.Length > 1 && ctlEntry.Length > 0)
+                {
+                    gbxBox.Controls.Find(strNames[1], false)[0].SetBounds(540, intY, 170, ctlEntry[0].Height);
+                    gbxBox.Controls.RemoveByKey("lbl" + strNames[1]);
+                    gbxBox.Controls.RemoveByKey("lbl" + Regex.Replace(strNames[1], "^(txt|cbo|rdo|chk|dgv)", ""));
+                }
+                if (strParts.Length == 1 || (ctlEntry.Length > 0 && ctlEntry[0] is DataGridView))
+                {
+                    gbxBox.Controls.Add(new Label { Text = strParts[strParts.Length == 1 ? 0 : 1], Location = new Point(10, intY + 4), Size = new Size(500, 18), Font = new Font("Verdana", 8F, FontStyle.Bold) });
+                    intY += 24;
+                }
+                if (ctlEntry.Length == 0)
+                {
+                    continue;
+                }
+                intY = strParts.Length > 2 ? Math.Max(intY, int.Parse(strParts[2])) : intY;
+                Control[] ctlCaption = gbxBox.Controls.Find("lbl" + Regex.Replace(strNames[0], "^(txt|cbo|rdo|chk|dgv)", ""), false);
+                ctlCaption = ctlCaption.Length > 0 ? ctlCaption : gbxBox.Controls.Find("lbl" + strNames[0], false);
+                ctlEntry[0].Top = intY;
+                if (ctlEntry[0] is DataGridView)
+                {
+                    ctlEntry[0].SetBounds(10, intY, 510, 120);
+                    intY += 30;
+                }
+                else
+                {
+                    ctlEntry[0].Width = Math.Min(ctlEntry[0].Width, 170);
+                }
+                if (ctlCaption.Length > 0 && !(ctlEntry[0] is DataGridView))
+                {
+                    ctlCaption[0].Top = intY + 3;
+                    ctlCaption[0].Text = strParts[1];
+                }
+                intY += ctlEntry[0].Height + 4;
+            }
+            gbxBox.Height = Math.Max(gbxBox.Height, intY + 45);
         }
     }
 }

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.TordeVik;
 using NorsaVo.EvdaRix;
 using Infragistics.Win;
 

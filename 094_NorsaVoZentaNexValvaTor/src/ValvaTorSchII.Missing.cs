@@ -1,0 +1,262 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using NorsaVo.EvdaRix;
+
+namespace NorsaVo.ZentaNex.ValvaTor
+{
+    /// <summary>
+    /// The pieces of Schedule II (the shareholders' Schedule III amounts) that are not in the tree, written from
+    /// the screen's other piece and from the same schedule's partnership screen (part 093, BelnoVik1065NSchdII):
+    /// its state and controls, the constructor, the layout, the stored values, the checks and the meter's signal.
+    /// </summary>
+    public partial class ValvaTorSchII
+    {
+        private int mintRecordID = 0;
+        private string mstrAction = "";
+        private bool mblnErrFlag = false;
+        private bool mblnIsBlockValidation = false;
+        private bool mblnIsExceptionThrown = false;
+
+        private DataGridView dgvNESchdIIISummary;
+        private DataGridViewTextBoxColumn VASchVK1SSN;
+        private DataGridViewTextBoxColumn VASchVK1OwnName;
+        private DataGridViewTextBoxColumn VASchVK1ID;
+        private GroupBox gbxNEScorp;
+        private UltraMaskedEdit txtSchiiiShrName;
+        private UltraMaskedEdit txtSchiiiShrSsn;
+        private UltraOptionSet rdoNe1065K1ResDet;
+        private UltraTextEditor txtNe1065K1OtherDes;
+        private UltraMaskedEdit txt1065ScK1ordbussInc;
+        private UltraMaskedEdit txt1065ScK1NtLossRealEs;
+        private UltraMaskedEdit txt1065ScKNtlossRentelAct;
+        private UltraMaskedEdit txt1065ScK1intinc;
+        private UltraMaskedEdit txt1065ScK1DivInc;
+        private UltraMaskedEdit txt1065ScK1Royinc;
+        private UltraMaskedEdit txt1065ScK1NtStTmCapgain;
+        private UltraMaskedEdit txt1065ScK1NtLgTmCapgain;
+        private UltraMaskedEdit txt1065ScK1NtSec1231;
+        private UltraMaskedEdit txt1065ScK1OtInc;
+        private UltraMaskedEdit txt1065ScK1CharContri;
+        private UltraMaskedEdit txt1065ScK1Sec179ExpDed;
+        private UltraMaskedEdit txt1065ScK1OthDedLos;
+        private UltraMaskedEdit txt1065ScK1IncUSGov;
+        private UltraMaskedEdit txt1065ScK1NRStLclBdIntDiv;
+        private UltraMaskedEdit txt1065ScK1IncNonNebSrc;
+        private UltraMaskedEdit txt1065ScK1CDAACrd;
+        private UltraMaskedEdit txt1065ScK1EmpInvGroAct;
+        private UltraMaskedEdit txt1065ScK1NebAdvAct;
+        private UltraMaskedEdit txt1065ScK1NebAdvRurDev;
+        private UltraMaskedEdit txt1065ScK1NebAdvReseDev;
+        private UltraMaskedEdit txt1065ScK1NewMarTaxcdt;
+        private UltraMaskedEdit txt1065ScK1ContWith;
+        private UltraMaskedEdit txt1065ScK1HisTaxcdt;
+        private Label lblSchiii12NAtt;
+        private CheckBox chkSchiii12NAtt;
+        private GroupBox gbxFrm12N;
+        private UltraComboEditor cboF12NMonthBeganNe;
+        private UltraComboEditor cboF12NDayBeganNe;
+        private UltraComboEditor cboF12NYearBeganNe;
+        private UltraComboEditor cboF12NMonthEndNe;
+        private UltraComboEditor cboF12NDayEndNe;
+        private UltraComboEditor cboF12NYearEndNe;
+        private ErrorProvider errproSTNECorp;
+
+        public ValvaTorSchII()
+        {
+            InitializeComponent();
+            BraneNo.gstrControlName = this.Name;
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objFedContextMenu.GenerateContextMenu();
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Enabled = false;
+            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(cmdNESchIIIEdit_Click);
+            this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(cmdCancel_Click);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(cmdSave_Click);
+
+            UltraButton cmdEdit = objFedContextMenu.GenerateEditButton();
+            cmdEdit.Name = "cmdNESchIIIEdit";
+            cmdEdit.Location = new Point(dgvNESchdIIISummary.Right - cmdEdit.Width, dgvNESchdIIISummary.Bottom + 17);
+            cmdEdit.Click += cmdNESchIIIEdit_Click;
+            this.Controls.Add(cmdEdit);
+            dgvNESchdIIISummary.DoubleClick += new EventHandler(cmdNESchIIIEdit_Click);
+            UltraButton cmdCancel = objFedContextMenu.GenerateSaveButton();
+            cmdCancel.Name = "cmdCancel";
+            cmdCancel.Text = "Cancel";
+            cmdCancel.Location = new Point(gbxNEScorp.Width - cmdCancel.Width - 15, gbxNEScorp.Height - cmdCancel.Height - 15);
+            cmdCancel.Click += cmdCancel_Click;
+            gbxNEScorp.Controls.Add(cmdCancel);
+            UltraButton cmdSave = objFedContextMenu.GenerateSaveButton();
+            cmdSave.Name = "cmdSave";
+            cmdSave.Location = new Point(cmdCancel.Left - cmdSave.Width - 20, cmdCancel.Top);
+            cmdSave.Click += cmdSave_Click;
+            gbxNEScorp.Controls.Add(cmdSave);
+
+            // The Form 12N dates: blank, then months, days, and the years from the next down to 1980.
+            foreach (UltraComboEditor cboDate in new[] { cboF12NMonthBeganNe, cboF12NDayBeganNe, cboF12NYearBeganNe, cboF12NMonthEndNe, cboF12NDayEndNe, cboF12NYearEndNe })
+            {
+                cboDate.Items.Add("");
+                int intLast = cboDate.Name.Contains("Month") ? 12 : cboDate.Name.Contains("Day") ? 31 : 0;
+                for (int intItem = 1; intItem <= intLast; intItem++)
+                {
+                    cboDate.Items.Add(intItem.ToString("0#"));
+                }
+                for (int intYear = BraneNo.TaxYear + 1; intLast == 0 && intYear >= 1980; intYear--)
+                {
+                    cboDate.Items.Add(intYear);
+                }
+            }
+            ReloadNESchIIISummary();
+        }
+
+        /// <summary>The plainest layout of the screen, as the partnership's Schedule III: the list of shareholders
+        /// above the box of the one being edited (shown by Edit), override buttons on the amounts and scratch pads
+        /// on the credits, the Form 12N dates in their box at its foot.</summary>
+        private void InitializeComponent()
+        {
+            rdoNe1065K1ResDet = new UltraOptionSet();
+            rdoNe1065K1ResDet.Items.Add("1", "Resident");
+            rdoNe1065K1ResDet.Items.Add("2", "Nonresident");
+            rdoNe1065K1ResDet.Items.Add("3", "Other");
+            string[] strOverrides = { "txt1065ScK1ordbussInc", "schIII_OrdBusInc", "txt1065ScK1NtLossRealEs", "schIII_Ntinc_RenRlEstAct", "txt1065ScKNtlossRentelAct", "schIII_Ntinc_OtRenAct",
+                "txt1065ScK1intinc", "schIII_Int_inc", "txt1065ScK1DivInc", "schIII_Div_inc", "txt1065ScK1Royinc", "schIII_Roy_Inc", "txt1065ScK1NtStTmCapgain", "schIII_NtSt_CapGn",
+                "txt1065ScK1NtLgTmCapgain", "schIII_NtLg_CapGn", "txt1065ScK1NtSec1231", "schIII_NtSec_1231Gn", "txt1065ScK1OtInc", "schIII_Oth_Inc",
+                "txt1065ScK1Sec179ExpDed", "schIII_Sec179_ExpDed", "txt1065ScK1OthDedLos", "schIII_OthDed_Los" };
+            string[] strEntries = new string[strOverrides.Length / 2 + 2];
+            strEntries[0] = "BOX:gbxNEScorp";
+            strEntries[1] = "CLAIM:gbxFrm12N=^cboF12N";
+            for (int intEntry = 0; intEntry < strOverrides.Length; intEntry += 2)
+            {
+                strEntries[intEntry / 2 + 2] = "OVERRIDE:" + strOverrides[intEntry] + "#NE Sch K1#" + strOverrides[intEntry + 1] + "#ne_scorp_schIII#" + strOverrides[intEntry + 1];
+            }
+            ZentaNexScreenLayout.Lay(this, "Nebraska Schedule II - Shareholder's Share of Nebraska Income (NE 1120-SN)", strEntries);
+            Controls.Add(dgvNESchdIIISummary);
+            dgvNESchdIIISummary.SetBounds(10, 30, 600, 130);
+            foreach (Control ctlEntry in gbxNEScorp.Controls)
+            {
+                ctlEntry.Top -= 126;
+            }
+            gbxNEScorp.Top = 195;
+            gbxFrm12N.SetBounds(10, gbxNEScorp.Height - 126, 770, gbxFrm12N.Height);
+            gbxNEScorp.Controls.Add(gbxFrm12N);
+            gbxNEScorp.Height += gbxFrm12N.Height - 86;
+            gbxNEScorp.Text = "Shareholder";
+            gbxFrm12N.Text = "Form 12N";
+            txtSchiiiShrName.ReadOnly = txtSchiiiShrSsn.ReadOnly = true;
+            rdoNe1065K1ResDet.Width = 420;
+            VASchVK1SSN.HeaderText = "SSN / EIN";
+            VASchVK1OwnName.HeaderText = "Shareholder's name";
+            VASchVK1ID.Visible = false;
+        }
+
+        private void LoadStoredValues()
+        {
+            BraneNo.gstrRegionName = "BRINERENRetrive";
+            try
+            {
+                gbxFrm12N.Enabled = lblSchiii12NAtt.Enabled = chkSchiii12NAtt.Enabled = false;
+                DataTable dtRecord = XMLFormConnect.XMLQuery("select * from ne_scorp_schIII where ne_scorp_schIIIID='" + mintRecordID + "'");
+                if (dtRecord.Rows.Count == 0)
+                {
+                    return;
+                }
+                DataRow drRecord = dtRecord.Rows[0];
+                Func<string, string> Stored = strColumn => dtRecord.Columns.Contains(strColumn) ? drRecord[strColumn].ToString().Trim() : "";
+                txtSchiiiShrName.Text = Stored("schIII_shr_name");
+                txtSchiiiShrSsn.Text = Stored("schIII_shr_ssn");
+                rdoNe1065K1ResDet.Value = BraneNo.FormatInt(Stored("schIII_NeRet_Status")).ToString();
+                txtNe1065K1OtherDes.Text = BraneNo.Formatdescription(Stored("schIII_NeOther")).ToString();
+                object[] objAmounts = { txt1065ScK1ordbussInc, "schIII_OrdBusInc", txt1065ScK1NtLossRealEs, "schIII_Ntinc_RenRlEstAct", txt1065ScKNtlossRentelAct, "schIII_Ntinc_OtRenAct",
+                    txt1065ScK1intinc, "schIII_Int_inc", txt1065ScK1DivInc, "schIII_Div_inc", txt1065ScK1Royinc, "schIII_Roy_Inc", txt1065ScK1NtStTmCapgain, "schIII_NtSt_CapGn",
+                    txt1065ScK1NtLgTmCapgain, "schIII_NtLg_CapGn", txt1065ScK1NtSec1231, "schIII_NtSec_1231Gn", txt1065ScK1OtInc, "schIII_Oth_Inc", txt1065ScK1CharContri, "schIII_Chari_Contri",
+                    txt1065ScK1Sec179ExpDed, "schIII_Sec179_ExpDed", txt1065ScK1OthDedLos, "schIII_OthDed_Los", txt1065ScK1IncUSGov, "schIII_IncUSobl",
+                    txt1065ScK1NRStLclBdIntDiv, "schIII_NonNebStLclIntDivInc", txt1065ScK1IncNonNebSrc, "schIII_IncNonNebSrc", txt1065ScK1CDAACrd, "schIII_CDAACrd",
+                    txt1065ScK1EmpInvGroAct, "schIII_employCrd", txt1065ScK1NebAdvAct, "schIII_AdvActCrd", txt1065ScK1NebAdvRurDev, "schIII_RuralDevCrd",
+                    txt1065ScK1NebAdvReseDev, "schIII_ResDevCrd", txt1065ScK1NewMarTaxcdt, "schIII_MTCrd", txt1065ScK1ContWith, "schIII_ConWith", txt1065ScK1HisTaxcdt, "schIII_HSCrd" };
+                for (int intAmount = 0; intAmount < objAmounts.Length; intAmount += 2)
+                {
+                    UltraMaskedEdit txtAmount = (UltraMaskedEdit)objAmounts[intAmount];
+                    string strColumn = (string)objAmounts[intAmount + 1];
+                    txtAmount.Text = BraneNo.FormatAmount(Stored(strColumn)).ToString();
+                    if (txtAmount.ButtonsRight.Count > 0 && txtAmount.ButtonsRight[0].Key == "OVERRIDE")
+                    {
+                        BraneNo.changeApprIfOverride("ne", "ne_scorp_schIII", strColumn, mintRecordID.ToString(), txtAmount);
+                    }
+                    else if (txtAmount.ButtonsRight.Count > 0)
+                    {
+                        txtAmount.ButtonsRight[0].Tag = "NE Sch K1#" + strColumn + "#ne_scorp_schIII#" + strColumn + "#" + mintRecordID;
+                        BraneNo.changeApprIfScracthPad("ne", "ne_scorp_schIII", strColumn, mintRecordID.ToString(), txtAmount);
+                    }
+                }
+                if (Stored("ne_nonres_share_ind") == "1")
+                {
+                    lblSchiii12NAtt.Enabled = chkSchiii12NAtt.Enabled = true;
+                }
+                chkSchiii12NAtt.Checked = Stored("schIII_12n_att") == "1";
+                gbxFrm12N.Enabled = chkSchiii12NAtt.Checked;
+                cboF12NMonthBeganNe.Value = Stored("f12n_month_began_ne");
+                cboF12NDayBeganNe.Value = Stored("f12n_day_began_ne");
+                cboF12NYearBeganNe.Value = Stored("f12n_year_began_ne");
+                cboF12NMonthEndNe.Value = Stored("f12n_month_end_ne");
+                cboF12NDayEndNe.Value = Stored("f12n_day_end_ne");
+                cboF12NYearEndNe.Value = Stored("f12n_year_end_ne");
+            }
+            catch (Exception ex)
+            {
+                mblnIsExceptionThrown = true;
+                draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+                frmErrorReport.ShowDialog();
+            }
+        }
+
+        /// <summary>The checks of the partnership's Schedule III: the description of an "other" residency, and
+        /// the Form 12N dates, which must be real dates; the errors are listed as the program lists them.</summary>
+        private void ValidateInputs(string strCheckName)
+        {
+            DataTable errorMessages = new DataTable();
+            errorMessages.Columns.Add("ErrMessage");
+            errorMessages.Columns.Add("ErrType");
+            ResetAllErrProMsgs();
+            if (Convert.ToString(rdoNe1065K1ResDet.Value) == "3" && txtNe1065K1OtherDes.Text == "")
+            {
+                errorMessages.Rows.Add("Please enter the Explaination", "C");
+                errproSTNECorp.SetError(txtNe1065K1OtherDes, "Please enter the Explaination");
+                txtNe1065K1OtherDes.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                mblnErrFlag = true;
+            }
+            UltraComboEditor[][] cboDates = { new[] { cboF12NMonthBeganNe, cboF12NDayBeganNe, cboF12NYearBeganNe }, new[] { cboF12NMonthEndNe, cboF12NDayEndNe, cboF12NYearEndNe } };
+            foreach (UltraComboEditor[] cboDate in cboDates)
+            {
+                if (chkSchiii12NAtt.Checked && (cboDate[0].SelectedIndex > 0 || cboDate[1].SelectedIndex > 0 || cboDate[2].SelectedIndex > 0)
+                    && BraneNo.IsValidDate(BraneNo.FormatInt(Convert.ToString(cboDate[2].Value)), BraneNo.FormatInt(Convert.ToString(cboDate[0].Value)), BraneNo.FormatInt(Convert.ToString(cboDate[1].Value))) == 0)
+                {
+                    errorMessages.Rows.Add("Date is incorrect", "C");
+                    errproSTNECorp.SetError(cboDate[2], "Date is incorrect");
+                    cboDate[0].Appearance.BackColor = cboDate[1].Appearance.BackColor = cboDate[2].Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    mblnErrFlag = true;
+                }
+            }
+            if (mblnErrFlag && errorMessages.Rows.Count > 0 && strCheckName == "ALL")
+            {
+                mblnIsBlockValidation = false;
+                valvaNix objErrMsg = new valvaNix("NE", "Schedule II & K1", errorMessages);
+                objErrMsg.ShowDialog();
+                if (objErrMsg.mblnContinueWithErrors)
+                {
+                    ResetAllErrProMsgs();
+                }
+            }
+        }
+
+        private void CalculateRefundMeter()
+        {
+            this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
+        }
+    }
+}
