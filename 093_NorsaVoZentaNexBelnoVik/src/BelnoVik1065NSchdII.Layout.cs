@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.TordeVik;
 
 namespace NorsaVo.ZentaNex.BelnoVik
 {
@@ -188,7 +189,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
             gbxNEScorp.Height += gbxFrm12N.Height - 86;
             txtSchiiiShrName.ReadOnly = true;
             txtSchiiiShrSsn.ReadOnly = true;
-            string[] strCaptions = { "txtSchiiiShrName", "Shareholder's name", "txtSchiiiShrSsn", "Shareholder's SSN or EIN", "rdoNe1065K1ResDet", "Nebraska residency status",
+            TordeVikLayout.Captions(this, "txtSchiiiShrName", "Shareholder's name", "txtSchiiiShrSsn", "Shareholder's SSN or EIN", "rdoNe1065K1ResDet", "Nebraska residency status",
                 "txtNe1065K1OtherDes", "Other: describe", "txtK1NeIdenNo", "Nebraska identification number",
                 "txt1065ScK1ordbussInc", "Ordinary business income (loss)", "txt1065ScK1NtLossRealEs", "Net rental real estate income (loss)",
                 "txt1065ScKNtlossRentelAct", "Other net rental income (loss)", "txt1065ScK1GarntPayt", "Guaranteed payments", "txt1065ScK1intinc", "Interest income",
@@ -201,17 +202,8 @@ namespace NorsaVo.ZentaNex.BelnoVik
                 "txt1065ScK1FrmResDevCrd", "Nebraska Advantage Research and Development Act credit", "txt1065ScK1FrmMTCrd", "New markets tax credit",
                 "txt1065ScK1ContWith", "Contractor withholding", "txt1065ScK1FrmHSCrd", "Nebraska historic tax credit",
                 "cboF12NMonthBeganNe", "Form 12N: tax year began, month", "cboF12NDayBeganNe", "day", "cboF12NYearBeganNe", "year",
-                "cboF12NMonthEndNe", "Tax year ended, month", "cboF12NDayEndNe", "day", "cboF12NYearEndNe", "year" };
-            for (int intEntry = 0; intEntry < strCaptions.Length; intEntry += 2)
-            {
-                Control[] ctlCaption = Controls.Find("lbl" + strCaptions[intEntry], true);
-                if (ctlCaption.Length > 0)
-                {
-                    ctlCaption[0].Text = strCaptions[intEntry + 1];
-                }
-            }
+                "cboF12NMonthEndNe", "Tax year ended, month", "cboF12NDayEndNe", "day", "cboF12NYearEndNe", "year");
             lblSchiii12NAtt.Text = "Form 12N attached";
-            lblSchiiiShrName.Text = "Shareholder's name";
             rdoNe1065K1ResDet.Width = 420;
             gbxNEScorp.Text = "Shareholder";
             gbxFrm12N.Text = "Form 12N";

@@ -174,5 +174,20 @@ namespace NorsaVo.ZentaNex.TordeVik
             }
             gbxBox.Height = Math.Max(gbxBox.Height, intY + 45);
         }
+
+        /// <summary>Pairs "control", "caption": the caption goes on the control's label (lbl and its name less its
+        /// prefix, or lbl and its name), wherever the layout put it.</summary>
+        public static void Captions(Control ctlHost, params string[] strPairs)
+        {
+            for (int intPair = 0; intPair + 1 < strPairs.Length; intPair += 2)
+            {
+                Control[] ctlCaption = ctlHost.Controls.Find("lbl" + Regex.Replace(strPairs[intPair], "^(txt|cbo|rdo|chk|dgv)", ""), true);
+                ctlCaption = ctlCaption.Length > 0 ? ctlCaption : ctlHost.Controls.Find("lbl" + strPairs[intPair], true);
+                if (ctlCaption.Length > 0)
+                {
+                    ctlCaption[0].Text = strPairs[intPair + 1];
+                }
+            }
+        }
     }
 }

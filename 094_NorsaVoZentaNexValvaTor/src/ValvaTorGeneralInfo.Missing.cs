@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
             llblPickList.SetBounds(560, txtF1120SnClassCode.Top + 3, 120, 18);
             Controls.Add(llblRemoveBandDet);
             llblRemoveBandDet.Text = "Remove bank details";
-            llblRemoveBandDet.SetBounds(560, rdoAccountType.Top + 3, 150, 18);
+            llblRemoveBandDet.SetBounds(660, rdoAccountType.Top + 3, 150, 18);
             cmdSave.Text = "Save";
         }
 

@@ -1,5 +1,4 @@
 using System.Drawing;
-using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.TordeVik;
 
@@ -7,15 +6,9 @@ namespace NorsaVo.ZentaNex.ValvaTor
 {
     public partial class ValvaTorSchI
     {
-        // The buttons the screen's handlers (cmdSave_Click, cmdAdd_Click…) belong to, whose designer code is not in the tree.
-        private UltraButton cmdAdd;
-        private UltraButton cmdEdit;
-        private UltraButton cmdDelete;
-        private UltraButton cmdSave;
-
         /// <summary>The plainest layout of Schedule I, whose designer code is not in the tree: the apportionment
-        /// factors in the form's order, total and Nebraska columns side by side, the other-income list with its
-        /// Add, Edit and Delete buttons and both totals, Save at the foot.</summary>
+        /// factors in the form's order, total and Nebraska columns side by side, the other-income list beside the
+        /// Add, Edit and Delete buttons the constructor puts at x 530 from y 340, with both totals.</summary>
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Nebraska Schedule I - Apportionment for Multistate Business (NE 1120-SN)", "BOX:gbxNESCorp",
@@ -31,7 +24,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                 "txtSchiTotGrossRent+txtSchiNeGrossRent|7  Gross rents",
                 "txtSchiTotGainTangible+txtSchiNeGainTangible|8  Net gain on sales of intangible property",
                 "txtSchiTotGrsRecSales+txtSchiNeGrsRecSales|9  Gross receipts from sales of tangible personal and real property not included above",
-                "dgvNESchIothtotinc|10 Other income: total and Nebraska");
+                "dgvNESchIothtotinc|10 Other income: total and Nebraska|335");
             // The list's columns are its total and Nebraska amounts and the row's key; the designer's
             // spare columns stay out of it.
             dgvNESchIothtotinc.Columns.Remove(dataGridViewTextBoxColumn1);
@@ -44,15 +37,6 @@ namespace NorsaVo.ZentaNex.ValvaTor
             lblTotalothincome.SetBounds(200, dgvNESchIothtotinc.Bottom + 5, 150, 18);
             gbxNESCorp.Controls.Add(lblNEtotothincome);
             lblNEtotothincome.SetBounds(360, dgvNESchIothtotinc.Bottom + 5, 150, 18);
-            string[] strButtons = { "Add", "Edit", "Delete" };
-            UltraButton[] cmdButtons = { cmdAdd, cmdEdit, cmdDelete };
-            for (int intButton = 0; intButton < cmdButtons.Length; intButton++)
-            {
-                cmdButtons[intButton].Text = strButtons[intButton];
-                cmdButtons[intButton].SetBounds(530, dgvNESchIothtotinc.Top + intButton * 25, 60, 21);
-            }
-            cmdSave.Text = "Save";
-            cmdSave.SetBounds(gbxNESCorp.Width - 90, gbxNESCorp.Height - 38, 75, 23);
         }
     }
 }

@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
+using NorsaVo.ZentaNex.TordeVik;
 
 namespace NorsaVo.ZentaNex.ValvaTor
 {
@@ -146,6 +147,21 @@ namespace NorsaVo.ZentaNex.ValvaTor
             gbxFrm12N.SetBounds(10, gbxNEScorp.Height - 126, 770, gbxFrm12N.Height);
             gbxNEScorp.Controls.Add(gbxFrm12N);
             gbxNEScorp.Height += gbxFrm12N.Height - 86;
+            TordeVikLayout.Captions(this, "txtSchiiiShrName", "Shareholder's name", "txtSchiiiShrSsn", "Shareholder's SSN or EIN", "rdoNe1065K1ResDet", "Nebraska residency status",
+                "txtNe1065K1OtherDes", "Other: describe", 
+                "txt1065ScK1ordbussInc", "Ordinary business income (loss)", "txt1065ScK1NtLossRealEs", "Net rental real estate income (loss)",
+                "txt1065ScKNtlossRentelAct", "Other net rental income (loss)", "txt1065ScK1intinc", "Interest income",
+                "txt1065ScK1DivInc", "Dividends", "txt1065ScK1Royinc", "Royalties", "txt1065ScK1NtStTmCapgain", "Net short-term capital gain (loss)",
+                "txt1065ScK1NtLgTmCapgain", "Net long-term capital gain (loss)", "txt1065ScK1NtSec1231", "Net section 1231 gain (loss)", "txt1065ScK1OtInc", "Other income (loss)",
+                "txt1065ScK1CharContri", "Charitable contributions", "txt1065ScK1Sec179ExpDed", "Section 179 expense deduction", "txt1065ScK1OthDedLos", "Other deductions",
+                "txt1065ScK1IncUSGov", "Income from U.S. government obligations", "txt1065ScK1NRStLclBdIntDiv", "Non-Nebraska state and local bond interest and dividends",
+                "txt1065ScK1IncNonNebSrc", "Income (loss) from non-Nebraska sources", "txt1065ScK1CDAACrd", "CDAA credit", "txt1065ScK1EmpInvGroAct", "Employment and Investment Growth Act credit",
+                "txt1065ScK1NebAdvAct", "Nebraska Advantage Act credit", "txt1065ScK1NebAdvRurDev", "Nebraska Advantage Rural Development Act credit",
+                "txt1065ScK1NebAdvReseDev", "Nebraska Advantage Research and Development Act credit", "txt1065ScK1NewMarTaxcdt", "New markets tax credit",
+                "txt1065ScK1ContWith", "Contractor withholding", "txt1065ScK1HisTaxcdt", "Nebraska historic tax credit",
+                "cboF12NMonthBeganNe", "Form 12N: tax year began, month", "cboF12NDayBeganNe", "day", "cboF12NYearBeganNe", "year",
+                "cboF12NMonthEndNe", "Tax year ended, month", "cboF12NDayEndNe", "day", "cboF12NYearEndNe", "year");
+            lblSchiii12NAtt.Text = "Form 12N attached";
             gbxNEScorp.Text = "Shareholder";
             gbxFrm12N.Text = "Form 12N";
             txtSchiiiShrName.ReadOnly = txtSchiiiShrSsn.ReadOnly = true;
