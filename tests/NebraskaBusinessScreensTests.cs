@@ -162,6 +162,18 @@ namespace NorsaVo.Tests
             Find<Control>(frmMain, "txtNeotherAdjdesc").Text = "Depletion";
             Click(frmMain, "cmdSave");
             Assert.Equal(5000, BraneNo.FormatAmount(Stored("ne_65schdI_gross_rent", "ne_1065N_schdI")));
+            // Line 7's statement: its link opens the statements' summary, whose rows are kept under the line's type.
+            using (WhenShown("frmBRINERENMultiEntrySummary", frmStatement =>
+            {
+                Find<DataGridView>(frmStatement, "dgvMultiEntrySum").Rows.Add("Sales to federal agencies", "1200");
+                Find<Button>(frmStatement, "cmdSave").PerformClick();
+            }))
+            {
+                LinkLabel llblStatement = Find<LinkLabel>(frmMain, "llblstatement");
+                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(llblStatement, new object[] { new LinkLabelLinkClickedEventArgs(llblStatement.Links[0]) });
+            }
+            Assert.Equal("Sales to federal agencies|1200", Stored("description", "ne_pship_stmts", " where type='NESCHDI'") + "|" + Stored("amount", "ne_pship_stmts", " where type='NESCHDI'"));
             frmMain.Dispose();
         }
 
