@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.NM
             InitializeComponent();
             ApplyTheme();
 
-            // Name is set by InitializeComponent, so this must stay after it. For "GALREVAN",
+            // Name is set by InitializeComponent, so this must stay after it. For "OLTSTNM",
             // Substring(5) gives "NM", the state code used as the key in every query and session
             // call below.
             XMLConnect.manageSessionHistory("CLEARALL", "SESSION", (this.Name).Substring(5));
@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.NM
             clearViewLayout();
             if (blnCanAddNextCtrl)
             {
-                GALREVANResidentialStatus ucalInfo = new GALREVANResidentialStatus();
+                UserControl ucalInfo = new JalneViartyearInfo("NM");
                 ucalInfo.Location = new Point(0, 0);
                 SplitFedInputScrPreview.Panel2.Controls.Add(ucalInfo);
             }
@@ -1663,7 +1663,7 @@ namespace NorsaVo.ZentaNex.NM
             this.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Controls.Add(this.lblRefundMeterEvent);
             this.Controls.Add(this.SplitFedInputScrPreview);
-            this.Name = "GALREVAN";
+            this.Name = "OLTSTNM";
             this.Size = new System.Drawing.Size(775, 511);
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);
             this.splitFedFormsRefMeter.Panel2.ResumeLayout(false);

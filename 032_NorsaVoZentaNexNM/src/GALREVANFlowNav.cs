@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.NM
             // Each branch builds a fresh control on every call, so state held in a page control
             // does not carry over between navigations through this method.
             if (strPageName == "GALREVANResidentialStatus")
-                ctrlObj = new GALREVANResidentialStatus() { Location = new System.Drawing.Point(0, 0) };
+                ctrlObj = new JalneViartyearInfo("NM") { Location = new System.Drawing.Point(0, 0) };
             else if (strPageName == "GALREVANResidentInfo")
                 ctrlObj = new GALREVANResidentInfo() { Location = new System.Drawing.Point(0, 0) };
             else if (strPageName == "GALREVANPitB")
@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.NM
                 // Any name that matches none of the branches, including an empty or
                 // whitespace-only one, lands here, so the caller always receives a usable page
                 // rather than null; it is always the residency status page.
-                ctrlObj = new GALREVANResidentialStatus() { Location = new System.Drawing.Point(0, 0) };
+                ctrlObj = new JalneViartyearInfo("NM") { Location = new System.Drawing.Point(0, 0) };
                 // This global flag is the only signal that the requested page was replaced; it is
                 // set here and never cleared in this method, so a later successful lookup leaves
                 // it true.

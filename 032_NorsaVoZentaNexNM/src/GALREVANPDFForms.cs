@@ -59,10 +59,8 @@ namespace NorsaVo.ZentaNex.NM
 
             mstrFiledFormsList = "";
 
-            // Name is set to "GALREVANPDFForms" in InitializeComponent, so Substring(5, 2) yields
-            // "NM" and only the filed-forms row for this state is read. A rename to a name shorter
-            // than 7 characters throws here.
-            System.Data.DataRow[] dr = objFedPDFForm.dtFiledFormsForPMT.Select("FedOrSt='" + this.Name.Substring(5, 2) + "'");
+            // Only the filed-forms row of New Mexico is read.
+            System.Data.DataRow[] dr = objFedPDFForm.dtFiledFormsForPMT.Select("FedOrSt='NM'");
             if (dr.Length > 0)
             {
                 mstrFiledFormsList = dr[0]["FormsFiled"].ToString();
@@ -172,7 +170,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
-                ZentaNex.BrasaNo.OLTSTFunctions.STNMVerfiyDet();
+                OLTSTFunctions.STNMVerfiyDet();
             }
             #endregion
             #region  Error message
@@ -259,7 +257,7 @@ namespace NorsaVo.ZentaNex.NM
             // 
             appearance1.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance1.ForeColor = System.Drawing.Color.Black;
-            appearance1.ImageBackground = global::NorsaVo.ZentaNex.GALREVANResource.cmdBackImage;
+            appearance1.ImageBackground = global::NorsaVo.ZentaNex.NM.GALREVANResource.cmdBackImage;
             this.cmdJALVOTIXSaveandContinue.Appearance = appearance1;
             this.cmdJALVOTIXSaveandContinue.BackColorInternal = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdJALVOTIXSaveandContinue.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Automatic;

@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.NM
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance3.BackColor = System.Drawing.Color.White;
-            appearance3.Image = global::NorsaVo.ZentaNex.GALREVANResource.HelpIndiv;
+            appearance3.Image = global::NorsaVo.ZentaNex.NM.GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance3;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;

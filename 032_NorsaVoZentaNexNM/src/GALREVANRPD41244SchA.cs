@@ -77,7 +77,7 @@ namespace NorsaVo.ZentaNex.NM
             Infragistics.Win.Appearance appHelp = new Infragistics.Win.Appearance();
             cmdHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             appHelp.BackColor = System.Drawing.Color.White;
-            appHelp.Image = NorsaVo.ZentaNex.GALREVANResource.HelpIndiv;
+            appHelp.Image = NorsaVo.ZentaNex.NM.GALREVANResource.HelpIndiv;
             cmdHelp.Appearance = appHelp;
             cmdHelp.BackColor = System.Drawing.Color.White;
             cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.NM
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appHelp.BackColor = System.Drawing.Color.White;
-            appHelp.Image = NorsaVo.ZentaNex.GALREVANResource.HelpIndiv;
+            appHelp.Image = NorsaVo.ZentaNex.NM.GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = appHelp;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;

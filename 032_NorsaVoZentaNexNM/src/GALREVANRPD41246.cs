@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.NM
             Infragistics.Win.Appearance appearanceHelp = new Infragistics.Win.Appearance();
             cmdHelp.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             appearanceHelp.BackColor = Color.White;
-            appearanceHelp.Image = NorsaVo.ZentaNex.GALREVANResource.HelpIndiv;
+            appearanceHelp.Image = NorsaVo.ZentaNex.NM.GALREVANResource.HelpIndiv;
             cmdHelp.Appearance = appearanceHelp;
             cmdHelp.BackColor = Color.White;
             cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1031,7 +1031,7 @@ namespace NorsaVo.ZentaNex.NM
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance4.BackColor = System.Drawing.Color.White;
-            appearance4.Image = global::NorsaVo.ZentaNex.GALREVANResource.HelpIndiv;
+            appearance4.Image = global::NorsaVo.ZentaNex.NM.GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance4;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

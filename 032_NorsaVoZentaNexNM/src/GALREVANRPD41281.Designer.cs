@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using TalviRel;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.NM
 {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.GALREVAN.PDFAudit;
+using NorsaVo.ZentaNex.BrasaNo;
 using JALVOTIXTextControl;
 
 #endregion

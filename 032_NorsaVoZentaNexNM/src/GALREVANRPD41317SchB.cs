@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.NM
                     strguery = strguery + "nm_41317_scb_prj_number = '" + EscapeSql(txtNM41317ScbPrjNumber.JALVOTIXText.Trim().ToString()) + "'";
                     // The amount passes through FormatAmount before it is stored. The designer
                     // starts this box at "0", so an untouched field still saves a value.
-                    strguery = strguery + ",nm_41317_scb_tx_ct_alwd = '" + EscapeSql(BraneNo.FormatAmount(txtNM41317ScbTxCtAlwd.JALVOTIXText.ToString())) + "'";
+                    strguery = strguery + ",nm_41317_scb_tx_ct_alwd = '" + EscapeSql(BraneNo.FormatAmount(txtNM41317ScbTxCtAlwd.JALVOTIXText.ToString()).ToString()) + "'";
                     strguery = strguery + " where nm_rpd41317_schbID ='" + EscapeSql(RecordID.ToString()) + "'";
                     XMLConnect.XMLQuery(strguery);
                     

@@ -164,7 +164,7 @@ namespace NorsaVo.ZentaNex.NM
                     // The amount is normalised by FormatAmount before the quotes are doubled, so
                     // the stored text is the formatted value. The approval number is trimmed
                     // instead.
-                    sqlQry += ",nm_41334_scb_tx_ct_alwd = '" + BraneNo.FormatAmount(txtNm41334ScbTxCtAlwd.JALVOTIXText.ToString()).Replace("'", "''") + "'";
+                    sqlQry += ",nm_41334_scb_tx_ct_alwd = '" + BraneNo.FormatAmount(txtNm41334ScbTxCtAlwd.JALVOTIXText.ToString()).ToString().Replace("'", "''") + "'";
                     // Every value is embedded as a quoted literal with single quotes doubled, e.g.
                     // O'B becomes 'O''B'.
                     sqlQry += " where nm_rpd41334_schbID ='" + RecordID.ToString().Replace("'", "''") + "'";

@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.NM
                     strQry = strQry + "nm_41346_scb_prj_number = '" + EscapeSql(txtNm41346ScbPrjNumber.JALVOTIXText.Trim().ToString()) + "'";
                     // The amount is normalised by FormatAmount before it is quoted, so the stored
                     // text does not have to match what was typed.
-                    strQry = strQry + ",nm_41346_scb_tx_ct_alwd = '" + EscapeSql(BraneNo.FormatAmount(txtNm41346ScbTxCtAlwd.JALVOTIXText.ToString())) + "'";
+                    strQry = strQry + ",nm_41346_scb_tx_ct_alwd = '" + EscapeSql(BraneNo.FormatAmount(txtNm41346ScbTxCtAlwd.JALVOTIXText.ToString()).ToString()) + "'";
                     strQry = strQry + " where nm_rpd41346_schbID ='" + EscapeSql(RecordID) + "'";
                     XMLConnect.XMLQuery(strQry);
                 }

@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.NM
 			this.cboNm41358LastDayClmDd.BeginInit();
 			this.cboNm41358LastDayClmYr.BeginInit();
 			this.cboNm41358MailStateName.BeginInit();
-			this.errproSTNM.BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.errproSTNM)).BeginInit();
 			this.cboNm41358ContStateName.BeginInit();
 			this.SuspendLayout();
 			this.txtNm41358CrsidNumb.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1391,7 +1391,7 @@ namespace NorsaVo.ZentaNex.NM
 			this.cboNm41358LastDayClmDd.EndInit();
 			this.cboNm41358LastDayClmYr.EndInit();
 			this.cboNm41358MailStateName.EndInit();
-			this.errproSTNM.EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.errproSTNM)).EndInit();
 			this.cboNm41358ContStateName.EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();

@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.NM
             // 
             // pnlDirectDeposit
             // 
-            this.pnlDirectDeposit.BackgroundImage = global::NorsaVo.ZentaNex.NM.Properties.Resources.checkdd;
+            this.pnlDirectDeposit.BackgroundImage = global::NorsaVo.ZentaNex.NM.GALREVANResource.checkdd;
             this.pnlDirectDeposit.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pnlDirectDeposit.Controls.Add(this.llblOverrideBankDet);
             this.pnlDirectDeposit.Controls.Add(this.llblRemoveBankDet);

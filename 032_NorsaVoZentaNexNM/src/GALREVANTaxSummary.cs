@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.NM
 
 
 
-			GALREVANResidentialStatus ucNMResidentialstatus = new GALREVANResidentialStatus();
+			JalneViartyearInfo ucNMResidentialstatus = new JalneViartyearInfo("NM");
 			ucNMResidentialstatus.Location = new Point(0, 0);
 			ucNMResidentialstatus.Size = new Size(601, 452);
 
