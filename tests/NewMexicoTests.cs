@@ -1,0 +1,135 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.BrasaNo;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>New Mexico's PIT-1 interview shell of part 032 (NorsaVo.ZentaNex.NM.GALREVAN), opened from the start.</summary>
+    public class NewMexicoTests
+    {
+        /// <summary>A joint return of three: federal AGI 84,000, PIT-ADJ addition 1,200 and deduction 500, NM withholding 1,500 and 900, estimates 300.</summary>
+        private static void NewReturn(string strSSN)
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='ROSA' & last_name='BACA' & ssn='" + strSSN + "'",
+                "insert into customer where relation='S' & first_name='LUIS' & last_name='BACA'",
+                "insert into customer where relation='D' & first_name='ANA' & last_name='BACA'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_label_state where state='NM' & state_filing_ind='0' & st_page_id='10'",
+                "insert into ind_agincome where tot_adj_gross_inc='84000'",
+                "insert into ind_income where wages_salaries_tips='80000' & line7_WagesSalTip='80000' & taxable_int='3000'",
+                "insert into state_withheld where state_abbr='NM' & st_withheld='1500'",
+                "insert into state_withheld where state_abbr='NM' & st_withheld='900'",
+                "insert into nm_pit1 where nm_resi_ind='0' & nm_royalty_inc_ind='0' & nm_est_inc_tax_payments='300'",
+                "insert into nm_pit_adj where nm_cont_refund_term='1200' & nm_organ_donate_exp='500'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        [Fact]
+        public void ShellOpensWithTheCalculatedRefundAndTheFormsFiled()
+        {
+            NewReturn("005567890");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            // 84,000 + 1,200 - 29,200 - 500 is 55,500 taxable: 2,312 by the joint brackets, against 2,700 paid.
+            Assert.Equal("$388", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal(new[] { "PIT-1", "PIT-ADJ", "PIT-8453" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SaveAndContinueWalksFromResidencyToTheResidentInformationPage()
+        {
+            NewReturn("005567891");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("JalneViartyearInfo", ctlPages[ctlPages.Count - 1].Name);
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("GALREVANResidentInfo", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AdditionsAreCheckedSavedAndRecalculated()
+        {
+            NewReturn("005567892");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.NM.GALREVANAdditions());
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Infragistics.Win.Misc.UltraButton cmdSave = (Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdJALVOTIXSaveandContinue");
+            // A charitable deduction addition with no federal charitable deduction stays on the page.
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNmPitAdjCharDeduct").JALVOTIXText = "300";
+            cmdSave.PerformClick();
+            Application.DoEvents();
+            Assert.Equal("GALREVANAdditions", ctlPages[ctlPages.Count - 1].Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNmPitAdjCharDeduct").JALVOTIXText = "0";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNMNetOprLoss").JALVOTIXText = "400";
+            cmdSave.PerformClick();
+            Application.DoEvents();
+            Assert.Equal("GALREVANDeductions", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal("400", XMLFormConnect.XMLQuery("select nm_adj_net_op_loss from nm_pit_adj").Rows[0][0].ToString());
+            // 400 more taxable at 4.9% is 19 more tax.
+            Assert.Equal("$369", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal("400", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(new NorsaVo.ZentaNex.NM.GALREVANAdditions(), "txtNMNetOprLoss").JALVOTIXText);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TaxOwedIsFiledWithAVoucherAndANonresidentPaysOnItsNewMexicoShare()
+        {
+            NewReturn("005567893");
+            XMLFormConnect.XMLQuery("update ind_filing_status set filing_status='single'");
+            XMLFormConnect.XMLQuery("insert into nm_out_state_credit where nm_out_state_tax='300'");
+            new GALREVANAuditCalculations().CalculateSTNMReturn();
+            // 84,000 + 1,200 - 14,600 - 500 is 70,100: 3,155 by the single brackets, less 300.
+            Assert.Equal("2855", XMLFormConnect.XMLQuery("select nm_net_inc_tax from nm_pit1").Rows[0][0]);
+            Assert.Equal("155", new GALREVANAuditCalculations().ReturnStateSummary().Select("Description='AMOUNT YOU OWE'")[0]["Amount"]);
+            Assert.Equal(new[] { "PIT-1", "PIT-ADJ", "PIT-8453", "PIT-PV" }, new GALREVANFiledFormsList().StateFiledFormsList().Rows.Cast<DataRow>()
+                .Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            // A nonresident with 42,000 of New Mexico wages pays half of the tax.
+            XMLFormConnect.XMLQuery("update nm_pit1 set nm_resi_ind='2'");
+            XMLFormConnect.XMLQuery("insert into nm_pitB where nm_wages_salaries_tips='42000' & nm_oth_inc='0'");
+            new GALREVANAuditCalculations().CalculateSTNMReturn();
+            Assert.Equal("1578", XMLFormConnect.XMLQuery("select nm_tax from nm_pit1").Rows[0][0]);
+        }
+
+        [Fact]
+        public void FormPIT1IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("005567894");
+            new GALREVANAuditCalculations().CalculateSTNMReturn();
+            string[] strForm = new BrasaNoReturnSummary("PIT1", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("ROSA", strWords);
+                Assert.Contains("84,000", strWords);
+                Assert.Contains("2,312", strWords);
+                Assert.Contains("388", strWords);
+            }
+        }
+    }
+}
