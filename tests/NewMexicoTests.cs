@@ -98,6 +98,36 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PaymentsRaiseTheRefundAndContributionsComeOutOfIt()
+        {
+            NewReturn("005567895");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.NM.GALREVANPayments());
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtNMEstimatedPayExt").JALVOTIXText = "500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("$588", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            ctlPages.Add(new NorsaVo.ZentaNex.NM.GALREVANContributions());
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Infragistics.Win.Misc.UltraButton cmdSave = (Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdJALVOTIXSaveandContinue");
+            // More than the overpayment is not given: the page stays and nothing is saved.
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNMShareWildlifeCont").JALVOTIXText = "600";
+            cmdSave.PerformClick();
+            Application.DoEvents();
+            Assert.Equal("GALREVANContributions", ctlPages[ctlPages.Count - 1].Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNMShareWildlifeCont").JALVOTIXText = "88";
+            cmdSave.PerformClick();
+            Application.DoEvents();
+            Assert.Equal("GALREVANRefundRedirect", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal("88", XMLFormConnect.XMLQuery("select nm_share_wildlife_cont from nm_pitD").Rows[0][0].ToString());
+            Assert.Equal("500", new GALREVANAuditCalculations().ReturnStateSummary().Select("Description='REFUND'")[0]["Amount"]);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TaxOwedIsFiledWithAVoucherAndANonresidentPaysOnItsNewMexicoShare()
         {
             NewReturn("005567893");
