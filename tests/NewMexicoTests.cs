@@ -132,7 +132,7 @@ namespace NorsaVo.Tests
         {
             NewReturn("005567893");
             XMLFormConnect.XMLQuery("update ind_filing_status set filing_status='single'");
-            XMLFormConnect.XMLQuery("insert into nm_out_state_credit where nm_out_state_tax='300'");
+            XMLFormConnect.XMLQuery("insert into nm_out_state_credit where nm_out_state_tax='450' & nm_out_st_tax_oth_st='300'");
             new GALREVANAuditCalculations().CalculateSTNMReturn();
             // 84,000 + 1,200 - 14,600 - 500 is 70,100: 3,155 by the single brackets, less 300.
             Assert.Equal("2855", XMLFormConnect.XMLQuery("select nm_net_inc_tax from nm_pit1").Rows[0][0]);

@@ -3,7 +3,7 @@
 // from what the NM screens and the federal return keep: federal AGI, the PIT-ADJ additions and deductions, the
 // federal standard deduction, taxable income, tax by New Mexico's rate brackets (times the PIT-B New Mexico
 // percentage for a part-year resident or nonresident), the non-refundable credits of the credits page and the
-// credit for tax paid to another state, withholding (W-2 and pass-through) and payments, penalty and interest,
+// credit for tax paid to another state (the part its page allows), withholding (W-2 and pass-through) and payments, penalty and interest,
 // and the overpayment, refund (less what goes to next year and the donations) or tax due that the shell's
 // refund meter and the tax summaries show.
 using System;
@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.BrasaNo
                 double dblPercent = NewMexicoPercentage(dblFedAGI);
                 dblTax = BraneNo.JALVOTIXRound(dblTax * dblPercent);
                 dblTax += Amount("nm_pit1", "nm_tax_lump_sum_dist");
-                double dblOtherState = Math.Min(dblTax, SumRows("nm_out_state_credit", "nm_out_state_tax"));
+                double dblOtherState = Math.Min(dblTax, SumRows("nm_out_state_credit", "nm_out_st_tax_oth_st"));
                 double dblCredits = Math.Min(dblTax, dblOtherState + Sum("nm_pit_adj", mstrCredits));
                 double dblNetTax = dblTax - dblCredits;
                 double dblWithheld = SumRows("state_withheld", "st_withheld", "state_abbr='NM'") + SumRows("nm_WK", "nm_owner_withhold");
