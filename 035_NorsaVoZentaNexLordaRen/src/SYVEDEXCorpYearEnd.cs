@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.LordaRen
 {
-	public class SYVEDEXGeneralCalculation
+	public partial class SYVEDEXGeneralCalculation
 	{
 		#region "OverRideValues"
 		/// <summary>

@@ -1059,7 +1059,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                 // row's income_over) * the row's taxrate_plus. For example, a row with tax 1000,
                 // rate 0.02 and over 50000, at income 60000, gives 1200. With no matching row, all
                 // three values stay 0 and the tax is 0.
-                strQueryClause = "select tax,taxrate_plus,income_over from ref_ref_ak_tax_rate_stak where income_from <='" + dblDOrdReguIncElrevan + "' & income_to >='" + dblDOrdReguIncElrevan + "'";
+                strQueryClause = "select tax,taxrate_plus,income_over from ref_ak_tax_rate_stak where income_from <='" + dblDOrdReguIncElrevan + "' & income_to >='" + dblDOrdReguIncElrevan + "'";
                 DataTable dtStrak = TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
                 if (dtStrak.Rows.Count > 0)
                 {
@@ -1070,7 +1070,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                 double dblDTaxA = 0.00;
                 double dblDTaxPlusA = 0.00;
                 double dblDIncomeOverA = 0.00;
-                strQueryClause = "select tax,taxrate_plus,income_over from ref_ref_ak_tax_rate_stak where income_from <='" + dblDOrdReguIncElrevanA + "' & income_to >='" + dblDOrdReguIncElrevanA + "'";
+                strQueryClause = "select tax,taxrate_plus,income_over from ref_ak_tax_rate_stak where income_from <='" + dblDOrdReguIncElrevanA + "' & income_to >='" + dblDOrdReguIncElrevanA + "'";
                 DataTable dtstak = TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
                 if (dtstak.Rows.Count > 0)
                 {

@@ -1297,7 +1297,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             // This looks up the bracket row whose income_from..income_to range holds ordinary
             // income A. The tax is the row's base tax plus (income − income_over) × taxrate_plus.
             // If no row matches, the rate fields stay 0 and the bracket tax is 0.
-            strQueryClause = "select tax,taxrate_plus,income_over from ref_ref_ak_tax_rate_stak where income_from <='" + dblSchDOrdIncA + "' & income_to >'" + dblSchDOrdIncA + "'";
+            strQueryClause = "select tax,taxrate_plus,income_over from ref_ak_tax_rate_stak where income_from <='" + dblSchDOrdIncA + "' & income_to >'" + dblSchDOrdIncA + "'";
             DataTable dtbTaxRateAK = XMLFormConnect.XMLQuery(strQueryClause);
             if (dtbTaxRateAK.Rows.Count > 0)
             {
@@ -1306,7 +1306,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                 dblRateIncomeOverA = BraneNo.FormatAmount(dtbTaxRateAK.Rows[0]["income_over"].ToString());
             }
 
-            strQueryClause = "select tax,taxrate_plus,income_over from ref_ref_ak_tax_rate_stak where income_from <='" + dblSchDOrdIncB + "' & income_to >'" + dblSchDOrdIncB + "'";
+            strQueryClause = "select tax,taxrate_plus,income_over from ref_ak_tax_rate_stak where income_from <='" + dblSchDOrdIncB + "' & income_to >'" + dblSchDOrdIncB + "'";
             DataTable dtbInctaxRateAK = XMLFormConnect.XMLQuery(strQueryClause);
             if (dtbInctaxRateAK.Rows.Count > 0)
             {

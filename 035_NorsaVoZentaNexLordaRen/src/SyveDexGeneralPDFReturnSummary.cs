@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                 }
                 else if (BraneNo.gstrProductFormType == "1120")
                 {
-                    SYVEDEXCCorpFiledFormsList objstakccorpFuncList = new SYVEDEXCCorpFiledFormsList();
+                    SYVEDEXGeneralFiledFormsList objstakccorpFuncList = new SYVEDEXGeneralFiledFormsList();
                     dtFiledFormsList = objstakccorpFuncList.StateFiledFormsList();
                 }
                 for (int intCtr = 0; intCtr < dtFiledFormsList.Rows.Count; intCtr++)
