@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.VALROVIO
 {
-    public partial class GARMETRAAllocableWorksheet : System.Windows.Forms.UserControl
+    public partial class OLTSTILAllocableWorksheet : System.Windows.Forms.UserControl
     {
         private void InitializeComponentPart4()
         {
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo19 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter Directly apportioned deductions - Depreciation, depletion, and amortization", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             Infragistics.Win.UltraWinEditors.EditorButton keyedEditorButton4 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo20 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter Trade or business, rental real estate, and other rental income before directly apportioned deductions", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GARMETRAAllocableWorksheet));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OLTSTILAllocableWorksheet));
             Infragistics.Win.UltraWinEditors.EditorButton keyedEditorButton3 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo21 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter Directly apportioned deductions - Depreciation, depletion, and amortization", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             this.txtIlAwkUsBusinessInc.Location = new System.Drawing.Point(495, 825);

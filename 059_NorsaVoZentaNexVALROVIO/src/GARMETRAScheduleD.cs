@@ -9,7 +9,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.GARMETRACorpPDFAudit;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.FendaRa;
 
@@ -20,7 +19,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 	/// shows the override-able total pass-through withholding from il_corp_1041. Any change only
 	/// asks the host to recalculate the refund.
 	/// </summary>
-	public class GARMETRAScheduleD : System.Windows.Forms.UserControl
+	public class OLTSTILScheduleD : System.Windows.Forms.UserControl
 	{
 		#region CONSTANT SECTION
 
@@ -50,7 +49,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 		#endregion
 
 		
-		public GARMETRAScheduleD()
+		public OLTSTILScheduleD()
 		{
 			InitializeComponent();
 			ApplyTheme();
@@ -302,7 +301,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				// The hidden DID column carries the il_1041_SchdDID key of the selected row.
 				// MultiSelect is off, so at most one row is selected.
-				frmGARMETRAScheduleD schDInfoFrm = new frmGARMETRAScheduleD("EDIT", dgvILScheduleD.SelectedRows[0].Cells["DID"].Value.ToString());
+				frmOLTSTILScheduleD schDInfoFrm = new frmOLTSTILScheduleD("EDIT", dgvILScheduleD.SelectedRows[0].Cells["DID"].Value.ToString());
 				schDInfoFrm.ShowDialog();
 				ReloadSchdBSummary();
 				if (BraneNo.gblnCanCallStateCalcInTabChange)
@@ -451,7 +450,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 				// This works the other way from the edit flag. Recalculation runs unless the
 				// override dialog sets the flag to true. It is reset afterwards.
 				BraneNo.gblnCanBypassWarn = false;
-				frmGARMETRAOverride overRideFrm = new frmGARMETRAOverride(strFedSch,strLineNo,strTable,strField,strParent);
+				frmOLTSTILOverride overRideFrm = new frmOLTSTILOverride(strFedSch,strLineNo,strTable,strField,strParent);
 				overRideFrm.ShowDialog();
 				if (!BraneNo.gblnCanBypassWarn)
 				{
@@ -1009,14 +1008,14 @@ namespace NorsaVo.ZentaNex.VALROVIO
     "ries .................";
 			this.lblIlScSchbNetBaseIncome.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// GARMETRAScheduleD
+			// OLTSTILScheduleD
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
 			this.Controls.Add(this.gbxStateMain);
-			this.Name = "GARMETRAScheduleD";
+			this.Name = "OLTSTILScheduleD";
 			this.Size = new System.Drawing.Size(625, 299);
 			((System.ComponentModel.ISupportInitialize)(this.dgvILScheduleD)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.errproSTIL)).EndInit();

@@ -7,7 +7,7 @@ using System.Drawing;
 using System;
 namespace NorsaVo.ZentaNex.VALROVIO
 {
-    public partial class GARMETRAScheduleK1T
+    public partial class OLTSTILScheduleK1T
     {
         private void InitializeComponentPart2()
         {

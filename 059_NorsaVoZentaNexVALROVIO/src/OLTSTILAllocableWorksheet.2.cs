@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FendaRa;
 namespace NorsaVo.ZentaNex.VALROVIO
 {
     public partial class OLTSTILAllocableWorksheet: UserControl{

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using NorsaVoFunctions;
 using System.Security.Permissions;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinMaskedEdit;

@@ -78,7 +78,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
 		/// Set to true when loading fails, so the code that hosts this control can tell that the
 		/// screen was not filled.
 		/// </summary>
-		private bool mblnIsExceptionThrown;
 
 		/// <summary>
 		/// Fills the schedule screen in a fixed order: clear the inputs, load the state amounts,

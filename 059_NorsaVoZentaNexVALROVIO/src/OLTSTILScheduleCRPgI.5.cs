@@ -13,46 +13,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// both, but some have only one. Clearing, colouring, read-only resets and deletes must
         /// each list every box on the page, or that box keeps stale data.
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIncPartScorpIl;
         private GroupBox gbxStateMain;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRentRoyaltyIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTotSalesIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTotSales;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthIncIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTaxesIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrChariDedIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFidFeesIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthDedIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrAttAccPrepIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFedEstTaxIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrSaleExgIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussIncIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrDivIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIntIncIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussPropIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFarmIncIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRemicIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTrustEstateIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTaxesFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIntFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrChariDedFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFidFeesFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthDedFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrAttAccPrepFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthIncFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrSaleExgFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussIncFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrDivFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIntIncFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussPropFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFarmIncFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRemicFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTrustEstateFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIncPartScorpFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRentRoyaltyFid;
         private GroupBox gbxFormOverrideMsg;
         private Label lblWarning;
-        private bool mblnIsExceptionThrown;
         /// <summary>
         /// Puts every box on the page back to its empty, editable state. Each box gets its own
         /// NullText, white background and ReadOnly off. This undoes any shading or locking from a

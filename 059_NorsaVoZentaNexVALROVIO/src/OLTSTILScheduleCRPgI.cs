@@ -34,7 +34,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrIncPartScorpIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIncPartScorpIl;
         /// <summary>
         /// lblIl1041NrIncPartScorpIlSD
         /// </summary>
@@ -42,7 +41,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// gbxStateMain
         /// </summary>
-        private System.Windows.Forms.GroupBox gbxStateMain;
         /// <summary>
         /// lblIl1041NrIncPartScorpLine
         /// </summary>
@@ -54,7 +52,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrRentRoyaltyIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRentRoyaltyIl;
         /// <summary>
         /// lblIl1041NrRentRoyaltyIlSD
         /// </summary>
@@ -282,7 +279,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrTotSalesIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTotSalesIl;
         /// <summary>
         /// lblIl1041NrTotSalesIlSD
         /// </summary>
@@ -294,7 +290,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrTotSales
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTotSales;
         /// <summary>
         /// lblIl1041NrTotSalesSD
         /// </summary>
@@ -306,75 +301,57 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// lblIl1041NrIntUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrIntUs;
         /// <summary>
         /// lblIl1041NrOthIncUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrOthIncUs;
         /// <summary>
         /// lblIl1041NrAttAccPrepUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrAttAccPrepUs;
         /// <summary>
         /// lblIl1041NrChariDedUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrChariDedUs;
         /// <summary>
         /// lblIl1041NrOthDedUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrOthDedUs;
         /// <summary>
         /// lblIl1041NrFidFeesUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrFidFeesUs;
         /// <summary>
         /// lblIl1041NrTaxesUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrTaxesUs;
         /// <summary>
         /// lblIl1041NrBussPropUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrBussPropUs;
         /// <summary>
         /// lblIl1041NrFarmIncUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrFarmIncUs;
         /// <summary>
         /// lblIl1041NrRemicUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrRemicUs;
         /// <summary>
         /// lblIl1041NrTrustEstateUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrTrustEstateUs;
         /// <summary>
         /// lblIl1041NrIncPartScorpUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrIncPartScorpUs;
         /// <summary>
         /// lblIl1041NrRentRoyaltyUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrRentRoyaltyUs;
         /// <summary>
         /// lblIl1041NrSaleExgUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrSaleExgUs;
         /// <summary>
         /// lblIl1041NrBussIncUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrBussIncUs;
         /// <summary>
         /// lblIl1041NrDivUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrDivUs;
         /// <summary>
         /// lblIl1041NrIntIncUs
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrIntIncUs;
         /// <summary>
         /// txtIl1041NrOthIncIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthIncIl;
         /// <summary>
         /// lblIl1041NrOthIncIlSD
         /// </summary>
@@ -382,7 +359,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrTaxesIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTaxesIl;
         /// <summary>
         /// lblIl1041NrTaxesIlSD
         /// </summary>
@@ -390,7 +366,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrChariDedIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrChariDedIl;
         /// <summary>
         /// lblIl1041NrChariDedIlSD
         /// </summary>
@@ -398,7 +373,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrFidFeesIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFidFeesIl;
         /// <summary>
         /// lblIl1041NrFidFeesIlSD
         /// </summary>
@@ -406,7 +380,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrOthDedIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthDedIl;
         /// <summary>
         /// lblIl1041NrOthDedIlSD
         /// </summary>
@@ -414,7 +387,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrAttAccPrepIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrAttAccPrepIl;
         /// <summary>
         /// lblIl1041NrAttAccPrepIlSD
         /// </summary>
@@ -422,7 +394,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrFedEstTaxIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFedEstTaxIl;
         /// <summary>
         /// lblIl1041NrFedEstTaxIlSD
         /// </summary>
@@ -430,7 +401,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrSaleExgIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrSaleExgIl;
         /// <summary>
         /// lblIl1041NrSaleExgIlSD
         /// </summary>
@@ -438,7 +408,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrBussIncIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussIncIl;
         /// <summary>
         /// lblIl1041NrBussIncIlSD
         /// </summary>
@@ -446,7 +415,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrDivIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrDivIl;
         /// <summary>
         /// lblIl1041NrDivIlSD
         /// </summary>
@@ -454,7 +422,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrIntIncIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIntIncIl;
         /// <summary>
         /// lblIl1041NrIntIncIlSD
         /// </summary>
@@ -462,7 +429,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrBussPropIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussPropIl;
         /// <summary>
         /// lblIl1041NrBussPropIlSD
         /// </summary>
@@ -470,7 +436,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrFarmIncIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFarmIncIl;
         /// <summary>
         /// lblIl1041NrFarmIncIlSD
         /// </summary>
@@ -478,7 +443,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrRemicIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRemicIl;
         /// <summary>
         /// lblIl1041NrRemicIlSD
         /// </summary>
@@ -486,7 +450,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrTrustEstateIl
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTrustEstateIl;
         /// <summary>
         /// lblIl1041NrTrustEstateIlSD
         /// </summary>
@@ -494,7 +457,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrTaxesFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTaxesFid;
         /// <summary>
         /// lblIl1041NrTaxesFidSD
         /// </summary>
@@ -502,7 +464,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrIntFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIntFid;
         /// <summary>
         /// lblIl1041NrIntFidSD
         /// </summary>
@@ -510,7 +471,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrChariDedFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrChariDedFid;
         /// <summary>
         /// lblIl1041NrChariDedFidSD
         /// </summary>
@@ -518,7 +478,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrFidFeesFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFidFeesFid;
         /// <summary>
         /// lblIl1041NrFidFeesFidSD
         /// </summary>
@@ -526,7 +485,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrOthDedFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthDedFid;
         /// <summary>
         /// lblIl1041NrOthDedFidSD
         /// </summary>
@@ -534,7 +492,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrAttAccPrepFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrAttAccPrepFid;
         /// <summary>
         /// lblIl1041NrAttAccPrepFidSD
         /// </summary>
@@ -546,7 +503,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrOthIncFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthIncFid;
         /// <summary>
         /// lblIl1041NrOthIncFidSD
         /// </summary>
@@ -554,7 +510,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrSaleExgFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrSaleExgFid;
         /// <summary>
         /// lblIl1041NrSaleExgFid
         /// </summary>
@@ -562,7 +517,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrBussIncFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussIncFid;
         /// <summary>
         /// lblIl1041NrBussIncFid
         /// </summary>
@@ -570,7 +524,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrDivFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrDivFid;
         /// <summary>
         /// lblIl1041NrDivFidSD
         /// </summary>
@@ -578,7 +531,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrIntIncFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIntIncFid;
         /// <summary>
         /// lblIl1041NrIntIncFidSD
         /// </summary>
@@ -586,7 +538,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrBussPropFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussPropFid;
         /// <summary>
         /// lblIl1041NrBussPropFidSD
         /// </summary>
@@ -594,7 +545,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrFarmIncFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFarmIncFid;
         /// <summary>
         /// lblIl1041NrFarmIncFidSD
         /// </summary>
@@ -602,7 +552,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrRemicFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRemicFid;
         /// <summary>
         /// lblIl1041NrRemicFidSD
         /// </summary>
@@ -610,7 +559,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrTrustEstateFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTrustEstateFid;
         /// <summary>
         /// lblIl1041NrTrustEstateFidSD
         /// </summary>
@@ -618,7 +566,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrIncPartScorpFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIncPartScorpFid;
         /// <summary>
         /// lblIl1041NrIncPartScorpFidSD
         /// </summary>
@@ -626,7 +573,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// txtIl1041NrRentRoyaltyFid
         /// </summary>
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRentRoyaltyFid;
         /// <summary>
         /// lblIl1041NrRentRoyaltyFidSD
         /// </summary>
@@ -702,7 +648,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// lblIl1041NrFedEstTaxFid
         /// </summary>
-        private System.Windows.Forms.Label lblIl1041NrFedEstTaxFid;
         /// <summary>
         /// label1
         /// </summary>
@@ -710,11 +655,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary>
         /// gbxFormOverrideMsg
         /// </summary>
-        private System.Windows.Forms.GroupBox gbxFormOverrideMsg;
         /// <summary>
         /// lblWarning
         /// </summary>
-        private System.Windows.Forms.Label lblWarning;
         /// <summary>
         /// lblFormOverrideMsg
         /// </summary>

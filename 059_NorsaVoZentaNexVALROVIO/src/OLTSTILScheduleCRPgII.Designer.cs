@@ -11,21 +11,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private IContainer components = null;
-
-        /// <summary> 
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-
-            base.Dispose(disposing);
-        }
 
         #region Component Designer generated code
 

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using NorsaVo.ZentaNex.FendaRa;
 
 namespace NorsaVo.ZentaNex.VALROVIO
 {
@@ -511,7 +512,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 strDefLoadQuery = strRecordId;
 
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.VALROVIO.frmOLTSTILOverride OfrmtmpValue = new frmOLTSTILOverride(strFormAbbr, strFormName, strCtrlName, strCalcCVars, strDefLoadQuery);
+                NorsaVo.ZentaNex.FendaRa.frmOLTSTILOverride OfrmtmpValue = new frmOLTSTILOverride(strFormAbbr, strFormName, strCtrlName, strCalcCVars, strDefLoadQuery);
                 OfrmtmpValue.ShowDialog();
                 if (!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                 {

@@ -47,16 +47,16 @@ namespace NorsaVo.ZentaNex.VALROVIO
             // Menu items are looked up by key. ToolStripItemCollection returns null for an unknown
             // key, so if an item in the generated menu is renamed, the constructor throws
             // NullReferenceException at that line.
-            myContexMenu.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            myContexMenu.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
             // Delete is disabled rather than removed, so it still appears in the menu but cannot
             // be chosen on this screen.
             myContexMenu.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            myContexMenu.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
-            myContexMenu.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
-            myContexMenu.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
-            myContexMenu.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
-            myContexMenu.Items["editButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
-            myContexMenu.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXCancleButton_ContextMenu);
+            myContexMenu.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
+            myContexMenu.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(OLTDoOveride_ContextMenu);
+            myContexMenu.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(OLTUndoOverride_ContextMenu);
+            myContexMenu.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+            myContexMenu.Items["editButtonToolStripMenuItem"].Click += new EventHandler(OLTEditButton_ContextMenu);
+            myContexMenu.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(OLTCancleButton_ContextMenu);
 
             // The Edit button goes on this control itself at a fixed pixel position, outside
             // gbxSchK1TInputs, so hiding the group box does not hide it.

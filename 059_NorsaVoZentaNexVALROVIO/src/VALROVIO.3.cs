@@ -72,11 +72,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
         {
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                // The two characters taken from six places before the end of this control's name
-                // select which view types belong to this screen. Only types whose full names start
-                // with the 1041 or GeneralForms prefix are disposed.
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 6, 2) + "1041") ||
-                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 6, 2) + "GeneralForms"))
+                // Only the 1041's own pages (namespace VALROVIO) and the Illinois general forms
+                // (namespace FendaRa) are disposed.
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.VALROVIO") ||
+                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.FendaRa"))
                 {
                     // The closing flag is raised only for the duration of the Dispose call.
                     // blnCanAddNextCtrl becomes true only when a matching control was actually
@@ -95,7 +94,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
         /// <param name="dtHelpFile"></param>
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {  
-            string HtmlfileName = NorsaVo.TalviRel.BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
+            string HtmlfileName = NorsaVo.TalviRel.BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "IL");
             if (HtmlfileName != "")
             {
                 wbHelpShow.Url = new Uri(HtmlfileName);

@@ -4,45 +4,6 @@ namespace NorsaVo.ZentaNex.VALROVIO
 {
     public partial class VALROVIONRPgI : System.Windows.Forms.UserControl
     {
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIncPartScorpIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRentRoyaltyIl;
-        private System.Windows.Forms.CheckBox chkIl1041NrBussIncElec;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTotSalesIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTotSales;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthIncIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTaxesIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIntIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrChariDedIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFidFeesIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthDedIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrAttAccPrepIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrExemptionIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFedEstTaxIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrSaleExgIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussIncIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrDivIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIntIncIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussPropIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFarmIncIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRemicIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTrustEstateIl;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTaxesFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIntFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrChariDedFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFidFeesFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthDedFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrAttAccPrepFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrOthIncFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrSaleExgFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussIncFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrDivFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIntIncFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrBussPropFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrFarmIncFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRemicFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrTrustEstateFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrIncPartScorpFid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIl1041NrRentRoyaltyFid;
 
 
         private void ClearInputScreen()

@@ -17,7 +17,6 @@ using NorsaVo.EvdaRix;
 
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using NorsaVo.ZentaNex.OLTSTIL_GeneralForms;
 
 namespace NorsaVo.ZentaNex.VALROVIO{
     public partial class VALROVIOPgII : UserControl{

@@ -10,9 +10,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTILGeneralForm;
 using System.Data;
 using NorsaVo.EvdaRix;
+using NorsaVo.ZentaNex.FendaRa;
 #endregion
 
 namespace NorsaVo.ZentaNex.VALROVIO

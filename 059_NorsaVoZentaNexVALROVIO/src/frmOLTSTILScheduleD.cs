@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SolmeVan;
 using NorsaVo.ZentaNex.VALROVIO;
+using NorsaVo.ZentaNex.FendaRa;
 
 namespace NorsaVo.ZentaNex.VALROVIO
 {
