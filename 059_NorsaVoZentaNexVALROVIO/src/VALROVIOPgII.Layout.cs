@@ -1,6 +1,7 @@
 // Page II's InitializeComponent, whose own piece is not in the tree: it creates the controls the page declares
-// (VALROVIOPgII.Designer.cs) in the plainest way, runs the designer pieces that set them (parts 2 to 4) and puts
-// the controls those pieces place nowhere in the page's main group box.
+// (VALROVIOPgII.Designer.cs) in the plainest way, runs the designer pieces that set them (parts 2 to 4), gives the
+// editors those pieces leave without one their scratch-pad button, and puts the controls they place nowhere in the
+// page's main group box.
 namespace NorsaVo.ZentaNex.VALROVIO
 {
     public partial class VALROVIOPgII
@@ -135,6 +136,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
             InitializeComponentPart2();
             InitializeComponentPart3();
             InitializeComponentPart4();
+            this.txtIl1041ESBTLossAmountF.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtIl1041DisIndebtAdj.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             NorsaVo.TalviRel.ZentaNexScreenLayout.AddUnplaced(this);
         }
     }

@@ -1,0 +1,87 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Illinois business parts: the IL-1041 hub (059), the IL-1065 hub (061) and the IL-1120 and IL-1120-ST screens (060, 062).</summary>
+    public class IllinoisBusinessTests
+    {
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in strInserts)
+                XMLFormConnect.XMLQuery(strInsert);
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        /// <summary>A trust: federal taxable income 52,000, exemption 100, other additions 900, 4,000 paid; two beneficiaries.</summary>
+        private static string NewTrust()
+        {
+            return NewReturn("insert into f1041_label where estate_trust_ein='366543210' & estate_trust_name='PRAIRIE FAMILY TRUST'",
+                "insert into il_corp_1041 where il_1041_fed_tax_inc='52000' & il_1041_exemp_claim='100' & il_1041_oth_add_f='900' & il_1041_tot_payments='4000'",
+                "insert into il_1041_SchdD where il_sc_schD_name='ANN PRAIRIE' & il_sc_schD_ssn='321456789' & il_sc_schD_base_income='12000'",
+                "insert into il_1041_SchdD where il_sc_schD_name='BEN PRAIRIE' & il_sc_schD_ssn='321456790' & il_sc_schD_base_income='8000'");
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void Il1041NodesOpenTheirPagesAndASavedPageIIMovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", NewTrust());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "VALROVIO");
+            string[] strTags = { "IL1041PAGEI", "IL1041NRPAGEI", "IL1041NRPAGEII", "SCHEDULECRI", "SCHEDULECRII", "ILSCHEDULED", "ILSCHEDULEI", "SCHEDULEK1T", "ALLOCABLEWORKSHEET", "ILSCHEDULESA", "IL1041PAGEII" };
+            Assert.Equal("VALROVIOPgI,VALROVIONRPgI,VALROVIONRPgII,OLTSTILScheduleCRPgI,OLTSTILScheduleCRPgII,OLTSTILScheduleD,OLTSTILScheduleI,OLTSTILScheduleK1T,OLTSTILAllocableWorksheet,OLTSTILScheduleSA,VALROVIOPgII",
+                string.Join(",", strTags.Select(strTag => Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtIl1041IntIncTreasuryF").Text = "3000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // 52,000 + 100 + 900 - 3,000 = 50,000 at 4.95% and 1.5% is 3,225, against 4,000 paid.
+            Assert.Equal("Refund $ 775", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal("3000", XMLFormConnect.XMLQuery("select il_1041_int_inc_treasury_f from il_corp_1041").Rows[0][0].ToString().Replace(",", "").Replace(".00", ""));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Il1041FormsAreWrittenWithTheReturnsValues()
+        {
+            NewTrust();
+            new NorsaVo.ZentaNex.VALROVIO.VALROVIOCalculation().CalculateSTIL1041Return();
+            Assert.Equal(new[] { "IL 1041", "IL Schedule D" }, new NorsaVo.ZentaNex.VALROVIO.VALROVIOFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            Assert.Equal("53000", string.Join("", XMLFormConnect.XMLQuery("select il_1041_net_inc from il_corp_1041").Rows[0][0].ToString().Where(char.IsDigit)));
+            string[] strForm = new NorsaVo.ZentaNex.SolmeVan.VALROVIOPDFReturnSummary("ILSCHEDULED", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("PRAIRIE", strWords);
+                Assert.Contains("BEN", strWords);
+                Assert.Contains("321456790", strWords);
+            }
+        }
+    }
+}
