@@ -1207,10 +1207,8 @@ namespace NorsaVo.ZentaNex.GalroTia
 			for (int intCtrlCount = 0; intCtrlCount < SplitNaviInput.Panel2.Controls.Count; intCtrlCount++)
 			{
 				// A control is disposed only if its type name starts with one of two namespace
-				// prefixes. The first prefix is built from two characters of this control's Name,
-				// taken seven characters from its end. Renaming the control changes which screens
-				// get removed.
-				if ((SplitNaviInput.Panel2.Controls[intCtrlCount].GetType().ToString()).StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 7,2) + "PShip") || (SplitNaviInput.Panel2.Controls[intCtrlCount].GetType().ToString()).StartsWith("NorsaVo.ZentaNex.FendaRa"))
+				// prefixes: the partnership's own pages and the Illinois general forms.
+				if ((SplitNaviInput.Panel2.Controls[intCtrlCount].GetType().ToString()).StartsWith("NorsaVo.ZentaNex.GalroTia") || (SplitNaviInput.Panel2.Controls[intCtrlCount].GetType().ToString()).StartsWith("NorsaVo.ZentaNex.FendaRa"))
 				{
 						// The global flag is raised only for the length of the Dispose call. Code
 						// reacting to the removal can then tell that it is a layout clear and not
@@ -1230,7 +1228,7 @@ namespace NorsaVo.ZentaNex.GalroTia
 		{
 			// Two characters of this control's Name, starting at index 5, are passed to the help
 			// builder. Renaming the control changes that argument.
-			string strRetInfo = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5,2));
+			string strRetInfo = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "IL");
 			// An empty return means no help page was built, and the browser keeps its current
 			// page.
 			if(strRetInfo != "")
@@ -1976,7 +1974,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                 // The shared error list is cleared before the summary runs, so only errors from
                 // this request decide whether the error dialog is shown instead of the PDF.
                 BraneNo.gstrcolProductErrMsg.Clear();
-                ZentaNex.OLTSTILCorpPDFAudit.GalroTiaPDFReturnSummary SummedSTPDFList = new ZentaNex.OLTSTILCorpPDFAudit.GalroTiaPDFReturnSummary(dgvShowPDFSummary["showPdfKey",intDGVRowIndex].Value.ToString(),strSignSSN);
+                ZentaNex.SolmeVan.GalroTiaPDFReturnSummary SummedSTPDFList = new ZentaNex.SolmeVan.GalroTiaPDFReturnSummary(dgvShowPDFSummary["showPdfKey",intDGVRowIndex].Value.ToString(),strSignSSN);
 				StringCollection colStateFormNames = SummedSTPDFList.getStateFormNames();
 				if (BraneNo.gstrcolProductErrMsg.Count > 0)
 				{

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SolmeVan;
+using NorsaVo.ZentaNex.FendaRa;
 
 namespace NorsaVo.ZentaNex.GalroTia
 {

@@ -6,7 +6,6 @@ namespace NorsaVo.ZentaNex.GalroTia
 	using System.Windows.Forms;
 	using FendaRa;
 	using EvdaRix;
-	using OLTSTILCorpPDFAudit;
 	using TalviRel;
 	public partial class GalroTia1065PgII : System.Windows.Forms.UserControl
 	{
