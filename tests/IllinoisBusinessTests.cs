@@ -83,5 +83,47 @@ namespace NorsaVo.Tests
                 Assert.Contains("321456790", strWords);
             }
         }
+            /// <summary>A partnership: ordinary income 120,000, replacement tax added back 2,000, U.S. obligations 4,000, half its sales in Illinois, 800 paid.</summary>
+        private static string NewPartnership()
+        {
+            return NewReturn("insert into pship_label where partnership_EIN='366540001' & partnership_name='LAKE SHORE PARTNERS LP'",
+                "insert into il_pship_1065 where il_1065_state_inc='120000' & il_1065_replace_tax='2000' & il_1065_us_obli='4000' & il_1065_tot_sales='500000' & il_1065_tot_sales_in_il='250000' & il_1065_pay_ext='500' & il_1065_pay_516b='300' & il_inc_inside_il='1'");
+        }
+
+        [Fact]
+        public void Il1065NodesOpenTheirPagesAndASavedPageIIIMovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.GalroTia.GalroTia", NewPartnership());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "GalroTia");
+            string[] strTags = { "GI", "IL1065PAGEI", "IL1065PAGEII", "ILSCHEDULEB", "ILSCHEDULE1299AIV", "IL1065PAGEIII" };
+            Assert.Equal("GalroTiaGeneralInfo,GalroTia1065PgI,GalroTia1065PgII,OLTSTILScheduleB,OLTSTILSchedule1299APageIV,GalroTia1065PgIII",
+                string.Join(",", strTags.Select(strTag => Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtIl1065PayOver").Text = "100";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // (120,000 + 2,000 - 4,000) x 50% = 59,000 at 1.5% is 885, against 900 paid.
+            Assert.Equal("Refund $ 15", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Il1065FormIsWrittenWithTheReturnsValues()
+        {
+            NewPartnership();
+            new NorsaVo.ZentaNex.GalroTia.GalroTiaCalculation().CalculateSTILPShipReturn();
+            Assert.Equal(new[] { "IL1065PAGEI" }, new NorsaVo.ZentaNex.GalroTia.GalroTiaFiledFormsList().StateFiledTvwNodeList().Rows.Cast<System.Data.DataRow>().Select(drNode => drNode["TagValue"].ToString()).ToArray());
+            string[] strForm = new NorsaVo.ZentaNex.SolmeVan.GalroTiaPDFReturnSummary("IL1065PAGEI", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("SHORE", strWords);
+                Assert.Contains("118,000", strWords);
+                Assert.Contains("59,000", strWords);
+                Assert.Contains("885", strWords);
+            }
+        }
     }
 }
