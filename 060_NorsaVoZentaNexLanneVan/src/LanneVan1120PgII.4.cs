@@ -7,13 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Shared;
-using nsJALVOTIXGlobalConstants.JALVOTIXConstants;
-using nsJALVOTIXGlobalDesktopColorPallette.JALVOTIXGlobalDesktopVariables;
-using nsJALVOTIXGlobal.JALVOTIXGlobalVariables;
-using nsTalviRel.JALVOTIXNavigate;
-using nsJALVOTIXFedForms.JALVOTIXFedSTPkg;
-using nsJALVOTIXFedForms;
-using nsZentaNexSTCT;
 
 namespace NorsaVo.ZentaNex.LanneVan
 {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FendaRa;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -77,7 +78,7 @@ namespace NorsaVo.ZentaNex.LanneVan
                 // dialog cannot skip the refresh below.
                 BraneNo.gblnCanBypassWarn = false;
 
-                frmGARMETRAOverride objfrmGARMETRAOverride = new frmGARMETRAOverride(strParentID, strdesc, strTableName, strFieldName, strAmount);
+                frmOLTSTILOverride objfrmGARMETRAOverride = new frmOLTSTILOverride(strParentID, strdesc, strTableName, strFieldName, strAmount);
                 objfrmGARMETRAOverride.ShowDialog();
 
                 // The dialog leaves the flag false when the page should refresh. The meter is then

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.FendaRa;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.OLTSTILAudit;
 
 using System.Drawing.Printing;
 
-using NorsaVo.ZentaNex.OLTSTILUtilityClasses;
 
 namespace NorsaVo.ZentaNex.LanneVan
 {
