@@ -1,4 +1,3 @@
-using NorsaVo.ZentaNex.ValteRelResource;
 using System.ComponentModel;
 
 namespace NorsaVo.ZentaNex.ValteRel

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FendaRa;
 
 namespace NorsaVo.ZentaNex.ValteRel
 {

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.FendaRa;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.SolmeVan;
 using Infragistics.Win.Misc;
