@@ -125,5 +125,55 @@ namespace NorsaVo.Tests
                 Assert.Contains("885", strWords);
             }
         }
+
+        /// <summary>Opens the screen alone from the start, sets the editor, saves, and opens the screen again: the editor's value.</summary>
+        private static string SavedAndShownAgain(string strScreen, string strReturn, string strEditor, string strValue)
+        {
+            Form frmMain = Program.CreateWindow(strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<Control>(frmMain, strEditor).Text = strValue;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            frmMain = Program.CreateWindow(strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            string strShown = Find<Control>(frmMain, strEditor).Text.Trim();
+            frmMain.Dispose();
+            return strShown;
+        }
+
+        [Fact]
+        public void Il1120ScreensOpenAloneAndKeepWhatIsSaved()
+        {
+            string strReturn = NewReturn("insert into ccorp_label where ccorp_ein='366541111' & ccorp_name='PRAIRIE TOOLS INC'",
+                "insert into il_corp_1120 where il_1120_fed_tax_inc='250000' & il_1120_gambling='150'",
+                "insert into il_schd_ins where il_ins_base_inc='40000'");
+            foreach (string strScreen in new[] { "LanneVanGeneralInfo", "LanneVan1120PgII", "OLTSTILScheduleINS" })
+            {
+                Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanneVan." + strScreen, strReturn);
+                frmMain.Show();
+                Application.DoEvents();
+                Assert.Equal(strScreen, frmMain.Controls.Find(strScreen, true).First().GetType().Name);
+                frmMain.Dispose();
+            }
+            Assert.Equal("250000.00", Find<Control>(Program.CreateWindow("NorsaVo.ZentaNex.LanneVan.LanneVan1120PgII", strReturn), "txtIl1120FedTaxInc").Text.Trim());
+            Assert.Equal("275.00", SavedAndShownAgain("NorsaVo.ZentaNex.LanneVan.LanneVan1120PgIII", strReturn, "txtIl1120Gambling", "275"));
+        }
+
+        [Fact]
+        public void Il1120STScreensOpenAloneAndKeepWhatIsSaved()
+        {
+            string strReturn = NewReturn("insert into scorp_label where scorp_EIN='366542222' & scorp_name='FOX RIVER OUTFITTERS INC'",
+                "insert into il_scorp_1120s where il_1120s_ord_inc_schK='90000' & il_1120s_tot_sales='300000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValteRel.ValteRelGeneralInfo", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Assert.NotEmpty(frmMain.Controls.Find("ValteRelGeneralInfo", true));
+            frmMain.Dispose();
+            Assert.Equal("1500.00", SavedAndShownAgain("NorsaVo.ZentaNex.ValteRel.ValteRel1120STPgII", strReturn, "txtIl1120SReplaceTax", "1500"));
+            Assert.Equal("600.00", SavedAndShownAgain("NorsaVo.ZentaNex.ValteRel.ValteRel1120STPgIII", strReturn, "txtIl1120SPayExt", "600"));
+        }
     }
 }

@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.ValteRel
 
         private void ValteRel1120STPgI_Disposed(object sender, EventArgs e)
         {
-            this.Dispose();
+            // The page is disposed when this runs: disposing it again raised this event again, without end.
         }
         #region textbox events
         /// <summary>
