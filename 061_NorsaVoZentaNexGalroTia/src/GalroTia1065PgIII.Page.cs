@@ -31,8 +31,11 @@ namespace NorsaVo.ZentaNex.GalroTia
             Infragistics.Win.Misc.UltraButton ugbSave = new JALVOTIXFedContextMenu().GenerateSaveButton();
             ugbSave.Name = "cmdSave";
             ugbSave.Click += new EventHandler(cmdSave_Click);
-            ugbSave.Location = new System.Drawing.Point(20, this.Controls[0].Bottom + 10);
-            this.Controls[0].Controls.Add(ugbSave);
+            int intBottom = 0;
+            foreach (Control objControl in this.Controls)
+                intBottom = Math.Max(intBottom, objControl.Bottom);
+            ugbSave.Location = new System.Drawing.Point(480, intBottom + 10);
+            this.Controls.Add(ugbSave);
         }
 
         private void cmdSave_Click(object sender, EventArgs e)
