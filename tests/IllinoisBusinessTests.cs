@@ -64,6 +64,7 @@ namespace NorsaVo.Tests
             // 52,000 + 100 + 900 - 3,000 = 50,000 at 4.95% and 1.5% is 3,225, against 4,000 paid.
             Assert.Equal("Refund $ 775", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             Assert.Equal("3000", XMLFormConnect.XMLQuery("select il_1041_int_inc_treasury_f from il_corp_1041").Rows[0][0].ToString().Replace(",", "").Replace(".00", ""));
+            Assert.Equal("IL 1041,IL Schedule D", string.Join(",", Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvrForm => dgvrForm.Cells["pdfDesc"].Value)));
             frmMain.Dispose();
         }
 
@@ -174,6 +175,28 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal("1500.00", SavedAndShownAgain("NorsaVo.ZentaNex.ValteRel.ValteRel1120STPgII", strReturn, "txtIl1120SReplaceTax", "1500"));
             Assert.Equal("600.00", SavedAndShownAgain("NorsaVo.ZentaNex.ValteRel.ValteRel1120STPgIII", strReturn, "txtIl1120SPayExt", "600"));
+            // An other deduction without its description is refused: the error list shows and nothing is saved.
+            Form frmMain2 = Program.CreateWindow("NorsaVo.ZentaNex.ValteRel.ValteRel1120STPgII", strReturn);
+            frmMain2.Show();
+            Application.DoEvents();
+            Find<Control>(frmMain2, "txtIl1120SOthIncDuc").Text = "500";
+            Find<Control>(frmMain2, "txtIl1120SReplaceTax").Text = "900";
+            string strShown = "";
+            var tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmErrors = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "valvaNix" && frmOpen.Visible);
+                if (frmErrors == null) return;
+                tmrDialog.Stop();
+                strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text));
+                frmErrors.Close();
+            };
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain2, "cmdSave")).PerformClick();
+            tmrDialog.Stop();
+            frmMain2.Dispose();
+            Assert.Contains("Please enter the Description", strShown);
+            Assert.Equal("1500", XMLFormConnect.XMLQuery("select il_1120s_replace_tax from il_scorp_1120s").Rows[0][0].ToString().Replace(".00", ""));
         }
     }
 }
