@@ -65,6 +65,41 @@ namespace NorsaVo.Tests
             Assert.Equal("Refund $ 775", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             Assert.Equal("3000", XMLFormConnect.XMLQuery("select il_1041_int_inc_treasury_f from il_corp_1041").Rows[0][0].ToString().Replace(",", "").Replace(".00", ""));
             Assert.Equal("IL 1041,IL Schedule D", string.Join(",", Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvrForm => dgvrForm.Cells["pdfDesc"].Value)));
+            // Page II's link goes to Schedule 1299-B; Back returns to page II.
+            ucPage.GetType().GetMethod("LinkLabelClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { Find<Control>(ucPage, "llblIl1041EntZoneDivSub"), null });
+            Application.DoEvents();
+            Assert.Equal("OLTSTILSchedule1299BPageI", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucHub, "cmdPrev")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("VALROVIOPgII", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Il1041ScheduleDListsTheBeneficiariesAndEditsOneInItsDialog()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", NewTrust());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "VALROVIO"), "ILSCHEDULED");
+            DataGridView dgvBeneficiaries = Find<DataGridView>(ucPage, "dgvILScheduleD");
+            Assert.Equal(2, dgvBeneficiaries.Rows.Count);
+            dgvBeneficiaries.ClearSelection();
+            dgvBeneficiaries.Rows[1].Selected = true;
+            string strShown = "";
+            var tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmOLTSTILScheduleD" && frmOpen.Visible);
+                if (frmDialog == null) return;
+                tmrDialog.Stop();
+                strShown = Find<Control>(frmDialog, "txtIlPartName").Text;
+                frmDialog.Close();
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "cmdschBEdit").GetType().GetMethod("PerformClick").Invoke(Find<Control>(ucPage, "cmdschBEdit"), null);
+            tmrDialog.Stop();
+            Assert.Equal("BEN PRAIRIE", strShown.Trim());
             frmMain.Dispose();
         }
 
