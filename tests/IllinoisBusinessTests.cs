@@ -72,6 +72,11 @@ namespace NorsaVo.Tests
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucHub, "cmdPrev")).PerformClick();
             Application.DoEvents();
             Assert.Equal("VALROVIOPgII", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            // The search box finds a form by its tree text.
+            Find<Control>(ucHub, "txtSearchForm").Text = "IL Schedule I";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucHub, "cmdSearchForm")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("OLTSTILScheduleI", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
             frmMain.Dispose();
         }
 
