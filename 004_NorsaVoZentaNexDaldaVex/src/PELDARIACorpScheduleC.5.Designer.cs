@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpAccumDepletEyi.Appearance = appearance166;
             this.txtLaScorpAccumDepletEyi.AutoSize = false;
             this.txtLaScorpAccumDepletEyi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded4;
-            appearance167.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance167.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton110.Appearance = appearance167;
             editorButton110.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton110.Key = "SCRATCH";
@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpLandBy.AutoSize = false;
             this.txtLaScorpLandBy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded4;
             appearance170.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance170.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+            appearance170.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
             editorButton111.Appearance = appearance170;
             editorButton111.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton111.Tag = "Schedule C#Land#la_scorp_schd_m#la_scorp_land_by#1001";
@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpLandEy.AutoSize = false;
             this.txtLaScorpLandEy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded4;
             appearance173.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance173.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+            appearance173.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
             editorButton112.Appearance = appearance173;
             editorButton112.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton112.Tag = "Schedule C#Land#la_scorp_schd_m#la_scorp_land_eyc#1001";
@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpLandByi.Appearance = appearance175;
             this.txtLaScorpLandByi.AutoSize = false;
             this.txtLaScorpLandByi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded4;
-            appearance176.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance176.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton113.Appearance = appearance176;
             editorButton113.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton113.Key = "SCRATCH";
@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpLandEyi.Appearance = appearance178;
             this.txtLaScorpLandEyi.AutoSize = false;
             this.txtLaScorpLandEyi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded4;
-            appearance179.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance179.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton114.Appearance = appearance179;
             editorButton114.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton114.Key = "SCRATCH";
@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpRealTangiBy.AutoSize = false;
             this.txtLaScorpRealTangiBy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded4;
             appearance182.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance182.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+            appearance182.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
             editorButton115.Appearance = appearance182;
             editorButton115.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton115.Tag = "Schedule C#Other real & tangible assets #la_scorp_schd_m#la_scorp_real_tangi_by#1001";
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpRealTangiByi.Appearance = appearance184;
             this.txtLaScorpRealTangiByi.AutoSize = false;
             this.txtLaScorpRealTangiByi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded4;
-            appearance185.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance185.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton116.Appearance = appearance185;
             editorButton116.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton116.Key = "SCRATCH";
@@ -531,7 +531,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpRealTangiEyi.Appearance = appearance187;
             this.txtLaScorpRealTangiEyi.AutoSize = false;
             this.txtLaScorpRealTangiEyi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded4;
-            appearance188.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance188.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton117.Appearance = appearance188;
             editorButton117.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton117.Key = "SCRATCH";
@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpTotRealTangBy.Appearance = appearance190;
             this.txtLaScorpTotRealTangBy.AutoSize = false;
             this.txtLaScorpTotRealTangBy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded4;
-            appearance191.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance191.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton118.Appearance = appearance191;
             editorButton118.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton118.Key = "SCRATCH";
@@ -672,7 +672,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpTotRealTangEy.Appearance = appearance193;
             this.txtLaScorpTotRealTangEy.AutoSize = false;
             this.txtLaScorpTotRealTangEy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded4;
-            appearance194.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance194.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton119.Appearance = appearance194;
             editorButton119.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton119.Key = "SCRATCH";

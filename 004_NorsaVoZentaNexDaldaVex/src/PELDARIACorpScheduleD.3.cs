@@ -1,23 +1,8 @@
-using NorsaVo.Constants.JALVOTIXConstants;
-using NorsaVo.JALVOTIXBase;
-using NorsaVo.JALVOTIXColResources;
 using NorsaVo.TalviRel;
-using NorsaVo.JALVOTIXEntityResources.BusinessObjects;
-using NorsaVo.JALVOTIXEntityResources.DataAccessObjects;
-using NorsaVo.JALVOTIXEntityResources.JALVOTIXStdState;
-using NorsaVo.JALVOTIXModuleResources;
-using NorsaVo.ZentaNex.GeneralModalForms.ComparativeReport.ComparativeReportState;
-using NorsaVo.ZentaNex.DaldaVex.OLTLAAppendix;
-using NorsaVo.ZentaNex.ReportOptions;
-using NorsaVo.Reporting;
-using NorsaVo.SharedFunctions;
-using NorsaVo.StateResources.SQLResources;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.GWScheduleForms;
-using NorsaVo.Entity.Services;
 
 namespace NorsaVo.ZentaNex.DaldaVex
 {

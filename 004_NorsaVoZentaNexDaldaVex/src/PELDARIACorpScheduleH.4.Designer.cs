@@ -179,7 +179,7 @@ public partial class PELDARIACorpScheduleH
             this.txtLaScorpExcesResEy.Appearance = appearance3;
             this.txtLaScorpExcesResEy.AutoSize = false;
             this.txtLaScorpExcesResEy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance4.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance4.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton3.Appearance = appearance4;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton3.Key = "SCRATCH";
@@ -226,7 +226,7 @@ public partial class PELDARIACorpScheduleH
             this.txtLaScorpTotAssetsF.Appearance = appearance6;
             this.txtLaScorpTotAssetsF.AutoSize = false;
             this.txtLaScorpTotAssetsF.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance7.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance7.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton4.Appearance = appearance7;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton4.Key = "SCRATCH";
@@ -274,7 +274,7 @@ public partial class PELDARIACorpScheduleH
             this.txtLaScorpTotAssetsEy.Appearance = appearance9;
             this.txtLaScorpTotAssetsEy.AutoSize = false;
             this.txtLaScorpTotAssetsEy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance10.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance10.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton5.Appearance = appearance10;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton5.Key = "SCRATCH";
@@ -334,7 +334,7 @@ public partial class PELDARIACorpScheduleH
             this.txtLaScorpBegYrBalEy.Appearance = appearance1;
             this.txtLaScorpBegYrBalEy.AutoSize = false;
             this.txtLaScorpBegYrBalEy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance2.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+            appearance2.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton1.Key = "SCRATCH";

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.PELDARIAGeneralBusiness;
-using NorsaVo.ZentaNex.PELDARIAGeneralBusiness.ADO;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.PELDARIACorpForms;
 using System.Drawing;
-using NorsaVo.ZentaNex.PELDARIAGeneralBusiness.ValueObjects;
-using NorsaVo.ZentaNex.PELDARIACorpCommon;
 
 namespace NorsaVo.ZentaNex.DaldaVex
 {

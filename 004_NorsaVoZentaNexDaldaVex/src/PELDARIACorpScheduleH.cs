@@ -44,15 +44,15 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			LoadStoredValues();
 
 			//Handle the context menu events
-			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click+=new EventHandler(JALVOTIXResetScreen_ContextMenu);
+			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click+=new EventHandler(OLTResetScreen_ContextMenu);
 			// Deleting is not offered on this screen; the item is disabled instead of being given
 			// a handler.
 			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled=false;
-			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click+=new EventHandler(JALVOTIXHelp_ContextMenu);		
-			this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click+=new EventHandler(JALVOTIXScratchpad_ContextMenu);		
-			this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click+=new EventHandler(JALVOTIXDoOveride_ContextMenu);		
-			this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click+=new EventHandler(JALVOTIXUndoOverride_ContextMenu);		
-			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click+=new EventHandler(JALVOTIXSaveButton_ContextMenu);		
+			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click+=new EventHandler(OLTHelp_ContextMenu);		
+			this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click+=new EventHandler(OLTScratchpad_ContextMenu);		
+			this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click+=new EventHandler(OLTDoOveride_ContextMenu);		
+			this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click+=new EventHandler(OLTUndoOverride_ContextMenu);		
+			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click+=new EventHandler(OLTSaveButton_ContextMenu);		
 			
 			//generate the button
 			UltraButton btnSave=objFedContextMenu.GenerateSaveButton();

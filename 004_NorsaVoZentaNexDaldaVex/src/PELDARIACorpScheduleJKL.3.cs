@@ -10,46 +10,12 @@ namespace NorsaVo.ZentaNex.DaldaVex {
 	using Infragistics.Win.UltraWinEditors;
 
 	public partial class PELDARIACorpScheduleJKL : System.Windows.Forms.UserControl {
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpPriorCheckNo;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpYearPri;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpDayPri;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpMonthPri;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpCredPriorYr;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpFrstQuatPymnt;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpYearFrsr;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpDayFrst;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpMonthFrst;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpFrstCheckNo;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpTrdQuatPymnt;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpYearTrd;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpDayTrd;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpMonthTrd;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpTrdCheckNo;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpScndQuatPymnt;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpYearScnd;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpDayScnd;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpMonthScnd;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpScndCheckNo;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpPymntMadExt;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpYearExt;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpDayExt;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpMonthExt;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpExtCheckNo;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpForthQuatPymnt;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpYearFrth;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpDayFrth;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboLaScorpMonthFrth;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLaScorpForthCheckNo;
-		private System.Windows.Forms.ErrorProvider errproSTLASCorp;
 
 
 		/// <summary>
 		/// Declaration Part
 		/// </summary>
 
-		private bool mblnErrFlag;
-		private bool mblnIsBlockValidation;
-		private bool mblnIsExceptionThrown;
 
         private void LoadStoredValues()
         {

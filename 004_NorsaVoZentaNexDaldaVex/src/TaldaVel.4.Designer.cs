@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpAccumDep.AutoSize = false;
             this.txtLaScorpAccumDep.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance121.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance121.Image = RenlaRel.ow;
+            appearance121.Image = PELDARIAGeneralResource.ow;
             editorButton22.Appearance = appearance121;
             editorButton22.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton22.Tag = "Schedule G#Accumulated depletion#la_scorp_schd_a#la_scorp_accum_dep#1001";
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpDepletAss.AutoSize = false;
             this.txtLaScorpDepletAss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance124.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance124.Image = RenlaRel.ow;
+            appearance124.Image = PELDARIAGeneralResource.ow;
             editorButton23.Appearance = appearance124;
             editorButton23.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton23.Tag = "Schedule G#Depletable assets#la_scorp_schd_a#la_scorp_deplet_ass#1001";
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpAccAmortDep.AutoSize = false;
             this.txtLaScorpAccAmortDep.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance127.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance127.Image = RenlaRel.ow;
+            appearance127.Image = PELDARIAGeneralResource.ow;
             editorButton24.Appearance = appearance127;
             editorButton24.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton24.Tag = "Schedule G#Accumulated depreciation#la_scorp_schd_a#la_scorp_acc_amort_dep#1001";
@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpFixDepAsst.AutoSize = false;
             this.txtLaScorpFixDepAsst.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance130.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance130.Image = RenlaRel.ow;
+            appearance130.Image = PELDARIAGeneralResource.ow;
             editorButton25.Appearance = appearance130;
             editorButton25.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton25.Tag = "Schedule G#Bldgs. and other depreciable assets#la_scorp_schd_a#la_scorp_fix_dep_asst" +
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpInventories.AutoSize = false;
             this.txtLaScorpInventories.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance133.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance133.Image = RenlaRel.ow;
+            appearance133.Image = PELDARIAGeneralResource.ow;
             editorButton26.Appearance = appearance133;
             editorButton26.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton26.Tag = "Schedule G#Inventories#la_scorp_schd_a#la_scorp_inventories#1001";
@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpAccumAmort.AutoSize = false;
             this.txtLaScorpAccumAmort.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance136.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance136.Image = RenlaRel.ow;
+            appearance136.Image = PELDARIAGeneralResource.ow;
             editorButton27.Appearance = appearance136;
             editorButton27.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton27.Tag = "Schedule G#Accumulated depreciation#la_scorp_schd_a#la_scorp_accum_amort#1001";
@@ -567,7 +567,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpIntangAsst.AutoSize = false;
             this.txtLaScorpIntangAsst.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance139.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance139.Image = RenlaRel.ow;
+            appearance139.Image = PELDARIAGeneralResource.ow;
             editorButton28.Appearance = appearance139;
             editorButton28.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton28.Tag = "Schedule G#Other intangible assets#la_scorp_schd_a#la_scorp_intang_asst#1001";
@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpLoans.AutoSize = false;
             this.txtLaScorpLoans.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance142.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance142.Image = RenlaRel.ow;
+            appearance142.Image = PELDARIAGeneralResource.ow;
             appearance142.TextVAlignAsString = "Bottom";
             editorButton29.Appearance = appearance142;
             editorButton29.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
@@ -732,7 +732,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtLaScorpOtherInvests.AutoSize = false;
             this.txtLaScorpOtherInvests.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance145.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance145.Image = RenlaRel.ow;
+            appearance145.Image = PELDARIAGeneralResource.ow;
             editorButton30.Appearance = appearance145;
             editorButton30.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton30.Tag = "Schedule G#Other investments#la_scorp_schd_a#la_scorp_other_invests#1001";

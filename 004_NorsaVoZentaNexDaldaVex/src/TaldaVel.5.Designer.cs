@@ -92,7 +92,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			this.txtLaScorpUsObligats.AutoSize = false;
 			this.txtLaScorpUsObligats.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance11.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-			appearance11.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+			appearance11.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
 			editorButton9.Appearance = appearance11;
 			editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio;
 			editorButton9.Tag = "Schedule G#Investment in U.S.  obligations#la_scorp_schd_a#la_scorp_us_obligats#1001";
@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			this.txtLaScorpBadDebts.AutoSize = false;
 			this.txtLaScorpBadDebts.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance14.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-			appearance14.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+			appearance14.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
 			editorButton12.Appearance = appearance14;
 			editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio;
 			editorButton12.Tag = "Schedule G#Reserve for bad debts#la_scorp_schd_a#la_scorp_bad_debts#1001";
@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			this.txtLaScorpTradeNotes.AutoSize = false;
 			this.txtLaScorpTradeNotes.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance18.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-			appearance18.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+			appearance18.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
 			editorButton14.Appearance = appearance18;
 			editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio;
 			editorButton14.Tag = "Schedule G#Notes and accounts receivable#la_scorp_schd_a#la_scorp_trade_notes#1001";
@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			this.txtLaScorpCash.AutoSize = false;
 			this.txtLaScorpCash.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance21.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-			appearance21.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+			appearance21.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
 			editorButton15.Appearance = appearance21;
 			editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio;
 			editorButton15.Tag = "Schedule G#Cash#la_scorp_schd_a#la_scorp_cash#1001";
@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			this.txtLaScorpRetainEarn.Appearance = appearance22;
 			this.txtLaScorpRetainEarn.AutoSize = false;
 			this.txtLaScorpRetainEarn.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance25.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+			appearance25.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
 			editorButton16.Appearance = appearance25;
 			editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio;
 			editorButton16.Key = "SCRATCH";
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			this.txtLaScorpCommonStock.AutoSize = false;
 			this.txtLaScorpCommonStock.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance29.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-			appearance29.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+			appearance29.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
 			editorButton17.Appearance = appearance29;
 			editorButton17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio;
 			editorButton17.Tag = "Schedule G#Common stock#la_scorp_schd_a#la_scorp_common_stock#1001";
@@ -518,7 +518,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			this.txtLaScorpPaidInCapit.AutoSize = false;
 			this.txtLaScorpPaidInCapit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance33.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-			appearance33.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+			appearance33.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
 			editorButton18.Appearance = appearance33;
 			editorButton18.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio;
 			editorButton18.Tag = "Schedule G#Paid-in or capital surplus#la_scorp_schd_a#la_scorp_paid_in_capit#1001";
@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			this.txtLaScorpPrefdStock.Appearance = appearance36;
 			this.txtLaScorpPrefdStock.AutoSize = false;
 			this.txtLaScorpPrefdStock.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance39.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.scratchpad;
+			appearance39.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.scratchpad;
 			editorButton20.Appearance = appearance39;
 			editorButton20.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio;
 			editorButton20.Key = "SCRATCH";
@@ -627,7 +627,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			this.txtLaScorpOtherLiabi.AutoSize = false;
 			this.txtLaScorpOtherLiabi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance42.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-			appearance42.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+			appearance42.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
 			editorButton24.Appearance = appearance42;
 			editorButton24.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio;
 			editorButton24.Tag = "Schedule G#Other liabilities#la_scorp_schd_a#la_scorp_other_liabi#1001";
@@ -682,7 +682,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			this.txtLaScorpMortBonds.AutoSize = false;
 			this.txtLaScorpMortBonds.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance45.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-			appearance45.Image = global::NorsaVo.ZentaNex.PELDARIAGeneralResource.ow;
+			appearance45.Image = global::NorsaVo.ZentaNex.DaldaVex.PELDARIAGeneralResource.ow;
 			editorButton26.Appearance = appearance45;
 			editorButton26.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio;
 			editorButton26.Tag = "Schedule G#Mortgages, notes, and bonds payable#la_scorp_schd_a#la_scorp_mort_bonds#1001";

@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
 
             // Generate Context Menu Object
-            ZenneVio olcmFEDMisc = new ZenneVio();
+            JALVOTIXFedContextMenu olcmFEDMisc = new JALVOTIXFedContextMenu();
 
             // Context Menu
             ContextMenuStrip cmSTLASCorpScheduleG = olcmFEDMisc.GenerateContextMenu();

@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Louisiana CIFT-620 screens of part 004 (NorsaVo.ZentaNex.DaldaVex), each opened alone by the start.</summary>
+    public class LouisianaCorporationScreensTests
+    {
+        private static string NewReturn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] { "insert into scorp_label where scorp_ein='721234567' & scorp_name='BAYOU BOATWORKS INC'",
+                "insert into la_scorp_frm620", "insert into la_scorp_schd_i", "insert into la_scorp_schd_k" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control ctlIn)
+        {
+            return ctlIn.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(Descendants(ctlChild)));
+        }
+
+        [Fact]
+        public void EachScreenOpensWithoutAnErrorAndSchedulesJKLKeepThePriorYearsCredit()
+        {
+            string strReturn = NewReturn();
+            int intDialogs = 0;
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { intDialogs++; f.Close(); });
+            tmrDialog.Start();
+            foreach (string strType in new[] { "PELDARIASCorpGeneralInfo", "PELDARIASCorpSchedK", "PELDARIACorpScheduleAB", "PELDARIACorpScheduleC", "PELDARIACorpScheduleD",
+                "PELDARIACorpScheduleEF", "PELDARIACorpScheduleH", "TaldaVel", "PELDARIACorpBankInfo", "PELDARIACorpES", "PELDARIACorpPayment", "PELDARIASCorpWrkst" })
+            {
+                Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.DaldaVex." + strType, strReturn);
+                frmScreen.Show();
+                Application.DoEvents();
+                Assert.Contains(Descendants(frmScreen), ctlScreen => ctlScreen.GetType().Name == strType);
+                frmScreen.Dispose();
+            }
+            Assert.Equal(0, intDialogs);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DaldaVex.PELDARIACorpScheduleJKL", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            frmMain.Controls.Find("txtLaScorpCredPriorYr", true)[0].Text = "500";
+            Descendants(frmMain).OfType<Infragistics.Win.Misc.UltraButton>().First(b => b.Text == "Save").PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal(0, intDialogs);
+            Assert.Equal("500", BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select la_scorp_cred_prior_yr from la_scorp_schd_i").Rows[0][0].ToString()).ToString());
+            frmMain.Dispose();
+        }
+    }
+}
