@@ -12,11 +12,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
     /// city's row in oh_generic_city. The fields below carry amounts from CityAllocation into
     /// CalculateOHCYTXGEN, so the two must run in that order for the same city.
     /// </summary>
-    public class EVRIMEXAuditCalculations
+    public partial class EVRIMEXAuditCalculations
     {
-        DataTable dtResData;
-        string strSqlQuery;
-        double city_business_inc, city_supp_income, city_other_inc, city_wages_salaries_tips, AGI_elrevan, city_other_gains, city_farm_loss, city_busi_exp_reser_artist, oh_city_nontax_inc, oh_city_perc_AGI, oh_othrcy_withhld_FED, oh_cy_txwithhld_FED;
 
         /// <summary>
         /// Expects CityAllocation to have been called for the same city first. Otherwise the wage,

@@ -17,34 +17,10 @@ namespace NorsaVo.ZentaNex.ZenveVik
     /// Builds the Ixletec city tax PDFs: the work pad, numbered statement pages, and a merged
     /// statements file. Each finished file is recorded as "display name#path" in mstrcolCyTxForms.
     /// </summary>
-    public class EVRIMEXPDFAuditReturnSummary
+    public partial class EVRIMEXPDFAuditReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFdoc;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private double mdblPDFPageHeight;
-        private double mdblPDFPageWidth;
-        private int mintStmtNumber;
-        private StringCollection mstrcolCyTxForms;
-        private StringCollection mstrcolStMultiPages;
-        private StringCollection mstrcolCytxStmts;
-        private StringCollection mstrcolCyTxStmtForms;
-        private StringCollection mstrcolStmts;
-        private string mstrOutPDFPrefix;
         private string mstrSSN;
-        private string mstrTPName;
-        private string strPriName;
-        private string mstrSpSSN;
-        private string mstrFilingStatus;
         private PDFlib_dotnet.PDFlib mobjPDF;
-        private string mstrPDFLicence;
-        private string mstrPDFfontFace;
-        private System.Diagnostics.Process objPdfProcess;
-        private bool mblnPrintThisForm;
-        private string mstrPrimarySSN;
 
         /// <summary>
         /// Writes one work pad listing every form in ohcytx_scratchpad_info. Lines are grouped by

@@ -9,7 +9,7 @@ using JALVOTIXEncryptionDecryption;
 
 namespace NorsaVo.ZentaNex.ZenveVik
 {
-    public class EVRIMEXPDFAuditReturnSummary
+    public partial class EVRIMEXPDFAuditReturnSummary
     {
         public string OHcityname(string citycode)
         {

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using NorsaVo.JALVOTIXEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 namespace NorsaVo.ZentaNex.ZenveVik

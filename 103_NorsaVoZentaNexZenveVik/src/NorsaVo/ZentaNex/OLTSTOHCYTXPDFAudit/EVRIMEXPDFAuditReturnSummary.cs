@@ -4,7 +4,7 @@ using PDFlib_dotnet;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit
+namespace NorsaVo.ZentaNex.ZenveVik
 {
     public partial class EVRIMEXPDFAuditReturnSummary
     {
