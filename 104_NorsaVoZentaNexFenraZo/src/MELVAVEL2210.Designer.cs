@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 namespace NorsaVo.ZentaNex.FenraZo
 {
-	public partial class MELVAVEL2210 : System.Windows.Forms.UserControl
+	public partial class OLTSTOH2210 : System.Windows.Forms.UserControl
 	{
         private void InitializeComponentPart5()
         {
@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhCummDedFedAgiColb.AutoSize = false;
             this.txtOhCummDedFedAgiColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
-            appearance2.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            appearance2.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             EditorButton editorButton1 = new EditorButton("SCRATCH");
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhCummDedFedAgiCola.AutoSize = false;
             this.txtOhCummDedFedAgiCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
-            appearance5.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            appearance5.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             EditorButton editorButton2 = new EditorButton("SCRATCH");
             editorButton2.Appearance = appearance5;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhCummAddFedAgiColc.AutoSize = false;
             this.txtOhCummAddFedAgiColc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
-            appearance8.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             EditorButton editorButton3 = new EditorButton("SCRATCH");
             editorButton3.Appearance = appearance8;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhCummAddFedAgiColb.AutoSize = false;
             this.txtOhCummAddFedAgiColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
-            appearance11.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            appearance11.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             EditorButton editorButton4 = new EditorButton("SCRATCH");
             editorButton4.Appearance = appearance11;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -269,7 +269,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhCummAddFedAgiCola.AutoSize = false;
             this.txtOhCummAddFedAgiCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
-            appearance14.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            appearance14.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             EditorButton editorButton5 = new EditorButton("SCRATCH");
             editorButton5.Appearance = appearance14;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhCummFedAgiColc.AutoSize = false;
             this.txtOhCummFedAgiColc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
-            appearance17.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            appearance17.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             EditorButton editorButton6 = new EditorButton("SCRATCH");
             editorButton6.Appearance = appearance17;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhCummFedAgiColb.AutoSize = false;
             this.txtOhCummFedAgiColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
-            appearance20.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            appearance20.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             EditorButton editorButton7 = new EditorButton("SCRATCH");
             editorButton7.Appearance = appearance20;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhCummFedAgiCola.AutoSize = false;
             this.txtOhCummFedAgiCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
-            appearance23.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            appearance23.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             EditorButton editorButton8 = new EditorButton("SCRATCH");
             editorButton8.Appearance = appearance23;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -595,7 +595,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhCummTaxExtTaxCola.AutoSize = false;
             this.txtOhCummTaxExtTaxCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
-            appearance26.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            appearance26.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             EditorButton editorButton9 = new EditorButton("SCRATCH");
             editorButton9.Appearance = appearance26;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhOverpayCreditCold.AutoSize = false;
             this.txtOhOverpayCreditCold.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
-            appearance29.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            appearance29.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             EditorButton editorButton10 = new EditorButton("SCRATCH");
             editorButton10.Appearance = appearance29;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;

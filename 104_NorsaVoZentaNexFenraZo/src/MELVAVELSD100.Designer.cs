@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.FenraZo
 {
-    public partial class MELVAVELSD100 : System.Windows.Forms.UserControl
+    public partial class OLTSTOHSD100 : System.Windows.Forms.UserControl
     {
         private void InitializeComponentPart3()
         {
@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhSd100IntPenalty.Appearance = penaltyAppearance;
             this.txtOhSd100IntPenalty.AutoSize = false;
             this.txtOhSd100IntPenalty.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            penaltyButtonAppearance.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            penaltyButtonAppearance.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             penaltyButton.Appearance = penaltyButtonAppearance;
             penaltyButton.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             penaltyButton.Key = "SCRATCH";
@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhEsElrevan4qtr.Appearance = elrevan4Appearance;
             this.txtOhEsElrevan4qtr.AutoSize = false;
             this.txtOhEsElrevan4qtr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            elrevan4ButtonAppearance.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            elrevan4ButtonAppearance.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             elrevan4Button.Appearance = elrevan4ButtonAppearance;
             elrevan4Button.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             elrevan4Button.Key = "SCRATCH";
@@ -174,7 +174,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhEsElrevan3qtr.Appearance = elrevan3Appearance;
             this.txtOhEsElrevan3qtr.AutoSize = false;
             this.txtOhEsElrevan3qtr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            elrevan3ButtonAppearance.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            elrevan3ButtonAppearance.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             elrevan3Button.Appearance = elrevan3ButtonAppearance;
             elrevan3Button.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             elrevan3Button.Key = "SCRATCH";
@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhEsElrevan2qtr.Appearance = elrevan2Appearance;
             this.txtOhEsElrevan2qtr.AutoSize = false;
             this.txtOhEsElrevan2qtr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            elrevan2ButtonAppearance.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            elrevan2ButtonAppearance.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             elrevan2Button.Appearance = elrevan2ButtonAppearance;
             elrevan2Button.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             elrevan2Button.Key = "SCRATCH";
@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhEsElrevan1qtr.Appearance = elrevan1Appearance;
             this.txtOhEsElrevan1qtr.AutoSize = false;
             this.txtOhEsElrevan1qtr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            elrevan1ButtonAppearance.Image = global::NorsaVo.ZentaNex.FenraZo.MELVAVELResource.scratchpad;
+            elrevan1ButtonAppearance.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.scratchpad;
             elrevan1Button.Appearance = elrevan1ButtonAppearance;
             elrevan1Button.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             elrevan1Button.Key = "SCRATCH";

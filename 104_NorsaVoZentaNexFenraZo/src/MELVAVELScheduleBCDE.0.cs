@@ -6,13 +6,13 @@ using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DrateVia;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.MELVAVELCYTXPDFAudit;
+using NorsaVo.ZentaNex.ZenveVik;
 using NorsaVo.ZentaNex.MisaZa;
 using Infragistics.Win.UltraWinToolTip;
 
 namespace NorsaVo.ZentaNex.FenraZo
 {
-    public partial class MELVAVELScheduleBCDE : System.Windows.Forms.UserControl
+    public partial class OLTSTOHScheduleBCDE : System.Windows.Forms.UserControl
     {
         #region class level variables
 
@@ -34,9 +34,9 @@ namespace NorsaVo.ZentaNex.FenraZo
         #region Constructor
 
         /// <summary>
-        /// Constructor of the class "MELVAVELScheduleBCDE"
+        /// Constructor of the class "OLTSTOHScheduleBCDE"
         /// </summary>
-        public MELVAVELScheduleBCDE()
+        public OLTSTOHScheduleBCDE()
         {
             InitializeComponent();
             ApplyTheme();
@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             llbScheduleC.TabStop = false;
             llblpassentity.TabStop = false;
             llblfitcdt.TabStop = false;
-            this.Disposed += new EventHandler(MELVAVELScheduleBCDE_Disposed);
+            this.Disposed += new EventHandler(OLTSTOHScheduleBCDE_Disposed);
             this.Load += new EventHandler(SetPageFocus);
             this.rdooh_ret_inc_cred_ind.ValueChanged += new EventHandler(rdooh_ret_inc_cred_ind_valuechanged);
             llblJobTRainingWrksht.LinkClicked += new LinkLabelLinkClickedEventHandler(LinkLabelClickEvent);
@@ -181,20 +181,20 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.ContextMenuStrip = contextMenu;
             // These item keys must exist in the generated menu; a missing key makes the indexer
             // return null and the constructor throws.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             // END of Context Menu Program
             // Save Button
             Infragistics.Win.Misc.UltraButton ultraButtonSave = objFedContextMenu.GenerateSaveButton();
             // The save button is created at run time and added after the control loop, so it never
             // receives the highlight or arrow handlers.
-            ultraButtonSave.Location = MELVAVELFrmFunction.locateSaveButton(gbxWholeBox, ultraButtonSave);
+            ultraButtonSave.Location = OLTSTOHFrmFunction.locateSaveButton(gbxWholeBox, ultraButtonSave);
             ultraButtonSave.Click += new EventHandler(cmdSave_Click);
             ultraButtonSave.TabIndex = txtfitcredit.TabIndex + 1;
             this.gbxWholeBox.Controls.Add(ultraButtonSave);
@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         #endregion
 
         // Form Disposed
-        private void MELVAVELScheduleBCDE_Disposed(object sender, EventArgs e)
+        private void OLTSTOHScheduleBCDE_Disposed(object sender, EventArgs e)
         {
             // Writes the in-memory form data to file whenever the control is disposed, including
             // when a link navigates away.
@@ -441,8 +441,8 @@ namespace NorsaVo.ZentaNex.FenraZo
                 LinkLabel linkLblobj = (LinkLabel)sender;
                 if (linkLblobj.Tag.ToString().Trim() != "")
                 {
-                    frmMELVAVELCredits objfrmMELVAVELCredits = new frmMELVAVELCredits(linkLblobj.Tag.ToString());                    
-                    objfrmMELVAVELCredits.ShowDialog();
+                    frmOLTSTOHCredits objfrmOLTSTOHCredits = new frmOLTSTOHCredits(linkLblobj.Tag.ToString());                    
+                    objfrmOLTSTOHCredits.ShowDialog();
                     // Recalculates and reloads after the dialog closes, even when it was
                     // cancelled.
                     this.CalculateRefundMeter();

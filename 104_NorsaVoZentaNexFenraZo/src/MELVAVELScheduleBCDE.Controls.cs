@@ -3,13 +3,13 @@ using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DrateVia;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.MELVAVELCYTXPDFAudit;
+using NorsaVo.ZentaNex.ZenveVik;
 using NorsaVo.ZentaNex.MisaZa;
 using Infragistics.Win.UltraWinToolTip;
 
 namespace NorsaVo.ZentaNex.FenraZo
 {
-    public partial class MELVAVELScheduleBCDE : System.Windows.Forms.UserControl
+    public partial class OLTSTOHScheduleBCDE : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// Shared scratch table for every query in the constructor; each query replaces the
@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label5;
         /// <summary>
-        /// Credit link: its Tag names the credit opened in frmMELVAVELCredits, and the screen then
+        /// Credit link: its Tag names the credit opened in frmOLTSTOHCredits, and the screen then
         /// recalculates and reloads.
         /// </summary>
         private System.Windows.Forms.LinkLabel llblpassentity;

@@ -1,5 +1,5 @@
 using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
+using NorsaVo.ZentaNex.ZenveVik;
 
 namespace NorsaVo.ZentaNex.FenraZo
 {
@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             // cmdFirst
             // 
             appearance4.BackColor = System.Drawing.Color.Gainsboro;
-            appearance4.Image = NorsaVo.ZentaNex.FenraZo.Properties.Resources.first1;
+            appearance4.Image = NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.first1;
             cmdFirst.Appearance = appearance4;
             cmdFirst.BackColorInternal = System.Drawing.Color.Gainsboro;
             cmdFirst.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -639,7 +639,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             // cmdPrev
             // 
             appearance5.BackColor = System.Drawing.Color.Gainsboro;
-            appearance5.Image = NorsaVo.ZentaNex.FenraZo.Properties.Resources.prev1;
+            appearance5.Image = NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.prev1;
             cmdPrev.Appearance = appearance5;
             cmdPrev.BackColorInternal = System.Drawing.Color.Gainsboro;
             cmdPrev.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -661,7 +661,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             // cmdLast
             // 
             appearance6.BackColor = System.Drawing.Color.Gainsboro;
-            appearance6.Image = NorsaVo.ZentaNex.FenraZo.Properties.Resources.last1;
+            appearance6.Image = NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.last1;
             cmdLast.Appearance = appearance6;
             cmdLast.BackColorInternal = System.Drawing.Color.Gainsboro;
             cmdLast.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -683,7 +683,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             // cmdNext
             // 
             appearance7.BackColor = System.Drawing.Color.Gainsboro;
-            appearance7.Image = NorsaVo.ZentaNex.FenraZo.Properties.Resources.next4;
+            appearance7.Image = NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.next4;
             cmdNext.Appearance = appearance7;
             cmdNext.BackColorInternal = System.Drawing.Color.Gainsboro;
             cmdNext.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -933,7 +933,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             infrOHFormNavHdr.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { infrStateTaxTabs, infrCityTaxTabs });
             infrOHFormNavHdr.TabStop = false;
             infrOHFormNavHdr.ViewStyle = Infragistics.Win.UltraWinTabControl.ViewStyle.VisualStudio;
-            infrOHFormNavHdr.ActiveTabChanged += new Infragistics.Win.UltraWinTabControl.ActiveTabChangedEventHandler(infrOHFormNavHdr_ActiveTabChanged);
+            infrOHFormNavHdr.ActiveTabChanged += new Infragistics.Win.UltraWinTabControl.ActiveTabChangedEventHandler(infrOHFormNavHdr_Click);
             // 
             // ultraTabSharedControlsPage1
             // 
@@ -944,7 +944,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             // cmdCYTXSummary
             // 
             appearance12.BackColor = System.Drawing.Color.White;
-            appearance12.Image = Properties.Resources.pdf1;
+            appearance12.Image = OLTSTOHResource.pdf1;
             cmdCYTXSummary.Appearance = appearance12;
             cmdCYTXSummary.BackColorInternal = System.Drawing.Color.White;
             cmdCYTXSummary.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -964,7 +964,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             // cmdRefundMeterMinMax
             // 
             appearance13.BackColor = System.Drawing.Color.White;
-            appearance13.Image = Properties.Resources.min;
+            appearance13.Image = OLTSTOHResource.min;
             cmdRefundMeterMinMax.Appearance = appearance13;
             cmdRefundMeterMinMax.BackColorInternal = System.Drawing.Color.White;
             cmdRefundMeterMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1053,7 +1053,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             // 
             cmdPanelSetup.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             appearance14.BackColor = System.Drawing.Color.Gainsboro;
-            appearance14.Image = Properties.Resources.ManagePanels;
+            appearance14.Image = OLTSTOHResource.ManagePanels;
             cmdPanelSetup.Appearance = appearance14;
             cmdPanelSetup.BackColorInternal = System.Drawing.Color.Gainsboro;
             cmdPanelSetup.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1121,7 +1121,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             // cmdShowPDFMinMax
             // 
             appearance18.BackColor = System.Drawing.Color.White;
-            appearance18.Image = Properties.Resources.min;
+            appearance18.Image = OLTSTOHResource.min;
             cmdShowPDFMinMax.Appearance = appearance18;
             cmdShowPDFMinMax.BackColorInternal = System.Drawing.Color.White;
             cmdShowPDFMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

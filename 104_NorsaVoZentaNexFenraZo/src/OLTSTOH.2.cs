@@ -12,7 +12,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.DrateVia;
 using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
+using NorsaVo.ZentaNex.ZenveVik;
 
 
 namespace NorsaVo.ZentaNex.FenraZo

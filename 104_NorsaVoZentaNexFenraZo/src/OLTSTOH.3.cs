@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.MisaZa;
 using System.Threading;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
+using NorsaVo.ZentaNex.ZenveVik;
 
 namespace NorsaVo.ZentaNex.FenraZo
 {

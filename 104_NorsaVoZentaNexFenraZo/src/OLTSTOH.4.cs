@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.DrateVia;
 using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
+using NorsaVo.ZentaNex.ZenveVik;
 
 namespace NorsaVo.ZentaNex.FenraZo
 {	public partial class OLTSTOH : System.Windows.Forms.UserControl

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.MisaZa;
 
 using NorsaVo.ZentaNex.DrateVia;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
+using NorsaVo.ZentaNex.ZenveVik;
 namespace NorsaVo.ZentaNex.FenraZo
 {
     public partial class OLTSTOHGeneralInfo : UserControl

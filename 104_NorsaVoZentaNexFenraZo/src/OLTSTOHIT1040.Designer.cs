@@ -9,7 +9,6 @@ namespace NorsaVo.ZentaNex.FenraZo
 		/// <summary> 
 		/// Required designer variable.
 		/// </summary>
-		private System.ComponentModel.IContainer components = null;
 
 		public void ApplyTheme()
 		{
@@ -176,98 +175,6 @@ namespace NorsaVo.ZentaNex.FenraZo
 		}
 
 		#region Component Designer generated code
-        private System.Windows.Forms.Label lblBtnPos;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOhElrevanDonateWildlife;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOhElrevanDonateMilitryInj;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOhElrevanCreditedNext;
-        private System.Windows.Forms.Label label65;
-        private System.Windows.Forms.Label lbl28;
-        private System.Windows.Forms.Label lblOhElrevanDonateWildlife;
-        private System.Windows.Forms.Label label72;
-        private System.Windows.Forms.Label lbl26;
-        private System.Windows.Forms.Label lblOhElrevanDonateMilitryInj;
-        private System.Windows.Forms.Label label75;
-        private System.Windows.Forms.Label lbl25;
-        private System.Windows.Forms.Label lblOhElrevanCreditedNext;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOhTaxWithheld;
-        private System.Windows.Forms.Label label52;
-        private System.Windows.Forms.Label lbl21;
-        private System.Windows.Forms.Label lblOhEstTax;
-        private System.Windows.Forms.Label label61;
-        private System.Windows.Forms.Label lbl20;
-        private System.Windows.Forms.Label lblOhTaxWithheld;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOhUnpaidOhUseTax;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOhCredSchCdt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOhAdjustAdd;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtFedAgincome;
-        private System.Windows.Forms.Label label41;
-        private System.Windows.Forms.Label lbl18;
-        private System.Windows.Forms.Label lblOhUnpaidOhUseTax;
-        private System.Windows.Forms.Label label44;
-        private System.Windows.Forms.Label lbl17;
-        private System.Windows.Forms.Label lblOhIntPen;
-        private System.Windows.Forms.Label label17;
-        private System.Windows.Forms.Label lbl7;
-        private System.Windows.Forms.Label lblOhCredSchB;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label lbl2;
-        private System.Windows.Forms.Label lblOhAdjust;
-        private System.Windows.Forms.Label dollarfedagincome;
-        private System.Windows.Forms.Label lbl1;
-        private System.Windows.Forms.Label lblFedAgincome;
-        private System.Windows.Forms.Label lblMainHead;
-        private UltraMaskedEdit txtOhIntPen_latepaid;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label lbl29;
-        private System.Windows.Forms.Label lblOhIntPen_latepaid;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Label label8;
-        private UltraMaskedEdit txtExtpayment;
-        private UltraMaskedEdit txtestpayment;
-        private UltraMaskedEdit txtOhEstTax;
-        private UltraMaskedEdit txtOhIntPen;
-        private UltraMaskedEdit txtOhElrevanDonateNature;
-        private System.Windows.Forms.Label label68;
-        private System.Windows.Forms.Label lbl27;
-        private System.Windows.Forms.Label lblOhElrevanDonateNature;
-        private System.Windows.Forms.Label lbl30;
-        private UltraMaskedEdit txtOhElrevanDonatehis_socty;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label lblOhElrevanHisSocty;
-        private UltraMaskedEdit txtrefundcdttot;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label label13;
-        private UltraMaskedEdit txtOhElrevanDonateCancer;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label10;
-        private UltraMaskedEdit txtOhAdjustDed;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label label16;
-        private UltraMaskedEdit txtITBusExdFedAgi;
-        private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.Label label19;
-        private System.Windows.Forms.Label label20;
-        private UltraMaskedEdit txtBusiIncTax;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.Label label22;
-        private System.Windows.Forms.Label label24;
-        private System.Windows.Forms.Label label42;
-        private UltraMaskedEdit txtpreviousPaid;
-        private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.Label label27;
-        private System.Windows.Forms.Label label28;
-        private UltraMaskedEdit txtOhAmdRefCreditClaim;
-        private System.Windows.Forms.Label label29;
-        private UltraMaskedEdit txtSickChild;
-        private System.Windows.Forms.Label label30;
-        private System.Windows.Forms.Label label31;
-        private System.Windows.Forms.Label label33;
 
         #endregion Component Designer generated code
     }

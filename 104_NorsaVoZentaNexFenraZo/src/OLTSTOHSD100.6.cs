@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.MisaZa;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
+using NorsaVo.ZentaNex.ZenveVik;
 namespace NorsaVo.ZentaNex.FenraZo
 {
     public partial class OLTSTOHSD100 : UserControl

@@ -5,7 +5,6 @@ namespace NorsaVo.ZentaNex.FenraZo
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         private void InitializeComponent()
         {

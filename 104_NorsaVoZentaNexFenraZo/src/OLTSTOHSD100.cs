@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo;
 using NorsaVo.ZentaNex.DrateVia;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
+using NorsaVo.ZentaNex.ZenveVik;
 using NorsaVo.ZentaNex.MisaZa;
 using System.Data;
 using System.Runtime.CompilerServices;

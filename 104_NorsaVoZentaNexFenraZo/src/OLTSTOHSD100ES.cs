@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.DrateVia;
 using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
+using NorsaVo.ZentaNex.ZenveVik;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.FenraZo
 {

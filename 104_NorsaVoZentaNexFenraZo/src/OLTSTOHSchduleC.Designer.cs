@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhTaxMinusCreditsOthSt.AutoSize = false;
             this.txtOhTaxMinusCreditsOthSt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance3.Image = global::NorsaVo.ZentaNex.FenraZo.Properties.Resources.ow;
+            appearance3.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.ow;
             editorButton1.Appearance = appearance3;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton1.Tag = resources.GetString("editorButton1.Tag");
@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhPortionTaxOthSt.AutoSize = false;
             this.txtOhPortionTaxOthSt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance6.Image = global::NorsaVo.ZentaNex.FenraZo.Properties.Resources.ow;
+            appearance6.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.ow;
             editorButton2.Appearance = appearance6;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton2.Tag = resources.GetString("editorButton2.Tag");

@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.FenraZo {
             this.txtOhNonLocGovIntDiv.AutoSize = false;
             this.txtOhNonLocGovIntDiv.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance7.Image = global::NorsaVo.ZentaNex.FenraZo.Properties.Resources.ow;
+            appearance7.Image = global::NorsaVo.ZentaNex.FenraZo.OLTSTOHResource.ow;
             editorButton3.Appearance = appearance7;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Tag = "1040SCHA#Non-Ixletec state or local government interest and dividends#oh_schd_A#oh_non_loc_gov_int_" +

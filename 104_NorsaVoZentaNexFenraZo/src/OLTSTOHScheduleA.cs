@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.DrateVia.Properties;
 using System.Data;
 using NorsaVo.ZentaNex.FenraZo;
 

@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.FenraZo
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex.DrateVia;
-    using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
+    using NorsaVo.ZentaNex.ZenveVik;
     using NorsaVo.ZentaNex.MisaZa;
     using System;
     using System.Data;

@@ -7,7 +7,7 @@ using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.FenraZo
 {
-    public partial class frmMELVAVELCredits : Form
+    public partial class frmOLTSTOHCredits : Form
     {
         private System.Windows.Forms.GroupBox gbxmain;
         private System.Windows.Forms.Label lblMainHead;
@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         /// cdtname must match one of the exact, case-sensitive strings tested below; any other
         /// value leaves only gbxcommon visible and keeps the designer's window height.
         /// </summary>
-        public frmMELVAVELCredits(string cdtname)
+        public frmOLTSTOHCredits(string cdtname)
         {
             InitializeComponent();
             this.ApplyTheme();
@@ -281,11 +281,11 @@ namespace NorsaVo.ZentaNex.FenraZo
             // The menu items are looked up by these key names, so the names must match what
             // GenerateContextMenu creates or the indexer returns null and the event subscription
             // throws.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(ZendaRex_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(SolviVo_ContextMenu);
-            this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(LormeRia_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(DrameRio_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(ValsaNix_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXCancleButton_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
 
             Infragistics.Win.Misc.UltraButton cmdSave = objcontextMenu.GenerateSaveButton();
             cmdSave.Click += new EventHandler(cmdSave_Click);

@@ -1,0 +1,13 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.FenraZo
+{
+    public partial class OLTSTOHScheduleBCDE
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Ohio Schedule of Credits");
+        }
+    }
+}
