@@ -95,11 +95,10 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             for (int intControlCnt = 0; intControlCnt < SplitNaviInput.Panel2.Controls.Count; intControlCnt++)
             {
-                // Only screens whose type name begins with one of these prefixes are disposed. Two
-                // of the prefixes are built from the last two characters of this control's Name,
-                // so those characters must match the namespace naming.
-                if (SplitNaviInput.Panel2.Controls[intControlCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase") ||
-                    SplitNaviInput.Panel2.Controls[intControlCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex.JALVOTIX" + this.Name.Substring(this.Name.Length - 2) + "CityTax") ||
+                // Only screens whose type name begins with one of these prefixes are disposed: the
+                // state screens' namespace and the city pages'.
+                if (SplitNaviInput.Panel2.Controls[intControlCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex.FenraZo.") ||
+                    SplitNaviInput.Panel2.Controls[intControlCnt].GetType().ToString().StartsWith("NorsaVo.ZentaNex.DrateVia.") ||
                     SplitNaviInput.Panel2.Controls[intControlCnt].GetType().ToString().StartsWith("NorsaVo.TalviRel."))
                 {
                     // The closing flag is raised only around Dispose, so code run while the
