@@ -7,7 +7,15 @@ namespace NorsaVo.ZentaNex.FenraZo
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Ohio IT 1040");
+            ZentaNexScreenLayout.Lay(this, "Ohio IT 1040",
+                "OVERRIDE:txtOhIntPen#OH#Oh Int Pen#oh_1040#oh_int_pen#1001",
+                "OVERRIDE:txtOhTaxWithheld#OH#Oh Tax Withheld#oh_1040#oh_tax_withheld#1001",
+                "txtOhEstTax#OH#Oh Est Tax#oh_1040#oh_over_payment#1001",
+                "txtestpayment#OH#estpayment#oh_1040#oh_est_tax_payment#1001",
+                "txtExtpayment#OH#Extpayment#oh_1040#oh_ext_payment#1001",
+                "masked",
+                "EditorBtn",
+                "UltraMaskedEditTemp");
         }
     }
 }

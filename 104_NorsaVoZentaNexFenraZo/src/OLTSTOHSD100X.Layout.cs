@@ -7,7 +7,8 @@ namespace NorsaVo.ZentaNex.FenraZo
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Ohio SD 100X Amended School District Return");
+            ZentaNexScreenLayout.Lay(this, "Ohio SD 100X Amended School District Return",
+                "ultraMaskedEdit");
         }
     }
 }

@@ -7,7 +7,8 @@ namespace NorsaVo.ZentaNex.FenraZo
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Ohio Credits");
+            ZentaNexScreenLayout.Lay(this, "Ohio Credits",
+                "mskeApplyTo");
         }
     }
 }

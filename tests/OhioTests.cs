@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MisaZa;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Ohio individual hub of part 104 (NorsaVo.ZentaNex.FenraZo.OLTSTOH), its IT-1040 calculation and forms, and its city tab (part 103).</summary>
+    public class OhioTests
+    {
+        /// <summary>
+        /// A joint return: federal AGI 84,000, Schedule A additions 1,200 and deductions 800, 40 of nonrefundable
+        /// credits, 2,500 withheld, 300 of estimates and a 10 donation.
+        /// </summary>
+        private static string NewReturn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='NORA' & last_name='HALE' & ssn='004561230'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_label_state where state='OH' & state_filing_ind='0'",
+                "insert into oh_1040 where oh_resi_status='0' & fed_agincome='84000' & oh_tax_withheld='2500' & oh_est_tax_payment='300' & oh_elrevan_donate_wildlife='10'",
+                "insert into oh_schd_A where oh_fed_int_div_st_tax='1200' & oh_ded_st_mun_inc='500' & oh_int_inc='300'",
+                "insert into oh_schd_B where oh_tot_non_refcdt='40'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageAndASavedIT1040MovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "OLTSTOH");
+            string[] strTags = { "GI", "1040PG3", "SCHADED", "1040PG4", "SCHC", "ITNRC", "ITBUS", "JOBTRAININGWKSHT", "WORKSHEETS", "OH2210", "1040ES", "SD100", "OHIT10", "BANKINGINFORMATION", "1040PG1AND2" };
+            Assert.Equal("GI=OLTSTOHGeneralInfo,1040PG3=OLTSTOHScheduleA,SCHADED=OLTSTOHScheduleADeduction,1040PG4=OLTSTOHScheduleBCDE,SCHC=OLTSTOHSchduleC,ITNRC=OLTSTOHITNRC,"
+                + "ITBUS=OLTSTOHITBUS,JOBTRAININGWKSHT=OLTSTOHJobTrainingCredit,WORKSHEETS=OLTSTOHWorksheets,OH2210=OLTSTOH2210,1040ES=OLTSTOH1040ES,"
+                + "SD100=OLTSTOHSD100,OHIT10=OLTSTOHIT10,BANKINGINFORMATION=OLTSTOHBankInformation,1040PG1AND2=OLTSTOHIT1040",
+                string.Join(",", strTags.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtestpayment").Text = "800";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // AGI 84,400: 360.69 + 2.75% of 58,350 is 1,965, less 40 of credits, against 3,300 paid; 10 donated.
+            Assert.Equal("$ 84400", Find<Label>(frmMain, "lblTotalAGIVal").Text);
+            Assert.Equal("Amount Overpaid $ 1,365", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+    }
+}
