@@ -72,5 +72,33 @@ namespace NorsaVo.Tests
             Assert.Equal("Amount Overpaid $ 1,365", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void TheIT1040IsWrittenWithTheReturnsValues()
+        {
+            NewReturn();
+            new OLTSTOHAuditCalculations().CalculateSTOHReturn();
+            Assert.Equal(new[] { "OH IT 1040", "OH Schedule A", "OH Schedule B" }, new OLTSTOHFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new MisaZaReturnSummary("1040", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("HALE", strWords);
+                Assert.Contains("84,400", strWords);
+                Assert.Contains("1,965", strWords);
+            }
+        }
+
+        /// <summary>An amended return counts what the original paid and takes off what it refunded.</summary>
+        [Fact]
+        public void AnAmendedReturnCountsTheOriginalsPaymentAndRefund()
+        {
+            NewReturn();
+            XMLFormConnect.XMLQuery("insert into oh_amended where oh_amd_elrevan_paid='100' & oh_amd_ref_credit_claim='1000'");
+            new OLTSTOHAuditCalculations().CalculateSTOHReturn();
+            // 2,800 paid + 100 - 1,000 refunded = 1,900 against 1,925 of tax: 25 short, 10 donated.
+            System.Data.DataRow dr1040 = XMLFormConnect.XMLQuery("select oh_tot_payment,oh_refund_elrevan,oh_elrevan_owe from oh_1040").Rows[0];
+            Assert.Equal("1900 0 35", dr1040["oh_tot_payment"] + " " + dr1040["oh_refund_elrevan"] + " " + dr1040["oh_elrevan_owe"]);
+        }
     }
 }
