@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.MisaZa;
+using NorsaVo.ZentaNex.ZenveVik;
 using UglyToad.PdfPig;
 using Xunit;
 
@@ -99,6 +100,26 @@ namespace NorsaVo.Tests
             // 2,800 paid + 100 - 1,000 refunded = 1,900 against 1,925 of tax: 25 short, 10 donated.
             System.Data.DataRow dr1040 = XMLFormConnect.XMLQuery("select oh_tot_payment,oh_refund_elrevan,oh_elrevan_owe from oh_1040").Rows[0];
             Assert.Equal("1900 0 35", dr1040["oh_tot_payment"] + " " + dr1040["oh_refund_elrevan"] + " " + dr1040["oh_elrevan_owe"]);
+        }
+
+        /// <summary>Toledo (part 103): a W-2 with 900 of Toledo tax withheld, calculated and written over its form.</summary>
+        [Fact]
+        public void ACityReturnIsCalculatedAndWrittenOverItsForm()
+        {
+            NewReturn();
+            XMLFormConnect.XMLQuery("insert into w2 where employer_name='LAKE GLASS' & state1='OH' & st1_locality='TOLEDO' & st1_local_wages='40000' & st1_local_inc_tax='900'");
+            XMLFormConnect.XMLQuery("insert into oh_cityTO where oh_cityTO_miscinc='0'");
+            new EVRIMEXAuditCalculations().CalculateSTOHCYTXReturn("TOAA");
+            Assert.Equal(new[] { "Toledo" }, new EVRIMEXFiledFormsList().OHCYTXFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new EVRIMEXPDFAuditReturnSummary("OHTOLEDO", "").getCityFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text));
+                Assert.Contains("HALE", strText);
+                // The Toledo withholding comes off the tax: 900 overpaid.
+                Assert.Contains(" 900 ", strText);
+                Assert.Contains("-900", strText);
+            }
         }
     }
 }

@@ -20,7 +20,6 @@ namespace NorsaVo.ZentaNex.ZenveVik
     public partial class EVRIMEXPDFAuditReturnSummary
     {
         private string mstrSSN;
-        private PDFlib_dotnet.PDFlib mobjPDF;
 
         /// <summary>
         /// Writes one work pad listing every form in ohcytx_scratchpad_info. Lines are grouped by
@@ -494,7 +493,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
         {
             for (int k = 0; k < strTxtValue.Length; k++)
             {
-                mobjPDF.show_xy(strTxtValue.Substring(k, 1), Xval, Yval);
+                pdf.show_xy(strTxtValue.Substring(k, 1), Xval, Yval);
                 Xval = Xval + Space;
             }
         }
@@ -507,7 +506,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
         {
             for (int i = 0; i < strValue.Length; i++)
             {
-                mobjPDF.show_xy(strValue.Substring(i, 1), dblXVal, dblYVal);
+                pdf.show_xy(strValue.Substring(i, 1), dblXVal, dblYVal);
                 dblXVal += dblSp;
             }
         }
@@ -519,11 +518,11 @@ namespace NorsaVo.ZentaNex.ZenveVik
             if (strValue.Trim().StartsWith("-"))
             {
                 strValue = '(' + strValue.Substring(1, strValue.Length - 1) + ')';
-                mobjPDF.show_boxed(strValue, dblXVal + 5, dblYVal, dblwidth, dblhigh, strmode, strftr);
+                pdf.show_boxed(strValue, dblXVal + 5, dblYVal, dblwidth, dblhigh, strmode, strftr);
             }
             else
             {
-                mobjPDF.show_boxed(strValue, dblXVal, dblYVal, dblwidth, dblhigh, strmode, strftr);
+                pdf.show_boxed(strValue, dblXVal, dblYVal, dblwidth, dblhigh, strmode, strftr);
             }
         }
 
@@ -574,27 +573,27 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 // path is replaced.
                 mstrOutPDFName = mstrOutPDFName.Replace(".pdf", ".PDF");
                 mstrOutPDFName = mstrOutPDFName.Replace(".PDF", "WSTMT.PDF");
-                mobjPDF = new PDFlib_dotnet.PDFlib();
-                mobjPDF.set_parameter("license", mstrPDFLicence);
-                mintPDFdoc = mobjPDF.open_file(mstrOutPDFName);
+                pdf = new PDFlib_dotnet.PDFlib();
+                pdf.set_parameter("license", mstrPDFLicence);
+                mintPDFdoc = pdf.open_file(mstrOutPDFName);
                 for (int i = 0; i < strPages.Count; i++)
                 {
-                    mintPDFpdi = mobjPDF.open_pdi(strPages[i], "", 0);
+                    mintPDFpdi = pdf.open_pdi(strPages[i], "", 0);
                     // The page count is read from the PDF's page tree. Each source page is copied
                     // at its own size.
-                    double numpages = mobjPDF.get_pdi_value("/Root/Pages/Count", mintPDFpdi, -1, 0);
+                    double numpages = pdf.get_pdi_value("/Root/Pages/Count", mintPDFpdi, -1, 0);
                     for (int k = 1; k <= Convert.ToInt32(numpages); k++)
                     {
-                        mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, k, "");
-                        mdblPDFPageWidth = mobjPDF.get_pdi_value("width", mintPDFpdi, mintPDFPage, 0);
-                        mdblPDFPageHeight = mobjPDF.get_pdi_value("height", mintPDFpdi, mintPDFPage, 0);
-                        mobjPDF.begin_page(mdblPDFPageWidth, mdblPDFPageHeight);
-                        mobjPDF.place_pdi_page(mintPDFPage, 0, 0, 1, 1);
-                        mobjPDF.end_page();
-                        mobjPDF.close_pdi_page(mintPDFPage);
+                        mintPDFPage = pdf.open_pdi_page(mintPDFpdi, k, "");
+                        mdblPDFPageWidth = pdf.get_pdi_value("width", mintPDFpdi, mintPDFPage, 0);
+                        mdblPDFPageHeight = pdf.get_pdi_value("height", mintPDFpdi, mintPDFPage, 0);
+                        pdf.begin_page(mdblPDFPageWidth, mdblPDFPageHeight);
+                        pdf.place_pdi_page(mintPDFPage, 0, 0, 1, 1);
+                        pdf.end_page();
+                        pdf.close_pdi_page(mintPDFPage);
                     }
                 }
-                mobjPDF.close();
+                pdf.close();
                 mstrcolCyTxForms.Add(strDispName + "#" + mstrOutPDFName);
             }
             // These two lists are cleared even when nothing was merged. mstrcolCytxStmts keeps its
@@ -605,7 +604,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
 
         /// <summary>
         /// Opens mstrOutPDFName for writing and mstrOriPDFName as the template, using a fresh
-        /// PDFlib instance. mobjPDF must be non-null on entry. Failures are shown in a message box,
+        /// PDFlib instance. pdf must be non-null on entry. Failures are shown in a message box,
         /// not rethrown.
         /// </summary>
         private void CreatePDF()
@@ -616,16 +615,16 @@ namespace NorsaVo.ZentaNex.ZenveVik
             }
             try
             {
-                if (mobjPDF != null)
+                if (pdf != null)
                 {
-                    mobjPDF = null;
-                    mobjPDF = new PDFlib_dotnet.PDFlib();
+                    pdf = null;
+                    pdf = new PDFlib_dotnet.PDFlib();
                 }
-                mobjPDF.set_parameter("license", mstrPDFLicence);
+                pdf.set_parameter("license", mstrPDFLicence);
                 //open a file to write pdf file
-                mintPDFdoc = mobjPDF.open_file(mstrOutPDFName);
+                mintPDFdoc = pdf.open_file(mstrOutPDFName);
                 // open the file as pdi document
-                mintPDFpdi = mobjPDF.open_pdi(mstrOriPDFName, "", 0);
+                mintPDFpdi = pdf.open_pdi(mstrOriPDFName, "", 0);
             }
             catch (Exception ex)
             {
@@ -642,13 +641,13 @@ namespace NorsaVo.ZentaNex.ZenveVik
         {
             try
             {
-                mdblPDFPageWidth = mobjPDF.get_pdi_value("width", mintPDFpdi, mintPDFPage, 0);
-                mdblPDFPageHeight = mobjPDF.get_pdi_value("height", mintPDFpdi, mintPDFPage, 0);
-                mobjPDF.begin_page(mdblPDFPageWidth, mdblPDFPageHeight);
-                mobjPDF.place_pdi_page(mintPDFPage, 0, 0, 1, 1);
+                mdblPDFPageWidth = pdf.get_pdi_value("width", mintPDFpdi, mintPDFPage, 0);
+                mdblPDFPageHeight = pdf.get_pdi_value("height", mintPDFpdi, mintPDFPage, 0);
+                pdf.begin_page(mdblPDFPageWidth, mdblPDFPageHeight);
+                pdf.place_pdi_page(mintPDFPage, 0, 0, 1, 1);
                 //create a font object for page
-                mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
-                mobjPDF.setfont(mintPDFfont, 10);
+                mintPDFfont = pdf.load_font(mstrPDFfontFace, "host", "");
+                pdf.setfont(mintPDFfont, 10);
             }
             catch (Exception ex)
             {
