@@ -121,5 +121,45 @@ namespace NorsaVo.Tests
                 Assert.Contains("-900", strText);
             }
         }
+
+        private static Timer WhenDialogOpens(string strName, Action<Form> act)
+        {
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => (frmOpen.Name == strName || frmOpen.GetType().Name == strName) && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    act(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        /// <summary>A part-year resident is saved only with the dates of Ohio residence.</summary>
+        [Fact]
+        public void APartYearResidentIsSavedOnlyWithTheDatesOfResidence()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "GI");
+            Timer tmrConfirm = WhenDialogOpens("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoResidentType").CheckedIndex = 1;
+            tmrConfirm.Stop();
+            Timer tmrErrors = WhenDialogOpens("valvaNix", frmErrors => frmErrors.Close());
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            tmrErrors.Stop();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select st_partyear_res_ind from ind_state_info where st_partyear_state='OH' & st_partyear_res_ind='1'").Rows.Count);
+            foreach (string strDate in new[] { "cboFromMonth=03", "cboFromDay=01", "cboToMonth=12", "cboToDay=31" })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strDate.Split('=')[0]).Value = strDate.Split('=')[1];
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboFromYear").SelectedIndex = 1;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboToYear").SelectedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Assert.Equal("1 03 12", string.Join(" ", XMLFormConnect.XMLQuery("select st_partyear_res_ind,st_stay_frommonth,st_stay_tomonth from ind_state_info where st_partyear_state='OH'").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
