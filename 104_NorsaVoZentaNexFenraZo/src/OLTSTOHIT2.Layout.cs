@@ -9,6 +9,8 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             ZentaNexScreenLayout.Lay(this, "Ohio IT 2 Wage and Withholding",
                 "sourceControl");
+            // The constructor attaches these handlers itself.
+            dgvOHIT2.DoubleClick -= dgvOHIT2_DoubleClick;
         }
     }
 }

@@ -9,6 +9,8 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             ZentaNexScreenLayout.Lay(this, "Ohio SD 100X Amended School District Return",
                 "ultraMaskedEdit");
+            // The constructor attaches these handlers itself.
+            dgvsd100X.DoubleClick -= dgvsd100X_DoubleClick;
         }
     }
 }

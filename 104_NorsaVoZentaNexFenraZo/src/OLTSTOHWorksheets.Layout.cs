@@ -20,6 +20,8 @@ namespace NorsaVo.ZentaNex.FenraZo
                 "aumeTemp",
                 "tempActCtrl",
                 "activeControl");
+            // The constructor attaches these handlers itself.
+            rdoOHhealthinsyr.ValueChanged -= rdoOHhealthinsyr_ValueChanged;
         }
     }
 }

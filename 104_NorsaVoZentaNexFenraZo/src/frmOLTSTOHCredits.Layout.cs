@@ -9,6 +9,8 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             ZentaNexScreenLayout.Lay(this, "Ohio Credits",
                 "mskeApplyTo");
+            // The constructor attaches these handlers itself.
+            rdocreditind.ValueChanged -= rdocreditind_ValueChanged;
         }
     }
 }
