@@ -1,0 +1,165 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MisaZa;
+using NorsaVo.ZentaNex.ZenveVik;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Ohio individual hub of part 104 (NorsaVo.ZentaNex.FenraZo.OLTSTOH), its IT-1040 calculation and forms, and its city tab (part 103).</summary>
+    public class OhioTests
+    {
+        /// <summary>
+        /// A joint return: federal AGI 84,000, Schedule A additions 1,200 and deductions 800, 40 of nonrefundable
+        /// credits, 2,500 withheld, 300 of estimates and a 10 donation.
+        /// </summary>
+        private static string NewReturn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='NORA' & last_name='HALE' & ssn='004561230'",
+                "insert into ind_filing_status where filing_status='joint'",
+                "insert into ind_label_state where state='OH' & state_filing_ind='0'",
+                "insert into oh_1040 where oh_resi_status='0' & fed_agincome='84000' & oh_tax_withheld='2500' & oh_est_tax_payment='300' & oh_elrevan_donate_wildlife='10'",
+                "insert into oh_schd_A where oh_fed_int_div_st_tax='1200' & oh_ded_st_mun_inc='500' & oh_int_inc='300'",
+                "insert into oh_schd_B where oh_tot_non_refcdt='40'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageAndASavedIT1040MovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "OLTSTOH");
+            string[] strTags = { "GI", "1040PG3", "SCHADED", "1040PG4", "SCHC", "ITNRC", "ITBUS", "JOBTRAININGWKSHT", "WORKSHEETS", "OH2210", "1040ES", "SD100", "OHIT10", "BANKINGINFORMATION", "1040PG1AND2" };
+            Assert.Equal("GI=OLTSTOHGeneralInfo,1040PG3=OLTSTOHScheduleA,SCHADED=OLTSTOHScheduleADeduction,1040PG4=OLTSTOHScheduleBCDE,SCHC=OLTSTOHSchduleC,ITNRC=OLTSTOHITNRC,"
+                + "ITBUS=OLTSTOHITBUS,JOBTRAININGWKSHT=OLTSTOHJobTrainingCredit,WORKSHEETS=OLTSTOHWorksheets,OH2210=OLTSTOH2210,1040ES=OLTSTOH1040ES,"
+                + "SD100=OLTSTOHSD100,OHIT10=OLTSTOHIT10,BANKINGINFORMATION=OLTSTOHBankInformation,1040PG1AND2=OLTSTOHIT1040",
+                string.Join(",", strTags.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtestpayment").Text = "800";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // AGI 84,400: 360.69 + 2.75% of 58,350 is 1,965, less 40 of credits, against 3,300 paid; 10 donated.
+            Assert.Equal("$ 84400", Find<Label>(frmMain, "lblTotalAGIVal").Text);
+            Assert.Equal("Amount Overpaid $ 1,365", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheIT1040IsWrittenWithTheReturnsValues()
+        {
+            NewReturn();
+            new OLTSTOHAuditCalculations().CalculateSTOHReturn();
+            Assert.Equal(new[] { "OH IT 1040", "OH Schedule A", "OH Schedule B" }, new OLTSTOHFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new MisaZaReturnSummary("1040", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("HALE", strWords);
+                Assert.Contains("84,400", strWords);
+                Assert.Contains("1,965", strWords);
+            }
+        }
+
+        /// <summary>An amended return counts what the original paid and takes off what it refunded.</summary>
+        [Fact]
+        public void AnAmendedReturnCountsTheOriginalsPaymentAndRefund()
+        {
+            NewReturn();
+            XMLFormConnect.XMLQuery("insert into oh_amended where oh_amd_elrevan_paid='100' & oh_amd_ref_credit_claim='1000'");
+            new OLTSTOHAuditCalculations().CalculateSTOHReturn();
+            // 2,800 paid + 100 - 1,000 refunded = 1,900 against 1,925 of tax: 25 short, 10 donated.
+            System.Data.DataRow dr1040 = XMLFormConnect.XMLQuery("select oh_tot_payment,oh_refund_elrevan,oh_elrevan_owe from oh_1040").Rows[0];
+            Assert.Equal("1900 0 35", dr1040["oh_tot_payment"] + " " + dr1040["oh_refund_elrevan"] + " " + dr1040["oh_elrevan_owe"]);
+        }
+
+        /// <summary>Toledo (part 103): a W-2 with 900 of Toledo tax withheld, calculated and written over its form.</summary>
+        [Fact]
+        public void ACityReturnIsCalculatedAndWrittenOverItsForm()
+        {
+            NewReturn();
+            XMLFormConnect.XMLQuery("insert into w2 where employer_name='LAKE GLASS' & state1='OH' & st1_locality='TOLEDO' & st1_local_wages='40000' & st1_local_inc_tax='900'");
+            XMLFormConnect.XMLQuery("insert into oh_cityTO where oh_cityTO_miscinc='0'");
+            new EVRIMEXAuditCalculations().CalculateSTOHCYTXReturn("TOAA");
+            Assert.Equal(new[] { "Toledo" }, new EVRIMEXFiledFormsList().OHCYTXFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new EVRIMEXPDFAuditReturnSummary("OHTOLEDO", "").getCityFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text));
+                Assert.Contains("HALE", strText);
+                // The Toledo withholding comes off the tax: 900 overpaid.
+                Assert.Contains(" 900 ", strText);
+                Assert.Contains("-900", strText);
+            }
+        }
+
+        private static Timer WhenDialogOpens(string strName, Action<Form> act)
+        {
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => (frmOpen.Name == strName || frmOpen.GetType().Name == strName) && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    act(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        /// <summary>A part-year resident is saved only with the dates of Ohio residence.</summary>
+        [Fact]
+        public void APartYearResidentIsSavedOnlyWithTheDatesOfResidence()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "GI");
+            Timer tmrConfirm = WhenDialogOpens("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoResidentType").CheckedIndex = 1;
+            tmrConfirm.Stop();
+            Timer tmrErrors = WhenDialogOpens("valvaNix", frmErrors => frmErrors.Close());
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            tmrErrors.Stop();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select st_partyear_res_ind from ind_state_info where st_partyear_state='OH' & st_partyear_res_ind='1'").Rows.Count);
+            foreach (string strDate in new[] { "cboFromMonth=03", "cboFromDay=01", "cboToMonth=12", "cboToDay=31" })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strDate.Split('=')[0]).Value = strDate.Split('=')[1];
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboFromYear").SelectedIndex = 1;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboToYear").SelectedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Assert.Equal("1 03 12", string.Join(" ", XMLFormConnect.XMLQuery("select st_partyear_res_ind,st_stay_frommonth,st_stay_tomonth from ind_state_info where st_partyear_state='OH'").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+    }
+}
