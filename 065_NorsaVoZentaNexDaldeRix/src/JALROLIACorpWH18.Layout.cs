@@ -1,0 +1,16 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.DaldeRix
+{
+    public partial class JALROLIACorpWH18
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Indiana WH-18 Withholding",
+                "txtAmtdist",
+                "txtSttaxwh",
+                "txtCountytaxwh");
+        }
+    }
+}
