@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DaldeRix;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.CaltaVel;
 
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
