@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.DaldeRix;
 namespace NorsaVo.ZentaNex.SelveNix
 {
 	public partial class JALROLIASchSELVIRIA220 : UserControl

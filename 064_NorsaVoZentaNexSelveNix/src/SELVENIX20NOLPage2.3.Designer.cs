@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.CaltaVel;
 using NorsaVo.ZentaNex.DaldeRix;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;

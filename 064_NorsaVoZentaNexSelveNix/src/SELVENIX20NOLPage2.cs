@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.ZentaNex.DaldeRix;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.CaltaVel;
 
 
 namespace NorsaVo.ZentaNex.SelveNix

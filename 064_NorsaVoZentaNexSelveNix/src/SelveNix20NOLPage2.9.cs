@@ -9,7 +9,6 @@ using Infragistics.Win;
 using System.Drawing.Drawing2D;
 
 using NorsaVo.ZentaNex.DaldeRix;
-using NorsaVo.ZentaNex.CaltaVel;
 
 namespace NorsaVo.ZentaNex.SelveNix
 {

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DaldeRix;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.CaltaVel;
 
 namespace NorsaVo.ZentaNex.SelveNix
 {

@@ -12,14 +12,6 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.SelveNix {
     public partial class SelveNixSch8D:UserControl {
-        public SelveNixSch8D() {
-            // The control name is set before InitializeComponent so that error reports raised from
-            // here carry this screen's name.
-            NorsaVo.TalviRel.BraneNo.gstrControlName = "SelveNixSch8D";
-            // This call is required by the designer.
-            InitializeComponent();
-        }
-
         private void ValidateInputs(string strCheckName) {
             // The flag and every error mark are reset on each call, so a field checked earlier
             // shows no stale error when only one other field is checked now.
@@ -309,7 +301,7 @@ namespace NorsaVo.ZentaNex.SelveNix {
                 // The global bypass flag is cleared before the dialog so that only the dialog can
                 // set it.
                 BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.SelveNix.frmJALROLIAOverride m = new NorsaVo.ZentaNex.SelveNix.frmJALROLIAOverride(strControlName, strSubRegXMLName, strLevel, strUserCode, strOverrideText, false);
+                NorsaVo.ZentaNex.DaldeRix.frmJALROLIAOverride m = new NorsaVo.ZentaNex.DaldeRix.frmJALROLIAOverride(strControlName, strSubRegXMLName, strLevel, strUserCode, strOverrideText, false);
                 m.ShowDialog();
 
                 // While the flag is still false, the meter is refreshed and the stored values are

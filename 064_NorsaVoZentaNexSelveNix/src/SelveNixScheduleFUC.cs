@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using System.Data;
 using NorsaVo.ZentaNex.DaldeRix;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.CaltaVel;
 
 
 

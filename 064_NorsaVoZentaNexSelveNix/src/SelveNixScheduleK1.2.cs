@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                     // One lookup query runs per credit row to build the "code - description" text.
                     // If the code has no reference row, the description stays empty while the
                     // amount and id still appear.
-                    strDropDownQuery = "select in_oth_cdt_code,in_oth_cdt_descr from ref_ref_IN_SchA_credit_stin where in_oth_cdt_code ="+OthCreditResultSet.Rows[iRec]["in_scorp_credts_code"].ToString()+"";
+                    strDropDownQuery = "select in_oth_cdt_code,in_oth_cdt_descr from ref_IN_SchA_credit_stin where in_oth_cdt_code ="+OthCreditResultSet.Rows[iRec]["in_scorp_credts_code"].ToString()+"";
 
                     DataTable DroDropDownIndResultSet = XMLFormConnect.XMLQuery(strDropDownQuery);
                     if (DroDropDownIndResultSet.Rows.Count > 0)
@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                     InCorpK1CreditElrevan.Width = 150;
 
                 //code to hide the button if all the credit gets exhausted
-                strDropDownQuery = "select in_oth_cdt_code from ref_ref_IN_SchA_credit_stin where in_oth_cdt_code!='805'&in_oth_cdt_code!='829'&in_oth_cdt_code!='831'&in_oth_cdt_code!='837'";
+                strDropDownQuery = "select in_oth_cdt_code from ref_IN_SchA_credit_stin where in_oth_cdt_code!='805'&in_oth_cdt_code!='829'&in_oth_cdt_code!='831'&in_oth_cdt_code!='837'";
                 DataTable DroDropDownIndResultSetNew = XMLFormConnect.XMLQuery(strDropDownQuery);
                 if (DroDropDownIndResultSetNew.Rows.Count == OthCreditResultSet.Rows.Count)
                     gbxINSCrop.Controls["cmdSubAddK1Credit"].Enabled = false;

@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 
             if (mstrAction.ToUpper() == "EDIT")
             {
-                double dblFormatAmountValue;
+                string dblFormatAmountValue;
                 BraneNo.gstrRegionName = "JALROLIARetrive";
                 try
                 {
