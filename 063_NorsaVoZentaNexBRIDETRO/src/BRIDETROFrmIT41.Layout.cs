@@ -18,6 +18,25 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                 "txtIn1041AddTxSalesUse#IT-41#In1041 Add Tx Sales Use#in_1041_it41#in_1041_add_tx_sales_use#1001",
                 "txtIn1041Penalty#IT-41#In1041 Penalty#in_1041_it41#in_1041_penalty#1001",
                 "txtIn1041Interest#IT-41#In1041 Interest#in_1041_it41#in_1041_interest#1001");
+            // The links' statements as the shared handler the constructor attaches reads them (FIDINC, OTHCDT);
+            // the links' own handlers of another version are not attached beside it.
+            llblOthrIncLoss.Tag = "FIDINC";
+            llblOthrcredt.Tag = "OTHCDT";
+            llblOthrIncLoss.LinkClicked -= llblOthrIncLoss_LinkClicked;
+            llblOthrcredt.LinkClicked -= llblOthrcredt_LinkClicked;
+            // The links (labels, which the layout keeps as captions) stand beside the lines they total.
+            llblOthrIncLoss.Text = "Statement";
+            llblOthrIncLoss.SetBounds(txtIn1041NonFidInc.Right + 10, txtIn1041NonFidInc.Top + 3, 120, 18);
+            txtIn1041NonFidInc.Parent.Controls.Add(llblOthrIncLoss);
+            llblOthrcredt.Text = "Statement";
+            llblOthrcredt.SetBounds(txtIn1041OthCrd.Right + 10, txtIn1041OthCrd.Top + 3, 120, 18);
+            txtIn1041OthCrd.Parent.Controls.Add(llblOthrcredt);
+
+            // Handlers the constructor attaches itself are attached once (the layout attaches <control>_<event> methods).
+            if (dgvINItmConCredits != null) dgvINItmConCredits.DoubleClick -= dgvINItmConCredits_DoubleClick;
+            if (gbxINFcorp != null) gbxINFcorp.Click -= gbxINFcorp_Click;
+            if (cmdSummaryBtn1 != null) cmdSummaryBtn1.Click -= cmdSummaryBtn1_Click;
+            if (rdoIn1041PersRepInd != null) rdoIn1041PersRepInd.ValueChanged -= rdoIn1041PersRepInd_ValueChanged;
         }
     }
 }

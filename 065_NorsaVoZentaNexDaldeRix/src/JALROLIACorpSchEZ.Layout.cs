@@ -35,6 +35,11 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 "txtINEZPrt2YrQualWages#Schedule EZ#I N E Z Prt2 Yr Qual Wages#in_corp_schEZ#in_EZ_YrQual_Wages#1001",
                 "txtINEZPrt2AGI#Schedule EZ#I N E Z Prt2 A G I#in_corp_schEZ#in_EZ_AGI#1001",
                 "txtINEZPrt2EntPriZoneNOL#Schedule EZ#I N E Z Prt2 Ent Pri Zone N O L#in_corp_schEZ#in_EZ_NOL_ded#1001");
+
+            // Handlers the constructor attaches itself are attached once (the layout attaches <control>_<event> methods).
+            if (dgvINCarryback != null) dgvINCarryback.DoubleClick -= dgvINCarryback_DoubleClick;
+            if (chkInSchEZInd != null) chkInSchEZInd.CheckedChanged -= chkInSchEZInd_CheckedChanged;
+            if (dgvINCarryforw != null) dgvINCarryforw.DoubleClick -= dgvINCarryforw_DoubleClick;
         }
     }
 }

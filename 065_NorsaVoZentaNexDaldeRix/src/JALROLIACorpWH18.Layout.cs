@@ -11,6 +11,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 "txtAmtdist",
                 "txtSttaxwh",
                 "txtCountytaxwh");
+
+            // Handlers the constructor attaches itself are attached once (the layout attaches <control>_<event> methods).
+            if (dgvINItmWh18Cdts != null) dgvINItmWh18Cdts.DoubleClick -= dgvINItmWh18Cdts_DoubleClick;
         }
     }
 }

@@ -20,6 +20,10 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 "txtAltRentCost#IT-20REC#Alt Rent Cost#in_corp_sch20Rec#in_corp_alt_rent_cost#1001",
                 "txtAltApplPortCont#IT-20REC#Alt Appl Port Cont#in_corp_sch20Rec#in_corp_alt_appl_port_cont#1001",
                 "txtAltAvgQual#IT-20REC#Alt Avg Qual#in_corp_sch20Rec#in_corp_alt_avg_qual#1001");
+            // The method's set as the code reads it: CheckedIndex 1 (value 1) is the regular method.
+            rdoRecMtd.Items.Clear();
+            rdoRecMtd.Items.Add("0", "Alternative incremental method");
+            rdoRecMtd.Items.Add("1", "Regular method");
         }
     }
 }
