@@ -189,6 +189,29 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "300", "150" }, dtRows.Rows.Cast<DataRow>().Select(dr => Digits(dr["amount"].ToString())).ToArray());
         }
 
+        /// <summary>IT-41 college credit: a contribution added in its dialog keeps the institution's code from the reference table.</summary>
+        [Fact]
+        public void FiduciaryCollegeCreditDialogAddsAContribution()
+        {
+            string strReturn = NewReturn("IN1041SAMPLE");
+            Form frmMain = Open("BRIDETRO.BRIDETROFrmIT41", strReturn);
+            Timer tmrDialog = Answer("frmBRIDETROCollCredit", frmDialog =>
+            {
+                Find<Control>(frmDialog, "cboInCcorpInstitution").Text = "BALL STATE UNIVERSITY";
+                Find<Control>(frmDialog, "cboInCcorpInMonth").Text = "05";
+                Find<Control>(frmDialog, "cboInCcorpInDay").Text = "01";
+                Find<Control>(frmDialog, "cboInCcorpInYear").Text = BraneNo.TaxYear.ToString();
+                Find<Control>(frmDialog, "txtInCcorpElrevanGiven").Text = "750";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmDialog, "cmdSave")).PerformClick();
+            });
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdConCdtAdd")).PerformClick();
+            tmrDialog.Dispose();
+            frmMain.Dispose();
+            DataTable dtRows = XMLFormConnect.XMLQuery("select in_1041_codes,in_1041_elrevan_given from in_1041_college_cdt where in_1041_institution='BALL STATE UNIVERSITY'");
+            Assert.Equal("001", dtRows.Rows[0]["in_1041_codes"].ToString());
+            Assert.Equal("750", Digits(dtRows.Rows[0]["in_1041_elrevan_given"].ToString()));
+        }
+
         /// <summary>IT-20 schedules page: a college contribution added in its dialog is listed with its amount.</summary>
         [Fact]
         public void CorporationSchedulesPageAddsACollegeContribution()
