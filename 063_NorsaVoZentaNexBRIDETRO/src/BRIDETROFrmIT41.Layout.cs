@@ -32,6 +32,11 @@ namespace NorsaVo.ZentaNex.BRIDETRO
             llblOthrcredt.SetBounds(txtIn1041OthCrd.Right + 10, txtIn1041OthCrd.Top + 3, 120, 18);
             txtIn1041OthCrd.Parent.Controls.Add(llblOthrcredt);
 
+            // Room below the college credits' list for the Add, Edit and Delete buttons the constructor puts there.
+            foreach (System.Windows.Forms.Control ctlBelow in dgvINItmConCredits.Parent.Controls)
+                if (ctlBelow.Top > dgvINItmConCredits.Bottom) ctlBelow.Top += 35;
+            dgvINItmConCredits.Parent.Height += 35;
+
             // Handlers the constructor attaches itself are attached once (the layout attaches <control>_<event> methods).
             if (dgvINItmConCredits != null) dgvINItmConCredits.DoubleClick -= dgvINItmConCredits_DoubleClick;
             if (gbxINFcorp != null) gbxINFcorp.Click -= gbxINFcorp_Click;
