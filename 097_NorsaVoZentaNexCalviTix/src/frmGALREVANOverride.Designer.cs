@@ -1,5 +1,5 @@
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.CalviTix
+namespace NorsaVo.ZentaNex.AlmeVio
 {
     partial class frmGALREVANOverride
     {
@@ -145,8 +145,8 @@ namespace NorsaVo.ZentaNex.CalviTix
             appearance2.FontData.Name = "Verdana";
             appearance2.FontData.SizeInPoints = 8.25F;
             appearance2.ForeColor = System.Drawing.Color.Black;
-            appearance2.Image = global::NorsaVo.ZentaNex.CalviTix.CalviTixResource.closeblk;
-            appearance2.ImageBackground = global::NorsaVo.ZentaNex.CalviTix.CalviTixResource.busyhdr;
+            appearance2.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.closeblk;
+            appearance2.ImageBackground = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.busyhdr;
             this.cmdClose.Appearance = appearance2;
             this.cmdClose.BackColor = System.Drawing.Color.Transparent;
             this.cmdClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;
@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.CalviTix
             appearance3.BorderColor = System.Drawing.Color.Gray;
             appearance3.FontData.BoldAsString = "True";
             appearance3.ForeColor = System.Drawing.Color.Black;
-            appearance3.ImageBackground = global::NorsaVo.ZentaNex.CalviTix.CalviTixResource.busyhdr;
+            appearance3.ImageBackground = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.busyhdr;
             appearance3.TextVAlign = Infragistics.Win.VAlign.Middle;
             this.lblWarningHead.Appearance = appearance3;
             this.lblWarningHead.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.RaisedSoft;

@@ -5,7 +5,7 @@ using System.Drawing;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.CalviTix
+namespace NorsaVo.ZentaNex.AlmeVio
 {
     public partial class frmGALREVANOverride : Form
     {

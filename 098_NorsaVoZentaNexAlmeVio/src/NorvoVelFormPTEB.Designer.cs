@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebEveryNetInc.Appearance = appearance2;
             this.txtNmPtebEveryNetInc.AutoSize = false;
             this.txtNmPtebEveryNetInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance4.Image = global::NorvoVelResource.scratchpad;
+            appearance4.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton4.Appearance = appearance4;
             EditorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton4.Key = "SCRATCH";
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebNmNetInc.Appearance = appearance6;
             this.txtNmPtebNmNetInc.AutoSize = false;
             this.txtNmPtebNmNetInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance8.Image = global::NorvoVelResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton9.Appearance = appearance8;
             EditorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton9.Key = "SCRATCH";
@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebEveryAsset.Appearance = appearance10;
             this.txtNmPtebEveryAsset.AutoSize = false;
             this.txtNmPtebEveryAsset.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance20.Image = global::NorvoVelResource.scratchpad;
+            appearance20.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton27.Appearance = appearance20;
             EditorButton27.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton27.Key = "SCRATCH";
@@ -501,7 +501,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebNmAsset.Appearance = appearance18;
             this.txtNmPtebNmAsset.AutoSize = false;
             this.txtNmPtebNmAsset.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance22.Image = global::NorvoVelResource.scratchpad;
+            appearance22.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton37.Appearance = appearance22;
             EditorButton37.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton37.Key = "SCRATCH";
@@ -559,7 +559,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebEveryPartInc.Appearance = appearance11;
             this.txtNmPtebEveryPartInc.AutoSize = false;
             this.txtNmPtebEveryPartInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance24.Image = global::NorvoVelResource.scratchpad;
+            appearance24.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton47.Appearance = appearance24;
             EditorButton47.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton47.Key = "SCRATCH";
@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebNmPartInc.Appearance = appearance182;
             this.txtNmPtebNmPartInc.AutoSize = false;
             this.txtNmPtebNmPartInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance26.Image = global::NorvoVelResource.scratchpad;
+            appearance26.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton50.Appearance = appearance26;
             EditorButton50.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton50.Key = "SCRATCH";
@@ -687,7 +687,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebEveryRoyl.Appearance = appearance212;
             this.txtNmPtebEveryRoyl.AutoSize = false;
             this.txtNmPtebEveryRoyl.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance222.Image = global::NorvoVelResource.scratchpad;
+            appearance222.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton74.Appearance = appearance222;
             EditorButton74.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton74.Key = "SCRATCH";
@@ -745,7 +745,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebNmRoyl.Appearance = appearance231;
             this.txtNmPtebNmRoyl.AutoSize = false;
             this.txtNmPtebNmRoyl.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance241.Image = global::NorvoVelResource.scratchpad;
+            appearance241.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton84.Appearance = appearance241;
             EditorButton84.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton84.Key = "SCRATCH";
@@ -826,7 +826,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebEveryInt.Appearance = appearance258;
             this.txtNmPtebEveryInt.AutoSize = false;
             this.txtNmPtebEveryInt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance260.Image = global::NorvoVelResource.scratchpad;
+            appearance260.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton98.Appearance = appearance260;
             EditorButton98.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton98.Key = "SCRATCH";
@@ -883,7 +883,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebNmInt.Appearance = appearance269;
             this.txtNmPtebNmInt.AutoSize = false;
             this.txtNmPtebNmInt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance277.Image = global::NorvoVelResource.scratchpad;
+            appearance277.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton108.Appearance = appearance277;
             EditorButton108.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton108.Key = "SCRATCH";
@@ -964,7 +964,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebEveryRent.Appearance = appearance288;
             this.txtNmPtebEveryRent.AutoSize = false;
             this.txtNmPtebEveryRent.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance298.Image = global::NorvoVelResource.scratchpad;
+            appearance298.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton116.Appearance = appearance298;
             EditorButton116.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton116.Key = "SCRATCH";
@@ -1021,7 +1021,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebNmRent.Appearance = appearance307;
             this.txtNmPtebNmRent.AutoSize = false;
             this.txtNmPtebNmRent.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance315.Image = global::NorvoVelResource.scratchpad;
+            appearance315.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton127.Appearance = appearance315;
             EditorButton127.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton127.Key = "SCRATCH";
@@ -1090,7 +1090,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebEveryDiv.Appearance = appearance326;
             this.txtNmPtebEveryDiv.AutoSize = false;
             this.txtNmPtebEveryDiv.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance328.Image = global::NorvoVelResource.scratchpad;
+            appearance328.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton138.Appearance = appearance328;
             EditorButton138.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton138.Key = "SCRATCH";
@@ -1147,7 +1147,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNmPtebNmDiv.Appearance = appearance334;
             this.txtNmPtebNmDiv.AutoSize = false;
             this.txtNmPtebNmDiv.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance338.Image = global::NorvoVelResource.scratchpad;
+            appearance338.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.scratchpad;
             EditorButton140.Appearance = appearance338;
             EditorButton140.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton140.Key = "SCRATCH";

@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // filling the fields does not fire those handlers.
             LoadStoredValues();
 
-            ZenneVio itemMenu = new ZenneVio();
+            JALVOTIXFedContextMenu itemMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip context_menuStrip = itemMenu.GenerateContextMenu();
             this.ContextMenuStrip = context_menuStrip;
             // String indexing returns null for a missing key, so a generated menu lacking any of

@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             : base()
         {
             //This method ensure the Form's Main properties as well as Conneting the Context menu (right click)
-            //Note: The ZenneVio.vb class which will create the right click menu has only the Reset Screen Event
+            //Note: The JALVOTIXFedContextMenu.vb class which will create the right click menu has only the Reset Screen Event
             //      for others ("DoOveride",.. etc) is being connected here (as given below)
             InitializeComponent();
             ApplyTheme();
@@ -95,17 +95,17 @@ namespace NorsaVo.ZentaNex.AlmeVio
             IntializeControls();
             LoadStoredValues();
             //Creating a Standard Right Click Menu
-            ZenneVio objZenneVio = new ZenneVio();
-            ContextMenuStrip rMenu = new ZenneVio().GenerateContextMenu();
+            JALVOTIXFedContextMenu objZenneVio = new JALVOTIXFedContextMenu();
+            ContextMenuStrip rMenu = new JALVOTIXFedContextMenu().GenerateContextMenu();
             this.ContextMenuStrip = rMenu;
             // ***** USER DEFINED FUNCTIONALITY: START [DO NOT EDIT THIS COMMENT BLOCK, ITS BEING USED BY SYSTEM...]***** 
-            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.ZendaRex_ContextMenu);
-            ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.ValsaNix_ContextMenu);
-            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.SolviVo_ContextMenu);
-            ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(this.MitaTec_ContextMenu);
-            ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(this.LorbeTix_ContextMenu);
-            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.DrameRio_ContextMenu);
-            ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.WelreRen_ContextMenu);
+            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXResetScreen_ContextMenu);
+            ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
+            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXHelp_ContextMenu);
+            ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDoOveride_ContextMenu);
+            ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
+            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
+            ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
             // ***** USER DEFINED FUNCTIONALITY: END [DO NOT EDIT THIS COMMENT BLOCK, ITS BEING USED BY SYSTEM...]***** 
             //Create a Save Button which is required for all screens
             Infragistics.Win.Misc.UltraButton cmdSave = objZenneVio.GenerateSaveButton();

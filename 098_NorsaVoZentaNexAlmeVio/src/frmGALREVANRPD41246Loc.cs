@@ -796,7 +796,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNM41246BusiCity.BeginInit();
             this.txtNM41246BusiAddr2.BeginInit();
             this.txtNM41246BusiAddr1.BeginInit();
-            this.errproSTNM.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.errproSTNM).BeginInit();
             base.SuspendLayout();
             this.gbxRPD41359.Controls.Add(this.txtNM41246BusiZip);
             this.gbxRPD41359.Controls.Add(this.txtNM41246BusiZipext);
@@ -1026,7 +1026,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             this.txtNM41246BusiCity.EndInit();
             this.txtNM41246BusiAddr2.EndInit();
             this.txtNM41246BusiAddr1.EndInit();
-            this.errproSTNM.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.errproSTNM).EndInit();
             base.ResumeLayout(false);
         }
     }
