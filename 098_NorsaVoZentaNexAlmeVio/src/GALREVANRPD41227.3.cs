@@ -18,13 +18,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "New Mexico RPD-41227 Renewable Energy Production Tax Credit", "BOX:gbxNMRenewEngyProduction");
-            if (dgv41227SchA.Columns.Count == 0)
-                dgv41227SchA.Columns.AddRange(nm_rpd41227_crd_claim = new DataGridViewTextBoxColumn { Name = "nm_rpd41227_crd_claim", HeaderText = "Credit claimed ($)" },
-                    nm_rpd41227_tot_crdit = new DataGridViewTextBoxColumn { Name = "nm_rpd41227_tot_crdit", HeaderText = "Total credit ($)" },
-                    nm_rpd41227_schaID = new DataGridViewTextBoxColumn { Name = "nm_rpd41227_schaID", HeaderText = "ID", Visible = false });
-            dgv41227SchA.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dgv41227SchA.MultiSelect = false;
-            dgv41227SchA.AllowUserToAddRows = false;
+            nm_rpd41227_schaID.Visible = false;
         }
 
         /// <summary>The fields kept in nm_rpd41227, as ResetAllValues clears them.</summary>

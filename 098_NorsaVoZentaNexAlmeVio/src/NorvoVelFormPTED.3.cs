@@ -16,16 +16,14 @@ namespace NorsaVo.ZentaNex.AlmeVio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "New Mexico PTE-D Pass-Through Entity Owner Information", "BOX:gbxNMScorpFrmPTED",
+            ZentaNexScreenLayout.Lay(this, "New Mexico PTE-D Pass-Through Entity Owner Information", "BOX:gbxNMScorpFrmPTED", "CLAIM:gbxNMScorpPTETA=Pteta",
                 "OVERRIDE:txtNmPtedOwnersTaxInc#nm_form_valtavo_d_owner#Net taxable income#nm_pted_owners_tax_inc#NMPTED",
                 "OVERRIDE:txtNmPtedOwnersWithholdnr#nm_form_valtavo_d_owner#Tax withheld#nm_pted_owners_withholdnr#NMPTED");
-            if (dgvNmScorpFormValtavoDSummary.Columns.Count == 0)
-                dgvNmScorpFormValtavoDSummary.Columns.AddRange(NmPtedOwnersName = new DataGridViewTextBoxColumn { Name = "NmPtedOwnersName", HeaderText = "Owner's name" },
-                    NmPtedOwnersSsnFein = new DataGridViewTextBoxColumn { Name = "NmPtedOwnersSsnFein", HeaderText = "SSN / FEIN" },
-                    NmFormValtavoDOwnerID = new DataGridViewTextBoxColumn { Name = "NmFormValtavoDOwnerID", HeaderText = "ID", Visible = false });
-            dgvNmScorpFormValtavoDSummary.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dgvNmScorpFormValtavoDSummary.MultiSelect = false;
-            dgvNmScorpFormValtavoDSummary.AllowUserToAddRows = false;
+            // The owners' summary stands above the entry groups, which show while an owner is edited.
+            foreach (Control objBox in new Control[] { gbxNMScorpFrmPTED, gbxNMScorpPTETA }) objBox.Top += 150;
+            Controls.Add(dgvNmScorpFormValtavoDSummary);
+            dgvNmScorpFormValtavoDSummary.SetBounds(10, 30, 500, 120);
+            NmFormValtavoDOwnerID.Visible = false;
             dgvNmScorpFormValtavoDSummary.ReadOnly = true;
         }
 
@@ -41,6 +39,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             foreach (DataRow dr in dt.Rows)
                 dgvNmScorpFormValtavoDSummary.Rows.Add(dr["nm_pted_owners_name"].ToString(), dr["nm_pted_owners_ssn_fein"].ToString(), dr["nm_form_valtavo_d_ownerID"].ToString());
             gbxNMScorpFrmPTED.Visible = mstrAction == "EDIT";
+            gbxNMScorpPTETA.Visible = gbxNMScorpFrmPTED.Visible && gbxNMScorpPTETA.Visible;
         }
 
         /// <summary>Shows the selected owner (mdecNmFormValtavoDOwnerID) and its PTE-TA answers.</summary>
