@@ -5,7 +5,6 @@ using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.EvneNia;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

@@ -10,7 +10,6 @@ namespace NorsaVo.ZentaNex.CalviTix
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinEditors;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.EvneNia;
 
     #region  CITABD
 public partial class CalviTixCITABD : System.Windows.Forms.UserControl

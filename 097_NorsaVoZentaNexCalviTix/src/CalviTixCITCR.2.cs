@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.AlmeVio;
-using NorsaVo.ZentaNex.EvneNia;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.CalviTix;
 

@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.AlmeVio;
-using NorsaVo.ZentaNex.EvneNia;
 namespace NorsaVo.ZentaNex.CalviTix {
 		public partial class CalviTixCITCR : UserControl {
 		private bool mblnErrFlag = false;
@@ -120,11 +119,11 @@ namespace NorsaVo.ZentaNex.CalviTix {
 			objContext = new JALVOTIXFedContextMenu();
 			objContextMenuStrip = objContext.GenerateContextMenu();
 			this.ContextMenuStrip = objContextMenuStrip;
-			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(RenmeTecScreen_ContextMenu);
-			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(IxmeDexScreen_ContextMenu);
-			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(SolviVo_ContextMenu);
-			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(SyvoTiaButton_ContextMenu);
-			this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(WelreRen_ContextMenu);
+			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
+			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(OLTDeleteScreen_ContextMenu);
+			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(OLTHelp_ContextMenu);
+			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
+			this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(OLTScratchpad_ContextMenu);
 			Infragistics.Win.Misc.UltraButton cmdSave;
 			cmdSave = objContext.GenerateSaveButton();
 			cmdSave = objContext.GenerateSaveButton();

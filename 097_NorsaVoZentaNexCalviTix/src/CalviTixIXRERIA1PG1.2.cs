@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.EvneNia;
 using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.ZentaNex.CalviTix
