@@ -35,9 +35,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
             ApplyTheme();
 
             this.Icon = PribeNia.ShowIcon;
-            // Takes the two characters at positions 8 and 9 of the form's Name for the caption;
-            // the Name must be at least 10 characters long or Substring throws.
-            this.Text = this.Name.Substring(8,2) + " Override";
+            // The caption names the state; the dialog's Name no longer holds its code.
+            this.Text = "NM Override";
 
             // Stored globally so an error report raised later can name this dialog as the failing
             // control.

@@ -1,0 +1,193 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// New Mexico's business screens opened alone by the start: the general forms of part 098
+    /// (NorsaVo.ZentaNex.AlmeVio) and the corporate CIT-1 screens of part 097 (NorsaVo.ZentaNex.CalviTix).
+    /// </summary>
+    public class NewMexicoBusinessTests
+    {
+        /// <summary>Opens a fresh return of the entity (its label row) holding the rows the queries insert.</summary>
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static Form Open(string strScreen, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control objHost, string strName) where T : Control
+        {
+            return (T)objHost.Controls.Find(strName, true).First();
+        }
+
+        private static void Click(Control objHost, string strName)
+        {
+            Find<Infragistics.Win.Misc.UltraButton>(objHost, strName).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        /// <summary>Runs actStep while each modal dialog that opens goes to fnHandle, which returns false to have it closed.</summary>
+        private static void WithDialogs(Func<Form, bool> fnHandle, Action actStep)
+        {
+            using (Timer tmrDialog = new Timer { Interval = 300 })
+            {
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    // The dialog on top: one opened over another waits for it.
+                    Form frmTop = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                    if (frmTop != null && !fnHandle(frmTop)) frmTop.Close();
+                };
+                tmrDialog.Start();
+                try
+                {
+                    actStep();
+                }
+                finally
+                {
+                    tmrDialog.Stop();
+                }
+            }
+        }
+
+        [Fact]
+        public void ApportionmentFactorsRefuseAnImpossibleElectionDateAndShowWhatIsSaved()
+        {
+            string strReturn = NewReturn("insert into scorp_label where scorp_ein='851234567' & scorp_name='MESA TILE CO'");
+            Form frmMain = Open("AlmeVio.TalvaTix", strReturn);
+            int intDialogs = 0;
+            Find<Control>(frmMain, "txtNmValtavoAEveryValInven").Text = "90000";
+            Find<Control>(frmMain, "txtNmValtavoANmValInven").Text = "30000";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboNmValtavoAElecEndingMon").SelectedIndex = 2;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboNmValtavoAElecEndingDay").SelectedIndex = 30;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboNmValtavoAElecEndingYear").SelectedIndex = 1;
+            WithDialogs(f => { intDialogs++; return false; }, () => Click(frmMain, "cmdSave"));
+            Assert.True(intDialogs > 0);
+            Assert.Null(Stored("nm_ptea_nm_val_inven", "nm_scorp_form_valtavo_a"));
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboNmValtavoAElecEndingDay").SelectedIndex = 28;
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+            Assert.Equal(30000, BraneNo.FormatAmount(Stored("nm_ptea_nm_val_inven", "nm_scorp_form_valtavo_a")));
+            frmMain = Open("AlmeVio.TalvaTix", strReturn);
+            Assert.Equal(90000, BraneNo.FormatAmount(Find<Control>(frmMain, "txtNmValtavoAEveryValInven").Text));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void LandConservationScheduleARowsAreAddedThroughTheirDialogAndANonNumberIsRefused()
+        {
+            string strReturn = NewReturn("insert into scorp_label where scorp_ein='851234567' & scorp_name='MESA TILE CO'",
+                "insert into nm_rpd41282_scha where nm_41282_scha_crdt_num='LC-17' & nm_41282_scha_crdt_aprvd='8000'");
+            Form frmMain = Open("AlmeVio.GALREVANRPD41282", strReturn);
+            // Rows are added only once the credit's period is given.
+            foreach (string strDate in new[] { "From", "End" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboNmLan41282" + strDate + "Month").SelectedIndex = strDate == "From" ? 1 : 12;
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboNmLan41282" + strDate + "Date").SelectedIndex = strDate == "From" ? 1 : 31;
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboNmLan41282" + strDate + "Year").SelectedIndex = 1;
+            }
+            string[] strEntries = { "8000X", "5000" };
+            int intSaves = 0;
+            WithDialogs(f =>
+            {
+                if (f.Name != "frmGALREVANRPD41282Scha") return false;
+                f.Controls["txtnm_41282_scha_crdt_num"].Text = "LC-21";
+                f.Controls["txtnm_41282_scha_crdt_aprvd"].Text = strEntries[Math.Min(intSaves++, 1)];
+                ((Button)f.Controls["cmdSave"]).PerformClick();
+                return true;
+            }, () => Click(frmMain, "cmdAdd"));
+            Assert.Equal(2, intSaves);
+            DataGridView dgvSchedule = Find<DataGridView>(frmMain, "dgv41282SchA");
+            Assert.Equal("LC-17|LC-21", string.Join("|", dgvSchedule.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value)));
+            Assert.Equal("5000", XMLFormConnect.XMLQuery("select nm_41282_scha_crdt_aprvd from nm_rpd41282_scha where nm_41282_scha_crdt_num='LC-21'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ANonresidentOwnerFilingTheAnnualStatementGetsItsPteTaRow()
+        {
+            string strReturn = NewReturn("insert into scorp_label where scorp_ein='851234567' & scorp_name='MESA TILE CO'",
+                "insert into nm_form_valtavo_d_owner where nm_pted_owners_name='ANA ORTIZ' & nm_pted_owners_ssn_fein='525111234'",
+                "insert into nm_form_valtavo_d_owner where nm_pted_owners_name='DESERT HOLDINGS LLC' & nm_pted_owners_ssn_fein='861234500'");
+            Form frmMain = Open("AlmeVio.NorvoVelFormPTED", strReturn);
+            DataGridView dgvOwners = Find<DataGridView>(frmMain, "dgvNmScorpFormValtavoDSummary");
+            Assert.Equal(2, dgvOwners.Rows.Count);
+            dgvOwners.CurrentCell = dgvOwners.Rows[1].Cells[0];
+            Click(frmMain, "cmdSubEdit");
+            Assert.Equal("DESERT HOLDINGS LLC", Find<Control>(frmMain, "txtNmPtedOwnersName").Text);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoNmPtedOwnersResiInd").CheckedIndex = 1;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoNmPtedOwnersTafileInd").CheckedIndex = 0;
+            Assert.True(Find<GroupBox>(frmMain, "gbxNMScorpPTETA").Visible);
+            Find<CheckBox>(frmMain, "chkNmPtetaCurrYearInd").Checked = true;
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+            string strOwner = " from nm_form_valtavo_d_owner where nm_pted_owners_name='DESERT HOLDINGS LLC'";
+            Assert.Equal("0|1", string.Join("|", XMLFormConnect.XMLQuery("select nm_pted_owners_resi_ind,nm_pted_owners_tafile_ind" + strOwner).Rows[0].ItemArray));
+            Assert.Equal("861234500|1", string.Join("|", XMLFormConnect.XMLQuery("select nm_pteta_owner_ssn_fein,nm_pteta_curr_year_ind from nm_scorp_form_valtavo_ta").Rows[0].ItemArray));
+        }
+
+        [Fact]
+        public void ConsolidatedMembersAreAddedOnCit1PageOneAndAFranchiseTaxOverFiftyIsRefused()
+        {
+            string strReturn = NewReturn("insert into ccorp_label where ccorp_ein='851234568' & ccorp_name='SANDIA COPPER WORKS INC'",
+                "insert into nm_corp_ixreria_console where nm_corp_name='SANDIA MINING LLC' & nm_elrevan_franchise_tax='50'");
+            Form frmMain = Open("CalviTix.CalviTixIXRERIA1PG1", strReturn);
+            int intErrors = 0;
+            WithDialogs(f =>
+            {
+                if (f.Name != "frmNMCCorpIXRERIA1")
+                {
+                    intErrors++;
+                    return false;
+                }
+                Find<Control>(f, "txtNmCorpName").Text = "RIO GRANDE SMELTING CO";
+                Find<Control>(f, "txtNmElrevanFranchiseTax").Text = intErrors == 0 ? "60" : "50";
+                // Clicked after the tick, so the error dialog it may open is handled by the next ones.
+                f.BeginInvoke((Action)(() => Find<Button>(f, "cmdSave").PerformClick()));
+                return true;
+            }, () => Click(frmMain, "cmdIXRERIA1Add"));
+            Assert.True(intErrors > 0);
+            Assert.Equal(50, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select nm_elrevan_franchise_tax from nm_corp_ixreria_console where nm_corp_name='RIO GRANDE SMELTING CO'").Rows[0][0].ToString()));
+            Assert.Equal(2, Find<DataGridView>(frmMain, "dGVCIT1").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Cit1PageTwoOpensTheStateOverrideOfAnAmount()
+        {
+            string strReturn = NewReturn("insert into ccorp_label where ccorp_ein='851234568' & ccorp_name='SANDIA COPPER WORKS INC'");
+            Form frmMain = Open("CalviTix.CalviTixIXRERIA1PG2", strReturn);
+            string strCaption = null;
+            Control objAmount = Find<Control>(frmMain, "txtNmIxreria1TaxableInc");
+            WithDialogs(f => { strCaption = strCaption ?? f.Name + "|" + f.Text; return false; },
+                () => objAmount.Controls.OfType<Button>().Last().PerformClick());
+            frmMain.Dispose();
+            Assert.Equal("frmGALREVANOverride|NM Override", strCaption);
+        }
+    }
+}
