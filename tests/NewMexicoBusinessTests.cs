@@ -178,7 +178,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Cit1PageTwoOpensTheStateOverrideOfAnAmount()
+        public void Cit1PageTwoOpensTheStateOverrideOfAnAmountAndThePassThroughWithholdingDetails()
         {
             string strReturn = NewReturn("insert into ccorp_label where ccorp_ein='851234568' & ccorp_name='SANDIA COPPER WORKS INC'");
             Form frmMain = Open("CalviTix.CalviTixIXRERIA1PG2", strReturn);
@@ -186,8 +186,13 @@ namespace NorsaVo.Tests
             Control objAmount = Find<Control>(frmMain, "txtNmIxreria1TaxableInc");
             WithDialogs(f => { strCaption = strCaption ?? f.Name + "|" + f.Text; return false; },
                 () => objAmount.Controls.OfType<Button>().Last().PerformClick());
-            frmMain.Dispose();
             Assert.Equal("frmGALREVANOverride|NM Override", strCaption);
+            Control ucPage = Find<Control>(frmMain, "CalviTixIXRERIA1PG2");
+            strCaption = null;
+            WithDialogs(f => { strCaption = strCaption ?? f.Name; return false; },
+                () => ucPage.GetType().GetMethod("llblNMRpd41359Ind_LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ucPage, new object[] { null, null }));
+            frmMain.Dispose();
+            Assert.Equal("frmGALREVANRPD41359Details", strCaption);
         }
     }
 }
