@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                     dgvND1ECCSummary.Rows.Add(new string[] 
                     {
                         dtResData.Rows[rc]["nd_ecc_emp_name"].ToString(),
-                        BraneNo.FormatDouble(dtResData.Rows[rc]["nd_ecc_qual_contri"].ToString()),
+                        BraneNo.FormatDouble(dtResData.Rows[rc]["nd_ecc_qual_contri"].ToString()).ToString(),
                         dtResData.Rows[rc]["nd_schd_ecc_qual_infoID"].ToString()
                     });
                     db = db + BraneNo.FormatAmount(dtResData.Rows[rc]["nd_ecc_qual_contri"].ToString());

@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RENVENOR.GeneralDBase;
-using NorsaVo.ZentaNex.RENVENOR.RENVENORFunctions;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
@@ -18,7 +16,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 
-using TalviRel.OLTFedFunctions;
 
 #endregion USING DIRECTIVES
 
@@ -198,19 +195,19 @@ namespace NorsaVo.ZentaNex.SelteVel
             // The string indexer returns null for a missing key, so the reset, delete, help,
             // override and save items must always be present in the generated menu or this
             // constructor fails here.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(OLTDeleteScreen_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(OLTHelp_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
 
             // The scratch pad item is the only optional one, so it alone is checked with
             // ContainsKey before its handler is attached.
             if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem")) //condition to check whether scratch pad present or not
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(OLTScratchpad_ContextMenu);
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
 
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(OLTUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXUndoOverride_ContextMenu);
 
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
 
             // The button is added to the group box rather than to the user control, so its
             // location is relative to gbxInputs.
