@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.SelteVel;
 using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.MeldeLix {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.MeldeLixPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 

@@ -7,9 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RENVENORCommonForms;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.RalsaZa;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.MeldeLix

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SelteVel;
-using NorsaVo.ZentaNex.RalsaZa;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.MeldeLix

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.SelteVel;
 namespace NorsaVo.ZentaNex.MeldeLix
 {
     partial class MeldeLixForm40PT

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.SelteVel;
-using NorsaVo.ZentaNex.RalsaZa;
 using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.MeldeLix
 {

@@ -12,7 +12,6 @@ using System.Linq;
 #region "JALVOTIX Defined"
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SelteVel;
-using NorsaVo.ZentaNex.RalsaZa;
 using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
