@@ -24,19 +24,15 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 "OVERRIDE:txtNdFrm40RzZoneExemp#Form 40#Rz Zone Exemp#nd_frm40#nd_frm40_rz_zone_exemp#1001",
                 "OVERRIDE:txtNdFrm40TaxCrdts#Form 40#Tax Crdts#nd_frm40#nd_frm40_tax_crdts#1001",
                 "OVERRIDE:txtNdIntrstUnderpay#Form 40#Intrst Underpay#nd_frm40#nd_intrst_underpay#1001");
-            llblFACT.Tag = "MeldeLixForm40FACT";
-            llbSchRZ.Tag = "RENVENORSchRZPg1";
-            llbSchTC.Tag = "MeldeLixForm40Pg4";
-            llbnd40ut.Tag = "";
-            llbSAAdd.Tag = "";
-            llbSASub.Tag = "";
-            int intY = 20;
-            foreach (System.Windows.Forms.LinkLabel llblSchedule in new[] { llblFACT, llbSchRZ, llbSchTC, llbnd40ut, llbSAAdd, llbSASub })
+            System.Windows.Forms.LinkLabel[] llblLinks = { llblFACT, llbSchRZ, llbSchTC, llbnd40ut, llbSAAdd, llbSASub };
+            string[] strTags = { "MeldeLixForm40FACT", "RENVENORSchRZPg1", "MeldeLixForm40Pg4", "", "", "" };
+            string[] strTexts = { "Schedule FACT", "Schedule RZ", "Schedule TC", "Form 40-UT", "Schedule SA additions", "Schedule SA subtractions" };
+            for (int intLink = 0; intLink < llblLinks.Length; intLink++)
             {
-                llblSchedule.Text = ZentaNexScreenLayout.Words(llblSchedule.Name.Substring(3));
-                llblSchedule.SetBounds(600, intY, 150, 18);
-                gbxInputs.Controls.Add(llblSchedule);
-                intY += 25;
+                llblLinks[intLink].Tag = strTags[intLink];
+                llblLinks[intLink].Text = strTexts[intLink];
+                llblLinks[intLink].SetBounds(600, 20 + intLink * 25, 170, 18);
+                gbxInputs.Controls.Add(llblLinks[intLink]);
             }
         }
     }
