@@ -291,6 +291,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 {
                     var strSchK1XML = "update nd_pship_sch_k1 set";
                     strSchK1XML += " nd_k1_type_entity ='" + this.cboNdK1TypeEntity.Value + "'";
+                    strSchK1XML += ",nd_k1_id_num ='" + BraneNo.FixText(this.cboNdK1IdNum.Text) + "',nd_k1_name ='" + BraneNo.FixText(this.txtNdK1Name.Text) + "'";
                     strSchK1XML += ",nd_k1_resident_ind ='" + BraneNo.FormatInt(this.rdoNdK1ResidentInd.Value.ToString()).ToString() + "'";
                     strSchK1XML += ",nd_k1_incld_composit_ind ='" + BraneNo.FormatInt(this.rdoNdK1IncldCompositInd.Value.ToString()).ToString() + "'";
                     // Convert.ToInt16 on a bool yields 1 for checked and 0 for unchecked, so the

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.SelteVel;
 namespace NorsaVo.ZentaNex.MelmeDex
 {
     partial class MelmeDex58ES

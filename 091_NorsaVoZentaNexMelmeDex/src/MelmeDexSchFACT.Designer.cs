@@ -2,24 +2,6 @@ namespace NorsaVo.ZentaNex.MelmeDex
 {
 	public partial class MelmeDexSchFACT : System.Windows.Forms.UserControl
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Component Designer generated code
 
         /// <summary> 
@@ -215,7 +197,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtSalesDeliveredCol2.Appearance = appearance74;
             this.txtSalesDeliveredCol2.AutoSize = false;
             this.txtSalesDeliveredCol2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance77.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance77.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton1.Appearance = appearance77;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";
@@ -273,7 +255,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtWagesCompCol2.Appearance = appearance84;
             this.txtWagesCompCol2.AutoSize = false;
             this.txtWagesCompCol2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance81.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance81.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton12.Appearance = appearance81;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton12.Key = "SCRATCH";
@@ -341,7 +323,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtRentedPropertyCol1.Appearance = appearance85;
             this.txtRentedPropertyCol1.AutoSize = false;
             this.txtRentedPropertyCol1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance79.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance79.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton15.Appearance = appearance79;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton15.Key = "SCRATCH";
@@ -387,7 +369,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtOtherAssetsCol1.Appearance = appearance80;
             this.txtOtherAssetsCol1.AutoSize = false;
             this.txtOtherAssetsCol1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance82.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance82.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton19.Appearance = appearance82;
             editorButton19.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton19.Key = "SCRATCH";
@@ -433,7 +415,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtDepletableAssetsCol1.Appearance = appearance130;
             this.txtDepletableAssetsCol1.AutoSize = false;
             this.txtDepletableAssetsCol1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance133.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance133.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton7.Appearance = appearance133;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Key = "SCRATCH";
@@ -480,7 +462,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtLandCol1.Appearance = appearance136;
             this.txtLandCol1.AutoSize = false;
             this.txtLandCol1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance135.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance135.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton11.Appearance = appearance135;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton11.Key = "SCRATCH";
@@ -526,7 +508,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtBuildingsAssetsCol1.Appearance = appearance137;
             this.txtBuildingsAssetsCol1.AutoSize = false;
             this.txtBuildingsAssetsCol1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance153.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance153.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton6.Appearance = appearance153;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Key = "SCRATCH";
@@ -573,7 +555,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtInventoriesCol1.Appearance = appearance139;
             this.txtInventoriesCol1.AutoSize = false;
             this.txtInventoriesCol1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance132.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance132.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton13.Appearance = appearance132;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton13.Key = "SCRATCH";
@@ -639,7 +621,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtSalesShippedUsCol2.Appearance = appearance144;
             this.txtSalesShippedUsCol2.AutoSize = false;
             this.txtSalesShippedUsCol2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance148.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance148.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton9.Appearance = appearance148;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton9.Key = "SCRATCH";
@@ -887,7 +869,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtGrossReceiptsCol1.AutoSize = false;
             this.txtGrossReceiptsCol1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance56.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance56.Image = global::NorsaVo.ZentaNex.RENVENORResource.ow;
+            appearance56.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.ow;
             editorButton17.Appearance = appearance56;
             editorButton17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton17.Tag = "Schedule FACT#Gross receipts or sales, less returns and allowances#nd_pship_sch_fact#" +
@@ -947,7 +929,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtWagesCompCol1.Appearance = appearance49;
             this.txtWagesCompCol1.AutoSize = false;
             this.txtWagesCompCol1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance53.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance53.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton2.Appearance = appearance53;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Key = "SCRATCH";
@@ -1051,7 +1033,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtRentedPropertyCol2.Appearance = appearance51;
             this.txtRentedPropertyCol2.AutoSize = false;
             this.txtRentedPropertyCol2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance55.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance55.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton5.Appearance = appearance55;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Key = "SCRATCH";
@@ -1132,7 +1114,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtOtherAssetsCol2.Appearance = appearance54;
             this.txtOtherAssetsCol2.AutoSize = false;
             this.txtOtherAssetsCol2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance52.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance52.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton3.Appearance = appearance52;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Key = "SCRATCH";
@@ -1266,7 +1248,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtDepletableAssetsCol2.Appearance = appearance60;
             this.txtDepletableAssetsCol2.AutoSize = false;
             this.txtDepletableAssetsCol2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance64.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance64.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton10.Appearance = appearance64;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton10.Key = "SCRATCH";
@@ -1347,7 +1329,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtLandCol2.Appearance = appearance61;
             this.txtLandCol2.AutoSize = false;
             this.txtLandCol2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance71.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance71.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton4.Appearance = appearance71;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";
@@ -1439,7 +1421,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtBuildingsAssetsCol2.Appearance = appearance57;
             this.txtBuildingsAssetsCol2.AutoSize = false;
             this.txtBuildingsAssetsCol2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance63.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance63.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton16.Appearance = appearance63;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton16.Key = "SCRATCH";
@@ -1520,7 +1502,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtInventoriesCol2.Appearance = appearance86;
             this.txtInventoriesCol2.AutoSize = false;
             this.txtInventoriesCol2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance72.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance72.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton8.Appearance = appearance72;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Key = "SCRATCH";
@@ -1634,72 +1616,5 @@ namespace NorsaVo.ZentaNex.MelmeDex
         }
 
         #endregion
-        private System.Windows.Forms.Label lblDollar16;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSalesDeliveredCol2;
-        private System.Windows.Forms.Label lblDollar14;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWagesCompCol2;
-        private System.Windows.Forms.Label lblblock1;
-        private System.Windows.Forms.Label label1;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRentedPropertyCol1;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOtherAssetsCol1;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDepletableAssetsCol1;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLandCol1;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtBuildingsAssetsCol1;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtInventoriesCol1;
-        private System.Windows.Forms.Label lblblock2;
-        private System.Windows.Forms.Label lblDollar17;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSalesShippedUsCol2;
-        private System.Windows.Forms.Label lblSalesShippedUsCol;
-        private System.Windows.Forms.Label label79;
-        private System.Windows.Forms.Label lblDollar13;
-        private System.Windows.Forms.Label lblDollar15;
-        private System.Windows.Forms.Label label44;
-        private System.Windows.Forms.Label lblSalesDeliveredCol;
-        private System.Windows.Forms.GroupBox gbxInputs;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoNdCorpTypeInd;
-        private System.Windows.Forms.GroupBox gbxSchFact;
-        private System.Windows.Forms.Label lblPayrollfactor;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtGrossReceiptsCol1;
-        private System.Windows.Forms.Label label73;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWagesCompCol1;
-        private System.Windows.Forms.Label lblGrossReceiptsCol1;
-        private System.Windows.Forms.Label label76;
-        private System.Windows.Forms.Label lblWagesCompCol;
-        private System.Windows.Forms.Label lblDollar11;
-        private System.Windows.Forms.Label lblDollar12;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRentedPropertyCol2;
-        private System.Windows.Forms.Label lblDollar9;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label lblDollar10;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOtherAssetsCol2;
-        private System.Windows.Forms.Label lblRentedPropertyCol;
-        private System.Windows.Forms.Label label71;
-        private System.Windows.Forms.Label label67;
-        private System.Windows.Forms.Label lblDollar1;
-        private System.Windows.Forms.Label lblDollar3;
-        private System.Windows.Forms.Label lblDollar5;
-        private System.Windows.Forms.Label lblDollar7;
-        private System.Windows.Forms.Label lblLandCol;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDepletableAssetsCol2;
-        private System.Windows.Forms.Label lblDollar6;
-        private System.Windows.Forms.Label label47;
-        private System.Windows.Forms.Label lblOtherAssetsCol;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLandCol2;
-        private System.Windows.Forms.Label lblDollar8;
-        private System.Windows.Forms.Label label50;
-        private System.Windows.Forms.Label label51;
-        private System.Windows.Forms.Label lblDollar4;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtBuildingsAssetsCol2;
-        private System.Windows.Forms.Label lblDepletableAssetsCol;
-        private System.Windows.Forms.Label label54;
-        private System.Windows.Forms.Label lblDollar2;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtInventoriesCol2;
-        private System.Windows.Forms.Label lblBuildingsAssetsCol;
-        private System.Windows.Forms.Label label31;
-        private System.Windows.Forms.Label lblInventoriesCol;
-        private System.Windows.Forms.Label lblMainHead;
-        private System.Windows.Forms.ErrorProvider errproSTND;
-        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmND60;
-        private System.Windows.Forms.Label lblSalesfactor;
 	}
 }

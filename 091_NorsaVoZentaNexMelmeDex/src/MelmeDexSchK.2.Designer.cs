@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.MelmeDex {
             this.txtRzOrganizInvestCdt.AutoSize = false;
             this.txtRzOrganizInvestCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance7.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.ow;
+            appearance7.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.ow;
             editorButton5.Appearance = appearance7;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatButton;
             editorButton5.Tag = "Schedule K#Renaissance fund organization investment tax credit#nd_pship_sch_k#rz_organiz" +
@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.MelmeDex {
             this.txtRzHistoricPropCdt.AutoSize = false;
             this.txtRzHistoricPropCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance9.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.ow;
+            appearance9.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.ow;
             editorButton4.Appearance = appearance9;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatButton;
             editorButton4.Tag = "Schedule K#Historic property preservation or renovation tax credit#nd_pship_sch_k#rz_" +
@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.MelmeDex {
             this.txtRzBusiExempt.AutoSize = false;
             this.txtRzBusiExempt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance11.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance11.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.ow;
+            appearance11.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.ow;
             editorButton3.Appearance = appearance11;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatButton;
             editorButton3.Tag = "Schedule K#Renaissance zone business or investment income exemption#nd_pship_sch_k#rz" +
@@ -653,7 +653,7 @@ namespace NorsaVo.ZentaNex.MelmeDex {
             this.txtNonprofColgTaxCdt.Appearance = appearance4;
             this.txtNonprofColgTaxCdt.AutoSize = false;
             this.txtNonprofColgTaxCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance5.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.scratchpad;
+            appearance5.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton1.Appearance = appearance5;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatButton;
             editorButton1.Key = "SCRATCH";
@@ -734,7 +734,7 @@ namespace NorsaVo.ZentaNex.MelmeDex {
             this.txtNonprofHighSchlCdt.Appearance = appearance2;
             this.txtNonprofHighSchlCdt.AutoSize = false;
             this.txtNonprofHighSchlCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance3.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.scratchpad;
+            appearance3.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton2.Appearance = appearance3;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatButton;
             editorButton2.Key = "SCRATCH";

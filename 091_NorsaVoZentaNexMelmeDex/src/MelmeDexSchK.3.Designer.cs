@@ -149,7 +149,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtTotAllocableIncNdSrc.Appearance = appearance1;
             this.txtTotAllocableIncNdSrc.AutoSize = false;
             this.txtTotAllocableIncNdSrc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance2.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.scratchpad;
+            appearance2.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton1.Key = "SCRATCH";
@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtTotAllocableIncAllSrc.Appearance = appearance4;
             this.txtTotAllocableIncAllSrc.AutoSize = false;
             this.txtTotAllocableIncAllSrc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance5.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.scratchpad;
+            appearance5.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton2.Appearance = appearance5;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton2.Key = "SCRATCH";
@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtGuarantPaymentsNdSrc.Appearance = appearance7;
             this.txtGuarantPaymentsNdSrc.AutoSize = false;
             this.txtGuarantPaymentsNdSrc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance8.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton3.Appearance = appearance8;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton3.Key = "SCRATCH";
@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtIrcSec179Deduction.Appearance = appearance10;
             this.txtIrcSec179Deduction.AutoSize = false;
             this.txtIrcSec179Deduction.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance11.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.scratchpad;
+            appearance11.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton4.Appearance = appearance11;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton4.Key = "SCRATCH";
@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtDepreciationAllowed.Appearance = appearance13;
             this.txtDepreciationAllowed.AutoSize = false;
             this.txtDepreciationAllowed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance14.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.scratchpad;
+            appearance14.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton5.Appearance = appearance14;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton5.Key = "SCRATCH";
@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtCostPlusExpenseSale.Appearance = appearance16;
             this.txtCostPlusExpenseSale.AutoSize = false;
             this.txtCostPlusExpenseSale.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance17.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.scratchpad;
+            appearance17.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton6.Appearance = appearance17;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton6.Key = "SCRATCH";
@@ -655,7 +655,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtGrossSalesElrevanRealized.Appearance = appearance19;
             this.txtGrossSalesElrevanRealized.AutoSize = false;
             this.txtGrossSalesElrevanRealized.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance20.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.scratchpad;
+            appearance20.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton7.Appearance = appearance20;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton7.Key = "SCRATCH";
@@ -759,7 +759,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             this.txtGuarantPaymentsAllSrc.Appearance = appearance22;
             this.txtGuarantPaymentsAllSrc.AutoSize = false;
             this.txtGuarantPaymentsAllSrc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance23.Image = global::NorsaVo.ZentaNex.MelmeDex.RENVENORResource.scratchpad;
+            appearance23.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
             editorButton8.Appearance = appearance23;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton8.Key = "SCRATCH";

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.SelteVel;
 using System.Drawing;
 
 namespace NorsaVo.ZentaNex.MelmeDex

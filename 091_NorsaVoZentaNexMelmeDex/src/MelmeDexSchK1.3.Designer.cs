@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.SelteVel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;

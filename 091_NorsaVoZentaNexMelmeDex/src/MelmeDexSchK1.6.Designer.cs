@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.SelteVel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.SelteVel;
 using System;
 using System.Data;
 using System.Drawing;

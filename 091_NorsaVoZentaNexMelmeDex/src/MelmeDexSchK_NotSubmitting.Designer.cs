@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.SelteVel;
 namespace NorsaVo.ZentaNex.MelmeDex
 {
     public partial class MelmeDexSchK : System.Windows.Forms.UserControl
