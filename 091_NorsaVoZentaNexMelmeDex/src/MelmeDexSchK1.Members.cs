@@ -168,10 +168,27 @@ namespace NorsaVo.ZentaNex.MelmeDex
             }
         }
 
-        /// <summary>The last part of the layout, not in the tree: the controls made and placed nowhere.</summary>
+        /// <summary>The last part of the layout, not in the tree: the title, the summary grid of the partners' K-1s
+        /// (its columns made in the first part), the controls made and placed nowhere, the screen's name and size.</summary>
         private void InitializeComponentPart8()
         {
+            lblMainHead.Text = "Schedule K-1 - Partner's Share of North Dakota Income";
+            lblMainHead.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Bold);
+            lblMainHead.SetBounds(8, 10, 610, 18);
+            S_No.HeaderText = "S.No.";
+            ID.HeaderText = "Identification Number";
+            PartnerName.HeaderText = "Partner Name";
+            nd_pship_sch_k1ID.Visible = false;
+            dgvNDSchK1Summary.Columns.AddRange(S_No, ID, PartnerName, nd_pship_sch_k1ID);
+            dgvNDSchK1Summary.SetBounds(8, 40, 500, 160);
+            dgvNDSchK1Summary.AllowUserToAddRows = false;
+            dgvNDSchK1Summary.ReadOnly = true;
+            dgvNDSchK1Summary.MultiSelect = false;
+            dgvNDSchK1Summary.RowHeadersVisible = false;
+            dgvNDSchK1Summary.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             ZentaNexScreenLayout.AddUnplaced(this);
+            Name = "MelmeDexSchK1";
+            Size = new System.Drawing.Size(640, gbxInputs.Bottom + 10);
         }
     }
 }

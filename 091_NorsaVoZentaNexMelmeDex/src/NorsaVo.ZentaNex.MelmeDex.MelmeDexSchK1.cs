@@ -100,6 +100,10 @@ namespace NorsaVo.ZentaNex.MelmeDex
             // 4 = 44, so the button lands at Y 20 + 44 + 44 = 108.
             cmbSkrEdit.Location = new System.Drawing.Point(gridPosX, gridPosY);
             gridPosY = gridPosY + cmbSkrEdit.Height + gridInc;
+            cmbSkrAdd.Location = new System.Drawing.Point(gridPosX, cmbSkrEdit.Location.Y - cmbSkrAdd.Height - gridInc);
+            cmbSkrDelete.Location = new System.Drawing.Point(gridPosX, gridPosY);
+            this.Controls.Add(cmbSkrAdd);
+            this.Controls.Add(cmbSkrDelete);
 
             //***************************************************************************************************************************
             //Populate the inital checklist
