@@ -93,6 +93,10 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 {
                     ((UltraOptionSet)ctlEntry).CheckedIndex = 0;
                 }
+                else if (ctlEntry is UltraComboEditor)
+                {
+                    ((UltraComboEditor)ctlEntry).SelectedIndex = 0;
+                }
                 else if (ctlEntry is UltraMaskedEdit)
                 {
                     ctlEntry.Text = ((UltraMaskedEdit)ctlEntry).NullText;
@@ -175,6 +179,10 @@ namespace NorsaVo.ZentaNex.MelmeDex
             lblMainHead.Text = "Schedule K-1 - Partner's Share of North Dakota Income";
             lblMainHead.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Bold);
             lblMainHead.SetBounds(8, 10, 610, 18);
+            S_No.Name = "S_No";
+            ID.Name = "ID";
+            PartnerName.Name = "PartnerName";
+            nd_pship_sch_k1ID.Name = "nd_pship_sch_k1ID";
             S_No.HeaderText = "S.No.";
             ID.HeaderText = "Identification Number";
             PartnerName.HeaderText = "Partner Name";
