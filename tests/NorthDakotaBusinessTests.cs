@@ -79,6 +79,7 @@ namespace NorsaVo.Tests
         [InlineData("ND40SAMPLE", "MeldeLix.MeldeLixForm40", "txtNdFrm40Incalloc", "nd_frm40", "nd_frm40_incalloc")]
         [InlineData("ND40SAMPLE", "MeldeLix.MeldeLixForm40FACT", "txtLandCol2", "nd_frm40_fact", "land_col2")]
         [InlineData("ND40SAMPLE", "MeldeLix.MeldeLixForm40Pg4", "txtNdCrdtSeedCapInvst", "nd_frm40_tc_ww", "nd_crdt_seed_cap_invst")]
+        [InlineData("ND40SAMPLE", "MeldeLix.MeldeLixForm40Pg5", "txtNdWeFedTaxableInc", "nd_frm40_we", "nd_we_fed_taxable_inc")]
         [InlineData("ND40SAMPLE", "MeldeLix.MeldeLixES", "txtNdCcorpEsElrevan3", "nd_ccorp_es", "nd_ccorp_es_elrevan_3")]
         [InlineData("ND58SAMPLE", "MelmeDex.MelmeDexForm58", "txtNdEstimatTaxPaidTaxyr", "nd_form_58", "nd_estimat_tax_paid_taxyr")]
         [InlineData("ND58SAMPLE", "MelmeDex.MelmeDexSchFACT", "txtLandCol2", "nd_pship_sch_fact", "land_col2")]
@@ -87,6 +88,11 @@ namespace NorsaVo.Tests
         public void ScreenSavesAnAmountAndShowsItAgain(string strSample, string strScreen, string strEditor, string strTable, string strColumn)
         {
             string strReturn = NewReturn(strSample);
+            if (strScreen.EndsWith("Pg5"))
+            {
+                // A water's-edge filer (type 2): the only one page 5 takes entries from.
+                XMLFormConnect.XMLQuery("update nd_frm40 set nd_corp_type_ind='2'");
+            }
             Form frmMain;
             Control ctlScreen = Open(strScreen, strReturn, out frmMain);
             Find<Control>(ctlScreen, strEditor).Text = "4321";

@@ -186,7 +186,6 @@ namespace NorsaVo.ZentaNex.MeldeLix
                {
                    strQueryClause = "SELECT nd_we_fed_taxable_inc,nd_inc_notinclud_above,nd_inc_foreign_sales_disc,";
                    strQueryClause += "nd_reversal_intercomp_elim,nd_intercomp_elim_water,nd_tot_foreign_divid_ln1,nd_taxabl_inc_8020_corps,nd_tot_net_bookinc_8020 FROM nd_frm40_we";
-                   strQueryClause += " from nd_frm40_we";
                    dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                    if (dtResData.Rows.Count > 0)
                    {
