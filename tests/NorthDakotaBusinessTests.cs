@@ -104,6 +104,25 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Form40GeneralInformationKeepsTheOtherIncomeForTheOtherMethodOnly()
+        {
+            string strReturn = NewReturn("ND40SAMPLE");
+            Form frmMain;
+            Control ctlScreen = Open("MeldeLix.MeldeLixGeneralInfo", strReturn, out frmMain);
+            Find<UltraOptionSet>(ctlScreen, "rdoNdCorpTypeInd").Value = "3";
+            Find<Control>(ctlScreen, "txtNdFrm40IncomeOth").Text = "25000";
+            Click(ctlScreen, "cmdSave");
+            Assert.Equal(new[] { "3|25000" }, XMLFormConnect.XMLQuery("select nd_corp_type_ind,nd_frm40_income_oth from nd_frm40").Rows.Cast<DataRow>().Select(drRow => drRow[0] + "|" + drRow[1]));
+            Find<UltraOptionSet>(ctlScreen, "rdoNdCorpTypeInd").Value = "2";
+            Click(ctlScreen, "cmdSave");
+            Assert.Equal(new[] { "0" }, Stored("nd_frm40_income_oth", "nd_frm40"));
+            frmMain.Dispose();
+            ctlScreen = Open("MeldeLix.MeldeLixGeneralInfo", strReturn, out frmMain);
+            Assert.Equal("2", Convert.ToString(Find<UltraOptionSet>(ctlScreen, "rdoNdCorpTypeInd").Value));
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData("SelteVel.RENVENORECC", "dgvND1ECCSummary", 2)]
         [InlineData("SelteVel.RENVENORME", "dgvND1MESummary", 1)]
