@@ -6,6 +6,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.LanraTia;
 using System.Drawing;
+using NorsaVo.ZentaNex.RALVILIXGeneralForms;
 #endregion
 namespace NorsaVo.ZentaNex.NorraNor
 {
@@ -520,7 +521,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 // is recalculated and the screen reloaded unless the flag is true afterwards. It
                 // is cleared again so the next caller starts from false.
                 BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.NorraNor.frmRALVILIXOverride jalvotixWin = new NorsaVo.ZentaNex.NorraNor.frmRALVILIXOverride(strKeyOne, strKeyTwo, strFormTag, strFormField, strRecId);
+                NorsaVo.ZentaNex.RALVILIXGeneralForms.frmRALVILIXOverride jalvotixWin = new NorsaVo.ZentaNex.RALVILIXGeneralForms.frmRALVILIXOverride(strKeyOne, strKeyTwo, strFormTag, strFormField, strRecId);
                 jalvotixWin.ShowDialog();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
@@ -638,7 +639,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     // Takes the two characters at index 5 and 6 of the control's Name; a Name of
                     // "abcdeXYz" gives "XY". A Name shorter than seven characters throws
                     // ArgumentOutOfRangeException.
-                    NorsaVo.TalviRel.frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp); //This line of code is taken as State Sch. Id
+                    NorsaVo.TalviRel.frmHelpShow frmHelp = new frmHelpShow("ME", dtHelp); //This line of code is taken as State Sch. Id
                     frmHelp.ShowDialog();
                 }
             }

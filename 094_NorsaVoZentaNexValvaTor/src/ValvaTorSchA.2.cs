@@ -6,9 +6,9 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.TordeVik;
 using NorsaVo.EvdaRix;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.FenriVia;
 
 namespace NorsaVo.ZentaNex.ValvaTor
 {
