@@ -374,11 +374,10 @@ namespace NorsaVo.ZentaNex.TorteRio
             // moved back one place to avoid skipping the control that shifts into this slot.
             for (int intI = 0; intI < SplitNaviInput.Panel2.Controls.Count; intI++)
             {
-                // Only controls whose type name starts with this control's own name, or with its
-                // first 7 characters followed by "GeneralForms", are removed. Substring(0, 7)
-                // throws if Name is shorter than 7 characters.
+                // Only controls whose type name starts with this control's own name, or the pages'
+                // namespace (TalveRia), are removed.
                 if (SplitNaviInput.Panel2.Controls[intI].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name)
-                   || SplitNaviInput.Panel2.Controls[intI].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms"))
+                   || SplitNaviInput.Panel2.Controls[intI].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + "TalveRia"))
                 {
                     // The closing flag is set only around the Dispose call and then cleared, so
                     // code that reacts to a return closing sees true only while this form is being
@@ -639,10 +638,9 @@ namespace NorsaVo.ZentaNex.TorteRio
         /// </summary>
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {
-            // Characters 5 and 6 of the control name are passed to the help builder; this throws
-            // if the name is shorter than 7 characters. An empty result leaves the browser on its
-            // current page.
-            string strLinkHTMLFileName = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, (this.Name).Substring(5, 2));
+            // The state's code is passed to the help builder. An empty result leaves the browser on
+            // its current page.
+            string strLinkHTMLFileName = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "PA");
             if (strLinkHTMLFileName != "")
             {
                 wbHelpShow.Url = new Uri(strLinkHTMLFileName);

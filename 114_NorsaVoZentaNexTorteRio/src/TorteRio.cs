@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using System.Drawing;
-using System.IO.Compression;
 using System.Diagnostics;
 using System.Threading;
 using System.Windows.Forms;
