@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.DorvoNo;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Pennsylvania business forms-mode hub of part 114 (NorsaVo.ZentaNex.TorteRio.TorteRio) and its forms (NorsaVo.ZentaNex.DorvoNo).</summary>
+    public class PennsylvaniaBusinessTests
+    {
+        /// <summary>An S corporation whose PA-20S/65 holds 18,500 of reportable income and 568 withheld.</summary>
+        private static string NewReturn(string strEIN)
+        {
+            string strReturn = "PaTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into scorp_label where scorp_EIN='" + strEIN + "' & scorp_name='ALLEGHENY VALLEY TOOLS'",
+                "insert into pa_scorp_20s where pa_intinc_st='2500' & pa_repotable_inc='18500' & pa_tot_withhold='568'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static string Page(Control ucHub)
+        {
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name;
+        }
+
+        [Fact]
+        public void TheTreeTheSearchAndBackOpenTheirPages()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorteRio.TorteRio", NewReturn("251234560"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TorteRio");
+            Assert.Equal("TorteRioGeneralInfo", Page(ucHub));
+            Assert.Equal("$ 18,500", Find<Label>(ucHub, "lblReportVal").Text);
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "RCT103");
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Assert.Equal("CalroVioFormRCT103", Page(ucHub));
+            // A page's link to another (as the pages' own links do) is kept for Back.
+            BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#SCHENW";
+            Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].Dispose();
+            Assert.Equal("JALNEVIAScheduleNW", Page(ucHub));
+            ucHub.GetType().GetMethod("cmdPrev_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { null, EventArgs.Empty });
+            Assert.Equal("CalroVioFormRCT103", Page(ucHub));
+            Find<TextBox>(ucHub, "txtSearchForm").Text = "PA Schedule D";
+            Find<Infragistics.Win.Misc.UltraButton>(ucHub, "cmdSearchPAForm").PerformClick();
+            Assert.Equal("JALNEVIAScheduleD", Page(ucHub));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ThePA20SIsWrittenWithTheReturnsValues()
+        {
+            NewReturn("251234561");
+            new TorteRioCalculation().CalculateSTPASCorpReturn();
+            Assert.Equal(new[] { "PA-20S/PA-65" }, new TorteRioFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new TorteRioPDFReturnSummary("FRM20S", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("ALLEGHENY", strWords);
+                Assert.Contains("18,500", strWords);
+                Assert.Contains("568", strWords);
+            }
+        }
+    }
+}
