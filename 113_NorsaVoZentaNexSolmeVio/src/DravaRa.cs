@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
             this.txtPaCyNetProfitSp.AutoSize = false;
             this.txtPaCyNetProfitSp.BorderStyle = Infragistics.Win.UIElementBorderStyle.RoundedSolid;
             appearance59.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance59.Image = FenreTo.ow;
+            appearance59.Image = JALNEVIAResource.ow;
             editorButton9.Appearance = appearance59;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonFileMenuButton;
             editorButton9.Tag = "PA Berkheimer#Penalty after April 15(Spouse)#pa_cy_ber#pa_cy_ber_int_pen_sp#1001";
@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
             this.txtPaCyNetProfit.AutoSize = false;
             this.txtPaCyNetProfit.BorderStyle = Infragistics.Win.UIElementBorderStyle.RoundedSolid;
             appearance16.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance16.Image = FenreTo.ow;
+            appearance16.Image = JALNEVIAResource.ow;
             editorButton11.Appearance = appearance16;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonFileMenuButton;
             editorButton11.Tag = "PA Berkheimer#Penalty after April 15(Primary)#pa_cy_ber#pa_cy_ber_int_pen#1001";
@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
             this.txtPaCyNetLossSp.AutoSize = false;
             this.txtPaCyNetLossSp.BorderStyle = Infragistics.Win.UIElementBorderStyle.RoundedSolid;
             appearance45.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance45.Image = FenreTo.ow;
+            appearance45.Image = JALNEVIAResource.ow;
             editorButton12.Appearance = appearance45;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonFileMenuButton;
             editorButton12.Tag = "PA Berkheimer#Penalty after April 15(Spouse)#pa_cy_ber#pa_cy_ber_int_pen_sp#1001";
@@ -592,7 +592,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
             this.txtPaCyNetLoss.AutoSize = false;
             this.txtPaCyNetLoss.BorderStyle = Infragistics.Win.UIElementBorderStyle.RoundedSolid;
             appearance31.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance31.Image = FenreTo.ow;
+            appearance31.Image = JALNEVIAResource.ow;
             editorButton15.Appearance = appearance31;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonFileMenuButton;
             editorButton15.Tag = "PA Berkheimer#Penalty after April 15(Primary)#pa_cy_ber#pa_cy_ber_int_pen#1001";

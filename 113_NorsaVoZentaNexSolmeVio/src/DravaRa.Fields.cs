@@ -1,0 +1,143 @@
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Infragistics.Win.UltraWinToolTip;
+using Infragistics.Win;
+using NorsaVo.TalviRel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System;
+
+namespace NorsaVo.ZentaNex.SolmeVio
+{
+    // The constructor, and the controls and fields the pieces of DravaRa use, declared once.
+    public partial class DravaRa
+    {
+        /// <summary>The screen is laid out by its designer pieces (InitializeComponent and its parts).</summary>
+        public DravaRa()
+        {
+            InitializeComponent();
+        }
+
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCyPrDisableDate;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCyPrDisableMnth;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCyPrDisableYear;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCyPrRetireDate;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCyPrRetireMnth;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCyPrRetireYear;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCySpDisableDate;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCySpDisableMnth;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCySpDisableYear;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCySpRetireDate;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCySpRetireMnth;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCySpRetireYear;
+        private System.Windows.Forms.CheckBox chkPaCyFinalRetInd;
+        private System.Windows.Forms.CheckBox chkPaCyPrHomeInd;
+        private System.Windows.Forms.CheckBox chkPaCyPrMiltryInd;
+        private System.Windows.Forms.CheckBox chkPaCyPrRetireInd;
+        private System.Windows.Forms.CheckBox chkPaCyPrUnempInd;
+        private System.Windows.Forms.CheckBox chkPaCyScorpEarnInd;
+        private System.Windows.Forms.CheckBox chkPaCySpHomeInd;
+        private System.Windows.Forms.CheckBox chkPaCySpMiltryInd;
+        private System.Windows.Forms.CheckBox chkPaCySpRetireInd;
+        private System.Windows.Forms.CheckBox chkPaCySpUnempInd;
+        private System.ComponentModel.Container components;
+        private System.Windows.Forms.DataGridView dgvPACityMovdAddrSumm;
+        private System.Windows.Forms.ErrorProvider errproSTPA;
+        private System.Windows.Forms.GroupBox gbxInputs;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lblMainHead;
+        private System.Windows.Forms.Label lblPaCyEarnIncWthld;
+        private System.Windows.Forms.Label lblPaCyMiscCredit;
+        private System.Windows.Forms.LinkLabel linkLblCum;
+        private System.Windows.Forms.LinkLabel lnklblLan;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pa_cy_movd_addr;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pa_cy_movd_addr_infID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pa_cy_movd_frm_dt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pa_cy_movd_to_dt;
+        private System.Windows.Forms.Panel pnlPrDisableDate;
+        private System.Windows.Forms.Panel pnlPrRetireDate;
+        private System.Windows.Forms.Panel pnlSpDisableDate;
+        private System.Windows.Forms.Panel pnlSpRetireDate;
+        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoPaCyCreditInd;
+        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttSTPA;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyCrdtPrevYear;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyCrdtPrevYearSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyEarnIncWthld;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyEarnIncWthldSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyEmpBusExp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyEmpBusExpSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyMiscCredit;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyMiscCreditSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyNetLoss;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyNetLossSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyNetProfit;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyNetProfitSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyNoLateFilMon;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyOthStateCrd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyOthStateCrdSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyOthTaxbleInc;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyOthTaxbleIncSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyQuaEstPaymnt;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyQuaEstPaymntSp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyResdntPsdCode;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaCyTaxRate;
+    }
+}
