@@ -58,9 +58,8 @@ namespace NorsaVo.ZentaNex.SolmeVio
                     {
                         dt.Rows.Add(strTag);
                     }
-                    // Characters 5 and 6 of the control name; for "JALNEVIAPHBPT" that is "PA". A
-                    // name shorter than 7 characters throws.
-                    var jalvoTixHelp = new frmHelpShow(Name.Substring(5, 2), dt);
+                    // The state's code, "PA".
+                    var jalvoTixHelp = new frmHelpShow("PA", dt);
                     jalvoTixHelp.ShowDialog();
                 }
             }
@@ -664,8 +663,8 @@ namespace NorsaVo.ZentaNex.SolmeVio
             if (mblnErrFlag && (rsProMsgs.Rows.Count > 0) && (strCheckName == "ALL"))
             {
                 mblnIsBlockValidation = false;
-                // For "JALNEVIAPHBPT" this passes "PA" and "PAPHBPT".
-                var fnErrMsg = new valvaNix(this.Name.Substring(5, 2).ToString(),
+                // This passes the state, "PA", and the name from its sixth character.
+                var fnErrMsg = new valvaNix("PA",
                     Name.Substring(5, Name.Length - 5).ToString(), rsProMsgs);
                 fnErrMsg.ShowDialog();
                 // Choosing to continue with errors clears every highlight and tooltip, so the

@@ -214,9 +214,8 @@ namespace NorsaVo.ZentaNex.SolmeVio
                         FilesToBrowse.Rows.Add(helpStrPassed);
                     }
 
-                    // Characters 5 and 6 of the control name pick the state code. For
-                    // "JALNEVIAPHBPTSchC1" that gives "PA".
-                    frmHelpShow ShowHelp = new frmHelpShow(this.Name.Substring(5, 2), FilesToBrowse);
+                    // The state's code, "PA".
+                    frmHelpShow ShowHelp = new frmHelpShow("PA", FilesToBrowse);
                     ShowHelp.ShowDialog();
                 }
             }
