@@ -82,4 +82,81 @@ namespace NorsaVo.Tests
             }
         }
     }
+
+    /// <summary>The Philadelphia screens of part 113 (NorsaVo.ZentaNex.SolmeVio), each started alone.</summary>
+    public class PennsylvaniaLocalTests
+    {
+        /// <summary>A business with its BIRT account, BIRT-EZ receipts and Schedule C-1 receipts.</summary>
+        private static Form Open(string strScreen)
+        {
+            string strReturn = "PaLocalTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into scorp_label where scorp_EIN='251234562' & scorp_name='SCHUYLKILL PRINTING'",
+                "insert into pa_city_ph_bpt where pa_ph_city_acc_nbr='4455667' & pa_ph_bptez_sales='250000'",
+                "insert into pa_city_ph_schc1 where pa_ph_schc1_receipts_ph='180000' & pa_ph_schc1_receipts_ew='302000'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolmeVio." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static string Stored(string strTable, string strColumn)
+        {
+            return XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows[0][0].ToString();
+        }
+
+        [Fact]
+        public void TheBIRTSavesShowsAgainAndKeepsAShortAccountNumberOut()
+        {
+            Form frmMain = Open("JALNEVIAPHBPT");
+            Assert.Equal("4455667", Find<Control>(frmMain, "txtPaPhCityAccNbr").Text);
+            Find<Control>(frmMain, "txtPaPhBptezSales").Text = "260000";
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
+            Assert.Equal("260000", Stored("pa_city_ph_bpt", "pa_ph_bptez_sales"));
+            Assert.Equal("260000.00", Find<Control>(frmMain, "txtPaPhBptezSales").Text);
+            // The account number must have seven digits: the error list (closed here) shows, nothing is saved.
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            string strDialog = "";
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => { strDialog = frmOpen.GetType().Name; frmOpen.Close(); });
+            tmrClose.Start();
+            Find<Control>(frmMain, "txtPaPhCityAccNbr").Text = "44556";
+            Find<Control>(frmMain, "txtPaPhBptezSales").Text = "270000";
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
+            tmrClose.Stop();
+            Assert.Equal("valvaNix", strDialog);
+            Assert.Equal("260000", Stored("pa_city_ph_bpt", "pa_ph_bptez_sales"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleC1SavesAndShowsAgain()
+        {
+            Form frmMain = Open("JALNEVIAPHBPTSchC1");
+            Find<Control>(frmMain, "txtPaPhSchc1ReceiptsPh").Text = "190000";
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
+            Assert.Equal("190000.00", Stored("pa_city_ph_schc1", "pa_ph_schc1_receipts_ph"));
+            Assert.Equal("190000.00", Find<Control>(frmMain, "txtPaPhSchc1ReceiptsPh").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheEarningsTaxAndBerkheimerScreensAreLaidOut()
+        {
+            Form frmMain = Open("JALNEVIAPHEET");
+            Assert.StartsWith("Earnings tax withheld", Find<Label>(frmMain, "lblPaSch19AdjBas").Text);
+            frmMain.Dispose();
+            frmMain = Open("DravaRa");
+            Assert.True(Find<Control>(frmMain, "txtPaCyTaxRate").Parent != null);
+            frmMain.Dispose();
+        }
+    }
 }
