@@ -7,7 +7,6 @@ namespace NorsaVo.ZentaNex.SollaRen
 {
     public partial class MiriVoCalculation
     {
-        private double net_optloss_ded;
         private int wv_cnf120_less_tax_yr_ind;
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
-using System.Windows;
 using System.Diagnostics;
 
 namespace NorsaVo.ZentaNex.SollaRen

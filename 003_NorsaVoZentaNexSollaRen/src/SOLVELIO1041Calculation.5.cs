@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             // Every credit line passes through GetOverRideAmount last, with form id "1001". This
             // lets a stored user value replace the computed amount. Keep this call after the
             // calculation, or the override would be overwritten.
-            wv_141_Oppor_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_Oppor_cdt", "1001", wv_141_Oppor_cdt);
+            wv_141_Oppor_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_Oppor_cdt", "1001", wv_141_Oppor_cdt, "");
 
 
             #endregion
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             // No calculation exists for this line, so its value comes from the override alone and
             // is otherwise 0.
             wv_141_tech_man_bus = 0;
-            wv_141_tech_man_bus = GetOverRideAmount("wv_141_taxCredit", "wv_141_tech_man_bus", "1001", wv_141_tech_man_bus);
+            wv_141_tech_man_bus = GetOverRideAmount("wv_141_taxCredit", "wv_141_tech_man_bus", "1001", wv_141_tech_man_bus, "");
 
             #endregion
 
@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 
 
             // An override on this line replaces the result of all three parts.
-            wv_141_env_sollavik_equi_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_env_sollavik_equi_cdt", "1001", wv_141_env_sollavik_equi_cdt);
+            wv_141_env_sollavik_equi_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_env_sollavik_equi_cdt", "1001", wv_141_env_sollavik_equi_cdt, "");
 
             #endregion
 
@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 
 
             //Override Credit
-            wv_141_military_cdt = GetOverRideAmount("v", "wv_141_military_cdt", "1001", wv_141_military_cdt);
+            wv_141_military_cdt = GetOverRideAmount("v", "wv_141_military_cdt", "1001", wv_141_military_cdt, "");
 
             #endregion
 
@@ -628,7 +628,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             }
 
-            wv_141_program_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_program_cdt", "1001", wv_141_program_cdt);
+            wv_141_program_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_program_cdt", "1001", wv_141_program_cdt, "");
 
             #endregion
 
@@ -696,7 +696,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             }
 
-            wv_141_historic_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_historic_cdt", "1001", wv_141_historic_cdt);
+            wv_141_historic_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_historic_cdt", "1001", wv_141_historic_cdt, "");
 
             #endregion
 
@@ -744,7 +744,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 wv_141_qualified_cdt = TalviRel.BraneNo.JALVOTIXRound(wv_rbica_totallo_crd);
             }
 
-            wv_141_qualified_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_qualified_cdt", "1001", wv_141_qualified_cdt);
+            wv_141_qualified_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_qualified_cdt", "1001", wv_141_qualified_cdt, "");
 
             #endregion
 
@@ -908,7 +908,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             }
 
-            wv_141_appr_train_tax_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_appr_train_tax_cdt", "1001", wv_141_appr_train_tax_cdt);
+            wv_141_appr_train_tax_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_appr_train_tax_cdt", "1001", wv_141_appr_train_tax_cdt, "");
 
             #endregion
 
@@ -978,7 +978,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 wv_141_manu_inve_taxcdt = TalviRel.BraneNo.JALVOTIXRound(wv_dng_tax_crd_appli);
             }
 
-            wv_141_manu_inve_taxcdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_manu_inve_taxcdt", "1001", wv_141_manu_inve_taxcdt);
+            wv_141_manu_inve_taxcdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_manu_inve_taxcdt", "1001", wv_141_manu_inve_taxcdt, "");
 
             #endregion
 
@@ -1025,7 +1025,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 }
                 wv_pcm_unusd_crd = TalviRel.BraneNo.JALVOTIXRound(wv_pcm_unusd_crd);
                 // This line can be overridden on its own schedule, under the wv_sch_pcm key.
-                wv_pcm_unusd_crd = GetOverRideAmount("wv_sch_pcm", "wv_pcm_unusd_crd", "1001", wv_pcm_unusd_crd);
+                wv_pcm_unusd_crd = GetOverRideAmount("wv_sch_pcm", "wv_pcm_unusd_crd", "1001", wv_pcm_unusd_crd, "");
                 wv_pcm_remain_crd = TalviRel.BraneNo.JALVOTIXRound(wv_pcm_tot_avaicrd - wv_pcm_cinc_tax);
                 wv_pcm_shar_avaicrd = TalviRel.BraneNo.JALVOTIXRound(wv_pcm_remain_crd * wv_pcm_owne_perc);
                 wv_pcm_qinc_frac = TalviRel.BraneNo.JALVOTIXRound(Divide(wv_pcm_ordin_incbuss, wv_pcm_inc), 6);
@@ -1064,7 +1064,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 wv_141_post_coal_mine_cdt = TalviRel.BraneNo.JALVOTIXRound(wv_pcm_crd_remain);
             }
 
-            wv_141_post_coal_mine_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_post_coal_mine_cdt", "1001", wv_141_post_coal_mine_cdt);
+            wv_141_post_coal_mine_cdt = GetOverRideAmount("wv_141_taxCredit", "wv_141_post_coal_mine_cdt", "1001", wv_141_post_coal_mine_cdt, "");
 
             #endregion
 
@@ -1114,7 +1114,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 #endregion
             }
 
-            wv_141_nat_gas_liquid = GetOverRideAmount("wv_141_taxCredit", "wv_141_nat_gas_liquid", "1001", wv_141_nat_gas_liquid);
+            wv_141_nat_gas_liquid = GetOverRideAmount("wv_141_taxCredit", "wv_141_nat_gas_liquid", "1001", wv_141_nat_gas_liquid, "");
 
             #endregion
 
@@ -1157,7 +1157,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 wv_141_vehi_quali_chari = TalviRel.BraneNo.JALVOTIXRound(wv_dsv1_crd_elrevan);
             }
 
-            wv_141_vehi_quali_chari = GetOverRideAmount("wv_141_taxCredit", "wv_141_vehi_quali_chari", "1001", wv_141_vehi_quali_chari);
+            wv_141_vehi_quali_chari = GetOverRideAmount("wv_141_taxCredit", "wv_141_vehi_quali_chari", "1001", wv_141_vehi_quali_chari, "");
 
             #endregion            
 
@@ -1192,7 +1192,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 #endregion
             }
 
-            wv_141_ammu_manufa_crd = GetOverRideAmount("wv_141_taxCredit", "wv_141_ammu_manufa_crd", "1001", wv_141_ammu_manufa_crd);
+            wv_141_ammu_manufa_crd = GetOverRideAmount("wv_141_taxCredit", "wv_141_ammu_manufa_crd", "1001", wv_141_ammu_manufa_crd, "");
 
             #endregion
 
@@ -1225,7 +1225,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 #endregion
             }
 
-            wv_141_jump_prog_cred = GetOverRideAmount("wv_141_taxCredit", "wv_141_jump_prog_cred", "1001", wv_141_jump_prog_cred);
+            wv_141_jump_prog_cred = GetOverRideAmount("wv_141_taxCredit", "wv_141_jump_prog_cred", "1001", wv_141_jump_prog_cred, "");
 
             #endregion
 
@@ -1258,7 +1258,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 #endregion
             }
 
-            wv_141_cap_inves_tax_crd = GetOverRideAmount("wv_141_taxCredit", "wv_141_cap_inves_tax_crd", "1001", wv_141_cap_inves_tax_crd);
+            wv_141_cap_inves_tax_crd = GetOverRideAmount("wv_141_taxCredit", "wv_141_cap_inves_tax_crd", "1001", wv_141_cap_inves_tax_crd, "");
 
             #endregion
 
@@ -1289,7 +1289,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 #endregion
             }
 
-            wv_141_oper_cst_tax_crd = GetOverRideAmount("wv_141_taxCredit", "wv_141_oper_cst_tax_crd", "1001", wv_141_oper_cst_tax_crd);
+            wv_141_oper_cst_tax_crd = GetOverRideAmount("wv_141_taxCredit", "wv_141_oper_cst_tax_crd", "1001", wv_141_oper_cst_tax_crd, "");
 
             #endregion      
 

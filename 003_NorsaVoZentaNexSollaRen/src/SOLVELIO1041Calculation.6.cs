@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.SollaRen
 {
-    public class SOLVELIO1041Calculation
+    public partial class SOLVELIO1041Calculation
     {
         /// <summary>
         /// Returns the stored override for one field of one parent record, or dblCurrentValue

@@ -9,7 +9,7 @@ using System.Diagnostics;
 
 namespace NorsaVo.ZentaNex.SollaRen
 {
-	public class SOLVELIO1041PDFReturnSummary
+	public partial class SOLVELIO1041PDFReturnSummary
 	{
 		private int mintPDFfont;
 		public int mintStmtNumber;
