@@ -232,8 +232,11 @@ namespace NorsaVo.Start
                         .Select(strColumn => drForm[strColumn].ToString()).Where(strPart => strPart != ""));
                 }
                 BraneNo.gstrcolProductErrMsg.Clear();
-                // A PDF class without a forms list writes all its forms through its one-argument constructor, where it has one.
-                object objPdf = blnFormsList || objPdfType.GetConstructor(new[] { typeof(string) }) == null
+                // A PDF class without a forms list writes all its forms through its one-argument constructor, where it has one;
+                // one with neither keyed constructor writes all its forms when made.
+                object objPdf = objPdfType.GetConstructor(new[] { typeof(string), typeof(string) }) == null && objPdfType.GetConstructor(new[] { typeof(string) }) == null
+                    ? Activator.CreateInstance(objPdfType)
+                    : blnFormsList || objPdfType.GetConstructor(new[] { typeof(string) }) == null
                     ? Activator.CreateInstance(objPdfType, drForm["PdfKey"].ToString(), pdfExtendedArgs)
                     : Activator.CreateInstance(objPdfType, drForm["PdfKey"].ToString());
                 objPdfType.GetMethod("getStateFormNames").Invoke(objPdf, null);
