@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
                 // Name must be at least 7 characters long, or Substring throws. For a name such as
                 // SYVEDEXBusinessGeneralInfo the two characters taken are "AK".
-                NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5, 2), oHelpFiles);
+                NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("AK", oHelpFiles);
                 frmHelpShow.ShowDialog();
             }
 

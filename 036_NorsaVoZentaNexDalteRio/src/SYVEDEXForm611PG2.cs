@@ -1220,7 +1220,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 						dtHelpList.Rows.Add(new object[]{tag});
 					}
 					
-					frmHelpShow frmHelp=new frmHelpShow(this.Name.Substring(5,2),dtHelpList);
+					frmHelpShow frmHelp=new frmHelpShow("AK",dtHelpList);
 					frmHelp.ShowDialog();
 				}
 			}

@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         tmpsFieldParentId = tmpsValues[3];
                         tmpsSOType = tmpsValues[4];
 
-                        TalviRel.frmZentaNexScratchPad tmpfrmScratchPad = new TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), tmpsTableName, tmpsFieldName, tmpsFieldParentType, tmpsFieldParentId, tmpsSOType);
+                        TalviRel.frmZentaNexScratchPad tmpfrmScratchPad = new TalviRel.frmZentaNexScratchPad("AK", tmpsTableName, tmpsFieldName, tmpsFieldParentType, tmpsFieldParentId, tmpsSOType);
                         tmpfrmScratchPad.ShowDialog();
                         if (tmpfrmScratchPad.gblnNeedToCallCalculation == true)
                         {
@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     tmpHelpTag}
                 );
                     }
-                    TalviRel.frmHelpShow tmpfrmHelp = new TalviRel.frmHelpShow(this.Name.Substring(5,2), tmpdtHelp);
+                    TalviRel.frmHelpShow tmpfrmHelp = new TalviRel.frmHelpShow("AK", tmpdtHelp);
                     tmpfrmHelp.ShowDialog();
                 }
             }

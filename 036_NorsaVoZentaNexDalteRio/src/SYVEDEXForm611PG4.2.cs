@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             tmpScratchPadIntId = tempScratchPadArray[4];
 
                             //pass the table name, field name, form name, parent id,ScratchPadIntId
-                            frmZentaNexScratchPad tmpDiag = new frmZentaNexScratchPad(this.Name.Substring(5, 2), tmpScratchPadTableName, tmpScratchPadFieldName, tmpScratchPadFormName, tmpScratchPadParentId,tmpScratchPadIntId);
+                            frmZentaNexScratchPad tmpDiag = new frmZentaNexScratchPad("AK", tmpScratchPadTableName, tmpScratchPadFieldName, tmpScratchPadFormName, tmpScratchPadParentId,tmpScratchPadIntId);
                             tmpDiag.ShowDialog();
 
                             //set up global variable to check call back function to capture returned value
@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         fstrDatatbl_helpfiles.Rows.Add(new object[] { fstrHelpId });
                     }
 
-                    frmHelpShow tmpDiag = new frmHelpShow(this.Name.Substring(5, 2), fstrDatatbl_helpfiles);
+                    frmHelpShow tmpDiag = new frmHelpShow("AK", fstrDatatbl_helpfiles);
                     tmpDiag.ShowDialog();
                 }
             }

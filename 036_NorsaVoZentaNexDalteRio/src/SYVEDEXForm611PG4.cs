@@ -138,7 +138,6 @@ namespace NorsaVo.ZentaNex.DalteRio
         private Label label26;
         private Label label23;
         private UltraMaskedEdit txtAk611SchhOilgasAdj;
-        private UltraMaskedEdit txtAk611SchhAkDiv;
         private Label lblTitleWrng;
         #endregion
 

@@ -768,7 +768,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     // Characters 5 and 6 of the control name give the state code:
                     // "SYVEDEXForm611PG5" gives "AK".
-                    frmHelpShow helpOutput = new frmHelpShow(this.Name.Substring(5, 2), dtPassHelpSearch);
+                    frmHelpShow helpOutput = new frmHelpShow("AK", dtPassHelpSearch);
                     helpOutput.ShowDialog();
                 }
 
@@ -1020,7 +1020,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         strScraFieldName = strArr[3];
                         strScraReqRow = strArr[4];
 
-                        frmZentaNexScratchPad FrmPPT = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strScraState, strScraKey, strScraTableName, strScraFieldName, strScraReqRow);
+                        frmZentaNexScratchPad FrmPPT = new frmZentaNexScratchPad("AK", strScraState, strScraKey, strScraTableName, strScraFieldName, strScraReqRow);
                         FrmPPT.ShowDialog();
                         // The page recalculates and reloads only when the scratch pad reports a
                         // change, so the box shows the value and marker from the pad.

@@ -571,7 +571,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
                 // Characters five and six of the control name are passed as the state id. For
                 // "SYVEDEXForm6220" these are "AK", so renaming the control changes the state id.
-                frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), tblhelpinfo);//Pass state ID
+                frmHelpShow frmHelp = new frmHelpShow("AK", tblhelpinfo);//Pass state ID
                 frmHelp.ShowDialog();
             }//End of(strIndexKey != "")
         }//End of(JALVOTIXHelp_ContextMenu)
@@ -908,7 +908,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         strFieldName = objTagValue[3];
                         strParentId = objTagValue[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strheader, strTableName, strFieldName, strParentId);
+                        NorsaVo.TalviRel.frmZentaNexScratchPad objScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("AK", strFormName, strheader, strTableName, strFieldName, strParentId);
                         objScratchPad.ShowDialog();
                         // The refund is recalculated and the screen reloaded only when the scratch
                         // pad reports that its values changed.

@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             strSpCurrVal = strSplittedArray[4];
 
 
-                            frmZentaNexScratchPad ObjfrmScratchPad = new global::NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5,2), strSpTableName, strSpFieldName, strSpParentId, strSpIndexField, strSpCurrVal);
+                            frmZentaNexScratchPad ObjfrmScratchPad = new global::NorsaVo.TalviRel.frmZentaNexScratchPad("AK", strSpTableName, strSpFieldName, strSpParentId, strSpIndexField, strSpCurrVal);
                             ObjfrmScratchPad.ShowDialog();
 
                             if (ObjfrmScratchPad.gblnNeedToCallCalculation == true)
@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     else
                         FileNameTable.Rows.Add(new string[] { strHelpFileName });
 
-                    frmHelpShow ObjfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2),FileNameTable);
+                    frmHelpShow ObjfrmHelpShow = new frmHelpShow("AK",FileNameTable);
                     ObjfrmHelpShow.ShowDialog();
 
                 }

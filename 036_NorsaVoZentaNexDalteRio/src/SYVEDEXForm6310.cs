@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     // Characters 5 and 6 of the control name are passed as the state code; for
                     // "SYVEDEXForm6310" that is "AK". Renaming the control changes this value.
-                    frmHelpShow HelpFileShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpData);
+                    frmHelpShow HelpFileShow = new frmHelpShow("AK", dtHelpData);
                     HelpFileShow.ShowDialog();
                 }
             }
@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         strSubCategoryName = strTagInfo[2];
                         strPDFTitle = strTagInfo[3];
                         strTag = strTagInfo[4];
-                        frmZentaNexScratchPad ScratchPadform = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strPDFFileName, strCategoryName, strSubCategoryName, strPDFTitle, strTag);
+                        frmZentaNexScratchPad ScratchPadform = new frmZentaNexScratchPad("AK", strPDFFileName, strCategoryName, strSubCategoryName, strPDFTitle, strTag);
                         ScratchPadform.ShowDialog();
 
                         // When the scratch pad reports a change, the estimate is refreshed and

@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     {
                         dt.Rows.Add(new object[] { strFileName });
                     }
-                    frmHelpShow objfrmShowAttachmentsForm = new frmHelpShow(this.Name.Substring(5, 2), dt);
+                    frmHelpShow objfrmShowAttachmentsForm = new frmHelpShow("AK", dt);
                     objfrmShowAttachmentsForm.ShowDialog();
                 }
             }
@@ -677,7 +677,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                                                            dgvAK6320Summary["ak_corp_6320ID", i].Value.ToString(),
                                        dgvAK6320Summary["ak_corp_6320ID", i].Value.ToString() });
                 }
-                frmMultiEntryDelete objMultiDel = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtForDel);
+                frmMultiEntryDelete objMultiDel = new frmMultiEntryDelete("AK".ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtForDel);
                 objMultiDel.ShowDialog();
                 if (objMultiDel.gstrcolSelectedRecID.Count > 0)
                 {
@@ -845,7 +845,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             strTableColID = scratchValues[3];
                             strKeyFlag = scratchValues[4];
 
-                            frmZentaNexScratchPad objFrmScratPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strTableName, strTableColName, strTableColID, strKeyFlag);
+                            frmZentaNexScratchPad objFrmScratPad = new frmZentaNexScratchPad("AK", strFormName, strTableName, strTableColName, strTableColID, strKeyFlag);
                             objFrmScratPad.ShowDialog();
                             if (objFrmScratPad.gblnNeedToCallCalculation)
                             {

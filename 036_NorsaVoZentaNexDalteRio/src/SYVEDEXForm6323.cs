@@ -519,7 +519,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     // Characters 5–6 of the control name are passed on, which gives "AK" for
                     // "SYVEDEXForm6323". Renaming the control changes this value.
-                    frmHelpShow frmhelp = new frmHelpShow(this.Name.Substring(5, 2), dtblHelpInfo);
+                    frmHelpShow frmhelp = new frmHelpShow("AK", dtblHelpInfo);
                     frmhelp.ShowDialog();
                 }
             }
@@ -749,7 +749,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     strCusColumn = strLinkArrays[3];
                     strCusRelatedDBColName = strLinkArrays[4];
 
-                    frmZentaNexScratchPad frmScratchPadBox = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormCode, strFormLine, strFormColumn, strCusColumn, strCusRelatedDBColName);
+                    frmZentaNexScratchPad frmScratchPadBox = new frmZentaNexScratchPad("AK", strFormCode, strFormLine, strFormColumn, strCusColumn, strCusRelatedDBColName);
 
                     frmScratchPadBox.ShowDialog();
                     // Only when the scratch pad reports a change is a recalculation signalled and

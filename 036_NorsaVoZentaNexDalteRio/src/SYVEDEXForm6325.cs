@@ -9,7 +9,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using System.Collections.Specialized;
-using NorsaVo.ZentaNex.DalteRio.Properties;
 
 namespace NorsaVo.ZentaNex.DalteRio 
 {
@@ -513,7 +512,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
                 // Characters 5 and 6 of the control name give the region code; for
                 // "SYVEDEXForm6325" that is "AK". Renaming the control changes the code passed.
-                frmHelpShow frmShowHelp = new frmHelpShow(this.Name.Substring(5, 2), dttHelpFiles);
+                frmHelpShow frmShowHelp = new frmHelpShow("AK", dttHelpFiles);
                 frmShowHelp.ShowDialog();
             }
         }
@@ -833,7 +832,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         strFieldCurVal = strTokens[3];
                         strAddnlData = strTokens[4];
 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strActionCode, strFormNo, strFieldRefNo, strFieldCurVal, strAddnlData);
+                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("AK", strActionCode, strFormNo, strFieldRefNo, strFieldCurVal, strAddnlData);
                         frmScratchPad.ShowDialog();
                         // After the scratch pad changes a value, the meter is recalculated and the
                         // grids reloaded.

@@ -310,11 +310,11 @@ namespace NorsaVo.ZentaNex.DalteRio
                             strRecno = strArrTmp[3];
                             strSeqno = strArrTmp[4];
 
-                            // Name.Substring(5, 2) takes the two characters after "OLTST". For
+                            // "AK" takes the two characters after "OLTST". For
                             // "SYVEDEXForm6327" that is index 5 'A' and index 6 'K', giving "AK".
                             // The control name must therefore keep that prefix and be at least 7
                             // characters long.
-                            frmZentaNexScratchPad ScratchPadForm = new frmZentaNexScratchPad(Name.Substring(5, 2), strSTCompName, strTableName, strColName, strRecno, strSeqno);
+                            frmZentaNexScratchPad ScratchPadForm = new frmZentaNexScratchPad("AK", strSTCompName, strTableName, strColName, strRecno, strSeqno);
                             ScratchPadForm.ShowDialog();
 
                             if (ScratchPadForm.gblnNeedToCallCalculation)
@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
 
                     // Same "AK" prefix as derived from the control name for the scratch pad.
-                    frmHelpShow HelpFrm = new frmHelpShow(Name.Substring(5, 2), tmpHelpData);
+                    frmHelpShow HelpFrm = new frmHelpShow("AK", tmpHelpData);
                     HelpFrm.ShowDialog();
                 }
             }

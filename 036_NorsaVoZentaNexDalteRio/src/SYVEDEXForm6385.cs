@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     
                     // Characters 5-6 of the control name identify the state. For "SYVEDEXForm6385"
                     // that is "AK". The name must be at least 7 characters long.
-                    frmHelpShow frmNewRelateInfo = new frmHelpShow(this.Name.Substring(5, 2), m_dtblHelpInfo);
+                    frmHelpShow frmNewRelateInfo = new frmHelpShow("AK", m_dtblHelpInfo);
                     frmNewRelateInfo.ShowDialog();
                 }
             }

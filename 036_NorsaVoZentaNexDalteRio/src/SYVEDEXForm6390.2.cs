@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 					{
 						dt_pdf_open_list.Rows.Add(new object[] {tmpTag});
 					}
-					frmHelpShow JALVOTIXHelpSenOfc = new frmHelpShow(this.Name.Substring(5, 2), dt_pdf_open_list);
+					frmHelpShow JALVOTIXHelpSenOfc = new frmHelpShow("AK", dt_pdf_open_list);
 					JALVOTIXHelpSenOfc.ShowDialog();
 				}
 			}
@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             tmpParentName = arr[2];
                             tmpParentId = arr[3];
                             tmpCalcInd = arr[4];
-                            frmZentaNexScratchPad SO_ScratchPad6390Temp = new frmZentaNexScratchPad(this.Name.Substring(5, 2)
+                            frmZentaNexScratchPad SO_ScratchPad6390Temp = new frmZentaNexScratchPad("AK"
                                 , tmpTableName
                                 , tmpFieldName
                                 , tmpParentName

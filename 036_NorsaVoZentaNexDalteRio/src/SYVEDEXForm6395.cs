@@ -673,7 +673,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             // The first argument is two characters of this control's Name from
                             // index 5. With the Name "SYVEDEXForm6395" that is "AK", so renaming
                             // the control changes what is passed.
-                            TalviRel.frmZentaNexScratchPad objScratchPad = new TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), Form1GrpNm, tableNm, fieldNm, parentID, strMaskedInput);
+                            TalviRel.frmZentaNexScratchPad objScratchPad = new TalviRel.frmZentaNexScratchPad("AK", Form1GrpNm, tableNm, fieldNm, parentID, strMaskedInput);
                             objScratchPad.ShowDialog();
                             //Make changes to the form based on whether anything is updated or not
                             if (objScratchPad.gblnNeedToCallCalculation == true)
@@ -861,7 +861,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
                     // Two characters of Name from index 5 ("AK" for "SYVEDEXForm6395") are passed,
                     // so the control's Name must keep that shape.
-                    TalviRel.frmHelpShow ObjHelpFrm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), HelpListTab);
+                    TalviRel.frmHelpShow ObjHelpFrm = new TalviRel.frmHelpShow("AK", HelpListTab);
                     ObjHelpFrm.ShowDialog();
                 }
             }

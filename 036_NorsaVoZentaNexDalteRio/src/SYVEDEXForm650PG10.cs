@@ -383,7 +383,7 @@ public partial class SYVEDEXForm650PG10 : UserControl
                     strParentID = strpassoutpass[4];
                     // Characters 5 and 6 of the control name are passed. For "SYVEDEXForm650PG10"
                     // these are "AK".
-                    NorsaVo.TalviRel.frmZentaNexScratchPad objScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormname, strDescrip, strWorkBook, strColumnnName, strParentID);
+                    NorsaVo.TalviRel.frmZentaNexScratchPad objScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("AK", strFormname, strDescrip, strWorkBook, strColumnnName, strParentID);
                     objScratch.ShowDialog();
                     // The page recalculates and reloads only when the worksheet reports a change.
                     if (objScratch.gblnNeedToCallCalculation)
@@ -735,7 +735,7 @@ public partial class SYVEDEXForm650PG10 : UserControl
                 {
                     tmpHelp.Rows.Add(new object[] { gstrHelpName });
                 }
-                frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), tmpHelp);
+                frmHelpShow help = new frmHelpShow("AK", tmpHelp);
                 help.ShowDialog();
             }
         }

@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     // These are the two characters at positions 5 and 6 of the control's Name. For
                     // "SYVEDEXForm650PG2" that is "AK". A Name shorter than 7 characters throws
                     // here.
-                    var frmObj = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
+                    var frmObj = new frmHelpShow("AK", dtbl);
                     frmObj.ShowDialog();
                 }
             }

@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         strParentNode = strBtnAttributes[3];
                         strChildNode = strBtnAttributes[4];
 
-                        frmZentaNexScratchPad tmpScratchPad = new frmZentaNexScratchPad(Name.Substring(5, 2), strUrl, strField, strLine, strParentNode, strChildNode);
+                        frmZentaNexScratchPad tmpScratchPad = new frmZentaNexScratchPad("AK", strUrl, strField, strLine, strParentNode, strChildNode);
                         
                         tmpScratchPad.ShowDialog();
                         if (tmpScratchPad.gblnNeedToCallCalculation)

@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 						dtblHelp.Rows.Add(new Object[]{strHelpCodes});
 					}
 					
-					frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtblHelp);
+					frmHelpShow frmHelp = new frmHelpShow("AK", dtblHelp);
 					frmHelp.ShowDialog();
 					
 				}

@@ -131,14 +131,5 @@ namespace NorsaVo.ZentaNex.DalteRio
         private Label lblPassiveIncElrevan;
         private Label lblBuiltinIncElrevan;
         private Label lblBuiltinIncDes;
-
-        /// <summary>
-        /// The constructor does nothing beyond InitializeComponent, so the screen opens with
-        /// whatever values that call sets.
-        /// </summary>
-        public SYVEDEXForm650PG3()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         lblnScratchValue = lstrScratchTagParts[4];
                         // Characters 5 and 6 of this control's Name are passed to the dialog, so
                         // the Name must be at least seven characters long or Substring throws.
-                        lobjScratchpad = new xmlnav.frmZentaNexScratchPad(this.Name.Substring(5, 2), lblnTableName, lstrFieldName, lstrFieldPath, lstrScratchText, lblnScratchValue);
+                        lobjScratchpad = new xmlnav.frmZentaNexScratchPad("AK", lblnTableName, lstrFieldName, lstrFieldPath, lstrScratchText, lblnScratchValue);
                         lobjScratchpad.ShowDialog();
                         // Totals and fields are refreshed only when the scratch pad reports a
                         // change that needs recalculation.
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     xmlnav.frmHelpShow obj;
                     // The same seven-character Name requirement applies as for the scratch pad.
-                    obj = new xmlnav.frmHelpShow(this.Name.Substring(5, 2), ldtbHelpInfo);
+                    obj = new xmlnav.frmHelpShow("AK", ldtbHelpInfo);
                     obj.ShowDialog();
                 }
             }

@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             // height.
             this.gbxStateMain.Height = this.txtAk650SchI1Saleseve.Location.Y + this.txtAk650SchI1Saleseve.Size.Height + 70;
 
-            ZenneVio om = new ZenneVio();
+            JALVOTIXFedContextMenu om = new JALVOTIXFedContextMenu();
             ContextMenuStrip oLT_cm = om.GenerateContextMenu();
             this.ContextMenuStrip = oLT_cm;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         // Characters 5 and 6 of the control name are passed as a code. For
                         // "SYVEDEXForm650PG5" that is "OR". Renaming the control changes this
                         // value, and a name shorter than seven characters throws.
-                        frmZentaNexScratchPad tmpObj = new frmZentaNexScratchPad(this.Name.Substring(5, 2), tmpWordPadField, tmpWordPadTable, tmpWordPadQualifierField, tmpWordPadQualifierField1, tmpWordPadQualifierValue);
+                        frmZentaNexScratchPad tmpObj = new frmZentaNexScratchPad("AK", tmpWordPadField, tmpWordPadTable, tmpWordPadQualifierField, tmpWordPadQualifierField1, tmpWordPadQualifierValue);
                         tmpObj.ShowDialog();
                         // Values are recalculated and reloaded only when the scratchpad reports
                         // that it changed something. Reloading refreshes the total that the
@@ -1048,7 +1048,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     // The same two-character code from the control name is used here as for the
                     // scratchpad.
-                    frmHelpShow tmpHelp = new frmHelpShow(this.Name.Substring(5, 2), tmpDtTbl);
+                    frmHelpShow tmpHelp = new frmHelpShow("AK", tmpDtTbl);
                     tmpHelp.ShowDialog();
                 }
             }

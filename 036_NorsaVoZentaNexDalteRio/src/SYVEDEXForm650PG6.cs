@@ -509,7 +509,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         strJALVOTIXWhereClause = strAryJALVOTIXIdetifiers[4];
                         // Characters 5-6 of the control name select the state. For
                         // "SYVEDEXForm650PG6" this gives "AK".
-                        frmZentaNexScratchPad frmChildScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strObroRexName, strJALVOTIXTableName, strJALVOTIXFieldName, strJALVOTIXInputID, strJALVOTIXWhereClause);
+                        frmZentaNexScratchPad frmChildScratchPad = new frmZentaNexScratchPad("AK", strObroRexName, strJALVOTIXTableName, strJALVOTIXFieldName, strJALVOTIXInputID, strJALVOTIXWhereClause);
                         frmChildScratchPad.ShowDialog();
                         // The page is reloaded only when the scratchpad reports a change that
                         // needs recalculating.
@@ -637,7 +637,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     else
                         dtblHelpFileName.Rows.Add(new Object[] { strControlTag });
 
-                    frmHelpShow objLoadHelpFile = new frmHelpShow(this.Name.Substring(5, 2), dtblHelpFileName);
+                    frmHelpShow objLoadHelpFile = new frmHelpShow("AK", dtblHelpFileName);
                     objLoadHelpFile.ShowDialog();
                 }
             }

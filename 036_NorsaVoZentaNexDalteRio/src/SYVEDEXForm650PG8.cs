@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         // Substring(5, 2) takes characters 5 and 6 of the control name. For
                         // "SYVEDEXForm650PG8" this gives "AK". The name must therefore be at least
                         // seven characters long.
-                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFieldName, strFieldDesc, strTableName, strApportionInd, strIncomeCode);
+                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("AK", strFieldName, strFieldDesc, strTableName, strApportionInd, strIncomeCode);
                         frmZentaNexScratchPad.ShowDialog();
                         // The refund meter is recalculated and the screen reloaded only when the
                         // scratch pad reports that the values changed.
@@ -603,7 +603,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     {
                         dtblHelpList.Rows.Add(tmpHelpIndex);
                     }
-                    frmHelpShow frmHelpList = new frmHelpShow(this.Name.Substring(5, 2), dtblHelpList);
+                    frmHelpShow frmHelpList = new frmHelpShow("AK", dtblHelpList);
                     frmHelpList.ShowDialog();
                 }
             }

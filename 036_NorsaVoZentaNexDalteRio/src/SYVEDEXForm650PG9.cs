@@ -13,7 +13,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex.DalteRio;
-using NorsaVo.ZentaNex.SYVEDEXFormsFunctions;
 
 
 namespace NorsaVo.ZentaNex.DalteRio
@@ -95,7 +94,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             strAppr = strTagValues[3];
             strHhValue = strTagValues[4];
 
-            frmZentaNexScratchPad sFrmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strButtonKeyElement, strTableName, strColumnName, strAppr, strHhValue);
+            frmZentaNexScratchPad sFrmZentaNexScratchPad = new frmZentaNexScratchPad("AK", strButtonKeyElement, strTableName, strColumnName, strAppr, strHhValue);
             sFrmZentaNexScratchPad.ShowDialog();
             if (sFrmZentaNexScratchPad.gblnNeedToCallCalculation)
             {
@@ -423,7 +422,7 @@ namespace NorsaVo.ZentaNex.DalteRio
           else
             sDtQuery.Rows.Add(strVal);
 
-          frmHelpShow sfrmJALVOTIXShowHelp = new frmHelpShow(this.Name.Substring(5, 2), sDtQuery);
+          frmHelpShow sfrmJALVOTIXShowHelp = new frmHelpShow("AK", sDtQuery);
           sfrmJALVOTIXShowHelp.ShowDialog();
 
         }//if we have data to display help

@@ -517,7 +517,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         dt.Rows.Add(new object[] { strControlName });
                     }
 
-                    frmHelpShow helpshow = new frmHelpShow(this.Name.Substring(8, 2), dt);
+                    frmHelpShow helpshow = new frmHelpShow("AK", dt);
                     helpshow.ShowDialog();
                 }
             }

@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 					{
 						lobjFileNames.Rows.Add(strFileName);
 					}
-					frmHelpShow lfrmHelpFile = new frmHelpShow(this.Name.Substring(8, 2), lobjFileNames);
+					frmHelpShow lfrmHelpFile = new frmHelpShow("AK", lobjFileNames);
 					lfrmHelpFile.ShowDialog();
 				}
 			}

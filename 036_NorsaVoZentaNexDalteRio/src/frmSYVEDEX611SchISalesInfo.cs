@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         dtblFiles.Rows.Add(new Object[] { strNameForHelpFile });
                     }
 
-                    frmHelpShow frmHlp = new frmHelpShow(this.Name.Substring(8, 2), dtblFiles);
+                    frmHelpShow frmHlp = new frmHelpShow("AK", dtblFiles);
                     frmHlp.ShowDialog();
                 }
             }

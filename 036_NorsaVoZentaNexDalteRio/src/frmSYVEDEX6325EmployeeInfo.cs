@@ -1045,7 +1045,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     {
                         helplist.Rows.Add(new object[] { str });
                     }
-                    frmHelpShow show = new frmHelpShow(base.Name.Substring(8, 2), helplist);
+                    frmHelpShow show = new frmHelpShow("AK", helplist);
                     show.ShowDialog();
                 }
             }

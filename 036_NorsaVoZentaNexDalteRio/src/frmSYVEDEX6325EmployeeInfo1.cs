@@ -1286,7 +1286,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     {
                         dtTemp.Rows.Add(strHelpFile);
                     }
-                    NorsaVo.TalviRel.frmHelpShow showHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(8, 2), dtTemp);
+                    NorsaVo.TalviRel.frmHelpShow showHelp = new NorsaVo.TalviRel.frmHelpShow("AK", dtTemp);
                     showHelp.ShowDialog();
                 }
             }

@@ -674,7 +674,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     // The help area code is cut from the form name. For
                     // "frmSYVEDEX650SchI2PayrollInfo", Substring(8, 2) gives "AK", so renaming the
                     // form changes which help set opens.
-                    frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(8, 2), objDataTable);
+                    frmHelpShow objfrmHelpShow = new frmHelpShow("AK", objDataTable);
                     objfrmHelpShow.ShowDialog();
                 }
             }

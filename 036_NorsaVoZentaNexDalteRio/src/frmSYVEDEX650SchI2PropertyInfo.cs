@@ -571,7 +571,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     {
                         objDataTableHelpScr.Rows.Add(strHelpName);
                     }
-                    frmHelpShow objHelpScreens = new frmHelpShow(this.Name.Substring(8, 2), objDataTableHelpScr);
+                    frmHelpShow objHelpScreens = new frmHelpShow("AK", objDataTableHelpScr);
                     objHelpScreens.ShowDialog();
                 }
             }

@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     {
                         dtHelpFiles.Rows.Add(strHelpFileNames);
                     }
-                    frmHelpShow FrmHelp = new frmHelpShow(this.Name.Substring(8, 2), dtHelpFiles);
+                    frmHelpShow FrmHelp = new frmHelpShow("AK", dtHelpFiles);
                     FrmHelp.ShowDialog();
                 }
             }

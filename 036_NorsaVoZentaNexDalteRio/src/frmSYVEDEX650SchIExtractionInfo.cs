@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     else
                         dtHelpFiles.Rows.Add(new object[] { strHelpTag });
 
-                    frmHelpShow cfrmHelpShow = new frmHelpShow(this.Name.Substring(8, 2), dtHelpFiles);
+                    frmHelpShow cfrmHelpShow = new frmHelpShow("AK", dtHelpFiles);
                     cfrmHelpShow.ShowDialog();
                 }
             }

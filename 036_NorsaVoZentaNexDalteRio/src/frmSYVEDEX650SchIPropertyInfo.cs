@@ -651,7 +651,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
                     // Characters 8 and 9 of the form name are passed as the help section. For this
                     // form's name that is "AK".
-                    NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(8, 2), objFilesTable);
+                    NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow("AK", objFilesTable);
                     objHelpShow.ShowDialog();
                 }
             }

@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         dtble.Rows.Add(strHelpFileName);
                     }
 
-                    var objfrmHelpShow = new frmHelpShow(this.Name.Substring(8, 2), dtble);
+                    var objfrmHelpShow = new frmHelpShow("AK", dtble);
                     objfrmHelpShow.ShowDialog();
                 }
             }

@@ -199,8 +199,8 @@ namespace NorsaVo.ZentaNex.DalteRio
 
             if (strCheckName == "ALL" || strCheckName == "txtAk611SchbTpEin")
             {
-                if (txtAk611SchbTpEin.Text.Trim().Length != 9 || BraneNo.IsNumeric(txtAk611SchbTpEin.Text.Trim()) == false
-                    || BraneNo.IsValidEIN(txtAk611SchbTpEin.Text.Trim()) == false)
+                if (txtAk611SchbTpEin.Text.Trim().Length != 9 || BraneNo.IsNumeric(txtAk611SchbTpEin.Text.Trim()) == 0
+                    || BraneNo.IsValidEIN(txtAk611SchbTpEin.Text.Trim()) == 0)
                 {
                     dtError.Rows.Add(BraneNo.getErrorMessage("FinErr"), "C");
                     errproAKCorp.SetError(txtAk611SchbTpEin, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
             if (strCheckName == "ALL" || strCheckName == "txtAk611SchbTpZip")
             {
-                if (txtAk611SchbTpZip.Text.Trim().Length != 5 || BraneNo.IsNumeric(txtAk611SchbTpZip.Text) == false)
+                if (txtAk611SchbTpZip.Text.Trim().Length != 5 || BraneNo.IsNumeric(txtAk611SchbTpZip.Text) == 0)
                 {
                     dtError.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproAKCorp.SetError(txtAk611SchbTpZip, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         errproAKCorp.SetError(cboAk611SchbTpState, "");
                     }
 
-                    if (BraneNo.IsValidZip(Convert.ToString(cboAk611SchbTpState.Value), txtAk611SchbTpZip.Text) == false)
+                    if (BraneNo.IsValidZip(Convert.ToString(cboAk611SchbTpState.Value), txtAk611SchbTpZip.Text) == 0)
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                         errproAKCorp.SetError(txtAk611SchbTpZip, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             if (strCheckName == "ALL" || strCheckName == "txtAk611SchbTpZipExt")
             {
                 if (txtAk611SchbTpZipExt.Text.Trim().Length != 0 &&
-                    (BraneNo.IsNumeric(txtAk611SchbTpZipExt.Text) == false || txtAk611SchbTpZipExt.Text.Trim().Length != 4))
+                    (BraneNo.IsNumeric(txtAk611SchbTpZipExt.Text) == 0 || txtAk611SchbTpZipExt.Text.Trim().Length != 4))
                 {
                     dtError.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "NC");
                     errproAKCorp.SetError(txtAk611SchbTpZipExt, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         dtFiles.Rows.Add(strHelpFileName);
                     }
 
-                    frmHelpShow HelpJALVOTIX = new frmHelpShow(this.Name.Substring(8, 2), dtFiles);
+                    frmHelpShow HelpJALVOTIX = new frmHelpShow("AK", dtFiles);
                     HelpJALVOTIX.ShowDialog();
                 }
             }

@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         strReferenceField = arrScratchPadReferences[3];
                         strReferenceRecordID = mstrRecordID;
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(8, 2),
+                        NorsaVo.TalviRel.frmZentaNexScratchPad objScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("AK",
                             strMasterTable, strMasterField, strReferenceTable, strReferenceField, strReferenceRecordID);
                         objScratchPad.ShowDialog();
                         if (objScratchPad.gblnNeedToCallCalculation)
@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     {
                         dtbHelp.Rows.Add(new object[] { strHelpFileName });
                     }
-                    NorsaVo.TalviRel.frmHelpShow objCustInfo = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(8, 2), dtbHelp);
+                    NorsaVo.TalviRel.frmHelpShow objCustInfo = new NorsaVo.TalviRel.frmHelpShow("AK", dtbHelp);
                     objCustInfo.ShowDialog();
                 }
             }

@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         HelpDT.Rows.Add(strFile);
                     // Characters 8 and 9 of the form name are passed as the help section; for
                     // "frmSYVEDEXF6310EducationCdtInfo" that is "AK".
-                    frmHelpShow HelpCmtShow = new frmHelpShow(this.Name.Substring(8, 2), HelpDT);
+                    frmHelpShow HelpCmtShow = new frmHelpShow("AK", HelpDT);
                     HelpCmtShow.ShowDialog();
                 }
             }

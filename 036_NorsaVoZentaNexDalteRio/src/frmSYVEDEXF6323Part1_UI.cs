@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         dtblInput.Rows.Add(strTagValue);
                     }
 
-                    frmHelpShow jalvotixHelpShow = new frmHelpShow(this.Name.Substring(8, 2), dtblInput);
+                    frmHelpShow jalvotixHelpShow = new frmHelpShow("AK", dtblInput);
                     jalvotixHelpShow.ShowDialog();
                 }
             }

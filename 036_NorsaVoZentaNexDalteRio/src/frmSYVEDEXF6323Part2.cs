@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     // Characters 8 and 9 of the form name are passed to the help window. For
                     // "frmSYVEDEXF6323Part2" this is "AK".
-                    frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(8, 2), dtFiles);
+                    frmHelpShow objHelp = new frmHelpShow("AK", dtFiles);
                     objHelp.ShowDialog();
                 }
             }

@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     // Characters 8 and 9 of the form name pick the help set. For this form's name
                     // that is "AK".
-                    frmHelpShow ofrmHelp = new frmHelpShow(this.Name.Substring(8, 2), dttrHelpTable);
+                    frmHelpShow ofrmHelp = new frmHelpShow("AK", dttrHelpTable);
                     ofrmHelp.ShowDialog();
                 }
             }

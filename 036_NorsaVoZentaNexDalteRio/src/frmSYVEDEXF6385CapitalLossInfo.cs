@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
                     // Characters 8 and 9 of the form name give "AK" for this form, so renaming the
                     // form changes the help set.
-                    TalviRel.frmHelpShow frmhelpshow = new TalviRel.frmHelpShow(this.Name.Substring(8, 2), dtHelpFileName);
+                    TalviRel.frmHelpShow frmhelpshow = new TalviRel.frmHelpShow("AK", dtHelpFileName);
                     frmhelpshow.ShowDialog();
                 }
             }

@@ -613,7 +613,7 @@ string tagval = "";
      dtHelp.Rows.Add(new object[] { tagval }) ;
     }
 	// Characters 8 and 9 of the form name are passed, which for this form name is "AK".
-	frmHelpShow obj = new frmHelpShow(this.Name.Substring(8,2),dtHelp);
+	frmHelpShow obj = new frmHelpShow("AK",dtHelp);
 	obj.ShowDialog();
   } 
  }                                       

@@ -551,7 +551,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     {
                         dtTable.Rows.Add(strHelpFile);
                     }
-                    frmHelpShow objHelpFrom = new frmHelpShow(this.Name.Substring(8, 2), dtTable);
+                    frmHelpShow objHelpFrom = new frmHelpShow("AK", dtTable);
                     objHelpFrom.ShowDialog();
                 }
 

@@ -566,7 +566,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     // Characters 8 and 9 of the form name are passed to the help window. For this
                     // form's name they are "AK".
-                    frmHelpShow jalvotixHelp = new frmHelpShow(this.Name.Substring(8, 2), dtbl);
+                    frmHelpShow jalvotixHelp = new frmHelpShow("AK", dtbl);
                     jalvotixHelp.ShowDialog();
                 }
             }

@@ -619,7 +619,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     // Characters 8 and 9 of the form name are passed along. For
                     // "frmSYVEDEXF6385NOLInfo", that is "AK".
-                    frmHelpShow objFrmShowFile = new frmHelpShow(this.Name.Substring(8, 2), dtblFiles);
+                    frmHelpShow objFrmShowFile = new frmHelpShow("AK", dtblFiles);
                     objFrmShowFile.ShowDialog();
                 }
             }

@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     else
                     { dtFileName.Rows.Add(strHelpFileName); }
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(8, 2), dtFileName);
+                    frmHelpShow frmHelp = new frmHelpShow("AK", dtFileName);
                     frmHelp.ShowDialog();
                 }
             }

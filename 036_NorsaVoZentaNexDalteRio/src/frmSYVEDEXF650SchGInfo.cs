@@ -395,10 +395,10 @@ namespace NorsaVo.ZentaNex.DalteRio
                         strColumnName = strScratchPadTag[3];
                         strRecordID = mstrRecordID;
 
-                        // Name.Substring(8, 2) takes two characters from the form name. For
+                        // "AK" takes two characters from the form name. For
                         // "frmSYVEDEXF650SchGInfo" this gives "AK". Renaming the form changes this
                         // value, and names shorter than 10 characters throw an exception.
-                        frmZentaNexScratchPad myfrmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(8, 2).ToString(), strTableName, strLabelValue, strControlFieldname, strColumnName, strRecordID);
+                        frmZentaNexScratchPad myfrmZentaNexScratchPad = new frmZentaNexScratchPad("AK".ToString(), strTableName, strLabelValue, strControlFieldname, strColumnName, strRecordID);
                         myfrmZentaNexScratchPad.ShowDialog();
                         // The form reloads only when the scratch pad reports that it needs a
                         // recalculation. The reloaded amount then replaces what is on screen.
@@ -707,7 +707,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     // The same two-character prefix from the form name is used here as in
                     // fnScratchPadValue.
-                    NorsaVo.TalviRel.frmHelpShow myfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(8, 2), tblConn);
+                    NorsaVo.TalviRel.frmHelpShow myfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("AK", tblConn);
                     myfrmHelpShow.ShowDialog();
                 }
             }

@@ -1,0 +1,13 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.DalteRio
+{
+    public partial class SYVEDEXForm650PG3
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree (its code adds the editor buttons).</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Form 6100 Schedules C and E");
+        }
+    }
+}
