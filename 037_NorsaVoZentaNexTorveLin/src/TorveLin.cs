@@ -63,9 +63,7 @@ namespace NorsaVo.ZentaNex.TorveLin
             string strUpdQry = "update ind_label_state set ";
             strUpdQry = strUpdQry + "st_incomplete_ind='0'";
             strUpdQry = strUpdQry + ",state_efile_ind='1'";
-            // The two-character state code is taken from the control Name at index 5. A Name
-            // shorter than 7 characters throws.
-            strUpdQry = strUpdQry + " where state='" + this.Name.Substring(5, 2) + "'";
+            strUpdQry = strUpdQry + " where state='AK'";
 
             XMLFormConnect.XMLQuery(strUpdQry);
 
@@ -1587,18 +1585,16 @@ namespace NorsaVo.ZentaNex.TorveLin
 
         #region COMMON FUNCTIONS
         /// <summary>
-        /// Disposes every page in Panel2 whose type name starts with one of two prefixes built from
-        /// the control name. blnCanAddNextCtrl becomes true only if something was disposed, and
+        /// Disposes every page in Panel2 whose type name starts with one of two prefixes (the
+        /// Alaska forms and general information pages). blnCanAddNextCtrl becomes true only if something was disposed, and
         /// LoadControlOnNodeSelect loads a page only in that case. strAction is not read.
         /// </summary>
         private void clearViewLayout(string strAction)
         {
             for (int intControlCount = 0; intControlCount < this.SplitNaviInput.Panel2.Controls.Count; intControlCount++)
             {
-                // Substring(5, 2) requires the control Name to be at least 7 characters long, or
-                // it throws.
-                if ((this.SplitNaviInput.Panel2.Controls[intControlCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5, 2) + "SCorp"))
-                || (this.SplitNaviInput.Panel2.Controls[intControlCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5, 2) + "GeneralForms")))
+                if ((this.SplitNaviInput.Panel2.Controls[intControlCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.DalteRio.SYVEDEXForm"))
+                || (this.SplitNaviInput.Panel2.Controls[intControlCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex.DalteRio.SYVEDEXBusiness")))
                 {
                     // The flag is raised only for the duration of Dispose so that the page being
                     // closed can detect it.
@@ -1614,7 +1610,7 @@ namespace NorsaVo.ZentaNex.TorveLin
 
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {
-            string strHelpURLName = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
+            string strHelpURLName = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "AK");
 
             if (strHelpURLName != "")
             {
