@@ -4,10 +4,16 @@ namespace NorsaVo.ZentaNex.DalteRio
 {
     public partial class SYVEDEXForm611PG3
     {
-        /// <summary>The plainest layout of the screen, whose designer code is not in the tree (its code adds the editor buttons).</summary>
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree (its code adds the scratch-pad buttons, the override buttons are the layout's).</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 6000 Schedule C");
+            ZentaNexScreenLayout.Lay(this, "Form 6000 Schedule C",
+                "OVERRIDE:txtAk611SchdTaxInc#AK F611PG3#Ak611 Schd Tax Inc#ak_corp_611_schD#ak_611_schD_tax_inc#1001",
+                "OVERRIDE:txtAk611SchdNetGaina#AK F611PG3#Ak611 Schd Net Gaina#ak_corp_611_schD#ak_611_schD_net_gainA#1001",
+                "OVERRIDE:txtAk611ScheAltTax#AK F611PG3#Ak611 Sche Alt Tax#ak_corp_611_schE#ak_611_schE_alt_tax#1001",
+                "OVERRIDE:txtAk611SchePerHolTax#AK F611PG3#Ak611 Sche Per Hol Tax#ak_corp_611_schE#ak_611_schE_per_hol_tax#1001",
+                "OVERRIDE:txtAk611ScheOthFedTax#AK F611PG3#Ak611 Sche Oth Fed Tax#ak_corp_611_schE#ak_611_schE_oth_fed_tax#1001",
+                "OVERRIDE:txtAk611ScheTaxLng#AK F611PG3#Ak611 Sche Tax Lng#ak_corp_611_schE#ak_611_schE_tax_LNG#1001");
         }
     }
 }

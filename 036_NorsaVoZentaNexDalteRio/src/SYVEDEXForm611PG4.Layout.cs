@@ -4,10 +4,19 @@ namespace NorsaVo.ZentaNex.DalteRio
 {
     public partial class SYVEDEXForm611PG4
     {
-        /// <summary>The plainest layout of the screen, whose designer code is not in the tree (its code adds the editor buttons).</summary>
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree (its code adds the scratch-pad buttons, the override buttons are the layout's).</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 6000 Schedule H");
+            ZentaNexScreenLayout.Lay(this, "Form 6000 Schedule H",
+                "OVERRIDE:txtAk611SchhFedTaxInc#AK F611PG4#Ak611 Schh Fed Tax Inc#ak_corp_611_schH#ak_611_schH_fed_tax_inc#1001",
+                "OVERRIDE:txtAk611SchhFedCapGain#AK F611PG4#Ak611 Schh Fed Cap Gain#ak_corp_611_schH#ak_611_schH_fed_cap_gain#1001",
+                "OVERRIDE:txtAk611SchhNon1231Loss#AK F611PG4#Ak611 Schh Non1231 Loss#ak_corp_611_schH#ak_611_schH_non_1231_loss#1001",
+                "OVERRIDE:txtAk611SchhSubSec78#AK F611PG4#Ak611 Schh Sub Sec78#ak_corp_611_schH#ak_611_schH_sub_sec78#1001",
+                "OVERRIDE:txtAk611SchhCharitCntb#AK F611PG4#Ak611 Schh Charit Cntb#ak_corp_611_schH#ak_611_schH_charit_cntb#1001",
+                "OVERRIDE:txtAk611SchhAddNet1231#AK F611PG4#Ak611 Schh Add Net1231#ak_corp_611_schH#ak_611_schH_add_net_1231#1001",
+                "OVERRIDE:txtAk611SchhAkCapGain#AK F611PG4#Ak611 Schh Ak Cap Gain#ak_corp_611_schH#ak_611_schH_ak_cap_gain#1001",
+                "OVERRIDE:txtAk611SchhAkCntbDed#AK F611PG4#Ak611 Schh Ak Cntb Ded#ak_corp_611_schH#ak_611_schH_ak_cntb_ded#1001",
+                "OVERRIDE:txtAk611SchhOilgasExp#AK F611PG4#Ak611 Schh Oilgas Exp#ak_corp_611_schH#ak_611_schH_oilgas_exp#1001");
         }
     }
 }

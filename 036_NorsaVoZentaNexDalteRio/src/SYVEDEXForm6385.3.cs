@@ -86,6 +86,10 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk6385Income#AK F6385#Income#ak_corp_6385#ak_6385_income#1001",
                 "OVERRIDE:txtAk6385NetCapGain#AK F6385#Net capital gain#ak_corp_6385#ak_6385_netcap_gain#1001",
                 "OVERRIDE:txtAk6385NetCapCryOvr#AK F6385#Net capital loss carryover#ak_corp_6385#ak_6385_netcap_cryovr#1001");
+            foreach (UltraButton cmdRow in new UltraButton[] { cmdAddNol, cmdAddSecA, cmdAddSecB, cmdAddSecC, cmdAddSecD, cmdAddSecE, cmdEditNol, cmdEditSecA, cmdEditSecB, cmdEditSecC, cmdEditSecD, cmdEditSecE })
+            {
+                cmdRow.Text = cmdRow.Name.StartsWith("cmdAdd") ? "Add" : "Edit";
+            }
             txtAk6385Ein.InputMask = "#########";
             foreach (UltraMaskedEdit txtAmount in new UltraMaskedEdit[] { txtAk6385Income, txtAk6385NetCapGain, txtAk6385NetCapCryOvr })
             {

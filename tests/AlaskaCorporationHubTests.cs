@@ -1,0 +1,141 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.LordaRen;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The Alaska corporation forms-mode hub of part 037 (TorveLin) over the pages of part 036 (DalteRio)
+    /// and the S-corp classes of part 035, opened from the start on an S corporation return.
+    /// </summary>
+    public class AlaskaCorporationHubTests
+    {
+        private static string NewReturn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into scorp_label where scorp_EIN='921234568' & scorp_name='DENALI OUTFITTERS INC' & scorp_state='AK'",
+                "insert into ind_label_state where state='AK'",
+                "insert into scorp_scheduleD where schd_taxable_income='50000'",
+                "insert into ak_corp_general where ak_corp_form_type_ind='0'",
+                "insert into ak_corp_6385 where ak_6385_name='DENALI OUTFITTERS INC'",
+                "insert into ak_6385_nol where ak_6385_taxperi_enddate='12312021' & ak_6385_nol_gen='12000'",
+                "insert into ak_6385_nol where ak_6385_taxperi_enddate='12312022' & ak_6385_nol_gen='8000'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            while (Application.OpenForms.Count > 1 && (DateTime.Now - dtmStart).TotalSeconds < 10);
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static object Call(object objOn, string strMethod, params object[] objArgs)
+        {
+            return objOn.GetType().GetMethod(strMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objOn, objArgs);
+        }
+
+        private static string Stored(string strColumn, string strTable)
+        {
+            DataTable dtRows = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void SearchOpensForm6385WhoseSaveRefusesABadEinThenSavesAndRunsTheRefundMeter()
+        {
+            string strReturn = NewReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "TorveLin");
+            Find<Control>(ucHub, "txtSearchFormVal").Text = "form 6385";
+            Call(ucHub, "cmdSearchForm_Click", ucHub, EventArgs.Empty);
+            Settle();
+            Control ctlPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Assert.Equal("SYVEDEXForm6385", ctlPage.GetType().Name);
+            Assert.Equal(2, Find<DataGridView>(ctlPage, "dgvState").Rows.Count);
+
+            // A short EIN is refused (its message closed), nothing saved.
+            Find<Control>(ctlPage, "txtAk6385Ein").Text = "92123456";
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmMessage = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Modal && frmOpen.Visible);
+                if (frmMessage != null)
+                {
+                    tmrDialog.Dispose();
+                    frmMessage.Close();
+                }
+            };
+            tmrDialog.Start();
+            Call(ctlPage, "cmdSave_Click", ctlPage, EventArgs.Empty);
+            Assert.Equal("", Stored("ak_6385_ein", "ak_corp_6385"));
+
+            Find<Control>(ctlPage, "txtAk6385Ein").Text = "921234568";
+            Call(ctlPage, "cmdSave_Click", ctlPage, EventArgs.Empty);
+            Settle();
+            Assert.Equal("921234568", Stored("ak_6385_ein", "ak_corp_6385"));
+            // The save moved the hub's refund-meter label: the calculation ran and the summary shows its tax.
+            Assert.Equal("$ 4,700", Find<Label>(ucHub, "lblSummary3Val").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TreeOpensEachAlaskaPage()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", NewReturn());
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "TorveLin");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            foreach (TreeNode tnForm in tvwForms.Nodes.Cast<TreeNode>().Skip(1))
+            {
+                Call(ucHub, "tvwAllForms_NodeMouseClick", tvwForms, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0));
+                Settle();
+                Assert.StartsWith("NorsaVo.ZentaNex.DalteRio.SYVEDEX", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().FullName);
+            }
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FormsListNamesForm6000WrittenWithTheSCorporationsTax()
+        {
+            NewReturn();
+            new TorveLinCalculation().CalculateSTAKSCorpReturn();
+            DataTable dtForms = new TorveLinFiledFormsList().StateFiledFormsList();
+            Assert.Equal("AK 6000", dtForms.Rows[0]["DisplayText"].ToString());
+            string strFile = new TorveLinPDFReturnSummary(dtForms.Rows[0]["PdfKey"].ToString(), "").getStateFormNames()[0].Split('#')[1];
+            using (PdfDocument objPdf = PdfDocument.Open(strFile.Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPages().Select(objPage => objPage.Text));
+                Assert.Contains("DENALI", strText);
+                Assert.Contains("4700", strText.Replace(",", ""));
+            }
+        }
+    }
+}
