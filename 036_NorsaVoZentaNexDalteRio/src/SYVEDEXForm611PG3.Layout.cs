@@ -14,6 +14,8 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk611SchePerHolTax#AK F611PG3#Ak611 Sche Per Hol Tax#ak_corp_611_schE#ak_611_schE_per_hol_tax#1001",
                 "OVERRIDE:txtAk611ScheOthFedTax#AK F611PG3#Ak611 Sche Oth Fed Tax#ak_corp_611_schE#ak_611_schE_oth_fed_tax#1001",
                 "OVERRIDE:txtAk611ScheTaxLng#AK F611PG3#Ak611 Sche Tax Lng#ak_corp_611_schE#ak_611_schE_tax_LNG#1001");
+            // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
+            gbxStateMain.MinimumSize = gbxStateMain.Size;
         }
     }
 }

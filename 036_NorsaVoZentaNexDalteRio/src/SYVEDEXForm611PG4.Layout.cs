@@ -17,6 +17,8 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk611SchhAkCapGain#AK F611PG4#Ak611 Schh Ak Cap Gain#ak_corp_611_schH#ak_611_schH_ak_cap_gain#1001",
                 "OVERRIDE:txtAk611SchhAkCntbDed#AK F611PG4#Ak611 Schh Ak Cntb Ded#ak_corp_611_schH#ak_611_schH_ak_cntb_ded#1001",
                 "OVERRIDE:txtAk611SchhOilgasExp#AK F611PG4#Ak611 Schh Oilgas Exp#ak_corp_611_schH#ak_611_schH_oilgas_exp#1001");
+            // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
+            gbxStateMain.MinimumSize = gbxStateMain.Size;
         }
     }
 }

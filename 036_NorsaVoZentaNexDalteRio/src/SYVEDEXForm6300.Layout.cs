@@ -16,6 +16,8 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk6300Vetempcrd#AK F6300#Ak6300 Vetempcrd#ak_corp_6300#ak_6300_vet_exp_crd#1001",
                 "OVERRIDE:txtAk6300GasStocrd#AK F6300#Ak6300 Gas Stocrd#ak_corp_6300#ak_6300_gas_sto_crd#1001",
                 "OVERRIDE:txtAk6300LncfacCrd#AK F6300#Ak6300 Lncfac Crd#ak_corp_6300#ak_6300_lnc_fac_crd#1001");
+            // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
+            gbxStateMain.MinimumSize = gbxStateMain.Size;
         }
     }
 }

@@ -18,6 +18,8 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk6390AlaIncCrd#AK F6390#Ak6390 Ala Inc Crd#ak_corp_6390#ak_6390_ala_inc_crd#1001",
                 "OVERRIDE:txtAk6390NetAlaAlt#AK F6390#Ak6390 Net Ala Alt#ak_corp_6390#ak_6390_net_ala_alt#1001",
                 "OVERRIDE:txtAk6390AlaIncMin#AK F6390#Ak6390 Ala Inc Min#ak_corp_6390#ak_6390_ala_inc_min#1001");
+            // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
+            gbxStateMain.MinimumSize = gbxStateMain.Size;
         }
     }
 }

@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.DalteRio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 6100 page 2");
+            // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
+            gbxStateMain.MinimumSize = gbxStateMain.Size;
         }
     }
 }

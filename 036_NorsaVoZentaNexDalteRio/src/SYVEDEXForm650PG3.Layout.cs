@@ -13,6 +13,8 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk650ScheAltTax#AK F650PG3#Ak650 Sche Alt Tax#ak_corp_650_schE#ak_650_schE_alt_tax#1001",
                 "OVERRIDE:txtAk650SchePerholdTax#AK F650PG3#Ak650 Sche Perhold Tax#ak_corp_650_schE#ak_650_schE_perhold_tax#1001",
                 "OVERRIDE:txtAk650ScheOthTax#AK F650PG3#Ak650 Sche Oth Tax#ak_corp_650_schE#ak_650_schE_oth_fed_tax#1001");
+            // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
+            gbxStateMain.MinimumSize = gbxStateMain.Size;
         }
     }
 }

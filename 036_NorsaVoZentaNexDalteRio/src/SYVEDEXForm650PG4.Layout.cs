@@ -20,6 +20,8 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk650SchgOilgasExp#AK F650PG4#Ak650 Schg Oilgas Exp#ak_corp_650_schG#ak_650_schG_oilgas_exp#1001",
                 "OVERRIDE:lobjMaskedText1",
                 "OVERRIDE:lobjUltraMaskedEdit");
+            // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
+            gbxStateMain.MinimumSize = gbxStateMain.Size;
         }
     }
 }
