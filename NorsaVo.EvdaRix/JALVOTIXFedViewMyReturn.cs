@@ -4,6 +4,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
@@ -85,13 +86,47 @@ namespace NorsaVo.EvdaRix
         }
 
         #region State Forms
+        private static readonly System.Collections.Generic.Dictionary<string, Type> mdicStateFormsLists = new System.Collections.Generic.Dictionary<string, Type>();
+
         /// <summary>
-        /// The forms a state return files (DisplayText, PdfKey, TargetLink…), from the state's
-        /// OLTST&lt;state&gt;FiledFormsList among the program's loaded libraries; no rows while none
+        /// Notes the forms list of a state whose forms page (&lt;prefix&gt;PDFForms) names it after its own prefix
+        /// (&lt;prefix&gt;FiledFormsList), in the page's library or one it references, for the states whose
+        /// classes are not named OLTST&lt;state&gt;.
+        /// </summary>
+        public static void RegisterStateFormsList(string strState, Type typFormsPage)
+        {
+            string strTypeName = typFormsPage.Name.Replace("PDFForms", "FiledFormsList");
+            foreach (AssemblyName asnLibrary in new[] { typFormsPage.Assembly.GetName() }.Concat(typFormsPage.Assembly.GetReferencedAssemblies()))
+            {
+                Type typList;
+                try
+                {
+                    typList = Assembly.Load(asnLibrary).GetTypes().FirstOrDefault(t => t.Name == strTypeName && t.GetMethod("StateFiledFormsList") != null);
+                }
+                catch (Exception)
+                {
+                    continue;
+                }
+                if (typList != null)
+                {
+                    mdicStateFormsLists[strState] = typList;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The forms a state return files (DisplayText, PdfKey, TargetLink…), from the list its forms page
+        /// noted, else the state's OLTST&lt;state&gt;FiledFormsList among the program's loaded libraries; no rows while none
         /// is loaded.
         /// </summary>
         private static DataTable StateFiledForms(string strState)
         {
+            if (mdicStateFormsLists.ContainsKey(strState))
+            {
+                Type typList = mdicStateFormsLists[strState];
+                return (DataTable)typList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typList), null);
+            }
             string strTypeName = "OLTST" + strState + "FiledFormsList";
             foreach (Assembly asmLibrary in AppDomain.CurrentDomain.GetAssemblies())
             {

@@ -23,6 +23,7 @@ namespace NorsaVo.EvdaRix
             InitializeComponent();
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
+            JALVOTIXFedViewMyReturn.RegisterStateFormsList(mstrState, GetType());
             JALVOTIXFedViewMyReturn objFedPdfView = new JALVOTIXFedViewMyReturn("INTERVIEWSCR");
             if (objFedPdfView.mstrcolOpenedFiles.Count > 0)
                 cmdJALVOTIXSaveandContinue.Text = "Try Again";

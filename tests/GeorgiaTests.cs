@@ -165,6 +165,8 @@ namespace NorsaVo.Tests
             string strFile = BraneNo.gstrApplicationStartPath + "\\Returns\\258147369\\GA500.pdf";
             Assert.Contains("79,600", PdfText(strFile).Replace("79600", "79,600"));
             Assert.Equal("0", XMLFormConnect.XMLQuery("select st_incomplete_ind from ind_label_state where state='GA'").Rows[0][0].ToString());
+            // The page lists the forms of Georgia's own forms list (OBTABEXFiledFormsList, named after its forms page).
+            Assert.StartsWith("GA500#GASCH1", XMLFormConnect.XMLQuery("select StateFormsList from ind_label_state where state='GA'").Rows[0][0].ToString());
             frmMain.Dispose();
         }
 
