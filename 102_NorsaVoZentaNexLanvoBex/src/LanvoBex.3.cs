@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 // blanked after the switch.
                 case "IT602":
                     {
-                        SYRONOGenIT602 gnIT602 = new SYRONOGenIT602();
+                        LanvoBexIT602 gnIT602 = new LanvoBexIT602();
                         gnIT602.Dock = DockStyle.Fill;
                         //Context Menu event handlers
                         gnIT602.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RenvoRo;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DormeVan;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.EvdaRix;

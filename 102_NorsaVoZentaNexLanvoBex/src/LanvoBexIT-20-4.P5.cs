@@ -1,5 +1,6 @@
 namespace NorsaVo.ZentaNex.LanvoBex
 {
+    using NorsaVo.ZentaNex.RenvoRo;
     using System;
     using System.Drawing;
     using System.Windows.Forms;

@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.RenvoRo;
 using System;
 using System.Data;

@@ -11,7 +11,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DormeVan;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.ZentaNex.RenvoRo;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.LanvoBex
 {
@@ -131,11 +130,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             ContextMenuStrip objConStrip = objConMnu.GenerateContextMenu();
             this.ContextMenuStrip = objConStrip;
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(RenmeTecScreen_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(IxmeDexScreen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
             // Delete and Save in the context menu start disabled, while Reset is active.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(SyvoTiaButton_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Enabled = false;
 
             UltraButton Cmd_Cancel;

@@ -65,5 +65,72 @@ namespace NorsaVo.ZentaNex.LanvoBex {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        // The images the screens ask for beside the scratch pad (blank placeholders in LanvoBexResource.resx).
+        internal static System.Drawing.Bitmap ManagePanels {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ManagePanels", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap OpenFileBG {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("OpenFileBG", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap ScratchPad {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("scratchpad", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap busyhdr {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("busyhdr", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap closeblk {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("closeblk", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap first1 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("first1", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap go2 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("go2", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap last1 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("last1", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap min {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("min", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap next4 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("next4", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap ow {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ow", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap pdf1 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("pdf1", resourceCulture)));
+            }
+        }
+        internal static System.Drawing.Bitmap prev1 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("prev1", resourceCulture)));
+            }
+        }
     }
 }

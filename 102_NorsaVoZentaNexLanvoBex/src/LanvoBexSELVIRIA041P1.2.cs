@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RenvoRo;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.ZentaNex.DormeVan;
 

@@ -6,6 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.LanvoBex {
     public partial class LanvoBexSELVIRIA041P1 : UserControl {

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Shared;
 using NorsaVo.ZentaNex.RenvoRo;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.DorriNia;
 

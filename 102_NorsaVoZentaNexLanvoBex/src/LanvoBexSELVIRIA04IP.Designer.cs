@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DormeVan;
 using NorsaVo.ZentaNex.RenvoRo;
 using System;

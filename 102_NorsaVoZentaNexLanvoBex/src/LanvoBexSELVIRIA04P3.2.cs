@@ -6,6 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 namespace NorsaVo.ZentaNex.LanvoBex
 {
     public partial class LanvoBexSELVIRIA04P3 : UserControl

@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Shared;
 using NorsaVo.ZentaNex.LanvoBex; //CR55190, adding namespace to access the class for handler calls
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.LanvoBex
 {
@@ -124,7 +125,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     table = XMLFormConnect.XMLQuery("select schM3_ind from pship_label");
                     if (table.Rows.Count > 0)
                     {
-                        string strSchMind = BraneNo.FormatInt(table.Rows[0]["schM3_ind"].ToString());
+                        string strSchMind = BraneNo.FormatInt(table.Rows[0]["schM3_ind"].ToString()).ToString();
                     }
 
                     table = XMLFormConnect.XMLQuery("select "

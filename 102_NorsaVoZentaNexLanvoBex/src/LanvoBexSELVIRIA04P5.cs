@@ -10,7 +10,6 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.ZentaNex.RenvoRo;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DormeVan;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.EvdaRix;
@@ -163,18 +162,18 @@ namespace NorsaVo.ZentaNex.LanvoBex
             LoadStoredValues();
 
 
-            ZenneVio objOLTContextMenu = new ZenneVio();
+            JALVOTIXFedContextMenu objOLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenuStrip = objOLTContextMenu.GenerateContextMenu();
 
             this.ContextMenuStrip = objContextMenuStrip;
 
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(ZendaRex_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(ValsaNix_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(SolviVo_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(MitaTec_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(LorbeTix_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(DrameRio_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(WelreRen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(OLTDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(OLTHelp_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(OLTDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(OLTUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(OLTScratchpad_ContextMenu);
 
             Infragistics.Win.Misc.UltraButton cmdSave = objOLTContextMenu.GenerateSaveButton();
             cmdSave.Click += new System.EventHandler(this.cmdSave_Click);

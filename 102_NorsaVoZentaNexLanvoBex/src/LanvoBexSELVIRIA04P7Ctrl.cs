@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Data.SqlClient;
 using Infragistics.Win.Misc;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.LanvoBex
 {

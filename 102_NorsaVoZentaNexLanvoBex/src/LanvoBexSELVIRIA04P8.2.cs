@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.ZentaNex.DormeVan;
-using NorsaVo.ZentaNex.GalnoRa;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RenvoRo;

@@ -8,7 +8,6 @@ using NorsaVo.ZentaNex.RenvoRo;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.ZentaNex.DormeVan;
 using Infragistics.Win.UltraWinToolTip;

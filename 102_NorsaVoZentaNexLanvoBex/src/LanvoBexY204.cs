@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.LanvoBex
 {

@@ -7,7 +7,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.RenvoRo;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.ZentaNex.DormeVan;
 using Infragistics.Win;

@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RenvoRo;
-using NorsaVo.ZentaNex.GalnoRa;
 
 namespace NorsaVo.ZentaNex.LanvoBex
 {

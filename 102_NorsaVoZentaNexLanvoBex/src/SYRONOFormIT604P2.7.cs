@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using my = NorsaVo.ZentaNex.LanvoBex.LanvoBexDM;
 using pb = NorsaVo.ZentaNex.RenvoRo;
 namespace NorsaVo.ZentaNex.LanvoBex
 {

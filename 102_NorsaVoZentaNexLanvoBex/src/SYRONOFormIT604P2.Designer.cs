@@ -5,7 +5,6 @@ namespace NorsaVo.ZentaNex.LanvoBex
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         public void ApplyTheme()
         {

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RenvoRo;
 
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.EvdaRix;
 
 using NorsaVo.ZentaNex.DorriNia;

@@ -182,9 +182,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
             JALVOTIXFedContextMenu conMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip conMenuStrip = conMenu.GenerateContextMenu();
             this.ContextMenuStrip = conMenuStrip;
-            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
-            ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
-            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             // Only direct children of the input group get focus handlers, so controls nested
             // deeper or in the message group get none. Type names are compared as full strings, so
             // a subclass would not match.

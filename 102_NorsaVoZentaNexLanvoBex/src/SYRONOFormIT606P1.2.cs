@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 		{
 			this.components = new Container();
 			Infragistics.Win.UltraWinToolTip.UltraToolTipInfo info = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Clean Energy Enterprise", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
-			ComponentResourceManager manager = new ComponentResourceManager(typeof(LanvoBex.SYRONOFormIT606P1));
+			ComponentResourceManager manager = new ComponentResourceManager(typeof(SYRONOFormIT606P1));
 			Infragistics.Win.UltraWinToolTip.UltraToolTipInfo info2 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo(manager.GetString("chkQEZEFirstCertInd.UltraToolTip"), Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
 			Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
 			Infragistics.Win.UltraWinEditors.EditorButton button = new Infragistics.Win.UltraWinEditors.EditorButton();

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DormeVan;
 using NorsaVo.ZentaNex.DorriNia;

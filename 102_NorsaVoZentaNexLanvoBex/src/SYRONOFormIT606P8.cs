@@ -714,7 +714,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         /// </summary>
         private void ClearInputScreen()
         {
-            NorsaVo.ZentaNex.LanvoBex.SYRONOFunction.ClearInputScreen(this);
+            NorsaVo.ZentaNex.RenvoRo.SYRONOFunction.ClearInputScreen(this);
             this.ResetAllErrProMsgs();
         }
         /// <summary>

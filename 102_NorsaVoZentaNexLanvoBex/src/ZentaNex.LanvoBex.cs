@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GalnoRa;
 
 #endregion
 

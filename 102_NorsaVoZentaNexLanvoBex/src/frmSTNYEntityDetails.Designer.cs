@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RenvoRo;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DormeVan;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.EvdaRix;

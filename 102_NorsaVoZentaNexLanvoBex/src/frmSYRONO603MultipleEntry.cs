@@ -4,14 +4,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo;
-using NorsaVo.JALVOTIXPkgProgramHelp;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
-using JALVOTIXUserFunction;
 
 
 namespace NorsaVo.ZentaNex.LanvoBex

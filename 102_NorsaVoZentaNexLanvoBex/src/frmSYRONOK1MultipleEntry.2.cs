@@ -1,5 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.ZentaNex.RenvoRo;
 using System;

@@ -9,7 +9,6 @@ using Infragistics.Win;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.RenvoRo;
 using NorsaVo.ZentaNex.DorriNia;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DormeVan;
 
 

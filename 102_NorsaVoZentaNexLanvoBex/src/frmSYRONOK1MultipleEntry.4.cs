@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinTabControl;
-using NorsaVo.ZentaNex.GalnoRa;
 
 namespace NorsaVo.ZentaNex.LanvoBex
 {

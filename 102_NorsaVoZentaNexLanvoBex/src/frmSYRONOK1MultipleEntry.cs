@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RenvoRo;
-using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.DormeVan;
@@ -28,25 +27,19 @@ namespace NorsaVo.ZentaNex.LanvoBex
         /// </summary>
         private string mstrFormIdentifier = "";
         private string mstrAction = "";
-        private string mstrRecordID = "";
         private string mstrHeaderText = "";
         private string mstrParentID = "";
         private string strQueryClause = "";
-        private bool mblnErrFlag = false;
         private DataTable dtResData = new DataTable();
         /// <summary>
         /// While this stays false, FormClosing runs its dispose-and-reset sequence. Once it is
         /// true, that sequence is skipped.
         /// </summary>
-        private bool blnIsSaveClicked = false;
-        private bool mblnIsBlockValidation = false;
-        private bool mblnIsExceptionThrown = false;
 
         /// <summary>
         /// Public so the caller can read it after the form closes. It is reset to false here and
         /// again in the constructor and on Escape, so only a later save path can leave it true.
         /// </summary>
-        public bool gblnNeedToCallCalculation = false;
         #region Form Desginer Code
 
         private System.ComponentModel.IContainer components;
@@ -491,12 +484,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
             ContextMenuStrip = myFedMenu.GenerateContextMenu();
             // Menu items are looked up by name. The names must match what GenerateContextMenu
             // creates, or the indexer finds nothing.
-            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
             // Delete is disabled on this entry form.
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
-            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
-            ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             //Adding Save Button
             UltraButton btnSave = myFedMenu.GenerateSaveButton();

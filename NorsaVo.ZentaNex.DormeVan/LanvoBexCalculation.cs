@@ -1,0 +1,179 @@
+// The New York partnership return (IT-204) calculation, forms list and forms, in their plainest working form
+// (namespace NorsaVo.ZentaNex.DormeVan, loaded as JALVOTIXClassLibraries/NorsaVo.ZentaNex.DormeVan.dll, as the
+// hub names it; no file of the tree holds them, nor the form templates). The calculation works the IT-204's
+// income, deductions and balance sheet totals from what the hub's screens keep (the lines its refund meter
+// reads); each form is one page of its lines in the return's folder.
+using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.Globalization;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.DormeVan
+{
+    public class LanvoBexCalculation
+    {
+        /// <summary>"INSERT" when a screen asks the K-1 schedule to be brought up to date before the return.</summary>
+        public string st_ny_schK1_insert = "";
+
+        private static readonly string[] mstrarrIncome = { "ny_204_ord_inc", "ny_204_net_farm_profit", "ny_204_net_gain", "ny_204_other_inc" };
+        private static readonly string[] mstrarrDeductions = { "ny_204_sal_wages_inp", "ny_204_guar_payments", "ny_204_repairs", "ny_204_bad_debts", "ny_204_rent",
+            "ny_204_tax_licenses", "ny_204_interest", "ny_204_depre_4562", "ny_204_depletion", "ny_204_retirement", "ny_204_emp_benef_prog", "ny_204_other_ded" };
+        private static readonly string[] mstrarrCostOfGoods = { "ny_204_inventory_begin", "ny_204_purch_less_cost", "ny_204_cost_labor", "ny_204_irc_263a_cost", "ny_204_other_costs" };
+        private static readonly string[] mstrarrAssets = { "cash", "less_allow", "inventories", "usgov_oblig", "tax_exem", "oth_curr_assets", "loan_to_partner",
+            "mort_real_loan", "oth_invest", "less_accum_depre", "less_accum_deple", "land", "less_accum_amort", "other_assets" };
+        private static readonly string[] mstrarrLiabilities = { "acc_payable", "mort_less_pay", "oth_current_liab", "nonsec_loan", "loan_frm_partner", "mort_more_pay",
+            "oth_liab", "part_cap_acc" };
+
+        /// <summary>
+        /// IT-204 page 1: the cost of goods sold (beginning inventory and costs, less the ending inventory); the gross
+        /// profit (receipts less returns and cost of goods sold); the total income (gross profit and the other income
+        /// lines); the total deductions; the ordinary business income (income less deductions). Schedule L: the total
+        /// assets and the total liabilities and capital, at the beginning (column b) and the end (column d).
+        /// </summary>
+        public void CalculateSTNYPShipReturn()
+        {
+            BraneNo.gstrRegionName = "LanvoBexCalculate";
+            try
+            {
+                if (XMLFormConnect.XMLQuery("select * from ny_buss_it_204").Rows.Count == 0)
+                    XMLFormConnect.XMLQuery("insert into ny_buss_it_204");
+                DataRow drReturn = XMLFormConnect.XMLQuery("select * from ny_buss_it_204").Rows[0];
+                double dblCostOfGoods = Sum(drReturn, mstrarrCostOfGoods, "") - Amount(drReturn, "ny_204_inventory_end");
+                double dblGrossProfit = Amount(drReturn, "ny_204_gross_recpt") - Amount(drReturn, "ny_204_return_allow") - dblCostOfGoods;
+                double dblTotalIncome = dblGrossProfit + Sum(drReturn, mstrarrIncome, "");
+                double dblTotalDeductions = Sum(drReturn, mstrarrDeductions, "");
+                XMLFormConnect.XMLQuery("update ny_buss_it_204 set ny_204_cost_goods_sold='" + Fmt(dblCostOfGoods) + "',ny_204_total_inc='" + Fmt(dblTotalIncome)
+                    + "',ny_204_total_ded='" + Fmt(dblTotalDeductions) + "',ny_204_ord_buss_inc='" + Fmt(dblTotalIncome - dblTotalDeductions)
+                    + "',ny_204_total_assetsb='" + Fmt(Sum(drReturn, mstrarrAssets, "b")) + "',ny_204_total_assetsd='" + Fmt(Sum(drReturn, mstrarrAssets, "d"))
+                    + "',ny_204_tot_liab_capb='" + Fmt(Sum(drReturn, mstrarrLiabilities, "b")) + "',ny_204_tot_liab_capd='" + Fmt(Sum(drReturn, mstrarrLiabilities, "d")) + "'");
+            }
+            catch (Exception ex)
+            {
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, "LanvoBexCalculation", ex.Message.ToString());
+            }
+        }
+
+        /// <summary>The partners' K-1 schedule: its amounts stay as the screens keep them (no line of it is worked).</summary>
+        public void NYCalSchK1()
+        {
+        }
+
+        private static double Sum(DataRow drReturn, string[] strColumns, string strColumnLetter)
+        {
+            double dblSum = 0;
+            foreach (string strColumn in strColumns)
+                dblSum += Amount(drReturn, (strColumnLetter == "" ? "" : "ny_204_") + strColumn + strColumnLetter);
+            return dblSum;
+        }
+
+        private static double Amount(DataRow drReturn, string strColumn)
+        {
+            return drReturn.Table.Columns.Contains(strColumn) ? BraneNo.FormatAmount(drReturn[strColumn].ToString()) : 0;
+        }
+
+        internal static string Fmt(double dblValue)
+        {
+            return BraneNo.JALVOTIXRound(dblValue).ToString(CultureInfo.InvariantCulture);
+        }
+    }
+
+    public class LanvoBexPDFReturnSummary
+    {
+        /// <summary>The IT-204 forms: PDF key, display name, file, title, the table whose row files it, the hub's tree node.</summary>
+        public static readonly string[][] Forms =
+        {
+            new string[] { "SELVIRIA04", "NY IT-204", "ny_it204.pdf", "Form IT-204 Partnership Return", "ny_buss_it_204", "SELVIRIA04P1" },
+            new string[] { "SELVIRIA04LL", "NY IT-204-LL", "ny_it204ll.pdf", "Form IT-204-LL Filing Fee", "ny_buss_selviria04ll", "SELVIRIA04LL" },
+            new string[] { "SELVIRIA04IP", "NY IT-204-IP", "ny_it204ip.pdf", "Form IT-204-IP Partner's Schedule K-1", "ny_k1_form_1065", "SELVIRIA04IP" },
+            new string[] { "SELVIRIA04CP", "NY IT-204-CP", "ny_it204cp.pdf", "Form IT-204-CP Corporate Partner's Schedule K-1", "ny_selviria04_cp", "SELVIRIA04CP" },
+            new string[] { "SELVIRIA041", "NY IT-204.1", "ny_it2041.pdf", "Form IT-204.1 Investment Capital", "ny_2041_inv_cap", "SELVIRIA041P1" },
+            new string[] { "Y204", "NY Y-204", "ny_y204.pdf", "Form Y-204 Yonkers Nonresident Partner Allocation", "ny_pship_y204", "Y204" },
+            new string[] { "IT370PF", "NY IT-370-PF", "ny_it370pf.pdf", "Form IT-370-PF Extension", "ny_it_370pf", "IT370PF" },
+            new string[] { "IT602", "NY IT-602", "ny_it602.pdf", "Form IT-602 EZ Capital Tax Credit", "ny_it602", "IT602" },
+            new string[] { "DTF686", "NY DTF-686", "ny_dtf686.pdf", "Form DTF-686 Tax Shelter Reportable Transactions", "ny_dtf686", "DTF686" },
+        };
+
+        /// <summary>The lines of each form: key, label, table, column.</summary>
+        private static readonly string[,] mstrarrLines =
+        {
+            { "SELVIRIA04", "Gross receipts or sales", "ny_buss_it_204", "ny_204_gross_recpt" },
+            { "SELVIRIA04", "Returns and allowances", "ny_buss_it_204", "ny_204_return_allow" },
+            { "SELVIRIA04", "Cost of goods sold", "ny_buss_it_204", "ny_204_cost_goods_sold" },
+            { "SELVIRIA04", "Total income", "ny_buss_it_204", "ny_204_total_inc" },
+            { "SELVIRIA04", "Total deductions", "ny_buss_it_204", "ny_204_total_ded" },
+            { "SELVIRIA04", "Ordinary business income", "ny_buss_it_204", "ny_204_ord_buss_inc" },
+            { "SELVIRIA04", "Total number of partners", "ny_buss_it_204", "ny_204_num_part_tot" },
+            { "SELVIRIA04", "Total assets, beginning of year", "ny_buss_it_204", "ny_204_total_assetsb" },
+            { "SELVIRIA04", "Total assets, end of year", "ny_buss_it_204", "ny_204_total_assetsd" },
+            { "SELVIRIA04", "Total liabilities and capital, end of year", "ny_buss_it_204", "ny_204_tot_liab_capd" },
+        };
+
+        private StringCollection mstrcolForms = new StringCollection();
+
+        /// <summary>Writes the form of the key; the parent id is not needed by the plainest forms.</summary>
+        public LanvoBexPDFReturnSummary(string strPdfKey, string strParentID)
+        {
+            foreach (string[] strForm in Forms)
+            {
+                if (strForm[0] == strPdfKey.Trim().ToUpper())
+                {
+                    string strFile = WriteForm(strForm);
+                    if (strFile != "")
+                        mstrcolForms.Add(strForm[1] + "#" + strFile);
+                }
+            }
+        }
+
+        /// <summary>The IT-204 forms written, each "display name#full path".</summary>
+        public StringCollection getStateFormNames()
+        {
+            return mstrcolForms;
+        }
+
+        public static bool IsFiled(string[] strForm)
+        {
+            return strForm[0] == "SELVIRIA04" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
+        }
+
+        /// <summary>One page of the form's lines in the return's folder (Returns\&lt;EIN&gt;\), for the partnership.</summary>
+        private static string WriteForm(string[] strForm)
+        {
+            int intCount = 0;
+            for (int i = 0; i < mstrarrLines.GetLength(0); i++)
+                intCount += mstrarrLines[i, 0] == strForm[0] ? 1 : 0;
+            string[,] strLines = new string[intCount, 3];
+            for (int i = 0, j = 0; i < mstrarrLines.GetLength(0); i++)
+            {
+                if (mstrarrLines[i, 0] != strForm[0]) continue;
+                strLines[j, 0] = mstrarrLines[i, 1]; strLines[j, 1] = mstrarrLines[i, 2]; strLines[j, 2] = mstrarrLines[i, 3];
+                j++;
+            }
+            DataTable dtEntity = XMLFormConnect.XMLQuery("select partnership_EIN,partnership_name from pship_label");
+            string strEIN = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["partnership_EIN"].ToString().Trim() : "";
+            string strName = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["partnership_name"].ToString().Trim() + "   EIN " + strEIN : "";
+            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "New York " + strForm[3], strName, strLines, "");
+        }
+    }
+
+    public class LanvoBexFiledFormsList
+    {
+        public DataTable StateFiledFormsList()
+        {
+            return ZentaNexStateFormPages.FiledForms(LanvoBexPDFReturnSummary.Forms, LanvoBexPDFReturnSummary.IsFiled);
+        }
+
+        /// <summary>The hub's tree nodes (TagValue) of the forms filed, shown bold.</summary>
+        public DataTable StateFiledTvwNodeList()
+        {
+            DataTable dtNodes = new DataTable();
+            dtNodes.Columns.Add("TagValue");
+            foreach (string[] strForm in LanvoBexPDFReturnSummary.Forms)
+            {
+                if (LanvoBexPDFReturnSummary.IsFiled(strForm))
+                    dtNodes.Rows.Add(strForm[5]);
+            }
+            return dtNodes;
+        }
+    }
+}
