@@ -71,17 +71,16 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             for (int jj = 0; jj < SplitNaviInput.Panel2.Controls.Count; jj++)
             {
-                // The form area code is taken from the control's name in two ways: the 2
-                // characters starting 7 from the end, and the 2 characters at index 5. The name
-                // must be at least 7 characters long, or Substring throws.
+                // The partnership's screens, the New York general (credit) forms and the city
+                // pages each stand in a namespace of their own.
                 if (SplitNaviInput.Panel2.Controls[jj].GetType().ToString().
-                    StartsWith("NorsaVo.ZentaNex.OLTST" + Name.Substring(this.Name.Length-7,2) + "PShip") ||                    
+                    StartsWith("NorsaVo.ZentaNex.LanvoBex.") ||                    
                     SplitNaviInput.Panel2.Controls[jj].GetType().ToString().
-                    StartsWith("NorsaVo.ZentaNex.OLTST" + Name.Substring(this.Name.Length - 7, 2) + "GeneralForms") ||
+                    StartsWith("NorsaVo.ZentaNex.RenvoRo.") ||
                     SplitNaviInput.Panel2.Controls[jj].GetType().ToString().
-                    StartsWith("NorsaVo.ZentaNex.OLTST" + Name.Substring(5, 2) + "GeneralForms") ||
+                    StartsWith("NorsaVo.ZentaNex.RenvoRo.") ||
                     SplitNaviInput.Panel2.Controls[jj].GetType().ToString().
-                    StartsWith("NorsaVo.ZentaNex.OLTST" + Name.Substring(5, 2) + "CorpCityTax"))
+                    StartsWith("NorsaVo.ZentaNex.GalnoRa."))
                 {
                     // The global closing flag is set only while the control is being disposed.
                     // This lets dispose handlers know the form is being removed rather than closed
@@ -104,7 +103,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {                                                      
                                   
-            string strHTMLFile = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, Name.Substring(5, 2));
+            string strHTMLFile = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "NY");
             if (strHTMLFile != "")
             {
                 this.wbHelpShow.Url = new System.Uri(strHTMLFile);                
