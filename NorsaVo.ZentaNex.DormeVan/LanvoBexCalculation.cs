@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.DormeVan
 
         private static readonly string[] mstrarrIncome = { "ny_204_ord_inc", "ny_204_net_farm_profit", "ny_204_net_gain", "ny_204_other_inc" };
         private static readonly string[] mstrarrDeductions = { "ny_204_sal_wages_inp", "ny_204_guar_payments", "ny_204_repairs", "ny_204_bad_debts", "ny_204_rent",
-            "ny_204_tax_licenses", "ny_204_interest", "ny_204_depre_4562", "ny_204_depletion", "ny_204_retirement", "ny_204_emp_benef_prog", "ny_204_other_ded" };
+            "ny_204_tax_licenses", "ny_204_interest", "ny_204_depletion", "ny_204_retirement", "ny_204_emp_benef_prog", "ny_204_other_ded" };
         private static readonly string[] mstrarrCostOfGoods = { "ny_204_inventory_begin", "ny_204_purch_less_cost", "ny_204_cost_labor", "ny_204_irc_263a_cost", "ny_204_other_costs" };
         private static readonly string[] mstrarrAssets = { "cash", "less_allow", "inventories", "usgov_oblig", "tax_exem", "oth_curr_assets", "loan_to_partner",
             "mort_real_loan", "oth_invest", "less_accum_depre", "less_accum_deple", "land", "less_accum_amort", "other_assets" };
@@ -26,10 +26,11 @@ namespace NorsaVo.ZentaNex.DormeVan
             "oth_liab", "part_cap_acc" };
 
         /// <summary>
-        /// IT-204 page 1: the cost of goods sold (beginning inventory and costs, less the ending inventory); the gross
-        /// profit (receipts less returns and cost of goods sold); the total income (gross profit and the other income
-        /// lines); the total deductions; the ordinary business income (income less deductions). Schedule L: the total
-        /// assets and the total liabilities and capital, at the beginning (column b) and the end (column d).
+        /// IT-204 page 2 and Schedule A: the receipts (merchant card and other), less returns; the cost of goods sold
+        /// (beginning inventory and costs, less the ending inventory); the gross profit; the total income (gross profit
+        /// and the other income lines); the depreciation not claimed elsewhere; the total deductions; the ordinary
+        /// business income (income less deductions). Schedule L: the total assets and the total liabilities and capital,
+        /// at the beginning (column b) and the end (column d).
         /// </summary>
         public void CalculateSTNYPShipReturn()
         {
@@ -39,11 +40,17 @@ namespace NorsaVo.ZentaNex.DormeVan
                 if (XMLFormConnect.XMLQuery("select * from ny_buss_it_204").Rows.Count == 0)
                     XMLFormConnect.XMLQuery("insert into ny_buss_it_204");
                 DataRow drReturn = XMLFormConnect.XMLQuery("select * from ny_buss_it_204").Rows[0];
-                double dblCostOfGoods = Sum(drReturn, mstrarrCostOfGoods, "") - Amount(drReturn, "ny_204_inventory_end");
-                double dblGrossProfit = Amount(drReturn, "ny_204_gross_recpt") - Amount(drReturn, "ny_204_return_allow") - dblCostOfGoods;
+                double dblReceipts = Amount(drReturn, "ny_204_merchant_card") + Amount(drReturn, "ny_204_gross_recpt");
+                double dblNetReceipts = dblReceipts - Amount(drReturn, "ny_204_return_allow");
+                double dblTotalCosts = Sum(drReturn, mstrarrCostOfGoods, "");
+                double dblCostOfGoods = dblTotalCosts - Amount(drReturn, "ny_204_inventory_end");
+                double dblGrossProfit = dblNetReceipts - dblCostOfGoods;
                 double dblTotalIncome = dblGrossProfit + Sum(drReturn, mstrarrIncome, "");
-                double dblTotalDeductions = Sum(drReturn, mstrarrDeductions, "");
-                XMLFormConnect.XMLQuery("update ny_buss_it_204 set ny_204_cost_goods_sold='" + Fmt(dblCostOfGoods) + "',ny_204_total_inc='" + Fmt(dblTotalIncome)
+                double dblDepreciation = Amount(drReturn, "ny_204_depre_4562") - Amount(drReturn, "ny_204_depre_1065");
+                double dblTotalDeductions = Sum(drReturn, mstrarrDeductions, "") + dblDepreciation;
+                XMLFormConnect.XMLQuery("update ny_buss_it_204 set ny_204_tot_merchant_gross='" + Fmt(dblReceipts) + "',ny_204_sub_ln1_ln2='" + Fmt(dblNetReceipts)
+                    + "',ny_204_total_costs='" + Fmt(dblTotalCosts) + "',ny_204_goods_sold_ln34='" + Fmt(dblCostOfGoods) + "',ny_204_cost_goods_sold='" + Fmt(dblCostOfGoods)
+                    + "',ny_204_gross_profit='" + Fmt(dblGrossProfit) + "',ny_204_total_inc='" + Fmt(dblTotalIncome) + "',ny_204_ln19_ln18='" + Fmt(dblDepreciation)
                     + "',ny_204_total_ded='" + Fmt(dblTotalDeductions) + "',ny_204_ord_buss_inc='" + Fmt(dblTotalIncome - dblTotalDeductions)
                     + "',ny_204_total_assetsb='" + Fmt(Sum(drReturn, mstrarrAssets, "b")) + "',ny_204_total_assetsd='" + Fmt(Sum(drReturn, mstrarrAssets, "d"))
                     + "',ny_204_tot_liab_capb='" + Fmt(Sum(drReturn, mstrarrLiabilities, "b")) + "',ny_204_tot_liab_capd='" + Fmt(Sum(drReturn, mstrarrLiabilities, "d")) + "'");
@@ -100,6 +107,7 @@ namespace NorsaVo.ZentaNex.DormeVan
             { "SELVIRIA04", "Gross receipts or sales", "ny_buss_it_204", "ny_204_gross_recpt" },
             { "SELVIRIA04", "Returns and allowances", "ny_buss_it_204", "ny_204_return_allow" },
             { "SELVIRIA04", "Cost of goods sold", "ny_buss_it_204", "ny_204_cost_goods_sold" },
+            { "SELVIRIA04", "Gross profit", "ny_buss_it_204", "ny_204_gross_profit" },
             { "SELVIRIA04", "Total income", "ny_buss_it_204", "ny_204_total_inc" },
             { "SELVIRIA04", "Total deductions", "ny_buss_it_204", "ny_204_total_ded" },
             { "SELVIRIA04", "Ordinary business income", "ny_buss_it_204", "ny_204_ord_buss_inc" },

@@ -44,22 +44,58 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Explore()
+        public void EachNodeOpensItsPageAndASavedPageMovesTheMeter()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234567"));
             frmMain.Show();
             Application.DoEvents();
             Control ucHub = Find<Control>(frmMain, "LanvoBex");
-            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
-            var sb = new System.Text.StringBuilder();
-            foreach (TreeNode tn in tvwForms.Nodes)
-            {
-                string strTag = (tn.Tag ?? "").ToString();
-                try { sb.AppendLine(strTag + "=" + Node(ucHub, strTag).GetType().Name + " panel=" + Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls.Count); }
-                catch (Exception ex) { sb.AppendLine(strTag + " !! " + (ex.InnerException ?? ex).ToString().Split('\n').Take(6).Aggregate((a, b) => a + " | " + b)); }
-            }
-            File.WriteAllText("/tmp/ny-nodes.txt", sb.ToString());
+            Assert.Equal("GI=LanvoBexGeneralInfo,SELVIRIA04P1=LanvoBexSELVIRIA04P1,SELVIRIA04CP=LanvoBexSELVIRIA04CP,IT602=LanvoBexIT602,IT398=SYRONOGenIT398,SELVIRIA04P2=LanvoBexSELVIRIA04P2",
+                string.Join(",", new[] { "GI", "SELVIRIA04P1", "SELVIRIA04CP", "IT602", "IT398", "SELVIRIA04P2" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // Receipts 500,000 less 10,000 returns and 140,000 cost of goods, 5,000 other income: 355,000; 144,000 deducted.
+            Assert.Equal("$ 355000 $ 144000 $ 211000", Find<Label>(frmMain, "lblSummary2Val").Text + " " + Find<Label>(frmMain, "lblSummary3Val").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal("355000.00", Find<Control>(ucPage, "txtTotIncloss").Text.Replace(",", ""));
             frmMain.Dispose();
+        }
+
+        [Fact]
+        public void IT606ChecksTheEINAndShowsWhatItSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234568"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "LanvoBex");
+            Control ucPage = Node(ucHub, "IT606PAG1");
+            Find<Control>(ucPage, "txtNYQEZEName").Text = "ALBANY WORKS";
+            Find<Control>(ucPage, "txtQEZEEin").Text = "12-345";
+            ucPage.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { null, EventArgs.Empty });
+            Assert.Equal("", XMLFormConnect.XMLQuery("select ny_606_qeze_name from ny_buss_it_606_sch1").Rows[0][0].ToString());
+            Find<Control>(ucPage, "txtQEZEEin").Text = "12-3456789";
+            ucPage.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { null, EventArgs.Empty });
+            Node(ucHub, "GI");
+            ucPage = Node(ucHub, "IT606PAG1");
+            Assert.Equal("ALBANY WORKS", Find<Control>(ucPage, "txtNYQEZEName").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheIT204IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("131234569");
+            new LanvoBexCalculation().CalculateSTNYPShipReturn();
+            Assert.Equal(new[] { "NY IT-204" }, new LanvoBexFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            Assert.Equal("180000 180000", XMLFormConnect.XMLQuery("select ny_204_total_assetsd,ny_204_tot_liab_capd from ny_buss_it_204").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + drRow[1]).First());
+            string[] strForm = new LanvoBexPDFReturnSummary("SELVIRIA04", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("HUDSON", strWords);
+                Assert.Contains("355,000", strWords);
+                Assert.Contains("211,000", strWords);
+            }
         }
     }
 }
