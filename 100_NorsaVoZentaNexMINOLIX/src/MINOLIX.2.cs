@@ -752,7 +752,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 // last digit gives the page. None of these branches fetches help, so the help pane
                 // is always blanked for them.
                 case "IT6061":
-                    NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P1 syroNoFormIT6061 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P1();
+                    NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P1 syroNoFormIT6061 = new NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P1();
                     syroNoFormIT6061.Dock = DockStyle.Fill;
 
                     syroNoFormIT6061.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
@@ -771,7 +771,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 // Page P2 of the IT6061 to IT6068 family. No help is fetched, so the pane is
                 // blanked.
                 case "IT6062":
-                    NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P2 syroNoFormIT6062 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P2();
+                    NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P2 syroNoFormIT6062 = new NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P2();
                     syroNoFormIT6062.Dock = DockStyle.Fill;
 
                     syroNoFormIT6062.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
@@ -789,7 +789,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     break;
                 // Page P3. No help is fetched, so the pane is blanked.
                 case "IT6063":
-                    NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P3 syroNoFormIT6063 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P3();
+                    NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P3 syroNoFormIT6063 = new NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P3();
                     syroNoFormIT6063.Dock = DockStyle.Fill;
 
                     syroNoFormIT6063.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
@@ -807,7 +807,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     break;
                 // Page P4. No help is fetched, so the pane is blanked.
                 case "IT6064":
-                    NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P4 syroNoFormIT6064 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P4();
+                    NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P4 syroNoFormIT6064 = new NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P4();
                     syroNoFormIT6064.Dock = DockStyle.Fill;
 
                     syroNoFormIT6064.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
@@ -825,7 +825,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     break;
                 // Page P5. No help is fetched, so the pane is blanked.
                 case "IT6065":
-                    NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P5 syroNoFormIT6065 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P5();
+                    NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P5 syroNoFormIT6065 = new NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P5();
                     syroNoFormIT6065.Dock = DockStyle.Fill;
 
                     syroNoFormIT6065.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
@@ -843,7 +843,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     break;
                 // Page P6. No help is fetched, so the pane is blanked.
                 case "IT6066":
-                    NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P6 syroNoFormIT6066 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P6();
+                    NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P6 syroNoFormIT6066 = new NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P6();
                     syroNoFormIT6066.Dock = DockStyle.Fill;
 
                     syroNoFormIT6066.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
@@ -861,7 +861,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     break;
                 // Page P7. No help is fetched, so the pane is blanked.
                 case "IT6067":
-                    NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P7 syroNoFormIT6067 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P7();
+                    NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P7 syroNoFormIT6067 = new NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P7();
                     syroNoFormIT6067.Dock = DockStyle.Fill;
 
                     syroNoFormIT6067.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
@@ -879,7 +879,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     break;
                 // Page P8, the last of the family. No help is fetched, so the pane is blanked.
                 case "IT6068":
-                    NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P8 syroNoFormIT6068 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P8();
+                    NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P8 syroNoFormIT6068 = new NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606P8();
                     syroNoFormIT6068.Dock = DockStyle.Fill;
 
                     syroNoFormIT6068.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);

@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
             // With no rows in dtPdfInfo, the related-forms dialog is not opened.
             if (dtPdfInfo.Rows.Count > 0)
             {
-                frmSYRONORelatedForms frmStateRelatedForms = new frmSYRONORelatedForms(dtPdfInfo);
+                NorsaVo.ZentaNex.LanvoBex.frmSYRONORelatedForms frmStateRelatedForms = new NorsaVo.ZentaNex.LanvoBex.frmSYRONORelatedForms(dtPdfInfo);
                 frmStateRelatedForms.ShowDialog();
             }                
         }

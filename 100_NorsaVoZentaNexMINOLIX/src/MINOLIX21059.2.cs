@@ -7,6 +7,7 @@ using Infragistics.Win;
 using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DormeVan;
+using NorsaVo.ZentaNex.RenvoRo;
 namespace NorsaVo.ZentaNex.MINOLIX
 {
 	public partial class MINOLIX21059 : System.Windows.Forms.UserControl

@@ -11,41 +11,6 @@ namespace NorsaVo.ZentaNex.MINOLIX
     public partial class MINOLIX21059 : System.Windows.Forms.UserControl
     {
         #region GlobalVariables
-        private bool mblnErrFlag;
-        private bool mblnIsExceptionThrown;
-        private UltraComboEditor cboNySecInsMonth;
-        private UltraComboEditor cboNySecInsDate;
-        private UltraComboEditor cboNySecInsYear;
-        private UltraComboEditor cboNyFirInsMonth;
-        private UltraComboEditor cboNyFirInsDate;
-        private UltraComboEditor cboNyFirInsYear;
-        private UltraMaskedEdit txtNyEstWithTaxColc;
-        private UltraMaskedEdit txtNyEstWithTaxColb;
-        private UltraMaskedEdit txtNyEstWithTaxCola;
-        private UltraComboEditor cboNyFouInsMonth;
-        private UltraComboEditor cboNyFouInsDate;
-        private UltraComboEditor cboNyFouInsYear;
-        private UltraComboEditor cboNyThiInsMonth;
-        private UltraComboEditor cboNyThiInsDate;
-        private UltraComboEditor cboNyThiInsYear;
-        private UltraMaskedEdit txtNyEstWithTaxCold;
-        private UltraMaskedEdit txtNyOthRefCrdt;
-        private UltraMaskedEdit txtNyCityEarIncCrdt;
-        private UltraMaskedEdit txtNyCitySchTaxCrdt;
-        private UltraMaskedEdit txtNySchProTaxCrdt;
-        private UltraMaskedEdit txtNyColTutCrdt;
-        private UltraMaskedEdit txtNyReaProTaxCrdt;
-        private UltraMaskedEdit txtNyStNonCusParEic;
-        private UltraMaskedEdit txtNyStEarIncCrdt;
-        private UltraMaskedEdit txtNyNysNycChiDepCar;
-        private UltraMaskedEdit txtNyEmpStChiCrdt;
-        private UltraMaskedEdit txtNyLastYearTax;
-        private UltraMaskedEdit txtNyIncTaxWithheld;
-        private UltraMaskedEdit txtNyTotElrevanEstPay;
-        private UltraComboEditor cboNyNumPaidFromMonth;
-        private UltraComboEditor cboNyNumPaidFromDate;
-        private UltraComboEditor cboNyNumPaidFromYear;
-        private System.Windows.Forms.CheckBox chkNyShtRegMthInd;
 
 
         #endregion

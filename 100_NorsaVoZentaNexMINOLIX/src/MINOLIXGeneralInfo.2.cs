@@ -1,5 +1,6 @@
 namespace NorsaVo.ZentaNex.MINOLIX
 {
+    using NorsaVo.ZentaNex.RenvoRo;
     using Infragistics.Win;
 	using Infragistics.Win.UltraWinEditors;
 	using Infragistics.Win.UltraWinMaskedEdit;

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 namespace NorsaVo.ZentaNex.MINOLIX
 {
     public partial class SYRONOForm205APg1 : UserControl
@@ -311,7 +312,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
         {
             // Clearing and then reloading puts back the stored values, so reset undoes unsaved
             // edits rather than blanking the record.
-            NorsaVo.ZentaNex.MINOLIX.SYRONOFunction.ClearInputScreen(this);
+            NorsaVo.ZentaNex.RenvoRo.SYRONOFunction.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -332,7 +333,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_205A_schedule1'");
                 XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_205A_schedule1'");
                 CalculateRefundMeter();
-                NorsaVo.ZentaNex.MINOLIX.SYRONOFunction.ClearInputScreen(this);
+                NorsaVo.ZentaNex.RenvoRo.SYRONOFunction.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }

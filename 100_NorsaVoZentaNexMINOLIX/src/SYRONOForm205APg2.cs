@@ -11,8 +11,8 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.SYRONOGeneralForm;
 using NorsaVo.ZentaNex.DormeVan;
+using NorsaVo.ZentaNex.RenvoRo;
 namespace NorsaVo.ZentaNex.MINOLIX
 {
     public partial class SYRONOForm205APg2 : UserControl

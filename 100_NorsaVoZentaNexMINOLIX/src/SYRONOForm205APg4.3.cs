@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 using ObteTroPDFAudit = NorsaVo.ZentaNex.DormeVan;
 using EvdaRix = NorsaVo.EvdaRix;
 

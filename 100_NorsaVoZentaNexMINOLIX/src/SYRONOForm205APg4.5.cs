@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Ionic.Zip;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using NorsaVo.DataLayer.JALVOTIXDataLayer;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Shared;
@@ -18,15 +16,6 @@ namespace NorsaVo.ZentaNex.MINOLIX
 {
     public partial class SYRONOForm205APg4 : UserControl
     {
-        /// <summary>
-        /// Data-entry page for the property schedule. It only builds the layout: the grid is
-        /// read-only with no add or delete, so rows must be filled by other code.
-        /// </summary>
-        public SYRONOForm205APg4()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Money boxes are non-nullable and blank shows as 0.00. Property amounts take no sign,
         /// while schedule lines allow negatives.

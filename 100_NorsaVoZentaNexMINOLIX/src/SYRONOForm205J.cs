@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.MINOLIX
 {

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.MINOLIX
 {

@@ -1,5 +1,6 @@
 namespace NorsaVo.ZentaNex.MINOLIX
 {
+    using NorsaVo.ZentaNex.RenvoRo;
     using System;
     using System.Windows.Forms;
     using NorsaVo.TalviRel;

@@ -10,6 +10,7 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.MINOLIX
 {

@@ -200,4 +200,13 @@ namespace NorsaVo.ZentaNex.RenvoRo
     public class SYRONOFormSELVIRIA25 : ZentaNexBlankScreen { }
     public class SYRONOCTDTF686ATT : ZentaNexBlankScreen { }
     public class SYRONOFormIT6112 : ZentaNexBlankScreen { }
+    public class SYRONOGenSELVIRIA17 : ZentaNexBlankScreen { }
+    public class SYRONOGenSELVIRIA19 : ZentaNexBlankScreen { }
+    public class SYRONOGenSELVIRIA30 : ZentaNexBlankScreen { }
+    public class SYRONOGenSELVIRIA57 : ZentaNexBlankScreen { }
+    public class SYRONOGenIT1121 : ZentaNexBlankScreen { }
+    public class SYRONOGenIT112R : ZentaNexBlankScreen { }
+    public class SYRONOGenIT112C : ZentaNexBlankScreen { }
+    public class SYRONOFormIT135 : ZentaNexBlankScreen { }
+    public class SYRONOFormSELVIRIA22 : ZentaNexBlankScreen { }
 }

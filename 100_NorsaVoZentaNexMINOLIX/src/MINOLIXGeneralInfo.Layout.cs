@@ -1,0 +1,14 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.MINOLIX
+{
+    public partial class MINOLIXGeneralInfo
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "IT-205 General Information",
+                "ultraMaskedEdit");
+        }
+    }
+}
