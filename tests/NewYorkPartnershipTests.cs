@@ -98,4 +98,39 @@ namespace NorsaVo.Tests
             }
         }
     }
+
+    /// <summary>The New York fiduciary (IT-205) hub of part 100 (NorsaVo.ZentaNex.MINOLIX.MINOLIX), its calculation and forms.</summary>
+    public class NewYorkFiduciaryTests
+    {
+        [Fact]
+        public void Explore()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into f1041_label where estate_trust_ein='136543211' & estate_trust_name='CATSKILL FAMILY TRUST'");
+            XMLFormConnect.XMLQuery("insert into ny_form_205 where ny_fed_taxable_income='50000' & ny_modifications='2000' & ny_estimated_tax='1500' & ny_state_tax_withheld='500'");
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("MINOLIX", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            var sb = new System.Text.StringBuilder();
+            foreach (TreeNode tn in tvwForms.Nodes)
+            {
+                string strTag = (tn.Tag ?? "").ToString();
+                try
+                {
+                    ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tn, MouseButtons.Left, 1, 0, 0) });
+                    Application.DoEvents();
+                    var pnl = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls;
+                    sb.AppendLine(strTag + "=" + (pnl.Count > 0 ? pnl[0].GetType().Name : "none") + " panel=" + pnl.Count);
+                }
+                catch (Exception ex) { sb.AppendLine(strTag + " !! " + (ex.InnerException ?? ex).ToString().Split('\n').Take(6).Aggregate((a, b) => a + " | " + b)); }
+            }
+            File.WriteAllText("/tmp/ny-nodes100.txt", sb.ToString());
+            frmMain.Dispose();
+        }
+    }
 }

@@ -76,10 +76,9 @@ namespace NorsaVo.ZentaNex.MINOLIX
         {
             for (int intClearLoop = 0; intClearLoop < this.SplitNaviInput.Panel2.Controls.Count; intClearLoop++)
             {
-                // A child is matched by the start of its type name. The two letters come from the
-                // six characters at the end of this control's name; for example, a name ending in
-                // "AB1234" gives "AB". The name must be at least six characters long.
-                if (this.SplitNaviInput.Panel2.Controls[intClearLoop].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 6, 2) + "1041"))
+                // A child is matched by the start of its type name: the fiduciary's screens, then the
+                // New York general forms (RenvoRo's, and the IT-606 pages that stand in part 102).
+                if (this.SplitNaviInput.Panel2.Controls[intClearLoop].GetType().ToString().StartsWith("NorsaVo.ZentaNex.MINOLIX."))
                 {
                     // The flag is set only around the Dispose call, so any code that runs during
                     // disposal can tell that the view is being cleared. blnCanAddNextCtrl is only
@@ -89,7 +88,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     BraneNo.gblnIsReturnClosing = false;
                     blnCanAddNextCtrl = true;
                 }
-                else if (this.SplitNaviInput.Panel2.Controls[intClearLoop].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 6, 2) + "GeneralForms"))
+                else if (this.SplitNaviInput.Panel2.Controls[intClearLoop].GetType().ToString().StartsWith("NorsaVo.ZentaNex.RenvoRo.") || this.SplitNaviInput.Panel2.Controls[intClearLoop].GetType().ToString().StartsWith("NorsaVo.ZentaNex.LanvoBex.SYRONOFormIT606"))
                 {
                     BraneNo.gblnIsReturnClosing = true;
                     this.SplitNaviInput.Panel2.Controls[intClearLoop].Dispose();
@@ -105,7 +104,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
         /// </summary>
         private void LoadSTHelpInformation(System.Data.DataTable dtHelpFile)
         {
-            string Infofilename = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5,2));
+            string Infofilename = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "NY");
             if (Infofilename != "")
             {
                 wbHelpShow.Url = new Uri(Infofilename);
