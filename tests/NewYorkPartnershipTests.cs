@@ -102,34 +102,75 @@ namespace NorsaVo.Tests
     /// <summary>The New York fiduciary (IT-205) hub of part 100 (NorsaVo.ZentaNex.MINOLIX.MINOLIX), its calculation and forms.</summary>
     public class NewYorkFiduciaryTests
     {
-        [Fact]
-        public void Explore()
+        private static string NewReturn(string strEIN)
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
             Program.SetGlobals(strReturn);
-            XMLFormConnect.XMLQuery("insert into f1041_label where estate_trust_ein='136543211' & estate_trust_name='CATSKILL FAMILY TRUST'");
+            XMLFormConnect.XMLQuery("insert into f1041_label where estate_trust_ein='" + strEIN + "' & estate_trust_name='CATSKILL FAMILY TRUST'");
             XMLFormConnect.XMLQuery("insert into ny_form_205 where ny_fed_taxable_income='50000' & ny_modifications='2000' & ny_estimated_tax='1500' & ny_state_tax_withheld='500'");
             Program.SetGlobals(strReturn);
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX", strReturn);
+            return strReturn;
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageAndASavedIT205MovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX", NewReturn("136543211"));
             frmMain.Show();
             Application.DoEvents();
             Control ucHub = frmMain.Controls.Find("MINOLIX", true).First();
-            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
-            var sb = new System.Text.StringBuilder();
-            foreach (TreeNode tn in tvwForms.Nodes)
+            Assert.Equal("NY205GI=MINOLIXGeneralInfo,VALVIREL205APG4=SYRONOForm205APg4,IT6061=SYRONOFormIT606P1,IT135=SYRONOFormIT135,VALVIREL205PG1=SYRONOForm205Pg1",
+                string.Join(",", new[] { "NY205GI", "VALVIREL205APG4", "IT6061", "IT135", "VALVIREL205PG1" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            ((Infragistics.Win.Misc.UltraButton)ucPage.Controls.Find("cmdVALVIREL205Save", true).First()).PerformClick();
+            Application.DoEvents();
+            // 52,000 taxed by the schedule: 340 + 144 + 115.50 + 2,095.50 = 2,695, against 2,000 paid.
+            Assert.Equal("Amount Owe ($ 695 )", frmMain.Controls.Find("lblRefundOwe", true).First().Text + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheTaxScheduleAndTheIT205Form()
+        {
+            Assert.Equal(new[] { 0.0, 340, 2695, 25001 }, new[] { 0.0, 8500, 52000, 400000 }.Select(MINOLIXCalculation.StateTax).ToArray());
+            NewReturn("136543212");
+            new MINOLIXCalculation().CalculateSTNY1041Return();
+            Assert.Equal(new[] { "NY IT-205" }, new MINOLIXFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new MINOLIXPDFReturnSummary("VALVIREL205", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
             {
-                string strTag = (tn.Tag ?? "").ToString();
-                try
-                {
-                    ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tn, MouseButtons.Left, 1, 0, 0) });
-                    Application.DoEvents();
-                    var pnl = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls;
-                    sb.AppendLine(strTag + "=" + (pnl.Count > 0 ? pnl[0].GetType().Name : "none") + " panel=" + pnl.Count);
-                }
-                catch (Exception ex) { sb.AppendLine(strTag + " !! " + (ex.InnerException ?? ex).ToString().Split('\n').Take(6).Aggregate((a, b) => a + " | " + b)); }
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("CATSKILL", strWords);
+                Assert.Contains("52,000", strWords);
+                Assert.Contains("2,695", strWords);
             }
-            File.WriteAllText("/tmp/ny-nodes100.txt", sb.ToString());
+        }
+
+        [Fact]
+        public void IT21059RefusesAPartDateAndShowsWhatItSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX21059", NewReturn("136543213"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = frmMain.Controls.Find("MINOLIX21059", true).First();
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ucPage.Controls.Find("cboNyFirInsMonth", true).First()).Value = "06";
+            MethodInfo miSave = ucPage.GetType().GetMethod("VerifyAndSaveCustomerInfo", BindingFlags.NonPublic | BindingFlags.Instance);
+            miSave.Invoke(ucPage, null);
+            Assert.True((bool)ucPage.GetType().GetField("mblnErrFlag", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ucPage));
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ucPage.Controls.Find("cboNyFirInsDate", true).First()).Value = "15";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ucPage.Controls.Find("cboNyFirInsYear", true).First()).Value = "2023";
+            miSave.Invoke(ucPage, null);
+            Assert.Equal("06 15 2023", XMLFormConnect.XMLQuery("select ny_fir_ins_month,ny_fir_ins_date,ny_fir_ins_year from ny_corp_selviria105_9").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + drRow[1] + " " + drRow[2]).First());
             frmMain.Dispose();
         }
     }
