@@ -144,23 +144,9 @@ namespace NorsaVo.ZentaNex.DormeVan
             return strForm[0] == "SELVIRIA04" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
         }
 
-        /// <summary>One page of the form's lines in the return's folder (Returns\&lt;EIN&gt;\), for the partnership.</summary>
         private static string WriteForm(string[] strForm)
         {
-            int intCount = 0;
-            for (int i = 0; i < mstrarrLines.GetLength(0); i++)
-                intCount += mstrarrLines[i, 0] == strForm[0] ? 1 : 0;
-            string[,] strLines = new string[intCount, 3];
-            for (int i = 0, j = 0; i < mstrarrLines.GetLength(0); i++)
-            {
-                if (mstrarrLines[i, 0] != strForm[0]) continue;
-                strLines[j, 0] = mstrarrLines[i, 1]; strLines[j, 1] = mstrarrLines[i, 2]; strLines[j, 2] = mstrarrLines[i, 3];
-                j++;
-            }
-            DataTable dtEntity = XMLFormConnect.XMLQuery("select partnership_EIN,partnership_name from pship_label");
-            string strEIN = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["partnership_EIN"].ToString().Trim() : "";
-            string strName = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["partnership_name"].ToString().Trim() + "   EIN " + strEIN : "";
-            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "New York " + strForm[3], strName, strLines, "");
+            return BusinessFormPage.Write(strForm, mstrarrLines, "select partnership_EIN,partnership_name from pship_label");
         }
     }
 
@@ -182,6 +168,30 @@ namespace NorsaVo.ZentaNex.DormeVan
                     dtNodes.Rows.Add(strForm[5]);
             }
             return dtNodes;
+        }
+    }
+
+    /// <summary>A New York business form in its plainest working form: one page of its lines in the return's folder.</summary>
+    internal static class BusinessFormPage
+    {
+        /// <summary>Writes the form's lines ({ form key, label, table, column }) for the entity the query gives (EIN, name); returns the file.</summary>
+        internal static string Write(string[] strForm, string[,] strAllLines, string strEntityQuery)
+        {
+            int intCount = 0;
+            for (int i = 0; i < strAllLines.GetLength(0); i++)
+                intCount += strAllLines[i, 0] == strForm[0] ? 1 : 0;
+            string[,] strLines = new string[intCount, 3];
+            for (int i = 0, j = 0; i < strAllLines.GetLength(0); i++)
+            {
+                if (strAllLines[i, 0] != strForm[0]) continue;
+                strLines[j, 0] = strAllLines[i, 1]; strLines[j, 1] = strAllLines[i, 2]; strLines[j, 2] = strAllLines[i, 3];
+                j++;
+            }
+            DataTable dtEntity = XMLFormConnect.XMLQuery(strEntityQuery);
+            bool blnHasEntity = dtEntity.Rows.Count > 0 && dtEntity.Columns.Count > 1;
+            string strEIN = blnHasEntity ? dtEntity.Rows[0][0].ToString().Trim() : "";
+            string strName = blnHasEntity ? dtEntity.Rows[0][1].ToString().Trim() + "   EIN " + strEIN : "";
+            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "New York " + strForm[3], strName, strLines, "");
         }
     }
 }

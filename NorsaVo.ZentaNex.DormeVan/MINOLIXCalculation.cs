@@ -128,23 +128,9 @@ namespace NorsaVo.ZentaNex.DormeVan
             return strForm[0] == "VALVIREL205" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
         }
 
-        /// <summary>One page of the form's lines in the return's folder (Returns\&lt;EIN&gt;\), for the estate or trust.</summary>
         private static string WriteForm(string[] strForm)
         {
-            int intCount = 0;
-            for (int i = 0; i < mstrarrLines.GetLength(0); i++)
-                intCount += mstrarrLines[i, 0] == strForm[0] ? 1 : 0;
-            string[,] strLines = new string[intCount, 3];
-            for (int i = 0, j = 0; i < mstrarrLines.GetLength(0); i++)
-            {
-                if (mstrarrLines[i, 0] != strForm[0]) continue;
-                strLines[j, 0] = mstrarrLines[i, 1]; strLines[j, 1] = mstrarrLines[i, 2]; strLines[j, 2] = mstrarrLines[i, 3];
-                j++;
-            }
-            DataTable dtEntity = XMLFormConnect.XMLQuery("select estate_trust_ein,estate_trust_name from f1041_label");
-            string strEIN = dtEntity.Rows.Count > 0 && dtEntity.Columns.Contains("estate_trust_ein") ? dtEntity.Rows[0]["estate_trust_ein"].ToString().Trim() : "";
-            string strName = dtEntity.Rows.Count > 0 && dtEntity.Columns.Contains("estate_trust_name") ? dtEntity.Rows[0]["estate_trust_name"].ToString().Trim() + "   EIN " + strEIN : "";
-            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "New York " + strForm[3], strName, strLines, "");
+            return BusinessFormPage.Write(strForm, mstrarrLines, "select estate_trust_ein,estate_trust_name from f1041_label");
         }
     }
 
