@@ -82,6 +82,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AnInvestmentCapitalItemIsKeptWithItsPartAndShownByIt()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234566"));
+            frmMain.Show();
+            Application.DoEvents();
+            Form frmItem = new NorsaVo.ZentaNex.LanvoBex.frmSYRONO2041invcap("SELVIRIA042", "Add", "0", "Investment capital - stocks actually held more than one year", "0");
+            frmItem.Show();
+            Find<TextBox>(frmItem, "txtny_2041_des_asset").Text = "500 SH ERIE CANAL CO";
+            Find<Button>(frmItem, "cmdSave").PerformClick();
+            Assert.Equal("500 SH ERIE CANAL CO SELVIRIA042", XMLFormConnect.XMLQuery("select ny_2041_des_asset,ny_2041_ide_num from ny_2041_inv_cap").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + drRow[1]).Single());
+            Control ucPage = Node(Find<Control>(frmMain, "LanvoBex"), "SELVIRIA041P1");
+            Assert.Equal(1, Find<DataGridView>(ucPage, "dgbPart2").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TheIT204IsWrittenWithTheReturnsValues()
         {
             NewReturn("131234569");

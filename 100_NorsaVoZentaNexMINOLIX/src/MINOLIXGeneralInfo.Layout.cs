@@ -1,4 +1,5 @@
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.MINOLIX
 {
@@ -9,6 +10,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
         {
             ZentaNexScreenLayout.Lay(this, "IT-205 General Information",
                 "ultraMaskedEdit");
+            SYRONOFunction.GridColumns(dgvSchCLiG, "SchCGID", "Name", "Identifying number");
         }
     }
 }

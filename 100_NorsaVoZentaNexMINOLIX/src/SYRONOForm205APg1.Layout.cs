@@ -1,4 +1,5 @@
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.MINOLIX
 {
@@ -28,6 +29,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 "txtLongTermGains",
                 "txtOtherIncome",
                 "txtNySch3OthDedSou");
+            SYRONOFunction.GridColumns(dgvNYSchdeule3, "ID", "Beneficiary", "Identifying number", "Amount");
         }
     }
 }

@@ -1,4 +1,5 @@
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.LanvoBex
 {
@@ -33,6 +34,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 "OVERRIDE:txtNyTotIntExpFed#IT2041#Ny Tot Int Exp Fed#ny_buss_it_204_1#ny_tot_int_exp_fed#1001",
                 "txt",
                 "dtbSender");
+            SYRONOFunction.GridColumns(dgbPart1, "Part1ID", "Description of asset");
+            SYRONOFunction.GridColumns(dgbPart2, "Part2ID", "Description of asset");
+            SYRONOFunction.GridColumns(dgbPart3, "Part3ID", "Description of asset");
+            SYRONOFunction.GridColumns(dgbPart5, "Part5ID", "Description of asset");
+            SYRONOFunction.GridColumns(dgvNYPShipAdd, "AddID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipSub, "SubID", "Description", "Amount");
         }
     }
 }

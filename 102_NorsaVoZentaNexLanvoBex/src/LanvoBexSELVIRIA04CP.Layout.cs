@@ -1,4 +1,5 @@
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.LanvoBex
 {
@@ -216,6 +217,21 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 "txtNyCpRecOthActColc",
                 "txt",
                 "oColtxt");
+            SYRONOFunction.GridColumns(dgbPart1, "Part1ID", "Description of asset");
+            SYRONOFunction.GridColumns(dgbPart2, "Part2ID", "Description of asset");
+            SYRONOFunction.GridColumns(dgbPart3, "Part3ID", "Description of asset");
+            SYRONOFunction.GridColumns(dgbPart5, "Part5ID", "Description of asset");
+            SYRONOFunction.GridColumns(dgvIncAddi, "AddID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvIncSubt, "SubID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipAdd, "NYModiAddID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipSub, "NYModiSubID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipAddback, "AddbackID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipCdtBase, "BASEID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipCdtFactor, "FACTID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipItemizedAdd, "K1ITMADDID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipItemizedSub, "K1ITMSUBID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipPassthru, "PassthruID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYShare, "ShareID", "Number", "Partner");
         }
     }
 }

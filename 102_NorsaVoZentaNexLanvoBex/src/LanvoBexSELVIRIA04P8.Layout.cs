@@ -1,4 +1,5 @@
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.LanvoBex
 {
@@ -22,6 +23,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 "maskCtrl",
                 "jalvotixMETextbox",
                 "txt");
+            SYRONOFunction.GridColumns(dgvNYPShipAddback, "AddbackID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipCdtBase, "ItmAddID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipCdtFactor, "ItmSubID", "Description", "Amount");
+            SYRONOFunction.GridColumns(dgvNYPShipPassthru, "PassthruID", "Description", "Amount");
         }
     }
 }

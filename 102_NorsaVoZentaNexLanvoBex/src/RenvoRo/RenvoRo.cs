@@ -108,6 +108,22 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 if (ctlChild.HasChildren) ApplyTheme(ctlChild);
             }
         }
+
+        /// <summary>
+        /// The columns of a list grid whose designer code is missing (a screen in its plainest layout): one text column a
+        /// header, then the row's key (hidden), which the screen reads by name; rows are chosen whole and not typed into.
+        /// </summary>
+        public static void GridColumns(DataGridView dgvList, string strKeyColumn, params string[] strHeaders)
+        {
+            foreach (string strHeader in strHeaders)
+                dgvList.Columns.Add(strHeader.Replace(" ", ""), strHeader);
+            dgvList.Columns.Add(strKeyColumn, strKeyColumn);
+            dgvList.Columns[strKeyColumn].Visible = false;
+            dgvList.AllowUserToAddRows = false;
+            dgvList.ReadOnly = true;
+            dgvList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dgvList.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+        }
     }
 
     /// <summary>
