@@ -1,0 +1,193 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.DormeVan;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The New York partnership (IT-204) hub of part 102 (NorsaVo.ZentaNex.LanvoBex.LanvoBex), its calculation and forms.</summary>
+    public class NewYorkPartnershipTests
+    {
+        private static string NewReturn(string strEIN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into pship_label where partnership_EIN='" + strEIN + "' & partnership_name='HUDSON VALLEY PARTNERS'",
+                "insert into ny_buss_it_204 where ny_204_gross_recpt='500000' & ny_204_return_allow='10000' & ny_204_inventory_begin='20000' & ny_204_purch_less_cost='150000' & ny_204_inventory_end='30000' & ny_204_other_inc='5000' & ny_204_sal_wages_inp='120000' & ny_204_rent='24000' & ny_204_cashd='80000' & ny_204_landd='100000' & ny_204_acc_payabled='30000' & ny_204_part_cap_accd='150000'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageAndASavedPageMovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234567"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "LanvoBex");
+            Assert.Equal("GI=LanvoBexGeneralInfo,SELVIRIA04P1=LanvoBexSELVIRIA04P1,SELVIRIA04CP=LanvoBexSELVIRIA04CP,IT602=LanvoBexIT602,IT398=SYRONOGenIT398,SELVIRIA04P2=LanvoBexSELVIRIA04P2",
+                string.Join(",", new[] { "GI", "SELVIRIA04P1", "SELVIRIA04CP", "IT602", "IT398", "SELVIRIA04P2" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // Receipts 500,000 less 10,000 returns and 140,000 cost of goods, 5,000 other income: 355,000; 144,000 deducted.
+            Assert.Equal("$ 355000 $ 144000 $ 211000", Find<Label>(frmMain, "lblSummary2Val").Text + " " + Find<Label>(frmMain, "lblSummary3Val").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal("355000.00", Find<Control>(ucPage, "txtTotIncloss").Text.Replace(",", ""));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void IT606ChecksTheEINAndShowsWhatItSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234568"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "LanvoBex");
+            Control ucPage = Node(ucHub, "IT606PAG1");
+            Find<Control>(ucPage, "txtNYQEZEName").Text = "ALBANY WORKS";
+            Find<Control>(ucPage, "txtQEZEEin").Text = "12-345";
+            ucPage.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { null, EventArgs.Empty });
+            Assert.Equal("", XMLFormConnect.XMLQuery("select ny_606_qeze_name from ny_buss_it_606_sch1").Rows[0][0].ToString());
+            Find<Control>(ucPage, "txtQEZEEin").Text = "12-3456789";
+            ucPage.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { null, EventArgs.Empty });
+            Node(ucHub, "GI");
+            ucPage = Node(ucHub, "IT606PAG1");
+            Assert.Equal("ALBANY WORKS", Find<Control>(ucPage, "txtNYQEZEName").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AnInvestmentCapitalItemIsKeptWithItsPartAndShownByIt()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234566"));
+            frmMain.Show();
+            Application.DoEvents();
+            Form frmItem = new NorsaVo.ZentaNex.LanvoBex.frmSYRONO2041invcap("SELVIRIA042", "Add", "0", "Investment capital - stocks actually held more than one year", "0");
+            frmItem.Show();
+            Find<TextBox>(frmItem, "txtny_2041_des_asset").Text = "500 SH ERIE CANAL CO";
+            Find<Button>(frmItem, "cmdSave").PerformClick();
+            Assert.Equal("500 SH ERIE CANAL CO SELVIRIA042", XMLFormConnect.XMLQuery("select ny_2041_des_asset,ny_2041_ide_num from ny_2041_inv_cap").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + drRow[1]).Single());
+            Control ucPage = Node(Find<Control>(frmMain, "LanvoBex"), "SELVIRIA041P1");
+            Assert.Equal(1, Find<DataGridView>(ucPage, "dgbPart2").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheIT204IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("131234569");
+            new LanvoBexCalculation().CalculateSTNYPShipReturn();
+            Assert.Equal(new[] { "NY IT-204" }, new LanvoBexFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            Assert.Equal("180000 180000", XMLFormConnect.XMLQuery("select ny_204_total_assetsd,ny_204_tot_liab_capd from ny_buss_it_204").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + drRow[1]).First());
+            string[] strForm = new LanvoBexPDFReturnSummary("SELVIRIA04", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("HUDSON", strWords);
+                Assert.Contains("355,000", strWords);
+                Assert.Contains("211,000", strWords);
+            }
+        }
+    }
+
+    /// <summary>The New York fiduciary (IT-205) hub of part 100 (NorsaVo.ZentaNex.MINOLIX.MINOLIX), its calculation and forms.</summary>
+    public class NewYorkFiduciaryTests
+    {
+        private static string NewReturn(string strEIN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into f1041_label where estate_trust_ein='" + strEIN + "' & estate_trust_name='CATSKILL FAMILY TRUST'");
+            XMLFormConnect.XMLQuery("insert into ny_form_205 where ny_fed_taxable_income='50000' & ny_modifications='2000' & ny_estimated_tax='1500' & ny_state_tax_withheld='500'");
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageAndASavedIT205MovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX", NewReturn("136543211"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("MINOLIX", true).First();
+            Assert.Equal("NY205GI=MINOLIXGeneralInfo,VALVIREL205APG4=SYRONOForm205APg4,IT6061=SYRONOFormIT606P1,IT135=SYRONOFormIT135,VALVIREL205PG1=SYRONOForm205Pg1",
+                string.Join(",", new[] { "NY205GI", "VALVIREL205APG4", "IT6061", "IT135", "VALVIREL205PG1" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            ((Infragistics.Win.Misc.UltraButton)ucPage.Controls.Find("cmdVALVIREL205Save", true).First()).PerformClick();
+            Application.DoEvents();
+            // 52,000 taxed by the schedule: 340 + 144 + 115.50 + 2,095.50 = 2,695, against 2,000 paid.
+            Assert.Equal("Amount Owe ($ 695 )", frmMain.Controls.Find("lblRefundOwe", true).First().Text + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheTaxScheduleAndTheIT205Form()
+        {
+            Assert.Equal(new[] { 0.0, 340, 2695, 25001 }, new[] { 0.0, 8500, 52000, 400000 }.Select(MINOLIXCalculation.StateTax).ToArray());
+            NewReturn("136543212");
+            new MINOLIXCalculation().CalculateSTNY1041Return();
+            Assert.Equal(new[] { "NY IT-205" }, new MINOLIXFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new MINOLIXPDFReturnSummary("VALVIREL205", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("CATSKILL", strWords);
+                Assert.Contains("52,000", strWords);
+                Assert.Contains("2,695", strWords);
+            }
+        }
+
+        [Fact]
+        public void IT21059RefusesAPartDateAndShowsWhatItSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX21059", NewReturn("136543213"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = frmMain.Controls.Find("MINOLIX21059", true).First();
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ucPage.Controls.Find("cboNyFirInsMonth", true).First()).Value = "06";
+            MethodInfo miSave = ucPage.GetType().GetMethod("VerifyAndSaveCustomerInfo", BindingFlags.NonPublic | BindingFlags.Instance);
+            miSave.Invoke(ucPage, null);
+            Assert.True((bool)ucPage.GetType().GetField("mblnErrFlag", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ucPage));
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ucPage.Controls.Find("cboNyFirInsDate", true).First()).Value = "15";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ucPage.Controls.Find("cboNyFirInsYear", true).First()).Value = "2023";
+            miSave.Invoke(ucPage, null);
+            Assert.Equal("06 15 2023", XMLFormConnect.XMLQuery("select ny_fir_ins_month,ny_fir_ins_date,ny_fir_ins_year from ny_corp_selviria105_9").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + drRow[1] + " " + drRow[2]).First());
+            frmMain.Dispose();
+        }
+    }
+}
