@@ -56,5 +56,59 @@ namespace NorsaVo.ZentaNex.EvlaRel {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        internal static System.Drawing.Bitmap ManagePanels {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ManagePanels", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap first1 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("first1", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap go2 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("go2", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap last1 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("last1", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap min {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("min", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap next4 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("next4", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap ow {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ow", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap pdf1 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("pdf1", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap prev1 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("prev1", resourceCulture)));
+            }
+        }
     }
 }

@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Microsoft.Win32;
 using System.Drawing;
-using NorsaVo.JALVOTIXStaticFunctions;
-using NorsaVoSTLLib;
 using NorsaVo.ZentaNex.DaldaVex;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.GarnoZo;
