@@ -1053,9 +1053,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 		}
 
 		/// <summary>
-		/// Disposes every input control in Panel2 whose type name matches this screen's PShip or
-		/// GeneralForms namespace prefix. The state code is cut from this.Name at Length-7 and at
-		/// index 5, so both depend on the length of the control's Name.
+		/// Disposes every input control in Panel2 whose type name matches this screen's pages'
+		/// namespace or the Louisiana GeneralForms prefix.
 		/// </summary>
 		private void clearViewLayout(string strAction)
 		{
@@ -1063,8 +1062,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			// moves the following items down one index.
 			for(int i=0;i<SplitNaviInput.Panel2.Controls.Count;i++)
 			{
-				if(SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length-7,2) + "PShip") ||
-					SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5,2) + "GeneralForms"))
+				if(SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.EvlaRel.") ||
+					SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTSTLAGeneralForms"))
 				{
 					// gblnIsReturnClosing is raised only for the duration of the Dispose call, so
 					// handlers that run during disposal can tell this apart from a real close.
@@ -1083,7 +1082,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 		private void LoadSTHelpInformation(DataTable dtHelpFile)
 		{
 			//load FAQ
-			string strHelpurl = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5,2));
+			string strHelpurl = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "LA");
 			
 			if(strHelpurl != "")
 			{
