@@ -41,20 +41,17 @@ namespace NorsaVo.ZentaNex.GarnoZo
 
     public class EvlaRelPDFReturnSummary
     {
-        /// <summary>The 565 forms: key (the hub's tree node and the screens' PDF rows), display name, file, title, the table whose row files it.</summary>
+        /// <summary>The 565 forms: key (the screens' PDF rows), display name, file, title, the table whose row files it, the hub's tree node.</summary>
         public static readonly string[][] Forms =
         {
-            new string[] { "LA565", "LA 565", "la_pship_frm565.pdf", "Form IT-565 Partnership Return of Income", "la_pship_frm565" },
-            new string[] { "LASCHABCD", "LA SCHEDULE A-B-C-D", "la_pship_schd_abcd.pdf", "Form IT-565 Schedules A, B, C and D", "la_pship_schd_a" },
-            new string[] { "LASCHI", "LA SCHEDULE I", "la_pship_schd_i.pdf", "Form IT-565 Schedule I", "la_pship_schd_i" },
-            new string[] { "LASCHDK1", "LA SCHEDULE K-1", "la_pship_schd_k1.pdf", "Form IT-565 Schedule K-1", "la_pship_schd_k1" },
+            new string[] { "LA565", "LA 565", "la_pship_frm565.pdf", "Form IT-565 Partnership Return of Income", "la_pship_frm565", "LA5651" },
+            new string[] { "LASCHABCD", "LA SCHEDULE A-B-C-D", "la_pship_schd_abcd.pdf", "Form IT-565 Schedules A, B, C and D", "la_pship_schd_a", "LASCHABCD" },
+            new string[] { "LASCHIJK", "LA SCHEDULE I-J-K", "la_pship_schd_ijk.pdf", "Form IT-565 Schedules I, J and K", "la_pship_schd_i", "LASCHI" },
         };
 
         /// <summary>The lines of each form: key, label, table, column.</summary>
         private static readonly string[,] mstrarrLines =
         {
-            { "LA565", "Name of business", "la_pship_frm565", "la_pship_busi_name" },
-            { "LA565", "Louisiana revenue account number", "la_pship_frm565", "la_pship_accno" },
             { "LA565", "Total income", "la_pship_frm565", "la_pship_total_inc" },
             { "LA565", "Total deductions", "la_pship_frm565", "la_pship_tot_deduct" },
             { "LA565", "Net income", "la_pship_frm565", "la_pship_net_income" },
@@ -65,10 +62,10 @@ namespace NorsaVo.ZentaNex.GarnoZo
             { "LASCHABCD", "Other costs", "la_pship_schd_a", "la_pship_cost_items" },
             { "LASCHABCD", "Total", "la_pship_schd_a", "la_pship_total_cost" },
             { "LASCHABCD", "Less inventory at end of year", "la_pship_schd_a", "la_pship_less_clo_invent" },
-            { "LASCHI", "Cash, beginning of year", "la_pship_schd_i", "la_pship_cash_beg" },
-            { "LASCHI", "Cash, end of year", "la_pship_schd_i", "la_pship_cash_end" },
-            { "LASCHI", "Partners' capital accounts, beginning of year", "la_pship_schd_i", "la_pship_par_cap_acc_beg" },
-            { "LASCHI", "Partners' capital accounts, end of year", "la_pship_schd_i", "la_pship_par_cap_acc_end" },
+            { "LASCHIJK", "Cash, beginning of year", "la_pship_schd_i", "la_pship_cash_beg" },
+            { "LASCHIJK", "Cash, end of year", "la_pship_schd_i", "la_pship_cash_end" },
+            { "LASCHIJK", "Partners' capital accounts, beginning of year", "la_pship_schd_i", "la_pship_par_cap_acc_beg" },
+            { "LASCHIJK", "Partners' capital accounts, end of year", "la_pship_schd_i", "la_pship_par_cap_acc_end" },
         };
 
         private StringCollection mstrcolForms = new StringCollection();
@@ -133,7 +130,7 @@ namespace NorsaVo.ZentaNex.GarnoZo
             foreach (string[] strForm in EvlaRelPDFReturnSummary.Forms)
             {
                 if (EvlaRelPDFReturnSummary.IsFiled(strForm))
-                    dtNodes.Rows.Add(strForm[0]);
+                    dtNodes.Rows.Add(strForm[5]);
             }
             return dtNodes;
         }
