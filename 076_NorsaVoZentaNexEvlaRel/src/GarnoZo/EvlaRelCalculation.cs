@@ -3,6 +3,7 @@
 // templates). The calculation works the 565's income lines the hub's refund meter shows from the federal
 // return; each form is one page of its lines in the return's folder.
 using System.Collections.Specialized;
+using System.Linq;
 using System.Data;
 using System.Globalization;
 using NorsaVo.TalviRel;
@@ -41,11 +42,11 @@ namespace NorsaVo.ZentaNex.GarnoZo
 
     public class EvlaRelPDFReturnSummary
     {
-        /// <summary>The 565 forms: key (the screens' PDF rows), display name, file, title, the table whose row files it, the hub's tree node.</summary>
+        /// <summary>The 565 forms: key (the screens' PDF rows), display name, file, title, the tables whose rows file it, the hub's tree node.</summary>
         public static readonly string[][] Forms =
         {
             new string[] { "LA565", "LA 565", "la_pship_frm565.pdf", "Form IT-565 Partnership Return of Income", "la_pship_frm565", "LA5651" },
-            new string[] { "LASCHABCD", "LA SCHEDULE A-B-C-D", "la_pship_schd_abcd.pdf", "Form IT-565 Schedules A, B, C and D", "la_pship_schd_a", "LASCHABCD" },
+            new string[] { "LASCHABCD", "LA SCHEDULE A-B-C-D", "la_pship_schd_abcd.pdf", "Form IT-565 Schedules A, B, C and D", "la_pship_schd_a,la_pship_schd_b", "LASCHABCD" },
             new string[] { "LASCHIJK", "LA SCHEDULE I-J-K", "la_pship_schd_ijk.pdf", "Form IT-565 Schedules I, J and K", "la_pship_schd_i", "LASCHI" },
         };
 
@@ -92,7 +93,7 @@ namespace NorsaVo.ZentaNex.GarnoZo
 
         public static bool IsFiled(string[] strForm)
         {
-            return strForm[0] == "LA565" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
+            return strForm[0] == "LA565" || strForm[4].Split(',').Any(strTable => XMLFormConnect.XMLQuery("select * from " + strTable).Rows.Count > 0);
         }
 
         /// <summary>One page of the form's lines in the return's folder (Returns\&lt;EIN&gt;\), for the partnership.</summary>

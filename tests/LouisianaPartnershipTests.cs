@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.GarnoZo;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Louisiana partnership (IT-565) hub of part 076 (NorsaVo.ZentaNex.EvlaRel.EvlaRel), its calculation and forms.</summary>
+    public class LouisianaPartnershipTests
+    {
+        /// <summary>A partnership with federal total income 310,000 and deductions 185,000, and two Schedule B properties.</summary>
+        private static string NewReturn(string strEIN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into pship_label where partnership_EIN='" + strEIN + "' & partnership_name='PONTCHARTRAIN PARTNERS LP'",
+                "insert into pship_return where tot_incloss='310000' & tot_deduct='185000'",
+                "insert into la_pship_frm565 where la_pship_busi_name='PONTCHARTRAIN PARTNERS LP' & la_pship_records='Anne Broussard' & la_pship_locate='Metairie LA'",
+                "insert into la_pship_schd_b where la_pship_loc_prop='Baton Rouge warehouse' & la_pship_elrevan='8000' & la_pship_depreciation='2500'",
+                "insert into la_pship_schd_b where la_pship_loc_prop='Lafayette office' & la_pship_elrevan='3000' & la_pship_depreciation='900'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageAndASavedGeneralScreenMovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EvlaRel.EvlaRel", NewReturn("726543210"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "EvlaRel");
+            Assert.Equal("LASCHABCD=EvlaRelSchdABCD,LASCHI=EvlaRelSchdI,LA5651=EvlaRelForm565,LASCHDK1=EvlaRelSchdK1,LAGENERAL=EvlaRelGeneralInfo",
+                string.Join(",", new[] { "LASCHABCD", "LASCHI", "LA5651", "LASCHDK1", "LAGENERAL" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("$ 310000|$ 185000|$ 125000|$ 125000", string.Join("|", new[] { "lblcapTax", "lblFranTax", "lblIncTax", "lblPaymnt" }.Select(strName => Find<Label>(frmMain, strName).Text)));
+            Assert.Equal(2, Find<DataGridView>(Node(ucHub, "LASCHABCD"), "dgvScheduleB").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void The565IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("726543211");
+            new EvlaRelCalculation().CalculateSTLAPShipReturn();
+            Assert.Equal(new[] { "LA5651", "LASCHABCD" }, new EvlaRelFiledFormsList().StateFiledTvwNodeList().Rows.Cast<System.Data.DataRow>().Select(drNode => drNode["TagValue"].ToString()).ToArray());
+            string[] strForm = new EvlaRelPDFReturnSummary("LA565", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("PONTCHARTRAIN", strWords);
+                Assert.Contains("310,000", strWords);
+                Assert.Contains("125,000", strWords);
+            }
+        }
+    }
+}
