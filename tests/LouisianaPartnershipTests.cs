@@ -79,5 +79,25 @@ namespace NorsaVo.Tests
                 Assert.Contains("125,000", strWords);
             }
         }
+
+        [Fact]
+        public void TheGeneralScreenKeepsAPlaceWithPunctuationOut()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EvlaRel.EvlaRel", NewReturn("726543212"));
+            frmMain.Show();
+            Application.DoEvents();
+            int intDialogs = 0;
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { intDialogs++; f.Close(); });
+            tmrDialog.Start();
+            Control ucPage = Node(Find<Control>(frmMain, "EvlaRel"), "LAGENERAL");
+            Find<Control>(ucPage, "txtLaPshipLocate").Text = "Metairie, LA";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal(1, intDialogs);
+            Assert.Equal("Metairie LA", XMLFormConnect.XMLQuery("select la_pship_locate from la_pship_frm565").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }
