@@ -14,6 +14,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             dgvScheduleC.Columns.AddRange(dataGridViewTextBoxColumn3 = Column("dataGridViewTextBoxColumn3"), SchdCElrevan = Column("SchdCElrevan"), SchdCID = Column("SchdCID"));
             dgvScheduleD.Columns.AddRange(Description = Column("Description"), GrsSal = Column("GrsSal"), ExpSale = Column("ExpSale"), SchdDID = Column("SchdDID"));
             ContId.Visible = SchdCID.Visible = SchdDID.Visible = false;
+            dgvScheduleB.ReadOnly = dgvScheduleC.ReadOnly = dgvScheduleD.ReadOnly = true;
             dataGridViewTextBoxColumn3.HeaderText = "Explanation";
             ZentaNexScreenLayout.Lay(this, "IT-565 Schedules A, B, C and D",
                 "OVERRIDE:txtLaPshipOpenInven#LA Schedule A#Inventory at beginning of year#la_pship_schd_a#la_pship_open_inven#1001",
