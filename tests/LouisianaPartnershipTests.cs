@@ -14,7 +14,7 @@ namespace NorsaVo.Tests
     /// <summary>The Louisiana partnership (IT-565) hub of part 076 (NorsaVo.ZentaNex.EvlaRel.EvlaRel), its calculation and forms.</summary>
     public class LouisianaPartnershipTests
     {
-        /// <summary>A partnership with federal total income 310,000 and deductions 185,000, and two Schedule B properties.</summary>
+        /// <summary>A partnership with federal total income 310,000 and deductions 185,000, two Schedule B properties and two partners.</summary>
         private static string NewReturn(string strEIN)
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
@@ -24,7 +24,9 @@ namespace NorsaVo.Tests
                 "insert into pship_return where tot_incloss='310000' & tot_deduct='185000'",
                 "insert into la_pship_frm565 where la_pship_busi_name='PONTCHARTRAIN PARTNERS LP' & la_pship_records='Anne Broussard' & la_pship_locate='Metairie LA'",
                 "insert into la_pship_schd_b where la_pship_loc_prop='Baton Rouge warehouse' & la_pship_elrevan='8000' & la_pship_depreciation='2500'",
-                "insert into la_pship_schd_b where la_pship_loc_prop='Lafayette office' & la_pship_elrevan='3000' & la_pship_depreciation='900'" })
+                "insert into la_pship_schd_b where la_pship_loc_prop='Lafayette office' & la_pship_elrevan='3000' & la_pship_depreciation='900'",
+                "insert into la_pship_schd_k1 where la_pship_share_name='Anne Broussard' & la_pship_share_percnt='60'",
+                "insert into la_pship_schd_k1 where la_pship_share_name='Luc Thibodeaux' & la_pship_share_percnt='40'" })
             {
                 XMLFormConnect.XMLQuery(strInsert);
             }
@@ -61,6 +63,7 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Assert.Equal("$ 310000|$ 185000|$ 125000|$ 125000", string.Join("|", new[] { "lblcapTax", "lblFranTax", "lblIncTax", "lblPaymnt" }.Select(strName => Find<Label>(frmMain, strName).Text)));
             Assert.Equal(2, Find<DataGridView>(Node(ucHub, "LASCHABCD"), "dgvScheduleB").Rows.Count);
+            Assert.Equal(2, Find<DataGridView>(Node(ucHub, "LASCHDK1"), "dgvLAScheduelK1").Rows.Count);
             frmMain.Dispose();
         }
 
