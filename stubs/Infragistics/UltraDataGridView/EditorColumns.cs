@@ -97,6 +97,31 @@ namespace Infragistics.Win.UltraDataGridView
         public UltraMaskEditorColumn(IContainer objContainer)
         {
         }
+
+        /// <summary>
+        /// The value of a new row's cell.
+        /// </summary>
+        public object DefaultNewRowValue
+        {
+            get { return DefaultCellStyle.NullValue; }
+            set { DefaultCellStyle.NullValue = value; }
+        }
+
+        /// <summary>
+        /// Look of the cells (style only).
+        /// </summary>
+        public AppearanceBase CellAppearance { get; set; } = new Appearance();
+
+        /// <summary>
+        /// Style of the cells' editor, mask modes, mask, pad and prompt characters and spin buttons (kept for the callers).
+        /// </summary>
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskClipMode { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
+        public string MaskInput { get; set; }
+        public char PadChar { get; set; }
+        public char PromptChar { get; set; }
+        public SpinButtonDisplayStyle SpinButtonAlignment { get; set; }
     }
 
     /// <summary>
