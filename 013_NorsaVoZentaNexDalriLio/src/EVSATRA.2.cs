@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // uses the state form list.
                 if (BraneNo.gstrStateFormType == "STEXT")
                 {
-                    coltstrFormNames = objPdfAuditRetSum.getStExtFormNames();
+                    coltstrFormNames = objPdfAuditRetSum.getStateFormNames();
                 }
                 else
                 {

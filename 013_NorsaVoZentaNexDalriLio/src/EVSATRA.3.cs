@@ -164,7 +164,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     {
                         // Fully qualified with global:: because this type lives in the
                         // RenbeVan namespace rather than DalriLio.
-                        global::NorsaVo.ZentaNex.RenbeVan.EVSATRASchFAF OLTMAS_FAF = new global::NorsaVo.ZentaNex.RenbeVan.EVSATRASchFAF();
+                        global::NorsaVo.ZentaNex.MA.EVSATRASchFAF OLTMAS_FAF = new global::NorsaVo.ZentaNex.MA.EVSATRASchFAF();
                         OLTMAS_FAF.Dock = System.Windows.Forms.DockStyle.Fill;
 
                         OLTMAS_FAF.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
@@ -804,7 +804,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         // Qualified relative to the enclosing NorsaVo.ZentaNex namespace instead
                         // of with global::. Both forms resolve to the same RenbeVan
                         // types.
-                        RenbeVan.EVSATRAScheduleEOAC OLTMA_EOAC = new RenbeVan.EVSATRAScheduleEOAC();
+                        global::NorsaVo.ZentaNex.MA.EVSATRAScheduleEOAC OLTMA_EOAC = new global::NorsaVo.ZentaNex.MA.EVSATRAScheduleEOAC();
                         OLTMA_EOAC.Dock = System.Windows.Forms.DockStyle.Fill;
 
                         OLTMA_EOAC.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);

@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // it is still false afterwards, the meter is recalculated and the stored values
                 // are reloaded.
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
-                ZentaNex.DalriLio.frmSTMAOverride objOverRide = new frmSTMAOverride(pdfKey, LPONo, strFldName,strAmntType,strSignVal);
+                frmSTMAOverride objOverRide = new frmSTMAOverride(pdfKey, LPONo, strFldName,strAmntType,strSignVal);
                 objOverRide.ShowDialog(); //user override display
 
                 if (!TalviRel.BraneNo.gblnCanBypassWarn)

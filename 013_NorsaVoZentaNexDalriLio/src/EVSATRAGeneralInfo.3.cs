@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                 if (dtResData.Rows.Count > 0)
                 {
-                    intStateFilingInd = FormatInt(dtResData.Rows[0]["state_filing_ind"].ToString().Trim());
+                    intStateFilingInd = BraneNo.FormatInt(dtResData.Rows[0]["state_filing_ind"].ToString().Trim());
                     // A state_filing_ind of 1 leads to the part-year or nonresident branch. Any
                     // other value selects resident (index 0) and turns the election fund boxes on.
                     if (intStateFilingInd == 1)
@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                         if (dtResData.Rows.Count > 0)
                         {
-                            intStPartyearResInd = FormatInt(dtResData.Rows[0]["st_partyear_res_ind"].ToString().Trim());
+                            intStPartyearResInd = BraneNo.FormatInt(dtResData.Rows[0]["st_partyear_res_ind"].ToString().Trim());
                             this.st_stay_from_ind.Checked = dtResData.Rows[0]["st_stay_from_ind"].ToString().Trim() == "1";
                             this.st_stay_to_ind.Checked = dtResData.Rows[0]["st_stay_to_ind"].ToString().Trim() == "1";
                             this.st_spstay_from_ind.Checked = dtResData.Rows[0]["st_spstay_from_ind"].ToString().Trim() == "1";

@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             this.ma_sfemp_inc_pr.Appearance = appearance17;
             this.ma_sfemp_inc_pr.AutoSize = false;
             this.ma_sfemp_inc_pr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance4.Image = global::PelbeBex.scratchpad;
+            appearance4.Image = global::NorsaVo.ZentaNex.DalriLio.PelbeBex.scratchpad;
             editorButtonLast2.Appearance = appearance4;
             editorButtonLast2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButtonLast2.Key = "SCRATCH";
@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             this.ma_sfemp_inc_sp.Appearance = appearance20;
             this.ma_sfemp_inc_sp.AutoSize = false;
             this.ma_sfemp_inc_sp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance1.Image = global::PelbeBex.scratchpad;
+            appearance1.Image = global::NorsaVo.ZentaNex.DalriLio.PelbeBex.scratchpad;
             editorButtonLast3.Appearance = appearance1;
             editorButtonLast3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButtonLast3.Key = "SCRATCH";
@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             this.ma_comb_pfml_con_sp.AutoSize = false;
             this.ma_comb_pfml_con_sp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance26.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance26.Image = global::PelbeBex.ow;
+            appearance26.Image = global::NorsaVo.ZentaNex.DalriLio.PelbeBex.ow;
             editorButton1.Appearance = appearance26;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Tag = resources.GetString("editorButton7.Tag");
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             this.ma_exces_comb_inc_sp.AutoSize = false;
             this.ma_exces_comb_inc_sp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance8.Image = global::PelbeBex.ow;
+            appearance8.Image = global::NorsaVo.ZentaNex.DalriLio.PelbeBex.ow;
             editorButton2.Appearance = appearance8;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Tag = "MA PFML#Enter your PFML wage (W-2) income-Spouse#ma_famly_wksht#ma_exces_comb_inc_sp#" +
@@ -524,7 +524,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             this.ma_exces_comb_inc_pr.AutoSize = false;
             this.ma_exces_comb_inc_pr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance91.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance91.Image = global::PelbeBex.ow;
+            appearance91.Image = global::NorsaVo.ZentaNex.DalriLio.PelbeBex.ow;
             editorButton3.Appearance = appearance91;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Tag = "MA PFML#Enter your PFML wage (W-2) income-Primary#ma_famly_wksht#ma_exces_comb_inc_pr" +
@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             this.ma_misc_inc_sp.AutoSize = false;
             this.ma_misc_inc_sp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance102.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance102.Image = global::PelbeBex.ow;
+            appearance102.Image = global::NorsaVo.ZentaNex.DalriLio.PelbeBex.ow;
             editorButton5.Appearance = appearance102;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Tag = "MA PFML#Enter your PFML 1099-MISC covered contractor net income-Spouse#ma_famly_wk" +
@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             this.ma_misc_inc_pr.AutoSize = false;
             this.ma_misc_inc_pr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance104.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance104.Image = global::PelbeBex.ow;
+            appearance104.Image = global::NorsaVo.ZentaNex.DalriLio.PelbeBex.ow;
             editorButton6.Appearance = appearance104;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Tag = "MA PFML#Enter your PFML 1099-MISC covered contractor net income-Primary#ma_famly_wks" +
@@ -685,7 +685,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             this.ma_comb_pfml_con_pr.AutoSize = false;
             this.ma_comb_pfml_con_pr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance107.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance107.Image = global::PelbeBex.ow;
+            appearance107.Image = global::NorsaVo.ZentaNex.DalriLio.PelbeBex.ow;
             editorButton7.Appearance = appearance107;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Tag = resources.GetString("editorButton2.Tag");

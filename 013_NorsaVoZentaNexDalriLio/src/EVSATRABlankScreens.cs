@@ -1,0 +1,60 @@
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.DalriLio
+{
+    // Pages of the forms tree known only by their `new` in the hub (EVSATRA.3.cs): no file of the tree holds
+    // them, so each is a blank page (ZentaNexBlankScreen).
+    public class EVSATRASchZDI : ZentaNexBlankScreen { }
+    public class EVSATRASchD : ZentaNexBlankScreen { }
+    public class EVSATRASchE2 : ZentaNexBlankScreen { }
+    public class EVSATRASchDIS : ZentaNexBlankScreen { }
+    public class EVSATRANRPYInfo : ZentaNexBlankScreen { }
+
+    /// <summary>
+    /// The multi-entry summary of a page's rows, in its plainest form (its designer and code stand nowhere): shows the
+    /// rows its caller hands in (the DataTable among its arguments) in a read-only grid; Close returns.
+    /// </summary>
+    public class frmEVSATRAMultiEntrySummary : Form
+    {
+        public frmEVSATRAMultiEntrySummary(params object[] args)
+        {
+            Name = GetType().Name; Text = "Summary"; StartPosition = FormStartPosition.CenterParent;
+            ClientSize = new Size(560, 320);
+            DataGridView dgvSummary = new DataGridView { Name = "dgvSummary", Location = new Point(10, 10), Size = new Size(540, 260), ReadOnly = true };
+            foreach (object arg in args)
+                if (arg is DataTable) dgvSummary.DataSource = arg;
+            Button cmdClose = new Button { Name = "cmdClose", Text = "Close", Location = new Point(475, 282) };
+            cmdClose.Click += (s, e) => Close();
+            Controls.Add(dgvSummary); Controls.Add(cmdClose);
+        }
+    }
+
+    /// <summary>The entry dialog of an additional dependent (Schedule DI), in its plainest form: a blank dialog.</summary>
+    public class frmMADepMultipleEntry : Form
+    {
+        public frmMADepMultipleEntry(string strMode, string strDepID)
+        {
+            Name = GetType().Name; Text = strMode + " dependent"; StartPosition = FormStartPosition.CenterParent;
+        }
+    }
+
+    /// <summary>The nonresident/part-year allocation dialogs of Schedules C, E-1 and E-3: blank dialogs (they stand nowhere).</summary>
+    public class frmMASchCNRPY : Form { }
+    public class frmMASchE1NRPY : Form { }
+    public class frmMASchE3NRPY : Form { }
+}
+
+namespace NorsaVo.ZentaNex.RenbeVan
+{
+    // Credit and schedule pages the hub opens under this namespace; they stand nowhere: blank pages.
+    public class EVSATRASchCrdMngr : ZentaNexBlankScreen { }
+    public class EVSATRASchRecapCrd : ZentaNexBlankScreen { }
+    public class EVSATRAScheduleSC : ZentaNexBlankScreen { }
+    public class EVSATRAScheduleEC : ZentaNexBlankScreen { }
+    public class EVSATRAScheduleLP : ZentaNexBlankScreen { }
+    public class EVSATRAScheduleFCI : ZentaNexBlankScreen { }
+    public class EVSATRASch62WH : ZentaNexBlankScreen { }
+}

@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.DalriLio
+{
+    // Members the page calls and no file of the tree holds, written in their plainest form from their callers.
+    public partial class EVSATRAGeneralInfo
+    {
+        /// <summary>Hides the page's buttons while its bank details are hidden (neither refund nor balance due).</summary>
+        internal static void invisbleButtons(UserControl usrCntrl)
+        {
+            foreach (Control ctrl in usrCntrl.Controls)
+            {
+                if (ctrl.GetType().ToString().Equals("Infragistics.Win.Misc.UltraButton"))
+                {
+                    ctrl.Visible = false;
+                }
+            }
+        }
+
+        /// <summary>The "remove bank details" link: after a confirmation, clears the stored bank record of Form 1.</summary>
+        private void ActionOnDeleteRecord()
+        {
+            talsaNorNew frm = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this information?", 2);
+            frm.ShowDialog();
+            if (BraneNo.gblnWarningConfirmInd)
+            {
+                XMLFormConnect.XMLQuery("update maform1 set account_type='',routing_nbr='',account_nbr='',ewmonth='',ewday='',ewyear=''" +
+                    ",ma_refund_dd_ind='0',bank_info_ind='0',ma_owe_partial_pay='0',ma_fed_bankdetail_use_ind='0'");
+            }
+            LoadStoredValues();
+        }
+    }
+}
