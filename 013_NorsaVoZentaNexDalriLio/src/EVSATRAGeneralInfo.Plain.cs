@@ -6,6 +6,17 @@ namespace NorsaVo.ZentaNex.DalriLio
     // Members the page calls and no file of the tree holds, written in their plainest form from their callers.
     public partial class EVSATRAGeneralInfo
     {
+        /// <summary>The page in its plainest layout (its designer and constructor are not in the tree), with the
+        /// program's context menu, loaded from the return.</summary>
+        public EVSATRAGeneralInfo()
+        {
+            ZentaNexScreenLayout.Lay(this, "General Information");
+            ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
+            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
+            Disposed += new System.EventHandler(EVSATRAGeneralInfo_Disposed);
+            LoadStoredValues();
+        }
+
         /// <summary>Hides the page's buttons while its bank details are hidden (neither refund nor balance due).</summary>
         internal static void invisbleButtons(UserControl usrCntrl)
         {
