@@ -69,11 +69,11 @@ namespace NorsaVo.ZentaNex.DalriLio
         {
             for (int iForm = 0; iForm < this.SplitNaviInput.Panel2.Controls.Count; iForm++)
             {
-                // Only children whose runtime type name starts with the state form prefix are
-                // disposed; the two letters come from the end of this control's name, so for
-                // "EVSATRA" the prefixes are "NorsaVo.ZentaNex.DalriLio" and
-                // "NorsaVo.ZentaNex.RenbeVan".
-                if (this.SplitNaviInput.Panel2.Controls[iForm].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase") || this.SplitNaviInput.Panel2.Controls[iForm].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "GeneralForms"))
+                // Only children whose runtime type name starts with the state forms' namespaces are
+                // disposed: "NorsaVo.ZentaNex.DalriLio", "NorsaVo.ZentaNex.RenbeVan" and part 025's
+                // "NorsaVo.ZentaNex.MA", whose pages this hub opens.
+                string strFormType = this.SplitNaviInput.Panel2.Controls[iForm].GetType().ToString();
+                if (strFormType.StartsWith("NorsaVo.ZentaNex.DalriLio.") || strFormType.StartsWith("NorsaVo.ZentaNex.RenbeVan.") || strFormType.StartsWith("NorsaVo.ZentaNex.MA."))
                 {
                     // The closing flag is raised only around Dispose so that code run while the
                     // form tears down can tell a close from a normal leave, and it is lowered

@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>Massachusetts' Form 1 forms-mode hub of part 013 (NorsaVo.ZentaNex.DalriLio.EVSATRA), opened from the start.</summary>
+    public class MassachusettsFormsTests
+    {
+        [Fact]
+        public void TheHubOpensOnGeneralInformationAndATreeNodeOpensItsForm()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='ABIGAIL' & last_name='QUINCY' & ssn='014567892' & birthyear='1975'",
+                "insert into ind_filing_status where filing_status='single'",
+                "insert into ind_label_state where state='MA' & state_filing_ind='0' & st_page_id='800'",
+                "insert into maform1 where ma_filing_status='single' & ma_est_tax_payment='200'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalriLio.EVSATRA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            SplitContainer objSplit = (SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First();
+            Assert.Equal("EVSATRAGeneralInfo", objSplit.Panel2.Controls[objSplit.Panel2.Controls.Count - 1].Name);
+
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            TreeNode objNode = tvwAllForms.Nodes.Cast<TreeNode>().First(n => n.Text == "MA Form 1");
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(objHub, new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(objNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Assert.Equal("EVSATRAForm1", objSplit.Panel2.Controls[objSplit.Panel2.Controls.Count - 1].Name);
+            frmMain.Dispose();
+        }
+    }
+}
