@@ -7,7 +7,10 @@ namespace NorsaVo.ZentaNex.DalriLio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 1-NR/PY");
+            ZentaNexScreenLayout.Lay(this, "Form 1-NR/PY",
+                "txtMaOverpayAppEstTax",
+                "txtMaEstTaxPayment",
+                "txtMaElrevanPursUseTax");
         }
     }
 }
