@@ -31,12 +31,15 @@ namespace NorsaVo.Tests
             Assert.Equal("EVSATRAGeneralInfo", objSplit.Panel2.Controls[objSplit.Panel2.Controls.Count - 1].Name);
 
             TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
-            TreeNode objNode = tvwAllForms.Nodes.Cast<TreeNode>().First(n => n.Text == "MA Form 1");
             Control objHub = tvwAllForms.Parent;
             while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
-            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(objHub, new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(objNode, MouseButtons.Left, 1, 0, 0) });
-            Application.DoEvents();
+            // Part 025's Schedule HC, left for Form 1, signals the meter where 025's shell holds it: the hub hands it on.
+            foreach (TreeNode objNode in new[] { tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == "MASCHHC"), tvwAllForms.Nodes.Cast<TreeNode>().First(n => n.Text == "MA Form 1") })
+            {
+                objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(objHub, new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(objNode, MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+            }
             Assert.Equal("EVSATRAForm1", objSplit.Panel2.Controls[objSplit.Panel2.Controls.Count - 1].Name);
             frmMain.Dispose();
         }

@@ -43,6 +43,19 @@ namespace NorsaVo.ZentaNex.DalriLio
             this.InitializeComponent();
             this.ApplyTheme();
 
+            // Part 025's pages (Schedule HC, FAF, …) signal the refund meter three containers above them, where
+            // 025's shell holds it; here that is the input panel: a label of that name there hands the signal on.
+            Label lblMeterRelay = new Label { Name = "lblRefundMeterEvent", Size = Size.Empty, Location = new Point(383, 23) };
+            lblMeterRelay.LocationChanged += (sender, e) =>
+            {
+                if (lblMeterRelay.Location.X != 383)
+                {
+                    lblMeterRelay.Location = new Point(383, 23);
+                    this.lblRefundMeterEvent.Location = new Point(400, 23);
+                }
+            };
+            this.SplitUserInputInsPreview.Panel1.Controls.Add(lblMeterRelay);
+
             // The suggestion list is added directly under the search box at the same width.
             // BringToFront keeps it drawn over the panels beneath it.
             this.lstSearchList = new ListBox();
