@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
@@ -42,6 +44,33 @@ namespace NorsaVo.Tests
             }
             Assert.Equal("EVSATRAForm1", objSplit.Panel2.Controls[objSplit.Panel2.Controls.Count - 1].Name);
             frmMain.Dispose();
+        }
+    
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control ctlIn)
+        {
+            return ctlIn.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(Descendants(ctlChild)));
+        }
+
+        [Fact]
+        public void ScheduleBsOtherInterestIsListedInTheMultipleEntrySummary()
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            XMLFormConnect.XMLQuery("insert into ma_other_int_div where ma_OID_desc='CREDIT UNION' & ma_OID_elrevan='120' & ma_OID_type='I'");
+            XMLFormConnect.XMLQuery("insert into ma_other_int_div where ma_OID_desc='EXCLUDED' & ma_OID_elrevan='80' & ma_OID_type='E'");
+            DataTable dtGridData = new DataTable();
+            dtGridData.Columns.Add("Display");
+            dtGridData.Columns.Add("Value");
+            // As Schedule B's button opens it: the table and its fields, then title, caption and the income rows' filter.
+            Form frmSummary = new NorsaVo.ZentaNex.DalriLio.frmEVSATRAMultiEntrySummary(new StringBuilder("ma_other_int_div#ma_OID_desc#ma_OID_elrevan#"),
+                new StringBuilder("##"), new StringBuilder("###"), new StringBuilder("Schedule B#Other Interest and Dividends#ma_OID_type='I'##"), dtGridData);
+            frmSummary.Show();
+            Application.DoEvents();
+            DataGridView dgvRows = Descendants(frmSummary).OfType<DataGridView>().First();
+            string strRows = string.Join("|", dgvRows.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)));
+            Assert.Contains("CREDIT UNION", strRows);
+            Assert.DoesNotContain("EXCLUDED", strRows);
+            frmSummary.Dispose();
         }
     }
 }

@@ -14,21 +14,14 @@ namespace NorsaVo.ZentaNex.DalriLio
     public class EVSATRANRPYInfo : ZentaNexBlankScreen { }
 
     /// <summary>
-    /// The multi-entry summary of a page's rows, in its plainest form (its designer and code stand nowhere): shows the
-    /// rows its caller hands in (the DataTable among its arguments) in a read-only grid; Close returns.
+    /// The multi-entry summary of a page's rows: the program's multiple-entry summary dialog, which stands in part 110
+    /// (its callers here hand it the same "table#field#field#" strings).
     /// </summary>
-    public class frmEVSATRAMultiEntrySummary : Form
+    public class frmEVSATRAMultiEntrySummary : NorsaVo.ZentaNex.ZalnoNo.frmOLTSTORMultiEntrySummary
     {
-        public frmEVSATRAMultiEntrySummary(params object[] args)
+        public frmEVSATRAMultiEntrySummary(System.Text.StringBuilder strMainTable, System.Text.StringBuilder strParentTable, System.Text.StringBuilder strRefTable, System.Text.StringBuilder strOtherInfo, DataTable dtCustomeRefTbl)
+            : base(strMainTable, strParentTable, strRefTable, strOtherInfo, dtCustomeRefTbl)
         {
-            Name = GetType().Name; Text = "Summary"; StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(560, 320);
-            DataGridView dgvSummary = new DataGridView { Name = "dgvSummary", Location = new Point(10, 10), Size = new Size(540, 260), ReadOnly = true };
-            foreach (object arg in args)
-                if (arg is DataTable) dgvSummary.DataSource = arg;
-            Button cmdClose = new Button { Name = "cmdClose", Text = "Close", Location = new Point(475, 282) };
-            cmdClose.Click += (s, e) => Close();
-            Controls.Add(dgvSummary); Controls.Add(cmdClose);
         }
     }
 
