@@ -25,12 +25,13 @@ namespace NorsaVo.ZentaNex.DalriLio
         }
     }
 
-    /// <summary>The entry dialog of an additional dependent (Schedule DI), in its plainest form: a blank dialog.</summary>
-    public class frmMADepMultipleEntry : Form
+    /// <summary>One additional dependent of Schedule DI (ma_add_dep): the name and SSN its list shows.</summary>
+    public class frmMADepMultipleEntry : ZentaNexRecordEntry
     {
         public frmMADepMultipleEntry(string strMode, string strDepID)
+            : base(strMode + " dependent", "ma_add_dep", strMode, strDepID,
+                   new[] { "ma_dep_first_name", "ma_dep_last_name", "ma_dep_ssn" }, new[] { "First name", "Last name", "SSN" })
         {
-            Name = GetType().Name; Text = strMode + " dependent"; StartPosition = FormStartPosition.CenterParent;
         }
     }
 
