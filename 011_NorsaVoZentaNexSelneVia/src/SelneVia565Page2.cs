@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             this.Disposed += new System.EventHandler(SelneVia565Page2_Disposed);
             // Runs after every control, including the generated buttons, has been added, so the
             // across-first tab scheme covers them all.
-            new TabOrderManager(gbxCA565Page2).SetTabOrder(TabOrderManager.TabScheme.AcrossFirst);
+            new TalviRel.TabOrderManager(gbxCA565Page2).SetTabOrder(TalviRel.TabOrderManager.TabScheme.AcrossFirst);
             dgvCAOtherEntity.DoubleClick += new EventHandler(dgvCAOtherEntity_DoubleClick);
             chkQuestKK1.CheckedChanged += new EventHandler(chkQuestKK1_CheckedChanged);
         }

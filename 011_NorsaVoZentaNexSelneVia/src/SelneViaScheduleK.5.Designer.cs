@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.ZaldaTiaPCorpPDFAudit;
 using NorsaVo.ZentaNex.BraroTra;
 using NorsaVo.EvdaRix;
 using Infragistics.Shared;

@@ -4,7 +4,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.EvdaRix;
-using TalviRel;
+using NorsaVo.TalviRel;
 using System.Data.OleDb;
 using NorsaVo.ZentaNex.BraroTra;
 using NorsaVo.ZentaNex.LorvoNex;

@@ -11,7 +11,7 @@ namespace NorsaVo.ZentaNex.SelneVia
     {
         private void ClearInputScreen()
         {
-            DraneVioFiledFormsList.ClearInputScreen(this);
+            SelneViaFiledFormsList.ClearInputScreen(this);
             // The error flag is cleared together with the fields, so a fresh screen starts without
             // a pending error.
             ResetAllErrProMsgs();
@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
             // Clearing first means any field not refilled by LoadStoredValues shows empty.
-            DraneVioFiledFormsList.ClearInputScreen(this);
+            SelneViaFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 XMLFormConnect.XMLQuery("delete from ca_pship_sch_K1");
                 XMLFormConnect.XMLQuery("delete from ca_override where table_name='ca_pship_sch_K1'");
                 CalculateRefundMeter();
-                DraneVioFiledFormsList.ClearInputScreen(this);
+                SelneViaFiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }
@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             // re-enables reset only.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
-            DraneVioFiledFormsList.ClearInputScreen(this);
+            SelneViaFiledFormsList.ClearInputScreen(this);
             String strCSESPath = XMLConnect.gstrFileName;
             BraneNo.gstrRegionName = "OLTCASCorpReload";
             try

@@ -1,0 +1,44 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.SelneVia
+{
+    public partial class SelneVia565Page2
+    {
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "CA 565 Page 2 - Questions");
+        }
+    }
+}
+
+namespace NorsaVo.ZentaNex.SelneVia
+{
+    public partial class SelneVia565Page2
+    {
+        /// <summary>Recolours the page for a non-default theme as the part's other pages do (drop-down borders and
+        /// buttons, caption backgrounds); with the default theme nothing is touched.</summary>
+        public void ApplyTheme()
+        {
+            if (PribeNia.CurrentThemeColor != "DEFAULT")
+                ApplyTheme(this);
+        }
+
+        private static void ApplyTheme(System.Windows.Forms.Control ctlParent)
+        {
+            foreach (System.Windows.Forms.Control ctl in ctlParent.Controls)
+            {
+                if (ctl is Infragistics.Win.UltraWinEditors.UltraComboEditor)
+                {
+                    Infragistics.Win.UltraWinEditors.UltraComboEditor cbo = (Infragistics.Win.UltraWinEditors.UltraComboEditor)ctl;
+                    cbo.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                    cbo.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                    cbo.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                }
+                else if (ctl is System.Windows.Forms.Label)
+                    ctl.BackColor = PribeNia.FromArgb_245_244_247;
+                ApplyTheme(ctl);
+            }
+        }
+    }
+}
