@@ -8,6 +8,13 @@ namespace NorsaVo.ZentaNex.SelneVia
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Schedule K-1 (565/568) - Partner's Share of Income, Deductions, Credits");
+            // The partners' list stands on the page above the entry boxes (the constructor puts its Edit button at
+            // 500, 275), the boxes under it.
+            foreach (System.Windows.Forms.Control ctlBox in Controls)
+                if (ctlBox is System.Windows.Forms.GroupBox)
+                    ctlBox.Top += 280;
+            Controls.Add(dgvCASchdeulek1);
+            dgvCASchdeulek1.SetBounds(10, 150, 480, 145);
         }
     }
 }

@@ -1,0 +1,91 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The California partnership (565/568) hub and screens of part 011 (NorsaVo.ZentaNex.SelneVia.SelneVia).</summary>
+    public class CaliforniaPartnershipTests
+    {
+        /// <summary>A partnership doing business as SIERRA VISTA RENTALS (code 531110), two other entities and two partners.</summary>
+        private static string NewReturn(string strEIN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into pship_label where partnership_EIN='" + strEIN + "' & partnership_name='SIERRA VISTA PARTNERS LP'",
+                "insert into pship_schB where domestic_LLC_ind='0'",
+                "insert into ca_pship_565 where ca_pship_DBA_name='SIERRA VISTA RENTALS' & ca_busi_activ_code='531110'",
+                "insert into ca_pship_sch_Q where ca_pship_sos_num='201912345678' & ca_busi_start_month='03' & ca_busi_start_date='15' & ca_busi_start_year='2012'",
+                "insert into ca_other_entity_det where ca_busi_name='COASTAL HOLDINGS LLC'",
+                "insert into ca_other_entity_det where ca_busi_name='MOJAVE LAND PARTNERS'",
+                "insert into ca_pship_sch_K1 where ca_f1065_partner_name='MARIA ALVAREZ' & ca_f1065_partner_percent='60'",
+                "insert into ca_pship_sch_K1 where ca_f1065_partner_name='DAVID CHEN' & ca_f1065_partner_percent='40'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Selects the tree node of the tag, as a click does, and gives the page it opened.</summary>
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            tvwForms.SelectedNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == strTag);
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageWithTheReturnsValues()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SelneVia.SelneVia", NewReturn("946543210"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            Assert.Equal("SIERRA VISTA RENTALS", Find<Control>(Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0], "txtProductName").Text);
+            Assert.Equal("CA568=SelneVia568,CASCHK=SelneViaScheduleK,CASCHO=SelneViaScheduleO,CASCHA=SelneViaScheduleA,CAPSHIPGI=SelneViaGeneralInfo",
+                string.Join(",", new[] { "CA568", "CASCHK", "CASCHO", "CASCHA", "CAPSHIPGI" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Assert.Equal(2, Find<DataGridView>(Node(ucHub, "CASCHK1"), "dgvCASchdeulek1").Rows.Count);
+            Assert.Equal(2, Find<DataGridView>(Node(ucHub, "CA565PG2"), "dgvCAOtherEntity").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheGeneralScreenKeepsAnUnlistedBusinessCodeOutAndSavesAListedOne()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SelneVia.SelneVia", NewReturn("946543211"));
+            frmMain.Show();
+            Application.DoEvents();
+            int intDialogs = 0;
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { intDialogs++; f.Close(); });
+            tmrDialog.Start();
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            Control ucPage = Node(ucHub, "CAPSHIPGI");
+            Find<Control>(ucPage, "txtBusinessCode").Text = "123456";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdCA565Save")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(1, intDialogs);
+            Assert.Equal("531110", XMLFormConnect.XMLQuery("select ca_busi_activ_code from ca_pship_565").Rows[0][0].ToString());
+            Find<Control>(ucPage, "txtBusinessCode").Text = "541211";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdCA565Save")).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal(1, intDialogs);
+            Assert.Equal("Offices of certified public accountants", XMLFormConnect.XMLQuery("select ca_busi_activ_name from ca_pship_565").Rows[0][0].ToString());
+            Node(ucHub, "CA568");
+            Assert.Equal("541211", Find<Control>(Node(ucHub, "CAPSHIPGI"), "txtBusinessCode").Text);
+            frmMain.Dispose();
+        }
+    }
+}
