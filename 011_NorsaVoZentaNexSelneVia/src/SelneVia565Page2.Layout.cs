@@ -8,6 +8,9 @@ namespace NorsaVo.ZentaNex.SelneVia
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "CA 565 Page 2 - Questions");
+            // The other entities' list leaves room in its box for the Add, Edit and Delete buttons the constructor
+            // puts at its right.
+            dgvCAOtherEntity.Width = 340;
         }
     }
 }

@@ -11,6 +11,9 @@ namespace NorsaVo.ZentaNex.SelneVia
                 "OVERRIDE:txtCATotLLCInc#CA 568#Total income#ca_pship_568#ca_LLC_totinc#1001",
                 "OVERRIDE:txtcaElrevanPaidFTB#CA 568#Fee paid to FTB#ca_pship_568#ca_LLC_FTBElrevan#1001",
                 "OVERRIDE:txtCAPassthrentityTax#CA 568#Pass-through entity elective tax#ca_pship_568#ca_passentity_elect_tax#1001");
+            // The other entities' list leaves room in its box for the Add, Edit and Delete buttons the constructor
+            // puts at its right.
+            dgvCAOtherEntity.Width = 340;
         }
     }
 }
