@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             // cmdNext
             // 
             appearance30.BackColor = System.Drawing.Color.Gainsboro;
-            appearance30.Image = global::NorsaVo.ZentaNex.BELMEMEX.RALDEREXResource.next4;
+            appearance30.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.next4;
             this.cmdNext.Appearance = appearance30;
             this.cmdNext.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdNext.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             // 
             // cmdSearchForm
             // 
-            appearance31.Image = global::NorsaVo.ZentaNex.BELMEMEX.RALDEREXResource.go2;
+            appearance31.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.go2;
             this.cmdSearchForm.Appearance = appearance31;
             this.cmdSearchForm.BackColorInternal = System.Drawing.Color.White;
             this.cmdSearchForm.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Wizard;
@@ -439,7 +439,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             // cmdFirst
             // 
             appearance32.BackColor = System.Drawing.Color.Gainsboro;
-            appearance32.Image = global::NorsaVo.ZentaNex.BELMEMEX.RALDEREXResource.first1;
+            appearance32.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.first1;
             this.cmdFirst.Appearance = appearance32;
             this.cmdFirst.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdFirst.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             // cmdPrev
             // 
             appearance33.BackColor = System.Drawing.Color.Gainsboro;
-            appearance33.Image = global::NorsaVo.ZentaNex.BELMEMEX.RALDEREXResource.prev1;
+            appearance33.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.prev1;
             this.cmdPrev.Appearance = appearance33;
             this.cmdPrev.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdPrev.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -629,7 +629,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             // cmdRefundMeterMinMax
             // 
             appearance34.BackColor = System.Drawing.Color.White;
-            appearance34.Image = global::NorsaVo.ZentaNex.BELMEMEX.RALDEREXResource.min;
+            appearance34.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.min;
             this.cmdRefundMeterMinMax.Appearance = appearance34;
             this.cmdRefundMeterMinMax.BackColorInternal = System.Drawing.Color.White;
             this.cmdRefundMeterMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             // 
             this.cmdPanelSetup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance35.BackColor = System.Drawing.Color.Gainsboro;
-            appearance35.Image = global::NorsaVo.ZentaNex.BELMEMEX.RALDEREXResource.ManagePanels;
+            appearance35.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.ManagePanels;
             this.cmdPanelSetup.Appearance = appearance35;
             this.cmdPanelSetup.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdPanelSetup.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -725,7 +725,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             // cmdLast
             // 
             appearance36.BackColor = System.Drawing.Color.Gainsboro;
-            appearance36.Image = global::NorsaVo.ZentaNex.BELMEMEX.RALDEREXResource.last1;
+            appearance36.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.last1;
             this.cmdLast.Appearance = appearance36;
             this.cmdLast.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdLast.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -802,7 +802,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             // cmdShowPDFMinMax
             // 
             appearance38.BackColor = System.Drawing.Color.White;
-            appearance38.Image = global::NorsaVo.ZentaNex.BELMEMEX.RALDEREXResource.min;
+            appearance38.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.min;
             this.cmdShowPDFMinMax.Appearance = appearance38;
             this.cmdShowPDFMinMax.BackColorInternal = System.Drawing.Color.White;
             this.cmdShowPDFMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -822,7 +822,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             // cmdSTRelatedForms
             // 
             appearance39.BackColor = System.Drawing.Color.White;
-            appearance39.Image = global::NorsaVo.ZentaNex.BELMEMEX.RALDEREXResource.pdf1;
+            appearance39.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.pdf1;
             this.cmdSTRelatedForms.Appearance = appearance39;
             this.cmdSTRelatedForms.BackColorInternal = System.Drawing.Color.White;
             this.cmdSTRelatedForms.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;

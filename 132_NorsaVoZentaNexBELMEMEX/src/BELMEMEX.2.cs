@@ -431,8 +431,8 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             {
                 // Two characters of this control's Name, starting at index 5, select the help
                 // folder and file prefix. The Name must be at least 7 characters long.
-                strHtmRefFileLoc = BraneNo.gstrApplicationStartPath + @"/faq/" + this.Name.Substring(5, 2) + @"/FAQ"
-                                    + this.Name.Substring(5, 2) + dtHelpFile.Rows[i]["FileName"].ToString().Trim() + ".htm";
+                strHtmRefFileLoc = BraneNo.gstrApplicationStartPath + @"/faq/" + "WI" + @"/FAQ"
+                                    + "WI" + dtHelpFile.Rows[i]["FileName"].ToString().Trim() + ".htm";
                 if (File.Exists(strHtmRefFileLoc))
                 {
                     StreamReader objReader = new StreamReader(strHtmRefFileLoc);

@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
         #region Context Menu Logic
 
-        private void JALVOTIXCloseFormOrReturn_ContextMenu(System.Object sender, System.EventArgs e)
+        private void OLTCloseFormOrReturn_ContextMenu(System.Object sender, System.EventArgs e)
         {
             // This assumes the hosting window sits exactly six parents up; a shallower nesting
             // throws here.

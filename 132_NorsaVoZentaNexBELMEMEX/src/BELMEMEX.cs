@@ -128,15 +128,15 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 			}
 			if (this.ContextMenuStrip.Items.ContainsKey("refundMeterPanelToolStripMenuItem"))
 			{
-				this.ContextMenuStrip.Items["refundMeterPanelToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXRefundMeter_ContextMenu);
+				this.ContextMenuStrip.Items["refundMeterPanelToolStripMenuItem"].Click += new System.EventHandler(this.OLTRefundMeter_ContextMenu);
 			}
 			if (this.ContextMenuStrip.Items.ContainsKey("instructionPanelToolStripMenuItem"))
 			{
-				this.ContextMenuStrip.Items["instructionPanelToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXInstruction_ContextMenu);
+				this.ContextMenuStrip.Items["instructionPanelToolStripMenuItem"].Click += new System.EventHandler(this.OLTInstruction_ContextMenu);
 			}
 			if (this.ContextMenuStrip.Items.ContainsKey("showReturnPanelToolStripMenuItem"))
 			{
-				this.ContextMenuStrip.Items["showReturnPanelToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXShowReturn_ContextMenu);
+				this.ContextMenuStrip.Items["showReturnPanelToolStripMenuItem"].Click += new System.EventHandler(this.OLTShowReturn_ContextMenu);
 			}
 			if (this.ContextMenuStrip.Items.ContainsKey("relatedFormsToolStripMenuItem"))
 			{
@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 		{
 			fnSelectTreeNodeBySearch();
 		}
-		private void JALVOTIXOpenForms_Click(object sender, System.EventArgs e)
+		private void OLTOpenForms_Click(object sender, System.EventArgs e)
 		{
 			jalriFenOpenForms objfrmJALVOTIXOpenForms = new jalriFenOpenForms(strNodeTextTooltip);
 			objfrmJALVOTIXOpenForms.ShowDialog();
@@ -606,10 +606,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 		{
 			for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
 			{
-				// Only controls whose type lies in this screen's namespace or the matching
-				// GeneralForms namespace are disposed. That namespace is built from the first 7
-				// characters of Name, so Name must be at least 7 characters long.
-				if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms"))
+				// Only controls whose type lies in this screen's namespace or in the shared Wisconsin
+				// screens' namespace (ObneDex) are disposed.
+				if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.ObneDex"))
 				{
 					// gblnIsReturnClosing is true only during each Dispose call. blnCanAddNextCtrl
 					// becomes true once at least one control has been removed.

@@ -223,10 +223,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 // Clearing the block flag lets the focus-leave handlers validate again after the
                 // dialog closes.
                 mblnIsBlockValidation = false;
-                // Name.Substring(5, 2) takes the two characters after the five-character prefix,
-                // for example "BELMEMEXESBT" gives "RE"; the control name must be at least seven
-                // characters long.
-                valvaNix fe = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErr);
+                // The state is "WI"; the form name is what follows the five-character prefix, so the
+                // control name must be at least five characters long.
+                valvaNix fe = new valvaNix("WI".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErr);
                 fe.ShowDialog();
                 //> Reset Errors in case of Continuation.
                 if (fe.mblnContinueWithErrors)
@@ -278,7 +277,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         strTotalDesc = strError[3];
                         strYearCode = "1001";
 
-                        frmZentaNexScratchPad fd = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strTableName, strFieldName, strTotalElrevan, strTotalDesc,strYearCode);
+                        frmZentaNexScratchPad fd = new frmZentaNexScratchPad("WI", strTableName, strFieldName, strTotalElrevan, strTotalDesc,strYearCode);
                         fd.ShowDialog();
                         if (fd.gblnNeedToCallCalculation)
                         {
@@ -337,7 +336,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         }
                     }
                     else dtHelp.Rows.Add(strHelp);
-                    frmHelpShow fh = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+                    frmHelpShow fh = new frmHelpShow("WI", dtHelp);
                     fh.ShowDialog();
                 }
             }

@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             if (this.mblnErrFlag && dtErrInfo.Rows.Count > 0 && strCheckName == "ALL")
             {
                 this.mblnIsBlockValidation = false;
-                valvaNix valvaNix = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, (this.Name.Length - 5)).ToString(), dtErrInfo);
+                valvaNix valvaNix = new valvaNix("WI".ToString(), this.Name.Substring(5, (this.Name.Length - 5)).ToString(), dtErrInfo);
                 valvaNix.ShowDialog();
                 if (valvaNix.mblnContinueWithErrors)//allow to save even with error
                 {
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         tmpTableName = tmpTag[2];
                         tmpFieldName = tmpTag[3];
                         tmpParentID = "1001";
-                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), tmpFormName, tmpSourceTabName, tmpTableName, tmpFieldName, tmpParentID);
+                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("WI", tmpFormName, tmpSourceTabName, tmpTableName, tmpFieldName, tmpParentID);
                         frmZentaNexScratchPad.ShowDialog();
                         if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {
@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     {
                         dtHelpFor.Rows.Add(strHelpAlias);
                     }
-                    frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFor);
+                    frmHelpShow frmHelpShow = new frmHelpShow("WI", dtHelpFor);
                     frmHelpShow.ShowDialog();
                 }
             }

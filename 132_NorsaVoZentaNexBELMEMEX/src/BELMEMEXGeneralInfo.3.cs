@@ -256,10 +256,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 // Clearing mblnIsBlockValidation lets the leave handlers validate again once the
                 // dialog closes.
                 mblnIsBlockValidation = false;
-                // Name.Substring(5, 2) needs a control name of at least 7 characters, or it throws
-                // ArgumentOutOfRangeException. The same holds wherever Substring(5, ...) appears
-                // below.
-                valvaNix frmErrMsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), mtblErrors);
+                // Name.Substring(5, ...) needs a control name of at least 5 characters, or it throws
+                // ArgumentOutOfRangeException.
+                valvaNix frmErrMsg = new valvaNix("WI".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), mtblErrors);
                 frmErrMsg.ShowDialog();
                 if (frmErrMsg.mblnContinueWithErrors == true)
                 {
@@ -315,7 +314,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         strCategory = strAry[3];
                         strJALVOTIXPid = "1001";
 
-                        frmZentaNexScratchPad fmScratch = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormNo, strField, strValue, strCategory, strJALVOTIXPid);
+                        frmZentaNexScratchPad fmScratch = new frmZentaNexScratchPad("WI", strFormNo, strField, strValue, strCategory, strJALVOTIXPid);
                         fmScratch.ShowDialog();
 
                         // Totals and shown values are reloaded only when the pad reports that a
@@ -399,7 +398,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         dtHelpComboItem.Rows.Add(new object[] { strHelpText });
                     }
 
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpComboItem);
+                    frmHelpShow frmHelp = new frmHelpShow("WI", dtHelpComboItem);
                     frmHelp.ShowDialog();
                 }
             }

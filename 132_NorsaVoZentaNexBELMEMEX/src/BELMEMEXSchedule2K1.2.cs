@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 			ContextMenuStrip frmConTxtMnu = mnu.GenerateContextMenu();
 			this.ContextMenuStrip = frmConTxtMnu;
 			// Attach a click event handler to the context menu's Reset Screen item
-			((ToolStripMenuItem) (ContextMenuStrip.Items["resetScreenToolStripMenuItem"])).Click += JALVOTIXResetScreen_ContextMenu;
+			((ToolStripMenuItem) (ContextMenuStrip.Items["resetScreenToolStripMenuItem"])).Click += OLTResetScreen_ContextMenu;
 			//Delete Screen
 			((ToolStripMenuItem) (ContextMenuStrip.Items["deleteScreenToolStripMenuItem"])).Enabled = false;
 			// Attach a click event handler to the context menu's Help item.

@@ -1,15 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using JALVOTIX;
-using JALVOTIX.Constant;
-using JALVOTIX.Error;
 using NorsaVo;
-using NorsaVo.Constant;
-using NorsaVo.DAL;
-using NorsaVo.ZentaNex.RALDEREXGenFpdf;
-using NorsaVo.ZentaNex.RALDEREXGenFpdf.BCL;
-using NorsaVo.ZentaNex.RALDEREXGenFpdf.BCL.DCW;
 using Infragistics.Win.UltraWinToolTip;
 
 namespace NorsaVo.ZentaNex.BELMEMEX

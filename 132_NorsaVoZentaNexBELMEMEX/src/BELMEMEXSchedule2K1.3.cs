@@ -210,10 +210,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 				{
 					dtRecords.Rows.Add(new object[] { dgvWIK1["wi_benefid_num", iIndex].Value.ToString(), dgvWIK1["wi_benef_name", iIndex].Value.ToString(), dgvWIK1["wi_fid_2k1ID", iIndex].Value.ToString() });
 				}
-				// The name is sliced after its first five characters. For a Name of
-				// "BELMEMEXSchedule2K1" this passes "WI" and "FORM - WI1041Schedule2K1". A Name
-				// shorter than seven characters throws ArgumentOutOfRangeException.
-				NorsaVo.TalviRel.frmMultiEntryDelete frmMultiEntryDelete = new NorsaVo.TalviRel.frmMultiEntryDelete(base.Name.Substring(5, 2).ToString(), "FORM - " + base.Name.Substring(5, base.Name.Length - 5).ToString(), false, dtRecords);
+				// The form name is the Name after its first five characters. A Name shorter than five
+				// characters throws ArgumentOutOfRangeException.
+				NorsaVo.TalviRel.frmMultiEntryDelete frmMultiEntryDelete = new NorsaVo.TalviRel.frmMultiEntryDelete("WI".ToString(), "FORM - " + base.Name.Substring(5, base.Name.Length - 5).ToString(), false, dtRecords);
 				frmMultiEntryDelete.ShowDialog();
 				// An empty selection, for example when the chooser is closed without picking,
 				// deletes nothing.

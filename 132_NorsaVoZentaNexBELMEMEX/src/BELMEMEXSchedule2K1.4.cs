@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 				{
 					mblnIsBlockValidation = false;
 
-					valvaNix jalriFenErrMsgPro = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), errTB);
+					valvaNix jalriFenErrMsgPro = new valvaNix("WI".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), errTB);
 					jalriFenErrMsgPro.ShowDialog();
 					if (jalriFenErrMsgPro.mblnContinueWithErrors)
 					{
@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 						mstrScratchPadStatus = strScratchPadInfo[3];
 						mintstrRecordID = mintRecordID.ToString();
 
-						frmZentaNexScratchPad frmScratchPadPro = new frmZentaNexScratchPad(this.Name.Substring(5, 2), mstrTableName, mstrFieldName, mstrFieldValue, mstrScratchPadStatus, mintstrRecordID);
+						frmZentaNexScratchPad frmScratchPadPro = new frmZentaNexScratchPad("WI", mstrTableName, mstrFieldName, mstrFieldValue, mstrScratchPadStatus, mintstrRecordID);
 						frmScratchPadPro.ShowDialog();
 
 						if (frmScratchPadPro.gblnNeedToCallCalculation)
@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 						strFileNameDT.Rows.Add(strFileName);
 					}
 
-					frmHelpShow frmHelpShowProp = new frmHelpShow(this.Name.Substring(5, 2), strFileNameDT);
+					frmHelpShow frmHelpShowProp = new frmHelpShow("WI", strFileNameDT);
 					frmHelpShowProp.ShowDialog();
 				}
 			}

@@ -1,4 +1,5 @@
 using System;
+using NorsaVo.ZentaNex.ObneDex;
 
 namespace NorsaVo.ZentaNex.BELMEMEX{
 	/// Summary description for BELMEMEXSchedule2K1.
@@ -7,9 +8,6 @@ namespace NorsaVo.ZentaNex.BELMEMEX{
 	{
 		System.Data.DataTable dtResData;
 		private int mintRecordID;
-		private System.Windows.Forms.GroupBox gbxInputs;
-		private System.Windows.Forms.DataGridView dgvWIamt;
-		private System.Windows.Forms.DataGridView dgvWIoth;
 
 		#region Window Tab Navigation
 		//KeyDown event handler for Form
@@ -165,7 +163,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX{
 			// Edit needs exactly one selected row; none or several do nothing.
 			if (this.dgvWIamt.SelectedRows.Count == 1)
 			{
-				ObneDex.frmSTWISchK1 dlg = new ObneDex.frmSTWISchK1 ("Edit", dgvWIamt.SelectedRows[0].Cells["wi_fid_k1mul_id"].Value.ToString(), mintRecordID.ToString(), "1", "Other Income");
+				frmSTWISchK1 dlg = new frmSTWISchK1 ("Edit", dgvWIamt.SelectedRows[0].Cells["wi_fid_k1mul_id"].Value.ToString(), mintRecordID.ToString(), "1", "Other Income");
 				// The dialog is modal, so the grid reload below runs only after it closes.
 				dlg.ShowDialog(); 
 				ReloadWIamtSummary();
@@ -222,7 +220,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX{
 		{
 			if (this.dgvWIoth.SelectedRows.Count == 1)
 			{
-				ObneDex.frmSTWISchK1 dlg = new ObneDex.frmSTWISchK1 ("Edit", dgvWIoth.SelectedRows[0].Cells["wi_fid_k1oth_id"].Value.ToString(), mintRecordID.ToString(), "2", "Other Deduction");
+				frmSTWISchK1 dlg = new frmSTWISchK1 ("Edit", dgvWIoth.SelectedRows[0].Cells["wi_fid_k1oth_id"].Value.ToString(), mintRecordID.ToString(), "2", "Other Deduction");
 				dlg.ShowDialog();
 				ReloadWIOthInfoSummary();
 			}
@@ -287,7 +285,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX{
 			//----------------------------------------------------------------------
 			Infragistics.Win.UltraWinEditors.EditorButton strScratchEditButton = new Infragistics.Win.UltraWinEditors.EditorButton();
 
-			strScratchEditButton.Appearance.Image = BELMEMEX.RALDEREXResource.scratchpad;
+			strScratchEditButton.Appearance.Image = RALDEREXResource.scratchpad;
 			strScratchEditButton.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
 			strScratchEditButton.Key = "SCRATCH";
 

@@ -377,9 +377,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         strMeterEventCode = strScratchDetails[3];
                         strPreviousCCValue = "1001";
 
-                        // Name must be at least seven characters long, or Substring(5, 2) throws.
-                        // The same holds in JALVOTIXHelp_ContextMenu.
-                        frmZentaNexScratchPad myChildScratchPad = new frmZentaNexScratchPad(Name.Substring(5, 2), strControlname, strFormname, strContentsCCPage, strMeterEventCode, strPreviousCCValue);
+                        frmZentaNexScratchPad myChildScratchPad = new frmZentaNexScratchPad("WI", strControlname, strFormname, strContentsCCPage, strMeterEventCode, strPreviousCCValue);
 
                         myChildScratchPad.ShowDialog();
 
@@ -457,7 +455,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         dtbHelpFiles.Rows.Add(new object[] { strHelpID });
                     }
 
-                    NorsaVo.TalviRel.frmHelpShow myforHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbHelpFiles);
+                    NorsaVo.TalviRel.frmHelpShow myforHelp = new TalviRel.frmHelpShow("WI", dtbHelpFiles);
                     myforHelp.ShowDialog();
 
                 }//end of if (strHelpID != "") 

@@ -1,3 +1,4 @@
+using NorsaVo.ZentaNex.ObneDex;
 namespace NorsaVo.ZentaNex.BELMEMEX
 {
 	using System;

@@ -7,6 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ObneDex;
 
 namespace NorsaVo.ZentaNex.BELMEMEX
 {
@@ -41,9 +42,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 						text3 = array[2];
 						text4 = array[3];
 						mDocname = "1001";
-						// Characters 5 and 6 of this control's Name are passed on, so the Name
-						// must be at least seven characters long or Substring throws.
-						frmZentaNexScratchPad zentaNexScratchPad = new frmZentaNexScratchPad(base.Name.Substring(5, 2), text, text2, text3, text4, mDocname);
+						frmZentaNexScratchPad zentaNexScratchPad = new frmZentaNexScratchPad("WI", text, text2, text3, text4, mDocname);
 						zentaNexScratchPad.ShowDialog();
 						if (zentaNexScratchPad.gblnNeedToCallCalculation)
 						{
@@ -117,7 +116,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 						{
 							dataTable.Rows.Add(text);
 						}
-						frmHelpShow frmHelpShow = new frmHelpShow(Name.Substring(5, 2), dataTable);
+						frmHelpShow frmHelpShow = new frmHelpShow("WI", dataTable);
 						frmHelpShow.ShowDialog();
 					}
 				}

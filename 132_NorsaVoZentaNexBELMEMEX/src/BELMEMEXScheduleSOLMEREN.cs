@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             if (mblnErrFlag == true && ObjDataTable.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                string strPageFirst = this.Name.Substring(5, 2).ToString();
+                string strPageFirst = "WI".ToString();
                 string strPageLast = this.Name.Substring(5, (this.Name.Length - 5)).ToString();
                 valvaNix ObjObroRexErrorMessage = new valvaNix(strPageFirst, strPageLast, ObjDataTable);
                 ObjObroRexErrorMessage.ShowDialog();
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         strXmlFileName = strTag[2];
                         strXmlTagName = strTag[3];
                         strFormID = "1001";
-                        frmZentaNexScratchPad ObjScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strDBName, strColumnName, strXmlFileName, strXmlTagName ,strFormID);
+                        frmZentaNexScratchPad ObjScratchPad = new frmZentaNexScratchPad("WI", strDBName, strColumnName, strXmlFileName, strXmlTagName ,strFormID);
                         ObjScratchPad.ShowDialog();
                         if (ObjScratchPad.gblnNeedToCallCalculation == true)
                         {
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     {
                         dtHelp.Rows.Add(new object[] { strDbfilename });
                     }
-                    frmHelpShow ObjfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+                    frmHelpShow ObjfrmHelpShow = new frmHelpShow("WI", dtHelp);
                     ObjfrmHelpShow.ShowDialog();
                 }
             }

@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         // Characters 5 and 6 of the control's name pick the state. For
                         // "RALDEREXSchedule2M" this gives "WI". Renaming the control changes what
                         // the scratch pad and help windows receive.
-                        frmZentaNexScratchPad ofrmnotepad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), sFormName, sDocType, sSource, sFormSource, sEntityNum);
+                        frmZentaNexScratchPad ofrmnotepad = new frmZentaNexScratchPad("WI", sFormName, sDocType, sSource, sFormSource, sEntityNum);
                         ofrmnotepad.ShowDialog();
                         // Recalculates and reloads only when the scratch pad reports a change, so
                         // the fields show the totals it wrote back.
@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     else
                         odtHelpInfo.Rows.Add(strTag);
                     // Uses the same name-derived state code as the scratch pad.
-                    frmHelpShow ofrmHelp = new frmHelpShow(this.Name.Substring(5, 2), odtHelpInfo);
+                    frmHelpShow ofrmHelp = new frmHelpShow("WI", odtHelpInfo);
                     ofrmHelp.ShowDialog();
 
 

@@ -5,10 +5,10 @@ using System.ComponentModel;
 using System.Data;
 
 using Microsoft.Win32;
-using TalviRel;
+using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.ZentaNex.ObneDex;
 
-using CommonControls = NorsaVo.ZentaNex.DraveRex.CommonControlsClass;
 
 namespace NorsaVo.ZentaNex.BELMEMEX
 {

@@ -5,73 +5,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
     using NorsaVo.TalviRel;
     public partial class RALDEREXSchedule2M : System.Windows.Forms.UserControl
     {
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIFarmPresCdt;
-        private System.Windows.Forms.Label lblWIFarmPresCdt;
-        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTWI;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIMovExpCdt;
-        private System.Windows.Forms.Label lblWITechZoneCdt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIDeveZoneCdt;
-        private System.Windows.Forms.Label lblWIDeveZoneCdt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIEnterZoneCdt;
-        private System.Windows.Forms.Label lblWIEnterZoneCdt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIManuSollavikCdt;
-        private System.Windows.Forms.Label lblWIManuSollavikCdt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWICommRecabCdt;
-        private System.Windows.Forms.Label lblWICommRecabCdt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWICapInvesCdt;
-        private System.Windows.Forms.Label lblWICapInvesCdt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIEconoDeveCdt;
-        private System.Windows.Forms.Label lblWIEconoDeveCdt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIABLEAccAdd;
-        private System.Windows.Forms.Label lblWIABLEAccAdd;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIDiffFedWIAsset;
-        private System.Windows.Forms.Label lblWIDiffFedWIAsset;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIAdjOrdGain4797Add;
-        private System.Windows.Forms.Label lblWIAdjOrdGain4797Add;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIDistSharePassAdd;
-        private System.Windows.Forms.Label lblWIDistSharePassAdd;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWITradAdjust;
-        private System.Windows.Forms.Label lblWITradAdjust;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWILumSumDist;
-        private System.Windows.Forms.Label lblWILumSumDist;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIAddCerExp;
-        private System.Windows.Forms.Label lblWIAddCerExp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIPassForeInves;
-        private System.Windows.Forms.Label lblWIPassForeInves;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIFedNOL;
-        private System.Windows.Forms.Label lblWIFedNOL;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIBusiDeveCdt;
-        private System.Windows.Forms.Label lblWIBusiDeveCdt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIABLEAccSub;
-        private System.Windows.Forms.Label lblWIABLEAccSub;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWISubDiffFed;
-        private System.Windows.Forms.Label lblWISubDiffFed;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIAdjOrdGain4797Sub;
-        private System.Windows.Forms.Label lblWIAdjOrdGain4797Sub;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIDistSharePassSub;
-        private System.Windows.Forms.Label lblWIDistSharePassSub;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWITransAdjust;
-        private System.Windows.Forms.Label lblWITransAdjust;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIIntRenPay;
-        private System.Windows.Forms.Label lblWIIntRenPay;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWISubCertExpPaid;
-        private System.Windows.Forms.Label lblWISubCertExpPaid;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIRetIncPrevTax;
-        private System.Windows.Forms.Label lblWIRetIncPrevTax;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIElrevanNotTaxWI;
-        private System.Windows.Forms.Label lblWIElrevanNotTaxWI;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIRetireFunds;
-        private System.Windows.Forms.Label lblWIRetireFunds;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIRecoFedItemDed;
-        private System.Windows.Forms.Label lblWIRecoFedItemDed;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIFarmLossCarry;
-        private System.Windows.Forms.Label lblWIFarmLossCarry;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIElecCrd;
-        private System.Windows.Forms.Label lblWIEleccdt;
-        private System.Windows.Forms.Label txtWIWINOL;
         #region "Local Variables..."
-        bool mblnErrFlag;
-        bool mblnIsBlockValidation; 
         #endregion
 
         private void IntializeControls()

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ObneDex;
 
 namespace NorsaVo.ZentaNex.BELMEMEX
 {
@@ -330,7 +331,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         strSummaryKey = mstrRecordID;
 
                         // Characters 5 and 6 of the form name "frmSTWIAdjAsset" give "WI".
-                        frmZentaNexScratchPad oltscratchpad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strDescription, strTagItems, strFieldName, strValue, strSummaryKey);
+                        frmZentaNexScratchPad oltscratchpad = new frmZentaNexScratchPad("WI", strDescription, strTagItems, strFieldName, strValue, strSummaryKey);
                         oltscratchpad.ShowDialog();
                         // Values are reloaded only when the scratch pad reports that it changed
                         // something, so the boxes then show the totals it stored.
@@ -410,7 +411,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     }
                     // Characters 5 and 6 of the form name give the state code, as in the scratch
                     // pad call.
-                    frmHelpShow oLCHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
+                    frmHelpShow oLCHelp = new frmHelpShow("WI", dtHelpFiles);
                     oLCHelp.ShowDialog();
                 }
             }

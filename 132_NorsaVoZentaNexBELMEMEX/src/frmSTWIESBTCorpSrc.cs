@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 						strSchField=strFieldArr[2];
 						strScrRegion=strFieldArr[3];
 						strRecid=mstrRecordID;
-						frmZentaNexScratchPad objFrmScratch=new frmZentaNexScratchPad(this.Name.Substring(5,2),strSchCode ,strLineNo,strSchField,strScrRegion,strRecid);
+						frmZentaNexScratchPad objFrmScratch=new frmZentaNexScratchPad("WI",strSchCode ,strLineNo,strSchField,strScrRegion,strRecid);
 						objFrmScratch.ShowDialog();
 						if(objFrmScratch.gblnNeedToCallCalculation==true)
 						{
@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 					else
 						dt.Rows.Add(new object[] {strToolTip});
 
-					objFrmHelp = new frmHelpShow(this.Name.Substring(5,2),dt); 
+					objFrmHelp = new frmHelpShow("WI",dt); 
 					objFrmHelp.ShowDialog();
 				}
 			}

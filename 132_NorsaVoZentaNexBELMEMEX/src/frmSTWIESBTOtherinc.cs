@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         stritemType = array[3];
                         strRecordID = this.mstrRecordID;
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objZentaNexScrachpad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strBtnTag, strSPScreenKey, strLabel, stritemType, strRecordID);
+                        NorsaVo.TalviRel.frmZentaNexScratchPad objZentaNexScrachpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("WI", strBtnTag, strSPScreenKey, strLabel, stritemType, strRecordID);
                         objZentaNexScrachpad.ShowDialog();
                         if (objZentaNexScrachpad.gblnNeedToCallCalculation)
                         {
@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     }
                     else
                         dtHelpTable.Rows.Add(objJALVOTIXTextBox);
-                    frmHelpShow FrmWisHelpView = new frmHelpShow(this.Name.Substring(5, 2), dtHelpTable);
+                    frmHelpShow FrmWisHelpView = new frmHelpShow("WI", dtHelpTable);
                     FrmWisHelpView.ShowDialog();
                 }
             }

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ObneDex;
 
 namespace NorsaVo.ZentaNex.BELMEMEX
 {
@@ -306,7 +307,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             mblnisScratchPad = true;
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                String ScratchText = this.Name.Substring(5, 2);
+                String ScratchText = "WI";
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ObjScrPad = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (ObjScrPad.ButtonsRight.Count == 1 && ObjScrPad.ButtonsRight[0].Key == "SCRATCH")
                 {
@@ -404,7 +405,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     {
                         dtHelpFiles.Rows.Add(new object[] { strHelpFileName });
                     }
-                    frmHelpShow frmShowHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
+                    frmHelpShow frmShowHelp = new frmHelpShow("WI", dtHelpFiles);
                     frmShowHelp.ShowDialog();
 
                 }
