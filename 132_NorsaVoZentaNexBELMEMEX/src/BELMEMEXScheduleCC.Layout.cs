@@ -8,6 +8,13 @@ namespace NorsaVo.ZentaNex.BELMEMEX
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Schedule CC Request for Closing Certificate for Fiduciaries");
+            BELMEMEXLayoutHandlers.Detach(this,
+                "chkWIFormal.Click",
+                "chkWIOther.Click",
+                "chkWIinFormal.Click",
+                "rdoWI706filed.ValueChanged",
+                "rdoWI706filed1.ValueChanged",
+                "rdoWIDecendcont.ValueChanged");
         }
     }
 }

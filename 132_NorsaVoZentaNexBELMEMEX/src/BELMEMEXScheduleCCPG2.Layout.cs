@@ -8,6 +8,10 @@ namespace NorsaVo.ZentaNex.BELMEMEX
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Schedule CC Page 2");
+            BELMEMEXLayoutHandlers.Detach(this,
+                "rdoWICourtAccount.ValueChanged",
+                "rdoWIPetitioned.ValueChanged",
+                "rdoWITrustcont.ValueChanged");
         }
     }
 }

@@ -1,0 +1,103 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.DraveRex;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The Wisconsin fiduciary Form 2 forms hub of part 132 (NorsaVo.ZentaNex.BELMEMEX.BELMEMEX), opened from the start.</summary>
+    public class WisconsinFiduciaryTests
+    {
+        /// <summary>A trust: federal taxable income 48,000, Schedule A additions 1,300 and subtractions 800, 1,800 paid, two beneficiaries' 2K-1s.</summary>
+        private static string NewReturn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into f1041_label where estate_trust_ein='396543210' & estate_trust_name='LAKESHORE TRUST'",
+                "insert into f1041_return where taxable_inc='48000'",
+                "insert into k1_form_1041 where f1041_ben_in='1'",
+                "insert into k1_form_1041 where f1041_ben_in='2'",
+                "insert into wi_form2 where wi_inc_withheld='1200' & wi_estd_payments='600' & wi_nonrefund_cdts='100'",
+                "insert into wi_sch_ab where wi_int_oblB='1000' & wi_taxes_fromfedB='300' & wi_subint_oblB='800'",
+                "insert into wi_fid_2k1 where wi_benefid_num='1' & wi_orddiv_stk1='1200'",
+                "insert into wi_fid_2k1 where wi_benefid_num='2' & wi_orddiv_stk1='600'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPageASavedScheduleMovesTheMeterAndTheFormsFiledAreListed()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX.BELMEMEX", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "BELMEMEX");
+            Assert.Equal("GI=BELMEMEXGeneralInfo,FRM2=BELMEMEXForm2,SCH2K1=BELMEMEXSchedule2K1,SCHCC=BELMEMEXScheduleCC,SCHCCPG2=BELMEMEXScheduleCCPG2,SCHU=RalbeBex,SCHABC=BELMEMEXScheduleSOLMEREN",
+                string.Join(",", new[] { "GI", "FRM2", "SCH2K1", "SCHCC", "SCHCCPG2", "SCHU", "SCHABC" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtWIOthSubB").Text = "500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // 48,000 + 1,300 - 1,300 = 48,000 taxable: 2,157 tax less 100 credits, 1,800 paid: 257 owed.
+            Assert.Equal("$ 48,000|$ 2,157|($ 257)", string.Join("|", new[] { "lblFidTaxableincVal", "lblFidAdjustmentsVal", "lblRefundOweVal" }.Select(strName => Find<Label>(frmMain, strName).Text)));
+            Assert.Equal("500.00", Find<Control>(Node(ucHub, "SCHABC"), "txtWIOthSubB").Text);
+            Assert.Equal(new[] { "WI Form 2", "WI Schedules A, B and C", "WI Schedule 2K-1 1", "WI Schedule 2K-1 2" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheTrustsTaxIsWorkedAnOverriddenLineKeptAndTheFormsWritten()
+        {
+            NewReturn();
+            new BELMEMEXCalculation().CalculateSTWI1041Return();
+            // 48,500 taxable: 3.5% of 14,320, 4.4% of the next 14,320, 5.3% of 19,860 = 2,184; less 100, less 1,800 paid.
+            Assert.Equal(new object[] { "48500", "2184", "284", "0" }, XMLFormConnect.XMLQuery("select wi_taxable_inc,wi_fidgross_tax,wi_balance_due,wi_refund from wi_form2").Rows[0].ItemArray);
+            XMLFormConnect.XMLQuery("update wi_form2 set wi_fed_taxincome='20000'");
+            XMLFormConnect.XMLQuery("insert into wi_override where table_name='wi_form2' & field_name='wi_fed_taxincome' & parent_id='1001'");
+            new BELMEMEXCalculation().CalculateSTWI1041Return();
+            // 20,500 taxable: 501 + 272 = 773 tax, 1,800 - 673 = 1,127 refunded.
+            Assert.Equal(new object[] { "20500", "773", "0", "1127" }, XMLFormConnect.XMLQuery("select wi_taxable_inc,wi_fidgross_tax,wi_balance_due,wi_refund from wi_form2").Rows[0].ItemArray);
+            string[] strForm = new BELMEMEXPDFReturnSummary("FRM2", "").getStateFormNames()[0].Split('#');
+            string strK1 = XMLFormConnect.XMLQuery("select wi_fid_2k1ID from wi_fid_2k1 where wi_benefid_num='2'").Rows[0][0].ToString();
+            string[] strForm2K1 = new BELMEMEXPDFReturnSummary("SCH2K1", strK1 + "#2").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("LAKESHORE", strWords);
+                Assert.Contains("20,500", strWords);
+                Assert.Contains("1,127", strWords);
+            }
+            using (PdfDocument objPdf = PdfDocument.Open(strForm2K1[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                Assert.Contains("600", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+            }
+        }
+    }
+}
