@@ -8,16 +8,6 @@ namespace NorsaVo.ZentaNex.BELMEMEX
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Schedule ESBT Wisconsin Electing Small Business Trust");
-            BELMEMEXLayoutHandlers.Detach(this,
-                "cmdCorpSrcAdd.Click",
-                "cmdCorpSrcDelete.Click",
-                "cmdCorpSrcEdit.Click",
-                "cmdOthDedAdd.Click",
-                "cmdOthDedDelete.Click",
-                "cmdOthDedEdit.Click",
-                "cmdOthIncAdd.Click",
-                "cmdOthIncDelete.Click",
-                "cmdOthIncEdit.Click");
         }
     }
 }

@@ -26,7 +26,14 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
             UltraButton cmdSave = clsCMS.GenerateSaveButton();
             cmdSave.Name = "cmdSave";
-            cmdSave.Location = new Point(dgvWISTCapAssetMore.Left, dgvWISTCapAssetMore.Bottom + 15);
+            int intBottom = 0;
+            foreach (Control ctlPlaced in dgvWISTCapAssetMore.Parent.Controls)
+                intBottom = Math.Max(intBottom, ctlPlaced.Bottom);
+            cmdSave.Location = new Point(dgvWISTCapAssetMore.Left, intBottom + 15);
+            wi_sch_cID.Visible = WIAssetMoreID.Visible = false;
+            WIAssetLessNo.HeaderText = WIAssetMoreNo.HeaderText = "No.";
+            wi_capasset_desc.HeaderText = WIAssetMoreDesc.HeaderText = "Description";
+            wi_basis_diff.HeaderText = dataGridViewTextBoxColumn5.HeaderText = "Basis difference";
             cmdSave.Click += new EventHandler(cmdSave_Click);
             dgvWISTCapAssetMore.Parent.Controls.Add(cmdSave);
             LoadStoredValues();
