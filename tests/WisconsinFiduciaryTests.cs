@@ -99,5 +99,23 @@ namespace NorsaVo.Tests
                 Assert.Contains("600", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
             }
         }
+
+        [Fact]
+        public void TheSchedulesOutsideTheTreeOpenAndScheduleNRKeepsItsAmounts()
+        {
+            string strReturn = NewReturn();
+            foreach (string strType in new[] { "BELMEMEXESBT", "RALDEREXSchedule2M" })
+                Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX." + strType, strReturn).Dispose();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX.BELMEMEXScheduleNR", strReturn);
+            frmMain.Show();
+            Find<Control>(frmMain, "txtWiResStInterest").Text = "750";
+            Find<Control>(frmMain, "txtWiNonResStRent").Text = "1200";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Assert.Equal(new object[] { "750", "1200" }, XMLFormConnect.XMLQuery("select wi_res_st_interest,wi_non_res_st_rent from wi_sch_nr").Rows[0].ItemArray);
+            frmMain.Dispose();
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX.BELMEMEXScheduleNR", strReturn);
+            Assert.Equal("750.00", Find<Control>(frmMain, "txtWiResStInterest").Text);
+            frmMain.Dispose();
+        }
     }
 }
