@@ -101,6 +101,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheGeneralInformationRefusesADateWithoutItsMonth()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX.BELMEMEX", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            int intDialogs = 0;
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { intDialogs++; f.Close(); });
+            tmrDialog.Start();
+            Control ucPage = Node(Find<Control>(frmMain, "BELMEMEX"), "GI");
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, "cboWIdateday")).SelectedIndex = 15;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal(1, intDialogs);
+            Assert.Equal("", XMLFormConnect.XMLQuery("select wi_fid_day from wi_form2").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TheSchedulesOutsideTheTreeOpenAndScheduleNRKeepsItsAmounts()
         {
             string strReturn = NewReturn();
