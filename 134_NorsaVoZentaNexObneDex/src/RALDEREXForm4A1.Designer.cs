@@ -5,7 +5,6 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary> 
         /// Clean up any resources being used.

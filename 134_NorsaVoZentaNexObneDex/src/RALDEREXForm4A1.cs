@@ -4,13 +4,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using Dorratra.Data.OLT;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.Classes.OLTExceptions;
-using NorsaVo.OLTDictionaries;
-using NorsaVo.Properties;
 
 
 #endregion

@@ -312,6 +312,5 @@ namespace NorsaVo.ZentaNex.ObneDex
 
         string strQueryClause = "";
 
-        private IContainer components = null;
     }
 }

@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                 // The result is assigned to a shared field rather than a local, so it stays set
                 // after this method returns.
-                dtResData = XMLQuery(strSqlQuery);
+                dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
                 // Zero rows is not treated as an error: the fields simply stay as ClearInputScreen
                 // left them. Everything below reads Rows[0] and ignores any further rows.
                 if (dtResData.Rows.Count > 0)

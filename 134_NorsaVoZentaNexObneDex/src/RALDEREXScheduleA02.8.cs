@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 
-using TalviRel;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.ObneDex
 {

@@ -35,7 +35,6 @@ namespace NorsaVo.ZentaNex.ObneDex
         string wi_pship_app_schd = "";
         #endregion Local Variables
 
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Constructor

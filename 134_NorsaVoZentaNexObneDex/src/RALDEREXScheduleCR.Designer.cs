@@ -5,7 +5,6 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTWI;
 
         private System.Windows.Forms.Label lblMainHead;

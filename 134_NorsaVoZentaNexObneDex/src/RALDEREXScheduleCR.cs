@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using NorsaVo.Classes.TalviRel;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.ObneDex

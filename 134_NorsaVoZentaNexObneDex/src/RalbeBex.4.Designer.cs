@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             this.txtWiTaxWithheldCold.AutoSize = false;
             this.txtWiTaxWithheldCold.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance134.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance134.Image = global::NorsaVo.ZentaNex.RALDEREXGenFormResource.ow;
+            appearance134.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXGenFormResource.ow;
             editorButton9.Appearance = appearance134;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtWiTaxWithheldCold.ButtonsRight.Add(editorButton9);

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex {
+namespace NorsaVo.ZentaNex.ObneDex {
     /// <summary>
     ///   Strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -99,6 +99,27 @@ namespace NorsaVo.ZentaNex {
         internal static System.Drawing.Bitmap save {
             get {
                 object obj = ResourceManager.GetObject("save", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap scratchpad {
+            get {
+                object obj = ResourceManager.GetObject("scratchpad", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap scratchpad1 {
+            get {
+                object obj = ResourceManager.GetObject("scratchpad1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap MultiEntry {
+            get {
+                object obj = ResourceManager.GetObject("MultiEntry", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
