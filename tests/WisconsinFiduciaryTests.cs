@@ -58,8 +58,8 @@ namespace NorsaVo.Tests
             frmMain.Show();
             Application.DoEvents();
             Control ucHub = Find<Control>(frmMain, "BELMEMEX");
-            Assert.Equal("GI=BELMEMEXGeneralInfo,FRM2=BELMEMEXForm2,SCH2K1=BELMEMEXSchedule2K1,SCHCC=BELMEMEXScheduleCC,SCHCCPG2=BELMEMEXScheduleCCPG2,SCHU=RalbeBex,SCHABC=BELMEMEXScheduleSOLMEREN",
-                string.Join(",", new[] { "GI", "FRM2", "SCH2K1", "SCHCC", "SCHCCPG2", "SCHU", "SCHABC" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Assert.Equal("GI=BELMEMEXGeneralInfo,FRM2=BELMEMEXForm2,SCH2K1=BELMEMEXSchedule2K1,SCHCC=BELMEMEXScheduleCC,SCHCCPG2=BELMEMEXScheduleCCPG2,SCHDE=RALDEREXScheduleDE,SCHABC=BELMEMEXScheduleSOLMEREN",
+                string.Join(",", new[] { "GI", "FRM2", "SCH2K1", "SCHCC", "SCHCCPG2", "SCHDE", "SCHABC" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
             Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
             Find<Control>(ucPage, "txtWIOthSubB").Text = "500";
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
