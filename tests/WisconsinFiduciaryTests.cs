@@ -121,11 +121,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void TheSchedulesOutsideTheTreeOpenAndScheduleNRKeepsItsAmounts()
+        public void TheSchedulesOutsideTheTreeKeepTheirAmounts()
         {
             string strReturn = NewReturn();
-            foreach (string strType in new[] { "BELMEMEXESBT", "RALDEREXSchedule2M" })
-                Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX." + strType, strReturn).Dispose();
+            // ESBT saves only with its S corporation source listed.
+            XMLFormConnect.XMLQuery("insert into wi_sch_esbt_src where wi_esbt_src_lgl_name='BADGER HOLDINGS INC' & wi_esbt_src_fein='391234567'");
+            foreach (string[] strScreen in new[] { new[] { "BELMEMEXESBT", "txtWIEsbtWiIntInc" }, new[] { "RALDEREXSchedule2M", "txtWIMovExpCdt" } })
+            {
+                Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX." + strScreen[0], strReturn);
+                frmScreen.Show();
+                Find<Control>(frmScreen, strScreen[1]).Text = "500";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmScreen, "cmdSave")).PerformClick();
+                frmScreen.Dispose();
+                frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX." + strScreen[0], strReturn);
+                Assert.Equal("500.00", Find<Control>(frmScreen, strScreen[1]).Text);
+                frmScreen.Dispose();
+            }
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX.BELMEMEXScheduleNR", strReturn);
             frmMain.Show();
             Find<Control>(frmMain, "txtWiResStInterest").Text = "750";
