@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag == true && dtTempVali.Rows.Count > 0 && strCheckName == "ALL")                //  Checking for Clicking on the Tab and Validate all the Data
             {
                 mblnIsBlockValidation = false;
-                valvaNix jalriFenFormError = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtTempVali);
+                valvaNix jalriFenFormError = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtTempVali);
                 jalriFenFormError.ShowDialog();
                 if (jalriFenFormError.mblnContinueWithErrors)
                 {
@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strFormLinks = temControl.ButtonsRight[0].Tag.ToString().Split('#')[2];
                         strLinkFormID = temControl.ButtonsRight[0].Tag.ToString().Split('#')[3];
                         strLinkLineID = "1001";
-                        frmZentaNexScratchPad jalriFenScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormID, strLineID, strFormLinks, strLinkFormID,strLinkLineID);
+                        frmZentaNexScratchPad jalriFenScratchPad = new frmZentaNexScratchPad("WI", strFormID, strLineID, strFormLinks, strLinkFormID,strLinkLineID);
                         jalriFenScratchPad.ShowDialog();
                         if (jalriFenScratchPad.gblnNeedToCallCalculation)   // Checking for gblnNeedToCallCalculation
                         {
@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                 if (strHelpFilePath != "")
                 {
-                    string strFormCode = this.Name.Substring(5, 2);
+                    string strFormCode = "WI";
 
                     DataTable dtHelpFile = new DataTable();
                     dtHelpFile.Columns.Add("FileName");

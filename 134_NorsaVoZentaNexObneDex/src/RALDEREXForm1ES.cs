@@ -963,11 +963,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                                 // single control being left. ResetAllErrProMsgs turns this off
                                 // again.
                                 mblnIsBlockValidation = false;
-                                // The arguments are sliced from the control name. For
-                                // "RALDEREXForm1ES", Substring(5, 2) is "WI" and Substring(5,
-                                // Length - 5) is "WIForm1ES". Renaming the control to fewer than 7
-                                // characters makes Substring throw.
-                                valvaNix objvalvaNix = new valvaNix(Name.Substring(5, 2).ToString(), Name.Substring(5, Name.Length - 5).ToString(), dtErr);
+                                valvaNix objvalvaNix = new valvaNix("WI".ToString(), ("WI" + Name.Substring(8)).ToString(), dtErr);
                                 objvalvaNix.ShowDialog();
 
                                 // If the user chooses to continue despite errors,
@@ -1038,7 +1034,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                                 strFillDateColName = arrvalues[2];
                                 strRemovalIndColName = arrvalues[3];
                                 strDistCode = "1001";
-                                frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad(Name.Substring(5, 2), strControlName, strRowId, strFillDateColName, strRemovalIndColName, strDistCode);
+                                frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("WI", strControlName, strRowId, strFillDateColName, strRemovalIndColName, strDistCode);
                                 objfrmZentaNexScratchPad.ShowDialog();
                                 // The refund meter is recalculated and the screen reloaded only
                                 // when the pad reports a change that needs it.
@@ -1126,7 +1122,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                                 dtTemp.Rows.Add(tagValue);
                             }
                             // "WI" is taken from the control name, as in the error dialog.
-                            frmHelpShow objfrmHelpShow = new frmHelpShow(Name.Substring(5, 2), dtTemp);
+                            frmHelpShow objfrmHelpShow = new frmHelpShow("WI", dtTemp);
                             objfrmHelpShow.ShowDialog();
                         }
                     }

@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     dtRecIDs.Rows.Add(new Object[] { dgvWIForm4A1Summ[1, intI].Value.ToString(), dgvWIForm4A1Summ[2, intI].Value.ToString(), dgvWIForm4A1Summ[0, intI].Value.ToString() });
                 }
-                frmMultiEntryDelete frmMultiDelete = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtRecIDs);
+                frmMultiEntryDelete frmMultiDelete = new frmMultiEntryDelete("WI".ToString(), "FORM - " + ("WI" + this.Name.Substring(8)).ToString(), false, dtRecIDs);
                 frmMultiDelete.ShowDialog();
                 if (frmMultiDelete.gstrcolSelectedRecID.Count > 0)
                 {
@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag == true && dtErrorsFound.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix frmErrMessage = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrorsFound);
+                valvaNix frmErrMessage = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtErrorsFound);
                 frmErrMessage.ShowDialog();
                 if (frmErrMessage.mblnContinueWithErrors == true)
                 {
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strControlValue = strContents[2];
                         strPRINumber = strContents[3];
                         strRecordID = mintRecordID.ToString();
-                        frmZentaNexScratchPad frmScratchPadDtls = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strControlTablename, strControlFieldname, strControlValue, strPRINumber, strRecordID);
+                        frmZentaNexScratchPad frmScratchPadDtls = new frmZentaNexScratchPad("WI", strControlTablename, strControlFieldname, strControlValue, strPRINumber, strRecordID);
                         frmScratchPadDtls.ShowDialog();
                         if (frmScratchPadDtls.gblnNeedToCallCalculation == true)
                         {
@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtHelpFiles.Rows.Add(new Object[] { strPCh6AIOption});
                     }
-                    frmHelpShow frmHelpDispDetls = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
+                    frmHelpShow frmHelpDispDetls = new frmHelpShow("WI", dtHelpFiles);
                     frmHelpDispDetls.ShowDialog();
                 }
             }

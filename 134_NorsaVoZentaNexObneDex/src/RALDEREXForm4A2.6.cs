@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     dtDelRecords.Rows.Add(dgvWIForm4A2Summ[1, i].Value.ToString(), dgvWIForm4A2Summ[2, i].Value.ToString(), dgvWIForm4A2Summ[0, i].Value.ToString());
                 }
 
-                frmMultiEntryDelete objfrmMultiEntryDelete = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtDelRecords);
+                frmMultiEntryDelete objfrmMultiEntryDelete = new frmMultiEntryDelete("WI".ToString(), "FORM - " + ("WI" + this.Name.Substring(8)).ToString(), false, dtDelRecords);
                 objfrmMultiEntryDelete.ShowDialog();
 
                 if (objfrmMultiEntryDelete.gstrcolSelectedRecID.Count > 0)
@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if ((mblnErrFlag && dt.Rows.Count > 0) && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix objvalvaNix = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dt);
+                valvaNix objvalvaNix = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dt);
                 objvalvaNix.ShowDialog();
 
                 if (objvalvaNix.mblnContinueWithErrors == true)

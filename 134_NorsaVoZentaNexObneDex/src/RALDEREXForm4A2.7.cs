@@ -50,9 +50,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             // tag.
                             strParentID = mintRecordID.ToString().Trim();
 
-                            // Substring(5, 2) needs a control Name of at least 7 characters,
-                            // otherwise it throws ArgumentOutOfRangeException.
-                            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strText, strTable, strField, strParentID);
+                            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("WI", strFormName, strText, strTable, strField, strParentID);
                             frmScratchPad.ShowDialog();
 
                             // The totals are recalculated before the stored values are reloaded,
@@ -139,8 +137,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         dtOnlineHelp.Rows.Add(strIndex);
                     }
 
-                    // Substring(5, 2) needs a control Name of at least 7 characters.
-                    frmHelpShow frmShowHelp = new frmHelpShow(this.Name.Substring(5, 2), dtOnlineHelp);
+                    frmHelpShow frmShowHelp = new frmHelpShow("WI", dtOnlineHelp);
                     frmShowHelp.ShowDialog();
                 }
             }

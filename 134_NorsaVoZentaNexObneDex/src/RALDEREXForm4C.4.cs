@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag && myErrorTable.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                TalviRel.valvaNix myErrorReport = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), myErrorTable);
+                TalviRel.valvaNix myErrorReport = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), myErrorTable);
                 myErrorReport.ShowDialog();
                 if (myErrorReport.mblnContinueWithErrors)
                     ResetAllErrProMsgs();
@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strFieldToQuery = strScratchArr[2];
                         strTextToQuery = strScratchArr[3];
                         strParentID = "1001";
-                        TalviRel.frmZentaNexScratchPad myScratch = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strTableNameToQuery, strFieldToQuery, strTextToQuery, strParentID);
+                        TalviRel.frmZentaNexScratchPad myScratch = new frmZentaNexScratchPad("WI", strFormName, strTableNameToQuery, strFieldToQuery, strTextToQuery, strParentID);
                         myScratch.ShowDialog();
                         if (myScratch.gblnNeedToCallCalculation)
                         {
@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         for (int res = 0; res < Help.Length; res++)
                             dt.Rows.Add(Help[res]);
                     }
-                    TalviRel.frmHelpShow myHelpForm = new frmHelpShow(this.Name.Substring(5, 2), dt);
+                    TalviRel.frmHelpShow myHelpForm = new frmHelpShow("WI", dt);
                     myHelpForm.ShowDialog();
                 }
             }

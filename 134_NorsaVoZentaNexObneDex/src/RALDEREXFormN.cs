@@ -483,10 +483,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
                         // The line-error value passed to the scratch pad is the same "1001" used
                         // by the changeApprIfScracthPad calls in LoadStoredValues.
                         scrLineError = "1001";
-                        // base.Name.Substring(5, 2) takes characters 5 and 6 of the control name.
-                        // For "RALDEREXFormN" that gives "WI". Renaming the control changes the
-                        // state code passed to the scratch pad, help and error dialogs.
-                        NorsaVo.TalviRel.frmZentaNexScratchPad pad = new NorsaVo.TalviRel.frmZentaNexScratchPad(base.Name.Substring(5, 2), scrScreenName, scrLineNo, scrGridRow, scrFieldName, scrLineError);
+                        NorsaVo.TalviRel.frmZentaNexScratchPad pad = new NorsaVo.TalviRel.frmZentaNexScratchPad("WI", scrScreenName, scrLineNo, scrGridRow, scrFieldName, scrLineError);
                         pad.ShowDialog();
                         // The screen reloads only when the pad reports that a recalculation is
                         // needed. Otherwise the field values stay as they are.
@@ -583,7 +580,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
                     } else {
                         helpTable.Rows.Add(new object[] { name });
                     }
-                    new frmHelpShow(base.Name.Substring(5, 2), helpTable).ShowDialog();
+                    new frmHelpShow("WI", helpTable).ShowDialog();
                 }
             }
         }
@@ -700,7 +697,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
             this.mblnErrFlag = false;
             if (this.mblnErrFlag && ((dataSource.Rows.Count > 0) && (strCheckName == "ALL"))) {
                 this.mblnIsBlockValidation = false;
-                valvaNix message = new valvaNix(base.Name.Substring(5, 2), base.Name.Substring(5, base.Name.Length - 5), dataSource);
+                valvaNix message = new valvaNix("WI", ("WI" + base.Name.Substring(8)), dataSource);
                 message.ShowDialog();
                 if (message.mblnContinueWithErrors) {
                     this.ResetAllErrProMsgs();

@@ -726,9 +726,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 // errors.
                 mblnIsBlockValidation = false;
 
-                // this.Name is "RALDEREXFormPWES"; Substring(5, 2) gives "WI" and Substring(5)
-                // gives "WIFormPWES". Renaming the control changes both values.
-                valvaNix fmrSTWIErrPgm = new valvaNix(this.Name.Substring(5, 2), this.Name.Substring(5, this.Name.Length - 5), dtErrList);
+                valvaNix fmrSTWIErrPgm = new valvaNix("WI", ("WI" + this.Name.Substring(8)), dtErrList);
                 fmrSTWIErrPgm.ShowDialog();
 
                 // If the user chooses to continue, the flag and highlights are cleared.
@@ -779,7 +777,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         // button tag. Tag fields are: form name, description, table, column, data
                         // field; only the first four are read, and the data field is hard-coded to
                         // "1001".
-                        lstrState = this.Name.Substring(5, 2);
+                        lstrState = "WI";
                         lstrTableName = strScratchenValues[2];
                         lstrColName = strScratchenValues[3];
                         lstrDataField = "1001";
@@ -862,7 +860,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     else
                         dtHelpInfo.Rows.Add(strHelpPath);
 
-                    frmHelpShow frmInfoHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpInfo);
+                    frmHelpShow frmInfoHelp = new frmHelpShow("WI", dtHelpInfo);
                     frmInfoHelp.ShowDialog();
                 }
             }

@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             {
                 mblnIsBlockValidation = false;
                 //To Open Error Message Box -Start
-                var valvaNix = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtblValidation);
+                var valvaNix = new NorsaVo.TalviRel.valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtblValidation);
                 valvaNix.ShowDialog();
                 if (valvaNix.mblnContinueWithErrors)
                 {
@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             strTableName = strRetunValue[2];
                             strFieldName = strRetunValue[3];
                             strParentID = "1001";
-                            var frmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strFieldDesc, strTableName, strFieldName, strParentID);
+                            var frmZentaNexScratchPad = new frmZentaNexScratchPad("WI", strFormName, strFieldDesc, strTableName, strFieldName, strParentID);
                             frmZentaNexScratchPad.ShowDialog();
                             // The refund meter is recalculated and the fields reloaded only when
                             // the pad reports that a calculation is needed.
@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtHelp.Rows.Add(new object[] { strHelpIndex });
                     }
-                    var frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+                    var frmHelpShow = new frmHelpShow("WI", dtHelp);
                     frmHelpShow.ShowDialog();
                 }
             }

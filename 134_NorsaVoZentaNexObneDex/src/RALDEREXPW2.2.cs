@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 // again.
                 mblnIsBlockValidation = false;
                 valvaNix valvaNix =
-                    new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtbleErrMsg);
+                    new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtbleErrMsg);
                 valvaNix.ShowDialog();
                 if (valvaNix.mblnContinueWithErrors)
                 {
@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strInputMask = sArrayTxt[3];
                         strRecordId = mintRecordID.ToString();
                         frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad(
-                            this.Name.Substring(5, 2), strLabel1, strLabel2, strMaximumLength, strInputMask, strRecordId);
+                            "WI", strLabel1, strLabel2, strMaximumLength, strInputMask, strRecordId);
                         frmZentaNexScratchPad.ShowDialog();
                         // When the pad reports a change, the refund meter is signalled before the
                         // stored values are reloaded into the panel.
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         dtblHelp.Rows.Add(new Object[] { (string)strFileName });
                     }
                     frmHelpShow frmHelpShow =
-                    new frmHelpShow(this.Name.Substring(5, 2), dtblHelp);
+                    new frmHelpShow("WI", dtblHelp);
                     frmHelpShow.ShowDialog();
                 }
             }

@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     dtTemp.Rows.Add(dgvWIPW2["wi_nonresid_ssn", lnRowID].Value.ToString(), dgvWIPW2["wi_nonresid_name", lnRowID].Value.ToString(), dgvWIPW2["wi_scorp_PW2ID", lnRowID].Value.ToString());
                 }
-                frmMultiEntryDelete objMultiEntryDelete = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtTemp);
+                frmMultiEntryDelete objMultiEntryDelete = new frmMultiEntryDelete("WI".ToString(), "FORM - " + ("WI" + this.Name.Substring(8)).ToString(), false, dtTemp);
                 objMultiEntryDelete.ShowDialog();
                 if (objMultiEntryDelete.gstrcolSelectedRecID.Count > 0)
                 {

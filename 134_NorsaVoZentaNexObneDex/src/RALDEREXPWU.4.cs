@@ -119,9 +119,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag && dtErrorList.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // With the name RALDEREXPWU, Substring(5, 2) gives "WI" and Substring(5, Length -
-                // 5) gives "WIPWU". Any control name shorter than 7 characters throws here.
-                valvaNix frmFRMErrs = new valvaNix(this.Name.Substring(5, 2), this.Name.Substring(5, this.Name.Length - 5), dtErrorList);
+                valvaNix frmFRMErrs = new valvaNix("WI", ("WI" + this.Name.Substring(8)), dtErrorList);
                 frmFRMErrs.ShowDialog();
                 if (frmFRMErrs.mblnContinueWithErrors)
                     ResetAllErrProMsgs();
@@ -166,7 +164,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strEditValTxt = strArrPassBackVal[3];
                         strsubLvlTpeTxt = "1001";
 
-                        frmZentaNexScratchPad frmWIPWUScratch = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strfLvlIDTxt, strtblLvlIDTxt, strEditLvlTxt, strEditValTxt, strsubLvlTpeTxt);
+                        frmZentaNexScratchPad frmWIPWUScratch = new frmZentaNexScratchPad("WI", strfLvlIDTxt, strtblLvlIDTxt, strEditLvlTxt, strEditValTxt, strsubLvlTpeTxt);
                         frmWIPWUScratch.ShowDialog();
                         // The refund meter and stored values are refreshed only when the scratch
                         // pad reports a change that needs recalculation.
@@ -233,7 +231,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     else
                         dtParam.Rows.Add(strHelpText);
 
-                    frmHelpShow frmWC = new frmHelpShow(this.Name.Substring(5, 2), dtParam);
+                    frmHelpShow frmWC = new frmHelpShow("WI", dtParam);
                     frmWC.ShowDialog();
                 }
             }

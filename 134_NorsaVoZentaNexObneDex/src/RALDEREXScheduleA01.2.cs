@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 mblnIsBlockValidation = false;
 
                 // Sets the error Screen Name
-                valvaNix frmerr = new valvaNix(Name.Substring(5, 2).ToString(), Name.Substring(5, Name.Length - 5).ToString(), dtErrMsg);
+                valvaNix frmerr = new valvaNix("WI".ToString(), ("WI" + Name.Substring(8)).ToString(), dtErrMsg);
                 frmerr.ShowDialog();
                 //Check wheter continue with Errors is true
                 if (frmerr.mblnContinueWithErrors == true)
@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strprikey = "1001"; //Primary key refers to state id
 
                         //Show ScratchPad form
-                        frmZentaNexScratchPad frmscratchpad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strformname, strfieldname, strfile, strfield, strprikey);
+                        frmZentaNexScratchPad frmscratchpad = new frmZentaNexScratchPad("WI", strformname, strfieldname, strfile, strfield, strprikey);
                         frmscratchpad.ShowDialog();
                         //Check whether need to call refund meter calcualtion is true                        
                         if (frmscratchpad.gblnNeedToCallCalculation)
@@ -529,7 +529,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     else
                         dtFileList.Rows.Add(strhelp);
 
-                    frmHelpShow frmhelpshow = new frmHelpShow(this.Name.Substring(5, 2), dtFileList);
+                    frmHelpShow frmhelpshow = new frmHelpShow("WI", dtFileList);
                     frmhelpshow.ShowDialog();
 
 

@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 			if ((mblnErrFlag) && (dtError.Rows.Count > 0) && (strCheckName == "ALL"))
 			{
 				mblnIsBlockValidation = false;
-				NorsaVo.TalviRel.valvaNix objForm = new valvaNix(this.Name.Substring(5, 2), this.Name.Substring(5, this.Name.Length - 5), dtError);
+				NorsaVo.TalviRel.valvaNix objForm = new valvaNix("WI", ("WI" + this.Name.Substring(8)), dtError);
 				objForm.ShowDialog();
 				if (objForm.mblnContinueWithErrors)
 				{
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 						strParentID = "1001";
 
 						NorsaVo.TalviRel.frmZentaNexScratchPad objfrmZentaNexScratchPad;
-						objfrmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strFrmName, strText, strTable, strField, strParentID);
+						objfrmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("WI", strFrmName, strText, strTable, strField, strParentID);
 						objfrmZentaNexScratchPad.ShowDialog();
 						
 
@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 					}
 
                     NorsaVo.TalviRel.frmHelpShow objFrmHelpShow;
-					objFrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2),dtblFileNames);
+					objFrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("WI",dtblFileNames);
 					objFrmHelpShow.ShowDialog();
 				}
 			}

@@ -300,11 +300,8 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag && errTable.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // Name.Substring(5, 2) takes the two characters after the five-character prefix,
-                // e.g. "RALDEREXScheduleA03" gives "WI"; the second argument is "WIScheduleA03". A
-                // name shorter than 7 characters would throw here.
-                valvaNix FormError = new valvaNix(this.Name.Substring(5, 2).ToString(),
-                    this.Name.Substring(5, (this.Name.Length - 5)).ToString(), errTable);
+                valvaNix FormError = new valvaNix("WI".ToString(),
+                    ("WI" + this.Name.Substring(8)).ToString(), errTable);
 
                 FormError.ShowDialog();
 
@@ -412,7 +409,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             FieldName = TagValue[3];
                             AssignVoucherNo = "1001";
 
-                            frmZentaNexScratchPad frmScratchpad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), FormName,
+                            frmZentaNexScratchPad frmScratchpad = new frmZentaNexScratchPad("WI", FormName,
                                    DisplayText, TableName, FieldName, AssignVoucherNo);
                             frmScratchpad.ShowDialog();
 
@@ -505,7 +502,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     else
                         TmpHelpTable.Rows.Add(strHelpFilePath);
 
-                    frmHelpShow HelpForm = new frmHelpShow(this.Name.Substring(5, 2), TmpHelpTable);
+                    frmHelpShow HelpForm = new frmHelpShow("WI", TmpHelpTable);
                     HelpForm.ShowDialog();
                 }
             }

@@ -133,7 +133,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag && dtValidate.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                NorsaVo.TalviRel.valvaNix dispErr = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtValidate);
+                NorsaVo.TalviRel.valvaNix dispErr = new NorsaVo.TalviRel.valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtValidate);
                 dispErr.ShowDialog();
                 if (dispErr.mblnContinueWithErrors)
                 {
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strprntid = strTagVal[3];
                         strcardinalty = "1001";
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad scratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strPrntFrmNm, strtblnm, strfldnm, strprntid, strcardinalty);
+                        NorsaVo.TalviRel.frmZentaNexScratchPad scratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("WI", strPrntFrmNm, strtblnm, strfldnm, strprntid, strcardinalty);
                         scratchPad.ShowDialog();
                         if (scratchPad.gblnNeedToCallCalculation)
                         {
@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     else
                         dtShowHelpFiles.Rows.Add(new object[] { strHelpIndexTxt });
 
-                    NorsaVo.TalviRel.frmHelpShow showHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtShowHelpFiles);
+                    NorsaVo.TalviRel.frmHelpShow showHelp = new NorsaVo.TalviRel.frmHelpShow("WI", dtShowHelpFiles);
                     showHelp.ShowDialog();
                 }
             }

@@ -351,10 +351,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     mblnIsBlockValidation = false;
 
-                    // Substring(5, 2) takes the two characters after the five-character prefix.
-                    // For "RALDEREXScheduleA05" that is "WI", and Substring(5, Length - 5) is
-                    // "WIScheduleA05". The Name must have at least 7 characters.
-                    valvaNix mderr = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), tmpDtError);
+                    valvaNix mderr = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), tmpDtError);
                     mderr.ShowDialog();
                     // When the user chooses to continue despite errors, later leave-validation is
                     // blocked through mblnIsBlockValidation.
@@ -491,9 +488,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         fFField = strArray[3];
                         fFParID = "1001";
 
-                        // Substring(5, 2) gives "WI" for this control's name, as in the error form
-                        // above.
-                        frmZentaNexScratchPad osch05 = new frmZentaNexScratchPad(this.Name.Substring(5, 2), fFName, fFText, fFTable, fFField, fFParID);
+                        frmZentaNexScratchPad osch05 = new frmZentaNexScratchPad("WI", fFName, fFText, fFTable, fFField, fFParID);
                         osch05.ShowDialog();
                         // The refund estimate and the fields are refreshed only when the scratch
                         // pad reports that a calculation is needed.
@@ -594,7 +589,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     else
                         DtbHelpFile.Rows.Add(tag);
 
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), DtbHelpFile);
+                    frmHelpShow frmHelp = new frmHelpShow("WI", DtbHelpFile);
                     frmHelp.ShowDialog();
                 }
             }

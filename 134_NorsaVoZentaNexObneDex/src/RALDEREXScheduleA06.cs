@@ -578,10 +578,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag && dtErrPro.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // The name slices give the state code and the screen key. For
-                // "RALDEREXScheduleA06", Substring(5, 2) is "WI" and Substring(5) is
-                // "WIScheduleA06". Renaming the control changes both.
-                valvaNix frmFormErr = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrPro);
+                valvaNix frmFormErr = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtErrPro);
                 frmFormErr.ShowDialog();
                 if (frmFormErr.mblnContinueWithErrors)
                 {
@@ -707,7 +704,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                         //call workpad            
 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strText, strTable, strField, strParentRecordID);
+                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("WI", strFormName, strText, strTable, strField, strParentRecordID);
                         frmScratchPad.ShowDialog();
 
                         // The screen is recalculated and reloaded only if the workpad reports that
@@ -802,7 +799,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         dtHelp.Rows.Add(new object[] { strShowHelpOnIndex });
 
 
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+                    frmHelpShow frmHelp = new frmHelpShow("WI", dtHelp);
                     frmHelp.ShowDialog();
                 }
             }

@@ -688,10 +688,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 // Validation on leave is switched on only here, after a full check has failed and
                 // its dialog has been shown. Until then the Leave handlers do not validate.
                 mblnIsBlockValidation = false;
-                // Name is "RALDEREXScheduleAR", so Substring(5, 2) gives "WI" and Substring(5,
-                // Length - 5) gives "WIScheduleAR". Renaming the control changes both values that
-                // are passed to the error dialog.
-                NorsaVo.TalviRel.valvaNix FormErrDlg = new NorsaVo.TalviRel.valvaNix(Name.Substring(5, 2), Name.Substring(5, Name.Length - 5), dt);
+                NorsaVo.TalviRel.valvaNix FormErrDlg = new NorsaVo.TalviRel.valvaNix("WI", ("WI" + Name.Substring(8)), dt);
                  FormErrDlg.ShowDialog();
                 // Choosing to continue clears mblnErrFlag through ResetAllErrProMsgs, so
                 // VerifyAndSaveCustomerInfo goes on to save even with an empty explanation. It
@@ -778,7 +775,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     else
                         helpDT.Rows.Add(locState);
 
-                    frmHelpShow frmHelp = new frmHelpShow(Name.Substring(5, 2), helpDT);
+                    frmHelpShow frmHelp = new frmHelpShow("WI", helpDT);
                     frmHelp.ShowDialog();
                 }
             }

@@ -340,9 +340,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag && tblErrMsg.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // Substring(5, 2) needs a Name of at least 7 characters. "RALDEREXScheduleBD" gives
-                // "WI" and "WIScheduleBD".
-                valvaNix frmErr = new valvaNix(this.Name.Substring(5, 2).ToString(),this.Name.Substring(5,this.Name.Length-5).ToString(), tblErrMsg);
+                valvaNix frmErr = new valvaNix("WI".ToString(),("WI" + this.Name.Substring(8)).ToString(), tblErrMsg);
                 frmErr.ShowDialog();
                 if (frmErr.mblnContinueWithErrors)
                 {
@@ -398,7 +396,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strTableName = splitTagItem[3];
                         strApprInd = "1001";
 
-                        frmZentaNexScratchPad scratchfrm = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strTabLegend, strHelpLegend, strFieldName, strTableName, strApprInd);
+                        frmZentaNexScratchPad scratchfrm = new frmZentaNexScratchPad("WI", strTabLegend, strHelpLegend, strFieldName, strTableName, strApprInd);
                         scratchfrm.ShowDialog();
 
                         // Recalculates and reloads only when the scratch pad reports that its
@@ -479,7 +477,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         tblHelpFiles.Rows.Add(new object[] { strHelpID });
                     }
 
-                    frmHelpShow helpFrmPopup = new frmHelpShow(this.Name.Substring(5, 2), tblHelpFiles);
+                    frmHelpShow helpFrmPopup = new frmHelpShow("WI", tblHelpFiles);
                     helpFrmPopup.ShowDialog();
                 }
             }

@@ -550,10 +550,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag && MessageDT.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // For a Name of "RALDEREXScheduleCF", Substring(5, 2) is "WI" and Substring(5,
-                // Length - 5) is "WIScheduleCF". A Name shorter than 7 characters makes this
-                // throw.
-                valvaNix frmErrors = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), MessageDT);
+                valvaNix frmErrors = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), MessageDT);
                 frmErrors.ShowDialog();
                 // When the user chooses to continue, the error icons and highlight are cleared.
                 // That also sets mblnIsBlockValidation, so later Leave events skip validation.
@@ -670,7 +667,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtable.Rows.Add(tagString);
                     }
-                    frmHelpShow frmHelpTopic = new frmHelpShow(this.Name.Substring(5, 2), dtable);
+                    frmHelpShow frmHelpTopic = new frmHelpShow("WI", dtable);
                     frmHelpTopic.ShowDialog();
                 }
             }

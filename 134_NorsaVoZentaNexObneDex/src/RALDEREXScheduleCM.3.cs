@@ -270,12 +270,10 @@ namespace NorsaVo.ZentaNex.ObneDex
 			}
 
 		  // The error dialog opens only for a full "ALL" pass that added at least one row.
-		  // Substring(5, ...) needs a Name of at least 7 characters; for the name
-		  // RALDEREXScheduleCM the two arguments are "WI" and "WIScheduleCM".
 		  if (mblnErrFlag == true && dt.Rows.Count > 0 && strCheckName == "ALL")
 			{
 				mblnIsBlockValidation = false;
-				var frm = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dt);
+				var frm = new NorsaVo.TalviRel.valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dt);
 				frm.ShowDialog();
 				if (frm.mblnContinueWithErrors)
 				{
@@ -321,7 +319,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 						strsRule = strCValue[2].ToString();
 						strsXMLLabelName = strCValue[3].ToString();
 						strsCharge = "1001";
-						var frmSp = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strsPage, strsFld, strsRule, strsXMLLabelName, strsCharge);
+						var frmSp = new NorsaVo.TalviRel.frmZentaNexScratchPad("WI", strsPage, strsFld, strsRule, strsXMLLabelName, strsCharge);
 						frmSp.ShowDialog();
 						if (frmSp.gblnNeedToCallCalculation == true)
 						{
@@ -470,7 +468,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 						dt.Rows.Add(tmpFileName);
 					}
 
-					var frmH = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dt);
+					var frmH = new NorsaVo.TalviRel.frmHelpShow("WI", dt);
 					frmH.ShowDialog();
 				}
 			}

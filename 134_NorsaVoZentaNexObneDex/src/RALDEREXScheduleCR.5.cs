@@ -482,8 +482,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                 // characters, then everything to the end. For a Name of "abcdeWIxyz" they are "WI"
                 // and "WIxyz". Name must be at least 7 characters long, or Substring throws
                 // ArgumentOutOfRangeException before the dialog opens.
-                var frmObj = new valvaNix(this.Name.Substring(5, 2).ToString(),
-                    this.Name.Substring(5, this.Name.Length - 5).ToString(),
+                var frmObj = new valvaNix("WI".ToString(),
+                    ("WI" + this.Name.Substring(8)).ToString(),
                     dtblErrFields);
                 frmObj.ShowDialog();
                 // ResetAllErrProMsgs is called only when the user chooses to continue. Otherwise

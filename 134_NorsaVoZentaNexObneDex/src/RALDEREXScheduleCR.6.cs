@@ -54,9 +54,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         tmpParentID = tmpTag[1];
                         tmptableName = tmpTag[2];
                         tmpFieldName = tmpTag[3];
-                        // Name.Substring(5, 2) needs a control name of at least seven characters,
-                        // or it throws ArgumentOutOfRangeException.
-                        frmZentaNexScratchPad frmobj = new frmZentaNexScratchPad(Name.Substring(5, 2), tmpFormName, tmpParentID, tmptableName, tmpFieldName, strprimaryID);
+                        frmZentaNexScratchPad frmobj = new frmZentaNexScratchPad("WI", tmpFormName, tmpParentID, tmptableName, tmpFieldName, strprimaryID);
                         frmobj.ShowDialog();
                         // Values are reloaded only when the dialog asks for a recalculation. The
                         // refresh meter is moved before the values are reloaded.
@@ -194,7 +192,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     }
                     else { tmpdtbl.Rows.Add(new object[] { tmpHelpIndex }); }
                     // The table has the same "FileName" column as the one GetSTHelpInfo returns.
-                    frmHelpShow frmobj = new frmHelpShow(Name.Substring(5, 2), tmpdtbl);
+                    frmHelpShow frmobj = new frmHelpShow("WI", tmpdtbl);
                     frmobj.ShowDialog();
                 }
             }

@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag == true && dtWrnMessage.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix frmErrors = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtWrnMessage);
+                valvaNix frmErrors = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtWrnMessage);
                 frmErrors.ShowDialog();
                 if (frmErrors.mblnContinueWithErrors)
                     ResetAllErrProMsgs(); 
@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strSection = arrTagValues[2];
                         strApprVariable = arrTagValues[3];
                         strRecordId = mstrRecordID.ToString();
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strRegion, strTab, strSection, strApprVariable, strRecordId);
+                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("WI", strRegion, strTab, strSection, strApprVariable, strRecordId);
                         frmScratchPad.ShowDialog();
                         if (frmScratchPad.gblnNeedToCallCalculation)
                         { CalculateRefundMeter(); LoadStoredValues(); }
@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     else
                         dthelpfilenames.Rows.Add(new object[] { strhelpFileName });
 
-                    frmHelpShow frmhs = new frmHelpShow(this.Name.Substring(5, 2), dthelpfilenames);
+                    frmHelpShow frmhs = new frmHelpShow("WI", dthelpfilenames);
                     frmhs.ShowDialog();
                 }
             }

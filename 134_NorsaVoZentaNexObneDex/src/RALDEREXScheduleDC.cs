@@ -492,10 +492,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag && dttblErrMsg.Rows.Count > 0 && (strCheckName == "ALL"))
             {
                 mblnIsBlockValidation = false;
-                // The form code is taken from the control name: characters 5-6 and the rest from
-                // index 5. Example: "RALDEREXScheduleDC" gives "WI" and "WIScheduleDC". Names
-                // shorter than 7 characters throw here.
-                NorsaVo.TalviRel.valvaNix oLTFrm = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dttblErrMsg);
+                NorsaVo.TalviRel.valvaNix oLTFrm = new NorsaVo.TalviRel.valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dttblErrMsg);
                 oLTFrm.ShowDialog();
                 if (oLTFrm.mblnContinueWithErrors)
                 {
@@ -552,7 +549,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // The instance id is fixed and does not come from the tag's fifth part; both
                     // currently carry the same value.
                     strApprIntId = "1001";
-                    NorsaVo.TalviRel.frmZentaNexScratchPad frmStScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strStForm, strRecType, strScrPadCtrlName, strTextBoxValue, strApprIntId);
+                    NorsaVo.TalviRel.frmZentaNexScratchPad frmStScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("WI", strStForm, strRecType, strScrPadCtrlName, strTextBoxValue, strApprIntId);
                     frmStScratchPad.ShowDialog();
                     // Recalculates and reloads only when the pad reports a change. Otherwise edits
                     // made before opening it are kept as already saved.
@@ -627,7 +624,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dttbHelpFileName.Rows.Add(new object[] { strHelpFileName });
                     }
-                    NorsaVo.TalviRel.frmHelpShow frmHelpInfo = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dttbHelpFileName);
+                    NorsaVo.TalviRel.frmHelpShow frmHelpInfo = new NorsaVo.TalviRel.frmHelpShow("WI", dttbHelpFileName);
                     frmHelpInfo.ShowDialog();
                 }
             }

@@ -403,9 +403,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag == true && dtErrTab.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // The screen name supplies both arguments. For "RALDEREXScheduleEC", Substring(5,
-                // 2) is "WI" and Substring(5, Length - 5) is "WIScheduleEC".
-                valvaNix ovalvaNix = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrTab);
+                valvaNix ovalvaNix = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtErrTab);
                 ovalvaNix.ShowDialog();
                 if (ovalvaNix.mblnContinueWithErrors == true)
                 {
@@ -467,7 +465,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             strcolumnNamegstfederal = strSplitDetails[3];
                             strFIPsCode = "1001";
 
-                            frmZentaNexScratchPad ofrmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strDisplayText, strtableNamepassstate, strcolumnNamepassstate, strcolumnNamegstfederal, strFIPsCode);
+                            frmZentaNexScratchPad ofrmZentaNexScratchPad = new frmZentaNexScratchPad("WI", strDisplayText, strtableNamepassstate, strcolumnNamepassstate, strcolumnNamegstfederal, strFIPsCode);
                             ofrmZentaNexScratchPad.ShowDialog();
                             // Recalculates and reloads only when the scratch pad reports that it
                             // changed data.
@@ -546,7 +544,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtData.Rows.Add(new object[] { strTagVal });
                     }
-                    frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtData);
+                    frmHelpShow ofrmHelpShow = new frmHelpShow("WI", dtData);
                     ofrmHelpShow.ShowDialog();
                 }
             }

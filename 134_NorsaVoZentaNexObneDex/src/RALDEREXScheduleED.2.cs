@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 				// With a Name of "RALDEREXScheduleED", this passes "WI" and "WIScheduleED". A Name
 				// shorter than seven characters would make Substring throw
 				// ArgumentOutOfRangeException.
-				valvaNix valvaNix = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMsgTemp);
+				valvaNix valvaNix = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtErrMsgTemp);
 				valvaNix.ShowDialog();
 				if (valvaNix.mblnContinueWithErrors)
 					ResetAllErrProMsgs();

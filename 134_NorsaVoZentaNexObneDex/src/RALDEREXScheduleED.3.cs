@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             // Tag.
                             strparentModuleID = "1001";
 
-                            frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFieldValue,
+                            frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("WI", strFieldValue,
                                                                            strchildTable, strchildColumn, strchildAlias, strparentModuleID);
 
                             objfrmZentaNexScratchPad.ShowDialog();
@@ -187,10 +187,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtblJALVOTIXHelpTags.Rows.Add(gstrHelpTagName);
                     }
-                    // Characters 5 and 6 of the control's Name are passed as the state code, so
-                    // "RALDEREXScheduleED" gives "WI". The Name must be at least seven characters
-                    // long.
-                    frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtblJALVOTIXHelpTags); //for Help topics of controls
+                    frmHelpShow objfrmHelpShow = new frmHelpShow("WI", dtblJALVOTIXHelpTags); //for Help topics of controls
                     objfrmHelpShow.ShowDialog();
                 }
             }

@@ -551,7 +551,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     if (strCheckName == "ALL")
                     {
                         mblnIsBlockValidation = false;
-                        var f = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dt);
+                        var f = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dt);
                         f.ShowDialog();
                         // Continuing with errors clears every error mark, but mblnErrFlag is still
                         // true, so the save above does not go ahead.

@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             scrtchPrdfrm = "1001";
 
                             //call scratch pad
-                            frmZentaNexScratchPad newForm = new frmZentaNexScratchPad(this.Name.Substring(5, 2), line, calOfGap, lineAName, lineBName, scrtchPrdfrm);
+                            frmZentaNexScratchPad newForm = new frmZentaNexScratchPad("WI", line, calOfGap, lineAName, lineBName, scrtchPrdfrm);
 
                             newForm.ShowDialog();
 
@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         InpTable.Rows.Add(HelpFileName);
                     }
-                    frmHelpShow newForm = new frmHelpShow(this.Name.Substring(5, 2), InpTable);
+                    frmHelpShow newForm = new frmHelpShow("WI", InpTable);
                     newForm.ShowDialog();
                 }
             }

@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             {
                 //Print preview - For Error Validation
                 mblnIsBlockValidation = false;
-                valvaNix valvaNix = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtblErrors);
+                valvaNix valvaNix = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtblErrors);
                 valvaNix.ShowDialog();
                 if (valvaNix.mblnContinueWithErrors)
                 {
@@ -618,7 +618,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         FilterDBName = SplitStr[3];//gstrScratchPad_JALVOTIX
                         TableId = "1001";
 
-                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), ControlName, FilterDBName, TableColName, FilterTableColName, TableId);
+                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("WI", ControlName, FilterDBName, TableColName, FilterTableColName, TableId);
                         frmZentaNexScratchPad.ShowDialog();
                         if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {
@@ -692,7 +692,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtblFileName.Rows.Add(strFileName);
                     }
-                    frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtblFileName);
+                    frmHelpShow frmHelpShow = new frmHelpShow("WI", dtblFileName);
                     frmHelpShow.ShowDialog();
                 }
             }

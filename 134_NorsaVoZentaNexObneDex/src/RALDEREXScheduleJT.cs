@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strform = "1001";
                         // For the name "RALDEREXScheduleJT", characters 5-6 are "WI". Renaming the
                         // control changes the state code passed to the pad.
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strpdfname, strpdfdisp, strtablename, strfieldname, strform);
+                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("WI", strpdfname, strpdfdisp, strtablename, strfieldname, strform);
                         objfrmZentaNexScratchPad.ShowDialog();
                         // Values are recalculated and reloaded only when the pad reports a change,
                         // so an unchanged pad does not overwrite on-screen edits.
@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dt.Rows.Add(new object[] { strHelpKeyWord });
                     }
-                    frmHelpShow objfrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
+                    frmHelpShow objfrmHelp = new frmHelpShow("WI", dt);
                     objfrmHelp.ShowDialog();
                 }
             }

@@ -606,10 +606,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             strFieldname = strScratchTag[3];
                             strParentId = "1001";
 
-                            // Characters 5 and 6 of the control name are passed as the state code.
-                            // For "RALDEREXScheduleMAA" that is "WI", so renaming the control
-                            // changes which state the scratch pad opens for.
-                            NorsaVo.TalviRel.frmZentaNexScratchPad lvarfrmJALVOTIXScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strSchNum, strWIformname, strTablename, strFieldname, strParentId);
+                            NorsaVo.TalviRel.frmZentaNexScratchPad lvarfrmJALVOTIXScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("WI", strSchNum, strWIformname, strTablename, strFieldname, strParentId);
                             lvarfrmJALVOTIXScratchPad.ShowDialog();
 
                             // A reload after the pad closes is done only when the pad reports it
@@ -688,7 +685,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     // Uses the same name slice as the scratch pad for the state code, so the help
                     // and scratch pad follow the control name.
-                    NorsaVo.TalviRel.frmHelpShow lvarJALVOTIXDeskHlp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblTag);
+                    NorsaVo.TalviRel.frmHelpShow lvarJALVOTIXDeskHlp = new NorsaVo.TalviRel.frmHelpShow("WI", dtblTag);
                     lvarJALVOTIXDeskHlp.ShowDialog();
                 }
             }

@@ -693,10 +693,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strTableName = arrSctchPadvals[2];
                         strFieldname = arrSctchPadvals[3];
                         strParID = "1001";
-                        // The two letters at index 5 of the control name are the state code. For
-                        // "RALDEREXScheduleMAM", characters 5 and 6 give "WI". Renaming the control
-                        // changes what the scratch pad receives.
-                        frmZentaNexScratchPad ObjfrmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormname, strValue, strTableName, strFieldname, strParID);
+                        frmZentaNexScratchPad ObjfrmZentaNexScratchPad = new frmZentaNexScratchPad("WI", strFormname, strValue, strTableName, strFieldname, strParID);
                         ObjfrmZentaNexScratchPad.ShowDialog();
 
                         // Reloading is done only when the pad reports a change that needs
@@ -770,7 +767,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     }
                     // This uses the same two-letter slice of the control name as the scratch pad,
                     // "WI" for this control, so the help viewer gets the state code.
-                    frmHelpShow objfrmHelpshow = new frmHelpShow(this.Name.Substring(5, 2), dtHlpNames);
+                    frmHelpShow objfrmHelpshow = new frmHelpShow("WI", dtHlpNames);
                     objfrmHelpshow.ShowDialog();
                 }
             }

@@ -387,10 +387,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 						gstrScrDispColumnName = array[2];
 						gstrScrDispFormType = array[3];
 						text = "1001";
-						// Name.Substring(5, 2) takes the two-letter state code from the control
-						// name: "RALDEREXScheduleMI" gives "WI". Renaming the control changes what
-						// is passed.
-						frmZentaNexScratchPad frmZentaNexScratchPad2 = new frmZentaNexScratchPad(Name.Substring(5, 2), gstrScrDisplayName, gstrScrDispTableName, gstrScrDispColumnName, gstrScrDispFormType, text);
+						frmZentaNexScratchPad frmZentaNexScratchPad2 = new frmZentaNexScratchPad("WI", gstrScrDisplayName, gstrScrDispTableName, gstrScrDispColumnName, gstrScrDispFormType, text);
 						frmZentaNexScratchPad2.ShowDialog();
 						// The screen is recalculated and reloaded only when the scratch pad
 						// reports a change.
@@ -461,7 +458,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 					{
 						dataTable.Rows.Add(text);
 					}
-					frmHelpShow frmHelpShow2 = new frmHelpShow(Name.Substring(5, 2), dataTable);
+					frmHelpShow frmHelpShow2 = new frmHelpShow("WI", dataTable);
 					frmHelpShow2.ShowDialog();
 				}
 			}

@@ -386,7 +386,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 mblnIsBlockValidation = false;
                 // Name characters 5-6 give the state code, and the rest gives the screen. For
                 // "RALDEREXScheduleNOL1", these are "WI" and "WIScheduleNOL1".
-                valvaNix jalriFenErr1 = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErr);
+                valvaNix jalriFenErr1 = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtErr);
                 jalriFenErr1.ShowDialog();
                 if (jalriFenErr1.mblnContinueWithErrors)
                 {
@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strConfigurableStFrmId = "1001";
 
 
-                        frmZentaNexScratchPad fstScr = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strRegionName, strColName, strTable, strCondition, strConfigurableStFrmId);
+                        frmZentaNexScratchPad fstScr = new frmZentaNexScratchPad("WI", strRegionName, strColName, strTable, strCondition, strConfigurableStFrmId);
 
                         fstScr.ShowDialog();
 
@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     else
                         dtResFiles.Rows.Add(strHelpResource);
 
-                    frmHelpShow frmhlp = new frmHelpShow(this.Name.Substring(5, 2), dtResFiles);
+                    frmHelpShow frmhlp = new frmHelpShow("WI", dtResFiles);
                     frmhlp.ShowDialog();
                 }
             }

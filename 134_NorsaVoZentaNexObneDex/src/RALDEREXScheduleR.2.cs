@@ -317,10 +317,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         screencontrol = strarr[2];
                         control = strarr[3];
                         htpmmslreceiveid = mintRecordID.ToString();
-                        // Two characters are taken from index 5 of the control name. For
-                        // "RALDEREXScheduleR" that gives "WI". The name must be at least seven
-                        // characters long.
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), screentab, tablename, screencontrol, control, htpmmslreceiveid);
+                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("WI", screentab, tablename, screencontrol, control, htpmmslreceiveid);
                         objScratchPad.ShowDialog();
                         // Stored values are reloaded only when the scratch pad reports that a
                         // recalculation is needed.
@@ -397,7 +394,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     }
                     // The two-character code from index 5 of the control name, "WI" here, is
                     // passed to the help form.
-                    frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFileNames);
+                    frmHelpShow objfrmHelpShow = new frmHelpShow("WI", dtFileNames);
                     objfrmHelpShow.ShowDialog();
                 }
             }

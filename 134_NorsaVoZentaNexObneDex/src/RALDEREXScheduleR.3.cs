@@ -154,10 +154,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     dtRecIDtoDel.Rows.Add(dgvWIRSummary["wi_resrch_credit", i].Value.ToString(), dgvWIRSummary["wi_available_rescdt", i].Value.ToString(), dgvWIRSummary["wi_schedule_rID", i].Value.ToString());
                 }
 
-                // Name.Substring(5, 2) must be taken from a name of at least seven characters. For
-                // this control, "RALDEREXScheduleR" gives "WI", and the title becomes "FORM -
-                // WIScheduleR".
-                frmMultiEntryDelete objfrmMultiEntryDelete = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtRecIDtoDel);
+                frmMultiEntryDelete objfrmMultiEntryDelete = new frmMultiEntryDelete("WI".ToString(), "FORM - " + ("WI" + this.Name.Substring(8)).ToString(), false, dtRecIDtoDel);
                 objfrmMultiEntryDelete.ShowDialog();
 
                 // Records are deleted only when the dialog returns at least one selected ID.

@@ -455,11 +455,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strScrColumnName = TagInfo[3];
                         strScrAppendFormType = "1001";
 
-                        // "OLTST" is five characters, so Substring(5, 2) on the name
-                        // "RALDEREXScheduleTC" yields "WI". Renaming the control changes the state
-                        // code passed to the scratchpad, and a name shorter than seven characters
-                        // throws.
-                        frmZentaNexScratchPad frmScrtachPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strScrformName, strScrQuestionHead, strScrTableName, strScrColumnName, strScrAppendFormType);
+                        frmZentaNexScratchPad frmScrtachPad = new frmZentaNexScratchPad("WI", strScrformName, strScrQuestionHead, strScrTableName, strScrColumnName, strScrAppendFormType);
                         frmScrtachPad.ShowDialog();
                         // Recalculate and reload only when the scratchpad reports a change;
                         // otherwise the fields keep their current text.
@@ -537,7 +533,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     }
                     // Same two-character state code taken from the control name as the scratchpad
                     // uses; it depends on the "OLTST" prefix length.
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
+                    frmHelpShow frmHelp = new frmHelpShow("WI", dtHelpFiles);
                     frmHelp.ShowDialog();
 
                 }

@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
 
                 frmMultiEntryDelete frmPickRecForDel = 
-					new frmMultiEntryDelete(Name.Substring(5, 2).ToString(), "FORM - " + Name.Substring(5, Name.Length - 5).ToString(), false, dtDeleteRec);
+					new frmMultiEntryDelete("WI".ToString(), "FORM - " + ("WI" + Name.Substring(8)).ToString(), false, dtDeleteRec);
                 frmPickRecForDel.ShowDialog();
                 if (frmPickRecForDel.gstrcolSelectedRecID.Count > 0)
                 {

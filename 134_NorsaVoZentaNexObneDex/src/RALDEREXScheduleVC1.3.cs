@@ -377,9 +377,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (mblnErrFlag == true && dtbl1.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // The control's Name must be at least 7 characters long, or Substring throws. If
-                // Name is "RALDEREXScheduleVC1", these give "WI" and "WIScheduleVC1".
-                valvaNix TestDialog = new valvaNix((this.Name.Substring(5, 2)).ToString(), (this.Name.Substring(5, this.Name.Length - 5)).ToString(), dtbl1);
+                valvaNix TestDialog = new valvaNix("WI".ToString(), ("WI" + this.Name.Substring(8)).ToString(), dtbl1);
                 TestDialog.ShowDialog();
                 // If the user chooses to continue despite the errors, all marks and hints are
                 // cleared through ResetAllErrProMsgs.

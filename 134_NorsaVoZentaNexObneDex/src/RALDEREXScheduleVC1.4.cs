@@ -96,10 +96,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                         strSubId = StrVal[3];
                         strOrdNum = "1001";
 
-                        // The first two arguments are characters 5 and 6 of this control's Name,
-                        // so the Name must be at least seven characters long; a name starting
-                        // "RALDEREX" gives "WI". The order number is always "1001" here.
-                        frmZentaNexScratchPad Form = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strOrdrType, strSysId, strFldName, strSubId, strOrdNum);
+                        // The order number is always "1001" here.
+                        frmZentaNexScratchPad Form = new frmZentaNexScratchPad("WI", strOrdrType, strSysId, strFldName, strSubId, strOrdNum);
                         Form.ShowDialog();
                         if (Form.gblnNeedToCallCalculation == true)
                         {
@@ -177,7 +175,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtbHelpFiles.Rows.Add(strHelpTagNames);
                     }
-                    frmHelpShow FormHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbHelpFiles);
+                    frmHelpShow FormHelp = new frmHelpShow("WI", dtbHelpFiles);
 
                     FormHelp.ShowDialog();
                 }

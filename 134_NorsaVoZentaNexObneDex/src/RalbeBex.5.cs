@@ -312,9 +312,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 if (dtblErrTable.Rows.Count > 0 && strCheckName == "ALL")
                 {
                     mblnIsBlockValidation = false;
-                    // Both substrings need a Name of at least seven characters. For a Name of
-                    // RalbeBex they give "WI" and "WIScheduleU".
-                    valvaNix obroRexErrMsg = new valvaNix(this.Name.Substring(5, 2), this.Name.Substring(5, this.Name.Length - 5), dtblErrTable);
+                    valvaNix obroRexErrMsg = new valvaNix("WI", "WIScheduleU", dtblErrTable);
                     obroRexErrMsg.ShowDialog();
                     // Earlier error marks are cleared only when the user chooses to continue with
                     // errors. Otherwise they stay until something else resets them.
@@ -367,7 +365,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         paraValue = splitTag[3];
                         appSta = "1001";
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad jsf = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), calEvent, retDate, tableName, paraValue, appSta);
+                        NorsaVo.TalviRel.frmZentaNexScratchPad jsf = new NorsaVo.TalviRel.frmZentaNexScratchPad("WI", calEvent, retDate, tableName, paraValue, appSta);
                         jsf.ShowDialog();
                         // The meter is refreshed before stored values are reloaded, and only when
                         // the pad reports a calculation.
@@ -441,7 +439,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         dtFileName.Rows.Add(strTag);
                     }
-                    frmHelpShow objShow = new frmHelpShow(this.Name.Substring(5,2), dtFileName);
+                    frmHelpShow objShow = new frmHelpShow("WI", dtFileName);
                     objShow.ShowDialog();
                 }
             }

@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     // The two characters at offset 5 of this control's Name are passed on, so the
                     // Name must be at least 7 characters long.
-                    frmHelpShow CS = new frmHelpShow(this.Name.Substring(5, 2), dtblHelpInfo);
+                    frmHelpShow CS = new frmHelpShow("WI", dtblHelpInfo);
                     CS.ShowDialog();
                 }
             }

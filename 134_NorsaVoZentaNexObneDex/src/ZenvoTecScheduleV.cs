@@ -352,10 +352,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             strkey = str[2];
                             strval = str[3];
                             strind = "1001";
-                            // The first argument takes characters 5 and 6 of this control's Name,
-                            // so Name must be at least 7 characters long or Substring throws. For
-                            // the name ZenvoTecScheduleV this gives "WI".
-                            NorsaVo.TalviRel.frmZentaNexScratchPad SCPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strcol, strtbl, strkey, strval, strind);
+                            NorsaVo.TalviRel.frmZentaNexScratchPad SCPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("WI", strcol, strtbl, strkey, strval, strind);
                             SCPad.ShowDialog();
                             // Recalculation and reload happen only when the pad reports a change.
                             // Otherwise the screen keeps its current text.
