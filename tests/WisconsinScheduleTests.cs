@@ -1,0 +1,133 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Wisconsin's business screens of part 134 (NorsaVo.ZentaNex.ObneDex), each opened from the start by its type
+    /// name on a C corporation's return, as the hubs 132, 133 and 135 host them.
+    /// </summary>
+    public class WisconsinScheduleTests
+    {
+        /// <summary>A C corporation's Wisconsin return filing apportionment schedule strSchedule, and the rows the queries insert.</summary>
+        private static string NewReturn(string strSchedule, params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into ccorp_label where ccorp_name='Badger Cheese Works Inc'");
+            XMLFormConnect.XMLQuery("insert into wi_ccorp_5 where wi_ccorp_a1a2_ind='2' & wi_ccorp_app_schd='" + strSchedule + "'");
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private static Form Open(string strScreen, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ObneDex." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlParent, string strName) where T : Control
+        {
+            return (T)ctlParent.Controls.Find(strName, true).First();
+        }
+
+        private static void Click(Control ctlButton)
+        {
+            ((Button)ctlButton).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs act on the dialog named strName once it is shown (modal), from a timer the caller stops.</summary>
+        private static Timer WhenDialogOpens(string strName, Action<Form> act)
+        {
+            var tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    act(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        [Fact]
+        public void ScheduleA01SavesItsAmountsAndShowsThemAgain()
+        {
+            string strReturn = NewReturn("A-01");
+            Form frmMain = Open("RALDEREXScheduleA01", strReturn);
+            Find<Control>(frmMain, "txtWiA01ShipOut").Text = "125000";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            Assert.Equal(125000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_a01_ship_out from wi_sch_a01").Rows[0]["wi_a01_ship_out"].ToString()));
+
+            frmMain = Open("RALDEREXScheduleA01", strReturn);
+            Assert.Equal(125000, BraneNo.FormatAmount(Find<Control>(frmMain, "txtWiA01ShipOut").Text));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleA01OfAReturnFilingAnotherScheduleShowsOnlyTheNotice()
+        {
+            Form frmMain = Open("RALDEREXScheduleA01", NewReturn("A-02"));
+            Assert.True(Find<Control>(frmMain, "gbxSchStatusMsg").Visible);
+            Assert.False(Find<Control>(frmMain, "gbxInputs").Visible);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleRRefusesACreditOfNoKindAndListsOneOfAKind()
+        {
+            string strReturn = NewReturn("A-01");
+            Form frmMain = Open("RALDEREXScheduleR", strReturn);
+            Control ctlScreen = Find<Control>(frmMain, "RALDEREXScheduleR");
+            Click(ctlScreen.Controls["cmdAdd"]);
+            Find<Control>(frmMain, "txtWiResrchWageExp").Text = "40000";
+            string strShown = null;
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => { strShown = frmErrors.Text + " " + string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            Click(Find<Control>(Find<Control>(frmMain, "gbxInputs"), "cmdSave"));
+            tmrDialog.Stop();
+            Assert.Contains("research activities", strShown);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select wi_schedule_rID from wi_schedule_r").Rows.Count);
+
+            Find<CheckBox>(frmMain, "chkWiQuaResCombInd").Checked = true;
+            Click(Find<Control>(Find<Control>(frmMain, "gbxInputs"), "cmdSave"));
+            DataGridView dgvCredits = Find<DataGridView>(frmMain, "dgvWIRSummary");
+            Assert.Equal("Qualified research activities related to internal combustion engines", dgvCredits.Rows[0].Cells["wi_resrch_credit"].Value);
+            Assert.Equal(40000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_resrch_wage_exp from wi_schedule_r").Rows[0]["wi_resrch_wage_exp"].ToString()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleBdListsTheEntityItsDialogAdds()
+        {
+            Form frmMain = Open("RALDEREXScheduleBD", NewReturn("A-01"));
+            Timer tmrDialog = WhenDialogOpens("frmSTWISchEntityDetails", frmEntity =>
+            {
+                Find<Control>(frmEntity, "txtwi_sch_entityname").Text = "Fox Valley Dairy LLC";
+                Find<Control>(frmEntity, "txtwi_sch_fein").Text = "391112222";
+                Find<Control>(frmEntity, "txtwi_sch_amount").Text = "1500";
+                ((Button)Find<Control>(frmEntity, "cmdSave")).PerformClick();
+            });
+            Click(Find<Control>(Find<Control>(frmMain, "gbxInputs"), "cmdAdd"));
+            tmrDialog.Stop();
+            DataGridView dgvEntities = Find<DataGridView>(frmMain, "dgvWISchEntiytDet");
+            Assert.Equal("Fox Valley Dairy LLC|391112222", dgvEntities.Rows[0].Cells["wi_sch_entityname"].Value + "|" + dgvEntities.Rows[0].Cells["wi_sch_fein"].Value);
+            Assert.Equal("wi_busi_devlop_crdt", XMLFormConnect.XMLQuery("select wi_entity_table_name from wi_sch_entity_det").Rows[0]["wi_entity_table_name"].ToString());
+            frmMain.Dispose();
+        }
+    }
+}
