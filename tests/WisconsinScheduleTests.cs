@@ -129,5 +129,40 @@ namespace NorsaVo.Tests
             Assert.Equal("wi_busi_devlop_crdt", XMLFormConnect.XMLQuery("select wi_entity_table_name from wi_sch_entity_det").Rows[0]["wi_entity_table_name"].ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleCfListsTheYearItsDialogAddsToTheChosenCredit()
+        {
+            Form frmMain = Open("RALDEREXScheduleCF", NewReturn("A-01"));
+            Click(Find<Control>(frmMain, "cmdWISCHCFSummaryAdd"));
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cbowi_schCF_info_desc").Value = "Research credit";
+            Timer tmrDialog = WhenDialogOpens("frmSTWISchCFcredit", frmYear =>
+            {
+                Find<Control>(frmYear, "txtwi_schCF_info_year").Text = "2021";
+                Find<Control>(frmYear, "txtwi_schCF_info_used_curyr").Text = "700";
+                ((Button)Find<Control>(frmYear, "cmdSave")).PerformClick();
+            });
+            Click(Find<Control>(frmMain, "cmdWISCHCFYearAdd"));
+            tmrDialog.Stop();
+            DataGridView dgvYears = Find<DataGridView>(frmMain, "dgvWICFyear");
+            Assert.Equal("2021", dgvYears.Rows[0].Cells["wi_year"].Value);
+            Assert.Equal("Research credit", XMLFormConnect.XMLQuery("select wi_schCF_info_desc from wi_schCF_info").Rows[0]["wi_schCF_info_desc"].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form4A1OfASingleReturnSavesItsSalesAndShowsThemAgain()
+        {
+            string strReturn = NewReturn("A-01", "update wi_ccorp_5 set wi_combine_ret_ind='0'");
+            Form frmMain = Open("RALDEREXForm4A1", strReturn);
+            Assert.False(Find<Control>(frmMain, "dgvWIForm4A1Summ").Visible);
+            Find<Control>(frmMain, "txtWi4A1ShippedOutside").Text = "82000";
+            Click(Find<Control>(Find<Control>(frmMain, "gbxInputs"), "cmdSave"));
+            frmMain.Dispose();
+
+            frmMain = Open("RALDEREXForm4A1", strReturn);
+            Assert.Equal(82000, BraneNo.FormatAmount(Find<Control>(frmMain, "txtWi4A1ShippedOutside").Text));
+            frmMain.Dispose();
+        }
     }
 }
