@@ -164,5 +164,26 @@ namespace NorsaVo.Tests
             Assert.Equal(82000, BraneNo.FormatAmount(Find<Control>(frmMain, "txtWi4A1ShippedOutside").Text));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleVListsItsOtherAmountsInTheMultipleEntrySummaryAndTotalsThem()
+        {
+            Form frmMain = Open("ZenvoTecScheduleV", NewReturn("A-01",
+                "insert into wi_sch_vother where wi_other_descript='PATENT ROYALTIES' & wi_other_elrevan='250'",
+                "insert into wi_sch_vother where wi_other_descript='STATE REFUND' & wi_other_elrevan='100'"));
+            string strRows = null;
+            Timer tmrDialog = WhenDialogOpens("frmOLTSTORMultiEntrySummary", frmSummary =>
+            {
+                DataGridView dgvRows = Find<DataGridView>(frmSummary, "dgvMultiEntrySum");
+                strRows = string.Join("|", dgvRows.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)));
+                frmSummary.Close();
+            });
+            Click(Find<Control>(frmMain, "cmdWIMulEntry"));
+            tmrDialog.Stop();
+            Assert.Contains("PATENT ROYALTIES", strRows);
+            Assert.Contains("STATE REFUND", strRows);
+            Assert.Equal(350, BraneNo.FormatAmount(Find<Control>(frmMain, "lblSummaryElrevan").Text.Replace("$", "").Trim()));
+            frmMain.Dispose();
+        }
     }
 }
