@@ -185,5 +185,31 @@ namespace NorsaVo.Tests
             Assert.Equal(350, BraneNo.FormatAmount(Find<Control>(frmMain, "lblSummaryElrevan").Text.Replace("$", "").Trim()));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void BankingInformationRefusesARoutingNumberOfEightDigitsAndSavesOneOfNine()
+        {
+            string strReturn = NewReturn("A-01", "update wi_ccorp_5 set wi_refund='500'");
+            Form frmMain = Open("RALDEREXBankingInfo", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoAccountType").CheckedIndex = 0;
+            Find<Control>(frmMain, "txtRoutingNumber").Text = "07500002";
+            Find<Control>(frmMain, "txtRoutingNumberRetype").Text = "07500002";
+            Find<Control>(frmMain, "txtAccountNumber").Text = "4455667788";
+            Find<Control>(frmMain, "txtAccountNumberRetype").Text = "4455667788";
+            string strShown = null;
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrDialog.Stop();
+            Assert.Contains("9 digits", strShown);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select wi_Crouting_number from wi_corp_bankinginfo where wi_Crouting_number!=''").Rows.Count);
+
+            Find<Control>(frmMain, "txtRoutingNumber").Text = "075000022";
+            Find<Control>(frmMain, "txtRoutingNumberRetype").Text = "075000022";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            frmMain = Open("RALDEREXBankingInfo", strReturn);
+            Assert.Equal("075000022|4455667788", Find<Control>(frmMain, "txtRoutingNumber").Text.Trim() + "|" + Find<Control>(frmMain, "txtAccountNumber").Text.Trim());
+            frmMain.Dispose();
+        }
     }
 }
