@@ -1,0 +1,215 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Wisconsin's business screens of part 134 (NorsaVo.ZentaNex.ObneDex), each opened from the start by its type
+    /// name on a C corporation's return, as the hubs 132, 133 and 135 host them.
+    /// </summary>
+    public class WisconsinScheduleTests
+    {
+        /// <summary>A C corporation's Wisconsin return filing apportionment schedule strSchedule, and the rows the queries insert.</summary>
+        private static string NewReturn(string strSchedule, params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into ccorp_label where ccorp_name='Badger Cheese Works Inc'");
+            XMLFormConnect.XMLQuery("insert into wi_ccorp_5 where wi_ccorp_a1a2_ind='2' & wi_ccorp_app_schd='" + strSchedule + "'");
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        private static Form Open(string strScreen, string strReturn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ObneDex." + strScreen, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static T Find<T>(Control ctlParent, string strName) where T : Control
+        {
+            return (T)ctlParent.Controls.Find(strName, true).First();
+        }
+
+        private static void Click(Control ctlButton)
+        {
+            ((Button)ctlButton).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs act on the dialog named strName once it is shown (modal), from a timer the caller stops.</summary>
+        private static Timer WhenDialogOpens(string strName, Action<Form> act)
+        {
+            var tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    act(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        [Fact]
+        public void ScheduleA01SavesItsAmountsAndShowsThemAgain()
+        {
+            string strReturn = NewReturn("A-01");
+            Form frmMain = Open("RALDEREXScheduleA01", strReturn);
+            Find<Control>(frmMain, "txtWiA01ShipOut").Text = "125000";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            Assert.Equal(125000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_a01_ship_out from wi_sch_a01").Rows[0]["wi_a01_ship_out"].ToString()));
+
+            frmMain = Open("RALDEREXScheduleA01", strReturn);
+            Assert.Equal(125000, BraneNo.FormatAmount(Find<Control>(frmMain, "txtWiA01ShipOut").Text));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleA01OfAReturnFilingAnotherScheduleShowsOnlyTheNotice()
+        {
+            Form frmMain = Open("RALDEREXScheduleA01", NewReturn("A-02"));
+            Assert.True(Find<Control>(frmMain, "gbxSchStatusMsg").Visible);
+            Assert.False(Find<Control>(frmMain, "gbxInputs").Visible);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleRRefusesACreditOfNoKindAndListsOneOfAKind()
+        {
+            string strReturn = NewReturn("A-01");
+            Form frmMain = Open("RALDEREXScheduleR", strReturn);
+            Control ctlScreen = Find<Control>(frmMain, "RALDEREXScheduleR");
+            Click(ctlScreen.Controls["cmdAdd"]);
+            Find<Control>(frmMain, "txtWiResrchWageExp").Text = "40000";
+            string strShown = null;
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => { strShown = frmErrors.Text + " " + string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            Click(Find<Control>(Find<Control>(frmMain, "gbxInputs"), "cmdSave"));
+            tmrDialog.Stop();
+            Assert.Contains("research activities", strShown);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select wi_schedule_rID from wi_schedule_r").Rows.Count);
+
+            Find<CheckBox>(frmMain, "chkWiQuaResCombInd").Checked = true;
+            Click(Find<Control>(Find<Control>(frmMain, "gbxInputs"), "cmdSave"));
+            DataGridView dgvCredits = Find<DataGridView>(frmMain, "dgvWIRSummary");
+            Assert.Equal("Qualified research activities related to internal combustion engines", dgvCredits.Rows[0].Cells["wi_resrch_credit"].Value);
+            Assert.Equal(40000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_resrch_wage_exp from wi_schedule_r").Rows[0]["wi_resrch_wage_exp"].ToString()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleBdListsTheEntityItsDialogAdds()
+        {
+            Form frmMain = Open("RALDEREXScheduleBD", NewReturn("A-01"));
+            Timer tmrDialog = WhenDialogOpens("frmSTWISchEntityDetails", frmEntity =>
+            {
+                Find<Control>(frmEntity, "txtwi_sch_entityname").Text = "Fox Valley Dairy LLC";
+                Find<Control>(frmEntity, "txtwi_sch_fein").Text = "391112222";
+                Find<Control>(frmEntity, "txtwi_sch_amount").Text = "1500";
+                ((Button)Find<Control>(frmEntity, "cmdSave")).PerformClick();
+            });
+            Click(Find<Control>(Find<Control>(frmMain, "gbxInputs"), "cmdAdd"));
+            tmrDialog.Stop();
+            DataGridView dgvEntities = Find<DataGridView>(frmMain, "dgvWISchEntiytDet");
+            Assert.Equal("Fox Valley Dairy LLC|391112222", dgvEntities.Rows[0].Cells["wi_sch_entityname"].Value + "|" + dgvEntities.Rows[0].Cells["wi_sch_fein"].Value);
+            Assert.Equal("wi_busi_devlop_crdt", XMLFormConnect.XMLQuery("select wi_entity_table_name from wi_sch_entity_det").Rows[0]["wi_entity_table_name"].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleCfListsTheYearItsDialogAddsToTheChosenCredit()
+        {
+            Form frmMain = Open("RALDEREXScheduleCF", NewReturn("A-01"));
+            Click(Find<Control>(frmMain, "cmdWISCHCFSummaryAdd"));
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cbowi_schCF_info_desc").Value = "Research credit";
+            Timer tmrDialog = WhenDialogOpens("frmSTWISchCFcredit", frmYear =>
+            {
+                Find<Control>(frmYear, "txtwi_schCF_info_year").Text = "2021";
+                Find<Control>(frmYear, "txtwi_schCF_info_used_curyr").Text = "700";
+                ((Button)Find<Control>(frmYear, "cmdSave")).PerformClick();
+            });
+            Click(Find<Control>(frmMain, "cmdWISCHCFYearAdd"));
+            tmrDialog.Stop();
+            DataGridView dgvYears = Find<DataGridView>(frmMain, "dgvWICFyear");
+            Assert.Equal("2021", dgvYears.Rows[0].Cells["wi_year"].Value);
+            Assert.Equal("Research credit", XMLFormConnect.XMLQuery("select wi_schCF_info_desc from wi_schCF_info").Rows[0]["wi_schCF_info_desc"].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form4A1OfASingleReturnSavesItsSalesAndShowsThemAgain()
+        {
+            string strReturn = NewReturn("A-01", "update wi_ccorp_5 set wi_combine_ret_ind='0'");
+            Form frmMain = Open("RALDEREXForm4A1", strReturn);
+            Assert.False(Find<Control>(frmMain, "dgvWIForm4A1Summ").Visible);
+            Find<Control>(frmMain, "txtWi4A1ShippedOutside").Text = "82000";
+            Click(Find<Control>(Find<Control>(frmMain, "gbxInputs"), "cmdSave"));
+            frmMain.Dispose();
+
+            frmMain = Open("RALDEREXForm4A1", strReturn);
+            Assert.Equal(82000, BraneNo.FormatAmount(Find<Control>(frmMain, "txtWi4A1ShippedOutside").Text));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleVListsItsOtherAmountsInTheMultipleEntrySummaryAndTotalsThem()
+        {
+            Form frmMain = Open("ZenvoTecScheduleV", NewReturn("A-01",
+                "insert into wi_sch_vother where wi_other_descript='PATENT ROYALTIES' & wi_other_elrevan='250'",
+                "insert into wi_sch_vother where wi_other_descript='STATE REFUND' & wi_other_elrevan='100'"));
+            string strRows = null;
+            Timer tmrDialog = WhenDialogOpens("frmOLTSTORMultiEntrySummary", frmSummary =>
+            {
+                DataGridView dgvRows = Find<DataGridView>(frmSummary, "dgvMultiEntrySum");
+                strRows = string.Join("|", dgvRows.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)));
+                frmSummary.Close();
+            });
+            Click(Find<Control>(frmMain, "cmdWIMulEntry"));
+            tmrDialog.Stop();
+            Assert.Contains("PATENT ROYALTIES", strRows);
+            Assert.Contains("STATE REFUND", strRows);
+            Assert.Equal(350, BraneNo.FormatAmount(Find<Control>(frmMain, "lblSummaryElrevan").Text.Replace("$", "").Trim()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void BankingInformationRefusesARoutingNumberOfEightDigitsAndSavesOneOfNine()
+        {
+            string strReturn = NewReturn("A-01", "update wi_ccorp_5 set wi_refund='500'");
+            Form frmMain = Open("RALDEREXBankingInfo", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoAccountType").CheckedIndex = 0;
+            Find<Control>(frmMain, "txtRoutingNumber").Text = "07500002";
+            Find<Control>(frmMain, "txtRoutingNumberRetype").Text = "07500002";
+            Find<Control>(frmMain, "txtAccountNumber").Text = "4455667788";
+            Find<Control>(frmMain, "txtAccountNumberRetype").Text = "4455667788";
+            string strShown = null;
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrDialog.Stop();
+            Assert.Contains("9 digits", strShown);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select wi_Crouting_number from wi_corp_bankinginfo where wi_Crouting_number!=''").Rows.Count);
+
+            Find<Control>(frmMain, "txtRoutingNumber").Text = "075000022";
+            Find<Control>(frmMain, "txtRoutingNumberRetype").Text = "075000022";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            frmMain = Open("RALDEREXBankingInfo", strReturn);
+            Assert.Equal("075000022|4455667788", Find<Control>(frmMain, "txtRoutingNumber").Text.Trim() + "|" + Find<Control>(frmMain, "txtAccountNumber").Text.Trim());
+            frmMain.Dispose();
+        }
+    }
+}
