@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using NorsaVo.ZentaNex.RenvoRo;
 namespace NorsaVo.ZentaNex.TorleRio
 {
     public class BRILETRO00 : UserControl

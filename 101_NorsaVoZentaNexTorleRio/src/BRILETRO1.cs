@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
+using NorsaVo.ZentaNex.RenvoRo;
 namespace NorsaVo.ZentaNex.TorleRio
 {
 	/// <summary>

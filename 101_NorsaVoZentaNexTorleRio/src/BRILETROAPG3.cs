@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.TorleRio
 {

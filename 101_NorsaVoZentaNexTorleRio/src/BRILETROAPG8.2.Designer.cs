@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyRecSelConNycColb.Appearance = appearance330;
             this.txtNyRecSelConNycColb.AutoSize = false;
             this.txtNyRecSelConNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance331.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance331.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton94.Appearance = appearance331;
             editorButton94.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton94.Key = "SCRATCH";
@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyFeeUndManNycColb.Appearance = appearance333;
             this.txtNyFeeUndManNycColb.AutoSize = false;
             this.txtNyFeeUndManNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance334.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance334.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton95.Appearance = appearance334;
             editorButton95.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton95.Key = "SCRATCH";
@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyMarIntBroNycColb.Appearance = appearance336;
             this.txtNyMarIntBroNycColb.AutoSize = false;
             this.txtNyMarIntBroNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance337.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance337.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton96.Appearance = appearance337;
             editorButton96.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton96.Key = "SCRATCH";
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyBroCommNycColb.Appearance = appearance339;
             this.txtNyBroCommNycColb.AutoSize = false;
             this.txtNyBroCommNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance340.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance340.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton97.Appearance = appearance340;
             editorButton97.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton97.Key = "SCRATCH";
@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyIntAffCorNycCola.Appearance = appearance342;
             this.txtNyIntAffCorNycCola.AutoSize = false;
             this.txtNyIntAffCorNycCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance343.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance343.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton98.Appearance = appearance343;
             editorButton98.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton98.Key = "SCRATCH";
@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyFeeAdvSerNycCola.Appearance = appearance345;
             this.txtNyFeeAdvSerNycCola.AutoSize = false;
             this.txtNyFeeAdvSerNycCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance346.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance346.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton99.Appearance = appearance346;
             editorButton99.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton99.Key = "SCRATCH";
@@ -353,7 +353,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyOthCrdCarNycCola.Appearance = appearance348;
             this.txtNyOthCrdCarNycCola.AutoSize = false;
             this.txtNyOthCrdCarNycCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance349.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance349.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton100.Appearance = appearance349;
             editorButton100.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton100.Key = "SCRATCH";
@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyRecCrdAutNycCola.Appearance = appearance351;
             this.txtNyRecCrdAutNycCola.AutoSize = false;
             this.txtNyRecCrdAutNycCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance352.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance352.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton101.Appearance = appearance352;
             editorButton101.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton101.Key = "SCRATCH";
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyRecMerDisNycCola.Appearance = appearance354;
             this.txtNyRecMerDisNycCola.AutoSize = false;
             this.txtNyRecMerDisNycCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance355.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance355.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton102.Appearance = appearance355;
             editorButton102.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton102.Key = "SCRATCH";
@@ -486,7 +486,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNySerChaFeeNycCola.Appearance = appearance357;
             this.txtNySerChaFeeNycCola.AutoSize = false;
             this.txtNySerChaFeeNycCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance358.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance358.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton103.Appearance = appearance358;
             editorButton103.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton103.Key = "SCRATCH";
@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyIntFeePenNycCola.Appearance = appearance360;
             this.txtNyIntFeePenNycCola.AutoSize = false;
             this.txtNyIntFeePenNycCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance361.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance361.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton104.Appearance = appearance361;
             editorButton104.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton104.Key = "SCRATCH";
@@ -574,7 +574,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyRecMaiFeeNycCola.Appearance = appearance363;
             this.txtNyRecMaiFeeNycCola.AutoSize = false;
             this.txtNyRecMaiFeeNycCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance364.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance364.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton105.Appearance = appearance364;
             editorButton105.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton105.Key = "SCRATCH";

@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.ttmNYCCorp.SetUltraToolTip(this.txtNyIntFinInsEwCola, new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Tangible personal property owned", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default));
             this.txtNyIntFinInsEwCola.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             Infragistics.Win.Appearance appearance886 = new Infragistics.Win.Appearance();
-            appearance886.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance886.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton846 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton846.Appearance = appearance886;
             editorButton846.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.ttmNYCCorp.SetUltraToolTip(this.txtNyNetPhyComEwColb, new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Tangible personal property owned", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default));
             this.txtNyNetPhyComEwColb.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             Infragistics.Win.Appearance appearance889 = new Infragistics.Win.Appearance();
-            appearance889.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance889.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton847 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton847.Appearance = appearance889;
             editorButton847.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.ttmNYCCorp.SetUltraToolTip(this.txtNyNetPhyComEwCola, new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Tangible personal property owned", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default));
             this.txtNyNetPhyComEwCola.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             Infragistics.Win.Appearance appearance892 = new Infragistics.Win.Appearance();
-            appearance892.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance892.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton848 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton848.Appearance = appearance892;
             editorButton848.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.ttmNYCCorp.SetUltraToolTip(this.txtNyNetFedFunEwColb, new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Tangible personal property owned", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default));
             this.txtNyNetFedFunEwColb.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             Infragistics.Win.Appearance appearance895 = new Infragistics.Win.Appearance();
-            appearance895.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance895.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton849 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton849.Appearance = appearance895;
             editorButton849.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyIntAffCorNycColb.AutoSize = false;
             this.txtNyIntAffCorNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             Infragistics.Win.Appearance appearance899 = new Infragistics.Win.Appearance();
-            appearance899.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance899.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton850 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton850.Appearance = appearance899;
             editorButton850.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyFeeAdvSerNycColb.AutoSize = false;
             this.txtNyFeeAdvSerNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             Infragistics.Win.Appearance appearance902 = new Infragistics.Win.Appearance();
-            appearance902.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance902.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton851 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton851.Appearance = appearance902;
             editorButton851.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyOthCrdCarNycColb.AutoSize = false;
             this.txtNyOthCrdCarNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             Infragistics.Win.Appearance appearance905 = new Infragistics.Win.Appearance();
-            appearance905.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance905.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton852 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton852.Appearance = appearance905;
             editorButton852.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyRecCrdAutNycColb.AutoSize = false;
             this.txtNyRecCrdAutNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             Infragistics.Win.Appearance appearance908 = new Infragistics.Win.Appearance();
-            appearance908.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance908.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton853 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton853.Appearance = appearance908;
             editorButton853.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyRecMerDisNycColb.AutoSize = false;
             this.txtNyRecMerDisNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             Infragistics.Win.Appearance appearance911 = new Infragistics.Win.Appearance();
-            appearance911.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance911.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton854 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton854.Appearance = appearance911;
             editorButton854.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -467,7 +467,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNySerChaFeeNycColb.AutoSize = false;
             this.txtNySerChaFeeNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             Infragistics.Win.Appearance appearance914 = new Infragistics.Win.Appearance();
-            appearance914.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance914.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton855 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton855.Appearance = appearance914;
             editorButton855.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyIntFeePenNycColb.AutoSize = false;
             this.txtNyIntFeePenNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             Infragistics.Win.Appearance appearance917 = new Infragistics.Win.Appearance();
-            appearance917.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance917.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton856 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton856.Appearance = appearance917;
             editorButton856.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
@@ -559,7 +559,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyRecMaiFeeNycColb.AutoSize = false;
             this.txtNyRecMaiFeeNycColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             Infragistics.Win.Appearance appearance920 = new Infragistics.Win.Appearance();
-            appearance920.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance920.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton857 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             editorButton857.Appearance = appearance920;
             editorButton857.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 namespace NorsaVo.ZentaNex.TorleRio
 {
     /// <summary>

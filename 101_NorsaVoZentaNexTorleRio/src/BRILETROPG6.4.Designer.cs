@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyRentPropMtiNy.Appearance = appearance2;
             this.txtNyRentPropMtiNy.AutoSize = false;
             this.txtNyRentPropMtiNy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance4.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance4.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton2.Appearance = appearance4;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton2.Key = "SCRATCH";
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyColaNetGainReal.Appearance = appearance6;
             this.txtNyColaNetGainReal.AutoSize = false;
             this.txtNyColaNetGainReal.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance8.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton3.Appearance = appearance8;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton3.Key = "SCRATCH";
@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyColaSalElectri.Appearance = appearance17;
             this.txtNyColaSalElectri.AutoSize = false;
             this.txtNyColaSalElectri.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance18.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance18.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton4.Appearance = appearance18;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton4.Key = "SCRATCH";
@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNySalTanPropMtiNy.Appearance = appearance9;
             this.txtNySalTanPropMtiNy.AutoSize = false;
             this.txtNySalTanPropMtiNy.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance11.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance11.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton5.Appearance = appearance11;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton5.Key = "SCRATCH";

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using JALVOTIX;
-using NorsaVo.JALVOTIXDskForms;
-using NorsaVo.JALVOTIXDskClass;
 using NorsaVo.ZentaNex.RenvoRo;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;

@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt630.Appearance = appearance1;
             this.txtNyCt630.AutoSize = false;
             this.txtNyCt630.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance2.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance2.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton7.Appearance = appearance2;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Key = "SCRATCH";
@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyOthCdts.Appearance = appearance4;
             this.txtNyOthCdts.AutoSize = false;
             this.txtNyOthCdts.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance5.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance5.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton8.Appearance = appearance5;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Key = "SCRATCH";
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt6111.Appearance = appearance7;
             this.txtNyCt6111.AutoSize = false;
             this.txtNyCt6111.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance8.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton9.Appearance = appearance8;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton9.Key = "SCRATCH";
@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt601.AutoSize = false;
             this.txtNyCt601.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance11.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance11.Image = global::NorsaVo.ZentaNex.TorleRioResource.ow;
+            appearance11.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton10.Appearance = appearance11;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton10.Tag = "NY CT3A#Form CT-601#ny_ct3a#ny_ct601#1001";
@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt602.AutoSize = false;
             this.txtNyCt602.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance14.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance14.Image = global::NorsaVo.ZentaNex.TorleRioResource.ow;
+            appearance14.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton11.Appearance = appearance14;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton11.Tag = "NY CT3A#Form CT-602#ny_ct3a#ny_ct602#1001";
@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt603.AutoSize = false;
             this.txtNyCt603.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance17.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance17.Image = global::NorsaVo.ZentaNex.TorleRioResource.ow;
+            appearance17.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton12.Appearance = appearance17;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton12.Tag = "NY CT3A#Form CT-603#ny_ct3a#ny_ct603#1001";
@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt604.AutoSize = false;
             this.txtNyCt604.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance20.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance20.Image = global::NorsaVo.ZentaNex.TorleRioResource.ow;
+            appearance20.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton13.Appearance = appearance20;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton13.Tag = "NY CT3A#Form CT-604#ny_ct3a#ny_ct604#1001";
@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt605.AutoSize = false;
             this.txtNyCt605.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance23.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance23.Image = global::NorsaVo.ZentaNex.TorleRioResource.ow;
+            appearance23.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton14.Appearance = appearance23;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton14.Tag = "NY CT3A#Form CT-605#ny_ct3a#ny_ct605#1001";
@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt606.AutoSize = false;
             this.txtNyCt606.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance26.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance26.Image = global::NorsaVo.ZentaNex.TorleRioResource.ow;
+            appearance26.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton15.Appearance = appearance26;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton15.Tag = "NY CT3A#Form CT-606#ny_ct3a#ny_ct606#1001";
@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt607.AutoSize = false;
             this.txtNyCt607.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance29.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance29.Image = global::NorsaVo.ZentaNex.TorleRioResource.ow;
+            appearance29.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton16.Appearance = appearance29;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton16.Tag = "NY CT3A#Form CT-607#ny_ct3a#ny_ct607#1001";
@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyTotCdtsRefElig.AutoSize = false;
             this.txtNyTotCdtsRefElig.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance32.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance32.Image = global::NorsaVo.ZentaNex.TorleRioResource.ow;
+            appearance32.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton17.Appearance = appearance32;
             editorButton17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton17.Tag = "NY CT3A#Total tax Credits above that are refund eligible#ny_ct3a#ny_tot_cdts_ref_elig#" +
@@ -781,7 +781,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt633.Appearance = appearance34;
             this.txtNyCt633.AutoSize = false;
             this.txtNyCt633.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance35.Image = global::NorsaVo.ZentaNex.TorleRioResource.scratchpad;
+            appearance35.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton18.Appearance = appearance35;
             editorButton18.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton18.Key = "SCRATCH";

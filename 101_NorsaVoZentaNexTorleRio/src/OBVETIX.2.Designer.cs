@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt238.AutoSize = false;
             this.txtNyCt238.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance22.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance22.Image = global::TorleRioResource.ow;
+            appearance22.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton18.Appearance = appearance22;
             editorButton18.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton18.Tag = "NY CT3#Form CT-238#ny_ct3#ny_ct238#1001";
@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt635.Appearance = appearance24;
             this.txtNyCt635.AutoSize = false;
             this.txtNyCt635.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance25.Image = global::TorleRioResource.scratchpad;
+            appearance25.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton19.Appearance = appearance25;
             editorButton19.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton19.Key = "SCRATCH";
@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt634.Appearance = appearance27;
             this.txtNyCt634.AutoSize = false;
             this.txtNyCt634.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance28.Image = global::TorleRioResource.scratchpad;
+            appearance28.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton20.Appearance = appearance28;
             editorButton20.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton20.Key = "SCRATCH";
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt633.Appearance = appearance31;
             this.txtNyCt633.AutoSize = false;
             this.txtNyCt633.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance32.Image = global::TorleRioResource.scratchpad;
+            appearance32.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton21.Appearance = appearance32;
             editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton21.Key = "SCRATCH";
@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt236.Appearance = appearance34;
             this.txtNyCt236.AutoSize = false;
             this.txtNyCt236.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance35.Image = global::TorleRioResource.scratchpad;
+            appearance35.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.scratchpad;
             editorButton22.Appearance = appearance35;
             editorButton22.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton22.Key = "SCRATCH";
@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt606.AutoSize = false;
             this.txtNyCt606.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance39.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance39.Image = global::TorleRioResource.ow;
+            appearance39.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton23.Appearance = appearance39;
             editorButton23.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton23.Tag = "NY CT3#Form CT-606#ny_ct3#ny_ct606#1001";
@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyTotCdtsRefElig.AutoSize = false;
             this.txtNyTotCdtsRefElig.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance42.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance42.Image = global::TorleRioResource.ow;
+            appearance42.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton24.Appearance = appearance42;
             editorButton24.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton24.Tag = "NY CT3#Total tax credits above that are refund eligible#ny_ct3#ny_tot_cdts_ref_e" +
@@ -480,7 +480,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt607.AutoSize = false;
             this.txtNyCt607.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance45.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance45.Image = global::TorleRioResource.ow;
+            appearance45.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton25.Appearance = appearance45;
             editorButton25.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton25.Tag = "NY CT3#Form CT-607#ny_ct3#ny_ct607#1001";
@@ -525,7 +525,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt601.AutoSize = false;
             this.txtNyCt601.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance48.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance48.Image = global::TorleRioResource.ow;
+            appearance48.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton26.Appearance = appearance48;
             editorButton26.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton26.Tag = "NY CT3#Form CT-601#ny_ct3#ny_ct601#1001";
@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt602.AutoSize = false;
             this.txtNyCt602.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance51.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance51.Image = global::TorleRioResource.ow;
+            appearance51.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton27.Appearance = appearance51;
             editorButton27.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton27.Tag = "NY CT3#Form CT-602#ny_ct3#ny_ct602#1001";
@@ -615,7 +615,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt603.AutoSize = false;
             this.txtNyCt603.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance53.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance53.Image = global::TorleRioResource.ow;
+            appearance53.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton28.Appearance = appearance53;
             editorButton28.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton28.Tag = "NY CT3#Form CT-603#ny_ct3#ny_ct603#1001";
@@ -660,7 +660,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt604.AutoSize = false;
             this.txtNyCt604.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance55.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance55.Image = global::TorleRioResource.ow;
+            appearance55.Image = global::NorsaVo.ZentaNex.TorleRio.TorleRioResource.ow;
             editorButton29.Appearance = appearance55;
             editorButton29.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton29.Tag = "NY CT3#Form CT-604#ny_ct3#ny_ct604#1001";

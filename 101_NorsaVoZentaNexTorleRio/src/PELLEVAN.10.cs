@@ -5,8 +5,6 @@ using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo;
-using NorsaVo.DRARALIX;
-using NorsaVo.ZentaNex.SYRONO.DaldeVik;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using NorsaVo.JALVOTIXDskGeneral;
-using NorsaVo.ZentaNex.OLTSTGeneralForms;
 using NorsaVo.ZentaNex.GalnoRa;
 
 namespace NorsaVo.ZentaNex.TorleRio

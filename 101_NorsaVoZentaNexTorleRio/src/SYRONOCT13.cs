@@ -7,6 +7,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using System.Data;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.TorleRio
 {
@@ -33,13 +34,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 		#region Windows Form Designer generated code
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.ErrorProvider errproNYCCorp;
-		private System.Windows.Forms.GroupBox gbxNYCT13;
 		private System.Windows.Forms.GroupBox gbxNYSCHA;
-		private System.Windows.Forms.Label label124;
-		private System.Windows.Forms.Label label125;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt13FouYear;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt13FouMon;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt13FouDay;
 		private System.Windows.Forms.Label label122;
 		private System.Windows.Forms.Label label123;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt13ThiYear;
@@ -56,7 +51,6 @@ namespace NorsaVo.ZentaNex.TorleRio
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt13PayMon;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt13PayDay;
 		private System.Windows.Forms.Label label111;
-		private System.Windows.Forms.Label label119;
 		private System.Windows.Forms.Label label115;
 		private System.Windows.Forms.Label label116;
 		private System.Windows.Forms.Label label117;
@@ -72,9 +66,6 @@ namespace NorsaVo.ZentaNex.TorleRio
 		private System.Windows.Forms.Label label105;
 		private System.Windows.Forms.Label label106;
 		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt13SecElrevan;
-		private System.Windows.Forms.Label label100;
-		private System.Windows.Forms.Label label101;
-		private System.Windows.Forms.Label label102;
 		private System.Windows.Forms.Label label96;
 		private System.Windows.Forms.Label label97;
 		private System.Windows.Forms.Label label98;
@@ -151,19 +142,6 @@ namespace NorsaVo.ZentaNex.TorleRio
 		private System.Windows.Forms.Label label132;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt13DetYear;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt13DetMon;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyCt13DetDay;
-		private System.Windows.Forms.Label label130;
-		private System.Windows.Forms.CheckBox chkNyCt13Amd990T;
-		private System.Windows.Forms.Label label129;
-		private System.Windows.Forms.CheckBox chkNyCt13CapLoss;
-		private System.Windows.Forms.Label label128;
-		private System.Windows.Forms.CheckBox chkNyCt13FedRet;
-		private System.Windows.Forms.Label label127;
-		private System.Windows.Forms.CheckBox chkNyCt13NetOpe;
-		private System.Windows.Forms.Label label126;
-		private System.Windows.Forms.CheckBox chkNyCt13FinFed;
-		private System.Windows.Forms.Label label107;
-		private System.Windows.Forms.Label label103;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoNyCt13FedRet;
 		private System.Windows.Forms.CheckBox chkNyCt13OutNysta;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoNyCt13Amn;
@@ -228,19 +206,8 @@ namespace NorsaVo.ZentaNex.TorleRio
 		private System.Windows.Forms.Label lblMainHead;
 		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt13NumEmp;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNyCt13IntYear;
-		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNyCt13IntYear4;
-		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNyCt13IntYear3;
-		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNyCt13IntYear2;
-		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNyCt13IntYear1;
-		private System.Windows.Forms.Label label3;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt13IrsSecDed;
-		private System.Windows.Forms.Label label10;
-		private System.Windows.Forms.Label label9;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt13OtherAdd;
-		private System.Windows.Forms.Label lblNote;
 		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt13RealEw;
 		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt13InveEw;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyCt13PayElrevan;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmNYCCorp;
 		private System.Windows.Forms.GroupBox gbxFormOverrideMsg;
 		private System.Windows.Forms.Label lblWarning;
@@ -373,19 +340,19 @@ namespace NorsaVo.ZentaNex.TorleRio
 
 			// Menu items are looked up by key, so these names must match the keys in the generated
 			// menu. A missing key returns null and the handler hookup throws.
-			ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
+			ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
 
-			ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(OLTDeleteScreen_ContextMenu);
+			ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
 
-			ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(OLTHelp_ContextMenu);
+			ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
 
-			ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(OLTDoOveride_ContextMenu);
+			ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDoOveride_ContextMenu);
 			
-			ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(OLTUndoOverride_ContextMenu);
+			ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXUndoOverride_ContextMenu);
 
-			ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
+			ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
 
-			ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(OLTScratchpad_ContextMenu);
+			ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
 
 			Infragistics.Win.Misc.UltraButton cmdSave = fedContextMenu.GenerateSaveButton();
 			cmdSave.Click += new System.EventHandler(cmdSave_Click);

@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.TorleRio
 {
@@ -387,10 +388,10 @@ namespace NorsaVo.ZentaNex.TorleRio
 
 
             //Align Buttons
-            SYRONOFunction.alignButton(dgvNYShare, cmdAdd, cmdEdit, cmdDel, "V");
+            SYRONOFunction.alignButton1(dgvNYShare, cmdAdd, cmdEdit, cmdDel, "V");
             // This runs after both buttons are added to gbxSchBInfo, so the group already contains
             // them when they are aligned.
-            SYRONOFunction.alignSaveCancel(gbxSchBInfo, cmdCancel, cmdSave);
+            SYRONOFunction.alignSaveCancelButton1(gbxSchBInfo, cmdCancel, cmdSave);
 
             //Events
             asignEnterLeave(this);

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Drawing;
 using System.Data;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.TorleRio
 {

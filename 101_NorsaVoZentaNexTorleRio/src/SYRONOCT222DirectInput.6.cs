@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
+using NorsaVo.ZentaNex.RenvoRo;
 #endregion namespaces
 
 namespace NorsaVo.ZentaNex.TorleRio

@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.TorleRio
 {
@@ -640,7 +641,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 // afterwards, so a value left by this dialog does not carry over to the next
                 // screen that reads it.
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.TorleRio.frmSYRONOOverride frmOverRide = new NorsaVo.ZentaNex.TorleRio.frmSYRONOOverride(strRowID, strTableName, strFieldName, strParentName, strModFormType);
+                NorsaVo.ZentaNex.RenvoRo.frmSYRONOOverride frmOverRide = new NorsaVo.ZentaNex.RenvoRo.frmSYRONOOverride(strRowID, strTableName, strFieldName, strParentName, strModFormType);
                 frmOverRide.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {

@@ -213,16 +213,16 @@ namespace NorsaVo.ZentaNex.TorleRio
             ContextMenuStrip = fedContextMenu;
 
             //overwrite tool strip events
-            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
-            ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += OLTDeleteScreen_ContextMenu;
+            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += JALVOTIXResetScreen_ContextMenu;
+            ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += JALVOTIXDeleteScreen_ContextMenu;
             // The delete item is enabled explicitly on this screen, whatever state the generated
             // menu gives it.
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
-            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += OLTHelp_ContextMenu;
+            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += JALVOTIXHelp_ContextMenu;
 
-            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += OLTSaveButton_ContextMenu;
+            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += JALVOTIXSaveButton_ContextMenu;
 
-            ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += OLTScratchpad_ContextMenu;
+            ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += JALVOTIXScratchpad_ContextMenu;
 
             //generate external buttons
             Infragistics.Win.Misc.UltraButton cmdSubAddBuild = new Infragistics.Win.Misc.UltraButton();

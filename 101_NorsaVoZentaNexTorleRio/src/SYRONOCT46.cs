@@ -132,13 +132,13 @@ namespace NorsaVo.ZentaNex.TorleRio
             ContextMenuStrip cmnuFed = clsconmenu.GenerateContextMenu();
             this.ContextMenuStrip = cmnuFed;
             //Set Context Menu Events
-            ((ToolStripMenuItem)this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"]).Click += new System.EventHandler(OLTResetScreen_ContextMenu);
-            ((ToolStripMenuItem)this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"]).Click += new System.EventHandler(OLTDeleteScreen_ContextMenu);
-            ((ToolStripMenuItem)this.ContextMenuStrip.Items["helpToolStripMenuItem"]).Click += new System.EventHandler(OLTHelp_ContextMenu);
-            ((ToolStripMenuItem)this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"]).Click += new System.EventHandler(OLTDoOveride_ContextMenu);
-            ((ToolStripMenuItem)this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"]).Click += new System.EventHandler(OLTUndoOverride_ContextMenu);
-            ((ToolStripMenuItem)this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"]).Click += new System.EventHandler(OLTSaveButton_ContextMenu);
-            ((ToolStripMenuItem)this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"]).Click += new System.EventHandler(OLTScratchpad_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"]).Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"]).Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["helpToolStripMenuItem"]).Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"]).Click += new System.EventHandler(JALVOTIXDoOveride_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"]).Click += new System.EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"]).Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"]).Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             //Create the rehabilitation Add button
             cmdRehabAAdd = clsconmenu.GenerateAddButton();
@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
         private void llblComPrepay1_Click(object sender, EventArgs e)
         {
-            ZentaNex.RenvoRo.frmSTNYCT5 frmstnyct = new ZentaNex.RenvoRo.frmSTNYCT5();
+            frmSTNYCT5 frmstnyct = new frmSTNYCT5();
             frmstnyct.ShowDialog();
             // The shared flag decides whether the dialog's changes require recalculating the
             // refund.
@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
         private void llblComPrepay_Click(object sender, EventArgs e)
         {
-            ZentaNex.RenvoRo.frmSTNYCT5 frmstnyct = new ZentaNex.RenvoRo.frmSTNYCT5();
+            frmSTNYCT5 frmstnyct = new frmSTNYCT5();
             frmstnyct.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {

@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel; 
+using NorsaVo.ZentaNex.RenvoRo;
  
 namespace NorsaVo.ZentaNex.TorleRio
 {

@@ -2,26 +2,6 @@ namespace NorsaVo.ZentaNex.TorleRio
 {
     public partial class SYRONOCT53 : System.Windows.Forms.UserControl
     {
-        /// <summary>
-        /// therequired designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// disposing any resources in use.
-        /// </summary>
-        /// <param name="disposing">
-        /// true if managed resources should be disposed; otherwise, false.
-        /// </param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Component Designer generated code
 
         private void InitializeComponent()

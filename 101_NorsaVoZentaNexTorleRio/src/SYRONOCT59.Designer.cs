@@ -5,7 +5,6 @@ namespace NorsaVo.ZentaNex.TorleRio
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Component Designer generated code
 
@@ -2253,92 +2252,5 @@ namespace NorsaVo.ZentaNex.TorleRio
 
         #endregion
 
-        private System.Windows.Forms.GroupBox gbxStateMain;
-        private System.Windows.Forms.Label lblNyMtaSur;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.LinkLabel llblComPrepay;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyPrepayTax;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label lblNyPrepayFranTax;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyTaxWrshElrevan;
-        private System.Windows.Forms.Label label43;
-        private System.Windows.Forms.Label lblNyFranTax;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label lblMainHead;
-        private System.Windows.Forms.Label lbl22a;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label3;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyPrepayMta;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label lblNyMtaPrepaySur;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyMtaWrshElrevan;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.LinkLabel llblComPrepay1;
-        private System.Windows.Forms.ErrorProvider errproNYCCorp;
-        private System.Windows.Forms.CheckBox chkNyCt183Ind;
-        private System.Windows.Forms.CheckBox chkNyCt186PInd;
-        private System.Windows.Forms.CheckBox chkNyCt185Ind;
-        private System.Windows.Forms.CheckBox chkNyCt184RInd;
-        private System.Windows.Forms.CheckBox chkNyCt184Ind;
-        private System.Windows.Forms.CheckBox chkNyCt184MInd;
-        private System.Windows.Forms.CheckBox chkNyCt183MInd;
-        private System.Windows.Forms.CheckBox chkNyCt186PmInd;
-        private System.Windows.Forms.Label label179;
-        private System.Windows.Forms.Label label175;
-        private System.Windows.Forms.Label label174;
-        private System.Windows.Forms.Label label173;
-        private System.Windows.Forms.Label label176;
-        private System.Windows.Forms.Label label177;
-        private System.Windows.Forms.Label label178;
-        private System.Windows.Forms.Label label180;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyFouInsMonth;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyFouInsDay;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyFouInsYear;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyThdInsMonth;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyThdInsDay;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyThdInsYear;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNySecInsMonth;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNySecInsDay;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNySecInsYear;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyFirInsMonth;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyFirInsDay;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyFirInsYear;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyFouInsBussTax;
-        private System.Windows.Forms.Label label17;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyThdInsBussTax;
-        private System.Windows.Forms.Label label18;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNySecInsBussTax;
-        private System.Windows.Forms.Label label19;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyFirInsBussTax;
-        private System.Windows.Forms.Label label183;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyFouInsMtaSur;
-        private System.Windows.Forms.Label label184;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyThdInsMtaSur;
-        private System.Windows.Forms.Label label185;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNySecInsMtaSur;
-        private System.Windows.Forms.Label label186;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyFirInsMtaSur;
-        private System.Windows.Forms.Label label28;
-        private System.Windows.Forms.Label label20;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyOvrpmtCtBussTax;
-        private System.Windows.Forms.Label label21;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyOvrpmtPryrBussTax;
-        private System.Windows.Forms.Label label22;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyOvrpmtCtMtaSur;
-        private System.Windows.Forms.Label label23;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyOvrpmtPryrMtaSur;
-        private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.Label label27;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.Label label24;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNyOvrpayCtName;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyOvrpmtCtMonth;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyOvrpmtCtDay;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNyOvrpmtCtYear;
-        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmNYCCorp;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label lblNote;
     }
 }

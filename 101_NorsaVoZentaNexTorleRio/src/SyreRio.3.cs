@@ -4,6 +4,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.TorleRio
 {

@@ -11,6 +11,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.TorleRio
 {

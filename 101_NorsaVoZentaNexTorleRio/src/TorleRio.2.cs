@@ -60,13 +60,11 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                // Only controls whose type names start with one of these three namespace prefixes
-                // are removed. The state code is cut from this control's Name: two characters at
-                // offset 5, and two characters starting seven from the end. Name therefore needs
-                // at least seven characters.
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 7, 2) + "CCorp")
-                    || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5, 2) + "GeneralForms")
-                    || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5, 2) + "CorpCityTax"))
+                // The corporation's screens, the New York general (credit) forms and the city
+                // pages each stand in a namespace of their own.
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.TorleRio.")
+                    || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.RenvoRo.")
+                    || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.GalnoRa."))
                 {
                     // The closing flag is raised only while Dispose runs, so code reacting to the
                     // disposal can tell that this is a layout clear. It is lowered straight
@@ -81,7 +79,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {
-            string strHelpURL = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
+            string strHelpURL = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, "NY");
 
             // An empty string from the builder means there is no help page, and the browser is
             // left as it is.
@@ -468,7 +466,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             // The related-forms dialog opens only when there is PDF information to show.
             if (dtPdfInfo.Rows.Count > 0)
             {
-                frmTorleRioRelatedForms objfrmFedFormsList = new frmTorleRioRelatedForms(dtPdfInfo);
+                LanvoBex.frmSYRONORelatedForms objfrmFedFormsList = new LanvoBex.frmSYRONORelatedForms(dtPdfInfo);
                 objfrmFedFormsList.ShowDialog();
             }
         }

@@ -12,14 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 using Microsoft.VisualBasic;
 using Infragistics.Win.UltraWinTabControl;
 
-using JALVOTIX;
-using JALVOTIX.Constants;
-using EDSSTNYCSCCorp;
-using EDSSTFranchiseTax;
-using ZentaNex;
-using JALVOTIXFed;
 using NorsaVo.ZentaNex.RenvoRo;
-using EDSSTNYGeneralForm;
 using NorsaVo.ZentaNex.GalnoRa;
 using NorsaVo.ZentaNex.DorriNia;
 using NorsaVo.ZentaNex.DormeVan;

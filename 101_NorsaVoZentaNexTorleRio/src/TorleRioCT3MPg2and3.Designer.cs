@@ -1,3 +1,5 @@
+using NorsaVo.ZentaNex.RenvoRo;
+
 namespace NorsaVo.ZentaNex.TorleRio {
     using System;
 

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.TorleRio
 {
@@ -152,7 +153,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             cmdCancel.Name = "cmdCancel";
             cmdCancel.Text = "Cancel";
             this.gbxInfo.Controls.Add(cmdCancel);
-            SYRONOFunction.alignSaveCancel(this.gbxInfo, cmdCancel, cmdSave);
+            SYRONOFunction.alignSaveCancelButton1(this.gbxInfo, cmdCancel, cmdSave);
 
             txtNyCt31AsstDescr.Enter += new EventHandler(AfterInfraTextBoxEnter);
             txtNyCt31AsstDescr.Leave += new EventHandler(AfterInfraTextBoxLeave);

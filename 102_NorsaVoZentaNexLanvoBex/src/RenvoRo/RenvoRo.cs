@@ -57,6 +57,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
             cmdSave.Location = new Point(cmdCancel.Left - cmdSave.Width - 6, cmdCancel.Top);
         }
 
+        /// <summary>Where a screen's Save button goes: the lower right corner of its box.</summary>
+        public static Point locateSaveButton(Control gbxBox, Control cmdSave)
+        {
+            return new Point(gbxBox.Width - cmdSave.Width - 8, gbxBox.Height - cmdSave.Height - 8);
+        }
+
         /// <summary>The screen's context menu "override": opens the override of the amount box in focus (its button).</summary>
         public static void DoOverride(Control ctlActive)
         {

@@ -1,0 +1,95 @@
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win;
+using NorsaVo.EvdaRix;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.DormeVan;
+using NorsaVo.ZentaNex.DorriNia;
+using NorsaVo.ZentaNex.GalnoRa;
+using NorsaVo.ZentaNex.RenvoRo;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Windows;
+using System;
+
+namespace NorsaVo.ZentaNex.TorleRio
+{
+    // The controls and fields the pieces of BRILETROAPG6 use, declared once.
+    public partial class BRILETROAPG6
+    {
+        private System.Windows.Forms.CheckBox chkNySmalBusiFyInd;
+        private System.Windows.Forms.CheckBox chkNySmalBusiSyInd;
+        private System.ComponentModel.Container components;
+        private System.Windows.Forms.ErrorProvider errproNYCCorp;
+        private System.Windows.Forms.GroupBox gbxFormOverrideMsg;
+        private System.Windows.Forms.GroupBox gbxStateMain;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lblFormOverrideMsg;
+        private System.Windows.Forms.Label lblWarning;
+        private bool mblnErrFlag;
+        private bool mblnIsExceptionThrown;
+        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmNYCCorp;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyColaTotCapiCons;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyColaTotStocActu;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyColaTotStocHold;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyColaTotStocPres;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyColbTotCapiCons;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyColbTotStocActu;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyColbTotStocHold;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyColbTotStocPres;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyFairMarketCmbd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyRealPropMarkCmbd;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyTotAsset;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyTotAssetEli;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyTotAssetSub;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyTotLiab;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyTotLiabEli;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNyTotLiabSub;
+    }
+}
