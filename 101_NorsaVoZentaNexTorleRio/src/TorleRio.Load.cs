@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             { "CT46", typeof(SYRONOCT46) }, { "CT47", typeof(SYRONOCT47) }, { "CT222", typeof(SYRONOCT222DirectInput) },
             { "CT400", typeof(SYRONOCT400) }, { "DTF621", typeof(SYRONOCTDTF621) }, { "DTF686ATT", typeof(SYRONOCTDTF686ATT) },
             { "BANKINFO", typeof(SYRONOGenBankInfo) }, { "NYCITY", typeof(DaldeVikNYCGI) }, { "NYCEXT", typeof(DaldeVikNYCEXT) },
-            { "NYC95", typeof(DaldeVikNYC95) }, { "NYC95UTX", typeof(DaldeVikNYC95UTX) }, { "NYC96", typeof(DaldeVikNYC96) },
+            { "NYC95", typeof(DaldeVikNYC95) }, { "NYC95UTX", typeof(DaldeVikNYC95UTX) },
             { "NYC98", typeof(DaldeVikNYC98) }, { "NYC98UTX", typeof(DaldeVikNYC98UTX) }, { "NYC399", typeof(DaldeVikNYC399) },
             { "NYC399Z", typeof(DaldeVikNYC399Z) }, { "NYCUXS", typeof(DaldeVikNYCUXS) }, { "NYCUXP", typeof(DaldeVikNYCUXP) },
             { "NYCUXRB", typeof(DaldeVikNYCUXRB) }, { "CITYBANKINFO", typeof(DaldeVikNYCBankInfo) },

@@ -12,6 +12,30 @@ namespace NorsaVo.ZentaNex.TorleRio
 {
     internal static class TorleRioScreens
     {
+        /// <summary>
+        /// The program's context menu of a CT page (its reset, help, override, undo-override, save and scratch pad items; no
+        /// delete) and its Save button at the lower right of the page's box, as the CT pages that have a constructor set them.
+        /// </summary>
+        internal static void Menu(UserControl ucPage, Control gbxMain, EventHandler reset, EventHandler help, EventHandler doOverride,
+            EventHandler undoOverride, EventHandler saveItem, EventHandler scratch, EventHandler save)
+        {
+            JALVOTIXFedContextMenu objMenu = new JALVOTIXFedContextMenu();
+            ucPage.ContextMenuStrip = objMenu.GenerateContextMenu();
+            ToolStripItemCollection colItems = ucPage.ContextMenuStrip.Items;
+            colItems["resetScreenToolStripMenuItem"].Click += reset;
+            colItems["deleteScreenToolStripMenuItem"].Enabled = false;
+            colItems["helpToolStripMenuItem"].Click += help;
+            colItems["doOverrideToolStripMenuItem"].Click += doOverride;
+            colItems["undoOverrideScreenToolStripMenuItem"].Click += undoOverride;
+            colItems["saveButtonToolStripMenuItem"].Click += saveItem;
+            colItems["scratchPadToolStripMenuItem"].Click += scratch;
+            Infragistics.Win.Misc.UltraButton cmdSave = objMenu.GenerateSaveButton();
+            cmdSave.Click += save;
+            cmdSave.Name = "cmdSave";
+            cmdSave.Location = SYRONOFunction.locateSaveButton(gbxMain, cmdSave);
+            gbxMain.Controls.Add(cmdSave);
+        }
+
         /// <summary>Up and down move between the page's fields as Tab and Shift+Tab do.</summary>
         internal static void UpDownAsTab(ContainerControl ctlScreen, object sender, KeyEventArgs e)
         {
@@ -185,7 +209,17 @@ namespace NorsaVo.ZentaNex.TorleRio
 
     public partial class BRILETROSOLMERENPg4
     {
-        private void InitializeComponentPart8() { ZentaNexScreenLayout.AddUnplaced(this); }
+        /// <summary>The missing eighth piece of the layout: its amount boxes get their scratch pad buttons (the constructor tags them) and are placed.</summary>
+        private void InitializeComponentPart8()
+        {
+            foreach (System.Reflection.FieldInfo fiField in GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+            {
+                UltraMaskedEdit txtAmount = fiField.GetValue(this) as UltraMaskedEdit;
+                if (txtAmount != null && txtAmount.ButtonsRight.Count == 0)
+                    txtAmount.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Key = "SCRATCH" });
+            }
+            ZentaNexScreenLayout.AddUnplaced(this);
+        }
     }
 
     public partial class SYRONOCT46
