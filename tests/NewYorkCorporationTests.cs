@@ -84,5 +84,98 @@ namespace NorsaVo.Tests
             Assert.Equal("", string.Join("\n", lstWrong));
             frmMain.Dispose();
         }
+        /// <summary>Runs the action on the dialog of the name once it shows (modal dialogs block a test otherwise).</summary>
+        private static Timer WhenDialogOpens(string strName, Action<Form> act)
+        {
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    act(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        private static void Save(Control ucPage)
+        {
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void ASavedIncomeMovesTheRefundMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", NewReturn("132345671"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "TorleRio"), "tvwAllForms", "CT3PG4");
+            Find<Control>(ucPage, "txtNyFedTaxInc").Text = "500000";
+            Save(ucPage);
+            // Base 500,000 + 20,000 - 10,000 = 510,000 at 6.5%: 33,150; less 2,650 credits, plus 50 contributions, less 11,000 paid.
+            Assert.Equal("$ 500000 $ 2000000 $ 2650 $ 50 ($ 19550)", string.Join(" ", new[] { "lblNyEniBaseTaxElrevan", "lblNyCapBaseTaxElrevan",
+                "lblNyTaxMtiBaseElrevan", "lblNyTaxCdtsElrevan", "lblRefundOweVal" }.Select(strLabel => Find<Label>(frmMain, strLabel).Text)));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void APartDateIsRefusedAndTheSavedInstallmentShowsAgain()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", NewReturn("132345672"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TorleRio");
+            Control ucPage = Node(ucHub, "tvwAllForms", "CT3PG3");
+            Find<Control>(ucPage, "txtNyFirInsElrevan").Text = "7000";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, "cboNyOvrpayCdtMon")).SelectedIndex = 2;
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => Find<Button>(frmErrors, "cmdClose").PerformClick());
+            Save(ucPage);
+            tmrDialog.Stop();
+            Assert.Equal("5000", XMLFormConnect.XMLQuery("select ny_fir_ins_elrevan from ny_ct3").Rows[0][0].ToString());
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, "cboNyOvrpayCdtMon")).SelectedIndex = 0;
+            Save(ucPage);
+            Node(ucHub, "tvwAllForms", "CT3PG1");
+            Assert.Equal("7000.00", Find<Control>(Node(ucHub, "tvwAllForms", "CT3PG3"), "txtNyFirInsElrevan").Text.Replace(",", "").Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheCT5PrepaymentsCountAndTheCT3IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("132345673");
+            Form frmCT5 = new NorsaVo.ZentaNex.RenvoRo.frmSTNYCT5();
+            frmCT5.Show();
+            Find<TextBox>(frmCT5, "txtny_ct5_ext_payment").Text = "4,0OO";
+            Find<Button>(frmCT5, "cmdSave").PerformClick();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select * from ny_ct5").Rows.Count);
+            Find<TextBox>(frmCT5, "txtny_ct5_ext_payment").Text = "4000";
+            Find<Button>(frmCT5, "cmdSave").PerformClick();
+            new TorleRioCalculation().CalculateSTNYCCorpReturn();
+            // 410,000 at 6.5%: 26,650; less 2,650 credits, plus 50, less 11,000 installments and 4,000 with the extension.
+            Assert.Equal("9050 0", XMLFormConnect.XMLQuery("select ny_balan_due,ny_ovrpay from ny_ct3").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + drRow[1]).First());
+            Assert.Equal(new[] { "NY CT-3", "NY CT-5" }, new TorleRioFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new TorleRioPDFReturnSummary("CT3", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("EMPIRE", strWords);
+                Assert.Contains("26,650", strWords);
+                Assert.Contains("9,050", strWords);
+            }
+        }
+
+        [Theory]
+        [InlineData(100000, 25)]
+        [InlineData(100001, 75)]
+        [InlineData(2000000, 1500)]
+        [InlineData(1000000001, 200000)]
+        public void TheFixedDollarMinimumFollowsTheReceipts(double dblReceipts, double dblMinimum)
+        {
+            Assert.Equal(dblMinimum, TorleRioCalculation.FixedDollarMinimum(dblReceipts));
+        }
     }
 }
