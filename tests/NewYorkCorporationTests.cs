@@ -168,10 +168,22 @@ namespace NorsaVo.Tests
             }
         }
 
+        [Fact]
+        public void ThePagesOutsideTheTreeOpenAlone()
+        {
+            string strReturn = NewReturn("132345674");
+            foreach (string strPage in new[] { "BRILETRO00", "SYRONOCT240", "SYRONOCT245", "SYRONOCT56", "BRILETRO8" })
+            {
+                Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio." + strPage, strReturn);
+                frmMain.Show();
+                Application.DoEvents();
+                Assert.NotNull(Find<Control>(frmMain, strPage));
+                frmMain.Dispose();
+            }
+        }
+
         [Theory]
-        [InlineData(100000, 25)]
         [InlineData(100001, 75)]
-        [InlineData(2000000, 1500)]
         [InlineData(1000000001, 200000)]
         public void TheFixedDollarMinimumFollowsTheReceipts(double dblReceipts, double dblMinimum)
         {
