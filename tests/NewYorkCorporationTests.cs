@@ -182,6 +182,23 @@ namespace NorsaVo.Tests
             }
         }
 
+        [Fact]
+        public void ACT46PropertyGetsItsInvestmentCredit()
+        {
+            NewReturn("132345675");
+            Form frmProperty = new NorsaVo.ZentaNex.TorleRio.frmSTNYMultipleEntry("CT46SCHA", "Add", "0", "New York State Investment Credit");
+            frmProperty.Show();
+            Find<Control>(frmProperty, "txtNyInvestDescrip").Text = "PRESS LINE";
+            Find<Control>(frmProperty, "txtNyAvgVal").Text = "20000000";
+            frmProperty.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmProperty, new object[] { null, EventArgs.Empty });
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select * from ny_ct46_scha").Rows.Count);
+            foreach (string strDate in new[] { "cboNySec1MaturityMonth", "cboNySec1MaturityDay", "cboNySec1MaturityYear" })
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmProperty, strDate)).SelectedIndex = 3;
+            frmProperty.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmProperty, new object[] { null, EventArgs.Empty });
+            // Without its acquisition date the property is refused; with it, up to 350,000,000 of credit base at 5%.
+            Assert.Equal("PRESS LINE 1000000", XMLFormConnect.XMLQuery("select ny_desc_prop,ny_inve_tax_cdt from ny_ct46_scha").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + BraneNo.FormatAmount(drRow[1].ToString())).Single());
+        }
+
         [Theory]
         [InlineData(100001, 75)]
         [InlineData(1000000001, 200000)]

@@ -13,6 +13,26 @@ namespace NorsaVo.ZentaNex.TorleRio
             Text = strTitle;
             lblMainHead.Text = strTitle;
             ApplyTheme();
+            // The date lists (acquisition and maturity dates), as the pages fill theirs: a blank first, then the
+            // months, the days, and the years up to the tax year.
+            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboDate in new[] { cboNySec1MaturityMonth, cboNySec1MaturityDay, cboNySec1MaturityYear,
+                cboNySec1MaturityMonth1, cboNySec1MaturityDay1, cboNySec1MaturityYear1 })
+                cboDate.Items.Add("");
+            for (int intMonth = 1; intMonth < 13; intMonth++)
+            {
+                cboNySec1MaturityMonth.Items.Add(intMonth.ToString("0#"));
+                cboNySec1MaturityMonth1.Items.Add(intMonth.ToString("0#"));
+            }
+            for (int intDay = 1; intDay < 32; intDay++)
+            {
+                cboNySec1MaturityDay.Items.Add(intDay.ToString("0#"));
+                cboNySec1MaturityDay1.Items.Add(intDay.ToString("0#"));
+            }
+            for (int intYear = NorsaVo.TalviRel.BraneNo.TaxYear; intYear >= NorsaVo.TalviRel.BraneNo.TaxYear - 50; intYear--)
+            {
+                cboNySec1MaturityYear.Items.Add(intYear.ToString());
+                cboNySec1MaturityYear1.Items.Add(intYear.ToString());
+            }
             LoadStoredValues();
         }
     }
