@@ -84,6 +84,29 @@ namespace NorsaVo.Tests
             Assert.Equal("", string.Join("\n", lstWrong));
             frmMain.Dispose();
         }
+        [Fact]
+        public void TheSearchAndAPagesLinkOpenTheirFormsAndPreviousGoesBack()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", NewReturn("132345676"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TorleRio");
+            SplitContainer scPages = Find<SplitContainer>(ucHub, "SplitNaviInput");
+            Find<Control>(ucHub, "txtSearchFormVal").Text = "ct-47";
+            ucHub.GetType().GetMethod("cmdSearchForm_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            Assert.Equal("SYRONOCT47", scPages.Panel2.Controls[0].GetType().Name);
+            // A page's link to another form (as CT-3-A page 4's links do): the hub opens it and keeps the way back.
+            BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#CT46";
+            scPages.Panel2.Controls[0].Dispose();
+            Application.DoEvents();
+            Assert.Equal("SYRONOCT46", scPages.Panel2.Controls[0].GetType().Name);
+            ucHub.GetType().GetMethod("cmdPrev_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            Assert.Equal("SYRONOCT47", scPages.Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
+
         /// <summary>Runs the action on the dialog of the name once it shows (modal dialogs block a test otherwise).</summary>
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
