@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.DormeVan;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The New York C-corporation (CT-3) hub of part 101 (NorsaVo.ZentaNex.TorleRio.TorleRio), its calculation and forms.</summary>
+    public class NewYorkCorporationTests
+    {
+        private static string NewReturn(string strEIN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into ccorp_label where ccorp_ein='" + strEIN + "' & ccorp_name='EMPIRE WIDGET CORP'",
+                "insert into ny_ct3 where ny_ct_form_type_ind='1' & ny_fed_tax_inc='400000' & ny_addition_fti='20000' & ny_subtract_fti='10000' & ny_receipt='2000000' & ny_ct46='2650' & ny_fir_ins_elrevan='5000' & ny_sec_ins_elrevan='6000' & ny_gift_wild_life='50'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Clicks the node of the tag in the tree of that name; returns the page the hub shows.</summary>
+        private static Control Node(Control ucHub, string strTree, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, strTree);
+            TreeNode tnNode = tvwForms.Nodes.Find(strTag, true).First();
+            ucHub.GetType().GetMethod(strTree + "_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        /// <summary>Selects the hub's tab of the key (State, City) as a click on it does.</summary>
+        private static void Tab(Control ucHub, string strKey)
+        {
+            Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(ucHub, "infrNYFormNavHdr").Tabs[strKey].Selected = true;
+            ucHub.GetType().GetMethod("infrNYFormNavHdr_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void EachNodeOpensItsPage()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", NewReturn("132345670"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TorleRio");
+            List<string> lstWrong = new List<string>();
+            foreach (string strTree in new[] { "tvwAllForms", "tvwAllCityForms" })
+            {
+                if (strTree == "tvwAllCityForms") Tab(ucHub, "City");
+                List<TreeNode> lstNodes = new List<TreeNode>();
+                Stack<TreeNodeCollection> stkNodes = new Stack<TreeNodeCollection>(new[] { Find<TreeView>(ucHub, strTree).Nodes });
+                while (stkNodes.Count > 0)
+                    foreach (TreeNode tnNode in stkNodes.Pop()) { lstNodes.Add(tnNode); stkNodes.Push(tnNode.Nodes); }
+                foreach (TreeNode tnNode in lstNodes.Where(tnNode => tnNode.Nodes.Count == 0))
+                {
+                    try
+                    {
+                        Control ucPage = Node(ucHub, strTree, tnNode.Name);
+                        if (Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls.Count != 1) lstWrong.Add(tnNode.Name + " (pages left)");
+                    }
+                    catch (Exception ex)
+                    {
+                        lstWrong.Add(tnNode.Name + ": " + (ex.InnerException ?? ex).GetType().Name + " " + (ex.InnerException ?? ex).Message);
+                    }
+                }
+            }
+            Assert.Equal("", string.Join("\n", lstWrong));
+            frmMain.Dispose();
+        }
+        [Fact]
+        public void TheSearchAndAPagesLinkOpenTheirFormsAndPreviousGoesBack()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", NewReturn("132345676"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TorleRio");
+            SplitContainer scPages = Find<SplitContainer>(ucHub, "SplitNaviInput");
+            Find<Control>(ucHub, "txtSearchFormVal").Text = "ct-47";
+            ucHub.GetType().GetMethod("cmdSearchForm_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            Assert.Equal("SYRONOCT47", scPages.Panel2.Controls[0].GetType().Name);
+            // A page's link to another form (as CT-3-A page 4's links do): the hub opens it and keeps the way back.
+            BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#CT46";
+            scPages.Panel2.Controls[0].Dispose();
+            Application.DoEvents();
+            Assert.Equal("SYRONOCT46", scPages.Panel2.Controls[0].GetType().Name);
+            ucHub.GetType().GetMethod("cmdPrev_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            Assert.Equal("SYRONOCT47", scPages.Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Runs the action on the dialog of the name once it shows (modal dialogs block a test otherwise).</summary>
+        private static Timer WhenDialogOpens(string strName, Action<Form> act)
+        {
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    act(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        private static void Save(Control ucPage)
+        {
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void ASavedIncomeMovesTheRefundMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", NewReturn("132345671"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "TorleRio"), "tvwAllForms", "CT3PG4");
+            Find<Control>(ucPage, "txtNyFedTaxInc").Text = "500000";
+            Save(ucPage);
+            // Base 500,000 + 20,000 - 10,000 = 510,000 at 6.5%: 33,150; less 2,650 credits, plus 50 contributions, less 11,000 paid.
+            Assert.Equal("$ 500000 $ 2000000 $ 2650 $ 50 ($ 19550)", string.Join(" ", new[] { "lblNyEniBaseTaxElrevan", "lblNyCapBaseTaxElrevan",
+                "lblNyTaxMtiBaseElrevan", "lblNyTaxCdtsElrevan", "lblRefundOweVal" }.Select(strLabel => Find<Label>(frmMain, strLabel).Text)));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void APartDateIsRefusedAndTheSavedInstallmentShowsAgain()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", NewReturn("132345672"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TorleRio");
+            Control ucPage = Node(ucHub, "tvwAllForms", "CT3PG3");
+            Find<Control>(ucPage, "txtNyFirInsElrevan").Text = "7000";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, "cboNyOvrpayCdtMon")).SelectedIndex = 2;
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => Find<Button>(frmErrors, "cmdClose").PerformClick());
+            Save(ucPage);
+            tmrDialog.Stop();
+            Assert.Equal("5000", XMLFormConnect.XMLQuery("select ny_fir_ins_elrevan from ny_ct3").Rows[0][0].ToString());
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, "cboNyOvrpayCdtMon")).SelectedIndex = 0;
+            Save(ucPage);
+            Node(ucHub, "tvwAllForms", "CT3PG1");
+            Assert.Equal("7000.00", Find<Control>(Node(ucHub, "tvwAllForms", "CT3PG3"), "txtNyFirInsElrevan").Text.Replace(",", "").Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheCT5PrepaymentsCountAndTheCT3IsWrittenWithTheReturnsValues()
+        {
+            NewReturn("132345673");
+            Form frmCT5 = new NorsaVo.ZentaNex.RenvoRo.frmSTNYCT5();
+            frmCT5.Show();
+            Find<TextBox>(frmCT5, "txtny_ct5_ext_payment").Text = "4,0OO";
+            Find<Button>(frmCT5, "cmdSave").PerformClick();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select * from ny_ct5").Rows.Count);
+            Find<TextBox>(frmCT5, "txtny_ct5_ext_payment").Text = "4000";
+            Find<Button>(frmCT5, "cmdSave").PerformClick();
+            new TorleRioCalculation().CalculateSTNYCCorpReturn();
+            // 410,000 at 6.5%: 26,650; less 2,650 credits, plus 50, less 11,000 installments and 4,000 with the extension.
+            Assert.Equal("9050 0", XMLFormConnect.XMLQuery("select ny_balan_due,ny_ovrpay from ny_ct3").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + drRow[1]).First());
+            Assert.Equal(new[] { "NY CT-3", "NY CT-5" }, new TorleRioFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new TorleRioPDFReturnSummary("CT3", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("EMPIRE", strWords);
+                Assert.Contains("26,650", strWords);
+                Assert.Contains("9,050", strWords);
+            }
+        }
+
+        [Fact]
+        public void ThePagesOutsideTheTreeOpenAlone()
+        {
+            string strReturn = NewReturn("132345674");
+            foreach (string strPage in new[] { "BRILETRO00", "SYRONOCT240", "SYRONOCT245", "SYRONOCT56", "BRILETRO8" })
+            {
+                Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio." + strPage, strReturn);
+                frmMain.Show();
+                Application.DoEvents();
+                Assert.NotNull(Find<Control>(frmMain, strPage));
+                frmMain.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ACT46PropertyGetsItsInvestmentCredit()
+        {
+            NewReturn("132345675");
+            Form frmProperty = new NorsaVo.ZentaNex.TorleRio.frmSTNYMultipleEntry("CT46SCHA", "Add", "0", "New York State Investment Credit");
+            frmProperty.Show();
+            Find<Control>(frmProperty, "txtNyInvestDescrip").Text = "PRESS LINE";
+            Find<Control>(frmProperty, "txtNyAvgVal").Text = "20000000";
+            frmProperty.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmProperty, new object[] { null, EventArgs.Empty });
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select * from ny_ct46_scha").Rows.Count);
+            foreach (string strDate in new[] { "cboNySec1MaturityMonth", "cboNySec1MaturityDay", "cboNySec1MaturityYear" })
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmProperty, strDate)).SelectedIndex = 3;
+            frmProperty.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmProperty, new object[] { null, EventArgs.Empty });
+            // Without its acquisition date the property is refused; with it, up to 350,000,000 of credit base at 5%.
+            Assert.Equal("PRESS LINE 1000000", XMLFormConnect.XMLQuery("select ny_desc_prop,ny_inve_tax_cdt from ny_ct46_scha").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + BraneNo.FormatAmount(drRow[1].ToString())).Single());
+        }
+
+        [Theory]
+        [InlineData(100001, 75)]
+        [InlineData(1000000001, 200000)]
+        public void TheFixedDollarMinimumFollowsTheReceipts(double dblReceipts, double dblMinimum)
+        {
+            Assert.Equal(dblMinimum, TorleRioCalculation.FixedDollarMinimum(dblReceipts));
+        }
+    }
+}
