@@ -1,4 +1,3 @@
-using EstimationGE;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.DraveRex;
 using System;
@@ -1339,7 +1338,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             this.txtWiFedresearchSt.AutoSize = false;
             this.txtWiFedresearchSt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance43.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance43.Image = RALDEREXResource.ow;
+            appearance43.Image = ObneDex.RALDEREXResource.ow;
             editorButton1.Appearance = appearance43;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton1.Tag = "Form C#Schedule 4W#wi_ccorp_4part2#wi_fedresearch_st#1001";
@@ -1388,7 +1387,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             this.txtWiTotadditionsSt.AutoSize = false;
             this.txtWiTotadditionsSt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance46.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance46.Image = RALDEREXResource.ow;
+            appearance46.Image = ObneDex.RALDEREXResource.ow;
             editorButton2.Appearance = appearance46;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton2.Tag = "Form C#Schedule V#wi_ccorp_4part2#wi_totadditions_st#1001";

@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             {
                 mblnIsBlockValidation = false;
                 valvaNix obfrmErrMsg;
-                obfrmErrMsg = new valvaNix(this.Name.Substring(5, 2), this.Name.Substring(5, this.Name.Length - 5), dtParErrs);
+                obfrmErrMsg = new valvaNix("WI", this.Name.Substring(5, this.Name.Length - 5), dtParErrs);
                 obfrmErrMsg.ShowDialog();
                 if (obfrmErrMsg.mblnContinueWithErrors == true)
                 {
@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         strIndPen = strArrTag[3];
                         strStPenCode = "1001";
                         frmZentaNexScratchPad frmScratchPad;
-                        frmScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strKeyCode, strPageID, strControlName, strIndPen, strStPenCode);
+                        frmScratchPad = new frmZentaNexScratchPad("WI", strKeyCode, strPageID, strControlName, strIndPen, strStPenCode);
                         frmScratchPad.ShowDialog();
                         if (frmScratchPad.gblnNeedToCallCalculation == true)
                         {
@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     {
                         dtHelpfileName.Rows.Add(strHelpFileName);
                     }
-                    frmHelpShow frmHelpShowObj = new frmHelpShow(this.Name.Substring(5, 2), dtHelpfileName);
+                    frmHelpShow frmHelpShowObj = new frmHelpShow("WI", dtHelpfileName);
                     frmHelpShowObj.ShowDialog();
                 }
             }

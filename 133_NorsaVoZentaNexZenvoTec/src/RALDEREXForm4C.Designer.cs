@@ -159,7 +159,7 @@ public System.Data.DataTable GetSTRelatedPDFS()
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit tmpTxtBox = TmpTxt;
 
             Infragistics.Win.UltraWinEditors.EditorButton currentButton = new Infragistics.Win.UltraWinEditors.EditorButton();
-            currentButton.Appearance.Image = RALDEREXResource.scratchpad;
+            currentButton.Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
             currentButton.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FormFieldButtonAppearance;
             currentButton.Key = "SCRATCH";
             currentButton.Tag = tmpFormName + tmpDel + tmpTxtValue + tmpDel + tmpTableName + tmpDel + tmpFieldName + tmpDel + tmpParentID;

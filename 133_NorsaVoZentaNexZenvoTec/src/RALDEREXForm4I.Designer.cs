@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             appearance2.TextVAlignAsString = "Bottom";
             this.txtWiForm4INetGainIns.Appearance = appearance2;
             this.txtWiForm4INetGainIns.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance3.Image = RALDEREXResource.scratchpad;
+            appearance3.Image = ObneDex.RALDEREXResource.scratchpad;
             editorButton1.Appearance = appearance3;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorder3DOnMouseOver;
             editorButton1.Key = "SCRATCH";
@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             appearance7.TextVAlignAsString = "Bottom";
             this.txtWiForm4IInsGrossPrem.Appearance = appearance7;
             this.txtWiForm4IInsGrossPrem.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance8.Image = RALDEREXResource.scratchpad;
+            appearance8.Image = ObneDex.RALDEREXResource.scratchpad;
             editorButton2.Appearance = appearance8;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorder3DOnMouseOver;
             editorButton2.Key = "SCRATCH";
@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             appearance15.TextVAlignAsString = "Bottom";
             this.txtWiForm4IDivInc.Appearance = appearance15;
             this.txtWiForm4IDivInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance16.Image = RALDEREXResource.scratchpad;
+            appearance16.Image = ObneDex.RALDEREXResource.scratchpad;
             editorButton3.Appearance = appearance16;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorder3DOnMouseOver;
             editorButton3.Key = "SCRATCH";
@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             appearance5.TextVAlignAsString = "Bottom";
             this.txtWiForm4ILossCarryFwd.Appearance = appearance5;
             this.txtWiForm4ILossCarryFwd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance9.Image = RALDEREXResource.scratchpad;
+            appearance9.Image = ObneDex.RALDEREXResource.scratchpad;
             editorButton4.Appearance = appearance9;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorder3DOnMouseOver;
             editorButton4.Key = "SCRATCH";
@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             appearance13.TextVAlignAsString = "Bottom";
             this.txtWiForm4INetGainOp.Appearance = appearance13;
             this.txtWiForm4INetGainOp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance17.Image = RALDEREXResource.scratchpad;
+            appearance17.Image = ObneDex.RALDEREXResource.scratchpad;
             editorButton5.Appearance = appearance17;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorder3DOnMouseOver;
             editorButton5.Key = "SCRATCH";
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             appearance21.TextVAlignAsString = "Bottom";
             this.txtWiForm4IInsFedTaxinc.Appearance = appearance21;
             this.txtWiForm4IInsFedTaxinc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance22.Image = RALDEREXResource.scratchpad;
+            appearance22.Image = ObneDex.RALDEREXResource.scratchpad;
             editorButton6.Appearance = appearance22;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorder3DOnMouseOver;
             editorButton6.Key = "SCRATCH";
@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             appearance19.TextVAlignAsString = "Bottom";
             this.txtWiForm4IAddFedDed.Appearance = appearance19;
             this.txtWiForm4IAddFedDed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance20.Image = RALDEREXResource.scratchpad;
+            appearance20.Image = ObneDex.RALDEREXResource.scratchpad;
             editorButton7.Appearance = appearance20;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorder3DOnMouseOver;
             editorButton7.Key = "SCRATCH";

@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 mblnIsBlockValidation = false;
                 // Validation currently collects no errors, so this dialog never opens. Choosing to
                 // continue with errors clears the flag so the save can go ahead.
-                valvaNix frmFormErrMsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrList);
+                valvaNix frmFormErrMsg = new valvaNix("WI".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrList);
                 frmFormErrMsg.ShowDialog();
                 if (frmFormErrMsg.mblnContinueWithErrors == true)
                 {
@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                             strIntiSeq = strSplittedArgs[3];
                             strStateID = "1001";
 
-                            frmZentaNexScratchPad frmScrachPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormNo, strTableName, strFieldName, strIntiSeq, strStateID);
+                            frmZentaNexScratchPad frmScrachPad = new frmZentaNexScratchPad("WI", strFormNo, strTableName, strFieldName, strIntiSeq, strStateID);
                             frmScrachPad.ShowDialog();
 
                             // Recalculation and reload run only when the scratch pad reports a
@@ -501,9 +501,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         dtHeltInfo.Rows.Add(new object[] { strHelpControls });
                     }
 
-                    // this.Name.Substring(5, 2) takes the two characters after "OLTST", which here
-                    // are "WI". Renaming the control changes which state is passed.
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHeltInfo);
+                    frmHelpShow frmHelp = new frmHelpShow("WI", dtHeltInfo);
                     frmHelp.ShowDialog();
                 }
             }

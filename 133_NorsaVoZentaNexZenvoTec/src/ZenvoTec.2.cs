@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     }
                 case "FRM4N":
                     {
-                        RALDEREXForm4N ctrlSTForm4N = new RALDEREXForm4N();
+                        ObneDex.RALDEREXFormN ctrlSTForm4N = new ObneDex.RALDEREXFormN();
                         fnUserControlAction(ctrlSTForm4N);
 
                         ctrlSTForm4N.Dock = DockStyle.Fill;

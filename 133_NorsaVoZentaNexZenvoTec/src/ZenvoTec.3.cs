@@ -459,10 +459,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             StringBuilder sbAppendContent = new StringBuilder();
             for (int intRow = 0; intRow < dtHelpFile.Rows.Count; intRow++)
             {
-                // The path uses characters 5 and 6 of this control's Name twice (folder and file
-                // prefix), so Name must be at least 7 characters long. Files that do not exist are
-                // skipped.
-                strFilePath = BraneNo.gstrApplicationStartPath + "/faq/" + this.Name.Substring(5, 2) + "/FAQ" + this.Name.Substring(5, 2) + dtHelpFile.Rows[intRow]["FileName"].ToString().Trim() + ".htm";
+                // The path uses the state's code twice (folder and file prefix). Files that do not
+                // exist are skipped.
+                strFilePath = BraneNo.gstrApplicationStartPath + "/faq/" + "WI" + "/FAQ" + "WI" + dtHelpFile.Rows[intRow]["FileName"].ToString().Trim() + ".htm";
                 if (File.Exists(strFilePath))
                 {
 

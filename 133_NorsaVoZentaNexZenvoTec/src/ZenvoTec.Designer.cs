@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 			// 
 			this.cmdPanelSetup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			appearance2.BackColor = System.Drawing.Color.Gainsboro;
-			appearance2.Image = global::NorsaVo.ZentaNex.RALDEREXResource.ManagePanels;
+			appearance2.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.ManagePanels;
 			this.cmdPanelSetup.Appearance = appearance2;
 			this.cmdPanelSetup.BackColorInternal = System.Drawing.Color.Gainsboro;
 			this.cmdPanelSetup.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 			// cmdFirst
 			// 
 			appearance3.BackColor = System.Drawing.Color.Gainsboro;
-			appearance3.Image = global::NorsaVo.ZentaNex.RALDEREXResource.first1;
+			appearance3.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.first1;
 			this.cmdFirst.Appearance = appearance3;
 			this.cmdFirst.BackColorInternal = System.Drawing.Color.Gainsboro;
 			this.cmdFirst.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 			// cmdPrev
 			// 
 			appearance4.BackColor = System.Drawing.Color.Gainsboro;
-			appearance4.Image = global::NorsaVo.ZentaNex.RALDEREXResource.prev1;
+			appearance4.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.prev1;
 			this.cmdPrev.Appearance = appearance4;
 			this.cmdPrev.BackColorInternal = System.Drawing.Color.Gainsboro;
 			this.cmdPrev.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 			// cmdLast
 			// 
 			appearance5.BackColor = System.Drawing.Color.Gainsboro;
-			appearance5.Image = global::NorsaVo.ZentaNex.RALDEREXResource.last1;
+			appearance5.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.last1;
 			this.cmdLast.Appearance = appearance5;
 			this.cmdLast.BackColorInternal = System.Drawing.Color.Gainsboro;
 			this.cmdLast.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 			// cmdNext
 			// 
 			appearance6.BackColor = System.Drawing.Color.Gainsboro;
-			appearance6.Image = global::NorsaVo.ZentaNex.RALDEREXResource.next4;
+			appearance6.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.next4;
 			this.cmdNext.Appearance = appearance6;
 			this.cmdNext.BackColorInternal = System.Drawing.Color.Gainsboro;
 			this.cmdNext.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 			// cmdShowPDFMinMax
 			// 
 			appearance8.BackColor = System.Drawing.Color.White;
-			appearance8.Image = global::NorsaVo.ZentaNex.RALDEREXResource.min;
+			appearance8.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.min;
 			this.cmdShowPDFMinMax.Appearance = appearance8;
 			this.cmdShowPDFMinMax.BackColorInternal = System.Drawing.Color.White;
 			this.cmdShowPDFMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 			// cmdSTRelatedForms
 			// 
 			appearance9.BackColor = System.Drawing.Color.White;
-			appearance9.Image = global::NorsaVo.ZentaNex.RALDEREXResource.pdf1;
+			appearance9.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.pdf1;
 			this.cmdSTRelatedForms.Appearance = appearance9;
 			this.cmdSTRelatedForms.BackColorInternal = System.Drawing.Color.White;
 			this.cmdSTRelatedForms.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 			// 
 			// cmdSearchForm
 			// 
-			appearance10.Image = global::NorsaVo.ZentaNex.RALDEREXResource.go2;
+			appearance10.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.go2;
 			this.cmdSearchForm.Appearance = appearance10;
 			this.cmdSearchForm.BackColorInternal = System.Drawing.Color.White;
 			this.cmdSearchForm.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonBorderless;
@@ -971,7 +971,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 			// cmdRefundMeterMinMax
 			// 
 			appearance11.BackColor = System.Drawing.Color.White;
-			appearance11.Image = global::NorsaVo.ZentaNex.RALDEREXResource.min;
+			appearance11.Image = global::NorsaVo.ZentaNex.ObneDex.RALDEREXResource.min;
 			this.cmdRefundMeterMinMax.Appearance = appearance11;
 			this.cmdRefundMeterMinMax.BackColorInternal = System.Drawing.Color.White;
 			this.cmdRefundMeterMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;

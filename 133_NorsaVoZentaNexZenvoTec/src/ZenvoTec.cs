@@ -705,8 +705,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
         #region Common Functions
 
         /// <summary>
-        /// Disposes each control in Panel2 whose type is in this return's namespace or its
-        /// GeneralForms namespace. Name must be at least 7 characters for Substring.
+        /// Disposes each control in Panel2 whose type is in this return's namespace or in the
+        /// shared Wisconsin screens' namespace (ObneDex).
         /// blnCanAddNextCtrl becomes true only if something was disposed, and nothing here sets it
         /// back to false.
         /// </summary>
@@ -714,7 +714,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
         {
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + Name) || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + (Name.Substring(0, 7)) + "GeneralForms"))
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + Name) || SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.ObneDex"))
                 {
                     // gblnIsReturnClosing is set only for the length of each Dispose call.
                     BraneNo.gblnIsReturnClosing = true;

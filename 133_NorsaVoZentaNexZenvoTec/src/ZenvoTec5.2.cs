@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             if (mblnErrFlag && DTErrMess.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix OFEM = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), DTErrMess);
+                valvaNix OFEM = new valvaNix("WI".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), DTErrMess);
                 OFEM.ShowDialog();
                 if (OFEM.mblnContinueWithErrors)
                 {
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         strQualifier = strtagValues[2];
                         strInstance = strtagValues[3];
                         strForm = "1001";
-                        frmZentaNexScratchPad ofcsp = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strField, strScrTable, strQualifier, strInstance, strForm);
+                        frmZentaNexScratchPad ofcsp = new frmZentaNexScratchPad("WI", strField, strScrTable, strQualifier, strInstance, strForm);
                         ofcsp.ShowDialog();
                         if (ofcsp.gblnNeedToCallCalculation)
                         {
@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     {
                         dtHelp.Rows.Add(strHelp);
                     }
-                    frmHelpShow frmShowHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
+                    frmHelpShow frmShowHelp = new frmHelpShow("WI", dtHelp);
                     frmShowHelp.ShowDialog();
                 }
             }

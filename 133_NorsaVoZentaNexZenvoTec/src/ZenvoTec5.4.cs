@@ -5,7 +5,6 @@ namespace NorsaVo.ZentaNex.ZenvoTec {
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
     using TalviRel;
-    using ZentaNex.RALDEREXDataSet;
     using ZentaNex.ObneDex;
     using System;
     using System.ComponentModel;
@@ -308,8 +307,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec {
             this.rdoWItangind.BeginInit();
             this.rdoManuflocind.BeginInit();
             this.txtWiincontname.BeginInit();
-            this.dgvWIOwn.BeginInit();
-            this.errproSTWI.BeginInit();
+            ((ISupportInitialize)this.dgvWIOwn).BeginInit();
+            ((ISupportInitialize)this.errproSTWI).BeginInit();
             base.SuspendLayout();
             this.gbxInputs.Controls.Add(this.rdoFed8886FiledInd);
             this.gbxInputs.Controls.Add(this.label51);
@@ -2572,8 +2571,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec {
             this.rdoWItangind.EndInit();
             this.rdoManuflocind.EndInit();
             this.txtWiincontname.EndInit();
-            this.dgvWIOwn.EndInit();
-            this.errproSTWI.EndInit();
+            ((ISupportInitialize)this.dgvWIOwn).EndInit();
+            ((ISupportInitialize)this.errproSTWI).EndInit();
             base.ResumeLayout(false);
         }
     }

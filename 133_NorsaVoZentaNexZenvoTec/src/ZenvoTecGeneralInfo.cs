@@ -538,10 +538,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             if (mblnErrFlag == true && dtErrTble.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // Both arguments are cut from this control's Name at fixed offsets. For
-                // "ZenvoTecGeneralInfo" they give "or" and "orGeneralInfo". The Name must be at
-                // least 7 characters long, or Substring throws.
-                valvaNix oltfrmErrMesg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrTble);
+                valvaNix oltfrmErrMesg = new valvaNix("WI".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrTble);
                 oltfrmErrMesg.ShowDialog();
                 if (oltfrmErrMesg.mblnContinueWithErrors == true)
                 {
@@ -608,7 +605,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         // button Tag.
                         strParentID = "1001";
                         BraneNo.gstrRegionName = "OLTSTScRatchPad";
-                        frmZentaNexScratchPad oltStScratchp = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFromFormName, strDtTble, strDbFld, strDesc, strParentID);
+                        frmZentaNexScratchPad oltStScratchp = new frmZentaNexScratchPad("WI", strFromFormName, strDtTble, strDbFld, strDesc, strParentID);
                         oltStScratchp.ShowDialog();
                         // The refund meter and reload run only when the scratch pad reports a
                         // change that needs recalculation.
@@ -685,7 +682,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         dtHelpTble.Rows.Add(strTagFields);
                     }
 
-                    frmHelpShow frmHlpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpTble);
+                    frmHelpShow frmHlpShow = new frmHelpShow("WI", dtHelpTble);
                     frmHlpShow.ShowDialog();
                 }
             }

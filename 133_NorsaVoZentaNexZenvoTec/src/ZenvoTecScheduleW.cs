@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             if (mblnErrFlag == true && dtErrMsgs.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix FormErrMsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMsgs);
+                valvaNix FormErrMsg = new valvaNix("WI".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMsgs);
                 FormErrMsg.ShowDialog();
                 if (FormErrMsg.mblnContinueWithErrors)
                 {
@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                             strDCFormTableName = Values[2];
                             strCtrlTableName = Values[3];
                             strRecordVal = "1001";
-                            frmZentaNexScratchPad fr = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strScratchPadType, strMainFormTableName,strDCFormTableName, strCtrlTableName, strRecordVal);
+                            frmZentaNexScratchPad fr = new frmZentaNexScratchPad("WI", strScratchPadType, strMainFormTableName,strDCFormTableName, strCtrlTableName, strRecordVal);
                             fr.ShowDialog();
                             if (fr.gblnNeedToCallCalculation)
                             {
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     {
                         HelpVals.Rows.Add(strHelp);
                     }
-                    frmHelpShow frmHelpShowForm = new frmHelpShow(this.Name.Substring(5, 2), HelpVals);
+                    frmHelpShow frmHelpShowForm = new frmHelpShow("WI", HelpVals);
                     frmHelpShowForm.ShowDialog();
                 }
             }

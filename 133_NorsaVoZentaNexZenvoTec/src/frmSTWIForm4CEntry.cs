@@ -90,8 +90,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
         private void IntializeControls()
         {
             string scratchpadKey = "SCRATCH";
-            txtWiNetincSt.ButtonsRight[0].Appearance.Image = RALDEREXResource.scratchpad;
-            txtWiNetincOut.ButtonsRight[0].Appearance.Image = RALDEREXResource.scratchpad;
+            txtWiNetincSt.ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
+            txtWiNetincOut.ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
             txtWiNetincSt.ButtonsRight[0].Key = scratchpadKey;
             txtWiNetincOut.ButtonsRight[0].Key = scratchpadKey;
             txtWiNetincSt.ButtonsRight[0].Tag = "WI Form C#Wisconsin Amount.#wi_ccorp_4c#wi_netinc_st#1001";

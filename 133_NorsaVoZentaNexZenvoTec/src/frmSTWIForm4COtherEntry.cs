@@ -112,8 +112,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 		private void IntializeControls()
 		{
 			string key = "SCRATCH";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(object)txtWiOtherElrevanSt).ButtonsRight[0].Appearance.Image = RALDEREXResource.scratchpad;
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(object)txtWiOtherElrevanOut).ButtonsRight[0].Appearance.Image = RALDEREXResource.scratchpad;
+			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(object)txtWiOtherElrevanSt).ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
+			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(object)txtWiOtherElrevanOut).ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
 			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(object)txtWiOtherElrevanSt).ButtonsRight[0].Key = key;
 			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(object)txtWiOtherElrevanOut).ButtonsRight[0].Key = key;
 			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(object)txtWiOtherElrevanSt).ButtonsRight[0].Tag = "WI Form 4C Other#Wisconsin Amount.#wi_ccorp_4part2_other#wi_other_elrevan_st#1001";

@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     {
                         oHelpFileNames.Rows.Add(strhelpFileNames);
                     }
-                    frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), oHelpFileNames);
+                    frmHelpShow ofrmHelpShow = new frmHelpShow("WI", oHelpFileNames);
                     ofrmHelpShow.ShowDialog();
                 }
 

@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         {
                         curTable.Rows.Add(HelpName);
                         }
-                    frmHelpShow jalvotixHlpShow = new frmHelpShow(this.Name.Substring(5, 2), curTable);
+                    frmHelpShow jalvotixHlpShow = new frmHelpShow("WI", curTable);
                     jalvotixHlpShow.ShowDialog();
                     }
                 }
@@ -624,7 +624,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         {
                         curTable.Rows.Add(HelpName);
                         }
-                    frmHelpShow jalvotixHlpShow = new frmHelpShow(this.Name.Substring(5, 2), curTable);
+                    frmHelpShow jalvotixHlpShow = new frmHelpShow("WI", curTable);
                     jalvotixHlpShow.ShowDialog();
                     }
                 }

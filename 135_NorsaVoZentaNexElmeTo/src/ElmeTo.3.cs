@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
             for (int i = 0; i < dtHelpFile.Rows.Count; i++)
             {
                 //  Faq Path for STATE USER CONTROL
-                strFilePath = BraneNo.gstrApplicationStartPath + @"/faq/" + this.Name.Substring(5, 2) + "/FAQ" + this.Name.Substring(5, 2) + dtHelpFile.Rows[i]["FileName"].ToString().Trim() + ".htm";
+                strFilePath = BraneNo.gstrApplicationStartPath + @"/faq/" + "WI" + "/FAQ" + "WI" + dtHelpFile.Rows[i]["FileName"].ToString().Trim() + ".htm";
                 
                 if (File.Exists(strFilePath))
                 {

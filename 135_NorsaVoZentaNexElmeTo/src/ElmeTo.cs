@@ -714,10 +714,9 @@ namespace NorsaVo.ZentaNex.ElmeTo
 			for (int iCtrlIndex = 0; iCtrlIndex < SplitNaviInput.Panel2.Controls.Count; iCtrlIndex++)
 			{
 				// Only controls whose type lives in this return's namespace, or in the
-				// GeneralForms namespace built from the first 7 characters of this control's Name,
-				// are disposed. gblnIsReturnClosing is true while each one is disposed.
+				// shared Wisconsin screens' namespace (ObneDex), are disposed. gblnIsReturnClosing is true while each one is disposed.
 				if (SplitNaviInput.Panel2.Controls[iCtrlIndex].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name) ||
-					SplitNaviInput.Panel2.Controls[iCtrlIndex].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms"))
+					SplitNaviInput.Panel2.Controls[iCtrlIndex].GetType().ToString().StartsWith("NorsaVo.ZentaNex.ObneDex"))
 				{
 					BraneNo.gblnIsReturnClosing = true;
 					SplitNaviInput.Panel2.Controls[iCtrlIndex].Dispose();

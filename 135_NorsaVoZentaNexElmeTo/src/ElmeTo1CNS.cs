@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 {
                     dtMultiDel.Rows.Add(dgvWI1CNS["wi_sch2_ssn", intRowCount].Value.ToString(), dgvWI1CNS["wi_sch2_name", intRowCount].Value.ToString(), dgvWI1CNS["wi_scorp_sch2ID", intRowCount].Value.ToString());
                 }
-                frmMultiEntryDelete frmMEDel = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + Name.Substring(5, Name.Length - 5).ToString(), false, dtMultiDel);
+                frmMultiEntryDelete frmMEDel = new frmMultiEntryDelete("WI".ToString(), "FORM - " + Name.Substring(5, Name.Length - 5).ToString(), false, dtMultiDel);
                 frmMEDel.ShowDialog();
                 if (frmMEDel.gstrcolSelectedRecID.Count > 0)
                 {
@@ -605,7 +605,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
             if (mblnErrFlag == true && dtStoreErr.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix jalriFenErrMsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtStoreErr);
+                valvaNix jalriFenErrMsg = new valvaNix("WI".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtStoreErr);
                 jalriFenErrMsg.ShowDialog();
                 if (jalriFenErrMsg.mblnContinueWithErrors == true)
                 {
@@ -651,7 +651,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 
                             strSummaryIDValue = mintRecordID.ToString();
 
-                            frmZentaNexScratchPad objSTFederalScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2).ToString(), strScratchPadTag, strSummaryID, strTableName, strColumnName, strSummaryIDValue);
+                            frmZentaNexScratchPad objSTFederalScratchPad = new frmZentaNexScratchPad("WI".ToString(), strScratchPadTag, strSummaryID, strTableName, strColumnName, strSummaryIDValue);
                             objSTFederalScratchPad.ShowDialog();
                             if (objSTFederalScratchPad.gblnNeedToCallCalculation == true)
                             {
@@ -719,7 +719,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                     {
                         dtFiles.Rows.Add(strHLPName);
                     }
-                    frmHelpShow objHelpPage = new frmHelpShow(this.Name.Substring(5, 2).ToString(), dtFiles);
+                    frmHelpShow objHelpPage = new frmHelpShow("WI".ToString(), dtFiles);
                     objHelpPage.ShowDialog();
                 }
             }

@@ -114,7 +114,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
             if (mblnErrFlag && dtErrMsgs.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                valvaNix frmErrMsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMsgs);
+                valvaNix frmErrMsg = new valvaNix("WI".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMsgs);
                 frmErrMsg.ShowDialog();
 
                 if (frmErrMsg.mblnContinueWithErrors == true)
@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                         strCovar2 = strScrInvars[3];
                         strFlags = "1001"; //show,done,filenameextn,help
 
-                        frmZentaNexScratchPad frmStSPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2).ToString(), strCat, strSubCat, strCovar1, strCovar2, strFlags);
+                        frmZentaNexScratchPad frmStSPad = new frmZentaNexScratchPad("WI".ToString(), strCat, strSubCat, strCovar1, strCovar2, strFlags);
                         frmStSPad.ShowDialog();
 
                         if (frmStSPad.gblnNeedToCallCalculation == true)
@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                         dtHelpFileName.Rows.Add(new object[] { helpFileNames });
                     }
 
-                    frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2).ToString(), dtHelpFileName);
+                    frmHelpShow frmHelp = new frmHelpShow("WI".ToString(), dtHelpFileName);
                     frmHelp.ShowDialog();
                 }
             }

@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
             if ((mblnErrFlag) && (dtErr.Rows.Count > 0) && (strCheckName == "ALL"))
             {
                 mblnIsBlockValidation = false;
-                valvaNix frmErrMes = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErr);
+                valvaNix frmErrMes = new valvaNix("WI".ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErr);
                 frmErrMes.ShowDialog();
                 if (frmErrMes.mblnContinueWithErrors)
                     ResetAllErrProMsgs();
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                         strwhereClause = strarrtocheck[2];
                         strwidth = strarrtocheck[3];
 
-                        frmZentaNexScratchPad scratchPadForm = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strTableName, strfieldName, strwhereClause, strwidth, strfromForm);
+                        frmZentaNexScratchPad scratchPadForm = new frmZentaNexScratchPad("WI", strTableName, strfieldName, strwhereClause, strwidth, strfromForm);
                         scratchPadForm.ShowDialog();
                         if (scratchPadForm.gblnNeedToCallCalculation) { CalculateRefundMeter(); LoadStoredValues(); }
                     }
@@ -451,7 +451,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                         dtTable.Rows.Add(sStrFileName);
                     }
 
-                    frmHelpShow frmNew = new frmHelpShow(this.Name.Substring(5, 2), dtTable);
+                    frmHelpShow frmNew = new frmHelpShow("WI", dtTable);
                     frmNew.ShowDialog();
                 }
             }

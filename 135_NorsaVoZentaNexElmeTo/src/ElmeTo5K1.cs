@@ -257,9 +257,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 
                 }
 
-                // Substring(5, ...) assumes the control name is at least 7 characters long. For
-                // "ElmeTo5K1" the first argument is "Lo" and the title is "FORM - Lor5K1".
-                frmMultiEntryDelete deleteEntry = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(),
+                frmMultiEntryDelete deleteEntry = new frmMultiEntryDelete("WI".ToString(),
                                                                         "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(),
                                                                          false,
                                                                          dtRecForDel);

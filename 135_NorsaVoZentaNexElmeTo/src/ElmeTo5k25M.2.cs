@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                     if (strCheckName == "ALL")
                     {
                         mblnIsBlockValidation = false;
-                        valvaNix fError = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, (this.Name.Length - 5)).ToString(), dtErrMessage);
+                        valvaNix fError = new valvaNix("WI".ToString(), this.Name.Substring(5, (this.Name.Length - 5)).ToString(), dtErrMessage);
 
                         fError.ShowDialog();
                         if (fError.mblnContinueWithErrors)
@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                         strFormName = strSplitValue[2];
                         strSchName = strSplitValue[3];
                         strSchLnNo = "1001";
-                        frmZentaNexScratchPad fStscr = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strRegInd, strPrtner, strFormName, strSchName, strSchLnNo);
+                        frmZentaNexScratchPad fStscr = new frmZentaNexScratchPad("WI", strRegInd, strPrtner, strFormName, strSchName, strSchLnNo);
                         fStscr.ShowDialog();
                         if (fStscr.gblnNeedToCallCalculation)
                         {
@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                         dtHelpFile.Rows.Add(strHelpFilesCSV);
                     }
 
-                    frmHelpShow fHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFile);
+                    frmHelpShow fHelp = new frmHelpShow("WI", dtHelpFile);
                     fHelp.ShowDialog();
                 }
             }

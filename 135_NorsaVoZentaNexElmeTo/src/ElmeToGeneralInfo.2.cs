@@ -524,7 +524,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 						sApprColumn = arrSplit[3];
 						sApprValue = "1001";
 						
-						frmZentaNexScratchPad fmScratchPad = new frmZentaNexScratchPad(Name.Substring(5, 2), sShortName, sTable, sColumn, sApprColumn, sApprValue);
+						frmZentaNexScratchPad fmScratchPad = new frmZentaNexScratchPad("WI", sShortName, sTable, sColumn, sApprColumn, sApprValue);
 						fmScratchPad.ShowDialog();
 						
 						if (fmScratchPad.gblnNeedToCallCalculation)
@@ -601,7 +601,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 						dtHelpNames.Rows.Add(new object[]{ strHelpNames });
 					}
 					
-					frmHelpShow frmShow = new frmHelpShow(Name.Substring(5, 2), dtHelpNames);
+					frmHelpShow frmShow = new frmHelpShow("WI", dtHelpNames);
 					frmShow.ShowDialog();
 				}
 			}

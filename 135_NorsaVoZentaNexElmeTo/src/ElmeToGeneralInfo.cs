@@ -301,10 +301,10 @@ namespace NorsaVo.ZentaNex.ElmeTo
 
             // These lines assume each amount editor has at least one right-side button defined in
             // the designer. Index 0 throws if none exists.
-            txtWiFrm5SStProperty.ButtonsRight[0].Appearance.Image = RALDEREXResource.scratchpad;
-            txtWiFrm5SFedProperty.ButtonsRight[0].Appearance.Image = RALDEREXResource.scratchpad;
-            txtWiFrm5SStPayroll.ButtonsRight[0].Appearance.Image = RALDEREXResource.scratchpad;
-            txtWiFrm5SFedPayroll.ButtonsRight[0].Appearance.Image = RALDEREXResource.scratchpad;
+            txtWiFrm5SStProperty.ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
+            txtWiFrm5SFedProperty.ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
+            txtWiFrm5SStPayroll.ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
+            txtWiFrm5SFedPayroll.ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
             // Every scratch pad button uses the same key, so a handler can identify the button by
             // key without knowing which field it belongs to.
             txtWiFrm5SStProperty.ButtonsRight[0].Key = strKey;
