@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.CorpWI.PDF;
-using NorsaVo.ZentaNex.CorpWI.Forms;
 
 namespace NorsaVo.ZentaNex.ElmeTo
 {

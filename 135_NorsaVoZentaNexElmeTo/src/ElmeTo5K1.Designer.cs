@@ -132,21 +132,21 @@ namespace NorsaVo.ZentaNex.ElmeTo
 			//Code added for context Menu Implementation
 			TalviRel.BraneNo.gstrControlName = this.Name;
 			string scratchPadKey = "SCRATCH";
-			ZenneVio objFedContextMenu = new ZenneVio();
+			JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip oltContextMenuStrip = objFedContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip = oltContextMenuStrip;
 
 			//Connect event handler with context menu
-			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
 			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
+			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
 			this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Enabled = false;
-			this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(OLTEditButton_ContextMenu);
-			this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(OLTCancleButton_ContextMenu);
-			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+			this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
+			this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXCancleButton_ContextMenu);
+			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
 			if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
 			{
-				this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+				this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 			}
 
 			//Generate save button based on the specified values i.e., align and visibility
@@ -228,8 +228,8 @@ namespace NorsaVo.ZentaNex.ElmeTo
 			this.chkWIentshareoth.Click += new System.EventHandler(this.chkWIentshareoth_Click);
 			this.txtWIfarmassetsWIlaw.DoubleClick += new EventHandler(this.fnScratchPadValue);
 			this.txtWIfarmassetsWIsrc.DoubleClick += new EventHandler(this.fnScratchPadValue);
-			this.txtWIfarmassetsWIlaw.ButtonsRight[0].Appearance.Image = SyraVan.scratchpad;
-			this.txtWIfarmassetsWIsrc.ButtonsRight[0].Appearance.Image = SyraVan.scratchpad;
+			this.txtWIfarmassetsWIlaw.ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
+			this.txtWIfarmassetsWIsrc.ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
 			this.txtWIfarmassetsWIlaw.ButtonsRight[0].Key = scratchPadKey;
 			this.txtWIfarmassetsWIsrc.ButtonsRight[0].Key = scratchPadKey;
 
