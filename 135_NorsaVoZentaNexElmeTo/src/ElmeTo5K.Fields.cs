@@ -22,13 +22,6 @@ namespace NorsaVo.ZentaNex.ElmeTo
         private System.Windows.Forms.CheckBox chkWIAccured;
         private System.Windows.Forms.CheckBox chkWIpaid;
         private Infragistics.Win.Misc.UltraButton cmdWIMulEntry;
-        private System.Windows.Forms.DataGridView dgvWIKF;
-        private System.Windows.Forms.DataGridView dgvWIKO;
-        private System.Windows.Forms.DataGridView dgvWIOP;
-        private System.Windows.Forms.DataGridView dgvWIRT;
-        private System.Windows.Forms.DataGridView dgvWIothded;
-        private System.Windows.Forms.DataGridView dgvWIothinc;
-        private System.Windows.Forms.DataGridView dgvWIothnetrentinc;
         private DataTable dtResData;
         private System.Windows.Forms.ErrorProvider errproSTWI;
         private GroupBox gbxInputs;
@@ -288,5 +281,20 @@ namespace NorsaVo.ZentaNex.ElmeTo
         private double wi_kfedfortrans_elrevan_RT;
         private double wi_kfedothded_elrevan_tot;
         private double wi_kfedothinc_elrevan_tot;
+        // The lists and their columns (the first, the row's key, hidden), in the order the screen fills them.
+        private System.Windows.Forms.DataGridView dgvWIothnetrentinc;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_corp_statementsID, wi_corp_statements_k_id, wi_corp_statements_desc, wi_corp_statements_elrevan1, wi_corp_statements_elrevan2;
+        private System.Windows.Forms.DataGridView dgvWIothinc;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_scorp_k_othincID, wi_othinc_k_id, wi_kothinc_descrpt, wi_kfedothinc_elrevan, wi_kadjothinc_elrevan;
+        private System.Windows.Forms.DataGridView dgvWIothded;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_scorp_k_othdedID, wi_othded_k_id, wi_kothded_descrpt, wi_kfedothded_elrevan, wi_kadjothded_elrevan;
+        private System.Windows.Forms.DataGridView dgvWIKF;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_scorp_k_fortransKFID, wi_fortrans_k_id_KF, wi_kfortrans_descrpt_KF, wi_kfedfortrans_KF, wi_kadjfortrans_KF, wi_type_KF;
+        private System.Windows.Forms.DataGridView dgvWIKO;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_scorp_k_fortransKOID, wi_fortrans_k_id_KO, wi_kfortrans_descrpt_KO, wi_kfedfortrans_KO, wi_kadjfortrans_KO, wi_type_KO;
+        private System.Windows.Forms.DataGridView dgvWIRT;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_scorp_k_fortransRTID, wi_fortrans_k_id_RT, wi_kfortrans_descrpt_RT, wi_kfedfortrans_RT, wi_kadjfortrans_RT, wi_type_RT;
+        private System.Windows.Forms.DataGridView dgvWIOP;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_scorp_k_fortransOPID, wi_fortrans_k_id_OP, wi_kfortrans_descrpt_OP, wi_kfedfortrans_OP, wi_kadjfortrans_OP, wi_type_OP;
     }
 }

@@ -19,10 +19,6 @@ namespace NorsaVo.ZentaNex.ElmeTo
         private System.ComponentModel.IContainer components;
         private double dblWiSch5Motheradjamt;
         private double dblWiSch5Motheramount;
-        private System.Windows.Forms.DataGridView dgvWI5MOthAdd;
-        private System.Windows.Forms.DataGridView dgvWI5MOthRed;
-        private System.Windows.Forms.DataGridView dgvWIAMT;
-        private System.Windows.Forms.DataGridView dgvWIOTH;
         private DataTable dtResData;
         private GroupBox gbxInputs;
         private Label label1;
@@ -161,5 +157,14 @@ namespace NorsaVo.ZentaNex.ElmeTo
         private double wi_kadjothitems_elrevan_tot;
         private double wi_kfedamtitems_elrevan_tot;
         private double wi_kfedothitems_elrevan_tot;
+        // The lists and their columns (the first, the row's key, hidden), in the order the screen fills them.
+        private System.Windows.Forms.DataGridView dgvWIOTH;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_scorp_k_othitemsID, wi_othitems_k_id, wi_kothitems_descrpt, wi_kfedothitems, wi_kadjothitems;
+        private System.Windows.Forms.DataGridView dgvWIAMT;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_scorp_k_amtitemsID, wi_amtitems_k_id, wi_kamtitems_descrpt, wi_kfedamtitems, wi_kadjamtitems;
+        private System.Windows.Forms.DataGridView dgvWI5MOthAdd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_scorp_5M_othentryID1, wi_5M_othadd_no, wi_5M_othadd_desc, wi_5M_othadd_amount, wi_5M_othadd_adjamount;
+        private System.Windows.Forms.DataGridView dgvWI5MOthRed;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wi_scorp_5M_othentryID2, wi_5M_othred_no, wi_5M_othred_desc, wi_5M_othred_amount, wi_5M_othred_adjamount;
     }
 }

@@ -1,0 +1,168 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.DraveRex;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The Wisconsin corporation forms hubs: Form 4 (part 133, NorsaVo.ZentaNex.ZenvoTec.ZenvoTec) and Form 5S (part 135,
+    /// NorsaVo.ZentaNex.ElmeTo.ElmeTo), their calculations and forms.
+    /// </summary>
+    public class WisconsinCorporationTests
+    {
+        /// <summary>
+        /// Federal taxable income 500,000, additions 20,000, subtractions 10,000, nonapportionable income 10,000 (4,000 of
+        /// it Wisconsin's), half the sales in Wisconsin, credits 1,000, surcharge 500, donations 75, payments 17,000.
+        /// </summary>
+        private static string NewForm4Return(string strEIN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into ccorp_label where ccorp_ein='" + strEIN + "' & ccorp_name='LAKESHORE CHEESE WORKS INC'",
+                "insert into ccorp_return where taxable_inc='500000'",
+                "insert into wi_ccorp_5 where wi_additions='20000' & wi_subtractions='10000' & wi_netnonappr_incA='10000' & wi_netnonappr_incB='4000'"
+                    + " & wi_sales='300000' & wi_sales_comp='600000' & wi_nonref_cdts='1000' & wi_recycle_sur='500' & wi_endag_resource='50'"
+                    + " & wi_vet_trustfund='25' & wi_est_payments='15000' & wi_tax_withheld='2000' & wi_ccorp_stname='WI' & wi_ccorp_cityst='MADISON'",
+                "insert into wi_ccorp_4w_othentry where wi_ccorp_4w_othertype='Sec179' & wi_ccorp_4w_otherdesc='PACKING LINE' & wi_ccorp_4w_otheramount='4500'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        /// <summary>Gross tax 4,000, additional tax 300, donations 50, estimated payments 3,000, withheld 2,000, 200 to next year.</summary>
+        private static string NewForm5SReturn(string strEIN)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into scorp_label where scorp_EIN='" + strEIN + "' & scorp_name='NORTHWOODS CANOE CO'",
+                "insert into wi_scorp_5s where wi_scorp_grosstax='4000' & wi_scorp_addtax='300' & wi_scorp_endres_don='40' & wi_scorp_vettrust_don='10'"
+                    + " & wi_scorp_estpay='3000' & wi_scorp_totheld='2000' & wi_scorp_esttax='200'",
+                "insert into wi_scorp_5k where wi_ordbuss_adj='1500'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static Control Node(Control ucHub, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().SelectMany(tnForm => new[] { tnForm }.Concat(tnForm.Nodes.Cast<TreeNode>()))
+                .First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        private static string[] PdfWords(string strFormName)
+        {
+            using (PdfDocument objPdf = PdfDocument.Open(strFormName.Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
+                return objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+        }
+
+        [Fact]
+        public void Form4NodesOpenTheirPagesAndASavedForm4MovesTheMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", NewForm4Return("391234567"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "ZenvoTec");
+            Assert.Equal("GI=ZenvoTecGeneralInfo,SCHW=ZenvoTecScheduleW,SCHY=ZenvoTecScheduleY,FRM4N=RALDEREXFormN,FRM5=ZenvoTec5",
+                string.Join(",", new[] { "GI", "SCHW", "SCHY", "FRM4N", "FRM5" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtWiTaxWithheld").Text = "3000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // (510,000 - 10,000) x 50% + 4,000 = 254,000 at 7.9% is 20,066, less 1,000 of credits, plus 575, against 18,000 paid.
+            Assert.Equal("Amount You Owe ($ 1,641)", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AnOverriddenForm4LineIsTheOneTheCalculationTakes()
+        {
+            NewForm4Return("391234569");
+            XMLFormConnect.XMLQuery("insert into wi_override where table_name='wi_ccorp_5' & field_name='wi_sales_comp' & parent_id='1001' & override_elrevan='300000'");
+            new ZenvoTecCalculation().CalculateSTWICCorpReturn();
+            // All the sales in Wisconsin: 500,000 + 4,000 at 7.9% is 39,816.
+            Assert.Equal("39816", XMLFormConnect.XMLQuery("select wi_corpgross_tax from wi_ccorp_5").Rows[0][0].ToString());
+            Assert.Equal("300000", XMLFormConnect.XMLQuery("select wi_sales_comp from wi_ccorp_5").Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void Form4AndItsSchedulesAreListedAndWrittenWithTheReturnsValues()
+        {
+            NewForm4Return("391234568");
+            new ZenvoTecCalculation().CalculateSTWICCorpReturn();
+            Assert.Equal(new[] { "WI Form 4" }, new ZenvoTecFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strWords = PdfWords(new ZenvoTecPDFReturnSummary("FRM5", "").getStateFormNames()[0]);
+            Assert.Contains("CHEESE", strWords);
+            Assert.Contains("254,000", strWords);
+            Assert.Contains("20,066", strWords);
+        }
+
+        [Fact]
+        public void AScheduleWEntryIsAddedToItsOwnList()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", NewForm4Return("391234570"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ZenvoTec"), "SCHW");
+            Assert.Equal(1, Find<DataGridView>(ucPage, "dgvWI4WSec179").Rows.Count);
+            Assert.Equal(0, Find<DataGridView>(ucPage, "dgvWI4WNontaxinc").Rows.Count);
+            ZentaNex.ZenvoTec.frmSTWISch4WOthEntry frmEntry = new ZentaNex.ZenvoTec.frmSTWISch4WOthEntry("", "ADD", "0", "1", "Schedule 4W-Nontaxable income", "Nontaxinc");
+            frmEntry.Show();
+            Find<TextBox>(frmEntry, "txtwi_ccorp_4w_otherdesc").Text = "STATE BOND INTEREST";
+            Find<TextBox>(frmEntry, "txtwi_ccorp_4w_otheramount").Text = "800";
+            Find<Button>(frmEntry, "cmdSave").PerformClick();
+            Assert.Equal("STATE BOND INTEREST", XMLFormConnect.XMLQuery("select wi_ccorp_4w_otherdesc from wi_ccorp_4w_othentry where wi_ccorp_4w_othertype='Nontaxinc'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form5SNodesOpenTheirPagesAndTheMeterShowsTheRefund()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", NewForm5SReturn("391234571"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "ElmeTo");
+            Assert.Equal("GI=ElmeToGeneralInfo,FRM5S=ElmeTo5S,SCH5K=ElmeTo5K,SCH5K2M=ElmeTo5k25M,SCH5K3=ElmeTo5k3,SCH5K1=ElmeTo5K1,FRM1CNS=ElmeTo1CNS,FRM4N=RALDEREXFormN",
+                string.Join(",", new[] { "GI", "FRM5S", "SCH5K", "SCH5K2M", "SCH5K3", "SCH5K1", "FRM1CNS", "FRM4N" }.Select(strTag => strTag + "=" + Node(ucHub, strTag).GetType().Name)));
+            Find<Label>(ucHub, "lblRefundMeterEvent").Location = new System.Drawing.Point(400, 23);
+            Application.DoEvents();
+            // 4,000 + 300 + 50 = 4,350 against 5,000 paid: 650 over, 200 of it to next year.
+            Assert.Equal("Refund $ 450", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form5SIsWrittenWithTheReturnsValues()
+        {
+            NewForm5SReturn("391234572");
+            new ElmeToCalculation().CalculateSTWISCorpReturn();
+            Assert.Equal(new[] { "WI Form 5S", "WI Schedule 5K" }, new ElmeToFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strWords = PdfWords(new ElmeToPDFReturnSummary("FRM5S", "").getStateFormNames()[0]);
+            Assert.Contains("CANOE", strWords);
+            Assert.Contains("4,350", strWords);
+            Assert.Contains("450", strWords);
+        }
+    }
+}
