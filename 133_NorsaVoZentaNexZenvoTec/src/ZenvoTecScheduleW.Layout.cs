@@ -77,6 +77,12 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 dgvList.ReadOnly = true;
             }
             cmdWIMulEntry.Text = "Other items";
+            foreach (UltraButton cmdList in new[] { cmdWINontaxincAdd, cmdWISec179Add, cmdWIWibasisAdd })
+                cmdList.Text = "Add";
+            foreach (UltraButton cmdList in new[] { cmdWINontaxincEdit, cmdWISec179Edit, cmdWIWibasisEdit })
+                cmdList.Text = "Edit";
+            foreach (UltraButton cmdList in new[] { cmdWINontaxincDelete, cmdWISec179Delete, cmdWIWibasisDelete })
+                cmdList.Text = "Delete";
         }
 
         /// <summary>Shows the lines of wi_schedule_w (a row is made on first use), the three lists and the other items' total.</summary>
