@@ -12,6 +12,9 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 "txtWIfarmassetsWIlaw#Schedule 5K-1#W Ifarmassets W Ilaw#wi_scorp_k1#wi_farmassets_wilaw#1001",
                 "txtWIfarmassetsWIsrc#Schedule 5K-1#W Ifarmassets W Isrc#wi_scorp_k1#wi_farmassets_wisrc#1001",
                 "ctlMask");
+            // The shareholders' list stands above the entry box (the box shows one shareholder's entry).
+            this.Controls.Add(this.dgvWIK1);
+            this.dgvWIK1.SetBounds(5, 30, 420, 120);
         }
     }
 }
