@@ -93,6 +93,7 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             // (510,000 - 10,000) x 50% + 4,000 = 254,000 at 7.9% is 20,066, less 1,000 of credits, plus 575, against 18,000 paid.
             Assert.Equal("Amount You Owe ($ 1,641)", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.StartsWith("3000", Find<Control>(Node(ucHub, "FRM5"), "txtWiTaxWithheld").Text.Replace(",", ""));
             frmMain.Dispose();
         }
 
@@ -150,6 +151,10 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             // 4,000 + 300 + 50 = 4,350 against 5,000 paid: 650 over, 200 of it to next year.
             Assert.Equal("Refund $ 450", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Control ucPage = Node(ucHub, "SCH5K3");
+            Find<Control>(ucPage, "txtWi5k3Income").Text = "700";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Assert.StartsWith("700", Find<Control>(Node(ucHub, "SCH5K3"), "txtWi5k3Income").Text.Replace(",", ""));
             frmMain.Dispose();
         }
 
