@@ -211,5 +211,22 @@ namespace NorsaVo.Tests
             Assert.Equal("075000022|4455667788", Find<Control>(frmMain, "txtRoutingNumber").Text.Trim() + "|" + Find<Control>(frmMain, "txtAccountNumber").Text.Trim());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleFcCorporateIncomeOverrideIsKeptInTheWisconsinOverrideTable()
+        {
+            Form frmMain = Open("RALDEREXScheduleFC", NewReturn("A-01"));
+            Timer tmrDialog = WhenDialogOpens("frmSTWIOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "300";
+                ((Button)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+            });
+            Find<Control>(frmMain, "txtWiCorporateInc").Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan,table_name,field_name,parent_id from wi_override");
+            Assert.Equal("300|wi_sch_FC|wi_corp_inc|1001", string.Join("|", dtOverride.Rows[0].ItemArray.Select(o => o.ToString().Replace(".00", ""))));
+            frmMain.Dispose();
+        }
     }
 }

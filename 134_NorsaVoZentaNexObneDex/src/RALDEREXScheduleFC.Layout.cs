@@ -36,8 +36,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 "txtWiUnempComp#WI Schedule FC#Wi Unemp Comp#wi_sch_FC#wi_unemp_comp#1001",
                 "txtWiWorkComp#WI Schedule FC#Wi Work Comp#wi_sch_FC#wi_workers_comp#1001",
                 "txtWiNetPropTax#WI Schedule FC#Wi Net Prop Tax#wi_sch_FC#wi_net_prop_tax_claim#1001",
-                "OVERRIDE:txtWiCorporateInc#WI Schedule FC#Wi Corporate Inc#wi_sch_FC#wi_corp_inc#1001",
-                "OVERRIDE:txt");
+                "OVERRIDE:txtWiCorporateInc#WI Schedule FC#Wi Corporate Inc#wi_sch_FC#wi_corp_inc#1001");
         }
     }
 }
