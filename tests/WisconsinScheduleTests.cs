@@ -228,5 +228,34 @@ namespace NorsaVo.Tests
             Assert.Equal("300|wi_sch_FC|wi_corp_inc|1001", string.Join("|", dtOverride.Rows[0].ItemArray.Select(o => o.ToString().Replace(".00", ""))));
             frmMain.Dispose();
         }
+
+        /// <summary>One amount of each screen (of those the hubs open, and those in no tree), as the screen saves it.</summary>
+        [Theory]
+        [InlineData("RALDEREXScheduleA02", "A-02", "txtWiA02RealProp", "wi_sch_a02", "wi_a02_real_prop")]
+        [InlineData("RALDEREXScheduleA03", "A-03", "txtWiA03GrPerProp", "wi_sch_a03", "wi_a03_gr_per_prop")]
+        [InlineData("RALDEREXScheduleA04", "A-04", "txtWiA04BoyLand", "wi_sch_a04", "wi_a04_boy_land")]
+        [InlineData("RALDEREXScheduleA05", "A-05", "txtWiA05DirPremium", "wi_sch_a05", "wi_a05_dir_premium")]
+        [InlineData("RALDEREXScheduleA06", "A-06", "txtWiA06GrBroCom", "wi_sch_a06", "wi_a06_gr_bro_com")]
+        [InlineData("RALDEREXScheduleNOL1", "A-01", "txtWiSchNol1GainExcl", "wi_sch_nol1", "wi_sch_nol1_gain_excl")]
+        [InlineData("RALDEREXPWU", "A-01", "txtWiPwuEstHoldTaxa", "wi_form_pwu", "wi_pwu_est_hold_taxa")]
+        [InlineData("RALDEREX4U", "A-01", "txtWI4ulstyrsurcharge", "wi_scorp_4u", "wi_4u_lstyrsurcharge")]
+        [InlineData("RALDEREXForm4A2", "A-01", "txtWi4A2AircraftSt", "wi_form4a2", "wi_4a2_aircraft_st")]
+        [InlineData("RALDEREXFormN", "A-01", "txtWiForm4NRentSt", "wi_form_4n", "wi_form4n_rent_st")]
+        [InlineData("RALDEREXPW1", "A-01", "txtWiPwiOthIntPenDue", "wi_scorp_PW1", "wi_pwi_oth_int_pen_due")]
+        [InlineData("RALDEREXScheduleDC", "A-01", "txtWiPart1EnvRemed", "wi_sch_dc", "wi_envir_remed")]
+        [InlineData("RALDEREXScheduleJT", "A-01", "txtWiWageTaxBenf", "wi_sch_JT", "wi_wage_tax_benf")]
+        [InlineData("ZenvoTecScheduleV", "A-01", "txtWIintinc", "wi_schedule_v", "wi_intincome")]
+        public void ScreenSavesAnAmountAndShowsItAgain(string strScreen, string strSchedule, string strEditor, string strTable, string strColumn)
+        {
+            string strReturn = NewReturn(strSchedule);
+            Form frmMain = Open(strScreen, strReturn);
+            Find<Control>(frmMain, strEditor).Text = "1234";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            Assert.Equal(1234, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows[0][strColumn].ToString()));
+            frmMain = Open(strScreen, strReturn);
+            Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(frmMain, strEditor).Text));
+            frmMain.Dispose();
+        }
     }
 }
