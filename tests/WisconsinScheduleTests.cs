@@ -164,5 +164,98 @@ namespace NorsaVo.Tests
             Assert.Equal(82000, BraneNo.FormatAmount(Find<Control>(frmMain, "txtWi4A1ShippedOutside").Text));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleVListsItsOtherAmountsInTheMultipleEntrySummaryAndTotalsThem()
+        {
+            Form frmMain = Open("ZenvoTecScheduleV", NewReturn("A-01",
+                "insert into wi_sch_vother where wi_other_descript='PATENT ROYALTIES' & wi_other_elrevan='250'",
+                "insert into wi_sch_vother where wi_other_descript='STATE REFUND' & wi_other_elrevan='100'"));
+            string strRows = null;
+            Timer tmrDialog = WhenDialogOpens("frmOLTSTORMultiEntrySummary", frmSummary =>
+            {
+                DataGridView dgvRows = Find<DataGridView>(frmSummary, "dgvMultiEntrySum");
+                strRows = string.Join("|", dgvRows.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)));
+                frmSummary.Close();
+            });
+            Click(Find<Control>(frmMain, "cmdWIMulEntry"));
+            tmrDialog.Stop();
+            Assert.Contains("PATENT ROYALTIES", strRows);
+            Assert.Contains("STATE REFUND", strRows);
+            Assert.Equal(350, BraneNo.FormatAmount(Find<Control>(frmMain, "lblSummaryElrevan").Text.Replace("$", "").Trim()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void BankingInformationRefusesARoutingNumberOfEightDigitsAndSavesOneOfNine()
+        {
+            string strReturn = NewReturn("A-01", "update wi_ccorp_5 set wi_refund='500'");
+            Form frmMain = Open("RALDEREXBankingInfo", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoAccountType").CheckedIndex = 0;
+            Find<Control>(frmMain, "txtRoutingNumber").Text = "07500002";
+            Find<Control>(frmMain, "txtRoutingNumberRetype").Text = "07500002";
+            Find<Control>(frmMain, "txtAccountNumber").Text = "4455667788";
+            Find<Control>(frmMain, "txtAccountNumberRetype").Text = "4455667788";
+            string strShown = null;
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrDialog.Stop();
+            Assert.Contains("9 digits", strShown);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select wi_Crouting_number from wi_corp_bankinginfo where wi_Crouting_number!=''").Rows.Count);
+
+            Find<Control>(frmMain, "txtRoutingNumber").Text = "075000022";
+            Find<Control>(frmMain, "txtRoutingNumberRetype").Text = "075000022";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            frmMain = Open("RALDEREXBankingInfo", strReturn);
+            Assert.Equal("075000022|4455667788", Find<Control>(frmMain, "txtRoutingNumber").Text.Trim() + "|" + Find<Control>(frmMain, "txtAccountNumber").Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleFcCorporateIncomeOverrideIsKeptInTheWisconsinOverrideTable()
+        {
+            Form frmMain = Open("RALDEREXScheduleFC", NewReturn("A-01"));
+            Timer tmrDialog = WhenDialogOpens("frmSTWIOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "300";
+                ((Button)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+            });
+            Find<Control>(frmMain, "txtWiCorporateInc").Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan,table_name,field_name,parent_id from wi_override");
+            Assert.Equal("300|wi_sch_FC|wi_corp_inc|1001", string.Join("|", dtOverride.Rows[0].ItemArray.Select(o => o.ToString().Replace(".00", ""))));
+            frmMain.Dispose();
+        }
+
+        /// <summary>One amount of each screen (of those the hubs open, and those in no tree), as the screen saves it.</summary>
+        [Theory]
+        [InlineData("RALDEREXScheduleA02", "A-02", "txtWiA02RealProp", "wi_sch_a02", "wi_a02_real_prop")]
+        [InlineData("RALDEREXScheduleA03", "A-03", "txtWiA03GrPerProp", "wi_sch_a03", "wi_a03_gr_per_prop")]
+        [InlineData("RALDEREXScheduleA04", "A-04", "txtWiA04BoyLand", "wi_sch_a04", "wi_a04_boy_land")]
+        [InlineData("RALDEREXScheduleA05", "A-05", "txtWiA05DirPremium", "wi_sch_a05", "wi_a05_dir_premium")]
+        [InlineData("RALDEREXScheduleA06", "A-06", "txtWiA06GrBroCom", "wi_sch_a06", "wi_a06_gr_bro_com")]
+        [InlineData("RALDEREXScheduleNOL1", "A-01", "txtWiSchNol1GainExcl", "wi_sch_nol1", "wi_sch_nol1_gain_excl")]
+        [InlineData("RALDEREXPWU", "A-01", "txtWiPwuEstHoldTaxa", "wi_form_pwu", "wi_pwu_est_hold_taxa")]
+        [InlineData("RALDEREX4U", "A-01", "txtWI4ulstyrsurcharge", "wi_scorp_4u", "wi_4u_lstyrsurcharge")]
+        [InlineData("RALDEREXForm4A2", "A-01", "txtWi4A2AircraftSt", "wi_form4a2", "wi_4a2_aircraft_st")]
+        [InlineData("RALDEREXFormN", "A-01", "txtWiForm4NRentSt", "wi_form_4n", "wi_form4n_rent_st")]
+        [InlineData("RALDEREXPW1", "A-01", "txtWiPwiOthIntPenDue", "wi_scorp_PW1", "wi_pwi_oth_int_pen_due")]
+        [InlineData("RALDEREXScheduleDC", "A-01", "txtWiPart1EnvRemed", "wi_sch_dc", "wi_envir_remed")]
+        [InlineData("RALDEREXScheduleJT", "A-01", "txtWiWageTaxBenf", "wi_sch_JT", "wi_wage_tax_benf")]
+        [InlineData("ZenvoTecScheduleV", "A-01", "txtWIintinc", "wi_schedule_v", "wi_intincome")]
+        public void ScreenSavesAnAmountAndShowsItAgain(string strScreen, string strSchedule, string strEditor, string strTable, string strColumn)
+        {
+            string strReturn = NewReturn(strSchedule);
+            Form frmMain = Open(strScreen, strReturn);
+            Find<Control>(frmMain, strEditor).Text = "1234";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            Assert.Equal(1234, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows[0][strColumn].ToString()));
+            frmMain = Open(strScreen, strReturn);
+            Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(frmMain, strEditor).Text));
+            frmMain.Dispose();
+        }
     }
 }
