@@ -245,13 +245,30 @@ namespace NorsaVo.Tests
         [InlineData("RALDEREXScheduleDC", "A-01", "txtWiPart1EnvRemed", "wi_sch_dc", "wi_envir_remed")]
         [InlineData("RALDEREXScheduleJT", "A-01", "txtWiWageTaxBenf", "wi_sch_JT", "wi_wage_tax_benf")]
         [InlineData("ZenvoTecScheduleV", "A-01", "txtWIintinc", "wi_schedule_v", "wi_intincome")]
+        [InlineData("RALDEREXScheduleEC", "A-01", "txtWiSchecPass", "wi_sch_ec", "wi_schec_pass")]
+        [InlineData("RALDEREXScheduleTC", "A-01", "txtWiRealProptax", "wi_sch_tc", "wi_real_prop")]
+        [InlineData("RALDEREXScheduleMAA", "A-01", "txtwiagprodgrossreceip", "wi_schd_ma", "wi_ag_prodgrossreceip")]
         public void ScreenSavesAnAmountAndShowsItAgain(string strScreen, string strSchedule, string strEditor, string strTable, string strColumn)
         {
             string strReturn = NewReturn(strSchedule);
             Form frmMain = Open(strScreen, strReturn);
             Find<Control>(frmMain, strEditor).Text = "1234";
+            string strDialog = "";
+            var tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Modal && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    strDialog += frmDialog.Name + ": " + string.Join(" ", frmDialog.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)) + frmDialog.Text;
+                    frmDialog.Close();
+                }
+            };
+            tmrDialog.Start();
             Click(Find<Control>(frmMain, "cmdSave"));
+            tmrDialog.Stop();
             frmMain.Dispose();
+            Assert.Equal("", strDialog);
             Assert.Equal(1234, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows[0][strColumn].ToString()));
             frmMain = Open(strScreen, strReturn);
             Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(frmMain, strEditor).Text));
