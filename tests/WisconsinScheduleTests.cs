@@ -248,6 +248,8 @@ namespace NorsaVo.Tests
         [InlineData("RALDEREXScheduleEC", "A-01", "txtWiSchecPass", "wi_sch_ec", "wi_schec_pass")]
         [InlineData("RALDEREXScheduleTC", "A-01", "txtWiRealProptax", "wi_sch_tc", "wi_real_prop")]
         [InlineData("RALDEREXScheduleMAA", "A-01", "txtwiagprodgrossreceip", "wi_schd_ma", "wi_ag_prodgrossreceip")]
+        [InlineData("RalbeBex", "A-01", "txtWiPriorYrTax", "wi_sch_U", "wi_prior_yr_tax")]
+        [InlineData("RALDEREXScheduleMI", "A-01", "txtWischMI2006carryover", "wi_scorp_schmi", "wi_schmi_mstaxcdt")]
         public void ScreenSavesAnAmountAndShowsItAgain(string strScreen, string strSchedule, string strEditor, string strTable, string strColumn)
         {
             string strReturn = NewReturn(strSchedule);
