@@ -276,5 +276,28 @@ namespace NorsaVo.Tests
             Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(frmMain, strEditor).Text));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleArRefusesAnAmendedReturnWithoutExplanationAndKeepsItsChangeCodes()
+        {
+            string strReturn = NewReturn("A-01", "update wi_ccorp_5 set wi_ccorp_amend='1'");
+            Form frmMain = Open("RALDEREXScheduleAR", strReturn);
+            Find<CheckBox>(frmMain, "ChkWIAmdCod17").Checked = true;
+            Find<CheckBox>(frmMain, "ChkWIAmdCod19").Checked = true;
+            string strShown = null;
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrDialog.Stop();
+            Assert.Contains("Should Not Be Empty", strShown);
+
+            Find<Control>(frmMain, "txtExplanation").Text = "Corrected apportionment";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            Assert.Equal("17-19", XMLFormConnect.XMLQuery("select wi_amd_change_codes from wi_amended").Rows[0]["wi_amd_change_codes"].ToString());
+            frmMain = Open("RALDEREXScheduleAR", strReturn);
+            Assert.Equal("CORRECTED APPORTIONMENT", Find<Control>(frmMain, "txtExplanation").Text.Trim());
+            Assert.True(Find<CheckBox>(frmMain, "ChkWIAmdCod17").Checked);
+            frmMain.Dispose();
+        }
     }
 }
