@@ -249,6 +249,7 @@ namespace NorsaVo.Tests
         [InlineData("RALDEREXScheduleTC", "A-01", "txtWiRealProptax", "wi_sch_tc", "wi_real_prop")]
         [InlineData("RALDEREXScheduleMAA", "A-01", "txtwiagprodgrossreceip", "wi_schd_ma", "wi_ag_prodgrossreceip")]
         [InlineData("RalbeBex", "A-01", "txtWiPriorYrTax", "wi_sch_U", "wi_prior_yr_tax")]
+        [InlineData("RALDEREXForm1ES", "A-01", "txtWiESamt1", "wi_form_es", "wi_frmes_pay_1qtr")]
         [InlineData("RALDEREXScheduleMI", "A-01", "txtWischMI2006carryover", "wi_scorp_schmi", "wi_schmi_mstaxcdt")]
         public void ScreenSavesAnAmountAndShowsItAgain(string strScreen, string strSchedule, string strEditor, string strTable, string strColumn)
         {
