@@ -249,6 +249,7 @@ namespace NorsaVo.Tests
         [InlineData("RALDEREXScheduleTC", "A-01", "txtWiRealProptax", "wi_sch_tc", "wi_real_prop")]
         [InlineData("RALDEREXScheduleMAA", "A-01", "txtwiagprodgrossreceip", "wi_schd_ma", "wi_ag_prodgrossreceip")]
         [InlineData("RalbeBex", "A-01", "txtWiPriorYrTax", "wi_sch_U", "wi_prior_yr_tax")]
+        [InlineData("RALDEREXForm1ES", "A-01", "txtWiESamt1", "wi_form_es", "wi_frmes_pay_1qtr")]
         [InlineData("RALDEREXScheduleMI", "A-01", "txtWischMI2006carryover", "wi_scorp_schmi", "wi_schmi_mstaxcdt")]
         public void ScreenSavesAnAmountAndShowsItAgain(string strScreen, string strSchedule, string strEditor, string strTable, string strColumn)
         {
@@ -274,6 +275,29 @@ namespace NorsaVo.Tests
             Assert.Equal(1234, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows[0][strColumn].ToString()));
             frmMain = Open(strScreen, strReturn);
             Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(frmMain, strEditor).Text));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleArRefusesAnAmendedReturnWithoutExplanationAndKeepsItsChangeCodes()
+        {
+            string strReturn = NewReturn("A-01", "update wi_ccorp_5 set wi_ccorp_amend='1'");
+            Form frmMain = Open("RALDEREXScheduleAR", strReturn);
+            Find<CheckBox>(frmMain, "ChkWIAmdCod17").Checked = true;
+            Find<CheckBox>(frmMain, "ChkWIAmdCod19").Checked = true;
+            string strShown = null;
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrDialog.Stop();
+            Assert.Contains("Should Not Be Empty", strShown);
+
+            Find<Control>(frmMain, "txtExplanation").Text = "Corrected apportionment";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            Assert.Equal("17-19", XMLFormConnect.XMLQuery("select wi_amd_change_codes from wi_amended").Rows[0]["wi_amd_change_codes"].ToString());
+            frmMain = Open("RALDEREXScheduleAR", strReturn);
+            Assert.Equal("CORRECTED APPORTIONMENT", Find<Control>(frmMain, "txtExplanation").Text.Trim());
+            Assert.True(Find<CheckBox>(frmMain, "ChkWIAmdCod17").Checked);
             frmMain.Dispose();
         }
     }
