@@ -1,3 +1,6 @@
+// The check-print part (014) builds on the core's copy of its resource class JALVOTIXCheckPrintRes.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("NorsaVo.JALVOTIXCheckPrint")]
+
 namespace NorsaVo.TalviRel
 {
     /// <summary>Theme members the screens use that the check-print copy of PribeNia lacks.</summary>
