@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.Web.Services;
 using System.Data.OleDb;
-using JALVOTIXTextEditor;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {

@@ -52,7 +52,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             // 
             // sptContMIMEMEXChkPrint.Panel1
             // 
-            this.sptContMIMEMEXChkPrint.Panel1.BackgroundImage = global::NorsaVo.JALVOTIXCheckPrintRes.backMenuBar;
+            this.sptContMIMEMEXChkPrint.Panel1.BackgroundImage = JALVOTIXCheckPrintRes.backMenuBar;
             this.sptContMIMEMEXChkPrint.Panel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.sptContMIMEMEXChkPrint.Panel1.Controls.Add(this.lblGenerateCheckForApp);
             this.sptContMIMEMEXChkPrint.Panel1.Controls.Add(this.gbxVELDADORChkPrintNav);
@@ -86,7 +86,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             // 
             // gbxVELDADORChkPrintNav
             // 
-            this.gbxVELDADORChkPrintNav.BackgroundImage = global::NorsaVo.JALVOTIXCheckPrintRes.backMenuBar;
+            this.gbxVELDADORChkPrintNav.BackgroundImage = JALVOTIXCheckPrintRes.backMenuBar;
             this.gbxVELDADORChkPrintNav.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.gbxVELDADORChkPrintNav.Controls.Add(this.lblVoidOrReissue);
             this.gbxVELDADORChkPrintNav.Controls.Add(this.lblPrintedChecks);

@@ -137,7 +137,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 
                     // TestingConnection returns encrypted text. It is decrypted with the shared
                     // password before the SUCCESS check.
-                    strLogin = JALVOTIXEncryptDecrypt.DecryptData(strLogin, JALVOTIXChkFunctions.JALVOTIXPassword);
+                    strLogin = JALVOTIXEncryptDecrypt.DecryptData(strLogin, JALVOTIXChkFunctions.OLTPassword);
                     // The reply only counts as a successful login when "SUCCESS" turns up after
                     // the first character, in any letter case. A reply that starts with it, or
                     // lacks it, falls through to the "unable to process" warning.

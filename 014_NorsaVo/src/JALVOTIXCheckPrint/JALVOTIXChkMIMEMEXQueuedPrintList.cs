@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Threading;
 using System.Xml;
 using NorsaVo.JALVOTIXCheckPrint;
-using NorsaVo.Messages;
 using System.Data;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;

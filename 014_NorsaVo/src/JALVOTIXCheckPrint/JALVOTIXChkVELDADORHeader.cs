@@ -97,7 +97,7 @@ public class JALVOTIXChkVELDADORHeader : System.Windows.Forms.UserControl
 						cstrReturnString = SvcClient.TestingConnection();
 						SvcClient.Dispose();
 					}
-					cstrReturnString = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(cstrReturnString, JALVOTIXChkFunctions.JALVOTIXPassword);
+					cstrReturnString = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(cstrReturnString, JALVOTIXChkFunctions.OLTPassword);
 
 					// The decrypted test reply is matched case-insensitively, so the check-count
 					// request below is sent only when that reply contains the word SUCCESS at some

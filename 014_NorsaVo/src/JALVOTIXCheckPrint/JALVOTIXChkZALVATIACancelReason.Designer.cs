@@ -172,7 +172,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             // cmdOLTEPSClose
             // 
             appearance2.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance2.ImageBackground = global::NorsaVo.JALVOTIXCheckPrintRes.cmdBackImage;
+            appearance2.ImageBackground = JALVOTIXCheckPrintRes.cmdBackImage;
             this.cmdOLTEPSClose.Appearance = appearance2;
             this.cmdOLTEPSClose.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdOLTEPSClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
@@ -190,7 +190,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             // cmdSaveClose
             // 
             appearance3.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance3.ImageBackground = global::NorsaVo.JALVOTIXCheckPrintRes.cmdBackImage;
+            appearance3.ImageBackground = JALVOTIXCheckPrintRes.cmdBackImage;
             this.cmdSaveClose.Appearance = appearance3;
             this.cmdSaveClose.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdSaveClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;

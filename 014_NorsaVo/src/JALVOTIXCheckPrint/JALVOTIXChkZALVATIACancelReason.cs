@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml;
 
 
-using JALVOTIXSecurity;
 
 using JALVOTIXEncryptionDecryption;
 

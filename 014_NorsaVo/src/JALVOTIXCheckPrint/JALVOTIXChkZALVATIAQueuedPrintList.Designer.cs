@@ -425,7 +425,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             // 
             this.cmdOLTEPSContinue.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             appearance22.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance22.ImageBackground = global::JALVOTIXCheckPrintRes.cmdBackImage;
+            appearance22.ImageBackground = JALVOTIXCheckPrintRes.cmdBackImage;
             this.cmdOLTEPSContinue.Appearance = appearance22;
             this.cmdOLTEPSContinue.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoft;
             this.cmdOLTEPSContinue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -478,7 +478,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             // 
             this.cmdPrintSelectedReturns.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             appearance23.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance23.ImageBackground = global::JALVOTIXCheckPrintRes.cmdBackImage;
+            appearance23.ImageBackground = JALVOTIXCheckPrintRes.cmdBackImage;
             this.cmdPrintSelectedReturns.Appearance = appearance23;
             this.cmdPrintSelectedReturns.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoft;
             this.cmdPrintSelectedReturns.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -610,7 +610,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             this.cmdShowDesc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             appearance24.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance24.ForeColor = System.Drawing.Color.Black;
-            appearance24.ImageBackground = global::JALVOTIXCheckPrintRes.DescSort;
+            appearance24.ImageBackground = JALVOTIXCheckPrintRes.DescSort;
             this.cmdShowDesc.Appearance = appearance24;
             this.cmdShowDesc.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoft;
             this.cmdShowDesc.Font = new System.Drawing.Font("Times New Roman", 3.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -650,7 +650,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             this.cmdShowAsc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             appearance28.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance28.ForeColor = System.Drawing.Color.Black;
-            appearance28.ImageBackground = global::JALVOTIXCheckPrintRes.AscSort;
+            appearance28.ImageBackground = JALVOTIXCheckPrintRes.AscSort;
             this.cmdShowAsc.Appearance = appearance28;
             this.cmdShowAsc.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoft;
             this.cmdShowAsc.Font = new System.Drawing.Font("Times New Roman", 3.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

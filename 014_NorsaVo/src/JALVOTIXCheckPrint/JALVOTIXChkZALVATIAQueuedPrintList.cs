@@ -663,7 +663,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     mstrcolDebugInfo.Add("From ReloadRetPrintSummary Method - region TO GET AVAILABLE CHECKS COUNT - After input string build - Before Calling Webservice GAC - " + xmldoc.OuterXml.ToString() + " on " + System.DateTime.Now.ToString() + ".");
                     if (!JALVOTIXChkFunctions.gblnUseDskServiceInd)
                     {
-                        System.ServiceModel.BasicHttpBinding OLTPROChkBinding = JALVOTIXChkFunctions.OLTPROChkBinding;
+                        var OLTPROChkBinding = JALVOTIXChkFunctions.OLTPROChkBinding;
                         System.ServiceModel.EndpointAddress OLTPROChkEndPoint = new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL);
 
                         CheckPrintServiceClient ws = new CheckPrintServiceClient(OLTPROChkBinding, OLTPROChkEndPoint);

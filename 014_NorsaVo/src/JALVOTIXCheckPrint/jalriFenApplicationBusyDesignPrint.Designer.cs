@@ -37,7 +37,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             // 
             // pnlApplicationBusy
             // 
-            this.pnlApplicationBusy.BackgroundImage = global::NorsaVo.JALVOTIXCheckPrint.Resources.JALVOTIXCheckPrintRes.BusyBg;
+            this.pnlApplicationBusy.BackgroundImage = JALVOTIXCheckPrintRes.BusyBg;
             this.pnlApplicationBusy.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pnlApplicationBusy.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pnlApplicationBusy.Controls.Add(this.lblBusyInfo);
@@ -64,7 +64,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             // 
             this.pbxApplnBusy.BackColor = System.Drawing.Color.White;
             this.pbxApplnBusy.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.pbxApplnBusy.Image = global::NorsaVo.JALVOTIXCheckPrint.Resources.JALVOTIXCheckPrintRes.BusyLogo;
+            this.pbxApplnBusy.Image = JALVOTIXCheckPrintRes.BusyLogo;
             this.pbxApplnBusy.Location = new System.Drawing.Point(64, 46);
             this.pbxApplnBusy.Name = "pbxApplnBusy";
             this.pbxApplnBusy.Size = new System.Drawing.Size(41, 47);

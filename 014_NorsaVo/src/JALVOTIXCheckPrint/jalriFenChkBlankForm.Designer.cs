@@ -36,7 +36,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             appearance43.Cursor = System.Windows.Forms.Cursors.Hand;
             appearance43.FontData.BoldAsString = "True";
             appearance43.ForeColor = System.Drawing.Color.Black;
-            appearance43.ImageBackground = global::NorsaVo.JALVOTIXCheckPrint.Resources.JALVOTIXCheckPrintRes.cmdBackImage;
+            appearance43.ImageBackground = JALVOTIXCheckPrintRes.cmdBackImage;
             this.cmdClose.Appearance = appearance43;
             this.cmdClose.BackColor = System.Drawing.Color.FromArgb(100, 35, 93); 
             this.cmdClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;

@@ -1,26 +1,13 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.DataModel;
-using NorsaVo.JALVOTIX_Common;
-using NorsaVo.JALVOTIXCommonScreens;
-using NorsaVo.JALVOTIXPrintPackage;
-using NorsaVo.Properties;
-using OLTQA.JALVOTIXTools.DataModel;
 using Infragistics.Win.Misc;
-using NorsaVo.Policy;
-using NorsaVo.JALVOTIXPrintPackage.CommonPrintCode;
-using OLTQA.JALVOTIXTools.Common;
 using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.Crypto;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using System.Drawing.Imaging;
-using JALVOTIXCheckPrint;
-using JALVOTIXCheckPrint.Model;
-using NorsaVo.JALVOTIXDrivers;
 using System.Management;
 using NorsaVo.TalviRel;
 

@@ -17,10 +17,10 @@ using NorsaVo.TalviRel;
 namespace NorsaVo.LanraNix
 {
 
-    public class OLTChkFunctions
+    public partial class OLTChkFunctions
     {
         public static EndpointAddress ELLAFENChkRemoteAddres;
-        public static CustomBinding ELLAFENChkBinding;
+        public static CustomBinding OLTPROChkBinding;
 
         //Constants for Encryption Frame
         public static string OLTPassword = "ENCRYPTION_PASSWORD_PLACEHOLDER";
@@ -29,9 +29,9 @@ namespace NorsaVo.LanraNix
         public static string strOLTPROuserID = "";
         public static string strOLTPROmasterID = "";
         public static string gstrOLTPROprepinfoID = "";
-        public static string gstrELLAFENUniqueMasterDBRefString = "";
+        public static string gstrOLTPROUniqueMasterDBRefString = "";
         public static StringCollection strclnUniqueIDs = new StringCollection();
-        public static Color OLTErrorColor = PribeNia.FromArgb_255_214_193;
+        public static Color JALVOTIXErrorColor = PribeNia.FromArgb_255_214_193;
         public static string gstrXmlFileName = "OLTPROPS6002";
         public static string mstrPrintInfoExt = ".OLT16";
         public static string mstrRefFileExt = ".REF16";
@@ -70,8 +70,8 @@ namespace NorsaVo.LanraNix
         public static string gstrWebServiceURL = "";
         public static string gstrWebServiceLocation = "";
         public static bool gblnUseDskServiceInd = false;
-        public static string ELLAFENWebServiceUN = JALVOTIXEncryptDecrypt.EncryptData("WEB_SERVICE_USERNAME_PLACEHOLDER", OLTPassword);
-        public static string ELLAFENWebServicePW = JALVOTIXEncryptDecrypt.EncryptData("WEB_SERVICE_PASSWORD_PLACEHOLDER", OLTPassword);
+        public static string OLTPROWebServiceUN = JALVOTIXEncryptDecrypt.EncryptData("WEB_SERVICE_USERNAME_PLACEHOLDER", OLTPassword);
+        public static string OLTPROWebServicePW = JALVOTIXEncryptDecrypt.EncryptData("WEB_SERVICE_PASSWORD_PLACEHOLDER", OLTPassword);
 
         public static string DecryptFile(string fileName)
         {
@@ -1818,7 +1818,7 @@ namespace NorsaVo.LanraNix
                         if (!gblnUseDskServiceInd)
                         {
                             ELLAFENChkRemoteAddres = new EndpointAddress(gstrWebServiceURL);
-                            ELLAFENChkBinding = new CustomBinding
+                            OLTPROChkBinding = new CustomBinding
                             {
                                 OpenTimeout = new TimeSpan(0, 20, 0),
                                 CloseTimeout = new TimeSpan(0, 20, 0),
@@ -1831,14 +1831,14 @@ namespace NorsaVo.LanraNix
                                 FlowControlEnabled = true,
                                 InactivityTimeout = new TimeSpan(1, 30, 0)
                             };
-                            ELLAFENChkBinding.Elements.Add(reliableSession);
+                            OLTPROChkBinding.Elements.Add(reliableSession);
                             var securityElement = SecurityBindingElement.CreateUserNameOverTransportBindingElement();
                             securityElement.IncludeTimestamp = true;
                             securityElement.LocalClientSettings.MaxClockSkew = new TimeSpan(12, 0, 0);
                             securityElement.LocalClientSettings.TimestampValidityDuration = new TimeSpan(12, 0, 0);
                             securityElement.LocalServiceSettings.MaxClockSkew = new TimeSpan(12, 0, 0);
                             securityElement.LocalServiceSettings.TimestampValidityDuration = new TimeSpan(12, 0, 0);
-                            ELLAFENChkBinding.Elements.Add(securityElement);
+                            OLTPROChkBinding.Elements.Add(securityElement);
                             var text = new TextMessageEncodingBindingElement(MessageVersion.Soap11WSAddressing10, Encoding.UTF8)
                             {
                                 ReaderQuotas =
@@ -1850,7 +1850,7 @@ namespace NorsaVo.LanraNix
                                     MaxNameTableCharCount = int.MaxValue
                                 }
                             };
-                            ELLAFENChkBinding.Elements.Add(text);
+                            OLTPROChkBinding.Elements.Add(text);
                             var http = new HttpsTransportBindingElement
                             {
                                 MaxBufferPoolSize = 2147483647,
@@ -1860,7 +1860,7 @@ namespace NorsaVo.LanraNix
                                 BypassProxyOnLocal = false,
                                 TransferMode = TransferMode.Buffered
                             };
-                            ELLAFENChkBinding.Elements.Add(http);
+                            OLTPROChkBinding.Elements.Add(http);
                         }
                     }
                 }
@@ -1891,7 +1891,7 @@ namespace NorsaVo.LanraNix
             if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 dblOutputVal = Convert.ToDouble(strAmountVal);
-                dblOutputVal = OLTRound(dblOutputVal);
+                dblOutputVal = JALVOTIXRound(dblOutputVal);
             }
             return dblOutputVal;
         }
@@ -1906,14 +1906,14 @@ namespace NorsaVo.LanraNix
             return dblOutputVal;
         }
 
-        public static double OLTRound(double dblDataVal)
+        public static double JALVOTIXRound(double dblDataVal)
         {
             if (dblDataVal.ToString() == "" || dblDataVal.ToString() == "NaN")
                 dblDataVal = 0;
             return Math.Round(dblDataVal, MidpointRounding.AwayFromZero);
         }
 
-        public static double OLTRound(double dblDataVal, int intDecimals)
+        public static double JALVOTIXRound(double dblDataVal, int intDecimals)
         {
             if (dblDataVal.ToString() == "" || dblDataVal.ToString() == "NaN")
                 dblDataVal = 0;
@@ -2005,9 +2005,9 @@ namespace NorsaVo.LanraNix
                 {
                     if (!gblnUseDskServiceInd)
                     {
-                        var ELLAFENChkWCFCLient = new CheckPrintServiceClient(OLTChkFunctions.ELLAFENChkBinding, new EndpointAddress(gstrWebServiceURL))
+                        var ELLAFENChkWCFCLient = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new EndpointAddress(gstrWebServiceURL))
                         {
-                            ClientCredentials = { UserName = { UserName = OLTChkFunctions.ELLAFENWebServiceUN, Password = OLTChkFunctions.ELLAFENWebServicePW } }
+                            ClientCredentials = { UserName = { UserName = OLTChkFunctions.OLTPROWebServiceUN, Password = OLTChkFunctions.OLTPROWebServicePW } }
                         };
                         strConnectStatus = ELLAFENChkWCFCLient.TestingConnection();
                         ELLAFENChkWCFCLient.Close();
@@ -2069,9 +2069,9 @@ namespace NorsaVo.LanraNix
                         string retResObj;
                         if (!gblnUseDskServiceInd)
                         {
-                            var ELLAFENChkWCFCLient = new CheckPrintServiceClient(OLTChkFunctions.ELLAFENChkBinding, new EndpointAddress(gstrWebServiceURL))
+                            var ELLAFENChkWCFCLient = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new EndpointAddress(gstrWebServiceURL))
                             {
-                                ClientCredentials = { UserName = { UserName = OLTChkFunctions.ELLAFENWebServiceUN, Password = OLTChkFunctions.ELLAFENWebServicePW } }
+                                ClientCredentials = { UserName = { UserName = OLTChkFunctions.OLTPROWebServiceUN, Password = OLTChkFunctions.OLTPROWebServicePW } }
                             };
                             retResObj = ELLAFENChkWCFCLient.GetLoginInfo(strEncryptedString);
                             ELLAFENChkWCFCLient.Close();
@@ -2097,7 +2097,7 @@ namespace NorsaVo.LanraNix
                             if (xmlEle.SelectSingleNode("prep_info_id") != null)
                                 gstrOLTPROprepinfoID = xmlEle.SelectSingleNode("prep_info_id").InnerText;
                             if (xmlEle.SelectSingleNode("uniqueMasterDBRefString") != null)
-                                gstrELLAFENUniqueMasterDBRefString = xmlEle.SelectSingleNode("uniqueMasterDBRefString").InnerText;
+                                gstrOLTPROUniqueMasterDBRefString = xmlEle.SelectSingleNode("uniqueMasterDBRefString").InnerText;
                             if (xmlEle.SelectSingleNode("VELDADORRegInd") != null)
                                 gblnVELDADORRegInd = xmlEle.SelectSingleNode("VELDADORRegInd").InnerText.ToString() == "1" ? true : false;
                             if (xmlEle.SelectSingleNode("MIMEMEXRegInd") != null)
@@ -2130,7 +2130,7 @@ namespace NorsaVo.LanraNix
             }
         }
 
-        public static void OLTStoreDebugInfo(string strInformation)
+        public static void JALVOTIXStoreDebugInfo(string strInformation)
         {
             string strDebugInfoPath = gstrApplicationStartPath + "/" + "debug" + mstrPrintInfoExt + "/";
             string strDebugFilePath = strDebugInfoPath + gstrBugTrackingFileName + ".txt";

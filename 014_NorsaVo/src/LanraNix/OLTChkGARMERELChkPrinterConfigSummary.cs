@@ -1034,7 +1034,7 @@ namespace NorsaVo.LanraNix
 				content = "0";
 			}
 			// The value is rounded to two decimals, so "1.238" gives "1.24".
-			double strval = OLTChkFunctions.OLTRound(OLTChkFunctions.FormatDouble(content), 2);
+			double strval = OLTChkFunctions.JALVOTIXRound(OLTChkFunctions.FormatDouble(content), 2);
 			return strval.ToString();
 		}
 		/// <summary>
@@ -1055,7 +1055,7 @@ namespace NorsaVo.LanraNix
 				if (txtConfigurationName.JALVOTIXText == "" || txtConfigurationName.JALVOTIXText.Length == 0)
 				{
 					errproOLTGARMEREL.SetError(this.txtConfigurationName,"Configuration Name cannot be empty");
-					txtConfigurationName.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+					txtConfigurationName.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
 					blnErrFlag = true;
 				}
 			}
@@ -1376,7 +1376,7 @@ namespace NorsaVo.LanraNix
 					mobjPDF.show_boxed("***" + Elrevan + "***", dblCheckamountlocX, dblPageHeight - dblCheckamountlocY, 100, 11, "right", "");
 					// The amount is rounded to cents before conversion, so the words and the
 					// figure agree.
-					mobjPDF.show_xy(ConvertMoneyToText(OLTChkFunctions.OLTRound(OLTChkFunctions.FormatDouble(Amount), 2)), dblCheckamountInWordslocX, dblPageHeight - dblCheckamountInWordslocY);
+					mobjPDF.show_xy(ConvertMoneyToText(OLTChkFunctions.JALVOTIXRound(OLTChkFunctions.FormatDouble(Amount), 2)), dblCheckamountInWordslocX, dblPageHeight - dblCheckamountInWordslocY);
 					mobjPDF.show_xy(firstName, dblPrimaryNamelocX, dblPageHeight - dblPrimaryNamelocY);
 					mobjPDF.show_xy(lastName, dblSecondaryNamelocX, dblPageHeight - dblSecondaryNamelocY);
 					mobjPDF.show_xy(Address, dblCheckaddresslocX, dblPageHeight - dblCheckaddresslocY);
@@ -1447,7 +1447,7 @@ namespace NorsaVo.LanraNix
 					string Elrevan = OLTChkFunctions.InputFieldFmtMoney(Amount);
 					Elrevan = Elrevan.Replace("$", "");
 					mobjPDF.show_boxed("***" + Elrevan + "***", dblCheckamountlocX, dblPageHeight - dblCheckamountlocY, 100, 11, "right", "");
-					mobjPDF.show_xy(ConvertMoneyToText(OLTChkFunctions.OLTRound(OLTChkFunctions.FormatDouble(Amount), 2)), dblCheckamountInWordslocX, dblPageHeight - dblCheckamountInWordslocY);
+					mobjPDF.show_xy(ConvertMoneyToText(OLTChkFunctions.JALVOTIXRound(OLTChkFunctions.FormatDouble(Amount), 2)), dblCheckamountInWordslocX, dblPageHeight - dblCheckamountInWordslocY);
 					mobjPDF.show_xy(firstName, dblPrimaryNamelocX, dblPageHeight - dblPrimaryNamelocY);
 					mobjPDF.show_xy(Address, dblCheckaddresslocX, dblPageHeight - dblCheckaddresslocY);
 					// A nine-digit ZIP is shown as 5+4. For example, 111051234 gives 11105-1234;
@@ -2400,7 +2400,7 @@ namespace NorsaVo.LanraNix
             appearance2.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance2.FontData.BoldAsString = "True";
             appearance2.ForeColor = System.Drawing.Color.Black;
-            appearance2.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.cmdBackImage;
+            appearance2.ImageBackground = LanraNixRes.cmdBackImage;
             this.cmdResetAll.Appearance = appearance2;
             this.cmdResetAll.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdResetAll.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -2421,7 +2421,7 @@ namespace NorsaVo.LanraNix
             appearance3.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance3.FontData.BoldAsString = "True";
             appearance3.ForeColor = System.Drawing.Color.Black;
-            appearance3.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.cmdBackImage;
+            appearance3.ImageBackground = LanraNixRes.cmdBackImage;
             this.cmdPrintSample.Appearance = appearance3;
             this.cmdPrintSample.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdPrintSample.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -2442,7 +2442,7 @@ namespace NorsaVo.LanraNix
             appearance4.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance4.FontData.BoldAsString = "True";
             appearance4.ForeColor = System.Drawing.Color.Black;
-            appearance4.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.cmdBackImage;
+            appearance4.ImageBackground = LanraNixRes.cmdBackImage;
             this.cmdAddOrUpdate.Appearance = appearance4;
             this.cmdAddOrUpdate.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdAddOrUpdate.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -2551,7 +2551,7 @@ namespace NorsaVo.LanraNix
             appearance5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance5.FontData.BoldAsString = "True";
             appearance5.ForeColor = System.Drawing.Color.Black;
-            appearance5.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.cmdBackImage;
+            appearance5.ImageBackground = LanraNixRes.cmdBackImage;
             this.cmdDelete.Appearance = appearance5;
             this.cmdDelete.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdDelete.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;

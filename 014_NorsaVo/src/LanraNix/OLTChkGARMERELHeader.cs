@@ -282,7 +282,7 @@ namespace NorsaVo.LanraNix
                 strStoreDebugResults += Environment.NewLine;
             }
 
-            OLTChkFunctions.OLTStoreDebugInfo(strStoreDebugResults);
+            OLTChkFunctions.JALVOTIXStoreDebugInfo(strStoreDebugResults);
         }
 
         void LoadControls(string strUserControlName)

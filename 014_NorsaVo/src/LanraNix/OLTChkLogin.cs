@@ -138,7 +138,7 @@ namespace NorsaVo.LanraNix
                 // Each failing field takes focus in turn, so the last invalid field in order (firm
                 // name, then password, then account name) keeps the focus.
                 txtLIAcctName.Focus();
-                txtLIAcctName.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
+                txtLIAcctName.JALVOTIXBackColor = OLTChkFunctions.JALVOTIXErrorColor;
                 lblnRecordFound = false;
             }
             //--Password
@@ -150,7 +150,7 @@ namespace NorsaVo.LanraNix
             {
                 errProChkPrint.SetError(txtLIPass, "You must enter the Password.");
                 txtLIPass.Focus();
-                txtLIPass.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
+                txtLIPass.JALVOTIXBackColor = OLTChkFunctions.JALVOTIXErrorColor;
                 lblnRecordFound = false;
             }
             //--Firm Name
@@ -161,7 +161,7 @@ namespace NorsaVo.LanraNix
             {
                 errProChkPrint.SetError(txtLIFirmName, "You must enter the Firm Name.");
                 txtLIFirmName.Focus();
-                txtLIFirmName.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
+                txtLIFirmName.JALVOTIXBackColor = OLTChkFunctions.JALVOTIXErrorColor;
                 lblnRecordFound = false;
             }
             //--Valiating User Information
@@ -338,7 +338,7 @@ namespace NorsaVo.LanraNix
                             {
                                 errProChkPrint.SetError(txtLIAcctName, "Invalid Account Name.");
                                 txtLIAcctName.Focus();
-                                txtLIAcctName.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
+                                txtLIAcctName.JALVOTIXBackColor = OLTChkFunctions.JALVOTIXErrorColor;
                                 lblnRecordFound = false;
                             }
                             //--Password
@@ -348,7 +348,7 @@ namespace NorsaVo.LanraNix
                             {
                                 errProChkPrint.SetError(txtLIPass, "Invalid Password.");
                                 txtLIPass.Focus();
-                                txtLIPass.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
+                                txtLIPass.JALVOTIXBackColor = OLTChkFunctions.JALVOTIXErrorColor;
                                 lblnRecordFound = false;
                             }
                             //--Firm Name
@@ -358,7 +358,7 @@ namespace NorsaVo.LanraNix
                             {
                                 errProChkPrint.SetError(txtLIFirmName, "Invalid Firm Name.");
                                 txtLIFirmName.Focus();
-                                txtLIFirmName.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
+                                txtLIFirmName.JALVOTIXBackColor = OLTChkFunctions.JALVOTIXErrorColor;
                                 lblnRecordFound = false;
                             }
                             
@@ -372,7 +372,7 @@ namespace NorsaVo.LanraNix
                                 {
                                     errProChkPrint.SetError(txtLIAcctName, "This account not yet registered with bank product.");
                                     txtLIAcctName.Focus();
-                                    txtLIAcctName.JALVOTIXBackColor = OLTChkFunctions.OLTErrorColor;
+                                    txtLIAcctName.JALVOTIXBackColor = OLTChkFunctions.JALVOTIXErrorColor;
                                     lblnRecordFound = false;
                                 }
                             }
@@ -413,7 +413,7 @@ namespace NorsaVo.LanraNix
                     lstrdispstring = lstrdispstring + mstrcolDebugInfo[i].ToString();
                     lstrdispstring = lstrdispstring + Environment.NewLine;
                 }
-                OLTChkFunctions.OLTStoreDebugInfo(lstrdispstring);
+                OLTChkFunctions.JALVOTIXStoreDebugInfo(lstrdispstring);
             }
             return lblnRecordFound;
         }

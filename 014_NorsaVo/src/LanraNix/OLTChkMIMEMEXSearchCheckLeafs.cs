@@ -755,7 +755,7 @@ namespace NorsaVo.LanraNix
                         strDebugInfo = strDebugInfo + mstrcolDebugInfo[intRec].ToString();
                         strDebugInfo = strDebugInfo + Environment.NewLine;
                     }
-                    OLTChkFunctions.OLTStoreDebugInfo(strDebugInfo);
+                    OLTChkFunctions.JALVOTIXStoreDebugInfo(strDebugInfo);
                     // The busy flag is cleared again as a final step, since the error paths above
                     // may already have cleared it.
                     OLTChkFunctions.gblnIsApplicationBusy = false;
@@ -1047,7 +1047,7 @@ namespace NorsaVo.LanraNix
                                 // The amount is rounded to cents before formatting. With the
                                 // "###,###.00" format, 1234.5 shows as "1,234.50" and 0 shows as
                                 // ".00".
-                                dblAmount = OLTChkFunctions.OLTRound(dblAmount, 2);
+                                dblAmount = OLTChkFunctions.JALVOTIXRound(dblAmount, 2);
                                 string strChkCancelInd = objrows[intCntRow]["CheckCancelInd"].ToString();
                                 string strReissueInd = objrows[intCntRow]["ReissueInd"].ToString();
                                 string strChkStatus = "";
@@ -1140,7 +1140,7 @@ namespace NorsaVo.LanraNix
                 strDebugInfo = strDebugInfo + mstrcolDebugInfo[intRec].ToString();
                 strDebugInfo = strDebugInfo + Environment.NewLine;
             }
-            OLTChkFunctions.OLTStoreDebugInfo(strDebugInfo);
+            OLTChkFunctions.JALVOTIXStoreDebugInfo(strDebugInfo);
             OLTChkFunctions.gblnIsApplicationBusy = false;
         }
 
@@ -1162,7 +1162,7 @@ namespace NorsaVo.LanraNix
                 // A check number needs at least 6 digits.
                 if (txtCheckNumber.txtData.Text == "" || txtCheckNumber.JALVOTIXText.Length < 6)
                 {
-                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTRCB.SetError(txtCheckNumber, "Enter valid Check Number");
                     blnMIMEMEXErrFlag = true;
                     return;
@@ -1174,7 +1174,7 @@ namespace NorsaVo.LanraNix
                 // The SSN must be the full 11-character dashed form. Partial entries are rejected.
                 if (strSSN == "" || strSSN.Length != 11)
                 {
-                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTRCB.SetError(txtCheckNumber, "Enter Valid SSN");
                     blnMIMEMEXErrFlag = true;
                     return;
@@ -1184,7 +1184,7 @@ namespace NorsaVo.LanraNix
             {
                 if (txtCheckNumber.txtData.Text == "")
                 {
-                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTRCB.SetError(txtCheckNumber, "First Name can not be empty");
                     blnMIMEMEXErrFlag = true;
                     return;
@@ -1194,7 +1194,7 @@ namespace NorsaVo.LanraNix
             {
                 if (txtCheckNumber.txtData.Text == "")
                 {
-                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTRCB.SetError(txtCheckNumber, "Last Name can not be empty");
                     blnMIMEMEXErrFlag = true;
                 }
@@ -1437,7 +1437,7 @@ namespace NorsaVo.LanraNix
             // cmdShowDetails
             // 
             appearance15.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance15.ImageBackground = global::NorsaVo.LanraNix.OLTCheckPrintRes.cmdBackImage;
+            appearance15.ImageBackground = OLTCheckPrintRes.cmdBackImage;
             this.cmdShowDetails.Appearance = appearance15;
             this.cmdShowDetails.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdShowDetails.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1602,7 +1602,7 @@ namespace NorsaVo.LanraNix
             // lblLastPage
             // 
             this.lblLastPage.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblLastPage.Image = global::NorsaVo.LanraNix.OLTCheckPrintRes.last1;
+            this.lblLastPage.Image = OLTCheckPrintRes.last1;
             this.lblLastPage.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblLastPage.Location = new System.Drawing.Point(170, 11);
             this.lblLastPage.Name = "lblLastPage";
@@ -1613,7 +1613,7 @@ namespace NorsaVo.LanraNix
             // lblNextPage
             // 
             this.lblNextPage.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblNextPage.Image = global::NorsaVo.LanraNix.OLTCheckPrintRes.next4;
+            this.lblNextPage.Image = OLTCheckPrintRes.next4;
             this.lblNextPage.Location = new System.Drawing.Point(144, 11);
             this.lblNextPage.Name = "lblNextPage";
             this.lblNextPage.Size = new System.Drawing.Size(23, 20);
@@ -1623,7 +1623,7 @@ namespace NorsaVo.LanraNix
             // lblPrevPage
             // 
             this.lblPrevPage.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblPrevPage.Image = global::NorsaVo.LanraNix.OLTCheckPrintRes.prev1;
+            this.lblPrevPage.Image = OLTCheckPrintRes.prev1;
             this.lblPrevPage.Location = new System.Drawing.Point(32, 11);
             this.lblPrevPage.Name = "lblPrevPage";
             this.lblPrevPage.Size = new System.Drawing.Size(24, 20);
@@ -1633,7 +1633,7 @@ namespace NorsaVo.LanraNix
             // lblFirstPage
             // 
             this.lblFirstPage.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblFirstPage.Image = global::NorsaVo.LanraNix.OLTCheckPrintRes.first1;
+            this.lblFirstPage.Image = OLTCheckPrintRes.first1;
             this.lblFirstPage.Location = new System.Drawing.Point(4, 11);
             this.lblFirstPage.Name = "lblFirstPage";
             this.lblFirstPage.Size = new System.Drawing.Size(26, 20);
@@ -1676,7 +1676,7 @@ namespace NorsaVo.LanraNix
             this.llblPrintReport.ActiveLinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             this.llblPrintReport.BackColor = System.Drawing.Color.Transparent;
             this.llblPrintReport.Font = new System.Drawing.Font("Arial", 8.25F);
-            this.llblPrintReport.Image = global::NorsaVo.LanraNix.OLTCheckPrintRes.print;
+            this.llblPrintReport.Image = OLTCheckPrintRes.print;
             this.llblPrintReport.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.llblPrintReport.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
             this.llblPrintReport.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
@@ -1693,7 +1693,7 @@ namespace NorsaVo.LanraNix
             // cmdAddNewCheck
             // 
             appearance16.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance16.ImageBackground = global::NorsaVo.LanraNix.OLTCheckPrintRes.cmdBackImage;
+            appearance16.ImageBackground = OLTCheckPrintRes.cmdBackImage;
             this.cmdAddNewCheck.Appearance = appearance16;
             this.cmdAddNewCheck.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdAddNewCheck.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1711,7 +1711,7 @@ namespace NorsaVo.LanraNix
             // cmdMarkCheckUnuse
             // 
             appearance17.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance17.ImageBackground = global::NorsaVo.LanraNix.OLTCheckPrintRes.cmdBackImage;
+            appearance17.ImageBackground = OLTCheckPrintRes.cmdBackImage;
             this.cmdMarkCheckUnuse.Appearance = appearance17;
             this.cmdMarkCheckUnuse.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdMarkCheckUnuse.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1730,7 +1730,7 @@ namespace NorsaVo.LanraNix
             // 
             appearance18.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance18.ForeColor = System.Drawing.Color.Black;
-            appearance18.ImageBackground = global::NorsaVo.LanraNix.OLTCheckPrintRes.DescSort;
+            appearance18.ImageBackground = OLTCheckPrintRes.DescSort;
             this.cmdShowDesc.Appearance = appearance18;
             this.cmdShowDesc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdShowDesc.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1769,7 +1769,7 @@ namespace NorsaVo.LanraNix
             // 
             appearance19.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance19.ForeColor = System.Drawing.Color.Black;
-            appearance19.ImageBackground = global::NorsaVo.LanraNix.OLTCheckPrintRes.AscSort;
+            appearance19.ImageBackground = OLTCheckPrintRes.AscSort;
             this.cmdShowAsc.Appearance = appearance19;
             this.cmdShowAsc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdShowAsc.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

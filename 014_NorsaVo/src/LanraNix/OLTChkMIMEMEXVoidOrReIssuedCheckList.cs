@@ -6,7 +6,6 @@ using System.Collections.Specialized;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using OLTChkBase;
 using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
@@ -254,7 +253,7 @@ namespace NorsaVo.LanraNix
 				if (cboBeginDay.SelectedIndex == -1 || cboBeginDay.SelectedIndex == 0)
 				{
 					errproOLTRCB.SetError(cboBeginDay, "Please select a valid date");		
-					cboBeginDay.BackColor = OLTChkFunctions.OLTErrorColor;	
+					cboBeginDay.BackColor = OLTChkFunctions.JALVOTIXErrorColor;	
 					blnMIMEMEXErrFlag = true;
 				}
 
@@ -264,7 +263,7 @@ namespace NorsaVo.LanraNix
 				if (cboBeginMonth.SelectedIndex == -1 || cboBeginMonth.SelectedIndex == 0)
 				{
 					errproOLTRCB.SetError(cboBeginMonth, "Please select a valid month");		
-					cboBeginMonth.BackColor = OLTChkFunctions.OLTErrorColor;	
+					cboBeginMonth.BackColor = OLTChkFunctions.JALVOTIXErrorColor;	
 					blnMIMEMEXErrFlag = true;
 				}
 
@@ -274,7 +273,7 @@ namespace NorsaVo.LanraNix
 				if (cboBeginYear.SelectedIndex == -1 || cboBeginYear.SelectedIndex == 0)
 				{
 					errproOLTRCB.SetError(cboBeginYear, "Please select a valid year");		
-					cboBeginYear.BackColor = OLTChkFunctions.OLTErrorColor;	
+					cboBeginYear.BackColor = OLTChkFunctions.JALVOTIXErrorColor;	
 					blnMIMEMEXErrFlag = true;
 				}
 
@@ -284,7 +283,7 @@ namespace NorsaVo.LanraNix
 				if (cboEndDay.SelectedIndex == -1 || cboEndDay.SelectedIndex == 0)
 				{
 					errproOLTRCB.SetError(cboEndDay, "Please select a valid date");		
-					cboEndDay.BackColor = OLTChkFunctions.OLTErrorColor;	
+					cboEndDay.BackColor = OLTChkFunctions.JALVOTIXErrorColor;	
 					blnMIMEMEXErrFlag = true;
 				}
 
@@ -294,7 +293,7 @@ namespace NorsaVo.LanraNix
 				if (cboEndMonth.SelectedIndex == -1 || cboEndMonth.SelectedIndex == 0)
 				{
 					errproOLTRCB.SetError(cboEndMonth, "Please select a valid month");		
-					cboEndMonth.BackColor = OLTChkFunctions.OLTErrorColor;	
+					cboEndMonth.BackColor = OLTChkFunctions.JALVOTIXErrorColor;	
 					blnMIMEMEXErrFlag = true;
 				}
 
@@ -304,7 +303,7 @@ namespace NorsaVo.LanraNix
 				if (cboEndYear.SelectedIndex == -1 || cboEndYear.SelectedIndex == 0)
 				{
 					errproOLTRCB.SetError(cboEndYear, "Please select a valid year");		
-					cboEndYear.BackColor = OLTChkFunctions.OLTErrorColor;	
+					cboEndYear.BackColor = OLTChkFunctions.JALVOTIXErrorColor;	
 					blnMIMEMEXErrFlag = true;
 				}				
 				
@@ -349,9 +348,9 @@ namespace NorsaVo.LanraNix
 						{
 							errproOLTRCB.SetError(cboBeginYear, "Please select a valid date");
 						}
-						cboBeginDay.BackColor = OLTChkFunctions.OLTErrorColor;
-						cboBeginMonth.BackColor = OLTChkFunctions.OLTErrorColor;
-						cboBeginYear.BackColor = OLTChkFunctions.OLTErrorColor;		
+						cboBeginDay.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
+						cboBeginMonth.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
+						cboBeginYear.BackColor = OLTChkFunctions.JALVOTIXErrorColor;		
 						blnMIMEMEXErrFlag = true;
 					}
 					
@@ -365,9 +364,9 @@ namespace NorsaVo.LanraNix
 						{
 							errproOLTRCB.SetError(cboEndYear, "Please select a valid date");
 						}
-						cboEndDay.BackColor = OLTChkFunctions.OLTErrorColor;
-						cboEndMonth.BackColor = OLTChkFunctions.OLTErrorColor;
-						cboEndYear.BackColor = OLTChkFunctions.OLTErrorColor;		
+						cboEndDay.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
+						cboEndMonth.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
+						cboEndYear.BackColor = OLTChkFunctions.JALVOTIXErrorColor;		
 						blnMIMEMEXErrFlag = true;
 					}
 
@@ -380,9 +379,9 @@ namespace NorsaVo.LanraNix
 						if ((dteSelectedEndDt - dteSelectedBeginDt).TotalDays < 0)
 						{
 							errproOLTRCB.SetError(cboEndYear, "End date should be greater than Begin date");
-							cboEndDay.BackColor = OLTChkFunctions.OLTErrorColor;
-							cboEndMonth.BackColor = OLTChkFunctions.OLTErrorColor;
-							cboEndYear.BackColor = OLTChkFunctions.OLTErrorColor;		
+							cboEndDay.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
+							cboEndMonth.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
+							cboEndYear.BackColor = OLTChkFunctions.JALVOTIXErrorColor;		
 							blnMIMEMEXErrFlag = true;
                             return;
 						}
@@ -400,7 +399,7 @@ namespace NorsaVo.LanraNix
                 // rejected.
                 if (strInput == "" || strInput.Length != 11)
                 {
-                    this.txtParams.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    this.txtParams.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTRCB.SetError(this.txtParams, "Enter Valid SSN");
                     blnMIMEMEXErrFlag = true;
                     return;
@@ -413,7 +412,7 @@ namespace NorsaVo.LanraNix
 
                 if (this.txtParams.txtData.Text == "")
                 {
-                    this.txtParams.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    this.txtParams.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTRCB.SetError(this.txtParams, "First Name can not be empty");
                     blnMIMEMEXErrFlag = true;
                     return;
@@ -425,7 +424,7 @@ namespace NorsaVo.LanraNix
                 errproOLTRCB.SetError(this.txtParams, "");
                 if (this.txtParams.txtData.Text == "")
                 {
-                    this.txtParams.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    this.txtParams.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTRCB.SetError(this.txtParams, "Last Name can not be empty");
                     blnMIMEMEXErrFlag = true;
                     return;
@@ -851,7 +850,7 @@ namespace NorsaVo.LanraNix
 				strDebugInfo += System.Environment.NewLine;
 			}
 
-			OLTChkFunctions.OLTStoreDebugInfo(strDebugInfo);
+			OLTChkFunctions.JALVOTIXStoreDebugInfo(strDebugInfo);
 
 			// Clears the busy flag on every path out of this method, after the debug info is
 			// stored.

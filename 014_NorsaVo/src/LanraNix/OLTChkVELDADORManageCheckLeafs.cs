@@ -27,7 +27,7 @@ namespace NorsaVo.LanraNix
 
         /// <summary>
         /// Replaced with a fresh collection at the start of each service call. Its lines are joined
-        /// and written out once, through OLTStoreDebugInfo, when that call finishes.
+        /// and written out once, through JALVOTIXStoreDebugInfo, when that call finishes.
         /// </summary>
         private StringCollection mstrcolDebugInfo;
 
@@ -184,7 +184,7 @@ namespace NorsaVo.LanraNix
                     s_DebugString += mstrcolDebugInfo[i].ToString();
                     s_DebugString += Environment.NewLine;
                 }
-                OLTChkFunctions.OLTStoreDebugInfo(s_DebugString);
+                OLTChkFunctions.JALVOTIXStoreDebugInfo(s_DebugString);
                 ReloadCheckLeafSummary();
             }
         }
@@ -342,7 +342,7 @@ namespace NorsaVo.LanraNix
                 s_DebugString += mstrcolDebugInfo[i].ToString();
                 s_DebugString += Environment.NewLine;
             }
-            OLTChkFunctions.OLTStoreDebugInfo(s_DebugString);
+            OLTChkFunctions.JALVOTIXStoreDebugInfo(s_DebugString);
         }
 
         /// <summary>
@@ -367,7 +367,7 @@ namespace NorsaVo.LanraNix
             if (txtMinCheckNo.JALVOTIXText.ToString().Trim() == "" || txtMinCheckNo.JALVOTIXText.ToString().Trim().Length < 8 || OLTChkFunctions.FormatInt(txtMinCheckNo.JALVOTIXText.ToString().Trim()) < 42000001)
             {
                 errproOLTSBBT.SetError(txtMinCheckNo, "Please enter valid minimum check leaf number");
-                txtMinCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                txtMinCheckNo.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                 txtMinCheckNo.JALVOTIXErrorFlag = 1;
                 blnVELDADORErrFlag = true;
             }
@@ -380,7 +380,7 @@ namespace NorsaVo.LanraNix
             if (txtMaxCheckNo.JALVOTIXText.ToString().Trim() == "" || txtMaxCheckNo.JALVOTIXText.ToString().Trim().Length < 8 || OLTChkFunctions.FormatInt(txtMaxCheckNo.JALVOTIXText.ToString().Trim()) > 58000000)
             {
                 errproOLTSBBT.SetError(txtMaxCheckNo, "Please enter valid maximum check leaf number");
-                txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                 txtMaxCheckNo.JALVOTIXErrorFlag = 1;
                 blnVELDADORErrFlag = true;
             }
@@ -394,7 +394,7 @@ namespace NorsaVo.LanraNix
                 if (intMin > intMax)
                 {
                     errproOLTSBBT.SetError(txtMinCheckNo, "Minimum check leaf number should be less than maximum check leaf number");
-                    txtMinCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtMinCheckNo.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     txtMinCheckNo.JALVOTIXErrorFlag = 1;
                     blnVELDADORErrFlag = true;
                 }
@@ -407,7 +407,7 @@ namespace NorsaVo.LanraNix
                 if (intMax - intMin > 100)
                 {
                     errproOLTSBBT.SetError(txtMaxCheckNo, "You can only add 100 checks.");
-                    txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     txtMaxCheckNo.JALVOTIXErrorFlag = 1;
                     blnVELDADORErrFlag = true;
                 }
@@ -529,16 +529,16 @@ namespace NorsaVo.LanraNix
                         {
                             mstrcolDebugInfo.Add("From cmdDeleteRange_Click Method - After Net Connection Respose. Exception thrown because Net connection is not available - on " + DateTime.Now.ToString() + ".");
                             OLTChkFunctions.gblnIsApplicationBusy = false;
-                            talsaNorNewPrint frmWarning = new talsaNorNewPrint("", "Your system is currently not connected with internet.", 1);
-                            frmWarning.ShowDialog();
+                            talsaNorNewPrint frmNetWarning = new talsaNorNewPrint("", "Your system is currently not connected with internet.", 1);
+                            frmNetWarning.ShowDialog();
                         }
                     }
                     catch (Exception exc)
                     {
                         mstrcolDebugInfo.Add("From cmdDeleteRange_Click Method - " + exc.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
                         OLTChkFunctions.gblnIsApplicationBusy = false;
-                        talsaNorNewPrint frmWarning = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
-                        frmWarning.ShowDialog();
+                        talsaNorNewPrint frmNetWarning = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
+                        frmNetWarning.ShowDialog();
                     }
                     string s_DebugString = "In " + this.Name + Environment.NewLine;
                     for (int i = 0; i < mstrcolDebugInfo.Count; i++)
@@ -546,7 +546,7 @@ namespace NorsaVo.LanraNix
                         s_DebugString += mstrcolDebugInfo[i].ToString();
                         s_DebugString += Environment.NewLine;
                     }
-                    OLTChkFunctions.OLTStoreDebugInfo(s_DebugString);
+                    OLTChkFunctions.JALVOTIXStoreDebugInfo(s_DebugString);
                     // The grid is rebuilt from the service after the delete, so rows that remain
                     // are numbered again from 1.
                     ReloadCheckLeafSummary();
@@ -724,7 +724,7 @@ namespace NorsaVo.LanraNix
             // cmdCheckNoAdd
             // 
             appearance5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance5.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.cmdBackImage;
+            appearance5.ImageBackground = LanraNixRes.cmdBackImage;
             this.cmdCheckNoAdd.Appearance = appearance5;
             this.cmdCheckNoAdd.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdCheckNoAdd.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
@@ -907,7 +907,7 @@ namespace NorsaVo.LanraNix
             // cmdDeleteRange
             // 
             appearance6.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance6.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.cmdBackImage;
+            appearance6.ImageBackground = LanraNixRes.cmdBackImage;
             this.cmdDeleteRange.Appearance = appearance6;
             this.cmdDeleteRange.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdDeleteRange.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;

@@ -632,7 +632,7 @@ namespace NorsaVo.LanraNix
 						text4 += mstrcolDebugInfo[j].ToString();
 						text4 += Environment.NewLine;
 					}
-					OLTChkFunctions.OLTStoreDebugInfo(text4);
+					OLTChkFunctions.JALVOTIXStoreDebugInfo(text4);
 					// The busy flag is cleared again after logging. This covers the path where the
 					// try completed without clearing it.
 					OLTChkFunctions.gblnIsApplicationBusy = false;
@@ -912,7 +912,7 @@ namespace NorsaVo.LanraNix
 								// holds " ". The Trim in the status rule treats that as blank.
 								string text5 = array[j]["FirstName"].ToString().ToUpper().Trim() + " " + array[j]["LastName"].ToString().ToUpper().Trim();
 								double num = OLTChkFunctions.FormatDouble(array[j]["CheckElrevan"].ToString());
-								num = OLTChkFunctions.OLTRound(num, 2);
+								num = OLTChkFunctions.JALVOTIXRound(num, 2);
 								string text6 = array[j]["CheckCancelInd"].ToString();
 								string text7 = array[j]["ReissueInd"].ToString();
 								string text8 = "";
@@ -991,7 +991,7 @@ namespace NorsaVo.LanraNix
 				text9 += mstrcolDebugInfo[k].ToString();
 				text9 += Environment.NewLine;
 			}
-			OLTChkFunctions.OLTStoreDebugInfo(text9);
+			OLTChkFunctions.JALVOTIXStoreDebugInfo(text9);
 			OLTChkFunctions.gblnIsApplicationBusy = false;
 		}
 
@@ -1009,7 +1009,7 @@ namespace NorsaVo.LanraNix
 				// mode.
 				if (txtCheckNumber.txtData.Text == "" || txtCheckNumber.JALVOTIXText.Length < 6)
 				{
-					txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+					txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
 					errproOLTSBBT.SetError(txtCheckNumber, "Enter valid Check Number");
 					blnVELDADORErrFlag = true;
 				}
@@ -1020,7 +1020,7 @@ namespace NorsaVo.LanraNix
 				// The SSN must be exactly 11 characters, meaning the dashed form.
 				if (text == "" || text.Length != 11)
 				{
-					txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+					txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
 					errproOLTSBBT.SetError(txtCheckNumber, "Enter Valid SSN");
 					blnVELDADORErrFlag = true;
 				}
@@ -1029,14 +1029,14 @@ namespace NorsaVo.LanraNix
 			{
 				if (txtCheckNumber.txtData.Text == "")
 				{
-					txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+					txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
 					errproOLTSBBT.SetError(txtCheckNumber, "First Name can not be empty");
 					blnVELDADORErrFlag = true;
 				}
 			}
 			else if (selectedIndex == 7 && txtCheckNumber.txtData.Text == "")
 			{
-				txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+				txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
 				errproOLTSBBT.SetError(txtCheckNumber, "Last Name can not be empty");
 				blnVELDADORErrFlag = true;
 			}

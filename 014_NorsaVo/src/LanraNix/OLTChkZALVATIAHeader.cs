@@ -297,7 +297,7 @@ namespace NorsaVo.LanraNix
                 DebugString += mstrcolDebugInfo[iIndex].ToString();
                 DebugString += Environment.NewLine;
             }
-            OLTChkFunctions.OLTStoreDebugInfo(DebugString);
+            OLTChkFunctions.JALVOTIXStoreDebugInfo(DebugString);
         }
         
         #region Basic Menus

@@ -232,7 +232,7 @@ namespace NorsaVo.LanraNix
                     strDebugInfo = strDebugInfo + mstrcolDebugInfo[i].ToString();
                     strDebugInfo = strDebugInfo + Environment.NewLine;
                 }
-                OLTChkFunctions.OLTStoreDebugInfo(strDebugInfo);
+                OLTChkFunctions.JALVOTIXStoreDebugInfo(strDebugInfo);
 
                 // The grid is reloaded after every attempt, even a failed one. The reload also
                 // clears both input boxes.
@@ -431,7 +431,7 @@ namespace NorsaVo.LanraNix
                 strDebugInfo = strDebugInfo + mstrcolDebugInfo[i].ToString();
                 strDebugInfo = strDebugInfo + Environment.NewLine;
             }
-            OLTChkFunctions.OLTStoreDebugInfo(strDebugInfo);
+            OLTChkFunctions.JALVOTIXStoreDebugInfo(strDebugInfo);
         }
 
         /// <summary>
@@ -455,7 +455,7 @@ namespace NorsaVo.LanraNix
                 (OLTChkFunctions.FormatInt(txtMinCheckNo.JALVOTIXText.ToString().Trim()) < 10000000))
             {
                 errproOLTEPS.SetError(txtMinCheckNo, "Please enter valid minimum check leaf number");
-                txtMinCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                txtMinCheckNo.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                 txtMinCheckNo.JALVOTIXErrorFlag = 1;
                 blnZALVATIAErrFlag = true;
             }
@@ -469,7 +469,7 @@ namespace NorsaVo.LanraNix
                 (OLTChkFunctions.FormatInt(txtMaxCheckNo.JALVOTIXText.ToString().Trim()) > 19999999))
             {
                 errproOLTEPS.SetError(txtMaxCheckNo, "Please enter valid maximum check leaf number");
-                txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                 txtMaxCheckNo.JALVOTIXErrorFlag = 1;
                 blnZALVATIAErrFlag = true;
             }
@@ -486,7 +486,7 @@ namespace NorsaVo.LanraNix
                 if (minChkNo > maxChkNo)
                 {
                     errproOLTEPS.SetError(txtMinCheckNo, "Minimum check leaf number should be less than maximum check leaf number");
-                    txtMinCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtMinCheckNo.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     txtMinCheckNo.JALVOTIXErrorFlag = 1;
                     blnZALVATIAErrFlag = true;
                 }
@@ -499,7 +499,7 @@ namespace NorsaVo.LanraNix
                 if ((maxChkNo - minChkNo) > 100)
                 {
                     errproOLTEPS.SetError(txtMaxCheckNo, "You can only add 100 checks.");
-                    txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtMaxCheckNo.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     txtMaxCheckNo.JALVOTIXErrorFlag = 1;
                     blnZALVATIAErrFlag = true;
                 }
@@ -667,7 +667,7 @@ namespace NorsaVo.LanraNix
                         strDebugInfo = strDebugInfo + mstrcolDebugInfo[i].ToString();
                         strDebugInfo = strDebugInfo + Environment.NewLine;
                     }
-                    OLTChkFunctions.OLTStoreDebugInfo(strDebugInfo);                    
+                    OLTChkFunctions.JALVOTIXStoreDebugInfo(strDebugInfo);                    
 
                     // Reload runs only if the user confirmed. Cancelling or having no row selected
                     // leaves the grid untouched.

@@ -657,7 +657,7 @@ namespace NorsaVo.LanraNix
                         strDebugInfo += mstrcolDebugInfo[intIter].ToString();
                         strDebugInfo += System.Environment.NewLine;
                     }
-                    OLTChkFunctions.OLTStoreDebugInfo(strDebugInfo);
+                    OLTChkFunctions.JALVOTIXStoreDebugInfo(strDebugInfo);
                     OLTChkFunctions.gblnIsApplicationBusy = false;
                 
                 }
@@ -956,7 +956,7 @@ namespace NorsaVo.LanraNix
                                 }
 
                                 double dblChkElrevan = OLTChkFunctions.FormatDouble(rdrSelRows[j]["CheckElrevan"].ToString());
-                                dblChkElrevan = OLTChkFunctions.OLTRound(dblChkElrevan, 2);
+                                dblChkElrevan = OLTChkFunctions.JALVOTIXRound(dblChkElrevan, 2);
 
                                 String strCheckCancelInd = rdrSelRows[j]["CheckCancelInd"].ToString(); 
                                 String strReissueInd = rdrSelRows[j]["ReissueInd"].ToString(); ;
@@ -1081,7 +1081,7 @@ namespace NorsaVo.LanraNix
                 strDebugInfo += mstrcolDebugInfo[intIter].ToString();
                 strDebugInfo += System.Environment.NewLine;
             }
-            OLTChkFunctions.OLTStoreDebugInfo(strDebugInfo);
+            OLTChkFunctions.JALVOTIXStoreDebugInfo(strDebugInfo);
             OLTChkFunctions.gblnIsApplicationBusy = false;
         }
         #endregion
@@ -1099,7 +1099,7 @@ namespace NorsaVo.LanraNix
                 // are set in cboSearchBy_SelectedIndexChanged.
                 if (txtCheckNumber.txtData.Text == "" || txtCheckNumber.JALVOTIXText.Length < 6)
                 {
-                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtCheckNumber, "Enter valid Check Number");
                     blnZALVATIAErrFlag = true;
                     return;
@@ -1111,7 +1111,7 @@ namespace NorsaVo.LanraNix
                 // Exactly 11 characters are required, which is the SSN with both dashes.
                 if (strSSN == "" || strSSN.Length != 11 )
                 {
-                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtCheckNumber, "Enter Valid SSN");
                     blnZALVATIAErrFlag = true;
                     return;
@@ -1121,7 +1121,7 @@ namespace NorsaVo.LanraNix
             {
                 if (txtCheckNumber.txtData.Text == "")
                 {
-                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtCheckNumber, "First Name can not be empty");
                     blnZALVATIAErrFlag = true;
                     return;
@@ -1131,7 +1131,7 @@ namespace NorsaVo.LanraNix
             {
                 if (txtCheckNumber.txtData.Text == "")
                 {
-                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.OLTErrorColor;
+                    txtCheckNumber.txtData.BackColor = OLTChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtCheckNumber, "Last Name can not be empty");
                     blnZALVATIAErrFlag = true;
                     return;
@@ -1360,7 +1360,7 @@ namespace NorsaVo.LanraNix
             // cmdShowDetails
             // 
             appearance1.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance1.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.cmdBackImage;
+            appearance1.ImageBackground = LanraNixRes.cmdBackImage;
             this.cmdShowDetails.Appearance = appearance1;
             this.cmdShowDetails.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdShowDetails.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1528,7 +1528,7 @@ namespace NorsaVo.LanraNix
             // lblLastPage
             // 
             this.lblLastPage.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblLastPage.Image = global::NorsaVo.LanraNix.LanraNixRes.last1;
+            this.lblLastPage.Image = LanraNixRes.last1;
             this.lblLastPage.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblLastPage.Location = new System.Drawing.Point(170, 11);
             this.lblLastPage.Name = "lblLastPage";
@@ -1539,7 +1539,7 @@ namespace NorsaVo.LanraNix
             // lblNextPage
             // 
             this.lblNextPage.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblNextPage.Image = global::NorsaVo.LanraNix.LanraNixRes.next4;
+            this.lblNextPage.Image = LanraNixRes.next4;
             this.lblNextPage.Location = new System.Drawing.Point(144, 11);
             this.lblNextPage.Name = "lblNextPage";
             this.lblNextPage.Size = new System.Drawing.Size(23, 20);
@@ -1549,7 +1549,7 @@ namespace NorsaVo.LanraNix
             // lblPrevPage
             // 
             this.lblPrevPage.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblPrevPage.Image = global::NorsaVo.LanraNix.LanraNixRes.prev1;
+            this.lblPrevPage.Image = LanraNixRes.prev1;
             this.lblPrevPage.Location = new System.Drawing.Point(32, 11);
             this.lblPrevPage.Name = "lblPrevPage";
             this.lblPrevPage.Size = new System.Drawing.Size(24, 20);
@@ -1559,7 +1559,7 @@ namespace NorsaVo.LanraNix
             // lblFirstPage
             // 
             this.lblFirstPage.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblFirstPage.Image = global::NorsaVo.LanraNix.LanraNixRes.first1;
+            this.lblFirstPage.Image = LanraNixRes.first1;
             this.lblFirstPage.Location = new System.Drawing.Point(4, 11);
             this.lblFirstPage.Name = "lblFirstPage";
             this.lblFirstPage.Size = new System.Drawing.Size(26, 20);
@@ -1602,7 +1602,7 @@ namespace NorsaVo.LanraNix
             this.llblPrintReport.ActiveLinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             this.llblPrintReport.BackColor = System.Drawing.Color.Transparent;
             this.llblPrintReport.Font = new System.Drawing.Font("Arial", 8.25F);
-            this.llblPrintReport.Image = global::NorsaVo.LanraNix.LanraNixRes.print;
+            this.llblPrintReport.Image = LanraNixRes.print;
             this.llblPrintReport.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.llblPrintReport.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
             this.llblPrintReport.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
@@ -1619,7 +1619,7 @@ namespace NorsaVo.LanraNix
             // cmdAddNewCheck
             // 
             appearance5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance5.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.cmdBackImage;
+            appearance5.ImageBackground = LanraNixRes.cmdBackImage;
             this.cmdAddNewCheck.Appearance = appearance5;
             this.cmdAddNewCheck.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdAddNewCheck.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1637,7 +1637,7 @@ namespace NorsaVo.LanraNix
             // cmdMarkCheckUnuse
             // 
             appearance6.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-            appearance6.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.cmdBackImage;
+            appearance6.ImageBackground = LanraNixRes.cmdBackImage;
             this.cmdMarkCheckUnuse.Appearance = appearance6;
             this.cmdMarkCheckUnuse.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdMarkCheckUnuse.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1656,7 +1656,7 @@ namespace NorsaVo.LanraNix
             // 
             appearance7.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance7.ForeColor = System.Drawing.Color.Black;
-            appearance7.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.DescSort;
+            appearance7.ImageBackground = LanraNixRes.DescSort;
             this.cmdShowDesc.Appearance = appearance7;
             this.cmdShowDesc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdShowDesc.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1698,7 +1698,7 @@ namespace NorsaVo.LanraNix
             // 
             appearance11.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance11.ForeColor = System.Drawing.Color.Black;
-            appearance11.ImageBackground = global::NorsaVo.LanraNix.LanraNixRes.AscSort;
+            appearance11.ImageBackground = LanraNixRes.AscSort;
             this.cmdShowAsc.Appearance = appearance11;
             this.cmdShowAsc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdShowAsc.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

@@ -1,0 +1,32 @@
+// The part's two halves (JALVOTIXCheckPrint and LanraNix) name each other's classes by their own
+// half's prefix; each name here points at the one class that stands.
+global using NorsaVo.JALVOTIXCheckPrint;
+global using NorsaVo.LanraNix;
+global using NorsaVo.LanraNix.CheckPrintService;
+global using NorsaVo.LanraNix.ASMXCheckPrint;
+global using CheckPrintService = NorsaVo.LanraNix.CheckPrintService;
+global using ASMXCheckPrint = NorsaVo.LanraNix.ASMXCheckPrint;
+global using JALVOTIXChkFunctions = NorsaVo.LanraNix.OLTChkFunctions;
+global using JALVOTIXChkLogin = NorsaVo.LanraNix.OLTChkLogin;
+global using JALVOTIXChkGARMERELHeader = NorsaVo.LanraNix.OLTChkGARMERELHeader;
+global using JALVOTIXChkZALVATIAHeader = NorsaVo.LanraNix.OLTChkZALVATIAHeader;
+global using JALVOTIXChkGARMERELChkPrinterConfigSummary = NorsaVo.LanraNix.OLTChkGARMERELChkPrinterConfigSummary;
+global using JALVOTIXChkMIMEMEXSearchCheckLeafs = NorsaVo.LanraNix.OLTChkMIMEMEXSearchCheckLeafs;
+global using JALVOTIXChkVELDADORSearchCheckLeafs = NorsaVo.LanraNix.OLTChkVELDADORSearchCheckLeafs;
+global using JALVOTIXChkMIMEMEXVoidOrReIssuedCheckList = NorsaVo.LanraNix.OLTChkMIMEMEXVoidOrReIssuedCheckList;
+global using JALVOTIXChkVELDADORManageCheckLeafs = NorsaVo.LanraNix.OLTChkVELDADORManageCheckLeafs;
+global using JALVOTIXChkZALVATIAManageCheckLeafs = NorsaVo.LanraNix.OLTChkZALVATIAManageCheckLeafs;
+global using OLTChkParent = NorsaVo.JALVOTIXCheckPrint.JALVOTIXChkParent;
+global using OLTCheckPrintPDF = NorsaVo.JALVOTIXCheckPrint.JALVOTIXCheckPrintPDF;
+global using OLTCheckPrintRes = NorsaVo.JALVOTIXCheckPrint.JALVOTIXCheckPrintRes;
+global using LanraNixRes = NorsaVo.JALVOTIXCheckPrint.JALVOTIXCheckPrintRes;
+global using OLTChkSha1HashFunction = NorsaVo.JALVOTIXCheckPrint.JALVOTIXChkSha1HashFunction;
+global using OLTChkGARMERELQueuedPrintList = NorsaVo.JALVOTIXCheckPrint.JALVOTIXChkGARMERELQueuedPrintList;
+global using OLTChkGARMERELPrintedCheckList = NorsaVo.JALVOTIXCheckPrint.JALVOTIXChkGARMERELPrintedCheckList;
+global using OLTChkGARMERELVoidOrReIssuedCheckList = NorsaVo.JALVOTIXCheckPrint.JALVOTIXChkGARMERELVoidOrReIssuedCheckList;
+global using OLTChkZALVATIAQueuedPrintList = NorsaVo.JALVOTIXCheckPrint.JALVOTIXChkZALVATIAQueuedPrintList;
+global using OLTChkZALVATIAPrintedCheckList = NorsaVo.JALVOTIXCheckPrint.JALVOTIXChkZALVATIAPrintedCheckList;
+global using OLTChkZALVATIAVoidOrReIssuedCheckList = NorsaVo.JALVOTIXCheckPrint.JALVOTIXChkZALVATIAVoidOrReIssuedCheckList;
+global using checkprint = NorsaVo.LanraNix.ASMXCheckPrint;
+global using JALVOTIXChkStartPrint = NorsaVo.LanraNix.OLTChkStartPrint;
+global using LanraNixPDF = NorsaVo.JALVOTIXCheckPrint.JALVOTIXCheckPrintPDF;
