@@ -30,7 +30,11 @@ namespace NorsaVo.Start
             }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(CreateWindow(args[0], args.Length > 1 ? args[1] : ""));
+            // A window may open the next and close itself (check printing's login opens its window so):
+            // the program runs while one of its windows is open.
+            CreateWindow(args[0], args.Length > 1 ? args[1] : "").Show();
+            Application.Idle += (sender, e) => { if (Application.OpenForms.Count == 0) Application.ExitThread(); };
+            Application.Run();
             return 0;
         }
 
