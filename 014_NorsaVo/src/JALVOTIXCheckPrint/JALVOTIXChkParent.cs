@@ -10,7 +10,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.JALVOTIXCheckPrint
 {
-    public partial class JALVOTIXChkParent : UserControl
+    public partial class JALVOTIXChkParent : Form
     {
         /// <summary>
         /// Read by the tab-change handler to decide whether to add a header control;
@@ -160,7 +160,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 for (int i = 0; i < infrChkZALVATIAPageLayout.Controls.Count; i++)
                 {
-                    if (infrChkZALVATIAPageLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
+                    if (infrChkZALVATIAPageLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk"))
                     {
                         infrChkZALVATIAPageLayout.Controls.RemoveAt(i);
                         blnCanAddNextCtrl = true;
@@ -172,7 +172,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 for (int i = 0; i < infrChkGARMERELPageLayout.Controls.Count; i++)
                 {
-                    if (infrChkGARMERELPageLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
+                    if (infrChkGARMERELPageLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk"))
                     {
                         infrChkGARMERELPageLayout.Controls.RemoveAt(i);
                         blnCanAddNextCtrl = true;
