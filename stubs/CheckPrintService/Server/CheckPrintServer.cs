@@ -120,8 +120,10 @@ namespace CheckPrintServer
                     return Update(strBank, objRequest, "printed");
                 case "UpdateCancelInfo":
                     return Update(strBank, objRequest, "canceled");
-                case "GetAvailChecks":
                 case "GetCheckCountInfo":
+                    return "<CheckCountInfo><PrintCheckCount>" + Rows("leaves.xml", "leaf", strBank).Count + "</PrintCheckCount><TotalCheckCount>"
+                        + Leaves(strBank).Count() + "</TotalCheckCount></CheckCountInfo>";
+                case "GetAvailChecks":
                     List<long> lngLeaves = AvailableLeaves(strBank);
                     if (Field(objRequest, "SearchOption") != "Checks")
                     {
@@ -133,7 +135,7 @@ namespace CheckPrintServer
                 case "GetCheckLeafSummary":
                     return List(Rows("leaves.xml", "range", strBank));
                 case "GetCheckLeafInfo":
-                    return List(Rows("leaves.xml", "leaf", strBank));
+                    return List(Leaves(strBank).Select(lngLeaf => LeafRow(strBank, lngLeaf)).ToList());
                 case "ChangeCheckLeafUse":
                     MarkLeaf(strBank, Field(objRequest, "CheckLeafNumber"), Field(objRequest, "CheckAction") == "" ? "void" : Field(objRequest, "CheckAction"));
                     return "SUCCESS";
@@ -203,7 +205,7 @@ namespace CheckPrintServer
             long lngMax = (long)OLTChkFunctions.FormatDouble(Field(objRequest, "MaxCheckLeafNo"));
             XmlDocument objDocument = Load("leaves.xml");
             XmlElement[] objSame = objDocument.DocumentElement.SelectNodes("range").Cast<XmlElement>()
-                .Where(objRow => Field(objRow, "bank") == strBank && (long)OLTChkFunctions.FormatDouble(Field(objRow, "MinCheckLeafNo")) == lngMin).ToArray();
+                .Where(objRow => Field(objRow, "bank") == strBank && Number(objRow, "MinCheckLeafNo") == lngMin).ToArray();
             if (Field(objRequest, "CheckAction") == "Delete")
             {
                 foreach (XmlElement objRow in objSame)
@@ -213,8 +215,8 @@ namespace CheckPrintServer
             }
             else
             {
-                if (lngMax < lngMin || Rows("leaves.xml", "range", strBank).Any(objRow => (long)OLTChkFunctions.FormatDouble(Field(objRow, "MinCheckLeafNo")) <= lngMax
-                    && (long)OLTChkFunctions.FormatDouble(Field(objRow, "MaxCheckLeafNo")) >= lngMin))
+                if (lngMax < lngMin || Rows("leaves.xml", "range", strBank).Any(objRow => Number(objRow, "MinCheckLeafNo") <= lngMax
+                    && Number(objRow, "MaxCheckLeafNo") >= lngMin))
                 {
                     return "Check leaf range overlaps an existing range";
                 }
@@ -228,23 +230,51 @@ namespace CheckPrintServer
             return "SUCCESS";
         }
 
+        /// <summary>The leaf numbers of the bank's ranges, in order.</summary>
+        private IEnumerable<long> Leaves(string strBank)
+        {
+            return Rows("leaves.xml", "range", strBank).SelectMany(objRange => Enumerable.Range(0, (int)(Number(objRange, "MaxCheckLeafNo") - Number(objRange, "MinCheckLeafNo") + 1))
+                .Select(intLeaf => Number(objRange, "MinCheckLeafNo") + intLeaf)).OrderBy(lngLeaf => lngLeaf);
+        }
+
         /// <summary>The leaf numbers of the bank's ranges that no print or void has taken, in order.</summary>
         public List<long> AvailableLeaves(string strBank)
         {
-            var lngTaken = new HashSet<long>(Rows("leaves.xml", "leaf", strBank).Select(objRow => (long)OLTChkFunctions.FormatDouble(Field(objRow, "CheckLeafNumber"))));
-            var lngLeaves = new List<long>();
-            foreach (XmlElement objRange in Rows("leaves.xml", "range", strBank))
-            {
-                for (long lngLeaf = (long)OLTChkFunctions.FormatDouble(Field(objRange, "MinCheckLeafNo")); lngLeaf <= (long)OLTChkFunctions.FormatDouble(Field(objRange, "MaxCheckLeafNo")); lngLeaf++)
-                {
-                    if (!lngTaken.Contains(lngLeaf))
-                    {
-                        lngLeaves.Add(lngLeaf);
-                    }
-                }
-            }
-            lngLeaves.Sort();
-            return lngLeaves;
+            var lngTaken = new HashSet<long>(Rows("leaves.xml", "leaf", strBank).Select(objRow => Number(objRow, "CheckLeafNumber")));
+            return Leaves(strBank).Where(lngLeaf => !lngTaken.Contains(lngLeaf)).ToList();
+        }
+
+        /// <summary>A leaf of the check register: its use, and the check printed on it.</summary>
+        private XmlElement LeafRow(string strBank, long lngLeaf)
+        {
+            XmlElement objLeaf = Rows("leaves.xml", "leaf", strBank).FirstOrDefault(objRow => Number(objRow, "CheckLeafNumber") == lngLeaf);
+            XmlElement objCheck = Rows("checks.xml", "check", strBank).FirstOrDefault(objRow => Number(objRow, "checkNbr") == lngLeaf);
+            XmlElement objRow = new XmlDocument().CreateElement("leaf");
+            string[] strName = objCheck == null ? new[] { "" } : Field(objCheck, "checkname").Split(' ');
+            SetField(objRow, "CheckLeafNumber", lngLeaf.ToString());
+            SetField(objRow, "CheckUsedInd", objLeaf != null && Field(objLeaf, "LeafUse") == "used" ? "1" : "0");
+            SetField(objRow, "CheckCancelInd", objLeaf != null && Field(objLeaf, "LeafUse") == "void" ? "1" : "0");
+            SetField(objRow, "ReissueInd", "0");
+            SetField(objRow, "FirstName", strName[0]);
+            SetField(objRow, "LastName", strName[strName.Length - 1]);
+            SetField(objRow, "ClientSsn", objCheck == null ? "" : new[] { "clientSSN", "taxpayer_ssn", "primary_ssn" }.Select(strField => Field(objCheck, strField)).FirstOrDefault(strValue => strValue != "") ?? "");
+            SetField(objRow, "CheckElrevan", objCheck == null ? "" : new[] { "CHECKAMOUNT", "check_amount" }.Select(strField => Field(objCheck, strField)).FirstOrDefault(strValue => strValue != "") ?? "");
+            SetField(objRow, "CheckDate", objCheck == null ? "" : Field(objCheck, "print_date"));
+            SetField(objRow, "CheckSeqNumber", objCheck == null ? "" : Field(objCheck, "check_seq_num"));
+            SetField(objRow, "ConfNumber", objCheck == null ? "" : Id(objCheck));
+            SetField(objRow, "BankProductType", objCheck == null ? "" : "RT");
+            SetField(objRow, "AuthNumber", objCheck == null ? "" : Field(objCheck, "check_authorization_number") + Field(objCheck, "authorization_num"));
+            SetField(objRow, "PriorAuthNumber", "");
+            SetField(objRow, "DISBNumber", objCheck == null ? "" : Field(objCheck, "DISBNumber"));
+            SetField(objRow, "DisbNumber", objCheck == null ? "" : Field(objCheck, "DISBNumber"));
+            SetField(objRow, "chk_void_reason_ind", "");
+            SetField(objRow, "comments", objLeaf != null && Field(objLeaf, "LeafUse") == "void" ? "Void" : "");
+            return objRow;
+        }
+
+        private static long Number(XmlElement objRow, string strName)
+        {
+            return (long)OLTChkFunctions.FormatDouble(Field(objRow, strName));
         }
 
         /// <summary>Marks a leaf used or void; an empty use frees it again.</summary>
@@ -253,7 +283,7 @@ namespace CheckPrintServer
             long lngLeaf = (long)OLTChkFunctions.FormatDouble(strLeaf);
             XmlDocument objDocument = Load("leaves.xml");
             foreach (XmlElement objRow in objDocument.DocumentElement.SelectNodes("leaf").Cast<XmlElement>()
-                .Where(objRow => Field(objRow, "bank") == strBank && (long)OLTChkFunctions.FormatDouble(Field(objRow, "CheckLeafNumber")) == lngLeaf).ToArray())
+                .Where(objRow => Field(objRow, "bank") == strBank && Number(objRow, "CheckLeafNumber") == lngLeaf).ToArray())
             {
                 objDocument.DocumentElement.RemoveChild(objRow);
             }
