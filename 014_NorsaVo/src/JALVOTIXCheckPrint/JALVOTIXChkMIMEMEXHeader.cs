@@ -345,7 +345,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 // Only child views whose type name starts with this namespace prefix are disposed,
                 // so other controls in Panel2 are kept.
-                if (sptContMIMEMEXChkPrint.Panel2.Controls[intCounter].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
+                if (sptContMIMEMEXChkPrint.Panel2.Controls[intCounter].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk") || sptContMIMEMEXChkPrint.Panel2.Controls[intCounter].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk"))
                 {
                     sptContMIMEMEXChkPrint.Panel2.Controls[intCounter].Dispose();
                 }

@@ -156,7 +156,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // Only children whose runtime type name starts with this namespace plus
                 // "JALVOTIXChk" are disposed, so every summary control loaded into Panel2 must
                 // keep that prefix. Any other control placed in Panel2 survives a clear.
-                if (this.sptContSetUpChkPrint.Panel2.Controls[indx].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
+                if (this.sptContSetUpChkPrint.Panel2.Controls[indx].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk") || this.sptContSetUpChkPrint.Panel2.Controls[indx].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk"))
                 {
                     this.sptContSetUpChkPrint.Panel2.Controls[indx].Dispose();
                 }

@@ -299,7 +299,7 @@ public class JALVOTIXChkVELDADORHeader : System.Windows.Forms.UserControl
 				// Only controls whose type name starts with this namespace-and-prefix string are
 				// disposed. The split container's own children that belong to other types stay in
 				// the panel.
-				if (this.sptContVELDADORChkPrint.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
+				if (this.sptContVELDADORChkPrint.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk") || this.sptContVELDADORChkPrint.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk"))
 				{
 					this.sptContVELDADORChkPrint.Panel2.Controls[i].Dispose();
 				}

@@ -331,7 +331,7 @@ namespace NorsaVo.LanraNix
         {
             for (int counter = 0; counter < sptContGARMERELChkPrint.Panel2.Controls.Count; counter++)
             {
-                if (sptContGARMERELChkPrint.Panel2.Controls[counter].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk"))
+                if (sptContGARMERELChkPrint.Panel2.Controls[counter].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk") || sptContGARMERELChkPrint.Panel2.Controls[counter].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
                 {
                     // Disposing a control removes it from Controls, so the next control shifts
                     // into the current index and the loop then skips it. When more than one view

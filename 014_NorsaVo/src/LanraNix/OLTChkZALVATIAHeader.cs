@@ -352,7 +352,7 @@ namespace NorsaVo.LanraNix
             //loops thru all the present control array and then removes the user ones
             for (int intControlCtr = 0; intControlCtr < sptContZALVATIAChkPrint.Panel2.Controls.Count; intControlCtr++)
             {
-                if (sptContZALVATIAChkPrint.Panel2.Controls[intControlCtr].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk"))
+                if (sptContZALVATIAChkPrint.Panel2.Controls[intControlCtr].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk") || sptContZALVATIAChkPrint.Panel2.Controls[intControlCtr].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
                 {
                     // Disposing a control also takes it out of Panel2.Controls, so the collection
                     // shrinks during the loop.
