@@ -49,6 +49,16 @@ namespace NorsaVo.Tests
 
         public void Dispose()
         {
+            // The screens' busy notices run on threads of their own, which the process waits for: each is closed.
+            OLTChkFunctions.gblnIsApplicationBusy = false;
+            for (int intTry = 0; intTry < 15; intTry++)
+            {
+                foreach (Form frmBusy in Application.OpenForms.OfType<jalriFenApplicationBusyDesignPrint>().ToArray())
+                {
+                    frmBusy.BeginInvoke(new Action(frmBusy.Close));
+                }
+                System.Threading.Thread.Sleep(100);
+            }
             mtmrMessages.Dispose();
             mobjServer.Dispose();
         }
@@ -166,6 +176,7 @@ namespace NorsaVo.Tests
             Assert.Equal("printed", Check("V1001")["status"].InnerText);
             Assert.Equal("42001001", Check("V1001")["checkNbr"].InnerText);
             Assert.Equal(new[] { "JAMES T REYES" }, Column(Host(new JALVOTIXChkVELDADORQueuedPrintList()).Controls.Find("dgvRetPrintSummary", true).OfType<DataGridView>().Single(), 1));
+            Assert.Contains("MARIA L OKAFOR", Column(Host(new JALVOTIXChkVELDADORPrintedCheckList()).Controls.Find("dgvRetPrintSummary", true).OfType<DataGridView>().Single(), 0));
         }
 
         [Fact]
