@@ -97,7 +97,7 @@ public class JALVOTIXChkVELDADORHeader : System.Windows.Forms.UserControl
 						cstrReturnString = SvcClient.TestingConnection();
 						SvcClient.Dispose();
 					}
-					cstrReturnString = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(cstrReturnString, JALVOTIXChkFunctions.JALVOTIXPassword);
+					cstrReturnString = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(cstrReturnString, JALVOTIXChkFunctions.OLTPassword);
 
 					// The decrypted test reply is matched case-insensitively, so the check-count
 					// request below is sent only when that reply contains the word SUCCESS at some
@@ -299,7 +299,7 @@ public class JALVOTIXChkVELDADORHeader : System.Windows.Forms.UserControl
 				// Only controls whose type name starts with this namespace-and-prefix string are
 				// disposed. The split container's own children that belong to other types stay in
 				// the panel.
-				if (this.sptContVELDADORChkPrint.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
+				if (this.sptContVELDADORChkPrint.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk") || this.sptContVELDADORChkPrint.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk"))
 				{
 					this.sptContVELDADORChkPrint.Panel2.Controls[i].Dispose();
 				}
