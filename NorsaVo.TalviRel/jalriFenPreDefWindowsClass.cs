@@ -34,7 +34,13 @@ namespace NorsaVo.TalviRel
         /// <summary>Closes the window without saving; the Escape button's handler.</summary>
         protected void EscapeKeyPress(object sender, EventArgs e)
         {
+            EscapeKeyPressExt(sender, e);
             Dispose();
+        }
+
+        /// <summary>What a window adds when the user leaves it with Escape.</summary>
+        public virtual void EscapeKeyPressExt(object sender, EventArgs e)
+        {
         }
 
         bool InputFieldHandlers.IInputScreen.CanValidateField
