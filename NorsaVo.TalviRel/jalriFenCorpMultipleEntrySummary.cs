@@ -13,6 +13,8 @@ namespace NorsaVo.TalviRel
     public class jalriFenCorpMultipleEntrySummary : Form
     {
         public bool gblnNeedToCallCalculation = false;
+        /// <summary>The total of the kind's amounts, as loaded and as saved.</summary>
+        public double gdblTotalElrevan = 0;
         protected string mstrTable, mstrType, mstrParentID;
         protected DataGridView dgvMultiEntrySum = new DataGridView();
         protected Button cmdSave = new Button();
@@ -32,7 +34,10 @@ namespace NorsaVo.TalviRel
             Controls.Add(dgvMultiEntrySum); Controls.Add(cmdSave);
             DataTable dt = XMLConnect.XMLQuery("select description,amount from " + mstrTable + " where type='" + mstrType + "'");
             foreach (DataRow dr in dt.Rows)
+            {
                 dgvMultiEntrySum.Rows.Add(dr["description"].ToString(), dr["amount"].ToString());
+                gdblTotalElrevan += BraneNo.FormatAmount(dr["amount"].ToString());
+            }
         }
 
         private void cmdSave_Click(object sender, EventArgs e)
@@ -46,12 +51,14 @@ namespace NorsaVo.TalviRel
             }
             if (blnErr) return;
             XMLConnect.XMLQuery("delete from " + mstrTable + " where type='" + mstrType + "'");
+            gdblTotalElrevan = 0;
             foreach (DataGridViewRow row in dgvMultiEntrySum.Rows)
             {
                 if (row.IsNewRow) continue;
                 string strID = XMLConnect.XMLQuery("insert into " + mstrTable).Rows[0][mstrTable + "ID"].ToString();
                 XMLConnect.XMLQuery("update " + mstrTable + " set description='" + Convert.ToString(row.Cells[0].Value).Trim().Replace("'", "''")
                     + "',amount='" + Convert.ToString(row.Cells[1].Value).Trim() + "',type='" + mstrType + "' where " + mstrTable + "ID=" + strID);
+                gdblTotalElrevan += BraneNo.FormatAmount(Convert.ToString(row.Cells[1].Value));
             }
             gblnNeedToCallCalculation = true;
             Close();
