@@ -6,7 +6,7 @@ using NorsaVo.GalriTia;
 
 namespace NorsaVo.GalriTia
 {
-    public partial class BelmeTec1120SSchKP3 : NorriLor
+    public partial class OLTSCorp1120SSchKP3 : NorriLor
     {
         #region Methods
 

@@ -2,7 +2,7 @@ using System.Drawing;
 using Infragistics.Win.UltraWinToolTip;
 namespace NorsaVo.GalriTia
 {
-	public partial class BelmeTec1120SSchKP3 : NorsaVo.TalviRel.NorriLor
+	public partial class OLTSCorp1120SSchKP3 : NorsaVo.TalviRel.NorriLor
 	{
 		private void InitializeComponentPart4()
 		{

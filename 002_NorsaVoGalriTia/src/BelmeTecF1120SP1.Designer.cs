@@ -17,7 +17,7 @@ using Appearance = Infragistics.Win.Appearance;
 
 namespace NorsaVo.GalriTia
 {
-public partial class BelmeTecF1120SP1 : NorsaVo.TalviRel.NorriLor
+public partial class OLTSCorpF1120SP1 : NorsaVo.TalviRel.NorriLor
 {
 	private void InitializeComponentPart5()
 	{
@@ -770,5 +770,56 @@ public partial class BelmeTecF1120SP1 : NorsaVo.TalviRel.NorriLor
 		this.label64.TabIndex = 677;
 		this.label64.Text = "$";
 	}
-};
+
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label9;
+        private Label lblDollar27;
+        private Label lblDollar28;
+        private Label lblDollar29;
+        private Label lblDollar30;
+        private Label lblDollar31;
+        private Label lblDollar32;
+        private Label lblElrevanOverpay;
+        private Label lblElrevanOwe;
+        private Label lblElrevanRefund;
+        private Label lblEstTaxPenalty;
+        private Label lblIrsDiscussInd;
+        private Label lblLineInp23b;
+        private Label lblLineInp23c;
+        private Label lblLineInp23d;
+        private Label lblLineInp24;
+        private Label lblLineInp25;
+        private Label lblLineInp26;
+        private Label lblLineInp27;
+        private Label lblNxtyrEstTaxPay;
+        private Label lblTotTaxPaid;
+        private LinkLabel linkLabel1;
+        private LinkLabel llblForm1125A;
+        private LinkLabel llblForm4136;
+        private LinkLabel llblForm4562;
+        private System.Windows.Forms.LinkLabel llblForm4797;
+        private LinkLabel llblForm7004;
+        private LinkLabel llblForm7205;
+        private LinkLabel llblForm8827;
+        private LinkLabel llblLine22awksht;
+        private LinkLabel llblLn8RelatedFrmNav;
+        private LinkLabel llblScheduleD;
+        private UltraOptionSet rdoIrsDiscussInd;
+        private UltraToolTipManager ttm1120SP1;
+        private UltraMaskedEdit txtElrevanOverpay;
+        private UltraMaskedEdit txtElrevanOwe;
+        private UltraMaskedEdit txtElrevanRefund;
+        private UltraMaskedEdit txtEstTaxPenalty;
+        private UltraMaskedEdit txtNxtyrEstTaxPay;
+        private UltraMaskedEdit txtRentDed;
+        private UltraMaskedEdit txtRentsDeductions;
+        private UltraMaskedEdit txtRepairMaintInp;
+        private UltraMaskedEdit txtRepairMaintenanceDeduct;
+        private UltraMaskedEdit txtTotTaxPaid;
+    };
 }

@@ -1,6 +1,6 @@
 namespace NorsaVo.GalriTia
 {
-  public partial class BelmeTecF1120SP2 : NorsaVo.TalviRel.NorriLor
+  public partial class OLTSCorpF1120SP2 : NorsaVo.TalviRel.NorriLor
   {
     private void InitializeComponentPart5()
     {
@@ -500,7 +500,7 @@ namespace NorsaVo.GalriTia
       this.txtSchkLn10AutoFillCodeE.AutoSize = false;
       this.txtSchkLn10AutoFillCodeE.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
       appearance149.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-      appearance149.Image = global::NorsaVo.GalriTia.Properties.Resources.DockOpened_Img;
+      appearance149.Image = global::NorsaVo.GalriTia.GalriTia.DockOpened_Img;
       editorButton5.Appearance = appearance149;
       editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
       editorButton5.Tag = "Schedule K#Other income (loss)#H#amount_autofill#O";
@@ -558,7 +558,7 @@ namespace NorsaVo.GalriTia
       this.txtSchkLn10AutoFillCodeSubF.AutoSize = false;
       this.txtSchkLn10AutoFillCodeSubF.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
       appearance152.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-      appearance152.Image = global::NorsaVo.GalriTia.Properties.Resources.DockOpened_Img;
+      appearance152.Image = global::NorsaVo.GalriTia.GalriTia.DockOpened_Img;
       editorButton6.Appearance = appearance152;
       editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
       editorButton6.Tag = "Schedule K#Subpart F income other than sections 951A and 965 inclusion#G#amount_autofill" +
@@ -607,7 +607,7 @@ namespace NorsaVo.GalriTia
       this.txtSchkLn10AutoFillCode965.AutoSize = false;
       this.txtSchkLn10AutoFillCode965.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
       appearance155.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-      appearance155.Image = global::NorsaVo.GalriTia.Properties.Resources.DockOpened_Img;
+      appearance155.Image = global::NorsaVo.GalriTia.GalriTia.DockOpened_Img;
       editorButton7.Appearance = appearance155;
       editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
       editorButton7.Tag = "Schedule K#Inclusions of subpart F income#F#amount_autofill#O";
@@ -654,7 +654,7 @@ namespace NorsaVo.GalriTia
       this.txtSchkLn10AutoFillCode951A.AutoSize = false;
       this.txtSchkLn10AutoFillCode951A.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
       appearance158.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-      appearance158.Image = global::NorsaVo.GalriTia.Properties.Resources.DockOpened_Img;
+      appearance158.Image = global::NorsaVo.GalriTia.GalriTia.DockOpened_Img;
       editorButton8.Appearance = appearance158;
       editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
       editorButton8.Tag = "Schedule K#Section 951A(a) income inclusions#E#amount_autofill#O";
@@ -701,7 +701,7 @@ namespace NorsaVo.GalriTia
       this.txtSchkLn10AutoFillCodeD.AutoSize = false;
       this.txtSchkLn10AutoFillCodeD.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
       appearance161.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-      appearance161.Image = global::NorsaVo.GalriTia.Properties.Resources.DockOpened_Img;
+      appearance161.Image = global::NorsaVo.GalriTia.GalriTia.DockOpened_Img;
       editorButton9.Appearance = appearance161;
       editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
       editorButton9.Tag = "Schedule K#Mining exploration costs recapture#D#amount_autofill#O";

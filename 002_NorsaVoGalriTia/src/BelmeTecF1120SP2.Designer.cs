@@ -1,6 +1,6 @@
 namespace NorsaVo.GalriTia
 {
-    public partial class BelmeTecF1120SP2 : NorsaVo.TalviRel.NorriLor
+    public partial class OLTSCorpF1120SP2 : NorsaVo.TalviRel.NorriLor
     {
         /// <summary>
         /// Required designer variable.

@@ -14,7 +14,7 @@ namespace NorsaVo.GalriTia
     using NorsaVo.BelvaLor;
     using Appearance = Infragistics.Win.Appearance;
 
-    public partial class BelmeTecF1120SP3 : NorriLor
+    public partial class OLTSCorpF1120SP3 : NorriLor
     {
         private void InitializeComponentPart10()
         {

@@ -1,7 +1,7 @@
 namespace NorsaVo.GalriTia {
     using System;
 
-    public partial class BelmeTecF1120SP3 : NorsaVo.TalviRel.NorriLor {
+    public partial class OLTSCorpF1120SP3 : NorsaVo.TalviRel.NorriLor {
 
         /// <summary>
         /// Rows are configured bottom-up; TabIndex alone sets keyboard order.
@@ -683,5 +683,101 @@ namespace NorsaVo.GalriTia {
             this.txtSchkOthRenrealEstcred.Location = new System.Drawing.Point(422, 784);
             this.txtSchkOthRenrealEstcred.Margin = new System.Windows.Forms.Padding(0);
         }
+
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboSchkCountryName;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label lblAlcoholFuelCred;
+        private System.Windows.Forms.Label lblDoller10;
+        private System.Windows.Forms.Label lblDoller11;
+        private System.Windows.Forms.Label lblDoller13;
+        private System.Windows.Forms.Label lblDoller14;
+        private System.Windows.Forms.Label lblDoller15;
+        private System.Windows.Forms.Label lblDoller16;
+        private System.Windows.Forms.Label lblDoller17;
+        private System.Windows.Forms.Label lblDoller18;
+        private System.Windows.Forms.Label lblDoller19;
+        private System.Windows.Forms.Label lblDoller20;
+        private System.Windows.Forms.Label lblDoller21;
+        private System.Windows.Forms.Label lblDoller22;
+        private System.Windows.Forms.Label lblDoller23;
+        private System.Windows.Forms.Label lblDoller24;
+        private System.Windows.Forms.Label lblDoller26;
+        private System.Windows.Forms.Label lblDoller27;
+        private System.Windows.Forms.Label lblDoller28;
+        private System.Windows.Forms.Label lblDoller29;
+        private System.Windows.Forms.Label lblDoller30;
+        private System.Windows.Forms.Label lblGenCategOthr;
+        private System.Windows.Forms.Label lblGenCategSharehold;
+        private System.Windows.Forms.Label lblOilgasGeotherDed;
+        private System.Windows.Forms.Label lblOilgasGeotherGrsinc;
+        private System.Windows.Forms.Label lblOthForgnTaxInfo;
+        private System.Windows.Forms.Label lblOthrCorplevel;
+        private System.Windows.Forms.Label lblOthrSharehold;
+        private System.Windows.Forms.Label lblPassivCategOthr;
+        private System.Windows.Forms.Label lblPassivCategSharehold;
+        private System.Windows.Forms.Label lblPost1986DepAdjus;
+        private System.Windows.Forms.Label lblSchkAdjGainloss;
+        private System.Windows.Forms.Label lblSchkCountryName;
+        private System.Windows.Forms.Label lblSchkDepletion;
+        private System.Windows.Forms.Label lblSchkGrsincSharehold;
+        private System.Windows.Forms.Label lblSchkGrsincSourc;
+        private System.Windows.Forms.Label lblSchkIntExpen;
+        private System.Windows.Forms.Label lblSchkOthCred;
+        private System.Windows.Forms.Label lblSchkOthInfo;
+        private System.Windows.Forms.Label lblSchkOthRentCred;
+        private System.Windows.Forms.Label lblSchkTotForgnTax;
+        private System.Windows.Forms.Label lblTaxRedAvailCred;
+        private System.Windows.Forms.LinkLabel llblOthrRentCdts;
+        private System.Windows.Forms.LinkLabel llblOthrRentEstCdts;
+        private System.Windows.Forms.LinkLabel llblOthrSharehold;
+        private System.Windows.Forms.LinkLabel llblReductTax;
+        private System.Windows.Forms.LinkLabel llblSchkOthInfo;
+        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoForgnTaxPaidAccuInd;
+        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttm1120SP3;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtAlcoholFuelCred;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtGenCategOthr;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtGenCategSharehold;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOilgasGeotherDed;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOilgasGeotherGrsinc;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOthrCorplevel;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOthrSharehold;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPassivCategOthr;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPassivCategSharehold;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPost1986DepAdjus;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSchkAdjGainloss;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSchkDepletion;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSchkGrsincSharehold;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSchkGrsincSourc;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSchkIntExpen;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSchkOthInfo;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSchkOthRenrealEstcred;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSchkOthRentCred;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSchkTotForgnTax;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTaxRedAvailCred;
     }
 }

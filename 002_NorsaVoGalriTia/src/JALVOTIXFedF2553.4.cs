@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.FenleTix;
-using NorsaVo.GalriTia.ObteTroFormSummaryScreen;
 
 namespace NorsaVo.GalriTia
 {

@@ -103,7 +103,7 @@ public partial class OLTSCorp1120SSchKP2 : NorsaVo.TalviRel.NorriLor
         this.txtSchkOthRenCrdAutoFill.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
         _a3 = new Infragistics.Win.Appearance();
         _a3.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-        _a3.Image = global::GalriTia.ow;
+        _a3.Image = global::NorsaVo.GalriTia.GalriTia.ow;
         _a2 = new Infragistics.Win.UltraWinEditors.EditorButton();
         _a2.Appearance = _a3;
         _a2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -183,7 +183,7 @@ public partial class OLTSCorp1120SSchKP2 : NorsaVo.TalviRel.NorriLor
         this.txtQualRehabExpenInp.AutoSize = false;
         this.txtQualRehabExpenInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
         _a8 = new Infragistics.Win.Appearance();
-        _a8.Image = global::GalriTia.scratchpad;
+        _a8.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
         _a7 = new Infragistics.Win.UltraWinEditors.EditorButton();
         _a7.Appearance = _a8;
         _a7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -241,7 +241,7 @@ public partial class OLTSCorp1120SSchKP2 : NorsaVo.TalviRel.NorriLor
         this.txtQualRehabAutoFill.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
         _a13 = new Infragistics.Win.Appearance();
         _a13.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-        _a13.Image = global::GalriTia.ow;
+        _a13.Image = global::NorsaVo.GalriTia.GalriTia.ow;
         _a12 = new Infragistics.Win.UltraWinEditors.EditorButton();
         _a12.Appearance = _a13;
         _a12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -321,7 +321,7 @@ public partial class OLTSCorp1120SSchKP2 : NorsaVo.TalviRel.NorriLor
         this.txtOthLwincHousCrdInp.AutoSize = false;
         this.txtOthLwincHousCrdInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
         _a18 = new Infragistics.Win.Appearance();
-        _a18.Image = global::GalriTia.scratchpad;
+        _a18.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
         _a17 = new Infragistics.Win.UltraWinEditors.EditorButton();
         _a17.Appearance = _a18;
         _a17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -378,7 +378,7 @@ public partial class OLTSCorp1120SSchKP2 : NorsaVo.TalviRel.NorriLor
         this.txtOthLwincHousCdtAutoFill.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
         _a23 = new Infragistics.Win.Appearance();
         _a23.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-        _a23.Image = global::GalriTia.ow;
+        _a23.Image = global::NorsaVo.GalriTia.GalriTia.ow;
         _a22 = new Infragistics.Win.UltraWinEditors.EditorButton();
         _a22.Appearance = _a23;
         _a22.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -458,7 +458,7 @@ public partial class OLTSCorp1120SSchKP2 : NorsaVo.TalviRel.NorriLor
         this.txtSec42J5LCrdInp.AutoSize = false;
         this.txtSec42J5LCrdInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
         _a28 = new Infragistics.Win.Appearance();
-        _a28.Image = global::GalriTia.scratchpad;
+        _a28.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
         _a27 = new Infragistics.Win.UltraWinEditors.EditorButton();
         _a27.Appearance = _a28;
         _a27.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -515,7 +515,7 @@ public partial class OLTSCorp1120SSchKP2 : NorsaVo.TalviRel.NorriLor
         this.txtSec42J5LCdtAutoFill.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
         _a33 = new Infragistics.Win.Appearance();
         _a33.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-        _a33.Image = global::GalriTia.ow;
+        _a33.Image = global::NorsaVo.GalriTia.GalriTia.ow;
         _a32 = new Infragistics.Win.UltraWinEditors.EditorButton();
         _a32.Appearance = _a33;
         _a32.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

@@ -8,7 +8,6 @@ using NorsaVo.TalviRel;
 using System.Linq;
 using NorsaVo.FenleTix;
 using System.Xml.Linq;
-using CalnoNo;
 using NorsaVo.BelvaLor;
 
 namespace NorsaVo.GalriTia

@@ -19,7 +19,7 @@ namespace NorsaVo.GalriTia
             VerifyAndSaveCustomerInfo();
             if (!mblnErrFlag)
             {
-                FenleTix.jalriFenCorpMultipleEntrySummary jalriFenCorpMultipleEntrySummary = new jalriFenCorpMultipleEntrySummary("scorp_substatements", "CRZZ", "1001");
+                jalriFenCorpMultipleEntrySummary jalriFenCorpMultipleEntrySummary = new jalriFenCorpMultipleEntrySummary("scorp_substatements", "CRZZ", "1001");
                 jalriFenCorpMultipleEntrySummary.ShowDialog();
                 double dblTotElrevan = jalriFenCorpMultipleEntrySummary.gdblTotalElrevan;
                 // The dialog total is shown in the input box and then parsed back from it, so the

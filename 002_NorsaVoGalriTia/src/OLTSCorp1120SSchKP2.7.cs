@@ -3,7 +3,6 @@ using System.Xml.XPath;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
-using NorsaVo.GalriTia.Properties;
 using Infragistics.Win;
 
 namespace NorsaVo.GalriTia

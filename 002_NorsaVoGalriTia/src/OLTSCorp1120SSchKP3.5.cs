@@ -554,7 +554,7 @@ namespace NorsaVo.GalriTia
             {
                 // The dialog key "KIZZ" is the type "KI" followed by the code "ZZ", the same pair
                 // passed to InsertMultipleEntry below.
-                NorsaVo.FenleTix.jalriFenCorpMultipleEntrySummary frm = new NorsaVo.FenleTix.jalriFenCorpMultipleEntrySummary("scorp_substatements", "KIZZ", "1001");
+                jalriFenCorpMultipleEntrySummary frm = new jalriFenCorpMultipleEntrySummary("scorp_substatements", "KIZZ", "1001");
                 frm.ShowDialog();
                 // Read before the dialog is disposed further down.
                 double dblLn17dCodeAD = frm.gdblTotalElrevan;

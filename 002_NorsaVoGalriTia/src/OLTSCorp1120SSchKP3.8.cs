@@ -839,5 +839,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkOthrAltminAutoFillItem.AutoSize = false;
             this.txtSchkOthrAltminAutoFillItem.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
         }
+
+        private System.Data.DataTable dtLinkLabel;
     }
 }

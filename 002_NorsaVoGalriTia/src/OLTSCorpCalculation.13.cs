@@ -12,7 +12,6 @@ using static NorsaVo.FenleTix.JALVOTIXDskCorpFieldVariable;
 using static NorsaVo.TalviRel.OLTBIZCommonFunctions;
 using static NorsaVo.BelvaLor.JALVOTIXFedFieldConstants;
 using static NorsaVo.BelvaLor.JALVOTIXFedFieldVariables;
-using static NorsaVo.JALVOTIXFedCalculations.JALVOTIXFedCalculations;
 using System.Data.SqlClient;
 
 namespace NorsaVo.GalriTia

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.CodeDom;
 using NorsaVo.GalriTia;
-using NorsaVo.JALVOTIXFedFormFunctions;
 using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 

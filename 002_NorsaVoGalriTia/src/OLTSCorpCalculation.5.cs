@@ -2,17 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using NorsaVo.JALVOTIXMainTaxForms;
-using NorsaVo.JALVOTIXDskCommonUtilities.JALVOTIXMessageControlUtilities;
 using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
-using NorsaVo.JALVOTIXCommonFunctions;
-using NorsaVo.JALVOTIXDskCommonUtilities.JALVOTIXDataTypeUtilities;
-using NorsaVo.JALVOTIXDskCommonUtilities.JALVOTIXSpecializedUtilities;
-using NorsaVo.JALVOTIXWorkflowPopUpForms;
-using NorsaVo.JALVOTIXWorkflowForms.JALVOTIXMessageControls;
-using NorsaVo.JALVOTIXMainTaxForms.JALVOTIX_1040;
-using NorsaVo.JALVOTIXMainTaxForms.OLTCARES;
 
 namespace NorsaVo.GalriTia
 {

@@ -12,7 +12,6 @@ namespace NorsaVo.GalriTia
         /// This is passed as the state argument to every allocation call in this method. It starts
         /// empty and is shared by all calls, because it is static.
         /// </summary>
-        static string strCorpResidentOf = "";
         #endregion
         /// <summary>
         /// Builds the balance-sheet schedule for both columns. It sums statement rows into their

@@ -13,7 +13,6 @@ namespace NorsaVo.GalriTia
         /// Both schedules pass this as the first argument to every state allocation call and never
         /// assign it, so it must hold its value before either method runs.
         /// </summary>
-        private static string strCorpResidentOf;
 
         /// <summary>
         /// Works out the book-to-tax reconciliation from stored return data and user overrides,

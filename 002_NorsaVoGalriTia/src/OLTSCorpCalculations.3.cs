@@ -11,7 +11,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using NorsaVo.FenleTix.ScreenPlan;
 
 namespace NorsaVo.GalriTia
 {

@@ -5,11 +5,6 @@ namespace NorsaVo.GalriTia
 {
     partial class OLTSCorpCalculation
     {
-        /// <summary>
-        /// Resident state of the corporation, shared across this partial class and passed to the
-        /// state allocation in JALVOTIXCal8826.
-        /// </summary>
-        private static string strCorpResidentOf;
 
         //This procedure will calculate form8586
         public static double JALVOTIXCal8586()

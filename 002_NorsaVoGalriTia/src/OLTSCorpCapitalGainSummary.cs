@@ -435,5 +435,6 @@ namespace NorsaVo.GalriTia
             txtTaxLngTrmCapgain.Appearance.BackColor = System.Drawing.Color.White;
             errproschD.SetError(txtTaxLngTrmCapgain, "");
         }
+
     }
 }

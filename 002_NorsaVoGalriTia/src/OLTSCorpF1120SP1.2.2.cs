@@ -197,7 +197,7 @@ namespace NorsaVo.GalriTia {
             lblOtherDedTot.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             appearance37.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance37.ForeColor = System.Drawing.Color.Black;
-            appearance37.Image = global::GalriTia.MultiEntry;
+            appearance37.Image = global::NorsaVo.GalriTia.GalriTia.MultiEntry;
             appearance37.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance37.TextHAlignAsString = "Left";
             this.cmdOtherDedSummary.Appearance = appearance37;
@@ -222,7 +222,7 @@ namespace NorsaVo.GalriTia {
             lblTaxLicienseTot.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             appearance9.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance9.ForeColor = System.Drawing.Color.Black;
-            appearance9.Image = global::GalriTia.MultiEntry;
+            appearance9.Image = global::NorsaVo.GalriTia.GalriTia.MultiEntry;
             appearance9.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance9.TextHAlignAsString = "Left";
             this.cmdlTaxLicienseSummary.Appearance = appearance9;
@@ -256,7 +256,7 @@ namespace NorsaVo.GalriTia {
             lblOtherIncome.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             appearance41.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance41.ForeColor = System.Drawing.Color.Black;
-            appearance41.Image = global::GalriTia.MultiEntry;
+            appearance41.Image = global::NorsaVo.GalriTia.GalriTia.MultiEntry;
             appearance41.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance41.TextHAlignAsString = "Left";
             this.cmdOthIncSummary.Appearance = appearance41;
@@ -291,7 +291,7 @@ namespace NorsaVo.GalriTia {
             this.txtTotOthdedFrmothr.AutoSize = false;
             this.txtTotOthdedFrmothr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance43.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance43.Image = global::GalriTia.ow;
+            appearance43.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton13.Appearance = appearance43;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton13.Tag = "OTHDED4562";
@@ -465,7 +465,7 @@ namespace NorsaVo.GalriTia {
             this.txtDepreciationNotClaimed.AutoSize = false;
             this.txtDepreciationNotClaimed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance5.Image = global::GalriTia.ow;
+            appearance5.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton2.Appearance = appearance5;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton2.Tag = "DEPRECIATIONDED";
@@ -576,7 +576,7 @@ namespace NorsaVo.GalriTia {
             this.txtTaxesLicensesDeductions.AutoSize = false;
             this.txtTaxesLicensesDeductions.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance6.Image = global::GalriTia.ow;
+            appearance6.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton1.Appearance = appearance6;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton1.Tag = "TAXESANDLICENSES";
@@ -725,7 +725,7 @@ namespace NorsaVo.GalriTia {
             this.txtSalariesAndWages.AutoSize = false;
             this.txtSalariesAndWages.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance49.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance49.Image = global::GalriTia.ow;
+            appearance49.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton3.Appearance = appearance49;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton3.Tag = "SALARYWAGES";

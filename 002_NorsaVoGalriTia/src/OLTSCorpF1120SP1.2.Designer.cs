@@ -91,7 +91,7 @@ namespace NorsaVo.GalriTia
             this.txtOtherInclossFrmCdts.AutoSize = false;
             this.txtOtherInclossFrmCdts.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance36.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance36.Image = global::GalriTia.ow;
+            appearance36.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton34.Appearance = appearance36;
             editorButton34.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton34.Tag = "OTHINCLOSS";
@@ -160,7 +160,7 @@ namespace NorsaVo.GalriTia
             this.txtGrossSalesInp.Appearance = appearance88;
             this.txtGrossSalesInp.AutoSize = false;
             this.txtGrossSalesInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance89.Image = global::GalriTia.scratchpad;
+            appearance89.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton86.Appearance = appearance89;
             editorButton86.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton86.Key = "SCRATCH";
@@ -315,7 +315,7 @@ namespace NorsaVo.GalriTia
             this.txtReturnAllowanceFrmSchc.AutoSize = false;
             this.txtReturnAllowanceFrmSchc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance172.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance172.Image = global::GalriTia.ow;
+            appearance172.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton166.Appearance = appearance172;
             editorButton166.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton166.Tag = "1120S#Form 1120S Line 1b Returns and allowances#scorp_return#return_allowance_frm_schc#1001";
@@ -358,7 +358,7 @@ namespace NorsaVo.GalriTia
             this.txtGrossReceiptsSales.AutoSize = false;
             this.txtGrossReceiptsSales.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance175.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance175.Image = global::GalriTia.ow;
+            appearance175.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton167.Appearance = appearance175;
             editorButton167.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton167.Tag = "GROSSRECEIPTS";
@@ -413,7 +413,7 @@ namespace NorsaVo.GalriTia
             this.txtAdditionalTaxes.AutoSize = false;
             this.txtAdditionalTaxes.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance182.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance182.Image = global::GalriTia.ow;
+            appearance182.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton168.Appearance = appearance182;
             editorButton168.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton168.Tag = "ADDTNLTAXES";
@@ -522,7 +522,7 @@ namespace NorsaVo.GalriTia
             this.txtLessEmplCdts.AutoSize = false;
             this.txtLessEmplCdts.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance233.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance233.Image = global::GalriTia.ow;
+            appearance233.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton217.Appearance = appearance233;
             editorButton217.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton217.Tag = "SALARY";
@@ -576,7 +576,7 @@ namespace NorsaVo.GalriTia
             this.txtOtherDedFrmSchf.AutoSize = false;
             this.txtOtherDedFrmSchf.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance246.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance246.Image = global::GalriTia.ow;
+            appearance246.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton219.Appearance = appearance246;
             editorButton219.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton219.Tag = "OTHDED";
@@ -648,7 +648,7 @@ namespace NorsaVo.GalriTia
             this.txtEmpBenPgmsInp.Appearance = appearance251;
             this.txtEmpBenPgmsInp.AutoSize = false;
             this.txtEmpBenPgmsInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance252.Image = global::GalriTia.scratchpad;
+            appearance252.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton253.Appearance = appearance252;
             editorButton253.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton253.Key = "SCRATCH";
@@ -702,7 +702,7 @@ namespace NorsaVo.GalriTia
             this.txtEmployeeBenefitPrograms.AutoSize = false;
             this.txtEmployeeBenefitPrograms.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance259.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance259.Image = global::GalriTia.ow;
+            appearance259.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton254.Appearance = appearance259;
             editorButton254.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton254.Tag = "EMPBENIFIT";

@@ -106,7 +106,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkLn10AutoFillCodeC.AutoSize = false;
             this.txtSchkLn10AutoFillCodeC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance229.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance229.Image = global::NorsaVo.GalriTia.Properties.Resources.open_window_tiny;
+            appearance229.Image = global::NorsaVo.GalriTia.GalriTia.open_window_tiny;
             editorButton1.Appearance = appearance229;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonWithin;
             editorButton1.Tag = "Schedule K#Section 1256 contracts and straddles#C#amount_autofill#O";
@@ -227,7 +227,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkLn10AutoFillCodeB.AutoSize = false;
             this.txtSchkLn10AutoFillCodeB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance235.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance235.Image = global::NorsaVo.GalriTia.Properties.Resources.open_window_tiny;
+            appearance235.Image = global::NorsaVo.GalriTia.GalriTia.open_window_tiny;
             editorButton2.Appearance = appearance235;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonWithin;
             editorButton2.Tag = "Schedule K#Involuntary conversions#B#amount_autofill#O";
@@ -348,7 +348,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkLn10AutoFillCodeA.AutoSize = false;
             this.txtSchkLn10AutoFillCodeA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance240.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance240.Image = global::NorsaVo.GalriTia.Properties.Resources.open_window_tiny;
+            appearance240.Image = global::NorsaVo.GalriTia.GalriTia.open_window_tiny;
             editorButton3.Appearance = appearance240;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonWithin;
             editorButton3.Tag = "Schedule K#Other portfolio income (loss)#A#amount_autofill#O";
@@ -413,7 +413,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkRoyaltyInp.Appearance = appearance242;
             this.txtSchkRoyaltyInp.AutoSize = false;
             this.txtSchkRoyaltyInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance243.Image = global::NorsaVo.GalriTia.Properties.Resources.scratchpad;
+            appearance243.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton4.Appearance = appearance243;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonWithin;
             editorButton4.Key = "SCRATCH";
@@ -483,7 +483,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkRoyaltyRecetot.AutoSize = false;
             this.txtSchkRoyaltyRecetot.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance246.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance246.Image = global::NorsaVo.GalriTia.Properties.Resources.open_window_tiny;
+            appearance246.Image = global::NorsaVo.GalriTia.GalriTia.open_window_tiny;
             editorButton5.Appearance = appearance246;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonWithin;
             editorButton5.Tag = "SCHKROYAL";
@@ -565,7 +565,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkQualDivInp.Appearance = appearance248;
             this.txtSchkQualDivInp.AutoSize = false;
             this.txtSchkQualDivInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance249.Image = global::NorsaVo.GalriTia.Properties.Resources.scratchpad;
+            appearance249.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton6.Appearance = appearance249;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonWithin;
             editorButton6.Key = "SCRATCH";
@@ -635,7 +635,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkQualDivReceTot.AutoSize = false;
             this.txtSchkQualDivReceTot.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance252.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance252.Image = global::NorsaVo.GalriTia.Properties.Resources.open_window_tiny;
+            appearance252.Image = global::NorsaVo.GalriTia.GalriTia.open_window_tiny;
             editorButton7.Appearance = appearance252;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonWithin;
             editorButton7.Tag = "SCHKQUADIV";
@@ -684,7 +684,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkOrdDivInp.Appearance = appearance254;
             this.txtSchkOrdDivInp.AutoSize = false;
             this.txtSchkOrdDivInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance255.Image = global::NorsaVo.GalriTia.Properties.Resources.scratchpad;
+            appearance255.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton8.Appearance = appearance255;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonWithin;
             editorButton8.Key = "SCRATCH";

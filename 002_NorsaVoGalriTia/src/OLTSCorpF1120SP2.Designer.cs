@@ -9,12 +9,6 @@ using Infragistics.Win.UltraWinTabControl.SupportClasses;
 using Infragistics.Win.UltraWinTree;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.JALVOTIXDskSettings;
-using NorsaVo.JALVOTIXDskObjectModel;
-using NorsaVo.JALVOTIXDskAbsWrapper;
-using NorsaVo.JALVOTIXDskABSDAL;
-using NorsaVo.JALVOTIXDskMsgBox;
-using NorsaVo.JALVOTIXDskConstants;
 
 namespace NorsaVo.GalriTia
 {

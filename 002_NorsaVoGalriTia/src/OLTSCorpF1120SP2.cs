@@ -379,5 +379,8 @@ namespace NorsaVo.GalriTia
             SetFormStateChangeHandlers(this);
         }
 
+        private System.Data.DataTable dtLinkLabel;
+        private bool mblnBlockValueChange;
+        private bool mblnIsExceptionThrown;
     }
 }

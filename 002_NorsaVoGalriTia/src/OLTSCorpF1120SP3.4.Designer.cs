@@ -88,7 +88,7 @@ namespace NorsaVo.GalriTia
             this.txtQualRehabExpen.AutoSize = false;
             this.txtQualRehabExpen.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             appearance95.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance95.Image = global::NorsaVo.GalriTia.Properties.Resources.LogoOut;
+            appearance95.Image = global::NorsaVo.GalriTia.GalriTia.LogoOut;
             editorButton2.Appearance = appearance95;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton2.Tag = "Schedule K#Qualified rehabilitation expenditures (rental real estate)#scorp_schK#q" +
@@ -468,7 +468,7 @@ namespace NorsaVo.GalriTia
             this.txtSec179Deduct.AutoSize = false;
             this.txtSec179Deduct.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             appearance107.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance107.Image = global::NorsaVo.GalriTia.Properties.Resources.LogoOut;
+            appearance107.Image = global::NorsaVo.GalriTia.GalriTia.LogoOut;
             editorButton3.Appearance = appearance107;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton3.Tag = "Schedule K#Section 179 deduction#scorp_schK#sec179_deduct#1001";

@@ -7,7 +7,6 @@ using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using NorsaVo.CalnoNo;
-using NorsaVo.GalriTia.Properties;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -158,7 +157,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkTaxexmptIntRecetot.AutoSize = false;
             this.txtSchkTaxexmptIntRecetot.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance4.Image = global::NorsaVo.GalriTia.Properties.Resources.ow;
+            appearance4.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton1.Appearance = appearance4;
             editorButton1.ButtonStyle       = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtSchkTaxexmptIntRecetot.ButtonsRight.Add(editorButton1);
@@ -294,7 +293,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkInvestIncReceTot.AutoSize = false;
             this.txtSchkInvestIncReceTot.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance9.Image = global::NorsaVo.GalriTia.Properties.Resources.ow;
+            appearance9.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton2.Appearance = appearance9;
             editorButton2.ButtonStyle       = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtSchkInvestIncReceTot.ButtonsRight.Add(editorButton2);
@@ -349,7 +348,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkLn12dCodeQ.AutoSize = false;
             this.txtSchkLn12dCodeQ.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance12.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance12.Image = global::NorsaVo.GalriTia.Properties.Resources.ow;
+            appearance12.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton3.Appearance = appearance12;
             editorButton3.ButtonStyle       = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtSchkLn12dCodeQ.ButtonsRight.Add(editorButton3);
@@ -407,7 +406,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkLn12dCodeP.AutoSize = false;
             this.txtSchkLn12dCodeP.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance15.Image = global::NorsaVo.GalriTia.Properties.Resources.ow;
+            appearance15.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton4.Appearance = appearance15;
             editorButton4.ButtonStyle       = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtSchkLn12dCodeP.ButtonsRight.Add(editorButton4);
@@ -465,7 +464,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkLn14nCodeP.AutoSize = false;
             this.txtSchkLn14nCodeP.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance18.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance18.Image = global::NorsaVo.GalriTia.Properties.Resources.ow;
+            appearance18.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton5.Appearance = appearance18;
             editorButton5.ButtonStyle       = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtSchkLn14nCodeP.ButtonsRight.Add(editorButton5);
@@ -512,7 +511,7 @@ namespace NorsaVo.GalriTia
             this.txtSchkLn14nCodeO.AutoSize = false;
             this.txtSchkLn14nCodeO.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance21.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance21.Image = global::NorsaVo.GalriTia.Properties.Resources.ow;
+            appearance21.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton6.Appearance = appearance21;
             editorButton6.ButtonStyle       = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
             this.txtSchkLn14nCodeO.ButtonsRight.Add(editorButton6);

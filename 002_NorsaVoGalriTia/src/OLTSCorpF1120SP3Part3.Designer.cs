@@ -100,7 +100,7 @@ namespace NorsaVo.GalriTia
 			this.txtSchkLn12aAutoFillCodeE.AutoSize = false;
 			this.txtSchkLn12aAutoFillCodeE.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
 			appearance9.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-			appearance9.Image = NorsaVo.GalriTia.Properties.Resources.owOpenFolderBlue7;
+			appearance9.Image = NorsaVo.GalriTia.GalriTia.owOpenFolderBlue7;
 			editorButton3.Appearance = appearance9;
 			editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoftBorderless;
 			editorButton3.Tag = "Schedule K#Capital gain property to a 50% organization (30%)#E#amount_autofill#KC";
@@ -225,7 +225,7 @@ namespace NorsaVo.GalriTia
 			this.txtSchkLn12aAutoFillCodeD.AutoSize = false;
 			this.txtSchkLn12aAutoFillCodeD.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
 			appearance14.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-			appearance14.Image = NorsaVo.GalriTia.Properties.Resources.owOpenFolderBlue7;
+			appearance14.Image = NorsaVo.GalriTia.GalriTia.owOpenFolderBlue7;
 			editorButton4.Appearance = appearance14;
 			editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoftBorderless;
 			editorButton4.Tag = "Schedule K#Noncash contributions (30%)#D#amount_autofill#KC";
@@ -350,7 +350,7 @@ namespace NorsaVo.GalriTia
 			this.txtSchkLn12aAutoFillCodeC.AutoSize = false;
 			this.txtSchkLn12aAutoFillCodeC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
 			appearance19.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-			appearance19.Image = NorsaVo.GalriTia.Properties.Resources.owOpenFolderBlue7;
+			appearance19.Image = NorsaVo.GalriTia.GalriTia.owOpenFolderBlue7;
 			editorButton5.Appearance = appearance19;
 			editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoftBorderless;
 			editorButton5.Tag = "Schedule K#Noncash contributions (50%)#C#amount_autofill#KC";
@@ -475,7 +475,7 @@ namespace NorsaVo.GalriTia
 			this.txtSchkLn12aAutoFillCodeB.AutoSize = false;
 			this.txtSchkLn12aAutoFillCodeB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
 			appearance24.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-			appearance24.Image = NorsaVo.GalriTia.Properties.Resources.owOpenFolderBlue7;
+			appearance24.Image = NorsaVo.GalriTia.GalriTia.owOpenFolderBlue7;
 			editorButton6.Appearance = appearance24;
 			editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoftBorderless;
 			editorButton6.Tag = "Schedule K#Cash contributions (30%)#B#amount_autofill#KC";
@@ -600,7 +600,7 @@ namespace NorsaVo.GalriTia
 			this.txtSchkLn12aAutoFillCodeA.AutoSize = false;
 			this.txtSchkLn12aAutoFillCodeA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
 			appearance29.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-			appearance29.Image = NorsaVo.GalriTia.Properties.Resources.owOpenFolderBlue7;
+			appearance29.Image = NorsaVo.GalriTia.GalriTia.owOpenFolderBlue7;
 			editorButton7.Appearance = appearance29;
 			editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoftBorderless;
 			editorButton7.Tag = "Schedule K#Cash contributions (50%)#A#amount_autofill#KC";
@@ -726,7 +726,7 @@ namespace NorsaVo.GalriTia
 			this.txtSchkNondedExpenRecetot.AutoSize = false;
 			this.txtSchkNondedExpenRecetot.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
 			appearance34.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-			appearance34.Image = NorsaVo.GalriTia.Properties.Resources.owOpenFolderBlue7;
+			appearance34.Image = NorsaVo.GalriTia.GalriTia.owOpenFolderBlue7;
 			editorButton8.Appearance = appearance34;
 			editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoftBorderless;
 			editorButton8.Tag = "SCHKNONDEDEXP";

@@ -9,7 +9,6 @@ using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 using NorsaVo.TalviRel;
 using NorsaVo.CalnoNo;
-using NorsaVo.GalriTia.Properties;
 
 namespace NorsaVo.GalriTia
 {
@@ -208,7 +207,7 @@ namespace NorsaVo.GalriTia
             this.txtSchm2OthAddColB.Appearance = appearance82;
             this.txtSchm2OthAddColB.AutoSize = false;
             this.txtSchm2OthAddColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance83.Image = global::NorsaVo.GalriTia.Properties.Resources.scratchpad;
+            appearance83.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton1.Appearance = appearance83;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton1.Key = "SCRATCH";
@@ -268,7 +267,7 @@ namespace NorsaVo.GalriTia
             this.txtSchm2OthAddSchkCola.AutoSize = false;
             this.txtSchm2OthAddSchkCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance87.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance87.Image = global::NorsaVo.GalriTia.Properties.Resources.ow;
+            appearance87.Image = global::NorsaVo.GalriTia.GalriTia.ow;
             editorButton2.Appearance = appearance87;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton2.Tag = "Schedule M2#Other additions#scorp_schM2#schM2_oth_add_schk_colA#1001";
@@ -416,7 +415,7 @@ namespace NorsaVo.GalriTia
             this.txtSchm2BalbegAccEarnprof.Appearance = appearance93;
             this.txtSchm2BalbegAccEarnprof.AutoSize = false;
             this.txtSchm2BalbegAccEarnprof.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance94.Image = global::NorsaVo.GalriTia.Properties.Resources.scratchpad;
+            appearance94.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton3.Appearance = appearance94;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton3.Key = "SCRATCH";
@@ -485,7 +484,7 @@ namespace NorsaVo.GalriTia
             this.txtSchm2BalBegyrColC.Appearance = appearance97;
             this.txtSchm2BalBegyrColC.AutoSize = false;
             this.txtSchm2BalBegyrColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance98.Image = global::NorsaVo.GalriTia.Properties.Resources.scratchpad;
+            appearance98.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton4.Appearance = appearance98;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton4.Key = "SCRATCH";
@@ -544,7 +543,7 @@ namespace NorsaVo.GalriTia
             this.txtSchm2BalBegyrColB.Appearance = appearance102;
             this.txtSchm2BalBegyrColB.AutoSize = false;
             this.txtSchm2BalBegyrColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance103.Image = global::NorsaVo.GalriTia.Properties.Resources.scratchpad;
+            appearance103.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton5.Appearance = appearance103;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton5.Key = "SCRATCH";
@@ -602,7 +601,7 @@ namespace NorsaVo.GalriTia
             this.txtSchm2BalBegyrColA.Appearance = appearance106;
             this.txtSchm2BalBegyrColA.AutoSize = false;
             this.txtSchm2BalBegyrColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance107.Image = global::NorsaVo.GalriTia.Properties.Resources.scratchpad;
+            appearance107.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton6.Appearance = appearance107;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton6.Key = "SCRATCH";

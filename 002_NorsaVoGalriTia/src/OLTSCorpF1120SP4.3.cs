@@ -224,7 +224,7 @@ namespace NorsaVo.GalriTia
               ((System.Windows.Forms.Control)(this.txtSchm1TravEntSchk)).AutoSize = false;
               this.txtSchm1TravEntSchk.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
               appearance112.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-              appearance112.Image = global::NorsaVo.GalriTia.Properties.Resources.MagGlass;
+              appearance112.Image = global::NorsaVo.GalriTia.GalriTia.MagGlass;
               editorButton42.Appearance = appearance112;
               editorButton42.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
               ((Infragistics.Shared.SubObjectBase)(editorButton42)).Tag = "Schedule M1#Non-Deductible Expense#scorp_schM1#schM1_trav_ent_schk#1001";
@@ -383,7 +383,7 @@ namespace NorsaVo.GalriTia
               ((System.Windows.Forms.Control)(this.txtSchm1IncLoss)).AutoSize = false;
               this.txtSchm1IncLoss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
               appearance117.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-              appearance117.Image = global::NorsaVo.GalriTia.Properties.Resources.MagGlass;
+              appearance117.Image = global::NorsaVo.GalriTia.GalriTia.MagGlass;
               editorButton32.Appearance = appearance117;
               editorButton32.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
               ((Infragistics.Shared.SubObjectBase)(editorButton32)).Tag = "Schedule M1#Other reductions#scorp_schM1#schM1_inc_loss#1001";
@@ -575,7 +575,7 @@ namespace NorsaVo.GalriTia
               this.txtSchm1DepreSchk.Appearance = appearance122;
               ((System.Windows.Forms.Control)(this.txtSchm1DepreSchk)).AutoSize = false;
               this.txtSchm1DepreSchk.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-              appearance123.Image = global::NorsaVo.GalriTia.Properties.Resources.scratchpad;
+              appearance123.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
               editorButton41.Appearance = appearance123;
               editorButton41.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
               ((Infragistics.Shared.KeyedSubObjectBase)(editorButton41)).Key = "SCRATCH";
@@ -724,7 +724,7 @@ namespace NorsaVo.GalriTia
               ((System.Windows.Forms.Control)(this.txtSchm1TaxExmptint)).AutoSize = false;
               this.txtSchm1TaxExmptint.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
               appearance127.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-              appearance127.Image = global::NorsaVo.GalriTia.Properties.Resources.MagGlass;
+              appearance127.Image = global::NorsaVo.GalriTia.GalriTia.MagGlass;
               editorButton42_2.Appearance = appearance127;
               editorButton42_2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
               ((Infragistics.Shared.SubObjectBase)(editorButton42_2)).Tag = "Schedule M1#Tax-exempt interest#scorp_schM1#schM1_tax_exmptint#1001";

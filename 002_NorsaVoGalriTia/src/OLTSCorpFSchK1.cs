@@ -502,5 +502,6 @@ namespace NorsaVo.GalriTia
             fnInitializeControls();
         }
     #endregion
+
     }
 }

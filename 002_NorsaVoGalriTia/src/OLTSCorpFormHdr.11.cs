@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Data;
 using System.Text;
 
-using NorsaVo.CommonDesktopSource.CommonControlSource;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.BelvaLor;

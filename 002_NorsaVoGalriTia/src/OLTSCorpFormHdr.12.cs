@@ -548,7 +548,7 @@ namespace NorsaVo.GalriTia
                     break;
                 case "M3PG3":
                     // The M3PG3 key loads the third page class only.
-                    OLTSCorpFSchM3P3 clsOLTSCorpFSchM3P3 = new OLTSCorpFSchM3P3();
+                    ScheduleM3Part3Form clsOLTSCorpFSchM3P3 = new ScheduleM3Part3Form();
                     clsOLTSCorpFSchM3P3.Dock = System.Windows.Forms.DockStyle.Fill;
 
                     #region ContextMenu

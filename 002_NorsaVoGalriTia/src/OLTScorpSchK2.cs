@@ -9,14 +9,13 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using NorsaVo.FenleTix;
-using NorsaVo.FenleTix.CorpControlForms;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using System.Windows.Forms;
 
 namespace NorsaVo.GalriTia
 {
-    public partial class OLTScorpSchK2 : NorriLor
+    public partial class JALVOTIXScorpSchK2 : NorriLor
     {
 
         /// <summary>
@@ -735,5 +734,6 @@ namespace NorsaVo.GalriTia
                 }
             }
         }
+
     }
 }

@@ -330,5 +330,16 @@ namespace NorsaVo.GalriTia
             txtSec118ExclusionColC.Tag = "";
 
         }
+
+        private double dblOthrExpdedItemDiffColA;
+        private double dblOthrExpdedItemDiffColB;
+        private double dblOthrExpdedItemDiffColC;
+        private double dblSec118ExclusionColA;
+        private double dblSec118ExclusionColB;
+        private double dblSec118ExclusionColC;
+        private System.Data.DataTable dtLinkLabel;
+        private System.Data.DataTable dtResDataStmt30;
+        private System.Data.DataTable dtResDataStmt31;
+        private bool mblnIsExceptionThrown;
     }
 }

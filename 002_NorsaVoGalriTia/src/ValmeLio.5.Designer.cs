@@ -62,7 +62,7 @@ namespace NorsaVo.GalriTia
             this.txtIntIncomeColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             var _with3 = new Infragistics.Win.Appearance();
             _with3.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-            _with3.Image = global::GalriTia.iconMagGlass;
+            _with3.Image = global::NorsaVo.GalriTia.GalriTia.iconMagGlass;
             var button1 = new Infragistics.Win.UltraWinEditors.EditorButton();
             button1.Appearance = _with3;
             button1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonButton;
@@ -116,7 +116,7 @@ namespace NorsaVo.GalriTia
             this.txtIntIncomeColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             var _with6 = new Infragistics.Win.Appearance();
             _with6.BackColor = System.Drawing.Color.FromArgb(162, 168, 193);
-            _with6.Image = global::GalriTia.iconMagGlass;
+            _with6.Image = global::NorsaVo.GalriTia.GalriTia.iconMagGlass;
             var button2 = new Infragistics.Win.UltraWinEditors.EditorButton();
             button2.Appearance = _with6;
             button2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonButton;
@@ -186,7 +186,7 @@ namespace NorsaVo.GalriTia
             this.txtReportTransItemColC.AutoSize = false;
             this.txtReportTransItemColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             var _with9 = new Infragistics.Win.Appearance();
-            _with9.Image = global::GalriTia.scratchpad;
+            _with9.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             var button3 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             button3.Appearance = _with9;
             button3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonButton;
@@ -238,7 +238,7 @@ namespace NorsaVo.GalriTia
             this.txtReportTransItemColB.AutoSize = false;
             this.txtReportTransItemColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             var _with12 = new Infragistics.Win.Appearance();
-            _with12.Image = global::GalriTia.scratchpad;
+            _with12.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             var button4 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             button4.Appearance = _with12;
             button4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonButton;
@@ -290,7 +290,7 @@ namespace NorsaVo.GalriTia
             this.txtReportTransItemColA.AutoSize = false;
             this.txtReportTransItemColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             var _with15 = new Infragistics.Win.Appearance();
-            _with15.Image = global::GalriTia.scratchpad;
+            _with15.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             var button5 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             button5.Appearance = _with15;
             button5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonButton;
@@ -360,7 +360,7 @@ namespace NorsaVo.GalriTia
             this.txtInclossPassthruEntityColC.AutoSize = false;
             this.txtInclossPassthruEntityColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             var _with18 = new Infragistics.Win.Appearance();
-            _with18.Image = global::GalriTia.scratchpad;
+            _with18.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             var button6 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             button6.Appearance = _with18;
             button6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonButton;
@@ -412,7 +412,7 @@ namespace NorsaVo.GalriTia
             this.txtInclossPassthruEntityColB.AutoSize = false;
             this.txtInclossPassthruEntityColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             var _with21 = new Infragistics.Win.Appearance();
-            _with21.Image = global::GalriTia.scratchpad;
+            _with21.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             var button7 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             button7.Appearance = _with21;
             button7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonButton;
@@ -464,7 +464,7 @@ namespace NorsaVo.GalriTia
             this.txtInclossPassthruEntityColA.AutoSize = false;
             this.txtInclossPassthruEntityColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             var _with24 = new Infragistics.Win.Appearance();
-            _with24.Image = global::GalriTia.scratchpad;
+            _with24.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             var button8 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             button8.Appearance = _with24;
             button8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonButton;
@@ -534,7 +534,7 @@ namespace NorsaVo.GalriTia
             this.txtForeignPshipInclossColC.AutoSize = false;
             this.txtForeignPshipInclossColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             var _with27 = new Infragistics.Win.Appearance();
-            _with27.Image = global::GalriTia.scratchpad;
+            _with27.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             var button9 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             button9.Appearance = _with27;
             button9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonButton;
@@ -586,7 +586,7 @@ namespace NorsaVo.GalriTia
             this.txtForeignPshipInclossColB.AutoSize = false;
             this.txtForeignPshipInclossColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             var _with30 = new Infragistics.Win.Appearance();
-            _with30.Image = global::GalriTia.scratchpad;
+            _with30.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             var button10 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             button10.Appearance = _with30;
             button10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010RibbonButton;

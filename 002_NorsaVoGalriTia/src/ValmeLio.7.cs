@@ -81,7 +81,7 @@ namespace NorsaVo.GalriTia
             this.txtForeignPshipInclossColA.Appearance = appearance40;
             this.txtForeignPshipInclossColA.AutoSize = false;
             this.txtForeignPshipInclossColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1634.Image = global::GalriTia.Properties.Resources.scratchpad;
+            appearance1634.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton7.Appearance = appearance1634;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.UltraFlatButton;
             editorButton7.Key = "SCRATCH";
@@ -161,7 +161,7 @@ namespace NorsaVo.GalriTia
             this.txtUspartnershipInclossColC.Appearance = appearance38;
             this.txtUspartnershipInclossColC.AutoSize = false;
             this.txtUspartnershipInclossColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1636.Image = global::GalriTia.Properties.Resources.scratchpad;
+            appearance1636.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton3.Appearance = appearance1636;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.UltraFlatButton;
             editorButton3.Key = "SCRATCH";
@@ -217,7 +217,7 @@ namespace NorsaVo.GalriTia
             this.txtUspartnershipInclossColB.Appearance = appearance36;
             this.txtUspartnershipInclossColB.AutoSize = false;
             this.txtUspartnershipInclossColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1638.Image = global::GalriTia.Properties.Resources.scratchpad;
+            appearance1638.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton4.Appearance = appearance1638;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.UltraFlatButton;
             editorButton4.Key = "SCRATCH";
@@ -273,7 +273,7 @@ namespace NorsaVo.GalriTia
             this.txtUspartnershipInclossColA.Appearance = appearance32;
             this.txtUspartnershipInclossColA.AutoSize = false;
             this.txtUspartnershipInclossColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1640.Image = global::GalriTia.Properties.Resources.scratchpad;
+            appearance1640.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton5.Appearance = appearance1640;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.UltraFlatButton;
             editorButton5.Key = "SCRATCH";
@@ -353,7 +353,7 @@ namespace NorsaVo.GalriTia
             this.txtUsdivNotelimTaxconsiColC.Appearance = appearance30;
             this.txtUsdivNotelimTaxconsiColC.AutoSize = false;
             this.txtUsdivNotelimTaxconsiColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1642.Image = global::GalriTia.Properties.Resources.scratchpad;
+            appearance1642.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton1.Appearance = appearance1642;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.UltraFlatButton;
             editorButton1.Key = "SCRATCH";
@@ -409,7 +409,7 @@ namespace NorsaVo.GalriTia
             this.txtUsdivNotelimTaxconsiColB.Appearance = appearance28;
             this.txtUsdivNotelimTaxconsiColB.AutoSize = false;
             this.txtUsdivNotelimTaxconsiColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1644.Image = global::GalriTia.Properties.Resources.scratchpad;
+            appearance1644.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton2.Appearance = appearance1644;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.UltraFlatButton;
             editorButton2.Key = "SCRATCH";
@@ -465,7 +465,7 @@ namespace NorsaVo.GalriTia
             this.txtUsdivNotelimTaxconsiColA.Appearance = appearance26;
             this.txtUsdivNotelimTaxconsiColA.AutoSize = false;
             this.txtUsdivNotelimTaxconsiColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1646.Image = global::GalriTia.Properties.Resources.scratchpad;
+            appearance1646.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton6.Appearance = appearance1646;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.UltraFlatButton;
             editorButton6.Key = "SCRATCH";
@@ -545,7 +545,7 @@ namespace NorsaVo.GalriTia
             this.txtUscorpInclossEqtyMthdColC.Appearance = appearance24;
             this.txtUscorpInclossEqtyMthdColC.AutoSize = false;
             this.txtUscorpInclossEqtyMthdColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1648.Image = global::GalriTia.Properties.Resources.scratchpad;
+            appearance1648.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton8.Appearance = appearance1648;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.UltraFlatButton;
             editorButton8.Key = "SCRATCH";
@@ -601,7 +601,7 @@ namespace NorsaVo.GalriTia
             this.txtUscorpInclossEqtyMthdColB.Appearance = appearance22;
             this.txtUscorpInclossEqtyMthdColB.AutoSize = false;
             this.txtUscorpInclossEqtyMthdColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1650.Image = global::GalriTia.Properties.Resources.scratchpad;
+            appearance1650.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton9.Appearance = appearance1650;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.UltraFlatButton;
             editorButton9.Key = "SCRATCH";
@@ -658,7 +658,7 @@ namespace NorsaVo.GalriTia
             this.txtUscorpInclossEqtyMthdColA.Appearance = appearance20;
             this.txtUscorpInclossEqtyMthdColA.AutoSize = false;
             this.txtUscorpInclossEqtyMthdColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1652.Image = global::GalriTia.Properties.Resources.scratchpad;
+            appearance1652.Image = global::NorsaVo.GalriTia.GalriTia.scratchpad;
             editorButton10.Appearance = appearance1652;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.UltraFlatButton;
             editorButton10.Key = "SCRATCH";

@@ -102,7 +102,7 @@ namespace NorsaVo.GalriTia
                 ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
             }
             this.ContextMenuStrip = tempPreContextMenu;
-            cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += new EventHandler(cmdSave_Click);
             cmdSave.Name = "cmdSave";
             cmdSave.Location = new System.Drawing.Point(530, 450);
@@ -112,7 +112,7 @@ namespace NorsaVo.GalriTia
             mblnIsBlockValidation = false;
 
             // Generate the escape button and set it as the cancel button accordingly
-            Button cmdEsc = objOLTFedContextMenu.GenerateEscapeButton();
+            Button cmdEsc = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(cmdEsc);
             cmdEsc.Click += new EventHandler(EscapeKeyPress);
             this.CancelButton = cmdEsc;

@@ -227,7 +227,7 @@ namespace NorsaVo.GalriTia
 			JALVOTIXPreDefinedContextMenu();
 			// This is read after InitializeComponent, which assigns the form's Name.
 			gstrControlName = this.Name;
-            Icon = ShowIcon;
+            Icon = PribeNia.ShowIcon;
             gblnNeedToCallCalculation = false;
 			mstrParentFormID = ParentId;
             // This is set after InitializeComponent so this size replaces the designer size.

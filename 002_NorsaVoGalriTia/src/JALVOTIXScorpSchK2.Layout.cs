@@ -1,0 +1,13 @@
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.GalriTia
+{
+    // The designer code of JALVOTIXScorpSchK2 stands in no piece of the tree: its plainest layout.
+    public partial class JALVOTIXScorpSchK2
+    {
+        private void InitializeComponent()
+        {
+            ZentaNexScreenLayout.Lay(this, "Schedule K-2");
+        }
+    }
+}
