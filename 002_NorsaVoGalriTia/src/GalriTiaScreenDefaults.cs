@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -5,12 +10,61 @@ using Infragistics.Win.UltraWinMaskedEdit;
 namespace NorsaVo.GalriTia
 {
     /// <summary>
-    /// What the pages' ClearInputScreen and ResetAllErrProMsgs do where no piece of the tree holds them, in
-    /// their plainest form: every amount box back to "0.00" and every text box empty; every box's error
-    /// colour and message cleared.
+    /// What the pages' loading and saving, ClearInputScreen and ResetAllErrProMsgs do where no piece of the tree holds them, in
+    /// their plainest form: each amount box txtX shows and saves the column x of the
+    /// page's table (the column's name without its underscores, in any case); every amount box back to "0.00"
+    /// and every text box empty; every box's error colour and message cleared.
     /// </summary>
     internal static class GalriTiaScreenDefaults
     {
+        /// <summary>The screen's amount boxes that show the given columns, by column.</summary>
+        internal static Dictionary<string, UltraMaskedEdit> BoxesOf(Control ctlScreen, IEnumerable<string> strColumns)
+        {
+            Dictionary<string, UltraMaskedEdit> dicBoxes = new Dictionary<string, UltraMaskedEdit>();
+            FieldInfo[] fiFields = ctlScreen.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            foreach (string strColumn in strColumns)
+            {
+                FieldInfo fiBox = fiFields.FirstOrDefault(f => f.FieldType == typeof(UltraMaskedEdit)
+                    && string.Equals(f.Name, "txt" + strColumn.Replace("_", ""), StringComparison.OrdinalIgnoreCase));
+                if (fiBox != null && fiBox.GetValue(ctlScreen) != null)
+                {
+                    dicBoxes[strColumn] = (UltraMaskedEdit)fiBox.GetValue(ctlScreen);
+                }
+            }
+            return dicBoxes;
+        }
+
+        /// <summary>Shows the columns of the return's strTable row in their boxes.</summary>
+        internal static void LoadBoxes(Control ctlScreen, string strTable, IEnumerable<string> strColumns)
+        {
+            Dictionary<string, UltraMaskedEdit> dicBoxes = BoxesOf(ctlScreen, strColumns);
+            if (dicBoxes.Count == 0)
+            {
+                return;
+            }
+            DataTable dtRow = TalviRel.XMLFormConnect.XMLQuery("select " + string.Join(",", dicBoxes.Keys) + " from " + strTable);
+            foreach (KeyValuePair<string, UltraMaskedEdit> kvBox in dicBoxes)
+            {
+                kvBox.Value.Text = TalviRel.BraneNo.InputFieldFmtAmount(dtRow.Rows.Count > 0 ? dtRow.Rows[0][kvBox.Key].ToString() : "");
+            }
+        }
+
+        /// <summary>Writes the boxes of the columns to the return's strTable row (made if the return has none).</summary>
+        internal static void SaveBoxes(Control ctlScreen, string strTable, IEnumerable<string> strColumns)
+        {
+            Dictionary<string, UltraMaskedEdit> dicBoxes = BoxesOf(ctlScreen, strColumns);
+            if (dicBoxes.Count == 0)
+            {
+                return;
+            }
+            if (TalviRel.XMLFormConnect.XMLQuery("select " + strTable + "ID from " + strTable).Rows.Count == 0)
+            {
+                TalviRel.XMLFormConnect.XMLQuery("insert into " + strTable);
+            }
+            TalviRel.XMLFormConnect.XMLQuery("update " + strTable + " set "
+                + string.Join(",", dicBoxes.Select(kvBox => kvBox.Key + "='" + TalviRel.BraneNo.FormatAmount(kvBox.Value.Text) + "'")));
+        }
+
         internal static void ClearInputScreen(Control ctlContainer)
         {
             foreach (Control ctlChild in ctlContainer.Controls)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
@@ -67,46 +66,21 @@ namespace NorsaVo.GalriTia
         /// <summary>The page's amount boxes that show the given columns, by column.</summary>
         private Dictionary<string, UltraMaskedEdit> BoxesOf(IEnumerable<string> strColumns)
         {
-            Dictionary<string, UltraMaskedEdit> dicBoxes = new Dictionary<string, UltraMaskedEdit>();
-            FieldInfo[] fiFields = GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            foreach (string strColumn in strColumns)
-            {
-                FieldInfo fiBox = fiFields.FirstOrDefault(f => f.FieldType == typeof(UltraMaskedEdit)
-                    && string.Equals(f.Name, "txt" + strColumn.Replace("_", ""), StringComparison.OrdinalIgnoreCase));
-                if (fiBox != null && fiBox.GetValue(this) != null)
-                {
-                    dicBoxes[strColumn] = (UltraMaskedEdit)fiBox.GetValue(this);
-                }
-            }
-            return dicBoxes;
+            return GalriTiaScreenDefaults.BoxesOf(this, strColumns);
         }
 
         /// <summary>Shows the page's entries and totals as the return holds them.</summary>
         private void LoadStoredValues()
         {
             isUserInputMode = false;
-            Dictionary<string, UltraMaskedEdit> dicBoxes = BoxesOf(mstrInputColumns.Concat(mstrTotalColumns));
-            DataTable dtPage = XMLFormConnect.XMLQuery("select " + string.Join(",", dicBoxes.Keys) + " from scorp_return");
-            foreach (KeyValuePair<string, UltraMaskedEdit> kvBox in dicBoxes)
-            {
-                kvBox.Value.Text = BraneNo.InputFieldFmtAmount(dtPage.Rows.Count > 0 ? dtPage.Rows[0][kvBox.Key].ToString() : "");
-            }
+            GalriTiaScreenDefaults.LoadBoxes(this, "scorp_return", mstrInputColumns.Concat(mstrTotalColumns));
             isUserInputMode = true;
         }
 
         /// <summary>Writes the page's entries to the return's scorp_return row (made if the return has none).</summary>
         private void VerifyAndSaveCustomerInfo()
         {
-            if (XMLFormConnect.XMLQuery("select scorp_returnID from scorp_return").Rows.Count == 0)
-            {
-                XMLFormConnect.XMLQuery("insert into scorp_return");
-            }
-            List<string> lstSets = new List<string>();
-            foreach (KeyValuePair<string, UltraMaskedEdit> kvBox in BoxesOf(mstrInputColumns))
-            {
-                lstSets.Add(kvBox.Key + "='" + BraneNo.FormatAmount(kvBox.Value.Text) + "'");
-            }
-            XMLFormConnect.XMLQuery("update scorp_return set " + string.Join(",", lstSets) + " where scorp_returnID='1001'");
+            GalriTiaScreenDefaults.SaveBoxes(this, "scorp_return", mstrInputColumns);
         }
 
         private void cmdSave_Click(object sender, EventArgs e)
