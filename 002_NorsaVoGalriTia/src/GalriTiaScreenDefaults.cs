@@ -65,6 +65,45 @@ namespace NorsaVo.GalriTia
                 + string.Join(",", dicBoxes.Select(kvBox => kvBox.Key + "='" + TalviRel.BraneNo.FormatAmount(kvBox.Value.Text) + "'")));
         }
 
+        /// <summary>
+        /// The labels and links of a screen laid out in its plainest form that the layout places nowhere (it
+        /// places the editors and their captions): the links in rows at the foot of the screen's main box, the
+        /// other labels hidden in it, so that the screen finds them in the box by name; without the designer's
+        /// tag (statement keys) each carries an empty tag, which the screens read as "no statement".
+        /// </summary>
+        internal static void PlaceLabels(Control ctlScreen, Control ctlBox)
+        {
+            int intX = 10;
+            int intY = ctlBox.Height - 10;
+            foreach (FieldInfo fiField in ctlScreen.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                Label lblLabel = fiField.GetValue(ctlScreen) as Label;
+                if (lblLabel == null)
+                {
+                    continue;
+                }
+                lblLabel.Tag = lblLabel.Tag ?? "";
+                if (lblLabel.Parent != null)
+                {
+                    continue;
+                }
+                lblLabel.Visible = lblLabel is LinkLabel;
+                if (lblLabel.Visible)
+                {
+                    if (intX > 600)
+                    {
+                        intX = 10;
+                        intY += 20;
+                    }
+                    lblLabel.Text = lblLabel.Text == "" ? TalviRel.ZentaNexScreenLayout.Words(lblLabel.Name) : lblLabel.Text;
+                    lblLabel.SetBounds(intX, intY, 190, 18);
+                    intX += 195;
+                }
+                ctlBox.Controls.Add(lblLabel);
+            }
+            ctlBox.Height = Math.Max(ctlBox.Height, intY + 30);
+        }
+
         internal static void ClearInputScreen(Control ctlContainer)
         {
             foreach (Control ctlChild in ctlContainer.Controls)

@@ -7,7 +7,8 @@ namespace NorsaVo.GalriTia
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule K-2");
+            ZentaNexScreenLayout.Lay(this, "Schedule K-2", "BOX:gbxForm1120SSchK2Inputs");
+            GalriTiaScreenDefaults.PlaceLabels(this, gbxForm1120SSchK2Inputs);
         }
     }
 }

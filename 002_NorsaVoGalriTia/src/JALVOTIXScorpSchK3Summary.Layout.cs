@@ -7,7 +7,8 @@ namespace NorsaVo.GalriTia
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule K-3");
+            ZentaNexScreenLayout.Lay(this, "Schedule K-3", "BOX:gbxForm1120SSchK3Inputs");
+            GalriTiaScreenDefaults.PlaceLabels(this, gbxForm1120SSchK3Inputs);
         }
 
         /// <summary>The theme's background for the screen (its themed colours stand in no piece of the tree).</summary>

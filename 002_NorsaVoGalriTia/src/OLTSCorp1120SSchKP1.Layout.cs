@@ -7,7 +7,8 @@ namespace NorsaVo.GalriTia
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule K (page 1)");
+            ZentaNexScreenLayout.Lay(this, "Schedule K (page 1)", "BOX:gbxForm1120SP3Inputs");
+            GalriTiaScreenDefaults.PlaceLabels(this, gbxForm1120SP3Inputs);
         }
     }
 }

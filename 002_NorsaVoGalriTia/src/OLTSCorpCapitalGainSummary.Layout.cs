@@ -7,7 +7,8 @@ namespace NorsaVo.GalriTia
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Capital gains summary");
+            ZentaNexScreenLayout.Lay(this, "Capital gains summary", "BOX:gbxSchDInputs");
+            GalriTiaScreenDefaults.PlaceLabels(this, gbxSchDInputs);
         }
     }
 }

@@ -7,7 +7,8 @@ namespace NorsaVo.GalriTia
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 8609");
+            ZentaNexScreenLayout.Lay(this, "Form 8609", "BOX:gbxForm8609Inputs");
+            GalriTiaScreenDefaults.PlaceLabels(this, gbxForm8609Inputs);
         }
     }
 }

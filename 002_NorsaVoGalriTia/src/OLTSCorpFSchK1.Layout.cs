@@ -7,7 +7,8 @@ namespace NorsaVo.GalriTia
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule K-1");
+            ZentaNexScreenLayout.Lay(this, "Schedule K-1", "BOX:gbx1120sSchK1");
+            GalriTiaScreenDefaults.PlaceLabels(this, gbx1120sSchK1);
         }
     }
 }

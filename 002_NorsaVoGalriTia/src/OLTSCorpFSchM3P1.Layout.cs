@@ -7,7 +7,8 @@ namespace NorsaVo.GalriTia
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule M-3 Part I");
+            ZentaNexScreenLayout.Lay(this, "Schedule M-3 Part I", "BOX:gbxScheduleM3P1Inputs");
+            GalriTiaScreenDefaults.PlaceLabels(this, gbxScheduleM3P1Inputs);
         }
     }
 }
