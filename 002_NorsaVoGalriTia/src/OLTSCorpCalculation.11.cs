@@ -936,7 +936,7 @@ namespace NorsaVo.GalriTia
             dbCooperative = GetOverRideAmount("form_5884A", "f5884A_k11120S_b13_cdP_elrevan", "1001", dbCooperative);
 
             dsCredit = XMLQuery("select f1099patr_oth_credit_ded from " +
-                        " form_1099patr");
+                        "form_1099patr");
 
             // Only the first Form 1099-PATR row is read, even if more rows exist.
             if (dsCredit.Rows.Count > 0)
