@@ -147,7 +147,12 @@ namespace NorsaVo.Start
             var ctlModule = (Control)objModule;
             // An interview shell holds its sections' strip (msStateHeader); its forms page and
             // last screen look for the return's Federal/State tabs around it.
-            return MainWindow(HostScreen(ctlModule.Controls.Find("msStateHeader", false).Length > 0 ? HostShell(ctlModule) : ctlModule));
+            // A federal return's header (its All Forms tree, tvwAllForms) sits on the Federal page.
+            if (ctlModule.Controls.Find("tvwAllForms", true).Length > 0)
+            {
+                return MainWindow(HostShell(ctlModule, true));
+            }
+            return MainWindow(HostScreen(ctlModule.Controls.Find("msStateHeader", false).Length > 0 ? HostShell(ctlModule, false) : ctlModule));
         }
 
         /// <summary>The program's main window around a hosted module.</summary>
@@ -251,19 +256,22 @@ namespace NorsaVo.Start
         /// <summary>
         /// Stand-in for the desktop's return tabs around a state shell: the shell sits on the State
         /// page (infrJALVOTIXIndivStateLayout) of the Federal/State tab control (infrFedStTABctrl),
-        /// which the shell's last screen turns to, clearing the State page, once the return is done;
+        /// which the shell's last screen turns to, clearing the State page, once the return is done (a
+        /// federal return's header sits on the Federal page, and shows the State tab while the return
+        /// holds a state return);
         /// the amended returns' last screens also hide its "YY State" tab.
         /// </summary>
-        private static Control HostShell(Control ctlShell)
+        private static Control HostShell(Control ctlShell, bool blnFederal)
         {
             var tabFedSt = new UltraTabControl { Name = "infrFedStTABctrl", Size = ctlShell.Size };
             var pgState = new UltraTabPageControl { Name = "infrJALVOTIXIndivStateLayout" };
+            var pgFederal = new UltraTabPageControl();
             ctlShell.Dock = DockStyle.Fill;
-            pgState.Controls.Add(ctlShell);
+            (blnFederal ? pgFederal : pgState).Controls.Add(ctlShell);
             tabFedSt.Tabs.AddRange(new[]
             {
-                new UltraTab { Key = "Federal", Text = "Federal", TabPage = new UltraTabPageControl() },
-                new UltraTab(true) { Key = "State", Text = "State", TabPage = pgState },
+                new UltraTab(blnFederal) { Key = "Federal", Text = "Federal", TabPage = pgFederal },
+                new UltraTab(!blnFederal) { Key = "State", Text = "State", TabPage = pgState },
                 new UltraTab { Key = "YY State", Text = "YY State", TabPage = new UltraTabPageControl(), Visible = false }
             });
             return tabFedSt;
