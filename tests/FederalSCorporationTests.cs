@@ -1,0 +1,204 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NorsaVo.GalriTia;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The federal S corporation (Form 1120S) product of part 002: its header opened from the start on an
+    /// S corporation return, the pages its tree opens, its calculation (page 1, Schedule K, the shareholders'
+    /// K-1s, the holding period of Schedule D) and the PDF of its filed-forms list.
+    /// </summary>
+    public class FederalSCorporationTests
+    {
+        /// <summary>A fresh S corporation return: two shareholders (60 and 40 percent) and page 1's entries.</summary>
+        private static string NewReturn(params string[] strInserts)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into scorp_label where scorp_EIN='931234567' & scorp_name='CASCADE TRAIL SUPPLY INC' & scorp_state='OR'",
+                "insert into scorp_return where gross_sales_inp='500000' & ret_allow='5000' & officer_compen='60000' & sal_wages_inp='80000' & rent_ded_inp='24000'",
+                "insert into scorp_schK where schK_int_inc_inp='1200' & schK_ord_div_inp='800' & schK_contrib='1000'",
+                "insert into k1_form_1120s where f1120_share_name='ANNA REYES' & f1120_share_in='400112222' & f1120_share_percent='60'",
+                "insert into k1_form_1120s where f1120_share_name='MARK OKAFOR' & f1120_share_in='400113333' & f1120_share_percent='40'" }.Concat(strInserts))
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        /// <summary>Lets the windows settle, closing any message a page shows (the General Information checks).</summary>
+        private static void Settle()
+        {
+            DateTime dtmStart = DateTime.Now;
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+                foreach (Form frmMessage in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal && frmOpen.Visible).ToList())
+                {
+                    frmMessage.Close();
+                }
+            }
+            while (Application.OpenForms.Count > 1 && (DateTime.Now - dtmStart).TotalSeconds < 10);
+        }
+
+        /// <summary>Closes each message a modal call shows, while it waits.</summary>
+        private static System.Windows.Forms.Timer CloseMessages()
+        {
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                foreach (Form frmMessage in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal && frmOpen.Visible).ToList())
+                {
+                    frmMessage.Close();
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        private static T Find<T>(Control ctlIn, string strName) where T : Control
+        {
+            return (T)ctlIn.Controls.Find(strName, true).First();
+        }
+
+        private static object Call(object objOn, string strMethod, params object[] objArgs)
+        {
+            return objOn.GetType().GetMethod(strMethod, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(objOn, objArgs);
+        }
+
+        private static string[] Stored(string strColumn, string strTable)
+        {
+            return XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows.Cast<DataRow>().Select(drRow => drRow[strColumn].ToString()).ToArray();
+        }
+
+        /// <summary>The header's page open after its tree (or a key) chose it, the page before it cleared as the tree does.</summary>
+        private static Control Open(OLTSCorpFormHdr ucHeader, string strKey)
+        {
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(ucHeader, "clearViewLayout", "");
+            ucHeader.LoadUserControlOnSelection(strKey);
+            Settle();
+            tmrDialog.Dispose();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(ucHeader, "SplitNaviInput").Panel2.Controls;
+            return ctlPages[ctlPages.Count - 1];
+        }
+
+        /// <summary>The S corporation's calculation, as the header runs it after a save.</summary>
+        private static void Calculate()
+        {
+            typeof(OLTSCorpFormHdr).Assembly.GetType("NorsaVo.GalriTia.OLTSCorpCalculation").GetMethod("CalculateSCorpReturn").Invoke(null, null);
+        }
+
+        [Fact]
+        public void HeaderOpensOnTheReturnAndItsTreeOpensThePages()
+        {
+            string strReturn = NewReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            OLTSCorpFormHdr ucHeader = Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr");
+            Assert.Equal("General Information", Find<TreeView>(ucHeader, "tvwAllForms").Nodes[0].Text);
+            Assert.Equal("OLTSCorpGeneralInformation", Find<SplitContainer>(ucHeader, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            Assert.Equal(new[] { "OLTSCorpF1120SP1", "OLTSCorpF1120SP2", "OLTSCorp1120SSchKP1", "OLTSCorpF1120SP4", "OLTSCorpFSchK1" },
+                new[] { "1120SPG1", "1120SPG2", "1120SSCHKPG1", "1120SPG4", "K1" }.Select(strKey => Open(ucHeader, strKey).GetType().Name));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Page1SaveCalculatesItsTotalsAndTheShareholdersK1sAndShowsThemAgain()
+        {
+            string strReturn = NewReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            OLTSCorpFormHdr ucHeader = Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr");
+            Control ucPage1 = Open(ucHeader, "1120SPG1");
+            Find<Control>(ucPage1, "txtBadDebts").Text = "1000";
+            Find<Control>(ucPage1, "txtAdvertDed").Text = "5000";
+            Call(ucPage1, "cmdSave_Click", ucPage1, EventArgs.Empty);
+            Settle();
+
+            // 500,000 less 5,000 returned, less 170,000 of deductions.
+            Assert.Equal(new[] { "170000" }, Stored("tot_deduct", "scorp_return"));
+            Assert.Equal(new[] { "325000" }, Stored("ord_bus_incloss", "scorp_return"));
+            Assert.Equal(new[] { "195000", "130000" }, Stored("f1120_ord_income", "k1_form_1120s"));
+            ucPage1 = Open(ucHeader, "1120SPG1");
+            Assert.Equal(new[] { "1000.00", "325000.00" }, new[] { "txtBadDebts", "txtOrdBusIncloss" }.Select(strName => Find<Control>(ucPage1, strName).Text.Replace(",", "")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleKReconcilesIncomeAndEachK1IsItsShareholdersPartRounded()
+        {
+            NewReturn("update k1_form_1120s set f1120_share_percent='33.3333' where f1120_share_name='MARK OKAFOR'");
+            Calculate();
+            // Line 18: 331,000 of business income, 1,200 interest and 800 dividends, less 1,000 of contributions.
+            Assert.Equal(new[] { "332000" }, Stored("schK_incloss_reconcil", "scorp_schK"));
+            Assert.Equal(new[] { "1200" }, Stored("schK_int_inc", "scorp_schK"));
+            // 60 percent of 1,200, and a third of it to the dollar.
+            Assert.Equal(new[] { "720", "400" }, Stored("f1120_int_income", "k1_form_1120s"));
+        }
+
+        [Fact]
+        public void ScheduleDHoldingPeriodCountsTheLeapDay()
+        {
+            NewReturn(
+                "insert into scorp_capital_gain where term_ind='S' & acqmonth='3' & acqday='1' & acqyear='2023' & soldmonth='3' & soldday='1' & soldyear='2024'",
+                "insert into scorp_capital_gain where term_ind='S' & acqmonth='3' & acqday='1' & acqyear='2023' & soldmonth='3' & soldday='2' & soldyear='2024'");
+            Calculate();
+            // Sold after February of a leap year, a year is 366 days: held 366 days is short term, 367 long.
+            Assert.Equal(new[] { "S", "L" }, Stored("term_ind", "scorp_capital_gain"));
+        }
+
+        [Fact]
+        public void ShareholdersOverAHundredPercentAreRefused()
+        {
+            string strReturn = NewReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucK1 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "K1");
+            ucK1.GetType().GetField("mstrAction", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ucK1, "ADD");
+            Find<Control>(ucK1, "txtF1120SharePercent").Text = "5";
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(ucK1, "fnShareValidation");
+            tmrDialog.Dispose();
+            Assert.True((bool)(ucK1.GetType().GetField("mblnErrFlag", BindingFlags.NonPublic | BindingFlags.Instance)
+                ?? typeof(NorriLor).GetField("mblnErrFlag", BindingFlags.NonPublic | BindingFlags.Instance)).GetValue(ucK1));
+            Assert.Contains("more than 100%", ((ErrorProvider)ucK1.GetType().GetField("errproIncomeSec", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ucK1))
+                .GetError(Find<Control>(ucK1, "txtF1120SharePercent")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FiledFormsListTheK1sWhosePdfHoldsTheShareholdersLines()
+        {
+            NewReturn();
+            Calculate();
+            DataTable dtForms = new OLTSCorpFiledFormsList().FederalRelatedPDFList();
+            Assert.Equal(new[] { "Form 1120s", "Schedule K-1-2222", "Schedule K-1-3333" }, dtForms.Rows.Cast<DataRow>().Take(3).Select(drForm => drForm["DisplayText"].ToString()));
+            DataRow drK1 = dtForms.Rows[2];
+            string[] strForm = new NorsaVo.EvdaRix.OLTSCorpPDFReturnSummary(drK1["PdfKey"].ToString(), drK1["ParentID"].ToString()).ReturnFederalFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text));
+                Assert.Contains("MARK OKAFOR", strText);
+                Assert.Contains("132400", strText);
+                Assert.DoesNotContain("ANNA", strText);
+            }
+        }
+    }
+}
