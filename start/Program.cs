@@ -274,6 +274,11 @@ namespace NorsaVo.Start
                 new UltraTab(!blnFederal) { Key = "State", Text = "State", TabPage = pgState },
                 new UltraTab { Key = "YY State", Text = "YY State", TabPage = new UltraTabPageControl(), Visible = false }
             });
+            if (blnFederal)
+            {
+                // The State tab shows as the header shows it after each calculation: while the return holds a state return.
+                BraneNo.CreateStateTab(tabFedSt);
+            }
             return tabFedSt;
         }
 
