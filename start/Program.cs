@@ -151,8 +151,9 @@ namespace NorsaVo.Start
             var ctlModule = (Control)objModule;
             // An interview shell holds its sections' strip (msStateHeader); its forms page and
             // last screen look for the return's Federal/State tabs around it.
-            // A federal return's header (its All Forms tree, tvwAllForms) sits on the Federal page.
-            if (ctlModule.Controls.Find("tvwAllForms", true).Length > 0)
+            // A federal return's header (a NorriLor with its All Forms tree, tvwAllForms) sits on the
+            // Federal page; the state hubs' trees of that name stay as they are hosted.
+            if (ctlModule is NorriLor && ctlModule.Controls.Find("tvwAllForms", true).Length > 0)
             {
                 return MainWindow(HostShell(ctlModule, true));
             }
