@@ -1108,7 +1108,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             dataGridViewCellStyle4.SelectionBackColor = System.Drawing.Color.Gainsboro;
             dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             this.dgvRetPrintSummary.RowsDefaultCellStyle = dataGridViewCellStyle4;
-            this.dgvRetPrintSummary.RowTemplate.Height = 15;
+            this.dgvRetPrintSummary.RowTemplate.Height = 17;
             this.dgvRetPrintSummary.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.dgvRetPrintSummary.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dgvRetPrintSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

@@ -155,7 +155,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             dataGridViewCellStyle10.SelectionBackColor = System.Drawing.Color.Gainsboro;
             dataGridViewCellStyle10.SelectionForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             this.dgvPrinterConfigSummary.RowsDefaultCellStyle = dataGridViewCellStyle10;
-            this.dgvPrinterConfigSummary.RowTemplate.Height = 15;
+            this.dgvPrinterConfigSummary.RowTemplate.Height = 17;
             this.dgvPrinterConfigSummary.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.dgvPrinterConfigSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvPrinterConfigSummary.Size = new System.Drawing.Size(164, 459);

@@ -1226,7 +1226,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             dataGridViewCellStyle4.SelectionBackColor = System.Drawing.Color.Gainsboro;
             dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.FromArgb(141, 29, 128);
             this.dgvRetPrintSummary.RowsDefaultCellStyle = dataGridViewCellStyle4;
-            this.dgvRetPrintSummary.RowTemplate.Height = 15;
+            this.dgvRetPrintSummary.RowTemplate.Height = 17;
             this.dgvRetPrintSummary.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.dgvRetPrintSummary.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dgvRetPrintSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

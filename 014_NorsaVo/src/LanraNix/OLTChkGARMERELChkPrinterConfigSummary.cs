@@ -2272,7 +2272,7 @@ namespace NorsaVo.LanraNix
             dataGridViewCellStyle8.SelectionBackColor = System.Drawing.Color.Gainsboro;
             dataGridViewCellStyle8.SelectionForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             this.dgvPrinterConfigSummary.RowsDefaultCellStyle = dataGridViewCellStyle8;
-            this.dgvPrinterConfigSummary.RowTemplate.Height = 15;
+            this.dgvPrinterConfigSummary.RowTemplate.Height = 17;
             this.dgvPrinterConfigSummary.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.dgvPrinterConfigSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvPrinterConfigSummary.Size = new System.Drawing.Size(219, 459);

@@ -234,7 +234,7 @@ namespace NorsaVo.LanraNix
 			dataGridViewCellStyle5.SelectionBackColor = System.Drawing.Color.Gainsboro;
 			dataGridViewCellStyle5.SelectionForeColor = System.Drawing.Color.FromArgb(141, 29, 128);
 			this.dgvRetPrintSummary.RowsDefaultCellStyle = dataGridViewCellStyle5;
-			this.dgvRetPrintSummary.RowTemplate.Height = 15;
+			this.dgvRetPrintSummary.RowTemplate.Height = 17;
 			this.dgvRetPrintSummary.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			this.dgvRetPrintSummary.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.dgvRetPrintSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

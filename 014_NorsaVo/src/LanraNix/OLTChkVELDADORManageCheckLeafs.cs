@@ -817,7 +817,7 @@ namespace NorsaVo.LanraNix
             dataGridViewCellStyle8.SelectionBackColor = System.Drawing.Color.Gainsboro;
             dataGridViewCellStyle8.SelectionForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             this.dgvCheckLeafSummary.RowsDefaultCellStyle = dataGridViewCellStyle8;
-            this.dgvCheckLeafSummary.RowTemplate.Height = 15;
+            this.dgvCheckLeafSummary.RowTemplate.Height = 17;
             this.dgvCheckLeafSummary.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.dgvCheckLeafSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCheckLeafSummary.Size = new System.Drawing.Size(698, 241);

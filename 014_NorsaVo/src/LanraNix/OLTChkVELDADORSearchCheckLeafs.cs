@@ -1306,7 +1306,7 @@ namespace NorsaVo.LanraNix
 			dataGridViewCellStyle4.SelectionBackColor = System.Drawing.Color.Gainsboro;
 			dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.FromArgb(141, 29, 128);
 			this.dgvSearchCheckLeafSummary.RowsDefaultCellStyle = dataGridViewCellStyle4;
-			this.dgvSearchCheckLeafSummary.RowTemplate.Height = 15;
+			this.dgvSearchCheckLeafSummary.RowTemplate.Height = 17;
 			this.dgvSearchCheckLeafSummary.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			this.dgvSearchCheckLeafSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dgvSearchCheckLeafSummary.Size = new System.Drawing.Size(745, 370);

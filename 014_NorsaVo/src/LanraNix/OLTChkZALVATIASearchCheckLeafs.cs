@@ -1467,7 +1467,7 @@ namespace NorsaVo.LanraNix
             dataGridViewCellStyle16.SelectionBackColor = System.Drawing.Color.Gainsboro;
             dataGridViewCellStyle16.SelectionForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(29)))), ((int)(((byte)(128)))));
             this.dgvSearchCheckLeafSummary.RowsDefaultCellStyle = dataGridViewCellStyle16;
-            this.dgvSearchCheckLeafSummary.RowTemplate.Height = 15;
+            this.dgvSearchCheckLeafSummary.RowTemplate.Height = 17;
             this.dgvSearchCheckLeafSummary.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.dgvSearchCheckLeafSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSearchCheckLeafSummary.Size = new System.Drawing.Size(745, 370);
