@@ -184,13 +184,22 @@ namespace CheckPrintServer
             }
             SetField(objCheck, "status", strStatus);
             SetField(objCheck, strStatus == "printed" ? "print_date" : "cancel_date", DateTime.Today.ToString("MM/dd/yyyy"));
+            if (strStatus == "printed")
+            {
+                SetField(objCheck, "datetime_printed", DateTime.Today.ToString("MM/dd/yyyy"));
+            }
             if (strStatus == "canceled")
             {
                 SetField(objCheck, "chk_cancel_reason", Field(objRequest, "CancelReason"));
                 SetField(objCheck, "ChkAvailInd", Field(objRequest, "chkAvailInd"));
             }
+            // The second bank sends its leaf as check_num; every bank's list reads it as checkNbr.
+            string strLeaf = Field(objRequest, "checkNbr") + Field(objRequest, "check_num");
+            if (strLeaf != "")
+            {
+                SetField(objCheck, "checkNbr", strLeaf);
+            }
             objDocument.Save(Path.Combine(mstrFolder, "checks.xml"));
-            string strLeaf = Field(objRequest, "checkNbr");
             if (strLeaf != "")
             {
                 MarkLeaf(strBank, strLeaf, strStatus == "canceled" && Field(objRequest, "chkAvailInd") == "1" ? "" : strStatus == "printed" ? "used" : "void");
