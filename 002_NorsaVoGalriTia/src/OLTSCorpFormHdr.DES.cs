@@ -149,6 +149,12 @@ public partial class OLTSCorpFormHdr : NorriLor
 
             FiledFormsView();
 
+            // The page whose Save ran is shown again where its scroll bar stands (under Mono, the Save button taking
+            // the focus scrolls the page past its end, and the input area shows blank).
+            foreach (ScrollableControl ucPage in SplitNaviInput.Panel2.Controls.OfType<ScrollableControl>())
+            {
+                ucPage.AutoScrollPosition = new Point(-ucPage.AutoScrollPosition.X, -ucPage.AutoScrollPosition.Y);
+            }
             lblRefundMeterEvent.Location = new Point(383, 23);
             // Stored to file only after every view has been refreshed from the new results.
             XMLFormConnect.StoreMemoryContentToFile();
