@@ -141,6 +141,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PageScrolledToItsSaveShowsAgainAfterTheSave()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", NewReturn());
+            frmMain.Show();
+            Settle();
+            ScrollableControl ucPage1 = (ScrollableControl)Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "1120SPG1");
+            Control cmdSave = Find<Control>(ucPage1, "cmdSave");
+            ucPage1.AutoScrollPosition = new System.Drawing.Point(0, ucPage1.DisplayRectangle.Height);
+            // What the Save button taking the focus does.
+            ucPage1.ScrollControlIntoView(cmdSave);
+            Call(ucPage1, "cmdSave_Click", ucPage1, EventArgs.Empty);
+            Settle();
+
+            // The page's inputs (the group holding Save) reach at least to the middle of its area.
+            Assert.True(cmdSave.Parent.Bottom > ucPage1.ClientSize.Height / 2, "inputs end at " + cmdSave.Parent.Bottom);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ScheduleKReconcilesIncomeAndEachK1IsItsShareholdersPartRounded()
         {
             NewReturn("update k1_form_1120s set f1120_share_percent='33.3333' where f1120_share_name='MARK OKAFOR'");
