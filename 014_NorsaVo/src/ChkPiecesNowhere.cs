@@ -21,23 +21,23 @@ namespace NorsaVo.LanraNix
 
     /// <summary>
     /// The print of checks for approval, started from the headers' "generate check for approval" links. No file
-    /// holds its flow; in its plainest form it prints nothing and tells so.
+    /// holds its flow; in its plainest form it prints nothing and says that print is not in this program.
     /// </summary>
     public class OLTChkStartPrint
     {
         public void StartMIMEMEXPrintCheckDetails()
         {
-            MessageBox.Show("No checks are waiting for approval.");
+            MessageBox.Show("Generating checks for approval is not in this program.");
         }
 
         public void StartVELDADORPrintCheckDetails()
         {
-            MessageBox.Show("No checks are waiting for approval.");
+            MessageBox.Show("Generating checks for approval is not in this program.");
         }
 
         public void StartZALVATIAPrintCheckDetails()
         {
-            MessageBox.Show("No checks are waiting for approval.");
+            MessageBox.Show("Generating checks for approval is not in this program.");
         }
     }
 }
