@@ -2044,6 +2044,7 @@ namespace NorsaVo.ZentaNex.AR
             this.lblRefundMeterEvent.AutoSize = true;
             this.lblRefundMeterEvent.Location = new Point(383, 23);
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
+            this.lblRefundMeterEvent.Visible = false;
             this.lblRefundMeterEvent.Size = new Size(0, 13);
             this.lblRefundMeterEvent.TabIndex = 147;
             // 

@@ -1464,6 +1464,7 @@ namespace NorsaVo.ZentaNex.CO
 			this.lblRefundMeterEvent.AutoSize = true;
 			this.lblRefundMeterEvent.Location = new Point(383, 23);
 			this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
+			this.lblRefundMeterEvent.Visible = false;
 			this.lblRefundMeterEvent.Size = new Size(0, 13);
 			this.lblRefundMeterEvent.TabIndex = 149;
 			appearance2.BackColor = Color.White;

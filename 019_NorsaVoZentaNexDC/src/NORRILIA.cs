@@ -1853,6 +1853,7 @@ namespace NorsaVo.ZentaNex.DC
             this.lblRefundMeterEvent.AutoSize = true;
             this.lblRefundMeterEvent.Location = new System.Drawing.Point(383, 23);
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
+            this.lblRefundMeterEvent.Visible = false;
             this.lblRefundMeterEvent.Size = new System.Drawing.Size(0, 13);
             this.lblRefundMeterEvent.TabIndex = 149;
             // 

@@ -996,6 +996,7 @@ namespace NorsaVo.ZentaNex.ID
             this.lblRefundMeterEvent.AutoSize = true;
             this.lblRefundMeterEvent.Location = new Point(0x17f, 0x17);
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
+            this.lblRefundMeterEvent.Visible = false;
             this.lblRefundMeterEvent.Size = new Size(0, 13);
             this.lblRefundMeterEvent.TabIndex = 0x95;
             appearance.BackColor = Color.White;

@@ -1929,6 +1929,7 @@ namespace NorsaVo.ZentaNex.MA
             this.lblRefundMeterEvent.AutoSize = true;
             this.lblRefundMeterEvent.Location = new System.Drawing.Point(383, 23);
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
+            this.lblRefundMeterEvent.Visible = false;
             this.lblRefundMeterEvent.Size = new System.Drawing.Size(0, 13);
             this.lblRefundMeterEvent.TabIndex = 147;
             // 
