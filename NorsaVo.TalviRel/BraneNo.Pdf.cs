@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using PDFlib_dotnet;
 
@@ -18,10 +21,11 @@ namespace NorsaVo.TalviRel
 
         /// <summary>
         /// Writes a state form in its plainest working form, where its template is not in the tree:
-        /// one page into the return's folder (Returns\&lt;strOwnerID&gt;\, the return's name when
-        /// it is empty) with the title, the taxpayer (name and SSN), one line a row of strLines (label, table,
-        /// column of the return's data; an amount) and a free text. Returns the file, or "" when it
-        /// cannot be written (a PDF viewer holds it open).
+        /// pages into the return's folder (Returns\&lt;strOwnerID&gt;\, the return's name when
+        /// it is empty) with the title, the taxpayer (name and SSN), the lines of strLines (label, table,
+        /// column of the return's data: an amount, or text as it stands; a table of several rows prints a
+        /// line a row, or the rows' total where the label names a total) and a free text; a full page
+        /// goes on to the next. Returns the file, or "" when it cannot be written (a PDF viewer holds it open).
         /// </summary>
         public static string WriteStateSummaryPage(string strOwnerID, string strFileName, string strTitle, string strTaxpayer, string[,] strLines, string strText)
         {
@@ -35,7 +39,8 @@ namespace NorsaVo.TalviRel
             objPDF.begin_page(612, 792);
             objPDF.setfont(objPDF.load_font("Helvetica-Bold", "host", ""), 14);
             objPDF.show_xy(strTitle + "  " + TaxYear, 50, 740);
-            objPDF.setfont(objPDF.load_font("Helvetica", "host", ""), 10);
+            int intFont = objPDF.load_font("Helvetica", "host", "");
+            objPDF.setfont(intFont, 10);
             double dblLineY = 705;
             if (strTaxpayer != "")
             {
@@ -46,18 +51,60 @@ namespace NorsaVo.TalviRel
             for (int intLine = 0; intLine < strLines.GetLength(0); intLine++)
             {
                 DataTable dtValue = XMLConnect.XMLQuery("select " + strLines[intLine, 2] + " from " + strLines[intLine, 1]);
-                objPDF.show_xy(strLines[intLine, 0], 50, dblLineY);
-                objPDF.show_boxed(SummaryFieldFmtAmount(dtValue.Rows.Count > 0 ? dtValue.Rows[0][strLines[intLine, 2]].ToString() : ""), 560, dblLineY, 0, 0, "right", "");
-                dblLineY -= 20;
+                List<string> lstValues = new List<string>();
+                foreach (DataRow drValue in dtValue.Rows)
+                {
+                    lstValues.Add(drValue[strLines[intLine, 2]].ToString());
+                }
+                if (lstValues.Count > 1 && strLines[intLine, 0].IndexOf("total", StringComparison.OrdinalIgnoreCase) >= 0)
+                {
+                    double dblTotal = 0, dblValue;
+                    lstValues.ForEach(strValue => dblTotal += double.TryParse(strValue, NumberStyles.Any, CultureInfo.InvariantCulture, out dblValue) ? dblValue : 0);
+                    lstValues = new List<string> { dblTotal.ToString(CultureInfo.InvariantCulture) };
+                }
+                foreach (string strValue in lstValues.Count == 0 ? new List<string> { "" } : lstValues)
+                {
+                    dblLineY = NextSummaryLine(objPDF, intFont, dblLineY);
+                    objPDF.show_xy(strLines[intLine, 0], 50, dblLineY);
+                    objPDF.show_boxed(SummaryLineValue(strValue), 560, dblLineY, 0, 0, "right", "");
+                    dblLineY -= 20;
+                }
             }
             foreach (string strTextLine in strText.Split('\n'))
             {
+                dblLineY = NextSummaryLine(objPDF, intFont, dblLineY);
                 objPDF.show_xy(strTextLine.TrimEnd('\r'), 50, dblLineY);
                 dblLineY -= 15;
             }
             objPDF.end_page();
             objPDF.close();
             return strFolder + strFileName;
+        }
+
+        /// <summary>The line's height where it still fits the page; else a new page, and its top line.</summary>
+        private static double NextSummaryLine(PDFlib objPDF, int intFont, double dblLineY)
+        {
+            if (dblLineY >= 50)
+            {
+                return dblLineY;
+            }
+            objPDF.end_page();
+            objPDF.begin_page(612, 792);
+            objPDF.setfont(intFont, 10);
+            return 740;
+        }
+
+        /// <summary>A summary line's value: an amount in whole dollars, text as it stands.</summary>
+        private static string SummaryLineValue(string strValue)
+        {
+            try
+            {
+                return SummaryFieldFmtAmount(strValue);
+            }
+            catch (FormatException)
+            {
+                return strValue;
+            }
         }
     }
 }

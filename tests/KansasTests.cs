@@ -93,7 +93,7 @@ namespace NorsaVo.Tests
             tmrClose.Stop();
             using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
             {
-                return objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                return objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text).ToArray();
             }
         }
 

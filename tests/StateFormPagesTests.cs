@@ -1,0 +1,115 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using JALVOTIXTextControl;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.BraleRen;
+using NorsaVo.ZentaNex.CyteTra;
+using NorsaVo.ZentaNex.TalriRa;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// What the states share: the state forms' summary pages (BraneNo.WriteStateSummaryPage), the interview's
+    /// forms page (JALVOTIXStatePDFForms) and the SSN text box, through the states that use them.
+    /// </summary>
+    [Collection("Data file")]
+    public class StateFormPagesTests
+    {
+        /// <summary>A copy of a sample return of data/Returns, opened.</summary>
+        private static string OpenSample(string strSample)
+        {
+            string strReturn = strSample + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        /// <summary>The words of each page of the form written ("display name#full path").</summary>
+        private static string[][] Pages(string strForm)
+        {
+            using (PdfDocument objPdf = PdfDocument.Open(strForm.Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                return objPdf.GetPages().Select(objPage => objPage.GetWords().Select(objWord => objWord.Text).ToArray()).ToArray();
+            }
+        }
+
+        [Fact]
+        public void SummaryPagesPrintTextAsTextEachRowOfATableAndGoOnToANewPageWhenFull()
+        {
+            OpenSample("COSAMPLE");
+            Assert.Contains("EZI", Pages(new TalriRaReturnSummary("CO1366", "").getStateFormNames()[0])[0]);
+
+            OpenSample("UT1041SAMPLE");
+            XMLFormConnect.XMLQuery("insert into ut_41w_part1 where ut_41w_emp_id='876543298' & ut_41w_emp_name='WASATCH BANK' & ut_41W_wthtax='700'");
+            string[] strTC41W = Pages(new EVTARELPDFReturnSummary("UTTC41WPART1", "").getStateFormNames()[0])[0];
+            Assert.Contains("1,500", strTC41W);
+            Assert.Contains("700", strTC41W);
+
+            OpenSample("KSSAMPLE");
+            string[][] strK40 = Pages(new BraleRenReturnSummary("KSK40", "").getStateFormNames()[0]);
+            Assert.Equal(2, strK40.Length);
+            Assert.Contains("Refund", strK40[1]);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control ctlIn)
+        {
+            return ctlIn.Controls.Cast<Control>().SelectMany(ctl => new[] { ctl }.Concat(Descendants(ctl)));
+        }
+
+        /// <summary>The forms listed under the state's heading of an interview forms page.</summary>
+        private static string[] ListedForms(Control ctlPage, string strState)
+        {
+            Label[] lblLines = Descendants(ctlPage).OfType<Label>().Where(lbl => lbl.Parent.GetType() == typeof(Panel)).OrderBy(lbl => lbl.Top).ToArray();
+            return lblLines.SkipWhile(lbl => lbl.Text != strState + " Return").Skip(1).Select(lbl => lbl.Text + (lbl.Tag == null ? "" : " (link)")).ToArray();
+        }
+
+        [Fact]
+        public void InterviewFormsPagesListTheFormsOfTheStatesOwnList()
+        {
+            // Kentucky's list stands in the library its shell loads (073), which its forms page does not reference.
+            string strReturn = OpenSample("KYSAMPLE");
+            Program.CreateWindow("NorsaVo.ZentaNex.KY.MELRIRIO", strReturn).Dispose();
+            Assert.Contains(ListedForms(new NorsaVo.ZentaNex.KY.MELRIRIOPDFForms(), "KY"), strForm => strForm.StartsWith("KY 740"));
+
+            // The District's amended forms page is its forms page under another name; both write the forms they list.
+            strReturn = OpenSample("DCSAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIAAMDPDFForms", strReturn);
+            Assert.Contains(ListedForms(frmMain, "DC"), strForm => strForm.StartsWith("Form D-40"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SsnBoxesTakeTheDashesTheirScreensCheck()
+        {
+            OpenSample("VTSAMPLE");
+            XMLFormConnect.XMLQuery("insert into vt_income");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VT.MELVIRIOHouseHoldIncome", XMLConnect.gstrFileName);
+            Control ctlPage = frmMain.Controls.Find("MELVIRIOHouseHoldIncome", true).Single();
+            MethodInfo mthKeyPress = typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (string[] strMember in new[] { new[] { "1", "ANNA", "GREEN", "123456789" }, new[] { "2", "PAUL", "GREEN", "234-56-7890" } })
+            {
+                ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtVtFirstName" + strMember[0], true)[0]).JALVOTIXText = strMember[1];
+                ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtVtLastName" + strMember[0], true)[0]).JALVOTIXText = strMember[2];
+                TextBox txtSsn = ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtVtSsn" + strMember[0], true)[0]).txtData;
+                foreach (char chrKey in strMember[3])
+                {
+                    KeyPressEventArgs e = new KeyPressEventArgs(chrKey);
+                    mthKeyPress.Invoke(txtSsn, new object[] { e });
+                    if (!e.Handled)
+                        txtSsn.AppendText(chrKey.ToString());
+                }
+            }
+            ctlPage.GetType().GetMethod("cmdOLTSTSaveandContinue_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPage, new object[] { null, EventArgs.Empty });
+            System.Data.DataTable dtIncome = XMLConnect.XMLQuery("select vt_ssn1,vt_ssn2 from vt_income");
+            Assert.Equal("123456789|234567890", dtIncome.Rows[0]["vt_ssn1"] + "|" + dtIncome.Rows[0]["vt_ssn2"]);
+            frmMain.Dispose();
+        }
+    }
+}
