@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
 using System.Diagnostics;
@@ -86,31 +87,38 @@ namespace NorsaVo.EvdaRix
         }
 
         #region State Forms
-        private static readonly System.Collections.Generic.Dictionary<string, Type> mdicStateFormsLists = new System.Collections.Generic.Dictionary<string, Type>();
+        private static readonly Dictionary<string, Type> mdicStateFormsLists = new Dictionary<string, Type>();
 
         /// <summary>
-        /// Notes the forms list of a state whose forms page (&lt;prefix&gt;PDFForms) names it after its own prefix
-        /// (&lt;prefix&gt;FiledFormsList), in the page's library or one it references, for the states whose
-        /// classes are not named OLTST&lt;state&gt;.
+        /// Notes the forms list of a state whose forms page (&lt;prefix&gt;PDFForms, or a page it derives from) names
+        /// it after its own prefix (&lt;prefix&gt;FiledFormsList), in the page's library, one it references or
+        /// another of the program's loaded libraries, for the states whose classes are not named OLTST&lt;state&gt;.
         /// </summary>
         public static void RegisterStateFormsList(string strState, Type typFormsPage)
         {
-            string strTypeName = typFormsPage.Name.Replace("PDFForms", "FiledFormsList");
-            foreach (AssemblyName asnLibrary in new[] { typFormsPage.Assembly.GetName() }.Concat(typFormsPage.Assembly.GetReferencedAssemblies()))
+            IEnumerable<Assembly> asmLibraries = new[] { typFormsPage.Assembly.GetName() }.Concat(typFormsPage.Assembly.GetReferencedAssemblies())
+                .Select(asnLibrary => { try { return Assembly.Load(asnLibrary); } catch (Exception) { return null; } })
+                .Concat(AppDomain.CurrentDomain.GetAssemblies().Where(asmLibrary => asmLibrary.GetName().Name.StartsWith("NorsaVo.")))
+                .Where(asmLibrary => asmLibrary != null).Distinct().ToList();
+            for (Type typPage = typFormsPage; typPage != typeof(JALVOTIXStatePDFForms) && typPage != null; typPage = typPage.BaseType)
             {
-                Type typList;
-                try
+                string strTypeName = typPage.Name.Replace("PDFForms", "FiledFormsList");
+                foreach (Assembly asmLibrary in asmLibraries)
                 {
-                    typList = Assembly.Load(asnLibrary).GetTypes().FirstOrDefault(t => t.Name == strTypeName && t.GetMethod("StateFiledFormsList") != null);
-                }
-                catch (Exception)
-                {
-                    continue;
-                }
-                if (typList != null)
-                {
-                    mdicStateFormsLists[strState] = typList;
-                    return;
+                    Type typList;
+                    try
+                    {
+                        typList = asmLibrary.GetTypes().FirstOrDefault(t => t.Name == strTypeName && t.GetMethod("StateFiledFormsList") != null);
+                    }
+                    catch (Exception)
+                    {
+                        continue;
+                    }
+                    if (typList != null)
+                    {
+                        mdicStateFormsLists[strState] = typList;
+                        return;
+                    }
                 }
             }
         }
