@@ -73,6 +73,17 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AnAmountBoxLeftEmptyStaysEmpty()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SOLLEFEN.SOLLEFENScheduleK1", NewReturn());
+            Click(frmMain, "cmdAdd");
+            Control txtShare = Find<Control>(frmMain, "txtNj1041K1DistPerc");
+            typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtShare, new object[] { EventArgs.Empty });
+            Assert.Equal("", txtShare.Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TheNJ1041KeepsItsIncomeAndEachScreenOpens()
         {
             string strReturn = NewReturn();

@@ -266,7 +266,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void QSubScheduleAddsAnEntityToItsList()
+        public void QSubScheduleRefusesAShortEinAndAddsAnEntityToItsList()
         {
             string strReturn = NewReturn("RI1120SSAMPLE");
             Form frmMain = Open("NorsaVo.ZentaNex.PrileRex.PrileRexQSubSchedule", strReturn);
@@ -277,6 +277,9 @@ namespace NorsaVo.Tests
                 Enter(frmEntity, "txtRi1120sQsubCity", "NEWPORT");
                 Find<UltraComboEditor>(frmEntity, "cboRi1120sQsubState").Value = "RI";
                 Enter(frmEntity, "txtRi1120sQsubZip", "02840");
+                Enter(frmEntity, "txtRi1120sQsubEin", "05333");
+                Save(frmEntity);
+                Assert.Single(XMLFormConnect.XMLQuery("select ri_1120s_qsub_name from ri_1120s_qsub_sch").Rows.Cast<DataRow>());
                 Enter(frmEntity, "txtRi1120sQsubEin", "053334444");
                 Save(frmEntity);
             });

@@ -270,7 +270,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         }
 
         /// <summary>
-        /// The text of what is entered in the given mode; "" when nothing is entered.
+        /// The text of what is entered in the given mode, up to the last character entered; "" when nothing is entered.
         /// </summary>
         public string GetText(MaskMode enmMode, char chrPrompt)
         {
@@ -305,7 +305,6 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 else if (blnPrompts)
                 {
                     sbText.Append(chrPrompt);
-                    intLastEntered = sbText.Length;
                 }
             }
             return sbText.ToString(0, intLastEntered);

@@ -215,7 +215,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         /// <summary>
         /// The text the callers put in the field to show that it holds no value (e.g. " 0.00").
         /// </summary>
-        public string NullText { get; set; }
+        public string NullText { get; set; } = "";
 
         /// <summary>
         /// Whether the field has the focus for editing.
