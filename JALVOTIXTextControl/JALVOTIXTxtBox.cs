@@ -139,8 +139,8 @@ namespace JALVOTIXTextControl
             ShowBackColor();
         }
 
-        /// <summary>Whether a typed character belongs to the box's kind of text.</summary>
-        private static bool IsAllowedChar(TextBoxType enmType, char chrKey)
+        /// <summary>Whether a typed character belongs to the box's kind of text (blnDashes: an SSN box that takes ###-##-####).</summary>
+        private static bool IsAllowedChar(TextBoxType enmType, char chrKey, bool blnDashes)
         {
             if (char.IsControl(chrKey))
             {
@@ -150,6 +150,8 @@ namespace JALVOTIXTextControl
             {
                 case TextBoxType.Numeric:
                     return char.IsDigit(chrKey);
+                case TextBoxType.SSN:
+                    return char.IsDigit(chrKey) || (chrKey == '-' && blnDashes);
                 case TextBoxType.Amount:
                     return char.IsDigit(chrKey) || chrKey == '-' || chrKey == ',' || chrKey == '.';
                 case TextBoxType.Alpha:
@@ -161,7 +163,14 @@ namespace JALVOTIXTextControl
 
         private void txtData_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !IsAllowedChar(menmTextBoxType, e.KeyChar);
+            bool blnDashes = txtData.MaxLength >= 11;
+            e.Handled = !IsAllowedChar(menmTextBoxType, e.KeyChar, blnDashes);
+            // An SSN box that takes the dashes puts them in as the digits are typed: ###-##-####, the form its screens check.
+            if (!e.Handled && menmTextBoxType == TextBoxType.SSN && blnDashes && char.IsDigit(e.KeyChar)
+                && (txtData.TextLength == 3 || txtData.TextLength == 6) && txtData.SelectionStart == txtData.TextLength)
+            {
+                txtData.AppendText("-");
+            }
         }
 
         private void txtData_Leave(object sender, EventArgs e)

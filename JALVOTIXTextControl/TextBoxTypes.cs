@@ -18,6 +18,8 @@ namespace JALVOTIXTextControl
         Amount = 10,
         /// <summary>Any text, shown masked.</summary>
         Password = 11,
+        /// <summary>A social security number: digits, and where the box takes eleven characters the dashes of ###-##-####.</summary>
+        SSN = 12,
         // Other names the screens give the AlphaNumeric kind.
         _AlphaNumeric = AlphaNumeric, A2_Z9 = AlphaNumeric, ADDRESS = AlphaNumeric, Address = AlphaNumeric,
         AddressFormatCustom = AlphaNumeric, AddressTextBox = AlphaNumeric, AddressZIP = AlphaNumeric,
@@ -121,13 +123,13 @@ namespace JALVOTIXTextControl
         NumericPositiveNoDecimalInteger = Numeric, NumericRightAlign = Numeric, NUMERICSTANDARD = Numeric,
         NumericTextBox = Numeric, NumericType = Numeric, NumericUnsigned = Numeric, NumericWithoutDecimal = Numeric,
         NumericWODecimal = Numeric, NUMONLYEXCPTSPECIALCHAR = Numeric, NumTextBox = Numeric, OLTIntegerType = Numeric,
-        OLTSSNType = Numeric, OnlyDigits = Numeric, OnlyNumeral = Numeric, ONLYNUMERIC = Numeric,
+        OLTSSNType = SSN, OnlyDigits = Numeric, OnlyNumeral = Numeric, ONLYNUMERIC = Numeric,
         ONLYROUTING_NO = Numeric, PHONE = Numeric, Phone = Numeric, PhoneNbr = Numeric, PhoneNumber = Numeric,
         PlainNumeric = Numeric, PositiveIntegerOnly = Numeric, PositiveNumbeOnly = Numeric, PositiveNumber = Numeric,
         PositiveWholeNumbers = Numeric, Quantity = Numeric, regularNumber = Numeric, RoutingNbr = Numeric,
         ROUTINGNO = Numeric, RoutingNumber = Numeric, SeinNumber = Numeric, SmallIntegerNumber = Numeric,
-        SSN = Numeric, Ssn = Numeric, SSN_or_EIN = Numeric, SSNEIN = Numeric, SSNInput = Numeric,
-        SSNTextBox = Numeric, StrNum = Numeric, TBT_NUMERIC = Numeric, Telephone = Numeric, TelephoneNumber = Numeric,
+        Ssn = SSN, SSN_or_EIN = Numeric, SSNEIN = Numeric, SSNInput = SSN,
+        SSNTextBox = SSN, StrNum = Numeric, TBT_NUMERIC = Numeric, Telephone = Numeric, TelephoneNumber = Numeric,
         Text_OnlyNumeric = Numeric, ToForcePhoneNumber = Numeric, TwoDigitThreeNum = Numeric,
         TwoDigitTwoNum = Numeric, txtCountyNum = Numeric, txtEIN = Numeric, txtInteger = Numeric,
         TxtNumeric = Numeric, txtNumeric = Numeric, TypeNumeric = Numeric, UC_Numeric = Numeric,
