@@ -167,6 +167,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void CalculationTakesTheAdditionsAndSubtractionsOfTheInterviewPages()
+        {
+            // The interview's additions page keeps other additions 1,000 and National Guard
+            // expenses 200 in sc_1040, its subtractions page other subtractions 400; with the
+            // return's listed 500 and 300 + 200, taxable 40,000 + 1,700 - 900 = 40,800, 7% on the top.
+            NewReturn("insert into sc_1040 where sc_st_tax_ref='300' & sc_oth_add_inc='1000' & sc_exp_nat_gaurd='200' & sc_oth_sub='400'");
+            new OLTSTSCAuditCalculations().CalculateSTSCReturn();
+            Assert.Equal(1700, Stored("sc_tot_additions"));
+            Assert.Equal(900, Stored("sc_tot_subtractions"));
+            Assert.Equal(40800, Stored("sc_inc"));
+            Assert.Equal(2316 + 56, Stored("sc_tot_tax"));
+        }
+
+        [Fact]
         public void FormsListNamesTheReturnsFormsAndEachIsWrittenAsAPdfHoldingItsValues()
         {
             NewReturn("insert into sc_1040 where sc_st_tax_ref='300'", "insert into sc_f4972 where sc_f4972_ordinary_income='12000'");

@@ -23,13 +23,13 @@ namespace NorsaVo.ZentaNex.NorteTo
         #endregion
 
         /// <summary>Page 2: additions; subtractions; the columns of sc_1040 each sums.</summary>
-        private static readonly string[] mstrAdditions = { "sc_itemize_elrevan_ln5", "sc_out_of_st_loss", "sc_int_inc_oth_st" };
+        private static readonly string[] mstrAdditions = { "sc_itemize_elrevan_ln5", "sc_out_of_st_loss", "sc_exp_nat_gaurd", "sc_int_inc_oth_st", "sc_oth_add_inc" };
         private static readonly string[] mstrSubtractions =
         {
             "sc_st_tax_ref", "sc_out_of_st_inc_gain", "sc_44net_cap_gain", "sc_vol_fire_fight_pr", "sc_vol_fire_fight_sp",
             "sc_per_disab_ret", "sc_ret_ded_pri", "sc_ret_ded_sp", "sc_ret_ded_sps1_pr", "sc_ret_ded_sps1_sp", "sc_age65_ded_pri",
             "sc_age65_ded_sp", "sc_mili_ret_inc_pri", "sc_mili_ret_inc_sp", "sc_int_inc_us_gov_ovr", "sc_busi_income_ded",
-            "sc_exp_nat_gaurd", "sc_natgaurd_train", "sc_cons_prot_serv", "sc_add_self_emp_hlth", "sc_ssben_retinc",
+            "sc_natgaurd_train", "sc_cons_prot_serv", "sc_add_self_emp_hlth", "sc_ssben_retinc", "sc_oth_sub",
         };
 
         /// <summary>Page 3: the nonrefundable credits, and the payments and refundable credits (tuition, I-333), kept in sc_1040.</summary>
