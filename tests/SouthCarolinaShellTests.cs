@@ -488,7 +488,6 @@ namespace NorsaVo.Tests
             Assert.Equal("OLTSTSCSubtractionInfo", ctlPage.Name);
             Assert.Equal("61000", Stored("sc_inc", "sc_1040"));
             Enter(ctlPage, "txtSCDisable", "2500");
-            Enter(ctlPage, "txtSCOutofSt", "0");
             Assert.Equal("OLTSTSCVolunteerDeduction", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
             Assert.Equal("58500", Stored("sc_inc", "sc_1040"));
             frmMain.Dispose();

@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.SC
                     txtSCOtherDesc.JALVOTIXText = dtblSubtractionInfo.Rows[0]["sc_oth_sub_desc"].ToString();
                     txtSCTuitionPay.JALVOTIXText = dtblSubtractionInfo.Rows[0]["sc_add_self_emp_hlth"].ToString();
                     txtSCOutofSt.JALVOTIXText = dtblSubtractionInfo.Rows[0]["sc_out_of_st_inc_gain"].ToString();
-                    intSCOutofSt = Convert.ToInt32(txtSCOutofSt.JALVOTIXText);
+                    intSCOutofSt = Convert.ToInt32(FormatAmount(txtSCOutofSt.JALVOTIXText));
                     if (intSCOutofSt > 0)
                     {
                         if (dtblSubtractionInfo.Rows[0]["sc_out_of_st_inc_gain_type"].ToString() == "0")
@@ -486,7 +486,7 @@ namespace NorsaVo.ZentaNex.SC
                 gstrSqlQuery = gstrSqlQuery + ",sc_ret_ded_sps1='" + txtSCSurviveInc1.JALVOTIXText + "'";
                 gstrSqlQuery = gstrSqlQuery + ",sc_add_self_emp_hlth='" + txtSCTuitionPay.JALVOTIXText + "'";
                 gstrSqlQuery = gstrSqlQuery + ",sc_out_of_st_inc_gain='" + txtSCOutofSt.JALVOTIXText + "'";
-                intSCOutofSt = Convert.ToInt32(txtSCOutofSt.JALVOTIXText);
+                intSCOutofSt = Convert.ToInt32(FormatAmount(txtSCOutofSt.JALVOTIXText));
                 if (intSCOutofSt > 0)
                 {
                     if (this.rdoOutOfStGainType.CheckedIndex == 1 || this.rdoOutOfStGainType.CheckedIndex.ToString() == null || this.rdoOutOfStGainType.CheckedIndex == 0)
