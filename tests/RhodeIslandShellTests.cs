@@ -210,5 +210,20 @@ namespace NorsaVo.Tests
             Assert.Empty(new PrisaNiaReturnSummary("", "").getStateFormNames());
             File.Delete(strForm[1]);
         }
+
+        [Fact]
+        public void ScheduleMPrintsEveryModificationAndTheirNet()
+        {
+            NewReturn(mstrResident, "insert into ri_schd1 where ri_bonus_depre_fed_pur='1200' & ri_fid_adj_benef='2000' & ri_cont_tut_sav_pgm='500' & ri_dis_indept_claim='1000'");
+            new OLTSTRIAuditCalculations().CalculateSTRIReturn();
+            string strFile = new PrisaNiaReturnSummary("RISCHDM", "").getStateFormNames()[0].Split('#')[1];
+            using (PdfDocument pdfForm = PdfDocument.Open(strFile))
+            {
+                string strText = string.Join(" ", pdfForm.GetPage(1).GetWords().Select(pdfWord => pdfWord.Text));
+                Assert.Contains("Organ transplantation 1,000", strText);
+                Assert.Contains("Net modification to federal AGI 1,700", strText);
+            }
+            File.Delete(strFile);
+        }
     }
 }
