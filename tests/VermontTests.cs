@@ -192,6 +192,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void NonVermontBondInterestIsAddedAndTheCapitalGainsExclusionOfIN153IsSubtracted()
+        {
+            Form frmMain = OpenShell(NewReturn("125", "update ind_agincome set tot_adj_gross_inc='81200'",
+                "insert into ind_income where capital_gains='20000' & nonstateex='1000'"));
+            Menu(frmMain, "infrStateAdditions");
+            Control ctlPage = Click(frmMain, "cmdOLTSTSaveandContinue");
+            Enter(ctlPage, "txtVtCapGain3yrs", "3000");
+            Enter(ctlPage, "txtVTFinancialInstru", "1000");
+            Assert.Equal("MELVIRIOTaxes", Click(frmMain, "cmdOLTSTSaveandContinue").Name);
+            // 81,200 + 1,000 less 40% of the 16,000 of gains IN-153 leaves eligible, less 5,950:
+            // 69,850 is taxed 3,601 against the 2,500 withheld.
+            Assert.Equal("($1,101)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void CreditsGoOnThroughTheRenterRebateAndLandlordCertificateToPayments()
         {
             Form frmMain = OpenShell(NewReturn("125"));

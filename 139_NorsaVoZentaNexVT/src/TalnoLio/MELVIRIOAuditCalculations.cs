@@ -22,6 +22,9 @@ namespace NorsaVo.ZentaNex.TalnoLio
 
         /// <summary>The Vermont child and dependent care credit: this share of the federal credit.</summary>
         private const double ChildCareShare = 0.24;
+
+        /// <summary>Schedule IN-153: the flat exclusion, the share of the eligible gain and the most that share may exclude.</summary>
+        private const double FlatCapitalGainsExclusion = 5000, CapitalGainsShare = 0.4, MaxCapitalGainsExclusion = 350000;
         #endregion
 
         public double vt_fed_agi, vt_fed_deduction, vt_additions, vt_subtractions, vt_adjet_inc, vt_inc_taxable, vt_factor;
@@ -40,9 +43,10 @@ namespace NorsaVo.ZentaNex.TalnoLio
                 vt_filing_status = Text("ind_filing_status", "filing_status");
                 vt_fed_agi = Amount("ind_agincome", "tot_adj_gross_inc", null);
                 vt_fed_deduction = Amount("ind_tax_credit", "deduction", null);
-                vt_additions = 0;
+                // Interest exempt from federal tax but not from Vermont's (non-Vermont state and local obligations).
+                vt_additions = Amount("ind_income", "nonstateex", null);
                 vt_subtractions = Amount("vt_in113", "vt_military_pay", null) + Amount("vt_in113", "vt_raily_roadret", null)
-                    + Amount("vt_in113", "vt_raily_roadret_sp", null) + Amount("vt_in113", "vt_telecom_authority", null);
+                    + Amount("vt_in113", "vt_raily_roadret_sp", null) + Amount("vt_in113", "vt_telecom_authority", null) + CapitalGainsExclusion();
                 vt_adjet_inc = vt_fed_agi + vt_additions - vt_subtractions;
                 vt_inc_taxable = Math.Max(0, vt_adjet_inc - vt_fed_deduction);
                 vt_factor = Factor();
@@ -112,6 +116,26 @@ namespace NorsaVo.ZentaNex.TalnoLio
             }
             double dblVermont = Amount("ind_state_info", "st_total_income", "st_partyear_state='VT'") - Amount("ind_state_info", "st_total_adjustments", "st_partyear_state='VT'");
             return vt_fed_agi <= 0 ? 0 : Math.Max(0, Math.Min(1, dblVermont / vt_fed_agi));
+        }
+
+        /// <summary>
+        /// The capital gains exclusion of Schedule IN-153: the federal capital gain up to the flat
+        /// exclusion or, where more, the share of the gain left after the gains IN-153 names as not
+        /// eligible (held three years or less, depreciable personal property, stocks and bonds, a
+        /// home), up to its most; either no more than that share of federal taxable income.
+        /// </summary>
+        private double CapitalGainsExclusion()
+        {
+            double dblGain = Math.Max(0, Amount("ind_income", "capital_gains", null)), dblEligible = dblGain;
+            foreach (DataRow drIn153 in XMLConnect.XMLQuery("select vt_capgain_3yrs_less,vt_non_timber_property,vt_financial_instru,vt_real_estate_home from vt_in153").Rows)
+            {
+                foreach (object objAmount in drIn153.ItemArray)
+                {
+                    dblEligible -= BraneNo.FormatAmount(objAmount.ToString());
+                }
+            }
+            double dblExclusion = Math.Max(Math.Min(dblGain, FlatCapitalGainsExclusion), Math.Min(Math.Max(0, dblEligible) * CapitalGainsShare, MaxCapitalGainsExclusion));
+            return BraneNo.JALVOTIXRound(Math.Min(dblExclusion, Math.Max(0, vt_fed_agi - vt_fed_deduction) * CapitalGainsShare));
         }
 
         /// <summary>
