@@ -73,6 +73,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void HubOpensOnTheCalculatedReturnAndItsFormsAreWrittenWithIt()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            // $3,900 withheld against the $3,550 tax on $85,000.
+            Assert.Equal("$ 350", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            string strPdf = new OLTSTVAPDFAuditReturnSummary("VA760", "").getStateFormNames().Cast<string>().Single().Split('#')[1];
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf.Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(w => w.Text).ToArray();
+                Assert.Contains("85,000", strWords);
+                Assert.Contains("3,550", strWords);
+            }
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void FormOfTheListIsWrittenWithTheCalculatedLines()
         {
             NewReturn();

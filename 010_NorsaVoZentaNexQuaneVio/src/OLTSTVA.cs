@@ -176,15 +176,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 // Moving the hidden event label away from X 383 is the recalculation signal. The
                 // handler is called directly here because the LocationChanged subscription is only
-                // made further down. The recalculation also reloads the bold filed-form nodes, so
-                // LoadFiledTvwNodes is called separately only when no recalculation runs.
-                if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
-                {
-                    lblRefundMeterEvent.Location = new Point(400, 23);
-                    lblRefundMeterEvent_LocationChanged(lblRefundMeterEvent, new EventArgs());
-                }
-                if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == false)
-                    LoadFiledTvwNodes();
+                // made further down. The hub is built when the return's Virginia forms are opened,
+                // so it recalculates them each time, as coming to the State tab does; the
+                // recalculation also reloads the bold filed-form nodes.
+                lblRefundMeterEvent.Location = new Point(400, 23);
+                lblRefundMeterEvent_LocationChanged(lblRefundMeterEvent, new EventArgs());
                 // Reset so the next screen build does not recalculate unless the flag is raised
                 // again.
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
