@@ -57,9 +57,14 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Control ctlForm760 = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.OfType<OLTSTVAForm760>().Single();
             Find<Control>(ctlForm760, "txtVaCurrentYrPay").Text = "400";
-            // No purchases that owe use tax (the screen asks before it saves).
-            Find<UltraOptionSet>(ctlForm760, "rdoVaUsetaxInd").CheckedIndex = 1;
-            Find<Button>(ctlForm760, "cmdSave").PerformClick();
+            // No purchases that owe use tax (the screen asks before it saves, so the question shows),
+            // and Save lies within the page's width.
+            UltraOptionSet rdoVaUsetaxInd = Find<UltraOptionSet>(ctlForm760, "rdoVaUsetaxInd");
+            Assert.True(rdoVaUsetaxInd.Visible);
+            rdoVaUsetaxInd.CheckedIndex = 1;
+            Button cmdSave = Find<Button>(ctlForm760, "cmdSave");
+            Assert.True(ctlForm760.RectangleToClient(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)).Right <= ctlForm760.ClientSize.Width);
+            cmdSave.PerformClick();
             Application.DoEvents();
 
             // $85,000 less the $16,000 joint standard deduction and three $930 exemptions is
