@@ -13,9 +13,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // row, which the Schedule C check leaves when the screen moves it to the question's row.
             rdoVaUsetaxInd.Top = 20;
             gbxStateMain.Controls["lblrdoVaUsetaxInd"].Top = 23;
-            // Save sits at the main box's lower right: the box, and the use tax box the screen shows
-            // behind it, are no wider than the hub's input panel.
-            gbxStateMain.Width = gbxUseTax.Width = 700;
+            // Save sits at the main box's lower right: the box is no wider than the hub's input
+            // panel, and the use tax box, which the screen shows behind it at x 10, ends with it.
+            gbxStateMain.Width = 700;
+            gbxUseTax.Width = gbxStateMain.Right - 10;
         }
     }
 }
