@@ -57,9 +57,14 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Control ctlForm760 = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.OfType<OLTSTVAForm760>().Single();
             Find<Control>(ctlForm760, "txtVaCurrentYrPay").Text = "400";
-            // No purchases that owe use tax (the screen asks before it saves).
-            Find<UltraOptionSet>(ctlForm760, "rdoVaUsetaxInd").CheckedIndex = 1;
-            Find<Button>(ctlForm760, "cmdSave").PerformClick();
+            // No purchases that owe use tax (the screen asks before it saves, so the question shows),
+            // and Save lies within the page's width.
+            UltraOptionSet rdoVaUsetaxInd = Find<UltraOptionSet>(ctlForm760, "rdoVaUsetaxInd");
+            Assert.True(rdoVaUsetaxInd.Visible);
+            rdoVaUsetaxInd.CheckedIndex = 1;
+            Button cmdSave = Find<Button>(ctlForm760, "cmdSave");
+            Assert.True(ctlForm760.RectangleToClient(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)).Right <= ctlForm760.ClientSize.Width);
+            cmdSave.PerformClick();
             Application.DoEvents();
 
             // $85,000 less the $16,000 joint standard deduction and three $930 exemptions is
@@ -69,6 +74,23 @@ namespace NorsaVo.Tests
             Assert.Equal("3550", Value("va_tax", "va_760"));
             Assert.Equal("750", Value("va_refund", "va_760"));
             Assert.Contains("750", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HubOpensOnTheCalculatedReturnAndItsFormsAreWrittenWithIt()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            // $3,900 withheld against the $3,550 tax on $85,000.
+            Assert.Equal("$ 350", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            string strPdf = new OLTSTVAPDFAuditReturnSummary("VA760", "").getStateFormNames().Cast<string>().Single().Split('#')[1];
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf.Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(w => w.Text).ToArray();
+                Assert.Contains("85,000", strWords);
+                Assert.Contains("3,550", strWords);
+            }
             frmMain.Dispose();
         }
 
