@@ -331,5 +331,35 @@ namespace NorsaVo.Tests
                 Assert.Contains("9,000", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
             }
         }
+
+        [Fact]
+        public void K60ContributionIsCreditedOnScheduleCRAndLowersTheK40Tax()
+        {
+            NewReturn(mstrStateRow, mstrCounty, "insert into ks_k60 where ks_k60_tot_cont='1000' & ks_k60_owr_percent='100' & ks_k60_auth_percent='1' & ks_k60_fwd_ind='1'");
+            OLTSTKSAuditCalculations objCalc = new OLTSTKSAuditCalculations();
+            objCalc.CalculateSTKSReturn();
+            // Half of the 1,000 contributed, used against the 2,004 tax.
+            Assert.Equal(500, objCalc.tot_tax_crd);
+            Assert.Equal(objCalc.tot_ks_tax - 500, objCalc.balance1);
+            Assert.Contains("KSSCHCR", new OLTSTKSFiledFormsList().StateFiledFormsList().Rows.Cast<DataRow>().Select(dr => dr["PdfKey"].ToString()));
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(new BraleRenReturnSummary("KSSCHCR", "").getStateFormNames()[0].Split('#')[1]))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                Assert.Contains("K-60 nonrefundable credit 500", strText);
+            }
+        }
+
+        [Fact]
+        public void HubsK47NodeOpensTheAdoptionCredit()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            Control ctlPage = OpenNode(frmMain, "KSK47");
+            Control ctlAdd = Find<Control>(ctlPage, "cmdAdoptionCrdtAdd");
+            ctlAdd.GetType().GetMethod("PerformClick").Invoke(ctlAdd, null);
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+            Assert.Equal("OLTSTKSAdoptionCrdt", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+        }
     }
 }

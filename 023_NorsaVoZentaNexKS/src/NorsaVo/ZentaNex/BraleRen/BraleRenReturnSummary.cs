@@ -23,9 +23,10 @@ namespace NorsaVo.ZentaNex.BraleRen
             { "4  Standard deduction", "std_dedu" }, { "4  Itemized deductions", "item_dedu" }, { "5  Exemption allowance", "exemp_allow" }, { "6  Total deductions", "tot_dedu" },
             { "7  Taxable income", "tax_inc" }, { "8  Tax", "tax" }, { "9  Nonresident percentage", "nonres_percent" }, { "12 Total Kansas tax", "tot_ks_tax" },
             { "13 Credit for taxes paid to other states", "crd_paid_oth_st" }, { "14 Credit for child and dependent care", "crd_child" }, { "15 Other credits", "oth_crd" },
+            { "15 Schedule CR nonrefundable credits", "ks_sch_cr.ks_tot_nonref_crdt" },
             { "16 Total tax credits", "tot_tax_crd" }, { "17 Balance", "balance1" }, { "18 Use tax", "use_tax" }, { "19 Total tax balance", "tot_tax" },
             { "20 Kansas income tax withheld", "ks_inc_tax" }, { "21 Estimated tax paid", "est_tax_paid" }, { "22 Amount paid with extension", "elrevan_paid_ks_ext" },
-            { "23 Earned income credit", "earn_inc_crd" }, { "24 Refundable credits", "refund_tax_crd" }, { "25 Food sales tax credit", "ks_food_sales_tax_ref" },
+            { "23 Earned income credit", "earn_inc_crd" }, { "24 Refundable credits", "refund_tax_crd" }, { "24 Schedule CR refundable credits", "ks_sch_cr.ks_tot_ref_crdt" }, { "25 Food sales tax credit", "ks_food_sales_tax_ref" },
             { "26 Refund from original return", "orig_elrevan_refund" }, { "27 Total refundable credits", "tot_refund_crd" }, { "31 Amount you owe", "elrevan_owe" },
             { "32 Overpayment", "overpay" }, { "33 Credit forward", "crd_forward" }, { "34 Chickadee checkoff", "ch_chk_off" }, { "35 Senior meals on wheels", "sr_meals_cnt" },
             { "36 Breast cancer research", "br_can_res" }, { "37 Military emergency relief", "mil_emr_rlf" }, { "38 Hometown heroes fund", "ks_home_town_hero_fnd" },
@@ -88,7 +89,7 @@ namespace NorsaVo.ZentaNex.BraleRen
                 {
                     continue;
                 }
-                string[,] strLines = i == 0 ? Values("ks_40", mstrK40Lines) : TableValues(strForms[i, 3]);
+                string[,] strLines = i == 0 ? Values("ks_40", mstrK40Lines) : strKey == "KSSCHCR" ? ScheduleCRLines() : TableValues(strForms[i, 3]);
                 string strFile = WritePage(mstrPrefix + strForms[i, 2], strForms[i, 0].Substring(3), strLines, "");
                 if (strFile != "")
                 {
@@ -97,17 +98,42 @@ namespace NorsaVo.ZentaNex.BraleRen
             }
         }
 
-        /// <summary>The given lines (label, column) as the summary page reads them: label, table, column.</summary>
+        /// <summary>The given lines (label, column, or table.column of another table) as the summary page reads them: label, table, column.</summary>
         private static string[,] Values(string strTable, string[,] strLines)
         {
             string[,] strValues = new string[strLines.GetLength(0), 3];
             for (int i = 0; i < strLines.GetLength(0); i++)
             {
+                string[] strColumn = strLines[i, 1].Split('.');
                 strValues[i, 0] = strLines[i, 0];
-                strValues[i, 1] = strTable;
-                strValues[i, 2] = strLines[i, 1];
+                strValues[i, 1] = strColumn.Length > 1 ? strColumn[0] : strTable;
+                strValues[i, 2] = strColumn[strColumn.Length - 1];
             }
             return strValues;
+        }
+
+        /// <summary>Schedule CR's lines: each credit schedule's nonrefundable or refundable credit claimed, then the schedule's totals.</summary>
+        private static string[,] ScheduleCRLines()
+        {
+            DataTable dtRow = XMLConnect.XMLQuery("select * from ks_sch_cr");
+            System.Collections.Generic.List<string[]> lstLines = new System.Collections.Generic.List<string[]>();
+            foreach (DataColumn dcColumn in dtRow.Columns)
+            {
+                System.Text.RegularExpressions.Match objLine = System.Text.RegularExpressions.Regex.Match(dcColumn.ColumnName, "^ks_k(\\d+)_tot_(nonref|ref)_crdt$");
+                if (objLine.Success && dtRow.Rows.Count > 0 && BraneNo.FormatAmount(dtRow.Rows[0][dcColumn].ToString()) != 0)
+                {
+                    lstLines.Add(new[] { "Schedule K-" + objLine.Groups[1].Value + (objLine.Groups[2].Value == "ref" ? " refundable credit" : " nonrefundable credit"), dcColumn.ColumnName });
+                }
+            }
+            lstLines.Add(new[] { "Total nonrefundable credits (K-40 line 15)", "ks_tot_nonref_crdt" });
+            lstLines.Add(new[] { "Total refundable credits (K-40 line 24)", "ks_tot_ref_crdt" });
+            string[,] strLines = new string[lstLines.Count, 2];
+            for (int i = 0; i < lstLines.Count; i++)
+            {
+                strLines[i, 0] = lstLines[i][0];
+                strLines[i, 1] = lstLines[i][1];
+            }
+            return Values("ks_sch_cr", strLines);
         }
 
         /// <summary>Every filled column of the table's first row, as a line named by its column.</summary>

@@ -1,8 +1,8 @@
 // Kansas's return calculation (namespace NorsaVo.ZentaNex.BraleRen, the Kansas audit library the KS
 // interview shell, the K-40 forms-mode hub and their tax summaries call; no file of the tree holds
 // it). It works the lines of Form K-40 from what the KS screens and the federal return keep:
-// Schedule S modifications, Kansas adjusted gross income, deductions and exemptions, tax, credits,
-// use tax, payments, and the refund or the amount owed that the tax summary and refund meter show.
+// Schedule S modifications, Kansas adjusted gross income, deductions and exemptions, tax, credits
+// (Schedule CR's with them), use tax, payments, and the refund or the amount owed that the tax summary and refund meter show.
 using System;
 using System.Data;
 using System.Globalization;
@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.BraleRen
         #endregion
 
         public double fed_agi, ks_additions, ks_subtractions, modi_fed_grs, ks_adj_grs, std_dedu, item_dedu, exemptions, tot_dedu, tax_inc;
-        public double tax, ks_nonres_percent, tot_ks_tax, tot_tax_crd, balance1, use_tax, tot_tax, tot_refund_crd, elrevan_owe, overpay, contributions, refund;
+        public double tax, ks_nonres_percent, tot_ks_tax, sch_cr_nonref, sch_cr_ref, tot_tax_crd, balance1, use_tax, tot_tax, tot_refund_crd, elrevan_owe, overpay, contributions, refund;
         public string filing_status = "";
 
         /// <summary>Works the Kansas return from the data file and writes the lines of ks_40 (and the totals of ks_suppsch).</summary>
@@ -53,12 +53,14 @@ namespace NorsaVo.ZentaNex.BraleRen
                 tax = BraneNo.JALVOTIXRound(BracketTax(tax_inc, filing_status == "joint"));
                 ks_nonres_percent = NonresidentPercent();
                 tot_ks_tax = ks_nonres_percent < 1 ? BraneNo.JALVOTIXRound(tax * ks_nonres_percent) : tax;
-                tot_tax_crd = Math.Min(tot_ks_tax, Amount("ks_40", "crd_paid_oth_st") + Amount("ks_40", "crd_child") + Amount("ks_40", "oth_crd"));
+                double dblCredits = Amount("ks_40", "crd_paid_oth_st") + Amount("ks_40", "crd_child") + Amount("ks_40", "oth_crd");
+                ScheduleCR(Math.Max(0, tot_ks_tax - dblCredits));
+                tot_tax_crd = Math.Min(tot_ks_tax, dblCredits + sch_cr_nonref);
                 balance1 = tot_ks_tax - tot_tax_crd;
                 use_tax = UseTax();
                 tot_tax = balance1 + use_tax;
                 tot_refund_crd = Withheld() + Amount("ks_40", "est_tax_paid") + Amount("ks_40", "elrevan_paid_ks_ext") + Amount("ks_40", "earn_inc_crd")
-                    + Amount("ks_40", "ks_food_sales_tax_ref") + Amount("ks_40", "refund_tax_crd") - Amount("ks_40", "orig_elrevan_refund");
+                    + Amount("ks_40", "ks_food_sales_tax_ref") + Amount("ks_40", "refund_tax_crd") + sch_cr_ref - Amount("ks_40", "orig_elrevan_refund");
                 contributions = 0;
                 foreach (string strColumn in mstrContributions)
                 {
@@ -106,6 +108,43 @@ namespace NorsaVo.ZentaNex.BraleRen
                 + dblBoxes * (blnMarried ? StdDedExtraMarried : StdDedExtraSingle);
             item_dedu = Math.Max(0, Amount("itemizeded", "totItemDed") - Amount("itemizeded", "stLocIncTax"));
             tot_dedu = Math.Max(std_dedu, item_dedu) + exemptions;
+        }
+
+        /// <summary>
+        /// Schedule CR (ks_sch_cr): the K-60 lines worked from its contributions (ks_k60) where
+        /// there are any, each one's share (50% or, with code 2, 70% of the contribution times the
+        /// ownership percent) and carry forward used against the tax left (dblLiability), the rest
+        /// refunded for contributions after 1997; then the totals of the schedule's nonrefundable
+        /// and refundable lines (K-40 lines 15 and 24).
+        /// </summary>
+        private void ScheduleCR(double dblLiability)
+        {
+            DataTable dtK60 = XMLConnect.XMLQuery("select ks_k60_tot_cont,ks_k60_owr_percent,ks_k60_auth_percent,ks_k60_cry_fwd_frm_k60,ks_k60_fwd_ind from ks_k60");
+            if (dtK60.Rows.Count > 0)
+            {
+                double dblNonref = 0, dblRef = 0;
+                foreach (DataRow drK60 in dtK60.Rows)
+                {
+                    double dblAvailable = BraneNo.JALVOTIXRound(BraneNo.FormatAmount(drK60["ks_k60_tot_cont"].ToString()) * BraneNo.FormatDouble(drK60["ks_k60_owr_percent"].ToString()) / 100
+                        * (drK60["ks_k60_auth_percent"].ToString().Trim() == "2" ? 0.7 : 0.5)) + BraneNo.FormatAmount(drK60["ks_k60_cry_fwd_frm_k60"].ToString());
+                    double dblUsed = Math.Min(dblAvailable, dblLiability - dblNonref);
+                    dblNonref += dblUsed;
+                    dblRef += drK60["ks_k60_fwd_ind"].ToString().Trim() == "1" ? dblAvailable - dblUsed : 0;
+                }
+                XMLConnect.XMLQuery("update ks_sch_cr set ks_k60_tot_nonref_crdt='" + Fmt(dblNonref) + "',ks_k60_tot_ref_crdt='" + Fmt(dblRef) + "'");
+            }
+            sch_cr_nonref = sch_cr_ref = 0;
+            DataTable dtScheduleCR = XMLConnect.XMLQuery("select * from ks_sch_cr");
+            foreach (DataColumn dcLine in dtScheduleCR.Columns)
+            {
+                double dblLine = dtScheduleCR.Rows.Count > 0 && dcLine.ColumnName.StartsWith("ks_k") ? BraneNo.FormatAmount(dtScheduleCR.Rows[0][dcLine].ToString()) : 0;
+                sch_cr_nonref += dcLine.ColumnName.EndsWith("_tot_nonref_crdt") ? dblLine : 0;
+                sch_cr_ref += dcLine.ColumnName.EndsWith("_tot_ref_crdt") ? dblLine : 0;
+            }
+            if (dtScheduleCR.Rows.Count > 0)
+            {
+                XMLConnect.XMLQuery("update ks_sch_cr set ks_tot_nonref_crdt='" + Fmt(sch_cr_nonref) + "',ks_tot_ref_crdt='" + Fmt(sch_cr_ref) + "'");
+            }
         }
 
         /// <summary>Tax on the taxable income by the brackets: each slice at its rate.</summary>
