@@ -28,6 +28,18 @@ namespace NorsaVo.ZentaNex.AlreDor
         /// <summary>The personal tax credit of the taxpayer, the spouse, and again of each one 65 or over.</summary>
         public const double PersonalCredit = 20;
 
+        /// <summary>The use tax rate on untaxed out-of-state purchases.</summary>
+        public const double UseTaxRate = 0.06;
+
+        /// <summary>The family size tax credit's threshold by family size (1 to 4 or more): the federal poverty guidelines.</summary>
+        private static readonly double[] mdblFamilyThresholds = { 14580, 19720, 24860, 30000 };
+
+        /// <summary>The family size tax credit: the share of the tax credited, for modified gross income up to each percent of the threshold.</summary>
+        private static readonly double[,] mdblFamilyCreditShares =
+        {
+            { 100, 1 }, { 101, 0.9 }, { 102, 0.8 }, { 103, 0.7 }, { 104, 0.6 }, { 105, 0.5 }, { 106, 0.4 }, { 107, 0.3 }, { 120, 0.2 }, { 133, 0.1 },
+        };
+
         /// <summary>The business credits of Form 740 (columns of ky_othercredit, taxpayer and spouse).</summary>
         private static readonly string[] mstrarrBusinessCredits =
         {
@@ -47,6 +59,7 @@ namespace NorsaVo.ZentaNex.AlreDor
 
         public double ky_adj_gross_inc_a, ky_adj_gross_inc_b, ky_deduction_a, ky_deduction_b, ky_taxable_income_a, ky_taxable_income_b;
         public double ky_tax_a, ky_tax_b, ky_total_tax, ky_factor, ky_personal_credit, ky_business_credit, ky_total_tax_liability;
+        public double ky_family_size, ky_family_credit, ky_use_tax, ky_add_schd_m_a, ky_add_schd_m_b, ky_sub_schd_m_a, ky_sub_schd_m_b;
         public double ky_inc_tax_withheld, ky_line_26, ky_amount_overpaid, ky_additional_tax_due, ky_total_contribution, ky_refund, ky_amount_owe;
         public string ky_filing_status = "";
 
@@ -66,12 +79,16 @@ namespace NorsaVo.ZentaNex.AlreDor
                     ky_filing_status = Text("ind_filing_status", "filing_status");
                 }
                 bool blnCombined = ky_filing_status == "sep_combined";
-                double dblAdditionsPri = Amount("ky_schedule_m", "ky_part1_line3_pri") + Amount("ky_schedule_m", "ky_part1_line4_pri");
-                double dblAdditionsSp = Amount("ky_schedule_m", "ky_part1_line3_sp") + Amount("ky_schedule_m", "ky_part1_line4_sp");
-                double dblSubtractionsPri = Amount("ky_schedule_m", "ky_part2_line12_pri") + Amount("ky_schedule_m", "ky_part2_line13_pri")
+                double dblAdditionsPri = Amount("ky_schedule_m", "ky_part1_line3_pri") + Amount("ky_schedule_m", "ky_part1_line4_pri") + Rows("ky_other_additions", "ky_other_addi_pri");
+                double dblAdditionsSp = Amount("ky_schedule_m", "ky_part1_line3_sp") + Amount("ky_schedule_m", "ky_part1_line4_sp") + Rows("ky_other_additions", "ky_other_addi_sp");
+                double dblSubtractionsPri = Amount("ky_schedule_m", "ky_part2_line12_pri") + Amount("ky_schedule_m", "ky_part2_line13_pri") + Rows("ky_other_subtractions", "ky_other_sub_pri")
                     + Amount("ky_schedule_m", "ky_part2_line14_pri") + Amount("ky_schedule_m", "ky_part2_line15_pri") + Amount("ky_schedule_m", "ky_domest_prod_excl_p");
-                double dblSubtractionsSp = Amount("ky_schedule_m", "ky_part2_line12_sp") + Amount("ky_schedule_m", "ky_part2_line13_sp")
+                double dblSubtractionsSp = Amount("ky_schedule_m", "ky_part2_line12_sp") + Amount("ky_schedule_m", "ky_part2_line13_sp") + Rows("ky_other_subtractions", "ky_other_sub_sp")
                     + Amount("ky_schedule_m", "ky_part2_line14_sp") + Amount("ky_schedule_m", "ky_part2_line15_sp") + Amount("ky_schedule_m", "ky_domest_prod_excl_s");
+                ky_add_schd_m_a = blnCombined ? dblAdditionsSp : 0;
+                ky_add_schd_m_b = dblAdditionsPri + dblAdditionsSp - ky_add_schd_m_a;
+                ky_sub_schd_m_a = blnCombined ? dblSubtractionsSp : 0;
+                ky_sub_schd_m_b = dblSubtractionsPri + dblSubtractionsSp - ky_sub_schd_m_a;
                 double dblFederalAGI = Amount("ind_agincome", "tot_adj_gross_inc");
                 if (blnCombined)
                 {
@@ -92,12 +109,14 @@ namespace NorsaVo.ZentaNex.AlreDor
                 ky_tax_b = BraneNo.JALVOTIXRound(BracketTax(ky_taxable_income_b) * ky_factor);
                 ky_total_tax = ky_tax_a + ky_tax_b;
                 ky_personal_credit = PersonalCredits();
+                ky_family_credit = BraneNo.JALVOTIXRound(Math.Max(0, ky_total_tax - ky_personal_credit) * FamilyCreditShare());
                 ky_business_credit = 0;
                 foreach (string strCredit in mstrarrBusinessCredits)
                 {
                     ky_business_credit += Amount("ky_othercredit", strCredit + "_p") + Amount("ky_othercredit", strCredit + "_s");
                 }
-                ky_total_tax_liability = Math.Max(0, ky_total_tax - ky_personal_credit - ky_business_credit);
+                ky_total_tax_liability = Math.Max(0, ky_total_tax - ky_personal_credit - ky_family_credit - ky_business_credit);
+                ky_use_tax = UseTax();
                 ky_inc_tax_withheld = 0;
                 foreach (DataRow drWithheld in XMLConnect.XMLQuery("select st_withheld from state_withheld where state_abbr='KY'").Rows)
                 {
@@ -111,8 +130,8 @@ namespace NorsaVo.ZentaNex.AlreDor
                     ky_total_contribution += Amount("ky_740", strFund);
                 }
                 double dblPenalties = Amount("ky_740", "ky_late_filing_penalty") + Amount("ky_740", "ky_late_payment_penalty") + Amount("ky_740", "ky_interest");
-                ky_amount_overpaid = Math.Max(0, ky_line_26 - ky_total_tax_liability);
-                ky_additional_tax_due = Math.Max(0, ky_total_tax_liability - ky_line_26);
+                ky_amount_overpaid = Math.Max(0, ky_line_26 - ky_total_tax_liability - ky_use_tax);
+                ky_additional_tax_due = Math.Max(0, ky_total_tax_liability + ky_use_tax - ky_line_26);
                 double dblApplied = ky_total_contribution + Amount("ky_740", "ky_2003_esti_payment") + dblPenalties;
                 ky_refund = Math.Max(0, ky_amount_overpaid - dblApplied);
                 ky_amount_owe = ky_additional_tax_due + Math.Max(0, dblApplied - ky_amount_overpaid);
@@ -212,6 +231,45 @@ namespace NorsaVo.ZentaNex.AlreDor
             return Math.Max(1, dblCount) * PersonalCredit;
         }
 
+        /// <summary>
+        /// The family size tax credit's share of the tax: the family (the taxpayer, the spouse of a
+        /// joint or combined return, the dependants chosen on the family credit page) and its modified
+        /// gross income (the Kentucky AGI and the worksheet's lines C, D and H) as a percent of the
+        /// family's threshold, by mdblFamilyCreditShares.
+        /// </summary>
+        private double FamilyCreditShare()
+        {
+            bool blnSpouse = (ky_filing_status == "joint" || ky_filing_status == "sep_combined") && XMLConnect.XMLQuery("select customerID from customer where relation='S'").Rows.Count > 0;
+            ky_family_size = 1 + (blnSpouse ? 1 : 0) + Text("ky_740", "ky_family_dep_id").Split(new[] { '#' }, StringSplitOptions.RemoveEmptyEntries).Length;
+            double dblModified = ky_adj_gross_inc_a + ky_adj_gross_inc_b + Amount("ky_family_crd_wksh", "ky_familycrd_ln_c")
+                + Amount("ky_family_crd_wksh", "ky_familycrd_ln_d") + Amount("ky_family_crd_wksh", "ky_familycrd_ln_h");
+            double dblPercent = dblModified * 100 / mdblFamilyThresholds[(int)Math.Min(ky_family_size, mdblFamilyThresholds.Length) - 1];
+            for (int i = 0; i < mdblFamilyCreditShares.GetLength(0); i++)
+            {
+                if (dblPercent <= mdblFamilyCreditShares[i, 0])
+                {
+                    return mdblFamilyCreditShares[i, 1];
+                }
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// The use tax of the Taxes page's worksheet (ky_use_tax_wksh), when it says untaxed
+        /// out-of-state purchases were made: the exact amount of those under $1,000 and the amount
+        /// of those of $1,000 or more, at the use tax rate.
+        /// </summary>
+        private static double UseTax()
+        {
+            if (Text("ky_use_tax_wksh", "ky_use_tax_wksh_ind") != "1")
+            {
+                return 0;
+            }
+            double dblUnder = Text("ky_use_tax_wksh", "ky_os_pur_under_ind") == "1" && Text("ky_use_tax_wksh", "ky_os_pur_exact_ind") == "1" ? Amount("ky_use_tax_wksh", "ky_os_pur_under_elrevan") : 0;
+            double dblGreat = Text("ky_use_tax_wksh", "ky_os_pur_great_ind") == "1" ? Amount("ky_use_tax_wksh", "ky_os_pur_great_elrevan") : 0;
+            return BraneNo.JALVOTIXRound((dblUnder + dblGreat) * UseTaxRate);
+        }
+
         /// <summary>Writes the lines of ky_740.</summary>
         private void SaveLines()
         {
@@ -222,7 +280,9 @@ namespace NorsaVo.ZentaNex.AlreDor
             XMLConnect.XMLQuery("update ky_740 set ky_adj_gross_inc_a='" + Fmt(ky_adj_gross_inc_a) + "',ky_adj_gross_inc_b='" + Fmt(ky_adj_gross_inc_b)
                 + "',ky_taxable_income_a='" + Fmt(ky_taxable_income_a) + "',ky_taxable_income_b='" + Fmt(ky_taxable_income_b)
                 + "',ky_tax_a='" + Fmt(ky_tax_a) + "',ky_tax_b='" + Fmt(ky_tax_b) + "',ky_total_tax='" + Fmt(ky_total_tax)
-                + "',ky_total_credits_ln8='" + Fmt(ky_personal_credit) + "',ky_total_tax_liability='" + Fmt(ky_total_tax_liability)
+                + "',ky_add_schd_m_a='" + Fmt(ky_add_schd_m_a) + "',ky_add_schd_m_b='" + Fmt(ky_add_schd_m_b) + "',ky_sub_schd_m_a='" + Fmt(ky_sub_schd_m_a) + "',ky_sub_schd_m_b='" + Fmt(ky_sub_schd_m_b)
+                + "',ky_total_credits_ln8='" + Fmt(ky_personal_credit) + "',ky_family_size='" + Fmt(ky_family_size) + "',ky_family_credit='" + Fmt(ky_family_credit)
+                + "',ky_total_tax_liability='" + Fmt(ky_total_tax_liability) + "',ky_use_tax='" + Fmt(ky_use_tax)
                 + "',ky_inc_tax_withheld='" + Fmt(ky_inc_tax_withheld) + "',ky_line_26='" + Fmt(ky_line_26) + "',ky_amount_overpaid='" + Fmt(ky_amount_overpaid) + "',ky_additional_tax_due='" + Fmt(ky_additional_tax_due)
                 + "',ky_total_contribution='" + Fmt(ky_total_contribution) + "',ky_refund='" + Fmt(ky_refund) + "',ky_amount_owe='" + Fmt(ky_amount_owe) + "'");
         }
@@ -232,6 +292,18 @@ namespace NorsaVo.ZentaNex.AlreDor
         {
             DataTable dtValue = XMLConnect.XMLQuery("select " + strColumn + " from " + strTable);
             return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+        }
+
+        /// <summary>The column's total over the table's rows.</summary>
+        private static double Rows(string strTable, string strColumn)
+        {
+            double dblTotal = 0;
+            DataTable dtRows = XMLConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            foreach (DataRow drRow in dtRows.Rows)
+            {
+                dblTotal += dtRows.Columns.Contains(strColumn) ? BraneNo.FormatAmount(drRow[strColumn].ToString()) : 0;
+            }
+            return dblTotal;
         }
 
         public static string Text(string strTable, string strColumn)
