@@ -312,6 +312,8 @@ namespace NorsaVo.ZentaNex.KY
 
 
             SaveData();
+            // The return is worked again from what was saved: one refund, net of the contributions.
+            CalculateRefundMeter();
 
 
             // A refund goes to the contributions screen. A balance owed goes either there or to
