@@ -152,21 +152,42 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void ShellShowsTheRefundAndMovesThroughItsSectionsToTheTaxes()
+        public void ShellShowsTheRefundAndMovesThroughItsSectionsToTheFormsPage()
         {
             string strReturn = NewReturn("insert into ky_740 where ky_filing_status='single'", "insert into state_withheld where state_abbr='KY' & st_withheld='3500'");
             Form frmMain = Open("NorsaVo.ZentaNex.KY.MELRIRIO", strReturn);
             Assert.Equal("351", Stored("ky_refund", "ky_740"));
             Assert.Equal("$351", Find<Control>(frmMain, "lblRefundOweVal").Text);
-            Find<Button>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
-            Application.DoEvents();
-            Assert.NotEmpty(frmMain.Controls.Find("MELRIRIOGeneral", true));
-            foreach (string strPage in new[] { "MELRIRIOFilingExtension", "MELRIRIOAddition", "MELRIRIOOtherAddition", "MELRIRIOSubtractions", "MELRIRIOOtherSubtraction", "MELRIRIOItemizeded", "MELRIRIOTaxes" })
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            System.Collections.Generic.List<string> lstPages = new System.Collections.Generic.List<string>();
+            for (Control ctlPage = ctlPages[ctlPages.Count - 1]; ctlPage.Name != "MELRIRIOPDFForms" && lstPages.Count < 50; ctlPage = ctlPages[ctlPages.Count - 1])
             {
-                Find<Button>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
+                lstPages.Add(ctlPage.Name);
+                // The consignee property tax page has a Save only.
+                Control ctlNext = ctlPage.Controls.Find("cmdJALVOTIXSaveandContinue", true).Concat(ctlPage.Controls.Find("cmdSave", true)).First();
+                ctlNext.GetType().GetMethod("PerformClick").Invoke(ctlNext, null);
                 Application.DoEvents();
-                Assert.NotEmpty(frmMain.Controls.Find(strPage, true));
             }
+            string[] strSections = { "MELRIRIOGeneral", "MELRIRIOSubtractions", "MELRIRIOTaxes", "MELRIRIOConsigneePropertyTax", "MELRIRIOCredts", "MELRIRIOPayments", "MELRIRIOTaxSummary", "MELRIRIORefundOptions" };
+            Assert.Equal(strSections, lstPages.Where(strPage => strSections.Contains(strPage)));
+            Assert.NotEmpty(frmMain.Controls.Find("MELRIRIOPDFForms", true));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ShellsTaxSummaryLeavesOneRefundNetOfTheContributions()
+        {
+            string strReturn = NewReturn("insert into ky_740 where ky_filing_status='single' & ky_nature_wildlife_fund='10'", "insert into state_withheld where state_abbr='KY' & st_withheld='3500'",
+                "update ind_label_state set st_page_id='280' where state='KY'");
+            Form frmMain = Open("NorsaVo.ZentaNex.KY.MELRIRIO", strReturn);
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Application.DoEvents();
+            Control ctlSummary = Find<Control>(frmMain, "MELRIRIOTaxSummary");
+            Find<Control>(ctlSummary, "cmdJALVOTIXSaveandContinue").GetType().GetMethod("PerformClick").Invoke(Find<Control>(ctlSummary, "cmdJALVOTIXSaveandContinue"), null);
+            Application.DoEvents();
+            // 351 overpaid less the 10 contributed, on the meter and in the return alike.
+            Assert.Equal("341", Stored("ky_refund", "ky_740"));
+            Assert.Equal("$341", Find<Control>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
 
@@ -242,6 +263,36 @@ namespace NorsaVo.Tests
             // Liability 3,149 less 1,000 paid: 2,149, plus 40 penalties and interest and the 10 contribution.
             Assert.Equal(new[] { "2149", "2199", "0" }, new[] { Stored("ky_additional_tax_due", "ky_740"), Stored("ky_amount_owe", "ky_740"), Stored("ky_refund", "ky_740") });
             Assert.Equal("AMOUNT YOU OWE", MELRIRIOAuditCalculations.ReturnStateSummary().Rows.Cast<DataRow>().Last()["Description"]);
+        }
+
+        [Fact]
+        public void OtherSubtractionsAndUseTaxMoveTheReturnAndScheduleMPrintsThem()
+        {
+            NewReturn("insert into ky_740 where ky_filing_status='single'", "insert into state_withheld where state_abbr='KY' & st_withheld='3000'",
+                "insert into ky_schedule_m where ky_part2_line12_pri='1000'", "insert into ky_other_subtractions where ky_other_sub_disp_val='OTHER' & ky_other_sub_pri='100'",
+                "insert into ky_use_tax_wksh where ky_use_tax_wksh_ind='1' & ky_os_pur_great_ind='1' & ky_os_pur_great_elrevan='1000'");
+            MELRIRIOAuditCalculations objCalc = new MELRIRIOAuditCalculations();
+            objCalc.CalculateSTKYReturn();
+            // 60,000 less 1,100 of subtractions; 6% use tax on the 1,000 bought.
+            Assert.Equal(58900, objCalc.ky_adj_gross_inc_b);
+            Assert.Equal(60, objCalc.ky_use_tax);
+            Assert.Equal(objCalc.ky_total_tax_liability + 60 - 3000, objCalc.ky_amount_owe);
+            string strText = PdfText(new AlreDorReturnSummary("KYSCHM", "").getStateFormNames()[0].Split('#')[1]);
+            Assert.Contains("Other subtractions (taxpayer) 100", strText);
+            Assert.Contains("Total subtractions (B) 1,100", strText);
+        }
+
+        [Fact]
+        public void FamilySizeCreditTakesItsShareOfTheTaxByTheFamilysIncome()
+        {
+            NewReturn("insert into customer where relation='D' & ssn='345678913'", "insert into ky_740 where ky_filing_status='single' & ky_family_dep_id='345678913'");
+            XMLFormConnect.XMLQuery("update ind_agincome set tot_adj_gross_inc='20000'");
+            MELRIRIOAuditCalculations objCalc = new MELRIRIOAuditCalculations();
+            objCalc.CalculateSTKYReturn();
+            // A family of two with 20,000 (over 101% but not 102% of the 19,720 threshold): 80% of the tax after the personal credit.
+            Assert.Equal(2, objCalc.ky_family_size);
+            Assert.Equal(BraneNo.JALVOTIXRound((objCalc.ky_total_tax - 20) * 0.8), objCalc.ky_family_credit);
+            Assert.Equal(objCalc.ky_total_tax - 20 - objCalc.ky_family_credit, objCalc.ky_total_tax_liability);
         }
     }
 }

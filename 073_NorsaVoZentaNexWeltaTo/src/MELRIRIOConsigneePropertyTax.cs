@@ -579,6 +579,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
             if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LoadStoredValues();
+                // In the interview (its pages sit in the shell's SplitFedInputScrPreview) the save
+                // goes on to the page after it in the taxes navigation, the credits.
+                if (this.Parent != null && this.Parent.Parent != null && this.Parent.Parent.Name == "SplitFedInputScrPreview")
+                {
+                    this.Parent.Controls.Add((UserControl)MELRIRIOTaxesNav.nextcall(85));
+                    this.Dispose();
+                }
             }
         }
 
