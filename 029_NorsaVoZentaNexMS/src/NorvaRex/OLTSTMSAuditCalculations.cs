@@ -168,17 +168,19 @@ namespace NorsaVo.ZentaNex.NorvaRex
         }
 
         /// <summary>
-        /// A spouse's income ("pri"/"sp"): the 80-105's wages line where the forms hub keeps it,
-        /// else the spouse's share of wages and scholarships (alloc_pri_sp, whose "P"/"S") the
-        /// interview's income page keeps; with the interest and dividends of the income pages.
+        /// A spouse's income ("pri"/"sp"): the spouse's share of wages and scholarships (alloc_pri_sp,
+        /// whose "P"/"S") the allocation page keeps, written on the 80-105's wages line, else that
+        /// line where the forms hub keeps it without an allocation; with the interest and dividends
+        /// of the income pages.
         /// </summary>
         private static double Income(DataRow dr, string strWho, string strWhose)
         {
             double dblIncome = Amount(dr, "ms_wages_" + strWho);
-            if (dr["ms_wages_" + strWho].ToString().Trim() == "")
+            DataTable dtShare = XMLFormConnect.XMLQuery("select inc_wages,inc_tax_scholar from alloc_pri_sp where whose='" + strWhose + "'");
+            if (dtShare.Rows.Count > 0)
             {
-                DataTable dtShare = XMLFormConnect.XMLQuery("select inc_wages,inc_tax_scholar from alloc_pri_sp where whose='" + strWhose + "'");
-                dblIncome = dtShare.Rows.Count == 0 ? 0 : Amount(dtShare.Rows[0], "inc_wages") + Amount(dtShare.Rows[0], "inc_tax_scholar");
+                dblIncome = Amount(dtShare.Rows[0], "inc_wages") + Amount(dtShare.Rows[0], "inc_tax_scholar");
+                XMLFormConnect.XMLQuery("update ms_80_105 set ms_wages_" + strWho + "='" + dblIncome + "'");
             }
             DataTable dtOther = XMLFormConnect.XMLQuery("select ms_taxable_int_" + strWho + ",ms_ord_div_" + strWho + " from ms_schedule_b");
             return dblIncome + (dtOther.Rows.Count == 0 ? 0 : Amount(dtOther.Rows[0], "ms_taxable_int_" + strWho) + Amount(dtOther.Rows[0], "ms_ord_div_" + strWho));
