@@ -311,5 +311,30 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "Form 80105", "Form 80205", "Form 80360" }, strForms);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void AllocationsScholarshipJoinsTheTaxpayersIncome()
+        {
+            NewReturn(mstrResident, "insert into alloc_pri_sp where whose='P' & inc_wages='52000' & inc_tax_scholar='1000'", "insert into alloc_pri_sp where whose='S' & inc_wages='30000'");
+            XMLFormConnect.XMLQuery("update ms_80_105 set ms_wages_pri='52000',ms_wages_sp='30000'");
+            new OLTSTMSAuditCalculations().CalculateSTMSReturn();
+            Assert.Equal("53000", Stored("ms_adj_gross_inc_pri", "ms_80_105"));
+            Assert.Equal("53000", Stored("ms_wages_pri", "ms_80_105"));
+        }
+
+        [Fact]
+        public void Form80108PrintsSchedulesBAndN()
+        {
+            NewReturn(mstrResident);
+            XMLFormConnect.XMLQuery("update ms_schedule_b set ms_taxable_int_pri='700'");
+            XMLFormConnect.XMLQuery("update ms_schedule_other_inc set ms_national_guard_pri='1200'");
+            string strFile = new NorvaRexReturnSummary("MS80108", "").getStateFormNames()[0].ToString().Split('#')[1];
+            using (PdfDocument pdfForm = PdfDocument.Open(strFile.Replace('\\', '/')))
+            {
+                string strText = string.Join(" ", pdfForm.GetPages().Select(pdfPage => pdfPage.Text));
+                Assert.Contains("ms_taxable_int_pri: 700", strText);
+                Assert.Contains("ms_national_guard_pri: 1200", strText);
+            }
+        }
     }
 }

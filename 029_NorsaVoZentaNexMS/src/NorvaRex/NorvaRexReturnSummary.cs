@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.NorvaRex
         /// <summary>Form key of the forms list, its title and the table of its values (the other forms).</summary>
         private static readonly string[,] mstrarrFormTables =
         {
-            { "MS80108", "Form 80-108 Schedules A, B and N", "ms_schedule_a" },
+            { "MS80108", "Form 80-108 Schedules A, B and N", "ms_schedule_a#ms_schedule_b#ms_schedule_other_inc" },
             { "MS80155", "Form 80-155 Net Operating Loss", "ms_nol" },
             { "MS80160", "Form 80-160 Credit for Tax Paid to Other States", "ms_80_160_income" },
             { "MS80315", "Form 80-315 Reforestation Tax Credit", "ms_80_315" },
@@ -130,22 +130,25 @@ namespace NorsaVo.ZentaNex.NorvaRex
             return mstrcolForms;
         }
 
-        /// <summary>Every value a table keeps, one "column: value" line each (row by row).</summary>
-        private static string TableText(string strTable)
+        /// <summary>Every value the tables ("table#table…") keep, one "column: value" line each (row by row).</summary>
+        private static string TableText(string strTables)
         {
-            DataTable dt = XMLFormConnect.XMLQuery("select * from " + strTable);
             System.Text.StringBuilder sbText = new System.Text.StringBuilder();
-            foreach (DataRow dr in dt.Rows)
+            foreach (string strTable in strTables.Split('#'))
             {
-                foreach (DataColumn dc in dt.Columns)
+                DataTable dt = XMLFormConnect.XMLQuery("select * from " + strTable);
+                foreach (DataRow dr in dt.Rows)
                 {
-                    string strValue = dr[dc].ToString().Trim();
-                    if (strValue != "" && !dc.ColumnName.EndsWith("ID") && !dc.ColumnName.EndsWith("_Id"))
+                    foreach (DataColumn dc in dt.Columns)
                     {
-                        sbText.Append(dc.ColumnName + ": " + strValue + "\n");
+                        string strValue = dr[dc].ToString().Trim();
+                        if (strValue != "" && !dc.ColumnName.EndsWith("ID") && !dc.ColumnName.EndsWith("_Id"))
+                        {
+                            sbText.Append(dc.ColumnName + ": " + strValue + "\n");
+                        }
                     }
+                    sbText.Append("\n");
                 }
-                sbText.Append("\n");
             }
             return sbText.ToString().TrimEnd('\n');
         }
