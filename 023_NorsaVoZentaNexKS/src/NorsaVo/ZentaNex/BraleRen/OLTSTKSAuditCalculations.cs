@@ -120,18 +120,19 @@ namespace NorsaVo.ZentaNex.BraleRen
         private void ScheduleCR(double dblLiability)
         {
             DataTable dtK60 = XMLConnect.XMLQuery("select ks_k60_tot_cont,ks_k60_owr_percent,ks_k60_auth_percent,ks_k60_cry_fwd_frm_k60,ks_k60_fwd_ind from ks_k60");
-            if (dtK60.Rows.Count > 0)
+            double dblNonref = 0, dblRef = 0;
+            foreach (DataRow drK60 in dtK60.Rows)
             {
-                double dblNonref = 0, dblRef = 0;
-                foreach (DataRow drK60 in dtK60.Rows)
-                {
-                    double dblAvailable = BraneNo.JALVOTIXRound(BraneNo.FormatAmount(drK60["ks_k60_tot_cont"].ToString()) * BraneNo.FormatDouble(drK60["ks_k60_owr_percent"].ToString()) / 100
-                        * (drK60["ks_k60_auth_percent"].ToString().Trim() == "2" ? 0.7 : 0.5)) + BraneNo.FormatAmount(drK60["ks_k60_cry_fwd_frm_k60"].ToString());
-                    double dblUsed = Math.Min(dblAvailable, dblLiability - dblNonref);
-                    dblNonref += dblUsed;
-                    dblRef += drK60["ks_k60_fwd_ind"].ToString().Trim() == "1" ? dblAvailable - dblUsed : 0;
-                }
-                XMLConnect.XMLQuery("update ks_sch_cr set ks_k60_tot_nonref_crdt='" + Fmt(dblNonref) + "',ks_k60_tot_ref_crdt='" + Fmt(dblRef) + "'");
+                double dblAvailable = BraneNo.JALVOTIXRound(BraneNo.FormatAmount(drK60["ks_k60_tot_cont"].ToString()) * BraneNo.FormatDouble(drK60["ks_k60_owr_percent"].ToString()) / 100
+                    * (drK60["ks_k60_auth_percent"].ToString().Trim() == "2" ? 0.7 : 0.5)) + BraneNo.FormatAmount(drK60["ks_k60_cry_fwd_frm_k60"].ToString());
+                double dblUsed = Math.Min(dblAvailable, dblLiability - dblNonref);
+                dblNonref += dblUsed;
+                dblRef += drK60["ks_k60_fwd_ind"].ToString().Trim() == "1" ? dblAvailable - dblUsed : 0;
+            }
+            // The nonrefundable line is the form's alone (0 once its rows are deleted); without the form the refundable one is as typed on the schedule.
+            if (dtK60.Rows.Count > 0 || XMLConnect.XMLQuery("select ks_sch_crID from ks_sch_cr").Rows.Count > 0)
+            {
+                XMLConnect.XMLQuery("update ks_sch_cr set ks_k60_tot_nonref_crdt='" + Fmt(dblNonref) + "'" + (dtK60.Rows.Count > 0 ? ",ks_k60_tot_ref_crdt='" + Fmt(dblRef) + "'" : ""));
             }
             sch_cr_nonref = sch_cr_ref = 0;
             DataTable dtScheduleCR = XMLConnect.XMLQuery("select * from ks_sch_cr");
