@@ -220,6 +220,87 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void AdditionsPageChecksEachBoxAsItLosesFocusAndSavesBothAdditions()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIAdditions", MichiganReturn());
+            foreach (string strBox in new[] { "txtMiOilGasExp", "txtFedIncome" })
+            {
+                JALVOTIXTxtBox txtBox = Find<JALVOTIXTxtBox>(frmMain, strBox);
+                foreach (Control ctlFocused in new Control[] { txtBox, txtBox.txtData })
+                    typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctlFocused, new object[] { EventArgs.Empty });
+            }
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiOilGasExp").JALVOTIXText = "1500";
+            Find<JALVOTIXTxtBox>(frmMain, "txtFedDisc").JALVOTIXText = "ROYALTY";
+            Find<JALVOTIXTxtBox>(frmMain, "txtFedIncome").JALVOTIXText = "300";
+            SaveAndContinue(frmMain);
+            Assert.Equal("1500", Stored("oil_gas_exp_deduct", "mi_other_info"));
+            Assert.Equal("300", Stored("oth_add_fed_inc", "mi_other_info"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void DisabledVeteransGeneralInformationNamesMoveTheExemption()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIGeneralInfo", MichiganReturn());
+            Find<JALVOTIXTxtBox>(frmMain, "txtDisVeteransCnt").JALVOTIXText = "2";
+            SaveAndContinue(frmMain);
+            frmMain.Dispose();
+            Open(mstrMI + "OLTSTMITaxSummary", XMLConnect.gstrFileName).Dispose();
+            // 2 x 5,400 + 2 disabled veterans x 500.
+            Assert.Equal("11800", Stored("exempt_allow", "mi_1040"));
+        }
+
+        [Fact]
+        public void FormsPageListsAndWritesTheFormsTheMi2210And4797PagesFill()
+        {
+            MichiganReturn();
+            foreach (string strInsert in new[] { "insert into mi2210", "insert into mi_2210_annualize", "insert into mi_4797", "insert into form_4797 where f4797_gain_f4684='900'" })
+                XMLFormConnect.XMLQuery(strInsert);
+            Form frmMain = Open(mstrMI + "OLTSTMI2210Inputs", XMLConnect.gstrFileName);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMi2210PrevYrTax").JALVOTIXText = "2300";
+            SaveAndContinue(frmMain);
+            frmMain.Dispose();
+            frmMain = Open(mstrMI + "OLTSTMI4797SalBusPropInfo", XMLConnect.gstrFileName);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMip14684ln39").JALVOTIXText = "850";
+            SaveAndContinue(frmMain);
+            frmMain.Dispose();
+            frmMain = Open(mstrMI + "OLTSTMIPDFForms", XMLConnect.gstrFileName);
+            Assert.Equal(new[] { "MI-1040", "Schedule 1", "MI-4797", "MI-2210" }, AllControls(frmMain).Where(c => c.Tag is string && ((string)c.Tag).Replace('\\', '/').Split('/').Last().StartsWith("mi_")).Select(c => c.Text));
+            frmMain.Dispose();
+            Assert.Contains("2,300", PdfText("mi_2210.pdf"));
+            Assert.Contains("850", PdfText("mi_4797.pdf"));
+        }
+
+        private static string PdfText(string strFile)
+        {
+            using (PdfDocument objPdf = PdfDocument.Open("Returns/234567891/" + strFile))
+                return string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+        }
+
+        [Fact]
+        public void SpousesIncomeOfAJointReturnGoesOnToTheMichiganIncomePage()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIGeneralInfo", MichiganReturn());
+            SaveAndContinue(frmMain);
+            SaveAndContinue(frmMain);
+            Assert.NotNull(Page(frmMain, "OLTSTMIStateGetIncome"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CityListEditOpensTheChosenCitysGeneralInformation()
+        {
+            MichiganReturn();
+            XMLFormConnect.XMLQuery("insert into mi_city_cf_info where mi_cityinfo_name='GRAND RAPIDS'");
+            Form frmMain = Open(mstrMI + "OLTSTMICityTaxMain", XMLConnect.gstrFileName);
+            Find<ListView>(frmMain, "lvwCFMulCityInfo").Items[0].Selected = true;
+            Find<Button>(frmMain, "cmdCityCFEdit").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("MI-GRAND RAPIDS General Information", Find<Label>(frmMain, "lblMICitytaxHeadDT").Text);
+            frmMain.Dispose();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> AllControls(Control ctlParent)
         {
             foreach (Control c in ctlParent.Controls)

@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.MI
                                 // An empty box is stored as "0". Other text has its single quotes
                                 // doubled before it is placed inside the SQL literal.
                                 gbstrUpdateQury += " mi2210_prev_yr_tax='" + (txtMi2210PrevYrTax.JALVOTIXText == "" ? "0" : EscapeQueryValue(txtMi2210PrevYrTax.JALVOTIXText)) + "'";
-                                gbstrUpdateQury += ",mi2210_annul_ind='" + Convert.ToInt16(chkMi2210AnnulInd.Checked);
+                                gbstrUpdateQury += ",mi2210_annul_ind='" + Convert.ToInt16(chkMi2210AnnulInd.Checked) + "'";
                                 XMLConnect.XMLQuery(gbstrUpdateQury);
 
                                 // The annualize row is updated only while the box is checked.

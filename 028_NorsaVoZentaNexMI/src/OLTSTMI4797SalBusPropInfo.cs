@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.MI
             #endregion
             #region Fill Controls
             gbstrSelectQury = "select fed_part_scorp_elrevan,mi_p1_4684_ln39,mi_p1_6252_gain,mi_p1_8824_gain,mi_non_rec_gain," +
-                                    "mi_p2_4684_elrevan,mi_p2_6252_elrevan,mi_p2_8824_elrevan,mi_part_scorp_elrevan from mi_4797 from mi_4797";
+                                    "mi_p2_4684_elrevan,mi_p2_6252_elrevan,mi_p2_8824_elrevan,mi_part_scorp_elrevan from mi_4797";
             DataTable dtMI4797 = XMLConnect.XMLQuery(gbstrSelectQury);
             // With no saved row, every box keeps the designer default of "0".
             if (dtMI4797.Rows.Count > 0)

@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.MI
                 this.txtMiOilGasExp.JALVOTIXText = (table2.Rows[0]["oil_gas_exp_deduct"].ToString() == "") ? "0" : table2.Rows[0]["oil_gas_exp_deduct"].ToString();
             }
             this.txtFedIncome.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
-            this.txtMiOilGasExp.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
+            this.txtMiOilGasExp.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
             this.cmdHelp.Click += new EventHandler(this.cmdHelp_Click);
             if (BraneNo.canShowBackButton("MI"))
             {

@@ -228,8 +228,20 @@ public class OLTSTMICityTaxMain : System.Windows.Forms.UserControl
 		if (strAction == "ADD")
 		{
 		}
-		if (strAction == "EDIT")
+		if (strAction == "EDIT" && lvwCFMulCityInfo.SelectedItems.Count == 1)
 		{
+			// The row's city opens at its general information page (the city pages' CF flow), under the
+			// city's code in ref_city_supp.
+			string strCityName = lvwCFMulCityInfo.SelectedItems[0].SubItems[2].Text, strCityAbbr = "";
+			foreach (DataRow drCity in XMLConnect.XMLQuery("select city,city_name from ref_city_supp where state='MI'").Rows)
+			{
+				if (string.Equals(drCity["city_name"].ToString().Trim(), strCityName.Trim(), StringComparison.OrdinalIgnoreCase))
+					strCityAbbr = drCity["city"].ToString().Trim();
+			}
+			OLTSTMICityCF objCity = new OLTSTMICityCF(strCityName, strCityAbbr, lvwCFMulCityInfo.SelectedItems[0].Text);
+			objCity.Location = new Point(0, 0);
+			this.Parent.Controls.Add(objCity);
+			this.Parent.Controls[this.Name].Dispose();
 		}
 	}
 

@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 // This is the only state page placed at (168, 2) rather than (0, 1). It gets no
                 // Size, so it keeps the size it sets for itself.
-                OLTSTPriSpIncome PriSpIncome = new OLTSTPriSpIncome("MI");
+                OLTSTPriSpIncome PriSpIncome = GoesOnToStateIncome(new OLTSTPriSpIncome("MI"));
                 PriSpIncome.Location = new Point(168, 2);
                 TempObject = PriSpIncome;
             }
@@ -1202,6 +1202,26 @@ namespace NorsaVo.ZentaNex.MI
                 // control's children or fail.
                 MIUsrCntrl.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
 
+        }
+
+        /// <summary>
+        /// The spouses' income page of a joint return, which only closes when saved
+        /// (gblnIsCtrlFrmPriSpouseInfo) for the state's shell to go on. The MI shell is not in the
+        /// tree: the MI income page, which splits the return's income between the spouses, takes its place.
+        /// </summary>
+        public static OLTSTPriSpIncome GoesOnToStateIncome(OLTSTPriSpIncome PriSpIncome)
+        {
+            Control ctlHost = null;
+            PriSpIncome.ParentChanged += delegate { ctlHost = PriSpIncome.Parent ?? ctlHost; };
+            PriSpIncome.Disposed += delegate
+            {
+                if (BraneNo.gblnIsCtrlFrmPriSpouseInfo && ctlHost != null)
+                {
+                    BraneNo.gblnIsCtrlFrmPriSpouseInfo = false;
+                    ctlHost.Controls.Add(getEqualPageObject("OLTSTMIStateGetIncome", "MI") as Control);
+                }
+            };
+            return PriSpIncome;
         }
 
     }

@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.MI
                 if (strFilingStatusVal.ToUpper() == "JOINT")
                 {
                     // Characters 5 and 6 of "OLTSTMIGeneralInfo" give the state code "MI".
-                    OLTSTPriSpIncome objPriSpIncome = new OLTSTPriSpIncome(this.Name.Substring(5, 2));
+                    OLTSTPriSpIncome objPriSpIncome = OLTSTMIFlowNavigation.GoesOnToStateIncome(new OLTSTPriSpIncome(this.Name.Substring(5, 2)));
                     objPriSpIncome.Location = new System.Drawing.Point(0, 1);
                     this.Parent.Controls.Add(objPriSpIncome);
                     this.Parent.Controls["OLTSTMIGeneralInfo"].Dispose();

@@ -14,7 +14,7 @@ namespace OLTSTMIPDFAudit
         public const double TaxRate = 0.0405;
         /// <summary>The personal exemption of each person the return claims.</summary>
         public const double ExemptionAmount = 5400;
-        /// <summary>The special exemption of each disabled veteran (dis_veterans_cnt).</summary>
+        /// <summary>The special exemption of each qualified disabled veteran (dis_veterans_cnt: the taxpayer, the spouse and the dependents General Information names).</summary>
         public const double VeteranExemption = 500;
 
         /// <summary>An amount of the return's table (0 when the row or column is missing).</summary>
@@ -37,7 +37,8 @@ namespace OLTSTMIPDFAudit
 
             int intPersons = XMLConnect.XMLQuery("select relation from customer").Rows.Count;
             if (intPersons == 0) intPersons = 1;
-            double dblExemptions = intPersons * ExemptionAmount + Amount("mi_1040", "dis_veterans_cnt") * VeteranExemption;
+            double dblVeterans = Amount("mi_1040", "mi_pr_venterans_ind") + Amount("mi_1040", "mi_sp_venterans_ind") + Amount("mi_1040", "dep_dis_veterans_cnt");
+            double dblExemptions = intPersons * ExemptionAmount + dblVeterans * VeteranExemption;
             double dblTaxable = Math.Max(0, dblIncome - dblExemptions);
             double dblTax = Math.Round(dblTaxable * TaxRate, 0);
 
@@ -52,7 +53,7 @@ namespace OLTSTMIPDFAudit
 
             double dblOverpaid = Math.Max(0, dblPayments - dblTotalTax);
             double dblTaxDue = Math.Max(0, dblTotalTax - dblPayments);
-            XMLConnect.XMLQuery("update mi_1040 set fed_adj_gross_inc='" + dblAgi + "',mi_additions='" + dblAdditions + "',add_tagi_ma='" + dblTotal + "',sub_atm_ms='" + dblIncome + "',exempt_allow='" + dblExemptions +
+            XMLConnect.XMLQuery("update mi_1040 set fed_adj_gross_inc='" + dblAgi + "',mi_additions='" + dblAdditions + "',add_tagi_ma='" + dblTotal + "',sub_atm_ms='" + dblIncome + "',dis_veterans_cnt='" + dblVeterans + "',exempt_allow='" + dblExemptions +
                 "',taxable_inc='" + dblTaxable + "',mi_tax='" + dblTax + "',inc_tax='" + dblTax + "',tot_non_ref_cdt='" + dblCredits + "',add_it_ut='" + dblTotalTax +
                 "',mi_tax_with='" + dblWithheld + "',tot_red_cdt_pay='" + dblPayments + "',overpaid='" + dblOverpaid + "',tax_due='" + dblTaxDue + "'");
         }
