@@ -70,6 +70,28 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void SaveAndContinueWalksFromResidencyToTheFormsPageWithNoScheduleB()
+        {
+            NewReturn("005567896");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            System.Collections.Generic.List<string> lstWalked = new System.Collections.Generic.List<string>();
+            while (ctlPages[ctlPages.Count - 1].Name != "GALREVANPDFForms" && !lstWalked.Contains(ctlPages[ctlPages.Count - 1].Name))
+            {
+                lstWalked.Add(ctlPages[ctlPages.Count - 1].Name);
+                Control[] cmdSave = ctlPages[ctlPages.Count - 1].Controls.Find("cmdJALVOTIXSaveandContinue", true);
+                Assert.True(cmdSave.Length > 0, lstWalked.Last() + " has no Save & Continue");
+                ((Infragistics.Win.Misc.UltraButton)cmdSave[0]).PerformClick();
+                Application.DoEvents();
+            }
+            Assert.Equal("GALREVANPDFForms", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal(new[] { "JalneViartyearInfo", "GALREVANResidentInfo", "GALREVANEXT", "GALREVANGeneralInfo" }, lstWalked.Take(4));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void AdditionsAreCheckedSavedAndRecalculated()
         {
             NewReturn("005567892");

@@ -1,10 +1,32 @@
 // Pages of the New Mexico interview known only by the shell's, the flow navigations' and their neighbours'
 // `new` (no file of the tree holds them): blank pages, and the amended flow's last page.
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.NM
 {
-    public class GALREVANEXT : ZentaNexBlankScreen { }
+    /// <summary>
+    /// The extension page the residency and PIT-B pages go on to, blank: its Save &amp; Continue goes on to
+    /// the page after it in the flow, General Information (GALREVANFlowNav).
+    /// </summary>
+    public class GALREVANEXT : ZentaNexBlankScreen
+    {
+        public GALREVANEXT()
+        {
+            UltraButton cmdJALVOTIXSaveandContinue = new UltraButton { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return" };
+            cmdJALVOTIXSaveandContinue.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
+            cmdJALVOTIXSaveandContinue.SetBounds(414, 406, 168, 28);
+            cmdJALVOTIXSaveandContinue.Click += delegate
+            {
+                XMLConnect.manageSessionHistory("INSERT", this.Name, "NM");
+                this.Parent.Controls.Add((Control)GALREVANFlowNav.getEqualPageObject("GALREVANGeneralInfo"));
+                this.Parent.Controls[this.Name].Dispose();
+            };
+            this.Controls.Add(cmdJALVOTIXSaveandContinue);
+        }
+    }
     public class GALREVANRPD41228 : ZentaNexBlankScreen { }
     public class GALREVANRPD41317 : ZentaNexBlankScreen { }
     public class GALREVANRPD41334 : ZentaNexBlankScreen { }
