@@ -169,6 +169,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FormsAreWrittenFromTheFiguresTheDeductionsPageSavedLast()
+        {
+            NewReturn("005567897");
+            new GALREVANAuditCalculations().CalculateSTNMReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVANDeductions", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtNMOrganDonRelExp").JALVOTIXText = "3500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            foreach (string strKey in new[] { "PITADJ", "PIT1" })
+            {
+                using (PdfDocument objPdf = PdfDocument.Open(new BrasaNoReturnSummary(strKey, "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
+                    Assert.Contains("3,500", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+            }
+        }
+
+        [Fact]
         public void FormPIT1IsWrittenWithTheReturnsValues()
         {
             NewReturn("005567894");

@@ -86,9 +86,10 @@ namespace NorsaVo.ZentaNex.BrasaNo
         {
         }
 
-        /// <summary>Writes the form of the key; the parent "id#form#name#SSN" is not needed by the NM forms.</summary>
+        /// <summary>Recalculates the return, then writes the form of the key; the parent "id#form#name#SSN" is not needed by the NM forms.</summary>
         public BrasaNoReturnSummary(string strPdfKey, string strParentInfo)
         {
+            new GALREVANAuditCalculations().CalculateSTNMReturn();
             string strKey = strPdfKey.Trim().ToUpper();
             if (strKey == mstrAmended[0])
             {
