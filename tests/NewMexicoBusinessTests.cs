@@ -157,6 +157,8 @@ namespace NorsaVo.Tests
             string strReturn = NewReturn("insert into ccorp_label where ccorp_ein='851234568' & ccorp_name='SANDIA COPPER WORKS INC'",
                 "insert into nm_corp_ixreria_console where nm_corp_name='SANDIA MINING LLC' & nm_elrevan_franchise_tax='50'");
             Form frmMain = Open("CalviTix.CalviTixIXRERIA1PG1", strReturn);
+            // Members are kept for a combined or consolidated return: "3-Federal consolidated group".
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboNmIxreria1IncMethod").SelectedIndex = 3;
             int intErrors = 0;
             WithDialogs(f =>
             {
@@ -174,6 +176,22 @@ namespace NorsaVo.Tests
             Assert.True(intErrors > 0);
             Assert.Equal(50, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select nm_elrevan_franchise_tax from nm_corp_ixreria_console where nm_corp_name='RIO GRANDE SMELTING CO'").Rows[0][0].ToString()));
             Assert.Equal(2, Find<DataGridView>(frmMain, "dGVCIT1").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Cit1PageOneMembersButtonsLieInTheirGroupWhereAClickReachesThem()
+        {
+            Form frmMain = Open("CalviTix.CalviTixIXRERIA1PG1", NewReturn("insert into ccorp_label where ccorp_ein='851234568' & ccorp_name='SANDIA COPPER WORKS INC'"));
+            GroupBox gbxMembers = Find<GroupBox>(frmMain, "gbxIXRERIA1");
+            foreach (string strButton in new[] { "cmdIXRERIA1Add", "cmdIXRERIA1Edit", "cmdIXRERIA1Delete" })
+            {
+                foreach (Control cmdButton in gbxMembers.Controls.Find(strButton, true))
+                {
+                    System.Drawing.Point ptCentre = new System.Drawing.Point(cmdButton.Left + cmdButton.Width / 2, cmdButton.Top + cmdButton.Height / 2);
+                    Assert.True(gbxMembers.ClientRectangle.Contains(ptCentre) && gbxMembers.GetChildAtPoint(ptCentre) == cmdButton && cmdButton.Text != "", strButton);
+                }
+            }
             frmMain.Dispose();
         }
 
