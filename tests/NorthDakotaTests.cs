@@ -111,6 +111,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void WrittenResourcesCaptionAControlByItsNameInWordsAndAnErrorLabelStartsEmpty()
+        {
+            string strReturn = SampleReturn("NDSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORNativeUS", strReturn);
+            Assert.Equal("", frmMain.Controls.Find("lblErrMsg", true).First().Text);
+            frmMain.Dispose();
+            frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORDirectRefund", strReturn);
+            Assert.Equal("Nd Iat Trans Ind", frmMain.Controls.Find("chkNdIatTransInd", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ReciprocityFilerGetsTheWithholdingBackAndAPartYearFilerPaysTheNorthDakotaShare()
         {
             SampleReturn("NDSAMPLE");
