@@ -30,6 +30,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheSampleReturnShowsItsTaxAfterTheFederalLimitAndItsW2Withholding()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "Returns");
+            File.Copy(Path.Combine(strReturns, "NESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            new BRINERENAuditCalculations().CalculateSTNEReturn();
+            // The 2,467 of Nebraska tax stays under the 5,056 of federal tax; the two W-2s withheld 2,900.
+            Assert.Equal("2467|2900|433", string.Join("|", new[] { "ne_sub_ln27_ln18", "ne_tot_payments", "ne_refund" }.Select(strColumn => XMLFormConnect.XMLQuery("select " + strColumn + " from ne_1040N").Rows[0][0].ToString())));
+        }
+
+        [Fact]
         public void TheCalculationRunsAndAllFormsAreWrittenWithItsLines()
         {
             NewReturn();
