@@ -70,6 +70,28 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void SaveAndContinueWalksFromResidencyToTheFormsPageWithNoScheduleB()
+        {
+            NewReturn("005567896");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            System.Collections.Generic.List<string> lstWalked = new System.Collections.Generic.List<string>();
+            while (ctlPages[ctlPages.Count - 1].Name != "GALREVANPDFForms" && !lstWalked.Contains(ctlPages[ctlPages.Count - 1].Name))
+            {
+                lstWalked.Add(ctlPages[ctlPages.Count - 1].Name);
+                Control[] cmdSave = ctlPages[ctlPages.Count - 1].Controls.Find("cmdJALVOTIXSaveandContinue", true);
+                Assert.True(cmdSave.Length > 0, lstWalked.Last() + " has no Save & Continue");
+                ((Infragistics.Win.Misc.UltraButton)cmdSave[0]).PerformClick();
+                Application.DoEvents();
+            }
+            Assert.Equal("GALREVANPDFForms", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal(new[] { "JalneViartyearInfo", "GALREVANResidentInfo", "GALREVANEXT", "GALREVANGeneralInfo" }, lstWalked.Take(4));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void AdditionsAreCheckedSavedAndRecalculated()
         {
             NewReturn("005567892");
@@ -144,6 +166,25 @@ namespace NorsaVo.Tests
             XMLFormConnect.XMLQuery("insert into nm_pitB where nm_wages_salaries_tips='42000' & nm_oth_inc='0'");
             new GALREVANAuditCalculations().CalculateSTNMReturn();
             Assert.Equal("1578", XMLFormConnect.XMLQuery("select nm_tax from nm_pit1").Rows[0][0]);
+        }
+
+        [Fact]
+        public void FormsAreWrittenFromTheFiguresTheDeductionsPageSavedLast()
+        {
+            NewReturn("005567897");
+            new GALREVANAuditCalculations().CalculateSTNMReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVANDeductions", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtNMOrganDonRelExp").JALVOTIXText = "3500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            foreach (string strKey in new[] { "PITADJ", "PIT1" })
+            {
+                using (PdfDocument objPdf = PdfDocument.Open(new BrasaNoReturnSummary(strKey, "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
+                    Assert.Contains("3,500", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+            }
         }
 
         [Fact]
