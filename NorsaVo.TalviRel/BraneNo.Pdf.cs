@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.IO;
 using PDFlib_dotnet;
 
@@ -66,7 +67,7 @@ namespace NorsaVo.TalviRel
                 {
                     dblLineY = NextSummaryLine(objPDF, intFont, dblLineY);
                     objPDF.show_xy(strLines[intLine, 0], 50, dblLineY);
-                    objPDF.show_boxed(SummaryLineValue(strValue), 560, dblLineY, 0, 0, "right", "");
+                    objPDF.show_boxed(SummaryLineValue(strLines[intLine, 0], strValue), 560, dblLineY, 0, 0, "right", "");
                     dblLineY -= 20;
                 }
             }
@@ -94,9 +95,16 @@ namespace NorsaVo.TalviRel
             return 740;
         }
 
-        /// <summary>A summary line's value: an amount in whole dollars, text as it stands.</summary>
-        private static string SummaryLineValue(string strValue)
+        /// <summary>
+        /// A summary line's value: an amount in whole dollars; text, an identifying number and a year as they stand.
+        /// </summary>
+        private static string SummaryLineValue(string strLabel, string strValue)
         {
+            if (Regex.IsMatch(strLabel, @"(?i)number|\bSSN\b|\bEIN\b|identif") && Regex.IsMatch(strValue, @"^\d+$")
+                || Regex.IsMatch(strLabel, @"(?i)\byear\b") && Regex.IsMatch(strValue, @"^\d{4}$"))
+            {
+                return strValue;
+            }
             try
             {
                 return SummaryFieldFmtAmount(strValue);
