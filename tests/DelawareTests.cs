@@ -55,6 +55,86 @@ namespace NorsaVo.Tests
             Assert.True(File.Exists(strFile));
         }
 
+        /// <summary>The shell on a copy of data/Returns/DESAMPLE (joint, federal AGI 70,800: a $793 refund), its ind_label_state row raised to st_page_id.</summary>
+        private static Form OpenSample(string strPageId)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "DESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("update ind_label_state set st_page_id='" + strPageId + "' where state='DE'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DE.PRIRELOR", strReturn);
+            frmMain.Show();
+            Settle();
+            return frmMain;
+        }
+
+        /// <summary>The page the shell shows now.</summary>
+        private static Control CurrentPage(Form frmMain)
+        {
+            Control.ControlCollection ctlPages = ((SplitContainer)frmMain.Controls.Find("SplitFedInputScrPreview", true).First()).Panel2.Controls;
+            return ctlPages[ctlPages.Count - 1];
+        }
+
+        private static void SaveAndContinue(Control ctlPage)
+        {
+            Control ctlSave = ctlPage.Controls.Find("cmdJALVOTIXSaveandContinue", true).First();
+            ctlSave.GetType().GetMethod("PerformClick").Invoke(ctlSave, null);
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void InterviewWalksFromResidencyToTheFormsPageOpeningEachMenuOnTheWay()
+        {
+            Form frmMain = OpenSample("");
+            string strPages = "";
+            for (int i = 0; i < 30; i++)
+            {
+                Control ctlPage = CurrentPage(frmMain);
+                strPages += ctlPage.Name + " ";
+                if (ctlPage.Name == "PRIRELORPDFForms" || ctlPage.Controls.Find("cmdJALVOTIXSaveandContinue", true).Length == 0)
+                {
+                    break;
+                }
+                SaveAndContinue(ctlPage);
+            }
+            Assert.Contains("PRIRELORTaxSummary", strPages);
+            Assert.Contains("PRIRELORPDFForms", strPages);
+            Assert.All(((ToolStrip)frmMain.Controls.Find("msStateHeader", true).First()).Items.Cast<ToolStripItem>(), tsiMenu => Assert.True(tsiMenu.Enabled, tsiMenu.Name));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ExtensionPagesSaveAndContinueScrollsIntoViewAndGoesOn()
+        {
+            Form frmMain = OpenSample("41");
+            ToolStripMenuItem tsiGeneral = (ToolStripMenuItem)((ToolStrip)frmMain.Controls.Find("msStateHeader", true).First()).Items["infrStGeneral"];
+            tsiGeneral.DropDownItems["llblExtension"].PerformClick();
+            Application.DoEvents();
+            ScrollableControl ctlPage = (ScrollableControl)CurrentPage(frmMain);
+            Control ctlSave = ctlPage.Controls["cmdJALVOTIXSaveandContinue"];
+            ctlPage.ScrollControlIntoView(ctlSave);
+            Assert.True(ctlPage.ClientRectangle.Contains(ctlSave.Bounds), ctlSave.Bounds + " outside " + ctlPage.ClientRectangle);
+            SaveAndContinue(ctlPage);
+            Assert.Equal("PRIRELORContributions", CurrentPage(frmMain).Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PensionExclusionSavedIsTakenInByTheRefundMeter()
+        {
+            Form frmMain = OpenSample("");
+            Control ctlPanel = CurrentPage(frmMain).Parent;
+            ctlPanel.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORPensionExclusion());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtPriDePensionRetExcl", true).First()).JALVOTIXText = "2000";
+            SaveAndContinue(CurrentPage(frmMain));
+            // 2,000 less Delaware AGI: 62,300 taxable, tax 3,095 less 220 personal credits, 3,800 paid.
+            Assert.Equal("68800", XMLFormConnect.XMLQuery("select de_agi_pri from de_pri_200_01").Rows[0][0].ToString());
+            Assert.Equal("$925", frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void TaxFollowsTheRateScheduleAndANonresidentFiles20002()
         {

@@ -766,6 +766,7 @@ namespace NorsaVo.ZentaNex.DE
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.pnlWarning);
             this.Controls.Add(this.pnlMain);

@@ -150,7 +150,6 @@ namespace NorsaVo.ZentaNex.DE
             // Saving and navigating happen only after both amounts pass the limit checks.
             if (!mblnErrFlag)
             {
-                this.CalculateRefundMeter();
                 // The session history entry is written before leaving, so the Back button on the
                 // next page can return here.
                 XMLConnect.manageSessionHistory("INSERT", "PRIRELORPensionExclusion", "DE");
@@ -167,6 +166,8 @@ namespace NorsaVo.ZentaNex.DE
                     // value left from an earlier filing status is not kept.
                     XMLConnect.XMLQuery("update de_sp_200_01 set " + "de_pension_ret_excl_sp = " + "''");
                 }
+                // The meter is recalculated once the amounts are saved, so it takes them in.
+                this.CalculateRefundMeter();
 
                 PRIRELORf329Ind stdef329 = new PRIRELORf329Ind();
                 stdef329.Location = new System.Drawing.Point(0, 0);
