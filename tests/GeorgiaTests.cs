@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -75,6 +76,18 @@ namespace NorsaVo.Tests
             objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(objHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(objNode, MouseButtons.Left, 1, 0, 0) });
             Application.DoEvents();
+        }
+
+        private static IEnumerable<Control> Descendants(Control ctlParent)
+        {
+            foreach (Control ctlChild in ctlParent.Controls)
+            {
+                yield return ctlChild;
+                foreach (Control ctlInner in Descendants(ctlChild))
+                {
+                    yield return ctlInner;
+                }
+            }
         }
 
         private static string PdfText(string strFile)
@@ -167,6 +180,26 @@ namespace NorsaVo.Tests
             Assert.Equal("0", XMLFormConnect.XMLQuery("select st_incomplete_ind from ind_label_state where state='GA'").Rows[0][0].ToString());
             // The page lists the forms of Georgia's own forms list (OBTABEXFiledFormsList, named after its forms page).
             Assert.StartsWith("GA500#GASCH1", XMLFormConnect.XMLQuery("select StateFormsList from ind_label_state where state='GA'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void InterviewFormsPageLinksEveryListedFormToItsPdfOfItsLines()
+        {
+            string strFolder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "258147369");
+            if (System.IO.Directory.Exists(strFolder))
+            {
+                System.IO.Directory.Delete(strFolder, true);
+            }
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXPDFForms", NewReturn());
+            Label lblGa = Descendants(frmMain).OfType<Label>().First(lbl => lbl.Text == "GA Return");
+            Label[] lblForms = lblGa.Parent.Controls.OfType<Label>().SkipWhile(lbl => lbl != lblGa).Skip(1).ToArray();
+            Assert.Equal(new[] { "GA 500", "GA 500 SCH1", "GA PY_FY WKSHT", "GA RET WKSHT", "GA 8453" }, lblForms.Select(lbl => lbl.Text));
+            Assert.All(lblForms, lbl => Assert.True(lbl.Tag != null, lbl.Text + " has no PDF"));
+            // Alabama's 150 on 5,000 of income; the 8453's tax and prepayments (3,500 withheld and 400 estimated).
+            Assert.Contains("Tax paid to the other state 150", PdfText(lblForms[2].Tag.ToString()));
+            Assert.Contains("Low income credit: persons 3", PdfText(lblForms[3].Tag.ToString()));
+            Assert.Contains("Tax 3,336 Total prepayment credits 3,900", PdfText(lblForms[4].Tag.ToString()));
             frmMain.Dispose();
         }
 

@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.BrariRa
     /// then writes the form-key list back to ind_label_state and flushes it to file. Callers read
     /// the results through StateFiledTvwNodeList and StateFiledFormsList.
     /// </summary>
-    class OBTABEXFiledFormsList
+    public class OBTABEXFiledFormsList
     {
         #region "VARIABLE DECLARATION"
         double dblGaOthTaxCdt = 0;
