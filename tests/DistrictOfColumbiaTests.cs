@@ -80,6 +80,46 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void InterviewTaxSummaryShowsTheOverpayment()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Application.DoEvents();
+            // $3,100 withheld less the $2,893 tax.
+            Assert.Equal("207", Stored("dc_elrevan_overpaid", "dc_40"));
+            Assert.Equal("Overpayment", Find<Label>(frmShell, "lblOverpaidTaxdue").Text);
+            Assert.Equal("$207", Find<Label>(frmShell, "lblOverpaidTaxdueVal").Text);
+            frmShell.Dispose();
+        }
+
+        [Fact]
+        public void D40ESSavedInTheHubIsListedAndWrittenWithItsVouchers()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlD40ES = OpenInHub(frmHub, "D40ES");
+            Find<CheckBox>(ctlD40ES, "chkdc_D40ES_ind").Checked = true;
+            Find<UltraComboEditor>(ctlD40ES, "cbodc_est_mon_qrtr1").SelectedIndex = 4;
+            Find<UltraComboEditor>(ctlD40ES, "cbodc_est_day_qrtr1").SelectedIndex = 15;
+            Find<UltraComboEditor>(ctlD40ES, "cbodc_est_year_qrtr1").SelectedIndex = 2;
+            Find<Control>(ctlD40ES, "txtdc_est_elrevan_qrtr1").Text = "500";
+            Click(ctlD40ES, "cmdDCD40ESSave");
+            DataRow drD40ES = new NORRILIAFiledFormsList().StateFiledFormsList().Rows.Cast<DataRow>().Single(dr => dr["PdfKey"].ToString() == "D40ES");
+            Assert.Equal("dc_40es.pdf", drD40ES["TargetLink"]);
+            string strPdf = new QuataZaReturnSummary("D40ES", "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar);
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+                Assert.Contains("VOUCHER 1 500", strText);
+                Assert.Contains("VOUCHER 1 PAID 04/15/", strText);
+                Assert.DoesNotContain("TAXABLE INCOME", strText);
+            }
+            frmHub.Dispose();
+        }
+
+        [Fact]
         public void D40SavedInTheHubIsCalculatedIntoTheRefundMeterAndShownAgain()
         {
             Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
@@ -347,6 +387,33 @@ namespace NorsaVo.Tests
             XMLFormConnect.XMLQuery("insert into dc_override where table_name='dc_40' & field_name='dc_subtraction_fr_SchI' & parent_id='1001' & override_elrevan='1000'");
             new NORRILIAAuditCalculations().CalculateCALDELORReturn();
             Assert.Equal("55300", Stored("dc_adj_gross_inc"));
+        }
+
+        [Fact]
+        public void NoncustodialParentsEitcAndScheduleHsCreditAreRefundedAndTheirOverridesWin()
+        {
+            NewReturn("insert into ind_filing_status where filing_status='single'", "insert into customer where relation='P' & ssn='123456789' & birthyear='1980'",
+                "insert into ind_label_state where state='DC' & state_filing_ind='0'",
+                "insert into ind_income where line7_WagesSalTip='15000'", "insert into ind_agincome where tot_adj_gross_inc='15000'",
+                "insert into dc_40 where dc_inc_tax_withheld='300'");
+            new NORRILIAAuditCalculations().CalculateCALDELORReturn();
+            // 15,000 less 4,000 and 1,675: 9,325 taxed at 4%, 373; 300 withheld.
+            Assert.Equal(new[] { "373", "0", "73" }, new[] { Stored("dc_tax"), Stored("dc_refund"), Stored("dc_amount_owe") });
+            // The refund meter's line: the amount owed, with no refund line beside it.
+            Assert.Equal("AMOUNT YOU OWE 73", string.Join(" ", new NORRILIAAuditCalculations().ReturnStateSummary().Rows.Cast<DataRow>().Last().ItemArray));
+            Assert.DoesNotContain(new NORRILIAAuditCalculations().ReturnStateSummary().Rows.Cast<DataRow>(), dr => dr["Description"].ToString() == "REFUND");
+            // Schedule N's child: 34% of 9,880 earned, 3,359, of which DC refunds 40%.
+            XMLFormConnect.XMLQuery("insert into dc_non_custodial_EITC where dc_child_ssn='123456780'");
+            // Schedule H: 20% of 7,000 rent less 300 of supplements, 1,340, beyond 3% of the unit's 15,000.
+            XMLFormConnect.XMLQuery("update dc_schedule_h set dc_prop_tax_cdt_ind='0',dc_pub_hou_dwelling='0',dc_rent_paid='7000',dc_rent_supplements='300'");
+            new NORRILIAAuditCalculations().CalculateCALDELORReturn();
+            Assert.Equal(new[] { "1344", "890", "2534", "2161", "15000", "1" }, new[] { Stored("dc_oth_refund_cdt"), Stored("dc_prop_tax_cdt"), Stored("dc_total_payments"),
+                Stored("dc_refund"), Stored("dc_tot_fed_agi", "dc_schedule_h"), Stored("dc_fed_agi_elig_ind", "dc_schedule_h") });
+            // Another in the household claims the property tax credit; the EITC overridden.
+            XMLFormConnect.XMLQuery("update dc_schedule_h set dc_prop_tax_cdt_ind='1'");
+            XMLFormConnect.XMLQuery("insert into dc_override where table_name='dc_40' & field_name='dc_oth_refund_cdt' & parent_id='1001' & override_elrevan='1000'");
+            new NORRILIAAuditCalculations().CalculateCALDELORReturn();
+            Assert.Equal(new[] { "1000", "0", "927" }, new[] { Stored("dc_oth_refund_cdt"), Stored("dc_prop_tax_cdt"), Stored("dc_refund") });
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 "OVERRIDE:txtdc_fed_adj_gross_income#DC 40#Federal adjusted gross income#dc_40#dc_fed_adj_gross_income#1001",
                 "OVERRIDE:txtdc_inc_tax_withheld#DC 40#DC income tax withheld#dc_40#dc_inc_tax_withheld#1001",
                 "OVERRIDE:txtdc_oth_non_refund_cred#DC 40#Non-refundable credits#dc_40#dc_oth_non_refund_cred#1001",
-                "OVERRIDE:txtdc_oth_refund_cdt#DC 40#Other refundable credits#dc_40#dc_oth_refund_cdt#1001",
+                "OVERRIDE:txtdc_oth_refund_cdt#DC 40#Earned income tax credit#dc_40#dc_oth_refund_cdt#1001",
                 "OVERRIDE:txtdc_part_year_res#DC 40#Part-year residents: income while not a DC resident#dc_40#dc_part_year_res#1001",
                 "OVERRIDE:txtdc_prop_tax_cdt#DC 40#Property tax credit from Schedule H#dc_40#dc_prop_tax_cdt#1001",
                 "OVERRIDE:txtdc_subtraction_fr_SchI#DC 40#Subtractions from DC Schedule I#dc_40#dc_subtraction_fr_SchI#1001",
