@@ -82,8 +82,11 @@ namespace NorsaVo.Tests
 
             // The District's amended forms page is its forms page under another name; both write the forms they list.
             strReturn = OpenSample("DCSAMPLE");
+            string strFolder = Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", XMLConnect.XMLQuery("select ssn from customer where relation='P'").Rows[0]["ssn"].ToString());
+            foreach (string strPdf in Directory.Exists(strFolder) ? Directory.GetFiles(strFolder, "*dc_40.pdf") : new string[0])
+                File.Delete(strPdf);
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIAAMDPDFForms", strReturn);
-            Assert.Contains(ListedForms(frmMain, "DC"), strForm => strForm.StartsWith("Form D-40"));
+            Assert.Contains("Form D-40 (link)", ListedForms(frmMain, "DC"));
             frmMain.Dispose();
         }
 
