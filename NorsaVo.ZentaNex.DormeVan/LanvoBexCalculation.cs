@@ -2,7 +2,7 @@
 // (namespace NorsaVo.ZentaNex.DormeVan, loaded as JALVOTIXClassLibraries/NorsaVo.ZentaNex.DormeVan.dll, as the
 // hub names it; no file of the tree holds them, nor the form templates). The calculation works the IT-204's
 // income, deductions and balance sheet totals from what the hub's screens keep (the lines its refund meter
-// reads); each form is one page of its lines in the return's folder.
+// reads); each form is one page of its lines and the rows it lists (a K-1 one a partner) in the return's folder.
 using System;
 using System.Collections.Specialized;
 using System.Data;
@@ -115,6 +115,29 @@ namespace NorsaVo.ZentaNex.DormeVan
             { "SELVIRIA04", "Total assets, beginning of year", "ny_buss_it_204", "ny_204_total_assetsb" },
             { "SELVIRIA04", "Total assets, end of year", "ny_buss_it_204", "ny_204_total_assetsd" },
             { "SELVIRIA04", "Total liabilities and capital, end of year", "ny_buss_it_204", "ny_204_tot_liab_capd" },
+            { "SELVIRIA04LL", "New York source gross income", "ny_buss_selviria04ll", "ny_src_inc_colb" },
+            { "SELVIRIA04LL", "LLC/LLP filing fee", "ny_buss_selviria04ll", "ny_llc_llp_fee" },
+            { "SELVIRIA04LL", "LLC disregarded entity filing fee", "ny_buss_selviria04ll", "ny_llc_disreg_ent_fee" },
+            { "Y204", "Tangible personal property rented from others, column A", "ny_pship_y204", "ny_tan_per_pro_rent_a" },
+            { "Y204", "Tangible personal property rented from others, column B", "ny_pship_y204", "ny_tan_per_pro_rent_b" },
+            { "Y204", "Partnership's net earnings from self-employment", "ny_pship_y204", "ny_pship_total_earn" },
+            { "Y204", "Net earnings from self-employment allocated to Yonkers", "ny_pship_y204", "ny_pship_yonk_earn" },
+            { "IT370PF", "Sales and use tax", "ny_it_370pf", "ny_it370pf_sales" },
+            { "IT370PF", "Total payment", "ny_it_370pf", "ny_it370pf_totpymt" },
+            { "DTF686", "Total number of federal Forms 8886 attached", "ny_dtf686", "ny_tot_num_8886" },
+            { "DTF686", "Total number of Forms DTF-686 attached", "ny_dtf686", "ny_tot_num_686att" },
+        };
+
+        /// <summary>The rows each multi-entry form lists, one a line: key, heading, table, columns (comma-separated).</summary>
+        private static readonly string[,] mstrarrRows =
+        {
+            { "SELVIRIA04IP", "Partner   Identifying number   Ordinary business income   Guaranteed payments", "ny_k1_form_1065",
+                "ny_f1065_part_name,ny_f1065_part_in,ny_f1065_ord_income,ny_f1065_guaranteed_pmt" },
+            { "SELVIRIA04CP", "Corporate partner   Identifying number   Capital contributed   Withdrawals and distributions   Ending capital account", "ny_selviria04_cp",
+                "ny_f1065_part_name,ny_f1065_part_in,ny_capt_contr_dur_yr,ny_withdraw_and_distr,ny_end_capital_acct" },
+            { "SELVIRIA041", "Investment capital", "ny_2041_inv_cap", "ny_2041_des_asset" },
+            { "IT602", "Name   Contributions to EZ community development projects   Tax   Credits applied before this credit", "ny_it602",
+                "ny_pship_emp_name,ny_pship_elrevan_cont,ny_pship_tax,ny_pship_crdt_apply" },
         };
 
         private StringCollection mstrcolForms = new StringCollection();
@@ -146,7 +169,7 @@ namespace NorsaVo.ZentaNex.DormeVan
 
         private static string WriteForm(string[] strForm)
         {
-            return BusinessFormPage.Write(strForm, mstrarrLines, "select partnership_EIN,partnership_name from pship_label");
+            return BusinessFormPage.Write(strForm, mstrarrLines, mstrarrRows, "select partnership_EIN,partnership_name from pship_label");
         }
     }
 
@@ -171,11 +194,14 @@ namespace NorsaVo.ZentaNex.DormeVan
         }
     }
 
-    /// <summary>A New York business form in its plainest working form: one page of its lines in the return's folder.</summary>
+    /// <summary>A New York business form in its plainest working form: one page of its lines and the rows it lists in the return's folder.</summary>
     internal static class BusinessFormPage
     {
-        /// <summary>Writes the form's lines ({ form key, label, table, column }) for the entity the query gives (EIN, name); returns the file.</summary>
-        internal static string Write(string[] strForm, string[,] strAllLines, string strEntityQuery)
+        /// <summary>
+        /// Writes the form's lines ({ form key, label, table, column }) and, under their heading, the rows of its tables
+        /// ({ form key, heading, table, columns }: one row a line) for the entity the query gives (EIN, name); returns the file.
+        /// </summary>
+        internal static string Write(string[] strForm, string[,] strAllLines, string[,] strAllRows, string strEntityQuery)
         {
             int intCount = 0;
             for (int i = 0; i < strAllLines.GetLength(0); i++)
@@ -187,11 +213,19 @@ namespace NorsaVo.ZentaNex.DormeVan
                 strLines[j, 0] = strAllLines[i, 1]; strLines[j, 1] = strAllLines[i, 2]; strLines[j, 2] = strAllLines[i, 3];
                 j++;
             }
+            System.Text.StringBuilder sbText = new System.Text.StringBuilder();
+            for (int i = 0; i < strAllRows.GetLength(0); i++)
+            {
+                if (strAllRows[i, 0] != strForm[0]) continue;
+                sbText.Append(strAllRows[i, 1]).Append('\n');
+                foreach (DataRow drRow in XMLFormConnect.XMLQuery("select " + strAllRows[i, 3] + " from " + strAllRows[i, 2]).Rows)
+                    sbText.Append(string.Join("   ", Array.ConvertAll(drRow.ItemArray, o => o.ToString().Trim()))).Append('\n');
+            }
             DataTable dtEntity = XMLFormConnect.XMLQuery(strEntityQuery);
             bool blnHasEntity = dtEntity.Rows.Count > 0 && dtEntity.Columns.Count > 1;
             string strEIN = blnHasEntity ? dtEntity.Rows[0][0].ToString().Trim() : "";
             string strName = blnHasEntity ? dtEntity.Rows[0][1].ToString().Trim() + "   EIN " + strEIN : "";
-            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "New York " + strForm[3], strName, strLines, "");
+            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "New York " + strForm[3], strName, strLines, sbText.ToString().TrimEnd());
         }
     }
 }

@@ -1,7 +1,7 @@
 // The New York fiduciary return (IT-205) calculation, forms list and forms, in their plainest working form
 // (namespace NorsaVo.ZentaNex.DormeVan, as the hub names it; no file of the tree holds them, nor the form templates).
 // The calculation works the IT-205's lines the hub's refund meter reads from what its screens keep; each form is one
-// page of its lines in the return's folder.
+// page of its lines and the rows it lists in the return's folder.
 using System;
 using System.Collections.Specialized;
 using System.Data;
@@ -103,6 +103,18 @@ namespace NorsaVo.ZentaNex.DormeVan
             { "VALVIREL205", "New York State tax withheld", "ny_form_205", "ny_state_tax_withheld" },
             { "VALVIREL205", "Refund", "ny_form_205", "ny_amount_refund" },
             { "VALVIREL205", "Amount you owe", "ny_form_205", "ny_amount_owe" },
+            { "IT370PF", "New York State income tax liability", "ny_it_370pf", "ny_370_nys_inc_lia" },
+            { "IT370PF", "New York City income tax liability", "ny_it_370pf", "ny_370_nyc_inc_lia" },
+            { "IT370PF", "Yonkers income tax liability", "ny_it_370pf", "ny_370_yon_inc_lia" },
+            { "IT370PF", "Sales and use tax due", "ny_it_370pf", "ny_370_sal_tax_due" },
+            { "IT370PF", "Total income tax already paid", "ny_it_370pf", "ny_370_tot_inc_tax" },
+            { "IT370PF", "Total payment", "ny_it_370pf", "ny_it370pf_totpymt" },
+        };
+
+        /// <summary>The rows each multi-entry form lists, one a line: key, heading, table, columns (comma-separated).</summary>
+        private static readonly string[,] mstrarrRows =
+        {
+            { "VALVIREL205A", "Property   Sales price   Cost or other basis", "ny_205A_sch8_property", "descrip,sell_price,buy_price" },
         };
 
         private StringCollection mstrcolForms = new StringCollection();
@@ -130,7 +142,7 @@ namespace NorsaVo.ZentaNex.DormeVan
 
         private static string WriteForm(string[] strForm)
         {
-            return BusinessFormPage.Write(strForm, mstrarrLines, "select estate_trust_ein,estate_trust_name from f1041_label");
+            return BusinessFormPage.Write(strForm, mstrarrLines, mstrarrRows, "select estate_trust_ein,estate_trust_name from f1041_label");
         }
     }
 

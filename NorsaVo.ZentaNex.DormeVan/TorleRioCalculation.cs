@@ -4,7 +4,7 @@
 // what the hub's pages keep: the fixed dollar minimum (from the New York receipts), the business income base tax,
 // the tax credits, the prepayments (the installments, the extension payment, the overpayments credited and the CT-5
 // prepayments dialog), the penalties and the voluntary contributions, and so the balance due or the overpayment
-// (the lines its refund meter reads). Each form is one page of its lines in the return's folder.
+// (the lines its refund meter reads). Each form is one page of its lines and the rows it lists in the return's folder.
 using System;
 using System.Collections.Specialized;
 using System.Data;
@@ -150,6 +150,56 @@ namespace NorsaVo.ZentaNex.DormeVan
             { "CT400", "Second installment, business tax", "ny_ct400", "ny_ct400_sec_ins_ft" },
             { "CT400", "Third installment, business tax", "ny_ct400", "ny_ct400_thd_ins_ft" },
             { "CT400", "Fourth installment, business tax", "ny_ct400", "ny_ct400_fou_ins_ft" },
+            { "CT3A", "Federal consolidated taxable income of the combined group", "ny_ct3a", "ny_fed_con_tax_inc" },
+            { "CT3A", "Additions to federal CTI", "ny_ct3a", "ny_addition_cti" },
+            { "CT3A", "Subtractions from federal CTI", "ny_ct3a", "ny_subtract_cti" },
+            { "CT3A", "Investment and other exempt income", "ny_ct3a", "ny_inv_oth_exe_inc" },
+            { "CT3A", "NOL deduction", "ny_ct3a", "ny_nol_deduction" },
+            { "CT3A", "New York receipts", "ny_ct3a", "ny_receipt" },
+            { "CT3A", "Total assets from federal return", "ny_ct3a", "ny_tot_asset" },
+            { "CT3M", "Net franchise tax", "ny_ct3m4m", "ny_net_franchise_tax" },
+            { "CT3M", "MTA surcharge", "ny_ct3m4m", "ny_mta_surcharge" },
+            { "CT3M", "Total prepayments", "ny_ct3m4m", "ny_tot_prepayments" },
+            { "CT3M", "Overpayment to be refunded", "ny_ct3m4m", "ny_overpay_refund" },
+            { "CT31", "Gross investment income not apportionable to New York", "ny_ct3_1", "ny_ct3_1_grsinv_incm" },
+            { "CT31", "Dividend income from stocks actually held more than one year", "ny_ct3_1", "ny_ct3_1_div_inc" },
+            { "CT31", "Net capital gains from stocks actually held more than one year", "ny_ct3_1", "ny_ct3_1_net_capgain" },
+            { "CT31", "Gross exempt CFC income", "ny_ct3_1", "ny_ct3_1_gfc_inc" },
+            { "CT31", "Gross exempt unitary corporation dividends", "ny_ct3_1", "ny_ct3_1_untcrp_div" },
+            { "CT53", "Combined franchise tax from the worksheet", "ny_ct53", "ny_comb_franch_tax" },
+            { "CT53", "Prepayments of combined franchise tax and minimum tax", "ny_ct53", "ny_prepay_franch_min_tax" },
+            { "CT53", "Combined MTA surcharge from the worksheet", "ny_ct53", "ny_comb_mta_sur" },
+            { "CT53", "Prepayments of combined MTA surcharge", "ny_ct53", "ny_prepay_mta_sur" },
+            { "CT59", "Tax from worksheet", "ny_ct59", "ny_tax_wrsh_elrevan" },
+            { "CT59", "Prepayments of tax", "ny_ct59", "ny_prepay_tax" },
+            { "CT59", "MTA surcharge from worksheet", "ny_ct59", "ny_mta_wrsh_elrevan" },
+            { "CT59", "Prepayments of MTA surcharge", "ny_ct59", "ny_prepay_mta" },
+            { "CT59E", "Excise tax on telecommunications services", "ny_ct59e", "ny_excise_tax_nys" },
+            { "CT59E", "Tax on the furnishing of utility services", "ny_ct59e", "ny_util_tax_nys" },
+            { "CT59E", "MTA surcharge related to telecommunication services", "ny_ct59e", "ny_excise_tax_mta" },
+            { "CT59E", "MTA surcharge on the furnishing of utility services", "ny_ct59e", "ny_util_tax_mta" },
+            { "CT13", "Taxable income before net operating loss deduction", "ny_ct13", "ny_ct13_bef_loss" },
+            { "CT13", "Other income", "ny_ct13", "ny_ct13_oth_inc" },
+            { "CT13", "Other additions", "ny_ct13", "ny_ct13_oth_add" },
+            { "CT13", "Other subtractions", "ny_ct13", "ny_ct13_oth_sub" },
+            { "CT13", "Payment with extension request", "ny_ct13", "ny_ct13_pay_elrevan" },
+            { "CT47", "Total acreage of qualified agricultural property", "ny_ct47", "ny_tot_acre_qual_agprop" },
+            { "CT47", "Eligible school district property taxes paid", "ny_ct47", "ny_elg_sch_tax_paid" },
+            { "CT47", "Total credit claimed", "ny_ct47", "ny_total_credit_claimed" },
+            { "CT47", "Unused credit to be refunded", "ny_ct47", "ny_unusd_cdt_refunded" },
+            { "CT47", "Unused credit to be credited as an overpayment", "ny_ct47", "ny_unusd_cdt_ovrpay" },
+            { "CT222", "Prior year's tax after credits", "ny_ct222", "ny_prev_fran_tax" },
+            { "CT222", "Second prior year's tax after credits", "ny_ct222", "ny_prev2_fran_tax" },
+            { "CT222", "Current year's tax", "ny_ct222", "ny_elrevan_recomp_tax" },
+            { "CT222", "Required installment, column A", "ny_ct222", "ny_req_instal_cola" },
+            { "CT222", "Required installment, column B", "ny_ct222", "ny_req_instal_colb" },
+        };
+
+        /// <summary>The rows each multi-entry form lists, one a line: key, heading, table, columns (comma-separated).</summary>
+        private static readonly string[,] mstrarrRows =
+        {
+            { "CT3A", "Members of the combined group (EIN)", "ny_ct3a_recon_aggre", "ny_recon_mem_ein" },
+            { "CT51", "Reason for the additional extension", "ny_ct51", "ny_ct51_expln" },
         };
 
         private StringCollection mstrcolForms = new StringCollection();
@@ -161,7 +211,7 @@ namespace NorsaVo.ZentaNex.DormeVan
             {
                 if (strForm[0] == strPdfKey.Trim().ToUpper())
                 {
-                    string strFile = BusinessFormPage.Write(strForm, mstrarrLines, "select ccorp_ein,ccorp_name from ccorp_label");
+                    string strFile = BusinessFormPage.Write(strForm, mstrarrLines, mstrarrRows, "select ccorp_ein,ccorp_name from ccorp_label");
                     if (strFile != "")
                         mstrcolForms.Add(strForm[1] + "#" + strFile);
                 }

@@ -113,6 +113,21 @@ namespace NorsaVo.Tests
                 Assert.Contains("211,000", strWords);
             }
         }
+
+        [Fact]
+        public void TheIT204IPListsARowAPartner()
+        {
+            NewReturn("131234570");
+            XMLFormConnect.XMLQuery("insert into ny_k1_form_1065 where ny_f1065_part_name='ANN' & ny_f1065_part_in='123456781' & ny_f1065_ord_income='60000'");
+            XMLFormConnect.XMLQuery("insert into ny_k1_form_1065 where ny_f1065_part_name='BO' & ny_f1065_part_in='123456782' & ny_f1065_ord_income='40000'");
+            string[] strForm = new LanvoBexPDFReturnSummary("SELVIRIA04IP", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strLines = objPdf.GetPage(1).GetWords().GroupBy(objWord => Math.Round(objWord.BoundingBox.Bottom)).Select(grpLine => string.Join(" ", grpLine.Select(objWord => objWord.Text))).ToArray();
+                Assert.Contains("ANN 123456781 60000", strLines);
+                Assert.Contains("BO 123456782 40000", strLines);
+            }
+        }
     }
 
     /// <summary>The New York fiduciary (IT-205) hub of part 100 (NorsaVo.ZentaNex.MINOLIX.MINOLIX), its calculation and forms.</summary>
@@ -187,6 +202,24 @@ namespace NorsaVo.Tests
             ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ucPage.Controls.Find("cboNyFirInsYear", true).First()).Value = "2023";
             miSave.Invoke(ucPage, null);
             Assert.Equal("06 15 2023", XMLFormConnect.XMLQuery("select ny_fir_ins_month,ny_fir_ins_date,ny_fir_ins_year from ny_corp_selviria105_9").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + drRow[1] + " " + drRow[2]).First());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void IT205JSavesPart1AndShowsItAgain()
+        {
+            string strReturn = NewReturn("136543214");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.SYRONOForm205J", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            frmMain.Controls.Find("txtNY205jIncReqDist", true).First().Text = "5000";
+            ((Infragistics.Win.Misc.UltraButton)frmMain.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.SYRONOForm205J", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Assert.Equal("5000.00", frmMain.Controls.Find("txtNY205jIncReqDist", true).First().Text.Trim());
             frmMain.Dispose();
         }
     }

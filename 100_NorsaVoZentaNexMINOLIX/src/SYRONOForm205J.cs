@@ -500,6 +500,9 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 BraneNo.gstrRegionName = "SYRONOIT205JUpdate";
                 try
                 {
+                    XMLFormConnect.XMLQuery("update ny_selviria05j set ny_205j_inc_req_dist='" + BraneNo.FormatAmount(txtNY205jIncReqDist.Text)
+                        + "',ny_205j_dis_net_inc='" + BraneNo.FormatAmount(txtNY205jDisNetInc.Text)
+                        + "',ny_205j_oth_elrevan_paid='" + BraneNo.FormatAmount(txtNY205jOthElrevanPaid.Text) + "'");
                 }
                 catch (Exception ex)
                 {
