@@ -47,7 +47,7 @@ namespace NorsaVo.ZentaNex.SolmeVan
             {
                 if (strForm[0] == strPdfKey.Trim().ToUpper())
                 {
-                    string strFile = WriteForm(strForm, Lines, Rows, "f1041_label", "estate_trust_ein", "estate_trust_name");
+                    string strFile = WriteForm(strForm, Lines, new string[0, 4], Rows, "f1041_label", "estate_trust_ein", "estate_trust_name");
                     if (strFile != "")
                         mstrcolForms.Add(strForm[1] + "#" + strFile);
                 }
@@ -65,8 +65,11 @@ namespace NorsaVo.ZentaNex.SolmeVan
             return strForm[0] == Forms[0][0] || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
         }
 
-        /// <summary>One page of the form's amount lines and the rows it lists, in the entity's folder (Returns\&lt;EIN&gt;\).</summary>
-        internal static string WriteForm(string[] strForm, string[,] strAllLines, string[,] strAllRows, string strEntityTable, string strEINColumn, string strNameColumn)
+        /// <summary>
+        /// One page of the form's amount lines, the lines printed as they stand (factors: key, label, table, column) and the
+        /// rows it lists, in the entity's folder (Returns\&lt;EIN&gt;\).
+        /// </summary>
+        internal static string WriteForm(string[] strForm, string[,] strAllLines, string[,] strAllFactors, string[,] strAllRows, string strEntityTable, string strEINColumn, string strNameColumn)
         {
             int intCount = 0;
             for (int i = 0; i < strAllLines.GetLength(0); i++)
@@ -79,6 +82,12 @@ namespace NorsaVo.ZentaNex.SolmeVan
                 j++;
             }
             System.Text.StringBuilder sbText = new System.Text.StringBuilder();
+            for (int i = 0; i < strAllFactors.GetLength(0); i++)
+            {
+                if (strAllFactors[i, 0] != strForm[0]) continue;
+                DataTable dtFactor = XMLFormConnect.XMLQuery("select " + strAllFactors[i, 3] + " from " + strAllFactors[i, 2]);
+                sbText.Append(strAllFactors[i, 1] + "   " + (dtFactor.Rows.Count > 0 ? dtFactor.Rows[0][0].ToString().Trim() : "")).Append('\n');
+            }
             for (int i = 0; i < strAllRows.GetLength(0); i++)
             {
                 if (strAllRows[i, 0] != strForm[0]) continue;

@@ -81,6 +81,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Il1041PageIIsGroupBoxHoldsItsLines()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", NewTrust());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "VALROVIO"), "IL1041PAGEII");
+            Control gbxMain = (Control)ucPage.GetType().GetField("gbxStateMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ucPage);
+            Control txtOtherSubtractions = Find<Control>(ucPage, "txtIl1041OthSubF");
+            Assert.Same(gbxMain, txtOtherSubtractions.Parent);
+            Assert.True(gbxMain.ClientRectangle.Contains(txtOtherSubtractions.Bounds));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Il1041ScheduleDListsTheBeneficiariesAndEditsOneInItsDialog()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", NewTrust());
@@ -164,6 +178,7 @@ namespace NorsaVo.Tests
                 Assert.Contains("118,000", strWords);
                 Assert.Contains("59,000", strWords);
                 Assert.Contains("885", strWords);
+                Assert.Contains("0.5", strWords);
             }
         }
 

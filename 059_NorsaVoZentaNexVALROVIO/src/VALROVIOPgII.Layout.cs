@@ -1,7 +1,7 @@
 // Page II's InitializeComponent, whose own piece is not in the tree: it creates the controls the page declares
 // (VALROVIOPgII.Designer.cs) in the plainest way, runs the designer pieces that set them (parts 2 to 4), gives the
 // editors those pieces leave without one their scratch-pad button, and puts the controls they place nowhere in the
-// page's main group box.
+// page's main group box, which takes the page's size.
 namespace NorsaVo.ZentaNex.VALROVIO
 {
     public partial class VALROVIOPgII
@@ -133,6 +133,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
             this.lblRtrPlan = new System.Windows.Forms.LinkLabel();
             this.gbxStateMain.SuspendLayout();
             this.SuspendLayout();
+            this.gbxStateMain.Location = new System.Drawing.Point(5, 2);
+            this.gbxStateMain.Size = new System.Drawing.Size(615, 660);
             InitializeComponentPart2();
             InitializeComponentPart3();
             InitializeComponentPart4();
