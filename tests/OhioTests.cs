@@ -122,6 +122,21 @@ namespace NorsaVo.Tests
             }
         }
 
+        /// <summary>The hub hands its city calculation to part 103's engine: the Toledo return filed is worked as the hub opens.</summary>
+        [Fact]
+        public void TheHubRunsTheCalculationOfEachCityFiled()
+        {
+            string strReturn = NewReturn();
+            XMLFormConnect.XMLQuery("insert into w2 where employer_name='LAKE GLASS' & state1='OH' & st1_locality='TOLEDO' & st1_local_wages='40000' & st1_local_inc_tax='900'");
+            XMLFormConnect.XMLQuery("insert into oh_cityTO where oh_cityTO_miscinc='4000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            // 4,000 at 2.25% is 90, against 900 withheld: 810 refunded.
+            Assert.Equal("810", XMLFormConnect.XMLQuery("select oh_cityTO_elrevan_refund from oh_cityTO").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
             Timer tmrDialog = new Timer { Interval = 200 };

@@ -169,6 +169,11 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 {
                     CY_Acc = dtResData.Rows[0]["oh_city_acc_num"].ToString();
                 }
+                // Each city return the return files is recomputed.
+                foreach (DataRow drCity in new EVRIMEXFiledFormsList().OHCYTXFiledFormsList().Rows)
+                {
+                    CalculateSTOHCYTXReturn(drCity["City"].ToString());
+                }
             }
             catch (Exception csexcelError)
             {
