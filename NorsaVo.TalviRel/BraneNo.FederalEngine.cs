@@ -1,14 +1,19 @@
+using System;
+using System.Data;
+using System.Reflection;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace NorsaVo.TalviRel
 {
     /// <summary>
     /// Stand-in: the points where the state screens hand over to the federal return's
-    /// calculation engine and to the city return engines. Those engines (splitting joint federal
-    /// amounts between the spouses, allocating federal income to a part-year state, recomputing
-    /// the city and corporate state returns, comparing federal and state figures) are not in this
-    /// tree; these members let the state calculations run on the federal figures the return
-    /// already holds.
+    /// calculation engine and to the city return engines. The federal engine (splitting joint
+    /// federal amounts between the spouses, allocating federal income to a part-year state,
+    /// recomputing the corporate state returns, comparing federal and state figures) and the city
+    /// engines of the states other than Ohio are not in this tree; these members let the state
+    /// calculations run on the federal figures the return already holds. Ohio's city engine
+    /// (NorsaVo.ZentaNex.ZenveVik) is loaded from the program's libraries, as the shells load
+    /// their forms lists.
     /// </summary>
     public partial class BraneNo
     {
@@ -22,14 +27,30 @@ namespace NorsaVo.TalviRel
         {
         }
 
-        /// <summary>Stand-in: would recompute the city returns filed with a state.</summary>
+        /// <summary>The city engines in the tree: state, library (JALVOTIXClassLibraries), engine type, its method that recomputes the state's city returns.</summary>
+        private static readonly string[,] mstrarrCityEngines =
+        {
+            { "OH", "NorsaVo.ZentaNex.ZenveVik.dll", "NorsaVo.ZentaNex.ZenveVik.EVRIMEXAuditCalculations", "CalculateOHCYTX" },
+        };
+
+        /// <summary>Recomputes the city returns filed with a state, by its city engine; a state without one is left as it is.</summary>
         public static void fnCityCalculation(string strState)
         {
+            for (int i = 0; i < mstrarrCityEngines.GetLength(0); i++)
+            {
+                if (mstrarrCityEngines[i, 0] != strState) continue;
+                Type typEngine = Assembly.LoadFrom(gstrApplicationStartPath + "/JALVOTIXClassLibraries/" + mstrarrCityEngines[i, 1]).GetType(mstrarrCityEngines[i, 2], false, true);
+                typEngine.GetMethod(mstrarrCityEngines[i, 3], Type.EmptyTypes).Invoke(Activator.CreateInstance(typEngine), null);
+            }
         }
 
-        /// <summary>Stand-in: would recompute every city return of the return.</summary>
+        /// <summary>Recomputes the city returns of every state the return holds (ind_label_state) that has a city engine.</summary>
         public static void fnCityEntirecalculation()
         {
+            foreach (DataRow drState in XMLFormConnect.XMLQuery("select state from ind_label_state").Rows)
+            {
+                fnCityCalculation(drState["state"].ToString().Trim());
+            }
         }
 
         /// <summary>Stand-in: would recompute the state returns of a business return after its federal calculation.</summary>
