@@ -96,12 +96,11 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
-        /// A summary line's value: an amount in whole dollars; text, an identifying number and a year as they stand.
+        /// A summary line's value: an amount in whole dollars; text and an identifying number as they stand.
         /// </summary>
         private static string SummaryLineValue(string strLabel, string strValue)
         {
-            if (Regex.IsMatch(strLabel, @"(?i)number|\bSSN\b|\bEIN\b|identif") && Regex.IsMatch(strValue, @"^\d+$")
-                || Regex.IsMatch(strLabel, @"(?i)\byear\b") && Regex.IsMatch(strValue, @"^\d{4}$"))
+            if (Regex.IsMatch(strLabel, @"(?i)number|\bSSN\b|\bEIN\b|identif") && Regex.IsMatch(strValue, @"^\d+$"))
             {
                 return strValue;
             }

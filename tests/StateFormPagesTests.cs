@@ -46,7 +46,6 @@ namespace NorsaVo.Tests
             OpenSample("COSAMPLE");
             string[] strDR1366 = Pages(new TalriRaReturnSummary("CO1366", "").getStateFormNames()[0])[0];
             Assert.Contains("EZI", strDR1366);
-            Assert.Contains("2022", strDR1366);
 
             OpenSample("UT1041SAMPLE");
             XMLFormConnect.XMLQuery("insert into ut_41w_part1 where ut_41w_emp_id='876543298' & ut_41w_emp_name='WASATCH BANK' & ut_41W_wthtax='700'");
