@@ -95,5 +95,25 @@ namespace NorsaVo.Tests
             Assert.Equal("4000.00", Find<Control>(Node(ucHub, "CT1041"), "txtCtOtherAddition").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void TheOtherAdditionsDescriptionTakesFocusAndIsSavedAndShownAgain()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SYRELIX");
+            Control ucPage = Node(ucHub, "CT1041");
+            Control txtDescription = Find<Control>(ucPage, "txtCtOtherAddDescri");
+            // As a Tab into the description and out of it raises them.
+            typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtDescription, new object[] { EventArgs.Empty });
+            txtDescription.Text = "BOND PREMIUM";
+            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtDescription, new object[] { EventArgs.Empty });
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Node(ucHub, "CT1041B");
+            Assert.Equal("BOND PREMIUM", Find<Control>(Node(ucHub, "CT1041"), "txtCtOtherAddDescri").Text);
+            frmMain.Dispose();
+        }
     }
 }

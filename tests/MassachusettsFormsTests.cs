@@ -47,6 +47,41 @@ namespace NorsaVo.Tests
         }
     
 
+        [Fact]
+        public void Form1sFamilyLeaveWorksheetLinkOpensItsDialog()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='ABIGAIL' & last_name='QUINCY' & ssn='014567893'");
+            XMLFormConnect.XMLQuery("insert into ind_label_state where state='MA' & state_filing_ind='0' & st_page_id='800'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalriLio.EVSATRA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => n.Text == "MA Form 1"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            LinkLabel lnkWorksheet = (LinkLabel)frmMain.Controls.Find("llblmapfmlwrk", true).First();
+            string strOpened = "";
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmEVSATRAfamilyconWksht" && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    strOpened = frmDialog.Text;
+                    frmDialog.Close();
+                }
+            };
+            tmrDialog.Start();
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lnkWorksheet, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            tmrDialog.Dispose();
+            Assert.Equal("Excess Paid Family and Medical Leave Contributions Worksheet", strOpened);
+            frmMain.Dispose();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control ctlIn)
         {
             return ctlIn.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(Descendants(ctlChild)));

@@ -24,6 +24,10 @@ namespace NorsaVo.ZentaNex.DalriLio
                 "OVERRIDE:txtMaUnemp",
                 "OVERRIDE:txtMaUseTaxDue",
                 "OVERRIDE:txtMaWagesElrevan");
+            // The family leave worksheet's link, beside the title (the other links' targets were set by the missing designer code).
+            llblmapfmlwrk.Text = "Family Leave Worksheet";
+            llblmapfmlwrk.SetBounds(610, 5, 195, 18);
+            Controls.Add(llblmapfmlwrk);
         }
     }
 }

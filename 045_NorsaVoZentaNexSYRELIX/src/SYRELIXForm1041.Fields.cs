@@ -130,9 +130,9 @@ namespace NorsaVo.ZentaNex.SYRELIX
         private UltraMaskedEdit txtCtJurisTaxPaidColb;
         private UltraMaskedEdit txtCtMinTaxCola;
         private UltraMaskedEdit txtCtMinTaxColb;
-        private UltraMaskedEdit txtCtOtherAddDescri;
+        private UltraTextEditor txtCtOtherAddDescri;
         private UltraMaskedEdit txtCtOtherAddition;
-        private UltraMaskedEdit txtCtOtherSubDescri;
+        private UltraTextEditor txtCtOtherSubDescri;
         private UltraMaskedEdit txtCtOtherSubtrac;
         private UltraMaskedEdit txtCtRefundOfInctax;
         private UltraMaskedEdit txtCtStTaxInc;
