@@ -57,7 +57,7 @@ namespace NorsaVo.Tests
             new GALRITORAuditCalculations().CalculateSTCOReturn();
             // 91,000 taxable at 4.63% is 4,213; less 150 credit is 4,063 against 2,700 paid.
             Assert.Equal("1363", GALRITORAuditCalculations.ReturnStateSummary().Select("Description='AMOUNT YOU OWE'")[0]["Amount"]);
-            Assert.Equal("0", GALRITORAuditCalculations.ReturnStateSummary().Select("Description='REFUND'")[0]["Amount"]);
+            Assert.Empty(GALRITORAuditCalculations.ReturnStateSummary().Select("Description='REFUND'"));
         }
 
         [Fact]

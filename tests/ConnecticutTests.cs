@@ -23,7 +23,9 @@ namespace NorsaVo.Tests
                 "insert into ind_label_state where state='CT' & state_filing_ind='0' & st_page_id='10'",
                 "insert into ind_agincome where tot_adj_gross_inc='84000'",
                 "insert into state_withheld where state_abbr='CT' & st_withheld='4000'",
-                "insert into ct_1040 where ct_add_incomes='1200' & ct_sub_incomes='200' & ct_estimated_credits='250'" })
+                "insert into ct_add_incomes where ct_tot_extindividend='1200'",
+                "insert into ct_sub_incomes where ct_exp_dimutal='200'",
+                "insert into ct_1040 where ct_estimated_credits='250'" })
             {
                 XMLFormConnect.XMLQuery(strInsert);
             }
@@ -94,6 +96,30 @@ namespace NorsaVo.Tests
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
             Application.DoEvents();
             Assert.Equal("DORRELIOGeneralInfo", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheInterviewWalksPastAdditionsAndSubtractionsAndTheAdditionsMoveTheAGI()
+        {
+            NewReturn("044567894");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CT.DORRELIO", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTCT");
+            ucShell.GetType().GetMethod("llblAdditionsNav_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtCtBenefShareofcfy").JALVOTIXText = "2000";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtCtLosSalctlogovbonds").JALVOTIXText = "500";
+            foreach (string strPage in new[] { "DORRELIOAdditions", "DORRELIOSubtractions" })
+            {
+                Assert.Equal(strPage, ctlPages[ctlPages.Count - 1].Name);
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+                Application.DoEvents();
+            }
+            Assert.Equal("DORRELIOUsTaxSumm", ctlPages[ctlPages.Count - 1].Name);
+            // 84,000 + 3,700 - 200 joint: 20,000 at 3% and 67,500 at 5% is 3,975, against 4,250 paid.
+            Assert.Equal("87500|275", string.Join("|", XMLFormConnect.XMLQuery("select ct_adj_income,ct_elrevan_refunded from ct_1040").Rows[0].ItemArray));
             frmMain.Dispose();
         }
     }

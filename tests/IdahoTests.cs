@@ -15,7 +15,7 @@ namespace NorsaVo.Tests
     /// <summary>Idaho's Form 40/43 forms hub of part 058 (NorsaVo.ZentaNex.CalnoLia.MELTEZA), opened from the start.</summary>
     public class IdahoTests
     {
-        /// <summary>A joint full-year return: federal AGI 76,000, additions 800, subtractions 300, ID withholding 2,600, estimates 200, 10 given to wildlife.</summary>
+        /// <summary>A joint full-year return: federal AGI 76,000, Form 39R's other additions 800 and health insurance 300, ID withholding 2,600, estimates 200, 10 given to wildlife.</summary>
         private static string NewReturn(string strSSN)
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
@@ -27,10 +27,13 @@ namespace NorsaVo.Tests
                 "insert into ind_agincome where tot_adj_gross_inc='76000'",
                 "insert into state_withheld where state_abbr='ID' & st_withheld='2600'",
                 "insert into id_43 where resstatus='40'",
-                "insert into id_40 where id_add_income='800' & id_sub_incomes='300' & id_estimated_payment='200' & id_wildlife_donate='10'" })
+                "insert into id_add_income where id_otheradd='800'",
+                "insert into id_sub_income where id_health_insurance='300'",
+                "insert into id_40 where id_estimated_payment='200' & id_wildlife_donate='10'" })
             {
                 XMLFormConnect.XMLQuery(strInsert);
             }
+            new MELTEZAAuditCalculations().CalculateSTIDReturn();
             return strReturn;
         }
 
@@ -56,7 +59,7 @@ namespace NorsaVo.Tests
             frmMain.Show();
             Application.DoEvents();
             Control ucHub = Find<Control>(frmMain, "MELTEZA");
-            Assert.Equal(new[] { "ID Form 40", "ID Form 39R" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+            Assert.Equal(new[] { "ID Form 40", "ID Form 39R", "IDVP" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
                 .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
             string[] strTags = Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => tnForm.Tag.ToString()).ToArray();
             Assert.Equal("GI=MELTEZAGeneralInfo,ID40=MELTEZA40,ID43=MELTEZA43,ID39R=MELTEZA39R,ID39NR=MELTEZA39NR,ID44=MELTEZA44,ID49ABE=MELTEZAForm49ABE,ID49=MELTEZA49,"
@@ -116,6 +119,49 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Assert.Equal("MELTEZAPartyearInfo>MELTEZAAdditions", strFirst + ">" + ctlPages[ctlPages.Count - 1].Name);
             frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TaxOwedIsShownAsOwedOnTheInterviewsMeter()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", NewReturn("518567894"));
+            frmMain.Show();
+            Application.DoEvents();
+            // 76,500 less 27,700 at 5.8% is 2,830, 10 given, against 2,800 paid.
+            Assert.Equal("AMOUNT YOU OWE $ 40", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AHealthInsuranceDeductionSavedOnTheDeductionsPageLowersTheIdahoAGI()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", NewReturn("518567895"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTID");
+            ucShell.GetType().GetMethod("llblDeductionsNav_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            Control ucPage = Find<Control>(ucShell, "MELTEZADeductions");
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucPage, "txtIdHealthInsurance").JALVOTIXText = "1300";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            // 76,000 + 800 - 1,300 is 75,500; less 27,700 at 5.8% is 2,772, 10 given, against 2,800 paid.
+            Assert.Equal("75500", XMLFormConnect.XMLQuery("select id_tot_adjgrossincome from id_40").Rows[0][0]);
+            Assert.Equal("REFUND $ 18", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form39RIsWrittenWithItsAdditionsAndSubtractions()
+        {
+            NewReturn("518567896");
+            string[] strForm = new MELTEZAPDFAuditReturnSummary("ID39R", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                Assert.Contains("Other additions 800", strText);
+                Assert.Contains("Health insurance premiums 300", strText);
+                Assert.Contains("Total subtractions 300", strText);
+            }
         }
     }
 }

@@ -62,8 +62,10 @@ namespace NorsaVo.ZentaNex.TalriRa
             DataTable dtSummary = new DataTable();
             dtSummary.Columns.Add("Description");
             dtSummary.Columns.Add("Amount");
+            string strOther = Amount("co_104", "co_amount_owed") > 0 ? "REFUND" : "AMOUNT YOU OWE";
             for (int i = 0; i < DR0104Lines.GetLength(0); i++)
-                dtSummary.Rows.Add(DR0104Lines[i, 0], Fmt(Amount("co_104", DR0104Lines[i, 1])));
+                if (DR0104Lines[i, 0] != strOther)
+                    dtSummary.Rows.Add(DR0104Lines[i, 0], Fmt(Amount("co_104", DR0104Lines[i, 1])));
             return dtSummary;
         }
 

@@ -26,6 +26,10 @@ namespace NorsaVo.ZentaNex.SelneRel
             { "REFUND", "ct_elrevan_refunded" }, { "AMOUNT YOU OWE", "ct_amount_owe" },
         };
 
+        /// <summary>The additions (ct_add_incomes) and subtractions (ct_sub_incomes) as the Additions and Subtractions pages save them.</summary>
+        private static readonly string[] mstrarrAdditions = { "ct_tot_extindividend", "ct_benef_shareofcfy", "ct_los_salctlogovbonds", "ct_sub_ctinc" };
+        private static readonly string[] mstrarrSubtractions = { "ct_exp_dimutal", "ct_t12_rrretirment", "ct_sub_spl_depr_allow", "ct_teacher_retmt_pay", "ct_sub_benef_shareofcfy", "ct_local_bonds", "ct_CHET_amount", "ct_sub_oth_elrevan" };
+
         /// <summary>Works the CT-1040 from the data file and writes its lines into ct_1040.</summary>
         public void CalculateSTCTReturn()
         {
@@ -35,7 +39,10 @@ namespace NorsaVo.ZentaNex.SelneRel
                 if (XMLConnect.XMLQuery("select ct_adj_income from ct_1040").Rows.Count == 0)
                     XMLConnect.XMLQuery("insert into ct_1040");
                 double dblFedAGI = Amount("ind_agincome", "tot_adj_gross_inc");
-                double dblAGI = Math.Max(0, dblFedAGI + Amount("ct_1040", "ct_add_incomes") - Amount("ct_1040", "ct_sub_incomes"));
+                double dblAdditions = 0, dblSubtractions = 0;
+                foreach (string strColumn in mstrarrAdditions) dblAdditions += Amount("ct_add_incomes", strColumn);
+                foreach (string strColumn in mstrarrSubtractions) dblSubtractions += Amount("ct_sub_incomes", strColumn);
+                double dblAGI = Math.Max(0, dblFedAGI + dblAdditions - dblSubtractions);
                 double dblTax = BraneNo.JALVOTIXRound(BracketTax(dblAGI, Text("ind_filing_status", "filing_status") == "joint" ? 2 : 1));
                 double dblOtherStateCredit = Math.Min(dblTax, Sum("ct_sch2", "ct_sch2_tax_paid"));
                 double dblTotalTax = dblTax - dblOtherStateCredit + Amount("ct_1040", "ct_alt_taxmin") + Sum("ct_use_tax_det", "ct_use_tax_det");
@@ -45,7 +52,7 @@ namespace NorsaVo.ZentaNex.SelneRel
                 double dblTaxDue = Math.Max(0, dblTotalTax - dblPayments);
                 double dblRefund = Math.Max(0, dblOverpaid - Amount("ct_1040", "ct_elrevan_estax2003") - Amount("ct_1040", "ct_contri_charity"));
                 double dblOwe = dblTaxDue + Amount("ct_1040", "ct_lates_penalty") + Amount("ct_1040", "ct_lates_interest") + Amount("ct_1040", "ct_interests_underpayment");
-                XMLConnect.XMLQuery("update ct_1040 set ct_fed_ad_gross='" + Fmt(dblFedAGI) + "',ct_adj_income='" + Fmt(dblAGI) + "',ct_income_tax='" + Fmt(dblTax)
+                XMLConnect.XMLQuery("update ct_1040 set ct_fed_ad_gross='" + Fmt(dblFedAGI) + "',ct_add_incomes='" + Fmt(dblAdditions) + "',ct_sub_income='" + Fmt(dblSubtractions) + "',ct_adj_income='" + Fmt(dblAGI) + "',ct_income_tax='" + Fmt(dblTax)
                     + "',ct_total_taxes='" + Fmt(dblTotalTax) + "',ct_state_withholding='" + Fmt(dblWithheld) + "',ct_total_payments='" + Fmt(dblPayments)
                     + "',ct_elrevan_overpaid='" + Fmt(dblOverpaid) + "',ct_elrevan_taowe='" + Fmt(dblTaxDue) + "',ct_elrevan_refunded='" + Fmt(dblRefund)
                     + "',ct_amount_owe='" + Fmt(dblOwe) + "'");
@@ -76,8 +83,10 @@ namespace NorsaVo.ZentaNex.SelneRel
             DataTable dtSummary = new DataTable();
             dtSummary.Columns.Add("Description");
             dtSummary.Columns.Add("Amount");
+            string strOther = Amount("ct_1040", "ct_amount_owe") > 0 ? "REFUND" : "AMOUNT YOU OWE";
             for (int i = 0; i < CT1040Lines.GetLength(0); i++)
-                dtSummary.Rows.Add(CT1040Lines[i, 0], Fmt(Amount("ct_1040", CT1040Lines[i, 1])));
+                if (CT1040Lines[i, 0] != strOther)
+                    dtSummary.Rows.Add(CT1040Lines[i, 0], Fmt(Amount("ct_1040", CT1040Lines[i, 1])));
             return dtSummary;
         }
 

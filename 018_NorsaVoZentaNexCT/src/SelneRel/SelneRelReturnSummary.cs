@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.SelneRel
         {
             { "CT1040", "Federal adjusted gross income", "ct_1040", "ct_fed_ad_gross" },
             { "CT1040", "Additions", "ct_1040", "ct_add_incomes" },
-            { "CT1040", "Subtractions", "ct_1040", "ct_sub_incomes" },
+            { "CT1040", "Subtractions", "ct_1040", "ct_sub_income" },
             { "CT1040", "Connecticut adjusted gross income", "ct_1040", "ct_adj_income" },
             { "CT1040", "Income tax", "ct_1040", "ct_income_tax" },
             { "CT1040", "Total tax", "ct_1040", "ct_total_taxes" },

@@ -82,8 +82,10 @@ namespace NorsaVo.ZentaNex.ValviNex
             DataTable dtSummary = new DataTable();
             dtSummary.Columns.Add("Description");
             dtSummary.Columns.Add("Amount");
+            string strOther = Amount("me_1040", "me_amount_owe") > 0 ? "REFUND" : "AMOUNT YOU OWE";
             for (int i = 0; i < ME1040Lines.GetLength(0); i++)
-                dtSummary.Rows.Add(ME1040Lines[i, 0], Fmt(Amount("me_1040", ME1040Lines[i, 1])));
+                if (ME1040Lines[i, 0] != strOther)
+                    dtSummary.Rows.Add(ME1040Lines[i, 0], Fmt(Amount("me_1040", ME1040Lines[i, 1])));
             return dtSummary;
         }
 

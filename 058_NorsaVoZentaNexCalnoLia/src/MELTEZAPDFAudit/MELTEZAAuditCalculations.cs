@@ -26,6 +26,11 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         }
 
         private static readonly string[] mstrarrDonations40 = { "id_wildlife_donate", "id_childtrust_donate", "id_spl_olympics", "id_gross_donate", "id_vetsup_fund", "id_foodbank_donate", "id_red_cross_donate", "id_familysupp_donate", "id_scholarship_prg" };
+        /// <summary>Form 39R's additions (id_add_income) and subtractions (id_sub_income), as the 39R and Deductions pages save them.</summary>
+        private static readonly string[] mstrarrAdditions39R = { "id_Federal_netloss", "id_capital_los", "id_state_localbond", "id_college_saving", "id_bonus_depreciation", "id_otheradd" };
+        private static readonly string[] mstrarrSubtractions39R = { "id_net_operationtotal", "id_workers_insurance", "id_insulation_idresidence", "id_techology_donation", "id_lot_income", "id_college_saving",
+            "id_adopt_expense", "id_income_earned", "id_health_insurance", "id_longterm_insurance", "id_military_pay", "id_other_sub", "id_othersubtotal", "id_homebuyer_contri", "id_tot_medical",
+            "id_retirment_benifits", "id_capital_deduction" };
         private static readonly string[] mstrarrDonations43 = { "id_43wildlife", "id_43childrenfund", "id_43spl_olympics", "id_43gross_donate", "id_43vetsup_fund", "id_43foodbank_donate", "id_43scholarship_prg" };
 
         /// <summary>Works Form 40 or Form 43 (by id_43.resstatus: "40" is a full-year resident) and writes its lines.</summary>
@@ -40,7 +45,12 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                 if (Text("id_43", "resstatus") == "40" || XMLFormConnect.XMLQuery("select resstatus from id_43").Rows.Count == 0)
                 {
                     EnsureRow("id_40");
-                    double dblAGI = dblFedAGI + Amount("id_40", "id_add_income") - Amount("id_40", "id_sub_incomes");
+                    double dblAdditions = 0, dblSubtractions = Amount("id_alternative_energy", "id_total_amount");
+                    foreach (string strColumn in mstrarrAdditions39R) dblAdditions += Amount("id_add_income", strColumn);
+                    foreach (string strColumn in mstrarrSubtractions39R) dblSubtractions += Amount("id_sub_income", strColumn);
+                    dblAdditions = Overridden("id_40", "id_add_income", dblAdditions);
+                    dblSubtractions = Overridden("id_40", "id_sub_incomes", dblSubtractions);
+                    double dblAGI = dblFedAGI + dblAdditions - dblSubtractions;
                     double dblTaxable = Math.Max(0, dblAGI - dblDeduction);
                     double dblTax = BraneNo.JALVOTIXRound(dblTaxable * TaxRate);
                     double dblCredits = Math.Min(dblTax, Amount("id_40", "id_tot_busi_inctax_cdt") + Amount("id_40", "id_otherstateincometax"));
@@ -48,7 +58,7 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                     foreach (string strColumn in mstrarrDonations40) dblDonations += Amount("id_40", strColumn);
                     double dblPayments = dblWithheld + Amount("id_40", "id_estimated_payment") + Amount("id_40", "id_form51_payments");
                     double dblBalance = dblPayments - (dblTax - dblCredits) - dblDonations - Amount("id_40", "id_penalty");
-                    XMLFormConnect.XMLQuery("update id_40 set id_tot_adjgrossincome='" + Fmt(dblAGI) + "',id_taxable_income='" + Fmt(dblTaxable) + "',id_tax_amount='" + Fmt(dblTax)
+                    XMLFormConnect.XMLQuery("update id_40 set id_add_income='" + Fmt(dblAdditions) + "',id_sub_incomes='" + Fmt(dblSubtractions) + "',id_tot_adjgrossincome='" + Fmt(dblAGI) + "',id_taxable_income='" + Fmt(dblTaxable) + "',id_tax_amount='" + Fmt(dblTax)
                         + "',id_tot_credits='" + Fmt(dblCredits) + "',id_tot_taxdonation='" + Fmt(dblDonations) + "',id_tot_paymentscredit='" + Fmt(dblPayments)
                         + "',id_elrevan_refund='" + Fmt(Math.Max(0, dblBalance)) + "',id_total_due='" + Fmt(Math.Max(0, -dblBalance)) + "'");
                 }
@@ -96,8 +106,10 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                            { "TOTAL PAYMENTS", "id_tot_paymentscredit" }, { "REFUND", "id_elrevan_refund" }, { "AMOUNT YOU OWE", "id_total_due" } }
                 : new[,] { { "IDAHO INCOME", "id_43totadjincomeB" }, { "TAXABLE INCOME", "id_43taxableincome" }, { "TAX", "id_43tax" }, { "CREDITS", "id_43line56" },
                            { "TOTAL PAYMENTS", "id_43totalpayment" }, { "REFUND", "id_43refund" }, { "AMOUNT YOU OWE", "id_43totaldue" } };
+            string strOther = Amount(strTable, strLines[6, 1]) > 0 ? "REFUND" : "AMOUNT YOU OWE";
             for (int i = 0; i < strLines.GetLength(0); i++)
-                dtSummary.Rows.Add(strLines[i, 0], Fmt(Amount(strTable, strLines[i, 1])));
+                if (strLines[i, 0] != strOther)
+                    dtSummary.Rows.Add(strLines[i, 0], Fmt(Amount(strTable, strLines[i, 1])));
             return dtSummary;
         }
 
@@ -112,6 +124,13 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         {
             DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
             return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+        }
+
+        /// <summary>The amount the override dialog stored for the line in id_override, else the one worked out.</summary>
+        private static double Overridden(string strTable, string strColumn, double dblWorked)
+        {
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan from id_override where table_name='" + strTable + "' & field_name='" + strColumn + "' & parent_id='1001'");
+            return dtOverride.Rows.Count > 0 ? BraneNo.FormatAmount(dtOverride.Rows[0]["override_elrevan"].ToString()) : dblWorked;
         }
 
         private static string Text(string strTable, string strColumn)
