@@ -85,14 +85,15 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>An estate: Part 5 real estate 900,000 and stocks 600,000, a 64,400 credit for state death taxes,
-        /// 900,000 of it in Massachusetts (a nonresident), 30,000 paid with the extension, and a lien release (M-4422).</summary>
+        /// a nonresident's house of 900,000 in Massachusetts (M-SELNONO), 30,000 paid with the extension, and a lien release (M-4422).</summary>
         private static string NewEstate()
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
             Program.SetGlobals(strReturn);
             XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='SAMUEL' & last_name='ADAMS' & ssn='014567892'");
             XMLFormConnect.XMLQuery("insert into ma_est_706 where ma_res_status_ind='1' & ma_pt5_val_real_est='900000' & ma_pt5_val_stock_bond='600000'"
-                + " & ma_pt1_cdt_death_tax='64400' & ma_pt2_gros_val='900000' & ma_pt4_pay_ext='30000' & ma_attorney_name='PAUL REVERE'");
+                + " & ma_pt1_cdt_death_tax='64400' & ma_pt4_pay_ext='30000' & ma_attorney_name='PAUL REVERE'");
+            XMLFormConnect.XMLQuery("insert into ma_est_selnono_prop where ma_selnono_item_name='HOUSE' & ma_selnono_gros_val='900000'");
             XMLFormConnect.XMLQuery("insert into ma_est_4422 where ma_4422_purchase_name='JOHN HANCOCK'");
             return strReturn;
         }
@@ -144,6 +145,21 @@ namespace NorsaVo.Tests
                 Assert.Contains("1,500,000", strWords);
                 Assert.Contains("38,640", strWords);
             }
+        }
+
+        [Fact]
+        public void ANonresidentsM706SaveKeepsTheCreditProrated()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.GARRANIX.GARRANIX", NewEstate());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "GARRANIX"), "MAFORM706");
+            Find<Control>(ucPage, "txtMa706Pt4PayExtension").Text = "35000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Settle();
+            // The 64,400 credit, prorated by 900,000 of 1,500,000, is 38,640 against 35,000 paid.
+            Assert.Equal("($ 3,640)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
         }
     }
 }

@@ -1,8 +1,9 @@
 // The Massachusetts estate tax return's calculation, filed-forms list and PDF forms, in their plainest working
 // form (no file of the tree holds them and the form templates are not in the tree). The calculation works
 // Form M-706 from what the M-706 screens keep in ma_est_706 (Part 5 values, the federal credit for state
-// death taxes, the Massachusetts share of a nonresident's estate, payments) and writes the lines the hub's
-// refund meter shows; each form is one page of its lines, written into the return's folder.
+// death taxes, payments) and the M-SELNONO property rows (the Massachusetts share of a nonresident's
+// estate), and writes the lines the hub's refund meter shows; each form is one page of its lines, written
+// into the return's folder.
 using System;
 using System.Collections.Specialized;
 using System.Data;
@@ -31,14 +32,21 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 dblPart5 += Amount(dt706, strColumn);
             double dblGross = dblPart5 > 0 ? dblPart5 : Amount(dt706, "ma_pt1_tot_gros_est");
             double dblCredit = Amount(dt706, "ma_pt1_cdt_death_tax");
-            double dblMAGross = Amount(dt706, "ma_pt2_gros_val");
-            // A nonresident's credit is prorated by the Massachusetts share of the gross estate.
-            double dblProrated = dblMAGross > 0 && dblGross > 0 ? BraneNo.JALVOTIXRound(dblCredit * Math.Min(1, dblMAGross / dblGross)) : dblCredit;
+            // A nonresident's credit is prorated by the Massachusetts share of the gross estate: the property of the
+            // M-SELNONO affidavit's rows, or the amount the override dialog stored for Part 3's line.
+            bool blnNonresident = Amount(dt706, "ma_res_status_ind") == 1;
+            double dblMAGross = 0;
+            foreach (DataRow drProperty in XMLFormConnect.XMLQuery("select ma_selnono_gros_val from ma_est_selnono_prop").Rows)
+                dblMAGross += BraneNo.FormatAmount(drProperty["ma_selnono_gros_val"].ToString());
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan from ma_override where table_name='ma_est_706' & field_name='ma_pt3_gross_value' & parent_id='1001'");
+            if (dtOverride.Rows.Count > 0)
+                dblMAGross = BraneNo.FormatAmount(dtOverride.Rows[0]["override_elrevan"].ToString());
+            double dblProrated = blnNonresident && dblGross > 0 ? BraneNo.JALVOTIXRound(dblCredit * Math.Min(1, dblMAGross / dblGross)) : dblCredit;
             double dblOtherStates = Amount(dt706, "ma_pt2_taxpaid_oth_st");
             double dblTax = Math.Max(0, dblProrated - dblOtherStates);
             double dblDue = dblTax + Amount(dt706, "ma_pt4_late_file") + Amount(dt706, "ma_pt4_interest");
             double dblPayments = Amount(dt706, "ma_pt4_pay_ext") + Amount(dt706, "ma_pt4_oth_elrevan");
-            XMLFormConnect.XMLQuery("update ma_est_706 set ma_pt1_tot_gros_est='" + Fmt(dblGross) + "',ma_pt2_prorated_cdt='" + Fmt(dblProrated)
+            XMLFormConnect.XMLQuery("update ma_est_706 set ma_pt1_tot_gros_est='" + Fmt(dblGross) + "',ma_pt3_gross_value='" + Fmt(blnNonresident ? dblMAGross : 0) + "',ma_pt2_prorated_cdt='" + Fmt(dblProrated)
                 + "',ma_pt2_ded_allow='" + Fmt(dblOtherStates) + "',ma_estate_tax='" + Fmt(dblTax) + "',ma_pt4_tot_payment='" + Fmt(dblPayments)
                 + "',ma_pt4_overpayment='" + Fmt(Math.Max(0, dblPayments - dblDue)) + "',ma_pt4_amtdue='" + Fmt(Math.Max(0, dblDue - dblPayments)) + "'");
         }
@@ -96,7 +104,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
             { "MAFORM706", "Total gross estate", "ma_est_706", "ma_pt1_tot_gros_est" },
             { "MAFORM706", "Total allowable deductions", "ma_est_706", "ma_pt1_tot_allow_ded" },
             { "MAFORM706", "Credit for state death taxes", "ma_est_706", "ma_pt1_cdt_death_tax" },
-            { "MAFORM706", "Massachusetts gross estate (nonresident)", "ma_est_706", "ma_pt2_gros_val" },
+            { "MAFORM706", "Massachusetts gross estate (nonresident)", "ma_est_706", "ma_pt3_gross_value" },
             { "MAFORM706", "Prorated credit", "ma_est_706", "ma_pt2_prorated_cdt" },
             { "MAFORM706", "Taxes paid to other states", "ma_est_706", "ma_pt2_ded_allow" },
             { "MAFORM706", "Massachusetts estate tax", "ma_est_706", "ma_estate_tax" },
