@@ -13,7 +13,7 @@ namespace NorsaVo.Tests
     /// <summary>New Hampshire's business tax calculation and forms (part 007), from the start's forms page.</summary>
     public class NewHampshireBusinessTests
     {
-        /// <summary>A proprietor: gross business profits 80,000 all apportioned to NH; 5,000 estimated.</summary>
+        /// <summary>A proprietor: gross receipts 120,000, a net profit and gross business profits of 80,000 all apportioned to NH; 5,000 estimated.</summary>
         private static string NewReturn(string strSSN)
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
@@ -23,7 +23,8 @@ namespace NorsaVo.Tests
                 "insert into ind_filing_status where filing_status='single'",
                 "insert into ind_label_state where state='NH' & state_filing_ind='0'",
                 "insert into nh_bt_summary where nh_btsumm_ind='1' & nh_btsumm_totcuryr_estipay='5000'",
-                "insert into nh_1040 where nh_1040_ind='1' & nh_1040_gros_bus_prof_pr='80000' & nh_1040_nh_appt_fac_pr='1'" })
+                "insert into scheduleC where schC_gross_receipts_sales='120000'",
+                "insert into nh_1040 where nh_1040_ind='1' & nh_1040_net_profloss_pr='80000' & nh_1040_gros_bus_prof_pr='80000' & nh_1040_nh_appt_fac_pr='1'" })
             {
                 XMLFormConnect.XMLQuery(strInsert);
             }
@@ -39,6 +40,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void TheFormsPageCalculatesTheBusinessTaxesAndWritesTheForms()
         {
+            DateTime dtmStart = DateTime.Now;
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.PelsaRix.PelsaRixReturnSummary", NewReturn("004567890"));
             frmMain.Show();
             // BPT: 80,000 at 7.5% is 6,000 (a proprietor's return works no BET); 5,000 paid.
@@ -57,6 +59,14 @@ namespace NorsaVo.Tests
                 string strText = string.Join(" ", objPdf.GetPages().Select(objPage => objPage.Text));
                 Assert.Contains("6000", strText.Replace(",", ""));
                 Assert.Contains("5000", strText.Replace(",", ""));
+            }
+            // The NH-1040 (its business income subtotal worked out), with its lines.
+            string strForm1040 = Directory.GetFiles(strFolder, "*NH_1040.pdf").OrderBy(File.GetLastWriteTime).LastOrDefault() ?? "";
+            Assert.True(File.Exists(strForm1040) && File.GetLastWriteTime(strForm1040) >= dtmStart);
+            using (PdfDocument objPdf = PdfDocument.Open(strForm1040))
+            {
+                Assert.Contains("GRANITEPOLLY", objPdf.GetPage(1).Text.Replace(" ", ""));
+                Assert.Contains("80000", objPdf.GetPage(1).Text.Replace(" ", ""));
             }
         }
     }

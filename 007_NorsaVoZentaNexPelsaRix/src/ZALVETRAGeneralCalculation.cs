@@ -27,17 +27,23 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 + "',nh_dp80_prop_fac='" + Fac(dblProperty) + "',nh_dp80_tot_fac='" + Fac((dblSales + dblPayroll + dblProperty) / 3) + "'");
         }
 
-        /// <summary>NH-1040: gross business profits with the additions less the deductions, apportioned, less the NOL deduction; the tax at the BPT rate (taxpayer and spouse).</summary>
+        /// <summary>The NH-1040's business income lines (net profit or loss, rents, farm income, sales of business and investment assets, installment gains, other business income) whose subtotal it prints.</summary>
+        private static readonly string[] mstrarrIncomeLines = { "net_profloss", "net_rent", "frm_rent", "frm_profloss", "net_sal_bus", "net_sal_inv", "ins_sal_gain", "net_bus_inc", "othr_bus_inc" };
+
+        /// <summary>NH-1040: the business income lines' subtotal; gross business profits with the additions less the deductions, apportioned, less the NOL deduction; the tax at the BPT rate (taxpayer and spouse).</summary>
         public void NH1040Calc()
         {
             if (XMLFormConnect.XMLQuery("select nh_1040_ind from nh_1040").Rows.Count == 0)
                 return;
             foreach (string strWho in new[] { "pr", "sp" })
             {
+                double dblSubtotal = 0;
+                foreach (string strLine in mstrarrIncomeLines)
+                    dblSubtotal += Amount("nh_1040", "nh_1040_" + strLine + "_" + strWho);
                 double dblGross = Amount("nh_1040", "nh_1040_gros_bus_prof_" + strWho) + Amount("nh_1040", "nh_1040_tot_add_ded_" + strWho) - Amount("nh_1040", "nh_1040_ded_bus_exp_" + strWho);
                 double dblFactor = Amount("nh_1040", "nh_1040_nh_appt_fac_" + strWho);
                 double dblTaxable = Math.Max(0, dblGross * (dblFactor > 0 ? dblFactor : 1) - Amount("nh_1040", "nh_1040_nh_bus_nol_" + strWho));
-                XMLFormConnect.XMLQuery("update nh_1040 set nh_1040_adj_gros_bus_" + strWho + "='" + Fmt(dblGross) + "',nh_1040_nh_tax_bus_" + strWho + "='" + Fmt(dblTaxable)
+                XMLFormConnect.XMLQuery("update nh_1040 set nh_1040_sub_bus_prof_" + strWho + "='" + Fmt(dblSubtotal) + "',nh_1040_adj_gros_bus_" + strWho + "='" + Fmt(dblGross) + "',nh_1040_nh_tax_bus_" + strWho + "='" + Fmt(dblTaxable)
                     + "',nh_1040_com_tax_" + strWho + "='" + Fmt(BraneNo.JALVOTIXRound(dblTaxable * BPTRate)) + "'");
             }
         }
