@@ -65,6 +65,41 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ATC41AAdditionAndATC250CreditReachTheTC41()
+        {
+            NewReturn("876543212");
+            XMLFormConnect.XMLQuery("insert into ut_fid_41A where ut_supp_sche_type='1' & ut_supp_sche_code='57' & ut_supp_sche_elrevan='2000'");
+            XMLFormConnect.XMLQuery("insert into ut_tc_250 where ut_tc_250_credittype='1' & ut_tc_250_code='05' & ut_tc_250_amount='300'");
+            new EVTARELCalculation().CalculateSTUT1041Return();
+            // 52,000 at 4.65% is 2,418, less 300 of credit, against 1,500 withheld.
+            Assert.Equal("52000|2418|618", string.Join("|", new[] { "ut_41taxable_inc", "ut_41inc_tax", "ut_41tax_due" }.Select(strColumn => XMLFormConnect.XMLQuery("select " + strColumn + " from ut_fid_41").Rows[0][0].ToString())));
+        }
+
+        [Fact]
+        public void TheTC41SchedulesAreListedAndWrittenWithTheirLines()
+        {
+            NewReturn("876543213");
+            foreach (string strInsert in new[] {
+                "insert into ut_fid_41A where ut_supp_sche_type='1' & ut_supp_sche_code='57' & ut_supp_sche_elrevan='2000'",
+                "insert into ut_fid_41B where ut_41Bint_inc='1200' & ut_fed_41Bint_inc='5000'",
+                "insert into ut_fid_41S where ut_oth_st_abbr='AZ' & ut_oth_st_AGI='10000' & ut_act_inc_tax_paid='450'",
+                "insert into ut_fid_41C where ut_41Cpg1_fed_total_inc='64000'",
+                "insert into ut_tc_250 where ut_tc_250_credittype='1' & ut_tc_250_name='WASATCH LLC' & ut_tc_250_amount='300'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Assert.Equal(new[] { "UT TC-41", "UT TC-41A", "UT TC-41B", "UT TC-41S", "UT TC-41C", "UT TC-41W", "UT TC-250" },
+                new EVTARELFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string strText = string.Join("|", new[] { "UTTC41A", "UTTC41B", "UTTC41S", "UTTC41CPG1", "UTTC250" }.Select(strKey =>
+            {
+                using (PdfDocument objPdf = PdfDocument.Open(new EVTARELPDFReturnSummary(strKey, "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
+                    return string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+            }));
+            foreach (string strLine in new[] { "code 57 2,000", "Interest income, Utah 1,200", "Interest income, federal 5,000", "AZ 10,000 450", "Federal total income 64,000", "WASATCH LLC 300" })
+                Assert.Contains(strLine, strText);
+        }
+
+        [Fact]
         public void TheTC41IsWrittenWithTheReturnsValues()
         {
             NewReturn("876543211");
