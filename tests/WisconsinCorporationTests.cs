@@ -159,6 +159,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void EachShareholderHasAScheduleK1WithNameAndShares()
+        {
+            NewForm5SReturn("391234573");
+            XMLFormConnect.XMLQuery("insert into wi_scorp_k1 where wi_share_name='LARS OLSEN' & wi_share_ownperc='60'");
+            XMLFormConnect.XMLQuery("insert into wi_scorp_k1 where wi_share_name='INGRID OLSEN' & wi_share_ownperc='40'");
+            System.Data.DataRow[] drK1s = new ElmeToFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Where(drForm => drForm["PdfKey"].ToString() == "SCH5K1").ToArray();
+            Assert.Equal("WI Schedule 5K-1 LARS OLSEN|WI Schedule 5K-1 INGRID OLSEN", string.Join("|", drK1s.Select(drForm => drForm["DisplayText"].ToString())));
+            string strText = string.Join(" ", PdfWords(new ElmeToPDFReturnSummary("SCH5K1", drK1s[1]["ParentID"] + "#" + drK1s[1]["PropName"]).getStateFormNames()[0]));
+            // 40% of the 1,500 ordinary business income adjustment.
+            Assert.Contains("stock ownership 40", strText);
+            Assert.Contains("Shareholder INGRID OLSEN", strText);
+            Assert.Contains("shareholder's share 600", strText);
+        }
+
+        [Fact]
         public void Form5SIsWrittenWithTheReturnsValues()
         {
             NewForm5SReturn("391234572");

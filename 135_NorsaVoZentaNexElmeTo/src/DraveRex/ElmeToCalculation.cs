@@ -82,19 +82,20 @@ namespace NorsaVo.ZentaNex.DraveRex
             { "SCH5K", "Net long-term capital gain adjustment", "wi_scorp_5k", "wi_nltcapgain_adj" },
             { "SCH5K", "Contributions adjustment", "wi_scorp_5k", "wi_contri_adj" },
             { "SCH5K", "Wisconsin tax withheld", "wi_scorp_5k", "wi_taxwithheld_st" },
+            { "SCH5K1", "Percentage of stock ownership", "wi_scorp_k1", "wi_share_ownperc" },
             { "SCH5K1", "Apportionment percentage", "wi_scorp_k1", "wi_appor_perc" },
         };
 
         private StringCollection mstrcolForms = new StringCollection();
 
-        /// <summary>Writes the form of the key; the parent information is not needed by the plainest forms.</summary>
+        /// <summary>Writes the form of the key; a 5K-1 is the one of its shareholder (the parent information, the 5K-1 row, before any '#').</summary>
         public ElmeToPDFReturnSummary(string strPdfKey, string strParentInfo)
         {
             foreach (string[] strForm in Forms)
             {
                 if (strForm[0] == strPdfKey.Trim().ToUpper())
                 {
-                    string strFile = WriteForm(strForm);
+                    string strFile = WriteForm(strForm, strParentInfo.Split('#')[0].Trim());
                     if (strFile != "")
                         mstrcolForms.Add(strForm[1] + "#" + strFile);
                 }
@@ -112,31 +113,62 @@ namespace NorsaVo.ZentaNex.DraveRex
             return strForm[0] == "FRM5S" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
         }
 
-        /// <summary>One page of the form's lines in the return's folder (Returns\&lt;EIN&gt;\), for the corporation.</summary>
-        private static string WriteForm(string[] strForm)
+        /// <summary>
+        /// One page of the form's lines in the return's folder (Returns\&lt;EIN&gt;\), for the corporation; a 5K-1's
+        /// for its shareholder, named, with the shareholder's share (its percentage of stock) of Schedule 5K's lines.
+        /// </summary>
+        private static string WriteForm(string[] strForm, string strParentID)
         {
             int intCount = 0;
             for (int i = 0; i < mstrarrLines.GetLength(0); i++)
                 intCount += mstrarrLines[i, 0] == strForm[0] ? 1 : 0;
             string[,] strLines = new string[intCount, 3];
+            string strFile = strForm[2], strText = "";
             for (int i = 0, j = 0; i < mstrarrLines.GetLength(0); i++)
             {
                 if (mstrarrLines[i, 0] != strForm[0]) continue;
                 strLines[j, 0] = mstrarrLines[i, 1]; strLines[j, 1] = mstrarrLines[i, 2]; strLines[j, 2] = mstrarrLines[i, 3];
+                if (strForm[0] == "SCH5K1" && strParentID != "")
+                    strLines[j, 1] += " where wi_scorp_k1ID='" + strParentID + "'";
                 j++;
+            }
+            if (strForm[0] == "SCH5K1" && strParentID != "")
+            {
+                DataTable dtShareholder = XMLFormConnect.XMLQuery("select wi_share_name,wi_share_ownperc from wi_scorp_k1 where wi_scorp_k1ID='" + strParentID + "'");
+                double dblShare = dtShareholder.Rows.Count > 0 ? BraneNo.FormatDouble(dtShareholder.Rows[0]["wi_share_ownperc"].ToString()) / 100 : 0;
+                strText = "Shareholder " + (dtShareholder.Rows.Count > 0 ? dtShareholder.Rows[0]["wi_share_name"].ToString().Trim() : strParentID);
+                for (int i = 0; i < mstrarrLines.GetLength(0); i++)
+                {
+                    if (mstrarrLines[i, 0] == "SCH5K")
+                        strText += "\n" + mstrarrLines[i, 1] + ", shareholder's share   " + BraneNo.SummaryFieldFmtAmount((Amount(mstrarrLines[i, 2], mstrarrLines[i, 3]) * dblShare).ToString(CultureInfo.InvariantCulture));
+                }
+                strFile = "wi_sch5k1_" + strParentID + ".pdf";
             }
             DataTable dtEntity = XMLFormConnect.XMLQuery("select scorp_EIN,scorp_name from scorp_label");
             string strEIN = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["scorp_EIN"].ToString().Trim() : "";
             string strName = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["scorp_name"].ToString().Trim() + "   EIN " + strEIN : "";
-            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "Wisconsin " + strForm[3], strName, strLines, "");
+            return BraneNo.WriteStateSummaryPage(strEIN, strFile, "Wisconsin " + strForm[3], strName, strLines, strText);
+        }
+
+        private static double Amount(string strTable, string strColumn)
+        {
+            DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
         }
     }
 
     public class ElmeToFiledFormsList
     {
+        /// <summary>The forms filed; a 5K-1 for each shareholder (its row the parent id, its name the name).</summary>
         public DataTable StateFiledFormsList()
         {
-            return ZentaNexStateFormPages.FiledForms(ElmeToPDFReturnSummary.Forms, ElmeToPDFReturnSummary.IsFiled);
+            DataTable dtForms = ZentaNexStateFormPages.FiledForms(ElmeToPDFReturnSummary.Forms, strForm => strForm[0] != "SCH5K1" && ElmeToPDFReturnSummary.IsFiled(strForm));
+            foreach (DataRow drShareholder in XMLFormConnect.XMLQuery("select wi_scorp_k1ID,wi_share_name from wi_scorp_k1").Rows)
+            {
+                dtForms.Rows.Add(new object[] { "WI Schedule 5K-1 " + drShareholder["wi_share_name"].ToString().Trim(), "SCH5K1", "wi_sch5k1.pdf", "0",
+                    drShareholder["wi_scorp_k1ID"].ToString(), "", drShareholder["wi_share_name"].ToString().Trim(), "" });
+            }
+            return dtForms;
         }
 
         /// <summary>The hub's tree nodes (TagValue) of the forms filed, shown bold.</summary>
