@@ -174,6 +174,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheGeneralInformationSaveStandsInTheHubsPage()
+        {
+            string strReturn = NewForm5SReturn("391234574");
+            XMLFormConnect.XMLQuery("update wi_scorp_5s set wi_scorp_effmon='01',wi_scorp_effday='01',wi_scorp_effyear='2015'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "GI");
+            Control cmdSave = Find<Control>(ucPage, "cmdSave");
+            // Its right edge within the page's width, beside the vertical scroll bar: reached by scrolling down.
+            Assert.InRange(cmdSave.Parent.Left - ((ScrollableControl)ucPage).AutoScrollPosition.X + cmdSave.Right, 0, ucPage.ClientSize.Width - SystemInformation.VerticalScrollBarWidth);
+            Find<Control>(ucPage, "txtWInoofsharehod").Text = "3";
+            ((Infragistics.Win.Misc.UltraButton)cmdSave).PerformClick();
+            Assert.Equal("3", XMLFormConnect.XMLQuery("select wi_scorp_noofshare from wi_scorp_5s").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form5SIsWrittenWithTheReturnsValues()
         {
             NewForm5SReturn("391234572");

@@ -13,6 +13,9 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 "txtWiFrm5SStPayroll#General Information#Wi Frm5 S St Payroll#wi_scorp_5s#wi_frm5s_st_payroll#1001",
                 "txtWiFrm5SFedPayroll#General Information#Wi Frm5 S Fed Payroll#wi_scorp_5s#wi_frm5s_fed_payroll#1001",
                 "activeEditBox");
+            // The box is as wide as the program's pages (615), so that the Save button the constructor puts at its
+            // right stands in the hub's page, under the last entry.
+            gbxInputs.Width = 615;
         }
     }
 }
