@@ -84,6 +84,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void SchedulesAToDShowTheInventoryTotalAndScheduleBsProperties()
+        {
+            NewReturn("726543213");
+            XMLFormConnect.XMLQuery("insert into la_pship_schd_a where la_pship_open_inven='20000' & la_pship_purchases='45000'");
+            new EvlaRelCalculation().CalculateSTLAPShipReturn();
+            string[] strForm = new EvlaRelPDFReturnSummary("LASCHABCD", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                Assert.Contains("Total 65,000", strText);
+                Assert.Contains("Baton Rouge warehouse amount 8,000 depreciation 2,500", strText);
+                Assert.Contains("Lafayette office amount 3,000 depreciation 900", strText);
+            }
+        }
+
+        [Fact]
         public void TheGeneralScreenKeepsAPlaceWithPunctuationOut()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EvlaRel.EvlaRel", NewReturn("726543212"));

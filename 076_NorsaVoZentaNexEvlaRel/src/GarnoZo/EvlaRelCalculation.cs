@@ -1,7 +1,7 @@
 // The Louisiana partnership return (IT-565) calculation, forms list and forms, in their plainest working form
 // (namespace NorsaVo.ZentaNex.GarnoZo, as the hub names it; no file of the tree holds them, nor the form
 // templates). The calculation works the 565's income lines the hub's refund meter shows from the federal
-// return; each form is one page of its lines in the return's folder.
+// return; each form is one page of its lines (Schedule B's properties a row a line) in the return's folder.
 using System.Collections.Specialized;
 using System.Linq;
 using System.Data;
@@ -14,7 +14,8 @@ namespace NorsaVo.ZentaNex.GarnoZo
     {
         /// <summary>
         /// The 565's total income and total deductions are the federal return's; the net income is the one
-        /// less the other, and it is the ordinary income the partners share (Schedule K-1).
+        /// less the other, and it is the ordinary income the partners share (Schedule K-1). Schedule A's total
+        /// is its inventory at the beginning of the year, purchases, cost of labor and other costs.
         /// </summary>
         public void CalculateSTLAPShipReturn()
         {
@@ -26,6 +27,9 @@ namespace NorsaVo.ZentaNex.GarnoZo
             double dblNetIncome = dblTotalIncome - dblDeductions;
             XMLFormConnect.XMLQuery("update la_pship_frm565 set la_pship_total_inc='" + Fmt(dblTotalIncome) + "',la_pship_tot_deduct='" + Fmt(dblDeductions)
                 + "',la_pship_net_income='" + Fmt(dblNetIncome) + "',la_pship_ordin_inc='" + Fmt(dblNetIncome) + "'");
+            if (XMLFormConnect.XMLQuery("select * from la_pship_schd_a").Rows.Count > 0)
+                XMLFormConnect.XMLQuery("update la_pship_schd_a set la_pship_total_cost='" + Fmt(Amount("la_pship_schd_a", "la_pship_open_inven") + Amount("la_pship_schd_a", "la_pship_purchases")
+                    + Amount("la_pship_schd_a", "la_pship_cost_labor") + Amount("la_pship_schd_a", "la_pship_cost_items")) + "'");
         }
 
         internal static double Amount(string strTable, string strColumn)
@@ -109,10 +113,18 @@ namespace NorsaVo.ZentaNex.GarnoZo
                 strLines[j, 0] = mstrarrLines[i, 1]; strLines[j, 1] = mstrarrLines[i, 2]; strLines[j, 2] = mstrarrLines[i, 3];
                 j++;
             }
+            // Schedule B's properties, a row a line.
+            string strText = "";
+            if (strForm[0] == "LASCHABCD")
+            {
+                foreach (DataRow drProperty in XMLFormConnect.XMLQuery("select la_pship_loc_prop,la_pship_elrevan,la_pship_depreciation from la_pship_schd_b").Rows)
+                    strText += (strText == "" ? "" : "\n") + "Schedule B: " + drProperty["la_pship_loc_prop"].ToString().Trim() + "   amount " + BraneNo.SummaryFieldFmtAmount(drProperty["la_pship_elrevan"].ToString())
+                        + "   depreciation " + BraneNo.SummaryFieldFmtAmount(drProperty["la_pship_depreciation"].ToString());
+            }
             DataTable dtEntity = XMLFormConnect.XMLQuery("select partnership_EIN,partnership_name from pship_label");
             string strEIN = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["partnership_EIN"].ToString().Trim() : "";
             string strName = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["partnership_name"].ToString().Trim() + "   EIN " + strEIN : "";
-            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "Louisiana " + strForm[3], strName, strLines, "");
+            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "Louisiana " + strForm[3], strName, strLines, strText);
         }
     }
 
