@@ -61,6 +61,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheIncomeDeductionPageSavesItsLinesAndShowsThemAgain()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SelneVia.SelneVia", NewReturn("946543212"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            Control ucPage = Node(ucHub, "CASCHB");
+            Find<Control>(ucPage, "txtOrdIncOthers").Text = "1500";
+            Find<Control>(ucPage, "txtTotGain").Text = "2500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Assert.Equal("1500|2500", string.Join("|", new[] { "ca_tot_ordin_income", "ca_total_gains" }.Select(strColumn => BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select " + strColumn + " from ca_pship_schB").Rows[0][0].ToString()))));
+            Node(ucHub, "CASCHA");
+            Assert.Equal("1500", Find<Control>(Node(ucHub, "CASCHB"), "txtOrdIncOthers").Text.Replace(",", "").Replace(".00", ""));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TheGeneralScreenKeepsAnUnlistedBusinessCodeOutAndSavesAListedOne()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SelneVia.SelneVia", NewReturn("946543211"));

@@ -4,7 +4,6 @@ using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.SelneVia
 {
     public class SelneVia565 : ZentaNexBlankScreen { }
-    public class SelneViaScheduleB : ZentaNexBlankScreen { }
     public class SelneViaScheduleA : ZentaNexBlankScreen { }
     public class SelneViaScheduleL : ZentaNexBlankScreen { }
     public class SelneViaScheduleM2 : ZentaNexBlankScreen { }
