@@ -31,5 +31,17 @@ namespace NorsaVo.Tests
                 Assert.Contains("150000", strText.Replace(",", ""));
             }
         }
+
+        [Fact]
+        public void TheSampleCorporationIsTaxedOnItsAlaskaIncome()
+        {
+            string strReturn = "AkTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "AK1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            new SYVEDEXGeneralCalculation().CalculateSTAKReturn();
+            // All its property, payroll and sales in Alaska: 150,000 taxed 4,920 + 7% of 2,000.
+            Assert.Equal("5060", XMLFormConnect.XMLQuery("select ak_611_schA_income_tax from ak_corp_611_schA").Rows[0][0].ToString());
+        }
     }
 }
