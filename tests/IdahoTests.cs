@@ -163,5 +163,23 @@ namespace NorsaVo.Tests
                 Assert.Contains("Total subtractions 300", strText);
             }
         }
+
+        [Fact]
+        public void Form44SavedOnItsPageIsWrittenWithItsAmounts()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", NewReturn("518567897"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID44");
+            Find<Control>(ucPage, "txtId44InvestTaxCdtC").Text = "1500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            string[] strForm = new MELTEZAPDFAuditReturnSummary("ID44", "").getStateFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                Assert.Contains("Investment tax credit carryover 1,500", string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text)));
+            }
+            frmMain.Dispose();
+        }
     }
 }
