@@ -88,6 +88,30 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form40sOverrideButtonOpensItsDialogAndTheAmountGivenIsTaken()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", NewReturn("518567895"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID40");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmSTIDOverride" && frmOpen.Visible);
+                if (frmOverride == null)
+                    return;
+                tmrDialog.Stop();
+                Find<Control>(frmOverride, "txtOverride").Text = "1500";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtIDAdditions").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal("1500", XMLFormConnect.XMLQuery("select id_add_income from id_40").Rows[0]["id_add_income"].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void APartYearResidentIsTaxedOnTheIdahoShareAndForm43IsWritten()
         {
             NewReturn("518567892");
