@@ -96,11 +96,14 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
-        /// A summary line's value: an amount in whole dollars; text and an identifying number as they stand.
+        /// A summary line's value: an amount in whole dollars; text, an identifying number and a year as they stand.
+        /// A line names a year where the year is what it holds ("Year generated", "Tax year the credit was earned",
+        /// "Loss year"), not where it only qualifies an amount ("Prior year's tax", "Carryover from the prior year").
         /// </summary>
         private static string SummaryLineValue(string strLabel, string strValue)
         {
-            if (Regex.IsMatch(strLabel, @"(?i)number|\bSSN\b|\bEIN\b|identif") && Regex.IsMatch(strValue, @"^\d+$"))
+            if (Regex.IsMatch(strLabel, @"(?i)number|\bSSN\b|\bEIN\b|identif") && Regex.IsMatch(strValue, @"^\d+$")
+                || Regex.IsMatch(strLabel, @"(?i)^year\b|(?<!\b(prior|previous|last|next|current) )\byear( the\b|$)") && Regex.IsMatch(strValue, @"^\d{4}$"))
             {
                 return strValue;
             }

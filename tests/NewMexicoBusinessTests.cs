@@ -152,20 +152,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void ConsolidatedMembersAreAddedOnCit1PageOneAndAFranchiseTaxOverFiftyIsRefused()
+        public void ConsolidatedMembersAreAddedOnCit1PageOneAndAFranchiseTaxOverFiftyIsRefusedThenCorrected()
         {
             string strReturn = NewReturn("insert into ccorp_label where ccorp_ein='851234568' & ccorp_name='SANDIA COPPER WORKS INC'",
                 "insert into nm_corp_ixreria_console where nm_corp_name='SANDIA MINING LLC' & nm_elrevan_franchise_tax='50'");
             Form frmMain = Open("CalviTix.CalviTixIXRERIA1PG1", strReturn);
             // Members are kept for a combined or consolidated return: "3-Federal consolidated group".
             Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboNmIxreria1IncMethod").SelectedIndex = 3;
-            int intErrors = 0;
+            int intErrors = 0, intEntries = 0;
             WithDialogs(f =>
             {
+                if (f.Name == "frmNMCCorpIXRERIA1" && ++intEntries > 3)
+                {
+                    return false;
+                }
                 if (f.Name != "frmNMCCorpIXRERIA1")
                 {
+                    // The error box's own button, after which the member's dialog takes the correction.
                     intErrors++;
-                    return false;
+                    Find<Infragistics.Win.Misc.UltraButton>(f, "cmdClose1").PerformClick();
+                    return true;
                 }
                 Find<Control>(f, "txtNmCorpName").Text = "RIO GRANDE SMELTING CO";
                 Find<Control>(f, "txtNmElrevanFranchiseTax").Text = intErrors == 0 ? "60" : "50";

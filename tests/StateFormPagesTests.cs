@@ -41,11 +41,12 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void SummaryPagesPrintTextAsTextEachRowOfATableAndGoOnToANewPageWhenFull()
+        public void SummaryPagesPrintTextAsTextAYearAsItStandsEachRowOfATableAndGoOnToANewPageWhenFull()
         {
             OpenSample("COSAMPLE");
             string[] strDR1366 = Pages(new TalriRaReturnSummary("CO1366", "").getStateFormNames()[0])[0];
             Assert.Contains("EZI", strDR1366);
+            Assert.Contains("2022", strDR1366);
 
             OpenSample("UT1041SAMPLE");
             XMLFormConnect.XMLQuery("insert into ut_41w_part1 where ut_41w_emp_id='876543298' & ut_41w_emp_name='WASATCH BANK' & ut_41W_wthtax='700'");

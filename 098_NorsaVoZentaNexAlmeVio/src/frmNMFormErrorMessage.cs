@@ -102,7 +102,7 @@ namespace NorsaVo.TalviRel
             // The caller reads this flag after the dialog is gone. True means the user chose to
             // ignore the errors and continue.
             this.mblnContinueWithErrors = true;
-            this.Dispose();
+            this.Close();
         } //cmdIgnoreContinue_Click
 
 
@@ -137,7 +137,7 @@ namespace NorsaVo.TalviRel
             // Both close buttons and Escape come here. They leave the flag false so the caller
             // stays on the screen for correction.
             this.mblnContinueWithErrors = false;
-            this.Dispose();
+            this.Close();
         }
         public void ApplyTheme()
         {
