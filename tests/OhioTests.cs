@@ -107,7 +107,7 @@ namespace NorsaVo.Tests
         public void ACityReturnIsCalculatedAndWrittenOverItsForm()
         {
             NewReturn();
-            XMLFormConnect.XMLQuery("insert into w2 where employer_name='LAKE GLASS' & state1='OH' & st1_locality='TOLEDO' & st1_local_wages='40000' & st1_local_inc_tax='900'");
+            XMLFormConnect.XMLQuery("insert into w2 where employer_name='LAKE GLASS' & state1='OH' & st1_locality='TOAA' & st1_local_wages='40000' & st1_local_inc_tax='900'");
             XMLFormConnect.XMLQuery("insert into oh_cityTO where oh_cityTO_miscinc='0'");
             new EVRIMEXAuditCalculations().CalculateSTOHCYTXReturn("TOAA");
             Assert.Equal(new[] { "Toledo" }, new EVRIMEXFiledFormsList().OHCYTXFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
@@ -116,24 +116,36 @@ namespace NorsaVo.Tests
             {
                 string strText = string.Join(" ", objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text));
                 Assert.Contains("HALE", strText);
-                // The Toledo withholding comes off the tax: 900 overpaid.
+                // The W-2 is Toledo's: its 40,000 of wages taxed 900, against its 900 withheld.
+                Assert.Contains("TOLEDO", strText);
+                Assert.Contains(" 40000 ", strText);
                 Assert.Contains(" 900 ", strText);
-                Assert.Contains("-900", strText);
             }
         }
 
-        /// <summary>The hub hands its city calculation to part 103's engine: the Toledo return filed is worked as the hub opens.</summary>
+        /// <summary>A copy of the sample return (a Toledo W-2: 40,000 of wages, 900 of Toledo tax withheld), as the program opens it.</summary>
+        private static string SampleReturn()
+        {
+            string strReturn = "OhTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "OHSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        /// <summary>
+        /// The hub hands its city calculation to part 103's engine as it opens: the W-2's locality is matched to
+        /// Toledo by the city-name file, so its wages and withholding count in Toledo's return.
+        /// </summary>
         [Fact]
         public void TheHubRunsTheCalculationOfEachCityFiled()
         {
-            string strReturn = NewReturn();
-            XMLFormConnect.XMLQuery("insert into w2 where employer_name='LAKE GLASS' & state1='OH' & st1_locality='TOLEDO' & st1_local_wages='40000' & st1_local_inc_tax='900'");
-            XMLFormConnect.XMLQuery("insert into oh_cityTO where oh_cityTO_miscinc='4000'");
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
             frmMain.Show();
             Application.DoEvents();
-            // 4,000 at 2.25% is 90, against 900 withheld: 810 refunded.
-            Assert.Equal("810", XMLFormConnect.XMLQuery("select oh_cityTO_elrevan_refund from oh_cityTO").Rows[0][0].ToString());
+            // 40,000 at 2.25% is 900, against Toledo's 900 withheld; no other city's credit.
+            System.Data.DataRow drToledo = XMLFormConnect.XMLQuery("select oh_cityTO_total_wages,oh_cityTO_mul_elrevan_per,oh_cityTO_tax_withheld,oh_cityTO_no_ent_ln27b,oh_cityTO_elrevan_refund from oh_cityTO").Rows[0];
+            Assert.Equal("40000 900 900 0 0", string.Join(" ", drToledo.ItemArray));
             frmMain.Dispose();
         }
 
