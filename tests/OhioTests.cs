@@ -149,6 +149,31 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>
+        /// The city rate tables: a RITA return of a Brecksville resident is taxed at its rate, with its credit
+        /// factor and limit on the 1,000 withheld elsewhere; Cleveland's return at its rate.
+        /// </summary>
+        [Fact]
+        public void TheCityRateTablesTaxRITAAndClevelandReturns()
+        {
+            SampleReturn();
+            foreach (string strInsert in new[] {
+                "insert into oh_cityRT where oh_cityRT_res_mun='BRECKSVILLE'",
+                "insert into oh_cityRT_w2 where oh_cityRT_w2_wages='40000' & oh_cityRT_w2_withheld='1000' & oh_cityRT_w2_live_city='BRECKSVILLE'",
+                "insert into oh_cityCL",
+                "insert into ind_city_info where state='OH' & city='CLFA' & city_wages_salaries_tips='30000'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            BraneNo.fnCityCalculation("OH");
+            // RITA: 40,000 at 2% is 800; the credit is 100% of the lesser of 1,000 withheld and 2% of the wages.
+            System.Data.DataRow drRita = XMLFormConnect.XMLQuery("select oh_CityRT_res_mun_taxrate,oh_cityRT_mul_taxrate,oh_cityRT_crd_lmt,oh_cityRT_mul_less_elrevan,oh_cityRT_tot_tax_due from oh_cityRT").Rows[0];
+            Assert.Equal("0.02 800 800 800 0", string.Join(" ", drRita.ItemArray));
+            // Cleveland: 30,000 at 2.5%.
+            System.Data.DataRow drCleveland = XMLFormConnect.XMLQuery("select oh_city_txrate,oh_city_txdue from oh_generic_city where oh_city_code='CLFA'").Rows[0];
+            Assert.Equal("0.025 750", string.Join(" ", drCleveland.ItemArray));
+        }
+
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
             Timer tmrDialog = new Timer { Interval = 200 };
