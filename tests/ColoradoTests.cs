@@ -93,6 +93,28 @@ namespace NorsaVo.Tests
             }
         }
 
+        [Fact]
+        public void UseTaxSavedOnItsPageIsTaxedOnThePurchasesAtTheStateAndDistrictRates()
+        {
+            string strReturn = "CoTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "COSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CO.GALRITOR", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateusetax"]).PerformClick();
+            Control ucPage = Find<Control>(frmMain, "GALRITORPayments");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoCoUseTaxInd").CheckedIndex = 0;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucPage, "txtCoUseTaxPrevPaid").JALVOTIXText = "1000";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucPage, "txtCoDistUseTaxPaid").JALVOTIXText = "200";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboCoSDCUcode").SelectedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            // The $556 refund less 2.9% of 1,000 and 1.0% (district code 10) of 200.
+            Assert.Equal("$525", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         /// <summary>A DR 0105 fiduciary return: the trust's label row and its Form 105 and Schedule E/F rows.</summary>
         private static void NewFiduciaryReturn()
         {

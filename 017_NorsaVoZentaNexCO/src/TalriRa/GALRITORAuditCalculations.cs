@@ -14,6 +14,9 @@ namespace NorsaVo.ZentaNex.TalriRa
         /// <summary>Colorado's flat income tax rate.</summary>
         public const double TaxRate = 0.0463;
 
+        /// <summary>Colorado's state use tax rate, on the purchases from out-of-state vendors on which no Colorado sales or use tax was paid.</summary>
+        public const double UseTaxRate = 0.029;
+
         /// <summary>The DR 0104 lines the summaries show: description, co_104 column.</summary>
         internal static readonly string[,] DR0104Lines =
         {
@@ -41,7 +44,7 @@ namespace NorsaVo.ZentaNex.TalriRa
                 double dblTotalTax = dblCoTax + Amount("co_104", "co_alt_min_tax") + Amount("co_104", "co_recapture_prior_year_credit");
                 dblCoTotalCreditsToCheck = Sum("co_1366_cryfwd", "co_crd_gen_used") + Sum("co_104cr", "co_104cr_tax_liability");
                 double dblCredits = Math.Min(dblTotalTax, dblCoTotalCreditsToCheck);
-                double dblNetTax = dblTotalTax - dblCredits + Amount("co_104", "co_dist_use_tax_paid");
+                double dblNetTax = dblTotalTax - dblCredits + UseTax();
                 double dblPayments = Sum("state_withheld", "st_withheld", "state_abbr='CO'") + Amount("co_104", "co_158_tax_amount") + Sum("co_gros_con_eas_crt", "co_tot_cdt_claim");
                 double dblOverpayment = Math.Max(0, dblPayments - dblNetTax);
                 double dblRefund = Math.Max(0, dblOverpayment - Amount("co_104", "co_total_contribution"));
@@ -54,6 +57,19 @@ namespace NorsaVo.ZentaNex.TalriRa
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, "GALRITORAuditCalculations", ex.Message.ToString());
             }
+        }
+
+        /// <summary>
+        /// The consumer use tax (DR 0104US): the state purchases (co_use_tax_prev_paid) at the state
+        /// rate, and the special district purchases (co_dist_use_tax_paid) at the rate of the
+        /// districts' SDCU code the Payments page saves (co_SDCU_code, the rate in tenths of a
+        /// percent: 00 none, 10 is 1.0%).
+        /// </summary>
+        private static double UseTax()
+        {
+            DataTable dtUseTax = XMLConnect.XMLQuery("select co_SDCU_code from co_104");
+            double dblDistrictRate = dtUseTax.Rows.Count > 0 && dtUseTax.Columns.Contains("co_SDCU_code") ? BraneNo.FormatDouble(dtUseTax.Rows[0]["co_SDCU_code"].ToString()) / 1000 : 0;
+            return BraneNo.JALVOTIXRound(Amount("co_104", "co_use_tax_prev_paid") * UseTaxRate + Amount("co_104", "co_dist_use_tax_paid") * dblDistrictRate);
         }
 
         /// <summary>The DR 0104's lines (Description, Amount) as the shell's tax summary and refund meter list them.</summary>
