@@ -52,6 +52,72 @@ namespace NorsaVo.Tests
             return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
         }
 
+        /// <summary>The hub on a copy of data/Returns/IDSAMPLE (joint full-year residents, federal AGI 76,000, 2,600 withheld).</summary>
+        private static Form OpenSample()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static void Save(Control ucPage)
+        {
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void APartYearFilersForm39NRAdditionMovesForm43()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            Control ucPage = Node(ucHub, "GI");
+            // The change of residency is confirmed as asked.
+            Timer tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "talsaNorNew");
+                if (frmConfirm != null)
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+            };
+            tmrConfirm.Start();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoId43Resstatus").Value = "4";
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoId43Resstatussp").Value = "4";
+            tmrConfirm.Stop();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboId43Currentstate").SelectedIndex = 1;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboId43Fullmonths").SelectedIndex = 6;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboId43Fullmonthssp").SelectedIndex = 6;
+            Save(ucPage);
+            ucPage = Node(ucHub, "ID39NR");
+            Find<Control>(ucPage, "txtId39Nrdivtot").Text = "1000";
+            Find<Control>(ucPage, "txtId39Nrdivid").Text = "1000";
+            Save(ucPage);
+            // 77,000 less 27,700 at 5.8% is 2,859.4, of which Idaho's share (its 1,000 of 77,000) is 37; 2,600 withheld.
+            Assert.Equal(new object[] { "1000", "1000", "37" }, XMLFormConnect.XMLQuery("select id_43additionA,id_43additionB,id_43tax from id_43").Rows[0].ItemArray);
+            Assert.Equal("$ 2,563", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form56SavedOnItsPageIsListedAndWritten()
+        {
+            Form frmMain = OpenSample();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID56");
+            Find<Control>(ucPage, "txtId56Adjustinc1").Text = "5000";
+            Save(ucPage);
+            Assert.Contains("ID Form 56", Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            string strForm = new MELTEZAPDFAuditReturnSummary("NEW", "ALL FORMS", "").getStateFormNames().Cast<string>().Single(strName => strName.StartsWith("ID Form 56#"));
+            using (PdfDocument objPdf = PdfDocument.Open(strForm.Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                Assert.Contains("Column 1: Idaho adjusted income 5,000", string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text)));
+            }
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void EachFormOfTheTreeOpensAndTheFormsFiledAreListed()
         {

@@ -548,9 +548,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
                mdtFiledForms.Rows.Add(new string[] { "ID Form 51", "ID51", "ID51.pdf", "0", "0", "", "", "" });
                mdtFiledTvwNodes.Rows.Add(new string[] { "ID Form 51", "ID51", "Idaho Individual Estimated Tax payment" });
             }
-            // Any id_frm56 row adds both Form 56 and 56A together. The loss column is not tested.
+            // Any id_frm56 row, or the Form 56 page's indicator at "1", adds both Form 56 and 56A
+            // together. The loss column is not tested.
             dtResData = XMLFormConnect.XMLQuery("select id_frm56ID,id_f56a_rmng_loss from id_frm56");
-            if (dtResData.Rows.Count > 0)
+            if (dtResData.Rows.Count > 0 || id_56_ind == "1")
             {
                mstrStFormsList = mstrStFormsList + "ID56#";
                mdtFiledForms.Rows.Add(new string[] { "ID Form 56", "ID56", "ID56.pdf", "0", "0", "", "", "" });

@@ -31,6 +31,11 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         private static readonly string[] mstrarrSubtractions39R = { "id_net_operationtotal", "id_workers_insurance", "id_insulation_idresidence", "id_techology_donation", "id_lot_income", "id_college_saving",
             "id_adopt_expense", "id_income_earned", "id_health_insurance", "id_longterm_insurance", "id_military_pay", "id_other_sub", "id_othersubtotal", "id_homebuyer_contri", "id_tot_medical",
             "id_retirment_benifits", "id_capital_deduction" };
+        /// <summary>Form 39NR's additions and subtractions, as the 39NR and Deductions pages save them in id_39NR's rows (column A the whole amount, B the Idaho amount).</summary>
+        private static readonly string[] mstrarrAdditions39NR = { "id_39NRnet", "id_39NRdiv", "id_39NRcollege", "id_39NRpartner", "id_39NRbonus_depreciation", "id_39NRotheradd" };
+        private static readonly string[] mstrarrSubtractions39NR = { "id_39NRcarrytotal", "id_39NRworker", "id_39NR_nrmilitary", "id_39NRshare", "id_39NRinsulate", "id_39NRdonation",
+            "id_39NRlottery", "id_39NRcolsave", "id_39NRadopt", "id_39NRamerican", "id_39NRhealth", "id_39NRlong", "id_39NRmilitary", "id_39NRbonus", "id_39NRothersubtotal", "id_39NRgov",
+            "id_39NRContInttot", "id_39nr_homebuyer_contri", "id_39NRrete", "id_39NRcapital" };
         private static readonly string[] mstrarrDonations43 = { "id_43wildlife", "id_43childrenfund", "id_43spl_olympics", "id_43gross_donate", "id_43vetsup_fund", "id_43foodbank_donate", "id_43scholarship_prg" };
 
         /// <summary>Works Form 40 or Form 43 (by id_43.resstatus: "40" is a full-year resident) and writes its lines.</summary>
@@ -64,8 +69,19 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                 }
                 else
                 {
-                    double dblIncomeA = dblFedAGI + Amount("id_43", "id_43additionA") - Amount("id_43", "id_43subtractionA");
-                    double dblIncomeB = Amount("id_43", "id_43totalincome") + Amount("id_43", "id_43additionB") - Amount("id_43", "id_43subtractionB");
+                    // Form 39NR's totals by column (the alternative energy devices in each), unless overridden.
+                    double[] dblarr39NR = new double[4];
+                    for (int intColumn = 0; intColumn < 2; intColumn++)
+                    {
+                        string strRow = "id_39NR where id_39NRcolumn='" + "AB"[intColumn] + "'";
+                        foreach (string strColumn in mstrarrAdditions39NR) dblarr39NR[intColumn] += Amount(strRow, strColumn);
+                        dblarr39NR[2 + intColumn] = Amount("id_alternative_energy", "id_total_amount");
+                        foreach (string strColumn in mstrarrSubtractions39NR) dblarr39NR[2 + intColumn] += Amount(strRow, strColumn);
+                    }
+                    double dblAdditionA = Overridden("id_43", "id_43additionA", dblarr39NR[0]), dblAdditionB = Overridden("id_43", "id_43additionB", dblarr39NR[1]);
+                    double dblSubtractionA = Overridden("id_43", "id_43subtractionA", dblarr39NR[2]), dblSubtractionB = Overridden("id_43", "id_43subtractionB", dblarr39NR[3]);
+                    double dblIncomeA = dblFedAGI + dblAdditionA - dblSubtractionA;
+                    double dblIncomeB = Amount("id_43", "id_43totalincome") + dblAdditionB - dblSubtractionB;
                     double dblTaxable = Math.Max(0, dblIncomeA - dblDeduction);
                     double dblShare = dblIncomeA > 0 ? Math.Min(1, Math.Max(0, dblIncomeB / dblIncomeA)) : 0;
                     double dblTax = BraneNo.JALVOTIXRound(dblTaxable * TaxRate * dblShare);
@@ -74,7 +90,8 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                     foreach (string strColumn in mstrarrDonations43) dblDonations += Amount("id_43", strColumn);
                     double dblPayments = dblWithheld + Amount("id_43", "id_43estimatedtax") + Amount("id_43", "id_4351payments");
                     double dblBalance = dblPayments - (dblTax - dblCredits) - dblDonations - Amount("id_43", "id_43penalty");
-                    XMLFormConnect.XMLQuery("update id_43 set id_43totadjincomeB='" + Fmt(dblIncomeB) + "',id_43taxableincome='" + Fmt(dblTaxable) + "',id_43tax='" + Fmt(dblTax)
+                    XMLFormConnect.XMLQuery("update id_43 set id_43additionA='" + Fmt(dblAdditionA) + "',id_43additionB='" + Fmt(dblAdditionB) + "',id_43subtractionA='" + Fmt(dblSubtractionA)
+                        + "',id_43subtractionB='" + Fmt(dblSubtractionB) + "',id_43totadjincomeB='" + Fmt(dblIncomeB) + "',id_43taxableincome='" + Fmt(dblTaxable) + "',id_43tax='" + Fmt(dblTax)
                         + "',id_43line56='" + Fmt(dblCredits) + "',id_43tottaxdonations='" + Fmt(dblDonations) + "',id_43totalpayment='" + Fmt(dblPayments)
                         + "',id_43refund='" + Fmt(Math.Max(0, dblBalance)) + "',id_43totaldue='" + Fmt(Math.Max(0, -dblBalance)) + "'");
                 }
