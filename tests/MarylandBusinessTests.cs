@@ -123,6 +123,44 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AScheduleK1RowIsEditedAndDeleted()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ELRABEX"), "MD504K1");
+            DataGridView dgvK1 = Find<DataGridView>(ucPage, "dgvMdScheduleK1");
+            // The page, wider than the hub's panel, scrolls to its Delete.
+            Assert.InRange(Find<Control>(ucPage, "cmdMdSchedulek1Delete").Right, 0, ((ScrollableControl)ucPage).DisplayRectangle.Width);
+            dgvK1.CurrentCell = dgvK1.Rows[0].Cells[0];
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdMdSchedulek1Edit")).PerformClick();
+            Assert.Equal("Anne Arundel", Find<Control>(ucPage, "txtMdBenefiName").Text);
+            Find<Control>(ucPage, "txtMdBenefiTaxableinc").Text = "500";
+            Save(ucPage);
+            Assert.Equal("500.00", XMLFormConnect.XMLQuery("select md_benefi_taxableinc from md_fid_504K").Rows[0][0]);
+            dgvK1.CurrentCell = dgvK1.Rows[0].Cells[0];
+            Timer tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "talsaNorNew");
+                if (frmConfirm != null)
+                {
+                    tmrConfirm.Stop();
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+                }
+            };
+            tmrConfirm.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdMdSchedulek1Delete")).PerformClick();
+            tmrConfirm.Stop();
+            Assert.Empty(XMLFormConnect.XMLQuery("select md_fid_504KID from md_fid_504K").Rows);
+            Assert.Equal(0, dgvK1.Rows.Count);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TheTrustsTaxIsWorkedAtTheGraduatedRatesAndWrittenOnForm504()
         {
             NewTrust();

@@ -20,9 +20,12 @@ namespace NorsaVo.ZentaNex.ELRABEX
     {
         private string mstrRecordID = "";
 
-        /// <summary>The grid's columns: the beneficiary's name and number, the row's hidden key.</summary>
+        /// <summary>The grid's columns: the beneficiary's name and number, the row's hidden key, each named as its handlers read it.</summary>
         private void InitializeComponentPart3()
         {
+            Nameofbeneficiary.Name = "Nameofbeneficiary";
+            Beneficiarysidentificationnumber.Name = "Beneficiarysidentificationnumber";
+            md_fid_504KID.Name = "md_fid_504KID";
             Nameofbeneficiary.HeaderText = "Name of beneficiary";
             Nameofbeneficiary.Width = 250;
             Beneficiarysidentificationnumber.HeaderText = "Beneficiary's identification number";
@@ -68,6 +71,12 @@ namespace NorsaVo.ZentaNex.ELRABEX
                 dicNextRow[objControl.Parent] += 26;
             }
             ZentaNexScreenLayout.AddUnplaced(this);
+            // The designer's ending (in the other version's piece): the layouts suspended at its start
+            // resume, and the page, wider and longer than the hub's panel, scrolls to its buttons and entries.
+            AutoScroll = true;
+            foreach (Control objLaidOut in new Control[] { gbxInputs, pnlMD504K1NetCapGain, pnlUSAddr, pnlFrgnAddr, this })
+                objLaidOut.ResumeLayout(false);
+            PerformLayout();
         }
 
         /// <summary>The editors of the beneficiary's row (wherever the layout put them), each with the column it is kept in.</summary>
