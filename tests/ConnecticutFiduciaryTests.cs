@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -93,6 +94,19 @@ namespace NorsaVo.Tests
             Assert.Equal("($ 41)", Find<Label>(frmMain, "lblRefundOweVal").Text);
             Node(ucHub, "CT1041B");
             Assert.Equal("4000.00", Find<Control>(Node(ucHub, "CT1041"), "txtCtOtherAddition").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FormCT1041sSaveStandsWithinThePagesWidth()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "SYRELIX"), "CT1041");
+            Control cmdSave = Find<Control>(ucPage, "cmdSave");
+            Rectangle rctSave = ucPage.Parent.RectangleToClient(cmdSave.RectangleToScreen(cmdSave.ClientRectangle));
+            Assert.InRange(rctSave.Right, 0, ucPage.Parent.ClientSize.Width);
             frmMain.Dispose();
         }
 

@@ -33,6 +33,9 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 "OVERRIDE:txtcttaxcreditfrm8801#CT-1041#taxcreditfrm8801#ct_fid_1041#ct_tax_credit_frm8801#1001",
                 "OVERRIDE:txtctunderpaymentamt#CT-1041#underpaymentamt#ct_fid_1041#ct_underpayment_elrevan#1001",
                 "txtMask");
+            // The inputs box as wide as those of the hub's other CT-1041 pages, so that the Save
+            // placed at its bottom-right corner stands within the page.
+            gbxInputs.Width = 615;
         }
     }
 }
