@@ -45,6 +45,15 @@ namespace NorsaVo.Tests
 
         private const string mstrResident = "insert into ind_label_state where state='RI' & state_filing_ind='0'";
 
+        /// <summary>A copy of data/Returns/RISAMPLE: joint, federal AGI 85,000, Schedule M adding 1,200 and subtracting 500.</summary>
+        private static string SampleReturn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "RISAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            return strReturn;
+        }
+
         /// <summary>Lets the screens' events run until the busy notice of a calculation has closed.</summary>
         private static void Settle()
         {
@@ -224,6 +233,35 @@ namespace NorsaVo.Tests
                 Assert.Contains("Net modification to federal AGI 1,700", strText);
             }
             File.Delete(strFile);
+        }
+
+        [Fact]
+        public void HubsScheduleMObligationLinesCountOnTheirSideAndPrint()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValraRix.OLTSTRI", SampleReturn());
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "OLTSTRI");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ucHub,
+                new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == "SCHEDULEM"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control ctlPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ctlPage, "txtRiOblStatePolSub").Text = "1000";
+            Find<Control>(ctlPage, "txtRiIncUsObl").Text = "300";
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            // 1,200 + 1,000 added, 500 + 300 subtracted.
+            Assert.Equal("1400", Stored("ri_net_modi_fed_agi", "ri_schd1"));
+            string strFile = new PrisaNiaReturnSummary("RISCHDM", "").getStateFormNames()[0].Split('#')[1];
+            using (PdfDocument pdfForm = PdfDocument.Open(strFile))
+            {
+                string strText = string.Join(" ", pdfForm.GetPage(1).GetWords().Select(pdfWord => pdfWord.Text));
+                Assert.Contains("other states and their subdivisions 1,000", strText);
+                Assert.Contains("obligations of the United States 300", strText);
+            }
+            File.Delete(strFile);
+            frmMain.Dispose();
         }
     }
 }

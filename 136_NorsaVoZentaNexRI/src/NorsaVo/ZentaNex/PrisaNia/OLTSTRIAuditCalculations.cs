@@ -118,8 +118,8 @@ namespace NorsaVo.ZentaNex.PrisaNia
         {
             ri_filing_status = Text("ind_filing_status", "filing_status");
             ri_fed_agi = Amount("ind_agincome", "tot_adj_gross_inc", null);
-            double dblAdditions = Sum("ri_schd1", "ri_bonus_depre_fed_pur,ri_family_edu_acc,ri_fid_adj_benef,ri_recap_hist_tax_cdt,ri_recap_scit_med_sav_acc,ri_recap_tut_sav_pgm");
-            double dblDeductions = Sum("ri_schd1", "ri_179_depre_decr_fed_pur,ri_active_duty_mil_nr,ri_bonus_depre_fed_ret,ri_buss_own_cert_zone,ri_cont_tut_sav_pgm,ri_dis_indept_claim,"
+            double dblAdditions = Sum("ri_schd1", "ri_obl_state_pol_sub,ri_bonus_depre_fed_pur,ri_family_edu_acc,ri_fid_adj_benef,ri_recap_hist_tax_cdt,ri_recap_scit_med_sav_acc,ri_recap_tut_sav_pgm");
+            double dblDeductions = Sum("ri_schd1", "ri_inc_us_obl,ri_179_depre_decr_fed_pur,ri_active_duty_mil_nr,ri_bonus_depre_fed_ret,ri_buss_own_cert_zone,ri_cont_tut_sav_pgm,ri_dis_indept_claim,"
                 + "ri_elect_ded_res_devel,ri_exemp_tax_profit,ri_family_decr_edu_acc,ri_fid_adj_decr_benef,ri_hist_tax_cdt_inc,ri_inc_dis_buss_indebt,ri_ins_benef_dom_partnr,"
                 + "ri_mod_socilsec_inc,ri_modi_per_compen_emp,ri_qual_invest_vent_cap,ri_rr_decr_benefit,ri_scit_med_sav_acc,ri_tax_incent_cap_invest,ri_tax_incent_employer");
             ri_net_modification = dblAdditions - dblDeductions;
