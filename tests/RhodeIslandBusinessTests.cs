@@ -289,5 +289,20 @@ namespace NorsaVo.Tests
             Assert.Equal(2, Find<DataGridView>(frmMain, "dgvSchQsub").Rows.Count);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void QSubScheduleButtonsLieInTheirBoxClearOfTheList()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.PrileRex.PrileRexQSubSchedule", NewReturn("RI1120SSAMPLE"));
+            GroupBox gbxQsubSch = Find<GroupBox>(frmMain, "gbxQsubSch");
+            foreach (string strButton in new[] { "cmdAdd", "cmdEdit", "cmdDelete" })
+            {
+                Control cmdButton = Find<Control>(gbxQsubSch, strButton);
+                Assert.True(gbxQsubSch.ClientRectangle.Contains(cmdButton.Bounds), strButton + " " + cmdButton.Bounds);
+                // What a click in the button's middle reaches.
+                Assert.Same(cmdButton, gbxQsubSch.GetChildAtPoint(new System.Drawing.Point(cmdButton.Left + cmdButton.Width / 2, cmdButton.Top + cmdButton.Height / 2)));
+            }
+            frmMain.Dispose();
+        }
     }
 }

@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.PrileRex
            cmdAdd=jalvotixFedContextMenu.GenerateAddButton();
            cmdAdd.Name = "cmdAdd";
            cmdAdd.Click += new System.EventHandler(this.cmdAdd_Click);
-           cmdAdd.Location = new System.Drawing.Point(515, 40);
+           cmdAdd.Location = new System.Drawing.Point(dgvSchQsub.Right + 10, 40);
            cmdAdd.Size = new System.Drawing.Size(55, 19);
            // The added buttons take tab order right after the grid: Add, then Edit, then Delete.
            cmdAdd.TabIndex = dgvSchQsub.TabIndex + 1;
@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.PrileRex
            cmdEdit = jalvotixFedContextMenu.GenerateEditButton();
            cmdEdit.Name = "cmdEdit";
            cmdEdit.Click += new System.EventHandler(this.cmdEdit_Click);
-           cmdEdit.Location = new System.Drawing.Point(515, 70);
+           cmdEdit.Location = new System.Drawing.Point(dgvSchQsub.Right + 10, 70);
            cmdEdit.Size = new System.Drawing.Size(55, 19);
            cmdEdit.TabIndex = cmdAdd.TabIndex + 1;
            this.gbxQsubSch.Controls.Add(cmdEdit);
@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.PrileRex
            cmdDelete = jalvotixFedContextMenu.GenerateDeleteButton();
            cmdDelete.Name = "cmdDelete";
            cmdDelete.Click += new System.EventHandler(this.cmdDelete_Click);
-           cmdDelete.Location = new System.Drawing.Point(515, 100);
+           cmdDelete.Location = new System.Drawing.Point(dgvSchQsub.Right + 10, 100);
            cmdDelete.Size = new System.Drawing.Size(55, 19);
            cmdDelete.TabIndex = cmdEdit.TabIndex + 1;
            this.gbxQsubSch.Controls.Add(cmdDelete);
