@@ -45,6 +45,16 @@ namespace NorsaVo.Tests
             return (T)ctlIn.Controls.Find(strName, true).First();
         }
 
+        /// <summary>Clicks the hub's tree node of the tag and returns the form it shows.</summary>
+        private static Control OpenForm(Form frmMain, string strTag)
+        {
+            TreeView tvwAllForms = Find<TreeView>(frmMain, "tvwAllForms");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwAllForms,
+                new object[] { new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == strTag), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single(ctlPage => ctlPage.GetType().Namespace == "NorsaVo.ZentaNex.QuaneVio");
+        }
+
         [Fact]
         public void Form760SavedInTheHubIsCalculatedIntoTheRefundMeter()
         {
@@ -168,6 +178,35 @@ namespace NorsaVo.Tests
             Find<Button>(frmDependent, "cmdSave").PerformClick();
             Assert.Equal("400055555", Value("va_dep_ssn", "va_dependent_crd"));
             frmDependent.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleADJHoldsItsLinesAndSaveAndItsAdditionRaisesTheVirginiaAGI()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlAdj = OpenForm(frmMain, "ADJ");
+            GroupBox gbxStateMain = Find<GroupBox>(ctlAdj, "gbxStateMain");
+            Control txtBonusDeprici = Find<Control>(ctlAdj, "txtBonusDeprici");
+            Button cmdSave = Find<Button>(ctlAdj, "cmdSave");
+            // The lines lie in the box, and Save in it below the last of them.
+            Assert.True(gbxStateMain.ClientRectangle.Contains(txtBonusDeprici.Bounds));
+            Assert.True(gbxStateMain.ClientRectangle.Contains(cmdSave.Bounds) && cmdSave.Top > Find<Control>(ctlAdj, "txtVaInterestAccuTaxOwe").Bottom);
+            txtBonusDeprici.Text = "1000";
+            cmdSave.PerformClick();
+            Application.DoEvents();
+            Assert.Equal("86000", Value("va_adj_gross_inc", "va_760"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TaxSummaryShowsThePayments()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            // 3,000 and 900 withheld.
+            Assert.Equal("$ 3,900", Find<Label>(frmMain, "lblTotPaymentVal").Text);
+            frmMain.Dispose();
         }
     }
 }

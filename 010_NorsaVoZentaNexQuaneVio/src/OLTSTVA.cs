@@ -1163,7 +1163,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 double va_tax = 0;
                 double va_adjustments = 0;
                 double va_net_tax = 0;
-                double va_total_credit = 0;
+                double va_total_payments = 0;
                 double va_refund = 0;
                 double va_amount_owe = 0;
                 double va_total_contributions = 0;
@@ -1180,7 +1180,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 string strQuery = "select ";
                 strQuery += "va_adj_gross_inc,va_taxable_income,va_tax,va_adjustments,va_net_tax,";
-                strQuery += "va_total_credit,va_refund,va_amount_owe,va_filing_status,va_tax_sp,";
+                strQuery += "va_total_payments,va_refund,va_amount_owe,va_filing_status,va_tax_sp,";
                 strQuery += "va_adj_gross_inc_sp,va_taxable_income_sp,va_tot_col_savings,"; //JALVOTIX-11892
                 strQuery += "va_tot_vol_contri,va_low_inc_cdt,va_cdt_another_state,va_other_cdt";
                 strQuery += " from va_760";
@@ -1196,7 +1196,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     va_tax = FormatAmount(dt1.Rows[0]["va_tax"].ToString());
                     va_adjustments = FormatAmount(dt1.Rows[0]["va_adjustments"].ToString());
                     va_net_tax = FormatAmount(dt1.Rows[0]["va_net_tax"].ToString());
-                    va_total_credit = FormatAmount(dt1.Rows[0]["va_total_credit"].ToString());
+                    va_total_payments = FormatAmount(dt1.Rows[0]["va_total_payments"].ToString());
                     va_refund = FormatAmount(dt1.Rows[0]["va_refund"].ToString());
                     va_amount_owe = FormatAmount(dt1.Rows[0]["va_amount_owe"].ToString());
                     //JALVOTIX-11892
@@ -1228,7 +1228,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 lblTaxVal.Text = "$ " + NorsaVo.TalviRel.BraneNo.SummaryFieldFmtAmount(va_tax.ToString());
                 lblTaxCdtsVal.Text = "$ " + NorsaVo.TalviRel.BraneNo.SummaryFieldFmtAmount(va_tax_cdts.ToString());
                 lblNetTaxVal.Text = "$ " + NorsaVo.TalviRel.BraneNo.SummaryFieldFmtAmount(va_net_tax.ToString());
-                lblTotPaymentVal.Text = "$ " + NorsaVo.TalviRel.BraneNo.SummaryFieldFmtAmount(va_total_credit.ToString());
+                lblTotPaymentVal.Text = "$ " + NorsaVo.TalviRel.BraneNo.SummaryFieldFmtAmount(va_total_payments.ToString());
                 lblTotContVal.Text = "$ " + NorsaVo.TalviRel.BraneNo.SummaryFieldFmtAmount(va_total_contributions.ToString()); //JALVOTIX-11892
                 // The colour is reset to black first so a previous red balance due does not carry
                 // over to a refund.

@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.EvviRo
             XMLConnect.XMLQuery("update va_760 set va_fed_agincome='" + va_fed_agincome + "',va_total_additions='" + va_total_additions
                 + "',va_subtraction_adj='" + va_subtraction_adj + "',va_adj_gross_inc='" + va_adj_gross_inc + "',va_deduction='" + va_deduction
                 + "',va_total_exempt='" + va_total_exempt + "',va_taxable_income='" + va_taxable_income + "',va_tax='" + va_tax
-                + "',va_total_credit='" + va_total_credit + "',va_net_tax='" + va_net_tax + "',va_refund='" + va_refund + "',va_amount_owe='" + va_amount_owe + "'");
+                + "',va_total_credit='" + va_total_credit + "',va_net_tax='" + va_net_tax + "',va_total_payments='" + va_payments + "',va_refund='" + va_refund + "',va_amount_owe='" + va_amount_owe + "'");
             if (XMLConnect.XMLQuery("select ind_state_paymentsID from ind_state_payments where state_abbr='VA'").Rows.Count == 0)
             {
                 XMLConnect.XMLQuery("insert into ind_state_payments where state_abbr='VA'");
