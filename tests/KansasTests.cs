@@ -361,5 +361,22 @@ namespace NorsaVo.Tests
             Assert.Equal("OLTSTKSAdoptionCrdt", ctlPages[ctlPages.Count - 1].Name);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleCRPage1StoresEachLineItShowsAndTheK40CreditsCountIt()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            Control ctlPage = OpenNode(frmMain, "SCHCRP1");
+            Find<Control>(ctlPage, "txtKsK34TotNonrefCrdt").Text = "100";
+            Control cmdSave = Find<Control>(ctlPage, "cmdSave");
+            cmdSave.GetType().GetMethod("PerformClick").Invoke(cmdSave, null);
+            Settle();
+            Assert.Equal(100, BraneNo.FormatAmount(Stored("ks_k34_tot_nonref_crdt", "ks_sch_cr")));
+            Assert.Equal("$ 100", Find<Label>(frmMain, "lblTaxCdtsVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -494,6 +494,17 @@ namespace NorsaVo.ZentaNex.DraneLio
                     strQueryClause = strQueryClause + ",ks_k77_tot_nonref_crdt='" + EscapeSqlValue(txtKsK77TotNonrefCrdt.Text) + "'";
                     strQueryClause = strQueryClause + ",ks_k79_tot_nonref_crdt='" + EscapeSqlValue(txtKsK79TotNonrefCrdt.Text) + "'";
                     strQueryClause = strQueryClause + ",ks_k81_tot_nonref_crdt='" + EscapeSqlValue(txtKsK81TotNonrefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k31_tot_nonref_crdt='" + EscapeSqlValue(txtKsK31TotNonrefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k34_tot_nonref_crdt='" + EscapeSqlValue(txtKsK34TotNonrefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k35_tot_nonref_crdt='" + EscapeSqlValue(txtKsK35TotNonrefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k37_tot_nonref_crdt='" + EscapeSqlValue(txtKsK37TotNonrefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k47_tot_nonref_crdt='" + EscapeSqlValue(txtKsK47TotNonrefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k53_tot_nonref_crdt='" + EscapeSqlValue(txtKsK53TotNonrefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k59_tot_nonref_crdt='" + EscapeSqlValue(txtKsK59TotNonrefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k62_tot_nonref_crdt='" + EscapeSqlValue(txtKsK62TotNonrefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k68_tot_nonref_crdt='" + EscapeSqlValue(txtKsK68TotNonrefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k37_tot_ref_crdt='" + EscapeSqlValue(txtKsK37TotRefCrdt.Text) + "'";
+                    strQueryClause = strQueryClause + ",ks_k68_tot_ref_crdt='" + EscapeSqlValue(txtKsK68TotRefCrdt.Text) + "'";
 
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
                 }
