@@ -294,5 +294,25 @@ namespace NorsaVo.Tests
             Assert.Equal(BraneNo.JALVOTIXRound((objCalc.ky_total_tax - 20) * 0.8), objCalc.ky_family_credit);
             Assert.Equal(objCalc.ky_total_tax - 20 - objCalc.ky_family_credit, objCalc.ky_total_tax_liability);
         }
+
+        [Fact]
+        public void TaxSummaryBannerShowsTheRefundOfTheMeter()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.KY.MELRIRIO", strReturn);
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            for (int i = 0; i < 50 && ctlPages[ctlPages.Count - 1].Name != "MELRIRIOTaxSummary"; i++)
+            {
+                Control ctlNext = ctlPages[ctlPages.Count - 1].Controls.Find("cmdJALVOTIXSaveandContinue", true).Concat(ctlPages[ctlPages.Count - 1].Controls.Find("cmdSave", true)).First();
+                ctlNext.GetType().GetMethod("PerformClick").Invoke(ctlNext, null);
+                Application.DoEvents();
+            }
+            // Payments 3,200 against a liability of 3,120: 80 overpaid, 10 of it to the wildlife fund.
+            Assert.Equal("$70", Find<Control>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal("That means you are DUE A REFUND $70", Find<Control>(ctlPages[ctlPages.Count - 1], "lblKYAmountInfo").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -19,6 +19,8 @@ namespace NorsaVo.ZentaNex.KY
         /// </summary>
         bool blnErrFlag = false;
         string AmountOwe;
+        /// <summary>The refund of the return (ky_refund): the overpayment less what goes to next year, the contributions and any penalties.</summary>
+        string AmountRefund = "0";
         double ky_amount_overpaid;
         double ky_refund, ky_2003_esti_payment, ky_amount_owe;
         /// <summary>
@@ -126,7 +128,7 @@ namespace NorsaVo.ZentaNex.KY
 
                 string lsSQL = "select ";
                 lsSQL += "ky_adj_gross_inc_a,ky_adj_gross_inc_b,ky_taxable_income_a,ky_taxable_income_b,ky_tax_a,ky_tax_b,";
-                lsSQL += "ky_total_tax,ky_total_tax_liability,ky_amount_overpaid,ky_additional_tax_due,ky_line_26,ky_2003_esti_payment from ky_740";
+                lsSQL += "ky_total_tax,ky_total_tax_liability,ky_amount_overpaid,ky_additional_tax_due,ky_line_26,ky_2003_esti_payment,ky_refund from ky_740";
 
                 loData = XMLConnect.XMLQuery(lsSQL);
                 if (loData.Rows.Count > 0)
@@ -145,6 +147,7 @@ namespace NorsaVo.ZentaNex.KY
                     lblKyTotalTaxLiability.Text = loData.Rows[0]["ky_total_tax_liability"].ToString();
                     lblKyAmountOverpaid.Text = loData.Rows[0]["ky_amount_overpaid"].ToString();
                     AmountOwe = loData.Rows[0]["ky_additional_tax_due"].ToString();
+                    AmountRefund = loData.Rows[0]["ky_refund"].ToString();
                     lblKyLine26.Text = loData.Rows[0]["ky_line_26"].ToString();
                     txtky_2003_esti_payment.JALVOTIXText = loData.Rows[0]["ky_2003_esti_payment"].ToString();
                 }
@@ -184,7 +187,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 else
                 {
-                    lblKYAmountInfo.Text = "That means you are DUE A REFUND " + lblKyAmountOverpaid.Text;
+                    lblKYAmountInfo.Text = "That means you are DUE A REFUND $" + AmountRefund;
                 }
 
             }
@@ -196,7 +199,7 @@ namespace NorsaVo.ZentaNex.KY
 
                 string lsSQL = "select ";
                 lsSQL += "ky_adj_gross_inc_b,ky_taxable_income_b,ky_tax_b,";
-                lsSQL += "ky_total_tax,ky_total_tax_liability,ky_amount_overpaid,ky_additional_tax_due,ky_line_26,ky_2003_esti_payment from ky_740";
+                lsSQL += "ky_total_tax,ky_total_tax_liability,ky_amount_overpaid,ky_additional_tax_due,ky_line_26,ky_2003_esti_payment,ky_refund from ky_740";
 
                 loData = XMLConnect.XMLQuery(lsSQL);
                 if (loData.Rows.Count > 0)
@@ -210,6 +213,7 @@ namespace NorsaVo.ZentaNex.KY
                     lblPnlKyTotalTaxLiability.Text = loData.Rows[0]["ky_total_tax_liability"].ToString();
                     lblPnlKyAmountOverpaid.Text = loData.Rows[0]["ky_amount_overpaid"].ToString();
                     AmountOwe = loData.Rows[0]["ky_additional_tax_due"].ToString();
+                    AmountRefund = loData.Rows[0]["ky_refund"].ToString();
                     lblPnlKyLine26.Text = loData.Rows[0]["ky_line_26"].ToString();
                     txtky_2003_esti_payment.JALVOTIXText = loData.Rows[0]["ky_2003_esti_payment"].ToString();
                 }
@@ -242,7 +246,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 else
                 {
-                    lblKYAmountInfo.Text = "That means you are DUE A REFUND " + lblPnlKyAmountOverpaid.Text;
+                    lblKYAmountInfo.Text = "That means you are DUE A REFUND $" + AmountRefund;
                 }
 
             }
