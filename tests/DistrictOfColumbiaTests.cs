@@ -79,6 +79,36 @@ namespace NorsaVo.Tests
             frmShell.Dispose();
         }
 
+        /// <summary>The page the interview shell shows now.</summary>
+        private static Control CurrentPage(Form frmShell)
+        {
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmShell, "SplitFedInputScrPreview").Panel2.Controls;
+            return ctlPages[ctlPages.Count - 1];
+        }
+
+        /// <summary>Clicks the current page's Save &amp; Continue and gives the page the shell shows next.</summary>
+        private static Control SaveAndContinue(Form frmShell)
+        {
+            Control ctlSave = Find<Control>(CurrentPage(frmShell), "cmdJALVOTIXSaveandContinue");
+            ctlSave.GetType().GetMethod("PerformClick").Invoke(ctlSave, null);
+            Application.DoEvents();
+            return CurrentPage(frmShell);
+        }
+
+        [Fact]
+        public void InterviewGoesFromTheTaxSummaryThroughTheBankPageToTheFormsPage()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("NORRILIAContribution", SaveAndContinue(frmShell).Name);
+            Assert.Equal("NORRILIABankInfo", SaveAndContinue(frmShell).Name);
+            Assert.Equal("NORRILIAPDFForms", SaveAndContinue(frmShell).Name);
+            frmShell.Dispose();
+        }
+
         [Fact]
         public void InterviewTaxSummaryShowsTheOverpayment()
         {
