@@ -110,6 +110,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void InterviewsScheduleHGoesOnBySaveAndContinueToTheEarnedIncomeCreditPages()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStateCredits"]).DropDownItems["llblPropTaxCdtNav"].PerformClick();
+            Application.DoEvents();
+            Assert.Equal("NORRILIASchHHouseholdInc", CurrentPage(frmShell).Name);
+            // The sample's $55,800 is over Schedule H's limit: the eligibility page goes on to the EITC.
+            Assert.Equal("NORRILIASchHeligi", SaveAndContinue(frmShell).Name);
+            Assert.Equal("NORRILIAEITCcheck", SaveAndContinue(frmShell).Name);
+            Assert.Equal("NORRILIAEITCCustInfo", SaveAndContinue(frmShell).Name);
+            frmShell.Dispose();
+        }
+
+        [Fact]
         public void InterviewTaxSummaryShowsTheOverpayment()
         {
             Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
