@@ -126,6 +126,31 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void HubsScheduleHSavesTheRentedPropertyAndItsRentWhichMoveTheRefund()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            // The filing unit's income of the worksheet, $40,000, is within Schedule H's limit.
+            Control ctlWorksheet = OpenInHub(frmHub, "SCHHWKSHT");
+            Find<Control>(ctlWorksheet, "txtDCWagesPri").Text = "40000";
+            Click(ctlWorksheet, "cmdSave");
+            Control ctlSchH = OpenInHub(frmHub, "SCHH");
+            Find<UltraComboEditor>(ctlSchH, "cboDcPropRentOwn").SelectedIndex = 2;
+            Find<UltraComboEditor>(ctlSchH, "cboDCPropType").SelectedIndex = 1;
+            Find<Control>(ctlSchH, "txtDcLLAddress1").Text = "100 MAIN ST";
+            Find<Control>(ctlSchH, "txtDcLLCity").Text = "WASHINGTON";
+            Find<UltraComboEditor>(ctlSchH, "cboDcLLstate").Value = "DC";
+            Find<Control>(ctlSchH, "txtDcLLzip").Text = "20001";
+            Find<Control>(ctlSchH, "txtDcPropRentPaid").Text = "12000";
+            Click(ctlSchH, "cmdSchHSave");
+            Assert.Equal(new[] { "Apartment", "2" }, new[] { Stored("dc_live_in", "dc_schedule_h"), Stored("dc_rent_or_own_ind", "dc_schedule_h") });
+            // 20% of the $12,000 rent less 4% of the $40,000: $800 more than the sample's $207 refund.
+            Assert.Equal(new[] { "800", "1007" }, new[] { Stored("dc_prop_tax_cdt", "dc_40"), Stored("dc_refund", "dc_40") });
+            Assert.Contains("1,007", Find<Label>(frmHub, "lblRefundOweVal").Text);
+            frmHub.Dispose();
+        }
+
+        [Fact]
         public void InterviewTaxSummaryShowsTheOverpayment()
         {
             Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
