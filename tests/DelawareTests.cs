@@ -136,6 +136,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TaxSummaryShowsTheJointReturnsAgiAndTaxableIncome()
+        {
+            Form frmMain = OpenSample("400");
+            ((ToolStrip)frmMain.Controls.Find("msStateHeader", true).First()).Items["infrStTaxSummery"].PerformClick();
+            Application.DoEvents();
+            Control ctlSummary = CurrentPage(frmMain);
+            // Federal AGI 70,800 less the 6,500 joint standard deduction.
+            Assert.Equal("$ 70,800", ctlSummary.Controls.Find("lblDeAgiPriOnly", true).First().Text);
+            Assert.Equal("$ 64,300", ctlSummary.Controls.Find("lblDeTaxableIncomePriOnly", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TaxFollowsTheRateScheduleAndANonresidentFiles20002()
         {
             Assert.Equal(0, PRIRELORAuditCalculations.BracketTax(2000));

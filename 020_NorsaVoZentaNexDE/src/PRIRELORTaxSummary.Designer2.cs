@@ -177,19 +177,9 @@ namespace NorsaVo.ZentaNex.DE
 
 
 					de_filing_status = dtResData.Rows[0]["de_filing_status"].ToString();	
-					// For joint filers AGI comes from the nonresident add/subtract table, not from
-					// the primary row.
-					if (de_filing_status == "joint") {
-						selectQuery = "select de_agi from de_nonres_addsub_inc";
-						dtResData = XMLConnect.XMLQuery(selectQuery);
-						if (dtResData.Rows.Count > 0) {
-							de_agi_pri = BraneNo.FormatAmount(dtResData.Rows[0]["de_agi"].ToString());
-						}
-					} else {
-						// dtResData still holds the primary row here because the joint branch is
-						// the only one that re-queries.
-						de_agi_pri = BraneNo.FormatAmount(dtResData.Rows[0]["de_agi_pri"].ToString());
-					}
+					// A joint return's AGI stands in the primary row too: the calculation writes the
+					// couple's Delaware AGI there.
+					de_agi_pri = BraneNo.FormatAmount(dtResData.Rows[0]["de_agi_pri"].ToString());
 				}
 
 				//()****************Load Spouse values*******************
@@ -254,7 +244,7 @@ namespace NorsaVo.ZentaNex.DE
 			lblDeTaxableIncomePri.Text = "$ " + BraneNo.SummaryFieldFmtAmount(de_taxable_income_pri.ToString());
 
 			//------------Primary only----------------
-			lblDeTaxableIncomePriOnly.Text = "$ " + BraneNo.SummaryFieldFmtAmount(de_agi_pri.ToString());
+			lblDeTaxableIncomePriOnly.Text = "$ " + BraneNo.SummaryFieldFmtAmount(de_taxable_income_pri.ToString());
 
 			if (formType == 3) {
 				lblDeTaxableIncomePriOnly.Text = "$ " + BraneNo.SummaryFieldFmtAmount(de_taxable_income_pri.ToString());
