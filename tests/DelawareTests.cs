@@ -149,6 +149,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PaymentsPageMovesTheMeterByTheExtensionPaymentItSaves()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORPayments());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDePayAppExtPri", true).First()).JALVOTIXText = "300";
+            SaveAndContinue(CurrentPage(frmMain));
+            // The sample's $793 refund and the $300 paid with the extension.
+            Assert.Equal("$1,093", frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TaxFollowsTheRateScheduleAndANonresidentFiles20002()
         {
             Assert.Equal(0, PRIRELORAuditCalculations.BracketTax(2000));

@@ -146,15 +146,14 @@ namespace NorsaVo.ZentaNex.DE
 
         /// <summary>
         /// Order matters here: validate first, then record this screen in session history, write
-        /// the filer row and, for sep_combined, the spouse row, and only then open PRIRELORCredit
-        /// and dispose this screen.
+        /// the filer row and, for sep_combined, the spouse row, recalculate the refund meter from
+        /// them, and only then open PRIRELORCredit and dispose this screen.
         /// </summary>
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
             if (mblnErrFlag == false)
             {
-                CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
                 string strUpd = "update de_pri_200_01 set "+
                                 "de_vol_fire_fighter_cdt_pri = " + ToSqlNumber(txtDeVolPriCdt.JALVOTIXText.ToString()) +
@@ -174,6 +173,7 @@ namespace NorsaVo.ZentaNex.DE
                     BraneNo.gstrRegionName = "PRIRELOR 81115703";
                     XMLConnect.XMLQuery(strUpd1);
                 }
+                CalculateRefundMeter();
 
                 PRIRELORCredit obj_Page = new PRIRELORCredit();
                 obj_Page.Location = new Point(0, 0);

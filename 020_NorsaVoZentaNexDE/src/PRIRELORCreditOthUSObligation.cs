@@ -115,14 +115,13 @@ namespace NorsaVo.ZentaNex.DE
         {
             if (!mblnErrFlag)
             {
-                CalculateRefundMeter();
-
                 //'Insert in XML store and go to the Next Screen. 
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
 
                 string strXMLQuery = "update de_pri_200_01 set de_int_us_obl_pri = " + txtDeIntUsObl.JALVOTIXText.ToString();
                 BraneNo.gstrRegionName = "PRIRELOR 81115769";
                 XMLConnect.XMLQuery(strXMLQuery);
+                CalculateRefundMeter();
 
                 PRIRELORCreditPaidToOthStateSummery CreditPaidtoOtherState = new PRIRELORCreditPaidToOthStateSummery();
                 CreditPaidtoOtherState.Location = new Point(0, 0);

@@ -205,9 +205,8 @@ namespace NorsaVo.ZentaNex.DE
             {
                
                 // The order matters here: validate first, then record this screen in history, then
-                // write both tables, and only after that pick the next screen. Nothing is saved or
-                // recorded when validation fails.
-                CalculateRefundMeter();
+                // write both tables, then recalculate the refund meter from them, and only after
+                // that pick the next screen. Nothing is saved or recorded when validation fails.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
                 updateQuery = "update de_pri_200_01 set ";
                 // A hidden itemized row is stored as 0 so that an old value does not carry
@@ -245,6 +244,7 @@ namespace NorsaVo.ZentaNex.DE
                     updateQuery = updateQuery + ",de_state_inc_tax_sp=0";
                 }
                 XMLConnect.XMLQuery(updateQuery);
+                CalculateRefundMeter();
 
 
                 string selString = "select de_resident_ind,de_partyear_res_ind from de_pri_200_01";

@@ -146,7 +146,6 @@ namespace NorsaVo.ZentaNex.DE
         {
             if (!(mblnErrFlag))
             {
-                CalculateRefundMeter();
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
                 NorsaVo.TalviRel.XMLConnect.XMLQuery("update de_pri_200_01 set de_filing_status=" + rdoDeFilingStatus.Value.ToString() + "");
                 //xml sql
@@ -171,6 +170,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     NorsaVo.TalviRel.XMLConnect.XMLQuery("update de_sp_200_01 set de_no_exmpts_sp='" + txtDeNoExmptsSp.JALVOTIXText.ToString().Replace("'", "''") + "'");
                 }
+                CalculateRefundMeter();
                 //xml sql
                 string strSql3 = "select edu_exp,busi_exp_reser_artist,HSA_ded,moving_exp,self_emp_50per,self_emp_SIM_SEP_ded," +
                                  "self_emp_health_ded,early_with_pen,alimony_paid,ira_deduction,std_loan_int_ded,tution_fee_ded,dom_prod_act_deduction,other_adj from ind_agincome";

@@ -185,8 +185,6 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (!mblnErrFlag)
                 {
-                    CalculateRefundMeter();
-
                     // This screen is recorded in session history before saving, so Back on the
                     // next screen can return here.
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
@@ -222,6 +220,8 @@ namespace NorsaVo.ZentaNex.DE
                            );
 
                     }
+                    // The refund meter is recalculated from the payments just saved.
+                    CalculateRefundMeter();
                    
                     selectQuery = ("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='DE' & ameneded_ind =1");
                         dtResData = XMLConnect.XMLQuery(selectQuery);

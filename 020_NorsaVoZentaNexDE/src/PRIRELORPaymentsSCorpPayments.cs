@@ -164,7 +164,6 @@ namespace NorsaVo.ZentaNex.DE
 
                 // Session history is recorded before the page is replaced, so Back on the next
                 // page can return here.
-                CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
                 XMLConnect.XMLQuery("UPDATE de_pri_200_01 SET de_scorp_ind=" + rdoDeF1100SIn.Value.ToString());
                 // Index 0 is the "Yes" item (DataValue "1"). With "No", both amounts are written
@@ -191,6 +190,7 @@ namespace NorsaVo.ZentaNex.DE
                     XMLConnect.XMLQuery("UPDATE de_pri_200_01 SET " + "de_corporation_payments_pri = '0'");
                     XMLConnect.XMLQuery("UPDATE de_sp_200_01 SET " + "de_corporation_payments_sp = '0'"); 
                 }
+                CalculateRefundMeter();
 
                    // The next page is added before this one is disposed. Disposal then runs the
                    // Dispose checks.
