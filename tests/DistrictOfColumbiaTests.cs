@@ -79,6 +79,77 @@ namespace NorsaVo.Tests
             frmShell.Dispose();
         }
 
+        /// <summary>The page the interview shell shows now.</summary>
+        private static Control CurrentPage(Form frmShell)
+        {
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmShell, "SplitFedInputScrPreview").Panel2.Controls;
+            return ctlPages[ctlPages.Count - 1];
+        }
+
+        /// <summary>Clicks the current page's Save &amp; Continue and gives the page the shell shows next.</summary>
+        private static Control SaveAndContinue(Form frmShell)
+        {
+            Control ctlSave = Find<Control>(CurrentPage(frmShell), "cmdJALVOTIXSaveandContinue");
+            ctlSave.GetType().GetMethod("PerformClick").Invoke(ctlSave, null);
+            Application.DoEvents();
+            return CurrentPage(frmShell);
+        }
+
+        [Fact]
+        public void InterviewGoesFromTheTaxSummaryThroughTheBankPageToTheFormsPage()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("NORRILIAContribution", SaveAndContinue(frmShell).Name);
+            Assert.Equal("NORRILIABankInfo", SaveAndContinue(frmShell).Name);
+            Assert.Equal("NORRILIAPDFForms", SaveAndContinue(frmShell).Name);
+            frmShell.Dispose();
+        }
+
+        [Fact]
+        public void InterviewsScheduleHGoesOnBySaveAndContinueToTheEarnedIncomeCreditPages()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStateCredits"]).DropDownItems["llblPropTaxCdtNav"].PerformClick();
+            Application.DoEvents();
+            Assert.Equal("NORRILIASchHHouseholdInc", CurrentPage(frmShell).Name);
+            // The sample's $55,800 is over Schedule H's limit: the eligibility page goes on to the EITC.
+            Assert.Equal("NORRILIASchHeligi", SaveAndContinue(frmShell).Name);
+            Assert.Equal("NORRILIAEITCcheck", SaveAndContinue(frmShell).Name);
+            Assert.Equal("NORRILIAEITCCustInfo", SaveAndContinue(frmShell).Name);
+            frmShell.Dispose();
+        }
+
+        [Fact]
+        public void HubsScheduleHSavesTheRentedPropertyAndItsRentWhichMoveTheRefund()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            // The filing unit's income of the worksheet, $40,000, is within Schedule H's limit.
+            Control ctlWorksheet = OpenInHub(frmHub, "SCHHWKSHT");
+            Find<Control>(ctlWorksheet, "txtDCWagesPri").Text = "40000";
+            Click(ctlWorksheet, "cmdSave");
+            Control ctlSchH = OpenInHub(frmHub, "SCHH");
+            Find<UltraComboEditor>(ctlSchH, "cboDcPropRentOwn").SelectedIndex = 2;
+            Find<UltraComboEditor>(ctlSchH, "cboDCPropType").SelectedIndex = 1;
+            Find<Control>(ctlSchH, "txtDcLLAddress1").Text = "100 MAIN ST";
+            Find<Control>(ctlSchH, "txtDcLLCity").Text = "WASHINGTON";
+            Find<UltraComboEditor>(ctlSchH, "cboDcLLstate").Value = "DC";
+            Find<Control>(ctlSchH, "txtDcLLzip").Text = "20001";
+            Find<Control>(ctlSchH, "txtDcPropRentPaid").Text = "12000";
+            Click(ctlSchH, "cmdSchHSave");
+            Assert.Equal(new[] { "Apartment", "2" }, new[] { Stored("dc_live_in", "dc_schedule_h"), Stored("dc_rent_or_own_ind", "dc_schedule_h") });
+            // 20% of the $12,000 rent less 4% of the $40,000: $800 more than the sample's $207 refund.
+            Assert.Equal(new[] { "800", "1007" }, new[] { Stored("dc_prop_tax_cdt", "dc_40"), Stored("dc_refund", "dc_40") });
+            Assert.Contains("1,007", Find<Label>(frmHub, "lblRefundOweVal").Text);
+            frmHub.Dispose();
+        }
+
         [Fact]
         public void InterviewTaxSummaryShowsTheOverpayment()
         {
