@@ -168,14 +168,15 @@ namespace NorsaVo.EvdaRix
 
         /// <summary>
         /// The newest PDF in the return's folder whose name ends with the form's file name (the
-        /// state screens put a prefix before it), or "" while the state has written none.
+        /// state screens put a prefix before it; letters of either case, as Windows matches file
+        /// names), or "" while the state has written none.
         /// </summary>
         private static string LatestPDF(string strReturnFolder, string strFileName)
         {
             string strLatest = "";
             if (strFileName != "" && Directory.Exists(strReturnFolder))
             {
-                foreach (string strFile in Directory.GetFiles(strReturnFolder, "*" + strFileName))
+                foreach (string strFile in Directory.GetFiles(strReturnFolder).Where(strFile => strFile.EndsWith(strFileName, StringComparison.OrdinalIgnoreCase)))
                 {
                     if (strLatest == "" || File.GetLastWriteTime(strFile) > File.GetLastWriteTime(strLatest))
                     {
