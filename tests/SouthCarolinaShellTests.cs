@@ -222,7 +222,7 @@ namespace NorsaVo.Tests
             Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
             DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
             Assert.Equal(new[] { "SC 1040", "SC 2210", "SC 8453", "SC 1040-V" }, dgvForms.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray());
-            string strPdf = System.IO.Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", "400001111", "SC_SC1040P3.pdf");
+            string strPdf = System.IO.Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", "400001111", "SC_SC1040P3_sc_1040.pdf");
             System.IO.File.Delete(strPdf);
             // The viewer the form is then handed to cannot be started here; its message is closed.
             System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };

@@ -1,8 +1,9 @@
 // Mississippi's PDF forms, in their plainest working form (namespace NorsaVo.ZentaNex.NorvaRex, no file
 // of the tree holds it and the form templates are not in the tree): the form of the forms list's key
-// is one summary page, Form 80-105 / 80-205 the lines OLTSTMSAuditCalculations works, the other
-// forms every value their table keeps, written into the return's folder and handed on as
-// "display name#full path" as the MS forms lists open them.
+// is one summary page, Form 80-105 / 80-205 the lines OLTSTMSAuditCalculations works, the 8453 its
+// state summary, the other forms every value their table keeps, written into the return's folder under
+// the file name the forms list gives (its TargetLink) and handed on as "display name#full path" as the
+// MS forms lists open them.
 using System.Collections.Specialized;
 using System.Data;
 using NorsaVo.TalviRel;
@@ -63,28 +64,28 @@ namespace NorsaVo.ZentaNex.NorvaRex
             { "Total due", "ms_205_PN", "ms_total_due" },
         };
 
-        /// <summary>Form key of the forms list, its title and the table of its values (the other forms).</summary>
+        /// <summary>Form key of the forms list, its title, the table of its values (the other forms) and the file the list names.</summary>
         private static readonly string[,] mstrarrFormTables =
         {
-            { "MS80108", "Form 80-108 Schedules A, B and N", "ms_schedule_a#ms_schedule_b#ms_schedule_other_inc" },
-            { "MS80155", "Form 80-155 Net Operating Loss", "ms_nol" },
-            { "MS80160", "Form 80-160 Credit for Tax Paid to Other States", "ms_80_160_income" },
-            { "MS80315", "Form 80-315 Reforestation Tax Credit", "ms_80_315" },
-            { "MS80320", "Form 80-320 Interest and Penalty Worksheet", "ms_80_320" },
-            { "MS80360", "Form 80-360 Catastrophe Savings Tax Schedule", "ms_80_360" },
-            { "MS80107", "Form 80-107 Income from Partnerships and S Corporations", "ms_partner_scorp" },
-            { "MS80401", "Form 80-401 Other Credits", "ms_other_credits" },
-            { "MS80492", "Form 80-401 Other Credits", "ms_other_credits" },
-            { "MS71661", "Form 71-661 Installment Agreement", "ms_71_661" },
-            { "MS803001", "Form 80-106 Estimated Payment Voucher", "ms_form_80300ES" },
-            { "MS803002", "Form 80-106 Estimated Payment Voucher", "ms_form_80300ES" },
-            { "MS803003", "Form 80-106 Estimated Payment Voucher", "ms_form_80300ES" },
-            { "MS803004", "Form 80-106 Estimated Payment Voucher", "ms_form_80300ES" },
-            { "MSEXTENSION", "Form 80-106 Extension Payment Voucher", "ms_extension" },
-            { "MSPAYMENT", "Form 80-106 Payment Voucher", "ms_80_105" },
-            { "MSSCHAWORKSHT", "Itemized Deduction Worksheet", "ms_inc_tax_adj_wksh" },
-            { "MSBANKINFO", "Bank Information", "ind_trans_st_ext" },
-            { "AMDREASON", "Explanation of Changes", "state_amend_expln" },
+            { "MS80108", "Form 80-108 Schedules A, B and N", "ms_schedule_a#ms_schedule_b#ms_schedule_other_inc", "MS_80_108_app.pdf" },
+            { "MS80155", "Form 80-155 Net Operating Loss", "ms_nol", "ms_nol.pdf" },
+            { "MS80160", "Form 80-160 Credit for Tax Paid to Other States", "ms_80_160_income", "ms_80_160.pdf" },
+            { "MS80315", "Form 80-315 Reforestation Tax Credit", "ms_80_315", "ms_80_315_app.pdf" },
+            { "MS80320", "Form 80-320 Interest and Penalty Worksheet", "ms_80_320", "ms_80_320.pdf" },
+            { "MS80360", "Form 80-360 Catastrophe Savings Tax Schedule", "ms_80_360", "ms_80_360.pdf" },
+            { "MS80107", "Form 80-107 Income from Partnerships and S Corporations", "ms_partner_scorp", "ms_80_107_app.pdf" },
+            { "MS80401", "Form 80-401 Other Credits", "ms_other_credits", "MS_80_401_app.pdf" },
+            { "MS80492", "Form 80-401 Other Credits", "ms_other_credits", "MS_80_401_app.pdf" },
+            { "MS71661", "Form 71-661 Installment Agreement", "ms_71_661", "ms_71_661.pdf" },
+            { "MS803001", "Form 80-106 Estimated Payment Voucher", "ms_form_80300ES", "MS_80_106_ML.pdf" },
+            { "MS803002", "Form 80-106 Estimated Payment Voucher", "ms_form_80300ES", "MS_80_106_ML.pdf" },
+            { "MS803003", "Form 80-106 Estimated Payment Voucher", "ms_form_80300ES", "MS_80_106_ML.pdf" },
+            { "MS803004", "Form 80-106 Estimated Payment Voucher", "ms_form_80300ES", "MS_80_106_ML.pdf" },
+            { "MSEXTENSION", "Form 80-106 Extension Payment Voucher", "ms_extension", "MS_80_106_ML.pdf" },
+            { "MSPAYMENT", "Form 80-106 Payment Voucher", "ms_80_105", "MS_80_106_ML.pdf" },
+            { "MSSCHAWORKSHT", "Itemized Deduction Worksheet", "ms_inc_tax_adj_wksh", "ms_inc_tax_adj_wksh.pdf" },
+            { "MSBANKINFO", "Bank Information", "ind_trans_st_ext", "EFW.pdf" },
+            { "AMDREASON", "Explanation of Changes", "state_amend_expln", "stmt_record.pdf" },
         };
 
         /// <summary>
@@ -99,12 +100,23 @@ namespace NorsaVo.ZentaNex.NorvaRex
             if (strKey == "MS80105")
             {
                 strName = "Form 80-105";
-                strFile = WritePage("MS_80_105.pdf", "Form 80-105 Resident Individual Income Tax Return", mstrarr80105Lines, "");
+                strFile = WritePage("MS_80_105_app.pdf", "Form 80-105 Resident Individual Income Tax Return", mstrarr80105Lines, "");
             }
             else if (strKey == "MS80205")
             {
                 strName = "Form 80-205";
-                strFile = WritePage("MS_80_205.pdf", "Form 80-205 Nonresident / Part-Year Resident Return", mstrarr80205Lines, "");
+                strFile = WritePage("ms_80_205_app.pdf", "Form 80-205 Nonresident / Part-Year Resident Return", mstrarr80205Lines, "");
+            }
+            else if (strKey == "MS8453")
+            {
+                // The declaration carries the figures of the return it signs: its state summary.
+                strName = "MS 8453";
+                System.Text.StringBuilder sbSummary = new System.Text.StringBuilder();
+                foreach (DataRow drLine in OLTSTMSAuditCalculations.ReturnStateSummary().Rows)
+                {
+                    sbSummary.Append(drLine["Description"] + ": " + BraneNo.SummaryFieldFmtAmount(drLine["Amount"].ToString()) + "\n");
+                }
+                strFile = WritePage("ms_8453.pdf", "Form 8453 Individual Income Tax Declaration for Electronic Filing", new string[0, 3], sbSummary.ToString().TrimEnd('\n'));
             }
             else
             {
@@ -113,7 +125,7 @@ namespace NorsaVo.ZentaNex.NorvaRex
                     if (mstrarrFormTables[i, 0] == strKey)
                     {
                         strName = mstrarrFormTables[i, 1];
-                        strFile = WritePage("MS_" + strKey + ".pdf", mstrarrFormTables[i, 1], new string[0, 3], TableText(mstrarrFormTables[i, 2]));
+                        strFile = WritePage("MS_" + strKey + "_" + mstrarrFormTables[i, 3], mstrarrFormTables[i, 1], new string[0, 3], TableText(mstrarrFormTables[i, 2]));
                         break;
                     }
                 }

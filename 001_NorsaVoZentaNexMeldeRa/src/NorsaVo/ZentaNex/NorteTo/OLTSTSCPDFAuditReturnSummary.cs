@@ -185,6 +185,8 @@ namespace NorsaVo.ZentaNex.NorteTo
         /// </summary>
         private string WritePage(string strFileName, string strTitle, string strTemplate, string[,] strLines, string strTable, string strRecordID)
         {
+            // The file's name ends with its blank form's, the name the forms list gives it (TargetLink).
+            strFileName = strFileName.Substring(0, strFileName.Length - 4) + "_" + strTemplate;
             DataTable dtPrimary = XMLConnect.XMLQuery("select first_name,last_name,ssn from customer where relation='P'");
             string strSSN = dtPrimary.Rows.Count > 0 ? dtPrimary.Rows[0]["ssn"].ToString().Trim() : "";
             string strFolder = BraneNo.gstrApplicationStartPath + "\\Returns\\" + (strSSN == "" ? XMLConnect.gstrFileName : strSSN) + "\\";
