@@ -1,12 +1,33 @@
+using System;
+using System.Data;
+using System.Reflection;
 using NorsaVo.EvdaRix;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.BraveRio;
 
 namespace NorsaVo.ZentaNex.TN
 {
-    /// <summary>The last page of the TN interview: the program's state forms page.</summary>
+    /// <summary>
+    /// The last page of the TN interview: the program's state forms page, once the TN return is
+    /// calculated and each form its forms list holds written (as the shell's forms list writes them).
+    /// </summary>
     public class OLTSTTNPDFForms : JALVOTIXStatePDFForms
     {
-        public OLTSTTNPDFForms() : base("TN")
+        public OLTSTTNPDFForms() : base(WriteForms())
         {
+        }
+
+        private static string WriteForms()
+        {
+            new OLTSTTNAuditCalculations().CalculateSTTNReturn();
+            // The forms list stands in the forms library the shell loads (OLTSTTN.fnShowPdf).
+            Assembly asmFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.FenriLia.dll");
+            Type typFormsList = asmFormsList.GetType("NorsaVo.ZentaNex.FenriLia.OLTSTTNFiledFormsList", false, true);
+            foreach (DataRow drForm in ((DataTable)typFormsList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typFormsList), null)).Rows)
+            {
+                new BraveRioReturnSummary(drForm["PdfKey"].ToString(), drForm["ParentID"].ToString());
+            }
+            return "TN";
         }
     }
 }
