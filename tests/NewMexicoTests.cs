@@ -188,6 +188,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FormsPageLinksPIT1WrittenWithTheCurrentFigures()
+        {
+            string strReturn = "NMSAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NMSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            InterviewFormsPagesTests.DeletePdfs(strReturns);
+            XMLFormConnect.XMLQuery("update nm_pit1 set nm_est_inc_tax_payments='700'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVANPDFForms", strReturn);
+            Label lblPIT1 = frmMain.Controls.Find("JALVOTIXFedViewMyReturn", true)[0].Controls.OfType<Panel>().Single().Controls.OfType<Label>().SingleOrDefault(lbl => lbl.Text == "PIT-1");
+            frmMain.Dispose();
+            Assert.NotNull(lblPIT1?.Tag);
+            // 2,400 withheld and 700 of estimates.
+            using (PdfDocument objPdf = PdfDocument.Open(lblPIT1.Tag.ToString().Replace('\\', Path.DirectorySeparatorChar)))
+                Assert.Contains("3,100", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+        }
+
+        [Fact]
         public void FormPIT1IsWrittenWithTheReturnsValues()
         {
             NewReturn("005567894");

@@ -37,6 +37,11 @@ namespace NorsaVo.ZentaNex.NM
 			// "GALREVANPDFForms".
 			BraneNo.gstrControlName = this.Name;
 
+			// The NM forms are written from the return as calculated now, and their list
+			// (GALREVANFiledFormsList) noted for the forms page, which links each form written.
+			new BrasaNoReturnSummary("ALL FORMS", "");
+			NorsaVo.EvdaRix.JALVOTIXFedViewMyReturn.RegisterStateFormsList("NM", GetType());
+
 			NorsaVo.EvdaRix.JALVOTIXFedViewMyReturn objFedPDFForm = new NorsaVo.EvdaRix.JALVOTIXFedViewMyReturn("INTERVIEWSCR");
             
             
