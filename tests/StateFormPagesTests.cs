@@ -90,6 +90,34 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void InterviewFormsPagesLinkTheStateFormsWrittenFromTheReturnsCurrentFigures()
+        {
+            // Each state: its sample, a figure changed as its pages save it, its forms page, the form and the line the change moved;
+            // the return's folder holds no form written before.
+            foreach (object[] objCase in new[]
+            {
+                new object[] { "KYSAMPLE", "update state_withheld set st_withheld='3456'", typeof(NorsaVo.ZentaNex.KY.MELRIRIOPDFForms), "KY 740", "3,656" },
+                new object[] { "DESAMPLE", "update de_pri_200_01 set de_tax_withheld_pri='3650'", typeof(NorsaVo.ZentaNex.DE.PRIRELORPDFForms), "DE 200-01", "3,850" },
+                new object[] { "ORSAMPLE", "update ind_agincome set tot_adj_gross_inc='86500'", typeof(NorsaVo.ZentaNex.OR.OLTSTORPDFForms), "OR 40", "86,500" },
+                new object[] { "ARSAMPLE", "update state_withheld set st_withheld='2345' where state_withheldID='1001'", typeof(NorsaVo.ZentaNex.AR.WELBEZOPDFForms), "AR 1000", "3445" },
+                new object[] { "COSAMPLE", "update state_withheld set st_withheld='2150' where state_withheldID='1001'", typeof(NorsaVo.ZentaNex.CO.GALRITORPDFForms), "CO DR 0104", "2,750" },
+                new object[] { "KSSAMPLE", "update state_withheld set st_withheld='2650'", typeof(NorsaVo.ZentaNex.KS.OLTSTKSPDFForms), "KS K-40", "2,850" },
+            })
+            {
+                OpenSample((string)objCase[0]);
+                XMLFormConnect.XMLQuery((string)objCase[1]);
+                string strFolder = Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", XMLConnect.XMLQuery("select ssn from customer where relation='P'").Rows[0]["ssn"].ToString());
+                if (Directory.Exists(strFolder))
+                    Directory.Delete(strFolder, true);
+                Control ctlPage = (Control)Activator.CreateInstance((Type)objCase[2]);
+                Label lblForm = Descendants(ctlPage).OfType<Label>().Single(lbl => lbl.Text == (string)objCase[3]);
+                Assert.True(lblForm.Tag != null, lblForm.Text + " is no link");
+                Assert.Contains((string)objCase[4], Pages(lblForm.Text + "#" + lblForm.Tag).SelectMany(strWords => strWords));
+                ctlPage.Dispose();
+            }
+        }
+
+        [Fact]
         public void SsnBoxesTakeTheDashesTheirScreensCheck()
         {
             OpenSample("VTSAMPLE");

@@ -1,12 +1,33 @@
+using System.Data;
+using System.Linq;
 using NorsaVo.EvdaRix;
+using NorsaVo.ZentaNex.NorriNia;
 
 namespace NorsaVo.ZentaNex.OR
 {
-    /// <summary>The last page of the OR interview: the program's state forms page.</summary>
+    /// <summary>
+    /// The last page of the OR interview: the program's state forms page, once the OR return is
+    /// calculated and each form its forms list holds written (as the shell's forms list writes them).
+    /// </summary>
     public class OLTSTORPDFForms : JALVOTIXStatePDFForms
     {
-        public OLTSTORPDFForms() : base("OR")
+        public OLTSTORPDFForms() : base(WriteForms())
         {
+        }
+
+        /// <summary>
+        /// Calculates the OR return, then writes each form of its forms list with its record
+        /// ("ParentID#ParentForm#PropName#PropSSN", those set), as the shell's forms list hands it on.
+        /// </summary>
+        private static string WriteForms()
+        {
+            new OLTSTORAuditCalculations().CalculateSTORReturn();
+            foreach (DataRow drForm in new OLTSTORFiledFormsList().StateFiledFormsList().Rows)
+            {
+                string strParentInfo = drForm["ParentID"].ToString() == "" ? "" : string.Join("#", new[] { "ParentID", "ParentForm", "PropName", "PropSSN" }.Select(strColumn => drForm[strColumn].ToString()).Where(strValue => strValue != ""));
+                new NorriNiaReturnSummary(drForm["PdfKey"].ToString(), strParentInfo);
+            }
+            return "OR";
         }
     }
 }

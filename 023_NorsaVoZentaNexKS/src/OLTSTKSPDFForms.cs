@@ -1,12 +1,33 @@
+using System.Data;
+using System.Linq;
 using NorsaVo.EvdaRix;
+using NorsaVo.ZentaNex.BraleRen;
 
 namespace NorsaVo.ZentaNex.KS
 {
-    /// <summary>The last page of the KS interview: the program's state forms page.</summary>
+    /// <summary>
+    /// The last page of the KS interview: the program's state forms page, once the KS return is
+    /// calculated and each form its forms list holds written (as the shell's forms list writes them).
+    /// </summary>
     public class OLTSTKSPDFForms : JALVOTIXStatePDFForms
     {
-        public OLTSTKSPDFForms() : base("KS")
+        public OLTSTKSPDFForms() : base(WriteForms())
         {
+        }
+
+        /// <summary>
+        /// Calculates the KS return, then writes each form of its forms list with its record
+        /// ("ParentID#ParentForm#PropName#PropSSN", those set), as the shell's forms list hands it on.
+        /// </summary>
+        private static string WriteForms()
+        {
+            new OLTSTKSAuditCalculations().CalculateSTKSReturn();
+            foreach (DataRow drForm in new OLTSTKSFiledFormsList().StateFiledFormsList().Rows)
+            {
+                string strParentInfo = drForm["ParentID"].ToString() == "" ? "" : string.Join("#", new[] { "ParentID", "ParentForm", "PropName", "PropSSN" }.Select(strColumn => drForm[strColumn].ToString()).Where(strValue => strValue != ""));
+                new BraleRenReturnSummary(drForm["PdfKey"].ToString(), strParentInfo);
+            }
+            return "KS";
         }
     }
 }
