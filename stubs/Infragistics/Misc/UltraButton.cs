@@ -40,6 +40,20 @@ namespace Infragistics.Win.Misc
             get { return BackColor; }
             set { mobjAppearance.SetBackColor(value); }
         }
+
+        /// <summary>
+        /// Draws the caption over the whole button where it is too low for the caption inside its
+        /// border (the screens' 19-pixel Add, Edit and Delete buttons), which Mono leaves blank.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Text != "" && Image == null && ClientSize.Height - 8 < TextRenderer.MeasureText(Text, Font).Height)
+            {
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            }
+        }
     }
 
     /// <summary>
