@@ -95,6 +95,33 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Il1041PageIIsEsbtLossAndNetLossDeductionStandInTheirRowsAndSave()
+        {
+            string strReturn = "IlTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IL1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "VALROVIO"), "IL1041PAGEII");
+            Control txtEsbtLoss = Find<Control>(ucPage, "txtIl1041ESBTLossAmountF");
+            Control txtNetLoss = Find<Control>(ucPage, "txtIl1041NetLossDed");
+            // Line 23 stands between lines 22 and 24 in the fiduciary column; line 30 by its "$".
+            Assert.InRange(txtEsbtLoss.Top, Find<Control>(ucPage, "txtIl1041DisShareSubF").Bottom, Find<Control>(ucPage, "txtIl1041OthSubF").Top - txtEsbtLoss.Height);
+            Assert.Equal(Find<Control>(ucPage, "txtIl1041OthSubF").Left, txtEsbtLoss.Left);
+            Assert.Equal(Find<Control>(ucPage, "lblIl1041NetLossDedSD").Top, txtNetLoss.Top);
+            txtEsbtLoss.Text = "5000";
+            txtNetLoss.Text = "1000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            // The sample's 52,000 + 100 + 900 - 2,000 - 1,000 less the ESBT loss; its net income less the net loss deduction.
+            System.Data.DataRow drReturn = XMLFormConnect.XMLQuery("select il_1041_base_inc,il_1041_net_inc from il_corp_1041").Rows[0];
+            Assert.Equal("45000", drReturn[0].ToString());
+            Assert.Equal("44000", drReturn[1].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Il1041ScheduleDListsTheBeneficiariesAndEditsOneInItsDialog()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", NewTrust());

@@ -53,6 +53,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
                     strQry = strQry + ",il_1041_oth_sub_f='" + txtIl1041OthSubF.Text + "'";                    
                     strQry = strQry + ",il_1041_ESBT_loss_amount_f='" + txtIl1041ESBTLossAmountF.Text + "'";
                     strQry = strQry + ",il_1041_dis_indebt_adj='" + txtIl1041DisIndebtAdj.Text + "'";
+                    strQry = strQry + ",il_1041_net_loss_ded='" + txtIl1041NetLossDed.Text + "'";
+                    strQry = strQry + ",il_1041_recap_inv_crd='" + txtIl1041RecapInvCrd.Text + "'";
+                    strQry = strQry + ",il_1041_rep_tax_crd='" + txtIl1041RepTaxCrd.Text + "'";
+                    strQry = strQry + ",il_1041_inv_crd='" + txtIl1041InvCrd.Text + "'";
 
 
                     XMLFormConnect.XMLQuery(strQry);

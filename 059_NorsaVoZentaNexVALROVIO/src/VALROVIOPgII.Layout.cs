@@ -1,7 +1,7 @@
 // Page II's InitializeComponent, whose own piece is not in the tree: it creates the controls the page declares
 // (VALROVIOPgII.Designer.cs) in the plainest way, runs the designer pieces that set them (parts 2 to 4), gives the
-// editors those pieces leave without one their scratch-pad button, and puts the controls they place nowhere in the
-// page's main group box, which takes the page's size.
+// editors those pieces leave without one their scratch-pad button, puts the amount editors they place nowhere in
+// their rows, and the other controls they place nowhere in the page's main group box, which takes the page's size.
 namespace NorsaVo.ZentaNex.VALROVIO
 {
     public partial class VALROVIOPgII
@@ -140,7 +140,42 @@ namespace NorsaVo.ZentaNex.VALROVIO
             InitializeComponentPart4();
             this.txtIl1041ESBTLossAmountF.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtIl1041DisIndebtAdj.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            PlaceRow(this.txtIl1041ESBTLossAmountF, 330, 26, this.lblIl1041ESBTLossAmountLine, "23", this.lblIl1041ESBTLossAmount, "ESBT loss amount", this.lblIl1041ESBTLossAmountFSD);
+            PlaceRow(this.txtIl1041DisIndebtAdj, 432, 31, this.lblIl1041DisIndebtAdjLine, "28", this.lblIl1041DisIndebtAdj, "Discharge of indebtedness adjustment", this.lblIl1041DisIndebtAdjSD);
+            PlaceRow(this.txtIl1041NetLossDed, 455, 34, null, null, null, null, null);
+            PlaceRow(this.txtIl1041RecapInvCrd, 510, 36, null, null, null, null, null);
+            PlaceRow(this.txtIl1041RepTaxCrd, 531, 37, null, null, this.label1, "Replacement tax credit", this.label3);
+            PlaceRow(this.txtIl1041InvCrd, 552, 38, null, null, null, null, null);
             NorsaVo.TalviRel.ZentaNexScreenLayout.AddUnplaced(this);
+        }
+
+        /// <summary>
+        /// Puts an amount editor the designer pieces place nowhere in its row of the fiduciary column, an amount box
+        /// as line 24's, with the row's line number, caption and "$" where the pieces leave them blank.
+        /// </summary>
+        private void PlaceRow(Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtAmount, int intY, int intTabIndex, System.Windows.Forms.Label lblLine, string strLine,
+            System.Windows.Forms.Label lblCaption, string strCaption, System.Windows.Forms.Label lblDollar)
+        {
+            txtAmount.InputMask = this.txtIl1041OthSubF.InputMask;
+            txtAmount.EditAs = this.txtIl1041OthSubF.EditAs;
+            txtAmount.NullText = this.txtIl1041OthSubF.NullText;
+            txtAmount.Appearance.TextHAlign = Infragistics.Win.HAlign.Right;
+            txtAmount.SetBounds(515, intY, 90, 15);
+            txtAmount.TabIndex = intTabIndex;
+            if (lblLine != null)
+            {
+                lblLine.Text = strLine;
+                lblLine.Font = this.lblIl1041OthSubLine.Font;
+                lblLine.ForeColor = this.lblIl1041OthSubLine.ForeColor;
+                lblLine.SetBounds(10, intY, 20, 15);
+            }
+            if (lblCaption != null)
+            {
+                lblCaption.Text = strCaption + " " + new string('.', 60);
+                lblCaption.SetBounds(30, intY, 460, 14);
+                lblDollar.Text = "$";
+                lblDollar.SetBounds(500, intY, 10, 14);
+            }
         }
     }
 }
