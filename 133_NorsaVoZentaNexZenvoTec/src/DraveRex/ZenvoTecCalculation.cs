@@ -1,7 +1,7 @@
 // The Wisconsin corporation return (Form 4) calculation, forms list and forms, in their plainest working form
 // (namespace NorsaVo.ZentaNex.DraveRex, as the hub names it; no file of the tree holds them, nor the form
 // templates). The calculation works Form 4 from what the hub's screens keep in wi_ccorp_5 (a line the user
-// overrode takes the override's value); each form is one page of its lines in the return's folder.
+// overrode takes the override's value); each form is one page of its lines (and its lists, a row a line) in the return's folder.
 using System;
 using System.Collections.Specialized;
 using System.Data;
@@ -123,6 +123,14 @@ namespace NorsaVo.ZentaNex.DraveRex
             { "SCHW", "Research expenses", "wi_schedule_w", "wi_fed_research" },
         };
 
+        /// <summary>The entries of each form's lists, a row a line: key, caption (the list's type), the query of the entry's description and amount.</summary>
+        private static readonly string[,] mstrarrRows =
+        {
+            { "SCHW", "Nontaxable income", "select wi_ccorp_4w_otherdesc,wi_ccorp_4w_otheramount from wi_ccorp_4w_othentry where wi_ccorp_4w_othertype='Nontaxinc'" },
+            { "SCHW", "Basis, section 179, depreciation/amortization of assets", "select wi_ccorp_4w_otherdesc,wi_ccorp_4w_otheramount from wi_ccorp_4w_othentry where wi_ccorp_4w_othertype='Sec179'" },
+            { "SCHW", "Wisconsin basis of assets disposed of over the federal basis", "select wi_ccorp_4w_otherdesc,wi_ccorp_4w_otheramount from wi_ccorp_4w_othentry where wi_ccorp_4w_othertype='Wibasis'" },
+        };
+
         private StringCollection mstrcolForms = new StringCollection();
 
         /// <summary>Writes the form of the key; the parent information is not needed by the plainest forms.</summary>
@@ -150,7 +158,7 @@ namespace NorsaVo.ZentaNex.DraveRex
             return strForm[0] == "FRM5" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
         }
 
-        /// <summary>One page of the form's lines in the return's folder (Returns\&lt;EIN&gt;\), for the corporation.</summary>
+        /// <summary>One page of the form's lines and its lists' entries in the return's folder (Returns\&lt;EIN&gt;\), for the corporation.</summary>
         private static string WriteForm(string[] strForm)
         {
             int intCount = 0;
@@ -163,10 +171,17 @@ namespace NorsaVo.ZentaNex.DraveRex
                 strLines[j, 0] = mstrarrLines[i, 1]; strLines[j, 1] = mstrarrLines[i, 2]; strLines[j, 2] = mstrarrLines[i, 3];
                 j++;
             }
+            string strText = "";
+            for (int i = 0; i < mstrarrRows.GetLength(0); i++)
+            {
+                if (mstrarrRows[i, 0] != strForm[0]) continue;
+                foreach (DataRow drRow in XMLFormConnect.XMLQuery(mstrarrRows[i, 2]).Rows)
+                    strText += (strText == "" ? "" : "\n") + mstrarrRows[i, 1] + "   " + drRow[0].ToString().Trim() + "   " + BraneNo.SummaryFieldFmtAmount(drRow[1].ToString());
+            }
             DataTable dtEntity = XMLFormConnect.XMLQuery("select ccorp_ein,ccorp_name from ccorp_label");
             string strEIN = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["ccorp_ein"].ToString().Trim() : "";
             string strName = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["ccorp_name"].ToString().Trim() + "   EIN " + strEIN : "";
-            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "Wisconsin " + strForm[3], strName, strLines, "");
+            return BraneNo.WriteStateSummaryPage(strEIN, strForm[2], "Wisconsin " + strForm[3], strName, strLines, strText);
         }
     }
 
