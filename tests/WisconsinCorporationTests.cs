@@ -121,6 +121,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Schedule4WPrintsItsListsEntriesARowALine()
+        {
+            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "WI4SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            string strText = string.Join(" ", PdfWords(new ZenvoTecPDFReturnSummary("SCHW", "").getStateFormNames()[0]));
+            Assert.Contains("Nontaxable income STATE BOND INTEREST 800", strText);
+            Assert.Contains("PACKING LINE 4,500", strText);
+        }
+
+        [Fact]
         public void AScheduleWEntryIsAddedToItsOwnList()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", NewForm4Return("391234570"));
@@ -155,6 +167,24 @@ namespace NorsaVo.Tests
             Find<Control>(ucPage, "txtWi5k3Income").Text = "700";
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
             Assert.StartsWith("700", Find<Control>(Node(ucHub, "SCH5K3"), "txtWi5k3Income").Text.Replace(",", ""));
+            frmMain.Dispose();
+        }
+
+        [Theory]
+        [InlineData("NorsaVo.ZentaNex.ElmeTo.ElmeTo", "WI5SSAMPLE", "SCH5K3")]
+        [InlineData("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", "WI4SAMPLE", "SCHW")]
+        public void APagesSaveStandsBelowItsLastControlAndTakesTheClick(string strHub, string strSample, string strNode)
+        {
+            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow(strHub, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, strHub.Substring(strHub.LastIndexOf('.') + 1)), strNode);
+            Control cmdSave = Find<Control>(ucPage, "cmdSave");
+            Assert.All(ucPage.Controls.Cast<Control>().Where(ctlPage => ctlPage != cmdSave), ctlPage => Assert.True(ctlPage.Bottom <= cmdSave.Top, ctlPage.Name));
+            Assert.Same(cmdSave, ucPage.GetChildAtPoint(new System.Drawing.Point(cmdSave.Left + cmdSave.Width / 2, cmdSave.Top + cmdSave.Height / 2)));
             frmMain.Dispose();
         }
 

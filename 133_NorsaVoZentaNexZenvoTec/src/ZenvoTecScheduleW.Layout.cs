@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -49,7 +50,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             UltraButton cmdSave = objContextMenu.GenerateSaveButton();
             cmdSave.Name = "cmdSave";
             cmdSave.Click += new EventHandler(cmdSave_Click);
-            cmdSave.Location = new Point(this.ClientSize.Width - cmdSave.Width - 15, this.ClientSize.Height - cmdSave.Height - 15);
+            // Below the page's last control, at its right edge, where the page scrolls to it.
+            Control ctlLast = this.Controls.Cast<Control>().OrderBy(ctlPage => ctlPage.Bottom).Last();
+            cmdSave.Location = new Point(ctlLast.Right - cmdSave.Width, ctlLast.Bottom + 10);
             this.Controls.Add(cmdSave);
             for (int i = 0; i < mstrarrLines.GetLength(0); i++)
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -25,7 +26,9 @@ namespace NorsaVo.ZentaNex.ElmeTo
             UltraButton cmdSave = objContextMenu.GenerateSaveButton();
             cmdSave.Name = "cmdSave";
             cmdSave.Click += new EventHandler(cmdSave_Click);
-            cmdSave.Location = new Point(this.ClientSize.Width - cmdSave.Width - 15, this.ClientSize.Height - cmdSave.Height - 15);
+            // Below the page's last control, at its right edge, where the page scrolls to it.
+            Control ctlLast = this.Controls.Cast<Control>().OrderBy(ctlPage => ctlPage.Bottom).Last();
+            cmdSave.Location = new Point(ctlLast.Right - cmdSave.Width, ctlLast.Bottom + 10);
             this.Controls.Add(cmdSave);
             foreach (UltraMaskedEdit txtLine in Editors())
             {
