@@ -78,6 +78,28 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void EachIncomeDeductionFigureThatCanBeTypedIsSaved()
+        {
+            string strReturn = "CaTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "CA565SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SelneVia.SelneVia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            TextBox[] txtTyped = Node(ucHub, "CASCHB").Controls.Find("gbxInputs", true)[0].Controls.OfType<TextBox>().Where(txtLine => !txtLine.ReadOnly).ToArray();
+            // A loss is typed as a negative figure, as the page's checks ask.
+            foreach (TextBox txtLine in txtTyped)
+                txtLine.Text = txtLine.Name.Contains("Loss") ? "-700" : "700";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(Node(ucHub, "CASCHB"), "cmdSave")).PerformClick();
+            Node(ucHub, "CASCHA");
+            Control ucPage = Node(ucHub, "CASCHB");
+            Assert.NotEmpty(txtTyped);
+            Assert.All(txtTyped, txtLine => Assert.Equal(txtLine.Name + (txtLine.Name.Contains("Loss") ? " -700" : " 700"), txtLine.Name + " " + BraneNo.FormatAmount(Find<Control>(ucPage, txtLine.Name).Text)));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TheGeneralScreenKeepsAnUnlistedBusinessCodeOutAndSavesAListedOne()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SelneVia.SelneVia", NewReturn("946543211"));

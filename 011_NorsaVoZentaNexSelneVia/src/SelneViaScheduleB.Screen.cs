@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 {
     // The CA 565/568 Income/Deduction page's fields, constructor and plainest layout, which no piece of the tree
     // holds (its load, checks and save stand in SelneViaScheduleB.cs): the 21 lines of ca_pship_schB, in the
-    // order of the form, and a Save button that saves the lines the page keeps.
+    // order of the form (those its save does not write shown only), and a Save button that saves the lines the page keeps.
     public partial class SelneViaScheduleB
     {
         private DataTable dtResData;
@@ -56,15 +56,20 @@ namespace NorsaVo.ZentaNex.SelneVia
             Disposed += delegate { XMLFormConnect.StoreMemoryContentToFile(); };
         }
 
-        /// <summary>The plainest layout of the screen, whose designer code is not in the tree: its box as wide as the program's pages, its lines amounts.</summary>
+        /// <summary>The plainest layout of the screen, whose designer code is not in the tree: its box as wide as the program's pages, its lines amounts, editable where the page saves them.</summary>
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "CA 565/568 Income/Deduction");
             gbxInputs.Width = 615;
+            // The page's save writes five lines; the others it shows (their overrides marked) but does not keep.
+            Control[] ctlSaved = { txtOrdIncOthers, txtOrdLoss, txtTotGain, txtTotLoss, txtLessDepric };
             foreach (Control ctlLine in gbxInputs.Controls)
             {
                 if (ctlLine is UltraMaskedEdit)
+                {
                     ((UltraMaskedEdit)ctlLine).InputMask = "-nnn,nnn,nnn,nnn";
+                    ((UltraMaskedEdit)ctlLine).ReadOnly = Array.IndexOf(ctlSaved, ctlLine) < 0;
+                }
             }
         }
 
