@@ -254,10 +254,10 @@ namespace NorsaVo.Tests
         [Fact]
         public void FormsPageListsAndWritesTheFormsTheMi2210And4797PagesFill()
         {
-            MichiganReturn();
-            foreach (string strInsert in new[] { "insert into mi2210", "insert into mi_2210_annualize", "insert into mi_4797", "insert into form_4797 where f4797_gain_f4684='900'" })
-                XMLFormConnect.XMLQuery(strInsert);
-            Form frmMain = Open(mstrMI + "OLTSTMI2210Inputs", XMLConnect.gstrFileName);
+            // A copy of MISAMPLE, which has no federal Form 4797.
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open(mstrMI + "OLTSTMI2210Inputs", strReturn);
             Find<JALVOTIXTxtBox>(frmMain, "txtMi2210PrevYrTax").JALVOTIXText = "2300";
             SaveAndContinue(frmMain);
             frmMain.Dispose();

@@ -180,19 +180,19 @@ namespace NorsaVo.ZentaNex.MI
             {
                 gbstrUpdateQury = "";
                 gbstrUpdateQury = "update mi_4797 set";
-                gbstrUpdateQury = gbstrUpdateQury + " fed_p1_4684_ln39=" + ToSqlNumber(this.dtform4797.Rows[0]["f4797_gain_f4684"].ToString() == "" ? "0" : this.dtform4797.Rows[0]["f4797_gain_f4684"].ToString());
+                gbstrUpdateQury = gbstrUpdateQury + " fed_p1_4684_ln39=" + ToSqlNumber(FedAmount("f4797_gain_f4684"));
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_p1_4684_ln39=" + ToSqlNumber(this.txtMip14684ln39.JALVOTIXText == "" ? "0" : this.txtMip14684ln39.JALVOTIXText);
-                gbstrUpdateQury = gbstrUpdateQury + ",fed_p1_6252_gain=" + ToSqlNumber(this.dtform4797.Rows[0]["f4797_gain_f6252"].ToString() == "" ? "0" : this.dtform4797.Rows[0]["f4797_gain_f6252"].ToString());
+                gbstrUpdateQury = gbstrUpdateQury + ",fed_p1_6252_gain=" + ToSqlNumber(FedAmount("f4797_gain_f6252"));
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_p1_6252_gain=" + ToSqlNumber(this.txtMip16252gain.JALVOTIXText == "" ? "0" : this.txtMip16252gain.JALVOTIXText);
-                gbstrUpdateQury = gbstrUpdateQury + ",fed_p1_8824_gain=" + ToSqlNumber(this.dtform4797.Rows[0]["f4797_gain_f8824"].ToString() == "" ? "0" : this.dtform4797.Rows[0]["f4797_gain_f8824"].ToString());
+                gbstrUpdateQury = gbstrUpdateQury + ",fed_p1_8824_gain=" + ToSqlNumber(FedAmount("f4797_gain_f8824"));
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_p1_8824_gain=" + ToSqlNumber(this.txtMip18824gain.JALVOTIXText == "" ? "0" : this.txtMip18824gain.JALVOTIXText);
-                gbstrUpdateQury = gbstrUpdateQury + ",fed_non_rec_gain=" + ToSqlNumber(this.dtform4797.Rows[0]["f4797_noncap_prior_yramt"].ToString() == "" ? "0" : this.dtform4797.Rows[0]["f4797_noncap_prior_yramt"].ToString());
+                gbstrUpdateQury = gbstrUpdateQury + ",fed_non_rec_gain=" + ToSqlNumber(FedAmount("f4797_noncap_prior_yramt"));
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_non_rec_gain=" + ToSqlNumber(this.txtMinonrecgain.JALVOTIXText == "" ? "0" : this.txtMinonrecgain.JALVOTIXText);
-                gbstrUpdateQury = gbstrUpdateQury + ",fed_p2_4684_elrevan=" + ToSqlNumber(this.dtform4797.Rows[0]["f4797_net_f4684"].ToString() == "" ? "0" : this.dtform4797.Rows[0]["f4797_net_f4684"].ToString());
+                gbstrUpdateQury = gbstrUpdateQury + ",fed_p2_4684_elrevan=" + ToSqlNumber(FedAmount("f4797_net_f4684"));
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_p2_4684_elrevan=" + ToSqlNumber(this.txtMip24684amt.JALVOTIXText == "" ? "0" : this.txtMip24684amt.JALVOTIXText);
-                gbstrUpdateQury = gbstrUpdateQury + ",fed_p2_6252_elrevan=" + ToSqlNumber(this.dtform4797.Rows[0]["f4797_inst_sales_f6252"].ToString() == "" ? "0" : this.dtform4797.Rows[0]["f4797_inst_sales_f6252"].ToString());
+                gbstrUpdateQury = gbstrUpdateQury + ",fed_p2_6252_elrevan=" + ToSqlNumber(FedAmount("f4797_inst_sales_f6252"));
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_p2_6252_elrevan=" + ToSqlNumber(this.txtlMip26252amt.JALVOTIXText == "" ? "0" : this.txtlMip26252amt.JALVOTIXText);
-                gbstrUpdateQury = gbstrUpdateQury + ",fed_p2_8824_elrevan=" + ToSqlNumber(this.dtform4797.Rows[0]["f4797_ord_gain_loss_f8824"].ToString() == "" ? "0" : this.dtform4797.Rows[0]["f4797_ord_gain_loss_f8824"].ToString());
+                gbstrUpdateQury = gbstrUpdateQury + ",fed_p2_8824_elrevan=" + ToSqlNumber(FedAmount("f4797_ord_gain_loss_f8824"));
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_p2_8824_elrevan=" + ToSqlNumber(this.txtMip28824amt.JALVOTIXText == "" ? "0" : this.txtMip28824amt.JALVOTIXText);
                 // The federal partnership and S-corporation amount is the only federal value taken
                 // from an editable box. It is not in the form_4797 query.
@@ -208,6 +208,15 @@ namespace NorsaVo.ZentaNex.MI
                 // Records this screen in the session history so Back can return to it.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MI");
             }
+        }
+
+        /// <summary>
+        /// A federal amount of the return's form_4797 row, read as the constructor shows it: "0" where the value
+        /// is empty or the return has no federal row.
+        /// </summary>
+        private string FedAmount(string strColumn)
+        {
+            return this.dtform4797.Rows.Count == 0 || this.dtform4797.Rows[0][strColumn].ToString() == "" ? "0" : this.dtform4797.Rows[0][strColumn].ToString();
         }
 
         /// <summary>
