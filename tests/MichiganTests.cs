@@ -301,6 +301,24 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void CityListAddOpensTheCityChoiceAndAChosenCityStandsInTheList()
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open(mstrMI + "OLTSTMICityTaxMain", strReturn);
+            Find<Button>(frmMain, "cmdCityCFAdd").PerformClick();
+            Application.DoEvents();
+            Find<CheckBox>(frmMain, "chkDetroit").Checked = true;
+            SaveAndContinue(frmMain);
+            Assert.Equal("MI-DETROIT General Information", Find<Label>(frmMain, "lblMICitytaxHeadDT").Text);
+            SaveAndContinue(frmMain);
+            frmMain.Dispose();
+            frmMain = Open(mstrMI + "OLTSTMICityTaxMain", strReturn);
+            Assert.Equal(new[] { "GRAND RAPIDS", "DETROIT" }, Find<ListView>(frmMain, "lvwCFMulCityInfo").Items.Cast<ListViewItem>().Select(lviCity => lviCity.SubItems[2].Text));
+            frmMain.Dispose();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> AllControls(Control ctlParent)
         {
             foreach (Control c in ctlParent.Controls)

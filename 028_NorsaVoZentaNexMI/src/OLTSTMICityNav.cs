@@ -44,7 +44,10 @@ namespace NorsaVo.ZentaNex.MI
                 // on to the amended-return or tax-summary screens.
                 if (Mi_city != "")
                 {
-                    OLTSTMICityinfo frm1 = new OLTSTMICityinfo(Mi_city);
+                    // The city's general information page, under its name in ref_city_supp in capitals, as the
+                    // city pages name it (the city list's row).
+                    DataTable dtCity = NorsaVo.TalviRel.XMLConnect.XMLQuery("select city_name from ref_city_supp where state = 'MI' and city='" + Mi_city + "'");
+                    OLTSTMICityCF frm1 = new OLTSTMICityCF(dtCity.Rows.Count > 0 ? dtCity.Rows[0]["city_name"].ToString().Trim().ToUpper() : Mi_city, Mi_city, "");
                     frm1.Location = new System.Drawing.Point(168, 2);
                     objForm = frm1;
                    

@@ -227,6 +227,12 @@ public class OLTSTMICityTaxMain : System.Windows.Forms.UserControl
 		VerifyAndSaveCustomerInfo();
 		if (strAction == "ADD")
 		{
+			// Cities are chosen on the city tax page; its Save & Continue opens each chosen city's general
+			// information, whose save puts the city in this list.
+			OLTSTMICityTax objCityTax = new OLTSTMICityTax();
+			objCityTax.Location = new Point(0, 0);
+			this.Parent.Controls.Add(objCityTax);
+			this.Parent.Controls[this.Name].Dispose();
 		}
 		if (strAction == "EDIT" && lvwCFMulCityInfo.SelectedItems.Count == 1)
 		{
