@@ -136,6 +136,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FiduciaryAdjustmentIsAddedOnTheAdditionsPageAndSubtractedOnTheSubtractionsPage()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORCreditAdditions());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeFiduciaryAdjPri", true).First()).JALVOTIXText = "1000";
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.Equal("71800", XMLFormConnect.XMLQuery("select de_agi_pri from de_pri_200_01").Rows[0][0].ToString());
+            // Save & Continue goes on to the subtractions page.
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeFiduAdjPri", true).First()).JALVOTIXText = "400";
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.Equal("71400", XMLFormConnect.XMLQuery("select de_agi_pri from de_pri_200_01").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TaxSummaryShowsTheJointReturnsAgiAndTaxableIncome()
         {
             Form frmMain = OpenSample("400");
