@@ -188,6 +188,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ShellTaxSummaryShowsEveryAmountAndTheResultInsideItsBox()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "ARSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.AR.WELBEZO", strReturn);
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateTaxSummary"]).PerformClick();
+            Settle();
+            Control gbxSummary = Find<Control>(frmMain, "gbxSTTaxSummary");
+            Assert.All(new[] { "lblAdjGrossIncPri", "lblARNetTaxableInc", "lblARTotPayment", "lblARElrevanOverpayment" },
+                strLabel => Assert.True(gbxSummary.ClientRectangle.Contains(Find<Label>(gbxSummary, strLabel).Bounds),
+                    strLabel + " " + Find<Label>(gbxSummary, strLabel).Bounds + " outside " + gbxSummary.ClientRectangle));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void OtherStateCreditTakesAnotherStateOnly()
         {
             NewReturn(mstrResident);

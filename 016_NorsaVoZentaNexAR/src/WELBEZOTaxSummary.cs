@@ -142,7 +142,8 @@ namespace NorsaVo.ZentaNex.AR
                 }
 
                 // Only "sep_combined" shows the spouse column; otherwise the group box is narrowed
-                // to 345 px, moved to x 120, and the status label is placed 8 px below it at the
+                // to 345 of its designed 430 in the page's font scale (so the amount column keeps
+                // its room), moved to x 120, and the status label is placed 8 px below it at the
                 // same width.
                 if (mstrFilingStatus == "sep_combined")
                 {
@@ -150,7 +151,7 @@ namespace NorsaVo.ZentaNex.AR
                 }
                 else
                 {
-                    gbxSTTaxSummary.Size = new System.Drawing.Size(345, 200);
+                    gbxSTTaxSummary.Size = new System.Drawing.Size(gbxSTTaxSummary.Width * 345 / 430, gbxSTTaxSummary.Height);
                     gbxSTTaxSummary.Location = new Point(120, 32);
                     lblRetStatusInfo.Location = new Point(gbxSTTaxSummary.Location.X, gbxSTTaxSummary.Location.Y + gbxSTTaxSummary.Height + 8);
                     lblRetStatusInfo.Size = new System.Drawing.Size(gbxSTTaxSummary.Width, lblRetStatusInfo.Height);
