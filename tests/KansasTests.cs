@@ -350,6 +350,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleSPrintsEachLineUnderItsPagesCaption()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(new BraleRenReturnSummary("KSSCHS", "").getStateFormNames()[0].Split('#')[1]))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                Assert.Contains("Interest on state and municipal bonds (other than Kansas) 500", strText);
+                Assert.Contains("Interest on U.S. government obligations 300", strText);
+            }
+        }
+
+        [Fact]
         public void HubsK47NodeOpensTheAdoptionCredit()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));

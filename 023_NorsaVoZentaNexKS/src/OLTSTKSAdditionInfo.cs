@@ -6,13 +6,22 @@ namespace NorsaVo.ZentaNex.KS
 {
     public class OLTSTKSAdditionInfo : OLTSTKSPlainPage
     {
+        /// <summary>The page's lines: the ks_suppsch column and its caption (the Schedule S form labels its lines with them).</summary>
+        internal static readonly string[,] mstrLines =
+        {
+            { "st_mun_bond", "Interest on state and municipal bonds (other than Kansas)" },
+            { "ks_exp_recap", "Kansas expensing recapture" },
+            { "cont_ks_empret", "Contributions to KPERS (Kansas employee retirement)" },
+            { "fed_net_op_loss", "Federal net operating loss carry forward" },
+            { "add_fed_grs", "Other additions to federal adjusted gross income" },
+        };
+
         public OLTSTKSAdditionInfo() : base("OLTSTKSAdditionInfo", "Additions to Federal Adjusted Gross Income (Schedule S, Part A)", "ks_suppsch")
         {
-            AddAmount("st_mun_bond", "Interest on state and municipal bonds (other than Kansas)");
-            AddAmount("ks_exp_recap", "Kansas expensing recapture");
-            AddAmount("cont_ks_empret", "Contributions to KPERS (Kansas employee retirement)");
-            AddAmount("fed_net_op_loss", "Federal net operating loss carry forward");
-            AddAmount("add_fed_grs", "Other additions to federal adjusted gross income");
+            for (int i = 0; i < mstrLines.GetLength(0); i++)
+            {
+                AddAmount(mstrLines[i, 0], mstrLines[i, 1]);
+            }
             fnGetGivenValues();
         }
 

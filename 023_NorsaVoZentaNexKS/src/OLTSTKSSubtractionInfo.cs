@@ -6,17 +6,26 @@ namespace NorsaVo.ZentaNex.KS
 {
     public class OLTSTKSSubtractionInfo : OLTSTKSPlainPage
     {
+        /// <summary>The page's lines: the ks_suppsch column and its caption (the Schedule S form labels its lines with them).</summary>
+        internal static readonly string[,] mstrLines =
+        {
+            { "int_usgov_ob", "Interest on U.S. government obligations" },
+            { "st_inc_tax_ref", "State or local income tax refund" },
+            { "ks_tax_ss_benefits", "Taxable social security benefits" },
+            { "ks_KPERS_lumpsum", "KPERS lump sum distributions" },
+            { "ret_exemp_ksit", "Retirement benefits exempt from Kansas income tax" },
+            { "mil_comp_nonres_sevrmaker", "Military compensation of a nonresident servicemember" },
+            { "ks_arm_forces_rec", "Armed forces recruitment, sign up or retention bonus" },
+            { "ks_net_gain_qual_sale", "Net gain from the sale of qualified stock" },
+            { "sub_fed_grs", "Other subtractions from federal adjusted gross income" },
+        };
+
         public OLTSTKSSubtractionInfo() : base("OLTSTKSSubtractionInfo", "Subtractions from Federal Adjusted Gross Income (Schedule S, Part A)", "ks_suppsch")
         {
-            AddAmount("int_usgov_ob", "Interest on U.S. government obligations");
-            AddAmount("st_inc_tax_ref", "State or local income tax refund");
-            AddAmount("ks_tax_ss_benefits", "Taxable social security benefits");
-            AddAmount("ks_KPERS_lumpsum", "KPERS lump sum distributions");
-            AddAmount("ret_exemp_ksit", "Retirement benefits exempt from Kansas income tax");
-            AddAmount("mil_comp_nonres_sevrmaker", "Military compensation of a nonresident servicemember");
-            AddAmount("ks_arm_forces_rec", "Armed forces recruitment, sign up or retention bonus");
-            AddAmount("ks_net_gain_qual_sale", "Net gain from the sale of qualified stock");
-            AddAmount("sub_fed_grs", "Other subtractions from federal adjusted gross income");
+            for (int i = 0; i < mstrLines.GetLength(0); i++)
+            {
+                AddAmount(mstrLines[i, 0], mstrLines[i, 1]);
+            }
             fnGetGivenValues();
         }
 

@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.BraleRen
                 {
                     continue;
                 }
-                string[,] strLines = i == 0 ? Values("ks_40", mstrK40Lines) : strKey == "KSSCHCR" ? ScheduleCRLines() : TableValues(strForms[i, 3]);
+                string[,] strLines = i == 0 ? Values("ks_40", mstrK40Lines) : strKey == "KSSCHCR" ? ScheduleCRLines() : strKey == "KSSCHS" ? ScheduleSLines() : TableValues(strForms[i, 3]);
                 string strFile = WritePage(mstrPrefix + strForms[i, 2], strForms[i, 0].Substring(3), strLines, "");
                 if (strFile != "")
                 {
@@ -134,6 +134,39 @@ namespace NorsaVo.ZentaNex.BraleRen
                 strLines[i, 1] = lstLines[i][1];
             }
             return Values("ks_sch_cr", strLines);
+        }
+
+        /// <summary>
+        /// Schedule S's lines: part A's additions, then its subtractions, each under the caption of the KS
+        /// page that enters it; then any other amount of ks_suppsch (entered on the K-40 hub's Schedule S
+        /// page, which captions its boxes by the words of their names) by the words of its column.
+        /// </summary>
+        private static string[,] ScheduleSLines()
+        {
+            System.Collections.Generic.List<string[]> lstLines = new System.Collections.Generic.List<string[]>();
+            foreach (string[,] strPage in new[] { NorsaVo.ZentaNex.KS.OLTSTKSAdditionInfo.mstrLines, NorsaVo.ZentaNex.KS.OLTSTKSSubtractionInfo.mstrLines })
+            {
+                for (int i = 0; i < strPage.GetLength(0); i++)
+                {
+                    lstLines.Add(new[] { strPage[i, 1], strPage[i, 0] });
+                }
+            }
+            DataTable dtRow = XMLConnect.XMLQuery("select * from ks_suppsch");
+            foreach (DataColumn dcColumn in dtRow.Columns)
+            {
+                string strColumn = dcColumn.ColumnName;
+                if (dtRow.Rows.Count > 0 && !strColumn.EndsWith("ID") && BraneNo.FormatAmount(dtRow.Rows[0][dcColumn].ToString()) != 0 && !lstLines.Exists(strLine => strLine[1] == strColumn))
+                {
+                    lstLines.Add(new[] { ZentaNexScreenLayout.Words(strColumn), strColumn });
+                }
+            }
+            string[,] strLines = new string[lstLines.Count, 2];
+            for (int i = 0; i < lstLines.Count; i++)
+            {
+                strLines[i, 0] = lstLines[i][0];
+                strLines[i, 1] = lstLines[i][1];
+            }
+            return Values("ks_suppsch", strLines);
         }
 
         /// <summary>Every filled column of the table's first row, as a line named by its column.</summary>
