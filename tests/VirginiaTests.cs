@@ -200,6 +200,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleADJsBasicMilitaryPayStandsInItsRowAndLowersTheVirginiaAGI()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlAdj = OpenForm(frmMain, "ADJ");
+            Control txtVaOtherMilPaySubPr = Find<Control>(ctlAdj, "txtVaOtherMilPaySubPr");
+            // The pay stands below the Other Subtractions Summary, and the low-income credit list
+            // below its own heading, clear of line 1.
+            Assert.True(txtVaOtherMilPaySubPr.Top > Find<Control>(ctlAdj, "cmdSummaryBtn2").Bottom);
+            Assert.True(Find<Control>(ctlAdj, "dgvLowinccrd").Top > Find<Control>(ctlAdj, "lblMainHead4").Bottom);
+            txtVaOtherMilPaySubPr.Text = "2000";
+            Find<Button>(ctlAdj, "cmdSave").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("83000", Value("va_adj_gross_inc", "va_760"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TaxSummaryShowsThePayments()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());

@@ -32,7 +32,8 @@ namespace NorsaVo.ZentaNex.EvviRo
             va_fed_agincome = Amount("ind_agincome", "tot_adj_gross_inc");
             va_total_additions = Sum("va_schedule_adj", "va_int_obligation", "va_int_obligation_sp", "va_bonus_dep_pri", "va_bonus_dep_sp", "va_other_change_pri", "va_other_change_sp", "va_other_add_sp")
                 + Sum("va_other_add_income", "va_other_income_pri", "va_other_income_sp");
-            va_subtraction_adj = Sum("va_schedule_adj", "va_sub_bonus_dep_pri", "va_sub_bonus_dep_sp", "va_sub_other_change_pri", "va_sub_other_change_sp", "va_dis_income", "va_dis_income_sp", "va_other_mil_pay_sub_pr", "va_other_mil_pay_sub_sp")
+            va_subtraction_adj = Sum("va_schedule_adj", "va_sub_bonus_dep_pri", "va_sub_bonus_dep_sp", "va_sub_other_change_pri", "va_sub_other_change_sp", "va_dis_income", "va_dis_income_sp")
+                + Sum("va_other_subtraction", "va_other_sub_pri", "va_other_sub_sp", "va_other_mil_pay_sub_pr", "va_other_mil_pay_sub_sp")
                 + Sum("va_760", "va_ss_rrb_benefits", "va_tax_refund", "va_ded_age_pri", "va_ded_age_sp");
             va_adj_gross_inc = va_fed_agincome + va_total_additions - va_subtraction_adj;
             double dblItemized = Amount("va_760", "va_tot_item_ded") - Amount("va_760", "va_loc_inc_tax");
