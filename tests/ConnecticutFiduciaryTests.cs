@@ -111,6 +111,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleICT2210AndCT1041ESSavesStandWithinThePagesWidth()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            foreach (string strTag in new[] { "CT1041SCHI", "CT10412210", "CT1041ES" })
+            {
+                Control ucPage = Node(Find<Control>(frmMain, "SYRELIX"), strTag);
+                Control cmdSave = Find<Control>(ucPage, "cmdSave");
+                Assert.InRange(ucPage.Parent.RectangleToClient(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)).Right, 0, ucPage.Parent.ClientSize.Width);
+            }
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TheOtherAdditionsDescriptionTakesFocusAndIsSavedAndShownAgain()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", NewReturn());

@@ -19,6 +19,9 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 "txtCt1041Es3RdInstalmt#Form CT-1041ES#1041 Es3 Rd Instalmt#ct_1041es#ct_1041es_3rd_instalmt#1001",
                 "txtCt1041Es4ThInstalmt#Form CT-1041ES#1041 Es4 Th Instalmt#ct_1041es#ct_1041es_4th_instalmt#1001",
                 "OVERRIDE:txtCt1041EsFedAgi#Form CT-1041ES#1041 Es Fed Agi#ct_1041es#ct_1041es_fed_agi#1001");
+            // The inputs and bank boxes as wide as those of the hub's other CT-1041 pages, so that
+            // the Save placed at the inputs box's bottom-right corner stands within the page.
+            gbxInputs.Width = gbxBank.Width = 615;
         }
     }
 }

@@ -29,6 +29,9 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 "OVERRIDE:txtCtSchiElrevanFrmLin65#Form CT-1041 Schedule I#Schi Elrevan Frm Lin65#ct_fid_SchI#ct_schi_elrevan_frm_lin65#1001",
                 "OVERRIDE:txtCtFschiLn70#Form CT-1041 Schedule I#Fschi Ln70#ct_fid_SchI#ct_fschi_ln70#1001",
                 "objOverrideTextBox");
+            // The inputs box as wide as those of the hub's other CT-1041 pages, so that the Save
+            // placed at its bottom-right corner stands within the page.
+            gbxInputs.Width = 615;
         }
     }
 }

@@ -47,6 +47,9 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 "txtCtWkshdLatepayElrevan2",
                 "txtCtWkshdLatepayElrevan3",
                 "objControl");
+            // The inputs box as wide as those of the hub's other CT-1041 pages, so that the Save
+            // placed at its bottom-right corner stands within the page.
+            gbxInputs.Width = 615;
         }
     }
 }
