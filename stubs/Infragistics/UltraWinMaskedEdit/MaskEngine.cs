@@ -385,6 +385,19 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         }
 
         /// <summary>
+        /// The first input position nothing is entered at (or the end).
+        /// </summary>
+        public int FirstEmptyInput()
+        {
+            int intPosition = NextInput(0);
+            while (intPosition < marrEntered.Length && marrEntered[intPosition] != '\0')
+            {
+                intPosition = NextInput(intPosition + 1);
+            }
+            return intPosition;
+        }
+
+        /// <summary>
         /// Empties the input positions from intStart for intLength positions of a positional mask.
         /// </summary>
         public void Clear(int intStart, int intLength)

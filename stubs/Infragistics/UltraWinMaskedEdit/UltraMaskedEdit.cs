@@ -415,6 +415,19 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         }
 
         /// <summary>
+        /// A click past what is entered in a positional mask puts the caret at its first empty position,
+        /// where typing goes in (at the end of the mask nothing would).
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (mblnEditing && mobjMask != null && !mobjMask.IsNumeric && SelectionLength == 0 && SelectionStart > mobjMask.FirstEmptyInput())
+            {
+                SelectionStart = mobjMask.FirstEmptyInput();
+            }
+        }
+
+        /// <summary>
         /// Shows the text of DisplayMode before the Leave handlers run.
         /// </summary>
         protected override void OnLeave(EventArgs e)
