@@ -12,13 +12,14 @@ namespace NorsaVo.Tests
     /// <summary>The Nebraska individual calculation and forms of part 092 (NorsaVo.ZentaNex.CalriRo), as the start's forms page runs them.</summary>
     public class NebraskaTests
     {
-        /// <summary>A resident couple: wages 72,000, interest 1,500, 2,900 withheld for Nebraska.</summary>
+        /// <summary>A resident couple of Lincoln (zip 68508): wages 72,000, interest 1,500, 2,900 withheld for Nebraska.</summary>
         private static void NewReturn()
         {
             Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
             foreach (string strInsert in new[] {
                 "insert into customer where relation='P' & first_name='WILLA' & last_name='PLATTE' & ssn='505123456'",
                 "insert into customer where relation='S' & first_name='CARL' & last_name='PLATTE' & ssn='505123457'",
+                "insert into ind_label where address1='40 SANDHILL RD' & city='LINCOLN' & state='NE' & zip='68508'",
                 "insert into ind_filing_status where filing_status='joint'",
                 "insert into ind_income where line7_WagesSalTip='72000' & taxable_int='1500' & total_income='73500'",
                 "insert into ind_agincome where tot_adj_gross_inc='73500'",
@@ -46,8 +47,9 @@ namespace NorsaVo.Tests
         {
             NewReturn();
             new BRINERENAuditCalculations().CalculateSTNEReturn();
-            // 73,500 less the 12,600 standard deduction is 60,900 of Nebraska taxable income.
-            Assert.Equal("60900|2467", string.Join("|", new[] { "ne_tax_table_inc", "ne_inc_tax" }.Select(strColumn => XMLFormConnect.XMLQuery("select " + strColumn + " from ne_1040N").Rows[0][0].ToString())));
+            // 73,500 less the 12,600 standard deduction is 60,900 of Nebraska taxable income; the county is the
+            // one of the county list that the zip's county names.
+            Assert.Equal("60900|2467|LANCASTER", string.Join("|", new[] { "ne_tax_table_inc", "ne_inc_tax", "ne_county" }.Select(strColumn => XMLFormConnect.XMLQuery("select " + strColumn + " from ne_1040N").Rows[0][0].ToString())));
             string[] strForms = new CalriRoReturnSummary("ALL FORMS").getStateFormNames().Cast<string>().ToArray();
             Assert.Equal("NE 1040N", strForms[0].Split('#')[0]);
             using (PdfDocument objPdf = PdfDocument.Open(strForms[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
