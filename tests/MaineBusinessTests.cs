@@ -123,6 +123,34 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Corporation2220ChargesMainesInterestForTheMonthsAnInstallmentIsLate()
+        {
+            string strReturn = NewReturn("ME1120SAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor2220", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            // 8,000 of tax the year before (under 90% of 14,491) makes each installment 2,000; the first is paid
+            // on 04/15 of the next year, 12 months late.
+            Find<Control>(frmMain, "txtElrevanPriorYear").Text = "8000";
+            foreach (var objDate in new[] { Tuple.Create("cboColADate", 15), Tuple.Create("cboColAMonth", 4), Tuple.Create("cboColAYear", 2) })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, objDate.Item1).SelectedIndex = objDate.Item2;
+            }
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<Label>(Find<Control>(frmMain, "NorraNor"), "lblRefundMeterEvent").Location = new System.Drawing.Point(400, 23);
+            Application.DoEvents();
+            frmMain.Dispose();
+            // 10% a year in the tax year, 12% from the next January, compounded monthly: 11.02% of 2,000.
+            Assert.Equal("12", Stored("mondiff_colA", "me_ccorp_2220"));
+            Assert.Equal("220", Stored("tot_pen_elrevan", "me_ccorp_2220"));
+        }
+
         /// <summary>Each 1041ME screen, opened alone from the start, saves an entry to the return and shows it again
         /// (Schedule NR is a nonresident trust's, the ES vouchers a trust paying estimates, its first voucher dated).</summary>
         [Theory]
