@@ -29,12 +29,17 @@ namespace NorsaVo.Tests
             }
         }
 
-        /// <summary>A copy of a sample return of data/Returns, opened on the forms page of the list.</summary>
-        private static DataGridView OpenFormsPage(string strType, string strSample)
+        /// <summary>A copy of a sample return of data/Returns, with the federal return's rows given, opened on the forms page of the list.</summary>
+        private static DataGridView OpenFormsPage(string strType, string strSample, params string[] strFederal)
         {
             string strReturn = strSample + Guid.NewGuid().ToString("N");
             string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
             File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in strFederal)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
             Form frmMain = Program.CreateWindow(strType, strReturn);
             return (DataGridView)frmMain.Controls.Find("dgvShowPDFSummary", true).Single();
         }
@@ -91,6 +96,23 @@ namespace NorsaVo.Tests
             Assert.Equal("265", Value("ga_scorp_amount_owe", "ga_scorp_600s"));
             Assert.Equal(new[] { "GA 600S", "GA K1  1", "GA K1  2", "GA 8453S", "GA PV CORP" }, Forms(dgvForms));
             Assert.Contains("365", Written(dgvForms, 0, "582345678", "ga_scorp_600s.pdf"));
+        }
+
+        [Fact]
+        public void SCorporationsDepreciationTakesTheVehicleLimitAndTheReservationPropertysRate()
+        {
+            // The federal Form 4562 (the federal product's): a car placed in service in June 2023, 30,000 of its 40,000
+            // expensed under section 179; 10,000 of seven-year machinery on an Indian reservation.
+            OpenFormsPage("NorsaVo.ZentaNex.JalreTec.QuataNixFiledFormsList", "GA600SSAMPLE",
+                "insert into main_frm4562 where attached_with='1120S'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='SEDAN' & date_in_service='2023-06-15' & date_year='2023' & cost_or_oth_basis='40000' & elected_cost='30000' & busi_invest_use='100' & property_type='LIST' & classification='5' & method_use='200 DB' & convention_use='HY' & reco_sys_type='GDS' & is_veh_prop_ind='1' & vehicle_type_ind='1' & sec179_prop_ind='1' & sec179ded_spl_ind='0'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='PRESS' & date_in_service='2023-03-01' & date_year='2023' & cost_or_oth_basis='10000' & busi_invest_use='100' & property_type='MACRS' & classification='7' & method_use='200 DB' & convention_use='HY' & reco_sys_type='GDS' & f4562_reserve_prop_ind='1'");
+
+            // The car's expense is held to its first-year limit (12,200); the machinery recovers in four years,
+            // 25% the first.
+            Func<string, string, double> fnStored = (strColumn, strAsset) => BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select " + strColumn + " from ga_4562_property where ga_prop_discrip='" + strAsset + "'").Rows[0][0].ToString());
+            Assert.Equal(12200, fnStored("ga_elected_cost", "SEDAN"));
+            Assert.Equal(2500, fnStored("ga_depre_ded_elrevan", "PRESS"));
         }
 
         [Fact]
