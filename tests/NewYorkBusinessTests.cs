@@ -98,6 +98,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheCorporatePartnersAdditionListsTheirCodesAndTheChosenOneIsListedOnTheIT2041()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234565"));
+            frmMain.Show();
+            Application.DoEvents();
+            // The IT-204.1 page's Add opens the additions dialog: its list holds the corporate partners' codes.
+            var frmAdd = new NorsaVo.ZentaNex.LanvoBex.frmLanvoBexMultipleEntry("OTHERADD2041", "Add", "0", "New York State Additions");
+            frmAdd.Show();
+            var cboCodes = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmAdd, "cboDescription1");
+            Assert.Equal(new[] { "EA-504", "EA-505", "EA-506", "EA-507", "EA-508" }, cboCodes.Items.Cast<Infragistics.Win.ValueListItem>().Skip(1).Select(objItem => objItem.DisplayText.Substring(0, 6)));
+            cboCodes.SelectedIndex = 4;
+            Find<Control>(frmAdd, "txtElrevan1").Text = "1500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmAdd, "cmdSave")).PerformClick();
+            Control ucPage = Node(Find<Control>(frmMain, "LanvoBex"), "SELVIRIA041P1");
+            DataGridViewRow dgrAdded = Find<DataGridView>(ucPage, "dgvNYPShipAdd").Rows[0];
+            Assert.Equal("EA-507 $1,500.00", dgrAdded.Cells[0].Value + " " + dgrAdded.Cells[1].Value);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TheIT204IsWrittenWithTheReturnsValues()
         {
             NewReturn("131234569");
