@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
 using Xunit;
@@ -55,6 +57,31 @@ namespace NorsaVo.Tests
             tmrDialog.Stop();
             Assert.Equal(0, intDialogs);
             Assert.Equal("500", BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select la_scorp_cred_prior_yr from la_scorp_schd_i").Rows[0][0].ToString()).ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleJListsTheParishesAndANonrefundableCreditIsKeptByItsCodeAndListedByItsName()
+        {
+            string strReturn = NewReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DaldaVex.PELDARIACorpScheduleMN", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            var cboParishes = (UltraComboEditor)frmMain.Controls.Find("cboLaPariPropLoc", true)[0];
+            Assert.Equal(new[] { "", "ACADIA", "ALLEN" }, cboParishes.Items.Cast<ValueListItem>().Take(3).Select(objItem => objItem.DisplayText));
+            Assert.Equal(65, cboParishes.Items.Count);
+            frmMain.Dispose();
+            // Schedule NRC's Add: the credit chosen by its name is kept by its code.
+            var frmCredit = new NorsaVo.ZentaNex.DaldaVex.frmLACorpNonRefCrds("Add", "0");
+            frmCredit.Show();
+            var cboCredits = (UltraComboEditor)frmCredit.Controls.Find("cboCdtDespt", true)[0];
+            cboCredits.SelectedIndex = cboCredits.Items.Cast<ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "251-MOTION PICTURE INVESTMENT");
+            frmCredit.Controls.Find("txtCdtNrElrevan", true)[0].Text = "2500";
+            frmCredit.Controls.Find("txtNrCerNo", true)[0].Text = "MP12345";
+            ((Infragistics.Win.Misc.UltraButton)frmCredit.Controls.Find("cmdSave", true)[0]).PerformClick();
+            Assert.Equal("251", XMLFormConnect.XMLQuery("select la_crdcode from la_scorp_nrc_crd").Rows[0][0].ToString());
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DaldaVex.PELDARIACorpScheduleNRC", strReturn);
+            Assert.Equal("251-MOTION PICTURE INVESTMENT", ((DataGridView)frmMain.Controls.Find("dgvLANRcdt", true)[0]).Rows[0].Cells[0].Value);
             frmMain.Dispose();
         }
     }
