@@ -118,6 +118,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void APennsylvaniaLegalResidenceOffersPennsylvaniasCounties()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMDGeneralInfo", NewReturn());
+            var cboResidence = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(frmMain, "cboMdLegalRes");
+            cboResidence.SelectedIndex = cboResidence.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "Pennsylvania");
+            var cboCounty = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(frmMain, "cboMdPACounty");
+            string[] strCounties = cboCounty.Items.Cast<Infragistics.Win.ValueListItem>().Select(objItem => objItem.DisplayText).Where(strCounty => strCounty != "").ToArray();
+            Assert.True(cboCounty.Enabled);
+            Assert.Equal(67, strCounties.Length);
+            Assert.Equal(new[] { "ADAMS", "ALLEGHENY" }, strCounties.Take(2));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void MarylandPaymentsSaveFromTheStartAndShowAgain()
         {
             string strReturn = NewReturn("insert into state_withheld where state_abbr='MD' & st_withheld='2500'");
