@@ -221,6 +221,23 @@ namespace NorsaVo.Tests
             Assert.Equal(29, mobjServer.AvailableLeaves("VELDADOR").Count);
         }
 
+        [Fact]
+        public void APrinterConfigurationKeepsEachPositionAsTheBanksDefaultMovedByItsOffset()
+        {
+            // ZALVATIA's and GARMEREL's Setup pages: the check number moved 10 to the right of the bank's default (500).
+            string strName = "FRONTDESK" + Guid.NewGuid().ToString("N");
+            foreach (var objBank in new[] { Tuple.Create((Control)new JALVOTIXChkZALVATIAChkPrinterConfigSummary("EPSPRINTSET"), 2, "ZALVATIAPrinterSettings"),
+                Tuple.Create((Control)new OLTChkGARMERELChkPrinterConfigSummary("GARMERELPRINTSET"), 6, "GARMERELPrinterSettings") })
+            {
+                Control ctlSetup = Host(objBank.Item1);
+                Type(ctlSetup, "txtConfigurationName", strName);
+                ctlSetup.Controls.Find("dgvCheckSetup", true).OfType<DataGridView>().Single()["ChkRightPos", objBank.Item2].Value = 10;
+                ((Infragistics.Win.Misc.UltraButton)ctlSetup.Controls.Find("cmdAddOrUpdate", true)[0]).PerformClick();
+                OLTChkFunctions.gstrXmlFileName = "OLTPROPS6002";
+                Assert.Equal("510", OLTChkFunctions.XMLQuery("select CheckNumberlocX from " + objBank.Item3 + " where ConfigurationName='" + strName + "'").Rows[0][0].ToString());
+            }
+        }
+
         [Theory]
         [InlineData(1845.25, "ONE THOUSAND EIGHT HUNDRED FORTY FIVE DOLLARS AND 25/100")]
         [InlineData(1.00, "ONE DOLLAR AND ZERO/100*******")]
