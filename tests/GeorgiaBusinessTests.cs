@@ -116,6 +116,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void CorporationsPropertyDepreciatesByItsMacrsRate()
+        {
+            // The federal Form 4562 (the federal product's): seven-year machinery placed in service in March 2023
+            // (half-year), a store in January 2021 (39 years, mid-month), five-year equipment in November 2022
+            // (mid-quarter, fourth quarter).
+            OpenFormsPage("NorsaVo.ZentaNex.JalreTec.OBTABEXCCorpFiledFormsList", "GA600SAMPLE",
+                "insert into main_frm4562 where attached_with='1120'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='PRESS' & date_in_service='2023-03-01' & date_year='2023' & cost_or_oth_basis='10000' & busi_invest_use='100' & property_type='MACRS' & classification='7' & method_use='200 DB' & convention_use='HY' & reco_sys_type='GDS'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='STORE' & date_in_service='2021-01-15' & date_year='2021' & cost_or_oth_basis='390000' & busi_invest_use='100' & property_type='MACRS' & classification='39' & method_use='SL' & convention_use='MM' & reco_sys_type='GDS'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='LATHE' & date_in_service='2022-11-10' & date_year='2022' & cost_or_oth_basis='20000' & busi_invest_use='100' & property_type='MACRS' & classification='5' & method_use='200 DB' & convention_use='MQ' & reco_sys_type='GDS'");
+
+            // Pub 946 Tables A-1 (14.29% the first year), A-7a (2.564% the third) and A-5 (38% the second).
+            Func<string, string> fnDepreciation = strAsset => XMLFormConnect.XMLQuery("select ga_depre_ded_elrevan from ga_4562_property where ga_prop_discrip='" + strAsset + "'").Rows[0][0].ToString();
+            Assert.Equal(new[] { "1429", "10000", "7600" }, new[] { fnDepreciation("PRESS"), fnDepreciation("STORE"), fnDepreciation("LATHE") });
+        }
+
+        [Fact]
         public void PartnershipApportionsItsIncomeListsPartnersAndEstimatesAndWritesThe700()
         {
             DataGridView dgvForms = OpenFormsPage("NorsaVo.ZentaNex.JalreTec.SolvoVelFiledFormsList", "GA700SAMPLE");
