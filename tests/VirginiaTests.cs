@@ -218,6 +218,40 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleADJsSubtractionsSummaryListsItsCodesAndSavesTheOneChosen()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlAdj = OpenForm(frmMain, "ADJ");
+            string[] strTypes = null;
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmSummary = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmOLTSTVAMultiEntrySummary");
+                if (frmSummary == null)
+                {
+                    return;
+                }
+                tmrDialog.Stop();
+                DataGridView dgvSummary = Find<DataGridView>(frmSummary, "dgvMultiEntrySum");
+                strTypes = ((DataTable)((DataGridViewComboBoxColumn)dgvSummary.Columns["dgvDescription"]).DataSource).Rows.Cast<DataRow>().Select(drRow => drRow["Display"].ToString()).ToArray();
+                // The National Guard's pay chosen by its code, the primary's 3,000.
+                dgvSummary.Rows[0].Cells["dgvDescription"].Value = "28";
+                dgvSummary.Rows[0].Cells["dgvElrevanText1"].Value = "3000";
+                Find<Infragistics.Win.Misc.UltraButton>(frmSummary, "Save").PerformClick();
+            };
+            tmrDialog.Start();
+            Find<Infragistics.Win.Misc.UltraButton>(ctlAdj, "cmdSummaryBtn2").PerformClick();
+
+            // The codes the screen keeps on its own lines (Tier 2, military pay and benefits, other) stay out of the list.
+            Assert.Contains("28 - Virginia National Guard Income", strTypes);
+            Assert.DoesNotContain(strTypes, strType => strType.StartsWith("38 "));
+            Assert.Equal("28", Value("va_other_sub_code_val", "va_other_subtraction"));
+            Assert.Equal("82000", Value("va_adj_gross_inc", "va_760"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TaxSummaryShowsThePayments()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
