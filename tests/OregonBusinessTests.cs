@@ -173,6 +173,28 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Form20ScheduleAscListsTheAdditionCodesAndSavesAnEntry()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LorriTor.LorriTorSchdASC", NewReturn("OR20SAMPLE"));
+            string[] strTypes = null;
+            WhenShown("frmOLTSTORMultiEntrySummary", frmSummary =>
+            {
+                DataGridView dgvSummary = Find<DataGridView>(frmSummary, "dgvMultiEntrySum");
+                strTypes = ((DataTable)((DataGridViewComboBoxColumn)dgvSummary.Columns[0]).DataSource).Rows.Cast<DataRow>().Select(drRow => drRow["Display"].ToString()).ToArray();
+                // Beside the return's interest on other states' bonds (101, 3,000), a depreciation difference.
+                dgvSummary.Rows.Add("174", "1200");
+                Find<Infragistics.Win.Misc.UltraButton>(frmSummary, "Save").PerformClick();
+            });
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSummaryAdd").PerformClick();
+            Application.DoEvents();
+
+            Assert.Contains("174 - Depreciation and amortization differences", strTypes);
+            Assert.Equal(new[] { "101|3000", "174|1200" }, XMLFormConnect.XMLQuery("select or_20_oth_add_code,or_20_oth_add_elrevan from or_corp_20_oth_add").Rows.Cast<DataRow>().Select(drRow => string.Join("|", drRow.ItemArray)));
+            Assert.Equal("$ 4200.00", Find<Label>(frmMain, "lblSummaryAdd").Text);
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData("ORF41SAMPLE", "NORDENOR", "Harold Lindqvist Family Trust", "936543210")]
         [InlineData("OR20SSAMPLE", "AlriZo", "CASCADE TIMBER WORKS INC", "3960")]
