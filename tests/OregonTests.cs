@@ -154,6 +154,36 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void SaveAndContinueWalksFromResidencyThroughForm24ToTheFormsPage()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", NewReturn("ORSAMPLE"));
+            System.Collections.Generic.List<string> lstPages = new System.Collections.Generic.List<string>();
+            for (Control ctlPage = Page(frmMain); ctlPage.Name != "OLTSTORPDFForms" && lstPages.Count < 40; ctlPage = Page(frmMain))
+            {
+                lstPages.Add(ctlPage.Name);
+                if (ctlPage.Name == "OLTSTORForm24")
+                {
+                    // The exchange's transfer and receipt dates and the business id that Form 24 requires.
+                    foreach (string strDate in new[] { "cboOrTransMonth", "cboOrTransDay", "cboOrTransYear", "cboOrReceiMonth", "cboOrReceiDay", "cboOrReceiYear" })
+                        Find<UltraComboEditor>(ctlPage, strDate).SelectedIndex = 2;
+                    Find<UltraTextEditor>(ctlPage, "txtOrForm24BussId").Text = "123456789";
+                }
+                Control[] ctlNext = ctlPage.Controls.Find("cmdJALVOTIXSaveandContinue", true).Concat(ctlPage.Controls.Find("cmdOLTSaveandContinue", true)).ToArray();
+                if (ctlNext.Length == 0)
+                    break;
+                ((Button)ctlNext[0]).PerformClick();
+                Settle();
+            }
+            Assert.Equal("123456789", Stored("or_form24_buss_id", "or_prop_form24"));
+            Assert.Equal("OLTSTORPDFForms", Page(frmMain).Name);
+            frmMain.Dispose();
+            Assert.Equal(new[] { "JalneViartyearInfo", "OLTSTORGeneralInfo", "OLTSTORForm24", "OLTSTORDepreciationSch", "OLTSTOROtherAdditionSummary",
+                "OLTSTORCapLossWksht", "OLTSTORFederalPensionIncome", "OLTSTORFedPenWksht", "OLTSTOROtherSubtractionsSummary", "OLTSTORAmerican",
+                "OLTSTORCredits", "OLTSTORRecapCreditsSummary", "OLTSTORStandardCreditsSummary", "OLTSTOROtherStateCreditSummary", "OLTSTORCarryForwardSummary",
+                "OLTSTORSchdEICITIN", "OLTSTORRefundCreditsSummary", "OLTSTORESInd", "OLTSTORTaxSummary", "OLTSTORConributions", "OLTSTORDirectRefund" }, lstPages);
+        }
+
         /// <summary>
         /// The OR-40 rules: the deduction (standard or itemized), the federal tax subtraction and the
         /// exemption credit with their AGI limits, the brackets, and a refund or an amount owed.

@@ -865,7 +865,7 @@ namespace NorsaVo.ZentaNex.OR
             clearViewLayout();
             if (blnCanAddNextCtrl == true)
             {
-                ZalnoNo.OLTSTORForm24 ctrlORForm24 = new ZalnoNo.OLTSTORForm24();
+                OLTSTORForm24 ctrlORForm24 = new OLTSTORForm24();
                 ctrlORForm24.Location = new Point(0, 0);
                 SplitFedInputScrPreview.Panel2.Controls.Add(ctrlORForm24);
             }

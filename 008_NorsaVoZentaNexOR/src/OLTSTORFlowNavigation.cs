@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.OR
             }
             if (strPageName == "OLTSTORForm24")
             {
-                ZentaNex.ZalnoNo.OLTSTORForm24 form241 = new ZentaNex.ZalnoNo.OLTSTORForm24 {
+                ZentaNex.OR.OLTSTORForm24 form241 = new ZentaNex.OR.OLTSTORForm24 {
                     Location = new System.Drawing.Point(0xa8, 2)
                 };
                 return form241;

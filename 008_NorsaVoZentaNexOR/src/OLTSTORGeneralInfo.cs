@@ -467,7 +467,7 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     else
                     {
-                        ZalnoNo.OLTSTORForm24 objJALVOTIXOrFrom24 = new ZalnoNo.OLTSTORForm24();
+                        OLTSTORForm24 objJALVOTIXOrFrom24 = new OLTSTORForm24();
                         objJALVOTIXOrFrom24.Location = new Point(168,2);
                         NorsaVo.TalviRel.BraneNo.mblnStateTabChange = false;
                         this.Parent.Controls.Add(objJALVOTIXOrFrom24);

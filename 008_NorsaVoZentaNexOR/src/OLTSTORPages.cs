@@ -1,15 +1,70 @@
 // The Oregon interview's pages that the shell, its flow navigation and its summaries open and no file
-// of the tree holds: blank screens of their names (ZentaNexBlankScreen).
+// of the tree holds: blank screens of their names (ZentaNexBlankScreen); those in the middle of the
+// flow go on by Save & Continue.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OR
 {
+    /// <summary>
+    /// A blank page in the middle of the flow: its Save &amp; Continue opens the page the flow goes on
+    /// to (OLTSTORFlowNavigation builds it), as the flow's other pages open theirs.
+    /// </summary>
+    public abstract class OLTSTORFlowPage : ZentaNexBlankScreen
+    {
+        protected OLTSTORFlowPage()
+        {
+            Size = new Size(601, 452);
+            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(414, 406, 168, 28) };
+            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            Controls.Add(cmdJALVOTIXSaveandContinue);
+        }
+
+        /// <summary>The name of the page after this one.</summary>
+        protected abstract string NextPage();
+
+        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        {
+            XMLConnect.manageSessionHistory("INSERT", this.Name, "OR");
+            this.Parent.Controls.Add((UserControl)OLTSTORFlowNavigation.getEqualPageObject(NextPage()));
+            this.Dispose();
+        }
+    }
+
     public class OLTSTORDependentInfoSummary : ZentaNexBlankScreen { }
-    public class OLTSTORFederalPensionIncome : ZentaNexBlankScreen { }
-    public class OLTSTORDepreciationSch : ZentaNexBlankScreen { }
-    public class OLTSTORCapLossWksht : ZentaNexBlankScreen { }
-    public class OLTSTORCredits : ZentaNexBlankScreen { }
-    public class OLTSTORESInd : ZentaNexBlankScreen { }
+
+    /// <summary>Itemized deductions and federal pension income (the Deductions' first page): the federal pension worksheet follows.</summary>
+    public class OLTSTORFederalPensionIncome : OLTSTORFlowPage
+    {
+        protected override string NextPage() { return "OLTSTORFedPenWksht"; }
+    }
+
+    /// <summary>The depreciation schedule (the Additions' first page, after the General pages): the addition income follows.</summary>
+    public class OLTSTORDepreciationSch : OLTSTORFlowPage
+    {
+        protected override string NextPage() { return "OLTSTOROtherAdditionSummary"; }
+    }
+
+    /// <summary>The capital loss worksheet (after the addition income, the Additions' last page): the Deductions follow.</summary>
+    public class OLTSTORCapLossWksht : OLTSTORFlowPage
+    {
+        protected override string NextPage() { return "OLTSTORFederalPensionIncome"; }
+    }
+
+    /// <summary>Taxes and credits (the Credits' first page, after the deductions): the credit recapture follows, as the Credits menu lists them.</summary>
+    public class OLTSTORCredits : OLTSTORFlowPage
+    {
+        protected override string NextPage() { return "OLTSTORRecapCreditsSummary"; }
+    }
+
+    /// <summary>The estimated payments question (after the refundable credits): unanswered on a blank page, it goes on as a No does, to the tax summary.</summary>
+    public class OLTSTORESInd : OLTSTORFlowPage
+    {
+        protected override string NextPage() { return "OLTSTORTaxSummary"; }
+    }
+
     public class OLTSTORExtensionPayment : ZentaNexBlankScreen { }
     public class OLTSTORFormLTDAP : ZentaNexBlankScreen { }
 

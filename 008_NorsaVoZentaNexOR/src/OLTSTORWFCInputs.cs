@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.OR
         {
 
             VerifyAndSaveCustomerInfo();
-            ZalnoNo.OLTSTORForm24 OLTSTORF24 = new ZalnoNo.OLTSTORForm24();
+            OLTSTORForm24 OLTSTORF24 = new OLTSTORForm24();
             OLTSTORF24.Location = new Point(168, 2);
             BraneNo.mblnStateTabChange = false;
             this.Parent.Controls.Add(OLTSTORF24);

@@ -10,10 +10,10 @@ namespace NorsaVo.ZentaNex.ZalnoNo
     public partial class OLTSTORForm24 : UserControl
     {
         #region Declaration Secion
-        private bool mblnErrFlag = false;
+        protected bool mblnErrFlag = false;
         private bool mblnisDropDownShowed = false;
         private bool mblnIsBlockValidation = false;
-        private Boolean mblnIsExceptionThrown = false;
+        protected Boolean mblnIsExceptionThrown = false;
         System.Text.StringBuilder objStringBuilder = null;
         #endregion
 
@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             }
         }
 
-        private void VerifyAndSaveCustomerInfo()
+        protected void VerifyAndSaveCustomerInfo()
         {
             this.ValidateInputs("ALL");
             if (!mblnErrFlag)
