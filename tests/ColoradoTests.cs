@@ -115,6 +115,45 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void FromThePaymentsTheInterviewGoesThroughTheTaxSummaryAndTheBankPageToTheFormsPage()
+        {
+            // The sample's refund; then an amount owed, once the second W-2's CO withholding is gone.
+            foreach (string[] strCase in new[] {
+                new[] { "", "REFUND", "$556", "GALRITORBankInformation" },
+                new[] { "update state_withheld set st_withheld='0' where state_withheldID='1002'", "AMOUNT YOU OWE", "$19", "GALRITORPenaltyInterest>GALRITORBankInformation" } })
+            {
+                string strReturn = "CoTest" + Guid.NewGuid().ToString("N");
+                string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+                File.Copy(Path.Combine(strReturns, "COSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+                Program.SetGlobals(strReturn);
+                if (strCase[0] != "")
+                    XMLFormConnect.XMLQuery(strCase[0]);
+                Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CO.GALRITOR", strReturn);
+                frmMain.Show();
+                Application.DoEvents();
+                ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateusetax"]).PerformClick();
+                Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+                string strPages = "", strSummaryLine = "";
+                for (Control ctlPage = ctlPages[ctlPages.Count - 1]; ctlPage.Name != "GALRITORPDFForms" && strPages.Length < 400; ctlPage = ctlPages[ctlPages.Count - 1])
+                {
+                    strPages += ">" + ctlPage.Name;
+                    Label lblLine = ctlPage.Controls.OfType<Label>().FirstOrDefault(lbl => lbl.Text == strCase[1]);
+                    if (ctlPage.Name == "GALRITORTaxSummary" && lblLine != null)
+                        strSummaryLine = lblLine.Text + " " + ctlPage.Controls["lblAmount" + lblLine.Name.Substring("lblDescription".Length)].Text;
+                    Control[] ctlNext = ctlPage.Controls.Find("cmdJALVOTIXSaveandContinue", true);
+                    if (ctlNext.Length == 0)
+                        break;
+                    ((Button)ctlNext[0]).PerformClick();
+                    Application.DoEvents();
+                }
+                Assert.Equal("GALRITORPDFForms", ctlPages[ctlPages.Count - 1].Name);
+                frmMain.Dispose();
+                Assert.Equal(strCase[1] + " " + strCase[2], strSummaryLine);
+                Assert.Equal(">GALRITORPayments>GALRITORPrePayments>GALRITOR1040ESInd>GALRITORTaxSummary>GALRITORContributions>" + strCase[3], strPages);
+            }
+        }
+
         /// <summary>A DR 0105 fiduciary return: the trust's label row and its Form 105 and Schedule E/F rows.</summary>
         private static void NewFiduciaryReturn()
         {

@@ -1,6 +1,12 @@
 // Pages of the Colorado interview known only by the shell's, GALRITORFlowNav's and their neighbours'
-// `new` (no file of the tree holds them): blank pages.
+// `new` (no file of the tree holds them): blank pages; those in the middle of the flow go on by
+// Save & Continue, and the tax summary lists the DR 0104's lines.
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.TalriRa;
 
 namespace NorsaVo.ZentaNex.CO
 {
@@ -16,13 +22,69 @@ namespace NorsaVo.ZentaNex.CO
     public class GALRITOROtherRefundCdts : ZentaNexBlankScreen { }
     public class GALRITOROtherRefundCdtsPart3And4 : ZentaNexBlankScreen { }
     public class GALRITOROtherStateCdt : ZentaNexBlankScreen { }
-    public class GALRITORPrePayments : ZentaNexBlankScreen { }
+    /// <summary>
+    /// A blank page in the middle of the flow: its Save &amp; Continue opens the page the flow goes on
+    /// to, as the flow's other pages open theirs.
+    /// </summary>
+    public abstract class GALRITORFlowPage : ZentaNexBlankScreen
+    {
+        protected GALRITORFlowPage()
+        {
+            Size = new Size(601, 452);
+            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(414, 406, 168, 28) };
+            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            Controls.Add(cmdJALVOTIXSaveandContinue);
+        }
+
+        /// <summary>The page after this one.</summary>
+        protected abstract UserControl NextPage();
+
+        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        {
+            XMLConnect.manageSessionHistory("INSERT", this.Name, "CO");
+            this.Parent.Controls.Add(NextPage());
+            this.Dispose();
+        }
+    }
+
+    /// <summary>The prepayments page (after the use tax's payments page): the estimated tax question follows, then the tax summary.</summary>
+    public class GALRITORPrePayments : GALRITORFlowPage
+    {
+        protected override UserControl NextPage() { return (UserControl)GALRITORFlowNav.getEqualPageObject("GALRITOR1040ESInd"); }
+    }
     public class GALRITOR104EP : ZentaNexBlankScreen { }
-    public class GALRITORPenaltyInterest : ZentaNexBlankScreen { }
-    public class GALRITORBankInformation : ZentaNexBlankScreen { }
+    /// <summary>The penalty and interest page (after the contributions, when an amount is owed): the bank information follows, for its payment.</summary>
+    public class GALRITORPenaltyInterest : GALRITORFlowPage
+    {
+        protected override UserControl NextPage() { return (UserControl)GALRITORFlowNav.getEqualPageObject("GALRITORBankInformation"); }
+    }
+
+    /// <summary>The bank information page (after the contributions or the penalty and interest): the forms page follows, as the contributions' own branch opens it.</summary>
+    public class GALRITORBankInformation : GALRITORFlowPage
+    {
+        protected override UserControl NextPage() { return new GALRITORPDFForms { Location = new Point(1, 2), Size = new Size(775, 454) }; }
+    }
     public class GALRITOR204part2 : ZentaNexBlankScreen { }
     public class GALRITORAmendedCreditsReturn : ZentaNexBlankScreen { }
-    public class GALRITORTaxSummary : ZentaNexBlankScreen { }
+    /// <summary>
+    /// The tax summary (the TaxSummary menu, the estimated tax question): the DR 0104's lines as the
+    /// calculation lists them (GALRITORAuditCalculations.ReturnStateSummary), the contributions follow.
+    /// </summary>
+    public class GALRITORTaxSummary : GALRITORFlowPage
+    {
+        public GALRITORTaxSummary()
+        {
+            new GALRITORAuditCalculations().CalculateSTCOReturn();
+            DataTable dtSummary = GALRITORAuditCalculations.ReturnStateSummary();
+            for (int intLine = 0; intLine < dtSummary.Rows.Count; intLine++)
+            {
+                Controls.Add(new Label { Name = "lblDescription" + intLine, Text = dtSummary.Rows[intLine]["Description"].ToString(), Location = new Point(20, 40 + intLine * 24), Size = new Size(300, 18) });
+                Controls.Add(new Label { Name = "lblAmount" + intLine, Text = "$" + BraneNo.SummaryFieldFmtAmount(dtSummary.Rows[intLine]["Amount"].ToString()), Location = new Point(330, 40 + intLine * 24), Size = new Size(150, 18), TextAlign = ContentAlignment.MiddleRight });
+            }
+        }
+
+        protected override UserControl NextPage() { return (UserControl)GALRITORFlowNav.getEqualPageObject("GALRITORContributions"); }
+    }
     public class GALRITORAmendedTaxSummary : ZentaNexBlankScreen { }
     /// <summary>One DR 0617 row's page (Add, or Edit of a co_0617 row), a blank page.</summary>
     public class GALRITORDR0617 : ZentaNexBlankScreen
