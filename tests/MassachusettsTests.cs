@@ -70,6 +70,40 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FromTheTaxesMenuSaveAndContinueWalksThroughForm2GToTheFormsPage()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", strReturn);
+            frmMain.Show();
+            Settle();
+            // The sample's return has reached its forms page, so every section of the menu is open.
+            ToolStripMenuItem tsiTaxes = (ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStTaxes"];
+            Assert.True(tsiTaxes.Enabled);
+            tsiTaxes.DropDownItems["llblTaxInfoNav"].PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            System.Collections.Generic.List<string> lstPages = new System.Collections.Generic.List<string>();
+            for (Control ctlPage = ctlPages[ctlPages.Count - 1]; ctlPage.Name != "EVSATRAPDFForms" && lstPages.Count < 30; ctlPage = ctlPages[ctlPages.Count - 1])
+            {
+                lstPages.Add(ctlPage.Name);
+                if (ctlPage.Name == "EVSATRAForm2G")
+                    Find<Control>(ctlPage, "txtMaFrm2GGrantbenefName").Text = "ADAMS FAMILY TRUST";
+                Control[] ctlNext = ctlPage.Controls.Find("cmdJALVOTIXSaveandContinue", true).Concat(ctlPage.Controls.Find("cmdOLTSaveandContinue", true)).ToArray();
+                if (ctlNext.Length == 0)
+                    break;
+                ((Button)ctlNext[0]).PerformClick();
+                Settle();
+            }
+            Assert.Equal("EVSATRAPDFForms", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+            Assert.Equal("ADAMS FAMILY TRUST", XMLFormConnect.XMLQuery("select ma_frm2g_grantbenef_name from ma_form2g").Rows[0]["ma_frm2g_grantbenef_name"].ToString());
+            Assert.Equal(new[] { "EVSATRATaxes", "EVSATRACreditChecklist", "EVSATRAPWH", "EVSATRAForm2G", "EVSATRAForm2GInfo", "EVSATRAForm2GDiff", "EVSATRAPayments",
+                "EVSATRAFORM8379", "EVSATRATaxSummary", "EVSATRAForm1ESQues", "EVSATRADirect", "EVSATRASchTDS" }, lstPages);
+        }
+
+        [Fact]
         public void Form1IsWrittenWithTheReturnsValues()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", NewReturn("014567891"));

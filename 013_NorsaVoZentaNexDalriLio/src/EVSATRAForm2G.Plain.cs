@@ -9,10 +9,16 @@ namespace NorsaVo.ZentaNex.DalriLio
     // Members the page calls and no file of the tree holds, written in their plainest form as its sister pages hold them.
     public partial class EVSATRAForm2G
     {
-        /// <summary>Signals the hub to recalculate: moves its refund meter event label (as the sister pages do).</summary>
+        /// <summary>
+        /// Signals a recalculation: moves the refund meter event label of the nearest container that
+        /// holds one (the forms hub's, or the interview shell's, whose Form 2G page shows this one).
+        /// </summary>
         private void CalculateRefundMeter()
         {
-            Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
+            Control ctlHolder = Parent;
+            while (!ctlHolder.Controls.ContainsKey("lblRefundMeterEvent"))
+                ctlHolder = ctlHolder.Parent;
+            ctlHolder.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
         }
 
         /// <summary>The page's input checks: none are known for this page; clears the error flag.</summary>

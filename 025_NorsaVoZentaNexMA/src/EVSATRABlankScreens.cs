@@ -1,9 +1,39 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.MA
 {
     // Pages of the MA flow known only by their `new` (the flow navigation, Save & Continue, the context
-    // menus): no file of the tree holds them, so each is a blank page (ZentaNexBlankScreen).
+    // menus): no file of the tree holds them, so each is a blank page (ZentaNexBlankScreen); those in the
+    // middle of the flow go on by Save & Continue.
+
+    /// <summary>
+    /// A blank page in the middle of the flow: its Save &amp; Continue opens the page the flow goes on
+    /// to (EVSATRAFlowNav builds it), as the flow's other pages open theirs.
+    /// </summary>
+    public abstract class EVSATRAFlowPage : ZentaNexBlankScreen
+    {
+        protected EVSATRAFlowPage()
+        {
+            Size = new Size(601, 452);
+            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(414, 406, 168, 28) };
+            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            Controls.Add(cmdJALVOTIXSaveandContinue);
+        }
+
+        /// <summary>The name of the page after this one.</summary>
+        protected abstract string NextPage();
+
+        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        {
+            XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
+            this.Parent.Controls.Add((UserControl)EVSATRAFlowNav.getEqualPageObject(NextPage()));
+            this.Dispose();
+        }
+    }
+
     public class EVSATRAAdditions : ZentaNexBlankScreen { }
     public class EVSATRAAdditionalDepSumm : ZentaNexBlankScreen { }
     public class EVSATRADeduction : ZentaNexBlankScreen { }
@@ -14,11 +44,24 @@ namespace NorsaVo.ZentaNex.MA
     public class EVSATRACMSSummary : ZentaNexBlankScreen { }
     public class EVSATRACRSSummary : ZentaNexBlankScreen { }
     public class EVSATRACreditRecapture : ZentaNexBlankScreen { }
-    public class EVSATRAFORM8379 : ZentaNexBlankScreen { }
-    public class EVSATRAForm1ESQues : ZentaNexBlankScreen { }
+    /// <summary>Form 8379 (after the payments or the underpayment pages, the Payments' last page): the tax summary follows.</summary>
+    public class EVSATRAFORM8379 : EVSATRAFlowPage
+    {
+        protected override string NextPage() { return "EVSATRATaxSummary"; }
+    }
+
+    /// <summary>The Form 1-ES question (after the tax summary): unanswered on a blank page, it goes on as a No does, to the direct deposit.</summary>
+    public class EVSATRAForm1ESQues : EVSATRAFlowPage
+    {
+        protected override string NextPage() { return "EVSATRADirect"; }
+    }
     public class EVSATRAForm1ESInfo : ZentaNexBlankScreen { }
-    public class EVSATRAForm2G : ZentaNexBlankScreen { }
-    public class EVSATRAForm2GDiff : ZentaNexBlankScreen { }
+
+    /// <summary>Form 2G's differences (after the grantor-type trust page, the credits' last page): the payments follow.</summary>
+    public class EVSATRAForm2GDiff : EVSATRAFlowPage
+    {
+        protected override string NextPage() { return "EVSATRAPayments"; }
+    }
     public class EVSATRAAmendedReason : ZentaNexBlankScreen { }
     public class EVSATRAAmendedInfo : ZentaNexBlankScreen { }
 
