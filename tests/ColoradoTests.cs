@@ -154,6 +154,27 @@ namespace NorsaVo.Tests
             }
         }
 
+        [Fact]
+        public void ContributionsSavedFromTheTaxSummaryReplaceTheTotalAndComeOutOfTheRefund()
+        {
+            string strReturn = "CoTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "COSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CO.GALRITOR", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStatetaxsum"]).PerformClick();
+            ((Button)Find<Control>(Find<Control>(frmMain, "GALRITORTaxSummary"), "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Control ucPage = Find<Control>(frmMain, "GALRITORContributions");
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucPage, "txtCoNongameWildFund").JALVOTIXText = "40";
+            ((Button)Find<Control>(ucPage, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            // The sample's 581 overpaid less the 40 given in place of the 25 it held.
+            Assert.Equal("40", XMLFormConnect.XMLQuery("select co_total_contribution from co_104").Rows[0]["co_total_contribution"].ToString());
+            Assert.Equal("$541", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         /// <summary>A DR 0105 fiduciary return: the trust's label row and its Form 105 and Schedule E/F rows.</summary>
         private static void NewFiduciaryReturn()
         {

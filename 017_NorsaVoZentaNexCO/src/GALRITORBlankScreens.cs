@@ -74,6 +74,7 @@ namespace NorsaVo.ZentaNex.CO
     {
         public GALRITORTaxSummary()
         {
+            Controls["lblMainHead"].Text = "Colorado Tax Summary";
             new GALRITORAuditCalculations().CalculateSTCOReturn();
             DataTable dtSummary = GALRITORAuditCalculations.ReturnStateSummary();
             for (int intLine = 0; intLine < dtSummary.Rows.Count; intLine++)

@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.CO
         {
 
             // The stored refund and total are loaded first. The refund is written back unchanged
-            // in the update below, and the total is the base for the new sum.
+            // in the update below; the total is replaced by the page's sum.
             DataTable dtbCOCnv = XMLConnect.XMLQuery("select co_refund,co_total_contribution from co_104");
             if (dtbCOCnv.Rows.Count > 0)
             {
@@ -217,10 +217,9 @@ namespace NorsaVo.ZentaNex.CO
             dblCoTotalContributionTemp = Math.Round(dblCoTotalContributionTemp + FormatDouble(txtCoUnHorseFund.JALVOTIXText), MidpointRounding.AwayFromZero);
             dblCoTotalContributionTemp = Math.Round(dblCoTotalContributionTemp + FormatDouble(txtCoMulFund.JALVOTIXText), MidpointRounding.AwayFromZero);
 
-            // The new sum is added onto the co_total_contribution value read from co_104 above; it
-            // does not replace that value. Each save therefore adds the current donation amounts
-            // to whatever total was stored before.
-            dblCoTotalContribution = dblCoTotalContribution + dblCoTotalContributionTemp;
+            // The total is the sum of the donations on the page, each save replacing the total
+            // stored before.
+            dblCoTotalContribution = dblCoTotalContributionTemp;
 
             string strQry = "update co_104 set ";
             strQry = strQry + "co_refund='" + dblCoRefund.ToString() + "'";
