@@ -21,10 +21,12 @@ namespace NorsaVo.ZentaNex.OR
             cmdJALVOTIXSaveandContinue.Name = "cmdJALVOTIXSaveandContinue";
             cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
             cmdJALVOTIXSaveandContinue.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            cmdJALVOTIXSaveandContinue.Size = new Size(168, 28);
-            cmdJALVOTIXSaveandContinue.Location = new Point(414, 446);
+            // It stands beside the page's Save, in the group box that holds it.
+            Control cmdSave = this.Controls.Find("cmdSave", true)[0];
+            cmdJALVOTIXSaveandContinue.Size = new Size(168, cmdSave.Height);
+            cmdJALVOTIXSaveandContinue.Location = new Point(cmdSave.Left - 178, cmdSave.Top);
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
-            this.Controls.Add(cmdJALVOTIXSaveandContinue);
+            cmdSave.Parent.Controls.Add(cmdJALVOTIXSaveandContinue);
         }
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
