@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
@@ -23,6 +24,8 @@ namespace NorsaVo.ZentaNex.MA
             this.BackColor = Color.White;
             ucForm2G = (UserControl)Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.DalriLio.dll").CreateInstance("NorsaVo.ZentaNex.DalriLio.EVSATRAForm2G");
             ucForm2G.Location = new Point(0, 0);
+            // Form 2G shows whole and this page scrolls over it: its own height leaves its last fields out of reach.
+            ucForm2G.Height = ucForm2G.Controls.Cast<Control>().Max(ctlField => ctlField.Bottom) + 10;
             this.Controls.Add(ucForm2G);
             Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(ucForm2G.Width - 183, ucForm2G.Height + 8, 168, 28) };
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
