@@ -349,18 +349,40 @@ namespace NorsaVo.Tests
             }
         }
 
-        [Fact]
-        public void ScheduleSPrintsEachLineUnderItsPagesCaption()
+        /// <summary>A copy of the sample return, KSSAMPLE, to open.</summary>
+        private static string SampleReturn()
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
             string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
             System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
-            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        [Fact]
+        public void ScheduleSPrintsEachLineUnderItsPagesCaption()
+        {
+            Program.SetGlobals(SampleReturn());
             using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(new BraleRenReturnSummary("KSSCHS", "").getStateFormNames()[0].Split('#')[1]))
             {
                 string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
                 Assert.Contains("Interest on state and municipal bonds (other than Kansas) 500", strText);
                 Assert.Contains("Interest on U.S. government obligations 300", strText);
+            }
+        }
+
+        [Fact]
+        public void K210PrintsEachLineUnderTheCaptionOfTheInterviewPageThatEntersIt()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKSK210f", SampleReturn());
+            Control ctlPage = frmMain.Controls.Find("OLTSTKSK210f", true)[0];
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtPriYrTax").JALVOTIXText = "1500";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            frmMain.Dispose();
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(new BraleRenReturnSummary("KSK210", "").getStateFormNames()[0].Split('#')[1]))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                Assert.Contains("Enter prior year's tax liability (from line 17," + (BraneNo.TaxYear - 1) + " Form K-40) 1,500", strText);
             }
         }
 

@@ -4,8 +4,12 @@
 // form's the values its screen saved), written into the return's folder and handed on as
 // "display name#full path" as the KS shell and the K-40 hub open them.
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.BraleRen
@@ -32,6 +36,16 @@ namespace NorsaVo.ZentaNex.BraleRen
             { "36 Breast cancer research", "br_can_res" }, { "37 Military emergency relief", "mil_emr_rlf" }, { "38 Hometown heroes fund", "ks_home_town_hero_fnd" },
             { "39 Creative arts industries fund", "ks_creative_arts_fund" }, { "40 Refund", "refund" },
         };
+
+        /// <summary>The K-40 interview's page that enters each form's table: the labels beside its entries caption the form's lines.</summary>
+        private static readonly Dictionary<string, Type> mdicPages = new Dictionary<string, Type>
+        {
+            { "ks_40h", typeof(KS.OLTSTKS40HClaim) }, { "ks_40pt", typeof(KS.OLTSTKS40PTClaim) }, { "ks_210", typeof(KS.OLTSTKSK210f) },
+            { "ks_form_40es", typeof(KS.OLTSTKSESInd) }, { "ks_extension", typeof(KS.OLTSTKSGeneralInfo) },
+        };
+
+        /// <summary>The entries of those pages named otherwise than the column they enter: column, entry.</summary>
+        private static readonly Dictionary<string, string> mdicEntries = new Dictionary<string, string> { { "ks_noof_exemption_nxt_yr", "txtKsNoOfExNxtYr" }, { "ks_ext_pay_elrevan", "txtKskextpayment" } };
 
         /// <summary>Writes the form strPdfKey names (a key of OLTSTKSFiledFormsList); strParentInfo, the list row's parent, is not needed: each form is filed once.</summary>
         public BraleRenReturnSummary(string strPdfKey, string strParentInfo)
@@ -169,9 +183,10 @@ namespace NorsaVo.ZentaNex.BraleRen
             return Values("ks_suppsch", strLines);
         }
 
-        /// <summary>Every filled column of the table's first row, as a line named by its column.</summary>
+        /// <summary>Every filled column of the table's first row, as a line under the caption its interview page gives it, else the words of its name.</summary>
         private static string[,] TableValues(string strTable)
         {
+            Dictionary<string, string> dicCaptions = mdicPages.ContainsKey(strTable) ? PageCaptions((Control)Activator.CreateInstance(mdicPages[strTable])) : new Dictionary<string, string>();
             DataTable dtRow = XMLConnect.XMLQuery("select * from " + strTable);
             System.Collections.Generic.List<string> lstFilled = new System.Collections.Generic.List<string>();
             foreach (DataColumn dcColumn in dtRow.Columns)
@@ -184,11 +199,49 @@ namespace NorsaVo.ZentaNex.BraleRen
             string[,] strValues = new string[lstFilled.Count, 3];
             for (int i = 0; i < lstFilled.Count; i++)
             {
-                strValues[i, 0] = lstFilled[i];
+                string strEntry, strCaption;
+                strValues[i, 0] = dicCaptions.TryGetValue(EntryKey(mdicEntries.TryGetValue(lstFilled[i], out strEntry) ? strEntry : lstFilled[i]), out strCaption) ? strCaption : ZentaNexScreenLayout.Words(lstFilled[i]);
                 strValues[i, 1] = strTable;
                 strValues[i, 2] = lstFilled[i];
             }
             return strValues;
+        }
+
+        /// <summary>
+        /// The captions of a page's entries (txt, cbo, rdo, chk), by EntryKey: a check box's own text, else the label nearest
+        /// on its left in its row ("$", "/" and the like passed over), its first sentence where it gives more (what follows
+        /// only guides the entry); an entry with another entry nearer on its left has none.
+        /// </summary>
+        private static Dictionary<string, string> PageCaptions(Control objPage)
+        {
+            Dictionary<string, string> dicCaptions = new Dictionary<string, string>();
+            using (objPage)
+            {
+                Stack<Control> stkControls = new Stack<Control>(objPage.Controls.Cast<Control>());
+                while (stkControls.Count > 0)
+                {
+                    Control objEntry = stkControls.Pop();
+                    foreach (Control objChild in objEntry.Controls)
+                    {
+                        stkControls.Push(objChild);
+                    }
+                    Control objLeft = objEntry.Parent.Controls.Cast<Control>()
+                        .Where(objControl => objControl.Right <= objEntry.Left && objControl.Top < objEntry.Bottom && objControl.Bottom > objEntry.Top && !(objControl is Label && !Regex.IsMatch(objControl.Text, "[A-Za-z]")))
+                        .OrderByDescending(objControl => objControl.Right).FirstOrDefault();
+                    string strCaption = Regex.Replace(Regex.Replace(objEntry is CheckBox ? objEntry.Text : objLeft is Label ? objLeft.Text : "", @"\s+", " "), @"(?<=[a-z)][.?]) .*", "").Trim();
+                    if (Regex.IsMatch(objEntry.Name, "^(txt|cbo|rdo|chk)") && strCaption != "")
+                    {
+                        dicCaptions[EntryKey(objEntry.Name)] = strCaption;
+                    }
+                }
+            }
+            return dicCaptions;
+        }
+
+        /// <summary>An entry's or a column's name less its prefix (txt, cbo, rdo, chk) and underscores, in lower case.</summary>
+        private static string EntryKey(string strName)
+        {
+            return Regex.Replace(strName, "^(txt|cbo|rdo|chk)", "").Replace("_", "").ToLower();
         }
 
         /// <summary>Writes one page into the return's folder (Returns\&lt;primary SSN&gt;\); returns the file, or "" when it cannot be written.</summary>
