@@ -152,6 +152,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void WorkOpportunityCreditAndNolCarryoverSavedOnTheSubtractionsPageLowerDelawareAgi()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORCreditSubtractions());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeWorkOppCdtPri", true).First()).JALVOTIXText = "500";
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeNolCarryPri", true).First()).JALVOTIXText = "1000";
+            SaveAndContinue(CurrentPage(frmMain));
+            // 1,500 less Delaware AGI: 62,800 taxable, tax 3,128 less 220 personal credits, 3,800 paid.
+            Assert.Equal("69300", XMLFormConnect.XMLQuery("select de_agi_pri from de_pri_200_01").Rows[0][0].ToString());
+            Assert.Equal("$892", frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TaxSummaryShowsTheJointReturnsAgiAndTaxableIncome()
         {
             Form frmMain = OpenSample("400");

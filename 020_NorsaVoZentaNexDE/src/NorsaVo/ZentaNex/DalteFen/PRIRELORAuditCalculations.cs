@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.DalteFen
         private void CalculatePerson(string strTable, string strSuffix, bool blnJoint, out double dblOverpayment, out double dblBalanceDue)
         {
             Func<string, double> col = strName => Amount(strTable, "de_" + strName + "_" + strSuffix, null);
-            double dblAgi = col("fed_agi") + col("int_state_local_obl") + col("fiduciary_adj") - col("fidu_adj") - col("int_us_obl") - col("pension_ret_excl") - col("ss_rr_ben_lumsumdist");
+            double dblAgi = col("fed_agi") + col("int_state_local_obl") + col("fiduciary_adj") - col("fidu_adj") - col("int_us_obl") - col("pension_ret_excl") - col("ss_rr_ben_lumsumdist") - col("work_opp_cdt") - col("nol_carry");
             double dblStandard = blnJoint ? StdDedJoint : StdDedSingle;
             double dblItemized = col("tot_item_ded");
             double dblTaxable = Math.Max(0, dblAgi - Math.Max(dblStandard, dblItemized));
