@@ -283,8 +283,36 @@ namespace NorsaVo.Start
             {
                 // The State tab shows as the header shows it after each calculation: while the return holds a state return.
                 BraneNo.CreateStateTab(tabFedSt);
+                return HostReturn(tabFedSt);
             }
             return tabFedSt;
+        }
+
+        /// <summary>
+        /// Stand-in for the desktop's return window around a federal return's tabs: the tabs sit five
+        /// panels deep, the outermost of which holds the return's status strip (sstripFedStCustInfo in
+        /// toolStripCtnrFedStCustInfo), where the header's General Information shows the EIN and name it
+        /// saves, seven levels above the header; the level above it, the window, is what the header's
+        /// Close Form or Return disposes.
+        /// </summary>
+        private static Control HostReturn(Control tabFedSt)
+        {
+            var sstripFedStCustInfo = new StatusStrip { Name = "sstripFedStCustInfo" };
+            sstripFedStCustInfo.Items.Add(new ToolStripStatusLabel { Name = "lblCustSSN" });
+            sstripFedStCustInfo.Items.Add(new ToolStripStatusLabel { Name = "lblCustName" });
+            var tspFedStCustInfo = new ToolStripContainer { Name = "toolStripCtnrFedStCustInfo", Dock = DockStyle.Bottom };
+            tspFedStCustInfo.BottomToolStripPanel.Controls.Add(sstripFedStCustInfo);
+            tspFedStCustInfo.Height = sstripFedStCustInfo.Height;
+            Control ctlHost = tabFedSt;
+            for (int intLevel = 0; intLevel < 5; intLevel++)
+            {
+                ctlHost.Dock = DockStyle.Fill;
+                var pnlLevel = new Panel { Size = tabFedSt.Size };
+                pnlLevel.Controls.Add(ctlHost);
+                ctlHost = pnlLevel;
+            }
+            ctlHost.Controls.Add(tspFedStCustInfo);
+            return ctlHost;
         }
 
         /// <summary>
