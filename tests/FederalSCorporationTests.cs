@@ -118,6 +118,43 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GeneralInformationSaveShowsTheCorporationsEinAndNameInTheReturnsWindow()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", NewReturn());
+            frmMain.Show();
+            Settle();
+            Control ucGeneral = Find<SplitContainer>(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "SplitNaviInput").Panel2.Controls[0];
+            // What the page asks for before it saves: the tax year, the address, boxes A and E, the activity code and the signing officer.
+            string strYear = BraneNo.TaxYear.ToString();
+            foreach (string[] strEntry in new[] {
+                new[] { "cboTaxBeginYear", strYear }, new[] { "cboTaxBeginMonth", "01" }, new[] { "cboTaxBeginDate", "01" },
+                new[] { "cboTaxEndYear", strYear }, new[] { "cboTaxEndMonth", "12" }, new[] { "cboTaxEndDate", "31" },
+                new[] { "cboSelecEffecYear", strYear }, new[] { "cboSelecEffecMonth", "01" }, new[] { "cboSelecEffecDate", "01" },
+                new[] { "cboIncorpYear", strYear }, new[] { "cboIncorpMonth", "01" }, new[] { "cboIncorpDate", "01" },
+                new[] { "cboF1120SOffSignYear", strYear }, new[] { "cboF1120SOffSignMon", "12" }, new[] { "cboF1120SOffSignDay", "31" } })
+            {
+                ComboBox cboDate = Find<ComboBox>(ucGeneral, strEntry[0]);
+                cboDate.SelectedIndex = cboDate.FindStringExact(strEntry[1]);
+            }
+            foreach (string[] strEntry in new[] {
+                new[] { "txtScorpStaddr", "210 RIVER RD" }, new[] { "txtScorpCity", "BEND" }, new[] { "txtScorpZip", "97701" }, new[] { "txtBussActivCode", "423100" },
+                new[] { "txtF1120SOfficerName", "ANNA" }, new[] { "txtF1120SOfficerLastname", "REYES" }, new[] { "txtF1120SOfficerTitle", "PRESIDENT" }, new[] { "txtF1120SOfficerPhoneArea", "541" }, new[] { "txtF1120SOfficerPhoneCode", "5550123" },
+                new[] { "txtF1120SOfficerPin", "12345" }, new[] { "txtF1120SOfficerSsnEin", "400112222" }, new[] { "txtF1120SOfficerEmail", "anna@cascadetrail.com" } })
+            {
+                Find<Control>(ucGeneral, strEntry[0]).Text = strEntry[1];
+            }
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(ucGeneral, "cmdSave_Click", ucGeneral, EventArgs.Empty);
+            Settle();
+            tmrDialog.Dispose();
+
+            ToolStripItemCollection objItems = Find<StatusStrip>(frmMain, "sstripFedStCustInfo").Items;
+            Assert.Equal(new[] { "EIN      : 93-1234567", "Name : CASCADE TRAIL SUPPLY INC" }, new[] { objItems["lblCustSSN"].Text, objItems["lblCustName"].Text });
+            Assert.EndsWith(" Client Return - 93-1234567 - CASCADE TRAIL SUPPLY INC", frmMain.Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Page1SaveCalculatesItsTotalsAndTheShareholdersK1sAndShowsThemAgain()
         {
             string strReturn = NewReturn();
