@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -102,6 +103,57 @@ namespace NorsaVo.GalriTia
                 ctlBox.Controls.Add(lblLabel);
             }
             ctlBox.Height = Math.Max(ctlBox.Height, intY + 30);
+        }
+
+        /// <summary>
+        /// The part panels of Schedules K-2 and K-3 laid out in their plainest form: each part's rows (its entries,
+        /// captions and statement links, by the part's key in their names) move from the main box into the part's
+        /// panel, where the screens find a part's links and Yes/No boxes by name and enable the part as a whole;
+        /// the panel then stands under its caption, sized to them, and the box's rows close up around it. The lists of
+        /// parts IV to VI (and K-3's own list) take their columns, by the columns' names, from the one list the layout
+        /// gave them all to.
+        /// </summary>
+        internal static void PlaceSchK2Parts(Control ctlBox)
+        {
+            DataGridView[] dgvGrids = ctlBox.Controls.OfType<DataGridView>().ToArray();
+            foreach (DataGridViewColumn dgvColumn in dgvGrids.SelectMany(dgvGrid => dgvGrid.Columns.Cast<DataGridViewColumn>()).ToList())
+            {
+                string strGrid = Regex.IsMatch(dgvColumn.Name, "^DistriFrgnCorpPart") ? "dgvSchKDisFrgnSummry" : Regex.IsMatch(dgvColumn.Name, "^PartSec951AInclu") ? "dgvSchKS951a1InsSummry"
+                    : Regex.IsMatch(dgvColumn.Name, "^CorpPficQic") ? "dgvSchKPFICQICSummry" : "dgvF1120SSK3Summary";
+                dgvColumn.DataGridView.Columns.Remove(dgvColumn);
+                ((DataGridView)ctlBox.Controls[strGrid]).Columns.Add(dgvColumn);
+            }
+            string[] strParts = { "I=OthP1|Schk2(?!P\\d|Amended)\\w*Ind$", "II=Schk[23]P2", "III=Schk[23]P3", "IV=SchKDisFrgn",
+                "V=SchKS951a1Ins", "VI=SchKPFICQIC|Schk[23]P6", "VII=Schk[23]P8" };
+            foreach (string strPart in strParts)
+            {
+                string[] strKey = strPart.Split('=');
+                Control pnlPart = ctlBox.Controls["pnlF1120SSchK2Part" + strKey[0]];
+                Regex rxPart = new Regex(strKey[1], RegexOptions.IgnoreCase);
+                List<Control> lstRows = ctlBox.Controls.Cast<Control>().Where(ctlRow => !(ctlRow is Panel) && rxPart.IsMatch(ctlRow.Name)).ToList();
+                lstRows.OfType<DataGridView>().ToList().ForEach(dgvGrid => dgvGrid.Left = 10);
+                ctlBox.Controls["lbl" + pnlPart.Name].Text = "Part " + strKey[0];
+                pnlPart.SetBounds(10, pnlPart.Top + 1, ctlBox.Width - 20, StackRows(pnlPart, lstRows, 5));
+            }
+            ctlBox.Height = StackRows(ctlBox, ctlBox.Controls.Cast<Control>().ToList(), 20) + 45;
+        }
+
+        /// <summary>
+        /// Stacks the controls into ctlIn from intY down, a row to each row they shared (a caption stands 3 below
+        /// its entry's top), and gives the foot below the shown ones.
+        /// </summary>
+        private static int StackRows(Control ctlIn, List<Control> lstControls, int intY)
+        {
+            foreach (IGrouping<int, Control> grpRow in lstControls.GroupBy(ctlRow => ctlRow.Top - (ctlRow is Label ? 3 : 0)).OrderBy(grpTop => grpTop.Key).ToList())
+            {
+                foreach (Control ctlRow in grpRow)
+                {
+                    ctlRow.Top = intY + (ctlRow is Label ? 3 : 0);
+                    ctlIn.Controls.Add(ctlRow);
+                }
+                intY += grpRow.Where(ctlRow => ctlRow.Visible).Select(ctlRow => ctlRow.Height + 6).DefaultIfEmpty(0).Max();
+            }
+            return intY;
         }
 
         internal static void ClearInputScreen(Control ctlContainer)

@@ -9,6 +9,7 @@ namespace NorsaVo.GalriTia
         {
             ZentaNexScreenLayout.Lay(this, "Schedule K-2", "BOX:gbxForm1120SSchK2Inputs");
             GalriTiaScreenDefaults.PlaceLabels(this, gbxForm1120SSchK2Inputs);
+            GalriTiaScreenDefaults.PlaceSchK2Parts(gbxForm1120SSchK2Inputs);
         }
     }
 }

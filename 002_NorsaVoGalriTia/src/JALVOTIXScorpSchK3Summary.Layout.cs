@@ -9,6 +9,12 @@ namespace NorsaVo.GalriTia
         {
             ZentaNexScreenLayout.Lay(this, "Schedule K-3", "BOX:gbxForm1120SSchK3Inputs");
             GalriTiaScreenDefaults.PlaceLabels(this, gbxForm1120SSchK3Inputs);
+            GalriTiaScreenDefaults.PlaceSchK2Parts(gbxForm1120SSchK3Inputs);
+            // The list of K-3s stands above the inputs, which show while one is added or edited: its Add, Edit and
+            // Delete go under it.
+            dgvF1120SSK3Summary.Location = new System.Drawing.Point(10, 30);
+            Controls.Add(dgvF1120SSK3Summary);
+            gbxForm1120SSchK3Inputs.Top = dgvF1120SSK3Summary.Bottom + 60;
         }
 
         /// <summary>The theme's background for the screen (its themed colours stand in no piece of the tree).</summary>
