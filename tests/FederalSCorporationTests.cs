@@ -197,6 +197,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void SchedulesK2AndK3OpenWithTheCurrencyCodesAndK2ShowsItsSavedCurrencyAgain()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", NewReturn());
+            frmMain.Show();
+            Settle();
+            OLTSCorpFormHdr ucHeader = Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr");
+            Assert.Contains("EURO", Find<ComboBox>(Open(ucHeader, "K3"), "cboSchk3S8FuncCurryCd").Items.Cast<object>().Select(objItem => objItem.ToString()));
+            Control ucK2 = Open(ucHeader, "K2");
+            ComboBox cboCurrency = Find<ComboBox>(ucK2, "cboSchk2S8FuncCurryCd");
+            cboCurrency.SelectedIndex = cboCurrency.FindStringExact("EURO");
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(ucK2, "cmdSave_Click", ucK2, EventArgs.Empty);
+            Settle();
+            tmrDialog.Dispose();
+            Assert.Equal(new[] { "EUR" }, Stored("schk2_s8_func_curry_cd", "corp_schK2"));
+            Assert.Equal("EURO", Find<ComboBox>(Open(ucHeader, "K2"), "cboSchk2S8FuncCurryCd").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ScheduleKReconcilesIncomeAndEachK1IsItsShareholdersPartRounded()
         {
             NewReturn("update k1_form_1120s set f1120_share_percent='33.3333' where f1120_share_name='MARK OKAFOR'");
