@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinTabControl;
@@ -47,6 +49,26 @@ namespace NorsaVo.EvdaRix
                 XMLConnect.XMLQuery("update ind_label_state set StateFormsList='',st_incomplete_ind='0' where state ='" + mstrState + "'");
             }
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+        }
+
+        /// <summary>
+        /// The forms a state return files, from its forms list strTypeName in the program's library strLibrary
+        /// (JALVOTIXClassLibraries/&lt;strLibrary&gt;.dll), loaded as the state's shell loads it.
+        /// </summary>
+        protected static DataTable LoadedFiledFormsList(string strLibrary, string strTypeName)
+        {
+            Type typFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/" + strLibrary + ".dll").GetType(strTypeName, false, true);
+            return (DataTable)typFormsList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typFormsList), null);
+        }
+
+        /// <summary>
+        /// A listed form's record as the shells hand it to their PDF classes: "ParentID#ParentForm#PropName#PropSSN",
+        /// those set; "" for a form without a parent.
+        /// </summary>
+        protected static string ParentInfo(DataRow drForm)
+        {
+            return drForm["ParentID"].ToString() == "" ? "" : string.Join("#", new[] { "ParentID", "ParentForm", "PropName", "PropSSN" }
+                .Select(strColumn => drForm[strColumn].ToString()).Where(strValue => strValue != ""));
         }
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)

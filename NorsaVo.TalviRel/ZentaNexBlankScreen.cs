@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -36,6 +37,34 @@ namespace NorsaVo.TalviRel
             DataTable dtHelp = new DataTable();
             dtHelp.Columns.Add("FileName");
             return dtHelp;
+        }
+    }
+    /// <summary>
+    /// A blank page in the middle of a state's interview flow: its Save &amp; Continue notes the page in the
+    /// state's session history and puts the page the flow goes on to in its place, as the flow's other pages
+    /// open theirs.
+    /// </summary>
+    public abstract class ZentaNexFlowPage : ZentaNexBlankScreen
+    {
+        private readonly string mstrState;
+
+        protected ZentaNexFlowPage(string strState)
+        {
+            mstrState = strState;
+            Size = new Size(601, 452);
+            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(414, 406, 168, 28) };
+            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            Controls.Add(cmdJALVOTIXSaveandContinue);
+        }
+
+        /// <summary>The page after this one, as the state's flow navigation makes it.</summary>
+        protected abstract Control NextPageControl();
+
+        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        {
+            XMLConnect.manageSessionHistory("INSERT", this.Name, mstrState);
+            this.Parent.Controls.Add(NextPageControl());
+            this.Dispose();
         }
     }
 }

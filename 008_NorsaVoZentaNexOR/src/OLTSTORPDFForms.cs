@@ -1,5 +1,4 @@
 using System.Data;
-using System.Linq;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.NorriNia;
 
@@ -24,8 +23,7 @@ namespace NorsaVo.ZentaNex.OR
             new OLTSTORAuditCalculations().CalculateSTORReturn();
             foreach (DataRow drForm in new OLTSTORFiledFormsList().StateFiledFormsList().Rows)
             {
-                string strParentInfo = drForm["ParentID"].ToString() == "" ? "" : string.Join("#", new[] { "ParentID", "ParentForm", "PropName", "PropSSN" }.Select(strColumn => drForm[strColumn].ToString()).Where(strValue => strValue != ""));
-                new NorriNiaReturnSummary(drForm["PdfKey"].ToString(), strParentInfo);
+                new NorriNiaReturnSummary(drForm["PdfKey"].ToString(), ParentInfo(drForm));
             }
             return "OR";
         }

@@ -12,24 +12,19 @@ namespace NorsaVo.ZentaNex.OR
     /// A blank page in the middle of the flow: its Save &amp; Continue opens the page the flow goes on
     /// to (OLTSTORFlowNavigation builds it), as the flow's other pages open theirs.
     /// </summary>
-    public abstract class OLTSTORFlowPage : ZentaNexBlankScreen
+    public abstract class OLTSTORFlowPage : ZentaNexFlowPage
     {
-        protected OLTSTORFlowPage()
+        protected OLTSTORFlowPage() : base("OR")
         {
-            Size = new Size(601, 452);
-            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(414, 406, 168, 28) };
-            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
-            Controls.Add(cmdJALVOTIXSaveandContinue);
         }
 
-        /// <summary>The name of the page after this one.</summary>
+        /// <summary>The name of the page after this one (OLTSTORFlowNavigation opens it).</summary>
         protected abstract string NextPage();
 
-        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        protected override Control NextPageControl()
         {
-            XMLConnect.manageSessionHistory("INSERT", this.Name, "OR");
-            this.Parent.Controls.Add((UserControl)OLTSTORFlowNavigation.getEqualPageObject(NextPage()));
-            this.Dispose();
+            UserControl objNextPage = (UserControl)OLTSTORFlowNavigation.getEqualPageObject(NextPage());
+            return objNextPage;
         }
     }
 

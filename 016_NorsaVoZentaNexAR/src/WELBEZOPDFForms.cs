@@ -1,9 +1,5 @@
-using System;
 using System.Data;
-using System.Linq;
-using System.Reflection;
 using NorsaVo.EvdaRix;
-using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.VelroBex;
 
 namespace NorsaVo.ZentaNex.AR
@@ -25,12 +21,9 @@ namespace NorsaVo.ZentaNex.AR
         private static string WriteForms()
         {
             new WELBEZOAuditCalculations().CalculateSTARReturn();
-            Type typFiledFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.FenraTix.dll").GetType("NorsaVo.ZentaNex.FenraTix.WELBEZOFiledFormsList", false, true);
-            DataTable dtForms = (DataTable)typFiledFormsList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typFiledFormsList), null);
-            foreach (DataRow drForm in dtForms.Rows)
+            foreach (DataRow drForm in LoadedFiledFormsList("NorsaVo.ZentaNex.FenraTix", "NorsaVo.ZentaNex.FenraTix.WELBEZOFiledFormsList").Rows)
             {
-                string strParentInfo = drForm["ParentID"].ToString() == "" ? "" : string.Join("#", new[] { "ParentID", "ParentForm", "PropName", "PropSSN" }.Select(strColumn => drForm[strColumn].ToString()).Where(strValue => strValue != ""));
-                new VelroBexReturnSummary(drForm["PdfKey"].ToString(), strParentInfo);
+                new VelroBexReturnSummary(drForm["PdfKey"].ToString(), ParentInfo(drForm));
             }
             return "AR";
         }

@@ -26,24 +26,18 @@ namespace NorsaVo.ZentaNex.CO
     /// A blank page in the middle of the flow: its Save &amp; Continue opens the page the flow goes on
     /// to, as the flow's other pages open theirs.
     /// </summary>
-    public abstract class GALRITORFlowPage : ZentaNexBlankScreen
+    public abstract class GALRITORFlowPage : ZentaNexFlowPage
     {
-        protected GALRITORFlowPage()
+        protected GALRITORFlowPage() : base("CO")
         {
-            Size = new Size(601, 452);
-            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(414, 406, 168, 28) };
-            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
-            Controls.Add(cmdJALVOTIXSaveandContinue);
         }
 
         /// <summary>The page after this one.</summary>
         protected abstract UserControl NextPage();
 
-        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        protected override Control NextPageControl()
         {
-            XMLConnect.manageSessionHistory("INSERT", this.Name, "CO");
-            this.Parent.Controls.Add(NextPage());
-            this.Dispose();
+            return NextPage();
         }
     }
 

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Linq;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.TalriRa;
 
@@ -24,8 +23,7 @@ namespace NorsaVo.ZentaNex.CO
             new GALRITORAuditCalculations().CalculateSTCOReturn();
             foreach (DataRow drForm in new GALRITORFiledFormsList().StateFiledFormsList().Rows)
             {
-                string strParentInfo = drForm["ParentID"].ToString() == "" ? "" : string.Join("#", new[] { "ParentID", "ParentForm", "PropName", "PropSSN" }.Select(strColumn => drForm[strColumn].ToString()).Where(strValue => strValue != ""));
-                new TalriRaReturnSummary(drForm["PdfKey"].ToString(), strParentInfo);
+                new TalriRaReturnSummary(drForm["PdfKey"].ToString(), ParentInfo(drForm));
             }
             return "CO";
         }

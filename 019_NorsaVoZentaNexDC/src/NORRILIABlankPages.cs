@@ -11,26 +11,20 @@ namespace NorsaVo.ZentaNex.DC
     /// A blank page in the middle of the flow: its Save &amp; Continue opens the page the flow goes on
     /// to (the next of ref_DC_nav_page_id_stdc), as the flow's other pages open theirs.
     /// </summary>
-    public abstract class NORRILIAFlowPage : ZentaNexBlankScreen
+    public abstract class NORRILIAFlowPage : ZentaNexFlowPage
     {
-        protected NORRILIAFlowPage()
+        protected NORRILIAFlowPage() : base("DC")
         {
-            Size = new Size(601, 452);
-            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(414, 406, 168, 28) };
-            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
-            Controls.Add(cmdJALVOTIXSaveandContinue);
         }
 
         /// <summary>The name of the page after this one (NORRILIAFlowNav opens it).</summary>
         protected abstract string NextPage();
 
-        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        protected override Control NextPageControl()
         {
-            XMLConnect.manageSessionHistory("INSERT", this.Name, "DC");
             UserControl objNextPage = (UserControl)NORRILIAFlowNav.getEqualPageObject(NextPage());
             objNextPage.Location = new Point(0, 1);
-            this.Parent.Controls.Add(objNextPage);
-            this.Dispose();
+            return objNextPage;
         }
     }
 

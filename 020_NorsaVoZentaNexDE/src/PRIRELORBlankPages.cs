@@ -11,26 +11,20 @@ namespace NorsaVo.ZentaNex.DE
     /// A blank page in the middle of the flow: its Save &amp; Continue opens the page the flow goes on
     /// to, as the flow's other pages open theirs.
     /// </summary>
-    public abstract class PRIRELORFlowPage : ZentaNexBlankScreen
+    public abstract class PRIRELORFlowPage : ZentaNexFlowPage
     {
-        protected PRIRELORFlowPage()
+        protected PRIRELORFlowPage() : base("DE")
         {
-            Size = new Size(601, 452);
-            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(414, 406, 168, 28) };
-            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
-            Controls.Add(cmdJALVOTIXSaveandContinue);
         }
 
         /// <summary>The name of the page after this one (PRIRELORFlowNav opens it).</summary>
         protected abstract string NextPage();
 
-        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        protected override Control NextPageControl()
         {
-            XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
             UserControl objNextPage = (UserControl)PRIRELORFlowNav.getEqualPageObject(NextPage());
             objNextPage.Location = new Point(0, 0);
-            this.Parent.Controls.Add(objNextPage);
-            this.Dispose();
+            return objNextPage;
         }
     }
 

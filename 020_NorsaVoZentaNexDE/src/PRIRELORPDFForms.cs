@@ -1,5 +1,4 @@
 using System.Data;
-using System.Linq;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.DalteFen;
 
@@ -24,8 +23,7 @@ namespace NorsaVo.ZentaNex.DE
             new PRIRELORAuditCalculations().CalculateSTDEReturn();
             foreach (DataRow drForm in new PRIRELORFiledFormsList().StateFiledFormsList().Rows)
             {
-                string strParentInfo = drForm["ParentID"].ToString() == "" ? "" : string.Join("#", new[] { "ParentID", "ParentForm", "PropName", "PropSSN" }.Select(strColumn => drForm[strColumn].ToString()).Where(strValue => strValue != ""));
-                new DalteFenReturnSummary(drForm["PdfKey"].ToString(), strParentInfo);
+                new DalteFenReturnSummary(drForm["PdfKey"].ToString(), ParentInfo(drForm));
             }
             return "DE";
         }

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Linq;
 using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.BraleRen;
 
@@ -24,8 +23,7 @@ namespace NorsaVo.ZentaNex.KS
             new OLTSTKSAuditCalculations().CalculateSTKSReturn();
             foreach (DataRow drForm in new OLTSTKSFiledFormsList().StateFiledFormsList().Rows)
             {
-                string strParentInfo = drForm["ParentID"].ToString() == "" ? "" : string.Join("#", new[] { "ParentID", "ParentForm", "PropName", "PropSSN" }.Select(strColumn => drForm[strColumn].ToString()).Where(strValue => strValue != ""));
-                new BraleRenReturnSummary(drForm["PdfKey"].ToString(), strParentInfo);
+                new BraleRenReturnSummary(drForm["PdfKey"].ToString(), ParentInfo(drForm));
             }
             return "KS";
         }

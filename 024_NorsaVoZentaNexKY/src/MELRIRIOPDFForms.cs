@@ -1,9 +1,5 @@
-using System;
 using System.Data;
-using System.Linq;
-using System.Reflection;
 using NorsaVo.EvdaRix;
-using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.AlreDor;
 
 namespace NorsaVo.ZentaNex.KY
@@ -25,12 +21,9 @@ namespace NorsaVo.ZentaNex.KY
         private static string WriteForms()
         {
             new MELRIRIOAuditCalculations().CalculateSTKYReturn();
-            Type typFiledFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.WeltaTo.dll").GetType("NorsaVo.ZentaNex.WeltaTo.MELRIRIOFiledFormsList", false, true);
-            DataTable dtForms = (DataTable)typFiledFormsList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typFiledFormsList), null);
-            foreach (DataRow drForm in dtForms.Rows)
+            foreach (DataRow drForm in LoadedFiledFormsList("NorsaVo.ZentaNex.WeltaTo", "NorsaVo.ZentaNex.WeltaTo.MELRIRIOFiledFormsList").Rows)
             {
-                string strParentInfo = drForm["ParentID"].ToString() == "" ? "" : string.Join("#", new[] { "ParentID", "ParentForm", "PropName", "PropSSN" }.Select(strColumn => drForm[strColumn].ToString()).Where(strValue => strValue != ""));
-                new AlreDorReturnSummary(drForm["PdfKey"].ToString(), strParentInfo);
+                new AlreDorReturnSummary(drForm["PdfKey"].ToString(), ParentInfo(drForm));
             }
             return "KY";
         }

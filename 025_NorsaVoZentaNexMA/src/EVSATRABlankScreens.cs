@@ -13,24 +13,19 @@ namespace NorsaVo.ZentaNex.MA
     /// A blank page in the middle of the flow: its Save &amp; Continue opens the page the flow goes on
     /// to (EVSATRAFlowNav builds it), as the flow's other pages open theirs.
     /// </summary>
-    public abstract class EVSATRAFlowPage : ZentaNexBlankScreen
+    public abstract class EVSATRAFlowPage : ZentaNexFlowPage
     {
-        protected EVSATRAFlowPage()
+        protected EVSATRAFlowPage() : base("MA")
         {
-            Size = new Size(601, 452);
-            Button cmdJALVOTIXSaveandContinue = new Button { Name = "cmdJALVOTIXSaveandContinue", Text = "Save && Continue Return", Bounds = new Rectangle(414, 406, 168, 28) };
-            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
-            Controls.Add(cmdJALVOTIXSaveandContinue);
         }
 
-        /// <summary>The name of the page after this one.</summary>
+        /// <summary>The name of the page after this one (EVSATRAFlowNav opens it).</summary>
         protected abstract string NextPage();
 
-        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
+        protected override Control NextPageControl()
         {
-            XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
-            this.Parent.Controls.Add((UserControl)EVSATRAFlowNav.getEqualPageObject(NextPage()));
-            this.Dispose();
+            UserControl objNextPage = (UserControl)EVSATRAFlowNav.getEqualPageObject(NextPage());
+            return objNextPage;
         }
     }
 

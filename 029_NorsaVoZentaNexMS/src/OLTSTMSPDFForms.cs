@@ -1,8 +1,5 @@
-using System;
 using System.Data;
-using System.Reflection;
 using NorsaVo.EvdaRix;
-using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.NorvaRex;
 
 namespace NorsaVo.ZentaNex.MS
@@ -21,9 +18,7 @@ namespace NorsaVo.ZentaNex.MS
         {
             new OLTSTMSAuditCalculations().CalculateSTMSReturn();
             // The forms list stands in the forms library the shell loads (OLTSTMS.fnShowPdf).
-            Assembly asmFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.LanlaVia.dll");
-            Type typFormsList = asmFormsList.GetType("NorsaVo.ZentaNex.LanlaVia.OLTSTMSFiledFormsList", false, true);
-            foreach (DataRow drForm in ((DataTable)typFormsList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typFormsList), null)).Rows)
+            foreach (DataRow drForm in LoadedFiledFormsList("NorsaVo.ZentaNex.LanlaVia", "NorsaVo.ZentaNex.LanlaVia.OLTSTMSFiledFormsList").Rows)
             {
                 new NorvaRexReturnSummary(drForm["PdfKey"].ToString(), drForm["ParentID"].ToString());
             }

@@ -1,8 +1,5 @@
-using System;
 using System.Data;
-using System.Reflection;
 using NorsaVo.EvdaRix;
-using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.NorteTo;
 
 namespace NorsaVo.ZentaNex.SC
@@ -21,9 +18,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             new OLTSTSCAuditCalculations().CalculateSTSCReturn();
             // The forms list stands in the forms library the shell loads (OLTSTSC.fnShowPdf).
-            Assembly asmFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.MeldeRa.dll");
-            Type typFormsList = asmFormsList.GetType("NorsaVo.ZentaNex.MeldeRa.OLTSTSCFiledFormsList", false, true);
-            foreach (DataRow drForm in ((DataTable)typFormsList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typFormsList), null)).Rows)
+            foreach (DataRow drForm in LoadedFiledFormsList("NorsaVo.ZentaNex.MeldeRa", "NorsaVo.ZentaNex.MeldeRa.OLTSTSCFiledFormsList").Rows)
             {
                 new OLTSTSCPDFAuditReturnSummary(drForm["PdfKey"].ToString(), drForm["ParentID"].ToString());
             }

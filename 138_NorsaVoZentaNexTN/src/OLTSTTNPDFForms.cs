@@ -1,8 +1,5 @@
-using System;
 using System.Data;
-using System.Reflection;
 using NorsaVo.EvdaRix;
-using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.BraveRio;
 
 namespace NorsaVo.ZentaNex.TN
@@ -21,9 +18,7 @@ namespace NorsaVo.ZentaNex.TN
         {
             new OLTSTTNAuditCalculations().CalculateSTTNReturn();
             // The forms list stands in the forms library the shell loads (OLTSTTN.fnShowPdf).
-            Assembly asmFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.FenriLia.dll");
-            Type typFormsList = asmFormsList.GetType("NorsaVo.ZentaNex.FenriLia.OLTSTTNFiledFormsList", false, true);
-            foreach (DataRow drForm in ((DataTable)typFormsList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typFormsList), null)).Rows)
+            foreach (DataRow drForm in LoadedFiledFormsList("NorsaVo.ZentaNex.FenriLia", "NorsaVo.ZentaNex.FenriLia.OLTSTTNFiledFormsList").Rows)
             {
                 new BraveRioReturnSummary(drForm["PdfKey"].ToString(), drForm["ParentID"].ToString());
             }
