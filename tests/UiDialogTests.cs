@@ -129,13 +129,23 @@ namespace NorsaVo.Tests
         public void PanelChoiceIsReadBackByTheShell()
         {
             Program.SetGlobals("");
-            File.Delete(Path.Combine(BraneNo.gstrApplicationStartPath, "ScreenSettings.xml"));
-            var frmPanels = new jalriFenPanelConfigure();
-            frmPanels.Controls.OfType<CheckBox>().First(chk => chk.Text == "Refund meter").Checked = false;
-            Press(frmPanels, "cmdSave");
-            DataTable dtSettings = BraneNo.GetInputScreenPanelSettings();
-            Assert.Equal("0", dtSettings.Rows[0]["RefundMtrPanelInd"].ToString());
-            Assert.Equal("1", dtSettings.Rows[0]["InstructionPanelInd"].ToString());
+            string strSettingsFile = Path.Combine(BraneNo.gstrApplicationStartPath, "ScreenSettings.xml");
+            string strUsersSettings = File.Exists(strSettingsFile) ? File.ReadAllText(strSettingsFile) : null;
+            try
+            {
+                File.Delete(strSettingsFile);
+                var frmPanels = new jalriFenPanelConfigure();
+                frmPanels.Controls.OfType<CheckBox>().First(chk => chk.Text == "Refund meter").Checked = false;
+                Press(frmPanels, "cmdSave");
+                DataTable dtSettings = BraneNo.GetInputScreenPanelSettings();
+                Assert.Equal("0", dtSettings.Rows[0]["RefundMtrPanelInd"].ToString());
+                Assert.Equal("1", dtSettings.Rows[0]["InstructionPanelInd"].ToString());
+            }
+            finally
+            {
+                if (strUsersSettings == null) File.Delete(strSettingsFile);
+                else File.WriteAllText(strSettingsFile, strUsersSettings);
+            }
         }
 
         [Fact]
