@@ -161,6 +161,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AWheelTurnOverTheBeneficiaryAfterAddLeavesTheScheduleK1Open()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ELRABEX"), "MD504K1");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdMdSchedulek1Add")).PerformClick();
+            // Mono raises the wheel with a plain MouseEventArgs.
+            Control cboBeneficiary = Find<Control>(ucPage, "cboMdBenefiIdno");
+            Assert.Null(Record.Exception(() => typeof(Control).GetMethod("OnMouseWheel", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(cboBeneficiary, new object[] { new MouseEventArgs(MouseButtons.None, 0, 5, 5, -120) })));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TheTrustsTaxIsWorkedAtTheGraduatedRatesAndWrittenOnForm504()
         {
             NewTrust();

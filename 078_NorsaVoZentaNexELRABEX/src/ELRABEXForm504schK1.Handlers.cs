@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 
         private void ComboMouseWheel(object sender, MouseEventArgs e)
         {
-            if (!mblnisDropDownShowed) ((HandledMouseEventArgs)e).Handled = true;
+            if (!mblnisDropDownShowed && e is HandledMouseEventArgs objHandled) objHandled.Handled = true;
         }
 
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
