@@ -84,5 +84,25 @@ namespace NorsaVo.Tests
             Assert.Equal("251-MOTION PICTURE INVESTMENT", ((DataGridView)frmMain.Controls.Find("dgvLANRcdt", true)[0]).Rows[0].Cells[0].Value);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleNRCSavesACreditWithoutACertificateAndRefusesACertificateCreditWithoutItsNumber()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "LA620SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strCredit in new[] { "299-OTHER", "253-HISTORIC STRUCTURE" })
+            {
+                var frmCredit = new NorsaVo.ZentaNex.DaldaVex.frmLACorpNonRefCrds("Add", "0");
+                frmCredit.Show();
+                var cboCredits = (UltraComboEditor)frmCredit.Controls.Find("cboCdtDespt", true)[0];
+                cboCredits.SelectedIndex = cboCredits.Items.Cast<ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == strCredit);
+                frmCredit.Controls.Find("txtCdtNrElrevan", true)[0].Text = "400";
+                ((Infragistics.Win.Misc.UltraButton)frmCredit.Controls.Find("cmdSave", true)[0]).PerformClick();
+                frmCredit.Dispose();
+            }
+            Assert.Equal(new object[] { "299", "400.00" }, XMLFormConnect.XMLQuery("select la_crdcode,la_crd_elrevan from la_scorp_nrc_crd").Rows.Cast<System.Data.DataRow>().Single().ItemArray);
+        }
     }
 }

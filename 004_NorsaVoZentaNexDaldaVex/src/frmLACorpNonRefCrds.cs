@@ -406,12 +406,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 #endregion Credit Label Validation
             }
             if (cboCdtDespt.Text.Length >= 4 &&
-                (!cboCdtDespt.Text.Substring(4).Equals("MOTION PICTURE INVESTMENT") && !cboCdtDespt.Text.Substring(4).Equals("RESEARCH AND DEVELOPMENT - 252") &&
+                !(!cboCdtDespt.Text.Substring(4).Equals("MOTION PICTURE INVESTMENT") && !cboCdtDespt.Text.Substring(4).Equals("RESEARCH AND DEVELOPMENT - 252") &&
                 !cboCdtDespt.Text.Substring(4).Equals("HISTORIC STRUCTURE") && !cboCdtDespt.Text.Substring(4).Equals("DIGITAL INTERACTIVE MEDIA") &&
                 !cboCdtDespt.Text.Substring(4).Equals("MOTION PICTURE RESIDENT") && !cboCdtDespt.Text.Substring(4).Equals("CAPITAL COMPANY") &&
                 !cboCdtDespt.Text.Substring(4).Equals("LA COMMUNITY DEVELOPMENT FINANCIAL INSTITUTION") &&
                 !cboCdtDespt.Text.Substring(4).Equals("NEW MARKETS") && !cboCdtDespt.Text.Substring(4).Equals("BROWNFIELDS INVESTOR") &&
-                !cboCdtDespt.Text.Substring(4).Equals("MOTION PICTURE INFRASTRUCTURE") && !cboCdtDespt.Text.Substring(4).Equals("ANGEL INVESTOR") ||cboCdtDespt.Text.Substring(4).Equals("LCDFI CREDIT")))
+                !cboCdtDespt.Text.Substring(4).Equals("MOTION PICTURE INFRASTRUCTURE") && !cboCdtDespt.Text.Substring(4).Equals("ANGEL INVESTOR") && !cboCdtDespt.Text.Substring(4).Equals("LCDFI CREDIT")))
             {
                 if (strCheckName == "ALL" || strCheckName == "txtNrCerNo")
                 {
