@@ -387,6 +387,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void K40HPrintsTheSocialSecurityAmountAfterItsCaptionsFirstSentence()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS40HClaim", SampleReturn());
+            Control ctlPage = frmMain.Controls.Find("OLTSTKS40HClaim", true)[0];
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtks_k40h_ssi").JALVOTIXText = "2500";
+            Control cmdSave = Find<Control>(ctlPage, "cmdOLTSaveandContinue");
+            cmdSave.GetType().GetMethod("PerformClick").Invoke(cmdSave, null);
+            Settle();
+            frmMain.Dispose();
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(new BraleRenReturnSummary("KSK40H", "").getStateFormNames()[0].Split('#')[1]))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                Assert.Contains("including Medicare deductions, received in " + BraneNo.TaxYear + ". 2,500", strText);
+            }
+        }
+
+        [Fact]
         public void HubsK47NodeOpensTheAdoptionCredit()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));

@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.BraleRen
                     Control objLeft = objEntry.Parent.Controls.Cast<Control>()
                         .Where(objControl => objControl.Right <= objEntry.Left && objControl.Top < objEntry.Bottom && objControl.Bottom > objEntry.Top && !(objControl is Label && !Regex.IsMatch(objControl.Text, "[A-Za-z]")))
                         .OrderByDescending(objControl => objControl.Right).FirstOrDefault();
-                    string strCaption = Regex.Replace(Regex.Replace(objEntry is CheckBox ? objEntry.Text : objLeft is Label ? objLeft.Text : "", @"\s+", " "), @"(?<=[a-z)][.?]) .*", "").Trim();
+                    string strCaption = Regex.Replace(Regex.Replace(objEntry is CheckBox ? objEntry.Text : objLeft is Label ? objLeft.Text : "", @"\s+", " "), @"(?<=[a-z0-9)][.?]) .*", "").Trim();
                     if (Regex.IsMatch(objEntry.Name, "^(txt|cbo|rdo|chk)") && strCaption != "")
                     {
                         dicCaptions[EntryKey(objEntry.Name)] = strCaption;
