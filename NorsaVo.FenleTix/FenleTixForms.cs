@@ -83,7 +83,6 @@ namespace NorsaVo.FenleTix
         }
     }
     public class jalriFenCorpExplanationSummary : FederalDialogNotInProgram { public jalriFenCorpExplanationSummary(params object[] args) { } }
-    public class jalriFenCorpMultiCodePick : FederalDialogNotInProgram { public jalriFenCorpMultiCodePick(params object[] args) { } }
     public class jalriFenCorpNameEinElrevanDescInfo : FederalDialogNotInProgram { public jalriFenCorpNameEinElrevanDescInfo(params object[] args) { } }
     public class jalriFenCorpSchKDisFrgnInfo : FederalDialogNotInProgram { public jalriFenCorpSchKDisFrgnInfo(params object[] args) { } }
     public class jalriFenCorpSchKGrossIncomeSummary : FederalDialogNotInProgram { public jalriFenCorpSchKGrossIncomeSummary(params object[] args) { } }
