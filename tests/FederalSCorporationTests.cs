@@ -217,6 +217,42 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleK3AddPicksAShareholderFromTheListAndSavesHisK3()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucK3 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "K3");
+            Call(ucK3, "cmdF1120SSK3Add_Click", ucK3, EventArgs.Empty);
+            // The user picks ANNA REYES from the pick list (any other window is closed).
+            var tmrPick = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrPick.Tick += (sender, e) =>
+            {
+                foreach (Form frmPick in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal && frmOpen.Visible).ToList())
+                {
+                    ListViewItem lviAnna = frmPick.Controls.OfType<ListView>().SelectMany(lvwList => lvwList.Items.Cast<ListViewItem>()).FirstOrDefault(lviItem => lviItem.Text == "ANNA REYES");
+                    if (lviAnna == null) { frmPick.Close(); continue; }
+                    lviAnna.Selected = true;
+                    frmPick.AcceptButton.PerformClick();
+                }
+            };
+            tmrPick.Start();
+            Call(ucK3, "llblPickList_LinkClicked", Find<Control>(ucK3, "llblPickList"), null);
+            tmrPick.Dispose();
+            Assert.Equal(new[] { "ANNA REYES", "400112222" }, new[] { "txtSchk3CorpName", "txtSchk3CorpEin" }.Select(strName => Find<Control>(ucK3, strName).Text.Replace("-", "")));
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(ucK3, "cmdSave_Click", ucK3, EventArgs.Empty);
+            Settle();
+            tmrDialog.Dispose();
+            Assert.Equal(new[] { "1001" }, Stored("schK3_corp_parent_id", "corp_schK3"));
+            frmMain.Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
+
+        [Fact]
         public void ScheduleKReconcilesIncomeAndEachK1IsItsShareholdersPartRounded()
         {
             NewReturn("update k1_form_1120s set f1120_share_percent='33.3333' where f1120_share_name='MARK OKAFOR'");
