@@ -24,7 +24,7 @@ namespace NorsaVo.Tests
             XMLFormConnect.XMLQuery("insert into ind_filing_status where filing_status='joint'");
             XMLFormConnect.XMLQuery("insert into customer where relation='P' & first_name='DELIA' & ssn='400003333'");
             XMLFormConnect.XMLQuery("insert into ind_label_state where state='DE' & state_filing_ind='0'");
-            XMLFormConnect.XMLQuery("insert into de_pri_200_01 where de_form_type='1' & de_filing_status='joint' & de_no_exmpts_pri='2' & de_fed_agi_pri='70800' & de_tax_withheld_pri='3600' & de_estimated_payments_pri='200'");
+            XMLFormConnect.XMLQuery("insert into de_pri_200_01 where de_form_type='1' & de_filing_status='joint' & de_no_exmpts_pri='2' & de_fed_agi_pri='70800' & de_tax_withheld_pri='3600' & de_est_pay_cdt_lstyr_pri='200'");
             return strReturn;
         }
 
@@ -180,15 +180,31 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void PaymentsPageMovesTheMeterByTheExtensionPaymentItSaves()
+        public void PaymentsPageMovesTheMeterByTheEstimatedAndExtensionPaymentsItSaves()
         {
             Form frmMain = OpenSample("");
             CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORPayments());
             Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeEstPayCdtLstyrPri", true).First()).JALVOTIXText = "400";
             ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDePayAppExtPri", true).First()).JALVOTIXText = "300";
             SaveAndContinue(CurrentPage(frmMain));
-            // The sample's $793 refund and the $300 paid with the extension.
-            Assert.Equal("$1,093", frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            // The sample's $793 refund, its 200 estimated raised to 400 and the $300 paid with the extension.
+            Assert.Equal("$1,293", frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AmountAppliedToNextYearOnTheTaxSummaryStaysOutOfTheFormsPagesRefund()
+        {
+            Form frmMain = OpenSample("400");
+            ((ToolStrip)frmMain.Controls.Find("msStateHeader", true).First()).Items["infrStTaxSummery"].PerformClick();
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeElrevanNxtYear", true).First()).JALVOTIXText = "100";
+            SaveAndContinue(CurrentPage(frmMain));
+            // The refund's bank page, then the forms page, which calculates the return again.
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.Equal("PRIRELORPDFForms", CurrentPage(frmMain).Name);
+            Assert.Equal("693", XMLFormConnect.XMLQuery("select de_net_refund from de_pri_200_01").Rows[0][0].ToString());
             frmMain.Dispose();
         }
 

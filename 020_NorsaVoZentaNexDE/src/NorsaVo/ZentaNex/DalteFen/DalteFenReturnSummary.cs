@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.DalteFen
             { "Nonrefundable credits", "de_pri_200_01", "de_non_refuncable_cdts_pri" },
             { "Balance of tax", "de_pri_200_01", "de_total_tax_pri" },
             { "Delaware tax withheld", "de_pri_200_01", "de_tax_withheld_pri" },
-            { "Estimated tax payments", "de_pri_200_01", "de_estimated_payments_pri" },
+            { "Estimated tax payments", "de_pri_200_01", "de_est_pay_cdt_lstyr_pri" },
             { "Total payments and refundable credits", "de_pri_200_01", "de_total_refundable_cdts_pri" },
             { "Spouse: balance of tax", "de_sp_200_01", "de_total_tax_sp" },
             { "Spouse: total payments", "de_sp_200_01", "de_total_refundable_cdts_sp" },

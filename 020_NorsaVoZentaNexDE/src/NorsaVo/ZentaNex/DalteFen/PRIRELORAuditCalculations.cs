@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.DalteFen
                 CalculatePerson("de_pri_200_01", "pri", blnJoint, out dblRefund, out dblOwe);
                 if (blnSpouse)
                     CalculatePerson("de_sp_200_01", "sp", false, out dblSpRefund, out dblSpOwe);
-                double dblNet = dblRefund - dblOwe + dblSpRefund - dblSpOwe - Amount("de_pri_200_01", "de_tot_contribution", null);
+                double dblNet = dblRefund - dblOwe + dblSpRefund - dblSpOwe - Amount("de_pri_200_01", "de_tot_contribution", null) - Amount("de_pri_200_01", "de_elrevan_nxt_year", null);
                 de_net_refund = Math.Max(0, dblNet);
                 de_net_balance_due = Math.Max(0, -dblNet);
                 XMLConnect.XMLQuery("update de_pri_200_01 set de_filing_status='" + strStatus + "',de_net_refund='" + Fmt(de_net_refund) + "',de_net_balance_due='" + Fmt(de_net_balance_due) + "'");
@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.DalteFen
             double dblPersonal = col("no_exmpts") * PersonalCredit + col("over_60") * AgedCredit;
             double dblNonRefundable = Math.Min(dblTax, dblPersonal + col("child_care_cdt") + col("ot_st_tax") + col("vol_fire_fighter_cdt") + col("frm700_tax_credits"));
             double dblTotalTax = dblTax - dblNonRefundable;
-            double dblPayments = col("tax_withheld") + col("estimated_payments") + col("corporation_payments") + col("pay_app_ext") + col("eic");
+            double dblPayments = col("tax_withheld") + col("est_pay_cdt_lstyr") + col("corporation_payments") + col("pay_app_ext") + col("eic");
             dblOverpayment = Math.Max(0, dblPayments - dblTotalTax);
             dblBalanceDue = Math.Max(0, dblTotalTax - dblPayments);
             string s = "_" + strSuffix + "='";
