@@ -190,6 +190,8 @@ namespace NorsaVo.Tests
             SaveAndContinue(CurrentPage(frmMain));
             // The sample's $793 refund, its 200 estimated raised to 400 and the $300 paid with the extension.
             Assert.Equal("$1,293", frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            // Form 2210, the amended return and the hub's summary read the two together.
+            Assert.Equal(700, BraneNo.FormatAmount(XMLConnect.XMLQuery("select de_estimated_payments_pri from de_pri_200_01").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
 

@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.DalteFen
             XMLConnect.XMLQuery("update " + strTable + " set de_agi" + s + Fmt(dblAgi) + "',de_standard_deduction" + s + Fmt(dblStandard)
                 + "',de_taxable_income" + s + Fmt(dblTaxable) + "',de_tax" + s + Fmt(dblTax) + "',de_exmpts_elrevan" + s + Fmt(dblPersonal)
                 + "',de_non_refuncable_cdts" + s + Fmt(dblNonRefundable) + "',de_total_tax" + s + Fmt(dblTotalTax)
-                + "',de_total_refundable_cdts" + s + Fmt(dblPayments) + "',de_overpayment" + s + Fmt(dblOverpayment) + "',de_balance_due" + s + Fmt(dblBalanceDue) + "'");
+                + "',de_estimated_payments" + s + Fmt(col("est_pay_cdt_lstyr") + col("pay_app_ext")) + "',de_total_refundable_cdts" + s + Fmt(dblPayments) + "',de_overpayment" + s + Fmt(dblOverpayment) + "',de_balance_due" + s + Fmt(dblBalanceDue) + "'");
         }
 
         /// <summary>The tax of a taxable income by the rate schedule.</summary>
