@@ -538,5 +538,40 @@ namespace NorsaVo.Tests
             Assert.Equal("1000", Stored("sc_tc1_tot_cdt", "sc_schTC1"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ContributionsPrintOnTheI330UnderItsCaptionsWithTheirTotal()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            string strPdf = System.IO.Path.Combine(strReturns, "234567891", "SC_SCCONT_sc_i_330.pdf");
+            bool blnHadFolder = System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(strPdf));
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "SCSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            System.IO.File.Delete(strPdf);
+            Form frmMain = OpenShell(strReturn);
+            for (int intPage = 0; Page(frmMain).Name != "OLTSTSCPDFForms" && intPage < 30; intPage++)
+            {
+                if (Page(frmMain).Name == "OLTSTSCContribution")
+                {
+                    Enter(Page(frmMain), "txtsc_end_wildlife_fd", "10");
+                    Enter(Page(frmMain), "txtsc_child_tst_fd", "15");
+                }
+                Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            }
+            frmMain.Dispose();
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                Assert.Contains("1 Endangered Wildlife Fund 10 2 Children's Trust Fund 15 3 Eldercare Trust Fund 0", strText);
+                Assert.Contains("Total contributions 25", strText);
+                Assert.DoesNotContain("Richland", strText);
+            }
+            // The forms page wrote the return's forms into the sample's folder; it goes again where the test made it.
+            if (blnHadFolder)
+                System.IO.File.Delete(strPdf);
+            else
+                System.IO.Directory.Delete(System.IO.Path.GetDirectoryName(strPdf), true);
+            System.IO.File.Delete(System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+        }
     }
 }

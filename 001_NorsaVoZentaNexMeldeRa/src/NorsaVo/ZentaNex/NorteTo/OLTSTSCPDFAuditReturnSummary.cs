@@ -1,9 +1,9 @@
 // South Carolina's PDF forms, in their plainest working form (namespace NorsaVo.ZentaNex.NorteTo, no
 // file of the tree holds it and the form templates are not in the tree): the form of a key of the SC
 // forms list (OLTSTSCFiledFormsList) is written over its blank form in Original\ into the return's
-// folder, one page of the lines the SC calculation works (SC1040) or of the values its table keeps
-// (the record of the parent's id where the list names one), and handed on as "display name#full
-// path" as the SC shells open them.
+// folder, one page of the lines the SC calculation works (SC1040), of the lines its own page saves
+// (I-330, I-333, the bank page) or of the values its table keeps (the record of the parent's id
+// where the list names one), and handed on as "display name#full path" as the SC shells open them.
 using System;
 using System.Collections.Specialized;
 using System.Data;
@@ -48,6 +48,43 @@ namespace NorsaVo.ZentaNex.NorteTo
             { "    Balance due", "sc_1040", "sc_bal_due" },
         };
 
+        /// <summary>The lines the I-330 page (OLTSTSCSchdSCCont) saves, under its captions, and their total.</summary>
+        private static readonly string[,] mstrarrI330Lines =
+        {
+            { "1  Endangered Wildlife Fund", "sc_1040", "sc_end_wildlife_fd" },
+            { "2  Children's Trust Fund", "sc_1040", "sc_child_tst_fd" },
+            { "3  Eldercare Trust Fund", "sc_1040", "sc_eldcare_tst_fd" },
+            { "4  SC Veterans' Trust Fund", "sc_1040", "sc_vet_tst_fd" },
+            { "5  Donate Life South Carolina", "sc_1040", "sc_gift_of_life_fd" },
+            { "6  SC First Steps to School Readiness Fund", "sc_1040", "sc_First_steps_fd" },
+            { "7  War Between the States Heritage Trust Fund", "sc_1040", "sc_war_bet_st_fd" },
+            { "8  SC Litter Control Enforcement Program", "sc_1040", "sc_litter_cntrl_fnd" },
+            { "9  SC Law Enforcement Assistance Program", "sc_1040", "sc_police_chplins_fnd" },
+            { "10 K-12 Public Education Fund", "sc_1040", "sc_k12_edu_fnd" },
+            { "11 SC State Parks Fund", "sc_1040", "sc_state_park_fnd" },
+            { "12 SC Military Family Relief Fund", "sc_1040", "sc_military_rel_fnd" },
+            { "13 SC Conservation Bank Trust Fund", "sc_1040", "sc_bank_trust_fund" },
+            { "14 SC Financial Literacy Trust Fund", "sc_1040", "sc_fin_lit_fund" },
+            { "15 SC State Forests Fund", "sc_1040", "sc_state_forest_fnd" },
+            { "16 SC Department of Natural Resources Fund", "sc_1040", "sc_natrual_resr_fund" },
+            { "17 SC Association of Habitat Affiliates", "sc_1040", "sc_associ_habit_affili" },
+            { "18 SC Department of Archives and History", "sc_1040", "sc_dep_arch_history" },
+            { "    Total contributions", "sc_1040", "sc_total_contributions" },
+        };
+
+        /// <summary>The I-333 line SC1040 page 3 (OLTSTSC1040P3) saves, under its caption.</summary>
+        private static readonly string[,] mstrarrI333Lines = { { "Sc I333 Additive Cdt", "sc_1040", "sc_i333_additive_cdt" } };
+
+        /// <summary>The lines the bank page (OLTSTSCBankingInformations) saves, under its captions, printed as saved.</summary>
+        private static readonly string[,] mstrarrBankLines =
+        {
+            { "Type of account", "sc_1040", "account_type" },
+            { "Bank routing transit number", "sc_1040", "routing_nbr" },
+            { "Bank account number", "sc_1040", "account_nbr" },
+            { "Withdrawal Amount", "sc_1040", "sc_with_drawal_elrevan" },
+            { "The Payment/Settlement date (MM/DD/YYYY)", "sc_1040", "sc_ew_month,sc_ew_day,sc_ew_year" },
+        };
+
         /// <summary>Each key of the forms list: its title, blank form in Original\ and table.</summary>
         private static readonly string[,] mstrarrForms =
         {
@@ -88,9 +125,9 @@ namespace NorsaVo.ZentaNex.NorteTo
             { "SC1310", "SC1310 Claiming Refund Due a Deceased Taxpayer", "sc_1310.pdf", "sc_1310" },
             { "SC2210", "SC2210 Underpayment of Estimated Tax", "sc_2210.pdf", "sc_2210" },
             { "SC530", "SC530 Penalty Waiver Reasons", "SC_530.pdf", "sc_2210" },
-            { "BANKINFO", "Electronic Funds Withdrawal", "EFW.pdf", "sc_1040" },
-            { "SCCONT", "I-330 Contributions for Check-offs", "sc_i_330.pdf", "sc_1040" },
-            { "SC_I333", "I-333 Additive Credit", "SC_I333.pdf", "sc_1040" },
+            { "BANKINFO", "Electronic Funds Withdrawal", "EFW.pdf", null },
+            { "SCCONT", "I-330 Contributions for Check-offs", "sc_i_330.pdf", null },
+            { "SC_I333", "I-333 Additive Credit", "SC_I333.pdf", null },
             { "SC_I361", "I-361", "sc_i361.pdf", "sc_i360" },
             { "SCI385", "I-385", "sc_.pdf", "sc_i385" },
             { "SC_TC3", "Schedule TC-3", "sc_TC3.pdf", "sc_1040TC" },
@@ -143,7 +180,8 @@ namespace NorsaVo.ZentaNex.NorteTo
                 if (mstrarrForms[intForm, 0] == strKey)
                 {
                     Add(mstrarrForms[intForm, 1], WritePage("SC_" + strKey + (strRecordID == "" || strRecordID == "0" ? "" : "_" + strRecordID) + ".pdf",
-                        mstrarrForms[intForm, 1], mstrarrForms[intForm, 2], new string[0, 3], mstrarrForms[intForm, 3], strRecordID));
+                        mstrarrForms[intForm, 1], mstrarrForms[intForm, 2], strKey == "SCCONT" ? mstrarrI330Lines : strKey == "SC_I333" ? mstrarrI333Lines
+                        : strKey == "BANKINFO" ? mstrarrBankLines : new string[0, 3], mstrarrForms[intForm, 3], strRecordID));
                     return;
                 }
             }
@@ -219,7 +257,8 @@ namespace NorsaVo.ZentaNex.NorteTo
             for (int intLine = 0; intLine < strLines.GetLength(0); intLine++)
             {
                 DataTable dtValue = XMLConnect.XMLQuery("select " + strLines[intLine, 2] + " from " + strLines[intLine, 1]);
-                ShowLine(strLines[intLine, 0], BraneNo.SummaryFieldFmtAmount(dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strLines[intLine, 2]) ? dtValue.Rows[0][strLines[intLine, 2]].ToString() : ""));
+                string strValue = string.Join("/", Array.ConvertAll(strLines[intLine, 2].Split(','), strColumn => dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? dtValue.Rows[0][strColumn].ToString().Trim() : "")).Trim('/');
+                ShowLine(strLines[intLine, 0], strLines == mstrarrBankLines ? strValue : BraneNo.SummaryFieldFmtAmount(strValue));
             }
             if (strTable != null)
             {
