@@ -239,6 +239,47 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Opens the shell on a copy of the sample and goes on with Save &amp; Continue to the page named.</summary>
+        private static Control SamplePage(string strPage, out Form frmMain)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            frmMain = Open("NorsaVo.ZentaNex.MS.OLTSTMS", strReturn);
+            Control ctlPage = ShellPage(frmMain);
+            for (int i = 0; i < 20 && ctlPage.Name != strPage; i++, ctlPage = ShellPage(frmMain))
+            {
+                Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+                Settle();
+            }
+            Assert.Equal(strPage, ctlPage.Name);
+            return ctlPage;
+        }
+
+        [Fact]
+        public void SampleAdjustmentsPageScrollsToItsSaveAndContinue()
+        {
+            ScrollableControl scPage = (ScrollableControl)SamplePage("OLTSTMSAdjustments", out Form frmMain);
+            // Scrolled to its end, the page shows its Save & Continue, uncovered, where the mouse can click it.
+            scPage.AutoScrollPosition = new System.Drawing.Point(0, scPage.DisplayRectangle.Height);
+            Settle();
+            Button cmdSave = Find<Button>(scPage, "cmdJALVOTIXSaveandContinue");
+            System.Drawing.Point ptCentre = new System.Drawing.Point(cmdSave.Left + cmdSave.Width / 2, cmdSave.Top + cmdSave.Height / 2);
+            Assert.True(scPage.ClientRectangle.Contains(ptCentre) && scPage.GetChildAtPoint(ptCentre) == cmdSave,
+                cmdSave.Bounds + " in " + scPage.ClientRectangle + " shows " + scPage.GetChildAtPoint(ptCentre)?.Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SampleTaxSummaryShowsItsAmountsInsideItsBox()
+        {
+            Control gbxSummary = Find<Control>(SamplePage("OLTSTMSTaxSummary", out Form frmMain), "gbxSTTaxSummary");
+            Assert.All(new[] { "lblAdjGrossIncPri", "lblOverpayment" },
+                strName => Assert.True(gbxSummary.ClientRectangle.Contains(Find<Control>(gbxSummary, strName).Bounds),
+                    strName + " " + Find<Control>(gbxSummary, strName).Bounds + " outside " + gbxSummary.ClientRectangle));
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData(0, 0)]
         [InlineData(5000, 150)]

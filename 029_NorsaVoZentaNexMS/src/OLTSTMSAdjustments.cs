@@ -210,10 +210,11 @@ namespace NorsaVo.ZentaNex.MS
                 }
                 else
                 {
-                    // With no spouse panel shown, the Save button moves up to y=490. The Back
-                    // button added later copies this Y value, so the button's position must be set
-                    // before the Back button is built.
-                    cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(cmdJALVOTIXSaveandContinue.Location.X, 490);
+                    // With no spouse panel shown, the Save button moves up to y=490, just below the
+                    // deduction and exemption panel (its designed 486) in the page's font scale. The
+                    // Back button added later copies this Y value, so the button's position must be
+                    // set before the Back button is built.
+                    cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(cmdJALVOTIXSaveandContinue.Location.X, pnlExemDeduction.Bottom * 490 / 486);
                 }
                 DataTable dtChkStdDed;
                 // The two forced-deduction flags are stored as "1" for ticked. Any other value,
@@ -465,7 +466,7 @@ namespace NorsaVo.ZentaNex.MS
                         lblExemption.Text = FormatAmount(dtCustomerDetails.Rows[0]["ms_exe_compu_b"].ToString().Trim()).ToString();
                     }
                 }
-                cmdJALVOTIXSaveandContinue.Location = new Point(cmdJALVOTIXSaveandContinue.Location.X, 490);
+                cmdJALVOTIXSaveandContinue.Location = new Point(cmdJALVOTIXSaveandContinue.Location.X, pnlExemDeduction.Bottom * 490 / 486);
             }
             else if ((filing_status == "sep_combined" || filing_status == "joint" || strMsDeceasedCom == "1") && mintItemizedInd == 0)
             {
@@ -527,7 +528,7 @@ namespace NorsaVo.ZentaNex.MS
                         lblExemption.Text = FormatAmount(dtCustomerDetails.Rows[0]["ms_exe_compu_b"].ToString().Trim()).ToString();
                     }
                 }
-                cmdJALVOTIXSaveandContinue.Location = new Point(cmdJALVOTIXSaveandContinue.Location.X, 490);
+                cmdJALVOTIXSaveandContinue.Location = new Point(cmdJALVOTIXSaveandContinue.Location.X, pnlExemDeduction.Bottom * 490 / 486);
             }
             else if ((filing_status != "sep_combined" || strMsDeceasedCom=="1") && mintItemizedInd == 1)
             {
@@ -544,7 +545,7 @@ namespace NorsaVo.ZentaNex.MS
                 txtDeductionSp.JALVOTIXText = "0";
                 txtExemptionElrevanPri.JALVOTIXText = "0";
                 txtExmeptionElrevanSp.JALVOTIXText = "0";
-                cmdJALVOTIXSaveandContinue.Location = new Point(cmdJALVOTIXSaveandContinue.Location.X, 490); 
+                cmdJALVOTIXSaveandContinue.Location = new Point(cmdJALVOTIXSaveandContinue.Location.X, pnlExemDeduction.Bottom * 490 / 486);
             }
         }
         #endregion

@@ -194,11 +194,11 @@ namespace NorsaVo.ZentaNex.MS
                 }
 
                 // Spouse columns are shown for separate-combined filers or when the deceased flag
-                // is set. Otherwise the group box is narrowed and moved, so the hidden spouse
-                // panel leaves no gap.
+                // is set, in the group box's designed 430 x 163 in the page's font scale. Otherwise
+                // the group box is narrowed to 325 of its 430 and moved, so the hidden spouse panel
+                // leaves no gap and the amount column keeps its room.
                 if (filing_status == "sep_combined" || strMsDeceasedCom == "1")
                 {
-                    gbxSTTaxSummary.Size = new System.Drawing.Size(430, 163);
                     pnlSpouse.Visible = true;
                     lblAdjGrossIncPri.Text = "$" + mdblAdjGrossIncPri.ToString();
                     lblAdjGrosIncSp.Text = "$" + mdblAdjGrossIncSp.ToString();
@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.MS
                         lblRetStatusInfo.Text = "That means you neither OWE TAX nor DUE A REFUND";
                         gbxNextYrTaxes.Visible = false;
                     }
-                    gbxSTTaxSummary.Size = new System.Drawing.Size(325, 163);
+                    gbxSTTaxSummary.Size = new System.Drawing.Size(gbxSTTaxSummary.Width * 325 / 430, gbxSTTaxSummary.Height);
                     gbxSTTaxSummary.Location = new System.Drawing.Point(145, 59);
                 }
 
