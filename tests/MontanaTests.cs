@@ -102,6 +102,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void SampleTaxSummaryShowsItsAmountsInsideItsBoxAboveTheStatusLine()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MTSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MT.WELVEDOR", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ctlPage = Page(frmMain);
+            for (int i = 0; i < 30 && ctlPage.Name != "WELVEDORTaxSummary"; i++)
+            {
+                ctlPage = Continue(frmMain);
+            }
+            Control gbxSummary = Find<Control>(ctlPage, "gbxStateTaxSummaryView");
+            Control pnlPrimary = Find<Control>(gbxSummary, "pnlPrimary");
+            Assert.True(gbxSummary.ClientRectangle.Contains(pnlPrimary.Bounds), pnlPrimary.Bounds + " outside " + gbxSummary.ClientRectangle);
+            Assert.False(Find<Label>(ctlPage, "lblStatusInfo").Bounds.IntersectsWith(gbxSummary.Bounds), "the status line covers the box's last amount");
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form2IsWrittenWithTheReturnsValues()
         {
             NewReturn("634567899");

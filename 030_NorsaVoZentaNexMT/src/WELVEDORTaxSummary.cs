@@ -209,15 +209,16 @@ namespace NorsaVo.ZentaNex.MT
 
 
                 // Only the spouses-filing-separately status keeps the spouse column; any other
-                // status hides it, then narrows and re-centres the summary box and status line to
-                // fit one column.
+                // status hides it, then narrows (to 310 of the box's designed 420 in the page's font
+                // scale, so the amount column keeps its room) and re-centres the summary box and
+                // status line, the line 2 px below the box, to fit one column.
                 if (mt_filing_status != "sep_combine")
                 {
                     pnlSpouse.Visible = false;
                     gbxStateTaxSummaryView.Location = new System.Drawing.Point(140, 29);
-                    gbxStateTaxSummaryView.Size = new System.Drawing.Size(310, gbxStateTaxSummaryView.Size.Height);
-                    lblStatusInfo.Location = new System.Drawing.Point(140, 224);
-                    lblStatusInfo.Size = new System.Drawing.Size(310, lblStatusInfo.Height);
+                    gbxStateTaxSummaryView.Size = new System.Drawing.Size(gbxStateTaxSummaryView.Width * 310 / 420, gbxStateTaxSummaryView.Size.Height);
+                    lblStatusInfo.Location = new System.Drawing.Point(140, gbxStateTaxSummaryView.Bottom + 2);
+                    lblStatusInfo.Size = new System.Drawing.Size(gbxStateTaxSummaryView.Width, lblStatusInfo.Height);
                 }
 
                 lblTotalAGIVal.Text = "$ " + BraneNo.SummaryFieldFmtAmount(dtResData.Rows[0]["mt_federal_income"].ToString());
