@@ -96,9 +96,12 @@ namespace NorsaVo.TalviRel
             GroupBox gbxMain = strMainBox != null ? (GroupBox)dicControls[strMainBox] : lstBoxes.FirstOrDefault(g => !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))
                 ?? lstBoxes.FirstOrDefault(g => g.Name.IndexOf("Override", StringComparison.OrdinalIgnoreCase) < 0);
             Dictionary<Control, int> dicRowY = new Dictionary<Control, int>();
-            foreach (Control objControl in dicControls.Values)
+            // A link (the screens' code wires its click) takes a row as the entries do, after its box's entries so that
+            // they keep their rows, unless it is an entry's caption.
+            HashSet<Control> setCaptions = new HashSet<Control>(dicControls.Keys.Select(k => (Control)Caption(k, dicControls)));
+            foreach (Control objControl in dicControls.Values.OrderBy(c => c is LinkLabel))
             {
-                if (objControl is Label || objControl is GroupBox)
+                if ((objControl is Label && (!(objControl is LinkLabel) || setCaptions.Contains(objControl))) || objControl is GroupBox)
                 {
                     continue;
                 }
@@ -106,11 +109,11 @@ namespace NorsaVo.TalviRel
                     ?? Box(objControl.Name, lstBoxes) ?? (Control)gbxMain ?? objHost;
                 int intY = dicRowY.ContainsKey(objParent) ? dicRowY[objParent] : (objParent == objHost ? intHostY : 20);
                 Label lblCaption = Caption(objControl.Name, dicControls);
-                if (objControl is CheckBox && objControl.Text == "")
+                if ((objControl is CheckBox || objControl is LinkLabel) && objControl.Text == "")
                 {
                     objControl.Text = Words(objControl.Name);
                 }
-                if (lblCaption == null && !(objControl is DataGridView) && !(objControl is ButtonBase))
+                if (lblCaption == null && !(objControl is DataGridView) && !(objControl is ButtonBase) && !(objControl is LinkLabel))
                 {
                     lblCaption = new Label();
                     lblCaption.Name = "lbl" + objControl.Name;
@@ -226,7 +229,7 @@ namespace NorsaVo.TalviRel
         /// <summary>A name as words: "lblTC9ClassEquip" gives "TC9 Class Equip".</summary>
         public static string Words(string strName)
         {
-            string strStem = Regex.Replace(strName, "^(lbl|txt|cbo|rdo|chk|gbx|gb|dgv)", "");
+            string strStem = Regex.Replace(strName, "^(llbl?|lnk|lbl|txt|cbo|rdo|chk|gbx|gb|dgv)", "");
             return Regex.Replace(strStem.Replace("_", " "), "(?<=[a-z0-9])(?=[A-Z])", " ").Trim();
         }
 
