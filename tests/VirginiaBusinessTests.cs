@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
@@ -237,6 +238,25 @@ namespace NorsaVo.Tests
                 Click(frmMain, "cmdSave");
             Assert.Equal("PIEDMONT LUMBER CO", Stored("sch500ac_name", "va_corp_sch500ac"));
             Assert.Single(Find<DataGridView>(frmMain, "dgvVASch500ACSummary").Rows.Cast<DataGridViewRow>());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Schedule500AdjAdditionsLinkOpensItsListAndCountsTheCodedEntry()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioSch500Adj", NewReturn("VA500SAMPLE"));
+            LinkLabel llblAdd = Find<LinkLabel>(frmMain, "llblVa500ADJAdd");
+            Assert.True(llblAdd.Visible);
+            using (WhenShown("frmOLTSTVAMultiEntrySummary", frmList =>
+            {
+                DataGridView dgvList = Find<DataGridView>(frmList, "dgvMultiEntrySum");
+                dgvList.Rows[0].Cells["dgvDescription"].Value = "02";
+                dgvList.Rows[0].Cells["dgvElrevanText1"].Value = "1500";
+                Find<Button>(frmList, "Save").PerformClick();
+            }))
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblAdd, new object[] { new LinkLabelLinkClickedEventArgs(llblAdd.Links[0]) });
+            Assert.Equal("02", Stored("va_oth_add_code", "va_f502_oth_add"));
+            Assert.Equal("1500.00", Text(frmMain, "txtVaS500AdjFedOthAdd"));
             frmMain.Dispose();
         }
 

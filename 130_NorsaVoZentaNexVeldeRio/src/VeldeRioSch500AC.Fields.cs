@@ -228,11 +228,11 @@ namespace NorsaVo.ZentaNex.VeldeRio
         private System.Windows.Forms.Label lblZip;
         private LinkLabel llblVa500ACAdd;
         private LinkLabel llblVa500ACSub;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSch500AcAddress;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSch500AcCity;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtSch500AcAddress;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtSch500AcCity;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSch500AcFein;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSch500AcName;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSch500AcZipcode;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtSch500AcName;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtSch500AcZipcode;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVa500acDivAllocVa;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVa500acDivCorp;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtVa500acDomProd;

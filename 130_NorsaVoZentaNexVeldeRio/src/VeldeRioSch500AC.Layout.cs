@@ -48,6 +48,9 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 "OVERRIDE:txtVa500acSpecDepAllow#VA Form 500AC#Va500ac Spec Dep Allow#va_corp_sch500ac#va_500ac_spec_dep_allow#1001",
                 "OVERRIDE:txtVa500acPropSubj#VA Form 500AC#Va500ac Prop Subj#va_corp_sch500ac#va_500ac_prop_subj#1001",
                 "OVERRIDE:txtVa500acOthDeprec#VA Form 500AC#Va500ac Oth Deprec#va_corp_sch500ac#va_500ac_oth_deprec#1001");
+            // The lists' links carry the tag the screen's handler reads: the link's name less llbl, in capitals, as the designer code tags the form's links.
+            llblVa500ACAdd.Tag = "VA500ACADD";
+            llblVa500ACSub.Tag = "VA500ACSUB";
             // The summary of the affiliated corporations stands above the entry panel, which the summary mode hides.
             this.Controls.Add(dgvVASch500ACSummary);
             dgvVASch500ACSummary.SetBounds(10, 30, 600, 150);

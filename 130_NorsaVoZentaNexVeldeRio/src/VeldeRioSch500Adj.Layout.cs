@@ -26,6 +26,9 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 "SCRATCH:txtVaS500AdjAddLines#VA 500ADJ#Va S500 Adj Add Lines#va_corp_sch500adj#s500adj_add_lines#1001",
                 "SCRATCH:txtVaS500AdjOverpay#VA 500ADJ#Va S500 Adj Overpay#va_corp_sch500adj#s500adj_overpay#1001",
                 "OVERRIDE:txtVaS500AdjTaxableAdd#VA 500ADJ#Va S500 Adj Taxable Add#va_corp_sch500adj#s500adj_taxable_add#1001");
+            // The lists' links carry the tag the screen's handler reads: the link's name less llbl, in capitals, as the designer code tags the form's links.
+            llblVa500ADJAdd.Tag = "VA500ADJADD";
+            llblVa500ADJDed.Tag = "VA500ADJDED";
             dgvVASchVk1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             dgvVASchVk1.AllowUserToAddRows = false;
             dgvVASchVk1.ReadOnly = true;
