@@ -25,6 +25,11 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 "OVERRIDE:txtF500NonrefundCrd#VA 500#F500 Nonrefund Crd#va_corp_frm500#f500_nonrefund_crd#1001",
                 "OVERRIDE:txtF500RefundCrd#VA 500#F500 Refund Crd#va_corp_frm500#f500_refund_crd#1001",
                 "OVERRIDE:txtF500PassWithhold#VA 500#F500 Pass Withhold#va_corp_frm500#f500_pass_withhold#1001");
+            // The schedules' links carry the tag the screen's handler hands on, as page 1's designer code tags its links.
+            foreach (System.Windows.Forms.LinkLabel llblSchedule in new[] { llblVASCH500CR1, llblVASCH500CR2, llblVASCH500A1, llblVASCH500A2, llblVASCH500A3, llblVASCH500A4, llblVASCH500ADJ1, llblVASCH500ADJ2, llblVASCH500ADJ3 })
+            {
+                llblSchedule.Tag = llblSchedule.Name.Substring(4).ToUpper();
+            }
         }
     }
 }

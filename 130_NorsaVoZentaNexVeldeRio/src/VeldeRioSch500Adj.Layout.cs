@@ -29,6 +29,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             // The lists' links carry the tag the screen's handler reads: the link's name less llbl, in capitals, as the designer code tags the form's links.
             llblVa500ADJAdd.Tag = "VA500ADJADD";
             llblVa500ADJDed.Tag = "VA500ADJDED";
+            llblVASCH500AB.Tag = "VASCH500AB";
             dgvVASchVk1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             dgvVASchVk1.AllowUserToAddRows = false;
             dgvVASchVk1.ReadOnly = true;
