@@ -122,6 +122,32 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void SampleInterviewShowsEachPagesButtonsWholeAndARefundCoversThePaymentOption()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MTSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MT.WELVEDOR", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ctlPage = Page(frmMain);
+            for (int i = 0; i < 30 && ctlPage.Name != "WELVEDORTaxSummary"; i++, ctlPage = Continue(frmMain))
+            {
+                // Save & Continue and Back stand wholly within the page the interview scrolls over.
+                foreach (Control cmdButton in ctlPage.Controls.Find("cmdJALVOTIXSaveandContinue", false).Concat(ctlPage.Controls.Find("cmdJALVOTIXBack", false)))
+                {
+                    Assert.True(ctlPage.ClientRectangle.Contains(cmdButton.Bounds), ctlPage.Name + " " + cmdButton.Name + " " + cmdButton.Bounds + " outside " + ctlPage.ClientRectangle);
+                }
+                if (ctlPage.Name == "WELVEDORPayment")
+                {
+                    Find<JALVOTIXTxtBox>(ctlPage, "txtMtPayEstimated").JALVOTIXText = "1300";
+                }
+            }
+            Assert.True(Find<Control>(ctlPage, "pnlRefundInfo").Bounds.Contains(Find<Control>(ctlPage, "rdoPayCreditInd").Bounds), "the payment option shows below the refund panel");
+            frmMain.Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
+        [Fact]
         public void Form2IsWrittenWithTheReturnsValues()
         {
             NewReturn("634567899");

@@ -1085,6 +1085,10 @@ namespace NorsaVo.ZentaNex.MS
                             }
                         }
                         ctrl.Dock = DockStyle.Top;
+                        // The page reaches 20 below its Save & Continue and the Back beside it (its designed 18, in the
+                        // font scale): its code sets its height to the designed 452 (or 560) after the layout, unscaled.
+                        Control[] ctlSave = ctrl.Controls.Find("cmdJALVOTIXSaveandContinue", false);
+                        ctrl.Height = ctlSave.Length == 0 ? ctrl.Height : Math.Max(ctrl.Height, ctlSave[0].Bottom + 20);
                         for (int i = 0; i < ctrl.Controls.Count; i++)
                         {
                             if (ctrl.Controls[i].Name.StartsWith("lbl"))

@@ -697,8 +697,9 @@ namespace NorsaVo.ZentaNex.MT
             if (blnCanAddNextCtrl == true)
             {
                 JalneViartyearInfo ctrlMTStPartyearInfo = new JalneViartyearInfo("MT");
+                // The page keeps its designed size in its font scale (the first page is added before
+                // the page handler docks it, and at 601 x 452 its Save & Continue lay beyond it).
                 ctrlMTStPartyearInfo.Location = new Point(0, 0);
-                ctrlMTStPartyearInfo.Size = new Size(601, 452);
                 SplitFedInputScrPreview.Panel2.Controls.Add(ctrlMTStPartyearInfo);
             }
         }
@@ -1418,6 +1419,10 @@ namespace NorsaVo.ZentaNex.MT
                         tmpCurrentCtrl.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     }
                     tmpCurrentCtrl.Dock = DockStyle.Top;
+                    // The page reaches 20 below its Save & Continue and the Back beside it (its designed 18, in the
+                    // font scale): its code sets its height to the designed 452 after the layout, unscaled.
+                    Control[] ctlSave = tmpCurrentCtrl.Controls.Find("cmdJALVOTIXSaveandContinue", false);
+                    tmpCurrentCtrl.Height = ctlSave.Length == 0 ? tmpCurrentCtrl.Height : Math.Max(tmpCurrentCtrl.Height, ctlSave[0].Bottom + 20);
                     // Focus goes to the first control whose name starts with "lbl" and is a label.
                     // This keeps the start of the page in view instead of jumping to an input.
                     for (int i = 0; i < tmpCurrentCtrl.Controls.Count; i++)

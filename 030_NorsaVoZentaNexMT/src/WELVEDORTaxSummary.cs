@@ -307,7 +307,9 @@ namespace NorsaVo.ZentaNex.MT
 
                     this.pnlRefundInfo.Visible = true;
 
-                    pnlRefundInfo.Location = new System.Drawing.Point(57, 270);
+                    // At y 270 in the page's font scale (the panel's designed height is 130), so the panel
+                    // covers the payment-method option below it, as designed.
+                    pnlRefundInfo.Location = new System.Drawing.Point(57, pnlRefundInfo.Height * 270 / 130);
                     this.pnlOweInfo.Visible = false;
 
                     this.lblRefundval.ForeColor = System.Drawing.Color.Black;
