@@ -8,6 +8,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using OpCode = System.Reflection.Emit.OpCode;
+using OpCodes = System.Reflection.Emit.OpCodes;
+using OperandType = System.Reflection.Emit.OperandType;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
@@ -17,6 +20,9 @@ namespace NorsaVo.TalviRel
     public static class ZentaNexScreenLayout
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+        private static readonly Dictionary<short, OpCode> dicOpCodes = typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => (OpCode)f.GetValue(null)).ToDictionary(o => o.Value);
+        private static readonly Dictionary<Type, HashSet<string>> dicOwnWiring = new Dictionary<Type, HashSet<string>>();
+        private static bool blnFitting;
 
         /// <summary>
         /// Lays out the screen host, titled strTitle. Entries: "BOX:box" names the group box of the
@@ -98,10 +104,14 @@ namespace NorsaVo.TalviRel
             Dictionary<Control, int> dicRowY = new Dictionary<Control, int>();
             // A link (the screens' code wires its click) takes a row as the entries do, after its box's entries so that
             // they keep their rows, unless it is an entry's caption.
+            // A link that no code wires to a handler is not placed.
             HashSet<Control> setCaptions = new HashSet<Control>(dicControls.Keys.Select(k => (Control)Caption(k, dicControls)));
+            HashSet<string> setWired = OwnWiring(objHost.GetType());
             foreach (Control objControl in dicControls.Values.OrderBy(c => c is LinkLabel))
             {
-                if ((objControl is Label && (!(objControl is LinkLabel) || setCaptions.Contains(objControl))) || objControl is GroupBox)
+                bool blnWired = setWired.Any(w => w.StartsWith(objControl.Name + ".LinkClicked.") || w.StartsWith(objControl.Name + ".Click."))
+                    || objHost.GetType().GetMethod(objControl.Name + "_LinkClicked", Members) != null || objHost.GetType().GetMethod(objControl.Name + "_Click", Members) != null;
+                if ((objControl is Label && (!(objControl is LinkLabel) || setCaptions.Contains(objControl) || !blnWired)) || objControl is GroupBox)
                 {
                     continue;
                 }
@@ -149,6 +159,8 @@ namespace NorsaVo.TalviRel
                 gbxBox.SetBounds(5, intHostY, 790, (dicRowY.ContainsKey(gbxBox) ? dicRowY[gbxBox] : 20) + 45);
                 objHost.Controls.Add(gbxBox);
                 intHostY += gbxBox.Height + 5;
+                // The buttons the screen's code puts in the box later (a list's Add, Edit and Delete) stand inside it.
+                gbxBox.ControlAdded += (objSender, e) => FitButton(e.Control);
             }
             if (dicRowY.ContainsKey(objHost))
             {
@@ -168,7 +180,7 @@ namespace NorsaVo.TalviRel
                     objEditor.ButtonsRight.Add(new EditorButton(strKey) { Tag = strEntry.Contains("#") ? strEntry.Substring(strName.Length + 1) : null });
                 }
             }
-            AttachHandlers(objHost, dicControls);
+            AttachHandlers(objHost, dicControls, setWired);
             objHost.ResumeLayout(false);
         }
 
@@ -233,8 +245,114 @@ namespace NorsaVo.TalviRel
             return Regex.Replace(strStem.Replace("_", " "), "(?<=[a-z0-9])(?=[A-Z])", " ").Trim();
         }
 
-        /// <summary>Attaches each method named &lt;control&gt;_&lt;event&gt; to that event of the control.</summary>
-        private static void AttachHandlers(Control objHost, Dictionary<string, Control> dicControls)
+        /// <summary>
+        /// A button the screen's code places in a laid-out box: where it lies on a list (grid or list view) it stands
+        /// 15 right of it, where it passes the box's right edge it stands inside it, and a list it would then cover
+        /// narrows to end 10 left of it. It is placed again when the code moves or sizes it.
+        /// </summary>
+        private static void FitButton(Control objButton)
+        {
+            if (!(objButton is ButtonBase || objButton is Infragistics.Win.Misc.UltraButtonBase) || blnFitting)
+            {
+                return;
+            }
+            objButton.LocationChanged -= FitButtonEvent;
+            objButton.LocationChanged += FitButtonEvent;
+            objButton.SizeChanged -= FitButtonEvent;
+            objButton.SizeChanged += FitButtonEvent;
+            blnFitting = true;
+            try
+            {
+                Control objBox = objButton.Parent;
+                List<Control> lstLists = objBox.Controls.Cast<Control>().Where(c => (c is DataGridView || c is ListView) && c.Top < objButton.Bottom && objButton.Top < c.Bottom).ToList();
+                foreach (Control objList in lstLists.Where(c => objButton.Right > c.Left && objButton.Left < c.Right))
+                {
+                    objButton.Left = objList.Right + 15;
+                }
+                if (objButton.Right > objBox.Width - 5)
+                {
+                    objButton.Left = Math.Max(0, objBox.Width - 5 - objButton.Width);
+                }
+                foreach (Control objList in lstLists.Where(c => c.Left < objButton.Left && c.Right > objButton.Left - 10))
+                {
+                    objList.Width = Math.Max(0, objButton.Left - 10 - objList.Left);
+                }
+            }
+            finally
+            {
+                blnFitting = false;
+            }
+        }
+
+        private static void FitButtonEvent(object objSender, EventArgs e)
+        {
+            FitButton((Control)objSender);
+        }
+
+        /// <summary>
+        /// The events the screen's own code wires to its controls, "control.Event.handler" for each
+        /// "this.control.Event += handler" its methods hold (read from their compiled code).
+        /// </summary>
+        private static HashSet<string> OwnWiring(Type tpHost)
+        {
+            if (dicOwnWiring.ContainsKey(tpHost))
+            {
+                return dicOwnWiring[tpHost];
+            }
+            HashSet<string> setWired = new HashSet<string>();
+            foreach (MethodBase mbMethod in tpHost.GetMethods(Members).Cast<MethodBase>().Concat(tpHost.GetConstructors(Members)))
+            {
+                MethodBody mbBody = mbMethod.GetMethodBody();
+                byte[] bytCode = mbBody == null ? new byte[0] : mbBody.GetILAsByteArray();
+                string strField = null, strHandler = null;
+                for (int intAt = 0; intAt < bytCode.Length;)
+                {
+                    OpCode ocCode = dicOpCodes[bytCode[intAt] == 0xFE ? (short)(0xFE00 | bytCode[intAt + 1]) : (short)bytCode[intAt]];
+                    intAt += ocCode.Size;
+                    int intToken = intAt + 4 <= bytCode.Length ? BitConverter.ToInt32(bytCode, intAt) : 0;
+                    MemberInfo miMember = null;
+                    if (ocCode.OperandType == OperandType.InlineField || ocCode.OperandType == OperandType.InlineMethod)
+                    {
+                        try
+                        {
+                            miMember = mbMethod.Module.ResolveMember(intToken, tpHost.IsGenericType ? tpHost.GetGenericArguments() : null, null);
+                        }
+                        catch (ArgumentException)
+                        {
+                        }
+                    }
+                    if (ocCode == OpCodes.Ldfld && miMember != null)
+                    {
+                        strField = miMember.Name;
+                    }
+                    else if ((ocCode == OpCodes.Ldftn || ocCode == OpCodes.Ldvirtftn) && miMember != null)
+                    {
+                        strHandler = miMember.Name;
+                    }
+                    else if ((ocCode == OpCodes.Call || ocCode == OpCodes.Callvirt) && miMember != null)
+                    {
+                        if (miMember.Name.StartsWith("add_") && strField != null)
+                        {
+                            setWired.Add(strField + "." + miMember.Name.Substring(4) + "." + strHandler);
+                        }
+                        strField = null;
+                    }
+                    intAt += ocCode.OperandType == OperandType.InlineNone ? 0
+                        : ocCode.OperandType == OperandType.ShortInlineBrTarget || ocCode.OperandType == OperandType.ShortInlineI || ocCode.OperandType == OperandType.ShortInlineVar ? 1
+                        : ocCode.OperandType == OperandType.InlineVar ? 2
+                        : ocCode.OperandType == OperandType.InlineI8 || ocCode.OperandType == OperandType.InlineR ? 8
+                        : ocCode.OperandType == OperandType.InlineSwitch ? 4 + 4 * intToken : 4;
+                }
+            }
+            dicOwnWiring[tpHost] = setWired;
+            return setWired;
+        }
+
+        /// <summary>
+        /// Attaches each method named &lt;control&gt;_&lt;event&gt; to that event of the control, unless the
+        /// screen's own code wires it there (it would run twice).
+        /// </summary>
+        private static void AttachHandlers(Control objHost, Dictionary<string, Control> dicControls, HashSet<string> setWired)
         {
             foreach (MethodInfo miHandler in objHost.GetType().GetMethods(Members))
             {
@@ -246,7 +364,7 @@ namespace NorsaVo.TalviRel
                 string strControl = miHandler.Name.Substring(0, intSplit);
                 Control objControl = dicControls.ContainsKey(strControl) ? dicControls[strControl] : null;
                 EventInfo eiEvent = objControl == null ? null : objControl.GetType().GetEvent(miHandler.Name.Substring(intSplit + 1));
-                if (eiEvent != null)
+                if (eiEvent != null && !setWired.Contains(strControl + "." + eiEvent.Name + "." + miHandler.Name))
                 {
                     Delegate dlHandler = Delegate.CreateDelegate(eiEvent.EventHandlerType, objHost, miHandler, false);
                     if (dlHandler != null)
