@@ -60,6 +60,28 @@ namespace NorsaVo.Tests
             Assert.Contains("Refund", strK40[1]);
         }
 
+        [Fact]
+        public void SummaryPagesKeepALongCaptionClearOfItsAmount()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.KS.OLTSTKS40HClaim", OpenSample("KSSAMPLE"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ctlPage = frmMain.Controls.Find("OLTSTKS40HClaim", true)[0];
+            // Line 9's caption runs past the middle of the page: "All other income, ... at any time during <year>."
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtks_k40h_ln9", true)[0]).JALVOTIXText = "12345";
+            Control cmdSave = ctlPage.Controls.Find("cmdOLTSaveandContinue", true)[0];
+            cmdSave.GetType().GetMethod("PerformClick").Invoke(cmdSave, null);
+            Application.DoEvents();
+            frmMain.Dispose();
+            using (PdfDocument objPdf = PdfDocument.Open(new BraleRenReturnSummary("KSK40H", "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                UglyToad.PdfPig.Content.Word[] objWords = objPdf.GetPage(1).GetWords().ToArray();
+                UglyToad.PdfPig.Content.Word objAmount = objWords.Single(objWord => objWord.Text == "12,345");
+                Assert.DoesNotContain(objWords, objWord => objWord != objAmount && objWord.BoundingBox.Right > objAmount.BoundingBox.Left - 2
+                    && objWord.BoundingBox.Bottom < objAmount.BoundingBox.Top && objWord.BoundingBox.Top > objAmount.BoundingBox.Bottom);
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control ctlIn)
         {
             return ctlIn.Controls.Cast<Control>().SelectMany(ctl => new[] { ctl }.Concat(Descendants(ctl)));
