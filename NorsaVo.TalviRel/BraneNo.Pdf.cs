@@ -66,13 +66,13 @@ namespace NorsaVo.TalviRel
                 foreach (string strValue in lstValues.Count == 0 ? new List<string> { "" } : lstValues)
                 {
                     dblLineY = NextSummaryLine(objPDF, intFont, dblLineY);
-                    objPDF.show_boxed(SummaryLineValue(strLines[intLine, 0], strValue), 560, dblLineY, 0, 0, "right", "");
-                    // The caption wraps within 420 points, a line at a time, so that it stays clear of the amount.
+                    // The caption wraps within 420 points, a line at a time, so that it stays clear of the amount on its last line.
                     string strCaption = strLines[intLine, 0];
                     while ((strCaption = strCaption.Substring(strCaption.Length - objPDF.show_boxed(strCaption, 50, dblLineY, 420, 10, "left", ""))) != "")
                     {
                         dblLineY = NextSummaryLine(objPDF, intFont, dblLineY - 12);
                     }
+                    objPDF.show_boxed(SummaryLineValue(strLines[intLine, 0], strValue), 560, dblLineY, 0, 0, "right", "");
                     dblLineY -= 20;
                 }
             }

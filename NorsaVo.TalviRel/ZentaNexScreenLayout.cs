@@ -290,7 +290,7 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
-        /// The events the screen's own code wires to its controls, "control.Event.handler" for each
+        /// The events the screen's own code wires to the controls the layout places, "control.Event.handler" for each
         /// "this.control.Event += handler" its methods hold (read from their compiled code).
         /// </summary>
         private static HashSet<string> OwnWiring(Type tpHost)
@@ -300,11 +300,13 @@ namespace NorsaVo.TalviRel
                 return dicOwnWiring[tpHost];
             }
             HashSet<string> setWired = new HashSet<string>();
+            HashSet<string> setReplaced = new HashSet<string>();
             foreach (MethodBase mbMethod in tpHost.GetMethods(Members).Cast<MethodBase>().Concat(tpHost.GetConstructors(Members)))
             {
                 MethodBody mbBody = mbMethod.GetMethodBody();
                 byte[] bytCode = mbBody == null ? new byte[0] : mbBody.GetILAsByteArray();
                 string strField = null, strHandler = null;
+                HashSet<string> setStored = new HashSet<string>();
                 for (int intAt = 0; intAt < bytCode.Length;)
                 {
                     OpCode ocCode = dicOpCodes[bytCode[intAt] == 0xFE ? (short)(0xFE00 | bytCode[intAt + 1]) : (short)bytCode[intAt]];
@@ -325,6 +327,10 @@ namespace NorsaVo.TalviRel
                     {
                         strField = miMember.Name;
                     }
+                    else if (ocCode == OpCodes.Stfld && miMember != null)
+                    {
+                        setStored.Add(miMember.Name);
+                    }
                     else if ((ocCode == OpCodes.Ldftn || ocCode == OpCodes.Ldvirtftn) && miMember != null)
                     {
                         strHandler = miMember.Name;
@@ -335,6 +341,11 @@ namespace NorsaVo.TalviRel
                         {
                             setWired.Add(strField + "." + miMember.Name.Substring(4) + "." + strHandler);
                         }
+                        else if (miMember.Name == "InitializeComponent")
+                        {
+                            // What a constructor stores before the layout runs is the control the layout places.
+                            setStored.Clear();
+                        }
                         strField = null;
                     }
                     intAt += ocCode.OperandType == OperandType.InlineNone ? 0
@@ -343,7 +354,10 @@ namespace NorsaVo.TalviRel
                         : ocCode.OperandType == OperandType.InlineI8 || ocCode.OperandType == OperandType.InlineR ? 8
                         : ocCode.OperandType == OperandType.InlineSwitch ? 4 + 4 * intToken : 4;
                 }
+                setReplaced.UnionWith(setStored);
             }
+            // A control the code replaces after the layout is wired on its new instance, not the one the layout placed.
+            setWired.RemoveWhere(w => setReplaced.Contains(w.Split('.')[0]));
             dicOwnWiring[tpHost] = setWired;
             return setWired;
         }
