@@ -14,6 +14,11 @@ namespace NorsaVo.ZentaNex.SelneVia
             // The other entities' list leaves room in its box for the Add, Edit and Delete buttons the constructor
             // puts at its right.
             dgvCAOtherEntity.Width = 340;
+            // The forms' links carry the key under which the hub's tree opens their form, which the page's handler hands on.
+            llblusetax.Tag = "CAUSETAX";
+            llbca592b.Tag = "CA592B";
+            llbca593.Tag = "593";
+            llblCa3804.Tag = "3804";
         }
     }
 }
