@@ -355,6 +355,10 @@ namespace NorsaVo.GalriTia
             dtLinkLabel.Rows.Add("llblSchK2P8L2RecapSubF", "corp_schK2_frgn_inc", "RECAPTUREINCSK2");
             dtLinkLabel.Rows.Add("llblSchK2P8L3TestIncGrp", "corp_schK2_frgn_inc", "TESTEDINCGRPSK2");
             dtLinkLabel.Rows.Add("llblSchK2P8L4ResIncGrp", "corp_schK2_frgn_inc", "RESIDUALINCGRPSK2");
+            // Each link carries its line's key as its tag: the key its handler hands to the line's list, which
+            // reads and saves the line's rows under it.
+            foreach (DataRow drLink in dtLinkLabel.Rows)
+                Controls.Find(drLink["LinkName"].ToString(), true)[0].Tag = drLink["TagType"].ToString();
 
             // Must run after all rows are added, so every mapped label is processed.
             DynamicLabelText();

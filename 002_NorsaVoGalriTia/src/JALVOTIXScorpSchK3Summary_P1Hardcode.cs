@@ -347,6 +347,10 @@ namespace NorsaVo.GalriTia
             dtLinkLabel.Rows.Add(new Object[] { "llblSchK3P8L2RecapSubF", "corp_schK2_frgn_inc", "RECAPTUREINCSK3" });
             dtLinkLabel.Rows.Add(new Object[] { "llblSchK3P8L3TestIncGrp", "corp_schK2_frgn_inc", "TESTEDINCGRPSK3" });
             dtLinkLabel.Rows.Add(new Object[] { "llblSchK3P8L4ResIncGrp", "corp_schK2_frgn_inc", "RESIDUALINCGRPSK3" });
+            // Each link carries its line's key as its tag: the key its handler hands to the line's list, which
+            // reads and saves the line's rows under it.
+            foreach (DataRow drLink in dtLinkLabel.Rows)
+                Controls.Find(drLink["LinkName"].ToString(), true)[0].Tag = drLink["TagType"].ToString();
             // Called only after dtLinkLabel is fully built, so anything it reads from that table
             // sees every row.
             DynamicLabelText();
