@@ -126,5 +126,27 @@ namespace NorsaVo.Tests
             Assert.Equal("541211", Find<Control>(Node(ucHub, "CAPSHIPGI"), "txtBusinessCode").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void The568sFormLinksSaveItAndOpenTheirForms()
+        {
+            // The LLC's sample: a domestic LLC, whose 568 shows (and wires) its inputs.
+            string strReturn = "CaTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "CA568SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SelneVia.SelneVia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            Assert.Equal("SelneViaUseTax,ZALDATIA592B,ZALDATIA593,ZALDATIA3804", string.Join(",", new[] { "llblusetax", "llbca592b", "llbca593", "llblCa3804" }.Select(strLink =>
+            {
+                LinkLabel llblForm = Find<LinkLabel>(Node(ucHub, "CA568"), strLink);
+                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(llblForm, new object[] { new LinkLabelLinkClickedEventArgs(llblForm.Links[0]) });
+                Application.DoEvents();
+                return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name;
+            })));
+            frmMain.Dispose();
+            System.IO.File.Delete(System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+        }
     }
 }

@@ -253,6 +253,33 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void StatementAndFormLinksOpenTheListOrTheFormTheirKeyNames()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", NewReturn());
+            frmMain.Show();
+            Settle();
+            OLTSCorpFormHdr ucHeader = Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr");
+            string strShown = "";
+            var tmrList = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrList.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal && frmOpen.Visible).ToList().ForEach(frmList => { strShown += frmList.Text + "|"; frmList.Close(); });
+            tmrList.Start();
+            MethodInfo miClick = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
+            // K-2's part I statement link opens the list of other international items; the capital gains
+            // summary's Form 6252 link saves it and hands on to the header's Form 6252.
+            LinkLabel llblLink = Find<LinkLabel>(Open(ucHeader, "K2"), "llblOthP1Ln12SchK2");
+            miClick.Invoke(llblLink, new object[] { new LinkLabelLinkClickedEventArgs(llblLink.Links[0]) });
+            Settle();
+            llblLink = Find<LinkLabel>(Open(ucHeader, "D"), "llblForm6252LT");
+            miClick.Invoke(llblLink, new object[] { new LinkLabelLinkClickedEventArgs(llblLink.Links[0]) });
+            Settle();
+            tmrList.Dispose();
+            Assert.Contains("Other international items|", strShown);
+            Control.ControlCollection ctlPages = Find<SplitContainer>(ucHeader, "SplitNaviInput").Panel2.Controls;
+            Assert.Equal("JALVOTIXFedIncF6252", ctlPages[ctlPages.Count - 1].GetType().Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ScheduleKReconcilesIncomeAndEachK1IsItsShareholdersPartRounded()
         {
             NewReturn("update k1_form_1120s set f1120_share_percent='33.3333' where f1120_share_name='MARK OKAFOR'");
