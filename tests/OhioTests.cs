@@ -16,8 +16,8 @@ namespace NorsaVo.Tests
     public class OhioTests
     {
         /// <summary>
-        /// A joint return: federal AGI 84,000, Schedule A additions 1,200 and deductions 800, 40 of nonrefundable
-        /// credits, 2,500 withheld, 300 of estimates and a 10 donation.
+        /// A joint return: federal AGI 84,000, Schedule A additions 1,200 and deductions 800, a 40 political contribution
+        /// credit, 2,500 withheld, 300 of estimates and a 10 donation.
         /// </summary>
         private static string NewReturn()
         {
@@ -29,7 +29,7 @@ namespace NorsaVo.Tests
                 "insert into ind_label_state where state='OH' & state_filing_ind='0'",
                 "insert into oh_1040 where oh_resi_status='0' & fed_agincome='84000' & oh_tax_withheld='2500' & oh_est_tax_payment='300' & oh_elrevan_donate_wildlife='10'",
                 "insert into oh_schd_A where oh_fed_int_div_st_tax='1200' & oh_ded_st_mun_inc='500' & oh_int_inc='300'",
-                "insert into oh_schd_B where oh_tot_non_refcdt='40'" })
+                "insert into oh_schd_B where oh_poli_cont_cred='40'" })
             {
                 XMLFormConnect.XMLQuery(strInsert);
             }
@@ -172,6 +172,21 @@ namespace NorsaVo.Tests
             // Cleveland: 30,000 at 2.5%.
             System.Data.DataRow drCleveland = XMLFormConnect.XMLQuery("select oh_city_txrate,oh_city_txdue from oh_generic_city where oh_city_code='CLFA'").Rows[0];
             Assert.Equal("0.025 750", string.Join(" ", drCleveland.ItemArray));
+        }
+
+        /// <summary>A credit entered on the Schedule of Credits counts: the sample's political contribution credit of 50 is its tax credits.</summary>
+        [Fact]
+        public void TheScheduleOfCreditsCreditsAreTotalled()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "1040PG4");
+            Find<Control>(ucPage, "txtOhPoliContCred").Text = "50";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("$ 50", Find<Label>(frmMain, "lblTaxCdtsVal").Text);
+            frmMain.Dispose();
         }
 
         private static Timer WhenDialogOpens(string strName, Action<Form> act)

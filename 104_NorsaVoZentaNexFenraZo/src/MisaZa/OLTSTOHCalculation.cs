@@ -31,6 +31,13 @@ namespace NorsaVo.ZentaNex.MisaZa
             "oh_ded_dis_sur_ben", "oh_ded_unsub_health_ins", "oh_ded_fund_dep", "oh_elrevan_ind_dev_acc", "oh_elrevan_contrib_stable"
         };
 
+        /// <summary>Schedule B's nonrefundable credits (the Schedule of Credits screen's credit lines it saves there).</summary>
+        public static readonly string[] Credits =
+        {
+            "oh_lumb_sum_retire_cred", "oh_lump_sum_dist_cred", "oh_job_train_cred", "oh_poli_cont_cred", "oh_adop_cred", "oh_job_relate_cdt",
+            "oh_cdt_newemp", "oh_cdt_purchase_prop", "oh_cdt_small_bus", "oh_entrprise_train_cdt", "oh_resrch_dvpt_cdt", "oh_historic_carry", "oh_tec_invest_cdt"
+        };
+
         /// <summary>The donations of the IT-1040 (they come out of the overpayment).</summary>
         private static readonly string[] mstrarrDonations =
         {
@@ -50,7 +57,7 @@ namespace NorsaVo.ZentaNex.MisaZa
         /// <summary>
         /// Schedule A's additions and deductions are totalled; Ohio AGI is the federal AGI with the additions, less its deductions; the business income
         /// deduction (IT BUS) comes off it, the tax of the brackets falls on the rest and the business income
-        /// tax is added. The nonrefundable credits (Schedule B) come off the tax, the unpaid use tax and the
+        /// tax is added. The nonrefundable credits (Schedule B's, totalled) come off the tax, the unpaid use tax and the
         /// interest penalty add to it. The withholding, estimated, extension and prior-year payments and the
         /// refundable credits pay it; an amended return counts what was paid with the original and takes off
         /// what it refunded. An overpayment less the amount credited to next year and the donations is the
@@ -75,7 +82,11 @@ namespace NorsaVo.ZentaNex.MisaZa
                 double dblBusinessDeduction = Amount("oh_1040", "oh_itbus_exd_fedagi");
                 double dblTaxable = Math.Max(0, dblAGI - dblBusinessDeduction);
                 double dblTax = TaxOn(dblTaxable) + Amount("oh_1040", "oh_itbus_tax_liability");
-                double dblTotalTax = Math.Max(0, dblTax - Amount("oh_schd_B", "oh_tot_non_refcdt")) + Amount("oh_1040", "oh_unpaid_oh_use_tax") + Amount("oh_1040", "oh_int_pen");
+                double dblCredits = 0;
+                foreach (string strCredit in Credits)
+                    dblCredits += Amount("oh_schd_B", strCredit);
+                XMLFormConnect.XMLQuery("update oh_schd_B set oh_tot_non_refcdt='" + Fmt(dblCredits) + "'");
+                double dblTotalTax = Math.Max(0, dblTax - dblCredits) + Amount("oh_1040", "oh_unpaid_oh_use_tax") + Amount("oh_1040", "oh_int_pen");
                 double dblPayments = Amount("oh_1040", "oh_tax_withheld") + Amount("oh_1040", "oh_est_tax_payment") + Amount("oh_1040", "oh_ext_payment")
                     + Amount("oh_1040", "oh_over_payment") + Amount("oh_1040", "oh_ref_pas_thru_ent");
                 if (XMLFormConnect.XMLQuery("select * from oh_amended").Rows.Count > 0)
