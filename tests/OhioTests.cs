@@ -189,6 +189,27 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The IT 1040's Schedule B link, laid out plainly, opens the Schedule of Credits, whose pass-through entity link opens its credit.</summary>
+        [Fact]
+        public void TheIT1040sScheduleBLinkAndTheCreditsPassThroughLinkOpenTheirPages()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "OLTSTOH");
+            MethodInfo miClick = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
+            miClick.Invoke(Find<LinkLabel>(Node(ucHub, "1040PG1AND2"), "llblScheduleB"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Assert.Equal("OLTSTOHScheduleBCDE", ucPage.GetType().Name);
+            string strDialog = "";
+            Timer tmrCredit = WhenDialogOpens("frmOLTSTOHCredits", frmCredit => { strDialog = frmCredit.GetType().Name; frmCredit.Close(); });
+            miClick.Invoke(Find<LinkLabel>(ucPage, "llblpassentity"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            tmrCredit.Stop();
+            Assert.Equal("frmOLTSTOHCredits", strDialog);
+            frmMain.Dispose();
+        }
+
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
             Timer tmrDialog = new Timer { Interval = 200 };

@@ -16,6 +16,16 @@ namespace NorsaVo.ZentaNex.FenraZo
                 "masked",
                 "EditorBtn",
                 "UltraMaskedEditTemp");
+            // Each link carries the state tree's key of the page of its line: Schedule A's additions and deductions, the
+            // Schedule of Credits (its nonrefundable credits, Schedule B, and its refundable ones), IT BUS, the worksheets, IT 2210.
+            llblScheduleA.Tag = "1040PG3";
+            llblScheduleADed.Tag = "SCHADED";
+            llblScheduleB.Tag = "1040PG4";
+            llblRefundCdt.Tag = "1040PG4";
+            llblITBUS.Tag = "ITBUS";
+            llblITBUSTX.Tag = "ITBUS";
+            llblOHWorksheet.Tag = "WORKSHEETS";
+            llblForm2210.Tag = "OH2210";
         }
     }
 }

@@ -25,6 +25,13 @@ namespace NorsaVo.ZentaNex.FenraZo
                 "txtVentCapCdt#OH#Vent Cap Cdt#oh_1040#oh_venture_capcdt#1001",
                 "txtOverBoxName",
                 "txtOverBox");
+            // The schedules' links carry the state tree's key of their page; the two credits' links the credit the
+            // credits dialog (frmOLTSTOHCredits) reads and saves under.
+            llbScheduleC.Tag = "SCHC";
+            llbITNRC.Tag = "ITNRC";
+            llblJobTRainingWrksht.Tag = "JOBTRAININGWKSHT";
+            llblpassentity.Tag = "PassThroughEntity";
+            llblfitcdt.Tag = "FITCredit";
         }
     }
 }
