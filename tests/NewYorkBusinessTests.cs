@@ -61,6 +61,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>IT-204 page 8's IT-604 link, laid out plainly, saves the page and opens IT-604 page 1 (no certification date entered).</summary>
+        [Fact]
+        public void Page8sIT604LinkOpensIT604()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234564"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "LanvoBex");
+            Control ucPage = Node(ucHub, "SELVIRIA04P8");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<LinkLabel>(ucPage, "llblit604"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("SYRONOFormIT604P1", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void IT606ChecksTheEINAndShowsWhatItSaved()
         {

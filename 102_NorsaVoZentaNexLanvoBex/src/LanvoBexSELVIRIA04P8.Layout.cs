@@ -27,6 +27,16 @@ namespace NorsaVo.ZentaNex.LanvoBex
             SYRONOFunction.GridColumns(dgvNYPShipCdtBase, "ItmAddID", "Description", "Amount");
             SYRONOFunction.GridColumns(dgvNYPShipCdtFactor, "ItmSubID", "Description", "Amount");
             SYRONOFunction.GridColumns(dgvNYPShipPassthru, "PassthruID", "Description", "Amount");
+            // Each form's link carries the state tree's key of that form; IT-604's the key of its page 1, which the page's code
+            // gives when the certification date is before April 2005 or not entered (it moves it to page 5 for a later date).
+            llblit607.Tag = "IT607";
+            llblit611.Tag = "IT611";
+            llblit602.Tag = "IT602";
+            llblit604.Tag = "IT604PG1";
+            llblit2121.Tag = "SELVIRIA12P1";
+            llblit2122.Tag = "SELVIRIA12P2";
+            llblit249.Tag = "SELVIRIA49";
+            llblit638.Tag = "IT638";
         }
     }
 }
