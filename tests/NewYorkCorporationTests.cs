@@ -107,6 +107,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>CT-3-A page 4's link, laid out plainly, saves the page and opens Form CT-225-A, whose additions and subtractions it stands by.</summary>
+        [Fact]
+        public void CT3APage4sLinkOpensFormCT225A()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", NewReturn("132345677"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TorleRio");
+            Control ucPage = Node(ucHub, "tvwAllForms", "CT3APG4");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<LinkLabel>(ucPage, "linkLabel1"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("CT225A", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].Name);
+            frmMain.Dispose();
+        }
+
         /// <summary>Runs the action on the dialog of the name once it shows (modal dialogs block a test otherwise).</summary>
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {

@@ -28,6 +28,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                 "txtNyConNetCapGain#NY CT3A#Ny Con Net Cap Gain#ny_ct3a#ny_con_net_cap_gain#1001",
                 "txtNyConChaConDed#NY CT3A#Ny Con Cha Con Ded#ny_ct3a#ny_con_cha_con_ded#1001",
                 "txtNyConIrcSecNetLoss#NY CT3A#Ny Con Irc Sec Net Loss#ny_ct3a#ny_con_irc_sec_net_loss#1001");
+            // The two links, made with the additions and subtractions to CTI that Form CT-225-A gives, carry the tree's key of CT-225-A.
+            linkLabel1.Tag = "CT225A";
+            linkLabel5.Tag = "CT225A";
         }
     }
 }
