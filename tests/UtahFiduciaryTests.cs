@@ -64,6 +64,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>TC-41B's residency status link, laid out plainly, opens general information.</summary>
+        [Fact]
+        public void TC41BsResidencyStatusLinkOpensGeneralInformation()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EVTAREL.EVTAREL", NewReturn("876543211"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "EVTAREL");
+            Control ucPage = Node(ucHub, "UTTC41B");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<LinkLabel>(ucPage, "llblResStatus"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("EVTARELGeneralInfo", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void ATC41AAdditionAndATC250CreditReachTheTC41()
         {

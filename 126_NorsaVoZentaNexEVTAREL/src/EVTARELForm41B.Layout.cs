@@ -39,6 +39,8 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 "OVERRIDE:txtUTAddIncome#TC-41B#U T Add Income#ut_fid_41B#ut_add_inc#1001",
                 "OVERRIDE:txtUTSubIncome#TC-41B#U T Sub Income#ut_fid_41B#ut_sub_inc#1001",
                 "OVERRIDE:txtUt41BtaxRefund#TC-41B#Ut41 Btax Refund#ut_fid_41B#ut_41B_tax_refund#1001");
+            // The residency status link opens general information, as TC-41C page 1's designer code tags its own.
+            llblResStatus.Tag = "GI";
         }
     }
 }
