@@ -170,6 +170,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Schedule 5K's link to Schedule CM, laid out plainly, saves the page and opens Schedule CM.</summary>
+        [Fact]
+        public void Schedule5KsLinkOpensScheduleCM()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", NewForm5SReturn("391234573"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "ElmeTo");
+            Control ucPage = Node(ucHub, "SCH5K");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<LinkLabel>(ucPage, "lnkWISchCM"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("RALDEREXScheduleCM", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData("NorsaVo.ZentaNex.ElmeTo.ElmeTo", "WI5SSAMPLE", "SCH5K3")]
         [InlineData("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", "WI4SAMPLE", "SCHW")]

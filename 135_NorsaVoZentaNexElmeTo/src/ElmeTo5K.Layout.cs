@@ -47,6 +47,20 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 "txtWItotfortax#Schedule 5K#W Itotfortax#wi_scorp_5k#wi_tofortax_adj#1001",
                 "aTextBox",
                 "ctrl");
+            // Each schedule's link carries the state tree's key of that schedule (SCH and its letters, as Form 2's designer
+            // code tags its links). Schedules DI, EB and MP have no page in this tree (the Form 4 and Form 2 hubs open them in
+            // Schedule CF, as Schedule CR tags them): their links carry the empty tag the handler takes as no page, so a click
+            // saves and stays.
+            foreach (System.Windows.Forms.LinkLabel lnkSchedule in new[] { lnkWISchBD, lnkWISchCM, lnkWISchEC, lnkWISchHR, lnkWISchJT, lnkWISchMAA, lnkWISchMAM, lnkWISchMI, lnkWISchTC, lnkWISchVC })
+            {
+                lnkSchedule.Tag = "SCH" + lnkSchedule.Name.Substring(8).ToUpper();
+            }
+            lnkWISchDC1.Tag = "SCHDC";
+            lnkWISchDC2.Tag = "SCHDC";
+            llbSchED.Tag = "SCHED";
+            lnkWISchDI.Tag = "";
+            lnkWISchEB.Tag = "";
+            llblSchMP.Tag = "";
         }
     }
 }
