@@ -137,6 +137,18 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The BIRT's Schedule SC link, laid out plainly, saves the page and hands its schedule on to the shell.</summary>
+        [Fact]
+        public void TheBIRTsScheduleSCLinkSavesAndHandsItOn()
+        {
+            Form frmMain = Open("JALNEVIAPHBPT");
+            Find<Control>(frmMain, "txtPaPhBptezSales").Text = "265000";
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<LinkLabel>(frmMain, "llblBirtSchSC"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Assert.Equal("LINKCTRL#BIRTSCHSC 265000", BraneNo.gstrPRONextUserCtrlName + " " + Stored("pa_city_ph_bpt", "pa_ph_bptez_sales"));
+            BraneNo.gstrPRONextUserCtrlName = "";
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void ScheduleC1SavesAndShowsAgain()
         {

@@ -24,6 +24,11 @@ namespace NorsaVo.ZentaNex.SolmeVio
                 "OVERRIDE:txtPaPhCdtFrmSchsc#PA PH BIRT#Pa Ph Cdt Frm Schsc#pa_city_ph_bpt#pa_ph_cdt_frm_schSC#1001",
                 "OVERRIDE:txtPaPhGrossReciPorTax#PA PH BIRT#Pa Ph Gross Reci Por Tax#pa_city_ph_bpt#pa_ph_gross_reci_por_tax#1001",
                 "OVERRIDE:txtPaPhAppNetInc#PA PH BIRT#Pa Ph App Net Inc#pa_city_ph_bpt#pa_ph_app_net_inc#1001");
+            // The schedules' links carry the key the screen's handler hands on to its shell (not in the tree): the link's
+            // name less llbl, in capitals.
+            llblBirtSchA.Tag = "BIRTSCHA";
+            llblBirtSchB.Tag = "BIRTSCHB";
+            llblBirtSchSC.Tag = "BIRTSCHSC";
         }
     }
 }
