@@ -159,6 +159,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "SC 1040 - South Carolina Individual Income Tax Return  Page 3");
+            // The links carry the tag of the hub's tree node their handler hands on: 1040TC, I-319, I-330, SC2210 and UT-3W.
+            lblScOthNonRefCdtLink.Tag = "SCTC";
+            lblScTuiTaxCdtlink.Tag = "SCI319";
+            lblScTotalContributionsL.Tag = "SCCONT";
+            lblScPenaltyElrevanL.Tag = "SC2210";
+            lblScUseTaxL.Tag = "SCUSETAX";
             // The right button of each amount: the override button of a line the calculation
             // works, the scratch pad of an entered one; its tag names the line's sc_1040 column.
             object[,] objButtons =
