@@ -2,8 +2,9 @@
 // file of the tree holds it and the form templates are not in the tree): the form of a key of the SC
 // forms list (OLTSTSCFiledFormsList) is written over its blank form in Original\ into the return's
 // folder, one page of the lines the SC calculation works (SC1040), of the lines its own page saves
-// (I-330, I-333, the bank page) or of the values its table keeps (the record of the parent's id
-// where the list names one), and handed on as "display name#full path" as the SC shells open them.
+// (I-330, I-333, the two wage earner worksheet, the bank page) or of the values its table keeps
+// (the record of the parent's id where the list names one), and handed on as "display name#full
+// path" as the SC shells open them.
 using System;
 using System.Collections.Specialized;
 using System.Data;
@@ -74,6 +75,9 @@ namespace NorsaVo.ZentaNex.NorteTo
 
         /// <summary>The I-333 line SC1040 page 3 (OLTSTSC1040P3) saves, under its caption.</summary>
         private static readonly string[,] mstrarrI333Lines = { { "Sc I333 Additive Cdt", "sc_1040", "sc_i333_additive_cdt" } };
+
+        /// <summary>The two wage earner credit line SC1040 page 3 (OLTSTSC1040P3) saves, under its caption.</summary>
+        private static readonly string[,] mstrarrTwoWageLines = { { "Sc Two Wage Cdt", "sc_1040", "sc_two_wage_cdt" } };
 
         /// <summary>The lines the bank page (OLTSTSCBankingInformations) saves, under its captions, printed as saved.</summary>
         private static readonly string[,] mstrarrBankLines =
@@ -147,7 +151,7 @@ namespace NorsaVo.ZentaNex.NorteTo
             { "SC_SURVIVESPRETDEDWSHT", "Surviving Spouse Retirement Deduction Worksheet", "sc_wksht_lnp3p4.pdf", "sc_1040_retded_wksht" },
             { "SC_SURVIVESPRETDEDWSHT_SP", "Surviving Spouse Retirement Deduction Worksheet (Spouse)", "sc_wksht_lnp3p4_sp.pdf", "sc_1040_retded_wksht" },
             { "SC_STTAXADJWSHT", "State Tax Addback Worksheet", "sc_wksht_stadjtax.pdf", "sc_statetaxadjwksht" },
-            { "SC_TWOWAGECDTWSHT", "Two Wage Earner Credit Worksheet", "sc_wkst_two_wage_ln12.pdf", "sc_1040" },
+            { "SC_TWOWAGECDTWSHT", "Two Wage Earner Credit Worksheet", "sc_wkst_two_wage_ln12.pdf", null },
         };
 
         /// <summary>Writes the form of strPdfKey.</summary>
@@ -181,7 +185,7 @@ namespace NorsaVo.ZentaNex.NorteTo
                 {
                     Add(mstrarrForms[intForm, 1], WritePage("SC_" + strKey + (strRecordID == "" || strRecordID == "0" ? "" : "_" + strRecordID) + ".pdf",
                         mstrarrForms[intForm, 1], mstrarrForms[intForm, 2], strKey == "SCCONT" ? mstrarrI330Lines : strKey == "SC_I333" ? mstrarrI333Lines
-                        : strKey == "BANKINFO" ? mstrarrBankLines : new string[0, 3], mstrarrForms[intForm, 3], strRecordID));
+                        : strKey == "BANKINFO" ? mstrarrBankLines : strKey == "SC_TWOWAGECDTWSHT" ? mstrarrTwoWageLines : new string[0, 3], mstrarrForms[intForm, 3], strRecordID));
                     return;
                 }
             }
