@@ -24,7 +24,22 @@ namespace NorsaVo.ZentaNex.DalriLio
                 "OVERRIDE:txtMaUnemp",
                 "OVERRIDE:txtMaUseTaxDue",
                 "OVERRIDE:txtMaWagesElrevan");
-            // The family leave worksheet's link, beside the title (the other links' targets were set by the missing designer code).
+            // The schedules' links carry the tag of the hub's tree node their handler hands on; residency status is the general information's.
+            llblSchHC.Tag = "MASCHHC";
+            llblSchC.Tag = "MASCHC";
+            llblSchE.Tag = "MASCHE3SUMM";
+            llblSchX.Tag = "MASCHXY";
+            llblSchY.Tag = "MASCHXY";
+            llblSchB.Tag = "MASCHB";
+            llblSchD.Tag = "MASCHD";
+            llblSchZ.Tag = "MASCHZDI";
+            llblSchCB.Tag = "MASCHCB";
+            llbl2210.Tag = "MAM2210";
+            llblResStatus.Tag = "GI";
+            llblSchCMS.Tag = "MACMS";
+            llblSchCMS1.Tag = "MACMS";
+            llblSchCRS.Tag = "MACRS";
+            // The family leave worksheet's link, beside the title.
             llblmapfmlwrk.Text = "Family Leave Worksheet";
             llblmapfmlwrk.SetBounds(610, 5, 195, 18);
             Controls.Add(llblmapfmlwrk);

@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.DalriLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 2G");
+            // Schedule 62-WH's link carries the tag of the hub's tree node its handler hands on.
+            llblSch62wh.Tag = "MASCH62WH";
         }
     }
 }
