@@ -21,6 +21,10 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 "txtMa706Pt4OthElrevan#M-706#Ma706 Pt4 Oth Elrevan#ma_est_706#ma_pt4_oth_elrevan#1001",
                 "ctrlFocused",
                 "sdr");
+            // The links carry the tag of the hub's tree node their handler hands on, as Form M-4422's designer code tags its M-NRA link.
+            llblScheduleMANRA.Tag = "MAFORMNRAPG1";
+            llblScheduleMA706pg3.Tag = "MA706PG3";
+            llblScheduleMA706pg4.Tag = "MA706PG3";
         }
     }
 }
