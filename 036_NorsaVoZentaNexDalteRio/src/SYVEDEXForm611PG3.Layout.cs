@@ -14,6 +14,9 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk611SchePerHolTax#AK F611PG3#Ak611 Sche Per Hol Tax#ak_corp_611_schE#ak_611_schE_per_hol_tax#1001",
                 "OVERRIDE:txtAk611ScheOthFedTax#AK F611PG3#Ak611 Sche Oth Fed Tax#ak_corp_611_schE#ak_611_schE_oth_fed_tax#1001",
                 "OVERRIDE:txtAk611ScheTaxLng#AK F611PG3#Ak611 Sche Tax Lng#ak_corp_611_schE#ak_611_schE_tax_LNG#1001");
+            // The schedules' links carry the tag of the hub's tree node their handler hands on: Schedule A is Form 6000's page 1, Schedule J its page 6.
+            llblF611SCHA.Tag = "AKF611PG1";
+            llblF611SCHJ.Tag = "AKF611PG6";
             // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
             gbxStateMain.MinimumSize = gbxStateMain.Size;
         }

@@ -17,6 +17,10 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk611SchhAkCapGain#AK F611PG4#Ak611 Schh Ak Cap Gain#ak_corp_611_schH#ak_611_schH_ak_cap_gain#1001",
                 "OVERRIDE:txtAk611SchhAkCntbDed#AK F611PG4#Ak611 Schh Ak Cntb Ded#ak_corp_611_schH#ak_611_schH_ak_cntb_ded#1001",
                 "OVERRIDE:txtAk611SchhOilgasExp#AK F611PG4#Ak611 Schh Oilgas Exp#ak_corp_611_schH#ak_611_schH_oilgas_exp#1001");
+            // The schedules' links carry the tag of the hub's tree node their handler hands on: Schedule J is Form 6000's page 6, Schedules K and L its page 7.
+            llblF611SCHJ.Tag = "AKF611PG6";
+            llblF611SCHK.Tag = "AKF611PG7";
+            llblF611SCHL.Tag = "AKF611PG7";
             // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
             gbxStateMain.MinimumSize = gbxStateMain.Size;
         }

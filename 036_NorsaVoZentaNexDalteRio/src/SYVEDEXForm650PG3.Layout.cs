@@ -13,6 +13,9 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk650ScheAltTax#AK F650PG3#Ak650 Sche Alt Tax#ak_corp_650_schE#ak_650_schE_alt_tax#1001",
                 "OVERRIDE:txtAk650SchePerholdTax#AK F650PG3#Ak650 Sche Perhold Tax#ak_corp_650_schE#ak_650_schE_perhold_tax#1001",
                 "OVERRIDE:txtAk650ScheOthTax#AK F650PG3#Ak650 Sche Oth Tax#ak_corp_650_schE#ak_650_schE_oth_fed_tax#1001");
+            // The schedules' links carry the tag of the hub's tree node their handler hands on: Schedule A is Form 6100's page 1, Schedule J its page 6.
+            llblF650SCHA.Tag = "AKF650PG1";
+            llblF650SCHJ.Tag = "AKF650PG6";
             // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
             gbxStateMain.MinimumSize = gbxStateMain.Size;
         }

@@ -20,6 +20,10 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk650SchgOilgasExp#AK F650PG4#Ak650 Schg Oilgas Exp#ak_corp_650_schG#ak_650_schG_oilgas_exp#1001",
                 "OVERRIDE:lobjMaskedText1",
                 "OVERRIDE:lobjUltraMaskedEdit");
+            // The schedules' links carry the tag of the hub's tree node their handler hands on: Schedules J and K are Form 6100's page 6, Schedule L its page 7.
+            llblF650SCHJ.Tag = "AKF650PG6";
+            llblF650SCHK.Tag = "AKF650PG6";
+            llblF650SCHL.Tag = "AKF650PG7";
             // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
             gbxStateMain.MinimumSize = gbxStateMain.Size;
         }

@@ -18,6 +18,8 @@ namespace NorsaVo.ZentaNex.DalteRio
                 "OVERRIDE:txtAk650Schl1OthDivSchh#AK F650PG9#Ak650 Schl1 Oth Div Schh#ak_corp_650_schL1#ak_650_schL1_oth_div_schH#1001",
                 "OVERRIDE:txtAk650Schl1PetDivAk#AK F650PG9#Ak650 Schl1 Pet Div Ak#ak_corp_650_schL1#ak_650_schL1_pet_div_ak#1001",
                 "OVERRIDE:txtAk650Schl1OthDivAk#AK F650PG9#Ak650 Schl1 Oth Div Ak#ak_corp_650_schL1#ak_650_schL1_oth_div_ak#1001");
+            // Schedule H's link carries the tag page 10's designer code gives its own Schedule H link (no hub opens this page: the click saves and hands it on).
+            llblF650SCHH.Tag = "AKF650PG5";
             // The page sizes its group box after its designer's last line, which the plainest layout places elsewhere: the box keeps room for every line.
             gbxStateMain.MinimumSize = gbxStateMain.Size;
         }
