@@ -110,6 +110,65 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Opens the hub on a copy of the sample SCSAMPLE (a single filer) filed under strFilingStatus.</summary>
+        private static Control OpenSample(string strReturn, string strFilingStatus)
+        {
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.WriteAllText(Path.Combine(strReturns, strReturn + ".xml"), File.ReadAllText(Path.Combine(strReturns, "SCSAMPLE.xml")).Replace("<filing_status>single<", "<filing_status>" + strFilingStatus + "<"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", strReturn);
+            frmMain.Show();
+            Settle();
+            return frmMain.Controls.Find("OLTSTSC", true).First();
+        }
+
+        [Fact]
+        public void Page3sUseTaxLinkSavesThePageAndOpensTheUseTaxWorksheet()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Control ctlHub = OpenSample(strReturn, "single");
+            Control ctlPage3 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SC1040P3"]);
+            Find<UltraMaskedEdit>(ctlPage3, "txtScYrEstPay").Text = "650";
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(ctlPage3, "lblScUseTaxL"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Settle();
+            Assert.Equal(650, Stored("sc_yr_est_pay"));
+            Assert.Same(Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SCUSETAX"], Find<TreeView>(ctlHub, "tvwAllForms").SelectedNode);
+            Control.ControlCollection ctlScreens = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls;
+            Assert.Equal("OLTSTSCUseTax", ctlScreens[ctlScreens.Count - 1].GetType().Name);
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void TwoWageEarnerWorksheetPrintsTheCreditPage3SavesUnderItsCaption()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strPdf = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "234567891", "SC_SC_TWOWAGECDTWSHT_sc_wkst_two_wage_ln12.pdf");
+            bool blnHadFolder = Directory.Exists(Path.GetDirectoryName(strPdf));
+            // The sample's couple files jointly; page 3 takes their two wage earner credit of 150.
+            Control ctlHub = OpenSample(strReturn, "joint");
+            Control ctlPage3 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SC1040P3"]);
+            Find<UltraMaskedEdit>(ctlPage3, "txtScTwoWageCdt").Text = "150";
+            Find<Button>(ctlPage3, "cmdSave").PerformClick();
+            Settle();
+            ctlHub.FindForm().Dispose();
+            Type tpList = typeof(OLTSTSCAuditCalculations).Assembly.GetType("NorsaVo.ZentaNex.MeldeRa.OLTSTSCFiledFormsList");
+            DataTable dtForms = (DataTable)tpList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(tpList), null);
+            DataRow drWorksheet = dtForms.Rows.Cast<DataRow>().Single(r => r["PdfKey"].ToString() == "SC_TWOWAGECDTWSHT");
+            string strFile = new OLTSTSCPDFAuditReturnSummary("SC_TWOWAGECDTWSHT", drWorksheet["ParentID"].ToString()).getStateFormNames()[0].Split('#')[1];
+            using (PdfDocument objPdf = PdfDocument.Open(strFile.Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                Assert.Contains("Sc Two Wage Cdt 150", strText);
+                Assert.DoesNotContain("Richland", strText);
+            }
+            if (blnHadFolder)
+                File.Delete(strPdf);
+            else
+                Directory.Delete(Path.GetDirectoryName(strPdf), true);
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
         [Fact]
         public void Form2210KeepsItsBoxesAndAmountsAndOpensTheInstallmentsOnlyForVariedIncome()
         {
