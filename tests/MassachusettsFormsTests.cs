@@ -82,6 +82,32 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Form1sScheduleBLinkSavesTheFormAndOpensScheduleB()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MASAMPLE.xml"), strFile);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalriLio.EVSATRA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => n.Text == "MA Form 1"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            frmMain.Controls.Find("txtMaEstTaxPayment", true).First().Text = "350";
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(frmMain.Controls.Find("llblSchB", true).First(), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal(350, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_est_tax_payment from maform1").Rows[0][0].ToString()));
+            SplitContainer objSplit = (SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First();
+            Assert.Equal("EVSATRASchB", objSplit.Panel2.Controls[objSplit.Panel2.Controls.Count - 1].Name);
+            frmMain.Dispose();
+            System.IO.File.Delete(strFile);
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control ctlIn)
         {
             return ctlIn.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(Descendants(ctlChild)));
