@@ -123,6 +123,27 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form6000Page3sScheduleJLinkOpensPage6()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AK1120SFORMS.xml"), strFile);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "TorveLin");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            Call(ucHub, "tvwAllForms_NodeMouseClick", tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "AKF611PG3"), MouseButtons.Left, 1, 0, 0));
+            Settle();
+            Call(Find<LinkLabel>(ucHub, "llblF611SCHJ"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
+            Settle();
+            Assert.Equal("SYVEDEXForm611PG6", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            Assert.Equal("AKF611PG6", tvwForms.SelectedNode.Tag);
+            frmMain.Dispose();
+            File.Delete(strFile);
+        }
+
+        [Fact]
         public void FormsListNamesForm6000WrittenWithTheSCorporationsTax()
         {
             NewReturn();
