@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.DalriLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Schedule CB");
+            // The residency status link carries the tag of the hub's general information node, where the status is kept.
+            llblResStatus.Tag = "GI";
         }
     }
 }
