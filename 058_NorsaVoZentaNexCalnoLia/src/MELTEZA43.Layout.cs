@@ -58,6 +58,14 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 "OVERRIDE:txtId43PassThrPaid#ID 43#Id43 Pass Thr Paid#id_43#id_43pass_thru_paid#1001",
                 "OVERRIDE:txtId43PassThruAbe#ID 43#Id43 Pass Thru Abe#id_43#id_43pass_thru_abe#1001",
                 "umeTemp");
+            // The links carry the tree tag of the form they name, under which the hub opens it.
+            lnkID39NR.Tag = lnkID39NRSub.Tag = lnkID39NROthst.Tag = lnkID39NRmainfam.Tag = "ID39NR";
+            lnkID44.Tag = lnkID44tottax.Tag = "ID44";
+            lnk75.Tag = lnkID75.Tag = "ID75";
+            lnkIDK1.Tag = lnkIDK12.Tag = "1040IDK1";
+            llblResStatus.Tag = "GI";
+            // The preparer question starts at No (the page's save reads its value), until the return's answer is loaded.
+            rdoIDcontprep.Value = "0";
         }
     }
 }
