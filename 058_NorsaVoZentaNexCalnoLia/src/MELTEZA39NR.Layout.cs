@@ -40,6 +40,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 "OVERRIDE:txtIDCG#ID 39NR#I D C G#id_39NR#id_39NRcapital#1001",
                 "OVERRIDE:txtIDCrdedu#ID 39NR#I D Crdedu#id_43#id_43crediteducation#1001",
                 "OVERRIDE:txtIDYouth#ID 39NR#I D Youth#id_43#id_43credityouth#1001");
+            // The links carry the tree tag of the form they name, under which the hub opens it.
+            lnkIDCG.Tag = "IDCG";
+            llblResStatus.Tag = "GI";
             // The Yes/No choices start at No (the page's checks and save read their values), until
             // the return's answers are loaded.
             foreach (Infragistics.Win.UltraWinEditors.UltraOptionSet rdoChoice in new[] { rdoId43MaintaicrdDedInd, rdoIdMaintainDepedent, rdoIdMaintainDepedent2 })

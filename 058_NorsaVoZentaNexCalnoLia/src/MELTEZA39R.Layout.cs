@@ -50,6 +50,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 "OVERRIDE:txtIDCG#ID 39R#I D C G#id_sub_income#id_capital_deduction#1001",
                 "OVERRIDE:txtIDCrdedu#ID 39R#I D Crdedu#id_40#id_educate_crdte#1001",
                 "OVERRIDE:txtIDCrdYuth#ID 39R#I D Crd Yuth#id_40#id_conte_credt#1001");
+            // The links carry the tree tag of the form they name, under which the hub opens it.
+            lnkIDCG.Tag = "IDCG";
+            llblResStatus.Tag = "GI";
         }
     }
 }

@@ -24,6 +24,12 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 "currentTxtbox",
                 "slctdCtrl",
                 "txtbox");
+            // The links carry the tree tag of the form they name, under which the hub opens it.
+            lnkID39R.Tag = lnkID39Rsub.Tag = lnkID39Rothst.Tag = lnkID39Rmainfam.Tag = "ID39R";
+            lnkID44.Tag = lnkID44tottax.Tag = "ID44";
+            lnk75.Tag = lnkID75.Tag = "ID75";
+            lnkIDK1.Tag = lnkIDK12.Tag = "1040IDK1";
+            llblResStatus.Tag = "GI";
         }
     }
 }

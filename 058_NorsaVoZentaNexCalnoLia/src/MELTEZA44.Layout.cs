@@ -31,6 +31,12 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 "oUltraText",
                 "umeScrachTxtbox",
                 "umeOverTxtbox");
+            // The schedules' links carry the tree tag of the form they name, as Form 68's designer code tags its own.
+            llblScheduleID49.Tag = "ID49";
+            llblScheduleID49R.Tag = "ID49R";
+            llblScheduleID67.Tag = "ID67";
+            llblScheduleID68.Tag = "ID68";
+            llblScheduleID68R.Tag = "ID68R";
         }
     }
 }
