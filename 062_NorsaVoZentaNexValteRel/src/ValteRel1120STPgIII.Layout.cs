@@ -26,6 +26,14 @@ namespace NorsaVo.ZentaNex.ValteRel
                 "txtIl1120STotSalesInIl#IL 1120ST#Il1120 S Tot Sales In Il#il_scorp_1120s#il_1120s_tot_sales_in_il#1001",
                 "txtIl1120SNonUniPartIl#IL 1120ST#Il1120 S Non Uni Part Il#il_scorp_1120s#il_1120s_non_uni_part_il#1001",
                 "txtIl1120SMedCanPgm#IL 1120ST#Il1120 S Med Can Pgm#il_scorp_1120s#il_1120s_med_can_pgm#1001");
+            // The links carry the tag of the schedule they name, as page II's designer code and the
+            // Illinois shells tag those schedules.
+            llblIl1120SNetLossDed.Tag = "ILSCHEDULENLD";
+            llblIl1120SRecapInvCrd.Tag = "ILSCHEDULE4255";
+            llblIl1120SInvCrd.Tag = "IL477";
+            llblIl1120SNonBussInc.Tag = llblIl1120SNonBussIncIl.Tag = "ILSCHEDULENB";
+            llblIl1120SPassThrgh.Tag = "ILSCHEDULEB";
+            linkLabel3.Tag = "ILSCHEDULEK1P";
         }
     }
 }
