@@ -17,6 +17,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 "txtInScorpInternetColc#Sales/Use Tax Worksheet#In Scorp Internet Colc#in_scorp_sales_use_tax#in_scorp_internet_colC#1001",
                 "txtInScorpOtherIncColc#Sales/Use Tax Worksheet#In Scorp Other Inc Colc#in_scorp_sales_use_tax#in_scorp_other_inc_colC#1001",
                 "txtInScorpSalesTaxColc#Sales/Use Tax Worksheet#In Scorp Sales Tax Colc#in_scorp_sales_use_tax#in_scorp_sales_tax_colC#1001");
+            // The link carries the key of the IT-20S, the worksheet's form (its related PDFs' key); a
+            // partnership's worksheet tags it IT65 instead.
+            llbINtotShare.Tag = "SELVIRIA0S";
         }
 
         /// <summary>The theme's colours, as the part's other screens apply them (plainest form: the labels).</summary>
