@@ -30,6 +30,10 @@ namespace NorsaVo.ZentaNex.QuaroRen
                 "txtKsInterest#KS K120#Interest#ks_ccorp_frm120#ks_interest#1001",
                 "txtKsPenalty#KS K120#Penalty#ks_ccorp_frm120#ks_penalty#1001",
                 "txtKsEstiTaxPenalty#KS K120#Estimated tax penalty#ks_ccorp_frm120#ks_esti_tax_penalty#1001");
+            // The links carry the tree tag of the page they name, as the K-120 forms list keys its
+            // tree: page 4 (the schedules of taxes and of interest) and the K-120EX.
+            llblScheduleTax.Tag = llblScheduleInt.Tag = "KSK120PG4";
+            llblexpded.Tag = llblexprecap.Tag = "KSK120EX";
         }
     }
 }
