@@ -8,6 +8,10 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Allocation of Shares - Form 741", "txtKAllocOthItemize1Elrevan", "txtKyAllocCerRehTaxcrd", "txtKyAllocDividend", "txtKyAllocEstTaxDed", "txtKyAllocExcessDed", "txtKyAllocFilmIndTaxcrd", "txtKyAllocForeignTaxes", "txtKyAllocInterest", "txtKyAllocLletCrd", "txtKyAllocLongCapGain", "txtKyAllocLongCapLoss", "txtKyAllocNetOperLoss", "txtKyAllocNonpassiveInc", "txtKyAllocNrWithholding", "txtKyAllocOthRentalInc", "txtKyAllocOtherElrevan", "txtKyAllocPassiveAmortiz", "txtKyAllocPassiveDepletion", "txtKyAllocPassiveDepreciat", "txtKyAllocShortCapGain", "txtKyAllocShortCapLoss", "txtWkshtAmortizeElrevan", "txtWkshtDepletionElrevan", "txtWkshtDepreElrevan");
+            // The lists' links carry the type their list reads and saves under; Schedule D's its page's key.
+            llblKyAllocOtherElrevan.Tag = "OTHER";
+            llblKyAllocOtherItemizeElrevan.Tag = "OTHERITEMIZE";
+            llblSchD.Tag = llblSchDc.Tag = "KY741SCHD";
         }
     }
 }
