@@ -70,11 +70,9 @@ namespace NorsaVo.Tests
             Application.DoEvents();
         }
 
-        [Fact]
-        public void APartYearFilersForm39NRAdditionMovesForm43()
+        /// <summary>Makes both spouses part-year residents on the general information page, as the user does.</summary>
+        private static void PartYear(Control ucHub)
         {
-            Form frmMain = OpenSample();
-            Control ucHub = Find<Control>(frmMain, "MELTEZA");
             Control ucPage = Node(ucHub, "GI");
             // The change of residency is confirmed as asked.
             Timer tmrConfirm = new Timer { Interval = 100 };
@@ -92,7 +90,15 @@ namespace NorsaVo.Tests
             Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboId43Fullmonths").SelectedIndex = 6;
             Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboId43Fullmonthssp").SelectedIndex = 6;
             Save(ucPage);
-            ucPage = Node(ucHub, "ID39NR");
+        }
+
+        [Fact]
+        public void APartYearFilersForm39NRAdditionMovesForm43()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            PartYear(ucHub);
+            Control ucPage = Node(ucHub, "ID39NR");
             Find<Control>(ucPage, "txtId39Nrdivtot").Text = "1000";
             Find<Control>(ucPage, "txtId39Nrdivid").Text = "1000";
             Save(ucPage);
@@ -269,6 +275,37 @@ namespace NorsaVo.Tests
             {
                 Assert.Contains("Investment tax credit carryover 1,500", string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text)));
             }
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form40sLinkSavesAndOpensTheFormItNames()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            Control ucPage = Node(ucHub, "ID40");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(ucPage, "lnkID44"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("MELTEZA44", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form43SavesWithThePreparerQuestionUnanswered()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            PartYear(ucHub);
+            Control ucPage = Node(ucHub, "ID43");
+            Find<Control>(ucPage, "txtIdEstimatedPayment").Text = "150";
+            // A failed save reports its error (draveLia), which is closed as the user would.
+            Timer tmrReport = new Timer { Interval = 100 };
+            tmrReport.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "draveLia").ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrReport.Start();
+            Save(ucPage);
+            tmrReport.Stop();
+            Assert.Equal(new object[] { "150", "0" }, XMLFormConnect.XMLQuery("select id_43estimatedtax,id_43cont_preparer from id_43").Rows[0].ItemArray);
             frmMain.Dispose();
         }
     }
