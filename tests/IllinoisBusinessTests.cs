@@ -280,5 +280,21 @@ namespace NorsaVo.Tests
             Assert.Contains("Please enter the Description", strShown);
             Assert.Equal("1500", XMLFormConnect.XMLQuery("select il_1120s_replace_tax from il_scorp_1120s").Rows[0][0].ToString().Replace(".00", ""));
         }
+
+        [Fact]
+        public void Il1120STPageIIIsLinkSavesAndHandsOnTheScheduleItNames()
+        {
+            string strReturn = "IL1120SSAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IL1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValteRel.ValteRel1120STPgIII", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(frmMain, "llblIl1120SNetLossDed"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Assert.Equal("LINKCTRL#ILSCHEDULENLD", BraneNo.gstrPRONextUserCtrlName);
+            BraneNo.gstrPRONextUserCtrlName = "";
+            frmMain.Dispose();
+        }
     }
 }

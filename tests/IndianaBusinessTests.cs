@@ -233,5 +233,16 @@ namespace NorsaVo.Tests
             Assert.Contains(dgvCredits.Rows.Cast<DataGridViewRow>(), dgvRow => dgvRow.Cells[0].Value.ToString() == "BALL STATE UNIVERSITY" && Digits(dgvRow.Cells[2].Value.ToString()) == "750");
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ACorporationsSalesWorksheetLinkSavesAndHandsOnItsForm()
+        {
+            Form frmMain = Open("DaldeRix.BelbeRaSalesWKST", NewReturn("IN1120SAMPLE"));
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(frmMain, "llbINtotShare"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Assert.Equal("LINKCTRL#SELVIRIA0S", BraneNo.gstrPRONextUserCtrlName);
+            BraneNo.gstrPRONextUserCtrlName = "";
+            frmMain.Dispose();
+        }
     }
 }

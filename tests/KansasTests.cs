@@ -432,5 +432,16 @@ namespace NorsaVo.Tests
             Assert.Equal("$ 100", Find<Label>(frmMain, "lblTaxCdtsVal").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleCRsCreditLinkSavesAndOpensItsSchedule()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", SampleReturn());
+            Control ucPage = OpenNode(frmMain, "SCHCRP1");
+            Raise(Find<LinkLabel>(ucPage, "llblK34"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+            Assert.Equal("OLTSTKSCreditK34", ctlPages[ctlPages.Count - 1].GetType().Name);
+            frmMain.Dispose();
+        }
     }
 }

@@ -135,5 +135,30 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "48000.00", "500.00" }, new[] { "txtKy741AccountingInc", "txtKy741OtherAdditions" }.Select(strName => Find<Control>(frmMain, strName).Text.Trim()));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form741PageIIsOtherAdditionsLinkOpensItsList()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KY741SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.BRALEDOR.MELRIRIO741PgII", strReturn);
+            string strShown = null;
+            Timer tmrList = new Timer { Interval = 100 };
+            tmrList.Tick += (sender, e) =>
+            {
+                Form frmList = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmMELRIRIOMultiEntrySummary");
+                if (frmList == null) return;
+                tmrList.Stop();
+                strShown = string.Join("|", frmList.Controls.Find("lblMainHead", true).Select(ctl => ctl.Text));
+                frmList.Close();
+            };
+            tmrList.Start();
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(frmMain, "llblKy741OtherAdditions"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            tmrList.Dispose();
+            Assert.Equal("Other Additions", strShown);
+            frmMain.Dispose();
+        }
     }
 }
