@@ -12,6 +12,8 @@ namespace NorsaVo.ZentaNex.BRALEDOR
             llblKyAllocOtherElrevan.Tag = "OTHER";
             llblKyAllocOtherItemizeElrevan.Tag = "OTHERITEMIZE";
             llblSchD.Tag = llblSchDc.Tag = "KY741SCHD";
+            // The film industry and certified rehabilitation credits' links hand on the tax credit summary, as 765 page 3 tags its credits' links.
+            linkKY12b.Tag = linkKY12c.Tag = "KYSCHTCS";
         }
     }
 }
