@@ -35,6 +35,11 @@ namespace NorsaVo.ZentaNex.NorraNor
                 "txtIncomeTaxWithheld#1120ME#Income Tax Withheld#me_ccorp_1120#me_corp_tax_withheld#1001",
                 "txtMeCcorpAmendPayment#1120ME#Me Ccorp Amend Payment#me_ccorp_1120#me_ccorp_amend_payment#1001",
                 "txtMeCcorpAmendOverpay#1120ME#Me Ccorp Amend Overpay#me_ccorp_1120#me_ccorp_amend_overpay#1001");
+            // The schedules' links carry the tag under which the 1120ME hub's tree opens their page.
+            llblScheduleA.Tag = "MESCHA";
+            llblScheduleB.Tag = "MESCHB";
+            llblScheduleC.Tag = "MESCHC";
+            llbl1120Ext.Tag = "ME1120EXT";
         }
     }
 }

@@ -27,6 +27,11 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 "txtMiCcEstimatedTax#MI-1041#Mi Cc Estimated Tax#mi_form_1041#mi_es_estimated_tax#1001",
                 "txtBox",
                 "pcontrol");
+            // The schedules' links carry the tag their handler hands on: the link's name less llbl, in capitals (no MI-1041 hub is in the tree).
+            foreach (System.Windows.Forms.LinkLabel llblSchedule in new[] { llblMI1041D, llblSchedule1, llblSchedule3, llblSchedule4, llblmi3581 })
+            {
+                llblSchedule.Tag = llblSchedule.Name.Substring(4).ToUpper();
+            }
         }
     }
 }

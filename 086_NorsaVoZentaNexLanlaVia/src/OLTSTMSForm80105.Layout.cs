@@ -20,6 +20,15 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 "txtOtherCrd#MS 80105#OtherCrd#ms_80_105#ms_other_credit#1001",
                 "txtConsumer#MS 80105#Consumer#ms_80_105#ms_consumer_tax#1001",
                 "txtCatastrophe#MS 80105#Catastrophe#ms_80_105#ms_catastrophe_tax#1001");
+            // The links carry the tag under which the hub's tree opens their form; Form 80-135 has no page in the hub, so its link keeps a blank tag (the click saves and stays).
+            llblScheduleA.Tag = "80108";
+            llblCredit.Tag = "80492";
+            llbl80160.Tag = "80160";
+            llblF80135.Tag = "";
+            lbl80320.Tag = "80320";
+            lbl803201.Tag = "80320";
+            lbl80360.Tag = "80360";
+            llblGeneralInfo.Tag = "MSGI";
         }
     }
 }

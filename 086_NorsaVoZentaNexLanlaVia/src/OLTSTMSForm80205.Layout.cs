@@ -22,6 +22,14 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 "txtOtherCrd#MS 80205#OtherCrd#ms_205_PN#ms_other_credit#1001",
                 "txtStTaxTotPenPri",
                 "txtStTaxTotPenSp");
+            // The links carry the tag under which the hub's tree opens their form; Form 80-135 has no page in the hub, so its link keeps a blank tag (the click saves and stays).
+            llblScheduleA.Tag = "80108";
+            llblCredit.Tag = "80492";
+            llblF80135.Tag = "";
+            lbl80320.Tag = "80320";
+            lbl803201.Tag = "80320";
+            lbl80360.Tag = "80360";
+            llblGeneralInfo.Tag = "MSGI";
         }
     }
 }

@@ -26,6 +26,9 @@ namespace NorsaVo.ZentaNex.CalviTix
                 "OVERRIDE:txtNmIxreria1Withheld#NMCIT1#Nm Ixreria1 Withheld#nm_corp_ixreria_1#nm_ixreria1_withheld#1001",
                 "OVERRIDE:txtNmIxreria1WithheldOilGas#NMCIT1#Nm Ixreria1 Withheld Oil Gas#nm_corp_ixreria_1#nm_ixreria1_withheld_oil_gas#1001",
                 "txtTemp");
+            // The links to CIT-D and page 1 carry the tag their handler hands on: the link's name less llbl, in capitals (no CIT-1 hub is in the tree).
+            llblFormCITD.Tag = "FORMCITD";
+            llblIXRERIA1PG1.Tag = "IXRERIA1PG1";
         }
     }
 }

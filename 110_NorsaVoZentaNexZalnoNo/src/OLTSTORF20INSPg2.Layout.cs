@@ -8,6 +8,13 @@ namespace NorsaVo.ZentaNex.ZalnoNo
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 20-INS - Oregon Insurance Excise Tax Return, Page 2", "OVERRIDE:txtOr20InsIntUnderPay", "OVERRIDE:txtOr20InsEstTaxPay");
+            // The links carry the tag under which the Oregon corporation hub's tree opens their page (no 20-INS hub is in the tree).
+            llblform37.Tag = "ORFORM37";
+            llblSchES.Tag = "ORSCHES";
+            foreach (System.Windows.Forms.LinkLabel llblSchdASC in new[] { lbl20INSSchdASC, lbl20INSSchdASC1, lbl20INSSchdASC2, lbl20INSSchdASC3 })
+            {
+                llblSchdASC.Tag = "ORCORPASC";
+            }
         }
     }
 }

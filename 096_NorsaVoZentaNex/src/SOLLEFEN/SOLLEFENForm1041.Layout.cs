@@ -29,6 +29,12 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
                 "txtNj1041InctaxPrevPaid#NJ-1041#Nj1041 Inctax Prev Paid#nj_1041#nj_1041_inctax_prev_paid#1001",
                 "txtNj1041NxtyrCrd#NJ-1041#Nj1041 Nxtyr Crd#nj_1041#nj_1041_nxtyr_crd#1001",
                 "txtInputControle");
+            // The schedules' links carry the tag their handler hands on: the link's name less llbl, in capitals, the three K-1 links
+            // the one schedule's (no NJ-1041 hub is in the tree).
+            foreach (System.Windows.Forms.LinkLabel llblSchedule in new[] { llblSchBus1p1, llblScheduleA, llblSchBus1p2, llblScheduleC, llblScheduleE, llblScheduleK1_1, llblScheduleK1_2, llblScheduleK1_3 })
+            {
+                llblSchedule.Tag = llblSchedule.Name.Substring(4).Split('_')[0].ToUpper();
+            }
         }
     }
 }
