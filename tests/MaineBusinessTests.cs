@@ -386,5 +386,23 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal("5000", Stored("me_ccorp_adjust_elrevan", "me_ccorp_amdreason").Split('.')[0]);
         }
+
+        [Fact]
+        public void Corporation1120sScheduleALinkOpensScheduleAInTheHub()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor", NewReturn("ME1120SAMPLE"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ctlHub = Find<Control>(frmMain, "NorraNor");
+            Find<Control>(ctlHub, "txtSearchForm").Text = "ME 1120";
+            ctlHub.GetType().GetMethod("cmdSearchForm_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctlHub, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            LinkLabel llblScheduleA = Find<LinkLabel>(ctlHub, "llblScheduleA");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblScheduleA, new object[] { new LinkLabelLinkClickedEventArgs(llblScheduleA.Links[0]) });
+            Application.DoEvents();
+            Assert.Equal("NorraNorScheduleA", Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
+
     }
 }

@@ -327,5 +327,16 @@ namespace NorsaVo.Tests
                 foreach (Control d in AllControls(c)) yield return d;
             }
         }
+
+        [Fact]
+        public void Form1041sSchedule1LinkSavesAndHandsOnItsSchedule()
+        {
+            Form frmMain = Open(mstrFiduciary + "PELTERELForm1041", NewReturn(mstrFiduciaryEntity, "insert into mi_form_1041 where mi_es_fed_taxinc_fidu=11700"));
+            LinkLabel llblSchedule1 = Find<LinkLabel>(frmMain, "llblSchedule1");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblSchedule1, new object[] { new LinkLabelLinkClickedEventArgs(llblSchedule1.Links[0]) });
+            Assert.Equal("LINKCTRL#SCHEDULE1", BraneNo.gstrPRONextUserCtrlName);
+            frmMain.Dispose();
+        }
+
     }
 }

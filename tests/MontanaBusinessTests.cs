@@ -64,5 +64,20 @@ namespace NorsaVo.Tests
             Assert.Equal("150000.00", Find<Control>(frmAgain, "txtMtOrdBusInc").Text);
             frmAgain.Dispose();
         }
+
+        [Fact]
+        public void Clt4sScheduleTwosCreditLinkSavesAndHandsOnItsForm()
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            XMLFormConnect.XMLQuery("insert into scorp_label where scorp_name='FLATHEAD LAKE LODGING INC' & scorp_ein='817654321'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia.DalroNiaSchedule2", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            LinkLabel llblFormCC = Find<LinkLabel>(frmMain, "llblFormCC");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(llblFormCC, new object[] { new LinkLabelLinkClickedEventArgs(llblFormCC.Links[0]) });
+            Assert.Equal("LINKCTRL#MTCORPCC", BraneNo.gstrPRONextUserCtrlName);
+            frmMain.Dispose();
+        }
+
     }
 }

@@ -103,5 +103,18 @@ namespace NorsaVo.Tests
                 frmScreen.Dispose();
             }
         }
+
+        [Fact]
+        public void TheNJ1041sScheduleALinkSavesAndHandsOnItsSchedule()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SOLLEFEN.SOLLEFENForm1041", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            LinkLabel llblScheduleA = Find<LinkLabel>(frmMain, "llblScheduleA");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(llblScheduleA, new object[] { new LinkLabelLinkClickedEventArgs(llblScheduleA.Links[0]) });
+            Assert.Equal("LINKCTRL#SCHEDULEA", BraneNo.gstrPRONextUserCtrlName);
+            frmMain.Dispose();
+        }
+
     }
 }

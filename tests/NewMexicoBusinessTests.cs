@@ -218,5 +218,16 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal("frmGALREVANRPD41359Details", strCaption);
         }
+
+        [Fact]
+        public void Cit1PageTwosFormCitdLinkSavesAndHandsOnItsForm()
+        {
+            Form frmMain = Open("CalviTix.CalviTixIXRERIA1PG2", NewReturn("insert into ccorp_label where ccorp_ein='851234568' & ccorp_name='SANDIA COPPER WORKS INC'"));
+            LinkLabel llblFormCITD = Find<LinkLabel>(frmMain, "llblFormCITD");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(llblFormCITD, new object[] { new LinkLabelLinkClickedEventArgs(llblFormCITD.Links[0]) });
+            Assert.Equal("LINKCTRL#FORMCITD", BraneNo.gstrPRONextUserCtrlName);
+            frmMain.Dispose();
+        }
+
     }
 }

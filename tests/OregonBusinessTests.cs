@@ -216,5 +216,17 @@ namespace NorsaVo.Tests
                 Assert.Contains(strValue, strText);
             }
         }
+
+        [Fact]
+        public void Form41Schedules1And2sTotalAdditionsLinkOpensScheduleAsc()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.NORDENOR.NORDENOR", NewReturn("ORF41SAMPLE"));
+            LinkLabel llbTotAdd = Find<LinkLabel>(Page(frmMain, "OR Schedule 1 & 2"), "llbTotAdd");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(llbTotAdd, new object[] { new LinkLabelLinkClickedEventArgs(llbTotAdd.Links[0]) });
+            Application.DoEvents();
+            Assert.Equal("NORDENORSchdASC", Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.OfType<UserControl>().Single().Name);
+            frmMain.Dispose();
+        }
+
     }
 }
