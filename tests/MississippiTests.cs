@@ -240,7 +240,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Opens the shell on a copy of the sample and goes on with Save &amp; Continue to the page named.</summary>
-        private static Control SamplePage(string strPage, out Form frmMain)
+        private static Control SamplePage(string strPage, out Form frmMain, Action<Control> actEach = null)
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
             string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
@@ -249,6 +249,7 @@ namespace NorsaVo.Tests
             Control ctlPage = ShellPage(frmMain);
             for (int i = 0; i < 20 && ctlPage.Name != strPage; i++, ctlPage = ShellPage(frmMain))
             {
+                actEach?.Invoke(ctlPage);
                 Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
                 Settle();
             }
@@ -377,5 +378,26 @@ namespace NorsaVo.Tests
                 Assert.Contains("ms_national_guard_pri: 1200", strText);
             }
         }
+
+        [Fact]
+        public void Hub80105sScheduleALinkOpensForm80108()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", NewReturn(mstrResident));
+            LinkLabel llblScheduleA = Find<LinkLabel>(Save80105(frmMain), "llblScheduleA");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblScheduleA, new object[] { new LinkLabelLinkClickedEventArgs(llblScheduleA.Links[0]) });
+            Settle();
+            Assert.Equal("OLTSTMSSchedule", Find<SplitContainer>(Find<Control>(frmMain, "OLTSTMS"), "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SamplePagesToPaymentsShowTheRefundMeterAndFormsList()
+        {
+            // Each page on the way and the Payments page, none wider than the designed 645 in its font scale, leave the panel shown.
+            Action<Control> actShown = ctlPage => Assert.False(((SplitContainer)ctlPage.Parent.Parent).Panel1Collapsed, ctlPage.Name + " " + ctlPage.Width);
+            actShown(SamplePage("OLTSTMSPayments", out Form frmMain, actShown));
+            frmMain.Dispose();
+        }
+
     }
 }
