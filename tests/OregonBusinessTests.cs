@@ -228,5 +228,22 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+
+        [Fact]
+        public void SchedulePsTotalAdditionsLinkOpensItsListWithItsButtonsBesideIt()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.NORDENOR.NORDENOR", NewReturn("ORF41SAMPLE"));
+            LinkLabel llbTotAdd = Find<LinkLabel>(Page(frmMain, "OR Schedule P"), "llbTotAdd");
+            bool blnCovered = true;
+            WhenShown("frmOLTSTORMultipleEntrySummary", frmList =>
+            {
+                blnCovered = Find<Control>(frmList, "dgvlStatementSummay").Bounds.IntersectsWith(Find<Control>(frmList, "cmdStmntAdd").Bounds);
+                frmList.Dispose();
+            });
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(llbTotAdd, new object[] { new LinkLabelLinkClickedEventArgs(llbTotAdd.Links[0]) });
+            Assert.False(blnCovered);
+            frmMain.Dispose();
+        }
+
     }
 }

@@ -55,7 +55,9 @@ namespace NorsaVo.ZentaNex.NORDENOR
 			UltraButton cmdStmntAdd = OLTyearmenu.GenerateAddButton();
 			cmdStmntAdd.Click += new EventHandler(cmdStmntAdd_Click);
 			cmdStmntAdd.Name = "cmdStmntAdd";
-			cmdStmntAdd.Location = new System.Drawing.Point(522, 35);
+			// The list's buttons stand beside its right edge: the list is scaled to the font, the buttons are
+			// added after it at the designed 522, which the scaled list covers.
+			cmdStmntAdd.Location = new System.Drawing.Point(dgvlStatementSummay.Right + 4, dgvlStatementSummay.Top);
             // The generated buttons take tab positions just after the grid (grid + 1, + 2, + 3),
             // so Tab moves from the list to Add, Edit and Delete.
             cmdStmntAdd.TabIndex = dgvlStatementSummay.TabIndex + 1;
@@ -64,14 +66,14 @@ namespace NorsaVo.ZentaNex.NORDENOR
 			UltraButton cmdStmntEdit = OLTyearmenu.GenerateEditButton();
 			cmdStmntEdit.Click += new EventHandler(cmdStmntEdit_Click);
 			cmdStmntEdit.Name = "cmdStmntEdit";
-			cmdStmntEdit.Location = new System.Drawing.Point(522, 68);
+			cmdStmntEdit.Location = new System.Drawing.Point(dgvlStatementSummay.Right + 4, dgvlStatementSummay.Top + 33);
             cmdStmntEdit.TabIndex = dgvlStatementSummay.TabIndex + 2;
 			this.Controls.Add(cmdStmntEdit);
 
 			UltraButton cmdStmntDelete = OLTyearmenu.GenerateDeleteButton();
 			cmdStmntDelete.Click += new EventHandler(cmdStmntDelete_Click);
 			cmdStmntDelete.Name = "cmdStmntDelete";
-			cmdStmntDelete.Location = new System.Drawing.Point(522, 101);
+			cmdStmntDelete.Location = new System.Drawing.Point(dgvlStatementSummay.Right + 4, dgvlStatementSummay.Top + 66);
             cmdStmntDelete.TabIndex = dgvlStatementSummay.TabIndex + 3;
 			this.Controls.Add(cmdStmntDelete);
 			
