@@ -109,7 +109,7 @@ namespace NorsaVo.TalviRel
             HashSet<string> setWired = OwnWiring(objHost.GetType());
             foreach (Control objControl in dicControls.Values.OrderBy(c => c is LinkLabel))
             {
-                bool blnWired = setWired.Any(w => w.StartsWith(objControl.Name + ".LinkClicked.") || w.StartsWith(objControl.Name + ".Click."))
+                bool blnWired = setWired.Any(w => w.StartsWith(objControl.Name + ".LinkClicked.") || w.StartsWith(objControl.Name + ".Click.") || w.StartsWith("*.LinkClicked."))
                     || objHost.GetType().GetMethod(objControl.Name + "_LinkClicked", Members) != null || objHost.GetType().GetMethod(objControl.Name + "_Click", Members) != null;
                 if ((objControl is Label && (!(objControl is LinkLabel) || setCaptions.Contains(objControl) || !blnWired)) || objControl is GroupBox)
                 {
@@ -291,7 +291,8 @@ namespace NorsaVo.TalviRel
 
         /// <summary>
         /// The events the screen's own code wires to the controls the layout places, "control.Event.handler" for each
-        /// "this.control.Event += handler" its methods hold (read from their compiled code).
+        /// "this.control.Event += handler" its methods hold (read from their compiled code), "*.Event.handler" where
+        /// the control is no field.
         /// </summary>
         private static HashSet<string> OwnWiring(Type tpHost)
         {
@@ -337,9 +338,10 @@ namespace NorsaVo.TalviRel
                     }
                     else if ((ocCode == OpCodes.Call || ocCode == OpCodes.Callvirt) && miMember != null)
                     {
-                        if (miMember.Name.StartsWith("add_") && strField != null)
+                        if (miMember.Name.StartsWith("add_"))
                         {
-                            setWired.Add(strField + "." + miMember.Name.Substring(4) + "." + strHandler);
+                            // "*" where the control is no field (the code wires each control of a box in a loop).
+                            setWired.Add((strField ?? "*") + "." + miMember.Name.Substring(4) + "." + strHandler);
                         }
                         else if (miMember.Name == "InitializeComponent")
                         {
