@@ -58,7 +58,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Runs the action on the dialog of the type once it shows (the page opens it modal).</summary>
-        private static void OnDialog(string strType, Action<Form> actDialog)
+        private static Timer OnDialog(string strType, Action<Form> actDialog)
         {
             Timer tmrWatch = new Timer { Interval = 100 };
             tmrWatch.Tick += delegate
@@ -71,6 +71,7 @@ namespace NorsaVo.Tests
                 }
             };
             tmrWatch.Start();
+            return tmrWatch;
         }
 
         [Fact]
@@ -88,6 +89,34 @@ namespace NorsaVo.Tests
             ctlPage = OpenPage(frmMain, "DE_200_01_P2");
             Assert.Equal("500.00", Find<Control>(ctlPage, "txtDeFiduAdjPri").Text);
             Assert.Equal("1000.00", Find<Control>(ctlPage, "txtDePensionRetExclPri").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Chooses 1 January of the tax year in each date of Form 2210 page 1.</summary>
+        private static Control ChooseDates(Control ctlPage)
+        {
+            foreach (string strPay in new[] { "Sm", "1Stpay", "2Ndpay", "3Rdpay", "4Rthpay" })
+            {
+                foreach (string strPart in new[] { "Mnth", "Date", "Year" })
+                {
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboDe2210" + strPay + strPart).Value = strPart == "Year" ? BraneNo.TaxYear.ToString() : "01";
+                }
+            }
+            return ctlPage;
+        }
+
+        [Fact]
+        public void Form2210PageOneIsSavedWithItsPaymentDatesInTheTaxYear()
+        {
+            Form frmMain = OpenHub();
+            Control ctlPage = ChooseDates(OpenPage(frmMain, "DE2210"));
+            string strShown = "";
+            Timer tmrWatch = OnDialog("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            Save(ctlPage);
+            tmrWatch.Stop();
+
+            Assert.Equal("", strShown);
+            Assert.Equal(BraneNo.TaxYear.ToString(), Value("de_2210_1stpay_year", "de_2210"));
             frmMain.Dispose();
         }
 

@@ -114,10 +114,11 @@ namespace NorsaVo.ZentaNex.SolveLio
             cboState.SelectedIndex = 0;
         }
 
-        /// <summary>Month, day and year combos: the tax year.</summary>
+        /// <summary>Month, day and year combos, each led by a blank entry (the pages refuse entry 0 as unchosen): the tax year.</summary>
         internal static void putDateValues(UltraComboEditor cboMonth, UltraComboEditor cboDay, UltraComboEditor cboYear)
         {
             cboMonth.Items.Clear(); cboDay.Items.Clear(); cboYear.Items.Clear();
+            foreach (UltraComboEditor cboDate in new[] { cboMonth, cboDay, cboYear }) cboDate.Items.Add("", "");
             for (int i = 1; i <= 12; i++) cboMonth.Items.Add(i.ToString("00"), i.ToString("00"));
             for (int i = 1; i <= 31; i++) cboDay.Items.Add(i.ToString("00"), i.ToString("00"));
             cboYear.Items.Add(BraneNo.TaxYear.ToString(), BraneNo.TaxYear.ToString());
