@@ -196,6 +196,31 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form2210OnTheCombinedSeparateReturnCountsBothSpousesPayments()
+        {
+            Form frmMain = OpenSample("");
+            // The general page's second status: married filing separately on the combined form.
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORGeneral());
+            Application.DoEvents();
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)CurrentPage(frmMain).Controls.Find("cboStatus", true).First()).SelectedIndex = 1;
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.Equal("sep_combined", XMLFormConnect.XMLQuery("select de_filing_status from de_pri_200_01").Rows[0][0].ToString());
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORPayments());
+            Application.DoEvents();
+            string[,] strPayments = { { "txtDeEstPayCdtLstyrPri", "300" }, { "txtDePayAppExtPri", "100" }, { "txtDeEstPayCdtLstyrSp", "250" }, { "txtDePayAppExtSp", "150" } };
+            for (int i = 0; i < strPayments.GetLength(0); i++)
+            {
+                ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find(strPayments[i, 0], true).First()).JALVOTIXText = strPayments[i, 1];
+            }
+            SaveAndContinue(CurrentPage(frmMain));
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORForm2210_5EstPayment());
+            Application.DoEvents();
+            // 300 + 100 of the taxpayer's and 250 + 150 of the spouse's.
+            Assert.Contains("$ 800 ", CurrentPage(frmMain).Controls.Find("lblDeF2210DeEstpaymt", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void AmountAppliedToNextYearOnTheTaxSummaryStaysOutOfTheFormsPagesRefund()
         {
             Form frmMain = OpenSample("400");

@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.DE
             // alone.
             if (de_filing_status == "sep_combined")
             {
-                selectQuery = "select de_estimated_payments_sp from de_pri_200_01";
+                selectQuery = "select de_estimated_payments_sp from de_sp_200_01";
                 dtResData = XMLConnect.XMLQuery(selectQuery);
                 if (dtResData.Rows.Count > 0)
                 {
