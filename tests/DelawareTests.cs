@@ -221,6 +221,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AmendedReturnsOverpaymentAndForm200XFollowTheReturnsTax()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORAmendedReason());
+            Application.DoEvents();
+            CurrentPage(frmMain).Controls.Find("txtStateAmdExpln", true).First().Text = "Corrected withholding";
+            SaveAndContinue(CurrentPage(frmMain));
+            // 3,600 withheld and 200 estimated against the tax of 3,007 (3,227 less 220 personal credits).
+            Assert.Equal(593, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select de_pri_over_paid_x from de_200_01x").Rows[0][0].ToString()));
+            Control ctlForms = CurrentPage(frmMain);
+            Assert.Equal("PRIRELORAMDPDFForms", ctlForms.Name);
+            string strPdf = Convert.ToString(ctlForms.Controls.Find("llblDE200X", true).First().Tag);
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf.Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                Assert.Contains("593", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+            }
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void AmountAppliedToNextYearOnTheTaxSummaryStaysOutOfTheFormsPagesRefund()
         {
             Form frmMain = OpenSample("400");

@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.DE
 
 
 
-            selectQuery = "select de_tax_withheld_pri,de_estimated_payments_pri,de_corporation_payments_pri,de_balance_pri,de_elrevan_nxt_year";
+            selectQuery = "select de_tax_withheld_pri,de_estimated_payments_pri,de_corporation_payments_pri,de_total_tax_pri,de_elrevan_nxt_year";
             selectQuery += " from de_pri_200_01";
 
             BraneNo.gstrRegionName = "PRIRELOR 111508669";
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.DE
                 // estimated payments are used.
                 de_estimated_payments_pri = BraneNo.FormatAmount(dtResData.Rows[0]["de_estimated_payments_pri"].ToString());
                 de_corporation_payments_pri = BraneNo.FormatAmount(dtResData.Rows[0]["de_corporation_payments_pri"].ToString());
-                de_balance_pri = BraneNo.FormatAmount(dtResData.Rows[0]["de_balance_pri"].ToString());
+                de_balance_pri = BraneNo.FormatAmount(dtResData.Rows[0]["de_total_tax_pri"].ToString());
                 de_elrevan_nxt_year = BraneNo.FormatAmount(dtResData.Rows[0]["de_elrevan_nxt_year"].ToString());
             }
 

@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.DE
 
                 // Reread the row after the update so the totals below use the stored values, not
                 // the ones from display time.
-                selectQuery = "select de_tot_contribution,de_overpayment_pri,de_penalties_due,de_balance_pri,de_total_refundable_cdts_pri,de_balance_due_pri from de_pri_200_01";
+                selectQuery = "select de_tot_contribution,de_overpayment_pri,de_penalties_due,de_total_tax_pri,de_total_refundable_cdts_pri,de_balance_due_pri from de_pri_200_01";
                 BraneNo.gstrRegionName = "PRIRELOR 81115678";
                 dtResData = XMLConnect.XMLQuery(selectQuery);
 
@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.DE
                     de_penalties_due = BraneNo.FormatAmount(dtResData.Rows[0]["de_penalties_due"].ToString());
                     de_overpayment_pri = dtResData.Rows[0]["de_overpayment_pri"].ToString();
                     de_penalties_due = BraneNo.FormatAmount(dtResData.Rows[0]["de_penalties_due"].ToString());
-                    balpri = BraneNo.FormatAmount(dtResData.Rows[0]["de_balance_pri"].ToString());
+                    balpri = BraneNo.FormatAmount(dtResData.Rows[0]["de_total_tax_pri"].ToString());
                     de_total_refundable_cdts_pri = dtResData.Rows[0]["de_total_refundable_cdts_pri"].ToString();
                     de_balance_due_pri = dtResData.Rows[0]["de_balance_due_pri"].ToString();
                 }

@@ -35,6 +35,22 @@ namespace NorsaVo.ZentaNex.DalteFen
             { "Net balance due", "de_pri_200_01", "de_net_balance_due" },
         };
 
+        /// <summary>The lines of Form 200-X as the amended reason page works them into de_200_01x.</summary>
+        private static readonly string[,] mstrarr200XLines =
+        {
+            { "Balance of tax", "de_pri_200_01", "de_total_tax_pri" },
+            { "Total payments and refundable credits", "de_200_01x", "de_pri_tot_ref_crdt_x" },
+            { "Refunds received", "de_200_01x", "de_pri_ref_recv_x" },
+            { "Estimated tax and contributions", "de_200_01x", "de_pri_est_tax_condt_x" },
+            { "Payments less refunds, estimated tax and contributions", "de_200_01x", "de_pri_sub_est_ref_totref_x" },
+            { "Balance due", "de_200_01x", "de_pri_bal_due_x" },
+            { "Overpaid", "de_200_01x", "de_pri_over_paid_x" },
+            { "Applied to next year's estimated tax", "de_200_01x", "de_elrevan_applied_x" },
+            { "Penalties and interest", "de_200_01x", "de_pen_int_due_x" },
+            { "Net balance due", "de_200_01x", "de_net_bal_due_x" },
+            { "Net refund", "de_200_01x", "de_net_refund_x" },
+        };
+
         /// <summary>Writes one form: strKey "8453", "VOUCHER", or a forms-list key (the return's form when unknown).</summary>
         public DalteFenReturnSummary(string strKey) : this(strKey, "") { }
 
@@ -69,9 +85,9 @@ namespace NorsaVo.ZentaNex.DalteFen
         public StringCollection GenerateStateAmendedPDF()
         {
             StringCollection strcolAmended = new StringCollection();
-            string strFile = WritePage("AMDDE_200X.pdf", "Form 200-X  Amended Return", mstrarr200Lines);
+            string strFile = WritePage("AMDDE_200X.pdf", "Form 200-X  Amended Return", mstrarr200XLines);
             if (strFile != "")
-                strcolAmended.Add("DE 200-X#" + strFile);
+                strcolAmended.Add("DE 200X#" + strFile);
             return strcolAmended;
         }
 
