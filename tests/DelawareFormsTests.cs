@@ -106,6 +106,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form2210sScheduleILinkOpensScheduleI()
+        {
+            Form frmMain = OpenHub();
+            // The link saves the page first: its dates are chosen.
+            Control ctlPage = ChooseDates(OpenPage(frmMain, "DE2210"));
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(ctlPage, "llblSchI"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("PRIRELORSchIRes", Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single().GetType().Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form2210PageOneIsSavedWithItsPaymentDatesInTheTaxYear()
         {
             Form frmMain = OpenHub();

@@ -256,6 +256,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void D40sScheduleHLinkAndScheduleIsD2440LinkOpenTheirForms()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            MethodInfo miClick = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
+            miClick.Invoke(Find<LinkLabel>(OpenInHub(frmHub, "D40"), "llblSchHlnk"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("NORRILIASchH", Find<SplitContainer>(frmHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last().GetType().Name);
+            miClick.Invoke(Find<LinkLabel>(OpenInHub(frmHub, "SCHI"), "llblD2440"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("NORRILIAD2440", Find<SplitContainer>(frmHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last().GetType().Name);
+            frmHub.Dispose();
+        }
+
+        [Fact]
         public void D20EntriesAreSavedWhereTheirButtonsNameThemALineIsOverriddenAndAnOverLimitQhtcExemptionIsNot()
         {
             string strReturn = "DcTest" + Guid.NewGuid().ToString("N");

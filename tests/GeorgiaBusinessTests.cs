@@ -325,6 +325,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FiduciaryUnderpaymentFormsForm501LinkSavesAndHandsOnForm501sKey()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.LORVIVOForm500UET", "GA501SAMPLE");
+            Find<Control>(frmMain, "txtGAUetPrecedYrTax").Text = "900";
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(frmMain, "llblForm501"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            // Form 501's shell is not in the tree: the page hands on the key the 501's forms lists give the form.
+            Assert.Equal("LINKCTRL#GA501", BraneNo.gstrPRONextUserCtrlName);
+            Assert.Equal("900", BraneNo.FormatAmount(Value("ga_500uet_100p_precyrtax", "ga_fid_500uet")).ToString());
+            BraneNo.gstrPRONextUserCtrlName = "";
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void FiduciaryUnderpaymentFormStoresThePriorYearTaxAndShowsItAgain()
         {
             Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.LORVIVOForm500UET", "GA501SAMPLE");

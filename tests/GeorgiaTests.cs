@@ -127,6 +127,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void HubForm500sLinksOpenTheScheduleTheyName()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "GASAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open(mstrHub, strReturn);
+            OpenNode(frmMain, "GA500");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(frmMain, "llblGASchedule1"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("OBTABEXSchedule1", Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last().GetType().Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void HubFiledFormsListTheGa500WrittenAsAPdfOfTheReturnsLines()
         {
             Form frmMain = Open(mstrHub, NewReturn());

@@ -87,6 +87,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form504sForm504UPLinkOpensForm504UP()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "ELRABEX");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(Node(ucHub, "MD504"), "llblform504UP"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("ELRABEXForm504UP", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single().GetType().Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form504SavesTheFederalIncomeShowsItAgainAndTheRefundMeterFollows()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", NewTrust());

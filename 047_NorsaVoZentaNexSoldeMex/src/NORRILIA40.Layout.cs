@@ -21,6 +21,11 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 "OVERRIDE:txtdc_subtraction_fr_SchI#DC 40#Subtractions from DC Schedule I#dc_40#dc_subtraction_fr_SchI#1001",
                 "OVERRIDE:txtdc_taxable_refunds#DC 40#Taxable refunds#dc_calculation_a#dc_taxable_refunds#1001",
                 "OVERRIDE:txtdc_taxbale_ss#DC 40#Taxable amount of social security and railroad retirement#dc_calculation_a#dc_taxbale_ss#1001");
+            // The schedules' links carry the tag under which the hub's tree opens the schedule each names.
+            llblSchHlnk.Tag = "SCHH";
+            llblSchUlnk1.Tag = llblSchUlnk2.Tag = llblSchUlnk3.Tag = "SCHU";
+            llblSchIlnk1.Tag = llblSchIlnk2.Tag = "SCHI";
+            llblSchS.Tag = "SCHS";
         }
     }
 }

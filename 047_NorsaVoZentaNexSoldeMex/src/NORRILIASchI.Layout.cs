@@ -15,6 +15,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
             {
                 txtEntry.AccessibleDescription = "SCRATCHPAD";
             }
+            // The Form D-2440 link carries the tag under which the hub's tree opens the form.
+            llblD2440.Tag = "D2440";
         }
     }
 }

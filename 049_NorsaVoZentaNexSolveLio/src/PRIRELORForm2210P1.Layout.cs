@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 2210 - Underpayment of Estimated Tax, Page 1");
+            // The Schedule I link carries the tag under which the hub's tree opens Schedule I, as 200-01 page 1 tags its own.
+            llblSchI.Tag = "SCHEDULE1";
         }
     }
 }

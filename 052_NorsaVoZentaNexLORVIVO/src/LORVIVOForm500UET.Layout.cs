@@ -26,6 +26,8 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 "txtGAUetException33#GA 500UET#GAUet Exception33#ga_fid_500uet#ga_500uet_exception3_3",
                 "OVERRIDE:txtGAUetTax#GA 500UET#Tax#ga_fid_500uet#ga_500uet_tax#1001",
                 "OVERRIDE:txtGAUetOtherCred#GA 500UET#Other credits#ga_fid_500uet#ga_500uet_other_cdts#1001");
+            // The Form 501 link carries the tag the 501's forms lists give the form (its shell is not in the tree), as Form 501 tags its 500 UET link.
+            llblForm501.Tag = "GA501";
         }
     }
 }

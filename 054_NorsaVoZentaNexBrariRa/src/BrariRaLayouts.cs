@@ -11,6 +11,11 @@ namespace NorsaVo.ZentaNex.BrariRa
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 500 - Individual Income Tax Return", "txtGAItemSubAdj#GA 500#item sub adj#ga_500#ga_item_sub_adj#1001", "txtGAEstimatedTax#GA 500#estimated tax#ga_500#ga_estimated_tax#1001", "OVERRIDE:txtGAAdjustment#GA 500#adjustments#ga_500#ga_adjustments#1001", "OVERRIDE:txtGA500SumSch2#GA 500#500 sum sch2#ga_500#ga_500_sum_sch2#1001", "OVERRIDE:txtIncTaxWithheld#GA 500#inc tax withheld#ga_500#ga_inc_tax_withheld#1001", "OVERRIDE:txtGAOthIncTaxWithheld#GA 500#oth inc tax withheld#ga_500#ga_oth_inc_tax_withheld#1001", "OVERRIDE:txtGAEstTaxPenalty#GA 500#est tax penalty#ga_500#ga_est_tax_penalty#1001", "OVERRIDE:txtGAItemAddAdj#GA 500#sum schA st adj#ga_500#ga_sum_schA_st_adj#1001", "OVERRIDE:txtGaLowIncomeCredita#GA 500#low inc credita#ga_500#ga_low_inc_credita#1001", "OVERRIDE:txtGaLowIncomeCreditb#GA 500#low inc creditb#ga_500#ga_low_inc_creditb#1001", "OVERRIDE:txtGaLowIncomeCreditc#GA 500#low inc creditc#ga_500#ga_low_inc_creditc#1001", "OVERRIDE:txtGa500IndCrSumm#GA 500#500 ind cr summ#ga_500#ga_500_ind_cr_summ#1001");
+            // The links carry the tags under which the hub's tree opens the forms they name.
+            llblGASchedule1.Tag = "GASCH1";
+            llblGASchedule2.Tag = "GASCH2";
+            llblGA500UET.Tag = "GA500UET";
+            llblGAIndCr.Tag = "GAINDCR";
         }
     }
 

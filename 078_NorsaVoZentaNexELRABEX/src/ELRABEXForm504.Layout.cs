@@ -25,6 +25,8 @@ namespace NorsaVo.ZentaNex.ELRABEX
                 "txtMdCampaignFinanceFund#MD504#Md Campaign Finance Fund#md_fid_504#md_campaign_finance_fund#1001",
                 "txtMdFidVetTrustFund#MD504#Md Fid Vet Trust Fund#md_fid_504#md_fid_vet_trust_fund#1001",
                 "txtMdFidWithheld506Nrs#MD504#Md Fid Withheld506 Nrs#md_fid_504#md_fid_withheld_504nrs#1001");
+            // The Form 504UP link carries the tag under which the hub's tree opens the form.
+            llblform504UP.Tag = "MD504UP";
         }
     }
 }
