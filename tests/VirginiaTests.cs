@@ -252,6 +252,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form763OfANonresidentReturnSavesWithItsUseTaxAnswer()
+        {
+            // A nonresident return, as the general information screen's save writes it.
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("update va_760 set va_part_yr_res_ind='0',va_non_res_ind='1',va_form_ind='763'"));
+            frmMain.Show();
+            Control ctlForm763 = OpenForm(frmMain, "763");
+            UltraOptionSet rdoVaUsetaxInd = Find<UltraOptionSet>(ctlForm763, "rdoVaUsetaxInd");
+            Assert.True(rdoVaUsetaxInd.Visible);
+            rdoVaUsetaxInd.CheckedIndex = 1;
+            Find<Button>(ctlForm763, "cmdSave").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("0", Value("va_usetax_ind", "va_760"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TaxSummaryShowsThePayments()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
