@@ -252,6 +252,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form760sScheduleLinkSavesAndOpensTheScheduleInTheHub()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlForm760 = OpenForm(frmMain, "760");
+            Find<UltraOptionSet>(ctlForm760, "rdoVaUsetaxInd").CheckedIndex = 1;
+            LinkLabel llblScheduleADJAdd = Find<LinkLabel>(ctlForm760, "llblScheduleADJAdd");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblScheduleADJAdd, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Single(Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.OfType<OLTSTVASchdADJ>());
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form763OfANonresidentReturnSavesWithItsUseTaxAnswer()
         {
             // A nonresident return, as the general information screen's save writes it.

@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 763-S - Virginia Special Nonresident Claim", "txtVa763sTaxWithRefund");
+            // The general information link carries the tree's tag of that page, as Schedule ADJ's designer code tags it.
+            llblGeneralInfo.Tag = "GI";
         }
     }
 }

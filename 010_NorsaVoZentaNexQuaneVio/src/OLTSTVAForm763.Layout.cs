@@ -14,6 +14,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // tax box, which the screen shows behind it at x 10, ends with it.
             gbxStateMain.Width = 700;
             gbxUseTax.Width = gbxStateMain.Right - 10;
+            // The links carry the tree's tags of the pages they name, as Form 760PY's designer code tags its links.
+            llblSch763ADJ.Tag = llblSch763ADJ1.Tag = llblSch763ADJ2.Tag = llblSch763ADJ3.Tag = llblSch763ADJ4.Tag = "763ADJ";
+            llblScheduleNPYOSC.Tag = "OSC";
+            llblScheduleCR.Tag = "CRP1";
+            llblScheduleColVAC.Tag = llblScheduleVolVAC.Tag = "VAC";
+            llblGeneralInfo.Tag = "GI";
         }
     }
 }
