@@ -218,11 +218,9 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        [Fact]
-        public void Schedule500ACAddsAnAffiliatedCorporationToItsSummary()
+        /// <summary>Fills Schedule 500AC's entry panel with an affiliated corporation, as the user does after Add.</summary>
+        private static void FillAffiliate(Form frmMain)
         {
-            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioSch500AC", NewReturn("VA500SAMPLE"));
-            Click(frmMain, "cmdVASch500ACAdd");
             foreach (string[] strEntry in new[] { new[] { "txtSch500AcFein", "545555555" }, new[] { "txtSch500AcName", "PIEDMONT LUMBER CO" },
                 new[] { "txtSch500AcAddress", "9 MILL RD" }, new[] { "txtSch500AcCity", "RICHMOND" }, new[] { "txtSch500AcZipcode", "23219" } })
                 Find<Control>(frmMain, strEntry[0]).Text = strEntry[1];
@@ -234,10 +232,34 @@ namespace NorsaVo.Tests
                     cboPart.SelectedIndex = strDate == "Enter" ? 1 : cboPart.Items.Count - 1;
                 }
             Find<CheckBox>(frmMain, "chkVa500acMulFactDoubWt").Checked = true;
+        }
+
+        [Fact]
+        public void Schedule500ACAddsAnAffiliatedCorporationToItsSummary()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioSch500AC", NewReturn("VA500SAMPLE"));
+            Click(frmMain, "cmdVASch500ACAdd");
+            FillAffiliate(frmMain);
             using (WhenShown("valvaNix", frmErrors => frmErrors.Close()))
                 Click(frmMain, "cmdSave");
             Assert.Equal("PIEDMONT LUMBER CO", Stored("sch500ac_name", "va_corp_sch500ac"));
             Assert.Single(Find<DataGridView>(frmMain, "dgvVASch500ACSummary").Rows.Cast<DataGridViewRow>());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Schedule500ACShowsItsSummaryAfterTheSaveAtThePanelsFoot()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioSch500AC", NewReturn("VA500SAMPLE"));
+            Click(frmMain, "cmdVASch500ACAdd");
+            FillAffiliate(frmMain);
+            ScrollableControl ctlPage = Find<ScrollableControl>(frmMain, "VeldeRioSch500AC");
+            ctlPage.ScrollControlIntoView(Find<Control>(frmMain, "cmdSave"));
+            using (WhenShown("valvaNix", frmErrors => frmErrors.Close()))
+                Click(frmMain, "cmdSave");
+            // The list and its Add stand in the page's view.
+            Assert.True(ctlPage.ClientRectangle.Contains(Find<Control>(frmMain, "dgvVASch500ACSummary").Bounds));
+            Assert.True(ctlPage.ClientRectangle.Contains(Find<Control>(frmMain, "cmdVASch500ACAdd").Bounds));
             frmMain.Dispose();
         }
 

@@ -413,6 +413,9 @@ namespace NorsaVo.ZentaNex.VeldeRio
         private void ReloadVASch500ACSummary()
         {
             mstrAction = "";
+            // The page scrolls back to its top before the panel is hidden, so the list and its
+            // buttons show where the panel's foot (its Save) was.
+            AutoScrollPosition = new Point(0, 0);
             gbxVASch500AC.Visible = false;
             Controls["cmdVASch500ACAdd"].Enabled = true;
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
