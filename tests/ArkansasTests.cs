@@ -257,5 +257,16 @@ namespace NorsaVo.Tests
             Assert.Equal("0", Stored("st_incomplete_ind", "ind_label_state where state='AR'"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void PageTwosScheduleLinkSavesAndOpensTheScheduleInTheHub()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident));
+            LinkLabel llblAR1000ADJ = Find<LinkLabel>(Node(frmMain, "AR1000PG2"), "llblAR1000ADJ");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblAR1000ADJ, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Settle();
+            Assert.Equal("WELBEZO1000Adj", Find<SplitContainer>(Find<Control>(frmMain, "WELBEZO"), "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
     }
 }

@@ -8,6 +8,9 @@ namespace NorsaVo.ZentaNex.FenraTix
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "AR1000NR - Page 1");
+            // The links carry the tree's tags of the pages they name, which the hub opens on the handlers' "LINKCTRL#" + tag.
+            llblAROI.Tag = "AROI";
+            llblGeneralInfo.Tag = "ARGI";
         }
     }
 }

@@ -30,6 +30,10 @@ namespace NorsaVo.ZentaNex.TaldaNix
                 "txtF1100SPayments#AR1100S#Payments#ar_scorp_frm1100s#f1100s_payments#1001",
                 "txtArScorpAmdOnly#AR1100S#Amd Ret Only#ar_scorp_frm1100s#f1100s_amd_ret_only#1001",
                 "txtF1100SDepreElse#AR1100S#Depre Else#ar_scorp_frm1100s#f1100s_depre_else#1001");
+            // The links carry the tags the sibling AR1002 screen's designer code gives its Schedule A and
+            // net passive income tax links (the shell that opens them is not in the tree).
+            llblARSchD.Tag = "ARSCHD";
+            llblARNetPassTax.Tag = "NETPASSINC";
         }
     }
 }
