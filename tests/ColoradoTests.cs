@@ -201,5 +201,31 @@ namespace NorsaVo.Tests
             Assert.Equal("650.00", Find<Control>(frmMain, strEditor).Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form105sOtherLinkOpensItsStatementsList()
+        {
+            NewFiduciaryReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EVVATRA.EVVATRAf105", XMLConnect.gstrFileName);
+            frmMain.Show();
+            bool blnListShown = false;
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmList = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmGALRITORMultiEntrySummary");
+                if (frmList != null)
+                {
+                    tmrDialog.Stop();
+                    blnListShown = true;
+                    frmList.Close();
+                }
+            };
+            tmrDialog.Start();
+            LinkLabel llblOther = Find<LinkLabel>(frmMain, "llblOther");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(llblOther, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            tmrDialog.Dispose();
+            Assert.True(blnListShown);
+            frmMain.Dispose();
+        }
     }
 }

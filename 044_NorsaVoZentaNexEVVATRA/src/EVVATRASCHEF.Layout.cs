@@ -36,6 +36,9 @@ namespace NorsaVo.ZentaNex.EVVATRA
                 "txtCoScheCoExempt#CO 105 Schedule E/F#Sche Co Exempt#co_fidu_schef#co_sche_co_exempt#1001",
                 "txtCoSchfCoFiduState#CO 105 Schedule E/F#Schf Co Fidu State#co_fidu_schef#co_schf_co_fidu_state#1001",
                 "txtCoSchfCoFiduModifi#CO 105 Schedule E/F#Schf Co Fidu Modifi#co_fidu_schef#co_schf_co_modifi#1001");
+            // The links carry the tags the screen's multiple-entry handler reads: "1041TI" other income, "1041TD" subtractions.
+            llblOtherIncome.Tag = "1041TI";
+            llblexemption.Tag = "1041TD";
         }
     }
 }

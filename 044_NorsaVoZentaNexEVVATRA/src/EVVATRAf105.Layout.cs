@@ -28,6 +28,15 @@ namespace NorsaVo.ZentaNex.EVVATRA
                 "txtCo105Penalty#CO 105#Penalty#co_105#co_105_penalty#1001",
                 "txtCo105Interest#CO 105#Interest due#co_105#co_105_interest#1001",
                 "txtCo105OverpaymentCrd#CO 105#Overpayment credited to estimated tax#co_105#co_105_overpayment_crd#1001");
+            // The statement links carry the tags the screen's multiple-entry handler reads ("1041OH" other, "1041OS"
+            // subtractions); the schedule links the link's name less llbl, in capitals, as the handler hands them
+            // on (the shell that opens them is not in the tree).
+            llblOther.Tag = "1041OH";
+            llblOtherSub.Tag = "1041OS";
+            foreach (System.Windows.Forms.LinkLabel llblSchedule in new[] { llblSchc, llblSchE, llblSchG1, llblSchG2, llblSchF, llblDR1366, llblDR0617, llblDR13661 })
+            {
+                llblSchedule.Tag = llblSchedule.Name.Substring(4).ToUpper();
+            }
         }
     }
 }
