@@ -144,5 +144,19 @@ namespace NorsaVo.Tests
             Assert.Equal("BOND PREMIUM", Find<Control>(Node(ucHub, "CT1041"), "txtCtOtherAddDescri").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void FormCT1041sScheduleLinkSavesAndOpensTheScheduleInTheHub()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", NewReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SYRELIX");
+            LinkLabel llblCT1041FA = Find<LinkLabel>(Node(ucHub, "CT1041"), "llblCT1041FA");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblCT1041FA, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("SYRELIXForm1041FA", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
     }
 }

@@ -36,6 +36,11 @@ namespace NorsaVo.ZentaNex.SYRELIX
             // The inputs box as wide as those of the hub's other CT-1041 pages, so that the Save
             // placed at its bottom-right corner stands within the page.
             gbxInputs.Width = 615;
+            // The links carry the tree's tags of the pages they name, as Schedule C's designer code tags its links.
+            llblCT1041FA.Tag = "CT1041FA";
+            llblCT1041schI.Tag = "CT1041SCHI";
+            llblCT1041CTIT.Tag = "CTIT";
+            llblCT2210.Tag = "CT10412210";
         }
     }
 }
