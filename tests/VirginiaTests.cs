@@ -282,6 +282,29 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GeneralInformationSavesANonresidentReturnForForm763()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlInfo = OpenForm(frmMain, "GI");
+            // The change of residency is confirmed, as often as the screen asks.
+            var tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                foreach (Form frmConfirm in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToArray())
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+            };
+            tmrConfirm.Start();
+            Find<UltraOptionSet>(ctlInfo, "rdoResidentType").CheckedIndex = 2;
+            Find<UltraComboEditor>(ctlInfo, "cboVACounty").SelectedIndex = 1;
+            Find<Button>(ctlInfo, "cmdSave").PerformClick();
+            Application.DoEvents();
+            tmrConfirm.Dispose();
+            Assert.Equal("763", Value("va_form_ind", "va_760"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TaxSummaryShowsThePayments()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());

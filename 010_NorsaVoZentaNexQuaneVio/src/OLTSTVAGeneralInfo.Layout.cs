@@ -10,6 +10,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
             ZentaNexScreenLayout.Lay(this, "Virginia General Information", "OVERRIDE:txtVaFedEicClaimElrevan#Virginia General Information#fed eic claim elrevan#va_760#va_fed_eic_claim_elrevan#1001");
             // The amended explanation is read from its group box.
             gbxAmendedExpl.Controls.Add(txtStateAmdExpln);
+            // The residency answers the screen reads by position (full-year resident, part-year, nonresident), in one row.
+            rdoResidentType.Items.Clear();
+            rdoResidentType.Items.Add("0", "Full-year resident");
+            rdoResidentType.Items.Add("1", "Part-year resident");
+            rdoResidentType.Items.Add("2", "Nonresident");
+            rdoResidentType.Width = 420;
         }
     }
 }
