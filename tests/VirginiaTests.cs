@@ -252,6 +252,59 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form760sScheduleLinkSavesAndOpensTheScheduleInTheHub()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlForm760 = OpenForm(frmMain, "760");
+            Find<UltraOptionSet>(ctlForm760, "rdoVaUsetaxInd").CheckedIndex = 1;
+            LinkLabel llblScheduleADJAdd = Find<LinkLabel>(ctlForm760, "llblScheduleADJAdd");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblScheduleADJAdd, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Single(Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.OfType<OLTSTVASchdADJ>());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form763OfANonresidentReturnSavesWithItsUseTaxAnswer()
+        {
+            // A nonresident return, as the general information screen's save writes it.
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("update va_760 set va_part_yr_res_ind='0',va_non_res_ind='1',va_form_ind='763'"));
+            frmMain.Show();
+            Control ctlForm763 = OpenForm(frmMain, "763");
+            UltraOptionSet rdoVaUsetaxInd = Find<UltraOptionSet>(ctlForm763, "rdoVaUsetaxInd");
+            Assert.True(rdoVaUsetaxInd.Visible);
+            rdoVaUsetaxInd.CheckedIndex = 1;
+            Find<Button>(ctlForm763, "cmdSave").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("0", Value("va_usetax_ind", "va_760"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void GeneralInformationSavesANonresidentReturnForForm763()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlInfo = OpenForm(frmMain, "GI");
+            // The change of residency is confirmed, as often as the screen asks.
+            var tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                foreach (Form frmConfirm in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToArray())
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+            };
+            tmrConfirm.Start();
+            Find<UltraOptionSet>(ctlInfo, "rdoResidentType").CheckedIndex = 2;
+            Find<UltraComboEditor>(ctlInfo, "cboVACounty").SelectedIndex = 1;
+            Find<Button>(ctlInfo, "cmdSave").PerformClick();
+            Application.DoEvents();
+            tmrConfirm.Dispose();
+            Assert.Equal("763", Value("va_form_ind", "va_760"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TaxSummaryShowsThePayments()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
