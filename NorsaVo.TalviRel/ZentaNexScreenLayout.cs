@@ -102,6 +102,17 @@ namespace NorsaVo.TalviRel
             GroupBox gbxMain = strMainBox != null ? (GroupBox)dicControls[strMainBox] : lstBoxes.FirstOrDefault(g => !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))
                 ?? lstBoxes.FirstOrDefault(g => g.Name.IndexOf("Override", StringComparison.OrdinalIgnoreCase) < 0);
             Dictionary<Control, int> dicRowY = new Dictionary<Control, int>();
+            // The form-override message box holds the screen's warning (its SwitchToCorForm writes it) and its link to
+            // the general information, where the residency that chose the other form is changed.
+            List<Control> lstOverrideMsg = dicControls.ContainsKey("gbxFormOverrideMsg") ? new[] { "lblWarning", "llblGeneralInfo" }.Where(dicControls.ContainsKey).Select(n => dicControls[n]).ToList() : new List<Control>();
+            foreach (Control objControl in lstOverrideMsg)
+            {
+                int intY = dicRowY.ContainsKey(dicControls["gbxFormOverrideMsg"]) ? dicRowY[dicControls["gbxFormOverrideMsg"]] : 20;
+                objControl.Text = objControl is LinkLabel && objControl.Text == "" ? Words(objControl.Name) : objControl.Text;
+                objControl.SetBounds(10, intY, objControl is LinkLabel ? 200 : 760, objControl is LinkLabel ? 21 : 60);
+                dicControls["gbxFormOverrideMsg"].Controls.Add(objControl);
+                dicRowY[dicControls["gbxFormOverrideMsg"]] = intY + objControl.Height + 6;
+            }
             // A link (the screens' code wires its click) takes a row as the entries do, after its box's entries so that
             // they keep their rows, unless it is an entry's caption.
             // A link that no code wires to a handler is not placed.
@@ -111,7 +122,7 @@ namespace NorsaVo.TalviRel
             {
                 bool blnWired = setWired.Any(w => w.StartsWith(objControl.Name + ".LinkClicked.") || w.StartsWith(objControl.Name + ".Click.") || w.StartsWith("*.LinkClicked."))
                     || objHost.GetType().GetMethod(objControl.Name + "_LinkClicked", Members) != null || objHost.GetType().GetMethod(objControl.Name + "_Click", Members) != null;
-                if ((objControl is Label && (!(objControl is LinkLabel) || setCaptions.Contains(objControl) || !blnWired)) || objControl is GroupBox)
+                if ((objControl is Label && (!(objControl is LinkLabel) || setCaptions.Contains(objControl) || !blnWired)) || objControl is GroupBox || lstOverrideMsg.Contains(objControl))
                 {
                     continue;
                 }

@@ -282,6 +282,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form760OfAPartYearReturnShowsItsWarningAndItsGeneralInformationLink()
+        {
+            // A part-year return, as the general information screen's save writes it, opened on Form 760.
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("update va_760 set va_part_yr_res_ind='1',va_non_res_ind='0',va_form_ind='760PY'"));
+            frmMain.Show();
+            Control ctlForm760 = OpenForm(frmMain, "760");
+            Control gbxFormOverrideMsg = Find<GroupBox>(ctlForm760, "gbxFormOverrideMsg");
+            Assert.StartsWith("You have already began completing Form 760PY", Find<Label>(gbxFormOverrideMsg, "lblWarning").Text);
+            LinkLabel llblGeneralInfo = Find<LinkLabel>(gbxFormOverrideMsg, "llblGeneralInfo");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblGeneralInfo, new object[] { new LinkLabelLinkClickedEventArgs(llblGeneralInfo.Links[0]) });
+            Application.DoEvents();
+            Assert.Contains(Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>(), ctlPage => ctlPage.GetType().Name == "OLTSTVAGeneralInfo");
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void GeneralInformationSavesANonresidentReturnForForm763()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
