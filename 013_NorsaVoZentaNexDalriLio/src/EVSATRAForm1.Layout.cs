@@ -4,6 +4,34 @@ namespace NorsaVo.ZentaNex.DalriLio
 {
     public partial class EVSATRAForm1
     {
+        /// <summary>The schedules' links of Forms 1 and 1-NR/PY and the tags of the hub's tree nodes they hand on.</summary>
+        private static readonly string[,] mstrarrScheduleLinks =
+        {
+            { "llblSchHC", "MASCHHC" },
+            { "llblSchC", "MASCHC" },
+            { "llblSchE", "MASCHE3SUMM" },
+            { "llblSchX", "MASCHXY" },
+            { "llblSchY", "MASCHXY" },
+            { "llblSchB", "MASCHB" },
+            { "llblSchD", "MASCHD" },
+            { "llblSchZ", "MASCHZDI" },
+            { "llblSchCB", "MASCHCB" },
+            { "llbl2210", "MAM2210" },
+            { "llblResStatus", "GI" },
+            { "llblSchCMS", "MACMS" },
+            { "llblSchCMS1", "MACMS" },
+            { "llblSchCRS", "MACRS" }
+        };
+
+        /// <summary>Tags the schedules' links of a Form 1 or 1-NR/PY page, as its layout placed them.</summary>
+        internal static void TagScheduleLinks(System.Windows.Forms.Control objPage)
+        {
+            for (int intLink = 0; intLink < mstrarrScheduleLinks.GetLength(0); intLink++)
+            {
+                objPage.Controls.Find(mstrarrScheduleLinks[intLink, 0], true)[0].Tag = mstrarrScheduleLinks[intLink, 1];
+            }
+        }
+
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
@@ -25,20 +53,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 "OVERRIDE:txtMaUseTaxDue",
                 "OVERRIDE:txtMaWagesElrevan");
             // The schedules' links carry the tag of the hub's tree node their handler hands on; residency status is the general information's.
-            llblSchHC.Tag = "MASCHHC";
-            llblSchC.Tag = "MASCHC";
-            llblSchE.Tag = "MASCHE3SUMM";
-            llblSchX.Tag = "MASCHXY";
-            llblSchY.Tag = "MASCHXY";
-            llblSchB.Tag = "MASCHB";
-            llblSchD.Tag = "MASCHD";
-            llblSchZ.Tag = "MASCHZDI";
-            llblSchCB.Tag = "MASCHCB";
-            llbl2210.Tag = "MAM2210";
-            llblResStatus.Tag = "GI";
-            llblSchCMS.Tag = "MACMS";
-            llblSchCMS1.Tag = "MACMS";
-            llblSchCRS.Tag = "MACRS";
+            TagScheduleLinks(this);
             // The family leave worksheet's link, beside the title.
             llblmapfmlwrk.Text = "Family Leave Worksheet";
             llblmapfmlwrk.SetBounds(610, 5, 195, 18);

@@ -12,20 +12,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 "txtMaEstTaxPayment",
                 "txtMaElrevanPursUseTax");
             // The schedules' links carry the tag of the hub's tree node their handler hands on; residency status is the general information's.
-            llblSchHC.Tag = "MASCHHC";
-            llblSchC.Tag = "MASCHC";
-            llblSchE.Tag = "MASCHE3SUMM";
-            llblSchX.Tag = "MASCHXY";
-            llblSchY.Tag = "MASCHXY";
-            llblSchB.Tag = "MASCHB";
-            llblSchD.Tag = "MASCHD";
-            llblSchZ.Tag = "MASCHZDI";
-            llblSchCB.Tag = "MASCHCB";
-            llbl2210.Tag = "MAM2210";
-            llblResStatus.Tag = "GI";
-            llblSchCMS.Tag = "MACMS";
-            llblSchCMS1.Tag = "MACMS";
-            llblSchCRS.Tag = "MACRS";
+            EVSATRAForm1.TagScheduleLinks(this);
             // No page of the hub holds the worksheets of lines 13, 14 and 30: their empty tag saves and leaves the form in place.
             llblwksht13.Tag = "";
             llblwksht14.Tag = "";
