@@ -38,7 +38,7 @@ namespace NorsaVo.TalviRel
             cmdSave.Click += cmdSave_Click;
             Controls.Add(cmdSave);
             ClientSize = new Size(480, 55 + strColumns.Length * 28);
-            if (mstrAction == "Edit")
+            if (string.Equals(mstrAction, "Edit", StringComparison.OrdinalIgnoreCase))
             {
                 DataTable dt = XMLConnect.XMLQuery("select " + string.Join(",", strColumns) + " from " + mstrTable + " where " + mstrTable + "ID=" + mstrRecordID);
                 for (int i = 0; dt.Rows.Count > 0 && i < strColumns.Length; i++)
@@ -60,7 +60,7 @@ namespace NorsaVo.TalviRel
                     blnErr = true;
                 }
             if (blnErr) return;
-            if (mstrAction == "Add")
+            if (string.Equals(mstrAction, "Add", StringComparison.OrdinalIgnoreCase))
                 mstrRecordID = XMLConnect.XMLQuery("insert into " + mstrTable).Rows[0][mstrTable + "ID"].ToString();
             string strSet = "";
             for (int i = 0; i < mstrColumns.Length; i++)

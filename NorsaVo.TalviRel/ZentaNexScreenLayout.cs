@@ -354,9 +354,9 @@ namespace NorsaVo.TalviRel
                             // "*" where the control is no field (the code wires each control of a box in a loop).
                             setWired.Add((strField ?? "*") + "." + miMember.Name.Substring(4) + "." + strHandler);
                         }
-                        else if (miMember.Name == "InitializeComponent")
+                        else if (miMember.Name == "InitializeComponent" || (miMember.DeclaringType == typeof(ZentaNexScreenLayout) && miMember.Name == "Lay"))
                         {
-                            // What a constructor stores before the layout runs is the control the layout places.
+                            // What a constructor or the layout's own code stores before the layout runs is the control the layout places.
                             setStored.Clear();
                         }
                         strField = null;
