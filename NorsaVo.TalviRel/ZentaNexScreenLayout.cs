@@ -78,9 +78,39 @@ namespace NorsaVo.TalviRel
                 }
             }
             List<GroupBox> lstBoxes = dicControls.Values.OfType<GroupBox>().ToList();
+            HashSet<string> setWired = OwnWiring(objHost.GetType());
+            // A column goes to the grid whose cells the code reads by its name; one the code does not name, to the grid of
+            // the next column of its run (the columns declared together) that has one, else of the one before, else to the
+            // last grid declared before it.
+            Dictionary<DataGridViewColumn, DataGridView> dicCodeGrid = lstColumns.ToDictionary(c => c, c => setWired.Where(w => w.StartsWith(c.Name + ">", StringComparison.OrdinalIgnoreCase))
+                .Select(w => w.Substring(c.Name.Length + 1)).Where(dicControls.ContainsKey).Select(g => dicControls[g] as DataGridView).FirstOrDefault());
+            List<List<DataGridViewColumn>> lstRuns = new List<List<DataGridViewColumn>> { new List<DataGridViewColumn>() };
+            foreach (FieldInfo fiField in lstFields)
+            {
+                DataGridViewColumn dgvColumn = fiField.GetValue(objHost) as DataGridViewColumn;
+                if (dgvColumn != null && dicCodeGrid.ContainsKey(dgvColumn))
+                {
+                    lstRuns.Last().Add(dgvColumn);
+                }
+                else if (lstRuns.Last().Count > 0)
+                {
+                    lstRuns.Add(new List<DataGridViewColumn>());
+                }
+            }
+            foreach (List<DataGridViewColumn> lstRun in lstRuns)
+            {
+                for (int intColumn = lstRun.Count - 2; intColumn >= 0; intColumn--)
+                {
+                    dicCodeGrid[lstRun[intColumn]] = dicCodeGrid[lstRun[intColumn]] ?? dicCodeGrid[lstRun[intColumn + 1]];
+                }
+                for (int intColumn = 1; intColumn < lstRun.Count; intColumn++)
+                {
+                    dicCodeGrid[lstRun[intColumn]] = dicCodeGrid[lstRun[intColumn]] ?? dicCodeGrid[lstRun[intColumn - 1]];
+                }
+            }
             foreach (DataGridViewColumn dgvColumn in lstColumns)
             {
-                DataGridView dgvGrid = lstGridOfColumn[dgvColumn] ?? dicControls.Values.OfType<DataGridView>().FirstOrDefault();
+                DataGridView dgvGrid = dicCodeGrid[dgvColumn] ?? lstGridOfColumn[dgvColumn] ?? dicControls.Values.OfType<DataGridView>().FirstOrDefault();
                 if (dgvGrid != null)
                 {
                     dgvGrid.Columns.Add(dgvColumn);
@@ -102,22 +132,29 @@ namespace NorsaVo.TalviRel
             GroupBox gbxMain = strMainBox != null ? (GroupBox)dicControls[strMainBox] : lstBoxes.FirstOrDefault(g => !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))
                 ?? lstBoxes.FirstOrDefault(g => g.Name.IndexOf("Override", StringComparison.OrdinalIgnoreCase) < 0);
             Dictionary<Control, int> dicRowY = new Dictionary<Control, int>();
-            // The form-override message box holds the screen's warning (its SwitchToCorForm writes it) and its link to
-            // the general information, where the residency that chose the other form is changed.
-            List<Control> lstOverrideMsg = dicControls.ContainsKey("gbxFormOverrideMsg") ? new[] { "lblWarning", "llblGeneralInfo" }.Where(dicControls.ContainsKey).Select(n => dicControls[n]).ToList() : new List<Control>();
+            // The form-override message box, and a box of no entries the screen's code shows with its warning in place of
+            // its main box, hold the screen's warning (its SwitchToCorForm writes it) and its link to the general
+            // information, where the choice that hid the main box is changed; they go to whichever box is shown.
+            List<GroupBox> lstWarningBoxes = lstBoxes.Where(g => g.Name == "gbxFormOverrideMsg" || (setWired.Contains(g.Name + "!") && g != gbxMain
+                && (strClaims == null || strClaims.Split('=')[0] != g.Name) && !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))).ToList();
+            List<Control> lstOverrideMsg = lstWarningBoxes.Count == 0 ? new List<Control>()
+                : dicControls.Where(k => k.Key == "lblWarning" || (k.Value is LinkLabel && Regex.IsMatch(k.Key, "Gen(eral)?Info"))).Select(k => k.Value).ToList();
             foreach (Control objControl in lstOverrideMsg)
             {
-                int intY = dicRowY.ContainsKey(dicControls["gbxFormOverrideMsg"]) ? dicRowY[dicControls["gbxFormOverrideMsg"]] : 20;
+                int intY = dicRowY.ContainsKey(lstWarningBoxes[0]) ? dicRowY[lstWarningBoxes[0]] : 20;
                 objControl.Text = objControl is LinkLabel && objControl.Text == "" ? Words(objControl.Name) : objControl.Text;
                 objControl.SetBounds(10, intY, objControl is LinkLabel ? 200 : 760, objControl is LinkLabel ? 21 : 60);
-                dicControls["gbxFormOverrideMsg"].Controls.Add(objControl);
-                dicRowY[dicControls["gbxFormOverrideMsg"]] = intY + objControl.Height + 6;
+                lstWarningBoxes[0].Controls.Add(objControl);
+                lstWarningBoxes.ForEach(g => dicRowY[g] = intY + objControl.Height + 6);
+            }
+            foreach (GroupBox gbxWarning in lstWarningBoxes)
+            {
+                gbxWarning.VisibleChanged += (objSender, e) => { if (gbxWarning.Visible) lstOverrideMsg.ForEach(c => gbxWarning.Controls.Add(c)); };
             }
             // A link (the screens' code wires its click) takes a row as the entries do, after its box's entries so that
             // they keep their rows, unless it is an entry's caption.
             // A link that no code wires to a handler is not placed.
             HashSet<Control> setCaptions = new HashSet<Control>(dicControls.Keys.Select(k => (Control)Caption(k, dicControls)));
-            HashSet<string> setWired = OwnWiring(objHost.GetType());
             foreach (Control objControl in dicControls.Values.OrderBy(c => c is LinkLabel))
             {
                 bool blnWired = setWired.Any(w => w.StartsWith(objControl.Name + ".LinkClicked.") || w.StartsWith(objControl.Name + ".Click.") || w.StartsWith("*.LinkClicked."))
@@ -128,6 +165,8 @@ namespace NorsaVo.TalviRel
                 }
                 Control objParent = (strClaims != null && Regex.IsMatch(objControl.Name, strClaims.Split('=')[1]) ? (GroupBox)dicControls[strClaims.Split('=')[0]] : null)
                     ?? Box(objControl.Name, lstBoxes) ?? (Control)gbxMain ?? objHost;
+                // An entry whose choice enables its box stands outside it: in the main box, or above the boxes where it enables that.
+                objParent = setWired.Contains(objControl.Name + "^" + objParent.Name) ? (objParent != gbxMain && gbxMain != null ? gbxMain : objHost) : objParent;
                 int intY = dicRowY.ContainsKey(objParent) ? dicRowY[objParent] : (objParent == objHost ? intHostY : 20);
                 Label lblCaption = Caption(objControl.Name, dicControls);
                 if ((objControl is CheckBox || objControl is LinkLabel) && objControl.Text == "")
@@ -161,11 +200,15 @@ namespace NorsaVo.TalviRel
                 objParent.Controls.Add(objControl);
                 dicRowY[objParent] = intY + objControl.Height + 6;
             }
+            if (dicRowY.ContainsKey(objHost))
+            {
+                intHostY = Math.Max(intHostY, dicRowY[objHost]);
+            }
             foreach (GroupBox gbxBox in lstBoxes)
             {
                 // The form-override message shows only while the form is overridden (the screens'
-                // SwitchToCorForm shows it); the screens' layouts make it hidden.
-                gbxBox.Visible = gbxBox.Name != "gbxFormOverrideMsg";
+                // SwitchToCorForm shows it), a warning's box only where the code shows it; the screens' layouts make them hidden.
+                gbxBox.Visible = !lstWarningBoxes.Contains(gbxBox);
                 gbxBox.Text = gbxBox.Text == "" ? Words(gbxBox.Name) : gbxBox.Text;
                 gbxBox.SetBounds(5, intHostY, 790, (dicRowY.ContainsKey(gbxBox) ? dicRowY[gbxBox] : 20) + 45);
                 objHost.Controls.Add(gbxBox);
@@ -303,7 +346,9 @@ namespace NorsaVo.TalviRel
         /// <summary>
         /// The events the screen's own code wires to the controls the layout places, "control.Event.handler" for each
         /// "this.control.Event += handler" its methods hold (read from their compiled code), "*.Event.handler" where
-        /// the control is no field.
+        /// the control is no field; also "column>grid" for a grid's cell or column the code reads by name,
+        /// "entry^box" where an entry's change handler enables a box by its choice, and "box!" for a box a method shows with
+        /// the screen's warning.
         /// </summary>
         private static HashSet<string> OwnWiring(Type tpHost)
         {
@@ -313,12 +358,18 @@ namespace NorsaVo.TalviRel
             }
             HashSet<string> setWired = new HashSet<string>();
             HashSet<string> setReplaced = new HashSet<string>();
+            // Per method: the entries whose choice it reads, the boxes it enables, the screen's methods it calls.
+            Dictionary<string, HashSet<string>[]> dicMethods = new Dictionary<string, HashSet<string>[]>();
             foreach (MethodBase mbMethod in tpHost.GetMethods(Members).Cast<MethodBase>().Concat(tpHost.GetConstructors(Members)))
             {
                 MethodBody mbBody = mbMethod.GetMethodBody();
                 byte[] bytCode = mbBody == null ? new byte[0] : mbBody.GetILAsByteArray();
-                string strField = null, strHandler = null;
-                HashSet<string> setStored = new HashSet<string>();
+                string strField = null, strHandler = null, strGrid = null, strString = null, strBox = null;
+                Type tpField = null;
+                HashSet<string> setStored = new HashSet<string>(), setShown = new HashSet<string>();
+                HashSet<string>[] setUses = dicMethods.ContainsKey(mbMethod.Name) ? dicMethods[mbMethod.Name] : dicMethods[mbMethod.Name] = new[] { new HashSet<string>(), new HashSet<string>(), new HashSet<string>() };
+                OpCode ocLast = OpCodes.Nop;
+                bool blnWarns = false;
                 for (int intAt = 0; intAt < bytCode.Length;)
                 {
                     OpCode ocCode = dicOpCodes[bytCode[intAt] == 0xFE ? (short)(0xFE00 | bytCode[intAt + 1]) : (short)bytCode[intAt]];
@@ -338,6 +389,14 @@ namespace NorsaVo.TalviRel
                     if (ocCode == OpCodes.Ldfld && miMember != null)
                     {
                         strField = miMember.Name;
+                        tpField = ((FieldInfo)miMember).FieldType;
+                        blnWarns |= strField == "lblWarning";
+                        strGrid = typeof(DataGridView).IsAssignableFrom(tpField) ? strField : strGrid;
+                        strBox = typeof(GroupBox).IsAssignableFrom(tpField) ? strField : strBox;
+                    }
+                    else if (ocCode == OpCodes.Ldstr)
+                    {
+                        strString = mbMethod.Module.ResolveString(intToken);
                     }
                     else if (ocCode == OpCodes.Stfld && miMember != null)
                     {
@@ -349,6 +408,24 @@ namespace NorsaVo.TalviRel
                     }
                     else if ((ocCode == OpCodes.Call || ocCode == OpCodes.Callvirt) && miMember != null)
                     {
+                        if (miMember.Name == "get_Item" && strString != null && strGrid != null && (miMember.DeclaringType == typeof(DataGridViewCellCollection) || miMember.DeclaringType == typeof(DataGridViewColumnCollection)))
+                        {
+                            // "column>grid": the code reads the named cell or column of the grid.
+                            setWired.Add(strString + ">" + strGrid);
+                        }
+                        else if (miMember.Name.StartsWith("get_") && strField != null && new[] { typeof(CheckBox), typeof(RadioButton), typeof(UltraOptionSet) }.Any(t => t.IsAssignableFrom(tpField)))
+                        {
+                            setUses[0].Add(strField);
+                        }
+                        else if ((miMember.Name == "set_Enabled" || miMember.Name == "set_Visible") && strBox != null)
+                        {
+                            (miMember.Name == "set_Enabled" ? setUses[1] : ocLast == OpCodes.Ldc_I4_1 ? setShown : new HashSet<string>()).Add(strBox);
+                            strBox = null;
+                        }
+                        if (miMember.DeclaringType == tpHost)
+                        {
+                            setUses[2].Add(miMember.Name);
+                        }
                         if (miMember.Name.StartsWith("add_"))
                         {
                             // "*" where the control is no field (the code wires each control of a box in a loop).
@@ -360,7 +437,9 @@ namespace NorsaVo.TalviRel
                             setStored.Clear();
                         }
                         strField = null;
+                        strString = null;
                     }
+                    ocLast = ocCode;
                     intAt += ocCode.OperandType == OperandType.InlineNone ? 0
                         : ocCode.OperandType == OperandType.ShortInlineBrTarget || ocCode.OperandType == OperandType.ShortInlineI || ocCode.OperandType == OperandType.ShortInlineVar ? 1
                         : ocCode.OperandType == OperandType.InlineVar ? 2
@@ -368,6 +447,14 @@ namespace NorsaVo.TalviRel
                         : ocCode.OperandType == OperandType.InlineSwitch ? 4 + 4 * intToken : 4;
                 }
                 setReplaced.UnionWith(setStored);
+                // "box!": the method shows the box with the warning.
+                setWired.UnionWith(setShown.Where(b => blnWarns).Select(b => b + "!"));
+            }
+            // "entry^box": the entry's change handler, or a method it calls, enables the box by the entry's choice.
+            foreach (KeyValuePair<string, HashSet<string>[]> kvMethod in dicMethods)
+            {
+                List<HashSet<string>[]> lstRun = kvMethod.Value[2].Where(dicMethods.ContainsKey).Select(m => dicMethods[m]).Concat(new[] { kvMethod.Value }).ToList();
+                setWired.UnionWith(lstRun.SelectMany(u => u[0]).Where(c => kvMethod.Key.StartsWith(c + "_")).SelectMany(c => lstRun.SelectMany(u => u[1]).Select(b => c + "^" + b)));
             }
             // A control the code replaces after the layout is wired on its new instance, not the one the layout placed.
             setWired.RemoveWhere(w => setReplaced.Contains(w.Split('.')[0]));

@@ -36,6 +36,16 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 "txtINEZPrt2AGI#Schedule EZ#I N E Z Prt2 A G I#in_corp_schEZ#in_EZ_AGI#1001",
                 "txtINEZPrt2EntPriZoneNOL#Schedule EZ#I N E Z Prt2 Ent Pri Zone N O L#in_corp_schEZ#in_EZ_NOL_ded#1001");
 
+            // Each list's columns in the order its rows are added: the year's month and day, the qualified tax liability, the excess credit and the row's ID.
+            foreach (System.Windows.Forms.DataGridView dgvList in new[] { dgvINCarryback, dgvINCarryforw })
+            {
+                dgvList.Columns.Add("MonthDay", "Month and Day");
+                dgvList.Columns.Add("QualTaxLib", "Qualified Tax Liability");
+                dgvList.Columns.Add("ExcessCredit", "Excess Credit");
+                dgvList.Columns.Add(dgvList == dgvINCarryback ? "CarrybackId" : "CarryforwId", "");
+                dgvList.Columns[3].Visible = false;
+            }
+
             // Handlers the constructor attaches itself are attached once (the layout attaches <control>_<event> methods).
             if (dgvINCarryback != null) dgvINCarryback.DoubleClick -= dgvINCarryback_DoubleClick;
             if (chkInSchEZInd != null) chkInSchEZInd.CheckedChanged -= chkInSchEZInd_CheckedChanged;
