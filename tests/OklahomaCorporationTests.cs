@@ -84,5 +84,50 @@ namespace NorsaVo.Tests
                 Assert.Contains("6,360", strWords);
             }
         }
+
+        [Fact]
+        public void Page3AddsAnItemBesideTheSamplesAndEditsItsOwnClearOfTheAmountBoxes()
+        {
+            string strReturn = "OkTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "OK512SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalroBex.TalroBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            GroupBox gbxInputs = Find<GroupBox>(Node(Find<Control>(frmMain, "TalroBex"), "OK512PAGE3"), "gbxInputs");
+            foreach (Control cmdButton in new[] { "cmdOkItemAdd", "cmdOkItemEdit", "cmdOkItemDelete" }.Select(strButton => Find<Control>(gbxInputs, strButton)))
+            {
+                // What a click in the button's middle reaches.
+                Assert.Same(cmdButton, gbxInputs.GetChildAtPoint(new System.Drawing.Point(cmdButton.Left + cmdButton.Width / 2, cmdButton.Top + cmdButton.Height / 2)));
+            }
+            string strEdited = null;
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmItem = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmOKCorpAllocatedItems");
+                if (frmItem != null && strEdited == null)
+                {
+                    Find<Control>(frmItem, "txtok_512_alloc_item_desc").Text = "ROYALTY FROM KAY COUNTY";
+                    Find<Control>(frmItem, "txtok_512_alloc_item_elrevan").Text = "2500";
+                    strEdited = "";
+                    ((Button)Find<Control>(frmItem, "cmdSave")).PerformClick();
+                }
+                else if (frmItem != null)
+                {
+                    strEdited = Find<Control>(frmItem, "txtok_512_alloc_item_desc").Text;
+                    frmItem.Close();
+                }
+            };
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(gbxInputs, "cmdOkItemAdd")).PerformClick();
+            Assert.Equal("RENT FROM TULSA LOT|6000,ROYALTY FROM KAY COUNTY|2500", string.Join(",", XMLFormConnect.XMLQuery("select ok_512_alloc_item_desc,ok_512_alloc_item_elrevan from ok_512_alloc_item_sch").Rows.Cast<System.Data.DataRow>().Select(drItem => string.Join("|", drItem.ItemArray))));
+            DataGridView dgvItems = Find<DataGridView>(gbxInputs, "dgvOkAllocItemSummary");
+            dgvItems.ClearSelection();
+            dgvItems.Rows[1].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(gbxInputs, "cmdOkItemEdit")).PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal("ROYALTY FROM KAY COUNTY", strEdited);
+            frmMain.Dispose();
+        }
     }
 }

@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             Infragistics.Win.Misc.UltraButton cmdOkItemAdd = tmp.GenerateAddButton();
             cmdOkItemAdd.Click += new System.EventHandler(this.cmdOkItemAdd_Click);
             cmdOkItemAdd.Name = "cmdOkItemAdd";
-            cmdOkItemAdd.Location = new System.Drawing.Point(515, 395);
+            cmdOkItemAdd.Location = new System.Drawing.Point(dgvOkAllocItemSummary.Right + 10, dgvOkAllocItemSummary.Top);
             // Add, Edit and Delete take the three tab stops right after the summary grid, so
             // tabbing leaves the grid and reaches them in that order.
             cmdOkItemAdd.TabIndex = dgvOkAllocItemSummary.TabIndex + 1;
@@ -45,14 +45,14 @@ namespace NorsaVo.ZentaNex.TalroBex
             Infragistics.Win.Misc.UltraButton cmdOkItemEdit = tmp.GenerateEditButton();
             cmdOkItemEdit.Click += new System.EventHandler(this.cmdOkItemEdit_Click);
             cmdOkItemEdit.Name = "cmdOkItemEdit";
-            cmdOkItemEdit.Location = new System.Drawing.Point(515, 422);
+            cmdOkItemEdit.Location = new System.Drawing.Point(dgvOkAllocItemSummary.Right + 10, dgvOkAllocItemSummary.Top + 27);
             cmdOkItemEdit.TabIndex = dgvOkAllocItemSummary.TabIndex + 2;
             gbxInputs.Controls.Add(cmdOkItemEdit);
 
             Infragistics.Win.Misc.UltraButton cmdOkItemDelete = tmp.GenerateDeleteButton();
             cmdOkItemDelete.Click += new System.EventHandler(this.cmdOkItemDelete_Click);
             cmdOkItemDelete.Name = "cmdOkItemDelete";
-            cmdOkItemDelete.Location = new System.Drawing.Point(515, 449);
+            cmdOkItemDelete.Location = new System.Drawing.Point(dgvOkAllocItemSummary.Right + 10, dgvOkAllocItemSummary.Top + 54);
             cmdOkItemDelete.TabIndex = dgvOkAllocItemSummary.TabIndex + 3;
             gbxInputs.Controls.Add(cmdOkItemDelete);
 
