@@ -118,5 +118,25 @@ namespace NorsaVo.Tests
             Assert.Equal("Metairie LA", XMLFormConnect.XMLQuery("select la_pship_locate from la_pship_frm565").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ADoubleClickOnScheduleBsListOpensItsDialogOnce()
+        {
+            string strReturn = "LaTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "LA565SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EvlaRel.EvlaRel", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            DataGridView dgvScheduleB = Find<DataGridView>(Node(Find<Control>(frmMain, "EvlaRel"), "LASCHABCD"), "dgvScheduleB");
+            int intDialogs = 0;
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { intDialogs++; f.Close(); });
+            tmrDialog.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgvScheduleB, new object[] { EventArgs.Empty });
+            tmrDialog.Stop();
+            Assert.Equal(1, intDialogs);
+            frmMain.Dispose();
+        }
     }
 }
