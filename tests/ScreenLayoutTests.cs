@@ -42,6 +42,76 @@ namespace NorsaVo.Tests
             return objOn.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(objOn);
         }
 
+        /// <summary>Opens the hub on a copy of the sample and the page of its tree's node (by name, or a top node's tag).</summary>
+        private static Control OpenPage(string strHub, string strSample, string strKey)
+        {
+            Form frmMain = Open(strHub, strSample);
+            Control ucHub = frmMain.Controls.Find(strHub.Split('.').Last(), true)[0];
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true)[0];
+            TreeNode tvnPage = tvwForms.Nodes.Find(strKey, true).FirstOrDefault() ?? tvwForms.Nodes.Cast<TreeNode>().First(tvnNode => (tvnNode.Tag ?? "").ToString() == strKey);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvnPage, MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control.ControlCollection ctlScreens = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true)[0]).Panel2.Controls;
+            return ctlScreens[ctlScreens.Count - 1];
+        }
+
+        private static string[] Columns(Control ctlPage, string strGrid)
+        {
+            return ((DataGridView)Field(ctlPage, strGrid)).Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToArray();
+        }
+
+        [Fact]
+        public void EachListHoldsTheColumnsItsPagesCodeFillsAndReads()
+        {
+            // SC 1040 page 3 declares its three grids, then their columns in another order; Indiana's Schedule EZ declares none.
+            Control ctlPage = OpenPage("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", "SCSAMPLE", "SC1040P3");
+            Assert.Equal(new[] { "NameHead", "TotalWages", "I360ID" }, Columns(ctlPage, "dgvSCI360"));
+            Assert.Equal(new[] { "dataGridViewTextBoxColumn1", "dataGridViewTextBoxColumn2", "sc_parent_refund_crdtID" }, Columns(ctlPage, "dgvSCI361"));
+            Assert.Equal(new[] { "Type", "Elrevan", "sc_withheldID", "sc_fed_pull_ind" }, Columns(ctlPage, "dgvSCWthld"));
+            ctlPage.FindForm().Dispose();
+            Form frmMain = Open("NorsaVo.ZentaNex.DaldeRix.JALROLIACorpSchEZ", "IN1120SAMPLE");
+            ctlPage = frmMain.Controls.Find("JALROLIACorpSchEZ", true)[0];
+            Assert.Equal("CarrybackId", Columns(ctlPage, "dgvINCarryback")[3]);
+            Assert.Equal("CarryforwId", Columns(ctlPage, "dgvINCarryforw")[3]);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheBoxShownInPlaceOfTheMainBoxHoldsTheWarningAndTheLinkThatOpensGeneralInformation()
+        {
+            // VA 763-S on a resident return shows GrpNonErr, not the form-override box, in place of its main box.
+            Control ctlPage = OpenPage("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", "VASAMPLE", "VA763S");
+            GroupBox gbxShown = (GroupBox)Field(ctlPage, "GrpNonErr");
+            LinkLabel llblGeneralInfo = (LinkLabel)Field(ctlPage, "llblGeneralInfo");
+            Assert.True(gbxShown.Visible);
+            Assert.Same(gbxShown, ((Control)Field(ctlPage, "lblWarning")).Parent);
+            Assert.Contains("General Information", ((Control)Field(ctlPage, "lblWarning")).Text);
+            Assert.Same(gbxShown, llblGeneralInfo.Parent);
+            Assert.True(llblGeneralInfo.Visible);
+            Control ucHub = ctlPage.Parent;
+            Form frmMain = ctlPage.FindForm();
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblGeneralInfo, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Settle();
+            Assert.Contains("GeneralInfo", ucHub.Controls[ucHub.Controls.Count - 1].GetType().Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AnEntryWhoseChoiceEnablesItsBoxStandsOutsideItAndOpensIt()
+        {
+            // SC credit page 2: the TC-9 box is enabled by its own check box, which the layout would put in it.
+            Control ctlPage = OpenPage("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", "SCSAMPLE", "SCCRD2");
+            CheckBox chkTc9Ind = (CheckBox)Field(ctlPage, "chkTc9Ind");
+            GroupBox gbSCTc9 = (GroupBox)Field(ctlPage, "gbSCTc9");
+            Assert.False(gbSCTc9.Enabled);
+            Assert.NotSame(gbSCTc9, chkTc9Ind.Parent);
+            Assert.True(chkTc9Ind.Enabled && chkTc9Ind.Visible);
+            chkTc9Ind.Checked = true;
+            Assert.True(gbSCTc9.Enabled);
+            ctlPage.FindForm().Dispose();
+        }
+
         [Fact]
         public void AHandlerThePagesCodeAlsoWiresRunsOncePerEvent()
         {
@@ -87,15 +157,8 @@ namespace NorsaVo.Tests
             // SC 1040 page 3 puts them 15 right of each grid, past the box's edge; NY IT-204 page 8 at x 515, over its grids.
             foreach (string[] strPage in new[] { new[] { "NorsaVo.ZentaNex.MeldeRa.OLTSTSC", "SCSAMPLE", "SC1040P3" }, new[] { "NorsaVo.ZentaNex.LanvoBex.LanvoBex", "NY1065SAMPLE", "SELVIRIA04P8" } })
             {
-                Form frmMain = Open(strPage[0], strPage[1]);
-                Control ucHub = frmMain.Controls.Find(strPage[0].Split('.').Last(), true)[0];
-                TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true)[0];
-                TreeNode tvnPage = tvwForms.Nodes.Cast<TreeNode>().First(tvnNode => tvnNode.Name == strPage[2] || (tvnNode.Tag ?? "").ToString() == strPage[2]);
-                ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvnPage, MouseButtons.Left, 1, 0, 0) });
-                Settle();
-                Control.ControlCollection ctlScreens = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true)[0]).Panel2.Controls;
-                Control[] ctlGrids = ctlScreens[ctlScreens.Count - 1].Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).ToArray();
+                Control ctlPage = OpenPage(strPage[0], strPage[1], strPage[2]);
+                Control[] ctlGrids = ctlPage.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).ToArray();
                 Control[] ctlButtons = ctlGrids.SelectMany(g => g.Parent.Controls.OfType<UltraButtonBase>()).Where(b => ctlGrids.Any(g => g.Top <= b.Top && b.Top < g.Bottom)).Distinct().ToArray();
                 Assert.True(ctlButtons.Length >= 9, strPage[2]);
                 foreach (Control ctlButton in ctlButtons)
@@ -103,7 +166,7 @@ namespace NorsaVo.Tests
                     Assert.True(ctlButton.Right <= ctlButton.Parent.Width, strPage[2] + " " + ctlButton.Name + " " + ctlButton.Bounds + " in " + ctlButton.Parent.Width);
                     Assert.DoesNotContain(ctlGrids, g => g.Parent == ctlButton.Parent && g.Bounds.IntersectsWith(ctlButton.Bounds));
                 }
-                frmMain.Dispose();
+                ctlPage.FindForm().Dispose();
             }
         }
     }
