@@ -120,7 +120,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void ADoubleClickOnScheduleBsListOpensItsDialogOnce()
+        public void ScheduleCAndDsButtonsStandClearAndADoubleClickOnScheduleBsListOpensItsDialogOnce()
         {
             string strReturn = "LaTest" + Guid.NewGuid().ToString("N");
             string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
@@ -129,6 +129,11 @@ namespace NorsaVo.Tests
             frmMain.Show();
             Application.DoEvents();
             DataGridView dgvScheduleB = Find<DataGridView>(Node(Find<Control>(frmMain, "EvlaRel"), "LASCHABCD"), "dgvScheduleB");
+            foreach (Control cmdButton in new[] { "cmdAddIRAdd", "cmdAddIREdit", "cmdAddIRDelete", "cmdAddDAdd", "cmdAdddEdit", "cmdAddDDelete" }.Select(strButton => Find<Control>(dgvScheduleB.Parent, strButton)))
+            {
+                // What a click in the button's middle reaches.
+                Assert.Same(cmdButton, dgvScheduleB.Parent.GetChildAtPoint(new System.Drawing.Point(cmdButton.Left + cmdButton.Width / 2, cmdButton.Top + cmdButton.Height / 2)));
+            }
             int intDialogs = 0;
             Timer tmrDialog = new Timer { Interval = 100 };
             tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { intDialogs++; f.Close(); });

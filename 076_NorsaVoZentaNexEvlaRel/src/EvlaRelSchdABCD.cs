@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // named after its handler, cmdAddIRAdd, and the handler decides which list it acts on.
             addDAdd.Click += new System.EventHandler(cmdAddIRAdd_Click);
             addDAdd.Name = "cmdAddIRAdd";
-            addDAdd.Location = new Point(530, 450);
+            addDAdd.Location = new Point(dgvScheduleC.Right + 10, dgvScheduleC.Top);
             addDAdd.Size = new Size(55, 19);
             addDAdd.TabIndex = 15;
             this.gbxStateMain.Controls.Add(addDAdd);
@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             Infragistics.Win.Misc.UltraButton addDEdit = jalvoTixFedContextMenu.GenerateEditButton();
             addDEdit.Click += new System.EventHandler(cmdAddIREdit_Click);
             addDEdit.Name = "cmdAddIREdit";
-            addDEdit.Location = new Point(530, 480);
+            addDEdit.Location = new Point(dgvScheduleC.Right + 10, dgvScheduleC.Top + 30);
             addDEdit.Size = new Size(55, 19);
             addDEdit.TabIndex = 16;
             this.gbxStateMain.Controls.Add(addDEdit);
@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             Infragistics.Win.Misc.UltraButton addDDelete = jalvoTixFedContextMenu.GenerateDeleteButton();
             addDDelete.Click += new System.EventHandler(cmdAddIRDelete_Click);
             addDDelete.Name = "cmdAddIRDelete";
-            addDDelete.Location = new Point(530, 510);
+            addDDelete.Location = new Point(dgvScheduleC.Right + 10, dgvScheduleC.Top + 60);
             addDDelete.Size = new Size(55, 19);
             addDDelete.TabIndex = 17;
             this.gbxStateMain.Controls.Add(addDDelete);
@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // E. Keep each button paired with its handler when moving or renaming them.
             addEAdd.Click += new System.EventHandler(cmdAddDAdd_Click);
             addEAdd.Name = "cmdAddDAdd";
-            addEAdd.Location = new Point(530, 596);
+            addEAdd.Location = new Point(dgvScheduleD.Right + 10, dgvScheduleD.Top);
             addEAdd.Size = new Size(55, 19);
             addEAdd.TabIndex = 18;
             this.gbxStateMain.Controls.Add(addEAdd);
@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             Infragistics.Win.Misc.UltraButton addEEdit = jalvoTixFedContextMenu.GenerateEditButton();
             addEEdit.Click += new System.EventHandler(cmdAdddEdit_Click);
             addEEdit.Name = "cmdAdddEdit";
-            addEEdit.Location = new Point(530, 626);
+            addEEdit.Location = new Point(dgvScheduleD.Right + 10, dgvScheduleD.Top + 30);
             addEEdit.Size = new Size(55, 19);
             addEEdit.TabIndex = 19;
             this.gbxStateMain.Controls.Add(addEEdit);
@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             Infragistics.Win.Misc.UltraButton addEDelete = jalvoTixFedContextMenu.GenerateDeleteButton();
             addEDelete.Click += new System.EventHandler(cmdAddDDelete_Click);
             addEDelete.Name = "cmdAddDDelete";
-            addEDelete.Location = new Point(530, 656);
+            addEDelete.Location = new Point(dgvScheduleD.Right + 10, dgvScheduleD.Top + 60);
             addEDelete.Size = new Size(55, 19);
             addEDelete.TabIndex = 20;
             this.gbxStateMain.Controls.Add(addEDelete);
