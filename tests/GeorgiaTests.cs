@@ -141,6 +141,28 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>A copy of the sample return, under a new name.</summary>
+        private static string SampleCopy()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "GASAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            return strReturn;
+        }
+
+        [Fact]
+        public void HubForm500UetsForm501LinkSavesThePage()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "GA500UET");
+            Find<Control>(frmMain, "txtGaUetPrecedTax").Text = "900";
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(frmMain, "llblForm501"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal(900, BraneNo.FormatAmount(Stored("ga_uet_preced_tax", "ga_500uet")));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void HubFiledFormsListTheGa500WrittenAsAPdfOfTheReturnsLines()
         {

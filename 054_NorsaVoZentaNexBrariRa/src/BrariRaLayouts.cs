@@ -24,6 +24,8 @@ namespace NorsaVo.ZentaNex.BrariRa
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 500 UET - Underpayment of Estimated Tax", "txtGaUetPrecedTax#GA 500UET#uet preced tax#ga_500uet#ga_uet_preced_tax#1001", "txtGaUetAmtpaidA#GA 500UET#uet amtpaid a#ga_500uet#ga_uet_amtpaid_a#1001", "txtGaUetAmtpaidB#GA 500UET#uet amtpaid b#ga_500uet#ga_uet_amtpaid_b#1001", "txtGaUetAmtpaidC#GA 500UET#uet amtpaid c#ga_500uet#ga_uet_amtpaid_c#1001", "txtGaUetAmtpaidD#GA 500UET#uet amtpaid d#ga_500uet#ga_uet_amtpaid_d#1001", "txtGaUetExcep1A#GA 500UET#uet excep1 a#ga_500uet#ga_uet_excep1_a#1001", "txtGaUetExcep1B#GA 500UET#uet excep1 b#ga_500uet#ga_uet_excep1_b#1001", "txtGaUetExcep1C#GA 500UET#uet excep1 c#ga_500uet#ga_uet_excep1_c#1001", "txtGaUetExcep1D#GA 500UET#uet excep1 d#ga_500uet#ga_uet_excep1_d#1001", "txtGaUetExcep2A#GA 500UET#uet excep2 a#ga_500uet#ga_uet_excep2_a#1001", "txtGaUetExcep2B#GA 500UET#uet excep2 b#ga_500uet#ga_uet_excep2_b#1001", "txtGaUetExcep2C#GA 500UET#uet excep2 c#ga_500uet#ga_uet_excep2_c#1001", "txtGaUetExcep3A#GA 500UET#uet excep3 a#ga_500uet#ga_uet_excep3_a#1001", "txtGaUetExcep3B#GA 500UET#uet excep3 b#ga_500uet#ga_uet_excep3_b#1001", "txtGaUetExcep3C#GA 500UET#uet excep3 c#ga_500uet#ga_uet_excep3_c#1001", "OVERRIDE:txtGaUetTax#GA 500UET#uet tax#ga_500uet#ga_uet_tax#1001", "OVERRIDE:txtGaUetOthCrdit#GA 500UET#uet oth crdit#ga_500uet#ga_uet_oth_crdit#1001");
+            // The Form 501 link carries the tag Form 501's copy of this page gives it.
+            llblForm501.Tag = "GA501";
         }
     }
 
