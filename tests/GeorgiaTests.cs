@@ -163,6 +163,45 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Presses and releases the mouse on the grid's cell as the user does.</summary>
+        private static void ClickCell(DataGridView dgvGrid, DataGridViewCell dgcCell)
+        {
+            System.Drawing.Rectangle rctCell = dgvGrid.GetCellDisplayRectangle(dgcCell.ColumnIndex, dgcCell.RowIndex, false);
+            MouseEventArgs eMouse = new MouseEventArgs(MouseButtons.Left, 1, rctCell.X + rctCell.Width / 2, rctCell.Y + rctCell.Height / 2, 0);
+            dgvGrid.Focus();
+            foreach (string strEvent in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            {
+                typeof(DataGridView).GetMethod(strEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgvGrid, new object[] { eMouse });
+            }
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void HubForm500sOtherStateCreditUntickedRecalculatesAndTheListShowsItAgain()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "GA500");
+            System.Collections.Generic.List<string> lstDialogs = new System.Collections.Generic.List<string>();
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f != frmMain).ToList().ForEach(f => { lstDialogs.Add(f.GetType().Name); f.Close(); });
+            tmrDialog.Start();
+            DataGridView dgvCredits = Find<DataGridView>(frmMain, "dgvGAOthStateTaxCred");
+            try
+            {
+                // The user unticks Alabama's credit, then clicks another cell of its row.
+                ClickCell(dgvCredits, dgvCredits.Rows[0].Cells["GAOscDel"]);
+                ClickCell(dgvCredits, dgvCredits.Rows[0].Cells["state"]);
+            }
+            finally
+            {
+                tmrDialog.Stop();
+            }
+            Assert.Empty(lstDialogs);
+            Assert.Equal(new[] { "1", "0" }, new[] { Stored("ga_oth_st_cdt_del_ind", "ga_other_st_cdt"), Stored("ga_credits_schd2", "ga_500") });
+            Assert.Equal(false, dgvCredits.Rows[0].Cells["GAOscDel"].Value);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void HubFiledFormsListTheGa500WrittenAsAPdfOfTheReturnsLines()
         {

@@ -311,9 +311,9 @@ namespace NorsaVo.ZentaNex.BrariRa
 
     private void dgvGAOthStateTaxCred_CellValueChanged(object sender, DataGridViewCellEventArgs e)
     {
-      // Only the user's change in the grid acts: under Mono the rows the reload adds raise this
-      // event for each value they are given.
-      if (this.dgvGAOthStateTaxCred.SelectedRows.Count != 1 || !this.dgvGAOthStateTaxCred.ContainsFocus)
+      // Only the user's edit of a cell acts: under Mono the rows the reload adds (also the reload
+      // below, while the grid has the focus) raise this event for each value they are given.
+      if (this.dgvGAOthStateTaxCred.SelectedRows.Count != 1 || !this.dgvGAOthStateTaxCred.ContainsFocus || !this.dgvGAOthStateTaxCred.IsCurrentCellInEditMode)
         return;
       string updateClause;
       // The grid shows the checkbox as true when the stored ga_oth_st_cdt_del_ind is "0". The
