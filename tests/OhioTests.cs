@@ -210,6 +210,38 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The pass-through entity credit's dialog shows its fields uncovered: they are entered and saved.</summary>
+        [Fact]
+        public void TheCreditsPassThroughDialogsFieldsAreReachedAndSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "1040PG4");
+            string strCovered = "";
+            Timer tmrCredit = WhenDialogOpens("frmOLTSTOHCredits", frmCredit =>
+            {
+                foreach (string strField in new[] { "txtentitySSN=004561230", "txtentityCorpName=LAKE GLASS INC", "txtein=341234567", "txtpercent=25", "txtamt=120", "txtIndirectFEIN=341234568", "txtIndirectElrevan=80" })
+                {
+                    Control ctlField = Find<Control>(frmCredit, strField.Split('=')[0]);
+                    // The control the user reaches at the field's middle.
+                    System.Drawing.Point ptScreen = ctlField.PointToScreen(new System.Drawing.Point(ctlField.Width / 2, ctlField.Height / 2));
+                    Control ctlAt = frmCredit;
+                    for (Control ctlChild; (ctlChild = ctlAt.GetChildAtPoint(ctlAt.PointToClient(ptScreen), GetChildAtPointSkip.Invisible)) != null;)
+                        ctlAt = ctlChild;
+                    strCovered += ctlAt == ctlField || ctlField.Contains(ctlAt) ? "" : strField.Split('=')[0] + " under " + ctlAt.Name + " ";
+                    ctlField.Text = strField.Split('=')[1];
+                }
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmCredit, "rdocreditind").CheckedIndex = 0;
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmCredit, "cmdSave")).PerformClick();
+            });
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<LinkLabel>(ucPage, "llblpassentity"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            tmrCredit.Stop();
+            Assert.Equal("", strCovered);
+            Assert.Equal("004561230 LAKE GLASS INC 341234567 25 120 341234568 80", string.Join(" ", XMLFormConnect.XMLQuery("select oh_pass_share_ssn,oh_pass_corp_name,oh_pass_ein,oh_pass_owner_percent,oh_pass_wthhld_elrevan,oh_pass_indirect_fein,oh_pass_indirect_elrevan from oh_pass_entitycdt").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
             Timer tmrDialog = new Timer { Interval = 200 };
