@@ -177,7 +177,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void HubForm500sOtherStateCreditUntickedRecalculatesAndTheListShowsItAgain()
+        public void HubForm500sOtherStateCreditUntickedAndTickedAgainRecalculatesAndTheListShowsIt()
         {
             Form frmMain = Open(mstrHub, SampleCopy());
             OpenNode(frmMain, "GA500");
@@ -188,7 +188,11 @@ namespace NorsaVo.Tests
             DataGridView dgvCredits = Find<DataGridView>(frmMain, "dgvGAOthStateTaxCred");
             try
             {
-                // The user unticks Alabama's credit, then clicks another cell of its row.
+                // The user unticks Alabama's credit, then clicks another cell of its row; then ticks it again.
+                ClickCell(dgvCredits, dgvCredits.Rows[0].Cells["GAOscDel"]);
+                ClickCell(dgvCredits, dgvCredits.Rows[0].Cells["state"]);
+                Assert.Equal(new[] { "1", "0" }, new[] { Stored("ga_oth_st_cdt_del_ind", "ga_other_st_cdt"), Stored("ga_credits_schd2", "ga_500") });
+                Assert.Equal(false, dgvCredits.Rows[0].Cells["GAOscDel"].Value);
                 ClickCell(dgvCredits, dgvCredits.Rows[0].Cells["GAOscDel"]);
                 ClickCell(dgvCredits, dgvCredits.Rows[0].Cells["state"]);
             }
@@ -197,8 +201,8 @@ namespace NorsaVo.Tests
                 tmrDialog.Stop();
             }
             Assert.Empty(lstDialogs);
-            Assert.Equal(new[] { "1", "0" }, new[] { Stored("ga_oth_st_cdt_del_ind", "ga_other_st_cdt"), Stored("ga_credits_schd2", "ga_500") });
-            Assert.Equal(false, dgvCredits.Rows[0].Cells["GAOscDel"].Value);
+            Assert.Equal(new[] { "0", "150" }, new[] { Stored("ga_oth_st_cdt_del_ind", "ga_other_st_cdt"), Stored("ga_credits_schd2", "ga_500") });
+            Assert.Equal(true, dgvCredits.Rows[0].Cells["GAOscDel"].Value);
             frmMain.Dispose();
         }
 

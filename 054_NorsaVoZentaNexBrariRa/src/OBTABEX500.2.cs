@@ -317,8 +317,9 @@ namespace NorsaVo.ZentaNex.BrariRa
         return;
       string updateClause;
       // The grid shows the checkbox as true when the stored ga_oth_st_cdt_del_ind is "0". The
-      // update writes the other flag value depending on what the committed cell holds.
-      if (this.dgvGAOthStateTaxCred.SelectedRows[0].Cells["GAOscDel"].Value.ToString() == "1")
+      // update writes the other flag value depending on what the committed cell holds (true
+      // where the box is ticked).
+      if (this.dgvGAOthStateTaxCred.SelectedRows[0].Cells["GAOscDel"].Value.ToString() == "True")
       {
         updateClause = "update ga_other_st_cdt set ga_oth_st_cdt_del_ind='0'";
       }
