@@ -311,14 +311,15 @@ namespace NorsaVo.ZentaNex.BrariRa
 
     private void dgvGAOthStateTaxCred_CellValueChanged(object sender, DataGridViewCellEventArgs e)
     {
-      // Only the user's change in the grid acts: under Mono the rows the reload adds raise this
-      // event for each value they are given.
-      if (this.dgvGAOthStateTaxCred.SelectedRows.Count != 1 || !this.dgvGAOthStateTaxCred.ContainsFocus)
+      // Only the user's edit of a cell acts: under Mono the rows the reload adds (also the reload
+      // below, while the grid has the focus) raise this event for each value they are given.
+      if (this.dgvGAOthStateTaxCred.SelectedRows.Count != 1 || !this.dgvGAOthStateTaxCred.ContainsFocus || !this.dgvGAOthStateTaxCred.IsCurrentCellInEditMode)
         return;
       string updateClause;
       // The grid shows the checkbox as true when the stored ga_oth_st_cdt_del_ind is "0". The
-      // update writes the other flag value depending on what the committed cell holds.
-      if (this.dgvGAOthStateTaxCred.SelectedRows[0].Cells["GAOscDel"].Value.ToString() == "1")
+      // update writes the other flag value depending on what the committed cell holds (true
+      // where the box is ticked).
+      if (this.dgvGAOthStateTaxCred.SelectedRows[0].Cells["GAOscDel"].Value.ToString() == "True")
       {
         updateClause = "update ga_other_st_cdt set ga_oth_st_cdt_del_ind='0'";
       }
