@@ -239,6 +239,8 @@ namespace NorsaVo.Tests
             tmrCredit.Stop();
             Assert.Equal("", strCovered);
             Assert.Equal("004561230 LAKE GLASS INC 341234567 25 120 341234568 80", string.Join(" ", XMLFormConnect.XMLQuery("select oh_pass_share_ssn,oh_pass_corp_name,oh_pass_ein,oh_pass_owner_percent,oh_pass_wthhld_elrevan,oh_pass_indirect_fein,oh_pass_indirect_elrevan from oh_pass_entitycdt").Rows[0].ItemArray));
+            // The entity's credit reaches the Schedule of Credits' pass-through line.
+            Assert.Equal("200.00", Find<Control>(Node(Find<Control>(frmMain, "OLTSTOH"), "1040PG4"), "txtOhPassThruEntityCredit").Text);
             frmMain.Dispose();
         }
 

@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data;
+using System.Linq;
 using System.Globalization;
 using NorsaVo.TalviRel;
 
@@ -87,6 +88,12 @@ namespace NorsaVo.ZentaNex.MisaZa
                     dblCredits += Amount("oh_schd_B", strCredit);
                 XMLFormConnect.XMLQuery("update oh_schd_B set oh_tot_non_refcdt='" + Fmt(dblCredits) + "'");
                 double dblTotalTax = Math.Max(0, dblTax - dblCredits) + Amount("oh_1040", "oh_unpaid_oh_use_tax") + Amount("oh_1040", "oh_int_pen");
+                // The Schedule of Credits' refundable credits: the pass-through entities' and the FIT credits its dialogs save, with the
+                // lines it saves itself; their total is the IT 1040's refundable credits.
+                double dblPassThrough = Total("oh_pass_entitycdt", "oh_pass_wthhld_elrevan") + Total("oh_pass_entitycdt", "oh_pass_indirect_elrevan");
+                double dblFitCredit = Total("oh_fit_credit", "oh_fit_cdtamt");
+                double dblRefundable = dblPassThrough + dblFitCredit + Amount("oh_1040", "oh_hist_build_rehab_credit") + Amount("oh_1040", "oh_motion_pict_inves_cdt") + Amount("oh_1040", "oh_venture_capcdt");
+                XMLFormConnect.XMLQuery("update oh_1040 set oh_pass_thru_entity_credit='" + Fmt(dblPassThrough) + "',oh_fit_cdt='" + Fmt(dblFitCredit) + "',oh_ref_pas_thru_ent='" + Fmt(dblRefundable) + "'");
                 double dblPayments = Amount("oh_1040", "oh_tax_withheld") + Amount("oh_1040", "oh_est_tax_payment") + Amount("oh_1040", "oh_ext_payment")
                     + Amount("oh_1040", "oh_over_payment") + Amount("oh_1040", "oh_ref_pas_thru_ent");
                 if (XMLFormConnect.XMLQuery("select * from oh_amended").Rows.Count > 0)
@@ -112,6 +119,13 @@ namespace NorsaVo.ZentaNex.MisaZa
         {
             DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
             return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+        }
+
+        /// <summary>The column's amounts over every row of the table (a dialog's entries).</summary>
+        private static double Total(string strTable, string strColumn)
+        {
+            DataTable dtValues = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
+            return dtValues.Columns.Contains(strColumn) ? dtValues.Rows.Cast<DataRow>().Sum(drValue => BraneNo.FormatAmount(drValue[strColumn].ToString())) : 0;
         }
 
         private static string Fmt(double dblValue)
