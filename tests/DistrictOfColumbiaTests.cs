@@ -151,6 +151,47 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void HubsScheduleHWorksheetAddsADependentBesideItsListAndEditShowsItsWagesAgain()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlWorksheet = OpenInHub(frmHub, "SCHHWKSHT");
+            DataGridView dgvDependent = Find<DataGridView>(ctlWorksheet, "dgvDependent");
+            Assert.True(Find<Control>(ctlWorksheet, "cmdSchHDepAdd").Left > dgvDependent.Right);
+            string strShown = null;
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDependent = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmCALDELORSchHDependentAgi" && frmOpen.Visible);
+                if (frmDependent != null && strShown == null)
+                {
+                    strShown = "";
+                    foreach (string[] strarrEntry in new[] { new[] { "txtDcSchhDepFname", "JANE" }, new[] { "txtDcSchhDepLname", "DOE" },
+                        new[] { "txtDcSchhDepSsn", "123456789" }, new[] { "txtDCWagesDep", "5000" } })
+                    {
+                        Find<Control>(frmDependent, strarrEntry[0]).Text = strarrEntry[1];
+                    }
+                    Find<UltraComboEditor>(frmDependent, "cboDcSchhDepDobMm").Value = "02";
+                    Find<UltraComboEditor>(frmDependent, "cboDcSchhDepDobDd").Value = "04";
+                    Find<UltraComboEditor>(frmDependent, "cboDcSchhDepDobYy").Value = 2018;
+                    Click(frmDependent, "cmdSave");
+                }
+                else if (frmDependent != null)
+                {
+                    strShown = Find<Control>(frmDependent, "txtDCWagesDep").Text;
+                    frmDependent.Close();
+                }
+            };
+            tmrDialog.Start();
+            Click(ctlWorksheet, "cmdSchHDepAdd");
+            dgvDependent.Rows[0].Selected = true;
+            Click(ctlWorksheet, "cmdEdit");
+            tmrDialog.Dispose();
+            Assert.Equal(new[] { "5000", "5000" }, new[] { Stored("dc_wages_dep", "dc_schH_dependent_agi"), BraneNo.FormatAmount(strShown).ToString() });
+            frmHub.Dispose();
+        }
+
+        [Fact]
         public void InterviewTaxSummaryShowsTheOverpayment()
         {
             Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());

@@ -59,9 +59,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
             oltFedcmdSchHDepAdd.Name = "cmdSchHDepAdd";
             oltFedcmdSchHDepAdd.Click += new EventHandler(this.cmdSchHDepAdd_Click);
             // The Add, Edit and Delete buttons stack down the right-hand side of the dependent
-            // grid. Add sits 2 px below the grid's top, and each later button sits 27 px below the
+            // grid, 11 px right of it. Add sits 2 px below the grid's top, and each later button sits 27 px below the
             // one before. For example, a grid at Y=100 puts the buttons at Y=102, 129 and 156.
-            oltFedcmdSchHDepAdd.Location = new System.Drawing.Point(540, dgvDependent.Location.Y + 2);
+            oltFedcmdSchHDepAdd.Location = new System.Drawing.Point(dgvDependent.Right + 11, dgvDependent.Location.Y + 2);
             oltFedcmdSchHDepAdd.Size = new System.Drawing.Size(55, 19);
             // These tab indexes follow the grid in the order Add, Edit, Delete, so keyboard focus
             // moves from the list straight to its actions.
@@ -69,13 +69,13 @@ namespace NorsaVo.ZentaNex.SoldeMex
             gbxInputs.Controls.Add(oltFedcmdSchHDepAdd);
             Infragistics.Win.Misc.UltraButton oltFedcmdSchHDepEdit = oltFedContextMenu.GenerateEditButton();
             oltFedcmdSchHDepEdit.Click += new EventHandler(this.cmdSchHDepEdit_Click);
-            oltFedcmdSchHDepEdit.Location = new System.Drawing.Point(540, oltFedcmdSchHDepAdd.Location.Y + 27);
+            oltFedcmdSchHDepEdit.Location = new System.Drawing.Point(oltFedcmdSchHDepAdd.Left, oltFedcmdSchHDepAdd.Location.Y + 27);
             oltFedcmdSchHDepEdit.Size = new System.Drawing.Size(55, 19);
             oltFedcmdSchHDepEdit.TabIndex = dgvDependent.TabIndex + 2;
             gbxInputs.Controls.Add(oltFedcmdSchHDepEdit);
             Infragistics.Win.Misc.UltraButton oltFedcmdSchHDepDelete = oltFedContextMenu.GenerateDeleteButton();
             oltFedcmdSchHDepDelete.Click += new EventHandler(this.cmdSchHDepDelete_Click);
-            oltFedcmdSchHDepDelete.Location = new System.Drawing.Point(540, oltFedcmdSchHDepEdit.Location.Y + 27);
+            oltFedcmdSchHDepDelete.Location = new System.Drawing.Point(oltFedcmdSchHDepAdd.Left, oltFedcmdSchHDepEdit.Location.Y + 27);
             oltFedcmdSchHDepDelete.Size = new System.Drawing.Size(55, 19);
             oltFedcmdSchHDepDelete.TabIndex = dgvDependent.TabIndex + 3;
             gbxInputs.Controls.Add(oltFedcmdSchHDepDelete);
