@@ -104,8 +104,8 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>
-        /// The chosen entry's DataValue; for a bound combo the chosen object, else the typed text (null when the
-        /// combo is empty). Setting it chooses the entry with that data value, or shows the value as text.
+        /// The chosen entry's DataValue; for a bound combo the chosen object, else the typed text (when the combo is
+        /// empty, its blank entry's value, or null). Setting it chooses the entry with that data value, or shows the value as text.
         /// </summary>
         public object Value
         {
@@ -120,7 +120,20 @@ namespace Infragistics.Win.UltraWinEditors
                 {
                     return SelectedValue ?? base.SelectedItem;
                 }
-                return Text.Length == 0 ? null : Text;
+                if (Text.Length > 0)
+                {
+                    return Text;
+                }
+                // Empty, the combo shows its blank entry where its list has one (the pages add one to leave a choice
+                // unmade, and read its value); else it has none.
+                foreach (ValueListItem objBlank in mobjItems)
+                {
+                    if (objBlank.DisplayText == "")
+                    {
+                        return objBlank.DataValue;
+                    }
+                }
+                return null;
             }
             set
             {
