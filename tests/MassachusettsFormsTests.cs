@@ -108,6 +108,57 @@ namespace NorsaVo.Tests
             System.IO.File.Delete(strFile);
         }
 
+        [Fact]
+        public void FormsM2210And1ESAndScheduleCBOpenFromTheTreeSaveAndShowTheirFiguresAgain()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MASAMPLE.xml"), strFile);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalriLio.EVSATRA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            SplitContainer objSplit = (SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First();
+            Func<string, Control> Open = strTag =>
+            {
+                objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                    new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == strTag), MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+                return objSplit.Panel2.Controls[objSplit.Panel2.Controls.Count - 1];
+            };
+            Func<Control, string, Control> Find = (ctlPage, strName) => ctlPage.Controls.Find(strName, true).First();
+            Action<Control, string> Click = (ctlPage, strButton) => { ((Infragistics.Win.Misc.UltraButton)Find(ctlPage, strButton)).PerformClick(); Application.DoEvents(); };
+            Control ctlM2210 = Open("MAM2210");
+            Find(ctlM2210, "txtM2210PrevTax").Text = "1234";
+            Click(ctlM2210, "cmdSave");
+            // Form 1-ES filed, with its first payment and that payment's date.
+            Control ctl1ES = Open("MAFORM1ES");
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(ctl1ES, "rdoMaFrmesInd")).CheckedIndex = 1;
+            Find(ctl1ES, "txtMaEsMainPayment1").Text = "1000";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(ctl1ES, "cboMaFrm1EsMon1Qtr")).Value = "04";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(ctl1ES, "cboMaFrm1EsDay1Qtr")).Value = "15";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(ctl1ES, "cboMaFrm1EsYear1Qtr")).Value = "2024";
+            Click(ctl1ES, "cmdSave");
+            // Schedule CB's record of a homeowner, added, saved and edited again from its list.
+            Control ctlCB = Open("MASCHCB");
+            Click(ctlCB, "cmdFedAdd");
+            foreach (string[] strarrEntry in new[] { new[] { "txtMaCbAddress", "8 BEACON STREET" }, new[] { "txtMaCbCity", "BOSTON" },
+                new[] { "txtMaCbZip", "02108" }, new[] { "txtSchcbOwnerAssessVal", "250000" } })
+            {
+                Find(ctlCB, strarrEntry[0]).Text = strarrEntry[1];
+            }
+            Click(ctlCB, "cmdSave");
+            ((DataGridView)Find(ctlCB, "dgvMACBSummary")).Rows[0].Selected = true;
+            Click(ctlCB, "cmdFedEdit");
+            string strCB = Find(ctlCB, "txtSchcbOwnerAssessVal").Text;
+            Assert.Equal(new double[] { 1234, 1000, 250000 }, new[] { BraneNo.FormatAmount(Find(Open("MAM2210"), "txtM2210PrevTax").Text),
+                BraneNo.FormatAmount(Find(Open("MAFORM1ES"), "txtMaEsMainPayment1").Text), BraneNo.FormatAmount(strCB) });
+            frmMain.Dispose();
+            System.IO.File.Delete(strFile);
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control ctlIn)
         {
             return ctlIn.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(Descendants(ctlChild)));
