@@ -46,6 +46,9 @@ namespace NorsaVo.ZentaNex.DalriLio
                 txtSchcbPenAnnIra, txtSchcbOwnerAssessVal, rdoschCBmultiuseind, rdoMaCbLandExceedInd) + 10);
             groupBox3.SetBounds(5, groupBox2.Bottom + 5, 780, 300);
             EVSATRAForm1ES.Rows(groupBox3, 12, txtMaCbRealEstTax);
+            // The real estate tax's caption goes with it when the worksheet takes its place.
+            System.Windows.Forms.Control lblRealEstTax = groupBox3.Controls["lbltxtMaCbRealEstTax"];
+            txtMaCbRealEstTax.VisibleChanged += (objSender, e) => lblRealEstTax.Visible = txtMaCbRealEstTax.Visible;
             groupBox6.SetBounds(5, 38, 770, EVSATRAForm1ES.Rows(groupBox6, 20, txtMaCbPropWkshtLn1, txtMaCbPropWkshtLn2, txtMaCbPropWkshtLn5, txtMaCbPropWkshtLn8) + 10);
             groupBox4.SetBounds(5, 62, 770, EVSATRAForm1ES.Rows(groupBox4, 20, txtSchcbElrevanRealEstTax, txtSchcbIntElrevanPaid, txtSchcbElrevanBetterment) + 10);
             groupBox7.SetBounds(2, 200, 770, EVSATRAForm1ES.Rows(groupBox7, 20, txtSchcbWaterSewerUse) + 10);
