@@ -158,5 +158,25 @@ namespace NorsaVo.Tests
                 Assert.Contains("4700", strText.Replace(",", ""));
             }
         }
+
+        [Fact]
+        public void Form6100PagesOnAForm6000ReturnShowTheirWarning()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AK1120SFORMS.xml"), strFile);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "TorveLin");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            Call(ucHub, "tvwAllForms_NodeMouseClick", tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "AKF650PG3"), MouseButtons.Left, 1, 0, 0));
+            Settle();
+            Label lblWarning = Find<Label>(Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0], "lblWarning");
+            Assert.True(lblWarning.Visible);
+            Assert.Contains("6100", lblWarning.Text);
+            frmMain.Dispose();
+            File.Delete(strFile);
+        }
     }
 }

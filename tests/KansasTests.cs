@@ -443,5 +443,21 @@ namespace NorsaVo.Tests
             Assert.Equal("OLTSTKSCreditK34", ctlPages[ctlPages.Count - 1].GetType().Name);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void K40HAndK40PTWhereNoClaimIsChosenShowTheirWarningWithTheLinkThatOpensGeneralInformation()
+        {
+            foreach (string strTag in new[] { "KSK40H", "KSK40PT" })
+            {
+                Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", SampleReturn());
+                Control ucPage = OpenNode(frmMain, strTag);
+                LinkLabel lblKsGenInfo = Find<LinkLabel>(ucPage, "lblKsGenInfo");
+                Assert.True(Find<Label>(ucPage, "lblWarning").Visible && lblKsGenInfo.Visible, strTag);
+                Raise(lblKsGenInfo, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
+                Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+                Assert.Equal("OLTSTKSGeneralInfo", ctlPages[ctlPages.Count - 1].GetType().Name);
+                frmMain.Dispose();
+            }
+        }
     }
 }
