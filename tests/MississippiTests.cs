@@ -399,5 +399,22 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+
+        [Fact]
+        public void Form80320WhereTheTaxDueIsNoMoreThan200ShowsItsMessageInPlaceOfTheWorksheetAnsweredNo()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", strReturn);
+            Control ctlPage = Node(frmMain, "80320");
+            Label lblInt = (Label)ctlPage.GetType().GetField("lblInt", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctlPage);
+            Assert.True(lblInt.Parent != null && lblInt.Visible);
+            Assert.False(Find<GroupBox>(ctlPage, "gbx320").Visible);
+            // The worksheet is closed (not in use): its question reads No.
+            Assert.False(Find<GroupBox>(ctlPage, "gbx320").Enabled);
+            Assert.Equal("No", Find<Control>(ctlPage, "rdoMs80320Ind").Text);
+            frmMain.Dispose();
+        }
     }
 }
