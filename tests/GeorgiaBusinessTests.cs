@@ -349,5 +349,31 @@ namespace NorsaVo.Tests
             Assert.Equal("200.00", Find<Control>(frmMain, "txtGAUetAmtpaid1").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void SCorporationGeneralInformationsBankQuestionOpensTheBankBoxOnceABalanceIsDue()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix", "GA600SSAMPLE");
+            Control ctlPage = Find<Control>(frmMain, "QuataNixGeneralInfo");
+            foreach (string[] strDate in new[] { new[] { "Begin", "01", "01" }, new[] { "End", "12", "31" } })
+            {
+                Find<Control>(ctlPage, "cboNetw" + strDate[0] + "Month").Text = strDate[1];
+                Find<Control>(ctlPage, "cboNetw" + strDate[0] + "Day").Text = strDate[2];
+                Find<Control>(ctlPage, "cboNetw" + strDate[0] + "Year").Text = "2024";
+            }
+            Click(ctlPage, "cmdSave");
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "GA600S2"), MouseButtons.Left, 1, 0, 0) });
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes[0], MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            ctlPage = Find<Control>(frmMain, "QuataNixGeneralInfo");
+            Control rdoBankInfoInd = Find<Control>(ctlPage, "rdoBankInfoInd");
+            Assert.Equal("No", rdoBankInfoInd.Text);
+            rdoBankInfoInd.Text = "Yes";
+            Assert.True(Find<Control>(ctlPage, "txtGAScorpAccNum").Enabled);
+            frmMain.Dispose();
+        }
     }
 }
