@@ -314,5 +314,21 @@ namespace NorsaVo.Tests
             Assert.Equal("That means you are DUE A REFUND $70", Find<Control>(ctlPages[ctlPages.Count - 1], "lblKYAmountInfo").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form740UseTaxWorksheetChoiceOpensTheBoxOfItsPurchases()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open(mstrHub, strReturn);
+            OpenNode(frmMain, "740P13");
+            Control chkkyospurgreatind = Find<Control>(frmMain, "chkkyospurgreatind");
+            Assert.False(chkkyospurgreatind.Enabled);
+            Find<Control>(frmMain, "rdokyusetaxwkshind").Text = "Yes";
+            Application.DoEvents();
+            Assert.True(chkkyospurgreatind.Enabled);
+            frmMain.Dispose();
+        }
     }
 }

@@ -17,7 +17,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 740 - Pages 1 and 3", "OVERRIDE:txtKy4972Line13P", "OVERRIDE:txtKy4972Line13S", "OVERRIDE:txtKyAddSchdMA", "OVERRIDE:txtKyAddSchdMB", "OVERRIDE:txtKyEduCredit", "OVERRIDE:txtKyFamilySize", "OVERRIDE:txtKyFedAdjGrossIncA", "OVERRIDE:txtKyFedAdjGrossIncB", "OVERRIDE:txtKyFedF2441Elrevan", "OVERRIDE:txtKyItemizeDedA", "OVERRIDE:txtKyItemizeDedB", "OVERRIDE:txtKySubSchdMA", "OVERRIDE:txtKySubSchdMB");
+            // The use tax worksheet's box holds its purchases, which the worksheet question opens.
+            ZentaNexScreenLayout.Lay(this, "Form 740 - Pages 1 and 3", "CLAIM:gbxusetax=^(chk|rdo|txt)kyospur", "OVERRIDE:txtKy4972Line13P", "OVERRIDE:txtKy4972Line13S", "OVERRIDE:txtKyAddSchdMA", "OVERRIDE:txtKyAddSchdMB", "OVERRIDE:txtKyEduCredit", "OVERRIDE:txtKyFamilySize", "OVERRIDE:txtKyFedAdjGrossIncA", "OVERRIDE:txtKyFedAdjGrossIncB", "OVERRIDE:txtKyFedF2441Elrevan", "OVERRIDE:txtKyItemizeDedA", "OVERRIDE:txtKyItemizeDedB", "OVERRIDE:txtKySubSchdMA", "OVERRIDE:txtKySubSchdMB");
         }
     }
 
