@@ -194,7 +194,7 @@ namespace NorsaVo.Tests
             }
             Assert.Equal(new[] { "JalneViartyearInfo", "OLTSTMSGeneralInfo", "OLTSTPriSpIncome", "OLTSTMSExtensionPayment", "OLTSTMSAddition", "OLTSTMSPartnership",
                 "OLTSTMSEstate", "OLTSTMSScheduleN", "OLTSTMSNOL", "OLTSTMSAdjustments", "OLTSTMSCreditInfo", "OLTSTMS80315Ind", "OLTSTMSOtherTaxCredit",
-                "OLTSTMSPayments", "OLTSTMSESInd", "OLTSTMSTaxSummary", "OLTSTMSContribution", "OLTSTMSRefundDirect", "OLTSTMSPDFForms" }, lstPages);
+                "OLTSTMSPayments", "OLTSTMSESInd", "OLTSTMSTaxSummary", "OLTSTMSContribution", "OLTSTMS80320", "OLTSTMSRefundDirect", "OLTSTMSPDFForms" }, lstPages);
             Assert.Equal("0", Stored("st_incomplete_ind", "ind_label_state"));
             frmMain.Dispose();
         }
@@ -235,7 +235,7 @@ namespace NorsaVo.Tests
                 Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
                 Settle();
             }
-            Assert.Equal(new[] { "OLTSTMS180Summary", "OLTSTMSGetFilingStatus", "OLTSTMSContribution", "OLTSTMSRefundDirect", "OLTSTMSAMDPDFForms" }, lstPages);
+            Assert.Equal(new[] { "OLTSTMS180Summary", "OLTSTMSGetFilingStatus", "OLTSTMSContribution", "OLTSTMS80320", "OLTSTMSRefundDirect", "OLTSTMSAMDPDFForms" }, lstPages);
             frmMain.Dispose();
         }
 
@@ -401,19 +401,23 @@ namespace NorsaVo.Tests
 
 
         [Fact]
-        public void Form80320WhereTheTaxDueIsNoMoreThan200ShowsItsMessageInPlaceOfTheWorksheetAnsweredNo()
+        public void Form80320OfATaxDueOver200OpensItsWorksheetByItsQuestionStandingOutsideIt()
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
             string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
             System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
             Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", strReturn);
             Control ctlPage = Node(frmMain, "80320");
-            Label lblInt = (Label)ctlPage.GetType().GetField("lblInt", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctlPage);
-            Assert.True(lblInt.Parent != null && lblInt.Visible);
-            Assert.False(Find<GroupBox>(ctlPage, "gbx320").Visible);
-            // The worksheet is closed (not in use): its question reads No.
-            Assert.False(Find<GroupBox>(ctlPage, "gbx320").Enabled);
-            Assert.Equal("No", Find<Control>(ctlPage, "rdoMs80320Ind").Text);
+            GroupBox gbx320 = Find<GroupBox>(ctlPage, "gbx320");
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoMs80320Ind = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPage, "rdoMs80320Ind");
+            // The sample's net income tax due (the calculation's) is over $200: the worksheet shows, its question outside it.
+            Assert.True(gbx320.Visible);
+            Assert.False(gbx320.Contains(rdoMs80320Ind));
+            rdoMs80320Ind.CheckedIndex = 1;
+            Assert.True(gbx320.Enabled);
+            Assert.Equal("Yes", rdoMs80320Ind.Text);
+            rdoMs80320Ind.CheckedIndex = 0;
+            Assert.False(gbx320.Enabled);
             frmMain.Dispose();
         }
     }

@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.NorvaRex
             Settle(ms_total_credit - ms_net_tax, Amount(dr, "ms_total_contribution") + Amount(dr, "ms_next_yr_payment"), Amount(dr, "ms_int_under_tax") + Amount(dr, "ms_int_underpayment"));
             XMLFormConnect.XMLQuery("update ms_80_105 set ms_adj_gross_inc_pri='" + ms_adj_gross_inc_pri + "',ms_adj_gross_inc_sp='" + ms_adj_gross_inc_sp
                 + "',ms_taxable_inc_pri='" + ms_taxable_inc_pri + "',ms_taxable_inc_sp='" + ms_taxable_inc_sp + "',ms_total_inc_tax='" + ms_total_inc_tax
-                + "',ms_net_tax='" + ms_net_tax + "',ms_total_credit='" + ms_total_credit + "',ms_overpayment='" + ms_overpayment + "',ms_refund='" + ms_refund
+                + "',ms_net_tax='" + ms_net_tax + "',ms_net_income_due='" + (ms_total_inc_tax - ms_credits) + "',ms_total_credit='" + ms_total_credit + "',ms_overpayment='" + ms_overpayment + "',ms_refund='" + ms_refund
                 + "',ms_balance_due='" + ms_balance_due + "',ms_total_due='" + ms_total_due + "'");
         }
 
@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.NorvaRex
             Settle(ms_total_credit - ms_net_tax, Amount(dr, "ms_overpay_next_yr"), Amount(dr, "ms_int_under_tax") + Amount(dr, "ms_interst_penalty"));
             XMLFormConnect.XMLQuery("update ms_205_PN set MS_adj_gros_inc_a='" + ms_adj_gross_inc_pri + "',MS_adj_gros_inc_b='" + ms_adj_gross_inc_sp
                 + "',ms_ratio='" + Math.Round(dblRatio * 100, 2) + "',ms_taxable_inc_pri='" + ms_taxable_inc_pri + "',ms_taxable_inc_sp='0',ms_total_inc_tax_pn='" + ms_total_inc_tax
-                + "',ms_net_tax='" + ms_net_tax + "',ms_tot_credits='" + ms_total_credit + "',ms_over_payment='" + ms_overpayment + "',ms_elrevan_overpay_refund='" + ms_refund
+                + "',ms_net_tax='" + ms_net_tax + "',ms_net_income_due='" + (ms_total_inc_tax - ms_credits) + "',ms_tot_credits='" + ms_total_credit + "',ms_over_payment='" + ms_overpayment + "',ms_elrevan_overpay_refund='" + ms_refund
                 + "',ms_balance_due='" + ms_balance_due + "',ms_total_due='" + ms_total_due + "'");
         }
 
