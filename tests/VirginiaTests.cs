@@ -282,6 +282,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form763SAddsAClaimInTheBoxItsAddShowsAndListsItById()
+        {
+            // A nonresident return, as the general information screen's save writes it.
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("update va_760 set va_part_yr_res_ind='0',va_non_res_ind='1',va_form_ind='763'"));
+            frmMain.Show();
+            Control ctlForm763S = OpenForm(frmMain, "VA763S");
+            Find<Button>(ctlForm763S, "cmdva763sInfodAdd").PerformClick();
+            Control gbxVAState = Find<GroupBox>(ctlForm763S, "gbxVAState");
+            Find<Control>(gbxVAState, "txtVa763sTaxWithRefund").Text = "500";
+            Find<CheckBox>(gbxVAState, "chkVa763sDomiStExemInd").Checked = true;
+            Find<Button>(gbxVAState, "cmdSave").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(Value("va_763sID", "va_763s"), Find<DataGridView>(ctlForm763S, "va763sInfo").Rows[0].Cells["id"].Value);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form760OfAPartYearReturnShowsItsWarningAndItsGeneralInformationLink()
         {
             // A part-year return, as the general information screen's save writes it, opened on Form 760.

@@ -7,7 +7,13 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 763-S - Virginia Special Nonresident Claim", "txtVa763sTaxWithRefund");
+            // A claim's entries stand in the box its Add and Edit show (they focus its rdoVa763sWhose there); the list stays in the main box.
+            ZentaNexScreenLayout.Lay(this, "Form 763-S - Virginia Special Nonresident Claim", "CLAIM:gbxVAState=Va763s", "txtVa763sTaxWithRefund");
+            // The code sizes the boxes for a denser layout (Va763sLoad): the main box keeps the list's height, the claim's box its entries'.
+            gbxStateMain.MaximumSize = gbxStateMain.Size;
+            gbxVAState.MinimumSize = gbxVAState.Size;
+            // Its Save and Cancel, which the code puts at the foot of that denser layout, stand at the foot of the claim's box.
+            gbxVAState.ControlAdded += (objSender, e) => e.Control.LocationChanged += (objButton, a) => e.Control.Top = gbxVAState.Height - e.Control.Height - 5;
             // The general information link carries the tree's tag of that page, as Schedule ADJ's designer code tags it.
             llblGeneralInfo.Tag = "GI";
         }
