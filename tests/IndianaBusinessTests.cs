@@ -147,6 +147,18 @@ namespace NorsaVo.Tests
             Assert.Equal("Evansville", Stored("in_EZ_location_name", "in_corp_schEZ"));
         }
 
+        /// <summary>Schedule EZ: the carryback and carryforward lists stand in Part 3, whose Add, Edit and Delete lie beside them within the box.</summary>
+        [Fact]
+        public void EnterpriseZoneCarryListsStandInPart3WithTheirButtons()
+        {
+            Form frmMain = Open("DaldeRix.JALROLIACorpSchEZ", NewReturn("IN1120SAMPLE"));
+            GroupBox gbxPart3 = Find<GroupBox>(frmMain, "gbxPart3");
+            Assert.Same(gbxPart3, Find<DataGridView>(frmMain, "dgvINCarryback").Parent);
+            Assert.Same(gbxPart3, Find<DataGridView>(frmMain, "dgvINCarryforw").Parent);
+            Assert.True(Find<Control>(gbxPart3, "cmdCaryForwDelete").Bottom <= gbxPart3.Height);
+            frmMain.Dispose();
+        }
+
         /// <summary>IT-41: with a personal representative named, an empty email is refused, marked, and nothing is saved.</summary>
         [Fact]
         public void FiduciaryReturnRefusesARepresentativeWithoutEmail()

@@ -7,7 +7,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Indiana Schedule EZ Enterprise Zone Credits",
+            // The carryback and carryforward lists stand in Part 3, each left of the Add, Edit and Delete the constructor puts
+            // there for it (at 489, from 93 and from 221).
+            ZentaNexScreenLayout.Lay(this, "Indiana Schedule EZ Enterprise Zone Credits", "CLAIM:gbxPart3=^dgvINCarry",
                 "OVERRIDE:txtINEZPrt1AtotRecB#Schedule EZ#I N E Z Prt1 Atot Rec B#in_corp_schEZ#in_EZ_tot_ColB#1001",
                 "txtINEZPrt1AWithinZoneA#Schedule EZ#I N E Z Prt1 A Within Zone A#in_corp_schEZ#in_EZ_ship_inzone#1001",
                 "txtINEZPrt1AOutsideZoneA#Schedule EZ#I N E Z Prt1 A Outside Zone A#in_corp_schEZ#in_EZ_ship_outzone#1001",
@@ -45,6 +47,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 dgvList.Columns.Add(dgvList == dgvINCarryback ? "CarrybackId" : "CarryforwId", "");
                 dgvList.Columns[3].Visible = false;
             }
+            dgvINCarryback.SetBounds(10, 93, 460, 75);
+            dgvINCarryforw.SetBounds(10, 221, 460, 75);
 
             // Handlers the constructor attaches itself are attached once (the layout attaches <control>_<event> methods).
             if (dgvINCarryback != null) dgvINCarryback.DoubleClick -= dgvINCarryback_DoubleClick;
