@@ -8,6 +8,11 @@ namespace NorsaVo.ZentaNex.DraneLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Kansas K-59 High Performance Incentive Program Credit");
+            // The K-59s' summary stays in view above the K-59 entries, which the screen shows only while a K-59 is
+            // added or edited (the constructor puts the list's Add, Edit and Delete at 405, 160).
+            Controls.Add(dgvKSK59);
+            dgvKSK59.SetBounds(5, 30, 600, 120);
+            gbxKSState.Top = 185;
         }
     }
 }
