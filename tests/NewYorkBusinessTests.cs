@@ -128,7 +128,7 @@ namespace NorsaVo.Tests
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmAdd, "cmdSave")).PerformClick();
             Control ucPage = Node(Find<Control>(frmMain, "LanvoBex"), "SELVIRIA041P1");
             DataGridViewRow dgrAdded = Find<DataGridView>(ucPage, "dgvNYPShipAdd").Rows[0];
-            Assert.Equal("EA-507 $1,500.00", dgrAdded.Cells[0].Value + " " + dgrAdded.Cells[1].Value);
+            Assert.Equal("EA-507 $1,500.00", dgrAdded.Cells["Description"].Value + " " + dgrAdded.Cells["Amount"].Value);
             frmMain.Dispose();
         }
 
