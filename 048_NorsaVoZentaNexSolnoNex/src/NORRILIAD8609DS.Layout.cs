@@ -27,12 +27,6 @@ namespace NorsaVo.ZentaNex.SolnoNex
             }
             gbxDCD8609DSInfo.Height += 130;
             dgvD8609dsDistInfo.SetBounds(10, 647, 480, 100);
-            // The project list's columns are declared after the recipients' grid: they belong to the list.
-            foreach (System.Windows.Forms.DataGridViewColumn dgvColumn in new System.Windows.Forms.DataGridViewColumn[] { DCOwnerName, DCOwnerTIN, DCProjName, dc_d8609dsID })
-            {
-                dgvD8609dsDistInfo.Columns.Remove(dgvColumn);
-                dgvD8609dsSumm.Columns.Add(dgvColumn);
-            }
         }
     }
 }
