@@ -308,5 +308,18 @@ namespace NorsaVo.Tests
             Assert.Equal(new object[] { "150", "0" }, XMLFormConnect.XMLQuery("select id_43estimatedtax,id_43cont_preparer from id_43").Rows[0].ItemArray);
             frmMain.Dispose();
         }
+
+        /// <summary>Form 39NR of a part-year return: the other-state credit list holds the state and the key its Edit and Delete read.</summary>
+        [Fact]
+        public void APartYearFilersOtherStateCreditListHoldsItsStateAndKey()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            PartYear(ucHub);
+            DataGridView dgvCredits = Find<DataGridView>(Node(ucHub, "ID39NR"), "dgvIDOthStcdtPY");
+            Assert.NotNull(dgvCredits.Columns["IDPyState"]);
+            Assert.NotNull(dgvCredits.Columns["id_cr_pyID"]);
+            frmMain.Dispose();
+        }
     }
 }

@@ -229,5 +229,15 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+
+        /// <summary>RPD-41281: the Schedule A and Division lists each hold the columns their page fills and reads, keys included.</summary>
+        [Fact]
+        public void JobMentorshipListsHoldTheirOwnColumns()
+        {
+            Form frmMain = Open("AlmeVio.GALREVANRPD41281", NewReturn());
+            Assert.Equal("nm_41281_scha_elrevan_app_ct,nm_41281_scha_tot_ct_clm,nm_rpd41281_schaID", string.Join(",", Find<DataGridView>(frmMain, "dgv41281SchA").Columns.Cast<DataGridViewColumn>().Select(c => c.Name)));
+            Assert.Equal("nm_div41281_owner_name,nm_div41281_own_perc_int,nm_rpd41281_div_cdtID", string.Join(",", Find<DataGridView>(frmMain, "dgv41281Div").Columns.Cast<DataGridViewColumn>().Select(c => c.Name)));
+            frmMain.Dispose();
+        }
     }
 }

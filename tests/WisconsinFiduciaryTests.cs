@@ -148,5 +148,17 @@ namespace NorsaVo.Tests
             Assert.Equal("750.00", Find<Control>(frmMain, "txtWiResStInterest").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule ESBT: the other income and other deduction lists each hold the key their Edit and Delete read.</summary>
+        [Fact]
+        public void EsbtOtherIncomeAndDeductionListsHoldTheirKeys()
+        {
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX.BELMEMEXESBT", NewReturn());
+            frmScreen.Show();
+            Application.DoEvents();
+            Assert.NotNull(Find<DataGridView>(frmScreen, "dgvWIoth").Columns["wi_sch_esbt_othincID"]);
+            Assert.NotNull(Find<DataGridView>(frmScreen, "dgvWIothded").Columns["wi_sch_esbt_othdedID"]);
+            frmScreen.Dispose();
+        }
     }
 }
