@@ -330,10 +330,13 @@ namespace NorsaVo.Tests
             tmrConfirm.Start();
             Find<UltraOptionSet>(ctlInfo, "rdoResidentType").CheckedIndex = 2;
             Find<UltraComboEditor>(ctlInfo, "cboVACounty").SelectedIndex = 1;
+            // The joint return's spouse had income.
+            Find<UltraOptionSet>(ctlInfo, "rdoSpouseIncInd").Value = "joint";
             Find<Button>(ctlInfo, "cmdSave").PerformClick();
             Application.DoEvents();
             tmrConfirm.Dispose();
             Assert.Equal("763", Value("va_form_ind", "va_760"));
+            Assert.Equal("joint", Value("va_filing_status", "va_760"));
             frmMain.Dispose();
         }
 

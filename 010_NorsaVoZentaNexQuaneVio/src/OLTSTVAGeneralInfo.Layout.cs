@@ -16,6 +16,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
             rdoResidentType.Items.Add("1", "Part-year resident");
             rdoResidentType.Items.Add("2", "Nonresident");
             rdoResidentType.Width = 420;
+            // A nonresident joint return's answer, read by its value: the spouse had income (joint) or none.
+            rdoSpouseIncInd.Items.Clear();
+            rdoSpouseIncInd.Items.Add("joint", "Spouse had income");
+            rdoSpouseIncInd.Items.Add("spouse_noincome", "Spouse had no income");
         }
     }
 }
