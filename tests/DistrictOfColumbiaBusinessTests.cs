@@ -279,5 +279,15 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "021000021", "C" }, new[] { Stored("dc_d41_routing_nbr", "dc_fidu_D41"), Stored("dc_d41_account_type", "dc_fidu_D41") });
         }
+
+        [Fact]
+        public void D8609DSsProjectListHoldsItsFourColumnsOnce()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIAD8609DS", NewReturn("DCSCREENS"));
+            frmMain.Show();
+            Application.DoEvents();
+            Assert.Equal(new[] { "DCOwnerName", "DCOwnerTIN", "DCProjName", "dc_d8609dsID" }, Find<DataGridView>(frmMain, "dgvD8609dsSumm").Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToArray());
+            frmMain.Dispose();
+        }
     }
 }

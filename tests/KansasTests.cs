@@ -459,5 +459,16 @@ namespace NorsaVo.Tests
                 frmMain.Dispose();
             }
         }
+
+        [Fact]
+        public void K59sListStandsOnThePageAboveTheK59EntriesItsAddShows()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            Control ctlPage = OpenNode(frmMain, "KSK59");
+            DataGridView dgvKSK59 = Find<DataGridView>(ctlPage, "dgvKSK59");
+            // The list of K-59s shows on the page as it opens, above the box its Add and Edit show.
+            Assert.True(dgvKSK59.Visible && dgvKSK59.Bottom <= Find<GroupBox>(ctlPage, "gbxKSState").Top);
+            frmMain.Dispose();
+        }
     }
 }
