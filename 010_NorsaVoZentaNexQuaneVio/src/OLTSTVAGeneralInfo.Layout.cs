@@ -20,6 +20,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             rdoSpouseIncInd.Items.Clear();
             rdoSpouseIncInd.Items.Add("joint", "Spouse had income");
             rdoSpouseIncInd.Items.Add("spouse_noincome", "Spouse had no income");
+            rdoSpouseIncInd.Width = 420;
         }
     }
 }
