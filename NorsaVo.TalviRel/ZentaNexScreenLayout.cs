@@ -216,10 +216,6 @@ namespace NorsaVo.TalviRel
                 // The buttons the screen's code puts in the box later (a list's Add, Edit and Delete) stand inside it.
                 gbxBox.ControlAdded += (objSender, e) => FitButton(e.Control);
             }
-            if (dicRowY.ContainsKey(objHost))
-            {
-                intHostY = Math.Max(intHostY, dicRowY[objHost]);
-            }
             objHost.ClientSize = new Size(810, Math.Min(640, intHostY + 45));
             foreach (string strEditor in strEntries.Where(e => !e.StartsWith("BOX:") && !e.StartsWith("CLAIM:")))
             {
@@ -419,7 +415,14 @@ namespace NorsaVo.TalviRel
                         }
                         else if ((miMember.Name == "set_Enabled" || miMember.Name == "set_Visible") && strBox != null)
                         {
-                            (miMember.Name == "set_Enabled" ? setUses[1] : ocLast == OpCodes.Ldc_I4_1 ? setShown : new HashSet<string>()).Add(strBox);
+                            if (miMember.Name == "set_Enabled")
+                            {
+                                setUses[1].Add(strBox);
+                            }
+                            else if (ocLast == OpCodes.Ldc_I4_1)
+                            {
+                                setShown.Add(strBox);
+                            }
                             strBox = null;
                         }
                         if (miMember.DeclaringType == tpHost)
@@ -453,8 +456,8 @@ namespace NorsaVo.TalviRel
             // "entry^box": the entry's change handler, or a method it calls, enables the box by the entry's choice.
             foreach (KeyValuePair<string, HashSet<string>[]> kvMethod in dicMethods)
             {
-                List<HashSet<string>[]> lstRun = kvMethod.Value[2].Where(dicMethods.ContainsKey).Select(m => dicMethods[m]).Concat(new[] { kvMethod.Value }).ToList();
-                setWired.UnionWith(lstRun.SelectMany(u => u[0]).Where(c => kvMethod.Key.StartsWith(c + "_")).SelectMany(c => lstRun.SelectMany(u => u[1]).Select(b => c + "^" + b)));
+                List<HashSet<string>[]> lstCalled = kvMethod.Value[2].Where(dicMethods.ContainsKey).Select(m => dicMethods[m]).Concat(new[] { kvMethod.Value }).ToList();
+                setWired.UnionWith(lstCalled.SelectMany(u => u[0]).Where(c => kvMethod.Key.StartsWith(c + "_")).SelectMany(c => lstCalled.SelectMany(u => u[1]).Select(b => c + "^" + b)));
             }
             // A control the code replaces after the layout is wired on its new instance, not the one the layout placed.
             setWired.RemoveWhere(w => setReplaced.Contains(w.Split('.')[0]));
