@@ -143,5 +143,32 @@ namespace NorsaVo.Tests
             Assert.Equal(1, intDialogs);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleCsIncomeTypeShowsEachChoiceWithinItsBoundsAndTaxIsChosenByMouse()
+        {
+            string strReturn = "LaTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "LA565SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EvlaRel.EvlaRel", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "EvlaRel"), "LASCHABCD");
+            string strShown = null;
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f =>
+            {
+                tmrDialog.Stop();
+                Infragistics.Win.UltraWinEditors.UltraOptionSet rdoType = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(f, "rdoLASchdCType");
+                RadioButton[] rdoItems = rdoType.Controls.OfType<RadioButton>().ToArray();
+                rdoItems.Last().PerformClick();
+                strShown = string.Join(",", rdoItems.Select(r => rdoType.ClientRectangle.Contains(r.Bounds))) + " " + rdoType.CheckedIndex;
+                f.Close();
+            });
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdAddIRAdd")).PerformClick();
+            Assert.Equal("True,True 1", strShown);
+            frmMain.Dispose();
+        }
     }
 }

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 
@@ -335,14 +336,28 @@ namespace Infragistics.Win.UltraWinEditors
                 intLeft += sizItem.Width + mintItemSpacingHorizontal;
                 intRowHeight = Math.Max(intRowHeight, sizItem.Height);
             }
+            // Where the rows would pass the bottom edge (the text is wider here than where the screen was drawn), the options
+            // stand in one row, each narrowed by the same share, so that each shows and can be chosen.
+            if (intTop > 0 && intTop + intRowHeight > ClientSize.Height)
+            {
+                double dblShare = (double)ClientSize.Width / mlstButtons.Sum(r => r.Width + mintItemSpacingHorizontal);
+                intLeft = 0;
+                foreach (RadioButton rdoItem in mlstButtons)
+                {
+                    rdoItem.AutoEllipsis = true;
+                    int intWidth = (int)(rdoItem.Width * dblShare);
+                    rdoItem.SetBounds(intLeft, 0, intWidth, Math.Min(rdoItem.Height, ClientSize.Height));
+                    intLeft += intWidth + (int)(mintItemSpacingHorizontal * dblShare);
+                }
+            }
         }
 
         /// <summary>
-        /// Lays the options out again for the new size.
+        /// Lays the options out again for the new size, and after the form's scaling has scaled them with it.
         /// </summary>
-        protected override void OnSizeChanged(EventArgs e)
+        protected override void OnLayout(LayoutEventArgs e)
         {
-            base.OnSizeChanged(e);
+            base.OnLayout(e);
             ArrangeButtons();
         }
     }
