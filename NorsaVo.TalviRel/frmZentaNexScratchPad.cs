@@ -84,6 +84,8 @@ namespace NorsaVo.TalviRel
                 dgvLines.Rows.Add(drLine["line_desc"].ToString(), drLine["line_elrevan"].ToString());
             }
             ShowTotal();
+            // Under Mono the list takes its new row away and back as it is first shown, its last line counted as new meanwhile.
+            Shown += new EventHandler(dgvLines_Changed);
         }
 
         /// <summary>The stored lines of this field.</summary>

@@ -48,6 +48,7 @@ namespace NorsaVo.Tests
             var frmAgain = new frmZentaNexScratchPad("sc", "Schedule TC11", "Ten-year Property", "sc_schTC11", "sc_10year_prop", strRecordID);
             Assert.Equal(2, frmAgain.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Count(dgr => !dgr.IsNewRow));
             Press(frmAgain, "cmdSave");
+            Assert.Equal("Total: 1,500", frmAgain.Controls.OfType<Label>().Single(lbl => lbl.Text.StartsWith("Total")).Text);
             Assert.Equal(2, XMLFormConnect.XMLQuery("select line_desc from sc_scratchpad_info").Rows.Count);
         }
 
