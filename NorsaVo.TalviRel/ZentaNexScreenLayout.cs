@@ -81,7 +81,7 @@ namespace NorsaVo.TalviRel
             HashSet<string> setWired = OwnWiring(objHost.GetType());
             // A column goes to the grid whose cells the code reads by its name; one the code does not name, to the grid of
             // the next column of its run (the columns declared together) that has one, else of the one before, else to the
-            // last grid declared before it.
+            // last grid declared before it. A grid whose columns the code makes itself takes none of them.
             Dictionary<DataGridViewColumn, DataGridView> dicCodeGrid = lstColumns.ToDictionary(c => c, c => setWired.Where(w => w.StartsWith(c.Name + ">", StringComparison.OrdinalIgnoreCase))
                 .Select(w => w.Substring(c.Name.Length + 1)).Where(dicControls.ContainsKey).Select(g => dicControls[g] as DataGridView).FirstOrDefault());
             List<List<DataGridViewColumn>> lstRuns = new List<List<DataGridViewColumn>> { new List<DataGridViewColumn>() };
@@ -111,7 +111,7 @@ namespace NorsaVo.TalviRel
             foreach (DataGridViewColumn dgvColumn in lstColumns)
             {
                 DataGridView dgvGrid = dicCodeGrid[dgvColumn] ?? lstGridOfColumn[dgvColumn] ?? dicControls.Values.OfType<DataGridView>().FirstOrDefault();
-                if (dgvGrid != null)
+                if (dgvGrid != null && !setWired.Contains(dgvGrid.Name + "+"))
                 {
                     dgvGrid.Columns.Add(dgvColumn);
                 }
@@ -134,11 +134,11 @@ namespace NorsaVo.TalviRel
             Dictionary<Control, int> dicRowY = new Dictionary<Control, int>();
             // The form-override message box, and a box of no entries the screen's code shows with its warning in place of
             // its main box, hold the screen's warning (its SwitchToCorForm writes it) and its link to the general
-            // information, where the choice that hid the main box is changed; they go to whichever box is shown.
+            // information or residency status, where the choice that hid the main box is changed; they go to whichever box is shown.
             List<GroupBox> lstWarningBoxes = lstBoxes.Where(g => g.Name == "gbxFormOverrideMsg" || (setWired.Contains(g.Name + "!") && g != gbxMain
                 && (strClaims == null || strClaims.Split('=')[0] != g.Name) && !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))).ToList();
             List<Control> lstOverrideMsg = lstWarningBoxes.Count == 0 ? new List<Control>()
-                : dicControls.Where(k => k.Key == "lblWarning" || (k.Value is LinkLabel && Regex.IsMatch(k.Key, "Gen(eral)?Info"))).Select(k => k.Value).ToList();
+                : dicControls.Where(k => k.Key == "lblWarning" || (k.Value is LinkLabel && Regex.IsMatch(k.Key, "Gen(eral)?Info|ResStatus"))).Select(k => k.Value).ToList();
             foreach (Control objControl in lstOverrideMsg)
             {
                 int intY = dicRowY.ContainsKey(lstWarningBoxes[0]) ? dicRowY[lstWarningBoxes[0]] : 20;
@@ -217,6 +217,10 @@ namespace NorsaVo.TalviRel
                 gbxBox.ControlAdded += (objSender, e) => FitButton(e.Control);
             }
             objHost.ClientSize = new Size(810, Math.Min(640, intHostY + 45));
+            // In a host narrower than the layout (a hub's page area), the boxes and their lists narrow to its width: Mono
+            // scrolls a page to the control a click focuses, and the click then misses.
+            Dictionary<Control, int> dicWidths = new Dictionary<Control, int>();
+            objHost.Resize += (objSender, e) => FitWidth(objHost, dicWidths);
             foreach (string strEditor in strEntries.Where(e => !e.StartsWith("BOX:") && !e.StartsWith("CLAIM:")))
             {
                 // "[KEY:]editor[#form#line#table#column#parent]": the button's key (SCRATCH when none
@@ -231,7 +235,35 @@ namespace NorsaVo.TalviRel
                 }
             }
             AttachHandlers(objHost, dicControls, setWired);
+            if (objHost is ScrollableControl)
+            {
+                KeepPlace((ScrollableControl)objHost, objHost, new Point?[1]);
+            }
             objHost.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Mono scrolls a page to the control that takes the focus by the control's place in its own box, not on the page,
+        /// and so moves the page under a click on a control that stands low in its box: the page keeps its place where the
+        /// control was already in view (ptKeep holds that place between the control's Enter and its GotFocus).
+        /// </summary>
+        private static void KeepPlace(ScrollableControl objHost, Control objControl, Point?[] ptKeep)
+        {
+            objControl.Enter += (objSender, e) => ptKeep[0] = objHost.ClientRectangle.Contains(objHost.RectangleToClient(objControl.RectangleToScreen(objControl.ClientRectangle)))
+                ? new Point(-objHost.AutoScrollPosition.X, -objHost.AutoScrollPosition.Y) : (Point?)null;
+            objControl.GotFocus += (objSender, e) =>
+            {
+                if (ptKeep[0] != null)
+                {
+                    objHost.AutoScrollPosition = ptKeep[0].Value;
+                    ptKeep[0] = null;
+                }
+            };
+            objControl.ControlAdded += (objSender, e) => KeepPlace(objHost, e.Control, ptKeep);
+            foreach (Control objChild in objControl.Controls)
+            {
+                KeepPlace(objHost, objChild, ptKeep);
+            }
         }
 
         /// <summary>
@@ -334,6 +366,27 @@ namespace NorsaVo.TalviRel
             }
         }
 
+        /// <summary>
+        /// Narrows the host's boxes and lists that would pass its right edge (its vertical scroll bar's room kept) to end
+        /// inside it, no narrower than the entries' column, and widens them again up to the width they had (dicWidths) as
+        /// it grows; the buttons in a box stand inside it.
+        /// </summary>
+        private static void FitWidth(Control objHost, Dictionary<Control, int> dicWidths)
+        {
+            int intRight = Math.Max(560, objHost.ClientSize.Width - 5 - (objHost is ScrollableControl && ((ScrollableControl)objHost).VerticalScroll.Visible ? 0 : SystemInformation.VerticalScrollBarWidth));
+            foreach (Control objBox in objHost.Controls.Cast<Control>().Where(c => c is GroupBox || c is DataGridView).ToList())
+            {
+                int intWidth = dicWidths.ContainsKey(objBox) ? dicWidths[objBox] : dicWidths[objBox] = objBox.Width;
+                objBox.Width = Math.Max(0, Math.Min(intWidth, intRight - objBox.Left));
+                foreach (DataGridView dgvList in objBox.Controls.OfType<DataGridView>())
+                {
+                    int intListWidth = dicWidths.ContainsKey(dgvList) ? dicWidths[dgvList] : dicWidths[dgvList] = dgvList.Width;
+                    dgvList.Width = Math.Max(0, Math.Min(intListWidth, objBox.Width - 10 - dgvList.Left));
+                }
+                objBox.Controls.Cast<Control>().ToList().ForEach(FitButton);
+            }
+        }
+
         private static void FitButtonEvent(object objSender, EventArgs e)
         {
             FitButton((Control)objSender);
@@ -342,7 +395,7 @@ namespace NorsaVo.TalviRel
         /// <summary>
         /// The events the screen's own code wires to the controls the layout places, "control.Event.handler" for each
         /// "this.control.Event += handler" its methods hold (read from their compiled code), "*.Event.handler" where
-        /// the control is no field; also "column>grid" for a grid's cell or column the code reads by name,
+        /// the control is no field; also "column>grid" for a grid's cell or column the code reads by name, "grid+" for a grid whose columns it makes,
         /// "entry^box" where an entry's change handler enables a box by its choice, and "box!" for a box a method shows with
         /// the screen's warning.
         /// </summary>
@@ -408,6 +461,12 @@ namespace NorsaVo.TalviRel
                         {
                             // "column>grid": the code reads the named cell or column of the grid.
                             setWired.Add(strString + ">" + strGrid);
+                        }
+                        else if (strGrid != null && (miMember.DeclaringType == typeof(DataGridViewColumnCollection) ? miMember.Name.StartsWith("Add") || miMember.Name == "Insert"
+                            : miMember.Name.Contains("Column") && ((MethodBase)miMember).GetParameters().Any(p => p.ParameterType == typeof(DataGridView))))
+                        {
+                            // "grid+": the code makes the grid's columns itself.
+                            setWired.Add(strGrid + "+");
                         }
                         else if (miMember.Name.StartsWith("get_") && strField != null && new[] { typeof(CheckBox), typeof(RadioButton), typeof(UltraOptionSet) }.Any(t => t.IsAssignableFrom(tpField)))
                         {

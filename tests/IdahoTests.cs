@@ -321,5 +321,21 @@ namespace NorsaVo.Tests
             Assert.NotNull(dgvCredits.Columns["id_cr_pyID"]);
             frmMain.Dispose();
         }
+
+        /// <summary>Form 39NR of a full-year return shows its warning with the residency link, which opens general information.</summary>
+        [Fact]
+        public void AFullYearFilersForm39NRShowsItsWarningWithTheLinkToResidency()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            Control ucPage = Node(ucHub, "ID39NR");
+            LinkLabel llblResStatus = Find<LinkLabel>(ucPage, "llblResStatus");
+            Assert.Same(Find<GroupBox>(ucPage, "gbxFormOverrideMsg"), llblResStatus.Parent);
+            Assert.True(llblResStatus.Visible);
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblResStatus, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal("MELTEZAGeneralInfo", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
     }
 }

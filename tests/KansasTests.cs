@@ -470,5 +470,22 @@ namespace NorsaVo.Tests
             Assert.True(dgvKSK59.Visible && dgvKSK59.Bottom <= Find<GroupBox>(ctlPage, "gbxKSState").Top);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void K59PartCsAddTakesTheFocusWhereItStandsOnThePageScrolledToIt()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            ScrollableControl ctlPage = (ScrollableControl)OpenNode(frmMain, "KSK59");
+            ((Infragistics.Win.Misc.UltraButton)ctlPage.GetType().GetField("cmdK59Add", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlPage)).PerformClick();
+            Settle();
+            // Part C's Add stands low in the K-59 entries' box: the page is scrolled until it shows, and its focus leaves the page there.
+            Control cmdPartCAdd = ctlPage.Controls.Find("cmdPartCAdd", true).Last();
+            ctlPage.AutoScrollPosition = new System.Drawing.Point(0, ctlPage.PointToClient(cmdPartCAdd.PointToScreen(System.Drawing.Point.Empty)).Y - ctlPage.AutoScrollPosition.Y - 200);
+            System.Drawing.Point ptPlace = ctlPage.AutoScrollPosition;
+            cmdPartCAdd.Select();
+            Settle();
+            Assert.Equal(ptPlace, ctlPage.AutoScrollPosition);
+            frmMain.Dispose();
+        }
     }
 }

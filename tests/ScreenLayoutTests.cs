@@ -46,8 +46,12 @@ namespace NorsaVo.Tests
         private static Control OpenPage(string strHub, string strSample, string strKey)
         {
             Form frmMain = Open(strHub, strSample);
-            Control ucHub = frmMain.Controls.Find(strHub.Split('.').Last(), true)[0];
-            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true)[0];
+            TreeView tvwForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true)[0];
+            Control ucHub = tvwForms;
+            while (ucHub.GetType().FullName != strHub)
+            {
+                ucHub = ucHub.Parent;
+            }
             TreeNode tvnPage = tvwForms.Nodes.Find(strKey, true).FirstOrDefault() ?? tvwForms.Nodes.Cast<TreeNode>().First(tvnNode => (tvnNode.Tag ?? "").ToString() == strKey);
             ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvnPage, MouseButtons.Left, 1, 0, 0) });
@@ -75,6 +79,21 @@ namespace NorsaVo.Tests
             Assert.Equal("CarrybackId", Columns(ctlPage, "dgvINCarryback")[3]);
             Assert.Equal("CarryforwId", Columns(ctlPage, "dgvINCarryforw")[3]);
             frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AListWhosePagesCodeMakesItsColumnsHoldsEachOnce()
+        {
+            // Idaho Form 49, Kentucky Schedule DSR and New York IT-205-A page 1 add their lists' columns after the layout.
+            Control ctlPage = OpenPage("NorsaVo.ZentaNex.CalnoLia.MELTEZA", "IDSAMPLE", "ID49");
+            Assert.Equal(new[] { "ID49desc", "ID49amount", "contriID" }, Columns(ctlPage, "dgvIDCredLimit"));
+            ctlPage.FindForm().Dispose();
+            ctlPage = OpenPage("NorsaVo.ZentaNex.WeltaTo.MELRIRIO", "KYSAMPLE", "KYSCHDSR");
+            Assert.Equal(new[] { "RecordID", "ProjectType", "TaxCredit", "CostCapital", "ClaimTax" }, Columns(ctlPage, "dgvKYSchDSRInfo"));
+            ctlPage.FindForm().Dispose();
+            ctlPage = OpenPage("NorsaVo.ZentaNex.MINOLIX.MINOLIX", "NY1041SAMPLE", "VALVIREL205APG1");
+            Assert.Equal(4, Columns(ctlPage, "dgvNYSchdeule3").Length);
+            ctlPage.FindForm().Dispose();
         }
 
         [Fact]
