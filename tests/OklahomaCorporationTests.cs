@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.TeltaTro;
@@ -127,6 +128,48 @@ namespace NorsaVo.Tests
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(gbxInputs, "cmdOkItemEdit")).PerformClick();
             tmrDialog.Stop();
             Assert.Equal("ROYALTY FROM KAY COUNTY", strEdited);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void GeneralInformationIsSavedWithAndWithoutDirectDepositAndKeepsTheWithdrawalDate()
+        {
+            string strReturn = "OkTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "OK512SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalroBex.TalroBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "TalroBex"), "GI");
+            string strShown = "";
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Name == "valvaNix" && frmOpen.Visible).ToList().ForEach(frmErrors => { strShown += "errors shown "; frmErrors.Close(); });
+            tmrDialog.Start();
+            foreach (string strEntry in new[] { "txtOkPrincplAddrs=100 MAIN ST", "txtOkPrincplCity=TULSA", "txtOkPrincplZip=74103", "txtOkBussnameLocation=TULSA PLANT",
+                "txtOkPrinLocOkBussName=RED RIVER PUMPS", "txtOkPrinLocOkCity=TULSA", "txtOkPrinLocOkZip=74103", "txtOk512BusinessCode=333100" })
+            {
+                Find<Control>(ucPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            }
+            Find<UltraComboEditor>(ucPage, "cboOkPrincplState").Value = "OK";
+            new[] { "cboOkBussBgnMon", "cboOkBussBgnDay", "cboOkBussBgnYear" }.ToList().ForEach(strCombo => Find<UltraComboEditor>(ucPage, strCombo).SelectedIndex = 2);
+            Infragistics.Win.Misc.UltraButton cmdSave = (Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave");
+            cmdSave.PerformClick();
+            GroupBox gbxBank = Find<GroupBox>(ucPage, "gbxOkBankInfo");
+            string strSaved = XMLFormConnect.XMLQuery("select ok_refund_dd_ind from ok_ccorp_512").Rows[0][0] + " " + gbxBank.Enabled;
+            Find<UltraOptionSet>(ucPage, "rdoOkRefundDdInd").CheckedIndex = 0;
+            strSaved += " " + gbxBank.Enabled;
+            foreach (string strEntry in new[] { "txtRoutingNbr", "txtReTypeRoutingNbr", "txtAccountNbr", "txReTypetAccountNbr" })
+            {
+                Find<Control>(gbxBank, strEntry).Text = strEntry.Contains("Routing") ? "011000015" : "12345678";
+            }
+            Find<UltraOptionSet>(gbxBank, "rdoAccountType").CheckedIndex = 0;
+            Find<UltraComboEditor>(gbxBank, "cboEwmonth").SelectedIndex = 4;
+            Find<UltraComboEditor>(gbxBank, "cboEwday").SelectedIndex = 15;
+            Find<UltraComboEditor>(gbxBank, "cboEwyear").SelectedIndex = 1;
+            cmdSave.PerformClick();
+            tmrDialog.Stop();
+            strSaved += " " + string.Join("|", XMLFormConnect.XMLQuery("select ok_refund_dd_ind,routing_nbr,ewmonth,ewday,ewyear from ok_ccorp_512").Rows[0].ItemArray);
+            Assert.Equal("0 False True 1|011000015|04|15|" + (BraneNo.TaxYear + 1), strShown + strSaved);
             frmMain.Dispose();
         }
     }

@@ -372,15 +372,19 @@ namespace NorsaVo.ZentaNex.TalroBex
             // blank at index 0. Days are not limited by month, so a value like 02/31 is possible
             // here.
             cboOkBussBgnMon.Items.Add("");
+            cboEwmonth.Items.Add("");
             for (int i = 1; i <= 12; ++i)
             {
                 cboOkBussBgnMon.Items.Add(i.ToString("0#"));
+                cboEwmonth.Items.Add(i.ToString("0#"));
             }
 
             cboOkBussBgnDay.Items.Add("");
+            cboEwday.Items.Add("");
             for (int i = 1; i <= 31; ++i)
             {
                 cboOkBussBgnDay.Items.Add(i.ToString("0#"));
+                cboEwday.Items.Add(i.ToString("0#"));
             }
             // Each year combo gets a leading "" entry so that SelectedIndex 0 means "no year". The
             // ValueChanged handlers rely on this when they reset a disabled combo to index 0.
