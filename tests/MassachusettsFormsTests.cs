@@ -159,6 +159,44 @@ namespace NorsaVo.Tests
             System.IO.File.Delete(strFile);
         }
 
+        [Fact]
+        public void ScheduleCBsHomeownerRealEstateTaxGivesTheCreditAndFilesTheSchedule()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into customer where relation='P' & first_name='ABIGAIL' & last_name='QUINCY' & ssn='014567894' & birthyear='1950' & age_o65='Y'",
+                "insert into ind_filing_status where filing_status='single'",
+                "insert into ind_label_state where state='MA' & state_filing_ind='0' & st_page_id='800'",
+                "insert into maform1 where ma_filing_status='single'" })
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalriLio.EVSATRA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == "MASCHCB"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            ((Infragistics.Win.Misc.UltraButton)frmMain.Controls.Find("cmdFedAdd", true).First()).PerformClick();
+            // A homeowner with no income: the credit is the real estate tax, under the most allowed.
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)frmMain.Controls.Find("rdoSchCBOwnRentInd", true).First()).CheckedIndex = 0;
+            foreach (string[] strarrEntry in new[] { new[] { "txtMaCbAddress", "8 BEACON STREET" }, new[] { "txtMaCbCity", "BOSTON" },
+                new[] { "txtMaCbZip", "02108" }, new[] { "txtSchcbOwnerAssessVal", "250000" }, new[] { "txtMaCbRealEstTax", "600" } })
+            {
+                frmMain.Controls.Find(strarrEntry[0], true).First().Text = strarrEntry[1];
+            }
+            ((Infragistics.Win.Misc.UltraButton)frmMain.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(600, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_sen_cir_br_cred from maform1").Rows[0][0].ToString()));
+            DataGridView dgvFiled = (DataGridView)frmMain.Controls.Find("dgvShowPDFSummary", true).First();
+            Assert.Contains("MA Schedule CB", dgvFiled.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[1].Value)));
+            frmMain.Dispose();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control ctlIn)
         {
             return ctlIn.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(Descendants(ctlChild)));

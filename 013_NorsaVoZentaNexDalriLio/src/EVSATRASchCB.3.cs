@@ -343,10 +343,12 @@ namespace NorsaVo.ZentaNex.DalriLio
                         if (rdoMaCbLandExceedInd.CheckedIndex == 1)
                         {
                             strSqlQuery = strSqlQuery + ",ma_cb_real_est_tax='0'";
+                            strSqlQuery = strSqlQuery + ",schCB_real_est_tax='0'";
                         }
                         else
                         {
                             strSqlQuery = strSqlQuery + ",ma_cb_real_est_tax='" + txtMaCbRealEstTax.Text + "'";
+                            strSqlQuery = strSqlQuery + ",schCB_real_est_tax='" + txtMaCbRealEstTax.Text + "'";
                         }
                         strSqlQuery = strSqlQuery + ",schCB_owner_assess_val='" + txtSchcbOwnerAssessVal.Text + "'";
                         strSqlQuery = strSqlQuery + ",schCB_elrevan_real_est_tax='" + txtSchcbElrevanRealEstTax.Text + "'";
