@@ -197,6 +197,31 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void FormM2210sPriorYearChoiceTurnsItsTaxBoxOnAndOff()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MASAMPLE.xml"), strFile);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalriLio.EVSATRA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == "MAM2210"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoPriorYear = (Infragistics.Win.UltraWinEditors.UltraOptionSet)frmMain.Controls.Find("rdom2210pryrtaxind", true).First();
+            Control txtPrevTax = frmMain.Controls.Find("txtM2210PrevTax", true).First();
+            rdoPriorYear.CheckedIndex = 1;
+            bool blnEnabledOnYes = txtPrevTax.Enabled;
+            rdoPriorYear.CheckedIndex = 0;
+            Assert.Equal(new[] { false, true }, new[] { blnEnabledOnYes, txtPrevTax.Enabled });
+            frmMain.Dispose();
+            System.IO.File.Delete(strFile);
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control ctlIn)
         {
             return ctlIn.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(Descendants(ctlChild)));

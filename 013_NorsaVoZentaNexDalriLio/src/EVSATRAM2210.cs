@@ -292,6 +292,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             // This handler is subscribed after the stored values are loaded, so setting the check
             // box during loading does not raise chkM2210NotFiledPrYrInd_CheckedChanged.
             this.chkM2210NotFiledPrYrInd.CheckedChanged += new System.EventHandler(this.chkM2210NotFiledPrYrInd_CheckedChanged);
+            this.rdom2210pryrtaxind.ValueChanged += new System.EventHandler(this.rdoMa4868TypePlan_ValueChanged);
             // Cleanup for this screen runs from the Disposed event, not from an override of
             // Dispose.
             this.Disposed += new System.EventHandler(this.EVSATRAM2210_Disposed);
