@@ -170,6 +170,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void CreditPage2TakesAClickIntoTheTC11EntityNameAndSavesTheEntity()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Control ctlHub = OpenSample(strReturn, "single");
+            Control ctlPage2 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Find("SCCRD2", true)[0]);
+            Find<CheckBox>(ctlPage2, "chkTc11Ind").Checked = true;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage2, "cboTC11EIZCounty").SelectedIndex = 1;
+            Control txtEntityName = Find<Control>(ctlPage2, "txtTC11EntityName");
+            typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtEntityName, new object[] { EventArgs.Empty });
+            txtEntityName.Text = "PALMETTO MILLS";
+            Find<UltraMaskedEdit>(ctlPage2, "txtTC11EntityEin").Text = "571234567";
+            Find<Button>(ctlPage2, "cmdSave").PerformClick();
+            Settle();
+            DataTable dtTC11 = XMLFormConnect.XMLQuery("select sc_tc11_entity_name,sc_tc11_entity_ein from sc_schTC11");
+            Assert.Equal(new[] { "PALMETTO MILLS", "571234567" }, new[] { dtTC11.Rows[0][0].ToString(), dtTC11.Rows[0][1].ToString() });
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
+        [Fact]
         public void Form2210KeepsItsBoxesAndAmountsAndOpensTheInstallmentsOnlyForVariedIncome()
         {
             NewReturn("insert into sc_1040 where sc_st_tax_ref='300'");

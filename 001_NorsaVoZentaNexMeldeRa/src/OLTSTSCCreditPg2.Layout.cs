@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTC115yrProp;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTC117yrProp;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTC11EntityEin;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTC11EntityName;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtTC11EntityName;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTC11UnusedCdt;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTC11totcapinvcrd;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTC12NoOfemp1styear;
