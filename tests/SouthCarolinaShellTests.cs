@@ -177,6 +177,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ACreditWorkedOnItsScreenLowersTheTaxAndFilesItsSchedule()
+        {
+            string strReturn = NewReturn(mstrReachedForms, mstrWages, mstrAgi);
+            Form frmMain = OpenShell(strReturn);
+            Control ctlPage = Menu(frmMain, "infrStateCreditInfo", "llblChecklistNav");
+            Find<CheckBox>(ctlPage, "chksc_tc12_ind").Checked = true;
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            ctlPage = Click(frmMain, "cmdTC12Add");
+            Enter(ctlPage, "txtTC12NoOfemp1styear", "2");
+            Enter(ctlPage, "txtTC12Wages1styear", "5000");
+            Assert.Equal("OLTSTSCTC12Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            // The credit of 20% of the first year's wages, 1,000, comes off the tax of 3,716.
+            Assert.Equal("Amount You Owe ($2,716)", RefundMeter(frmMain));
+            frmMain.Dispose();
+            frmMain = OpenShell(strReturn);
+            Assert.Contains("SC SCH TC12", Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void RefundAsksForTheBankAccountBeforeTheForms()
         {
             Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi, "insert into state_withheld where state_abbr='SC' & st_withheld='5000'"));

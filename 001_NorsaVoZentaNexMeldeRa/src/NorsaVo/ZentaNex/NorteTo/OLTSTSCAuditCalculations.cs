@@ -168,6 +168,10 @@ namespace NorsaVo.ZentaNex.NorteTo
         private static double CalculateTaxCredits()
         {
             double dblCredits = 0;
+            // The credits whose page or screen keeps their amount (credit pages 2 and 5, the interview's credit screens) are carried to their totals.
+            XMLConnect.XMLQuery("update sc_1040TC set sc_tot_tc9_cdt='" + Fmt(Sum("sc_schTC9", "sc_tc9_allowable_cdt", null)) + "',sc_tot_tc11_cdt='" + Fmt(Sum("sc_schTC11", "sc_tc11_cdt", null))
+                + "',sc_tot_tc12_cdt='" + Fmt(Sum("sc_schTC12", "sc_tc12_cdt", null)) + "',sc_tot_tc61_cdt='" + Fmt(Sum("sc_tc61", "sc_tc61_cert_cdt", null) + Sum("sc_tc61", "sc_tc61_carryfwd_cdt", null))
+                + "',sc_tot_tc63_crdt='" + Fmt(Sum("sc_tc63", "sc_tc63_totcrdt_allow", null)) + "',sc_tot_tc66_crdt='" + Fmt(Sum("sc_tc66", "sc_tc66_crdt_elrevan", null)) + "'");
             DataTable dtCredits = XMLConnect.XMLQuery("select * from sc_1040TC");
             if (dtCredits.Rows.Count > 0)
             {
