@@ -132,6 +132,45 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>IT-204-CP: a corporate partner's Edit shows its 14 lists, each with Add, Edit and Delete beside it; the credit bases' Add adds a base.</summary>
+        [Fact]
+        public void TheCorporatePartnersListsStandWithTheirButtonsAndACreditBaseIsAdded()
+        {
+            string strReturn = NewReturn("131234571");
+            XMLFormConnect.XMLQuery("insert into ny_selviria04_cp where ny_f1065_part_name='EMPIRE HOLDINGS INC' & ny_f1065_part_in='131111111'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "LanvoBex"), "SELVIRIA04CP");
+            Find<DataGridView>(ucPage, "dgvNYShare").Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdEdit")).PerformClick();
+            Func<DataGridView, Infragistics.Win.Misc.UltraButton[]> Beside = dgvList => dgvList.Parent.Controls.OfType<Infragistics.Win.Misc.UltraButton>()
+                .Where(cmdList => cmdList.Left >= dgvList.Right && cmdList.Right <= dgvList.Parent.Width && cmdList.Top >= dgvList.Top && cmdList.Bottom <= dgvList.Bottom).OrderBy(cmdList => cmdList.Top).ToArray();
+            foreach (string strList in new[] { "dgbPart1", "dgbPart2", "dgbPart3", "dgbPart5", "dgvIncAddi", "dgvIncSubt", "dgvNYPShipAdd", "dgvNYPShipSub", "dgvNYPShipAddback", "dgvNYPShipCdtBase", "dgvNYPShipCdtFactor", "dgvNYPShipItemizedAdd", "dgvNYPShipItemizedSub", "dgvNYPShipPassthru" })
+            {
+                DataGridView dgvList = Find<DataGridView>(ucPage, strList);
+                Assert.Equal(strList + " True Add Edit Delete", strList + " " + dgvList.Visible + " " + string.Join(" ", Beside(dgvList).Select(cmdList => cmdList.Text)));
+            }
+            DataGridView dgvBases = Find<DataGridView>(ucPage, "dgvNYPShipCdtBase");
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += delegate
+            {
+                Form frmBase = Application.OpenForms.OfType<NorsaVo.ZentaNex.LanvoBex.frmSYRONOK1MultipleEntry>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmBase != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmBase, "txtDesc").Text = "101";
+                    Find<Control>(frmBase, "txtElrevan1").Text = "1200";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmBase, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Beside(dgvBases)[0].PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal("101 1200", string.Join(",", dgvBases.Rows.Cast<DataGridViewRow>().Select(dgrBase => dgrBase.Cells[0].Value + " " + dgrBase.Cells[1].Value)));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void TheIT204IsWrittenWithTheReturnsValues()
         {

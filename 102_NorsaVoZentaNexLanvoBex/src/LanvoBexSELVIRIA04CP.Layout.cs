@@ -9,6 +9,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "IT-204-CP New York Corporate Partner's Schedule K-1",
+                "BOX:gbxSchBInfo",
+                "CLAIM:gbxSchB=^dgvNYShare$",
                 "txtCaptContrDurYr",
                 "txtWithdrawAndDistr",
                 "txtCaptContrProp",
