@@ -299,6 +299,17 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form763SOfAResidentReturnShowsItsWarningWithoutTheClaimsBox()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlForm763S = OpenForm(frmMain, "VA763S");
+            Assert.True(Find<GroupBox>(ctlForm763S, "GrpNonErr").Visible);
+            Assert.False(Find<GroupBox>(ctlForm763S, "gbxVAState").Visible);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form760OfAPartYearReturnShowsItsWarningAndItsGeneralInformationLink()
         {
             // A part-year return, as the general information screen's save writes it, opened on Form 760.

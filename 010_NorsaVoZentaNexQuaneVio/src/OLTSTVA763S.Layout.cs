@@ -9,6 +9,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             // A claim's entries stand in the box its Add and Edit show (they focus its rdoVa763sWhose there); the list stays in the main box.
             ZentaNexScreenLayout.Lay(this, "Form 763-S - Virginia Special Nonresident Claim", "CLAIM:gbxVAState=Va763s", "txtVa763sTaxWithRefund");
+            // The claim's box shows from Add and Edit alone: the code hides it only where the form matches, and a warning hides the main box.
+            gbxVAState.Visible = false;
             // The code sizes the boxes for a denser layout (Va763sLoad): the main box keeps the list's height, the claim's box its entries'.
             gbxStateMain.MaximumSize = gbxStateMain.Size;
             gbxVAState.MinimumSize = gbxVAState.Size;
