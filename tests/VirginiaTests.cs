@@ -299,6 +299,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form763SListsEachClaimsAmountWithinItsBox()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("update va_760 set va_part_yr_res_ind='0',va_non_res_ind='1',va_form_ind='763'"));
+            frmMain.Show();
+            DataGridView va763sInfo = Find<DataGridView>(OpenForm(frmMain, "VA763S"), "va763sInfo");
+            DataGridViewColumn dgcRefAmount = va763sInfo.Columns["RefAmount"];
+            Assert.True(va763sInfo.Parent.ClientRectangle.Contains(va763sInfo.Bounds));
+            Assert.Equal(dgcRefAmount.Width, va763sInfo.GetColumnDisplayRectangle(dgcRefAmount.Index, false).Width);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form763SOfAResidentReturnShowsItsWarningWithoutTheClaimsBox()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());

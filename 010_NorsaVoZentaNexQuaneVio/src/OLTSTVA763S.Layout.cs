@@ -11,6 +11,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
             ZentaNexScreenLayout.Lay(this, "Form 763-S - Virginia Special Nonresident Claim", "CLAIM:gbxVAState=Va763s", "txtVa763sTaxWithRefund");
             // The claim's box shows from Add and Edit alone: the code hides it only where the form matches, and a warning hides the main box.
             gbxVAState.Visible = false;
+            // The claims list stands in the width the code gives the main box (0x260, Va763sLoad), its last columns in sight.
+            va763sInfo.SetBounds(10, va763sInfo.Top, 0x260 - 20, va763sInfo.Height);
             // The code sizes the boxes for a denser layout (Va763sLoad): the main box keeps the list's height, the claim's box its entries'.
             gbxStateMain.MaximumSize = gbxStateMain.Size;
             gbxVAState.MinimumSize = gbxVAState.Size;
