@@ -311,6 +311,49 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form763SMilitarySpouseClaimSavesWithTwoDutyStations()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("update va_760 set va_part_yr_res_ind='0',va_non_res_ind='1',va_form_ind='763'"));
+            frmMain.Show();
+            Control ctlForm763S = OpenForm(frmMain, "VA763S");
+            Find<Button>(ctlForm763S, "cmdva763sInfodAdd").PerformClick();
+            Find<CheckBox>(ctlForm763S, "chkVa763sMiliSpExemInd").Checked = true;
+            Find<UltraOptionSet>(ctlForm763S, "rdoVa763sSpActServInd").CheckedIndex = 0;
+            Find<Control>(ctlForm763S, "txtVa763sTaxWithRefund").Text = "700";
+            // The duty stations' Add shows within its box and opens a station's entry, each saved.
+            Button cmdlowincrdAdd = Find<Button>(ctlForm763S, "cmdlowincrdAdd");
+            Assert.True(cmdlowincrdAdd.Visible && cmdlowincrdAdd.Parent.ClientRectangle.Contains(cmdlowincrdAdd.Bounds));
+            string[] strStations = { "NORFOLK", "SAN DIEGO" };
+            int intStation = 0;
+            Form frmLast = null;
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmStation = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmOLTSTVA763SInfo" && frmOpen != frmLast);
+                if (frmStation == null)
+                {
+                    return;
+                }
+                frmLast = frmStation;
+                Find<Control>(frmStation, "txtVa763sDutyStaLoca").Text = strStations[intStation++];
+                Find<Control>(frmStation, "txtVa763sDutyStaStartDate").Text = "01/15/2025";
+                Find<Control>(frmStation, "txtVa763sDutyStaEndDate").Text = "06/30/2025";
+                Find<Button>(frmStation, "cmdSave").PerformClick();
+                frmStation.Close();
+            };
+            tmrDialog.Start();
+            cmdlowincrdAdd.PerformClick();
+            cmdlowincrdAdd.PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal(2, Find<DataGridView>(ctlForm763S, "dgvVa763sDutyStation").Rows.Count);
+            Find<Button>(ctlForm763S, "cmdSave").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("1", Value("va_763s_mili_sp_exem_ind", "va_763s"));
+            Assert.Equal(new[] { "NORFOLK", "SAN DIEGO" }, XMLConnect.XMLQuery("select va_763s_duty_sta_loca from va_763s_duty_station").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form763SOfAResidentReturnShowsItsWarningWithoutTheClaimsBox()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());

@@ -13,6 +13,18 @@ namespace NorsaVo.ZentaNex.QuaneVio
             gbxVAState.Visible = false;
             // The claims list stands in the width the code gives the main box (0x260, Va763sLoad), its last columns in sight.
             va763sInfo.SetBounds(10, va763sInfo.Top, 0x260 - 20, va763sInfo.Height);
+            // The code shows gbxFormOverrideMsg with a military spouse's claim and puts the duty-station list's Add, Edit and Delete in it at y 250:
+            // that box (not the layout's warning box of the name) stands in the list's row of the claim's box and holds the list above them.
+            gbxFormOverrideMsg = new System.Windows.Forms.GroupBox { Text = "Duty Stations", Visible = false };
+            foreach (System.Windows.Forms.Control objControl in gbxVAState.Controls)
+            {
+                objControl.Top += objControl.Top > dgvVa763sDutyStation.Top ? 160 : 0;
+            }
+            gbxFormOverrideMsg.SetBounds(5, dgvVa763sDutyStation.Top, 780, 280);
+            gbxVAState.Height += 160;
+            gbxVAState.Controls.Add(gbxFormOverrideMsg);
+            gbxFormOverrideMsg.Controls.Add(dgvVa763sDutyStation);
+            dgvVa763sDutyStation.SetBounds(10, 20, 760, 220);
             // The code sizes the boxes for a denser layout (Va763sLoad): the main box keeps the list's height, the claim's box its entries'.
             gbxStateMain.MaximumSize = gbxStateMain.Size;
             gbxVAState.MinimumSize = gbxVAState.Size;

@@ -26,8 +26,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             mstrRecordID = strAction == "Edit" ? strRecordID : "";
             mstr763SID = str763SID;
-            txtVa763sDutyStaStartDate = new UltraMaskedEdit { InputMask = "mm/dd/yyyy" };
-            txtVa763sDutyStaEndDate = new UltraMaskedEdit { InputMask = "mm/dd/yyyy" };
+            txtVa763sDutyStaStartDate = new UltraMaskedEdit { InputMask = "mm/dd/yyyy", DataMode = MaskMode.IncludeLiterals };
+            txtVa763sDutyStaEndDate = new UltraMaskedEdit { InputMask = "mm/dd/yyyy", DataMode = MaskMode.IncludeLiterals };
             ZentaNexScreenLayout.Lay(this, "Form 763-S - Military Duty Station");
             Icon = PribeNia.ShowIcon;
             StartPosition = FormStartPosition.CenterParent;
