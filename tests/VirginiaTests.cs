@@ -292,9 +292,16 @@ namespace NorsaVo.Tests
             Control gbxVAState = Find<GroupBox>(ctlForm763S, "gbxVAState");
             Find<Control>(gbxVAState, "txtVa763sTaxWithRefund").Text = "500";
             Find<CheckBox>(gbxVAState, "chkVa763sDomiStExemInd").Checked = true;
-            Find<Button>(gbxVAState, "cmdSave").PerformClick();
+            // Saved from its Save at the foot of the page, scrolled to and clicked as the user does; the list is then in sight.
+            Button cmdSave = Find<Button>(gbxVAState, "cmdSave");
+            ((ScrollableControl)ctlForm763S).AutoScrollPosition = new System.Drawing.Point(0, gbxVAState.Bottom);
             Application.DoEvents();
-            Assert.Equal(Value("va_763sID", "va_763s"), Find<DataGridView>(ctlForm763S, "va763sInfo").Rows[0].Cells["id"].Value);
+            cmdSave.Focus();
+            cmdSave.PerformClick();
+            Application.DoEvents();
+            DataGridView va763sInfo = Find<DataGridView>(ctlForm763S, "va763sInfo");
+            Assert.Equal(Value("va_763sID", "va_763s"), va763sInfo.Rows[0].Cells["id"].Value);
+            Assert.True(ctlForm763S.ClientRectangle.IntersectsWith(va763sInfo.Parent.Bounds));
             frmMain.Dispose();
         }
 

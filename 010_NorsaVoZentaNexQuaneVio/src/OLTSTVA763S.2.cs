@@ -80,6 +80,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             string str = "";
             this.mstrAction = "";
+            this.AutoScrollPosition = new Point(0, 0);
             this.gbxVAState.Visible = false;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
