@@ -93,6 +93,27 @@ namespace NorsaVo.Tests
             return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
         }
 
+        /// <summary>A copy of the Kentucky sample return, with what the other pages would have entered (the queries).</summary>
+        private static string SampleCopy(params string[] strQueries)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strQuery in strQueries)
+            {
+                XMLFormConnect.XMLQuery(strQuery);
+            }
+            return strReturn;
+        }
+
+        /// <summary>Clicks a button (the pages' own or an Infragistics one) as the user does.</summary>
+        private static void Click(Control cmdButton)
+        {
+            cmdButton.GetType().GetMethod("PerformClick").Invoke(cmdButton, null);
+            Application.DoEvents();
+        }
+
         [Fact]
         public void HubFormSavesPaymentsShowsThemAgainAndTheRefundMeterShowsTheCalculation()
         {
@@ -328,6 +349,22 @@ namespace NorsaVo.Tests
             Find<Control>(frmMain, "rdokyusetaxwkshind").Text = "Yes";
             Application.DoEvents();
             Assert.True(chkkyospurgreatind.Enabled);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form740EsOpensFromTheHubAndItsChoicesSaveAndShowAgain()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "740ES");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoKyEstTaxInd").CheckedIndex = 2;
+            Find<Control>(frmMain, "txtKyForm740EsEstwages").Text = "40000";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal(new[] { "0", "2" }, new[] { "ky_method_ind", "ky_est_tax_ind" }.Select(strColumn => Stored(strColumn, "ky_form_740ES")));
+            OpenNode(frmMain, "GI");
+            OpenNode(frmMain, "740ES");
+            Assert.Equal(new[] { 0, 2 }, new[] { "rdoOptMethodInd", "rdoKyEstTaxInd" }.Select(strName => Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, strName).CheckedIndex));
+            Assert.Equal("40000.00", Find<Control>(frmMain, "txtKyForm740EsEstwages").Text.Trim());
             frmMain.Dispose();
         }
     }

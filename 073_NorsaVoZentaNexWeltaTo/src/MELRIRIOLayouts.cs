@@ -51,6 +51,16 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 740-ES - Estimated Tax", "OVERRIDE:txtKyForm740EsTaxWhld");
+            // The choices the screen's code reads by position and keeps by value (their texts set from the tax year): the
+            // method (worksheet 0, custom values 1) and when the estimated tax is first due (0 to 3).
+            rdoOptMethodInd.Items.Clear();
+            rdoOptMethodInd.Items.Add("0", "Estimated Tax Worksheet");
+            rdoOptMethodInd.Items.Add("1", "Custom values");
+            rdoKyEstTaxInd.Items.Clear();
+            for (int intItem = 0; intItem < 4; intItem++)
+            {
+                rdoKyEstTaxInd.Items.Add(intItem.ToString(), intItem.ToString());
+            }
         }
     }
     partial class MELRIRIOForm740NPPG2
