@@ -367,5 +367,67 @@ namespace NorsaVo.Tests
             Assert.Equal("40000.00", Find<Control>(frmMain, "txtKyForm740EsEstwages").Text.Trim());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form740Page13ListsTheDependentsAndKeepsTheFamilySizeCreditsTicks()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy("insert into customer where relation='D' & dep_dependent='0' & first_name='BEN' & last_name='BLUEGRASS' & ssn='345678913'",
+                "insert into customer where relation='D' & dep_dependent='0' & first_name='CORA' & last_name='BLUEGRASS' & ssn='345678914'"));
+            OpenNode(frmMain, "740P13");
+            DataGridView dgvFamilySizeCrd = Find<DataGridView>(frmMain, "dgvFamilySizeCrd");
+            Assert.Equal(new[] { "BEN BLUEGRASS [345678913]", "CORA BLUEGRASS [345678914]" }, dgvFamilySizeCrd.Rows.Cast<DataGridViewRow>().Select(dgr => dgr.Cells["DepName"].Value));
+            dgvFamilySizeCrd["chkDep", 1].Value = true;
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal("345678914", Stored("ky_family_dep_id", "ky_740"));
+            OpenNode(frmMain, "GI");
+            OpenNode(frmMain, "740P13");
+            Assert.Equal(new object[] { false, true }, Find<DataGridView>(frmMain, "dgvFamilySizeCrd").Rows.Cast<DataGridViewRow>().Select(dgr => dgr.Cells["chkDep"].Value));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form740NpPage2AddsEditsAndDeletesAnLleCredit()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy("update ind_label_state set state_filing_ind='1' where state='KY'"));
+            OpenNode(frmMain, "740NP2");
+            string strCredit = "900";
+            // The credit's dialog filled and saved, the deletion confirmed, an error report closed.
+            Timer tmrDialogs = new Timer { Interval = 200 };
+            tmrDialogs.Tick += (sender, e) =>
+            {
+                Form frmOpen = Application.OpenForms.Cast<Form>().LastOrDefault(frmDialog => frmDialog.Visible);
+                if (frmOpen != null && frmOpen.GetType().Name == "frmSTKYCorpAndLLECreditInfo")
+                {
+                    Find<Control>(frmOpen, "txtName").Text = "BLUEGRASS HOLDINGS LLC";
+                    Find<Control>(frmOpen, "txtAddress").Text = "1 MAIN ST";
+                    Find<Control>(frmOpen, "txtCity").Text = "FRANKFORT";
+                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmOpen, "cboState")).Value = "KY";
+                    Find<Control>(frmOpen, "txtZipCode").Text = "40601";
+                    Find<Control>(frmOpen, "txtFEIN").Text = "611234567";
+                    Find<Control>(frmOpen, "txtAccNumber").Text = "123456";
+                    Find<Control>(frmOpen, "txtCreditElrevan").Text = strCredit;
+                    Click(Find<Control>(frmOpen, "cmdSave"));
+                }
+                else if (frmOpen != null && (frmOpen.GetType().Name == "talsaNorNew" || frmOpen.GetType().Name == "draveLia"))
+                {
+                    Click(Find<Control>(frmOpen, frmOpen.GetType().Name == "talsaNorNew" ? "cmdWarningYes" : "cmdOK"));
+                }
+            };
+            tmrDialogs.Start();
+            DataGridView dgvLLECredit = Find<DataGridView>(frmMain, "dgvLLECredit");
+            Click(Find<Control>(frmMain, "cmdLLEAdd"));
+            Assert.Equal(new object[] { "PRIMARY", "123456", 900d }, new[] { "LLEWho", "LLEAccNum", "LLECrd" }.Select(strColumn => dgvLLECredit.Rows[0].Cells[strColumn].Value));
+            strCredit = "1200";
+            dgvLLECredit.Rows[0].Selected = true;
+            Click(Find<Control>(frmMain, "cmdLLEEdit"));
+            Assert.Equal(1200d, dgvLLECredit.Rows[0].Cells["LLECrd"].Value);
+            Assert.Equal(1200, BraneNo.FormatAmount(Stored("ky_LLE_nonref_credit", "ky_LLE_tax_crd")));
+            dgvLLECredit.Rows[0].Selected = true;
+            Click(Find<Control>(frmMain, "cmdLLEDelete"));
+            tmrDialogs.Stop();
+            Assert.Equal(0, dgvLLECredit.Rows.Count);
+            Assert.Null(Stored("ky_LLE_tax_crdID", "ky_LLE_tax_crd"));
+            frmMain.Dispose();
+        }
     }
 }

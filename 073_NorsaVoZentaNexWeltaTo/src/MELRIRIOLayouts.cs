@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.WeltaTo
@@ -19,6 +20,14 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             // The use tax worksheet's box holds its purchases, which the worksheet question opens.
             ZentaNexScreenLayout.Lay(this, "Form 740 - Pages 1 and 3", "CLAIM:gbxusetax=^(chk|rdo|txt)kyospur", "OVERRIDE:txtKy4972Line13P", "OVERRIDE:txtKy4972Line13S", "OVERRIDE:txtKyAddSchdMA", "OVERRIDE:txtKyAddSchdMB", "OVERRIDE:txtKyEduCredit", "OVERRIDE:txtKyFamilySize", "OVERRIDE:txtKyFedAdjGrossIncA", "OVERRIDE:txtKyFedAdjGrossIncB", "OVERRIDE:txtKyFedF2441Elrevan", "OVERRIDE:txtKyItemizeDedA", "OVERRIDE:txtKyItemizeDedB", "OVERRIDE:txtKySubSchdMA", "OVERRIDE:txtKySubSchdMB");
+            // The dependents' tick, name and key are the family size credit's list's columns (its rows fill them), not the
+            // personal credit's list's, which the layout gave them as the list declared last before them.
+            foreach (DataGridViewColumn dgvColumn in new DataGridViewColumn[] { chkDep, DepName, DepID })
+            {
+                dgvColumn.DataGridView.Columns.Remove(dgvColumn);
+                dgvFamilySizeCrd.Columns.Add(dgvColumn);
+                dgvColumn.DisplayIndex = dgvColumn.Index;
+            }
         }
     }
 
@@ -65,10 +74,21 @@ namespace NorsaVo.ZentaNex.WeltaTo
     }
     partial class MELRIRIOForm740NPPG2
     {
-        /// <summary>The controls its other parts create and place nowhere.</summary>
+        /// <summary>
+        /// The controls its other parts create and place nowhere; the main box (at the place of the override message's
+        /// box) holds the lines, and the LLE credit list its columns in the order ReloadLLESummary fills them, under its
+        /// caption and left of the Add, Edit and Delete the constructor places at 525, 551 (unscaled, where the list's place
+        /// takes the page's font scale), a row selected whole (Edit and Delete read its hidden key).
+        /// </summary>
         private void InitializeComponentPart4()
         {
             ZentaNexScreenLayout.AddUnplaced(this);
+            gbxStateMain.SetBounds(3, 1, 615, 1400);
+            dgvLLECredit.Columns.AddRange(new DataGridViewColumn[] { LLEWho, PayerFein, LLEAccNum, LLECrd, LLEIncome, LLEID });
+            dgvLLECredit.AllowUserToAddRows = false;
+            dgvLLECredit.RowHeadersVisible = false;
+            dgvLLECredit.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dgvLLECredit.SetBounds(20, 544, 420, 76);
         }
     }
 
