@@ -373,7 +373,7 @@ namespace NorsaVo.TalviRel
         /// </summary>
         private static void FitWidth(Control objHost, Dictionary<Control, int> dicWidths)
         {
-            int intRight = Math.Max(560, objHost.ClientSize.Width - 5 - (objHost is ScrollableControl && ((ScrollableControl)objHost).VerticalScroll.Visible ? 0 : SystemInformation.VerticalScrollBarWidth));
+            int intRight = Math.Max(560, objHost.ClientSize.Width - 5 - SystemInformation.VerticalScrollBarWidth);
             foreach (Control objBox in objHost.Controls.Cast<Control>().Where(c => c is GroupBox || c is DataGridView).ToList())
             {
                 int intWidth = dicWidths.ContainsKey(objBox) ? dicWidths[objBox] : dicWidths[objBox] = objBox.Width;
