@@ -367,9 +367,9 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
-        /// Narrows the host's boxes and lists that would pass its right edge (its vertical scroll bar's room kept) to end
-        /// inside it, no narrower than the entries' column, and widens them again up to the width they had (dicWidths) as
-        /// it grows; the buttons in a box stand inside it.
+        /// Narrows the host's boxes, and their lists and texts, that would pass its right edge (its vertical scroll bar's
+        /// room kept) to end inside it, no narrower than the entries' column, and widens them again up to the width they
+        /// had (dicWidths) as it grows; the buttons in a box stand inside it.
         /// </summary>
         private static void FitWidth(Control objHost, Dictionary<Control, int> dicWidths)
         {
@@ -378,10 +378,10 @@ namespace NorsaVo.TalviRel
             {
                 int intWidth = dicWidths.ContainsKey(objBox) ? dicWidths[objBox] : dicWidths[objBox] = objBox.Width;
                 objBox.Width = Math.Max(0, Math.Min(intWidth, intRight - objBox.Left));
-                foreach (DataGridView dgvList in objBox.Controls.OfType<DataGridView>())
+                foreach (Control objWide in objBox.Controls.Cast<Control>().Where(c => c is DataGridView || c is Label))
                 {
-                    int intListWidth = dicWidths.ContainsKey(dgvList) ? dicWidths[dgvList] : dicWidths[dgvList] = dgvList.Width;
-                    dgvList.Width = Math.Max(0, Math.Min(intListWidth, objBox.Width - 10 - dgvList.Left));
+                    int intWideWidth = dicWidths.ContainsKey(objWide) ? dicWidths[objWide] : dicWidths[objWide] = objWide.Width;
+                    objWide.Width = Math.Max(0, Math.Min(intWideWidth, objBox.Width - 10 - objWide.Left));
                 }
                 objBox.Controls.Cast<Control>().ToList().ForEach(FitButton);
             }
