@@ -34,9 +34,6 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 "OVERRIDE:txtNyTotIntExpFed#IT2041#Ny Tot Int Exp Fed#ny_buss_it_204_1#ny_tot_int_exp_fed#1001",
                 "txt",
                 "dtbSender");
-            // The lists take the columns below (their key hidden) in place of those the plain layout gives them from the fields.
-            foreach (System.Windows.Forms.DataGridView dgvList in new[] { dgbPart1, dgbPart2, dgbPart3, dgbPart5, dgvNYPShipAdd, dgvNYPShipSub })
-                dgvList.Columns.Clear();
             SYRONOFunction.GridColumns(dgbPart1, "Part1ID", "Description of asset");
             SYRONOFunction.GridColumns(dgbPart2, "Part2ID", "Description of asset");
             SYRONOFunction.GridColumns(dgbPart3, "Part3ID", "Description of asset");

@@ -219,9 +219,6 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 "txtNyCpRecOthActColc",
                 "txt",
                 "oColtxt");
-            // The lists take the columns below (their key hidden) in place of those the plain layout gives them from the fields.
-            foreach (System.Windows.Forms.DataGridView dgvList in new[] { dgbPart1, dgbPart2, dgbPart3, dgbPart5, dgvIncAddi, dgvIncSubt, dgvNYPShipAdd, dgvNYPShipSub, dgvNYPShipAddback, dgvNYPShipCdtBase, dgvNYPShipCdtFactor, dgvNYPShipItemizedAdd, dgvNYPShipItemizedSub, dgvNYPShipPassthru, dgvNYShare })
-                dgvList.Columns.Clear();
             SYRONOFunction.GridColumns(dgbPart1, "Part1ID", "Description of asset");
             SYRONOFunction.GridColumns(dgbPart2, "Part2ID", "Description of asset");
             SYRONOFunction.GridColumns(dgbPart3, "Part3ID", "Description of asset");

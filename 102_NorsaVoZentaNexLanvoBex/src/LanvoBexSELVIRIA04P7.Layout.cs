@@ -24,9 +24,6 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 "txtNy204PayrollPercB#IT204#Ny204 Payroll Perc B#ny_buss_it_204#ny_204_payroll_perc_b#1001",
                 "txtNy204TotRecSalGood#IT204#Ny204 Tot Rec Sal Good#ny_buss_it_204#ny_204_tot_rec_sal_good#1001",
                 "txtNy204AdjBasQuaMan#IT204#Ny204 Adj Bas Qua Man#ny_buss_it_204#ny_204_adj_bas_qua_man#1001");
-            // The lists take the columns below (their key hidden) in place of those the plain layout gives them from the fields.
-            foreach (System.Windows.Forms.DataGridView dgvList in new[] { dgvNYAllocSch, dgvNYPShipEntity })
-                dgvList.Columns.Clear();
             SYRONOFunction.GridColumns(dgvNYAllocSch, "AllocSchID", "Address", "City and state", "Description");
             SYRONOFunction.GridColumns(dgvNYPShipEntity, "EntityID", "Description", "Apportionment number");
         }

@@ -23,9 +23,6 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 "maskCtrl",
                 "jalvotixMETextbox",
                 "txt");
-            // The lists take the columns below (their key hidden) in place of those the plain layout gives them from the fields.
-            foreach (System.Windows.Forms.DataGridView dgvList in new[] { dgvNYPShipAddback, dgvNYPShipCdtBase, dgvNYPShipCdtFactor, dgvNYPShipPassthru })
-                dgvList.Columns.Clear();
             SYRONOFunction.GridColumns(dgvNYPShipAddback, "AddbackID", "Description", "Amount");
             SYRONOFunction.GridColumns(dgvNYPShipCdtBase, "ItmAddID", "Description", "Amount");
             SYRONOFunction.GridColumns(dgvNYPShipCdtFactor, "ItmSubID", "Description", "Amount");
