@@ -44,6 +44,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             dgvKYSchDSRInfo.Columns.Add("TaxCredit", "Tax credit");
             dgvKYSchDSRInfo.Columns.Add("CostCapital", "Cost of capital");
             dgvKYSchDSRInfo.Columns.Add("ClaimTax", "Claimed");
+            // The list stands on the page above its Add, and the entry box (which every reload hides) under them.
+            dgvKYSchDSRInfo.Location = new Point(10, gbxKYdsr.Top);
+            Controls.Add(dgvKYSchDSRInfo);
+            gbxKYdsr.SetBounds(gbxKYdsr.Left, dgvKYSchDSRInfo.Bottom + 35, gbxKYdsr.Width, gbxKYdsr.Height - dgvKYSchDSRInfo.Height - 6);
             ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
             ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += JALVOTIXDoOveride_ContextMenu;
             ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += JALVOTIXScratchpad_ContextMenu;
