@@ -429,5 +429,45 @@ namespace NorsaVo.Tests
             Assert.Null(Stored("ky_LLE_tax_crdID", "ky_LLE_tax_crd"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleDsrListsTheSavedProjectOnThePageAndAgainWhenReopened()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "KYSCHDSR");
+            Control ucDsr = Find<Control>(frmMain, "MELRIRIOScheduleDSR");
+            Click(Find<Control>(ucDsr, "cmdSchDSRAdd"));
+            Find<Control>(ucDsr, "txtkydsraddre").Text = "1 DISTILLERY RD";
+            Find<Control>(ucDsr, "txtkydsrcity").Text = "FRANKFORT";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucDsr, "cbokydsrstate")).Value = "KY";
+            Find<Control>(ucDsr, "txtkydsrzip").Text = "40601";
+            Find<Control>(ucDsr, "txtkydsrtaxcredit").Text = "500";
+            foreach (string strDate in new[] { "end", "sold" })
+            {
+                new[] { "mon", "day", "year" }.ToList().ForEach(strPart => ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucDsr, "cbokydsr" + strDate + strPart)).SelectedIndex = 1);
+            }
+            Click(Find<Control>(ucDsr, "cmdSave"));
+            Assert.True(Find<DataGridView>(ucDsr, "dgvKYSchDSRInfo").Visible);
+            Assert.Equal("$500", Find<DataGridView>(ucDsr, "dgvKYSchDSRInfo").Rows[0].Cells["TaxCredit"].Value);
+            OpenNode(frmMain, "GI");
+            OpenNode(frmMain, "KYSCHDSR");
+            DataGridView dgvProjects = Find<DataGridView>(frmMain, "dgvKYSchDSRInfo");
+            Assert.True(dgvProjects.Visible);
+            Assert.Equal(1, dgvProjects.Rows.Count);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form740NpPage2GivesEachEntryItsCaptionOnItsRowAndStacksNoLabel()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy("update ind_label_state set state_filing_ind='1' where state='KY'"));
+            OpenNode(frmMain, "740NP2");
+            GroupBox gbxStateMain = Find<GroupBox>(frmMain, "gbxStateMain");
+            Label[] lblLabels = gbxStateMain.Controls.OfType<Label>().ToArray();
+            Assert.DoesNotContain(lblLabels, lbl => lbl.Location == System.Drawing.Point.Empty);
+            Assert.All(gbxStateMain.Controls.OfType<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(),
+                txtEntry => Assert.Contains(lblLabels, lbl => lbl.Text.Length > 4 && lbl.Right <= txtEntry.Left && Math.Abs(lbl.Top - txtEntry.Top) < 6));
+            frmMain.Dispose();
+        }
     }
 }

@@ -184,6 +184,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 txtKyAngeInvestCrdP.ButtonsRight[0].Tag = "KY 740-NP#Enter angel investor credit (Primary)" +
                                                              "#ky_othercredit#ky_angel_inv_crd_p#1001";
 
+                PlaceRowLabels();
                 // Stored values load before any Enter, Leave, KeyDown or grid handlers are
                 // attached below, so events raised while loading never reach those handlers.
                 // Moving this call below the listener region would run them during the load.

@@ -1,4 +1,9 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.WeltaTo
@@ -89,6 +94,48 @@ namespace NorsaVo.ZentaNex.WeltaTo
             dgvLLECredit.RowHeadersVisible = false;
             dgvLLECredit.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvLLECredit.SetBounds(20, 544, 420, 76);
+        }
+
+        /// <summary>
+        /// The rows' labels that no piece of the page in the tree places (they stood stacked at the box's top-left), once the
+        /// constructor has tagged the entries: line 30a's entry stands beside its caption; an entry with no caption on its row
+        /// takes its line (from its help tag), its caption (the label the code fills with the entry's tooltip, else its
+        /// button's tag's) and its "$", made as line 30a's; the two lists' totals stand under their columns; the labels
+        /// nothing places or fills leave the box.
+        /// </summary>
+        private void PlaceRowLabels()
+        {
+            Label[] lblUnplaced = gbxStateMain.Controls.OfType<Label>().Where(lbl => lbl.Location == Point.Empty).ToArray();
+            Array.ForEach(lblUnplaced, lbl => gbxStateMain.Controls.Remove(lbl));
+            txtKyIncTaxWithheld.Bounds = new Rectangle(txtKy2002EstiPayment.Left, lblKyIncTaxWithheld.Top, txtKy2002EstiPayment.Width, txtKy2002EstiPayment.Height);
+            Func<Label, Label, int, Label> AsRow = (lblNew, lblRow30a, intTop) =>
+            {
+                lblNew.Font = lblRow30a.Font;
+                lblNew.ForeColor = lblRow30a.ForeColor;
+                lblNew.Bounds = new Rectangle(lblRow30a.Left, intTop, lblRow30a.Width, lblRow30a.Height);
+                gbxStateMain.Controls.Add(lblNew);
+                return lblNew;
+            };
+            foreach (UltraMaskedEdit txtEntry in gbxStateMain.Controls.OfType<UltraMaskedEdit>().ToArray())
+            {
+                if (!gbxStateMain.Controls.OfType<Label>().Any(lbl => lbl.Text != "" && lbl.Right <= txtEntry.Left && Math.Abs(lbl.Top - txtEntry.Top) < 6))
+                {
+                    string strTip = ttmSTKY.GetUltraToolTip(txtEntry).ToolTipText;
+                    AsRow(new Label { Text = Regex.Match(Convert.ToString(txtEntry.Tag), "LN(\\w+)$").Groups[1].Value }, label40, txtEntry.Top);
+                    AsRow(lblUnplaced.FirstOrDefault(lbl => lbl.Text != "" && !string.IsNullOrEmpty(strTip) && lbl.Text.StartsWith(strTip))
+                        ?? new Label { Text = txtEntry.ButtonsRight[0].Tag.ToString().Split('#')[1] }, lblKyIncTaxWithheld, txtEntry.Top);
+                    AsRow(new Label { Text = "$" }, label32, txtEntry.Top);
+                }
+            }
+            DataGridViewColumn[] dgvTotalled = { LLECrd, LLEIncome, OSCInc, OSCTax, GamLoss };
+            Label[] lblTotals = { lblSumAmount1, lblSumAmount2, lblSumAmount3, lblSumAmount4, lblSumAmount5 };
+            for (int intTotal = 0; intTotal < lblTotals.Length; intTotal++)
+            {
+                DataGridView dgvList = dgvTotalled[intTotal].DataGridView;
+                int intLeft = dgvList.Left + dgvList.Columns.Cast<DataGridViewColumn>().Where(dgc => dgc.Visible && dgc.DisplayIndex < dgvTotalled[intTotal].DisplayIndex).Sum(dgc => dgc.Width);
+                lblTotals[intTotal].Bounds = new Rectangle(intLeft, dgvList.Bottom + 2, dgvTotalled[intTotal].Width, 15);
+                gbxStateMain.Controls.Add(lblTotals[intTotal]);
+            }
         }
     }
 
