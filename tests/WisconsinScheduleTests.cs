@@ -64,6 +64,49 @@ namespace NorsaVo.Tests
             return tmrDialog;
         }
 
+        /// <summary>A copy of the sample return strSample, with the rows the queries insert.</summary>
+        private static string SampleCopy(string strSample, params string[] strInserts)
+        {
+            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, strSample + ".xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in strInserts)
+            {
+                XMLFormConnect.XMLQuery(strInsert);
+            }
+            return strReturn;
+        }
+
+        /// <summary>The page the forms hub strHub opens from its tree's node tagged strTag, on the return strReturn.</summary>
+        private static Control HubPage(string strHub, string strReturn, string strTag)
+        {
+            Form frmMain = Program.CreateWindow(strHub, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, strHub.Substring(strHub.LastIndexOf('.') + 1));
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            TreeNode tnNode = tvwForms.Nodes.Cast<TreeNode>().SelectMany(tnForm => new[] { tnForm }.Concat(tnForm.Nodes.Cast<TreeNode>()))
+                .First(tnForm => (tnForm.Tag ?? "").ToString() == strTag);
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        /// <summary>Whether the page ucPage shows ctlShown: visible, and within each box that holds it (the page itself scrolls).</summary>
+        private static bool InView(Control ctlShown, Control ucPage)
+        {
+            for (Control ctlIn = ctlShown; ctlIn.Parent != ucPage; ctlIn = ctlIn.Parent)
+            {
+                if (!ctlIn.Parent.ClientRectangle.Contains(ctlIn.Bounds))
+                {
+                    return false;
+                }
+            }
+            return ctlShown.Visible;
+        }
+
         [Fact]
         public void ScheduleA01SavesItsAmountsAndShowsThemAgain()
         {
@@ -299,6 +342,62 @@ namespace NorsaVo.Tests
             Assert.Equal("CORRECTED APPORTIONMENT", Find<Control>(frmMain, "txtExplanation").Text.Trim());
             Assert.True(Find<CheckBox>(frmMain, "ChkWIAmdCod17").Checked);
             frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Pw2ListsItsShareholdersBesideItsEditWhichOpensTheOneChosen()
+        {
+            // No page of the program writes a PW-2 (the page only edits them).
+            Control ucPage = HubPage("NorsaVo.ZentaNex.ElmeTo.ElmeTo", SampleCopy("WI5SSAMPLE",
+                "insert into wi_scorp_PW2 where wi_nonresid_ssn='111223333' & wi_nonresid_name='LARS OLSEN'",
+                "insert into wi_scorp_PW2 where wi_nonresid_ssn='444556666' & wi_nonresid_name='INGRID OLSEN'"), "FRMPW2");
+            DataGridView dgvShareholders = Find<DataGridView>(ucPage, "dgvWIPW2");
+            Control cmdEdit = Find<Control>(ucPage, "cmdSchPW2Edit");
+            Assert.True(InView(dgvShareholders, ucPage) && InView(cmdEdit, ucPage));
+            Assert.Equal(2, dgvShareholders.Rows.Count);
+            dgvShareholders.ClearSelection();
+            dgvShareholders.Rows[1].Selected = true;
+            Click(cmdEdit);
+            Assert.Equal("444556666", Find<Control>(ucPage, "cboWIPW2ShareholderId").Text);
+            Click(Find<Control>(Find<Control>(ucPage, "gbxInputs"), "cmdCancel"));
+            Assert.True(InView(dgvShareholders, ucPage));
+            ucPage.FindForm().Dispose();
+        }
+
+        [Fact]
+        public void ScheduleCsListsTheAccountItsAddSavesBesideItsButtons()
+        {
+            string strReturn = SampleCopy("WIOBNEDEXA01");
+            Form frmMain = Open("RALDEREXScheduleCS", strReturn);
+            Control ucPage = Find<Control>(frmMain, "RALDEREXScheduleCS");
+            Click(ucPage.Controls["cmdAdd"]);
+            Find<Control>(ucPage, "txtwi_schcsp1_benfname").Text = "Emma Olsen";
+            Find<Control>(ucPage, "txtwi_schcsp3_contamt").Text = "1500";
+            Click(Find<Control>(ucPage, "gbxInputs").Controls.Find("cmdSave", true).Last());
+            DataGridView dgvAccounts = Find<DataGridView>(ucPage, "dgvWISchCS");
+            Assert.True(new[] { dgvAccounts, ucPage.Controls["cmdAdd"], ucPage.Controls["cmdEdit"], ucPage.Controls["cmdDelete"] }.All(ctl => InView(ctl, ucPage)));
+            Assert.Equal("Emma Olsen", dgvAccounts.Rows[0].Cells["wi_sch_benefname"].Value.ToString().Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleCmListsTheEntityItsAddEntersBesideItsButtons()
+        {
+            Control ucPage = HubPage("NorsaVo.ZentaNex.ElmeTo.ElmeTo", SampleCopy("WI5SSAMPLE"), "SCHCM");
+            Control gbxEntities = Find<Control>(ucPage, "pnlBegFmerCrd");
+            DataGridView dgvEntities = Find<DataGridView>(ucPage, "dgvWISchEntiytDet");
+            Assert.True(new[] { dgvEntities, gbxEntities.Controls["cmdAdd"], gbxEntities.Controls["cmdEdit"], gbxEntities.Controls["cmdDelete"] }.All(ctl => InView(ctl, ucPage)));
+            Timer tmrDialog = WhenDialogOpens("frmSTWISchEntityDetails", frmEntity =>
+            {
+                Find<Control>(frmEntity, "txtwi_sch_entityname").Text = "Door County Inn LLC";
+                Find<Control>(frmEntity, "txtwi_sch_fein").Text = "391113333";
+                Find<Control>(frmEntity, "txtwi_sch_amount").Text = "2500";
+                ((Button)Find<Control>(frmEntity, "cmdSave")).PerformClick();
+            });
+            Click(gbxEntities.Controls["cmdAdd"]);
+            tmrDialog.Stop();
+            Assert.Equal("Door County Inn LLC", dgvEntities.Rows[0].Cells["wi_sch_entityname"].Value);
+            ucPage.FindForm().Dispose();
         }
     }
 }

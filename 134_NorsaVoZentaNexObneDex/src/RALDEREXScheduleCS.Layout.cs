@@ -15,6 +15,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                 "txtwi_schcsp3_contamt#WI Schedule CS#wi_schcsp3_contamt#wi_sch_cs#wi_schcsp3_contamt#1001",
                 "txtwi_schcsp3_tutionprg#WI Schedule CS#wi_schcsp3_tutionprg#wi_sch_cs#wi_schcsp3_tutionprg#1001",
                 "txtwi_schcsp3_claimamt#WI Schedule CS#wi_schcsp3_claimamt#wi_sch_cs#wi_schcsp3_claimamt#1001");
+            // The accounts' list stands on the page above the inputs, which Add and Edit show and each Save hides; the page
+            // puts its Add, Edit and Delete beside it.
+            dgvWISchCS.Location = new System.Drawing.Point(5, gbxInputs.Top);
+            Controls.Add(dgvWISchCS);
+            gbxInputs.Top = dgvWISchCS.Bottom + 10;
         }
     }
 }
