@@ -222,6 +222,54 @@ namespace NorsaVo.Tests
             System.IO.File.Delete(strFile);
         }
 
+        /// <summary>Opens the hub on a copy of the sample, on the page of the tree's node of the tag (none: the page it opens on).</summary>
+        private static Control SamplePage(string strTag, out Form frmMain)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MASAMPLE.xml"),
+                System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalriLio.EVSATRA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            if (strTag != null)
+            {
+                objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                    new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == strTag), MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+            }
+            SplitContainer objSplit = (SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First();
+            return objSplit.Panel2.Controls[objSplit.Panel2.Controls.Count - 1];
+        }
+
+        [Fact]
+        public void GeneralInformationsMessageWithoutRefundOrBalanceDueCoversNoEntry()
+        {
+            Control ctlInfo = SamplePage(null, out Form frmMain);
+            // The sample has neither a refund nor a balance due: the message stands in the bank details' place, over none of the page's boxes.
+            GroupBox gbxMsg = (GroupBox)ctlInfo.Controls.Find("gbxFormOverrideMsg", true).First();
+            Assert.True(gbxMsg.Visible);
+            Assert.All(ctlInfo.Controls.OfType<GroupBox>().Where(gbxBox => gbxBox != gbxMsg && gbxBox.Visible),
+                gbxBox => Assert.False(gbxBox.Bounds.IntersectsWith(gbxMsg.Bounds), gbxBox.Name + " " + gbxBox.Bounds + " under " + gbxMsg.Bounds));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleCBsNoteShowsWholeAboveTheRecordsBox()
+        {
+            Control ctlCB = SamplePage("MASCHCB", out Form frmMain);
+            Label lblNote = (Label)ctlCB.Controls.Find("lblNote", true).First();
+            System.Drawing.Size sizText = TextRenderer.MeasureText(lblNote.Text, lblNote.Font, new System.Drawing.Size(lblNote.Width, int.MaxValue), TextFormatFlags.WordBreak);
+            Assert.True(sizText.Height <= lblNote.Height && lblNote.Bottom <= lblNote.Parent.ClientSize.Height, sizText + " in " + lblNote.Bounds);
+            ((Infragistics.Win.Misc.UltraButton)ctlCB.Controls.Find("cmdFedAdd", true).First()).PerformClick();
+            Application.DoEvents();
+            Control gbxMAState = ctlCB.Controls.Find("gbxMAState", true).First();
+            Assert.True(gbxMAState.Visible && gbxMAState.Top >= lblNote.Parent.Bottom, gbxMAState.Bounds + " over " + lblNote.Parent.Bounds);
+            frmMain.Dispose();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control ctlIn)
         {
             return ctlIn.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(Descendants(ctlChild)));

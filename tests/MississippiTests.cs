@@ -420,5 +420,24 @@ namespace NorsaVo.Tests
             Assert.False(gbx320.Enabled);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form80300ESKeepsTheNumberOfVouchersChosen()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", strReturn);
+            Control ctlPage = Node(frmMain, "80300");
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoMSEsNoOfInd = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPage, "rdoMSEsNoOfInd");
+            // Four vouchers (the requirements first met on or before April 15th) down to one (after Sept. 1st).
+            Assert.Equal(4, rdoMSEsNoOfInd.Items.Count);
+            rdoMSEsNoOfInd.CheckedIndex = 3;
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal("1", Stored("ms_es_no_of_v_ind", "ms_form_80300ES"));
+            Assert.Equal(3, Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(Node(frmMain, "80300"), "rdoMSEsNoOfInd").CheckedIndex);
+            frmMain.Dispose();
+        }
     }
 }

@@ -251,9 +251,8 @@ namespace NorsaVo.ZentaNex.DalriLio
 					gbxbankinfo.Visible = false;
 					gbxbankinfo.SendToBack();
 					gbxFormOverrideMsg.Visible = true;
-					// The message box is moved to a fixed point so it takes the place of the
-					// hidden bank group.
-					gbxFormOverrideMsg.Location = new System.Drawing.Point(12, 1636);
+					// The message box takes the place of the hidden bank group.
+					gbxFormOverrideMsg.Location = gbxbankinfo.Location;
 					gbxFormOverrideMsg.BringToFront();
 					invisbleButtons(this);
 				}

@@ -33,9 +33,9 @@ namespace NorsaVo.ZentaNex.DalriLio
             // Save and Cancel under them (the code places them); the warning with the residency link.
             dgvMACBSummary.SetBounds(10, 30, 560, 100);
             Controls.Add(dgvMACBSummary);
-            lblNote.SetBounds(10, 15, 760, 60);
+            lblNote.SetBounds(10, 15, 760, 100);
             gbxNote.Controls.Add(lblNote);
-            gbxNote.SetBounds(5, 180, 790, 85);
+            gbxNote.SetBounds(5, 180, 790, 125);
             lblMA4868Note.SetBounds(10, 15, 760, 40);
             llblResStatus.Top = 60;
             gbxWarning.Controls.AddRange(new System.Windows.Forms.Control[] { lblMA4868Note, llblResStatus });
@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             EVSATRAForm1ES.Rows(groupBox5, 20, txtSchcbElrevanRentPaid);
             groupBox5.Controls.Add(gbxLandLordInfo);
             gbxMAState.Controls.AddRange(new System.Windows.Forms.Control[] { gbxMACB, groupBox2, groupBox3, groupBox5 });
-            gbxMAState.SetBounds(5, 270, 790, 850);
+            gbxMAState.SetBounds(5, 310, 790, 850);
             // groupBox1 holds nothing the code names.
             groupBox1.Visible = false;
             // The code turns the page's scrolling off as it hides the record's box (Save, Cancel); under Mono the page would
