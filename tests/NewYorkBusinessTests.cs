@@ -142,7 +142,9 @@ namespace NorsaVo.Tests
             frmMain.Show();
             Application.DoEvents();
             Control ucPage = Node(Find<Control>(frmMain, "LanvoBex"), "SELVIRIA04CP");
-            Find<DataGridView>(ucPage, "dgvNYShare").Rows[0].Selected = true;
+            DataGridView dgvShare = Find<DataGridView>(ucPage, "dgvNYShare");
+            Assert.Equal("Identifying number", dgvShare.Columns.Cast<DataGridViewColumn>().First(dgcShare => "131111111".Equals(dgvShare.Rows[0].Cells[dgcShare.Index].Value)).HeaderText);
+            dgvShare.Rows[0].Selected = true;
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdEdit")).PerformClick();
             Func<DataGridView, Infragistics.Win.Misc.UltraButton[]> Beside = dgvList => dgvList.Parent.Controls.OfType<Infragistics.Win.Misc.UltraButton>()
                 .Where(cmdList => cmdList.Left >= dgvList.Right && cmdList.Right <= dgvList.Parent.Width && cmdList.Top >= dgvList.Top && cmdList.Bottom <= dgvList.Bottom).OrderBy(cmdList => cmdList.Top).ToArray();
@@ -225,6 +227,65 @@ namespace NorsaVo.Tests
                 .Invoke(ucHub, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
             Application.DoEvents();
             return ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+        }
+
+        /// <summary>Opens the hub on a copy of the sample, after the query, and the page of the tree's node.</summary>
+        private static Control OpenSample(string strTag, string strQuery)
+        {
+            string strReturn = "NY1041SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NY1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery(strQuery);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return Node(frmMain.Controls.Find("MINOLIX", true).First(), strTag);
+        }
+
+        private static string HeadedRow(DataGridView dgvList)
+        {
+            return string.Join(", ", dgvList.Columns.Cast<DataGridViewColumn>().Where(dgcList => dgcList.Visible).Select(dgcList => dgcList.HeaderText + " " + dgvList.Rows[0].Cells[dgcList.Index].Value));
+        }
+
+        /// <summary>A grantor trust's general information: the grantor list's Add opens its dialog, and the number saved is listed under its heading.</summary>
+        [Fact]
+        public void TheGrantorListsAddOpensItsDialogAndListsTheNumber()
+        {
+            Control ucPage = OpenSample("NY205GI", "update f1041_label set grantor_trust_ind='1'");
+            DataGridView dgvGrantors = (DataGridView)ucPage.Controls.Find("dgvSchCLiG", true).First();
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += delegate
+            {
+                Form frmEntry = Application.OpenForms.OfType<NorsaVo.ZentaNex.MINOLIX.frmNYCommMultipleEntrys>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmEntry != null)
+                {
+                    tmrDialog.Stop();
+                    frmEntry.Controls.Find("txtNy205IniIdNum", true).First().Text = "123456789";
+                    frmEntry.Controls.OfType<Infragistics.Win.Misc.UltraButton>().First(cmdSave => cmdSave.Text == "Save").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            dgvGrantors.Parent.Controls.OfType<Infragistics.Win.Misc.UltraButton>().First(cmdAdd => cmdAdd.Text == "Add").PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal("Number 1, Identifying number 123456789", HeadedRow(dgvGrantors));
+            ucPage.FindForm().Dispose();
+        }
+
+        /// <summary>IT-205-A page 1: Schedule 3's gains stand under their headings; its Edit, clear of the entries, shows the beneficiary's entries in their box.</summary>
+        [Fact]
+        public void Schedule3sGainsStandUnderTheirHeadingsAndItsEditShowsTheBeneficiary()
+        {
+            Control ucPage = OpenSample("VALVIREL205APG1", "insert into ny_205A_schedule3 where ny_sch3_benefic_name='ANN' & ny_sch3_short_term_prop='100' & ny_sch3_long_term_prop='200'");
+            DataGridView dgvSchedule = (DataGridView)ucPage.Controls.Find("dgvNYSchdeule3", true).First();
+            Assert.Equal("Beneficiary ANN, Short-term gain $100.00, Long-term gain $200.00", HeadedRow(dgvSchedule));
+            Control cmdEdit = ucPage.Controls.Find("cmdSubEdit", true).First();
+            Assert.Empty(cmdEdit.Parent.Controls.Cast<Control>().Where(ctlOther => ctlOther != cmdEdit && ctlOther.Visible && ctlOther.Bounds.IntersectsWith(cmdEdit.Bounds)));
+            dgvSchedule.Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)cmdEdit).PerformClick();
+            Control txtName = ucPage.Controls.Find("txtBenificName", true).First();
+            Assert.Equal("gbxNYSchedule True ANN", txtName.Parent.Name + " " + txtName.Visible + " " + txtName.Text);
+            ucPage.FindForm().Dispose();
         }
 
         [Fact]

@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
         {
             ZentaNexScreenLayout.Lay(this, "IT-205 General Information",
                 "ultraMaskedEdit");
-            SYRONOFunction.GridColumns(dgvSchCLiG, "SchCGID", "Name", "Identifying number");
+            SYRONOFunction.GridColumns(dgvSchCLiG, "SchCGID", "Number", "Identifying number");
         }
     }
 }

@@ -9,6 +9,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "IT-205-A Fiduciary Allocation (page 1)",
+                "CLAIM:gbxNYSchedule=^(pnlSchK1ForState|txtDividendsAmount|txtBenificName|txtOtherIncome|txtLongTermGains|txtShorttermgain|txtNySch3OthDedSou)$",
                 "OVERRIDE:txtTotIncomeFed#IT205A#Tot Income Fed#ny_205A_schedule1#ny_205Asch1_income_fed#1001",
                 "OVERRIDE:txtIncomeDeductFed#IT205A#Income Deduct Fed#ny_205A_schedule1#ny_205Asch1_deduct_fed#1001",
                 "OVERRIDE:txtEstateDeductFed#IT205A#Estate Deduct Fed#ny_205A_schedule1#ny_205Asch1_estate_tax_fed#1001",
@@ -29,7 +30,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 "txtLongTermGains",
                 "txtOtherIncome",
                 "txtNySch3OthDedSou");
-            SYRONOFunction.GridColumns(dgvNYSchdeule3, "ID", "Beneficiary", "Identifying number", "Amount");
+            SYRONOFunction.GridColumns(dgvNYSchdeule3, "ID", "Beneficiary", "Short-term gain", "Long-term gain");
         }
     }
 }

@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
             cmdSubEdit.Click += new EventHandler(cmdSubEdit_Click);
             this.gbxNY1041Input.Controls.Add(cmdSubEdit);
             cmdSubEdit.Name = "cmdSubEdit";
-            cmdSubEdit.Location = new Point(500, 600);
+            cmdSubEdit.Location = new Point(dgvNYSchdeule3.Right + 15, dgvNYSchdeule3.Top);
             cmdSubEdit.Size = new Size(55, 20);
             // The edit button and the schedule save button are tabbed to straight after the
             // percentage field, in that order.

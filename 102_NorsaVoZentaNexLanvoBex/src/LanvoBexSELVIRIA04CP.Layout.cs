@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             SYRONOFunction.GridColumns(dgvNYPShipItemizedAdd, "K1ITMADDID", "Description", "Amount");
             SYRONOFunction.GridColumns(dgvNYPShipItemizedSub, "K1ITMSUBID", "Description", "Amount");
             SYRONOFunction.GridColumns(dgvNYPShipPassthru, "PassthruID", "Description", "Amount");
-            SYRONOFunction.GridColumns(dgvNYShare, "ShareID", "Number", "Partner");
+            SYRONOFunction.GridColumns(dgvNYShare, "ShareID", "Number", "Identifying number");
         }
     }
 }
