@@ -244,6 +244,30 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The SD 100 of a district that taxes: its wage statement's Add opens the IT-2 dialog, which saves the statement under the return.</summary>
+        [Fact]
+        public void TheSD100sWageStatementAddOpensTheIT2AndSavesIt()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "SD100");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdAdd")).PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboOHCounty").Value = "FAIRFIELD";
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoOhSdConfirmInd").CheckedIndex = 0;
+            Timer tmrIT2 = WhenDialogOpens("frmOLTSTOHIT2", frmIT2 =>
+            {
+                foreach (string strField in new[] { "txtEmployerName=LAKE GLASS", "txtEmployerCity=TOLEDO", "txtEmployerZipcode=43604", "txtIncTaxWithheld=1500", "txtTotWagesPaid=40000", "txtFedWages=40000", "txtTotSchDistWages=40000", "txtSchDistTaxWithheld=600" })
+                    Find<Control>(frmIT2, strField.Split('=')[0]).Text = strField.Split('=')[1];
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmIT2, "cboEmployerState").Value = "OH";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmIT2, "cmdSave")).PerformClick();
+            });
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdAdd1")).PerformClick();
+            tmrIT2.Stop();
+            Assert.Equal("LAKE GLASS 600.00 2301", string.Join(" ", XMLFormConnect.XMLQuery("select employer_name,sch_dist_tax_withheld,sch_dist_cd from oh_IT_2").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
             Timer tmrDialog = new Timer { Interval = 200 };
