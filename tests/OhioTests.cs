@@ -268,6 +268,32 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The SD 100 filed, at the program's scale: the amounts at its right and its Save are reached, not cut off by its box or under the wage statement's.</summary>
+        [Fact]
+        public void TheSD100sAmountsAndSaveAreReached()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "SD100");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdAdd")).PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboOHCounty").Value = "FAIRFIELD";
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoOhSdConfirmInd").CheckedIndex = 0;
+            Application.DoEvents();
+            string strCovered = "";
+            foreach (string strField in new[] { "txtOhSd100AmtpaidOrig", "cmdSave" })
+            {
+                Control ctlField = Find<Control>(ucPage, strField);
+                System.Drawing.Point ptScreen = ctlField.PointToScreen(new System.Drawing.Point(ctlField.Width / 2, ctlField.Height / 2));
+                Control ctlAt = ucPage;
+                for (Control ctlChild; (ctlChild = ctlAt.GetChildAtPoint(ctlAt.PointToClient(ptScreen), GetChildAtPointSkip.Invisible)) != null;)
+                    ctlAt = ctlChild;
+                strCovered += ctlAt == ctlField || ctlField.Contains(ctlAt) ? "" : strField + " under " + ctlAt.Name + " ";
+            }
+            Assert.Equal("", strCovered);
+            frmMain.Dispose();
+        }
+
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
             Timer tmrDialog = new Timer { Interval = 200 };

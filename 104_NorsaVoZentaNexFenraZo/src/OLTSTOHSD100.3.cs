@@ -17,11 +17,12 @@ namespace NorsaVo.ZentaNex.FenraZo
             if (rdoOhSdConfirmInd.CheckedIndex == 0)
             {
                 gbxWholeBox.Visible = true;
-                // The group box is grown to make room for the detail box, and then Cancel is
+                // The group box is grown to make room for the detail box (as wide as it, and 57
+                // pixels below it, at the scale the page is shown in), and then Cancel is
                 // placed from the new size. Save must be placed after Cancel because it is
                 // positioned 90 pixels to the left of Cancel's new location. Doing it in the other
                 // order would use a stale position.
-                gbxcounty.Size = new System.Drawing.Size(606, 1475);
+                gbxcounty.Size = new System.Drawing.Size(gbxWholeBox.Width, gbxWholeBox.Bottom + 57);
                 cmdCancel.Location = OLTSTOHFrmFunction.locateSaveButton(gbxcounty, cmdCancel);
                 cmdSave.Location = new Point(cmdCancel.Location.X - 90, cmdCancel.Location.Y);
                 // Save follows the direct-debit amount in tab order, so tabbing out of the last
@@ -63,7 +64,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 gbxWholeBox.Visible = false;
                 // The group box shrinks back to 400 pixels high, and the same order is used to
                 // reposition Cancel and then Save.
-                gbxcounty.Size = new System.Drawing.Size(606, 400);
+                gbxcounty.Size = new System.Drawing.Size(gbxWholeBox.Width, 400);
                 cmdCancel.Location = OLTSTOHFrmFunction.locateSaveButton(gbxcounty, cmdCancel);
                 cmdSave.Location = new Point(cmdCancel.Location.X - 90, cmdCancel.Location.Y);
                 cmdSave.TabIndex = txtOhSDDirDebElrevan.TabIndex + 1;
