@@ -159,6 +159,7 @@ namespace NorsaVo.TalviRel
             {
                 bool blnWired = setWired.Any(w => w.StartsWith(objControl.Name + ".LinkClicked.") || w.StartsWith(objControl.Name + ".Click.") || w.StartsWith("*.LinkClicked."))
                     || objHost.GetType().GetMethod(objControl.Name + "_LinkClicked", Members) != null || objHost.GetType().GetMethod(objControl.Name + "_Click", Members) != null;
+                bool blnButton = objControl is Button || objControl is Infragistics.Win.Misc.UltraButtonBase;
                 if ((objControl is Label && (!(objControl is LinkLabel) || setCaptions.Contains(objControl) || !blnWired)) || objControl is GroupBox || lstOverrideMsg.Contains(objControl))
                 {
                     continue;
@@ -173,6 +174,11 @@ namespace NorsaVo.TalviRel
                 {
                     objControl.Text = Words(objControl.Name);
                 }
+                else if (blnButton && objControl.Text == "")
+                {
+                    // A button's caption: its name less cmd/btn, the program's name and a lower-case stem ("cmdqualiinvestAdd" gives "Add").
+                    objControl.Text = Regex.Replace(Words(Regex.Replace(objControl.Name, "^(cmd|btn)(JALVOTIX)?([a-z]+(?=[A-Z]))?", "")), "(?<=[a-z])and(?= [A-Z])", " and");
+                }
                 if (lblCaption == null && !(objControl is DataGridView) && !(objControl is ButtonBase) && !(objControl is LinkLabel))
                 {
                     lblCaption = new Label();
@@ -183,6 +189,7 @@ namespace NorsaVo.TalviRel
                 {
                     lblCaption.Text = lblCaption.Text == "" ? Words(lblCaption.Name) : lblCaption.Text;
                     lblCaption.SetBounds(10, intY + 3, 330, 18);
+                    Wrap(objHost, lblCaption, 18, 0);
                     objParent.Controls.Add(lblCaption);
                 }
                 if (objControl is DataGridView)
@@ -196,9 +203,19 @@ namespace NorsaVo.TalviRel
                     ((UltraOptionSet)objControl).Items.Add("1", "Yes");
                     ((UltraOptionSet)objControl).Items.Add("0", "No");
                 }
-                objControl.SetBounds(objControl is CheckBox && lblCaption == null ? 10 : 350, intY, objControl is DataGridView ? 420 : objControl is CheckBox && lblCaption == null ? 540 : 200, objControl is DataGridView ? 120 : 21);
+                // An option set takes the row's width, for its items side by side; a check box's long text wraps within its width.
+                bool blnWideCheck = objControl is CheckBox && lblCaption == null;
+                objControl.SetBounds(blnWideCheck ? 10 : 350, intY, objControl is DataGridView ? 420 : blnWideCheck ? 540 : objControl is UltraOptionSet ? 430 : 200, objControl is DataGridView ? 120 : 21);
+                if (blnWideCheck)
+                {
+                    Wrap(objHost, objControl, 21, 20);
+                }
                 objParent.Controls.Add(objControl);
-                dicRowY[objParent] = intY + objControl.Height + 6;
+                dicRowY[objParent] = Math.Max(intY + objControl.Height, lblCaption == null ? 0 : lblCaption.Bottom - 3) + 6;
+                if (objControl is UltraOptionSet)
+                {
+                    PushBelow(objHost, objControl);
+                }
             }
             if (dicRowY.ContainsKey(objHost))
             {
@@ -235,6 +252,22 @@ namespace NorsaVo.TalviRel
                 }
             }
             AttachHandlers(objHost, dicControls, setWired);
+            // A button field that the screen's code sets, after the layout, to a button of its own, or whose name it gives a button
+            // of its own, leaves the screen once the screen is made: the code places its own.
+            Dictionary<FieldInfo, Control> dicButtons = lstFields.Where(f => (f.GetValue(objHost) is Button || f.GetValue(objHost) is Infragistics.Win.Misc.UltraButtonBase)
+                && ((Control)f.GetValue(objHost)).Parent != null).ToDictionary(f => f, f => (Control)f.GetValue(objHost));
+            objHost.HandleCreated += (objSender, e) =>
+            {
+                foreach (Control objButton in dicButtons.Where(k => k.Value.Parent != null && (k.Key.GetValue(objHost) != k.Value || objHost.Controls.Find(k.Value.Name, true).Length > 1)).Select(k => k.Value).ToList())
+                {
+                    // The rows below it move up into its row, where it stood alone.
+                    if (!objButton.Parent.Controls.Cast<Control>().Any(c => c != objButton && c.Top < objButton.Bottom && objButton.Top < c.Bottom))
+                    {
+                        Push(objHost, objButton, objButton.Bottom, -objButton.Height - 6);
+                    }
+                    objButton.Parent.Controls.Remove(objButton);
+                }
+            };
             if (objHost is ScrollableControl)
             {
                 KeepPlace((ScrollableControl)objHost, objHost, new Point?[1]);
@@ -243,15 +276,30 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
+        /// Keeps the place of each page the window shows, as KeepPlace does, a page (a container) at a time as it is added.
+        /// </summary>
+        public static void KeepPlaces(Control objWindow)
+        {
+            if (objWindow is ContainerControl)
+            {
+                KeepPlace((ScrollableControl)objWindow, objWindow, new Point?[1]);
+            }
+            objWindow.ControlAdded += (objSender, e) => KeepPlaces(e.Control);
+            foreach (Control objChild in objWindow.Controls)
+            {
+                KeepPlaces(objChild);
+            }
+        }
+
+        /// <summary>
         /// Mono scrolls a page to the control that takes the focus by the control's place in its own box, not on the page,
         /// and so moves the page under a click on a control that stands low in its box: the page keeps its place where the
-        /// control was already in view (ptKeep holds that place between the control's Enter and its GotFocus).
+        /// control was already in view, or where a control larger than the page shows in part, and else scrolls only as far as
+        /// shows the control (ptKeep holds that place between the control's Enter and its GotFocus).
         /// </summary>
         private static void KeepPlace(ScrollableControl objHost, Control objControl, Point?[] ptKeep)
         {
-            objControl.Enter += (objSender, e) => ptKeep[0] = objHost.ClientRectangle.Contains(objHost.RectangleToClient(objControl.RectangleToScreen(objControl.ClientRectangle)))
-                ? new Point(-objHost.AutoScrollPosition.X, -objHost.AutoScrollPosition.Y) : (Point?)null;
-            objControl.GotFocus += (objSender, e) =>
+            EventHandler ehKeep = (objSender, e) =>
             {
                 if (ptKeep[0] != null)
                 {
@@ -259,11 +307,32 @@ namespace NorsaVo.TalviRel
                     ptKeep[0] = null;
                 }
             };
+            objControl.Enter += (objSender, e) =>
+            {
+                Rectangle rctControl = objHost.RectangleToClient(objControl.RectangleToScreen(objControl.ClientRectangle));
+                Size sizView = objHost.ClientSize - new Size(objHost.VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0,
+                    objHost.HorizontalScroll.Visible ? SystemInformation.HorizontalScrollBarHeight : 0);
+                ptKeep[0] = !objHost.AutoScroll ? (Point?)null : new Point(Shown(rctControl.Left, rctControl.Width, sizView.Width) - objHost.AutoScrollPosition.X,
+                    Shown(rctControl.Top, rctControl.Height, sizView.Height) - objHost.AutoScrollPosition.Y);
+                // After a dialog the focus may not arrive: the place is then kept once the click is done.
+                if (ptKeep[0] != null && objHost.IsHandleCreated)
+                {
+                    objHost.BeginInvoke(ehKeep, objHost, EventArgs.Empty);
+                }
+            };
+            objControl.GotFocus += ehKeep;
             objControl.ControlAdded += (objSender, e) => KeepPlace(objHost, e.Control, ptKeep);
             foreach (Control objChild in objControl.Controls)
             {
                 KeepPlace(objHost, objChild, ptKeep);
             }
+        }
+
+        /// <summary>How far a page scrolls on so that a control at intStart, intLength long, shows in a view intView long.</summary>
+        private static int Shown(int intStart, int intLength, int intView)
+        {
+            return intStart >= 0 && intStart + intLength <= intView || intLength > intView && intStart < intView && intStart + intLength > 0 ? 0
+                : intStart < 0 || intLength > intView ? intStart : intStart + intLength - intView;
         }
 
         /// <summary>
@@ -353,7 +422,13 @@ namespace NorsaVo.TalviRel
                 }
                 if (objButton.Right > objBox.Width - 5)
                 {
-                    objButton.Left = Math.Max(0, objBox.Width - 5 - objButton.Width);
+                    // The buttons beside it in its row (a Save left of a Cancel) move left with it.
+                    int intLeft = objButton.Left = Math.Max(0, objBox.Width - 5 - objButton.Width);
+                    foreach (Control objBeside in objBox.Controls.Cast<Control>().Where(c => c != objButton && (c is ButtonBase || c is Infragistics.Win.Misc.UltraButtonBase) && c.Top < objButton.Bottom
+                        && objButton.Top < c.Bottom && c.Left < objButton.Left + objButton.Width).OrderByDescending(c => c.Left).ToList())
+                    {
+                        intLeft = objBeside.Left = objBeside.Right > intLeft - 5 ? Math.Max(0, intLeft - 5 - objBeside.Width) : objBeside.Left;
+                    }
                 }
                 foreach (Control objList in lstLists.Where(c => c.Left < objButton.Left && c.Right > objButton.Left - 10))
                 {
@@ -376,14 +451,66 @@ namespace NorsaVo.TalviRel
             int intRight = Math.Max(560, objHost.ClientSize.Width - 5 - SystemInformation.VerticalScrollBarWidth);
             foreach (Control objBox in objHost.Controls.Cast<Control>().Where(c => c is GroupBox || c is DataGridView).ToList())
             {
-                int intWidth = dicWidths.ContainsKey(objBox) ? dicWidths[objBox] : dicWidths[objBox] = objBox.Width;
-                objBox.Width = Math.Max(0, Math.Min(intWidth, intRight - objBox.Left));
-                foreach (Control objWide in objBox.Controls.Cast<Control>().Where(c => c is DataGridView || c is Label))
+                FitInside(objBox, intRight - objBox.Left, dicWidths);
+            }
+        }
+
+        /// <summary>Narrows a box or list to intRoom at most (widens it up to its width in dicWidths), and so the boxes, lists, texts and buttons inside a box.</summary>
+        private static void FitInside(Control objWide, int intRoom, Dictionary<Control, int> dicWidths)
+        {
+            int intWidth = dicWidths.ContainsKey(objWide) ? dicWidths[objWide] : dicWidths[objWide] = objWide.Width;
+            objWide.Width = Math.Max(0, Math.Min(intWidth, intRoom));
+            if (objWide is GroupBox)
+            {
+                foreach (Control objInside in objWide.Controls.Cast<Control>().Where(c => c is GroupBox || c is DataGridView || c is Label || c is UltraOptionSet).ToList())
                 {
-                    int intWideWidth = dicWidths.ContainsKey(objWide) ? dicWidths[objWide] : dicWidths[objWide] = objWide.Width;
-                    objWide.Width = Math.Max(0, Math.Min(intWideWidth, objBox.Width - 10 - objWide.Left));
+                    FitInside(objInside, objWide.Width - 10 - objInside.Left, dicWidths);
                 }
-                objBox.Controls.Cast<Control>().ToList().ForEach(FitButton);
+                objWide.Controls.Cast<Control>().ToList().ForEach(FitButton);
+            }
+        }
+
+        /// <summary>
+        /// Gives a text that wraps (a caption; a check box, whose box takes intMargin) the height its text takes within its
+        /// width, intHeight at least, now and as the screen's code changes the text, moving down what stands below it.
+        /// </summary>
+        private static void Wrap(Control objHost, Control objText, int intHeight, int intMargin)
+        {
+            EventHandler ehFit = (objSender, e) => objText.Height = Math.Max(intHeight,
+                TextRenderer.MeasureText(objText.Text, objText.Font, new Size(objText.Width - intMargin, 0), TextFormatFlags.WordBreak).Height + (intMargin > 0 ? 4 : 0));
+            ehFit(objText, EventArgs.Empty);
+            objText.TextChanged += ehFit;
+            PushBelow(objHost, objText);
+        }
+
+        /// <summary>
+        /// A text that wraps, or an option set that grows to show its items (the screens add them after the layout), moves down what
+        /// stands below it in its box, and its box grows, moving down what stands below the box on the page.
+        /// </summary>
+        private static void PushBelow(Control objHost, Control objGrowing)
+        {
+            int intHeight = objGrowing.Height;
+            objGrowing.SizeChanged += (objSender, e) =>
+            {
+                Push(objHost, objGrowing, objGrowing.Top + intHeight, objGrowing.Height - intHeight);
+                intHeight = objGrowing.Height;
+            };
+        }
+
+        /// <summary>
+        /// Moves by intGrowth what stands from intBottom down in objIn's box, and the box grows by it, moving what stands below
+        /// the box on the page.
+        /// </summary>
+        private static void Push(Control objHost, Control objIn, int intBottom, int intGrowth)
+        {
+            for (; intGrowth != 0 && objIn != objHost && objIn.Parent != null; objIn = objIn.Parent)
+            {
+                objIn.Parent.Controls.Cast<Control>().Where(c => c != objIn && c.Top >= intBottom).ToList().ForEach(c => c.Top += intGrowth);
+                intBottom = objIn.Parent.Bottom;
+                if (objIn.Parent != objHost)
+                {
+                    objIn.Parent.Height += intGrowth;
+                }
             }
         }
 

@@ -174,6 +174,8 @@ namespace NorsaVo.Start
             frmMain.Controls.Add(new Label { Name = "lblIntializeEvent", Size = Size.Empty });
             ctlModule.Dock = DockStyle.Fill;
             frmMain.Controls.Add(ctlModule);
+            // Under Mono a click would scroll a page away from where it lands (ZentaNexScreenLayout.KeepPlace).
+            ZentaNexScreenLayout.KeepPlaces(frmMain);
             return frmMain;
         }
 

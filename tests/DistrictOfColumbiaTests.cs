@@ -151,6 +151,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void HubsScheduleHWorksheetKeepsItsPlaceWhenItsAddLowInItsBoxTakesTheFocus()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            ScrollableControl ctlWorksheet = (ScrollableControl)OpenInHub(frmHub, "SCHHWKSHT");
+            Control cmdAdd = Find<Control>(ctlWorksheet, "cmdSchHDepAdd");
+            // The worksheet (its designer's page) scrolled until the dependents' Add shows near its foot: the Add's focus leaves it there.
+            ctlWorksheet.AutoScrollPosition = new System.Drawing.Point(0, ctlWorksheet.PointToClient(cmdAdd.PointToScreen(System.Drawing.Point.Empty)).Y
+                - ctlWorksheet.AutoScrollPosition.Y - ctlWorksheet.ClientSize.Height + 60);
+            System.Drawing.Point ptPlace = ctlWorksheet.AutoScrollPosition;
+            cmdAdd.Select();
+            Application.DoEvents();
+            Assert.Equal(ptPlace, ctlWorksheet.AutoScrollPosition);
+            frmHub.Dispose();
+        }
+
+        [Fact]
         public void HubsScheduleHWorksheetAddsADependentBesideItsListAndEditShowsItsWagesAgain()
         {
             Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());

@@ -132,6 +132,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GeneralInformationsZipEntryKeepsItsWindowAsItTakesTheFocus()
+        {
+            string strReturn = "OkTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "OK512SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalroBex.TalroBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control txtZip = Find<Control>(Node(Find<Control>(frmMain, "TalroBex"), "GI"), "txtOkPrinLocOkZip");
+            IntPtr hwndZip = txtZip.Handle;
+            // Its Enter sets its border: a window made again there would lose the release of the click that focused it, and the next click.
+            txtZip.Select();
+            Application.DoEvents();
+            Assert.Equal(hwndZip, txtZip.Handle);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void GeneralInformationIsSavedWithAndWithoutDirectDepositAndKeepsTheWithdrawalDate()
         {
             string strReturn = "OkTest" + Guid.NewGuid().ToString("N");

@@ -188,5 +188,63 @@ namespace NorsaVo.Tests
                 ctlPage.FindForm().Dispose();
             }
         }
+
+        [Fact]
+        public void AnOptionSetShowsEachChoiceWholeWithinItAndAnArrowKeyChoosesTheNext()
+        {
+            // KY 740-ES's first due: four choices the page adds after the layout.
+            Control ctlPage = OpenPage("NorsaVo.ZentaNex.WeltaTo.MELRIRIO", "KYSAMPLE", "740ES");
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoDue = (Infragistics.Win.UltraWinEditors.UltraOptionSet)Field(ctlPage, "rdoKyEstTaxInd");
+            RadioButton[] rdoItems = rdoDue.Controls.OfType<RadioButton>().ToArray();
+            Assert.Equal(4, rdoItems.Length);
+            foreach (RadioButton rdoItem in rdoItems)
+            {
+                Assert.True(rdoDue.ClientRectangle.Contains(rdoItem.Bounds) && !rdoItems.Any(r => r != rdoItem && r.Bounds.IntersectsWith(rdoItem.Bounds))
+                    && TextRenderer.MeasureText(rdoItem.Text, rdoItem.Font, new System.Drawing.Size(rdoItem.Width - 18, 0), TextFormatFlags.WordBreak).Height <= rdoItem.Height, rdoItem.Text + " " + rdoItem.Bounds);
+            }
+            rdoDue.CheckedIndex = 0;
+            rdoItems[0].Focus();
+            Message msgDown = Message.Create(rdoItems[0].Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero);
+            rdoItems[0].PreProcessMessage(ref msgDown);
+            Assert.Equal(1, rdoDue.CheckedIndex);
+            ctlPage.FindForm().Dispose();
+        }
+
+        [Fact]
+        public void ButtonsStandOnceWithTheirCaptionsAndApart()
+        {
+            // KS K-59 replaces its nine button fields, or names buttons of its own after them: nine stand, its own.
+            Control ctlPage = OpenPage("NorsaVo.ZentaNex.DraneLio.OLTSTKS", "KSSAMPLE", "KSK59");
+            string[] strButtons = new[] { "K59", "PartC", "PartE" }.SelectMany(p => new[] { "Add", "Edit", "Delete" }.Select(a => "cmd" + p + a)).ToArray();
+            Func<Control, Control[]> fnAll = null;
+            fnAll = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(fnAll(k))).ToArray();
+            Assert.Equal(9, fnAll(ctlPage).OfType<UltraButtonBase>().Count(b => strButtons.Contains(b.Name) || new[] { "Add", "Edit", "Delete" }.Contains(b.Text)));
+            ctlPage.FindForm().Dispose();
+            // ID Form 49's list buttons are the layout's: they are captioned.
+            ctlPage = OpenPage("NorsaVo.ZentaNex.CalnoLia.MELTEZA", "IDSAMPLE", "ID49");
+            Assert.Equal("Add Edit Delete", string.Join(" ", new[] { "Add", "Edit", "Delete" }.Select(a => ((Control)Field(ctlPage, "cmdqualiinvest" + a)).Text)));
+            ctlPage.FindForm().Dispose();
+            // WI Schedule R's Save and Cancel, past the box's edge, stand inside it side by side.
+            ctlPage = OpenPage("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", "WI4SAMPLE", "Schedule R");
+            Control[] ctlButtons = new[] { "cmdSave", "cmdCancel" }.Select(b => ctlPage.Controls.Find(b, true).Single()).ToArray();
+            Assert.False(ctlButtons[0].Bounds.IntersectsWith(ctlButtons[1].Bounds), ctlButtons[0].Bounds + " " + ctlButtons[1].Bounds);
+            ctlPage.FindForm().Dispose();
+        }
+
+        [Fact]
+        public void ALongCaptionOrCheckBoxTextWrapsWholeAboveTheRowBelow()
+        {
+            // ID Form 40's estimated tax caption and DC Schedule H's first question, which the pages' code writes after the layout.
+            foreach (string[] strPage in new[] { new[] { "NorsaVo.ZentaNex.CalnoLia.MELTEZA", "IDSAMPLE", "ID40", "lblIdEstimatedPayment" },
+                new[] { "NorsaVo.ZentaNex.SoldeMex.NORRILIA", "DCSAMPLE", "SCHH", "chkDcFedAgiEligInd" } })
+            {
+                Control ctlPage = OpenPage(strPage[0], strPage[1], strPage[2]);
+                Control ctlText = (Control)Field(ctlPage, strPage[3]);
+                int intMargin = ctlText is CheckBox ? 20 : 0;
+                Assert.True(TextRenderer.MeasureText(ctlText.Text, ctlText.Font, new System.Drawing.Size(ctlText.Width - intMargin, 0), TextFormatFlags.WordBreak).Height <= ctlText.Height, ctlText.Text + " " + ctlText.Bounds);
+                Assert.DoesNotContain(ctlText.Parent.Controls.Cast<Control>(), c => c != ctlText && c.Visible && c.Bounds.IntersectsWith(ctlText.Bounds));
+                ctlPage.FindForm().Dispose();
+            }
+        }
     }
 }

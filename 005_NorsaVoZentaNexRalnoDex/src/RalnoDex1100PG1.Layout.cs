@@ -12,8 +12,6 @@ namespace NorsaVo.ZentaNex.RalnoDex
                 "OVERRIDE:txtDe1100Other#DE 1100#Other#de_corp_1100#de_1100_other#1001",
                 "OVERRIDE:txtDe1100ApprovNrTax#DE 1100#Approved nonrefundable tax credits#de_corp_1100#de_1100_approv_nr_tax#1001",
                 "OVERRIDE:txtDe1100IncTaxCrd#DE 1100#Income tax credits#de_corp_1100#de_1100_inc_tax_crd#1001");
-            // The constructor puts its own cmdSave in place of the field's first button.
-            cmdSave.Parent.Controls.Remove(cmdSave);
         }
     }
 }

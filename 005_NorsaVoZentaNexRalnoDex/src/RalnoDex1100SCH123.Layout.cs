@@ -21,8 +21,6 @@ namespace NorsaVo.ZentaNex.RalnoDex
             Column1.HeaderText = "Interest income";
             de_corp_sch1ID.Visible = false;
             dGV1100.Width = 360;
-            // The constructor puts its own cmdSave in place of the field's first button.
-            cmdSave.Parent.Controls.Remove(cmdSave);
         }
     }
 }

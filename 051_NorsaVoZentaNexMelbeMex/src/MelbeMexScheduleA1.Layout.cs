@@ -39,8 +39,6 @@ namespace NorsaVo.ZentaNex.MelbeMex
             gbxPShipSchK1.Top = pnlWholeBox.Bottom + 5;
             k1PShipTrustName.HeaderText = "Shareholder";
             fd_sch_k1ID.Visible = false;
-            // The constructor puts its own cmdALSchK1Edit in place of the field's first button.
-            cmdALSchK1Edit.Parent.Controls.Remove(cmdALSchK1Edit);
         }
     }
 }

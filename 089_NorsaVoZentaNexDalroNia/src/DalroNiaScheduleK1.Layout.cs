@@ -41,8 +41,6 @@ namespace NorsaVo.ZentaNex.DalroNia
             txtMtSchk1GuaranteePay.AccessibleDescription = "SCRATCHPAD";
             // The shareholders' summary stays in view above the K-1 entries, which the screen shows
             // only while a shareholder is edited.
-            // (The constructor puts its own Edit button under the list in place of the field's first one.)
-            gbxMTScorpSchk1.Controls.Remove(cmdSubEdit);
             Controls.Add(dgvMTScorpSchk1Summary);
             dgvMTScorpSchk1Summary.SetBounds(5, 30, 600, 110);
             gbxMTScorpSchk1.Top = 180;

@@ -10,9 +10,7 @@ namespace NorsaVo.ZentaNex.CalviTix
         {
             ZentaNexScreenLayout.Lay(this, "New Mexico CIT-1 Corporate Income and Franchise Tax Return, Page 1");
             // The constructor puts the consolidated members' Add, Edit and Delete buttons right of the grid, in its
-            // group box: the buttons the fields hold until then are not laid, and the grid leaves them room.
-            foreach (Control cmdPlaceholder in new Control[] { cmdIXRERIA1Add, cmdIXRERIA1Edit, cmdIXRERIA1Delete })
-                gbxIXRERIA1.Controls.Remove(cmdPlaceholder);
+            // group box: the grid leaves them room.
             dGVCIT1.Width = gbxIXRERIA1.Width - dGVCIT1.Left - 80;
         }
     }

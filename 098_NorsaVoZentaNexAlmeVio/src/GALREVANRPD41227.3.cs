@@ -19,8 +19,6 @@ namespace NorsaVo.ZentaNex.AlmeVio
         {
             ZentaNexScreenLayout.Lay(this, "New Mexico RPD-41227 Renewable Energy Production Tax Credit", "BOX:gbxNMRenewEngyProduction");
             nm_rpd41227_schaID.Visible = false;
-            // The constructor makes and places the grid's Add, Edit and Delete buttons.
-            foreach (Control objButton in new Control[] { cmdAdd, cmdEdit, cmdDelete }) objButton.Parent.Controls.Remove(objButton);
         }
 
         /// <summary>The fields kept in nm_rpd41227, as ResetAllValues clears them.</summary>

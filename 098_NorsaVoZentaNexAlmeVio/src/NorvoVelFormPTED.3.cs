@@ -19,8 +19,6 @@ namespace NorsaVo.ZentaNex.AlmeVio
             ZentaNexScreenLayout.Lay(this, "New Mexico PTE-D Pass-Through Entity Owner Information", "BOX:gbxNMScorpFrmPTED", "CLAIM:gbxNMScorpPTETA=Pteta",
                 "OVERRIDE:txtNmPtedOwnersTaxInc#nm_form_valtavo_d_owner#Net taxable income#nm_pted_owners_tax_inc#NMPTED",
                 "OVERRIDE:txtNmPtedOwnersWithholdnr#nm_form_valtavo_d_owner#Tax withheld#nm_pted_owners_withholdnr#NMPTED");
-            // The constructor adds the Edit button it makes in place of the field initializer's one.
-            cmdSubEdit.Parent.Controls.Remove(cmdSubEdit);
             // The owners' summary stands above the entry groups, which show while an owner is edited.
             foreach (Control objBox in new Control[] { gbxNMScorpFrmPTED, gbxNMScorpPTETA }) objBox.Top += 150;
             Controls.Add(dgvNmScorpFormValtavoDSummary);

@@ -303,15 +303,52 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>
+        /// An arrow key chooses the option before or after the focused one, as a click does.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            int intStep = keyData == Keys.Down || keyData == Keys.Right ? 1 : keyData == Keys.Up || keyData == Keys.Left ? -1 : 0;
+            int intFocused = mlstButtons.FindIndex(r => r.Focused);
+            if (intStep == 0 || intFocused < 0)
+            {
+                return base.ProcessDialogKey(keyData);
+            }
+            int intNext = (intFocused + intStep + mlstButtons.Count) % mlstButtons.Count;
+            mlstButtons[intNext].Focus();
+            CheckedIndex = intNext;
+            return true;
+        }
+
+        /// <summary>
         /// Lays the options out left to right, starting a new row where the next one would pass the right edge.
         /// </summary>
         private void ArrangeButtons()
+        {
+            // Where the rows would pass the bottom edge (the text is wider here than where the screen was drawn), the options'
+            // font narrows until they fit, to three quarters of its size at most; else the set grows to hold their rows, so that
+            // each shows whole and can be chosen.
+            for (int intPercent = 100; intPercent >= 75; intPercent -= 5)
+            {
+                if (Flow(intPercent / 100F) <= ClientSize.Height)
+                {
+                    return;
+                }
+            }
+            Height += Flow(1F) - ClientSize.Height;
+        }
+
+        /// <summary>
+        /// Places the options in rows, in their font sized by sngShare, the text of each wrapped within the set's width;
+        /// gives the bottom of the last row.
+        /// </summary>
+        private int Flow(float sngShare)
         {
             int intLeft = 0;
             int intTop = 0;
             int intRowHeight = 0;
             foreach (RadioButton rdoItem in mlstButtons)
             {
+                Font fntItem = Font;
                 if (mobjItemAppearance != null)
                 {
                     if (!mobjItemAppearance.ForeColor.IsEmpty)
@@ -320,10 +357,12 @@ namespace Infragistics.Win.UltraWinEditors
                     }
                     if (mobjItemAppearance.FontData.IsSet)
                     {
-                        rdoItem.Font = mobjItemAppearance.FontData.ToFont(Font);
+                        fntItem = mobjItemAppearance.FontData.ToFont(Font);
                     }
                 }
-                Size sizText = TextRenderer.MeasureText(rdoItem.Text, rdoItem.Font);
+                rdoItem.Font = sngShare < 1F ? new Font(fntItem.FontFamily, fntItem.Size * sngShare, fntItem.Style, fntItem.Unit) : fntItem;
+                int intTextWidth = ClientSize.Width - GLYPH_WIDTH - mintTextIndentation;
+                Size sizText = TextRenderer.MeasureText(rdoItem.Text, rdoItem.Font, new Size(Math.Max(1, intTextWidth), 0), TextFormatFlags.WordBreak);
                 Size sizItem = new Size(sizText.Width + GLYPH_WIDTH + mintTextIndentation, sizText.Height);
                 rdoItem.Size = sizItem;
                 if (intLeft > 0 && intLeft + sizItem.Width > ClientSize.Width)
@@ -333,23 +372,10 @@ namespace Infragistics.Win.UltraWinEditors
                     intRowHeight = 0;
                 }
                 rdoItem.Location = new Point(intLeft, intTop);
-                intLeft += sizItem.Width + mintItemSpacingHorizontal;
+                intLeft += sizItem.Width + (int)(mintItemSpacingHorizontal * sngShare);
                 intRowHeight = Math.Max(intRowHeight, sizItem.Height);
             }
-            // Where the rows would pass the bottom edge (the text is wider here than where the screen was drawn), the options
-            // stand in one row, each narrowed by the same share, so that each shows and can be chosen.
-            if (intTop > 0 && intTop + intRowHeight > ClientSize.Height)
-            {
-                double dblShare = (double)ClientSize.Width / mlstButtons.Sum(r => r.Width + mintItemSpacingHorizontal);
-                intLeft = 0;
-                foreach (RadioButton rdoItem in mlstButtons)
-                {
-                    rdoItem.AutoEllipsis = true;
-                    int intWidth = (int)(rdoItem.Width * dblShare);
-                    rdoItem.SetBounds(intLeft, 0, intWidth, Math.Min(rdoItem.Height, ClientSize.Height));
-                    intLeft += intWidth + (int)(mintItemSpacingHorizontal * dblShare);
-                }
-            }
+            return intTop + intRowHeight;
         }
 
         /// <summary>

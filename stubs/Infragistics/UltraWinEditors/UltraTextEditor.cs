@@ -24,6 +24,9 @@ namespace Infragistics.Win.UltraWinEditors
         {
             mobjAppearance = new AppearanceApplier(this, false);
             mobjButtons = new EditorButtonsPresenter(this, delegate { OnEditorButtonClick(); });
+            // The field's border from the start: Mono makes a text box's window again when its border changes, and a
+            // field whose Enter sets its border (InsetSoft, shown single) would lose the release of the click that focused it.
+            base.BorderStyle = BorderStyles.ToWinForms(menmBorderStyle);
         }
 
         /// <summary>

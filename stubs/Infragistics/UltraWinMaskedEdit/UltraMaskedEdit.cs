@@ -45,6 +45,9 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             DataMode = MaskMode.Raw;
             ClipMode = MaskMode.Raw;
             Nullable = true;
+            // The field's border from the start: Mono makes a text box's window again when its border changes, and a
+            // field whose Enter sets its border (InsetSoft, shown single) would lose the release of the click that focused it.
+            base.BorderStyle = BorderStyles.ToWinForms(menmBorderStyle);
         }
 
         /// <summary>
