@@ -319,6 +319,31 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void CitysGeneralInformationGoesOnThroughItsPagesToScheduleTc()
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open(mstrMI + "OLTSTMICityTaxMain", strReturn);
+            Find<ListView>(frmMain, "lvwCFMulCityInfo").Items[0].Selected = true;
+            Find<Button>(frmMain, "cmdCityCFEdit").PerformClick();
+            Application.DoEvents();
+            System.Collections.Generic.List<string> lstPages = new System.Collections.Generic.List<string>();
+            for (string strPage = "OLTSTMICityCF"; strPage != "OLTSTMICityCFSchTC" && lstPages.Count < 20; strPage = AllControls(frmMain).OfType<UserControl>().Last(ctlPage => ctlPage.Name.StartsWith("OLTSTMICity")).Name)
+            {
+                lstPages.Add(strPage);
+                // Back once from the income page and from the IRA worksheet: the page before them shows again.
+                bool blnBack = (strPage == "OLTSTMICityCFIncome" || strPage == "OLTSTMICityCFIRAWkst") && lstPages.Count(strSeen => strSeen == strPage) == 1;
+                Find<Button>(frmMain, blnBack ? "cmdJALVOTIXBack" : "cmdJALVOTIXSaveandContinue").PerformClick();
+                Application.DoEvents();
+            }
+            frmMain.Dispose();
+            // Grand Rapids has the renaissance zone page before the IRA worksheet.
+            Assert.Equal(new[] { "OLTSTMICityCF", "OLTSTMICityCFIncome", "OLTSTMICityCF", "OLTSTMICityCFIncome", "OLTSTMICityCFBusInco", "OLTSTMICityCFAdjustments",
+                "OLTSTMICityCFSEPSummary", "OLTSTMICityCFRZInfo", "OLTSTMICityCFIRAWkst", "OLTSTMICityCFRZInfo", "OLTSTMICityCFIRAWkst", "OLTSTMICityCFExclusions",
+                "OLTSTMICityCFOtherInc", "OLTSTMICityCF2106", "OLTSTMICityCFCdtPaid" }, lstPages);
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> AllControls(Control ctlParent)
         {
             foreach (Control c in ctlParent.Controls)

@@ -181,7 +181,24 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "JalneViartyearInfo", "OLTSTORGeneralInfo", "OLTSTORForm24", "OLTSTORDepreciationSch", "OLTSTOROtherAdditionSummary",
                 "OLTSTORCapLossWksht", "OLTSTORFederalPensionIncome", "OLTSTORFedPenWksht", "OLTSTOROtherSubtractionsSummary", "OLTSTORAmerican",
                 "OLTSTORCredits", "OLTSTORRecapCreditsSummary", "OLTSTORStandardCreditsSummary", "OLTSTOROtherStateCreditSummary", "OLTSTORCarryForwardSummary",
-                "OLTSTORSchdEICITIN", "OLTSTORRefundCreditsSummary", "OLTSTORESInd", "OLTSTORTaxSummary", "OLTSTORConributions", "OLTSTORDirectRefund" }, lstPages);
+                "OLTSTORSchdEICITIN", "OLTSTORRefundCreditsSummary", "OLTSTORESInd", "OLTSTOR1040ES", "OLTSTORTaxSummary", "OLTSTORConributions", "OLTSTORDirectRefund" }, lstPages);
+        }
+
+        [Fact]
+        public void EstimatedPaymentsGoOnToTheEstimatedTaxPageAndAQuarterlyEstimateToItsBankPage()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infraOLTSTORCredits"]).DropDownItems["llblOREsPayments"].PerformClick();
+            Settle();
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTOR1040ES", ctlPage.Name);
+            Find<UltraOptionSet>(ctlPage, "rdoOptMethodInd").CheckedIndex = 1;
+            Find<JALVOTIXTxtBox>(ctlPage, "txtOrEstElrevanQuarter1").JALVOTIXText = "500";
+            foreach (string strDate in new[] { "cboOrEstMonQuarter1", "cboOrEstDayQuarter1", "cboOrEstYearQuarter1" })
+                Find<UltraComboEditor>(ctlPage, strDate).SelectedIndex = 2;
+            Assert.Equal("OLTSTOR1040ESBankinfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(500, BraneNo.FormatAmount(Stored("or_est_elrevan_quarter1", "or_form_1040ES")));
+            frmMain.Dispose();
         }
 
         /// <summary>

@@ -54,10 +54,10 @@ namespace NorsaVo.ZentaNex.OR
         protected override string NextPage() { return "OLTSTORRecapCreditsSummary"; }
     }
 
-    /// <summary>The estimated payments question (after the refundable credits): unanswered on a blank page, it goes on as a No does, to the tax summary.</summary>
+    /// <summary>The estimated payments question (after the refundable credits): the estimated tax page follows (it goes on to its bank page or the tax summary).</summary>
     public class OLTSTORESInd : OLTSTORFlowPage
     {
-        protected override string NextPage() { return "OLTSTORTaxSummary"; }
+        protected override string NextPage() { return "OLTSTOR1040ES"; }
     }
 
     public class OLTSTORExtensionPayment : ZentaNexBlankScreen { }

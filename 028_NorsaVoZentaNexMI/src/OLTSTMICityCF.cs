@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 if (!blnErrFlag)
                 {
-                    OLTSTMICityCF1040Income obj1040 = new OLTSTMICityCF1040Income(CalledCity, mi_CFCityAbbr, mi_city_cf_infoID);
+                    OLTSTMICityCFIncome obj1040 = new OLTSTMICityCFIncome(CalledCity, mi_CFCityAbbr, mi_city_cf_infoID);
                     obj1040.Location = new System.Drawing.Point(0, 0);
                     obj1040.Size = new System.Drawing.Size(601, 452);
                     this.Parent.Controls.Add(obj1040);

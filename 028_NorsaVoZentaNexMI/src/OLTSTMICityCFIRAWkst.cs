@@ -654,20 +654,20 @@ namespace NorsaVo.ZentaNex.MI
 		
 		private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
 		{
-			// These listed cities go back to the business-info screen. Every other city goes back
+			// These listed cities go back to the RZ info screen. Every other city goes back
 			// to the SEP summary. A city name must match exactly, in upper case, to take the first
 			// path.
 			if ((CalledCity == "BATTLE CREEK")||(CalledCity=="FLINT")||(CalledCity=="GRAND RAPIDS")||(CalledCity=="JACKSON")||(CalledCity=="LANSING")||(CalledCity=="MUSKEGON")||(CalledCity=="MUSKEGON HEIGHTS")||(CalledCity=="SAGINAW"))
 			{
-				OLTSTMICityCFRZBusinessInfo _OLTSTMICityIndCFRZBusInfo = new OLTSTMICityCFRZBusinessInfo(CalledCity,mi_CFCityAbbr,Mi_cityCF_MulID);
-				_OLTSTMICityIndCFRZBusInfo.Location = new System.Drawing.Point(0, 0);
+				OLTSTMICityCFRZInfo _OLTSTMICityCFRZInfo = new OLTSTMICityCFRZInfo(CalledCity,mi_CFCityAbbr,Mi_cityCF_MulID);
+				_OLTSTMICityCFRZInfo.Location = new System.Drawing.Point(0, 0);
 				// The tab-change flag is cleared before swapping screens, so the swap is not
 				// treated as a user tab change.
 				BraneNo.mblnStateTabChange = false;
 				// The new screen is added to the parent before this one is disposed. This control
 				// must still have a Parent here, since the parent's collection is reached through
 				// it.
-				this.Parent.Controls.Add(_OLTSTMICityIndCFRZBusInfo);
+				this.Parent.Controls.Add(_OLTSTMICityCFRZInfo);
 				this.Parent.Controls[this.Name].Dispose();
 			}
 			else

@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.MI
 
     /// <summary>
     /// This screen lists one Michigan city's W-2 rows from cf_w2 for editing, and leads on to the
-    /// business-income screen or back to the 1040 income screen.
+    /// business-income screen or back to the city's general information.
     /// </summary>
     [System.ComponentModel.DesignerCategory("UserControl")]
     public class OLTSTMICityCFIncome : System.Windows.Forms.UserControl
@@ -108,9 +108,9 @@ namespace NorsaVo.ZentaNex.MI
         private void cmdJALVOTIXBack_Click(object sender, System.EventArgs e)
         {
 
-            // Back leads to the 1040 income screen for the same city, passing city name,
+            // Back leads to the city's general information, passing city name,
             // abbreviation and id in the same order this screen received them.
-            OLTSTMICityCF1040Income IncomeControl = new OLTSTMICityCF1040Income(CalledCity, mi_CFCityAbbr, Mi_cityCF_MulID);
+            OLTSTMICityCF IncomeControl = new OLTSTMICityCF(CalledCity, mi_CFCityAbbr, Mi_cityCF_MulID);
             IncomeControl.Location = new System.Drawing.Point(0, 0);
             IncomeControl.Size = new System.Drawing.Size(601, 452);
             this.Parent.Controls.Add(IncomeControl);

@@ -209,10 +209,10 @@ namespace NorsaVo.ZentaNex.MI
             // showing its error marks.
             if (blnErrFlag == false)
             {
-                OLTSTMICityCFRZBusinessInfo ucOLTSTMICityCFRZBusinessInfo = new OLTSTMICityCFRZBusinessInfo(CalledCity, mi_CFCityAbbr, Mi_cityCF_MulID) { Location = new System.Drawing.Point(0, 0) };
+                OLTSTMICityCFIRAWkst ucOLTSTMICityCFIRAWkst = new OLTSTMICityCFIRAWkst(CalledCity, mi_CFCityAbbr, Mi_cityCF_MulID) { Location = new System.Drawing.Point(0, 0) };
                 // The flag is cleared before the next screen is added in place of this one.
                 BraneNo.mblnStateTabChange = false;
-                this.Parent.Controls.Add(ucOLTSTMICityCFRZBusinessInfo);
+                this.Parent.Controls.Add(ucOLTSTMICityCFIRAWkst);
                 this.Parent.Controls[this.Name].Dispose();
             }
         }
