@@ -337,5 +337,34 @@ namespace NorsaVo.Tests
             Assert.Equal("MELTEZAGeneralInfo", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
             frmMain.Dispose();
         }
+
+        /// <summary>The interview's blank credits and Form 529 pages go on to the pages whose Backs name them.</summary>
+        [Fact]
+        public void Form75AndTheK1SummaryGoOnThroughTheirBlankPagesToForm49ABEAndThe529Summary()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            System.Collections.Generic.List<string> lstPages = new System.Collections.Generic.List<string>();
+            // Form 75 answered No (as the sample has it), and the K-1 summary with no K-1.
+            foreach (string[] strMenu in new[] { new[] { "infrStTaxes", "llblForm75Nav" }, new[] { "infrStCredits", "llblIDK1Nav" } })
+            {
+                ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items[strMenu[0]]).DropDownItems[strMenu[1]].PerformClick();
+                Application.DoEvents();
+                lstPages.Add(ctlPages[ctlPages.Count - 1].Name);
+                for (int intStep = 0; intStep < 2; intStep++)
+                {
+                    Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                    Application.DoEvents();
+                    lstPages.Add(ctlPages[ctlPages.Count - 1].Name);
+                }
+            }
+            frmMain.Dispose();
+            Assert.Equal(new[] { "MELTEZA75Pg1", "MELTEZACredits", "MELTEZA49ABE", "MELTEZAK1Summ", "MELTEZA529", "MELTEZA529Summ" }, lstPages);
+        }
     }
 }

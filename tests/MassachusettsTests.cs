@@ -104,6 +104,39 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleCsBlankExpensePageScheduleEAndTheLotteryWinningsGoOnThroughTheAdditions()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            // The federal return's business (no expenses of the first group) and gambling winnings, which the MA pages read.
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scheduleC where aloc_state='MA' & schC_travel='400' & schC_net_profit_loss='5000'");
+            XMLFormConnect.XMLQuery("insert into w2g where gross_winnings='900'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", strReturn);
+            frmMain.Show();
+            Settle();
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStAdditions"]).DropDownItems["llblScheduleCNav"].PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            System.Collections.Generic.List<string> lstPages = new System.Collections.Generic.List<string>();
+            for (Control ctlPage = ctlPages[ctlPages.Count - 1]; ctlPage.Name != "EVSATRAOtherIncSumm" && lstPages.Count < 20; ctlPage = ctlPages[ctlPages.Count - 1])
+            {
+                lstPages.Add(ctlPage.Name);
+                // The business is edited once, its inventory section checked for Massachusetts.
+                if (lstPages.Count == 1)
+                    Find<ListView>(ctlPage, "lvwSchCSummary").Items[0].Selected = true;
+                if (ctlPage.Name == "EVSATRASchCFedChange")
+                    Find<CheckBox>(ctlPage, "chkMacModifyInvInd").Checked = true;
+                ((Button)ctlPage.Controls.Find(lstPages.Count == 1 ? "cmdSchCEdit" : "cmdJALVOTIXSaveandContinue", true).Concat(ctlPage.Controls.Find("cmdOLTSaveandContinue", true)).First()).PerformClick();
+                Settle();
+            }
+            frmMain.Dispose();
+            Assert.Equal(new[] { "EVSATRASchCSummary", "EVSATRASchCBusiExempt", "EVSATRASchCEmpIntDiv", "EVSATRASchCOthIncSummary", "EVSATRASchCBadAbd",
+                "EVSATRASchCOthExpSummary", "EVSATRASchCFedChange", "EVSATRASchCExpSec1", "EVSATRASchCRiskInd", "EVSATRASchCSummary", "EVSATRASchdE1", "EVSATRALotterWin" }, lstPages);
+        }
+
+        [Fact]
         public void Form1IsWrittenWithTheReturnsValues()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", NewReturn("014567891"));

@@ -220,5 +220,30 @@ namespace NorsaVo.Tests
                 Assert.Contains("388", strWords);
             }
         }
+
+        [Fact]
+        public void TheCreditsCheckedGoOnThroughTheirBlankPagesToTheMedicalCarePage()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NMSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            System.Collections.Generic.List<string> lstPages = new System.Collections.Generic.List<string>();
+            for (Control ctlPage = ctlPages[ctlPages.Count - 1]; ctlPage.Name != "GALREVANMediLimitPitRC" && lstPages.Count < 20; ctlPage = ctlPages[ctlPages.Count - 1])
+            {
+                // Solar market development, advanced energy, geothermal heat pump and film production credits.
+                if (ctlPage.Name == "GALREVANCredits")
+                    foreach (string strForm in new[] { "41317", "41334", "41346", "41228" })
+                        Find<CheckBox>(ctlPage, "chkNMRPD" + strForm + "Ind").Checked = true;
+                lstPages.Add(ctlPage.Name);
+                Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+                Application.DoEvents();
+            }
+            frmMain.Dispose();
+            Assert.Equal(new[] { "GALREVANCredits", "GALREVANRPD41317", "GALREVANRPD41334", "GALREVANRPD41346", "GALREVANRPD41228" }, lstPages.SkipWhile(strPage => strPage != "GALREVANCredits"));
+        }
     }
 }

@@ -34,8 +34,38 @@ namespace NorsaVo.ZentaNex.MA
     public class EVSATRADeduction : ZentaNexBlankScreen { }
     public class EVSATRADeduction3 : ZentaNexBlankScreen { }
     public class EVSATRADeduction4 : ZentaNexBlankScreen { }
-    public class EVSATRASchdE1 : ZentaNexBlankScreen { }
-    public class EVSATRALotterWin : ZentaNexBlankScreen { }
+    /// <summary>
+    /// A blank page of the additions flow (EVSATRAAddFlowNav): its Save &amp; Continue opens the flow's page
+    /// after its own position.
+    /// </summary>
+    public abstract class EVSATRAAddFlowPage : ZentaNexFlowPage
+    {
+        private readonly int mintNextKey;
+
+        protected EVSATRAAddFlowPage(int intNextKey) : base("MA")
+        {
+            mintNextKey = intNextKey;
+        }
+
+        protected override Control NextPageControl()
+        {
+            UserControl objNextPage = EVSATRAAddFlowNav.GetNextControl(mintNextKey);
+            objNextPage.Location = new Point(168, 2);
+            return objNextPage;
+        }
+    }
+
+    /// <summary>Schedule E part 1's page (the additions flow's page at 58): the flow goes on from 59.</summary>
+    public class EVSATRASchdE1 : EVSATRAAddFlowPage
+    {
+        public EVSATRASchdE1() : base(59) { }
+    }
+
+    /// <summary>The lottery winnings (the additions flow's page at 70): the flow goes on from 71, to the other income summary.</summary>
+    public class EVSATRALotterWin : EVSATRAAddFlowPage
+    {
+        public EVSATRALotterWin() : base(71) { }
+    }
     public class EVSATRACMSSummary : ZentaNexBlankScreen { }
     public class EVSATRACRSSummary : ZentaNexBlankScreen { }
     public class EVSATRACreditRecapture : ZentaNexBlankScreen { }
@@ -60,10 +90,20 @@ namespace NorsaVo.ZentaNex.MA
     public class EVSATRAAmendedReason : ZentaNexBlankScreen { }
     public class EVSATRAAmendedInfo : ZentaNexBlankScreen { }
 
-    /// <summary>The second expense page of a Schedule C (blank): opened for the schedule's id.</summary>
-    public class EVSATRASchCExpSec1 : ZentaNexBlankScreen
+    /// <summary>The second expense page of a Schedule C (blank, opened for the schedule's id): the schedule's pages go on past its expenses, from 35.</summary>
+    public class EVSATRASchCExpSec1 : ZentaNexFlowPage
     {
-        public EVSATRASchCExpSec1(object objSchCId) { }
+        private readonly string mstrSchCId;
+
+        public EVSATRASchCExpSec1(object objSchCId) : base("MA")
+        {
+            mstrSchCId = objSchCId.ToString();
+        }
+
+        protected override Control NextPageControl()
+        {
+            return (Control)EVSATRAAddCommonVal.getNextAdditionPage(35, mstrSchCId);
+        }
     }
 
     /// <summary>An entry page of Schedule EOAC's cost list (blank): opened to add or edit an entry.</summary>

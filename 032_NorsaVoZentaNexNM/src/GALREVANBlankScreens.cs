@@ -1,5 +1,6 @@
 // Pages of the New Mexico interview known only by the shell's, the flow navigations' and their neighbours'
-// `new` (no file of the tree holds them): blank pages, and the amended flow's last page.
+// `new` (no file of the tree holds them): blank pages, the credit pages going on by Save & Continue, and the
+// amended flow's last page.
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -27,10 +28,40 @@ namespace NorsaVo.ZentaNex.NM
             this.Controls.Add(cmdJALVOTIXSaveandContinue);
         }
     }
-    public class GALREVANRPD41228 : ZentaNexBlankScreen { }
-    public class GALREVANRPD41317 : ZentaNexBlankScreen { }
-    public class GALREVANRPD41334 : ZentaNexBlankScreen { }
-    public class GALREVANRPD41346 : ZentaNexBlankScreen { }
+    /// <summary>
+    /// A blank credit page of the credits flow (GALREVANCDTFlowNav): its Save &amp; Continue opens the credit
+    /// page the flow offers after its own (the medical limit page after the last).
+    /// </summary>
+    public abstract class GALREVANCdtFlowPage : ZentaNexFlowPage
+    {
+        private readonly int mintPageValue;
+
+        protected GALREVANCdtFlowPage(int intPageValue) : base("NM")
+        {
+            mintPageValue = intPageValue;
+        }
+
+        protected override Control NextPageControl()
+        {
+            return (Control)GALREVANCDTFlowNav.GetNextCdtNavPage(mintPageValue);
+        }
+    }
+    public class GALREVANRPD41228 : GALREVANCdtFlowPage
+    {
+        public GALREVANRPD41228() : base(85) { }
+    }
+    public class GALREVANRPD41317 : GALREVANCdtFlowPage
+    {
+        public GALREVANRPD41317() : base(40) { }
+    }
+    public class GALREVANRPD41334 : GALREVANCdtFlowPage
+    {
+        public GALREVANRPD41334() : base(70) { }
+    }
+    public class GALREVANRPD41346 : GALREVANCdtFlowPage
+    {
+        public GALREVANRPD41346() : base(75) { }
+    }
     public class GALREVANPit1RCCCTanfInd : ZentaNexBlankScreen { }
 
     /// <summary>A row of RPD-41386's Schedule A ("Add" or "Edit", the record, the parent form's id), a blank page.</summary>
