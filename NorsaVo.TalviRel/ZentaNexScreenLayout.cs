@@ -159,8 +159,10 @@ namespace NorsaVo.TalviRel
             {
                 bool blnWired = setWired.Any(w => w.StartsWith(objControl.Name + ".LinkClicked.") || w.StartsWith(objControl.Name + ".Click.") || w.StartsWith("*.LinkClicked."))
                     || objHost.GetType().GetMethod(objControl.Name + "_LinkClicked", Members) != null || objHost.GetType().GetMethod(objControl.Name + "_Click", Members) != null;
+                // A button that no code wires to a handler does nothing, as such a link: it is not placed either.
                 bool blnButton = objControl is Button || objControl is Infragistics.Win.Misc.UltraButtonBase;
-                if ((objControl is Label && (!(objControl is LinkLabel) || setCaptions.Contains(objControl) || !blnWired)) || objControl is GroupBox || lstOverrideMsg.Contains(objControl))
+                if ((objControl is Label && (!(objControl is LinkLabel) || setCaptions.Contains(objControl) || !blnWired)) || objControl is GroupBox || lstOverrideMsg.Contains(objControl)
+                    || (blnButton && !blnWired))
                 {
                     continue;
                 }
@@ -214,6 +216,7 @@ namespace NorsaVo.TalviRel
                 dicRowY[objParent] = Math.Max(intY + objControl.Height, lblCaption == null ? 0 : lblCaption.Bottom - 3) + 6;
                 if (objControl is UltraOptionSet)
                 {
+                    objControl.AutoSize = true;
                     PushBelow(objHost, objControl);
                 }
             }
@@ -252,22 +255,7 @@ namespace NorsaVo.TalviRel
                 }
             }
             AttachHandlers(objHost, dicControls, setWired);
-            // A button field that the screen's code sets, after the layout, to a button of its own, or whose name it gives a button
-            // of its own, leaves the screen once the screen is made: the code places its own.
-            Dictionary<FieldInfo, Control> dicButtons = lstFields.Where(f => (f.GetValue(objHost) is Button || f.GetValue(objHost) is Infragistics.Win.Misc.UltraButtonBase)
-                && ((Control)f.GetValue(objHost)).Parent != null).ToDictionary(f => f, f => (Control)f.GetValue(objHost));
-            objHost.HandleCreated += (objSender, e) =>
-            {
-                foreach (Control objButton in dicButtons.Where(k => k.Value.Parent != null && (k.Key.GetValue(objHost) != k.Value || objHost.Controls.Find(k.Value.Name, true).Length > 1)).Select(k => k.Value).ToList())
-                {
-                    // The rows below it move up into its row, where it stood alone.
-                    if (!objButton.Parent.Controls.Cast<Control>().Any(c => c != objButton && c.Top < objButton.Bottom && objButton.Top < c.Bottom))
-                    {
-                        Push(objHost, objButton, objButton.Bottom, -objButton.Height - 6);
-                    }
-                    objButton.Parent.Controls.Remove(objButton);
-                }
-            };
+            DropReplacedButtons(objHost, true);
             if (objHost is ScrollableControl)
             {
                 KeepPlace((ScrollableControl)objHost, objHost, new Point?[1]);
@@ -366,6 +354,7 @@ namespace NorsaVo.TalviRel
                     (objMain != null && !(objControl is GroupBox) ? objMain : objHost).Controls.Add(objControl);
                 }
             }
+            DropReplacedButtons(objHost, false);
         }
 
         /// <summary>The group box an entry belongs to: the one whose name (less gb/gbx and SC) its name holds, the longest first.</summary>
@@ -468,6 +457,28 @@ namespace NorsaVo.TalviRel
                 }
                 objWide.Controls.Cast<Control>().ToList().ForEach(FitButton);
             }
+        }
+
+        /// <summary>
+        /// A button field that the screen's code sets, after the layout, to a button of its own, or whose name it gives a button
+        /// of its own, leaves the screen once the screen is made: the code places its own. In the layout's rows (blnRows) the
+        /// rows below it move up into its row, where it stood alone.
+        /// </summary>
+        private static void DropReplacedButtons(Control objHost, bool blnRows)
+        {
+            Dictionary<FieldInfo, Control> dicButtons = objHost.GetType().GetFields(Members).Where(f => (f.GetValue(objHost) is Button || f.GetValue(objHost) is Infragistics.Win.Misc.UltraButtonBase)
+                && ((Control)f.GetValue(objHost)).Parent != null).ToDictionary(f => f, f => (Control)f.GetValue(objHost));
+            objHost.HandleCreated += (objSender, e) =>
+            {
+                foreach (Control objButton in dicButtons.Where(k => k.Value.Parent != null && (k.Key.GetValue(objHost) != k.Value || (k.Value.Name != "" && objHost.Controls.Find(k.Value.Name, true).Length > 1))).Select(k => k.Value).ToList())
+                {
+                    if (blnRows && !objButton.Parent.Controls.Cast<Control>().Any(c => c != objButton && c.Top < objButton.Bottom && objButton.Top < c.Bottom))
+                    {
+                        Push(objHost, objButton, objButton.Bottom, -objButton.Height - 6);
+                    }
+                    objButton.Parent.Controls.Remove(objButton);
+                }
+            };
         }
 
         /// <summary>

@@ -220,6 +220,10 @@ namespace NorsaVo.Tests
             fnAll = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(fnAll(k))).ToArray();
             Assert.Equal(9, fnAll(ctlPage).OfType<UltraButtonBase>().Count(b => strButtons.Contains(b.Name) || new[] { "Add", "Edit", "Delete" }.Contains(b.Text)));
             ctlPage.FindForm().Dispose();
+            // VA general information's button that no code wires stands nowhere.
+            ctlPage = OpenPage("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", "VASAMPLE", "GI");
+            Assert.Null(((Control)Field(ctlPage, "ultraButton2")).Parent);
+            ctlPage.FindForm().Dispose();
             // ID Form 49's list buttons are the layout's: they are captioned.
             ctlPage = OpenPage("NorsaVo.ZentaNex.CalnoLia.MELTEZA", "IDSAMPLE", "ID49");
             Assert.Equal("Add Edit Delete", string.Join(" ", new[] { "Add", "Edit", "Delete" }.Select(a => ((Control)Field(ctlPage, "cmdqualiinvest" + a)).Text)));

@@ -151,6 +151,11 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>
+        /// Whether the set grows to hold its options rather than narrowing their font.
+        /// </summary>
+        public override bool AutoSize { get; set; }
+
+        /// <summary>
         /// Space between options side by side.
         /// </summary>
         public int ItemSpacingHorizontal
@@ -325,9 +330,9 @@ namespace Infragistics.Win.UltraWinEditors
         private void ArrangeButtons()
         {
             // Where the rows would pass the bottom edge (the text is wider here than where the screen was drawn), the options'
-            // font narrows until they fit, to three quarters of its size at most; else the set grows to hold their rows, so that
-            // each shows whole and can be chosen.
-            for (int intPercent = 100; intPercent >= 75; intPercent -= 5)
+            // font narrows until they fit, to three quarters of its size at most; else, or where the set sizes itself, it grows
+            // to hold their rows, so that each shows whole and can be chosen.
+            for (int intPercent = 100; intPercent >= (AutoSize ? 100 : 75); intPercent -= 5)
             {
                 if (Flow(intPercent / 100F) <= ClientSize.Height)
                 {
