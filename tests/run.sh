@@ -5,7 +5,7 @@
 cd "$(dirname "$0")/../bin" || exit 1
 classes=$(grep -h "^\s*public class [A-Za-z0-9_]*" $(grep -l "\[Fact\]\|\[Theory\]" ../tests/*.cs) | sed -E 's/.*public class ([A-Za-z0-9_]+).*/\1/' | sort -u)
 total=0; failed=0; skipped=0; status=0
-run() { MONO_IOMAP=all timeout 600 mono xunit.console.exe JALVOTIXClassLibraries/Tests.dll -noappdomain -class "NorsaVo.Tests.$class" 2>&1 | tee /dev/stderr | grep -E "Total: [0-9]+" | tail -1; }
+run() { MONO_IOMAP=all timeout -k 10 600 mono xunit.console.exe JALVOTIXClassLibraries/Tests.dll -noappdomain -class "NorsaVo.Tests.$class" 2>&1 | tee /dev/stderr | grep -E "Total: [0-9]+" | tail -1; }
 for class in $classes; do
   summary=$(run)
   # Mono 6.8 now and then faults natively while a calculation's busy thread aborts itself (or while it frees a

@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly ValueListItemsCollection mobjItems = new ValueListItemsCollection();
         private readonly List<RadioButton> mlstButtons = new List<RadioButton>();
         private const int GLYPH_WIDTH = 18;
+        private static readonly Dictionary<string, Font> mdicNarrowed = new Dictionary<string, Font>();
         private int mintCheckedIndex = -1;
         private ValueListItem mobjCheckedItem;
         private int mintPendingIndex = -1;
@@ -343,6 +344,20 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>
+        /// The font narrowed by sngShare, made once and kept (fonts left to the finalizer are freed on its thread, which Mono's
+        /// GDI+ does not always survive).
+        /// </summary>
+        private static Font Narrowed(Font fntItem, float sngShare)
+        {
+            string strKey = fntItem.Name + "|" + fntItem.Size * sngShare + "|" + fntItem.Style + "|" + fntItem.Unit;
+            if (!mdicNarrowed.ContainsKey(strKey))
+            {
+                mdicNarrowed[strKey] = new Font(fntItem.FontFamily, fntItem.Size * sngShare, fntItem.Style, fntItem.Unit);
+            }
+            return mdicNarrowed[strKey];
+        }
+
+        /// <summary>
         /// Places the options in rows, in their font sized by sngShare, the text of each wrapped within the set's width;
         /// gives the bottom of the last row.
         /// </summary>
@@ -365,7 +380,7 @@ namespace Infragistics.Win.UltraWinEditors
                         fntItem = mobjItemAppearance.FontData.ToFont(Font);
                     }
                 }
-                rdoItem.Font = sngShare < 1F ? new Font(fntItem.FontFamily, fntItem.Size * sngShare, fntItem.Style, fntItem.Unit) : fntItem;
+                rdoItem.Font = sngShare < 1F ? Narrowed(fntItem, sngShare) : fntItem;
                 int intTextWidth = ClientSize.Width - GLYPH_WIDTH - mintTextIndentation;
                 Size sizText = TextRenderer.MeasureText(rdoItem.Text, rdoItem.Font, new Size(Math.Max(1, intTextWidth), 0), TextFormatFlags.WordBreak);
                 Size sizItem = new Size(sizText.Width + GLYPH_WIDTH + mintTextIndentation, sizText.Height);
