@@ -28,6 +28,12 @@ namespace NorsaVo.Start
                 Console.Error.WriteLine("usage: start.exe <full type name> [return]");
                 return 2;
             }
+            // The designers' "Microsoft Sans Serif" measures under Mono as their code scales it only as the program's
+            // fonts.conf draws it (with Liberation Sans); set before the first font is made.
+            if (Environment.GetEnvironmentVariable("FONTCONFIG_FILE") == null)
+            {
+                Environment.SetEnvironmentVariable("FONTCONFIG_FILE", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fonts.conf"));
+            }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // A window may open the next and close itself (check printing's login opens its window so):

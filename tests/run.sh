@@ -3,6 +3,8 @@
 # screens keep their state in statics and in the windowing system, so a class must not see another's.
 # Prints xunit's summary of each class, then "N passed, N failed" for them all.
 cd "$(dirname "$0")/../bin" || exit 1
+# The program's fonts, as the start sets them (fonts.conf: the designers' font drawn with Liberation Sans).
+export FONTCONFIG_FILE="$PWD/fonts.conf"
 classes=$(grep -h "^\s*public class [A-Za-z0-9_]*" $(grep -l "\[Fact\]\|\[Theory\]" ../tests/*.cs) | sed -E 's/.*public class ([A-Za-z0-9_]+).*/\1/' | sort -u)
 total=0; failed=0; skipped=0; status=0
 run() { MONO_IOMAP=all timeout -k 10 600 mono xunit.console.exe JALVOTIXClassLibraries/Tests.dll -noappdomain -class "NorsaVo.Tests.$class" 2>&1 | tee /dev/stderr | grep -E "Total: [0-9]+" | tail -1; }
