@@ -239,8 +239,8 @@ namespace NorsaVo.TalviRel
             objHost.ClientSize = new Size(810, Math.Min(640, intHostY + 45));
             // In a host narrower than the layout (a hub's page area), the boxes and their lists narrow to its width: Mono
             // scrolls a page to the control a click focuses, and the click then misses.
-            Dictionary<Control, int> dicWidths = new Dictionary<Control, int>();
-            objHost.Resize += (objSender, e) => FitWidth(objHost, dicWidths);
+            Dictionary<Control, int> dicWidths = new Dictionary<Control, int>(), dicLefts = new Dictionary<Control, int>();
+            objHost.Resize += (objSender, e) => FitWidth(objHost, dicWidths, dicLefts);
             foreach (string strEditor in strEntries.Where(e => !e.StartsWith("BOX:") && !e.StartsWith("CLAIM:")))
             {
                 // "[KEY:]editor[#form#line#table#column#parent]": the button's key (SCRATCH when none
@@ -254,6 +254,8 @@ namespace NorsaVo.TalviRel
                     objEditor.ButtonsRight.Add(new EditorButton(strKey) { Tag = strEntry.Contains("#") ? strEntry.Substring(strName.Length + 1) : null });
                 }
             }
+            // Mono shows the scroll bars a page needs only as it is laid out with its window made.
+            objHost.HandleCreated += (objSender, e) => objHost.PerformLayout();
             AttachHandlers(objHost, dicControls, setWired);
             DropReplacedButtons(objHost, true);
             if (objHost is ScrollableControl)
@@ -433,27 +435,35 @@ namespace NorsaVo.TalviRel
         /// <summary>
         /// Narrows the host's boxes, and their lists and texts, that would pass its right edge (its vertical scroll bar's
         /// room kept) to end inside it, no narrower than the entries' column, and widens them again up to the width they
-        /// had (dicWidths) as it grows; the buttons in a box stand inside it.
+        /// had (dicWidths) as it grows; the buttons in a box stand inside it. In a host narrower than the entries' column (a hub's
+        /// page area), the entries stand up to 140 further left (their first places in dicLefts), their captions narrowing before them.
         /// </summary>
-        private static void FitWidth(Control objHost, Dictionary<Control, int> dicWidths)
+        private static void FitWidth(Control objHost, Dictionary<Control, int> dicWidths, Dictionary<Control, int> dicLefts)
         {
-            int intRight = Math.Max(560, objHost.ClientSize.Width - 5 - SystemInformation.VerticalScrollBarWidth);
+            int intShift = Math.Max(0, Math.Min(140, 565 + SystemInformation.VerticalScrollBarWidth - objHost.ClientSize.Width));
+            int intRight = Math.Max(560 - intShift, objHost.ClientSize.Width - 5 - SystemInformation.VerticalScrollBarWidth);
             foreach (Control objBox in objHost.Controls.Cast<Control>().Where(c => c is GroupBox || c is DataGridView).ToList())
             {
-                FitInside(objBox, intRight - objBox.Left, dicWidths);
+                foreach (Control objEntry in objBox.Controls.Cast<Control>().Where(c => (dicLefts.ContainsKey(c) ? dicLefts[c] : dicLefts[c] = c.Left) == 350).ToList())
+                {
+                    objEntry.Left = 350 - intShift;
+                }
+                FitInside(objBox, intRight - objBox.Left, dicWidths, intShift);
             }
         }
 
-        /// <summary>Narrows a box or list to intRoom at most (widens it up to its width in dicWidths), and so the boxes, lists, texts and buttons inside a box.</summary>
-        private static void FitInside(Control objWide, int intRoom, Dictionary<Control, int> dicWidths)
+        /// <summary>Narrows a box or list to intRoom at most (widens it up to its width in dicWidths), and so the boxes, lists, texts and buttons inside a box
+        /// (a caption to its column, intShift narrower).</summary>
+        private static void FitInside(Control objWide, int intRoom, Dictionary<Control, int> dicWidths, int intShift)
         {
             int intWidth = dicWidths.ContainsKey(objWide) ? dicWidths[objWide] : dicWidths[objWide] = objWide.Width;
             objWide.Width = Math.Max(0, Math.Min(intWidth, intRoom));
             if (objWide is GroupBox)
             {
-                foreach (Control objInside in objWide.Controls.Cast<Control>().Where(c => c is GroupBox || c is DataGridView || c is Label || c is UltraOptionSet).ToList())
+                foreach (Control objInside in objWide.Controls.Cast<Control>().Where(c => c is GroupBox || c is DataGridView || c is Label || c is UltraOptionSet || c is CheckBox).ToList())
                 {
-                    FitInside(objInside, objWide.Width - 10 - objInside.Left, dicWidths);
+                    bool blnCaption = objInside is Label && objInside.Left == 10 && (dicWidths.ContainsKey(objInside) ? dicWidths[objInside] : dicWidths[objInside] = objInside.Width) == 330;
+                    FitInside(objInside, Math.Min(objWide.Width - 10 - objInside.Left, blnCaption ? 330 - intShift : int.MaxValue), dicWidths, intShift);
                 }
                 objWide.Controls.Cast<Control>().ToList().ForEach(FitButton);
             }
@@ -491,6 +501,7 @@ namespace NorsaVo.TalviRel
                 TextRenderer.MeasureText(objText.Text, objText.Font, new Size(objText.Width - intMargin, 0), TextFormatFlags.WordBreak).Height + (intMargin > 0 ? 4 : 0));
             ehFit(objText, EventArgs.Empty);
             objText.TextChanged += ehFit;
+            objText.SizeChanged += ehFit;
             PushBelow(objHost, objText);
         }
 

@@ -306,6 +306,8 @@ namespace Infragistics.Win.UltraWinEditors
         private void OnButtonClick(object sender, EventArgs e)
         {
             CheckedIndex = mlstButtons.IndexOf((RadioButton)sender);
+            // Mono flips a button that does not check itself as it is clicked: the one checked shows checked again.
+            ((RadioButton)sender).Checked = mlstButtons.IndexOf((RadioButton)sender) == mintCheckedIndex;
         }
 
         /// <summary>
