@@ -25,9 +25,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
             gbxVAState.Controls.Add(gbxFormOverrideMsg);
             gbxFormOverrideMsg.Controls.Add(dgvVa763sDutyStation);
             dgvVa763sDutyStation.SetBounds(10, 20, 760, 220);
-            // The code sizes the boxes for a denser layout (Va763sLoad): the main box keeps the list's height, the claim's box its entries'.
+            // The code sizes the boxes for a denser layout (Va763sLoad): the main box keeps the list's height, the claim's box its entries'
+            // (their height: the box narrows with the page, as the layout's boxes do).
             gbxStateMain.MaximumSize = gbxStateMain.Size;
-            gbxVAState.MinimumSize = gbxVAState.Size;
+            gbxVAState.MinimumSize = new System.Drawing.Size(0, gbxVAState.Height);
             // Its Save and Cancel, which the code puts at the foot of that denser layout, stand at the foot of the claim's box.
             gbxVAState.ControlAdded += (objSender, e) => e.Control.LocationChanged += (objButton, a) => e.Control.Top = gbxVAState.Height - e.Control.Height - 5;
             // The general information link carries the tree's tag of that page, as Schedule ADJ's designer code tags it.

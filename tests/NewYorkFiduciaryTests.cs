@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The New York fiduciary (IT-205) hub of part 100: its general information page keeps its place.</summary>
+    public class NewYorkFiduciaryPlaceTests
+    {
+        /// <summary>A grantor trust's general information, scrolled to the grantor list: its Add, clicked again after its dialog saved a grantor, leaves the page where it stands.</summary>
+        [Fact]
+        public void TheGrantorListsAddClickedAgainAfterItsDialogKeepsThePagesPlace()
+        {
+            string strReturn = "NY1041SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NY1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("update f1041_label set grantor_trust_ind='1'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("MINOLIX", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "NY205GI"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            ScrollableControl ucPage = (ScrollableControl)((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            UltraButton cmdAdd = ucPage.Controls.Find("dgvSchCLiG", true).First().Parent.Controls.OfType<UltraButton>().First(cmdList => cmdList.Text == "Add");
+            ucPage.AutoScrollPosition = new System.Drawing.Point(0, ucPage.DisplayRectangle.Height);
+            System.Drawing.Point ptPlace = ucPage.AutoScrollPosition;
+            int intSaved = 0;
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += delegate
+            {
+                Form frmEntry = Application.OpenForms.OfType<NorsaVo.ZentaNex.MINOLIX.frmNYCommMultipleEntrys>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmEntry != null)
+                {
+                    frmEntry.Controls.Find("txtNy205IniIdNum", true).First().Text = "12345678" + intSaved++;
+                    frmEntry.Controls.OfType<UltraButton>().First(cmdSave => cmdSave.Text == "Save").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            // Each click focuses the Add, as the user's does; the second finds it the page's control still, after the dialog had the focus.
+            for (int intClick = 0; intClick < 2; intClick++)
+            {
+                cmdAdd.Focus();
+                cmdAdd.PerformClick();
+                Application.DoEvents();
+            }
+            tmrDialog.Stop();
+            Assert.Equal(2, intSaved);
+            Assert.Equal(ptPlace, ucPage.AutoScrollPosition);
+            frmMain.Dispose();
+        }
+    }
+}

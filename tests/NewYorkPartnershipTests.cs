@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using NorsaVo.Start;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>The New York partnership (IT-204) hub of part 102: IT-204-CP keeps its place.</summary>
+    public class NewYorkCorporatePartnerPlaceTests
+    {
+        /// <summary>A corporate partner's IT-204-CP: an Add clicked again after its dialog and a drag of the scroll bar leaves the page where the drag left it.</summary>
+        [Fact]
+        public void AnAddClickedAgainAfterADragOfTheScrollBarKeepsThePlaceTheDragGave()
+        {
+            string strReturn = "NY1065SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NY1065SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into ny_selviria04_cp where ny_f1065_part_name='EMPIRE HOLDINGS INC' & ny_f1065_part_in='131111111'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("LanvoBex", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "SELVIRIA04CP"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            ScrollableControl ucPage = (ScrollableControl)((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            ((DataGridView)ucPage.Controls.Find("dgvNYShare", true).First()).Rows[0].Selected = true;
+            ((UltraButton)ucPage.Controls.Find("cmdEdit", true).First()).PerformClick();
+            Application.DoEvents();
+            Control dgvBases = ucPage.Controls.Find("dgvNYPShipCdtBase", true).First();
+            UltraButton cmdAdd = dgvBases.Parent.Controls.OfType<UltraButton>().Where(cmdList => cmdList.Left >= dgvBases.Right && cmdList.Top >= dgvBases.Top).OrderBy(cmdList => cmdList.Top).First();
+            // The page scrolled until the credit bases' Add shows; it opens its dialog, which saves a base.
+            ucPage.AutoScrollPosition = new System.Drawing.Point(0, ucPage.PointToClient(cmdAdd.PointToScreen(System.Drawing.Point.Empty)).Y - ucPage.AutoScrollPosition.Y - 200);
+            int intSaved = 0;
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += delegate
+            {
+                Form frmBase = Application.OpenForms.OfType<NorsaVo.ZentaNex.LanvoBex.frmSYRONOK1MultipleEntry>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmBase != null)
+                {
+                    frmBase.Controls.Find("txtDesc", true).First().Text = "10" + intSaved++;
+                    frmBase.Controls.Find("txtElrevan1", true).First().Text = "1200";
+                    ((UltraButton)frmBase.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            cmdAdd.Focus();
+            cmdAdd.PerformClick();
+            Application.DoEvents();
+            // The scroll bar dragged 100 down, as Mono's bar moves the page and tells it; the Add, still in view, is clicked again.
+            ucPage.AutoScrollPosition = new System.Drawing.Point(0, -ucPage.AutoScrollPosition.Y + 100);
+            typeof(ScrollableControl).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ucPage,
+                new object[] { new ScrollEventArgs(ScrollEventType.EndScroll, -ucPage.AutoScrollPosition.Y, ScrollOrientation.VerticalScroll) });
+            System.Drawing.Point ptPlace = ucPage.AutoScrollPosition;
+            cmdAdd.Focus();
+            cmdAdd.PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal(2, intSaved);
+            Assert.Equal(ptPlace, ucPage.AutoScrollPosition);
+            frmMain.Dispose();
+        }
+    }
+}
