@@ -17,11 +17,13 @@ namespace NorsaVo.Tests
     /// </summary>
     public class ScreenLayoutTests
     {
-        private static Form Open(string strType, string strSample)
+        private static Form Open(string strType, string strSample, params string[] strQueries)
         {
             string strReturn = strSample + Guid.NewGuid().ToString("N");
             string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
             File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Array.ForEach(strQueries, strQuery => NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQuery));
             Form frmMain = Program.CreateWindow(strType, strReturn);
             frmMain.Show();
             Settle();
@@ -42,10 +44,10 @@ namespace NorsaVo.Tests
             return objOn.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(objOn);
         }
 
-        /// <summary>Opens the hub on a copy of the sample and the page of its tree's node (by name, or a top node's tag).</summary>
-        private static Control OpenPage(string strHub, string strSample, string strKey)
+        /// <summary>Opens the hub on a copy of the sample (changed by the queries) and the page of its tree's node (by name, or a top node's tag).</summary>
+        private static Control OpenPage(string strHub, string strSample, string strKey, params string[] strQueries)
         {
-            Form frmMain = Open(strHub, strSample);
+            Form frmMain = Open(strHub, strSample, strQueries);
             TreeView tvwForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true)[0];
             Control ucHub = tvwForms;
             while (ucHub.GetType().FullName != strHub)
@@ -238,17 +240,45 @@ namespace NorsaVo.Tests
         [Fact]
         public void ALongCaptionOrCheckBoxTextWrapsWholeAboveTheRowBelow()
         {
-            // ID Form 40's estimated tax caption and DC Schedule H's first question, which the pages' code writes after the layout.
+            // ID Form 40's estimated tax caption and DC Schedule H's first question, which the pages' code writes after the layout;
+            // GA IT-553's title; KY 2210-K's check box beside its caption; RI 1040ES's question.
             foreach (string[] strPage in new[] { new[] { "NorsaVo.ZentaNex.CalnoLia.MELTEZA", "IDSAMPLE", "ID40", "lblIdEstimatedPayment" },
-                new[] { "NorsaVo.ZentaNex.SoldeMex.NORRILIA", "DCSAMPLE", "SCHH", "chkDcFedAgiEligInd" } })
+                new[] { "NorsaVo.ZentaNex.SoldeMex.NORRILIA", "DCSAMPLE", "SCHH", "chkDcFedAgiEligInd" }, new[] { "NorsaVo.ZentaNex.BrariRa.OBTABEX", "GASAMPLE", "GAIT553", "lblMainHead" },
+                new[] { "NorsaVo.ZentaNex.WeltaTo.MELRIRIO", "KYSAMPLE", "2210K", "chkKy2210ExceptionInd" }, new[] { "NorsaVo.ZentaNex.ValraRix.OLTSTRI", "RISAMPLE", "RI1040ES", "lblRiEsInd" } })
             {
                 Control ctlPage = OpenPage(strPage[0], strPage[1], strPage[2]);
-                Control ctlText = (Control)Field(ctlPage, strPage[3]);
+                Control ctlText = ctlPage.Controls.Find(strPage[3], true)[0];
                 int intMargin = ctlText is CheckBox ? 20 : 0;
                 Assert.True(TextRenderer.MeasureText(ctlText.Text, ctlText.Font, new System.Drawing.Size(ctlText.Width - intMargin, 0), TextFormatFlags.WordBreak).Height <= ctlText.Height, ctlText.Text + " " + ctlText.Bounds);
                 Assert.DoesNotContain(ctlText.Parent.Controls.Cast<Control>(), c => c != ctlText && c.Visible && c.Bounds.IntersectsWith(ctlText.Bounds));
                 ctlPage.FindForm().Dispose();
             }
+        }
+
+        [Fact]
+        public void AShownOverrideBoxSaysWhyItIsShown()
+        {
+            // KY 740-X on a return that is not amended; RI Form 1040NR on a resident return, above its Yes and No.
+            foreach (string[] strPage in new[] { new[] { "NorsaVo.ZentaNex.WeltaTo.MELRIRIO", "KYSAMPLE", "740X" }, new[] { "NorsaVo.ZentaNex.ValraRix.OLTSTRI", "RISAMPLE", "RI1040NR" } })
+            {
+                Control ctlPage = OpenPage(strPage[0], strPage[1], strPage[2]);
+                GroupBox gbxFormOverrideMsg = (GroupBox)Field(ctlPage, "gbxFormOverrideMsg");
+                Assert.True(gbxFormOverrideMsg.Visible, strPage[2]);
+                Assert.Contains(gbxFormOverrideMsg.Controls.OfType<Label>(), lbl => lbl.Visible && lbl.Text.Length > 40);
+                ctlPage.FindForm().Dispose();
+            }
+        }
+
+        [Fact]
+        public void EachCaptionOfKentucky740NpPage2StandsInFrontOfTheLineNumberBesideIt()
+        {
+            Control ctlPage = OpenPage("NorsaVo.ZentaNex.WeltaTo.MELRIRIO", "KYSAMPLE", "740NP2", "update ind_label_state set state_filing_ind='1' where state='KY'");
+            foreach (string strCaption in new[] { "lblKyChildVictimsTrustFund", "lblKyBrestcancerContrib" })
+            {
+                Control lblCaption = (Control)Field(ctlPage, strCaption);
+                Assert.DoesNotContain(lblCaption.Parent.Controls.Cast<Control>().TakeWhile(c => c != lblCaption), c => c.Visible && c.Bounds.IntersectsWith(lblCaption.Bounds));
+            }
+            ctlPage.FindForm().Dispose();
         }
     }
 }

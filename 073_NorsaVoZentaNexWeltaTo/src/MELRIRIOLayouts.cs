@@ -41,6 +41,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 740-X - Amended Kentucky Individual Income Tax Return", "OVERRIDE:txtKy2002EstiPaymentOld", "OVERRIDE:txtKy740HomeTaxCdtOld", "OVERRIDE:txtKyAdjGrossIncAOld", "OVERRIDE:txtKyAdjGrossIncBOld", "OVERRIDE:txtKyAmdElrevanPaid", "OVERRIDE:txtKyAmdOverpaidOld", "OVERRIDE:txtKyBuisnessCreditAOld", "OVERRIDE:txtKyBuisnessCreditBOld", "OVERRIDE:txtKyChildDepCareCdtOld", "OVERRIDE:txtKyComputeInterest", "OVERRIDE:txtKyEducationCreditOld", "OVERRIDE:txtKyFamilyCreditOld", "OVERRIDE:txtKyFilmIndutCredOld", "OVERRIDE:txtKyIncTaxWithheldOld", "OVERRIDE:txtKyItemizeDedAOld", "OVERRIDE:txtKyItemizeDedBOld", "OVERRIDE:txtKyPersonalCreditAOld", "OVERRIDE:txtKyPersonalCreditBOld", "OVERRIDE:txtKyRefCorpCreditOld", "OVERRIDE:txtKyRefundRehabCredOld", "OVERRIDE:txtKyTotalTaxAOld", "OVERRIDE:txtKyTotalTaxBOld", "OVERRIDE:txtKyUseTaxOld");
+            // The override box, which the page shows where the return is not amended, says so.
+            gbxFormOverrideMsg.Controls.Add(new Label { Text = "You are not eligible to file Form 740-X Amended Kentucky Individual Income Tax Return: this return is not amended.", Bounds = new Rectangle(10, 20, 760, 30) });
         }
     }
 
@@ -101,7 +103,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         /// constructor has tagged the entries: line 30a's entry stands beside its caption; an entry with no caption on its row
         /// takes its line (from its help tag), its caption (the label the code fills with the entry's tooltip, else its
         /// button's tag's) and its "$", made as line 30a's; the two lists' totals stand under their columns; the labels
-        /// nothing places or fills leave the box.
+        /// nothing places or fills leave the box; the captions stand in front of the line numbers.
         /// </summary>
         private void PlaceRowLabels()
         {
@@ -136,6 +138,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 lblTotals[intTotal].Bounds = new Rectangle(intLeft, dgvList.Bottom + 2, dgvTotalled[intTotal].Width, 15);
                 gbxStateMain.Controls.Add(lblTotals[intTotal]);
             }
+            // The line numbers (5 to 32) reach under the captions that start left of 32: the captions stand in front of them.
+            Array.ForEach(gbxStateMain.Controls.OfType<Label>().Where(lbl => lbl.Left > 5 && lbl.Left < 32).ToArray(), lbl => lbl.BringToFront());
         }
     }
 

@@ -485,6 +485,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             this.gbxWholeBox.Controls.Add(this.llblScheduleCR);
             this.lblFormOverrideMsg.Location = new System.Drawing.Point(10, 20);
             this.lblFormOverrideMsg.Size = new System.Drawing.Size(540, 60);
+            this.lblFormOverrideMsg.Text = "You have indicated in General Information that you are a nonresident or part-year resident of Rhode Island. Form RI-1040 is for full-year residents. Do you want to change your resident status?";
             this.gbxFormOverrideMsg.Controls.Add(this.lblFormOverrideMsg);
             this.gbxFormOverrideMsg.Location = new System.Drawing.Point(5, 1);
             this.gbxFormOverrideMsg.Size = new System.Drawing.Size(600, 150);
