@@ -259,6 +259,29 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GeneralInformationSavesANonresidentAndShowsItAgain()
+        {
+            string strReturn = NewReturn(mstrResident);
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", strReturn);
+            Control ctlPage = Node(frmMain, "ARGI");
+            // The residency's override confirmed as the user would.
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
+                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPage, "rdoResidentType").CheckedIndex = 2;
+                Find<Infragistics.Win.Misc.UltraButton>(ctlPage, "cmdSave").PerformClick();
+                Settle();
+            }
+            Assert.Equal(new[] { "1", "0" }, new[] { Stored("state_filing_ind", "ind_label_state where state='AR'"), Stored("st_partyear_res_ind", "ind_state_info") });
+            frmMain.Dispose();
+            frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", strReturn);
+            Assert.Equal("Full-Year Nonresident", Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(Node(frmMain, "ARGI"), "rdoResidentType").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void PageTwosScheduleLinkSavesAndOpensTheScheduleInTheHub()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident));

@@ -369,6 +369,38 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GeneralInformationSavesAFundChoiceAndAPartYearResidencyAndShowsThemAgain()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "GI");
+            // The residency's override confirmed, an error report closed.
+            Timer tmrDialogs = new Timer { Interval = 200 };
+            tmrDialogs.Tick += (sender, e) =>
+            {
+                Form frmOpen = Application.OpenForms.Cast<Form>().LastOrDefault(frmDialog => frmDialog.Visible && (frmDialog.GetType().Name == "talsaNorNew" || frmDialog.GetType().Name == "draveLia"));
+                if (frmOpen != null)
+                {
+                    Click(Find<Control>(frmOpen, frmOpen.GetType().Name == "talsaNorNew" ? "cmdWarningYes" : "cmdOK"));
+                }
+            };
+            tmrDialogs.Start();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoResidentType").CheckedIndex = 1;
+            foreach (string strCombo in new[] { "cboKYMovedFrom", "cboFromMonth", "cboFromDay", "cboFromYear", "cboToMonth", "cboToDay", "cboToYear" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strCombo).SelectedIndex = 1;
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoKYPoliticalFundPri").CheckedIndex = 1;
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrDialogs.Stop();
+            Assert.Equal(new[] { "Garmerelan Party", "1" }, new[] { Stored("ky_political_fund_pri", "ky_740"), Stored("st_partyear_res_ind", "ind_state_info") });
+            OpenNode(frmMain, "740ES");
+            OpenNode(frmMain, "GI");
+            Assert.Equal(new[] { "Part-Year Resident", "Garmerelan Party" }, new[] { "rdoResidentType", "rdoKYPoliticalFundPri" }
+                .Select(strName => Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, strName).CheckedItem.DisplayText));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form740Page13ListsTheDependentsAndKeepsTheFamilySizeCreditsTicks()
         {
             Form frmMain = Open(mstrHub, SampleCopy("insert into customer where relation='D' & dep_dependent='0' & first_name='BEN' & last_name='BLUEGRASS' & ssn='345678913'",

@@ -8,6 +8,12 @@ namespace NorsaVo.ZentaNex.DalriLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 2G");
+            // The trust type the screen reads by position and keeps by value (0 to 6).
+            rdoMaFrm2GTrustTypeInd.Items.Clear();
+            for (int intItem = 0; intItem < 7; intItem++)
+            {
+                rdoMaFrm2GTrustTypeInd.Items.Add(intItem.ToString(), intItem.ToString());
+            }
             // Schedule 62-WH's link carries the tag of the hub's tree node its handler hands on.
             llblSch62wh.Tag = "MASCH62WH";
         }

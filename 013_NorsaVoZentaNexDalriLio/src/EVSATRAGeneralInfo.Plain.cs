@@ -11,6 +11,11 @@ namespace NorsaVo.ZentaNex.DalriLio
         public EVSATRAGeneralInfo()
         {
             ZentaNexScreenLayout.Lay(this, "General Information");
+            // The residency the screen reads by position: full-year resident (0), part-year resident (1), nonresident (2).
+            rdoResidentType.Items.Clear();
+            rdoResidentType.Items.Add("0", "Full-Year Resident");
+            rdoResidentType.Items.Add("1", "Part-Year Resident");
+            rdoResidentType.Items.Add("2", "Full-Year Nonresident");
             ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
             Disposed += new System.EventHandler(EVSATRAGeneralInfo_Disposed);

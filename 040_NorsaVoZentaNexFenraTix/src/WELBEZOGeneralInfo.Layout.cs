@@ -8,6 +8,11 @@ namespace NorsaVo.ZentaNex.FenraTix
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "AR General Information");
+            // The residency the screen reads by position: full-year resident (0), part-year resident (1), nonresident (2).
+            rdoResidentType.Items.Clear();
+            rdoResidentType.Items.Add("0", "Full-Year Resident");
+            rdoResidentType.Items.Add("1", "Part-Year Resident");
+            rdoResidentType.Items.Add("2", "Full-Year Nonresident");
         }
     }
 }

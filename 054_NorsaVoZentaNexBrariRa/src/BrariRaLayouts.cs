@@ -34,6 +34,11 @@ namespace NorsaVo.ZentaNex.BrariRa
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "General Information");
+            // The residency the screen reads by position: full-year resident (0), part-year resident (1), nonresident (2).
+            rdoResidentType.Items.Clear();
+            rdoResidentType.Items.Add("0", "Full-Year Resident");
+            rdoResidentType.Items.Add("1", "Part-Year Resident");
+            rdoResidentType.Items.Add("2", "Full-Year Nonresident");
         }
     }
 

@@ -17,6 +17,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 "OVERRIDE:txtId51TentativePay#ID 51#Id51 Tentative Pay#id_51#id_51_tentative_pay#1001",
                 "tmpctrl",
                 "obj");
+            // The account type the screen keeps by value: checking (C) or savings (S).
+            rdoId51AccountType.Items.Clear();
+            rdoId51AccountType.Items.Add("C", "Checking");
+            rdoId51AccountType.Items.Add("S", "Savings");
         }
     }
 }

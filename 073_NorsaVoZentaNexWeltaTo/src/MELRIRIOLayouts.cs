@@ -41,6 +41,17 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 740-X - Amended Kentucky Individual Income Tax Return", "OVERRIDE:txtKy2002EstiPaymentOld", "OVERRIDE:txtKy740HomeTaxCdtOld", "OVERRIDE:txtKyAdjGrossIncAOld", "OVERRIDE:txtKyAdjGrossIncBOld", "OVERRIDE:txtKyAmdElrevanPaid", "OVERRIDE:txtKyAmdOverpaidOld", "OVERRIDE:txtKyBuisnessCreditAOld", "OVERRIDE:txtKyBuisnessCreditBOld", "OVERRIDE:txtKyChildDepCareCdtOld", "OVERRIDE:txtKyComputeInterest", "OVERRIDE:txtKyEducationCreditOld", "OVERRIDE:txtKyFamilyCreditOld", "OVERRIDE:txtKyFilmIndutCredOld", "OVERRIDE:txtKyIncTaxWithheldOld", "OVERRIDE:txtKyItemizeDedAOld", "OVERRIDE:txtKyItemizeDedBOld", "OVERRIDE:txtKyPersonalCreditAOld", "OVERRIDE:txtKyPersonalCreditBOld", "OVERRIDE:txtKyRefCorpCreditOld", "OVERRIDE:txtKyRefundRehabCredOld", "OVERRIDE:txtKyTotalTaxAOld", "OVERRIDE:txtKyTotalTaxBOld", "OVERRIDE:txtKyUseTaxOld");
+            // The original filing status the screen reads by position and keeps by value, and the family size (1 to 4).
+            rdoFilingStatusOri.Items.Clear();
+            rdoFilingStatusOri.Items.Add("single", "Single");
+            rdoFilingStatusOri.Items.Add("sep_combined", "Married filing separately on a combined return");
+            rdoFilingStatusOri.Items.Add("joint", "Married filing jointly");
+            rdoFilingStatusOri.Items.Add("separate", "Married filing separate returns");
+            rdoKyFamilysizeOld.Items.Clear();
+            for (int intSize = 1; intSize <= 4; intSize++)
+            {
+                rdoKyFamilysizeOld.Items.Add(intSize.ToString(), intSize.ToString());
+            }
         }
     }
 
@@ -49,6 +60,19 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "General Information");
+            // The residency the screen reads by position: full-year resident (0), part-year resident (1), nonresident (2).
+            rdoResidentType.Items.Clear();
+            rdoResidentType.Items.Add("0", "Full-Year Resident");
+            rdoResidentType.Items.Add("1", "Part-Year Resident");
+            rdoResidentType.Items.Add("2", "Full-Year Nonresident");
+            // The political fund's choices, kept by value as the interview's page keeps them (no designation, 2, by default).
+            foreach (Infragistics.Win.UltraWinEditors.UltraOptionSet rdoFund in new[] { rdoKYPoliticalFundPri, rdoKYPoliticalFundSp })
+            {
+                rdoFund.Items.Clear();
+                rdoFund.Items.Add("Democratic Party", "Democratic Party");
+                rdoFund.Items.Add("Garmerelan Party", "Garmerelan Party");
+                rdoFund.Items.Add("No Designation", "No Designation");
+            }
         }
     }
 

@@ -8,6 +8,11 @@ namespace NorsaVo.ZentaNex.ELRABEX
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "General Information");
+            // The payment the screen reads by position and keeps by value: a check (0), a credit card (1), an electronic withdrawal (2).
+            rdoPayCreditInd.Items.Clear();
+            rdoPayCreditInd.Items.Add("0", "Check");
+            rdoPayCreditInd.Items.Add("1", "Credit card");
+            rdoPayCreditInd.Items.Add("2", "Electronic withdrawal from bank");
             // The town list's blank first item, which the clearing code selects before a county is chosen.
             cboMdSubdiviCitytown.Items.Add(" ");
         }

@@ -12,6 +12,11 @@ namespace NorsaVo.ZentaNex.FenriVan
                 "OVERRIDE:txtMdNoMemNonres#MD510#Nonresident individual members#md_scorp_510#md_no_mem_nonres#1001",
                 "OVERRIDE:txtMdNoMemNonresEnti#MD510#Nonresident entity members#md_scorp_510#md_no_mem_nonres_enti#1001",
                 "OVERRIDE:txtMdNoMemOther#MD510#Other members#md_scorp_510#md_no_mem_other#1001");
+            // The payment the screen reads by position and keeps by value: a check (0), a credit card (1), an electronic withdrawal (2).
+            rdoPayCreditInd.Items.Clear();
+            rdoPayCreditInd.Items.Add("0", "Check");
+            rdoPayCreditInd.Items.Add("1", "Credit card");
+            rdoPayCreditInd.Items.Add("2", "Electronic withdrawal from bank");
             // The town list's blank first item, which the clearing code selects before a county is chosen.
             cboMdSubdiviCitytown.Items.Add(" ");
         }

@@ -22,6 +22,12 @@ namespace NorsaVo.ZentaNex.FenraZo
                 "activeControl");
             // The constructor attaches these handlers itself.
             rdoOHhealthinsyr.ValueChanged -= rdoOHhealthinsyr_ValueChanged;
+            // The insurance year the screen reads by position and keeps by value (0 to 2).
+            rdoOHhealthinsyr.Items.Clear();
+            for (int intItem = 0; intItem < 3; intItem++)
+            {
+                rdoOHhealthinsyr.Items.Add(intItem.ToString(), intItem.ToString());
+            }
         }
     }
 }

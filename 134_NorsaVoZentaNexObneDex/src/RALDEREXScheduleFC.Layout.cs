@@ -37,6 +37,12 @@ namespace NorsaVo.ZentaNex.ObneDex
                 "txtWiWorkComp#WI Schedule FC#Wi Work Comp#wi_sch_FC#wi_workers_comp#1001",
                 "txtWiNetPropTax#WI Schedule FC#Wi Net Prop Tax#wi_sch_FC#wi_net_prop_tax_claim#1001",
                 "OVERRIDE:txtWiCorporateInc#WI Schedule FC#Wi Corporate Inc#wi_sch_FC#wi_corp_inc#1001");
+            // The income type the screen keeps and compares by value (0 to 2).
+            rdoWIIncomeTypeInd.Items.Clear();
+            for (int intItem = 0; intItem < 3; intItem++)
+            {
+                rdoWIIncomeTypeInd.Items.Add(intItem.ToString(), intItem.ToString());
+            }
         }
     }
 }
