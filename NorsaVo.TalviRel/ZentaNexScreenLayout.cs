@@ -124,8 +124,9 @@ namespace NorsaVo.TalviRel
                 lblTitle.Text = strTitle;
                 lblTitle.Font = new Font("Verdana", 9F, FontStyle.Bold);
                 lblTitle.SetBounds(5, intHostY, 600, 20);
+                Wrap(objHost, lblTitle, 20, 0);
                 objHost.Controls.Add(lblTitle);
-                intHostY += 25;
+                intHostY += lblTitle.Height + 5;
             }
             // Entries no group box's name claims go to the box that claims none (the screen's main
             // box), else to the first box that is not the override message.
@@ -208,7 +209,7 @@ namespace NorsaVo.TalviRel
                 // An option set takes the row's width, for its items side by side; a check box's long text wraps within its width.
                 bool blnWideCheck = objControl is CheckBox && lblCaption == null;
                 objControl.SetBounds(blnWideCheck ? 10 : 350, intY, objControl is DataGridView ? 420 : blnWideCheck ? 540 : objControl is UltraOptionSet ? 430 : 200, objControl is DataGridView ? 120 : 21);
-                if (blnWideCheck)
+                if (objControl is CheckBox)
                 {
                     Wrap(objHost, objControl, 21, 20);
                 }
@@ -260,7 +261,7 @@ namespace NorsaVo.TalviRel
             DropReplacedButtons(objHost, true);
             if (objHost is ScrollableControl)
             {
-                KeepPlace((ScrollableControl)objHost, objHost, new Point?[1]);
+                KeepPlace((ScrollableControl)objHost, objHost, new Point?[2]);
             }
             objHost.ResumeLayout(false);
         }
@@ -272,7 +273,7 @@ namespace NorsaVo.TalviRel
         {
             if (objWindow is ContainerControl)
             {
-                KeepPlace((ScrollableControl)objWindow, objWindow, new Point?[1]);
+                KeepPlace((ScrollableControl)objWindow, objWindow, new Point?[2]);
             }
             objWindow.ControlAdded += (objSender, e) => KeepPlaces(e.Control);
             foreach (Control objChild in objWindow.Controls)
@@ -285,7 +286,10 @@ namespace NorsaVo.TalviRel
         /// Mono scrolls a page to the control that takes the focus by the control's place in its own box, not on the page,
         /// and so moves the page under a click on a control that stands low in its box: the page keeps its place where the
         /// control was already in view, or where a control larger than the page shows in part, and else scrolls only as far as
-        /// shows the control (ptKeep holds that place between the control's Enter and its GotFocus).
+        /// shows the control (ptKeep[0] holds that place between the control's Enter and its GotFocus). Mono scrolls so too
+        /// where the focus comes back, with no Enter, to the control that had it before a dialog, a message or the scroll bar
+        /// took it: the page then keeps the place it had as the focus left it, or as the scroll bar moved it since (ptKeep[1]),
+        /// when the control takes the focus or, where the focus does not arrive, the click.
         /// </summary>
         private static void KeepPlace(ScrollableControl objHost, Control objControl, Point?[] ptKeep)
         {
@@ -297,6 +301,20 @@ namespace NorsaVo.TalviRel
                     ptKeep[0] = null;
                 }
             };
+            EventHandler ehReturn = (objSender, e) =>
+            {
+                if (ptKeep[0] == null && ptKeep[1] != null)
+                {
+                    objHost.AutoScrollPosition = ptKeep[1].Value;
+                }
+                ehKeep(objSender, e);
+                ptKeep[1] = null;
+            };
+            EventHandler ehLeft = (objSender, e) => ptKeep[1] = ptKeep[0] == null && objHost.AutoScroll ? new Point(-objHost.AutoScrollPosition.X, -objHost.AutoScrollPosition.Y) : ptKeep[1];
+            if (objControl == objHost)
+            {
+                objHost.Scroll += (objSender, e) => ptKeep[1] = ptKeep[1] == null ? null : (Point?)new Point(-objHost.AutoScrollPosition.X, -objHost.AutoScrollPosition.Y);
+            }
             objControl.Enter += (objSender, e) =>
             {
                 Rectangle rctControl = objHost.RectangleToClient(objControl.RectangleToScreen(objControl.ClientRectangle));
@@ -310,7 +328,19 @@ namespace NorsaVo.TalviRel
                     objHost.BeginInvoke(ehKeep, objHost, EventArgs.Empty);
                 }
             };
-            objControl.GotFocus += ehKeep;
+            objControl.GotFocus += ehReturn;
+            objControl.MouseDown += (objSender, e) =>
+            {
+                Point ptAway = objHost.AutoScrollPosition;
+                ehReturn(objSender, e);
+                // A list the click opened (its own MouseDown comes first) while the page stood away opens again at its box.
+                if (objControl is ComboBox && ((ComboBox)objControl).DroppedDown && objHost.AutoScrollPosition != ptAway)
+                {
+                    ((ComboBox)objControl).DroppedDown = false;
+                    ((ComboBox)objControl).DroppedDown = true;
+                }
+            };
+            objControl.LostFocus += ehLeft;
             objControl.ControlAdded += (objSender, e) => KeepPlace(objHost, e.Control, ptKeep);
             foreach (Control objChild in objControl.Controls)
             {
@@ -492,7 +522,7 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
-        /// Gives a text that wraps (a caption; a check box, whose box takes intMargin) the height its text takes within its
+        /// Gives a text that wraps (a caption or a page's title; a check box, whose box takes intMargin) the height its text takes within its
         /// width, intHeight at least, now and as the screen's code changes the text, moving down what stands below it.
         /// </summary>
         private static void Wrap(Control objHost, Control objText, int intHeight, int intMargin)

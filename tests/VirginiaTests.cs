@@ -305,6 +305,19 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 763-S: Add shows the claim's box, which stands within the page, and the page does not scroll sideways to its entries.</summary>
+        [Fact]
+        public void Form763SAddShowsTheClaimWithinThePageWithoutScrollingItSideways()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("update va_760 set va_part_yr_res_ind='0',va_non_res_ind='1',va_form_ind='763'"));
+            frmMain.Show();
+            ScrollableControl ctlForm763S = (ScrollableControl)OpenForm(frmMain, "VA763S");
+            Find<Button>(ctlForm763S, "cmdva763sInfodAdd").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(0, ctlForm763S.AutoScrollPosition.X);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void Form763SListsEachClaimsAmountWithinItsBox()
         {
