@@ -472,30 +472,36 @@ namespace NorsaVo.TalviRel
         {
             int intShift = Math.Max(0, Math.Min(140, 565 + SystemInformation.VerticalScrollBarWidth - objHost.ClientSize.Width));
             int intRight = Math.Max(560 - intShift, objHost.ClientSize.Width - 5 - SystemInformation.VerticalScrollBarWidth);
-            foreach (Control objBox in objHost.Controls.Cast<Control>().Where(c => c is GroupBox || c is DataGridView).ToList())
+            foreach (Control objBox in new[] { objHost }.Concat(objHost.Controls.Cast<Control>().Where(c => c is GroupBox)).ToList())
             {
                 foreach (Control objEntry in objBox.Controls.Cast<Control>().Where(c => (dicLefts.ContainsKey(c) ? dicLefts[c] : dicLefts[c] = c.Left) == 350).ToList())
                 {
                     objEntry.Left = 350 - intShift;
                 }
-                FitInside(objBox, intRight - objBox.Left, dicWidths, intShift);
             }
+            // The page's boxes, and the entries it holds itself, end by intRight.
+            FitChildren(objHost, intRight + 10, dicWidths, intShift);
         }
 
-        /// <summary>Narrows a box or list to intRoom at most (widens it up to its width in dicWidths), and so the boxes, lists, texts and buttons inside a box
-        /// (a caption to its column, intShift narrower).</summary>
+        /// <summary>Narrows a box or list to intRoom at most (widens it up to its width in dicWidths), and so the boxes, lists, texts and buttons inside a box.</summary>
         private static void FitInside(Control objWide, int intRoom, Dictionary<Control, int> dicWidths, int intShift)
         {
             int intWidth = dicWidths.ContainsKey(objWide) ? dicWidths[objWide] : dicWidths[objWide] = objWide.Width;
             objWide.Width = Math.Max(0, Math.Min(intWidth, intRoom));
             if (objWide is GroupBox)
             {
-                foreach (Control objInside in objWide.Controls.Cast<Control>().Where(c => c is GroupBox || c is DataGridView || c is Label || c is UltraOptionSet || c is CheckBox).ToList())
-                {
-                    bool blnCaption = objInside is Label && objInside.Left == 10 && (dicWidths.ContainsKey(objInside) ? dicWidths[objInside] : dicWidths[objInside] = objInside.Width) == 330;
-                    FitInside(objInside, Math.Min(objWide.Width - 10 - objInside.Left, blnCaption ? 330 - intShift : int.MaxValue), dicWidths, intShift);
-                }
+                FitChildren(objWide, objWide.Width, dicWidths, intShift);
                 objWide.Controls.Cast<Control>().ToList().ForEach(FitButton);
+            }
+        }
+
+        /// <summary>Narrows the boxes, lists, texts and option sets in a box intWidth wide to end 10 inside it (a caption to its column, intShift narrower).</summary>
+        private static void FitChildren(Control objBox, int intWidth, Dictionary<Control, int> dicWidths, int intShift)
+        {
+            foreach (Control objInside in objBox.Controls.Cast<Control>().Where(c => c is GroupBox || c is DataGridView || c is Label || c is UltraOptionSet || c is CheckBox).ToList())
+            {
+                bool blnCaption = objInside is Label && objInside.Left == 10 && (dicWidths.ContainsKey(objInside) ? dicWidths[objInside] : dicWidths[objInside] = objInside.Width) == 330;
+                FitInside(objInside, Math.Min(intWidth - 10 - objInside.Left, blnCaption ? 330 - intShift : int.MaxValue), dicWidths, intShift);
             }
         }
 

@@ -44,6 +44,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void It602sAddStandsBesideItsListAtTheDesignersSize()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234567"));
+            frmMain.Show();
+            Control ucPage = Node(Find<Control>(frmMain, "LanvoBex"), "IT602");
+            Func<string, Control> Field = strName => (Control)ucPage.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ucPage);
+            // The designer's list (scaled by the font) and the Add the page's code places at the designer's point.
+            Control dgvNYCap = Field("dgvNYCap"), cmdNY1Add = Field("cmdNY1Add");
+            int intListRight = ucPage.PointToClient(dgvNYCap.Parent.PointToScreen(new System.Drawing.Point(dgvNYCap.Right, 0))).X;
+            Assert.True(intListRight < cmdNY1Add.Left, intListRight + " passes " + cmdNY1Add.Left);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void EachNodeOpensItsPageAndASavedPageMovesTheMeter()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234567"));

@@ -1035,16 +1035,12 @@ namespace NorsaVo.ZentaNex.MS
         #endregion function
         #region Event on control add or remove
         /// <summary>
-        /// Runs for every screen added to Panel2. A screen wider than 645 pixels (in its font scale) hides the
+        /// Runs for every screen added to Panel2. A screen wider than 645 pixels hides the
         /// forms/meter panel to make room, and a narrower screen shows it again.
         /// </summary>
         private void SplitFedInputScrPreview_Panel2_ControlAdded(object sender, ControlEventArgs e)
         {
             int intCtrlWidth = SplitFedInputScrPreview.Panel2.Controls[SplitFedInputScrPreview.Panel2.Controls.Count - 1].Width;
-            // A page that scales to its font has its width scaled (the pages are designed at font dimensions
-            // 6 x 13), so the 645 it is compared with is taken in the same scale.
-            ContainerControl ccAdded = SplitFedInputScrPreview.Panel2.Controls[SplitFedInputScrPreview.Panel2.Controls.Count - 1] as ContainerControl;
-            int intWideWidth = ccAdded == null || ccAdded.AutoScaleMode != AutoScaleMode.Font ? 645 : (int)(645 * ccAdded.CurrentAutoScaleDimensions.Width / 6F);
             
                 if (SplitFedInputScrPreview.Panel2.Controls.Count > 0)
                 { 
@@ -1054,7 +1050,7 @@ namespace NorsaVo.ZentaNex.MS
                         // Highlights the header item whose Tag matches the parent container of the
                         // new screen.
                         selectTabByTabname(objgParentName);
-                        if (intCtrlWidth > intWideWidth)
+                        if (intCtrlWidth > 645)
                         {
                             SplitFedInputScrPreview.Panel1Collapsed = true;
                         }
@@ -1065,7 +1061,7 @@ namespace NorsaVo.ZentaNex.MS
                     }
                     else
                     {
-                        if (intCtrlWidth > intWideWidth)
+                        if (intCtrlWidth > 645)
                         {
                             SplitFedInputScrPreview.Panel1Collapsed = true;
                         }
