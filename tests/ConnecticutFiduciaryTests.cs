@@ -158,5 +158,31 @@ namespace NorsaVo.Tests
             Assert.Equal("SYRELIXForm1041FA", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule CT-1041 K-1: the list of the K-1s the return holds shows while the inputs are hidden, and Edit opens the one chosen.</summary>
+        [Fact]
+        public void TheK1ListShowsItsRowsAndEditOpensTheOneChosen()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CT1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into ct_sch1041k1 where ct_k1_name='ANN OAK' & ct_k1_fein_ssn='111223333'");
+            XMLFormConnect.XMLQuery("insert into ct_sch1041k1 where ct_k1_name='BEN OAK' & ct_k1_fein_ssn='444556666'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "SYRELIX"), "CT1041K1");
+            DataGridView dgvK1s = Find<DataGridView>(ucPage, "dgvCTBeneficiaryk1");
+            Assert.True(dgvK1s.Visible);
+            Assert.Equal(2, dgvK1s.Rows.Count);
+            dgvK1s.ClearSelection();
+            dgvK1s.Rows[1].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdCTSchK1Edit")).PerformClick();
+            Application.DoEvents();
+            Assert.True(Find<Control>(ucPage, "gbxInputs").Visible);
+            Assert.Equal("BEN OAK", Find<Control>(ucPage, "txtCtK1Name").Text);
+            frmMain.Dispose();
+        }
     }
 }

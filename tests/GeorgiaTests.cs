@@ -469,5 +469,29 @@ namespace NorsaVo.Tests
             OpenNode(frmMain, "GAINDCR");
             Assert.Equal(100, BraneNo.FormatAmount(Find<Control>(frmMain, "txtGaGuardCrdtCuryr").Text));
         }
+
+        /// <summary>IT-CONSV: the list stands in view, Add shows the entries it looks up in their box, and the record saved is listed.</summary>
+        [Fact]
+        public void ITConsvsAddShowsItsEntriesAndTheRecordSavedIsListed()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "GASAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open(mstrHub, strReturn);
+            OpenNode(frmMain, "GAITCONSV");
+            DataGridView dgvRecords = Find<DataGridView>(frmMain, "dgvGAITConsv");
+            Assert.True(dgvRecords.Visible);
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdITConsvAdd")).PerformClick();
+            Application.DoEvents();
+            Find<Control>(frmMain, "txtGaItBusiIndivFname").Text = "PECAN";
+            Find<Control>(frmMain, "txtGaItBusiIndivLname").Text = "FARMS";
+            Find<Control>(frmMain, "txtGaItBusiFeinSsn").Text = "581234567";
+            Find<Control>(frmMain, "txtGaItContactEmail").Text = "pecan@farms.com";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(1, dgvRecords.Rows.Count);
+            Assert.True(dgvRecords.Visible);
+            frmMain.Dispose();
+        }
     }
 }

@@ -487,5 +487,27 @@ namespace NorsaVo.Tests
             Assert.Equal(ptPlace, ctlPage.AutoScrollPosition);
             frmMain.Dispose();
         }
+
+        /// <summary>K-40ES: its Yes/No stands in view while the inputs it shows are hidden; Yes shows them, and a quarter's estimate saved shows again.</summary>
+        [Fact]
+        public void K40ESsChoiceStandsOutsideTheInputsItShowsAndAnEstimateIsSaved()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            Control ucPage = OpenNode(frmMain, "KS40ES");
+            UltraOptionSet rdoEstimates = Find<UltraOptionSet>(ucPage, "rdoKs40esInd");
+            Assert.True(rdoEstimates.Visible);
+            rdoEstimates.CheckedIndex = 0;
+            Settle();
+            Assert.True(Find<Control>(ucPage, "gbxInputs").Visible);
+            Find<Control>(ucPage, "txtKsEstElrevanQuarter1").Text = "300";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Settle();
+            OpenNode(frmMain, "KS40");
+            Assert.Equal("300", Find<Control>(OpenNode(frmMain, "KS40ES"), "txtKsEstElrevanQuarter1").Text.Replace(".00", ""));
+            frmMain.Dispose();
+        }
     }
 }

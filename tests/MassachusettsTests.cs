@@ -228,5 +228,32 @@ namespace NorsaVo.Tests
             Assert.Equal("($ 3,640)", Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>The forms hub's Schedule C: the list of the federal Schedules C shows while the inputs are hidden, and Edit opens the one chosen.</summary>
+        [Fact]
+        public void TheScheduleCListShowsItsRowsAndEditOpensTheOneChosen()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            // The federal return's two businesses, which the MA pages read.
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scheduleC where aloc_state='MA' & schC_principal_business='BAKERY' & schC_travel='400'");
+            XMLFormConnect.XMLQuery("insert into scheduleC where aloc_state='MA' & schC_principal_business='FERRY' & schC_travel='700'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalriLio.EVSATRA", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucPage = Node(Find<Control>(frmMain, "EVSATRA"), "MASCHC");
+            DataGridView dgvBusinesses = Find<DataGridView>(ucPage, "dgvMASchC");
+            Assert.True(dgvBusinesses.Visible);
+            Assert.Equal(2, dgvBusinesses.Rows.Count);
+            dgvBusinesses.ClearSelection();
+            dgvBusinesses.Rows[1].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchCEdit")).PerformClick();
+            Settle();
+            Assert.True(Find<Control>(ucPage, "gbxInputs").Visible);
+            Assert.Equal(700, BraneNo.FormatDouble(Find<Control>(ucPage, "schC_travel").Text));
+            frmMain.Dispose();
+        }
     }
 }

@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.DalriLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Schedule C");
+            // The page puts the inputs box in the warning's place: the box keeps its own.
+            lbOkWarning.Location = gbxInputs.Location;
         }
     }
 }

@@ -17,7 +17,8 @@ namespace NorsaVo.ZentaNex.IxvoFen
 
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form IT-CONSV - Conservation Use Valuation Credit");
+            // The page looks its entries up in gbxITConsv, which it shows for the record added or edited.
+            ZentaNexScreenLayout.Lay(this, "Form IT-CONSV - Conservation Use Valuation Credit", "BOX:gbxITConsv");
         }
     }
 
