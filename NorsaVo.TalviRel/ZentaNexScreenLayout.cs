@@ -167,10 +167,26 @@ namespace NorsaVo.TalviRel
                 {
                     continue;
                 }
-                Control objParent = (strClaims != null && Regex.IsMatch(objControl.Name, strClaims.Split('=')[1]) ? (GroupBox)dicControls[strClaims.Split('=')[0]] : null)
+                // A control the code looks up in a box by its name stands in that box.
+                GroupBox gbxLookedIn = lstBoxes.FirstOrDefault(g => setWired.Contains(objControl.Name + "@" + g.Name));
+                Control objParent = gbxLookedIn ?? (strClaims != null && Regex.IsMatch(objControl.Name, strClaims.Split('=')[1]) ? (GroupBox)dicControls[strClaims.Split('=')[0]] : null)
                     ?? Box(objControl.Name, lstBoxes) ?? (Control)gbxMain ?? objHost;
-                // An entry whose choice enables its box stands outside it: in the main box, or above the boxes where it enables that.
-                objParent = setWired.Contains(objControl.Name + "^" + objParent.Name) ? (objParent != gbxMain && gbxMain != null ? gbxMain : objHost) : objParent;
+                // An entry whose choice enables, shows or hides its box stands outside it: in the main box, or above the boxes where it is that.
+                objParent = setWired.Contains(objControl.Name + "^" + objParent.Name) && gbxLookedIn == null ? (objParent != gbxMain && gbxMain != null ? gbxMain : objHost) : objParent;
+                // A list in a box the code hides stands where the code keeps the buttons that act on it in view (a box, else the
+                // host, at its left, for the buttons the code places beside or below it), and that box stands above the hidden one.
+                string strButtons = !(objControl is DataGridView) || !setWired.Contains(objParent.Name + "-") ? null : setWired.Where(w => w.StartsWith(objControl.Name + "}"))
+                    .Select(w => w.Substring(objControl.Name.Length + 1)).Where(b => b != objParent.Name && !setWired.Contains(b + "-") && (b == "" || dicControls.ContainsKey(b))).OrderBy(b => b == "").FirstOrDefault();
+                if (strButtons != null)
+                {
+                    GroupBox gbxButtons = strButtons == "" ? null : dicControls[strButtons] as GroupBox;
+                    if (gbxButtons != null && objParent is GroupBox && lstBoxes.IndexOf(gbxButtons) > lstBoxes.IndexOf((GroupBox)objParent))
+                    {
+                        lstBoxes.Remove(gbxButtons);
+                        lstBoxes.Insert(lstBoxes.IndexOf((GroupBox)objParent), gbxButtons);
+                    }
+                    objParent = (Control)gbxButtons ?? objHost;
+                }
                 int intY = dicRowY.ContainsKey(objParent) ? dicRowY[objParent] : (objParent == objHost ? intHostY : 20);
                 Label lblCaption = Caption(objControl.Name, dicControls);
                 if ((objControl is CheckBox || objControl is LinkLabel) && objControl.Text == "")
@@ -208,7 +224,7 @@ namespace NorsaVo.TalviRel
                 }
                 // An option set takes the row's width, for its items side by side; a check box's long text wraps within its width.
                 bool blnWideCheck = objControl is CheckBox && lblCaption == null;
-                objControl.SetBounds(blnWideCheck ? 10 : 350, intY, objControl is DataGridView ? 420 : blnWideCheck ? 540 : objControl is UltraOptionSet ? 430 : 200, objControl is DataGridView ? 120 : 21);
+                objControl.SetBounds(blnWideCheck || strButtons == "" ? 10 : 350, intY, objControl is DataGridView ? 420 : blnWideCheck ? 540 : objControl is UltraOptionSet ? 430 : 200, objControl is DataGridView ? 120 : 21);
                 if (objControl is CheckBox)
                 {
                     Wrap(objHost, objControl, 21, 20);
@@ -581,8 +597,9 @@ namespace NorsaVo.TalviRel
         /// The events the screen's own code wires to the controls the layout places, "control.Event.handler" for each
         /// "this.control.Event += handler" its methods hold (read from their compiled code), "*.Event.handler" where
         /// the control is no field; also "column>grid" for a grid's cell or column the code reads by name, "grid+" for a grid whose columns it makes,
-        /// "entry^box" where an entry's change handler enables a box by its choice, and "box!" for a box a method shows with
-        /// the screen's warning.
+        /// "entry^box" where an entry's change handler enables, shows or hides a box by its choice, "box!" for a box a method shows
+        /// with the screen's warning, "box-" for a box the code hides, "control@box" for a control it looks up in a box by name,
+        /// and "grid}box" for a grid a button's Click handler reads, the code putting the button in the box ("" the host).
         /// </summary>
         private static HashSet<string> OwnWiring(Type tpHost)
         {
@@ -598,10 +615,13 @@ namespace NorsaVo.TalviRel
             {
                 MethodBody mbBody = mbMethod.GetMethodBody();
                 byte[] bytCode = mbBody == null ? new byte[0] : mbBody.GetILAsByteArray();
-                string strField = null, strHandler = null, strGrid = null, strString = null, strBox = null;
+                string strField = null, strHandler = null, strGrid = null, strString = null, strBox = null, strLookIn = null;
                 Type tpField = null;
                 HashSet<string> setStored = new HashSet<string>(), setShown = new HashSet<string>();
-                HashSet<string>[] setUses = dicMethods.ContainsKey(mbMethod.Name) ? dicMethods[mbMethod.Name] : dicMethods[mbMethod.Name] = new[] { new HashSet<string>(), new HashSet<string>(), new HashSet<string>() };
+                HashSet<string>[] setUses = dicMethods.ContainsKey(mbMethod.Name) ? dicMethods[mbMethod.Name] : dicMethods[mbMethod.Name] = new[] { new HashSet<string>(), new HashSet<string>(), new HashSet<string>(), new HashSet<string>() };
+                // The Click handler of each local (a button the code makes), by the local's number.
+                Dictionary<int, string> dicLocalClicks = new Dictionary<int, string>();
+                int intLocal = -1;
                 OpCode ocLast = OpCodes.Nop;
                 bool blnWarns = false;
                 for (int intAt = 0; intAt < bytCode.Length;)
@@ -627,6 +647,11 @@ namespace NorsaVo.TalviRel
                         blnWarns |= strField == "lblWarning";
                         strGrid = typeof(DataGridView).IsAssignableFrom(tpField) ? strField : strGrid;
                         strBox = typeof(GroupBox).IsAssignableFrom(tpField) ? strField : strBox;
+                        setUses[3].Add(strField);
+                    }
+                    else if (ocCode == OpCodes.Ldloc_0 || ocCode == OpCodes.Ldloc_1 || ocCode == OpCodes.Ldloc_2 || ocCode == OpCodes.Ldloc_3 || ocCode == OpCodes.Ldloc_S || ocCode == OpCodes.Ldloc)
+                    {
+                        intLocal = ocCode == OpCodes.Ldloc_S ? bytCode[intAt] : ocCode == OpCodes.Ldloc ? BitConverter.ToUInt16(bytCode, intAt) : ocCode.Value - OpCodes.Ldloc_0.Value;
                     }
                     else if (ocCode == OpCodes.Ldstr)
                     {
@@ -659,15 +684,23 @@ namespace NorsaVo.TalviRel
                         }
                         else if ((miMember.Name == "set_Enabled" || miMember.Name == "set_Visible") && strBox != null)
                         {
-                            if (miMember.Name == "set_Enabled")
-                            {
-                                setUses[1].Add(strBox);
-                            }
-                            else if (ocLast == OpCodes.Ldc_I4_1)
+                            setUses[1].Add(strBox);
+                            if (miMember.Name == "set_Visible" && ocLast == OpCodes.Ldc_I4_1)
                             {
                                 setShown.Add(strBox);
                             }
+                            else if (miMember.Name == "set_Visible" && ocLast == OpCodes.Ldc_I4_0)
+                            {
+                                // "box-": the code hides the box.
+                                setWired.Add(strBox + "-");
+                            }
                             strBox = null;
+                        }
+                        else if (miMember.DeclaringType == typeof(Control.ControlCollection) && strLookIn != null && (miMember.Name == "get_Item" && strString != null && strLookIn != "" || miMember.Name == "Add" && dicLocalClicks.ContainsKey(intLocal)))
+                        {
+                            // "control@box": the code looks the control up in the box by its name; "handler}box" (the host where
+                            // the box is ""): the code puts the button of that Click handler there.
+                            setWired.Add(miMember.Name == "Add" ? dicLocalClicks[intLocal] + "}" + strLookIn : strString + "@" + strLookIn);
                         }
                         if (miMember.DeclaringType == tpHost)
                         {
@@ -677,12 +710,18 @@ namespace NorsaVo.TalviRel
                         {
                             // "*" where the control is no field (the code wires each control of a box in a loop).
                             setWired.Add((strField ?? "*") + "." + miMember.Name.Substring(4) + "." + strHandler);
+                            if (strField == null && miMember.Name == "add_Click")
+                            {
+                                dicLocalClicks[intLocal] = strHandler;
+                            }
                         }
                         else if (miMember.Name == "InitializeComponent" || (miMember.DeclaringType == typeof(ZentaNexScreenLayout) && miMember.Name == "Lay"))
                         {
                             // What a constructor or the layout's own code stores before the layout runs is the control the layout places.
                             setStored.Clear();
                         }
+                        intLocal = -1;
+                        strLookIn = miMember.Name == "get_Controls" ? (ocLast == OpCodes.Ldarg_0 ? "" : ocLast == OpCodes.Ldfld && strField == strBox ? strBox : null) : null;
                         strField = null;
                         strString = null;
                     }
@@ -697,11 +736,14 @@ namespace NorsaVo.TalviRel
                 // "box!": the method shows the box with the warning.
                 setWired.UnionWith(setShown.Where(b => blnWarns).Select(b => b + "!"));
             }
-            // "entry^box": the entry's change handler, or a method it calls, enables the box by the entry's choice.
+            // "entry^box": the entry's change handler (named after it or wired to it), or a method it calls, enables, shows or
+            // hides the box by the entry's choice. "grid}box": a button the code puts in the box (or on the host) acts on the grid.
             foreach (KeyValuePair<string, HashSet<string>[]> kvMethod in dicMethods)
             {
                 List<HashSet<string>[]> lstCalled = kvMethod.Value[2].Where(dicMethods.ContainsKey).Select(m => dicMethods[m]).Concat(new[] { kvMethod.Value }).ToList();
-                setWired.UnionWith(lstCalled.SelectMany(u => u[0]).Where(c => kvMethod.Key.StartsWith(c + "_")).SelectMany(c => lstCalled.SelectMany(u => u[1]).Select(b => c + "^" + b)));
+                setWired.UnionWith(lstCalled.SelectMany(u => u[0]).Where(c => kvMethod.Key.StartsWith(c + "_") || setWired.Any(w => w.StartsWith(c + ".") && w.EndsWith("." + kvMethod.Key)))
+                    .SelectMany(c => lstCalled.SelectMany(u => u[1]).Select(b => c + "^" + b)).ToList());
+                setWired.UnionWith(setWired.Where(w => w.StartsWith(kvMethod.Key + "}")).SelectMany(w => kvMethod.Value[3].Select(f => f + w.Substring(kvMethod.Key.Length))).ToList());
             }
             // A control the code replaces after the layout is wired on its new instance, not the one the layout placed.
             setWired.RemoveWhere(w => setReplaced.Contains(w.Split('.')[0]));
