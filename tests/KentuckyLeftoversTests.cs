@@ -181,5 +181,27 @@ namespace NorsaVo.Tests
                 "MELRIRIOTaxSummary", "MELRIRIOContribution", "MELRIRIORefundOptions", "MELRIRIOBankInfo", "MELRIRIOPDFForms" }, lstPages);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleMsListButtonsStandBesideTheirListsClearOfItsAmounts()
+        {
+            // The page's code places each list's Add, Edit and Delete where its designer's lists stood, on the layout's amounts.
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WeltaTo.MELRIRIO", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            OpenNode(frmMain, "NorsaVo.ZentaNex.WeltaTo.MELRIRIO", "SCHM");
+            Control gbxStateMain = Find(Find(frmMain, "MELRIRIOSchdM"), "gbxStateMain");
+            foreach (string strButton in new[] { "OthAdd:Add", "OthAdd:Edit", "OthAdd:Delete", "OthSub:SubAdd", "OthSub:SubEdit", "OthSub:SubDel" })
+            {
+                Control dgvList = Find(gbxStateMain, "dgvSchM" + strButton.Split(':')[0]);
+                Control cmdButton = Find(gbxStateMain, "cmdSchMOth" + strButton.Split(':')[1]);
+                Assert.True(dgvList.Top <= cmdButton.Top && cmdButton.Bottom <= dgvList.Bottom && dgvList.Right < cmdButton.Left && cmdButton.Right <= gbxStateMain.Width, cmdButton.Name + " " + cmdButton.Bounds + " " + dgvList.Bounds);
+                Assert.DoesNotContain(gbxStateMain.Controls.Cast<Control>(), c => c != cmdButton && c.Visible && c.Bounds.IntersectsWith(cmdButton.Bounds));
+            }
+            frmMain.Dispose();
+        }
     }
 }

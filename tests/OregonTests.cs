@@ -201,6 +201,19 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void EstimatedTaxPagesBackStandsBesideItsSaveAndContinue()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infraOLTSTORCredits"]).DropDownItems["llblOREsPayments"].PerformClick();
+            Settle();
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Control cmdBack = Find<Control>(ctlPage, "cmdJALVOTIXBack");
+            Control cmdNext = Find<Control>(ctlPage, "cmdJALVOTIXSaveandContinue");
+            Assert.True(cmdBack.Parent == cmdNext.Parent && !cmdBack.Bounds.IntersectsWith(cmdNext.Bounds), cmdBack.Bounds + " " + cmdNext.Bounds);
+            frmMain.Dispose();
+        }
+
         /// <summary>
         /// The OR-40 rules: the deduction (standard or itemized), the federal tax subtraction and the
         /// exemption credit with their AGI limits, the brackets, and a refund or an amount owed.

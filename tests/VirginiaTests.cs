@@ -422,5 +422,15 @@ namespace NorsaVo.Tests
             Assert.Equal("$ 3,900", Find<Label>(frmMain, "lblTotPaymentVal").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void GeneralInformationsAmendedExplanationStandsWithinItsBox()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control txtStateAmdExpln = Find<Control>(OpenForm(frmMain, "GI"), "txtStateAmdExpln");
+            Assert.True(txtStateAmdExpln.Parent.ClientRectangle.Contains(txtStateAmdExpln.Bounds), txtStateAmdExpln.Bounds + " in " + txtStateAmdExpln.Parent.ClientSize);
+            frmMain.Dispose();
+        }
     }
 }

@@ -7,9 +7,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Virginia General Information", "OVERRIDE:txtVaFedEicClaimElrevan#Virginia General Information#fed eic claim elrevan#va_760#va_fed_eic_claim_elrevan#1001");
-            // The amended explanation is read from its group box.
-            gbxAmendedExpl.Controls.Add(txtStateAmdExpln);
+            // The amended explanation is read from its group box, where it stands in the box's row.
+            ZentaNexScreenLayout.Lay(this, "Virginia General Information", "CLAIM:gbxAmendedExpl=^txtStateAmdExpln$", "OVERRIDE:txtVaFedEicClaimElrevan#Virginia General Information#fed eic claim elrevan#va_760#va_fed_eic_claim_elrevan#1001");
             // The residency answers the screen reads by position (full-year resident, part-year, nonresident), in one row.
             rdoResidentType.Items.Clear();
             rdoResidentType.Items.Add("0", "Full-year resident");
