@@ -203,5 +203,27 @@ namespace NorsaVo.Tests
             }
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form740NPPagesLinkToGeneralInformationStandsClearOfTheirWarning()
+        {
+            // The sample is a 740 return: pages 2 and 4 of Form 740-NP show their warning and its link in place of their entries.
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WeltaTo.MELRIRIO", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            foreach (string strPage in new[] { "2", "4" })
+            {
+                OpenNode(frmMain, "NorsaVo.ZentaNex.WeltaTo.MELRIRIO", "740NP" + strPage);
+                Control ctlPage = Find(frmMain, "MELRIRIOForm740NPPG" + strPage);
+                Control llblGeneralInfo = Find(ctlPage, "llblGeneralInfo");
+                Control lblWarning = Find(ctlPage, "lblWarning");
+                Assert.True(llblGeneralInfo.Visible && lblWarning.Visible && !llblGeneralInfo.Bounds.IntersectsWith(lblWarning.Bounds) && llblGeneralInfo.Parent.ClientRectangle.Contains(llblGeneralInfo.Bounds),
+                    strPage + " " + llblGeneralInfo.Bounds + " " + lblWarning.Bounds);
+            }
+            frmMain.Dispose();
+        }
     }
 }

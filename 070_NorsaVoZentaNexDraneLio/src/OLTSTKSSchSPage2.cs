@@ -632,8 +632,8 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // top.
                 if (intIsResStatKs == 0)
                 {
-                    this.lblWarning.Text = "Line B20: Net modifications applicable to Kansas source income can be completed by Part year resident or Nonresident only. If you need to complete Schedule S page 2, please go back to the                                   Screen and change the resident status to Part-Year Resident or Non-Resident.";
-                    this.llblGeneralInfo.Location = new System.Drawing.Point(308, 92);
+                    this.lblWarning.Text = "Line B20: Net modifications applicable to Kansas source income can be completed by Part year resident or Nonresident only. If you need to complete Schedule S page 2, please go back to the General Information Screen and change the resident status to Part-Year Resident or Non-Resident.";
+                    this.llblGeneralInfo.Location = new System.Drawing.Point(17, 145);
                     this.gbxInputs.Visible = false;
                     this.gbxInputs.SendToBack();
                     this.gbxFormOverrideMsg.Visible = true;

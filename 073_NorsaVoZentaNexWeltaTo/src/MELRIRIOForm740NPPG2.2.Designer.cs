@@ -107,7 +107,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			this.gbxFormOverrideMsg.Visible = false;
 			this.llblGeneralInfo.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
 			this.llblGeneralInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.llblGeneralInfo.Location = new System.Drawing.Point(307, 55);
+			this.llblGeneralInfo.Location = new System.Drawing.Point(55, 92);
 			this.llblGeneralInfo.Name = "llblGeneralInfo";
 			this.llblGeneralInfo.Size = new System.Drawing.Size(141, 15);
 			this.llblGeneralInfo.TabIndex = 1732;
@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			this.lblWarning.ForeColor = System.Drawing.Color.Red;
 			this.lblWarning.Location = new System.Drawing.Point(55, 39);
 			this.lblWarning.Name = "lblWarning";
-			this.lblWarning.Size = new System.Drawing.Size(502, 57);
+			this.lblWarning.Size = new System.Drawing.Size(502, 52);
 			this.lblWarning.TabIndex = 1731;
 			this.lblWarning.Text = "You have already began completing Form 740. If you need to complete Form 740-NP" +
     ", please go back to the General Information screen and change the resident stat" +

@@ -867,7 +867,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // 
             this.llblGeneralInfo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.llblGeneralInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.llblGeneralInfo.Location = new System.Drawing.Point(282, 54);
+            this.llblGeneralInfo.Location = new System.Drawing.Point(56, 91);
             this.llblGeneralInfo.Name = "llblGeneralInfo";
             this.llblGeneralInfo.Size = new System.Drawing.Size(141, 15);
             this.llblGeneralInfo.TabIndex = 1728;
@@ -882,7 +882,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             this.lblWarning.ForeColor = System.Drawing.Color.Red;
             this.lblWarning.Location = new System.Drawing.Point(56, 38);
             this.lblWarning.Name = "lblWarning";
-            this.lblWarning.Size = new System.Drawing.Size(502, 57);
+            this.lblWarning.Size = new System.Drawing.Size(502, 52);
             this.lblWarning.TabIndex = 0;
             this.lblWarning.Text = "You have already began completing Form 740. If you need to complete Form 740NP, p" +
                 "lease go back to the General Information screen and change the resident status t" +
