@@ -399,5 +399,19 @@ namespace NorsaVo.Tests
             Assert.Equal("Door County Inn LLC", dgvEntities.Rows[0].Cells["wi_sch_entityname"].Value);
             ucPage.FindForm().Dispose();
         }
+
+        [Fact]
+        public void ScheduleFCAsAnswersStandInOneRowClearOfWhatStandsBelow()
+        {
+            // The designer's Yes/No sets are too narrow for their options under Mono: each widens rather than growing over the entry below.
+            Control ucPage = HubPage("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", SampleCopy("WI4SAMPLE"), "SCHFCA");
+            Control gbxInputs = Find<Control>(ucPage, "gbxInputs");
+            foreach (Control rdoSet in gbxInputs.Controls.OfType<Infragistics.Win.UltraWinEditors.UltraOptionSet>())
+            {
+                Assert.DoesNotContain(gbxInputs.Controls.Cast<Control>(), c => c != rdoSet && c.Visible && c.Bounds.IntersectsWith(rdoSet.Bounds));
+                Assert.True(rdoSet.Controls.Cast<Control>().All(r => rdoSet.ClientRectangle.Contains(r.Bounds)), rdoSet.Name + " " + string.Join(" ", rdoSet.Controls.Cast<Control>().Select(r => r.Bounds)));
+            }
+            ucPage.FindForm().Dispose();
+        }
     }
 }
