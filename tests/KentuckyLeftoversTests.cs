@@ -181,5 +181,49 @@ namespace NorsaVo.Tests
                 "MELRIRIOTaxSummary", "MELRIRIOContribution", "MELRIRIORefundOptions", "MELRIRIOBankInfo", "MELRIRIOPDFForms" }, lstPages);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleMsListButtonsStandBesideTheirListsClearOfItsAmounts()
+        {
+            // The page's code places each list's Add, Edit and Delete where its designer's lists stood, on the layout's amounts.
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WeltaTo.MELRIRIO", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            OpenNode(frmMain, "NorsaVo.ZentaNex.WeltaTo.MELRIRIO", "SCHM");
+            Control gbxStateMain = Find(Find(frmMain, "MELRIRIOSchdM"), "gbxStateMain");
+            foreach (string strButton in new[] { "OthAdd:Add", "OthAdd:Edit", "OthAdd:Delete", "OthSub:SubAdd", "OthSub:SubEdit", "OthSub:SubDel" })
+            {
+                Control dgvList = Find(gbxStateMain, "dgvSchM" + strButton.Split(':')[0]);
+                Control cmdButton = Find(gbxStateMain, "cmdSchMOth" + strButton.Split(':')[1]);
+                Assert.True(dgvList.Top <= cmdButton.Top && cmdButton.Bottom <= dgvList.Bottom && dgvList.Right < cmdButton.Left && cmdButton.Right <= gbxStateMain.Width, cmdButton.Name + " " + cmdButton.Bounds + " " + dgvList.Bounds);
+                Assert.DoesNotContain(gbxStateMain.Controls.Cast<Control>(), c => c != cmdButton && c.Visible && c.Bounds.IntersectsWith(cmdButton.Bounds));
+            }
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form740NPPagesLinkToGeneralInformationStandsClearOfTheirWarning()
+        {
+            // The sample is a 740 return: pages 2 and 4 of Form 740-NP show their warning and its link in place of their entries.
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WeltaTo.MELRIRIO", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            foreach (string strPage in new[] { "2", "4" })
+            {
+                OpenNode(frmMain, "NorsaVo.ZentaNex.WeltaTo.MELRIRIO", "740NP" + strPage);
+                Control ctlPage = Find(frmMain, "MELRIRIOForm740NPPG" + strPage);
+                Control llblGeneralInfo = Find(ctlPage, "llblGeneralInfo");
+                Control lblWarning = Find(ctlPage, "lblWarning");
+                Assert.True(llblGeneralInfo.Visible && lblWarning.Visible && !llblGeneralInfo.Bounds.IntersectsWith(lblWarning.Bounds) && llblGeneralInfo.Parent.ClientRectangle.Contains(llblGeneralInfo.Bounds),
+                    strPage + " " + llblGeneralInfo.Bounds + " " + lblWarning.Bounds);
+            }
+            frmMain.Dispose();
+        }
     }
 }
