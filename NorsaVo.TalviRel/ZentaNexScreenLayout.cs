@@ -229,6 +229,11 @@ namespace NorsaVo.TalviRel
                 {
                     Wrap(objHost, objControl, 21, 20);
                 }
+                else if (objControl.Name.EndsWith("SaveandContinue"))
+                {
+                    // Where the designers put it: right of the Back (BraneNo.buildJALVOTIXBackButton, at 280) that the code puts on its row.
+                    objControl.SetBounds(414, intY, 168, 28);
+                }
                 objParent.Controls.Add(objControl);
                 dicRowY[objParent] = Math.Max(intY + objControl.Height, lblCaption == null ? 0 : lblCaption.Bottom - 3) + 6;
                 if (objControl is UltraOptionSet)
@@ -251,7 +256,7 @@ namespace NorsaVo.TalviRel
                 objHost.Controls.Add(gbxBox);
                 intHostY += gbxBox.Height + 5;
                 // The buttons the screen's code puts in the box later (a list's Add, Edit and Delete) stand inside it.
-                gbxBox.ControlAdded += (objSender, e) => FitButton(e.Control);
+                gbxBox.ControlAdded += (objSender, e) => { ByItsList(e.Control); FitButton(e.Control); };
             }
             objHost.ClientSize = new Size(810, Math.Min(640, intHostY + 45));
             // In a host narrower than the layout (a hub's page area), the boxes and their lists narrow to its width: Mono
@@ -475,6 +480,22 @@ namespace NorsaVo.TalviRel
             finally
             {
                 blnFitting = false;
+            }
+        }
+
+        /// <summary>
+        /// A list's Add, Edit or Delete that the screen's code places in a laid-out box by its designer's list, where no list stands
+        /// in its rows, stands beside its list (the one whose name shares most with its own, less its prefix), under the buttons there.
+        /// </summary>
+        private static void ByItsList(Control objButton)
+        {
+            List<Control> lstLists = objButton.Parent.Controls.Cast<Control>().Where(c => c is DataGridView || c is ListView).ToList();
+            Control objList = lstLists.OrderByDescending(c => Enumerable.Range(3, Math.Max(0, Math.Min(c.Name.Length, objButton.Name.Length) - 3))
+                .TakeWhile(i => char.ToLower(c.Name[i]) == char.ToLower(objButton.Name[i])).Count()).FirstOrDefault();
+            if (objList != null && Regex.IsMatch(objButton.Text, "^(Add|Edit|Delete)$") && !lstLists.Any(c => c.Top < objButton.Bottom && objButton.Top < c.Bottom))
+            {
+                objButton.Location = new Point(objList.Right + 15, objList.Top + (objButton.Height + 6) * objButton.Parent.Controls.Cast<Control>().Count(c => c != objButton
+                    && (c is ButtonBase || c is Infragistics.Win.Misc.UltraButtonBase) && c.Top >= objList.Top && c.Top < objList.Bottom && c.Left > objList.Left));
             }
         }
 

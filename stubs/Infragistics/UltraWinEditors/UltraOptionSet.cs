@@ -342,7 +342,28 @@ namespace Infragistics.Win.UltraWinEditors
                     return;
                 }
             }
+            // A set the designer sized widens to hold its options in one row where its box leaves it the room, rather than growing
+            // over what stands below it (it waits for its box to know).
+            if (!AutoSize && Parent == null)
+            {
+                return;
+            }
+            Flow(1F);
+            int intRow = Width - ClientSize.Width + mlstButtons.Sum(r => TextRenderer.MeasureText(r.Text, r.Font).Width + GLYPH_WIDTH + mintTextIndentation + mintItemSpacingHorizontal) - mintItemSpacingHorizontal;
+            if (!AutoSize && Left + intRow <= Parent.ClientSize.Width && mlstButtons.All(r => TextRenderer.MeasureText(r.Text, r.Font).Height <= ClientSize.Height))
+            {
+                Width = intRow;
+                Flow(1F);
+                return;
+            }
             Height += Flow(1F) - ClientSize.Height;
+        }
+
+        /// <summary>A set the designer sized lays its options out again once it stands in its box.</summary>
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            ArrangeButtons();
         }
 
         /// <summary>
