@@ -276,8 +276,6 @@ namespace NorsaVo.TalviRel
                     objEditor.ButtonsRight.Add(new EditorButton(strKey) { Tag = strEntry.Contains("#") ? strEntry.Substring(strName.Length + 1) : null });
                 }
             }
-            // Mono shows the scroll bars a page needs only as it is laid out with its window made.
-            objHost.HandleCreated += (objSender, e) => objHost.PerformLayout();
             AttachHandlers(objHost, dicControls, setWired);
             DropReplacedButtons(objHost, true);
             if (objHost is ScrollableControl)
@@ -295,6 +293,13 @@ namespace NorsaVo.TalviRel
             if (objWindow is ContainerControl)
             {
                 KeepPlace((ScrollableControl)objWindow, objWindow, new Point?[2]);
+                // Mono shows the scroll bars a page needs only as it is laid out once its window is made and placed.
+                MethodInvoker miLayOut = () => objWindow.PerformLayout();
+                if (objWindow.IsHandleCreated)
+                {
+                    objWindow.BeginInvoke(miLayOut);
+                }
+                objWindow.HandleCreated += (objSender, e) => objWindow.BeginInvoke(miLayOut);
             }
             objWindow.ControlAdded += (objSender, e) => KeepPlaces(e.Control);
             foreach (Control objChild in objWindow.Controls)

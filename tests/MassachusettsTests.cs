@@ -70,6 +70,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GeneralInformationReachedBySaveAndContinueShowsItsScrollBar()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", NewReturn("014567892"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            for (int intPage = 0; intPage < 2; intPage++)
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+                Settle();
+            }
+            // Its Save & Continue stands below the page's foot, reached by the scroll bar.
+            ScrollableControl ctlPage = (ScrollableControl)ctlPages[ctlPages.Count - 1];
+            Assert.Contains("GeneralInfo", ctlPage.Name);
+            Assert.True(ctlPage.VerticalScroll.Visible);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void FromTheTaxesMenuSaveAndContinueWalksThroughForm2GToTheFormsPage()
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
