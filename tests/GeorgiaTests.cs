@@ -493,5 +493,26 @@ namespace NorsaVo.Tests
             Assert.True(dgvRecords.Visible);
             frmMain.Dispose();
         }
+
+        /// <summary>General information of the sample, saved with nothing changed: the Special Program Code is optional and, left empty, saves.</summary>
+        [Fact]
+        public void GeneralInformationSavesWithTheSpecialProgramCodeLeftEmpty()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "GASAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open(mstrHub, strReturn);
+            OpenNode(frmMain, "GI");
+            Assert.Equal("", Find<Control>(frmMain, "txtGASplProgCode").Text);
+            var lstDialogs = new List<string>();
+            var tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal && frmOpen.Visible).ToList()
+                .ForEach(frmOpen => { lstDialogs.Add(frmOpen.Name); frmOpen.Close(); });
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            tmrDialog.Stop();
+            Assert.Empty(lstDialogs);
+            frmMain.Dispose();
+        }
     }
 }

@@ -255,5 +255,29 @@ namespace NorsaVo.Tests
             Assert.Contains("2,000", strWords);
             frmMain.Dispose();
         }
+
+        /// <summary>MD 500DM in the Form 504 hub: Yes, 700 and 500 in the first row, Save & Continue saves the row and moves the hub's refund meter.</summary>
+        [Fact]
+        public void Form500DMSaveAndContinueSavesTheRowInTheHub()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "ELRABEX");
+            Control ucPage = Node(ucHub, "MD500DM");
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find<Control>(ucPage, "rdoMD500DM")).CheckedIndex = 1;
+            Find<Control>(ucPage, "txtMdDepreDeducol1").Text = "700";
+            Find<Control>(ucPage, "txtMdDepreDeducol2").Text = "500";
+            bool blnMeterMoved = false;
+            Find<Label>(ucHub, "lblRefundMeterEvent").LocationChanged += (sender, e) => blnMeterMoved = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new[] { "700", "500" }, XMLConnect.XMLQuery("select md_depre_deducol1,md_depre_deducol2 from md_500DM").Rows[0].ItemArray.Select(objValue => objValue.ToString()).ToArray());
+            Assert.True(blnMeterMoved);
+            frmMain.Dispose();
+        }
     }
 }

@@ -336,12 +336,15 @@ namespace NorsaVo.ZentaNex.MD
 
         private void CalculateRefundMeter()
         {
-            Control oControl;
-            // Reaches three parents up from this screen, so it works only when this screen sits at
-            // that depth under the control holding lblRefundMeterEvent.
-            oControl = this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
+            // The label stands three parents up in the Maryland shell and on the Form 504 hub
+            // itself, whose page sits in a splitter panel: the nearest container holding it takes it.
+            Control oControl = this.Parent;
+            while (!oControl.Controls.ContainsKey("lblRefundMeterEvent"))
+            {
+                oControl = oControl.Parent;
+            }
 
-            oControl.Location = new System.Drawing.Point(400, 23);
+            oControl.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
         }
 
 

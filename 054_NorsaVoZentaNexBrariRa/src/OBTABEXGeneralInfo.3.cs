@@ -503,7 +503,8 @@ namespace NorsaVo.ZentaNex.BrariRa
             {
                 txtGASplProgCode.Appearance.BackColor = System.Drawing.Color.White;
                 errproSTGA.SetError(txtGASplProgCode, "");
-                if (BraneNo.IsNumeric(txtGASplProgCode.Text.Trim()) == 0)
+                // The code is optional: left empty, it saves.
+                if (txtGASplProgCode.Text.Trim() != "" && BraneNo.IsNumeric(txtGASplProgCode.Text.Trim()) == 0)
                 {
                     dtErrors.Rows.Add(BraneNo.getErrorMessage("NumErr"), "C");
                     errproSTGA.SetError(txtGASplProgCode, BraneNo.getErrorMessage("NumErr"));
