@@ -247,5 +247,40 @@ namespace NorsaVo.Tests
             Assert.Contains("4,350", strWords);
             Assert.Contains("450", strWords);
         }
+
+        /// <summary>
+        /// Schedule 5K-1 of the sample: the shareholder's state typed WI, then a wheel turn away from the combo (to scroll
+        /// down to Save) leaves WI shown, and Save stores the WI shown.
+        /// </summary>
+        [Fact]
+        public void Schedule5K1SavesTheStateItShowsAfterAWheelTurnOverThePage()
+        {
+            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "WI5SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "SCH5K1");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchK1Edit")).PerformClick();
+            Application.DoEvents();
+            var cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboWIshareresidst");
+            cboState.Focus();
+            cboState.Text = "WI";
+            ((CheckBox)Find<Control>(ucPage, "chkWIentshareindv")).Checked = true;
+            Cursor.Position = new System.Drawing.Point(0, 0);
+            typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cboState, new object[] { new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120) });
+            Assert.Equal("WI|WI", cboState.Text + "|" + cboState.Value);
+            var lstDialogs = new System.Collections.Generic.List<string>();
+            var tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal && frmOpen.Visible).ToList()
+                .ForEach(frmOpen => { lstDialogs.Add(string.Join(" ", frmOpen.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text))); frmOpen.Close(); });
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            tmrDialog.Stop();
+            Assert.Empty(lstDialogs);
+            Assert.Equal("WI", XMLFormConnect.XMLQuery("select wi_share_residst from wi_scorp_k1 where wi_scorp_k1ID='1001'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }
