@@ -570,5 +570,70 @@ namespace NorsaVo.Tests
             // 20,000 less 4,000 and 1,675: 14,325 taxed 400 + 6% of 4,325 = 659.5, rounded 660.
             Assert.Equal(new[] { "660", "0", "560" }, new[] { Stored("dc_tax"), Stored("dc_refund"), Stored("dc_amount_owe") });
         }
+
+        [Fact]
+        public void HubsScheduleHWorksheetKeepsItsPlaceAsItsDependentsRowIsClickedAgain()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            ScrollableControl ctlWorksheet = (ScrollableControl)OpenInHub(frmHub, "SCHHWKSHT");
+            // A dependent added by the page's Add and its dialog.
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDependent = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmCALDELORSchHDependentAgi" && frmOpen.Visible);
+                if (frmDependent != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmDependent, "txtDcSchhDepFname").Text = "JANE";
+                    Find<Control>(frmDependent, "txtDcSchhDepLname").Text = "DOE";
+                    Find<Control>(frmDependent, "txtDcSchhDepSsn").Text = "123456789";
+                    Find<UltraComboEditor>(frmDependent, "cboDcSchhDepDobMm").Value = "02";
+                    Find<UltraComboEditor>(frmDependent, "cboDcSchhDepDobDd").Value = "04";
+                    Find<UltraComboEditor>(frmDependent, "cboDcSchhDepDobYy").Value = 2018;
+                    Click(frmDependent, "cmdSave");
+                }
+            };
+            tmrDialog.Start();
+            Click(ctlWorksheet, "cmdSchHDepAdd");
+            tmrDialog.Dispose();
+            // Scrolled to its foot, its row clicked twice: Mono scrolls the list into view before the second click, which has no Enter.
+            ctlWorksheet.AutoScrollPosition = new System.Drawing.Point(0, 5000);
+            DataGridView dgvDependent = Find<DataGridView>(ctlWorksheet, "dgvDependent");
+            System.Drawing.Rectangle rctRow = dgvDependent.GetRowDisplayRectangle(0, true);
+            System.Drawing.Point[] ptPlaces = new System.Drawing.Point[2];
+            for (int intClick = 0; intClick < 2; intClick++)
+            {
+                // The pointer's move onto the row, its press and its release.
+                foreach (int intMessage in new[] { 0x200, 0x201, 0x202 })
+                {
+                    Message msgClick = Message.Create(dgvDependent.Handle, intMessage, (IntPtr)(intMessage == 0x201 ? 1 : 0), (IntPtr)(((rctRow.Top + 5) << 16) | (rctRow.Left + 40)));
+                    typeof(DataGridView).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgvDependent, new object[] { msgClick });
+                }
+                for (int intTurn = 0; intTurn < 10; intTurn++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                ptPlaces[intClick] = ctlWorksheet.AutoScrollPosition;
+            }
+            Assert.Equal(ptPlaces[0], ptPlaces[1]);
+            frmHub.Dispose();
+        }
+
+        [Fact]
+        public void FP31sScheduleLinksShowWholeInTheHubsPage()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlFP31 = OpenInHub(frmHub, "FP31");
+            foreach (string strLink in new[] { "llblSchAlnk1", "llblSchAlnk2", "llblSchAlnk3", "llblSchBlnk" })
+            {
+                Control llblLink = Find<Control>(ctlFP31, strLink);
+                Assert.True(llblLink.Width >= 100 && llblLink.Right <= llblLink.Parent.Width && llblLink.Bottom <= llblLink.Parent.Height
+                    && !llblLink.Parent.Controls.Cast<Control>().Any(c => c != llblLink && c.Bounds.IntersectsWith(llblLink.Bounds)), strLink + " " + llblLink.Bounds);
+            }
+            frmHub.Dispose();
+        }
     }
 }

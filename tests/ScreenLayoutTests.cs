@@ -280,5 +280,48 @@ namespace NorsaVo.Tests
             }
             ctlPage.FindForm().Dispose();
         }
+
+        [Fact]
+        public void AListBesideItsButtonsInAHubsPageKeepsItsWidth()
+        {
+            // NY IT-205-A page 1's beneficiaries (370 wide as its code makes it) and IT-204 page 8's four lists, their buttons right of them (they were cut to 135-143).
+            foreach (string[] strPage in new[] { new[] { "NorsaVo.ZentaNex.MINOLIX.MINOLIX", "NY1041SAMPLE", "VALVIREL205APG1" }, new[] { "NorsaVo.ZentaNex.LanvoBex.LanvoBex", "NY1065SAMPLE", "SELVIRIA04P8" } })
+            {
+                Control ctlPage = OpenPage(strPage[0], strPage[1], strPage[2]);
+                DataGridView[] dgvLists = ctlPage.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).ToArray();
+                Assert.NotEmpty(dgvLists);
+                foreach (DataGridView dgvList in dgvLists)
+                {
+                    Assert.True(dgvList.Width >= 300 && dgvList.Right <= dgvList.Parent.Width && !dgvList.Parent.Controls.OfType<UltraButtonBase>().Any(b => b.Bounds.IntersectsWith(dgvList.Bounds)),
+                        strPage[2] + " " + dgvList.Name + " " + dgvList.Bounds);
+                }
+                ctlPage.FindForm().Dispose();
+            }
+        }
+
+        [Fact]
+        public void EachListsButtonsStandBesideItsListWhereThePageLeftThemAboveIt()
+        {
+            // NE 1120-SN Schedule A: the other deductions' buttons, at the designer's Y above their list, and not the other income's.
+            Form frmMain = Open("NorsaVo.ZentaNex.ValvaTor.ValvaTorSchA", "NE1120SSAMPLE");
+            foreach (string[] strList in new[] { new[] { "dgvNESchAothinc", "cmdAdd", "cmdEdit", "cmdDelete" }, new[] { "dgvNESchAothded", "cmddedAdd", "cmddedEdit", "cmddedDelete" } })
+            {
+                Control dgvList = frmMain.Controls.Find(strList[0], true)[0];
+                Control[] ctlButtons = strList.Skip(1).Select(b => frmMain.Controls.Find(b, true)[0]).ToArray();
+                Assert.All(ctlButtons, b => Assert.True(b.Left > dgvList.Right && b.Top >= dgvList.Top && b.Top < dgvList.Bottom && !ctlButtons.Any(o => o != b && o.Bounds.IntersectsWith(b.Bounds)), b.Name + " " + b.Bounds + " " + dgvList.Bounds));
+            }
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ABoxThePagesCodeMovesToTheTopStandsBelowTheTitle()
+        {
+            // ID 39NR on a full-year return moves its override box, which holds the Res Status link, to Y 1 under the wrapped title.
+            Control ctlPage = OpenPage("NorsaVo.ZentaNex.CalnoLia.MELTEZA", "IDSAMPLE", "ID39NR");
+            Control llblResStatus = (Control)Field(ctlPage, "llblResStatus");
+            System.Drawing.Rectangle rctLink = ctlPage.RectangleToClient(llblResStatus.RectangleToScreen(llblResStatus.ClientRectangle));
+            Assert.True(llblResStatus.Visible && !rctLink.IntersectsWith(ctlPage.Controls["lblMainHead"].Bounds), rctLink + " " + ctlPage.Controls["lblMainHead"].Bounds);
+            ctlPage.FindForm().Dispose();
+        }
     }
 }
