@@ -232,5 +232,22 @@ namespace NorsaVo.Tests
             Assert.Single(XMLFormConnect.XMLQuery("select de_sch_w_location from de_sch_w_page2").Rows.Cast<DataRow>());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form2210PageOnesReturnLineOverriddenIsStoredForItsLine()
+        {
+            Form frmMain = OpenHub();
+            Control ctlPage = ChooseDates(OpenPage(frmMain, "DE2210"));
+            Timer tmrWatch = OnDialog("frmPRIRELOROverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "640";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            });
+            Find<Control>(ctlPage, "txtDe2210DeReturn").Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            tmrWatch.Stop();
+            Assert.Equal("640|de_2210", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name from de_override where field_name='de_2210_de_return'").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }

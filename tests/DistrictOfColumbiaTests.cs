@@ -570,5 +570,30 @@ namespace NorsaVo.Tests
             // 20,000 less 4,000 and 1,675: 14,325 taxed 400 + 6% of 4,325 = 659.5, rounded 660.
             Assert.Equal(new[] { "660", "0", "560" }, new[] { Stored("dc_tax"), Stored("dc_refund"), Stored("dc_amount_owe") });
         }
+
+        [Fact]
+        public void ScheduleIsExclusionLineOverriddenInTheHubIsStoredForItsLine()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlSchI = OpenInHub(frmHub, "SCHI");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmNORRILIAOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "900";
+                    ((UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlSchI, "txtDisabIncExcl").Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal("900|dc_calculation_a", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name from dc_override where field_name='dc_disab_inc_exclu'").Rows[0].ItemArray));
+            frmHub.Dispose();
+        }
     }
 }

@@ -295,5 +295,34 @@ namespace NorsaVo.Tests
             Assert.DoesNotContain("EXCLUDED", strRows);
             frmSummary.Dispose();
         }
+
+        [Fact]
+        public void ScheduleE1sEditLoadsTheRowChosen()
+        {
+            Form frmMain;
+            SamplePage(null, out frmMain);
+            // The rental property the federal Schedule E part I hands on (no page of the hub writes it).
+            XMLConnect.XMLQuery("insert into ma_schdE1 where fed_sche_partI_id='2001' & ma_sche1_kind_prop='DUPLEX' & ma_sche1_type_prop='1' & ma_sche1_rent_rec='12000'");
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == "MASCHE1"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ctlE1 = ((SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls.Cast<Control>().Last();
+            // An error in the load is reported (draveLia) and closes the page; the report is closed as the user would.
+            bool blnReported = false;
+            Timer tmrReport = new Timer { Interval = 100 };
+            tmrReport.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "draveLia").ToList().ForEach(frmOpen => { blnReported = true; frmOpen.Close(); });
+            tmrReport.Start();
+            ((DataGridView)ctlE1.Controls.Find("dgvMASchE1", true).First()).Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)ctlE1.Controls.Find("cmdEdit", true).First()).PerformClick();
+            Application.DoEvents();
+            tmrReport.Stop();
+            Assert.False(blnReported || ctlE1.IsDisposed);
+            Control txtRents = ctlE1.Controls.Find("txtMaSche1RentRec", true).First();
+            Assert.Equal(12000m, decimal.Parse(txtRents.Text, System.Globalization.NumberStyles.Any));
+            frmMain.Dispose();
+        }
     }
 }

@@ -79,5 +79,35 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Clt4sPageOneAndScheduleTwoLinesOverriddenAreStoredForTheirLines()
+        {
+            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
+            XMLFormConnect.XMLQuery("insert into scorp_label where scorp_name='FLATHEAD LAKE LODGING INC' & scorp_ein='817654321'");
+            XMLFormConnect.XMLQuery("insert into mt_scorp_clt4s where mt_ord_bus_inc='150000'");
+            foreach (string[] strLine in new[] { new[] { "DalroNiaMainFormPage1", "txtMtOrdBusInc", "mt_scorp_clt4s", "mt_ord_bus_inc" }, new[] { "DalroNiaSchedule2", "txtMtFormCC", "mt_scorp_sch2", "mt_form_cc" } })
+            {
+                Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia." + strLine[0], XMLConnect.gstrFileName);
+                frmMain.Show();
+                Application.DoEvents();
+                Timer tmrDialog = new Timer { Interval = 200 };
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                    if (frmOverride != null)
+                    {
+                        tmrDialog.Stop();
+                        Find<Control>(frmOverride, "txtOverride").Text = "2500";
+                        ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                    }
+                };
+                tmrDialog.Start();
+                Find<Control>(frmMain, strLine[1]).Controls.OfType<Button>().First().PerformClick();
+                Application.DoEvents();
+                tmrDialog.Stop();
+                frmMain.Dispose();
+                Assert.Equal("2500", XMLFormConnect.XMLQuery("select override_elrevan from mt_override where table_name='" + strLine[2] + "' & field_name='" + strLine[3] + "'").Rows[0][0].ToString());
+            }
+        }
     }
 }

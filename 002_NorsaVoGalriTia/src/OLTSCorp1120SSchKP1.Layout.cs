@@ -8,7 +8,10 @@ namespace NorsaVo.GalriTia
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule K (page 1)", "BOX:gbxForm1120SP3Inputs");
+            ZentaNexScreenLayout.Lay(this, "Schedule K (page 1)", "BOX:gbxForm1120SP3Inputs",
+                "OVERRIDE:txtInvestIntExpenReceTot#SCHKINVSTINT",
+                "OVERRIDE:txtSec59E2ExpenRecetot#SCHKSEC59EXP",
+                "OVERRIDE:txtSec179DeductRecetot#SCHK179DED");
             GalriTiaScreenDefaults.PlaceLabels(this, gbxForm1120SP3Inputs);
             // The related-forms links carry the key of their list of related forms (RelatedFormsFlowNav), by their
             // line's code; the explanation links "SCHEDULE K#line#code#type", the statement row the page saves the

@@ -7,7 +7,9 @@ namespace NorsaVo.GalriTia
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule K-1 worksheet");
+            ZentaNexScreenLayout.Lay(this, "Schedule K-1 worksheet",
+                "OVERRIDE:txtK1ShareCorpInc",
+                "OVERRIDE:txtK1ShareCorpDed");
         }
     }
 }

@@ -7,7 +7,8 @@ namespace NorsaVo.ZentaNex.DalriLio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule C");
+            ZentaNexScreenLayout.Lay(this, "Schedule C",
+                "OVERRIDE:ma_limit_meal_ent_elrevan#MA Schedule C#ma limit meal ent elrevan#ma_schd_C#ma_limit_meal_ent_elrevan#1001");
             // The page puts the inputs box in the warning's place: the box keeps its own.
             lbOkWarning.Location = gbxInputs.Location;
         }

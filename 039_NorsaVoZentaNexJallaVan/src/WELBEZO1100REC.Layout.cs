@@ -10,6 +10,7 @@ namespace NorsaVo.ZentaNex.JallaVan
             ZentaNexScreenLayout.Lay(this, "AR1100REC - Recycling Equipment Credit",
                 "OVERRIDE:txtAr1100PartaLn1#AR1100REC#Part A Line 1#ar1100_rec#ar1100_parta_ln1#1001",
                 "OVERRIDE:txtAr1100PartbLn1#AR1100REC#Part B Line 1#ar1100_rec#ar1100_partb_ln1#1001",
+                "OVERRIDE:txtAr1100PartcLn1#AR1100REC#Part C Line 1#ar1100_rec#ar1100_partc_ln1#1001",
                 "OVERRIDE:txtAr1100PartcLn2#AR1100REC#Part C Line 2#ar1100_rec#ar1100_partc_ln2#1001",
                 "OVERRIDE:txtAr1100PartcLn3#AR1100REC#Part C Line 3#ar1100_rec#ar1100_partc_ln3#1001",
                 "OVERRIDE:txtAr1100PartcLn4#AR1100REC#Part C Line 4#ar1100_rec#ar1100_partc_ln4#1001",

@@ -23,6 +23,7 @@ namespace NorsaVo.ZentaNex.MelbeMex
                 "OVERRIDE:txtDeA1OthIncLos#DE SCH A-1#Other income (loss)#de_1100s_scha1#de_a1_oth_inc_los#1001",
                 "OVERRIDE:txtDeSec179Deduct#DE SCH A-1#Section 179 expense deduction#de_1100s_scha1#de_sec179_deduct#1001",
                 "OVERRIDE:txtDeScha1CharCont#DE SCH A-1#Contributions#de_1100s_scha1#de_scha1_char_cont#1001",
+                "OVERRIDE:txtDeCharContLndHis#DE SCH A-1#Contributions of land for historic preservation#de_1100s_scha1#de_char_cont_lnd_his#1001",
                 "OVERRIDE:txtDeOthDeduct#DE SCH A-1#Other deductions#de_1100s_scha1#de_oth_deduct#1001",
                 "OVERRIDE:txtDeDepleExpen#DE SCH A-1#Depletion expense#de_1100s_scha1#de_deple_expen#1001",
                 "OVERRIDE:txtDeNetIntUs#DE SCH A-1#Interest on U.S. obligations#de_1100s_scha1#de_net_int_us#1001",

@@ -61,7 +61,10 @@ namespace NorsaVo.ZentaNex.TalroBex
         /// <summary>The plainest layout: amounts in whole dollars; the calculated lines read-only.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 512 Oklahoma Corporation Income Tax Return");
+            ZentaNexScreenLayout.Lay(this, "Form 512 Oklahoma Corporation Income Tax Return",
+                "OVERRIDE:txtOk512OthrCrdt",
+                "OVERRIDE:txtOkCoalElectCred",
+                "OVERRIDE:txtOk512Underpay");
             foreach (Control ctlField in this.Controls)
             {
                 UltraMaskedEdit txtField = ctlField as UltraMaskedEdit;
