@@ -339,5 +339,31 @@ namespace NorsaVo.Tests
                 Assert.DoesNotContain("ANNA", strText);
             }
         }
+
+        [Fact]
+        public void CapitalGainsSummarysDistributionsLineOverriddenIsStoredForItsLine()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", NewReturn());
+            frmMain.Show();
+            Settle();
+            Control ctlSummary = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "D");
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "1500";
+                    Find<Control>(frmOverride, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOverride, "cmdSave"), null);
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlSummary, "txtCapGainDistribu").Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal(new[] { "1500" }, XMLFormConnect.XMLQuery("select override_elrevan from fed_override where table_name='scorp_scheduleD' & field_name='cap_gain_distribu'").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
+            frmMain.Dispose();
+        }
     }
 }
