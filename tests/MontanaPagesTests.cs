@@ -183,5 +183,35 @@ namespace NorsaVo.Tests
             Assert.Equal("KAREN WHITEFISH", Find<Control>(frmMain, "txtMtSchk1ShareName").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Clt4ScheduleKsMontanaLandLineOverriddenIsStoredForItsLine()
+        {
+            NewReturn("insert into ccorp_label where ccorp_name='BIG SKY OUTFITTERS INC' & ccorp_ein='811234567'");
+            Form frmMain = Open("NorsaVo.ZentaNex.ValreLia.ValreLia");
+            Control ctlHub = Find<Control>(frmMain, "ValreLia");
+            TreeNode tnForm = Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "MTCLT4SCHK");
+            ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(ctlHub, new object[] { null, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ctlPage = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls[0];
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "35000";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlPage, "txtMtS1PropLandA").Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal("35000|mt_ccorp_sch1", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name from mt_override where field_name='mt_s1_prop_landA'").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
