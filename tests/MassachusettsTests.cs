@@ -274,5 +274,40 @@ namespace NorsaVo.Tests
             Assert.Equal(700, BraneNo.FormatDouble(Find<Control>(ucPage, "schC_travel").Text));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleCsMealsLineOverriddenIsStoredForTheBusinessEdited()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            // The federal return's business, which the MA page reads.
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scheduleC where aloc_state='MA' & schC_principal_business='BAKERY' & schC_meals_entertain='600'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalriLio.EVSATRA", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucPage = Node(Find<Control>(frmMain, "EVSATRA"), "MASCHC");
+            Find<DataGridView>(ucPage, "dgvMASchC").Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchCEdit")).PerformClick();
+            Settle();
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "150";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "ma_limit_meal_ent_elrevan").Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal("150|ma_schd_C", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name from ma_override where field_name='ma_limit_meal_ent_elrevan'").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
