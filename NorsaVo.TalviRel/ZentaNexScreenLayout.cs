@@ -127,6 +127,7 @@ namespace NorsaVo.TalviRel
                 Wrap(objHost, lblTitle, 20, 0);
                 objHost.Controls.Add(lblTitle);
                 intHostY += lblTitle.Height + 5;
+                BelowTitle(lblTitle, lstBoxes);
             }
             // Entries no group box's name claims go to the box that claims none (the screen's main
             // box), else to the first box that is not the override message.
@@ -280,7 +281,7 @@ namespace NorsaVo.TalviRel
             DropReplacedButtons(objHost, true);
             if (objHost is ScrollableControl)
             {
-                KeepPlace((ScrollableControl)objHost, objHost, new Point?[2]);
+                KeepPlace((ScrollableControl)objHost, objHost, new Point?[3]);
             }
             objHost.ResumeLayout(false);
         }
@@ -292,7 +293,7 @@ namespace NorsaVo.TalviRel
         {
             if (objWindow is ContainerControl)
             {
-                KeepPlace((ScrollableControl)objWindow, objWindow, new Point?[2]);
+                KeepPlace((ScrollableControl)objWindow, objWindow, new Point?[3]);
                 // Mono shows the scroll bars a page needs only as it is laid out once its window is made and placed.
                 MethodInvoker miLayOut = () => objWindow.PerformLayout();
                 if (objWindow.IsHandleCreated)
@@ -315,7 +316,9 @@ namespace NorsaVo.TalviRel
         /// shows the control (ptKeep[0] holds that place between the control's Enter and its GotFocus). Mono scrolls so too
         /// where the focus comes back, with no Enter, to the control that had it before a dialog, a message or the scroll bar
         /// took it: the page then keeps the place it had as the focus left it, or as the scroll bar moved it since (ptKeep[1]),
-        /// when the control takes the focus or, where the focus does not arrive, the click.
+        /// when the control takes the focus or, where the focus does not arrive, the click. A click on the control that Mono holds
+        /// active already (a list's row after another) comes with no Enter, Mono scrolling before it: the page keeps the place it had
+        /// as the pointer came onto the control (ptKeep[2]).
         /// </summary>
         private static void KeepPlace(ScrollableControl objHost, Control objControl, Point?[] ptKeep)
         {
@@ -324,7 +327,7 @@ namespace NorsaVo.TalviRel
                 if (ptKeep[0] != null)
                 {
                     objHost.AutoScrollPosition = ptKeep[0].Value;
-                    ptKeep[0] = null;
+                    ptKeep[0] = ptKeep[2] = null;
                 }
             };
             EventHandler ehReturn = (objSender, e) =>
@@ -332,6 +335,7 @@ namespace NorsaVo.TalviRel
                 if (ptKeep[0] == null && ptKeep[1] != null)
                 {
                     objHost.AutoScrollPosition = ptKeep[1].Value;
+                    ptKeep[2] = null;
                 }
                 ehKeep(objSender, e);
                 ptKeep[1] = null;
@@ -359,6 +363,10 @@ namespace NorsaVo.TalviRel
             {
                 Point ptAway = objHost.AutoScrollPosition;
                 ehReturn(objSender, e);
+                if (ptKeep[0] == null && ptKeep[2] != null)
+                {
+                    objHost.AutoScrollPosition = ptKeep[2].Value;
+                }
                 // A list the click opened (its own MouseDown comes first) while the page stood away opens again at its box.
                 if (objControl is ComboBox && ((ComboBox)objControl).DroppedDown && objHost.AutoScrollPosition != ptAway)
                 {
@@ -366,6 +374,7 @@ namespace NorsaVo.TalviRel
                     ((ComboBox)objControl).DroppedDown = true;
                 }
             };
+            objControl.MouseMove += (objSender, e) => ptKeep[2] = objHost.AutoScroll ? (Point?)new Point(-objHost.AutoScrollPosition.X, -objHost.AutoScrollPosition.Y) : null;
             objControl.LostFocus += ehLeft;
             objControl.ControlAdded += (objSender, e) => KeepPlace(objHost, e.Control, ptKeep);
             foreach (Control objChild in objControl.Controls)
@@ -489,15 +498,18 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
-        /// A list's Add, Edit or Delete that the screen's code places in a laid-out box by its designer's list, where no list stands
-        /// in its rows, stands beside its list (the one whose name shares most with its own, less its prefix), under the buttons there.
+        /// A list's Add, Edit or Delete that the screen's code places in a laid-out box by its designer's list, where it stands beside
+        /// no list (from the list's top down), stands beside its list (the one whose name shares most with its own, less its prefix, else holds its stem: "ded" of
+        /// "cmddedAdd"), under the buttons there.
         /// </summary>
         private static void ByItsList(Control objButton)
         {
             List<Control> lstLists = objButton.Parent.Controls.Cast<Control>().Where(c => c is DataGridView || c is ListView).ToList();
+            string strStem = Regex.Replace(objButton.Name, "^(cmd|btn)|(Add|Edit|Delete)$", "", RegexOptions.IgnoreCase);
             Control objList = lstLists.OrderByDescending(c => Enumerable.Range(3, Math.Max(0, Math.Min(c.Name.Length, objButton.Name.Length) - 3))
-                .TakeWhile(i => char.ToLower(c.Name[i]) == char.ToLower(objButton.Name[i])).Count()).FirstOrDefault();
-            if (objList != null && Regex.IsMatch(objButton.Text, "^(Add|Edit|Delete)$") && !lstLists.Any(c => c.Top < objButton.Bottom && objButton.Top < c.Bottom))
+                .TakeWhile(i => char.ToLower(c.Name[i]) == char.ToLower(objButton.Name[i])).Count())
+                .ThenByDescending(c => strStem != "" && c.Name.IndexOf(strStem, StringComparison.OrdinalIgnoreCase) >= 0).FirstOrDefault();
+            if (objList != null && Regex.IsMatch(objButton.Text, "^(Add|Edit|Delete)$") && !lstLists.Any(c => c.Top <= objButton.Top && objButton.Top < c.Bottom))
             {
                 objButton.Location = new Point(objList.Right + 15, objList.Top + (objButton.Height + 6) * objButton.Parent.Controls.Cast<Control>().Count(c => c != objButton
                     && (c is ButtonBase || c is Infragistics.Win.Misc.UltraButtonBase) && c.Top >= objList.Top && c.Top < objList.Bottom && c.Left > objList.Left));
@@ -534,6 +546,24 @@ namespace NorsaVo.TalviRel
             {
                 FitChildren(objWide, objWide.Width, dicWidths, intShift);
                 objWide.Controls.Cast<Control>().ToList().ForEach(FitButton);
+                KeepListWidths(objWide, dicWidths);
+            }
+        }
+
+        /// <summary>
+        /// A list that its buttons, standing right of it inside its box, leave narrower than its width stands further left to keep
+        /// it, up to what stands left of it in its rows (its caption), else the box's left (10).
+        /// </summary>
+        private static void KeepListWidths(Control objBox, Dictionary<Control, int> dicWidths)
+        {
+            List<Control> lstControls = objBox.Controls.Cast<Control>().ToList();
+            foreach (Control objList in lstControls.Where(c => c is DataGridView && dicWidths.ContainsKey(c) && c.Width < dicWidths[c]
+                && lstControls.Any(b => (b is ButtonBase || b is Infragistics.Win.Misc.UltraButtonBase) && b.Left >= c.Right && b.Top < c.Bottom && c.Top < b.Bottom)))
+            {
+                int intRight = objList.Right;
+                int intLeft = lstControls.Where(c => c != objList && c.Right <= objList.Left && c.Top < objList.Bottom && objList.Top < c.Bottom).Select(c => c.Right + 5).DefaultIfEmpty(10).Max();
+                int intNewLeft = Math.Min(objList.Left, Math.Max(intLeft, intRight - dicWidths[objList]));
+                objList.SetBounds(intNewLeft, objList.Top, intRight - intNewLeft, objList.Height);
             }
         }
 
@@ -581,6 +611,17 @@ namespace NorsaVo.TalviRel
             objText.TextChanged += ehFit;
             objText.SizeChanged += ehFit;
             PushBelow(objHost, objText);
+        }
+
+        /// <summary>
+        /// A box that the page's code moves up over the page's title (to the top, the box above it hidden) stands below the title.
+        /// </summary>
+        private static void BelowTitle(Control objTitle, List<GroupBox> lstBoxes)
+        {
+            foreach (GroupBox gbxBox in lstBoxes)
+            {
+                gbxBox.LocationChanged += (objSender, e) => gbxBox.Top = gbxBox.Parent == objTitle.Parent && gbxBox.Top < objTitle.Bottom + 5 ? objTitle.Bottom + 5 : gbxBox.Top;
+            }
         }
 
         /// <summary>

@@ -4,6 +4,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win;
 
@@ -24,6 +25,11 @@ namespace Infragistics.Win.UltraWinEditors
         private bool mblnLoadingItems;
 
         /// <summary>
+        /// Mono's ComboBox steps its entry from a MouseWheel handler of its own, made before the pages' handlers.
+        /// </summary>
+        private static readonly MethodInfo mobjWheelStep = typeof(ComboBox).GetMethod("OnMouseWheelCB", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>
         /// Creates an empty combo that takes typed text.
         /// </summary>
         public UltraComboEditor()
@@ -31,6 +37,10 @@ namespace Infragistics.Win.UltraWinEditors
             mobjAppearance = new AppearanceApplier(this, false);
             mobjButtons = new EditorButtonsPresenter(this, delegate { OnEditorButtonClick(); });
             mobjItems.Changed += delegate { LoadItems(); };
+            if (mobjWheelStep != null)
+            {
+                MouseWheel -= (MouseEventHandler)Delegate.CreateDelegate(typeof(MouseEventHandler), this, mobjWheelStep);
+            }
         }
 
         /// <summary>
@@ -429,6 +439,21 @@ namespace Infragistics.Win.UltraWinEditors
             if (ValueChanged != null)
             {
                 ValueChanged(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Raises MouseWheel, then steps the entry (or scrolls the open list) for a turn over the combo or its open
+        /// list. A turn elsewhere, while the combo has the focus, scrolls the page and leaves the entry shown: the pages'
+        /// MouseWheel handlers refuse it by taking the focus to a label, which a label does not take under Mono (whose
+        /// wheel events do not carry the pointer's place: it is read from the screen).
+        /// </summary>
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            base.OnMouseWheel(e);
+            if (mobjWheelStep != null && (DroppedDown || ClientRectangle.Contains(PointToClient(MousePosition))))
+            {
+                mobjWheelStep.Invoke(this, new object[] { this, e });
             }
         }
 
