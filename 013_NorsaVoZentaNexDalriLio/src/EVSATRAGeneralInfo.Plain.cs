@@ -16,6 +16,13 @@ namespace NorsaVo.ZentaNex.DalriLio
             rdoResidentType.Items.Add("0", "Full-Year Resident");
             rdoResidentType.Items.Add("1", "Part-Year Resident");
             rdoResidentType.Items.Add("2", "Full-Year Nonresident");
+            // The choices the screen shows and keeps by position: No (0) or Yes (1).
+            rdoMaTaxRate585perInd.Items.Clear();
+            rdoMaTaxRate585perInd.Items.Add("0", "No");
+            rdoMaTaxRate585perInd.Items.Add("1", "Yes");
+            rdoMaPrepDiscussInd.Items.Clear();
+            rdoMaPrepDiscussInd.Items.Add("0", "No");
+            rdoMaPrepDiscussInd.Items.Add("1", "Yes");
             ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
             Disposed += new System.EventHandler(EVSATRAGeneralInfo_Disposed);

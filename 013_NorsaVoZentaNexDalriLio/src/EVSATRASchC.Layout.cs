@@ -8,6 +8,13 @@ namespace NorsaVo.ZentaNex.DalriLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Schedule C");
+            // The choices the screen shows and keeps by position: No (0) or Yes (1).
+            rdoMacBusiExempInd.Items.Clear();
+            rdoMacBusiExempInd.Items.Add("0", "No");
+            rdoMacBusiExempInd.Items.Add("1", "Yes");
+            rdoMacPassActlossInd.Items.Clear();
+            rdoMacPassActlossInd.Items.Add("0", "No");
+            rdoMacPassActlossInd.Items.Add("1", "Yes");
             // The page puts the inputs box in the warning's place: the box keeps its own.
             lbOkWarning.Location = gbxInputs.Location;
         }

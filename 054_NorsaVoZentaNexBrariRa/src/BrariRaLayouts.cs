@@ -39,6 +39,10 @@ namespace NorsaVo.ZentaNex.BrariRa
             rdoResidentType.Items.Add("0", "Full-Year Resident");
             rdoResidentType.Items.Add("1", "Part-Year Resident");
             rdoResidentType.Items.Add("2", "Full-Year Nonresident");
+            // The choice the screen shows and keeps by position: No (0) or Yes (1).
+            rdoGaFoodStampInd.Items.Clear();
+            rdoGaFoodStampInd.Items.Add("0", "No");
+            rdoGaFoodStampInd.Items.Add("1", "Yes");
         }
     }
 

@@ -15,6 +15,25 @@ namespace NorsaVo.ZentaNex.ELRABEX
             rdoPayCreditInd.Items.Add("2", "Electronic withdrawal from bank");
             // The town list's blank first item, which the clearing code selects before a county is chosen.
             cboMdSubdiviCitytown.Items.Add(" ");
+            // The account type the screen reads by position and keeps by value: checking (C), savings (S).
+            rdoAccountType.Items.Clear();
+            rdoAccountType.Items.Add("C", "Checking");
+            rdoAccountType.Items.Add("S", "Savings");
+            // The withdrawal date, each list under its blank first item (the screen clears them to "" and takes an index
+            // above 0 as chosen): the days and months as two digits, and the year after the tax year, when its tax is paid.
+            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboPart in new[] { cboEwday, cboEwmonth, cboEwyear })
+            {
+                cboPart.Items.Add("");
+            }
+            for (int intDay = 1; intDay < 32; intDay++)
+            {
+                cboEwday.Items.Add(intDay.ToString("0#"));
+                if (intDay < 13)
+                {
+                    cboEwmonth.Items.Add(intDay.ToString("0#"));
+                }
+            }
+            cboEwyear.Items.Add((BraneNo.TaxYear + 1).ToString());
         }
     }
 }

@@ -16,6 +16,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             foreach (UltraOptionSet rdo in new UltraOptionSet[] { rdoMtFirstRetInd, rdoMtFinalRetInd, rdoMtNoticeIssueInd, rdoMtLimitationInd,
                 rdoMtAmdFedRetInd, rdoMtIndivOwnerInd, rdoMtCorpOwnerInd, rdoMtCombOwnerInd, rdoMtDomesticInd, rdoMtForeignInd, rdoMtOutsideUSInd })
             {
+                rdo.Items.Clear();
                 rdo.Items.Add("1", "Yes");
                 rdo.Items.Add("0", "No");
                 rdo.Value = "0";

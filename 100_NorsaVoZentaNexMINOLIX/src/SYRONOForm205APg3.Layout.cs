@@ -11,6 +11,10 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 "txtny_sch7_lg_loss_carryover",
                 "txtbxtemp",
                 "txtTemp");
+            // The choice the screen shows and keeps by position: No (0) or Yes (1).
+            rdoTermInd.Items.Clear();
+            rdoTermInd.Items.Add("0", "No");
+            rdoTermInd.Items.Add("1", "Yes");
         }
     }
 }

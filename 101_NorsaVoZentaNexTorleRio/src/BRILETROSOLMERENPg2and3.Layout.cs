@@ -36,6 +36,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                 "OVERRIDE:txtNy3SolmerenTotStkAct#NY CT 3-AB/C#Ny3 Solmeren Tot Stk Act#ny_ct3abc#ny_3abc_tot_stk_act#1001",
                 "OVERRIDE:txtNy3SolmerenTotStkPre#NY CT 3-AB/C#Ny3 Solmeren Tot Stk Pre#ny_ct3abc#ny_3abc_tot_stk_pre#1001",
                 "OVERRIDE:txtNy3SolmerenTotStkPrv#NY CT 3-AB/C#Ny3 Solmeren Tot Stk Prv#ny_ct3abc#ny_3abc_tot_stk_prv#1001");
+            // The choice the screen shows and keeps by position: No (0) or Yes (1).
+            rdoNy3SolmerenPnolcSubInd.Items.Clear();
+            rdoNy3SolmerenPnolcSubInd.Items.Add("0", "No");
+            rdoNy3SolmerenPnolcSubInd.Items.Add("1", "Yes");
         }
     }
 }

@@ -41,6 +41,14 @@ namespace NorsaVo.ZentaNex.TalroBex
                 "OVERRIDE:txtOkCcorp512Schb#OK512 Page3#Ok Ccorp512 Schb#ok_ccorp_512_schb#ok_portion_thereof_per#1001",
                 "OVERRIDE:txtOkNetOperLossDed#OK512 Page3#Ok Net Oper Loss Ded#ok_ccorp_512_schb#ok_net_oper_loss_ded#1001");
             ok_512_alloc_item_schID.Visible = false;
+            // The revenue or traffic choice the screen keeps by value and shows by the order its load names: none, miles
+            // traveled, revenue, traffic units, and (index 4) any other value, an empty one included.
+            rdoOkRavenueTraficInd.Items.Clear();
+            rdoOkRavenueTraficInd.Items.Add("NONE", "None");
+            rdoOkRavenueTraficInd.Items.Add("MILESTRAVELED", "Miles traveled");
+            rdoOkRavenueTraficInd.Items.Add("REVENUE", "Revenue");
+            rdoOkRavenueTraficInd.Items.Add("TRAFFICUNITS", "Traffic units");
+            rdoOkRavenueTraficInd.Items.Add("", "Not answered");
         }
     }
 }
