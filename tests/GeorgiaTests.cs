@@ -493,5 +493,14 @@ namespace NorsaVo.Tests
             Assert.True(dgvRecords.Visible);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void HubGeneralInformationShowsTheFoodStampAnswerTheReturnHoldsAsZeroAsNo()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "GI");
+            Assert.Equal("No", Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoGaFoodStampInd").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -509,5 +509,24 @@ namespace NorsaVo.Tests
             Assert.Equal("300", Find<Control>(OpenNode(frmMain, "KS40ES"), "txtKsEstElrevanQuarter1").Text.Replace(".00", ""));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void K34sQualifyingInvestmentTakesOtherWhichAsksForItsDescription()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", SampleReturn());
+            Raise(Find<LinkLabel>(OpenNode(frmMain, "SCHCRP1"), "llblK34"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+            Control ctlK34 = ctlPages[ctlPages.Count - 1];
+            Control cmdK34Add = Find<Control>(ctlK34, "cmdK34Add");
+            cmdK34Add.GetType().GetMethod("PerformClick").Invoke(cmdK34Add, null);
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoInvestment = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlK34, "rdoKsk34AQulInvtInd");
+            rdoInvestment.Text = "Other";
+            Control cmdSave = Find<Control>(ctlK34, "cmdSave");
+            cmdSave.GetType().GetMethod("PerformClick").Invoke(cmdSave, null);
+            Settle();
+            ErrorProvider errproSTKS = (ErrorProvider)ctlK34.GetType().GetField("errproSTKS", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlK34);
+            Assert.Equal("5 Enter the description", rdoInvestment.Value + " " + errproSTKS.GetError(Find<Control>(ctlK34, "txtKsk34AQulInvtOth")));
+            frmMain.Dispose();
+        }
     }
 }

@@ -255,5 +255,41 @@ namespace NorsaVo.Tests
             Assert.Contains("2,000", strWords);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void GeneralInformationsWithdrawalDateAndAccountTypeAreChosenSavedAndShownAgain()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "ELRABEX");
+            Control ucPage = Node(ucHub, "GI");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoPayCreditInd").Text = "Electronic withdrawal from bank";
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoAccountType").Text = "Savings";
+            foreach (string strEntry in new[] { "txtRoutingNbr=011000015", "txtRetypeRoutingNbr=011000015", "txtAccountNbr=12345678", "txtRetypeAccountNbr=12345678", "txtMdWithdrawalElrevan=331" })
+            {
+                Find<Control>(ucPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            }
+            string[] strDate = { "cboEwday=05", "cboEwmonth=04", "cboEwyear=" + (BraneNo.TaxYear + 1) };
+            foreach (string strPart in strDate)
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strPart.Split('=')[0]).Value = strPart.Split('=')[1];
+            }
+            // A refused save lists its errors in a dialog, which is closed as the user would.
+            Timer tmrErrors = new Timer { Interval = 100 };
+            tmrErrors.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrErrors.Start();
+            Save(ucPage);
+            tmrErrors.Stop();
+            Assert.Equal(new object[] { "S", "05", "04", (BraneNo.TaxYear + 1).ToString() }, XMLFormConnect.XMLQuery("select account_type,ewday,ewmonth,ewyear from md_fid_504").Rows[0].ItemArray);
+            Node(ucHub, "MD504");
+            ucPage = Node(ucHub, "GI");
+            Assert.Equal("Savings|" + string.Join("|", strDate), Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoAccountType").Text + "|"
+                + string.Join("|", strDate.Select(strPart => strPart.Split('=')[0] + "=" + Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strPart.Split('=')[0]).Value)));
+            frmMain.Dispose();
+        }
     }
 }

@@ -295,5 +295,13 @@ namespace NorsaVo.Tests
             Assert.DoesNotContain("EXCLUDED", strRows);
             frmSummary.Dispose();
         }
+
+        [Fact]
+        public void GeneralInformationShowsTheQuestionsTheReturnHoldsAsZeroAsNo()
+        {
+            Control ctlInfo = SamplePage(null, out Form frmMain);
+            Assert.Equal("No No", string.Join(" ", new[] { "rdoMaTaxRate585perInd", "rdoMaPrepDiscussInd" }.Select(strName => ctlInfo.Controls.Find(strName, true).First().Text)));
+            frmMain.Dispose();
+        }
     }
 }

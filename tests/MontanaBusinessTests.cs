@@ -79,5 +79,26 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Clt4sPageTwoQuestionsEachOfferYesAndNoOnce()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MTCLT4SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValreLia.ValreLia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ctlHub = Find<Control>(frmMain, "ValreLia");
+            TreeNode tnForm = Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "MTCLT4PG2");
+            ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(ctlHub, new object[] { null, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ctlPage = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls[0];
+            string[] strChoices = ctlPage.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Where(fiField => fiField.FieldType == typeof(Infragistics.Win.UltraWinEditors.UltraOptionSet))
+                .Select(fiField => string.Join(" ", ((Infragistics.Win.UltraWinEditors.UltraOptionSet)fiField.GetValue(ctlPage)).Items.Cast<Infragistics.Win.ValueListItem>().Select(objItem => objItem.DisplayText))).ToArray();
+            Assert.Equal(Enumerable.Repeat("Yes No", 11), strChoices);
+            frmMain.Dispose();
+        }
     }
 }

@@ -244,5 +244,24 @@ namespace NorsaVo.Tests
         {
             Assert.Equal(dblMinimum, TorleRioCalculation.FixedDollarMinimum(dblReceipts));
         }
+
+        [Fact]
+        public void CT3ABCPage2sSubsidiaryLossChoiceKeepsYesAsOne()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "NYCT3SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TorleRio");
+            Control ucPage = Node(ucHub, "tvwAllForms", "CT3SOLMEREN2");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoNy3SolmerenPnolcSubInd").Text = "Yes";
+            Save(ucPage);
+            Node(ucHub, "tvwAllForms", "CT3PG4");
+            ucPage = Node(ucHub, "tvwAllForms", "CT3SOLMEREN2");
+            Assert.Equal("1 Yes", XMLFormConnect.XMLQuery("select ny_3abc_pnolc_sub_ind from ny_ct3abc").Rows[0][0] + " " + Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoNy3SolmerenPnolcSubInd").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -190,5 +190,34 @@ namespace NorsaVo.Tests
             Assert.Equal("0 False True 1|011000015|04|15|" + (BraneNo.TaxYear + 1), strShown + strSaved);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Page3sRevenueOrTrafficChoiceSavesUntouchedAndShowsTheChosenOneAgain()
+        {
+            string strReturn = "OkTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "OK512SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalroBex.TalroBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TalroBex");
+            // A failed save reports its error (draveLia), which is counted and closed as the user would.
+            int intReports = 0;
+            Timer tmrReport = new Timer { Interval = 100 };
+            tmrReport.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "draveLia").ToList().ForEach(frmOpen => { intReports++; frmOpen.Close(); });
+            tmrReport.Start();
+            Control ucPage = Node(ucHub, "OK512PAGE3");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            string strUntouched = intReports + "|" + XMLFormConnect.XMLQuery("select ok_ravenue_trafic_ind from ok_ccorp_512_schb").Rows[0][0];
+            Find<UltraOptionSet>(ucPage, "rdoOkRavenueTraficInd").Text = "Revenue";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Node(ucHub, "GI");
+            string strShown = Find<UltraOptionSet>(Node(ucHub, "OK512PAGE3"), "rdoOkRavenueTraficInd").Text;
+            tmrReport.Stop();
+            Assert.Equal("0||REVENUE|Revenue", strUntouched + "|" + XMLFormConnect.XMLQuery("select ok_ravenue_trafic_ind from ok_ccorp_512_schb").Rows[0][0] + "|" + strShown);
+            frmMain.Dispose();
+        }
     }
 }

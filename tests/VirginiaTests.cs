@@ -445,5 +445,24 @@ namespace NorsaVo.Tests
             Assert.True(txtStateAmdExpln.Parent.ClientRectangle.Contains(txtStateAmdExpln.Bounds), txtStateAmdExpln.Bounds + " in " + txtStateAmdExpln.Parent.ClientSize);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void GeneralInformationOfAnAmendedReturnTakesTheOtherReasonsExplanation()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("insert into amended_det where FedOrSt='VA' & amended_ind='1' & amd_FedOrSt_ctr='1'"));
+            frmMain.Show();
+            Control ucPage = OpenForm(frmMain, "GI");
+            UltraComboEditor cboReason = Find<UltraComboEditor>(ucPage, "cboVAAmendedCd");
+            cboReason.SelectedItem = cboReason.Items.Cast<Infragistics.Win.ValueListItem>().First(objItem => objItem.DisplayText == "OTHER");
+            Application.DoEvents();
+            Control txtStateAmdExpln = Find<Control>(ucPage, "txtStateAmdExpln");
+            Assert.True(txtStateAmdExpln.Enabled);
+            txtStateAmdExpln.Text = "CORRECTED INTEREST INCOME";
+            Find<UltraComboEditor>(ucPage, "cboVACounty").SelectedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("30|CORRECTED INTEREST INCOME", Value("va_amend_code", "va_amended") + "|" + Value("state_amd_expln", "state_amend_expln"));
+            frmMain.Dispose();
+        }
     }
 }
