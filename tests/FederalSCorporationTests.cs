@@ -339,5 +339,23 @@ namespace NorsaVo.Tests
                 Assert.DoesNotContain("ANNA", strText);
             }
         }
+
+        [Fact]
+        public void ScheduleK1AndK3OfferTheSsnOrEinTheyKeepByPosition()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            OLTSCorpFormHdr ucHeader = Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr");
+            Func<Control, string, string> fnChoices = (ucPage, strName) => string.Join(" ", Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, strName).Items
+                .Cast<Infragistics.Win.ValueListItem>().Select(objItem => objItem.DataValue + "=" + objItem.DisplayText));
+            Control ucK1 = Open(ucHeader, "K1");
+            string strK1 = fnChoices(ucK1, "rdoSchK1EINSSNInd") + " " + fnChoices(ucK1, "rdoF1120ShareSsnEinInd");
+            Assert.Equal("1=SSN 2=EIN 0=SSN 1=EIN 0=SSN 1=EIN", strK1 + " " + fnChoices(Open(ucHeader, "K3"), "rdoSchk3CorpSsnEinInd"));
+            frmMain.Dispose();
+        }
     }
 }

@@ -10,6 +10,10 @@ namespace NorsaVo.GalriTia
             ZentaNexScreenLayout.Lay(this, "Schedule K-3", "BOX:gbxForm1120SSchK3Inputs");
             GalriTiaScreenDefaults.PlaceLabels(this, gbxForm1120SSchK3Inputs);
             GalriTiaScreenDefaults.PlaceSchK2Parts(gbxForm1120SSchK3Inputs);
+            // The shareholder's identification number the screen keeps by value and shows by position: SSN (0) or EIN (1).
+            rdoSchk3CorpSsnEinInd.Items.Clear();
+            rdoSchk3CorpSsnEinInd.Items.Add("0", "SSN");
+            rdoSchk3CorpSsnEinInd.Items.Add("1", "EIN");
             // The list of K-3s stands above the inputs, which show while one is added or edited: its Add, Edit and
             // Delete go under it.
             dgvF1120SSK3Summary.Location = new System.Drawing.Point(10, 30);
