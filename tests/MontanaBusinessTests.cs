@@ -93,7 +93,7 @@ namespace NorsaVo.Tests
             ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                 .Invoke(ctlHub, new object[] { null, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
             Application.DoEvents();
-            Control ctlPage = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls[0];
+            Control ctlPage = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls.OfType<ValreLiaCLT4Page2>().Single();
             string[] strChoices = ctlPage.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                 .Where(fiField => fiField.FieldType == typeof(Infragistics.Win.UltraWinEditors.UltraOptionSet))
                 .Select(fiField => string.Join(" ", ((Infragistics.Win.UltraWinEditors.UltraOptionSet)fiField.GetValue(ctlPage)).Items.Cast<Infragistics.Win.ValueListItem>().Select(objItem => objItem.DisplayText))).ToArray();
