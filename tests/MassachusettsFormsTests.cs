@@ -324,5 +324,13 @@ namespace NorsaVo.Tests
             Assert.Equal(12000m, decimal.Parse(txtRents.Text, System.Globalization.NumberStyles.Any));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void GeneralInformationShowsTheQuestionsTheReturnHoldsAsZeroAsNo()
+        {
+            Control ctlInfo = SamplePage(null, out Form frmMain);
+            Assert.Equal("No No", string.Join(" ", new[] { "rdoMaTaxRate585perInd", "rdoMaPrepDiscussInd" }.Select(strName => ctlInfo.Controls.Find(strName, true).First().Text)));
+            frmMain.Dispose();
+        }
     }
 }
