@@ -509,5 +509,45 @@ namespace NorsaVo.Tests
             Assert.Equal("300", Find<Control>(OpenNode(frmMain, "KS40ES"), "txtKsEstElrevanQuarter1").Text.Replace(".00", ""));
             frmMain.Dispose();
         }
-    }
+            /// <summary>
+        /// K-34: its list of credits stands in view beside the Add, Edit and Delete the page makes while its entries are hidden; a
+        /// credit Add saves is listed, and Edit on it opens its entries. The other Kansas credits' and claims' lists show as their pages open.
+        /// </summary>
+        [Fact]
+        public void K34ListsTheCreditItsAddSavesAndEditOpensIt()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            foreach (string strList in new[] { "KSK35=dgvKSK35", "KSK37=dgvKSK37", "KSK88=dgvKSK88" })
+            {
+                Assert.True(Find<DataGridView>(OpenNode(frmMain, strList.Split('=')[0]), strList.Split('=')[1]).Visible, strList);
+            }
+            Control ucPage = OpenNode(frmMain, "KSK34");
+            DataGridView dgvCredits = Find<DataGridView>(ucPage, "dgvKSK34");
+            Func<string, Infragistics.Win.Misc.UltraButton> cmdButton = strText => ucPage.Controls.OfType<Infragistics.Win.Misc.UltraButton>().Single(cmd => cmd.Text == strText);
+            Assert.True(dgvCredits.Visible && cmdButton("Edit").Visible && !dgvCredits.Bounds.IntersectsWith(cmdButton("Edit").Bounds));
+            cmdButton("Add").PerformClick();
+            Settle();
+            foreach (string strEntry in new[] { "txtKsk34ALegName=PRAIRIE MILLS LLC", "txtKsk34AEin=481234567", "txtKsk34AStrAdd=100 MAIN ST", "txtKsk34ACity=SALINA", "txtKsk34ANaics=311211" })
+            {
+                Find<Control>(ucPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            }
+            foreach (string strDate in new[] { "cboKsk34ABusMon", "cboKsk34ABusDay", "cboKsk34ABusYear", "cboKsk34AInvtMon", "cboKsk34AInvtDay", "cboKsk34AInvtYr" })
+            {
+                Find<UltraComboEditor>(ucPage, strDate).SelectedIndex = 2;
+            }
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Settle();
+            Assert.True(dgvCredits.Visible);
+            Assert.Equal("PRAIRIE MILLS LLC", dgvCredits.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+            dgvCredits.Rows[0].Selected = true;
+            cmdButton("Edit").PerformClick();
+            Settle();
+            Assert.True(Find<Control>(ucPage, "gbxKSState").Visible);
+            Assert.Equal("PRAIRIE MILLS LLC", Find<Control>(ucPage, "txtKsk34ALegName").Text);
+            frmMain.Dispose();
+        }
+}
 }

@@ -501,5 +501,21 @@ namespace NorsaVo.Tests
                 txtEntry => Assert.Contains(lblLabels, lbl => lbl.Text.Length > 4 && lbl.Right <= txtEntry.Left && Math.Abs(lbl.Top - txtEntry.Top) < 6));
             frmMain.Dispose();
         }
-    }
+            /// <summary>Form 740-X on an amended resident return: its entries stand in the box the page shows, and Save stores the original filing status and family size.</summary>
+        [Fact]
+        public void Form740XOnAnAmendedResidentReturnShowsAndSavesItsEntries()
+        {
+            Form frmMain = Open(mstrHub, NewReturn("insert into state_amended_org where state_abbr='KY' & ameneded_ind='1'"));
+            OpenNode(frmMain, "740X");
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoFilingStatus = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoFilingStatusOri");
+            Assert.True(rdoFilingStatus.Visible && Find<Control>(frmMain, "rdoKyFamilysizeOld").Visible);
+            rdoFilingStatus.Value = "joint";
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoKyFamilysizeOld").Value = "3";
+            Find<Control>(frmMain, "txtStateAmdExpln").Text = "Corrected wages";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("joint 3", Stored("ky_filing_status_old", "amended_ky") + " " + Stored("ky_familysize_old", "amended_ky"));
+            frmMain.Dispose();
+        }
+}
 }

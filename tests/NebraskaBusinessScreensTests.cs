@@ -285,5 +285,19 @@ namespace NorsaVo.Tests
             Assert.Equal(700, BraneNo.FormatAmount(Stored("schIII_Roy_Inc", "ne_scorp_schIII", " where ne_scorp_schIIIID='1002'")));
             frmMain.Dispose();
         }
-    }
+            /// <summary>Schedule II: Edit on a shareholder opens the box with the shareholder's name, SSN, residency and description in it, above the amounts.</summary>
+        [Fact]
+        public void SCorporationScheduleIIShowsTheShareholderItsEditOpens()
+        {
+            Form frmMain = Open("NE1120SSAMPLE", "NorsaVo.ZentaNex.ValvaTor.ValvaTorSchII");
+            Find<DataGridView>(frmMain, "dgvNESchdIIISummary").ClearSelection();
+            Find<DataGridView>(frmMain, "dgvNESchdIIISummary").Rows[1].Selected = true;
+            Click(frmMain, "cmdNESchIIIEdit");
+            Control[] ctlEntries = new[] { "txtSchiiiShrName", "txtSchiiiShrSsn", "rdoNe1065K1ResDet", "txtNe1065K1OtherDes", "txt1065ScK1ordbussInc", "gbxFrm12N" }.Select(strName => Find<Control>(frmMain, strName)).ToArray();
+            Assert.NotEqual("", ctlEntries[0].Text);
+            Assert.True(ctlEntries[0].Top > 0 && ctlEntries.Zip(ctlEntries.Skip(1), (ctlAbove, ctlBelow) => ctlAbove.Bottom <= ctlBelow.Top).All(blnBelow => blnBelow));
+            Assert.True(ctlEntries.Last().Bottom <= Find<Control>(frmMain, "gbxNEScorp").Height);
+            frmMain.Dispose();
+        }
+}
 }

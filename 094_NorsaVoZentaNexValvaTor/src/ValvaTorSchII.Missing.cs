@@ -137,16 +137,18 @@ namespace NorsaVo.ZentaNex.ValvaTor
                 strEntries[intEntry / 2 + 2] = "OVERRIDE:" + strOverrides[intEntry] + "#NE Sch K1#" + strOverrides[intEntry + 1] + "#ne_scorp_schIII#" + strOverrides[intEntry + 1];
             }
             ZentaNexScreenLayout.Lay(this, "Nebraska Schedule II - Shareholder's Share of Nebraska Income (NE 1120-SN)", strEntries);
+            // The list stands above the box: where the layout put it in the box, the entries below its row take up its room.
+            int intListRoom = dgvNESchdIIISummary.Parent == gbxNEScorp ? 126 : 0, intListTop = dgvNESchdIIISummary.Top;
             Controls.Add(dgvNESchdIIISummary);
             dgvNESchdIIISummary.SetBounds(10, 30, 600, 130);
             foreach (Control ctlEntry in gbxNEScorp.Controls)
             {
-                ctlEntry.Top -= 126;
+                ctlEntry.Top -= ctlEntry.Top > intListTop ? intListRoom : 0;
             }
             gbxNEScorp.Top = 195;
-            gbxFrm12N.SetBounds(10, gbxNEScorp.Height - 126, 770, gbxFrm12N.Height);
+            gbxFrm12N.SetBounds(10, gbxNEScorp.Height - intListRoom, 770, gbxFrm12N.Height);
             gbxNEScorp.Controls.Add(gbxFrm12N);
-            gbxNEScorp.Height += gbxFrm12N.Height - 86;
+            gbxNEScorp.Height += gbxFrm12N.Height + 40 - intListRoom;
             TordeVikLayout.Captions(this, "txtSchiiiShrName", "Shareholder's name", "txtSchiiiShrSsn", "Shareholder's SSN or EIN", "rdoNe1065K1ResDet", "Nebraska residency status",
                 "txtNe1065K1OtherDes", "Other: describe", 
                 "txt1065ScK1ordbussInc", "Ordinary business income (loss)", "txt1065ScK1NtLossRealEs", "Net rental real estate income (loss)",
