@@ -529,6 +529,7 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>
         /// K-34: its list of credits stands in view beside the Add, Edit and Delete the page makes while its entries are hidden; a
         /// credit Add saves is listed, and Edit on it opens its entries. The other Kansas credits' and claims' lists show as their pages open.
         /// </summary>
