@@ -176,7 +176,8 @@ namespace NorsaVo.TalviRel
                 objParent = setWired.Contains(objControl.Name + "^" + objParent.Name) && gbxLookedIn == null ? (objParent != gbxMain && gbxMain != null ? gbxMain : objHost) : objParent;
                 // A list in a box the code hides stands where the code keeps the buttons that act on it in view (a box, else the
                 // host, at its left, for the buttons the code places beside or below it), and that box stands above the hidden one.
-                string strButtons = !(objControl is DataGridView) || !setWired.Contains(objParent.Name + "-") ? null : setWired.Where(w => w.StartsWith(objControl.Name + "}"))
+                // A list whose buttons the code puts in its own box stays there (the entries Add shows hold it).
+                string strButtons = !(objControl is DataGridView) || !setWired.Contains(objParent.Name + "-") || setWired.Contains(objControl.Name + "}" + objParent.Name) ? null : setWired.Where(w => w.StartsWith(objControl.Name + "}"))
                     .Select(w => w.Substring(objControl.Name.Length + 1)).Where(b => b != objParent.Name && !setWired.Contains(b + "-") && (b == "" || dicControls.ContainsKey(b))).OrderBy(b => b == "").FirstOrDefault();
                 if (strButtons != null)
                 {
@@ -688,6 +689,8 @@ namespace NorsaVo.TalviRel
                 HashSet<string>[] setUses = dicMethods.ContainsKey(mbMethod.Name) ? dicMethods[mbMethod.Name] : dicMethods[mbMethod.Name] = new[] { new HashSet<string>(), new HashSet<string>(), new HashSet<string>(), new HashSet<string>() };
                 // The Click handler of each local (a button the code makes), by the local's number.
                 Dictionary<int, string> dicLocalClicks = new Dictionary<int, string>();
+                // The Click handler of each button field the code makes and wires itself.
+                Dictionary<string, string> dicFieldClicks = new Dictionary<string, string>();
                 int intLocal = -1;
                 OpCode ocLast = OpCodes.Nop;
                 bool blnWarns = false;
@@ -763,11 +766,11 @@ namespace NorsaVo.TalviRel
                             }
                             strBox = null;
                         }
-                        else if (miMember.DeclaringType == typeof(Control.ControlCollection) && strLookIn != null && (miMember.Name == "get_Item" && strString != null && strLookIn != "" || miMember.Name == "Add" && dicLocalClicks.ContainsKey(intLocal)))
+                        else if (miMember.DeclaringType == typeof(Control.ControlCollection) && strLookIn != null && (miMember.Name == "get_Item" && strString != null && strLookIn != "" || miMember.Name == "Add" && (dicLocalClicks.ContainsKey(intLocal) || strField != null && dicFieldClicks.ContainsKey(strField))))
                         {
                             // "control@box": the code looks the control up in the box by its name; "handler}box" (the host where
-                            // the box is ""): the code puts the button of that Click handler there.
-                            setWired.Add(miMember.Name == "Add" ? dicLocalClicks[intLocal] + "}" + strLookIn : strString + "@" + strLookIn);
+                            // the box is ""): the code puts the button of that Click handler (a local, or a field) there.
+                            setWired.Add(miMember.Name == "Add" ? (strField != null && dicFieldClicks.ContainsKey(strField) ? dicFieldClicks[strField] : dicLocalClicks[intLocal]) + "}" + strLookIn : strString + "@" + strLookIn);
                         }
                         if (miMember.DeclaringType == tpHost)
                         {
@@ -780,6 +783,10 @@ namespace NorsaVo.TalviRel
                             if (strField == null && miMember.Name == "add_Click")
                             {
                                 dicLocalClicks[intLocal] = strHandler;
+                            }
+                            else if (miMember.Name == "add_Click")
+                            {
+                                dicFieldClicks[strField] = strHandler;
                             }
                         }
                         else if (miMember.Name == "InitializeComponent" || (miMember.DeclaringType == typeof(ZentaNexScreenLayout) && miMember.Name == "Lay"))

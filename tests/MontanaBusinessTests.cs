@@ -82,9 +82,9 @@ namespace NorsaVo.Tests
         [Fact]
         public void Clt4sPageOneAndScheduleTwoLinesOverriddenAreStoredForTheirLines()
         {
-            Program.SetGlobals("UiTest" + Guid.NewGuid().ToString("N"));
-            XMLFormConnect.XMLQuery("insert into scorp_label where scorp_name='FLATHEAD LAKE LODGING INC' & scorp_ein='817654321'");
-            XMLFormConnect.XMLQuery("insert into mt_scorp_clt4s where mt_ord_bus_inc='150000'");
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MTCLT4SSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
             foreach (string[] strLine in new[] { new[] { "DalroNiaMainFormPage1", "txtMtOrdBusInc", "mt_scorp_clt4s", "mt_ord_bus_inc" }, new[] { "DalroNiaSchedule2", "txtMtFormCC", "mt_scorp_sch2", "mt_form_cc" } })
             {
                 Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia." + strLine[0], XMLConnect.gstrFileName);
