@@ -363,5 +363,25 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Mi5049sAmountsTakeNoLettersAndSaveAndContinueKeepsTheAmount()
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open(mstrMI + "OLTSTMI5049", strReturn);
+            TextBox txtChildSupp = Find<JALVOTIXTxtBox>(frmMain, "txtMi5049FilerChildSupp").txtData;
+            txtChildSupp.Text = "";
+            foreach (char chrKey in "abc250")
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(chrKey);
+                typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtChildSupp, new object[] { e });
+                if (!e.Handled)
+                    txtChildSupp.AppendText(chrKey.ToString());
+            }
+            SaveAndContinue(frmMain);
+            Assert.Equal("250", Stored("mi_5049_filer_child_supp", "mi_5049"));
+            Assert.NotNull(Page(frmMain, "OLTSTMIEstPaymentSummary"));
+            frmMain.Dispose();
+        }
     }
 }

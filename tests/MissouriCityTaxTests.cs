@@ -80,5 +80,34 @@ namespace NorsaVo.Tests
                 Assert.Contains("120", strWords);
             }
         }
+
+        [Fact]
+        public void Rd109NrsDayCountsTakeNoLettersAndItsSaveWorksOutTheShareWorkedOutside()
+        {
+            string strReturn = "MoTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MOCITYSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalviNix.OLTMOCYTXBase", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTMOCYTXBase"), "MORDNR109");
+            foreach (string[] strTyped in new[] { new[] { "txtMoRdTotWdays", "abc240" }, new[] { "txtMoRdActWdaysOut", "abc60" } })
+            {
+                TextBox txtDays = Find<TextBox>(ucPage, strTyped[0]);
+                txtDays.Text = "";
+                foreach (char chrKey in strTyped[1])
+                {
+                    KeyPressEventArgs e = new KeyPressEventArgs(chrKey);
+                    txtDays.GetType().GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtDays, new object[] { e });
+                    if (!e.Handled)
+                        txtDays.AppendText(chrKey.ToString());
+                }
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoMoRdCityContactInd").CheckedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            System.Data.DataTable dtRd = XMLFormConnect.XMLQuery("select mo_rd_tot_wdays,mo_rd_act_wdays_out,mo_rd_work_per_out from mo_form_rd");
+            Assert.Equal("240|60|25", BraneNo.FormatAmount(dtRd.Rows[0]["mo_rd_tot_wdays"].ToString()) + "|" + BraneNo.FormatAmount(dtRd.Rows[0]["mo_rd_act_wdays_out"].ToString()) + "|" + dtRd.Rows[0]["mo_rd_work_per_out"]);
+            frmMain.Dispose();
+        }
     }
 }
