@@ -11,9 +11,12 @@ using System.Reflection;
 using OpCode = System.Reflection.Emit.OpCode;
 using OpCodes = System.Reflection.Emit.OpCodes;
 using OperandType = System.Reflection.Emit.OperandType;
+using FlowControl = System.Reflection.Emit.FlowControl;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.TalviRel
 {
@@ -22,6 +25,7 @@ namespace NorsaVo.TalviRel
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
         private static readonly Dictionary<short, OpCode> dicOpCodes = typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => (OpCode)f.GetValue(null)).ToDictionary(o => o.Value);
         private static readonly Dictionary<Type, HashSet<string>> dicOwnWiring = new Dictionary<Type, HashSet<string>>();
+        private static readonly Dictionary<Type, HashSet<string>> dicReadAsNumbers = new Dictionary<Type, HashSet<string>>();
         private static bool blnFitting;
 
         /// <summary>
@@ -79,6 +83,7 @@ namespace NorsaVo.TalviRel
             }
             List<GroupBox> lstBoxes = dicControls.Values.OfType<GroupBox>().ToList();
             HashSet<string> setWired = OwnWiring(objHost.GetType());
+            TakeNumbers(dicControls, ReadAsNumbers(objHost.GetType()));
             // A column goes to the grid whose cells the code reads by its name; one the code does not name, to the grid of
             // the next column of its run (the columns declared together) that has one, else of the one before, else to the
             // last grid declared before it. A grid whose columns the code makes itself takes none of them.
@@ -823,6 +828,133 @@ namespace NorsaVo.TalviRel
             setWired.RemoveWhere(w => setReplaced.Contains(w.Split('.')[0]));
             dicOwnWiring[tpHost] = setWired;
             return setWired;
+        }
+
+        /// <summary>
+        /// An entry the screen's code reads as a number takes what the designers' entries of numbers take, where it has the
+        /// kind the layout made it with: a text box the kind Amount (Numeric for a whole number), a masked edit without a mask
+        /// a designers' mask of an amount of 11 digits and 2 decimals, nnnnnnnnnnn.nn (nnnnnnnnn for a whole number), its prompt
+        /// a space; not {double:11.2}, whose fields the pages' Enter and Leave handlers empty and fill with their NullText.
+        /// </summary>
+        private static void TakeNumbers(Dictionary<string, Control> dicControls, HashSet<string> setNumbers)
+        {
+            // An entry read as an amount and as a whole number takes an amount's.
+            foreach (string strNumber in setNumbers.OrderBy(n => n.EndsWith("#")))
+            {
+                bool blnWhole = strNumber.EndsWith("#");
+                Control objEntry = dicControls.ContainsKey(strNumber.TrimEnd('#', '!')) ? dicControls[strNumber.TrimEnd('#', '!')] : null;
+                if (objEntry is JALVOTIXTxtBox && ((JALVOTIXTxtBox)objEntry).JALVOTIXTextBoxType == TextBoxType.AlphaNumeric)
+                {
+                    ((JALVOTIXTxtBox)objEntry).JALVOTIXTextBoxType = blnWhole ? TextBoxType.Numeric : TextBoxType.Amount;
+                }
+                // A masked edit the code only fills with an amount, and saves as it shows it, keeps the text it is given.
+                else if (objEntry is UltraMaskedEdit && ((UltraMaskedEdit)objEntry).InputMask == "" && !strNumber.EndsWith("!"))
+                {
+                    ((UltraMaskedEdit)objEntry).InputMask = blnWhole ? "nnnnnnnnn" : "nnnnnnnnnnn.nn";
+                    ((UltraMaskedEdit)objEntry).PromptChar = ' ';
+                }
+            }
+        }
+
+        /// <summary>
+        /// The entries whose text the screen's code reads as a number, read from its methods' compiled code: "entry" where the
+        /// entry's text (Text, JALVOTIXText or Value, as it is or a part of it) goes to a method that gives a number of it
+        /// (BraneNo's FormatAmount, FormatDouble and FormatInt, Convert's ToDouble, ToInt32..., a number's Parse) or where the
+        /// code puts an amount in it as an input box shows one (BraneNo's InputFieldFmtAmount: "entry!"), "entry#" where the number is a
+        /// whole one. The values on the stack are followed as "entry" (the field), "text:entry" (its text) and "amount" (an
+        /// amount as shown), the others as null.
+        /// </summary>
+        private static HashSet<string> ReadAsNumbers(Type tpHost)
+        {
+            if (dicReadAsNumbers.ContainsKey(tpHost))
+            {
+                return dicReadAsNumbers[tpHost];
+            }
+            HashSet<string> setNumbers = new HashSet<string>(), setChecked = new HashSet<string>();
+            Type[] tpNumbers = { typeof(double), typeof(decimal), typeof(float), typeof(int), typeof(long), typeof(short) };
+            foreach (MethodBase mbMethod in tpHost.GetMethods(Members).Cast<MethodBase>().Concat(tpHost.GetConstructors(Members)))
+            {
+                MethodBody mbBody = mbMethod.GetMethodBody();
+                byte[] bytCode = mbBody == null ? new byte[0] : mbBody.GetILAsByteArray();
+                List<string> lstStack = new List<string>();
+                for (int intAt = 0; intAt < bytCode.Length;)
+                {
+                    OpCode ocCode = dicOpCodes[bytCode[intAt] == 0xFE ? (short)(0xFE00 | bytCode[intAt + 1]) : (short)bytCode[intAt]];
+                    intAt += ocCode.Size;
+                    int intToken = intAt + 4 <= bytCode.Length ? BitConverter.ToInt32(bytCode, intAt) : 0;
+                    MemberInfo miMember = null;
+                    if (ocCode.OperandType == OperandType.InlineField || ocCode.OperandType == OperandType.InlineMethod)
+                    {
+                        try
+                        {
+                            miMember = mbMethod.Module.ResolveMember(intToken, tpHost.IsGenericType ? tpHost.GetGenericArguments() : null, null);
+                        }
+                        catch (ArgumentException)
+                        {
+                        }
+                    }
+                    MethodBase mbCalled = ocCode.FlowControl == FlowControl.Call ? miMember as MethodBase : null;
+                    string strPop = ocCode.StackBehaviourPop.ToString(), strPush = ocCode.StackBehaviourPush.ToString();
+                    int intPops = mbCalled != null ? mbCalled.GetParameters().Length + (mbCalled.IsStatic || ocCode == OpCodes.Newobj ? 0 : 1)
+                        : strPop == "Pop0" || strPop == "Varpop" ? 0 : strPop.Split('_').Length;
+                    List<string> lstArgs = Enumerable.Repeat<string>(null, Math.Max(0, intPops - lstStack.Count)).Concat(lstStack.Skip(lstStack.Count - intPops)).ToList();
+                    lstStack.RemoveRange(Math.Max(0, lstStack.Count - intPops), Math.Min(intPops, lstStack.Count));
+                    Type tpReturns = mbCalled is MethodInfo ? ((MethodInfo)mbCalled).ReturnType : mbCalled != null ? mbCalled.DeclaringType : null;
+                    string strPushed = null;
+                    if ((ocCode == OpCodes.Ldfld || ocCode == OpCodes.Ldsfld) && miMember != null)
+                    {
+                        strPushed = miMember.Name;
+                    }
+                    else if (ocCode == OpCodes.Dup || ocCode == OpCodes.Castclass)
+                    {
+                        strPushed = lstArgs[0];
+                        lstStack.AddRange(lstArgs.Take(ocCode == OpCodes.Dup ? 1 : 0));
+                    }
+                    else if (mbCalled != null && lstArgs.Count > 0)
+                    {
+                        string strFirst = lstArgs[0] ?? "";
+                        if ((mbCalled.Name == "get_Text" || mbCalled.Name == "get_JALVOTIXText" || mbCalled.Name == "get_Value") && !mbCalled.IsStatic && !strFirst.Contains(":"))
+                        {
+                            strPushed = "text:" + strFirst;
+                        }
+                        else if (strFirst.StartsWith("text:") && (tpReturns == typeof(string) || tpReturns == typeof(object)))
+                        {
+                            strPushed = strFirst;
+                        }
+                        else if (strFirst.StartsWith("text:") && mbCalled.Name == "get_Length" || mbCalled.Name.StartsWith("Is") && mbCalled.DeclaringType != typeof(string))
+                        {
+                            setChecked.UnionWith(lstArgs.Where(a => a != null && a.StartsWith("text:")).Select(a => a.Substring(5)));
+                        }
+                        else if (mbCalled.IsStatic && tpNumbers.Contains(tpReturns) && (mbCalled.Name.StartsWith("Format") || mbCalled.Name == "Parse" || mbCalled.DeclaringType == typeof(Convert)))
+                        {
+                            setNumbers.UnionWith(lstArgs.Where(a => a != null && a.StartsWith("text:")).Select(a => a.Substring(5) + (tpReturns == typeof(int) || tpReturns == typeof(long) || tpReturns == typeof(short) ? "#" : "")));
+                        }
+                        else if (mbCalled.Name.StartsWith("set_") && lstArgs.Count == 2 && lstArgs[1] == "amount" && !strFirst.Contains(":"))
+                        {
+                            setNumbers.Add(strFirst + "!");
+                        }
+                    }
+                    if (mbCalled != null && mbCalled.Name == "InputFieldFmtAmount")
+                    {
+                        strPushed = "amount";
+                    }
+                    int intPushes = mbCalled != null ? (tpReturns == typeof(void) ? 0 : 1) : strPush == "Push0" || strPush == "Varpush" ? 0 : strPush.Split('_').Length;
+                    lstStack.AddRange(Enumerable.Repeat(strPushed, Math.Min(intPushes, 1)));
+                    if (ocCode.FlowControl == FlowControl.Branch || ocCode.FlowControl == FlowControl.Return || ocCode.FlowControl == FlowControl.Throw)
+                    {
+                        lstStack.Clear();
+                    }
+                    intAt += ocCode.OperandType == OperandType.InlineNone ? 0
+                        : ocCode.OperandType == OperandType.ShortInlineBrTarget || ocCode.OperandType == OperandType.ShortInlineI || ocCode.OperandType == OperandType.ShortInlineVar ? 1
+                        : ocCode.OperandType == OperandType.InlineVar ? 2
+                        : ocCode.OperandType == OperandType.InlineI8 || ocCode.OperandType == OperandType.InlineR ? 8
+                        : ocCode.OperandType == OperandType.InlineSwitch ? 4 + 4 * intToken : 4;
+                }
+            }
+            // An entry whose text the code checks itself (its length, or BraneNo's IsNumeric) is read as it is typed.
+            setNumbers.RemoveWhere(n => setChecked.Contains(n.TrimEnd('#')));
+            dicReadAsNumbers[tpHost] = setNumbers;
+            return setNumbers;
         }
 
         /// <summary>
