@@ -323,5 +323,14 @@ namespace NorsaVo.Tests
             Assert.True(llblResStatus.Visible && !rctLink.IntersectsWith(ctlPage.Controls["lblMainHead"].Bounds), rctLink + " " + ctlPage.Controls["lblMainHead"].Bounds);
             ctlPage.FindForm().Dispose();
         }
+
+        [Fact]
+        public void APageTheHubFocusesStopsAtItsOptionSetWithItsQuestionInView()
+        {
+            // RI 1040ES with the sample's answer No: its entries' box hidden, the Save below is the next stop after the answer.
+            ScrollableControl ctlPage = (ScrollableControl)OpenPage("NorsaVo.ZentaNex.ValraRix.OLTSTRI", "RISAMPLE", "RI1040ES");
+            Assert.Equal("No 0", ctlPage.Controls.Find("rdoRiEsInd", true)[0].Text + " " + ctlPage.AutoScrollPosition.Y);
+            ctlPage.FindForm().Dispose();
+        }
     }
 }

@@ -80,6 +80,7 @@ namespace Infragistics.Win.UltraWinEditors
                 {
                     mlstButtons[intButton].Checked = intButton == intIndex;
                 }
+                TabStopAtChecked();
                 if (ValueChanged != null)
                 {
                     ValueChanged(this, EventArgs.Empty);
@@ -296,11 +297,24 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 mintCheckedIndex = intChecked;
                 mlstButtons[intChecked].Checked = true;
+                TabStopAtChecked();
                 return;
             }
             mintCheckedIndex = -1;
             mobjCheckedItem = null;
             CheckedIndex = intChecked;
+        }
+
+        /// <summary>
+        /// The set is a stop of the tab order, as the control is, at its checked option (else its first): Mono takes the tab stop
+        /// from a button as it is checked, and a page given the focus then passes the set by for the next control, scrolling to it.
+        /// </summary>
+        private void TabStopAtChecked()
+        {
+            for (int intButton = 0; intButton < mlstButtons.Count; intButton++)
+            {
+                mlstButtons[intButton].TabStop = intButton == Math.Max(mintCheckedIndex, 0);
+            }
         }
 
         private void OnButtonClick(object sender, EventArgs e)
