@@ -667,6 +667,40 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
+        /// The compiled code of a method of the screen, an instruction at a time: its op code, the field or method it names (else
+        /// null) and its operand (a local's number, a string's token).
+        /// </summary>
+        private static IEnumerable<Tuple<OpCode, MemberInfo, int>> Instructions(Type tpHost, MethodBase mbMethod)
+        {
+            MethodBody mbBody = mbMethod.GetMethodBody();
+            byte[] bytCode = mbBody == null ? new byte[0] : mbBody.GetILAsByteArray();
+            for (int intAt = 0; intAt < bytCode.Length;)
+            {
+                OpCode ocCode = dicOpCodes[bytCode[intAt] == 0xFE ? (short)(0xFE00 | bytCode[intAt + 1]) : (short)bytCode[intAt]];
+                intAt += ocCode.Size;
+                int intToken = intAt + 4 <= bytCode.Length ? BitConverter.ToInt32(bytCode, intAt) : 0;
+                MemberInfo miMember = null;
+                if (ocCode.OperandType == OperandType.InlineField || ocCode.OperandType == OperandType.InlineMethod)
+                {
+                    try
+                    {
+                        miMember = mbMethod.Module.ResolveMember(intToken, tpHost.IsGenericType ? tpHost.GetGenericArguments() : null, null);
+                    }
+                    catch (ArgumentException)
+                    {
+                    }
+                }
+                yield return Tuple.Create(ocCode, miMember, ocCode.OperandType == OperandType.ShortInlineVar ? bytCode[intAt]
+                    : ocCode.OperandType == OperandType.InlineVar ? BitConverter.ToUInt16(bytCode, intAt) : intToken);
+                intAt += ocCode.OperandType == OperandType.InlineNone ? 0
+                    : ocCode.OperandType == OperandType.ShortInlineBrTarget || ocCode.OperandType == OperandType.ShortInlineI || ocCode.OperandType == OperandType.ShortInlineVar ? 1
+                    : ocCode.OperandType == OperandType.InlineVar ? 2
+                    : ocCode.OperandType == OperandType.InlineI8 || ocCode.OperandType == OperandType.InlineR ? 8
+                    : ocCode.OperandType == OperandType.InlineSwitch ? 4 + 4 * intToken : 4;
+            }
+        }
+
+        /// <summary>
         /// The events the screen's own code wires to the controls the layout places, "control.Event.handler" for each
         /// "this.control.Event += handler" its methods hold (read from their compiled code), "*.Event.handler" where
         /// the control is no field; also "column>grid" for a grid's cell or column the code reads by name, "grid+" for a grid whose columns it makes,
@@ -686,8 +720,6 @@ namespace NorsaVo.TalviRel
             Dictionary<string, HashSet<string>[]> dicMethods = new Dictionary<string, HashSet<string>[]>();
             foreach (MethodBase mbMethod in tpHost.GetMethods(Members).Cast<MethodBase>().Concat(tpHost.GetConstructors(Members)))
             {
-                MethodBody mbBody = mbMethod.GetMethodBody();
-                byte[] bytCode = mbBody == null ? new byte[0] : mbBody.GetILAsByteArray();
                 string strField = null, strHandler = null, strGrid = null, strString = null, strBox = null, strLookIn = null;
                 Type tpField = null;
                 HashSet<string> setStored = new HashSet<string>(), setShown = new HashSet<string>();
@@ -699,22 +731,10 @@ namespace NorsaVo.TalviRel
                 int intLocal = -1;
                 OpCode ocLast = OpCodes.Nop;
                 bool blnWarns = false;
-                for (int intAt = 0; intAt < bytCode.Length;)
+                foreach (Tuple<OpCode, MemberInfo, int> tplInstruction in Instructions(tpHost, mbMethod))
                 {
-                    OpCode ocCode = dicOpCodes[bytCode[intAt] == 0xFE ? (short)(0xFE00 | bytCode[intAt + 1]) : (short)bytCode[intAt]];
-                    intAt += ocCode.Size;
-                    int intToken = intAt + 4 <= bytCode.Length ? BitConverter.ToInt32(bytCode, intAt) : 0;
-                    MemberInfo miMember = null;
-                    if (ocCode.OperandType == OperandType.InlineField || ocCode.OperandType == OperandType.InlineMethod)
-                    {
-                        try
-                        {
-                            miMember = mbMethod.Module.ResolveMember(intToken, tpHost.IsGenericType ? tpHost.GetGenericArguments() : null, null);
-                        }
-                        catch (ArgumentException)
-                        {
-                        }
-                    }
+                    OpCode ocCode = tplInstruction.Item1;
+                    MemberInfo miMember = tplInstruction.Item2;
                     if (ocCode == OpCodes.Ldfld && miMember != null)
                     {
                         strField = miMember.Name;
@@ -726,11 +746,11 @@ namespace NorsaVo.TalviRel
                     }
                     else if (ocCode == OpCodes.Ldloc_0 || ocCode == OpCodes.Ldloc_1 || ocCode == OpCodes.Ldloc_2 || ocCode == OpCodes.Ldloc_3 || ocCode == OpCodes.Ldloc_S || ocCode == OpCodes.Ldloc)
                     {
-                        intLocal = ocCode == OpCodes.Ldloc_S ? bytCode[intAt] : ocCode == OpCodes.Ldloc ? BitConverter.ToUInt16(bytCode, intAt) : ocCode.Value - OpCodes.Ldloc_0.Value;
+                        intLocal = ocCode == OpCodes.Ldloc_S || ocCode == OpCodes.Ldloc ? tplInstruction.Item3 : ocCode.Value - OpCodes.Ldloc_0.Value;
                     }
                     else if (ocCode == OpCodes.Ldstr)
                     {
-                        strString = mbMethod.Module.ResolveString(intToken);
+                        strString = mbMethod.Module.ResolveString(tplInstruction.Item3);
                     }
                     else if (ocCode == OpCodes.Stfld && miMember != null)
                     {
@@ -805,11 +825,6 @@ namespace NorsaVo.TalviRel
                         strString = null;
                     }
                     ocLast = ocCode;
-                    intAt += ocCode.OperandType == OperandType.InlineNone ? 0
-                        : ocCode.OperandType == OperandType.ShortInlineBrTarget || ocCode.OperandType == OperandType.ShortInlineI || ocCode.OperandType == OperandType.ShortInlineVar ? 1
-                        : ocCode.OperandType == OperandType.InlineVar ? 2
-                        : ocCode.OperandType == OperandType.InlineI8 || ocCode.OperandType == OperandType.InlineR ? 8
-                        : ocCode.OperandType == OperandType.InlineSwitch ? 4 + 4 * intToken : 4;
                 }
                 setReplaced.UnionWith(setStored);
                 // "box!": the method shows the box with the warning.
@@ -874,25 +889,11 @@ namespace NorsaVo.TalviRel
             Type[] tpNumbers = { typeof(double), typeof(decimal), typeof(float), typeof(int), typeof(long), typeof(short) };
             foreach (MethodBase mbMethod in tpHost.GetMethods(Members).Cast<MethodBase>().Concat(tpHost.GetConstructors(Members)))
             {
-                MethodBody mbBody = mbMethod.GetMethodBody();
-                byte[] bytCode = mbBody == null ? new byte[0] : mbBody.GetILAsByteArray();
                 List<string> lstStack = new List<string>();
-                for (int intAt = 0; intAt < bytCode.Length;)
+                foreach (Tuple<OpCode, MemberInfo, int> tplInstruction in Instructions(tpHost, mbMethod))
                 {
-                    OpCode ocCode = dicOpCodes[bytCode[intAt] == 0xFE ? (short)(0xFE00 | bytCode[intAt + 1]) : (short)bytCode[intAt]];
-                    intAt += ocCode.Size;
-                    int intToken = intAt + 4 <= bytCode.Length ? BitConverter.ToInt32(bytCode, intAt) : 0;
-                    MemberInfo miMember = null;
-                    if (ocCode.OperandType == OperandType.InlineField || ocCode.OperandType == OperandType.InlineMethod)
-                    {
-                        try
-                        {
-                            miMember = mbMethod.Module.ResolveMember(intToken, tpHost.IsGenericType ? tpHost.GetGenericArguments() : null, null);
-                        }
-                        catch (ArgumentException)
-                        {
-                        }
-                    }
+                    OpCode ocCode = tplInstruction.Item1;
+                    MemberInfo miMember = tplInstruction.Item2;
                     MethodBase mbCalled = ocCode.FlowControl == FlowControl.Call ? miMember as MethodBase : null;
                     string strPop = ocCode.StackBehaviourPop.ToString(), strPush = ocCode.StackBehaviourPush.ToString();
                     int intPops = mbCalled != null ? mbCalled.GetParameters().Length + (mbCalled.IsStatic || ocCode == OpCodes.Newobj ? 0 : 1)
@@ -944,15 +945,10 @@ namespace NorsaVo.TalviRel
                     {
                         lstStack.Clear();
                     }
-                    intAt += ocCode.OperandType == OperandType.InlineNone ? 0
-                        : ocCode.OperandType == OperandType.ShortInlineBrTarget || ocCode.OperandType == OperandType.ShortInlineI || ocCode.OperandType == OperandType.ShortInlineVar ? 1
-                        : ocCode.OperandType == OperandType.InlineVar ? 2
-                        : ocCode.OperandType == OperandType.InlineI8 || ocCode.OperandType == OperandType.InlineR ? 8
-                        : ocCode.OperandType == OperandType.InlineSwitch ? 4 + 4 * intToken : 4;
                 }
             }
             // An entry whose text the code checks itself (its length, or BraneNo's IsNumeric) is read as it is typed.
-            setNumbers.RemoveWhere(n => setChecked.Contains(n.TrimEnd('#')));
+            setNumbers.RemoveWhere(n => setChecked.Contains(n.TrimEnd('#', '!')));
             dicReadAsNumbers[tpHost] = setNumbers;
             return setNumbers;
         }
