@@ -332,5 +332,80 @@ namespace NorsaVo.Tests
             Assert.Equal("No No", string.Join(" ", new[] { "rdoMaTaxRate585perInd", "rdoMaPrepDiscussInd" }.Select(strName => ctlInfo.Controls.Find(strName, true).First().Text)));
             frmMain.Dispose();
         }
+
+        /// <summary>
+        /// On a schedule the federal Schedule E fills (its rows inserted by the caller on a nonresident return, so its list shows
+        /// the check column): opens it from the tree, edits the second row (typing the amount into the entry, if one is named) and
+        /// saves, clicks the check boxes of the rows given as the user does, and opens the page again from the tree. Returns the
+        /// reports of an error closed on the way, the checked IDs stored, and the list's ticks and the entry's amount shown again.
+        /// </summary>
+        private static string EditSaveTickAndReopen(Form frmMain, string strTag, string strGrid, string strIdsField, string strEntry, string strAmount, params int[] intRows)
+        {
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            Func<Control> OpenAndEdit = () =>
+            {
+                tvwAllForms.Focus();
+                objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                    new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == strTag), MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+                Control ctlOpened = ((SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls.Cast<Control>().Last();
+                DataGridView dgvOpened = (DataGridView)ctlOpened.Controls.Find(strGrid, true).First();
+                dgvOpened.CurrentCell = dgvOpened.Rows[1].Cells["entityname"];
+                ctlOpened.Controls.OfType<Infragistics.Win.Misc.UltraButton>().First(btnEdit => btnEdit.Name.StartsWith("cmd") && btnEdit.Name.EndsWith("Edit")).PerformClick();
+                Application.DoEvents();
+                return ctlOpened;
+            };
+            int intReports = 0;
+            Timer tmrReport = new Timer { Interval = 100 };
+            tmrReport.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "draveLia").ToList().ForEach(frmOpen => { intReports++; frmOpen.Close(); });
+            tmrReport.Start();
+            Control ctlPage = OpenAndEdit();
+            if (strEntry != null) ctlPage.Controls.Find(strEntry, true).First().Text = strAmount;
+            ((Infragistics.Win.Misc.UltraButton)ctlPage.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            DataGridView dgvRows = (DataGridView)ctlPage.Controls.Find(strGrid, true).First();
+            foreach (int intRow in intRows)
+            {
+                System.Drawing.Rectangle rctCell = dgvRows.GetCellDisplayRectangle(dgvRows.Columns["statecheckInd"].Index, intRow, false);
+                MouseEventArgs eMouse = new MouseEventArgs(MouseButtons.Left, 1, rctCell.X + rctCell.Width / 2, rctCell.Y + rctCell.Height / 2, 0);
+                dgvRows.Focus();
+                foreach (string strEvent in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    typeof(DataGridView).GetMethod(strEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgvRows, new object[] { eMouse });
+                Application.DoEvents();
+            }
+            ctlPage = OpenAndEdit();
+            tmrReport.Stop();
+            dgvRows = (DataGridView)ctlPage.Controls.Find(strGrid, true).First();
+            return intReports + " " + XMLConnect.XMLQuery("select " + strIdsField + " from maform1").Rows[0][0] + " "
+                + string.Join(" ", dgvRows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["statecheckInd"].Value)) + (strEntry == null ? "" : " " + ctlPage.Controls.Find(strEntry, true).First().Text);
+        }
+
+        [Fact]
+        public void ScheduleE1sRowSavedAfterEditAndTickedAndUntickedShowsAgain()
+        {
+            Form frmMain;
+            SamplePage(null, out frmMain);
+            // A nonresident return, with the rental properties the federal Schedule E part I hands on (no page of the hub writes them).
+            XMLConnect.XMLQuery("update ind_label_state set state_filing_ind='1'");
+            XMLConnect.XMLQuery("insert into ma_schdE1 where fed_sche_partI_id='2001' & ma_sche1_kind_prop='DUPLEX' & ma_sche1_type_prop='1' & ma_sche1_rent_rec='12000'");
+            XMLConnect.XMLQuery("insert into ma_schdE1 where fed_sche_partI_id='2002' & ma_sche1_kind_prop='CONDO' & ma_sche1_type_prop='1' & ma_sche1_rent_rec='9000'");
+            Assert.Equal("0 2001# True False", EditSaveTickAndReopen(frmMain, "MASCHE1", "dgvMASchE1", "ma_nr_MAschE1_ids", null, null, 1, 1, 0));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleE3sRowSavedAfterEditAndTickedAndUntickedShowsAgain()
+        {
+            Form frmMain;
+            SamplePage(null, out frmMain);
+            // A nonresident return, with the entities the federal Schedule E part III hands on (no page of the hub writes them).
+            XMLConnect.XMLQuery("update ind_label_state set state_filing_ind='1'");
+            XMLConnect.XMLQuery("insert into ma_schdE3 where fed_schdE_part3_id='3001' & ma_e3_entity_name='ALPHA LLC'");
+            XMLConnect.XMLQuery("insert into ma_schdE3 where fed_schdE_part3_id='3002' & ma_e3_entity_name='BETA LLC'");
+            Assert.Equal("0 3001# True False 1200.00", EditSaveTickAndReopen(frmMain, "MASCHE3", "dgvMASchE3", "ma_nr_MAschE3_ids", "txtMaEPiiiEstNongrantInc", "1200", 1, 1, 0));
+            frmMain.Dispose();
+        }
     }
 }

@@ -271,10 +271,10 @@ namespace NorsaVo.ZentaNex.DalriLio
 
         private void dgvMASchE1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            // The list is rewritten only when exactly one row is selected. ReloadSchE1Summary
-            // clears and re-adds the rows, and this check limits which of the CellValueChanged
-            // events it raises will write back.
-            if (this.dgvMASchE1.SelectedRows.Count == 1)
+            // The list is rewritten only on the user's edit of a cell of the one selected row:
+            // under Mono the rows ReloadSchE1Summary adds raise this event for each value they
+            // are given, while the row is still half filled.
+            if (this.dgvMASchE1.SelectedRows.Count == 1 && this.dgvMASchE1.IsCurrentCellInEditMode)
             {
                 string strQueryClause = "";
                 string strMaScheduleIDs = "";

@@ -448,8 +448,9 @@ namespace NorsaVo.ZentaNex.DalriLio
 
         void dgvMASchE3_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            // Runs only when exactly one row is selected.
-            if (dgvMASchE3.SelectedRows.Count == 1)
+            // Runs only on the user's edit of a cell of the one selected row: under Mono the rows
+            // ReloadSchE3Summary adds raise this event for each value they are given.
+            if (dgvMASchE3.SelectedRows.Count == 1 && dgvMASchE3.IsCurrentCellInEditMode)
             {
                 string sqlQry = "";
                 string mstrSchE2ID = "";
@@ -497,8 +498,6 @@ namespace NorsaVo.ZentaNex.DalriLio
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
             ClearInputScreen();
-            // Clearing the rows raises no CellValueChanged that stores anything, because
-            // SelectedRows is empty after the clear.
             dgvMASchE3.Rows.Clear();
             string mstrSchE2ID = "";
             DataTable dTbls = new DataTable();
@@ -672,7 +671,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 				string sqlQry = "select ";
                 sqlQry += "ma_E3_int_div_elrevan,ma_E3_est_nongrant_inc,ma_E3_int_fr_ma_bank,ma_E3_pen_ann_inc";
                 sqlQry += ",ma_E3_passive_loss,ma_E3_passive_inc,ma_E3_non_pass_loss,ma_E3_non_pass_inc,ma_e3_ref_valtavo_crdt";
-				sqlQry = sqlQry + " from ma_schdE3 where fed_schdE_part3_id='" +
+				sqlQry = sqlQry + " from ma_schdE3 where ma_schdE3ID='" +
 					mstrMaRecordID + "'";
 				DataTable dTbl = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(sqlQry);
 				if (dTbl.Rows.Count > 0)
