@@ -178,5 +178,62 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             File.Delete(strFile);
         }
+
+        [Fact]
+        public void Form6000Page3sScratchPadRefusesALetterAndStoresItsLinesWithTheirTotal()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AK1120SFORMS.xml"), strFile);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "TorveLin");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            Call(ucHub, "tvwAllForms_NodeMouseClick", tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "AKF611PG3"), MouseButtons.Left, 1, 0, 0));
+            Settle();
+            Control ctlPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Control txtQuickRefund = Find<Control>(ctlPage, "txtAk611SchcQkRefund");
+            txtQuickRefund.Focus();
+
+            // Row 2's amount "SECOND" is refused before anything is stored; as 300 both rows are stored with their total.
+            int intLinesAtRefusal = -1;
+            // Two timers: while one waits in the pad's Save, the other closes its message.
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            var tmrMessage = new System.Windows.Forms.Timer { Interval = 200 };
+            EventHandler evtAnswer = (sender, e) =>
+            {
+                Form frmTop = Application.OpenForms.Cast<Form>().LastOrDefault(frmOpen => frmOpen.Modal && frmOpen.Visible);
+                DataGridView dgvLines = frmTop is frmZentaNexScratchPad ? frmTop.Controls.OfType<DataGridView>().Single() : null;
+                if (frmTop is talsaNorNew)
+                {
+                    intLinesAtRefusal = XMLFormConnect.XMLQuery("select line_desc from ak_scratchpad_info").Rows.Count;
+                    frmTop.Close();
+                }
+                else if (dgvLines != null && dgvLines.Rows.Count == 1)
+                {
+                    dgvLines.Rows.Add("Q REFUND", "700");
+                    dgvLines.Rows.Add("", "SECOND");
+                    Find<Button>(frmTop, "cmdSave").PerformClick();
+                }
+                else if (dgvLines != null && intLinesAtRefusal >= 0)
+                {
+                    tmrDialog.Dispose();
+                    tmrMessage.Dispose();
+                    dgvLines.Rows[1].Cells[1].Value = "300";
+                    Find<Button>(frmTop, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Tick += evtAnswer;
+            tmrMessage.Tick += evtAnswer;
+            tmrDialog.Start();
+            tmrMessage.Start();
+            Call(ctlPage, "fnScratchPadValue", txtQuickRefund, EventArgs.Empty);
+            Assert.Equal(0, intLinesAtRefusal);
+            Assert.Equal(2, XMLFormConnect.XMLQuery("select line_desc from ak_scratchpad_info").Rows.Count);
+            Assert.Equal("1000", Stored("ak_611_schC_qk_refund", "ak_corp_611_schC"));
+            frmMain.Dispose();
+            File.Delete(strFile);
+        }
     }
 }
