@@ -104,13 +104,21 @@ namespace NorsaVo.TalviRel
             return lstLines;
         }
 
-        /// <summary>The sum of the amounts entered.</summary>
+        /// <summary>True when the amount entered is empty or a money value.</summary>
+        private static bool IsAmount(DataGridViewRow dgrLine)
+        {
+            double dblAmount;
+            string strAmount = Convert.ToString(dgrLine.Cells[1].Value);
+            return strAmount.Trim() == "" || double.TryParse(strAmount, out dblAmount);
+        }
+
+        /// <summary>The sum of the money values entered.</summary>
         private double LinesTotal()
         {
             double dblTotal = 0;
             foreach (DataGridViewRow dgrLine in dgvLines.Rows)
             {
-                if (!dgrLine.IsNewRow)
+                if (!dgrLine.IsNewRow && IsAmount(dgrLine))
                 {
                     dblTotal += BraneNo.FormatDouble(Convert.ToString(dgrLine.Cells[1].Value));
                 }
@@ -130,11 +138,20 @@ namespace NorsaVo.TalviRel
 
         /// <summary>
         /// Replaces the stored lines with the ones entered and stores their total in the field;
-        /// with no line left the field keeps its amount and may be typed in again.
+        /// with no line left the field keeps its amount and may be typed in again. An amount that is
+        /// no money value is refused before anything is stored.
         /// </summary>
         private void cmdSave_Click(object sender, EventArgs e)
         {
             dgvLines.EndEdit();
+            foreach (DataGridViewRow dgrLine in dgvLines.Rows)
+            {
+                if (!dgrLine.IsNewRow && !IsAmount(dgrLine))
+                {
+                    new talsaNorNew("JALVOTIX Warning", "Please enter a money value in line " + (dgrLine.Index + 1).ToString() + " column 2.", 1).ShowDialog();
+                    return;
+                }
+            }
             foreach (DataRow drLine in StoredLines())
             {
                 XMLFormConnect.XMLQuery("delete from " + mstrPadTable + " where " + mstrPadTable + "ID='" + BraneNo.FixText(drLine[mstrPadTable + "ID"].ToString()) + "'");
