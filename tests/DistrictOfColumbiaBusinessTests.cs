@@ -163,7 +163,7 @@ namespace NorsaVo.Tests
             string strReturn = NewReturn("DC1041SAMPLE");
             Form frmMain = Open("RALVALIXGeneralInfo", strReturn);
             foreach (string[] strEntry in new[] { new[] { "txtdc_grntr_name", "Ellen Park" }, new[] { "txtdc_grntr_addr", "1350 Pennsylvania Ave NW" },
-                new[] { "txtdc_grntr_city", "Washington" }, new[] { "cbodc_grntr_state", "DC" }, new[] { "txtdc_grntr_zip", "20004" }, new[] { "txtdc_grntr_zipext", "1234" } })
+                new[] { "txtdc_grntr_city", "Washington" }, new[] { "cbodc_grntr_state", "DC" }, new[] { "txtdc_grntr_zip", "20004" } })
             {
                 Find<Control>(frmMain, strEntry[0]).Text = strEntry[1];
             }

@@ -660,5 +660,21 @@ namespace NorsaVo.Tests
             Assert.Equal("900|dc_calculation_a", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name from dc_override where field_name='dc_disab_inc_exclu'").Rows[0].ItemArray));
             frmHub.Dispose();
         }
+
+        [Fact]
+        public void HubsScheduleNSavesTheCustodiansAddressWithoutAZipExtension()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlSchN = OpenInHub(frmHub, "SCHN");
+            Find<Control>(ctlSchN, "txtCustCity").Text = "WASHINGTON";
+            Find<UltraComboEditor>(ctlSchN, "cboCustState").Value = "DC";
+            Find<Control>(ctlSchN, "txtCustZip").Text = "20001";
+            foreach (string strDatePart in new[] { "cbodccustbirthMM", "cbodccustbirthDD", "cbodccustbirthYYYY" })
+                Find<UltraComboEditor>(ctlSchN, strDatePart).SelectedIndex = 3;
+            Click(ctlSchN, "cmdSchNSave");
+            frmHub.Dispose();
+            Assert.Equal("WASHINGTON|20001", Stored("dc_custodian_city", "dc_EITC_eligible") + "|" + Stored("dc_custodian_zip", "dc_EITC_eligible"));
+        }
     }
 }

@@ -523,5 +523,20 @@ namespace NorsaVo.Tests
             Assert.Equal("No", Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoGaFoodStampInd").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>The interview's general information of the sample goes on with its optional Special Program Code left empty.</summary>
+        [Fact]
+        public void InterviewGeneralInformationGoesOnWithTheSpecialProgramCodeLeftEmpty()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "GASAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXGenInfo", strReturn);
+            Assert.Equal("", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtGASplProgCode").JALVOTIXText);
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Empty(frmMain.Controls.Find("OBTABEXGenInfo", true));
+            frmMain.Dispose();
+        }
     }
 }

@@ -296,5 +296,34 @@ namespace NorsaVo.Tests
             BraneNo.gstrPRONextUserCtrlName = "";
             frmMain.Dispose();
         }
+
+        /// <summary>IL-1041 Schedule K-1T: Edit on a sample row, whose recipient's SSN or FEIN is left empty, saves.</summary>
+        [Fact]
+        public void Il1041ScheduleK1TEditSavesWithTheRecipientsFeinLeftEmpty()
+        {
+            string strReturn = "IlTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IL1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "VALROVIO"), "SCHEDULEK1T");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdOSCEdit")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("", Find<Control>(ucPage, "txtIlK1TRecipientFein").Text.Trim(' ', '-', '_'));
+            foreach (string[] strEntry in new[] { new[] { "txtIlK1TMailAdd", "1 MAIN ST" }, new[] { "txtIlK1TCity", "PEORIA" }, new[] { "txtIlPartState", "IL" }, new[] { "txtIlK1TZip", "61602" } })
+                Find<Control>(ucPage, strEntry[0]).Text = strEntry[1];
+            int intDialogs = 0;
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => { intDialogs++; frmOpen.Close(); });
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal(0, intDialogs);
+            Assert.False(Find<Control>(ucPage, "gbxSchK1TInputs").Visible);
+            frmMain.Dispose();
+            Assert.Equal("1 MAIN ST", XMLFormConnect.XMLQuery("select IL_K1T_mail_add from IL_K1T_form where IL_K1T_formID='1001'").Rows[0][0].ToString());
+        }
     }
 }

@@ -404,5 +404,22 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The Jobs and Investment credit's name takes letters and digits: saved as typed and shown again.</summary>
+        [Fact]
+        public void JobsInvestmentCreditSavesItsNameAsTyped()
+        {
+            string strReturn = NewReturn("ME1120SAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNorJobsInvest", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<Control>(frmMain, "txtme_job_inv_tx_cr_name").Text = "abc12 CO";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            Assert.Equal("abc12 CO", Stored("me_job_inv_tx_cr_name", "me_job_inv_tx_cr"));
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNorJobsInvest", strReturn);
+            Assert.Equal("abc12 CO", Find<Control>(frmMain, "txtme_job_inv_tx_cr_name").Text);
+            frmMain.Dispose();
+        }
     }
 }

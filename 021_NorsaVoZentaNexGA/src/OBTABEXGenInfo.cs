@@ -171,9 +171,9 @@ namespace NorsaVo.ZentaNex.GA
             {
                 this.txtGASplProgCode.txtData.BackColor = System.Drawing.Color.White;
                 this.errproGeneralSec.SetError(this.txtGASplProgCode, "");
-                // IsNumeric returning 0 marks non-numeric input; the length rule below can then
-                // overwrite the message for the same field.
-                if ((NorsaVo.TalviRel.BraneNo.IsNumeric(this.txtGASplProgCode.JALVOTIXText.Trim()) == 0))
+                // The code is optional: left empty, it saves. IsNumeric returning 0 marks non-numeric
+                // input; the length rule below can then overwrite the message for the same field.
+                if (this.txtGASplProgCode.JALVOTIXText.Trim() != "" && NorsaVo.TalviRel.BraneNo.IsNumeric(this.txtGASplProgCode.JALVOTIXText.Trim()) == 0)
                 {
                     this.errproGeneralSec.SetError(this.txtGASplProgCode, NorsaVo.TalviRel.BraneNo.getErrorMessage("NumErr"));
                     this.txtGASplProgCode.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;

@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
                 {
                     txtdc_grntr_zipext.Appearance.BackColor = Color.White;
 
-                    if ((txtdc_grntr_zipext.Text != "" || txtdc_grntr_zipext.Text.Length > 0) && txtdc_grntr_zipext.Text.Length != 4 || BraneNo.IsNumeric(txtdc_grntr_zipext.Text) == 0)
+                    if ((txtdc_grntr_zipext.Text != "" || txtdc_grntr_zipext.Text.Length > 0) && (txtdc_grntr_zipext.Text.Length != 4 || BraneNo.IsNumeric(txtdc_grntr_zipext.Text) == 0))
                     {
 
                         errproCALDELOR.SetError(txtdc_grntr_zipext, BraneNo.getErrorMessage("ZipextErr"));

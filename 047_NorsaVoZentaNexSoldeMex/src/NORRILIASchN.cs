@@ -438,10 +438,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     if (strCheckName == "ALL" || strCheckName == "txtZipExt")
                     {
                         txtZipExt.Appearance.BackColor = Color.White;
-                        // && binds tighter than ||. The extension is flagged when it is non-empty
-                        // and not 4 long, or whenever IsNumeric returns 0 for its text.
-                        if (txtZipExt.Text != "" && txtZipExt.Text.Length != 4 ||
-                            BraneNo.IsNumeric(txtZipExt.Text) == 0)
+                        // The extension is optional: a filled one must be 4 digits.
+                        if (txtZipExt.Text != "" && (txtZipExt.Text.Length != 4 ||
+                            BraneNo.IsNumeric(txtZipExt.Text) == 0))
                         {
                             errproCALDELOR.SetError(txtZipExt, BraneNo.getErrorMessage("ZipextErr"));
                             txtZipExt.Appearance.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;

@@ -510,10 +510,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 }
             }
 
-            // Checking if Fedral EIN/SSN is not 9 digits or not numeric.
+            // Checking if Fedral EIN/SSN is not 9 digits or not numeric; left empty, it passes.
             if (strCheckName == "ALL" || strCheckName == "txtIlK1TRecipientFein")
             {
-                if ((txtIlK1TRecipientFein.Text.Length != 9 && txtIlK1TRecipientFein.Text.Length != 0) || BraneNo.IsNumeric(txtIlK1TRecipientFein.Text) == 0)
+                if (txtIlK1TRecipientFein.Text.Length != 0 && (txtIlK1TRecipientFein.Text.Length != 9 || BraneNo.IsNumeric(txtIlK1TRecipientFein.Text) == 0))
                 {
                     dt.Rows.Add("Please enter the SSN or FEIN", "C");
                     errproSTIL.SetError(txtIlK1TRecipientFein, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());

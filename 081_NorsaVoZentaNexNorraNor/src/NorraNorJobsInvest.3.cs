@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             + ",me_job_inv_unemp_cont1,me_job_inv_unemp_cont2,me_job_inv_unemp_cont3,me_job_inv_unemp_cont,me_job_inv_100_job_ind"
             + ",me_job_inv_mnth_qual,me_job_inv_date_qual,me_job_inv_yr_qual,me_job_inv_100_job_mnth,me_job_inv_100_job_date,me_job_inv_100_job_yr";
 
-        /// <summary>The editors in the order of mstrColumns.</summary>
+        /// <summary>The editors in the order of mstrColumns; the masked edits of me_job_inv_ columns are amounts, the credit's name aside.</summary>
         private Control[] StoredControls()
         {
             return new Control[] { txtPassName, txtssn, txtme_job_inv_tx_cr_name, txtme_jobinv_own_percnt, txtme_job_inv_att_prop, txtme_job_inv_cr_claim, txtme_job_inv_cary_over,
@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             for (int intColumn = 0; intColumn < strColumns.Length; intColumn++)
             {
                 string strValue = ctlStored[intColumn] is CheckBox ? (((CheckBox)ctlStored[intColumn]).Checked ? "1" : "0") : ctlStored[intColumn].Text.Trim();
-                if (ctlStored[intColumn] is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit && strColumns[intColumn].StartsWith("me_job_inv_") && strValue != "" && !double.TryParse(strValue.Replace(",", ""), out _))
+                if (ctlStored[intColumn] is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit && strColumns[intColumn].StartsWith("me_job_inv_") && ctlStored[intColumn] != txtme_job_inv_tx_cr_name && strValue != "" && !double.TryParse(strValue.Replace(",", ""), out _))
                 {
                     errproSTME.SetError(ctlStored[intColumn], "Enter an amount.");
                     blnErrFlag = true;
@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 string strValue = dtb.Rows[0][strColumns[intColumn]].ToString();
                 if (ctlStored[intColumn] is CheckBox)
                     ((CheckBox)ctlStored[intColumn]).Checked = strValue == "1";
-                else if (ctlStored[intColumn] is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit && strColumns[intColumn].StartsWith("me_job_inv_"))
+                else if (ctlStored[intColumn] is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit && strColumns[intColumn].StartsWith("me_job_inv_") && ctlStored[intColumn] != txtme_job_inv_tx_cr_name)
                     ctlStored[intColumn].Text = BraneNo.InputFieldFmtAmount(strValue);
                 else
                     ctlStored[intColumn].Text = strValue;

@@ -185,10 +185,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
             }
             if (strCheckName == "ALL" || strCheckName == "txtNmPassthroEntPhone")
             {
-                // Because && binds before ||, the numeric test sits outside the length test and
-                // runs on every entry, blank included. Whether a blank phone passes therefore
-                // rests on what IsNumeric returns for "".
-                if ((txtNmPassthroEntPhone.Text != "" || txtNmPassthroEntPhone.Text.Length > 0) && txtNmPassthroEntPhone.Text.Length < 10 || BraneNo.IsNumeric(txtNmPassthroEntPhone.Text) != 1)
+                // A blank phone passes; a filled one must be 10 digits.
+                if ((txtNmPassthroEntPhone.Text != "" || txtNmPassthroEntPhone.Text.Length > 0) && (txtNmPassthroEntPhone.Text.Length < 10 || BraneNo.IsNumeric(txtNmPassthroEntPhone.Text) != 1))
                 {
                     errproSTNM.SetError(txtNmPassthroEntPhone, "Please enter a valid phone number.");
                     txtNmPassthroEntPhone.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
@@ -220,9 +218,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
 
                 if (strCheckName == "ALL" || strCheckName == "txtNmPassthroEntZipext")
                 {
-                    // The same precedence applies here: the numeric test runs even on a blank
-                    // extension. A filled extension must be exactly 4 characters, so "123" fails.
-                    if ((txtNmPassthroEntZipext.Text != "" || txtNmPassthroEntZipext.Text.Length > 0) && txtNmPassthroEntZipext.Text.Length != 4 || BraneNo.IsNumeric(txtNmPassthroEntZipext.Text) != 1)
+                    // A blank extension passes. A filled extension must be exactly 4 digits, so "123" fails.
+                    if ((txtNmPassthroEntZipext.Text != "" || txtNmPassthroEntZipext.Text.Length > 0) && (txtNmPassthroEntZipext.Text.Length != 4 || BraneNo.IsNumeric(txtNmPassthroEntZipext.Text) != 1))
                     {
                         errproSTNM.SetError(txtNmPassthroEntZipext, BraneNo.getErrorMessage("ZipextErr"));
                         txtNmPassthroEntZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
@@ -332,8 +329,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
 
                 if (strCheckName == "ALL" || strCheckName == "txtNmOwnerZipext")
                 {
-                    // As with the entity, the numeric test runs even on a blank extension.
-                    if ((txtNmOwnerZipext.Text != "" || txtNmOwnerZipext.Text.Length > 0) && txtNmOwnerZipext.Text.Length != 4 || BraneNo.IsNumeric(txtNmOwnerZipext.Text) != 1)
+                    // As with the entity, a blank extension passes.
+                    if ((txtNmOwnerZipext.Text != "" || txtNmOwnerZipext.Text.Length > 0) && (txtNmOwnerZipext.Text.Length != 4 || BraneNo.IsNumeric(txtNmOwnerZipext.Text) != 1))
                     {
                         errproSTNM.SetError(txtNmOwnerZipext, BraneNo.getErrorMessage("ZipextErr"));
                         txtNmOwnerZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
