@@ -26,6 +26,7 @@ namespace NorsaVo.TalviRel
         private static readonly Dictionary<short, OpCode> dicOpCodes = typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => (OpCode)f.GetValue(null)).ToDictionary(o => o.Value);
         private static readonly Dictionary<Type, HashSet<string>> dicOwnWiring = new Dictionary<Type, HashSet<string>>();
         private static readonly Dictionary<Type, HashSet<string>> dicReadAsNumbers = new Dictionary<Type, HashSet<string>>();
+        private static readonly Dictionary<Type, Dictionary<string, string>> dicLineButtons = new Dictionary<Type, Dictionary<string, string>>();
         private static bool blnFitting;
 
         /// <summary>
@@ -83,7 +84,6 @@ namespace NorsaVo.TalviRel
             }
             List<GroupBox> lstBoxes = dicControls.Values.OfType<GroupBox>().ToList();
             HashSet<string> setWired = OwnWiring(objHost.GetType());
-            TakeNumbers(dicControls, ReadAsNumbers(objHost.GetType()));
             // A column goes to the grid whose cells the code reads by its name; one the code does not name, to the grid of
             // the next column of its run (the columns declared together) that has one, else of the one before, else to the
             // last grid declared before it. A grid whose columns the code makes itself takes none of them.
@@ -283,6 +283,19 @@ namespace NorsaVo.TalviRel
                     objEditor.ButtonsRight.Add(new EditorButton(strKey) { Tag = strEntry.Contains("#") ? strEntry.Substring(strName.Length + 1) : null });
                 }
             }
+            // An entry the code tints by the scratch pad or override stored for its line, and gives no button of its own, takes
+            // the button those open from, tagged "form#line#table#column#parent" (the parent left empty where the code works it out).
+            HashSet<string> setNumbers = ReadAsNumbers(objHost.GetType());
+            foreach (KeyValuePair<string, string> kvButton in dicLineButtons[objHost.GetType()])
+            {
+                EditorButtonControlBase objEditor = dicControls.ContainsKey(kvButton.Key) ? dicControls[kvButton.Key] as EditorButtonControlBase : null;
+                if (objEditor != null && objEditor.ButtonsRight.Count == 0)
+                {
+                    string strKey = kvButton.Value.Substring(0, kvButton.Value.IndexOf('#'));
+                    objEditor.ButtonsRight.Add(new EditorButton(strKey) { Tag = strTitle + "#" + Words(kvButton.Key) + kvButton.Value.Substring(strKey.Length) });
+                }
+            }
+            TakeNumbers(objHost, dicControls, setNumbers);
             AttachHandlers(objHost, dicControls, setWired);
             DropReplacedButtons(objHost, true);
             if (objHost is ScrollableControl)
@@ -850,23 +863,41 @@ namespace NorsaVo.TalviRel
         /// kind the layout made it with: a text box the kind Amount (Numeric for a whole number), a masked edit without a mask
         /// a designers' mask of an amount of 11 digits and 2 decimals, nnnnnnnnnnn.nn (nnnnnnnnn for a whole number), its prompt
         /// a space; not {double:11.2}, whose fields the pages' Enter and Leave handlers empty and fill with their NullText.
+        /// A masked edit the code only fills with an amount, and saves as it shows it, and any other text box, keep the
+        /// text they are given, less what no number holds. "controls:box" stands for the masked edits in a box ("" the screen).
         /// </summary>
-        private static void TakeNumbers(Dictionary<string, Control> dicControls, HashSet<string> setNumbers)
+        private static void TakeNumbers(Control objHost, Dictionary<string, Control> dicControls, HashSet<string> setNumbers)
         {
             // An entry read as an amount and as a whole number takes an amount's.
             foreach (string strNumber in setNumbers.OrderBy(n => n.EndsWith("#")))
             {
                 bool blnWhole = strNumber.EndsWith("#");
-                Control objEntry = dicControls.ContainsKey(strNumber.TrimEnd('#', '!')) ? dicControls[strNumber.TrimEnd('#', '!')] : null;
-                if (objEntry is JALVOTIXTxtBox && ((JALVOTIXTxtBox)objEntry).JALVOTIXTextBoxType == TextBoxType.AlphaNumeric)
+                string strName = strNumber.TrimEnd('#', '!');
+                Control objBox = !strName.StartsWith("controls:") ? null : strName == "controls:" ? objHost : dicControls.ContainsKey(strName.Substring(9)) ? dicControls[strName.Substring(9)] : null;
+                List<Control> lstEntries = objBox != null ? dicControls.Values.Where(c => c is UltraMaskedEdit && objBox.Contains(c)).ToList()
+                    : dicControls.ContainsKey(strName) ? new List<Control> { dicControls[strName] } : new List<Control>();
+                foreach (Control objEntry in lstEntries)
                 {
-                    ((JALVOTIXTxtBox)objEntry).JALVOTIXTextBoxType = blnWhole ? TextBoxType.Numeric : TextBoxType.Amount;
-                }
-                // A masked edit the code only fills with an amount, and saves as it shows it, keeps the text it is given.
-                else if (objEntry is UltraMaskedEdit && ((UltraMaskedEdit)objEntry).InputMask == "" && !strNumber.EndsWith("!"))
-                {
-                    ((UltraMaskedEdit)objEntry).InputMask = blnWhole ? "nnnnnnnnn" : "nnnnnnnnnnn.nn";
-                    ((UltraMaskedEdit)objEntry).PromptChar = ' ';
+                    if (objEntry is JALVOTIXTxtBox && ((JALVOTIXTxtBox)objEntry).JALVOTIXTextBoxType == TextBoxType.AlphaNumeric)
+                    {
+                        ((JALVOTIXTxtBox)objEntry).JALVOTIXTextBoxType = blnWhole ? TextBoxType.Numeric : TextBoxType.Amount;
+                    }
+                    else if (objEntry is UltraMaskedEdit && ((UltraMaskedEdit)objEntry).InputMask == "" && !strNumber.EndsWith("!"))
+                    {
+                        ((UltraMaskedEdit)objEntry).InputMask = blnWhole ? "nnnnnnnnn" : "nnnnnnnnnnn.nn";
+                        ((UltraMaskedEdit)objEntry).PromptChar = ' ';
+                    }
+                    else if (objEntry is UltraMaskedEdit && ((UltraMaskedEdit)objEntry).InputMask == "" || objEntry is TextBox && !(objEntry is JALVOTIXTxtBox) || objEntry is UltraTextEditor)
+                    {
+                        objEntry.TextChanged += (objSender, e) =>
+                        {
+                            string strDigits = Regex.Replace(objEntry.Text, "[^0-9.,-]", "");
+                            if (strDigits != objEntry.Text)
+                            {
+                                objEntry.Text = strDigits;
+                            }
+                        };
+                    }
                 }
             }
         }
@@ -874,10 +905,13 @@ namespace NorsaVo.TalviRel
         /// <summary>
         /// The entries whose text the screen's code reads as a number, read from its methods' compiled code: "entry" where the
         /// entry's text (Text, JALVOTIXText or Value, as it is or a part of it) goes to a method that gives a number of it
-        /// (BraneNo's FormatAmount, FormatDouble and FormatInt, Convert's ToDouble, ToInt32..., a number's Parse) or where the
-        /// code puts an amount in it as an input box shows one (BraneNo's InputFieldFmtAmount: "entry!"), "entry#" where the number is a
-        /// whole one. The values on the stack are followed as "entry" (the field), "text:entry" (its text) and "amount" (an
-        /// amount as shown), the others as null.
+        /// (a FormatAmount, FormatDouble or FormatInt, Convert's ToDouble, ToInt32..., a number's Parse) or where the
+        /// code puts an amount in it (BraneNo's InputFieldFmtAmount, or a number as text: "entry!"), "entry#" where the number is a
+        /// whole one. The values on the stack are followed, through the method's locals, as "entry" (the field), "text:entry" (its
+        /// text), "length:entry" (its length), "amount" (an amount), "'string" (a string the code gives), "controls:box" (the
+        /// controls of a box, "" where not a field) and "group:n" (entries the code holds together in an array or a pair, a
+        /// method returning them giving them too), the others as null. Also fills dicLineButtons: the entries the code tints
+        /// by a line's scratch pad ("SCRATCH#table#column#parent") or override ("OVERRIDE#…"), where it gives them no button of its own.
         /// </summary>
         private static HashSet<string> ReadAsNumbers(Type tpHost)
         {
@@ -885,71 +919,178 @@ namespace NorsaVo.TalviRel
             {
                 return dicReadAsNumbers[tpHost];
             }
-            HashSet<string> setNumbers = new HashSet<string>(), setChecked = new HashSet<string>();
+            HashSet<string> setNumbers = new HashSet<string>(), setChecked = new HashSet<string>(), setOwnButtons = new HashSet<string>();
+            Dictionary<string, string> dicButtons = new Dictionary<string, string>();
+            List<HashSet<string>> lstGroups = new List<HashSet<string>>();
+            Dictionary<string, string> dicReturns = new Dictionary<string, string>();
             Type[] tpNumbers = { typeof(double), typeof(decimal), typeof(float), typeof(int), typeof(long), typeof(short) };
-            foreach (MethodBase mbMethod in tpHost.GetMethods(Members).Cast<MethodBase>().Concat(tpHost.GetConstructors(Members)))
+            Func<string, IEnumerable<string>> fnEntries = a => string.IsNullOrEmpty(a) ? new string[0] : a.StartsWith("group:") ? lstGroups[int.Parse(a.Substring(6))]
+                : a.Contains(":") || !char.IsLetter(a[0]) && a[0] != '_' ? new string[0] : new[] { a };
+            OpCode[] ocNotBelowZero = { OpCodes.Blt, OpCodes.Blt_S, OpCodes.Bge, OpCodes.Bge_S, OpCodes.Clt };
+            // Twice: a method that returns a group may stand after the methods that call it.
+            for (int intPass = 0; intPass < 2; intPass++)
             {
-                List<string> lstStack = new List<string>();
-                foreach (Tuple<OpCode, MemberInfo, int> tplInstruction in Instructions(tpHost, mbMethod))
+                foreach (MethodBase mbMethod in tpHost.GetMethods(Members).Cast<MethodBase>().Concat(tpHost.GetConstructors(Members)))
                 {
-                    OpCode ocCode = tplInstruction.Item1;
-                    MemberInfo miMember = tplInstruction.Item2;
-                    MethodBase mbCalled = ocCode.FlowControl == FlowControl.Call ? miMember as MethodBase : null;
-                    string strPop = ocCode.StackBehaviourPop.ToString(), strPush = ocCode.StackBehaviourPush.ToString();
-                    int intPops = mbCalled != null ? mbCalled.GetParameters().Length + (mbCalled.IsStatic || ocCode == OpCodes.Newobj ? 0 : 1)
-                        : strPop == "Pop0" || strPop == "Varpop" ? 0 : strPop.Split('_').Length;
-                    List<string> lstArgs = Enumerable.Repeat<string>(null, Math.Max(0, intPops - lstStack.Count)).Concat(lstStack.Skip(lstStack.Count - intPops)).ToList();
-                    lstStack.RemoveRange(Math.Max(0, lstStack.Count - intPops), Math.Min(intPops, lstStack.Count));
-                    Type tpReturns = mbCalled is MethodInfo ? ((MethodInfo)mbCalled).ReturnType : mbCalled != null ? mbCalled.DeclaringType : null;
-                    string strPushed = null;
-                    if ((ocCode == OpCodes.Ldfld || ocCode == OpCodes.Ldsfld) && miMember != null)
+                    List<string> lstStack = new List<string>();
+                    Dictionary<int, string> dicLocals = new Dictionary<int, string>();
+                    List<OpCode> lstDone = new List<OpCode>();
+                    string strPopped = null;
+                    foreach (Tuple<OpCode, MemberInfo, int> tplInstruction in Instructions(tpHost, mbMethod))
                     {
-                        strPushed = miMember.Name;
-                    }
-                    else if (ocCode == OpCodes.Dup || ocCode == OpCodes.Castclass)
-                    {
-                        strPushed = lstArgs[0];
-                        lstStack.AddRange(lstArgs.Take(ocCode == OpCodes.Dup ? 1 : 0));
-                    }
-                    else if (mbCalled != null && lstArgs.Count > 0)
-                    {
-                        string strFirst = lstArgs[0] ?? "";
-                        if ((mbCalled.Name == "get_Text" || mbCalled.Name == "get_JALVOTIXText" || mbCalled.Name == "get_Value") && !mbCalled.IsStatic && !strFirst.Contains(":"))
+                        OpCode ocCode = tplInstruction.Item1;
+                        MemberInfo miMember = tplInstruction.Item2;
+                        MethodBase mbCalled = ocCode.FlowControl == FlowControl.Call ? miMember as MethodBase : null;
+                        string strPop = ocCode.StackBehaviourPop.ToString(), strPush = ocCode.StackBehaviourPush.ToString();
+                        int intPops = mbCalled != null ? mbCalled.GetParameters().Length + (mbCalled.IsStatic || ocCode == OpCodes.Newobj ? 0 : 1)
+                            : strPop == "Pop0" || strPop == "Varpop" ? 0 : strPop.Split('_').Length;
+                        List<string> lstArgs = Enumerable.Repeat<string>(null, Math.Max(0, intPops - lstStack.Count)).Concat(lstStack.Skip(lstStack.Count - intPops)).ToList();
+                        lstStack.RemoveRange(Math.Max(0, lstStack.Count - intPops), Math.Min(intPops, lstStack.Count));
+                        Type tpReturns = mbCalled is MethodInfo ? ((MethodInfo)mbCalled).ReturnType : mbCalled != null ? mbCalled.DeclaringType : null;
+                        string strPushed = null;
+                        string strOpName = ocCode.Name;
+                        // The length of an entry's text is its check, unless only as not below 0 (as every length is).
+                        foreach (string strLength in lstArgs.Where(a => a != null && a.StartsWith("length:")))
                         {
-                            strPushed = "text:" + strFirst;
+                            if (!(ocNotBelowZero.Contains(ocCode) && lstArgs.Contains("0")))
+                            {
+                                setChecked.Add(strLength.Substring(7));
+                            }
                         }
-                        else if (strFirst.StartsWith("text:") && (tpReturns == typeof(string) || tpReturns == typeof(object)))
+                        if ((ocCode == OpCodes.Ldfld || ocCode == OpCodes.Ldsfld) && miMember != null)
                         {
-                            strPushed = strFirst;
+                            // A field of the screen, or the entry a group's pair holds.
+                            strPushed = ((FieldInfo)miMember).DeclaringType.IsAssignableFrom(tpHost) ? miMember.Name : lstArgs.FirstOrDefault();
                         }
-                        else if (strFirst.StartsWith("text:") && mbCalled.Name == "get_Length" || mbCalled.Name.StartsWith("Is") && mbCalled.DeclaringType != typeof(string))
+                        else if (ocCode == OpCodes.Ldstr)
                         {
-                            setChecked.UnionWith(lstArgs.Where(a => a != null && a.StartsWith("text:")).Select(a => a.Substring(5)));
+                            // "value ?? string" (dup, brtrue, pop, ldstr) gives the value where it is one.
+                            strPushed = lstDone.Count >= 3 && lstDone[lstDone.Count - 3] == OpCodes.Dup && lstDone[lstDone.Count - 2].Name.StartsWith("brtrue") && lstDone.Last() == OpCodes.Pop
+                                ? strPopped : "'" + tpHost.Module.ResolveString(tplInstruction.Item3);
                         }
-                        else if (mbCalled.IsStatic && tpNumbers.Contains(tpReturns) && (mbCalled.Name.StartsWith("Format") || mbCalled.Name == "Parse" || mbCalled.DeclaringType == typeof(Convert)))
+                        else if (ocCode == OpCodes.Pop)
                         {
-                            setNumbers.UnionWith(lstArgs.Where(a => a != null && a.StartsWith("text:")).Select(a => a.Substring(5) + (tpReturns == typeof(int) || tpReturns == typeof(long) || tpReturns == typeof(short) ? "#" : "")));
+                            strPopped = lstArgs[0];
                         }
-                        else if (mbCalled.Name.StartsWith("set_") && lstArgs.Count == 2 && lstArgs[1] == "amount" && !strFirst.Contains(":"))
+                        else if (ocCode == OpCodes.Ldc_I4_0)
                         {
-                            setNumbers.Add(strFirst + "!");
+                            strPushed = "0";
                         }
-                    }
-                    if (mbCalled != null && mbCalled.Name == "InputFieldFmtAmount")
-                    {
-                        strPushed = "amount";
-                    }
-                    int intPushes = mbCalled != null ? (tpReturns == typeof(void) ? 0 : 1) : strPush == "Push0" || strPush == "Varpush" ? 0 : strPush.Split('_').Length;
-                    lstStack.AddRange(Enumerable.Repeat(strPushed, Math.Min(intPushes, 1)));
-                    if (ocCode.FlowControl == FlowControl.Branch || ocCode.FlowControl == FlowControl.Return || ocCode.FlowControl == FlowControl.Throw)
-                    {
-                        lstStack.Clear();
+                        else if (strOpName.StartsWith("stloc"))
+                        {
+                            dicLocals[strOpName.Contains(".s") || !strOpName.Contains(".") ? tplInstruction.Item3 : int.Parse(strOpName.Substring(6))] = lstArgs[0];
+                        }
+                        else if (strOpName.StartsWith("ldloc"))
+                        {
+                            int intLocal = strOpName.Contains(".s") || !strOpName.Substring(5).StartsWith(".") || strOpName == "ldloca" ? tplInstruction.Item3 : int.Parse(strOpName.Substring(6));
+                            strPushed = dicLocals.ContainsKey(intLocal) ? dicLocals[intLocal] : null;
+                        }
+                        else if (ocCode == OpCodes.Dup || ocCode == OpCodes.Castclass || ocCode == OpCodes.Isinst || ocCode == OpCodes.Unbox_Any)
+                        {
+                            strPushed = lstArgs[0];
+                            lstStack.AddRange(lstArgs.Take(ocCode == OpCodes.Dup ? 1 : 0));
+                        }
+                        else if (ocCode == OpCodes.Newarr)
+                        {
+                            strPushed = "group:" + lstGroups.Count;
+                            lstGroups.Add(new HashSet<string>());
+                        }
+                        else if (strOpName.StartsWith("stelem") && lstArgs[0] != null && lstArgs[0].StartsWith("group:"))
+                        {
+                            lstGroups[int.Parse(lstArgs[0].Substring(6))].UnionWith(fnEntries(lstArgs[2]));
+                        }
+                        else if (strOpName.StartsWith("ldelem"))
+                        {
+                            strPushed = lstArgs[0];
+                        }
+                        else if (ocCode == OpCodes.Ret && lstStack.Count > 0 && lstStack.Last() != null && lstStack.Last().StartsWith("group:"))
+                        {
+                            dicReturns[mbMethod.Name] = lstStack.Last();
+                        }
+                        else if (ocCode == OpCodes.Newobj && mbCalled != null && mbCalled.DeclaringType.Name.StartsWith("ValueTuple"))
+                        {
+                            strPushed = "group:" + lstGroups.Count;
+                            lstGroups.Add(new HashSet<string>(lstArgs.SelectMany(fnEntries)));
+                        }
+                        else if (mbCalled != null && lstArgs.Count > 0)
+                        {
+                            string strFirst = lstArgs[0] ?? "";
+                            if ((mbCalled.Name == "get_Text" || mbCalled.Name == "get_JALVOTIXText" || mbCalled.Name == "get_Value") && !mbCalled.IsStatic && !strFirst.Contains(":") || strFirst.StartsWith("group:") && mbCalled.Name.StartsWith("get_Text"))
+                            {
+                                strPushed = "text:" + strFirst;
+                            }
+                            else if ((strFirst.StartsWith("text:") || strFirst == "amount" || strFirst.StartsWith("'") && (mbCalled.Name == "ToString" || mbCalled.Name == "Trim"))
+                                && (tpReturns == typeof(string) || tpReturns == typeof(object)))
+                            {
+                                strPushed = strFirst;
+                            }
+                            else if (strFirst.StartsWith("text:") && mbCalled.Name == "get_Length")
+                            {
+                                strPushed = "length:" + strFirst.Substring(5);
+                            }
+                            else if ((strFirst.StartsWith("controls:") || strFirst.StartsWith("group:")) && (mbCalled.Name == "GetEnumerator" || mbCalled.Name == "get_Current"))
+                            {
+                                strPushed = strFirst;
+                            }
+                            else if (mbCalled.Name == "get_Controls")
+                            {
+                                strPushed = "controls:" + string.Join("", fnEntries(strFirst));
+                            }
+                            else if (mbCalled.Name == "get_ButtonsRight")
+                            {
+                                strPushed = "buttons:" + strFirst;
+                            }
+                            else if (mbCalled.Name.StartsWith("Is") && mbCalled.DeclaringType != typeof(string))
+                            {
+                                setChecked.UnionWith(lstArgs.Where(a => a != null && a.StartsWith("text:")).SelectMany(a => fnEntries(a.Substring(5))));
+                            }
+                            else if (tpNumbers.Contains(tpReturns) && (mbCalled.Name.StartsWith("Format") || mbCalled.Name == "Parse" || mbCalled.DeclaringType == typeof(Convert)))
+                            {
+                                setNumbers.UnionWith(lstArgs.Where(a => a != null && a.StartsWith("text:")).SelectMany(a => fnEntries(a.Substring(5)))
+                                    .Select(a => a + (tpReturns == typeof(int) || tpReturns == typeof(long) || tpReturns == typeof(short) ? "#" : "")));
+                                strPushed = "amount";
+                            }
+                            else if (mbCalled.Name.StartsWith("set_") && lstArgs.Count == 2 && lstArgs[1] == "amount")
+                            {
+                                setNumbers.UnionWith((strFirst.StartsWith("controls:") ? new[] { strFirst } : fnEntries(strFirst)).Select(a => a + "!"));
+                            }
+                            else if ((mbCalled.Name == "changeApprIfScracthPad" || mbCalled.Name == "changeApprIfOverride") && lstArgs.Count == 5 && fnEntries(lstArgs[4]).SequenceEqual(new[] { lstArgs[4] })
+                                && lstArgs.Skip(1).Take(2).All(a => a != null && a.StartsWith("'")) && !dicButtons.ContainsKey(lstArgs[4]))
+                            {
+                                dicButtons[lstArgs[4]] = (mbCalled.Name == "changeApprIfOverride" ? "OVERRIDE" : "SCRATCH") + string.Join("", lstArgs.Skip(1).Take(3).Select(a => "#" + (a != null && a.StartsWith("'") ? a.Substring(1) : "")));
+                            }
+                            else if (strFirst.StartsWith("buttons:") && mbCalled.Name == "Add" || mbCalled.Name.Contains("Button") && !mbCalled.IsSpecialName)
+                            {
+                                setOwnButtons.UnionWith(lstArgs.Select(a => a != null && a.StartsWith("buttons:") ? a.Substring(8) : a).SelectMany(fnEntries));
+                            }
+                        }
+                        if (mbCalled != null && mbCalled.Name == "InputFieldFmtAmount")
+                        {
+                            strPushed = "amount";
+                        }
+                        else if (mbCalled != null && mbCalled.Name.StartsWith("changeApprIf") && lstArgs.Count > 0)
+                        {
+                            // A line a scratch pad adds up or an override replaces holds an amount.
+                            setNumbers.UnionWith(fnEntries(lstArgs.Last()).Select(a => a + "!"));
+                        }
+                        else if (mbCalled != null && mbCalled.DeclaringType == tpHost && dicReturns.ContainsKey(mbCalled.Name))
+                        {
+                            strPushed = dicReturns[mbCalled.Name];
+                        }
+                        int intPushes = mbCalled != null ? (tpReturns == typeof(void) ? 0 : 1) : strPush == "Push0" || strPush == "Varpush" ? 0 : strPush.Split('_').Length;
+                        lstStack.AddRange(Enumerable.Repeat(strPushed, Math.Min(intPushes, 1)));
+                        lstDone.Add(ocCode);
+                        if (ocCode.FlowControl == FlowControl.Branch || ocCode.FlowControl == FlowControl.Return || ocCode.FlowControl == FlowControl.Throw)
+                        {
+                            lstStack.Clear();
+                        }
                     }
                 }
             }
             // An entry whose text the code checks itself (its length, or BraneNo's IsNumeric) is read as it is typed.
             setNumbers.RemoveWhere(n => setChecked.Contains(n.TrimEnd('#', '!')));
             dicReadAsNumbers[tpHost] = setNumbers;
+            dicLineButtons[tpHost] = dicButtons.Where(k => !setOwnButtons.Contains(k.Key)).ToDictionary(k => k.Key, k => k.Value);
             return setNumbers;
         }
 

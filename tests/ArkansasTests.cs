@@ -210,7 +210,7 @@ namespace NorsaVo.Tests
             var frmCredit = new NorsaVo.ZentaNex.AR.frmWELBEZOOSC("Add", 0);
             frmCredit.Show();
             Find<Control>(frmCredit, "txtAR_OtherState").Text = "AR";
-            Find<Control>(frmCredit, "txtAR_OtherStateAGI").Text = "3000";
+            Find<Control>(frmCredit, "txtAR_OtherStateAGI").Text = "abc3000";
             var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
             tmrDialog.Tick += (sender, e) =>
             {

@@ -290,6 +290,7 @@ namespace NorsaVo.Tests
             Click(frmMain, "cmdALSchK1Edit");
             Assert.Equal("60000.00", Find<Control>(frmMain, "txtDeSharHolInc").Text.Trim());
             Enter(frmMain, "txtDeSec179Deduct", "500");
+            Enter(frmMain, "txtMtPayEstimatedSp", "abc25");
             Click(frmMain, "cmdSave");
             Assert.Equal("|500", string.Join("|", XMLFormConnect.XMLQuery("select de_sec179_deduct from de_1100s_scha1").Rows.Cast<DataRow>().Select(drRow => drRow[0])));
             frmMain.Dispose();

@@ -222,6 +222,18 @@ namespace NorsaVo.Tests
             System.IO.File.Delete(strFile);
         }
 
+        [Fact]
+        public void Form2GsDividendsTakeNoLettersAndSaveStoresTheAmount()
+        {
+            Control ctl2G = SamplePage("MAFORM2G", out Form frmMain);
+            Control txtDividends = ctl2G.Controls.Find("txtMaFrm2GDiviElrevan", true).First();
+            txtDividends.Text = "abc12";
+            ((Infragistics.Win.Misc.UltraButton)ctl2G.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("12", XMLFormConnect.XMLQuery("select ma_frm2g_divi_elrevan from ma_form2g").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
         /// <summary>Opens the hub on a copy of the sample, on the page of the tree's node of the tag (none: the page it opens on).</summary>
         private static Control SamplePage(string strTag, out Form frmMain)
         {

@@ -170,6 +170,36 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void CreditPage2sTC9LineDoubleClickedOpensItsScratchPadWhoseLinesAddUpInTheLine()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Control ctlHub = OpenSample(strReturn, "single");
+            Control ctlPage2 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Find("SCCRD2", true)[0]);
+            Find<CheckBox>(ctlPage2, "chkTc9Ind").Checked = true;
+            UltraMaskedEdit txtClassEquip = Find<UltraMaskedEdit>(ctlPage2, "txtTC9ClassEquip");
+            ((ContainerControl)ctlPage2).ActiveControl = txtClassEquip;
+            var tmrPad = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrPad.Tick += (objSender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault();
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("DESKS", "700");
+                    ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                    if (frmPad.Visible) frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtClassEquip, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Equal("DESKS|700|sc_schTC9|sc_classroom_equipment|1001", string.Join("|", XMLFormConnect.XMLQuery("select line_desc,line_elrevan,table_name,field_name,parent_id from sc_scratchpad_info").Rows[0].ItemArray));
+            Assert.Equal(700, BraneNo.FormatAmount(txtClassEquip.Text));
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
+        [Fact]
         public void CreditPage2TakesAClickIntoTheTC11EntityNameAndSavesTheEntity()
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");

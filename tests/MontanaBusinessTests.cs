@@ -129,6 +129,10 @@ namespace NorsaVo.Tests
                 .Where(fiField => fiField.FieldType == typeof(Infragistics.Win.UltraWinEditors.UltraOptionSet))
                 .Select(fiField => string.Join(" ", ((Infragistics.Win.UltraWinEditors.UltraOptionSet)fiField.GetValue(ctlPage)).Items.Cast<Infragistics.Win.ValueListItem>().Select(objItem => objItem.DisplayText))).ToArray();
             Assert.Equal(Enumerable.Repeat("Yes No", 11), strChoices);
+            // The foreign ownership percentage, which the page reads as a number, takes no letters.
+            Find<Control>(ctlPage, "txtMtForeignPercent").Text = "abc40";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSave")).PerformClick();
+            Assert.Equal(40, NorsaVo.TalviRel.BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mt_foreign_percent from mt_ccorp_clt4").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
     }

@@ -271,7 +271,7 @@ namespace NorsaVo.Tests
             Find<UltraComboEditor>(frmMain, "cboF12NMonthEndNe").Value = "02";
             Find<UltraComboEditor>(frmMain, "cboF12NDayEndNe").Value = "31";
             Find<UltraComboEditor>(frmMain, "cboF12NYearEndNe").Value = 2024;
-            Find<Control>(frmMain, "txt1065ScK1Royinc").Text = "700";
+            Find<Control>(frmMain, "txt1065ScK1Royinc").Text = "abc700";
             bool blnListed = false;
             using (WhenErrorsListed(strSeen => blnListed = true))
             {

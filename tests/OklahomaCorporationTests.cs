@@ -164,7 +164,7 @@ namespace NorsaVo.Tests
             tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Name == "valvaNix" && frmOpen.Visible).ToList().ForEach(frmErrors => { strShown += "errors shown "; frmErrors.Close(); });
             tmrDialog.Start();
             foreach (string strEntry in new[] { "txtOkPrincplAddrs=100 MAIN ST", "txtOkPrincplCity=TULSA", "txtOkPrincplZip=74103", "txtOkBussnameLocation=TULSA PLANT",
-                "txtOkPrinLocOkBussName=RED RIVER PUMPS", "txtOkPrinLocOkCity=TULSA", "txtOkPrinLocOkZip=74103", "txtOk512BusinessCode=333100" })
+                "txtOkPrinLocOkBussName=RED RIVER PUMPS", "txtOkPrinLocOkCity=TULSA", "txtOkPrinLocOkZip=74103", "txtOk512BusinessCode=x333100" })
             {
                 Find<Control>(ucPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
             }

@@ -138,7 +138,7 @@ namespace NorsaVo.Tests
             Form frmMain = Open("RALDEREXScheduleR", strReturn);
             Control ctlScreen = Find<Control>(frmMain, "RALDEREXScheduleR");
             Click(ctlScreen.Controls["cmdAdd"]);
-            Find<Control>(frmMain, "txtWiResrchWageExp").Text = "40000";
+            Find<Control>(frmMain, "txtWiResrchWageExp").Text = "abc40000";
             string strShown = null;
             Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => { strShown = frmErrors.Text + " " + string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
             Click(Find<Control>(Find<Control>(frmMain, "gbxInputs"), "cmdSave"));

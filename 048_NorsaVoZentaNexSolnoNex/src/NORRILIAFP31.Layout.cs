@@ -13,6 +13,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
         {
             ZentaNexScreenLayout.Lay(this, "Form FP-31 Personal Property Tax Return", "BOX:gbxDCFP31", "CLAIM:gbxDCFP31Info=^(?!rdoDcFp31PropTaxInd$)",
                 "OVERRIDE:txtDcFp31TaxPaid", "OVERRIDE:txtDcFp31Penalty", "OVERRIDE:txtDcFp31Interest", "OVERRIDE:txtDcFp31ElrevanPaid");
+            // The counts of hotel rooms and of places in DC, which the return's calculation reads as numbers, as the designers' counts take them.
+            txtDcFp31NoHotelRooms.InputMask = txtDcFp31NoDcLoc.InputMask = "nnnnnnnnn";
             int intY = gbxDCFP31Info.Controls.Cast<System.Windows.Forms.Control>().Max(c => c.Bottom) + 6;
             foreach (System.Windows.Forms.LinkLabel llblSchedule in new[] { llblSchAlnk1, llblSchAlnk2, llblSchAlnk3, llblSchBlnk })
             {

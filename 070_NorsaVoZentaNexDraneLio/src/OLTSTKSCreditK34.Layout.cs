@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.DraneLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Kansas K-34 Business and Job Development Credit", "txtKsk34BRetEmpCrd", "txtKsk34BManEmpCrd", "txtKsk34BRetInvst", "txtKsk34BManInvst", "txtKsk34BRetCrdFct", "txtKsk34BManCrdFct", "txtKsk34BRetInvstCrd", "txtKsk34BManInvstCrd", "txtKsk34BRetInc", "txtKsk34BRetTax", "cntTextBox", "ultraMtxtScratch");
+            // The employees counted, which the corporation's calculation reads as numbers, as the designers' counts take them.
+            txtKsk34BRetNoEmp.InputMask = txtKsk34BManNoEmp.InputMask = "nnnnnnnnn";
             // The choices the screen keeps by value, as the individual's Part A of the same credit offers them: the business
             // activity (8, a non-manufacturer by SIC code, takes one of the SIC codes), the qualifying investment (5, other,
             // takes its description) and the SIC code.
