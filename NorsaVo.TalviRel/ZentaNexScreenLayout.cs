@@ -919,7 +919,8 @@ namespace NorsaVo.TalviRel
             {
                 return dicReadAsNumbers[tpHost];
             }
-            HashSet<string> setNumbers = new HashSet<string>(), setChecked = new HashSet<string>(), setOwnButtons = new HashSet<string>();
+            // "-" in setOwnButtons until the code is seen to read an entry's button.
+            HashSet<string> setNumbers = new HashSet<string>(), setChecked = new HashSet<string>(), setOwnButtons = new HashSet<string> { "-" };
             Dictionary<string, string> dicButtons = new Dictionary<string, string>();
             List<HashSet<string>> lstGroups = new List<HashSet<string>>();
             Dictionary<string, string> dicReturns = new Dictionary<string, string>();
@@ -928,169 +929,173 @@ namespace NorsaVo.TalviRel
                 : a.Contains(":") || !char.IsLetter(a[0]) && a[0] != '_' ? new string[0] : new[] { a };
             OpCode[] ocNotBelowZero = { OpCodes.Blt, OpCodes.Blt_S, OpCodes.Bge, OpCodes.Bge_S, OpCodes.Clt };
             // Twice: a method that returns a group may stand after the methods that call it.
-            for (int intPass = 0; intPass < 2; intPass++)
+            List<MethodBase> lstMethods = tpHost.GetMethods(Members).Cast<MethodBase>().Concat(tpHost.GetConstructors(Members)).ToList();
+            foreach (MethodBase mbMethod in lstMethods.Concat(lstMethods))
             {
-                foreach (MethodBase mbMethod in tpHost.GetMethods(Members).Cast<MethodBase>().Concat(tpHost.GetConstructors(Members)))
+                List<string> lstStack = new List<string>();
+                Dictionary<int, string> dicLocals = new Dictionary<int, string>();
+                List<OpCode> lstDone = new List<OpCode>();
+                string strPopped = null;
+                foreach (Tuple<OpCode, MemberInfo, int> tplInstruction in Instructions(tpHost, mbMethod))
                 {
-                    List<string> lstStack = new List<string>();
-                    Dictionary<int, string> dicLocals = new Dictionary<int, string>();
-                    List<OpCode> lstDone = new List<OpCode>();
-                    string strPopped = null;
-                    foreach (Tuple<OpCode, MemberInfo, int> tplInstruction in Instructions(tpHost, mbMethod))
+                    OpCode ocCode = tplInstruction.Item1;
+                    MemberInfo miMember = tplInstruction.Item2;
+                    MethodBase mbCalled = ocCode.FlowControl == FlowControl.Call ? miMember as MethodBase : null;
+                    string strPop = ocCode.StackBehaviourPop.ToString(), strPush = ocCode.StackBehaviourPush.ToString();
+                    int intPops = mbCalled != null ? mbCalled.GetParameters().Length + (mbCalled.IsStatic || ocCode == OpCodes.Newobj ? 0 : 1)
+                        : strPop == "Pop0" || strPop == "Varpop" ? 0 : strPop.Split('_').Length;
+                    List<string> lstArgs = Enumerable.Repeat<string>(null, Math.Max(0, intPops - lstStack.Count)).Concat(lstStack.Skip(lstStack.Count - intPops)).ToList();
+                    lstStack.RemoveRange(Math.Max(0, lstStack.Count - intPops), Math.Min(intPops, lstStack.Count));
+                    Type tpReturns = mbCalled is MethodInfo ? ((MethodInfo)mbCalled).ReturnType : mbCalled != null ? mbCalled.DeclaringType : null;
+                    string strPushed = null;
+                    string strOpName = ocCode.Name;
+                    // The length of an entry's text is its check, unless only as not below 0 (as every length is).
+                    foreach (string strLength in lstArgs.Where(a => a != null && a.StartsWith("length:")))
                     {
-                        OpCode ocCode = tplInstruction.Item1;
-                        MemberInfo miMember = tplInstruction.Item2;
-                        MethodBase mbCalled = ocCode.FlowControl == FlowControl.Call ? miMember as MethodBase : null;
-                        string strPop = ocCode.StackBehaviourPop.ToString(), strPush = ocCode.StackBehaviourPush.ToString();
-                        int intPops = mbCalled != null ? mbCalled.GetParameters().Length + (mbCalled.IsStatic || ocCode == OpCodes.Newobj ? 0 : 1)
-                            : strPop == "Pop0" || strPop == "Varpop" ? 0 : strPop.Split('_').Length;
-                        List<string> lstArgs = Enumerable.Repeat<string>(null, Math.Max(0, intPops - lstStack.Count)).Concat(lstStack.Skip(lstStack.Count - intPops)).ToList();
-                        lstStack.RemoveRange(Math.Max(0, lstStack.Count - intPops), Math.Min(intPops, lstStack.Count));
-                        Type tpReturns = mbCalled is MethodInfo ? ((MethodInfo)mbCalled).ReturnType : mbCalled != null ? mbCalled.DeclaringType : null;
-                        string strPushed = null;
-                        string strOpName = ocCode.Name;
-                        // The length of an entry's text is its check, unless only as not below 0 (as every length is).
-                        foreach (string strLength in lstArgs.Where(a => a != null && a.StartsWith("length:")))
+                        if (!(ocNotBelowZero.Contains(ocCode) && lstArgs.Contains("0")))
                         {
-                            if (!(ocNotBelowZero.Contains(ocCode) && lstArgs.Contains("0")))
-                            {
-                                setChecked.Add(strLength.Substring(7));
-                            }
+                            setChecked.Add(strLength.Substring(7));
                         }
-                        if ((ocCode == OpCodes.Ldfld || ocCode == OpCodes.Ldsfld) && miMember != null)
+                    }
+                    if ((ocCode == OpCodes.Ldfld || ocCode == OpCodes.Ldsfld) && miMember != null)
+                    {
+                        // A field of the screen, or the entry a group's pair holds.
+                        strPushed = ((FieldInfo)miMember).DeclaringType.IsAssignableFrom(tpHost) ? miMember.Name : lstArgs.FirstOrDefault();
+                    }
+                    else if (ocCode == OpCodes.Ldstr)
+                    {
+                        // "value ?? string" (dup, brtrue, pop, ldstr) gives the value where it is one.
+                        strPushed = lstDone.Count >= 3 && lstDone[lstDone.Count - 3] == OpCodes.Dup && lstDone[lstDone.Count - 2].Name.StartsWith("brtrue") && lstDone.Last() == OpCodes.Pop
+                            ? strPopped : "'" + tpHost.Module.ResolveString(tplInstruction.Item3);
+                    }
+                    else if (ocCode == OpCodes.Pop)
+                    {
+                        strPopped = lstArgs[0];
+                    }
+                    else if (ocCode == OpCodes.Ldc_I4_0)
+                    {
+                        strPushed = "0";
+                    }
+                    else if (strOpName.StartsWith("stloc"))
+                    {
+                        dicLocals[strOpName.Contains(".s") || !strOpName.Contains(".") ? tplInstruction.Item3 : int.Parse(strOpName.Substring(6))] = lstArgs[0];
+                    }
+                    else if (strOpName.StartsWith("ldloc"))
+                    {
+                        int intLocal = strOpName.Contains(".s") || !strOpName.Substring(5).StartsWith(".") || strOpName == "ldloca" ? tplInstruction.Item3 : int.Parse(strOpName.Substring(6));
+                        strPushed = dicLocals.ContainsKey(intLocal) ? dicLocals[intLocal] : null;
+                    }
+                    else if (ocCode == OpCodes.Dup || ocCode == OpCodes.Castclass || ocCode == OpCodes.Isinst || ocCode == OpCodes.Unbox_Any)
+                    {
+                        strPushed = lstArgs[0];
+                        lstStack.AddRange(lstArgs.Take(ocCode == OpCodes.Dup ? 1 : 0));
+                    }
+                    else if (ocCode == OpCodes.Newarr)
+                    {
+                        strPushed = "group:" + lstGroups.Count;
+                        lstGroups.Add(new HashSet<string>());
+                    }
+                    else if (strOpName.StartsWith("stelem") && lstArgs[0] != null && lstArgs[0].StartsWith("group:"))
+                    {
+                        lstGroups[int.Parse(lstArgs[0].Substring(6))].UnionWith(fnEntries(lstArgs[2]));
+                    }
+                    else if (strOpName.StartsWith("ldelem"))
+                    {
+                        strPushed = lstArgs[0];
+                    }
+                    else if (ocCode == OpCodes.Ret && lstStack.Count > 0 && lstStack.Last() != null && lstStack.Last().StartsWith("group:"))
+                    {
+                        dicReturns[mbMethod.Name] = lstStack.Last();
+                    }
+                    else if (ocCode == OpCodes.Newobj && mbCalled != null && mbCalled.DeclaringType.Name.StartsWith("ValueTuple"))
+                    {
+                        strPushed = "group:" + lstGroups.Count;
+                        lstGroups.Add(new HashSet<string>(lstArgs.SelectMany(fnEntries)));
+                    }
+                    else if (mbCalled != null && lstArgs.Count > 0)
+                    {
+                        string strFirst = lstArgs[0] ?? "";
+                        if ((mbCalled.Name == "get_Text" || mbCalled.Name == "get_JALVOTIXText" || mbCalled.Name == "get_Value") && !mbCalled.IsStatic && !strFirst.Contains(":") || strFirst.StartsWith("group:") && mbCalled.Name.StartsWith("get_Text"))
                         {
-                            // A field of the screen, or the entry a group's pair holds.
-                            strPushed = ((FieldInfo)miMember).DeclaringType.IsAssignableFrom(tpHost) ? miMember.Name : lstArgs.FirstOrDefault();
+                            strPushed = "text:" + strFirst;
                         }
-                        else if (ocCode == OpCodes.Ldstr)
+                        else if ((strFirst.StartsWith("text:") || strFirst == "amount" || strFirst.StartsWith("'") && (mbCalled.Name == "ToString" || mbCalled.Name == "Trim"))
+                            && (tpReturns == typeof(string) || tpReturns == typeof(object)))
                         {
-                            // "value ?? string" (dup, brtrue, pop, ldstr) gives the value where it is one.
-                            strPushed = lstDone.Count >= 3 && lstDone[lstDone.Count - 3] == OpCodes.Dup && lstDone[lstDone.Count - 2].Name.StartsWith("brtrue") && lstDone.Last() == OpCodes.Pop
-                                ? strPopped : "'" + tpHost.Module.ResolveString(tplInstruction.Item3);
+                            strPushed = strFirst;
                         }
-                        else if (ocCode == OpCodes.Pop)
+                        else if (strFirst.StartsWith("text:") && mbCalled.Name == "get_Length")
                         {
-                            strPopped = lstArgs[0];
+                            strPushed = "length:" + strFirst.Substring(5);
                         }
-                        else if (ocCode == OpCodes.Ldc_I4_0)
+                        else if ((strFirst.StartsWith("controls:") || strFirst.StartsWith("group:")) && (mbCalled.Name == "GetEnumerator" || mbCalled.Name == "get_Current")
+                            || strFirst.StartsWith("buttons:") && mbCalled.Name == "get_Item")
                         {
-                            strPushed = "0";
+                            strPushed = strFirst;
                         }
-                        else if (strOpName.StartsWith("stloc"))
+                        else if (mbCalled.Name == "get_Controls")
                         {
-                            dicLocals[strOpName.Contains(".s") || !strOpName.Contains(".") ? tplInstruction.Item3 : int.Parse(strOpName.Substring(6))] = lstArgs[0];
+                            strPushed = "controls:" + string.Join("", fnEntries(strFirst));
                         }
-                        else if (strOpName.StartsWith("ldloc"))
+                        else if (mbCalled.Name == "get_ButtonsRight")
                         {
-                            int intLocal = strOpName.Contains(".s") || !strOpName.Substring(5).StartsWith(".") || strOpName == "ldloca" ? tplInstruction.Item3 : int.Parse(strOpName.Substring(6));
-                            strPushed = dicLocals.ContainsKey(intLocal) ? dicLocals[intLocal] : null;
+                            strPushed = "buttons:" + strFirst;
                         }
-                        else if (ocCode == OpCodes.Dup || ocCode == OpCodes.Castclass || ocCode == OpCodes.Isinst || ocCode == OpCodes.Unbox_Any)
+                        else if (mbCalled.Name.StartsWith("Is") && mbCalled.DeclaringType != typeof(string))
                         {
-                            strPushed = lstArgs[0];
-                            lstStack.AddRange(lstArgs.Take(ocCode == OpCodes.Dup ? 1 : 0));
+                            setChecked.UnionWith(lstArgs.Where(a => a != null && a.StartsWith("text:")).SelectMany(a => fnEntries(a.Substring(5))));
                         }
-                        else if (ocCode == OpCodes.Newarr)
+                        else if (tpNumbers.Contains(tpReturns) && (mbCalled.Name.StartsWith("Format") || mbCalled.Name == "Parse" || mbCalled.DeclaringType == typeof(Convert)))
                         {
-                            strPushed = "group:" + lstGroups.Count;
-                            lstGroups.Add(new HashSet<string>());
-                        }
-                        else if (strOpName.StartsWith("stelem") && lstArgs[0] != null && lstArgs[0].StartsWith("group:"))
-                        {
-                            lstGroups[int.Parse(lstArgs[0].Substring(6))].UnionWith(fnEntries(lstArgs[2]));
-                        }
-                        else if (strOpName.StartsWith("ldelem"))
-                        {
-                            strPushed = lstArgs[0];
-                        }
-                        else if (ocCode == OpCodes.Ret && lstStack.Count > 0 && lstStack.Last() != null && lstStack.Last().StartsWith("group:"))
-                        {
-                            dicReturns[mbMethod.Name] = lstStack.Last();
-                        }
-                        else if (ocCode == OpCodes.Newobj && mbCalled != null && mbCalled.DeclaringType.Name.StartsWith("ValueTuple"))
-                        {
-                            strPushed = "group:" + lstGroups.Count;
-                            lstGroups.Add(new HashSet<string>(lstArgs.SelectMany(fnEntries)));
-                        }
-                        else if (mbCalled != null && lstArgs.Count > 0)
-                        {
-                            string strFirst = lstArgs[0] ?? "";
-                            if ((mbCalled.Name == "get_Text" || mbCalled.Name == "get_JALVOTIXText" || mbCalled.Name == "get_Value") && !mbCalled.IsStatic && !strFirst.Contains(":") || strFirst.StartsWith("group:") && mbCalled.Name.StartsWith("get_Text"))
-                            {
-                                strPushed = "text:" + strFirst;
-                            }
-                            else if ((strFirst.StartsWith("text:") || strFirst == "amount" || strFirst.StartsWith("'") && (mbCalled.Name == "ToString" || mbCalled.Name == "Trim"))
-                                && (tpReturns == typeof(string) || tpReturns == typeof(object)))
-                            {
-                                strPushed = strFirst;
-                            }
-                            else if (strFirst.StartsWith("text:") && mbCalled.Name == "get_Length")
-                            {
-                                strPushed = "length:" + strFirst.Substring(5);
-                            }
-                            else if ((strFirst.StartsWith("controls:") || strFirst.StartsWith("group:")) && (mbCalled.Name == "GetEnumerator" || mbCalled.Name == "get_Current"))
-                            {
-                                strPushed = strFirst;
-                            }
-                            else if (mbCalled.Name == "get_Controls")
-                            {
-                                strPushed = "controls:" + string.Join("", fnEntries(strFirst));
-                            }
-                            else if (mbCalled.Name == "get_ButtonsRight")
-                            {
-                                strPushed = "buttons:" + strFirst;
-                            }
-                            else if (mbCalled.Name.StartsWith("Is") && mbCalled.DeclaringType != typeof(string))
-                            {
-                                setChecked.UnionWith(lstArgs.Where(a => a != null && a.StartsWith("text:")).SelectMany(a => fnEntries(a.Substring(5))));
-                            }
-                            else if (tpNumbers.Contains(tpReturns) && (mbCalled.Name.StartsWith("Format") || mbCalled.Name == "Parse" || mbCalled.DeclaringType == typeof(Convert)))
-                            {
-                                setNumbers.UnionWith(lstArgs.Where(a => a != null && a.StartsWith("text:")).SelectMany(a => fnEntries(a.Substring(5)))
-                                    .Select(a => a + (tpReturns == typeof(int) || tpReturns == typeof(long) || tpReturns == typeof(short) ? "#" : "")));
-                                strPushed = "amount";
-                            }
-                            else if (mbCalled.Name.StartsWith("set_") && lstArgs.Count == 2 && lstArgs[1] == "amount")
-                            {
-                                setNumbers.UnionWith((strFirst.StartsWith("controls:") ? new[] { strFirst } : fnEntries(strFirst)).Select(a => a + "!"));
-                            }
-                            else if ((mbCalled.Name == "changeApprIfScracthPad" || mbCalled.Name == "changeApprIfOverride") && lstArgs.Count == 5 && fnEntries(lstArgs[4]).SequenceEqual(new[] { lstArgs[4] })
-                                && lstArgs.Skip(1).Take(2).All(a => a != null && a.StartsWith("'")) && !dicButtons.ContainsKey(lstArgs[4]))
-                            {
-                                dicButtons[lstArgs[4]] = (mbCalled.Name == "changeApprIfOverride" ? "OVERRIDE" : "SCRATCH") + string.Join("", lstArgs.Skip(1).Take(3).Select(a => "#" + (a != null && a.StartsWith("'") ? a.Substring(1) : "")));
-                            }
-                            else if (strFirst.StartsWith("buttons:") && mbCalled.Name == "Add" || mbCalled.Name.Contains("Button") && !mbCalled.IsSpecialName)
-                            {
-                                setOwnButtons.UnionWith(lstArgs.Select(a => a != null && a.StartsWith("buttons:") ? a.Substring(8) : a).SelectMany(fnEntries));
-                            }
-                        }
-                        if (mbCalled != null && mbCalled.Name == "InputFieldFmtAmount")
-                        {
+                            setNumbers.UnionWith(lstArgs.Where(a => a != null && a.StartsWith("text:")).SelectMany(a => fnEntries(a.Substring(5)))
+                                .Select(a => a + (tpReturns == typeof(int) || tpReturns == typeof(long) || tpReturns == typeof(short) ? "#" : "")));
                             strPushed = "amount";
                         }
-                        else if (mbCalled != null && mbCalled.Name.StartsWith("changeApprIf") && lstArgs.Count > 0)
+                        else if (mbCalled.Name.StartsWith("set_") && lstArgs.Count == 2 && lstArgs[1] == "amount")
                         {
-                            // A line a scratch pad adds up or an override replaces holds an amount.
-                            setNumbers.UnionWith(fnEntries(lstArgs.Last()).Select(a => a + "!"));
+                            setNumbers.UnionWith((strFirst.StartsWith("controls:") ? new[] { strFirst } : fnEntries(strFirst)).Select(a => a + "!"));
                         }
-                        else if (mbCalled != null && mbCalled.DeclaringType == tpHost && dicReturns.ContainsKey(mbCalled.Name))
+                        else if ((mbCalled.Name == "changeApprIfScracthPad" || mbCalled.Name == "changeApprIfOverride") && lstArgs.Count == 5 && fnEntries(lstArgs[4]).SequenceEqual(new[] { lstArgs[4] })
+                            && lstArgs.Skip(1).Take(2).All(a => a != null && a.StartsWith("'")) && !dicButtons.ContainsKey(lstArgs[4]))
                         {
-                            strPushed = dicReturns[mbCalled.Name];
+                            dicButtons[lstArgs[4]] = (mbCalled.Name == "changeApprIfOverride" ? "OVERRIDE" : "SCRATCH") + string.Join("", lstArgs.Skip(1).Take(3).Select(a => "#" + (a != null && a.StartsWith("'") ? a.Substring(1) : "")));
                         }
-                        int intPushes = mbCalled != null ? (tpReturns == typeof(void) ? 0 : 1) : strPush == "Push0" || strPush == "Varpush" ? 0 : strPush.Split('_').Length;
-                        lstStack.AddRange(Enumerable.Repeat(strPushed, Math.Min(intPushes, 1)));
-                        lstDone.Add(ocCode);
-                        if (ocCode.FlowControl == FlowControl.Branch || ocCode.FlowControl == FlowControl.Return || ocCode.FlowControl == FlowControl.Throw)
+                        else if (strFirst.StartsWith("buttons:") && mbCalled.Name == "Add" || mbCalled.Name.Contains("Button") && !mbCalled.IsSpecialName)
                         {
-                            lstStack.Clear();
+                            setOwnButtons.UnionWith(lstArgs.Select(a => a != null && a.StartsWith("buttons:") ? a.Substring(8) : a).SelectMany(fnEntries));
                         }
+                    }
+                    if (mbCalled != null && mbCalled.Name == "InputFieldFmtAmount")
+                    {
+                        strPushed = "amount";
+                    }
+                    else if (mbCalled != null && (mbCalled.Name == "get_Key" && lstArgs.Count == 1 && (lstArgs[0] ?? "").StartsWith("buttons:") || mbCalled.Name == "add_EditorButtonClick"))
+                    {
+                        // The code reads which button an entry has, or a click on it.
+                        setOwnButtons.Remove("-");
+                    }
+                    else if (mbCalled != null && mbCalled.Name.StartsWith("changeApprIf") && lstArgs.Count > 0)
+                    {
+                        // A line a scratch pad adds up or an override replaces holds an amount.
+                        setNumbers.UnionWith(fnEntries(lstArgs.Last()).Select(a => a + "!"));
+                    }
+                    else if (mbCalled != null && mbCalled.DeclaringType == tpHost && dicReturns.ContainsKey(mbCalled.Name))
+                    {
+                        strPushed = dicReturns[mbCalled.Name];
+                    }
+                    int intPushes = mbCalled != null ? (tpReturns == typeof(void) ? 0 : 1) : strPush == "Push0" || strPush == "Varpush" ? 0 : strPush.Split('_').Length;
+                    lstStack.AddRange(Enumerable.Repeat(strPushed, Math.Min(intPushes, 1)));
+                    lstDone.Add(ocCode);
+                    if (ocCode.FlowControl == FlowControl.Branch || ocCode.FlowControl == FlowControl.Return || ocCode.FlowControl == FlowControl.Throw)
+                    {
+                        lstStack.Clear();
                     }
                 }
             }
             // An entry whose text the code checks itself (its length, or BraneNo's IsNumeric) is read as it is typed.
             setNumbers.RemoveWhere(n => setChecked.Contains(n.TrimEnd('#', '!')));
             dicReadAsNumbers[tpHost] = setNumbers;
-            dicLineButtons[tpHost] = dicButtons.Where(k => !setOwnButtons.Contains(k.Key)).ToDictionary(k => k.Key, k => k.Value);
+            dicLineButtons[tpHost] = dicButtons.Where(k => !setOwnButtons.Contains(k.Key) && !setOwnButtons.Contains("-")).ToDictionary(k => k.Key, k => k.Value);
             return setNumbers;
         }
 
