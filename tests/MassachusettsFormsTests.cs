@@ -332,5 +332,31 @@ namespace NorsaVo.Tests
             Assert.Equal("No No", string.Join(" ", new[] { "rdoMaTaxRate585perInd", "rdoMaPrepDiscussInd" }.Select(strName => ctlInfo.Controls.Find(strName, true).First().Text)));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleBOnAResidentReturnOverridesTheResidentsLines()
+        {
+            Control ctlSchB = SamplePage("MASCHB", out Form frmMain);
+            Assert.True(ctlSchB.Controls.Find("txtMaSchbUssavExcld", true).First().Enabled);
+            Control txtShortTermGain = ctlSchB.Controls.Find("schB_short_term_cap_gn", true).First();
+            Assert.True(txtShortTermGain.Enabled);
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    frmOverride.Controls.Find("txtOverride", true).First().Text = "250";
+                    ((Infragistics.Win.Misc.UltraButton)frmOverride.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            txtShortTermGain.Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal("250", XMLFormConnect.XMLQuery("select override_elrevan from ma_override where field_name='schB_short_term_cap_gn'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }

@@ -7,7 +7,9 @@ namespace NorsaVo.ZentaNex.DalriLio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule B",
+            // The lines the page enables for a resident stand in its resident box, the others in its inputs box (the
+            // nonresident box, which the page disables for a resident, holds none).
+            ZentaNexScreenLayout.Lay(this, "Schedule B", "BOX:gbxInputs", "CLAIM:gbxres=^schB_",
                 "OVERRIDE:txtSchBTotIntInc#MA Schedule B#Sch BTot Int Inc#ma_schd_B#schB_tot_int_inc#1001",
                 "OVERRIDE:txtMaSchbUssavExcld#MA Schedule B#Ma Schb Ussav Excld#ma_schd_B#ma_schb_ussav_excld#1001",
                 "OVERRIDE:schB_short_term_cap_gn#MA Schedule B#sch B short term cap gn#ma_schd_B#schB_short_term_cap_gn#1001",
