@@ -58,5 +58,40 @@ namespace NorsaVo.Tests
             Assert.Equal(ptPlace, ucPage.AutoScrollPosition);
             frmMain.Dispose();
         }
+
+        /// <summary>IT-205-A page 3: Add shows a property's entries with its Save and Cancel inside their box, over none of them; Save stores the property.</summary>
+        [Fact]
+        public void Form205APage3sPropertySaveStandsInItsBoxAndStores()
+        {
+            string strReturn = "NY1041SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NY1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("MINOLIX", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "VALVIREL205APG3"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucPage = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            ucPage.Controls.Find("dgvNYSchdeule7", true).First().Parent.Controls.OfType<UltraButton>().First(cmdList => cmdList.Text == "Add").PerformClick();
+            Application.DoEvents();
+            Control gbxNYState = ucPage.Controls.Find("gbxNYState", true).First();
+            UltraButton[] cmdRow = gbxNYState.Controls.OfType<UltraButton>().ToArray();
+            Assert.Equal(2, cmdRow.Length);
+            Assert.All(cmdRow, cmdButton => Assert.True(gbxNYState.Visible && cmdButton.Bottom <= gbxNYState.Height
+                && !gbxNYState.Controls.Cast<Control>().Any(ctlOther => ctlOther != cmdButton && ctlOther.Bounds.IntersectsWith(cmdButton.Bounds)), cmdButton.Text + " " + cmdButton.Bounds));
+            foreach (string strDate in new[] { "cboAcqMM", "cboAcqDD", "cboAcqYY", "cboSoldMM", "cboSoldDD", "cboSoldYY" })
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)gbxNYState.Controls.Find(strDate, true).First()).SelectedIndex = strDate == "cboAcqYY" ? 3 : 1;
+            }
+            gbxNYState.Controls.Find("txtDescOfProp", true).First().Text = "LAND";
+            gbxNYState.Controls.Find("txtSalesPrice", true).First().Text = "900";
+            cmdRow.First(cmdButton => cmdButton.Text == "Save").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("LAND", XMLFormConnect.XMLQuery("select descrip from ny_205A_sch7_property").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }
