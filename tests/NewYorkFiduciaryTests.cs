@@ -75,7 +75,9 @@ namespace NorsaVo.Tests
                 new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "VALVIREL205APG3"), MouseButtons.Left, 1, 0, 0) });
             Application.DoEvents();
             Control ucPage = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
-            ucPage.Controls.Find("dgvNYSchdeule7", true).First().Parent.Controls.OfType<UltraButton>().First(cmdList => cmdList.Text == "Add").PerformClick();
+            Control dgvProperties = ucPage.Controls.Find("dgvNYSchdeule7", true).First();
+            Assert.DoesNotContain(dgvProperties.Parent.Controls.OfType<UltraButton>(), cmdList => cmdList.Bounds.IntersectsWith(dgvProperties.Bounds));
+            dgvProperties.Parent.Controls.OfType<UltraButton>().First(cmdList => cmdList.Text == "Add").PerformClick();
             Application.DoEvents();
             Control gbxNYState = ucPage.Controls.Find("gbxNYState", true).First();
             UltraButton[] cmdRow = gbxNYState.Controls.OfType<UltraButton>().ToArray();

@@ -13,6 +13,9 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 "txtny_sch7_lg_loss_carryover",
                 "txtbxtemp",
                 "txtTemp");
+            // The list ends short of the row where the page puts its Add, Edit and Delete (397, the caption above it lengthened
+            // by the page's code), which then stand beside it.
+            dgvNYSchdeule7.Height = 397 - 20 - dgvNYSchdeule7.Top;
             // Save and Cancel, which the page puts at its designer's height (213), stand at the box's foot, below its entries.
             gbxNYState.ControlAdded += (objSender, e) => e.Control.Top = gbxNYState.Height - e.Control.Height - 15;
             // The choice the screen shows and keeps by position: No (0) or Yes (1).
