@@ -383,5 +383,39 @@ namespace NorsaVo.Tests
             Assert.Equal("1=SSN 2=EIN 0=SSN 1=EIN 0=SSN 1=EIN", strK1 + " " + fnChoices(Open(ucHeader, "K3"), "rdoSchk3CorpSsnEinInd"));
             frmMain.Dispose();
         }
-    }
+
+        [Fact]
+        public void ScheduleK1EditSavesTheStateChosenFromItsListAndShowsItAgain()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = null;
+            Control ucK1 = null;
+            Action actEdit = () =>
+            {
+                frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+                frmMain.Show();
+                Settle();
+                ucK1 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "K1");
+                Find<DataGridView>(ucK1, "dgv1120sSchK1Summary").CurrentCell = Find<DataGridView>(ucK1, "dgv1120sSchK1Summary").Rows[1].Cells[0];
+                Find<Button>(ucK1, "cmdSchK11120sEdit").PerformClick();
+            };
+            actEdit();
+            var cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucK1, "cboF1120ShareState");
+            cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "WA");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucK1, "rdoSchK1EINSSNInd").CheckedIndex = 1;
+            Find<Control>(ucK1, "txtF1120ShareZip").Text = "98101";
+            Find<Control>(ucK1, "txtF1120IrsCenter").Text = "OGDEN";
+            Find<Control>(ucK1, "txtF1120SK1EntityType").Text = "INDIVIDUAL";
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(ucK1, "cmdSave_Click", null, EventArgs.Empty);
+            tmrDialog.Dispose();
+            Assert.Equal(new[] { "OR", "WA" }, Stored("f1120_share_state", "k1_form_1120s"));
+            frmMain.Dispose();
+            actEdit();
+            Assert.Equal("WA 2", Find<Control>(ucK1, "cboF1120ShareState").Text + " " + Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucK1, "rdoSchK1EINSSNInd").Value);
+            frmMain.Dispose();
+        }
+}
 }
