@@ -160,5 +160,25 @@ namespace NorsaVo.Tests
             Assert.Equal("Other Additions", strShown);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form741ScheduleK1sBeneficiaryNameTakesAClickAndAnEditIsSaved()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KY741SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.BRALEDOR.MELRIRIO741SchK1", strReturn);
+            Find<DataGridView>(frmMain, "dgvKyK1Summary").Rows[0].Selected = true;
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdKYK1Edit").PerformClick();
+            Control txtName = Find<Control>(frmMain, "txtKySchk1BenName");
+            txtName.Select();
+            Application.DoEvents();
+            txtName.Text = "Clara Clayton Ross";
+            Find<Control>(frmMain, "txtKySchk1BenIn").Select();
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("CLARA CLAYTON ROSS", Stored("ky_schk1_ben_name", "ky_estate_frmsk1").ToUpper());
+            frmMain.Dispose();
+        }
     }
 }

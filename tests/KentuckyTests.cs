@@ -517,5 +517,21 @@ namespace NorsaVo.Tests
             Assert.Equal("joint 3", Stored("ky_filing_status_old", "amended_ky") + " " + Stored("ky_familysize_old", "amended_ky"));
             frmMain.Dispose();
         }
+
+        /// <summary>Form 740-X on an amended copy of the sample: a click into the check number leaves the page working, and Save stores what follows.</summary>
+        [Fact]
+        public void Form740XsCheckNumberTakesAClick()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy("insert into auth_access where OtherSiteAmdInd='1'"));
+            OpenNode(frmMain, "740X");
+            Find<Control>(frmMain, "txtKyAmdCheckNo").Select();
+            Application.DoEvents();
+            Find<Control>(frmMain, "txtStateAmdExpln").Select();
+            Find<Control>(frmMain, "txtStateAmdExpln").Text = "Corrected wages";
+            Find<Control>(frmMain, "txtKyPersonaltaxExpln").Text = "Wages of a second job";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal("WAGES OF A SECOND JOB", Stored("ky_personaltax_expln", "amended_ky").ToUpper());
+            frmMain.Dispose();
+        }
 }
 }

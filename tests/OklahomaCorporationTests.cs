@@ -219,5 +219,26 @@ namespace NorsaVo.Tests
             Assert.Equal("0||REVENUE|Revenue", strUntouched + "|" + XMLFormConnect.XMLQuery("select ok_ravenue_trafic_ind from ok_ccorp_512_schb").Rows[0][0] + "|" + strShown);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Page3sScheduleBDescriptionTakesAClickAndIsSaved()
+        {
+            string strReturn = "OkTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "OK512SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalroBex.TalroBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "TalroBex"), "OK512PAGE3");
+            Control txtDesc = Find<Control>(ucPage, "txtOk512schbAddDesc1");
+            txtDesc.Select();
+            Application.DoEvents();
+            txtDesc.Text = "Lease income";
+            Find<Control>(ucPage, "txtOk512schbAddElrevan1").Select();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("LEASE INCOME", XMLFormConnect.XMLQuery("select ok_512schb_add_desc1 from ok_ccorp_512_schb").Rows[0][0].ToString().ToUpper());
+            frmMain.Dispose();
+        }
     }
 }

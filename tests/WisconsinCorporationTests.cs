@@ -282,5 +282,26 @@ namespace NorsaVo.Tests
             Assert.Equal("WI", XMLFormConnect.XMLQuery("select wi_share_residst from wi_scorp_k1 where wi_scorp_k1ID='1001'").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Schedule5KsSection59ExpenditureTypeTakesAClickAndIsSaved()
+        {
+            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "WI5SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "SCH5K");
+            Control txtType = Find<Control>(ucPage, "txtWI59exptype");
+            txtType.Select();
+            Application.DoEvents();
+            txtType.Text = "Research";
+            Find<Control>(ucPage, "cmdSave").Select();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("RESEARCH", XMLFormConnect.XMLQuery("select wi_sec59_expend from wi_scorp_5k").Rows[0][0].ToString().ToUpper());
+            frmMain.Dispose();
+        }
     }
 }

@@ -120,7 +120,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1041Ln6cDepletion;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1041Ln6dAmortization;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchk1BenIn;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchk1BenName;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtKySchk1BenName;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchk1CerRehTaxcrd;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchk1Dividend;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKySchk1EstTaxDed;

@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKyAdjGrossIncAOld;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKyAdjGrossIncB;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKyAdjGrossIncBOld;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKyAmdCheckNo;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtKyAmdCheckNo;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKyAmdElrevanPaid;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKyAmdOverpaidOld;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtKyBuisnessCreditA;

@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWI1231gain;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWI179ded;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWI59expamt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWI59exptype;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtWI59exptype;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIInvintexp;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWISchBD;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWISchCM;
