@@ -185,10 +185,10 @@ namespace NorsaVo.TalviRel
             return MatchesAll(strValue, "A-Za-z0-9\\-") ? 1 : 0;
         }
 
-        /// <summary>1 when the text is a business name: letters, digits, spaces and &amp; - ( ) # ' only; else 0.</summary>
+        /// <summary>1 when the text is blank or a business name: letters, digits, spaces and &amp; - ( ) # ' only; else 0.</summary>
         public static int IsAlphaNumericNumsp(string strValue)
         {
-            return MatchesAll(strValue, "A-Za-z0-9 &\\-()#'") ? 1 : 0;
+            return (strValue ?? "").Trim() == "" || MatchesAll(strValue, "A-Za-z0-9 &\\-()#'") ? 1 : 0;
         }
 
         /// <summary>1 when the text holds letters and spaces only; else 0.</summary>

@@ -407,7 +407,6 @@ namespace NorsaVo.Tests
             Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucK1, "rdoSchK1EINSSNInd").CheckedIndex = 1;
             Find<Control>(ucK1, "txtF1120ShareZip").Text = "98101";
             Find<Control>(ucK1, "txtF1120IrsCenter").Text = "OGDEN";
-            Find<Control>(ucK1, "txtF1120SK1EntityType").Text = "INDIVIDUAL";
             System.Windows.Forms.Timer tmrDialog = CloseMessages();
             Call(ucK1, "cmdSave_Click", null, EventArgs.Empty);
             tmrDialog.Dispose();

@@ -315,5 +315,31 @@ namespace NorsaVo.Tests
                 + string.Join("|", strDate.Select(strPart => strPart.Split('=')[0] + "=" + Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strPart.Split('=')[0]).Value)));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form510GeneralInformationsAccountTypeOffersSavingsAndSavesIt()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD510SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenriVan.FenriVan", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "FenriVan");
+            Control ucPage = Node(ucHub, "GI");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoAccountType").Text = "Savings";
+            foreach (string strEntry in new[] { "txtRoutingNbr=011000015", "txtRetypeRoutingNbr=011000015", "txtAccountNbr=12345678", "txtRetypeAccountNbr=12345678", "txtZipTaxRecords=21401" })
+            {
+                Find<Control>(ucPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboStateTaxRecords").Value = "MD";
+            Timer tmrErrors = new Timer { Interval = 100 };
+            tmrErrors.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrErrors.Start();
+            Save(ucPage);
+            tmrErrors.Stop();
+            Assert.Equal("S", XMLFormConnect.XMLQuery("select account_type from md_scorp_510").Rows[0][0]);
+            frmMain.Dispose();
+        }
     }
 }

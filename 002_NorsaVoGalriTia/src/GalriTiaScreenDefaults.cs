@@ -174,7 +174,8 @@ namespace NorsaVo.GalriTia
 
         internal static void ResetAllErrProMsgs(Control ctlContainer, ErrorProvider errPro)
         {
-            foreach (Control ctlChild in ctlContainer.Controls)
+            // Mono's error provider adds its icon to the box of the control it marks: the children as they stand.
+            foreach (Control ctlChild in ctlContainer.Controls.Cast<Control>().ToList())
             {
                 if (ctlChild is UltraMaskedEdit)
                 {

@@ -8,6 +8,10 @@ namespace NorsaVo.ZentaNex.SelneVia
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "General Information");
+            // The account type the screen reads by position and keeps by value: checking (C), savings (S).
+            rdoAccountType.Items.Clear();
+            rdoAccountType.Items.Add("C", "Checking");
+            rdoAccountType.Items.Add("S", "Savings");
         }
     }
 }

@@ -12,6 +12,10 @@ namespace NorsaVo.ZentaNex.FenriVan
                 "OVERRIDE:txtMdNoMemNonres#MD510#Nonresident individual members#md_scorp_510#md_no_mem_nonres#1001",
                 "OVERRIDE:txtMdNoMemNonresEnti#MD510#Nonresident entity members#md_scorp_510#md_no_mem_nonres_enti#1001",
                 "OVERRIDE:txtMdNoMemOther#MD510#Other members#md_scorp_510#md_no_mem_other#1001");
+            // The account type the screen reads by position and keeps by value: checking (C), savings (S).
+            rdoAccountType.Items.Clear();
+            rdoAccountType.Items.Add("C", "Checking");
+            rdoAccountType.Items.Add("S", "Savings");
             // The payment the screen reads by position and keeps by value: a check (0), a credit card (1), an electronic withdrawal (2).
             rdoPayCreditInd.Items.Clear();
             rdoPayCreditInd.Items.Add("0", "Check");
@@ -19,6 +23,17 @@ namespace NorsaVo.ZentaNex.FenriVan
             rdoPayCreditInd.Items.Add("2", "Electronic withdrawal from bank");
             // The town list's blank first item, which the clearing code selects before a county is chosen.
             cboMdSubdiviCitytown.Items.Add(" ");
+            // The states the screen requires a choice of, under the blank first item and "-" (the second, which the zip check
+            // passes over).
+            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboState in new[] { cboStateOfPrin, cboStateTaxRecords })
+            {
+                cboState.Items.Add("");
+                cboState.Items.Add("-");
+                foreach (System.Data.DataRow drState in XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC").Rows)
+                {
+                    cboState.Items.Add(drState["state_abbr"].ToString());
+                }
+            }
         }
     }
 }

@@ -14,6 +14,10 @@ namespace NorsaVo.ZentaNex.DalroNia
                 "OVERRIDE:txtMtShareHolderWtheld#MT SCorp Page2#Shareholder withholding#mt_scorp_clt4s#mt_share_holder_wtheld#1001",
                 "OVERRIDE:txtMtMinRoyWithResi#MT SCorp Page2#Mineral royalty withholding, residents#mt_scorp_clt4s#mt_minroy_with_resi#1001",
                 "OVERRIDE:txtMtPassthroShareholder#MT SCorp Page2#Pass-through withholding, shareholders#mt_scorp_clt4s#mt_passthro_shareholder#1001");
+            // The account type the screen reads by position and keeps by value: checking (C), savings (S).
+            rdoAccountType.Items.Clear();
+            rdoAccountType.Items.Add("C", "Checking");
+            rdoAccountType.Items.Add("S", "Savings");
         }
     }
 }

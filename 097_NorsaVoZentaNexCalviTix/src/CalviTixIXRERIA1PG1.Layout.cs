@@ -9,6 +9,10 @@ namespace NorsaVo.ZentaNex.CalviTix
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "New Mexico CIT-1 Corporate Income and Franchise Tax Return, Page 1");
+            // The account type the screen reads by position and keeps by value: checking (C), savings (S).
+            rdoNmScorpAccountType.Items.Clear();
+            rdoNmScorpAccountType.Items.Add("C", "Checking");
+            rdoNmScorpAccountType.Items.Add("S", "Savings");
             // The constructor puts the consolidated members' Add, Edit and Delete buttons right of the grid, in its
             // group box: the grid leaves them room.
             dGVCIT1.Width = gbxIXRERIA1.Width - dGVCIT1.Left - 80;

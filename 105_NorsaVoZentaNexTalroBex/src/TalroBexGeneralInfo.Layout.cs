@@ -8,6 +8,10 @@ namespace NorsaVo.ZentaNex.TalroBex
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Oklahoma Form 512 General Information", "CLAIM:gbxOkBankInfo=Routing|Account|AccOutUs|cboEw");
+            // The account type the screen reads by position and keeps by value: checking (C), savings (S).
+            rdoAccountType.Items.Clear();
+            rdoAccountType.Items.Add("C", "Checking");
+            rdoAccountType.Items.Add("S", "Savings");
         }
     }
 }

@@ -9,6 +9,10 @@ namespace NorsaVo.ZentaNex.RalneRen
         {
             ZentaNexScreenLayout.Lay(this, "Form 514 General Information",
                 "ultraMaskedEdit");
+            // The account type the screen reads by position and keeps by value: checking (C), savings (S).
+            rdoAccountType.Items.Clear();
+            rdoAccountType.Items.Add("C", "Checking");
+            rdoAccountType.Items.Add("S", "Savings");
         }
     }
 }
