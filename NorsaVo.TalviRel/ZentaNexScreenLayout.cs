@@ -887,7 +887,7 @@ namespace NorsaVo.TalviRel
                         ((UltraMaskedEdit)objEntry).InputMask = blnWhole ? "nnnnnnnnn" : "nnnnnnnnnnn.nn";
                         ((UltraMaskedEdit)objEntry).PromptChar = ' ';
                     }
-                    else if (objEntry is UltraMaskedEdit && ((UltraMaskedEdit)objEntry).InputMask == "" || objEntry is TextBox && !(objEntry is JALVOTIXTxtBox) || objEntry is UltraTextEditor)
+                    else if (objEntry is UltraMaskedEdit && ((UltraMaskedEdit)objEntry).InputMask == "" || (objEntry is TextBox && !(objEntry is JALVOTIXTxtBox) || objEntry is UltraTextEditor) && !strNumber.EndsWith("!"))
                     {
                         objEntry.TextChanged += (objSender, e) =>
                         {
@@ -936,6 +936,8 @@ namespace NorsaVo.TalviRel
                 Dictionary<int, string> dicLocals = new Dictionary<int, string>();
                 List<OpCode> lstDone = new List<OpCode>();
                 string strPopped = null;
+                // The entries the code compares a group's entry with: a loop over the group passes them by.
+                HashSet<string> setPassedBy = new HashSet<string>();
                 foreach (Tuple<OpCode, MemberInfo, int> tplInstruction in Instructions(tpHost, mbMethod))
                 {
                     OpCode ocCode = tplInstruction.Item1;
@@ -956,6 +958,10 @@ namespace NorsaVo.TalviRel
                         {
                             setChecked.Add(strLength.Substring(7));
                         }
+                    }
+                    if ((ocCode.Name.StartsWith("beq") || ocCode.Name.StartsWith("bne") || ocCode == OpCodes.Ceq) && lstArgs.Any(a => a != null && a.StartsWith("group:")))
+                    {
+                        setPassedBy.UnionWith(lstArgs.Where(a => a != null && !a.StartsWith("group:")).SelectMany(fnEntries));
                     }
                     if ((ocCode == OpCodes.Ldfld || ocCode == OpCodes.Ldsfld) && miMember != null)
                     {
@@ -1053,7 +1059,7 @@ namespace NorsaVo.TalviRel
                         }
                         else if (mbCalled.Name.StartsWith("set_") && lstArgs.Count == 2 && lstArgs[1] == "amount")
                         {
-                            setNumbers.UnionWith((strFirst.StartsWith("controls:") ? new[] { strFirst } : fnEntries(strFirst)).Select(a => a + "!"));
+                            setNumbers.UnionWith((strFirst.StartsWith("controls:") ? new[] { strFirst } : fnEntries(strFirst).Except(setPassedBy)).Select(a => a + "!"));
                         }
                         else if ((mbCalled.Name == "changeApprIfScracthPad" || mbCalled.Name == "changeApprIfOverride") && lstArgs.Count == 5 && fnEntries(lstArgs[4]).SequenceEqual(new[] { lstArgs[4] })
                             && lstArgs.Skip(1).Take(2).All(a => a != null && a.StartsWith("'")) && !dicButtons.ContainsKey(lstArgs[4]))
