@@ -23,17 +23,6 @@ namespace NorsaVo.ZentaNex.FenriVan
             rdoPayCreditInd.Items.Add("2", "Electronic withdrawal from bank");
             // The town list's blank first item, which the clearing code selects before a county is chosen.
             cboMdSubdiviCitytown.Items.Add(" ");
-            // The states the screen requires a choice of, under the blank first item and "-" (the second, which the zip check
-            // passes over).
-            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboState in new[] { cboStateOfPrin, cboStateTaxRecords })
-            {
-                cboState.Items.Add("");
-                cboState.Items.Add("-");
-                foreach (System.Data.DataRow drState in XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC").Rows)
-                {
-                    cboState.Items.Add(drState["state_abbr"].ToString());
-                }
-            }
         }
     }
 }
