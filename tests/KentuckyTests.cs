@@ -533,5 +533,27 @@ namespace NorsaVo.Tests
             Assert.Equal("WAGES OF A SECOND JOB", Stored("ky_personaltax_expln", "amended_ky").ToUpper());
             frmMain.Dispose();
         }
+
+        /// <summary>Form 740-X on an amended copy of the sample, scrolled to its foot: Save, pressed by the mouse, stays under it and stores the amended values.</summary>
+        [Fact]
+        public void Form740XsSaveAtThePagesFootTakesAMouseClick()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy("insert into auth_access where OtherSiteAmdInd='1'"));
+            OpenNode(frmMain, "740X");
+            Find<Control>(frmMain, "txtKyAmdElrevanPaid").Text = "1234";
+            Find<Control>(frmMain, "txtStateAmdExpln").Text = "Corrected wages";
+            Control cmdSave = Find<Control>(frmMain, "cmdSave");
+            ScrollableControl ucPage = (ScrollableControl)cmdSave.Parent.Parent;
+            ucPage.AutoScrollPosition = new System.Drawing.Point(0, ucPage.DisplayRectangle.Height);
+            Application.DoEvents();
+            System.Drawing.Point ptPressed = cmdSave.PointToScreen(new System.Drawing.Point(cmdSave.Width / 2, cmdSave.Height / 2));
+            // What the mouse's press on Save does.
+            cmdSave.Select();
+            Application.DoEvents();
+            Assert.True(cmdSave.RectangleToScreen(cmdSave.ClientRectangle).Contains(ptPressed), "Save pressed at " + ptPressed + " stands at " + cmdSave.RectangleToScreen(cmdSave.ClientRectangle));
+            Click(cmdSave);
+            Assert.Equal("1234 Corrected wages", Stored("ky_amd_elrevan_paid", "amended_ky") + " " + Stored("state_amd_expln", "state_amend_expln"));
+            frmMain.Dispose();
+        }
 }
 }
