@@ -170,5 +170,31 @@ namespace NorsaVo.Tests
             Assert.True(Find<Control>(frmMain, "txtPaCyTaxRate").Parent != null);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void TheBIRTsInterestDateChosenFromItsListsSavesAndShowsAgain()
+        {
+            string strReturn = "PaLocalTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "PA20SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolmeVio.JALNEVIAPHBPT", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrClose.Start();
+            foreach (string strList in new[] { "cboPaPhIntPenMonth:3", "cboPaPhIntPenDate:3", "cboPaPhIntPenYear:1" })
+            {
+                var cboList = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strList.Split(':')[0]);
+                cboList.SelectedIndex = Math.Min(int.Parse(strList.Split(':')[1]), cboList.Items.Count - 1);
+            }
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
+            tmrClose.Stop();
+            Assert.Equal("03/03", Stored("pa_city_ph_bpt", "pa_ph_int_pen_month") + "/" + Stored("pa_city_ph_bpt", "pa_ph_int_pen_date"));
+            frmMain.Dispose();
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolmeVio.JALNEVIAPHBPT", strReturn);
+            Assert.Equal("03/03", Find<Control>(frmMain, "cboPaPhIntPenMonth").Text + "/" + Find<Control>(frmMain, "cboPaPhIntPenDate").Text);
+            frmMain.Dispose();
+        }
     }
 }
