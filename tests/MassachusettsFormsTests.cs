@@ -445,5 +445,19 @@ namespace NorsaVo.Tests
             Assert.Equal("250", XMLFormConnect.XMLQuery("select override_elrevan from ma_override where field_name='schB_short_term_cap_gn'").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form2GsBeginningDateChosenFromItsListsSavesAndShowsAgain()
+        {
+            Control ctl2G = SamplePage("MAFORM2G", out Form frmMain);
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ctl2G.Controls.Find("cboMaForm2GBeginmonth", true).First()).SelectedIndex = 3;
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ctl2G.Controls.Find("cboMaForm2GBeginday", true).First()).SelectedIndex = 15;
+            ((Infragistics.Win.Misc.UltraButton)ctl2G.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("03/15", string.Join("/", XMLFormConnect.XMLQuery("select ma_form2g_beginmonth,ma_form2g_beginday from ma_form2g").Rows[0].ItemArray));
+            Control ctlAgain = (Control)Activator.CreateInstance(ctl2G.GetType());
+            Assert.Equal("03/15", ctlAgain.Controls.Find("cboMaForm2GBeginmonth", true).First().Text + "/" + ctlAgain.Controls.Find("cboMaForm2GBeginday", true).First().Text);
+            frmMain.Dispose();
+        }
     }
 }
