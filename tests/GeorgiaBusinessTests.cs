@@ -375,5 +375,28 @@ namespace NorsaVo.Tests
             Assert.True(Find<Control>(ctlPage, "txtGAScorpAccNum").Enabled);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void SCorporationITAddBackStoresTheStateChosenFromItsListAndShowsItAgain()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix", "GA600SSAMPLE");
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            Func<Control> fnOpen = () =>
+            {
+                typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                    new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "GAITADDBACK"), MouseButtons.Left, 1, 0, 0) });
+                Settle();
+                return Find<Control>(frmMain, "OBTABEXITAddback");
+            };
+            Control ctlPage = fnOpen();
+            var cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboGAExcepCRelTaxpaidStA");
+            cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "TN");
+            Click(ctlPage, "cmdSave");
+            Assert.Equal("TN", Value("ga_excepC_rel_taxpaid_stA", "ga_scorp_it_addback"));
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes[0], MouseButtons.Left, 1, 0, 0) });
+            Assert.Equal("TN", Find<Control>(fnOpen(), "cboGAExcepCRelTaxpaidStA").Text);
+            frmMain.Dispose();
+        }
     }
 }

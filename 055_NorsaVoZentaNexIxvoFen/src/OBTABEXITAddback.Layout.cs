@@ -44,6 +44,17 @@ namespace NorsaVo.ZentaNex.IxvoFen
                 "txtGAExcepCRelCstpaidRepD#GA IT-AddBack#Exception C - costs paid, state D#ga_scorp_it_addback#ga_excepC_rel_cstpaid_repD#1001",
                 "txtGAExcepDTotamtElligExcep#GA IT-AddBack#Exception D - total amount eligible#ga_scorp_it_addback#ga_excepD_totamt_ellig_excep#1001",
                 "txtGAExcepETotamtElligExcep#GA IT-AddBack#Exception E - total amount eligible#ga_scorp_it_addback#ga_excepE_totamt_ellig_excep#1001");
+            // The states where Exception C's related member paid tax: the state abbreviations under a blank first entry, as
+            // IT-CONSERVE fills its state lists.
+            System.Data.DataTable dtStates = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
+            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboState in new[] { cboGAExcepCRelTaxpaidStA, cboGAExcepCRelTaxpaidStB, cboGAExcepCRelTaxpaidStC, cboGAExcepCRelTaxpaidStD })
+            {
+                cboState.Items.Add("");
+                foreach (System.Data.DataRow drState in dtStates.Rows)
+                {
+                    cboState.Items.Add(drState["state_abbr"].ToString().ToUpper());
+                }
+            }
         }
     }
 }
