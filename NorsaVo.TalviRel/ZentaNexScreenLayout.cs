@@ -639,7 +639,20 @@ namespace NorsaVo.TalviRel
         {
             foreach (GroupBox gbxBox in lstBoxes)
             {
-                gbxBox.LocationChanged += (objSender, e) => gbxBox.Top = gbxBox.Parent == objTitle.Parent && gbxBox.Top < objTitle.Bottom + 5 ? objTitle.Bottom + 5 : gbxBox.Top;
+                // Mono scrolls a page by moving its controls one at a time, a box the page's code brought to the front before the
+                // title: the box is kept below the title once the scroll has moved both.
+                MethodInvoker miBelow = () => gbxBox.Top = gbxBox.Parent == objTitle.Parent && gbxBox.Top < objTitle.Bottom + 5 ? objTitle.Bottom + 5 : gbxBox.Top;
+                gbxBox.LocationChanged += (objSender, e) =>
+                {
+                    if (gbxBox.IsHandleCreated)
+                    {
+                        gbxBox.BeginInvoke(miBelow);
+                    }
+                    else
+                    {
+                        miBelow();
+                    }
+                };
             }
         }
 
