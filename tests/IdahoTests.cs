@@ -366,5 +366,26 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "MELTEZA75Pg1", "MELTEZACredits", "MELTEZA49ABE", "MELTEZAK1Summ", "MELTEZA529", "MELTEZA529Summ" }, lstPages);
         }
+
+        /// <summary>Form 49's date of the credit received from an entity is chosen from its month, day and year lists, saved and shown again.</summary>
+        [Fact]
+        public void Form49SavesTheDateChosenFromItsListsAndShowsItAgain()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            Control ucPage = Node(ucHub, "ID49");
+            string strYear = (BraneNo.TaxYear - 1).ToString();
+            foreach (string[] strChoice in new[] { new[] { "cboIdRecvdEntyMon", "03" }, new[] { "cboIdRecvdEntyDay", "15" }, new[] { "cboIdRecvdEntyYr", strYear } })
+            {
+                var cboPart = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strChoice[0]);
+                cboPart.SelectedIndex = cboPart.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == strChoice[1]);
+            }
+            Save(ucPage);
+            Assert.Equal(new object[] { "03", "15", strYear }, XMLFormConnect.XMLQuery("select id_recvd_enty_mon,id_recvd_enty_day,id_recvd_enty_yr from id_49").Rows[0].ItemArray);
+            Node(ucHub, "ID40");
+            ucPage = Node(ucHub, "ID49");
+            Assert.Equal("03/15/" + strYear, string.Join("/", new[] { "cboIdRecvdEntyMon", "cboIdRecvdEntyDay", "cboIdRecvdEntyYr" }.Select(strName => Find<Control>(ucPage, strName).Text)));
+            frmMain.Dispose();
+        }
     }
 }

@@ -23,6 +23,27 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 "OVERRIDE:txtIdOtherstateincometax#ID 49#Id Otherstateincometax#id_49#id_otherstateincometax#1001",
                 "OVERRIDE:txtIdEducationEntitie#ID 49#Id Education Entitie#id_49#id_education_entitie#1001",
                 "objTemp");
+            // The dates the page requires whole once a part is chosen, each part under its blank first item, as Form 49's
+            // qualified property dialog fills its own: months "01".."12", days "01".."31", years from the tax year back to 1950.
+            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboPart in new[] { cboIdRecvdEntyDay, cboIdRecvdEntyMon, cboIdRecvdEntyYr, cboIdShrdEntyDay, cboIdShrdEntyMon, cboIdShrdEntyYr })
+            {
+                cboPart.Items.Add("");
+            }
+            for (int intDay = 1; intDay < 32; intDay++)
+            {
+                cboIdRecvdEntyDay.Items.Add(intDay.ToString("0#"));
+                cboIdShrdEntyDay.Items.Add(intDay.ToString("0#"));
+                if (intDay < 13)
+                {
+                    cboIdRecvdEntyMon.Items.Add(intDay.ToString("0#"));
+                    cboIdShrdEntyMon.Items.Add(intDay.ToString("0#"));
+                }
+            }
+            for (int intYear = BraneNo.TaxYear; intYear >= 1950; intYear--)
+            {
+                cboIdRecvdEntyYr.Items.Add(intYear.ToString());
+                cboIdShrdEntyYr.Items.Add(intYear.ToString());
+            }
         }
     }
 }
