@@ -148,5 +148,99 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             System.IO.File.Delete(System.IO.Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        /// <summary>The hub on a copy of the sample return, as the program opens it.</summary>
+        private static Form OpenSample(string strSample)
+        {
+            string strReturn = "CaTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, strSample + ".xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SelneVia.SelneVia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        /// <summary>Chooses the entry of the list that shows the text, as a click on it does.</summary>
+        private static void Choose(Control ucPage, string strList, string strText)
+        {
+            var cboList = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strList);
+            cboList.SelectedIndex = cboList.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == strText);
+        }
+
+        /// <summary>The unclaimed property's date (question KK) of the 565's page 2 and of the 568, chosen from their lists, is saved and shown again.</summary>
+        [Theory]
+        [InlineData("CA565SAMPLE", "CA565PG2", "cmdCA100SSave", "ca_pship_sch_Q")]
+        [InlineData("CA568SAMPLE", "CA568", "cmdCA568Save", "ca_pship_568")]
+        public void TheUnclaimedPropertyDateChosenFromItsListsIsSavedAndShownAgain(string strSample, string strNode, string strSave, string strTable)
+        {
+            Form frmMain = OpenSample(strSample);
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            Control ucPage = Node(ucHub, strNode);
+            if (strNode == "CA565PG2")
+            {
+                Find<CheckBox>(ucPage, "chkBusinessIndA").Checked = true;
+                Find<Control>(ucPage, "txtca_numof_partners").Text = "2";
+            }
+            Find<CheckBox>(ucPage, "chkQuestKK1").Checked = true;
+            string strYear = BraneNo.TaxYear.ToString();
+            Choose(ucPage, "cboQusKK2Month", "06");
+            Choose(ucPage, "cboQusKK2Day", "30");
+            Choose(ucPage, "cboQusKK2Year", strYear);
+            // A refused save's list of errors (the 568's) is closed as the user does.
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, strSave)).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal(new object[] { "06", "30", strYear }, XMLFormConnect.XMLQuery("select ca_unclaim_month,ca_unclaim_day,ca_unclaim_year from " + strTable).Rows[0].ItemArray);
+            Node(ucHub, "CASCHA");
+            ucPage = Node(ucHub, strNode);
+            Assert.Equal("06/30/" + strYear, string.Join("/", new[] { "cboQusKK2Month", "cboQusKK2Day", "cboQusKK2Year" }.Select(strName => Find<Control>(ucPage, strName).Text)));
+            frmMain.Dispose();
+        }
+
+        /// <summary>A partner's K-1 edited with its type of entity chosen from the list is saved and shows the type again.</summary>
+        [Fact]
+        public void AK1EditedWithItsTypeOfEntityChosenFromTheListIsSavedAndShowsItAgain()
+        {
+            Form frmMain = OpenSample("CA565SAMPLE");
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            Control ucPage = Node(ucHub, "CASCHK1");
+            Action actEdit = () =>
+            {
+                DataGridView dgvPartners = Find<DataGridView>(ucPage, "dgvCASchdeulek1");
+                dgvPartners.CurrentCell = dgvPartners.Rows[1].Cells[0];
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSubEdit")).PerformClick();
+            };
+            actEdit();
+            Choose(ucPage, "cboSchk1PartTypeEntity", "LLC");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(Find<GroupBox>(ucPage, "gbxCAScheduleK1Inputs"), "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new[] { "", "8" }, XMLFormConnect.XMLQuery("select ca_part_typ_enty_value from ca_pship_sch_K1").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
+            actEdit();
+            Assert.Equal("LLC", Find<Control>(ucPage, "cboSchk1PartTypeEntity").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>General information with no SOS file number keeps the reason chosen from its list and its explanation, and shows them again.</summary>
+        [Fact]
+        public void GeneralInformationWithNoSOSFileNumberKeepsTheReasonChosenFromItsList()
+        {
+            Form frmMain = OpenSample("CA565SAMPLE");
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            Control ucPage = Node(ucHub, "CAPSHIPGI");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoCaCorpNumberInd").Value = "1";
+            Choose(ucPage, "cboCaCorpNotAppReson", "Other Reason");
+            Find<Control>(ucPage, "txtCaCorpOthReason").Text = "NOT REGISTERED";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdCA565Save")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new object[] { "1", "Other Reason", "NOT REGISTERED" }, XMLFormConnect.XMLQuery("select ca_pship_number_ind,ca_pship_not_app_reson,ca_pship_oth_reason from ca_pship_sch_Q").Rows[0].ItemArray);
+            Node(ucHub, "CA568");
+            ucPage = Node(ucHub, "CAPSHIPGI");
+            Assert.Equal("Other Reason NOT REGISTERED", Find<Control>(ucPage, "cboCaCorpNotAppReson").Text + " " + Find<Control>(ucPage, "txtCaCorpOthReason").Text);
+            frmMain.Dispose();
+        }
     }
 }

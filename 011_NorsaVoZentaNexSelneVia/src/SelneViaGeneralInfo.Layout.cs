@@ -12,6 +12,9 @@ namespace NorsaVo.ZentaNex.SelneVia
             rdoAccountType.Items.Clear();
             rdoAccountType.Items.Add("C", "Checking");
             rdoAccountType.Items.Add("S", "Savings");
+            // The reason the page requires where it keeps no SOS file number: the one its code names, Other Reason, whose
+            // explanation it then asks for and keeps.
+            cboCaCorpNotAppReson.Items.Add("Other Reason");
         }
     }
 }

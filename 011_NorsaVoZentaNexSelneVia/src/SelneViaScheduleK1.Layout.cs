@@ -15,6 +15,13 @@ namespace NorsaVo.ZentaNex.SelneVia
                     ctlBox.Top += 280;
             Controls.Add(dgvCASchdeulek1);
             dgvCASchdeulek1.SetBounds(10, 150, 480, 145);
+            // The partner's type of entity, which the page requires and chooses first, kept by its number on the K-1, the
+            // disregarded entity (11, the eleventh choice) opening its name and TIN.
+            string[] strEntityTypes = { "Individual", "S corporation", "Estate/Trust", "C corporation", "General partnership", "Limited partnership", "LLP", "LLC", "IRA/Keogh/SEP", "Exempt organization", "Disregarded entity" };
+            for (int intType = 0; intType < strEntityTypes.Length; intType++)
+            {
+                cboSchk1PartTypeEntity.Items.Add((intType + 1).ToString(), strEntityTypes[intType]);
+            }
         }
     }
 }
