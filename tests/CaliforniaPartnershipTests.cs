@@ -242,5 +242,22 @@ namespace NorsaVo.Tests
             Assert.Equal("Other Reason NOT REGISTERED", Find<Control>(ucPage, "cboCaCorpNotAppReson").Text + " " + Find<Control>(ucPage, "txtCaCorpOthReason").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>The 568's annual LLC tax shows the $800 its page selects where none is stored, and keeps another choice of its list.</summary>
+        [Fact]
+        public void The568sAnnualLLCTaxChosenFromItsListIsSavedAndShownAgain()
+        {
+            Form frmMain = OpenSample("CA568SAMPLE");
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            Control ucPage = Node(ucHub, "CA568");
+            Assert.Equal("800", Find<Control>(ucPage, "cboCAPShipLLCTax").Text);
+            Choose(ucPage, "cboCAPShipLLCTax", "0");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdCA568Save")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select ca_LLC_tax from ca_pship_568").Rows[0][0].ToString());
+            Node(ucHub, "CASCHA");
+            Assert.Equal("0", Find<Control>(Node(ucHub, "CA568"), "cboCAPShipLLCTax").Text);
+            frmMain.Dispose();
+        }
     }
 }

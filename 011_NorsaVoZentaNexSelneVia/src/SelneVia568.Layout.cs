@@ -19,6 +19,10 @@ namespace NorsaVo.ZentaNex.SelneVia
             llbca592b.Tag = "CA592B";
             llbca593.Tag = "593";
             llblCa3804.Tag = "3804";
+            // The annual LLC tax the page asks to select, and selects by position (the second, $800) where none is stored:
+            // none for an LLC that owes none, else $800.
+            cboCAPShipLLCTax.Items.Add("0");
+            cboCAPShipLLCTax.Items.Add("800");
             // The unclaimed property's date, which the page requires whole, each part under its blank first item, as the
             // general information page fills its dates: months "01".."12", days "01".."31", years from the one after the
             // tax year back to 1890.
