@@ -263,5 +263,37 @@ namespace NorsaVo.Tests
             Assert.Equal("1 Yes", XMLFormConnect.XMLQuery("select ny_3abc_pnolc_sub_ind from ny_ct3abc").Rows[0][0] + " " + Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoNy3SolmerenPnolcSubInd").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>Opens the hub on a copy of the CT-3 sample whose general information has the form to file chosen from its list as CT - 3A and saved.</summary>
+        private static Control OpenSampleFiledAsCT3A(out Form frmMain)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TorleRio");
+            Control ucPage = Node(ucHub, "tvwAllForms", "CT3PG1");
+            Find<Control>(ucPage, "txtNyFilNum").Text = "1001";
+            var cboForm = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, "cboNyCtFormTypeInd");
+            cboForm.SelectedIndex = cboForm.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "CT - 3A");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            Save(ucPage);
+            tmrDialog.Stop();
+            return ucHub;
+        }
+
+        [Fact]
+        public void TheFormToFileChosenAsCT3AIsKeptAndCT3APage3ShowsItsEntries()
+        {
+            Form frmMain;
+            Control ucPage = Node(OpenSampleFiledAsCT3A(out frmMain), "tvwAllForms", "CT3APG3");
+            Assert.Equal("2 True", XMLFormConnect.XMLQuery("select ny_ct_form_type_ind from ny_ct3").Rows[0][0] + " " + Find<Control>(ucPage, "gbxStateMain").Visible);
+            frmMain.Dispose();
+        }
+
     }
 }

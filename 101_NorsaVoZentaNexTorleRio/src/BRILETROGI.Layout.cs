@@ -8,6 +8,10 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "NY Form CT-3 - General Information");
+            // The form to file, kept by the code the CT-3, CT-3-A and CT-13 pages read: 1, 2 and 11.
+            cboNyCtFormTypeInd.Items.Add("1", "CT - 3");
+            cboNyCtFormTypeInd.Items.Add("2", "CT - 3A");
+            cboNyCtFormTypeInd.Items.Add("11", "CT - 13");
         }
     }
 }
