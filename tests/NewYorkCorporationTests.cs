@@ -295,5 +295,26 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void CT3APage3sOverpaymentDateChosenFromItsListsIsSavedAndShownAgain()
+        {
+            Form frmMain;
+            Control ucHub = OpenSampleFiledAsCT3A(out frmMain);
+            Control ucPage = Node(ucHub, "tvwAllForms", "CT3APG3");
+            string[] strDates = { "cboNyOvrpayCdtMon", "cboNyOvrpayCdtDay", "cboNyOvrpayCdtYear" };
+            foreach (string strDate in strDates)
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, strDate)).SelectedIndex = 3;
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            Save(ucPage);
+            tmrDialog.Stop();
+            Node(ucHub, "tvwAllForms", "CT3PG1");
+            ucPage = Node(ucHub, "tvwAllForms", "CT3APG3");
+            string strYear = (BraneNo.TaxYear - 2).ToString();
+            Assert.Equal("03 03 " + strYear + " 03/03/" + strYear, string.Join(" ", XMLFormConnect.XMLQuery("select ny_ovrpay_cdt_mon,ny_ovrpay_cdt_day,ny_ovrpay_cdt_year from ny_ct3a").Rows[0].ItemArray)
+                + " " + string.Join("/", strDates.Select(strDate => Find<Control>(ucPage, strDate).Text)));
+            frmMain.Dispose();
+        }
     }
 }

@@ -1,3 +1,4 @@
+using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.TorleRio
@@ -31,6 +32,27 @@ namespace NorsaVo.ZentaNex.TorleRio
                 "OVERRIDE:txtNyUnuseTaxCdts#NY CT3A#Ny Unuse Tax Cdts#ny_ct3a#ny_unuse_tax_cdts#1001",
                 "OVERRIDE:txtNyTaxCdtOvrpayNxtyr#NY CT3A#Ny Tax Cdt Ovrpay Nxtyr#ny_ct3a#ny_tax_cdt_ovrpay_nxtyr#1001",
                 "OVERRIDE:txtNyPayExtElrevan#NY CT3A#Ny Pay Ext Elrevan#ny_ct3a#ny_pay_ext_elrevan#1001");
+            // The overpayment dates the screen requires a choice of, each under its blank first item, as CT-3 page 3 fills
+            // them: months "01" to "12", days "01" to "31", years from the tax year back fifteen.
+            foreach (UltraComboEditor cboPart in new[] { cboNyOvrpayCdtMon, cboNyOvrpayCdtDay, cboNyOvrpayCdtYear, cboNyOvrpay3m4mMon, cboNyOvrpay3m4mDay, cboNyOvrpay3m4mYear })
+            {
+                cboPart.Items.Add("");
+            }
+            for (int intDay = 1; intDay < 32; intDay++)
+            {
+                cboNyOvrpayCdtDay.Items.Add(intDay.ToString("0#"));
+                cboNyOvrpay3m4mDay.Items.Add(intDay.ToString("0#"));
+                if (intDay < 13)
+                {
+                    cboNyOvrpayCdtMon.Items.Add(intDay.ToString("0#"));
+                    cboNyOvrpay3m4mMon.Items.Add(intDay.ToString("0#"));
+                }
+            }
+            for (int intYear = BraneNo.TaxYear; intYear >= BraneNo.TaxYear - 15; intYear--)
+            {
+                cboNyOvrpayCdtYear.Items.Add(intYear);
+                cboNyOvrpay3m4mYear.Items.Add(intYear);
+            }
         }
     }
 }
