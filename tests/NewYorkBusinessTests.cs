@@ -371,5 +371,23 @@ namespace NorsaVo.Tests
             Assert.Equal("5000.00", frmMain.Controls.Find("txtNY205jIncReqDist", true).First().Text.Trim());
             frmMain.Dispose();
         }
+        [Fact]
+        public void GeneralInformationsSpecialConditionCodeChosenFromItsListIsSavedAndShownAgain()
+        {
+            Control ucPage = OpenSample("NY205GI", "select ny_form_205ID from ny_form_205");
+            Control ucHub = ucPage.FindForm().Controls.Find("MINOLIX", true).First();
+            ucPage.Controls.Find("txtNyEmailAdd", true).First().Text = "TRUSTEE@CATSKILL.COM";
+            var cboCode = (Infragistics.Win.UltraWinEditors.UltraComboEditor)ucPage.Controls.Find("cboNySpeConCode", true).First();
+            cboCode.SelectedIndex = cboCode.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "E3 - Out of the country");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)ucPage.Controls.Find("cmdVALVIREL205Save", true).First()).PerformClick();
+            tmrDialog.Stop();
+            Node(ucHub, "VALVIREL205PG1");
+            ucPage = Node(ucHub, "NY205GI");
+            Assert.Equal("E3 E3 - Out of the country", XMLFormConnect.XMLQuery("select ny_spe_con_code from ny_form_205").Rows[0][0] + " " + ucPage.Controls.Find("cboNySpeConCode", true).First().Text);
+            ucPage.FindForm().Dispose();
+        }
     }
 }
