@@ -65,5 +65,39 @@ namespace NorsaVo.Tests
             tmrDialog.Stop();
             Assert.Equal(0, intDialogs);
         }
+        [Fact]
+        public void GeneralInformationsWithdrawalDateChosenFromItsListsIsSavedWithTheBankEntries()
+        {
+            string strReturn = "OkTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "OK514SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            // The balance due that the 514's calculation leaves, which opens the withdrawal date.
+            XMLFormConnect.XMLQuery("update ok_514 set ok_tax_due='1200'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RalneRen.RalneRenGeneralInfo", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Func<string, Control> fnFind = strName => frmMain.Controls.Find(strName, true)[0];
+            foreach (string strEntry in new[] { "txtOkPrincplAddrs=100 MAIN ST", "txtOkPrincplCity=TULSA", "txtOkPrincplZip=74103", "txtOkBussnameLocation=TULSA PLANT",
+                "txtOkPrinLocOkBussName=CIMARRON RANCH", "txtOkPrinLocOkCity=TULSA", "txtOkPrinLocOkZip=74103", "txtRoutingNbr=011000015", "txtReTypeRoutingNbr=011000015",
+                "txtAccountNbr=12345678", "txReTypetAccountNbr=12345678" })
+            {
+                fnFind(strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            }
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)fnFind("cboOkPrincplState")).Value = "OK";
+            new[] { "cboOkBussBgnMon", "cboOkBussBgnDay", "cboOkBussBgnYear" }.ToList().ForEach(strCombo => ((Infragistics.Win.UltraWinEditors.UltraComboEditor)fnFind(strCombo)).SelectedIndex = 2);
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)fnFind("rdoOkRefundDdInd")).Value = "1";
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)fnFind("rdoAccountType")).CheckedIndex = 0;
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)fnFind("cboEwmonth")).SelectedIndex = 4;
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)fnFind("cboEwday")).SelectedIndex = 15;
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)fnFind("cboEwyear")).SelectedIndex = 1;
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)fnFind("cmdSave")).PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal("1|011000015|04|15|" + (BraneNo.TaxYear + 1), string.Join("|", XMLFormConnect.XMLQuery("select ok_refund_dd_ind,routing_nbr,ewmonth,ewday,ewyear from ok_514").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
