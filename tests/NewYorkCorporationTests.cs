@@ -263,5 +263,58 @@ namespace NorsaVo.Tests
             Assert.Equal("1 Yes", XMLFormConnect.XMLQuery("select ny_3abc_pnolc_sub_ind from ny_ct3abc").Rows[0][0] + " " + Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoNy3SolmerenPnolcSubInd").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>Opens the hub on a copy of the CT-3 sample whose general information has the form to file chosen from its list as CT - 3A and saved.</summary>
+        private static Control OpenSampleFiledAsCT3A(out Form frmMain)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "TorleRio");
+            Control ucPage = Node(ucHub, "tvwAllForms", "CT3PG1");
+            Find<Control>(ucPage, "txtNyFilNum").Text = "1001";
+            var cboForm = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, "cboNyCtFormTypeInd");
+            cboForm.SelectedIndex = cboForm.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "CT - 3A");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            Save(ucPage);
+            tmrDialog.Stop();
+            return ucHub;
+        }
+
+        [Fact]
+        public void TheFormToFileChosenAsCT3AIsKeptAndCT3APage3ShowsItsEntries()
+        {
+            Form frmMain;
+            Control ucPage = Node(OpenSampleFiledAsCT3A(out frmMain), "tvwAllForms", "CT3APG3");
+            Assert.Equal("2 True", XMLFormConnect.XMLQuery("select ny_ct_form_type_ind from ny_ct3").Rows[0][0] + " " + Find<Control>(ucPage, "gbxStateMain").Visible);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CT3APage3sOverpaymentDateChosenFromItsListsIsSavedAndShownAgain()
+        {
+            Form frmMain;
+            Control ucHub = OpenSampleFiledAsCT3A(out frmMain);
+            Control ucPage = Node(ucHub, "tvwAllForms", "CT3APG3");
+            string[] strDates = { "cboNyOvrpayCdtMon", "cboNyOvrpayCdtDay", "cboNyOvrpayCdtYear" };
+            foreach (string strDate in strDates)
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, strDate)).SelectedIndex = 3;
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            Save(ucPage);
+            tmrDialog.Stop();
+            Node(ucHub, "tvwAllForms", "CT3PG1");
+            ucPage = Node(ucHub, "tvwAllForms", "CT3APG3");
+            string strYear = (BraneNo.TaxYear - 2).ToString();
+            Assert.Equal("03 03 " + strYear + " 03/03/" + strYear, string.Join(" ", XMLFormConnect.XMLQuery("select ny_ovrpay_cdt_mon,ny_ovrpay_cdt_day,ny_ovrpay_cdt_year from ny_ct3a").Rows[0].ItemArray)
+                + " " + string.Join("/", strDates.Select(strDate => Find<Control>(ucPage, strDate).Text)));
+            frmMain.Dispose();
+        }
     }
 }
