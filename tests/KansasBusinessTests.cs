@@ -142,5 +142,30 @@ namespace NorsaVo.Tests
             Assert.Contains("489988776", strWords);
             Assert.Contains("97300", strWords);
         }
+
+        /// <summary>The K-41 hub's K-59: its qualified investment typed with letters keeps its digits, which the corporations' credit calculation reads as a number.</summary>
+        [Fact]
+        public void K59sQualifiedInvestmentTakesDigitsOnly()
+        {
+            string strReturn = "KS1041SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "KS1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SOLVEREL.SOLVEREL", strReturn);
+            frmMain.Show();
+            Settle();
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            Raise(tvwForms, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Find("KSK59", true)[0], MouseButtons.Left, 1, 0, 0));
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            ctlPage.Controls["cmdAdd"].GetType().GetMethod("PerformClick").Invoke(ctlPage.Controls["cmdAdd"], null);
+            foreach (string strDate in new[] { "cboKsHPIPCerBeginMM", "cboKsHPIPCerBeginDD", "cboKsHPIPCerBeginYYYY", "cboKsHPIPCerThroughMM", "cboKsHPIPCerThroughDD", "cboKsHPIPCerThroughYYYY" })
+                Find<UltraComboEditor>(ctlPage, strDate).SelectedIndex = strDate.EndsWith("YYYY") ? 11 : 1;
+            foreach (string strEntry in new[] { "txtKsHPIPCerNumber=HP1001", "txtKsBusiAddress=100 MAIN ST", "txtKsBusiCity=SALINA", "txtKsTotQulCash=abc5000" })
+                Find<Control>(ctlPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            Find<Control>(ctlPage, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(ctlPage, "cmdSave"), null);
+            Settle();
+            Assert.Equal(5000, BraneNo.FormatAmount(Stored("ks_Total_qulify_cash", "ks_form59")));
+            frmMain.Dispose();
+        }
     }
 }

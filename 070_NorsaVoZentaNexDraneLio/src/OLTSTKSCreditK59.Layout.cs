@@ -8,6 +8,9 @@ namespace NorsaVo.ZentaNex.DraneLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Kansas K-59 High Performance Incentive Program Credit");
+            // The amounts the corporation's calculation reads as numbers, as the designers' amounts take them.
+            txtKsTotQulCash.InputMask = txtKsTotElrevanExp.InputMask = txtKs11oBaseyear.InputMask = txtKs11oQlfyYear.InputMask = txtKs13aPrCarFrw.InputMask = "nnnnnnnnnnn.nn";
+            txtKsTotQulCash.PromptChar = txtKsTotElrevanExp.PromptChar = txtKs11oBaseyear.PromptChar = txtKs11oQlfyYear.PromptChar = txtKs13aPrCarFrw.PromptChar = ' ';
             // The K-59s' summary stays in view above the K-59 entries, which the screen shows only while a K-59 is
             // added or edited (the constructor puts the list's Add, Edit and Delete at 405, 160).
             Controls.Add(dgvKSK59);
