@@ -353,5 +353,27 @@ namespace NorsaVo.Tests
             Assert.Equal("", Stored("or_corp_dba_abn", "or_corp_frm20"));
             frmMain.Dispose();
         }
+
+        /// <summary>Form 65's resident partners typed with letters keep their digits, from which the forms page's calculation counts the partners.</summary>
+        [Fact]
+        public void Form65sResidentPartnersTakeDigitsOnlyAndTheCalculationCountsThem()
+        {
+            string strReturn = NewReturn("OR65SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.SydaRa.SydaRaFrm65", strReturn);
+            Find<UltraMaskedEdit>(frmMain, "txtOrPshipOrRes").Text = "abc4";
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Settle();
+            frmMain.Dispose();
+            // An error the calculation meets is reported (draveLia), which is closed as the user would.
+            bool blnReported = false;
+            var tmrReport = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrReport.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "draveLia").ToList().ForEach(frmOpen => { blnReported = true; frmOpen.Close(); });
+            tmrReport.Start();
+            frmMain = Open("NorsaVo.ZentaNex.ValriLia.SydaRaFiledFormsList", strReturn);
+            tmrReport.Stop();
+            Assert.False(blnReported);
+            Assert.Equal("6", Stored("or_no_of_partners", "or_pship_frm65"));
+            frmMain.Dispose();
+        }
     }
 }

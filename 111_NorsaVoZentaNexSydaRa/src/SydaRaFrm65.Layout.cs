@@ -18,6 +18,8 @@ namespace NorsaVo.ZentaNex.SydaRa
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Oregon Form 65");
+            // The counts of resident and nonresident partners, which the return's calculation reads as numbers, as the designers' counts take them.
+            txtOrPshipOrRes.InputMask = txtOrPshipNonres.InputMask = "nnnnnnnnn";
             // The check boxes carry their question as their own text.
             foreach (System.Windows.Forms.CheckBox chkBox in gbxORPShip.Controls.OfType<System.Windows.Forms.CheckBox>())
             {
