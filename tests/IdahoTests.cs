@@ -99,7 +99,7 @@ namespace NorsaVo.Tests
             Control ucHub = Find<Control>(frmMain, "MELTEZA");
             PartYear(ucHub);
             Control ucPage = Node(ucHub, "ID39NR");
-            Find<Control>(ucPage, "txtId39Nrdivtot").Text = "1000";
+            Find<Control>(ucPage, "txtId39Nrdivtot").Text = "abc1000";
             Find<Control>(ucPage, "txtId39Nrdivid").Text = "1000";
             Save(ucPage);
             // 77,000 less 27,700 at 5.8% is 2,859.4, of which Idaho's share (its 1,000 of 77,000) is 37; 2,600 withheld.

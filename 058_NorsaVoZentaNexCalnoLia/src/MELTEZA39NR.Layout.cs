@@ -40,6 +40,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 "OVERRIDE:txtIDCG#ID 39NR#I D C G#id_39NR#id_39NRcapital#1001",
                 "OVERRIDE:txtIDCrdedu#ID 39NR#I D Crdedu#id_43#id_43crediteducation#1001",
                 "OVERRIDE:txtIDYouth#ID 39NR#I D Youth#id_43#id_43credityouth#1001");
+            // The amounts the page saves as typed, which the return's calculation reads as numbers, as the designers' amounts take them.
+            txtId39Nrdivtot.InputMask = txtId39Nrcollegeid.InputMask = txtId39Nrpartnerid.InputMask = "nnnnnnnnnnn.nn";
+            txtId39Nrdivtot.PromptChar = txtId39Nrcollegeid.PromptChar = txtId39Nrpartnerid.PromptChar = ' ';
             // The links carry the tree tag of the form they name, under which the hub opens it.
             lnkIDCG.Tag = "IDCG";
             llblResStatus.Tag = "GI";
