@@ -249,5 +249,17 @@ namespace NorsaVo.Tests
             Assert.Equal("640|de_2210", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name from de_override where field_name='de_2210_de_return'").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void GeneralInformationsResidencyOverrideIsSavedAsTheCombinedReturnItsSecondChoiceMeans()
+        {
+            Form frmMain = OpenHub();
+            Control ctlPage = OpenPage(frmMain, "GI");
+            // The resident long form on a combined return, which the page's filing statuses read as the override.
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPage, "rdoDeResidencyOverrideInd").CheckedIndex = 1;
+            Save(ctlPage);
+            Assert.Equal("1", Value("de_residency_override_ind", "de_pri_200_01"));
+            frmMain.Dispose();
+        }
     }
 }

@@ -538,5 +538,25 @@ namespace NorsaVo.Tests
             Assert.Empty(frmMain.Controls.Find("OBTABEXGenInfo", true));
             frmMain.Dispose();
         }
+
+        /// <summary>IT-CONSV: the type of business chosen is saved as the code the form marks.</summary>
+        [Fact]
+        public void ITConsvsTypeOfBusinessIsSavedAsTheCodeTheFormMarks()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "GASAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open(mstrHub, strReturn);
+            OpenNode(frmMain, "GAITCONSV");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdITConsvAdd")).PerformClick();
+            Find<Control>(frmMain, "txtGaItBusiIndivFname").Text = "PECAN";
+            Find<Control>(frmMain, "txtGaItBusiIndivLname").Text = "FARMS";
+            Find<Control>(frmMain, "txtGaItBusiFeinSsn").Text = "581234567";
+            Find<Control>(frmMain, "txtGaItContactEmail").Text = "pecan@farms.com";
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoGaItTypeofbusi").Text = "Partnership/LLC";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Assert.Equal("LLC", XMLFormConnect.XMLQuery("select ga_it_typeofbusi from ga_it_consv").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }

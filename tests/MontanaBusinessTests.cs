@@ -135,5 +135,21 @@ namespace NorsaVo.Tests
             Assert.Equal(40, NorsaVo.TalviRel.BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mt_foreign_percent from mt_ccorp_clt4").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Clt4sScheduleK1sShareholderNumberSavedAsAnSsn()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MTCLT4SSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia.DalroNiaScheduleK1", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<DataGridView>(frmMain, "dgvMTScorpSchk1Summary").Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubEdit")).PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMtSchk1FeinssnInd").Text = "SSN";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select mt_schk1_feinssn_ind from mt_scorp_schk1 where mt_scorp_schk1ID='1001'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }

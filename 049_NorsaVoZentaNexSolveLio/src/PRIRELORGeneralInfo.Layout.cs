@@ -13,6 +13,11 @@ namespace NorsaVo.ZentaNex.SolveLio
             rdoResidentType.Items.Add("R", "Resident");
             rdoResidentType.Items.Add("P", "Part-Year Resident");
             rdoResidentType.Items.Add("N", "Nonresident");
+            // The part-year resident's override, kept by value: the nonresident form (0), else the resident long form on a
+            // combined return (1, the second choice, which the screen's filing statuses read as the combined return).
+            rdoDeResidencyOverrideInd.Items.Clear();
+            rdoDeResidencyOverrideInd.Items.Add("0", "Yes, I will file this return with Individual Non-Resident Income Tax Return (Form 200-02 NR)");
+            rdoDeResidencyOverrideInd.Items.Add("1", "No, I will file this return with Individual Resident Income Tax Return (Form 200-01 R - Long Form)");
             // The filing status list the screen's code rebuilds, as it stands before a residency is chosen.
             cboStatus.Items.Add("Married Filing Joint Return");
             cboStatus.Items.Add("Married Filing Separately");

@@ -19,6 +19,13 @@ namespace NorsaVo.ZentaNex.IxvoFen
         {
             // The page looks its entries up in gbxITConsv, which it shows for the record added or edited.
             ZentaNexScreenLayout.Lay(this, "Form IT-CONSV - Conservation Use Valuation Credit", "BOX:gbxITConsv");
+            // The type of business, kept by the code the IT-CONSV form marks; a cleared record stands at its fourth, Individual.
+            rdoGaItTypeofbusi.Items.Clear();
+            rdoGaItTypeofbusi.Items.Add("SCORP", "S Corporation");
+            rdoGaItTypeofbusi.Items.Add("LLC", "Partnership/LLC");
+            rdoGaItTypeofbusi.Items.Add("CCORP", "C Corporation");
+            rdoGaItTypeofbusi.Items.Add("IND", "Individual");
+            rdoGaItTypeofbusi.Items.Add("FID", "Fiduciary");
         }
     }
 

@@ -39,6 +39,10 @@ namespace NorsaVo.ZentaNex.DalroNia
                 "OVERRIDE:txtMtSchk1PurchaseDed#MT Schedule K1#PurchaseDed#mt_scorp_schk1#mt_schk1_purchase_ded#1001",
                 "OVERRIDE:txtMtSchk1OtherSub#MT Schedule K1#OtherSub#mt_scorp_schk1#mt_schk1_other_sub#1001");
             txtMtSchk1GuaranteePay.AccessibleDescription = "SCRATCHPAD";
+            // Whether the shareholder's number is an FEIN (1) or an SSN (0), kept by value.
+            rdoMtSchk1FeinssnInd.Items.Clear();
+            rdoMtSchk1FeinssnInd.Items.Add("1", "FEIN");
+            rdoMtSchk1FeinssnInd.Items.Add("0", "SSN");
             // The shareholders' summary stays in view above the K-1 entries, which the screen shows
             // only while a shareholder is edited.
             Controls.Add(dgvMTScorpSchk1Summary);
