@@ -151,5 +151,25 @@ namespace NorsaVo.Tests
             Assert.Equal("0", XMLFormConnect.XMLQuery("select mt_schk1_feinssn_ind from mt_scorp_schk1 where mt_scorp_schk1ID='1001'").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Clt4sScheduleK1sChoiceSavedShowsAgainOnTheNextEdit()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MTCLT4SSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia.DalroNiaScheduleK1", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<DataGridView>(frmMain, "dgvMTScorpSchk1Summary").Rows[0].Selected = true;
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoNumber = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMtSchk1FeinssnInd");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubEdit")).PerformClick();
+            rdoNumber.Text = "SSN";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Find<DataGridView>(frmMain, "dgvMTScorpSchk1Summary").Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubEdit")).PerformClick();
+            // The page clears its entries' radio buttons before it loads the record: the answer loaded shows checked.
+            Assert.True(rdoNumber.Controls.OfType<RadioButton>().Single(rdoOption => rdoOption.Text == "SSN").Checked);
+            frmMain.Dispose();
+        }
     }
 }

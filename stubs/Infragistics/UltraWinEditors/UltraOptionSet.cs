@@ -285,6 +285,7 @@ namespace Infragistics.Win.UltraWinEditors
                 rdoItem.AutoCheck = false;
                 rdoItem.TabStop = intIndex == 0;
                 rdoItem.Click += OnButtonClick;
+                rdoItem.CheckedChanged += OnButtonCheckedChanged;
                 if (objItem == mobjCheckedItem || (intChecked < 0 && (objItem.CheckState == CheckState.Checked || intIndex == mintPendingIndex)))
                 {
                     intChecked = intIndex;
@@ -322,6 +323,18 @@ namespace Infragistics.Win.UltraWinEditors
             CheckedIndex = mlstButtons.IndexOf((RadioButton)sender);
             // Mono flips a button that does not check itself as it is clicked: the one checked shows checked again.
             ((RadioButton)sender).Checked = mlstButtons.IndexOf((RadioButton)sender) == mintCheckedIndex;
+        }
+
+        /// <summary>
+        /// Code that clears a page's radio buttons one by one reaches the set's own, which the control does not have: the
+        /// option the set holds stays checked, as it does on the control.
+        /// </summary>
+        private void OnButtonCheckedChanged(object sender, EventArgs e)
+        {
+            if (!((RadioButton)sender).Checked && mlstButtons.IndexOf((RadioButton)sender) == mintCheckedIndex)
+            {
+                ((RadioButton)sender).Checked = true;
+            }
         }
 
         /// <summary>
