@@ -261,5 +261,14 @@ namespace NorsaVo.Tests
             Assert.Equal("1", Value("de_residency_override_ind", "de_pri_200_01"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void GeneralInformationSavedKeepsTheNumberOfExemptionsItShows()
+        {
+            Form frmMain = OpenHub();
+            Save(OpenPage(frmMain, "GI"));
+            Assert.Equal("2", Value("de_no_exmpts_pri", "de_pri_200_01"));
+            frmMain.Dispose();
+        }
     }
 }

@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Delaware General Information");
+            // The primary's exemptions, which the screen keeps as the digits the entry shows: a whole number.
+            txtDeNoExmptsPri.InputMask = "nnnnnnnnn";
             // Residency: resident (0), part-year resident (1), nonresident (2, value "N").
             rdoResidentType.Items.Clear();
             rdoResidentType.Items.Add("R", "Resident");
