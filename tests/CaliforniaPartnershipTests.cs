@@ -259,5 +259,37 @@ namespace NorsaVo.Tests
             Assert.Equal("0", Find<Control>(Node(ucHub, "CA568"), "cboCAPShipLLCTax").Text);
             frmMain.Dispose();
         }
+    
+
+        /// <summary>A single-member LLC's general information keeps the owner's return type chosen from its list.</summary>
+        [Fact]
+        public void ASingleMemberLLCsGeneralInformationKeepsTheOwnersReturnChosenFromItsList()
+        {
+            Form frmMain = OpenSample("CA568SAMPLE");
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            Control ucPage = Node(ucHub, "CA568");
+            // A refused save's list of errors is closed as the user does.
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtcaPShipMemLLC").Text = "1";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdCA568Save")).PerformClick();
+            Application.DoEvents();
+            ucPage = Node(ucHub, "CAPSHIPGI");
+            Find<Control>(ucPage, "txtSoleOwnerName").Text = "ANN LEE";
+            Find<Control>(ucPage, "txtCALLCAddress").Text = "1 MAIN ST";
+            Find<Control>(ucPage, "txtCALLCCity").Text = "EUREKA";
+            Find<Control>(ucPage, "txtCALLClZip").Text = "95501";
+            Choose(ucPage, "cboCALLCState", "CA");
+            Choose(ucPage, "cboConsentMon", "03");
+            Choose(ucPage, "cboConsentDay", "15");
+            Choose(ucPage, "cboConsentYear", BraneNo.TaxYear.ToString());
+            Choose(ucPage, "cboCAPShipLLCReturn", "540");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdCA565Save")).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal("540", XMLFormConnect.XMLQuery("select ca_LLC_return_type from ca_pship_568").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }

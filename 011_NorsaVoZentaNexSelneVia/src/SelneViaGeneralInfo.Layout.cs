@@ -15,6 +15,13 @@ namespace NorsaVo.ZentaNex.SelneVia
             // The reason the page requires where it keeps no SOS file number: the one its code names, Other Reason, whose
             // explanation it then asks for and keeps.
             cboCaCorpNotAppReson.Items.Add("Other Reason");
+            // The return a single-member LLC's owner files, which the page requires chosen and keeps as shown: an
+            // individual's, a nonresident's, a fiduciary's, a corporation's, an S corporation's, a water's-edge
+            // corporation's, an exempt organization's, a partnership's or an LLC's.
+            foreach (string strReturn in new[] { "540", "540NR", "541", "100", "100S", "100W", "109", "565", "568" })
+            {
+                cboCAPShipLLCReturn.Items.Add(strReturn);
+            }
         }
     }
 }
