@@ -306,6 +306,24 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
+        /// Fills a date's month and day lists that a page's code requires a choice of and fills nowhere, as the pages that fill
+        /// their own do: each under its blank first item, months "01" to "12", days "01" to "31".
+        /// </summary>
+        public static void FillMonthsAndDays(UltraComboEditor cboMonth, UltraComboEditor cboDay)
+        {
+            cboMonth.Items.Add("");
+            cboDay.Items.Add("");
+            for (int intDay = 1; intDay < 32; intDay++)
+            {
+                cboDay.Items.Add(intDay.ToString("0#"));
+                if (intDay < 13)
+                {
+                    cboMonth.Items.Add(intDay.ToString("0#"));
+                }
+            }
+        }
+
+        /// <summary>
         /// Keeps the place of each page the window shows, as KeepPlace does, a page (a container) at a time as it is added.
         /// </summary>
         public static void KeepPlaces(Control objWindow)

@@ -41,18 +41,8 @@ namespace NorsaVo.GalriTia
                     cboCountry.Items.Add(drCountry["country_cd"].ToString(), drCountry["country_name"].ToString().Trim().ToUpper());
                 }
             }
-            foreach (UltraComboEditor cboPart in new[] { cboF1120Sk1Sec1377A2Date, cboF1120Sk1Sec1377A2Month, cboF1120Sk1Sec1377A2Year })
-            {
-                cboPart.Items.Add("");
-            }
-            for (int intDay = 1; intDay < 32; intDay++)
-            {
-                cboF1120Sk1Sec1377A2Date.Items.Add(intDay.ToString("0#"));
-                if (intDay < 13)
-                {
-                    cboF1120Sk1Sec1377A2Month.Items.Add(intDay.ToString("0#"));
-                }
-            }
+            ZentaNexScreenLayout.FillMonthsAndDays(cboF1120Sk1Sec1377A2Month, cboF1120Sk1Sec1377A2Date);
+            cboF1120Sk1Sec1377A2Year.Items.Add("");
             cboF1120Sk1Sec1377A2Year.Items.Add(BraneNo.TaxYear.ToString());
             cboF1120Sk1Sec1377A2Year.Items.Add((BraneNo.TaxYear + 1).ToString());
         }

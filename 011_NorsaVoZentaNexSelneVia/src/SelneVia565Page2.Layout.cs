@@ -14,17 +14,8 @@ namespace NorsaVo.ZentaNex.SelneVia
             // The unclaimed property's date, which the page requires whole, each part under its blank first item, as the
             // general information page fills its dates: months "01".."12", days "01".."31", years from the one after the
             // tax year back to 1890.
-            cboQusKK2Month.Items.Add("");
-            cboQusKK2Day.Items.Add("");
+            ZentaNexScreenLayout.FillMonthsAndDays(cboQusKK2Month, cboQusKK2Day);
             cboQusKK2Year.Items.Add("");
-            for (int intDay = 1; intDay < 32; intDay++)
-            {
-                cboQusKK2Day.Items.Add(intDay.ToString("0#"));
-                if (intDay < 13)
-                {
-                    cboQusKK2Month.Items.Add(intDay.ToString("0#"));
-                }
-            }
             for (int intYear = BraneNo.TaxYear + 1; intYear >= 1890; intYear--)
             {
                 cboQusKK2Year.Items.Add(intYear);

@@ -18,22 +18,9 @@ namespace NorsaVo.ZentaNex.DalriLio
             llblSch62wh.Tag = "MASCH62WH";
             // The months and days of the beginning, ending and entity dates (their years the screen fills), each under a
             // blank first entry, as the general information page fills its own.
-            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboMonth in new[] { cboMaForm2GBeginmonth, cboMaForm2GEndingmonth, ma_form2g_enty_month })
-            {
-                cboMonth.Items.Add("");
-                for (int intMonth = 1; intMonth < 13; intMonth++)
-                {
-                    cboMonth.Items.Add(intMonth.ToString("0#"));
-                }
-            }
-            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboDay in new[] { cboMaForm2GBeginday, cboMaForm2GEndingday, ma_form2g_enty_day })
-            {
-                cboDay.Items.Add("");
-                for (int intDay = 1; intDay < 32; intDay++)
-                {
-                    cboDay.Items.Add(intDay.ToString("0#"));
-                }
-            }
+            ZentaNexScreenLayout.FillMonthsAndDays(cboMaForm2GBeginmonth, cboMaForm2GBeginday);
+            ZentaNexScreenLayout.FillMonthsAndDays(cboMaForm2GEndingmonth, cboMaForm2GEndingday);
+            ZentaNexScreenLayout.FillMonthsAndDays(ma_form2g_enty_month, ma_form2g_enty_day);
         }
     }
 }

@@ -25,20 +25,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 "objTemp");
             // The dates the page requires whole once a part is chosen, each part under its blank first item, as Form 49's
             // qualified property dialog fills its own: months "01".."12", days "01".."31", years from the tax year back to 1950.
-            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboPart in new[] { cboIdRecvdEntyDay, cboIdRecvdEntyMon, cboIdRecvdEntyYr, cboIdShrdEntyDay, cboIdShrdEntyMon, cboIdShrdEntyYr })
-            {
-                cboPart.Items.Add("");
-            }
-            for (int intDay = 1; intDay < 32; intDay++)
-            {
-                cboIdRecvdEntyDay.Items.Add(intDay.ToString("0#"));
-                cboIdShrdEntyDay.Items.Add(intDay.ToString("0#"));
-                if (intDay < 13)
-                {
-                    cboIdRecvdEntyMon.Items.Add(intDay.ToString("0#"));
-                    cboIdShrdEntyMon.Items.Add(intDay.ToString("0#"));
-                }
-            }
+            ZentaNexScreenLayout.FillMonthsAndDays(cboIdRecvdEntyMon, cboIdRecvdEntyDay);
+            ZentaNexScreenLayout.FillMonthsAndDays(cboIdShrdEntyMon, cboIdShrdEntyDay);
+            cboIdRecvdEntyYr.Items.Add("");
+            cboIdShrdEntyYr.Items.Add("");
             for (int intYear = BraneNo.TaxYear; intYear >= 1950; intYear--)
             {
                 cboIdRecvdEntyYr.Items.Add(intYear.ToString());

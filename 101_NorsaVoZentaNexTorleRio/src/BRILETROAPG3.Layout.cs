@@ -1,4 +1,3 @@
-using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.TorleRio
@@ -34,20 +33,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                 "OVERRIDE:txtNyPayExtElrevan#NY CT3A#Ny Pay Ext Elrevan#ny_ct3a#ny_pay_ext_elrevan#1001");
             // The overpayment dates the screen requires a choice of, each under its blank first item, as CT-3 page 3 fills
             // them: months "01" to "12", days "01" to "31", years from the tax year back fifteen.
-            foreach (UltraComboEditor cboPart in new[] { cboNyOvrpayCdtMon, cboNyOvrpayCdtDay, cboNyOvrpayCdtYear, cboNyOvrpay3m4mMon, cboNyOvrpay3m4mDay, cboNyOvrpay3m4mYear })
-            {
-                cboPart.Items.Add("");
-            }
-            for (int intDay = 1; intDay < 32; intDay++)
-            {
-                cboNyOvrpayCdtDay.Items.Add(intDay.ToString("0#"));
-                cboNyOvrpay3m4mDay.Items.Add(intDay.ToString("0#"));
-                if (intDay < 13)
-                {
-                    cboNyOvrpayCdtMon.Items.Add(intDay.ToString("0#"));
-                    cboNyOvrpay3m4mMon.Items.Add(intDay.ToString("0#"));
-                }
-            }
+            ZentaNexScreenLayout.FillMonthsAndDays(cboNyOvrpayCdtMon, cboNyOvrpayCdtDay);
+            ZentaNexScreenLayout.FillMonthsAndDays(cboNyOvrpay3m4mMon, cboNyOvrpay3m4mDay);
+            cboNyOvrpayCdtYear.Items.Add("");
+            cboNyOvrpay3m4mYear.Items.Add("");
             for (int intYear = BraneNo.TaxYear; intYear >= BraneNo.TaxYear - 15; intYear--)
             {
                 cboNyOvrpayCdtYear.Items.Add(intYear);

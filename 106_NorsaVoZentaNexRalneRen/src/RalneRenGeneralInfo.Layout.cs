@@ -14,16 +14,7 @@ namespace NorsaVo.ZentaNex.RalneRen
             rdoAccountType.Items.Add("C", "Checking");
             rdoAccountType.Items.Add("S", "Savings");
             // The withdrawal date's month and day, which the screen requires chosen, each under its blank first item.
-            cboEwmonth.Items.Add("");
-            cboEwday.Items.Add("");
-            for (int intDay = 1; intDay < 32; intDay++)
-            {
-                cboEwday.Items.Add(intDay.ToString("0#"));
-                if (intDay < 13)
-                {
-                    cboEwmonth.Items.Add(intDay.ToString("0#"));
-                }
-            }
+            ZentaNexScreenLayout.FillMonthsAndDays(cboEwmonth, cboEwday);
         }
     }
 }

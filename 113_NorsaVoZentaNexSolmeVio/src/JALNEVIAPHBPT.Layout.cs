@@ -31,16 +31,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
             llblBirtSchSC.Tag = "BIRTSCHSC";
             // The interest and penalty date's month and day (its year the screen fills): "01".."12" and "01".."31" under
             // a blank first entry, which the screen's checks take as nothing chosen.
-            cboPaPhIntPenMonth.Items.Add("", "");
-            cboPaPhIntPenDate.Items.Add("", "");
-            for (int intDay = 1; intDay < 32; intDay++)
-            {
-                if (intDay < 13)
-                {
-                    cboPaPhIntPenMonth.Items.Add(intDay.ToString("00"), intDay.ToString("00"));
-                }
-                cboPaPhIntPenDate.Items.Add(intDay.ToString("00"), intDay.ToString("00"));
-            }
+            ZentaNexScreenLayout.FillMonthsAndDays(cboPaPhIntPenMonth, cboPaPhIntPenDate);
         }
     }
 }
