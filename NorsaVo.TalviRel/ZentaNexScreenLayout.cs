@@ -27,6 +27,7 @@ namespace NorsaVo.TalviRel
         private static readonly Dictionary<Type, HashSet<string>> dicOwnWiring = new Dictionary<Type, HashSet<string>>();
         private static readonly Dictionary<Type, HashSet<string>> dicReadAsNumbers = new Dictionary<Type, HashSet<string>>();
         private static readonly Dictionary<Type, Dictionary<string, string>> dicLineButtons = new Dictionary<Type, Dictionary<string, string>>();
+        private static readonly Dictionary<Type, HashSet<string>> dicOwnButtons = new Dictionary<Type, HashSet<string>>();
         private static bool blnFitting;
 
         /// <summary>
@@ -270,28 +271,43 @@ namespace NorsaVo.TalviRel
             // scrolls a page to the control a click focuses, and the click then misses.
             Dictionary<Control, int> dicWidths = new Dictionary<Control, int>(), dicLefts = new Dictionary<Control, int>();
             objHost.Resize += (objSender, e) => FitWidth(objHost, dicWidths, dicLefts);
+            HashSet<string> setNumbers = ReadAsNumbers(objHost.GetType());
+            Dictionary<string, string> dicButtons = dicLineButtons[objHost.GetType()];
+            HashSet<string> setOwnButtons = dicOwnButtons[objHost.GetType()];
+            // A scratch pad the code's loop over the entry's box gives to the entries it finds marked "SCRATCHPAD" (with its double-click).
+            Func<string, string, bool> fnMarkPad = (strKey, strName) =>
+            {
+                Control objEntry = dicControls[strName];
+                if (strKey != "SCRATCH" || objEntry.Parent == null || !setOwnButtons.Contains("controls:" + objEntry.Parent.Name))
+                {
+                    return false;
+                }
+                objEntry.AccessibleDescription = "SCRATCHPAD";
+                return true;
+            };
             foreach (string strEditor in strEntries.Where(e => !e.StartsWith("BOX:") && !e.StartsWith("CLAIM:")))
             {
                 // "[KEY:]editor[#form#line#table#column#parent]": the button's key (SCRATCH when none
-                // is given, OVERRIDE for an override button) and its tag around the editor's name.
+                // is given, OVERRIDE for an override button) and its tag around the editor's name; with no tag given, the tag
+                // of the line the code tints the entry by.
                 string strKey = strEditor.Contains(":") ? strEditor.Substring(0, strEditor.IndexOf(':')) : "SCRATCH";
                 string strEntry = strEditor.Substring(strEditor.IndexOf(':') + 1);
                 string strName = strEntry.Split('#')[0];
                 EditorButtonControlBase objEditor = dicControls.ContainsKey(strName) ? dicControls[strName] as EditorButtonControlBase : null;
-                if (objEditor != null && objEditor.ButtonsRight.Count == 0)
+                if (objEditor != null && objEditor.ButtonsRight.Count == 0 && !fnMarkPad(strKey, strName))
                 {
-                    objEditor.ButtonsRight.Add(new EditorButton(strKey) { Tag = strEntry.Contains("#") ? strEntry.Substring(strName.Length + 1) : null });
+                    objEditor.ButtonsRight.Add(new EditorButton(strKey) { Tag = strEntry.Contains("#") ? strEntry.Substring(strName.Length + 1)
+                        : dicButtons.ContainsKey(strName) ? strTitle + "#" + Words(strName) + dicButtons[strName].Substring(dicButtons[strName].IndexOf('#')) : null });
                 }
             }
             // An entry the code tints by the scratch pad or override stored for its line, and gives no button of its own, takes
             // the button those open from, tagged "form#line#table#column#parent" (the parent left empty where the code works it out).
-            HashSet<string> setNumbers = ReadAsNumbers(objHost.GetType());
-            foreach (KeyValuePair<string, string> kvButton in dicLineButtons[objHost.GetType()])
+            foreach (KeyValuePair<string, string> kvButton in setOwnButtons.Contains("-") ? dicButtons.Take(0) : dicButtons.Where(k => !setOwnButtons.Contains(k.Key)))
             {
                 EditorButtonControlBase objEditor = dicControls.ContainsKey(kvButton.Key) ? dicControls[kvButton.Key] as EditorButtonControlBase : null;
-                if (objEditor != null && objEditor.ButtonsRight.Count == 0)
+                string strKey = kvButton.Value.Substring(0, kvButton.Value.IndexOf('#'));
+                if (objEditor != null && objEditor.ButtonsRight.Count == 0 && !fnMarkPad(strKey, kvButton.Key))
                 {
-                    string strKey = kvButton.Value.Substring(0, kvButton.Value.IndexOf('#'));
                     objEditor.ButtonsRight.Add(new EditorButton(strKey) { Tag = strTitle + "#" + Words(kvButton.Key) + kvButton.Value.Substring(strKey.Length) });
                 }
             }
@@ -942,7 +958,8 @@ namespace NorsaVo.TalviRel
         /// text), "length:entry" (its length), "amount" (an amount), "'string" (a string the code gives), "controls:box" (the
         /// controls of a box, "" where not a field) and "group:n" (entries the code holds together in an array or a pair, a
         /// method returning them giving them too), the others as null. Also fills dicLineButtons: the entries the code tints
-        /// by a line's scratch pad ("SCRATCH#table#column#parent") or override ("OVERRIDE#…"), where it gives them no button of its own.
+        /// by a line's scratch pad ("SCRATCH#table#column#parent") or override ("OVERRIDE#…"), and dicOwnButtons: the entries the
+        /// code gives a button of its own ("-" while it reads none).
         /// </summary>
         private static HashSet<string> ReadAsNumbers(Type tpHost)
         {
@@ -951,7 +968,7 @@ namespace NorsaVo.TalviRel
                 return dicReadAsNumbers[tpHost];
             }
             // "-" in setOwnButtons until the code is seen to read an entry's button.
-            HashSet<string> setNumbers = new HashSet<string>(), setChecked = new HashSet<string>(), setOwnButtons = new HashSet<string> { "-" };
+            HashSet<string> setNumbers = new HashSet<string>(), setChecked = new HashSet<string>(), setOwnButtons = new HashSet<string> { "-" }, setButtonMethods = new HashSet<string>();
             Dictionary<string, string> dicButtons = new Dictionary<string, string>();
             List<HashSet<string>> lstGroups = new List<HashSet<string>>();
             Dictionary<string, string> dicReturns = new Dictionary<string, string>();
@@ -1012,6 +1029,10 @@ namespace NorsaVo.TalviRel
                     else if (ocCode == OpCodes.Ldc_I4_0)
                     {
                         strPushed = "0";
+                    }
+                    else if (strOpName.StartsWith("ldarg") && (mbMethod.IsStatic || strOpName != "ldarg.0"))
+                    {
+                        strPushed = "arg:";
                     }
                     else if (strOpName.StartsWith("stloc"))
                     {
@@ -1097,9 +1118,17 @@ namespace NorsaVo.TalviRel
                         {
                             dicButtons[lstArgs[4]] = (mbCalled.Name == "changeApprIfOverride" ? "OVERRIDE" : "SCRATCH") + string.Join("", lstArgs.Skip(1).Take(3).Select(a => "#" + (a != null && a.StartsWith("'") ? a.Substring(1) : "")));
                         }
-                        else if (strFirst.StartsWith("buttons:") && mbCalled.Name == "Add" || mbCalled.Name.Contains("Button") && !mbCalled.IsSpecialName)
+                        else if (strFirst.StartsWith("buttons:") && mbCalled.Name == "Add" || mbCalled.Name.Contains("Button") && !mbCalled.IsSpecialName
+                            || setButtonMethods.Contains(mbCalled.Name) && mbCalled.DeclaringType.IsAssignableFrom(tpHost))
                         {
-                            setOwnButtons.UnionWith(lstArgs.Select(a => a != null && a.StartsWith("buttons:") ? a.Substring(8) : a).SelectMany(fnEntries));
+                            // A method of the screen that adds a button to the entry it is given gives its callers' entries theirs; a loop
+                            // over a box's controls that adds buttons is kept as "controls:box".
+                            if (strFirst == "buttons:arg:")
+                            {
+                                setButtonMethods.Add(mbMethod.Name);
+                            }
+                            setOwnButtons.UnionWith(lstArgs.Select(a => a != null && a.StartsWith("buttons:") ? a.Substring(8) : a)
+                                .SelectMany(a => a != null && a.StartsWith("controls:") ? new[] { a } : fnEntries(a)));
                         }
                     }
                     if (mbCalled != null && mbCalled.Name == "InputFieldFmtAmount")
@@ -1132,7 +1161,8 @@ namespace NorsaVo.TalviRel
             // An entry whose text the code checks itself (its length, or BraneNo's IsNumeric) is read as it is typed.
             setNumbers.RemoveWhere(n => setChecked.Contains(n.TrimEnd('#', '!')));
             dicReadAsNumbers[tpHost] = setNumbers;
-            dicLineButtons[tpHost] = dicButtons.Where(k => !setOwnButtons.Contains(k.Key) && !setOwnButtons.Contains("-")).ToDictionary(k => k.Key, k => k.Value);
+            dicLineButtons[tpHost] = dicButtons;
+            dicOwnButtons[tpHost] = setOwnButtons;
             return setNumbers;
         }
 

@@ -282,6 +282,29 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PageTwosPenaltyOverrideButtonOpensItsDialogWhichStoresTheOverride()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident));
+            Control txtPenalty = Find<Control>(Node(frmMain, "AR1000PG2"), "txtArPenalty");
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == "frmWELBEZOOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "75";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            txtPenalty.Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal("75", XMLFormConnect.XMLQuery("select override_elrevan from ar_override where field_name='ar_penalty'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void PageTwosScheduleLinkSavesAndOpensTheScheduleInTheHub()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident));

@@ -158,6 +158,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GeneralInformationsMonthsTakeNoLettersAndSaveStoresTheNumber()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open("RALVALIXGeneralInfo", strReturn);
+            Find<Control>(frmMain, "txtdc_nomnths_actveest").Text = "abc6";
+            foreach (string[] strEntry in new[] { new[] { "txtdc_grntr_name", "Ellen Park" }, new[] { "txtdc_grntr_addr", "1350 Pennsylvania Ave NW" },
+                new[] { "txtdc_grntr_city", "Washington" }, new[] { "cbodc_grntr_state", "DC" }, new[] { "txtdc_grntr_zip", "20004" } })
+            {
+                Find<Control>(frmMain, strEntry[0]).Text = strEntry[1];
+            }
+            foreach (string strDatePart in new[] { "cbodc_trstcrtd_mm", "cbodc_trstcrtd_dd", "cbodc_trstcrtd_yyyy" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDatePart).SelectedIndex = 3;
+            }
+            Find<Button>(frmMain, "cmdDCGenInfoSave").PerformClick();
+            frmMain.Dispose();
+            Assert.Equal("6", Stored("dc_nomnths_actveest", "dc_fidu_D41"));
+        }
+
+        [Fact]
         public void GeneralInformationRefusesATrustWithoutItsCreationDateThenSavesTheGrantor()
         {
             string strReturn = NewReturn("DC1041SAMPLE");

@@ -234,6 +234,33 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Form1EsTaxWithheldHasOneScratchPadButtonAndADoubleClickOpensItsPad()
+        {
+            Control ctl1ES = SamplePage("MAFORM1ES", out Form frmMain);
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)ctl1ES.Controls.Find("rdoMaFrmesInd", true).First()).CheckedIndex = 1;
+            var txtTaxWheld = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctl1ES.Controls.Find("txtMaEsTaxWheld", true).First();
+            Assert.Single(txtTaxWheld.ButtonsRight);
+            ((ContainerControl)ctl1ES).ActiveControl = txtTaxWheld;
+            Timer tmrPad = new Timer { Interval = 200 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault();
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("PAY STUB", "300");
+                    ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                    if (frmPad.Visible) frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtTaxWheld, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Equal(300, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_es_tax_wheld from ma_1es").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+
         /// <summary>Opens the hub on a copy of the sample, on the page of the tree's node of the tag (none: the page it opens on).</summary>
         private static Control SamplePage(string strTag, out Form frmMain)
         {

@@ -153,6 +153,40 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Clt4sScheduleK1sGuaranteedPaymentsDoubleClickedOpenTheirScratchPad()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MTCLT4SSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia.DalroNiaScheduleK1", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<DataGridView>(frmMain, "dgvMTScorpSchk1Summary").Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubEdit")).PerformClick();
+            var txtGuaranteePay = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmMain, "txtMtSchk1GuaranteePay");
+            Assert.Equal("SCRATCH", txtGuaranteePay.ButtonsRight.Cast<Infragistics.Win.UltraWinEditors.EditorButton>().Single().Key);
+            Control ctlPage = txtGuaranteePay.Parent;
+            while (ctlPage.GetType().Name != "DalroNiaScheduleK1") ctlPage = ctlPage.Parent;
+            ((ContainerControl)ctlPage).ActiveControl = txtGuaranteePay;
+            Timer tmrPad = new Timer { Interval = 200 };
+            tmrPad.Tick += (objSender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault();
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("DRAWS", "450");
+                    ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                    if (frmPad.Visible) frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtGuaranteePay, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Equal(450, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mt_schk1_guarantee_pay from mt_scorp_schk1 where mt_scorp_schk1ID='1001'").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Clt4sScheduleK1sChoiceSavedShowsAgainOnTheNextEdit()
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");

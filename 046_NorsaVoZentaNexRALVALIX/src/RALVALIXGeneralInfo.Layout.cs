@@ -8,6 +8,8 @@ namespace NorsaVo.ZentaNex.RALVALIX
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form D-41 General Information", "BOX:gbxDCGenInfoInputs");
+            // The number of months the estate was active, which the screen keeps as the digits the entry shows: a whole number.
+            txtdc_nomnths_actveest.InputMask = "nn";
         }
     }
 }
