@@ -410,6 +410,7 @@ namespace NorsaVo.Tests
             System.Windows.Forms.Timer tmrDialog = CloseMessages();
             Call(ucK1, "cmdSave_Click", null, EventArgs.Empty);
             tmrDialog.Dispose();
+            Assert.False(frmMain.IsDisposed);
             Assert.Equal(new[] { "OR", "WA" }, Stored("f1120_share_state", "k1_form_1120s"));
             frmMain.Dispose();
             actEdit();

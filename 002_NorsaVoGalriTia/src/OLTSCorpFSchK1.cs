@@ -24,7 +24,7 @@ namespace NorsaVo.GalriTia
         /// Starts at -1, a value no real percentage takes.
         /// </summary>
         double dblCheckingPercent = -1;
-        DataTable dtExportK1;
+        DataTable dtExportK1 = new DataTable { Columns = { "entity_id", "recipient_id" } };
         /// <summary>
         /// Starts true, so a newly opened screen counts as needing export.
         /// </summary>
