@@ -99,5 +99,27 @@ namespace NorsaVo.Tests
             Assert.Equal("1|011000015|04|15|" + (BraneNo.TaxYear + 1), string.Join("|", XMLFormConnect.XMLQuery("select ok_refund_dd_ind,routing_nbr,ewmonth,ewday,ewyear from ok_514").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Page3TakesThePartsEntriesOnlyWhileItsBoxIsTickedAndSavesThem()
+        {
+            string strReturn = "OkTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "OK514SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RalneRen.RalneRen514Page3", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Func<string, Control> fnFind = strName => frmMain.Controls.Find(strName, true)[0];
+            // Unticked, the additions take nothing that the Save would drop.
+            Assert.False(fnFind("txtOkAddSepItm1Desc").Enabled);
+            ((CheckBox)fnFind("chkOk514P4PartlyInd")).Checked = true;
+            Assert.True(fnFind("txtOkAddSepItm1Desc").Enabled);
+            fnFind("txtOkAddSepItm1Desc").Text = "abc12 ITEM";
+            fnFind("txtOkAddSepItm1Elrevan").Text = "34";
+            ((Infragistics.Win.Misc.UltraButton)fnFind("cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("1|abc12 ITEM|34", string.Join("|", XMLFormConnect.XMLQuery("select ok_514_p4_partly_ind,ok_add_sep_itm1_desc,ok_add_sep_itm1_elrevan from ok_514_part4App").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }

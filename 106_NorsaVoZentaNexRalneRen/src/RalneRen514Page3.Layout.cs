@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.RalneRen
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 514 Page 3",
+            ZentaNexScreenLayout.Lay(this, "Form 514 Page 3", "CLAIM:gbxOkP4Enable=^txtOk",
                 "txtOkAddTaxBasInc#OK514#Ok Add Tax Bas Inc#ok_514_part4App#ok_add_tax_bas_inc#1001",
                 "txtOkUnallowDed#OK514#Ok Unallow Ded#ok_514_part4App#ok_unallow_ded#1001",
                 "txtOkAddOthInc#OK514#Ok Add Oth Inc#ok_514_part4App#ok_add_oth_inc#1001",
