@@ -439,5 +439,27 @@ namespace NorsaVo.Tests
             Assert.Equal(3, Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(Node(frmMain, "80300"), "rdoMSEsNoOfInd").CheckedIndex);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void PartYearSamples80205ShowsTheAmountsItsEntriesMustComeToAndSavesThemWhenTheyDo()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MSPYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", strReturn);
+            Control ctlPage = Node(frmMain, "80205");
+            // Each amount shown on the page: the primary's entry takes it, the spouse's none.
+            foreach (string[] strLine in new[] { new[] { "lblItmDedElrevan", "txtDedElrevanPri", "txtDedElrevanSp" }, new[] { "lblExcemption", "txtExempPri", "txtExempSp" }, new[] { "lblMSAGI", "txtPriAGI", "txtSPAGI" } })
+            {
+                Find<Control>(ctlPage, strLine[1]).Text = Find<Label>(ctlPage, strLine[0]).Text.Replace("$", "").Trim();
+                Find<Control>(ctlPage, strLine[2]).Text = "0";
+            }
+            Assert.Equal("$ 4600", Find<Label>(ctlPage, "lblItmDedElrevan").Text);
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            // The spouse's federal AGI of 30,000 the sample holds is stored as entered.
+            Assert.Equal(0, BraneNo.FormatAmount(Stored("ms_fed_adj_gross_inc_sp", "ms_205_PN")));
+            frmMain.Dispose();
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.LanlaVia
@@ -30,6 +31,14 @@ namespace NorsaVo.ZentaNex.LanlaVia
             lbl803201.Tag = "80320";
             lbl80360.Tag = "80360";
             llblGeneralInfo.Tag = "MSGI";
+            // The deduction, exemption and AGI amounts the primary's and spouse's entries must come to stand on the primary's entry's row, before it.
+            foreach (Control[] ctlPair in new[] { new Control[] { lblItmDedElrevan, txtDedElrevanPri }, new Control[] { lblExcemption, txtExempPri }, new Control[] { lblMSAGI, txtPriAGI } })
+            {
+                ctlPair[1].Parent.Controls.Add(ctlPair[0]);
+                ctlPair[0].SetBounds(220, ctlPair[1].Top + 3, 120, 18);
+                ((Label)ctlPair[0]).TextAlign = System.Drawing.ContentAlignment.TopRight;
+                ctlPair[0].BringToFront();
+            }
         }
     }
 }
