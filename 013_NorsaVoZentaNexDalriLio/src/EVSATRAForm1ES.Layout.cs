@@ -30,8 +30,9 @@ namespace NorsaVo.ZentaNex.DalriLio
             Rows(groupBox1, 725, rdoMAExtBankInfoQues);
             int intY = Rows(gbxbankinfo, 20, txtMaESRoutingNbr, txtMaESRoutingNbrRetype, txtMaESAccountNbr, txtMaESAccountNbrRetype, rdoMaAccTypeInd);
             groupBox1.SetBounds(5, 30, 790, 770 + intY);
-            gbxInputs.SetBounds(10, 75, 780, 640);
-            gbxbankinfo.SetBounds(10, 780, 780, intY + 10);
+            // The inner boxes stand at groupBox1's left, so their entries and buttons stay in a hub's narrower page.
+            gbxInputs.SetBounds(0, 75, 790, 640);
+            gbxbankinfo.SetBounds(0, 780, 790, intY + 10);
             gbxInputs.BringToFront();
             gbxbankinfo.BringToFront();
         }
