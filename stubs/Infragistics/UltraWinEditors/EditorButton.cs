@@ -30,7 +30,8 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>
-        /// The look of the button; its Image is the picture shown on it. Created empty on first read.
+        /// The look of the button; its Image is the picture shown on it. Created empty on first read, which changes nothing
+        /// shown (the editor drawing its buttons reads it: a change reported then drew them twice).
         /// </summary>
         public AppearanceBase Appearance
         {
@@ -38,7 +39,8 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 if (mobjAppearance == null)
                 {
-                    Appearance = new Appearance();
+                    mobjAppearance = new Appearance();
+                    mobjAppearance.Changed += OnChanged;
                 }
                 return mobjAppearance;
             }
