@@ -38,6 +38,69 @@ namespace NorsaVo.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The K-1 screen on a copy of the sample return, its K-1 opened by Edit.</summary>
+        private static Form OpenSampleK1()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "NJ1041SAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SOLLEFEN.SOLLEFENScheduleK1", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Click(frmMain, "cmdEdit");
+            return frmMain;
+        }
+
+        /// <summary>Answers the dialogs that open as the user does: goes on past the sample K-1's missing addresses, gives an override
+        /// strAmount, a scratch pad one line of strAmount; the watch stops when disposed.</summary>
+        private static Timer Answering(string strAmount)
+        {
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (frmDialog is ZentaNexStateOverride)
+                    Find<Control>(frmDialog, "txtOverride").Text = strAmount;
+                else if (frmDialog is frmZentaNexScratchPad)
+                    frmDialog.Controls.OfType<DataGridView>().Single().Rows.Add("K-1 FROM RIVER LP", strAmount);
+                if (frmDialog != null)
+                    Find<Infragistics.Win.Misc.UltraButton>(frmDialog, frmDialog.GetType().Name == "valvaNix" ? "cmdIgnoreContinue" : "cmdSave").PerformClick();
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        [Fact]
+        public void AK1sOverrideButtonAndItsScratchPadLinesDoubleClickStoreTheirAmountsForTheK1()
+        {
+            Form frmMain = OpenSampleK1();
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTaxpaid = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmMain, "txtNj1041K1TaxpaidPship");
+            using (Answering("350"))
+            {
+                Find<Control>(frmMain, "txtNj1041K1Dividend").Controls.OfType<Button>().First().PerformClick();
+                Find<ContainerControl>(frmMain, "SOLLEFENScheduleK1").ActiveControl = txtTaxpaid;
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtTaxpaid, new object[] { EventArgs.Empty });
+            }
+            Assert.Equal("350|nj_1041k1_dividend|1001", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,field_name,parent_id from nj_override").Rows[0].ItemArray));
+            Assert.Equal("350|nj_1041k1_taxpaid_pship|1001", string.Join("|", XMLFormConnect.XMLQuery("select line_elrevan,field_name,parent_id from nj_scratchpad_info").Rows[0].ItemArray));
+            Assert.Equal(350, BraneNo.FormatAmount(txtTaxpaid.Text));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheMenusOverrideOpensTheOverrideOfTheK1sLineInFocus()
+        {
+            Form frmMain = OpenSampleK1();
+            Control ctlPage = Find<Control>(frmMain, "SOLLEFENScheduleK1");
+            ((ContainerControl)ctlPage).ActiveControl = Find<Control>(frmMain, "txtNj1041K1OtherInc");
+            using (Answering("500"))
+            {
+                ctlPage.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].PerformClick();
+            }
+            Assert.Equal("500|nj_1041k1_other_inc|1001", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,field_name,parent_id from nj_override").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void AK1IsAddedAndAShortFeinIsRefused()
         {

@@ -63,6 +63,10 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
                     ctrl.Enter += new EventHandler(AfterMaskedTextBoxEnter);
                     ctrl.Leave += new EventHandler(AfterMaskedTextBoxLeave);
                     ctrl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                    // An amount's override button opens its override dialog; a double-click on a line the scratch pad adds up, its pad.
+                    if (((UltraMaskedEdit)ctrl).ButtonsRight.Count == 1 && ((UltraMaskedEdit)ctrl).ButtonsRight[0].Key == "OVERRIDE")
+                        ((UltraMaskedEdit)ctrl).EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
+                    ctrl.DoubleClick += new EventHandler(fnScratchPadValue);
                 }
             }
             chkNj1041K1EstEstateIndR.Click += new EventHandler(chkNj1041K1EstEstateInd_Click);
