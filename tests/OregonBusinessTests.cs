@@ -59,13 +59,13 @@ namespace NorsaVo.Tests
             return XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows.Cast<DataRow>().Select(drRow => drRow[strColumn].ToString()).ToArray();
         }
 
-        /// <summary>Does what the user does in the next dialog named strName that opens, then lets it close.</summary>
+        /// <summary>Does what the user does in the next dialog named strName (or of that type) that opens, then lets it close.</summary>
         private static void WhenShown(string strName, Action<Form> actAnswer)
         {
             var tmrDialog = new Timer { Interval = 100 };
             tmrDialog.Tick += (sender, e) =>
             {
-                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName);
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName || frmOpen.GetType().Name == strName);
                 if (frmDialog != null)
                 {
                     tmrDialog.Stop();
@@ -124,6 +124,39 @@ namespace NorsaVo.Tests
             });
             Click(ctlPage, "cmdAddOROTHSUB");
             Assert.Empty(Stored("or_1041_asc_sub_elrevan", "or_1041_asc_subtraction"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>The Oregon override dialog of a Schedule AP line gets strAmount and saves it.</summary>
+        private static void WhenOverrideShown(string strAmount)
+        {
+            WhenShown("frmOLTSTOROverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = strAmount;
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void ScheduleAPsLandLineOverrideButtonStoresItsOverride()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.AlriZo.AlriZo", NewReturn("OR20SSAMPLE"));
+            Control ctlPage = Page(frmMain, "OR Schedule AP");
+            WhenOverrideShown("40");
+            Find<Control>(ctlPage, "txtOrSchdapLandColb").Controls.OfType<Button>().First().PerformClick();
+            Assert.Equal(new[] { "40|or_schdAP_land_colb|1001" }, XMLFormConnect.XMLQuery("select override_elrevan,field_name,parent_id from or_override").Rows.Cast<DataRow>().Select(drRow => string.Join("|", drRow.ItemArray)));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleAPsMenuOverrideOpensTheOverrideOfTheLineInFocus()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.AlriZo.AlriZo", NewReturn("OR20SSAMPLE"));
+            Control ctlPage = Page(frmMain, "OR Schedule AP");
+            ((ContainerControl)ctlPage).ActiveControl = Find<Control>(ctlPage, "txtOrSchdapIncome");
+            WhenOverrideShown("50000");
+            ctlPage.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].PerformClick();
+            Assert.Equal(new[] { "50000|or_schdAP_income|1001" }, XMLFormConnect.XMLQuery("select override_elrevan,field_name,parent_id from or_override").Rows.Cast<DataRow>().Select(drRow => string.Join("|", drRow.ItemArray)));
             frmMain.Dispose();
         }
 

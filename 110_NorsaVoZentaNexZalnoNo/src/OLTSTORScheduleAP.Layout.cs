@@ -53,6 +53,9 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     ctl.Enter += AfterMaskedTextBoxEnter;
                     ctl.Leave += AfterMaskedTextBoxLeave;
                     ctl.DoubleClick += fnScratchPadValue;
+                    // An amount's override button opens its override dialog.
+                    if (((UltraMaskedEdit)ctl).ButtonsRight.Count == 1 && ((UltraMaskedEdit)ctl).ButtonsRight[0].Key == "OVERRIDE")
+                        ((UltraMaskedEdit)ctl).EditorButtonClick += OverrideButtonClickTypeOne;
                 }
                 else if (ctl is UltraTextEditor)
                 {
