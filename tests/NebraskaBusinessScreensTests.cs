@@ -285,6 +285,36 @@ namespace NorsaVo.Tests
             Assert.Equal(700, BraneNo.FormatAmount(Stored("schIII_Roy_Inc", "ne_scorp_schIII", " where ne_scorp_schIIIID='1002'")));
             frmMain.Dispose();
         }
+        /// <summary>Schedule II: a shareholder's amount's override button and a double-click on a credit open the override dialog and
+        /// the scratch pad of the line, whose amounts are stored for the shareholder.</summary>
+        [Fact]
+        public void SCorporationScheduleIIsOverrideButtonAndCreditScratchPadStoreTheirLinesForTheShareholder()
+        {
+            Form frmMain = Open("NE1120SSAMPLE", "NorsaVo.ZentaNex.ValvaTor.ValvaTorSchII");
+            Click(frmMain, "cmdNESchIIIEdit");
+            using (WhenShown("frmBRINERENOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "40000";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            }))
+            {
+                Find<Control>(frmMain, "txt1065ScK1ordbussInc").Controls.OfType<Button>().First().PerformClick();
+            }
+            Control txtCredit = Find<Control>(frmMain, "txt1065ScK1CharContri");
+            using (WhenShown("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("UNITED WAY", "250");
+                Find<Button>(frmPad, "cmdSave").PerformClick();
+            }))
+            {
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtCredit, new object[] { EventArgs.Empty });
+            }
+            Assert.Equal("40000|schIII_OrdBusInc|1001", Stored("override_elrevan", "ne_override") + "|" + Stored("field_name", "ne_override") + "|" + Stored("parent_id", "ne_override"));
+            Assert.Equal("250|schIII_Chari_Contri|1001", Stored("line_elrevan", "ne_scratchpad_info") + "|" + Stored("field_name", "ne_scratchpad_info") + "|" + Stored("parent_id", "ne_scratchpad_info"));
+            Assert.Equal(250, BraneNo.FormatAmount(txtCredit.Text));
+            frmMain.Dispose();
+        }
+
             /// <summary>Schedule II: Edit on a shareholder opens the box with the shareholder's name, SSN, residency and description in it, above the amounts.</summary>
         [Fact]
         public void SCorporationScheduleIIShowsTheShareholderItsEditOpens()

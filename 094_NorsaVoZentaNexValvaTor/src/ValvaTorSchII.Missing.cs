@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -14,7 +15,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
     /// <summary>
     /// The pieces of Schedule II (the shareholders' Schedule III amounts) that are not in the tree, written from
     /// the screen's other piece and from the same schedule's partnership screen (part 093, BelnoVik1065NSchdII):
-    /// its state and controls, the constructor, the layout, the stored values, the checks and the meter's signal.
+    /// its state and controls, the constructor, the layout, the stored values, the checks, the meter's signal and the handlers of the lines' buttons.
     /// </summary>
     public partial class ValvaTorSchII
     {
@@ -87,6 +88,14 @@ namespace NorsaVo.ZentaNex.ValvaTor
             cmdEdit.Click += cmdNESchIIIEdit_Click;
             this.Controls.Add(cmdEdit);
             dgvNESchdIIISummary.DoubleClick += new EventHandler(cmdNESchIIIEdit_Click);
+            // An amount's override button opens its override dialog, a double-click on a credit its scratch pad.
+            foreach (UltraMaskedEdit txtAmount in gbxNEScorp.Controls.OfType<UltraMaskedEdit>().Where(t => t.ButtonsRight.Count == 1))
+            {
+                if (txtAmount.ButtonsRight[0].Key == "OVERRIDE")
+                    txtAmount.EditorButtonClick += OverrideButtonClickTypeOne;
+                else
+                    txtAmount.DoubleClick += fnScratchPadValue;
+            }
             UltraButton cmdCancel = objFedContextMenu.GenerateSaveButton();
             cmdCancel.Name = "cmdCancel";
             cmdCancel.Text = "Cancel";
@@ -136,7 +145,9 @@ namespace NorsaVo.ZentaNex.ValvaTor
             {
                 strEntries[intEntry / 2 + 2] = "OVERRIDE:" + strOverrides[intEntry] + "#NE Sch K1#" + strOverrides[intEntry + 1] + "#ne_scorp_schIII#" + strOverrides[intEntry + 1];
             }
-            ZentaNexScreenLayout.Lay(this, "Nebraska Schedule II - Shareholder's Share of Nebraska Income (NE 1120-SN)", strEntries);
+            ZentaNexScreenLayout.Lay(this, "Nebraska Schedule II - Shareholder's Share of Nebraska Income (NE 1120-SN)", strEntries.Concat(new[] { "txt1065ScK1CharContri",
+                "txt1065ScK1IncUSGov", "txt1065ScK1NRStLclBdIntDiv", "txt1065ScK1IncNonNebSrc", "txt1065ScK1CDAACrd", "txt1065ScK1EmpInvGroAct", "txt1065ScK1NebAdvAct",
+                "txt1065ScK1NebAdvRurDev", "txt1065ScK1NebAdvReseDev", "txt1065ScK1NewMarTaxcdt", "txt1065ScK1ContWith", "txt1065ScK1HisTaxcdt" }).ToArray());
             // The list stands above the box: where the layout put it in the box, the entries below its row take up its room.
             int intListRoom = dgvNESchdIIISummary.Parent == gbxNEScorp ? 126 : 0, intListTop = dgvNESchdIIISummary.Top;
             Controls.Add(dgvNESchdIIISummary);
@@ -275,6 +286,43 @@ namespace NorsaVo.ZentaNex.ValvaTor
         private void CalculateRefundMeter()
         {
             this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
+        }
+
+        /// <summary>An amount's override button, as the partnership's: the shareholder saved, its line's override dialog opens
+        /// (the button's tag: form, line, table, column), the shareholder's row the parent; then the meter and the amounts again.</summary>
+        private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
+        {
+            VerifyAndSaveCustomerInfo();
+            if (!mblnErrFlag)
+            {
+                string[] strTag = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
+                BraneNo.gblnCanBypassWarn = false;
+                new frmBRINERENOverride(strTag[0], strTag[1], strTag[2], strTag[3], mintRecordID.ToString(), false).ShowDialog();
+                if (!BraneNo.gblnCanBypassWarn)
+                {
+                    CalculateRefundMeter();
+                    LoadStoredValues();
+                }
+                BraneNo.gblnCanBypassWarn = false;
+            }
+        }
+
+        /// <summary>A credit's scratch pad, as the partnership's: the shareholder saved, the pad of the line LoadStoredValues
+        /// tagged opens; where it changed the line, the meter and the amounts again.</summary>
+        private void fnScratchPadValue(object sender, EventArgs e)
+        {
+            VerifyAndSaveCustomerInfo();
+            if (!mblnErrFlag)
+            {
+                string[] strTag = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
+                frmZentaNexScratchPad frmPad = new frmZentaNexScratchPad("ne", strTag[0], strTag[1], strTag[2], strTag[3], strTag[4]);
+                frmPad.ShowDialog();
+                if (frmPad.gblnNeedToCallCalculation)
+                {
+                    CalculateRefundMeter();
+                    LoadStoredValues();
+                }
+            }
         }
     }
 }
