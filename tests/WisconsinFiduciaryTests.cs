@@ -160,5 +160,22 @@ namespace NorsaVo.Tests
             Assert.NotNull(Find<DataGridView>(frmScreen, "dgvWIothded").Columns["wi_sch_esbt_othdedID"]);
             frmScreen.Dispose();
         }
+
+        /// <summary>Schedule ESBT at the program's size: the other income list's Delete stands clear of its list, where the mouse reaches it.</summary>
+        [Fact]
+        public void EsbtOtherIncomesDeleteTakesAMouseClick()
+        {
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX.BELMEMEXESBT", NewReturn());
+            frmScreen.Show();
+            Application.DoEvents();
+            // The first Delete the page adds is the other income list's.
+            Control cmdDelete = frmScreen.Controls.Find("cmdDelete", true).First();
+            System.Drawing.Point ptCentre = cmdDelete.PointToScreen(new System.Drawing.Point(cmdDelete.Width / 2, cmdDelete.Height / 2));
+            Control ctlAt = frmScreen;
+            for (Control ctlChild; (ctlChild = ctlAt.GetChildAtPoint(ctlAt.PointToClient(ptCentre), GetChildAtPointSkip.Invisible)) != null;)
+                ctlAt = ctlChild;
+            Assert.True(ctlAt == cmdDelete, "Delete at " + cmdDelete.Bounds + " under " + ctlAt.Name + " at " + ctlAt.Bounds);
+            frmScreen.Dispose();
+        }
     }
 }
