@@ -245,5 +245,27 @@ namespace NorsaVo.Tests
             new OLTSTTNCCorpCalculation().CalculateSTTNCCorpReturn();
             Assert.Equal("0.25", Stored("tn_schj_apprt_ratio", "tn_corp_info"));
         }
+
+        /// <summary>Schedule J at the program's size: its Save stands clear of the schedules' links, takes a mouse click and saves; the last link stands in the box.</summary>
+        [Fact]
+        public void ScheduleJsSaveTakesAMouseClick()
+        {
+            Form frmMain = Open("OLTSTTNFAE170SCHJNew", NewReturn());
+            Enter(frmMain, "txtTnSchjAnydepreircAddn", "1250");
+            Control cmdSave = Find<Control>(frmMain, "cmdSave");
+            ScrollableControl ucPage = (ScrollableControl)cmdSave.Parent.Parent;
+            ucPage.AutoScrollPosition = new System.Drawing.Point(0, ucPage.DisplayRectangle.Height);
+            Application.DoEvents();
+            System.Drawing.Point ptCentre = cmdSave.PointToScreen(new System.Drawing.Point(cmdSave.Width / 2, cmdSave.Height / 2));
+            Control ctlAt = frmMain;
+            for (Control ctlChild; (ctlChild = ctlAt.GetChildAtPoint(ctlAt.PointToClient(ptCentre), GetChildAtPointSkip.Invisible)) != null;)
+                ctlAt = ctlChild;
+            Assert.True(ctlAt == cmdSave, "Save at " + cmdSave.Bounds + " under " + ctlAt.Name + " at " + ctlAt.Bounds);
+            Control llblSchJind = Find<Control>(frmMain, "llblSchJind");
+            Assert.True(llblSchJind.Bottom <= llblSchJind.Parent.Height, llblSchJind.Text + " at " + llblSchJind.Bounds + " in a box " + llblSchJind.Parent.Height + " high");
+            Click(frmMain, "cmdSave");
+            Assert.Equal(1250.0, BraneNo.FormatAmount(Stored("tn_schj_anydepreIRC_addn", "tn_corp_info")));
+            frmMain.Dispose();
+        }
     }
 }

@@ -258,11 +258,12 @@ namespace NorsaVo.ZentaNex.QuateTro
             QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjIntangexpBusienty, this.lblTnSchjIntangexpBusienty, "Intangible expense to an affiliated business entity (Intangible expense disclosure form MUST be completed to avoid the  adjustment provided in T.C.A. Section 67-4-2006(d)(3))", "{double:11.2}", false, true, ref intTab);
             QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjIntangincAfflbusi, this.lblTnSchjIntangincAfflbusi, "Intangible income from an affiliated business entity if the corresponding intangible expense has not been disclosed or has been disallowed", "{double:11.2}", false, false, ref intTab);
             QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjNonbusiEarn, this.lblTnSchjNonbusiEarn, "Nonbusiness earnings directly allocated to Tennessee (From Schedule M, Line 9)", "{double:11.2}", false, true, ref intTab);
-            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjLosscryoverPreyrs, this.lblTnSchjLosscryoverPreyrs, "Loss carryover from prior years (From Schedule U)", "{double:11.2}", false, true, ref intTab);
+            // The links stand above the last amount: the constructor sizes the box from it and puts the Save below it.
             QuateTroLayout.PlaceControl(this.gbxStateMain, this.llblSchM1, null, "Sch M1", ref intTab);
             QuateTroLayout.PlaceControl(this.gbxStateMain, this.llblSchM, null, "Sch M", ref intTab);
             QuateTroLayout.PlaceControl(this.gbxStateMain, this.llblSchU, null, "Sch U", ref intTab);
             QuateTroLayout.PlaceControl(this.gbxStateMain, this.llblSchJind, null, "Sch Jind", ref intTab);
+            QuateTroLayout.PlaceAmount(this.gbxStateMain, this.txtTnSchjLosscryoverPreyrs, this.lblTnSchjLosscryoverPreyrs, "Loss carryover from prior years (From Schedule U)", "{double:11.2}", false, true, ref intTab);
             this.gbxStateMain.Height = 20 + intTab * 24 + 50;
             this.Controls.Add(this.gbxStateMain);
             this.Controls.Add(this.lblMainHead);
