@@ -294,6 +294,32 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The OH 2210 at the program's size: the page scrolls to its Save, which is seen whole, takes a mouse click and saves the withheld entry.</summary>
+        [Fact]
+        public void The2210sSaveTakesAMouseClick()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            ScrollableControl ucPage = (ScrollableControl)Node(Find<Control>(frmMain, "OLTSTOH"), "OH2210");
+            Find<Control>(ucPage, "txtOh2210WithheldRefCrd").Text = "1234";
+            // The page saves only with each column's payment date: 01/01 of the year after the tax year.
+            foreach (string strDate in new[] { "Mon", "Day", "Year" }.SelectMany(strPart => "abcd".Select(chrColumn => "cboOhPayDate" + strPart + "Col" + chrColumn)))
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strDate).SelectedIndex = 1;
+            Control cmdSave = Find<Control>(ucPage, "cmdSave");
+            ucPage.AutoScrollPosition = new System.Drawing.Point(ucPage.DisplayRectangle.Width, ucPage.DisplayRectangle.Height);
+            Application.DoEvents();
+            System.Drawing.Rectangle rctSave = ucPage.RectangleToClient(cmdSave.RectangleToScreen(cmdSave.ClientRectangle));
+            System.Drawing.Point ptCentre = cmdSave.PointToScreen(new System.Drawing.Point(cmdSave.Width / 2, cmdSave.Height / 2));
+            Control ctlAt = frmMain;
+            for (Control ctlChild; (ctlChild = ctlAt.GetChildAtPoint(ctlAt.PointToClient(ptCentre), GetChildAtPointSkip.Invisible)) != null;)
+                ctlAt = ctlChild;
+            Assert.True(ctlAt == cmdSave && ucPage.ClientRectangle.Contains(rctSave), "Save at " + rctSave + " in a page " + ucPage.ClientSize + " under " + ctlAt.Name);
+            ((Infragistics.Win.Misc.UltraButton)cmdSave).PerformClick();
+            Assert.Equal("1234.00", XMLFormConnect.XMLQuery("select oh_2210_withheld_ref_crd from oh_2210").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
             Timer tmrDialog = new Timer { Interval = 200 };
