@@ -16,7 +16,8 @@ namespace NorsaVo.ZentaNex.FenraZo
 
         /// <summary>
         /// The controls parts 2 and 6 would set, named after their fields, stand in the whole box's rows as the placed ones do: the
-        /// lines' numbers, captions and "$", the amounts (set up as the placed column A estimated tax), the annualizing choice, the
+        /// lines' numbers, captions and "$", the amounts (set up as the placed column A estimated tax, and as wide, so that the lines'
+        /// amounts show whole in the hub's page), the annualizing choice, the
         /// columns' amounts under their letters, each column's due date over its payment date lists in the table the lines draw, and
         /// the annualized worksheet's box under it, holding the controls the other pieces place in it; the layouts the designer code
         /// holds back resume, so that the page scrolls to the Save at the whole box's foot.
@@ -43,10 +44,10 @@ namespace NorsaVo.ZentaNex.FenraZo
             Place(label13, label2, 4, 34, 605, 16, "Withholding and last year's tax");
             Place(lbl1, label54, 10, 58, 20, 15, "1");
             Place(lblOh2210WithheldRefCrd, lblOh2210TaxAfterRefCrd, 35, 52, 438, 26, null);
-            PlaceAmount(txtOh2210WithheldRefCrd, 490, 58, 106);
+            PlaceAmount(txtOh2210WithheldRefCrd, 490, 58, 69);
             Place(lbl2, label54, 10, 123, 20, 15, "2");
             Place(label1, dollarfedagincome, 474, 123, 10, 14, "$");
-            PlaceAmount(txtOh2210TaxAfterRefCrd, 490, 123, 106);
+            PlaceAmount(txtOh2210TaxAfterRefCrd, 490, 123, 69);
             Place(label17, label54, 10, 150, 20, 15, "3");
             Place(lblOh2210AnnualizeInd, lblOh2210TaxAfterRefCrd, 35, 150, 438, 15, "Do you want to annualize your income (worksheet below)?...............................");
             rdoOh2210AnnualizeInd.Items.Add("1", "Yes");
@@ -55,6 +56,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             Place(label46, label54, 10, 174, 20, 15, "4");
             Place(lblOhCumuTaxWitheld, lblOh2210TaxAfterRefCrd, 35, 174, 438, 15, "Cumulative tax withheld and refundable pass-through entity credit.........................");
             Place(label16, dollarfedagincome, 474, 174, 10, 14, "$");
+            PlaceAmount(txtOhCumuTaxWitheld, 490, 174, 69);
             Place(label15, label2, 4, 196, 285, 16, "Cumulative amounts for each due date");
             Place(label49, label54, 10, 217, 20, 15, "5");
             Place(lblOhCummTaxExtTax, lblOh2210TaxAfterRefCrd, 35, 217, 255, 15, "Cumulative estimated tax......................................");
