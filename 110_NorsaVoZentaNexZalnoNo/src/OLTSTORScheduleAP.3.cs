@@ -509,9 +509,9 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit uimTxt = (UltraMaskedEdit)this.ActiveControl;
-                if (uimTxt.ButtonsRight.Count == 1 && uimTxt.ButtonsRight[0].Key == "OVERRIDE")
+                if (uimTxt.ButtonsRight.Count == 1)
                 {
-                    OverrideButtonClickTypeOne(uimTxt, null);
+                    uimTxt.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
                 }
             }
         }

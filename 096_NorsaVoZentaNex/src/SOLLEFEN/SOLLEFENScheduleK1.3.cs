@@ -410,11 +410,15 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
 			if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
 				Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit TestMaskEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit) this.ActiveControl;
-				// Only an editor whose one right-side button is its override button is handled: that
-				// button's override dialog opens.
-				if (TestMaskEdit.ButtonsRight.Count == 1 && TestMaskEdit.ButtonsRight[0].Key == "OVERRIDE")
+				// Only editors with exactly one right-side button are handled; with zero buttons
+				// or more than one, nothing happens.
+				if (TestMaskEdit.ButtonsRight.Count == 1)
 				{
-					OverrideButtonClickTypeOne(TestMaskEdit, null);
+					// The override is triggered by running the default action on a fixed child in
+					// the editor's accessibility tree instead of calling the button directly. The
+					// child indexes depend on how the editor arranges its accessibility tree, so a
+					// change in that layout would fire a different element or throw.
+					TestMaskEdit.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
 				}
 			}//If Me.ActiveControl.GetType.Name.EndsWith("UltraMaskedEdit") Then
 		}//JALVOTIXDoOveride_ContextMenu

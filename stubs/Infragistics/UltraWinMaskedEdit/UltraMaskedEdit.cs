@@ -573,6 +573,48 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         }
 
         /// <summary>
+        /// The field's accessible object, as its callers walk it: child 0 the editor's element, whose children after the
+        /// first three (text area, border, left buttons) are the right-hand buttons; a button's default action presses it.
+        /// </summary>
+        protected override AccessibleObject CreateAccessibilityInstance()
+        {
+            return new EditorAccessibleObject(this, 0);
+        }
+
+        /// <summary>
+        /// A level of the field's accessible tree: the field (0), its element (1) or one of its right-hand buttons (2).
+        /// </summary>
+        private sealed class EditorAccessibleObject : Control.ControlAccessibleObject
+        {
+            private readonly UltraMaskedEdit mobjEditor;
+            private readonly int mintLevel;
+
+            public EditorAccessibleObject(UltraMaskedEdit objEditor, int intLevel) : base(objEditor)
+            {
+                mobjEditor = objEditor;
+                mintLevel = intLevel;
+            }
+
+            public override int GetChildCount()
+            {
+                return mintLevel == 0 ? 1 : mintLevel == 1 ? 3 + mobjEditor.ButtonsRight.Count : 0;
+            }
+
+            public override AccessibleObject GetChild(int intIndex)
+            {
+                return intIndex >= 0 && intIndex < GetChildCount() && (mintLevel == 0 || intIndex >= 3) ? new EditorAccessibleObject(mobjEditor, mintLevel + 1) : null;
+            }
+
+            public override void DoDefaultAction()
+            {
+                if (mintLevel == 2)
+                {
+                    mobjEditor.OnEditorButtonClick();
+                }
+            }
+        }
+
+        /// <summary>
         /// Sizes the editor buttons to the new height.
         /// </summary>
         protected override void OnSizeChanged(EventArgs e)
