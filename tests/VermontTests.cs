@@ -363,6 +363,33 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form161sEstimatedPaymentsPadStoresItsTotalOnTheLine()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "VTFIDSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Reopen("RENDALIOForm161", strReturn);
+            Control txtEstimTax = Find<Control>(frmMain, "txtVt1041EstimTax");
+            ((ContainerControl)Find<Control>(frmMain, "RENDALIOForm161")).ActiveControl = txtEstimTax;
+            var tmrPad = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault();
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("EST Q1", "250");
+                    Find<Control>(frmPad, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmPad, "cmdSave"), null);
+                    if (frmPad.Visible) frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtEstimTax, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Equal(250, BraneNo.FormatAmount(Stored("vt_1041_estim_tax", "vt_1041_frm161")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ScheduleEKeepsTheVermontShareWithinTheFederalAmount()
         {
             Form frmMain = Open("RENDALIOSchedE", "insert into vt_1041_schd_e where vt_1041_int_inc_fed='3000'");
