@@ -441,24 +441,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void PartYearSamples80205ShowsTheAmountsItsEntriesMustComeToAndSavesThemWhenTheyDo()
+        public void PartYearSamples80205ShowsItsDeductionExemptionAndMississippiAgiAndSavesUntouched()
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
             string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
             System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MSPYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
             Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", strReturn);
             Control ctlPage = Node(frmMain, "80205");
-            // Each amount shown on the page: the primary's entry takes it, the spouse's none.
-            foreach (string[] strLine in new[] { new[] { "lblItmDedElrevan", "txtDedElrevanPri", "txtDedElrevanSp" }, new[] { "lblExcemption", "txtExempPri", "txtExempSp" }, new[] { "lblMSAGI", "txtPriAGI", "txtSPAGI" } })
-            {
-                Find<Control>(ctlPage, strLine[1]).Text = Find<Label>(ctlPage, strLine[0]).Text.Replace("$", "").Trim();
-                Find<Control>(ctlPage, strLine[2]).Text = "0";
-            }
-            Assert.Equal("$ 4600", Find<Label>(ctlPage, "lblItmDedElrevan").Text);
+            Assert.Equal(new[] { "$ 4600", "$ 13500", "$ 41000" }, new[] { "lblItmDedElrevan", "lblExcemption", "lblMSAGI" }.Select(strLabel => Find<Label>(ctlPage, strLabel).Text));
+            Find<Control>(ctlPage, "txtOverpayNextYr").Text = "5";
             Find<Button>(ctlPage, "cmdSave").PerformClick();
             Settle();
-            // The spouse's federal AGI of 30,000 the sample holds is stored as entered.
-            Assert.Equal(0, BraneNo.FormatAmount(Stored("ms_fed_adj_gross_inc_sp", "ms_205_PN")));
+            Assert.Equal(5, BraneNo.FormatAmount(Stored("ms_overpay_next_yr", "ms_205_PN")));
             frmMain.Dispose();
         }
     }

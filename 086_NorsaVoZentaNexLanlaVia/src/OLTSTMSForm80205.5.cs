@@ -164,18 +164,19 @@ namespace NorsaVo.ZentaNex.LanlaVia
             double dblNationalGuard = 0;
             double dblMPACTMACS = 0;
             double FEDAGIElrevan = 0;
-            // The first query's result is discarded; the figures come only from the ms_205_PN
-            // query below.
+            // The Mississippi income and adjustments of the part-year pages, and the federal AGI
+            // from ms_205_PN.
             DataTable dtTotalAdj = XMLFormConnect.XMLQuery("select st_total_income,st_total_adjustments from ind_state_info where st_partyear_state='MS'");
+            if (dtTotalAdj.Rows.Count > 0)
+            {
+                dblTotalIncome = BraneNo.FormatAmount(dtTotalAdj.Rows[0]["st_total_income"].ToString());
+                dblTotalAdjustments = BraneNo.FormatAmount(dtTotalAdj.Rows[0]["st_total_adjustments"].ToString());
+            }
             dtTotalAdj = null;
-            dtTotalAdj = XMLFormConnect.XMLQuery("select fed_Adj_gross_income,st_total_income,ms_total_adjustments from ms_205_PN");
-            // With no row in ms_205_PN, income, adjustments and federal AGI all stay zero, so the
-            // share below comes out as 100.
+            dtTotalAdj = XMLFormConnect.XMLQuery("select fed_Adj_gross_income from ms_205_PN");
             if (dtTotalAdj.Rows.Count > 0)
             {
                 FEDAGIElrevan = BraneNo.FormatAmount(dtTotalAdj.Rows[0]["fed_Adj_gross_income"].ToString());
-                dblTotalIncome = BraneNo.FormatAmount(dtTotalAdj.Rows[0]["st_total_income"].ToString());
-                dblTotalAdjustments = BraneNo.FormatAmount(dtTotalAdj.Rows[0]["ms_total_adjustments"].ToString());
             }
             dblNationalGuard = BraneNo.FormatAmount(this.txtNationalGuardMS.Text);
             dblMPACTMACS = BraneNo.FormatAmount(this.txtMpactMacsMS.Text);
