@@ -390,6 +390,23 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>A copy of the sample return, as the program opens it.</summary>
+        private static string SampleCopy(string strSample)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, strSample + ".xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            return strReturn;
+        }
+
+        [Fact]
+        public void Hub80105sConsumerUseTaxWhichNothingOpensShowsNoButton()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", SampleCopy("MSSAMPLE"));
+            Assert.Empty(Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(Node(frmMain, "80105"), "txtConsumer").ButtonsRight);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void SamplePagesToPaymentsShowTheRefundMeterAndFormsList()
         {
@@ -443,10 +460,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void PartYearSamples80205ShowsItsDeductionExemptionAndMississippiAgiAndSavesUntouched()
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MSPYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", strReturn);
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", SampleCopy("MSPYSAMPLE"));
             Control ctlPage = Node(frmMain, "80205");
             Assert.Equal(new[] { "$ 4600", "$ 13500", "$ 41000" }, new[] { "lblItmDedElrevan", "lblExcemption", "lblMSAGI" }.Select(strLabel => Find<Label>(ctlPage, strLabel).Text));
             Find<Control>(ctlPage, "txtOverpayNextYr").Text = "5";

@@ -18,7 +18,6 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 "txtPymtElrevan#MS 80105#PymtElrevan#ms_80_105#ms_curr_esti_pay#1001",
                 "txtPaidCredit#MS 80105#PaidCredit#ms_80_105#ms_tax_paid_other_st_cdt#1001",
                 "txtOtherCrd#MS 80105#OtherCrd#ms_80_105#ms_other_credit#1001",
-                "txtConsumer#MS 80105#Consumer#ms_80_105#ms_consumer_tax#1001",
                 "txtCatastrophe#MS 80105#Catastrophe#ms_80_105#ms_catastrophe_tax#1001");
             // The links carry the tag under which the hub's tree opens their form; Form 80-135 has no page in the hub, so its link keeps a blank tag (the click saves and stays).
             llblScheduleA.Tag = "80108";
