@@ -469,5 +469,13 @@ namespace NorsaVo.Tests
             Assert.Equal(5, BraneNo.FormatAmount(Stored("ms_overpay_next_yr", "ms_205_PN")));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void PartYearSampleIsTaxedOnTheShareOfItsMississippiAgiInItsFederalAgi()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", SampleCopy("MSPYSAMPLE"));
+            Assert.Equal(new[] { "41000", "82000", "50", "41000" }, new[] { "MS_adj_gros_inc_a", "MS_adj_gros_inc_b", "ms_ratio", "st_total_income" }.Select(strColumn => Stored(strColumn, "ms_205_PN")));
+            frmMain.Dispose();
+        }
     }
 }

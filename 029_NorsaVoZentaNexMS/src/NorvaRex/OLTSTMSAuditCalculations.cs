@@ -102,7 +102,12 @@ namespace NorsaVo.ZentaNex.NorvaRex
             string strStatus = dtStatus.Rows.Count > 0 ? dtStatus.Rows[0]["ms_filing_status"].ToString().Trim() : "";
             XMLFormConnect.XMLQuery("update ms_205_PN set ms_std_Itm_ded_b='" + StandardDeduction(strStatus) + "',ms_exe_compu_b='" + Exemptions(strStatus)[0] + "'");
             ms_adj_gross_inc_pri = Amount(dr, "ms_adj_gros_inc_pri") + Amount(dr, "ms_adj_gros_inc_sp");
-            ms_adj_gross_inc_sp = Amount(dr, "ms_fed_adj_gross_inc_pri") + Amount(dr, "ms_fed_adj_gross_inc_sp");
+            // The federal AGI is the federal return's; ms_fed_adj_gross_inc_pri/_sp are the spouses' shares of the Mississippi AGI.
+            DataTable dtFederal = XMLFormConnect.XMLQuery("select tot_adj_gross_inc from ind_agincome");
+            ms_adj_gross_inc_sp = dtFederal.Rows.Count == 0 ? 0 : Amount(dtFederal.Rows[0], "tot_adj_gross_inc");
+            // The part-year pages' Mississippi income and adjustments, which the interview's pages read from ms_205_PN.
+            DataTable dtMississippi = XMLFormConnect.XMLQuery("select st_total_income,st_total_adjustments from ind_state_info where st_partyear_state='MS'");
+            DataRow drMississippi = dtMississippi.Rows.Count == 0 ? dtMississippi.NewRow() : dtMississippi.Rows[0];
             double dblRatio = ms_adj_gross_inc_sp <= 0 ? 0 : Math.Min(1, Math.Max(0, ms_adj_gross_inc_pri / ms_adj_gross_inc_sp));
             ms_taxable_inc_pri = Math.Max(0, ms_adj_gross_inc_sp - Amount(dr, "ms_std_item_ded_pri") - Amount(dr, "ms_std_item_ded_sp") - Amount(dr, "ms_elrevan_exem_pri") - Amount(dr, "ms_elrevan_exem_sp"));
             ms_total_inc_tax = BraneNo.JALVOTIXRound(BracketTax(ms_taxable_inc_pri) * dblRatio);
@@ -110,7 +115,8 @@ namespace NorsaVo.ZentaNex.NorvaRex
             ms_net_tax = ms_total_inc_tax - ms_credits;
             ms_total_credit = Amount(dr, "ms_inctax_withheld") + Amount(dr, "ms_curr_year_payment");
             Settle(ms_total_credit - ms_net_tax, Amount(dr, "ms_overpay_next_yr"), Amount(dr, "ms_int_under_tax") + Amount(dr, "ms_interst_penalty"));
-            XMLFormConnect.XMLQuery("update ms_205_PN set MS_adj_gros_inc_a='" + ms_adj_gross_inc_pri + "',MS_adj_gros_inc_b='" + ms_adj_gross_inc_sp
+            XMLFormConnect.XMLQuery("update ms_205_PN set MS_adj_gros_inc_a='" + ms_adj_gross_inc_pri + "',MS_adj_gros_inc_b='" + ms_adj_gross_inc_sp + "',fed_Adj_gross_income='" + ms_adj_gross_inc_sp
+                + "',st_total_income='" + Amount(drMississippi, "st_total_income") + "',ms_total_adjustments='" + Amount(drMississippi, "st_total_adjustments")
                 + "',ms_ratio='" + Math.Round(dblRatio * 100, 2) + "',ms_taxable_inc_pri='" + ms_taxable_inc_pri + "',ms_taxable_inc_sp='0',ms_total_inc_tax_pn='" + ms_total_inc_tax
                 + "',ms_net_tax='" + ms_net_tax + "',ms_net_income_due='" + (ms_total_inc_tax - ms_credits) + "',ms_tot_credits='" + ms_total_credit + "',ms_over_payment='" + ms_overpayment + "',ms_elrevan_overpay_refund='" + ms_refund
                 + "',ms_balance_due='" + ms_balance_due + "',ms_total_due='" + ms_total_due + "'");
