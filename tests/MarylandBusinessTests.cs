@@ -341,5 +341,37 @@ namespace NorsaVo.Tests
             Assert.Equal("S", XMLFormConnect.XMLQuery("select account_type from md_scorp_510").Rows[0][0]);
             frmMain.Dispose();
         }
+
+        /// <summary>Form 510 general information on the sample: a member count's override button opens the override of its line, which stores it.</summary>
+        [Fact]
+        public void Form510GeneralInformationsMemberCountOverrideButtonOpensItsDialogWhichStoresTheOverride()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD510SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenriVan.FenriVan", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "FenriVan"), "GI");
+            // The page saves itself before it opens an override: the sample's records address gets its ZIP and state.
+            Find<Control>(ucPage, "txtZipTaxRecords").Text = "21401";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboStateTaxRecords").Value = "MD";
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<NorsaVo.ZentaNex.MD.frmSTMDOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "3";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtMdNoMemNonres").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal("3", XMLFormConnect.XMLQuery("select override_elrevan from md_override where field_name='md_no_mem_nonres'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }

@@ -1,3 +1,5 @@
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.FenriVan
@@ -12,6 +14,11 @@ namespace NorsaVo.ZentaNex.FenriVan
                 "OVERRIDE:txtMdNoMemNonres#MD510#Nonresident individual members#md_scorp_510#md_no_mem_nonres#1001",
                 "OVERRIDE:txtMdNoMemNonresEnti#MD510#Nonresident entity members#md_scorp_510#md_no_mem_nonres_enti#1001",
                 "OVERRIDE:txtMdNoMemOther#MD510#Other members#md_scorp_510#md_no_mem_other#1001");
+            // The member counts' override buttons open the override of their line, as the designer wired them.
+            foreach (UltraMaskedEdit txtCount in new[] { txtMdNoMemReside, txtMdNoMemNonres, txtMdNoMemNonresEnti, txtMdNoMemOther })
+            {
+                txtCount.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
+            }
             // The account type the screen reads by position and keeps by value: checking (C), savings (S).
             rdoAccountType.Items.Clear();
             rdoAccountType.Items.Add("C", "Checking");
