@@ -373,5 +373,20 @@ namespace NorsaVo.Tests
             Assert.Equal("3", XMLFormConnect.XMLQuery("select override_elrevan from md_override where field_name='md_no_mem_nonres'").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        /// <summary>Form 504 on the sample: the income from an ESBT, which the page offers no pad, shows no button; the pad lines show theirs.</summary>
+        [Fact]
+        public void Form504sIncomeFromAnEsbtShowsNoButton()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ELRABEX"), "MD504");
+            Assert.Equal(new[] { 0, 1 }, new[] { "txtMdIncFrmEsbt", "txtMdTaxWithheld" }.Select(strEntry => Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ucPage, strEntry).ButtonsRight.Count));
+            frmMain.Dispose();
+        }
     }
 }

@@ -21,10 +21,11 @@ namespace NorsaVo.ZentaNex.ELRABEX
                 "txtMdTaxWithheld#MD504#Md Tax Withheld#md_fid_504#md_tax_withheld#1001",
                 "txtMdEstimatedPay#MD504#Md Estimated Pay#md_fid_504#md_estimated_pay#1001",
                 "txtMdPassThroughtEntity#MD504#Md Pass Throught Entity#md_fid_504#md_pass_throught_entity#1001",
-                "txtMdIncFrmEsbt#MD504#Md Inc Frm Esbt#md_fid_504#md_inc_frm_esbt#1001",
                 "txtMdCampaignFinanceFund#MD504#Md Campaign Finance Fund#md_fid_504#md_campaign_finance_fund#1001",
                 "txtMdFidVetTrustFund#MD504#Md Fid Vet Trust Fund#md_fid_504#md_fid_vet_trust_fund#1001",
                 "txtMdFidWithheld506Nrs#MD504#Md Fid Withheld506 Nrs#md_fid_504#md_fid_withheld_504nrs#1001");
+            // The income from an ESBT is offered no scratch pad (the constructor gives it no double-click): it shows no button.
+            txtMdIncFrmEsbt.ButtonsRight.RemoveAt(0);
             // The Form 504UP link carries the tag under which the hub's tree opens the form.
             llblform504UP.Tag = "MD504UP";
         }
