@@ -464,5 +464,33 @@ namespace NorsaVo.Tests
             Assert.Equal("30|CORRECTED INTEREST INCOME", Value("va_amend_code", "va_amended") + "|" + Value("state_amd_expln", "state_amend_expln"));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule CR page 4 in the hub: a double-click on a scratch-pad line opens its pad, whose rows are stored for the line.</summary>
+        [Fact]
+        public void ScheduleCRPage4sPadLineOpensItsPadOnADoubleClickWhichStoresItsRowsForTheLine()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            var ucPage = (UserControl)OpenForm(frmMain, "CRP4");
+            Control txtCarryOver = Find<Control>(ucPage, "txtVaEduCarryOvrCrd");
+            ucPage.ActiveControl = txtCarryOver;
+            var tmrPad = new Timer { Interval = 200 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault();
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("CARRYOVER", "450");
+                    ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                    if (frmPad.Visible) frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtCarryOver, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Equal("450", Value("line_elrevan", "va_scratchpad_info where table_name='va_CR_edu_imp_crd' & field_name='va_edu_carry_ovr_crd'"));
+            frmMain.Dispose();
+        }
     }
 }

@@ -22,6 +22,13 @@ namespace NorsaVo.ZentaNex.QuaneVio
             UltraBtnSave.Name = "cmdSave";
             UltraBtnSave.Location = new System.Drawing.Point(Width - UltraBtnSave.Width - 15, Height - UltraBtnSave.Height - 15);
             Controls.Add(UltraBtnSave);
+            // A double-click on a scratch-pad line opens its pad, as on the schedule's pages 1 and 2.
+            foreach (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPad in new[] { txtVaEduCarryOvrCrd, txtVaElrevanAuthbyEduDept, txtVaElrevanAuthbyFoodDept, txtVaFireCryOvrCrdPri,
+                txtVaFireCryOvrCrdSp, txtVaFireSftyTaxCrdPri, txtVaFireSftyTaxCrdSp, txtVaFoodCropCryOvrCrd, txtVaHouseOpporEligiCrd, txtVaHouseTaxCryOvrCrd, txtVaMajorRdeCryOvrCrd,
+                txtVaMotionpicProdRefdCrd, txtVaPassThroElecRefdCrd, txtVaReforesTaxCryOvrCrd, txtVaSollavikBestMgtRefdCrd, txtVaTillagePaetcRefdCrd, txtVaWrkTaxCryOvrCrd, txtVaWrkTotEligiCrd })
+            {
+                txtPad.DoubleClick += new System.EventHandler(fnScratchPadValue);
+            }
         }
 
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
