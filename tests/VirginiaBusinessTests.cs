@@ -332,5 +332,14 @@ namespace NorsaVo.Tests
             Assert.Equal("543333333", Stored("va_vk1_pass_fein", "va_corp_sch500adj_vk1").Replace("-", ""));
             Assert.Equal(1, intEntities);
         }
+
+        /// <summary>Schedule 500A on the sample: a line it tints as a scratch pad, which it opens nowhere, shows no button; an override line shows its own.</summary>
+        [Fact]
+        public void Schedule500AsLinesShowOnlyTheButtonsItsCodeOpens()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioSch500A", NewReturn("VA500SAMPLE"));
+            Assert.Equal(new[] { 0, 1 }, new[] { "txtVaS500AVaAlloInc", "txtVaS500ATotAlloInc" }.Select(strLine => Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmMain, strLine).ButtonsRight.Count));
+            frmMain.Dispose();
+        }
     }
 }

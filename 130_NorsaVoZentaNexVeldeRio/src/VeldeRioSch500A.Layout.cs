@@ -30,6 +30,11 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 {
                     txtLine.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
                 }
+                else if (txtLine.ButtonsRight.Count == 1)
+                {
+                    // The schedule opens no scratch pad: a line it tints as one shows no button.
+                    txtLine.ButtonsRight.RemoveAt(0);
+                }
             }
             this.Click += new EventHandler(SetPageFocus);
             LoadStoredValues();
@@ -75,22 +80,12 @@ namespace NorsaVo.ZentaNex.VeldeRio
         }
         /// <summary>
         /// The plainest layout of the screen, whose designer code is not in the tree: each line that
-        /// the screen's code shows as a scratch-pad or overridden line gets its button, tagged
+        /// the screen's code shows as an overridden line gets its button, tagged
         /// "form#line#table#field#record" as the screen's handlers read it.
         /// </summary>
         private void InitializeComponent()
         {
             VeldeRioScreenLayout.Lay(this, "Schedule 500A - Multistate Corporation Allocation and Apportionment",
-                "SCRATCH:txtVaS500AVaAlloInc#VA 500A#Va S500 AVa Allo Inc#va_corp_sch500a#s500a_va_allo_inc#1001",
-                "SCRATCH:txtVaS500ATotSinFact#VA 500A#Va S500 ATot Sin Fact#va_corp_sch500a#s500a_tot_sin_fact#1001",
-                "SCRATCH:txtVaS500AVaSinFact#VA 500A#Va S500 AVa Sin Fact#va_corp_sch500a#s500a_va_sin_fact#1001",
-                "SCRATCH:txtVaS500AVaPropFact#VA 500A#Va S500 AVa Prop Fact#va_corp_sch500a#s500a_va_prop_fact#1001",
-                "SCRATCH:txtS500AVaRentFact#VA 500A#S500 AVa Rent Fact#va_corp_sch500a#s500a_va_rent_fact#1001",
-                "SCRATCH:txtVaS500AVaPayFact#VA 500A#Va S500 AVa Pay Fact#va_corp_sch500a#s500a_va_pay_fact#1001",
-                "SCRATCH:txtS500ATotOthSales#VA 500A#S500 ATot Oth Sales#va_corp_sch500a#s500a_tot_oth_sales#1001",
-                "SCRATCH:txtVaS500AVaSaleFact#VA 500A#Va S500 AVa Sale Fact#va_corp_sch500a#s500a_va_sale_fact#1001",
-                "SCRATCH:txtVaS500ANonInvestInc#VA 500A#Va S500 ANon Invest Inc#va_corp_sch500a#s500a_non_invest_inc#1001",
-                "SCRATCH:txtVaS500ANonInvestLoss#VA 500A#Va S500 ANon Invest Loss#va_corp_sch500a#s500a_non_invest_loss#1001",
                 "OVERRIDE:txtVaS500ATotAlloInc#VA 500A#Va S500 ATot Allo Inc#va_corp_sch500a#s500a_tot_allo_inc#1001",
                 "OVERRIDE:txtVaS500ATotPropFact#VA 500A#Va S500 ATot Prop Fact#va_corp_sch500a#s500a_tot_prop_fact#1001",
                 "OVERRIDE:txtVaS500ATotPayFact#VA 500A#Va S500 ATot Pay Fact#va_corp_sch500a#s500a_tot_pay_fact#1001",
