@@ -492,5 +492,23 @@ namespace NorsaVo.Tests
             Assert.Equal("450", Value("line_elrevan", "va_scratchpad_info where table_name='va_CR_edu_imp_crd' & field_name='va_edu_carry_ovr_crd'"));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule 763 ADJ of a nonresident return: the military benefits line, an override line, opens no scratch pad from the menu.</summary>
+        [Fact]
+        public void Schedule763ADJsMilitaryBenefitsLineOpensNoScratchPadFromTheMenu()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("update va_760 set va_part_yr_res_ind='0',va_non_res_ind='1',va_form_ind='763'"));
+            frmMain.Show();
+            var ucPage = (UserControl)OpenForm(frmMain, "763ADJ");
+            ucPage.ActiveControl = Find<Control>(ucPage, "txtVaMiliBenefPri");
+            int intPads = 0;
+            var tmrPad = new Timer { Interval = 200 };
+            tmrPad.Tick += (sender, e) => Application.OpenForms.OfType<frmZentaNexScratchPad>().ToList().ForEach(frmPad => { intPads++; frmPad.Close(); });
+            tmrPad.Start();
+            ucPage.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+            tmrPad.Dispose();
+            Assert.Equal(0, intPads);
+            frmMain.Dispose();
+        }
     }
 }
