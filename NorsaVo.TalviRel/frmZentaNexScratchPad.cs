@@ -175,8 +175,9 @@ namespace NorsaVo.TalviRel
             if (blnHasLines)
             {
                 string strTotal = LinesTotal().ToString(CultureInfo.InvariantCulture);
+                // A table with no row yet (a page that keeps its row only while it holds an amount) gets it from the update.
                 XMLFormConnect.XMLQuery("update " + mstrTableName + " set " + mstrFieldName + "='" + strTotal + "'"
-                    + (mstrParentID.Trim() == "" ? "" : " where " + mstrTableName + "ID='" + BraneNo.FixText(mstrParentID) + "'"));
+                    + (mstrParentID.Trim() == "" || XMLFormConnect.XMLQuery("select " + mstrFieldName + " from " + mstrTableName).Rows.Count == 0 ? "" : " where " + mstrTableName + "ID='" + BraneNo.FixText(mstrParentID) + "'"));
             }
             gblnNeedToCallCalculation = true;
             DialogResult = DialogResult.OK;

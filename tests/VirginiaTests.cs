@@ -490,6 +490,7 @@ namespace NorsaVo.Tests
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtCarryOver, new object[] { EventArgs.Empty });
             tmrPad.Dispose();
             Assert.Equal("450", Value("line_elrevan", "va_scratchpad_info where table_name='va_CR_edu_imp_crd' & field_name='va_edu_carry_ovr_crd'"));
+            Assert.Equal("450", Value("va_edu_carry_ovr_crd", "va_CR_edu_imp_crd"));
             frmMain.Dispose();
         }
 
