@@ -385,6 +385,36 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleK1AddStartsWithEmptyNumbersAndSavesTheNewShareholder()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucK1 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "K1");
+            Find<Button>(ucK1, "cmdSchK11120sAdd").PerformClick();
+            string[] strNumbers = { "txtF1120ShareIn", "txtF1120CorpIn", "txtF1120ShareRespEin" };
+            Assert.Equal(new[] { "", "", "" }, strNumbers.Select(strName => Find<Control>(ucK1, strName).Text));
+            foreach (string[] strEntry in new[] { new[] { "txtF1120IrsCenter", "OGDEN" }, new[] { "txtF1120ShareName", "NEW HOLDER" },
+                new[] { "txtF1120ShareIn", "500113333" }, new[] { "txtF1120ShareZip", "97701" }, new[] { "txtF1120ShareAdd1", "9 OAK ST" }, new[] { "txtF1120ShareCity", "BEND" } })
+            {
+                Find<Control>(ucK1, strEntry[0]).Text = strEntry[1];
+            }
+            var cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucK1, "cboF1120ShareState");
+            cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "OR");
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(ucK1, "cmdSave_Click", null, EventArgs.Empty);
+            tmrDialog.Dispose();
+            Assert.False(frmMain.IsDisposed);
+            Assert.Equal(new[] { "400112222", "400113333", "500113333" }, Stored("f1120_share_in", "k1_form_1120s"));
+            Assert.DoesNotContain("0.00", Stored("f1120_corp_in", "k1_form_1120s"));
+            frmMain.Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
+
+        [Fact]
         public void ScheduleK1EditSavesTheStateChosenFromItsListAndShowsItAgain()
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
@@ -412,6 +442,7 @@ namespace NorsaVo.Tests
             tmrDialog.Dispose();
             Assert.False(frmMain.IsDisposed);
             Assert.Equal(new[] { "OR", "WA" }, Stored("f1120_share_state", "k1_form_1120s"));
+            Assert.DoesNotContain("0.00", Stored("f1120_corp_in", "k1_form_1120s"));
             frmMain.Dispose();
             actEdit();
             Assert.Equal("WA 2", Find<Control>(ucK1, "cboF1120ShareState").Text + " " + Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucK1, "rdoSchK1EINSSNInd").Value);

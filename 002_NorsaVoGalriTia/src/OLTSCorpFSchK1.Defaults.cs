@@ -3,9 +3,18 @@ namespace NorsaVo.GalriTia
     // Methods the page calls that stand in no piece of the tree, in their plainest form.
     public partial class OLTSCorpFSchK1
     {
+        /// <summary>
+        /// Every amount back to 0.00 and every text empty; the identification numbers empty, as the other pages' clear
+        /// routines leave theirs, their choices back at SSN, which the page's masks and checks take where none is picked.
+        /// </summary>
         private void ClearInputScreen()
         {
             GalriTiaScreenDefaults.ClearInputScreen(this);
+            rdoSchK1EINSSNInd.CheckedIndex = 0;
+            rdoF1120ShareSsnEinInd.CheckedIndex = 0;
+            txtF1120ShareIn.Text = "";
+            txtF1120CorpIn.Text = "";
+            txtF1120ShareRespEin.Text = "";
         }
 
         private void ResetAllErrProMsgs()
