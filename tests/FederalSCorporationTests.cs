@@ -362,8 +362,62 @@ namespace NorsaVo.Tests
             Find<Control>(ctlSummary, "txtCapGainDistribu").Controls.OfType<Button>().First().PerformClick();
             Application.DoEvents();
             tmrDialog.Stop();
+            // The page opens nothing for the short-term gains received: that line shows no button.
+            Assert.Empty(Find<Control>(ctlSummary, "txtShorttermGainRecetot").Controls.OfType<Button>());
             Assert.Equal(new[] { "1500" }, XMLFormConnect.XMLQuery("select override_elrevan from fed_override where table_name='scorp_scheduleD' & field_name='cap_gain_distribu'").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
             frmMain.Dispose();
+        }
+
+        /// <summary>Fills the first dialog of type T that shows while the action runs.</summary>
+        private static void WithDialog<T>(Action<T> actFill, Action actOpen) where T : Form
+        {
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actFill(frmDialog);
+                    Control cmdSave = Find<Control>(frmDialog, "cmdSave");
+                    cmdSave.GetType().GetMethod("PerformClick").Invoke(cmdSave, null);
+                    if (frmDialog.Visible) frmDialog.Close();
+                }
+            };
+            tmrDialog.Start();
+            actOpen();
+            tmrDialog.Dispose();
+        }
+
+        [Fact]
+        public void Page4ScratchPadAndOverrideButtonsStoreForTheirLines()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", NewReturn());
+            frmMain.Show();
+            Settle();
+            Control ucPage4 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "1120SPG4");
+            WithDialog<frmZentaNexScratchPad>(frmPad => frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("DIVIDEND", "300"),
+                () => typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(ucPage4, "txtSchm2DisdivAccEarnprof"), new object[] { EventArgs.Empty }));
+            WithDialog<ZentaNexStateOverride>(frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "50",
+                () => Find<Control>(ucPage4, "txtSchm2OthRedSchkCola").Controls.OfType<Button>().First().PerformClick());
+            Assert.Equal(new[] { "300" }, Stored("schM2_disdiv_acc_earnprof", "scorp_schM2"));
+            Assert.Equal("300.00", Find<Control>(ucPage4, "txtSchm2DisdivAccEarnprof").Text);
+            Assert.Equal(new[] { "50" }, Stored("override_elrevan", "fed_override where field_name='schM2_oth_red_schk_colA'"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void K1WorksheetsShareOfCorporationIncomeOverrideIsStoredForItsLine()
+        {
+            NewReturn();
+            using (Form frmWorksheet = new jalriFenScorpSchK1Wksh("1001"))
+            {
+                frmWorksheet.Show();
+                Application.DoEvents();
+                WithDialog<ZentaNexStateOverride>(frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "700",
+                    () => Find<Control>(frmWorksheet, "txtK1ShareCorpInc").Controls.OfType<Button>().First().PerformClick());
+            }
+            Assert.Equal(new[] { "700" }, Stored("override_elrevan", "fed_override where table_name='k1_f1120s_wksh' & field_name='k1_share_corp_inc'"));
         }
 
         [Fact]

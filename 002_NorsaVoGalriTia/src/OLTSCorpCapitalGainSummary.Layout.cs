@@ -16,7 +16,6 @@ namespace NorsaVo.GalriTia
                 "OVERRIDE:txtLngTrmCapgain8824#SCHEDULE D#Lng Trm Capgain8824#scorp_scheduleD#lng_trm_capgain_8824#1001",
                 "OVERRIDE:txtCapGainDistribu#SCHEDULE D#Cap Gain Distribu#scorp_scheduleD#cap_gain_distribu#1001",
                 "OVERRIDE:txtLongtermGainRecetot#SCHKLONG",
-                "OVERRIDE:txtShorttermGainRecetot",
                 "txtExcessBuiltinGains#SCHEDULE D#Excess Builtin Gains#scorp_scheduleD#excess_builtin_gains#1001",
                 "txtSchdTaxableIncome#SCHEDULE D#Schd Taxable Income#scorp_scheduleD#schd_taxable_income#1001",
                 "txtSec1374B2Ded#SCHEDULE D#Sec1374 B2 Ded#scorp_scheduleD#sec_1374b2_ded#1001",

@@ -256,7 +256,7 @@ namespace NorsaVo.GalriTia {
             editorButton33.Appearance = appearance34;
             editorButton33.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton33.Key = "SCRATCH";
-            editorButton33.Tag = "FORM 1120S(SCHEDULE M-2)#7c Shareholders undist taxable income distributions other than dividend distributions#scorp_schM2#schM2_dist_ntdiv_colC#1001";
+            editorButton33.Tag = "FORM 1120S(SCHEDULE M-2)#7c Shareholders undist taxable income distributions other than dividend distributions#scorp_schM2#schM2_disdiv_acc_earnprof#1001";
             this.txtSchm2DisdivAccEarnprof.ButtonsRight.Add(editorButton33);
             this.txtSchm2DisdivAccEarnprof.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtSchm2DisdivAccEarnprof.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;

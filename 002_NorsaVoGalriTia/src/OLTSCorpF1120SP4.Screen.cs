@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.BelvaLor;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.GalriTia
@@ -70,8 +73,49 @@ namespace NorsaVo.GalriTia
             cmdSave.Click += new EventHandler(this.cmdSave_Click);
             cmdSave.Location = new System.Drawing.Point(gbxForm1120SP4Inputs.Width - cmdSave.Width - 15, gbxForm1120SP4Inputs.Height - cmdSave.Height - 15);
             gbxForm1120SP4Inputs.Controls.Add(cmdSave);
+            WireLineButtons(this);
             LoadStoredValues();
             SetFormStateChangeHandlers(this);
+        }
+
+        /// <summary>
+        /// The lines whose button the designer tags with the line (form#line#table#column#parent): a scratch pad's
+        /// (key SCRATCH) opens on the line's double-click, an override's on its button, as on the other pages.
+        /// </summary>
+        private void WireLineButtons(Control ctlIn)
+        {
+            foreach (Control ctlChild in ctlIn.Controls)
+            {
+                UltraMaskedEdit txtLine = ctlChild as UltraMaskedEdit;
+                if (txtLine != null && txtLine.ButtonsRight.Count == 1 && Convert.ToString(txtLine.ButtonsRight[0].Tag).Split('#').Length == 5)
+                {
+                    if (txtLine.ButtonsRight[0].Key == "SCRATCH")
+                    {
+                        txtLine.DoubleClick += fnScratchPadValue;
+                    }
+                    else
+                    {
+                        txtLine.EditorButtonClick += OverrideButtonClickTypeOne;
+                    }
+                }
+                WireLineButtons(ctlChild);
+            }
+        }
+
+        private void fnScratchPadValue(object sender, EventArgs e)
+        {
+            cmdSave_Click(sender, e);
+            new jalriFenScratchPad(((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#')).ShowDialog();
+            LoadStoredValues();
+            cmdSave_Click(sender, e);
+        }
+
+        private void OverrideButtonClickTypeOne(object sender, EventArgs e)
+        {
+            cmdSave_Click(sender, e);
+            new jalriFenFedOverride(((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#')).ShowDialog();
+            LoadStoredValues();
+            cmdSave_Click(sender, e);
         }
 
         /// <summary>Shows the schedules as the return holds them.</summary>
