@@ -112,8 +112,8 @@ namespace NorsaVo.Tests
             OLTSCorpFormHdr ucHeader = Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr");
             Assert.Equal("General Information", Find<TreeView>(ucHeader, "tvwAllForms").Nodes[0].Text);
             Assert.Equal("OLTSCorpGeneralInformation", Find<SplitContainer>(ucHeader, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
-            Assert.Equal(new[] { "OLTSCorpF1120SP1", "OLTSCorpF1120SP2", "OLTSCorp1120SSchKP1", "OLTSCorpF1120SP4", "OLTSCorpFSchK1" },
-                new[] { "1120SPG1", "1120SPG2", "1120SSCHKPG1", "1120SPG4", "K1" }.Select(strKey => Open(ucHeader, strKey).GetType().Name));
+            Assert.Equal(new[] { "OLTSCorpF1120SP1", "OLTSCorpF1120SP2", "OLTSCorp1120SSchKP1", "OLTSCorp1120SSchKP2", "OLTSCorpF1120SP4", "OLTSCorpFSchK1" },
+                new[] { "1120SPG1", "1120SPG2", "1120SSCHKPG1", "1120SSCHKPG2", "1120SPG4", "K1" }.Select(strKey => Open(ucHeader, strKey).GetType().Name));
             frmMain.Dispose();
         }
 
