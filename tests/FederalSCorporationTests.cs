@@ -112,8 +112,8 @@ namespace NorsaVo.Tests
             OLTSCorpFormHdr ucHeader = Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr");
             Assert.Equal("General Information", Find<TreeView>(ucHeader, "tvwAllForms").Nodes[0].Text);
             Assert.Equal("OLTSCorpGeneralInformation", Find<SplitContainer>(ucHeader, "SplitNaviInput").Panel2.Controls[0].GetType().Name);
-            Assert.Equal(new[] { "OLTSCorpF1120SP1", "OLTSCorpF1120SP2", "OLTSCorp1120SSchKP1", "OLTSCorpF1120SP4", "OLTSCorpFSchK1" },
-                new[] { "1120SPG1", "1120SPG2", "1120SSCHKPG1", "1120SPG4", "K1" }.Select(strKey => Open(ucHeader, strKey).GetType().Name));
+            Assert.Equal(new[] { "OLTSCorpF1120SP1", "OLTSCorpF1120SP2", "OLTSCorp1120SSchKP1", "OLTSCorp1120SSchKP2", "OLTSCorpF1120SP4", "OLTSCorpFSchK1" },
+                new[] { "1120SPG1", "1120SPG2", "1120SSCHKPG1", "1120SSCHKPG2", "1120SPG4", "K1" }.Select(strKey => Open(ucHeader, strKey).GetType().Name));
             frmMain.Dispose();
         }
 
@@ -362,8 +362,62 @@ namespace NorsaVo.Tests
             Find<Control>(ctlSummary, "txtCapGainDistribu").Controls.OfType<Button>().First().PerformClick();
             Application.DoEvents();
             tmrDialog.Stop();
+            // The page opens nothing for the short-term gains received: that line shows no button.
+            Assert.Empty(Find<Control>(ctlSummary, "txtShorttermGainRecetot").Controls.OfType<Button>());
             Assert.Equal(new[] { "1500" }, XMLFormConnect.XMLQuery("select override_elrevan from fed_override where table_name='scorp_scheduleD' & field_name='cap_gain_distribu'").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
             frmMain.Dispose();
+        }
+
+        /// <summary>Fills the first dialog of type T that shows while the action runs.</summary>
+        private static void WithDialog<T>(Action<T> actFill, Action actOpen) where T : Form
+        {
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actFill(frmDialog);
+                    Control cmdSave = Find<Control>(frmDialog, "cmdSave");
+                    cmdSave.GetType().GetMethod("PerformClick").Invoke(cmdSave, null);
+                    if (frmDialog.Visible) frmDialog.Close();
+                }
+            };
+            tmrDialog.Start();
+            actOpen();
+            tmrDialog.Dispose();
+        }
+
+        [Fact]
+        public void Page4ScratchPadAndOverrideButtonsStoreForTheirLines()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", NewReturn());
+            frmMain.Show();
+            Settle();
+            Control ucPage4 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "1120SPG4");
+            WithDialog<frmZentaNexScratchPad>(frmPad => frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("DIVIDEND", "300"),
+                () => typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(ucPage4, "txtSchm2DisdivAccEarnprof"), new object[] { EventArgs.Empty }));
+            WithDialog<ZentaNexStateOverride>(frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "50",
+                () => Find<Control>(ucPage4, "txtSchm2OthRedSchkCola").Controls.OfType<Button>().First().PerformClick());
+            Assert.Equal(new[] { "300" }, Stored("schM2_disdiv_acc_earnprof", "scorp_schM2"));
+            Assert.Equal("300.00", Find<Control>(ucPage4, "txtSchm2DisdivAccEarnprof").Text);
+            Assert.Equal(new[] { "50" }, Stored("override_elrevan", "fed_override where field_name='schM2_oth_red_schk_colA'"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void K1WorksheetsShareOfCorporationIncomeOverrideIsStoredForItsLine()
+        {
+            NewReturn();
+            using (Form frmWorksheet = new jalriFenScorpSchK1Wksh("1001"))
+            {
+                frmWorksheet.Show();
+                Application.DoEvents();
+                WithDialog<ZentaNexStateOverride>(frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "700",
+                    () => Find<Control>(frmWorksheet, "txtK1ShareCorpInc").Controls.OfType<Button>().First().PerformClick());
+            }
+            Assert.Equal(new[] { "700" }, Stored("override_elrevan", "fed_override where table_name='k1_f1120s_wksh' & field_name='k1_share_corp_inc'"));
         }
 
         [Fact]
@@ -382,6 +436,36 @@ namespace NorsaVo.Tests
             string strK1 = fnChoices(ucK1, "rdoSchK1EINSSNInd") + " " + fnChoices(ucK1, "rdoF1120ShareSsnEinInd");
             Assert.Equal("1=SSN 2=EIN 0=SSN 1=EIN 0=SSN 1=EIN", strK1 + " " + fnChoices(Open(ucHeader, "K3"), "rdoSchk3CorpSsnEinInd"));
             frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleK1AddStartsWithEmptyNumbersAndSavesTheNewShareholder()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucK1 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "K1");
+            Find<Button>(ucK1, "cmdSchK11120sAdd").PerformClick();
+            string[] strNumbers = { "txtF1120ShareIn", "txtF1120CorpIn", "txtF1120ShareRespEin" };
+            Assert.Equal(new[] { "", "", "" }, strNumbers.Select(strName => Find<Control>(ucK1, strName).Text));
+            foreach (string[] strEntry in new[] { new[] { "txtF1120IrsCenter", "OGDEN" }, new[] { "txtF1120ShareName", "NEW HOLDER" },
+                new[] { "txtF1120ShareIn", "500113333" }, new[] { "txtF1120ShareZip", "97701" }, new[] { "txtF1120ShareAdd1", "9 OAK ST" }, new[] { "txtF1120ShareCity", "BEND" } })
+            {
+                Find<Control>(ucK1, strEntry[0]).Text = strEntry[1];
+            }
+            var cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucK1, "cboF1120ShareState");
+            cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "OR");
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(ucK1, "cmdSave_Click", null, EventArgs.Empty);
+            tmrDialog.Dispose();
+            Assert.False(frmMain.IsDisposed);
+            Assert.Equal(new[] { "400112222", "400113333", "500113333" }, Stored("f1120_share_in", "k1_form_1120s"));
+            Assert.DoesNotContain("0.00", Stored("f1120_corp_in", "k1_form_1120s"));
+            frmMain.Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
 
         [Fact]
@@ -412,6 +496,7 @@ namespace NorsaVo.Tests
             tmrDialog.Dispose();
             Assert.False(frmMain.IsDisposed);
             Assert.Equal(new[] { "OR", "WA" }, Stored("f1120_share_state", "k1_form_1120s"));
+            Assert.DoesNotContain("0.00", Stored("f1120_corp_in", "k1_form_1120s"));
             frmMain.Dispose();
             actEdit();
             Assert.Equal("WA 2", Find<Control>(ucK1, "cboF1120ShareState").Text + " " + Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucK1, "rdoSchK1EINSSNInd").Value);
