@@ -240,5 +240,37 @@ namespace NorsaVo.Tests
             Assert.Equal("LEASE INCOME", XMLFormConnect.XMLQuery("select ok_512schb_add_desc1 from ok_ccorp_512_schb").Rows[0][0].ToString().ToUpper());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form512sOverrideButtonsStoreTheirLinesOverrides()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "OK512SAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strEditor in new[] { "txtOk512OthrCrdt", "txtOkCoalElectCred", "txtOk512Underpay" })
+            {
+                Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalroBex.TalroBex", strReturn);
+                frmMain.Show();
+                Application.DoEvents();
+                Control ucPage = Node(Find<Control>(frmMain, "TalroBex"), "OK512");
+                var tmrDialog = new Timer { Interval = 100 };
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == "frmSTOKOverride");
+                    if (frmDialog != null)
+                    {
+                        tmrDialog.Stop();
+                        Find<Control>(frmDialog, "txtOverride").Text = "75";
+                        Find<Button>(frmDialog, "cmdSave").PerformClick();
+                    }
+                };
+                tmrDialog.Start();
+                Find<Control>(ucPage, strEditor).Controls.OfType<Button>().First().PerformClick();
+                tmrDialog.Stop();
+                frmMain.Dispose();
+            }
+            Assert.Equal("75|ok_ccorp_512|ok_512_othr_crdt|1001,75|ok_ccorp_512|ok_coal_elect_cred|1001,75|ok_ccorp_512|ok_512_underpay|1001",
+                string.Join(",", XMLFormConnect.XMLQuery("select override_elrevan,table_name,field_name,parent_id from ok_override").Rows.Cast<System.Data.DataRow>().Select(drRow => string.Join("|", drRow.ItemArray))));
+        }
     }
 }

@@ -62,9 +62,11 @@ namespace NorsaVo.ZentaNex.TalroBex
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 512 Oklahoma Corporation Income Tax Return",
-                "OVERRIDE:txtOk512OthrCrdt",
-                "OVERRIDE:txtOkCoalElectCred",
-                "OVERRIDE:txtOk512Underpay");
+                "OVERRIDE:txtOk512OthrCrdt#OK512#Ok512 Othr Crdt#ok_ccorp_512#ok_512_othr_crdt#1001",
+                "OVERRIDE:txtOkCoalElectCred#OK512#Ok Coal Elect Cred#ok_ccorp_512#ok_coal_elect_cred#1001",
+                "OVERRIDE:txtOk512Underpay#OK512#Ok512 Underpay#ok_ccorp_512#ok_512_underpay#1001");
+            foreach (UltraMaskedEdit txtOverride in new[] { txtOk512OthrCrdt, txtOkCoalElectCred, txtOk512Underpay })
+                txtOverride.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
             foreach (Control ctlField in this.Controls)
             {
                 UltraMaskedEdit txtField = ctlField as UltraMaskedEdit;
