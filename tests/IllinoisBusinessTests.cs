@@ -122,6 +122,38 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Il1041PageIIsOverrideLinesShowTheirButtonWhichStoresTheLinesOverride()
+        {
+            string strReturn = "IlTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IL1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            foreach (string strEditor in new[] { "txtIl1041NetLossDed", "txtIl1041RecapInvCrd", "txtIl1041RepTaxCrd", "txtIl1041InvCrd" })
+            {
+                Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", strReturn);
+                frmMain.Show();
+                Application.DoEvents();
+                Control ucPage = Node(Find<Control>(frmMain, "VALROVIO"), "IL1041PAGEII");
+                var tmrDialog = new Timer { Interval = 100 };
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == "frmOLTSTILOverride");
+                    if (frmDialog != null)
+                    {
+                        tmrDialog.Stop();
+                        Find<Control>(frmDialog, "txtOverride").Text = "300";
+                        Find<Button>(frmDialog, "cmdSave").PerformClick();
+                    }
+                };
+                tmrDialog.Start();
+                Find<Control>(ucPage, strEditor).Controls.OfType<Button>().First().PerformClick();
+                tmrDialog.Stop();
+                frmMain.Dispose();
+            }
+            Assert.Equal("il_1041_net_loss_ded,il_1041_recap_inv_crd,il_1041_rep_tax_crd,il_1041_inv_crd", string.Join(",", XMLFormConnect.XMLQuery("select field_name,override_elrevan,parent_id from il_override")
+                .Rows.Cast<System.Data.DataRow>().Where(drRow => drRow[1].ToString() == "300" && drRow[2].ToString() == "1001").Select(drRow => drRow[0])));
+        }
+
+        [Fact]
         public void Il1041ScheduleDListsTheBeneficiariesAndEditsOneInItsDialog()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", NewTrust());

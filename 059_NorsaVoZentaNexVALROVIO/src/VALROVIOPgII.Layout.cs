@@ -140,6 +140,11 @@ namespace NorsaVo.ZentaNex.VALROVIO
             InitializeComponentPart4();
             this.txtIl1041ESBTLossAmountF.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtIl1041DisIndebtAdj.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            // The four override lines whose button clicks the page handles, tagged form#line#table#column#parent as its handler reads.
+            this.txtIl1041NetLossDed.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "IL 1041#Illinois net loss deduction#il_corp_1041#il_1041_net_loss_ded#1001" });
+            this.txtIl1041RecapInvCrd.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "IL 1041#Recapture of investment credits#il_corp_1041#il_1041_recap_inv_crd#1001" });
+            this.txtIl1041RepTaxCrd.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "IL 1041#Replacement tax credit#il_corp_1041#il_1041_rep_tax_crd#1001" });
+            this.txtIl1041InvCrd.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE") { Tag = "IL 1041#Investment credits#il_corp_1041#il_1041_inv_crd#1001" });
             PlaceRow(this.txtIl1041ESBTLossAmountF, 330, 26, this.lblIl1041ESBTLossAmountLine, "23", this.lblIl1041ESBTLossAmount, "ESBT loss amount", this.lblIl1041ESBTLossAmountFSD);
             PlaceRow(this.txtIl1041DisIndebtAdj, 432, 31, this.lblIl1041DisIndebtAdjLine, "28", this.lblIl1041DisIndebtAdj, "Discharge of indebtedness adjustment", this.lblIl1041DisIndebtAdjSD);
             PlaceRow(this.txtIl1041NetLossDed, 455, 34, null, null, null, null, null);
