@@ -315,6 +315,36 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Schedule II: the page menu's Override and Scratch Pad open the override and the pad of the shareholder's line in focus.</summary>
+        [Fact]
+        public void SCorporationScheduleIIsMenuOverrideAndScratchPadOpenTheLineInFocus()
+        {
+            Form frmMain = Open("NE1120SSAMPLE", "NorsaVo.ZentaNex.ValvaTor.ValvaTorSchII");
+            Click(frmMain, "cmdNESchIIIEdit");
+            ContainerControl ucPage = Find<ContainerControl>(frmMain, "ValvaTorSchII");
+            ucPage.ActiveControl = Find<Control>(ucPage, "txt1065ScK1OthDedLos");
+            using (WhenShown("frmBRINERENOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "700";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            }))
+            {
+                ucPage.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].PerformClick();
+            }
+            ucPage.ActiveControl = Find<Control>(ucPage, "txt1065ScK1CharContri");
+            using (WhenShown("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("UNITED WAY", "250");
+                Find<Button>(frmPad, "cmdSave").PerformClick();
+            }))
+            {
+                ucPage.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+            }
+            Assert.Equal("700|schIII_OthDed_Los|1001", Stored("override_elrevan", "ne_override") + "|" + Stored("field_name", "ne_override") + "|" + Stored("parent_id", "ne_override"));
+            Assert.Equal("250|schIII_Chari_Contri|1001", Stored("line_elrevan", "ne_scratchpad_info") + "|" + Stored("field_name", "ne_scratchpad_info") + "|" + Stored("parent_id", "ne_scratchpad_info"));
+            frmMain.Dispose();
+        }
+
             /// <summary>Schedule II: Edit on a shareholder opens the box with the shareholder's name, SSN, residency and description in it, above the amounts.</summary>
         [Fact]
         public void SCorporationScheduleIIShowsTheShareholderItsEditOpens()

@@ -81,6 +81,8 @@ namespace NorsaVo.ZentaNex.ValvaTor
             this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(cmdNESchIIIEdit_Click);
             this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(cmdCancel_Click);
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(cmdSave_Click);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             UltraButton cmdEdit = objFedContextMenu.GenerateEditButton();
             cmdEdit.Name = "cmdNESchIIIEdit";
@@ -304,6 +306,26 @@ namespace NorsaVo.ZentaNex.ValvaTor
                     LoadStoredValues();
                 }
                 BraneNo.gblnCanBypassWarn = false;
+            }
+        }
+
+        /// <summary>The menu's Override, as the partnership's: presses the override button of the amount in focus.</summary>
+        private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
+        {
+            UltraMaskedEdit txtAmount = ActiveControl as UltraMaskedEdit;
+            if (txtAmount != null && txtAmount.ButtonsRight.Count == 1 && txtAmount.ButtonsRight[0].Key == "OVERRIDE")
+            {
+                txtAmount.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+            }
+        }
+
+        /// <summary>The menu's Scratch Pad: the pad of the credit in focus.</summary>
+        private void JALVOTIXScratchpad_ContextMenu(object sender, EventArgs e)
+        {
+            UltraMaskedEdit txtAmount = ActiveControl as UltraMaskedEdit;
+            if (txtAmount != null && txtAmount.ButtonsRight.Count == 1 && txtAmount.ButtonsRight[0].Key == "SCRATCH")
+            {
+                fnScratchPadValue(txtAmount, e);
             }
         }
 
