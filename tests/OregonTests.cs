@@ -305,6 +305,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void ScheduleK1sOverrideButtonStoresThePartnersLineAndOnlyTaggedLinesShowOne()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.SydaRa.SydaRaScheduleK1", NewReturn("OR65SAMPLE"));
+            WhenShown("frmOLTSTOROverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "45000";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            });
+            Find<UltraMaskedEdit>(frmMain, "txtOrSchdk1Buss").Controls.OfType<Button>().First().PerformClick();
+            Assert.Equal("45000|or_schdk1_buss|1001", string.Join(",", XMLFormConnect.XMLQuery("select override_elrevan,field_name,parent_id from or_override").Rows.Cast<System.Data.DataRow>().Select(drRow => string.Join("|", drRow.ItemArray))));
+            Assert.Empty(Find<UltraMaskedEdit>(frmMain, "txtOrSchdk1ValtavoOwn").ButtonsRight);
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData("LorriTorGeneralInfo", "txtOrCorpDbaAbn")]
         [InlineData("LorriTorFrm20", "txtF20FedTaxInc")]

@@ -126,9 +126,30 @@ namespace NorsaVo.ZentaNex.SydaRa
                 "OVERRIDE:txtOrSchdk1UsGovtInt",
                 "OVERRIDE:txtOrSchdk1Deprec",
                 "OVERRIDE:txtOrSchdk1OthSub",
-                "OVERRIDE:txtOrSchdk1Crd",
-                "OVERRIDE:txtOrSchdk1ValtavoOwn",
-                "OVERRIDE:txtOrSchdk1FrmOc");
+                "OVERRIDE:txtOrSchdk1Crd");
+            foreach (Control ctlAmount in gbxORSchdK1.Controls)
+            {
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtAmount = ctlAmount as Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit;
+                if (txtAmount != null && txtAmount.ButtonsRight.Count == 1)
+                    txtAmount.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
+            }
+        }
+
+        /// <summary>
+        /// An amount's override button, as the other Oregon screens': the override dialog of the line LoadStoredValues
+        /// tagged (form#line#table#column#record), then the amounts again; before a record is tagged it opens nothing.
+        /// </summary>
+        private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
+        {
+            object objTag = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender).ButtonsRight[0].Tag;
+            if (objTag == null)
+                return;
+            string[] strTag = objTag.ToString().Split('#');
+            BraneNo.gblnCanBypassWarn = false;
+            new NorsaVo.ZentaNex.ZalnoNo.frmOLTSTOROverride(strTag[0], strTag[1], strTag[2], strTag[3], strTag[4], false).ShowDialog();
+            if (!BraneNo.gblnCanBypassWarn)
+                LoadStoredValues();
+            BraneNo.gblnCanBypassWarn = false;
         }
 
         public DataTable GetSTRelatedPDFS()
