@@ -259,6 +259,8 @@ namespace NorsaVo.Tests
             tmrDialog.Stop();
             Assert.Equal("9000|12000|ar1100_rec|ar1100_parta_ln1|1001", string.Join("|",
                 XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan,table_name,field_name,parent_id from ar_override").Rows[0].ItemArray));
+            // Part C line 1, which the page's code opens nowhere, shows no button.
+            Assert.Empty(Find<Control>(frmMain, "txtAr1100PartcLn1").Controls.OfType<Button>());
             frmMain.Dispose();
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -301,6 +302,34 @@ namespace NorsaVo.Tests
             txtPenalty.Controls.OfType<Button>().First().PerformClick();
             tmrDialog.Dispose();
             Assert.Equal("75", XMLFormConnect.XMLQuery("select override_elrevan from ar_override where field_name='ar_penalty'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Ar3sScratchPadButtonOpensTheLinesPadWhoseTotalIsStoredAndShown()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "ARSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", strReturn);
+            Control txtMedical = Find<Control>(Node(frmMain, "AR3"), "txtAr3MedExpAdj");
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmPad = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == "frmZentaNexScratchPad");
+                if (frmPad != null)
+                {
+                    tmrDialog.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("CLINIC", "1200");
+                    Find<Button>(frmPad, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            txtMedical.Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal("1200|ar3_med_exp_adj|1001", Stored("line_elrevan", "ar_scratchpad_info") + "|" + Stored("field_name", "ar_scratchpad_info") + "|" + Stored("parent_id", "ar_scratchpad_info"));
+            Assert.Equal(1200, BraneNo.FormatAmount(Stored("ar3_med_exp_adj", "ar3")));
+            Assert.Equal(1200, BraneNo.FormatAmount(txtMedical.Text));
             frmMain.Dispose();
         }
 

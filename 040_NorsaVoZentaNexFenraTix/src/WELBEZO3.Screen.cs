@@ -15,6 +15,30 @@ namespace NorsaVo.ZentaNex.FenraTix
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
             this.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
+            // The lines whose designer gives a scratch-pad button open their pad by it or by a double-click, as the other AR pages.
+            foreach (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLine in new[] { txtArAgincomeSp, txtAr3OtherContrib, txtAr3OtherexpAdj,
+                txtAr3CasualTheftAdj, txtAr3PrioryearAdj, txtAr3GiftschcqAdj, txtAr3ArtLitCont, txtAr3InvestIntDedAdj, txtAr3HomemortrepAdj,
+                txtAr3HomemortnrepAdj, txtAr3PointsnrepAdj, txtAr3MedExpAdj, txtAr3RealesttaxAdj, txtAr3PerproptaxAdj })
+            {
+                txtLine.DoubleClick += new EventHandler(fnScratchPadValue);
+                txtLine.EditorButtonClick += delegate(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) { fnScratchPadValue(sender, e); };
+            }
+        }
+
+        /// <summary>The pad of the line its button's tag names (form#line#table#column#parent); the line shows the total it stores.</summary>
+        private void fnScratchPadValue(object sender, EventArgs e)
+        {
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLine = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
+            string[] strTag = txtLine.ButtonsRight[0].Tag.ToString().Split('#');
+            // The page keeps no row of its own: the pad's total is stored on the line's row, made as the hub's other pages make theirs.
+            if (XMLFormConnect.XMLQuery("select " + strTag[3] + " from " + strTag[2]).Rows.Count == 0)
+                XMLFormConnect.XMLQuery("insert into " + strTag[2]);
+            frmZentaNexScratchPad frmPad = new frmZentaNexScratchPad("ar", strTag[0], strTag[1], strTag[2], strTag[3], strTag[4]);
+            frmPad.ShowDialog();
+            if (frmPad.gblnNeedToCallCalculation)
+            {
+                txtLine.Text = BraneNo.InputFieldFmtAmount(XMLFormConnect.XMLQuery("select " + strTag[3] + " from " + strTag[2]).Rows[0][strTag[3]].ToString());
+            }
         }
 
         // Forcing itemized and forcing the standard deduction exclude each other.
