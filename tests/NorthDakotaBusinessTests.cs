@@ -229,6 +229,27 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleK1sNorthDakotaFactorsShowTheirOverrideButtonWhichStoresThePartnersOverride()
+        {
+            Form frmMain;
+            Control ctlScreen = Open("MelmeDex.MelmeDexSchK1", NewReturn("ND58SAMPLE"), out frmMain);
+            Click(ctlScreen, "cmdSchKAdd");
+            Find<UltraComboEditor>(ctlScreen, "cboNdK1IdNum").Text = "501765432";
+            Find<Control>(ctlScreen, "txtNdK1Name").Text = "Bram Okafor";
+            Find<CheckBox>(ctlScreen, "chkNdK1Part4Ind").Checked = true;
+            // Part 6 applies to a partner that is a corporation, partnership or S corporation.
+            Find<UltraComboEditor>(ctlScreen, "cboNdK1TypeEntity").Value = "P";
+            WhenShown("frmSTNDOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "64000";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            });
+            Find<Control>(ctlScreen, "txtNdK1StPayr").Controls.OfType<Button>().First().PerformClick();
+            Assert.Equal("64000|nd_k1_st_payr|" + Stored("nd_pship_sch_k1ID", "nd_pship_sch_k1").Single(), string.Join(",", XMLFormConnect.XMLQuery("select override_elrevan,field_name,parent_id from nd_override").Rows.Cast<DataRow>().Select(drRow => string.Join("|", drRow.ItemArray))));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ScheduleK1ReceivedKeepsTheEditedDistributiveShare()
         {
             Form frmMain;

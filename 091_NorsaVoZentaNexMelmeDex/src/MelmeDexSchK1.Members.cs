@@ -194,6 +194,22 @@ namespace NorsaVo.ZentaNex.MelmeDex
             dgvNDSchK1Summary.MultiSelect = false;
             dgvNDSchK1Summary.RowHeadersVisible = false;
             dgvNDSchK1Summary.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            // Part 6's North Dakota amounts, whose piece of the layout is not in the tree: above the totals, read-only as
+            // they are, each with the override button the constructor wires, tagged form#line#table#column#parent as theirs.
+            string[] strFactors = { "Property", "Payroll", "Sales" };
+            UltraMaskedEdit[] txtNdAmounts = { txtNdK1StProp, txtNdK1StPayr, txtNdK1StSale };
+            UltraMaskedEdit[] txtTotals = { txtNdK1TotProp, txtNdK1TotPayr, txtNdK1TotSale };
+            for (int intCol = 0; intCol < txtNdAmounts.Length; intCol++)
+            {
+                txtNdAmounts[intCol].Name = txtTotals[intCol].Name.Replace("Tot", "St");
+                txtNdAmounts[intCol].InputMask = txtTotals[intCol].InputMask;
+                txtNdAmounts[intCol].EditAs = txtTotals[intCol].EditAs;
+                txtNdAmounts[intCol].NullText = txtTotals[intCol].NullText;
+                txtNdAmounts[intCol].ReadOnly = true;
+                txtNdAmounts[intCol].SetBounds(txtTotals[intCol].Left, txtTotals[intCol].Top - 25, txtTotals[intCol].Width, txtTotals[intCol].Height);
+                txtNdAmounts[intCol].ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE")
+                    { Tag = "Schedule K1#North Dakota " + strFactors[intCol] + "#nd_pship_sch_k1#" + txtNdAmounts[intCol].Name.Replace("txtNdK1St", "nd_k1_st_").ToLower() + "#1001" });
+            }
             ZentaNexScreenLayout.AddUnplaced(this);
             Name = "MelmeDexSchK1";
             Size = new System.Drawing.Size(640, gbxInputs.Bottom + 10);
