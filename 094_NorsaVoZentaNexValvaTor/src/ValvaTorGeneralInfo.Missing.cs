@@ -95,7 +95,9 @@ namespace NorsaVo.ZentaNex.ValvaTor
                     bool blnOverride = ((UltraMaskedEdit)ctlEntry).ButtonsRight.Count > 0 && ((UltraMaskedEdit)ctlEntry).ButtonsRight[0].Key == "OVERRIDE";
                     ctlEntry.Enter += blnOverride ? new EventHandler(AfterMaskedOverRideTextBoxEnter) : new EventHandler(AfterMaskedTextBoxEnter);
                     ctlEntry.Leave += blnOverride ? new EventHandler(AfterMaskedOverRideTextBoxLeave) : new EventHandler(AfterMaskedTextBoxLeave);
-                    ((UltraMaskedEdit)ctlEntry).EditorButtonClick += blnOverride ? new EditorButtonEventHandler(OverrideButtonClickTypeOne) : (sender, e) => fnScratchPadValue(sender, e);
+                    // Only an entry with a button opens its override or pad (the ID, class code and bank numbers have none).
+                    if (((UltraMaskedEdit)ctlEntry).ButtonsRight.Count > 0)
+                        ((UltraMaskedEdit)ctlEntry).EditorButtonClick += blnOverride ? new EditorButtonEventHandler(OverrideButtonClickTypeOne) : (sender, e) => fnScratchPadValue(sender, e);
                 }
                 else if (ctlEntry is UltraTextEditor)
                 {
