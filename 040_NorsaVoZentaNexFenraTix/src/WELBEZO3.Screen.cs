@@ -30,9 +30,6 @@ namespace NorsaVo.ZentaNex.FenraTix
         {
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLine = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
             string[] strTag = txtLine.ButtonsRight[0].Tag.ToString().Split('#');
-            // The page keeps no row of its own: the pad's total is stored on the line's row, made as the hub's other pages make theirs.
-            if (XMLFormConnect.XMLQuery("select " + strTag[3] + " from " + strTag[2]).Rows.Count == 0)
-                XMLFormConnect.XMLQuery("insert into " + strTag[2]);
             frmZentaNexScratchPad frmPad = new frmZentaNexScratchPad("ar", strTag[0], strTag[1], strTag[2], strTag[3], strTag[4]);
             frmPad.ShowDialog();
             if (frmPad.gblnNeedToCallCalculation)
