@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.BELMEMEX;
 using NorsaVo.ZentaNex.DraveRex;
 using UglyToad.PdfPig;
 using Xunit;
@@ -176,6 +177,76 @@ namespace NorsaVo.Tests
                 ctlAt = ctlChild;
             Assert.True(ctlAt == cmdDelete, "Delete at " + cmdDelete.Bounds + " under " + ctlAt.Name + " at " + ctlAt.Bounds);
             frmScreen.Dispose();
+        }
+
+        /// <summary>A copy of the sample WI2SAMPLE, opened in the hub at the page of the tree's node tagged strTag.</summary>
+        private static Control SamplePage(string strTag, out Form frmMain)
+        {
+            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "WI2SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX.BELMEMEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return Node(Find<Control>(frmMain, "BELMEMEX"), strTag);
+        }
+
+        /// <summary>Runs act on the first open form of type T once it is shown (modal), from a timer the caller disposes.</summary>
+        private static Timer WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmOpen = Application.OpenForms.OfType<T>().FirstOrDefault(frmShown => frmShown.Visible);
+                if (frmOpen != null)
+                {
+                    tmrDialog.Stop();
+                    act(frmOpen);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        /// <summary>Schedules A, B and C: each capital-asset list's Add enters an asset its dialog saves, its Delete takes one off.</summary>
+        [Fact]
+        public void ScheduleCsCapitalAssetListsAddAndDeleteTheirAssets()
+        {
+            Form frmMain;
+            Control ucPage = SamplePage("SCHABC", out frmMain);
+            using (WhenShown<frmSTWIAdjAsset>(frmAsset =>
+            {
+                Find<Control>(frmAsset, "txtSTDescription").Text = "Lake lot";
+                Find<Control>(frmAsset, "txtSTWIAdjBasis").Text = "900";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmAsset, "cmdSave")).PerformClick();
+            }))
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdAssMoreAdd")).PerformClick();
+            Assert.Equal("Lake lot", Find<DataGridView>(ucPage, "dgvWISTCapAssetMore").Rows[0].Cells["WIAssetMoreDesc"].Value);
+            Assert.Equal("Lake lot", XMLFormConnect.XMLQuery("select wi_capasset_desc from wi_sch_c where wi_basis_type=2").Rows[0][0]);
+            Find<DataGridView>(ucPage, "dgvWISTCapAssetLess").Rows[0].Selected = true;
+            using (WhenShown<talsaNorNew>(frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdAssLessDelete")).PerformClick();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select wi_sch_cID from wi_sch_c where wi_basis_type=1").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Schedules A, B and C: a line's double-click opens its scratch pad, whose rows are stored as the line's amount.</summary>
+        [Fact]
+        public void ScheduleAsPadLineStoresItsRowsTotal()
+        {
+            Form frmMain;
+            Control ucPage = SamplePage("SCHABC", out frmMain);
+            Control txtTaxes = Find<Control>(ucPage, "txtWITaxesaddA");
+            ((ContainerControl)ucPage).ActiveControl = txtTaxes;
+            using (WhenShown<frmZentaNexScratchPad>(frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("STATE TAX", "450");
+                ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                if (frmPad.Visible) frmPad.Close();
+            }))
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtTaxes, new object[] { EventArgs.Empty });
+            Assert.Equal(450, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_taxes_fromfedA from wi_sch_ab").Rows[0][0].ToString()));
+            frmMain.Dispose();
         }
     }
 }

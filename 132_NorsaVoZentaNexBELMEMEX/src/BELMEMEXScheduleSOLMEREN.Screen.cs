@@ -36,6 +36,26 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             wi_basis_diff.HeaderText = dataGridViewTextBoxColumn5.HeaderText = "Basis difference";
             cmdSave.Click += new EventHandler(cmdSave_Click);
             dgvWISTCapAssetMore.Parent.Controls.Add(cmdSave);
+            // Each capital-asset list: its caption, and under it, left of the list, its Add, Edit and Delete.
+            foreach (DataGridView dgvAssets in new DataGridView[] { dgvWISTCapAssetLess, dgvWISTCapAssetMore })
+            {
+                string strList = dgvAssets == dgvWISTCapAssetLess ? "Less" : "More";
+                dgvAssets.Parent.Controls.Add(new Label { Text = "Adjustments for capital assets held " + (strList == "Less" ? "one year or less" : "more than one year"), Location = new Point(10, dgvAssets.Top + 3), Size = new Size(330, 32) });
+                int intLeft = 10;
+                foreach (UltraButton cmdButton in new UltraButton[] { clsCMS.GenerateAddButton(), clsCMS.GenerateEditButton(), clsCMS.GenerateDeleteButton() })
+                {
+                    cmdButton.Name = "cmdAss" + strList + cmdButton.Text.Replace("&", "").Trim();
+                    cmdButton.Location = new Point(intLeft, dgvAssets.Top + 40);
+                    intLeft += cmdButton.Width + 8;
+                    dgvAssets.Parent.Controls.Add(cmdButton);
+                }
+            }
+            dgvWISTCapAssetLess.Parent.Controls["cmdAssLessAdd"].Click += new EventHandler(cmdAssLessAdd_Click);
+            dgvWISTCapAssetLess.Parent.Controls["cmdAssLessEdit"].Click += new EventHandler(cmdAssLessEdit_Click);
+            dgvWISTCapAssetLess.Parent.Controls["cmdAssLessDelete"].Click += new EventHandler(cmdAssLessDelete_Click);
+            dgvWISTCapAssetMore.Parent.Controls["cmdAssMoreAdd"].Click += new EventHandler(cmdAssMoreAdd_Click);
+            dgvWISTCapAssetMore.Parent.Controls["cmdAssMoreEdit"].Click += new EventHandler(cmdAssMoreEdit_Click);
+            dgvWISTCapAssetMore.Parent.Controls["cmdAssMoreDelete"].Click += new EventHandler(cmdAssMoreDelete_Click);
             LoadStoredValues();
             foreach (UltraMaskedEdit txtAmount in new UltraMaskedEdit[] { txtWIintaddA, txtWIintaddB, txtWITaxesaddA, txtWITaxesaddB, txtWICapgainAdd, txtWIOthAddA, txtWIOthAddB,
                 txtWIintsubA, txtWIintsubB, txtWICapgainSub, txtWIRefundsAddA, txtWIRefundsAddB, txtWIOthSubA, txtWIOthSubB, txtWISchBA, txtWISchBB })
@@ -44,6 +64,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 txtAmount.Enter += new EventHandler(AfterMaskedTextBoxEnter);
                 txtAmount.Leave += new EventHandler(AfterMaskedTextBoxLeaveVerify);
                 txtAmount.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtAmount.DoubleClick += new EventHandler(fnScratchPadValue);
             }
             Disposed += new EventHandler(BELMEMEXScheduleSOLMEREN_Disposed);
         }
