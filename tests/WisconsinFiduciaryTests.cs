@@ -248,5 +248,30 @@ namespace NorsaVo.Tests
             Assert.Equal(450, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_taxes_fromfedA from wi_sch_ab").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule CM of a trust: the unused rehabilitation credit line's double-click opens its scratch pad, whose total is stored for the line.</summary>
+        [Fact]
+        public void ScheduleCmsUnusedRehabilitationCreditPadStoresItsTotal()
+        {
+            Form frmMain;
+            Control ucPage = SamplePage("SCHCM", out frmMain);
+            // The page saves what it holds before its pad opens: the program's name and address, its dates.
+            foreach (string strEntry in new[] { "txtWiSchCMRehapName=MAIN STREET MILL", "txtWiSchCMEntName=LAKESHORE TRUST", "txtWiSchCMRehapStr=12 MAIN ST", "txtWiSchCMRehapCty=MADISON", "txtWiSchCMRehapZip=53703" })
+                Find<Control>(ucPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, "cboWiSchCMRehapSt")).Value = "WI";
+            foreach (string strDate in new[] { "cboWiSchCMWrkMon", "cboWiSchCMWrkDay", "cboWiSchCMWrkYear", "cboWiSchCMTerminMon", "cboWiSchCMTerminDay", "cboWiSchCMTerminYear" })
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, strDate)).SelectedIndex = 1;
+            Control txtUnused = Find<Control>(ucPage, "txtWiSchCMUnusdRehCrd");
+            ((ContainerControl)ucPage).ActiveControl = txtUnused;
+            using (WhenShown<frmZentaNexScratchPad>(frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("CARRYOVER", "375");
+                ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                if (frmPad.Visible) frmPad.Close();
+            }))
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtUnused, new object[] { EventArgs.Empty });
+            Assert.Equal(375, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_sch_cm_unusd_reh_crd from wi_sch_cm").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
     }
 }

@@ -346,11 +346,11 @@ namespace NorsaVo.ZentaNex.ObneDex
 
            
 
-                // Double-click on these amount boxes opens the scratch pad for that field. The
-                // unused-credit box is not wired here.
+                // Double-click on these amount boxes opens the scratch pad for that field.
                 txtWiSchCMRehabElrevan.DoubleClick += new EventHandler(fnScratchPadValue);
                 txtWiSchCMMorcomElrevan.DoubleClick += new EventHandler(fnScratchPadValue);
                 txtWiSchCMFidln5a.DoubleClick += new EventHandler(fnScratchPadValue);
+                txtWiSchCMUnusdRehCrd.DoubleClick += new EventHandler(fnScratchPadValue);
                 txtWiSchCMTotconElrevan.DoubleClick += new EventHandler(fnScratchPadValue);
                 txtWiSchCMWrkconElrevan.DoubleClick += new EventHandler(fnScratchPadValue);
 
