@@ -303,5 +303,41 @@ namespace NorsaVo.Tests
             Assert.Equal("RESEARCH", XMLFormConnect.XMLQuery("select wi_sec59_expend from wi_scorp_5k").Rows[0][0].ToString().ToUpper());
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule 5K-1 of the sample: the shareholder's income or loss reconciliation line opens its scratch pad on a double-click, and its total is stored for the line.</summary>
+        [Fact]
+        public void Schedule5K1sReconciliationPadStoresItsTotal()
+        {
+            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "WI5SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "SCH5K1");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchK1Edit")).PerformClick();
+            Application.DoEvents();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboWIshareresidst").Text = "WI";
+            ((CheckBox)Find<Control>(ucPage, "chkWIentshareindv")).Checked = true;
+            Control txtReconcile = Find<Control>(ucPage, "txtWIinclossreconcil");
+            ((ContainerControl)ucPage).ActiveControl = txtReconcile;
+            var tmrPad = new Timer { Interval = 200 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("BOOK TO TAX", "820");
+                    ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                    if (frmPad.Visible) frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtReconcile, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Equal(820, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_inc_loss_reconcil from wi_scorp_k1 where wi_scorp_k1ID='1001'").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
     }
 }

@@ -226,6 +226,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 			this.chkWIentsharetrst.Click += new System.EventHandler(this.chkWIentsharetrst_Click);
 			this.chkWIentshareexmpt.Click += new System.EventHandler(this.chkWIentshareexmpt_Click);
 			this.chkWIentshareoth.Click += new System.EventHandler(this.chkWIentshareoth_Click);
+			this.txtWIinclossreconcil.DoubleClick += new EventHandler(this.fnScratchPadValue);
 			this.txtWIfarmassetsWIlaw.DoubleClick += new EventHandler(this.fnScratchPadValue);
 			this.txtWIfarmassetsWIsrc.DoubleClick += new EventHandler(this.fnScratchPadValue);
 			this.txtWIfarmassetsWIlaw.ButtonsRight[0].Appearance.Image = ObneDex.RALDEREXResource.scratchpad;
