@@ -359,5 +359,61 @@ namespace NorsaVo.Tests
             Assert.Equal("1 03 12", string.Join(" ", XMLFormConnect.XMLQuery("select st_partyear_res_ind,st_stay_frommonth,st_stay_tomonth from ind_state_info where st_partyear_state='OH'").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        /// <summary>The OH 2210's annualized worksheet: the adoption credit line opens its scratch pad on a double-click, and its total is stored for the line.</summary>
+        [Fact]
+        public void The2210sAdoptionCreditPadStoresItsTotal()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            ContainerControl ucPage = (ContainerControl)Node(Find<Control>(frmMain, "OLTSTOH"), "OH2210");
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find<Control>(ucPage, "rdoOh2210AnnualizeInd")).Value = "1";
+            // The page saves only with each column's payment date: 01/01 of the year after the tax year.
+            foreach (string strDate in new[] { "Mon", "Day", "Year" }.SelectMany(strPart => "abcd".Select(chrColumn => "cboOhPayDate" + strPart + "Col" + chrColumn)))
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strDate).SelectedIndex = 1;
+            Control txtAdoption = Find<Control>(ucPage, "txtadoptioncdtcolB");
+            ucPage.ActiveControl = txtAdoption;
+            using (WhenDialogOpens("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("ADOPTION", "650");
+                ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                if (frmPad.Visible) frmPad.Close();
+            }))
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtAdoption, new object[] { EventArgs.Empty });
+            Assert.Equal(650, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select oh_adoption_cdt_colb from oh_2210A").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Schedule A deductions: a line's double-click opens its scratch pad, an override line's button its override, each stored for its line.</summary>
+        [Fact]
+        public void ScheduleADeductionsPadAndOverrideAreStoredForTheirLines()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            ContainerControl ucPage = (ContainerControl)Node(Find<Control>(frmMain, "OLTSTOH"), "SCHADED");
+            Control txtTuition = Find<Control>(ucPage, "txtOhDedTutExp");
+            ucPage.ActiveControl = txtTuition;
+            using (WhenDialogOpens("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("529 PLAN", "2000");
+                ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                if (frmPad.Visible) frmPad.Close();
+            }))
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtTuition, new object[] { EventArgs.Empty });
+            Assert.Equal(2000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select oh_ded_tut_exp from oh_schd_A").Rows[0][0].ToString()));
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSocSec = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ucPage, "txtOhDedQualSocSecBen");
+            ucPage.ActiveControl = txtSocSec;
+            using (WhenDialogOpens("frmOLTSTOHOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "1800";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                if (frmOverride.Visible) frmOverride.Close();
+            }))
+                txtSocSec.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+            Assert.Equal(1800, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select override_elrevan from oh_override where field_name='oh_ded_qual_soc_sec_ben'").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
     }
 }

@@ -327,6 +327,13 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtOhPyResColb.DoubleClick += new EventHandler(fnScratchPadValue);
             this.txtOhPyResColc.DoubleClick += new EventHandler(fnScratchPadValue);
 
+            this.txtearnedcdtcolA.DoubleClick += new EventHandler(fnScratchPadValue);
+            this.txtearnedcdtcolB.DoubleClick += new EventHandler(fnScratchPadValue);
+            this.txtearnedcdtcolC.DoubleClick += new EventHandler(fnScratchPadValue);
+            this.txtadoptioncdtcolA.DoubleClick += new EventHandler(fnScratchPadValue);
+            this.txtadoptioncdtcolB.DoubleClick += new EventHandler(fnScratchPadValue);
+            this.txtadoptioncdtcolC.DoubleClick += new EventHandler(fnScratchPadValue);
+
 
 
             this.Disposed += new System.EventHandler(this.OLTSTOH2210_Disposed);

@@ -162,6 +162,12 @@ namespace NorsaVo.ZentaNex.FenraZo
             {
                 Control ctlLine = gbxWholeBox.Controls[mstrarrLines[i, 0]];
                 if (ctlLine != null && ctlLine.Tag == null) ctlLine.Tag = mstrarrLines[i, 2];
+                // Each line's button opens what its key names: an override line its override, the others their scratch pad (on a double-click).
+                UltraMaskedEdit txtLine = ctlLine as UltraMaskedEdit;
+                if (txtLine != null && txtLine.ButtonsRight.Count == 1 && txtLine.ButtonsRight[0].Key == "OVERRIDE")
+                    txtLine.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
+                else if (txtLine != null && txtLine.ButtonsRight.Count == 1)
+                    txtLine.DoubleClick += new EventHandler(fnScratchPadValue);
             }
             LoadStoredValues();
             JALVOTIXFedContextMenu JALVOTIXFedCntxtMenu = new JALVOTIXFedContextMenu();
@@ -262,6 +268,22 @@ namespace NorsaVo.ZentaNex.FenraZo
                 frmSendErrorReport.ShowDialog();
                 Dispose();
             }
+        }
+
+        /// <summary>The override of the line whose button is clicked (its tag form#line#table#column#parent), after the screen is saved, as Schedule A's.</summary>
+        private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
+        {
+            VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag) return;
+            string[] strTag = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
+            BraneNo.gblnCanBypassWarn = false;
+            new frmOLTSTOHOverride(strTag[0], strTag[1], strTag[2], strTag[3], strTag[4]).ShowDialog();
+            if (!BraneNo.gblnCanBypassWarn)
+            {
+                CalculateRefundMeter();
+                LoadStoredValues();
+            }
+            BraneNo.gblnCanBypassWarn = false;
         }
 
         /// <summary>The scratch pad of the active line (its button tag form#line#table#column#parent), after the screen is saved.</summary>
