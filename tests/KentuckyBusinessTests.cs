@@ -69,6 +69,56 @@ namespace NorsaVo.Tests
             Application.DoEvents();
         }
 
+        /// <summary>A copy of the sample, as the program opens it.</summary>
+        private static string SampleCopy(string strSample)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, strSample + ".xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            return strReturn;
+        }
+
+        /// <summary>Answers the dialog of the type named once it shows (the pages show theirs modal).</summary>
+        private static Timer WhenShown(string strName, Action<Form> actAnswer)
+        {
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == strName);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        /// <summary>Opens the override dialog by the editor's button, or the scratch pad by a double-click on it, and saves the amount
+        /// (a click as the button takes it: under the test's loop the window a dialog closed over stays disabled).</summary>
+        private static void OpenAndStore(Form frmMain, string strEditor, bool blnPad, string strAmount)
+        {
+            Control txtLine = Find<Control>(frmMain, strEditor);
+            using (WhenShown(blnPad ? "frmZentaNexScratchPad" : "frmMELRIRIOOverride", frmDialog =>
+            {
+                if (blnPad)
+                    frmDialog.Controls.OfType<DataGridView>().Single().Rows.Add("LINE", strAmount);
+                else
+                    Find<Control>(frmDialog, "txtOverride").Text = strAmount;
+                Find<Button>(frmDialog, "cmdSave").PerformClick();
+            }))
+            {
+                txtLine.Select();
+                Application.DoEvents();
+                if (blnPad)
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtLine, new object[] { EventArgs.Empty });
+                else
+                    typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtLine.Controls.OfType<Button>().First(), new object[] { EventArgs.Empty });
+                Application.DoEvents();
+            }
+        }
+
         [Fact]
         public void Form720SavesIncomeShowsItAgainAndTheSummaryShowsTheCalculation()
         {
@@ -178,6 +228,28 @@ namespace NorsaVo.Tests
             Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
             Application.DoEvents();
             Assert.Equal("CLARA CLAYTON ROSS", Stored("ky_schk1_ben_name", "ky_estate_frmsk1").ToUpper());
+            frmMain.Dispose();
+        }
+
+        /// <summary>720 pages 1-2 and Schedule O: an override line's button opens its override dialog, a double-click on a
+        /// scratch-pad line its pad, each stored for the line; a line the pages open nothing for shows no button.</summary>
+        [Fact]
+        public void Form720LinesButtonsOpenTheirOverrideOrPadAndStoreForTheLine()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            Form frmMain = Open(strHub, SampleCopy("KY720SAMPLE"));
+            OpenNode(frmMain, strHub, "KY720PG1");
+            Assert.Empty(Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmMain, "txtKy720CrdCorpInctax").ButtonsRight.Cast<object>());
+            OpenNode(frmMain, strHub, "KY720PG2");
+            OpenAndStore(frmMain, "txtKy720FedTaxableInc", false, "250000");
+            OpenAndStore(frmMain, "txtKy720StateTaxes", true, "700");
+            OpenNode(frmMain, strHub, "KYSCHO");
+            OpenAndStore(frmMain, "txtKyO720PartIICapGain", false, "300");
+            OpenAndStore(frmMain, "txtKyO720HarborAdj", true, "400");
+            Assert.Equal(new[] { "ky_720_fed_taxable_inc=250000", "ky_scho_sub_cap_gain=300" }, XMLFormConnect.XMLQuery("select field_name,override_elrevan from ky_override").Rows
+                .Cast<DataRow>().Select(dr => dr[0] + "=" + BraneNo.FormatAmount(dr[1].ToString())).ToArray());
+            Assert.Equal(new[] { 700.0, 400.0 }, new[] { Stored("ky_720_state_taxes", "ky_ccorp_frm720"), Stored("ky_scho_add_harbor_adj", "ky_ccorp_frmscho") }.Select(BraneNo.FormatAmount));
+            Assert.Equal(400, BraneNo.FormatAmount(Find<Control>(frmMain, "txtKyO720HarborAdj").Text));
             frmMain.Dispose();
         }
     }
