@@ -555,5 +555,18 @@ namespace NorsaVo.Tests
             Assert.Equal("1234 Corrected wages", Stored("ky_amd_elrevan_paid", "amended_ky") + " " + Stored("state_amd_expln", "state_amend_expln"));
             frmMain.Dispose();
         }
-}
+
+        /// <summary>Form 740-X on an amended copy of the sample: a double-click on an original-amount line ("Old") opens its scratch pad, whose total is stored for the line.</summary>
+        [Fact]
+        public void Form740XsOriginalAmountLineOpensItsScratchPadAndStoresIt()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy("insert into auth_access where OtherSiteAmdInd='1'"));
+            OpenNode(frmMain, "740X");
+            Find<Control>(frmMain, "txtStateAmdExpln").Text = "Corrected withholding";
+            KentuckyBusinessTests.OpenAndStore(frmMain, "txtKyIncTaxWithheldOld", true, "1250");
+            Assert.Equal(1250, BraneNo.FormatAmount(Stored("ky_inc_tax_withheld_old", "amended_ky")));
+            Assert.Equal(1250, BraneNo.FormatAmount(Find<Control>(frmMain, "txtKyIncTaxWithheldOld").Text));
+            frmMain.Dispose();
+        }
+    }
 }
