@@ -252,5 +252,21 @@ namespace NorsaVo.Tests
             Assert.Equal(400, BraneNo.FormatAmount(Find<Control>(frmMain, "txtKyO720HarborAdj").Text));
             frmMain.Dispose();
         }
+
+        /// <summary>741 page II, the allocation of shares and Schedule K-1: a line the pages open nothing for (a list's total, the
+        /// K-1's beneficiary and federal lines) shows no button; an override line's button is an override one.</summary>
+        [Fact]
+        public void Form741LinesTheirPagesOpenNothingForShowNoButton()
+        {
+            string strReturn = SampleCopy("KY741SAMPLE");
+            foreach (string strPage in new[] { "MELRIRIO741PgII|txtKy741OtherAdditions|txtKy741NetGain", "MELRIRIOAllocShares|txtWkshtDepreElrevan|txtKyAllocInterest",
+                "MELRIRIO741SchK1|txtKySchk1BenName|txtKySchk1Interest" })
+            {
+                Form frmMain = Open("NorsaVo.ZentaNex.BRALEDOR." + strPage.Split('|')[0], strReturn);
+                Assert.Empty(((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)Find<Control>(frmMain, strPage.Split('|')[1])).ButtonsRight.Cast<object>());
+                Assert.Equal("OVERRIDE", ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)Find<Control>(frmMain, strPage.Split('|')[2])).ButtonsRight[0].Key);
+                frmMain.Dispose();
+            }
+        }
     }
 }
