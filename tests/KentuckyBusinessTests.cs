@@ -253,10 +253,10 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>741 page II, the allocation of shares and Schedule K-1: a line the pages open nothing for (a list's total, the
-        /// K-1's beneficiary and federal lines) shows no button; an override line's button is an override one.</summary>
+        /// <summary>741 page II, the allocation of shares, Schedule K-1 and 765-GP page 2: a line the pages open nothing for (a list's
+        /// total, the K-1's beneficiary and federal lines, the 765-GP's identifying numbers) shows no button; an override line's button is an override one.</summary>
         [Fact]
-        public void Form741LinesTheirPagesOpenNothingForShowNoButton()
+        public void Forms741And765GpLinesTheirPagesOpenNothingForShowNoButton()
         {
             string strReturn = SampleCopy("KY741SAMPLE");
             foreach (string strPage in new[] { "MELRIRIO741PgII|txtKy741OtherAdditions|txtKy741NetGain", "MELRIRIOAllocShares|txtWkshtDepreElrevan|txtKyAllocInterest",
@@ -267,6 +267,9 @@ namespace NorsaVo.Tests
                 Assert.Equal("OVERRIDE", ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)Find<Control>(frmMain, strPage.Split('|')[2])).ButtonsRight[0].Key);
                 frmMain.Dispose();
             }
+            Form frmGp = Open("NorsaVo.ZentaNex.GalneRia.GalneRiaFrm765GP2", SampleCopy("KY765GPSAMPLE"));
+            Assert.Empty(((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)Find<Control>(frmGp, "txtKy765GpExistBusiFedid")).ButtonsRight.Cast<object>());
+            frmGp.Dispose();
         }
     }
 }
