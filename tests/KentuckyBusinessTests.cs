@@ -231,7 +231,7 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>720 pages 1-2 and Schedule O: an override line's button opens its override dialog, a double-click on a
+        /// <summary>720 pages 1-2 and Schedules O and CC: an override line's button opens its override dialog, a double-click on a
         /// scratch-pad line its pad, each stored for the line; a line the pages open nothing for shows no button.</summary>
         [Fact]
         public void Form720LinesButtonsOpenTheirOverrideOrPadAndStoreForTheLine()
@@ -246,10 +246,13 @@ namespace NorsaVo.Tests
             OpenNode(frmMain, strHub, "KYSCHO");
             OpenAndStore(frmMain, "txtKyO720PartIICapGain", false, "300");
             OpenAndStore(frmMain, "txtKyO720HarborAdj", true, "400");
+            OpenNode(frmMain, strHub, "KYSCHCC");
+            OpenAndStore(frmMain, "txtKyP3CorpIncTaxCrdt", true, "900");
             Assert.Equal(new[] { "ky_720_fed_taxable_inc=250000", "ky_scho_sub_cap_gain=300" }, XMLFormConnect.XMLQuery("select field_name,override_elrevan from ky_override").Rows
                 .Cast<DataRow>().Select(dr => dr[0] + "=" + BraneNo.FormatAmount(dr[1].ToString())).ToArray());
-            Assert.Equal(new[] { 700.0, 400.0 }, new[] { Stored("ky_720_state_taxes", "ky_ccorp_frm720"), Stored("ky_scho_add_harbor_adj", "ky_ccorp_frmscho") }.Select(BraneNo.FormatAmount));
-            Assert.Equal(400, BraneNo.FormatAmount(Find<Control>(frmMain, "txtKyO720HarborAdj").Text));
+            Assert.Equal(new[] { 700.0, 400.0, 900.0 }, new[] { Stored("ky_720_state_taxes", "ky_ccorp_frm720"), Stored("ky_scho_add_harbor_adj", "ky_ccorp_frmscho"),
+                Stored("ky_p3_corp_inc_tax_crd", "ky_ccorp_sch_cc") }.Select(BraneNo.FormatAmount));
+            Assert.Equal(900, BraneNo.FormatAmount(Find<Control>(frmMain, "txtKyP3CorpIncTaxCrdt").Text));
             frmMain.Dispose();
         }
 

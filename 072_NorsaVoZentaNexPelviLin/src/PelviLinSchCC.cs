@@ -43,6 +43,14 @@ namespace NorsaVo.ZentaNex.PelviLin
                     cboDate.Items.Add(strItem);
                 }
             }
+            // The credit lines' buttons, as Schedule O's: a double-click on a scratch-pad line opens its pad, an override button its override dialog.
+            foreach (UltraMaskedEdit txtLine in gbxKYCCorp.Controls.OfType<UltraMaskedEdit>().Where(t => t.ButtonsRight.Count == 1))
+            {
+                if (txtLine.ButtonsRight[0].Key == "SCRATCH")
+                    txtLine.DoubleClick += new EventHandler(fnScratchPadValue);
+                else
+                    txtLine.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
+            }
             LoadStoredValues();
         }
 
@@ -115,8 +123,51 @@ namespace NorsaVo.ZentaNex.PelviLin
                 + (c is CheckBox ? Convert.ToInt16(((CheckBox)c).Checked).ToString() : c is UltraComboEditor ? Convert.ToString(((UltraComboEditor)c).Value)
                 : c is UltraMaskedEdit && ((UltraMaskedEdit)c).InputMask.StartsWith("{double") ? BraneNo.InputFieldFmtAmount(c.Text) : BraneNo.FixText(c.Text)) + "'").ToArray()));
             XMLFormConnect.StoreMemoryContentToFile();
-            Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
+            CalculateRefundMeter();
             LoadStoredValues();
+        }
+
+        private void CalculateRefundMeter()
+        {
+            Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
+        }
+
+        /// <summary>A scratch-pad line's pad (its button's tag: form#line#table#column#parent), the page saved first; where the pad
+        /// changed the line, the meter and the lines again.</summary>
+        private void fnScratchPadValue(object sender, EventArgs e)
+        {
+            if (ValidateInputs())
+            {
+                return;
+            }
+            cmdSave_Click(sender, e);
+            string[] strTag = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
+            frmZentaNexScratchPad frmPad = new frmZentaNexScratchPad("ky", strTag[0], strTag[1], strTag[2], strTag[3], strTag[4]);
+            frmPad.ShowDialog();
+            if (frmPad.gblnNeedToCallCalculation)
+            {
+                CalculateRefundMeter();
+                LoadStoredValues();
+            }
+        }
+
+        /// <summary>An override line's dialog (its button's tag: form#line#table#column#parent), the page saved first; then the meter and the lines again.</summary>
+        private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
+        {
+            if (ValidateInputs())
+            {
+                return;
+            }
+            cmdSave_Click(sender, e);
+            string[] strTag = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
+            BraneNo.gblnCanBypassWarn = false;
+            new GardeVex.frmMELRIRIOOverride(strTag[0], strTag[1], strTag[2], strTag[3], strTag[4], false).ShowDialog();
+            if (!BraneNo.gblnCanBypassWarn)
+            {
+                CalculateRefundMeter();
+                LoadStoredValues();
+            }
+            BraneNo.gblnCanBypassWarn = false;
         }
 
         public DataTable GetSTRelatedPDFS()
