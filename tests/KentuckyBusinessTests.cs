@@ -97,7 +97,7 @@ namespace NorsaVo.Tests
 
         /// <summary>Opens the override dialog by the editor's button, or the scratch pad by a double-click on it, and saves the amount
         /// (a click as the button takes it: under the test's loop the window a dialog closed over stays disabled).</summary>
-        internal static void OpenAndStore(Form frmMain, string strEditor, bool blnPad, string strAmount)
+        internal static void OpenAndStore(Control frmMain, string strEditor, bool blnPad, string strAmount)
         {
             Control txtLine = Find<Control>(frmMain, strEditor);
             using (WhenShown(blnPad ? "frmZentaNexScratchPad" : "frmMELRIRIOOverride", frmDialog =>

@@ -568,5 +568,26 @@ namespace NorsaVo.Tests
             Assert.Equal(1250, BraneNo.FormatAmount(Find<Control>(frmMain, "txtKyIncTaxWithheldOld").Text));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule DSR: a double-click on a project's credit line opens its scratch pad, whose total is stored for the project.</summary>
+        [Fact]
+        public void ScheduleDsrsCreditLineOpensItsScratchPadAndStoresItForTheProject()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "KYSCHDSR");
+            Control ucDsr = Find<Control>(frmMain, "MELRIRIOScheduleDSR");
+            Click(Find<Control>(ucDsr, "cmdSchDSRAdd"));
+            Find<Control>(ucDsr, "txtkydsraddre").Text = "1 DISTILLERY RD";
+            Find<Control>(ucDsr, "txtkydsrcity").Text = "FRANKFORT";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucDsr, "cbokydsrstate")).Value = "KY";
+            Find<Control>(ucDsr, "txtkydsrzip").Text = "40601";
+            foreach (string strDate in new[] { "end", "sold" })
+            {
+                new[] { "mon", "day", "year" }.ToList().ForEach(strPart => ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucDsr, "cbokydsr" + strDate + strPart)).SelectedIndex = 1);
+            }
+            KentuckyBusinessTests.OpenAndStore(ucDsr, "txtkydsrcostcapital", true, "800");
+            Assert.Equal(800, BraneNo.FormatAmount(Stored("ky_dsr_cost_capital", "ky_sch_dsr")));
+            frmMain.Dispose();
+        }
     }
 }

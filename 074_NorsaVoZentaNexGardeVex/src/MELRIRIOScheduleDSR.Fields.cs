@@ -36,6 +36,11 @@ namespace NorsaVo.ZentaNex.GardeVex
         public MELRIRIOScheduleDSR()
         {
             ZentaNexScreenLayout.Lay(this, "Schedule DSR - Distilled Spirits Credit", "txtkydsrtaxcredit", "txtkydsrln9claimtax", "txtkydsrcostcapital");
+            // A double-click on a credit line opens its scratch pad.
+            foreach (UltraMaskedEdit txtLine in new[] { txtkydsrtaxcredit, txtkydsrln9claimtax, txtkydsrcostcapital })
+            {
+                txtLine.DoubleClick += fnScratchPadValue;
+            }
             BraneNo.gstrControlName = this.Name;
             ProjectType = new DataGridViewTextBoxColumn { Name = "ProjectType", HeaderText = "Taxpayer", Width = 165 };
             dgvKYSchDSRInfo.Columns.Add("RecordID", "ID");
