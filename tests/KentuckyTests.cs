@@ -555,5 +555,39 @@ namespace NorsaVo.Tests
             Assert.Equal("1234 Corrected wages", Stored("ky_amd_elrevan_paid", "amended_ky") + " " + Stored("state_amd_expln", "state_amend_expln"));
             frmMain.Dispose();
         }
-}
+
+        /// <summary>Form 740-X on an amended copy of the sample: a double-click on an original-amount line ("Old") opens its scratch pad, whose total is stored for the line.</summary>
+        [Fact]
+        public void Form740XsOriginalAmountLineOpensItsScratchPadAndStoresIt()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy("insert into auth_access where OtherSiteAmdInd='1'"));
+            OpenNode(frmMain, "740X");
+            Find<Control>(frmMain, "txtStateAmdExpln").Text = "Corrected withholding";
+            KentuckyBusinessTests.OpenAndStore(frmMain, "txtKyIncTaxWithheldOld", true, "1250");
+            Assert.Equal(1250, BraneNo.FormatAmount(Stored("ky_inc_tax_withheld_old", "amended_ky")));
+            Assert.Equal(1250, BraneNo.FormatAmount(Find<Control>(frmMain, "txtKyIncTaxWithheldOld").Text));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Schedule DSR: a double-click on a project's credit line opens its scratch pad, whose total is stored for the project.</summary>
+        [Fact]
+        public void ScheduleDsrsCreditLineOpensItsScratchPadAndStoresItForTheProject()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "KYSCHDSR");
+            Control ucDsr = Find<Control>(frmMain, "MELRIRIOScheduleDSR");
+            Click(Find<Control>(ucDsr, "cmdSchDSRAdd"));
+            Find<Control>(ucDsr, "txtkydsraddre").Text = "1 DISTILLERY RD";
+            Find<Control>(ucDsr, "txtkydsrcity").Text = "FRANKFORT";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucDsr, "cbokydsrstate")).Value = "KY";
+            Find<Control>(ucDsr, "txtkydsrzip").Text = "40601";
+            foreach (string strDate in new[] { "end", "sold" })
+            {
+                new[] { "mon", "day", "year" }.ToList().ForEach(strPart => ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucDsr, "cbokydsr" + strDate + strPart)).SelectedIndex = 1);
+            }
+            KentuckyBusinessTests.OpenAndStore(ucDsr, "txtkydsrcostcapital", true, "800");
+            Assert.Equal(800, BraneNo.FormatAmount(Stored("ky_dsr_cost_capital", "ky_sch_dsr")));
+            frmMain.Dispose();
+        }
+    }
 }
