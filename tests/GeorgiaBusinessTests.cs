@@ -376,6 +376,38 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>IT-AddBack: a double-click on an amount opens its scratch pad, whose total is stored for the line.</summary>
+        [Fact]
+        public void SCorporationITAddBacksScratchPadStoresItsLine()
+        {
+            string strReturn = "GA600SSAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "GA600SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuataNix.QuataNix", strReturn);
+            frmMain.Show();
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "GAITADDBACK"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control txtLine = Find<Control>(frmMain, "txtGARelIntangiExpCost");
+            mtmrClose = new System.Windows.Forms.Timer { Interval = 100 };
+            mtmrClose.Tick += (sender, e) =>
+            {
+                Form frmPad = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmZentaNexScratchPad");
+                if (frmPad != null)
+                {
+                    mtmrClose.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("ROYALTY", "250");
+                    Find<Button>(frmPad, "cmdSave").PerformClick();
+                }
+            };
+            mtmrClose.Start();
+            txtLine.Focus();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtLine, new object[] { EventArgs.Empty });
+            Assert.Equal("250|ga_rel_intangi_exp_cost", Value("line_elrevan", "ga_scratchpad_info") + "|" + Value("field_name", "ga_scratchpad_info"));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void SCorporationITAddBackStoresTheStateChosenFromItsListAndShowsItAgain()
         {

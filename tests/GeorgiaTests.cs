@@ -558,5 +558,71 @@ namespace NorsaVo.Tests
             Assert.Equal("LLC", XMLFormConnect.XMLQuery("select ga_it_typeofbusi from ga_it_consv").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        /// <summary>General information: the new address is taken only while Address Change is ticked, and ticked it saves.</summary>
+        [Fact]
+        public void GeneralInformationsNewAddressIsTakenOnlyWhileAddressChangeIsTickedAndSaves()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "GI");
+            CheckBox chkChange = Find<CheckBox>(frmMain, "chkGAAddressChange");
+            Assert.False(chkChange.Checked);
+            Assert.False(Find<Control>(frmMain, "txtGACity").Enabled);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chkChange, new object[] { EventArgs.Empty });
+            Assert.True(Find<Control>(frmMain, "txtGACity").Enabled);
+            Find<Control>(frmMain, "txtGACity").Text = "abc12 ATLANTA";
+            Find<Control>(frmMain, "txtGAZip").Text = "30301";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGAState").Value = "GA";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("1|abc12 ATLANTA", Stored("ga_addr_change", "ga_500") + "|" + Stored("ga_new_city", "ga_500"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Does what the user does in the next dialog of that type that opens.</summary>
+        private static Timer WhenShown(string strType, Action<Form> actAnswer)
+        {
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == strType);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        /// <summary>IT-553: an override line's button opens its override dialog and a pad line's double-click its pad, each stored for the line.</summary>
+        [Fact]
+        public void IT553sOverrideButtonAndScratchPadStoreTheirLines()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "GAIT553");
+            Control txtPadLine = Find<Control>(frmMain, "txtGAIT553Alimony");
+            using (WhenShown("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("ALIMONY PAID", "250");
+                Find<Button>(frmPad, "cmdSave").PerformClick();
+            }))
+            {
+                txtPadLine.Focus();
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtPadLine, new object[] { EventArgs.Empty });
+            }
+            using (WhenShown("frmSTGAOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "40000";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            }))
+            {
+                Find<Control>(frmMain, "txtGAIT553Agi").Controls.OfType<Button>().First().PerformClick();
+            }
+            Assert.Equal("40000|ga_it553_agi", Stored("override_elrevan", "ga_override") + "|" + Stored("field_name", "ga_override"));
+            Assert.Equal("250|ga_it553_alimony", Stored("line_elrevan", "ga_scratchpad_info") + "|" + Stored("field_name", "ga_scratchpad_info"));
+            frmMain.Dispose();
+        }
     }
 }

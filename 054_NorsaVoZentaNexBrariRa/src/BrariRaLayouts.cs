@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.BrariRa
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "General Information");
+            ZentaNexScreenLayout.Lay(this, "General Information", "CLAIM:gbxAddrInfo=^(txtGA(Address1?|Aptno|City|Zip|ZipExt)|cboGAState)$", "CLAIM:gbxPartYearInfo=^cbo(From|To)");
             // The residency the screen reads by position: full-year resident (0), part-year resident (1), nonresident (2).
             rdoResidentType.Items.Clear();
             rdoResidentType.Items.Add("0", "Full-Year Resident");

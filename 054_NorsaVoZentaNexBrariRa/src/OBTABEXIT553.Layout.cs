@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.BrariRa
@@ -49,6 +50,15 @@ namespace NorsaVo.ZentaNex.BrariRa
             cmdSave.Click += cmdSave_Click;
             cmdSave.Location = new System.Drawing.Point(620, gbxInputs.Bottom + 10);
             Controls.Add(cmdSave);
+            // The override lines open the override dialog from their button, the scratch-pad lines their pad by double-click, as the designer wired them.
+            foreach (UltraMaskedEdit txtLine in new UltraMaskedEdit[] { txtGAIT553Agi, txtGAIT553Adjust, txtGAIT553StdItemided, txtGAIT553PersExempt, txtGAIT553ExempClaim })
+            {
+                txtLine.EditorButtonClick += OverrideButtonClickTypeOne;
+            }
+            foreach (UltraMaskedEdit txtLine in new UltraMaskedEdit[] { txtGAIT553NonbusCaploss, txtGAIT553TotNonbusCap, txtGAIT553DedLessCasual, txtGAIT553ContriSelfemp, txtGAIT553Alimony, txtGAIT553ForfeitedInt, txtGAIT553ContriIra, txtGAIT553OtherDed, txtGAIT553DividInc, txtGAIT553InterInc, txtGAIT553AliPenAnn, txtGAIT553PortNonbusinc, txtGAIT553OtherAdj, txtGAIT553BuscapLosslim, txtGAIT553BuscapGain, txtGAIT553NetcapLossbef, txtGAIT553Irc1202Exclu, txtGAIT553NetcapLossaft, txtGAIT553PrevNolClaim })
+            {
+                txtLine.DoubleClick += fnScratchPadValue;
+            }
             Disposed += OBTABEXIT553_Disposed;
             LoadStoredValues();
         }

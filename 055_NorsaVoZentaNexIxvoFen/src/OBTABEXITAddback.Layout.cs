@@ -28,6 +28,11 @@ namespace NorsaVo.ZentaNex.IxvoFen
             cmdSave.Click += cmdSave_Click;
             cmdSave.Location = new System.Drawing.Point(620, txtGAExcepETotamtElligExcep.Bottom + 20);
             Controls.Add(cmdSave);
+            // Each amount opens its scratch pad on a double-click, as the designer wired them.
+            foreach (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLine in new[] { txtGARelIntangiExpCost, txtGAExcepCRelCostpaid, txtGAExcepCRelCstpaidRepA, txtGAExcepCRelCstpaidRepB, txtGAExcepCRelCstpaidRepC, txtGAExcepCRelCstpaidRepD, txtGAExcepDTotamtElligExcep, txtGAExcepETotamtElligExcep })
+            {
+                txtLine.DoubleClick += fnScratchPadValue;
+            }
             Disposed += OBTABEXITAddback_Disposed;
             LoadStoredValues();
         }
