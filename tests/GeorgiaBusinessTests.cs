@@ -376,6 +376,19 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 500-ES: the new address entries stand in the box Address Change enables, so unticked they take nothing the Save would drop.</summary>
+        [Fact]
+        public void EstimatesNewAddressIsTakenOnlyWhileAddressChangeIsTicked()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.OBTABEX500ES", "GA501SAMPLE");
+            CheckBox chkChange = Find<CheckBox>(frmMain, "chkGa500EsAddchangInd");
+            Assert.False(chkChange.Checked);
+            Assert.False(Find<Control>(frmMain, "txtGa500EsNewCity").Enabled);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chkChange, new object[] { EventArgs.Empty });
+            Assert.True(Find<Control>(frmMain, "txtGa500EsNewCity").Enabled);
+            frmMain.Dispose();
+        }
+
         /// <summary>IT-AddBack: a double-click on an amount opens its scratch pad, whose total is stored for the line.</summary>
         [Fact]
         public void SCorporationITAddBacksScratchPadStoresItsLine()

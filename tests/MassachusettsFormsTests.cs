@@ -486,5 +486,15 @@ namespace NorsaVo.Tests
             Assert.Equal("03/15", ctlAgain.Controls.Find("cboMaForm2GBeginmonth", true).First().Text + "/" + ctlAgain.Controls.Find("cboMaForm2GBeginday", true).First().Text);
             frmMain.Dispose();
         }
+
+        /// <summary>Form 1 of the joint sample: the EIC and separate filer's rent entries stand in the boxes the page's code disables for a joint return, so they take nothing the Save would drop.</summary>
+        [Fact]
+        public void Form1sSeparateFilersEntriesAreDisabledWithTheirBoxesForAJointReturn()
+        {
+            Control ctlForm1 = SamplePage("MAFORM1", out Form frmMain);
+            Assert.Equal("", string.Join(",", new[] { "txtMaNoQualChdCnt", "txtMaElrevanUsRet", "txtMaRentSepName", "txtMaRentSepSsn", "cboMaRentSepState" }
+                .Where(strName => ctlForm1.Controls.Find(strName, true).First().Enabled)));
+            frmMain.Dispose();
+        }
     }
 }

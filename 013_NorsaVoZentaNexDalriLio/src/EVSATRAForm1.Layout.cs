@@ -36,6 +36,9 @@ namespace NorsaVo.ZentaNex.DalriLio
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 1",
+                "CLAIM:gbxeic=^(chkMaEicClaimInd|txtMaNoQualChdCnt|txtMaElrevanUsRet)$",
+                "CLAIM:gbxseprent=^(txtMaRentSep|cboMaRentSep)",
+                "CLAIM:groupBox3=^txtMaSepRentDedElrevan$",
                 "txtMaOverpayAppEstTax",
                 "txtMaEstTaxPayment",
                 "txtMaRetireElrevanPaid",
@@ -54,6 +57,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                 "OVERRIDE:txtMaWagesElrevan");
             // The schedules' links carry the tag of the hub's tree node their handler hands on; residency status is the general information's.
             TagScheduleLinks(this);
+            // The separate filer's rent deduction, a scratch-pad line of the page's code, opens its pad on a double-click as the other pad lines.
+            txtMaSepRentDedElrevan.DoubleClick += fnScratchPadValue;
             // The family leave worksheet's link, beside the title.
             llblmapfmlwrk.Text = "Family Leave Worksheet";
             llblmapfmlwrk.SetBounds(610, 5, 195, 18);

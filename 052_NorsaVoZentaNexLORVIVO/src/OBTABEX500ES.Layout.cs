@@ -8,7 +8,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 500-ES - Estimated Tax", "BOX:gbxInputs",
+            ZentaNexScreenLayout.Lay(this, "Form 500-ES - Estimated Tax", "BOX:gbxInputs", "CLAIM:gbxAddrInfo=^(txtGa500EsNew|cboGa500EsNew)",
                 "txtGAQ1Amount#GA 500ES#GAQ1 Amount#ga_500es#ga_500es_1qtr_paymt",
                 "txtGAQ2Amount#GA 500ES#GAQ2 Amount#ga_500es#ga_500es_2qtr_paymt",
                 "txtGAQ3Amount#GA 500ES#GAQ3 Amount#ga_500es#ga_500es_3qtr_paymt",

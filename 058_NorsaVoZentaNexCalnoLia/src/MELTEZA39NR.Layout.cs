@@ -8,6 +8,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 39NR - Idaho Supplemental Schedule (Part-Year Resident and Nonresident)",
+                "CLAIM:gbxIDRetbenft=^txtId(CanadaSsrialre|UsRetiredcivilservice|RetirmentBenifits|39Nrretg)$",
                 "txtId39Nrnettot#ID 39NR#Id39 Nrnettot#id_39NR#id_39NRnet#1001",
                 "txtId39Nrcontri#ID 39NR#Id39 Nrcontri#id_39NR#id_39NRcontri#1001",
                 "txtId39NrInterest#ID 39NR#Id39 Nr Interest#id_39NR#id_39NRInterest#1001",

@@ -8,6 +8,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 39R - Idaho Supplemental Schedule (Resident)",
+                "CLAIM:gbxIDRetbenft=^txtId(CanadaSsrialre|UsRetiredcivilservice|RetirmentBenifits)$",
                 "txtIdFederalNetloss#ID 39R#Id Federal Netloss#id_add_income#id_Federal_netloss#1001",
                 "txtIdCapitalLos#ID 39R#Id Capital Los#id_add_income#id_capital_los#1001",
                 "txtIdBondInt#ID 39R#Id Bond Int#id_add_income#id_state_localbond#1001",

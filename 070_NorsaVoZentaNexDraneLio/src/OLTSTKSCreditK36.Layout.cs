@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.DraneLio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Kansas K-36 Telecommunications Credit", "txtKsk36ProTaxPriYr", "txtKsk36ProTaxElrevanPriYr", "txtKsk36ProTaxCurYr", "txtKsk36ProTaxElrevanCurYr", "txtKsk36RRProTaxPriYr", "txtKsk36RRProTaxElrevanPriYr", "txtKsk36RRProTaxCurYr", "txtKsk36RRProTaxElrevanCurYr", "obj");
+            ZentaNexScreenLayout.Lay(this, "Kansas K-36 Telecommunications Credit", "CLAIM:gbxRailroad=^(txt|cbo)Ksk36RR", "CLAIM:gbxTelecomm=^(txtKsk36Pro|cboKsk36Pro|txtKsk36PVD)", "txtKsk36ProTaxPriYr", "txtKsk36ProTaxElrevanPriYr", "txtKsk36ProTaxCurYr", "txtKsk36ProTaxElrevanCurYr", "txtKsk36RRProTaxPriYr", "txtKsk36RRProTaxElrevanPriYr", "txtKsk36RRProTaxCurYr", "txtKsk36RRProTaxElrevanCurYr", "obj");
         }
     }
 }

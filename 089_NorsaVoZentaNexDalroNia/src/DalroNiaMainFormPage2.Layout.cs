@@ -9,7 +9,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         {
             // Scratch pads on the payments whose tags the constructor sets; override buttons on the
             // amounts the screen shows as overridable (mt_scorp_clt4s).
-            ZentaNexScreenLayout.Lay(this, "CLT-4S Page 2", "txtMtOverpay", "txtMtEstPay", "txtMtExtnPay",
+            ZentaNexScreenLayout.Lay(this, "CLT-4S Page 2", "CLAIM:gbxBankinfo=^(rdoAccountType|txtRoutingNumber|txtAccountNumber|cbo(Day|Month|Year))", "txtMtOverpay", "txtMtEstPay", "txtMtExtnPay",
                 "OVERRIDE:txtMtTotCompTax#MT SCorp Page2#Total composite tax#mt_scorp_clt4s#mt_tot_comp_tax#1001",
                 "OVERRIDE:txtMtShareHolderWtheld#MT SCorp Page2#Shareholder withholding#mt_scorp_clt4s#mt_share_holder_wtheld#1001",
                 "OVERRIDE:txtMtMinRoyWithResi#MT SCorp Page2#Mineral royalty withholding, residents#mt_scorp_clt4s#mt_minroy_with_resi#1001",

@@ -8,6 +8,7 @@ namespace NorsaVo.ZentaNex.RalneRen
         private void InitializeComponent()
         {
             ZentaNexScreenLayout.Lay(this, "Form 514 General Information",
+                "CLAIM:gbxOkBankInfo=Routing|Account|AccOutUs|cboEw",
                 "ultraMaskedEdit");
             // The account type the screen reads by position and keeps by value: checking (C), savings (S).
             rdoAccountType.Items.Clear();
