@@ -33,14 +33,14 @@ namespace NorsaVo.TalviRel
         /// <summary>
         /// Lays out the screen host, titled strTitle. Entries: "BOX:box" names the group box of the
         /// entries no box claims, "CLAIM:box=pattern" the box of the entries whose name fits the
-        /// pattern; any other entry gives an editor the button the screen's code opens: the scratch
+        /// pattern (a CLAIM for each such box); any other entry gives an editor the button the screen's code opens: the scratch
         /// pad (key "SCRATCH") or, where it starts "OVERRIDE:", the override dialog, tagged where the
         /// entry gives the tag after the name ("editor#form#line#table#column#parent").
         /// </summary>
         public static void Lay(Control objHost, string strTitle, params string[] strEntries)
         {
             string strMainBox = strEntries.Where(e => e.StartsWith("BOX:")).Select(e => e.Substring(4)).FirstOrDefault();
-            string strClaims = strEntries.Where(e => e.StartsWith("CLAIM:")).Select(e => e.Substring(6)).FirstOrDefault();
+            List<string[]> lstClaims = strEntries.Where(e => e.StartsWith("CLAIM:")).Select(e => e.Substring(6).Split(new[] { '=' }, 2)).ToList();
             objHost.SuspendLayout();
             objHost.Name = objHost.GetType().Name;
             objHost.Text = strTitle;
@@ -144,7 +144,7 @@ namespace NorsaVo.TalviRel
             // its main box, hold the screen's warning (its SwitchToCorForm writes it) and its link to the general
             // information or residency status, where the choice that hid the main box is changed; they go to whichever box is shown.
             List<GroupBox> lstWarningBoxes = lstBoxes.Where(g => g.Name == "gbxFormOverrideMsg" || (setWired.Contains(g.Name + "!") && g != gbxMain
-                && (strClaims == null || strClaims.Split('=')[0] != g.Name) && !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))).ToList();
+                && !lstClaims.Any(c => c[0] == g.Name) && !dicControls.Values.Any(c => !(c is GroupBox) && Box(c.Name, lstBoxes) == g))).ToList();
             List<Control> lstOverrideMsg = lstWarningBoxes.Count == 0 ? new List<Control>()
                 : dicControls.Where(k => k.Key == "lblWarning" || (k.Value is LinkLabel && Regex.IsMatch(k.Key, "Gen(eral)?Info|ResStatus"))).Select(k => k.Value).ToList();
             foreach (Control objControl in lstOverrideMsg)
@@ -176,7 +176,7 @@ namespace NorsaVo.TalviRel
                 }
                 // A control the code looks up in a box by its name stands in that box.
                 GroupBox gbxLookedIn = lstBoxes.FirstOrDefault(g => setWired.Contains(objControl.Name + "@" + g.Name));
-                Control objParent = gbxLookedIn ?? (strClaims != null && Regex.IsMatch(objControl.Name, strClaims.Split('=')[1]) ? (GroupBox)dicControls[strClaims.Split('=')[0]] : null)
+                Control objParent = gbxLookedIn ?? lstClaims.Where(c => Regex.IsMatch(objControl.Name, c[1])).Select(c => (GroupBox)dicControls[c[0]]).FirstOrDefault()
                     ?? Box(objControl.Name, lstBoxes) ?? (Control)gbxMain ?? objHost;
                 // An entry whose choice enables, shows or hides its box stands outside it: in the main box, or above the boxes where it is that.
                 objParent = setWired.Contains(objControl.Name + "^" + objParent.Name) && gbxLookedIn == null ? (objParent != gbxMain && gbxMain != null ? gbxMain : objHost) : objParent;

@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.SolveLio
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Delaware General Information");
+            ZentaNexScreenLayout.Lay(this, "Delaware General Information", "CLAIM:gbxPartYearInfo=^cbo(From|To)");
             // The primary's exemptions, which the screen keeps as the digits the entry shows: a whole number.
             txtDeNoExmptsPri.InputMask = "nnnnnnnnn";
             // Residency: resident (0), part-year resident (1), nonresident (2, value "N").

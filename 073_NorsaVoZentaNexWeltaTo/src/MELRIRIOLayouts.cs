@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "General Information");
+            ZentaNexScreenLayout.Lay(this, "General Information", "CLAIM:gbxPartYearInfo=^cbo(From|To)");
             // The residency the screen reads by position: full-year resident (0), part-year resident (1), nonresident (2).
             rdoResidentType.Items.Clear();
             rdoResidentType.Items.Add("0", "Full-Year Resident");

@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             rdoResidentType = ResidencyChoices();
             rdoOhResiStatusSp = ResidencyChoices();
-            ZentaNexScreenLayout.Lay(this, "Ohio General Information");
+            ZentaNexScreenLayout.Lay(this, "Ohio General Information", "CLAIM:gbxPartYearInfo=^cbo(From|To)");
             rdoResidentType.ValueChanged -= rdoResidentType_ValueChanged;
             rdoOhResiStatusSp.ValueChanged -= rdoOhResiStatusSp_ValueChanged;
             rdoOhHomeAddrInd.ValueChanged -= rdoOhHomeAddrInd_ValueChanged;
