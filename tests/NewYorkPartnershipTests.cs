@@ -68,4 +68,56 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
     }
+
+    /// <summary>Pages laid out in part by the designer code at the hub's size: each entry stands whole where it is reached.</summary>
+    public class NewYorkPartnershipPageFitTests
+    {
+        /// <summary>
+        /// The faults of a page's entries: one that passes its box, one over another, or one past the page's size on a page that
+        /// does not scroll.
+        /// </summary>
+        internal static string Faults(ScrollableControl ucPage)
+        {
+            System.Collections.Generic.List<string> lstFaults = new System.Collections.Generic.List<string>();
+            Action<Control> actWalk = null;
+            actWalk = ctlParent =>
+            {
+                Control[] ctlEntries = ctlParent.Controls.Cast<Control>().Where(c => c.Visible && (c is TextBoxBase || c is ComboBox || c is Infragistics.Win.UltraWinEditors.UltraOptionSet || c is ButtonBase)).ToArray();
+                System.Drawing.Rectangle rctRoom = ctlParent == ucPage && ucPage.AutoScroll ? new System.Drawing.Rectangle(0, 0, int.MaxValue, int.MaxValue) : new System.Drawing.Rectangle(System.Drawing.Point.Empty, ctlParent.ClientSize);
+                lstFaults.AddRange(ctlEntries.Where(c => !rctRoom.Contains(new System.Drawing.Rectangle(c.Left - (ctlParent == ucPage ? ucPage.AutoScrollPosition.X : 0), c.Top - (ctlParent == ucPage ? ucPage.AutoScrollPosition.Y : 0), c.Width, c.Height))).Select(c => c.Name + " passes " + ctlParent.Name));
+                lstFaults.AddRange(ctlEntries.Where(c => ctlEntries.Any(o => o != c && o.Bounds.IntersectsWith(c.Bounds))).Select(c => c.Name + " over another"));
+                foreach (Control ctlBox in ctlParent.Controls.Cast<Control>().Where(c => c.Visible && (c is GroupBox || c is Panel) && !(c is Infragistics.Win.UltraWinEditors.UltraOptionSet)))
+                {
+                    if (!rctRoom.Contains(new System.Drawing.Rectangle(ctlBox.Left - (ctlParent == ucPage ? ucPage.AutoScrollPosition.X : 0), ctlBox.Top - (ctlParent == ucPage ? ucPage.AutoScrollPosition.Y : 0), ctlBox.Width, ctlBox.Height)))
+                        lstFaults.Add(ctlBox.Name + " passes " + ctlParent.Name);
+                    actWalk(ctlBox);
+                }
+            };
+            actWalk(ucPage);
+            return string.Join(", ", lstFaults);
+        }
+
+        /// <summary>IT-606 page 2 in the IT-204 hub on a copy of the sample: its current tax year's line and all columns stand whole or scroll into view.</summary>
+        [Fact]
+        public void IT606Page2sEntriesStandWholeAtTheHubsSize()
+        {
+            string strReturn = "NY1065SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NY1065SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("LanvoBex", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "IT606PAG2"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            ScrollableControl ucPage = (ScrollableControl)((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            string strFaults = Faults(ucPage);
+            Assert.True(strFaults == "", strFaults);
+            Assert.Equal("Number in base year one", ((Control)ucPage.GetType().GetField("label14", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ucPage)).Text);
+            frmMain.Dispose();
+        }
+    }
 }
