@@ -184,5 +184,40 @@ namespace NorsaVo.Tests
             Assert.Equal("BEN OAK", Find<Control>(ucPage, "txtCtK1Name").Text);
             frmMain.Dispose();
         }
+    
+        /// <summary>
+        /// Schedule CT-1041FA in the hub on a copy of the sample: Part 3's lines 1 to 4 stand in their rows, whole or reached with the
+        /// page's scroll bar, and line 1's federal amount's override button opens its dialog, which stores the override.
+        /// </summary>
+        [Fact]
+        public void Schedule1041FAsLinesOneToFourStandInTheirRowsAndTheirOverrideStores()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CT1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            ScrollableControl ucPage = (ScrollableControl)Node(Find<Control>(frmMain, "SYRELIX"), "CT1041FA");
+            string strFaults = NewYorkPartnershipPageFitTests.Faults(ucPage);
+            Assert.True(strFaults == "", strFaults);
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen is NorsaVo.ZentaNex.PrinoNo.frmSTCTOverride);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "75";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtCtIntIncFed").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal("75", XMLFormConnect.XMLQuery("select override_elrevan from ct_override where field_name='ct_int_inc_fed'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }
