@@ -317,4 +317,61 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
     }
+
+    /// <summary>The CT-3 hub's pages whose buttons the missing designer code wired, on a copy of the sample.</summary>
+    public class NewYorkCorporationButtonTests
+    {
+        /// <summary>
+        /// CT-3 page 4's addition to federal taxable income: its override button opens the override, which stores for the line;
+        /// CT-13's wages within the state: a double-click opens its scratch pad, whose total is stored on the line.
+        /// </summary>
+        [Fact]
+        public void CT3Page4sOverrideAndCT13sScratchPadOpenAndStoreForTheirLines()
+        {
+            string strReturn = "NYCT3SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("TorleRio", true).First();
+            Func<string, Control> Node = strTag =>
+            {
+                TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+                ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                    new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Find(strTag, true).First(), MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+                return ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            };
+            HashSet<Form> setAnswered = new HashSet<Form>();
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.Modal && setAnswered.Add(frmOpen));
+                if (frmDialog is NorsaVo.ZentaNex.RenvoRo.frmSYRONOOverride)
+                {
+                    frmDialog.Controls.Find("txtOverride", true).First().Text = "75";
+                }
+                else if (frmDialog is frmZentaNexScratchPad)
+                {
+                    frmDialog.Controls.OfType<DataGridView>().First().Rows.Add("WAGES", "1200");
+                }
+                if (frmDialog != null)
+                {
+                    ((Infragistics.Win.Misc.UltraButton)frmDialog.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Node("CT3PG4").Controls.Find("txtNyAdditionFti", true).First().Controls.OfType<Button>().First().PerformClick();
+            ContainerControl ucCT13 = (ContainerControl)Node("CT13");
+            Control txtWages = ucCT13.Controls.Find("txtNyCt13WagEw", true).First();
+            ucCT13.ActiveControl = txtWages;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtWages, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("75", XMLFormConnect.XMLQuery("select override_elrevan from ny_override where field_name='ny_addition_fti'").Rows[0][0].ToString());
+            Assert.Equal(1200, BraneNo.FormatDouble(XMLFormConnect.XMLQuery("select ny_ct13_wag_ew from ny_ct13").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+    }
 }

@@ -36,6 +36,23 @@ namespace NorsaVo.ZentaNex.TorleRio
             gbxMain.Controls.Add(cmdSave);
         }
 
+        /// <summary>
+        /// The missing designer's wiring of a page's amount buttons: a scratch pad's line opens its pad on a double-click, an
+        /// override button (where the page's code does not wire its own) opens the line's override, as CT-3 page 5 wires them.
+        /// </summary>
+        internal static void WireButtons(Control ctlIn, EventHandler scratch, Infragistics.Win.UltraWinEditors.EditorButtonEventHandler doOverride)
+        {
+            foreach (Control ctlField in ctlIn.Controls)
+            {
+                UltraMaskedEdit txtAmount = ctlField as UltraMaskedEdit;
+                if (txtAmount != null && txtAmount.ButtonsRight.Count == 1 && txtAmount.ButtonsRight[0].Key == "SCRATCH")
+                    txtAmount.DoubleClick += scratch;
+                else if (txtAmount != null && txtAmount.ButtonsRight.Count == 1 && doOverride != null)
+                    txtAmount.EditorButtonClick += doOverride;
+                else WireButtons(ctlField, scratch, doOverride);
+            }
+        }
+
         /// <summary>Up and down move between the page's fields as Tab and Shift+Tab do.</summary>
         internal static void UpDownAsTab(ContainerControl ctlScreen, object sender, KeyEventArgs e)
         {
@@ -189,7 +206,7 @@ namespace NorsaVo.ZentaNex.TorleRio
     public partial class SYRONOCT13
     {
         public void ApplyTheme() { SYRONOFunction.ApplyTheme(this); }
-        private void asignEnterLeave(Control ctlContainer) { TorleRioScreens.AssignEnterLeave(ctlContainer); }
+        private void asignEnterLeave(Control ctlContainer) { TorleRioScreens.AssignEnterLeave(ctlContainer); TorleRioScreens.WireButtons(ctlContainer, fnScratchPadValue, null); }
         private void Tooltip() { SYRONOFunction.SetTooltips(this, ttmNYCCorp); }
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e) { ClearInputScreen(); }
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e) { XMLFormConnect.XMLQuery("delete from ny_ct13"); ClearInputScreen(); }
