@@ -264,6 +264,38 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>
+        /// On the sample filed as CT-3-A, page 3's override button opens the line's override, which stores for it, and a double-click
+        /// on a scratch-pad line opens its pad, whose total is stored on the line.
+        /// </summary>
+        [Fact]
+        public void CT3APage3sOverrideAndScratchPadOpenAndStoreForTheirLines()
+        {
+            Form frmMain;
+            ContainerControl ucPage = (ContainerControl)Node(OpenSampleFiledAsCT3A(out frmMain), "tvwAllForms", "CT3APG3");
+            HashSet<Form> setAnswered = new HashSet<Form>();
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.Modal && setAnswered.Add(frmOpen));
+                if (frmDialog is NorsaVo.ZentaNex.RenvoRo.frmSYRONOOverride)
+                    frmDialog.Controls.Find("txtOverride", true).First().Text = "75";
+                else if (frmDialog is frmZentaNexScratchPad)
+                    frmDialog.Controls.OfType<DataGridView>().First().Rows.Add("FUND", "40");
+                if (frmDialog != null)
+                    ((Infragistics.Win.Misc.UltraButton)frmDialog.Controls.Find("cmdSave", true).First()).PerformClick();
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtNyUnuseTaxCdts").Controls.OfType<Button>().First().PerformClick();
+            ucPage = (ContainerControl)Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls[0];
+            ucPage.ActiveControl = Find<Control>(ucPage, "txtNyBreastCancerFund");
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ucPage.ActiveControl, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("75", XMLFormConnect.XMLQuery("select override_elrevan from ny_override where field_name='ny_unuse_tax_cdts'").Rows[0][0].ToString());
+            Assert.Equal(40, BraneNo.FormatDouble(XMLFormConnect.XMLQuery("select ny_breast_cancer_fund from ny_ct3a").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+
         /// <summary>Opens the hub on a copy of the CT-3 sample whose general information has the form to file chosen from its list as CT - 3A and saved.</summary>
         private static Control OpenSampleFiledAsCT3A(out Form frmMain)
         {

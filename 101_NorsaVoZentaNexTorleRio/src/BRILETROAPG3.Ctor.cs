@@ -17,6 +17,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             LoadStoredValues();
             TorleRioScreens.Menu(this, gbxStateMain, JALVOTIXResetScreen_ContextMenu, JALVOTIXHelp_ContextMenu, JALVOTIXDoOveride_ContextMenu,
                 JALVOTIXUndoOverride_ContextMenu, JALVOTIXSaveButton_ContextMenu, JALVOTIXScratchpad_ContextMenu, cmdSave_Click);
+            TorleRioScreens.WireButtons(this, fnScratchPadValue, OverrideButtonClickTypeOne);
         }
     }
 }
