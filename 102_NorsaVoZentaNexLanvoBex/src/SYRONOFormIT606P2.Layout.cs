@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             Place(label3, label2, 6, 15, 593, 15, "Part 2 — New York State employment outside all EZs");
             Place(lblSubHead1, label8, 7, 40, 229, 30, "Current tax year employment number");
             Place(lblSubHead6, label8, 7, 75, 229, 32, "Number of full-time employees inside NYS and outside all EZs");
-            Place(lblTaxYrEmpNo, lblBaseYrEmpNo, 6, 115, 467, 15, "4. Current tax year employment number inside NYS and outside all EZs...........................................");
+            Place(lblTaxYrEmpNo, lblBaseYrEmpNo, 6, 115, 467, 15, "4. Current tax year employment number inside NYS and outside all EZs ..........................................");
             Place(label13, label8, 7, 145, 126, 32, "Base period employment number");
             Place(label7, label8, 139, 145, 101, 32, "Tax year ending (mm-yyyy)");
             Place(label14, label8, 7, 199, 126, 32, "Number in base year one");
