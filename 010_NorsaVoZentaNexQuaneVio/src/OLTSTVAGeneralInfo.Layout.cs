@@ -8,7 +8,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void InitializeComponent()
         {
             // The amended explanation is read from its group box, where it stands in the box's row.
-            ZentaNexScreenLayout.Lay(this, "Virginia General Information", "CLAIM:gbxAmendedExpl=^txtStateAmdExpln$", "CLAIM:gbxPartYearInfo=^cbo(From|To)", "OVERRIDE:txtVaFedEicClaimElrevan#Virginia General Information#fed eic claim elrevan#va_760#va_fed_eic_claim_elrevan#1001");
+            ZentaNexScreenLayout.Lay(this, "Virginia General Information", "CLAIM:gbxAmendedExpl=^txtStateAmdExpln$", "CLAIM:gbxPartYearInfo=^cbo(From|To)", "CLAIM:gbxHCCInfo=^(chk|txt|cbo)VaHcc", "OVERRIDE:txtVaFedEicClaimElrevan#Virginia General Information#fed eic claim elrevan#va_760#va_fed_eic_claim_elrevan#1001");
             // The residency answers the screen reads by position (full-year resident, part-year, nonresident), in one row.
             rdoResidentType.Items.Clear();
             rdoResidentType.Items.Add("0", "Full-year resident");

@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 2210-K - Underpayment of Estimated Tax by Individuals", "OVERRIDE:txtKy2210FarmInc", "OVERRIDE:txtKy2210GrossInc", "OVERRIDE:txtKy2210P3EsttaxpaidA", "OVERRIDE:txtKy2210P3EsttaxpaidB", "OVERRIDE:txtKy2210P3EsttaxpaidC", "OVERRIDE:txtKy2210P3EsttaxpaidD", "OVERRIDE:txtKy2210P3WithheldA", "OVERRIDE:txtKy2210P3WithheldB", "OVERRIDE:txtKy2210P3WithheldC", "OVERRIDE:txtKy2210Taxliable2002");
+            ZentaNexScreenLayout.Lay(this, "Form 2210-K - Underpayment of Estimated Tax by Individuals", "CLAIM:gbx2210k2=^txtKy2210P3", "OVERRIDE:txtKy2210FarmInc", "OVERRIDE:txtKy2210GrossInc", "OVERRIDE:txtKy2210P3EsttaxpaidA", "OVERRIDE:txtKy2210P3EsttaxpaidB", "OVERRIDE:txtKy2210P3EsttaxpaidC", "OVERRIDE:txtKy2210P3EsttaxpaidD", "OVERRIDE:txtKy2210P3WithheldA", "OVERRIDE:txtKy2210P3WithheldB", "OVERRIDE:txtKy2210P3WithheldC", "OVERRIDE:txtKy2210Taxliable2002");
         }
     }
 
@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 740-ES - Estimated Tax", "OVERRIDE:txtKyForm740EsTaxWhld");
+            ZentaNexScreenLayout.Lay(this, "Form 740-ES - Estimated Tax", "CLAIM:gbxKYWS=^(txtKyForm740Es|rdoKyEstTaxInd)", "OVERRIDE:txtKyForm740EsTaxWhld");
             // The choices the screen's code reads by position and keeps by value (their texts set from the tax year): the
             // method (worksheet 0, custom values 1) and when the estimated tax is first due (0 to 3).
             rdoOptMethodInd.Items.Clear();

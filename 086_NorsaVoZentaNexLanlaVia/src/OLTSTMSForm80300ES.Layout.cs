@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
             rdoMSEsNoOfInd.Items.Add("3", "after April 15th and before June 2nd");
             rdoMSEsNoOfInd.Items.Add("2", "after June 1st and before Sept. 2nd");
             rdoMSEsNoOfInd.Items.Add("1", "after Sept. 1st and before Dec. 31st");
-            ZentaNexScreenLayout.Lay(this, "Form 80-300 - Mississippi Estimated Individual Income Tax",
+            ZentaNexScreenLayout.Lay(this, "Form 80-300 - Mississippi Estimated Individual Income Tax", "CLAIM:gbxESInfo=^txtMs",
                 "txtMsTotalExpIncPri",
                 "txtMsTotalExpIncSp",
                 "txtMsItemStandDed",

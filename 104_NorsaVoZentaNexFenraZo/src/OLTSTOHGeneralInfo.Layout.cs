@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             rdoResidentType = ResidencyChoices();
             rdoOhResiStatusSp = ResidencyChoices();
-            ZentaNexScreenLayout.Lay(this, "Ohio General Information", "CLAIM:gbxPartYearInfo=^cbo(From|To)");
+            ZentaNexScreenLayout.Lay(this, "Ohio General Information", "CLAIM:gbxOhResiStatus=^(rdoOhResiStatusSp|cboOhNonresStateSp)$", "CLAIM:gbxspstatus=^cbo(From|To)(Month|Day|Year)SP$", "CLAIM:gbxPartYearInfo=^cbo(From|To)");
             rdoResidentType.ValueChanged -= rdoResidentType_ValueChanged;
             rdoOhResiStatusSp.ValueChanged -= rdoOhResiStatusSp_ValueChanged;
             rdoOhHomeAddrInd.ValueChanged -= rdoOhHomeAddrInd_ValueChanged;
