@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
     {
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Form 740-ES - Estimated Tax", "CLAIM:gbxKYWS=^(txtKyForm740Es|rdoKyEstTaxInd)", "OVERRIDE:txtKyForm740EsTaxWhld");
+            ZentaNexScreenLayout.Lay(this, "Form 740-ES - Estimated Tax", "CLAIM:gbxKYWS=^txtKyForm740Es", "OVERRIDE:txtKyForm740EsTaxWhld");
             // The choices the screen's code reads by position and keeps by value (their texts set from the tax year): the
             // method (worksheet 0, custom values 1) and when the estimated tax is first due (0 to 3).
             rdoOptMethodInd.Items.Clear();
