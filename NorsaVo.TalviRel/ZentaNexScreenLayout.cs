@@ -32,7 +32,7 @@ namespace NorsaVo.TalviRel
 
         /// <summary>
         /// Lays out the screen host, titled strTitle. Entries: "BOX:box" names the group box of the
-        /// entries no box claims, "CLAIM:box=pattern" the box of the entries whose name fits the
+        /// entries no box claims, "CLAIM:box=pattern" the box (or panel) of the entries whose name fits the
         /// pattern (a CLAIM for each such box); any other entry gives an editor the button the screen's code opens: the scratch
         /// pad (key "SCRATCH") or, where it starts "OVERRIDE:", the override dialog, tagged where the
         /// entry gives the tag after the name ("editor#form#line#table#column#parent").
@@ -176,7 +176,7 @@ namespace NorsaVo.TalviRel
                 }
                 // A control the code looks up in a box by its name stands in that box.
                 GroupBox gbxLookedIn = lstBoxes.FirstOrDefault(g => setWired.Contains(objControl.Name + "@" + g.Name));
-                Control objParent = gbxLookedIn ?? lstClaims.Where(c => Regex.IsMatch(objControl.Name, c[1])).Select(c => (GroupBox)dicControls[c[0]]).FirstOrDefault()
+                Control objParent = gbxLookedIn ?? lstClaims.Where(c => Regex.IsMatch(objControl.Name, c[1])).Select(c => dicControls[c[0]]).FirstOrDefault()
                     ?? Box(objControl.Name, lstBoxes) ?? (Control)gbxMain ?? objHost;
                 // An entry whose choice enables, shows or hides its box stands outside it: in the main box, or above the boxes where it is that.
                 objParent = setWired.Contains(objControl.Name + "^" + objParent.Name) && gbxLookedIn == null ? (objParent != gbxMain && gbxMain != null ? gbxMain : objHost) : objParent;
@@ -249,6 +249,15 @@ namespace NorsaVo.TalviRel
                     objControl.AutoSize = true;
                     PushBelow(objHost, objControl);
                 }
+            }
+            // A panel a CLAIM names holds its entries as a box does, under its caption's row: it takes their rows' height,
+            // and what stands below it in its box moves down.
+            foreach (Panel pnlClaimed in lstClaims.Select(c => dicControls[c[0]]).OfType<Panel>().Where(p => dicRowY.ContainsKey(p) && p.Parent != null).Distinct())
+            {
+                int intGrowth = dicRowY[pnlClaimed] + 21 - pnlClaimed.Height;
+                pnlClaimed.Parent.Controls.Cast<Control>().Where(c => c != pnlClaimed && c.Top >= pnlClaimed.Bottom).ToList().ForEach(c => c.Top += intGrowth);
+                pnlClaimed.SetBounds(10, pnlClaimed.Top + 21, 770, dicRowY[pnlClaimed]);
+                dicRowY[pnlClaimed.Parent] += intGrowth;
             }
             if (dicRowY.ContainsKey(objHost))
             {

@@ -71,7 +71,10 @@ namespace NorsaVo.Tests
                 new[] { "NorsaVo.ZentaNex.WeltaTo.MELRIRIOForm2210K", "KYSAMPLE", "", "txtKy2210P3WithheldA" },
                 new[] { "NorsaVo.ZentaNex.WeltaTo.MELRIRIO1040ES", "KYSAMPLE", "rdoOptMethodInd", "txtKyForm740EsEstwages" },
                 new[] { "NorsaVo.ZentaNex.LanlaVia.OLTSTMSForm80300ES", "MSSAMPLE", "rdoMSEsMethodInd", "txtMsExemptions" },
-                new[] { "NorsaVo.ZentaNex.ObneDex.RALDEREXScheduleFC", "WI4SAMPLE", "", "txtWiCity" } })
+                new[] { "NorsaVo.ZentaNex.ObneDex.RALDEREXScheduleFC", "WI4SAMPLE", "", "txtWiCity" },
+                new[] { "NorsaVo.ZentaNex.ObneDex.RALDEREXScheduleFC", "WI4SAMPLE", "", "cboWiSchfcAgreeEffMon" },
+                new[] { "NorsaVo.ZentaNex.SelneVia.SelneVia565Page2", "CA565SAMPLE", "", "txtCAUnclaimremitamt" },
+                new[] { "NorsaVo.ZentaNex.SelneVia.SelneVia568", "CA568SAMPLE", "", "txtCAUnclaimremitamt" } })
             {
                 Form frmPage = Open(strCase[0], strCase[1]);
                 if (strCase[2] != "")

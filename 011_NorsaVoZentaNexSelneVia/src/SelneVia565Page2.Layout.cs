@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "CA 565 Page 2 - Questions");
+            ZentaNexScreenLayout.Lay(this, "CA 565 Page 2 - Questions", "CLAIM:pnlCAUnclaimrem=^(txtCAUnclaimremitamt|cboQusKK2(Month|Day|Year))$");
             // The other entities' list leaves room in its box for the Add, Edit and Delete buttons the constructor
             // puts at its right.
             dgvCAOtherEntity.Width = 340;

@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "CA Form 568 - Limited Liability Company Return of Income",
+            ZentaNexScreenLayout.Lay(this, "CA Form 568 - Limited Liability Company Return of Income", "CLAIM:pnlCAUnclaimrem=^(txtCAUnclaimremitamt|cboQusKK2(Month|Day|Year))$",
                 "OVERRIDE:txtCATotLLCInc#CA 568#Total income#ca_pship_568#ca_LLC_totinc#1001",
                 "OVERRIDE:txtcaElrevanPaidFTB#CA 568#Fee paid to FTB#ca_pship_568#ca_LLC_FTBElrevan#1001",
                 "OVERRIDE:txtCAPassthrentityTax#CA 568#Pass-through entity elective tax#ca_pship_568#ca_passentity_elect_tax#1001");

@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Wisconsin Schedule FC", "CLAIM:gbxWIFcline7=^(txtWiUser|txtWiAddr2$|txtWiAppartno$|txtWiCity$|cboWiUserstate$)",
+            ZentaNexScreenLayout.Lay(this, "Wisconsin Schedule FC", "CLAIM:gbxWIFcline7=^(txtWiUser|txtWiAddr2$|txtWiAppartno$|txtWiCity$|cboWiUserstate$)", "CLAIM:panelFC=^cboWiSchfcAgreeEff",
                 "txtWiincret#WI Schedule FC#Wiincret#wi_sch_FC#wi_income_tax_ret_pr#1001",
                 "txtWiIncomsp#WI Schedule FC#Wi Incomsp#wi_sch_FC#wi_income_tax_sp_ret#1001",
                 "txtWiTrustInc#WI Schedule FC#Wi Trust Inc#wi_sch_FC#wi_trust_estate_inc#1001",
