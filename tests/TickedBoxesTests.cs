@@ -66,7 +66,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void EstimateWorksheetsAndSectionsTakeEntriesOnlyWhileTheirChoiceOpensThem()
         {
-            // Each page opened on its sample with the choice that closes the box: the box's entry takes nothing.
+            // Each page opened on its sample with the choice that closes the box (or its first row edited): the box's entry takes nothing.
             foreach (string[] strCase in new[] {
                 new[] { "NorsaVo.ZentaNex.WeltaTo.MELRIRIOForm2210K", "KYSAMPLE", "", "txtKy2210P3WithheldA" },
                 new[] { "NorsaVo.ZentaNex.WeltaTo.MELRIRIO1040ES", "KYSAMPLE", "rdoOptMethodInd", "txtKyForm740EsEstwages" },
@@ -74,12 +74,20 @@ namespace NorsaVo.Tests
                 new[] { "NorsaVo.ZentaNex.ObneDex.RALDEREXScheduleFC", "WI4SAMPLE", "", "txtWiCity" },
                 new[] { "NorsaVo.ZentaNex.ObneDex.RALDEREXScheduleFC", "WI4SAMPLE", "", "cboWiSchfcAgreeEffMon" },
                 new[] { "NorsaVo.ZentaNex.SelneVia.SelneVia565Page2", "CA565SAMPLE", "", "txtCAUnclaimremitamt" },
-                new[] { "NorsaVo.ZentaNex.SelneVia.SelneVia568", "CA568SAMPLE", "", "txtCAUnclaimremitamt" } })
+                new[] { "NorsaVo.ZentaNex.SelneVia.SelneVia568", "CA568SAMPLE", "", "txtCAUnclaimremitamt" },
+                new[] { "NorsaVo.ZentaNex.MI.OLTSTMI5049", "MISAMPLE", "", "cboMi5049FromMonth" },
+                new[] { "NorsaVo.ZentaNex.DaldeRix.JALROLIAIT20REC", "IN1120SAMPLE", "", "txtAltAvgQual" },
+                new[] { "NorsaVo.ZentaNex.SelneVia.SelneViaScheduleK1", "CA565SAMPLE", "cmdSubEdit", "txtDisentityname" },
+                new[] { "NorsaVo.ZentaNex.DalriLio.EVSATRAForm1NRPY", "MASAMPLE", "", "txtMa14FIncExpln" } })
             {
                 Form frmPage = Open(strCase[0], strCase[1]);
                 if (strCase[2] != "")
                 {
-                    ((UltraOptionSet)frmPage.Controls.Find(strCase[2], true)[0]).CheckedIndex = 1;
+                    Control ctlChoice = frmPage.Controls.Find(strCase[2], true)[0];
+                    if (ctlChoice is UltraOptionSet)
+                        ((UltraOptionSet)ctlChoice).CheckedIndex = 1;
+                    else
+                        ((Infragistics.Win.Misc.UltraButton)ctlChoice).PerformClick();
                 }
                 Assert.False(frmPage.Controls.Find(strCase[3], true)[0].Enabled, strCase[0]);
                 frmPage.Dispose();

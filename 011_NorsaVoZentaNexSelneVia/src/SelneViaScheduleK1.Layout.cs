@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Schedule K-1 (565/568) - Partner's Share of Income, Deductions, Credits");
+            ZentaNexScreenLayout.Lay(this, "Schedule K-1 (565/568) - Partner's Share of Income, Deductions, Credits", "CLAIM:pnlCADisregarEnt=^txtDisentity");
             // The partners' list stands on the page above the entry boxes (the constructor puts its Edit button at
             // 500, 275), the boxes under it.
             foreach (System.Windows.Forms.Control ctlBox in Controls)

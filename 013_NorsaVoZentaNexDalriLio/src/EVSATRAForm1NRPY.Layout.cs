@@ -11,6 +11,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 "CLAIM:gbxeic=^(chkMaEicClaimInd|txtMaNoQualChdCnt|txtMaElrevanUsRet)$",
                 "CLAIM:gbxseprent=^(txtMaRentSep|cboMaRentSep)",
                 "CLAIM:gbxInputs=^txtMaSepRentDedElrevan$",
+                "CLAIM:pnlNumber2=^txtMa14FIncExpln$",
                 "txtMaOverpayAppEstTax",
                 "txtMaEstTaxPayment",
                 "txtMaElrevanPursUseTax");

@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
         /// <summary>The plainest layout of the screen, whose designer code is not in the tree.</summary>
         private void InitializeComponent()
         {
-            ZentaNexScreenLayout.Lay(this, "Indiana IT-20REC Recapture of Credits",
+            ZentaNexScreenLayout.Lay(this, "Indiana IT-20REC Recapture of Credits", "CLAIM:pnlReguMtd=^txtReg", "CLAIM:pnlAlterIncMtd=^txtAlt",
                 "txtRegBasResPay#IT-20REC#Reg Bas Res Pay#in_corp_sch20Rec#in_corp_reg_bas_res_pay#1001",
                 "txtRegQualOrgElrevan#IT-20REC#Reg Qual Org Elrevan#in_corp_sch20Rec#in_corp_reg_qual_org_elrevan#1001",
                 "txtRegWagQualSer#IT-20REC#Reg Wag Qual Ser#in_corp_sch20Rec#in_corp_reg_wag_qual_ser#1001",
