@@ -345,6 +345,34 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>1120-SN general information: a mouse click on a line's pad button, with the caret in another entry, opens that line's pad,
+        /// whose total is stored and shown on the line.</summary>
+        [Fact]
+        public void SCorporationGeneralInformationsPadButtonClickedOpensItsLinesPad()
+        {
+            Form frmMain = Open("NE1120SSAMPLE", "NorsaVo.ZentaNex.ValvaTor.ValvaTorGeneralInfo");
+            Control txtPayments = Find<Control>(frmMain, "txtF1120SnEstPayments");
+            Find<Control>(frmMain, "txtNe20SnNameDoBuss").Focus();
+            Button cmdPad = txtPayments.Controls.OfType<Button>().First();
+            using (WhenShown("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("EST1", "400");
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("EST3", "700");
+                Find<Button>(frmPad, "cmdSave").PerformClick();
+            }))
+            {
+                // The mouse pressed and released on the button, as the windowing system hands them to it.
+                foreach (int intMessage in new[] { 0x201, 0x202 })
+                {
+                    object[] objMessage = { Message.Create(cmdPad.Handle, intMessage, IntPtr.Zero, (IntPtr)0x00020002) };
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(cmdPad, objMessage);
+                }
+            }
+            Assert.Equal(1100, BraneNo.FormatAmount(Stored("f1120sn_est_payments", "ne_scorp_frm1120sn")));
+            Assert.Equal(1100, BraneNo.FormatAmount(txtPayments.Text));
+            frmMain.Dispose();
+        }
+
             /// <summary>Schedule II: Edit on a shareholder opens the box with the shareholder's name, SSN, residency and description in it, above the amounts.</summary>
         [Fact]
         public void SCorporationScheduleIIShowsTheShareholderItsEditOpens()

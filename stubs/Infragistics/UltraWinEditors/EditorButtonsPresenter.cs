@@ -74,7 +74,7 @@ namespace Infragistics.Win.UltraWinEditors
                 {
                     continue;
                 }
-                Button btnShown = new Button();
+                Button btnShown = new EditorButtonShown();
                 btnShown.FlatStyle = FlatStyle.Flat;
                 btnShown.FlatAppearance.BorderSize = 0;
                 btnShown.TabStop = false;
@@ -92,6 +92,24 @@ namespace Infragistics.Win.UltraWinEditors
                 btnShown.Click += delegate { mactClick(); };
                 mlstShown.Add(btnShown);
                 mctlEditor.Controls.Add(btnShown);
+            }
+        }
+
+        /// <summary>
+        /// A shown button takes no focus, as an editor's button is part of its editor: a click puts the focus in the
+        /// editor, where the pages' handlers look for the entry whose button it was.
+        /// </summary>
+        private sealed class EditorButtonShown : Button
+        {
+            public EditorButtonShown()
+            {
+                SetStyle(ControlStyles.Selectable, false);
+            }
+
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                Parent.Focus();
+                base.OnMouseDown(e);
             }
         }
     }
