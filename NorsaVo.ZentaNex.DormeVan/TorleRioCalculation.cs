@@ -56,16 +56,16 @@ namespace NorsaVo.ZentaNex.DormeVan
                 if (XMLFormConnect.XMLQuery("select * from ny_ct3").Rows.Count == 0)
                     XMLFormConnect.XMLQuery("insert into ny_ct3");
                 DataRow drReturn = XMLFormConnect.XMLQuery("select * from ny_ct3").Rows[0];
-                double dblMinimum = FixedDollarMinimum(Amount(drReturn, "ny_receipt"));
-                double dblBase = Amount(drReturn, "ny_fed_tax_inc") + Amount(drReturn, "ny_addition_fti") - Amount(drReturn, "ny_subtract_fti")
-                    - Amount(drReturn, "ny_inv_oth_exe_inc") - Amount(drReturn, "ny_nol_deduction");
+                double dblMinimum = FixedDollarMinimum(Line(drReturn, "ny_receipt"));
+                double dblBase = Line(drReturn, "ny_fed_tax_inc") + Line(drReturn, "ny_addition_fti") - Line(drReturn, "ny_subtract_fti")
+                    - Line(drReturn, "ny_inv_oth_exe_inc") - Line(drReturn, "ny_nol_deduction");
                 double dblBaseTax = Math.Max(dblBase, 0) * BusinessIncomeRate;
                 double dblTaxDue = Math.Max(dblBaseTax, dblMinimum);
                 double dblCredits = 0;
                 foreach (DataColumn dcColumn in drReturn.Table.Columns)
                 {
                     if (Regex.IsMatch(dcColumn.ColumnName, @"^ny_ct\d+$|^ny_oth_cdts\d?$"))
-                        dblCredits += Amount(drReturn, dcColumn.ColumnName);
+                        dblCredits += Line(drReturn, dcColumn.ColumnName);
                 }
                 double dblCreditsUsed = Math.Min(dblCredits, dblTaxDue - dblMinimum);
                 double dblPrepayments = Sum(drReturn, mstrarrPrepayments);
@@ -94,8 +94,15 @@ namespace NorsaVo.ZentaNex.DormeVan
         {
             double dblSum = 0;
             foreach (string strColumn in strColumns)
-                dblSum += Amount(drReturn, strColumn);
+                dblSum += Line(drReturn, strColumn);
             return dblSum;
+        }
+
+        /// <summary>A CT-3 line: the override its override button stored in ny_override, else the amount the return holds.</summary>
+        private static double Line(DataRow drReturn, string strColumn)
+        {
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan from ny_override where table_name='ny_ct3' & field_name='" + BraneNo.FixText(strColumn) + "' & parent_id='1001'");
+            return dtOverride.Rows.Count > 0 ? BraneNo.FormatAmount(dtOverride.Rows[0]["override_elrevan"].ToString()) : Amount(drReturn, strColumn);
         }
 
         private static double Amount(DataRow drReturn, string strColumn)

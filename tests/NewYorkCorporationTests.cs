@@ -160,6 +160,29 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>On a copy of the sample, the override stored by CT-3 page 4's override button is the addition the calculation and its meter take.</summary>
+        [Fact]
+        public void CT3Page4sOverriddenAdditionMovesTheBalanceDue()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "TorleRio"), "tvwAllForms", "CT3PG4");
+            Timer tmrDialog = WhenDialogOpens("frmSYRONOOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "25000";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+            });
+            Find<Control>(ucPage, "txtNyAdditionFti").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            // Base 400,000 + 25,000 - 10,000 = 415,000 at 6.5%: 26,975; less 2,650 credits, plus 50, less 11,000 installments and 4,000 with the extension.
+            Assert.Equal("9375 ($ 9375)", XMLFormConnect.XMLQuery("select ny_balan_due from ny_ct3").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void APartDateIsRefusedAndTheSavedInstallmentShowsAgain()
         {
