@@ -205,5 +205,38 @@ namespace NorsaVo.Tests
             Assert.True(rdoNumber.Controls.OfType<RadioButton>().Single(rdoOption => rdoOption.Text == "SSN").Checked);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Clt4sPageTwosRetypedBankNumbersStandInViewAndOnlyMatchingNumbersAreSaved()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MTCLT4SSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            // The refund the return's calculation leaves (no page of the program writes it; the sample has none).
+            XMLFormConnect.XMLQuery("update mt_scorp_clt4s set mt_elrevan_refund='1500'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia.DalroNiaMainFormPage2", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMtAccOutsideUsInd").CheckedIndex = 1;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoAccountType").CheckedIndex = 1;
+            Control txtRetype = Find<Control>(frmMain, "txtRoutingNumberRetype");
+            Control ctlPage = txtRetype.Parent.Parent;
+            // The retyped number is in view: at its place the page shows the bank box, not the main box over it.
+            Assert.Equal("gbxBankinfo", ctlPage.GetChildAtPoint(ctlPage.PointToClient(txtRetype.PointToScreen(new System.Drawing.Point(5, 5)))).Name);
+            Find<Control>(frmMain, "txtRoutingNumber").Text = "011000015";
+            txtRetype.Text = "011000016";
+            Find<Control>(frmMain, "txtAccountNumber").Text = "123456789";
+            Find<Control>(frmMain, "txtAccountNumberRetype").Text = "123456789";
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            Assert.Equal("", XMLFormConnect.XMLQuery("select routing_nbr from mt_scorp_clt4s").Rows[0][0].ToString());
+            txtRetype.Text = "011000015";
+            Find<Button>(frmMain, "cmdSave").PerformClick();
+            frmMain.Dispose();
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia.DalroNiaMainFormPage2", strReturn);
+            Assert.Equal("S", XMLFormConnect.XMLQuery("select account_type from mt_scorp_clt4s").Rows[0][0].ToString());
+            Assert.Equal("011000015", Find<Control>(frmMain, "txtRoutingNumberRetype").Text);
+            Assert.Equal("123456789", Find<Control>(frmMain, "txtAccountNumber").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -18,6 +18,9 @@ namespace NorsaVo.ZentaNex.DalroNia
             rdoAccountType.Items.Clear();
             rdoAccountType.Items.Add("C", "Checking");
             rdoAccountType.Items.Add("S", "Savings");
+            // The page moves the bank box to where its designer had it (590 or 634), which the laid-out main box reaches past:
+            // it stands below the main box, its retyped numbers in view.
+            gbxBankinfo.LocationChanged += (objSender, e) => gbxBankinfo.Top = gbxMtSCrop.Bottom + 5;
         }
     }
 }
