@@ -24,7 +24,7 @@ namespace NorsaVo.Tests
 
         /// <summary>
         /// On the full-year return the schedule shows its warning and link in the override box; once the general information makes
-        /// the return part-year, its lines stand whole where they are reached, none over another.
+        /// the return part-year, its lines stand whole where they are reached, none over another, and the page scrolls to its Save.
         /// </summary>
         [Fact]
         public void Schedule760PYADJShowsItsWarningAndOnAPartYearReturnItsLinesStandWhole()
@@ -71,6 +71,10 @@ namespace NorsaVo.Tests
             Assert.True(ucPage.Controls.Find("gbxStateMain", true).First().Visible);
             string strFaults = NewYorkPartnershipPageFitTests.Faults((ScrollableControl)ucPage);
             Assert.True(strFaults == "", strFaults);
+            // The page scrolls to its last line's Save.
+            Control cmdSave = ucPage.Controls.Find("cmdSave", true).First();
+            ((ScrollableControl)ucPage).ScrollControlIntoView(cmdSave);
+            Assert.True(ucPage.ClientRectangle.Contains(ucPage.RectangleToClient(cmdSave.Parent.RectangleToScreen(cmdSave.Bounds))), cmdSave.Bounds + " " + ucPage.ClientRectangle);
             frmMain.Dispose();
         }
     }

@@ -61,6 +61,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 }
             }
             ZentaNexScreenLayout.AddUnplaced(this);
+            gbxStateMain.ResumeLayout(false);
+            gbxFormOverrideMsg.ResumeLayout(false);
+            ResumeLayout(false);
         }
 
         /// <summary>A label at the given bounds, in the look of lblLike, with strText.</summary>
