@@ -24,7 +24,8 @@ namespace NorsaVo.Tests
 
         /// <summary>
         /// On the full-year return the schedule shows its warning and link in the override box; once the general information makes
-        /// the return part-year, its lines stand whole where they are reached, none over another, and the page scrolls to its Save.
+        /// the return part-year, its lines stand whole where they are reached, none over another, the page scrolls to its Save and its
+        /// heading shows.
         /// </summary>
         [Fact]
         public void Schedule760PYADJShowsItsWarningAndOnAPartYearReturnItsLinesStandWhole()
@@ -71,10 +72,11 @@ namespace NorsaVo.Tests
             Assert.True(ucPage.Controls.Find("gbxStateMain", true).First().Visible);
             string strFaults = NewYorkPartnershipPageFitTests.Faults((ScrollableControl)ucPage);
             Assert.True(strFaults == "", strFaults);
-            // The page scrolls to its last line's Save.
-            Control cmdSave = ucPage.Controls.Find("cmdSave", true).First();
+            // The page scrolls to its last line's Save, and its heading stands under no other label.
+            Control cmdSave = ucPage.Controls.Find("cmdSave", true).First(), lblMainHead = ucPage.Controls.Find("lblMainHead", true).First();
             ((ScrollableControl)ucPage).ScrollControlIntoView(cmdSave);
             Assert.True(ucPage.ClientRectangle.Contains(ucPage.RectangleToClient(cmdSave.Parent.RectangleToScreen(cmdSave.Bounds))), cmdSave.Bounds + " " + ucPage.ClientRectangle);
+            Assert.Empty(lblMainHead.Parent.Controls.Cast<Control>().TakeWhile(c => c != lblMainHead).Where(c => c.Visible && c.Bounds.IntersectsWith(lblMainHead.Bounds)));
             frmMain.Dispose();
         }
     }

@@ -30,6 +30,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             gbxFormOverrideMsg.Visible = false;
             AutoScroll = true;
             Place(lblMainHead, lblMainHead3, 5, 10, 605, 16, "Virginia State Additions to Federal Adjusted Gross Income");
+            lblMainHead.BringToFront();
             Place(label4, label29, 10, 78, 20, 15, "1");
             Place(lblVaIntObligation, lblVaConformitySub, 30, 72, 317, 28, "Interest on obligations of other states, exempt from federal income tax but not from state tax");
             Place(label11, label17, 357, 78, 10, 14, "$");
