@@ -96,20 +96,24 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>
-        /// A shown button takes no focus, as an editor's button is part of its editor: a click puts the focus in the
-        /// editor, where the pages' handlers look for the entry whose button it was.
+        /// A shown button pressed with the mouse takes no focus, as an editor's button is part of its editor: the press puts the
+        /// focus in the editor, where the pages' handlers look for the entry whose button it was.
         /// </summary>
         private sealed class EditorButtonShown : Button
         {
-            public EditorButtonShown()
+            protected override void WndProc(ref Message m)
             {
-                SetStyle(ControlStyles.Selectable, false);
-            }
-
-            protected override void OnMouseDown(MouseEventArgs e)
-            {
-                Parent.Focus();
-                base.OnMouseDown(e);
+                bool blnPressed = m.Msg == 0x201 || m.Msg == 0x203;
+                if (blnPressed)
+                {
+                    SetStyle(ControlStyles.Selectable, false);
+                    Parent.Focus();
+                }
+                base.WndProc(ref m);
+                if (blnPressed)
+                {
+                    SetStyle(ControlStyles.Selectable, true);
+                }
             }
         }
     }
