@@ -249,6 +249,39 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>K-1 alone at the program's size: the window stays on the screen, the page scrolls to its Save, which is seen whole,
+        /// takes a mouse click and stores; Part 6's factors stand under their captions, beside their row's, with their buttons shown.</summary>
+        [Fact]
+        public void ScheduleK1ScrollsOnTheScreenToItsSaveAndShowsPart6sCaptionsAndButtons()
+        {
+            Form frmMain;
+            ScrollableControl ucPage = (ScrollableControl)Open("MelmeDex.MelmeDexSchK1", NewReturn("ND58SAMPLE"), out frmMain);
+            Click(ucPage, "cmdSchKAdd");
+            Find<UltraComboEditor>(ucPage, "cboNdK1IdNum").Text = "501765432";
+            Find<Control>(ucPage, "txtNdK1Name").Text = "Bram Okafor";
+            Find<UltraComboEditor>(ucPage, "cboNdK1TypeEntity").Value = "P";
+            GroupBox gbxPart6 = Find<GroupBox>(ucPage, "gbxNdK1Part6");
+            foreach (Control txtNd in new[] { "Prop", "Payr", "Sale" }.Select(strFactor => Find<Control>(gbxPart6, "txtNdK1St" + strFactor)))
+            {
+                Assert.Contains(gbxPart6.Controls.OfType<Label>(), lblHead => lblHead.Text != "" && lblHead.Bottom <= txtNd.Top && lblHead.Left < txtNd.Right && lblHead.Right > txtNd.Left);
+                Assert.Contains(gbxPart6.Controls.OfType<Label>(), lblRow => lblRow.Text.Length > 1 && lblRow.Right <= txtNd.Left && lblRow.Top < txtNd.Bottom && lblRow.Bottom > txtNd.Top);
+                Assert.NotNull(txtNd.Controls.OfType<Button>().Single().BackgroundImage);
+            }
+            Control cmdSave = Find<Control>(ucPage, "cmdSave");
+            ucPage.AutoScrollPosition = new System.Drawing.Point(0, ucPage.DisplayRectangle.Height);
+            Application.DoEvents();
+            System.Drawing.Point ptCentre = cmdSave.PointToScreen(new System.Drawing.Point(cmdSave.Width / 2, cmdSave.Height / 2));
+            Control ctlAt = frmMain;
+            for (Control ctlChild; (ctlChild = ctlAt.GetChildAtPoint(ctlAt.PointToClient(ptCentre), GetChildAtPointSkip.Invisible)) != null;)
+            {
+                ctlAt = ctlChild;
+            }
+            Assert.True(ctlAt == cmdSave && Screen.PrimaryScreen.WorkingArea.Contains(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)), "Save at " + cmdSave.RectangleToScreen(cmdSave.ClientRectangle) + " under " + ctlAt.Name);
+            Click(ucPage, "cmdSave");
+            Assert.Equal(new[] { "Bram Okafor" }, Stored("nd_k1_name", "nd_pship_sch_k1"));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void ScheduleK1ReceivedKeepsTheEditedDistributiveShare()
         {

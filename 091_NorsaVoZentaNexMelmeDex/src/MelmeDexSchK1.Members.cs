@@ -173,7 +173,8 @@ namespace NorsaVo.ZentaNex.MelmeDex
         }
 
         /// <summary>The last part of the layout, not in the tree: the title, the summary grid of the partners' K-1s
-        /// (its columns made in the first part), the controls made and placed nowhere, the screen's name and size.</summary>
+        /// (its columns made in the first part), the controls made and placed nowhere, the screen's name and size, its scrolling
+        /// and the layout the first part suspends, resumed.</summary>
         private void InitializeComponentPart8()
         {
             lblMainHead.Text = "Schedule K-1 - Partner's Share of North Dakota Income";
@@ -195,24 +196,57 @@ namespace NorsaVo.ZentaNex.MelmeDex
             dgvNDSchK1Summary.RowHeadersVisible = false;
             dgvNDSchK1Summary.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             // Part 6's North Dakota amounts, whose piece of the layout is not in the tree: above the totals, read-only as
-            // they are, each with the override button the constructor wires, tagged form#line#table#column#parent as theirs.
+            // they are, each with the override button the constructor wires, tagged form#line#table#column#parent as theirs and
+            // drawn as theirs; the part's heading, its columns' heads and its rows' numbers, captions and dollar signs in the look
+            // of the parts above (label23, label21, label18, label20).
             string[] strFactors = { "Property", "Payroll", "Sales" };
             UltraMaskedEdit[] txtNdAmounts = { txtNdK1StProp, txtNdK1StPayr, txtNdK1StSale };
             UltraMaskedEdit[] txtTotals = { txtNdK1TotProp, txtNdK1TotPayr, txtNdK1TotSale };
+            Label[] lblHeads = { lblproperty, lblpayroll, lblsales };
+            Label[][] lblDollars = { new[] { dollarnd, dollartot }, new[] { label103, label104 }, new[] { label105, label106 } };
+            Action<Label, Label, int, int, int, string> actPlace = (lblPlaced, lblLike, intX, intY, intWidth, strText) =>
+            {
+                lblPlaced.Font = lblLike.Font;
+                lblPlaced.ForeColor = lblLike.ForeColor;
+                lblPlaced.BackColor = lblLike.BackColor;
+                lblPlaced.TextAlign = lblLike.TextAlign;
+                lblPlaced.SetBounds(intX, intY, intWidth, 15);
+                lblPlaced.Text = strText;
+            };
             for (int intCol = 0; intCol < txtNdAmounts.Length; intCol++)
             {
                 txtNdAmounts[intCol].Name = txtTotals[intCol].Name.Replace("Tot", "St");
                 txtNdAmounts[intCol].InputMask = txtTotals[intCol].InputMask;
                 txtNdAmounts[intCol].EditAs = txtTotals[intCol].EditAs;
                 txtNdAmounts[intCol].NullText = txtTotals[intCol].NullText;
+                txtNdAmounts[intCol].Appearance = txtTotals[intCol].Appearance;
                 txtNdAmounts[intCol].ReadOnly = true;
                 txtNdAmounts[intCol].SetBounds(txtTotals[intCol].Left, txtTotals[intCol].Top - 25, txtTotals[intCol].Width, txtTotals[intCol].Height);
                 txtNdAmounts[intCol].ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OVERRIDE")
-                    { Tag = "Schedule K1#North Dakota " + strFactors[intCol] + "#nd_pship_sch_k1#" + txtNdAmounts[intCol].Name.Replace("txtNdK1St", "nd_k1_st_").ToLower() + "#1001" });
+                {
+                    Tag = "Schedule K1#North Dakota " + strFactors[intCol] + "#nd_pship_sch_k1#" + txtNdAmounts[intCol].Name.Replace("txtNdK1St", "nd_k1_st_").ToLower() + "#1001",
+                    Appearance = txtTotals[intCol].ButtonsRight[0].Appearance,
+                    ButtonStyle = txtTotals[intCol].ButtonsRight[0].ButtonStyle
+                });
+                actPlace(lblHeads[intCol], label21, txtTotals[intCol].Left, txtNdAmounts[intCol].Top - 20, txtTotals[intCol].Width, strFactors[intCol]);
+                actPlace(lblDollars[intCol][0], label20, txtTotals[intCol].Left - 12, txtNdAmounts[intCol].Top, 10, "$");
+                actPlace(lblDollars[intCol][1], label20, txtTotals[intCol].Left - 12, txtTotals[intCol].Top, 10, "$");
             }
+            actPlace(labelpart6, label23, 24, 14, 525, "PART 6 - Corporation, partnership or S corporation partner - North Dakota apportionment factors");
+            actPlace(labelndno, label18, 6, txtNdK1StProp.Top, 20, "42");
+            actPlace(labelnd, label21, 27, txtNdK1StProp.Top, 170, "North Dakota");
+            actPlace(labeltotno, label18, 6, txtNdK1TotProp.Top, 20, "43");
+            actPlace(labeltot, label21, 27, txtNdK1TotProp.Top, 170, "Total");
             ZentaNexScreenLayout.AddUnplaced(this);
             Name = "MelmeDexSchK1";
             Size = new System.Drawing.Size(640, gbxInputs.Bottom + 10);
+            // The page scrolls itself, as its keys scroll it.
+            AutoScroll = true;
+            gbxNdK1Part6.ResumeLayout(false);
+            gbxNdK1Part3.ResumeLayout(false);
+            gbxNdK1Part4.ResumeLayout(false);
+            gbxInputs.ResumeLayout(false);
+            ResumeLayout(false);
         }
     }
 }
