@@ -176,6 +176,10 @@ namespace NorsaVo.Start
                 ClientSize = ctlModule.Size,
                 StartPosition = FormStartPosition.CenterScreen
             };
+            // As Windows keeps a window within the screen's working area, a page larger than that scrolls in it.
+            Rectangle rctWorkingArea = Screen.PrimaryScreen.WorkingArea;
+            frmMain.ClientSize = new Size(Math.Min(ctlModule.Width, rctWorkingArea.Width - frmMain.Width + frmMain.ClientSize.Width),
+                Math.Min(ctlModule.Height, rctWorkingArea.Height - frmMain.Height + frmMain.ClientSize.Height));
             frmMain.Controls.Add(new Label { Name = "lblRefundMeterEvent", Size = Size.Empty });
             frmMain.Controls.Add(new Label { Name = "lblIntializeEvent", Size = Size.Empty });
             ctlModule.Dock = DockStyle.Fill;
