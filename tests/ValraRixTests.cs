@@ -256,6 +256,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Form1040HPropertyTaxAnswerShowsAndHidesItsQuestionsAtOnce()
+        {
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(strReturns, "RISAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = OpenHub(strReturn);
+            Control ctlPage = Node(frmMain, "RI1040H");
+            Find<UltraOptionSet>(ctlPage, "rdoRiPropertyTaxInd").Value = "1";
+            Assert.True(Find<Panel>(ctlPage, "pnlProperty").Visible);
+            Find<UltraOptionSet>(ctlPage, "rdoRiPropertyTaxInd").Value = "0";
+            Assert.False(Find<Panel>(ctlPage, "pnlProperty").Visible);
+            frmMain.Dispose();
+        }
+
         [Theory]
         [InlineData("0", "RI1040")]
         [InlineData("1", "RI1040NR")]

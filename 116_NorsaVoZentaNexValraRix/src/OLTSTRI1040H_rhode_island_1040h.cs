@@ -187,6 +187,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // This runs after the save button is added. UltraButton matches none of the type
             // checks in CntrlEvntHndlrs, so the button gets no focus handlers.
             this.CntrlEvntHndlrs(this);
+            this.rdoRiPropertyTaxInd.ValueChanged += new EventHandler(this.rdoRiPropertyTaxInd_ValueChanged);
             this.rdoRiLegalResident.ValueChanged += new EventHandler(this.rdoRiLegalResident_ValueChanged);
             this.rdoRiLiveHousehold.ValueChanged += new EventHandler(this.rdoRiLiveHousehold_ValueChanged);
             this.rdoRiCurrentPropTax.ValueChanged += new EventHandler(this.rdoRiCurrentPropTax_ValueChanged);
