@@ -261,6 +261,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form39RSavesOnAReturnThatHoldsNoAnswerToItsCreditQuestion()
+        {
+            Form frmMain = OpenSample();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID39R");
+            Find<Control>(ucPage, "txtIdOtheradd").Text = "900";
+            Save(ucPage);
+            Assert.Equal("900", XMLFormConnect.XMLQuery("select id_otheradd from id_add_income").Rows[0][0]);
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select id_40maintaicrd_ded_ind from id_40").Rows[0][0]);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Form44SavedOnItsPageIsWrittenWithItsAmounts()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", NewReturn("518567897"));

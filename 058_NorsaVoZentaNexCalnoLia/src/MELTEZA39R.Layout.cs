@@ -54,6 +54,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // The links carry the tree tag of the form they name, under which the hub opens it.
             lnkIDCG.Tag = "IDCG";
             llblResStatus.Tag = "GI";
+            // The credit question starts at No (the page's checks and save read its value), until the
+            // return's answer is loaded.
+            rdoId40MaintaicrdDedInd.Value = "0";
         }
     }
 }
