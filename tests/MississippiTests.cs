@@ -470,6 +470,37 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Clicks the override button of the page's line and does what the user does in the override dialog it opens.</summary>
+        private static void OverrideLine(Control ctlPage, string strLine, Action<Form> actAnswer)
+        {
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmOLTSTMSOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmOverride);
+                    Find<Button>(frmOverride, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlPage, strLine).Controls.OfType<Button>().First().PerformClick();
+            Settle();
+            tmrDialog.Stop();
+        }
+
+        [Fact]
+        public void Hub80105sOverrideOfALineIsWhatTheCalculationAndItsRefundMeterTake()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", SampleCopy("MSSAMPLE"));
+            // The sample's withholding of 3,500 overridden by 3,000 by the line's button: the refund of 1,085 is 585.
+            OverrideLine(Node(frmMain, "80105"), "txtIncTaxWithheld", frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "3000");
+            Assert.Equal("585", Stored("ms_refund", "ms_80_105"));
+            Assert.Equal("$585", Find<Label>(Find<Control>(frmMain, "OLTSTMS"), "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void PartYearSampleIsTaxedOnTheShareOfItsMississippiAgiInItsFederalAgi()
         {

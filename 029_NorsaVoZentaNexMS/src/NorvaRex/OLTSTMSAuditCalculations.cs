@@ -68,6 +68,7 @@ namespace NorsaVo.ZentaNex.NorvaRex
             {
                 return;
             }
+            dt.TableName = "ms_80_105";
             DataRow dr = dt.Rows[0];
             double[] dblExemption = Exemptions(dr["ms_filing_status"].ToString().Trim());
             XMLFormConnect.XMLQuery("update ms_80_105 set ms_line_13='" + dblExemption[0] + "',ms_line_14='" + dblExemption[1] + "'");
@@ -97,6 +98,7 @@ namespace NorsaVo.ZentaNex.NorvaRex
             {
                 return;
             }
+            dt.TableName = "ms_205_PN";
             DataRow dr = dt.Rows[0];
             DataTable dtStatus = XMLFormConnect.XMLQuery("select ms_filing_status from ms_80_105");
             string strStatus = dtStatus.Rows.Count > 0 ? dtStatus.Rows[0]["ms_filing_status"].ToString().Trim() : "";
@@ -189,7 +191,7 @@ namespace NorsaVo.ZentaNex.NorvaRex
                 XMLFormConnect.XMLQuery("update ms_80_105 set ms_wages_" + strWho + "='" + dblIncome + "'");
             }
             DataTable dtOther = XMLFormConnect.XMLQuery("select ms_taxable_int_" + strWho + ",ms_ord_div_" + strWho + " from ms_schedule_b");
-            return dblIncome + (dtOther.Rows.Count == 0 ? 0 : Amount(dtOther.Rows[0], "ms_taxable_int_" + strWho) + Amount(dtOther.Rows[0], "ms_ord_div_" + strWho));
+            return Override("ms_80_105", "ms_wages_" + strWho, dblIncome) + (dtOther.Rows.Count == 0 ? 0 : Amount(dtOther.Rows[0], "ms_taxable_int_" + strWho) + Amount(dtOther.Rows[0], "ms_ord_div_" + strWho));
         }
 
         /// <summary>The exclusions of the other-income schedule of the primary ("pri") or the spouse ("sp").</summary>
@@ -197,6 +199,7 @@ namespace NorsaVo.ZentaNex.NorvaRex
         {
             DataTable dt = XMLFormConnect.XMLQuery("select ms_national_guard_" + strWho + ",ms_mpact_macs_" + strWho + ",ms_macs_" + strWho + ",ms_tax_pen_" + strWho + ",ms_catastrophe_" + strWho + " from ms_schedule_other_inc");
             double dblTotal = 0;
+            dt.TableName = "ms_schedule_other_inc";
             if (dt.Rows.Count > 0)
             {
                 foreach (DataColumn dc in dt.Columns)
@@ -207,9 +210,17 @@ namespace NorsaVo.ZentaNex.NorvaRex
             return dblTotal;
         }
 
+        /// <summary>A line's amount: the override stored for the line in the table its row is named after (by its override button), else its own.</summary>
         private static double Amount(DataRow dr, string strColumn)
         {
-            return dr.Table.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dr[strColumn].ToString()) : 0;
+            return dr.Table.Columns.Contains(strColumn) ? Override(dr.Table.TableName, strColumn, BraneNo.FormatAmount(dr[strColumn].ToString())) : 0;
+        }
+
+        /// <summary>The amount the user put in place of a line by its override button (ms_override), else the line's own amount.</summary>
+        private static double Override(string strTable, string strColumn, double dblAmount)
+        {
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan from ms_override where table_name='" + strTable + "' & field_name='" + strColumn + "' & parent_id='1001'");
+            return dtOverride.Rows.Count > 0 ? BraneNo.FormatAmount(dtOverride.Rows[0]["override_elrevan"].ToString()) : dblAmount;
         }
 
         /// <summary>
