@@ -502,6 +502,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Hub80105sOverrideDialogsComputedValueTakesTheOverrideAway()
+        {
+            string strReturn = SampleCopy("MSSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", strReturn);
+            OverrideLine(Node(frmMain, "80105"), "txtIncTaxWithheld", frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "3000");
+            frmMain.Dispose();
+            frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", strReturn);
+            OverrideLine(Node(frmMain, "80105"), "txtIncTaxWithheld", frmOverride => Find<CheckBox>(frmOverride, "chkComputedVal").Checked = true);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ms_overrideID from ms_override").Rows.Count);
+            Assert.Equal("1085", Stored("ms_refund", "ms_80_105"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void PartYearSampleIsTaxedOnTheShareOfItsMississippiAgiInItsFederalAgi()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", SampleCopy("MSPYSAMPLE"));

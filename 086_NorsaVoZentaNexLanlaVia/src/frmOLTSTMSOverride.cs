@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     {
                         if (dtContactInfo.Rows.Count > 0)
                         {
-                            XMLFormConnect.XMLQuery("delete form ms_override where ms_overrideID='" + dtContactInfo.Rows[0]["ms_overrideID"].ToString() + "'");
+                            XMLFormConnect.XMLQuery("delete from ms_override where ms_overrideID='" + dtContactInfo.Rows[0]["ms_overrideID"].ToString() + "'");
                         }
                     }
                     else
