@@ -593,5 +593,59 @@ namespace NorsaVo.Tests
                 System.IO.Directory.Delete(System.IO.Path.GetDirectoryName(strPdf), true);
             System.IO.File.Delete(System.IO.Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        /// <summary>The forms hub of part 001 (NorsaVo.ZentaNex.MeldeRa.OLTSTSC) on a part-year copy of SCSAMPLE: Schedule NR's Other Expenses pad.</summary>
+        [Fact]
+        public void HubsScheduleNROtherExpensesPadTotalShowsOnItsLineAndStaysThere()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "SCSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ctlHub = Find<Control>(frmMain, "OLTSTSC");
+            Func<string, Control> fnNode = strNode =>
+            {
+                TreeNode tvnNode = Find<TreeView>(ctlHub, "tvwAllForms").Nodes[strNode];
+                ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ctlHub, new object[] { tvnNode.TreeView, new TreeNodeMouseClickEventArgs(tvnNode, MouseButtons.Left, 1, 0, 0) });
+                Settle();
+                Control.ControlCollection ctlScreens = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls;
+                return ctlScreens[ctlScreens.Count - 1];
+            };
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                // The residency's override confirmed, and the pad's two lines entered and saved, as the user would.
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Visible).ToList().ForEach(frmOpen =>
+                {
+                    if (frmOpen.GetType().Name == "talsaNorNew")
+                        Find<Button>(frmOpen, "cmdWarningYes").PerformClick();
+                    else if (frmOpen is frmZentaNexScratchPad)
+                    {
+                        frmOpen.Controls.OfType<DataGridView>().Single().Rows.Add("UNIFORMS", "120");
+                        frmOpen.Controls.OfType<DataGridView>().Single().Rows.Add("TOOLS", "80");
+                        Find<Button>(frmOpen, "cmdSave").PerformClick();
+                    }
+                });
+                tmrDialog.Start();
+                Control ctlPage = fnNode("GI");
+                Find<UltraOptionSet>(ctlPage, "rdoResidentType").CheckedIndex = 1;
+                Find<UltraComboEditor>(ctlPage, "cboSCCounty").Value = "Richland";
+                foreach (string strDate in new[] { "cboFromMonth", "cboFromDay", "cboFromYear", "cboToMonth", "cboToDay", "cboToYear" })
+                    Find<UltraComboEditor>(ctlPage, strDate).SelectedIndex = strDate == "cboToMonth" ? 6 : 1;
+                Find<Button>(ctlPage, "cmdSave").PerformClick();
+                Settle();
+                ctlPage = fnNode("SC1040NR");
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOther = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlPage, "txtScOthrExp");
+                ((ContainerControl)ctlPage).ActiveControl = txtOther;
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtOther, new object[] { EventArgs.Empty });
+                Assert.Equal("200.00", txtOther.Text);
+            }
+            Assert.Equal(200, BraneNo.FormatAmount(Stored("sc_other_job_exp", "sc_schNR")));
+            Assert.Equal("200.00", Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(fnNode("SC1040NR"), "txtScOthrExp").Text);
+            frmMain.Dispose();
+            System.IO.File.Delete(System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+        }
     }
 }

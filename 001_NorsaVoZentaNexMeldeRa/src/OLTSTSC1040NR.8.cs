@@ -672,7 +672,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             editorButton11.Appearance = appearance109;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton11.Key = "SCRATCH";
-            editorButton11.Tag = "FORM SC1040NR#South Carolina Other Expenses#sc_1040#sc_other_job_exp#1001";
+            editorButton11.Tag = "FORM SC1040NR#South Carolina Other Expenses#sc_schNR#sc_other_job_exp#1001";
             this.txtScOthrExp.ButtonsRight.Add(editorButton11);
             this.txtScOthrExp.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtScOthrExp.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
