@@ -334,6 +334,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Ar3SavesTheAmountTypedAndShowsWhatTheReturnHoldsWhenItOpensAgain()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "ARSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", strReturn);
+            Control ctlPage = Node(frmMain, "AR3");
+            Find<Control>(ctlPage, "txtAr3RealesttaxAdj").Text = "800";
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Assert.Equal(800, BraneNo.FormatAmount(Stored("ar3_realesttax_adj", "ar3")));
+            Node(frmMain, "ARGI");
+            Assert.Equal(800, BraneNo.FormatAmount(Find<Control>(Node(frmMain, "AR3"), "txtAr3RealesttaxAdj").Text));
+            frmMain.Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
+        [Fact]
         public void PageTwosScheduleLinkSavesAndOpensTheScheduleInTheHub()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident));
