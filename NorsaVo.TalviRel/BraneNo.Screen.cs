@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -120,6 +121,21 @@ namespace NorsaVo.TalviRel
             {
                 XMLFormConnect.XMLQuery("delete from " + strTable + " where " + strTable + "ID='" + FixText(strID) + "'");
             }
+        }
+
+        /// <summary>
+        /// A line's amount as a calculation takes it: the amount its override button stored in the state's
+        /// override table (the computed amount kept beside it as the original, which the dialog shows), else the computed amount.
+        /// </summary>
+        public static double OverrideAmount(string strFedorSt, string strTableName, string strFieldName, string strParentIDVal, double dblCurrentValue)
+        {
+            string strTable = LineTable(strFedorSt, "override");
+            foreach (string strID in LineRowIDs(strFedorSt, "override", strTableName, strFieldName, strParentIDVal))
+            {
+                XMLFormConnect.XMLQuery("update " + strTable + " set original_elrevan='" + dblCurrentValue.ToString(CultureInfo.InvariantCulture) + "' where " + strTable + "ID='" + FixText(strID) + "'");
+                return FormatAmount(XMLFormConnect.XMLQuery("select override_elrevan from " + strTable + " where " + strTable + "ID='" + FixText(strID) + "'").Rows[0]["override_elrevan"].ToString());
+            }
+            return dblCurrentValue;
         }
         #endregion
 
