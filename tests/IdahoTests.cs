@@ -399,5 +399,29 @@ namespace NorsaVo.Tests
             Assert.Equal("03/15/" + strYear, string.Join("/", new[] { "cboIdRecvdEntyMon", "cboIdRecvdEntyDay", "cboIdRecvdEntyYr" }.Select(strName => Find<Control>(ucPage, strName).Text)));
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Form 40's credit for tax paid to other states overridden by its button is the credit the calculation and its meter take.</summary>
+        [Fact]
+        public void Form40sOverriddenOtherStateCreditMovesTheRefund()
+        {
+            Form frmMain = OpenSample();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID40");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmSTIDOverride" && frmOpen.Visible);
+                if (frmOverride == null)
+                    return;
+                tmrDialog.Stop();
+                Find<Control>(frmOverride, "txtOverride").Text = "300";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtIDIncomothsttax").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Stop();
+            // 76,500 less 27,700 at 5.8% is 2,830, less the 300 credit; 10 given, against 2,800 paid.
+            Assert.Equal("260 $ 260", XMLFormConnect.XMLQuery("select id_elrevan_refund from id_40").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

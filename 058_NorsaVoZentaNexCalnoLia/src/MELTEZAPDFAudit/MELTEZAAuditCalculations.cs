@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         internal static double Amount(string strTable, string strColumn)
         {
             DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
-            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            return BraneNo.OverrideAmount("ID", strTable, strColumn, "1001", dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0);
         }
 
         /// <summary>The amount the override dialog stored for the line in id_override, else the one worked out.</summary>
