@@ -624,5 +624,24 @@ namespace NorsaVo.Tests
             Assert.Equal("250|ga_it553_alimony", Stored("line_elrevan", "ga_scratchpad_info") + "|" + Stored("field_name", "ga_scratchpad_info"));
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Form 500's other Georgia withholding overridden by its button is a payment the calculation and its meter take.</summary>
+        [Fact]
+        public void Form500sOverriddenOtherWithholdingMovesTheRefund()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "GA500");
+            using (WhenShown("frmSTGAOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "300";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            }))
+            {
+                Find<Control>(frmMain, "txtGAOthIncTaxWithheld").Controls.OfType<Button>().First().PerformClick();
+            }
+            // 300 more paid: the sample's refund of 699 is 999.
+            Assert.Equal("999 $ 999", Stored("ga_refund", "ga_500") + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

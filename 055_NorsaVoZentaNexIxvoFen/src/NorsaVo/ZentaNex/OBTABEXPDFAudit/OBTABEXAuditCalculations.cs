@@ -132,11 +132,11 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
             {
                 foreach (string strAdd in new string[] { "ga_int_ng_mun_st", "ga_lunp_sum_dist", "ga_fed_ded_sec_199", "ga_add_nol_carry", "ga_other_additions", "ga_losscarry", "ga_depreciation_diff", "ga_diff_gain", "ga_tax_por_high_edu", "ga_bonus_depreciation" })
                 {
-                    ga_tot_add += Column(dtSchd1, strAdd);
+                    ga_tot_add += Override("ga_schd1", strAdd, Column(dtSchd1, strAdd));
                 }
                 foreach (string strSub in new string[] { "ga_retirement_income", "ga_retirement_income_s", "ga_ss_benifits", "ga_int_us_obl", "ga_high_edu_sav_plan", "ga_land_credit", "ga_sub_nol_carry_pryr", "ga_oth_subtractions1", "ga_oth_subtractions2", "ga_oth_subtractions3", "ga_oth_subtractions4" })
                 {
-                    ga_tot_subtractions += Column(dtSchd1, strSub);
+                    ga_tot_subtractions += Override("ga_schd1", strSub, Column(dtSchd1, strSub));
                 }
                 XMLConnect.XMLQuery("update ga_schd1 set ga_tot_add='" + Fmt(ga_tot_add) + "',ga_tot_subtractions='" + Fmt(ga_tot_subtractions) + "',ga_net_adjustments='" + Fmt(ga_tot_add - ga_tot_subtractions) + "'");
             }
@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
             DataTable dtIndCr = XMLConnect.XMLQuery("select * from ga_IND_CR");
             foreach (DataColumn dcCredit in dtIndCr.Columns)
             {
-                dblIndCr += dtIndCr.Rows.Count > 0 && dcCredit.ColumnName.EndsWith("_curyr") ? BraneNo.FormatAmount(dtIndCr.Rows[0][dcCredit].ToString()) : 0;
+                dblIndCr += dtIndCr.Rows.Count > 0 && dcCredit.ColumnName.EndsWith("_curyr") ? Override("ga_IND_CR", dcCredit.ColumnName, BraneNo.FormatAmount(dtIndCr.Rows[0][dcCredit].ToString())) : 0;
             }
             dblIndCr = Override("ga_500", "ga_500_ind_cr_summ", dblIndCr);
             mdblIndCr = dblIndCr;
@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
         private static double Amount(string strTable, string strColumn, string strWhere)
         {
             DataTable dtValue = XMLConnect.XMLQuery("select " + strColumn + " from " + strTable + (strWhere == null ? "" : " where " + strWhere));
-            return dtValue.Rows.Count > 0 ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            return Override(strTable, strColumn, dtValue.Rows.Count > 0 ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0);
         }
 
         private static double Sum(string strTable, string strColumn, string strWhere)
