@@ -569,5 +569,34 @@ namespace NorsaVo.Tests
             Assert.Equal("PRAIRIE MILLS LLC", Find<Control>(ucPage, "txtKsk34ALegName").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, the K-40's credit for taxes paid to other states overridden by its button is the credit the calculation and its meter take.</summary>
+        [Fact]
+        public void HubK40sOverriddenOtherStateCreditMovesTheRefund()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            Control ctlPage = OpenNode(frmMain, "KS40");
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmOLTSTKSOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "300";
+                    Find<Button>(frmOverride, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlPage, "txtCrdPaidOthSt").Controls.OfType<Button>().First().PerformClick();
+            Settle();
+            tmrDialog.Stop();
+            // The sample's tax less the 300 credit: its refund of 786 is 1,086.
+            Assert.Equal("1086 $ 1086", Stored("refund", "ks_40") + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.BraleRen
         internal static double Amount(string strTable, string strColumn)
         {
             DataTable dtValue = XMLConnect.XMLQuery("select " + strColumn + " from " + strTable);
-            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            return BraneNo.OverrideAmount("KS", strTable, strColumn, "1001", dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0);
         }
 
         private static double Total(string strTable, string[] strColumns)
