@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.DormeVan
 
         private static double Amount(DataRow drReturn, string strColumn)
         {
-            return drReturn.Table.Columns.Contains(strColumn) ? BraneNo.FormatAmount(drReturn[strColumn].ToString()) : 0;
+            return drReturn.Table.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("NY", "ny_buss_it_204", strColumn, "1001", BraneNo.FormatAmount(drReturn[strColumn].ToString())) : 0;
         }
 
         internal static string Fmt(double dblValue)

@@ -120,4 +120,42 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
     }
+
+    /// <summary>The IT-204 hub of part 102: its calculation takes a line's override.</summary>
+    public class NewYorkPartnershipOverrideTests
+    {
+        /// <summary>On a copy of the sample, IT-204 page 2's rent of 24,000 overridden by 30,000 through its button: the ordinary income and the meter fall from 205,000 to 199,000.</summary>
+        [Fact]
+        public void IT204Page2sOverriddenRentMovesTheOrdinaryIncomeAndTheMeter()
+        {
+            string strReturn = "NY1065SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NY1065SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("LanvoBex", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "SELVIRIA04P2"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucPage = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += delegate
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmSYRONOOverride" && frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    frmOverride.Controls.Find("txtOverride", true).First().Text = "30000";
+                    ((UltraButton)frmOverride.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ucPage.Controls.Find("txtNy204Rent", true).First().Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal("199000 $ 199000", XMLFormConnect.XMLQuery("select ny_204_ord_buss_inc from ny_buss_it_204").Rows[0][0] + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
+    }
 }
