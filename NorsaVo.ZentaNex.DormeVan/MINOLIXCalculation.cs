@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.DormeVan
 
         private static double Amount(DataRow drReturn, string strColumn)
         {
-            return drReturn.Table.Columns.Contains(strColumn) ? BraneNo.FormatAmount(drReturn[strColumn].ToString()) : 0;
+            return drReturn.Table.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("NY", "ny_form_205", strColumn, "1001", BraneNo.FormatAmount(drReturn[strColumn].ToString())) : 0;
         }
     }
 

@@ -95,5 +95,39 @@ namespace NorsaVo.Tests
             Assert.Equal("LAND", XMLFormConnect.XMLQuery("select descrip from ny_205A_sch7_property").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, IT-205's fiduciary adjustment overridden by 8,000 through its button: 60,000 taxable, 3,135 tax, 1,135 owed (695 before).</summary>
+        [Fact]
+        public void Form205Page1sOverriddenFiduciaryAdjustmentMovesTheAmountOwed()
+        {
+            string strReturn = "NY1041SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NY1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("MINOLIX", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "VALVIREL205PG1"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucPage = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += delegate
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmSYRONOOverride" && frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    frmOverride.Controls.Find("txtOverride", true).First().Text = "8000";
+                    ((UltraButton)frmOverride.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ucPage.Controls.Find("txtFiduShareOfNY", true).First().Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal("1135 ($ 1135 )", XMLFormConnect.XMLQuery("select ny_amount_owe from ny_form_205").Rows[0][0] + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
     }
 }
