@@ -81,7 +81,7 @@ namespace NorsaVo.Tests
             // 48,500 taxable: 3.5% of 14,320, 4.4% of the next 14,320, 5.3% of 19,860 = 2,184; less 100, less 1,800 paid.
             Assert.Equal(new object[] { "48500", "2184", "284", "0" }, XMLFormConnect.XMLQuery("select wi_taxable_inc,wi_fidgross_tax,wi_balance_due,wi_refund from wi_form2").Rows[0].ItemArray);
             XMLFormConnect.XMLQuery("update wi_form2 set wi_fed_taxincome='20000'");
-            XMLFormConnect.XMLQuery("insert into wi_override where table_name='wi_form2' & field_name='wi_fed_taxincome' & parent_id='1001'");
+            XMLFormConnect.XMLQuery("insert into wi_override where table_name='wi_form2' & field_name='wi_fed_taxincome' & parent_id='1001' & override_elrevan='20000'");
             new BELMEMEXCalculation().CalculateSTWI1041Return();
             // 20,500 taxable: 501 + 272 = 773 tax, 1,800 - 673 = 1,127 refunded.
             Assert.Equal(new object[] { "20500", "773", "0", "1127" }, XMLFormConnect.XMLQuery("select wi_taxable_inc,wi_fidgross_tax,wi_balance_due,wi_refund from wi_form2").Rows[0].ItemArray);
@@ -271,6 +271,22 @@ namespace NorsaVo.Tests
             }))
                 typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtUnused, new object[] { EventArgs.Empty });
             Assert.Equal(375, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_sch_cm_unusd_reh_crd from wi_sch_cm").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, Form 2's nonrefundable credits of 100 overridden by 400 through the line's button: the 284 owed is a refund of 16.</summary>
+        [Fact]
+        public void Form2sOverriddenCreditsAreWhatTheCalculationAndItsMeterTake()
+        {
+            Form frmMain;
+            Control ucPage = SamplePage("FRM2", out frmMain);
+            using (WhenShown<ZentaNexStateOverride>(frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "400";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+            }))
+                Find<Control>(ucPage, "txtWISchCRnonref").Controls.OfType<Button>().First().PerformClick();
+            Assert.Equal("16 $ 16", XMLFormConnect.XMLQuery("select wi_refund from wi_form2").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
     }
