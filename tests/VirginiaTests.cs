@@ -87,6 +87,34 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 760's Withheld override, stored by its button's dialog, is the withholding the calculation and the refund meter take.</summary>
+        [Fact]
+        public void Form760sWithheldOverrideMovesTheRefund()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlForm760 = OpenForm(frmMain, "760");
+            Find<UltraOptionSet>(ctlForm760, "rdoVaUsetaxInd").CheckedIndex = 1;
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<frmOLTSTVAOverride>().FirstOrDefault();
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "3300";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlForm760, "txtVaWithheld").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            // 3,300 and the spouse's 900 withheld against the $3,550 tax.
+            Assert.Equal("650", Value("va_refund", "va_760"));
+            Assert.Equal("$ 650", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void HubOpensOnTheCalculatedReturnAndItsFormsAreWrittenWithIt()
         {

@@ -82,18 +82,18 @@ namespace NorsaVo.ZentaNex.EvviRo
 
         private static double Amount(string strTable, string strColumn)
         {
-            return BraneNo.FormatAmount(Text(strTable, strColumn));
+            return BraneNo.OverrideAmount("VA", strTable, strColumn, Text(strTable, strTable + "ID"), BraneNo.FormatAmount(Text(strTable, strColumn)));
         }
 
-        /// <summary>The columns of the table added up, over all its rows.</summary>
+        /// <summary>The columns of the table added up, over all its rows, each row's line taking the override its button stored (va_override).</summary>
         private static double Sum(string strTable, params string[] strColumns)
         {
             double dblSum = 0;
             foreach (string strColumn in strColumns)
             {
-                foreach (DataRow drRow in XMLConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows)
+                foreach (DataRow drRow in XMLConnect.XMLQuery("select " + strTable + "ID," + strColumn + " from " + strTable).Rows)
                 {
-                    dblSum += BraneNo.FormatAmount(drRow[strColumn].ToString());
+                    dblSum += BraneNo.OverrideAmount("VA", strTable, strColumn, drRow[strTable + "ID"].ToString(), BraneNo.FormatAmount(drRow[strColumn].ToString()));
                 }
             }
             return dblSum;
