@@ -385,6 +385,26 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The IT 1040's Tax Withheld override, stored by its button's dialog, is the withholding the calculation and the refund meter take.</summary>
+        [Fact]
+        public void IT1040sWithheldOverrideIsWhatThePaymentsCount()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "1040PG1AND2");
+            using (WhenDialogOpens("frmOLTSTOHOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "2400";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                if (frmOverride.Visible) frmOverride.Close();
+            }))
+                Find<Control>(ucPage, "txtOhTaxWithheld").Controls.OfType<Button>().First().PerformClick();
+            // 2,400 withheld and 300 of estimates, the 2,500 withheld no more.
+            Assert.Equal("2700", XMLFormConnect.XMLQuery("select oh_tot_payment from oh_1040").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
         /// <summary>Schedule A deductions: a line's double-click opens its scratch pad, an override line's button its override, each stored for its line.</summary>
         [Fact]
         public void ScheduleADeductionsPadAndOverrideAreStoredForTheirLines()

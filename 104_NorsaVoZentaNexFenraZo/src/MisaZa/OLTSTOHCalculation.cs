@@ -115,10 +115,11 @@ namespace NorsaVo.ZentaNex.MisaZa
             }
         }
 
+        /// <summary>A line's amount: the override its button stored for the line (oh_override), else the amount the return holds.</summary>
         internal static double Amount(string strTable, string strColumn)
         {
-            DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
-            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            DataTable dtValue = XMLFormConnect.XMLQuery("select " + strTable + "ID," + strColumn + " from " + strTable);
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("OH", strTable, strColumn, dtValue.Rows[0][strTable + "ID"].ToString(), BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString())) : 0;
         }
 
         /// <summary>The column's amounts over every row of the table (a dialog's entries).</summary>
