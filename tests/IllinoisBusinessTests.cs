@@ -153,6 +153,36 @@ namespace NorsaVo.Tests
                 .Rows.Cast<System.Data.DataRow>().Where(drRow => drRow[1].ToString() == "300" && drRow[2].ToString() == "1001").Select(drRow => drRow[0])));
         }
 
+        /// <summary>IL-1041 page II: the net loss deduction's override, stored by its button's dialog, is the deduction the calculation takes.</summary>
+        [Fact]
+        public void Il1041PageIIsNetLossOverrideLowersTheNetIncome()
+        {
+            string strReturn = "IlTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IL1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "VALROVIO"), "IL1041PAGEII");
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == "frmOLTSTILOverride");
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmDialog, "txtOverride").Text = "500";
+                    Find<Button>(frmDialog, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtIl1041NetLossDed").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Stop();
+            // The sample's 52,000 + 100 + 900 - 2,000 - 1,000 less the 500 overridden.
+            Assert.Equal("49500", XMLFormConnect.XMLQuery("select il_1041_net_inc from il_corp_1041").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void Il1041ScheduleDListsTheBeneficiariesAndEditsOneInItsDialog()
         {

@@ -49,10 +49,11 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 + "',il_1041_net_inc_tax='" + Fmt(dblTax) + "',il_1041_refund='" + Fmt(dblRefund) + "',il_1041_tax_due='" + Fmt(dblDue) + "'");
         }
 
+        /// <summary>A line's amount: the override its button stored for the line (il_override), else the amount the return holds.</summary>
         private static double Amount(string strColumn)
         {
-            DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from il_corp_1041");
-            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            DataTable dtValue = XMLFormConnect.XMLQuery("select il_corp_1041ID," + strColumn + " from il_corp_1041");
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("IL", "il_corp_1041", strColumn, dtValue.Rows[0]["il_corp_1041ID"].ToString(), BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString())) : 0;
         }
 
         private static string Fmt(double dblValue)
