@@ -253,6 +253,36 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>IL-1065 page III: the net loss deduction's override, stored by its button's dialog, is the deduction the calculation and the meter take.</summary>
+        [Fact]
+        public void Il1065PageIIIsNetLossOverrideMovesTheRefund()
+        {
+            string strReturn = "IlTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IL1065SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.GalroTia.GalroTia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "GalroTia"), "IL1065PAGEIII");
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == "frmOLTSTILOverride");
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmDialog, "txtOverride").Text = "10000";
+                    Find<Button>(frmDialog, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtIl1065NetLossDed").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Stop();
+            // The sample's (120,000 + 2,000 - 4,000) x 50% = 59,000 less the 10,000 overridden, at 1.5% is 735, against 800 paid.
+            Assert.Equal("Refund $ 65", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void Il1065FormIsWrittenWithTheReturnsValues()
         {

@@ -48,10 +48,11 @@ namespace NorsaVo.ZentaNex.GalroTia
                 + "',il_1065_refund='" + Fmt(Math.Max(0, dblPayments - dblTax)) + "',il_1065_tax_due='" + Fmt(Math.Max(0, dblTax - dblPayments)) + "'");
         }
 
+        /// <summary>A line's amount: the override its button stored for the line (il_override), else the amount the return holds.</summary>
         private static double Amount(string strColumn)
         {
-            DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from il_pship_1065");
-            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            DataTable dtValue = XMLFormConnect.XMLQuery("select il_pship_1065ID," + strColumn + " from il_pship_1065");
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("IL", "il_pship_1065", strColumn, dtValue.Rows[0]["il_pship_1065ID"].ToString(), BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString())) : 0;
         }
 
         private static string Fmt(double dblValue)
