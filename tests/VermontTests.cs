@@ -401,6 +401,34 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleEsVermontSharePadStoresItsTotalOnTheLine()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "VTFIDSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Reopen("RENDALIOSchedE", strReturn);
+            Control txtOrdDivSt = Find<Control>(frmMain, "txtVt1041OrdDivSt");
+            ((ContainerControl)Find<Control>(frmMain, "RENDALIOSchedE")).ActiveControl = txtOrdDivSt;
+            var tmrPad = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault();
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("DIV VT", "1200");
+                    Find<Control>(frmPad, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmPad, "cmdSave"), null);
+                    if (frmPad.Visible) frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtOrdDivSt, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Equal(1200, BraneNo.FormatAmount(Stored("vt_1041_ord_div_st", "vt_1041_schd_e")));
+            Assert.Equal("1200.00", txtOrdDivSt.Text.Trim());
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void MunicipalBondScheduleSavesAndItsOverrideGoesThroughTheVermontOverrideDialog()
         {
             Form frmMain = Open("RENDALIOSchedSOLMEREN");

@@ -99,15 +99,13 @@ namespace NorsaVo.ZentaNex.RENDALIO
             return txtAmount;
         }
 
-        /// <summary>The buttons' tags: "VT SCHEDULE E#text#table#column#1001" (override), "vt#table#column#text#1001" (scratch pad).</summary>
+        /// <summary>The buttons' tags, as the override and the scratch pad (fnScratchPadValue) read them: "VT SCHEDULE E#text#table#column#1001".</summary>
         private void IntializeControls()
         {
             for (int intLine = 0; intLine < mobjLines.GetLength(0); intLine++)
             {
                 UltraMaskedEdit txtLine = (UltraMaskedEdit)mobjLines[intLine, 0];
-                txtLine.ButtonsRight[0].Tag = txtLine.ButtonsRight[0].Key == "OVERRIDE"
-                    ? "VT SCHEDULE E#" + mobjLines[intLine, 2] + "#vt_1041_schd_e#" + mobjLines[intLine, 1] + "#1001"
-                    : "vt#vt_1041_schd_e#" + mobjLines[intLine, 1] + "#" + mobjLines[intLine, 2] + "#1001";
+                txtLine.ButtonsRight[0].Tag = "VT SCHEDULE E#" + mobjLines[intLine, 2] + "#vt_1041_schd_e#" + mobjLines[intLine, 1] + "#1001";
                 this.ttmSTVT1041.SetUltraToolTip(txtLine, ZentaNexCommonCode.fnStateTooltipTxt((string)mobjLines[intLine, 2]));
             }
         }
