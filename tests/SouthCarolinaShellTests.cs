@@ -647,5 +647,32 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             System.IO.File.Delete(System.IO.Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        /// <summary>The forms hub of part 001 on a copy of SCSAMPLE: SC 1040 page 2's other additions' and other subtractions' lists.</summary>
+        [Fact]
+        public void HubsPage2ListsStandOnTheirOwnLinesClearOfTheOtherControls()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "SCSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ctlHub = Find<Control>(frmMain, "OLTSTSC");
+            TreeNode tvnNode = Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SC1040P2"];
+            ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(ctlHub, new object[] { tvnNode.TreeView, new TreeNodeMouseClickEventArgs(tvnNode, MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control ctlPage = Find<Control>(ctlHub, "OLTSTSC1040P2"), ctlGroup = Find<Control>(ctlPage, "gbxSC1040Pg2");
+            foreach (string[] strList in new[] { new[] { "dgvSCOtherAdd", "lbl36", "cmdOtherAdditionDelete" }, new[] { "dgvSCOtherSub", "lbl53", "cmdOtherSubtractionDelete" } })
+            {
+                Control dgvList = (Control)ctlPage.GetType().GetField(strList[0], System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ctlPage);
+                Assert.Equal(Find<Control>(ctlGroup, strList[1]).Top, dgvList.Top);
+                Assert.Empty(ctlGroup.Controls.Cast<Control>().Where(ctlOther => ctlOther != dgvList && ctlOther.Visible && ctlOther.Bounds.IntersectsWith(dgvList.Bounds)).Select(ctlOther => ctlOther.Name));
+                Assert.Empty(ctlGroup.Controls.Cast<Control>().Where(ctlOther => ctlOther.Name != strList[2] && ctlOther.Visible && ctlOther.Bounds.IntersectsWith(Find<Control>(ctlGroup, strList[2]).Bounds)).Select(ctlOther => ctlOther.Name));
+            }
+            frmMain.Dispose();
+            System.IO.File.Delete(System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+        }
     }
 }

@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
     {
         /// <summary>
         /// The page: the other additions' and subtractions' grids (description, amount, hidden
-        /// id), the override message (shown only in override mode) over the page 2 group.
+        /// id) on their lines (e and v), the override message (shown only in override mode) over the page 2 group.
         /// </summary>
         private void InitializeComponentPart6()
         {
@@ -27,6 +27,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
             }
             this.dgvSCOtherAdd.Columns.AddRange(new DataGridViewColumn[] { Otherdesc, Otheramt, OtherAddID });
             this.dgvSCOtherSub.Columns.AddRange(new DataGridViewColumn[] { OtherSubdesc, OtherSubElrevan, OtherSubID });
+            this.dgvSCOtherAdd.SetBounds(47, 183, 485, 120);
+            this.dgvSCOtherSub.SetBounds(47, 1180, 485, 120);
             int intWidth = 0, intHeight = 0;
             foreach (Control objControl in this.gbxSC1040Pg2.Controls)
             {
