@@ -674,5 +674,39 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             System.IO.File.Delete(System.IO.Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        /// <summary>The forms hub of part 001 on a copy of SCSAMPLE: an override set through SC 1040 page 2's override dialog is what the calculation takes.</summary>
+        [Fact]
+        public void HubsPage2LineOverriddenThroughItsDialogMovesTheIncomeSubjectToTax()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "SCSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ctlHub = Find<Control>(frmMain, "OLTSTSC");
+            TreeNode tvnNode = Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SC1040P2"];
+            ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(ctlHub, new object[] { tvnNode.TreeView, new TreeNodeMouseClickEventArgs(tvnNode, MouseButtons.Left, 1, 0, 0) });
+            Control ctlPage = Find<Control>(ctlHub, "OLTSTSC1040P2");
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            double dblIncome = BraneNo.FormatAmount(Stored("sc_inc", "sc_1040"));
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                // The state tax refund (300.00) overridden to 1300.00 in the SC override dialog, as the user would.
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Visible && frmOpen.Name == "frmOLTSTSCOverride").ToList().ForEach(frmOpen =>
+                {
+                    Find<Control>(frmOpen, "txtOverride").Text = "1300";
+                    Find<Control>(frmOpen, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOpen, "cmdSave"), null);
+                });
+                tmrDialog.Start();
+                Find<Control>(ctlPage, "txtScStTaxRef").Controls.OfType<Button>().Single().PerformClick();
+            }
+            Assert.Equal(dblIncome - 1000, BraneNo.FormatAmount(Stored("sc_inc", "sc_1040")));
+            frmMain.Dispose();
+            System.IO.File.Delete(System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+        }
     }
 }

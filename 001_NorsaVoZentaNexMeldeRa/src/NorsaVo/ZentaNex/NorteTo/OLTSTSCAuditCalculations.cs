@@ -219,24 +219,24 @@ namespace NorsaVo.ZentaNex.NorteTo
             DataTable dtValue = XMLConnect.XMLQuery("select * from " + strTable);
             foreach (string strColumn in strColumns)
             {
-                dblSum += dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+                dblSum += dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("SC", strTable, strColumn, dtValue.Rows[0][strTable + "ID"].ToString(), BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString())) : 0;
             }
             return dblSum;
         }
 
         private static double Amount(string strTable, string strColumn, string strWhere)
         {
-            DataTable dtValue = XMLConnect.XMLQuery("select " + strColumn + " from " + strTable + (strWhere == null ? "" : " where " + strWhere));
-            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            DataTable dtValue = XMLConnect.XMLQuery("select " + strColumn + "," + strTable + "ID from " + strTable + (strWhere == null ? "" : " where " + strWhere));
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("SC", strTable, strColumn, dtValue.Rows[0][strTable + "ID"].ToString(), BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString())) : 0;
         }
 
         private static double Sum(string strTable, string strColumn, string strWhere)
         {
             double dblSum = 0;
-            DataTable dtValue = XMLConnect.XMLQuery("select " + strColumn + " from " + strTable + (strWhere == null ? "" : " where " + strWhere));
+            DataTable dtValue = XMLConnect.XMLQuery("select " + strColumn + "," + strTable + "ID from " + strTable + (strWhere == null ? "" : " where " + strWhere));
             foreach (DataRow drRow in dtValue.Rows)
             {
-                dblSum += dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(drRow[strColumn].ToString()) : 0;
+                dblSum += dtValue.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("SC", strTable, strColumn, drRow[strTable + "ID"].ToString(), BraneNo.FormatAmount(drRow[strColumn].ToString())) : 0;
             }
             return dblSum;
         }
