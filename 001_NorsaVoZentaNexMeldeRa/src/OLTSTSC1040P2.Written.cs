@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
     {
         /// <summary>
         /// The page: the other additions' and subtractions' grids (description, amount, hidden
-        /// id) on their lines (e and v), the override message (shown only in override mode) over the page 2 group.
+        /// id) on their lines (e and v), a click picking a whole row for Edit and Delete, the override message (shown only in override mode) over the page 2 group.
         /// </summary>
         private void InitializeComponentPart6()
         {
@@ -29,6 +29,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.dgvSCOtherSub.Columns.AddRange(new DataGridViewColumn[] { OtherSubdesc, OtherSubElrevan, OtherSubID });
             this.dgvSCOtherAdd.SetBounds(47, 183, 485, 120);
             this.dgvSCOtherSub.SetBounds(47, 1180, 485, 120);
+            this.dgvSCOtherAdd.SelectionMode = this.dgvSCOtherSub.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             int intWidth = 0, intHeight = 0;
             foreach (Control objControl in this.gbxSC1040Pg2.Controls)
             {
