@@ -278,5 +278,38 @@ namespace NorsaVo.Tests
             XMLFormConnect.XMLQuery("insert into ind_label_state where state='DE' & state_filing_ind='1'");
             Assert.Equal(2, new PRIRELORAuditCalculations().getFormType());
         }
+
+        /// <summary>On a copy of the sample in the forms hub, the withholding stored by 200-01 page 1's override button is the one the calculation and its meter take.</summary>
+        [Fact]
+        public void FormsHubsOverriddenWithholdingIsTheOneTheCalculationAndItsMeterTake()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "DESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolveLio.PRIRELOR", strReturn);
+            frmMain.Show();
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwAllForms,
+                new object[] { new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "DE_200_01_P1"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmPRIRELOROverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    frmOverride.Controls.Find("txtOverride", true).First().Text = "3000";
+                    ((Button)frmOverride.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            frmMain.Controls.Find("txtDeTaxWithheldPri", true).First().Controls.OfType<Button>().First().PerformClick();
+            Settle();
+            tmrDialog.Dispose();
+            // The sample's $793 refund, its 3,600 withheld overridden by 3,000.
+            Assert.Equal("$ 193", frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
     }
 }

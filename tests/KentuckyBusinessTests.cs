@@ -274,5 +274,32 @@ namespace NorsaVo.Tests
             Assert.Empty(((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)Find<Control>(frmGp, "txtKy765GpExistBusiFedid")).ButtonsRight.Cast<object>());
             frmGp.Dispose();
         }
+
+        /// <summary>On a copy of the sample, the federal taxable income stored by 720 page 2's override button is the one the calculation and its summary take.</summary>
+        [Fact]
+        public void Form720sOverriddenFederalTaxableIncomeIsTheOneTheCalculationTakes()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            Form frmMain = Open(strHub, SampleCopy("KY720SAMPLE"));
+            OpenNode(frmMain, strHub, "KY720PG2");
+            OpenAndStore(frmMain, "txtKy720FedTaxableInc", false, "250000");
+            // 250,000 + 4,000 - 2,000 less the loss 12,000, taxed at 5% (12,000), less the credit 500; paid 9,000: 2,500 due.
+            Assert.Equal(new[] { "12000", "2500" }, new[] { "income_tax", "total_payment" }.Select(strLine => Stored("ky_720_" + strLine, "ky_ccorp_frm720")));
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, the Schedule LLET computation stored by 765 page 1's override button is the one the calculation and its meter take.</summary>
+        [Fact]
+        public void Form765sOverriddenLletIsTheOneTheCalculationAndItsMeterTake()
+        {
+            const string strHub = "NorsaVo.ZentaNex.GalneRia.GalneRia";
+            Form frmMain = Open(strHub, SampleCopy("KY765SAMPLE"));
+            OpenNode(frmMain, strHub, "KY765PG1");
+            OpenAndStore(frmMain, "txtKy765SchlletComputation", false, "1500");
+            // LLET 1,500 against 600 paid: 900 due.
+            Assert.Equal("900", Stored("ky_765_total_payment", "ky_pship_frm765"));
+            Assert.Equal("($ 900)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

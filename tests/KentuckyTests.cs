@@ -589,5 +589,18 @@ namespace NorsaVo.Tests
             Assert.Equal(800, BraneNo.FormatAmount(Stored("ky_dsr_cost_capital", "ky_sch_dsr")));
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, the domestic production exclusion stored by Schedule M's override button is the subtraction the calculation and its meter take.</summary>
+        [Fact]
+        public void ScheduleMsOverriddenSubtractionIsTheOneTheCalculationAndItsMeterTake()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "SCHM");
+            KentuckyBusinessTests.OpenAndStore(frmMain, "txtKyDomestProdExclP", false, "1000");
+            // The sample's Kentucky AGI of 59,500 less the 1,000 put in place of the exclusion.
+            Assert.Equal("58500", Stored("ky_adj_gross_inc_b", "ky_740"));
+            Assert.Equal("$ 128", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -85,5 +85,36 @@ namespace NorsaVo.Tests
                 Assert.Contains("842", strWords);
             }
         }
+
+        /// <summary>On a copy of the sample, the addition stored by MO-1120 page 1's override button is the one the calculation and its meter take.</summary>
+        [Fact]
+        public void Page1sOverriddenAdditionIsTheOneTheCalculationAndItsMeterTake()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "WelreRia"), "MO1120PG1");
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmSTMOOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "15000";
+                    Find<Control>(frmOverride, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOverride, "cmdSave"), null);
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtMo1120ModificationAdd").Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            tmrDialog.Dispose();
+            // (300,000 + 15,000 - 2,000 - 20,000) x 60% = 175,800; 4% is 7,032, against 6,000 paid less the 50 given.
+            Assert.Equal("Amount You Owe ($ 1,082)", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -283,5 +283,35 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { strForm, "RI1040V" }, dtForms.Rows.Cast<DataRow>().Select(drForm => drForm["PdfKey"].ToString()));
             Assert.Equal(strForm.Replace("RI1040", "RI 1040") + "#RI 1040V#", Stored("StateFormsList", "ind_label_state"));
         }
+
+        /// <summary>On a copy of the sample, the earned income credit stored by the RI-1040's override button is the payment the calculation and its meter take.</summary>
+        [Fact]
+        public void Form1040sOverriddenEarnedIncomeCreditIsThePaymentTheCalculationAndItsMeterTake()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "RISAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = OpenHub(strReturn);
+            Control ctlPage = Node(frmMain, "RI1040");
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmOLTSTRIOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "500";
+                    Find<Button>(frmOverride, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlPage, "txtRiEic").Controls.OfType<Button>().First().PerformClick();
+            Settle();
+            tmrDialog.Dispose();
+            // The sample's overpayment of 1,593 and the credit of 500 put in place of none.
+            Assert.Equal("2093", Stored("ri_overpaid", "ri_1040"));
+            Assert.Equal("$ 2093", Find<Label>(Find<Control>(frmMain, "OLTSTRI"), "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

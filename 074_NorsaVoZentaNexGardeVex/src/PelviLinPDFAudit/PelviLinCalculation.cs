@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.PelviLinPDFAudit
         public static double Amount(string strColumn)
         {
             DataTable dt = XMLFormConnect.XMLQuery("select " + strColumn + " from ky_ccorp_frm720");
-            return dt.Rows.Count > 0 && dt.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dt.Rows[0][strColumn].ToString()) : 0;
+            return dt.Rows.Count > 0 && dt.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("KY", "ky_ccorp_frm720", strColumn, "1001", BraneNo.FormatAmount(dt.Rows[0][strColumn].ToString())) : 0;
         }
     }
 }

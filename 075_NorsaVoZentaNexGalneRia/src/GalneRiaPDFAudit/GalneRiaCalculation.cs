@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.GalneRia
         public static double Amount(string strColumn, string strTable)
         {
             DataTable dt = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
-            return dt.Rows.Count > 0 && dt.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dt.Rows[0][strColumn].ToString()) : 0;
+            return dt.Rows.Count > 0 && dt.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("KY", strTable, strColumn, "1001", BraneNo.FormatAmount(dt.Rows[0][strColumn].ToString())) : 0;
         }
     }
 }

@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.DalteFen
         /// <summary>One person's lines: strSuffix "pri" or "sp" names the columns of strTable.</summary>
         private void CalculatePerson(string strTable, string strSuffix, bool blnJoint, out double dblOverpayment, out double dblBalanceDue)
         {
-            Func<string, double> col = strName => Amount(strTable, "de_" + strName + "_" + strSuffix, null);
+            Func<string, double> col = strName => BraneNo.OverrideAmount("DE", strTable, "de_" + strName + "_" + strSuffix, "1001", Amount(strTable, "de_" + strName + "_" + strSuffix, null));
             double dblAgi = col("fed_agi") + col("int_state_local_obl") + col("fiduciary_adj") - col("fidu_adj") - col("int_us_obl") - col("pension_ret_excl") - col("ss_rr_ben_lumsumdist") - col("work_opp_cdt") - col("nol_carry");
             double dblStandard = blnJoint ? StdDedJoint : StdDedSingle;
             double dblItemized = col("tot_item_ded");

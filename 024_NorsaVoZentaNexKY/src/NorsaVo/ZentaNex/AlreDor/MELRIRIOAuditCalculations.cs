@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.AlreDor
         public static double Amount(string strTable, string strColumn)
         {
             DataTable dtValue = XMLConnect.XMLQuery("select " + strColumn + " from " + strTable);
-            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("KY", strTable, strColumn, "1001", BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString())) : 0;
         }
 
         /// <summary>The column's total over the table's rows.</summary>

@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.PrisaNia
         private static double Amount(string strTable, string strColumn, string strWhere)
         {
             DataTable dtValue = XMLConnect.XMLQuery("select " + strColumn + " from " + strTable + (strWhere == null ? "" : " where " + strWhere));
-            return dtValue.Rows.Count > 0 ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            return dtValue.Rows.Count > 0 ? BraneNo.OverrideAmount("RI", strTable, strColumn, "1001", BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString())) : 0;
         }
 
         /// <summary>The sum of the columns over every row of the table (strTable may carry its where clause).</summary>
@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.PrisaNia
             {
                 foreach (string strColumn in strColumns.Split(','))
                 {
-                    dblSum += BraneNo.FormatAmount(drRow[strColumn].ToString());
+                    dblSum += BraneNo.OverrideAmount("RI", strTable, strColumn, "1001", BraneNo.FormatAmount(drRow[strColumn].ToString()));
                 }
             }
             return dblSum;
