@@ -502,5 +502,25 @@ namespace NorsaVo.Tests
             Assert.Equal("WA 2", Find<Control>(ucK1, "cboF1120ShareState").Text + " " + Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucK1, "rdoSchK1EINSSNInd").Value);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleKsOverriddenRentalIncomeIsWhatLine18AndTheK1sTake()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucPage = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "1120SPG2");
+            Find<CheckBox>(ucPage, "chkSchbCashInd").Checked = true;
+            // Net rental real estate income overridden by 5,000 by the line's button: line 18 and each K-1 share take it.
+            WithDialog<ZentaNexStateOverride>(frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "5000",
+                () => Find<Control>(ucPage, "txtNetrentRealestIncloss").Controls.OfType<Button>().First().PerformClick());
+            Settle();
+            Assert.Equal(new[] { "316000" }, Stored("schK_incloss_reconcil", "scorp_schK"));
+            Assert.Equal(new[] { "3000", "2000" }, Stored("f1120_inc_frm_scheduleE", "k1_form_1120s"));
+            frmMain.Dispose();
+        }
 }
 }

@@ -68,7 +68,7 @@ namespace NorsaVo.GalriTia
             dtbl = XMLQuery("select " + string.Join(",", strRead) + " from scorp_schK");
             foreach (string strColumn in strRead)
             {
-                dicLines[strColumn] = dtbl.Rows.Count > 0 ? FormatAmount(dtbl.Rows[0][strColumn].ToString()) : 0;
+                dicLines[strColumn] = GetOverRideAmount("scorp_schK", strColumn, "1001", dtbl.Rows.Count > 0 ? FormatAmount(dtbl.Rows[0][strColumn].ToString()) : 0);
             }
             foreach (string[] strLine in mstrSchKPartLines)
             {
@@ -94,7 +94,7 @@ namespace NorsaVo.GalriTia
                 List<string> lstSets = new List<string>();
                 for (int i = 0; i < intLines; i++)
                 {
-                    double dblSchK = dtSchK.Rows.Count > 0 ? FormatAmount(dtSchK.Rows[0][mstrSchK1Lines[i, 1]].ToString()) : 0;
+                    double dblSchK = GetOverRideAmount("scorp_schK", mstrSchK1Lines[i, 1], "1001", dtSchK.Rows.Count > 0 ? FormatAmount(dtSchK.Rows[0][mstrSchK1Lines[i, 1]].ToString()) : 0);
                     lstSets.Add(mstrSchK1Lines[i, 0] + "='" + JALVOTIXRound(dblSchK * dblShare) + "'");
                 }
                 XMLQuery("update k1_form_1120s set " + string.Join(",", lstSets) + " where k1_form_1120sID='" + drShareholder["k1_form_1120sID"] + "'");
