@@ -248,6 +248,36 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void M706sOverriddenCreditIsWhatTheEstateTaxAndItsMeterTake()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MAESTATESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.GARRANIX.GARRANIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "GARRANIX"), "MAFORM706");
+            var tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "60000";
+                    Find<Control>(frmOverride, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOverride, "cmdSave"), null);
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtMaPt1CrdStTax").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            Settle();
+            // The credit overridden by 60,000, prorated by 900,000 of 1,500,000, is 36,000 against 30,000 paid.
+            Assert.Equal("($ 6,000)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         /// <summary>The forms hub's Schedule C: the list of the federal Schedules C shows while the inputs are hidden, and Edit opens the one chosen.</summary>
         [Fact]
         public void TheScheduleCListShowsItsRowsAndEditOpensTheOneChosen()

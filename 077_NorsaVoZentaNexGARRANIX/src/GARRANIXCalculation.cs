@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
 
         internal static double Amount(DataTable dtTable, string strColumn)
         {
-            return dtTable.Rows.Count > 0 && dtTable.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtTable.Rows[0][strColumn].ToString()) : 0;
+            return BraneNo.OverrideAmount("MA", "ma_est_706", strColumn, "1001", dtTable.Rows.Count > 0 && dtTable.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtTable.Rows[0][strColumn].ToString()) : 0);
         }
 
         private static string Fmt(double dblValue)
