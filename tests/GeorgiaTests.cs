@@ -643,5 +643,26 @@ namespace NorsaVo.Tests
             Assert.Equal("999 $ 999", Stored("ga_refund", "ga_500") + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample whose federal return has 15,000 of AGI and filers no one claims (which opens the low income credit's lines), line a (persons), a line the calculation works out, overridden by its button is the count the credit is worked from.</summary>
+        [Fact]
+        public void Form500sOverriddenLowIncomeCreditPersonsMovesTheCredit()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            XMLFormConnect.XMLQuery("update ind_agincome set tot_adj_gross_inc='15000'");
+            XMLFormConnect.XMLQuery("update ind_label set exempt_ind='Y'");
+            OpenNode(frmMain, "GA500");
+            using (WhenShown("frmSTGAOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "5";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            }))
+            {
+                Find<Control>(frmMain, "txtGaLowIncomeCredita").Controls.OfType<Button>().First().PerformClick();
+            }
+            // 5 persons at 5 each (AGI under 20,000), not the sample's 3.
+            Assert.Equal("5 25", Stored("ga_low_inc_credita", "ga_500") + " " + Stored("ga_low_inc_creditc", "ga_500"));
+            frmMain.Dispose();
+        }
     }
 }

@@ -178,13 +178,14 @@ namespace NorsaVo.ZentaNex.OBTABEXPDFAudit
             ga_exemption = BraneNo.JALVOTIXRound(((blnJoint ? ExemptJoint : blnSeparate ? ExemptSeparate : ExemptSingle) + intDependants * ExemptDependant) * ga_factor);
 
             // Low income credit: one for each exemption (line a) and each aged 65 or over (line b).
-            ga_low_inc_credita = (blnJoint ? 2 : 1) + intDependants;
+            ga_low_inc_credita = Override("ga_500", "ga_low_inc_credita", (blnJoint ? 2 : 1) + intDependants);
             ga_low_inc_creditb = 0;
             foreach (DataRow drPerson in XMLConnect.XMLQuery("select relation,age_o65 from customer").Rows)
             {
                 string strRelation = drPerson["relation"].ToString().Trim();
                 ga_low_inc_creditb += (strRelation == "P" || (strRelation == "S" && blnJoint)) && drPerson["age_o65"].ToString().Trim() == "1" ? 1 : 0;
             }
+            ga_low_inc_creditb = Override("ga_500", "ga_low_inc_creditb", ga_low_inc_creditb);
             double dblEach = 0;
             for (int i = mdblLowIncome.GetLength(0) - 1; i >= 0; i--)
             {
