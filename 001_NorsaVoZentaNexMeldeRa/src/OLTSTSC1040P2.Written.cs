@@ -12,7 +12,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
     {
         /// <summary>
         /// The page: the other additions' and subtractions' grids (description, amount, hidden
-        /// id) on their lines (e and v), a click picking a whole row for Edit and Delete, the override message (shown only in override mode) over the page 2 group.
+        /// id) on their lines (e and v), each with its total beneath as on SC 1040NR, a click picking a whole row for Edit and
+        /// Delete, the heading in front of the labels the designer leaves unplaced, the override message (shown only in override mode) over the page 2 group.
         /// </summary>
         private void InitializeComponentPart6()
         {
@@ -27,8 +28,17 @@ namespace NorsaVo.ZentaNex.MeldeRa
             }
             this.dgvSCOtherAdd.Columns.AddRange(new DataGridViewColumn[] { Otherdesc, Otheramt, OtherAddID });
             this.dgvSCOtherSub.Columns.AddRange(new DataGridViewColumn[] { OtherSubdesc, OtherSubElrevan, OtherSubID });
-            this.dgvSCOtherAdd.SetBounds(47, 183, 485, 120);
-            this.dgvSCOtherSub.SetBounds(47, 1180, 485, 120);
+            this.dgvSCOtherAdd.SetBounds(47, 183, 485, 76);
+            this.dgvSCOtherSub.SetBounds(47, 1180, 485, 76);
+            foreach (Label[] lblTotal in new[] { new[] { label35, lblSumOtherAdd }, new[] { label37, lblSumOtherSub } })
+            {
+                int intTop = (lblTotal[1] == lblSumOtherAdd ? dgvSCOtherAdd : dgvSCOtherSub).Bottom + 8;
+                lblTotal[0].SetBounds(47, intTop, 120, 15);
+                lblTotal[0].Text = "Total Amounts.....";
+                lblTotal[1].SetBounds(399, intTop, 133, 14);
+                lblTotal[1].TextAlign = ContentAlignment.MiddleRight;
+            }
+            this.lblMainHead.BringToFront();
             this.dgvSCOtherAdd.SelectionMode = this.dgvSCOtherSub.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             int intWidth = 0, intHeight = 0;
             foreach (Control objControl in this.gbxSC1040Pg2.Controls)
