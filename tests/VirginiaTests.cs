@@ -115,6 +115,35 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 760's Fed AGI, a line the calculation works out, overridden by its button's dialog is the AGI the tax and the refund meter follow.</summary>
+        [Fact]
+        public void Form760sOverriddenFedAGIMovesTheTaxAndTheRefund()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlForm760 = OpenForm(frmMain, "760");
+            Find<UltraOptionSet>(ctlForm760, "rdoVaUsetaxInd").CheckedIndex = 1;
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<frmOLTSTVAOverride>().FirstOrDefault();
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "80000";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlForm760, "txtVaFedAgincome").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            // $80,000 less $16,000 and three $930 exemptions is $61,210, taxed $3,262; $3,900 withheld.
+            Assert.Equal("80000", Value("va_fed_agincome", "va_760"));
+            Assert.Equal("3262", Value("va_tax", "va_760"));
+            Assert.Equal("$ 638", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void HubOpensOnTheCalculatedReturnAndItsFormsAreWrittenWithIt()
         {

@@ -30,14 +30,18 @@ namespace NorsaVo.ZentaNex.EvviRo
             }
             bool blnJoint = strFilingStatus == "joint";
             va_fed_agincome = Amount("ind_agincome", "tot_adj_gross_inc");
+            va_fed_agincome = BraneNo.OverrideAmount("VA", "va_760", "va_fed_agincome", "1001", va_fed_agincome);
             va_total_additions = Sum("va_schedule_adj", "va_int_obligation", "va_int_obligation_sp", "va_bonus_dep_pri", "va_bonus_dep_sp", "va_other_change_pri", "va_other_change_sp", "va_other_add_sp")
                 + Sum("va_other_add_income", "va_other_income_pri", "va_other_income_sp");
+            va_total_additions = BraneNo.OverrideAmount("VA", "va_760", "va_total_additions", "1001", va_total_additions);
             va_subtraction_adj = Sum("va_schedule_adj", "va_sub_bonus_dep_pri", "va_sub_bonus_dep_sp", "va_sub_other_change_pri", "va_sub_other_change_sp", "va_dis_income", "va_dis_income_sp")
                 + Sum("va_other_subtraction", "va_other_sub_pri", "va_other_sub_sp", "va_other_mil_pay_sub_pr", "va_other_mil_pay_sub_sp")
                 + Sum("va_760", "va_ss_rrb_benefits", "va_tax_refund", "va_ded_age_pri", "va_ded_age_sp");
+            va_subtraction_adj = BraneNo.OverrideAmount("VA", "va_760", "va_subtraction_adj", "1001", va_subtraction_adj);
             va_adj_gross_inc = va_fed_agincome + va_total_additions - va_subtraction_adj;
             double dblItemized = Amount("va_760", "va_tot_item_ded") - Amount("va_760", "va_loc_inc_tax");
             va_deduction = Text("ind_label", "itemizeq") == "1" ? Math.Max(0, dblItemized) : (blnJoint ? JointStandardDeduction : StandardDeduction);
+            va_deduction = BraneNo.OverrideAmount("VA", "va_760", "va_deduction", "1001", va_deduction);
             double dblPeople = (blnJoint ? 2 : 1) + XMLConnect.XMLQuery("select customerID from customer where relation='D'").Rows.Count;
             va_total_exempt = dblPeople * ExemptionAmount;
             va_taxable_income = Math.Max(0, BraneNo.JALVOTIXRound(va_adj_gross_inc - va_deduction - va_total_exempt));
