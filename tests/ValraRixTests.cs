@@ -313,5 +313,35 @@ namespace NorsaVo.Tests
             Assert.Equal("$ 2093", Find<Label>(Find<Control>(frmMain, "OLTSTRI"), "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, the lead abatement credit the calculation works out, overridden by the RI-1040's button, is the credit its tax and meter take.</summary>
+        [Fact]
+        public void Form1040sOverriddenLeadAbatementCreditIsTheCreditTheCalculationAndItsMeterTake()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "RISAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = OpenHub(strReturn);
+            Control ctlPage = Node(frmMain, "RI1040");
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmOLTSTRIOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "300";
+                    Find<Button>(frmOverride, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlPage, "txtRiResLeadCdt").Controls.OfType<Button>().First().PerformClick();
+            Settle();
+            tmrDialog.Dispose();
+            // The sample's other-state credit of 284 and overpayment of 1,593, and the lead abatement credit of 300 put in place of none.
+            Assert.Equal("584 1893", Stored("ri_total_credits", "ri_1040") + " " + Stored("ri_overpaid", "ri_1040"));
+            Assert.Equal("$ 1893", Find<Label>(Find<Control>(frmMain, "OLTSTRI"), "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

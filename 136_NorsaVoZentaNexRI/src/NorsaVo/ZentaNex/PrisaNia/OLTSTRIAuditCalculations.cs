@@ -140,6 +140,7 @@ namespace NorsaVo.ZentaNex.PrisaNia
                     ri_6238_credit += Math.Min(LeadCreditMax, BraneNo.JALVOTIXRound(Amount("ri_6238", "ri_6238_ut" + strUnit + "_cst_inr", null) * LeadCreditRate));
                 }
             }
+            ri_6238_credit = BraneNo.OverrideAmount("RI", "ri_1040", "ri_6238_cdt", "1001", ri_6238_credit);
             ri_recapture = Amount("ri_fed_recap_crd", "ri_recapture_fed_tax_crd", null);
             ri_use_tax = UseTax();
             ri_tax_withheld = Sum("state_withheld where state_abbr='RI'", "st_withheld");
@@ -151,6 +152,7 @@ namespace NorsaVo.ZentaNex.PrisaNia
         {
             ri_total_credits = Math.Min(ri_tax, ri_other_st_credit + ri_6238_credit);
             ri_tax_after_credits = ri_tax - ri_total_credits + ri_recapture;
+            ri_tax_after_credits = Amount("ind_label_state", "state_filing_ind", "state='RI'") == 0 ? ri_tax_after_credits : BraneNo.OverrideAmount("RI", "ri_1040_nr", "nr_ri_tax_after_credits", "1001", ri_tax_after_credits);
             ri_total_due = ri_tax_after_credits + ri_use_tax + ri_total_contributions;
             ri_total_payments = ri_tax_withheld + dblOtherPayments;
             ri_overpaid = Math.Max(0, ri_total_payments - ri_total_due);
@@ -280,6 +282,7 @@ namespace NorsaVo.ZentaNex.PrisaNia
                 }
                 dblInterest = BraneNo.JALVOTIXRound(dblUnderpaid * UnderpayRate * (dtPaid - dtFrom).Days / 365);
             }
+            dblInterest = BraneNo.OverrideAmount("RI", "ri_underpayment", "ri_under_esti_inter", "1001", dblInterest);
             XMLConnect.XMLQuery("update ri_underpayment set ri_under_required='" + Fmt(dblRequired) + "',ri_under_underpaid='" + Fmt(dblUnderpaid) + "',ri_under_esti_inter='" + Fmt(dblInterest) + "'");
         }
 
