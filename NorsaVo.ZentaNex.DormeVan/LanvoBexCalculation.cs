@@ -44,12 +44,13 @@ namespace NorsaVo.ZentaNex.DormeVan
                 double dblNetReceipts = dblReceipts - Amount(drReturn, "ny_204_return_allow");
                 double dblTotalCosts = Sum(drReturn, mstrarrCostOfGoods, "");
                 double dblCostOfGoods = dblTotalCosts - Amount(drReturn, "ny_204_inventory_end");
-                double dblGrossProfit = dblNetReceipts - dblCostOfGoods;
+                double dblCostOfGoodsSold = BraneNo.OverrideAmount("NY", "ny_buss_it_204", "ny_204_cost_goods_sold", "1001", dblCostOfGoods);
+                double dblGrossProfit = dblNetReceipts - dblCostOfGoodsSold;
                 double dblTotalIncome = dblGrossProfit + Sum(drReturn, mstrarrIncome, "");
                 double dblDepreciation = Amount(drReturn, "ny_204_depre_4562") - Amount(drReturn, "ny_204_depre_1065");
                 double dblTotalDeductions = Sum(drReturn, mstrarrDeductions, "") + dblDepreciation;
                 XMLFormConnect.XMLQuery("update ny_buss_it_204 set ny_204_tot_merchant_gross='" + Fmt(dblReceipts) + "',ny_204_sub_ln1_ln2='" + Fmt(dblNetReceipts)
-                    + "',ny_204_total_costs='" + Fmt(dblTotalCosts) + "',ny_204_goods_sold_ln34='" + Fmt(dblCostOfGoods) + "',ny_204_cost_goods_sold='" + Fmt(dblCostOfGoods)
+                    + "',ny_204_total_costs='" + Fmt(dblTotalCosts) + "',ny_204_goods_sold_ln34='" + Fmt(dblCostOfGoods) + "',ny_204_cost_goods_sold='" + Fmt(dblCostOfGoodsSold)
                     + "',ny_204_gross_profit='" + Fmt(dblGrossProfit) + "',ny_204_total_inc='" + Fmt(dblTotalIncome) + "',ny_204_ln19_ln18='" + Fmt(dblDepreciation)
                     + "',ny_204_total_ded='" + Fmt(dblTotalDeductions) + "',ny_204_ord_buss_inc='" + Fmt(dblTotalIncome - dblTotalDeductions)
                     + "',ny_204_total_assetsb='" + Fmt(Sum(drReturn, mstrarrAssets, "b")) + "',ny_204_total_assetsd='" + Fmt(Sum(drReturn, mstrarrAssets, "d"))

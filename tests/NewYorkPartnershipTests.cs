@@ -128,6 +128,24 @@ namespace NorsaVo.Tests
         [Fact]
         public void IT204Page2sOverriddenRentMovesTheOrdinaryIncomeAndTheMeter()
         {
+            Form frmMain = OverrideOnPage2("txtNy204Rent", "30000");
+            Assert.Equal("199000 $ 199000", XMLFormConnect.XMLQuery("select ny_204_ord_buss_inc from ny_buss_it_204").Rows[0][0] + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, IT-204 page 2's cost of goods sold the calculation works out (140,000) overridden by 150,000 through its button: the gross profit, the ordinary income and the meter fall by 10,000.</summary>
+        [Fact]
+        public void IT204Page2sOverriddenCostOfGoodsSoldMovesTheOrdinaryIncomeAndTheMeter()
+        {
+            Form frmMain = OverrideOnPage2("txtNy204CostGoodsSold", "150000");
+            Assert.Equal("340000 195000 $ 195000", XMLFormConnect.XMLQuery("select ny_204_gross_profit from ny_buss_it_204").Rows[0][0] + " "
+                + XMLFormConnect.XMLQuery("select ny_204_ord_buss_inc from ny_buss_it_204").Rows[0][0] + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Opens IT-204 page 2 from the hub's tree on a copy of the sample and overrides the line of the control through its button and the dialog.</summary>
+        private static Form OverrideOnPage2(string strControl, string strAmount)
+        {
             string strReturn = "NY1065SAMPLE" + Guid.NewGuid().ToString("N");
             string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
             File.Copy(Path.Combine(strReturns, "NY1065SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
@@ -147,15 +165,14 @@ namespace NorsaVo.Tests
                 if (frmOverride != null)
                 {
                     tmrDialog.Stop();
-                    frmOverride.Controls.Find("txtOverride", true).First().Text = "30000";
+                    frmOverride.Controls.Find("txtOverride", true).First().Text = strAmount;
                     ((UltraButton)frmOverride.Controls.Find("cmdSave", true).First()).PerformClick();
                 }
             };
             tmrDialog.Start();
-            ucPage.Controls.Find("txtNy204Rent", true).First().Controls.OfType<Button>().First().PerformClick();
+            ucPage.Controls.Find(strControl, true).First().Controls.OfType<Button>().First().PerformClick();
             tmrDialog.Dispose();
-            Assert.Equal("199000 $ 199000", XMLFormConnect.XMLQuery("select ny_204_ord_buss_inc from ny_buss_it_204").Rows[0][0] + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
-            frmMain.Dispose();
+            return frmMain;
         }
     }
 }
