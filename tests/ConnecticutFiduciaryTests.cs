@@ -219,5 +219,35 @@ namespace NorsaVo.Tests
             Assert.Equal("75", XMLFormConnect.XMLQuery("select override_elrevan from ct_override where field_name='ct_int_inc_fed'").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, the federal taxable income overridden by Schedule C's override button is the one the CT-1041's tax and the meter take.</summary>
+        [Fact]
+        public void Schedule1041CsOverriddenFederalTaxableIncomeMovesTheTaxAndTheMeter()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CT1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "SYRELIX"), "CT1041C");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "50000";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtCtFedTaxableInc").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            // 50,000 + 1,000 - 500 = 50,500 at 6.99% is 3,530, against 3,000 paid: 530 due.
+            Assert.Equal("530 ($ 530)", XMLFormConnect.XMLQuery("select ct_due_elrevan from ct_fid_1041").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -170,5 +170,38 @@ namespace NorsaVo.Tests
             Assert.Equal("True,True 1", strShown);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, the purchases overridden by Schedule A's override button are those its total cost takes.</summary>
+        [Fact]
+        public void ScheduleAsOverriddenPurchasesMoveItsTotalCost()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "LA565SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EvlaRel.EvlaRel", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "EvlaRel"), "LASCHABCD");
+            // The page saves itself before it opens an override: the inventory's closing date is chosen.
+            foreach (string[] strDate in new[] { new[] { "cboLaPshipYearClosing", "2016" }, new[] { "cboLaPshipMonthClosing", "01" }, new[] { "cboLaPshipDayClosing", "01" } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strDate[0]).Value = strDate[1];
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "50000";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtLaPshipPurchases").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            // 20,000 at the beginning of the year and 50,000 purchases.
+            Assert.Equal("70000", XMLFormConnect.XMLQuery("select la_pship_total_cost from la_pship_schd_a").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }

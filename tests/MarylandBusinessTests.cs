@@ -388,5 +388,68 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { 0, 1 }, new[] { "txtMdIncFrmEsbt", "txtMdTaxWithheld" }.Select(strEntry => Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ucPage, strEntry).ButtonsRight.Count));
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Form 504's federal taxable income overridden by its override button is the one the tax and the meter take.</summary>
+        [Fact]
+        public void Form504sOverriddenFederalTaxableIncomeMovesTheTaxAndTheMeter()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ELRABEX"), "MD504");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "61000";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtMdFedTaxbleInc").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            // 61,800: 90 on the first 3,000, 4.75% of 58,800 is 2,793; 2,883 against 2,500 paid.
+            Assert.Equal("383 ($ 383)", XMLFormConnect.XMLQuery("select md_balance_due from md_fid_504").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, Form 510's nonresident members overridden by their override button are those the tax and the meter take.</summary>
+        [Fact]
+        public void Form510sOverriddenNonresidentMembersMoveTheTaxAndTheMeter()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD510SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenriVan.FenriVan", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "FenriVan"), "GI");
+            // The page saves itself before it opens an override: the sample's records address gets its ZIP and state.
+            Find<Control>(ucPage, "txtZipTaxRecords").Text = "21401";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboStateTaxRecords").Value = "MD";
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "3";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtMdNoMemNonres").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            // 80,000 over 6 members: 3 nonresident individuals' share at 8% is 3,200, the entity's at 8.25% 1,100; 4,300 against 2,000 paid.
+            Assert.Equal("2300 ($ 2,300)", XMLFormConnect.XMLQuery("select md_total_balance_due from md_scorp_510").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -238,5 +238,40 @@ namespace NorsaVo.Tests
             Assert.Equal("123456789", Find<Control>(frmMain, "txtAccountNumber").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, page 1's federal taxable income overridden by its override button is the one the CLT-4's tax and the meter take.</summary>
+        [Fact]
+        public void Clt4sOverriddenFederalTaxableIncomeMovesTheTaxAndTheMeter()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MTCLT4SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValreLia.ValreLia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ctlHub = Find<Control>(frmMain, "ValreLia");
+            TreeView tvwForms = Find<TreeView>(ctlHub, "tvwAllForms");
+            ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ctlHub,
+                new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "MTCLT4PG3"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucPage = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls[0];
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "300000";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtMtFedTaxableinc").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            // 300,000 + 5,000 additions - 5,000 reductions at 6.75% is 20,250, less 10,500 paid.
+            Assert.Equal("9750 ($ 9,750)", XMLFormConnect.XMLQuery("select mt_elrevan_owe from mt_ccorp_clt4").Rows[0][0] + " " + Find<Label>(ctlHub, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     dblAdditions += Amount("ct_fid_1041", strColumn);
                 foreach (string strColumn in new[] { "ct_USgover_obligation", "ct_USexempt_interest", "ct_gain_on_sale", "ct_refund_of_inctax", "ct_other_subtrac" })
                     dblSubtractions += Amount("ct_fid_1041", strColumn);
-                double dblTaxable = Math.Max(0, Amount("ct_fid_1041C", "ct_fed_taxable_inc") + dblAdditions - dblSubtractions);
+                double dblTaxable = BraneNo.OverrideAmount("ct", "ct_fid_1041", "ct_taxable_income", "1001", Math.Max(0, Amount("ct_fid_1041C", "ct_fed_taxable_inc") + dblAdditions - dblSubtractions));
                 double dblTax = BraneNo.JALVOTIXRound(dblTaxable * TaxRate);
                 double dblCredit = Math.Min(dblTax, Amount("ct_fid_1041", "ct_juris_tax_paid_colA") + Amount("ct_fid_1041", "ct_juris_tax_paid_colB"));
                 double dblTotalTax = dblTax - dblCredit + Amount("ct_fid_1041", "ct_alter_min_tax");
@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
         internal static double Amount(string strTable, string strColumn)
         {
             DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable);
-            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("ct", strTable, strColumn, "1001", BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString())) : 0;
         }
 
         private static string Fmt(double dblValue)

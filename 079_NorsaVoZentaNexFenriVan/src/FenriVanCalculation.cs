@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
         private static double Amount(string strColumn)
         {
             DataTable dtValue = XMLFormConnect.XMLQuery("select " + strColumn + " from md_scorp_510");
-            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString()) : 0;
+            return dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.OverrideAmount("md", "md_scorp_510", strColumn, "1001", BraneNo.FormatAmount(dtValue.Rows[0][strColumn].ToString())) : 0;
         }
 
         private static string Fmt(double dblValue)

@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.AlteVo
         private static double Amount(DataRow drRow, string strColumn)
         {
             double dblValue;
-            return drRow.Table.Columns.Contains(strColumn) && double.TryParse(drRow[strColumn].ToString(), out dblValue) ? dblValue : 0;
+            return BraneNo.OverrideAmount("mt", "mt_ccorp_clt4", strColumn, "1001", drRow.Table.Columns.Contains(strColumn) && double.TryParse(drRow[strColumn].ToString(), out dblValue) ? dblValue : 0);
         }
     }
 }
