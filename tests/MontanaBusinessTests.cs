@@ -250,11 +250,11 @@ namespace NorsaVo.Tests
             frmMain.Show();
             Application.DoEvents();
             Control ctlHub = Find<Control>(frmMain, "ValreLia");
-            TreeView tvwForms = Find<TreeView>(ctlHub, "tvwAllForms");
-            ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ctlHub,
-                new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "MTCLT4PG3"), MouseButtons.Left, 1, 0, 0) });
+            TreeNode tnForm = Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "MTCLT4PG3");
+            ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(ctlHub, new object[] { null, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
             Application.DoEvents();
-            Control ucPage = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls[0];
+            Control ucPage = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls.OfType<ValreLiaCLT4Page3>().Single();
             Timer tmrDialog = new Timer { Interval = 200 };
             tmrDialog.Tick += (sender, e) =>
             {
