@@ -278,6 +278,36 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void M706sOverriddenGrossEstateIsWhatTheProratedCreditAndItsMeterTake()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MAESTATESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.GARRANIX.GARRANIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "GARRANIX"), "MAFORM706");
+            var tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "1800000";
+                    Find<Control>(frmOverride, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOverride, "cmdSave"), null);
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtMa706TotGrossEst").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            Settle();
+            // The 64,400 credit, prorated by 900,000 of the overridden 1,800,000, is 32,200 against 30,000 paid.
+            Assert.Equal("($ 2,200)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         /// <summary>The forms hub's Schedule C: the list of the federal Schedules C shows while the inputs are hidden, and Edit opens the one chosen.</summary>
         [Fact]
         public void TheScheduleCListShowsItsRowsAndEditOpensTheOneChosen()

@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
             double dblPart5 = 0;
             foreach (string strColumn in mstrarrPart5Values)
                 dblPart5 += Amount(dt706, strColumn);
-            double dblGross = dblPart5 > 0 ? dblPart5 : Amount(dt706, "ma_pt1_tot_gros_est");
+            double dblGross = dblPart5 > 0 ? BraneNo.OverrideAmount("MA", "ma_est_706", "ma_pt1_tot_gros_est", "1001", dblPart5) : Amount(dt706, "ma_pt1_tot_gros_est");
             double dblCredit = Amount(dt706, "ma_pt1_cdt_death_tax");
             // A nonresident's credit is prorated by the Massachusetts share of the gross estate: the property of the
             // M-SELNONO affidavit's rows, or the amount the override dialog stored for Part 3's line.
