@@ -305,6 +305,49 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Clicks the line's override button: its dialog takes the answer and is saved; a dialog the save raises is closed.</summary>
+        private static void OverrideLine(Control ctlPage, string strLine, Action<Form> actAnswer)
+        {
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            bool blnAnswered = false;
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmTop = Application.OpenForms.Cast<Form>().LastOrDefault(frmOpen => frmOpen.Visible && frmOpen.Modal);
+                if (frmTop != null && frmTop.GetType().Name == "frmWELBEZOOverride" && !blnAnswered)
+                {
+                    blnAnswered = true;
+                    actAnswer(frmTop);
+                    // Pressed once the tick is over, so the next ticks see an error report its save raises.
+                    frmTop.BeginInvoke((Action)(() => ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmTop, "cmdSave")).PerformClick()));
+                }
+                else if (frmTop != null)
+                {
+                    frmTop.Close();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ctlPage, strLine).Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            Settle();
+        }
+
+        [Fact]
+        public void PageOnesOverrideDialogsComputedValueTakesTheOverrideAway()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "ARSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", strReturn);
+            OverrideLine(Node(frmMain, "AR1000PG1"), "txtArWagesSalTipsPri", frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "50000");
+            Assert.Equal("$ 53,750", Find<Label>(Find<Control>(frmMain, "WELBEZO"), "lblTotalAGIVal").Text);
+            frmMain.Dispose();
+            frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", strReturn);
+            OverrideLine(Node(frmMain, "AR1000PG1"), "txtArWagesSalTipsPri", frmOverride => Find<CheckBox>(frmOverride, "chkComputedVal").Checked = true);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ar_overrideID from ar_override").Rows.Count);
+            Assert.Equal("83000.00", Find<Control>(Node(frmMain, "AR1000PG1"), "txtArWagesSalTipsPri").Text);
+            Assert.Equal("$ 86,750", Find<Label>(Find<Control>(frmMain, "WELBEZO"), "lblTotalAGIVal").Text);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void Ar3sScratchPadButtonOpensTheLinesPadWhoseTotalIsStoredAndShown()
         {

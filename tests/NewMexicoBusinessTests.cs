@@ -219,6 +219,38 @@ namespace NorsaVo.Tests
             Assert.Equal("frmGALREVANRPD41359Details", strCaption);
         }
 
+        /// <summary>Clicks the line's override button: its dialog takes the answer and is saved; an error report its save raises is closed.</summary>
+        private static void OverrideLine(Form frmMain, string strLine, Action<Form> actAnswer)
+        {
+            bool blnAnswered = false;
+            WithDialogs(frmTop =>
+            {
+                if (frmTop.Name != "frmGALREVANOverride" || blnAnswered) return false;
+                blnAnswered = true;
+                actAnswer(frmTop);
+                // Pressed once the tick is over, so the next ticks see an error report its save raises.
+                frmTop.BeginInvoke((Action)(() => Find<Infragistics.Win.Misc.UltraButton>(frmTop, "cmdSave").PerformClick()));
+                return true;
+            }, () => Find<Control>(frmMain, strLine).Controls.OfType<Button>().Last().PerformClick());
+        }
+
+        [Fact]
+        public void Cit1PageTwosOverrideDialogsComputedValueTakesTheOverrideAway()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "NMCCORPSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("CalviTix.CalviTixIXRERIA1PG2", strReturn);
+            OverrideLine(frmMain, "txtNmIxreria1NolCarry", frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "4500");
+            Assert.Equal("4500", Stored("override_elrevan", "nm_override"));
+            frmMain.Dispose();
+            frmMain = Open("CalviTix.CalviTixIXRERIA1PG2", strReturn);
+            OverrideLine(frmMain, "txtNmIxreria1NolCarry", frmOverride => Find<CheckBox>(frmOverride, "chkComputedVal").Checked = true);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select nm_overrideID from nm_override").Rows.Count);
+            Assert.Equal(System.Drawing.Color.White, Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmMain, "txtNmIxreria1NolCarry").Appearance.BackColor);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void Cit1PageTwosFormCitdLinkSavesAndHandsOnItsForm()
         {

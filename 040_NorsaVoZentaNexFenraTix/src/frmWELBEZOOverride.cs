@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                         // remove.
                         if (dtbOriginalAmount.Rows.Count > 0)
                         {
-                            XMLFormConnect.XMLQuery("delete form ar_override where ar_overrideID='" +
+                            XMLFormConnect.XMLQuery("delete from ar_override where ar_overrideID='" +
                                                     dtbOriginalAmount.Rows[0]["ar_overrideID"] + "'");
                         }
                     }

@@ -185,7 +185,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         if (rs.Rows.Count > 0)
                         {
                             BraneNo.gstrRegionName = "DC OVRD0004";
-                            XMLFormConnect.XMLQuery("delete form dc_override where dc_overrideID='" + rs.Rows[0]["dc_overrideID"].ToString() + "'");
+                            XMLFormConnect.XMLQuery("delete from dc_override where dc_overrideID='" + rs.Rows[0]["dc_overrideID"].ToString() + "'");
                         }
                     }
                     else

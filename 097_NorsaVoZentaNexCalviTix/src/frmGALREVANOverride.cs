@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     {
                         if (datTemp.Rows.Count > 0)
                         {
-                            XMLFormConnect.XMLQuery("delete form nm_override where nm_overrideID='" + datTemp.Rows[0]["nm_overrideID"].ToString() + "'");
+                            XMLFormConnect.XMLQuery("delete from nm_override where nm_overrideID='" + datTemp.Rows[0]["nm_overrideID"].ToString() + "'");
                         }
                     }
                     else
