@@ -290,6 +290,77 @@ namespace NorsaVo.Tests
             frmHub.Dispose();
         }
 
+        /// <summary>Clicks the line's override button: its dialog takes the answer and is saved; a dialog the save raises is closed.</summary>
+        private static void OverrideLine(Control ctlPage, string strLine, Action<Form> actAnswer)
+        {
+            bool blnAnswered = false;
+            using (Timer tmrDialog = new Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    Form frmTop = Application.OpenForms.Cast<Form>().LastOrDefault(frmOpen => frmOpen.Visible && frmOpen.Modal);
+                    if (frmTop != null && frmTop.Name == "frmNORRILIAOverride" && !blnAnswered)
+                    {
+                        blnAnswered = true;
+                        actAnswer(frmTop);
+                        ((UltraButton)Find<Control>(frmTop, "cmdSave")).PerformClick();
+                    }
+                    else if (frmTop != null)
+                    {
+                        frmTop.Close();
+                    }
+                };
+                tmrDialog.Start();
+                Find<Control>(ctlPage, strLine).Controls.OfType<Button>().First().PerformClick();
+                Application.DoEvents();
+            }
+        }
+
+        [Fact]
+        public void D40sOverrideDialogsComputedValueTakesTheOverrideAway()
+        {
+            string strReturn = SampleReturn();
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", strReturn);
+            frmHub.Show();
+            // The sample's $2,893 tax less the $3,000 withheld the override gives, then less its own $3,100.
+            OverrideLine(OpenInHub(frmHub, "D40"), "txtdc_inc_tax_withheld", frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "3000");
+            Assert.Equal("107", Stored("dc_refund", "dc_40"));
+            frmHub.Dispose();
+            frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", strReturn);
+            frmHub.Show();
+            OverrideLine(OpenInHub(frmHub, "D40"), "txtdc_inc_tax_withheld", frmOverride => Find<CheckBox>(frmOverride, "chkComputedVal").Checked = true);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select dc_overrideID from dc_override").Rows.Count);
+            Assert.Equal("207", Stored("dc_refund", "dc_40"));
+            Assert.Contains("207", Find<Label>(frmHub, "lblRefundOweVal").Text);
+            frmHub.Dispose();
+        }
+
+        [Fact]
+        public void GeneralInformationScrollsToItsSaveWhichStoresTheResidency()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            ScrollableControl ctlPage = (ScrollableControl)OpenInHub(frmHub, "GI");
+            Control cmdSave = Find<Control>(ctlPage, "cmdDCGenSave");
+            // What the Save button taking the focus does.
+            ctlPage.ScrollControlIntoView(cmdSave);
+            Application.DoEvents();
+            System.Drawing.Rectangle rctSave = ctlPage.RectangleToClient(cmdSave.RectangleToScreen(cmdSave.ClientRectangle));
+            Assert.True(ctlPage.ClientRectangle.Contains(rctSave.Left + rctSave.Width / 2, rctSave.Top + rctSave.Height / 2), rctSave + " outside " + ctlPage.ClientRectangle);
+            using (Timer tmrDialog = new Timer { Interval = 200 })
+            {
+                // The residency's override confirmed as the user would.
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
+                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                Find<UltraOptionSet>(ctlPage, "rdoResidentType").CheckedIndex = 2;
+                ((UltraButton)cmdSave).PerformClick();
+                Application.DoEvents();
+            }
+            Assert.Equal("1", Stored("state_filing_ind", "ind_label_state where state='DC'"));
+            frmHub.Dispose();
+        }
+
         [Fact]
         public void FP31FiledFromTheHubIsSavedMarkedForFilingShownAgainAndLinksToItsSchedule()
         {

@@ -111,7 +111,6 @@ namespace NorsaVo.ZentaNex.SoldeMex
             this.gbxDCGenInputs.Controls.Add(this.lblMainHead);
             this.gbxDCGenInputs.Controls.Add(this.lblMainHead3);
             this.gbxDCGenInputs.Controls.Add(this.gbxAmdInfo);
-            this.gbxDCGenInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gbxDCGenInputs.Location = new System.Drawing.Point(0, 0);
             this.gbxDCGenInputs.Name = "gbxDCGenInputs";
             this.gbxDCGenInputs.Size = new System.Drawing.Size(890, 760);
@@ -807,6 +806,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.LightSteelBlue;
             this.Controls.Add(this.gbxDCGenInputs);
             this.Name = "NORRILIAGeneralInfo";
