@@ -301,5 +301,18 @@ namespace NorsaVo.Tests
             Assert.Equal("($ 900)", Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, the taxable net income stored by 720 page 2's override button is the one the calculation taxes.</summary>
+        [Fact]
+        public void Form720sOverriddenTaxableNetIncomeIsTheOneTheCalculationTaxes()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            Form frmMain = Open(strHub, SampleCopy("KY720SAMPLE"));
+            OpenNode(frmMain, strHub, "KY720PG2");
+            OpenAndStore(frmMain, "txtKy720TaxableNetIncome", false, "150000");
+            // 150,000 taxed at 5% (7,500), less the credit 500; paid 9,000: 2,000 overpaid.
+            Assert.Equal(new[] { "7500", "2000" }, new[] { "income_tax", "refund_inctax" }.Select(strLine => Stored("ky_720_" + strLine, "ky_ccorp_frm720")));
+            frmMain.Dispose();
+        }
     }
 }

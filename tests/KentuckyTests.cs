@@ -602,5 +602,20 @@ namespace NorsaVo.Tests
             Assert.Equal("$ 128", Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, the Kentucky tax withheld stored by 740 page 2's override button, in place of the federal return's, is the payment the calculation and its meter take.</summary>
+        [Fact]
+        public void Page2sOverriddenTaxWithheldIsThePaymentTheCalculationAndItsMeterTake()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "740P2");
+            DataGridView dgvLLECredit = Find<DataGridView>(frmMain, "dgvLLECredit");
+            dgvLLECredit.Rows.Cast<DataGridViewRow>().Where(dgr => !dgr.IsNewRow).ToList().ForEach(dgr => dgvLLECredit.Rows.Remove(dgr));
+            KentuckyBusinessTests.OpenAndStore(frmMain, "txtKyIncTaxWithheld", false, "2000");
+            // The sample's liability 3,120 against 2,000 withheld and 200 estimated, with the 10 contributed: 930 owed.
+            Assert.Equal("2000", Stored("ky_inc_tax_withheld", "ky_740"));
+            Assert.Equal("($ 930)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

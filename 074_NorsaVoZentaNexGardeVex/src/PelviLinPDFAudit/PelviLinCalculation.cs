@@ -25,7 +25,9 @@ namespace NorsaVo.ZentaNex.PelviLinPDFAudit
             double dblNetIncome = Amount("ky_720_fed_taxable_inc") + Amount("ky_720_state_taxes") + Amount("ky_720_depreciation_adj_add")
                 + Amount("ky_720_other_additions") - Amount("ky_720_dividend_inc") - Amount("ky_720_depreciation_adj_sub") - Amount("ky_720_other_subtractions");
             double dblTaxable = Math.Max(0, dblNetIncome - Amount("ky_720_net_oper_loss_ded"));
+            dblTaxable = BraneNo.OverrideAmount("KY", "ky_ccorp_frm720", "ky_720_taxable_net_income", "1001", dblTaxable);
             double dblTax = Math.Round(dblTaxable * IncomeTaxRate);
+            dblTax = BraneNo.OverrideAmount("KY", "ky_ccorp_frm720", "ky_720_income_tax", "1001", dblTax);
             double dblLiability = Math.Max(0, dblTax - Amount("ky_720_non_refund_tax_crd"));
             double dblPayments = Amount("ky_720_esti_tax_payment") + Amount("ky_720_exten_payment") + Amount("ky_720_pryr_tax_crd_inctax");
             double dblDue = dblLiability - dblPayments;

@@ -66,7 +66,8 @@ namespace NorsaVo.ZentaNex.AlreDor
         /// <summary>
         /// Works the Kentucky return from the data file and writes its lines into ky_740: column B is
         /// the taxpayer's (the whole return's), column A the spouse's on a combined separate return;
-        /// the Kentucky tax withheld is the federal return's state withholding of KY (state_withheld).
+        /// the Kentucky tax withheld is the federal return's state withholding of KY (state_withheld);
+        /// a line its page overrides (ky_override) is the override, on the line and in the lines after it.
         /// </summary>
         public void CalculateSTKYReturn()
         {
@@ -89,27 +90,36 @@ namespace NorsaVo.ZentaNex.AlreDor
                 ky_add_schd_m_b = dblAdditionsPri + dblAdditionsSp - ky_add_schd_m_a;
                 ky_sub_schd_m_a = blnCombined ? dblSubtractionsSp : 0;
                 ky_sub_schd_m_b = dblSubtractionsPri + dblSubtractionsSp - ky_sub_schd_m_a;
+                ky_add_schd_m_a = BraneNo.OverrideAmount("KY", "ky_740", "ky_add_schd_m_a", "1001", ky_add_schd_m_a);
+                ky_add_schd_m_b = BraneNo.OverrideAmount("KY", "ky_740", "ky_add_schd_m_b", "1001", ky_add_schd_m_b);
+                ky_sub_schd_m_a = BraneNo.OverrideAmount("KY", "ky_740", "ky_sub_schd_m_a", "1001", ky_sub_schd_m_a);
+                ky_sub_schd_m_b = BraneNo.OverrideAmount("KY", "ky_740", "ky_sub_schd_m_b", "1001", ky_sub_schd_m_b);
                 double dblFederalAGI = Amount("ind_agincome", "tot_adj_gross_inc");
                 if (blnCombined)
                 {
                     double dblSpouseAGI = Amount("ind_joint_income", "sp_total_income") - Amount("ind_joint_agincome", "sp_total_adj");
-                    ky_adj_gross_inc_a = Math.Max(0, dblSpouseAGI + dblAdditionsSp - dblSubtractionsSp);
-                    ky_adj_gross_inc_b = Math.Max(0, dblFederalAGI - dblSpouseAGI + dblAdditionsPri - dblSubtractionsPri);
+                    ky_adj_gross_inc_a = Math.Max(0, dblSpouseAGI + ky_add_schd_m_a - ky_sub_schd_m_a);
+                    ky_adj_gross_inc_b = Math.Max(0, dblFederalAGI - dblSpouseAGI + ky_add_schd_m_b - ky_sub_schd_m_b);
                 }
                 else
                 {
                     ky_adj_gross_inc_a = 0;
-                    ky_adj_gross_inc_b = Math.Max(0, dblFederalAGI + dblAdditionsPri + dblAdditionsSp - dblSubtractionsPri - dblSubtractionsSp);
+                    ky_adj_gross_inc_b = Math.Max(0, dblFederalAGI + ky_add_schd_m_b - ky_sub_schd_m_b);
                 }
+                ky_adj_gross_inc_a = BraneNo.OverrideAmount("KY", "ky_740", "ky_adj_gross_inc_a", "1001", ky_adj_gross_inc_a);
+                ky_adj_gross_inc_b = BraneNo.OverrideAmount("KY", "ky_740", "ky_adj_gross_inc_b", "1001", ky_adj_gross_inc_b);
                 CalculateDeduction(blnCombined);
                 ky_taxable_income_a = Math.Max(0, ky_adj_gross_inc_a - ky_deduction_a);
                 ky_taxable_income_b = Math.Max(0, ky_adj_gross_inc_b - ky_deduction_b);
                 ky_factor = Factor(ky_adj_gross_inc_a + ky_adj_gross_inc_b);
                 ky_tax_a = BraneNo.JALVOTIXRound(BracketTax(ky_taxable_income_a) * ky_factor);
                 ky_tax_b = BraneNo.JALVOTIXRound(BracketTax(ky_taxable_income_b) * ky_factor);
+                ky_tax_a = BraneNo.OverrideAmount("KY", "ky_740", "ky_tax_a", "1001", ky_tax_a);
+                ky_tax_b = BraneNo.OverrideAmount("KY", "ky_740", "ky_tax_b", "1001", ky_tax_b);
                 ky_total_tax = ky_tax_a + ky_tax_b;
                 ky_personal_credit = PersonalCredits();
                 ky_family_credit = BraneNo.JALVOTIXRound(Math.Max(0, ky_total_tax - ky_personal_credit) * FamilyCreditShare());
+                ky_family_credit = BraneNo.OverrideAmount("KY", "ky_740", "ky_family_credit", "1001", ky_family_credit);
                 ky_business_credit = 0;
                 foreach (string strCredit in mstrarrBusinessCredits)
                 {
@@ -122,6 +132,7 @@ namespace NorsaVo.ZentaNex.AlreDor
                 {
                     ky_inc_tax_withheld += BraneNo.FormatAmount(drWithheld["st_withheld"].ToString());
                 }
+                ky_inc_tax_withheld = BraneNo.OverrideAmount("KY", "ky_740", "ky_inc_tax_withheld", "1001", ky_inc_tax_withheld);
                 ky_line_26 = ky_inc_tax_withheld + Amount("ky_740", "ky_2002_esti_payment")
                     + Amount("ky_740", "ky_refund_rehab_cred") + Amount("ky_740", "ky_film_indut_cred");
                 ky_total_contribution = 0;
@@ -241,6 +252,7 @@ namespace NorsaVo.ZentaNex.AlreDor
         {
             bool blnSpouse = (ky_filing_status == "joint" || ky_filing_status == "sep_combined") && XMLConnect.XMLQuery("select customerID from customer where relation='S'").Rows.Count > 0;
             ky_family_size = 1 + (blnSpouse ? 1 : 0) + Text("ky_740", "ky_family_dep_id").Split(new[] { '#' }, StringSplitOptions.RemoveEmptyEntries).Length;
+            ky_family_size = BraneNo.OverrideAmount("KY", "ky_740", "ky_family_size", "1001", ky_family_size);
             double dblModified = ky_adj_gross_inc_a + ky_adj_gross_inc_b + Amount("ky_family_crd_wksh", "ky_familycrd_ln_c")
                 + Amount("ky_family_crd_wksh", "ky_familycrd_ln_d") + Amount("ky_family_crd_wksh", "ky_familycrd_ln_h");
             double dblPercent = dblModified * 100 / mdblFamilyThresholds[(int)Math.Min(ky_family_size, mdblFamilyThresholds.Length) - 1];
