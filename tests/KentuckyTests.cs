@@ -121,10 +121,6 @@ namespace NorsaVo.Tests
             Form frmMain = Open(mstrHub, strReturn);
             OpenNode(frmMain, "740P2");
             Find<Control>(frmMain, "txtKy2002EstiPayment").Text = "700";
-            // Under Mono the LLE grid (edit on enter) turns its new row into a blank row when shown,
-            // which the page refuses to save: the blank row is taken out as a user would.
-            DataGridView dgvLLECredit = Find<DataGridView>(frmMain, "dgvLLECredit");
-            dgvLLECredit.Rows.Cast<DataGridViewRow>().Where(dgr => !dgr.IsNewRow).ToList().ForEach(dgr => dgvLLECredit.Rows.Remove(dgr));
             Find<Button>(frmMain, "cmdSave").PerformClick();
             Application.DoEvents();
             Assert.Equal(700, BraneNo.FormatAmount(Stored("ky_2002_esti_payment", "ky_740")));
@@ -161,8 +157,6 @@ namespace NorsaVo.Tests
             string strReturn = NewReturn("insert into ky_740 where ky_filing_status='single' & ky_nature_wildlife_fund='25'");
             Form frmMain = Open(mstrHub, strReturn);
             OpenNode(frmMain, "740P2");
-            DataGridView dgvLLECredit = Find<DataGridView>(frmMain, "dgvLLECredit");
-            dgvLLECredit.Rows.Cast<DataGridViewRow>().Where(dgr => !dgr.IsNewRow).ToList().ForEach(dgr => dgvLLECredit.Rows.Remove(dgr));
             Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoKyNatureWildlifeFund").CheckedIndex = 3;
             Find<Control>(frmMain, "txtKyNatureWildlifeFund").Text = "0";
             Timer tmrErrors = CloseErrors();
@@ -603,14 +597,28 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>On a copy of the sample, 740 page 2 as it opens (its LLE credit list holding none) saves by its Save: the estimated payment typed is stored and the meter takes it.</summary>
+        [Fact]
+        public void Page2OfTheSampleSavesByItsButton()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "740P2");
+            Find<Control>(frmMain, "txtKy2002EstiPayment").Text = "700";
+            Timer tmrErrors = CloseErrors();
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrErrors.Stop();
+            Assert.Equal(700, BraneNo.FormatAmount(Stored("ky_2002_esti_payment", "ky_740")));
+            // The sample's 3,000 withheld and the 700 paid against its liability 3,120 and the 10 contributed: 570 refunded.
+            Assert.Equal("$ 570", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
         /// <summary>On a copy of the sample, the Kentucky tax withheld stored by 740 page 2's override button, in place of the federal return's, is the payment the calculation and its meter take.</summary>
         [Fact]
         public void Page2sOverriddenTaxWithheldIsThePaymentTheCalculationAndItsMeterTake()
         {
             Form frmMain = Open(mstrHub, SampleCopy());
             OpenNode(frmMain, "740P2");
-            DataGridView dgvLLECredit = Find<DataGridView>(frmMain, "dgvLLECredit");
-            dgvLLECredit.Rows.Cast<DataGridViewRow>().Where(dgr => !dgr.IsNewRow).ToList().ForEach(dgr => dgvLLECredit.Rows.Remove(dgr));
             KentuckyBusinessTests.OpenAndStore(frmMain, "txtKyIncTaxWithheld", false, "2000");
             // The sample's liability 3,120 against 2,000 withheld and 200 estimated, with the 10 contributed: 930 owed.
             Assert.Equal("2000", Stored("ky_inc_tax_withheld", "ky_740"));

@@ -141,6 +141,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
             //+++++++++++++++++++++++++++++++++
             for (int intRowCount = 0; intRowCount < dgvLLECredit.Rows.Count - 1; intRowCount++)
             {
+                // A row left blank and never stored (the new-row line, which the grid under Mono keeps as a row once it is
+                // entered, or a row Delete blanked) is no entry: the save stores nothing for it and the reload drops it.
+                if ((Convert.ToString(dgvLLECredit.Rows[intRowCount].Cells["WhosCredit"].Value) + Convert.ToString(dgvLLECredit.Rows[intRowCount].Cells["FEIN"].Value)
+                    + Convert.ToString(dgvLLECredit.Rows[intRowCount].Cells["TaxCredit"].Value) + Convert.ToString(dgvLLECredit.Rows[intRowCount].Cells["Income"].Value)
+                    + Convert.ToString(dgvLLECredit.Rows[intRowCount].Cells["StateID"].Value)).Trim() == "")
+                    continue;
                 if (dgvLLECredit.Rows[intRowCount].Cells["WhosCredit"].Value == null || (dgvLLECredit.Rows[intRowCount].Cells["WhosCredit"].Value != null && dgvLLECredit.Rows[intRowCount].Cells["WhosCredit"].Value.ToString().Trim() == ""))
                 {
                     mblnErrFlag = true;
