@@ -123,6 +123,17 @@ namespace NorsaVo.TalviRel
             }
         }
 
+        /// <summary>A line's value as it stands: the amount its override button stored in the state's override table, else strValue.</summary>
+        public static string StandingValue(string strFedorSt, string strTableName, string strFieldName, string strParentIDVal, string strValue)
+        {
+            string strTable = LineTable(strFedorSt, "override");
+            foreach (string strID in LineRowIDs(strFedorSt, "override", strTableName, strFieldName, strParentIDVal))
+            {
+                return XMLFormConnect.XMLQuery("select override_elrevan from " + strTable + " where " + strTable + "ID='" + FixText(strID) + "'").Rows[0]["override_elrevan"].ToString();
+            }
+            return strValue;
+        }
+
         /// <summary>
         /// A line's amount as a calculation takes it: the amount its override button stored in the state's
         /// override table (the computed amount kept beside it as the original, which the dialog shows), else the computed amount.

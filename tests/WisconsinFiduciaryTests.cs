@@ -274,19 +274,39 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>On a copy of the sample, Form 2's nonrefundable credits of 100 overridden by 400 through the line's button: the 284 owed is a refund of 16.</summary>
+        /// <summary>
+        /// On a copy of the sample, Form 2's nonrefundable credits of 100 overridden by 400 through the line's button: the 284 owed
+        /// is a refund of 16, and the summary and the written form show the 400; the override taken back, they show the 100 again.
+        /// </summary>
         [Fact]
-        public void Form2sOverriddenCreditsAreWhatTheCalculationAndItsMeterTake()
+        public void Form2sOverriddenCreditsAreWhatTheCalculationItsMeterItsSummaryAndItsFormTake()
         {
             Form frmMain;
             Control ucPage = SamplePage("FRM2", out frmMain);
-            using (WhenShown<ZentaNexStateOverride>(frmOverride =>
+            foreach (bool blnComputed in new[] { false, true })
             {
-                Find<Control>(frmOverride, "txtOverride").Text = "400";
-                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
-            }))
-                Find<Control>(ucPage, "txtWISchCRnonref").Controls.OfType<Button>().First().PerformClick();
-            Assert.Equal("16 $ 16", XMLFormConnect.XMLQuery("select wi_refund from wi_form2").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+                if (blnComputed)
+                {
+                    // The return opened again, as the program gives its window back once the dialog has gone.
+                    frmMain.Dispose();
+                    frmMain = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX.BELMEMEX", XMLConnect.gstrFileName);
+                    frmMain.Show();
+                    ucPage = Node(Find<Control>(frmMain, "BELMEMEX"), "FRM2");
+                }
+                using (WhenShown<ZentaNexStateOverride>(frmOverride =>
+                {
+                    Find<Control>(frmOverride, "txtOverride").Text = "400";
+                    frmOverride.Controls.OfType<CheckBox>().First().Checked = blnComputed;
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }))
+                    Find<Control>(ucPage, "txtWISchCRnonref").Controls.OfType<Button>().First().PerformClick();
+                string strForm = new BELMEMEXPDFReturnSummary("FRM2", "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar);
+                using (PdfDocument objPdf = PdfDocument.Open(strForm))
+                {
+                    Assert.Equal(blnComputed ? "0 ($ 284) $ 100 100" : "16 $ 16 $ 400 400", XMLFormConnect.XMLQuery("select wi_refund from wi_form2").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text
+                        + " " + Find<Label>(frmMain, "lblFidBenefiIncVal").Text + " " + objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).SkipWhile(strWord => strWord != "Nonrefundable").ElementAt(2));
+                }
+            }
             frmMain.Dispose();
         }
     }

@@ -382,9 +382,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 {
                     strLnAVal = BraneNo.SummaryFieldFmtAmount(BraneNo.FormatAmount(dtResData.Rows[0]["wi_taxable_inc"].ToString()).ToString());
                     strLnBVal = BraneNo.SummaryFieldFmtAmount(BraneNo.FormatAmount(dtResData.Rows[0]["wi_fidgross_tax"].ToString()).ToString());
-                    strLnDVal = BraneNo.SummaryFieldFmtAmount(BraneNo.FormatAmount(dtResData.Rows[0]["wi_nonrefund_cdts"].ToString()).ToString());
-                    strLnENormalVal = BraneNo.SummaryFieldFmtAmount(BraneNo.FormatAmount(dtResData.Rows[0]["wi_refund_cdts"].ToString()).ToString());
-                    strLnTotalVal = BraneNo.SummaryFieldFmtAmount(BraneNo.FormatAmount(dtResData.Rows[0]["wi_estd_payments"].ToString()).ToString());
+                    strLnDVal = BraneNo.SummaryFieldFmtAmount(BraneNo.FormatAmount(BraneNo.StandingValue("WI", "wi_form2", "wi_nonrefund_cdts", "1001", dtResData.Rows[0]["wi_nonrefund_cdts"].ToString())).ToString());
+                    strLnENormalVal = BraneNo.SummaryFieldFmtAmount(BraneNo.FormatAmount(BraneNo.StandingValue("WI", "wi_form2", "wi_refund_cdts", "1001", dtResData.Rows[0]["wi_refund_cdts"].ToString())).ToString());
+                    strLnTotalVal = BraneNo.SummaryFieldFmtAmount(BraneNo.FormatAmount(BraneNo.StandingValue("WI", "wi_form2", "wi_estd_payments", "1001", dtResData.Rows[0]["wi_estd_payments"].ToString())).ToString());
                     strLnPenaltyVal = BraneNo.SummaryFieldFmtAmount(BraneNo.FormatAmount(dtResData.Rows[0]["wi_balance_due"].ToString()).ToString());
                     strLnRefundVal = BraneNo.SummaryFieldFmtAmount(BraneNo.FormatAmount(dtResData.Rows[0]["wi_refund"].ToString()).ToString());
                 }

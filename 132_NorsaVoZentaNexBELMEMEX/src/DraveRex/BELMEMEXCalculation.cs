@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.DraveRex
         /// apart. The nonrefundable credits and the other-state credit come off the tax (not below zero), the
         /// minimum tax and the recaptured credits add to it; the withholding, the estimated payments and the
         /// refundable credits pay it. Schedule U's interest adds to what is owed; the amount applied to next
-        /// year's estimated tax comes out of the refund. A line the preparer overrode keeps its value.
+        /// year's estimated tax comes out of the refund. A line the preparer overrode takes the override.
         /// </summary>
         public void CalculateSTWI1041Return()
         {
@@ -64,11 +64,10 @@ namespace NorsaVo.ZentaNex.DraveRex
             return BraneNo.JALVOTIXRound(dblTax);
         }
 
-        /// <summary>Writes a Form 2 line unless the preparer overrode it (a wi_override row for the line).</summary>
+        /// <summary>Writes a Form 2 line as the calculation takes it: the amount the preparer overrode it with (a wi_override row for the line), else its own.</summary>
         private static void SetLine(string strColumn, double dblValue)
         {
-            if (XMLFormConnect.XMLQuery("select wi_overrideID from wi_override where table_name='wi_form2' & field_name='" + strColumn + "' & parent_id='1001'").Rows.Count == 0)
-                XMLFormConnect.XMLQuery("update wi_form2 set " + strColumn + "='" + Fmt(dblValue) + "'");
+            XMLFormConnect.XMLQuery("update wi_form2 set " + strColumn + "='" + Fmt(BraneNo.OverrideAmount("WI", "wi_form2", strColumn, "1001", dblValue)) + "'");
         }
 
         internal static double Amount(string strTable, string strColumn)
