@@ -272,5 +272,39 @@ namespace NorsaVo.Tests
             Assert.Equal("75|ok_ccorp_512|ok_512_othr_crdt|1001,75|ok_ccorp_512|ok_coal_elect_cred|1001,75|ok_ccorp_512|ok_512_underpay|1001",
                 string.Join(",", XMLFormConnect.XMLQuery("select override_elrevan,table_name,field_name,parent_id from ok_override").Rows.Cast<System.Data.DataRow>().Select(drRow => string.Join("|", drRow.ItemArray))));
         }
+
+        [Fact]
+        public void Form512sOtherCreditsCoalCreditAndUnderpaymentOverridesMoveTheBalanceAndTheMeter()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "OK512SAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            string strShown = "";
+            foreach (string[] strOverride in new[] { new[] { "txtOk512OthrCrdt", "75" }, new[] { "txtOkCoalElectCred", "25" }, new[] { "txtOk512Underpay", "40" } })
+            {
+                Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalroBex.TalroBex", strReturn);
+                frmMain.Show();
+                Application.DoEvents();
+                Control ucPage = Node(Find<Control>(frmMain, "TalroBex"), "OK512");
+                var tmrDialog = new Timer { Interval = 100 };
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == "frmSTOKOverride");
+                    if (frmDialog != null)
+                    {
+                        tmrDialog.Stop();
+                        Find<Control>(frmDialog, "txtOverride").Text = strOverride[1];
+                        Find<Button>(frmDialog, "cmdSave").PerformClick();
+                    }
+                };
+                tmrDialog.Start();
+                Find<Control>(ucPage, strOverride[0]).Controls.OfType<Button>().First().PerformClick();
+                tmrDialog.Stop();
+                strShown = Find<Control>(ucPage, "txtOk512Taxdue").Text.Replace(",", "") + " " + Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text;
+                frmMain.Dispose();
+            }
+            // 6,360 of tax less 5,000 paid and 100 of credits is 1,260 due, with 40 of underpayment interest 1,300.
+            Assert.Equal("1260 Amount You Owe $ 1,300", strShown);
+        }
     }
 }

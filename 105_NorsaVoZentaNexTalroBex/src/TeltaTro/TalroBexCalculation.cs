@@ -18,8 +18,9 @@ namespace NorsaVo.ZentaNex.TeltaTro
         /// <summary>
         /// Oklahoma taxable income is the federal taxable income with Schedule B's additions, less its
         /// deductions; the income allocated by item (page 3's list) stands apart and the rest is apportioned by
-        /// page 3's average percentage. The tax at the rate, less the refundable credits and the payments;
-        /// donations come out of the refund or add to the balance due, with interest and the delinquent penalty.
+        /// page 3's average percentage. The tax at the rate, less the other, coal and refundable credits and the
+        /// payments; donations come out of the refund or add to the balance due, with interest, the underpayment
+        /// interest and the delinquent penalty.
         /// </summary>
         public void Calculate()
         {
@@ -47,15 +48,19 @@ namespace NorsaVo.ZentaNex.TeltaTro
                 double dblDonations = 0;
                 foreach (DataRow drDonation in XMLFormConnect.XMLQuery("select ok_donatn_elrevan from ok_scorp_512s_Donatn").Rows)
                     dblDonations += BraneNo.FormatAmount(drDonation["ok_donatn_elrevan"].ToString());
-                double dblBalance = dblTax - Amount("ok_ccorp_512", "ok_512_refundbl_crdts") - dblPayments;
+                double dblOtherCredits = BraneNo.OverrideAmount("OK", "ok_ccorp_512", "ok_512_othr_crdt", "1001", 0);
+                double dblCoalCredit = BraneNo.OverrideAmount("OK", "ok_ccorp_512", "ok_coal_elect_cred", "1001", 0);
+                double dblUnderpay = BraneNo.OverrideAmount("OK", "ok_ccorp_512", "ok_512_underpay", "1001", 0);
+                double dblBalance = dblTax - dblOtherCredits - dblCoalCredit - Amount("ok_ccorp_512", "ok_512_refundbl_crdts") - dblPayments;
                 double dblNet = dblBalance + dblDonations;
                 double dblRefund = dblNet < 0 ? Math.Max(0, -dblNet - Amount("ok_ccorp_512", "ok_512_nextyear_estimat")) : 0;
                 double dblTaxDue = Math.Max(0, dblBalance);
-                double dblTotalDue = dblNet > 0 ? dblNet + Amount("ok_ccorp_512", "ok_512_intrst") + Amount("ok_ccorp_512", "ok_512_delinquent_pay") : 0;
+                double dblTotalDue = dblNet > 0 ? dblNet + Amount("ok_ccorp_512", "ok_512_intrst") + Amount("ok_ccorp_512", "ok_512_delinquent_pay") + dblUnderpay : 0;
                 XMLFormConnect.XMLQuery("update ok_ccorp_512_schb set ok_512schb_tot_add='" + Fmt(dblAdditions) + "',ok_512schb_tot_ded='" + Fmt(dblDeductions)
                     + "',ok_512schb_taxable_inc='" + Fmt(dblTaxableAll) + "',ok_net_apportionable_inc='" + Fmt(dblApportionable) + "'");
                 XMLFormConnect.XMLQuery("update ok_ccorp_512 set ok_512_taxable_inc='" + Fmt(dblTaxable) + "',ok_512_tax_6percnt='" + Fmt(dblTax) + "',ok_512_donations='" + Fmt(dblDonations)
-                    + "',ok_512_refund='" + Fmt(dblRefund) + "',ok_512_taxdue='" + Fmt(dblTaxDue) + "',ok_512_tot_bal_due='" + Fmt(dblTotalDue) + "'");
+                    + "',ok_512_refund='" + Fmt(dblRefund) + "',ok_512_taxdue='" + Fmt(dblTaxDue) + "',ok_512_tot_bal_due='" + Fmt(dblTotalDue) + "',ok_512_othr_crdt='" + Fmt(dblOtherCredits) + "',ok_coal_elect_cred='" + Fmt(dblCoalCredit)
+                    + "',ok_512_underpay='" + Fmt(dblUnderpay) + "'");
             }
             catch (Exception ex)
             {
