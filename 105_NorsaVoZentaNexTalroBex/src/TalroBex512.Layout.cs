@@ -25,6 +25,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             { "txtOk512TaxableInc", "ok_512_taxable_inc" }, { "txtOk512Tax6percnt", "ok_512_tax_6percnt" },
             { "txtOk512RefundblCrdts", "ok_512_refundbl_crdts" }, { "txtOk512Taxdue", "ok_512_taxdue" },
             { "txtOk512Refund", "ok_512_refund" }, { "txtOk512BaltaxDue", "ok_512_tot_bal_due" },
+            { "txtOk512OthrCrdt", "ok_512_othr_crdt" }, { "txtOkCoalElectCred", "ok_coal_elect_cred" }, { "txtOk512Underpay", "ok_512_underpay" },
         };
 
         public TalroBex512()
