@@ -496,5 +496,46 @@ namespace NorsaVo.Tests
                 .Where(strName => ctlForm1.Controls.Find(strName, true).First().Enabled)));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form1sUseTaxDueOverrideIsTheUseTaxTheRefundIsWorkedWith()
+        {
+            Control ctlForm1 = SamplePage("MAFORM1", out Form frmMain);
+            OverrideAndSave(ctlForm1, "txtMaUseTaxDue", "100");
+            Assert.Equal("100 1003", string.Join(" ", XMLFormConnect.XMLQuery("select ma_use_tax_due,ma_refund from maform1").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleXsSpousesIraOverrideIsTakenIntoTheIncome()
+        {
+            Control ctlSchXY = SamplePage("MASCHXY", out Form frmMain);
+            OverrideAndSave(ctlSchXY, "schX_taxable_IRA_sp", "5000");
+            Assert.Equal("5000 87000", XMLFormConnect.XMLQuery("select schX_taxable_IRA from ma_schd_XYZ").Rows[0][0] + " "
+                + XMLFormConnect.XMLQuery("select ma_tot_income from maform1").Rows[0][0]);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Enters the amount in the override dialog the editor's button opens, then saves the page.</summary>
+        private static void OverrideAndSave(Control ctlPage, string strEditor, string strAmount)
+        {
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    frmOverride.Controls.Find("txtOverride", true).First().Text = strAmount;
+                    ((Infragistics.Win.Misc.UltraButton)frmOverride.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ctlPage.Controls.Find(strEditor, true).First().Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+            tmrDialog.Dispose();
+            ((Infragistics.Win.Misc.UltraButton)ctlPage.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+        }
     }
 }

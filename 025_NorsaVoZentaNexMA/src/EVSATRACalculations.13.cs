@@ -115,8 +115,8 @@ namespace NorsaVo.ZentaNex.MA
                 ma_pay_with_ext = BraneNo.FormatDouble(dTableCalc.Rows[0]["ma_pay_with_ext"].ToString());
                 ma_elrevan_purs_use_tax = BraneNo.FormatDouble(dTableCalc.Rows[0]["ma_elrevan_purs_use_tax"].ToString());
                 ma_use_tax_cred_paid = BraneNo.FormatDouble(dTableCalc.Rows[0]["ma_use_tax_cred_paid"].ToString());
-                ma_retire_elrevan_paid = BraneNo.FormatDouble(dTableCalc.Rows[0]["ma_retire_elrevan_paid"].ToString());
-                ma_retire_elrevan_paid_sp = BraneNo.FormatDouble(dTableCalc.Rows[0]["ma_retire_elrevan_paid_sp"].ToString());
+                ma_retire_elrevan_paid = BraneNo.OverrideAmount("MA", "maform1", "ma_retire_elrevan_paid", "1001", BraneNo.FormatDouble(dTableCalc.Rows[0]["ma_retire_elrevan_paid"].ToString()));
+                ma_retire_elrevan_paid_sp = BraneNo.OverrideAmount("MA", "maform1", "ma_retire_elrevan_paid_sp", "1001", BraneNo.FormatDouble(dTableCalc.Rows[0]["ma_retire_elrevan_paid_sp"].ToString()));
                 ma_tax_pen_expt = BraneNo.FormatDouble(dTableCalc.Rows[0]["ma_tax_pen_expt"].ToString());
                 ma_rent_ded = BraneNo.FormatDouble(dTableCalc.Rows[0]["ma_rent_ded"].ToString());
                 ma_nr_qual_rent_ded_ind = BraneNo.FormatInt(dTableCalc.Rows[0]["ma_nr_qual_rent_ded_ind"].ToString());
@@ -838,6 +838,8 @@ namespace NorsaVo.ZentaNex.MA
                             schB_loss_sale_exc += Math.Round(f4797_gain_loss);
                     }
                 }
+                schB_gain_sale_exchange = BraneNo.OverrideAmount("MA", "ma_schd_B", "schB_gain_sale_exchange", "1001", schB_gain_sale_exchange);
+                schB_loss_sale_exc = BraneNo.OverrideAmount("MA", "ma_schd_B", "schB_loss_sale_exc", "1001", schB_loss_sale_exc);
             }
             dTableCalc = XMLFormConnect.XMLQuery("select cap_gain_loss from capital_gain where term_ind='L'");
             line8f = 0; line9f = 0;

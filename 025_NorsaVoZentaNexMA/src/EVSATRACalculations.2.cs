@@ -123,9 +123,9 @@ namespace NorsaVo.ZentaNex.MA
             this.ma_ot_adop_exp = Math.Round(this.ma_ot_adop_exp);
             this.ma_ot_tot = Math.Round((double) (this.ma_ot_medi_dent + this.ma_ot_adop_exp));
             this.ma_tot_exempt = Math.Round((double) ((((this.ma_pers_exemp + this.ma_no_of_dep_elrevan) + this.ma_ageo65_elrevan) + this.ma_blind_elrevan) + this.ma_ot_tot));
-            this.ma_wages_sal_tips = Math.Round((double) (this.wages_sal_tips + this.ma_add_wages));
+            this.ma_wages_sal_tips = Math.Round((double) (BraneNo.OverrideAmount("MA", "maform1", "ma_wages_elrevan", "1001", this.wages_sal_tips) + this.ma_add_wages));
             this.ma_tax_pen_ann = Math.Round((double) (this.st_tax_tot_pen - this.ma_tax_pen_expt));
-            this.ma_bank_int = Math.Round(this.st_taxable_int);
+            this.ma_bank_int = BraneNo.OverrideAmount("MA", "maform1", "ma_bank_int", "1001", Math.Round(this.st_taxable_int));
             if (this.ma_filing_status == "joint")
             {
                 this.ma_bank_int_exemp = this.ma_bank_const_joint;
@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.MA
                 this.ma_bank_int_exemp_tot = 0.0;
             }
             this.CalCombineSchC();
-            this.ma_busi_farm_inc = (Math.Round(this.ma_schC_elrevan) + Math.Round(this.st_farm_loss)) + Math.Round(this.ma_diff_SchF);
+            this.ma_busi_farm_inc = (Math.Round(BraneNo.OverrideAmount("MA", "maform1", "ma_schc_elrevan", "1001", this.ma_schC_elrevan)) + Math.Round(BraneNo.OverrideAmount("MA", "maform1", "ma_farm_inc_loss", "1001", this.st_farm_loss))) + Math.Round(this.ma_diff_SchF);
             this.ma_rent_royal_etc = 0.0;
             // Schedule E runs only when at least one of its source amounts is nonzero; otherwise
             // the line stays 0.
@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.MA
                 this.ma_rent_royal_etc = (this.maE_PI_total_inc_loss + this.maE_PII_total_inc_loss) + this.maE_PIII_total_inc_loss;
             }
             this.ma_rent_royal_etc = Math.Round(this.ma_rent_royal_etc);
-            this.ma_unemp_comp = Math.Round(this.st_unemp_comp);
+            this.ma_unemp_comp = BraneNo.OverrideAmount("MA", "maform1", "ma_unemp_comp", "1001", Math.Round(this.st_unemp_comp));
             this.ma_st_lot_win = Math.Round(this.ma_st_lot_win);
             this.ma_tot_unemp_lot = Math.Round((double) (this.ma_unemp_comp + this.ma_st_lot_win));
             this.SchdXCalc();
@@ -515,6 +515,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 this.ma_tax_lng_trm_cap_gn = 0.0;
             }
+            this.ma_tax_lng_trm_cap_gn = BraneNo.OverrideAmount("MA", "maform1", "ma_tax_lng_trm_cap_gn", "1001", this.ma_tax_lng_trm_cap_gn);
             this.ma_cred_recap_elrevan = ((Math.Round(this.ma_cred_recap_BC) + Math.Round(this.ma_cred_recap_EOA)) + Math.Round(this.ma_cred_recap_LIH)) + Math.Round(this.ma_cred_recap_HR);
             this.NTS_Qualify = 0.0;
             this.LIC_Qualify = 0.0;
@@ -543,7 +544,7 @@ namespace NorsaVo.ZentaNex.MA
                 this.ma_ltd_inc_cred = Math.Round(this.maNTSL_LIC);
             }
             this.SchdZCalc();
-            this.ma_schZ_Ln1 = Math.Round(this.schZ_Line1_tot);
+            this.ma_schZ_Ln1 = BraneNo.OverrideAmount("MA", "maform1", "ma_schZ_Ln1", "1001", Math.Round(this.schZ_Line1_tot));
             this.ma_schZ_Ln2 = Math.Round(this.schZ_Line2_tot);
             this.ma_tot_Line28_29 = (this.ma_ltd_inc_cred + this.ma_schZ_Ln1) + this.ma_schZ_Ln2;
             this.ma_tot_Line28_29 = Math.Round(this.ma_tot_Line28_29);
@@ -567,7 +568,7 @@ namespace NorsaVo.ZentaNex.MA
                 this.use_tax_wksh4 = 0.0;
             }
             this.ma_use_tax_due = this.use_tax_wksh4;
-            this.ma_use_tax_due = Math.Round(this.ma_use_tax_due);
+            this.ma_use_tax_due = BraneNo.OverrideAmount("MA", "maform1", "ma_use_tax_due", "1001", Math.Round(this.ma_use_tax_due));
             this.ma_tax_plus_cont_usetax = (this.ma_inc_tax_after_cred + this.ma_tot_cont) + this.ma_use_tax_due;
             this.ma_tax_plus_cont_usetax = Math.Round(this.ma_tax_plus_cont_usetax);
             if (this.ma_frm2g_ques_ind == 1)
@@ -738,6 +739,7 @@ namespace NorsaVo.ZentaNex.MA
                 this.ma_due_pen = 0.0;
                 this.ma_m2210_elrevan = 0.0;
             }
+            this.ma_m2210_elrevan = BraneNo.OverrideAmount("MA", "maform1", "ma_m2210_elrevan", "1001", this.ma_m2210_elrevan);
             if (this.ma_refund > 0.0)
             {
                 // Interest and penalties reduce the refund first.

@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.MA
             schD_sub_ln11_ln10 = Ln11_SchD - schD_long_term_gain;
             schD_sub_ln11_ln10 = System.Math.Round(schD_sub_ln11_ln10);
             schB_tot_int_inc = taxable_int + tax_exempt_int;
-            schB_tot_int_inc = System.Math.Round(schB_tot_int_inc);
+            schB_tot_int_inc = NorsaVo.TalviRel.BraneNo.OverrideAmount("MA", "ma_schd_B", "schB_tot_int_inc", "1001", System.Math.Round(schB_tot_int_inc));
             schB_tot_ord_div = System.Math.Round(ord_div);
             schB_tot_ord_div = System.Math.Round(schB_tot_ord_div);
             schB_oth_int_div = System.Math.Round(schB_oth_int_div);
@@ -159,6 +159,7 @@ namespace NorsaVo.ZentaNex.MA
                     schB_short_term_cap_gn = schB_short_term_cap_gn + System.Math.Round(schB_US_SCHD_Ln5);
                 }
             }
+            schB_short_term_cap_gn = NorsaVo.TalviRel.BraneNo.OverrideAmount("MA", "ma_schd_B", "schB_short_term_cap_gn", "1001", schB_short_term_cap_gn);
             schB_long_term_cap_gn = System.Math.Round(schD_long_term_gain);
             schB_gain_sale_exchange = System.Math.Round(schB_gain_sale_exchange);
             schB_add_Ln10_to_Ln12 = schB_short_term_cap_gn + schB_long_term_cap_gn + schB_gain_sale_exchange;
@@ -192,6 +193,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
 
             }
+            schB_short_term_cap_loss = NorsaVo.TalviRel.BraneNo.OverrideAmount("MA", "ma_schd_B", "schB_short_term_cap_loss", "1001", schB_short_term_cap_loss);
             schB_loss_sale_exc = System.Math.Round(schB_loss_sale_exc);
             schB_pr_short_unused_loss = System.Math.Round(schB_pr_short_unused_loss);
             // Losses are held as negative values, so this sum is the net short-term result.

@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.MA
 
             /*************************** Schedule B ******************************************************************************************/
             schB_tot_int_inc = taxable_int + tax_exempt_int;
-            schB_tot_int_inc = Math.Round(schB_tot_int_inc);
+            schB_tot_int_inc = BraneNo.OverrideAmount("MA", "ma_schd_B", "schB_tot_int_inc", "1001", Math.Round(schB_tot_int_inc));
 
             schB_tot_ord_div = Math.Round(ord_div);
             schB_tot_ord_div = Math.Round(schB_tot_ord_div);
@@ -198,6 +198,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
             }
 
+            schB_short_term_cap_gn = BraneNo.OverrideAmount("MA", "ma_schd_B", "schB_short_term_cap_gn", "1001", schB_short_term_cap_gn);
             schB_long_term_cap_gn = Math.Round(schD_long_term_gain);
             schB_gain_sale_exchange = Math.Round(schB_gain_sale_exchange);
             schB_add_Ln10_to_Ln12 = schB_short_term_cap_gn + schB_long_term_cap_gn + schB_gain_sale_exchange;
@@ -232,6 +233,7 @@ namespace NorsaVo.ZentaNex.MA
                     schB_short_term_cap_loss += Math.Round(schB_US_SCHD_Ln5);
                 }
             }
+            schB_short_term_cap_loss = BraneNo.OverrideAmount("MA", "ma_schd_B", "schB_short_term_cap_loss", "1001", schB_short_term_cap_loss);
             schB_loss_sale_exc = Math.Round(schB_loss_sale_exc);
             schB_pr_short_unused_loss = Math.Round(schB_pr_short_unused_loss);
             double schB_comb_Ln15_18 = schB_sub_Ln14_Ln13 + schB_short_term_cap_loss + schB_loss_sale_exc + schB_pr_short_unused_loss;

@@ -114,6 +114,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 schY_mov_exp = System.Math.Round(st_moving_exp);
             }
+            schY_mov_exp = BraneNo.OverrideAmount("MA", "ma_schd_XYZ", "schY_mov_exp", "1001", schY_mov_exp);
 
             // Medical Savings Account Deduction(schY_medi_sav_acc_ded)
             schY_medi_sav_acc_ded = System.Math.Round(schY_medi_sav_acc_ded);
@@ -342,6 +343,7 @@ namespace NorsaVo.ZentaNex.MA
                 a17 = a17 * ma_nr_ded_exm_ratio;
                 a17 = System.Math.Round(a17);
             }
+            a17 = BraneNo.OverrideAmount("MA", "ma_schd_XYZ", "schY_col_tui_ded", "1001", a17);
 
             // The total is built from four partial sums, each rounded, and the whole is rounded
             // again. a17 is the tuition deduction, and it goes in after proration.
@@ -685,13 +687,13 @@ namespace NorsaVo.ZentaNex.MA
             {
                 a1 = 0;
             }
-            a1 = System.Math.Round(a1);
+            a1 = BraneNo.OverrideAmount("MA", "ma_schd_XYZ", "schX_alim_recvd", "1001", System.Math.Round(a1));
 
             // Taxable IRA income is worked only for full-year filers or part-year residents.
             // Nonresidents get 0 here, and their alimony is also 0.
             if (state_filing_ind == "0" || st_partyear_res_ind == 1)
             {
-                double ss1 = total_IRA_pr + total_roth_IRA_pr + schX_tot_IRA_plan_dist;
+                double ss1 = BraneNo.OverrideAmount("MA", "ma_schd_XYZ", "schX_taxable_IRA_pr", "1001", total_IRA_pr + total_roth_IRA_pr) + schX_tot_IRA_plan_dist;
                 double ss2 = schX_tot_cont_pr_taxed;
                 //PYR Ln 4
                 a2 = schX_tot_dist_rece_pr_yr;
@@ -711,7 +713,7 @@ namespace NorsaVo.ZentaNex.MA
                 // The spouse's amounts are added only on a joint return. Otherwise ss2_0 stays 0.
                 if (ma_filing_status == "joint")
                 {
-                    double sp1 = total_IRA_sp + total_roth_IRA_sp + schX_tot_IRA_plan_dist_sp;
+                    double sp1 = BraneNo.OverrideAmount("MA", "ma_schd_XYZ", "schX_taxable_IRA_sp", "1001", total_IRA_sp + total_roth_IRA_sp) + schX_tot_IRA_plan_dist_sp;
                     double sp2 = schX_tot_cont_pr_taxed_sp;
                     //PYR spouse Ln 17 
                     a6 = schX_tot_dist_rece_pr_yr_sp;
@@ -731,7 +733,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 a8 = 0;
             }
-            a8 = System.Math.Round(a8);
+            a8 = BraneNo.OverrideAmount("MA", "ma_schd_XYZ", "schX_taxable_IRA", "1001", System.Math.Round(a8));
 
             // Gambling winnings, fee income and the total are each floored at zero. A negative
             // part therefore never lowers the total.

@@ -70,9 +70,9 @@ namespace NorsaVo.ZentaNex.MA
             ma_tot_exempt = Math.Round(ma_pers_exemp + ma_no_of_dep_elrevan + ma_ageo65_elrevan + ma_blind_elrevan + ma_ot_tot);
 
             // -- Massachusetts "Household Income" (OR AGI) 
-            ma_wages_sal_tips = Math.Round(wages_sal_tips + ma_add_wages);
+            ma_wages_sal_tips = Math.Round(BraneNo.OverrideAmount("MA", "maform1", "ma_wages_elrevan", "1001", wages_sal_tips) + ma_add_wages);
             ma_tax_pen_ann = Math.Round(tax_tot_pen - ma_tax_pen_expt);
-            ma_bank_int = Math.Round(ma_bank_int_tot);
+            ma_bank_int = BraneNo.OverrideAmount("MA", "maform1", "ma_bank_int", "1001", Math.Round(ma_bank_int_tot));
             if (ma_filing_status == "joint")
             {
                 ma_bank_int_exemp = ma_bank_const_joint;
@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.MA
             // Line 9 Business Income Calculation
             CalCombineSchC();
             
-            ma_busi_farm_inc = Math.Round(ma_schC_elrevan) + Math.Round(schf_farm_profit_loss) + Math.Round(ma_diff_SchF);
+            ma_busi_farm_inc = Math.Round(BraneNo.OverrideAmount("MA", "maform1", "ma_schc_elrevan", "1001", ma_schC_elrevan)) + Math.Round(BraneNo.OverrideAmount("MA", "maform1", "ma_farm_inc_loss", "1001", schf_farm_profit_loss)) + Math.Round(ma_diff_SchF);
             
             // rental real estate, royalties, partnerships, S corps, trusts, etc.
             ma_rent_royal_etc = 0;
@@ -101,7 +101,7 @@ namespace NorsaVo.ZentaNex.MA
             ma_rent_royal_etc = Math.Round(ma_rent_royal_etc);
 
             // compute sum of unemp and gambles
-            ma_unemp_comp = Math.Round(unemp_comp);
+            ma_unemp_comp = BraneNo.OverrideAmount("MA", "maform1", "ma_unemp_comp", "1001", Math.Round(unemp_comp));
             ma_st_lot_win = Math.Round(ma_st_lot_win);
             ma_tot_unemp_lot = Math.Round(ma_unemp_comp + ma_st_lot_win);
 
@@ -261,6 +261,7 @@ namespace NorsaVo.ZentaNex.MA
             }
             if (ma_tax_lng_trm_cap_gn < 0)
                 ma_tax_lng_trm_cap_gn = 0;
+            ma_tax_lng_trm_cap_gn = BraneNo.OverrideAmount("MA", "maform1", "ma_tax_lng_trm_cap_gn", "1001", ma_tax_lng_trm_cap_gn);
 
 
             // compute tax total recapture
@@ -391,7 +392,7 @@ namespace NorsaVo.ZentaNex.MA
                 use_tax_wksh4 = 0;
 
             ma_use_tax_due = use_tax_wksh4;
-            ma_use_tax_due = Math.Round(ma_use_tax_due);
+            ma_use_tax_due = BraneNo.OverrideAmount("MA", "maform1", "ma_use_tax_due", "1001", Math.Round(ma_use_tax_due));
             ma_tax_plus_cont_usetax = ma_inc_tax_after_cred + ma_tot_cont + ma_use_tax_due;
             ma_tax_plus_cont_usetax = Math.Round(ma_tax_plus_cont_usetax);
 
@@ -538,6 +539,7 @@ namespace NorsaVo.ZentaNex.MA
                 ma_due_pen = 0;
                 ma_m2210_elrevan = 0;
             }
+            ma_m2210_elrevan = BraneNo.OverrideAmount("MA", "maform1", "ma_m2210_elrevan", "1001", ma_m2210_elrevan);
 
             if (ma_refund > 0)
             {
