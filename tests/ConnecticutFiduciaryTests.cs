@@ -249,5 +249,30 @@ namespace NorsaVo.Tests
             Assert.Equal("530 ($ 530)", XMLFormConnect.XMLQuery("select ct_due_elrevan from ct_fid_1041").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Schedules CT-1041B and C, the K-1T and the extension scroll in the hub to their ends, where each Save stands in the page's view, and C's Save stores its entry.</summary>
+        [Fact]
+        public void Schedules1041BCK1TAndEXTScrollToTheirSaveWhichStores()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CT1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = null;
+            foreach (string strTag in new[] { "CT1041B", "CT1041K1T", "CT1041EXT", "CT1041C" })
+            {
+                ucPage = Node(Find<Control>(frmMain, "SYRELIX"), strTag);
+                Control cmdSave = Find<Control>(ucPage, "cmdSave");
+                // As the page's bars dragged to their ends.
+                ((ScrollableControl)ucPage).AutoScrollPosition = new Point(ucPage.Width * 2, ucPage.Height * 2);
+                Assert.True(ucPage.ClientRectangle.Contains(ucPage.RectangleToClient(cmdSave.RectangleToScreen(cmdSave.ClientRectangle))), strTag);
+            }
+            Find<Control>(ucPage, "txtCtShareInc").Text = "12000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Assert.Equal("12000.00", XMLFormConnect.XMLQuery("select ct_share_inc from ct_fid_1041C").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }

@@ -1515,6 +1515,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
+            AutoScroll = true;
             BackColor = Color.FromArgb(245, 244, 247);
             Controls.Add(gbxInputs);
             Name = "SYRELIXFormk1T";
