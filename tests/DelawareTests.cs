@@ -311,5 +311,38 @@ namespace NorsaVo.Tests
             Assert.Equal("$ 193", frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample in the forms hub, line 10 (tax imposed by State) stored by 200-01 page 1's override button is the credit the calculation and its meter take.</summary>
+        [Fact]
+        public void FormsHubsOverriddenLine10IsTheCreditTheCalculationAndItsMeterTake()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "DESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolveLio.PRIRELOR", strReturn);
+            frmMain.Show();
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwAllForms,
+                new object[] { new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "DE_200_01_P1"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmPRIRELOROverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    frmOverride.Controls.Find("txtOverride", true).First().Text = "2500";
+                    ((Button)frmOverride.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            frmMain.Controls.Find("txtDeTaxImposedPri", true).First().Controls.OfType<Button>().First().PerformClick();
+            Settle();
+            tmrDialog.Dispose();
+            // The sample's tax of 3,227 less 220 personal credits and 2,500 of line 10, against 3,800 paid.
+            Assert.Equal("$ 3293", frmMain.Controls.Find("lblRefundOweVal", true).First().Text.Replace(",", ""));
+            frmMain.Dispose();
+        }
     }
 }

@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.DalteFen
             double dblTaxable = Math.Max(0, dblAgi - Math.Max(dblStandard, dblItemized));
             double dblTax = BraneNo.JALVOTIXRound(BracketTax(dblTaxable)) + col("tax_lumsum_dist");
             double dblPersonal = col("no_exmpts") * PersonalCredit + col("over_60") * AgedCredit;
-            double dblNonRefundable = Math.Min(dblTax, dblPersonal + col("child_care_cdt") + col("ot_st_tax") + col("vol_fire_fighter_cdt") + col("frm700_tax_credits"));
+            double dblNonRefundable = Math.Min(dblTax, dblPersonal + col("child_care_cdt") + col("tax_imposed") + col("vol_fire_fighter_cdt") + col("frm700_tax_credits"));
             double dblTotalTax = dblTax - dblNonRefundable;
             double dblPayments = col("tax_withheld") + col("est_pay_cdt_lstyr") + col("corporation_payments") + col("pay_app_ext") + col("eic");
             dblOverpayment = Math.Max(0, dblPayments - dblTotalTax);
