@@ -273,5 +273,43 @@ namespace NorsaVo.Tests
             Assert.Equal("9750 ($ 9,750)", XMLFormConnect.XMLQuery("select mt_elrevan_owe from mt_ccorp_clt4").Rows[0][0] + " " + Find<Label>(ctlHub, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, page 3's line 2g typed and line 2f overridden by its button count as additions, and the tax takes neither's column.</summary>
+        [Fact]
+        public void Clt4PageThreesTaxHavenLineKeepsItsAmountAndDeemedDividendsAddToTheIncome()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MTCLT4SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValreLia.ValreLia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ctlHub = Find<Control>(frmMain, "ValreLia");
+            TreeNode tnForm = Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "MTCLT4PG3");
+            ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(ctlHub, new object[] { null, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucPage = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls.OfType<ValreLiaCLT4Page3>().Single();
+            Find<Control>(ucPage, "txtMtIncorpTax").Text = "7000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "1000";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtMtDeemedDiv").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            // 200,000 + 13,000 additions - 5,000 reductions at 6.75% is 14,040, less 10,500 paid.
+            Assert.Equal("7000.00 $ 13000 $ 5000 ($ 3,540)", Find<Control>(ucPage, "txtMtIncorpTax").Text + " " + Find<Label>(ctlHub, "lblTotalAGIVal").Text
+                + " " + Find<Label>(ctlHub, "lblTaxableIncVal").Text + " " + Find<Label>(ctlHub, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }
