@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             { "MTCLT4", "Federal taxable income", "mt_ccorp_clt4", "mt_fed_taxable_inc" },
             { "MTCLT4", "Total additions", "mt_ccorp_clt4", "mt_total_addition" },
             { "MTCLT4", "Total reductions", "mt_ccorp_clt4", "mt_total_reduction" },
-            { "MTCLT4", "Corporation license tax", "mt_ccorp_clt4", "mt_incorp_tax" },
+            { "MTCLT4", "Corporation license tax", "mt_ccorp_clt4", "mt_license_tax" },
             { "MTCLT4", "Quarterly estimated payments", "mt_ccorp_clt4", "mt_quarter_esti_pay" },
             { "MTCLT4", "Amount owed", "mt_ccorp_clt4", "mt_elrevan_owe" },
             { "MTCLT4", "Overpayment", "mt_ccorp_clt4", "mt_elrevan_refund" },
