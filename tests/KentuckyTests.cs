@@ -625,5 +625,60 @@ namespace NorsaVo.Tests
             Assert.Equal("($ 930)", Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, two LLE credits typed on 740 page 2's list and saved lower the tax liability the calculation and its meter take.</summary>
+        [Fact]
+        public void Page2sLleCreditsLowerTheTaxLiability()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "740P2");
+            DataGridView dgvLLECredit = Find<DataGridView>(frmMain, "dgvLLECredit");
+            dgvLLECredit.Rows.Add("PRIMARY", "611111111", "150", "20000");
+            dgvLLECredit.Rows.Add("PRIMARY", "622222222", "250", "30000");
+            Timer tmrErrors = CloseErrors();
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrErrors.Stop();
+            // The sample's liability 3,120 less the 400 of credits; 3,200 paid and 10 contributed: 470 refunded.
+            Assert.Equal("2720", Stored("ky_total_tax_liability", "ky_740"));
+            Assert.Equal("$ 470", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, 740 page 2's LLE list shows each row's Who's Credit again after Save and after Delete (which keeps another row's unsaved edit), and a further Save stores.</summary>
+        [Fact]
+        public void Page2sLleListKeepsWhosCreditAfterSaveAndDelete()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "740P2");
+            DataGridView dgvLLECredit = Find<DataGridView>(frmMain, "dgvLLECredit");
+            dgvLLECredit.Rows.Add("PRIMARY", "611111111", "150", "20000");
+            dgvLLECredit.Rows.Add("SPOUSE", "622222222", "250", "30000");
+            // The deletion confirmed, an error list closed.
+            Timer tmrDialogs = new Timer { Interval = 200 };
+            tmrDialogs.Tick += (sender, e) =>
+            {
+                Form frmOpen = Application.OpenForms.Cast<Form>().LastOrDefault(frmDialog => frmDialog.Visible);
+                if (frmOpen != null && (frmOpen.GetType().Name == "talsaNorNew" || frmOpen.GetType().Name == "valvaNix"))
+                {
+                    Click(Find<Control>(frmOpen, frmOpen.GetType().Name == "talsaNorNew" ? "cmdWarningYes" : "cmdClose1"));
+                }
+            };
+            tmrDialogs.Start();
+            Click(Find<Control>(frmMain, "cmdSave"));
+            // Row 1's credit changed, then Save again.
+            dgvLLECredit.CurrentCell = dgvLLECredit["TaxCredit", 0];
+            dgvLLECredit["TaxCredit", 0].Value = "175";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal("P 175", Stored("ky_LLE_whose", "ky_LLE_tax_crd") + " " + BraneNo.FormatAmount(Stored("ky_LLE_nonref_credit", "ky_LLE_tax_crd")));
+            // Row 2's income changed and not saved, row 1 deleted, then a click into the row left and Save.
+            dgvLLECredit["Income", 1].Value = "35000";
+            dgvLLECredit.CurrentCell = dgvLLECredit["FEIN", 0];
+            Click(Find<Control>(frmMain, "cmdDelete"));
+            dgvLLECredit.CurrentCell = dgvLLECredit["FEIN", 0];
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrDialogs.Stop();
+            Assert.Equal("S 35000 622222222", Stored("ky_LLE_whose", "ky_LLE_tax_crd") + " " + BraneNo.FormatAmount(Stored("ky_LLE_tax_inc", "ky_LLE_tax_crd")) + " " + Stored("ky_LLE_fien", "ky_LLE_tax_crd"));
+            frmMain.Dispose();
+        }
     }
 }

@@ -84,17 +84,14 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             // example, ky_LLE_tax_crd gives ky_LLE_tax_crdID.
                             XMLFormConnect.XMLQuery("delete from " + mstrTableName + " where " + mstrTableName + "ID=" + strSelectedRowStateID);
                             XMLFormConnect.XMLQuery("delete from ky_scratchpad_info where table_name='" + mstrTableName + "' & parent_id='" + strSelectedRowStateID + "'");
+                        }
+                        // The row is blanked (a stored row's key too) and the other rows saved, so
+                        // their unsaved edits stay. The grid is reloaded only when the save raised
+                        // no error, so a failing entry stays on screen.
+                        dgvLLECredit.SelectedRows[0].SetValues("", "", "", "", "", "");
+                        VerifyAndSaveCustomerInfo();
+                        if (!mblnErrFlag)
                             ReloadLLESummary();
-                        }
-                        else
-                        {
-                            // An unsaved row is blanked and then saved. The grid is reloaded only
-                            // when the save raised no error, so a failing entry stays on screen.
-                            dgvLLECredit.SelectedRows[0].SetValues("", "", "", "");
-                            VerifyAndSaveCustomerInfo();
-                            if (!mblnErrFlag)
-                                ReloadLLESummary();
-                        }
 
                     }
                 }
@@ -116,7 +113,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             {
                                 XMLFormConnect.XMLQuery("delete from " + mstrTableName + " where " + mstrTableName + "ID=" + strSelectedRowStateID);
                                 XMLFormConnect.XMLQuery("delete from ky_scratchpad_info where table_name='" + mstrTableName + "' & parent_id='" + strSelectedRowStateID + "'");
-                                dgvLLECredit.SelectedRows[i].SetValues("", "", "", "");
+                                dgvLLECredit.SelectedRows[i].SetValues("", "", "", "", "", "");
                             }
                             else
                             {
@@ -570,6 +567,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         "More Info",
                          dtHdrInfo.Rows[intCount]["ky_LLE_tax_crdID"].ToString());
                 }
+                // The grid edits on enter: the first row's Who's Credit went into editing before its value was set, so
+                // the edit is given the value; else it shows blank and puts blank back into the row when left.
+                dgvLLECredit.RefreshEdit();
 
                 // The width depends on the grid's row count.
                 if (dgvLLECredit.Rows.Count < 3)

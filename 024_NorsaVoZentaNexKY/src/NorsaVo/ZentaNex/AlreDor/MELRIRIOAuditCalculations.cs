@@ -125,6 +125,10 @@ namespace NorsaVo.ZentaNex.AlreDor
                 {
                     ky_business_credit += Amount("ky_othercredit", strCredit + "_p") + Amount("ky_othercredit", strCredit + "_s");
                 }
+                foreach (DataRow drLLE in XMLConnect.XMLQuery("select ky_LLE_tax_crdID,ky_LLE_nonref_credit from ky_LLE_tax_crd").Rows)
+                {
+                    ky_business_credit += BraneNo.OverrideAmount("KY", "ky_LLE_tax_crd", "ky_LLE_nonref_credit", drLLE["ky_LLE_tax_crdID"].ToString(), BraneNo.FormatAmount(drLLE["ky_LLE_nonref_credit"].ToString()));
+                }
                 ky_total_tax_liability = Math.Max(0, ky_total_tax - ky_personal_credit - ky_family_credit - ky_business_credit);
                 ky_use_tax = UseTax();
                 ky_inc_tax_withheld = 0;
