@@ -51,12 +51,14 @@ namespace NorsaVo.TalviRel
             }
             for (int intLine = 0; intLine < strLines.GetLength(0); intLine++)
             {
-                DataTable dtValue = XMLConnect.XMLQuery("select " + strLines[intLine, 1] + "ID," + strLines[intLine, 2] + " from " + strLines[intLine, 1]);
+                // The table may come with a where clause ("id_cr where id_oth_st_del_ind='0'").
+                string strTable = strLines[intLine, 1].Split(' ')[0];
+                DataTable dtValue = XMLConnect.XMLQuery("select " + strTable + "ID," + strLines[intLine, 2] + " from " + strLines[intLine, 1]);
                 List<string> lstValues = new List<string>();
                 foreach (DataRow drValue in dtValue.Rows)
                 {
                     // A line the preparer overrode prints the amount the return was calculated with (the state's override table is named by the table's prefix).
-                    lstValues.Add(StandingValue(strLines[intLine, 1].Split('_')[0], strLines[intLine, 1], strLines[intLine, 2], drValue[strLines[intLine, 1] + "ID"].ToString(), drValue[strLines[intLine, 2]].ToString()));
+                    lstValues.Add(StandingValue(strTable.Split('_')[0], strTable, strLines[intLine, 2], drValue[strTable + "ID"].ToString(), drValue[strLines[intLine, 2]].ToString()));
                 }
                 if (lstValues.Count > 1 && strLines[intLine, 0].IndexOf("total", StringComparison.OrdinalIgnoreCase) >= 0)
                 {
