@@ -126,12 +126,16 @@ namespace NorsaVo.TalviRel
         /// <summary>A line's value as it stands: the amount its override button stored in the state's override table, else strValue.</summary>
         public static string StandingValue(string strFedorSt, string strTableName, string strFieldName, string strParentIDVal, string strValue)
         {
-            string strTable = LineTable(strFedorSt, "override");
             foreach (string strID in LineRowIDs(strFedorSt, "override", strTableName, strFieldName, strParentIDVal))
             {
-                return XMLFormConnect.XMLQuery("select override_elrevan from " + strTable + " where " + strTable + "ID='" + FixText(strID) + "'").Rows[0]["override_elrevan"].ToString();
+                return StoredOverride(LineTable(strFedorSt, "override"), strID);
             }
             return strValue;
+        }
+
+        private static string StoredOverride(string strTable, string strID)
+        {
+            return XMLFormConnect.XMLQuery("select override_elrevan from " + strTable + " where " + strTable + "ID='" + FixText(strID) + "'").Rows[0]["override_elrevan"].ToString();
         }
 
         /// <summary>
@@ -144,7 +148,7 @@ namespace NorsaVo.TalviRel
             foreach (string strID in LineRowIDs(strFedorSt, "override", strTableName, strFieldName, strParentIDVal))
             {
                 XMLFormConnect.XMLQuery("update " + strTable + " set original_elrevan='" + dblCurrentValue.ToString(CultureInfo.InvariantCulture) + "' where " + strTable + "ID='" + FixText(strID) + "'");
-                return FormatAmount(XMLFormConnect.XMLQuery("select override_elrevan from " + strTable + " where " + strTable + "ID='" + FixText(strID) + "'").Rows[0]["override_elrevan"].ToString());
+                return FormatAmount(StoredOverride(strTable, strID));
             }
             return dblCurrentValue;
         }
