@@ -39,10 +39,16 @@ namespace NorsaVo.TalviRel
             }
             objPDF.begin_page(612, 792);
             objPDF.setfont(objPDF.load_font("Helvetica-Bold", "host", ""), 14);
-            objPDF.show_xy(strTitle + "  " + TaxYear, 50, 740);
+            // The title wraps within the page's width, a line at a time.
+            string strHeading = strTitle + "  " + TaxYear;
+            double dblLineY = 736;
+            while ((strHeading = strHeading.Substring(strHeading.Length - objPDF.show_boxed(strHeading, 50, dblLineY, 510, 14, "left", ""))) != "")
+            {
+                dblLineY -= 16;
+            }
             int intFont = objPDF.load_font("Helvetica", "host", "");
             objPDF.setfont(intFont, 10);
-            double dblLineY = 705;
+            dblLineY -= 31;
             if (strTaxpayer != "")
             {
                 objPDF.show_xy("Name", 50, dblLineY);

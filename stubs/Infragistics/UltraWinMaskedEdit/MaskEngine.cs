@@ -6,7 +6,8 @@
 //   thousands separators only in a mode that includes literals and only when the mask writes them.
 //   Positional masks: one character a position; '#', 'n', '9', 'm', 'd', 'y' take a digit, 'a' and 'A' a letter
 //   or digit, '&' and 'C' any character, '\' makes the next character a literal, every other character is a
-//   literal ("##-#######", "(###) ###-####", "mm/dd/yyyy"). Raw text holds the entered characters only.
+//   literal ("##-#######", "(###) ###-####", "mm/dd/yyyy"). Raw text holds the entered characters only. A whole
+//   number's run of digits ("nnnnnnnnn") given a number with a decimal point ("2.00") takes its whole part.
 //   "{LOC}" in front of a mask is left out.
 using System;
 using System.Collections.Generic;
@@ -29,6 +30,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         private readonly int mintFractionDigits;
         private readonly bool mblnSigned;
         private readonly bool mblnGrouped;
+        private readonly bool mblnWholeDigits;
         private decimal? mdecNumber;
 
         private readonly List<char> mlstLiterals = new List<char>();
@@ -56,6 +58,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
             else
             {
+                mblnWholeDigits = mtcDigits.Success;
                 for (int intIndex = 0; intIndex < strMask.Length; intIndex++)
                 {
                     char chrMask = strMask[intIndex];
@@ -194,6 +197,11 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 return;
             }
             Array.Clear(marrEntered, 0, marrEntered.Length);
+            decimal decWhole;
+            if (mblnWholeDigits && strText.Contains(".") && decimal.TryParse(strText, NumberStyles.Number, CultureInfo.InvariantCulture, out decWhole))
+            {
+                strText = decimal.Truncate(decWhole).ToString(CultureInfo.InvariantCulture);
+            }
             if (strText.Length == marrEntered.Length && LiteralsMatch(strText))
             {
                 for (int intIndex = 0; intIndex < strText.Length; intIndex++)
