@@ -140,6 +140,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleND1CRPrintsTheClaimedStatesOnly()
+        {
+            string strReturn = SampleReturn("NDSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORCrdts1CRSummary", strReturn);
+            new DorbeTroReturnSummary("", "ND1CR", "");
+            Assert.Contains("Other state MN Income taxed by both states 4,000", PdfText(ReturnFile("nd_1cr.pdf")));
+            ((ListView)frmMain.Controls.Find("lvwCrdts1CRSummary", true)[0]).Items[0].Checked = false;
+            ((Button)SaveButton(frmMain)).PerformClick();
+            Application.DoEvents();
+            new DorbeTroReturnSummary("", "ND1CR", "");
+            Assert.DoesNotContain("4,000", PdfText(ReturnFile("nd_1cr.pdf")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void CreditsPageTwoAndAFamilyMemberAreSavedAndShowAgain()
         {
             string strReturn = SampleReturn("NDSAMPLE");

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.DorbeTro
             new string[] { "ND400UT", "Form 400-UT", "nd_400ut.pdf", "Form 400-UT Underpayment of Estimated Income Tax", "nd_400ut" },
         };
 
-        /// <summary>The lines of each form (amounts): key, label, table, column.</summary>
+        /// <summary>The lines of each form (amounts): key, label, table (ND-1CR's rows the return claims), column.</summary>
         private static readonly string[,] mstrarrLines =
         {
             { "ND1", "Federal taxable income", "nd_1", "nd_fed_taxable_inc" },
@@ -48,8 +48,9 @@ namespace NorsaVo.ZentaNex.DorbeTro
             { "ND1NR", "Income from North Dakota sources", "ind_state_info", "st_total_income" },
             { "ND1NR", "Adjustments to North Dakota income", "ind_state_info", "st_total_adjustments" },
             { "ND1NR", "Tax on the North Dakota share", "nd_1", "nd_tax" },
-            { "ND1CR", "Income taxed by both states", "nd_1cr", "nd_resident_income" },
-            { "ND1CR", "Income tax paid to the other state", "nd_1cr", "nd_inc_tax_frm_ot_state" },
+            { "ND1CR", "Other state", "nd_1cr where nd_OSC_del_ind!='1'", "nd_other_state" },
+            { "ND1CR", "Income taxed by both states", "nd_1cr where nd_OSC_del_ind!='1'", "nd_resident_income" },
+            { "ND1CR", "Income tax paid to the other state", "nd_1cr where nd_OSC_del_ind!='1'", "nd_inc_tax_frm_ot_state" },
             { "ND1FC", "Care expenses", "nd_1fc", "nd_1fc_qualify_care_exp" },
             { "NDRZ", "Renaissance zone credit", "nd_1", "nd_renaissance_cdt" },
             { "ND1QEC", "Qualified endowment credit", "nd_1", "nd_quali_busi_cdt" },
