@@ -106,6 +106,51 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form6385sOverrideButtonsAreDrawnAndOpenTheirLinesDialogs()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AK1120SAMPLE.xml"), strFile);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "TorveLin");
+            Find<Control>(ucHub, "txtSearchFormVal").Text = "form 6385";
+            Call(ucHub, "cmdSearchForm_Click", ucHub, EventArgs.Empty);
+            Settle();
+            Control ctlPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            string strDialogText = "";
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Modal && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    strDialogText = frmDialog.Text + "/" + string.Join("/", frmDialog.Controls.Cast<Control>().Select(ctlIn => ctlIn.Text));
+                    frmDialog.Close();
+                }
+            };
+            tmrDialog.Start();
+            foreach (string[] strLine in new[] { new[] { "txtAk6385Income", "Income" }, new[] { "txtAk6385NetCapGain", "Net capital gain" }, new[] { "txtAk6385NetCapCryOvr", "Net capital loss carryover" } })
+            {
+                // The button shows (not a blank white square) and opens its line's override dialog.
+                Button btnOverride = Find<Control>(ctlPage, strLine[0]).Controls.OfType<Button>().Single();
+                using (var bmpButton = new System.Drawing.Bitmap(btnOverride.Width, btnOverride.Height))
+                {
+                    btnOverride.DrawToBitmap(bmpButton, new System.Drawing.Rectangle(0, 0, bmpButton.Width, bmpButton.Height));
+                    Assert.NotEqual(System.Drawing.Color.White.ToArgb(), bmpButton.GetPixel(bmpButton.Width / 2, bmpButton.Height / 2).ToArgb());
+                }
+                strDialogText = "";
+                btnOverride.PerformClick();
+                Assert.Contains("AK F6385/", strDialogText);
+                Assert.Contains("/" + strLine[1] + "/", strDialogText);
+            }
+            tmrDialog.Dispose();
+            frmMain.Dispose();
+            File.Delete(strFile);
+        }
+
+        [Fact]
         public void TreeOpensEachAlaskaPage()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", NewReturn());
