@@ -73,6 +73,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             this.gbxStateMain.Controls.Add(cmdSave);
             foreach (UltraMaskedEdit txtOverride in new UltraMaskedEdit[] { txtAk6385Income, txtAk6385NetCapGain, txtAk6385NetCapCryOvr })
             {
+                txtOverride.ButtonsRight[0].Appearance.Image = DalteRioResource.ow;
                 txtOverride.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
             }
             this.Disposed += new EventHandler(SYVEDEXForm6385_Disposed);
