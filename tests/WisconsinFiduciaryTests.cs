@@ -309,5 +309,45 @@ namespace NorsaVo.Tests
             }
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Schedules A, B and C's form prints the sample's Schedule C asset, its description and its difference in basis.</summary>
+        [Fact]
+        public void ScheduleCsAssetsPrintOnTheForm()
+        {
+            Form frmMain;
+            SamplePage("SCHABC", out frmMain);
+            string strForm = new BELMEMEXPDFReturnSummary("SCHABC", "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar);
+            using (PdfDocument objPdf = PdfDocument.Open(strForm))
+                Assert.Equal("Badger 250", string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).Where(strWord => strWord == "Badger" || strWord == "250")));
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, Form 2's additions (1,300 worked out) overridden by 1,000: the dialog opened again shows the 1,300 as the current value, the meter the 268 owed on the 1,000.</summary>
+        [Fact]
+        public void Form2sOverrideDialogShowsTheWorkedOutAdditions()
+        {
+            Form frmMain;
+            Control ucPage = SamplePage("FRM2", out frmMain);
+            string strCurrent = "";
+            using (WhenShown<ZentaNexStateOverride>(frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "1000";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+            }))
+                Find<Control>(ucPage, "txtWIAdditions").Controls.OfType<Button>().First().PerformClick();
+            // The return opened again, as the program gives its window back once the dialog has gone.
+            frmMain.Dispose();
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.BELMEMEX.BELMEMEX", XMLConnect.gstrFileName);
+            frmMain.Show();
+            ucPage = Node(Find<Control>(frmMain, "BELMEMEX"), "FRM2");
+            using (WhenShown<ZentaNexStateOverride>(frmOverride =>
+            {
+                strCurrent = frmOverride.Controls.OfType<Label>().SkipWhile(lblValue => !lblValue.Text.StartsWith("Current Value")).ElementAt(1).Text;
+                ((Button)frmOverride.CancelButton).PerformClick();
+            }))
+                Find<Control>(ucPage, "txtWIAdditions").Controls.OfType<Button>().First().PerformClick();
+            Assert.Equal("1300.00 ($ 268)", strCurrent + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }

@@ -64,10 +64,10 @@ namespace NorsaVo.ZentaNex.DraveRex
             return BraneNo.JALVOTIXRound(dblTax);
         }
 
-        /// <summary>Writes a Form 2 line as the calculation takes it: the amount the preparer overrode it with (a wi_override row for the line), else its own.</summary>
+        /// <summary>Writes a Form 2 line as the calculation works it out; Amount reads it back as the preparer overrode it (a wi_override row for the line), else its own.</summary>
         private static void SetLine(string strColumn, double dblValue)
         {
-            XMLFormConnect.XMLQuery("update wi_form2 set " + strColumn + "='" + Fmt(BraneNo.OverrideAmount("WI", "wi_form2", strColumn, "1001", dblValue)) + "'");
+            XMLFormConnect.XMLQuery("update wi_form2 set " + strColumn + "='" + Fmt(dblValue) + "'");
         }
 
         internal static double Amount(string strTable, string strColumn)
@@ -120,6 +120,8 @@ namespace NorsaVo.ZentaNex.DraveRex
             { "SCHABC", "State tax refunds", "wi_sch_ab", "wi_subref_stB" },
             { "SCHABC", "Other subtractions", "wi_sch_ab", "wi_subother_elrevanB" },
             { "SCHABC", "Distributions (Schedule B)", "wi_sch_ab", "wi_schB_distrcolB" },
+            { "SCHABC", "Capital asset (Schedule C)", "wi_sch_c", "wi_capasset_desc" },
+            { "SCHABC", "Difference in basis (Schedule C)", "wi_sch_c", "wi_basis_diff" },
             { "SCHCC", "Real estate", "wi_fid_schcc", "wi_cc_realestate" },
             { "SCHCC", "Stocks and bonds", "wi_fid_schcc", "wi_cc_stocks_bonds" },
             { "SCHCC", "Mortgages, notes and cash", "wi_fid_schcc", "wi_cc_mortgage" },
