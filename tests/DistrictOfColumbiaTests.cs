@@ -249,6 +249,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void D40BsFirstRowAddedInTheHubIsStoredAndListed()
+        {
+            // data/Returns/DCEMPTY: no D-40 entries yet, so the D-40B's list and Add show.
+            string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "DCEMPTY.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", strReturn);
+            frmHub.Show();
+            Control ctlD40B = OpenInHub(frmHub, "D40BPG1");
+            Click(ctlD40B, "cmdSubAdd");
+            Find<UltraComboEditor>(ctlD40B, "cboDc40BComDomStexempt").Value = "AL";
+            Click(ctlD40B, "cmdDC40BSave");
+            Assert.Equal("AL", Stored("dc_40b_com_dom_stexempt", "dc_d40b"));
+            Assert.Equal(1, Find<DataGridView>(OpenInHub(frmHub, "D40BPG1"), "dgvDC40BSummary").Rows.Count);
+            frmHub.Dispose();
+        }
+
+        [Fact]
         public void D40SavedInTheHubIsCalculatedIntoTheRefundMeterAndShownAgain()
         {
             Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());

@@ -983,7 +983,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             DataTable primDT = XMLFormConnect.XMLQuery(selectQuery);
             selectQuery = "select dc_d40bID,dc_40b_who_ind from dc_d40b where dc_40b_who_ind='S'";
             DataTable spsDT = XMLFormConnect.XMLQuery(selectQuery);
-            if (primDT.Rows.Count > 0 || spsDT.Rows.Count > 0)
+            if (primDT.Rows.Count > 0 || spsDT.Rows.Count > 0 || mstrAction == "Add")
             {
                 if (primDT.Rows.Count > 0 && primDT.Rows[0]["dc_40b_who_ind"].ToString() == "P" && rdoDC40bWhoseInd.CheckedIndex == 0)
                     mdecDC40bID = Convert.ToDecimal(primDT.Rows[0]["dc_d40bID"]);
