@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.QuataZa
         {
             { "TOTAL GROSS INCOME", "dc_d40b where dc_40b_who_ind='P'", "dc_totgrs_inc" }, { "DC INCOME TAX WITHHELD", "dc_d40b where dc_40b_who_ind='P'", "dc_inc_txwhld" },
             { "DC ESTIMATED INCOME TAX PAYMENTS", "dc_d40b where dc_40b_who_ind='P'", "dc_est_inc_pymnts" }, { "REFUND REQUESTED", "dc_d40b where dc_40b_who_ind='P'", "dc_rfnd_req" },
-            { "SPOUSE: DC INCOME TAX WITHHELD", "dc_d40b where dc_40b_who_ind='S'", "dc_inc_txwhld_sp" }, { "SPOUSE: REFUND REQUESTED", "dc_d40b where dc_40b_who_ind='S'", "dc_rfnd_req_sp" },
+            { "SPOUSE: DC INCOME TAX WITHHELD", "dc_d40b where dc_40b_who_ind='S'", "dc_inc_txwhld" }, { "SPOUSE: REFUND REQUESTED", "dc_d40b where dc_40b_who_ind='S'", "dc_rfnd_req_sp" },
         };
         private static readonly string[,] mstrarrSchSLines =
         {

@@ -121,10 +121,10 @@ namespace NorsaVo.ZentaNex.DC
                     }
 
                     string dc_inc_txwhld_sp = "", dc_rfnd_req_sp = "";
-                    dt = TalviRel.XMLConnect.XMLQuery("select dc_inc_txwhld_sp,dc_rfnd_req_sp from dc_d40b where dc_40b_who_ind='S'");
+                    dt = TalviRel.XMLConnect.XMLQuery("select dc_inc_txwhld,dc_rfnd_req_sp from dc_d40b where dc_40b_who_ind='S'");
                     if (dt.Rows.Count > 0)
                     {
-                        dc_inc_txwhld_sp = dt.Rows[0]["dc_inc_txwhld_sp"].ToString();
+                        dc_inc_txwhld_sp = dt.Rows[0]["dc_inc_txwhld"].ToString();
                         dc_rfnd_req_sp = dt.Rows[0]["dc_rfnd_req_sp"].ToString();
                     }
 

@@ -967,11 +967,11 @@ public partial class NORRILIA : UserControl
             string strTaxWhtSp = "";
             string strTxPrepaySp = "";
 
-            dtZentaNex = XMLFormConnect.XMLQuery("select dc_inc_txwhld_sp,dc_rfnd_req_sp from dc_d40b where dc_40b_who_ind='S'");
+            dtZentaNex = XMLFormConnect.XMLQuery("select dc_inc_txwhld,dc_rfnd_req_sp from dc_d40b where dc_40b_who_ind='S'");
 
             if (dtZentaNex.Rows.Count > 0)
             {
-                strTaxWhtSp = dtZentaNex.Rows[0]["dc_inc_txwhld_sp"].ToString(); ;
+                strTaxWhtSp = dtZentaNex.Rows[0]["dc_inc_txwhld"].ToString(); ;
                 strTxPrepaySp = dtZentaNex.Rows[0]["dc_rfnd_req_sp"].ToString(); ;
             }
 
