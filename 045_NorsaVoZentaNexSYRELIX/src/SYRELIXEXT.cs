@@ -379,6 +379,9 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 TalviRel.BraneNo.gstrRegionName = "SYRELIXEXTUpdate";
                 try
                 {
+                    // The CT row is created first if missing, so the update below has a row to mark.
+                    if (TalviRel.XMLFormConnect.XMLQuery("select ind_label_stateID from ind_label_state where state='CT'").Rows.Count == 0)
+                        TalviRel.XMLFormConnect.XMLQuery("insert into ind_label_state where state='CT'");
                     strQueryClause = "update ind_label_state set";
                     // The checkbox is saved as '1' or '0' on the CT row of ind_label_state.
                     // LoadStoredValues and EnableDisableGB both read it back from there.
