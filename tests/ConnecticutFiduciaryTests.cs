@@ -274,5 +274,46 @@ namespace NorsaVo.Tests
             Assert.Equal("12000.00", XMLFormConnect.XMLQuery("select ct_share_inc from ct_fid_1041C").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Schedule CT-1041B's counts 2 and 3 saved, reopened and saved again stay 2 and 3.</summary>
+        [Fact]
+        public void Schedule1041BsCountsReopenedAndSavedAgainKeepTheirValues()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CT1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SYRELIX");
+            Control ucPage = Node(ucHub, "CT1041B");
+            Find<Control>(ucPage, "txtCtNoResiBenefi").Text = "2";
+            Find<Control>(ucPage, "txtCtNoNonresiBenefi").Text = "3";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Node(ucHub, "CT1041");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(Node(ucHub, "CT1041B"), "cmdSave")).PerformClick();
+            Assert.Equal(new object[] { "2", "3" }, XMLFormConnect.XMLQuery("select ct_no_resi_benefi,ct_no_nonresi_benefi from ct_fid_1041B").Rows[0].ItemArray);
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample (no CT ind_label_state row), the extension's tick saved is stored and its entries are enabled on reopening.</summary>
+        [Fact]
+        public void TheExtensionsTickSavedIsStoredAndItsEntriesAreEnabledOnReopening()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CT1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SYRELIX");
+            Control ucPage = Node(ucHub, "CT1041EXT");
+            Find<CheckBox>(ucPage, "chkCt1041ExtInd").Checked = true;
+            Find<Control>(ucPage, "txtCt1041ExtReason").Text = "LATE K-1S";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Node(ucHub, "CT1041");
+            Assert.True(Find<Control>(Node(ucHub, "CT1041EXT"), "gbx1041Ext").Enabled);
+            frmMain.Dispose();
+        }
     }
 }

@@ -344,5 +344,29 @@ namespace NorsaVo.Tests
             Assert.Equal("$ 3293", frmMain.Controls.Find("lblRefundOweVal", true).First().Text.Replace(",", ""));
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample in the forms hub, the two exemptions saved by 200-01 page 1 (an amount entry) and then by General Information (a whole-number entry) stay 2.</summary>
+        [Fact]
+        public void ExemptionsSavedBy200_01AndThenGeneralInformationStayTwo()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "DESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolveLio.PRIRELOR", strReturn);
+            frmMain.Show();
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            foreach (string strTag in new[] { "DE_200_01_P1", "GI" })
+            {
+                typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwAllForms,
+                    new object[] { new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == strTag), MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+                Control ctlSave = ((SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0].Controls.Find("cmdSave", true).First();
+                ctlSave.GetType().GetMethod("PerformClick").Invoke(ctlSave, null);
+                Settle();
+            }
+            // The sample's $793 refund: tax 3,227 less 220 personal credits for the two exemptions, 3,800 paid.
+            Assert.Equal("2 $ 793", XMLFormConnect.XMLQuery("select de_no_exmpts_pri from de_pri_200_01").Rows[0][0] + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
     }
 }
