@@ -133,7 +133,8 @@ namespace NorsaVo.EvdaRix
                 {
                     foreach (DataColumn dcLine in dtRows.Columns.Cast<DataColumn>().Where(dc => dc.ColumnName != strTable + "ID"))
                     {
-                        string strValue = drRow[dcLine].ToString().Trim();
+                        // A line the preparer overrode prints the amount the return was calculated with.
+                        string strValue = BraneNo.StandingValue("FEDERAL", strTable, dcLine.ColumnName, drRow[strTable + "ID"].ToString(), drRow[dcLine].ToString()).Trim();
                         if (strValue != "")
                         {
                             lstLines.Add(new[] { strTable + "." + dcLine.ColumnName, strValue });

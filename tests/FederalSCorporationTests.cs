@@ -522,5 +522,41 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "3000", "2000" }, Stored("f1120_inc_frm_scheduleE", "k1_form_1120s"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form1120sPdfPrintsScheduleKsOverriddenLineAndTheStoredAmountOnceTakenBack()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            // Page 2 opened on the return, its net rental real estate income's override dialog filled and saved.
+            Action<Action<ZentaNexStateOverride>> actOverride = actFill =>
+            {
+                Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+                frmMain.Show();
+                Settle();
+                Control ucPage = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "1120SPG2");
+                Find<CheckBox>(ucPage, "chkSchbCashInd").Checked = true;
+                WithDialog(actFill, () => Find<Control>(ucPage, "txtNetrentRealestIncloss").Controls.OfType<Button>().First().PerformClick());
+                Settle();
+                frmMain.Dispose();
+            };
+            // The Form 1120s of the filed-forms list, written and read back.
+            Func<string> fnForm = () =>
+            {
+                DataRow drForm = new OLTSCorpFiledFormsList().FederalRelatedPDFList().Rows[0];
+                string strFile = new NorsaVo.EvdaRix.OLTSCorpPDFReturnSummary(drForm["PdfKey"].ToString(), drForm["ParentID"].ToString()).ReturnFederalFormNames()[0].Split('#')[1];
+                using (PdfDocument objPdf = PdfDocument.Open(strFile.Replace('\\', Path.DirectorySeparatorChar)))
+                {
+                    return string.Join(" ", objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text));
+                }
+            };
+            // Overridden by 5,000, the line prints 5,000; the override taken back, the stored 0.00.
+            actOverride(frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "5000");
+            Assert.Contains("scorp_schK.netrent_realest_incloss 5000", fnForm());
+            actOverride(frmOverride => frmOverride.Controls.OfType<CheckBox>().Single().Checked = true);
+            Assert.Contains("scorp_schK.netrent_realest_incloss 0.00", fnForm());
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
 }
 }
