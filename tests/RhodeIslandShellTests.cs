@@ -263,5 +263,52 @@ namespace NorsaVo.Tests
             File.Delete(strFile);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void HubsScheduleMPrintsTheBonusDepreciationOverrideAndOnceTakenBackTheStoredAmount()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValraRix.OLTSTRI", SampleReturn());
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "OLTSTRI");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ucHub,
+                new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == "SCHEDULEM"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            var ctlPage = (ContainerControl)Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Control txtBonus = Find<Control>(ctlPage, "txtRiBonusDepreFedPur");
+            // The line's override button and its dialog: 3200 in place of the 1,200 typed, then "use current value".
+            string Override(Action<Form> actAnswer)
+            {
+                var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmOLTSTRIOverride");
+                    if (frmOverride == null) return;
+                    tmrDialog.Stop();
+                    actAnswer(frmOverride);
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                };
+                tmrDialog.Start();
+                ctlPage.ActiveControl = txtBonus;
+                txtBonus.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+                Settle();
+                string strFile = new PrisaNiaReturnSummary("RISCHDM", "").getStateFormNames()[0].Split('#')[1];
+                using (PdfDocument pdfForm = PdfDocument.Open(strFile))
+                {
+                    string strText = string.Join(" ", pdfForm.GetPage(1).GetWords().Select(pdfWord => pdfWord.Text));
+                    File.Delete(strFile);
+                    return strText;
+                }
+            }
+            string strOverridden = Override(frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "3200");
+            // 3,200 added, 500 subtracted.
+            Assert.Contains("Bonus depreciation 3,200", strOverridden);
+            Assert.Contains("Net modification to federal AGI 2,700", strOverridden);
+            string strTakenBack = Override(frmOverride => frmOverride.Controls.OfType<CheckBox>().Single().Checked = true);
+            Assert.Contains("Bonus depreciation 1,200", strTakenBack);
+            Assert.Contains("Net modification to federal AGI 700", strTakenBack);
+            frmMain.Dispose();
+        }
     }
 }

@@ -126,14 +126,15 @@ namespace NorsaVo.ZentaNex.PrisaNia
                 if (strParts[0] == "*")
                 {
                     string strWhere = strSource[0] == "state_withheld" ? " where state_abbr='RI'" : "";
-                    foreach (DataRow drRow in XMLFormConnect.XMLQuery("select " + strParts[1].Trim() + "," + strSource[1] + " from " + strSource[0] + strWhere).Rows)
+                    foreach (DataRow drRow in XMLFormConnect.XMLQuery("select " + strParts[1].Trim() + "," + strSource[1] + "," + strSource[0] + "ID from " + strSource[0] + strWhere).Rows)
                     {
-                        ShowLine("", strParts[1].StartsWith(" ") ? strParts[1] : drRow[strParts[1]].ToString().Trim(), drRow[strSource[1]].ToString());
+                        ShowLine("", strParts[1].StartsWith(" ") ? strParts[1] : drRow[strParts[1]].ToString().Trim(), BraneNo.StandingValue("RI", strSource[0], strSource[1], drRow[strSource[0] + "ID"].ToString(), drRow[strSource[1]].ToString()));
                     }
                     continue;
                 }
-                DataTable dtValue = XMLFormConnect.XMLQuery("select " + strSource[1] + " from " + strSource[0]);
-                string strValue = dtValue.Rows.Count > 0 ? dtValue.Rows[0][strSource[1]].ToString() : "";
+                // A line the preparer overrode prints the amount the return was calculated with.
+                DataTable dtValue = XMLFormConnect.XMLQuery("select " + strSource[1] + "," + strSource[0] + "ID from " + strSource[0]);
+                string strValue = dtValue.Rows.Count > 0 ? BraneNo.StandingValue("RI", strSource[0], strSource[1], dtValue.Rows[0][strSource[0] + "ID"].ToString(), dtValue.Rows[0][strSource[1]].ToString()) : "";
                 if (strParts.Length > 3)
                 {
                     mobjPDF.show_xy(strParts[0], 40, mdblYPos);
