@@ -314,5 +314,44 @@ namespace NorsaVo.Tests
                 }
             }
         }
+
+        [Fact]
+        public void HubsPage2LumpSumTaxOverridePrintsOnTheSC1040AndOnceTakenBackTheStoredAmount()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Control ctlHub = OpenSample(strReturn, "single");
+            // Page 2's line override button and its dialog: 450 in place of no tax, then "use current value"; the SC1040 written after each.
+            string Override(Action<Form> actAnswer)
+            {
+                Control ctlPage2 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SC1040P2"]);
+                using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Visible && frmOpen.Name == "frmOLTSTSCOverride").ToList().ForEach(frmOpen =>
+                    {
+                        actAnswer(frmOpen);
+                        Find<Control>(frmOpen, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOpen, "cmdSave"), null);
+                    });
+                    tmrDialog.Start();
+                    ((ContainerControl)ctlPage2).ActiveControl = Find<Control>(ctlPage2, "txtScTaxLumpSum");
+                    Find<Control>(ctlPage2, "txtScTaxLumpSum").AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+                }
+                Settle();
+                string strFile = new OLTSTSCPDFAuditReturnSummary("SC1040P3", "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar);
+                using (PdfDocument objPdf = PdfDocument.Open(strFile))
+                {
+                    string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                    File.Delete(strFile);
+                    return strText;
+                }
+            }
+            string strOverridden = Override(frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "450");
+            Assert.Contains("Tax on lump sum distribution 450", strOverridden);
+            Assert.Contains("Total South Carolina tax 2,766", strOverridden);
+            string strTakenBack = Override(frmOverride => Find<CheckBox>(frmOverride, "chkComputedVal").Checked = true);
+            Assert.Contains("Tax on lump sum distribution 0 ", strTakenBack);
+            Assert.Contains("Total South Carolina tax 2,316", strTakenBack);
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
     }
 }

@@ -260,8 +260,9 @@ namespace NorsaVo.ZentaNex.NorteTo
             }
             for (int intLine = 0; intLine < strLines.GetLength(0); intLine++)
             {
-                DataTable dtValue = XMLConnect.XMLQuery("select " + strLines[intLine, 2] + " from " + strLines[intLine, 1]);
-                string strValue = string.Join("/", Array.ConvertAll(strLines[intLine, 2].Split(','), strColumn => dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? dtValue.Rows[0][strColumn].ToString().Trim() : "")).Trim('/');
+                // A line the preparer overrode prints the amount the return was calculated with.
+                DataTable dtValue = XMLConnect.XMLQuery("select " + strLines[intLine, 2] + "," + strLines[intLine, 1] + "ID from " + strLines[intLine, 1]);
+                string strValue = string.Join("/", Array.ConvertAll(strLines[intLine, 2].Split(','), strColumn => dtValue.Rows.Count > 0 && dtValue.Columns.Contains(strColumn) ? BraneNo.StandingValue("SC", strLines[intLine, 1], strColumn, dtValue.Rows[0][strLines[intLine, 1] + "ID"].ToString(), dtValue.Rows[0][strColumn].ToString()).Trim() : "")).Trim('/');
                 ShowLine(strLines[intLine, 0], strLines == mstrarrBankLines ? strValue : BraneNo.SummaryFieldFmtAmount(strValue));
             }
             if (strTable != null)
@@ -275,7 +276,7 @@ namespace NorsaVo.ZentaNex.NorteTo
                     }
                     foreach (DataColumn dcValue in dtRecord.Columns)
                     {
-                        string strValue = drRecord[dcValue].ToString().Trim();
+                        string strValue = BraneNo.StandingValue("SC", strTable, dcValue.ColumnName, dtRecord.Columns.Contains(strTable + "ID") ? drRecord[strTable + "ID"].ToString() : "", drRecord[dcValue].ToString()).Trim();
                         if (strValue != "" && !dcValue.ColumnName.EndsWith("ID") && mdblPDFLineY > 40)
                         {
                             ShowLine(dcValue.ColumnName, strValue);
