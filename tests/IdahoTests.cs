@@ -423,5 +423,42 @@ namespace NorsaVo.Tests
             Assert.Equal("260 $ 260", XMLFormConnect.XMLQuery("select id_elrevan_refund from id_40").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Form 39R's other-state credit added by its Add button is listed as included, and its box unticked is stored as left out ("1").</summary>
+        [Fact]
+        public void Form39RsOtherStateCreditAddedAndUntickedIsStoredLeftOut()
+        {
+            Form frmMain = OpenSample();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID39R");
+            // The credit dialog is filled and saved as the user does; a reported error (draveLia) is closed.
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frmForm => frmForm.Visible).ToList())
+                {
+                    if (frmOpen.GetType().Name == "draveLia")
+                        frmOpen.Close();
+                    if (frmOpen.GetType().Name != "frmSTIDOthStateCred")
+                        continue;
+                    Find<Control>(frmOpen, "cboIdCrOthStName").Text = "CA";
+                    Find<Control>(frmOpen, "txtIdCrOthStInc").Text = "10000";
+                    Find<Control>(frmOpen, "txtIdCrOthStTax").Text = "500";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOpen, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdIDOthStAdd")).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            DataGridView dgvCredits = Find<DataGridView>(ucPage, "dgvIDOthStcdt");
+            Assert.Equal(new object[] { "CA", true }, new[] { dgvCredits.Rows[0].Cells["IDCrOthState"].Value, dgvCredits.Rows[0].Cells["IdOthStDelInd"].Value });
+            // The box is clicked and the edit ends as the preparer moves on.
+            dgvCredits.CurrentCell = dgvCredits.Rows[0].Cells["IdOthStDelInd"];
+            typeof(DataGridViewCheckBoxCell).GetMethod("OnContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgvCredits.CurrentCell, new object[] { new DataGridViewCellEventArgs(dgvCredits.CurrentCell.ColumnIndex, 0) });
+            dgvCredits.EndEdit();
+            Assert.Equal("1", XMLFormConnect.XMLQuery("select id_oth_st_del_ind from id_cr").Rows[0][0]);
+            Assert.Equal(false, dgvCredits.Rows[0].Cells["IdOthStDelInd"].Value);
+            frmMain.Dispose();
+        }
     }
 }

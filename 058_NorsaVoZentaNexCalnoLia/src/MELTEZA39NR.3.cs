@@ -88,17 +88,17 @@ namespace NorsaVo.ZentaNex.CalnoLia
         }
         private void dgvIDOthStcdt_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvIDOthStcdt.SelectedRows.Count == 1)
+            if (dgvIDOthStcdt.SelectedRows.Count == 1 && dgvIDOthStcdt.IsCurrentCellInEditMode)
             {
                 string dbSQL = "";
                 int id_cr_py_oth_st_name = 0;                
                 
                 id_cr_py_oth_st_name = BraneNo.FormatInt(dgvIDOthStcdt.SelectedRows[0].Cells["id_crID"].Value.ToString().Trim());
-                dbSQL = "update id_cr set id_oth_st_del_ind='" + dgvIDOthStcdt.SelectedRows[0].Cells["IdOthStDelInd"].Value + "'";
+                dbSQL = "update id_cr set id_oth_st_del_ind='" + (Convert.ToBoolean(dgvIDOthStcdt.SelectedRows[0].Cells["IdOthStDelInd"].Value) ? "0" : "1") + "'";
                 dbSQL = dbSQL + " where id_crID='" + id_cr_py_oth_st_name + "'";
                 XMLFormConnect.XMLQuery(dbSQL);
 
-                if (dgvIDOthStcdt.SelectedRows[0].Cells["IdOthStDelInd"].Value.ToString() == "1")
+                if (!Convert.ToBoolean(dgvIDOthStcdt.SelectedRows[0].Cells["IdOthStDelInd"].Value))
                 {
                     dbSQL = "delete from id_cr_py where id_cr_py_oth_st_name  = '" + dgvIDOthStcdt.SelectedRows[0].Cells["IDCrOthState"].Value + "'";
                     XMLFormConnect.XMLQuery(dbSQL);

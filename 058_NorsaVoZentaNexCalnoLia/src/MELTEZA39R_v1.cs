@@ -148,19 +148,21 @@ namespace NorsaVo.ZentaNex.CalnoLia
         private void dgvIDOthStcdt_CellValueChanged(object sender, DataGridViewCellEventArgs e)
             {
 
-            if (dgvIDOthStcdt.SelectedRows.Count == 1)
+            // Mono raises this also while the reload adds each row; only the preparer's edit of the
+            // current cell, committed as it leaves edit mode, is stored.
+            if (dgvIDOthStcdt.SelectedRows.Count == 1 && dgvIDOthStcdt.IsCurrentCellInEditMode)
                 {
                 string strSqlQuery = "";
                 int idcrID = 0;
                 idcrID = BraneNo.FormatInt(dgvIDOthStcdt.SelectedRows[0].Cells["id_crID"].Value.ToString().Trim());
                 strSqlQuery =
                     "update id_cr set id_oth_st_del_ind='" +
-                    dgvIDOthStcdt.SelectedRows[0].Cells["IdOthStDelInd"].Value + "'";
+                    (Convert.ToBoolean(dgvIDOthStcdt.SelectedRows[0].Cells["IdOthStDelInd"].Value) ? "0" : "1") + "'";
                 strSqlQuery = strSqlQuery + " where id_crID='" + idcrID + "'";
                 XMLFormConnect.XMLQuery(strSqlQuery);
                 // Unticking a state also removes that state's prior-year row, matched by state
                 // name.
-                if (dgvIDOthStcdt.SelectedRows[0].Cells["IdOthStDelInd"].Value.ToString() == "1")
+                if (!Convert.ToBoolean(dgvIDOthStcdt.SelectedRows[0].Cells["IdOthStDelInd"].Value))
                     {
                     strSqlQuery = "delete from id_cr_py where id_cr_py_oth_st_name  = '" + dgvIDOthStcdt.SelectedRows[0].Cells["IDCrOthState"].Value + "'";
                     XMLFormConnect.XMLQuery(strSqlQuery);
