@@ -424,9 +424,9 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>On a copy of the sample, Form 39R's other-state credit added by its Add button is listed as included, and its box unticked is stored as left out ("1").</summary>
+        /// <summary>On a copy of the sample, Form 39R's other-state credit added by its Add button is listed as included, its box unticked and ticked again is stored as left out ("1") and included ("0"), and the included state's credit is taken.</summary>
         [Fact]
-        public void Form39RsOtherStateCreditAddedAndUntickedIsStoredLeftOut()
+        public void Form39RsOtherStateCreditAddedUntickedAndTickedAgainIsStoredAndTaken()
         {
             Form frmMain = OpenSample();
             Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID39R");
@@ -452,12 +452,16 @@ namespace NorsaVo.Tests
             tmrDialog.Stop();
             DataGridView dgvCredits = Find<DataGridView>(ucPage, "dgvIDOthStcdt");
             Assert.Equal(new object[] { "CA", true }, new[] { dgvCredits.Rows[0].Cells["IDCrOthState"].Value, dgvCredits.Rows[0].Cells["IdOthStDelInd"].Value });
-            // The box is clicked and the edit ends as the preparer moves on.
-            dgvCredits.CurrentCell = dgvCredits.Rows[0].Cells["IdOthStDelInd"];
-            typeof(DataGridViewCheckBoxCell).GetMethod("OnContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgvCredits.CurrentCell, new object[] { new DataGridViewCellEventArgs(dgvCredits.CurrentCell.ColumnIndex, 0) });
-            dgvCredits.EndEdit();
-            Assert.Equal("1", XMLFormConnect.XMLQuery("select id_oth_st_del_ind from id_cr").Rows[0][0]);
-            Assert.Equal(false, dgvCredits.Rows[0].Cells["IdOthStDelInd"].Value);
+            // The box is clicked and the edit ends as the preparer moves on: unticked, then ticked again.
+            foreach (string strStored in new[] { "1", "0" })
+            {
+                dgvCredits.CurrentCell = dgvCredits.Rows[0].Cells["IdOthStDelInd"];
+                typeof(DataGridViewCheckBoxCell).GetMethod("OnContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgvCredits.CurrentCell, new object[] { new DataGridViewCellEventArgs(dgvCredits.CurrentCell.ColumnIndex, 0) });
+                dgvCredits.EndEdit();
+                Assert.Equal(strStored + (strStored == "0"), XMLFormConnect.XMLQuery("select id_oth_st_del_ind from id_cr").Rows[0][0] + dgvCredits.Rows[0].Cells["IdOthStDelInd"].Value.ToString());
+            }
+            // 76,500 less 27,700 at 5.8% is 2,830, less CA's credit 370 (its 10,000 of 76,500); 10 given, against 2,800 paid.
+            Assert.Equal("$ 330", Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
     }

@@ -58,6 +58,7 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                     double dblAGI = dblFedAGI + dblAdditions - dblSubtractions;
                     double dblTaxable = Math.Max(0, dblAGI - dblDeduction);
                     double dblTax = BraneNo.JALVOTIXRound(dblTaxable * TaxRate);
+                    XMLFormConnect.XMLQuery("update id_40 set id_otherstateincometax='" + Fmt(OtherStatesCredit(dblTax, dblAGI)) + "'");
                     double dblCredits = Math.Min(dblTax, Amount("id_40", "id_tot_busi_inctax_cdt") + Amount("id_40", "id_otherstateincometax"));
                     double dblDonations = 0;
                     foreach (string strColumn in mstrarrDonations40) dblDonations += Amount("id_40", strColumn);
@@ -128,6 +129,15 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                 if (strLines[i, 0] != strOther)
                     dtSummary.Rows.Add(strLines[i, 0], Fmt(Amount(strTable, strLines[i, 1])));
             return dtSummary;
+        }
+
+        /// <summary>The credit for income tax paid to other states: each state included on Form 39R's list (id_oth_st_del_ind "0") gives the smaller of its tax and the Idaho tax on its share of the income.</summary>
+        private static double OtherStatesCredit(double dblTax, double dblIncome)
+        {
+            double dblCredit = 0;
+            foreach (DataRow drState in XMLFormConnect.XMLQuery("select id_cr_oth_st_inc,id_cr_oth_st_tax from id_cr where id_oth_st_del_ind='0'").Rows)
+                dblCredit += Math.Min(BraneNo.FormatAmount(drState["id_cr_oth_st_tax"].ToString()), dblIncome > 0 ? dblTax * Math.Min(1, BraneNo.FormatAmount(drState["id_cr_oth_st_inc"].ToString()) / dblIncome) : 0);
+            return dblCredit;
         }
 
         #region Reading the data file
