@@ -147,11 +147,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 //Remove DGV data -21-11-2016
                 gbxInputs.Controls.Remove(dgvIDOthStcdtPY);
                 //Set postion for original DGV interms it creates space if only one DGV is there
-                gbxInputs.Controls["dgvIDOthStcdt"].Location = new System.Drawing.Point(30, 2165);
-                // The remaining grid and its buttons are moved into the space left by the removed
-                // grid, so the layout has no gap.
-                gbxInputs.Controls["cmdIDOthStAdd"].Location = new System.Drawing.Point(520, 2169);
-                gbxInputs.Controls["cmdIDOthStEdit"].Location = new System.Drawing.Point(520, 2209);
+                // The remaining grid takes the removed grid's place, beside the buttons, so the layout
+                // has no gap.
+                gbxInputs.Controls["dgvIDOthStcdt"].Location = dgvIDOthStcdtPY.Location;
             }
             else 
             {
