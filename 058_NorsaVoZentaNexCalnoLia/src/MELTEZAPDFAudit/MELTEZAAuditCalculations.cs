@@ -86,6 +86,7 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                     double dblTaxable = Math.Max(0, dblIncomeA - dblDeduction);
                     double dblShare = dblIncomeA > 0 ? Math.Min(1, Math.Max(0, dblIncomeB / dblIncomeA)) : 0;
                     double dblTax = BraneNo.JALVOTIXRound(dblTaxable * TaxRate * dblShare);
+                    XMLFormConnect.XMLQuery("update id_43 set id_43otherstateinctax='" + Fmt(OtherStatesCredit(dblTax, dblIncomeB)) + "'");
                     double dblCredits = Math.Min(dblTax, Amount("id_43", "id_43otherstateinctax"));
                     double dblDonations = 0;
                     foreach (string strColumn in mstrarrDonations43) dblDonations += Amount("id_43", strColumn);
@@ -131,7 +132,7 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
             return dtSummary;
         }
 
-        /// <summary>The credit for income tax paid to other states: each state included on Form 39R's list (id_oth_st_del_ind "0") gives the smaller of its tax and the Idaho tax on its share of the income.</summary>
+        /// <summary>The credit for income tax paid to other states: each state included on Form 39R's (or 39NR's) list (id_oth_st_del_ind "0") gives the smaller of its tax and the Idaho tax on its share of the income.</summary>
         private static double OtherStatesCredit(double dblTax, double dblIncome)
         {
             double dblCredit = 0;
