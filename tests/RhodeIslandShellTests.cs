@@ -265,6 +265,30 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void HubsScheduleIIsEditedStateIsSavedAndItsListShownAgain()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValraRix.OLTSTRI", SampleReturn());
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "OLTSTRI");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ucHub,
+                new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == "SCHEDULEII"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            var ctlPage = (ContainerControl)Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            DataGridView dgvStates = Find<DataGridView>(ctlPage, "dgvRIOSC");
+            dgvStates.CurrentCell = dgvStates.Rows[1].Cells[1];
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSchCEdit")).PerformClick();
+            Settle();
+            Find<Control>(ctlPage, "txtRiTaxDueOthSt").Text = "60";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSave")).PerformClick();
+            Settle();
+            Assert.Equal("60", XMLFormConnect.XMLQuery("select ri_tax_due_oth_st from ri_other_st_cdt where ri_oth_st_name='CT'").Rows[0][0].ToString());
+            Assert.Equal(new[] { "MA", "CT" }, dgvStates.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells[1].Value.ToString()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void HubsScheduleMPrintsTheBonusDepreciationOverrideAndOnceTakenBackTheStoredAmount()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValraRix.OLTSTRI", SampleReturn());

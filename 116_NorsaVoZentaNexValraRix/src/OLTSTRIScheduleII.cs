@@ -159,7 +159,6 @@ namespace NorsaVo.ZentaNex.ValraRix
             asignEnterLeave(this);
 
             dgvRIOSC.CurrentCellDirtyStateChanged += new EventHandler(dgvRIOSC_CurrentCellDirtyStateChanged);
-            dgvRIOSC.CellValueChanged += dgvRIOSC_CellValueChanged;
             this.txtRiIncomeOthSt.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
             this.txtRiTaxDueOthSt.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
             // Keeps the in-memory form content when this control is disposed, also after an exception in this form.
@@ -463,7 +462,9 @@ namespace NorsaVo.ZentaNex.ValraRix
         private void ReLoadStoredValues()
         {
             double dbllocalsumwages = 0, dbllocalsumincome = 0;
-            // Rows are cleared first so a reload does not add duplicates.
+            // Rows are cleared first so a reload does not add duplicates. Mono raises CellValueChanged while rows are
+            // added, so the tick handler is hooked again only once the rows stand.
+            dgvRIOSC.CellValueChanged -= dgvRIOSC_CellValueChanged;
             dgvRIOSC.Rows.Clear();
             {
                 dtResData = XMLFormConnect.XMLQuery("select ri_oth_st_name,ri_income_oth_st,ri_tax_due_oth_st,ri_other_st_cdtID,ri_osc_del_ind from ri_other_st_cdt");
@@ -493,6 +494,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 }
             }
 
+            dgvRIOSC.CellValueChanged += dgvRIOSC_CellValueChanged;
             // lblTotWages shows the income total and lblTotWithheld shows the tax total. Every row
             // is summed whether or not it is checked. For example, incomes of 1000 and 2500 give
             // $3,500.00.
