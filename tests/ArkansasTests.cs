@@ -84,10 +84,10 @@ namespace NorsaVo.Tests
             return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
         }
 
-        /// <summary>The text of the form the forms library writes for the key, over its blank form.</summary>
-        private static string FormText(string strPdfKey)
+        /// <summary>The text of the form the forms library writes for the key (and the record the forms list gives it), over its blank form.</summary>
+        private static string FormText(string strPdfKey, string strRecordID = "")
         {
-            string strFile = new NorsaVo.ZentaNex.VelroBex.VelroBexReturnSummary(strPdfKey, "").getStateFormNames()[0].ToString().Split('#')[1];
+            string strFile = new NorsaVo.ZentaNex.VelroBex.VelroBexReturnSummary(strPdfKey, strRecordID).getStateFormNames()[0].ToString().Split('#')[1];
             using (PdfDocument pdfForm = PdfDocument.Open(strFile.Replace('\\', '/')))
             {
                 return string.Join(" ", pdfForm.GetPages().Select(pdfPage => pdfPage.Text));
@@ -149,6 +149,39 @@ namespace NorsaVo.Tests
             Assert.Contains("83000", strText);
             Assert.Contains("86750", strText);
             Assert.Contains("1750", FormText("AR1000D"));
+        }
+
+        [Fact]
+        public void OrganDonorFormIsWrittenForEachDonorRowOfTheFormsList()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "ARSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", strReturn);
+            Control ctlPage = Node(frmMain, "AR1000OD");
+            // The primary's row, then the spouse's, entered on the hub's AR 1000-OD page.
+            foreach (string[] strRow in new[] { new[] { "0", "LEE OZARK", "1500" }, new[] { "1", "ADA OZARK", "2200" } })
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdAR1000ODAdd")).PerformClick();
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPage, "rdoWhoseAr1000Od").CheckedIndex = int.Parse(strRow[0]);
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboDoneesName").Value = strRow[1];
+                Find<Control>(ctlPage, "txtMedicalExpIncurred").Text = strRow[2];
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSave")).PerformClick();
+                Settle();
+            }
+            // Each AR 1000-OD link of the hub's filed-forms list is written with its row; a dialog the writer raises is closed.
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Visible).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            string[] strTexts = Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
+                .Where(dgvRow => dgvRow.Cells["showPdfKey"].Value.ToString() == "AR1000OD")
+                .Select(dgvRow => FormText("AR1000OD", dgvRow.Cells["showPdfParentID"].Value.ToString())).ToArray();
+            tmrDialog.Dispose();
+            Assert.Equal(2, strTexts.Length);
+            Assert.Contains("LEE OZARK", strTexts[0]);
+            Assert.Contains("1500", strTexts[0]);
+            Assert.Contains("ADA OZARK", strTexts[1]);
+            Assert.Contains("2200", strTexts[1]);
+            frmMain.Dispose();
         }
 
         [Theory]
