@@ -267,6 +267,33 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void D40BsPropertyWithADcZipGetsItsCityIsStoredAndListedAndAnotherStatesZipIsRefused()
+        {
+            string strReturn = "DcTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "DCEMPTY.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", strReturn);
+            frmHub.Show();
+            Control ctlD40B = OpenInHub(frmHub, "D40BPG1");
+            Click(ctlD40B, "cmdSubAdd");
+            Find<Control>(ctlD40B, "txtDcPropType1").Text = "CONDOMINIUM";
+            Find<Control>(ctlD40B, "txtDcPropAddr1").Text = "100 K ST NW";
+            UltraTextEditor txtZip = Find<UltraTextEditor>(ctlD40B, "txtDcPropZip1");
+            Action<string> EnterZipAndSave = strZip =>
+            {
+                txtZip.Text = strZip;
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtZip, new object[] { new KeyEventArgs(Keys.D1) });
+                Click(ctlD40B, "cmdDC40BSave");
+            };
+            EnterZipAndSave("10001");
+            Assert.NotEqual("10001", Stored("dc_prop_zip1", "dc_d40b"));
+            EnterZipAndSave("20001");
+            Assert.Equal("WASHINGTON|DC|20001", Stored("dc_prop_city1", "dc_d40b") + "|" + Stored("dc_prop_state1", "dc_d40b") + "|" + Stored("dc_prop_zip1", "dc_d40b"));
+            Assert.Equal(1, Find<DataGridView>(OpenInHub(frmHub, "D40BPG1"), "dgvDC40BSummary").Rows.Count);
+            frmHub.Dispose();
+        }
+
+        [Fact]
         public void D40SavedInTheHubIsCalculatedIntoTheRefundMeterAndShownAgain()
         {
             Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());

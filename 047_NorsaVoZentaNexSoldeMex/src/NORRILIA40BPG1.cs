@@ -1020,10 +1020,10 @@ namespace NorsaVo.ZentaNex.SoldeMex
         
         private void VerifyAndSaveCustomerInfo()
         {
-            VerifyIndicator();            
             this.ValidateInputs("ALL");
             if (!blnErrFlag)
             {
+                VerifyIndicator();
                 BraneNo.gstrRegionName = "NORRILIAUpdate";
                 string strSQLQuery = "";
                 try
