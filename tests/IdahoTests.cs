@@ -464,5 +464,53 @@ namespace NorsaVo.Tests
             Assert.Equal("$ 330", Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, an Idaho resident on active duty lists AK, UT and CA on Form 39NR, unticks AK and deletes UT through the page: the written page 2 lists CA alone, the state the Form 43 credit takes.</summary>
+        [Fact]
+        public void Form39NRPage2ListsOnlyTheStatesTheCreditTakes()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            Control ucPage = Node(ucHub, "GI");
+            // The dialogs are answered as the user does: the residency change and the delete confirmed, each state's credit filled and saved.
+            System.Collections.Generic.Queue<string[]> queStates = new System.Collections.Generic.Queue<string[]>(new[] { new[] { "AK", "10000", "500" }, new[] { "UT", "20000", "800" }, new[] { "CA", "8000", "300" } });
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frmForm => frmForm.Visible).ToList())
+                {
+                    if (frmOpen.GetType().Name == "talsaNorNew")
+                        Find<Button>(frmOpen, "cmdWarningYes").PerformClick();
+                    if (frmOpen.GetType().Name != "frmSTIDOthStateCred")
+                        continue;
+                    string[] strState = queStates.Dequeue();
+                    Find<Control>(frmOpen, "cboIdCrOthStName").Text = strState[0];
+                    Find<Control>(frmOpen, "txtIdCrOthStInc").Text = strState[1];
+                    Find<Control>(frmOpen, "txtIdCrOthStTax").Text = strState[2];
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOpen, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoId43Resstatus").Value = "2";
+            Save(ucPage);
+            ucPage = Node(ucHub, "ID39NR");
+            for (int intState = 0; intState < 3; intState++)
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdIDOthStAdd")).PerformClick();
+            DataGridView dgvCredits = Find<DataGridView>(ucPage, "dgvIDOthStcdt");
+            dgvCredits.CurrentCell = dgvCredits.Rows[0].Cells["IdOthStDelInd"];
+            typeof(DataGridViewCheckBoxCell).GetMethod("OnContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgvCredits.CurrentCell, new object[] { new DataGridViewCellEventArgs(dgvCredits.CurrentCell.ColumnIndex, 0) });
+            dgvCredits.EndEdit();
+            dgvCredits.CurrentCell = dgvCredits.Rows[1].Cells["IDCrOthState"];
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdIDOthStDelete")).PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal("AK1 CA0", string.Join(" ", XMLFormConnect.XMLQuery("select id_cr_oth_st_name,id_oth_st_del_ind from id_cr").Rows.Cast<DataRow>().Select(drState => drState[0] + "" + drState[1])));
+            string strForm = new MELTEZAPDFAuditReturnSummary("ID39NRPG2", "").getStateFormNames()[0];
+            using (PdfDocument objPdf = PdfDocument.Open(strForm.Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                Assert.Equal(new[] { "CA" }, System.Text.RegularExpressions.Regex.Matches(string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text)), @"Name of the state (\w+)")
+                    .Cast<System.Text.RegularExpressions.Match>().Select(objMatch => objMatch.Groups[1].Value).ToArray());
+            }
+            frmMain.Dispose();
+        }
     }
 }
