@@ -447,9 +447,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                   }
                   else
                   {
-                     // This id_cr query includes all rows, without the deleted-state filter used
-                     // for 39R. With 0 or 1 rows the loop adds nothing.
-                     dTablePdf = XMLFormConnect.XMLQuery("select id_crID from id_cr");
+                     // As for 39R, only the states included (not deleted); with 0 or 1 rows the loop adds nothing.
+                     dTablePdf = XMLFormConnect.XMLQuery("select id_crID from id_cr where id_oth_st_del_ind = '0'");
                      for (int x = 1; x < dTablePdf.Rows.Count; x++)
                      {
                         string strpageno = "0";

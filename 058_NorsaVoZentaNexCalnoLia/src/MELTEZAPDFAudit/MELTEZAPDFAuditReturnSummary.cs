@@ -59,6 +59,10 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
             { "ID39NRPG2", "Name of the state", "id_cr where id_oth_st_del_ind='0'", "id_cr_oth_st_name" },
             { "ID39NRPG2", "Other state's adjusted income", "id_cr where id_oth_st_del_ind='0'", "id_cr_oth_st_inc" },
             { "ID39NRPG2", "Other state's tax due less its income tax credits", "id_cr where id_oth_st_del_ind='0'", "id_cr_oth_st_tax" },
+            { "ID39NRPG2PY", "Name of the state", "id_cr_py", "id_cr_py_oth_st_name" },
+            { "ID39NRPG2PY", "Amount of income taxed by Idaho, and also taxed by another state", "id_cr_py", "id_cr_py_inc_taxed_both" },
+            { "ID39NRPG2PY", "Other state's adjusted income", "id_cr_py", "id_cr_py_oth_st_inc" },
+            { "ID39NRPG2PY", "Other state's tax due less its income tax credits", "id_cr_py", "id_cr_py_oth_st_tax" },
             { "IDCG", "Qualifying capital gains and losses listed", "id_capital_gaindec", "id_tot_capitalgainlos" },
             { "IDCG", "Qualifying capital gain from sale of personal residence", "id_capital_gaindec", "id_gain_personalresidence" },
             { "IDCG", "Qualifying capital gain or (loss) from installment sales", "id_capital_gaindec", "id_install_sales" },
@@ -277,7 +281,17 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
 
         private void WriteForm(string strKey, string strTitle)
         {
-            string strFile = ZentaNexStateFormPages.Write("Idaho", new[] { strKey, strTitle, mstrPrefix + strKey + ".pdf", strTitle }, mstrarrLines);
+            // A part-year resident's page 2 (as the forms list counts it) takes the part-year list's rows.
+            string strLinesKey = strKey;
+            if (strKey == "ID39NRPG2")
+            {
+                DataTable dtStatus = XMLFormConnect.XMLQuery("select id_43resstatus,id_43resstatussp from id_43");
+                DataTable dtFiling = XMLFormConnect.XMLQuery("select filing_status from ind_filing_status");
+                if (dtStatus.Rows.Count > 0 && (dtStatus.Rows[0]["id_43resstatus"].ToString() == "4"
+                    || (dtFiling.Rows.Count > 0 && dtFiling.Rows[0]["filing_status"].ToString() == "joint" && dtStatus.Rows[0]["id_43resstatussp"].ToString() == "4")))
+                    strLinesKey = "ID39NRPG2PY";
+            }
+            string strFile = ZentaNexStateFormPages.Write("Idaho", new[] { strLinesKey, strTitle, mstrPrefix + strKey + ".pdf", strTitle }, mstrarrLines);
             if (strFile != "")
                 mstrcolForms.Add(strTitle + "#" + strFile);
         }
