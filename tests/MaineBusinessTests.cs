@@ -404,6 +404,32 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The research expense credit's qualified expenses: its override button opens the override of its line, which stores it.</summary>
+        [Fact]
+        public void ResearchExpenseCreditsOverrideButtonOpensItsDialogWhichStoresTheOverride()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNorResearchExp", NewReturn("ME1120SAMPLE"));
+            frmMain.Show();
+            Application.DoEvents();
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmRALVILIXOverride");
+                if (frmOverride != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmOverride, "txtOverride").Text = "750";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(frmMain, "txtQualResExp").Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Dispose();
+            frmMain.Dispose();
+            DataRow drOverride = XMLFormConnect.XMLQuery("select table_name,override_elrevan from me_override where field_name='me_ccorp_qual_resexp'").Rows[0];
+            Assert.Equal("me_ccorp_res_exp|750", drOverride["table_name"] + "|" + drOverride["override_elrevan"].ToString().Split('.')[0]);
+        }
+
         /// <summary>The Jobs and Investment credit's name takes letters and digits: saved as typed and shown again.</summary>
         [Fact]
         public void JobsInvestmentCreditSavesItsNameAsTyped()

@@ -177,6 +177,39 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>On a copy of the sample, a beneficiary's net capital gain line double-clicked opens its scratch pad, whose total the row's Save keeps.</summary>
+        [Fact]
+        public void AScheduleK1CapitalGainsScratchPadTotalIsKeptByTheRowsSave()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ELRABEX"), "MD504K1");
+            DataGridView dgvK1 = Find<DataGridView>(ucPage, "dgvMdScheduleK1");
+            dgvK1.CurrentCell = dgvK1.Rows[0].Cells[0];
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdMdSchedulek1Edit")).PerformClick();
+            Timer tmrPad = new Timer { Interval = 100 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault();
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("HOUSING", "101");
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmPad, "cmdSave")).PerformClick();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(ucPage, "txtMdBenAffhousSt"), new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Save(ucPage);
+            Assert.Equal(101, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select md_ben_affhous_st from md_fid_504K").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void AWheelTurnOverTheBeneficiaryAfterAddLeavesTheScheduleK1Open()
         {

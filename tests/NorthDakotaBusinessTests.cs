@@ -204,6 +204,35 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "0" }, Stored("gross_receipts_col1", "nd_pship_sch_fact"));
         }
 
+        /// <summary>Form 58 Schedule FACT: a double-click on the sales shipped to the U.S. Government opens the line's scratch pad, whose total is stored and shown on it.</summary>
+        [Fact]
+        public void Form58FactsSalesShippedDoubleClickedOpensItsScratchPadWhoseTotalIsStored()
+        {
+            Form frmMain;
+            Control ctlScreen = Open("MelmeDex.MelmeDexSchFACT", NewReturn("ND58SAMPLE"), out frmMain);
+            Control txtShipped = Find<Control>(ctlScreen, "txtSalesShippedUsCol2");
+            ((ContainerControl)ctlScreen).ActiveControl = txtShipped;
+            var tmrPad = new Timer { Interval = 100 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault();
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("US ARMY", "1200");
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("US NAVY", "300");
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmPad, "cmdSave")).PerformClick();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtShipped, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Equal(new[] { "1500" }, Stored("sales_shipped_us_col2", "nd_pship_sch_fact"));
+            Assert.Equal(1500, BraneNo.FormatAmount(txtShipped.Text));
+            Assert.Equal(new[] { "sales_shipped_us_col2", "sales_shipped_us_col2" }, Stored("field_name", "nd_scratchpad_info"));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void ScheduleK1RefusesAPartnerWithoutEntityTypeThenListsItAndShowsItAgain()
         {

@@ -236,7 +236,13 @@ namespace NorsaVo.ZentaNex.ELRABEX
             if (strArr.Length < 4) return;
             frmZentaNexScratchPad objfrm = new frmZentaNexScratchPad("MD", strArr[0], strArr[1], strArr[2], strArr[3], mstrRecordID);
             objfrm.ShowDialog();
-            if (objfrm.gblnNeedToCallCalculation) CalculateRefundMeter();
+            if (objfrm.gblnNeedToCallCalculation)
+            {
+                // The line shows the total the pad stored in the row, so the row's Save keeps it.
+                foreach (DataRow drRow in XMLFormConnect.XMLQuery("select md_fid_504KID," + strArr[3] + " from md_fid_504K").Rows)
+                    if (drRow["md_fid_504KID"].ToString() == mstrRecordID) SetEditorValue(objMasked, drRow[strArr[3]].ToString());
+                CalculateRefundMeter();
+            }
         }
 
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
