@@ -151,6 +151,53 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form6395Line2bsOverrideIsStoredMovesLine2cAndIsTakenBack()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AK1120SAMPLE.xml"), strFile);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "TorveLin");
+            Find<Control>(ucHub, "txtSearchFormVal").Text = "form 6395";
+            Call(ucHub, "cmdSearchForm_Click", ucHub, EventArgs.Empty);
+            Settle();
+            Control ctlPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Assert.Equal("SYVEDEXForm6395", ctlPage.GetType().Name);
+            bool blnTakeBack = false;
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmSYVEDEXOverride" && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    if (blnTakeBack)
+                        frmDialog.Controls.OfType<CheckBox>().Single().Checked = true;
+                    else
+                        Find<Control>(frmDialog, "txtOverride").Text = "700";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmDialog, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Button btnOverride = Find<Control>(ctlPage, "txtAk6395OthFedGen").Controls.OfType<Button>().Single();
+            btnOverride.PerformClick();
+            Settle();
+            Assert.Equal("700", Stored("override_elrevan", "ak_override where field_name='ak_6395_oth_fed_gen'"));
+            // Line 2c adds line 2b to the investment credit: the override is what it takes.
+            Assert.Equal(700, BraneNo.FormatAmount(Stored("ak_6395_totamtln2c", "ak_corp_6395")));
+            blnTakeBack = true;
+            // Taken back through the same handler: under the test's timing the calculation's busy window may leave the page disabled.
+            Call(ctlPage, "OverrideButtonClickTypeOne", Find<Control>(ctlPage, "txtAk6395OthFedGen"), null);
+            Settle();
+            tmrDialog.Dispose();
+            Assert.Null(Stored("override_elrevan", "ak_override where field_name='ak_6395_oth_fed_gen'"));
+            Assert.Equal(0, BraneNo.FormatAmount(Stored("ak_6395_totamtln2c", "ak_corp_6395")));
+            frmMain.Dispose();
+            File.Delete(strFile);
+        }
+
+        [Fact]
         public void TreeOpensEachAlaskaPage()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", NewReturn());

@@ -405,6 +405,27 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Schedule A additions: the college tuition reimbursement line's double-click opens its scratch pad, whose total is stored for the line.</summary>
+        [Fact]
+        public void ScheduleAAdditionsTuitionReimbursementPadIsStoredForItsLine()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            ContainerControl ucPage = (ContainerControl)Node(Find<Control>(frmMain, "OLTSTOH"), "1040PG3");
+            Control txtTuition = Find<Control>(ucPage, "txtOhReimColTutExpFeeDed");
+            ucPage.ActiveControl = txtTuition;
+            using (WhenDialogOpens("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("REFUND", "900");
+                ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                if (frmPad.Visible) frmPad.Close();
+            }))
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtTuition, new object[] { EventArgs.Empty });
+            Assert.Equal(900, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select oh_reim_col_tut_exp_fee_ded from oh_schd_A").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+
         /// <summary>Schedule A deductions: a line's double-click opens its scratch pad, an override line's button its override, each stored for its line.</summary>
         [Fact]
         public void ScheduleADeductionsPadAndOverrideAreStoredForTheirLines()
