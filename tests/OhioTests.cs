@@ -426,6 +426,26 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The resident credit page: a state added and saved is stored and listed, and the page runs on (the list's reload raised its tick handler).</summary>
+        [Fact]
+        public void ResidentCreditsStateAddedAndSavedIsStoredAndListed()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "SCHC");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchCAdd")).PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboOhResidentCreditState").Value = "AZ";
+            Find<Control>(ucPage, "txtOhPortionTaxOthSt").Text = "5000";
+            Find<Control>(ucPage, "txtOhTaxMinusCreditsOthSt").Text = "120";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("0 AZ 5000 120", string.Join(" ", XMLFormConnect.XMLQuery("select oh_schC_del_ind,oh_resident_credit_state,oh_portion_tax_oth_st,oh_tax_minus_credits_oth_st from oh_schd_C_states").Rows[0].ItemArray));
+            Assert.Equal("AZ", Find<DataGridView>(ucPage, "dgvOHSchC").Rows[0].Cells[1].Value);
+            Assert.False(ucPage.IsDisposed);
+            frmMain.Dispose();
+        }
+
         /// <summary>Schedule A deductions: a line's double-click opens its scratch pad, an override line's button its override, each stored for its line.</summary>
         [Fact]
         public void ScheduleADeductionsPadAndOverrideAreStoredForTheirLines()

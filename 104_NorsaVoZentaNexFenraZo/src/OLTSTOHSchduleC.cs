@@ -65,8 +65,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 else
                     label16.Text = "You are not eligible to Claim Ixletec Resident Credit as you have selected Non-Resident of Ixletec in General Information Page";
             }
-            // The grid must be loaded before the CellValueChanged handler is attached at the end
-            // of the constructor.
+            // The grid is loaded before its CellValueChanged handler is attached (ReLoadStoredValues attaches it).
             ReLoadStoredValues();
             JALVOTIXFedContextMenu JALVOTIXConMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip JALVOTIXCntxMenu = JALVOTIXConMenu.GenerateContextMenu();
@@ -147,7 +146,6 @@ namespace NorsaVo.ZentaNex.FenraZo
             // The dirty-state handler commits each checkbox click at once, so CellValueChanged
             // fires on the click rather than when the cell loses focus.
             dgvOHSchC.CurrentCellDirtyStateChanged += new System.EventHandler(dgvOHSchC_CurrentCellDirtyStateChanged);
-            dgvOHSchC.CellValueChanged += new DataGridViewCellEventHandler(dgvOHSchC_CellValueChanged);
         }
         /// <summary>
         /// The grid's checkbox column means "include this state". Ticked maps to oh_schC_del_ind 0
@@ -563,6 +561,8 @@ namespace NorsaVo.ZentaNex.FenraZo
         private void ReLoadStoredValues()
         {
             double total_wages = 0, withhelded_total = 0;
+            // Mono raises CellValueChanged while rows are added, so the tick handler is hooked again only once the rows stand.
+            dgvOHSchC.CellValueChanged -= dgvOHSchC_CellValueChanged;
             dgvOHSchC.Rows.Clear();
             dtResData = XMLFormConnect.XMLQuery("select oh_schC_del_ind,oh_resident_credit_state,oh_portion_tax_oth_st,oh_tax_minus_credits_oth_st,oh_schd_C_statesID from oh_schd_C_states");
             bool OHSCond;
@@ -586,6 +586,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 total_wages = total_wages + BraneNo.FormatAmount(dtResData.Rows[i]["oh_portion_tax_oth_st"].ToString());
                 withhelded_total = withhelded_total + BraneNo.FormatAmount(dtResData.Rows[i]["oh_tax_minus_credits_oth_st"].ToString());
             }
+            dgvOHSchC.CellValueChanged += dgvOHSchC_CellValueChanged;
             lblTotWages.Text = BraneNo.InputFieldFmtMoney(total_wages.ToString());
             lblTotWithheld.Text = BraneNo.InputFieldFmtMoney(withhelded_total.ToString());
             // No row is left selected after a reload, so Edit and Delete ask the user to pick one
