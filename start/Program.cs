@@ -14,7 +14,7 @@ using NorsaVo.TalviRel;
 namespace NorsaVo.Start
 {
     /// <summary>
-    /// The program's start: start.exe &lt;full type name&gt; [return]. It sets the globals the parts
+    /// The program's start: start.exe &lt;full type name&gt; [return [state form type]]. It sets the globals the parts
     /// read, opens the return and shows the module named on the command line: a Form as the
     /// program's window, a UserControl hosted, docked, in one plain main window.
     /// </summary>
@@ -25,7 +25,7 @@ namespace NorsaVo.Start
         {
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("usage: start.exe <full type name> [return]");
+                Console.Error.WriteLine("usage: start.exe <full type name> [return [state form type]]");
                 return 2;
             }
             // The designers' "Microsoft Sans Serif" measures under Mono as their code scales it only as the program's
@@ -38,7 +38,7 @@ namespace NorsaVo.Start
             Application.SetCompatibleTextRenderingDefault(false);
             // A window may open the next and close itself (check printing's login opens its window so):
             // the program runs while one of its windows is open.
-            CreateWindow(args[0], args.Length > 1 ? args[1] : "").Show();
+            CreateWindow(args[0], args.Length > 1 ? args[1] : "", args.Length > 2 ? args[2] : "STRETURN").Show();
             Application.Idle += (sender, e) => { if (Application.OpenForms.Count == 0) Application.ExitThread(); };
             Application.Run();
             return 0;
@@ -77,8 +77,12 @@ namespace NorsaVo.Start
             }
         }
 
-        /// <summary>Sets the globals the parts read before anything of theirs runs.</summary>
-        public static void SetGlobals(string strReturn)
+        /// <summary>
+        /// Sets the globals the parts read before anything of theirs runs; the state form type is the one
+        /// the desktop's state menu would choose: "STRETURN" (the return), "STEXT" (the state extension) or
+        /// "STOTHER" followed by one other form's code.
+        /// </summary>
+        public static void SetGlobals(string strReturn, string strFormType = "STRETURN")
         {
             string strStartPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
             Environment.CurrentDirectory = strStartPath;
@@ -96,6 +100,7 @@ namespace NorsaVo.Start
                 BraneNo.OLTPRORemoteAddres = new EndpointAddress(strServiceAddress);
             }
             XMLConnect.gstrFileName = strReturn;
+            BraneNo.gstrStateFormType = strFormType;
             BraneNo.gstrProductFormType = ProductOfReturn()[0];
         }
 
@@ -125,7 +130,7 @@ namespace NorsaVo.Start
         }
 
         /// <summary>Creates the module named by its full type name and the window that shows it.</summary>
-        public static Form CreateWindow(string strTypeName, string strReturn)
+        public static Form CreateWindow(string strTypeName, string strReturn, string strFormType = "STRETURN")
         {
             if (!mblnReleasesModals)
             {
@@ -133,7 +138,7 @@ namespace NorsaVo.Start
                 mblnReleasesModals = true;
             }
             ReleaseDisposedModalWindows();
-            SetGlobals(strReturn);
+            SetGlobals(strReturn, strFormType);
             Type objType = FindType(strTypeName);
             if (objType == null)
             {
