@@ -116,5 +116,28 @@ namespace NorsaVo.Tests
             Assert.Equal("Amount You Owe ($ 1,082)", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample opened as the extension (STEXT), the hub shows its extension page alone, its Save stores the payment, and the forms list lists and writes the MO-7004.</summary>
+        [Fact]
+        public void TheExtensionPageStoresItsPaymentAndTheMO7004IsWritten()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn, "STEXT");
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "WelreRia");
+            Assert.Equal(new[] { "MO7004" }, Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => (tnForm.Tag ?? "").ToString()).ToArray());
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtMo1120Payments7004").Text = "2500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            frmMain.Dispose();
+            Assert.Equal(2500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mo_1120_payments_7004 from mo_ccorp_1120").Rows[0][0].ToString()));
+            Assert.Equal(new[] { "MO 7004" }, new WelreRiaFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
+            string[] strForm = new WelreRiaPDFReturnSummary("MO7004", "").getStExtFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+                Assert.Contains("2,500", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+        }
     }
 }

@@ -1,6 +1,6 @@
 // The Missouri corporation hub's dialogs and pages that no file of the tree holds: the state override dialog
 // of the core and the related-forms dialog of NorsaVo.EvdaRix (namespace NorsaVo.ZentaNex.FENTERIAGeneralForms,
-// as their callers name it), and the pages the hub opens by name only (credits, extension), blank.
+// as their callers name it), and the pages the hub opens by name only (credits), blank.
 using System.Data;
 using NorsaVo.TalviRel;
 
@@ -32,6 +32,4 @@ namespace NorsaVo.ZentaNex.WelreRia
     public class FENTERIAFPT : ZentaNexBlankScreen { }
 
     public class FENTERIA8826 : ZentaNexBlankScreen { }
-
-    public class FENTERIA7004 : ZentaNexBlankScreen { }
 }

@@ -1,4 +1,4 @@
-// The Missouri corporation return (MO-1120) calculation, forms list and forms, in their plainest working form
+// The Missouri corporation return (MO-1120) calculation, forms list and forms (the extension's MO-7004 with the state form type "STEXT"), in their plainest working form
 // (namespace NorsaVo.ZentaNex.ElmeRa, as the hub names it; no file of the tree holds them, nor the form
 // templates). The calculation works the MO-1120 from what the hub's screens keep; each form is one page of
 // its lines in the return's folder.
@@ -96,6 +96,18 @@ namespace NorsaVo.ZentaNex.ElmeRa
             new string[] { "MO1120ES", "MO CCorp 1120ES", "mo_1120es.pdf", "Form MO-1120ES Estimated Tax", "mo_1120es", "MO1120ES" },
         };
 
+        /// <summary>The extension's forms (the state form type "STEXT"), as Forms.</summary>
+        public static readonly string[][] ExtForms =
+        {
+            new string[] { "MO7004", "MO 7004", "mo_ccorp_7004.pdf", "Form MO-7004 Application for Extension of Time to File", "mo_ccorp_1120", "MO7004" },
+        };
+
+        /// <summary>The forms of the state form type: the extension's, or the return's.</summary>
+        public static string[][] FormsOfType()
+        {
+            return BraneNo.gstrStateFormType == "STEXT" ? ExtForms : Forms;
+        }
+
         /// <summary>The lines of each form: key, label, table, column.</summary>
         private static readonly string[,] mstrarrLines =
         {
@@ -114,6 +126,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
             { "MOMS", "Sales within Missouri", "mo_ccorp_ms", "mo_ms1a_elrevan_sales_with_mo" },
             { "MOMS", "Total sales", "mo_ccorp_ms", "mo_ms1a_total_elrevan_sales" },
             { "MO2220", "Taxable income, first month", "mo_ccorp_2220", "mo_2220_taxinc_1stmon" },
+            { "MO7004", "Payments with Form MO-7004", "mo_ccorp_1120", "mo_1120_payments_7004" },
         };
 
         private StringCollection mstrcolForms = new StringCollection();
@@ -121,7 +134,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
         /// <summary>Writes the form of the key; the parent key is not needed by the plainest forms.</summary>
         public WelreRiaPDFReturnSummary(string strPdfKey, string strParentInfo)
         {
-            foreach (string[] strForm in Forms)
+            foreach (string[] strForm in FormsOfType())
             {
                 if (strForm[0] == strPdfKey.Trim().ToUpper())
                 {
@@ -138,7 +151,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
             return mstrcolForms;
         }
 
-        /// <summary>The extension's forms written: the same pages.</summary>
+        /// <summary>The extension's forms written, each "display name#full path".</summary>
         public StringCollection getStExtFormNames()
         {
             return mstrcolForms;
@@ -146,7 +159,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
 
         public static bool IsFiled(string[] strForm)
         {
-            return strForm[0] == "MO1120" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
+            return strForm[0] == "MO1120" || strForm[0] == "MO7004" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
         }
 
         /// <summary>One page of the form's lines in the return's folder (Returns\&lt;EIN&gt;\), for the corporation.</summary>
@@ -173,7 +186,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
     {
         public DataTable StateFiledFormsList()
         {
-            return ZentaNexStateFormPages.FiledForms(WelreRiaPDFReturnSummary.Forms, WelreRiaPDFReturnSummary.IsFiled);
+            return ZentaNexStateFormPages.FiledForms(WelreRiaPDFReturnSummary.FormsOfType(), WelreRiaPDFReturnSummary.IsFiled);
         }
 
         /// <summary>The hub's tree nodes (TagValue) of the forms filed, shown bold.</summary>
@@ -181,7 +194,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
         {
             DataTable dtNodes = new DataTable();
             dtNodes.Columns.Add("TagValue");
-            foreach (string[] strForm in WelreRiaPDFReturnSummary.Forms)
+            foreach (string[] strForm in WelreRiaPDFReturnSummary.FormsOfType())
             {
                 if (WelreRiaPDFReturnSummary.IsFiled(strForm))
                     dtNodes.Rows.Add(strForm[5]);
