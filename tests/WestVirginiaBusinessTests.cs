@@ -33,10 +33,10 @@ namespace NorsaVo.Tests
             return strReturn;
         }
 
-        /// <summary>Opens the forms page of the list type, returns its forms and the words of the file written when the first is clicked.</summary>
-        private static string[] FormsPage(string strListType, string strEIN, string strFile, string[] strInserts, out string[] strWords)
+        /// <summary>Opens the forms page of the list type (of the state form type given), returns its forms and the words of the file written when the first is clicked.</summary>
+        private static string[] FormsPage(string strListType, string strEIN, string strFile, string[] strInserts, out string[] strWords, string strFormType = "STRETURN")
         {
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SollaRen." + strListType, NewReturn(strInserts));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SollaRen." + strListType, NewReturn(strInserts), strFormType);
             frmMain.Show();
             Application.DoEvents();
             DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
@@ -121,20 +121,11 @@ namespace NorsaVo.Tests
         public void AnExtensionListsTheExtensionFormAndWritesIt()
         {
             string strEIN = "55" + new Random().Next(1000000, 9999999);
-            NewReturn(new[] { "insert into scorp_label where scorp_EIN='" + strEIN + "' & scorp_name='ELK RIVER SUPPLY'", "insert into wv_scorp_spf_100" });
-            string strFormType = BraneNo.gstrStateFormType;
-            BraneNo.gstrStateFormType = "STEXT";
-            try
-            {
-                Assert.Equal(new[] { "WV SPF-100EXT" }, new SOLVELIOSCorpFiledFormsList().StateFiledFormsList().Rows.Cast<DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
-                string strPdf = new SOLVELIOSCorpPDFReturnSummary("WV100EXT", "").mstrcolSTExtForms[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar);
-                using (PdfDocument objPdf = PdfDocument.Open(strPdf))
-                    Assert.Contains("ELK", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
-            }
-            finally
-            {
-                BraneNo.gstrStateFormType = strFormType;
-            }
+            string[] strWords;
+            string[] strForms = FormsPage("SOLVELIOSCorpFiledFormsList", strEIN, "wv_scorp_spf_100t.pdf", new[] {
+                "insert into scorp_label where scorp_EIN='" + strEIN + "' & scorp_name='ELK RIVER SUPPLY'", "insert into wv_scorp_spf_100" }, out strWords, "STEXT");
+            Assert.Equal(new[] { "WV SPF-100EXT" }, strForms);
+            Assert.Contains("ELK", strWords);
         }
     }
 }
