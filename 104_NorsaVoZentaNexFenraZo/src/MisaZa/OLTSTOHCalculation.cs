@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.MisaZa
             "oh_ded_dis_sur_ben", "oh_ded_unsub_health_ins", "oh_ded_fund_dep", "oh_elrevan_ind_dev_acc", "oh_elrevan_contrib_stable"
         };
 
-        /// <summary>Schedule B's nonrefundable credits (the Schedule of Credits screen's credit lines it saves there).</summary>
+        /// <summary>Schedule B's nonrefundable credits (the Schedule of Credits screen's credit lines it saves there; Schedule C's resident credit is added to them).</summary>
         public static readonly string[] Credits =
         {
             "oh_lumb_sum_retire_cred", "oh_lump_sum_dist_cred", "oh_job_train_cred", "oh_poli_cont_cred", "oh_adop_cred", "oh_job_relate_cdt",
@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.MisaZa
         /// <summary>
         /// Schedule A's additions and deductions are totalled; Ohio AGI is the federal AGI with the additions, less its deductions; the business income
         /// deduction (IT BUS) comes off it, the tax of the brackets falls on the rest and the business income
-        /// tax is added. The nonrefundable credits (Schedule B's, totalled) come off the tax, the unpaid use tax and the
+        /// tax is added. The nonrefundable credits (Schedule B's and Schedule C's resident credit, totalled) come off the tax, the unpaid use tax and the
         /// interest penalty add to it. The withholding, estimated, extension and prior-year payments and the
         /// refundable credits pay it; an amended return counts what was paid with the original and takes off
         /// what it refunded. An overpayment less the amount credited to next year and the donations is the
@@ -86,6 +86,20 @@ namespace NorsaVo.ZentaNex.MisaZa
                 double dblCredits = 0;
                 foreach (string strCredit in Credits)
                     dblCredits += Amount("oh_schd_B", strCredit);
+                // Schedule C's resident credit: each state ticked on its page (oh_schC_del_ind 0) credits the lesser of its tax less its
+                // credits and the Ohio tax on the portion of Ohio AGI it taxed (the tax times that portion's share of Ohio AGI, at most all
+                // of it), each amount as its override stands; it counts with the nonrefundable credits.
+                double dblResidentCredit = 0;
+                foreach (DataRow drState in XMLFormConnect.XMLQuery("select oh_schd_C_statesID,oh_schC_del_ind,oh_portion_tax_oth_st,oh_tax_minus_credits_oth_st from oh_schd_C_states").Rows)
+                {
+                    if (BraneNo.FormatInt(drState["oh_schC_del_ind"].ToString()) != 0) continue;
+                    string strStateID = drState["oh_schd_C_statesID"].ToString();
+                    double dblPortion = BraneNo.OverrideAmount("OH", "oh_schd_C_states", "oh_portion_tax_oth_st", strStateID, BraneNo.FormatAmount(drState["oh_portion_tax_oth_st"].ToString()));
+                    double dblOtherTax = BraneNo.OverrideAmount("OH", "oh_schd_C_states", "oh_tax_minus_credits_oth_st", strStateID, BraneNo.FormatAmount(drState["oh_tax_minus_credits_oth_st"].ToString()));
+                    dblResidentCredit += Math.Min(dblOtherTax, dblAGI > 0 ? dblTax * Math.Min(1, dblPortion / dblAGI) : 0);
+                }
+                XMLFormConnect.XMLQuery("update oh_schd_C set oh_resident_tax_credit='" + Fmt(dblResidentCredit) + "'");
+                dblCredits += BraneNo.JALVOTIXRound(dblResidentCredit);
                 XMLFormConnect.XMLQuery("update oh_schd_B set oh_tot_non_refcdt='" + Fmt(dblCredits) + "'");
                 double dblTotalTax = Math.Max(0, dblTax - dblCredits) + Amount("oh_1040", "oh_unpaid_oh_use_tax") + Amount("oh_1040", "oh_int_pen");
                 // The Schedule of Credits' refundable credits: the pass-through entities' and the FIT credits its dialogs save, with the
@@ -168,6 +182,7 @@ namespace NorsaVo.ZentaNex.MisaZa
             { "1040", "Amount you owe", "oh_1040", "oh_elrevan_owe" },
             { "OHSCHA", "Total additions", "oh_schd_A", "oh_tot_add" },
             { "OHSCHA", "Total deductions", "oh_schd_A", "oh_tot_ded" },
+            { "OHSCHB", "Ohio resident tax credit", "oh_schd_C", "oh_resident_tax_credit" },
             { "OHSCHB", "Total nonrefundable credits", "oh_schd_B", "oh_tot_non_refcdt" },
             { "OHIT1040X", "Amount previously paid", "oh_amended", "oh_amd_elrevan_paid" },
             { "OHIT1040X", "Refund previously claimed", "oh_amended", "oh_amd_ref_credit_claim" },
