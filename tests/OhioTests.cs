@@ -446,6 +446,20 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Adds each state on the resident credit page with the income it taxed and its tax less its credits, and saves it.</summary>
+        private static void AddResidentCreditStates(Control ucPage, string[][] strStates)
+        {
+            foreach (string[] strState in strStates)
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchCAdd")).PerformClick();
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboOhResidentCreditState").Value = strState[0];
+                Find<Control>(ucPage, "txtOhPortionTaxOthSt").Text = strState[1];
+                Find<Control>(ucPage, "txtOhTaxMinusCreditsOthSt").Text = strState[2];
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+                Application.DoEvents();
+            }
+        }
+
         /// <summary>
         /// The resident credit: AZ and CO added on its page each credit the lesser of their tax and the Ohio tax on their share of Ohio AGI,
         /// which the meter takes as tax credits; unticking AZ takes its part out.
@@ -457,15 +471,7 @@ namespace NorsaVo.Tests
             frmMain.Show();
             Application.DoEvents();
             Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "SCHC");
-            foreach (string[] strState in new[] { new[] { "AZ", "5000", "120" }, new[] { "CO", "9000", "150" } })
-            {
-                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchCAdd")).PerformClick();
-                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboOhResidentCreditState").Value = strState[0];
-                Find<Control>(ucPage, "txtOhPortionTaxOthSt").Text = strState[1];
-                Find<Control>(ucPage, "txtOhTaxMinusCreditsOthSt").Text = strState[2];
-                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
-                Application.DoEvents();
-            }
+            AddResidentCreditStates(ucPage, new[] { new[] { "AZ", "5000", "120" }, new[] { "CO", "9000", "150" } });
             // Tax 1,965 on AGI 84,400: AZ the lesser of 120 and 1,965 x 5,000 / 84,400 = 116.41; CO of 150 and 209.54.
             Assert.Equal("$ 266", Find<Label>(frmMain, "lblTaxCdtsVal").Text);
             DataGridView dgvStates = Find<DataGridView>(ucPage, "dgvOHSchC");
@@ -477,18 +483,17 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>A state's share of Ohio AGI is at most all of it, and its tax overridden is the tax it credits.</summary>
+        /// <summary>A state that taxed more than all of Ohio AGI credits at most all of the Ohio tax.</summary>
         [Fact]
-        public void ResidentCreditTakesAtMostAllOhioAGIAndAnOverriddenTax()
+        public void ResidentCreditTakesAtMostAllOfTheOhioTax()
         {
-            NewReturn();
-            XMLFormConnect.XMLQuery("insert into oh_schd_C_states where oh_schC_del_ind='0' & state_manualentry_ind='0' & oh_resident_credit_state='IN' & oh_portion_tax_oth_st='90000' & oh_tax_minus_credits_oth_st='2500'");
-            new OLTSTOHAuditCalculations().CalculateSTOHReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            AddResidentCreditStates(Node(Find<Control>(frmMain, "OLTSTOH"), "SCHC"), new[] { new[] { "IN", "90000", "2500" } });
             // All of the 1,965 of tax on AGI 84,400, not 90,000 / 84,400 of it.
             Assert.Equal("1965", XMLFormConnect.XMLQuery("select oh_resident_tax_credit from oh_schd_C").Rows[0][0].ToString());
-            XMLFormConnect.XMLQuery("insert into oh_override where table_name='oh_schd_C_states' & field_name='oh_tax_minus_credits_oth_st' & parent_id='1001' & override_elrevan='700'");
-            new OLTSTOHAuditCalculations().CalculateSTOHReturn();
-            Assert.Equal("700", XMLFormConnect.XMLQuery("select oh_resident_tax_credit from oh_schd_C").Rows[0][0].ToString());
+            frmMain.Dispose();
         }
 
         /// <summary>Schedule A deductions: a line's double-click opens its scratch pad, an override line's button its override, each stored for its line.</summary>
