@@ -12,7 +12,7 @@ namespace NorsaVo.Tests
 {
     /// <summary>
     /// District of Columbia business: the D-20, D-20 S corporation, D-30 and D-41 calculations and forms of
-    /// part 012 (NorsaVo.ZentaNex.QuaveRex) from the start's forms page.
+    /// part 012 (NorsaVo.ZentaNex.QuaveRex) from the start's forms page, and their extensions (STEXT).
     /// </summary>
     public class DistrictOfColumbiaBusinessTests
     {
@@ -86,13 +86,14 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>The start's forms page of a 012 forms list over a copy of a sample return; returns the words of the form of row intRow written.</summary>
-        private static string[] WriteForm(string strFormsList, string strSample, string strEin, int intRow, out string[] strListed)
+        private static string[] WriteForm(string strFormsList, string strSample, string strEin, int intRow, out string[] strListed, string strFormType = "STRETURN", Action<string> actEnter = null)
         {
             string strReturn = strSample + Guid.NewGuid().ToString("N");
             string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
             File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
             Program.SetGlobals(strReturn);
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaveRex." + strFormsList, strReturn);
+            actEnter?.Invoke(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaveRex." + strFormsList, strReturn, strFormType);
             DataGridView dgvForms = (DataGridView)frmMain.Controls.Find("dgvShowPDFSummary", true).Single();
             strListed = dgvForms.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray();
             string strFolder = Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", strEin);
@@ -155,6 +156,40 @@ namespace NorsaVo.Tests
             Assert.Equal("434", Stored("dc_tot_due", "dc_fidu_D41"));
             Assert.Contains("527770001", strWords);
             Assert.Contains("1234", strWords);
+        }
+
+        [Fact]
+        public void SCorporationExtensionListsTheFR120AndWritesWhatItsPageSaved()
+        {
+            string[] strListed;
+            string[] strWords = WriteForm("NORRILIASCorpFiledFormsList", "DC1120SSAMPLE", "539876543", 0, out strListed, "STEXT", strReturn =>
+            {
+                Form frmFR120 = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIAFR128", strReturn, "STEXT");
+                frmFR120.Show();
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmFR120, "rdodcExtInd").CheckedIndex = 0;
+                Find<Control>(frmFR120, "txtdc_tot_est_fran_tax").Text = "5000";
+                Find<Control>(frmFR120, "txtest_tax_pay").Text = "3000";
+                Find<Control>(frmFR120, "txtoth_pay").Text = "500";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmFR120, "cboDcUntMonth").SelectedIndex = 4;
+                Find<Control>(frmFR120, "txtdcExtensionPayElrevan").Text = "1000";
+                Find<Button>(frmFR120, "cmdDCGenInfoSave").PerformClick();
+                frmFR120.Dispose();
+            });
+            Assert.Equal(new[] { "DC FR-120", "Where to send extension form / Voucher" }, strListed);
+            Assert.Contains("539876543", strWords);
+            Assert.Equal(new[] { "5000", "3000", "500", "1000" }, strWords.Where(strWord => new[] { "5000", "3000", "500", "1000" }.Contains(strWord)));
+        }
+
+        [Theory]
+        [InlineData("NORRILIACCorpFiledFormsList", "DC1120SAMPLE", "531234567", "DC FR-120")]
+        [InlineData("GalmeTorFiledFormsList", "DC1065SAMPLE", "521112222", "DC FR165")]
+        [InlineData("RALVALIXFiledFormsList", "DC1041SAMPLE", "527770001", "DC FR127F")]
+        public void ExtensionFormsListListsItsExtensionFormAndWritesIt(string strFormsList, string strSample, string strEin, string strForm)
+        {
+            string[] strListed;
+            string[] strWords = WriteForm(strFormsList, strSample, strEin, 0, out strListed, "STEXT");
+            Assert.Equal(new[] { strForm, "Where to send extension form / Voucher" }, strListed);
+            Assert.Contains(strEin, strWords);
         }
 
         [Fact]
