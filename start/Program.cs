@@ -197,7 +197,8 @@ namespace NorsaVo.Start
         /// <summary>
         /// Stand-in for the forms page of a business product's shell, which is not in this tree,
         /// as the state shells' fnShowPdf and dgvShowPDFSummary_CellContentClick do it: it runs
-        /// the product's calculation (its Calculate…Return) as the shell does on save, lists the
+        /// the product's calculation (its Calculate…Return; the extension's, Calculate…ExtReturn, for the
+        /// state form type "STEXT") as the shell does on save, lists the
         /// forms of the product's filed-forms list, and a click writes the form with the
         /// product's PDF class over its blank form in Original\ (to Returns\&lt;EIN&gt;\), or
         /// lists what kept it from being written. A PDF class
@@ -215,7 +216,7 @@ namespace NorsaVo.Start
             if (objCalcType != null)
             {
                 MethodInfo[] objMethods = fnCalculations(objCalcType);
-                MethodInfo objCalculate = objMethods.FirstOrDefault(m => m.Name.Contains(BraneNo.gstrProductFormType)) ?? objMethods[0];
+                MethodInfo objCalculate = objMethods.FirstOrDefault(m => m.Name.Contains(BraneNo.gstrStateFormType == "STEXT" ? "Ext" : BraneNo.gstrProductFormType)) ?? objMethods[0];
                 objCalculate.Invoke(Activator.CreateInstance(objCalcType), null);
                 XMLFormConnect.StoreMemoryContentToFile();
             }

@@ -177,7 +177,8 @@ namespace NorsaVo.Tests
             });
             Assert.Equal(new[] { "DC FR-120", "Where to send extension form / Voucher" }, strListed);
             Assert.Contains("539876543", strWords);
-            Assert.Equal(new[] { "5000", "3000", "500", "1000" }, strWords.Where(strWord => new[] { "5000", "3000", "500", "1000" }.Contains(strWord)));
+            // The extension's calculation: payments 3,000 + 500 = 3,500, balance 5,000 - 3,500 = 1,500.
+            Assert.Equal(new[] { "5000", "3000", "500", "3500", "1500", "1000" }, strWords.Where(strWord => new[] { "5000", "3000", "500", "3500", "1500", "1000" }.Contains(strWord)));
         }
 
         [Theory]
