@@ -177,6 +177,29 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>On a copy of the sample, a row edited and saved three times keeps the pass-through entity's FEIN as typed and its amounts.</summary>
+        [Fact]
+        public void AScheduleK1RowEditedAgainKeepsItsFeinAndAmounts()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ELRABEX"), "MD504K1");
+            DataGridView dgvK1 = Find<DataGridView>(ucPage, "dgvMdScheduleK1");
+            for (int intEdit = 0; intEdit < 3; intEdit++)
+            {
+                dgvK1.CurrentCell = dgvK1.Rows[0].Cells[0];
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdMdSchedulek1Edit")).PerformClick();
+                if (intEdit == 0) Find<Control>(ucPage, "txtMdFeinofpte1").Text = "52-1234567";
+                Save(ucPage);
+            }
+            Assert.Equal(new object[] { "52-1234567", "300.00" }, XMLFormConnect.XMLQuery("select md_feinofpte1,md_benefi_taxableinc from md_fid_504K").Rows[0].ItemArray);
+            frmMain.Dispose();
+        }
+
         /// <summary>On a copy of the sample, a beneficiary's net capital gain line double-clicked opens its scratch pad, whose total the row's Save keeps.</summary>
         [Fact]
         public void AScheduleK1CapitalGainsScratchPadTotalIsKeptByTheRowsSave()

@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             if (objControl is CheckBox) ((CheckBox)objControl).Checked = strValue.Trim() == "1";
             else if (objControl is UltraComboEditor) ((UltraComboEditor)objControl).Value = strValue;
             else if (objControl is UltraOptionSet) ((UltraOptionSet)objControl).Value = strValue;
-            else if (objControl is UltraMaskedEdit) objControl.Text = BraneNo.InputFieldFmtAmount(strValue).ToString();
+            else if (objControl is UltraMaskedEdit && ((UltraMaskedEdit)objControl).InputMask.IndexOf("double") != -1) objControl.Text = BraneNo.InputFieldFmtAmount(strValue).ToString();
             else objControl.Text = strValue;
         }
 
