@@ -251,6 +251,50 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The state extension on a copy of the sample: the hub shows Form 504E alone, its Save keeps the amounts and the balance due, and the forms list writes Form 504E.</summary>
+        [Fact]
+        public void TheExtensionShowsForm504EAloneSavesItsBalanceDueAndWritesIt()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ELRABEX.ELRABEX", strReturn, "STEXT");
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "ELRABEX");
+            Assert.Equal(new[] { "MD504E" }, Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => tnForm.Tag.ToString()));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single();
+            Find<Control>(ucPage, "txtMdExtTentativeTax").Text = "3000";
+            Find<Control>(ucPage, "txtMdExtPayments").Text = "1200";
+            Save(ucPage);
+            Assert.Equal("1800", XMLFormConnect.XMLQuery("select md_ext_balance_due from md_fid_504E").Rows[0][0]);
+            Assert.Equal(new[] { "MD 504E" }, FiledForms(frmMain));
+            Assert.Contains("1,800", PdfWords(new ELRABEXPDFReturnSummary("MD504E", "").getStExtFormNames()[0]));
+            frmMain.Dispose();
+        }
+
+        /// <summary>The state extension on a copy of the Form 510 sample: the hub shows Form 510E alone, its Save keeps the balance due, and the forms list writes Form 510E.</summary>
+        [Fact]
+        public void TheExtensionShowsForm510EAloneSavesItsBalanceDueAndWritesIt()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD510SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenriVan.FenriVan", strReturn, "STEXT");
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "FenriVan");
+            Assert.Equal(new[] { "MD510E" }, Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => tnForm.Tag.ToString()));
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single();
+            Find<Control>(ucPage, "txtMdExtTentativeTax").Text = "5000";
+            Find<Control>(ucPage, "txtMdExtPayments").Text = "2000";
+            Save(ucPage);
+            Assert.Equal("3000", XMLFormConnect.XMLQuery("select md_ext_balance_due from md_scorp_510E").Rows[0][0]);
+            Assert.Equal(new[] { "MD 510E" }, FiledForms(frmMain));
+            Assert.Contains("3,000", PdfWords(new FenriVanPDFReturnSummary("MD510E", "").getStExtFormNames()[0]));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void TheTrustsTaxIsWorkedAtTheGraduatedRatesAndWrittenOnForm504()
         {

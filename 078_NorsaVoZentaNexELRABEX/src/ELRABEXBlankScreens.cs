@@ -6,7 +6,6 @@ namespace NorsaVo.ZentaNex.ELRABEX
     public class ELRABEXForm504A : ZentaNexBlankScreen { }
     public class ELRABEXForm504UP : ZentaNexBlankScreen { }
     public class ELRABEXForm504D : ZentaNexBlankScreen { }
-    public class ELRABEXForm504E : ZentaNexBlankScreen { }
     public class ELRABEXForm504NBD : ZentaNexBlankScreen { }
     public class ELRABEX502cr : ZentaNexBlankScreen { }
     public class OLTSTMD510SCHK1 : ZentaNexBlankScreen { }

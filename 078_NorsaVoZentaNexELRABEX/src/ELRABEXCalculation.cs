@@ -6,6 +6,7 @@ using System;
 using System.Collections.Specialized;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
@@ -56,9 +57,23 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
             }
         }
 
-        /// <summary>The extension (Form 504E): its screen is not in the tree, so it leaves the return as it is.</summary>
+        /// <summary>The extension (Form 504E): the tax the fiduciary expects for the year less its payments is the balance due with the extension.</summary>
         public void CalMD1041form504E()
         {
+            BraneNo.gstrRegionName = "ELRABEXCalMD1041form504E";
+            try
+            {
+                DataTable dtExt = XMLFormConnect.XMLQuery("select md_ext_tentative_tax,md_ext_payments from md_fid_504E");
+                if (dtExt.Rows.Count > 0)
+                {
+                    double dblBalance = BraneNo.FormatAmount(dtExt.Rows[0]["md_ext_tentative_tax"].ToString()) - BraneNo.FormatAmount(dtExt.Rows[0]["md_ext_payments"].ToString());
+                    XMLFormConnect.XMLQuery("update md_fid_504E set md_ext_balance_due='" + Fmt(Math.Max(0, dblBalance)) + "'");
+                }
+            }
+            catch (Exception ex)
+            {
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, "ELRABEXCalculation", ex.Message.ToString());
+            }
         }
 
         /// <summary>The Maryland tax of a taxable income at the graduated rates.</summary>
@@ -96,6 +111,12 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
             new string[] { "MD500DM", "MD 500DM", "md_500dm.pdf", "Form 500DM Decoupling Modification", "md_500DM" },
         };
 
+        /// <summary>The extension's forms, listed and written with the state extension.</summary>
+        public static readonly string[][] ExtForms =
+        {
+            new string[] { "MD504E", "MD 504E", "md_504e.pdf", "Form 504E Application for Extension to File Fiduciary Income Tax Return", "md_fid_504E" },
+        };
+
         /// <summary>The lines of each form: key, label, table, column.</summary>
         private static readonly string[,] mstrarrLines =
         {
@@ -115,6 +136,9 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
             { "MD504K1", "Beneficiary's share of Maryland modifications", "md_fid_504K", "md_benefi_taxableinc" },
             { "MD500DM", "Depreciation deduction, column 1", "md_500DM", "md_depre_deducol1" },
             { "MD500DM", "Depreciation deduction, column 2", "md_500DM", "md_depre_deducol2" },
+            { "MD504E", "Total tax expected for the year", "md_fid_504E", "md_ext_tentative_tax" },
+            { "MD504E", "Tax withheld and estimated tax paid", "md_fid_504E", "md_ext_payments" },
+            { "MD504E", "Balance due", "md_fid_504E", "md_ext_balance_due" },
         };
 
         private StringCollection mstrcolForms = new StringCollection();
@@ -122,7 +146,7 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
         /// <summary>Writes the form of the key; the parent key of a K-1 is not needed by the plainest forms.</summary>
         public ELRABEXPDFReturnSummary(string strPdfKey, string strParentInfo)
         {
-            foreach (string[] strForm in Forms)
+            foreach (string[] strForm in Forms.Concat(ExtForms))
             {
                 if (strForm[0] == strPdfKey.Trim().ToUpper())
                 {
@@ -139,15 +163,21 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
             return mstrcolForms;
         }
 
-        /// <summary>The extension's forms: its screen is not in the tree, none is written.</summary>
+        /// <summary>The extension's forms written, each "display name#full path".</summary>
         public StringCollection getStExtFormNames()
         {
-            return new StringCollection();
+            return mstrcolForms;
+        }
+
+        /// <summary>The forms of the form type chosen: the return's, or the extension's.</summary>
+        public static string[][] FormsOfType()
+        {
+            return BraneNo.gstrStateFormType == "STEXT" ? ExtForms : Forms;
         }
 
         public static bool IsFiled(string[] strForm)
         {
-            return strForm[0] == "MD504" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
+            return strForm[0] == "MD504" || strForm[0] == "MD504E" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
         }
 
         /// <summary>One page of the form's lines in the return's folder (Returns\&lt;EIN&gt;\), for the trust or estate.</summary>
@@ -174,7 +204,7 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
     {
         public DataTable StateFiledFormsList()
         {
-            return ZentaNexStateFormPages.FiledForms(ELRABEXPDFReturnSummary.Forms, ELRABEXPDFReturnSummary.IsFiled);
+            return ZentaNexStateFormPages.FiledForms(ELRABEXPDFReturnSummary.FormsOfType(), ELRABEXPDFReturnSummary.IsFiled);
         }
 
         /// <summary>The hub's tree nodes (TagValue) of the forms filed, shown bold.</summary>
@@ -182,7 +212,7 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
         {
             DataTable dtNodes = new DataTable();
             dtNodes.Columns.Add("TagValue");
-            foreach (string[] strForm in ELRABEXPDFReturnSummary.Forms)
+            foreach (string[] strForm in ELRABEXPDFReturnSummary.FormsOfType())
             {
                 if (ELRABEXPDFReturnSummary.IsFiled(strForm))
                     dtNodes.Rows.Add(strForm[0]);

@@ -12,7 +12,6 @@ namespace NorsaVo.ZentaNex.FenriVan
     public class OLTSTMD510 : ZentaNexBlankScreen { }
     public class OLTSTMD510C : ZentaNexBlankScreen { }
     public class OLTSTMD510D : ZentaNexBlankScreen { }
-    public class OLTSTMD510E : ZentaNexBlankScreen { }
     public class OLTSTMD510SCHK1 : ZentaNexBlankScreen { }
     public class OLTSTMD511 : ZentaNexBlankScreen { }
     public class OLTSTMD502S : ZentaNexBlankScreen { }

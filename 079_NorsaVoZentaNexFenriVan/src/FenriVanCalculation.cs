@@ -7,6 +7,7 @@ using System;
 using System.Collections.Specialized;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
@@ -41,9 +42,23 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
             }
         }
 
-        /// <summary>The extension (Form 510E): its screen is not in the tree, so it leaves the return as it is.</summary>
+        /// <summary>The extension (Form 510E): the tax the entity expects for the year less its payments is the balance due with the extension.</summary>
         public void CalMDScorp510E()
         {
+            BraneNo.gstrRegionName = "FenriVanCalMDScorp510E";
+            try
+            {
+                DataTable dtExt = XMLFormConnect.XMLQuery("select md_ext_tentative_tax,md_ext_payments from md_scorp_510E");
+                if (dtExt.Rows.Count > 0)
+                {
+                    double dblBalance = BraneNo.FormatAmount(dtExt.Rows[0]["md_ext_tentative_tax"].ToString()) - BraneNo.FormatAmount(dtExt.Rows[0]["md_ext_payments"].ToString());
+                    XMLFormConnect.XMLQuery("update md_scorp_510E set md_ext_balance_due='" + Fmt(Math.Max(0, dblBalance)) + "'");
+                }
+            }
+            catch (Exception ex)
+            {
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, "FenriVanCalculation", ex.Message.ToString());
+            }
         }
 
         private static double Amount(string strColumn)
@@ -66,6 +81,12 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
             new string[] { "MD510", "MD 510", "md_510.pdf", "Form 510 Pass-Through Entity Income Tax Return", "md_scorp_510" },
         };
 
+        /// <summary>The extension's forms, listed and written with the state extension.</summary>
+        public static readonly string[][] ExtForms =
+        {
+            new string[] { "MD510E", "MD 510E", "md_510e.pdf", "Form 510E Application for Extension to File Pass-Through Entity Income Tax Return", "md_scorp_510E" },
+        };
+
         /// <summary>The lines of each form: key, label, table, column.</summary>
         private static readonly string[,] mstrarrLines =
         {
@@ -77,13 +98,16 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
             { "MD510", "Total Maryland tax", "md_scorp_510", "md_total_mdtax" },
             { "MD510", "Balance due", "md_scorp_510", "md_total_balance_due" },
             { "MD510", "Refund", "md_scorp_510", "md_refund" },
+            { "MD510E", "Total tax expected for the year", "md_scorp_510E", "md_ext_tentative_tax" },
+            { "MD510E", "Estimated tax paid and credits", "md_scorp_510E", "md_ext_payments" },
+            { "MD510E", "Balance due", "md_scorp_510E", "md_ext_balance_due" },
         };
 
         private StringCollection mstrcolForms = new StringCollection();
 
         public FenriVanPDFReturnSummary(string strPdfKey, string strParentInfo)
         {
-            foreach (string[] strForm in Forms)
+            foreach (string[] strForm in Forms.Concat(ExtForms))
             {
                 if (strForm[0] == strPdfKey.Trim().ToUpper())
                 {
@@ -100,24 +124,32 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
             return mstrcolForms;
         }
 
-        /// <summary>The extension's forms: its screen is not in the tree, none is written.</summary>
+        /// <summary>The extension's forms written, each "display name#full path".</summary>
         public StringCollection getStExtFormNames()
         {
-            return new StringCollection();
+            return mstrcolForms;
+        }
+
+        /// <summary>The forms of the form type chosen: the return's, or the extension's.</summary>
+        public static string[][] FormsOfType()
+        {
+            return BraneNo.gstrStateFormType == "STEXT" ? ExtForms : Forms;
         }
 
         public static bool IsFiled(string[] strForm)
         {
-            return strForm[0] == "MD510" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
+            return strForm[0] == "MD510" || strForm[0] == "MD510E" || XMLFormConnect.XMLQuery("select * from " + strForm[4]).Rows.Count > 0;
         }
 
         /// <summary>One page of the form's lines in the return's folder (Returns\&lt;EIN&gt;\), for the partnership.</summary>
         private static string WriteForm(string[] strForm)
         {
-            string[,] strLines = new string[mstrarrLines.GetLength(0), 3];
-            for (int i = 0; i < mstrarrLines.GetLength(0); i++)
+            string[,] strLines = new string[Enumerable.Range(0, mstrarrLines.GetLength(0)).Count(i => mstrarrLines[i, 0] == strForm[0]), 3];
+            for (int i = 0, j = 0; i < mstrarrLines.GetLength(0); i++)
             {
-                strLines[i, 0] = mstrarrLines[i, 1]; strLines[i, 1] = mstrarrLines[i, 2]; strLines[i, 2] = mstrarrLines[i, 3];
+                if (mstrarrLines[i, 0] != strForm[0]) continue;
+                strLines[j, 0] = mstrarrLines[i, 1]; strLines[j, 1] = mstrarrLines[i, 2]; strLines[j, 2] = mstrarrLines[i, 3];
+                j++;
             }
             DataTable dtEntity = XMLFormConnect.XMLQuery("select partnership_EIN,partnership_name from pship_label");
             string strEIN = dtEntity.Rows.Count > 0 ? dtEntity.Rows[0]["partnership_EIN"].ToString().Trim() : "";
@@ -130,7 +162,7 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
     {
         public DataTable StateFiledFormsList()
         {
-            return ZentaNexStateFormPages.FiledForms(FenriVanPDFReturnSummary.Forms, FenriVanPDFReturnSummary.IsFiled);
+            return ZentaNexStateFormPages.FiledForms(FenriVanPDFReturnSummary.FormsOfType(), FenriVanPDFReturnSummary.IsFiled);
         }
 
         /// <summary>The hub's tree nodes (TagValue) of the forms filed, shown bold.</summary>
@@ -138,7 +170,7 @@ namespace NorsaVo.ZentaNex.OLTSTMDCorpPDFAudit
         {
             DataTable dtNodes = new DataTable();
             dtNodes.Columns.Add("TagValue");
-            foreach (string[] strForm in FenriVanPDFReturnSummary.Forms)
+            foreach (string[] strForm in FenriVanPDFReturnSummary.FormsOfType())
             {
                 if (FenriVanPDFReturnSummary.IsFiled(strForm))
                     dtNodes.Rows.Add(strForm[0]);
