@@ -179,6 +179,31 @@ namespace NorsaVo.Tests
             }
         }
 
+        /// <summary>The hub with the extension's form type: its extension page alone, saved, listed and written with the payment.</summary>
+        [Fact]
+        public void ExtensionPageAloneSavesAndItsFormIsWrittenWithThePayment()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn(), "STEXT");
+            frmMain.Show();
+            Assert.Equal(new[] { "VAEXTENSION" }, Find<TreeView>(frmMain, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tn => tn.Tag.ToString()));
+            Control ctlExt = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.OfType<OLTSTVAExtension>().Single();
+            Find<Control>(ctlExt, "txtVAExtAmount").Text = "750";
+            Find<UltraOptionSet>(ctlExt, "rdoVaExtBankInfoInd").CheckedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlExt, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("750", Value("st_extension_pay_elrevan", "va_extension"));
+            DataGridView dgvForms = Find<DataGridView>(frmMain, "dgvShowPDFSummary");
+            Assert.Equal(new[] { "VAEXTENSION", "VAExtAddr", "VAEXTPFREASON" }, dgvForms.Rows.Cast<DataGridViewRow>().Select(dgr => dgr.Cells["showPdfKey"].Value.ToString()));
+            string strPdf = new OLTSTVAPDFAuditReturnSummary("VAEXTENSION", "").getStExtFormNames().Cast<string>().Single().Split('#')[1];
+            using (UglyToad.PdfPig.PdfDocument objPdf = UglyToad.PdfPig.PdfDocument.Open(strPdf.Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(w => w.Text));
+                Assert.Contains("760IP", strText);
+                Assert.Contains("750", strText);
+            }
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void EveryFormOfTheHubsTreeOpens()
         {
