@@ -51,6 +51,19 @@ namespace NorsaVo.Tests
             return (T)ctlIn.Controls.Find(strName, true).First();
         }
 
+        /// <summary>The forms-mode hub with the extension's form type shows its Form M-4868 alone.</summary>
+        [Fact]
+        public void TheHubOfTheExtensionShowsItsForm4868Alone()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalriLio.EVSATRA", NewReturn("014567891"), "STEXT");
+            frmMain.Show();
+            Application.DoEvents();
+            Assert.Equal(new[] { "MA4868" }, Find<TreeView>(frmMain, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tn => tn.Tag.ToString()).ToArray());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+            Assert.Equal("EVSATRAForm4868", ctlPages[ctlPages.Count - 1].GetType().Name);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void TheShellShowsTheCalculatedRefundAndSaveAndContinueWalksOn()
         {
