@@ -51,7 +51,7 @@ namespace NorsaVo.Tests
             return (T)ctlIn.Controls.Find(strName, true).First();
         }
 
-        /// <summary>The forms-mode hub with the extension's form type shows its Form M-4868 alone.</summary>
+        /// <summary>The forms-mode hub with the extension's form type shows its Form M-4868 alone, and lists no return form.</summary>
         [Fact]
         public void TheHubOfTheExtensionShowsItsForm4868Alone()
         {
@@ -61,6 +61,8 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "MA4868" }, Find<TreeView>(frmMain, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tn => tn.Tag.ToString()).ToArray());
             Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
             Assert.Equal("EVSATRAForm4868", ctlPages[ctlPages.Count - 1].GetType().Name);
+            // Its forms list files no Form 1 with the extension (the M-4868 once its page has saved it).
+            Assert.Empty(new EVSATRAFiledFormsList().StateFiledFormsList().Rows);
             frmMain.Dispose();
         }
 

@@ -166,12 +166,12 @@ namespace NorsaVo.ZentaNex.SyneZo
         }
     }
 
-    /// <summary>The MA forms the return files (DisplayText, PdfKey, TargetLink, PubInsInd, ParentID, ParentForm, PropName, PropSSN).</summary>
+    /// <summary>The MA forms the return files (DisplayText, PdfKey, TargetLink, PubInsInd, ParentID, ParentForm, PropName, PropSSN); the extension (STEXT) files its M-4868 alone.</summary>
     public class EVSATRAFiledFormsList
     {
         public DataTable StateFiledFormsList()
         {
-            return ZentaNexStateFormPages.FiledForms(SyneZoReturnSummary.Forms, SyneZoReturnSummary.IsFiled);
+            return ZentaNexStateFormPages.FiledForms(SyneZoReturnSummary.Forms, strForm => (BraneNo.gstrStateFormType != "STEXT" || strForm[0] == "MA4868") && SyneZoReturnSummary.IsFiled(strForm));
         }
     }
 }
