@@ -353,5 +353,78 @@ namespace NorsaVo.Tests
             ctlHub.FindForm().Dispose();
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
         }
+
+        /// <summary>Opens the hub in strFormType on the return strReturn and gives it with the one page it shows.</summary>
+        private static Control OpenInMode(string strReturn, string strFormType, out Control ctlPage)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", strReturn, strFormType);
+            frmMain.Show();
+            Settle();
+            Control ctlHub = frmMain.Controls.Find("OLTSTSC", true).First();
+            Assert.Single(Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Cast<TreeNode>());
+            Control.ControlCollection ctlScreens = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls;
+            ctlPage = ctlScreens[ctlScreens.Count - 1];
+            return ctlHub;
+        }
+
+        /// <summary>The forms list's row of strKey written as a PDF: its text.</summary>
+        private static string WrittenForm(string strKey)
+        {
+            Type tpList = typeof(OLTSTSCAuditCalculations).Assembly.GetType("NorsaVo.ZentaNex.MeldeRa.OLTSTSCFiledFormsList");
+            DataRow drForm = ((DataTable)tpList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(tpList), null)).Rows.Cast<DataRow>().Single(r => r["PdfKey"].ToString() == strKey);
+            string strFile = new OLTSTSCPDFAuditReturnSummary(strKey, drForm["ParentID"].ToString()).getStOtherFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar);
+            using (PdfDocument objPdf = PdfDocument.Open(strFile))
+            {
+                return string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+            }
+        }
+
+        [Fact]
+        public void EstimateVoucherModeSavesItsQuarterAndWritesTheVoucherOfThatQuarterOnly()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "SCSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            foreach (string[] strQuarter in new[] { new[] { "1", "900" }, new[] { "2", "1250" } })
+            {
+                Control ctlPage;
+                Control ctlHub = OpenInMode(strReturn, "STOTHERSC1040ESQ" + strQuarter[0], out ctlPage);
+                Assert.Equal("SC 1040ES Quarter" + strQuarter[0], Find<TreeView>(ctlHub, "tvwAllForms").Nodes[0].Text);
+                Find<Control>(ctlPage, "txtScFormEsPaymentElrevan").Text = strQuarter[1];
+                Find<Button>(ctlPage, "cmdSave").PerformClick();
+                Settle();
+                ctlHub.FindForm().Dispose();
+            }
+            Assert.Equal(1250, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select sc_form_es_payment_elrevan from sc_form_es where sc_form_es_filing_type='1040ESQ2'").Rows[0][0].ToString()));
+            string strVoucher = WrittenForm("SC1040ESQ2");
+            Assert.Contains("1040ESQ2", strVoucher);
+            Assert.Contains("1250", strVoucher);
+            Assert.DoesNotContain("900", strVoucher);
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void ExtensionModeSavesTheExtensionPaymentAndWritesItsBankPageWithTheAccountGiven()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "SCSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Control ctlPage;
+            Control ctlHub = OpenInMode(strReturn, "STEXT", out ctlPage);
+            Assert.Equal("DRATEREL4868Ext", ctlPage.Name);
+            Find<Control>(ctlPage, "txtSc4868BalDue").Text = "500";
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find<Control>(ctlPage, "rdoBankInfoInd")).Value = "1";
+            Find<Control>(ctlPage, "txtRoutingNbr").Text = "011000015";
+            Find<Control>(ctlPage, "txtAccountNbr").Text = "123456789";
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find<Control>(ctlPage, "rdoAccountType")).Value = "C";
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select sc_4868_bal_due from sc_extension").Rows[0][0].ToString()));
+            string strBankPage = WrittenForm("SC4868BANK");
+            Assert.Contains("011000015", strBankPage);
+            Assert.Contains("123456789", strBankPage);
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
     }
 }

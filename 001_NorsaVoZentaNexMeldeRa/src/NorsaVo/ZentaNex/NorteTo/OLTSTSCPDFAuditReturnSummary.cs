@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.NorteTo
         private static readonly string[,] mstrarrForms =
         {
             { "SC4868", "SC4868 Extension", "sc_4868.pdf", "sc_extension" },
-            { "SC4868BANK", "SC4868 Bank Information", "state_blank.pdf", "sc_1040" },
+            { "SC4868BANK", "SC4868 Bank Information", "state_blank.pdf", "state_bank_info" },
             { "SC4868SEND", "SC4868 Where to Send", "state_blank.pdf", "sc_extension" },
             { "BANKINFO_ES", "SC1040ES Bank Information", "state_blank.pdf", "sc_form_es" },
             { "SC1040X", "Schedule AMD", "sc_sch_amd.pdf", "amended_sc" },
@@ -176,8 +176,16 @@ namespace NorsaVo.ZentaNex.NorteTo
             }
             if (strKey.StartsWith("SC1040ES"))
             {
-                Add("SC 1040ES", WritePage("SC_" + strKey + ".pdf", "SC1040ES Estimated Tax", "SC1040ES_V1.pdf", new string[0, 3], "sc_form_es", ""));
+                // A quarter's voucher prints that quarter's record (sc_form_es_filing_type "1040ESQ2" for SC1040ESQ2).
+                DataTable dtQuarter = XMLConnect.XMLQuery("select sc_form_esID from sc_form_es where sc_form_es_filing_type='" + strKey.Substring(2) + "'");
+                Add("SC 1040ES", WritePage("SC_" + strKey + ".pdf", "SC1040ES Estimated Tax", "SC1040ES_V1.pdf", new string[0, 3], "sc_form_es", dtQuarter.Rows.Count > 0 ? dtQuarter.Rows[0]["sc_form_esID"].ToString() : "-1"));
                 return;
+            }
+            if (strKey == "SC4868BANK")
+            {
+                // The extension's bank page prints the bank row the extension page saves (form type 1040EXT).
+                DataTable dtBank = XMLConnect.XMLQuery("select state_bank_infoID from state_bank_info where state='SC' and formtype='1040EXT'");
+                strRecordID = dtBank.Rows.Count > 0 ? dtBank.Rows[0]["state_bank_infoID"].ToString() : "-1";
             }
             for (int intForm = 0; intForm < mstrarrForms.GetLength(0); intForm++)
             {
