@@ -420,6 +420,9 @@ namespace NorsaVo.Tests
             Find<Button>(ctlPage, "cmdSave").PerformClick();
             Settle();
             Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select sc_4868_bal_due from sc_extension").Rows[0][0].ToString()));
+            // The worksheet's lines are the return's: the sample's SC tax 2,316 and SC withholding 2,100, shown again on the page.
+            Assert.Equal("2316.00", Find<Control>(ctlPage, "txtSC4868TotStIncTax").Text);
+            Assert.Equal("2100.00", Find<Control>(ctlPage, "txtSC4868SCIncTxWh").Text);
             string strBankPage = WrittenForm("SC4868BANK");
             Assert.Contains("011000015", strBankPage);
             Assert.Contains("123456789", strBankPage);

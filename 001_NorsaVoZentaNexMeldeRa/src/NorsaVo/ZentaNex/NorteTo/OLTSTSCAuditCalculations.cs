@@ -93,14 +93,23 @@ namespace NorsaVo.ZentaNex.NorteTo
         /// <summary>
         /// The extension (SC4868) worksheet: the tax expected for the year and the use tax, less
         /// the tax withheld, the estimated payments and the credits, kept in sc_extension as the
-        /// balance due the extension's screen shows beside the amount paid with it.
+        /// balance due the extension's screen shows beside the amount paid with it. Its lines are
+        /// the SC1040's, worked from the return (an overridden line keeps its override).
         /// </summary>
         public void CalculateSTSCExtReturn()
         {
-            double dblBalance = Amount("sc_extension", "sc_4868_tot_st_inc_tax", null) + Amount("sc_extension", "sc_4868_use_tax", null)
-                - Amount("sc_extension", "sc_4868_inc_tax_wheld", null) - Amount("sc_extension", "sc_4868_pay_dec_est_tax", null)
-                - Amount("sc_extension", "sc_4868_tax_cdts", null);
-            XMLConnect.XMLQuery("update sc_extension set sc_4868_bal_due_wksht='" + Fmt(Math.Max(0, dblBalance)) + "'");
+            CalculateSTSCReturn();
+            string[] strLines = { "sc_4868_tot_st_inc_tax", "sc_4868_use_tax", "sc_4868_inc_tax_wheld", "sc_4868_pay_dec_est_tax", "sc_4868_tax_cdts" };
+            double[] dblLines = { sc_tot_tax, sc_use_tax, sc_inc_tax_with + sc_oth_with, Amount("sc_1040", "sc_yr_est_pay", null), sc_tot_non_ref_cdt };
+            string strSet = "";
+            for (int intLine = 0; intLine < strLines.Length; intLine++)
+            {
+                // The page's override buttons keep their overrides under the extension's record 1001.
+                dblLines[intLine] = BraneNo.OverrideAmount("SC", "sc_extension", strLines[intLine], "1001", dblLines[intLine]);
+                strSet += strLines[intLine] + "='" + Fmt(dblLines[intLine]) + "',";
+            }
+            double dblBalance = dblLines[0] + dblLines[1] - dblLines[2] - dblLines[3] - dblLines[4];
+            XMLConnect.XMLQuery("update sc_extension set " + strSet + "sc_4868_bal_due_wksht='" + Fmt(Math.Max(0, dblBalance)) + "'");
         }
 
         /// <summary>
