@@ -26,7 +26,7 @@ namespace NorsaVo.TalviRel
         private UltraOptionSet rdoAccountType;
         private ErrorProvider errproBankInfo;
 
-        /// <summary>Builds the block for the state strStateAbbr and its form strFormType ("1040ES", "1040EXT"…).</summary>
+        /// <summary>Builds the block for the state strStateAbbr and its form strFormType ("1040ES", "1040EXT"…), showing its stored account.</summary>
         public BribeRenBankingBlock(string strStateAbbr, string strFormType)
         {
             mstrStateAbbr = strStateAbbr;
@@ -50,7 +50,8 @@ namespace NorsaVo.TalviRel
                 NewLabel("Type of account", 102), rdoAccountType,
             });
             Controls.Add(gbxBribeRenBankingBlock);
-            ShowAccountFields();
+            // It shows the stored account from the start: a page that stores the block when it builds it keeps that account.
+            LoadBankInfo();
         }
 
         private static Label NewLabel(string strText, int intY)

@@ -427,6 +427,11 @@ namespace NorsaVo.Tests
             Assert.Contains("011000015", strBankPage);
             Assert.Contains("123456789", strBankPage);
             ctlHub.FindForm().Dispose();
+            // Opened again, the page keeps the stored account, and the extension the sample files is listed with where to send it.
+            ctlHub = OpenInMode(strReturn, "STEXT", out ctlPage);
+            Assert.Equal("011000015", XMLFormConnect.XMLQuery("select routing_nbr from state_bank_info where state='SC' and formtype='1040EXT'").Rows[0][0].ToString());
+            Assert.Contains("Where", WrittenForm("SC4868SEND"));
+            ctlHub.FindForm().Dispose();
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
     }
