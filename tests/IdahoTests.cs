@@ -465,9 +465,9 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>On a copy of the sample, an Idaho resident on active duty lists AK, UT and CA on Form 39NR, unticks AK and deletes UT through the page: the written page 2 lists CA alone, the state the Form 43 credit takes.</summary>
+        /// <summary>On a copy of the sample, an Idaho resident on active duty lists AK, UT and CA on Form 39NR, unticks AK and deletes UT through the page: Form 39NR itself prints CA alone, the state the Form 43 credit takes, with its figures.</summary>
         [Fact]
-        public void Form39NRPage2ListsOnlyTheStatesTheCreditTakes()
+        public void Form39NRPrintsTheOnlyStateTheCreditTakes()
         {
             Form frmMain = OpenSample();
             Control ucHub = Find<Control>(frmMain, "MELTEZA");
@@ -504,12 +504,47 @@ namespace NorsaVo.Tests
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdIDOthStDelete")).PerformClick();
             tmrDialog.Stop();
             Assert.Equal("AK1 CA0", string.Join(" ", XMLFormConnect.XMLQuery("select id_cr_oth_st_name,id_oth_st_del_ind from id_cr").Rows.Cast<DataRow>().Select(drState => drState[0] + "" + drState[1])));
-            string strForm = new MELTEZAPDFAuditReturnSummary("ID39NRPG2", "").getStateFormNames()[0];
+            Assert.Equal("CA 8,000 300", StatesPrinted(new MELTEZAPDFAuditReturnSummary("ID39NR", "0").getStateFormNames()[0]));
+            frmMain.Dispose();
+        }
+
+        /// <summary>The states a written form prints: each state's name, other-state income and tax.</summary>
+        private static string StatesPrinted(string strForm)
+        {
             using (PdfDocument objPdf = PdfDocument.Open(strForm.Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
             {
-                Assert.Equal(new[] { "CA" }, System.Text.RegularExpressions.Regex.Matches(string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text)), @"Name of the state (\w+)")
-                    .Cast<System.Text.RegularExpressions.Match>().Select(objMatch => objMatch.Groups[1].Value).ToArray());
+                return string.Join(" ", System.Text.RegularExpressions.Regex.Matches(string.Join(" ", objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text)),
+                    @"Name of the state (\w+) Other state's adjusted income ([\d,]+) Other state's tax due less its income tax credits ([\d,]+)")
+                    .Cast<System.Text.RegularExpressions.Match>().Select(objMatch => objMatch.Groups[1].Value + " " + objMatch.Groups[2].Value + " " + objMatch.Groups[3].Value));
             }
+        }
+
+        /// <summary>On a copy of the sample, a resident adds AK, UT and CA on Form 39R: the first is printed on Form 39R, each other on its own page 2.</summary>
+        [Fact]
+        public void Form39RPrintsTheFirstStateAndEachPage2ItsOwn()
+        {
+            Form frmMain = OpenSample();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID39R");
+            System.Collections.Generic.Queue<string[]> queStates = new System.Collections.Generic.Queue<string[]>(new[] { new[] { "AK", "10000", "500" }, new[] { "UT", "20000", "800" }, new[] { "CA", "8000", "300" } });
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frmForm => frmForm.Visible && frmForm.GetType().Name == "frmSTIDOthStateCred").ToList())
+                {
+                    string[] strState = queStates.Dequeue();
+                    Find<Control>(frmOpen, "cboIdCrOthStName").Text = strState[0];
+                    Find<Control>(frmOpen, "txtIdCrOthStInc").Text = strState[1];
+                    Find<Control>(frmOpen, "txtIdCrOthStTax").Text = strState[2];
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOpen, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            for (int intState = 0; intState < 3; intState++)
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdIDOthStAdd")).PerformClick();
+            tmrDialog.Stop();
+            string[] strForms = new MELTEZAPDFAuditReturnSummary("NEW", "ALL FORMS", "").getStateFormNames().Cast<string>().Where(strForm => strForm.Contains("39R")).ToArray();
+            Assert.Equal(new[] { "ID Form 39R", "ID Form39R pg2[1]", "ID Form39R pg2[2]" }, strForms.Select(strForm => strForm.Split('#')[0]).ToArray());
+            Assert.Equal(new[] { "AK 10,000 500", "UT 20,000 800", "CA 8,000 300" }, strForms.Select(StatesPrinted).ToArray());
             frmMain.Dispose();
         }
     }

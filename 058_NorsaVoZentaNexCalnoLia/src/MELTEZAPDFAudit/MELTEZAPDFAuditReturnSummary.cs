@@ -227,11 +227,12 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         {
         }
 
-        /// <summary>Writes the form of the key; the parent information of a page is not needed by the plainest forms.</summary>
+        /// <summary>Writes the form of the key; the parent information of a page ("ParentID#…") names the row a page 2 prints.</summary>
         public MELTEZAPDFAuditReturnSummary(string strPdfKey, string strParentInfo)
         {
             string strKey = strPdfKey.Trim().ToUpper() == "VOUCHER" ? "ID40V" : strPdfKey.Trim().ToUpper();
-            WriteForm(strKey, Title(strKey));
+            string strParentID = strParentInfo.Split('#')[0];
+            WriteForm(strKey, Title(strKey, strParentID), strParentID);
         }
 
         /// <summary>Writes every filed ID form (strForms "ALL FORMS"): strReturn "OLD" names it as the return before amendment, strCalledFrom ("AMD") starts its file name.</summary>
@@ -239,7 +240,7 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         {
             mstrPrefix = strCalledFrom.Trim().ToUpper() + (strReturn.Trim().ToUpper() == "OLD" ? "OLD" : "");
             foreach (DataRow drForm in new MELTEZAFiledFormsList().StateFiledFormsList().Rows)
-                WriteForm(drForm["PdfKey"].ToString(), drForm["DisplayText"].ToString());
+                WriteForm(drForm["PdfKey"].ToString(), drForm["DisplayText"].ToString(), drForm["ParentID"].ToString());
         }
 
         public StringCollection getStateFormNames()
@@ -271,27 +272,61 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
             return strcolAmended;
         }
 
-        private static string Title(string strKey)
+        /// <summary>The name the forms list gives the form (a page 2 the one of its row).</summary>
+        private static string Title(string strKey, string strParentID)
         {
+            string strTitle = strKey == "ID40V" ? "ID Form 40V" : strKey;
             foreach (DataRow drForm in new MELTEZAFiledFormsList().StateFiledFormsList().Rows)
-                if (drForm["PdfKey"].ToString() == strKey)
+            {
+                if (drForm["PdfKey"].ToString() == strKey && drForm["ParentID"].ToString() == strParentID)
                     return drForm["DisplayText"].ToString();
-            return strKey == "ID40V" ? "ID Form 40V" : strKey;
+                if (drForm["PdfKey"].ToString() == strKey && strTitle == strKey)
+                    strTitle = drForm["DisplayText"].ToString();
+            }
+            return strTitle;
         }
 
-        private void WriteForm(string strKey, string strTitle)
+        private void WriteForm(string strKey, string strTitle, string strParentID)
         {
-            // A part-year resident's page 2 (as the forms list counts it) takes the part-year list's rows.
-            string strLinesKey = strKey;
-            if (strKey == "ID39NRPG2")
+            string[,] strarrLines = mstrarrLines;
+            string strFile = mstrPrefix + strKey;
+            if (strKey == "ID39R" || strKey == "ID39RPG2" || strKey == "ID39NR" || strKey == "ID39NRPG2")
             {
-                DataTable dtStatus = XMLFormConnect.XMLQuery("select id_43resstatus,id_43resstatussp from id_43");
-                DataTable dtFiling = XMLFormConnect.XMLQuery("select filing_status from ind_filing_status");
-                if (dtStatus.Rows.Count > 0 && (dtStatus.Rows[0]["id_43resstatus"].ToString() == "4"
-                    || (dtFiling.Rows.Count > 0 && dtFiling.Rows[0]["filing_status"].ToString() == "joint" && dtStatus.Rows[0]["id_43resstatussp"].ToString() == "4")))
-                    strLinesKey = "ID39NRPG2PY";
+                // The first included state prints on the form, each further one on its page 2 (the forms list's entry whose ParentID is its row);
+                // a part-year resident's 39NR (as the forms list counts it) takes the part-year list's rows.
+                string strStateKey = strKey.StartsWith("ID39R") ? "ID39RPG2" : "ID39NRPG2";
+                if (strStateKey == "ID39NRPG2")
+                {
+                    DataTable dtStatus = XMLFormConnect.XMLQuery("select id_43resstatus,id_43resstatussp from id_43");
+                    DataTable dtFiling = XMLFormConnect.XMLQuery("select filing_status from ind_filing_status");
+                    if (dtStatus.Rows.Count > 0 && (dtStatus.Rows[0]["id_43resstatus"].ToString() == "4"
+                        || (dtFiling.Rows.Count > 0 && dtFiling.Rows[0]["filing_status"].ToString() == "joint" && dtStatus.Rows[0]["id_43resstatussp"].ToString() == "4")))
+                        strStateKey = "ID39NRPG2PY";
+                }
+                string strTable = strStateKey == "ID39NRPG2PY" ? "id_cr_py" : "id_cr";
+                if (strKey.EndsWith("PG2"))
+                {
+                    strFile = strFile + "_" + strParentID;
+                }
+                else
+                {
+                    DataTable dtStates = XMLFormConnect.XMLQuery(strTable == "id_cr" ? "select id_crID from id_cr where id_oth_st_del_ind = '0'" : "select id_cr_pyID from id_cr_py");
+                    strParentID = dtStates.Rows.Count > 0 ? dtStates.Rows[0][0].ToString() : "";
+                }
+                System.Collections.Generic.List<string[]> lstLines = new System.Collections.Generic.List<string[]>();
+                for (int i = 0; i < mstrarrLines.GetLength(0); i++)
+                {
+                    if (mstrarrLines[i, 0] == strKey && !strKey.EndsWith("PG2"))
+                        lstLines.Add(new[] { strKey, mstrarrLines[i, 1], mstrarrLines[i, 2], mstrarrLines[i, 3] });
+                    else if (mstrarrLines[i, 0] == strStateKey && strParentID != "")
+                        lstLines.Add(new[] { strKey, mstrarrLines[i, 1], strTable + " where " + strTable + "ID='" + strParentID + "'", mstrarrLines[i, 3] });
+                }
+                strarrLines = new string[lstLines.Count, 4];
+                for (int i = 0; i < lstLines.Count; i++)
+                    for (int j = 0; j < 4; j++)
+                        strarrLines[i, j] = lstLines[i][j];
             }
-            string strFile = ZentaNexStateFormPages.Write("Idaho", new[] { strLinesKey, strTitle, mstrPrefix + strKey + ".pdf", strTitle }, mstrarrLines);
+            strFile = ZentaNexStateFormPages.Write("Idaho", new[] { strKey, strTitle, strFile + ".pdf", strTitle }, strarrLines);
             if (strFile != "")
                 mstrcolForms.Add(strTitle + "#" + strFile);
         }
