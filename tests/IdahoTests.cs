@@ -547,5 +547,34 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "AK 10,000 500", "UT 20,000 800", "CA 8,000 300" }, strForms.Select(StatesPrinted).ToArray());
             frmMain.Dispose();
         }
+
+        /// <summary>The hub opened as the state extension (STEXT) on a copy of the sample shows the extension page alone; its Save stores the worksheet and the payment due, and the forms list writes the extension with them.</summary>
+        [Fact]
+        public void TheExtensionSavedOnItsPageIsWrittenWithThePaymentDue()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", strReturn, "STEXT");
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls[0];
+            Assert.Equal("MELTEZAExtension", ucPage.Name);
+            foreach (string[] strLine in new[] { new[] { "txtIdExtTotalTaxPrevyr", "2000" }, new[] { "txtIdExtTaxCurryr", "3000" }, new[] { "txtIdExtEstAdditaxCurryr", "100" },
+                new[] { "txtIdExtEstTaxCredits", "50" }, new[] { "txtIdExtIncTaxWithheld", "1000" }, new[] { "txtIdExtTentativePay", "500" } })
+                Find<Control>(ucPage, strLine[0]).Text = strLine[1];
+            Save(ucPage);
+            // 80% of 3,000 + 100 - 50 is 2,440; the prior year's 2,000 is smaller; 1,500 paid.
+            Assert.Equal("500", XMLFormConnect.XMLQuery("select id_totalpayment from id_extension").Rows[0][0]);
+            string[] strForms = new MELTEZAPDFAuditReturnSummary("NEW", "ALL FORMS", "").getStateFormNames().Cast<string>().ToArray();
+            Assert.Equal(new[] { "ID Extension", "Where to send ID Extension Voucher" }, strForms.Select(strForm => strForm.Split('#')[0]).ToArray());
+            using (PdfDocument objPdf = PdfDocument.Open(strForms[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                Assert.Contains("Tax on the estimated taxable income 3,000", strText);
+                Assert.Contains("Payment with the extension 500", strText);
+            }
+            frmMain.Dispose();
+        }
     }
 }

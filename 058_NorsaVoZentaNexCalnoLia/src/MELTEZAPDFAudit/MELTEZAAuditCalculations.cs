@@ -104,12 +104,17 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
             }
         }
 
-        /// <summary>Form 51, the extension: the tax expected less withholding and estimates is the payment due with it.</summary>
+        /// <summary>
+        /// The extension (its Form 51 worksheet, id_extension, as its page saves it): the payment due with it (id_totalpayment) is the
+        /// smaller of 80% of the tax expected (the tax and additional taxes less the credits) and the prior year's tax, less the
+        /// withholding and tentative payments, plus the additional amount.
+        /// </summary>
         public void CalIDExtension()
         {
-            EnsureRow("id_51");
-            double dblPaid = Amount("id_51", "id_51_inc_tax_withheld") + Amount("id_51", "id_51_est_tax_credits");
-            XMLFormConnect.XMLQuery("update id_51 set id_51_total_tax_paymt='" + Fmt(dblPaid) + "',id_51_tentative_pay='" + Fmt(Math.Max(0, Amount("id_51", "id_51_tax_curryr") - dblPaid)) + "'");
+            double dblRequired = Math.Min(0.8 * Math.Max(0, Amount("id_extension", "id_crntyrtax") + Amount("id_extension", "id_addtax") - Amount("id_extension", "id_estimatedtax")),
+                Amount("id_extension", "id_prevyrtax"));
+            double dblPaid = Amount("id_extension", "id_crntwithheld") + Amount("id_extension", "id_tentpayment");
+            XMLFormConnect.XMLQuery("update id_extension set id_totalpayment='" + Fmt(Math.Max(0, dblRequired - dblPaid) + Amount("id_extension", "id_additamt")) + "'");
         }
 
         /// <summary>The return's lines (Description, Amount) as the interview's tax summary and refund meter list them.</summary>
