@@ -568,12 +568,35 @@ namespace NorsaVo.Tests
             Assert.Equal("500", XMLFormConnect.XMLQuery("select id_totalpayment from id_extension").Rows[0][0]);
             string[] strForms = new MELTEZAPDFAuditReturnSummary("NEW", "ALL FORMS", "").getStateFormNames().Cast<string>().ToArray();
             Assert.Equal(new[] { "ID Extension", "Where to send ID Extension Voucher" }, strForms.Select(strForm => strForm.Split('#')[0]).ToArray());
+            // The forms page finds the written form by the file the forms list names.
+            Assert.EndsWith("IDExtension.pdf", strForms[0]);
             using (PdfDocument objPdf = PdfDocument.Open(strForms[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
                 Assert.Contains("Tax on the estimated taxable income 3,000", strText);
                 Assert.Contains("Payment with the extension 500", strText);
             }
+            frmMain.Dispose();
+        }
+
+        /// <summary>The interview opened as the state extension (STEXT) on a copy of the sample: its extension page's Save and Continue stores the worksheet and works out the payment due.</summary>
+        [Fact]
+        public void TheInterviewsExtensionPageWorksOutThePaymentDue()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn, "STEXT");
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Find<Control>(frmMain, "MELTEZAExtension");
+            foreach (string[] strLine in new[] { new[] { "txtIdExtTotalTaxPrevyr", "2500" }, new[] { "txtIdExtTaxCurryr", "3000" }, new[] { "txtIdExtEstAdditaxCurryr", "100" },
+                new[] { "txtIdExtEstTaxCredits", "50" }, new[] { "txtIdExtIncTaxWithheld", "1000" }, new[] { "txtIdExtTentativePay", "500" } })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucPage, strLine[0]).JALVOTIXText = strLine[1];
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            // 80% of 3,000 + 100 - 50 is 2,440, less than the prior year's 2,500; 1,500 paid.
+            Assert.Equal(new object[] { "3000", "940" }, XMLFormConnect.XMLQuery("select id_crntyrtax,id_totalpayment from id_extension").Rows[0].ItemArray);
             frmMain.Dispose();
         }
     }

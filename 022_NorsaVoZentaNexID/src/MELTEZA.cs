@@ -1375,6 +1375,10 @@ namespace NorsaVo.ZentaNex.ID
             {
                 this.CallStateCalculation();
             }
+            else if (BraneNo.gstrStateFormType == "STEXT")
+            {
+                new MELTEZAAuditCalculations().CalIDExtension();
+            }
             this.ReloadStateReturnSummary();
             this.fnShowPdf();
             // Resets the trigger label to its resting X of 383. This must stay after the

@@ -2,6 +2,7 @@
 // the tree holds it and the form templates are not in the tree): each form the ID forms list names is one
 // page of the lines the ID screens and MELTEZAAuditCalculations keep, written into the return's folder and
 // handed on as "display name#full path", as the ID hub's and interview's forms lists open them.
+using System;
 using System.Collections.Specialized;
 using System.Data;
 using NorsaVo.TalviRel;
@@ -235,7 +236,8 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         {
             string strKey = strPdfKey.Trim().ToUpper() == "VOUCHER" ? "ID40V" : strPdfKey.Trim().ToUpper();
             string strParentID = strParentInfo.Split('#')[0];
-            WriteForm(strKey, Title(strKey, strParentID), strParentID);
+            string[] strListed = Listed(strKey, strParentID);
+            WriteForm(strKey, strListed[0], strListed[1], strParentID);
         }
 
         /// <summary>Writes every filed ID form (strForms "ALL FORMS"): strReturn "OLD" names it as the return before amendment, strCalledFrom ("AMD") starts its file name.</summary>
@@ -243,7 +245,7 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         {
             mstrPrefix = strCalledFrom.Trim().ToUpper() + (strReturn.Trim().ToUpper() == "OLD" ? "OLD" : "");
             foreach (DataRow drForm in new MELTEZAFiledFormsList().StateFiledFormsList().Rows)
-                WriteForm(drForm["PdfKey"].ToString(), drForm["DisplayText"].ToString(), drForm["ParentID"].ToString());
+                WriteForm(drForm["PdfKey"].ToString(), drForm["DisplayText"].ToString(), drForm["TargetLink"].ToString(), drForm["ParentID"].ToString());
         }
 
         public StringCollection getStateFormNames()
@@ -275,21 +277,23 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
             return strcolAmended;
         }
 
-        /// <summary>The name the forms list gives the form (a page 2 the one of its row).</summary>
-        private static string Title(string strKey, string strParentID)
+        /// <summary>The name and file (DisplayText, TargetLink) the forms list gives the form (a page 2 those of its row).</summary>
+        private static string[] Listed(string strKey, string strParentID)
         {
-            string strTitle = strKey == "ID40V" ? "ID Form 40V" : strKey;
+            string[] strListed = { strKey == "ID40V" ? "ID Form 40V" : strKey, "" };
             foreach (DataRow drForm in new MELTEZAFiledFormsList().StateFiledFormsList().Rows)
             {
-                if (drForm["PdfKey"].ToString() == strKey && drForm["ParentID"].ToString() == strParentID)
-                    return drForm["DisplayText"].ToString();
-                if (drForm["PdfKey"].ToString() == strKey && strTitle == strKey)
-                    strTitle = drForm["DisplayText"].ToString();
+                if (drForm["PdfKey"].ToString() != strKey)
+                    continue;
+                if (drForm["ParentID"].ToString() == strParentID)
+                    return new[] { drForm["DisplayText"].ToString(), drForm["TargetLink"].ToString() };
+                if (strListed[1] == "")
+                    strListed = new[] { drForm["DisplayText"].ToString(), drForm["TargetLink"].ToString() };
             }
-            return strTitle;
+            return strListed;
         }
 
-        private void WriteForm(string strKey, string strTitle, string strParentID)
+        private void WriteForm(string strKey, string strTitle, string strTarget, string strParentID)
         {
             string[,] strarrLines = mstrarrLines;
             string strFile = mstrPrefix + strKey;
@@ -329,7 +333,9 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                     for (int j = 0; j < 4; j++)
                         strarrLines[i, j] = lstLines[i][j];
             }
-            strFile = ZentaNexStateFormPages.Write("Idaho", new[] { strKey, strTitle, strFile + ".pdf", strTitle }, strarrLines);
+            // The file ends with the one the forms list names, as the forms page finds a state's written forms by it.
+            strFile += strTarget == "" || string.Equals(strTarget, strKey + ".pdf", StringComparison.OrdinalIgnoreCase) ? ".pdf" : "_" + strTarget;
+            strFile = ZentaNexStateFormPages.Write("Idaho", new[] { strKey, strTitle, strFile, strTitle }, strarrLines);
             if (strFile != "")
                 mstrcolForms.Add(strTitle + "#" + strFile);
         }
