@@ -2,6 +2,7 @@
 // the tree holds it and the form templates are not in the tree): each form the ID forms list names is one
 // page of the lines the ID screens and MELTEZAAuditCalculations keep, written into the return's folder and
 // handed on as "display name#full path", as the ID hub's and interview's forms lists open them.
+using System;
 using System.Collections.Specialized;
 using System.Data;
 using NorsaVo.TalviRel;
@@ -35,7 +36,10 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
             { "ID39R", "Capital gains deduction", "id_sub_income", "id_capital_deduction" }, { "ID39R", "Alternative energy devices", "id_alternative_energy", "id_total_amount" },
             { "ID39R", "Total subtractions", "id_40", "id_sub_incomes" },
             { "ID40V", "Amount of payment", "id_40", "id_total_due" },
-            { "IDEXT", "Expected tax", "id_51", "id_51_tax_curryr" }, { "IDEXT", "Withholding and estimates", "id_51", "id_51_total_tax_paymt" }, { "IDEXT", "Payment with the extension", "id_51", "id_51_tentative_pay" },
+            { "IDEXT", "Total tax on the prior year's return", "id_extension", "id_prevyrtax" }, { "IDEXT", "Tax on the estimated taxable income", "id_extension", "id_crntyrtax" },
+            { "IDEXT", "Estimated additional income taxes", "id_extension", "id_addtax" }, { "IDEXT", "Estimated income tax credits", "id_extension", "id_estimatedtax" },
+            { "IDEXT", "Idaho income tax withheld", "id_extension", "id_crntwithheld" }, { "IDEXT", "Tentative payments", "id_extension", "id_tentpayment" },
+            { "IDEXT", "Additional amount", "id_extension", "id_additamt" }, { "IDEXT", "Payment with the extension", "id_extension", "id_totalpayment" },
             { "ID51", "Expected tax", "id_51", "id_51_tax_curryr" }, { "ID51", "Withholding and estimates", "id_51", "id_51_total_tax_paymt" }, { "ID51", "Payment with the extension", "id_51", "id_51_tentative_pay" },
             { "ID39RPG2", "Name of the state", "id_cr where id_oth_st_del_ind='0'", "id_cr_oth_st_name" },
             { "ID39RPG2", "Other state's adjusted income", "id_cr where id_oth_st_del_ind='0'", "id_cr_oth_st_inc" },
@@ -227,11 +231,13 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         {
         }
 
-        /// <summary>Writes the form of the key; the parent information of a page is not needed by the plainest forms.</summary>
+        /// <summary>Writes the form of the key; the parent information of a page ("ParentID#…") names the row a page 2 prints.</summary>
         public MELTEZAPDFAuditReturnSummary(string strPdfKey, string strParentInfo)
         {
             string strKey = strPdfKey.Trim().ToUpper() == "VOUCHER" ? "ID40V" : strPdfKey.Trim().ToUpper();
-            WriteForm(strKey, Title(strKey));
+            string strParentID = strParentInfo.Split('#')[0];
+            string[] strListed = Listed(strKey, strParentID);
+            WriteForm(strKey, strListed[0], strListed[1], strParentID);
         }
 
         /// <summary>Writes every filed ID form (strForms "ALL FORMS"): strReturn "OLD" names it as the return before amendment, strCalledFrom ("AMD") starts its file name.</summary>
@@ -239,7 +245,7 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         {
             mstrPrefix = strCalledFrom.Trim().ToUpper() + (strReturn.Trim().ToUpper() == "OLD" ? "OLD" : "");
             foreach (DataRow drForm in new MELTEZAFiledFormsList().StateFiledFormsList().Rows)
-                WriteForm(drForm["PdfKey"].ToString(), drForm["DisplayText"].ToString());
+                WriteForm(drForm["PdfKey"].ToString(), drForm["DisplayText"].ToString(), drForm["TargetLink"].ToString(), drForm["ParentID"].ToString());
         }
 
         public StringCollection getStateFormNames()
@@ -271,27 +277,65 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
             return strcolAmended;
         }
 
-        private static string Title(string strKey)
+        /// <summary>The name and file (DisplayText, TargetLink) the forms list gives the form (a page 2 those of its row).</summary>
+        private static string[] Listed(string strKey, string strParentID)
         {
+            string[] strListed = { strKey == "ID40V" ? "ID Form 40V" : strKey, "" };
             foreach (DataRow drForm in new MELTEZAFiledFormsList().StateFiledFormsList().Rows)
-                if (drForm["PdfKey"].ToString() == strKey)
-                    return drForm["DisplayText"].ToString();
-            return strKey == "ID40V" ? "ID Form 40V" : strKey;
+            {
+                if (drForm["PdfKey"].ToString() != strKey)
+                    continue;
+                if (drForm["ParentID"].ToString() == strParentID)
+                    return new[] { drForm["DisplayText"].ToString(), drForm["TargetLink"].ToString() };
+                if (strListed[1] == "")
+                    strListed = new[] { drForm["DisplayText"].ToString(), drForm["TargetLink"].ToString() };
+            }
+            return strListed;
         }
 
-        private void WriteForm(string strKey, string strTitle)
+        private void WriteForm(string strKey, string strTitle, string strTarget, string strParentID)
         {
-            // A part-year resident's page 2 (as the forms list counts it) takes the part-year list's rows.
-            string strLinesKey = strKey;
-            if (strKey == "ID39NRPG2")
+            string[,] strarrLines = mstrarrLines;
+            string strFile = mstrPrefix + strKey;
+            if (strKey == "ID39R" || strKey == "ID39RPG2" || strKey == "ID39NR" || strKey == "ID39NRPG2")
             {
-                DataTable dtStatus = XMLFormConnect.XMLQuery("select id_43resstatus,id_43resstatussp from id_43");
-                DataTable dtFiling = XMLFormConnect.XMLQuery("select filing_status from ind_filing_status");
-                if (dtStatus.Rows.Count > 0 && (dtStatus.Rows[0]["id_43resstatus"].ToString() == "4"
-                    || (dtFiling.Rows.Count > 0 && dtFiling.Rows[0]["filing_status"].ToString() == "joint" && dtStatus.Rows[0]["id_43resstatussp"].ToString() == "4")))
-                    strLinesKey = "ID39NRPG2PY";
+                // The first included state prints on the form, each further one on its page 2 (the forms list's entry whose ParentID is its row);
+                // a part-year resident's 39NR (as the forms list counts it) takes the part-year list's rows.
+                string strStateKey = strKey.StartsWith("ID39R") ? "ID39RPG2" : "ID39NRPG2";
+                if (strStateKey == "ID39NRPG2")
+                {
+                    DataTable dtStatus = XMLFormConnect.XMLQuery("select id_43resstatus,id_43resstatussp from id_43");
+                    DataTable dtFiling = XMLFormConnect.XMLQuery("select filing_status from ind_filing_status");
+                    if (dtStatus.Rows.Count > 0 && (dtStatus.Rows[0]["id_43resstatus"].ToString() == "4"
+                        || (dtFiling.Rows.Count > 0 && dtFiling.Rows[0]["filing_status"].ToString() == "joint" && dtStatus.Rows[0]["id_43resstatussp"].ToString() == "4")))
+                        strStateKey = "ID39NRPG2PY";
+                }
+                string strTable = strStateKey == "ID39NRPG2PY" ? "id_cr_py" : "id_cr";
+                if (strKey.EndsWith("PG2"))
+                {
+                    strFile = strFile + "_" + strParentID;
+                }
+                else
+                {
+                    DataTable dtStates = XMLFormConnect.XMLQuery(strTable == "id_cr" ? "select id_crID from id_cr where id_oth_st_del_ind = '0'" : "select id_cr_pyID from id_cr_py");
+                    strParentID = dtStates.Rows.Count > 0 ? dtStates.Rows[0][0].ToString() : "";
+                }
+                System.Collections.Generic.List<string[]> lstLines = new System.Collections.Generic.List<string[]>();
+                for (int i = 0; i < mstrarrLines.GetLength(0); i++)
+                {
+                    if (mstrarrLines[i, 0] == strKey && !strKey.EndsWith("PG2"))
+                        lstLines.Add(new[] { strKey, mstrarrLines[i, 1], mstrarrLines[i, 2], mstrarrLines[i, 3] });
+                    else if (mstrarrLines[i, 0] == strStateKey && strParentID != "")
+                        lstLines.Add(new[] { strKey, mstrarrLines[i, 1], strTable + " where " + strTable + "ID='" + strParentID + "'", mstrarrLines[i, 3] });
+                }
+                strarrLines = new string[lstLines.Count, 4];
+                for (int i = 0; i < lstLines.Count; i++)
+                    for (int j = 0; j < 4; j++)
+                        strarrLines[i, j] = lstLines[i][j];
             }
-            string strFile = ZentaNexStateFormPages.Write("Idaho", new[] { strLinesKey, strTitle, mstrPrefix + strKey + ".pdf", strTitle }, mstrarrLines);
+            // The file ends with the one the forms list names, as the forms page finds a state's written forms by it.
+            strFile += strTarget == "" || string.Equals(strTarget, strKey + ".pdf", StringComparison.OrdinalIgnoreCase) ? ".pdf" : "_" + strTarget;
+            strFile = ZentaNexStateFormPages.Write("Idaho", new[] { strKey, strTitle, strFile, strTitle }, strarrLines);
             if (strFile != "")
                 mstrcolForms.Add(strTitle + "#" + strFile);
         }
