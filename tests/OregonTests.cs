@@ -390,5 +390,71 @@ namespace NorsaVo.Tests
             Assert.Equal("6", Stored("or_no_of_partners", "or_pship_frm65"));
             frmMain.Dispose();
         }
+
+        private static Form Open(string strType, string strReturn, string strFormType)
+        {
+            Form frmMain = Program.CreateWindow(strType, strReturn, strFormType);
+            frmMain.Show();
+            Settle();
+            return frmMain;
+        }
+
+        private static string[] FormsListed(Form frmMain)
+        {
+            return Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).ToArray();
+        }
+
+        /// <summary>The extension: the shell shows its payment page alone, whose Save stores and works the payment, and lists and writes Form 40-EXT.</summary>
+        [Fact]
+        public void ExtensionPaymentPageStoresThePaymentAndWritesForm40Ext()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", NewReturn("ORSAMPLE"), "STEXT");
+            Assert.Equal(new[] { "OR 40-EXT" }, FormsListed(frmMain));
+            Control ctlPage = Page(frmMain);
+            Find<JALVOTIXTxtBox>(ctlPage, "or_ext_tentative_tax").JALVOTIXText = "2500";
+            Find<JALVOTIXTxtBox>(ctlPage, "or_ext_payments").JALVOTIXText = "1800";
+            Click(frmMain, "cmdJALVOTIXSave");
+            Assert.Equal("2500", Stored("or_ext_tentative_tax", "or_40_ext"));
+            Assert.Equal("700", Stored("or_ext_balance_due", "or_40_ext"));
+            frmMain.Dispose();
+
+            string strForm = new NorriNiaReturnSummary("OR40EXT", "").getStExtFormNames()[0].Split('#')[1];
+            using (PdfDocument pdfForm = PdfDocument.Open(strForm))
+            {
+                Assert.Contains("700", pdfForm.GetPage(1).Text);
+            }
+        }
+
+        /// <summary>Form LTD alone: its Save works the Lane Transit tax, which the forms list's OR LTD writes.</summary>
+        [Fact]
+        public void LaneTransitFormsSaveWorksTheTaxAndWritesFormLTD()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", NewReturn("ORSAMPLE"), "STOTHERORLTDP");
+            Assert.Equal(new[] { "OR LTD" }, FormsListed(frmMain));
+            Find<UltraMaskedEdit>(Page(frmMain), "txtOrFormLtdSelfEmp").Text = "20000";
+            Click(frmMain, "cmdSave");
+            // 20,000 less the 400 exclusion at 0.7 percent.
+            Assert.Equal("137", Stored("or_form_LTD_tot_elrevan", "or_form_LTD"));
+            frmMain.Dispose();
+
+            string strForm = new NorriNiaReturnSummary("ORLTD", "").getStOtherFormNames()[0].Split('#')[1];
+            using (PdfDocument pdfForm = PdfDocument.Open(strForm))
+            {
+                Assert.Contains("137", pdfForm.GetPage(1).Text);
+            }
+        }
+
+        /// <summary>Whose Tri County tax is filed: the shell opens the question page with its TM boxes only and lists Form TM.</summary>
+        [Fact]
+        public void SelfEmploymentTMOpensTheQuestionWithItsBoxesOnly()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", NewReturn("ORSAMPLE"), "STOTHERSELFEMPTM");
+            Control ctlPage = Page(frmMain);
+            Assert.Equal("OLTSTORChkltdtm", ctlPage.Name);
+            Assert.True(Find<CheckBox>(ctlPage, "chkOrTMInd").Visible);
+            Assert.False(Find<CheckBox>(ctlPage, "chkOrLtdInd").Visible);
+            Assert.Equal(new[] { "OR TM" }, FormsListed(frmMain));
+            frmMain.Dispose();
+        }
     }
 }

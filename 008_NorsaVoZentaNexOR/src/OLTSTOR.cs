@@ -181,6 +181,18 @@ namespace NorsaVo.ZentaNex.OR
 
                     SplitFedInputScrPreview.Panel2.Controls.Add(ctrlStOther);
                 }
+                else if (NorsaVo.TalviRel.BraneNo.gstrStateFormType.Substring(7) == "SELFEMPLTD" || NorsaVo.TalviRel.BraneNo.gstrStateFormType.Substring(7) == "SELFEMPTM")
+                {
+                    // Whose Lane County or Tri County self-employment tax is filed: the page shows
+                    // the boxes of its form only.
+                    cmdShowPDFMinMax.Tag = "MAX";
+                    cmdShowPDFMinMax_Click(new object(), new EventArgs());
+                    cmdShowPDFMinMax.Visible = false;
+                    OLTSTORChkltdtm ctrlStOther = new OLTSTORChkltdtm();
+                    ctrlStOther.Location = new Point(0, 1);
+
+                    SplitFedInputScrPreview.Panel2.Controls.Add(ctrlStOther);
+                }
             }
             // This runs for every form type, so the refund labels and the forms list are filled
             // even when no section menu exists.

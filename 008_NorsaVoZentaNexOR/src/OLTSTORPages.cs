@@ -60,7 +60,6 @@ namespace NorsaVo.ZentaNex.OR
         protected override string NextPage() { return "OLTSTOR1040ES"; }
     }
 
-    public class OLTSTORExtensionPayment : ZentaNexBlankScreen { }
     public class OLTSTORFormLTDAP : ZentaNexBlankScreen { }
 
     /// <summary>The estimated-payment page the payments summary opens to add ("Add", 0) or edit a record.</summary>

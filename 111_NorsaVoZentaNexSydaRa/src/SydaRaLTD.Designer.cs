@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 							strQueryClause = strQueryClause + ",or_form_LTD_other=''";
 						}
 						XMLFormConnect.XMLQuery(strQueryClause);
+						CalculateRefundMeter();
 					}
 					catch (Exception Ex)
 					{
@@ -468,7 +469,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 
 		private void CalculateRefundMeter()
 		{
-			this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
+			this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
 		}
 
 		private void LoadStoredValues()

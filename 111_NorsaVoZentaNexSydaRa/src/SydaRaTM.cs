@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 
         private void CalculateRefundMeter()
         {
-            this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
+            this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
         }
 
         #endregion Constructor

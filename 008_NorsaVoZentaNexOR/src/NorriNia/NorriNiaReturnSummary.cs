@@ -45,8 +45,16 @@ namespace NorsaVo.ZentaNex.NorriNia
         };
 
         /// <summary>The lines of the TriMet and Lane Transit self-employment tax forms.</summary>
-        private static readonly string[,] mstrarrTMLines = { { "TriMet tax", "or_form_TM", "or_form_TM_tot_elrevan" }, { "TriMet tax, spouse", "or_form_TM", "or_form_TM_tot_elrevan_sp" } };
-        private static readonly string[,] mstrarrLTDLines = { { "Lane Transit tax", "or_form_LTD", "or_form_LTD_tot_elrevan" }, { "Lane Transit tax, spouse", "or_form_LTD", "or_form_LTD_tot_elrevan_sp" } };
+        private static readonly string[,] mstrarrTMLines = { { "Self-employment earnings", "or_form_TM", "or_form_TM_self_emp" }, { "Net earnings", "or_form_TM", "or_form_TM_net_earn" }, { "Prepayments", "or_form_TM", "or_form_TM_prepay" }, { "TriMet tax", "or_form_TM", "or_form_TM_tot_elrevan" }, { "TriMet tax, spouse", "or_form_TM", "or_form_TM_tot_elrevan_sp" } };
+        private static readonly string[,] mstrarrLTDLines = { { "Self-employment earnings", "or_form_LTD", "or_form_LTD_self_emp" }, { "Net earnings", "or_form_LTD", "or_form_LTD_net_earn" }, { "Prepayments", "or_form_LTD", "or_form_LTD_prepay" }, { "Lane Transit tax", "or_form_LTD", "or_form_LTD_tot_elrevan" }, { "Lane Transit tax, spouse", "or_form_LTD", "or_form_LTD_tot_elrevan_sp" } };
+
+        /// <summary>The lines of Form 40-EXT, as the extension payment page keeps them.</summary>
+        private static readonly string[,] mstrarrExtLines =
+        {
+            { "Estimated Oregon tax", "or_40_ext", "or_ext_tentative_tax" },
+            { "Oregon tax withheld, estimated payments and credits", "or_40_ext", "or_ext_payments" },
+            { "Payment with the extension", "or_40_ext", "or_ext_balance_due" },
+        };
 
         /// <summary>Writes the form of the forms list's key (OR40, ORASC, ORTM, ORLTD, OR40EXT); strParentInfo names its record.</summary>
         public NorriNiaReturnSummary(string strPdfKey, string strParentInfo)
@@ -63,7 +71,7 @@ namespace NorsaVo.ZentaNex.NorriNia
                     AddForm("OR LTD", "OR_LTD.pdf", "Lane Transit District Self-Employment Tax", mstrarrLTDLines, "");
                     break;
                 case "OR40EXT":
-                    AddForm("OR 40-EXT", "OR_40_EXT.pdf", "Application for Extension", new string[0, 3], "");
+                    AddForm("OR 40-EXT", "OR_40_EXT.pdf", "Application for Extension", mstrarrExtLines, "");
                     break;
                 default:
                     AddForm("OR 40", "OR_40.pdf", "Form OR-40", mstrarrOR40Lines, "");

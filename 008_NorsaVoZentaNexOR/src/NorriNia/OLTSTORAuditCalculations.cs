@@ -82,14 +82,24 @@ namespace NorsaVo.ZentaNex.NorriNia
             }
         }
 
-        /// <summary>The transit self-employment taxes (TM, LTD) are what their screens keep: the return is left as it is.</summary>
+        /// <summary>
+        /// The transit self-employment taxes of Forms LTD and TM, worked as the Oregon self-employment
+        /// calculation works them (each apportionment before its form, as the form reads its percentage).
+        /// </summary>
         public void CalculateSTOROtherReturn()
         {
+            NorsaVo.ZentaNex.ValriLia.SydaRaCalculation objSelfEmployment = new NorsaVo.ZentaNex.ValriLia.SydaRaCalculation();
+            objSelfEmployment.ORLTDAP();
+            objSelfEmployment.ORLTD();
+            objSelfEmployment.ORTMAP();
+            objSelfEmployment.ORTM();
         }
 
-        /// <summary>The extension's payment is what its screen keeps: the return is left as it is.</summary>
+        /// <summary>The extension's payment (Form 40-EXT line 3): the estimated tax less the payments and credits, nothing below zero.</summary>
         public void CalculateSTORExtReturn()
         {
+            double dblBalanceDue = Math.Max(0, Amount("or_40_ext", "or_ext_tentative_tax") - Amount("or_40_ext", "or_ext_payments"));
+            XMLConnect.XMLQuery("update or_40_ext set or_ext_balance_due='" + Fmt(dblBalanceDue) + "'");
         }
 
         /// <summary>

@@ -2,6 +2,7 @@
 // the list the OR shell's forms grid loads by reflection and the forms page shows. Form OR-40 always;
 // Schedule OR-ASC when the return has other additions, subtractions or credits; the TriMet and Lane
 // Transit forms when their screens keep an entry. The keys are saved as the state's forms list.
+// The extension ("STEXT") lists its Form 40-EXT, one other form ("STOTHER" and its code) its form.
 using System;
 using System.Data;
 using NorsaVo.TalviRel;
@@ -17,6 +18,25 @@ namespace NorsaVo.ZentaNex.NorriNia
             foreach (string strColumn in new[] { "DisplayText", "PdfKey", "TargetLink", "PubInsInd", "ParentID", "ParentForm", "PropName", "PropSSN" })
             {
                 mdtFiledForms.Columns.Add(strColumn);
+            }
+            // Neither is the return's forms list, which is saved below.
+            if (BraneNo.gstrStateFormType == "STEXT")
+            {
+                mdtFiledForms.Rows.Add(new Object[] { "OR 40-EXT", "OR40EXT", "OR_40_EXT.pdf", "0", "0", "", "", "" });
+                return;
+            }
+            if (BraneNo.gstrStateFormType.Contains("STOTHER"))
+            {
+                string strOtherForm = BraneNo.gstrStateFormType.Substring(7);
+                if (strOtherForm == "ORLTDP" || strOtherForm == "ORLTDS" || strOtherForm == "SELFEMPLTD")
+                {
+                    mdtFiledForms.Rows.Add(new Object[] { "OR LTD", "ORLTD", "OR_LTD.pdf", "0", "0", "", "", "" });
+                }
+                else if (strOtherForm == "ORTMP" || strOtherForm == "ORTMS" || strOtherForm == "SELFEMPTM")
+                {
+                    mdtFiledForms.Rows.Add(new Object[] { "OR TM", "ORTM", "OR_TM.pdf", "0", "0", "", "", "" });
+                }
+                return;
             }
             string strFormKeys = "OR40#";
             mdtFiledForms.Rows.Add(new Object[] { "OR 40", "OR40", "OR_40.pdf", "0", "0", "", "", "" });
