@@ -101,6 +101,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FormsPageLinksEachListedFormWrittenFromTheSampleAsCalculatedAndStoresTheList()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            InterviewFormsPagesTests.DeletePdfs(strReturns);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIXPDFForms", strReturn);
+            Label[] lblForms = frmMain.Controls.Find("JALVOTIXFedViewMyReturn", true)[0].Controls.OfType<Panel>().First().Controls.OfType<Label>()
+                .OrderBy(lbl => lbl.Top).SkipWhile(lbl => lbl.Text != "ME Return").Skip(1).ToArray();
+            frmMain.Dispose();
+            Assert.Equal(new[] { "1040ME", "1040ME Schedule 1" }, lblForms.Select(lbl => lbl.Text + (lbl.Tag == null ? " (no link)" : "")).ToArray());
+            Assert.Equal("ME1040#MESCH1", XMLConnect.XMLQuery("select StateFormsList from ind_label_state where state='ME'").Rows[0][0]);
+            // The sample holds no figures of the 1040ME: its tax of 2,349 is the calculation's.
+            using (PdfDocument objPdf = PdfDocument.Open(lblForms[0].Tag.ToString().Replace('\\', Path.DirectorySeparatorChar)))
+                Assert.Contains("2,349", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+        }
+
+        [Fact]
         public void Form1040MEIsWrittenWithTheReturnsValues()
         {
             NewReturn("004567894");

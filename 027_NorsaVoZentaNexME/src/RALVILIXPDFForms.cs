@@ -23,7 +23,11 @@ namespace NorsaVo.ZentaNex.ME
 
             BraneNo.gstrControlName = this.Name;
 
-
+            // The ME forms are written from the return as calculated now, each form of its forms
+            // list as the shell's forms list writes it, so that the viewer links them.
+            new ValviNex.RALVILIXAuditCalculations().CalculateSTMEReturn();
+            foreach (DataRow drForm in new ValviNex.OLTSTMEFiledFormsList().StateFiledFormsList().Rows)
+                new ValviNex.ValviNexReturnSummary(drForm["PdfKey"].ToString());
 
             JALVOTIXFedViewMyReturn MyRetObj = new JALVOTIXFedViewMyReturn("INTERVIEWSCR");
 
