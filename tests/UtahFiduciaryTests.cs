@@ -79,6 +79,49 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>On a copy of the sample, TC-41W Part 3, wider than the hub's pane, scrolls to its Delete; a row added and deleted stays deleted when the page reopens.</summary>
+        [Fact]
+        public void TC41WPart3ScrollsToItsDeleteWhichDeletesTheRow()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "UT1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EVTAREL.EVTAREL", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "EVTAREL");
+            Control ucPage = Node(ucHub, "UTTC41WPART3");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdNonresidentShareholderAdd")).PerformClick();
+            Find<Control>(ucPage, "txtUtShareEin").Text = "871234567";
+            Find<Control>(ucPage, "txtUtShareName").Text = "WASATCH LLC";
+            Find<Control>(ucPage, "txtUtShareWithhold").Text = "640";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Assert.Equal("WASATCH LLC", XMLFormConnect.XMLQuery("select ut_share_name from ut_sch_k1").Rows[0][0].ToString());
+            // As the page's bars dragged to their ends.
+            ((ScrollableControl)ucPage).AutoScrollPosition = new System.Drawing.Point(ucPage.Width * 2, ucPage.Height * 2);
+            Control cmdDelete = Find<Control>(ucPage, "cmdNonresidentShareholderDelete");
+            Assert.True(ucPage.ClientRectangle.Contains(ucPage.RectangleToClient(cmdDelete.RectangleToScreen(cmdDelete.ClientRectangle))));
+            DataGridView dgvRows = Find<DataGridView>(ucPage, "dgvNonresidentShareholder");
+            dgvRows.CurrentCell = dgvRows.Rows[0].Cells[0];
+            Timer tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "talsaNorNew");
+                if (frmConfirm != null)
+                {
+                    tmrConfirm.Stop();
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+                }
+            };
+            tmrConfirm.Start();
+            ((Infragistics.Win.Misc.UltraButton)cmdDelete).PerformClick();
+            tmrConfirm.Stop();
+            Node(ucHub, "UTTC41B");
+            Assert.Equal(0, Find<DataGridView>(Node(ucHub, "UTTC41WPART3"), "dgvNonresidentShareholder").Rows.Count);
+            frmMain.Dispose();
+            Assert.DoesNotContain("WASATCH", File.ReadAllText(Path.Combine(strReturns, strReturn + ".xml")));
+        }
+
         [Fact]
         public void ATC41AAdditionAndATC250CreditReachTheTC41()
         {
