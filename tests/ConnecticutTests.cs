@@ -122,5 +122,25 @@ namespace NorsaVo.Tests
             Assert.Equal("87500|275", string.Join("|", XMLFormConnect.XMLQuery("select ct_adj_income,ct_elrevan_refunded from ct_1040").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void TheInterviewsFormsPageLinksTheCT1040WrittenWithTheReturnsCurrentFiguresAndStoresTheFormsList()
+        {
+            string strReturn = "CTSAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CTSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            InterviewFormsPagesTests.DeletePdfs(strReturns);
+            XMLFormConnect.XMLQuery("update state_withheld set st_withheld='4100' where state_withheldID='1001'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CT.DORRELIOPDFForms", strReturn);
+            Label[] lblForms = Find<Control>(frmMain, "DORRELIOPDFForms").Controls.OfType<NorsaVo.EvdaRix.JALVOTIXFedViewMyReturn>().Single().Controls.OfType<Panel>().Single()
+                .Controls.OfType<Label>().OrderBy(lbl => lbl.Top).SkipWhile(lbl => lbl.Text != "CT Return").Skip(1).ToArray();
+            frmMain.Dispose();
+            Assert.Equal("CT-1040 (link)", string.Join(", ", lblForms.Select(lbl => lbl.Text + (lbl.Tag == null ? " (no link)" : " (link)"))));
+            Assert.Equal("CT1040", XMLConnect.XMLQuery("select StateFormsList from ind_label_state where state='CT'").Rows[0][0]);
+            // 5,000 withheld and 250 estimated against 3,850 tax.
+            using (PdfDocument objPdf = PdfDocument.Open(lblForms[0].Tag.ToString().Replace('\\', Path.DirectorySeparatorChar)))
+                Assert.Contains("5,250", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+        }
     }
 }

@@ -27,6 +27,12 @@ namespace NorsaVo.ZentaNex.CT
             ApplyTheme();
             // The shared control name is set to this state screen's name.
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name; //State controlname(i.e.SyroNo)
+            // The CT forms are written from the return as calculated now, each form of the shell's forms
+            // list (DORRELIOFiledFormsList), and that list noted for the forms page, which links each form written.
+            new NorsaVo.ZentaNex.SelneRel.DORRELIOAuditCalculations().CalculateSTCTReturn();
+            foreach (DataRow drForm in new NorsaVo.ZentaNex.SelneRel.DORRELIOFiledFormsList().StateFiledFormsList().Rows)
+                new NorsaVo.ZentaNex.SelneRel.SelneRelReturnSummary(drForm["PdfKey"].ToString());
+            NorsaVo.EvdaRix.JALVOTIXFedViewMyReturn.RegisterStateFormsList("CT", GetType());
             NorsaVo.EvdaRix.JALVOTIXFedViewMyReturn olFedvwmyrtn = new NorsaVo.EvdaRix.JALVOTIXFedViewMyReturn("INTERVIEWSCR");
             olFedvwmyrtn.Dock = DockStyle.Fill;
             olFedvwmyrtn.SendToBack();
@@ -43,10 +49,8 @@ namespace NorsaVo.ZentaNex.CT
                 cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";                
             }
             mstrFiledFormsList = "";
-            // Characters 5 and 6 of the control name are taken as the two-letter state code, so
-            // the Name must have at least seven characters; "DORRELIOPDFForms" gives "CT". A
-            // shorter name throws ArgumentOutOfRangeException.
-            DataRow[] foundRows = olFedvwmyrtn.dtFiledFormsForPMT.Select("FedOrSt='" + this.Name.Substring(5, 2) + "'");
+            // Only the filed-forms row of Connecticut is read.
+            DataRow[] foundRows = olFedvwmyrtn.dtFiledFormsForPMT.Select("FedOrSt='CT'");
             if (foundRows.Length != 0)
             {
                 mstrFiledFormsList = foundRows[0]["FormsFiled"].ToString();
@@ -58,7 +62,7 @@ namespace NorsaVo.ZentaNex.CT
                 NorsaVo.TalviRel.XMLConnect.XMLQuery("update ind_label_state set "
                       + "StateFormsList='" + mstrFiledFormsList.Remove(mstrFiledFormsList.Length - 1).Replace("'", "''") + "'"
                       + ",st_incomplete_ind='0'"             //Set St State-IncompleteInd to 0 as signal no retry then
-                      + " where state='" + this.Name.Substring(5, 2) + "'");
+                      + " where state='CT'");
             }
             else
             {
@@ -68,7 +72,7 @@ namespace NorsaVo.ZentaNex.CT
                 NorsaVo.TalviRel.XMLConnect.XMLQuery("update ind_label_state set "
                       + "StateFormsList=''"
                       + ",st_incomplete_ind='0'"             //Set St State-IncompleteInd to 0 as signal no retry then
-                      + " where state='" + this.Name.Substring(5, 2) + "'");
+                      + " where state='CT'");
             }
             // Add event handler for 'Save and Continue' button.
             cmdJALVOTIXSaveandContinue.Click += cmdJALVOTIXSaveandContinue_Click;
