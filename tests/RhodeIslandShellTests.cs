@@ -236,6 +236,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FormsPageLinksEachListedFormWrittenWithTheReturnsCurrentFiguresAndStoresTheList()
+        {
+            string strReturn = SampleReturn();
+            Program.SetGlobals(strReturn);
+            InterviewFormsPagesTests.DeletePdfs(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns"));
+            // The withholding of the first W-2, as its page saves it: 3,100 and 900.
+            XMLFormConnect.XMLQuery("update state_withheld set st_withheld='3100' where state_withheldID='1001'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RI.OLTSTRIPDFForms", strReturn);
+            Label[] lblForms = frmMain.Controls.Find("JALVOTIXFedViewMyReturn", true)[0].Controls.OfType<Panel>().SelectMany(pnlForms => pnlForms.Controls.OfType<Label>())
+                .OrderBy(lbl => lbl.Top).SkipWhile(lbl => lbl.Text != "RI Return").Skip(1).ToArray();
+            frmMain.Dispose();
+            Assert.Equal("RI 1040 RI SchdM RI 1040MU RI SCHW", string.Join(" ", lblForms.Where(lbl => lbl.Tag != null).Select(lbl => lbl.Text)));
+            Assert.Equal("RI1040#RISCHDM#RI1040MU#RISCHW", Stored("StateFormsList", "ind_label_state"));
+            using (PdfDocument pdfForm = PdfDocument.Open(lblForms[0].Tag.ToString().Replace('\\', Path.DirectorySeparatorChar)))
+                Assert.Contains("RI tax withheld 4,000", string.Join(" ", pdfForm.GetPage(1).GetWords().Select(pdfWord => pdfWord.Text)));
+        }
+
+        [Fact]
         public void HubsScheduleMObligationLinesCountOnTheirSideAndPrint()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValraRix.OLTSTRI", SampleReturn());
