@@ -55,7 +55,7 @@ namespace NorsaVo.EvdaRix
         /// The forms a state return files, from its forms list strTypeName in the program's library strLibrary
         /// (JALVOTIXClassLibraries/&lt;strLibrary&gt;.dll), loaded as the state's shell loads it.
         /// </summary>
-        protected static DataTable LoadedFiledFormsList(string strLibrary, string strTypeName)
+        public static DataTable LoadedFiledFormsList(string strLibrary, string strTypeName)
         {
             Type typFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/" + strLibrary + ".dll").GetType(strTypeName, false, true);
             return (DataTable)typFormsList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typFormsList), null);

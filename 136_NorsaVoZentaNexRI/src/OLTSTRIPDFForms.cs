@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
@@ -26,8 +25,7 @@ namespace NorsaVo.ZentaNex.RI
             // The return is calculated and each form of the shell's forms list written (as OLTSTRI
             // calculates and writes them), so the view links each form with the current figures.
             new OLTSTRIAuditCalculations().CalculateSTRIReturn();
-            Type typFormsList = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.ValraRix.dll").GetType("NorsaVo.ZentaNex.ValraRix.OLTSTRIFiledFormsList", false, true);
-            foreach (DataRow drForm in ((DataTable)typFormsList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typFormsList), null)).Rows)
+            foreach (DataRow drForm in JALVOTIXStatePDFForms.LoadedFiledFormsList("NorsaVo.ZentaNex.ValraRix", "NorsaVo.ZentaNex.ValraRix.OLTSTRIFiledFormsList").Rows)
                 new PrisaNiaReturnSummary(drForm["PdfKey"].ToString(), drForm["ParentID"].ToString());
             // The global control name is set before the view is built, which may read it.
             BraneNo.gstrControlName = this.Name ;
