@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -579,7 +580,7 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>The interview opened as the state extension (STEXT) on a copy of the sample: its extension page's Save and Continue stores the worksheet and works out the payment due.</summary>
+        /// <summary>The interview opened as the state extension (STEXT) on a copy of the sample, where the hub wrote the extension before: its extension page's Save and Continue stores the worksheet, works out the payment due and ends on the forms page, whose ID forms link the forms written then.</summary>
         [Fact]
         public void TheInterviewsExtensionPageWorksOutThePaymentDue()
         {
@@ -589,6 +590,7 @@ namespace NorsaVo.Tests
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn, "STEXT");
             frmMain.Show();
             Application.DoEvents();
+            new MELTEZAPDFAuditReturnSummary("IDEXT", "");
             Control ucPage = Find<Control>(frmMain, "MELTEZAExtension");
             foreach (string[] strLine in new[] { new[] { "txtIdExtTotalTaxPrevyr", "2500" }, new[] { "txtIdExtTaxCurryr", "3000" }, new[] { "txtIdExtEstAdditaxCurryr", "100" },
                 new[] { "txtIdExtEstTaxCredits", "50" }, new[] { "txtIdExtIncTaxWithheld", "1000" }, new[] { "txtIdExtTentativePay", "500" } })
@@ -597,6 +599,73 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             // 80% of 3,000 + 100 - 50 is 2,440, less than the prior year's 2,500; 1,500 paid.
             Assert.Equal(new object[] { "3000", "940" }, XMLFormConnect.XMLQuery("select id_crntyrtax,id_totalpayment from id_extension").Rows[0].ItemArray);
+            Label[] lblForms = IdahoForms(frmMain, "IDEXT#IDEXTADDR");
+            Assert.Contains("Payment with the extension 940", PdfText(lblForms[0]));
+            frmMain.Dispose();
+        }
+
+        /// <summary>
+        /// The ID forms the interview's forms page in frmMain lists, each a link (their names and the forms list the return then stores
+        /// checked, strStored).
+        /// </summary>
+        private static Label[] IdahoForms(Form frmMain, string strStored)
+        {
+            Label[] lblForms = Find<Control>(frmMain, "JALVOTIXFedViewMyReturn").Controls.OfType<Panel>().First().Controls.OfType<Label>().OrderBy(lbl => lbl.Top)
+                .SkipWhile(lbl => lbl.Text != "ID Return").Skip(1).ToArray();
+            Assert.True(lblForms.Length > 0 && lblForms.All(lbl => lbl.Tag != null), string.Join(", ", lblForms.Select(lbl => lbl.Text + (lbl.Tag == null ? " (no link)" : ""))));
+            Assert.Equal(strStored, XMLFormConnect.XMLQuery("select StateFormsList from ind_label_state where state='ID'").Rows[0][0]);
+            return lblForms;
+        }
+
+        private static string PdfText(Label lblLink)
+        {
+            using (PdfDocument objPdf = PdfDocument.Open(lblLink.Tag.ToString().Replace('\\', Path.DirectorySeparatorChar)))
+                return string.Join(" ", objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text));
+        }
+
+        /// <summary>The interview on a copy of the sample (ID owed): its tax summary's Save and Continue goes on by the direct refund page to the forms page, whose ID forms link the forms written then.</summary>
+        [Fact]
+        public void TheInterviewEndsOnItsFormsPageLinkingEachIdahoFormWritten()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            InterviewFormsPagesTests.DeletePdfs(strReturns);
+            Control ucShell = Find<Control>(frmMain, "OLTSTID");
+            ucShell.GetType().GetMethod("infrStTaxSummary_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            foreach (string strPage in new[] { "MELTEZATaxSummary", "MELTEZADirectRefund" })
+            {
+                Find<Button>(Find<Control>(ucShell, strPage), "cmdJALVOTIXSaveandContinue").PerformClick();
+                Application.DoEvents();
+            }
+            Label[] lblForms = IdahoForms(frmMain, "ID40#ID39R#ID40V");
+            Assert.Equal("ID Form 40", lblForms[0].Text);
+            // 76,500 less 27,700 at 5.8% is 2,830.
+            Assert.Contains("Tax 2,830", PdfText(lblForms[0]));
+            frmMain.Dispose();
+        }
+
+        /// <summary>The hub opened as the state extension (STEXT) on a copy of the sample: its extension page scrolled to its right end shows each entry and its Save whole.</summary>
+        [Fact]
+        public void TheHubsExtensionPageScrollsToShowEachEntryAndItsSaveWhole()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", strReturn, "STEXT");
+            frmMain.Show();
+            Application.DoEvents();
+            ScrollableControl ucPage = (ScrollableControl)Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls[0];
+            ucPage.AutoScrollPosition = new Point(ucPage.DisplayRectangle.Width, 0);
+            Application.DoEvents();
+            foreach (Control ctlEntry in Find<Control>(ucPage, "gbxInputs").Controls.Cast<Control>().Where(ctl => ctl.Name.StartsWith("txt") || ctl.Name == "cmdSave"))
+            {
+                Rectangle rctEntry = ucPage.RectangleToClient(ctlEntry.RectangleToScreen(ctlEntry.ClientRectangle));
+                Assert.True(rctEntry.Left >= 0 && rctEntry.Right <= ucPage.ClientSize.Width, ctlEntry.Name + " is cut at " + ucPage.ClientSize.Width + ": " + rctEntry);
+            }
             frmMain.Dispose();
         }
     }

@@ -1,10 +1,12 @@
 // Pages of the Idaho interview known only by MELTEZAFlowNav's and their neighbours' `new` (no file of the
 // tree holds them): blank pages, those in the middle of the flow going on by Save & Continue; and the
-// interview's forms page.
+// interview's forms page, which writes the forms it lists.
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MELTEZAPDFAudit;
 
 namespace NorsaVo.ZentaNex.ID
 {
@@ -23,7 +25,12 @@ namespace NorsaVo.ZentaNex.ID
         protected override Control NextPageControl() { return new MELTEZA529Summ { Location = new Point(0, 1) }; }
     }
     public class MELTEZADependentInfo : ZentaNexBlankScreen { }
-    public class MELTEZADirectRefund : ZentaNexBlankScreen { }
+    /// <summary>The direct refund page (after the tax summary, when the return has a refund or a balance due): the forms page follows.</summary>
+    public class MELTEZADirectRefund : ZentaNexFlowPage
+    {
+        public MELTEZADirectRefund() : base("ID") { }
+        protected override Control NextPageControl() { return new MELTEZAPDFForms { Location = new Point(0, 1) }; }
+    }
     /// <summary>One row's page of a list (Add, or Edit of a record), a blank page.</summary>
     public class MELTEZA529info : ZentaNexBlankScreen
     {
@@ -53,11 +60,31 @@ namespace NorsaVo.ZentaNex.ID
         public MELTEZAK1crd(string strRecordID) { }
     }
 
-    /// <summary>The last page of the ID interview: the program's state forms page.</summary>
+    /// <summary>
+    /// The last page of the ID interview: the program's state forms page, once the ID return (or, with STEXT,
+    /// the extension) is calculated and each form its forms list holds written (as the shell's forms list writes them).
+    /// </summary>
     public class MELTEZAPDFForms : JALVOTIXStatePDFForms
     {
-        public MELTEZAPDFForms() : base("ID")
+        public MELTEZAPDFForms() : base(WriteForms())
         {
+        }
+
+        /// <summary>
+        /// Calculates as the shell does for its form type, then writes each form of the ID forms list (part 058's, loaded
+        /// by its file name as the shell loads it) with its record ("ParentID#ParentForm#PropName#PropSSN", those set).
+        /// </summary>
+        private static string WriteForms()
+        {
+            if (BraneNo.gstrStateFormType == "STRETURN")
+                new MELTEZAAuditCalculations().CalculateSTIDReturn();
+            else if (BraneNo.gstrStateFormType == "STEXT")
+                new MELTEZAAuditCalculations().CalIDExtension();
+            foreach (DataRow drForm in LoadedFiledFormsList("NorsaVo.ZentaNex.CalnoLia", "NorsaVo.ZentaNex.CalnoLia.MELTEZAFiledFormsList").Rows)
+            {
+                new MELTEZAPDFAuditReturnSummary(drForm["PdfKey"].ToString(), ParentInfo(drForm));
+            }
+            return "ID";
         }
     }
 }
