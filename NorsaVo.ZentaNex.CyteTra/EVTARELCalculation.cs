@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.CyteTra
                 double dblRefundable = Sum("select ut_supp_sche_elrevan from ut_fid_41A where ut_supp_sche_type='5'", "select ut_tc_250_amount from ut_tc_250 where ut_tc_250_credittype='2'",
                     "select ut_tc_250_amount from ut_tc_250 where ut_tc_250_credittype='3'", "select ut_credit_amount from ut_credits where ut_credit_type='2'");
                 double dblUseTax = Amount("ut_fid_41", "ut_41use_tax");
-                double dblWithheld = Sum("select ut_41W_wthtax from ut_41w_part1", "select ut_min_withhold from ut_tc_675r");
+                double dblWithheld = Sum("select ut_41W_wthtax from ut_41w_part1", "select ut_min_withhold from ut_tc_675r", "select ut_share_withhold from ut_sch_k1");
                 double dblBalance = dblTax - Math.Min(dblTax, dblNonrefundable) + dblUseTax - dblWithheld - dblRefundable;
                 XMLFormConnect.XMLQuery("update ut_fid_41 set ut_41additions='" + Fmt(dblAdditions) + "',ut_41subtractions='" + Fmt(dblSubtractions) + "',ut_41total_adj_inc='" + Fmt(dblAdjusted)
                     + "',ut_41taxable_inc='" + Fmt(dblTaxable) + "',ut_41inc_tax='" + Fmt(dblTax) + "',ut_41nonref_cdts='" + Fmt(dblNonrefundable) + "',ut_41ref_cdts='" + Fmt(dblRefundable)

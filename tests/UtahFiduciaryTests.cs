@@ -97,6 +97,8 @@ namespace NorsaVo.Tests
             Find<Control>(ucPage, "txtUtShareWithhold").Text = "640";
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
             Assert.Equal("WASATCH LLC", XMLFormConnect.XMLQuery("select ut_share_name from ut_sch_k1").Rows[0][0].ToString());
+            // Part 3's withholding is paid against the TC-41's 825 due.
+            Assert.Equal("185", XMLFormConnect.XMLQuery("select ut_41tax_due from ut_fid_41").Rows[0][0].ToString());
             // As the page's bars dragged to their ends.
             ((ScrollableControl)ucPage).AutoScrollPosition = new System.Drawing.Point(ucPage.Width * 2, ucPage.Height * 2);
             Control cmdDelete = Find<Control>(ucPage, "cmdNonresidentShareholderDelete");
