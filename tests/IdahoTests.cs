@@ -30,7 +30,7 @@ namespace NorsaVo.Tests
                 "insert into id_43 where resstatus='40'",
                 "insert into id_add_income where id_otheradd='800'",
                 "insert into id_sub_income where id_health_insurance='300'",
-                "insert into id_40 where id_estimated_payment='200' & id_wildlife_donate='10'" })
+                "insert into id_40 where id_form51_payments='200' & id_wildlife_donate='10'" })
             {
                 XMLFormConnect.XMLQuery(strInsert);
             }
@@ -150,13 +150,15 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Control ucHub = Find<Control>(frmMain, "MELTEZA");
             Control ucPage = Node(ucHub, "ID40");
-            Find<Control>(ucPage, "txtIdEstimatedPayment").Text = "300";
+            Find<Control>(ucPage, "txtIdForm51Payments").Text = "300";
+            Find<Control>(ucPage, "txtIdEstimatedPayment").Text = "50";
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
             Application.DoEvents();
-            // 76,500 less 27,700 at 5.8% is 2,830, 10 given, against 2,900 paid.
-            Assert.Equal("$ 60", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            // 76,500 less 27,700 at 5.8% is 2,830, 10 given, against 2,900 paid: 60 overpaid, 50 of it applied to next year's estimated tax.
+            Assert.Equal("$ 10", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Assert.Equal(new object[] { "2900", "60" }, XMLFormConnect.XMLQuery("select id_tot_paymentscredit,id_elrevan_overpaid from id_40").Rows[0].ItemArray);
             Node(ucHub, "ID43");
-            Assert.Equal("300.00", Find<Control>(Node(ucHub, "ID40"), "txtIdEstimatedPayment").Text);
+            Assert.Equal("300.00", Find<Control>(Node(ucHub, "ID40"), "txtIdForm51Payments").Text);
             frmMain.Dispose();
         }
 

@@ -62,11 +62,11 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                     double dblCredits = Math.Min(dblTax, Amount("id_40", "id_tot_busi_inctax_cdt") + Amount("id_40", "id_otherstateincometax"));
                     double dblDonations = 0;
                     foreach (string strColumn in mstrarrDonations40) dblDonations += Amount("id_40", strColumn);
-                    double dblPayments = dblWithheld + Amount("id_40", "id_estimated_payment") + Amount("id_40", "id_form51_payments");
+                    double dblPayments = dblWithheld + Amount("id_40", "id_form51_payments");
                     double dblBalance = dblPayments - (dblTax - dblCredits) - dblDonations - Amount("id_40", "id_penalty");
                     XMLFormConnect.XMLQuery("update id_40 set id_add_income='" + Fmt(dblAdditions) + "',id_sub_incomes='" + Fmt(dblSubtractions) + "',id_tot_adjgrossincome='" + Fmt(dblAGI) + "',id_taxable_income='" + Fmt(dblTaxable) + "',id_tax_amount='" + Fmt(dblTax)
                         + "',id_tot_credits='" + Fmt(dblCredits) + "',id_tot_taxdonation='" + Fmt(dblDonations) + "',id_tot_paymentscredit='" + Fmt(dblPayments)
-                        + "',id_elrevan_refund='" + Fmt(Math.Max(0, dblBalance)) + "',id_total_due='" + Fmt(Math.Max(0, -dblBalance)) + "'");
+                        + "',id_elrevan_overpaid='" + Fmt(Math.Max(0, dblBalance)) + "',id_elrevan_refund='" + Fmt(Math.Max(0, dblBalance - Amount("id_40", "id_estimated_payment"))) + "',id_total_due='" + Fmt(Math.Max(0, -dblBalance)) + "'");
                 }
                 else
                 {
@@ -90,12 +90,12 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                     double dblCredits = Math.Min(dblTax, Amount("id_43", "id_43otherstateinctax"));
                     double dblDonations = 0;
                     foreach (string strColumn in mstrarrDonations43) dblDonations += Amount("id_43", strColumn);
-                    double dblPayments = dblWithheld + Amount("id_43", "id_43estimatedtax") + Amount("id_43", "id_4351payments");
+                    double dblPayments = dblWithheld + Amount("id_43", "id_4351payments");
                     double dblBalance = dblPayments - (dblTax - dblCredits) - dblDonations - Amount("id_43", "id_43penalty");
                     XMLFormConnect.XMLQuery("update id_43 set id_43additionA='" + Fmt(dblAdditionA) + "',id_43additionB='" + Fmt(dblAdditionB) + "',id_43subtractionA='" + Fmt(dblSubtractionA)
                         + "',id_43subtractionB='" + Fmt(dblSubtractionB) + "',id_43totadjincomeB='" + Fmt(dblIncomeB) + "',id_43taxableincome='" + Fmt(dblTaxable) + "',id_43tax='" + Fmt(dblTax)
                         + "',id_43line56='" + Fmt(dblCredits) + "',id_43tottaxdonations='" + Fmt(dblDonations) + "',id_43totalpayment='" + Fmt(dblPayments)
-                        + "',id_43refund='" + Fmt(Math.Max(0, dblBalance)) + "',id_43totaldue='" + Fmt(Math.Max(0, -dblBalance)) + "'");
+                        + "',id_43overpaid='" + Fmt(Math.Max(0, dblBalance)) + "',id_43refund='" + Fmt(Math.Max(0, dblBalance - Amount("id_43", "id_43estimatedtax"))) + "',id_43totaldue='" + Fmt(Math.Max(0, -dblBalance)) + "'");
                 }
             }
             catch (Exception ex)
