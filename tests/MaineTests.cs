@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.Start;
 using NorsaVo.TalviRel;
@@ -67,6 +68,42 @@ namespace NorsaVo.Tests
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
             Application.DoEvents();
             Assert.Equal("RALVILIX1040EXT", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+        }
+
+        /// <summary>
+        /// Save &amp; Continue as a user goes from the deductions page past Minimum Tax Schedule A to the credits' first page,
+        /// and, on the sample with less withheld, so that it owes over 1,000 of its tax, from the estimated payments past
+        /// the ME payments and the underpayment pages to the forms page.
+        /// </summary>
+        [Fact]
+        public void SaveAndContinueWalksPastTheMinimumTaxPaymentsAndUnderpaymentPagesToTheFormsPage()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            XMLConnect.XMLQuery("update state_withheld set st_withheld='400'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTME");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            foreach (string[] strWalk in new[] {
+                new[] { "llblDedNav_LinkClicked", "RALVILIXItemized", "RALVILIXMinTaxSchA", "RALVILIXJurisdiction" },
+                new[] { "llblEstimatedTax_LinkClicked", "RALVILIXEstimatedTax", "RALVILIXPayments", "RALVILIXTaxSummary", "RALVILIXUnderPayment", "RALVILIXBankInfo", "RALVILIXPDFForms" } })
+            {
+                ucShell.GetType().GetMethod(strWalk[0], BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+                for (int intPage = 1; intPage < strWalk.Length; intPage++)
+                {
+                    Assert.Equal(strWalk[intPage], ctlPages[ctlPages.Count - 1].Name);
+                    if (intPage < strWalk.Length - 1)
+                    {
+                        Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                        Application.DoEvents();
+                    }
+                }
+            }
             frmMain.Dispose();
         }
 
