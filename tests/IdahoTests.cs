@@ -551,7 +551,7 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>The hub opened as the state extension (STEXT) on a copy of the sample shows the extension page alone; its Save stores the worksheet and the payment due, and the forms list writes the extension with them.</summary>
+        /// <summary>The hub opened as the state extension (STEXT) on a copy of the sample shows the extension page alone, which scrolls to show each entry whole; its Save stores the worksheet and the payment due, and the forms list writes the extension with them.</summary>
         [Fact]
         public void TheExtensionSavedOnItsPageIsWrittenWithThePaymentDue()
         {
@@ -561,8 +561,16 @@ namespace NorsaVo.Tests
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", strReturn, "STEXT");
             frmMain.Show();
             Application.DoEvents();
-            Control ucPage = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls[0];
+            ScrollableControl ucPage = (ScrollableControl)Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls[0];
             Assert.Equal("MELTEZAExtension", ucPage.Name);
+            // Wider than the hub's pane: scrolled to its right end, each entry and Save stand whole.
+            ucPage.AutoScrollPosition = new Point(ucPage.DisplayRectangle.Width, 0);
+            Application.DoEvents();
+            foreach (Control ctlEntry in Find<Control>(ucPage, "gbxInputs").Controls.Cast<Control>().Where(ctl => ctl.Name.StartsWith("txt") || ctl.Name == "cmdSave"))
+            {
+                Rectangle rctEntry = ucPage.RectangleToClient(ctlEntry.RectangleToScreen(ctlEntry.ClientRectangle));
+                Assert.True(rctEntry.Left >= 0 && rctEntry.Right <= ucPage.ClientSize.Width, ctlEntry.Name + " is cut at " + ucPage.ClientSize.Width + ": " + rctEntry);
+            }
             foreach (string[] strLine in new[] { new[] { "txtIdExtTotalTaxPrevyr", "2000" }, new[] { "txtIdExtTaxCurryr", "3000" }, new[] { "txtIdExtEstAdditaxCurryr", "100" },
                 new[] { "txtIdExtEstTaxCredits", "50" }, new[] { "txtIdExtIncTaxWithheld", "1000" }, new[] { "txtIdExtTentativePay", "500" } })
                 Find<Control>(ucPage, strLine[0]).Text = strLine[1];
@@ -647,27 +655,6 @@ namespace NorsaVo.Tests
             Assert.Equal("ID Form 40", lblForms[0].Text);
             // 76,500 less 27,700 at 5.8% is 2,830.
             Assert.Contains("Tax 2,830", PdfText(lblForms[0]));
-            frmMain.Dispose();
-        }
-
-        /// <summary>The hub opened as the state extension (STEXT) on a copy of the sample: its extension page scrolled to its right end shows each entry and its Save whole.</summary>
-        [Fact]
-        public void TheHubsExtensionPageScrollsToShowEachEntryAndItsSaveWhole()
-        {
-            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", strReturn, "STEXT");
-            frmMain.Show();
-            Application.DoEvents();
-            ScrollableControl ucPage = (ScrollableControl)Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls[0];
-            ucPage.AutoScrollPosition = new Point(ucPage.DisplayRectangle.Width, 0);
-            Application.DoEvents();
-            foreach (Control ctlEntry in Find<Control>(ucPage, "gbxInputs").Controls.Cast<Control>().Where(ctl => ctl.Name.StartsWith("txt") || ctl.Name == "cmdSave"))
-            {
-                Rectangle rctEntry = ucPage.RectangleToClient(ctlEntry.RectangleToScreen(ctlEntry.ClientRectangle));
-                Assert.True(rctEntry.Left >= 0 && rctEntry.Right <= ucPage.ClientSize.Width, ctlEntry.Name + " is cut at " + ucPage.ClientSize.Width + ": " + rctEntry);
-            }
             frmMain.Dispose();
         }
     }
