@@ -139,7 +139,7 @@ namespace JALVOTIXTextControl
             ShowBackColor();
         }
 
-        /// <summary>Whether a typed character belongs to the box's kind of text (blnDashes: an SSN box that takes ###-##-####).</summary>
+        /// <summary>Whether a typed character belongs to the box's kind of text (blnDashes: an SSN box that takes ###-##-####, an EIN box ##-#######).</summary>
         private static bool IsAllowedChar(TextBoxType enmType, char chrKey, bool blnDashes)
         {
             if (char.IsControl(chrKey))
@@ -151,6 +151,7 @@ namespace JALVOTIXTextControl
                 case TextBoxType.Numeric:
                     return char.IsDigit(chrKey);
                 case TextBoxType.SSN:
+                case TextBoxType.EIN:
                     return char.IsDigit(chrKey) || (chrKey == '-' && blnDashes);
                 case TextBoxType.Amount:
                     return char.IsDigit(chrKey) || chrKey == '-' || chrKey == ',' || chrKey == '.';
@@ -163,11 +164,12 @@ namespace JALVOTIXTextControl
 
         private void txtData_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool blnDashes = txtData.MaxLength >= 11;
+            bool blnDashes = txtData.MaxLength >= (menmTextBoxType == TextBoxType.EIN ? 10 : 11);
             e.Handled = !IsAllowedChar(menmTextBoxType, e.KeyChar, blnDashes);
-            // An SSN box that takes the dashes puts them in as the digits are typed: ###-##-####, the form its screens check.
-            if (!e.Handled && menmTextBoxType == TextBoxType.SSN && blnDashes && char.IsDigit(e.KeyChar)
-                && (txtData.TextLength == 3 || txtData.TextLength == 6) && txtData.SelectionStart == txtData.TextLength)
+            // An SSN or EIN box that takes the dashes puts them in as the digits are typed: ###-##-#### or ##-#######, the forms its screens check.
+            if (!e.Handled && blnDashes && char.IsDigit(e.KeyChar) && txtData.SelectionStart == txtData.TextLength
+                && (menmTextBoxType == TextBoxType.SSN && (txtData.TextLength == 3 || txtData.TextLength == 6)
+                    || menmTextBoxType == TextBoxType.EIN && txtData.TextLength == 2))
             {
                 txtData.AppendText("-");
             }

@@ -20,6 +20,8 @@ namespace JALVOTIXTextControl
         Password = 11,
         /// <summary>A social security number: digits, and where the box takes eleven characters the dashes of ###-##-####.</summary>
         SSN = 12,
+        /// <summary>An employer identification number: digits, and where the box takes ten characters the dash of ##-#######.</summary>
+        EIN = 13,
         // Other names the screens give the AlphaNumeric kind.
         _AlphaNumeric = AlphaNumeric, A2_Z9 = AlphaNumeric, ADDRESS = AlphaNumeric, Address = AlphaNumeric,
         AddressFormatCustom = AlphaNumeric, AddressTextBox = AlphaNumeric, AddressZIP = AlphaNumeric,
@@ -98,10 +100,10 @@ namespace JALVOTIXTextControl
         UCaseAlpha = Alpha, UNI_ALPHA = Alpha, xTextBoxOfAlphabets = Alpha,
         // Other names the screens give the Numeric kind.
         _10 = Numeric, _Number = Numeric, AccNum = Numeric, Account_Number = Numeric, ACCOUNTNO = Numeric,
-        AccountNumber = Numeric, AddrYear = Numeric, AllNumeric = Numeric, BefEIN = Numeric, CanadaZip = Numeric,
-        CheckNbr = Numeric, CountyZip = Numeric, Digits = Numeric, DigitsOnly = Numeric, EIN = Numeric,
-        EINBox = Numeric, EINField = Numeric, EINNumber = Numeric, EntityFEIN = Numeric, EntityNumber = Numeric,
-        EntityZip = Numeric, Fed_StateGeneralNumeric = Numeric, FedEIN = Numeric, FEIN = Numeric,
+        AccountNumber = Numeric, AddrYear = Numeric, AllNumeric = Numeric, BefEIN = EIN, CanadaZip = Numeric,
+        CheckNbr = Numeric, CountyZip = Numeric, Digits = Numeric, DigitsOnly = Numeric,
+        EINBox = EIN, EINField = EIN, EINNumber = EIN, EntityFEIN = EIN, EntityNumber = Numeric,
+        EntityZip = Numeric, Fed_StateGeneralNumeric = Numeric, FedEIN = EIN, FEIN = EIN,
         FixedLenNums = Numeric, FormattedNumberField = Numeric, IDNumberType = Numeric, IndNumeric = Numeric,
         INTEGER = Numeric, Integer = Numeric, Integer64Int = Numeric, IntegerData = Numeric,
         IntegerFullRangeValidation = Numeric, IntegerInput = Numeric, IntegerMask11_0 = Numeric,
@@ -127,11 +129,11 @@ namespace JALVOTIXTextControl
         ONLYROUTING_NO = Numeric, PHONE = Numeric, Phone = Numeric, PhoneNbr = Numeric, PhoneNumber = Numeric,
         PlainNumeric = Numeric, PositiveIntegerOnly = Numeric, PositiveNumbeOnly = Numeric, PositiveNumber = Numeric,
         PositiveWholeNumbers = Numeric, Quantity = Numeric, regularNumber = Numeric, RoutingNbr = Numeric,
-        ROUTINGNO = Numeric, RoutingNumber = Numeric, SeinNumber = Numeric, SmallIntegerNumber = Numeric,
+        ROUTINGNO = Numeric, RoutingNumber = Numeric, SeinNumber = EIN, SmallIntegerNumber = Numeric,
         Ssn = SSN, SSN_or_EIN = Numeric, SSNEIN = Numeric, SSNInput = SSN,
         SSNTextBox = SSN, StrNum = Numeric, TBT_NUMERIC = Numeric, Telephone = Numeric, TelephoneNumber = Numeric,
         Text_OnlyNumeric = Numeric, ToForcePhoneNumber = Numeric, TwoDigitThreeNum = Numeric,
-        TwoDigitTwoNum = Numeric, txtCountyNum = Numeric, txtEIN = Numeric, txtInteger = Numeric,
+        TwoDigitTwoNum = Numeric, txtCountyNum = Numeric, txtEIN = EIN, txtInteger = Numeric,
         TxtNumeric = Numeric, txtNumeric = Numeric, TypeNumeric = Numeric, UC_Numeric = Numeric,
         UnsignedInteger = Numeric, Value_8 = Numeric, w7 = Numeric, WholeNum = Numeric, WholeNumber = Numeric,
         WholeNumericValue = Numeric, Year = Numeric, ZeroToMaximum = Numeric, ZIP = Numeric, Zip = Numeric,

@@ -415,7 +415,7 @@ namespace NorsaVo.TalviRel
             return lstPieces.Where(strPiece => strPiece != "").ToList();
         }
 
-        /// <summary>Collapses each run of white space outside quoted values to one space, and trims.</summary>
+        /// <summary>Collapses each run of white space outside quoted values to one space, and trims; "! =" is taken as "!=".</summary>
         private static string CollapseSpaces(string strText)
         {
             var sbText = new StringBuilder();
@@ -425,6 +425,10 @@ namespace NorsaVo.TalviRel
                 blnQuoted ^= chrText == '\'';
                 if (blnQuoted || !char.IsWhiteSpace(chrText))
                 {
+                    if (!blnQuoted && chrText == '=' && sbText.Length > 1 && sbText[sbText.Length - 1] == ' ' && sbText[sbText.Length - 2] == '!')
+                    {
+                        sbText.Length--;
+                    }
                     sbText.Append(chrText);
                 }
                 else if (sbText.Length > 0 && sbText[sbText.Length - 1] != ' ')
