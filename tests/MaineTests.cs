@@ -74,7 +74,7 @@ namespace NorsaVo.Tests
         /// <summary>
         /// Save &amp; Continue as a user goes from the deductions page past Minimum Tax Schedule A to the credits' first page,
         /// and, on the sample with less withheld, so that it owes over 1,000 of its tax, from the estimated payments past
-        /// the ME payments and the underpayment pages to the forms page.
+        /// the ME payments and the underpayment pages to the forms page, its estimated payment kept.
         /// </summary>
         [Fact]
         public void SaveAndContinueWalksPastTheMinimumTaxPaymentsAndUnderpaymentPagesToTheFormsPage()
@@ -104,6 +104,9 @@ namespace NorsaVo.Tests
                     }
                 }
             }
+            // The sample answers Yes for its estimate, so the page keeps it: 2,349 less 800 withheld and 250 paid is owed.
+            Assert.Equal(new object[] { "250" }, XMLConnect.XMLQuery("select me_est_pymts_colA from me_1040_esti_payments").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0]).ToArray());
+            Assert.Equal("($ 1,299 )", Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
 
