@@ -204,8 +204,9 @@ namespace NorsaVo.Tests
             }
         }
 
+        /// <summary>The interview opens on residency and Save and Continue alone walks it, through its blank pages, to the forms page.</summary>
         [Fact]
-        public void TheInterviewOpensOnResidencyAndSaveAndContinueWalksToAdditions()
+        public void TheInterviewOpensOnResidencyAndSaveAndContinueWalksToTheFormsPage()
         {
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", NewReturn("518567893"));
             frmMain.Show();
@@ -213,11 +214,20 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "ID Form 40", "ID Form 39R" }, Find<DataGridView>(frmMain, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>()
                 .Select(dgvRow => dgvRow.Cells["pdfDesc"].Value.ToString()).Take(2).ToArray());
             Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
-            string strFirst = ctlPages[ctlPages.Count - 1].Name;
-            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
-            Application.DoEvents();
-            Assert.Equal("MELTEZAPartyearInfo>MELTEZAAdditions", strFirst + ">" + ctlPages[ctlPages.Count - 1].Name);
+            System.Collections.Generic.List<string> lstPages = new System.Collections.Generic.List<string> { ctlPages[ctlPages.Count - 1].Name };
+            while (lstPages.Count < 40 && lstPages.Last() != "MELTEZAPDFForms")
+            {
+                // Form 67's Part A names its Save and Continue as the older pages do.
+                Control ucPage = ctlPages[ctlPages.Count - 1];
+                ucPage.Controls.Find("cmdJALVOTIXSaveandContinue", true).Concat(ucPage.Controls.Find("cmdOLTSaveandContinue", true)).OfType<Button>().First().PerformClick();
+                Application.DoEvents();
+                lstPages.Add(ctlPages[ctlPages.Count - 1].Name);
+            }
             frmMain.Dispose();
+            Assert.Equal(new[] { "MELTEZAPartyearInfo", "MELTEZAAdditions", "MELTEZACapitalGain", "MELTEZADeductions", "MELTEZADeductions2", "MELTEZADependentInfo",
+                "MELTEZADeductionComp", "MELTEZATaxes", "MELTEZA49RSumm", "MELTEZA68RSumm", "MELTEZA75Pg1", "MELTEZACredits", "MELTEZA49ABE", "MELTEZACrSumm",
+                "MELTEZA49ESumm", "MELTEZA56Summ", "MELTEZA49CCredit", "MELTEZA67Credit", "MELTEZA67PartA", "MELTEZA68Credit", "MELTEZAGrossCdt", "MELTEZAK1Summ",
+                "MELTEZA529", "MELTEZA529Summ", "MELTEZAPayments", "MELTEZAContribution", "MELTEZA51Info", "MELTEZATaxSummary", "MELTEZADirectRefund", "MELTEZAPDFForms" }, lstPages);
         }
 
         [Fact]

@@ -10,21 +10,36 @@ using NorsaVo.ZentaNex.MELTEZAPDFAudit;
 
 namespace NorsaVo.ZentaNex.ID
 {
-    public class MELTEZAAdditions : ZentaNexBlankScreen { }
+    /// <summary>The additions page (after the part-year income page, the Additions menu): the capital gain page, next in the flow, follows.</summary>
+    public class MELTEZAAdditions : ZentaNexFlowPage
+    {
+        public MELTEZAAdditions() : base("ID") { }
+        protected override Control NextPageControl() { return new MELTEZACapitalGain { Location = new Point(0, 1) }; }
+    }
     /// <summary>The credits page (after Form 75, the Credits menu): Form 49ABE, whose Back names this page, follows.</summary>
     public class MELTEZACredits : ZentaNexFlowPage
     {
         public MELTEZACredits() : base("ID") { }
         protected override Control NextPageControl() { return new MELTEZA49ABE { Location = new Point(0, 1) }; }
     }
-    public class MELTEZA68Credit : ZentaNexBlankScreen { }
+    /// <summary>The Form 68 credit page (after Form 67's Part A, the Form 68 menu): the gross credit page, next in the flow, follows.</summary>
+    public class MELTEZA68Credit : ZentaNexFlowPage
+    {
+        public MELTEZA68Credit() : base("ID") { }
+        protected override Control NextPageControl() { return new MELTEZAGrossCdt { Location = new Point(0, 1) }; }
+    }
     /// <summary>The Form 529 page (after the K-1 summary, the 529 menu): its summary, whose Back names this page, follows.</summary>
     public class MELTEZA529 : ZentaNexFlowPage
     {
         public MELTEZA529() : base("ID") { }
         protected override Control NextPageControl() { return new MELTEZA529Summ { Location = new Point(0, 1) }; }
     }
-    public class MELTEZADependentInfo : ZentaNexBlankScreen { }
+    /// <summary>The dependents page (after the second deductions page): the deduction computation page, next in the flow, follows.</summary>
+    public class MELTEZADependentInfo : ZentaNexFlowPage
+    {
+        public MELTEZADependentInfo() : base("ID") { }
+        protected override Control NextPageControl() { return new MELTEZADeductionComp { Location = new Point(0, 1) }; }
+    }
     /// <summary>The direct refund page (after the tax summary, when the return has a refund or a balance due): the forms page follows.</summary>
     public class MELTEZADirectRefund : ZentaNexFlowPage
     {
