@@ -270,5 +270,100 @@ namespace NorsaVo.Tests
             Assert.Equal("2", Value("de_no_exmpts_pri", "de_pri_200_01"));
             frmMain.Dispose();
         }
+
+        /// <summary>Fills Schedule I's entry (Add, or Edit of the row given) with the state and amounts given and saves it.</summary>
+        private static void SaveState(Control ctlPage, int intRow, string strState, params string[] strAmounts)
+        {
+            if (intRow < 0)
+                Find<Button>(ctlPage, "cmdALSchCRAdd").PerformClick();
+            else
+            {
+                Find<DataGridView>(ctlPage, "dgvDESchCR").Rows[intRow].Selected = true;
+                Find<Button>(ctlPage, "cmdALSchCREdit").PerformClick();
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboDeOtStName").Value = strState;
+            string[] strBoxes = ctlPage.GetType().Name == "PRIRELORSchIRes" ? new[] { "txtDeAgiOtStPri", "txtDeOtStTaxPri" } : new[] { "txtDeIncOtSt", "txtDeOtStTaxPri" };
+            for (int i = 0; i < strAmounts.Length; i++)
+                Find<Control>(ctlPage, strBoxes[i]).Text = strAmounts[i];
+            Save(ctlPage);
+        }
+
+        /// <summary>The list's rows as shown: tick, state, income and tax.</summary>
+        private static string Listed(Control ctlPage)
+        {
+            return string.Join("|", Find<DataGridView>(ctlPage, "dgvDESchCR").Rows.Cast<DataGridViewRow>()
+                .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Take(4).Select(c => c.Value))));
+        }
+
+        /// <summary>Clicks the tick of the row given as the user does.</summary>
+        private static void Tick(Control ctlPage, int intRow)
+        {
+            DataGridView dgvStates = Find<DataGridView>(ctlPage, "dgvDESchCR");
+            dgvStates.Focus();
+            dgvStates.CurrentCell = dgvStates.Rows[intRow].Cells[0];
+            System.Drawing.Rectangle rctCell = dgvStates.GetCellDisplayRectangle(0, intRow, false);
+            MouseEventArgs eMouse = new MouseEventArgs(MouseButtons.Left, 1, rctCell.X + rctCell.Width / 2, rctCell.Y + rctCell.Height / 2, 0);
+            foreach (string strEvent in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(strEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgvStates, new object[] { eMouse });
+            Application.DoEvents();
+        }
+
+        /// <summary>The stored rows of the table: each column given, joined.</summary>
+        private static string Stored(string strColumns, string strTable)
+        {
+            return string.Join("|", XMLFormConnect.XMLQuery("select " + strColumns + " from " + strTable).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+        }
+
+        [Fact]
+        public void ScheduleIResidentsStatesAreAddedEditedAndAStateUsedAgainRefused()
+        {
+            Form frmMain = OpenHub();
+            Control ctlPage = OpenPage(frmMain, "SCHEDULE1");
+            SaveState(ctlPage, -1, "AL", "20000", "600");
+            SaveState(ctlPage, -1, "GA", "5000", "150");
+            Assert.Equal("True AL $ 20000 $ 600|True GA $ 5000 $ 150", Listed(ctlPage));
+            Tick(ctlPage, 0);
+            Assert.Equal("AL 1|GA 0", Stored("de_ot_st_name,de_out_state_del_ind", "de_oth_state_cdt"));
+            // Edit is enabled on a page opened with states stored.
+            OpenPage(frmMain, "DE_200_01_P1");
+            ctlPage = OpenPage(frmMain, "SCHEDULE1");
+            SaveState(ctlPage, 0, "AL", "20000", "700");
+            string strShown = null;
+            Timer tmrWatch = OnDialog("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            SaveState(ctlPage, -1, "GA", "1000", "30");
+            tmrWatch.Stop();
+
+            Assert.Contains("You have already used this state for other state credit", strShown);
+            Assert.Equal("AL 20000 700|GA 5000 150", Stored("de_ot_st_name,de_agi_ot_st_pri,de_ot_st_tax_pri", "de_oth_state_cdt"));
+            OpenPage(frmMain, "DE_200_01_P1");
+            Assert.Equal("True AL $ 20000 $ 700|True GA $ 5000 $ 150", Listed(OpenPage(frmMain, "SCHEDULE1")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleINonresidentsStatesAreAddedTickedEditedAndAStateUsedAgainRefused()
+        {
+            Form frmMain = OpenHub();
+            // The nonresident's Schedule I asks to file the return as 200-02 instead, and Yes does.
+            Find<Button>(OpenPage(frmMain, "SCHEDULE1NR"), "cmdYes").PerformClick();
+            Control ctlPage = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single();
+            SaveState(ctlPage, -1, "AL", "15000", "600");
+            SaveState(ctlPage, -1, "GA", "4000", "120");
+            Tick(ctlPage, 0);
+            Assert.Equal("AL 15000 600 1|GA 4000 120 0", Stored("de_ot_st_name,de_inc_ot_st,de_tax_liability_ot_st,de_out_state_del_ind", "de_oth_state_cdt_nr"));
+            Tick(ctlPage, 0);
+            Assert.Equal("AL 0|GA 0", Stored("de_ot_st_name,de_out_state_del_ind", "de_oth_state_cdt_nr"));
+            SaveState(ctlPage, 0, "AL", "15000", "650");
+            string strShown = null;
+            Timer tmrWatch = OnDialog("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            SaveState(ctlPage, -1, "GA", "1000", "30");
+            tmrWatch.Stop();
+
+            Assert.Contains("You have already used this state for other state credit", strShown);
+            Assert.Equal("AL 15000 650 0|GA 4000 120 0", Stored("de_ot_st_name,de_inc_ot_st,de_tax_liability_ot_st,de_out_state_del_ind", "de_oth_state_cdt_nr"));
+            OpenPage(frmMain, "DE_200_01_P1");
+            Assert.Equal("True AL $ 15000 $ 650|True GA $ 4000 $ 120", Listed(OpenPage(frmMain, "SCHEDULE1NR")));
+            frmMain.Dispose();
+        }
     }
 }

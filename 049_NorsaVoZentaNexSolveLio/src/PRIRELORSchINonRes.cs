@@ -200,7 +200,6 @@ namespace NorsaVo.ZentaNex.SolveLio
             // Committing on dirty-state change makes CellValueChanged fire as soon as a checkbox
             // is clicked. Without it, the grid waits until the cell loses focus.
             dgvDESchCR.CurrentCellDirtyStateChanged += new EventHandler(dgvDESchCR_CurrentCellDirtyStateChanged);
-            dgvDESchCR.CellValueChanged += new DataGridViewCellEventHandler(dgvDESchCR_CellValueChanged);
         }
         #endregion
 
@@ -649,10 +648,12 @@ namespace NorsaVo.ZentaNex.SolveLio
 
         /// <summary>
         /// The grid is rebuilt from the table on every call, and its rows are cleared first so
-        /// nothing is duplicated.
+        /// nothing is duplicated. Mono raises CellValueChanged while rows are added, so the tick
+        /// handler is hooked again only once the rows stand.
         /// </summary>
         private void ReLoadStoredValues()
         {
+            dgvDESchCR.CellValueChanged -= new DataGridViewCellEventHandler(dgvDESchCR_CellValueChanged);
             dgvDESchCR.Rows.Clear();
             dtResData = TalviRel.XMLFormConnect.XMLQuery("select de_out_state_del_ind,de_inc_ot_st,de_tax_liability_ot_st,de_ot_st_name,de_oth_state_cdt_nrID from de_oth_state_cdt_nr");
             bool blnOutState =new bool();
@@ -671,8 +672,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 
 
                 // The cell order must match the grid columns: checkbox, state, income, tax, hidden
-                // ID. Amounts get a "$ " prefix for display, and CellValueChanged strips the first
-                // character when it reads them back.
+                // ID. Amounts get a "$ " prefix for display.
                 dgvDESchCR.Rows.Add(blnOutState, dtResData.Rows[i]["de_ot_st_name"].ToString(),
                      "$ " + dtResData.Rows[i]["de_inc_ot_st"].ToString(),
                     "$ " + dtResData.Rows[i]["de_tax_liability_ot_st"].ToString(),
@@ -681,6 +681,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 
             // The selection is cleared so that no row looks chosen for Edit/Delete after a reload.
             dgvDESchCR.ClearSelection();
+            dgvDESchCR.CellValueChanged += new DataGridViewCellEventHandler(dgvDESchCR_CellValueChanged);
         }
 
         /// <summary>
@@ -806,8 +807,9 @@ namespace NorsaVo.ZentaNex.SolveLio
         }
 
         /// <summary>
-        /// This runs when the include checkbox changes. Ticked deletes rows by state name, and
-        /// unticked inserts a row for that state if none exists.
+        /// This runs when the include checkbox changes. A ticked box stores the row's
+        /// de_out_state_del_ind as '0' (the state counts) and an unticked one as '1', as
+        /// ReLoadStoredValues reads it back.
         /// </summary>
         private void dgvDESchCR_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
@@ -818,26 +820,14 @@ namespace NorsaVo.ZentaNex.SolveLio
                 //Checkbox changed event
                 if (dgvDESchCR.SelectedRows[0].Cells["de_out_state_del_ind"].Value.ToString() == "True")
                 {
-                    chkqry = "delete from de_oth_state_cdt_nr where de_ot_st_name  = '" + dgvDESchCR.SelectedRows[0].Cells["State_PY"].Value + "'";
-                    TalviRel.XMLFormConnect.XMLQuery(chkqry);
+                    chkqry = "update de_oth_state_cdt_nr set de_out_state_del_ind='0'";
                 }
                 else
                 {
-                    chkqry = "select de_ot_st_name from de_oth_state_cdt_nr where de_ot_st_name = '" + dgvDESchCR.SelectedRows[0].Cells["State_PY"].Value + "'";
-                    dtResData = TalviRel.XMLFormConnect.XMLQuery(chkqry);
-
-                    if (dtResData.Rows.Count == 0)
-                    {
-                        chkqry = "insert into de_oth_state_cdt_nr where de_ot_st_name='" + dgvDESchCR.SelectedRows[0].Cells["State_PY"].Value + "' & ";
-                        // Remove(0, 1) drops the leading "$" that ReLoadStoredValues added to the
-                        // displayed amount.
-                        chkqry = chkqry + "de_agi_ot_st='" + dgvDESchCR.SelectedRows[0].Cells["DETaxInc"].Value.ToString().Remove(0, 1) + "' & ";
-                        chkqry = chkqry + "de_tot_inc_ot_st='" + dgvDESchCR.SelectedRows[0].Cells["DETaxDue"].Value.ToString().Remove(0, 1) + "'";
-                        TalviRel.XMLFormConnect.XMLQuery(chkqry);
-                    }
-
-
+                    chkqry = "update de_oth_state_cdt_nr set de_out_state_del_ind='1'";
                 }
+                chkqry = chkqry + " where de_oth_state_cdt_nrID='" + mstrRecordId + "'";
+                TalviRel.XMLFormConnect.XMLQuery(chkqry);
 
                 //If add or edit is showed while remove the check mark, then calculation will create problem
                 //set the code check in code block

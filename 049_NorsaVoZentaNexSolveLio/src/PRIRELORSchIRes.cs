@@ -188,7 +188,6 @@ namespace NorsaVo.ZentaNex.SolveLio
             // as well. UltraButtons match none of the type names and get no handlers.
             asignEnterLeave(this);
             this.dgvDESchCR.CurrentCellDirtyStateChanged += new EventHandler(dgvDESchCR_CurrentCellDirtyStateChanged);
-            this.dgvDESchCR.CellValueChanged += new DataGridViewCellEventHandler(dgvDESchCR_CellValueChanged);
         }
 
         private void CTRLEnablerDisabler()
@@ -606,7 +605,10 @@ namespace NorsaVo.ZentaNex.SolveLio
 
         private void ReLoadStoredValues()
         {
-            // Rows are cleared before refilling so a reload never appends duplicates.
+            // Rows are cleared before refilling so a reload never appends duplicates. Mono raises
+            // CellValueChanged while rows are added, so the tick handler is hooked again only once
+            // the rows stand.
+            this.dgvDESchCR.CellValueChanged -= new DataGridViewCellEventHandler(dgvDESchCR_CellValueChanged);
             dgvDESchCR.Rows.Clear();
 
             //Reloading Data stored in Grid view
@@ -663,6 +665,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             // No row is left selected after a reload. Edit requires exactly one selected row, so
             // the user must pick one first.
             dgvDESchCR.ClearSelection();
+            this.dgvDESchCR.CellValueChanged += new DataGridViewCellEventHandler(dgvDESchCR_CellValueChanged);
             gbxAddOREditVisibleAction();
         }
 
