@@ -384,5 +384,27 @@ namespace NorsaVo.Tests
             Assert.Equal("150|ma_schd_C", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name from ma_override where field_name='ma_limit_meal_ent_elrevan'").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        /// <summary>The film credit page refuses a federal ID number of eight digits and takes one of nine, typed key by key.</summary>
+        [Fact]
+        public void FilmCreditFederalIdRefusesEightDigitsAndTakesNine()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRARefundFilmCreditInfo", NewReturn("014567892"));
+            frmMain.Show();
+            JALVOTIXTextControl.JALVOTIXTxtBox txtFin = Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaRfcFinNum");
+            foreach (string strKeys in new[] { "45123456", "7" })
+            {
+                foreach (char chrKey in strKeys)
+                {
+                    KeyPressEventArgs e = new KeyPressEventArgs(chrKey);
+                    typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtFin.txtData, new object[] { e });
+                    if (!e.Handled)
+                        txtFin.txtData.AppendText(chrKey.ToString());
+                }
+                typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtFin.txtData, new object[] { EventArgs.Empty });
+                Assert.Equal(strKeys == "7" ? "45-1234567|0" : "45-123456|1", txtFin.JALVOTIXText + "|" + txtFin.JALVOTIXErrorFlag);
+            }
+            frmMain.Dispose();
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
@@ -107,6 +108,44 @@ namespace NorsaVo.Tests
             string strText = PdfText(ReturnFile("nd_1.pdf"));
             Assert.Contains("North Dakota taxable income 112,300", strText);
             Assert.Contains("Refund 1,138", strText);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Types into a box key by key, as a user does, so its KeyPress runs.</summary>
+        private static void Type(TextBox txtBox, string strKeys)
+        {
+            foreach (char chrKey in strKeys)
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(chrKey);
+                typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtBox, new object[] { e });
+                if (!e.Handled)
+                    txtBox.AppendText(chrKey.ToString());
+            }
+        }
+
+        [Fact]
+        public void ScheduleK1FeinTypedAsNineDigitsIsStoredAndShowsWithItsDashOnEdit()
+        {
+            string strReturn = SampleReturn("NDSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORScheduleK1Summ", strReturn);
+            ((Button)frmMain.Controls.Find("cmdAdd", true)[0]).PerformClick();
+            Control ctlInfo = Page(frmMain);
+            ((JALVOTIXTxtBox)ctlInfo.Controls.Find("txtNdEntityNameSchk1", true)[0]).JALVOTIXText = "Prairie Partners";
+            TextBox txtFein = ((JALVOTIXTxtBox)ctlInfo.Controls.Find("txtNdFeinSchk1", true)[0]).txtData;
+            Type(txtFein, "45123456");
+            ((Button)SaveButton(ctlInfo)).PerformClick();
+            Assert.Same(ctlInfo, Page(frmMain));
+            Type(txtFein, "7");
+            ((Button)SaveButton(ctlInfo)).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("451234567", Stored("nd_FEIN_schK1", "nd_scheduleK1"));
+            ((Button)frmMain.Controls.Find("cmdEdit", true)[0]).PerformClick();
+            ctlInfo = Page(frmMain);
+            Assert.Equal("45-1234567", ctlInfo.Controls.Find("txtNdFeinSchk1", true)[0].Text);
+            ((Button)SaveButton(ctlInfo)).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("RENVENORScheduleK1Summ", Page(frmMain).Name);
+            Assert.Equal("451234567", Stored("nd_FEIN_schK1", "nd_scheduleK1"));
             frmMain.Dispose();
         }
 

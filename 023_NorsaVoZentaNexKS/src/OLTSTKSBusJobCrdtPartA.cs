@@ -677,7 +677,7 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk34Ein.JALVOTIXShowAsLabel = false;
             this.txtKsk34Ein.JALVOTIXText = "";
             this.txtKsk34Ein.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk34Ein.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericOnly;
+            this.txtKsk34Ein.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtKsk34Ein.JALVOTIXUpperCase = true;
             this.txtKsk34Ein.Size = new System.Drawing.Size(210, 18);
             this.txtKsk34Ein.TabIndex = 422;
@@ -773,7 +773,7 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk34AEin.JALVOTIXShowAsLabel = false;
             this.txtKsk34AEin.JALVOTIXText = "";
             this.txtKsk34AEin.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk34AEin.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericOnly;
+            this.txtKsk34AEin.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtKsk34AEin.JALVOTIXUpperCase = true;
             this.txtKsk34AEin.Size = new System.Drawing.Size(210, 18);
             this.txtKsk34AEin.TabIndex = 424;

@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk60Ein.JALVOTIXShowAsLabel = false;
             this.txtKsk60Ein.JALVOTIXText = "0";
             this.txtKsk60Ein.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk60Ein.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TwoDigitTwoNum;
+            this.txtKsk60Ein.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtKsk60Ein.JALVOTIXUpperCase = true;
             this.txtKsk60Ein.Size = new System.Drawing.Size(120, 19);
             this.txtKsk60Ein.TabIndex = 1;

@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.KS {
             this.txtKsk35Ein.JALVOTIXShowAsLabel = false;
             this.txtKsk35Ein.JALVOTIXText = "";
             this.txtKsk35Ein.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk35Ein.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+            this.txtKsk35Ein.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtKsk35Ein.JALVOTIXUpperCase = true;
             this.txtKsk35Ein.Size = new System.Drawing.Size(175, 18);
             this.txtKsk35Ein.TabIndex = 5;

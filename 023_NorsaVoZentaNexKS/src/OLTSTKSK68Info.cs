@@ -587,7 +587,7 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk68PartEin.JALVOTIXShowAsLabel = false;
             this.txtKsk68PartEin.JALVOTIXText = "";
             this.txtKsk68PartEin.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk68PartEin.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SSN;
+            this.txtKsk68PartEin.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtKsk68PartEin.JALVOTIXUpperCase = true;
             this.txtKsk68PartEin.Size = new System.Drawing.Size(135, 18);
             this.txtKsk68PartEin.TabIndex = 6;

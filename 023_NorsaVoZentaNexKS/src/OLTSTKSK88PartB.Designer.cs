@@ -571,7 +571,7 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsK88BBusiEin.JALVOTIXShowAsLabel = false;
             this.txtKsK88BBusiEin.JALVOTIXText = "";
             this.txtKsK88BBusiEin.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsK88BBusiEin.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SSN_or_EIN;
+            this.txtKsK88BBusiEin.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtKsK88BBusiEin.JALVOTIXUpperCase = true;
             this.txtKsK88BBusiEin.Size = new System.Drawing.Size(135, 18);
             this.txtKsK88BBusiEin.TabIndex = 6;

@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.KS
             this.txtKsk53Ein.JALVOTIXShowAsLabel = false;
             this.txtKsk53Ein.JALVOTIXText = "";
             this.txtKsk53Ein.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKsk53Ein.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NUMERIC;
+            this.txtKsk53Ein.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtKsk53Ein.JALVOTIXUpperCase = true;
             this.txtKsk53Ein.Size = new System.Drawing.Size(237, 18);
             this.txtKsk53Ein.TabIndex = 5;

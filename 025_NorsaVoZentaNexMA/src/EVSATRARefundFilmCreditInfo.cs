@@ -438,7 +438,7 @@ namespace NorsaVo.ZentaNex.MA
                 txtMaRfcFinNum.txtData.BackColor = System.Drawing.Color.White;
                 errproCreditSec.SetError(txtMaRfcFinNum, "");
                 txtMaRfcFinNum.JALVOTIXErrorFlag = 0;
-                if (txtMaRfcFinNum.JALVOTIXText == "" || txtMaRfcFinNum.JALVOTIXText.Length == 0 || txtMaRfcFinNum.JALVOTIXText.Length < 9)
+                if (txtMaRfcFinNum.JALVOTIXText == "" || txtMaRfcFinNum.JALVOTIXText.Length == 0 || txtMaRfcFinNum.JALVOTIXText.Length < 10)
                 {
                     errproCreditSec.SetError(txtMaRfcFinNum, "ENTER CORRECT FIN NUMBER");
                     txtMaRfcFinNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;

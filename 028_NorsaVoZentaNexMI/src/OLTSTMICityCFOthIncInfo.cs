@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMiGrRecvFid.JALVOTIXShowAsLabel = false;
             this.txtMiGrRecvFid.JALVOTIXText = "";
             this.txtMiGrRecvFid.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMiGrRecvFid.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Alphabets;
+            this.txtMiGrRecvFid.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtMiGrRecvFid.JALVOTIXUpperCase = true;
             this.txtMiGrRecvFid.Size = new System.Drawing.Size(142, 19);
             this.txtMiGrRecvFid.TabIndex = 2;

@@ -261,9 +261,8 @@ namespace NorsaVo.ZentaNex.MI
                     txtGrRentFein1.txtData.BackColor = Color.White;
                     errproGRDed.SetError(txtGrRentFein1, "");
 
-                    // The length must be exactly 10, which counts the dash added on load. A raw
-                    // nine-digit entry fails this check unless the text box inserts the dash
-                    // itself.
+                    // The length must be exactly 10, which counts the dash added on load and put
+                    // in by the box as the digits are typed.
                     if (txtGrRentFein1.JALVOTIXText.Trim().Length != 10)
                     {
                         errproGRDed.SetError(txtGrRentFein1, "Federal Identification Number is incorrect");
@@ -1108,7 +1107,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtGrRentFein4.JALVOTIXShowAsLabel = false;
             this.txtGrRentFein4.JALVOTIXText = "";
             this.txtGrRentFein4.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGrRentFein4.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DigitsOnly;
+            this.txtGrRentFein4.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtGrRentFein4.JALVOTIXUpperCase = true;
             this.txtGrRentFein4.Size = new System.Drawing.Size(100, 19);
             this.txtGrRentFein4.TabIndex = 8;
@@ -1210,7 +1209,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtGrRentFein3.JALVOTIXShowAsLabel = false;
             this.txtGrRentFein3.JALVOTIXText = "";
             this.txtGrRentFein3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGrRentFein3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DigitsOnly;
+            this.txtGrRentFein3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtGrRentFein3.JALVOTIXUpperCase = true;
             this.txtGrRentFein3.Size = new System.Drawing.Size(100, 19);
             this.txtGrRentFein3.TabIndex = 3;
@@ -1324,7 +1323,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtGrRentFein2.JALVOTIXShowAsLabel = false;
             this.txtGrRentFein2.JALVOTIXText = "";
             this.txtGrRentFein2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGrRentFein2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DigitsOnly;
+            this.txtGrRentFein2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtGrRentFein2.JALVOTIXUpperCase = true;
             this.txtGrRentFein2.Size = new System.Drawing.Size(100, 19);
             this.txtGrRentFein2.TabIndex = 8;
@@ -1342,7 +1341,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtGrRentFein1.JALVOTIXShowAsLabel = false;
             this.txtGrRentFein1.JALVOTIXText = "";
             this.txtGrRentFein1.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtGrRentFein1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DigitsOnly;
+            this.txtGrRentFein1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtGrRentFein1.JALVOTIXUpperCase = true;
             this.txtGrRentFein1.Size = new System.Drawing.Size(100, 19);
             this.txtGrRentFein1.TabIndex = 3;

@@ -682,7 +682,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtMIPTFedId.JALVOTIXShowAsLabel = false;
             this.txtMIPTFedId.JALVOTIXText = "";
             this.txtMIPTFedId.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMIPTFedId.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IDNumberType;
+            this.txtMIPTFedId.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtMIPTFedId.JALVOTIXUpperCase = true;
             this.txtMIPTFedId.Size = new System.Drawing.Size(183, 19);
             this.txtMIPTFedId.TabIndex = 6;

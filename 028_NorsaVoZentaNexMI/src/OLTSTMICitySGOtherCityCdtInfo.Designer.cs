@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.MI
             this.txtTaxIdNo.JALVOTIXShowAsLabel = false;
             this.txtTaxIdNo.JALVOTIXText = "";
             this.txtTaxIdNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTaxIdNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StrNum;
+            this.txtTaxIdNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtTaxIdNo.JALVOTIXUpperCase = true;
             this.txtTaxIdNo.Size = new System.Drawing.Size(128, 19);
             this.txtTaxIdNo.TabIndex = 7;

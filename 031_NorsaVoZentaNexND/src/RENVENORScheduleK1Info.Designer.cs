@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.ND
             this.txtNdFeinSchk1.JALVOTIXShowAsLabel =false;
             this.txtNdFeinSchk1.JALVOTIXText ="";
             this.txtNdFeinSchk1.JALVOTIXTextAlign =HorizontalAlignment.Left;
-            this.txtNdFeinSchk1.JALVOTIXTextBoxType =JALVOTIXTextControl.TextBoxType.Numeric;
+            this.txtNdFeinSchk1.JALVOTIXTextBoxType =JALVOTIXTextControl.TextBoxType.EIN;
             this.txtNdFeinSchk1.JALVOTIXUpperCase =false;
             this.txtNdFeinSchk1.Size = new System.Drawing.Size(141, 19);
             this.txtNdFeinSchk1.TabIndex = 2;

@@ -959,7 +959,7 @@ private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
             this.txtTC9DoneeFIN.JALVOTIXShowAsLabel = false;
             this.txtTC9DoneeFIN.JALVOTIXText = "";
             this.txtTC9DoneeFIN.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTC9DoneeFIN.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericInput;
+            this.txtTC9DoneeFIN.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
             this.txtTC9DoneeFIN.JALVOTIXUpperCase = true;
             this.txtTC9DoneeFIN.Size = new System.Drawing.Size(250, 19);
             this.txtTC9DoneeFIN.TabIndex = 1;
