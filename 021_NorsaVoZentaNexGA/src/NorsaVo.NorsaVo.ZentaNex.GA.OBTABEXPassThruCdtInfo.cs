@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.GA
                 txtGaNonIndcrFein.txtData.BackColor = Color.White;
                 errproCreditSec.SetError(txtGaNonIndcrFein, "");
                 txtGaNonIndcrFein.JALVOTIXErrorFlag = 0;
-                if (txtGaNonIndcrFein.JALVOTIXText.Length < 9 && txtGaNonIndcrFein.JALVOTIXText.Length > 0)
+                if (txtGaNonIndcrFein.JALVOTIXText.Length < 10 && txtGaNonIndcrFein.JALVOTIXText.Length > 0)
                 {
                     errproCreditSec.SetError(txtGaNonIndcrFein, BraneNo.getErrorMessage("EinErr"));
                     txtGaNonIndcrFein.txtData.BackColor = BraneNo.JALVOTIXErrColor;

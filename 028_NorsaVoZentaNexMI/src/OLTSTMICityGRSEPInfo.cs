@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 txtGrSepFein.BackColor = Color.White;
                 errMICityMC.SetError(txtGrSepFein, "");
-                if (txtGrSepFein.JALVOTIXText.Length < 9)
+                if (txtGrSepFein.JALVOTIXText.Length < 10)
                 {
                     errMICityMC.SetError(txtGrSepFein, "Please enter a valid FEIN");
                     txtGrSepFein.txtData.BackColor = BraneNo.JALVOTIXErrColor;
