@@ -186,6 +186,94 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>On a copy of the sample, use tax entered on Form 40's page is owed with the tax: on the meter and on the written ID40.</summary>
+        [Fact]
+        public void UseTaxEnteredOnForm40IsOwedOnTheMeterAndTheWrittenForm()
+        {
+            Form frmMain = OpenSample();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID40");
+            Find<Control>(ucPage, "txtIdUstaxDue").Text = "60";
+            Save(ucPage);
+            // 2,830 tax and 60 use tax, 10 given, against 2,800 paid.
+            Assert.Equal("($ 100)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            using (PdfDocument objPdf = PdfDocument.Open(new MELTEZAPDFAuditReturnSummary("ID40", "").getStateFormNames()[0].Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string strText = string.Join(" ", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+                Assert.Contains("Total tax 2,890", strText);
+                Assert.Contains("Tax due 100", strText);
+            }
+            frmMain.Dispose();
+        }
+
+        /// <summary>Form 40's recapture tax and interest are added to what is owed, its refundable credits taken from it.</summary>
+        [Fact]
+        public void Form40sOtherTaxesAreAddedAndItsCreditsTakenOff()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", NewReturn("518567896"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID40");
+            foreach (string[] strLine in new[] { new[] { "txtIdRecapInvestExemp", "100" }, new[] { "txtIdPenealtyInterest", "5" }, new[] { "txtIdParentalCredit", "30" },
+                new[] { "TxtId40ReimIncCrd", "20" }, new[] { "txtId40ClaimofRightCrd", "15" } })
+                Find<Control>(ucPage, strLine[0]).Text = strLine[1];
+            Save(ucPage);
+            // 40 owed before, 100 tax and 5 interest more, 65 of credits less.
+            Assert.Equal(new object[] { "2930", "2865", "80" }, XMLFormConnect.XMLQuery("select id_tot_taxes,id_tot_paymentscredit,id_total_due from id_40").Rows[0].ItemArray);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Gives the override of the page's box strBox as its button does (strAmount null ticks the dialog's box to use the value worked out).</summary>
+        private static void Override(Control ucPage, string strBox, string strAmount)
+        {
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmSTIDOverride" && frmOpen.Visible);
+                if (frmOverride == null)
+                    return;
+                tmrDialog.Stop();
+                if (strAmount == null)
+                    frmOverride.Controls.OfType<CheckBox>().First().Checked = true;
+                else
+                    Find<Control>(frmOverride, "txtOverride").Text = strAmount;
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, strBox).Controls.OfType<Button>().First().PerformClick();
+            tmrDialog.Stop();
+            // The dialog closed from a timer leaves the window disabled under Mono, as one closed by the user does not.
+            ucPage.FindForm().Enabled = true;
+        }
+
+        /// <summary>On a copy of the sample, Form 40's fuels tax overridden by its button is owed, and owed no more once the override is taken back.</summary>
+        [Fact]
+        public void Form40sOverriddenFuelsTaxStandsUntilTakenBack()
+        {
+            Form frmMain = OpenSample();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID40");
+            Override(ucPage, "txtIDFueldue", "25");
+            Assert.Equal("($ 65)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            Override(ucPage, "txtIDFueldue", null);
+            Assert.Equal("($ 40)", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample made part-year, Form 43's own use tax and claim of right credit columns move its total tax, its payments and its refund.</summary>
+        [Fact]
+        public void APartYearFilersUseTaxAndCreditOnForm43MoveItsRefund()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            PartYear(ucHub);
+            Control ucPage = Node(ucHub, "ID43");
+            Find<Control>(ucPage, "txtIdUstaxDue").Text = "60";
+            Find<Control>(ucPage, "txtId43ClaimofRightCrd").Text = "25";
+            Save(ucPage);
+            // No Idaho income, so no income tax: 2,600 withheld and the 25 credit less the 60 use tax.
+            Assert.Equal(new object[] { "60", "2625", "2565" }, XMLFormConnect.XMLQuery("select id_43totaltax,id_43totalpayment,id_43refund from id_43").Rows[0].ItemArray);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void APartYearResidentIsTaxedOnTheIdahoShareAndForm43IsWritten()
         {

@@ -37,6 +37,12 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
             "id_39NRlottery", "id_39NRcolsave", "id_39NRadopt", "id_39NRamerican", "id_39NRhealth", "id_39NRlong", "id_39NRmilitary", "id_39NRbonus", "id_39NRothersubtotal", "id_39NRgov",
             "id_39NRContInttot", "id_39nr_homebuyer_contri", "id_39NRrete", "id_39NRcapital" };
         private static readonly string[] mstrarrDonations43 = { "id_43wildlife", "id_43childrenfund", "id_43spl_olympics", "id_43gross_donate", "id_43vetsup_fund", "id_43foodbank_donate", "id_43scholarship_prg" };
+        /// <summary>Form 40's other taxes (fuels taxes, use tax, the recaptures) and its credits and payments beyond the withholding and Form 51, as its page and the interview's pages store them.</summary>
+        private static readonly string[] mstrarrOtherTaxes40 = { "id_fueltax_due", "id_special_fueltax", "id_ustax_due", "id_recap_inctaxcdt_tax", "id_recap_invest_exemp" };
+        private static readonly string[] mstrarrOtherPayments40 = { "id_gasoline_tax", "id_fuel_refund", "id_maintain_family", "id_40pass_thru_withheld", "id_40pass_thru_paid", "id_parental_credit", "id_40reimbus_inc_crd", "id_40claim_right_crd" };
+        /// <summary>Form 43's columns for the same lines.</summary>
+        private static readonly string[] mstrarrOtherTaxes43 = { "id_43fuelstax", "id_43spfuels", "id_43salestaxmay", "id_recap_inctaxcdt_tax", "id_recap_invest_exemp" };
+        private static readonly string[] mstrarrOtherPayments43 = { "id_43gasoline", "id_43fuelstotal", "id_43maintain", "id_43pass_thru_withheld", "id_43pass_thru_paid", "id_43reimbus_inc_crd", "id_43claim_right_crd" };
 
         /// <summary>Works Form 40 or Form 43 (by id_43.resstatus: "40" is a full-year resident) and writes its lines.</summary>
         public void CalculateSTIDReturn()
@@ -62,10 +68,13 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                     double dblCredits = Math.Min(dblTax, Amount("id_40", "id_tot_busi_inctax_cdt") + Amount("id_40", "id_otherstateincometax"));
                     double dblDonations = 0;
                     foreach (string strColumn in mstrarrDonations40) dblDonations += Amount("id_40", strColumn);
-                    double dblPayments = dblWithheld + Amount("id_40", "id_form51_payments");
-                    double dblBalance = dblPayments - (dblTax - dblCredits) - dblDonations - Amount("id_40", "id_penalty");
+                    double dblPayments = dblWithheld + Amount("id_40", "id_form51_payments") + GroceryCredit("id_40", "id_gross_wrksht", "id_gross_donate", "id_yeare_ch");
+                    double dblTotalTax = dblTax - dblCredits;
+                    foreach (string strColumn in mstrarrOtherTaxes40) dblTotalTax += Amount("id_40", strColumn);
+                    foreach (string strColumn in mstrarrOtherPayments40) dblPayments += Amount("id_40", strColumn);
+                    double dblBalance = dblPayments - dblTotalTax - dblDonations - Amount("id_40", "id_penalty") - Amount("id_40", "id_penealty_interest");
                     XMLFormConnect.XMLQuery("update id_40 set id_add_income='" + Fmt(dblAdditions) + "',id_sub_incomes='" + Fmt(dblSubtractions) + "',id_tot_adjgrossincome='" + Fmt(dblAGI) + "',id_taxable_income='" + Fmt(dblTaxable) + "',id_tax_amount='" + Fmt(dblTax)
-                        + "',id_tot_credits='" + Fmt(dblCredits) + "',id_tot_taxdonation='" + Fmt(dblDonations) + "',id_tot_paymentscredit='" + Fmt(dblPayments)
+                        + "',id_tot_credits='" + Fmt(dblCredits) + "',id_tot_taxes='" + Fmt(dblTotalTax) + "',id_tot_taxdonation='" + Fmt(dblDonations) + "',id_tot_paymentscredit='" + Fmt(dblPayments)
                         + "',id_elrevan_overpaid='" + Fmt(Math.Max(0, dblBalance)) + "',id_elrevan_refund='" + Fmt(Math.Max(0, dblBalance - Amount("id_40", "id_estimated_payment"))) + "',id_total_due='" + Fmt(Math.Max(0, -dblBalance)) + "'");
                 }
                 else
@@ -90,11 +99,14 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
                     double dblCredits = Math.Min(dblTax, Amount("id_43", "id_43otherstateinctax"));
                     double dblDonations = 0;
                     foreach (string strColumn in mstrarrDonations43) dblDonations += Amount("id_43", strColumn);
-                    double dblPayments = dblWithheld + Amount("id_43", "id_4351payments");
-                    double dblBalance = dblPayments - (dblTax - dblCredits) - dblDonations - Amount("id_43", "id_43penalty");
+                    double dblPayments = dblWithheld + Amount("id_43", "id_4351payments") + GroceryCredit("id_43", "id_43gross_wrksht", "id_43gross_donate", "id_43nextyear");
+                    double dblTotalTax = dblTax - dblCredits;
+                    foreach (string strColumn in mstrarrOtherTaxes43) dblTotalTax += Amount("id_43", strColumn);
+                    foreach (string strColumn in mstrarrOtherPayments43) dblPayments += Amount("id_43", strColumn);
+                    double dblBalance = dblPayments - dblTotalTax - dblDonations - Amount("id_43", "id_43penalty") - Amount("id_43", "id_43interest");
                     XMLFormConnect.XMLQuery("update id_43 set id_43additionA='" + Fmt(dblAdditionA) + "',id_43additionB='" + Fmt(dblAdditionB) + "',id_43subtractionA='" + Fmt(dblSubtractionA)
                         + "',id_43subtractionB='" + Fmt(dblSubtractionB) + "',id_43totadjincomeB='" + Fmt(dblIncomeB) + "',id_43taxableincome='" + Fmt(dblTaxable) + "',id_43tax='" + Fmt(dblTax)
-                        + "',id_43line56='" + Fmt(dblCredits) + "',id_43tottaxdonations='" + Fmt(dblDonations) + "',id_43totalpayment='" + Fmt(dblPayments)
+                        + "',id_43line56='" + Fmt(dblCredits) + "',id_43totaltax='" + Fmt(dblTotalTax) + "',id_43tottaxdonations='" + Fmt(dblDonations) + "',id_43totalpayment='" + Fmt(dblPayments)
                         + "',id_43overpaid='" + Fmt(Math.Max(0, dblBalance)) + "',id_43refund='" + Fmt(Math.Max(0, dblBalance - Amount("id_43", "id_43estimatedtax"))) + "',id_43totaldue='" + Fmt(Math.Max(0, -dblBalance)) + "'");
                 }
             }
@@ -143,6 +155,22 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
             double dblCredit = 0;
             foreach (DataRow drState in XMLFormConnect.XMLQuery("select id_cr_oth_st_inc,id_cr_oth_st_tax from id_cr where id_oth_st_del_ind='0'").Rows)
                 dblCredit += Math.Min(BraneNo.FormatAmount(drState["id_cr_oth_st_tax"].ToString()), dblIncome > 0 ? dblTax * Math.Min(1, BraneNo.FormatAmount(drState["id_cr_oth_st_inc"].ToString()) / dblIncome) : 0);
+            return dblCredit;
+        }
+
+        /// <summary>
+        /// The grocery credit: the amounts claimed on the grocery credit worksheet (id_grosscdt_wrksht), none where the credit is
+        /// donated or not qualified for, unless its line (strColumn) is overridden; stored on its line, as the page shows it.
+        /// </summary>
+        private static double GroceryCredit(string strTable, string strColumn, string strDonated, string strNotQualified)
+        {
+            double dblCredit = 0;
+            DataTable dtClaims = XMLFormConnect.XMLQuery("select id_fdtax_crd_clm_cost from id_grosscdt_wrksht");
+            if (Text(strTable, strDonated) != "1" && Text(strTable, strNotQualified) != "1" && dtClaims.Columns.Contains("id_fdtax_crd_clm_cost"))
+                foreach (DataRow drClaim in dtClaims.Rows)
+                    dblCredit += BraneNo.FormatAmount(drClaim["id_fdtax_crd_clm_cost"].ToString());
+            dblCredit = BraneNo.OverrideAmount("ID", strTable, strColumn, "1001", dblCredit);
+            XMLFormConnect.XMLQuery("update " + strTable + " set " + strColumn + "='" + Fmt(dblCredit) + "'");
             return dblCredit;
         }
 

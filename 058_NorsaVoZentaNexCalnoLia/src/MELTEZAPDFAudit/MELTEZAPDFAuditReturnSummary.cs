@@ -16,10 +16,10 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         private static readonly string[,] mstrarrLines =
         {
             { "ID40", "Idaho adjusted gross income", "id_40", "id_tot_adjgrossincome" }, { "ID40", "Taxable income", "id_40", "id_taxable_income" },
-            { "ID40", "Tax", "id_40", "id_tax_amount" }, { "ID40", "Credits", "id_40", "id_tot_credits" }, { "ID40", "Donations", "id_40", "id_tot_taxdonation" },
+            { "ID40", "Tax", "id_40", "id_tax_amount" }, { "ID40", "Credits", "id_40", "id_tot_credits" }, { "ID40", "Total tax", "id_40", "id_tot_taxes" }, { "ID40", "Donations", "id_40", "id_tot_taxdonation" },
             { "ID40", "Total payments", "id_40", "id_tot_paymentscredit" }, { "ID40", "Refund", "id_40", "id_elrevan_refund" }, { "ID40", "Tax due", "id_40", "id_total_due" },
             { "ID43", "Idaho income", "id_43", "id_43totadjincomeB" }, { "ID43", "Taxable income", "id_43", "id_43taxableincome" }, { "ID43", "Tax", "id_43", "id_43tax" },
-            { "ID43", "Credits", "id_43", "id_43line56" }, { "ID43", "Donations", "id_43", "id_43tottaxdonations" }, { "ID43", "Total payments", "id_43", "id_43totalpayment" },
+            { "ID43", "Credits", "id_43", "id_43line56" }, { "ID43", "Total tax", "id_43", "id_43totaltax" }, { "ID43", "Donations", "id_43", "id_43tottaxdonations" }, { "ID43", "Total payments", "id_43", "id_43totalpayment" },
             { "ID43", "Refund", "id_43", "id_43refund" }, { "ID43", "Tax due", "id_43", "id_43totaldue" },
             { "ID39R", "Federal net operating loss", "id_add_income", "id_Federal_netloss" }, { "ID39R", "Capital loss carryover", "id_add_income", "id_capital_los" },
             { "ID39R", "Interest on non-Idaho state and local bonds", "id_add_income", "id_state_localbond" }, { "ID39R", "Idaho college savings program", "id_add_income", "id_college_saving" },
