@@ -274,6 +274,46 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>On a copy of the sample, the pass-through tax withheld given on the interview's payments page is counted with the payments.</summary>
+        [Fact]
+        public void PassThroughTaxWithheldOnTheInterviewsPaymentsPageIsPaid()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStPayments"]).DropDownItems["llblPaymentsNav"].PerformClick();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Control ucPage = ctlPages[ctlPages.Count - 1];
+            Find<Control>(ucPage, "txtIdPassThrTax").Text = "100";
+            Find<Button>(ucPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            // 40 owed before, 100 more paid.
+            Assert.Equal("$ 60", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Form 40's page opens on a return with a dependent, whose grocery credit row it lists, and the credit claimed there is paid.</summary>
+        [Fact]
+        public void Form40ListsADependentsGroceryCreditRowAndTheClaimIsPaid()
+        {
+            string strReturn = NewReturn("518567897");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & dep_dependent='1' & first_name='KIT' & last_name='BOISE' & ssn='518567898'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID40");
+            DataGridView dgvGross = Find<DataGridView>(ucPage, "dgvIDGross");
+            Assert.Equal("KIT", dgvGross.Rows[0].Cells["id_gross_name"].Value);
+            dgvGross.Rows[0].Cells["id_fdtax_crd_clm_cost"].Value = "120";
+            Save(ucPage);
+            Assert.Equal(new object[] { "120", "2920" }, XMLFormConnect.XMLQuery("select id_gross_wrksht,id_tot_paymentscredit from id_40").Rows[0].ItemArray);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void APartYearResidentIsTaxedOnTheIdahoShareAndForm43IsWritten()
         {

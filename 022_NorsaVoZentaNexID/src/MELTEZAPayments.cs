@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.ID
                 resstatus = dtResData.Rows[0]["resstatus"].ToString();
                 if (resstatus == "40")
                 {
-                    dtResData = XMLConnect.XMLQuery("select id_form51_payments,id_penalty,id_penealty_interest,id_pencheck,id_40cont_preparer,id_40pass_thr_tax,id_40reimbus_inc_crd from id_40");
+                    dtResData = XMLConnect.XMLQuery("select id_form51_payments,id_penalty,id_penealty_interest,id_pencheck,id_40cont_preparer,id_40pass_thru_withheld,id_40reimbus_inc_crd from id_40");
                     if (dtResData.Rows.Count > 0)
                     {
                         txtIdForm51Payments.JALVOTIXText = dtResData.Rows[0]["id_form51_payments"].ToString();
@@ -48,13 +48,13 @@ namespace NorsaVo.ZentaNex.ID
                         chkIdCheckbox.Checked = (dtResData.Rows[0]["id_pencheck"].ToString() == "1") ? true : false;
                         if (dtResData.Rows[0]["id_40cont_preparer"].ToString() != "")
                             rdoIDcontprep.Value = dtResData.Rows[0]["id_40cont_preparer"].ToString();
-                        txtIdPassThrTax.JALVOTIXText = dtResData.Rows[0]["id_40pass_thr_tax"].ToString();
+                        txtIdPassThrTax.JALVOTIXText = dtResData.Rows[0]["id_40pass_thru_withheld"].ToString();
                         txtIdReimbuscrd.JALVOTIXText = dtResData.Rows[0]["id_40reimbus_inc_crd"].ToString();
                     }
                 }
                 else
                 {
-                    dtResData = XMLConnect.XMLQuery("select id_4351payments,id_43penalty,id_43interest,id_43checkbox,id_43cont_preparer,id_43pass_thr_tax,id_43reimbus_inc_crd from id_43");
+                    dtResData = XMLConnect.XMLQuery("select id_4351payments,id_43penalty,id_43interest,id_43checkbox,id_43cont_preparer,id_43pass_thru_withheld,id_43reimbus_inc_crd from id_43");
                     if (dtResData.Rows.Count > 0)
                     {
                         txtIdForm51Payments.JALVOTIXText = dtResData.Rows[0]["id_4351payments"].ToString();
@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.ID
                         chkIdCheckbox.Checked = (dtResData.Rows[0]["id_43checkbox"].ToString() == "1") ? true : false;
                         if (dtResData.Rows[0]["id_43cont_preparer"].ToString() != "")
                             rdoIDcontprep.Value = dtResData.Rows[0]["id_43cont_preparer"].ToString();
-                        txtIdPassThrTax.JALVOTIXText = dtResData.Rows[0]["id_43pass_thr_tax"].ToString();
+                        txtIdPassThrTax.JALVOTIXText = dtResData.Rows[0]["id_43pass_thru_withheld"].ToString();
                         txtIdReimbuscrd.JALVOTIXText = dtResData.Rows[0]["id_43reimbus_inc_crd"].ToString();
                     }
                 }
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.ID
                         queryclause = queryclause + ",id_pencheck='" + Convert.ToInt16(chkIdCheckbox.Checked) + "'";
                         queryclause = queryclause + ",id_penalty_total='" + id_penalty_total + "'";
                         queryclause = queryclause + ",id_40cont_preparer='" + rdoIDcontprep.Value.ToString() + "'";
-                        queryclause = queryclause + ",id_40pass_thr_tax='" + txtIdPassThrTax.JALVOTIXText + "'";
+                        queryclause = queryclause + ",id_40pass_thru_withheld='" + txtIdPassThrTax.JALVOTIXText + "'";
                         queryclause = queryclause + ",id_40reimbus_inc_crd='" + txtIdReimbuscrd.JALVOTIXText + "'";
                         XMLConnect.XMLQuery(queryclause);
                     }
@@ -174,7 +174,7 @@ namespace NorsaVo.ZentaNex.ID
                         queryclause = queryclause + ",id_43checkbox='" + Convert.ToInt16(chkIdCheckbox.Checked) + "'";
                         queryclause = queryclause + ",id_43penaltytotal='" + id_penalty_total + "'";
                         queryclause = queryclause + ",id_43cont_preparer='" + rdoIDcontprep.Value.ToString() + "'";
-                        queryclause = queryclause + ",id_43pass_thr_tax='" + txtIdPassThrTax.JALVOTIXText + "'";
+                        queryclause = queryclause + ",id_43pass_thru_withheld='" + txtIdPassThrTax.JALVOTIXText + "'";
                         queryclause = queryclause + ",id_43reimbus_inc_crd='" + txtIdReimbuscrd.JALVOTIXText + "'";
                         XMLConnect.XMLQuery(queryclause);
                     }

@@ -21,6 +21,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIdVeterans;
         private DataGridView dgvIDGross;
         private DataGridViewTextBoxColumn id_grosscdt_wrkshtI;
+        private DataGridViewTextBoxColumn id_gross_ssn;
+        private DataGridViewTextBoxColumn id_gross_name;
         private Infragistics.Win.UltraDataGridView.UltraMaskEditorColumn id_gross_months;
         private DataGridViewTextBoxColumn id_fdtax_crd_clm_cost;
         private CheckBox chkIdgrosscdt;

@@ -99,6 +99,13 @@ namespace Infragistics.Win.UltraDataGridView
         }
 
         /// <summary>
+        /// Creates the column, as the plain layout of a screen whose designer code is not in the tree does.
+        /// </summary>
+        public UltraMaskEditorColumn()
+        {
+        }
+
+        /// <summary>
         /// The value of a new row's cell.
         /// </summary>
         public object DefaultNewRowValue
