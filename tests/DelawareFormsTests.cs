@@ -319,24 +319,31 @@ namespace NorsaVo.Tests
         {
             Form frmMain = OpenHub();
             Control ctlPage = OpenPage(frmMain, "SCHEDULE1");
+            Label lblMeter = Find<Label>(frmMain, "lblRefundOweVal");
+            // Each state's credit is the lesser of its tax and the DE tax of 3,227 x its AGI / DE AGI of 70,800; the sample's refund is 793.
             SaveState(ctlPage, -1, "AL", "20000", "600");
+            Assert.Equal("$ 1393", lblMeter.Text);
             SaveState(ctlPage, -1, "GA", "5000", "150");
+            Assert.Equal("$ 1543", lblMeter.Text);
             Assert.Equal("True AL $ 20000 $ 600|True GA $ 5000 $ 150", Listed(ctlPage));
             Tick(ctlPage, 0);
             Assert.Equal("AL 1|GA 0", Stored("de_ot_st_name,de_out_state_del_ind", "de_oth_state_cdt"));
+            Assert.Equal("$ 943", lblMeter.Text);
             // Edit is enabled on a page opened with states stored.
             OpenPage(frmMain, "DE_200_01_P1");
             ctlPage = OpenPage(frmMain, "SCHEDULE1");
-            SaveState(ctlPage, 0, "AL", "20000", "700");
+            // 1,000 paid is more than AL's share of the DE tax, 3,227 x 20,000 / 70,800 = 912.
+            SaveState(ctlPage, 0, "AL", "20000", "1000");
+            Assert.Equal("$ 1855", lblMeter.Text);
             string strShown = null;
             Timer tmrWatch = OnDialog("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
             SaveState(ctlPage, -1, "GA", "1000", "30");
             tmrWatch.Stop();
 
             Assert.Contains("You have already used this state for other state credit", strShown);
-            Assert.Equal("AL 20000 700|GA 5000 150", Stored("de_ot_st_name,de_agi_ot_st_pri,de_ot_st_tax_pri", "de_oth_state_cdt"));
+            Assert.Equal("AL 20000 1000|GA 5000 150", Stored("de_ot_st_name,de_agi_ot_st_pri,de_ot_st_tax_pri", "de_oth_state_cdt"));
             OpenPage(frmMain, "DE_200_01_P1");
-            Assert.Equal("True AL $ 20000 $ 700|True GA $ 5000 $ 150", Listed(OpenPage(frmMain, "SCHEDULE1")));
+            Assert.Equal("True AL $ 20000 $ 1000|True GA $ 5000 $ 150", Listed(OpenPage(frmMain, "SCHEDULE1")));
             frmMain.Dispose();
         }
 
@@ -347,22 +354,28 @@ namespace NorsaVo.Tests
             // The nonresident's Schedule I asks to file the return as 200-02 instead, and Yes does.
             Find<Button>(OpenPage(frmMain, "SCHEDULE1NR"), "cmdYes").PerformClick();
             Control ctlPage = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single();
+            Label lblMeter = Find<Label>(frmMain, "lblRefundOweVal");
             SaveState(ctlPage, -1, "AL", "15000", "600");
             SaveState(ctlPage, -1, "GA", "4000", "120");
+            Assert.Equal("$ 1513", lblMeter.Text);
             Tick(ctlPage, 0);
             Assert.Equal("AL 15000 600 1|GA 4000 120 0", Stored("de_ot_st_name,de_inc_ot_st,de_tax_liability_ot_st,de_out_state_del_ind", "de_oth_state_cdt_nr"));
+            Assert.Equal("$ 913", lblMeter.Text);
             Tick(ctlPage, 0);
             Assert.Equal("AL 0|GA 0", Stored("de_ot_st_name,de_out_state_del_ind", "de_oth_state_cdt_nr"));
-            SaveState(ctlPage, 0, "AL", "15000", "650");
+            Assert.Equal("$ 1513", lblMeter.Text);
+            // 700 is more than AL's share of the DE tax, 3,227 x 15,000 / 70,800 = 684.
+            SaveState(ctlPage, 0, "AL", "15000", "700");
+            Assert.Equal("$ 1597", lblMeter.Text);
             string strShown = null;
             Timer tmrWatch = OnDialog("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
             SaveState(ctlPage, -1, "GA", "1000", "30");
             tmrWatch.Stop();
 
             Assert.Contains("You have already used this state for other state credit", strShown);
-            Assert.Equal("AL 15000 650 0|GA 4000 120 0", Stored("de_ot_st_name,de_inc_ot_st,de_tax_liability_ot_st,de_out_state_del_ind", "de_oth_state_cdt_nr"));
+            Assert.Equal("AL 15000 700 0|GA 4000 120 0", Stored("de_ot_st_name,de_inc_ot_st,de_tax_liability_ot_st,de_out_state_del_ind", "de_oth_state_cdt_nr"));
             OpenPage(frmMain, "DE_200_01_P1");
-            Assert.Equal("True AL $ 15000 $ 650|True GA $ 4000 $ 120", Listed(OpenPage(frmMain, "SCHEDULE1NR")));
+            Assert.Equal("True AL $ 15000 $ 700|True GA $ 4000 $ 120", Listed(OpenPage(frmMain, "SCHEDULE1NR")));
             frmMain.Dispose();
         }
     }

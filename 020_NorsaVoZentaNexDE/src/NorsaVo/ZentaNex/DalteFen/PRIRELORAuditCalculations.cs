@@ -81,7 +81,8 @@ namespace NorsaVo.ZentaNex.DalteFen
             double dblTaxable = Math.Max(0, dblAgi - Math.Max(dblStandard, dblItemized));
             double dblTax = BraneNo.JALVOTIXRound(BracketTax(dblTaxable)) + col("tax_lumsum_dist");
             double dblPersonal = col("no_exmpts") * PersonalCredit + col("over_60") * AgedCredit;
-            double dblNonRefundable = Math.Min(dblTax, dblPersonal + col("child_care_cdt") + col("tax_imposed") + col("vol_fire_fighter_cdt") + col("frm700_tax_credits"));
+            double dblTaxImposed = BraneNo.OverrideAmount("DE", strTable, "de_tax_imposed_" + strSuffix, "1001", ScheduleICredit(strSuffix, dblAgi, dblTax));
+            double dblNonRefundable = Math.Min(dblTax, dblPersonal + col("child_care_cdt") + dblTaxImposed + col("vol_fire_fighter_cdt") + col("frm700_tax_credits"));
             double dblTotalTax = dblTax - dblNonRefundable;
             double dblPayments = col("tax_withheld") + col("est_pay_cdt_lstyr") + col("corporation_payments") + col("pay_app_ext") + col("eic");
             dblOverpayment = Math.Max(0, dblPayments - dblTotalTax);
@@ -89,8 +90,25 @@ namespace NorsaVo.ZentaNex.DalteFen
             string s = "_" + strSuffix + "='";
             XMLConnect.XMLQuery("update " + strTable + " set de_agi" + s + Fmt(dblAgi) + "',de_standard_deduction" + s + Fmt(dblStandard)
                 + "',de_taxable_income" + s + Fmt(dblTaxable) + "',de_tax" + s + Fmt(dblTax) + "',de_exmpts_elrevan" + s + Fmt(dblPersonal)
-                + "',de_non_refuncable_cdts" + s + Fmt(dblNonRefundable) + "',de_total_tax" + s + Fmt(dblTotalTax)
+                + "',de_tax_imposed" + s + Fmt(dblTaxImposed) + "',de_non_refuncable_cdts" + s + Fmt(dblNonRefundable) + "',de_total_tax" + s + Fmt(dblTotalTax)
                 + "',de_estimated_payments" + s + Fmt(col("est_pay_cdt_lstyr") + col("pay_app_ext")) + "',de_total_refundable_cdts" + s + Fmt(dblPayments) + "',de_overpayment" + s + Fmt(dblOverpayment) + "',de_balance_due" + s + Fmt(dblBalanceDue) + "'");
+        }
+
+        /// <summary>Schedule I, the credit for taxes paid to other states (line 10, tax imposed by State): over the states ticked
+        /// in (de_out_state_del_ind 0), each the lesser of the tax paid there and the Delaware tax x that state's income / Delaware AGI.
+        /// A 200-02 return's states stand in de_oth_state_cdt_nr (income while a Delaware resident, tax liability), the taxpayer's only.</summary>
+        private double ScheduleICredit(string strSuffix, double dblAgi, double dblTax)
+        {
+            bool blnNonResident = getFormType() == 2;
+            if (dblAgi <= 0 || (blnNonResident && strSuffix != "pri"))
+                return 0;
+            string strIncome = blnNonResident ? "de_inc_ot_st" : "de_agi_ot_st_" + strSuffix, strPaid = blnNonResident ? "de_tax_liability_ot_st" : "de_ot_st_tax_" + strSuffix;
+            DataTable dtStates = XMLConnect.XMLQuery("select de_out_state_del_ind," + strIncome + "," + strPaid + " from " + (blnNonResident ? "de_oth_state_cdt_nr" : "de_oth_state_cdt"));
+            double dblCredit = 0;
+            foreach (DataRow drState in dtStates.Rows)
+                if (BraneNo.FormatInt(drState["de_out_state_del_ind"].ToString().Trim()) == 0)
+                    dblCredit += Math.Min(BraneNo.FormatAmount(drState[strPaid].ToString()), BraneNo.JALVOTIXRound(dblTax * BraneNo.FormatAmount(drState[strIncome].ToString()) / dblAgi));
+            return dblCredit;
         }
 
         /// <summary>The tax of a taxable income by the rate schedule.</summary>
