@@ -295,12 +295,13 @@ namespace NorsaVo.Tests
                 .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Take(4).Select(c => c.Value))));
         }
 
-        /// <summary>Clicks the tick of the row given as the user does.</summary>
+        /// <summary>Clicks the tick of the row given as the user does, its cell made the current one as a first click makes it (not editing).</summary>
         private static void Tick(Control ctlPage, int intRow)
         {
             DataGridView dgvStates = Find<DataGridView>(ctlPage, "dgvDESchCR");
             dgvStates.Focus();
             dgvStates.CurrentCell = dgvStates.Rows[intRow].Cells[0];
+            dgvStates.CancelEdit();
             System.Drawing.Rectangle rctCell = dgvStates.GetCellDisplayRectangle(0, intRow, false);
             MouseEventArgs eMouse = new MouseEventArgs(MouseButtons.Left, 1, rctCell.X + rctCell.Width / 2, rctCell.Y + rctCell.Height / 2, 0);
             foreach (string strEvent in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })

@@ -200,6 +200,8 @@ namespace NorsaVo.ZentaNex.SolveLio
             // Committing on dirty-state change makes CellValueChanged fire as soon as a checkbox
             // is clicked. Without it, the grid waits until the cell loses focus.
             dgvDESchCR.CurrentCellDirtyStateChanged += new EventHandler(dgvDESchCR_CurrentCellDirtyStateChanged);
+            // Mono's grid does not mark a ticked box dirty until the cell is left; its content click commits the tick as well.
+            dgvDESchCR.CellContentClick += new DataGridViewCellEventHandler(dgvDESchCR_CurrentCellDirtyStateChanged);
         }
         #endregion
 

@@ -188,6 +188,8 @@ namespace NorsaVo.ZentaNex.SolveLio
             // as well. UltraButtons match none of the type names and get no handlers.
             asignEnterLeave(this);
             this.dgvDESchCR.CurrentCellDirtyStateChanged += new EventHandler(dgvDESchCR_CurrentCellDirtyStateChanged);
+            // Mono's grid does not mark a ticked box dirty until the cell is left; its content click commits the tick as well.
+            this.dgvDESchCR.CellContentClick += new DataGridViewCellEventHandler(dgvDESchCR_CurrentCellDirtyStateChanged);
         }
 
         private void CTRLEnablerDisabler()
