@@ -53,13 +53,13 @@ namespace NorsaVo.Tests
             return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
         }
 
-        /// <summary>The hub on a copy of data/Returns/IDSAMPLE (joint full-year residents, federal AGI 76,000, 2,600 withheld).</summary>
-        private static Form OpenSample()
+        /// <summary>The hub (or the shell given) on a copy of data/Returns/IDSAMPLE (joint full-year residents, federal AGI 76,000, 2,600 withheld).</summary>
+        private static Form OpenSample(string strType = "NorsaVo.ZentaNex.CalnoLia.MELTEZA")
         {
             string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
             string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
             File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", strReturn);
+            Form frmMain = Program.CreateWindow(strType, strReturn);
             frmMain.Show();
             Application.DoEvents();
             return frmMain;
@@ -278,12 +278,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void PassThroughTaxWithheldOnTheInterviewsPaymentsPageIsPaid()
         {
-            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ID.MELTEZA");
             ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStPayments"]).DropDownItems["llblPaymentsNav"].PerformClick();
             Application.DoEvents();
             Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;

@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.MELTEZAPDFAudit
         {
             double dblCredit = 0;
             DataTable dtClaims = XMLFormConnect.XMLQuery("select id_fdtax_crd_clm_cost from id_grosscdt_wrksht");
-            if (Text(strTable, strDonated) != "1" && Text(strTable, strNotQualified) != "1" && dtClaims.Columns.Contains("id_fdtax_crd_clm_cost"))
+            if (Text(strTable, strDonated) != "1" && Text(strTable, strNotQualified) != "1")
                 foreach (DataRow drClaim in dtClaims.Rows)
                     dblCredit += BraneNo.FormatAmount(drClaim["id_fdtax_crd_clm_cost"].ToString());
             dblCredit = BraneNo.OverrideAmount("ID", strTable, strColumn, "1001", dblCredit);
