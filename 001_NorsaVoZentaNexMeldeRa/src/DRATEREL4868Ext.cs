@@ -247,7 +247,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             dtErr.Columns.Add("ErrMessage");
             dtErr.Columns.Add("ErrType");
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             // A payment amount of zero is reported as an error. Any nonzero amount passes this
             // check, and only a positive one brings in the banking checks below.
             if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtSc4868BalDue.Text) == 0)
@@ -329,7 +331,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 objdraveLia.ShowDialog();
                 // Here the whole parent form is disposed, unlike the load and save handlers, which
                 // dispose only this control.
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
+                else
+                {
+                    Dispose();
+                }
             }
 
         }
@@ -338,7 +347,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // Saves the current screen first so the override form works on stored values.
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnIsExceptionThrown)
+            if (!mblnIsExceptionThrown && !mblnErrFlag && !objBribeRenBankingBlock.mblnErrFlag)
             {
                 string strStart = "";
                 string strtableName = "";
@@ -698,7 +707,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
