@@ -714,9 +714,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     // The first entry's height stands in for every entry's height.
                     intListTotHeight = Convert.ToInt32(g.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     intListTotHeight = intListTotHeight * (lstSearchList.Items.Count + 1);
-                    if (intListTotHeight > (this.Height - lstSearchList.Location.X))
+                    if (intListTotHeight > (this.Height - lstSearchList.Location.Y))
                     {
-                        intListTotHeight = Math.Min(intListTotHeight, (this.Height - lstSearchList.Location.X));
+                        intListTotHeight = Math.Min(intListTotHeight, (this.Height - lstSearchList.Location.Y));
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else
@@ -1672,7 +1672,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // ShowDialog blocks this worker thread until the busy form closes.
             jalriFenApplicationBusyDesign jalriFenApplicationBusyDesign = new jalriFenApplicationBusyDesign();
             jalriFenApplicationBusyDesign.ShowDialog();
-            ApplicationBusyThread.Abort();
+            Thread.CurrentThread.Abort();
         }
 
         /// <summary>
