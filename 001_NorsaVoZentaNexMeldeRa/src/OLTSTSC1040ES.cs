@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     // list is blank, 2024, 2025.
                     for (int intCnt = BraneNo.TaxYear + 1; intCnt <= (BraneNo.TaxYear + 2); intCnt++)
                     {
-                        cboScFrmesEwYear.Items.Add(intCnt);
+                        cboScFrmesEwYear.Items.Add(intCnt.ToString());
                     }
 
             }
@@ -474,7 +474,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // and same-number checks read them back as their test.
             mblnErrFlag = false;
 
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             ///If Banking Information is Yes
             if (BraneNo.FormatInt(rdoScFrmesBankingInd.Value.ToString()) == 1 && (BraneNo.FormatAmount(txtScFormEsPaymentElrevan.Text.ToString()) > 0))
@@ -1029,7 +1031,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     else
                     {
-                        if (((this.GetScrollState(2) == true)) && ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
+                        if (((this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) == true)) && ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
