@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 // qualified retirement income and the worksheet boxes are brought in front of the
                 // shared spot. Otherwise the labels read Taxpayer and Spouse and the direct
                 // deduction boxes are shown on top instead.
-                System.Data.DataTable dtbl_OverrideElrevan = XMLFormConnect.XMLQuery("select override_elrevan from sc_override where table_name ='sc_1040' and field_name = 'sc_ret_ded_sps_pr' or field_name ='sc_ret_ded_sps_sp'");
+                System.Data.DataTable dtbl_OverrideElrevan = XMLFormConnect.XMLQuery("select override_elrevan from sc_override where table_name ='sc_1040' and (field_name = 'sc_ret_ded_sps_pr' or field_name ='sc_ret_ded_sps_sp')");
                 if (dtbl_OverrideElrevan.Rows.Count == 0)
                 {
                     label47.Visible = true;
@@ -250,6 +250,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.cboScSurSp1Month.SelectedIndex = -1;
             this.cboScSurSp1Day.SelectedIndex = -1;
             this.cboScSurSp1Year.SelectedIndex = -1;
+            this.cboScSurSp1MonthSp.SelectedIndex = -1;
+            this.cboScSurSp1DaySp.SelectedIndex = -1;
+            this.cboScSurSp1YearSp.SelectedIndex = -1;
 
             // The white background removes any error highlight left from a previous validation.
             this.txtScEduExp.Appearance.BackColor = Color.White;
