@@ -156,12 +156,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
                 string strHelpFilePath = "";
                 // The tag check only guards one of the two tags, and either one may be null. The
-                // first branch reads the control's own tag whenever the control has a name.
+                // first branch reads the control's own tag when the control has a name and a
+                // non-empty tag; otherwise the parent's tag is used.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                         strHelpFilePath = Convert.ToString(this.ActiveControl.Tag).Trim();
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strHelpFilePath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                     if (strHelpFilePath != "")
