@@ -99,6 +99,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,XMLConnect.gstrFileName, ex.Message.ToString());
                         draveLia.ShowDialog();
                         this.ParentForm.Dispose();
+                        return;
                     }
 
                     //Calculate Refund Meter
@@ -130,7 +131,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             dtblErrGrid.Columns.Add("ErrMessage");
             dtblErrGrid.Columns.Add("ErrType");
 
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             if (strCheckName == "ALL" || strCheckName == "txtScConsProtServ")
             {
@@ -160,7 +163,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 }
             }
                                   
-            DataTable dtblOverrideStatus = XMLFormConnect.XMLQuery("select override_elrevan from sc_override where table_name ='sc_1040' and field_name = 'sc_ret_ded_sps_pr' or field_name ='sc_ret_ded_sps_sp'");
+            DataTable dtblOverrideStatus = XMLFormConnect.XMLQuery("select override_elrevan from sc_override where table_name ='sc_1040' and (field_name = 'sc_ret_ded_sps_pr' or field_name ='sc_ret_ded_sps_sp')");
 
             if (BraneNo.FormatDouble(this.txtScWsQualRetincSursp.Text) > 0 || dtblOverrideStatus.Rows.Count > 0)
             {
