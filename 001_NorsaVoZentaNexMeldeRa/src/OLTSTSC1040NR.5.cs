@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
 						// The spouse survivor date combos are re-enabled only when this query
 						// returns no override rows. Any returned row leaves them as set above.
-						DataTable newDataTabled = XMLFormConnect.XMLQuery("select override_elrevan from sc_override where table_name ='sc_1040' and field_name = 'sc_ret_ded_sps_pr' or field_name ='sc_ret_ded_sps_sp'");
+						DataTable newDataTabled = XMLFormConnect.XMLQuery("select override_elrevan from sc_override where table_name ='sc_1040' and (field_name = 'sc_ret_ded_sps_pr' or field_name ='sc_ret_ded_sps_sp')");
 						// This check runs after the residency block, so it can re-enable combos
 						// that the non-joint branch just disabled.
 						if (newDataTabled.Rows.Count == 0)
@@ -434,9 +434,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 		/// <param name="keyData"></param>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// The manual scroll steps apply only while the horizontal scroll bar is visible.
+			// The manual scroll steps apply only while the vertical scroll bar is visible.
 			// Otherwise the key goes straight to the base handling.
-			if (this.GetScrollState(ScrollStateHScrollVisible))
+			if (this.GetScrollState(ScrollStateVScrollVisible))
 			{
 
 				if (keyData == Keys.Next)
@@ -460,11 +460,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
 				} // Else_If_keyData3_start
 				else if (keyData == Keys.Right)
 				{ // Else_If_keyData4_start
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 				} // Else_If_keyData4_start
 				else if (keyData == Keys.Left)
 				{ // Else_If_keyData5_start
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 				} // Else_If_keyData5_start
 
 				// The base handler still runs after scrolling, so the key keeps its normal dialog
@@ -753,7 +753,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 							SendKeys.Send("+{Tab}");
 						} // Else_If_symKeyse_KeyCode_Up_sym_start
 					} // If_symKeyse_KeyCode_Down_Or_sym_start
-					else if (this.GetScrollState(ScrollStateHScrollVisible))
+					else if (this.GetScrollState(ScrollStateVScrollVisible))
 					{ // Else_If_GetScrollState_Convert_ToInt32AutoHideStateVisible_Andsym_start
 						if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{ // If_ActiveControl_Parent_GetType_Name_EndsWith_UsTypeUltraTextEditornts_start
