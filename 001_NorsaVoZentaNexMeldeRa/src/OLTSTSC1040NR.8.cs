@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtScSelfEmpHealthDed.Size = new System.Drawing.Size(105, 15);
             this.txtScSelfEmpHealthDed.TabIndex = 35;
             this.txtScSelfEmpHealthDed.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControlOnly;
-            this.txtScSelfEmpHealthDed.Tag = "FAQSCFRMNRLN21";
+            this.txtScSelfEmpHealthDed.Tag = "FAQSCFRMNRLN23";
             ultraToolTipInfo30.ToolTipText = "Self-employed health insurance deduction";
             this.ttmSTSC.SetUltraToolTip(this.txtScSelfEmpHealthDed, ultraToolTipInfo30);
             this.txtScSelfEmpHealthDed.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -453,7 +453,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtScSelfEmpSimSepDed.Size = new System.Drawing.Size(105, 15);
             this.txtScSelfEmpSimSepDed.TabIndex = 30;
             this.txtScSelfEmpSimSepDed.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControlOnly;
-            this.txtScSelfEmpSimSepDed.Tag = "FAQSCFRMNRLN21";
+            this.txtScSelfEmpSimSepDed.Tag = "FAQSCFRMNRLN22";
             ultraToolTipInfo31.ToolTipText = "Self-employed SEP, SIMPLE, and qualified plans";
             this.ttmSTSC.SetUltraToolTip(this.txtScSelfEmpSimSepDed, ultraToolTipInfo31);
             this.txtScSelfEmpSimSepDed.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
