@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     else
                         straddupdate += ",sc_out_of_st_loss_type=''";
 
-                    if (txtScOutOfStLoss.Text != "")
+                    if (txtScOutOfStIncGain.Text != "")
                     {
                         if (rdoOutOfStGainType.CheckedIndex == 0)
                             straddupdate += ",sc_out_of_st_inc_gain_type='0'";
