@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			}
 			// Any row returned here makes both surviving-spouse date groups below required, even
 			// when the worksheet amounts are zero.
-			DataTable overrideInfo = XMLFormConnect.XMLQuery("select override_elrevan from sc_override where table_name ='sc_1040' and field_name = 'sc_ret_ded_sps_pr' or field_name ='sc_ret_ded_sps_sp'");
+			DataTable overrideInfo = XMLFormConnect.XMLQuery("select override_elrevan from sc_override where table_name ='sc_1040' and (field_name = 'sc_ret_ded_sps_pr' or field_name ='sc_ret_ded_sps_sp')");
 			if (BraneNo.FormatDouble(txtScWsQualRetincSursp.Text) > 0.0 || overrideInfo.Rows.Count > 0)
 			{
 				// Index 0 and -1 both count as no choice. Each missing part is reported separately
