@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
@@ -75,11 +75,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // The key is still passed to the base handler after scrolling, so normal
                 // dialog-key handling such as focus moves also runs.
@@ -169,6 +169,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmZentaNexScratchPad1.Dispose();
                     }//End error not occured
                 }//End scratch button found
             }//End If Its a masked edit box
@@ -394,7 +395,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
