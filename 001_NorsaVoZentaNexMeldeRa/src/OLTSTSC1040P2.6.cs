@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtScBusiIncomeDed.TabIndex = 36;
             this.txtScBusiIncomeDed.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextSection;
             this.txtScBusiIncomeDed.Tag = "FAQSCFRM1040LNl";
-            this.txtScBusiIncomeDed.Text = "Enter the number of work days your employer provided you with towards subsistence allowances.";
+            this.txtScBusiIncomeDed.Text = string.Empty;
             UltraToolTipInfo21.ToolTipText = "Active trade or Business income deduction.";
             this.ttmSTSC.SetUltraToolTip(this.txtScBusiIncomeDed, UltraToolTipInfo21);
             this.txtScBusiIncomeDed.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
