@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 						{
 							rdoScVolFireFightSp.CheckedIndex = -1;
 						}
-						if(rdoScVolFireFightSp.CheckedIndex != 1)
+						if(rdoScVolFireFightSp.CheckedIndex != -1)
 							txtScVolFireFightSpType.Text = dtTbl.Rows[0]["sc_vol_fire_fight_sp_type"].ToString().Trim();
 						else
 							txtScVolFireFightSpType.Text = "";
