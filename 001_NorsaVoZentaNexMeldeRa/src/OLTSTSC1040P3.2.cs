@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                                                                         ex.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             DataTable dtSCI361SSN = XMLFormConnect.XMLQuery("select sc_stud_ssn from sc_parent_refund_crdt");
