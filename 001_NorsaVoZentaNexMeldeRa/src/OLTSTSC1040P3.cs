@@ -399,8 +399,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // The shared flag is cleared before the dialog opens; the dialog sets it only when a
             // change needs a recalculation. This lets cancelling skip the recalculation.
             BraneNo.gblnCanCallStateCalcInTabChange = false;
-            frmSTSCi360 frm1360 = new frmSTSCi360("Add", "0");
-            frm1360.ShowDialog();
+            using (frmSTSCi360 frm1360 = new frmSTSCi360("Add", "0"))
+            {
+                frm1360.ShowDialog();
+            }
             // The summary grid is reloaded whether or not the dialog saved anything, so it always
             // reflects stored data.
             ReloadI360Summary();
@@ -421,8 +423,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             // "0" with "Add" opens the entry dialog for a new record rather than an existing ID.
-            frmOLTSTSCMultiEntrySummary frmWthld = new frmOLTSTSCMultiEntrySummary("Add", "0");
-            frmWthld.ShowDialog();
+            using (frmOLTSTSCMultiEntrySummary frmWthld = new frmOLTSTSCMultiEntrySummary("Add", "0"))
+            {
+                frmWthld.ShowDialog();
+            }
             ReloadSCWithholdSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange)
             {
