@@ -215,6 +215,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.chkSC1310SurvspInd.Checked = false;
             this.chkSC1310PerrepInd.Checked = false;
             this.chkSC1310OtherInd.Checked = false;
+            this.chkSC1310Ind.Checked = false;
+            this.chcktSC1310FrgnAddrInd.Checked = false;
 
             this.rdoSC1310DecWillInd.CheckedIndex = 1;
             rdoSC1310PerYesInd.CheckedIndex = 1;
@@ -468,7 +470,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             odt.Columns.Add("ErrType");
 
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             if (this.chkSC1310Ind.Checked == true)
             {
@@ -1039,7 +1043,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
