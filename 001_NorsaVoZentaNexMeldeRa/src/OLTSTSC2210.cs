@@ -438,6 +438,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 // value stays true, though.
                 if (frmErrorMsg.mblnContinueWithErrors == true)
                     ResetAllErrProMsgs();
+                frmErrorMsg.Dispose();
             }
         }
         #endregion
