@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 // entry.
                 for (int i = BraneNo.TaxYear; i >= 2000; i--)
                 {
-                    this.cboYear.Items.Add(i);
+                    this.cboYear.Items.Add(i.ToString());
                 }
             }
             catch (Exception ex)
@@ -718,17 +718,17 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void JALVOTIXHelp_ContextMenu(object sender,EventArgs e)
         {
             string strPurFor = "";
-            // A control with an empty Name is taken to be an inner part of an editor, so the help
-            // key is read from its parent's Tag.
+            // A control with an empty Tag, such as an inner part of an editor, takes the help key
+            // from its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strPurFor = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strPurFor = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -791,13 +791,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strPurFor = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strPurFor = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strPurFor = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -1047,7 +1047,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
