@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             // SwitchToCorForm has just set this visibility. When only the message box is shown, no
             // data is loaded and no handlers are attached.
-            if (gbxFormOverrideMsg.Visible == false)
+            if (gbxFormOverrideMsg.Visible == false && mblnIsExceptionThrown == false)
             {
 
                 IntializeControls();
@@ -247,7 +247,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 // switched on.
                 XMLFormConnect.XMLQuery("update sc_1040 set sc_fed_bankdetail_use_ind='1'");
                 VerifyAndSaveCustomerInfo();
-                LoadStoredValues();
+                if (mblnIsExceptionThrown == false)
+                {
+                    LoadStoredValues();
+                }
             }
         }
 
@@ -300,8 +303,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 draveLia clsmessage = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName,  e.Message.ToString());
                 clsmessage.ShowDialog();
                 // Closes the whole hosting form, not just this control, because the screen cannot
-                // be built without these amounts.
-                this.ParentForm.Dispose();
+                // be built without these amounts. Before the control is on a form, only the
+                // control is closed.
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
+                else
+                {
+                    this.Dispose();
+                }
             }                
                
         }
@@ -1179,18 +1190,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
         /// <summary>
         /// Shows help for the focused control. The help key comes from the control's Tag, or from
-        /// its parent's Tag when the control has no name.
+        /// its parent's Tag when the control has no Tag.
         /// </summary>
         private void showHelpOnIndex()
         {
             string myHelpStr = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     myHelpStr = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     myHelpStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -1216,7 +1227,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {            
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string mystrFormName = "";
                 string mystrTableName = "";
@@ -1260,7 +1271,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (myAleEditor.ButtonsRight.Count == 1 && myAleEditor.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string mystrFormName = "";
                         string mystrTableName = "";
@@ -1359,11 +1370,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 // The only year offered is the year after the tax year, e.g. tax year 2023 gives
                 // 2024.
                 i1 = (BraneNo.TaxYear + 1);
-                cboScEwYear.Items.Add(i1);
-                if (BraneNo.gstrSiteID == "9035")
+                cboScEwYear.Items.Add(i1.ToString());
+                if (BraneNo.gstrSiteID == "9035" && rdoSCRefundInd.Items.Count > 2)
                 {
                     // For this site the refund option at index 2 is removed. The designer adds two
-                    // items, and if the list has no third item the catch below handles the error.
+                    // items, and nothing is removed when the list has no third item.
                     rdoSCRefundInd.Items.Remove(rdoSCRefundInd.Items[2]);
                 }
             }
@@ -1623,11 +1634,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string myHelpStr = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     myHelpStr = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     myHelpStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
