@@ -161,16 +161,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             string strFileName = "";
             // Help is taken from the active control's Tag, or from its parent's Tag when the
-            // control has no name.
+            // control has no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control with a null Tag yields an empty string through Convert.ToString,
-                // so no help is shown.
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -193,8 +191,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         dt.Rows.Add(new Object[] { strFileName });
                     }
                     // The "SC" argument is passed to the help dialog together with the file list.
-                    frmHelpShow help = new frmHelpShow("SC", dt);
-                    help.ShowDialog();
+                    using (frmHelpShow help = new frmHelpShow("SC", dt))
+                    {
+                        help.ShowDialog();
+                    }
                 }
             }
             
@@ -213,6 +213,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // confirmation; any other result leaves all stored credit data untouched.
             talsaNorNew objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete SC Tax Credits information?", 2);
             objJALVOTIXWarning.ShowDialog();
+            objJALVOTIXWarning.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 // Each schedule table is emptied along with its scratchpad rows, so no stale
