@@ -205,6 +205,22 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
                             XMLFormConnect.XMLQuery(strQueryClause);
                         }
+                        else
+                        {
+                            strQueryClause = "update sc_schTC12 set ";
+                            strQueryClause = strQueryClause + "sc_noOfemp_1styear='0'";
+                            strQueryClause = strQueryClause + ",sc_wages_1styear='0.00'";
+                            strQueryClause = strQueryClause + ",sc_noOf_emp_2ndyear='0'";
+                            strQueryClause = strQueryClause + ",sc_wages_2ndyear_1st12='0.00'";
+                            strQueryClause = strQueryClause + ",sc_wages_2ndyear_2nd12='0.00'";
+                            strQueryClause = strQueryClause + ",sc_noOf_emp_3rdyear='0'";
+                            strQueryClause = strQueryClause + ",sc_wages_3rdyear_2nd12='0.00'";
+                            strQueryClause = strQueryClause + ",sc_wages_3rdyear_3rd12='0.00'";
+                            strQueryClause = strQueryClause + ",sc_noOfemp_4thyear='0'";
+                            strQueryClause = strQueryClause + ",sc_wages_4thyear='0.00'";
+
+                            XMLFormConnect.XMLQuery(strQueryClause);
+                        }
 
                     }
                     else
