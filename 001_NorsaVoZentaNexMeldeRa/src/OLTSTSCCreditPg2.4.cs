@@ -291,15 +291,15 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             string strTagPageNo = "";
 
-            // A control's own tag is used when the control has a name. Otherwise the parent's tag
-            // is used, which covers inner parts of composite editors.
+            // A control's own tag is used when it is set. Otherwise the parent's tag is used, which
+            // covers inner parts of composite editors.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strTagPageNo = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTagPageNo = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
