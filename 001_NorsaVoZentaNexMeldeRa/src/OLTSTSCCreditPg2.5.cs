@@ -45,6 +45,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						newfrmZentaNexScratchPad.Dispose();
 					}
 				}
 			}
