@@ -149,11 +149,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             String sPath = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     sPath = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sPath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
                     //-TC31--START
 
-                    if ((BraneNo.FormatAmount(txtsct31rehap.Text) > 0) || (BraneNo.FormatAmount(txtsctc31prevyears.Text) > 0))
+                    if ((BraneNo.FormatAmount(txtsct31rehap.Text) > 0) || (BraneNo.FormatAmount(txtsctc31prevyears.Text) > 0) || (BraneNo.FormatAmount(txtsct31annualinstall.Text) > 0))
                     {
                         //Updating eligible elrevan on Input Screen
                         strQueryClause = "update sc_tc31 set ";
