@@ -281,11 +281,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string contextname = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     contextname = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     contextname = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -624,11 +624,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string contextname = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     contextname = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     contextname = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -912,7 +912,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     else
                     {
-                        if (GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))//To check for the vertical scroll bar
+                        if (GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))//To check for the vertical scroll bar
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
                             {
