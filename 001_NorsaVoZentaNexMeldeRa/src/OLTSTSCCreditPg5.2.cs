@@ -231,14 +231,13 @@ namespace NorsaVo.ZentaNex.MeldeRa {
 		{
 			string strOWHelpFileName = "";
 
-			// The Name check below decides which tag is used. A control with a non-empty Name uses
-			// its own Tag even when that Tag is null, in which case Convert.ToString gives an
-			// empty string and no help is shown.
+			// The Tag check below decides which tag is used. A control with a non-empty Tag uses
+			// its own Tag, and otherwise the parent's Tag is used when it is not empty.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
 				//Get Help File Name from  Active Control Tag Name
-				if (this.ActiveControl.Name != "") {
+				if (Convert.ToString(this.ActiveControl.Tag).Trim() != "") {
 					strOWHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-				} else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+				} else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") {
 					strOWHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
 
