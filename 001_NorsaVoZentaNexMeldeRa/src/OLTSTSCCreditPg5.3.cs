@@ -458,16 +458,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             string strFiles = "";
             // Help files come from the Tag of the active control. The parent's Tag is used only
-            // when the active control has an empty Name. If neither Tag is set, nothing is shown.
+            // when the active control has an empty Tag. If neither Tag is set, nothing is shown.
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((Convert.ToString(this.ActiveControl.Tag).Trim() != ""))
                 {
-                    // Convert.ToString returns an empty string for a null Tag, so a named control
-                    // with no Tag ends up showing no help.
                     strFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                 {
                     strFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
