@@ -15,6 +15,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             talsaNorNew WarningBox = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete SC Tax Credits information?", 2);
             WarningBox.ShowDialog();
+            WarningBox.Dispose();
 
             // The answer is read from a shared flag after the modal dialog closes, not from a
             // return value of ShowDialog.
@@ -125,7 +126,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     {//For PageUP/PageDown scrollbars should be enabled
                         // PageDown (Next) and PageUp (Prior) scroll the page only for a control
                         // hosted inside an UltraTextEditor. Other fields ignore them.
-                        if (this.GetScrollState(2) == true &&
+                        if (this.GetScrollState(ScrollStateVScrollVisible) == true &&
                           this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
@@ -184,6 +185,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrm.Dispose();
 
                     }
                 }
