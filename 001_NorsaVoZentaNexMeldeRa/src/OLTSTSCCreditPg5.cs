@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 		private void ReloadTc67Summary()
 		{
 
-			BraneNo.gstrRegionName = "OLTSTSCReloadTc2";
+			BraneNo.gstrRegionName = "OLTSTSCReloadTc67";
 			try
 			{
 				dgvSCTc67.Rows.Clear();
