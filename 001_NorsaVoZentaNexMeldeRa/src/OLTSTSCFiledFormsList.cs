@@ -306,9 +306,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         qryStrES = dtFrm.Rows[0]["sc_form_esID"].ToString();
                     }
                     strFiledForms += "SC 1040ES#";
-                    // Substring(3) of "1040ESQ2" is "0ESQ2", so the tree node reads "SC 1040ES
-                    // 0ESQ2".
-                    mdtFiledTvwNodes.Rows.Add("SC 1040ES " + strESForm.Substring(3), "SC1040ES", "South Carolina 1040ES");
+                    // Substring(6) of "1040ESQ2" is "Q2", so the tree node reads "SC 1040ES
+                    // Q2".
+                    mdtFiledTvwNodes.Rows.Add("SC 1040ES " + strESForm.Substring(6), "SC1040ES", "South Carolina 1040ES");
                     // strESForm.Substring(7, 1) is the quarter digit: "1040ESQ3" has "3" at index
                     // 7, giving "SC 1040ES - Quarter3". strESForm is always eight characters here
                     // because the outer check only admits the four quarter values.
