@@ -274,11 +274,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // passed to the help window.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpRegionName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpRegionName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
