@@ -519,6 +519,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     ResetAllErrProMsgs();
                 }
+                frJALVOTIXErrMsg.Dispose();
             }
         }
 
@@ -594,6 +595,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             frmZentaNexCommonPart frmAllocate = new frmZentaNexCommonPart("SC");
             frmAllocate.Dock = DockStyle.Fill;
             frmAllocate.ShowDialog();
+            frmAllocate.Dispose();
 
             // The refund meter is only updated when the dialog left the flag set.
             if (TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
