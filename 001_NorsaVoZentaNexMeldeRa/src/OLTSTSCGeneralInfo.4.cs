@@ -24,6 +24,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 fRenderInput = new talsaNorNew("JALVOTIX Confirmation", 
                     "Do You want to override SC Residential Status?", 2);
                 fRenderInput.ShowDialog();
+                fRenderInput.Dispose();
                 // The dialog reports its answer through the shared flag rather than a return
                 // value, so the flag must be read right after ShowDialog returns.
                 if (BraneNo.gblnWarningConfirmInd == true)
@@ -182,15 +183,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
             if (this.ActiveControl.Tag != null
                 || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own Tag even when that Tag is null; Convert.ToString
-                // then yields an empty string and no help is shown. The parent branch is reached
-                // only for unnamed controls.
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strWrkTagValue = System.Convert.ToString(
                         this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim()
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim()
                     != "")
                 {
                     strWrkTagValue = System.Convert.ToString(
@@ -248,17 +246,17 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // Left and right move by 50 pixels horizontally; the vertical part is passed
-                    // through as read, which is negative.
+                    // Left and right move by 50 pixels horizontally; the vertical part is negated
+                    // like the horizontal one, so the vertical offset is kept.
                     this.AutoScrollPosition =
                         new Point(-this.AutoScrollPosition.X + 50,
-                            this.AutoScrollPosition.Y);
+                            -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition =
                         new Point(-this.AutoScrollPosition.X - 50,
-                            this.AutoScrollPosition.Y);
+                            -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -583,7 +581,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) &&
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) &&
                         (this.ActiveControl.Parent.
                             GetType().Name.EndsWith("UltraTextEditor")))
                     {
@@ -652,6 +650,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            fRenderInput.Dispose();
                         }
                     }
                 }
