@@ -414,10 +414,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 TalviRel.draveLia generrors = new TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 generrors.ShowDialog();
 
-                // After the error report is closed the hosting form is disposed, so a failed
+                // After the error report is closed the hosting form, if any, is disposed, so a failed
                 // initialization never leaves a half-filled page open. The date combos below are
                 // still filled before that disposal takes effect.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
 
             // Add null option for the Date Combo & the respective combos - for Non-business
