@@ -23,9 +23,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable ErrTab = new DataTable();
             ErrTab.Columns.Add("ErrMessage");
             ErrTab.Columns.Add("ErrType");
-            // Clear all error markers first, so a field that has since been corrected does not
-            // keep an old icon or colour.
-            ResetAllErrProMsgs();
+            // On a full check, clear all error markers first, so a field that has since been
+            // corrected does not keep an old icon or colour.
+            if (strCheckName == "ALL")
+                ResetAllErrProMsgs();
 
 	    // This block is the only one that treats index 0 as a valid choice. It flags only when
 	    // nothing at all is selected (index -1).
