@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 DataTable dtTemp1 = XMLFormConnect.XMLQuery("select fedk1_id,sc_sck1_type_inc,fedk1_name,sc_I335BID from sc_I335B");
                 for (int i1 = 0; i1 < dtTemp1.Rows.Count; i1++)
                 {
+                    strIdnum = "";
                     // Type "P" is looked up in the partnership K-1 table. Every other type is
                     // looked up in the S-corporation K-1 table.
                     if (dtTemp1.Rows[i1]["sc_sck1_type_inc"].ToString() == "P")
@@ -823,9 +824,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     else
                     {
-                        // Bit 2 of the scroll state means the vertical scroll bar is visible.
+                        // The ScrollStateVScrollVisible flag means the vertical scroll bar is visible.
                         // Paging only happens inside the inner box of an UltraTextEditor.
-                        if (this.GetScrollState(2) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
