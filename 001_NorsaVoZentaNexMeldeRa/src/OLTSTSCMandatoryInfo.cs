@@ -112,6 +112,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 }
 
             }
+            if (scrollCombo)
+            {
+                lblcounty.Focus();
+            }
         }
         #endregion 
         /// <summary>
@@ -252,7 +256,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             // The value is cleared before the stored county is read, so an empty sc_1040 leaves no
             // earlier selection behind.
-            cboSCCounty.Value = 0;
+            cboSCCounty.Value = null;
 
 
         }
