@@ -219,6 +219,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 // open, Add stays disabled by the ADD or EDIT handlers.
                 if (!gbxSCState.Visible)
                 {
+                    // The grid is rebuilt from storage, so the checkbox shown always matches what
+                    // was just written.
+                    ReloadOutOfStateSummary();
                     BraneNo.gstrRegionName = "OLTSTSCCalRefundMeter";
 
                     try
@@ -228,10 +231,6 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         if (XMLFormConnect.XMLQuery("select sc_cdt_stateID from sc_cdt_state where sc_osc_del_ind ='0'").Rows.Count >= 3)
                         {
                             this.Controls["cmdOSCAdd"].Enabled = false;
-                        }
-                        else
-                        {
-                            this.Controls["cmdOSCAdd"].Enabled = true;
                         }
 
                         CalculateRefundMeter();
@@ -246,9 +245,6 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         this.Dispose();
                     }
                 }
-                // The grid is rebuilt from storage, so the checkbox shown always matches what was
-                // just written.
-                ReloadOutOfStateSummary();	
             }
         }
 
@@ -808,6 +804,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void VerifyAndSaveCustomerInfo()
         {
             ValidateInputs("ALL");
+            if (cboSCOutOfState.SelectedItem == null) mblnErrFlag = true;
         // Nothing is written when validation fails; mblnErrFlag stays set for the caller.
         if (!mblnErrFlag)
         {
@@ -1429,9 +1426,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
             mblnIsExceptionThrown = true;
             NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
             draveLia.ShowDialog();
-            // Here the whole parent form is disposed, because this runs from the constructor
-            // before the control can be used.
-            this.ParentForm.Dispose();
+            // The whole parent form is disposed when there is one; from the constructor there is
+            // no parent form yet, so only the report is shown.
+            if (this.ParentForm != null)
+                this.ParentForm.Dispose();
         }
         }
         internal static void invisbleButtons(UserControl usrCntrl)
