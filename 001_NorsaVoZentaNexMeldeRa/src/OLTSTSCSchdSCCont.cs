@@ -202,7 +202,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 objJalvotixSendErrorReport.ShowDialog();
                 // On failure the whole hosting form is closed after the report dialog, not just
                 // this screen.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
 
 
             }
@@ -747,7 +750,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         // Page Down and Page Up scroll 50 pixels only when the vertical scrollbar
                         // is shown and the editor sits inside an UltraTextEditor, which no field
                         // on this screen does.
-                        if (this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -782,9 +785,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // GetScrollState(2) tests the vertical-scroll bit, so horizontal scrolling by Left and
-            // Right also needs the vertical bar to be shown.
-            if (this.GetScrollState(2))
+            // GetScrollState(ScrollStateVScrollVisible) tests the vertical-scroll bit, so horizontal
+            // scrolling by Left and Right also needs the vertical bar to be shown.
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -809,12 +812,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,-this.AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else
