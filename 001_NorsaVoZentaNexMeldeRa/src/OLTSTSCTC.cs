@@ -306,7 +306,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 mblnIsExceptionThrown = true;
                 draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendErrorReport.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
@@ -750,7 +751,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{TAB}");
                         }
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
@@ -789,7 +790,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     // values on screen. The pad opens only when ValidateInputs leaves mblnErrFlag
                     // false.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strType = "";
                         string strFormCode = "";
