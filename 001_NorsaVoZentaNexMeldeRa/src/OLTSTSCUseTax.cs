@@ -565,7 +565,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     else
                     {
                         
-                            if (GetScrollState(ScrollStateHScrollVisible) &&
+                            if (GetScrollState(ScrollStateVScrollVisible) &&
                                 ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.Next)
@@ -801,8 +801,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
                 draveLia objSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendError.ShowDialog();
-                // A failure while loading disposes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                // A failure while loading disposes the whole parent form, when there is one, not just this control.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
 
