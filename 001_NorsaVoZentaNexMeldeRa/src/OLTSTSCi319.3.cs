@@ -34,6 +34,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 DataTable dtCustomer = XMLFormConnect.XMLQuery("select relation,w7_itin_not_updated_ind,selnono_itin_not_updated_ind,first_name,last_name,middle_initial,ssn from customer");
                 for (int iCust = 0; iCust < dtCustomer.Rows.Count; iCust++)
                 {
+                    tmpString = "";
                     // Rows with neither ITIN flag set to "1" get a label of first name, middle
                     // initial, last name and SSN joined with "-". The item value is always the
                     // trimmed SSN, even when it is empty.
@@ -423,9 +424,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 mblnIsExceptionThrown = true;
                 draveLia ObjSendErrorRepo = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 ObjSendErrorRepo.ShowDialog();
-                // Here the whole parent form is closed, not just this control. The reload cannot
-                // go on after a failed query.
-                this.ParentForm.Dispose();
+                // Here the whole parent form, when there is one, is closed, not just this control.
+                // The reload cannot go on after a failed query.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             // The grid column width changes only when loading succeeded. Above five rows it is 15
