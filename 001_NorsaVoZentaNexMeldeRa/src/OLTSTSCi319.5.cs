@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) == true)
+                    else if (GetScrollState(ScrollStateVScrollVisible) == true)
                     {
                         // Page scrolling applies only when focus is inside an UltraTextEditor
                         // child. Other fields let the key through.
@@ -325,6 +325,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratch.Dispose();
                     }
                 }
             }
