@@ -331,8 +331,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     strVerify = strVerify + ",sc_stud_life='" + rdoSCStudLife.Value + "'";
                     strVerify = strVerify + ",sc_stud_spr='" + rdoSCStudSpr.Value + "'";
 
-                    strVerify = strVerify + ",sc_stfst_nam='" + txtSCStfsNam + "'";
-                    strVerify = strVerify + ",sc_stdlst_nam='" + txtSCStdlstNam + "'";
+                    strVerify = strVerify + ",sc_stfst_nam='" + txtSCStfsNam.Replace("'", "''") + "'";
+                    strVerify = strVerify + ",sc_stdlst_nam='" + txtSCStdlstNam.Replace("'", "''") + "'";
 
                     strVerify = strVerify + ",sc_std_ssn='" + cboStdSSN.Value + "'";
                     strVerify = strVerify + ",sc_std_hsc='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtStdHighSchool.Text) + "'";
