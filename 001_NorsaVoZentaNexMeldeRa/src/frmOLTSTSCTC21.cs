@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     strQueryClause = strQueryClause + "sc_qual_rehabilitation='" + txtTC21QualRehab.Text + "'";
                     strQueryClause = strQueryClause + ",sc_TC21_lastyr_install='" + txtTC21LastyrInstall.Text + "'";
                     strQueryClause = strQueryClause + ",sc_TC21_lastyr_cdt='" + txtTC21LastyrCdt.Text + "'";
-                    strQueryClause = strQueryClause + ",sc_tc21_entity_name='" + txtTC21EntityName.Text + "'";
+                    strQueryClause = strQueryClause + ",sc_tc21_entity_name='" + txtTC21EntityName.Text.Replace("'", "''") + "'";
                     strQueryClause = strQueryClause + ",sc_tc21_entity_ein='" + txtTC21EntityEin.Text + "'";
                     strQueryClause = strQueryClause + ",sc_TC21_25per_ind='" + (Convert.ToInt16(chkTC2125PercInd.Checked)) + "'";
                     strQueryClause = strQueryClause + " where sc_schTC21ID='" + mstrRecordID + "'";
@@ -145,6 +145,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     //Error Reporting Here
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     var errReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errReport.ShowDialog();
                     this.Dispose();
@@ -458,7 +459,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
@@ -532,7 +533,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             if (strCheckName == "ALL" || strCheckName == "txtTC21EntityEin")
             {
-                if (txtTC21EntityName.Text == "")
+                if (txtTC21EntityName.Text == "" || txtTC21EntityEin.Text != "")
                 {
                     if ((txtTC21EntityEin.Text == "" || txtTC21EntityEin.Text.Length < 9 || txtTC21EntityEin.Text.Length == 0))
                     {
