@@ -551,6 +551,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					draveLia objSendError;
 					objSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
 				          objSendError.ShowDialog();
+                    mblnErrFlag = true;
                     // A failed save disposes this dialog.
                     this.Dispose();
 				}
@@ -931,7 +932,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         #region   " Change TabNav On KeyUp & KeyDown "
         /// <summary>
         /// Up and Down move focus like Shift+Tab and Tab in text-like editors. Page Up and Page
-        /// Down scroll the form by 50 pixels, only when GetScrollState(2) is true and the control
+        /// Down scroll the form by 50 pixels, only when the vertical scroll bar shows and the control
         /// sits inside an UltraTextEditor.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -963,7 +964,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
