@@ -149,7 +149,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
 				mblnIsExceptionThrown = true;
 				NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());  
 				objdraveLia.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+				{
+					this.ParentForm.Dispose();
+				}
 			}
 			
 		}
@@ -189,7 +192,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					mblnIsExceptionThrown = true;
 					NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());  
 					objdraveLia.ShowDialog();
-					this.ParentForm.Dispose();	
+					if (this.ParentForm != null)
+					{
+						this.ParentForm.Dispose();
+					}
 				}
 				
 				BraneNo.gblnfrmUserInputErrFlag=false;
@@ -256,7 +262,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if(GetScrollState(0x0002))
+			if(GetScrollState(ScrollStateVScrollVisible))
 			{
 				if(keyData == Keys.Next) 
 				{
@@ -276,12 +282,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
 				}
 				else if(keyData == Keys.Right) 
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,-this.AutoScrollPosition.Y);
 
 				}
 				else if(keyData == Keys.Left) 
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,-this.AutoScrollPosition.Y);
 
 				}
 				return base.ProcessDialogKey (keyData);
@@ -575,7 +581,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 							System.Windows.Forms.SendKeys.Send("+{Tab}");
 						}
 					}
-					else if(GetScrollState(0x0002))
+					else if(GetScrollState(ScrollStateVScrollVisible))
 					{
 						if(this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
