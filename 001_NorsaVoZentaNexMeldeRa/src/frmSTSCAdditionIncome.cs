@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
@@ -716,7 +716,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dtIndTaxCredit = XMLFormConnect.XMLQuery("select qual_busi_inc_ded from ind_tax_credit");
             if (dtIndTaxCredit.Rows.Count > 0)
             {
-                dblQualBusiIncDed = BraneNo.FormatInt(dtIndTaxCredit.Rows[0]["qual_busi_inc_ded"].ToString().Trim());
+                dblQualBusiIncDed = BraneNo.FormatAmount(dtIndTaxCredit.Rows[0]["qual_busi_inc_ded"].ToString().Trim());
             }
         }
         private void LoadStoredValues()
@@ -781,7 +781,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     mblnIsExceptionThrown = true;
                     draveLia ObjdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ObjdraveLia.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
             //Edit Part..   
