@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     // Pass-Through the PgUp key for Multiline Textbox and PgDn key for Multiline Textbox and Otherbox Height > 29
                     // While pressing the Shift key, only it scroll text instead of parent form btm Scroll and others
-                    else if ((GetScrollState(ScrollStateHScrollVisible))
+                    else if ((GetScrollState(ScrollStateVScrollVisible))
                                 && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
@@ -609,7 +609,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
                 //Checking Tag Set in control level
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Tag != null)
                 {
                     strSubFormname = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -708,6 +708,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     draveLia ErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     ErrReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -782,7 +783,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 //Launching Error Reporting Form if connection is not established
                 draveLia ErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 ErrReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             //Error Handling E
 
