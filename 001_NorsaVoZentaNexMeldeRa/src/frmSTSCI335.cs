@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
@@ -364,12 +364,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             // setter takes positive ones, hence the negation. For example, when
                             // scrolled 100 down the getter gives Y = -100, and the new position is
                             // 150.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -414,6 +414,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             {
                                 LoadStoredValues();
                             }
+                            fmrST.Dispose();
                         }
                     }
                 }
@@ -483,6 +484,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     frmHelpShow frmHelp = new frmHelpShow("SC",dtbHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
