@@ -302,18 +302,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     else
                     {
-                        if (this.GetScrollState(2) == true)
+                        if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.Next)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -417,11 +417,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strHelpFile = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -495,6 +495,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 
                     jalriFenError.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -546,7 +547,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 
                 jalriFenError.ShowDialog();
-                this.ParentForm.Dispose();
+                this.Dispose();
             }
         }
         ///----------FormatAmount Function---------------
