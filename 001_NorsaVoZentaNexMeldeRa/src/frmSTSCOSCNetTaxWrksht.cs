@@ -312,8 +312,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
           mblnIsExceptionThrown = true;
           draveLia objJALVOTIXErrMsgReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
           objJALVOTIXErrMsgReport.ShowDialog();
-          // This disposes the form that hosts this screen, not only this form.
-          ParentForm.Dispose();
+          // This disposes the form that hosts this screen, when there is one.
+          if (ParentForm != null)
+            ParentForm.Dispose();
         }
       }
     }
@@ -589,18 +590,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
           }
           else
           {
-            // Paging scrolls the form only when the horizontal scroll bar is visible and the focus
+            // Paging scrolls the form only when the vertical scroll bar is visible and the focus
             // is inside an UltraTextEditor.
-            if (GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+            if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
             {
               if ((e).KeyCode == Keys.Next)
               {
-                (this.AutoScrollPosition) = new System.Drawing.Point((this.AutoScrollPosition).X, (-(this.AutoScrollPosition).Y) + 50);
+                (this.AutoScrollPosition) = new System.Drawing.Point(-(this.AutoScrollPosition).X, (-(this.AutoScrollPosition).Y) + 50);
                 e.Handled = true;
               }
               else if ((e).KeyCode == Keys.Prior)
               {
-                (this.AutoScrollPosition) = new System.Drawing.Point((this.AutoScrollPosition).X, ((-(this.AutoScrollPosition).Y) - 50));
+                (this.AutoScrollPosition) = new System.Drawing.Point(-(this.AutoScrollPosition).X, ((-(this.AutoScrollPosition).Y) - 50));
                 e.Handled = true;
               }
             }
