@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 						// Page keys scroll only while the vertical scroll bar is visible (scroll
 						// state 2) and focus is in the inner box of an UltraTextEditor. Otherwise
 						// the key is left unhandled.
-						if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.Next)
 							{
@@ -410,12 +410,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
 								// set with positive ones, so Y is negated before the 50 px step.
 								// For example, scrolled 120 px down, the getter gives -120 and
 								// Page Down sets 170.
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
@@ -465,6 +465,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 							{
 								LoadStoredValues();
 							}
+							jalriFenScratch.Dispose();
 						}
 					}
 				}
@@ -563,6 +564,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					}
 					frmHelpShow HelpFrm = new frmHelpShow("SC", dtblHelpParams);
 					HelpFrm.ShowDialog();
+					HelpFrm.Dispose();
 				}
 			}
 		}
