@@ -350,16 +350,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         }
                         return;
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -398,6 +398,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         {
                             LoadStoredValues();
                         }
+                        frmAuditReport.Dispose();
                     }
 
                 }
@@ -564,6 +565,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     draveLia frmShowErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmShowErr.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
