@@ -437,18 +437,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
 							SendKeys.Send("+{Tab}");
 						}
 					}
-					else if((this.GetScrollState(2) == true)&& 
+					else if((this.GetScrollState(ScrollStateVScrollVisible) == true)&& 
 						(this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
 					{
 						if(e.KeyCode ==  Keys.Next)
 						{
 							//10/2004 Modified to this so that keyboard scrolling will work with new Infra version
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+50); 
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+50); 
 							e.Handled = true;
 						}
 						else if(e.KeyCode ==  Keys.Prior)
 						{
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y-50);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y-50);
 							e.Handled = true;
 						}
 					}
@@ -684,7 +684,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
 				catch(Exception ex)
 				{
 					// After the error report is shown, the form is disposed. The caller still gets
-					// back to its check of mblnErrFlag, which this catch does not change.
+					// back to its check of mblnErrFlag, which this catch sets.
+					mblnErrFlag = true;
 					draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					objdraveLia.ShowDialog();
 					this.Dispose();
