@@ -427,16 +427,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 else
                 {
                     // Do Vertical Scrolling using PgUp, PgDown
-                    if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) == true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
                             e.Handled = true;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
                             e.Handled = true;
                         }
                     }
@@ -677,7 +677,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 oltsenderr.ShowDialog();
                 // The parent form is disposed here, not this form. This runs from the constructor
                 // before the form is shown, so ParentForm may not be set yet.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion
