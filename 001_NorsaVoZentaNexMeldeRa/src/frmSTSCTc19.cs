@@ -223,6 +223,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.txtTC19QualifiedElrevan.Text = "0.00";
             this.txtTC19NoofAcres.Text = "0.00";
             this.txtTC19CarryOver.Text = "0.00";
+            this.chkTC2125PercInd.Checked = false;
             ResetAllErrProMsgs();
 
         }
@@ -439,7 +440,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         }
         /// <summary>
         /// Up and Down act like Shift+Tab and Tab in text inputs. Page Up and Page Down scroll the
-        /// form by 50 pixels only when GetScrollState(2) holds and the focus is inside an
+        /// form by 50 pixels only when the vertical scroll bar is visible and the focus is inside an
         /// UltraTextEditor.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
@@ -473,18 +474,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // AutoScrollPosition reads back as negative, so its Y is negated
                             // before the offset is applied.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
                             e.Handled = true;
                         }
                     }
@@ -787,6 +788,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     // without its update.
                     draveLia myErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     myErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
 
@@ -857,9 +859,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     draveLia myErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     myErrorReport.ShowDialog();
-                    // On a load failure, the form that contains this dialog is disposed, not only
-                    // the dialog.
-                    this.ParentForm.Dispose();
+                    // On a load failure, the dialog is disposed.
+                    this.Dispose();
                 }
             }
             else
