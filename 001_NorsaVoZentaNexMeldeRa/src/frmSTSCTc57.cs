@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         * ADD - Creates blank fields for the TABLE/REGION in the XML document that is bound to this form.
         * EDIT - Fills the control with the existing data in the TABLE/REGION in the XML document that is bound to this form. */
 
+            SCTc57A_click();//to hide Add button as per right answer logic.
             if (mstrAction.ToUpper() == "EDIT")
             {
                 BraneNo.gstrRegionName = "OLTSTSCRetrive";   //according to region parameters set by base.
@@ -310,7 +311,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void cmdSave_Click(System.Object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();//for verification and to store in the memory
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 blnIsSaveClicked = true;
                 XMLFormConnect.StoreMemoryContentToFile();//for storing the memory data into the file
@@ -438,10 +439,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     StrSqlqry = StrSqlqry + ",sc_tc57a_qualify_ssn='" + cboStdNamSSN.Value + "'";
                     StrSqlqry = StrSqlqry + ",sc_tc57a_addexp_ind='" + rdoScTc57AAddExpInd.Value + "'";
                     StrSqlqry = StrSqlqry + ",sc_tc57a_totcost='" + BraneNo.FormatAmount(txtScTc57ATotalcost.Text) + "'";
-                    StrSqlqry = StrSqlqry + ",sc_tc57a_noofchild='" + this.txtScTc57Anoofchild.Text + "'";
-                    StrSqlqry = StrSqlqry + ",sc_tc57a_noofexpchild='" + this.txtlScTc57ANoofexpchild.Text + "'";
+                    StrSqlqry = StrSqlqry + ",sc_tc57a_noofchild='" + this.txtScTc57Anoofchild.Text.Replace("'", "''") + "'";
+                    StrSqlqry = StrSqlqry + ",sc_tc57a_noofexpchild='" + this.txtlScTc57ANoofexpchild.Text.Replace("'", "''") + "'";
                     StrSqlqry = StrSqlqry + ",sc_tc57a_qualify_sex='" + rdoScTc57AStdsex.Value + "'";
-                    StrSqlqry = StrSqlqry + ",sc_tc57a_qualify_grd='" + this.txtScTc57AQualifystgrade.Text + "'";
+                    StrSqlqry = StrSqlqry + ",sc_tc57a_qualify_grd='" + this.txtScTc57AQualifystgrade.Text.Replace("'", "''") + "'";
                     StrSqlqry = StrSqlqry + ",sc_tc57a_custody_ind='" + rdoScTc57ACustodyInd.Value + "'";
                     StrSqlqry = StrSqlqry + ",sc_tc57a_spledu_ind='" + rdoScTc57ASpeEduInd.Value + "'";
                     StrSqlqry = StrSqlqry + ",sc_tc57a_scres_ind='" + rdoScTc57ASCResInd.Value + "'";
@@ -739,14 +740,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else
                         {
                             if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -833,7 +834,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void SCTc57A_click()
         {
             gbxInputs.Controls["cmdWICoutInfoAdd"].Enabled = false; //Disables the button
-            if (rdoScTc57ACustodyInd.CheckedIndex == 0 && rdoScTc57ACustodyInd.CheckedIndex == 0 && rdoScTc57ASpeEduInd.CheckedIndex == 0 && rdoScTc57ASCResInd.CheckedIndex == 0 && rdoScTc57AEligbleInd.CheckedIndex == 0)
+            if (rdoScTc57AAddExpInd.CheckedIndex == 0 && rdoScTc57ACustodyInd.CheckedIndex == 0 && rdoScTc57ASpeEduInd.CheckedIndex == 0 && rdoScTc57ASCResInd.CheckedIndex == 0 && rdoScTc57AEligbleInd.CheckedIndex == 0)
             {
                 gbxInputs.Controls["cmdWICoutInfoAdd"].Enabled = true; //Enables the button. Otherwise disables.
             }
