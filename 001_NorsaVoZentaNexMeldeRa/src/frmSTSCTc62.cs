@@ -336,18 +336,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -492,6 +492,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 catch (Exception ErrObj)
                 {
                     draveLia clsSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ErrObj.Message.ToString());
+                    mblnErrFlag = true;
                     clsSendError.ShowDialog();
                     this.Dispose();
                 }
@@ -515,7 +516,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     if (strCheckName == "ALL" || strCheckName == "txtsctc62tothrsserv")
                     {
-                        if (BraneNo.FormatInt(txtsctc62tothrsserv.Text) < 0)
+                        if (BraneNo.FormatInt(txtsctc62tothrsserv.Text) <= 0)
                         {
                             errproSTSC.SetError(txtsctc62tothrsserv, "Enter Total number of hours you served as a preceptor this year.");
                             txtsctc62tothrsserv.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
@@ -589,7 +590,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             {
                 draveLia clsSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ErrObj.Message.ToString());
                 clsSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
