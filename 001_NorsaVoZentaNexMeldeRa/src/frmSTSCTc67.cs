@@ -75,6 +75,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             // Initializing the Control
             IntializeControls();
+            if (mblnIsExceptionThrown)
+            {
+                return;
+            }
 
             // Retrieving the Values Stored In Database
 
@@ -219,6 +223,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             txtsctc67EntityFein.Appearance.BackColor = System.Drawing.Color.White;
             errproSTSC.SetError(txtsctc67EntityFein, "");
+
+            txtsctc67MuniName.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTSC.SetError(txtsctc67MuniName, "");
+
+            txtsctc67Addr.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTSC.SetError(txtsctc67Addr, "");
+
+            txtsctc67City.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTSC.SetError(txtsctc67City, "");
+
+            cbosctc67State.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTSC.SetError(cbosctc67State, "");
 
 
 
@@ -506,18 +522,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // AutoScrollPosition returns negative offsets, so Y is negated before
                             // adding 50 px. Page Up subtracts 50 px instead.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -735,6 +751,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
                 catch (Exception excep)
                 {
+                    mblnErrFlag = true;
                     draveLia objErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                     objErrRpt.ShowDialog();
                     this.Dispose();
@@ -968,8 +985,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
             {
                 draveLia objErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                 objErrRpt.ShowDialog();
-                // On a load failure, the parent form is disposed, not this form.
-                this.ParentForm.Dispose();
+                // On a load failure, the parent form is disposed, or this form when it has none.
+                (this.ParentForm ?? this).Dispose();
             }
         }
         #endregion
