@@ -137,18 +137,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-				    else if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+				    else if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
 				    {
 					    if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					    {
 						    if (e.KeyCode == System.Windows.Forms.Keys.PageDown)
 						    {
-							    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+							    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 							    e.Handled = true;
 						    }
 						    else if (e.KeyCode == System.Windows.Forms.Keys.PageUp)
 						    {
-							    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+							    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 							    e.Handled = true;
 						    }
 					    }
@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 						{
 							LoadStoredValues();
 						}
+						frm.Dispose();
 					}
 				}
 			}
@@ -268,6 +269,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					}
 					TalviRel.frmHelpShow objEnd = new TalviRel.frmHelpShow("SC",dt);
 					objEnd.ShowDialog();
+					objEnd.Dispose();
 				}
 			}
 		}
@@ -368,7 +370,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					dblCalcTC9OtherExp = TalviRel.BraneNo.FormatAmount(txtTC9PriorExp.Text);
 
 					dblCalcTotYrExp = TalviRel.BraneNo.JALVOTIXRound(dblCalcClassEquip) + TalviRel.BraneNo.JALVOTIXRound(dblCalcCookEquip) + TalviRel.BraneNo.JALVOTIXRound(dblCalcRealProp) + TalviRel.BraneNo.JALVOTIXRound(dblCalcLeasePayments) + TalviRel.BraneNo.JALVOTIXRound(dblCalcNonprofit) + TalviRel.BraneNo.JALVOTIXRound(dblCalcAdminExpenses) + TalviRel.BraneNo.JALVOTIXRound(dblCalcOtherExp);
-					dblCalcTotExp = TalviRel.BraneNo.JALVOTIXRound(dblCalcTotYrExp) + TalviRel.BraneNo.JALVOTIXRound(dblCalcAdminExpenses);
+					dblCalcTotExp = TalviRel.BraneNo.JALVOTIXRound(dblCalcTotYrExp);
 					dblCalcPart1Elrevan = TalviRel.BraneNo.JALVOTIXRound(dblCalcTotExp * 0.50);
 					dblCalcExpToRounded = 100000.00 - TalviRel.BraneNo.JALVOTIXRound(dblCalcTC9OtherExp);
  
@@ -468,6 +470,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 				}
 				catch (Exception objErrExecption)
 				{
+					mblnErrFlag = true;
 					TalviRel.draveLia objSendError = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName,TalviRel.BraneNo.gstrRegionName,TalviRel.XMLConnect.gstrFileName,objErrExecption.Message.ToString());
 					objSendError.ShowDialog();
 					this.Dispose();
