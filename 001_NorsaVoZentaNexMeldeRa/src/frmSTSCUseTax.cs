@@ -415,16 +415,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
                             e.Handled = true;
                         }
                     }
@@ -467,6 +467,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
+            if (mstrAction.ToUpper() == "ADD")
+                ClearInputScreen();
             LoadStoredValues();
         }
 
@@ -566,6 +568,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
                     draveLia objSendError = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     objSendError.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
                 #endregion Catch
@@ -720,7 +723,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
                     draveLia objSendError = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     objSendError.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
                 #endregion Catch
             }
