@@ -134,7 +134,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 mblnIsExceptionThrown = true;
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
         public void rdoSc360ReimburseInd_ValueChanged(object sender, EventArgs e)
@@ -262,6 +265,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 catch (Exception exc)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     frmSendError.ShowDialog();
                     this.Dispose();
@@ -633,19 +637,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+" + "{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(0x2))//NEXT AND PROR KEY
+                    else if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))//NEXT AND PROR KEY
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
 
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
