@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         mstrAction = "EDIT";
                     }
 					strQueryClause = "update sc_parent_refund_crdt set ";
-					strQueryClause = strQueryClause + "sc_stud_fname='" +fname+ "'";
+					strQueryClause = strQueryClause + "sc_stud_fname='" + (fname ?? "").Replace("'", "''") + "'";
                     strQueryClause = strQueryClause + ",sc_stud_ssn='" + cboStdSSN.Value + "'";
                     strQueryClause = strQueryClause + ",sc_taxyrpar_refcdt='" + txtScAllowCrdt.Text + "'";
                     strQueryClause = strQueryClause + ",sc_tot_exp_grants='" + txtSCTotExpGrants.Text + "'";
@@ -634,17 +634,17 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					}
 					else
 					{
-						bool blnScrollbarEnabled = GetScrollState((int)System.Windows.Forms.ScrollBars.Vertical);
+						bool blnScrollbarEnabled = GetScrollState(ScrollStateVScrollVisible);
 						if(blnScrollbarEnabled  && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
 						{
 							if(e.KeyCode == Keys.Next)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if(e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
