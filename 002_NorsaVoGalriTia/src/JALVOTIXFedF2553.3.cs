@@ -158,10 +158,9 @@ namespace NorsaVo.GalriTia
                 }
 
 
-                // For a full check, or for any ZIP length other than 5, this block clears the ZIP
-                // marks and tests the length again. On a full check this clearing also removes a
-                // state/ZIP mismatch mark set just above, though the list row for it stays.
-                if (strCheckName == "ALL" || this.txtF2553ZipOfIncBenef.Text == "" || this.txtF2553ZipOfIncBenef.Text.Length == 0 || this.txtF2553ZipOfIncBenef.Text.Length != 5)
+                // For a full check with no state chosen, or for any ZIP length other than 5, this
+                // block clears the ZIP marks and tests the length again.
+                if ((strCheckName == "ALL" && (cboF2553StateOfIncBenef.SelectedIndex == -1 || cboF2553StateOfIncBenef.SelectedIndex == 0)) || this.txtF2553ZipOfIncBenef.Text == "" || this.txtF2553ZipOfIncBenef.Text.Length == 0 || this.txtF2553ZipOfIncBenef.Text.Length != 5)
                 {
                     this.txtF2553ZipOfIncBenef.Appearance.BackColor = Color.White;
                     this.errpro2553.SetError(this.txtF2553ZipOfIncBenef, "");
@@ -391,13 +390,13 @@ namespace NorsaVo.GalriTia
             }
 
             // The trust state, ZIP and extension are checked only when the trust ZIP holds text.
-            // Unlike the beneficiary block, the state test here also reads
-            // cboF2553TrustState.Value.ToString(), so it expects Value to be non-null.
+            // As in the beneficiary block, a missing state is reported once at least 5 ZIP
+            // characters are entered.
             if (this.txtF2553TrustZip.Text != "")
             {
                 this.cboF2553TrustState.Appearance.BackColor = Color.White;
                 this.errpro2553.SetError(this.cboF2553TrustState, "");
-                if (this.cboF2553TrustState.Value.ToString() != "" && this.txtF2553TrustZip.Text.Length >= 5)
+                if (this.txtF2553TrustZip.Text.Trim() != "" && this.txtF2553TrustZip.Text.Length >= 5)
                 {
                     if (this.cboF2553TrustState.SelectedIndex == -1 || this.cboF2553TrustState.SelectedIndex == 0)
                     {
@@ -458,8 +457,9 @@ namespace NorsaVo.GalriTia
                     }
                 }
 
-                // The whole-date check for the election date sits inside the trust ZIP block. It
-                // runs only when the trust ZIP holds text, and then on every call whatever
+            }
+
+                // The whole-date check for the election date runs on every call whatever
                 // strCheckName is.
                 if (this.cbof2553ElectDay.Text != "" || this.cboF2553ElectMon.Text != "" || this.cboF2553ElectYear.Text != "")
                 {
@@ -481,14 +481,13 @@ namespace NorsaVo.GalriTia
                     }
 
 
-                    // Missing parts pass as 0, as with the stock-transfer date. Here the year case
-                    // also adds its own row, so a missing year is listed twice on a full check.
+                    // Missing parts pass as 0, as with the stock-transfer date, and as there a
+                    // missing year gets its tip with no extra row: the year check above listed it.
                     if (BraneNo.IsValidDate(eyr3, emon3, eday3) == 0)
                     {
                         if (cboF2553ElectYear.SelectedIndex == -1 || cboF2553ElectYear.SelectedIndex == 0)
                         {
                             this.errpro2553.SetError(this.cboF2553ElectYear, BraneNo.getErrorMessage("YearErr"));
-                            dtTemp.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         }
                         else
                         {
@@ -501,7 +500,6 @@ namespace NorsaVo.GalriTia
                         mblnErrFlag = true;
                     }
                 }
-            }
 
             // The fiscal year-end day and month are required only on a full check with the box
             // ticked. No year is selected for them.
@@ -543,13 +541,11 @@ namespace NorsaVo.GalriTia
                 // day such as 29 in month 2 passes depends on that year.
                 if (BraneNo.IsValidDate(BraneNo.TaxYear, fmon, fday) == 0)
                 {
-                    // When the month is missing, "YearErr" is shown and listed even though the
-                    // month is the missing part. The month's own check above has already added
-                    // "MonthErr".
+                    // When the month is missing, the month tip is set with no extra row, because
+                    // the month's own check above has already added "MonthErr".
                     if (cboF2553FiscalMon.SelectedIndex == -1 || cboF2553FiscalMon.SelectedIndex == 0)
                     {
-                        this.errpro2553.SetError(this.cboF2553FiscalMon, BraneNo.getErrorMessage("YearErr"));
-                        dtTemp.Rows.Add(BraneNo.getErrorMessage("YearErr"), "NC");
+                        this.errpro2553.SetError(this.cboF2553FiscalMon, BraneNo.getErrorMessage("MonthErr"));
                     }
                     else
                     {
@@ -596,6 +592,7 @@ namespace NorsaVo.GalriTia
                     {
                         this.ResetAllErrProMsgs();
                     }
+                    frmErrMessage.Dispose();
                 }
             }
 
