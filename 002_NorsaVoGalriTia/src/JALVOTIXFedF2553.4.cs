@@ -41,6 +41,7 @@ namespace NorsaVo.GalriTia
                         {
                             txtF2553CityOfIncBenef.Text = objCityState.ZipValue.ToString();
                         }
+                        objCityState.Dispose();
                     }
                     else
                     {
@@ -70,6 +71,7 @@ namespace NorsaVo.GalriTia
                         {
                             txtF2553TrustCity.Text = objCityState.ZipValue.ToString();
                         }
+                        objCityState.Dispose();
                     }
                     else
                     {
@@ -195,10 +197,10 @@ namespace NorsaVo.GalriTia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The 2 is passed to the inherited GetScrollState, and the custom paging only runs
-            // when that call returns true. Otherwise the key goes straight to the base handling
+            // The inherited GetScrollState is asked whether either scrollbar is visible, and the
+            // custom paging only runs when one is. Otherwise the key goes straight to the base handling
             // with no scroll change.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -207,31 +209,31 @@ namespace NorsaVo.GalriTia
                     // scrolled 120 pixels down it reads -120, and Page Down sets 120 + 50 = 170.
                     // Setting a value out of range is clamped by Windows Forms, so paging past
                     // either end simply stops there.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     // Page Up moves 50 pixels up, and the arrow keys below use 5 pixels vertically
                     // and 50 horizontally.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // The horizontal offset is negated for the same reason as the vertical one; Y
-                    // is passed back as read because it is not changed here.
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    // is negated too so that it stays where it is.
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // The key is still passed to the base handler after scrolling, so focus movement
                 // and other dialog key handling go on as usual. The scroll step is applied first,
