@@ -124,6 +124,10 @@ namespace NorsaVo.GalriTia {
 						strUpdateString = strUpdateString + ",schK2_p8_einreason_ind='0'";
 						strUpdateString = strUpdateString + ",schK2_p8_refid=''";
 						strUpdateString = strUpdateString + ",schK2_p8_ein='" + BraneNo.Formatdescription(txtSchk2P8Ein.Text.Trim()) + "'";
+					} else {
+						strUpdateString = strUpdateString + ",schK2_p8_einreason_ind=''";
+						strUpdateString = strUpdateString + ",schK2_p8_refid=''";
+						strUpdateString = strUpdateString + ",schK2_p8_ein=''";
 					}
 					if (cboSchk2P8CateCode.Value != null) {
 						strUpdateString = strUpdateString + ",schK2_p8_cate_code='" + cboSchk2P8CateCode.Value + "'";
@@ -179,6 +183,7 @@ namespace NorsaVo.GalriTia {
 					// After any exception the error report is shown and the host form is disposed.
 					// The lines that follow still run against the disposed form.
 					base.ParentForm.Dispose();
+					mblnErrFlag = true;
 				}
 				// These flags are reset on the error path too, but not when validation fails.
 				NorriLor.isUserInputMode = false;
@@ -223,6 +228,7 @@ namespace NorsaVo.GalriTia {
 		                    CalculateRefundMeter();
 		                    LoadStoredValues();
 		                }
+						frmScratchPad.Dispose();
 					}
 				}
 			}
@@ -285,6 +291,7 @@ namespace NorsaVo.GalriTia {
 		            CalculateRefundMeter();
 		            LoadStoredValues();
 		        }
+				jalriFenCorpSchKIncomeSummary.Dispose();
 		        // The total is recomputed from every stored row for this line. With no rows it
 		        // stays 0 and the text box shows a formatted zero.
 		        double dblTotSum = 0;
