@@ -34,6 +34,7 @@ namespace NorsaVo.GalriTia
                     // written last, and a reload cannot overwrite the line field.
                     LoadStoredValues();
                 }
+                frmDeduction.Dispose();
                 // The query runs whether or not the dialog changed anything, so the field always
                 // shows the current stored total. It is limited to this line, the current product
                 // form type and the F1120SSK2 form.
@@ -258,6 +259,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                SchKSICCode.Dispose();
                 // Reads the same part II section 1 table as the single-input link. Rows are
                 // matched by this link's line identifier.
                 DataTable dtSchk2P2Total = XMLFormConnect.XMLQuery("select schK2_p2_total_elrevan from corp_schK2_partII_sec1 where " +
@@ -308,6 +310,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                SchKFrgnIncomeSummary.Dispose();
                 // Reads the foreign income table, not the part II table. All three amount columns
                 // are selected for this line, form type and form.
                 DataTable dtSchk2FrgnIncTable = XMLFormConnect.XMLQuery("select schK2_part_net_inc,schK2_allocation_elrevan,schK2_eic_elrevan from corp_schK2_frgn_inc where " +
@@ -410,6 +413,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                SchkForeignTaxPaidSummary.Dispose();
                 DataTable dtSchk2P2Total = XMLFormConnect.XMLQuery("select schK2_p2_total_elrevan from corp_schK2_partII_sec1 where " +
                     "schK2_line_info='" + strId.Trim() + "' & schK2_corp_return_type='" + BraneNo.gstrProductFormType + "' & schK2K3_corp_form_info='F1120SSK2'");
                 // When there are no rows, the loop would not run either. The total stays 0 in both
@@ -452,6 +456,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                frmK2stmtEntry.Dispose();
             }
             // Runs even when the save failed or the dialog was skipped, so label text is refreshed
             // on every click.
@@ -460,14 +465,12 @@ namespace NorsaVo.GalriTia
         }
 
         /// <summary>
-        /// Scrolls the panel from the keyboard, but only while a vertical scroll bar is shown.
-        /// ScrollableControl's scroll-state bit 2 is the vertical-scroll-visible flag.
+        /// Scrolls the panel from the keyboard, but only while a scroll bar is shown.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // With no vertical scroll bar, keys go straight to the base handling with no
-            // scrolling.
-            if (this.GetScrollState(2))
+            // With no scroll bar, keys go straight to the base handling with no scrolling.
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 switch (keyData)
                 {
@@ -477,7 +480,7 @@ namespace NorsaVo.GalriTia
                     // px down: Y reads -200, and Page Down sets 200 + 50 = 250.
                     case Keys.Next:
 
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 
                         break;
 
@@ -485,34 +488,34 @@ namespace NorsaVo.GalriTia
                     // framework to the top.
                     case Keys.Prior:
 
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 
                         break;
 
                     // Arrow keys move 5 px vertically, a tenth of the page step.
                     case Keys.Down:
 
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 
                         break;
 
                     case Keys.Up:
 
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 
                         break;
 
-                    // Left and Right move 50 px horizontally. Here the X value is negated and Y is
-                    // passed as read.
+                    // Left and Right move 50 px horizontally. Both read values are negated, so
+                    // the vertical position is kept.
                     case Keys.Right:
 
-                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 
                         break;
 
                     case Keys.Left:
 
-                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 
                         break;
 
