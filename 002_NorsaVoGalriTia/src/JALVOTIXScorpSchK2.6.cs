@@ -122,6 +122,8 @@ namespace NorsaVo.GalriTia
             errproForm1120SSchK2.SetError(chkSchk2P8EinreasonIndYes, "");
             errproForm1120SSchK2.SetError(txtSchk2P8Ein, "");
             errproForm1120SSchK2.SetError(txtSchk2P8Refid, "");
+            txtSchk2P8Ein.Appearance.BackColor = Color.White;
+            txtSchk2P8Refid.Appearance.BackColor = Color.White;
             if (chkSchk2CompletePt7IndYes.Checked)
             {
                 // If neither EIN-reason box is checked, that is reported alone, and the EIN and
@@ -179,6 +181,7 @@ namespace NorsaVo.GalriTia
                     NorsaVo.TalviRel.valvaNix obj = new TalviRel.valvaNix("FED", "FORM 1120S SCHEDULE K2", dt);
                     obj.ShowDialog();
                     bool blnPrint = obj.mblnContinueWithErrors;
+                    obj.Dispose();
                 }
             }
         }
