@@ -83,6 +83,7 @@ namespace NorsaVo.GalriTia
 				// call form 1120S Sch K PFIC and QIC input information form with parent Id, and action is add(new record)
 				jalriFenCorpSchKPFICInfo gobjfrmObteTroSchKPFICInfo = new jalriFenCorpSchKPFICInfo ("ADD", "PFICQICSK3", 0, mintRecordID);
 				gobjfrmObteTroSchKPFICInfo.ShowDialog ();
+				gobjfrmObteTroSchKPFICInfo.Dispose ();
 
 				ReloadSchKPFICQICSumm ();
 			}
@@ -95,6 +96,7 @@ namespace NorsaVo.GalriTia
 			{
 				talsaNorNew gtalsaNorNew = new talsaNorNew ("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				gtalsaNorNew.ShowDialog ();
+				gtalsaNorNew.Dispose ();
 
 				// delete PFIC & QIC selected record if warning confirmation is yes
 				if (BraneNo.gblnWarningConfirmInd)
@@ -114,6 +116,7 @@ namespace NorsaVo.GalriTia
 				// call form 1120S Sch K PFIC and QIC information form with parent Id, and action is edit(existing record)
 				jalriFenCorpSchKPFICInfo gobjfrmObteTroSchKPFICInfo = new jalriFenCorpSchKPFICInfo ("EDIT", "PFICQICSK3", BraneNo.FormatInt (dgvSchKPFICQICSummry.SelectedRows[0].Cells["CorpPficQicID"].Value.ToString ()), mintRecordID);
 				gobjfrmObteTroSchKPFICInfo.ShowDialog ();
+				gobjfrmObteTroSchKPFICInfo.Dispose ();
 
 				ReloadSchKPFICQICSumm ();
 			}
@@ -207,6 +210,7 @@ namespace NorsaVo.GalriTia
 				//display warning message
 				talsaNorNew gtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				gtalsaNorNew.ShowDialog();
+				gtalsaNorNew.Dispose();
 
 				if (BraneNo.gblnWarningConfirmInd)
 				{
@@ -254,6 +258,7 @@ namespace NorsaVo.GalriTia
 					//pass the list of IDs to the function to delete all the records at once
 					ActionOnDeleteRecord(gfrmMultiEntryDelete.gstrcolSelectedRecID);
 				}
+				gfrmMultiEntryDelete.Dispose();
 			}
 		}
 
@@ -272,17 +277,17 @@ namespace NorsaVo.GalriTia
 					XMLFormConnect.XMLQuery("delete from corp_schK2_partI where schK2K3_corp_form_info='F1120SSK3' & schK2_p1_parent_id='" + strcolRecIDtoDel[i] + "'");
 					//delete associate Part II Total schedule
 					//delete others input associate with this record.
-					XMLFormConnect.XMLQuery("delete from corp_schK2_partII_tot where schK2K3_corp_form_info='F1065SK2' & schK2_p2_tot_parent_id='" + strcolRecIDtoDel[i] + "'");
+					XMLFormConnect.XMLQuery("delete from corp_schK2_partII_tot where schK2K3_corp_form_info='F1120SSK3' & schK2_p2_tot_parent_id='" + strcolRecIDtoDel[i] + "'");
 					//delete associate Part II Section 1 schedule(s)
-					XMLFormConnect.XMLQuery("delete from corp_schK2_partII_sec1 where schK2K3_corp_form_info='F1065SK2' & schK2_p2_s1_parent_id='" + strcolRecIDtoDel[i] + "'");
+					XMLFormConnect.XMLQuery("delete from corp_schK2_partII_sec1 where schK2K3_corp_form_info='F1120SSK3' & schK2_p2_s1_parent_id='" + strcolRecIDtoDel[i] + "'");
 					//delete associate Part III Dist foreign taxes schedule(s)
-					XMLFormConnect.XMLQuery("delete from corp_schK2_dis_frgn where schK2K3_corp_form_info='F1065SK2' & schK2_dis_parent_id='" + strcolRecIDtoDel[i] + "'");
+					XMLFormConnect.XMLQuery("delete from corp_schK2_dis_frgn where schK2K3_corp_form_info='F1120SSK3' & schK2_dis_parent_id='" + strcolRecIDtoDel[i] + "'");
 					//delete associate Part III S951A-1 Shareholders' section(s)
-					XMLFormConnect.XMLQuery("delete from corp_schK2_s951a1_ins where schK2K3_corp_form_info='F1065SK2' & schK2_ins_parent_id='" + strcolRecIDtoDel[i] + "'");
+					XMLFormConnect.XMLQuery("delete from corp_schK2_s951a1_ins where schK2K3_corp_form_info='F1120SSK3' & schK2_ins_parent_id='" + strcolRecIDtoDel[i] + "'");
 					//delete associate Part III PFIC & QIC Shareholders' Section(s)
-					XMLFormConnect.XMLQuery("delete from corp_schK2_PFIC_QIC where schK2K3_corp_form_info='F1065SK2' & schK2_qic_parent_id='" + strcolRecIDtoDel[i] + "'");
+					XMLFormConnect.XMLQuery("delete from corp_schK2_PFIC_QIC where schK2K3_corp_form_info='F1120SSK3' & schK2_qic_parent_id='" + strcolRecIDtoDel[i] + "'");
 					//delete associate Part III Foreign core income schedule(s)
-					XMLFormConnect.XMLQuery("delete from corp_schK2_frgn_inc where schK2K3_corp_form_info='F1065SK2' & schK2_frgninc_parent_id='" + strcolRecIDtoDel[i] + "'");
+					XMLFormConnect.XMLQuery("delete from corp_schK2_frgn_inc where schK2K3_corp_form_info='F1120SSK3' & schK2_frgninc_parent_id='" + strcolRecIDtoDel[i] + "'");
 					//delete associate Other(P1L 12) Income(Loss) input form
 					XMLFormConnect.XMLQuery("delete from scorp_statements where type='OTHP1LN12SK3' & parent_form_id='" + strcolRecIDtoDel[i] + "'");
 				}
@@ -533,6 +538,12 @@ namespace NorsaVo.GalriTia
 						strSQL = strSQL + ",schK3_p8_refid=''";
 						strSQL = strSQL + ",schK3_p8_ein='" + txtSchk3P8Ein.Text.Trim() + "'";
 					}
+					else
+					{
+						strSQL = strSQL + ",schK3_p8_einreason_ind=''";
+						strSQL = strSQL + ",schK3_p8_refid=''";
+						strSQL = strSQL + ",schK3_p8_ein=''";
+					}
 
 					if (cboSchk3P8CateCode.Value != null)
 					{
@@ -604,6 +615,7 @@ namespace NorsaVo.GalriTia
 				}
 				catch(Exception ex)
 				{
+					mblnIsExceptionThrown = true;
 					draveLia gobjdraveLia = new draveLia (BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, ex.Message.ToString ());
 					gobjdraveLia.ShowDialog ();
 					this.ParentForm.Dispose ();
