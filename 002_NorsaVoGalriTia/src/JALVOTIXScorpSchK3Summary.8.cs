@@ -158,10 +158,12 @@ namespace NorsaVo.GalriTia
             errproForm1120SSchK3.SetError(chkSchk3P8EinreasonIndYes, "");
             errproForm1120SSchK3.SetError(txtSchk3P8Ein, "");
             errproForm1120SSchK3.SetError(txtSchk3P8Refid, "");
+            txtSchk3P8Ein.Appearance.BackColor = Color.White;
+            txtSchk3P8Refid.Appearance.BackColor = Color.White;
 
             // The EIN and reference ID checks apply only when Part 7 is marked Yes. Their error
             // marks are cleared first, unconditionally, so unchecking Part 7 also removes stale
-            // errors. Note that the EIN box's back colour is not reset here.
+            // errors. The EIN and reference ID boxes' back colours are reset here too.
             if (chkSchk3CompletePt7IndYes.Checked == true)
             {
                 if (chkSchk3P8EinreasonIndNo.Checked == false && chkSchk3P8EinreasonIndYes.Checked == false)
@@ -581,6 +583,7 @@ namespace NorsaVo.GalriTia
                     mblnIsBlockValidation = false;
                     valvaNix objObroRexErrorsMessage = new valvaNix("FED", "FORM 1120S SCHEDULE K3", dtblTempError);
                     objObroRexErrorsMessage.ShowDialog();
+                    objObroRexErrorsMessage.Dispose();
                 }
             }
 
