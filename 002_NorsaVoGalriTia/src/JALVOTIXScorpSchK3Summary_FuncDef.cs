@@ -262,6 +262,7 @@ namespace NorsaVo.GalriTia
             {
                 talsaNorNew new2 = new talsaNorNew("Warning", BraneNo.gstrSaveErrWarnMsg, 2);
                 new2.ShowDialog();
+                new2.Dispose();
                 if (BraneNo.gblnCanBypassWarn)
                 {
                     BraneNo.gblnUserInputErrFlag = false;
@@ -305,6 +306,7 @@ namespace NorsaVo.GalriTia
             {
                 talsaNorNew new2 = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 new2.ShowDialog();
+                new2.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // ActionOnDeleteRecord takes a collection of IDs. Here it always holds exactly
@@ -327,6 +329,7 @@ namespace NorsaVo.GalriTia
                 // belonging to this schedule's distributions list.
                 jalriFenCorpSchKDisFrgnInfo info = new jalriFenCorpSchKDisFrgnInfo("ADD", "DISFRGNSK3", 0, this.mintRecordID);
                 info.ShowDialog();
+                info.Dispose();
                 // The grid is reloaded after the modal dialog closes, whether or not anything was
                 // saved.
                 this.ReloadSchKDisFrgnSumm();
@@ -339,6 +342,7 @@ namespace NorsaVo.GalriTia
             {
                 talsaNorNew new2 = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 new2.ShowDialog();
+                new2.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The delete matches both the row ID and the DISFRGNSK3 tag, so rows of the
@@ -357,6 +361,7 @@ namespace NorsaVo.GalriTia
                 // this record's ID is passed as the parent.
                 jalriFenCorpSchKDisFrgnInfo info = new jalriFenCorpSchKDisFrgnInfo("EDIT", "DISFRGNSK3", BraneNo.FormatInt(this.dgvSchKDisFrgnSummry.SelectedRows[0].Cells["DistriFrgnCorpPartID"].Value.ToString()), this.mintRecordID);
                 info.ShowDialog();
+                info.Dispose();
                 this.ReloadSchKDisFrgnSumm();
             }
         }
@@ -433,6 +438,7 @@ namespace NorsaVo.GalriTia
                 // means a new row.
                 jalriFenCorpSchKS951A1Info info = new jalriFenCorpSchKS951A1Info("ADD", "S951A1INSSK3", 0, this.mintRecordID);
                 info.ShowDialog();
+                info.Dispose();
                 this.ReloadSchKS951a1InsSumm();
             }
         }
@@ -443,6 +449,7 @@ namespace NorsaVo.GalriTia
             {
                 talsaNorNew new2 = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 new2.ShowDialog();
+                new2.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The delete is limited to rows carrying this list's tag, matching the tag
@@ -461,6 +468,7 @@ namespace NorsaVo.GalriTia
                 // once the modal dialog closes.
                 jalriFenCorpSchKS951A1Info info = new jalriFenCorpSchKS951A1Info("EDIT", "S951A1INSSK3", BraneNo.FormatInt(this.dgvSchKS951a1InsSummry.SelectedRows[0].Cells["PartSec951AIncluID"].Value.ToString()), this.mintRecordID);
                 info.ShowDialog();
+                info.Dispose();
                 this.ReloadSchKS951a1InsSumm();
             }
         }
