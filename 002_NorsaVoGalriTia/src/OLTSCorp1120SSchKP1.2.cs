@@ -150,6 +150,7 @@ namespace NorsaVo.GalriTia
                 {
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                     base.ParentForm.Dispose();
+                    this.mblnErrFlag = true;
                 }
                 isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;
@@ -184,6 +185,7 @@ namespace NorsaVo.GalriTia
                     this.ResetAllErrProMsgs();
                     this.mblnErrFlag = false;
                 }
+                message.Dispose();
             }
         }
 
@@ -210,6 +212,7 @@ namespace NorsaVo.GalriTia
                     this.CalculateRefundMeter();
                     this.LoadStoredValues();
                 }
+                form.Dispose();
             }
         }
 
@@ -236,6 +239,7 @@ namespace NorsaVo.GalriTia
                     this.CalculateRefundMeter();
                     this.LoadStoredValues();
                 }
+                form.Dispose();
             }
         }
 
@@ -277,6 +281,7 @@ namespace NorsaVo.GalriTia
                             this.CalculateRefundMeter();
                             this.LoadStoredValues();
                         }
+                        scratchPad.Dispose();
                     }
                 }
             }
@@ -319,6 +324,7 @@ namespace NorsaVo.GalriTia
                     this.CalculateRefundMeter();
                     this.LoadStoredValues();
                 }
+                form.Dispose();
             }
         }
 
