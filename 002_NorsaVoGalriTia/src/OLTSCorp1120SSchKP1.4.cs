@@ -67,6 +67,7 @@ namespace NorsaVo.GalriTia
                 string strMsg = "You have not filed " + lblLink.Text.Trim() + ". So you can not view";
                 talsaNorNew wFrm = new talsaNorNew("Warning", strMsg.Trim(), 1);
                 wFrm.ShowDialog();
+                wFrm.Dispose();
             }
         }
     }
