@@ -298,6 +298,7 @@ namespace NorsaVo.GalriTia
             // This is the only link mapped to scorp_substatements. Every other entry points at
             // scorp_schk_statements.
             dtLinkLabel.Rows.Add("llblOthrDeduct", "scorp_substatements");
+            dtLinkLabel.Rows.Add("llblExplanationLn12cW", "scorp_schk_statements");
             dtLinkLabel.Rows.Add("llblExplanationLn12cX", "scorp_schk_statements");
             dtLinkLabel.Rows.Add("llblExplanationLn12cY", "scorp_schk_statements");
             dtLinkLabel.Rows.Add("llblExplanationLn12cAC", "scorp_schk_statements");
