@@ -377,7 +377,7 @@ namespace NorsaVo.GalriTia
             editorButtonS124.Appearance = appearance545;
             editorButtonS124.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButtonS124.Key = "SCRATCH";
-            editorButtonS124.Tag = "FORM 1120S(SCHEUDLE K)#14e Foreign branch category#scorp_schK#forgnbran_categ_othr#1001";
+            editorButtonS124.Tag = "FORM 1120S(SCHEUDLE K)#14l Foreign branch category#scorp_schK#forgnbran_categ_othr#1001";
             this.txtForgnbranCategOthr.ButtonsRight.Add(editorButtonS124);
             this.txtForgnbranCategOthr.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtForgnbranCategOthr.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
