@@ -105,6 +105,7 @@ namespace NorsaVo.GalriTia
                 {
                     draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objJALVOTIXSendErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     ParentForm.Dispose();
                 }
                 NorriLor.isUserInputMode = false;
@@ -130,6 +131,7 @@ namespace NorsaVo.GalriTia
                     ResetAllErrProMsgs();
                     mblnErrFlag = false;
                 }
+                objvalvaNix.Dispose();
             }
         }
 
@@ -158,6 +160,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                objfrmJALVOTIXFedOverride.Dispose();
             }
         }
 
@@ -187,6 +190,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                objfrmJALVOTIXFedOverride.Dispose();
             }
         }
 
@@ -230,6 +234,7 @@ namespace NorsaVo.GalriTia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmJALVOTIXScratchPad.Dispose();
                     }
                 }
             }
@@ -279,6 +284,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                objfrmJALVOTIXFedMultiOverride.Dispose();
             }
         }
 
