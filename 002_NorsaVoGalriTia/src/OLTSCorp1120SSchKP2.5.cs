@@ -44,6 +44,7 @@ namespace NorsaVo.GalriTia
         {
             frmOLTSCorp1120SP3Info frmOLTSCorp1120SP3Info = new frmOLTSCorp1120SP3Info("K", "KC", "1001");
             frmOLTSCorp1120SP3Info.ShowDialog();
+            (frmOLTSCorp1120SP3Info).Dispose();
             MultiCalculation("KC");
         }
 
@@ -246,6 +247,7 @@ namespace NorsaVo.GalriTia
 
             FenleTix.jalriFenCorpExplanationSummary jalriFenCorpExplanationSummary = new jalriFenCorpExplanationSummary(strHelpTxt, strParentFormID, strFormID, strTableCode, strStatementType, strChildTable);
             jalriFenCorpExplanationSummary.ShowDialog();
+            (jalriFenCorpExplanationSummary).Dispose();
             // Refresh the captions, since the dialog may have added or cleared an explanation.
             DynamicLabelText();
         }
@@ -298,41 +300,41 @@ namespace NorsaVo.GalriTia
         }
 
         /// <summary>
-        /// Keyboard scrolling applies only while scroll state 2 is set. The key is always passed on
+        /// Keyboard scrolling applies only while a scroll bar is shown. The key is always passed on
         /// to the base class as well.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // The AutoScrollPosition getter returns negative offsets, but the setter takes
                     // positive ones, hence the negation. Page Down moves 50 pixels, and the arrow
                     // keys move 5.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Left and right scroll horizontally by 50 pixels, the same step as the page
                     // keys.
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -397,6 +399,7 @@ namespace NorsaVo.GalriTia
                 string strMessage = "You have not filed " + llbl.Text.Trim() + ". So you can not view";
                 talsaNorNew talsaNorNew = new talsaNorNew("Warning", strMessage.Trim(), 1);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
             }
            
         }
