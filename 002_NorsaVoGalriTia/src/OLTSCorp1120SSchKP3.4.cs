@@ -123,6 +123,7 @@ namespace NorsaVo.GalriTia
                 {
                     draveLia frmSndErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSndErrRpt.ShowDialog();
+                    mblnErrFlag = true;
                     ParentForm.Dispose();
                 }
                 NorriLor.isUserInputMode = false;
@@ -148,6 +149,7 @@ namespace NorsaVo.GalriTia
                     ResetAllErrProMsgs();
                     mblnErrFlag = false;
                 }
+                objErr.Dispose();
             }
 
         }
@@ -177,6 +179,7 @@ namespace NorsaVo.GalriTia
                     LoadStoredValues();
                     VerifyAndSaveCustomerInfo();
                 }
+                frmSCOver.Dispose();
             }
         }
        
@@ -235,6 +238,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                frmSCOver.Dispose();
             }
         }
         #region OverrideButtonClickTypeTwo
@@ -278,6 +282,7 @@ namespace NorsaVo.GalriTia
                             LoadStoredValues();
                            VerifyAndSaveCustomerInfo();
                        }
+                        frmSCOver.Dispose();
                     }
                 }
             }
@@ -352,6 +357,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                frmMOver.Dispose();
                 
             }
         }
