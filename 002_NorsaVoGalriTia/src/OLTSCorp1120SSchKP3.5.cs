@@ -302,6 +302,7 @@ namespace NorsaVo.GalriTia
                 DataTable datatbl1 = RelatedFormsFlowNav(lnklbl.Tag.ToString().ToUpper().Trim());
                 NorsaVo.TalviRel.jalriFenRelatedFormsFlowNav frmTmp = new NorsaVo.TalviRel.jalriFenRelatedFormsFlowNav(datatbl1);
                 frmTmp.ShowDialog();
+                frmTmp.Dispose();
                 // TmpFlag allows the move to another form. Outside view-only mode it stays true.
                 // In view-only mode, once a target is chosen, it is true only if a node in the
                 // filed-forms tree has the same tag, compared upper-cased and trimmed.
@@ -375,6 +376,7 @@ namespace NorsaVo.GalriTia
                     string strTmp = "You have not filed this form / schedule. So you can not view";
                     talsaNorNew frmObj1 = new talsaNorNew("Warning", strTmp.Trim(), 1);
                     frmObj1.ShowDialog();
+                    frmObj1.Dispose();
                 }
             }
         }
@@ -460,6 +462,7 @@ namespace NorsaVo.GalriTia
                         {
                             talsaNorNew frmObj = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmObj.ShowDialog();
+                            frmObj.Dispose();
                             // The dialog's answer is read from the shared flag after ShowDialog
                             // returns.
                             if (TalviRel.BraneNo.gblnWarningConfirmInd)
@@ -581,6 +584,7 @@ namespace NorsaVo.GalriTia
             CalculateRefundMeter();
             LoadStoredValues();
             DynamicLabelText();
+            frm.Dispose();
         }
 
         private void llblSchkLn17dCodeK_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -604,6 +608,7 @@ namespace NorsaVo.GalriTia
             // Refreshes every time the dialog closes, with no flag check.
             CalculateRefundMeter();
             LoadStoredValues();
+            frm.Dispose();
         }
 
         /// <summary>
