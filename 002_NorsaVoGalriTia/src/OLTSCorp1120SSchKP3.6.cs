@@ -70,6 +70,8 @@ namespace NorsaVo.GalriTia
 
                 if (strTableName == "scorp_schk_statements")
                 {
+                    strJALVOTIXSno = "";
+                    strfilelocn = "";
                     strTag = gbxForm1120SP3Inputs.Controls[strLinkName].Tag.ToString();
                     if (strTag.Length > 0)
                     {
@@ -165,6 +167,7 @@ namespace NorsaVo.GalriTia
 
             jalriFenCorpExplanationSummary ObteTroFrm = new jalriFenCorpExplanationSummary(strformname, strparentformid, strformtype, strsno, strfilelocn, strtablename);
             ObteTroFrm.ShowDialog();
+            ObteTroFrm.Dispose();
 
             // check if the Explanation statement exists.
             DynamicLabelText();
