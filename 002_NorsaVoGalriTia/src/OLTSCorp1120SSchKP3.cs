@@ -626,7 +626,7 @@ namespace NorsaVo.GalriTia
         }
 
         /// <summary>
-        /// With "GENERAL NOTES", focus moves to the V field, which sits before W. Otherwise W
+        /// With "GENERAL NOTES", focus moves to the X field, which follows W. Otherwise W
         /// itself is marked for focus.
         /// </summary>
         private void llblExplanationLn17Dw_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -634,7 +634,7 @@ namespace NorsaVo.GalriTia
             if (this.txtSchkLn17dCodeW.Text == "GENERAL NOTES")
             {
                 FctJALVOTIXExcel1120SCustomForms.Display1120SStatementPopup("DISTRIBUTIONS OTHER THAN DIVIDENDS", "A", "L", txtSchkLn17dCodeW.Text);
-                FctJALVOTIXExcel1120SCustomForms.SetFormFocus(txtSchkLn17dCodeV);
+                FctJALVOTIXExcel1120SCustomForms.SetFormFocus(txtSchkLn17dCodeX);
             }
             else
             {
@@ -1498,7 +1498,7 @@ namespace NorsaVo.GalriTia
             try
             {
                 this.llblOthrELREVANItems.Visible = true;
-                this.llblOthrELREVANItems.Anchor = AnchorStyles.Top & AnchorStyles.Bottom & AnchorStyles.Left;
+                this.llblOthrELREVANItems.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
 
                 this.llblOthrItemsAmts.Visible = true;
                 this.llblOthrItemsAmts.Anchor = AnchorStyles.None;
@@ -1578,6 +1578,7 @@ namespace NorsaVo.GalriTia
             catch (Exception ex)
             {
                 JALVOTIXProgress.Perform(new Action(() => JALVOTIXProgress.StopWork()));
+                new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
             }
         }
         
