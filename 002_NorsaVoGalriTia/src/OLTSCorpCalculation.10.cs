@@ -245,7 +245,11 @@ namespace NorsaVo.GalriTia
             // Column D of each line is derived as A + B + C and never taken from storage. For
             // example, 300, 50 and -20 give 280. Only the column D values assigned in this method
             // are written back.
+            Corpuscurrinctaxcold = Corpuscurrinctaxcola + Corpuscurrinctaxcolb + Corpuscurrinctaxcolc;
+            Corpusdeferinctaxcold = Corpusdeferinctaxcola + Corpusdeferinctaxcolb + Corpusdeferinctaxcolc;
             Corpstcurrinctaxcold = Corpstcurrinctaxcola + Corpstcurrinctaxcolb + Corpstcurrinctaxcolc;
+            Corpstderinctaxcold = Corpstderinctaxcola + Corpstderinctaxcolb + Corpstderinctaxcolc;
+            Corppart3deplationcold = Corppart3deplationcola + Corppart3deplationcolb + Corppart3deplationcolc;
             Corpfgncurrinctaxcold = Corpfgncurrinctaxcola + Corpfgncurrinctaxcolb + Corpfgncurrinctaxcolc;
             Corpfgnderinctaxcold = Corpfgnderinctaxcola + Corpfgnderinctaxcolb + Corpfgnderinctaxcolc;
             Coreqtycompencold = Coreqtycompencola + Coreqtycompencolb + Coreqtycompencolc;
@@ -381,7 +385,7 @@ namespace NorsaVo.GalriTia
             Corppart3totexpendedcold=0;
             Corppart3totexpendedcold += Corpuscurrinctaxcold + Corpusdeferinctaxcold ;
             Corppart3totexpendedcold += Corpstcurrinctaxcold + Corpstderinctaxcold ;
-            Corppart3totexpendedcold += Corpfgncurrinctaxcold + Coreqtycompencold ;
+            Corppart3totexpendedcold += Corpfgncurrinctaxcold + Corpfgnderinctaxcold + Coreqtycompencold ;
             Corppart3totexpendedcold += Corpmealsentertaincold + Corpfinepenaltycold + Corpjudgeawarddamagecold ;
             Corppart3totexpendedcold += Corppensionprofitsharecold;
             Corppart3totexpendedcold += Corpotherpostretirebencold + Corpdefercompencold  ;
@@ -409,7 +413,10 @@ namespace NorsaVo.GalriTia
             strQuery = strQuery + ",schm3_part3_tot_expded_colB='" + Corppart3totexpendedcolb.ToString() + "'";
             strQuery = strQuery + ",schm3_part3_tot_expded_colC='" + Corppart3totexpendedcolc.ToString() + "'";
             strQuery = strQuery + ",schm3_part3_tot_expded_colD='" + Corppart3totexpendedcold.ToString() + "'";
+            strQuery = strQuery + ",uscurr_inctax_exp_colD='" + Corpuscurrinctaxcold.ToString() + "'";
+            strQuery = strQuery + ",usdefer_inctax_exp_colD='" + Corpusdeferinctaxcold.ToString() + "'";
             strQuery = strQuery + ",stcurr_inctax_exp_colD='" + Corpstcurrinctaxcold.ToString() + "'";
+            strQuery = strQuery + ",stdefer_inctax_exp_colD='" + Corpstderinctaxcold.ToString() + "'";
             strQuery = strQuery + ",frgncurr_inctax_exp_colD='" + Corpfgncurrinctaxcold.ToString() + "'";
             strQuery = strQuery + ",frgndefer_inctax_exp_colD='" + Corpfgnderinctaxcold.ToString() + "'";
             strQuery = strQuery + ",eqty_compen_colD='" + Coreqtycompencold.ToString() + "'";
@@ -429,6 +436,7 @@ namespace NorsaVo.GalriTia
             strQuery = strQuery + ",amortize_impairment_colD='" + Corpamortizeimpaircold.ToString() + "'";
             strQuery = strQuery + ",amort_acq_strtcost_colD='" + Corpamortacqstrtcostcold.ToString() + "'";
             strQuery = strQuery + ",othr_amortize_impair_colD='" + Corpothramortizeimpaircold.ToString() + "'";
+            strQuery = strQuery + ",schm3_part3_depletion_colD='" + Corppart3deplationcold.ToString() + "'";
             strQuery = strQuery + ",schm3_nonoil_deple_colD='" + Coreqtcnullpart3deplationcold.ToString() + "'";
             strQuery = strQuery + ",schm3_part3_depri_colD='" + Corppart3depricold.ToString() + "'";
             strQuery = strQuery + ",bad_dept_expen_colD='" + Corpbaddeptexpensecold.ToString() + "'";
