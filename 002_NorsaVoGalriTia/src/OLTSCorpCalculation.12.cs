@@ -328,6 +328,16 @@ namespace NorsaVo.GalriTia
                 dtbl = XMLQuery(str);
                 if (dtbl.Rows.Count > 0)
                 {
+                    boeColeProduce = FormatAmount(dtbl.Rows[0]["boe_coke"].ToString());
+                    boeOthrProduce = FormatAmount(dtbl.Rows[0]["boe_other"].ToString());
+                    boeConvInfAdjtCokeProdce = FormatAmount(dtbl.Rows[0]["infla_adj_fact_coke"].ToString());
+                    cspJalvoTixAdjOthrProduce = FormatAmount(dtbl.Rows[0]["infla_adj_fact_other"].ToString());
+                    boeConvInfAdjtOthrProdce = FormatAmount(dtbl.Rows[0]["phaseout_adj_other"].ToString());
+                    othrReceivGovtSubsidies = FormatAmount(dtbl.Rows[0]["govt_monies_subsidies"].ToString());
+                    othrTotalCapitalAccountsWork = FormatAmount(dtbl.Rows[0]["tot_add_capital_acc"].ToString());
+                    eneryPortionCrtd8830 = FormatAmount(dtbl.Rows[0]["reduct_dueto_energy_cdt"].ToString());
+                    recapPortionWrtOFF = FormatAmount(dtbl.Rows[0]["recaptured_portion_ln9"].ToString());
+                    wrateOffPortionCon = FormatAmount(dtbl.Rows[0]["recaptured_portion_ln11"].ToString());
                     reductSectionCrt8830 = FormatAmount(dtbl.Rows[0]["reduction_f8830_cdt"].ToString());
                     crToForm8907 = FormatAmount(dtbl.Rows[0]["f8907_credit_from_sk1_auto"].ToString());
                     crToForm8907manual = FormatAmount(dtbl.Rows[0]["f8907_credit_from_sk1_inp"].ToString());
@@ -364,12 +374,12 @@ namespace NorsaVo.GalriTia
 
 
                 // Ratio of government subsidies to total capital accounts. It is rounded to four
-                // places and held at 100 at most before it multiplies the phaseout total.
+                // places and held at 1 at most before it multiplies the phaseout total.
                 ratioNetCapAccount = NorsaVo.TalviRel.OLTBIZCommonFunctions.fnBizDivide(othrReceivGovtSubsidies,othrTotalCapitalAccountsWork);
                 ratioNetCapAccount = JALVOTIXRound(ratioNetCapAccount,4);
-                if (ratioNetCapAccount > 100)
+                if (ratioNetCapAccount > 1)
                 {
-                    ratioNetCapAccount = 100;
+                    ratioNetCapAccount = 1;
                 }
 
                 lessAddtnCapitalSubSidies = JALVOTIXRound(phaseOfShareOfPassThPoorAndForthPartnerFC * ratioNetCapAccount);
@@ -592,6 +602,23 @@ namespace NorsaVo.GalriTia
                     f8909ActPartInd = FormatInt(dtbl.Rows[0]["f8909_act_part_ind"].ToString());
                     f8909PryrAmountNotAlowClCr = FormatAmount(dtbl.Rows[0]["f8909_pryr_unallow_cdts"].ToString());
                     f8909F8582CrWksheetInd = FormatInt(dtbl.Rows[0]["f8909_f8582cr_wksh_ind"].ToString());
+                    f8909NoDishWasherTypeB = FormatAmount(dtbl.Rows[0]["f8909_noof_dishwash_typeb"].ToString());
+                    f8909AvgNoDishWasherTypeB = FormatAmount(dtbl.Rows[0]["f8909_avg_dishwash_typeb"].ToString());
+                    f8909NoDishWasherTypeC = FormatAmount(dtbl.Rows[0]["f8909_noof_dishwash_typec"].ToString());
+                    f8909AvgNoDishWasherTypeC = FormatAmount(dtbl.Rows[0]["f8909_avg_dishwash_typec"].ToString());
+                    f8909NoOfClothwashTypeB = FormatAmount(dtbl.Rows[0]["f8909_noof_clothes_typeb"].ToString());
+                    f8909AvgNoOfClothwashTypeB = FormatAmount(dtbl.Rows[0]["f8909_avg_clothes_typeb"].ToString());
+                    f8909NoOfClothwashTypeC = FormatAmount(dtbl.Rows[0]["f8909_noof_clothes_typec"].ToString());
+                    f8909AvgNoOfClothTypeC = FormatAmount(dtbl.Rows[0]["f8909_avg_clothes_typec"].ToString());
+                    f8909NoOfTypeBRefri = FormatAmount(dtbl.Rows[0]["f8909_noof_ref_typeb"].ToString());
+                    f8909AvgNoOfTypeBRefri = FormatAmount(dtbl.Rows[0]["f8909_avg_ref_typeb"].ToString());
+                    f8909NoOfTypeCRefri = FormatAmount(dtbl.Rows[0]["f8909_noof_ref_typec"].ToString());
+                    f8909AvgNoOfTypeCRefri = FormatAmount(dtbl.Rows[0]["f8909_avg_ref_typec"].ToString());
+                    f8909AvgGrossReceiptCurrYr = FormatAmount(dtbl.Rows[0]["f8909_avg_gross_receip"].ToString());
+                    f8909AvgGrossReceiptPrevYr = FormatAmount(dtbl.Rows[0]["f8909_prev_avggross_receip"].ToString());
+                    f8909PreviousYrCrClothWasher = FormatAmount(dtbl.Rows[0]["f8909_prev_clwasher_cold"].ToString());
+                    f8909PreviousYrCrRefrig = FormatAmount(dtbl.Rows[0]["f8909_prev_refrig_cold"].ToString());
+                    f8909PreviousSmallAmount = FormatAmount(dtbl.Rows[0]["f8909_prev_small_amount"].ToString());
                 }
 
                 double netAmountDishWshr = 0;
