@@ -511,6 +511,7 @@ namespace NorsaVo.GalriTia
 
                 nodiff_adj_col_A = FormatAmount(dt04.Rows[0]["othr_items_nodiff_colA"].ToString());
 
+                tax_exmpt_colD_elrevan = FormatAmount(dt04.Rows[0]["tax_exmpt_intinc_colD"].ToString());
                 tax_exmpt_colB_elrevan = FormatAmount(dt04.Rows[0]["tax_exmpt_intinc_colB"].ToString());
                 tax_exmpt_colC_elrevan = FormatAmount(dt04.Rows[0]["tax_exmpt_intinc_colC"].ToString());
 
@@ -656,7 +657,7 @@ namespace NorsaVo.GalriTia
             tot_int_inc_colA_elrevan = tax_exmpt_colA_elrevan + hyb_colA_elrevan + sale_lease_colA_elrevan + intane_org_colA_elrevan + tax_affa_colA_elrevan + oth_intinc_colA_elrevan;
             tot_int_inc_colB_elrevan = tax_exmpt_colB_elrevan + hyb_colE_elrevan + sale_lease_colE_elrevan + intane_org_colE_elrevan + tax_affa_colE_elrevan + oth_intinc_colB_elrevan;
             tot_int_inc_colC_elrevan = tax_exmpt_colC_elrevan + hyb_coll_elrevan + sale_lease_colK_elrevan + intane_org_colK_elrevan + tax_affa_colK_elrevan + oth_intinc_colC_elrevan;
-            tot_int_inc_colD_elrevan = hyb_colJ_elrevan + sale_lease_colJ_elrevan + intane_org_colJ_elrevan + tax_affa_colJ_elrevan + oth_intinc_colD_elrevan;
+            tot_int_inc_colD_elrevan = tax_exmpt_colD_elrevan + hyb_colJ_elrevan + sale_lease_colJ_elrevan + intane_org_colJ_elrevan + tax_affa_colJ_elrevan + oth_intinc_colD_elrevan;
 
             tot_int_inc_colA_elrevan = JALVOTIXRound(tot_int_inc_colA_elrevan, 4);
             tot_int_inc_colB_elrevan = JALVOTIXRound(tot_int_inc_colB_elrevan, 4);
