@@ -138,7 +138,7 @@ namespace NorsaVo.GalriTia
                     int intTotalDays = BraneNo.NumofDays(intSecMonth, intSecDay, intSecYear, intSaleMonth, intSaleDay, intSaleYear);
                     int intNoDays = 365;
 
-                    if ((intSecYear % 4) == 0 && (intSecMonth <= 2) && (intSecDay < 29) || (intSaleYear % 4) == 0 && (intSaleMonth > 2))
+                    if ((intSecYear % 4) == 0 && (intSecMonth == 1 || (intSecMonth == 2 && intSecDay < 29)) || (intSaleYear % 4) == 0 && (intSaleMonth > 2))
                     {
                         intNoDays = 366;
                     }
@@ -291,7 +291,7 @@ namespace NorsaVo.GalriTia
             xDataTbl = XMLQuery("select f1065_short_term_gain,f1065_pship_name from rece_k1_f1065");
             for (int intRecvCnt = 0; intRecvCnt < xDataTbl.Rows.Count; intRecvCnt++)
             {
-                strPshipName = xDataTbl.Rows[intRecvCnt]["f1065_pship_name"].ToString();
+                strPshipName = xDataTbl.Rows[intRecvCnt]["f1065_pship_name"].ToString().Replace("'", "''");
                 dblK1Col1065S = FormatAmount(xDataTbl.Rows[intRecvCnt]["f1065_short_term_gain"].ToString());
                 dblShColReck1_1065 = dblShColReck1_1065 + dblK1Col1065S;
 
@@ -314,7 +314,7 @@ namespace NorsaVo.GalriTia
             xDataTbl = XMLQuery("select f1065_long_term_gain,f1065_pship_name from rece_k1_f1065");
             for (int intRecvCnt = 0; intRecvCnt < xDataTbl.Rows.Count; intRecvCnt++)
             {
-                strPshipName = xDataTbl.Rows[intRecvCnt]["f1065_pship_name"].ToString();
+                strPshipName = xDataTbl.Rows[intRecvCnt]["f1065_pship_name"].ToString().Replace("'", "''");
                 dblK1Col1065L = FormatAmount(xDataTbl.Rows[intRecvCnt]["f1065_long_term_gain"].ToString());
                 dblLnColReck1_1065 = dblLnColReck1_1065 + dblK1Col1065L;
 
@@ -336,7 +336,7 @@ namespace NorsaVo.GalriTia
             xDataTbl = XMLQuery("select f1120_short_term_gain,f1120_corp_name from rece_k1_f1120s");
             for (int intRecvCnt = 0; intRecvCnt < xDataTbl.Rows.Count; intRecvCnt++)
             {
-                strCorpNam = xDataTbl.Rows[intRecvCnt]["f1120_corp_name"].ToString();
+                strCorpNam = xDataTbl.Rows[intRecvCnt]["f1120_corp_name"].ToString().Replace("'", "''");
                 dblK1Col1120SS = FormatAmount(xDataTbl.Rows[intRecvCnt]["f1120_short_term_gain"].ToString());
                 dblShColReck1_1120s = dblShColReck1_1120s + dblK1Col1120SS;
 
@@ -359,7 +359,7 @@ namespace NorsaVo.GalriTia
             xDataTbl = XMLQuery("select f1120_long_term_gain,f1120_corp_name from rece_k1_f1120s");
             for (int intRecvCnt = 0; intRecvCnt < xDataTbl.Rows.Count; intRecvCnt++)
             {
-                strCorpNam = xDataTbl.Rows[intRecvCnt]["f1120_corp_name"].ToString();
+                strCorpNam = xDataTbl.Rows[intRecvCnt]["f1120_corp_name"].ToString().Replace("'", "''");
                 dblK1Col1120SL = FormatAmount(xDataTbl.Rows[intRecvCnt]["f1120_long_term_gain"].ToString());
                 dblLnColReck1_1120s = dblLnColReck1_1120s + dblK1Col1120SL;
 
@@ -384,7 +384,7 @@ namespace NorsaVo.GalriTia
                 xDataTbl = XMLQuery("select f1041_short_cap_gain,f1041_trust_name from rece_k1_f1041");
                 for (int intRecvCnt = 0; intRecvCnt < xDataTbl.Rows.Count; intRecvCnt++)
                 {
-                    strCorpNam = xDataTbl.Rows[intRecvCnt]["f1041_trust_name"].ToString();
+                    strCorpNam = xDataTbl.Rows[intRecvCnt]["f1041_trust_name"].ToString().Replace("'", "''");
                     dblK1Col1041S = FormatAmount(xDataTbl.Rows[intRecvCnt]["f1041_short_cap_gain"].ToString());
                     dblShColReck1_1041 = dblShColReck1_1041 + dblK1Col1041S;
 
@@ -407,7 +407,7 @@ namespace NorsaVo.GalriTia
                 xDataTbl = XMLQuery("select f1041_long_cap_gain,f1041_trust_name from rece_k1_f1041");
                 for (int intRecvCnt = 0; intRecvCnt < xDataTbl.Rows.Count; intRecvCnt++)
                 {
-                    strCorpNam = xDataTbl.Rows[intRecvCnt]["f1041_trust_name"].ToString();
+                    strCorpNam = xDataTbl.Rows[intRecvCnt]["f1041_trust_name"].ToString().Replace("'", "''");
                     dblK1Col1041L = FormatAmount(xDataTbl.Rows[intRecvCnt]["f1041_long_cap_gain"].ToString());
                     dblLnColReck1_1041 = dblLnColReck1_1041 + dblK1Col1041L;
 
@@ -440,7 +440,7 @@ namespace NorsaVo.GalriTia
                     {
                         string strEntityType = xDataTbl.Rows[intRow]["whose_k1_1065"].ToString();
                         string strBox = xDataTbl.Rows[intRow]["f1065_trans1099b_ind"].ToString();
-                        string strCode = xDataTbl.Rows[intRow]["f1065_code"].ToString();
+                        string strCode = xDataTbl.Rows[intRow]["f1065_code"].ToString().Replace("'", "''");
                         string strSaleMonth = xDataTbl.Rows[intRow]["f1065_disp_mnth"].ToString();
                         string strSaleDay = xDataTbl.Rows[intRow]["f1065_disp_day"].ToString();
                         string strSaleYear = xDataTbl.Rows[intRow]["f1065_disp_year"].ToString();
@@ -448,7 +448,7 @@ namespace NorsaVo.GalriTia
                         string strBuyDay = xDataTbl.Rows[intRow]["f1065_acq_day"].ToString();
                         string strBuyYear = xDataTbl.Rows[intRow]["f1065_acq_year"].ToString();
                         string strDescription = xDataTbl.Rows[intRow]["f1065_acq_desc"].ToString();
-                        strDescription = "SK11065 - " + strDescription;
+                        strDescription = ("SK11065 - " + strDescription).Replace("'", "''");
                         double dblSalePrice = BraneNo.FormatAmount(xDataTbl.Rows[intRow]["f1065_sals_price"].ToString());
                         double dblSellCost = BraneNo.FormatAmount(xDataTbl.Rows[intRow]["f1065_sell_exp"].ToString());
                         double dblBasisElrevan = BraneNo.FormatAmount(xDataTbl.Rows[intRow]["f1065_basis_ptnr_int"].ToString());
@@ -463,7 +463,7 @@ namespace NorsaVo.GalriTia
                         int intTotalDays = 0;
                         intTotalDays = BraneNo.NumofDays(intBuyMonth, intBuyDay, intBuyYear, intDispMonth, intDispDay, intDispYear);
                         int intNoDays = 365;
-                        if ((intBuyYear % 4) == 0 && intBuyMonth <= 2 && intBuyDay < 29 || (intDispYear % 4) == 0 && intDispMonth > 2)
+                        if ((intBuyYear % 4) == 0 && (intBuyMonth == 1 || (intBuyMonth == 2 && intBuyDay < 29)) || (intDispYear % 4) == 0 && intDispMonth > 2)
                         {
                             intNoDays = 366;
                         }
@@ -829,7 +829,7 @@ namespace NorsaVo.GalriTia
                        int intDays = OLTBIZCommonFunctions.fnBizGetNumofDays(intCorpBgnMonth,intCorpBgnDay,intCorpBgnYear,1,1,2019);
                        dblCmsPerMulDays = JALVOTIXRound(dblTaxRateCms * intDays);
               
-          int intFis = OLTBIZCommonFunctions.fnBizGetNumofDays(12,31,2017,intCorpEndMonth,intCorpEndDay,intCorpEndYear);
+          int intFis = OLTBIZCommonFunctions.fnBizGetNumofDays(12,31,2018,intCorpEndMonth,intCorpEndDay,intCorpEndYear);
           
           dblFisPerMulDays = JALVOTIXRound(dblTaxRateFis * intFis);
 
