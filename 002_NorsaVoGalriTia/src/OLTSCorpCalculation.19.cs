@@ -204,8 +204,9 @@ namespace NorsaVo.GalriTia
 						strSQL1 = strSQL1 + ",sub_lin6_ln7=" + subLine.ToString();
 						strSQL1 = strSQL1 + ",min_lin2_ln7=" + sub_ln8_ln7_ln6.ToString();
 						strSQL1 = strSQL1 + ",sub_lin3_ln8=" + theftLossElrevan.ToString();
-						// Fair market values are only rewritten when reimbursement exceeds cost.
-						if (totalCostProp < insurReimb)
+						// Fair market values are only rewritten when reimbursement equals or exceeds
+						// cost outside the investment worksheet.
+						if (totalCostProp <= insurReimb && !(propLType == 2 && refaxAWorksheet == 1))
 						{
 							strSQL1 = strSQL1 + ",fare_mkt_val_bef=" + fairMktValB.ToString();
 							strSQL1 = strSQL1 + ",fare_mkt_val_aft=" + fairMktValA.ToString();
