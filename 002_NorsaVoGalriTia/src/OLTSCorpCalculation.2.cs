@@ -360,6 +360,9 @@ namespace NorsaVo.GalriTia
                 sold_mon = rsTemp.Rows[i]["f4562_date_sold_mon"].ToString();
                 sold_day = rsTemp.Rows[i]["f4562_date_sold_day"].ToString();
                 sold_yr = rsTemp.Rows[i]["f4562_date_sold_year"].ToString();
+                m_acq_year = "";
+                m_acq_mon = "";
+                m_acq_day = "";
                 // The in-service date is split only when it is exactly ten characters long, taking
                 // year, month and day from fixed positions in the form yyyy?mm?dd.
                 if (rsTemp.Rows[i]["date_in_service"].ToString().Length == 10)
@@ -446,7 +449,7 @@ namespace NorsaVo.GalriTia
 
                     //to update siting1 form for sold detail
                     strSQL = "update sec179ded_disp_wksh set ";
-                    strSQL = strSQL + "corp_prop_desc = '" + strProp_Discrip + "'";
+                    strSQL = strSQL + "corp_prop_desc = '" + strProp_Discrip.Replace("'", "''") + "'";
                     strSQL = strSQL + ",corp_cost_or_oth_basis = '" + cost_orig_basis + "'";
                     strSQL = strSQL + ",corp_depreciation = '" + tot_Depr_elrevan + "'";
                     strSQL = strSQL + ",corp_sub_sec179_exp = '" + sub_sec179_exp + "'";
