@@ -87,6 +87,10 @@ namespace NorsaVo.GalriTia
                 myDataRow = myDataTable.Select("(f1065_recap_cdt_code='M' or f1065_recap_cdt_code='I' or f1065_recap_cdt_code='A' or f1065_recap_cdt_code='B' or f1065_recap_cdt_code='C' or f1065_recap_cdt_code='D' or f1065_recap_cdt_code='L' or f1065_recap_cdt_code='J' or f1065_recap_cdt_code='Z')");
                 for (int myA = 0; myA < myDataRow.Length; myA++)
                 {
+                    if (myDataRow[myA].ItemArray[0].ToString() == "A" || myDataRow[myA].ItemArray[0].ToString() == "B")
+                    {
+                        credit8586_pass_thr_elrevan = credit8586_pass_thr_elrevan + FormatAmount(myDataRow[myA].ItemArray[1].ToString());
+                    }
                     if (myDataRow[myA].ItemArray[0].ToString() == "M")
                     {
                         creditj1_elrevan = creditj1_elrevan + FormatAmount(myDataRow[myA].ItemArray[1].ToString());
@@ -121,6 +125,10 @@ namespace NorsaVo.GalriTia
                 myDataRow = myDataTable.Select("(k1_1120s_crd_sno='M' or k1_1120s_crd_sno='I' or k1_1120s_crd_sno='A' or k1_1120s_crd_sno='B' or k1_1120s_crd_sno='C' or k1_1120s_crd_sno='D' or k1_1120s_crd_sno='L' or k1_1120s_crd_sno='J' or k1_1120s_crd_sno='Z')");
                 for (int myA = 0; myA < myDataRow.Length; myA++)
                 {
+                    if (myDataRow[myA].ItemArray[0].ToString() == "A" || myDataRow[myA].ItemArray[0].ToString() == "B")
+                    {
+                        credit8586_pass_thr_elrevan = credit8586_pass_thr_elrevan + FormatAmount(myDataRow[myA].ItemArray[1].ToString());
+                    }
                     if (myDataRow[myA].ItemArray[0].ToString() == "M")
                     {
                         creditj1_elrevan = creditj1_elrevan + FormatAmount(myDataRow[myA].ItemArray[1].ToString());
@@ -193,6 +201,7 @@ namespace NorsaVo.GalriTia
             #endregion
 
             #region 8907
+            creditt1_f1041_credit_elrevan = creditk1_f1041_credit_elrevan;
             myDataTable = XMLQuery("select form_8907ID from form_8907");
             myInt = myDataTable.Rows.Count;
             if (creditt1_f1041_credit_elrevan > 0)
