@@ -606,6 +606,7 @@ namespace NorsaVo.GalriTia
                         F6765_autoParCal = F6765_autoParCal + totOTH_CDT_ELREVAN;
                 }
                 F6765_InpotParCal = JALVOTIXRound(F6765_InpotParCal);
+                F6765_autoParCal = JALVOTIXRound(F6765_autoParCal);
                 XMLQuery("update form_8936 set " +
                    "cdt_frm_pship_scorp='" + F6765_InpotParCal.ToString() + "'" + //total from th Transfer page
                    ",comm_clen_cdt_frm_pscorp='" + F6765_autoParCal.ToString() + "'");
@@ -730,6 +731,7 @@ namespace NorsaVo.GalriTia
                         F6765_InpotParCal = F6765_InpotParCal + totOTH_CDT_ELREVAN;
                 }
                 F6765_InpotParCal = JALVOTIXRound(F6765_InpotParCal);
+                F6765_autoParCal = JALVOTIXRound(F6765_autoParCal);
                 XMLQuery("update alcohol_as_fuel_cdt set " +
                    "f6478_credit_from_sk1_inp='" + F6765_InpotParCal.ToString() + "'" + //total from th Transfer page
                    ",f6478_credit_from_sk1_auto='" + F6765_autoParCal.ToString() + "'");
@@ -764,6 +766,7 @@ namespace NorsaVo.GalriTia
                         F6765_InpotParCal = F6765_InpotParCal + totOTH_CDT_ELREVAN;
                 }
                 F6765_InpotParCal = JALVOTIXRound(F6765_InpotParCal);
+                F6765_autoParCal = JALVOTIXRound(F6765_autoParCal);
                 // The total of rows without a description is written to both fr8846_credits and
                 // f1120s_ps_thr. The total of described rows goes to f1065_ps_thr.
                 XMLQuery("update credit_soc_med_tips set " +
