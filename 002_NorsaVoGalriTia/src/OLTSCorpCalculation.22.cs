@@ -71,7 +71,7 @@ namespace NorsaVo.GalriTia
                 {
                     return 0.0;
                 }
-                if (dblTotalP1Line10 > dblK1TotalLossElrevanLn13Col)
+                if (dblTotalP1Line10 >= dblK1TotalLossElrevanLn13Col)
                 {
                     return dblK1TotalColElrevan;
                 }
@@ -90,7 +90,7 @@ namespace NorsaVo.GalriTia
                 {
                     return 0.0;
                 }
-                if (dblTotalP2Line14 > dblK1TotalLossElrevanLn13Col)
+                if (dblTotalP2Line14 >= dblK1TotalLossElrevanLn13Col)
                 {
                     return dblK1TotalColElrevan;
                 }
