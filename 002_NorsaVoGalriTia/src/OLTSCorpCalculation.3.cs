@@ -46,7 +46,7 @@ namespace NorsaVo.GalriTia
 					}
 					else
 					{
-						strQuery += " where CustomerXMLRef='" + strOldFilename + "'";
+						strQuery += " where CustomerXMLRef='" + (strOldFilename ?? "").Replace("'", "''") + "'";
 						XMLConnect.XMLQuery(strQuery);
 					}
 				}
