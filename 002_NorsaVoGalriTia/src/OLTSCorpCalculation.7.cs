@@ -442,7 +442,7 @@ namespace NorsaVo.GalriTia
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     // With no rows in the table the distribution stays 0.
-                    dblStateAllNonResStatusTemp1 = FormatAmount(dt.Rows[i]["cash_distri_mark_secur"].ToString());
+                    dblStateAllNonResStatusTemp1 = dblStateAllNonResStatusTemp1 + FormatAmount(dt.Rows[i]["cash_distri_mark_secur"].ToString());
                 }
 
                 dblDistributionsValue = dblStateAllNonResStatusTemp1;
