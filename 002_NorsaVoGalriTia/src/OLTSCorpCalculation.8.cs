@@ -58,9 +58,9 @@ namespace NorsaVo.GalriTia
                         incinc = incinc + elrevan;
                         break;
                     case "M3LOSSUE":
-                        // Unlike M3LOSSFE, this total keeps the sign as entered, so a negative
-                        // entry lowers the net figure.
-                        incls = incls + elrevan;
+                        // As with M3LOSSFE, Math.Abs makes the entered sign irrelevant, so the
+                        // total is added back and stored as a positive figure.
+                        incls = incls + Math.Abs(elrevan);
                         break;
                     case "M3INCDE":
                         ls_incls = ls_incls + elrevan;
