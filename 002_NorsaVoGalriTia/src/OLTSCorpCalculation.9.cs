@@ -149,6 +149,7 @@ namespace NorsaVo.GalriTia
                 // form 4797, abandonment, worthless stock and other disposals.
                 subqef = FormatAmount(ds.Rows[0]["subparf_qef_inc_colB"].ToString());
                 subqefC = FormatAmount(ds.Rows[0]["subparf_qef_inc_colC"].ToString());
+                sec78grossD = FormatAmount(ds.Rows[0]["section_78grossup_colD"].ToString());
                 forgnall = FormatAmount(ds.Rows[0]["gross_foreign_dist_colA"].ToString());
                 forgnallB = FormatAmount(ds.Rows[0]["gross_foreign_dist_colB"].ToString());
                 forgnallC = FormatAmount(ds.Rows[0]["gross_foreign_dist_colC"].ToString());
