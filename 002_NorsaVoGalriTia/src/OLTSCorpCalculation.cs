@@ -268,6 +268,8 @@ namespace NorsaVo.GalriTia
 										{
 											for(int k = 0;k< resNode.ChildNodes.Count;k++)
 											{
+												    if(!XMLQueryResDT.Columns.Contains(resNode.ChildNodes[k].Name))
+												        XMLQueryResDT.Columns.Add(resNode.ChildNodes[k].Name);
 												    tmpRow[resNode.ChildNodes[k].Name] = ReplaceSplCharToOriginal(resNode.ChildNodes[k].InnerText);
 											}
 										}
@@ -414,7 +416,7 @@ namespace NorsaVo.GalriTia
 									idElem.InnerText = ReplaceOriginalToSplChar(tmpSeq.ToString());
 									rowElem.AppendChild(idElem);
 									parentNode.AppendChild(rowElem);
-									UpdateNode =tmpXDoc.SelectSingleNode(xPath);
+									UpdateNode = rowElem;
 								}
 								for(int i = 0;i <arrSets.Length;i++)
 								{
@@ -480,7 +482,7 @@ namespace NorsaVo.GalriTia
 									arrAssignClause = arrSet.Split('=');
 									arrColsST.Add(arrAssignClause[0].Trim());
 									string tmpStr = arrAssignClause[1].Trim();
-									if(tmpStr != null && tmpStr.Substring(0, 1) == "'" && tmpStr.Substring(tmpStr.Length - 1, 1) == "'")
+									if(tmpStr != null && tmpStr != "" && tmpStr.Substring(0, 1) == "'" && tmpStr.Substring(tmpStr.Length - 1, 1) == "'")
 										tmpStr = tmpStr.Substring(1, tmpStr.Length - 2);
 									arrColValsST.Add(tmpStr);
 								}
