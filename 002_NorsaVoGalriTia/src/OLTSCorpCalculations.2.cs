@@ -98,6 +98,7 @@ namespace NorsaVo.GalriTia
                     if (flgPgm1)
                     {
                         dblAdjtaxbkInc = intSumDepDeductincmese; //column h
+                        dblIncrTaxpriorYr = 0.0;
 
 
                         if (strrecomp != "RECOMP")
@@ -405,6 +406,7 @@ namespace NorsaVo.GalriTia
                 }
                 else
                 {
+                    dblcdt8845 = 0.0;
                     dblsum8845 = 0.0;
                     sqlstr = "update indian_emp_cdt set "
                         + "incmnt_incre='0'"
@@ -532,6 +534,7 @@ namespace NorsaVo.GalriTia
                                    + ",fr8846_credits=" + dbl8846crfromsk1auto
                                    + ",f1065_ps_thr=" + (dblTotalf1065RecapTr + dblTotalf1120sRecapTr);
                 XMLQuery(sqlstr);
+                return dblSectionSum;
             }
             return 0.0;
         }//Function JALVOTIXCal8846
@@ -611,6 +614,8 @@ namespace NorsaVo.GalriTia
                         double dblbondPrinElrevan = FormatAmount(dt.Rows[line]["bond_principal_elrevan"].ToString());
                         if (dt.Rows[line]["bond_credit_rate"].ToString() != "")
                             dblbondcreditrate = Convert.ToDouble(dt.Rows[line]["bond_credit_rate"].ToString());
+                        else
+                            dblbondcreditrate = 0.0;
                         // The rate is rounded to four places before it multiplies the principal.
                         // For example, 100,000 at 0.0525 gives 5,250.
                         dblbondcreditrate = JALVOTIXRound(dblbondcreditrate, 4);
@@ -817,6 +822,7 @@ namespace NorsaVo.GalriTia
                         dblsubwith2percofcont = 0.0;
                         dblpryrCrDitGreater = 0.0;
                         dblapliperDouble = 0.0;
+                        dblFinalapplicablepercnt = 0.0;
 
                         // With 51 to 100 qualified employees, the total is reduced by 2 percent
                         // per employee over 50. For example, 60 employees give 0.2, and 10,000 of
@@ -945,7 +951,7 @@ namespace NorsaVo.GalriTia
 
                 if (intf8882groupmemind == 1)
                 {
-                    if (dblf8882grptrstcrdt < 150000)
+                    if (dblf8882grptrstcrdt + dblLn5 < 150000)
                     {
                         dbl8882cdt = dblf8882grptrstcrdt + dblLn5;
                     }
