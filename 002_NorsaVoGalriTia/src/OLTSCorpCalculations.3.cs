@@ -310,7 +310,7 @@ namespace NorsaVo.GalriTia
                     else if (code == "C" || code == "D")
                     {
                         form_type = "F8586";
-                        part_type = "BEFORE";
+                        part_type = "AFTER";
                     }
                     else if (code == "K")
                     {
