@@ -84,10 +84,15 @@ namespace NorsaVo.GalriTia
                     double org_qual_bas = FormatAmount(dtbGetRecords.Rows[i]["org_qual_bas"].ToString());
 
 
-                    // A blank low_incpor keeps the value read for the previous building, because
-                    // the percentage variables are declared outside the loop and only overwritten
-                    // when the cell has text. The same applies to credit_per, mod_per_wksht,
-                    // mul_own_per and prev_yr_low_inc below.
+                    // A blank low_incpor is taken as 0, because the percentage variables are
+                    // reset for every building and only overwritten when the cell has text.
+                    // The same applies to credit_per, mod_per_wksht, mul_own_per and
+                    // prev_yr_low_inc below.
+                    dblLowIncomePortion = 0;
+                    dblCredit = 0;
+                    dblModQualBasPercentage = 0;
+                    dblMulOwnwesAdjPercentage = 0;
+                    dblPreviousYearsLowInc = 0;
                     if (dtbGetRecords.Rows[i]["low_incpor"].ToString() != "")
                         dblLowIncomePortion = FormatFloat(dtbGetRecords.Rows[i]["low_incpor"].ToString());
 
