@@ -200,6 +200,7 @@ namespace NorsaVo.GalriTia
             // whichever of these three cells was edited last.
             if (dgvSchDSum.Columns[e.ColumnIndex].Name == "DateAcquired" || dgvSchDSum.Columns[e.ColumnIndex].Name == "DateSold" || dgvSchDSum.Columns[e.ColumnIndex].Name == "SalesPrice")
             {
+                dgvSchDSum.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 string strDate1 = "";
                 string strDate2 = "";
                 if (dgvSchDSum.Rows[e.RowIndex].Cells["DateAcquired"].Value != null && dgvSchDSum.Rows[e.RowIndex].Cells["DateAcquired"].Value.ToString() != "")
@@ -253,7 +254,7 @@ namespace NorsaVo.GalriTia
                             // year is divisible by 4 and the sale falls after February. For
                             // example, 01/10/2020 to 01/10/2021 is 366 days, which with 366 as the
                             // limit stays short term.
-                            if ((iYearDate1 % 4 == 0 && iDayDate1 <= 2 && iMonthDate1 < 29) || (iYearDate2 % 4 == 0 && iDayDate2 > 2))
+                            if ((iYearDate1 % 4 == 0 && (iDayDate1 == 1 || (iDayDate1 == 2 && iMonthDate1 < 29))) || (iYearDate2 % 4 == 0 && iDayDate2 > 2))
                             {
                                 yearValue = 366;
                             }
@@ -350,9 +351,12 @@ namespace NorsaVo.GalriTia
                     //Manual date validation, comparing the entered year with the tax year
                     if ((Convert.ToInt32(month) <= 12) && (Convert.ToInt32(day) <= 31) && (Convert.ToInt32(year) >= 1890) && (Convert.ToInt32(year) <= BraneNo.TaxYear))
                     {
-                        DateTime objdt = DateTime.ParseExact(e.Value.ToString().Replace("/", ""), "mmddyyyy", DateTimeFormatInfo.InvariantInfo);
-                        e.Value = objdt.ToString("mm/dd/yyyy", DateTimeFormatInfo.InvariantInfo);
-                        e.FormattingApplied = true;
+                        DateTime objdt;
+                        if (DateTime.TryParseExact(e.Value.ToString().Replace("/", ""), "MMddyyyy", DateTimeFormatInfo.InvariantInfo, DateTimeStyles.None, out objdt))
+                        {
+                            e.Value = objdt.ToString("MM/dd/yyyy", DateTimeFormatInfo.InvariantInfo);
+                            e.FormattingApplied = true;
+                        }
                     }
                 }
             }
