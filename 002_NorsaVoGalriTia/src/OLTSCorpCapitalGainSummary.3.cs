@@ -214,7 +214,7 @@ namespace NorsaVo.GalriTia
                             int iNumofDays = BraneNo.NumofDays(iAcqMonth, iAcqDay, iAcqYear, iSoldMonth, iSoldDay, iSoldYear);
                             int iDaysInYear = 365;
 
-                            if ((iAcqYear % 4 == 0 && iAcqMonth <= 2 && iAcqDay < 29) || (iSoldYear % 4 == 0 && iSoldMonth > 2))
+                            if ((iAcqYear % 4 == 0 && (iAcqMonth == 1 || (iAcqMonth == 2 && iAcqDay < 29))) || (iSoldYear % 4 == 0 && iSoldMonth > 2))
                                 iDaysInYear = 366;
 
 
