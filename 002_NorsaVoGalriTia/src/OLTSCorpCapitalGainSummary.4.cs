@@ -698,12 +698,12 @@ namespace NorsaVo.GalriTia
         }
 
         /// <summary>
-        /// Arrow and page keys scroll the screen only while the horizontal scroll bar is visible.
+        /// Arrow and page keys scroll the screen while either scroll bar is visible.
         /// The key is always passed on to the base handler afterwards.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 const int LINE_VERTICAL = 5;
                 const int PAGE_VERTICAL = 50;
@@ -715,17 +715,17 @@ namespace NorsaVo.GalriTia
                 //Right   page right
                 //Left    page left
                 if (keyData == Keys.Next)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + PAGE_VERTICAL);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + PAGE_VERTICAL);
                 else if (keyData == Keys.Prior)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - PAGE_VERTICAL);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - PAGE_VERTICAL);
                 else if (keyData == Keys.Down)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + LINE_VERTICAL);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + LINE_VERTICAL);
                 else if (keyData == Keys.Up)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - LINE_VERTICAL);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - LINE_VERTICAL);
                 else if (keyData == Keys.Right)
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + PAGE_HORIZONTAL, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + PAGE_HORIZONTAL, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - PAGE_HORIZONTAL, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - PAGE_HORIZONTAL, -AutoScrollPosition.Y);
                 return base.ProcessDialogKey(keyData);
             }
             else
