@@ -226,6 +226,7 @@ namespace NorsaVo.GalriTia
 		        string strErrMsg = "You have not filed " + llb.Text.Trim() + ". So you can not view";
 		        TalviRel.talsaNorNew lfrmCrpFrmWarning = new TalviRel.talsaNorNew("Warning",strErrMsg.Trim(), 1);
 		        lfrmCrpFrmWarning.ShowDialog();
+		        lfrmCrpFrmWarning.Dispose();
 	        }
 
         }
