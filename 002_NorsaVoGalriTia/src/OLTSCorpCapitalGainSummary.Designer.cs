@@ -223,7 +223,7 @@ namespace NorsaVo.GalriTia
                         int intNumOfDays = BraneNo.NumofDays(intAcqMonth, intAcqDay, intAcqYear, intSoldMonth, intSoldDay, intSoldYear);
                         int intTwelveMonth = 365;
 
-                        if ((intAcqYear % 4 == 0 && intAcqMonth <= 2 && intAcqDay < 29) || (intSoldYear % 4 == 0 && intSoldMonth > 2))
+                        if ((intAcqYear % 4 == 0 && (intAcqMonth == 1 || (intAcqMonth == 2 && intAcqDay < 29))) || (intSoldYear % 4 == 0 && intSoldMonth > 2))
                         {
                             intTwelveMonth = 366;
                         }
