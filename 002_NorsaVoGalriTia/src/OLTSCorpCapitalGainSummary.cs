@@ -321,6 +321,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                ofrmMulipleEntryAttach.Dispose();
             }
             // The link text is refreshed whether or not the dialog opened, so a failed save still
             // leaves the label current.
