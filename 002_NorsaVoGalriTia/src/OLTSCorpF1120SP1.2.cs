@@ -357,7 +357,7 @@ namespace NorsaVo.GalriTia
         }
 
         /// <summary>
-        /// Keyboard scrolling applies only when vertical scrolling is active (GetScrollState(2)).
+        /// Keyboard scrolling applies while either scroll bar is visible (GetScrollState(2) or (4)).
         /// AutoScrollPosition reads as negative but is set as positive, which is why each line
         /// negates it before adding the step. Page Down/Up moves 50 pixels, Down/Up moves 5, and
         /// Right/Left moves 50. The key is always passed on to the base class as well, so focus
@@ -365,28 +365,26 @@ namespace NorsaVo.GalriTia
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(2) || GetScrollState(4))
             {
                 if (keyData == Keys.Next) {
-                  this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior) {
-                  this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)  {
-                  this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up) {
-                  this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right) {
-                    // Horizontal keys move the view sideways only while vertical scrolling is
-                    // active. The Y here keeps its read sign, and that negative value is set as
-                    // the position.
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    // The Y here is negated too, so the vertical position is kept.
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left) {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 
                 return base.ProcessDialogKey(keyData);
