@@ -271,7 +271,7 @@ namespace NorsaVo.GalriTia
             this.llblReceivedSK1CodeA.Location = new System.Drawing.Point(67, 1968);
             this.llblReceivedSK1CodeA.Name = "llblReceivedSK1CodeA";
             this.llblReceivedSK1CodeA.Size = new System.Drawing.Size(75, 13);
-            this.llblReceivedSK1CodeA.TabIndex = 189;
+            this.llblReceivedSK1CodeA.TabIndex = 179;
             this.llblReceivedSK1CodeA.TabStop = true;
             this.llblReceivedSK1CodeA.Tag = "SCHKOTHINCCODEA";
             this.llblReceivedSK1CodeA.Text = "Received K-1";
