@@ -376,7 +376,7 @@ namespace NorsaVo.GalriTia
                     if (strS == "E") { NorsaVo.TalviRel.BraneNo.changeApprIfOverride("FEDERAL", "scorp_schk_statements", "amount_autofill", ID, txtSchkLn10AutoFillCode951A); }
                     if (strS == "F") { NorsaVo.TalviRel.BraneNo.changeApprIfOverride("FEDERAL", "scorp_schk_statements", "amount_autofill", ID, txtSchkLn10AutoFillCode965); }
                     if (strS == "G") { NorsaVo.TalviRel.BraneNo.changeApprIfOverride("FEDERAL", "scorp_schk_statements", "amount_autofill", ID, txtSchkLn10AutoFillCodeSubF); }
-                    if (strS == "H") { NorsaVo.TalviRel.BraneNo.changeApprIfOverride("FEDERAL", "scorp_schk_statements", "amount_autofill", ID, txtSchkLn10AutoFillCodeE); }
+                    if (strS == "ZZ") { NorsaVo.TalviRel.BraneNo.changeApprIfOverride("FEDERAL", "scorp_schk_statements", "amount_autofill", ID, txtSchkLn10AutoFillCodeE); }
                 }
 
                 // Receipt totals that can be overridden from several sources are checked as a
