@@ -75,6 +75,8 @@ namespace NorsaVo.GalriTia
                 }
                 else
                 {
+                    strExp_btTableName = "";
+                    strExp_otTableName = "";
                     strtag = this.gbxForm1120SP2Inputs.Controls[stLbllinkLabelName].Tag.ToString();
                     if (strtag.Length > 0)
                     {
@@ -113,6 +115,7 @@ namespace NorsaVo.GalriTia
             jalriFenCorpExplanationSummary oExp = new jalriFenCorpExplanationSummary
                   (strLink, strpfid, strscno, strctlname, strexptype, strtablename);
             oExp.ShowDialog();
+            oExp.Dispose();
             DynamicLabelText();
         }
 
@@ -276,38 +279,38 @@ namespace NorsaVo.GalriTia
         #region "Arrow keypress"
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(2) || this.GetScrollState(4))
             {
                 switch (keyData)
                 {
                     case Keys.Next:
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             break;
                         }
                     case Keys.Prior:
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             break;
                         }
                     case Keys.Down:
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                             break;
                         }
                     case Keys.Up:
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                             break;
                         }
                     case Keys.Right:
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                             break;
                         }
                     case Keys.Left:
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                             break;
                         }
                 }
