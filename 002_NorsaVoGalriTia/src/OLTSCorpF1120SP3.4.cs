@@ -180,6 +180,7 @@ namespace NorsaVo.GalriTia
                 {
                     draveLia frm1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frm1.ShowDialog();
+                    mblnErrFlag = true;
                     ParentForm.Dispose();
                 }
 
@@ -242,6 +243,8 @@ namespace NorsaVo.GalriTia
 
             //Validate before clicking on Override Buttons
             VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag)
+                return;
 
             var editor = (UltraMaskedEdit)sender;
             string[] arrElements = editor.ButtonsRight[0].Tag.ToString().Split('#');
@@ -272,6 +275,8 @@ namespace NorsaVo.GalriTia
 
             //Validate before clicking on Override Buttons
             VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag)
+                return;
 
             var txt = (UltraMaskedEdit)sender;
 
