@@ -185,6 +185,8 @@ namespace NorsaVo.GalriTia
             // The page is saved before the dialog opens, so the dialog works with current customer
             // data.
             VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag)
+                return;
             frmOLTSCorp1120SP3Info frmSales = new frmOLTSCorp1120SP3Info("K", "OP", "1001");
             frmSales.ShowDialog();
             dblTotOthrPass = MultiCalculation("OP");
@@ -194,6 +196,8 @@ namespace NorsaVo.GalriTia
         void llblOthrRentEstCdts_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag)
+                return;
             frmOLTSCorp1120SP3Info frmSales = new frmOLTSCorp1120SP3Info("K", "KE", "1001");
             frmSales.ShowDialog();
             dblOthrRentEst = MultiCalculation("KE");
@@ -203,6 +207,8 @@ namespace NorsaVo.GalriTia
         void llblOthrRentCdts_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag)
+                return;
             frmOLTSCorp1120SP3Info frmRentCredit = new frmOLTSCorp1120SP3Info("K", "KR", "1001");
             frmRentCredit.ShowDialog();
             dblOthrRent = MultiCalculation("KR");
@@ -315,7 +321,7 @@ namespace NorsaVo.GalriTia
             }
             else
             {
-                string strQry = "delete from scorp_schk_statements where scorp_sno='" + strCode + "' & type='O'";
+                string strQry = "delete from scorp_schk_statements where scorp_sno='" + strCode + "' & type='" + strType + "'";
                 XMLFormConnect.XMLQuery(strQry);
             }
         }
@@ -441,28 +447,28 @@ namespace NorsaVo.GalriTia
                     // The AutoScrollPosition getter returns negated offsets, while the setter
                     // takes positive ones, so the current value is negated first. For example,
                     // when scrolled 120 down, the getter gives Y = -120 and PageDown sets 170.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys move 5 pixels vertically, while Page keys move 50.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
