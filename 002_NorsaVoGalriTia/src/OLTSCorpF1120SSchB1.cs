@@ -101,7 +101,6 @@ namespace NorsaVo.GalriTia
             ReloadfrmOLTSCorpSchB1();
             rdoSchb1SharhSsnoreinInd.ValueChanged += new EventHandler(this.rdoSchB1EINSSNInd_ValueChanged);            
             rdoSchb1IndivdSsnoreinInd.ValueChanged += new EventHandler(this.rdoSchB1EINSSNInd_ValueChanged);
-            dgvSCorpSchB1.DoubleClick += new EventHandler(cmdSCorpSchB1Edit_Click);
 
             //Set the Event Handlers for all the Controls. This need to be done at the end , after all the controls are initialized.
             this.SetFormStateChangeHandlers(this);
