@@ -498,7 +498,7 @@ namespace NorsaVo.GalriTia
 				// Block validation is turned off before the dialog opens, whatever the user picks
 				// there.
 				this.mblnIsBlockValidation = false;
-				NorsaVo.TalviRel.valvaNix frmMsg = new NorsaVo.TalviRel.valvaNix("FED", "Form 8606", dtrErr);
+				NorsaVo.TalviRel.valvaNix frmMsg = new NorsaVo.TalviRel.valvaNix("FED", "Form 8609", dtrErr);
 
 				frmMsg.ShowDialog();
 				// If the user chooses to carry on despite the errors, every error icon and
