@@ -67,6 +67,7 @@ namespace NorsaVo.GalriTia
                             {
                                 txtBuildCity.Text = frmTemp.ZipValue.ToString();
                             }
+                            frmTemp.Dispose();
                         }
                         else
                         {
@@ -103,6 +104,7 @@ namespace NorsaVo.GalriTia
                             {
                                 txtAgencyCity.Text = frmTemp.ZipValue.ToString();
                             }
+                            frmTemp.Dispose();
                         }
                         else
                         {
@@ -139,6 +141,7 @@ namespace NorsaVo.GalriTia
                             {
                                 txtOwnerCity.Text = frmTemp.ZipValue.ToString();
                             }
+                            frmTemp.Dispose();
                         }
                         else
                         {
