@@ -483,10 +483,6 @@ namespace NorsaVo.GalriTia
                     // Prior year imported schedules are marked in the list
                     string strPYInd = "";
                     int intImportInd = BraneNo.FormatInt(dtShareIn.Rows[i]["prior_year_imported_ind"].ToString());
-                    // This placeholder is always replaced below in the same pass, so a row never
-                    // shows it.
-                    if (strShareIn == "")
-                    { strShareIn = "[ NOT GIVEN ]"; }
                     if (intImportInd == 1)
                     {
                         // The marker "(**)" flags an imported schedule that has not been visited
@@ -506,6 +502,9 @@ namespace NorsaVo.GalriTia
                     {
                         strShareIn = dtShareIn.Rows[i]["f1120_share_name"].ToString();
                     }
+                    // An empty shareholder name is shown as a placeholder, keeping any import marker.
+                    if (dtShareIn.Rows[i]["f1120_share_name"].ToString() == "")
+                    { strShareIn = strPYInd + "[ NOT GIVEN ]"; }
                     dgv1120sSchK1Summary.Rows.Add(new object[] {strShareIn,
                     dtShareIn.Rows[i]["k1_form_1120sID"].ToString()});
                 }
