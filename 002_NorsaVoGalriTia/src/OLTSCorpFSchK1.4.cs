@@ -51,24 +51,24 @@ namespace NorsaVo.GalriTia
                     if (cboF1120CorpState.SelectedIndex == 1)
                     {
                         str2 = str2 + ",f1120_corp_state='" + "." + "'";
-                        str2 = str2 + ",f1120_corp_zip='" + txtF1120CorpZip.Text.Trim() + "'";
+                        str2 = str2 + ",f1120_corp_zip='" + BraneNo.FmtValue(txtF1120CorpZip.Text.Trim()) + "'";
                     }
                     else
                     {
                         str2 = str2 + ",f1120_corp_state='" + cboF1120CorpState.Value + "'";
-                        str2 = str2 + ",f1120_corp_zip='" + txtF1120CorpZip.Text.Trim() + "'";
+                        str2 = str2 + ",f1120_corp_zip='" + BraneNo.FmtValue(txtF1120CorpZip.Text.Trim()) + "'";
                     }
                     str2 = str2 + ",f1120_corp_foreign_ind='" + Convert.ToInt32(chkF1120CorpForeignInd.Checked) + "'";
                     str2 = str2 + ",f1120_corp_foreign_address='" + BraneNo.FormatAddress(txtF1120CorpForeignAddress.Text.Trim()) + "'";
                     str2 = str2 + ", f1120_corp_frgn_address1='" + BraneNo.FormatAddress(txtF1120CorpForeignAddress1.Text.Trim()) + "'";
                     str2 = str2 + ",f1120_corp_foreign_city='" + BraneNo.FormatCity(txtF1120CorpForeignCity.Text.Trim()) + "'";
-                    str2 = str2 + ",f1120_corp_foreign_state='" + txtF1120CorpForeignState.Text.Trim() + "'";
-                    str2 = str2 + ",f1120_corp_foreign_country='" + cboF1120CorpForeignCountry.Value.ToString() + "'";
-                    str2 = str2 + ",f1120_corp_foreign_zip='" + txtF1120CorpForeignZip.Text.Trim() + "'";
+                    str2 = str2 + ",f1120_corp_foreign_state='" + BraneNo.FmtValue(txtF1120CorpForeignState.Text.Trim()) + "'";
+                    str2 = str2 + ",f1120_corp_foreign_country='" + Convert.ToString(cboF1120CorpForeignCountry.Value) + "'";
+                    str2 = str2 + ",f1120_corp_foreign_zip='" + BraneNo.FmtValue(txtF1120CorpForeignZip.Text.Trim()) + "'";
                     str2 = str2 + ",f1120_share_in='" + txtF1120ShareIn.Text + "'";
                     str2 = str2 + ",f1120_share_name='" + BraneNo.FormatCorpdescription(txtF1120ShareName.Text.Trim()) + "'";
                     str2 = str2 + ",f1120_share_email='" + BraneNo.FmtValue(txtF1120ShareEmail.Text.Trim()) + "'";
-                    str2 = str2 + ",f1120s_k1_entity_type='" + txtF1120SK1EntityType.Text + "'";
+                    str2 = str2 + ",f1120s_k1_entity_type='" + BraneNo.FmtValue(txtF1120SK1EntityType.Text) + "'";
                     str2 = str2 + ",f1120_share_suiteno='" + BraneNo.FormatAddress(txtF1120ShareSuiteno.Text.Trim()) + "'";
                     str2 = str2 + ",f1120_share_add1='" + BraneNo.FormatAddress(txtF1120ShareAdd1.Text.Trim()) + "'";
                     str2 = str2 + ",f1120_share_add2='" + BraneNo.FormatAddress(txtF1120ShareAdd2.Text.Trim()) + "'";
@@ -76,12 +76,12 @@ namespace NorsaVo.GalriTia
                     if (cboF1120ShareState.SelectedIndex == 1)
                     {
                         str2 = str2 + ",f1120_share_state='" + "." + "'";
-                        str2 = str2 + ",f1120_share_zip='" + txtF1120ShareZip.Text.Trim() + "'";
+                        str2 = str2 + ",f1120_share_zip='" + BraneNo.FmtValue(txtF1120ShareZip.Text.Trim()) + "'";
                     }
                     else
                     {
                         str2 = str2 + ",f1120_share_state='" + cboF1120ShareState.Value + "'";
-                        str2 = str2 + ",f1120_share_zip='" + txtF1120ShareZip.Text.Trim() + "'";
+                        str2 = str2 + ",f1120_share_zip='" + BraneNo.FmtValue(txtF1120ShareZip.Text.Trim()) + "'";
                     }
                     if (cboF1120sResState.SelectedIndex == 1)
                     {
@@ -125,7 +125,7 @@ namespace NorsaVo.GalriTia
                     str2 = str2 + ",f1120_share_frgn_city='" + BraneNo.FormatCity(txtF1120ShareFrgnCity.Text) + "'";
                     str2 = str2 + ",f1120_share_frgn_state='" + BraneNo.Formatdescription(txtF1120ShareFrgnState.Text) + "'";
                     str2 = str2 + ",f1120_share_frgn_country='" + cboF1120ShareFrgnCountry.Value + "'";
-                    str2 = str2 + ",f1120_share_frgn_zip='" + txtF1120ShareFrgnZip.Text + "'";
+                    str2 = str2 + ",f1120_share_frgn_zip='" + BraneNo.FmtValue(txtF1120ShareFrgnZip.Text) + "'";
                     str2 = str2 + ",f1120_share_resp_name='" + BraneNo.FormatCorpdescription(txtF1120ShareRespName.Text) + "'";
                     if (chkF1120ResEinreasonInd.Checked == true)
                         str2 = str2 + ",f1120_res_einreason_ind='1'";
@@ -185,7 +185,7 @@ namespace NorsaVo.GalriTia
                                     strAddress = BraneNo.FormatCity(strAddress);
                                     strQry = strQry + ",Emp_City='" + strAddress + "'";
                                     strQry = strQry + ",Emp_State='" + cboF1120CorpState.Value + "'";
-                                    strQry = strQry + ",Emp_Zip='" + txtF1120CorpZip.Text.Trim() + "'";
+                                    strQry = strQry + ",Emp_Zip='" + BraneNo.FmtValue(txtF1120CorpZip.Text.Trim()) + "'";
                                     strQry = strQry + ",Emp_Zip_Ext=''";
                                     strQry = strQry + " where EIN='" + strCorpEin + "'";
 
@@ -229,7 +229,7 @@ namespace NorsaVo.GalriTia
                                 strAddress = BraneNo.FormatCity(strAddress);
                                 strQry = strQry + ",Emp_City='" + strAddress + "'";
                                 strQry = strQry + ",Emp_State='" + cboF1120CorpState.Value + "'";
-                                strQry = strQry + ",Emp_Zip='" + txtF1120CorpZip.Text.Trim() + "'";
+                                strQry = strQry + ",Emp_Zip='" + BraneNo.FmtValue(txtF1120CorpZip.Text.Trim()) + "'";
                                 strQry = strQry + ",Emp_Zip_Ext=''";
                                 strQry = strQry + " where EIN='" + strCorpEin + "'";
                                 XMLConnect.XMLQuery(strQry);
@@ -274,7 +274,7 @@ namespace NorsaVo.GalriTia
                                     strAddress = BraneNo.FormatCity(strAddress);
                                     strQry = strQry + ",Emp_City='" + strAddress + "'";
                                     strQry = strQry + ",Emp_State='" + cboF1120ShareState.Value + "'";
-                                    strQry = strQry + ",Emp_Zip='" + txtF1120ShareZip.Text.Trim() + "'";
+                                    strQry = strQry + ",Emp_Zip='" + BraneNo.FmtValue(txtF1120ShareZip.Text.Trim()) + "'";
                                     strQry = strQry + ",Emp_Zip_Ext=''";
                                     strQry = strQry + " where EIN='" + strShareEIN + "'";
 
@@ -318,7 +318,7 @@ namespace NorsaVo.GalriTia
                                 strAddress = BraneNo.FormatCity(strAddress);
                                 strQry = strQry + ",Emp_City='" + strAddress + "'";
                                 strQry = strQry + ",Emp_State='" + cboF1120ShareState.Value + "'";
-                                strQry = strQry + ",Emp_Zip='" + txtF1120ShareZip.Text.Trim() + "'";
+                                strQry = strQry + ",Emp_Zip='" + BraneNo.FmtValue(txtF1120ShareZip.Text.Trim()) + "'";
                                 strQry = strQry + ",Emp_Zip_Ext=''";
                                 strQry = strQry + " where EIN='" + strShareEIN + "'";
                                 XMLConnect.XMLQuery(strQry);
