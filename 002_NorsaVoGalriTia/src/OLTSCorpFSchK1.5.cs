@@ -140,7 +140,7 @@ public partial class OLTSCorpFSchK1 : NorriLor
                 double num = 0.0;
                 if (this.txtF1120ShareIn.Text.Trim().Length > 0)
                 {
-                    num = Convert.ToDouble(this.txtF1120ShareIn.Text);
+                    double.TryParse(this.txtF1120ShareIn.Text, out num);
                 }
                 bool flag = false;
                 if (txtF1120ShareIn.Text.Trim().Length == 9)
