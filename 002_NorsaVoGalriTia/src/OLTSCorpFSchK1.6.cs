@@ -65,6 +65,7 @@ namespace NorsaVo.GalriTia
                         {
                             txtF1120CorpCity.Text = objLanriTorStateZip.ZipValue.ToString();
                         }
+                        objLanriTorStateZip.Dispose();
 
 
                     }
@@ -98,6 +99,7 @@ namespace NorsaVo.GalriTia
                         {
                             txtF1120ShareCity.Text = objLanriTorStateZip.ZipValue.ToString();
                         }
+                        objLanriTorStateZip.Dispose();
                     }
                     else
                     {
@@ -226,6 +228,7 @@ namespace NorsaVo.GalriTia
 
                     valvaNix objvalvaNix = new valvaNix("FED", "Schedule K-1", dtErrTable);
                     objvalvaNix.ShowDialog();
+                    objvalvaNix.Dispose();
                     return;
 
                 }
