@@ -222,7 +222,7 @@ namespace NorsaVo.GalriTia
                     double dblTmp = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(dsDataSet.Rows[intCell]["amount"].ToString()) * dblShareholdPercent);
                     if (dblTmp != 0)
                     {
-                        XMLFormConnect.XMLQuery("update k1_1120s_other_income set " + "k1_1120s_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_other_income_desc='" + dsDataSet.Rows[intCell]["description"].ToString() + "'" + ",f1120s_other_inc_elrevan='" + dblTmp + "'" + " where k1_1120s_other_incomeID='" + int_k1_1120s_other_incomeID + "'");
+                        XMLFormConnect.XMLQuery("update k1_1120s_other_income set " + "k1_1120s_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_other_income_desc='" + dsDataSet.Rows[intCell]["description"].ToString().Replace("'", "''") + "'" + ",f1120s_other_inc_elrevan='" + dblTmp + "'" + " where k1_1120s_other_incomeID='" + int_k1_1120s_other_incomeID + "'");
                     }
                     else
                     {
@@ -250,7 +250,7 @@ namespace NorsaVo.GalriTia
                     double dblTmp = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(dsDataSet.Rows[intCell]["amount"].ToString()) * dblShareholdPercent);
                     if (dblTmp != 0)
                     {
-                        XMLFormConnect.XMLQuery("update k1_1120s_other_deductions set " + "k1_1120s_ded_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_other_deductions_desc='" + dsDataSet.Rows[intCell]["description"].ToString() + "'" + ",f1120s_other_ded_elrevan='" + dblTmp + "'" + " where k1_1120s_other_deductionsID='" + int_k1_1120s_other_deductionsID + "'");
+                        XMLFormConnect.XMLQuery("update k1_1120s_other_deductions set " + "k1_1120s_ded_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_other_deductions_desc='" + dsDataSet.Rows[intCell]["description"].ToString().Replace("'", "''") + "'" + ",f1120s_other_ded_elrevan='" + dblTmp + "'" + " where k1_1120s_other_deductionsID='" + int_k1_1120s_other_deductionsID + "'");
                     }
                     else
                     {
@@ -310,7 +310,7 @@ namespace NorsaVo.GalriTia
                     double dblTmp = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(dsDataSet.Rows[intCell]["amount"].ToString()) * dblShareholdPercent);
                     if (dblTmp != 0)
                     {
-                        XMLFormConnect.XMLQuery("update k1_1120s_other_deductions set " + "k1_1120s_ded_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_other_deductions_desc='" + dsDataSet.Rows[intCell]["description"].ToString() + "'" + ",f1120s_other_ded_elrevan='" + dblTmp + "'" + " where k1_1120s_other_deductionsID='" + int_k1_1120s_other_deductionsID + "'");
+                        XMLFormConnect.XMLQuery("update k1_1120s_other_deductions set " + "k1_1120s_ded_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_other_deductions_desc='" + dsDataSet.Rows[intCell]["description"].ToString().Replace("'", "''") + "'" + ",f1120s_other_ded_elrevan='" + dblTmp + "'" + " where k1_1120s_other_deductionsID='" + int_k1_1120s_other_deductionsID + "'");
                     }
                     else
                     {
@@ -396,7 +396,7 @@ namespace NorsaVo.GalriTia
                 double dblTmp = BraneNo.JALVOTIXRound(dblTmp1 * dblShareholdPercent);
                 if (dblTmp != 0)
                 {
-                    XMLFormConnect.XMLQuery("update k1_1120s_credit_recapture set " + "k1_1120s_crd_sno='D'" + ",k1_crd_recapture_desc='Low-income housing credit (section 42(j)(5)) from post-2007 buildings'" + ",f1120s_crd_elrevan='" + dblTmp + "'" + " where k1_1120s_credit_recaptureID='" + int_k1_1120s_crd_recaptureID + "'");
+                    XMLFormConnect.XMLQuery("update k1_1120s_credit_recapture set " + "k1_1120s_crd_sno='D'" + ",k1_crd_recapture_desc='Low-income housing credit (other) from post-2007 buildings'" + ",f1120s_crd_elrevan='" + dblTmp + "'" + " where k1_1120s_credit_recaptureID='" + int_k1_1120s_crd_recaptureID + "'");
                 }
                 else
                 {
@@ -468,7 +468,7 @@ namespace NorsaVo.GalriTia
                 double dblTmp = BraneNo.JALVOTIXRound(dbl_alcohol_fuel_cred * dblShareholdPercent);
                 if (dblTmp != 0)
                 {
-                    XMLFormConnect.XMLQuery("update k1_1120s_credit_recapture set " + "k1_1120s_crd_sno='I'" + ",k1_crd_recapture_desc='Other rental credits'" + ",f1120s_crd_elrevan='" + dblTmp + "'" + " where k1_1120s_credit_recaptureID='" + int_k1_1120s_crd_recaptureID + "'");
+                    XMLFormConnect.XMLQuery("update k1_1120s_credit_recapture set " + "k1_1120s_crd_sno='I'" + ",k1_crd_recapture_desc='Alcohol fuel credit'" + ",f1120s_crd_elrevan='" + dblTmp + "'" + " where k1_1120s_credit_recaptureID='" + int_k1_1120s_crd_recaptureID + "'");
                 }
                 else
                 {
@@ -490,7 +490,7 @@ namespace NorsaVo.GalriTia
                     double dblTmp = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(dsDataSet.Rows[intCell]["amount"].ToString()) * dblShareholdPercent);
                     if (dblTmp != 0)
                     {
-                        XMLFormConnect.XMLQuery("update k1_1120s_credit_recapture set " + "k1_1120s_crd_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_crd_recapture_desc='" + dsDataSet.Rows[intCell]["description"].ToString() + "'" + ",f1120s_crd_elrevan='" + dblTmp + "'" + " where k1_1120s_credit_recaptureID='" + int_k1_1120s_crd_recaptureID + "'");
+                        XMLFormConnect.XMLQuery("update k1_1120s_credit_recapture set " + "k1_1120s_crd_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_crd_recapture_desc='" + dsDataSet.Rows[intCell]["description"].ToString().Replace("'", "''") + "'" + ",f1120s_crd_elrevan='" + dblTmp + "'" + " where k1_1120s_credit_recaptureID='" + int_k1_1120s_crd_recaptureID + "'");
                     }
                     else
                     {
@@ -512,7 +512,7 @@ namespace NorsaVo.GalriTia
                     int_k1_1120s_foreign_transID = Convert.ToInt32(dsTmp.Rows[0]["k1_1120s_foreign_transID"].ToString());
                 }
                 string strCountry = "";
-                dsTmp = XMLFormConnect.XMLQuery("select country_cd from ref_country_code where country_name='" + str_schK_country_name + "'");
+                dsTmp = XMLFormConnect.XMLQuery("select country_cd from ref_country_code where country_name='" + str_schK_country_name.Replace("'", "''") + "'");
                 if (dsTmp.Rows.Count > 0)
                 {
                     strCountry = dsTmp.Rows[0]["country_cd"].ToString();
@@ -775,7 +775,7 @@ namespace NorsaVo.GalriTia
                     double dblTmp = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(dsDataSet.Rows[intCell]["amount"].ToString()) * dblShareholdPercent);
                     if (dblTmp != 0)
                     {
-                        XMLFormConnect.XMLQuery("update k1_1120s_foreign_trans set " + "k1_1120s_fore_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_foreign_trans_desc='" + dsDataSet.Rows[intCell]["description"].ToString() + "'" + ",f1120s_foreign_trans_elrevan='" + dblTmp + "'" + " where k1_1120s_foreign_transID='" + int_k1_1120s_foreign_transID + "'");
+                        XMLFormConnect.XMLQuery("update k1_1120s_foreign_trans set " + "k1_1120s_fore_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_foreign_trans_desc='" + dsDataSet.Rows[intCell]["description"].ToString().Replace("'", "''") + "'" + ",f1120s_foreign_trans_elrevan='" + dblTmp + "'" + " where k1_1120s_foreign_transID='" + int_k1_1120s_foreign_transID + "'");
                     }
                     else
                     {
@@ -1137,7 +1137,7 @@ namespace NorsaVo.GalriTia
                     double dblTmp = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(dsDataSet.Rows[intCell]["amount"].ToString()) * dblShareholdPercent);
                     if (dblTmp != 0)
                     {
-                        XMLFormConnect.XMLQuery("update k1_1120s_other_information set " + "k1_1120s_other_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_other_info_desc='" + dsDataSet.Rows[intCell]["description"].ToString() + "'" + ",f1120s_other_info_elrevan='" + dblTmp + "'" + " where k1_1120s_other_informationID='" + int_k1_1120s_other_informationID + "'");
+                        XMLFormConnect.XMLQuery("update k1_1120s_other_information set " + "k1_1120s_other_sno='" + dsDataSet.Rows[intCell]["scorp_sno"].ToString() + "'" + ",k1_other_info_desc='" + dsDataSet.Rows[intCell]["description"].ToString().Replace("'", "''") + "'" + ",f1120s_other_info_elrevan='" + dblTmp + "'" + " where k1_1120s_other_informationID='" + int_k1_1120s_other_informationID + "'");
                     }
                     else
                     {
