@@ -131,6 +131,7 @@ namespace NorsaVo.GalriTia
             chkTaxBasisAcctInd.Checked = false;
             chkOtherAcctInd.Checked = false;
             txtOtherAcctDesc.Text = "";
+            cboAlocState.Value = "";
             // These fields are restored to white and editable here because changeApprIfScracthPad
             // may change their appearance later during LoadStoredValues.
             txtTotAssetIncluLn4.Appearance.BackColor = Color.White;
