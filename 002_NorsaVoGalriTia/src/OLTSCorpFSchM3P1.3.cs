@@ -265,6 +265,7 @@ namespace NorsaVo.GalriTia
 				catch (Exception ex)
 				{
 					mblnIsExceptionThrown = true;
+					mblnErrFlag = true;
 					draveLia errorReportForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					errorReportForm.ShowDialog();
 					base.ParentForm.Dispose();
