@@ -64,10 +64,14 @@ namespace NorsaVo.GalriTia
                 // text. Only the part before the first '#' is matched against the table.
                 strValidationFrom = gbxScheduleM3P1Inputs.Controls[strLinkLabel].Tag.ToString();
 
-                // An empty Tag leaves the value from the previous row in place.
+                // An empty Tag gives an empty lookup value for this row.
                 if (strValidationFrom.Length > 0)
                 {
                     strValidationValue  = strValidationFrom.Split('#')[0];
+                }
+                else
+                {
+                    strValidationValue  = "";
                 }
                 
                 // Single quotes are doubled so the value stays inside the SQL string literal. The
@@ -204,8 +208,12 @@ namespace NorsaVo.GalriTia
                     chkIfrsAcctInd.Checked = false;
                     chkTaxBasisAcctInd.Checked = false;
                     // This is the only place the description box is enabled. Unchecking Other here
-                    // does not disable it again.
+                    // disables it again.
                     txtOtherAcctDesc.Enabled = true;
+                }
+                else
+                {
+                    txtOtherAcctDesc.Enabled = false;
                 }
                 mblnBlockValueChange = false;
             }
@@ -256,27 +264,26 @@ namespace NorsaVo.GalriTia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The value 2 asks ScrollableControl whether the vertical scroll bar is visible.
-            // Without that bar these keys are not used for scrolling. The key is passed to the
-            // base class in both branches, so normal dialog key handling such as focus movement
-            // still runs.
-            if (GetScrollState(2) == true)
+            // ScrollableControl is asked whether either scroll bar is visible. Without one these
+            // keys are not used for scrolling. The key is passed to the base class in both
+            // branches, so normal dialog key handling such as focus movement still runs.
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 // AutoScrollPosition reads back as negative offsets but must be set with positive
                 // ones, so the current value is negated before the step is added. For example, a
                 // page scrolled 120 pixels down reads Y as -120, and Page Down sets it to 170.
                 if (keyData == Keys.Next)
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 
                 return base.ProcessDialogKey(keyData);
             }
