@@ -3144,6 +3144,7 @@ namespace NorsaVo.GalriTia
             FormSequenceMas.Rows.Add("f8835.pdf");
             FormSequenceMas.Rows.Add("f8697.pdf");
             FormSequenceMas.Rows.Add("f8846.pdf");
+            FormSequenceMas.Rows.Add("f8847.pdf");
             FormSequenceMas.Rows.Add("f8844.pdf");
             FormSequenceMas.Rows.Add("f8820.pdf");
             FormSequenceMas.Rows.Add("f8866.pdf");
@@ -3249,6 +3250,7 @@ namespace NorsaVo.GalriTia
             FormSequenceMas.Rows.Add("f8027.pdf");
             FormSequenceMas.Rows.Add("f8609.pdf");
             FormSequenceMas.Rows.Add("f8821.pdf");
+            FormSequenceMas.Rows.Add("f8822.pdf");
             FormSequenceMas.Rows.Add("f8822b.pdf");
             FormSequenceMas.Rows.Add("f8842.pdf");
             FormSequenceMas.Rows.Add("f8869.pdf");
