@@ -31,6 +31,7 @@ namespace NorsaVo.GalriTia
                 // This is modal, so the context menu handler returns only after the audit form
                 // closes.
                 formCalled.ShowDialog();
+                formCalled.Dispose();
             }
         }
 
@@ -166,6 +167,7 @@ namespace NorsaVo.GalriTia
                     // than edited.
                     BraneNo.gblnIsReturnClosing = true;
                     SplitNaviInput.Panel2.Controls[ictrl].Dispose();
+                    ictrl--;
                     BraneNo.gblnIsReturnClosing = false;
                     // This marks the panel as free for the next form control to be added.
                     blnCanAddNextCtrl = true;
@@ -485,6 +487,7 @@ namespace NorsaVo.GalriTia
             {
                 jalriFenApplicationBusyDesign jalriFenBusyScreen = new jalriFenApplicationBusyDesign();
                 jalriFenBusyScreen.ShowDialog();
+                jalriFenBusyScreen.Dispose();
             }
             // The busy thread is aborted only if it is still running once the dialog has returned
             // or been skipped.
