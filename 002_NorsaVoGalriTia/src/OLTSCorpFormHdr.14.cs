@@ -626,10 +626,13 @@ namespace NorsaVo.GalriTia
         /// </summary>
         private void lbFormDesc_Leave(object sender, EventArgs e)
         {
-            if (!lbFormDesc.Focused)
+            lbFormDesc.BeginInvoke((MethodInvoker)delegate
             {
-                hideResults();
-            }
+                if (!lbFormDesc.Focused)
+                {
+                    hideResults();
+                }
+            });
         }
         #endregion
 
