@@ -558,5 +558,39 @@ namespace NorsaVo.Tests
             Assert.Contains("scorp_schK.netrent_realest_incloss 0.00", fnForm());
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        /// <summary>Form 2553 of a new return, filled by actFill and saved (its error list closed): what form_2553 holds in strColumn.</summary>
+        private static string[] Form2553Saved(Action<Control> actFill, string strColumn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", NewReturn());
+            frmMain.Show();
+            Settle();
+            Control uc2553 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "2553");
+            actFill(uc2553);
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(uc2553, "cmdSave_Click", uc2553, EventArgs.Empty);
+            Settle();
+            tmrDialog.Dispose();
+            string[] strStored = Stored(strColumn, "form_2553");
+            frmMain.Dispose();
+            return strStored;
+        }
+
+        [Fact]
+        public void Form2553TrustZipWithoutItsStateIsRefused()
+        {
+            Assert.Empty(Form2553Saved(uc2553 => Find<Control>(uc2553, "txtF2553TrustZip").Text = "97201", "f2553_trust_zip"));
+        }
+
+        [Fact]
+        public void Form2553ElectionDateThatDoesNotExistIsRefused()
+        {
+            Assert.Empty(Form2553Saved(uc2553 =>
+            {
+                Find<ComboBox>(uc2553, "cbof2553ElectDay").SelectedIndex = 30;
+                Find<ComboBox>(uc2553, "cboF2553ElectMon").SelectedIndex = 2;
+                Find<ComboBox>(uc2553, "cboF2553ElectYear").SelectedIndex = 1;
+            }, "f2553_elect_day"));
+        }
 }
 }
