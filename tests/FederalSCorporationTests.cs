@@ -592,5 +592,54 @@ namespace NorsaVo.Tests
                 Find<ComboBox>(uc2553, "cboF2553ElectYear").SelectedIndex = 1;
             }, "f2553_elect_day"));
         }
+
+        [Fact]
+        public void ScheduleM3PartIIIsIncomeTaxLinesTakeColumnDAndTheTotalAddsEachLine()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucPage = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "M3PG3");
+            // US current income tax 100, 20 and 5; foreign deferred income tax 30 in column A.
+            Find<Control>(ucPage, "txtUscurrInctaxExpColA").Text = "100";
+            Find<Control>(ucPage, "txtUscurrInctaxExpColB").Text = "20";
+            Find<Control>(ucPage, "txtUscurrInctaxExpColC").Text = "5";
+            Find<Control>(ucPage, "txtFrgndeferInctaxExpColA").Text = "30";
+            Call(ucPage, "cmdSave_Click", ucPage, EventArgs.Empty);
+            Settle();
+            Assert.Equal(new[] { "125" }, Stored("uscurr_inctax_exp_colD", "scorp_schM3"));
+            Assert.Equal(new[] { "155" }, Stored("schm3_part3_tot_expded_colD", "scorp_schM3"));
+            frmMain.Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void DistributionsAllocatedToEachShareholderAddUpOnScheduleM2()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            // Distributions allocated other than by ownership: 1,000 to the first shareholder and 600 to the second.
+            using (Form frmDistributions = new frmF1120SDistributionsProp())
+            {
+                frmDistributions.Show();
+                Application.DoEvents();
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmDistributions, "rdoSchkPropDistStptInd").CheckedIndex = 0;
+                foreach (string[] strShare in new[] { new[] { "1", "1000" }, new[] { "2", "600" } })
+                {
+                    Call(frmDistributions, "cmdDistriPropAdd_Click", frmDistributions, EventArgs.Empty);
+                    Find<ComboBox>(frmDistributions, "cboCashDistriSchk1Id").SelectedIndex = int.Parse(strShare[0]);
+                    Find<Control>(frmDistributions, "txtCashDistriMarkSecur").Text = strShare[1];
+                    Call(frmDistributions, "cmdgbxSave_Click", frmDistributions, EventArgs.Empty);
+                }
+            }
+            Calculate();
+            Assert.Equal(new[] { "1600" }, Stored("schM2_dist_ntdiv_colA", "scorp_schM2"));
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
 }
 }
