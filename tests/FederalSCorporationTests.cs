@@ -641,5 +641,34 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "1600" }, Stored("schM2_dist_ntdiv_colA", "scorp_schM2"));
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        [Fact]
+        public void ScheduleK1SavesAShareholderWhoseCorporationsForeignProvinceHoldsAnApostrophe()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucK1 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "K1");
+            Find<Button>(ucK1, "cmdSchK11120sAdd").PerformClick();
+            Find<CheckBox>(ucK1, "chkF1120CorpForeignInd").Checked = true;
+            foreach (string[] strEntry in new[] { new[] { "txtF1120IrsCenter", "OGDEN" }, new[] { "txtF1120ShareName", "NEW HOLDER" },
+                new[] { "txtF1120ShareIn", "500113333" }, new[] { "txtF1120ShareZip", "97701" }, new[] { "txtF1120ShareAdd1", "9 OAK ST" }, new[] { "txtF1120ShareCity", "BEND" },
+                new[] { "txtF1120CorpForeignCity", "PONTOISE" }, new[] { "txtF1120CorpForeignState", "VAL-D'OISE" } })
+            {
+                Find<Control>(ucK1, strEntry[0]).Text = strEntry[1];
+            }
+            var cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucK1, "cboF1120ShareState");
+            cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "OR");
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(ucK1, "cmdSave_Click", null, EventArgs.Empty);
+            tmrDialog.Dispose();
+            Assert.False(frmMain.IsDisposed);
+            Assert.Equal(new[] { "400112222", "400113333", "500113333" }, Stored("f1120_share_in", "k1_form_1120s"));
+            frmMain.Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
 }
 }
