@@ -434,5 +434,40 @@ namespace NorsaVo.Tests
             ctlHub.FindForm().Dispose();
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        [Fact]
+        public void CreditPage2sTC12LinesSetBackToZeroAreSavedAsZero()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Control ctlHub = OpenSample(strReturn, "single");
+            Control ctlPage2 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Find("SCCRD2", true)[0]);
+            Find<CheckBox>(ctlPage2, "chkTc12Ind").Checked = true;
+            Find<UltraMaskedEdit>(ctlPage2, "txtTC12NoOfemp1styear").Text = "2";
+            Find<UltraMaskedEdit>(ctlPage2, "txtTC12Wages1styear").Text = "4000";
+            Find<Button>(ctlPage2, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal(4000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select sc_wages_1styear from sc_schTC12").Rows[0][0].ToString()));
+            Find<UltraMaskedEdit>(ctlPage2, "txtTC12NoOfemp1styear").Text = "0";
+            Find<UltraMaskedEdit>(ctlPage2, "txtTC12Wages1styear").Text = "0";
+            Find<Button>(ctlPage2, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select sc_wages_1styear from sc_schTC12").Rows[0][0].ToString()));
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void CreditPage3KeepsATC31AnnualInstallmentEnteredAlone()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Control ctlHub = OpenSample(strReturn, "single");
+            Control ctlPage3 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Find("SCCRD3", true)[0]);
+            Find<UltraMaskedEdit>(ctlPage3, "txtsct31annualinstall").Text = "500";
+            Find<Button>(ctlPage3, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select sc_TC31_annual_install from sc_tc31").Rows[0][0].ToString()));
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
     }
 }
