@@ -469,5 +469,46 @@ namespace NorsaVo.Tests
             ctlHub.FindForm().Dispose();
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
         }
+
+        [Fact]
+        public void Page2AddsAnOtherAdditionWhenTheFederalQBIDeductionHasCents()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            // The sample with a federal QBI deduction of 2,540.50, which the Other Additions window reads as it opens.
+            File.WriteAllText(Path.Combine(strReturns, strReturn + ".xml"), File.ReadAllText(Path.Combine(strReturns, "SCSAMPLE.xml"))
+                .Replace("<deduction>12800</deduction>", "<deduction>12800</deduction><qual_busi_inc_ded>2540.50</qual_busi_inc_ded>"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ctlHub = frmMain.Controls.Find("OLTSTSC", true).First();
+            Control ctlPage2 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SC1040P2"]);
+            var tmrAdd = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrAdd.Tick += (objSender, e) =>
+            {
+                Form frmAdd = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmSTSCAdditionIncome");
+                if (frmAdd != null)
+                {
+                    tmrAdd.Stop();
+                    Find<Control>(frmAdd, "txtSCAddOtherDesc").Text = "LOSS CARRYOVER";
+                    Find<UltraMaskedEdit>(frmAdd, "txtSCAddOtherElrevan").Text = "75";
+                    Find<Button>(frmAdd, "cmdSave").PerformClick();
+                    if (frmAdd.Visible) frmAdd.Close();
+                }
+            };
+            tmrAdd.Start();
+            try
+            {
+                Find<Button>(ctlPage2, "cmdOtherAdditionAdd").PerformClick();
+            }
+            finally
+            {
+                tmrAdd.Dispose();
+            }
+            Assert.Contains("LOSS CARRYOVER|75", XMLFormConnect.XMLQuery("select sc_other_addi_disp,sc_oth_add_inc from sc_other_addition").Rows.Cast<DataRow>()
+                .Select(drRow => drRow[0] + "|" + BraneNo.FormatAmount(drRow[1].ToString())));
+            frmMain.Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
     }
 }
