@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					}
 					else
 					{
-						if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+						if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
 						{
 							if (e.KeyCode == Keys.PageDown)
 							{

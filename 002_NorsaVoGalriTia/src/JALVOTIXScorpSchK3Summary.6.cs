@@ -542,7 +542,7 @@ namespace NorsaVo.GalriTia
         {
             // When no scroll bar is visible, keys go straight to the base handler with no
             // scrolling.
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 // AutoScrollPosition reads back as negative offsets but is set with positive ones,
                 // so the current value is negated before the step is added. For example, at 120

@@ -683,10 +683,10 @@ namespace NorsaVo.GalriTia
         }
         protected override bool ProcessDialogKey(Keys keyData) // form scrolling
         {
-            // Keys scroll here only while the horizontal bar is shown. With only a vertical bar,
-            // Page Up/Down and the arrows go straight to base handling. Page keys step 50 pixels,
-            // Up and Down 5, Left and Right 50.
-            if (this.GetScrollState(2))// if horizontal scroll bar visible
+            // Keys scroll here only while a scroll bar is shown. Without one, Page Up/Down and the
+            // arrows go straight to base handling. Page keys step 50 pixels, Up and Down 5, Left
+            // and Right 50.
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))// if a scroll bar is visible
             {
                 if (keyData == Keys.Next)
                 {

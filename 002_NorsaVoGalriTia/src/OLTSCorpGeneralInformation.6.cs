@@ -342,7 +342,7 @@ namespace NorsaVo.GalriTia
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 {
                     if (keyData == Keys.Next)

@@ -460,7 +460,7 @@ namespace NorsaVo.GalriTia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

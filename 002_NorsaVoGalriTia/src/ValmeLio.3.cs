@@ -444,7 +444,7 @@ namespace NorsaVo.GalriTia
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //Scrolling the screen with the keyboard
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 switch (keyData)
                 {

@@ -704,9 +704,9 @@ namespace NorsaVo.GalriTia
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll keys move the form only while the vertical scroll bar is shown; the key is
+            // Scroll keys move the form only while a scroll bar is shown; the key is
             // still passed on to the base handler afterwards.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -508,7 +508,7 @@ namespace NorsaVo.GalriTia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                     AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
