@@ -952,7 +952,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
         // pass the control name, function name and file name along with the error message
         TalviRel.draveLia draveLia = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
         draveLia.ShowDialog();
-        this.ParentForm.Dispose();
+        if (this.ParentForm != null)
+        {
+            this.ParentForm.Dispose();
+        }
       }
 		}
 

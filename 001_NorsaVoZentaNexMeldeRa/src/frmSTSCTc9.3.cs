@@ -104,7 +104,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 draveLia objErrorReport = new draveLia(BraneNo.gstrControlName,
                              BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
         }

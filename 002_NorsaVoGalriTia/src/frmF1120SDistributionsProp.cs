@@ -368,7 +368,10 @@ namespace NorsaVo.GalriTia
                     err.Message.ToString()
                 );
                 SendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // Past seven rows the name column narrows from 260 to 240.
             if (dgvlDistributionsInfo.Rows.Count > 7)
@@ -557,7 +560,10 @@ namespace NorsaVo.GalriTia
                     err.Message.ToString()
                 );
                 SendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             isfrmUserInputMode = true;
         }
@@ -649,7 +655,10 @@ namespace NorsaVo.GalriTia
                         e.Message.ToString()
                     );
                     SendErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
                 isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;

@@ -446,7 +446,10 @@ namespace NorsaVo.GalriTia
                     objForm.ShowDialog();
                     // Any save failure closes the hosting parent form after the error report, not
                     // just this window.
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                    {
+                        ParentForm.Dispose();
+                    }
                 }
                 // These flags are cleared after a save attempt whether or not the query succeeded.
                 NorsaVo.TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
@@ -778,7 +781,10 @@ namespace NorsaVo.GalriTia
             {
                 draveLia objForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, FileName, ex.Message.ToString());
                 objForm.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
             }
             // With more than four rows the vertical scroll bar appears, so the amount column is
             // narrowed from 100 to 86 to keep the grid width unchanged.
@@ -924,7 +930,10 @@ namespace NorsaVo.GalriTia
                 {
                     draveLia objForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, FileName, ex.Message.ToString());
                     objForm.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                    {
+                        ParentForm.Dispose();
+                    }
                 }
             }
 

@@ -328,7 +328,10 @@ namespace NorsaVo.GalriTia
                         XMLConnect.gstrFileName,
                         exceptionObject.Message.ToString());
                     errorScreen.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
                 fnSchdNotfile();
                 BraneNo.changeApprIfScracthPad("FEDERAL", "scorp_capital_gain", "sell_price", gdecCapitalGainRecID.ToString(), txtSellPrice1);
@@ -539,7 +542,10 @@ namespace NorsaVo.GalriTia
                         XMLConnect.gstrFileName,
                         exceptionObject.Message.ToString());
                     errorScreen.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
 
                 isfrmUserInputMode = false;

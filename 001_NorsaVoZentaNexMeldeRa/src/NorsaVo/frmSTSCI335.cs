@@ -514,9 +514,12 @@ namespace NorsaVo
                     // current file name.
                     draveLia rpt = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
                     rpt.ShowDialog();
-                    // After the report is closed, the parent form is disposed, so the user cannot
+                    // After the report is closed, the parent form, where there is one, is disposed, so the user cannot
                     // keep working on a partly filled screen.
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
 
                 }
            
