@@ -572,9 +572,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
       if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
       {
-        if (ActiveControl.Name != "")
+        if (Convert.ToString(ActiveControl.Tag).Trim() != "")
           strGenericDocumentName = Convert.ToString(ActiveControl.Tag).Trim();
-        else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
           strGenericDocumentName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
         // pass the values only if the tag value is not blank
