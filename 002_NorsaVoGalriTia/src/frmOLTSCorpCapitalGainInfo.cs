@@ -421,7 +421,7 @@ namespace NorsaVo.GalriTia
                             int dteyear;
                             dteyear = 365;
 
-                            if (acqYear % 4 == 0 && acqMonth <= 2 && acqDay < 29 || soldYear % 4 == 0 && soldMonth > 2)
+                            if (acqYear % 4 == 0 && (acqMonth == 1 || (acqMonth == 2 && acqDay < 29)) || soldYear % 4 == 0 && soldMonth > 2)
                             {
                                 dteyear = 366;
                             }
