@@ -177,7 +177,7 @@ namespace NorsaVo.GalriTia
                     ",scorp_staddr1='" + BraneNo.FormatAddress(txtScorpStaddr1.Text.Trim()) + "'" +
                     ",scorp_city='" + BraneNo.FormatCity(txtScorpCity.Text.Trim()) + "'" +
                     ",scorp_state='" + cboScorpState.Value + "'" +
-                    ",scorp_zip='" + txtScorpZip.Text.Trim() + "'" +
+                    ",scorp_zip='" + FormatDBText(txtScorpZip.Text.Trim()) + "'" +
                     ",scorp_zipext='" + txtScorpZipext.Text.Trim() + "'" +
                     ",scorp_frgn_addr_ind='" + Convert.ToInt16(chkScorpFrgnAddrInd.Checked) + "'" +
                     ",scorp_frgn_addr='" + BraneNo.FormatAddress(txtScorpFrgnAddr.Text) + "'" +
@@ -437,7 +437,7 @@ namespace NorsaVo.GalriTia
                                 strOltpro_EIN = strOltpro_EIN + ",Emp_City='" + strSQLStatmnt + "'";
 
                                 strOltpro_EIN = strOltpro_EIN + ",Emp_State='" + cboScorpState.Value + "'" +
-                                ",Emp_Zip='" + txtScorpZip.Text.Trim() + "'";
+                                ",Emp_Zip='" + FormatDBText(txtScorpZip.Text.Trim()) + "'";
 
                                 if (txtScorpZipext.Text.Length != 0)
                                 {
