@@ -503,7 +503,7 @@ namespace NorsaVo.GalriTia
       appearance149.Image = global::NorsaVo.GalriTia.GalriTia.DockOpened_Img;
       editorButton5.Appearance = appearance149;
       editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
-      editorButton5.Tag = "Schedule K#Other income (loss)#H#amount_autofill#O";
+      editorButton5.Tag = "Schedule K#Other income (loss)#ZZ#amount_autofill#O";
       this.txtSchkLn10AutoFillCodeE.ButtonsRight.Add(editorButton5);
       this.txtSchkLn10AutoFillCodeE.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
       this.txtSchkLn10AutoFillCodeE.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
