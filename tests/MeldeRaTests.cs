@@ -510,5 +510,54 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        [Fact]
+        public void Form1310DeletedLeavesItsFilingAndForeignAddressBoxesCleared()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Control ctlHub = OpenSample(strReturn, "single");
+            Control ctl1310 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SC1310"]);
+            Find<CheckBox>(ctl1310, "chkSC1310Ind").Checked = true;
+            Find<CheckBox>(ctl1310, "chcktSC1310FrgnAddrInd").Checked = true;
+            // The deletion confirmed as the user would.
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
+                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                ctl1310.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctl1310, new object[] { null, EventArgs.Empty });
+                Settle();
+            }
+            Assert.False(Find<CheckBox>(ctl1310, "chkSC1310Ind").Checked);
+            Assert.False(Find<CheckBox>(ctl1310, "chcktSC1310FrgnAddrInd").Checked);
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void ExtensionsOverrideButtonKeepsTheEnteredLineWhenTheSaveFindsAnError()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "SCSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Control ctlPage;
+            Control ctlHub = OpenInMode(strReturn, "STEXT", out ctlPage);
+            // Tax credits entered with no payment yet: the save the override button makes lists the
+            // missing payment, and the user closes the list.
+            UltraMaskedEdit txtTaxCredits = Find<UltraMaskedEdit>(ctlPage, "txtSC4868TaxCdts");
+            txtTaxCredits.Text = "150";
+            string strEntered = txtTaxCredits.Text;
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "valvaNix" || frmOpen.GetType().Name == "frmOLTSTSCOverride").ToList()
+                    .ForEach(frmOpen => frmOpen.Close());
+                tmrDialog.Start();
+                ctlPage.GetType().GetMethod("OverrideButtonClickTypeOne", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPage, new object[] { txtTaxCredits, null });
+                Settle();
+            }
+            Assert.Equal(strEntered, txtTaxCredits.Text);
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
     }
 }
