@@ -1885,9 +1885,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     }
                     height = Convert.ToInt32(g.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     height *= lstSearchList.Items.Count + 1;
-                    if (height > this.Height - lstSearchList.Location.X)
+                    if (height > this.Height - lstSearchList.Location.Y)
                     {
-                        height = Math.Min(height,this.Height - lstSearchList.Location.X);
+                        height = Math.Min(height,this.Height - lstSearchList.Location.Y);
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

@@ -275,11 +275,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                     nHeight = Convert.ToInt32(g.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     nHeight = nHeight * (lstSearchList.Items.Count + 1);
 
-                    // The height is capped at the control height minus the list's X position, and
+                    // The height is capped at the control height minus the list's Y position, and
                     // a horizontal scrollbar is turned on when the cap is reached.
-                    if (nHeight > this.Height - lstSearchList.Location.X)
+                    if (nHeight > this.Height - lstSearchList.Location.Y)
                     {
-                        nHeight = Math.Min(nHeight, this.Height - lstSearchList.Location.X);
+                        nHeight = Math.Min(nHeight, this.Height - lstSearchList.Location.Y);
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

@@ -562,9 +562,9 @@ namespace NorsaVo.ZentaNex.FenraTix
 					}
 					maxHeight = Convert.ToInt32(graphics.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
 					maxHeight = maxHeight * (lstSearchList.Items.Count + 1);
-					if (maxHeight > this.Height - lstSearchList.Location.X)
+					if (maxHeight > this.Height - lstSearchList.Location.Y)
 					{
-						maxHeight = Math.Min(maxHeight, (this.Height - lstSearchList.Location.X));
+						maxHeight = Math.Min(maxHeight, (this.Height - lstSearchList.Location.Y));
 						lstSearchList.HorizontalScrollbar = true;
 					}
 					else

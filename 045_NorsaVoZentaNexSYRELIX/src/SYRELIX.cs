@@ -995,11 +995,11 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     intTotHeall = Convert.ToInt32(graphics.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     intTotHeall = intTotHeall * (lstSearchList.Items.Count + 1);
 
-                    // The height is capped by this control's height minus the list's X position. A
+                    // The height is capped by this control's height minus the list's Y position. A
                     // horizontal scrollbar is turned on only when the cap applies.
-                    if (intTotHeall > this.Height - lstSearchList.Location.X)
+                    if (intTotHeall > this.Height - lstSearchList.Location.Y)
                     {
-                        intTotHeall = Math.Min(intTotHeall, this.Height - lstSearchList.Location.X);
+                        intTotHeall = Math.Min(intTotHeall, this.Height - lstSearchList.Location.Y);
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

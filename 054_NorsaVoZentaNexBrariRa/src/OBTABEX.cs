@@ -839,11 +839,11 @@ namespace NorsaVo.ZentaNex.BrariRa
                     }
                     actMax = Convert.ToInt32(graphics.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     actMax = actMax * (lstSearchList.Items.Count + 1);
-                    if (actMax > (this.Height - lstSearchList.Location.X))
+                    if (actMax > (this.Height - lstSearchList.Location.Y))
                     {
                         // This caps the height at the value on the right of the comparison. The
                         // horizontal scrollbar is turned on only when capped.
-                        actMax = Math.Min(actMax, this.Height - lstSearchList.Location.X);
+                        actMax = Math.Min(actMax, this.Height - lstSearchList.Location.Y);
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

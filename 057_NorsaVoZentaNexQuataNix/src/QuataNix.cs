@@ -974,9 +974,9 @@ namespace NorsaVo.ZentaNex.QuataNix
                     TotalHeight = TotalHeight * (this.lstSearchList.Items.Count + 1);
                     // When the list would be taller than the limit it is cut to the limit, and the
                     // horizontal scrollbar is turned on.
-                    if (TotalHeight > this.Height - lstSearchList.Location.X)
+                    if (TotalHeight > this.Height - lstSearchList.Location.Y)
                     {
-                        TotalHeight = Math.Min(TotalHeight, this.Height - lstSearchList.Location.X);
+                        TotalHeight = Math.Min(TotalHeight, this.Height - lstSearchList.Location.Y);
                         this.lstSearchList.HorizontalScrollbar = true;
                     }
                     else

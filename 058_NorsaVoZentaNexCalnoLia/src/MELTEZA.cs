@@ -919,9 +919,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     }
                     totalHeight = Convert.ToInt32(gp.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     totalHeight *= lstSearchList.Items.Count + 1;
-                    if (totalHeight > this.Height - lstSearchList.Location.X)
+                    if (totalHeight > this.Height - lstSearchList.Location.Y)
                     {
-                        totalHeight = Math.Min(totalHeight, this.Height - lstSearchList.Location.X);
+                        totalHeight = Math.Min(totalHeight, this.Height - lstSearchList.Location.Y);
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

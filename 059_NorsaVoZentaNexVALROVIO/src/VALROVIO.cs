@@ -580,9 +580,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
                     // Height is one line per item plus one spare line, capped at this limit. With
                     // 15-pixel lines and 4 items it is 75. The horizontal scrollbar is turned on
                     // only when the cap applies.
-                    if (height > (this.Height - lstSearchList.Location.X))
+                    if (height > (this.Height - lstSearchList.Location.Y))
                     {
-                        height = Math.Min(height, (this.Height - lstSearchList.Location.X));
+                        height = Math.Min(height, (this.Height - lstSearchList.Location.Y));
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

@@ -570,11 +570,10 @@ namespace NorsaVo.ZentaNex.GalroTia
                     // The height is one row per item plus one spare row. Example: 14 px rows and 5
                     // items give 84 px.
                     intLstboxHight = intLstboxHight * (lstSearchList.Items.Count + 1);
-                    // The height is capped at this control's height minus the list's X position,
-                    // and the cap is measured against X, not Y.
-                    if (intLstboxHight > this.Height - lstSearchList.Location.X)
+                    // The height is capped at this control's height minus the list's Y position.
+                    if (intLstboxHight > this.Height - lstSearchList.Location.Y)
                     {
-                        intLstboxHight = Math.Min(intLstboxHight, (this.Height - lstSearchList.Location.X));
+                        intLstboxHight = Math.Min(intLstboxHight, (this.Height - lstSearchList.Location.Y));
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

@@ -133,9 +133,9 @@ namespace NorsaVo.ZentaNex.PelviLin
 					}
 					nHeight = Convert.ToInt32(graphic.MeasureString(Convert.ToString(lstSearchList.Items[0]) , lstSearchList.Font).Height);
 					nHeight = nHeight * (lstSearchList.Items.Count+1);
-					if (nHeight > this.Height - lstSearchList.Location.X)
+					if (nHeight > this.Height - lstSearchList.Location.Y)
 					{
-						nHeight = Math.Min(nHeight, this.Height - lstSearchList.Location.X);
+						nHeight = Math.Min(nHeight, this.Height - lstSearchList.Location.Y);
 						lstSearchList.HorizontalScrollbar = true;
 					}
 					else

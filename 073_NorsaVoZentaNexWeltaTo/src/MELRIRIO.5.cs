@@ -565,9 +565,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // horizontal scrollbar is turned on.
                     auto_height = Convert.ToInt32(g.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     auto_height = auto_height * (lstSearchList.Items.Count + 1);
-                    if (auto_height > this.Height - lstSearchList.Location.X)
+                    if (auto_height > this.Height - lstSearchList.Location.Y)
                     {
-                        auto_height = Math.Min(auto_height, this.Height - lstSearchList.Location.X);
+                        auto_height = Math.Min(auto_height, this.Height - lstSearchList.Location.Y);
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else lstSearchList.HorizontalScrollbar = false;

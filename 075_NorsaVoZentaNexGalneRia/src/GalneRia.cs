@@ -2403,11 +2403,11 @@ intWidth = Math.Max(intWidth, intItemWidth);
 intHgt = Convert.ToInt32(g.MeasureString(Convert.ToString(lstSearchList.Items[0]),lstSearchList.Font).Height);
 // Example: items 15 px high and 4 items give 75 px.
 intHgt *= lstSearchList.Items.Count+1;
-// The limit uses the control height minus the list's X position, and when it is hit the horizontal
+// The limit uses the control height minus the list's Y position, and when it is hit the horizontal
 // scrollbar is turned on.
-if(intHgt > this.Height - lstSearchList.Location.X)
+if(intHgt > this.Height - lstSearchList.Location.Y)
 {
-intHgt = Math.Min(intHgt,this.Height - lstSearchList.Location.X);
+intHgt = Math.Min(intHgt,this.Height - lstSearchList.Location.Y);
 lstSearchList.HorizontalScrollbar = true;
 }
 else lstSearchList.HorizontalScrollbar = false;

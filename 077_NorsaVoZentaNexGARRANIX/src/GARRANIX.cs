@@ -547,9 +547,9 @@ namespace NorsaVo.ZentaNex.GARRANIX
                     }
                     maxHeight = Convert.ToInt32(g.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     maxHeight *= (lstSearchList.Items.Count+1);
-                    if (maxHeight > this.Height - lstSearchList.Location.X)
+                    if (maxHeight > this.Height - lstSearchList.Location.Y)
                     {
-                        maxHeight = Math.Min(maxHeight, this.Height - lstSearchList.Location.X);
+                        maxHeight = Math.Min(maxHeight, this.Height - lstSearchList.Location.Y);
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

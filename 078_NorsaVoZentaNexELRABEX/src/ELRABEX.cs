@@ -848,10 +848,10 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     }
                     maxHeight = Convert.ToInt32(grpListbox.MeasureString(Convert.ToString(this.lstSearchList.Items[0]), this.lstSearchList.Font).Height);
                     maxHeight = maxHeight * (this.lstSearchList.Items.Count + 1);
-                    if (maxHeight > (this.Height - this.lstSearchList.Location.X))
+                    if (maxHeight > (this.Height - this.lstSearchList.Location.Y))
                     {
                         // When the list is capped, a horizontal scrollbar is turned on.
-                        maxHeight = Math.Min(maxHeight, (this.Height - this.lstSearchList.Location.X));
+                        maxHeight = Math.Min(maxHeight, (this.Height - this.lstSearchList.Location.Y));
                         this.lstSearchList.HorizontalScrollbar = true;
                     }
                     else this.lstSearchList.HorizontalScrollbar = false;

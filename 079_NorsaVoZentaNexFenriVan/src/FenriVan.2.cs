@@ -356,12 +356,12 @@ namespace NorsaVo.ZentaNex.FenriVan
                     // The height is one row per item plus one spare row. For example 5 items at 15
                     // px give (5 + 1) * 15 = 90 px.
                     intMaxItemHeight = (lstSearchList.Items.Count + 1) * intMaxItemHeight;
-                    // The limit is this.Height minus the list's Location.X, an X value and not Y.
+                    // The limit is this.Height minus the list's Location.Y.
                     // When the height is capped at that limit, the horizontal scrollbar is turned
                     // on.
-                    if (intMaxItemHeight > (this.Height - lstSearchList.Location.X))
+                    if (intMaxItemHeight > (this.Height - lstSearchList.Location.Y))
                     {
-                        intMaxItemHeight = Math.Min(intMaxItemHeight, (this.Height - lstSearchList.Location.X));
+                        intMaxItemHeight = Math.Min(intMaxItemHeight, (this.Height - lstSearchList.Location.Y));
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

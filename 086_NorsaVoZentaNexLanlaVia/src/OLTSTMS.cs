@@ -630,11 +630,11 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     intHeight = Convert.ToInt32(g.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     intHeight = intHeight * (1 + lstSearchList.Items.Count);
                  
-                    // The height is capped against the control height minus the list's X position,
-                    // not its Y position. When capped, the horizontal scrollbar is turned on.
-                    if (intHeight > (this.Height - lstSearchList.Location.X))
+                    // The height is capped against the control height minus the list's Y position.
+                    // When capped, the horizontal scrollbar is turned on.
+                    if (intHeight > (this.Height - lstSearchList.Location.Y))
                     {
-                        intHeight = Math.Min(intHeight, (this.Height - lstSearchList.Location.X));
+                        intHeight = Math.Min(intHeight, (this.Height - lstSearchList.Location.Y));
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

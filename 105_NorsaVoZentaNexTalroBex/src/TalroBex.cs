@@ -823,11 +823,11 @@ namespace NorsaVo.ZentaNex.TalroBex
 					listHeight = Convert.ToInt32(g.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
 					listHeight = listHeight * (lstSearchList.Items.Count + 1);
 				}
-				// The height is capped at this control's Height minus the list's X position, and
+				// The height is capped at this control's Height minus the list's Y position, and
 				// the scrollbar is turned on only when the cap applies.
-				if (listHeight > this.Height - lstSearchList.Location.X)
+				if (listHeight > this.Height - lstSearchList.Location.Y)
 				{
-					listHeight = Math.Min(listHeight, this.Height - lstSearchList.Location.X);
+					listHeight = Math.Min(listHeight, this.Height - lstSearchList.Location.Y);
 					lstSearchList.HorizontalScrollbar = true;
 				}
 				else

@@ -1536,9 +1536,9 @@ namespace NorsaVo.ZentaNex.NORDENOR
                     vtScroll = Convert.ToInt32(g.MeasureString(Convert.ToString(this.lstSearchList.Items[0]), this.lstSearchList.Font).Height);
                     vtScroll *= this.lstSearchList.Items.Count + 1;
 
-                    if (vtScroll > this.Height - this.lstSearchList.Location.X)
+                    if (vtScroll > this.Height - this.lstSearchList.Location.Y)
                     {
-                        vtScroll = Math.Min(vtScroll, (this.Height - this.lstSearchList.Location.X));
+                        vtScroll = Math.Min(vtScroll, (this.Height - this.lstSearchList.Location.Y));
                         this.lstSearchList.HorizontalScrollbar = true;
                     }
                     else

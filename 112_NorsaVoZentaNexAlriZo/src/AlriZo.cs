@@ -1877,9 +1877,9 @@ namespace NorsaVo.ZentaNex.AlriZo
                     maxHeight = Convert.ToInt32(graphics.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     maxHeight *= (lstSearchList.Items.Count + 1);
                 // When the height is capped, the horizontal scrollbar is turned on as well.
-                if (maxHeight > (this.Height - lstSearchList.Location.X))
+                if (maxHeight > (this.Height - lstSearchList.Location.Y))
                 {
-                    maxHeight = Math.Min(maxHeight, (this.Height - lstSearchList.Location.X));
+                    maxHeight = Math.Min(maxHeight, (this.Height - lstSearchList.Location.Y));
                     lstSearchList.HorizontalScrollbar = true;
                 }
                 else

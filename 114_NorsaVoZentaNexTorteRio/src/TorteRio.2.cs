@@ -121,9 +121,9 @@ namespace NorsaVo.ZentaNex.TorteRio
                     iMaxHeight = iMaxHeight * (lstSearchList.Items.Count + 1);
                     // The height is capped, and the horizontal scroll bar is shown only when the
                     // cap applies.
-                    if (iMaxHeight > (this.Height - lstSearchList.Location.X))
+                    if (iMaxHeight > (this.Height - lstSearchList.Location.Y))
                     {
-                        iMaxHeight = Math.Min(iMaxHeight, (this.Height - lstSearchList.Location.X));
+                        iMaxHeight = Math.Min(iMaxHeight, (this.Height - lstSearchList.Location.Y));
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

@@ -751,9 +751,9 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     }
                     maxHeight = Convert.ToInt32(g.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height);
                     maxHeight = maxHeight * (lstSearchList.Items.Count + 1);
-                    if (maxHeight > (this.Height - lstSearchList.Location.X))
+                    if (maxHeight > (this.Height - lstSearchList.Location.Y))
                     {
-                        maxHeight = Math.Min(maxHeight, (this.Height - lstSearchList.Location.X));
+                        maxHeight = Math.Min(maxHeight, (this.Height - lstSearchList.Location.Y));
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

@@ -337,11 +337,11 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     height = Convert.ToInt32(graphics.MeasureString(Convert.ToString(lstSearchList.Items[0]), lstSearchList.Font).Height)
                              * (lstSearchList.Items.Count + 1);
 
-                    // The height is capped at the control height less the list's X offset. The
+                    // The height is capped at the control height less the list's Y offset. The
                     // horizontal scrollbar is turned on only when the cap applies.
-                    if (height > (this.Height - lstSearchList.Location.X))
+                    if (height > (this.Height - lstSearchList.Location.Y))
                     {
-                        height = Math.Min(height, (this.Height - lstSearchList.Location.X));
+                        height = Math.Min(height, (this.Height - lstSearchList.Location.Y));
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

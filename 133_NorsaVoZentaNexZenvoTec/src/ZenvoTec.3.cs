@@ -361,11 +361,11 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     // Reserves one extra row: 4 items of 15 px give 75 px.
                     intHeight = intHeight * (lstSearchList.Items.Count + 1);
 
-                    // The height is capped at this.Height minus lstSearchList.Location.X, and the
+                    // The height is capped at this.Height minus lstSearchList.Location.Y, and the
                     // horizontal scrollbar is shown only when the cap applies.
-                    if (intHeight > this.Height - lstSearchList.Location.X)
+                    if (intHeight > this.Height - lstSearchList.Location.Y)
                     {
-                        intHeight = Math.Min(intHeight, this.Height - lstSearchList.Location.X);
+                        intHeight = Math.Min(intHeight, this.Height - lstSearchList.Location.Y);
                         lstSearchList.HorizontalScrollbar = true;
                     }
                     else

@@ -322,12 +322,12 @@ namespace NorsaVo.ZentaNex.ElmeTo
                     // px give 60 px.
                     hgt = hgt * (lstSearchList.Items.Count + 1);
 
-                    // The available height is measured from the list's X coordinate, not its Y.
-                    if (hgt > this.Height - lstSearchList.Location.X)
+                    // The available height is measured from the list's Y coordinate.
+                    if (hgt > this.Height - lstSearchList.Location.Y)
                     {
                         // This means that there are more items then the height of the main window.
                         // Set the smaller value for the hgt.
-                        hgt = Math.Min(hgt, this.Height - lstSearchList.Location.X);
+                        hgt = Math.Min(hgt, this.Height - lstSearchList.Location.Y);
                         // Set the scroll bar visible
                         lstSearchList.HorizontalScrollbar = true;
                     }
