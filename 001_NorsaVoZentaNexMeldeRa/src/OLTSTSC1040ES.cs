@@ -1037,12 +1037,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             {
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // values, so the Y value is negated before the 50 is added.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }

@@ -444,19 +444,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					// The AutoScrollPosition getter returns negative offsets while the setter
 					// expects positive ones, hence the negation. For example, a getter Y of -100
 					// sets a new Y of 150 on PageDown.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				} // If_keyData_start
 				else if (keyData == Keys.Prior)
 				{ // Else_If_keyData_start
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 				} // Else_If_keyData_start
 				else if (keyData == Keys.Down)
 				{ // Else_If_keyData2_start
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 				} // Else_If_keyData2_start
 				else if (keyData == Keys.Up)
 				{ // Else_If_keyData3_start
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 				} // Else_If_keyData3_start
 				else if (keyData == Keys.Right)
 				{ // Else_If_keyData4_start
@@ -761,12 +761,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
 							// the same negate-and-step rule as ProcessDialogKey.
 							if (e.KeyCode == Keys.Next)
 							{ // If_symKeyse_KeyCode_Next_sym_start
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+ 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+ 50);
 								e.Handled = true;
 							} // If_symKeyse_KeyCode_Next_sym_start
 							else if (e.KeyCode == Keys.Prior)
 							{ // Else_If_symKeyse_KeyCode_Previous_sym_start
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y- 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y- 50);
 								e.Handled = true;
 							} // Else_If_symKeyse_KeyCode_Previous_sym_start
 						} // If_ActiveControl_Parent_GetType_Name_EndsWith_UsTypeUltraTextEditornts_start

@@ -679,12 +679,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         // AutoScrollPosition reads back negative but is set with positive values,
                         // hence the negation. For example, a reading of -100 becomes 100 + 50 =
                         // 150.
-                        this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
                         e.Handled = true;
                     }
                     else if (e.KeyCode == Keys.Prior)
                     {
-                        this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
                         e.Handled = true;
                     }
                 }

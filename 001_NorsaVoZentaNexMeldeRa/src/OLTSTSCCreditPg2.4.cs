@@ -678,14 +678,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             // AutoScrollPosition reads back negative but is set with positive
                             // values, so the Y value is negated to get the current offset. For
                             // example, a Y of -200 is set to 250, which scrolls down 50 pixels.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
                             // With the same negation, a Y of -200 is set to 150, which scrolls up
                             // 50 pixels. Keys.Prior is the same key as PageUp.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }

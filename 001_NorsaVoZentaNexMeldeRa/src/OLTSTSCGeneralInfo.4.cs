@@ -223,25 +223,25 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     // ones, hence the negated read. Example: a reading of (0, -100) with Page Down
                     // sets (0, 150).
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X,
+                        new Point(-this.AutoScrollPosition.X,
                             -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X,
+                        new Point(-this.AutoScrollPosition.X,
                             -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X,
+                        new Point(-this.AutoScrollPosition.X,
                             -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X,
+                        new Point(-this.AutoScrollPosition.X,
                             -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
@@ -588,7 +588,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         if (e.KeyCode == Keys.Next)
                         {
                             this.AutoScrollPosition =
-                                new Point(this.AutoScrollPosition.X, 
+                                new Point(-this.AutoScrollPosition.X, 
                                     -this.AutoScrollPosition.Y + 50);
                             
                             e.Handled = true;
@@ -596,7 +596,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         else if (e.KeyCode == Keys.Prior)
                         {
                             this.AutoScrollPosition =
-                                new Point(this.AutoScrollPosition.X,
+                                new Point(-this.AutoScrollPosition.X,
                                     -this.AutoScrollPosition.Y - 50);
                             
                             e.Handled = true;

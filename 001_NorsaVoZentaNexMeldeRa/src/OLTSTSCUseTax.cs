@@ -574,12 +574,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                                     // AutoScrollPosition reads back negative, so it is negated
                                     // before being set again. Each Page key scrolls the control by
                                     // 50 px.
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, ((-AutoScrollPosition.Y) + 50));
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, ((-AutoScrollPosition.Y) + 50));
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, ((-AutoScrollPosition.Y) - 50));
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, ((-AutoScrollPosition.Y) - 50));
                                     e.Handled = true;
                                 }
                             }                       

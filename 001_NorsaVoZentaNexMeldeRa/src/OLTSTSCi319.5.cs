@@ -264,12 +264,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                                 // with positive ones, so Y is negated before adding. Scrolled 120
                                 // pixels down, the getter gives -120 and the new Y is 170, a
                                 // 50-pixel step.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             if (e.KeyCode == Keys.PageUp)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

@@ -266,19 +266,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			{
 				if(keyData == Keys.Next) 
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
 				}
 				else if(keyData == Keys.Prior) 
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
 				}
 				else if(keyData == Keys.Down) 
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);
 				}
 				else if(keyData == Keys.Up) 
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
 				}
 				else if(keyData == Keys.Right) 
 				{
@@ -587,12 +587,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
 						{
 							if(e.KeyCode == Keys.Next) 
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if(e.KeyCode == Keys.Prior) 
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}

@@ -431,12 +431,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                            this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }

@@ -490,14 +490,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
                             // PageDown
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
 
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                         {
                             // PageUp
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

@@ -548,22 +548,22 @@ namespace NorsaVo.GalriTia
                 // so the current value is negated before the step is added. For example, at 120
                 // pixels down the getter returns Y = -120, and Page Down sets 170.
                 if (keyData == System.Windows.Forms.Keys.Next)
-                    AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 
                 else if (keyData == System.Windows.Forms.Keys.Prior)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 
                 else if (keyData == System.Windows.Forms.Keys.Down)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 
                 else if (keyData == System.Windows.Forms.Keys.Up)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 
                 else if (keyData == System.Windows.Forms.Keys.Right)
-                    AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 
                 else if (keyData == System.Windows.Forms.Keys.Left)
-                    AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 
                 // Returning the base result keeps normal dialog-key handling, such as Tab
                 // navigation, working after a scroll key.

@@ -717,29 +717,29 @@ namespace NorsaVo.GalriTia
                     // AutoScrollPosition reads back negative but is set positive, so the sign is
                     // flipped before adding the step; for example a reading of -100 with Page Down
                     // sets 150.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
 
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
 
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
 
                 }
                 return base.ProcessDialogKey(keyData);
