@@ -381,11 +381,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strcontrolName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strcontrolName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strcontrolName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -444,13 +444,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strcontrolName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag. Only an unnamed one, such as an
-                // editor's inner text box, falls back to the parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // The active control's own Tag is used where it is set. Otherwise, as for an
+                // editor's inner text box, the parent's Tag is used.
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strcontrolName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strcontrolName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -637,13 +637,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             string strHelpStr = "";
 
-            // The control's own Tag is used when it has a name. Otherwise the parent's Tag is
+            // The control's own Tag is used when it is set. Otherwise the parent's Tag is
             // used. A Tag with several '#'-separated keys becomes several help rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strHelpStr = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpStr != "")
                 {
@@ -1113,9 +1113,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strHelpStr = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpStr != "")
                 {

@@ -397,13 +397,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			string TagValue = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{ // If_activeControl_Controls_start
-				// A control with a name supplies its own Tag. A nameless one falls back to its
+				// A control with a Tag supplies its own Tag. One without falls back to its
 				// parent's Tag.
-				if (this.ActiveControl.Name != "")    //Not for Label, So active Control Needed
+				if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")    //Not for Label, So active Control Needed
 				{ // If_activeControl_Tag_start
 					TagValue =Convert.ToString(this.ActiveControl.Tag).Trim();
 				} // If_activeControl_Tag_start
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")  // Not for Graph, So ParentControl Needed
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")  // Not for Graph, So ParentControl Needed
 				{ // If_activeControlParent_Tag_start
 					TagValue =Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				} // If_activeControlParent_Tag_start

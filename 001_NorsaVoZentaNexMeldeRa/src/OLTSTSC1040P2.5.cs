@@ -21,13 +21,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strHelpIndex = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A control with an empty Name, such as the inner box of an editor, takes its help
+                // A control with an empty Tag, such as the inner box of an editor, takes its help
                 // index from its parent's Tag instead of its own.
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strHelpIndex = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpIndex = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }

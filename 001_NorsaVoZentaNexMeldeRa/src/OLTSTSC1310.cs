@@ -720,11 +720,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string sthelpref = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     sthelpref = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sthelpref = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -810,11 +810,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string sthelpref = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     sthelpref = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sthelpref = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

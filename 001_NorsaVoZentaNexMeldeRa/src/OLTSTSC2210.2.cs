@@ -25,14 +25,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strTempHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own Tag. An unnamed one takes the Tag of its parent.
-                if (this.ActiveControl.Name != "")
+                // A control uses its own Tag where it is set; otherwise the Tag of its parent.
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strTempHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strTempHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -113,11 +113,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strTempHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strTempHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTempHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -428,17 +428,17 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             // Parent -> panel, Parent.Parent -> NorsaVoInterface,  Parent.Parent.Parent -> full panel,  Parent.Parent.Parent.Parent -> Main form display window, Parent.Parent.Parent.Parent.Parent -> Tab control, Parent.Parent.Parent.Parent.Parent.Parent -> WCA full window, Parent.Parent.Parent.Parent.Parent.Parent.Parent -> Main form
             String filename = "";
-            // Falls back to the parent's Tag when the active control is unnamed, as with the inner
+            // Falls back to the parent's Tag when the active control has none, as with the inner
             // edit box of an editor. Convert.ToString turns a null Tag into "".
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     filename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         filename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -526,13 +526,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             String filename = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     filename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         filename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }

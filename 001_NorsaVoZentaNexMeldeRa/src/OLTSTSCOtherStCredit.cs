@@ -321,13 +321,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void OLTProcess_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            // The control's own tag is used when it has a name; otherwise its parent's tag is
+            // The control's own tag is used when it is set; otherwise its parent's tag is
             // used. Several help files can be listed separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -974,9 +974,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         	string strTag = "";
         	if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
         	{
-        		if (this.ActiveControl.Name != "")
+        		if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
         			strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-        		else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        		else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
         			strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
         		if (strTag != "")
@@ -1192,9 +1192,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         string strTag = "";
         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
         {
-        if (this.ActiveControl.Name != "")
+        if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
             strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
             strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
         if (strTag != "")

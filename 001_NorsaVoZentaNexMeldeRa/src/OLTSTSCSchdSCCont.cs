@@ -280,13 +280,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
 
-                // Any control with a name uses its own Tag, even when that Tag is null; the
-                // parent's Tag is used only when the name is empty.
-                if (ActiveControl.Name != "")
+                // A control uses its own Tag when it is set; otherwise the parent's Tag is
+                // used.
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     controlName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     controlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -459,11 +459,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
 
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     controlName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     controlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }

@@ -339,14 +339,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             string strTagValue = "";
             // The help tag comes from the active control, or from its parent when the control has
-            // no name. The tag is trimmed, and when it is empty no help is shown.
+            // none. The tag is trimmed, and when it is empty no help is shown.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strTagValue = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTagValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -531,11 +531,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strTagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

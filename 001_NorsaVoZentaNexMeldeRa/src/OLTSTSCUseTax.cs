@@ -208,18 +208,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             string strHelpFileDesc = "";
 
-            // The help key comes from the active control's Tag when it has a name, otherwise from
+            // The help key comes from the active control's Tag when it is set, otherwise from
             // its parent's Tag. A '#' separates several help file names, each shown as its own
             // row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //No need to check for Control name, 
                 //Because the tag part will also have values if there is any label which is touches the control (items[].Tag)
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpFileDesc = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileDesc = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -261,11 +261,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             {
                 //No need to check for Control name, 
                 //Because the tag part will also have values if there is any label which is touches the control (items[].Tag)
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpFileDesc = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileDesc = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

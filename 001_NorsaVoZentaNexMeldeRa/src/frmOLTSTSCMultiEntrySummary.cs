@@ -251,16 +251,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void showHelpOnIndex()
         {
             // The help topic comes from the Tag of the active control, or from its parent's Tag
-            // when the active control has no name.
+            // when the active control has none.
             string lstrFileNames = "";
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     lstrFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     lstrFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -643,11 +643,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     lstrHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     lstrHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

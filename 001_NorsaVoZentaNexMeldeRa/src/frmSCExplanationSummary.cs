@@ -659,11 +659,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
 	
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
 				{
 					fileName = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					fileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}

@@ -497,11 +497,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             String strFileName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strFileName = (Convert.ToString(ActiveControl.Tag)).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = (Convert.ToString(ActiveControl.Parent.Tag)).Trim();
                 }

@@ -615,8 +615,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
-                        strSubFormname = ActiveControl.Parent.Tag.ToString().Trim();
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
+                        strSubFormname = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
 
                 //If Help file is there, call the Helpform

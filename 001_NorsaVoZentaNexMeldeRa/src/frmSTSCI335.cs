@@ -450,16 +450,15 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
 
             string strTag = "";
-            // A named control uses its own Tag. An unnamed control, such as an editor's inner box,
-            // falls back to its parent's Tag. A named control with no Tag gives an empty string,
-            // so no help is shown.
+            // A control uses its own Tag where it is set. Otherwise, as for an editor's inner box,
+            // it falls back to its parent's Tag; with neither set, no help is shown.
             if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

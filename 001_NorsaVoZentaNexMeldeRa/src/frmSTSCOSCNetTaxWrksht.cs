@@ -729,13 +729,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
     private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
     {
       String strHelp = "";
-      // Help text comes from the control's Tag when the control has a name, otherwise from its
+      // Help text comes from the control's Tag when it is set, otherwise from its
       // parent's Tag. A '#'-separated tag yields one help file row per part.
       if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
       {
-        if (ActiveControl.Name != "")
+        if (Convert.ToString(ActiveControl.Tag).Trim() != "")
           strHelp = Convert.ToString(ActiveControl.Tag).Trim();
-        else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
           strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
         if (strHelp != "")

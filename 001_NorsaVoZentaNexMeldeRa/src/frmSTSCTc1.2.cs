@@ -532,15 +532,15 @@ namespace NorsaVo.ZentaNex.MeldeRa
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 		{
 			string strHelpFileName ="";
-			// A named control uses its own Tag, where a null Tag becomes "" through
-			// Convert.ToString. An unnamed control falls back to its parent's Tag.
+			// A control uses its own Tag where it is set (a null Tag becomes "" through
+			// Convert.ToString); otherwise it falls back to its parent's Tag.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
 				{
 					strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strHelpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}

@@ -512,14 +512,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			string strControl = "";
 
 			// The help key comes from the focused control's Tag, or from its parent's Tag for
-			// inner editor parts that have no name.
+			// inner editor parts that have none.
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(Convert.ToString(this.ActiveControl.Tag).Trim() != "")
 				{
 					strControl = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strControl = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}

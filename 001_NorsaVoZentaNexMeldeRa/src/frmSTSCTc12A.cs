@@ -462,13 +462,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
-                    // When the active control has a name, only its own Tag is used, even if that
-                    // Tag is empty and the parent's is set.
+                    // The active control's own Tag is used when it is set; otherwise the
+                    // parent's.
                     s = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     s = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

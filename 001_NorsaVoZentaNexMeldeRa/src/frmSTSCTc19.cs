@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
         /// <summary>
         /// A control's Tag holds help file names, separated by '#'; each name becomes one row for
-        /// the help viewer. A named control uses its own Tag; otherwise the parent's Tag is used.
+        /// the help viewer. A control uses its own Tag where it is set; otherwise the parent's Tag is used.
         /// An empty Tag shows nothing.
         /// </summary>
         private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
@@ -507,11 +507,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string FileName = "";
             if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     FileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (!(this.ActiveControl.Parent.Tag.ToString().Trim() == ""))
+                else if (!(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() == ""))
                 {
                     FileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

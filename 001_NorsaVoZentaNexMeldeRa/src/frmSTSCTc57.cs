@@ -551,13 +551,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strArg = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strArg = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strArg = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -575,11 +575,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strArg = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 { strArg = Convert.ToString(this.ActiveControl.Tag).Trim(); }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     { strArg = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
                 }
                 if (strArg != "")

@@ -406,10 +406,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strTagValues = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strTagValues = Convert.ToString(this.ActiveControl.Tag).Trim();
-                }else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                }else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTagValues = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

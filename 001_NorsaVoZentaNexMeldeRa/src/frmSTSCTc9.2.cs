@@ -241,11 +241,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			string strControlName = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (Convert.ToString(ActiveControl.Tag).Trim() != "")
 				{
 					strControlName = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}

@@ -477,9 +477,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string temphelpAttr = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     temphelpAttr = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     temphelpAttr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (temphelpAttr != "")

@@ -296,11 +296,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strstate_help_control = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strstate_help_control = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strstate_help_control = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -666,11 +666,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strstate_help_control = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strstate_help_control = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strstate_help_control = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -287,9 +287,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			string strHelpFileName = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(Convert.ToString(this.ActiveControl.Tag).Trim() != "")
 					strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(strHelpFileName != "")
 				{
@@ -657,9 +657,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			string strHelpFileName = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(Convert.ToString(this.ActiveControl.Tag).Trim() != "")
 					strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(strHelpFileName != "")
 				{
