@@ -566,7 +566,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             dtErrorInformation.Columns.Add("ErrMessage");
             dtErrorInformation.Columns.Add("ErrType");
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             #region Validation Starts Here
             // The date rules apply only when the spouse fields are open and a surviving spouse
             // amount greater than 0 was entered. An amount of 0 needs no date.

@@ -958,7 +958,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable mydt = new DataTable();
             mydt.Columns.Add("ErrMessage");
             mydt.Columns.Add("ErrType");
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             if (strCheckName == "ALL" && pnlBankDetail.Visible == true)
             {

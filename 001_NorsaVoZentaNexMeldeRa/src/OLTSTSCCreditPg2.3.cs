@@ -263,7 +263,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             dtErrorMessages.Columns.Add("ErrMessage");
             dtErrorMessages.Columns.Add("ErrType");
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             if (chkTc9Ind.Checked)
             {
                 if (txtTC9DoneeFIN.Text != "" && txtTC9DoneeFIN.Text.Trim().Length < 9)

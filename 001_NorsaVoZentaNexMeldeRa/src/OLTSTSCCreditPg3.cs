@@ -451,7 +451,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             _dtError.Columns.Add("ErrMessage");
             _dtError.Columns.Add("ErrType");
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             //14.
             if ((BraneNo.FormatAmount(txtTC14EligibleElrevan.Text) != 0) || (BraneNo.FormatAmount(txtTC14CarryOver.Text) != 0))

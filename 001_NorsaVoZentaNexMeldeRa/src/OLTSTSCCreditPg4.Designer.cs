@@ -506,7 +506,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             stErrorDT.Columns.Add("ErrType");
 
 
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
 
             if (this.txtTC38PropAddr.Text.Length > 0 || this.txtTC38PropCity.Text.Length > 0 || this.txtTC38PropStateZip.Text.Length > 0)

@@ -239,7 +239,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // what the summary dialog receives.
             table.Columns.Add("ErrMessage");
             table.Columns.Add("ErrType");
+            bool blnIsBlockValidation = this.mblnIsBlockValidation;
             this.ResetAllErrProMsgs();
+            this.mblnIsBlockValidation = blnIsBlockValidation;
             if (this.chkTc63Ind.Checked)
             {
                 if (((strCheckName == "ALL") || (strCheckName == "txtsctc63noof_proj")))

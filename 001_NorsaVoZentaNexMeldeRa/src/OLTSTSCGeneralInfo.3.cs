@@ -28,7 +28,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // All error markers on the page are cleared first, even when only one control is being
             // checked. A single-control check therefore also removes markers left on other
             // controls by an earlier full check.
+            bool blnIsBlockValidation = this.mblnIsBlockValidation;
             this.ResetAllErrProMsgs();
+            this.mblnIsBlockValidation = blnIsBlockValidation;
 
             //CHKSTG-START PROCESS CHECKSTATE VALIDATIONS //
             //FOR CHKSTATE S.2

@@ -381,7 +381,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dtErrTable = new DataTable();
             dtErrTable.Columns.Add("ErrMessage");
             dtErrTable.Columns.Add("ErrType");
+            bool blnIsBlockValidation = this.mblnIsBlockValidation;
             this.ResetAllErrProMsgs();
+            this.mblnIsBlockValidation = blnIsBlockValidation;
             mblnErrFlag = false;
             return;
         }

@@ -904,7 +904,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dtErrors1 = new DataTable();
             dtErrors1.Columns.Add("ErrMessage");
             dtErrors1.Columns.Add("ErrType");
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             // Each validation starts from a clean error flag. Callers read mblnErrFlag right after
             // this call to decide whether to save.
             mblnErrFlag = false;

@@ -1067,9 +1067,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dtErrMsg = new DataTable();
             dtErrMsg.Columns.Add("ErrMessage");
             dtErrMsg.Columns.Add("ErrType");
-            // ResetAllErrProMsgs turns mblnIsBlockValidation on. The per-control Leave validators
-            // stay blocked until an "ALL" run finds errors and switches it back off.
+            // ResetAllErrProMsgs turns mblnIsBlockValidation on; it is kept as it was, so the
+            // per-control Leave validators stay on once an "ALL" run has found errors.
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             #region "Checkes done"
 

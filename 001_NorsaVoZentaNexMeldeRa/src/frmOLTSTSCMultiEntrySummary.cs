@@ -716,7 +716,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             dtErrs.Columns.Add("ErrMessage");
             dtErrs.Columns.Add("ErrType");
 
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             if ((strCheckName == "ALL") || (strCheckName == "CboScWithheldDesc"))
             {
                 if (CboScWithheldDesc.SelectedIndex == -1)

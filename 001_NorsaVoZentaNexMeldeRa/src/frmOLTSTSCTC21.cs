@@ -529,7 +529,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             tmpErrTable.Columns.Add("ErrMessage");
             tmpErrTable.Columns.Add("ErrType");
 
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             if (strCheckName == "ALL" || strCheckName == "txtTC21EntityEin")
             {

@@ -1063,7 +1063,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			DataTable dtbValTable = new DataTable();
 			dtbValTable.Columns.Add("ErrMessage");
 			dtbValTable.Columns.Add("ErrType");
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
         }
         #endregion
 

@@ -636,7 +636,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             tblErrData.Columns.Add("ErrMessage");
             tblErrData.Columns.Add("ErrType");
             //Resetting the backcolor and error provider......
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             //Resetting the backcolor and error provider......
 
             DataTable dtValidationCheck = XMLFormConnect.XMLQuery("select filing_status,filing_status_extra from ind_filing_status");

@@ -726,7 +726,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             // Intialising occrrid to False
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             // Checking for Blank in Description Combo
             if (strCheckName == "ALL" || strCheckName == "cboWithheldDesc")

@@ -109,7 +109,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             dtblErrProMsgs.Columns.Add("ErrType");
             
             
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             //validation for "SC Owenership"
             if (strCheckName == "ALL" || strCheckName == "txtSCownershipInt")

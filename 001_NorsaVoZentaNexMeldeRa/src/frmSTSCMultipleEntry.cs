@@ -504,7 +504,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void ValidateInputs(string strCheckName)
         {
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             if ((strCheckName == "ALL") || (strCheckName == "cboSCStateName"))
 			{
                 cboSCStateName.Appearance.BackColor = System.Drawing.Color.White;

@@ -244,7 +244,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         dtErr.Columns.Add("ErrMessage");
         dtErr.Columns.Add("ErrType");
 
+          bool blnIsBlockValidation = mblnIsBlockValidation;
           ResetAllErrProMsgs();
+          mblnIsBlockValidation = blnIsBlockValidation;
 
         if (this.mblnErrFlag && dtErr.Rows.Count > 0 && strCheckName == "ALL")
         {

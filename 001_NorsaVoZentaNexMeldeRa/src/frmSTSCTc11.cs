@@ -577,7 +577,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void ValidateInputs(string strCheckName)
         {
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             if (strCheckName == "ALL" || strCheckName == "cboTC11EIZCounty")
             {
                 if (cboTC11EIZCounty.SelectedIndex < 1)

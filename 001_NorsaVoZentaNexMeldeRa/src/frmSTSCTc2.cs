@@ -693,7 +693,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
     private void ValidateInputs(string strCheckName)
     {
       this.mblnErrFlag = false;
+      bool blnIsBlockValidation = this.mblnIsBlockValidation;
       this.ResetAllErrProMsgs();
+      this.mblnIsBlockValidation = blnIsBlockValidation;
 
       #region CHECK THE MOTH
 

@@ -487,7 +487,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             dtValidationChk.Columns.Add("ErrMessage");
             dtValidationChk.Columns.Add("ErrType");
 
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             mblnErrFlag = false;
             //Customer Name
             if (strCheckName == "ALL" || strCheckName == "cboStdNamSSN")

@@ -509,7 +509,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dtErrors = new DataTable();
             dtErrors.Columns.Add("ErrMessage");
             dtErrors.Columns.Add("ErrType");
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             if(rdosctc62compservInd.CheckedIndex ==1)
             {
                 if (rdosctc62freecliInd.CheckedIndex == 0 || (rdosctc62freecliInd.CheckedIndex == 1 && rdosctc62medpatInd.CheckedIndex == 0))

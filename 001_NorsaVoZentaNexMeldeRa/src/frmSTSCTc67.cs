@@ -776,7 +776,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             dttblErrMessage.Columns.Add("ErrMessage");
             dttblErrMessage.Columns.Add("ErrType");
             // Reset all the line Colors and messages
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             //EIN/SSN
             if (strCheckName == "ALL" || strCheckName == "txtsctc67EntityFein")

@@ -484,7 +484,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 		private void ValidateInputs(string strCheckName)
 		{
 			mblnErrFlag = false;
+			bool blnIsBlockValidation = mblnIsBlockValidation;
 			ResetAllErrProMsgs();
+			mblnIsBlockValidation = blnIsBlockValidation;
 			if(TalviRel.BraneNo.FormatAmount(txtTC9Nonprofit.Text)>0)
 			{
 				if((txtTC9DoneeFIN.Text).Trim().Length!=9)

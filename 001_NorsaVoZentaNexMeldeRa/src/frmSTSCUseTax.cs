@@ -588,7 +588,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             tblErrMessage.Columns.Add("ErrMessage");
             tblErrMessage.Columns.Add("ErrType");
 
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             if (strCheckName == "ALL" || strCheckName == "txtSCStoreName")
             {

@@ -718,7 +718,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dt = new DataTable();
             dt.Columns.Add("ErrMessage");
             dt.Columns.Add("ErrType");
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             DataTable dtfiing = new DataTable();
             DataTable dtExistrecord = new DataTable();
             dtfiing = XMLFormConnect.XMLQuery("select filing_status from ind_filing_status");
