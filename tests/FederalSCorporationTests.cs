@@ -558,5 +558,117 @@ namespace NorsaVo.Tests
             Assert.Contains("scorp_schK.netrent_realest_incloss 0.00", fnForm());
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        /// <summary>Form 2553 of a new return, filled by actFill and saved (its error list closed): what form_2553 holds in strColumn.</summary>
+        private static string[] Form2553Saved(Action<Control> actFill, string strColumn)
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", NewReturn());
+            frmMain.Show();
+            Settle();
+            Control uc2553 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "2553");
+            actFill(uc2553);
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(uc2553, "cmdSave_Click", uc2553, EventArgs.Empty);
+            Settle();
+            tmrDialog.Dispose();
+            string[] strStored = Stored(strColumn, "form_2553");
+            frmMain.Dispose();
+            return strStored;
+        }
+
+        [Fact]
+        public void Form2553TrustZipWithoutItsStateIsRefused()
+        {
+            Assert.Empty(Form2553Saved(uc2553 => Find<Control>(uc2553, "txtF2553TrustZip").Text = "97201", "f2553_trust_zip"));
+        }
+
+        [Fact]
+        public void Form2553ElectionDateThatDoesNotExistIsRefused()
+        {
+            Assert.Empty(Form2553Saved(uc2553 =>
+            {
+                Find<ComboBox>(uc2553, "cbof2553ElectDay").SelectedIndex = 30;
+                Find<ComboBox>(uc2553, "cboF2553ElectMon").SelectedIndex = 2;
+                Find<ComboBox>(uc2553, "cboF2553ElectYear").SelectedIndex = 1;
+            }, "f2553_elect_day"));
+        }
+
+        [Fact]
+        public void ScheduleM3PartIIIsIncomeTaxLinesTakeColumnDAndTheTotalAddsEachLine()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucPage = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "M3PG3");
+            // US current income tax 100, 20 and 5; foreign deferred income tax 30 in column A.
+            Find<Control>(ucPage, "txtUscurrInctaxExpColA").Text = "100";
+            Find<Control>(ucPage, "txtUscurrInctaxExpColB").Text = "20";
+            Find<Control>(ucPage, "txtUscurrInctaxExpColC").Text = "5";
+            Find<Control>(ucPage, "txtFrgndeferInctaxExpColA").Text = "30";
+            Call(ucPage, "cmdSave_Click", ucPage, EventArgs.Empty);
+            Settle();
+            Assert.Equal(new[] { "125" }, Stored("uscurr_inctax_exp_colD", "scorp_schM3"));
+            Assert.Equal(new[] { "155" }, Stored("schm3_part3_tot_expded_colD", "scorp_schM3"));
+            frmMain.Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void DistributionsAllocatedToEachShareholderAddUpOnScheduleM2()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            // Distributions allocated other than by ownership: 1,000 to the first shareholder and 600 to the second.
+            using (Form frmDistributions = new frmF1120SDistributionsProp())
+            {
+                frmDistributions.Show();
+                Application.DoEvents();
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmDistributions, "rdoSchkPropDistStptInd").CheckedIndex = 0;
+                foreach (string[] strShare in new[] { new[] { "1", "1000" }, new[] { "2", "600" } })
+                {
+                    Call(frmDistributions, "cmdDistriPropAdd_Click", frmDistributions, EventArgs.Empty);
+                    Find<ComboBox>(frmDistributions, "cboCashDistriSchk1Id").SelectedIndex = int.Parse(strShare[0]);
+                    Find<Control>(frmDistributions, "txtCashDistriMarkSecur").Text = strShare[1];
+                    Call(frmDistributions, "cmdgbxSave_Click", frmDistributions, EventArgs.Empty);
+                }
+            }
+            Calculate();
+            Assert.Equal(new[] { "1600" }, Stored("schM2_dist_ntdiv_colA", "scorp_schM2"));
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void ScheduleK1SavesAShareholderWhoseCorporationsForeignProvinceHoldsAnApostrophe()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucK1 = Open(Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr"), "K1");
+            Find<Button>(ucK1, "cmdSchK11120sAdd").PerformClick();
+            Find<CheckBox>(ucK1, "chkF1120CorpForeignInd").Checked = true;
+            foreach (string[] strEntry in new[] { new[] { "txtF1120IrsCenter", "OGDEN" }, new[] { "txtF1120ShareName", "NEW HOLDER" },
+                new[] { "txtF1120ShareIn", "500113333" }, new[] { "txtF1120ShareZip", "97701" }, new[] { "txtF1120ShareAdd1", "9 OAK ST" }, new[] { "txtF1120ShareCity", "BEND" },
+                new[] { "txtF1120CorpForeignCity", "PONTOISE" }, new[] { "txtF1120CorpForeignState", "VAL-D'OISE" } })
+            {
+                Find<Control>(ucK1, strEntry[0]).Text = strEntry[1];
+            }
+            var cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucK1, "cboF1120ShareState");
+            cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "OR");
+            System.Windows.Forms.Timer tmrDialog = CloseMessages();
+            Call(ucK1, "cmdSave_Click", null, EventArgs.Empty);
+            tmrDialog.Dispose();
+            Assert.False(frmMain.IsDisposed);
+            Assert.Equal(new[] { "400112222", "400113333", "500113333" }, Stored("f1120_share_in", "k1_form_1120s"));
+            frmMain.Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
 }
 }

@@ -434,5 +434,130 @@ namespace NorsaVo.Tests
             ctlHub.FindForm().Dispose();
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        [Fact]
+        public void CreditPage2sTC12LinesSetBackToZeroAreSavedAsZero()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Control ctlHub = OpenSample(strReturn, "single");
+            Control ctlPage2 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Find("SCCRD2", true)[0]);
+            Find<CheckBox>(ctlPage2, "chkTc12Ind").Checked = true;
+            Find<UltraMaskedEdit>(ctlPage2, "txtTC12NoOfemp1styear").Text = "2";
+            Find<UltraMaskedEdit>(ctlPage2, "txtTC12Wages1styear").Text = "4000";
+            Find<Button>(ctlPage2, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal(4000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select sc_wages_1styear from sc_schTC12").Rows[0][0].ToString()));
+            Find<UltraMaskedEdit>(ctlPage2, "txtTC12NoOfemp1styear").Text = "0";
+            Find<UltraMaskedEdit>(ctlPage2, "txtTC12Wages1styear").Text = "0";
+            Find<Button>(ctlPage2, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select sc_wages_1styear from sc_schTC12").Rows[0][0].ToString()));
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void CreditPage3KeepsATC31AnnualInstallmentEnteredAlone()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Control ctlHub = OpenSample(strReturn, "single");
+            Control ctlPage3 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Find("SCCRD3", true)[0]);
+            Find<UltraMaskedEdit>(ctlPage3, "txtsct31annualinstall").Text = "500";
+            Find<Button>(ctlPage3, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select sc_TC31_annual_install from sc_tc31").Rows[0][0].ToString()));
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void Page2AddsAnOtherAdditionWhenTheFederalQBIDeductionHasCents()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            // The sample with a federal QBI deduction of 2,540.50, which the Other Additions window reads as it opens.
+            File.WriteAllText(Path.Combine(strReturns, strReturn + ".xml"), File.ReadAllText(Path.Combine(strReturns, "SCSAMPLE.xml"))
+                .Replace("<deduction>12800</deduction>", "<deduction>12800</deduction><qual_busi_inc_ded>2540.50</qual_busi_inc_ded>"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ctlHub = frmMain.Controls.Find("OLTSTSC", true).First();
+            Control ctlPage2 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SC1040P2"]);
+            var tmrAdd = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrAdd.Tick += (objSender, e) =>
+            {
+                Form frmAdd = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmSTSCAdditionIncome");
+                if (frmAdd != null)
+                {
+                    tmrAdd.Stop();
+                    Find<Control>(frmAdd, "txtSCAddOtherDesc").Text = "LOSS CARRYOVER";
+                    Find<UltraMaskedEdit>(frmAdd, "txtSCAddOtherElrevan").Text = "75";
+                    Find<Button>(frmAdd, "cmdSave").PerformClick();
+                    if (frmAdd.Visible) frmAdd.Close();
+                }
+            };
+            tmrAdd.Start();
+            try
+            {
+                Find<Button>(ctlPage2, "cmdOtherAdditionAdd").PerformClick();
+            }
+            finally
+            {
+                tmrAdd.Dispose();
+            }
+            Assert.Contains("LOSS CARRYOVER|75", XMLFormConnect.XMLQuery("select sc_other_addi_disp,sc_oth_add_inc from sc_other_addition").Rows.Cast<DataRow>()
+                .Select(drRow => drRow[0] + "|" + BraneNo.FormatAmount(drRow[1].ToString())));
+            frmMain.Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void Form1310DeletedLeavesItsFilingAndForeignAddressBoxesCleared()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            Control ctlHub = OpenSample(strReturn, "single");
+            Control ctl1310 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SC1310"]);
+            Find<CheckBox>(ctl1310, "chkSC1310Ind").Checked = true;
+            Find<CheckBox>(ctl1310, "chcktSC1310FrgnAddrInd").Checked = true;
+            // The deletion confirmed as the user would.
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
+                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                ctl1310.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctl1310, new object[] { null, EventArgs.Empty });
+                Settle();
+            }
+            Assert.False(Find<CheckBox>(ctl1310, "chkSC1310Ind").Checked);
+            Assert.False(Find<CheckBox>(ctl1310, "chcktSC1310FrgnAddrInd").Checked);
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
+        [Fact]
+        public void ExtensionsOverrideButtonKeepsTheEnteredLineWhenTheSaveFindsAnError()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "SCSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Control ctlPage;
+            Control ctlHub = OpenInMode(strReturn, "STEXT", out ctlPage);
+            // Tax credits entered with no payment yet: the save the override button makes lists the
+            // missing payment, and the user closes the list.
+            UltraMaskedEdit txtTaxCredits = Find<UltraMaskedEdit>(ctlPage, "txtSC4868TaxCdts");
+            txtTaxCredits.Text = "150";
+            string strEntered = txtTaxCredits.Text;
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "valvaNix" || frmOpen.GetType().Name == "frmOLTSTSCOverride").ToList()
+                    .ForEach(frmOpen => frmOpen.Close());
+                tmrDialog.Start();
+                ctlPage.GetType().GetMethod("OverrideButtonClickTypeOne", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPage, new object[] { txtTaxCredits, null });
+                Settle();
+            }
+            Assert.Equal(strEntered, txtTaxCredits.Text);
+            ctlHub.FindForm().Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
     }
 }

@@ -247,7 +247,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             dtErr.Columns.Add("ErrMessage");
             dtErr.Columns.Add("ErrType");
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             // A payment amount of zero is reported as an error. Any nonzero amount passes this
             // check, and only a positive one brings in the banking checks below.
             if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtSc4868BalDue.Text) == 0)
@@ -329,7 +331,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 objdraveLia.ShowDialog();
                 // Here the whole parent form is disposed, unlike the load and save handlers, which
                 // dispose only this control.
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
+                else
+                {
+                    Dispose();
+                }
             }
 
         }
@@ -338,7 +347,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // Saves the current screen first so the override form works on stored values.
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnIsExceptionThrown)
+            if (!mblnIsExceptionThrown && !mblnErrFlag && !objBribeRenBankingBlock.mblnErrFlag)
             {
                 string strStart = "";
                 string strtableName = "";
@@ -372,11 +381,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strcontrolName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strcontrolName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strcontrolName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -435,13 +444,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strcontrolName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag. Only an unnamed one, such as an
-                // editor's inner text box, falls back to the parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // The active control's own Tag is used where it is set. Otherwise, as for an
+                // editor's inner text box, the parent's Tag is used.
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strcontrolName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strcontrolName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -698,19 +707,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back negative and is set positive. If the
                             // view is scrolled 100 px, Y reads -100, and setting 150 scrolls down
                             // by 50.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

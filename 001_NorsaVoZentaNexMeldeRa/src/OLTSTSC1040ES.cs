@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     // list is blank, 2024, 2025.
                     for (int intCnt = BraneNo.TaxYear + 1; intCnt <= (BraneNo.TaxYear + 2); intCnt++)
                     {
-                        cboScFrmesEwYear.Items.Add(intCnt);
+                        cboScFrmesEwYear.Items.Add(intCnt.ToString());
                     }
 
             }
@@ -474,7 +474,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // and same-number checks read them back as their test.
             mblnErrFlag = false;
 
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             ///If Banking Information is Yes
             if (BraneNo.FormatInt(rdoScFrmesBankingInd.Value.ToString()) == 1 && (BraneNo.FormatAmount(txtScFormEsPaymentElrevan.Text.ToString()) > 0))
@@ -635,13 +637,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             string strHelpStr = "";
 
-            // The control's own Tag is used when it has a name. Otherwise the parent's Tag is
+            // The control's own Tag is used when it is set. Otherwise the parent's Tag is
             // used. A Tag with several '#'-separated keys becomes several help rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strHelpStr = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpStr != "")
                 {
@@ -1029,18 +1031,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     else
                     {
-                        if (((this.GetScrollState(2) == true)) && ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
+                        if (((this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) == true)) && ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // values, so the Y value is negated before the 50 is added.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -1111,9 +1113,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strHelpStr = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpStr != "")
                 {

@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
 						// The spouse survivor date combos are re-enabled only when this query
 						// returns no override rows. Any returned row leaves them as set above.
-						DataTable newDataTabled = XMLFormConnect.XMLQuery("select override_elrevan from sc_override where table_name ='sc_1040' and field_name = 'sc_ret_ded_sps_pr' or field_name ='sc_ret_ded_sps_sp'");
+						DataTable newDataTabled = XMLFormConnect.XMLQuery("select override_elrevan from sc_override where table_name ='sc_1040' and (field_name = 'sc_ret_ded_sps_pr' or field_name ='sc_ret_ded_sps_sp')");
 						// This check runs after the residency block, so it can re-enable combos
 						// that the non-joint branch just disabled.
 						if (newDataTabled.Rows.Count == 0)
@@ -397,13 +397,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			string TagValue = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{ // If_activeControl_Controls_start
-				// A control with a name supplies its own Tag. A nameless one falls back to its
+				// A control with a Tag supplies its own Tag. One without falls back to its
 				// parent's Tag.
-				if (this.ActiveControl.Name != "")    //Not for Label, So active Control Needed
+				if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")    //Not for Label, So active Control Needed
 				{ // If_activeControl_Tag_start
 					TagValue =Convert.ToString(this.ActiveControl.Tag).Trim();
 				} // If_activeControl_Tag_start
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")  // Not for Graph, So ParentControl Needed
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")  // Not for Graph, So ParentControl Needed
 				{ // If_activeControlParent_Tag_start
 					TagValue =Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				} // If_activeControlParent_Tag_start
@@ -434,9 +434,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 		/// <param name="keyData"></param>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// The manual scroll steps apply only while the horizontal scroll bar is visible.
+			// The manual scroll steps apply only while the vertical scroll bar is visible.
 			// Otherwise the key goes straight to the base handling.
-			if (this.GetScrollState(ScrollStateHScrollVisible))
+			if (this.GetScrollState(ScrollStateVScrollVisible))
 			{
 
 				if (keyData == Keys.Next)
@@ -444,27 +444,27 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					// The AutoScrollPosition getter returns negative offsets while the setter
 					// expects positive ones, hence the negation. For example, a getter Y of -100
 					// sets a new Y of 150 on PageDown.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				} // If_keyData_start
 				else if (keyData == Keys.Prior)
 				{ // Else_If_keyData_start
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 				} // Else_If_keyData_start
 				else if (keyData == Keys.Down)
 				{ // Else_If_keyData2_start
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 				} // Else_If_keyData2_start
 				else if (keyData == Keys.Up)
 				{ // Else_If_keyData3_start
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 				} // Else_If_keyData3_start
 				else if (keyData == Keys.Right)
 				{ // Else_If_keyData4_start
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 				} // Else_If_keyData4_start
 				else if (keyData == Keys.Left)
 				{ // Else_If_keyData5_start
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 				} // Else_If_keyData5_start
 
 				// The base handler still runs after scrolling, so the key keeps its normal dialog
@@ -753,7 +753,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 							SendKeys.Send("+{Tab}");
 						} // Else_If_symKeyse_KeyCode_Up_sym_start
 					} // If_symKeyse_KeyCode_Down_Or_sym_start
-					else if (this.GetScrollState(ScrollStateHScrollVisible))
+					else if (this.GetScrollState(ScrollStateVScrollVisible))
 					{ // Else_If_GetScrollState_Convert_ToInt32AutoHideStateVisible_Andsym_start
 						if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{ // If_ActiveControl_Parent_GetType_Name_EndsWith_UsTypeUltraTextEditornts_start
@@ -761,12 +761,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
 							// the same negate-and-step rule as ProcessDialogKey.
 							if (e.KeyCode == Keys.Next)
 							{ // If_symKeyse_KeyCode_Next_sym_start
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+ 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+ 50);
 								e.Handled = true;
 							} // If_symKeyse_KeyCode_Next_sym_start
 							else if (e.KeyCode == Keys.Prior)
 							{ // Else_If_symKeyse_KeyCode_Previous_sym_start
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y- 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y- 50);
 								e.Handled = true;
 							} // Else_If_symKeyse_KeyCode_Previous_sym_start
 						} // If_ActiveControl_Parent_GetType_Name_EndsWith_UsTypeUltraTextEditornts_start

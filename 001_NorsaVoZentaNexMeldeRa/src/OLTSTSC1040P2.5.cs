@@ -21,13 +21,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strHelpIndex = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A control with an empty Name, such as the inner box of an editor, takes its help
+                // A control with an empty Tag, such as the inner box of an editor, takes its help
                 // index from its parent's Tag instead of its own.
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strHelpIndex = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpIndex = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -52,34 +52,34 @@ namespace NorsaVo.ZentaNex.MeldeRa
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // The AutoScrollPosition getter returns negative offsets, but the setter
                     // expects positive ones, so the moved axis is negated first. If the page is
                     // scrolled 120 px down, Y reads -120 and PageDown sets 170.
-                    AutoScrollPosition =  new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition =  new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // The key is still passed to the base handler after scrolling, so normal
                 // dialog-key handling such as focus moves also runs.
@@ -169,6 +169,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmZentaNexScratchPad1.Dispose();
                     }//End error not occured
                 }//End scratch button found
             }//End If Its a masked edit box
@@ -394,16 +395,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

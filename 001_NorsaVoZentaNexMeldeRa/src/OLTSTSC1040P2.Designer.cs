@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 						{
 							rdoScVolFireFightSp.CheckedIndex = -1;
 						}
-						if(rdoScVolFireFightSp.CheckedIndex != 1)
+						if(rdoScVolFireFightSp.CheckedIndex != -1)
 							txtScVolFireFightSpType.Text = dtTbl.Rows[0]["sc_vol_fire_fight_sp_type"].ToString().Trim();
 						else
 							txtScVolFireFightSpType.Text = "";
@@ -196,9 +196,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			string strFileName = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name!="")
+				if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
 					strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim() ;
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim()!= "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!= "")
 					strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() ;
 				
 				

@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                                                                         ex.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             DataTable dtSCI361SSN = XMLFormConnect.XMLQuery("select sc_stud_ssn from sc_parent_refund_crdt");
@@ -466,12 +467,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     else if (e.KeyCode == Keys.PageDown)
                     {
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                         e.Handled = true;
                     }
                     else if (e.KeyCode == Keys.PageUp)
                     {
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                         e.Handled = true;
                     }
                 }

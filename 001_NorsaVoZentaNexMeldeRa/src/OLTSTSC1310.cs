@@ -215,6 +215,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
             this.chkSC1310SurvspInd.Checked = false;
             this.chkSC1310PerrepInd.Checked = false;
             this.chkSC1310OtherInd.Checked = false;
+            this.chkSC1310Ind.Checked = false;
+            this.chcktSC1310FrgnAddrInd.Checked = false;
 
             this.rdoSC1310DecWillInd.CheckedIndex = 1;
             rdoSC1310PerYesInd.CheckedIndex = 1;
@@ -468,7 +470,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             odt.Columns.Add("ErrType");
 
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             if (this.chkSC1310Ind.Checked == true)
             {
@@ -716,11 +720,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string sthelpref = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     sthelpref = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sthelpref = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -806,11 +810,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string sthelpref = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     sthelpref = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sthelpref = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -1039,16 +1043,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 // entry.
                 for (int i = BraneNo.TaxYear; i >= 2000; i--)
                 {
-                    this.cboYear.Items.Add(i);
+                    this.cboYear.Items.Add(i.ToString());
                 }
             }
             catch (Exception ex)
@@ -566,7 +566,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             dtErrorInformation.Columns.Add("ErrMessage");
             dtErrorInformation.Columns.Add("ErrType");
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             #region Validation Starts Here
             // The date rules apply only when the spouse fields are open and a surviving spouse
             // amount greater than 0 was entered. An amount of 0 needs no date.
@@ -718,17 +720,17 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void JALVOTIXHelp_ContextMenu(object sender,EventArgs e)
         {
             string strPurFor = "";
-            // A control with an empty Name is taken to be an inner part of an editor, so the help
-            // key is read from its parent's Tag.
+            // A control with an empty Tag, such as an inner part of an editor, takes the help key
+            // from its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strPurFor = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strPurFor = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -791,13 +793,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strPurFor = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strPurFor = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strPurFor = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -1047,19 +1049,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
                                 // AutoScrollPosition returns negative offsets but is set with
                                 // positive ones, hence the negated Y. For example, a current Y of
                                 // -100 plus PageDown sets 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

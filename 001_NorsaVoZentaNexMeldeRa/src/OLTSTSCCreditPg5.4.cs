@@ -15,6 +15,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             talsaNorNew WarningBox = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete SC Tax Credits information?", 2);
             WarningBox.ShowDialog();
+            WarningBox.Dispose();
 
             // The answer is read from a shared flag after the modal dialog closes, not from a
             // return value of ShowDialog.
@@ -125,7 +126,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     {//For PageUP/PageDown scrollbars should be enabled
                         // PageDown (Next) and PageUp (Prior) scroll the page only for a control
                         // hosted inside an UltraTextEditor. Other fields ignore them.
-                        if (this.GetScrollState(2) == true &&
+                        if (this.GetScrollState(ScrollStateVScrollVisible) == true &&
                           this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
@@ -134,12 +135,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                                 // positive ones, so Y is negated first. Scrolled 120 pixels down,
                                 // the getter gives -120 and the new Y is 170, moving 50 pixels
                                 // further.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -184,6 +185,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrm.Dispose();
 
                     }
                 }

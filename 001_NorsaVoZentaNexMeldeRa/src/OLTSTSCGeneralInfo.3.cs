@@ -28,7 +28,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // All error markers on the page are cleared first, even when only one control is being
             // checked. A single-control check therefore also removes markers left on other
             // controls by an earlier full check.
+            bool blnIsBlockValidation = this.mblnIsBlockValidation;
             this.ResetAllErrProMsgs();
+            this.mblnIsBlockValidation = blnIsBlockValidation;
 
             //CHKSTG-START PROCESS CHECKSTATE VALIDATIONS //
             //FOR CHKSTATE S.2
@@ -519,6 +521,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     ResetAllErrProMsgs();
                 }
+                frJALVOTIXErrMsg.Dispose();
             }
         }
 
@@ -594,6 +597,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             frmZentaNexCommonPart frmAllocate = new frmZentaNexCommonPart("SC");
             frmAllocate.Dock = DockStyle.Fill;
             frmAllocate.ShowDialog();
+            frmAllocate.Dispose();
 
             // The refund meter is only updated when the dialog left the flag set.
             if (TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)

@@ -23,9 +23,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable ErrTab = new DataTable();
             ErrTab.Columns.Add("ErrMessage");
             ErrTab.Columns.Add("ErrType");
-            // Clear all error markers first, so a field that has since been corrected does not
-            // keep an old icon or colour.
-            ResetAllErrProMsgs();
+            // On a full check, clear all error markers first, so a field that has since been
+            // corrected does not keep an old icon or colour.
+            if (strCheckName == "ALL")
+                ResetAllErrProMsgs();
 
 	    // This block is the only one that treats index 0 as a valid choice. It flags only when
 	    // nothing at all is selected (index -1).
@@ -373,13 +374,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpFileName = "";
-            // The outer test passes when either Tag is set. The inner choice is made by Name, not
-            // by Tag.
+            // The outer test passes when either Tag is set. The control's own Tag is used when
+            // it is set, else the parent's.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileName != "")
                 {
@@ -409,9 +410,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileName != "")
                 {

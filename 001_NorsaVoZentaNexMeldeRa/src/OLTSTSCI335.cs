@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 DataTable dtTemp1 = XMLFormConnect.XMLQuery("select fedk1_id,sc_sck1_type_inc,fedk1_name,sc_I335BID from sc_I335B");
                 for (int i1 = 0; i1 < dtTemp1.Rows.Count; i1++)
                 {
+                    strIdnum = "";
                     // Type "P" is looked up in the partnership K-1 table. Every other type is
                     // looked up in the S-corporation K-1 table.
                     if (dtTemp1.Rows[i1]["sc_sck1_type_inc"].ToString() == "P")
@@ -380,7 +381,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dtErrTable = new DataTable();
             dtErrTable.Columns.Add("ErrMessage");
             dtErrTable.Columns.Add("ErrType");
+            bool blnIsBlockValidation = this.mblnIsBlockValidation;
             this.ResetAllErrProMsgs();
+            this.mblnIsBlockValidation = blnIsBlockValidation;
             mblnErrFlag = false;
             return;
         }
@@ -427,17 +430,17 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             // Parent -> panel, Parent.Parent -> NorsaVoInterface,  Parent.Parent.Parent -> full panel,  Parent.Parent.Parent.Parent -> Main form display window, Parent.Parent.Parent.Parent.Parent -> Tab control, Parent.Parent.Parent.Parent.Parent.Parent -> WCA full window, Parent.Parent.Parent.Parent.Parent.Parent.Parent -> Main form
             String filename = "";
-            // Falls back to the parent's Tag when the active control is unnamed, as with the inner
+            // Falls back to the parent's Tag when the active control has none, as with the inner
             // edit box of an editor. Convert.ToString turns a null Tag into "".
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     filename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         filename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -525,13 +528,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             String filename = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     filename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         filename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -823,20 +826,20 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     else
                     {
-                        // Bit 2 of the scroll state means the vertical scroll bar is visible.
+                        // The ScrollStateVScrollVisible flag means the vertical scroll bar is visible.
                         // Paging only happens inside the inner box of an UltraTextEditor.
-                        if (this.GetScrollState(2) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // The AutoScrollPosition getter returns a negative offset, but the
                                 // setter takes a positive one. At Y = -100, Page Down sets 150.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

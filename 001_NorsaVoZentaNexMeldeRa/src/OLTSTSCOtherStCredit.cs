@@ -219,6 +219,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 // open, Add stays disabled by the ADD or EDIT handlers.
                 if (!gbxSCState.Visible)
                 {
+                    // The grid is rebuilt from storage, so the checkbox shown always matches what
+                    // was just written.
+                    ReloadOutOfStateSummary();
                     BraneNo.gstrRegionName = "OLTSTSCCalRefundMeter";
 
                     try
@@ -228,10 +231,6 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         if (XMLFormConnect.XMLQuery("select sc_cdt_stateID from sc_cdt_state where sc_osc_del_ind ='0'").Rows.Count >= 3)
                         {
                             this.Controls["cmdOSCAdd"].Enabled = false;
-                        }
-                        else
-                        {
-                            this.Controls["cmdOSCAdd"].Enabled = true;
                         }
 
                         CalculateRefundMeter();
@@ -246,9 +245,6 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         this.Dispose();
                     }
                 }
-                // The grid is rebuilt from storage, so the checkbox shown always matches what was
-                // just written.
-                ReloadOutOfStateSummary();	
             }
         }
 
@@ -325,13 +321,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void OLTProcess_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            // The control's own tag is used when it has a name; otherwise its parent's tag is
+            // The control's own tag is used when it is set; otherwise its parent's tag is
             // used. Several help files can be listed separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -477,12 +473,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             // AutoScrollPosition reads back as a negative offset but must be set
                             // as a positive one. For example, a reading of Y = -100 sets 150,
                             // scrolling down 50 pixels.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -808,6 +804,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void VerifyAndSaveCustomerInfo()
         {
             ValidateInputs("ALL");
+            if (cboSCOutOfState.SelectedItem == null) mblnErrFlag = true;
         // Nothing is written when validation fails; mblnErrFlag stays set for the caller.
         if (!mblnErrFlag)
         {
@@ -907,7 +904,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dtErrors1 = new DataTable();
             dtErrors1.Columns.Add("ErrMessage");
             dtErrors1.Columns.Add("ErrType");
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             // Each validation starts from a clean error flag. Callers read mblnErrFlag right after
             // this call to decide whether to save.
             mblnErrFlag = false;
@@ -977,9 +976,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         	string strTag = "";
         	if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
         	{
-        		if (this.ActiveControl.Name != "")
+        		if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
         			strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-        		else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        		else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
         			strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
         		if (strTag != "")
@@ -1195,9 +1194,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         string strTag = "";
         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
         {
-        if (this.ActiveControl.Name != "")
+        if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
             strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
             strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
         if (strTag != "")
@@ -1429,9 +1428,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
             mblnIsExceptionThrown = true;
             NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
             draveLia.ShowDialog();
-            // Here the whole parent form is disposed, because this runs from the constructor
-            // before the control can be used.
-            this.ParentForm.Dispose();
+            // The whole parent form is disposed when there is one; from the constructor there is
+            // no parent form yet, so only the report is shown.
+            if (this.ParentForm != null)
+                this.ParentForm.Dispose();
         }
         }
         internal static void invisbleButtons(UserControl usrCntrl)

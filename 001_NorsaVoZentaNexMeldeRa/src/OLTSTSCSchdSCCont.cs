@@ -202,7 +202,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 objJalvotixSendErrorReport.ShowDialog();
                 // On failure the whole hosting form is closed after the report dialog, not just
                 // this screen.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
 
 
             }
@@ -277,13 +280,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
 
-                // Any control with a name uses its own Tag, even when that Tag is null; the
-                // parent's Tag is used only when the name is empty.
-                if (ActiveControl.Name != "")
+                // A control uses its own Tag when it is set; otherwise the parent's Tag is
+                // used.
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     controlName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     controlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -456,11 +459,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
 
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     controlName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     controlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -747,19 +750,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         // Page Down and Page Up scroll 50 pixels only when the vertical scrollbar
                         // is shown and the editor sits inside an UltraTextEditor, which no field
                         // on this screen does.
-                        if (this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition is read back as negative offsets but set as
                                 // positive ones, so the Y is negated before adding; for example, a
                                 // read of -100 becomes a set of 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -782,39 +785,39 @@ namespace NorsaVo.ZentaNex.MeldeRa
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // GetScrollState(2) tests the vertical-scroll bit, so horizontal scrolling by Left and
-            // Right also needs the vertical bar to be shown.
-            if (this.GetScrollState(2))
+            // GetScrollState(ScrollStateVScrollVisible) tests the vertical-scroll bit, so horizontal
+            // scrolling by Left and Right also needs the vertical bar to be shown.
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys move 5 pixels; paging and sideways keys move 50.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,-this.AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else

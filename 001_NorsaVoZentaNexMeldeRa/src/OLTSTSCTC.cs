@@ -306,7 +306,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 mblnIsExceptionThrown = true;
                 draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendErrorReport.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
@@ -338,14 +339,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             string strTagValue = "";
             // The help tag comes from the active control, or from its parent when the control has
-            // no name. The tag is trimmed, and when it is empty no help is shown.
+            // none. The tag is trimmed, and when it is empty no help is shown.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strTagValue = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTagValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -530,11 +531,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strTagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -750,19 +751,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{TAB}");
                         }
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back as negative but must be set as
                             // positive, so the sign of Y is flipped before 50 px is added or
                             // subtracted.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -789,7 +790,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     // values on screen. The pad opens only when ValidateInputs leaves mblnErrFlag
                     // false.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strType = "";
                         string strFormCode = "";

@@ -208,18 +208,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             string strHelpFileDesc = "";
 
-            // The help key comes from the active control's Tag when it has a name, otherwise from
+            // The help key comes from the active control's Tag when it is set, otherwise from
             // its parent's Tag. A '#' separates several help file names, each shown as its own
             // row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //No need to check for Control name, 
                 //Because the tag part will also have values if there is any label which is touches the control (items[].Tag)
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpFileDesc = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileDesc = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -261,11 +261,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             {
                 //No need to check for Control name, 
                 //Because the tag part will also have values if there is any label which is touches the control (items[].Tag)
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpFileDesc = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileDesc = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -565,7 +565,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     else
                     {
                         
-                            if (GetScrollState(ScrollStateHScrollVisible) &&
+                            if (GetScrollState(ScrollStateVScrollVisible) &&
                                 ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.Next)
@@ -574,12 +574,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                                     // AutoScrollPosition reads back negative, so it is negated
                                     // before being set again. Each Page key scrolls the control by
                                     // 50 px.
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, ((-AutoScrollPosition.Y) + 50));
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, ((-AutoScrollPosition.Y) + 50));
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, ((-AutoScrollPosition.Y) - 50));
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, ((-AutoScrollPosition.Y) - 50));
                                     e.Handled = true;
                                 }
                             }                       
@@ -801,8 +801,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
                 draveLia objSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendError.ShowDialog();
-                // A failure while loading disposes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                // A failure while loading disposes the whole parent form, when there is one, not just this control.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
 
@@ -1066,9 +1067,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dtErrMsg = new DataTable();
             dtErrMsg.Columns.Add("ErrMessage");
             dtErrMsg.Columns.Add("ErrType");
-            // ResetAllErrProMsgs turns mblnIsBlockValidation on. The per-control Leave validators
-            // stay blocked until an "ALL" run finds errors and switches it back off.
+            // ResetAllErrProMsgs turns mblnIsBlockValidation on; it is kept as it was, so the
+            // per-control Leave validators stay on once an "ALL" run has found errors.
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             #region "Checkes done"
 

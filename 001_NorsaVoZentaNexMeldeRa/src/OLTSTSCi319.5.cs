@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) == true)
+                    else if (GetScrollState(ScrollStateVScrollVisible) == true)
                     {
                         // Page scrolling applies only when focus is inside an UltraTextEditor
                         // child. Other fields let the key through.
@@ -264,12 +264,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                                 // with positive ones, so Y is negated before adding. Scrolled 120
                                 // pixels down, the getter gives -120 and the new Y is 170, a
                                 // 50-pixel step.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             if (e.KeyCode == Keys.PageUp)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -325,6 +325,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratch.Dispose();
                     }
                 }
             }

@@ -551,6 +551,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					draveLia objSendError;
 					objSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
 				          objSendError.ShowDialog();
+                    mblnErrFlag = true;
                     // A failed save disposes this dialog.
                     this.Dispose();
 				}
@@ -593,15 +594,15 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void showHelpOnIndex()
         {
             // The help file name comes from the active control's Tag. It falls back to the
-            // parent's Tag only when the active control has an empty Name.
+            // parent's Tag only when the active control's Tag is empty.
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -931,7 +932,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         #region   " Change TabNav On KeyUp & KeyDown "
         /// <summary>
         /// Up and Down move focus like Shift+Tab and Tab in text-like editors. Page Up and Page
-        /// Down scroll the form by 50 pixels, only when GetScrollState(2) is true and the control
+        /// Down scroll the form by 50 pixels, only when the vertical scroll bar shows and the control
         /// sits inside an UltraTextEditor.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -963,19 +964,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // AutoScrollPosition reads back negative, so it is negated before
                             // offsetting. For example, reading -120 gives a new position of 170
                             // (120 + 50).
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -994,11 +995,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // dialog is opened here directly.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -1062,7 +1063,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			DataTable dtbValTable = new DataTable();
 			dtbValTable.Columns.Add("ErrMessage");
 			dtbValTable.Columns.Add("ErrType");
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
         }
         #endregion
 

@@ -149,7 +149,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
 				mblnIsExceptionThrown = true;
 				NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());  
 				objdraveLia.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+				{
+					this.ParentForm.Dispose();
+				}
 			}
 			
 		}
@@ -189,7 +192,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					mblnIsExceptionThrown = true;
 					NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());  
 					objdraveLia.ShowDialog();
-					this.ParentForm.Dispose();	
+					if (this.ParentForm != null)
+					{
+						this.ParentForm.Dispose();
+					}
 				}
 				
 				BraneNo.gblnfrmUserInputErrFlag=false;
@@ -256,32 +262,32 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if(GetScrollState(0x0002))
+			if(GetScrollState(ScrollStateVScrollVisible))
 			{
 				if(keyData == Keys.Next) 
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
 				}
 				else if(keyData == Keys.Prior) 
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
 				}
 				else if(keyData == Keys.Down) 
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);
 				}
 				else if(keyData == Keys.Up) 
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
 				}
 				else if(keyData == Keys.Right) 
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,-this.AutoScrollPosition.Y);
 
 				}
 				else if(keyData == Keys.Left) 
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,-this.AutoScrollPosition.Y);
 
 				}
 				return base.ProcessDialogKey (keyData);
@@ -575,18 +581,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
 							System.Windows.Forms.SendKeys.Send("+{Tab}");
 						}
 					}
-					else if(GetScrollState(0x0002))
+					else if(GetScrollState(ScrollStateVScrollVisible))
 					{
 						if(this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if(e.KeyCode == Keys.Next) 
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if(e.KeyCode == Keys.Prior) 
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
@@ -653,11 +659,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
 	
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
 				{
 					fileName = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					fileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}

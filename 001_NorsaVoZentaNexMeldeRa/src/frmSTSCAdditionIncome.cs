@@ -427,16 +427,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                            this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }
@@ -497,11 +497,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             String strFileName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strFileName = (Convert.ToString(ActiveControl.Tag)).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = (Convert.ToString(ActiveControl.Parent.Tag)).Trim();
                 }
@@ -636,7 +636,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             tblErrData.Columns.Add("ErrMessage");
             tblErrData.Columns.Add("ErrType");
             //Resetting the backcolor and error provider......
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             //Resetting the backcolor and error provider......
 
             DataTable dtValidationCheck = XMLFormConnect.XMLQuery("select filing_status,filing_status_extra from ind_filing_status");
@@ -716,7 +718,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dtIndTaxCredit = XMLFormConnect.XMLQuery("select qual_busi_inc_ded from ind_tax_credit");
             if (dtIndTaxCredit.Rows.Count > 0)
             {
-                dblQualBusiIncDed = BraneNo.FormatInt(dtIndTaxCredit.Rows[0]["qual_busi_inc_ded"].ToString().Trim());
+                dblQualBusiIncDed = BraneNo.FormatAmount(dtIndTaxCredit.Rows[0]["qual_busi_inc_ded"].ToString().Trim());
             }
         }
         private void LoadStoredValues()
@@ -781,7 +783,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     mblnIsExceptionThrown = true;
                     draveLia ObjdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ObjdraveLia.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
             //Edit Part..   

@@ -484,20 +484,20 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     // Pass-Through the PgUp key for Multiline Textbox and PgDn key for Multiline Textbox and Otherbox Height > 29
                     // While pressing the Shift key, only it scroll text instead of parent form btm Scroll and others
-                    else if ((GetScrollState(ScrollStateHScrollVisible))
+                    else if ((GetScrollState(ScrollStateVScrollVisible))
                                 && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
                             // PageDown
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
 
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                         {
                             // PageUp
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -609,14 +609,14 @@ namespace NorsaVo.ZentaNex.MeldeRa
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
                 //Checking Tag Set in control level
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Tag != null)
                 {
                     strSubFormname = Convert.ToString(ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
-                        strSubFormname = ActiveControl.Parent.Tag.ToString().Trim();
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
+                        strSubFormname = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
 
                 //If Help file is there, call the Helpform
@@ -708,6 +708,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     draveLia ErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     ErrReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -725,7 +726,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         {
             // Intialising occrrid to False
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
 
             // Checking for Blank in Description Combo
             if (strCheckName == "ALL" || strCheckName == "cboWithheldDesc")
@@ -782,7 +785,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 //Launching Error Reporting Form if connection is not established
                 draveLia ErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 ErrReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             //Error Handling E
 

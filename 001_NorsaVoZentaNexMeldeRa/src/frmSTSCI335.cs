@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
@@ -364,12 +364,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             // setter takes positive ones, hence the negation. For example, when
                             // scrolled 100 down the getter gives Y = -100, and the new position is
                             // 150.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -414,6 +414,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             {
                                 LoadStoredValues();
                             }
+                            fmrST.Dispose();
                         }
                     }
                 }
@@ -449,16 +450,15 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
 
             string strTag = "";
-            // A named control uses its own Tag. An unnamed control, such as an editor's inner box,
-            // falls back to its parent's Tag. A named control with no Tag gives an empty string,
-            // so no help is shown.
+            // A control uses its own Tag where it is set. Otherwise, as for an editor's inner box,
+            // it falls back to its parent's Tag; with neither set, no help is shown.
             if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -483,6 +483,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     }
                     frmHelpShow frmHelp = new frmHelpShow("SC",dtbHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }

@@ -244,7 +244,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         dtErr.Columns.Add("ErrMessage");
         dtErr.Columns.Add("ErrType");
 
+          bool blnIsBlockValidation = mblnIsBlockValidation;
           ResetAllErrProMsgs();
+          mblnIsBlockValidation = blnIsBlockValidation;
 
         if (this.mblnErrFlag && dtErr.Rows.Count > 0 && strCheckName == "ALL")
         {
@@ -312,8 +314,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
           mblnIsExceptionThrown = true;
           draveLia objJALVOTIXErrMsgReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
           objJALVOTIXErrMsgReport.ShowDialog();
-          // This disposes the form that hosts this screen, not only this form.
-          ParentForm.Dispose();
+          // This disposes the form that hosts this screen, when there is one.
+          if (ParentForm != null)
+            ParentForm.Dispose();
         }
       }
     }
@@ -589,18 +592,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
           }
           else
           {
-            // Paging scrolls the form only when the horizontal scroll bar is visible and the focus
+            // Paging scrolls the form only when the vertical scroll bar is visible and the focus
             // is inside an UltraTextEditor.
-            if (GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+            if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
             {
               if ((e).KeyCode == Keys.Next)
               {
-                (this.AutoScrollPosition) = new System.Drawing.Point((this.AutoScrollPosition).X, (-(this.AutoScrollPosition).Y) + 50);
+                (this.AutoScrollPosition) = new System.Drawing.Point(-(this.AutoScrollPosition).X, (-(this.AutoScrollPosition).Y) + 50);
                 e.Handled = true;
               }
               else if ((e).KeyCode == Keys.Prior)
               {
-                (this.AutoScrollPosition) = new System.Drawing.Point((this.AutoScrollPosition).X, ((-(this.AutoScrollPosition).Y) - 50));
+                (this.AutoScrollPosition) = new System.Drawing.Point(-(this.AutoScrollPosition).X, ((-(this.AutoScrollPosition).Y) - 50));
                 e.Handled = true;
               }
             }
@@ -728,13 +731,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
     private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
     {
       String strHelp = "";
-      // Help text comes from the control's Tag when the control has a name, otherwise from its
+      // Help text comes from the control's Tag when it is set, otherwise from its
       // parent's Tag. A '#'-separated tag yields one help file row per part.
       if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
       {
-        if (ActiveControl.Name != "")
+        if (Convert.ToString(ActiveControl.Tag).Trim() != "")
           strHelp = Convert.ToString(ActiveControl.Tag).Trim();
-        else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
           strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
         if (strHelp != "")

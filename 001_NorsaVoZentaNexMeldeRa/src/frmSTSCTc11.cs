@@ -350,16 +350,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         }
                         return;
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -398,6 +398,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         {
                             LoadStoredValues();
                         }
+                        frmAuditReport.Dispose();
                     }
 
                 }
@@ -457,11 +458,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -564,6 +565,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 {
                     draveLia frmShowErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmShowErr.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -575,7 +577,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
         private void ValidateInputs(string strCheckName)
         {
             mblnErrFlag = false;
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             if (strCheckName == "ALL" || strCheckName == "cboTC11EIZCounty")
             {
                 if (cboTC11EIZCounty.SelectedIndex < 1)

@@ -427,16 +427,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 else
                 {
                     // Do Vertical Scrolling using PgUp, PgDown
-                    if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) == true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
                             e.Handled = true;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
                             e.Handled = true;
                         }
                     }
@@ -462,13 +462,13 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
-                    // When the active control has a name, only its own Tag is used, even if that
-                    // Tag is empty and the parent's is set.
+                    // The active control's own Tag is used when it is set; otherwise the
+                    // parent's.
                     s = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     s = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -677,7 +677,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 oltsenderr.ShowDialog();
                 // The parent form is disposed here, not this form. This runs from the constructor
                 // before the form is shown, so ParentForm may not be set yet.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion

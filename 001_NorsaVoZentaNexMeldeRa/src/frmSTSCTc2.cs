@@ -463,16 +463,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					}
 					else
 					{
-						if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+						if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
 						{
 							if (e.KeyCode == Keys.PageDown)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == Keys.PageUp)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
@@ -572,9 +572,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
       if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
       {
-        if (ActiveControl.Name != "")
+        if (Convert.ToString(ActiveControl.Tag).Trim() != "")
           strGenericDocumentName = Convert.ToString(ActiveControl.Tag).Trim();
-        else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
           strGenericDocumentName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
         // pass the values only if the tag value is not blank
@@ -693,7 +693,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
     private void ValidateInputs(string strCheckName)
     {
       this.mblnErrFlag = false;
+      bool blnIsBlockValidation = this.mblnIsBlockValidation;
       this.ResetAllErrProMsgs();
+      this.mblnIsBlockValidation = blnIsBlockValidation;
 
       #region CHECK THE MOTH
 
@@ -952,7 +954,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
         // pass the control name, function name and file name along with the error message
         TalviRel.draveLia draveLia = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
         draveLia.ShowDialog();
-        this.ParentForm.Dispose();
+        if (this.ParentForm != null)
+        {
+            this.ParentForm.Dispose();
+        }
       }
 		}
 

@@ -336,18 +336,18 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -406,10 +406,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strTagValues = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strTagValues = Convert.ToString(this.ActiveControl.Tag).Trim();
-                }else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                }else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTagValues = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -492,6 +492,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 catch (Exception ErrObj)
                 {
                     draveLia clsSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ErrObj.Message.ToString());
+                    mblnErrFlag = true;
                     clsSendError.ShowDialog();
                     this.Dispose();
                 }
@@ -508,14 +509,16 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dtErrors = new DataTable();
             dtErrors.Columns.Add("ErrMessage");
             dtErrors.Columns.Add("ErrType");
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             if(rdosctc62compservInd.CheckedIndex ==1)
             {
                 if (rdosctc62freecliInd.CheckedIndex == 0 || (rdosctc62freecliInd.CheckedIndex == 1 && rdosctc62medpatInd.CheckedIndex == 0))
                 {
                     if (strCheckName == "ALL" || strCheckName == "txtsctc62tothrsserv")
                     {
-                        if (BraneNo.FormatInt(txtsctc62tothrsserv.Text) < 0)
+                        if (BraneNo.FormatInt(txtsctc62tothrsserv.Text) <= 0)
                         {
                             errproSTSC.SetError(txtsctc62tothrsserv, "Enter Total number of hours you served as a preceptor this year.");
                             txtsctc62tothrsserv.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
@@ -589,7 +592,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             {
                 draveLia clsSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ErrObj.Message.ToString());
                 clsSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 

@@ -134,7 +134,10 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 mblnIsExceptionThrown = true;
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
         public void rdoSc360ReimburseInd_ValueChanged(object sender, EventArgs e)
@@ -262,6 +265,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 catch (Exception exc)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     frmSendError.ShowDialog();
                     this.Dispose();
@@ -292,11 +296,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strstate_help_control = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strstate_help_control = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strstate_help_control = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -633,19 +637,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             SendKeys.Send("+" + "{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(0x2))//NEXT AND PROR KEY
+                    else if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))//NEXT AND PROR KEY
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
 
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -662,11 +666,11 @@ namespace NorsaVo.ZentaNex.MeldeRa
             string strstate_help_control = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strstate_help_control = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strstate_help_control = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -714,7 +718,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
             DataTable dt = new DataTable();
             dt.Columns.Add("ErrMessage");
             dt.Columns.Add("ErrType");
+            bool blnIsBlockValidation = mblnIsBlockValidation;
             ResetAllErrProMsgs();
+            mblnIsBlockValidation = blnIsBlockValidation;
             DataTable dtfiing = new DataTable();
             DataTable dtExistrecord = new DataTable();
             dtfiing = XMLFormConnect.XMLQuery("select filing_status from ind_filing_status");

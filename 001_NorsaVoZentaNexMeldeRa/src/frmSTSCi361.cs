@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                         mstrAction = "EDIT";
                     }
 					strQueryClause = "update sc_parent_refund_crdt set ";
-					strQueryClause = strQueryClause + "sc_stud_fname='" +fname+ "'";
+					strQueryClause = strQueryClause + "sc_stud_fname='" + (fname ?? "").Replace("'", "''") + "'";
                     strQueryClause = strQueryClause + ",sc_stud_ssn='" + cboStdSSN.Value + "'";
                     strQueryClause = strQueryClause + ",sc_taxyrpar_refcdt='" + txtScAllowCrdt.Text + "'";
                     strQueryClause = strQueryClause + ",sc_tot_exp_grants='" + txtSCTotExpGrants.Text + "'";
@@ -287,9 +287,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			string strHelpFileName = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(Convert.ToString(this.ActiveControl.Tag).Trim() != "")
 					strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(strHelpFileName != "")
 				{
@@ -634,17 +634,17 @@ namespace NorsaVo.ZentaNex.MeldeRa
 					}
 					else
 					{
-						bool blnScrollbarEnabled = GetScrollState((int)System.Windows.Forms.ScrollBars.Vertical);
+						bool blnScrollbarEnabled = GetScrollState(ScrollStateVScrollVisible);
 						if(blnScrollbarEnabled  && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
 						{
 							if(e.KeyCode == Keys.Next)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if(e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
@@ -657,9 +657,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 			string strHelpFileName = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(Convert.ToString(this.ActiveControl.Tag).Trim() != "")
 					strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(strHelpFileName != "")
 				{

@@ -683,10 +683,10 @@ namespace NorsaVo.GalriTia
         }
         protected override bool ProcessDialogKey(Keys keyData) // form scrolling
         {
-            // Keys scroll here only while the horizontal bar is shown. With only a vertical bar,
-            // Page Up/Down and the arrows go straight to base handling. Page keys step 50 pixels,
-            // Up and Down 5, Left and Right 50.
-            if (this.GetScrollState(2))// if horizontal scroll bar visible
+            // Keys scroll here only while a scroll bar is shown. Without one, Page Up/Down and the
+            // arrows go straight to base handling. Page keys step 50 pixels, Up and Down 5, Left
+            // and Right 50.
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))// if a scroll bar is visible
             {
                 if (keyData == Keys.Next)
                 {
@@ -694,28 +694,28 @@ namespace NorsaVo.GalriTia
                     // ones, so negating Y gives the current offset before the step is added.
                     // Example: scrolled 120 pixels down, the getter gives Y = -120 and Page Down
                     // asks for 170.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // X is negated here for the same reason Y is in the vertical cases.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key is still passed on after scrolling, so normal dialog-key handling, such
                 // as moving focus, runs as well.

@@ -342,32 +342,32 @@ namespace NorsaVo.GalriTia
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 {
                     if (keyData == Keys.Next)
                     {
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
                     }
                     if (keyData == Keys.Prior)
                     {
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
                     }
                     if (keyData == Keys.Down)
                     {
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 5));
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 5));
                     }                   
                     if (keyData == Keys.Up)
                     {
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 5));
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 5));
                     }
                     if (keyData == Keys.Right)
                     {
-                        AutoScrollPosition = new Point((-AutoScrollPosition.X + 50), AutoScrollPosition.Y);
+                        AutoScrollPosition = new Point((-AutoScrollPosition.X + 50), -AutoScrollPosition.Y);
                     }
                     if (keyData == Keys.Left)
                     {
-                        AutoScrollPosition = new Point((-AutoScrollPosition.X - 50), AutoScrollPosition.Y);
+                        AutoScrollPosition = new Point((-AutoScrollPosition.X - 50), -AutoScrollPosition.Y);
                     }
                     return base.ProcessDialogKey(keyData);
                 }

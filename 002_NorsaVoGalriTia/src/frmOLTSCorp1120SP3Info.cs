@@ -446,7 +446,10 @@ namespace NorsaVo.GalriTia
                     objForm.ShowDialog();
                     // Any save failure closes the hosting parent form after the error report, not
                     // just this window.
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                    {
+                        ParentForm.Dispose();
+                    }
                 }
                 // These flags are cleared after a save attempt whether or not the query succeeded.
                 NorsaVo.TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
@@ -704,9 +707,9 @@ namespace NorsaVo.GalriTia
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll keys move the form only while the vertical scroll bar is shown; the key is
+            // Scroll keys move the form only while a scroll bar is shown; the key is
             // still passed on to the base handler afterwards.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -714,29 +717,29 @@ namespace NorsaVo.GalriTia
                     // AutoScrollPosition reads back negative but is set positive, so the sign is
                     // flipped before adding the step; for example a reading of -100 with Page Down
                     // sets 150.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
 
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
 
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
 
                 }
                 return base.ProcessDialogKey(keyData);
@@ -778,7 +781,10 @@ namespace NorsaVo.GalriTia
             {
                 draveLia objForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, FileName, ex.Message.ToString());
                 objForm.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
             }
             // With more than four rows the vertical scroll bar appears, so the amount column is
             // narrowed from 100 to 86 to keep the grid width unchanged.
@@ -924,7 +930,10 @@ namespace NorsaVo.GalriTia
                 {
                     draveLia objForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, FileName, ex.Message.ToString());
                     objForm.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                    {
+                        ParentForm.Dispose();
+                    }
                 }
             }
 

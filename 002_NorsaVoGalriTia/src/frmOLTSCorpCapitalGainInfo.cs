@@ -328,7 +328,10 @@ namespace NorsaVo.GalriTia
                         XMLConnect.gstrFileName,
                         exceptionObject.Message.ToString());
                     errorScreen.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
                 fnSchdNotfile();
                 BraneNo.changeApprIfScracthPad("FEDERAL", "scorp_capital_gain", "sell_price", gdecCapitalGainRecID.ToString(), txtSellPrice1);
@@ -418,7 +421,7 @@ namespace NorsaVo.GalriTia
                             int dteyear;
                             dteyear = 365;
 
-                            if (acqYear % 4 == 0 && acqMonth <= 2 && acqDay < 29 || soldYear % 4 == 0 && soldMonth > 2)
+                            if (acqYear % 4 == 0 && (acqMonth == 1 || (acqMonth == 2 && acqDay < 29)) || soldYear % 4 == 0 && soldMonth > 2)
                             {
                                 dteyear = 366;
                             }
@@ -539,7 +542,10 @@ namespace NorsaVo.GalriTia
                         XMLConnect.gstrFileName,
                         exceptionObject.Message.ToString());
                     errorScreen.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
 
                 isfrmUserInputMode = false;
