@@ -210,12 +210,12 @@ namespace NorsaVo.ZentaNex.MeldeRa
         }
 
         /// <summary>
-        /// Scrolling is applied only when GetScrollState(2) is true. The key is always passed on to
+        /// Scrolling is applied only while a scroll bar is shown. The key is always passed on to
         /// the base class, so normal dialog key handling still runs after the scroll.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

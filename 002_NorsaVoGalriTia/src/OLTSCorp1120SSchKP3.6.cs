@@ -220,7 +220,7 @@ namespace NorsaVo.GalriTia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);

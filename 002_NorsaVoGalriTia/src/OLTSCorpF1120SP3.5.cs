@@ -438,9 +438,9 @@ namespace NorsaVo.GalriTia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling applies only while ScrollStateHScrollVisible is set. In every
+            // Keyboard scrolling applies only while a scroll bar is shown. In every
             // case the key still reaches the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible) == true)
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -137,9 +137,9 @@ namespace NorsaVo.GalriTia
         }
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // Only a form with a scrollbar in the queried state gets the arrow and page keys
-            // remapped to scrolling; otherwise keys pass straight to the base handler.
-            if (this.GetScrollState(2))
+            // Only a form with a scroll bar shown gets the arrow and page keys remapped to
+            // scrolling; otherwise keys pass straight to the base handler.
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
