@@ -186,41 +186,19 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
                     if (chkTc12Ind.Checked)
                     {
-                        if (DeskLogicHeaderTag.FormatDouble(txtTC12NoOfemp1styear.Text) != 0 || DeskLogicHeaderTag.FormatDouble(txtTC12Wages1styear.Text) != 0 ||
-                         DeskLogicHeaderTag.FormatDouble(txtTC12NoOfemp2ndyear.Text) != 0 || DeskLogicHeaderTag.FormatDouble(txtTC12Wages2ndyear1st12.Text) != 0 || DeskLogicHeaderTag.FormatDouble(txtTC12Wages2ndyear2nd12.Text) != 0 ||
-                         DeskLogicHeaderTag.FormatDouble(txtTC12NoOfemp3rdyear.Text) != 0 || DeskLogicHeaderTag.FormatDouble(txtTC12Wages3rdyear2nd12.Text) != 0 || DeskLogicHeaderTag.FormatDouble(txtTC12Wages3rdyear3rd12.Text) != 0 ||
-                         DeskLogicHeaderTag.FormatDouble(txtTC12NoOfemp4thyear.Text) != 0 || DeskLogicHeaderTag.FormatDouble(txtTC12Wages4thyear.Text) != 0)
-                        {
-                            strQueryClause = "update sc_schTC12 set ";
-                            strQueryClause = strQueryClause + "sc_noOfemp_1styear='" + txtTC12NoOfemp1styear.Text + "'";
-                            strQueryClause = strQueryClause + ",sc_wages_1styear='" + txtTC12Wages1styear.Text + "'";
-                            strQueryClause = strQueryClause + ",sc_noOf_emp_2ndyear='" + txtTC12NoOfemp2ndyear.Text + "'";
-                            strQueryClause = strQueryClause + ",sc_wages_2ndyear_1st12='" + txtTC12Wages2ndyear1st12.Text + "'";
-                            strQueryClause = strQueryClause + ",sc_wages_2ndyear_2nd12='" + txtTC12Wages2ndyear2nd12.Text + "'";
-                            strQueryClause = strQueryClause + ",sc_noOf_emp_3rdyear='" + txtTC12NoOfemp3rdyear.Text + "'";
-                            strQueryClause = strQueryClause + ",sc_wages_3rdyear_2nd12='" + txtTC12Wages3rdyear2nd12.Text + "'";
-                            strQueryClause = strQueryClause + ",sc_wages_3rdyear_3rd12='" + txtTC12Wages3rdyear3rd12.Text + "'";
-                            strQueryClause = strQueryClause + ",sc_noOfemp_4thyear='" + txtTC12NoOfemp4thyear.Text + "'";
-                            strQueryClause = strQueryClause + ",sc_wages_4thyear='" + txtTC12Wages4thyear.Text + "'";
+                        strQueryClause = "update sc_schTC12 set ";
+                        strQueryClause = strQueryClause + "sc_noOfemp_1styear='" + txtTC12NoOfemp1styear.Text + "'";
+                        strQueryClause = strQueryClause + ",sc_wages_1styear='" + txtTC12Wages1styear.Text + "'";
+                        strQueryClause = strQueryClause + ",sc_noOf_emp_2ndyear='" + txtTC12NoOfemp2ndyear.Text + "'";
+                        strQueryClause = strQueryClause + ",sc_wages_2ndyear_1st12='" + txtTC12Wages2ndyear1st12.Text + "'";
+                        strQueryClause = strQueryClause + ",sc_wages_2ndyear_2nd12='" + txtTC12Wages2ndyear2nd12.Text + "'";
+                        strQueryClause = strQueryClause + ",sc_noOf_emp_3rdyear='" + txtTC12NoOfemp3rdyear.Text + "'";
+                        strQueryClause = strQueryClause + ",sc_wages_3rdyear_2nd12='" + txtTC12Wages3rdyear2nd12.Text + "'";
+                        strQueryClause = strQueryClause + ",sc_wages_3rdyear_3rd12='" + txtTC12Wages3rdyear3rd12.Text + "'";
+                        strQueryClause = strQueryClause + ",sc_noOfemp_4thyear='" + txtTC12NoOfemp4thyear.Text + "'";
+                        strQueryClause = strQueryClause + ",sc_wages_4thyear='" + txtTC12Wages4thyear.Text + "'";
 
-                            XMLFormConnect.XMLQuery(strQueryClause);
-                        }
-                        else
-                        {
-                            strQueryClause = "update sc_schTC12 set ";
-                            strQueryClause = strQueryClause + "sc_noOfemp_1styear='0'";
-                            strQueryClause = strQueryClause + ",sc_wages_1styear='0.00'";
-                            strQueryClause = strQueryClause + ",sc_noOf_emp_2ndyear='0'";
-                            strQueryClause = strQueryClause + ",sc_wages_2ndyear_1st12='0.00'";
-                            strQueryClause = strQueryClause + ",sc_wages_2ndyear_2nd12='0.00'";
-                            strQueryClause = strQueryClause + ",sc_noOf_emp_3rdyear='0'";
-                            strQueryClause = strQueryClause + ",sc_wages_3rdyear_2nd12='0.00'";
-                            strQueryClause = strQueryClause + ",sc_wages_3rdyear_3rd12='0.00'";
-                            strQueryClause = strQueryClause + ",sc_noOfemp_4thyear='0'";
-                            strQueryClause = strQueryClause + ",sc_wages_4thyear='0.00'";
-
-                            XMLFormConnect.XMLQuery(strQueryClause);
-                        }
+                        XMLFormConnect.XMLQuery(strQueryClause);
 
                     }
                     else
