@@ -191,7 +191,7 @@ namespace NorsaVo.ZentaNex.MI
 
             gbstrSelectQury = "";
             // Only the first row of ind_agincome is used. The federal labels keep the raw column
-            // text, so the later checks see exactly the stored string.
+            // text.
             gbstrSelectQury += "select ira_deduction,edu_exp,arch_MSA_ded,tution_fee_ded,std_loan_int_ded,other_adj,moving_exp,self_emp_50per,alimony_paid";
             gbstrSelectQury += ",early_with_pen,total_adj,tot_adj_gross_inc,self_emp_health_ded,self_emp_SIM_SEP_ded,AMSA_ded,busi_exp_reser_artist,HSA_ded";
             gbstrSelectQury += ",dom_prod_act_deduction,jury_duty_pay_elrevan from ind_agincome";
@@ -215,10 +215,11 @@ namespace NorsaVo.ZentaNex.MI
             }
 
             
-            // A row is shown only when its federal amount rounds to a nonzero value. Visible rows
+            // A row is shown only when its federal amount is positive, as only those rows keep their
+            // boxes as entered (fnValidateControls). Visible rows
             // stack upward from y 56 in this fixed order, whatever their positions in the
             // designer.
-            if (FormatAmount(lblFedAlimonyPaid.Text) != 0)
+            if (FormatAmount(lblFedAlimonyPaid.Text) > 0)
             {
                 EnableFrmControls(lblAlimony, lblAlimonyFD, lblAlimonySD, lblSpAlimonyPaidSD, lblFedAlimonyPaid, txtPriAlimonyPaid, txtSpAlimonyPaid, mintYpos);
                 // Each visible row takes two consecutive tab stops, taxpayer first and then
@@ -239,7 +240,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblAlimony, lblAlimonyFD, lblAlimonySD, lblSpAlimonyPaidSD, lblFedAlimonyPaid, txtPriAlimonyPaid, txtSpAlimonyPaid);
             }
 
-            if (FormatAmount(lblFedDomProd.Text) != 0)
+            if (FormatAmount(lblFedDomProd.Text) > 0)
             {
                 EnableFrmControls(lblDom, lblDomFD, lblDomSD, lblSpDomProdSD, lblFedDomProd, txtPriDomProd, txtSpDomProd, mintYpos);
                 txtPriDomProd.TabIndex = intCount - 1;
@@ -257,7 +258,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblDom, lblDomFD, lblDomSD, lblSpDomProdSD, lblFedDomProd, txtPriDomProd, txtSpDomProd);
             }
 
-            if (FormatAmount(lblFedEarlyWith.Text) != 0)
+            if (FormatAmount(lblFedEarlyWith.Text) > 0)
             {
                 EnableFrmControls(lblPenalty, lblPenaltyAFD, lblPenaltySD, lblSpEarlyWithSD, lblFedEarlyWith, txtPriEarlyWith, txtSpEarlyWith, mintYpos);
                 txtPriEarlyWith.TabIndex = (intCount - 1);
@@ -275,7 +276,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblPenalty, lblPenaltyAFD, lblPenaltySD, lblSpEarlyWithSD, lblFedEarlyWith, txtPriEarlyWith, txtSpEarlyWith);
             }
 
-            if (FormatAmount(lblFedEduExp.Text) != 0)
+            if (FormatAmount(lblFedEduExp.Text) > 0)
             {
                 EnableFrmControls(lblEdu, lblEduFD, lblEduSD, lblSpEduExpSD, lblFedEduExp, txtPriEduExp, txtSpEduExp, mintYpos);
                 txtPriEduExp.TabIndex = intCount - 1;
@@ -293,7 +294,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblEdu, lblEduFD, lblEduSD, lblSpEduExpSD, lblFedEduExp, txtPriEduExp, txtSpEduExp);
             }
 
-            if (FormatAmount(lblFedHealthDed.Text) != 0)
+            if (FormatAmount(lblFedHealthDed.Text) > 0)
             {
                 EnableFrmControls(lblhealth, lblhealthFD, lblhealthSD, lblSpHealthDedSD, lblFedHealthDed, txtPriHealthDed, txtSpHealthDed, mintYpos);
                 txtPriHealthDed.TabIndex = intCount - 1;
@@ -311,7 +312,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblhealth, lblhealthFD, lblhealthSD, lblSpHealthDedSD, lblFedHealthDed, txtPriHealthDed, txtSpHealthDed);
             }
 
-            if (FormatAmount(lblFedIRADed.Text) != 0)
+            if (FormatAmount(lblFedIRADed.Text) > 0)
             {
                 EnableFrmControls(lblIRADED, lblIRADEDFD, lblIRADEDSD, lblSpIRADedSD, lblFedIRADed, txtPriIRADed, txtSpIRADed, mintYpos);
                 txtPriIRADed.TabIndex = intCount - 1;
@@ -329,7 +330,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblIRADED, lblIRADEDFD, lblIRADEDSD, lblSpIRADedSD, lblFedIRADed, txtPriIRADed, txtSpIRADed);
             }
 
-            if (FormatAmount(lblFedMovExp.Text) != 0)
+            if (FormatAmount(lblFedMovExp.Text) > 0)
             {
                 EnableFrmControls(lblMov, lblMovFD, lblMovSD, lblSpMovExpSD, lblFedMovExp, txtPriMovExp, txtSpMovExp, mintYpos);
                 txtPriMovExp.TabIndex = intCount - 1;
@@ -347,7 +348,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblMov, lblMovFD, lblMovSD, lblSpMovExpSD, lblFedMovExp, txtPriMovExp, txtSpMovExp);
             }
 
-            if (FormatAmount(lblFedOtherAdj.Text) != 0)
+            if (FormatAmount(lblFedOtherAdj.Text) > 0)
             {
                 EnableFrmControls(lblOAdj, lblOAdjFD, lblOAdjSD, lblSpOtherAdjSD, lblFedOtherAdj, txtPriOtherAdj, txtSpOtherAdj, mintYpos);
                 txtPriOtherAdj.TabIndex = intCount - 1;
@@ -367,7 +368,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblOAdj, lblOAdjFD, lblOAdjSD, lblSpOtherAdjSD, lblFedOtherAdj, txtPriOtherAdj, txtSpOtherAdj);
             }
 
-            if (FormatAmount(lblFedSEPded.Text) != 0)
+            if (FormatAmount(lblFedSEPded.Text) > 0)
             {
                 EnableFrmControls(lblSEP, lblSEPFD, lblSEPSD, lblSpSelfSEPdedSD, lblFedSEPded, txtPriSelfSEPded, txtSpSelfSEPded, mintYpos);
                 txtPriSelfSEPded.TabIndex = intCount - 1;
@@ -385,7 +386,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblSEP, lblSEPFD, lblSEPSD, lblSpSelfSEPdedSD, lblFedSEPded, txtPriSelfSEPded, txtSpSelfSEPded);
             }
 
-            if (FormatAmount(lblFedSEtax.Text) != 0)
+            if (FormatAmount(lblFedSEtax.Text) > 0)
             {
                 EnableFrmControls(lblSE, lblSEFD, lblSESD, lblSpOneSelfEmptaxSD, lblFedSEtax, txtPriOneSelfEmptax, txtSpOneSelfEmptax, mintYpos);
                 txtPriOneSelfEmptax.TabIndex = intCount - 1;
@@ -404,7 +405,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblSE, lblSEFD, lblSESD, lblSpOneSelfEmptaxSD, lblFedSEtax, txtPriOneSelfEmptax, txtSpOneSelfEmptax);
             }
 
-            if (FormatAmount(lblFedStdLoan.Text) != 0)
+            if (FormatAmount(lblFedStdLoan.Text) > 0)
             {
                 EnableFrmControls(lblStdLoan, lblStdLoanFD, lblStdLoanSD, lblSpStdLoanSD, lblFedStdLoan, txtPriStdLoan, txtSpStdLoan, mintYpos);
                 txtPriStdLoan.TabIndex = intCount - 1;
@@ -422,7 +423,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblStdLoan, lblStdLoanFD, lblStdLoanSD, lblSpStdLoanSD, lblFedStdLoan, txtPriStdLoan, txtSpStdLoan);
             }
 
-            if (FormatAmount(lblFedTuitionFee.Text) != 0)
+            if (FormatAmount(lblFedTuitionFee.Text) > 0)
             {
                 EnableFrmControls(lblTuit, lblTuitFD, lblTuitSD, lblSpTuitionFeeSD, lblFedTuitionFee, txtPriTuitionFee, txtSpTuitionFee, mintYpos);
                 txtPriTuitionFee.TabIndex = intCount - 1;
@@ -624,10 +625,9 @@ namespace NorsaVo.ZentaNex.MI
             // check of one row clears an error that an earlier ALL pass found in another row.
             blnErrFlag = false;
             
-            // A row is checked when "ALL" is passed or when either of its two boxes lost focus.
-            // The federal text is compared as a string here, so only the exact text "0" skips the
-            // check.
-            if ((strCheckName == "ALL" || strCheckName == "txtPriAlimonyPaid" || strCheckName == "txtSpAlimonyPaid") && lblFedAlimonyPaid.Text != "0")
+            // A row is checked when "ALL" is passed or when either of its two boxes lost focus, and
+            // only when its federal amount is positive: other rows are hidden and their boxes 0.
+            if ((strCheckName == "ALL" || strCheckName == "txtPriAlimonyPaid" || strCheckName == "txtSpAlimonyPaid") && FormatAmount(lblFedAlimonyPaid.Text) > 0)
             {
                 //Alimony Paid
                 txtPriAlimonyPaid.txtData.BackColor = System.Drawing.Color.White;
@@ -646,7 +646,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriDomProd" || strCheckName == "txtSpDomProd") && lblFedDomProd.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriDomProd" || strCheckName == "txtSpDomProd") && FormatAmount(lblFedDomProd.Text) > 0)
             {
                 //Domesitc Production Activities deduction
                 txtPriDomProd.txtData.BackColor = System.Drawing.Color.White;
@@ -661,7 +661,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
             
-            if ((strCheckName == "ALL" || strCheckName == "txtPriEarlyWith" || strCheckName == "txtSpEarlyWith") && lblFedEarlyWith.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriEarlyWith" || strCheckName == "txtSpEarlyWith") && FormatAmount(lblFedEarlyWith.Text) > 0)
             {
                 //Penalty on Early withdrawal of savings
                 txtPriEarlyWith.txtData.BackColor = System.Drawing.Color.White;
@@ -676,7 +676,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
             
-            if ((strCheckName == "ALL" || strCheckName == "txtPriEduExp" || strCheckName == "txtSpEduExp") && lblFedEduExp.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriEduExp" || strCheckName == "txtSpEduExp") && FormatAmount(lblFedEduExp.Text) > 0)
             {
                 //Educator Expenses
                 txtPriEduExp.txtData.BackColor = System.Drawing.Color.White;
@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriHealthDed" || strCheckName == "txtSpHealthDed") && lblFedHealthDed.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriHealthDed" || strCheckName == "txtSpHealthDed") && FormatAmount(lblFedHealthDed.Text) > 0)
             {
                 //Self-employed health insurance deduction
                 txtPriHealthDed.txtData.BackColor = System.Drawing.Color.White;
@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
             
-            if ((strCheckName == "ALL" || strCheckName == "txtPriIRADed" || strCheckName == "txtSpIRADed") && lblFedIRADed.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriIRADed" || strCheckName == "txtSpIRADed") && FormatAmount(lblFedIRADed.Text) > 0)
             {
                 //IRA Deduction
                 txtPriIRADed.txtData.BackColor = System.Drawing.Color.White;
@@ -721,7 +721,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriMovExp" || strCheckName == "txtSpMovExp") && lblFedMovExp.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriMovExp" || strCheckName == "txtSpMovExp") && FormatAmount(lblFedMovExp.Text) > 0)
             {
                 //Moving Expenses
                 txtPriMovExp.txtData.BackColor = System.Drawing.Color.White;
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriOneSelfEmptax" || strCheckName == "txtSpOneSelfEmptax") && lblFedSEtax.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriOneSelfEmptax" || strCheckName == "txtSpOneSelfEmptax") && FormatAmount(lblFedSEtax.Text) > 0)
             {
                 //One-half of SE tax
                 txtPriOneSelfEmptax.txtData.BackColor = System.Drawing.Color.White;
@@ -751,7 +751,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriOtherAdj" || strCheckName == "txtSpOtherAdj") && lblFedOtherAdj.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriOtherAdj" || strCheckName == "txtSpOtherAdj") && FormatAmount(lblFedOtherAdj.Text) > 0)
             {
                 //Other Adjustments
                 txtPriOtherAdj.txtData.BackColor = System.Drawing.Color.White;
@@ -766,7 +766,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriSelfSEPded" || strCheckName == "txtSpSelfSEPded") && lblFedSEPded.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriSelfSEPded" || strCheckName == "txtSpSelfSEPded") && FormatAmount(lblFedSEPded.Text) > 0)
             {
                 //Self Employed and Qualified Plans
                 txtPriSelfSEPded.txtData.BackColor = System.Drawing.Color.White;
@@ -781,7 +781,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
             
-            if ((strCheckName == "ALL" || strCheckName == "txtPriStdLoan" || strCheckName == "txtSpStdLoan") && lblFedStdLoan.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriStdLoan" || strCheckName == "txtSpStdLoan") && FormatAmount(lblFedStdLoan.Text) > 0)
             {
                 //Student Loan Interest
                 txtPriStdLoan.txtData.BackColor = System.Drawing.Color.White;
@@ -796,7 +796,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
             
-            if ((strCheckName == "ALL" || strCheckName == "txtPriTuitionFee" || strCheckName == "txtSpTuitionFee") && lblFedTuitionFee.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriTuitionFee" || strCheckName == "txtSpTuitionFee") && FormatAmount(lblFedTuitionFee.Text) > 0)
             {
                 //Tuition and Fees
                 txtPriTuitionFee.txtData.BackColor = System.Drawing.Color.White;

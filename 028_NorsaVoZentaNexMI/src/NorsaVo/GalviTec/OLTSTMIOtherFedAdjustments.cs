@@ -538,9 +538,9 @@ namespace NorsaVo.ZentaNex.MI
             // in this call. A lost-focus check on one pair can therefore clear an error raised
             // earlier on another pair.
             blnErrFlag = false;
-            // A pair is skipped when its federal label reads exactly "0", because that row is
-            // hidden and its boxes were forced to 0. Text such as "0.00" still gets checked.
-            if((strCheckName == "ALL" || strCheckName == "txtPriAlimonyPaid" || strCheckName == "txtSpAlimonyPaid") && lblFedAlimonyPaid.Text != "0")
+            // A pair is skipped when its federal amount is not positive, because that row is
+            // hidden and its boxes were forced to 0.
+            if((strCheckName == "ALL" || strCheckName == "txtPriAlimonyPaid" || strCheckName == "txtSpAlimonyPaid") && FormatAmount(lblFedAlimonyPaid.Text) > 0)
             {
                 // The error is always shown on the taxpayer box, even when the spouse box was the
                 // one edited. The mark is cleared before the check, so a corrected pair loses its
@@ -559,7 +559,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriBusiExp" || strCheckName == "txtSpBusiExp") && lblFedBusiExp.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriBusiExp" || strCheckName == "txtSpBusiExp") && FormatAmount(lblFedBusiExp.Text) > 0)
             {
                 txtPriBusiExp.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriBusiExp, "");
@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriDomProd" || strCheckName == "txtSpDomProd") && lblFedDomProd.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriDomProd" || strCheckName == "txtSpDomProd") && FormatAmount(lblFedDomProd.Text) > 0)
             {
                 txtPriDomProd.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriDomProd, "");
@@ -587,7 +587,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriEarlyWith" || strCheckName == "txtSpEarlyWith") && lblFedEarlyWith.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriEarlyWith" || strCheckName == "txtSpEarlyWith") && FormatAmount(lblFedEarlyWith.Text) > 0)
             {
                 txtPriEarlyWith.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriEarlyWith, "");
@@ -601,7 +601,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriEduExp" || strCheckName == "txtSpEduExp") && lblFedEduExp.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriEduExp" || strCheckName == "txtSpEduExp") && FormatAmount(lblFedEduExp.Text) > 0)
             {
                 txtPriEduExp.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriEduExp, "");
@@ -615,7 +615,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriSelfEmpHealthDed" || strCheckName == "txtSpSelfEmpHealthDed") && lblFedHealthDed.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriSelfEmpHealthDed" || strCheckName == "txtSpSelfEmpHealthDed") && FormatAmount(lblFedHealthDed.Text) > 0)
             {
                 txtPriSelfEmpHealthDed.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriSelfEmpHealthDed, "");
@@ -629,7 +629,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriHSAded" || strCheckName == "txtSpHSAded") && lblFedHSAded.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriHSAded" || strCheckName == "txtSpHSAded") && FormatAmount(lblFedHSAded.Text) > 0)
             {
                 txtPriHSAded.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriHSAded, "");
@@ -643,7 +643,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriIRADed" || strCheckName == "txtSpIRADed") && lblFedIRADed.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriIRADed" || strCheckName == "txtSpIRADed") && FormatAmount(lblFedIRADed.Text) > 0)
             {
                 txtPriIRADed.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriIRADed, "");
@@ -657,7 +657,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriMovExp" || strCheckName == "txtSpMovExp") && lblFedMovExp.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriMovExp" || strCheckName == "txtSpMovExp") && FormatAmount(lblFedMovExp.Text) > 0)
             {
                 txtPriMovExp.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriMovExp, "");
@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriOtherAdj" || strCheckName == "txtSpOtherAdj") && lblFedOtherAdj.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriOtherAdj" || strCheckName == "txtSpOtherAdj") && FormatAmount(lblFedOtherAdj.Text) > 0)
             {
                 txtPriOtherAdj.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriOtherAdj, "");
@@ -685,7 +685,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriSelfEmpSIMded" || strCheckName == "txtSpSelfEmpSIMded") && lblFedSelfEmpSEPded.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriSelfEmpSIMded" || strCheckName == "txtSpSelfEmpSIMded") && FormatAmount(lblFedSelfEmpSEPded.Text) > 0)
             {
                 txtPriSelfEmpSIMded.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriSelfEmpSIMded, "");
@@ -699,7 +699,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriSelfEmp50per" || strCheckName == "txtSpSelfEmp50per") && lblFedSEtax.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriSelfEmp50per" || strCheckName == "txtSpSelfEmp50per") && FormatAmount(lblFedSEtax.Text) > 0)
             {
                 txtPriSelfEmp50per.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriSelfEmp50per, "");
@@ -713,7 +713,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriStdLoan" || strCheckName == "txtSpStdLoan") && lblFedStdLoan.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriStdLoan" || strCheckName == "txtSpStdLoan") && FormatAmount(lblFedStdLoan.Text) > 0)
             {
                 txtPriStdLoan.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriStdLoan, "");
@@ -727,7 +727,7 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            if ((strCheckName == "ALL" || strCheckName == "txtPriTutFee" || strCheckName == "txtSpTutFee") && lblFedTuitionFee.Text != "0")
+            if ((strCheckName == "ALL" || strCheckName == "txtPriTutFee" || strCheckName == "txtSpTutFee") && FormatAmount(lblFedTuitionFee.Text) > 0)
             {
                 txtPriTutFee.txtData.BackColor = System.Drawing.Color.White;
                 errproMIGeneralInfo.SetError(txtPriTutFee, "");
@@ -1124,10 +1124,9 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblPenalty, lblPenaltyAFD, lblPenaltySD, lblSpEarlyWithSD, lblFedEarlyWith, txtPriEarlyWith, txtSpEarlyWith);
             }
 
-            // Some rows are shown when the amount is != 0 and others when it is > 0. A negative
-            // federal amount therefore shows these rows, while fnValidateControls still zeroes
-            // their boxes.
-            if (FormatAmount(lblFedEduExp.Text) != 0)
+            // Every row is shown only when its federal amount is > 0, matching the rows whose
+            // boxes fnValidateControls leaves as entered.
+            if (FormatAmount(lblFedEduExp.Text) > 0)
             {
                 EnableFrmControls(lblEdu, lblEduFD, lblEduSD, lblSpEduExpSD, lblFedEduExp, txtPriEduExp, txtSpEduExp, mintYpos);
                 txtPriEduExp.TabStop = true;
@@ -1167,7 +1166,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblhealth, lblhealthFD, lblhealthSD, lblSpSelfEmpHealthDedSD, lblFedHealthDed, txtPriSelfEmpHealthDed, txtSpSelfEmpHealthDed);
             }
 
-            if (FormatAmount(lblFedHSAded.Text) != 0)
+            if (FormatAmount(lblFedHSAded.Text) > 0)
             {
                 EnableFrmControls(lblHSA, lblHSAFD, lblHSASD, lblSpHSAdedSD, lblFedHSAded, txtPriHSAded, txtSpHSAded, mintYpos);
                 txtPriHSAded.TabStop = true;
@@ -1207,7 +1206,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblIRADED, lblIRADEDFD, lblIRADEDSD, lblSpIRADedSD, lblFedIRADed, txtPriIRADed, txtSpIRADed);
             }
 
-            if (FormatAmount(lblFedMovExp.Text) != 0)
+            if (FormatAmount(lblFedMovExp.Text) > 0)
             {
                 EnableFrmControls(lblMov, lblMovFD, lblMovSD, lblSpMovExpSD, lblFedMovExp, txtPriMovExp, txtSpMovExp, mintYpos);
                 txtPriMovExp.TabStop = true;
@@ -1227,7 +1226,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblMov, lblMovFD, lblMovSD, lblSpMovExpSD, lblFedMovExp, txtPriMovExp, txtSpMovExp);
             }
 
-            if (FormatAmount(lblFedOtherAdj.Text) != 0)
+            if (FormatAmount(lblFedOtherAdj.Text) > 0)
             {
                 EnableFrmControls(lblOAdj, lblOAdjFD, lblOAdjSD, lblSpOtherAdjSD, lblFedOtherAdj, txtPriOtherAdj, txtSpOtherAdj, mintYpos);
                 txtPriOtherAdj.TabStop = true;
@@ -1247,7 +1246,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblOAdj, lblOAdjFD, lblOAdjSD, lblSpOtherAdjSD, lblFedOtherAdj, txtPriOtherAdj, txtSpOtherAdj);
             }
 
-            if (FormatAmount(lblFedSelfEmpSEPded.Text) != 0)
+            if (FormatAmount(lblFedSelfEmpSEPded.Text) > 0)
             {
                 EnableFrmControls(lblSEP, lblSEPFD, lblSEPSD, lblSpSelfEmpSIMdedSD, lblFedSelfEmpSEPded, txtPriSelfEmpSIMded, txtSpSelfEmpSIMded, mintYpos);
                 txtPriSelfEmpSIMded.TabStop = true;
@@ -1268,7 +1267,7 @@ namespace NorsaVo.ZentaNex.MI
             }
 
 
-            if (FormatAmount(lblFedSEtax.Text) != 0)
+            if (FormatAmount(lblFedSEtax.Text) > 0)
             {
                 EnableFrmControls(lblSE, lblSEFD, lblSESD, lblSpSelfEmp50perSD, lblFedSEtax, txtPriSelfEmp50per, txtSpSelfEmp50per, mintYpos);
                 txtPriSelfEmp50per.TabStop = true;
@@ -1288,7 +1287,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblSE, lblSEFD, lblSESD, lblSpSelfEmp50perSD, lblFedSEtax, txtPriSelfEmp50per, txtSpSelfEmp50per);
             }
 
-            if (FormatAmount(lblFedStdLoan.Text) != 0)
+            if (FormatAmount(lblFedStdLoan.Text) > 0)
             {
                 EnableFrmControls(lblStdLoan, lblStdLoanFD, lblStdLoanSD, lblSpStdLoanSD, lblFedStdLoan, txtPriStdLoan, txtSpStdLoan, mintYpos);
                 txtPriStdLoan.TabStop = true;
@@ -1308,7 +1307,7 @@ namespace NorsaVo.ZentaNex.MI
                 DisableFrmControls(lblStdLoan, lblStdLoanFD, lblStdLoanSD, lblSpStdLoanSD, lblFedStdLoan, txtPriStdLoan, txtSpStdLoan);
             }
 
-            if (FormatAmount(lblFedTuitionFee.Text) != 0)
+            if (FormatAmount(lblFedTuitionFee.Text) > 0)
             {
                 EnableFrmControls(lblTuit, lblTuitFD, lblTuitSD, lblSpTutFeeSD, lblFedTuitionFee, txtPriTutFee, txtSpTutFee, mintYpos);
                 txtPriTutFee.TabStop = true;
