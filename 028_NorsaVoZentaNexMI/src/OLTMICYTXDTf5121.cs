@@ -307,10 +307,10 @@ namespace NorsaVo.ZentaNex.MI
                 int i;
                 for (i = 0; i < lvwMI5121Summary.Items.Count; i++)
                 {
-                    // The list view has only two columns, so this SubItems[2] access is reached
-                    // only if the rows carry more subitems than the ones added by
+                    // The list view has only two columns, so the additional information is left
+                    // empty for the rows added by
                     // fnShow5121Summary.
-                    dtable5121Records.Rows.Add(lvwMI5121Summary.Items[i].SubItems[1].Text.Trim(), lvwMI5121Summary.Items[i].SubItems[2].Text.Trim(), lvwMI5121Summary.Items[i].SubItems[0].Text.Trim());
+                    dtable5121Records.Rows.Add(lvwMI5121Summary.Items[i].SubItems[1].Text.Trim(), "", lvwMI5121Summary.Items[i].SubItems[0].Text.Trim());
                 }
 
                 TalviRel.frmMultiEntryDelete objfrmMultiEntryDelete = new TalviRel.frmMultiEntryDelete("MI", "MI 5121 Information", false, dtable5121Records);
