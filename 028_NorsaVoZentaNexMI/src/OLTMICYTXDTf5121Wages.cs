@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.MI
           		    gbstrAction = "EDIT";
                 }
 
+                gbstrUpdateQury.Remove(0, gbstrUpdateQury.Length);
                 gbstrUpdateQury.Append("update mi_city_dt_form5121 set");
 				gbstrUpdateQury.Append(" mi_dt_5121_dayspaid='" + txtMiDt5121Dayspaid.JALVOTIXText.Replace("'", "''") + "'");
 				gbstrUpdateQury.Append(",mi_dt_5121_holidays='" + BraneNo.FormatInt(txtMiDt5121Holidays.JALVOTIXText) + "'");
