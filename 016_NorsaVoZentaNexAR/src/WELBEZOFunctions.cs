@@ -23,6 +23,7 @@ namespace NorsaVo.ZentaNex.AR
         public static void STARVerfiyDet()
         {
             DataTable dtGetIndPage = XMLConnect.XMLQuery("select st_page_id from ind_label_state where state='AR'");
+            StChkEnable = 0;
             if (dtGetIndPage.Rows.Count > 0)
             {
                 // The query builds a string comparison of page ids, so the order depends on how
@@ -30,8 +31,6 @@ namespace NorsaVo.ZentaNex.AR
                 DataTable dtGetpageIndtab = XMLConnect.XMLQuery("select page_id from ref_AR_nav_page_id_star where page_name='WELBEZOTaxSummary' & page_id <='" + dtGetIndPage.Rows[0]["st_page_id"].ToString() + "'");
                 if (dtGetpageIndtab.Rows.Count > 0)
                 {
-                    // This flag is static and is never reset, so once it is set it stays on for
-                    // every later call in the same session.
                     StChkEnable = 1;
                 }
             }

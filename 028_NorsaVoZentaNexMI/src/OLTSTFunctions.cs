@@ -7,8 +7,8 @@ namespace NorsaVo.ZentaNex.MI
     internal class OLTSTFunctions
     {
         /// <summary>
-        /// Set to 1 only when the tax summary page is within Michigan's page limit. Nothing shown
-        /// resets it, so later calls skip that check.
+        /// Set to 1 only when the tax summary page is within Michigan's page limit. It is cleared
+        /// at the start of each call, so every call repeats that check.
         /// </summary>
         private static int StChkEnable = 0;
         public static bool blnCanCallCityEnableDisable = false;
@@ -16,6 +16,7 @@ namespace NorsaVo.ZentaNex.MI
         public static void STMIVerfiyDet()
         {
             DataTable stMaxPageId = XMLConnect.XMLQuery("select st_page_id from ind_label_state where state='MI'");
+            StChkEnable = 0;
 
             if (stMaxPageId.Rows.Count > 0)
             {
@@ -74,7 +75,7 @@ namespace NorsaVo.ZentaNex.MI
                     {
                         BraneNo.gblnVerifySTCalBlockEvent = true;
                     }
-                    else if ((dblOLDRefund == 0 && dblOLDTaxDue > 0 && dblOLDRefundChng > 0 && dblOLDTaxDueChng > 0) || (dblOLDRefund > 0 && dblOLDTaxDue == 0 && dblOLDRefundChng == 0 && dblOLDTaxDueChng > 0)
+                    else if ((dblOLDRefund == 0 && dblOLDTaxDue > 0 && dblOLDRefundChng > 0 && dblOLDTaxDueChng == 0) || (dblOLDRefund > 0 && dblOLDTaxDue == 0 && dblOLDRefundChng == 0 && dblOLDTaxDueChng > 0)
                         || (dblOLDRefund == 0 && dblOLDTaxDue == 0 && dblOLDRefundChng == 0 && dblOLDTaxDueChng > 0) || (dblOLDRefund == 0 && dblOLDTaxDue == 0 && dblOLDRefundChng > 0 && dblOLDTaxDueChng == 0) || (dblOLDRefund == 0 && dblOLDTaxDue > 0 && dblOLDRefundChng == 0 && dblOLDTaxDueChng == 0))
                     {
                         BraneNo.gblnVerifySTCalBlockEvent = true;

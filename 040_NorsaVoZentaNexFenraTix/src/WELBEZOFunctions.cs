@@ -7,8 +7,7 @@ namespace NorsaVo.ZentaNex.FenraTix
     public static class WELBEZOFunctions
     {
         /// <summary>
-        /// Static and only ever set to 1 here, so once navigation is found disabled it stays on for
-        /// every later call in the process.
+        /// Set to 1 when navigation is found disabled; cleared at the start of each call.
         /// </summary>
         private static int StChkEnable = 0;
 
@@ -20,6 +19,7 @@ namespace NorsaVo.ZentaNex.FenraTix
             //Verify_Det 1. if page navigation is disabled and the amount is changed then block the On change event
             //Verify_Det 2. when the amount is changed then Block the On change event
             DataTable dt = XMLFormConnect.XMLQuery("select st_page_id from ind_label_state where state='AR'");
+            StChkEnable = 0;
             if (dt.Rows.Count > 0)
             {
                 DataTable dt1 =

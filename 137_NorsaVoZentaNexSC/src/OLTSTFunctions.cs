@@ -8,12 +8,13 @@ namespace NorsaVo.ZentaNex.SC
     public static class OLTSTFunctions
     {
         /// <summary>
-        /// Once set to 1, nothing here sets it back, so later calls skip the page check's effect.
+        /// Set to 1 when the tax summary page is within the page limit; cleared at the start of each call.
         /// </summary>
         static int StChkEnable;
         public static void STSCVerfiyDet()
         {
             DataTable dt = XMLConnect.XMLQuery("select st_page_id from ind_label_state where state='SC'");
+            StChkEnable = 0;
             if (dt.Rows.Count > 0)
             {
                 DataTable dtch = XMLConnect.XMLQuery("select page_id from ref_SC_nav_page_id_stsc where page_name='OLTSTSCTaxSummary' & page_id <='" + dt.Rows[0]["st_page_id"].ToString() + "'");
