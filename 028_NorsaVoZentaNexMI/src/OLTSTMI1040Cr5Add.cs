@@ -176,8 +176,10 @@ namespace NorsaVo.ZentaNex.MI
         #region "Help"
         private void cmdHelp_Click(object sender, System.EventArgs e)
         {
-            frmHelpShow objHelpForm = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1CR5LN11");
-            objHelpForm.ShowDialog();
+            using (frmHelpShow objHelpForm = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1CR5LN11"))
+            {
+                objHelpForm.ShowDialog();
+            }
         }
         public DataTable getAllFAQInfo()
         {
@@ -221,8 +223,10 @@ namespace NorsaVo.ZentaNex.MI
                         dtFileFreshHelpNames.Rows.Add(strFAQMenuName);
                     // Only the second form created here is shown.
                     frmHelpShow objHelpForm = new frmHelpShow("MI", getAllFAQInfo(), "1751074");
+                    objHelpForm.Dispose();
                     objHelpForm = new frmHelpShow("MI", dtFileFreshHelpNames);
                     objHelpForm.ShowDialog();
+                    objHelpForm.Dispose();
                 }
             }
         }
@@ -295,8 +299,10 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNorNew frmWarnNew = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
-                    frmWarnNew.ShowDialog();
+                    using (talsaNorNew frmWarnNew = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2))
+                    {
+                        frmWarnNew.ShowDialog();
+                    }
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
