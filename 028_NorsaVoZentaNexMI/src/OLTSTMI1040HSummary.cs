@@ -153,10 +153,9 @@ namespace NorsaVo.ZentaNex.MI
                 }
             }
 
-            // The Add button is disabled only when exactly six rows exist, and nothing here
-            // enables it again; after a delete the screen is rebuilt as a new control.
-            if (jalvotix1040HInfo.Rows.Count == 6)
-                cmd1040HAdd.Enabled = false;
+            // The Add button is disabled only when exactly six rows exist, and enabled again
+            // when the rebuilt list has any other count.
+            cmd1040HAdd.Enabled = jalvotix1040HInfo.Rows.Count != 6;
         }
 
         private void lvwMI1040HSummary_DoubleClick(object sender, System.EventArgs e)
@@ -398,10 +397,10 @@ namespace NorsaVo.ZentaNex.MI
             {
                 for (int IDCtr = 0; IDCtr < strcolRecIDtoDel.Count; IDCtr++)
                 {
-                    // This deletes only from mi_1040H; unlike the Delete button, unitary child
-                    // rows keyed by parent_id are not removed here. A null ID is treated as empty
-                    // text.
+                    // As with the Delete button, unitary child rows keyed by parent_id are removed
+                    // together with the parent row. A null ID is treated as empty text.
                     NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from mi_1040H where mi_1040HID='" + (strcolRecIDtoDel[IDCtr] ?? "").Replace("'", "''") + "'");
+                    NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from mi_1040H_unitary where parent_id='" + (strcolRecIDtoDel[IDCtr] ?? "").Replace("'", "''") + "'");
                 }
                 CalculateRefundMeter();
                 this.fnShow1040HSummary();
