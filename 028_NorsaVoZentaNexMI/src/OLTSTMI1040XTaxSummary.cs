@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.MI
 			DataTable dt = XMLConnect.XMLQuery(gblstrSelectQuery);
 			if (dt.Rows.Count > 0)
 			{
-				lblMiLine15ColC.Text = "$" + dt.Rows[0]["add_tagi_ma"].ToString();
+				lblMiLine15ColC.Text = "$" + dt.Rows[0]["sub_atm_ms"].ToString();
 				lblMiLine17ColC.Text = "$" + dt.Rows[0]["taxable_inc"].ToString();
 				lblMiLine18ColC.Text = "$" + dt.Rows[0]["mi_tax"].ToString();
 				lblMiLine29ColC.Text = "$" + dt.Rows[0]["tot_non_ref_cdt"].ToString();
