@@ -587,6 +587,7 @@ namespace NorsaVo.ZentaNex.MI
                 if (objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
+                    objPdfProcess = new System.Diagnostics.Process();
                 }
 
             }
