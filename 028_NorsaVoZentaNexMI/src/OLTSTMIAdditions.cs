@@ -76,7 +76,10 @@ namespace NorsaVo.ZentaNex.MI
 
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            new frmHelpShow("MI", this.getAllFAQInfo(), "FAQMIFRMSCH1LN06").ShowDialog();
+            using (frmHelpShow helpForm = new frmHelpShow("MI", this.getAllFAQInfo(), "FAQMIFRMSCH1LN06"))
+            {
+                helpForm.ShowDialog();
+            }
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
@@ -467,6 +470,7 @@ namespace NorsaVo.ZentaNex.MI
             this.ValidateInputs("ALL");
             if (!this.blnErrFlag)
             {
+                this.gbstrUpdateQury.Length = 0;
                 this.gbstrUpdateQury.Append("update mi_other_info set");
                 StringBuilder builder = this.gbstrUpdateQury;
                 string text = " oth_add_fed_inc=" + ((this.txtFedIncome.JALVOTIXText == "") ? "0" : this.txtFedIncome.JALVOTIXText);
