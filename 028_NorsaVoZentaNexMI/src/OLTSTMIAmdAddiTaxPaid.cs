@@ -131,6 +131,7 @@ namespace NorsaVo.ZentaNex.MI
                  // shows for an empty column.
                  gbstrUpdateQury = gbstrUpdateQury + " after_paid_elrevan ='" + (txtAfterPaidElrevan.JALVOTIXText == "" ? "0" : txtAfterPaidElrevan.JALVOTIXText) + "'";
                 gbstrUpdateQury += ",state_abbr ='MI'";
+                gbstrUpdateQury += " where state_abbr='MI'";
 
                 NorsaVo.TalviRel.XMLConnect.XMLQuery(gbstrUpdateQury);
 
@@ -222,7 +223,7 @@ namespace NorsaVo.ZentaNex.MI
                                 if (dtblselected.Rows.Count > 0)
                                 {
                                     gbstrSelectQury = "";
-                                    gbstrSelectQury = "delete from mi_amd_depend_det where mi_amd_depend_detID=" + dtblselected.Rows[0]["mi_amd_depend_detID"].ToString() + " cust_key_id='" + dbCustomerId.ToString() + "'"; 
+                                    gbstrSelectQury = "delete from mi_amd_depend_det where mi_amd_depend_detID=" + dtblselected.Rows[0]["mi_amd_depend_detID"].ToString() + " & cust_key_id='" + dbCustomerId.ToString() + "'"; 
                                     NorsaVo.TalviRel.XMLConnect.XMLQuery(gbstrSelectQury);
                                 }
                                 
