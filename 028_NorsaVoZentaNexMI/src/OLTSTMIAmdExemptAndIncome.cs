@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.MI
             // Only text that parses as a decimal under the invariant culture goes into the update;
             // for example "  -40 " becomes "-40", and "12a" or an empty box becomes "0".
             if (decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
-                return text.Trim();
+                return value.ToString(CultureInfo.InvariantCulture);
             return "0";
         }
 
@@ -178,13 +178,13 @@ namespace NorsaVo.ZentaNex.MI
             string strFileName = "";
             // Help is chosen from the Tag of the focused control, or from its parent's Tag when
             // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (strFileName != "")
@@ -209,9 +209,11 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     // Only the help form built on the next line is shown.
                     frmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "5501197");
+                    frmHelp.Dispose();
 
                     frmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
