@@ -177,11 +177,13 @@ namespace NorsaVo.ZentaNex.MI
                 if (gblstrStPartYearInd == "1")
                 {
                     rdoMiOriResiStatus.Value = "PY";
+                    pnlResDate.Visible = true;
                     strResiSt = "Part-Year";
                 }
                 else if (gblstrStPartYearInd == "0")
                 {
                     rdoMiOriResiStatus.Value = "NR";
+                    pnlResDate.Visible = false;
                     strResiSt = "Full-Year Non";
                 }
             }
@@ -203,19 +205,19 @@ namespace NorsaVo.ZentaNex.MI
                 strMiOriResiToDate = objJALVOTIXTable1.Rows[0]["mi_ori_resi_to_date"].ToString();
                 if (strMiOriResiFromDate != "")
                 {
-                    // Expects month-day-year in the order save writes them. The combos receive
-                    // those parts as text.
+                    // Expects month-day-year in the order save writes them. The month and day
+                    // combos receive those parts as text, the year combos as numbers.
                     string[] dtstr = strMiOriResiFromDate.Split('-');
                     cboMiOriResiFromDateMm.Value = dtstr[0].ToString();
                     cboMiOriResiFromDateDd.Value = dtstr[1].ToString();
-                    cboMiOriResiFromDateYyyy.Value = dtstr[2].ToString();
+                    cboMiOriResiFromDateYyyy.Value = BraneNo.FormatInt(dtstr[2].ToString());
                 }
                 if (strMiOriResiToDate != "")
                 {
                     string[] dtstr = strMiOriResiToDate.Split('-');
                     cboMiOriResiToDateMm.Value = dtstr[0].ToString();
                     cboMiOriResiToDateDd.Value = dtstr[1].ToString();
-                    cboMiOriResiToDateYyyy.Value = dtstr[2].ToString();
+                    cboMiOriResiToDateYyyy.Value = BraneNo.FormatInt(dtstr[2].ToString());
                 }
             }
             #endregion
@@ -589,7 +591,7 @@ namespace NorsaVo.ZentaNex.MI
                     cboMiOriResiFromDateYyyy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
-                else
+                else if (BraneNo.FormatAmount(cboMiOriResiFromDateYyyy.Text) <= BraneNo.FormatAmount(cboMiOriResiToDateYyyy.Text))
                 {
                     cboMiOriResiFromDateYyyy.Appearance.BackColor = System.Drawing.Color.White;
                     errproMIAmdInfo.SetError(cboMiOriResiFromDateYyyy, "");
@@ -730,9 +732,9 @@ namespace NorsaVo.ZentaNex.MI
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is cleared around the save and then set again. The save runs
-                // only if no error is already pending, and it sets blnErrFlag afresh.
-                if (!blnErrFlag) VerifyAndSaveCustomerInfo();     //becomes true if ther is any error in the
+                // The navigation flag is cleared around the save and then set again. The save always
+                // runs, and it sets blnErrFlag afresh.
+                VerifyAndSaveCustomerInfo();     //becomes true if ther is any error in the
                 BraneNo.gblnIsNaviLinkClicked = true;
                 //check page
 
