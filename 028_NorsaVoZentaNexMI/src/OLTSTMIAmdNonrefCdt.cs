@@ -190,8 +190,8 @@ namespace NorsaVo.ZentaNex.MI
         {
             // The help button always opens the topic for the other-state credit line, using the
             // file list from getAllFAQInfo.
-            frmHelpShow jalvotixHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1AMDLN15");
-            jalvotixHelp.ShowDialog();
+            using (frmHelpShow jalvotixHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1AMDLN15"))
+                jalvotixHelp.ShowDialog();
         }
         public DataTable getAllFAQInfo()
         {
