@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.MI
         /// <summary>
         /// Writes the original-return amounts to the single mi_amended row and then records this
         /// screen in the session history, which is what back navigation later retrieves. The EIC
-        /// box is loaded but not written here.
+        /// box is written along with the other amounts.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -157,6 +157,7 @@ namespace NorsaVo.ZentaNex.MI
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_ori_tax_withheld =" + SqlNumber(txtMiOriTaxWithheld.JALVOTIXText);
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_ori_oth_payments =" + SqlNumber(txtMiOriOthPayments.JALVOTIXText);
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_ori_overpayment =" + SqlNumber(txtMiOriOverpayment.JALVOTIXText);
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_ori_eic =" + SqlNumber(txtMiOriEic.JALVOTIXText);
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_ori_mi_refund_hist_crd =" + SqlNumber(txtMiOriMiRefundHistCrd.JALVOTIXText);
                 XMLConnect.XMLQuery(gbstrUpdateQury);
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MI");
