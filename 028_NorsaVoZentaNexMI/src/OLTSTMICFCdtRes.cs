@@ -225,8 +225,8 @@ namespace NorsaVo.ZentaNex.MI
 			string strFAQFile = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "") strFAQFile = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQFile = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null) strFAQFile = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strFAQFile = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
 				if (strFAQFile != "")
 				{
 					DataTable tblFAQ = new DataTable();

@@ -591,7 +591,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name. Several topics are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQ = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQ = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

@@ -353,17 +353,17 @@ namespace NorsaVo.ZentaNex.MI
         }
 
         /// <summary>
-        /// Help keys come from the active control's Tag. If the control's name is empty, they come
-        /// from its parent's Tag instead.
+        /// Help keys come from the active control's Tag. If the control's name or Tag is empty, they
+        /// come from its parent's Tag instead.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             String lstrFAQKeys = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrFAQKeys = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrFAQKeys = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
                 // An empty key string opens no help window.
                 if (lstrFAQKeys != "")

@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpAnchor = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpAnchor = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpAnchor = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

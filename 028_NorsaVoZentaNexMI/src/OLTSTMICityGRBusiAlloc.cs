@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.MI
             // is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

@@ -569,9 +569,8 @@ namespace NorsaVo.ZentaNex.MI
             // A Tag may list several keys separated by '#', and each key becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // This branch is chosen by whether Name is non-empty, not by whether Tag is set. A
-                // named control with a null Tag while its parent has a Tag would throw here.
-                if (this.ActiveControl.Name != "") resultValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                // A named control's own Tag is used when it has one; otherwise the parent's.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) resultValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") resultValue = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
                 if (resultValue != "")
                 {

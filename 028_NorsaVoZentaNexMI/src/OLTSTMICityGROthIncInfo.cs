@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.MI
             // rows A and B.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tsStrHelpFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tsStrHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

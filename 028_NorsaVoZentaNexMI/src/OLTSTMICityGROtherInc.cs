@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.MI {
             // the focused control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     configvalue = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     configvalue = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

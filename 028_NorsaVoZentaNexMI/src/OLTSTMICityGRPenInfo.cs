@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.MI
             // name. Only txtMiGrDistType carries a Tag on this screen.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpKeyWord = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpKeyWord = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();

@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.MI
             // comes from its parent's Tag instead.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQFile = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQFile = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.MI
             string sHelpFileName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sHelpFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     sHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

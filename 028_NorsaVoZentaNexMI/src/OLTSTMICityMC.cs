@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.MI
             string strTagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTagValue = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

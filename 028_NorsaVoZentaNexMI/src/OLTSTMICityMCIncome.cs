@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.MI
             // Tag, as for controls hosted inside a composite box.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
 
                 if (strFileName != "")

@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.MI
             string strDocFiles = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strDocFiles = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strDocFiles = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strDocFiles = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
 

@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.MI
             //find the Active Control and Retrieve its tag property and set to a String
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelptag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.MI
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFilePath = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFilePath = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpScrn = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpScrn = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpScrn = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

@@ -406,7 +406,7 @@ string strMiPTResidentType = "";
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				    strCurrentControlFAQRef = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
 				    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 				    strCurrentControlFAQRef = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

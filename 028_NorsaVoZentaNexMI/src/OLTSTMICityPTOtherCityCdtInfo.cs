@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.MI
             String strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strTag = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTag = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
                 if (strTag != "")
                 {

@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.MI
             // "A" and "B".
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileCDATA = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileCDATA = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();

@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.MI
             // control. A Tag may list several topics separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     cntctrlTagIndex = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 }

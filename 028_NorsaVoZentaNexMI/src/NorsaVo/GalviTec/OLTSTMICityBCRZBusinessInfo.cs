@@ -500,11 +500,11 @@ namespace NorsaVo.ZentaNex.MI
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelp = "";
-            // The Tag of the active control is read when its Name is not empty. If only the parent
-            // has a Tag, that Tag being null would throw.
+            // The Tag of the active control is read when its Name is not empty and it has one;
+            // otherwise the parent's Tag is read.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.MI
             string cntname = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     cntname = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     cntname = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

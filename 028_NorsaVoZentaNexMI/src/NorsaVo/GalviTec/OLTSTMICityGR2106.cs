@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.MI
             // Several help file names in one Tag are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.MI
             // several help file names separated by '#', and each one becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpfiles = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpfiles = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpfiles = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

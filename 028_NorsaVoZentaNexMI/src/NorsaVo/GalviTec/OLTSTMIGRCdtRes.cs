@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpMessage = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpMessage = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
