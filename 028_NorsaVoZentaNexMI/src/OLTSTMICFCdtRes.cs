@@ -181,12 +181,6 @@ namespace NorsaVo.ZentaNex.MI
 			{
 				txtCFCdtTax.BackColor = System.Drawing.Color.White;
 				errproGRCdtInfo.SetError(txtCFCdtTax, "");
-				if (BraneNo.FormatAmount(txtCFCdtTax.JALVOTIXText) > 100)
-				{
-					errproGRCdtInfo.SetError(txtCFCdtTax, "Percentage Value Should not exceed 100");
-					txtCFCdtTax.BackColor = BraneNo.JALVOTIXErrColor;
-					blnErrFlag = true;
-				}
 			}
 		}
 
