@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.MI
             // after a save, so back navigation can find this screen.
             ValidateInputs("ALL");
             if (!blnErrFlag)
-            { SaveData(); XMLConnect.manageSessionHistory("INSERT", this.Name, "MI"); }
+            { SaveData(); if (!blnErrFlag) XMLConnect.manageSessionHistory("INSERT", this.Name, "MI"); }
         }
 
         private void MIBCGetValues()
@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.MI
 
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -260,12 +261,12 @@ namespace NorsaVo.ZentaNex.MI
 
             string mstrFolderName = "";
             // Help comes from the focused control's Tag, or its parent's Tag when the control has
-            // no name.
+            // no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 { mstrFolderName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim(); }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 { mstrFolderName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim(); }
                 if (mstrFolderName != "")
                 {
