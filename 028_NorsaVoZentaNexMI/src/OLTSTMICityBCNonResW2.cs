@@ -458,8 +458,7 @@ namespace NorsaVo.ZentaNex.MI
                 // The link flag is cleared while the save runs and set again afterwards, so the
                 // check below still sees that a link was clicked.
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
-                if (blnErrFlag == false)
-                    VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
 
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
             }
