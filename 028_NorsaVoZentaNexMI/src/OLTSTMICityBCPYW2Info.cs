@@ -538,8 +538,10 @@ namespace NorsaVo.ZentaNex.MI
 
             // Characters 5 and 6 of this control's Name select the help area. For
             // "OLTSTMICityBCPYW2Info" that gives "MI".
-            frmHelpShow f1 = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001219");
-            f1.ShowDialog();
+            using (frmHelpShow f1 = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001219"))
+            {
+                f1.ShowDialog();
+            }
         }
 
         /// <summary>
