@@ -564,10 +564,10 @@ namespace NorsaVo.ZentaNex.MI
             String[] strFaqSplit;
             int index = 0;
             // The FAQ ID comes from the active control's Tag, or from its parent's Tag when the
-            // active control has no name. This covers controls wrapped inside a composite.
+            // active control has no name or no Tag. This covers controls wrapped inside a composite.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strContextFAQID = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strContextFAQID = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

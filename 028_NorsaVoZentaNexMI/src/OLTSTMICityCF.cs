@@ -656,7 +656,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpTopic = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTopic = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpTopic = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

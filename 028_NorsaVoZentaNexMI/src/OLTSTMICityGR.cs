@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.MI
             string fileAttr = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     fileAttr = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     fileAttr = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
