@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.MI
             string strFAQInfo = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") { strFAQInfo = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim(); }
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { strFAQInfo = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { strFAQInfo = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim(); }
 
                 if (strFAQInfo != "")
