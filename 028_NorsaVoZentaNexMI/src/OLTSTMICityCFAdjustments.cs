@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             BraneNo.gstrRegionName = "MICFAdjustmentsUpdate";
             strSqlQuerygain = "update mi_city_cf_excladj_gain set ";
-            if (strMiGRResidentType == "N" || strMiGRResidentType == "P")
+            if (strMiGRResidentType != "F")
             {
                 strSqlQuerygain = strSqlQuerygain + "mi_cf_nr_gain_loss='" + txtMiCFNrGainLoss.JALVOTIXText.ToString() + "'";
                 strSqlQuerygain = strSqlQuerygain + ",mi_cf_portion_not_incl='" + txtMiCFPortionNotIncl.JALVOTIXText.ToString() + "'";
@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpName = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpName = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
