@@ -101,7 +101,7 @@ namespace NorsaVo.ZentaNex.MI
             String strIDIPAlias = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Tag != null && ActiveControl.Name != "")
                     strIDIPAlias = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strIDIPAlias = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
