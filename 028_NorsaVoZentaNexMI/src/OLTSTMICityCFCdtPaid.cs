@@ -94,9 +94,9 @@ namespace NorsaVo.ZentaNex.MI
             string HelpFileName = string.Empty; ;
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag. Only an unnamed one falls back to its
-                // parent's Tag.
-                if (this.ActiveControl.Name != "") HelpFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                // A named active control with a Tag uses its own Tag. Otherwise it falls back to
+                // its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) HelpFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") HelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
                 if (HelpFileName != "")
                 {
