@@ -81,7 +81,6 @@ namespace NorsaVo.ZentaNex.MI
 
             cmdJALVOTIXSaveandContinue.Focus();
 
-            getFederalValues();
 
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
             cmdHelp.Click += cmdHelp_Click;
@@ -100,6 +99,7 @@ namespace NorsaVo.ZentaNex.MI
             dtResData = XMLConnect.XMLQuery(strSqlQuery);
             if (dtResData.Rows.Count > 0)
                 strMiGRResidentType = dtResData.Rows[0]["mi_resident_type"].ToString().Trim();
+            getFederalValues();
             if (strMiGRResidentType == "N" || strMiGRResidentType == "P")
             {
                 pnlResidentReturn.Enabled = false;
@@ -159,7 +159,7 @@ namespace NorsaVo.ZentaNex.MI
                 txtMiGrDivSubScorp.Enabled = false;
                 txtMiGrDividendSt.Enabled = false;
             }
-            lblMiGrInterestFed.Text = dblInterestIncome.ToString() + ".00";
+            lblMiGrInterestFed.Text = dblInterestIncome.ToString("0.00");
         }
 
         private void LoadStoredValues()
@@ -222,6 +222,8 @@ namespace NorsaVo.ZentaNex.MI
         private void VerifyAndSaveCustomerInfo()
         {
             ValidateInputs("ALL");
+            if (blnErrFlag)
+                return;
 
             strSqlQuery = "update mi_city_cf_info set ";
             if (strMiGRResidentType != "N")
@@ -423,7 +425,7 @@ namespace NorsaVo.ZentaNex.MI
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strContexthelpCode = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strContexthelpCode = this.ActiveControl.Parent.Tag.ToString().Trim();
