@@ -110,6 +110,8 @@ namespace NorsaVo.ZentaNex.MI
                     draveLia objErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrReport.ShowDialog();
                     base.Dispose();
+                    blnErrFlag = true;
+                    return;
                 }
                 CalculateRefundMeter();
             }
