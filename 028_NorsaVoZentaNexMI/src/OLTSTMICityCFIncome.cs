@@ -262,11 +262,10 @@ namespace NorsaVo.ZentaNex.MI
             string tag = "";
 
             // Passes when either the active control or its parent has a Tag. The branch that
-            // follows still reads ActiveControl.Tag whenever the control has a name, so that Tag
-            // can be null at that point.
+            // follows reads ActiveControl.Tag only when the control has a name and a Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
