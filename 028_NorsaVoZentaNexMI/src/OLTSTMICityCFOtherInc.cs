@@ -469,10 +469,10 @@ namespace NorsaVo.ZentaNex.MI
             {
 
                 // Retrieve the topic id.
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strControlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strControlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     else
                         strControlTag = "";

@@ -423,12 +423,12 @@ namespace NorsaVo.ZentaNex.MI
             string strFaqCat = "";
 
             // The help topic comes from the Tag of the focused control. If that control has no
-            // name, the Tag of its parent is used instead.
+            // Tag, the Tag of its parent is used instead.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strFaqCat = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFaqCat = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFaqCat.Trim() != "")

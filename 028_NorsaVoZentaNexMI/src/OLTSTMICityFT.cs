@@ -403,10 +403,10 @@ namespace NorsaVo.ZentaNex.MI
             // gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // Falls back to the parent's Tag only when the active control has an empty Name.
-                if (this.ActiveControl.Name != "")
+                // Falls back to the parent's Tag when the active control has no Tag.
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strTaggedValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTaggedValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTaggedValue != "")
                 {
