@@ -70,7 +70,7 @@ using NorsaVo.TalviRel;
 					strMiGRResidentType = dtResData.Rows[0]["mi_resident_type"].ToString().Trim();
 				}
 				// Resident type "F" or a missing city row leaves the list read-only. The
-				// context-menu Add and Edit handlers check Enabled, so they respect this too.
+				// context-menu Add, Edit and Delete handlers check Enabled, so they respect this too.
 				if (strMiGRResidentType == "F" | strMiGRResidentType == "") {
 					cmdSepcAdd.Enabled = false;
 					cmdSepEdit.Enabled = false;
@@ -239,6 +239,8 @@ using NorsaVo.TalviRel;
             {
                 // With exactly one entry, confirming deletes it without a picker. With two or
                 // more, the multi-entry picker lets the user choose which IDs to delete.
+                if (!cmdSepDelete.Enabled)
+                    return;
                 if (lvwOthIncInfo.Items.Count == 1)
                 {
                     talsaNorNew jalriFenWarnBoxObj = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
@@ -320,10 +322,10 @@ using NorsaVo.TalviRel;
             {
                 string strFAQCont = "";
                 // Uses the focused control's Tag, or its parent's Tag when the control has no
-                // name. A '#' in the tag separates several help file names, one row each.
+                // name or no Tag. A '#' in the tag separates several help file names, one row each.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strFAQCont = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strFAQCont = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
