@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.MI
             blnErrFlag = false;
             if (strCheckName == "ALL" || strCheckName == "txtGrSepFein")
             {
-                txtCFSepFein.BackColor = System.Drawing.Color.White;
+                txtCFSepFein.txtData.BackColor = System.Drawing.Color.White;
                 this.errMICityMC.SetError(txtCFSepFein, "");
                 if (txtCFSepFein.JALVOTIXText.Length < 9)
                 {
@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.MI
 
             if (strCheckName == "ALL" || strCheckName == "txtGrSepPercInc")
             {
-                txtCFSepPercInc.BackColor = System.Drawing.Color.White;
+                txtCFSepPercInc.txtData.BackColor = System.Drawing.Color.White;
                 this.errMICityMC.SetError(txtCFSepPercInc, "");
                 if (BraneNo.FormatAmount(txtCFSepPercInc.JALVOTIXText) > 100)
                 {
@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.MI
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
 
-                if (!ActiveControl.Name.Equals(""))
+                if (!ActiveControl.Name.Equals("") && ActiveControl.Tag != null)
                     strHelpContext = System.Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (!ActiveControl.Parent.Tag.ToString().Trim().Equals(""))
                     strHelpContext = System.Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
