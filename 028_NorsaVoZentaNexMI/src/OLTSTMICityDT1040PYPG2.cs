@@ -453,6 +453,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityDT1040PYPG2" this gives "MI".
                     frmHelpShow frmLSB = new frmHelpShow(this.Name.Substring(5, 2), dtAllFAQInfo);
                     frmLSB.ShowDialog();
+                    frmLSB.Dispose();
                 }
             }
 
@@ -485,6 +486,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmLSB = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6251441");
             frmLSB.ShowDialog();
+            frmLSB.Dispose();
         }
 
         public DataTable getAllFAQInfo()
