@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.MI
 
             strQuery = "update mi_city_dt_form5118 set ";
             strQuery = strQuery + " mi_dt_res_agi='" + txtMiDtResAgi.JALVOTIXText + "'";
-            strQuery = strQuery + ",mi_dt_res_othcity_desc='" + txtMiDtResOthcityDesc.JALVOTIXText + "'";
+            strQuery = strQuery + ",mi_dt_res_othcity_desc='" + BraneNo.FixText(txtMiDtResOthcityDesc.JALVOTIXText) + "'";
             strQuery = strQuery + ",mi_dt_res_estimated_tax='" + txtMiDtResEstimatedTax.JALVOTIXText + "'";
             strQuery = strQuery + ",mi_dt_res_taxpaid_pship='" + txtMiDtResTaxpaidPship.JALVOTIXText + "'";
             strQuery = strQuery + ",mi_dt_res_cdt_taxothcity='" + txtMiDtResCdtTaxothcity.JALVOTIXText + "'";
@@ -109,9 +109,9 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpID = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strHelpID = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpID != "")
                 {
