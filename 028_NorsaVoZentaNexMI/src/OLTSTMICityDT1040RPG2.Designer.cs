@@ -170,8 +170,10 @@ namespace NorsaVo.ZentaNex.MI
 
         private void cmdHelp_Click(object sender, System.EventArgs e)
         {
-            NorsaVo.TalviRel.frmHelpShow _form = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6251432");
-            _form.ShowDialog();
+            using (NorsaVo.TalviRel.frmHelpShow _form = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6251432"))
+            {
+                _form.ShowDialog();
+            }
         } 
         
         //Generate DataTable with all values for flow specific help screen.
