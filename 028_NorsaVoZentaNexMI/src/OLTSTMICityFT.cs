@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.MI
             #region Bind Question Titles
             // The question labels name the year before BraneNo.TaxYear, overriding
             // the fixed years in the designer text.
-            lblFilingFT.Text = "If Yes, is the name and address identical to " + Convert.ToString(BraneNo.TaxYear - 1) + " return?";
+            lblFilingFT.Text = "Did you file a " + Convert.ToString(BraneNo.TaxYear - 1) + " Flint return?";
             lblAddressFT.Text = "If Yes, is the name and address identical to " + Convert.ToString(BraneNo.TaxYear - 1) + " return?";
             lblNameaddFT.Text = "Name and Address on " + Convert.ToString(BraneNo.TaxYear - 1) + " return";
             lblCity.Text = "City,state,zip on " + Convert.ToString(BraneNo.TaxYear - 1) + " return";
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.MI
                     if (txtFEIN1.JALVOTIXText.Length == 0 || txtFEIN1.JALVOTIXText.Length < 10)
                     {
                         errproCityFT.SetError(txtFEIN1, BraneNo.getErrorMessage("FinErr"));                        
-                        txtFEIN1.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtFEIN1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.MI
                     if (txtFEIN2.JALVOTIXText.Length == 0 || txtFEIN2.JALVOTIXText.Length < 10)
                     {
                         errproCityFT.SetError(txtFEIN2, BraneNo.getErrorMessage("FinErr"));                        
-                        txtFEIN2.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtFEIN2.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
