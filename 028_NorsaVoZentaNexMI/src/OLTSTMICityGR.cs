@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.MI
                 txtGrLastyrNameaddrdiffDesc.Enabled = false;
             }
 
-            if (rdoGrLastyrNameaddrdiffInd.CheckedIndex == 1)
+            if (rdoGrLastyrRetInd.CheckedIndex == 0 && rdoGrLastyrNameaddrdiffInd.CheckedIndex == 1)
                 txtGrLastyrNameaddrdiffDesc.Enabled = true;
             else
                 txtGrLastyrNameaddrdiffDesc.Enabled = false;
