@@ -154,9 +154,9 @@ namespace NorsaVo.ZentaNex.MI
             string relatedHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     relatedHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     relatedHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (relatedHelp != "")
                 {
