@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.BraneNo.gstrRegionName = "MIGRAdjustmentsUpdate";
             strSqlQuery = "update mi_city_gr_excladj_gain set ";
-            if (strMiGRResidentType == "N" || strMiGRResidentType == "P")
+            if (strMiGRResidentType != "F")
             {
                 strSqlQuery = strSqlQuery + "mi_gr_nr_gain_loss='" + txtMiGrNrGainLoss.JALVOTIXText.ToString() + "'";
                 strSqlQuery = strSqlQuery + ",mi_gr_portion_not_incl='" + txtMiGrPortionNotIncl.JALVOTIXText.ToString() + "'";
@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.MI
                 strSqlQuery = strSqlQuery + ",mi_gr_portion_not_incl_res='" + txtMiGrPortionNotInclRes.JALVOTIXText.ToString() + "'";
             }
             TalviRel.XMLConnect.XMLQuery(strSqlQuery);
-            if (strMiGRResidentType == "N" || strMiGRResidentType == "P")
+            if (strMiGRResidentType != "F")
             {
                 strSqlQuery = "update mi_city_gr_excladj_inc set ";
                 strSqlQuery = strSqlQuery + "mi_gr_inc_rent='" + txtMiGrIncRent.JALVOTIXText + "'";
@@ -219,8 +219,10 @@ namespace NorsaVo.ZentaNex.MI
 
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            TalviRel.frmHelpShow Frm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751385");
-            Frm.ShowDialog();
+            using (TalviRel.frmHelpShow Frm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751385"))
+            {
+                Frm.ShowDialog();
+            }
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -259,7 +261,7 @@ namespace NorsaVo.ZentaNex.MI
             String helpIds = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpIds = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpIds = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
