@@ -105,10 +105,10 @@ namespace NorsaVo.ZentaNex.MI
         {
             string strHelpFiles = "";
             // Help is shown only when the focused control or its parent carries a Tag. The
-            // control's own Tag wins when the control has a name.
+            // control's own Tag wins when the control has a name and a Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
