@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.MI
             // index 1 names the target screen.
             if (strScreenToShow.Length != 0 && BraneNo.gblnIsStateTabChangedOnBack == false)
             {
-                UserControl ctlnextForm = (UserControl)OLTSTMIFlowNavigation.getEqualPageObject(strScreenToShow[1], "MH");
+                UserControl ctlnextForm = (UserControl)OLTSTMIFlowNavigation.getEqualPageObject(strScreenToShow[1], "GR");
                 ctlnextForm.Dock = DockStyle.Top;
                 // The previous screen is added before this one is disposed, so the parent is never
                 // left without a screen.
