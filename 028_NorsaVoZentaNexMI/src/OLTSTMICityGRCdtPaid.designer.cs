@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.MI
 			bool flag = this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null;
 			if (flag)
 			{
-				if (this.ActiveControl.Name != "")
+				if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
 				{
 					text = Convert.ToString(this.ActiveControl.Tag);
 					text = text.Trim();
