@@ -125,12 +125,14 @@ namespace NorsaVo.ZentaNex.MI
 				catch (System.Exception exp)
 				{
 					mblnIsExceptionThrown = true;
+					blnErrFlag = true;
 					draveLia error = new draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
 					error.ShowDialog();
 					// A failed update disposes this control after the report dialog closes.
 					this.Dispose();
+					return;
 				}
-				// This runs after the update attempt, whether or not it threw.
+				// This runs after the update attempt when it did not throw.
 				CalculateRefundMeter();
 			}
 		}
