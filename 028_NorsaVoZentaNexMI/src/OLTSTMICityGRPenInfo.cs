@@ -134,14 +134,16 @@ namespace NorsaVo.ZentaNex.MI
                 catch (Exception objAll)
                 {
                     mblnIsExceptionThrown = true;
+                    blnErrFlag = true;
                     draveLia objJALVOTIXSrh = new draveLia(
                             BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objAll.Message.ToString());
                     objJALVOTIXSrh.ShowDialog();
                     this.Dispose();
                 }
 
-                // This runs after the update whether or not the query succeeded.
-                CalculateRefundMeter();
+                // This runs after the update only when the query succeeded.
+                if (blnErrFlag != true)
+                    CalculateRefundMeter();
             }
         }
         /// <summary>
