@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.MI
                     || cboDmEstYear.SelectedIndex > 0
                     || cboDmEstStMonth.SelectedIndex > 0
                     || cboDmEstStDay.SelectedIndex > 0
-                    || cboDmEstYear.SelectedIndex > 0
+                    || cboDmEstStYear.SelectedIndex > 0
                     || cboDmEstEdMonth.SelectedIndex > 0
                     || cboDmEstEdDay.SelectedIndex > 0
                     || cboDmEstEdYear.SelectedIndex > 0)
@@ -220,8 +220,6 @@ namespace NorsaVo.ZentaNex.MI
                         blnErrFlag = true;
                     }
 
-                    txMIGRRZZip.txtData.BackColor = Color.White;
-                    errProSchRZ.SetError(txMIGRRZZip, "");
                     // Index -1 means nothing is selected and index 0 is the blank entry. The zip
                     // is checked against the state only when a real state is picked.
                     if (cboMIGRRZState.SelectedIndex != -1 && cboMIGRRZState.SelectedIndex != 0)
@@ -540,11 +538,11 @@ namespace NorsaVo.ZentaNex.MI
         {
             String helpContent = "";
             // The help key comes from the active control's Tag. When the active control has no
-            // name, it comes from the parent's Tag.
+            // name or no Tag, it comes from the parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpContent = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpContent = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
