@@ -559,7 +559,7 @@ namespace NorsaVo.ZentaNex.MI
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 //check if the active controls tag is null and return the assigned value
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Tag != null)
                     strHelpfileLocation = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpfileLocation = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
