@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.MI
                     dblGrWorksDaysGr = BraneNo.FormatDouble(txtGrWorkDaysGr.JALVOTIXText.ToString());
 
                     if (dblGrWorksDaysGr > 0 && dblGrTotWorkedDays > 0)
-                        dblGrPerDays = BraneNo.JALVOTIXRound((dblGrWorksDaysGr / dblGrTotWorkDays) * 100, 2);
+                        dblGrPerDays = BraneNo.JALVOTIXRound((dblGrWorksDaysGr / dblGrTotWorkedDays) * 100, 2);
                     else
                         dblGrPerDays = 0;
                     dblGrWagesNr = BraneNo.FormatDouble(txtGrWagesNr.JALVOTIXText.ToString());
@@ -604,6 +604,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow helpForm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
