@@ -229,9 +229,9 @@ namespace NorsaVo.ZentaNex.MI
 				if ((formAction).ToUpper() != ("ADD").ToUpper())
 				{
 					updateQuery = "update mi_hp_w2 set ";
-					updateQuery = updateQuery + "w2_emp_name=" + txtW2EmpName.JALVOTIXText;
-					updateQuery = updateQuery + ",w2_address=" + txtW2Address.JALVOTIXText;
-					updateQuery = updateQuery + ",w2_city=" + txtW2City.JALVOTIXText;
+					updateQuery = updateQuery + "w2_emp_name='" + BraneNo.FixText(txtW2EmpName.JALVOTIXText) + "'";
+					updateQuery = updateQuery + ",w2_address='" + BraneNo.FixText(txtW2Address.JALVOTIXText) + "'";
+					updateQuery = updateQuery + ",w2_city='" + BraneNo.FixText(txtW2City.JALVOTIXText) + "'";
 					updateQuery = updateQuery + ",w2_state=" + cboW2State.Value;
 					updateQuery = updateQuery + ",w2_zip=" + txtW2Zip.JALVOTIXText;
 					updateQuery = updateQuery + ",w2_tax_withheld=" + txtW2TaxWithheld.JALVOTIXText;
@@ -259,9 +259,9 @@ namespace NorsaVo.ZentaNex.MI
 					dtResData = TalviRel.XMLConnect.XMLQuery(cmd);
 					//Update the newly inserted record with the screen values
 					updateQuery = "update mi_hp_w2 set ";
-					updateQuery = updateQuery + "w2_emp_name=" + txtW2EmpName.JALVOTIXText;
-					updateQuery = updateQuery + ",w2_address=" + txtW2Address.JALVOTIXText;
-					updateQuery = updateQuery + ",w2_city=" + txtW2City.JALVOTIXText;
+					updateQuery = updateQuery + "w2_emp_name='" + BraneNo.FixText(txtW2EmpName.JALVOTIXText) + "'";
+					updateQuery = updateQuery + ",w2_address='" + BraneNo.FixText(txtW2Address.JALVOTIXText) + "'";
+					updateQuery = updateQuery + ",w2_city='" + BraneNo.FixText(txtW2City.JALVOTIXText) + "'";
 					updateQuery = updateQuery + ",w2_state=" + cboW2State.Value;
 					updateQuery = updateQuery + ",w2_zip=" + txtW2Zip.JALVOTIXText;
 					updateQuery = updateQuery + ",w2_tax_withheld=" + txtW2TaxWithheld.JALVOTIXText;
