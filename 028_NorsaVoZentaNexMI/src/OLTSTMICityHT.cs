@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.MI
                     if ((txtMiHtP4Fein1.JALVOTIXText.Length == 0) || (txtMiHtP4Fein1.JALVOTIXText.Length < 10))
                     {
                         errproCityFT.SetError(txtMiHtP4Fein1, BraneNo.getErrorMessage("FinErr"));
-                        txtMiHtP4Fein1.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiHtP4Fein1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.MI
                     if ((txtMiHtP4Fein2.JALVOTIXText.Length == 0) || (txtMiHtP4Fein2.JALVOTIXText.Length < 10))
                     {
                         errproCityFT.SetError(txtMiHtP4Fein2, BraneNo.getErrorMessage("FinErr"));
-                        txtMiHtP4Fein2.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiHtP4Fein2.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.MI
                     if ((txtMiHtP4Fein3.JALVOTIXText.Length == 0) || (txtMiHtP4Fein3.JALVOTIXText.Length < 10))
                     {
                         errproCityFT.SetError(txtMiHtP4Fein3, BraneNo.getErrorMessage("FinErr"));
-                        txtMiHtP4Fein3.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiHtP4Fein3.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
