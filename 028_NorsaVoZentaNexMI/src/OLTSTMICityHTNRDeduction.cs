@@ -46,11 +46,11 @@ namespace NorsaVo.ZentaNex.MI
                 txtMiHtNrOthCdts.JALVOTIXText = FormatAmount(dHTNRDown.Rows[0]["mi_ht_nr_oth_cdts"].ToString()).ToString();
                 txtMiHtSchcLessAppSelf.JALVOTIXText = FormatAmount(dHTNRDown.Rows[0]["mi_ht_schc_less_app_self"].ToString()).ToString();
                 txtMiHtSchnIraFed.JALVOTIXText = FormatAmount(dHTNRDown.Rows[0]["mi_ht_schn_ira_fed"].ToString()).ToString();
-                txtMiHtSchnIraHp.JALVOTIXText = FormatAmount(dHTNRDown.Rows[0]["mi_ht_schn_ira_hp"].ToString()).ToString();
+                txtMiHtSchnIraHp.JALVOTIXText = dHTNRDown.Rows[0]["mi_ht_schn_ira_hp"].ToString();
                 txtMiHtSchnBOthFed.JALVOTIXText = FormatAmount(dHTNRDown.Rows[0]["mi_ht_schn_b_oth_fed"].ToString()).ToString();
-                txtMiHtSchnBOhtHp.JALVOTIXText = FormatAmount(dHTNRDown.Rows[0]["mi_ht_schn_b_oht_hp"].ToString()).ToString();
+                txtMiHtSchnBOhtHp.JALVOTIXText = dHTNRDown.Rows[0]["mi_ht_schn_b_oht_hp"].ToString();
                 txtMiHtSchnCOthFed.JALVOTIXText = FormatAmount(dHTNRDown.Rows[0]["mi_ht_schn_c_oth_fed"].ToString()).ToString();
-                txtMiHtSchnCOhtHp.JALVOTIXText = FormatAmount(dHTNRDown.Rows[0]["mi_ht_schn_c_oht_hp"].ToString()).ToString();
+                txtMiHtSchnCOhtHp.JALVOTIXText = dHTNRDown.Rows[0]["mi_ht_schn_c_oht_hp"].ToString();
                 txtMiHtNrCredited.JALVOTIXText = FormatAmount(dHTNRDown.Rows[0]["mi_ht_nr_credited"].ToString()).ToString();
                 txtMiHtNrDonations.JALVOTIXText = FormatAmount(dHTNRDown.Rows[0]["mi_ht_nr_donations"].ToString()).ToString();
             }
@@ -142,12 +142,12 @@ namespace NorsaVo.ZentaNex.MI
                 strQuery += ",mi_ht_pri_deaf='" + Convert.ToInt32(chkTaxpayerDeaf.Checked) + "'";
                 strQuery += ",mi_ht_nr_credited='" + BraneNo.FormatAmount(txtMiHtNrCredited.JALVOTIXText) + "'";
                 strQuery += ",mi_ht_nr_donations='" + BraneNo.FormatAmount(txtMiHtNrDonations.JALVOTIXText) + "'";
+                XMLConnect.XMLQuery(strQuery);
+                CalculateRefundMeter();
+                // Records this screen in the MI session history after saving, so a later Back can
+                // retrieve it.
+                XMLConnect.manageSessionHistory("INSERT", this.Name, "MI");
             }
-            XMLConnect.XMLQuery(strQuery);
-            CalculateRefundMeter();
-            // Records this screen in the MI session history after saving, so a later Back can
-            // retrieve it.
-            XMLConnect.manageSessionHistory("INSERT", this.Name, "MI");
         }
 
         private void ValidateInputs(string strCheckName)
@@ -203,9 +203,9 @@ namespace NorsaVo.ZentaNex.MI
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     sFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     sFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (sFileName != "")
                 {
@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.MI
                         // name they are "MI". The name must be at least 7 characters long.
                         pcHelp = new frmHelpShow(this.Name.Substring(5, 2), dtfilenames);
                         pcHelp.ShowDialog();
+                        pcHelp.Dispose();
 
                     }
                     else
@@ -235,6 +236,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtfilenames.Rows.Add(sFileName);
                         pcHelp = new frmHelpShow(this.Name.Substring(5, 2), dtfilenames);
                         pcHelp.ShowDialog();
+                        pcHelp.Dispose();
 
                     }
                 }
