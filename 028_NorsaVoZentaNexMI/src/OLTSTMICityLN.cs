@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.MI
             }
 
             // The federal amounts are read after the city values. A failure there closes the whole
-            // parent form.
+            // parent form when one is already attached.
             RetriveFedIncValues();
 
             //Attaches an object of type EventHandler to an event
@@ -307,7 +307,8 @@ namespace NorsaVo.ZentaNex.MI
             {
                 draveLia objErrReport = new draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
         }
@@ -315,7 +316,7 @@ namespace NorsaVo.ZentaNex.MI
         #endregion
         #region "Validation Routines"
         /// <summary>
-        /// Writes to the single mi_ln_L1040 row with no WHERE clause. The five full-year columns
+        /// Writes to the single mi_ln_L1040 row with no WHERE clause. The six full-year columns
         /// are always written; the _py and _py_nr columns are written only for part-year residents,
         /// matching the fields loaded in the constructor. Empty boxes are stored as "0".
         /// </summary>
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.MI
                 gbstrUpdateQury = gbstrUpdateQury + ",unemployment_exc='" + EscapeQuotes(txtUnEmpExc.JALVOTIXText == "" ? "0" : txtUnEmpExc.JALVOTIXText) + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",sub_S_corp_tax_elrevan='" + EscapeQuotes(txtSubScorTaxElrevan.JALVOTIXText == "" ? "0" : txtSubScorTaxElrevan.JALVOTIXText) + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",sub_S_corp_exc='" + EscapeQuotes(txtSubSCorpExc.JALVOTIXText == "" ? "0" : txtSubSCorpExc.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",alomony_received_exc='" + EscapeQuotes(txtAlomonyExc.JALVOTIXText == "" ? "0" : txtAlomonyExc.JALVOTIXText) + "'";
 
                 if (strResiInd == "P")
                 {
@@ -410,7 +412,7 @@ namespace NorsaVo.ZentaNex.MI
             // '#' in the ID separates several knowledge-base IDs, and each one becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strFAQID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
