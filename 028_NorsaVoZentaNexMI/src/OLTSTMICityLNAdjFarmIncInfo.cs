@@ -311,9 +311,9 @@ namespace NorsaVo.ZentaNex.MI
             string strArgType = "";
             if (_with1.ActiveControl.Tag != null || _with1.ActiveControl.Parent.Tag != null)
             {
-                if (_with1.ActiveControl.Name != string.Empty)
+                if (_with1.ActiveControl.Name != string.Empty && Convert.ToString(_with1.ActiveControl.Tag).Trim() != "")
                     strArgType = Convert.ToString(_with1.ActiveControl.Tag).Trim();
-                else if (_with1.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(_with1.ActiveControl.Parent.Tag).Trim() != "")
                     strArgType = Convert.ToString(_with1.ActiveControl.Parent.Tag).Trim();
 
                 if (strArgType != "")
