@@ -202,11 +202,11 @@ namespace NorsaVo.ZentaNex.MI
 			string strHelpFileName = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (!(this.ActiveControl.Name == ""))
+				if (!(Convert.ToString(this.ActiveControl.Tag).Trim() == ""))
 				{
 					strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (!(this.ActiveControl.Parent.Tag.ToString().Trim() == ""))
+				else if (!(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() == ""))
 				{
 					strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
