@@ -107,12 +107,12 @@ namespace NorsaVo.ZentaNex.MI
         {
             string strHelpScreen = "";
             // The help key comes from the active control's Tag, or from its parent's Tag when the
-            // control itself has no name.
+            // control itself has no name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if(this.ActiveControl.Name!="")
+                if(this.ActiveControl.Name!="" && this.ActiveControl.Tag != null)
                     strHelpScreen = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+                else if(this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim()!="")
                     strHelpScreen = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
                 if (strHelpScreen != "")
                 {
