@@ -72,9 +72,11 @@ namespace NorsaVo.ZentaNex.MI
                     if (txtMiLsBusExpEmpId.JALVOTIXText.Length == 9)
                         txtMiLsBusExpEmpId.JALVOTIXText = txtMiLsBusExpEmpId.JALVOTIXText.Substring(0, 2) + "-" + txtMiLsBusExpEmpId.JALVOTIXText.Substring(2, 7);
                 }
-                if (rdoMiLsOutSalesPerson.Value.ToString() == "1")
-                    txtMiLsBusExpNtInclud.Enabled = true;
             }
+            if (rdoMiLsOutSalesPerson.Value.ToString() == "1")
+                txtMiLsBusExpNtInclud.Enabled = true;
+            else
+                txtMiLsBusExpNtInclud.Enabled = false;
           
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click); 
             cmdHelp.Click += new EventHandler(cmdHelp_Click);
