@@ -349,11 +349,10 @@ namespace NorsaVo.ZentaNex.MI
             // two rows, "a" and "b".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // This tests the control's Name, not its Tag. A named control with a null Tag
-                // yields an empty file name, and then no help is shown.
-                if (this.ActiveControl.Name != "")
+                // The control's own Tag is used when it is set; otherwise the parent's Tag is used.
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
