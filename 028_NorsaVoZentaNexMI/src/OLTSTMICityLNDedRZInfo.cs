@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.MI
     {
 
         /// <summary>
-        /// Set by ValidateInputs and read by the save click after VerifyAndSaveCustomerInfo
+        /// Set by ValidateInputs and SaveData and read by the save click after VerifyAndSaveCustomerInfo
         /// returns, so navigation depends on the result of the most recent validation pass.
         /// </summary>
         bool blnErrFlag = false;
@@ -575,9 +575,12 @@ namespace NorsaVo.ZentaNex.MI
             if (!blnErrFlag)
             {
                 SaveData();
-                // The refund meter is updated only after the values are saved.
-                CalculateRefundMeter();
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MI");
+                if (!blnErrFlag)
+                {
+                    // The refund meter is updated only after the values are saved.
+                    CalculateRefundMeter();
+                    NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MI");
+                }
             }
         }
         /******************** End of Verify And Save Customer Info Method ****************/
@@ -694,17 +697,17 @@ namespace NorsaVo.ZentaNex.MI
                 mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_domcle_state='" + (NorsaVo.TalviRel.BraneNo.FixText(cboMiLsRzDomcleState.Value.ToString()) + "'"));
                 mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_domcle_zip='" + (NorsaVo.TalviRel.BraneNo.FixText(txtMiLsRzDomcleZip.JALVOTIXText.ToString()) + "'"));
 
-                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_est_day='" + (NorsaVo.TalviRel.BraneNo.FixText(cboMiLsRzDomEstDay.Value.ToString()) + "'"));
-                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_est_mnth='" + (NorsaVo.TalviRel.BraneNo.FixText(cboMiLsRzDomEstMnth.Value.ToString()) + "'"));
-                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_est_year='" + (NorsaVo.TalviRel.BraneNo.FixText(cboMiLsRzDomEstYear.Value.ToString()) + "'"));
+                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_est_day='" + (NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMiLsRzDomEstDay.Value)) + "'"));
+                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_est_mnth='" + (NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMiLsRzDomEstMnth.Value)) + "'"));
+                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_est_year='" + (NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMiLsRzDomEstYear.Value)) + "'"));
 
-                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_strt_day='" + (NorsaVo.TalviRel.BraneNo.FixText(cboMiLsRzDomStrtDay.Value.ToString()) + "'"));
-                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_strt_mnth='" + (NorsaVo.TalviRel.BraneNo.FixText(cboMiLsRzDomStrtMnth.Value.ToString()) + "'"));
-                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_strt_year='" + (NorsaVo.TalviRel.BraneNo.FixText(cboMiLsRzDomStrtYear.Value.ToString()) + "'"));
+                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_strt_day='" + (NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMiLsRzDomStrtDay.Value)) + "'"));
+                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_strt_mnth='" + (NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMiLsRzDomStrtMnth.Value)) + "'"));
+                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_strt_year='" + (NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMiLsRzDomStrtYear.Value)) + "'"));
 
-                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_end_day='" + (NorsaVo.TalviRel.BraneNo.FixText(cboMiLsRzDomEndDay.Value.ToString()) + "'"));
-                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_end_mnth='" + (NorsaVo.TalviRel.BraneNo.FixText(cboMiLsRzDomEndMnth.Value.ToString()) + "'"));
-                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_end_year='" + (NorsaVo.TalviRel.BraneNo.FixText(cboMiLsRzDomEndYear.Value.ToString()) + "'"));
+                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_end_day='" + (NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMiLsRzDomEndDay.Value)) + "'"));
+                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_end_mnth='" + (NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMiLsRzDomEndMnth.Value)) + "'"));
+                mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_dom_end_year='" + (NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMiLsRzDomEndYear.Value)) + "'"));
 
                 mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_lotry_win_inc='" + (NorsaVo.TalviRel.BraneNo.FixText(txtMiLsRzLotryWinInc.JALVOTIXText.ToString()) + "'"));
                 mstrSqlQuery = (mstrSqlQuery + ",mi_ls_rz_prt_gain_sale ='" + (NorsaVo.TalviRel.BraneNo.FixText(txtMiLsRzPrtGainSale.JALVOTIXText.ToString()) + "'"));
@@ -721,9 +724,10 @@ namespace NorsaVo.ZentaNex.MI
             }
             catch (System.Exception exc)
             {
-                // A failed save is only logged; blnErrFlag is not set, so the caller still records
-                // history and moves to the next page.
+                // A failed save is logged and sets blnErrFlag, so the caller neither records
+                // history nor moves to the next page.
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
+                blnErrFlag = true;
             }
         }
         /******************** End of Save Data Function ****************/
@@ -781,7 +785,7 @@ namespace NorsaVo.ZentaNex.MI
 			if(this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
 				if(this.ActiveControl.Name !="")
-					strHelpFileName=System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+					strHelpFileName=System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else  if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
 					strHelpFileName=System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim()	;
             
