@@ -127,8 +127,8 @@ namespace NorsaVo.ZentaNex.MI
                 gbstrUpdateQury = "";
                 gbstrUpdateQury = "update mi_ln_city_cdt set";
                 gbstrUpdateQury += " city_cdt_elrevan='" + txtCityCdtElrevan.JALVOTIXText + "'";
-                gbstrUpdateQury += ",city_name='" + txtCityName.JALVOTIXText + "'";
-                gbstrUpdateQury += ",tax_id='" + txtTaxIdNo.JALVOTIXText + "'";
+                gbstrUpdateQury += ",city_name='" + txtCityName.JALVOTIXText.Replace("'", "''") + "'";
+                gbstrUpdateQury += ",tax_id='" + txtTaxIdNo.JALVOTIXText.Replace("'", "''") + "'";
                 gbstrUpdateQury += ",partner_ind='" + (rdoPartnerInd.Value.ToString()  == "P"?"P":"C") + "'";
                 gbstrUpdateQury += ",city_income='" + txtResIncome.JALVOTIXText + "'";
                 gbstrUpdateQury += ",oth_city_income='" + txtNonResIncome.JALVOTIXText + "'";
