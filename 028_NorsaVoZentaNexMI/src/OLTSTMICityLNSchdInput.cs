@@ -29,6 +29,7 @@ namespace NorsaVo.ZentaNex.MI
         private string gbstrSelectQury = "";
         private string gbstrUpdateQury = "";
         private bool blnErrFlag = false;
+        private string gbstrZipSource = "";
 
         Infragistics.Win.UltraWinEditors.UltraOptionSet rdoLastYearAddr;
         private System.Windows.Forms.ErrorProvider errproMICityLn;
@@ -238,18 +239,18 @@ namespace NorsaVo.ZentaNex.MI
             {
                 gbstrUpdateQury = "";
                 gbstrUpdateQury = "update mi_ln_L1040 set";
-                gbstrUpdateQury = gbstrUpdateQury + " sch_city1='" + txtCity1.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",sch_city2='" + txtCity2.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",sch_date_from1='" + txtDateFrom1.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",sch_date_from2='" + txtDateFrom2.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",sch_date_to1='" + txtDateTo1.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",sch_date_to2='" + txtDateTo2.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",lasyear_address1='" + txtLastAdd1.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",lasyear_address2='" + txtLastAdd2.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",sch_add_resided1='" + txtResidedAdd1.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",sch_add_resided2='" + txtResidedAdd2.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",sch_zip1='" + txtZip1.JALVOTIXText + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",sch_zip2='" + txtZip2.JALVOTIXText + "'";
+                gbstrUpdateQury = gbstrUpdateQury + " sch_city1='" + BraneNo.FixText(txtCity1.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",sch_city2='" + BraneNo.FixText(txtCity2.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",sch_date_from1='" + BraneNo.FixText(txtDateFrom1.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",sch_date_from2='" + BraneNo.FixText(txtDateFrom2.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",sch_date_to1='" + BraneNo.FixText(txtDateTo1.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",sch_date_to2='" + BraneNo.FixText(txtDateTo2.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",lasyear_address1='" + BraneNo.FixText(txtLastAdd1.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",lasyear_address2='" + BraneNo.FixText(txtLastAdd2.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",sch_add_resided1='" + BraneNo.FixText(txtResidedAdd1.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",sch_add_resided2='" + BraneNo.FixText(txtResidedAdd2.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",sch_zip1='" + BraneNo.FixText(txtZip1.JALVOTIXText) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",sch_zip2='" + BraneNo.FixText(txtZip2.JALVOTIXText) + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",sch_add_ind1='" + cboAddIndicater1.Value + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",sch_add_ind2='" + cboAddIndicater2.Value + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",sch_state1='" + cboState1.Text + "'";
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.MI
             if (!BraneNo.gblnIsReturnClosing)
             {
                 TextBox oSource = (TextBox)sender;
+                gbstrZipSource = oSource.Parent.Name;
                 //Call the validation
                 ValidateInputs(oSource.Parent.Name);
 
@@ -294,7 +296,7 @@ namespace NorsaVo.ZentaNex.MI
         private void AutoPullStateAndCity()
         {
 
-            if (txtZip1.JALVOTIXText.Trim() != "" && txtZip1.JALVOTIXText.Trim().Length == 5)
+            if (gbstrZipSource != "txtZip2" && txtZip1.JALVOTIXText.Trim() != "" && txtZip1.JALVOTIXText.Trim().Length == 5)
             {
                 DataTable zipcodes = BraneNo.AutoPopulateByZipCode(txtZip1.JALVOTIXText.Trim().Trim());
                 if (zipcodes.Rows.Count > 0)
@@ -308,7 +310,7 @@ namespace NorsaVo.ZentaNex.MI
                     errproMICityLn.SetError(this.cboState1, "");
                 }
             }
-            if (txtZip2.JALVOTIXText.Trim() != "" && txtZip2.JALVOTIXText.Trim().Length == 5)
+            if (gbstrZipSource != "txtZip1" && txtZip2.JALVOTIXText.Trim() != "" && txtZip2.JALVOTIXText.Trim().Length == 5)
             {
                 DataTable zipcodes = BraneNo.AutoPopulateByZipCode(txtZip2.JALVOTIXText.Trim().Trim());
                 if (zipcodes.Rows.Count > 0)
