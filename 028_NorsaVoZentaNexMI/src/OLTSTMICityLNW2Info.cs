@@ -145,17 +145,17 @@ namespace NorsaVo.ZentaNex.MI
 				}
 				gbstrUpdateQury = "";
 				gbstrUpdateQury = "update mi_ln_w2 set";
-				gbstrUpdateQury += " w2_address='" + txtAddWorkLoc.JALVOTIXText + "'";
-				gbstrUpdateQury += ",w2_city='" + txtCityWorkLoc.JALVOTIXText + "'";
-				gbstrUpdateQury += ",w2_emp_FID='" + txtEmpFID.JALVOTIXText + "'";
-				gbstrUpdateQury += ",w2_emp_name='" + txtEmpName.JALVOTIXText + "'";
-				gbstrUpdateQury += ",w2_from_date='" + txtFromDate.JALVOTIXText + "'";
-				gbstrUpdateQury += ",w2_to_date='" + txtToDate.JALVOTIXText + "'";
-				gbstrUpdateQury += ",w2_day_in_city='" + txtNumDayInside.JALVOTIXText + "'";
-				gbstrUpdateQury += ",w2_day_out_city='" + txtNumDayOutSide.JALVOTIXText + "'";
-				gbstrUpdateQury += ",w2_wages='" + (txtWages.JALVOTIXText == "" ? "0" : txtWages.JALVOTIXText) + "'";
-				gbstrUpdateQury += ",w2_zip='" + txtZipWorkLoc.JALVOTIXText + "'";
-				gbstrUpdateQury += ",w2_state='" + cboState.SelectedItem.ToString() + "'";
+				gbstrUpdateQury += " w2_address='" + BraneNo.FixText(txtAddWorkLoc.JALVOTIXText) + "'";
+				gbstrUpdateQury += ",w2_city='" + BraneNo.FixText(txtCityWorkLoc.JALVOTIXText) + "'";
+				gbstrUpdateQury += ",w2_emp_FID='" + BraneNo.FixText(txtEmpFID.JALVOTIXText) + "'";
+				gbstrUpdateQury += ",w2_emp_name='" + BraneNo.FixText(txtEmpName.JALVOTIXText) + "'";
+				gbstrUpdateQury += ",w2_from_date='" + BraneNo.FixText(txtFromDate.JALVOTIXText) + "'";
+				gbstrUpdateQury += ",w2_to_date='" + BraneNo.FixText(txtToDate.JALVOTIXText) + "'";
+				gbstrUpdateQury += ",w2_day_in_city='" + BraneNo.FixText(txtNumDayInside.JALVOTIXText) + "'";
+				gbstrUpdateQury += ",w2_day_out_city='" + BraneNo.FixText(txtNumDayOutSide.JALVOTIXText) + "'";
+				gbstrUpdateQury += ",w2_wages='" + (txtWages.JALVOTIXText == "" ? "0" : BraneNo.FixText(txtWages.JALVOTIXText)) + "'";
+				gbstrUpdateQury += ",w2_zip='" + BraneNo.FixText(txtZipWorkLoc.JALVOTIXText) + "'";
+				gbstrUpdateQury += ",w2_state='" + BraneNo.FixText(cboState.Text) + "'";
 				gbstrUpdateQury += " where mi_ln_w2ID='" + dblSgW2ID + "'";
 
 				XMLConnect.XMLQuery(gbstrUpdateQury);
@@ -355,9 +355,9 @@ namespace NorsaVo.ZentaNex.MI
 			String strTag = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strTag != "")
