@@ -190,13 +190,15 @@ namespace NorsaVo.ZentaNex.MI
 
                 XMLConnect.XMLQuery(strSqlQuery);
 
-                if (this.rdoAccountType.CheckedIndex != -1)
+                if (this.rdoAccountType.CheckedIndex != -1 || this.txtRoutingNumber.JALVOTIXText.Trim() != "" || this.txtAccountNumber.JALVOTIXText.Trim() != "")
                 {
                     strSqlQuery = "update mi_city_info set ";
                     if (this.rdoAccountType.CheckedIndex == 0)
                         strSqlQuery += "mi_city_account_type='C'";
                     else if (this.rdoAccountType.CheckedIndex == 1)
                         strSqlQuery += "mi_city_account_type='S'";
+                    else
+                        strSqlQuery += "mi_city_account_type=''";
 
                     strSqlQuery += ",mi_city_routing_nbr='" + BraneNo.FixText(this.txtRoutingNumber.JALVOTIXText.ToString()) + "'";
                     strSqlQuery += ",mi_city_account_nbr='" + BraneNo.FixText(this.txtAccountNumber.JALVOTIXText.ToString()) + "'";
