@@ -134,8 +134,10 @@ namespace NorsaVo.ZentaNex.MI
         private void cmdHelp_Click(object sender, EventArgs e)
         {
             // to fill all ifn's related to this state screen
-            frmHelpShow childForm = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7251317");
-            childForm.ShowDialog();
+            using (frmHelpShow childForm = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7251317"))
+            {
+                childForm.ShowDialog();
+            }
         }
         public DataTable getAllFAQInfo()
         {
@@ -160,9 +162,9 @@ namespace NorsaVo.ZentaNex.MI
             // a Tag may list several help file names separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // When the active control has a name, its own Tag is read even if only the
-                // parent's Tag is set, in which case Tag.ToString() is called on null and throws.
-                if (this.ActiveControl.Name != "")
+                // When the active control has a name and its own Tag is set, that Tag is read;
+                // otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     Help = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     Help = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
