@@ -353,11 +353,10 @@ namespace NorsaVo.ZentaNex.MI
                 strQuery = strQuery + ",mi_fed_mc_adjded='" + AmountForQuery(txtFedMCAdjDed.JALVOTIXText) + "'";
                 strQuery = strQuery + ",mi_mc_res_ren_zone_ded='" + AmountForQuery(txtMCResRenZoneDed.JALVOTIXText) + "'";
 
-                // The resident and nonresident dividend and margin-interest columns receive the
-                // same exclusion-derived values as the base columns, not the resident or
-                // nonresident box values.
-                strQuery = strQuery + ",mi_mc_res_total_dividents='" + dblTotalDividents + "'";
-                strQuery = strQuery + ",mi_mc_res_margin_interest='" + dblMarginInterest + "'";
+                // The resident and nonresident dividend and margin-interest columns take their own
+                // business box values, routed by strRestype the same way as the base columns.
+                strQuery = strQuery + ",mi_mc_res_total_dividents='" + (strRestype == "N" ? FormatAmount(txtMCResBusinessInc.JALVOTIXText) : 0.0) + "'";
+                strQuery = strQuery + ",mi_mc_res_margin_interest='" + (strRestype == "N" ? 0.0 : FormatAmount(txtMCResBusinessInc.JALVOTIXText)) + "'";
 
                 strQuery = strQuery + ",mi_mc_nres_line7_WagesSalTip='" + AmountForQuery(txtMCNResLine7WagesSalTip.JALVOTIXText) + "'";
                 strQuery = strQuery + ",mi_mc_nres_taxable_int='" + AmountForQuery(txtMCNResTaxableInt.JALVOTIXText) + "'";
@@ -375,8 +374,8 @@ namespace NorsaVo.ZentaNex.MI
                 strQuery = strQuery + ",mi_mc_nres_other_inc='" + AmountForQuery(txtMCNResOtherInc.JALVOTIXText) + "'";
                 strQuery = strQuery + ",mi_mc_nres_adjded='" + AmountForQuery(txtMCNResAdjDed.JALVOTIXText) + "'";
                 strQuery = strQuery + ",mi_fed_mc_adjded='" + AmountForQuery(txtFedMCAdjDed.JALVOTIXText) + "'";
-                strQuery = strQuery + ",mi_mc_nres_total_dividents='" + dblTotalDividents + "'";
-                strQuery = strQuery + ",mi_mc_nres_margin_interest='" + dblMarginInterest + "'";
+                strQuery = strQuery + ",mi_mc_nres_total_dividents='" + (strRestype == "N" ? FormatAmount(txtMCNResBusinessInc.JALVOTIXText) : 0.0) + "'";
+                strQuery = strQuery + ",mi_mc_nres_margin_interest='" + (strRestype == "N" ? 0.0 : FormatAmount(txtMCNResBusinessInc.JALVOTIXText)) + "'";
                 // The month span computed at load is saved along with the amounts.
                 strQuery = strQuery + ",mi_city_total_months='" + TotalMonths + "'";
                 
