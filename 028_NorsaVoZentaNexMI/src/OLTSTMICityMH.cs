@@ -240,6 +240,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmhelp = new frmHelpShow(Convert.ToString(this.Name.Substring(5, 2)), getAllFAQInfo(), "8251327");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -277,6 +278,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmhelp = new frmHelpShow(Convert.ToString(this.Name.Substring(5, 2)), dtFiles);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
