@@ -105,7 +105,7 @@ namespace NorsaVo.ZentaNex.MI
             // Theming runs right after the controls are created, before any data is loaded.
             ApplyTheme();
             //Set LocalIndividual Context Menu
-            this.Width = 601;this.Height = 452;
+            this.Width = 601;this.Height = 482;
             // Every screen in the individual flow shares this generated context menu. Item keys
             // below must match its item names.
             JALVOTIXFedContextMenu cmenu = new JALVOTIXFedContextMenu();

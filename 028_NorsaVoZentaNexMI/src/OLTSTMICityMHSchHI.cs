@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.MI
                 //Call the Content Page built dynamically.
                 OLTSTMICityMHIncome EVSATRAppWebPage = new OLTSTMICityMHIncome();
                 EVSATRAppWebPage.Location = new System.Drawing.Point(0, 0);
-                EVSATRAppWebPage.Size = new System.Drawing.Size(601, 452);
+                EVSATRAppWebPage.Size = new System.Drawing.Size(601, 482);
 
                 // The next page is added to the parent before this control is disposed. After
                 // Dispose, this.Parent can no longer be used to reach the container.

@@ -868,7 +868,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 OLTSTMICityMHIncome OLTSTMICityMHIncome = new OLTSTMICityMHIncome();
                 OLTSTMICityMHIncome.Location = new Point(0, 1);
-                OLTSTMICityMHIncome.Size = new Size(601, 452);
+                OLTSTMICityMHIncome.Size = new Size(601, 482);
                 TempObject = OLTSTMICityMHIncome;
             }
             else if (strPageName == "OLTSTMICityGR")
