@@ -186,7 +186,8 @@ namespace NorsaVo.ZentaNex.MI
                 decDaysWork = BraneNo.FormatDouble(txtMiCityMhWorkDays.JALVOTIXText.ToString());
                 decWagesEarned = BraneNo.FormatDouble(txtMiCityMhWagesEarned.JALVOTIXText.ToString());
                 decOutOfWork = decDaysEverywhere - decDaysWork;
-                decPercentDaysWorked = BraneNo.JALVOTIXRound(decOutOfWork/decDaysEverywhere*100,2);
+                if (decDaysEverywhere != 0)
+                    decPercentDaysWorked = BraneNo.JALVOTIXRound(decOutOfWork/decDaysEverywhere*100,2);
                 decNonTaxWages = BraneNo.JALVOTIXRound(decWagesEarned * decPercentDaysWorked / 100);
 
 
@@ -201,6 +202,7 @@ namespace NorsaVo.ZentaNex.MI
             }
             catch (Exception err)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
             }
         }
