@@ -176,6 +176,7 @@ namespace NorsaVo.ZentaNex.MI
             // "8251346", the job credit topic, opens first.
             frmHelpShow f = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8251346");
             f.ShowDialog();
+            f.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -196,12 +197,11 @@ namespace NorsaVo.ZentaNex.MI
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string tag = "";
-            // Either tag being set lets this branch run, but the first check reads
-            // ActiveControl.Tag whenever the active control has a name, so a named control whose
-            // own Tag is null and whose parent has a Tag would still fail here.
+            // Either tag being set lets this branch run; a named control with its own Tag uses
+            // that Tag, otherwise the parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") tag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) tag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") tag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
                 if (tag != "") //verify empty
                 {
