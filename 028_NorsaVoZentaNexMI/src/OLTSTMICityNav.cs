@@ -85,9 +85,8 @@ namespace NorsaVo.ZentaNex.MI
                     {
                         //check for any city selected or not, if city tax button clicked
                         DataTable dt2 = NorsaVo.TalviRel.XMLConnect.XMLQuery("select mi_citytax_ind from mi_1040");
-                        // Rows[0] is read without a row-count check, so an empty mi_1040 table
-                        // throws here.
-                        if (dt2.Rows[0]["mi_citytax_ind"].ToString ()=="1")
+                        // An empty mi_1040 table is treated as no city selected.
+                        if (dt2.Rows.Count > 0 && dt2.Rows[0]["mi_citytax_ind"].ToString ()=="1")
                         {
                             OLTSTMICityTaxMain objMain = new OLTSTMICityTaxMain();
                             objMain.Location = new System.Drawing.Point(168, 2);
