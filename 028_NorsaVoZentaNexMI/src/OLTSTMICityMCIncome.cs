@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.MI
                 // reached from VerifyAndSaveCustomerInfo sees false while the save runs. The
                 // checks below still see the original value.
                 BraneNo.gblnIsNaviLinkClicked = false;
-                if (!blnErrFlag) VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
                 BraneNo.gblnIsNaviLinkClicked = true;
             }
             if (BraneNo.gblnIsReturnClosing || (blnErrFlag && BraneNo.gblnIsNaviLinkClicked))

@@ -370,9 +370,9 @@ namespace NorsaVo.ZentaNex.MI
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // A screen already marked in error is not saved again. Its error flag stays set,
-                // so the warning below is shown.
-                if (!blnErrFlag) VerifyAndSaveCustomerInfo();
+                // The input is validated and saved again, so corrected input clears the error flag
+                // and any remaining error shows the warning below.
+                VerifyAndSaveCustomerInfo();
                 BraneNo.gblnIsNaviLinkClicked = true;
             }
             // The warning dialog appears only when the return is closing or a navigation link left

@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.MI
             if (BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
-                if ((blnErrFlag == false)) VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
                 BraneNo.gblnIsNaviLinkClicked = true;
             }
 

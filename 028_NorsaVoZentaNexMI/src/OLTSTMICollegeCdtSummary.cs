@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.MI
                 // The navigation flag is cleared while saving and then set again, so the later
                 // check still sees the navigation.
                 BraneNo.gblnIsNaviLinkClicked = false;
-                if (!blnErrFlag) VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
                 // Restored so the warning block below still knows a navigation link caused the
                 // exit.
                 BraneNo.gblnIsNaviLinkClicked = true;

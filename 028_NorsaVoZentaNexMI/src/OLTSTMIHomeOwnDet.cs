@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.MI
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
-                if (!blnErrFlag) VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
                 BraneNo.gblnIsNaviLinkClicked = true;
             }
             if (BraneNo.gblnIsReturnClosing || (blnErrFlag && BraneNo.gblnIsNaviLinkClicked))

@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.MI
                 // The navigation flag is lowered while saving and then raised again. Because of
                 // that, the error block below always sees it set and clears it there.
                 BraneNo.gblnIsNaviLinkClicked = false;
-                if (!blnErrFlag) VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
                 BraneNo.gblnIsNaviLinkClicked = true;
 
             }

@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.MI
                 // The navigation flag is cleared around the save and set back afterwards, so the
                 // checks below still see that a link was clicked.
                 BraneNo.gblnIsNaviLinkClicked = false;
-                if (!blnErrFlag) VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
 
 
                 BraneNo.gblnIsNaviLinkClicked = true;

@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.MI {
 
             if (NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing) {
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
-                if (blnErrFlag == false) VerifyAndSaveCustomerInfo();  
+                VerifyAndSaveCustomerInfo();  
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
             }
 
