@@ -415,9 +415,9 @@ namespace NorsaVo.ZentaNex.MI
                 txtMiPt2005RetNameDesc.Enabled = false;
             }
 
-            // This final step sets the description box from the second question alone, whatever
-            // the first answer is. It overrides the settings made above.
-            if (rdoMiPt2005NameaddrdiffInd.CheckedIndex == 1)
+            // This final step enables the description box only when the first answer is Yes and
+            // the second is No. It overrides the settings made above.
+            if (rdoMiPt2005RetInd.CheckedIndex == 0 && rdoMiPt2005NameaddrdiffInd.CheckedIndex == 1)
                 txtMiPt2005RetNameDesc.Enabled = true;
             else
                 txtMiPt2005RetNameDesc.Enabled = false;
@@ -603,7 +603,7 @@ namespace NorsaVo.ZentaNex.MI
                 // The link flag is cleared while the save runs and is set again afterwards, so the
                 // steps below still see that the exit came from a link.
                 BraneNo.gblnIsNaviLinkClicked = false;
-                if (!blnErrFlag) { VerifyAndSaveCustomerInfo(); SaveSession(); }
+                VerifyAndSaveCustomerInfo(); SaveSession();
                 BraneNo.gblnIsNaviLinkClicked = true;
             }
             // When closing, or when a link exit failed validation, the user gets a warning.
