@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
 
 
-                    errProPTW2.SetError(cboMIPTState, BraneNo.getErrorMessage("MonthErr"));
+                    errProPTW2.SetError(cboMIPTState, BraneNo.getErrorMessage("StateErr"));
                     cboMIPTState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
@@ -325,6 +325,7 @@ namespace NorsaVo.ZentaNex.MI
             catch (Exception ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
@@ -347,7 +348,7 @@ namespace NorsaVo.ZentaNex.MI
             string sContent = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     sContent = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else
                     if (ActiveControl.Parent.Tag.ToString().Trim() != "")
