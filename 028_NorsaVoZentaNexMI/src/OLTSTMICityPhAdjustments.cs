@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.MI
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
-                    tag = System.Convert.ToString(this.ActiveControl.Tag.ToString().Trim());
+                    tag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tag = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString().Trim());
 
@@ -505,8 +505,7 @@ namespace NorsaVo.ZentaNex.MI
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
-                if (!blnErrFlag)
-                    VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
 
                 BraneNo.gblnIsNaviLinkClicked = true;
             }
