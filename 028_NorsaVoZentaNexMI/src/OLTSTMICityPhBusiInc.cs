@@ -474,9 +474,9 @@ namespace NorsaVo.ZentaNex.MI
                 // The link flag is cleared around the save and set again afterwards, so the checks
                 // below still see that a link was clicked.
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // This saves only if no earlier error is pending. VerifyAndSaveCustomerInfo
+                // This saves only if the current inputs pass validation. VerifyAndSaveCustomerInfo
                 // re-validates and may set blnErrFlag again.
-                if (blnErrFlag == false) VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
                 BraneNo.gblnIsNaviLinkClicked = true;
             }
             // The warning dialog shows only when closing, or when a link was clicked with errors
