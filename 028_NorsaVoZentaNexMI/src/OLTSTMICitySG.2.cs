@@ -75,7 +75,8 @@ namespace NorsaVo.ZentaNex.MI
 				dtblTemp = TalviRel.XMLConnect.XMLQuery(gbstrSelectQury);
 				if (dtblTemp.Rows.Count > 0)                                     
 				{                                                               
-					dblWagesTipsPri = TalviRel.BraneNo.FormatAmount(dtblTemp.Rows[0]["wages_tips"].ToString());
+					foreach (DataRow drW2 in dtblTemp.Rows)
+						dblWagesTipsPri += TalviRel.BraneNo.FormatAmount(drW2["wages_tips"].ToString());
 				}
 
 				gbstrSelectQury = "select";
@@ -85,7 +86,8 @@ namespace NorsaVo.ZentaNex.MI
 				dtblTemp = TalviRel.XMLConnect.XMLQuery(gbstrSelectQury);
 				if (dtblTemp.Rows.Count > 0)                                     
 				{                                                               
-					dblWagesTipsSp = TalviRel.BraneNo.FormatAmount(dtblTemp.Rows[0]["wages_tips"].ToString());
+					foreach (DataRow drW2 in dtblTemp.Rows)
+						dblWagesTipsSp += TalviRel.BraneNo.FormatAmount(drW2["wages_tips"].ToString());
 				}
 
 				this.lblWagesPri.Text = " $ " + dblWagesTipsPri.ToString();
@@ -184,9 +186,9 @@ namespace NorsaVo.ZentaNex.MI
 			string strHelpPage="";
 			if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strHelpPage = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() !="")
 					strHelpPage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();			
 				if (strHelpPage != "")
 				{
