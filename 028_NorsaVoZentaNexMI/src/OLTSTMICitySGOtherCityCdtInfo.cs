@@ -170,9 +170,9 @@ namespace NorsaVo.ZentaNex.MI
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
