@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.MI
                     txtLastAdd1.JALVOTIXErrorFlag = 0;
                     if (txtLastAdd1.JALVOTIXText == "" || txtLastAdd1.JALVOTIXText.Length == 0)
                     {
-                        this.errproMICitySg.SetError(this.txtDateTo2, BraneNo.getErrorMessage("DateErr"));
+                        this.errproMICitySg.SetError(this.txtLastAdd1, BraneNo.getErrorMessage("AddrErr"));
                         txtLastAdd1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtLastAdd1.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
