@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.MI
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_sg_taxwithheld='" + EscapeSqlValue(txtMiSgTaxwithheld.JALVOTIXText == "" ? "0" : txtMiSgTaxwithheld.JALVOTIXText) + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_sg_taxablewages='" + EscapeSqlValue(txtMiSgTaxablewages.JALVOTIXText == "" ? "0" : txtMiSgTaxablewages.JALVOTIXText) + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",w2_zip='" + EscapeSqlValue(txtZipWorkLoc.JALVOTIXText) + "'";
-                gbstrUpdateQury = gbstrUpdateQury + ",w2_state='" + EscapeSqlValue(cboState.SelectedItem.ToString()) + "'";
+                gbstrUpdateQury = gbstrUpdateQury + ",w2_state='" + EscapeSqlValue(cboState.Text) + "'";
                 gbstrUpdateQury = gbstrUpdateQury + " where mi_sg_w2ID='" + dblSgW2ID + "'";
 
                 NorsaVo.TalviRel.XMLConnect.XMLQuery(gbstrUpdateQury);
