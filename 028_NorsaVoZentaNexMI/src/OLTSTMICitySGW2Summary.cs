@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.MI
             //Get all the help linked files
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     helpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
