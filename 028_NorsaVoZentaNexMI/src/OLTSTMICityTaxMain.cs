@@ -214,9 +214,9 @@ public class OLTSTMICityTaxMain : System.Windows.Forms.UserControl
 				}
 			}
 		}
-		// The count includes blank rows deleted above in this same pass, so Add is disabled only
-		// when the query returned exactly 8 rows.
-		if (dtResdata.Rows.Count == 8)
+		// The count is of cities shown in the list, so blank rows deleted above in this same pass
+		// are not counted, and Add is disabled once 8 or more cities are shown.
+		if (lvwCFMulCityInfo.Items.Count >= 8)
 			cmdCityCFAdd.Enabled = false;
 		else
 			cmdCityCFAdd.Enabled = true;
