@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.MI
                     if (txtMiWkDesigneName.JALVOTIXText == "" || txtMiWkDesigneName.JALVOTIXText.Length == 0 || (txtMiWkDesigneName.JALVOTIXText.Length < 3) || BraneNo.IsAlphaNumericsp(txtMiWkDesigneName.JALVOTIXText.Trim()) == 0)
                     {
                         errproMIWKCty.SetError(txtMiWkDesigneName, BraneNo.getErrorMessage("NameErr"));
-                        txtMiWkDesigneName.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtMiWkDesigneName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMiWkDesigneName.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.MI
             string tagStr = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagStr = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 }
