@@ -256,11 +256,11 @@ namespace NorsaVo.ZentaNex.MI
            
             string sActiveControlName = "";
             
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 
-                if (ActiveControl.Name != "") sActiveControlName = Convert.ToString(ActiveControl.Tag).Trim();    //tag for controls declared in helpFAQ.xsl
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") sActiveControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();  //tag for parent controls declared in helpFAQ.xsl
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "") sActiveControlName = Convert.ToString(ActiveControl.Tag).Trim();    //tag for controls declared in helpFAQ.xsl
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") sActiveControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();  //tag for parent controls declared in helpFAQ.xsl
 
                 if (sActiveControlName != "")
                 {
@@ -284,6 +284,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtHelpFiles.Rows.Add(sActiveControlName);
                     objHelp = new frmHelpShow(this.Name.Substring(5,2), dtHelpFiles);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
