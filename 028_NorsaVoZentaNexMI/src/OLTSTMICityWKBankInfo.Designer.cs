@@ -103,7 +103,8 @@ namespace NorsaVo.ZentaNex.MI
                 pnlBankInformation.Visible = true;
                 this.Size = new Size(601, 630);
                 this.cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(this.cmdJALVOTIXSaveandContinue.Location.X, 580);
-                this.Controls["cmdJALVOTIXBack"].Location = new System.Drawing.Point(this.Controls["cmdJALVOTIXBack"].Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
+                if (this.Controls["cmdJALVOTIXBack"] != null)
+                    this.Controls["cmdJALVOTIXBack"].Location = new System.Drawing.Point(this.Controls["cmdJALVOTIXBack"].Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
             }
             else
             {
@@ -115,7 +116,8 @@ namespace NorsaVo.ZentaNex.MI
                 txtMiWkSumAccountNbrRe.JALVOTIXText = "";
                 this.Size = new Size(601, 452);
                 this.cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(this.cmdJALVOTIXSaveandContinue.Location.X, 406);
-                this.Controls["cmdJALVOTIXBack"].Location = new System.Drawing.Point(this.Controls["cmdJALVOTIXBack"].Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
+                if (this.Controls["cmdJALVOTIXBack"] != null)
+                    this.Controls["cmdJALVOTIXBack"].Location = new System.Drawing.Point(this.Controls["cmdJALVOTIXBack"].Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                 rdoMiWkSumTypeAccount.BackColor = Color.White;
                 errproMIWKCty.SetError(rdoMiWkSumTypeAccount, "");
                 txtMiWkSumRoutingNbr.txtData.BackColor = Color.White;
@@ -151,7 +153,8 @@ namespace NorsaVo.ZentaNex.MI
                 txtMiWkSumAccountNbrRe.JALVOTIXText = "";
                 this.Size = new Size(601, 452);
                 this.cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(this.cmdJALVOTIXSaveandContinue.Location.X, 406);
-                this.Controls["cmdJALVOTIXBack"].Location = new System.Drawing.Point(this.Controls["cmdJALVOTIXBack"].Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
+                if (this.Controls["cmdJALVOTIXBack"] != null)
+                    this.Controls["cmdJALVOTIXBack"].Location = new System.Drawing.Point(this.Controls["cmdJALVOTIXBack"].Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                 rdoMiWkSumTypeAccount.BackColor = Color.White;
                 errproMIWKCty.SetError(rdoMiWkSumTypeAccount, "");
                 txtMiWkSumRoutingNbr.txtData.BackColor = Color.White;
