@@ -316,9 +316,9 @@ namespace NorsaVo.ZentaNex.MI
             if ((this.ActiveControl.Tag != null)
                 || (this.ActiveControl.Parent.Tag != null))
             {
-                // A named control supplies its own tag. Otherwise the parent's tag is used when it
-                // isn't blank.
-                if (this.ActiveControl.Name != "")
+                // A control with a non-blank tag supplies its own tag. Otherwise the parent's tag
+                // is used when it isn't blank.
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strHelpTags = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpTags = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
