@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.MI
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(213, 14);
             this.label1.TabIndex = 507;
-            this.label1.Text = "Re-Type Account Number";
+            this.label1.Text = "Withdrawal Date";
             // 
             // lblHR2
             // 
