@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             blnErrFlag = false;
 
-            if (rdoMiWkSumDirDepositInd.CheckedIndex != 1)
+            if (rdoMiWkSumDirDepositInd.CheckedIndex == 0)
             {
                 if (strCheckName == "ALL" || strCheckName == "rdoMiWkSumTypeAccount")
                 {
