@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.MI
             string strFileName = "";
             // A help tag on the focused control wins over its parent's tag; a parent tag that is
             // only whitespace yields no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
