@@ -201,9 +201,9 @@ namespace NorsaVo.ZentaNex.MI
             string fileNames = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     fileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     fileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (fileNames != "")
                 {
