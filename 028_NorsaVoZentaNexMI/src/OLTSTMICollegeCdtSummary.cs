@@ -110,6 +110,7 @@ namespace NorsaVo.ZentaNex.MI
             double flcdtElrevan = 0;
             int iCollCode = 0;
             lvwCollegeCdtSummary.Items.Clear();
+            UpdateScheduleCT();
 
             gbstrSelectQury = "select std_ssn,coll_cd,elrevan_paid,cdt_elrevan,mi_coll_cdt_infoID from mi_coll_cdt_info";
 
@@ -139,9 +140,9 @@ namespace NorsaVo.ZentaNex.MI
             gbstrUpdateQury = gbstrUpdateQury + " college_tu_cdt='" + flcdtElrevan.ToString() + "'";
             XMLConnect.XMLQuery(gbstrUpdateQury);
 
-            // Past 12 rows the credit column is narrowed, so the vertical scroll bar doesn't push
+            // Past 8 rows the credit column is narrowed, so the vertical scroll bar doesn't push
             // it out of the list's width.
-            if (lvwCollegeCdtSummary.Items.Count > 12) Cdtamt.Width = 75;
+            if (lvwCollegeCdtSummary.Items.Count > 8) Cdtamt.Width = 75;
             else Cdtamt.Width = 90;
         }
 

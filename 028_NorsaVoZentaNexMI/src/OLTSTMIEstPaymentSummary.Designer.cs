@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.MI
 				string[] strEstPayDetails={dtEstPaySum.Rows[i]["mi_est_paymentID"].ToString(),dtEstPaySum.Rows[i]["payment_mon"].ToString()+"-"+dtEstPaySum.Rows[i]["payment_day"].ToString()+"-"+dtEstPaySum.Rows[i]["payment_year"].ToString(), dtEstPaySum.Rows[i]["payment_elrevan"].ToString()};
 				lvwEstPaymentSummary.Items.Add(new System.Windows.Forms.ListViewItem(strEstPayDetails));
 			}
-            if (lvwEstPaymentSummary.Items.Count > 12)
+            if (lvwEstPaymentSummary.Items.Count > 8)
                 PaymentElrevan.Width = 235;
             else
                 PaymentElrevan.Width = 250;
