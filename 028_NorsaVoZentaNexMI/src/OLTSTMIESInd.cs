@@ -158,13 +158,13 @@ namespace NorsaVo.ZentaNex.MI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strVal = "";
-            // A control with an empty Name reaches Parent.Tag.ToString() even when only
-            // ActiveControl.Tag is set. In that case the call throws if Parent.Tag is null.
+            // A control with an empty Name reads Parent.Tag even when only
+            // ActiveControl.Tag is set. In that case a null Parent.Tag gives an empty value.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strVal != "")
@@ -188,9 +188,11 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     Form frmHelp;
                     frmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "6251270");
+                    frmHelp.Dispose();
                     // Only this second form is shown. It uses the file names taken from the tag.
                     frmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", dtFileNames);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
