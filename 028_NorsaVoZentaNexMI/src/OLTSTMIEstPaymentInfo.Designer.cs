@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     else if (rdoQuarterInd.CheckedIndex == 2)
                     {
-                        if ((intpaymentmon == 9 && intpaymentday < 15) || (intpaymentmon == 1 && intpaymentday > 16) || (intpaymentmon > 9 && intpaymentyear != NorsaVo.TalviRel.BraneNo.FormatInt(NorsaVo.TalviRel.BraneNo.TaxYear.ToString())) || (intpaymentmon < 2 && intpaymentyear != intnextyear) || (intpaymentmon > 1 && intpaymentmon < 9))
+                        if ((intpaymentmon == 9 && intpaymentday < 15) || (intpaymentmon == 1 && intpaymentday > 16) || (intpaymentmon >= 9 && intpaymentyear != NorsaVo.TalviRel.BraneNo.FormatInt(NorsaVo.TalviRel.BraneNo.TaxYear.ToString())) || (intpaymentmon < 2 && intpaymentyear != intnextyear) || (intpaymentmon > 1 && intpaymentmon < 9))
                         {
                             errproPay.SetError(cboPaymentyear, NorsaVo.TalviRel.BraneNo.getErrorMessage("DateErr"));
                             cboPaymentday.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -336,6 +336,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow ObjFrmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM10ESDE02");
             ObjFrmHelp.ShowDialog();
+            ObjFrmHelp.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
