@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null)
                     strHelpName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.MI
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(14, 14);
             this.label8.TabIndex = 725;
-            this.label8.Text = "$";
+            this.label8.Text = "%";
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label9
