@@ -150,6 +150,8 @@ namespace NorsaVo.ZentaNex.MI
 
         private void cboMicountNam_ValueChanged(object sender, EventArgs e)
         {
+            if (cboMicountNam.SelectedItem == null)
+                return;
             gbstrSelectQury = "";
             gbstrSelectQury = "select county_id from ref_county_st_stmi where state='MI'" + "&county='" + cboMicountNam.SelectedItem.ToString() + "'";
             DataTable loCntDataTable = XMLConnect.XMLQuery(gbstrSelectQury);
@@ -367,9 +369,9 @@ namespace NorsaVo.ZentaNex.MI
             string FileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     FileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     FileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (FileName != "")
@@ -394,12 +396,14 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow _HCWHelp;
 
                     _HCWHelp = new frmHelpShow("MI", getAllFAQInfo(), "2001091");
+                    _HCWHelp.Dispose();
 
 
 
                     _HCWHelp = new frmHelpShow("MI", loMulFAQID);
 
                     _HCWHelp.ShowDialog();
+                    _HCWHelp.Dispose();
                 }
             }
         }
