@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelpindiv = new frmHelpShow("MI", getAllFAQInfo(), "1251222");
             frmHelpindiv.ShowDialog();
+            frmHelpindiv.Dispose();
         }//End - "cmdHelp_Click"
 
         //! Function to retrieve all the faq's info for the screen
