@@ -206,6 +206,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow dialog = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM10CRLN09");
             dialog.ShowDialog();
+            dialog.Dispose();
         }
 
     	public System.Data.DataTable getAllFAQInfo() 
