@@ -543,6 +543,7 @@ namespace NorsaVo.ZentaNex.MI
                     else oFAQInfo.Rows.Add(strHelpXML);
                     frmHelpShow helpForm = new frmHelpShow("MI", oFAQInfo);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
 
@@ -581,6 +582,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow helpForm = new frmHelpShow("MI", getAllFAQInfo(), "1501073");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -635,6 +637,7 @@ namespace NorsaVo.ZentaNex.MI
                     // is treated as free of errors.
                     talsaNorNew windeflag = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     windeflag.ShowDialog();
+                    windeflag.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
