@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow jalriFen_help = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1040LN18");
             jalriFen_help.ShowDialog();
+            jalriFen_help.Dispose();
         }
         #region Context Menu
 
@@ -353,8 +354,10 @@ namespace NorsaVo.ZentaNex.MI
                         oTable.Rows.Add(HelpFileName);
 
                     Form jalriFen_help = new frmHelpShow("MI", getAllFAQInfo(), "1001008");
+                    jalriFen_help.Dispose();
                     jalriFen_help = new frmHelpShow("MI", oTable);
                     jalriFen_help.ShowDialog();
+                    jalriFen_help.Dispose();
                 }
             }
         }
