@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     if (lobjW2.Rows[i]["whose_w2"].ToString() == "0")
                         dblW2P = dblW2P + FormatAmount(lobjW2.Rows[i]["wages_tips"].ToString());
-                    else if (lobjW2.Rows[i]["whose_w2"].ToString() == "0")
+                    else
                         dblW2S = dblW2S + FormatAmount(lobjW2.Rows[i]["wages_tips"].ToString());
                 }
             }
