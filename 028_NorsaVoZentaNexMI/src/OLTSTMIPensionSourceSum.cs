@@ -186,15 +186,15 @@ namespace NorsaVo.ZentaNex.MI
                         if (dt11.Rows.Count == 0)
                         {
                             gbstrSelectQury = "";
-                            gbstrSelectQury = "insert into mi_pension_info where mi_payername='" + strPayerName + "' & paidamt='" + douElrevan + "' & rel_fed_form_ID='" + douRelID + "' & rel_fed_form_name='" + strRelName + "'";
+                            gbstrSelectQury = "insert into mi_pension_info where mi_payername='" + BraneNo.FixText(strPayerName) + "' & paidamt='" + douElrevan + "' & rel_fed_form_ID='" + douRelID + "' & rel_fed_form_name='" + strRelName + "'";
                             XMLConnect.XMLQuery(gbstrSelectQury);
                         }
                         else
                         {
                             gbstrUpdateQury = "";
                             gbstrUpdateQury = "update mi_pension_info set";
-                            gbstrUpdateQury = gbstrUpdateQury + " mi_payername='" + strPayerName + "'";
-                            gbstrUpdateQury = gbstrUpdateQury + ",mi_payerfein='" + strPayerFein + "'";
+                            gbstrUpdateQury = gbstrUpdateQury + " mi_payername='" + BraneNo.FixText(strPayerName) + "'";
+                            gbstrUpdateQury = gbstrUpdateQury + ",mi_payerfein='" + BraneNo.FixText(strPayerFein) + "'";
                             gbstrUpdateQury = gbstrUpdateQury + ",paidamt=" + douElrevan;
                             gbstrUpdateQury = gbstrUpdateQury + ",rel_fed_form_ID='" + douRelID + "'";
                             gbstrUpdateQury = gbstrUpdateQury + ",rel_fed_dist_code='" + strRelDistCode + "'";
