@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.MI
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 if (ActiveControl.Name != "") strHelp = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelp != "")
                 {
                     var dtbl = new DataTable();
@@ -382,8 +382,10 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     else dtbl.Rows.Add(strHelp);
                     var frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "1251222");
+                    frmHelp.Dispose();
                     frmHelp = new frmHelpShow("MI", dtbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
