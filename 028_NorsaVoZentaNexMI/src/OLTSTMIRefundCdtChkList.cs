@@ -241,8 +241,10 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow Help = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1040LN28");
                     // Only the list built from the Tag is shown. The first dialog object is
                     // replaced before it is displayed.
+                    Help.Dispose();
                     Help = new frmHelpShow("MI", otherHelpFiles);
                     Help.ShowDialog();
+                    Help.Dispose();
                 }
             }
         }
