@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.MI
                 txtCountycode.txtData.BackColor = System.Drawing.Color.White;
                 errproMICredits.SetError(txtCountycode, "");
                 txtCountycode.JALVOTIXErrorFlag = 0;
-                if (txtCountycode.JALVOTIXText == "" || txtCountycode.JALVOTIXText.Length == 0 || txtCountycode.JALVOTIXText.Length < 2)
+                if (txtCountycode.JALVOTIXText == "" || txtCountycode.JALVOTIXText.Length == 0 || txtCountycode.JALVOTIXText.Length < 2 || BraneNo.FormatInt(txtCountycode.JALVOTIXText) < 1 || BraneNo.FormatInt(txtCountycode.JALVOTIXText) > 83)
                 {
                     errproMICredits.SetError(txtCountycode, "County Code Value must be 01 - 83 and it must be 2 digit.");
                     txtCountycode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmFAQConcept = new frmHelpShow("MI", getAllFAQInfo(), "2751083");
             frmFAQConcept.ShowDialog();
+            frmFAQConcept.Dispose();
         }
        public DataTable getAllFAQInfo()
         {
@@ -356,8 +357,10 @@ namespace NorsaVo.ZentaNex.MI
                     else
                         DtblConcept.Rows.Add(new object[] { strConName });
                      frmHelpShow frmFAQConcept = new frmHelpShow("MI", this.getAllFAQInfo(), "2751083");
+                    frmFAQConcept.Dispose();
                     frmFAQConcept= new frmHelpShow("MI", DtblConcept);
                     frmFAQConcept.ShowDialog(); 
+                    frmFAQConcept.Dispose();
                 }
             }
         }
