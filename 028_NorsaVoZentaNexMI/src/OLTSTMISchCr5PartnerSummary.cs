@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.MI
             string strShow = "";
             // The help key comes from the active control's Tag when the control has a name.
             // Otherwise it comes from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strShow = Convert.ToString(this.ActiveControl.Tag).Trim();
