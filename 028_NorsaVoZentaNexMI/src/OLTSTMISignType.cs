@@ -232,11 +232,13 @@ namespace NorsaVo.ZentaNex.MI
                         dtTaxFAQ.Rows.Add(new object[] { strFAQTag });
 
 
-                    // This first dialog is replaced on the next line and never shown. Only the
+                    // This first dialog is disposed unshown before it is replaced. Only the
                     // tag-based list is displayed.
                     frmFAQHelp = new frmHelpShow("MI", getAllFAQInfo(), "1001008");
+                    frmFAQHelp.Dispose();
                     frmFAQHelp = new frmHelpShow("MI", dtTaxFAQ);
                     frmFAQHelp.ShowDialog();
+                    frmFAQHelp.Dispose();
 
 
                 }
