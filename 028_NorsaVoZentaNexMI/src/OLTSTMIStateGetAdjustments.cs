@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.MI
                 intCount += 2;
                 mintYpos += 25;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriAlimonyPaid;
                 }
@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.MI
                 intCount += 2;
                 mintYpos += 25;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriDomProd;
                 }
@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.MI
                 mintYpos += 25;
                 intCount += 2;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriEarlyWith;
                 }
@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.MI
                 intCount += 2;
                 mintYpos += 25;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriEduExp;
                 }
@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.MI
                 intCount += 2;
                 mintYpos += 25;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriHealthDed;
                 }
@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.MI
                 intCount += 2;
                 mintYpos += 25;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriIRADed;
                 }
@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.MI
                 intCount += 2;
                 mintYpos += 25;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriMovExp;
                 }
@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.MI
                 // space below it.
                 mintYpos += 39;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriOtherAdj;
                 }
@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.MI
                 intCount += 2;
                 mintYpos += 25;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriSelfSEPded;
                 }
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.MI
                 // This row and the tuition row advance by 35 px instead of 25.
                 mintYpos += 35;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriOneSelfEmptax;
                 }
@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.MI
                 intCount += 2;
                 mintYpos += 25;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriStdLoan;
                 }
@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.MI
                 intCount += 2;
                 mintYpos += 35;
 
-                if (intCount == 1)
+                if (intCount == 3)
                 {
                     txtSetFocus = txtPriTuitionFee;
                 }
