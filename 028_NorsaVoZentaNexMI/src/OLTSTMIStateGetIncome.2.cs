@@ -454,13 +454,13 @@ namespace NorsaVo.ZentaNex.MI
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strHelpFiles = "";
-			// Both Tags may be read here. Parent.Tag is dereferenced only in the else branch,
+			// Both Tags may be read here. Parent.Tag is read only in the else branch,
 			// after the Name test.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if (strHelpFiles != "")
 				{
