@@ -421,9 +421,9 @@ namespace NorsaVo.ZentaNex.MI
             // another field.
             blnErrFlag = false;
 
-            // Dates are only checked for a part-year resident. For a nonresident, every call
-            // leaves blnErrFlag false.
-            if ((rdoMiSpresidentInd.Value).ToString() == "1")
+            // Dates are only checked for a part-year resident when the spouses live in different
+            // states. Otherwise every call leaves blnErrFlag false.
+            if ((rdoMiOnespresidiffInd.Value).ToString() == "1" && (rdoMiSpresidentInd.Value).ToString() == "1")
             {
                 //Start From date
                 if (strCheckName == "ALL" || strCheckName == "cboMiStayFromDay")
