@@ -132,9 +132,9 @@ namespace NorsaVo.ZentaNex.MI
                 if (formAction.ToUpper() != "ADD")
                 {
                     updateQuery = "update mi_ft_w2 set ";
-                    updateQuery = updateQuery + "w2_emp_name=" + txtW2EmpName.JALVOTIXText;
-                    updateQuery = updateQuery + ",w2_address=" + txtW2Address.JALVOTIXText;
-                    updateQuery = updateQuery + ",w2_city=" + txtW2City.JALVOTIXText;
+                    updateQuery = updateQuery + "w2_emp_name='" + BraneNo.FixText(txtW2EmpName.JALVOTIXText) + "'";
+                    updateQuery = updateQuery + ",w2_address='" + BraneNo.FixText(txtW2Address.JALVOTIXText) + "'";
+                    updateQuery = updateQuery + ",w2_city='" + BraneNo.FixText(txtW2City.JALVOTIXText) + "'";
                     updateQuery = updateQuery + ",w2_state=" + cboW2State.Value;
                     updateQuery = updateQuery + ",w2_zip=" + txtW2Zip.JALVOTIXText;
                     updateQuery = updateQuery + ",w2_tax_withheld=" + txtW2TaxWithheld.JALVOTIXText;
@@ -148,9 +148,9 @@ namespace NorsaVo.ZentaNex.MI
                     insertquery = "insert into mi_ft_w2";
                     dtResData = XMLConnect.XMLQuery(insertquery);
                     updateQuery = "update mi_ft_w2 set ";
-                    updateQuery = updateQuery + "w2_emp_name=" + txtW2EmpName.JALVOTIXText;
-                    updateQuery = updateQuery + ",w2_address=" + txtW2Address.JALVOTIXText;
-                    updateQuery = updateQuery + ",w2_city=" + txtW2City.JALVOTIXText;
+                    updateQuery = updateQuery + "w2_emp_name='" + BraneNo.FixText(txtW2EmpName.JALVOTIXText) + "'";
+                    updateQuery = updateQuery + ",w2_address='" + BraneNo.FixText(txtW2Address.JALVOTIXText) + "'";
+                    updateQuery = updateQuery + ",w2_city='" + BraneNo.FixText(txtW2City.JALVOTIXText) + "'";
                     updateQuery = updateQuery + ",w2_state=" + cboW2State.Value;
                     updateQuery = updateQuery + ",w2_zip=" + txtW2Zip.JALVOTIXText;
                     updateQuery = updateQuery + ",w2_tax_withheld=" + txtW2TaxWithheld.JALVOTIXText;

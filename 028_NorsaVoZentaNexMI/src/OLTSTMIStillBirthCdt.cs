@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.MI
                 gbstrUpdateQury = "";
                 gbstrUpdateQury = "update mi_other_info set";
                 gbstrUpdateQury = gbstrUpdateQury + " mi_child_support =" + (txtMichildsupport.JALVOTIXText == "" ? "0" : txtMichildsupport.JALVOTIXText);
-                gbstrUpdateQury = gbstrUpdateQury + ",mi_othtax_inc_des =" + txtMiothtaxincdes.JALVOTIXText;
+                gbstrUpdateQury = gbstrUpdateQury + ",mi_othtax_inc_des ='" + txtMiothtaxincdes.JALVOTIXText.Replace("'", "''") + "'";
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_othtax_inc_elrevan =" + (txtMiothtaxincamt.JALVOTIXText == "" ? "0" : txtMiothtaxincamt.JALVOTIXText);
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_FIP_FIA =" + (txtMiFIPFIA.JALVOTIXText == "" ? "0" : txtMiFIPFIA.JALVOTIXText);
                 gbstrUpdateQury = gbstrUpdateQury + ",mi_work_comp =" + (txtMiworkcomp.JALVOTIXText == "" ? "0" : txtMiworkcomp.JALVOTIXText);
