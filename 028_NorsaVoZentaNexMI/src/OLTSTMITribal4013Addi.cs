@@ -353,7 +353,7 @@ namespace NorsaVo.ZentaNex.MI
             // an error that an earlier full check found.
             blnErrFlag = false;
             //Tribal
-            if (mstrFilingStatus == "joint")
+            if (mstrFilingStatus.ToUpper() == "JOINT")
             {
                 // For joint filers the combos are checked according to which members carry the
                 // tribal indicator "1". With neither indicator set, nothing is checked.
@@ -483,10 +483,12 @@ namespace NorsaVo.ZentaNex.MI
 
                     //FAQ
                     frmHelpShow objfrmHelpShow = new frmHelpShow("MI", getAllFAQInfo(), "4251211");
+                    objfrmHelpShow.Dispose();
 
                     //Information
                     objfrmHelpShow = new frmHelpShow("MI", dtHelp);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
