@@ -96,11 +96,11 @@ namespace NorsaVo.ZentaNex.MI {
         private void VerifyAndSaveCustomerInfo() {
             ValidateInputs("ALL");
             if (this.blnErrFlag == false) {
-                if (mstrFilingStatus == "joint" && rdoSptribalmemInd.Value.ToString() == "1" || rdoPritribalmemInd.Value.ToString() == "1") {
+                if (mstrFilingStatus.ToUpper() == "JOINT" && rdoSptribalmemInd.Value.ToString() == "1" || rdoPritribalmemInd.Value.ToString() == "1") {
                     gbstrUpdateQury = "";
                     gbstrUpdateQury = "update mi_tribal_4013 set";
                     gbstrUpdateQury = gbstrUpdateQury + " pri_tribal_mem_ind =" + (rdoPritribalmemInd.Value.ToString() == "0" ? "0" : "1");
-                    if (mstrFilingStatus == "joint") gbstrUpdateQury = gbstrUpdateQury + (",sp_tribal_mem_ind =" + (rdoSptribalmemInd.Value.ToString() == "0" ? "0" : "1"));
+                    if (mstrFilingStatus.ToUpper() == "JOINT") gbstrUpdateQury = gbstrUpdateQury + (",sp_tribal_mem_ind =" + (rdoSptribalmemInd.Value.ToString() == "0" ? "0" : "1"));
                     else gbstrUpdateQury += ",sp_tribal_mem_ind ='0'";
                     gbstrUpdateQury = gbstrUpdateQury + ",tribal_code =" + cboTribalcode.SelectedItem.DataValue.ToString() + "";
                     NorsaVo.TalviRel.XMLConnect.XMLQuery(gbstrUpdateQury);
@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.MI {
 
             blnErrFlag = false;
             if (strCheckName == "ALL") {
-                if (mstrFilingStatus == "joint" && rdoSptribalmemInd.Value.ToString() == "1" || rdoPritribalmemInd.Value.ToString() == "1") {
+                if (mstrFilingStatus.ToUpper() == "JOINT" && rdoSptribalmemInd.Value.ToString() == "1" || rdoPritribalmemInd.Value.ToString() == "1") {
                     cboTribalcode.Appearance.BackColor = System.Drawing.Color.White;
                     errproMICredits.SetError(cboTribalcode, "");
                     if (cboTribalcode.SelectedIndex == -1) {
