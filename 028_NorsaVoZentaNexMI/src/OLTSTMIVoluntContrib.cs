@@ -820,10 +820,12 @@ namespace NorsaVo.ZentaNex.MI
                         dtFileView.Rows.Add(strFileToBeshown);
                     }
                     frmHelpShow helpShow = new frmHelpShow("MI",getAllFAQInfo(), "5751215");
+                    helpShow.Dispose();
                     // The dialog built from the FAQ list is replaced by one built from the field's
                     // help files. Only the field help is shown here.
                     helpShow = new frmHelpShow("MI", dtFileView);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
