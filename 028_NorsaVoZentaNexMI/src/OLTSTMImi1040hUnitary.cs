@@ -146,8 +146,9 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     gbstrAction = "EDIT1";
                 }
-                // gbstrUpdateQury is a field that is never cleared, so a second save on the same
-                // screen appends onto the earlier text.
+                // gbstrUpdateQury is a field, so it is cleared before each save on the same
+                // screen.
+                gbstrUpdateQury.Length = 0;
                 gbstrUpdateQury.Append("update mi_1040H_unitary set");
                 gbstrUpdateQury.Append(" mi_1040H_uni_entity_name='" + txtMi1040HUniEntityName.JALVOTIXText.Replace("'", "''") + "'");
                 // The FEIN is written unquoted as a number. ValidateInputs has already made sure
