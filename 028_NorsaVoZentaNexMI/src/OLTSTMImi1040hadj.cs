@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.MI
                 String[] s = { dtblData.Rows[i]["mi_1040H_unitaryID"].ToString(), dtblData.Rows[i]["mi_1040H_uni_entity_name"].ToString(), dtblData.Rows[i]["mi_1040H_uni_fein"].ToString() };
                 lvwMI1040HUnitarySummary.Items.Add(new ListViewItem(s));
             }
-            if (dtblData.Rows.Count == 6) cmd1040HUnitaryAdd.Enabled = false;
+            cmd1040HUnitaryAdd.Enabled = dtblData.Rows.Count < 6;
         }
 
         private void lvwMI1040HSummary_DoubleClick(object sender, System.EventArgs e)
