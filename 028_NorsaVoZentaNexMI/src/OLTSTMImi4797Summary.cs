@@ -122,12 +122,13 @@ namespace NorsaVo.ZentaNex.MI
                                       "f4797_date_sold_year,f4797_date_sold_day,f4797_date_sold_mon " +
                                       "from mi_4797_property where f4797_prop_id=" + gbf4797propid;
                     dtSQL = XMLConnect.XMLQuery(gbstrSelectQury);
+                    dblbeginday = 0; dblbeginyear = 0; dblbeginmonth = 0; sdtacq = "";
+                    dblendday = 0; dblendyear = 0; dblendmonth = 0;
 
                     if (dtSQL.Rows.Count > 0)
                     {
-                        // If no mi_4797_property row exists yet, the date values are not reset
-                        // here. They keep the previous property's values, or 0 for the first
-                        // property.
+                        // If no mi_4797_property row exists yet, the date values keep the 0
+                        // set just above for this property.
                         dblbeginyear = FormatAmount(dtSQL.Rows[0]["f4797_date_acq_year"].ToString());
                         dblbeginday = FormatAmount(dtSQL.Rows[0]["f4797_date_acq_day"].ToString());
                         dblbeginmonth = FormatAmount(dtSQL.Rows[0]["f4797_date_acq_mon"].ToString());
