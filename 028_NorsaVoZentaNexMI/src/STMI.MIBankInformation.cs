@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.MI
                     string strUpdate;
                     strUpdate = "update mi_1040 set ";
                     strUpdate += "mi_routing_nbr=''";
+                    strUpdate += ",mi_account_nbr=''";
                     strUpdate += ",mi_account_type=''";
                     strUpdate += ",bankname=''";
                     strUpdate += ",mi_ewday=''";
@@ -283,7 +284,8 @@ namespace NorsaVo.ZentaNex.MI
             {
                 draveLia frmerrorreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmerrorreport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
                 return;
             }
         }
@@ -347,7 +349,7 @@ namespace NorsaVo.ZentaNex.MI
                 txtMiRoutingNbr1.JALVOTIXText = txtMiRoutingNbr.txtData.Text;
                 if (txtMiRoutingNbr.JALVOTIXText.Length > 0)
                 {
-                    txtMiRoutingNbr.txtData.Text = dtbl.Rows[0]["mi_routing_nbr"].ToString();
+                    txtMiAccountNbr.txtData.Text = dtbl.Rows[0]["mi_account_nbr"].ToString();
                 }
 
                 else
