@@ -488,10 +488,7 @@ namespace NorsaVo.ZentaNex.MS
                 pStartPages.StartInfo.Arguments = "Acrobat";
                 pStartPages.StartInfo.CreateNoWindow = false;
                 pStartPages.Start();
-                if (pStartPages.HasExited == true)
-                {
-                    pStartPages.Dispose();
-                }
+                pStartPages.Dispose();
             }
             catch (Exception ex)
             {
@@ -535,7 +532,7 @@ namespace NorsaVo.ZentaNex.MS
         {
             TalviRel.jalriFenApplicationBusyDesign frm = new TalviRel.jalriFenApplicationBusyDesign();
             frm.ShowDialog();
-            ApplicationBusyThread.Abort();
+            Thread.CurrentThread.Abort();
         }
         /// <summary>
         /// Load State return summary Form
