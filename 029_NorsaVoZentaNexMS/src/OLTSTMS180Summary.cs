@@ -106,6 +106,7 @@ dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select bak_qt_user_id,full_acc
             // mIntSTAmdTypeInd.
             AmendedInd();
             
+            string strStartFileNm = NorsaVo.TalviRel.XMLConnect.gstrFileName;
             try
             {
                 //Before calculation see if it is part year or full year resident.
@@ -463,6 +464,7 @@ dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select bak_qt_user_id,full_acc
             }
             catch (Exception ex)
             {
+                NorsaVo.TalviRel.XMLConnect.gstrFileName = strStartFileNm;
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
