@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.MS
             // list.
             frmHelpShow NCHelp = new frmHelpShow("MS", this.getAllFAQInfo(), "3001088");
             NCHelp.ShowDialog();
+            NCHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
