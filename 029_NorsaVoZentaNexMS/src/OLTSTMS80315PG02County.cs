@@ -101,6 +101,7 @@ namespace NorsaVo.ZentaNex.MS
                 // not numeric.
                 frmOLTSTMS80315PG02County frmOLTSTMS80315CountyFrmobj = new frmOLTSTMS80315PG02County("Edit", Convert.ToDecimal(lvw80315CountySummary.SelectedItems[0].Text));
                 frmOLTSTMS80315CountyFrmobj.ShowDialog();
+                frmOLTSTMS80315CountyFrmobj.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -336,6 +337,7 @@ namespace NorsaVo.ZentaNex.MS
                 {
                     ActionOnDeleteRecord(frmMEDobj.gstrcolSelectedRecID);
                 }
+                frmMEDobj.Dispose();
             }
         }
         /// <summary>
