@@ -46,6 +46,7 @@ namespace NorsaVo.ZentaNex.MS
 			// This size matches the designer size and the size given to the next screen.
 			this.Size = new Size(601, 452);
 			this.cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
+			this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
 			// The control and region names are global. Exception logging reads them, so they must
 			// be set before any save or load work.
 			BraneNo.gstrControlName = this.Name;
