@@ -116,6 +116,7 @@ namespace NorsaVo.ZentaNex.MS
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALVOTIXRetrive";
 
             dgvPartnership.DoubleClick += new System.EventHandler(this.cmdEdit_Click);
+            cmdEdit.Click += new System.EventHandler(this.cmdEdit_Click);
             NorsaVo.TalviRel.JALVOTIXFedContextMenu objJALVOTIXFedConMnu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip m_objJALVOTIXContMnu = objJALVOTIXFedConMnu.GenerateIndivContextMenu();
             this.ContextMenuStrip = m_objJALVOTIXContMnu;
