@@ -236,6 +236,7 @@ namespace NorsaVo.ZentaNex.MS
                 {
                     mdblPriAdjustedGrossIncome = FormatAmount(dtCustomerDetails.Rows[0]["pri_adj_gross_inc"].ToString());
                     mdblSpAdjustedGrossIncome = FormatAmount(dtCustomerDetails.Rows[0]["sp_adj_gross_inc"].ToString());
+                    mdblTotalAgiIncome = mdblPriAdjustedGrossIncome + mdblSpAdjustedGrossIncome;
                 }
 
                 // OrgAdjustmentCall runs after filing_status, mstrResidentType and
