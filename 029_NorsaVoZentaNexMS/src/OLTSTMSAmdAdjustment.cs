@@ -9,6 +9,8 @@ namespace NorsaVo.ZentaNex.MS
     public partial class OLTSTMSAmdAdjustment : UserControl
     {
         private DataTable dtResData;
+
+        private bool blnSaveFailed = false;
        
         private string StrQueryClause = string.Empty;
 
@@ -99,6 +101,8 @@ namespace NorsaVo.ZentaNex.MS
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (blnSaveFailed)
+                return;
             // The next page gets the same size as this control so it fills the same area once this
             // one is disposed.
             OLTSTMSAmdOriginalVal TMSAmdOriginalVal = new OLTSTMSAmdOriginalVal();
@@ -115,6 +119,7 @@ namespace NorsaVo.ZentaNex.MS
             //Code To Save the Data  
             try
              {
+                blnSaveFailed = false;
                 StrQueryClause = "update ms_amended set ";
                 // Convert.ToInt32 on a bool gives 1 or 0, so saved values round-trip through the
                 // "1" test used on load.
@@ -130,7 +135,7 @@ namespace NorsaVo.ZentaNex.MS
                 StrQueryClause += ",ms_amend_adj_ind='" + Convert.ToInt32(chkAGIchg.Checked) + "'";
                 StrQueryClause += ",ms_amend_msagi_ind='" + Convert.ToInt32(chkMSAGIChg.Checked) + "'";
                 // The order is update, then refund meter move, then history insert. An exception
-                // at any step skips the later ones and is only logged.
+                // at any step skips the later ones and is logged.
                 XMLConnect.XMLQuery(StrQueryClause);
                 //To store the session history details - an insert is done as only one AMD page is added
                 CalculateRefundMeter();
@@ -140,6 +145,7 @@ namespace NorsaVo.ZentaNex.MS
             }
             catch (Exception ex)
             {
+                blnSaveFailed = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
