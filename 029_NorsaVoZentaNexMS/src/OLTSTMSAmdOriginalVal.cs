@@ -145,11 +145,11 @@ namespace NorsaVo.ZentaNex.MS
                     blnErrFlag = true;
                 }
             }
+            if (blnErrFlag) return;
             mdblOverPayOrg = Convert.ToDouble(txtOverPayOrg.JALVOTIXText);
             mdblElrevanPaidOR = Convert.ToDouble(txtElrevanPaidOR.JALVOTIXText);
             // The both-positive check runs for "ALL" and for the amount-paid box only, and it
-            // first clears both boxes, which wipes any empty-box error set just above for the
-            // overpayment box.
+            // first clears both boxes; it is reached only when no empty-box error was set above.
             if (strCheckName == "ALL" || strCheckName == "txtElrevanPaidOR")
             {
                 this.txtOverPayOrg.txtData.BackColor = System.Drawing.Color.White;
@@ -195,13 +195,14 @@ namespace NorsaVo.ZentaNex.MS
                 XMLConnect.XMLQuery(StrQueryClause);
 
                 // The refund meter is moved and the session history entry added only if both
-                // updates above succeed; any exception is logged and the screen still moves on.
+                // updates above succeed; any exception is logged and the screen does not move on.
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MS");
             }
             catch (Exception ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
