@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.MS
             catch (Exception e)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
