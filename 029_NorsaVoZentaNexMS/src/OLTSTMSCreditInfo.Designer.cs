@@ -31,8 +31,10 @@ namespace NorsaVo.ZentaNex.MS
                 if (TalviRel.BraneNo.gblnIsNaviLinkClicked) TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == true)
                 {
-                    TalviRel.talsaNorNew fcWarn = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
-                    fcWarn.ShowDialog();
+                    using (TalviRel.talsaNorNew fcWarn = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2))
+                    {
+                        fcWarn.ShowDialog();
+                    }
                     if (TalviRel.BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else TalviRel.BraneNo.gblnCanBypassWarn = true;
