@@ -134,6 +134,7 @@ namespace NorsaVo.ZentaNex.MS
             }
             catch (Exception err)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
             }
         }
@@ -190,8 +191,8 @@ namespace NorsaVo.ZentaNex.MS
         void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag reflects only the validation result. Navigation to the payments screen
-            // happens only when both totals matched.
+            // blnErrFlag reflects the validation and save result. Navigation to the payments screen
+            // happens only when both totals matched and the save succeeded.
             if (!blnErrFlag)
             {
                 OLTSTMSPayments objUC =new OLTSTMSPayments();
