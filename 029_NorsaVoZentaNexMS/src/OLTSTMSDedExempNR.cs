@@ -183,8 +183,8 @@ namespace NorsaVo.ZentaNex.MS
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is reset by ValidateInputs and set only by a failed total check, so the
-            // flow moves on only when both splits match.
+            // blnErrFlag is reset by ValidateInputs and set by a failed total check or a parse
+            // error, so the flow moves on only when both splits match.
             if (blnErrFlag == false)
             {
                 OLTSTMSESInd gotoESInd = new OLTSTMSESInd();
@@ -330,8 +330,8 @@ namespace NorsaVo.ZentaNex.MS
             }
             catch (Exception RTx)
             {
-                // A parse error lands here. The flag keeps whatever value it had before the
-                // exception.
+                // A parse error lands here. The flag is set so the invalid values are not saved.
+                blnErrFlag = true;
                 MessageBox.Show("Adjustment" + RTx.Message);
             }
 
