@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.MS {
                         // hidden id that SaveData reads back from column 2.
                         dgvPartnershipChk.Rows.Add(new object[] { false, name, dt.Rows[i]["scheduleE_part3ID"].ToString().Trim() });
 
-                        for (int j = 0; j < depInfoArr.Length; j++)
+                        for (int j = 0; depInfoArr != null && j < depInfoArr.Length; j++)
                         {
                             // A row is ticked when its id appears anywhere in the saved list. Ids
                             // and list items are trimmed before comparing.
