@@ -301,7 +301,8 @@ namespace NorsaVo.ZentaNex.MS
                     }
                     NorsaVo.TalviRel.frmHelpShow tmpJALVOTIXHelp;
                     tmpJALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFaqTable);
-                    tmpJALVOTIXHelp.ShowDialog();
+                    using (tmpJALVOTIXHelp)
+                        tmpJALVOTIXHelp.ShowDialog();
 
                 }
             }
@@ -327,8 +328,8 @@ namespace NorsaVo.ZentaNex.MS
         private void cmdHelp_Click(object sender, System.EventArgs e)
         {
             // Uses the same help file name as the amount box's Tag and getAllFAQInfo.
-            frmHelpShow frmComHelp = new frmHelpShow("MS", getAllFAQInfo(), "640251038");
-            frmComHelp.ShowDialog();
+            using (frmHelpShow frmComHelp = new frmHelpShow("MS", getAllFAQInfo(), "640251038"))
+                frmComHelp.ShowDialog();
         }
 
         public DataTable getAllFAQInfo()
