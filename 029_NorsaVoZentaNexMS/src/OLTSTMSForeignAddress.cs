@@ -154,6 +154,7 @@ namespace NorsaVo.ZentaNex.MS
                 catch (Exception f)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, f.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -164,7 +165,7 @@ namespace NorsaVo.ZentaNex.MS
             errprovSTMS.SetError(cboMSForeignCountry, "");
             if (strCheckName == "ALL" || strCheckName == "cboMSForeignCountry")
             {
-                if (cboMSForeignCountry.SelectedIndex == -1 || cboMSForeignCountry.SelectedIndex == 0)
+                if (cboMSForeignCountry.SelectedIndex == -1 || cboMSForeignCountry.SelectedIndex == 0 || cboMSForeignCountry.SelectedIndex == cboMSForeignCountry.Items.Count - 1)
                 {
                     errprovSTMS.SetError(this.cboMSForeignCountry, "Please Enter Foreign Country for W2 Employer.");
                     cboMSForeignCountry.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
