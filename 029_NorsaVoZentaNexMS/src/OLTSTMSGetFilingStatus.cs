@@ -181,8 +181,8 @@ namespace NorsaVo.ZentaNex.MS
             }
             // These values are re-read from the text boxes here, so the values loaded in the
             // constructor are replaced by whatever the user has typed.
-            mdblOverPayOrg = Convert.ToDouble(txtOverPayOrg.JALVOTIXText);
-            mdblElrevanPaidOR = Convert.ToDouble(txtElrevanPaidOR.JALVOTIXText);
+            mdblOverPayOrg = txtOverPayOrg.JALVOTIXText == "" ? 0 : Convert.ToDouble(txtOverPayOrg.JALVOTIXText);
+            mdblElrevanPaidOR = txtElrevanPaidOR.JALVOTIXText == "" ? 0 : Convert.ToDouble(txtElrevanPaidOR.JALVOTIXText);
             // This block runs for "ALL" and "txtElrevanPaidOR" only. It first clears the error state
             // on both amount boxes, so a mismatch marked earlier is removed once the user fixes
             // either box.
@@ -272,9 +272,6 @@ namespace NorsaVo.ZentaNex.MS
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
             }
-            // This history entry is written outside the try block, so it is recorded even when the
-            // save fails.
-            XMLConnect.manageSessionHistory("INSERT", this.Name, "LA");
         }
         /// <summary>
         /// Works out the amended refund or balance due from the source return's figures and the two
