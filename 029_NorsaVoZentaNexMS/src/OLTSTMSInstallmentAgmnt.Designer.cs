@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.MS
             {
                 cboMsTaxYearReq.Appearance.BackColor = Color.White;
                 errproSTMS.SetError(cboMsTaxYearReq, "");
-                if (cboMsTaxYearReq.SelectedIndex == -1 || cboMsTaxYearReq.SelectedIndex == 0)
+                if (rdoInstallmentAgmt.Value.ToString() == "1" && (cboMsTaxYearReq.SelectedIndex == -1 || cboMsTaxYearReq.SelectedIndex == 0))
                 {
                     errproSTMS.SetError(cboMsTaxYearReq, BraneNo.getErrorMessage("Select the tax year for which you are making this request"));
                     cboMsTaxYearReq.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
