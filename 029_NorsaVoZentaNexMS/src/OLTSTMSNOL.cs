@@ -129,6 +129,7 @@ namespace NorsaVo.ZentaNex.MS
                 // ID, so the first sub-item must stay the ms_nolID value.
                 frmOLTSTMSNOL frmObj = new frmOLTSTMSNOL("Edit", Convert.ToDecimal(lvwNOLSummary.SelectedItems[0].Text));
                 frmObj.ShowDialog();
+                frmObj.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -206,6 +207,7 @@ namespace NorsaVo.ZentaNex.MS
             {
                 frmOLTSTMSNOL frmObj = new frmOLTSTMSNOL("Edit", Convert.ToDecimal(lvwNOLSummary.SelectedItems[0].Text));
                 frmObj.ShowDialog();
+                frmObj.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -222,6 +224,7 @@ namespace NorsaVo.ZentaNex.MS
             
             frmOLTSTMSNOL frmSTMSNOL = new frmOLTSTMSNOL("Add", 0);
             frmSTMSNOL.ShowDialog();
+            frmSTMSNOL.Dispose();
 
             if (BraneNo.gblnCanCallStateCalcInTabChange)
             {
