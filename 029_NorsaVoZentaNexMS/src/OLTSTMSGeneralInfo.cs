@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.MS
             }
         }
         /// <summary>
-        /// Replaces this screen with the foreign-address editor for the focused row. The employer
+        /// Replaces this screen with the foreign-address editor for the selected row. The employer
         /// id must convert to decimal or Convert.ToDecimal throws.
         /// </summary>
         private void fnSummaryAction(string strAction)
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.MS
                 errproSTMS.SetError(lvwForiegnAddSummary, "");
                 blnErrFlag = false;
 
-                OLTSTMSForeignAddress oOLTSTMSForeignAddress = new OLTSTMSForeignAddress("EDIT", Convert.ToDecimal(lvwForiegnAddSummary.FocusedItem.SubItems[0].Text));
+                OLTSTMSForeignAddress oOLTSTMSForeignAddress = new OLTSTMSForeignAddress("EDIT", Convert.ToDecimal(lvwForiegnAddSummary.SelectedItems[0].SubItems[0].Text));
                 oOLTSTMSForeignAddress.Location = new System.Drawing.Point(0, 1);
                 oOLTSTMSForeignAddress.Size = new System.Drawing.Size(601, 452);
                 this.Parent.Controls.Add(oOLTSTMSForeignAddress);

@@ -165,9 +165,9 @@ namespace NorsaVo.ZentaNex.MS
             }
             if (strAction == "EDIT")
             {
-                // The ID is read from the focused item, not the selected one, and must parse as a
+                // The ID is read from the selected item and must parse as a
                 // number, or Convert.ToDecimal throws.
-                OLTSTMSOtherTaxInfo jalvotixTaxInfo = new OLTSTMSOtherTaxInfo("EDIT", Convert.ToDecimal(lvwCreditSummary.FocusedItem.SubItems[1].Text));
+                OLTSTMSOtherTaxInfo jalvotixTaxInfo = new OLTSTMSOtherTaxInfo("EDIT", Convert.ToDecimal(lvwCreditSummary.SelectedItems[0].SubItems[1].Text));
                 jalvotixTaxInfo.Location = new Point(0, 1);
                 jalvotixTaxInfo.Size = new System.Drawing.Size(601, 452);
                 this.Parent.Controls.Add(jalvotixTaxInfo);
