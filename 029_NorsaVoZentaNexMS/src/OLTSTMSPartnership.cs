@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.MS
 							// The stored selection is a '#'-separated list of scheduleE_part2ID
 							// values, read back from ms_schd_pt2_fed_id. A row is ticked when any
 							// entry matches its ID after trimming.
-							for (int iRowIndxFr = 0; iRowIndxFr < strTpRFedIDFromDtl.Length; iRowIndxFr++)
+							for (int iRowIndxFr = 0; strTpRFedIDFromDtl != null && iRowIndxFr < strTpRFedIDFromDtl.Length; iRowIndxFr++)
 							{
 									if (strTpRFedIDFromDtl[iRowIndxFr].Trim() == dtUserCodes.Rows[iRowIndx]["scheduleE_part2ID"].ToString().Trim())
 									{
