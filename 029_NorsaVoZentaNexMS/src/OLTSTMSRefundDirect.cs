@@ -562,6 +562,7 @@ namespace NorsaVo.ZentaNex.MS
                 // Choosing No clears the stored bank details, the debit date and the
                 // federal-details flag.
                 strQuery.Append(" ,ms_routing_number=''");
+                strQuery.Append(" ,ms_account_number=''");
                 strQuery.Append(" ,ms_account_type=''");
                 strQuery.Append(" ,ms_iat_ind='0'");
                 strQuery.Append(" ,ms_debit_date=''");
@@ -826,7 +827,7 @@ namespace NorsaVo.ZentaNex.MS
         #region--private void ActionOnDeleteRecord()--
         /// <summary>
         /// The record is cleared only when the warning is confirmed. The meter and the controls are
-        /// refreshed either way. ms_account_number is left unchanged.
+        /// refreshed either way. ms_account_number is cleared with the other bank details.
         /// </summary>
         private void ActionOnDeleteRecord()
         {
@@ -837,6 +838,7 @@ namespace NorsaVo.ZentaNex.MS
                 string strUpdate = "update ms_80_105 set ";
                 strUpdate += "ms_account_type=''";
                 strUpdate += ",ms_routing_number=''";
+                strUpdate += ",ms_account_number=''";
                 strUpdate += ",ms_refund_dd_ind='0'";
                 strUpdate += ",ms_iat_ind='0'";
                 strUpdate += ",ms_fed_bankdetail_use_ind='0'";
