@@ -383,5 +383,35 @@ namespace NorsaVo.Tests
             Assert.NotNull(Page(frmMain, "OLTSTMIEstPaymentSummary"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void CitysAdjustmentsPageSavesTheGainOfACityWithNoResidentType()
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open(mstrMI + "OLTSTMICityTaxMain", strReturn);
+            Find<ListView>(frmMain, "lvwCFMulCityInfo").Items[0].Selected = true;
+            Find<Button>(frmMain, "cmdCityCFEdit").PerformClick();
+            Application.DoEvents();
+            for (int i = 0; i < 5 && Page(frmMain, "OLTSTMICityCFAdjustments") == null; i++)
+                SaveAndContinue(frmMain);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiCFNrGainLoss").JALVOTIXText = "1500";
+            SaveAndContinue(frmMain);
+            Assert.Equal("1500", Stored("mi_cf_nr_gain_loss", "mi_city_cf_excladj_gain"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void DetroitResidentPageSavesAnotherCitysNameWithAnApostrophe()
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open(mstrMI + "OLTSTMICityDT1040RPG1", strReturn);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiDtResOthcityDesc").JALVOTIXText = "ST. MARY'S";
+            SaveAndContinue(frmMain);
+            Assert.Equal("ST. MARY'S", Stored("mi_dt_res_othcity_desc", "mi_city_dt_form5118"));
+            Assert.NotNull(Page(frmMain, "OLTSTMICityDT1040RPG2"));
+            frmMain.Dispose();
+        }
     }
 }
