@@ -413,5 +413,35 @@ namespace NorsaVo.Tests
             Assert.NotNull(Page(frmMain, "OLTSTMICityDT1040RPG2"));
             frmMain.Dispose();
         }
+
+        /// <summary>Copies the Michigan sample to a new return, as the program opens it.</summary>
+        private static string MichiganSampleCopy()
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            return strReturn;
+        }
+
+        [Fact]
+        public void GrandRapidsAdjustmentsSaveTheGainAndContinueToTheSepSummary()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMICityGRAdjustments", MichiganSampleCopy());
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiGrNrGainLoss").JALVOTIXText = "1500";
+            SaveAndContinue(frmMain);
+            Assert.Equal("1500", Stored("mi_gr_nr_gain_loss", "mi_city_gr_excladj_gain"));
+            Assert.NotNull(Page(frmMain, "OLTSTMICityGRSEPSummary"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void LansingIncomePageSavesTheAlimonyExclusion()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMICityLN", MichiganSampleCopy());
+            Find<JALVOTIXTxtBox>(frmMain, "txtAlomonyExc").JALVOTIXText = "700";
+            SaveAndContinue(frmMain);
+            Assert.Equal("700", Stored("alomony_received_exc", "mi_ln_L1040"));
+            Assert.NotNull(Page(frmMain, "OLTSTMICityLNDeductions"));
+            frmMain.Dispose();
+        }
     }
 }
