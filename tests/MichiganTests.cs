@@ -443,5 +443,33 @@ namespace NorsaVo.Tests
             Assert.NotNull(Page(frmMain, "OLTSTMICityLNDeductions"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void MuskegonScheduleTcSavesTheResidentAndNonresidentBusinessIncomeInTheirOwnColumns()
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open(mstrMI + "OLTSTMICityMCTCSchedule", strReturn);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMCBusinessInc").JALVOTIXText = "900";
+            Find<JALVOTIXTxtBox>(frmMain, "txtMCResBusinessInc").JALVOTIXText = "500";
+            Find<JALVOTIXTxtBox>(frmMain, "txtMCNResBusinessInc").JALVOTIXText = "400";
+            SaveAndContinue(frmMain);
+            frmMain.Dispose();
+            Assert.Equal(new[] { "900", "500", "400" }, new[] { "mi_mc_margin_interest", "mi_mc_res_margin_interest", "mi_mc_nres_margin_interest" }.Select(strColumn => Stored(strColumn, "mi_city_mc_info")));
+        }
+
+        [Fact]
+        public void LansingRenaissanceZoneWithNoDatesChosenSavesTheLotteryWinningsAndContinues()
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open(mstrMI + "OLTSTMICityLNDedRZInfo", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMiLsDedRzQuesInd").Value = "1";
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiLsRzLotryWinInc").JALVOTIXText = "1200";
+            SaveAndContinue(frmMain);
+            Assert.Equal("1200", Stored("mi_ls_rz_lotry_win_inc", "mi_city_ls_sch_rz"));
+            Assert.Null(Page(frmMain, "OLTSTMICityLNDedRZInfo"));
+            frmMain.Dispose();
+        }
     }
 }
