@@ -471,5 +471,57 @@ namespace NorsaVo.Tests
             Assert.Null(Page(frmMain, "OLTSTMICityLNDedRZInfo"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void CollegeCreditPageWorksTheCreditOfAnEntryAndItsTotal()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMICollegeCdtSummary", MichiganReturn());
+            Find<Button>(frmMain, "cmdCollcdtAdd").PerformClick();
+            Application.DoEvents();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboCollname").SelectedIndex = 0;
+            Find<JALVOTIXTxtBox>(frmMain, "txtExpense").JALVOTIXText = "3000";
+            SaveAndContinue(frmMain);
+            // 8 % of 3,000 paid, under the 375 cap.
+            Assert.Equal("240", Find<ListView>(frmMain, "lvwCollegeCdtSummary").Items[0].SubItems[4].Text);
+            Assert.Equal("240", Stored("college_tu_cdt", "mi_1040"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ThirdQuarterEstimatedPaymentRefusesASeptemberDateOfTheNextYear()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIEstPaymentSummary", MichiganReturn());
+            Find<Button>(frmMain, "cmdEstPayAdd").PerformClick();
+            Application.DoEvents();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboPaymentmon").Value = "09";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboPaymentday").Value = "20";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboPaymentyear").Value = (BraneNo.TaxYear + 1).ToString();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoQuarterInd").CheckedIndex = 2;
+            Find<JALVOTIXTxtBox>(frmMain, "txtPaymentamt").JALVOTIXText = "100";
+            SaveAndContinue(frmMain);
+            Assert.NotNull(Page(frmMain, "OLTSTMIEstPaymentInfo"));
+            Assert.Null(Stored("payment_year", "mi_est_payment"));
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboPaymentyear").Value = BraneNo.TaxYear.ToString();
+            SaveAndContinue(frmMain);
+            Assert.Equal(BraneNo.TaxYear.ToString(), Stored("payment_year", "mi_est_payment"));
+            Assert.NotNull(Page(frmMain, "OLTSTMIEstPaymentSummary"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HomeHeatingCreditTakesACountyTypedBeforeItMatchesTheList()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIHomeHeatCareOpts", MichiganReturn());
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboCounty = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMicountNam");
+            foreach (string strTyped in new[] { "KE", "KENT" })
+            {
+                cboCounty.Text = strTyped;
+                typeof(ComboBox).GetMethod("OnTextUpdate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cboCounty, new object[] { EventArgs.Empty });
+            }
+            SaveAndContinue(frmMain);
+            Assert.Equal("KENT", Stored("mi_count_Nam", "mi_other_info"));
+            Assert.Equal("41", Stored("mi_count_cd", "mi_other_info"));
+            frmMain.Dispose();
+        }
     }
 }
