@@ -523,5 +523,45 @@ namespace NorsaVo.Tests
             Assert.Equal("41", Stored("mi_count_cd", "mi_other_info"));
             frmMain.Dispose();
         }
+
+        /// <summary>Opens a copy of MISAMPLE, the federal rows the queries insert added to it.</summary>
+        private static string SampleWith(params string[] strInserts)
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in strInserts)
+                XMLFormConnect.XMLQuery(strInsert);
+            return strReturn;
+        }
+
+        [Fact]
+        public void ResidentialStatusWithSpousesInOneStateContinuesToTheAdditions()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIStatePartyearInfo", SampleWith());
+            SaveAndContinue(frmMain);
+            Assert.NotNull(Page(frmMain, "OLTSTMIAdditions"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void OtherFederalIncomeSavesTheSpousesW2WagesAsTheSpouses()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIOtherFedIncome", SampleWith("insert into w2 where whose_w2='0' & wages_tips='40000'", "insert into w2 where whose_w2='1' & wages_tips='32000'"));
+            Find<JALVOTIXTxtBox>(frmMain, "txtPriTaxableInt").JALVOTIXText = "800";
+            SaveAndContinue(frmMain);
+            Assert.Equal("40000", Stored("pri_w2", "ind_joint_income"));
+            Assert.Equal("32000", Stored("sp_w2", "ind_joint_income"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PensionsPageKeepsAPayerNameWithAnApostrophe()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIPensionSourceSum", SampleWith("insert into r1099 where payername='O''NEIL PENSION FUND' & payers_st='MI' & st_dist='1000' & dist_code='7' & aloc_state='MI'"));
+            Assert.Equal("O'NEIL PENSION FUND", Stored("mi_payername", "mi_pension_info"));
+            Assert.Equal("1000", Stored("paidamt", "mi_pension_info"));
+            frmMain.Dispose();
+        }
     }
 }
