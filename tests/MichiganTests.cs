@@ -563,5 +563,19 @@ namespace NorsaVo.Tests
             Assert.Equal("1000", Stored("paidamt", "mi_pension_info"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void OtherTaxableIncomeDescriptionWithACommaIsSaved()
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open(mstrMI + "OLTSTMIStillBirthCdt", strReturn);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiothtaxincamt").JALVOTIXText = "400";
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiothtaxincdes").JALVOTIXText = "Raffle, Mom's prize";
+            SaveAndContinue(frmMain);
+            Assert.Equal("Raffle, Mom's prize", Stored("mi_othtax_inc_des", "mi_other_info"));
+            Assert.Null(Page(frmMain, "OLTSTMIStillBirthCdt"));
+            frmMain.Dispose();
+        }
     }
 }
