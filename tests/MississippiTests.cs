@@ -522,5 +522,18 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "41000", "82000", "50", "41000" }, new[] { "MS_adj_gros_inc_a", "MS_adj_gros_inc_b", "ms_ratio", "st_total_income" }.Select(strColumn => Stored(strColumn, "ms_205_PN")));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void InstallmentAgreementAnsweredNoSavesAndGoesOnToTheFormsPage()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.MS.OLTSTMSInstallmentAgmnt", SampleCopy("MSSAMPLE"));
+            Control ctlPage = Find<Control>(frmMain, "OLTSTMSInstallmentAgmnt");
+            // The page opens answered No, its agreement details and their tax year hidden.
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal("0", Stored("ms_inst_agmt_ind", "ms_80_105"));
+            Assert.True(ctlPage.IsDisposed);
+            frmMain.Dispose();
+        }
     }
 }
