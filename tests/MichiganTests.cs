@@ -387,8 +387,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void CitysAdjustmentsPageSavesTheGainOfACityWithNoResidentType()
         {
-            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
-            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            string strReturn = SampleWith();
             Form frmMain = Open(mstrMI + "OLTSTMICityTaxMain", strReturn);
             Find<ListView>(frmMain, "lvwCFMulCityInfo").Items[0].Selected = true;
             Find<Button>(frmMain, "cmdCityCFEdit").PerformClick();
@@ -404,8 +403,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void DetroitResidentPageSavesAnotherCitysNameWithAnApostrophe()
         {
-            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
-            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            string strReturn = SampleWith();
             Form frmMain = Open(mstrMI + "OLTSTMICityDT1040RPG1", strReturn);
             Find<JALVOTIXTxtBox>(frmMain, "txtMiDtResOthcityDesc").JALVOTIXText = "ST. MARY'S";
             SaveAndContinue(frmMain);
@@ -414,18 +412,10 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>Copies the Michigan sample to a new return, as the program opens it.</summary>
-        private static string MichiganSampleCopy()
-        {
-            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
-            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
-            return strReturn;
-        }
-
         [Fact]
         public void GrandRapidsAdjustmentsSaveTheGainAndContinueToTheSepSummary()
         {
-            Form frmMain = Open(mstrMI + "OLTSTMICityGRAdjustments", MichiganSampleCopy());
+            Form frmMain = Open(mstrMI + "OLTSTMICityGRAdjustments", SampleWith());
             Find<JALVOTIXTxtBox>(frmMain, "txtMiGrNrGainLoss").JALVOTIXText = "1500";
             SaveAndContinue(frmMain);
             Assert.Equal("1500", Stored("mi_gr_nr_gain_loss", "mi_city_gr_excladj_gain"));
@@ -436,7 +426,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void LansingIncomePageSavesTheAlimonyExclusion()
         {
-            Form frmMain = Open(mstrMI + "OLTSTMICityLN", MichiganSampleCopy());
+            Form frmMain = Open(mstrMI + "OLTSTMICityLN", SampleWith());
             Find<JALVOTIXTxtBox>(frmMain, "txtAlomonyExc").JALVOTIXText = "700";
             SaveAndContinue(frmMain);
             Assert.Equal("700", Stored("alomony_received_exc", "mi_ln_L1040"));
@@ -447,8 +437,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void MuskegonScheduleTcSavesTheResidentAndNonresidentBusinessIncomeInTheirOwnColumns()
         {
-            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
-            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            string strReturn = SampleWith();
             Form frmMain = Open(mstrMI + "OLTSTMICityMCTCSchedule", strReturn);
             Find<JALVOTIXTxtBox>(frmMain, "txtMCBusinessInc").JALVOTIXText = "900";
             Find<JALVOTIXTxtBox>(frmMain, "txtMCResBusinessInc").JALVOTIXText = "500";
@@ -461,8 +450,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void LansingRenaissanceZoneWithNoDatesChosenSavesTheLotteryWinningsAndContinues()
         {
-            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
-            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            string strReturn = SampleWith();
             Form frmMain = Open(mstrMI + "OLTSTMICityLNDedRZInfo", strReturn);
             Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMiLsDedRzQuesInd").Value = "1";
             Find<JALVOTIXTxtBox>(frmMain, "txtMiLsRzLotryWinInc").JALVOTIXText = "1200";
@@ -524,14 +512,14 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>Opens a copy of MISAMPLE, the federal rows the queries insert added to it.</summary>
-        private static string SampleWith(params string[] strInserts)
+        /// <summary>Copies MISAMPLE to a new return, with the federal rows the given queries write.</summary>
+        private static string SampleWith(params string[] strQueries)
         {
             string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
             System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
             Program.SetGlobals(strReturn);
-            foreach (string strInsert in strInserts)
-                XMLFormConnect.XMLQuery(strInsert);
+            foreach (string strQuery in strQueries)
+                XMLFormConnect.XMLQuery(strQuery);
             return strReturn;
         }
 
@@ -567,14 +555,55 @@ namespace NorsaVo.Tests
         [Fact]
         public void OtherTaxableIncomeDescriptionWithACommaIsSaved()
         {
-            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
-            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            string strReturn = SampleWith();
             Form frmMain = Open(mstrMI + "OLTSTMIStillBirthCdt", strReturn);
             Find<JALVOTIXTxtBox>(frmMain, "txtMiothtaxincamt").JALVOTIXText = "400";
             Find<JALVOTIXTxtBox>(frmMain, "txtMiothtaxincdes").JALVOTIXText = "Raffle, Mom's prize";
             SaveAndContinue(frmMain);
             Assert.Equal("Raffle, Mom's prize", Stored("mi_othtax_inc_des", "mi_other_info"));
             Assert.Null(Page(frmMain, "OLTSTMIStillBirthCdt"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AmendedPaymentsPageSavesTheOriginalEarnedIncomeCredit()
+        {
+            string strReturn = SampleWith();
+            Form frmMain = Open(mstrMI + "OLTSTMIAmdRefCdtAndPayment", strReturn);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiOriEic").JALVOTIXText = "150";
+            SaveAndContinue(frmMain);
+            frmMain.Dispose();
+            Assert.Equal("150", Stored("mi_ori_eic", "mi_amended"));
+        }
+
+        [Fact]
+        public void OtherAdjustmentsPageSavesWhenAFederalAdjustmentIsNegative()
+        {
+            string strReturn = SampleWith("update ind_agincome set other_adj='-300'");
+            Form frmMain = Open(mstrMI + "OLTSTMIOtherFedAdjustments", strReturn);
+            Find<Button>(frmMain, "cmdOLTSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Null(Page(frmMain, "OLTSTMIOtherFedAdjustments"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CityCreditForTaxPaidToAnotherCityTakesADollarAmountAboveAHundred()
+        {
+            string strReturn = SampleWith();
+            Form frmMain = Open(mstrMI + "OLTSTMICityTaxMain", strReturn);
+            Find<ListView>(frmMain, "lvwCFMulCityInfo").Items[0].Selected = true;
+            Find<Button>(frmMain, "cmdCityCFEdit").PerformClick();
+            Application.DoEvents();
+            for (int intPage = 0; Page(frmMain, "OLTSTMICityCFCdtPaid") == null && intPage < 20; intPage++)
+                SaveAndContinue(frmMain);
+            Find<Button>(frmMain, "cmdMICFCdtResAdd").PerformClick();
+            Application.DoEvents();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMICFOthCyName").Value = "Detroit";
+            Find<JALVOTIXTxtBox>(frmMain, "txtCFCdtTax").JALVOTIXText = "250";
+            SaveAndContinue(frmMain);
+            Assert.NotNull(Page(frmMain, "OLTSTMICityCFCdtPaid"));
+            Assert.Equal("250", Stored("mi_cf_cdt_othcty_tax_cdt", "mi_cf_cdt_tax_paid_res"));
             frmMain.Dispose();
         }
     }
