@@ -383,5 +383,228 @@ namespace NorsaVo.Tests
             Assert.NotNull(Page(frmMain, "OLTSTMIEstPaymentSummary"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void CitysAdjustmentsPageSavesTheGainOfACityWithNoResidentType()
+        {
+            string strReturn = SampleWith();
+            Form frmMain = Open(mstrMI + "OLTSTMICityTaxMain", strReturn);
+            Find<ListView>(frmMain, "lvwCFMulCityInfo").Items[0].Selected = true;
+            Find<Button>(frmMain, "cmdCityCFEdit").PerformClick();
+            Application.DoEvents();
+            for (int i = 0; i < 5 && Page(frmMain, "OLTSTMICityCFAdjustments") == null; i++)
+                SaveAndContinue(frmMain);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiCFNrGainLoss").JALVOTIXText = "1500";
+            SaveAndContinue(frmMain);
+            Assert.Equal("1500", Stored("mi_cf_nr_gain_loss", "mi_city_cf_excladj_gain"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void DetroitResidentPageSavesAnotherCitysNameWithAnApostrophe()
+        {
+            string strReturn = SampleWith();
+            Form frmMain = Open(mstrMI + "OLTSTMICityDT1040RPG1", strReturn);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiDtResOthcityDesc").JALVOTIXText = "ST. MARY'S";
+            SaveAndContinue(frmMain);
+            Assert.Equal("ST. MARY'S", Stored("mi_dt_res_othcity_desc", "mi_city_dt_form5118"));
+            Assert.NotNull(Page(frmMain, "OLTSTMICityDT1040RPG2"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void GrandRapidsAdjustmentsSaveTheGainAndContinueToTheSepSummary()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMICityGRAdjustments", SampleWith());
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiGrNrGainLoss").JALVOTIXText = "1500";
+            SaveAndContinue(frmMain);
+            Assert.Equal("1500", Stored("mi_gr_nr_gain_loss", "mi_city_gr_excladj_gain"));
+            Assert.NotNull(Page(frmMain, "OLTSTMICityGRSEPSummary"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void LansingIncomePageSavesTheAlimonyExclusion()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMICityLN", SampleWith());
+            Find<JALVOTIXTxtBox>(frmMain, "txtAlomonyExc").JALVOTIXText = "700";
+            SaveAndContinue(frmMain);
+            Assert.Equal("700", Stored("alomony_received_exc", "mi_ln_L1040"));
+            Assert.NotNull(Page(frmMain, "OLTSTMICityLNDeductions"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void MuskegonScheduleTcSavesTheResidentAndNonresidentBusinessIncomeInTheirOwnColumns()
+        {
+            string strReturn = SampleWith();
+            Form frmMain = Open(mstrMI + "OLTSTMICityMCTCSchedule", strReturn);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMCBusinessInc").JALVOTIXText = "900";
+            Find<JALVOTIXTxtBox>(frmMain, "txtMCResBusinessInc").JALVOTIXText = "500";
+            Find<JALVOTIXTxtBox>(frmMain, "txtMCNResBusinessInc").JALVOTIXText = "400";
+            SaveAndContinue(frmMain);
+            frmMain.Dispose();
+            Assert.Equal(new[] { "900", "500", "400" }, new[] { "mi_mc_margin_interest", "mi_mc_res_margin_interest", "mi_mc_nres_margin_interest" }.Select(strColumn => Stored(strColumn, "mi_city_mc_info")));
+        }
+
+        [Fact]
+        public void LansingRenaissanceZoneWithNoDatesChosenSavesTheLotteryWinningsAndContinues()
+        {
+            string strReturn = SampleWith();
+            Form frmMain = Open(mstrMI + "OLTSTMICityLNDedRZInfo", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMiLsDedRzQuesInd").Value = "1";
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiLsRzLotryWinInc").JALVOTIXText = "1200";
+            SaveAndContinue(frmMain);
+            Assert.Equal("1200", Stored("mi_ls_rz_lotry_win_inc", "mi_city_ls_sch_rz"));
+            Assert.Null(Page(frmMain, "OLTSTMICityLNDedRZInfo"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CollegeCreditPageWorksTheCreditOfAnEntryAndItsTotal()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMICollegeCdtSummary", MichiganReturn());
+            Find<Button>(frmMain, "cmdCollcdtAdd").PerformClick();
+            Application.DoEvents();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboCollname").SelectedIndex = 0;
+            Find<JALVOTIXTxtBox>(frmMain, "txtExpense").JALVOTIXText = "3000";
+            SaveAndContinue(frmMain);
+            // 8 % of 3,000 paid, under the 375 cap.
+            Assert.Equal("240", Find<ListView>(frmMain, "lvwCollegeCdtSummary").Items[0].SubItems[4].Text);
+            Assert.Equal("240", Stored("college_tu_cdt", "mi_1040"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ThirdQuarterEstimatedPaymentRefusesASeptemberDateOfTheNextYear()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIEstPaymentSummary", MichiganReturn());
+            Find<Button>(frmMain, "cmdEstPayAdd").PerformClick();
+            Application.DoEvents();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboPaymentmon").Value = "09";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboPaymentday").Value = "20";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboPaymentyear").Value = (BraneNo.TaxYear + 1).ToString();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoQuarterInd").CheckedIndex = 2;
+            Find<JALVOTIXTxtBox>(frmMain, "txtPaymentamt").JALVOTIXText = "100";
+            SaveAndContinue(frmMain);
+            Assert.NotNull(Page(frmMain, "OLTSTMIEstPaymentInfo"));
+            Assert.Null(Stored("payment_year", "mi_est_payment"));
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboPaymentyear").Value = BraneNo.TaxYear.ToString();
+            SaveAndContinue(frmMain);
+            Assert.Equal(BraneNo.TaxYear.ToString(), Stored("payment_year", "mi_est_payment"));
+            Assert.NotNull(Page(frmMain, "OLTSTMIEstPaymentSummary"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HomeHeatingCreditTakesACountyTypedBeforeItMatchesTheList()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIHomeHeatCareOpts", MichiganReturn());
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboCounty = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMicountNam");
+            foreach (string strTyped in new[] { "KE", "KENT" })
+            {
+                cboCounty.Text = strTyped;
+                typeof(ComboBox).GetMethod("OnTextUpdate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cboCounty, new object[] { EventArgs.Empty });
+            }
+            SaveAndContinue(frmMain);
+            Assert.Equal("KENT", Stored("mi_count_Nam", "mi_other_info"));
+            Assert.Equal("41", Stored("mi_count_cd", "mi_other_info"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Copies MISAMPLE to a new return, with the federal rows the given queries write.</summary>
+        private static string SampleWith(params string[] strQueries)
+        {
+            string strReturn = "MiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MISAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strQuery in strQueries)
+                XMLFormConnect.XMLQuery(strQuery);
+            return strReturn;
+        }
+
+        [Fact]
+        public void ResidentialStatusWithSpousesInOneStateContinuesToTheAdditions()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIStatePartyearInfo", SampleWith());
+            SaveAndContinue(frmMain);
+            Assert.NotNull(Page(frmMain, "OLTSTMIAdditions"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void OtherFederalIncomeSavesTheSpousesW2WagesAsTheSpouses()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIOtherFedIncome", SampleWith("insert into w2 where whose_w2='0' & wages_tips='40000'", "insert into w2 where whose_w2='1' & wages_tips='32000'"));
+            Find<JALVOTIXTxtBox>(frmMain, "txtPriTaxableInt").JALVOTIXText = "800";
+            SaveAndContinue(frmMain);
+            Assert.Equal("40000", Stored("pri_w2", "ind_joint_income"));
+            Assert.Equal("32000", Stored("sp_w2", "ind_joint_income"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PensionsPageKeepsAPayerNameWithAnApostrophe()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMIPensionSourceSum", SampleWith("insert into r1099 where payername='O''NEIL PENSION FUND' & payers_st='MI' & st_dist='1000' & dist_code='7' & aloc_state='MI'"));
+            Assert.Equal("O'NEIL PENSION FUND", Stored("mi_payername", "mi_pension_info"));
+            Assert.Equal("1000", Stored("paidamt", "mi_pension_info"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void OtherTaxableIncomeDescriptionWithACommaIsSaved()
+        {
+            string strReturn = SampleWith();
+            Form frmMain = Open(mstrMI + "OLTSTMIStillBirthCdt", strReturn);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiothtaxincamt").JALVOTIXText = "400";
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiothtaxincdes").JALVOTIXText = "Raffle, Mom's prize";
+            SaveAndContinue(frmMain);
+            Assert.Equal("Raffle, Mom's prize", Stored("mi_othtax_inc_des", "mi_other_info"));
+            Assert.Null(Page(frmMain, "OLTSTMIStillBirthCdt"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AmendedPaymentsPageSavesTheOriginalEarnedIncomeCredit()
+        {
+            string strReturn = SampleWith();
+            Form frmMain = Open(mstrMI + "OLTSTMIAmdRefCdtAndPayment", strReturn);
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiOriEic").JALVOTIXText = "150";
+            SaveAndContinue(frmMain);
+            frmMain.Dispose();
+            Assert.Equal("150", Stored("mi_ori_eic", "mi_amended"));
+        }
+
+        [Fact]
+        public void OtherAdjustmentsPageSavesWhenAFederalAdjustmentIsNegative()
+        {
+            string strReturn = SampleWith("update ind_agincome set other_adj='-300'");
+            Form frmMain = Open(mstrMI + "OLTSTMIOtherFedAdjustments", strReturn);
+            Find<Button>(frmMain, "cmdOLTSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Null(Page(frmMain, "OLTSTMIOtherFedAdjustments"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CityCreditForTaxPaidToAnotherCityTakesADollarAmountAboveAHundred()
+        {
+            string strReturn = SampleWith();
+            Form frmMain = Open(mstrMI + "OLTSTMICityTaxMain", strReturn);
+            Find<ListView>(frmMain, "lvwCFMulCityInfo").Items[0].Selected = true;
+            Find<Button>(frmMain, "cmdCityCFEdit").PerformClick();
+            Application.DoEvents();
+            for (int intPage = 0; Page(frmMain, "OLTSTMICityCFCdtPaid") == null && intPage < 20; intPage++)
+                SaveAndContinue(frmMain);
+            Find<Button>(frmMain, "cmdMICFCdtResAdd").PerformClick();
+            Application.DoEvents();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMICFOthCyName").Value = "Detroit";
+            Find<JALVOTIXTxtBox>(frmMain, "txtCFCdtTax").JALVOTIXText = "250";
+            SaveAndContinue(frmMain);
+            Assert.NotNull(Page(frmMain, "OLTSTMICityCFCdtPaid"));
+            Assert.Equal("250", Stored("mi_cf_cdt_othcty_tax_cdt", "mi_cf_cdt_tax_paid_res"));
+            frmMain.Dispose();
+        }
     }
 }

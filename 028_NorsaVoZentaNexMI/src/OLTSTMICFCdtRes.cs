@@ -181,12 +181,6 @@ namespace NorsaVo.ZentaNex.MI
 			{
 				txtCFCdtTax.BackColor = System.Drawing.Color.White;
 				errproGRCdtInfo.SetError(txtCFCdtTax, "");
-				if (BraneNo.FormatAmount(txtCFCdtTax.JALVOTIXText) > 100)
-				{
-					errproGRCdtInfo.SetError(txtCFCdtTax, "Percentage Value Should not exceed 100");
-					txtCFCdtTax.BackColor = BraneNo.JALVOTIXErrColor;
-					blnErrFlag = true;
-				}
 			}
 		}
 
@@ -225,8 +219,8 @@ namespace NorsaVo.ZentaNex.MI
 			string strFAQFile = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "") strFAQFile = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQFile = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null) strFAQFile = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strFAQFile = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
 				if (strFAQFile != "")
 				{
 					DataTable tblFAQ = new DataTable();

@@ -423,12 +423,12 @@ namespace NorsaVo.ZentaNex.MI
             string strFaqCat = "";
 
             // The help topic comes from the Tag of the focused control. If that control has no
-            // name, the Tag of its parent is used instead.
+            // Tag, the Tag of its parent is used instead.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strFaqCat = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFaqCat = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFaqCat.Trim() != "")
@@ -453,6 +453,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityDT1040PYPG2" this gives "MI".
                     frmHelpShow frmLSB = new frmHelpShow(this.Name.Substring(5, 2), dtAllFAQInfo);
                     frmLSB.ShowDialog();
+                    frmLSB.Dispose();
                 }
             }
 
@@ -485,6 +486,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmLSB = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6251441");
             frmLSB.ShowDialog();
+            frmLSB.Dispose();
         }
 
         public DataTable getAllFAQInfo()

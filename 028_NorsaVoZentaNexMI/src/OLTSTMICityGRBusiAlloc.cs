@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.MI
             // index 1 names the target screen.
             if (strScreenToShow.Length != 0 && BraneNo.gblnIsStateTabChangedOnBack == false)
             {
-                UserControl ctlnextForm = (UserControl)OLTSTMIFlowNavigation.getEqualPageObject(strScreenToShow[1], "MH");
+                UserControl ctlnextForm = (UserControl)OLTSTMIFlowNavigation.getEqualPageObject(strScreenToShow[1], "GR");
                 ctlnextForm.Dock = DockStyle.Top;
                 // The previous screen is added before this one is disposed, so the parent is never
                 // left without a screen.
@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.MI
             // is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

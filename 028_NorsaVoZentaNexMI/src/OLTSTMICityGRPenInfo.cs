@@ -134,14 +134,16 @@ namespace NorsaVo.ZentaNex.MI
                 catch (Exception objAll)
                 {
                     mblnIsExceptionThrown = true;
+                    blnErrFlag = true;
                     draveLia objJALVOTIXSrh = new draveLia(
                             BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objAll.Message.ToString());
                     objJALVOTIXSrh.ShowDialog();
                     this.Dispose();
                 }
 
-                // This runs after the update whether or not the query succeeded.
-                CalculateRefundMeter();
+                // This runs after the update only when the query succeeded.
+                if (blnErrFlag != true)
+                    CalculateRefundMeter();
             }
         }
         /// <summary>
@@ -211,7 +213,7 @@ namespace NorsaVo.ZentaNex.MI
             // name. Only txtMiGrDistType carries a Tag on this screen.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpKeyWord = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpKeyWord = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();

@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.MI
             // Tag, as for controls hosted inside a composite box.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
 
                 if (strFileName != "")
@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.MI
                 // reached from VerifyAndSaveCustomerInfo sees false while the save runs. The
                 // checks below still see the original value.
                 BraneNo.gblnIsNaviLinkClicked = false;
-                if (!blnErrFlag) VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
                 BraneNo.gblnIsNaviLinkClicked = true;
             }
             if (BraneNo.gblnIsReturnClosing || (blnErrFlag && BraneNo.gblnIsNaviLinkClicked))

@@ -240,6 +240,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmhelp = new frmHelpShow(Convert.ToString(this.Name.Substring(5, 2)), getAllFAQInfo(), "8251327");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -257,7 +258,7 @@ namespace NorsaVo.ZentaNex.MI
             string strDocFiles = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strDocFiles = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strDocFiles = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strDocFiles = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
 
@@ -277,6 +278,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmhelp = new frmHelpShow(Convert.ToString(this.Name.Substring(5, 2)), dtFiles);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }

@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.MI
                 //Call the Content Page built dynamically.
                 OLTSTMICityMHIncome EVSATRAppWebPage = new OLTSTMICityMHIncome();
                 EVSATRAppWebPage.Location = new System.Drawing.Point(0, 0);
-                EVSATRAppWebPage.Size = new System.Drawing.Size(601, 452);
+                EVSATRAppWebPage.Size = new System.Drawing.Size(601, 482);
 
                 // The next page is added to the parent before this control is disposed. After
                 // Dispose, this.Parent can no longer be used to reach the container.
@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.MI
             // the control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.MI
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // A named active control uses its own Tag; otherwise the parent's Tag is used.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQModule = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQModule = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
@@ -370,9 +370,9 @@ namespace NorsaVo.ZentaNex.MI
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // A screen already marked in error is not saved again. Its error flag stays set,
-                // so the warning below is shown.
-                if (!blnErrFlag) VerifyAndSaveCustomerInfo();
+                // The input is validated and saved again, so corrected input clears the error flag
+                // and any remaining error shows the warning below.
+                VerifyAndSaveCustomerInfo();
                 BraneNo.gblnIsNaviLinkClicked = true;
             }
             // The warning dialog appears only when the return is closing or a navigation link left

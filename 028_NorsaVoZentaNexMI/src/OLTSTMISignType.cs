@@ -232,11 +232,13 @@ namespace NorsaVo.ZentaNex.MI
                         dtTaxFAQ.Rows.Add(new object[] { strFAQTag });
 
 
-                    // This first dialog is replaced on the next line and never shown. Only the
+                    // This first dialog is disposed unshown before it is replaced. Only the
                     // tag-based list is displayed.
                     frmFAQHelp = new frmHelpShow("MI", getAllFAQInfo(), "1001008");
+                    frmFAQHelp.Dispose();
                     frmFAQHelp = new frmHelpShow("MI", dtTaxFAQ);
                     frmFAQHelp.ShowDialog();
+                    frmFAQHelp.Dispose();
 
 
                 }
@@ -325,7 +327,7 @@ namespace NorsaVo.ZentaNex.MI
                 // The navigation flag is cleared around the save and set back afterwards, so the
                 // checks below still see that a link was clicked.
                 BraneNo.gblnIsNaviLinkClicked = false;
-                if (!blnErrFlag) VerifyAndSaveCustomerInfo();
+                VerifyAndSaveCustomerInfo();
 
 
                 BraneNo.gblnIsNaviLinkClicked = true;
