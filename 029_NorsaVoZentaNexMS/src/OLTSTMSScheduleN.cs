@@ -247,8 +247,9 @@ namespace NorsaVo.ZentaNex.MS
         }
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            // With one row, its key is deleted after a confirmation; with several rows, the user
-            // chooses the keys in the multi-entry dialog; with no rows, nothing happens.
+            // With one row, its key is deleted after a confirmation unless the row is protected;
+            // with several rows, the user chooses among the unprotected keys in the multi-entry
+            // dialog; with no rows, nothing happens.
             if (dgvPartnership.Rows.Count == 1)
             {
                 NorsaVo.TalviRel.talsaNorNew dTalsaNor = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
@@ -258,7 +259,8 @@ namespace NorsaVo.ZentaNex.MS
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     for (int sKYIndinf = 0; sKYIndinf < dgvPartnership.Rows.Count; sKYIndinf++)
                     {
-                        strcolRecIDtoDel.Add(dgvPartnership.Rows[sKYIndinf].Cells["ContId"].Value.ToString().Trim());
+                        if (!IsProtectedRow(sKYIndinf))
+                            strcolRecIDtoDel.Add(dgvPartnership.Rows[sKYIndinf].Cells["ContId"].Value.ToString().Trim());
                     }
                     ActionOnDeleteRecord(strcolRecIDtoDel);
                 }
@@ -274,7 +276,8 @@ namespace NorsaVo.ZentaNex.MS
                 dtbPickRecDel.Rows.Add(lblKYDependentInfoHrd.Text, "");
                 for (int dgvIndex = 0; dgvIndex < dgvPartnership.Rows.Count; dgvIndex++)
                 {
-                    dtbPickRecDel.Rows.Add(dgvPartnership["PartName", dgvIndex].Value.ToString(), "", dgvPartnership["ContId", dgvIndex].Value.ToString());
+                    if (!IsProtectedRow(dgvIndex))
+                        dtbPickRecDel.Rows.Add(dgvPartnership["PartName", dgvIndex].Value.ToString(), "", dgvPartnership["ContId", dgvIndex].Value.ToString());
                 }
                 frmMultiEntryDelete dFrmMultiEntryDelete = new frmMultiEntryDelete("MS", "Income (Loss) from Other Income (Loss) and Supplemental Income", false, dtbPickRecDel);
                 dFrmMultiEntryDelete.ShowDialog();
@@ -283,6 +286,12 @@ namespace NorsaVo.ZentaNex.MS
                     ActionOnDeleteRecord(dFrmMultiEntryDelete.gstrcolSelectedRecID);
                 }
             }
+        }
+        private bool IsProtectedRow(int intRowIndex)
+        {
+            string strName = dgvPartnership["PartName", intRowIndex].Value.ToString().Trim();
+            return strName == "NOL" || strName == "CATASTROPHE CONTRIBUTIONS" || strName == "CATASTROPHE DISTRIBUTIONS"
+                || dgvPartnership["Part5FedInd", intRowIndex].Value.ToString().Trim() == "1";
         }
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
         {
@@ -306,9 +315,8 @@ namespace NorsaVo.ZentaNex.MS
             // Tag, for example "1001106" on the grid. Several files may be joined with '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty name uses its own Tag, even when that Tag is null and
-                // its parent has one; strTagValue then stays empty and no help is shown.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
