@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.MS
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                     BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
