@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.MS
 			// Tag.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "") strHpCd = Convert.ToString(this.ActiveControl.Tag).Trim();
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHpCd = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHpCd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strHpCd != "")
