@@ -158,6 +158,7 @@ namespace NorsaVo.ZentaNex.MS
         private void EscapeKeyPress(object sender, EventArgs e)
         {
             BraneNo.gblnIsBackClicked = true;
+            blnErrFlag = false;
             this.Dispose();
         }
 
@@ -236,6 +237,7 @@ namespace NorsaVo.ZentaNex.MS
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -336,7 +338,7 @@ namespace NorsaVo.ZentaNex.MS
 
         private void SaveData()
         {
-            DataTable dtMSCreditCode = XMLConnect.XMLQuery("select ms_crd_code from ref_ms_credits_stms where credit='" + cboOtherCredit.SelectedItem.ToString() + "'");
+            DataTable dtMSCreditCode = XMLConnect.XMLQuery("select ms_crd_code from ref_ms_credits_stms where credit='" + cboOtherCredit.Text + "'");
             if (dtMSCreditCode.Rows.Count > 0)
             {
                 mstrCrdCode = dtMSCreditCode.Rows[0]["ms_crd_code"].ToString();
@@ -358,7 +360,7 @@ namespace NorsaVo.ZentaNex.MS
             //update other credit
             StringBuilder sb = new StringBuilder(50);
             sb.Append("update ms_other_credits set ");
-            sb.Append(" ms_credit_name=" + "'" + cboOtherCredit.SelectedItem + "'");
+            sb.Append(" ms_credit_name=" + "'" + cboOtherCredit.Text + "'");
             sb.Append(" ,ms_credit_id='" + mstrCrdCode + "'");
             sb.Append(" ,ms_crd_this_yr_entity='" + txtCreditThisYrEntity.JALVOTIXText + "'");
             sb.Append(" ,ms_received_yr_entity='" + txtReceivedYrEntity.JALVOTIXText + "'");
@@ -499,10 +501,10 @@ namespace NorsaVo.ZentaNex.MS
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     controlHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         controlHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (controlHelp != "")
