@@ -110,6 +110,7 @@ namespace NorsaVo.ZentaNex.MS
         private void EscapeKeyPress(object sender, EventArgs e)
         {
             BraneNo.gblnIsBackClicked = true;
+            blnErrFlag = false;
             this.Dispose();
         }
         #endregion
@@ -178,6 +179,7 @@ namespace NorsaVo.ZentaNex.MS
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -256,9 +258,9 @@ namespace NorsaVo.ZentaNex.MS
             // is used. A Tag with '#' lists several help files, one row each.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileName != "")
                 {
