@@ -138,6 +138,7 @@ namespace NorsaVo.ZentaNex.MS
             // Escape sets the back flag before disposing. FormClosing and Dispose then skip the
             // return-closing save, so the entry is discarded.
             BraneNo.gblnIsBackClicked = true;
+            blnErrFlag = false;
             this.Dispose();
         }
         private void frmSTMSEstate_FormClosing(object sender, FormClosingEventArgs e)
@@ -193,6 +194,7 @@ namespace NorsaVo.ZentaNex.MS
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -273,9 +275,9 @@ namespace NorsaVo.ZentaNex.MS
             // files are separated by '#'. For example, "a.htm#b.htm" produces two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strPath = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strPath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strPath != "")
