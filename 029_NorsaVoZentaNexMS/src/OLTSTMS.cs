@@ -1139,6 +1139,7 @@ namespace NorsaVo.ZentaNex.MS
 
             if (BraneNo.gblnIsStateTabChangedOnBack)
             { 
+                BraneNo.gblnIsStateTabChangedOnBack = false;
                 string[] mArtArray = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, this.Name.Substring(5));
                 if (BraneNo.gblnIsStartFromLastVisit)
                 {

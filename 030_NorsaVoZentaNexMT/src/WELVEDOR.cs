@@ -545,10 +545,7 @@ namespace NorsaVo.ZentaNex.MT
                 p.StartInfo.Arguments = "Acrobat";
                 p.StartInfo.CreateNoWindow = false;
                 p.Start();
-                if (p.HasExited)
-                {
-                    p.Dispose();
-                }
+                p.Dispose();
             }
             catch (Exception ex1)
             {
@@ -1569,6 +1566,7 @@ namespace NorsaVo.ZentaNex.MT
             // read.
             if (BraneNo.gblnIsStateTabChangedOnBack)
             {
+                BraneNo.gblnIsStateTabChangedOnBack = false;
                 string[] strSessionParent = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, this.Name.Substring(5));
                 if (BraneNo.gblnIsStartFromLastVisit)
                 {
