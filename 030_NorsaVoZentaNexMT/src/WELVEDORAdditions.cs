@@ -271,6 +271,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -295,7 +296,7 @@ namespace NorsaVo.ZentaNex.MT
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strData = ActiveControl.Tag.ToString().Trim();
                 }
