@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.MT
             // inner boxes. Several help files can be listed in one Tag, separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagInfo = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -406,9 +406,11 @@ namespace NorsaVo.ZentaNex.MT
                         fileNameList.Rows.Add(tagInfo);
                     }
 
-                    frmHelpShow allFAQ = new frmHelpShow("MT", getAllFAQInfo(), "3201248");
-                    frmHelpShow helpFrm = new frmHelpShow("MT", fileNameList);
-                    helpFrm.ShowDialog();
+                    using (frmHelpShow allFAQ = new frmHelpShow("MT", getAllFAQInfo(), "3201248"))
+                    using (frmHelpShow helpFrm = new frmHelpShow("MT", fileNameList))
+                    {
+                        helpFrm.ShowDialog();
+                    }
                 }
             }
         }
@@ -433,8 +435,10 @@ namespace NorsaVo.ZentaNex.MT
         #region Help Button on Click
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            frmHelpShow allFAQ = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMAFCRDE2");
-            allFAQ.ShowDialog();
+            using (frmHelpShow allFAQ = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMAFCRDE2"))
+            {
+                allFAQ.ShowDialog();
+            }
         }
         private DataTable getAllFAQInfo()
         {
