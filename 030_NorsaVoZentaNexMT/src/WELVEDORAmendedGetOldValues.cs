@@ -109,14 +109,14 @@ namespace NorsaVo.ZentaNex.MT
             this.Height = 452;
             //retrieve screen values
             queryclause = "select ";
-            queryclause += "mt_agjgross_income,mt_deduction_elrevan,mt_mul_exemption,mt_taxable_income39,mt_taxes,mt_taxon_distribution, ";
+            queryclause += "mt_federal_income,mt_deduction_elrevan,mt_mul_exemption,mt_taxable_income39,mt_taxes,mt_taxon_distribution, ";
             queryclause += "mt_invest_credt,mt_tot_contribution,mt_elrevan_withheld,mt_pay_estimated,mt_rente_ct ";
             queryclause += "from mt_form2";
             dtResData = TalviRel.XMLConnect.XMLQuery(queryclause);
             // If a table has no row, its labels stay blank and the rest of the screen still loads.
             if (dtResData.Rows.Count > 0)
             {
-                lblFedAgjgrossIncomeElrevan.Text = dtResData.Rows[0]["mt_agjgross_income"].ToString();
+                lblFedAgjgrossIncomeElrevan.Text = dtResData.Rows[0]["mt_federal_income"].ToString();
                 lblMtDeductionElrevanElrevan.Text = dtResData.Rows[0]["mt_deduction_elrevan"].ToString();
                 lblMtMulExemptionElrevan.Text = dtResData.Rows[0]["mt_mul_exemption"].ToString();
                 lblMtTaxableIncome39Elrevan.Text = dtResData.Rows[0]["mt_taxable_income39"].ToString();
@@ -380,7 +380,7 @@ namespace NorsaVo.ZentaNex.MT
                     queryclause = "update mt_amended set";
                     // Each amount goes through AmountForQuery. One non-numeric box throws
                     // FormatException before the update runs, so nothing in the row changes.
-                    // blnErrFlag stays false, so the click handler still moves on.
+                    // The catch below sets blnErrFlag, so the click handler stays on this screen.
                     queryclause = queryclause + " mt_federal_income_old='" + AmountForQuery(txtFedAgjgrossIncomeOld.JALVOTIXText) + "'";
                     queryclause = queryclause + ",mt_total_income_old='" + AmountForQuery(txtMtAdditionElrevanOld.JALVOTIXText) + "'";
                     queryclause = queryclause + ",mt_tot_subtraction_old='" + AmountForQuery(txtMtSubtractionElrevanOld.JALVOTIXText) + "'";
@@ -401,9 +401,10 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 catch (Exception e)
                 {
-                    // The exception is recorded and not shown. The caller cannot tell that the
-                    // save failed.
+                    // The exception is recorded and not shown. The error flag tells the caller
+                    // that the save failed.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
 
                 }
             }
@@ -570,6 +571,8 @@ namespace NorsaVo.ZentaNex.MT
                 // the copy makes the queries below read the original return. Example: "ret" with
                 // amended_ctr 2 becomes "retAMD2".
                 TalviRel.XMLConnect.gstrFileName = TalviRel.XMLConnect.gstrFileName + "AMD" + amended_ctr;
+                try
+                {
 
                 queryclause = "select ";
                 queryclause += "mt_federal_income,mt_deduction_elrevan,mt_mul_exemption,mt_taxable_income39,mt_taxes,mt_taxon_distribution,mt_cap_gains_cdt, ";
@@ -614,17 +617,21 @@ namespace NorsaVo.ZentaNex.MT
                     mt_cap_gains_cdt_old = FormatAmount(dtResData.Rows[0]["mt_cap_gains_cdt"].ToString());
                     tot_nonref_carry_cdt_old = FormatAmount(dtResData.Rows[0]["tot_nonref_carry_cdt"].ToString());
                 }
+                }
+                finally
+                {
                 // This restores the path. It has to happen before any later query, or they would
-                // keep reading the copy. If a query above throws, this line is not reached.
+                // keep reading the copy. It runs even if a query above throws.
                 TalviRel.XMLConnect.gstrFileName = JALVOTIXProgramPath;
+                }
 
             }
-            // Amended adjusted gross = federal income + additions + subtractions, for example
-            // 50000 + 1200 + 800 = 52000. The subtraction total is added, not subtracted.
-            mt_agjgross_income = mt_federal_income + mt_total_addition + mt_tot_subtraction;
-            mt_agjgross_income_old = mt_federal_income_old + mt_total_addition_old + mt_tot_subtraction_old;
-            // Taxable income = adjusted gross - (deductions + exemptions), for example 52000 -
-            // (6000 + 2400) = 43600. This overwrites the taxable income read from mt_form2 above.
+            // Amended adjusted gross = federal income + additions - subtractions, for example
+            // 50000 + 1200 - 800 = 50400. The subtraction total is deducted.
+            mt_agjgross_income = mt_federal_income + mt_total_addition - mt_tot_subtraction;
+            mt_agjgross_income_old = mt_federal_income_old + mt_total_addition_old - mt_tot_subtraction_old;
+            // Taxable income = adjusted gross - (deductions + exemptions), for example 50400 -
+            // (6000 + 2400) = 42000. This overwrites the taxable income read from mt_form2 above.
             mt_taxable_income39 = mt_agjgross_income - (mt_deduction_elrevan + mt_mul_exemption);
             mt_taxable_income39_old = mt_agjgross_income_old - (mt_deduction_elrevan_old + mt_mul_exemption_old);
             // Lines 5 and 6: tax from the table plus tax on the lump sum distribution, for example
