@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.MT
             this.Width = 601;
             this.Height = 452;
             queryclause = "select ";
-            queryclause += "mt_agjgross_income,mt_deduction_elrevan,mt_mul_exemption,mt_taxable_income39,mt_taxes,mt_taxon_distribution, ";
+            queryclause += "mt_federal_income,mt_deduction_elrevan,mt_mul_exemption,mt_taxable_income39,mt_taxes,mt_taxon_distribution, ";
             queryclause += "mt_invest_credt,mt_tot_contribution,mt_elrevan_withheld,mt_pay_estimated,mt_rente_ct ";
             queryclause += "from mt_form2";
 
@@ -66,9 +66,9 @@ namespace NorsaVo.ZentaNex.MT
             if (dtResData.Rows.Count>0)
             {
                 // The labels show the stored values as text with a "$ " prefix. Validation
-                // compares recomputed figures, so the adjusted gross income and taxable income
-                // shown here can differ from the amounts being checked.
-                lblFedAgjgrossIncomeElrevan.Text = "$ " + dtResData.Rows[0]["mt_agjgross_income"].ToString();
+                // compares recomputed figures, so the taxable income shown here can differ from
+                // the amount being checked.
+                lblFedAgjgrossIncomeElrevan.Text = "$ " + dtResData.Rows[0]["mt_federal_income"].ToString();
                 lblMtDeductionElrevanElrevan.Text = "$ " + dtResData.Rows[0]["mt_deduction_elrevan"].ToString();
                 lblMtMulExemptionElrevan.Text = "$ " + dtResData.Rows[0]["mt_mul_exemption"].ToString();
                 lblMtTaxableIncome39Elrevan.Text = "$ " + dtResData.Rows[0]["mt_taxable_income39"].ToString();
@@ -912,6 +912,8 @@ namespace NorsaVo.ZentaNex.MT
                 // counter of 3 gives the suffix "AMD3". Every query until the name is restored
                 // below reads the archive, not the return being edited.
                 XMLConnect.gstrFileName += "AMD" + amended_ctr;
+                try
+                {
 
                 queryclause = "select ";
                 queryclause += "mt_federal_income,mt_deduction_elrevan,mt_mul_exemption,mt_taxable_income39,mt_taxes,mt_taxon_distribution,mt_cap_gains_cdt, ";
@@ -957,16 +959,20 @@ namespace NorsaVo.ZentaNex.MT
                     mt_cap_gains_cdt_old = this.FormatAmount(dtResData.Rows[0]["mt_cap_gains_cdt"].ToString());
                     tot_nonref_carry_cdt_old = this.FormatAmount(dtResData.Rows[0]["tot_nonref_carry_cdt"].ToString());
                 }
+                }
+                finally
+                {
                 // Puts the saved file name back so that later queries, including the save in
-                // VerifyAndSaveCustomerInfo, go to the current return again. Any query added above
-                // this line still reads the archive.
+                // VerifyAndSaveCustomerInfo, go to the current return again, even if a query above
+                // throws. Any query added above this line still reads the archive.
                 XMLConnect.gstrFileName = svFileName;
+                }
 
             }
             //end- get old values from amended or original return
 
-            mt_agjgross_income = mt_federal_income + mt_total_addition + mt_tot_subtraction;
-            mt_agjgross_income_old = mt_federal_income_old + mt_total_addition_old + mt_tot_subtraction_old;
+            mt_agjgross_income = mt_federal_income + mt_total_addition - mt_tot_subtraction;
+            mt_agjgross_income_old = mt_federal_income_old + mt_total_addition_old - mt_tot_subtraction_old;
 
             // Taxable income is adjusted gross income less deductions and exemptions. For example,
             // 55000 - (12000 + 2500) = 40500. This also overwrites the value read from mt_form2 a
