@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.MT
         {
             string strHelpName = "";
             // The active control's Tag is used first, then its parent's.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
                 {
@@ -277,8 +277,11 @@ namespace NorsaVo.ZentaNex.MT
                     }
 
                     frmHelpShow ofrmHike = new frmHelpShow("MT", getAllFAQInfo(), "3001083");  
-                    frmHelpShow objhelp = new frmHelpShow("MT", dtbl);
-                    objhelp.ShowDialog();
+                    ofrmHike.Dispose();
+                    using (frmHelpShow objhelp = new frmHelpShow("MT", dtbl))
+                    {
+                        objhelp.ShowDialog();
+                    }
                 }
             }
         }
@@ -306,8 +309,10 @@ namespace NorsaVo.ZentaNex.MT
 
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            frmHelpShow ofrmHi = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMBIDE1");     
-            ofrmHi.ShowDialog();            
+            using (frmHelpShow ofrmHi = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMBIDE1"))
+            {
+                ofrmHi.ShowDialog();
+            }
 
         }
 
