@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.MT
             {
                 talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 // The warning form reports the user's answer through this global flag, not through
                 // a dialog result.
                 if (BraneNo.gblnWarningConfirmInd)
