@@ -385,15 +385,15 @@ namespace NorsaVo.ZentaNex.MT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strTag = "";
-            // This can throw when only one of the two tags is set. A named control with a null
-            // Tag, or a null parent Tag, raises NullReferenceException.
+            // A named control with a Tag uses its own Tag. Otherwise the parent Tag is used when
+            // it is set.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
