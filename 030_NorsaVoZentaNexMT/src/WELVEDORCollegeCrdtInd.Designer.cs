@@ -393,6 +393,7 @@ namespace NorsaVo.ZentaNex.MT
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -408,7 +409,8 @@ namespace NorsaVo.ZentaNex.MT
                     lvwMTContributionAmount.Columns[0].ListView.Items[i].BackColor = System.Drawing.Color.White;
                     if (lvwMTContributionAmount.Columns[0].ListView.Items[i].Text.ToString() != "0.00")
                     {
-                        if (IsNumeric(lvwMTContributionAmount.Columns[0].ListView.Items[i].Text.ToString()) == 0)
+                        double dblAmt;
+                        if (IsNumeric(lvwMTContributionAmount.Columns[0].ListView.Items[i].Text.ToString()) == 0 && !double.TryParse(lvwMTContributionAmount.Columns[0].ListView.Items[i].Text.ToString(), System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.CurrentCulture, out dblAmt))
                         {
                             lvwMTContributionAmount.Columns[0].ListView.Items[i].BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
