@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 dtResData = XMLConnect.XMLQuery(strSql);
                 // When no row exists yet, every option set keeps its designer default of Other,
-                // but the panels stay hidden because nothing here shows them.
+                // and the else branch below shows every amount panel.
                 if (dtResData.Rows.Count > 0)
                 {
                     dblAmountValue = FormatAmount(dtResData.Rows[0]["mt_nongame_fund"].ToString());
@@ -212,6 +212,13 @@ namespace NorsaVo.ZentaNex.MT
                         pnlMtMilitaryFamFund.Visible = true;
                         txtMtMilitaryFamFund.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_military_fam_fund"].ToString()).ToString();
                     }
+                }
+                else
+                {
+                    pnlMtNongameFund.Visible = true;
+                    pnlMtChildFund.Visible = true;
+                    pnlMtAgricultureFund.Visible = true;
+                    pnlMtMilitaryFamFund.Visible = true;
                 }
             }
             catch (Exception objError)
@@ -482,7 +489,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 catch (Exception objError)
                 {
-
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objError.Message.ToString());
                 }
             }
