@@ -217,11 +217,11 @@ namespace NorsaVo.ZentaNex.MT
                     // if the tag string has stuff then use that for the help files
                     // otherwise, check if the tag string for the parent object has something.
                     // if its the case then use that.
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFileName = this.ActiveControl.Tag.ToString().Trim();
                     }
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     {
                         strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.MT
         }
 
         /// <summary>
-        /// Ticks every credit, including the other-state box.
+        /// Ticks every credit, including the other-state box when it is enabled.
         /// </summary>
         private void llblSelectAll_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -305,7 +305,8 @@ namespace NorsaVo.ZentaNex.MT
             chkMTEnergyConserCdtInd.Checked = true;
             chkMTDependCareCdtInd.Checked = true;
             chkMTChildDependCdtInd.Checked = true;
-            chkMTOtherStateCdtInd.Checked = true;
+            if (chkMTOtherStateCdtInd.Enabled)
+                chkMTOtherStateCdtInd.Checked = true;
             chkMTRecycleCdtInd.Checked = true;
             chkMTRefundCdtInd.Checked = true;
             chkMTOtherCdtInd.Checked = true;
