@@ -339,6 +339,7 @@ namespace NorsaVo.ZentaNex.MT
              }
              catch (Exception ex)
              {
+                 blnErrFlag = true;
                  BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
              }
             }
@@ -440,7 +441,7 @@ namespace NorsaVo.ZentaNex.MT
 
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -508,7 +509,7 @@ namespace NorsaVo.ZentaNex.MT
         public double FormatAmount(string strAmountVal)
         {
             double formatElrevan = 0.0;
-            if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
+            if (strAmountVal != null && strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 formatElrevan = Convert.ToDouble(strAmountVal);
                 formatElrevan = Math.Round(formatElrevan, MidpointRounding.AwayFromZero);
