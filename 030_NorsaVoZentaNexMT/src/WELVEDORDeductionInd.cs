@@ -11,8 +11,8 @@ namespace NorsaVo.ZentaNex.MT
     public class WELVEDORDeductionInd : UserControl
     {
         /// <summary>
-        /// When this is set, Dispose keeps the control alive. Here it is always false, because
-        /// ValidateInputs checks nothing.
+        /// When this is set, Dispose keeps the control alive. ValidateInputs checks nothing, so
+        /// it is set only when saving fails.
         /// </summary>
         bool blnErrFlag;
         private DataTable dtResData;
@@ -189,6 +189,7 @@ namespace NorsaVo.ZentaNex.MT
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -202,11 +203,11 @@ namespace NorsaVo.ZentaNex.MT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFaqFiles = "";
-            // The outer test accepts a tag on either the control or its parent, but the first
-            // branch reads the control's own tag whenever the control has a name.
+            // The outer test accepts a tag on either the control or its parent; a named control
+            // with its own tag reads that tag, otherwise the parent's tag is read.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFaqFiles = ActiveControl.Tag.ToString().Trim();
                 }
@@ -260,8 +261,10 @@ namespace NorsaVo.ZentaNex.MT
 
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            TalviRel.frmHelpShow jalvotixHelp = new TalviRel.frmHelpShow("MT", getAllFAQInfo(), "FAQMTSCHSCH3DE1");
-            jalvotixHelp.ShowDialog();
+            using (TalviRel.frmHelpShow jalvotixHelp = new TalviRel.frmHelpShow("MT", getAllFAQInfo(), "FAQMTSCHSCH3DE1"))
+            {
+                jalvotixHelp.ShowDialog();
+            }
         }
 
         private DataTable getAllFAQInfo()
@@ -340,7 +343,7 @@ namespace NorsaVo.ZentaNex.MT
 
             // If validation failed, base disposal is skipped entirely, so the control is not torn
             // down and stays on screen for the preparer to correct. ValidateInputs always clears
-            // the flag here, so this path currently always disposes.
+            // the flag, so only a failed save keeps the control from disposing.
             if (!blnErrFlag)
             {
                 if (disposing)
