@@ -213,6 +213,7 @@ namespace NorsaVo.ZentaNex.MT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -237,10 +238,10 @@ namespace NorsaVo.ZentaNex.MT
             // lists several help files, one per row.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {   //As some of the active controls doe not have Help Tags, enclosed in the if condition
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
-                    // Named controls read their own Tag. If only the parent is tagged, this Tag is
-                    // null and ToString throws.
+                    // Named controls read their own Tag. If only the parent is tagged, the parent's
+                    // Tag is read below.
                     strIndexName = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
