@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.MT
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "MT");
 
                 }
-                catch (Exception ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); }
+                catch (Exception ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); blnErrFlag = true; }
             }
         }
 
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.MT
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFile = ActiveControl.Tag.ToString().Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFile = ActiveControl.Parent.Tag.ToString().Trim();
@@ -314,8 +314,10 @@ namespace NorsaVo.ZentaNex.MT
 
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            frmHelpShow ohelp = new frmHelpShow("MT", this.getAllFAQInfo(), "FAQMTFRMDS1DE3");
-            ohelp.ShowDialog();
+            using (frmHelpShow ohelp = new frmHelpShow("MT", this.getAllFAQInfo(), "FAQMTFRMDS1DE3"))
+            {
+                ohelp.ShowDialog();
+            }
         }
 
         private DataTable getAllFAQInfo()
