@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.MT
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                       BraneNo.gstrControlName,
                                                       excep.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -310,7 +311,7 @@ namespace NorsaVo.ZentaNex.MT
             // parent's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFaqFileName = ActiveControl.Tag.ToString().Trim();
                 }
