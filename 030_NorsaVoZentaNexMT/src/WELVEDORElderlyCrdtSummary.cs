@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.MT
             {
                 NorsaVo.TalviRel.talsaNorNew newWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 newWarning.ShowDialog();
+                newWarning.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strTodelRec = new StringCollection();
@@ -332,6 +333,7 @@ namespace NorsaVo.ZentaNex.MT
         {
             NorsaVo.TalviRel.frmHelpShow _JALVOTIXRes = new NorsaVo.TalviRel.frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMECCDE1");
             _JALVOTIXRes.ShowDialog();
+            _JALVOTIXRes.Dispose();
         }
 
         private DataTable getAllFAQInfo()
