@@ -101,7 +101,10 @@ namespace NorsaVo.ZentaNex.MT
                     txtMt2EcCity.JALVOTIXText = dtResData.Rows[0]["mt_2ec_city"].ToString();
                     txtMtIncProperttx.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_inc_properttx"].ToString()).ToString();
                     txtMtRentPaidresidence.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_rent_paidresidence"].ToString()).ToString();
-                    rdoMtWhose2EC.Value = dtResData.Rows[0]["mt_whose_2ec"].ToString();
+                    if (strMtFilingStatus == "sep_combine")
+                    {
+                        rdoMtWhose2EC.Value = dtResData.Rows[0]["mt_whose_2ec"].ToString();
+                    }
                 }
             }
             catch (Exception ex)
@@ -243,6 +246,7 @@ namespace NorsaVo.ZentaNex.MT
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName,
                      ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -290,7 +294,7 @@ namespace NorsaVo.ZentaNex.MT
             // topics are separated by '#', and each becomes its own row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
