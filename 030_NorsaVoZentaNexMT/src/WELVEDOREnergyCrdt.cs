@@ -435,8 +435,8 @@ namespace NorsaVo.ZentaNex.MT
 
         /// <summary>
         /// Validates every field, then writes the whole mt_engrB row in one update. Nothing is
-        /// written while blnErrFlag is set. Database errors are logged, not rethrown, so the caller
-        /// still navigates.
+        /// written while blnErrFlag is set. Database errors are logged and set blnErrFlag, so the
+        /// caller stays on the page.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -504,6 +504,7 @@ namespace NorsaVo.ZentaNex.MT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -703,7 +704,7 @@ namespace NorsaVo.ZentaNex.MT
             //OLTHhelpManual
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFPath = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -735,6 +736,8 @@ namespace NorsaVo.ZentaNex.MT
                     frmHelpShow showFL = new frmHelpShow("MT", getAllFAQInfo(), "4401226");
                     frmHelpShow showHKF = new frmHelpShow("MT", dtblFileName);
                     showHKF.ShowDialog();
+                    showHKF.Dispose();
+                    showFL.Dispose();
                 }
             }
 
@@ -778,11 +781,13 @@ namespace NorsaVo.ZentaNex.MT
             {
                 frmHelpShow showFH = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMENGADE1");
                 showFH.ShowDialog();
+                showFH.Dispose();
             }
             else
             {
                 frmHelpShow showFH1 = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMENGBDE1");
                 showFH1.ShowDialog();
+                showFH1.Dispose();
             }
         }
 
