@@ -282,8 +282,8 @@ namespace NorsaVo.ZentaNex.MT
                     }
 
                     string strQuery = "update mt_energy_c set ";
-                    strQuery = strQuery + "mt_energy_c_address='" + txtMtEnergyCAddress.JALVOTIXText + "'";
-                    strQuery = strQuery + ",mt_energy_c_city='" + txtMtEnergyCCity.JALVOTIXText + "'";
+                    strQuery = strQuery + "mt_energy_c_address='" + txtMtEnergyCAddress.JALVOTIXText.Replace("'", "''") + "'";
+                    strQuery = strQuery + ",mt_energy_c_city='" + txtMtEnergyCCity.JALVOTIXText.Replace("'", "''") + "'";
                     strQuery = strQuery + ",mt_energy_c_state='" + cboMtEnergyCState.Value + "'";
                     strQuery = strQuery + ",mt_energy_c_zip='" + txtMtEnergyCZip.JALVOTIXText + "'";
 
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.MT
                     strQuery = strQuery + ",mt_ec_install_month='" + cboMtEcInstallMonth.Value + "'";
                     strQuery = strQuery + ",mt_ec_install_year='" + cboMtEcInstallYear.Value + "'";
 
-                    strQuery = strQuery + ",mt_ec_type='" + txtMtEcType.JALVOTIXText + "'";
+                    strQuery = strQuery + ",mt_ec_type='" + txtMtEcType.JALVOTIXText.Replace("'", "''") + "'";
                     strQuery = strQuery + ",mt_ec_capital_expenses='" + txtMtEcCapitalExpenses.JALVOTIXText + "'";
                     strQuery = strQuery + ",mt_ec_install_expenses='" + txtMtEcInstallExpenses.JALVOTIXText + "'";
                     strQuery = strQuery + ",mt_whose_energy_c='" + rdoMtWhoseEnergyC.Value + "'";
@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.MT
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
@@ -512,7 +513,7 @@ namespace NorsaVo.ZentaNex.MT
             string strHelpVal = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
                     strHelpVal = this.ActiveControl.Tag.ToString().Trim();
                 }
