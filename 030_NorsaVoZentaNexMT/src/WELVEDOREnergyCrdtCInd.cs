@@ -203,6 +203,7 @@ namespace NorsaVo.ZentaNex.MT
                 catch (Exception error)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, error.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 		}
@@ -232,7 +233,7 @@ namespace NorsaVo.ZentaNex.MT
 			// Help is shown only if the focused control or its parent carries a tag.
 			if(ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					strFileName = ActiveControl.Tag.ToString().Trim();
 				}
