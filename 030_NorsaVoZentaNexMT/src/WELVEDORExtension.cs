@@ -191,8 +191,8 @@ namespace NorsaVo.ZentaNex.MT
 
             WELVEDORFlowNav.CalculateRefundMeter(this);
 
-            // blnErrFlag is set only by ValidateInputs. When the save is skipped it keeps its last
-            // value, which is false unless it was set elsewhere.
+            // blnErrFlag is set by ValidateInputs or a failed save. When the save is skipped it
+            // keeps its last value.
             if (!blnErrFlag)
             {
                 WELVEDORESInd mTESInd = new WELVEDORESInd();
@@ -250,6 +250,7 @@ namespace NorsaVo.ZentaNex.MT
                 catch (Exception exception1)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception1.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -265,15 +266,15 @@ namespace NorsaVo.ZentaNex.MT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string Tag = "";
-            // A control name is enough to take ActiveControl.Tag, even when only the parent has a
-            // tag. The parent tag is used only for an unnamed control.
+            // A named control with its own tag takes ActiveControl.Tag. Otherwise the parent tag
+            // is used when it is set.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
                     Tag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
                     Tag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -302,6 +303,7 @@ namespace NorsaVo.ZentaNex.MT
 
                     frmHelpShow frm1 = new frmHelpShow("MT", dtHelpPage);
                     frm1.ShowDialog();
+                    frm1.Dispose();
                 }
             }
         }
