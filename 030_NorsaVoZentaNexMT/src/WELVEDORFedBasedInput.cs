@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.MT
                 // Several names are separated by '#'.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strFAQFile = this.ActiveControl.Tag.ToString().Trim();
                     else
                         if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
