@@ -175,9 +175,8 @@ namespace NorsaVo.ZentaNex.MT
                 // separate2 all go to dependents.
                 if (filing_status == "sep_combine")
                 {
-                    // Characters 5 and 6 of the control name are passed on; for
-                    // "WELVEDORFilingStatus" that is "MT".
-                    OLTSTPriSpIncome objPriSpIncome = new OLTSTPriSpIncome(this.Name.Substring(5, 2));
+                    // The state code "MT" is passed on.
+                    OLTSTPriSpIncome objPriSpIncome = new OLTSTPriSpIncome("MT");
                     objPriSpIncome.Location = new Point(0, 1);
                     // Add new control
                     this.Parent.Controls.Add(objPriSpIncome);
@@ -235,6 +234,7 @@ namespace NorsaVo.ZentaNex.MT
                 {
                     // write exception info to log file
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ue.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.MT
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
                 // Check which is not null and assign
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     sFile = this.ActiveControl.Tag.ToString().Trim();
                 }
