@@ -304,6 +304,7 @@ namespace NorsaVo.ZentaNex.MT
             catch (Exception err)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                blnErrFlag = true;
             }
             }
         }
@@ -331,7 +332,7 @@ namespace NorsaVo.ZentaNex.MT
         }
         /// <summary>
         /// Changing the alternative method answer reapplies only the Part III rules. The
-        /// apportionment answer is not re-read here.
+        /// Part III rules also read the apportionment answer.
         /// </summary>
         private void rdoMtDeAltmtdTaxInd_ValueChanged(object sender, EventArgs e)
         {
@@ -341,6 +342,7 @@ namespace NorsaVo.ZentaNex.MT
         private void rdoMtDeApporincInd_ValueChanged(object sender, EventArgs e)
         {
             MTShowPartII();
+            MTShowPartIII();
         }
 
         private void MTShowPartII()
@@ -389,11 +391,11 @@ namespace NorsaVo.ZentaNex.MT
             {
                 txtMtDeSalesElrevan.Enabled = false;
                
-                txtMtDeRecpColb.Enabled = true;
-                txtMtDePayrollCola.Enabled = true;
-                txtMtDePayrollColb.Enabled = true;
-                txtMtDePropCola.Enabled = true;
-                txtMtDePropColb.Enabled = true;
+                txtMtDeRecpColb.Enabled = rdoMtDeApporincInd.CheckedIndex == 0;
+                txtMtDePayrollCola.Enabled = rdoMtDeApporincInd.CheckedIndex == 0;
+                txtMtDePayrollColb.Enabled = rdoMtDeApporincInd.CheckedIndex == 0;
+                txtMtDePropCola.Enabled = rdoMtDeApporincInd.CheckedIndex == 0;
+                txtMtDePropColb.Enabled = rdoMtDeApporincInd.CheckedIndex == 0;
             }
         }
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
@@ -403,7 +405,7 @@ namespace NorsaVo.ZentaNex.MT
             // a row in the table given to the help dialog.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helplength = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helplength = this.ActiveControl.Parent.Tag.ToString().Trim();
