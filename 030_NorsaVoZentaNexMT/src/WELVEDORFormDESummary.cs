@@ -166,13 +166,12 @@ namespace NorsaVo.ZentaNex.MT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String activecontrolTag = "";
-            // ActiveControl is dereferenced without a null check, so a help request with no
-            // focused control throws.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // ActiveControl is checked for null first, so a help request with no focused control
+            // does nothing.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named control reads its own Tag, which throws if only the parent carries a
-                // Tag.
-                if (this.ActiveControl.Name != "")
+                // A named control with its own Tag reads it; otherwise the parent's Tag is read.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     activecontrolTag = this.ActiveControl.Tag.ToString().Trim();
 
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -196,10 +195,12 @@ namespace NorsaVo.ZentaNex.MT
                     else
                         tblHelpFileNames.Rows.Add(activecontrolTag);
                     frmHelpShow frmHelpDetails = new frmHelpShow("MT", getAllFAQInfo(), "3201248");
+                    frmHelpDetails.Dispose();
                     // Only this second dialog is shown; the FAQ-based one built just above is
                     // replaced before display.
                     frmHelpDetails = new frmHelpShow("MT", tblHelpFileNames);
                     frmHelpDetails.ShowDialog();
+                    frmHelpDetails.Dispose();
                 }
             }
         }
