@@ -308,6 +308,7 @@ namespace NorsaVo.ZentaNex.MT
 				catch (Exception ex)
 				{
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
 
@@ -406,6 +407,9 @@ namespace NorsaVo.ZentaNex.MT
             // required at all is decided by the day count further down.
             if (cboMtWorkBenefDay.SelectedIndex > 0 || cboMtWorkBenefMon.SelectedIndex > 0 || cboMtWorkBenefYear.SelectedIndex > 0)
             {
+                intDay = 0;
+                intMon = 0;
+                intYear = 0;
                 if ((cboMtWorkBenefDay.SelectedIndex != -1) && (cboMtWorkBenefDay.SelectedIndex != 0))
                     intDay = BraneNo.FormatInt(cboMtWorkBenefDay.Value.ToString());
                 if ((cboMtWorkBenefMon.SelectedIndex != -1) && (cboMtWorkBenefMon.SelectedIndex != 0))
@@ -462,7 +466,7 @@ namespace NorsaVo.ZentaNex.MT
 			// of the help table.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strFileName = this.ActiveControl.Tag.ToString().Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 				{
