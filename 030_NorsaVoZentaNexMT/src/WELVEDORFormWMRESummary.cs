@@ -158,6 +158,7 @@ namespace NorsaVo.ZentaNex.MT
             {
                 talsaNorNew frmConfirmDel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmConfirmDel.ShowDialog();
+                frmConfirmDel.Dispose();
                 // The confirmation result is read from a shared flag set by the warning dialog,
                 // not from ShowDialog's return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -265,7 +266,7 @@ namespace NorsaVo.ZentaNex.MT
             // name becomes one row of the help table.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
