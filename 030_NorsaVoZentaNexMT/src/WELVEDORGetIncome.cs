@@ -712,11 +712,11 @@ namespace NorsaVo.ZentaNex.MT
         {
             string strFilename = "";
             // A help file is taken from the focused control's Tag, or from its parent's Tag when
-            // the control has no name. A Tag holding several names separated by '#' shows each
-            // one.
+            // the control has no name or no Tag. A Tag holding several names separated by '#'
+            // shows each one.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFilename = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -742,8 +742,10 @@ namespace NorsaVo.ZentaNex.MT
                     }
 
                     frmHelpShow ObjHelp1 = new frmHelpShow("MT", getAllFAQInfo(), "1801139");
+                    ObjHelp1.Dispose();
                     frmHelpShow objHelp = new frmHelpShow("MT", dtbl);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
