@@ -209,8 +209,8 @@ namespace NorsaVo.ZentaNex.MT
             VerifyAndSaveCustomerInfo();
             WELVEDORFlowNav.CalculateRefundMeter(this);
             // The flag is read after CalculateRefundMeter, so the meter is recalculated even when
-            // validation fails. An exception caught inside the save does not set the flag, so
-            // navigation still goes ahead.
+            // validation fails. An exception caught inside the save also sets the flag, so
+            // navigation does not go ahead.
             if (blnErrFlag == false)
             {
                 WELVEDORIndEmpSummary s = new WELVEDORIndEmpSummary();
@@ -281,6 +281,10 @@ namespace NorsaVo.ZentaNex.MT
                     {
                         strSQL = strSQL + ",mt_emp_selfemp_ind='1'";
                     }
+                    else
+                    {
+                        strSQL = strSQL + ",mt_emp_selfemp_ind='0'";
+                    }
                     strSQL = strSQL + ",mt_emp_fein='" + NorsaVo.TalviRel.BraneNo.FixText(txtMTFein.JALVOTIXText) + "'";
                     strSQL = strSQL + ",mt_emp_from_month='" + cboMtFromMonth1.Value + "'";
                     strSQL = strSQL + ",mt_emp_from_date='" + cboMtFromDate1.Value + "'";
@@ -294,6 +298,7 @@ namespace NorsaVo.ZentaNex.MT
                 catch (Exception exp)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -377,7 +382,7 @@ namespace NorsaVo.ZentaNex.MT
             string file = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     file = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     file = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -397,6 +402,7 @@ namespace NorsaVo.ZentaNex.MT
                     }
                     NorsaVo.TalviRel.frmHelpShow hlpShow = new NorsaVo.TalviRel.frmHelpShow("MT", help);
                     hlpShow.ShowDialog();
+                    hlpShow.Dispose();
                 }
             }
         }
@@ -426,6 +432,7 @@ namespace NorsaVo.ZentaNex.MT
             // Opens help with an empty file table and the fixed topic "3001083".
             NorsaVo.TalviRel.frmHelpShow hlpShow = new NorsaVo.TalviRel.frmHelpShow("MT", getAllFAQInfo(), "3001083");
             hlpShow.ShowDialog();
+            hlpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
