@@ -285,10 +285,10 @@ namespace NorsaVo.ZentaNex.MT
                     if ((rdoMtTribalCertInd.Value).ToString() == "1")
                     {
                         strQueryClause = "update mt_tribal_certification set";
-                        strQueryClause = strQueryClause + " mt_tribe_enrollmem='" + txtMtEnrollMem.JALVOTIXText + "'";
-                        strQueryClause = strQueryClause + ",mt_tribal_enroll_no='" + txtMtTribalNum.JALVOTIXText + "'";
-                        strQueryClause = strQueryClause + ",mt_tribe_residence1='" + txtMtResidence1.JALVOTIXText + "'";
-                        strQueryClause = strQueryClause + ",mt_tribe_residence2='" + txtMtResidence2.JALVOTIXText + "'";
+                        strQueryClause = strQueryClause + " mt_tribe_enrollmem='" + BraneNo.FixText(txtMtEnrollMem.JALVOTIXText) + "'";
+                        strQueryClause = strQueryClause + ",mt_tribal_enroll_no='" + BraneNo.FixText(txtMtTribalNum.JALVOTIXText) + "'";
+                        strQueryClause = strQueryClause + ",mt_tribe_residence1='" + BraneNo.FixText(txtMtResidence1.JALVOTIXText) + "'";
+                        strQueryClause = strQueryClause + ",mt_tribe_residence2='" + BraneNo.FixText(txtMtResidence2.JALVOTIXText) + "'";
 
                         strQueryClause = strQueryClause + ",mt_reside_from_date1='" + cboMtFromDate1.Value + "'";
                         strQueryClause = strQueryClause + ",mt_reside_from_month1='" + cboMtFromMonth1.Value + "'";
@@ -309,12 +309,17 @@ namespace NorsaVo.ZentaNex.MT
                     else
                     {
                         XMLConnect.XMLQuery("delete from mt_tribal_certification");
+                        XMLConnect.XMLQuery("insert into mt_tribal_certification");
+                        XMLConnect.XMLQuery(strQueryClause);
                     }
 
                     NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MT");
                 }
                 catch (Exception ex)
-                { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); }
+                {
+                    blnErrFlag = true;
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                }
             }
         }
 
@@ -341,7 +346,7 @@ namespace NorsaVo.ZentaNex.MT
             string controlTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") controlTag = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) controlTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") controlTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (controlTag != "")
