@@ -771,9 +771,9 @@ namespace NorsaVo.ZentaNex.MT
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // This branch reads the control's own Tag whenever the control has a name.
+                    // This branch reads the control's own Tag when the control has a name and a Tag.
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -833,6 +833,7 @@ namespace NorsaVo.ZentaNex.MT
         {
             frmHelpShow frmHelpShwForm = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTSCHSCH3LN10");
             frmHelpShwForm.ShowDialog();
+            frmHelpShwForm.Dispose();
         }
 
         /// <summary>
@@ -849,7 +850,7 @@ namespace NorsaVo.ZentaNex.MT
         public double FormatAmount(string strAmountVal)
         {
             double val = 0;
-            if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
+            if (strAmountVal != null && strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 val = Convert.ToDouble(strAmountVal);
                 val = Math.Round(val, MidpointRounding.AwayFromZero);
