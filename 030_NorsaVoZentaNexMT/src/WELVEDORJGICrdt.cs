@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.MT
                         blnErrFlag = true;
                     }
                 }
-                if (txtMtJgiValtavoName.JALVOTIXText.ToString() == "")
+                if (txtMtJgiValtavoName.JALVOTIXText != null)
                 {
                     txtMtJgiValtavoName.txtData.BackColor = Color.White;
                     errCreditSec.SetError(txtMtJgiValtavoName, "");
@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.MT
             // A control with no name falls back to its parent's tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -425,8 +425,10 @@ namespace NorsaVo.ZentaNex.MT
                     else
                         dtFileName.Rows.Add(strTagValue);
                     frmHelpShow objfrm = new frmHelpShow("MT", getAllFAQInfo(), "3201248");
+                    objfrm.Dispose();
                     objfrm = new frmHelpShow("MT", dtFileName);
                     objfrm.ShowDialog();
+                    objfrm.Dispose();
 
                 }
             }
