@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.MT
             // Help is shown only when the active control or its parent has a Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
