@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.MT
             // lists several help files, one per row.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
