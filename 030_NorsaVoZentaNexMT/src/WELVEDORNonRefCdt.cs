@@ -183,15 +183,15 @@ namespace NorsaVo.ZentaNex.MT
         {
             NorsaVo.TalviRel.BraneNo.gblnIsBackClicked = true;
             string[] strRetArr = NorsaVo.TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", "WELVEDORNonRefCrdtSummary", "MT");
-            if (mt_sch2_non_ref_ind == "1")
+            if (strRetArr.Length != 0 && mt_sch2_non_ref_ind == "1")
             {
                 strRetArr[1] = "WELVEDORNonRefCrdtSummary";
             }
-            else if (mt_sch2_non_ref_ind == "2")
+            else if (strRetArr.Length != 0 && mt_sch2_non_ref_ind == "2")
             {
                 strRetArr[1] = "WELVEDORScholarCrdtSummary";
             }
-            else if (mt_sch2_non_ref_ind == "3")
+            else if (strRetArr.Length != 0 && mt_sch2_non_ref_ind == "3")
             {
                 strRetArr[1] = "WELVEDORCryFwdCrdtSummary";
             }
@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.MT
                     }
                     else
                     {
-                        strSaveQry += "mt_sch2_confirm_code='" + txtMtSch2ConfirmCode.JALVOTIXText + "'";
+                        strSaveQry += "mt_sch2_confirm_code='" + NorsaVo.TalviRel.BraneNo.FixText(txtMtSch2ConfirmCode.JALVOTIXText) + "'";
                     }
 
                     strSaveQry += ",mt_sch2_cdt_elrevan='";
@@ -281,6 +281,7 @@ namespace NorsaVo.ZentaNex.MT
                 catch (Exception MT)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, MT.Message.ToString());
+                    this.blnErrFlag = true;
                 }
 
             }
@@ -299,7 +300,7 @@ namespace NorsaVo.ZentaNex.MT
                     cboMtSch2ConfirmCode.Appearance.BackColor = System.Drawing.Color.White;
                     errCreditSec.SetError(cboMtSch2ConfirmCode, "");
 
-                    if ((cboMtSch2ConfirmCode.SelectedIndex == -1 | cboMtSch2ConfirmCode.SelectedIndex == 0))
+                    if (cboMtSch2ConfirmCode.SelectedIndex == -1)
                     {
                         errCreditSec.SetError(cboMtSch2ConfirmCode, NorsaVo.TalviRel.BraneNo.getErrorMessage("Please select a valid Tax Credit confirmation code"));
                         cboMtSch2ConfirmCode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -352,7 +353,7 @@ namespace NorsaVo.ZentaNex.MT
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelpfiles = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strhelpfiles = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -372,8 +373,10 @@ namespace NorsaVo.ZentaNex.MT
                     else
                         tmpHelp.Rows.Add(strhelpfiles);
                     objHelpForm = new TalviRel.frmHelpShow("MT", getAllFAQInfo(), "3201248");
+                    objHelpForm.Dispose();
                     objHelpForm = new TalviRel.frmHelpShow("MT", tmpHelp);
                     objHelpForm.ShowDialog();
+                    objHelpForm.Dispose();
                 }
             }
 
