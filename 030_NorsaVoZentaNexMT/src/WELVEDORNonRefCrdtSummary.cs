@@ -135,12 +135,12 @@ namespace NorsaVo.ZentaNex.MT
          // For indicators "2" and "3", the previous page is forced to a fixed screen instead of
          // the one from history. Clearing the state-tab flag lets the branch below always
          // navigate.
-         if (mt_sch2_non_ref_ind == "2")
+         if (mt_sch2_non_ref_ind == "2" && gstrScreenHistory.Length != 0)
          {
             gstrScreenHistory[1] = "WELVEDORNonRefCrdtSummary";
             BraneNo.gblnIsStateTabChangedOnBack = false;
          }
-         else if (mt_sch2_non_ref_ind == "3")
+         else if (mt_sch2_non_ref_ind == "3" && gstrScreenHistory.Length != 0)
          {
             gstrScreenHistory[1] = "WELVEDORScholarCrdtSummary";
             BraneNo.gblnIsStateTabChangedOnBack = false;
