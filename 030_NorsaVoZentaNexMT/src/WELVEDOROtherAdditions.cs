@@ -231,16 +231,17 @@ namespace NorsaVo.ZentaNex.MT
 
                 try
                 {
-                    XMLConnect.XMLQuery("update mt_sch1 set" + " mt_descrip='" + txtMtDescrip.JALVOTIXText + "'" +
-                                  ",mt_other_additions='" + txtMtOtherAdditions.JALVOTIXText + "'" +
-                                  ",mt_sou_add_inc='" + txtMtSouAddInc.JALVOTIXText + "'" +
-                                  ",mt_descrip_sp='" + txtMtDescripSp.JALVOTIXText + "'" +
-                                  ",mt_other_additions_sp='" + txtMtOtherAdditionsSp.JALVOTIXText + "'" +
-                                  ",mt_sou_add_inc_sp='" + txtMtSouAddIncSp.JALVOTIXText + "'");
+                    XMLConnect.XMLQuery("update mt_sch1 set" + " mt_descrip='" + BraneNo.FixText(txtMtDescrip.JALVOTIXText) + "'" +
+                                  ",mt_other_additions='" + BraneNo.FixText(txtMtOtherAdditions.JALVOTIXText) + "'" +
+                                  ",mt_sou_add_inc='" + BraneNo.FixText(txtMtSouAddInc.JALVOTIXText) + "'" +
+                                  ",mt_descrip_sp='" + BraneNo.FixText(txtMtDescripSp.JALVOTIXText) + "'" +
+                                  ",mt_other_additions_sp='" + BraneNo.FixText(txtMtOtherAdditionsSp.JALVOTIXText) + "'" +
+                                  ",mt_sou_add_inc_sp='" + BraneNo.FixText(txtMtSouAddIncSp.JALVOTIXText) + "'");
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "MT");
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -256,7 +257,7 @@ namespace NorsaVo.ZentaNex.MT
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
