@@ -161,6 +161,20 @@ namespace NorsaVo.ZentaNex.MT
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
 
             DataTable dtrTemp;
+
+            // Each federal label starts as the "$ " prefix alone, which showControls and
+            // ValidateInputs treat as an empty amount when no federal row is read.
+            this.lblFederalTutionFeeElrevan.Text = "$ ";
+            this.lblFederalEduExpElrevan.Text = "$ ";
+            this.lblFederalStudentLoanInteElrevan.Text = "$ ";
+            this.lblFederalAlimonyPaidElrevan.Text = "$ ";
+            this.lblFederalAdjustmentsElrevan.Text = "$ ";
+            this.lblFederalMovingExpensesElrevan.Text = "$ ";
+            this.lblFederalSelfEmpHealthInsuDedElrevan.Text = "$ ";
+            this.lblFederalSelfEmpSepSimplePlanElrevan.Text = "$ ";
+            this.lblFederalHealthSaveAccountAdjElrevan.Text = "$ ";
+            this.lblFederalFeeBasisOfficialsElrevan.Text = "$ ";
+            this.lblFederalDomesticProductionDedElrevan.Text = "$ ";
             
             try
             {
@@ -953,8 +967,8 @@ namespace NorsaVo.ZentaNex.MT
             // Help is shown only when the focused control or its parent has a Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             { 
-                // Uses the focused control's own Tag whenever that control has a name.
-                if (this.ActiveControl.Name != "")
+                // Uses the focused control's own Tag when that control has a name and a Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFloder = this.ActiveControl.Tag.ToString().Trim();
                 }
