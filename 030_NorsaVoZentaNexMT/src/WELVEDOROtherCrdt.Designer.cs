@@ -24,6 +24,7 @@ namespace NorsaVo.ZentaNex.MT
                 {
                     talsaNorNew warnForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnForm.ShowDialog();
+                    warnForm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
