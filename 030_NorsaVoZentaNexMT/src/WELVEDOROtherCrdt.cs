@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -312,7 +313,7 @@ namespace NorsaVo.ZentaNex.MT
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -337,8 +338,10 @@ namespace NorsaVo.ZentaNex.MT
                         loDataTable.Rows.Add(strFileName);
                     }
                     new frmHelpShow("MT",getAllFAQInfo(),"2001158");
-                    var helpForm = new frmHelpShow("MT", loDataTable);
-                    helpForm.ShowDialog();
+                    using (var helpForm = new frmHelpShow("MT", loDataTable))
+                    {
+                        helpForm.ShowDialog();
+                    }
                 }
             }
         }
