@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.MT
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     // Help entries come from the active control's Tag. Only the IRA and pension
                     // boxes have one, both using the help entries set in the designer.
@@ -492,10 +492,11 @@ namespace NorsaVo.ZentaNex.MT
                     }
 
 
-                    NorsaVo.TalviRel.frmHelpShow OLTFAQSearch = new NorsaVo.TalviRel.frmHelpShow("MT", getAllFAQInfo(), "1001009");
-
-                    NorsaVo.TalviRel.frmHelpShow JALVOTIXTopicFAQHelp = new NorsaVo.TalviRel.frmHelpShow("MT", dHelpNodes);
-                    JALVOTIXTopicFAQHelp.ShowDialog();
+                    using (NorsaVo.TalviRel.frmHelpShow OLTFAQSearch = new NorsaVo.TalviRel.frmHelpShow("MT", getAllFAQInfo(), "1001009"))
+                    using (NorsaVo.TalviRel.frmHelpShow JALVOTIXTopicFAQHelp = new NorsaVo.TalviRel.frmHelpShow("MT", dHelpNodes))
+                    {
+                        JALVOTIXTopicFAQHelp.ShowDialog();
+                    }
 
                 }
             }
@@ -524,8 +525,10 @@ namespace NorsaVo.ZentaNex.MT
         {
             // The toolbar help opens with the IRA distribution entry selected, together with the
             // general list from getAllFAQInfo.
-            NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMFRM2LN15");
-            JALVOTIXHelp.ShowDialog();
+            using (NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMFRM2LN15"))
+            {
+                JALVOTIXHelp.ShowDialog();
+            }
         }
         private DataTable getAllFAQInfo()
         {
