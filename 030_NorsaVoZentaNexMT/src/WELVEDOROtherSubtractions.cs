@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.MT
             }
             catch (Exception exJALVOTIX)
             {
+               blnErrFlag = true;
                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exJALVOTIX.Message.ToString());
             }
          }
@@ -276,7 +277,7 @@ namespace NorsaVo.ZentaNex.MT
          string strHelpFiles = "";
          if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
          {
-            if (ActiveControl.Name != "")
+            if (ActiveControl.Name != "" && ActiveControl.Tag != null)
             {
                strHelpFiles = ActiveControl.Tag.ToString().Trim();
             }
@@ -330,6 +331,7 @@ namespace NorsaVo.ZentaNex.MT
       {
          frmHelpShow frmbox = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTSCHSCH2LN19");
          frmbox.ShowDialog();
+         frmbox.Dispose();
       }
       private DataTable getAllFAQInfo()
       {
