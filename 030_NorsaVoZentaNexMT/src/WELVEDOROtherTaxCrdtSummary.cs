@@ -220,9 +220,9 @@ namespace NorsaVo.ZentaNex.MT
             // This throws if no control has focus, or if the focused control has no parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag, which may be null when only the
-                // parent's Tag is set.
-                if (this.ActiveControl.Name != "")
+                // A named active control uses its own Tag when it has one; otherwise the
+                // parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrExcludeControl = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     lstrExcludeControl = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -243,8 +243,10 @@ namespace NorsaVo.ZentaNex.MT
                     else
                         dtblFileNames.Rows.Add(lstrExcludeControl);
 
-                    frmHelpShow fhelp = new frmHelpShow("MT", dtblFileNames);
-                    fhelp.ShowDialog();
+                    using (frmHelpShow fhelp = new frmHelpShow("MT", dtblFileNames))
+                    {
+                        fhelp.ShowDialog();
+                    }
                 }
             }
         }
