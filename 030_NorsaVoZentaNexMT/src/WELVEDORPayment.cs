@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.MT
             string toolTipTxt = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     toolTipTxt = this.ActiveControl.Tag.ToString().Trim();
                 }
