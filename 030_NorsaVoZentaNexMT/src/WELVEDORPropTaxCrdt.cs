@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.MT
 				}
 				catch (Exception exc)
 				{
+					blnErrFlag = true;
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
 				}
 
@@ -251,7 +252,7 @@ namespace NorsaVo.ZentaNex.MT
 			string strToolTip = "";
 			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strToolTip = this.ActiveControl.Tag.ToString().Trim();
 				}
