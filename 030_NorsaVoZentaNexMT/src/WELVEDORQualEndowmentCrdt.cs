@@ -273,29 +273,30 @@ namespace NorsaVo.ZentaNex.MT
                     }
 
                     string strQuery = "update mt_qec set";
-                    strQuery = strQuery + " mt_tax_name='" + txtMtTaxName.JALVOTIXText + "'";
-                    strQuery = strQuery + ",mt_tax_address1='" + txtMtTaxAddress1.JALVOTIXText + "'";
-                    strQuery = strQuery + ",mt_tax_city='" + txtMtTaxCity.JALVOTIXText + "'";
+                    strQuery = strQuery + " mt_tax_name='" + BraneNo.FixText(txtMtTaxName.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_tax_address1='" + BraneNo.FixText(txtMtTaxAddress1.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_tax_city='" + BraneNo.FixText(txtMtTaxCity.JALVOTIXText) + "'";
                     strQuery = strQuery + ",mt_tax_state='" + cboMtTaxState.Value + "'";
-                    strQuery = strQuery + ",mt_tax_zip='" + txtMtTaxZip.JALVOTIXText + "'";
+                    strQuery = strQuery + ",mt_tax_zip='" + BraneNo.FixText(txtMtTaxZip.JALVOTIXText) + "'";
 
-                    strQuery = strQuery + ",mt_trust_name='" + txtMtTrustName.JALVOTIXText + "'";
-                    strQuery = strQuery + ",mt_trust_address1='" + txtMtTrustAddress1.JALVOTIXText + "'";
-                    strQuery = strQuery + ",mt_trust_city='" + txtMtTrustCity.JALVOTIXText + "'";
+                    strQuery = strQuery + ",mt_trust_name='" + BraneNo.FixText(txtMtTrustName.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_trust_address1='" + BraneNo.FixText(txtMtTrustAddress1.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_trust_city='" + BraneNo.FixText(txtMtTrustCity.JALVOTIXText) + "'";
                     strQuery = strQuery + ",mt_trust_state='" + cboMtTrustState.Value + "'";
-                    strQuery = strQuery + ",mt_trust_zip='" + txtMtTrustZip.JALVOTIXText + "'";
+                    strQuery = strQuery + ",mt_trust_zip='" + BraneNo.FixText(txtMtTrustZip.JALVOTIXText) + "'";
 
-                    strQuery = strQuery + ",mt_brt_name='" + txtMtBrtName.JALVOTIXText + "'";
-                    strQuery = strQuery + ",mt_brt_address1='" + txtMtBrtAddress1.JALVOTIXText + "'";
-                    strQuery = strQuery + ",mt_brt_city='" + txtMtBrtCity.JALVOTIXText + "'";
+                    strQuery = strQuery + ",mt_brt_name='" + BraneNo.FixText(txtMtBrtName.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_brt_address1='" + BraneNo.FixText(txtMtBrtAddress1.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",mt_brt_city='" + BraneNo.FixText(txtMtBrtCity.JALVOTIXText) + "'";
                     strQuery = strQuery + ",mt_brt_state='" + cboMtBrtState.Value + "'";
-                    strQuery = strQuery + ",mt_brt_zip='" + txtMtBrtZip.JALVOTIXText + "'";
+                    strQuery = strQuery + ",mt_brt_zip='" + BraneNo.FixText(txtMtBrtZip.JALVOTIXText) + "'";
                     XMLConnect.XMLQuery(strQuery);
 
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "MT");
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
