@@ -174,21 +174,21 @@ namespace NorsaVo.ZentaNex.MT
                         XMLConnect.XMLQuery("insert into mt_qec");
                     }
                     String strSQL = "update mt_qec set";
-                    strSQL = strSQL + " mt_tax_name_sp='" + txtMtTaxNameSp.JALVOTIXText + "'";
-                    strSQL = strSQL + ",mt_tax_address1_sp='" + txtMtTaxAddress1Sp.JALVOTIXText + "'";
-                    strSQL = strSQL + ",mt_tax_city_sp='" + txtMtTaxCitySp.JALVOTIXText + "'";
+                    strSQL = strSQL + " mt_tax_name_sp='" + BraneNo.FixText(txtMtTaxNameSp.JALVOTIXText) + "'";
+                    strSQL = strSQL + ",mt_tax_address1_sp='" + BraneNo.FixText(txtMtTaxAddress1Sp.JALVOTIXText) + "'";
+                    strSQL = strSQL + ",mt_tax_city_sp='" + BraneNo.FixText(txtMtTaxCitySp.JALVOTIXText) + "'";
                     strSQL = strSQL + ",mt_tax_state_sp='" + cboMtTaxStateSp.Value + "'";
-                    strSQL = strSQL + ",mt_tax_zip_sp='" + txtMtTaxZipSp.JALVOTIXText + "'";
-                    strSQL = strSQL + ",mt_trust_name_sp='" + txtMtTrustNameSp.JALVOTIXText + "'";
-                    strSQL = strSQL + ",mt_trust_address1_sp='" + txtMtTrustAddress1Sp.JALVOTIXText + "'";
-                    strSQL = strSQL + ",mt_trust_city_sp='" + txtMtTrustCitySp.JALVOTIXText + "'";
+                    strSQL = strSQL + ",mt_tax_zip_sp='" + BraneNo.FixText(txtMtTaxZipSp.JALVOTIXText) + "'";
+                    strSQL = strSQL + ",mt_trust_name_sp='" + BraneNo.FixText(txtMtTrustNameSp.JALVOTIXText) + "'";
+                    strSQL = strSQL + ",mt_trust_address1_sp='" + BraneNo.FixText(txtMtTrustAddress1Sp.JALVOTIXText) + "'";
+                    strSQL = strSQL + ",mt_trust_city_sp='" + BraneNo.FixText(txtMtTrustCitySp.JALVOTIXText) + "'";
                     strSQL = strSQL + ",mt_trust_state_sp='" + cboMtTrustStateSp.Value + "'";
-                    strSQL = strSQL + ",mt_trust_zip_sp='" + txtMtTrustZipSp.JALVOTIXText + "'";
-                    strSQL = strSQL + ",mt_brt_name_sp='" + txtMtBrtNameSp.JALVOTIXText + "'";
-                    strSQL = strSQL + ",mt_brt_address1_sp='" + txtMtBrtAddress1Sp.JALVOTIXText + "'";
-                    strSQL = strSQL + ",mt_brt_city_sp='" + txtMtBrtCitySp.JALVOTIXText + "'";
+                    strSQL = strSQL + ",mt_trust_zip_sp='" + BraneNo.FixText(txtMtTrustZipSp.JALVOTIXText) + "'";
+                    strSQL = strSQL + ",mt_brt_name_sp='" + BraneNo.FixText(txtMtBrtNameSp.JALVOTIXText) + "'";
+                    strSQL = strSQL + ",mt_brt_address1_sp='" + BraneNo.FixText(txtMtBrtAddress1Sp.JALVOTIXText) + "'";
+                    strSQL = strSQL + ",mt_brt_city_sp='" + BraneNo.FixText(txtMtBrtCitySp.JALVOTIXText) + "'";
                     strSQL = strSQL + ",mt_brt_state_sp='" + cboMtBrtStateSp.Value + "'";
-                    strSQL = strSQL + ",mt_brt_zip_sp='" + txtMtBrtZipSp.JALVOTIXText + "'";
+                    strSQL = strSQL + ",mt_brt_zip_sp='" + BraneNo.FixText(txtMtBrtZipSp.JALVOTIXText) + "'";
 
                     XMLConnect.XMLQuery(strSQL);
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "MT");
@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.MT
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -251,7 +252,7 @@ namespace NorsaVo.ZentaNex.MT
             // Pass on the help name of the active control
             if (!(ActiveControl.Tag == null && ActiveControl.Parent.Tag == null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpFile = ActiveControl.Tag.ToString().Trim();
                 }
