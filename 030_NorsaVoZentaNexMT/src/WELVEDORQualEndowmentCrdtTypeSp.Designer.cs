@@ -244,6 +244,7 @@ namespace NorsaVo.ZentaNex.MT
 		{
 			TalviRel.frmHelpShow frmHelpShowIndiv = new TalviRel.frmHelpShow("MT", getAllFAQInfo(), "3001083");
 			frmHelpShowIndiv.ShowDialog();
+			frmHelpShowIndiv.Dispose();
 		}
 		
 		private System.Data.DataTable getAllFAQInfo()
