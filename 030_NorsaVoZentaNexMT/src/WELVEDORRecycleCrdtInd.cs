@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.MT
 			// Help is looked up from the Tag of the active control or of its parent.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					tl = this.ActiveControl.Tag.ToString().Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					tl = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -313,8 +313,8 @@ namespace NorsaVo.ZentaNex.MT
 		private void cmdHelp_Click(object sender, EventArgs e)
 		{
 			//Called for faqPopUp
-            NorsaVo.TalviRel.frmHelpShow newFAQ = new NorsaVo.TalviRel.frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMRCYLDE2");
-			newFAQ.ShowDialog();
+            using (NorsaVo.TalviRel.frmHelpShow newFAQ = new NorsaVo.TalviRel.frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMRCYLDE2"))
+				newFAQ.ShowDialog();
 		}
 
 		private DataTable getAllFAQInfo()
