@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.MT
             string strHelpPath = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpPath = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpPath = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -281,8 +281,10 @@ namespace NorsaVo.ZentaNex.MT
         }
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            frmHelpShow objfrmHelpShow = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTSCHSCH5LN25");
-            objfrmHelpShow.ShowDialog();
+            using (frmHelpShow objfrmHelpShow = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTSCHSCH5LN25"))
+            {
+                objfrmHelpShow.ShowDialog();
+            }
         }
         private DataTable getAllFAQInfo()
         {
