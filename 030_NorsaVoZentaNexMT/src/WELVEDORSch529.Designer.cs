@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMt529AccNbrPri.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMt529AccNbrPri.JALVOTIXErrorFlag = 0;
             this.txtMt529AccNbrPri.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.BlankString;
-            this.txtMt529AccNbrPri.JALVOTIXMaxlength = 9;
+            this.txtMt529AccNbrPri.JALVOTIXMaxlength = 17;
             this.txtMt529AccNbrPri.JALVOTIXReadOnly = false;
             this.txtMt529AccNbrPri.JALVOTIXShowAsLabel = false;
             this.txtMt529AccNbrPri.JALVOTIXText = "";
@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.MT
             this.txtMt529AccNbrSp.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtMt529AccNbrSp.JALVOTIXErrorFlag = 0;
             this.txtMt529AccNbrSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.BlankString;
-            this.txtMt529AccNbrSp.JALVOTIXMaxlength = 9;
+            this.txtMt529AccNbrSp.JALVOTIXMaxlength = 17;
             this.txtMt529AccNbrSp.JALVOTIXReadOnly = false;
             this.txtMt529AccNbrSp.JALVOTIXShowAsLabel = false;
             this.txtMt529AccNbrSp.JALVOTIXText = "";
