@@ -82,15 +82,15 @@ namespace NorsaVo.ZentaNex.MT{
                         txtMt529AccNbrPri.JALVOTIXText = dtResData.Rows[0]["mt_529_acc_nbr_pri"].ToString().Trim();
                         txtMt529RtnNbrPri.JALVOTIXText = dtResData.Rows[0]["mt_529_rtn_nbr_pri"].ToString().Trim();
                         txtMt529DepElrevanPri.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_529_dep_elrevan_pri"].ToString()).ToString();
-                        // Any stored type other than "T", including an empty one, is shown as "A".
-                        if (dtResData.Rows[0]["mt_529_acc_type_pri"].ToString().Trim() == "T") rdoMt529AccTypePri.Value = "T"; else rdoMt529AccTypePri.Value = "A";
+                        // Any stored type other than "T" is shown as "A"; an empty one leaves no selection.
+                        if (dtResData.Rows[0]["mt_529_acc_type_pri"].ToString().Trim() == "T") rdoMt529AccTypePri.Value = "T"; else if (dtResData.Rows[0]["mt_529_acc_type_pri"].ToString().Trim() != "") rdoMt529AccTypePri.Value = "A";
                     }
                     // Spouse values are loaded only on joint returns with a refund of at least 25.
                     if (mt_filing_status == "joint" && SpRefundTemp >= 25) {
                         txtMt529AccNbrSp.JALVOTIXText = dtResData.Rows[0]["mt_529_acc_nbr_sp"].ToString().Trim();
                         txtMt529RtnNbrSp.JALVOTIXText = dtResData.Rows[0]["mt_529_rtn_nbr_sp"].ToString().Trim();
                         txtMt529DepElrevanSp.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_529_dep_elrevan_sp"].ToString()).ToString();
-                        if (dtResData.Rows[0]["mt_529_acc_type_sp"].ToString().Trim() == "T") rdoMt529AccTypeSp.Value = "T"; else rdoMt529AccTypeSp.Value = "A";
+                        if (dtResData.Rows[0]["mt_529_acc_type_sp"].ToString().Trim() == "T") rdoMt529AccTypeSp.Value = "T"; else if (dtResData.Rows[0]["mt_529_acc_type_sp"].ToString().Trim() != "") rdoMt529AccTypeSp.Value = "A";
                     }
                 }
             } catch (Exception ex) {
@@ -203,6 +203,7 @@ namespace NorsaVo.ZentaNex.MT{
                     strSql = "update mt_form2 set ";
                     strSql += "routing_nbr=''";
                     strSql += ",account_type=''";
+                    strSql += ",account_nbr=''";
                     strSql += ",ewday=''";
                     strSql += ",ewmonth=''";
                     strSql += ",ewyear=''";
@@ -236,8 +237,8 @@ namespace NorsaVo.ZentaNex.MT{
                     // and 30 give 55.4. The validation rounds each amount to whole dollars
                     // instead.
                     double Mt529DepElrevanTotal=0;
-                    if (PriRefundTemp >= 25) Mt529DepElrevanTotal+=Convert.ToDouble(txtMt529DepElrevanPri.JALVOTIXText);
-                    if (mt_filing_status == "joint" && SpRefundTemp >= 25) Mt529DepElrevanTotal+=Convert.ToDouble(txtMt529DepElrevanSp.JALVOTIXText);
+                    if (PriRefundTemp >= 25 && txtMt529DepElrevanPri.JALVOTIXText.Trim() != "") Mt529DepElrevanTotal+=Convert.ToDouble(txtMt529DepElrevanPri.JALVOTIXText);
+                    if (mt_filing_status == "joint" && SpRefundTemp >= 25 && txtMt529DepElrevanSp.JALVOTIXText.Trim() != "") Mt529DepElrevanTotal+=Convert.ToDouble(txtMt529DepElrevanSp.JALVOTIXText);
                     string strSql = "update mt_form_529 set";
                     // A section is stored only when its rounded amount is above 0. Otherwise its
                     // type and numbers are blanked and its amount is set to 0.
@@ -272,6 +273,7 @@ namespace NorsaVo.ZentaNex.MT{
                     // screen can return here.
                     XMLConnect.manageSessionHistory("INSERT", this.Name,"MT");
                 } catch (Exception ex) {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -447,7 +449,7 @@ namespace NorsaVo.ZentaNex.MT{
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") strTagVal = this.ActiveControl.Tag.ToString().Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTagVal = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTagVal = this.ActiveControl.Tag.ToString().Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTagVal = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTagVal != "") {
 
                     DataTable dt1 = new DataTable();
