@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.MT
             // The help key comes from the active control's Tag, or else from its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpKey = this.ActiveControl.Parent.Tag.ToString().Trim();
