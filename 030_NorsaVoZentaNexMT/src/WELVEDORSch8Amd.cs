@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.MT
                 // For the wrapped text boxes the event comes from the inner txtData box, so its
                 // Parent name is the wrapper's name (for example "txtMtFormOrSch"). That name
                 // selects which field ValidateInputs checks.
-                ValidateInputs(MyText.Parent.Name);
+                ValidateInputs(sender == txtMtChangeReason ? "txtMtChangeReason" : MyText.Parent.Name);
             }
         }
         /// <summary>
@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 catch (Exception expErr)
                 {
-
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, expErr.Message.ToString());
                 }
             }
@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.MT
             {
                 // The active control's own tag is used when it has a name. Otherwise the parent's
                 // tag is used.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -337,6 +337,7 @@ namespace NorsaVo.ZentaNex.MT
         {
             frmHelpShow frmHelp = new frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMAFCRDE2");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         /// <summary>
         /// This function returns the FAQ's which can be shown on the Help Window.
