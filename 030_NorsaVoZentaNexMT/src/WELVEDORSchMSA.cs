@@ -332,6 +332,7 @@ namespace NorsaVo.ZentaNex.MT
         {
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("MT", getAllFAQInfo(), "FAQMTFRMWKS4DE1");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
             return;
         }
 
