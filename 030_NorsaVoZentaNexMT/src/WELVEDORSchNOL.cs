@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 catch (Exception expErrSql)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, expErrSql.Message.ToString());
                 }
 
