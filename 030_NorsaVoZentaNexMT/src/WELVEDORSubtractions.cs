@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.MT
     public class WELVEDORSubtractions : UserControl
     {
         /// <summary>
-        /// Set only by ValidateInputs. While it is true, the Continue handler stays on this screen
+        /// Cleared by ValidateInputs and set when the save fails. While it is true, the Continue handler stays on this screen
         /// and Dispose skips the base disposal.
         /// </summary>
         private bool blnErrFlag = false;
@@ -315,6 +315,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 catch (Exception Ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
@@ -387,9 +388,11 @@ namespace NorsaVo.ZentaNex.MT
                         helpFiles.Rows.Add(helpFileName);
                     }
                     DataTable faqList = getAllFAQInfo();
-                    new NorsaVo.TalviRel.frmHelpShow("MT", faqList, "1401074");
-                    NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("MT", helpFiles);
-                    frmHelpShow.ShowDialog();
+                    new NorsaVo.TalviRel.frmHelpShow("MT", faqList, "1401074").Dispose();
+                    using (NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("MT", helpFiles))
+                    {
+                        frmHelpShow.ShowDialog();
+                    }
                 }
             }
         }
