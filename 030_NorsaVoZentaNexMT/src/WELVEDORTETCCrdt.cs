@@ -94,7 +94,7 @@ namespace NorsaVo.ZentaNex.MT
                             string strSSnnum = BraneNo.FormatSSN(dtResData.Rows[0]["mt_tetc_emp_SSN"].ToString()).ToString();
                             txtMtTetcEmpSsn.JALVOTIXText = strSSnnum.Substring(0, 3) + '-' + strSSnnum.Substring(3, 2) + '-' + strSSnnum.Substring(5, 4);
                         }
-                        txtMtTetcEmpProfesson.JALVOTIXText = BraneNo.FormatSSN(dtResData.Rows[0]["mt_tetc_emp_professon"].ToString()).ToString();
+                        txtMtTetcEmpProfesson.JALVOTIXText = dtResData.Rows[0]["mt_tetc_emp_professon"].ToString();
                         txtMtTetcPaidCdtElrevan.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_tetc_paid_cdt_elrevan"].ToString()).ToString();
                         txtMtTetcPaidGraElrevan.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_tetc_paid_gra_elrevan"].ToString()).ToString();
 
@@ -189,9 +189,9 @@ namespace NorsaVo.ZentaNex.MT
                     }
                     string strSQLQuery = "update mt_tetc_info set ";
                     strSQLQuery = strSQLQuery + "mt_tetc_cdt_whose_ind='" + rdoMtTetcCdtWhoseInd.Value + "'";
-                    strSQLQuery = strSQLQuery + ",mt_tetc_emp_name='" + txtMtTetcEmpName.JALVOTIXText + "'";
+                    strSQLQuery = strSQLQuery + ",mt_tetc_emp_name='" + BraneNo.FixText(txtMtTetcEmpName.JALVOTIXText) + "'";
                     strSQLQuery = strSQLQuery + ",mt_tetc_emp_SSN='" + BraneNo.FormatSSN(txtMtTetcEmpSsn.JALVOTIXText) + "'";
-                    strSQLQuery = strSQLQuery + ",mt_tetc_emp_professon='" + txtMtTetcEmpProfesson.JALVOTIXText + "'";
+                    strSQLQuery = strSQLQuery + ",mt_tetc_emp_professon='" + BraneNo.FixText(txtMtTetcEmpProfesson.JALVOTIXText) + "'";
                     strSQLQuery = strSQLQuery + ",mt_tetc_paid_cdt_elrevan='" + BraneNo.JALVOTIXRound(FormatAmount(txtMtTetcPaidCdtElrevan.JALVOTIXText)) + "'";
                     strSQLQuery = strSQLQuery + ",mt_tetc_paid_gra_elrevan='" + BraneNo.JALVOTIXRound(FormatAmount(txtMtTetcPaidGraElrevan.JALVOTIXText)) + "'";
                     strSQLQuery = strSQLQuery + ",mt_jgi_whose_ind='" + rdoMtTetcCdtWhoseInd.Value + "'";
@@ -201,6 +201,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 catch (Exception oExp)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oExp.Message.ToString());
                 }
 
@@ -269,8 +270,10 @@ namespace NorsaVo.ZentaNex.MT
                         dtHelpInfo.Rows.Add(new object[] { strGivenHelpKeyword });
 
                     frmHelpInfo = new frmHelpShow("MT", getAllFAQInfo(), "3201248");
+                    frmHelpInfo.Dispose();
                     frmHelpInfo = new frmHelpShow("MT", dtHelpInfo);
                     frmHelpInfo.ShowDialog();
+                    frmHelpInfo.Dispose();
                 }
             }
         }
