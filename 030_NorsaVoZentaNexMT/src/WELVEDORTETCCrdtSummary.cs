@@ -592,7 +592,7 @@ namespace NorsaVo.ZentaNex.MT
             // parent's Tag is used.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strAssignHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strAssignHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
