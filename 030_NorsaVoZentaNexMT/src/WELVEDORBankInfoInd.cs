@@ -157,6 +157,7 @@ namespace NorsaVo.ZentaNex.MT
                 {
                     NorsaVo.TalviRel.XMLConnect.XMLQuery("update mt_form2 set" +
                                                 " routing_nbr=''" +
+                                                ",account_nbr=''" +
                                                 ",account_type=''" +
                                                 ",ewday=''" +
                                                 ",ewmonth=''" +

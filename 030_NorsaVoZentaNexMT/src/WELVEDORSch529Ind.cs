@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.MT
                         string UpdtSql = "update mt_form2 set ";
                         UpdtSql += "routing_nbr=''";
                         UpdtSql += ",account_type=''";
+                        UpdtSql += ",account_nbr=''";
                         UpdtSql += ",ewday=''";
                         UpdtSql += ",ewmonth=''";
                         UpdtSql += ",ewyear=''";

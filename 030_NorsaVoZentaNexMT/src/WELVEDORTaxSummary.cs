@@ -402,6 +402,7 @@ namespace NorsaVo.ZentaNex.MT
                     XMLConnect.XMLQuery("update mt_form2 set" +
                         " routing_nbr=''" +
                         ",account_type=''" +
+                        ",account_nbr=''" +
                         ",ewday=''" +
                         ",ewmonth=''" +
                         ",ewyear=''" +
@@ -739,7 +740,7 @@ namespace NorsaVo.ZentaNex.MT
 
                 queryclause = ("select ");
                 queryclause = queryclause + "mt_cap_gains_cdt,tot_nonref_carry_cdt ";
-                queryclause = queryclause + "from mt_form2";
+                queryclause = queryclause + "from mt_form2a";
 
                 dtResData = XMLConnect.XMLQuery(queryclause);
 
