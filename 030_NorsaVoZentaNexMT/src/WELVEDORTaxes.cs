@@ -317,8 +317,10 @@ namespace NorsaVo.ZentaNex.MT
                         dtFaqInfo.Rows.Add(faqFileNames);
                     }
                     NorsaVo.TalviRel.frmHelpShow frmHelpMsg1 = new NorsaVo.TalviRel.frmHelpShow("MT", getAllFAQInfo(), "1001009");
+                    frmHelpMsg1.Dispose();
                     NorsaVo.TalviRel.frmHelpShow frmHelpMsg = new NorsaVo.TalviRel.frmHelpShow("MT", dtFaqInfo);
                     frmHelpMsg.ShowDialog();
+                    frmHelpMsg.Dispose();
                 }
             }
 
