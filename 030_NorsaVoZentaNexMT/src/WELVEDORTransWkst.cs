@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.MT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
