@@ -129,6 +129,7 @@ namespace NorsaVo.ZentaNex.MT
             {
                 NorsaVo.TalviRel.talsaNorNew myWarningForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 myWarningForm.ShowDialog();
+                myWarningForm.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolSelRecID = new System.Collections.Specialized.StringCollection();
@@ -170,6 +171,7 @@ namespace NorsaVo.ZentaNex.MT
             {
                 NorsaVo.TalviRel.talsaNorNew myWarningForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 myWarningForm.ShowDialog();
+                myWarningForm.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolSelRecID = new System.Collections.Specialized.StringCollection();
@@ -197,6 +199,7 @@ namespace NorsaVo.ZentaNex.MT
                 {
                     ActionOnDeleteRecord(pickRecForDel.gstrcolSelectedRecID);
                 }
+                pickRecForDel.Dispose();
             }
         }
 
