@@ -157,7 +157,7 @@ namespace  NorsaVo.ZentaNex.MT
                     this.txtMtEtiteTxD.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_etite_txD"].ToString()).ToString();
                 }
                 string strClause2 = "select ";
-                strClause2 += "mt_deduct,mt_deductB,mt_deductC,mt_deductD,mt_groin,mt_groinB,mt_groinC,mt_groinD ";
+                strClause2 += "mt_deduct,mt_deductB,mt_deductC,mt_deductD,mt_groin,mt_groinB,mt_groinC,mt_groinD, ";
                 strClause2 += "mt_txe_lupondt,mt_txe_lupondtB,mt_txe_lupondtC,mt_txe_lupondtD,mt_txcredit,mt_txcreditB,mt_txcreditC,mt_txcreditD ";
                 strClause2 += "from mt_et_txpen_annulized";
                 dtResData = XMLConnect.XMLQuery(strClause2);
@@ -362,7 +362,7 @@ namespace  NorsaVo.ZentaNex.MT
                     string strClause9 = "select ";
                     strClause9 += "mt_txe_lupondt,mt_txe_lupondtB,mt_txe_lupondtC,mt_txe_lupondtD,mt_deduct,mt_deductB,mt_deductC,mt_deductD, ";
                     strClause9 += "mt_groin,mt_groinB,mt_groinC,mt_groinD,mt_txcredit,mt_txcreditB,mt_txcreditC,mt_txcreditD ";
-                    strClause9 += "from mt_form2";
+                    strClause9 += "from mt_et_txpen_annulized";
                     dtResData = XMLConnect.XMLQuery(strClause9);
                     if (dtResData.Rows.Count > 0)
                     {
@@ -431,10 +431,10 @@ namespace  NorsaVo.ZentaNex.MT
                     lin36B = Math.Max(lin35B, lin34B);
                     lin36C = Math.Max(lin35C, lin34C);
                     lin36D = Math.Max(lin35D, lin34D);
-                    lin37A = (lin36A - lin31A);
-                    lin37B = (lin36B - lin31B);
-                    lin37C = (lin36C - lin31C);
-                    lin37D = (lin36D - lin31D);
+                    lin37A = (lin31A - lin36A);
+                    lin37B = (lin31B - lin36B);
+                    lin37C = (lin31C - lin36C);
+                    lin37D = (lin31D - lin36D);
                     lin38A = mt_mul_exemption;
                     lin38B = mt_mul_exemption;
                     lin38C = mt_mul_exemption;
@@ -462,6 +462,7 @@ namespace  NorsaVo.ZentaNex.MT
                     }
                     taxes = lin39A * (multiply / 100) - sub;
                     mt_taxes = Math.Round(taxes);
+                    lin42A = mt_taxes;
 
                     // The second to fourth columns are looked up before being floored at 0. A
                     // negative amount can therefore match no row and reuse the earlier rate.
@@ -474,6 +475,7 @@ namespace  NorsaVo.ZentaNex.MT
                     }
                     taxes = lin39B * (multiply / 100) - sub;
                     mt_taxes = Math.Round(taxes);
+                    lin42B = mt_taxes;
                     if (lin39B < 0)
                     {
                         lin39B = 0;
@@ -488,6 +490,7 @@ namespace  NorsaVo.ZentaNex.MT
                     }
                     taxes = lin39C * (multiply / 100) - sub;
                     mt_taxes = Math.Round(taxes);
+                    lin42C = mt_taxes;
 
                     if (lin39C < 0)
                     {
@@ -503,35 +506,36 @@ namespace  NorsaVo.ZentaNex.MT
                     }
                     taxes = lin39D * (multiply / 100) - sub;
                     mt_taxes = Math.Round(taxes);
+                    lin42D = mt_taxes;
 
                     if (lin39D < 0)
                     {
                         lin39D = 0;
                     }
 
-                    lin42A = lin39A + mt_txe_lupondt;
-                    lin42B = lin39B + mt_txe_lupondtB;
-                    lin42C = lin39C + mt_txe_lupondtC;
-                    lin42D = lin39D + mt_txe_lupondtD;
+                    lin42A = lin42A + mt_txe_lupondt;
+                    lin42B = lin42B + mt_txe_lupondtB;
+                    lin42C = lin42C + mt_txe_lupondtC;
+                    lin42D = lin42D + mt_txe_lupondtD;
                     lin44A = lin42A - az_credit_txcolA;
                     lin44B = lin42B - az_credit_txcolB;
                     lin44C = lin42C - az_credit_txcolC;
                     lin44D = lin42D - az_credit_txcolD;
-                    lin46A = lin44A * 22.5;
-                    lin46B = lin44B * 45;
-                    lin46C = lin44C * 65.5;
-                    lin46D = lin44D * 90;
+                    lin46A = lin44A * 22.5 / 100;
+                    lin46B = lin44B * 45 / 100;
+                    lin46C = lin44C * 65.5 / 100;
+                    lin46D = lin44D * 90 / 100;
                     lin47A = 0;
                     lin48A = lin46A - lin47A;
-                    lin49A = az_required_py / 4;
+                    lin49A = mt_required_pye / 4;
                     lin50A = 0;//0 by default
                     // Each later period starts from its required installment plus any shortfall
                     // carried from the period before. The shortfall is whatever exceeds the amount
                     // available.
                     lin51A = lin49A + lin50A;
-                    if (lin51A > lin48B)
+                    if (lin51A > lin48A)
                     {
-                        lin52A = lin51A - lin48B;
+                        lin52A = lin51A - lin48A;
                     }
                     else
                     {
@@ -539,10 +543,10 @@ namespace  NorsaVo.ZentaNex.MT
                     }
                     // The amount applied to a period is capped at what that period has available.
                     // It becomes the amount already applied in the next column.
-                    lin53A = Math.Min(lin48B, lin51A);
+                    lin53A = Math.Min(lin48A, lin51A);
                     lin47B = lin53A;
                     lin48B = lin46B - lin47B;
-                    lin49B = az_required_py / 4;
+                    lin49B = mt_required_pye / 4;
                     lin50B = lin52A;
                     lin51B = lin49B + lin50B;
                     if (lin51B > lin48B)
@@ -556,9 +560,9 @@ namespace  NorsaVo.ZentaNex.MT
                     lin53B = Math.Min(lin48B, lin51B);
                     lin47C = lin53B;
                     lin48C = lin46C - lin47C;
-                    lin49C = az_required_py / 4;
+                    lin49C = mt_required_pye / 4;
                     lin50B = lin52A;
-                    lin51C = lin49C + lin50A;
+                    lin51C = lin49C + lin52B;
                     if (lin51C > lin48C)
                     {
                         lin52C = lin51C - lin48C;
@@ -570,7 +574,7 @@ namespace  NorsaVo.ZentaNex.MT
                     lin53C = Math.Min(lin48C, lin51C);
                     lin47D = lin53C;
                     lin48D = lin46D - lin47D;
-                    lin49D = az_required_py / 4;
+                    lin49D = mt_required_pye / 4;
                     lin50D = lin52C;
                     lin51D = lin49D + lin50D;
                     if (lin51D > lin48D)
@@ -672,18 +676,18 @@ namespace  NorsaVo.ZentaNex.MT
                 mt_preve_len24B = mt_add_lne23;
                 mt_add_lin18B = mt_etite_txB + mt_preve_len24B;
                 mt_add_ln22_ln23B = mt_sub_lne20 + mt_under_pyent;
-                // The carried amount is added and then subtracted again, so the comparison below
-                // uses only that quarter's own entry.
-                mt_sub_lin20froln19B = mt_add_lin18B - mt_preve_len24B;
+                // The shortfall carried from the earlier quarter is subtracted from the payments
+                // toward this quarter.
+                mt_sub_lin20froln19B = mt_add_lin18B - mt_add_ln22_ln23B;
                 if (mt_sub_lin20froln19B <= 0)
                 {
                     mt_sub_lin20froln19B = 0;
                 }
-                // When nothing is left after the carry, the difference between the carried amount
-                // and the total is kept as a separate figure.
+                // When nothing is left after the carry, the part of the carried shortfall that the
+                // payments do not cover is carried on to the next quarter.
                 if (mt_sub_lin20froln19B == 0)
                 {
-                    mt_sub_lne20B = (mt_preve_len24B - mt_add_lin18B);
+                    mt_sub_lne20B = (mt_add_ln22_ln23B - mt_add_lin18B);
                 }
                 else
                 {
@@ -708,14 +712,14 @@ namespace  NorsaVo.ZentaNex.MT
                 mt_preve_len24C = mt_add_lne23B;
                 mt_add_lin18C = mt_etite_txC + mt_preve_len24C;
                 mt_add_ln22_ln23C = mt_sub_lne20B + mt_under_pyentB;
-                mt_sub_lin20froln19C = mt_add_lin18C - mt_preve_len24C;
+                mt_sub_lin20froln19C = mt_add_lin18C - mt_add_ln22_ln23C;
                 if (mt_sub_lin20froln19C <= 0)
                 {
                     mt_sub_lin20froln19C = 0;
                 }
                 if (mt_sub_lin20froln19C == 0)
                 {
-                    mt_sub_lne20C = (mt_preve_len24C - mt_add_lin18C);
+                    mt_sub_lne20C = (mt_add_ln22_ln23C - mt_add_lin18C);
                 }
                 else
                 {
@@ -740,14 +744,14 @@ namespace  NorsaVo.ZentaNex.MT
                 mt_preve_len24D = mt_add_lne23C;
                 mt_add_lin18D = mt_etite_txD + mt_preve_len24D;
                 mt_add_ln22_ln23D = mt_sub_lne20C + mt_under_pyentC;
-                mt_sub_lin20froln19D = mt_add_lin18D - mt_preve_len24D;
+                mt_sub_lin20froln19D = mt_add_lin18D - mt_add_ln22_ln23D;
                 if (mt_sub_lin20froln19D <= 0)
                 {
                     mt_sub_lin20froln19D = 0;
                 }
                 if (mt_sub_lin20froln19D == 0)
                 {
-                    mt_sub_lne20D = (mt_preve_len24D - mt_add_lin18D);
+                    mt_sub_lne20D = (mt_add_ln22_ln23D - mt_add_lin18D);
                 }
                 else
                 {
@@ -1150,10 +1154,10 @@ namespace  NorsaVo.ZentaNex.MT
             //Get the Name from ActiveControl
             string currentControlName = "";
             // Help names come from the focused control's Tag, or from its parent's Tag when the
-            // control has no name. A Tag can list several names separated by '#'.
+            // control has no name or no Tag. A Tag can list several names separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     currentControlName = this.ActiveControl.Tag.ToString().Trim();
                 }
