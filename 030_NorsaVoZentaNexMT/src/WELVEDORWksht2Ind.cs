@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.MT
             String strTagList = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagList = this.ActiveControl.Tag.ToString().Trim();
                 }
