@@ -177,15 +177,23 @@ namespace NorsaVo.ZentaNex.MT
 
                 dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery(strSqlCmd);
 
-                // The stored amounts load after the visibility rules, so any saved value replaces
-                // the "0" set above, even for a hidden field. On save, the hidden value is written
-                // back as it stands.
+                // The stored amounts load after the visibility rules, but only into fields those
+                // rules keep in use, so a hidden field keeps the "0" set above and is saved as "0".
                 if (dtResData.Rows.Count > 0)
                 {
                     txtMtRecteTx.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_recte_tx"].ToString()).ToString();
-                    txtMtTaxonDistribution.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_taxon_distribution"].ToString()).ToString();
-                    txtMtRecteTxSp.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_recte_tx_sp"].ToString()).ToString();
-                    txtMtTaxonDistributionSp.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_taxon_distribution_sp"].ToString()).ToString();
+                    if ((state_filing_ind == "1") && (st_partyear_res_ind == "1"))
+                    {
+                        txtMtTaxonDistribution.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_taxon_distribution"].ToString()).ToString();
+                    }
+                    if (strMtFilingStatus == "sep_combine")
+                    {
+                        txtMtRecteTxSp.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_recte_tx_sp"].ToString()).ToString();
+                        if ((state_filing_ind == "1") && (st_partyear_res_ind == "1"))
+                        {
+                            txtMtTaxonDistributionSp.JALVOTIXText = FormatAmount(dtResData.Rows[0]["mt_taxon_distribution_sp"].ToString()).ToString();
+                        }
+                    }
                 }
 
             }
@@ -357,7 +365,7 @@ namespace NorsaVo.ZentaNex.MT
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "MT");
 
                 }
-                catch (System.Exception oleExp) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oleExp.Message.ToString()); }
+                catch (System.Exception oleExp) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oleExp.Message.ToString()); blnErrFlag = true; }
 
             }
 
@@ -422,8 +430,10 @@ namespace NorsaVo.ZentaNex.MT
                         dt.Rows.Add(strHelpLink);
                     }
 
-                    frmHelpShow jalvotixHelp = new frmHelpShow("MT", dt);
-                    jalvotixHelp.ShowDialog();
+                    using (frmHelpShow jalvotixHelp = new frmHelpShow("MT", dt))
+                    {
+                        jalvotixHelp.ShowDialog();
+                    }
                 }
             }
         }
