@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.ND
 						pnlNdEsBankInfo.Visible = false;
 					}
 				}
-				dblWorkSheetVal = BraneNo.FormatAmount(dtResData.Rows[0]["nd_es_min_anual_pay"].ToString().Trim());
+				dblWorkSheetVal = dtResData.Rows.Count > 0 ? BraneNo.FormatAmount(dtResData.Rows[0]["nd_es_min_anual_pay"].ToString().Trim()) : 0;
 				dblWorkSheetQuaterVal = dblWorkSheetVal/4;
 				lblAmountPerWrkSht.Text = "Amount to be paid as per worksheet calculation $"+dblWorkSheetVal.ToString()+"($"+ dblWorkSheetQuaterVal.ToString() +"for each quarter)";
 			}
