@@ -319,9 +319,10 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 catch (Exception err)
                 {
-                    // Failures in the save or the calculations are logged and not shown, and
-                    // navigation still proceeds because blnErrFlag stays false.
+                    // Failures in the save or the calculations are logged and set blnErrFlag, so
+                    // navigation does not proceed.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -336,6 +337,7 @@ namespace NorsaVo.ZentaNex.ND
         {
             blnErrFlag = false;
             blnErrFlag = false;
+            bool blnDateErr = false;
             if (strCheckName == "ALL")
             {
                 int day = 0;
@@ -356,7 +358,8 @@ namespace NorsaVo.ZentaNex.ND
                 // A combo with nothing selected counts as 0, so an incomplete date reaches
                 // IsValidDate as, for example, (2023, 4, 0) and is flagged here as a whole-date
                 // error.
-                if (BraneNo.IsValidDate(year, month, day) == 0)
+                blnDateErr = BraneNo.IsValidDate(year, month, day) == 0;
+                if (blnDateErr)
                 {
                     // For the first quarter a day at index 0, the first item "01", also gets the
                     // missing-day message; the other quarters check only for no selection.
@@ -377,12 +380,15 @@ namespace NorsaVo.ZentaNex.ND
                 }
             }
             // The per-combo checks clear the colour and error text first, so a combo fixed since
-            // the last run goes back to white; this runs after the whole-date check and can
-            // overwrite its day colour and message.
+            // the last run goes back to white; the day combo keeps the whole-date colour and
+            // message when that check failed.
             if (strCheckName == "ALL" || strCheckName == "cboNdDayPayment")
             {
-                cboNdDayPayment.Appearance.BackColor = System.Drawing.Color.White;
-                errpro400UTTaxInfo.SetError(cboNdDayPayment, "");
+                if (!blnDateErr)
+                {
+                    cboNdDayPayment.Appearance.BackColor = System.Drawing.Color.White;
+                    errpro400UTTaxInfo.SetError(cboNdDayPayment, "");
+                }
                 if (cboNdDayPayment.SelectedIndex == -1)
                 {
                     // Every missing day, month or year selection uses the same "YearErr" message
@@ -433,7 +439,8 @@ namespace NorsaVo.ZentaNex.ND
                 {
                     year = BraneNo.FormatInt(cboNdQ2YearPayment.Value.ToString());
                 }
-                if (BraneNo.IsValidDate(year, month, day) == 0)
+                blnDateErr = BraneNo.IsValidDate(year, month, day) == 0;
+                if (blnDateErr)
                 {
                     if (cboNdQ2DayPayment.SelectedIndex == -1)
                     {
@@ -451,8 +458,11 @@ namespace NorsaVo.ZentaNex.ND
             }
             if (strCheckName == "ALL" || strCheckName == "cboNdQ2DayPayment")
             {
-                cboNdQ2DayPayment.Appearance.BackColor = System.Drawing.Color.White;
-                errpro400UTTaxInfo.SetError(cboNdQ2DayPayment, "");
+                if (!blnDateErr)
+                {
+                    cboNdQ2DayPayment.Appearance.BackColor = System.Drawing.Color.White;
+                    errpro400UTTaxInfo.SetError(cboNdQ2DayPayment, "");
+                }
                 if (cboNdQ2DayPayment.SelectedIndex == -1)
                 {
                     errpro400UTTaxInfo.SetError(cboNdQ2DayPayment, BraneNo.getErrorMessage("YearErr"));
@@ -499,7 +509,8 @@ namespace NorsaVo.ZentaNex.ND
                 {
                     year = BraneNo.FormatInt(cboNdQ3YearPayment.Value.ToString());
                 }
-                if (BraneNo.IsValidDate(year, month, day) == 0)
+                blnDateErr = BraneNo.IsValidDate(year, month, day) == 0;
+                if (blnDateErr)
                 {
                     if (cboNdQ3DayPayment.SelectedIndex == -1)
                     {
@@ -517,8 +528,11 @@ namespace NorsaVo.ZentaNex.ND
             }
             if (strCheckName == "ALL" || strCheckName == "cboNdQ3DayPayment")
             {
-                cboNdQ3DayPayment.Appearance.BackColor = System.Drawing.Color.White;
-                errpro400UTTaxInfo.SetError(cboNdQ3DayPayment, "");
+                if (!blnDateErr)
+                {
+                    cboNdQ3DayPayment.Appearance.BackColor = System.Drawing.Color.White;
+                    errpro400UTTaxInfo.SetError(cboNdQ3DayPayment, "");
+                }
                 if (cboNdQ3DayPayment.SelectedIndex == -1)
                 {
                     errpro400UTTaxInfo.SetError(cboNdQ3DayPayment, BraneNo.getErrorMessage("YearErr"));
@@ -564,7 +578,8 @@ namespace NorsaVo.ZentaNex.ND
                 {
                     year = BraneNo.FormatInt(cboNdQ4YearPayment.Value.ToString());
                 }
-                if (BraneNo.IsValidDate(year, month, day) == 0)
+                blnDateErr = BraneNo.IsValidDate(year, month, day) == 0;
+                if (blnDateErr)
                 {
                     if (cboNdQ4DayPayment.SelectedIndex == -1)
                     {
@@ -582,8 +597,11 @@ namespace NorsaVo.ZentaNex.ND
             }
             if (strCheckName == "ALL" || strCheckName == "cboNdQ4DayPayment")
             {
-                cboNdQ4DayPayment.Appearance.BackColor = System.Drawing.Color.White;
-                errpro400UTTaxInfo.SetError(cboNdQ4DayPayment, "");
+                if (!blnDateErr)
+                {
+                    cboNdQ4DayPayment.Appearance.BackColor = System.Drawing.Color.White;
+                    errpro400UTTaxInfo.SetError(cboNdQ4DayPayment, "");
+                }
                 if (cboNdQ4DayPayment.SelectedIndex == -1)
                 {
                     errpro400UTTaxInfo.SetError(cboNdQ4DayPayment, BraneNo.getErrorMessage("YearErr"));
