@@ -484,14 +484,13 @@ namespace NorsaVo.ZentaNex.ND
 				// Starting the process with the PDF path as the file name opens it in the program
 				// associated with PDFs. Any start failure is shown in a message box rather than
 				// thrown.
+				objPdfProcess = new System.Diagnostics.Process();
 				objPdfProcess.StartInfo.FileName = mstrOutPDFName; 
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false;
-				objPdfProcess.Start();
-
-				// The process is disposed only if it has already exited by the time this check
-				// runs. Otherwise the same Process object is reused on the next click.
-				if (objPdfProcess.HasExited)
+				// The process is disposed if no new process was attached or it has already exited
+				// by the time this check runs. Each click uses a new Process object.
+				if (!objPdfProcess.Start() || objPdfProcess.HasExited)
 				{
 					objPdfProcess.Dispose();
 				}
