@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.ND
             {
                 cboNdOtherState.Appearance.BackColor = System.Drawing.Color.White;
                 errproSchND1CRInfo.SetError(cboNdOtherState, "");
-                if (cboNdOtherState.SelectedIndex == -1)
+                if (cboNdOtherState.SelectedIndex == -1 || cboNdOtherState.Text.Trim() == "")
                 {
                     errproSchND1CRInfo.SetError(cboNdOtherState, NorsaVo.TalviRel.BraneNo.getErrorMessage("StateErr"));
                     cboNdOtherState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
