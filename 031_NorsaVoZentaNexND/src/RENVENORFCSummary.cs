@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.ND
 
                 // The first row is a header row built from the column labels; its empty UniqueID
                 // keeps it from mapping to a record.
-                dtMulDel.Rows.Add(lblLvwMemberName.Text, lblLvwExpenses.Text, "");
+                dtMulDel.Rows.Add(lblLvwMemberName.Text, lblLvwMemberSSN.Text, "");
 
                 for (int i = 0; i < lvwCrdtsFCSummary.Items.Count; i++)
                 {
