@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.ND
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
-
+                    blnErrFlag = true;
                 }
             }
 
