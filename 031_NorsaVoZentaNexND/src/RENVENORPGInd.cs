@@ -524,6 +524,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -606,11 +607,11 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 if (strCheckName == "txtNd1PgQualOrgZip")
                 {
-                    txtNd1PgQualOrgZip.txtData.BackColor = System.Drawing.Color.White; errproNDPGIND.SetError(txtNd1PgQualOrgZip, "");
-                    txtNd1PgQualOrgZip.JALVOTIXErrorFlag = 0;
                     DataTable zipCodeData = BraneNo.AutoPopulateByZipCode(txtNd1PgQualOrgZip.JALVOTIXText.Trim());
                     if (zipCodeData.Rows.Count > 0)
                     {
+                        txtNd1PgQualOrgZip.txtData.BackColor = System.Drawing.Color.White; errproNDPGIND.SetError(txtNd1PgQualOrgZip, "");
+                        txtNd1PgQualOrgZip.JALVOTIXErrorFlag = 0;
                         txtNd1PgQualOrgCity.JALVOTIXText = zipCodeData.Rows[0]["city"].ToString();
                         txtNd1PgQualOrgCity.txtData.BackColor = System.Drawing.Color.White;
                         errproNDPGIND.SetError(txtNd1PgQualOrgCity, "");
@@ -681,11 +682,11 @@ namespace NorsaVo.ZentaNex.ND
                     }
                     if (strCheckName == "txtNd1PgAdminEntyZip")
                     {
-                        txtNd1PgAdminEntyZip.txtData.BackColor = System.Drawing.Color.White; errproNDPGIND.SetError(txtNd1PgAdminEntyZip, "");
-                        txtNd1PgAdminEntyZip.JALVOTIXErrorFlag = 0;
                         DataTable zipCodeData = BraneNo.AutoPopulateByZipCode(txtNd1PgAdminEntyZip.JALVOTIXText.Trim());
                         if (zipCodeData.Rows.Count > 0)
                         {
+                            txtNd1PgAdminEntyZip.txtData.BackColor = System.Drawing.Color.White; errproNDPGIND.SetError(txtNd1PgAdminEntyZip, "");
+                            txtNd1PgAdminEntyZip.JALVOTIXErrorFlag = 0;
                             txtNd1PgAdminEntyCity.JALVOTIXText = zipCodeData.Rows[0]["city"].ToString();
                             txtNd1PgAdminEntyCity.txtData.BackColor = System.Drawing.Color.White;
                             errproNDPGIND.SetError(txtNd1PgAdminEntyCity, "");
@@ -764,9 +765,9 @@ namespace NorsaVo.ZentaNex.ND
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileNames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -815,8 +816,10 @@ namespace NorsaVo.ZentaNex.ND
         #endregion
         private void cmdHelp_Click(object sender, System.EventArgs e)
         {
-            NorsaVo.TalviRel.frmHelpShow newForm = new NorsaVo.TalviRel.frmHelpShow("ND", getAllFAQInfo(), "");
-            newForm.ShowDialog();
+            using (NorsaVo.TalviRel.frmHelpShow newForm = new NorsaVo.TalviRel.frmHelpShow("ND", getAllFAQInfo(), ""))
+            {
+                newForm.ShowDialog();
+            }
         }
 
         public DataTable getAllFAQInfo()
