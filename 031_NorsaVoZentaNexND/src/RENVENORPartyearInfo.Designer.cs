@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.ND
 			LoadControls();
 		}
 		
-		public string gstrFilingStatus;
+		public string gstrFilingStatus = "";
 		
 		private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
 		{
