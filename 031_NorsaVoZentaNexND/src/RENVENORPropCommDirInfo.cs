@@ -199,8 +199,8 @@ namespace NorsaVo.ZentaNex.ND
 				try
 				{
 					strSqlQuery = "update nd_ptc set";
-					strSqlQuery = strSqlQuery + " nd_prop_ptc_no='" + txtNdPropPtcNo.JALVOTIXText + "'";
-					strSqlQuery = strSqlQuery + ",nd_prop_ptc_county='" + txtNdPropPtcCounty.JALVOTIXText.ToUpper() + "'";
+					strSqlQuery = strSqlQuery + " nd_prop_ptc_no='" + txtNdPropPtcNo.JALVOTIXText.Replace("'", "''") + "'";
+					strSqlQuery = strSqlQuery + ",nd_prop_ptc_county='" + txtNdPropPtcCounty.JALVOTIXText.ToUpper().Replace("'", "''") + "'";
 					strSqlQuery = strSqlQuery + ",nd_prop_ptc_tot_tax='" + txtNdPropPtcTotTax.JALVOTIXText + "'";
 					strSqlQuery = strSqlQuery + ",nd_prop_ptc_per='" + txtNdPropPtcPer.JALVOTIXText + "'";
 					strSqlQuery = strSqlQuery + ",nd_prop_ptc_share='" + nd_prop_ptc_share.ToString() + "'";
@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.ND
 				catch(Exception err)
 				{
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException (NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, err.Message.ToString()); 
+					blnErrFlag = true;
 				}
 				
              CalculateRefundMeter();
