@@ -326,8 +326,8 @@ namespace NorsaVo.ZentaNex.ND {
 				// records.
 				dtPickRecToDel.Rows.Add(new object[] { lblLvwParcelNo.Text, lblLvwShare.Text, "" });
 				for (int intX = 0; intX < lvwCommDirSumm.Items.Count; intX++) {
-					dtPickRecToDel.Rows.Add(new object[] {lvwCommDirSumm.Items[intX].SubItems[1].Text.Trim(),				
-															lvwCommDirSumm.Items[intX].SubItems[2].Text.Trim(),
+					dtPickRecToDel.Rows.Add(new object[] {lvwCommDirSumm.Items[intX].SubItems[2].Text.Trim(),				
+															lvwCommDirSumm.Items[intX].SubItems[3].Text.Trim(),
 															lvwCommDirSumm.Items[intX].SubItems[0].Text.Trim()});
 				}
 				frmMultiEntryDelete fMulDel = new frmMultiEntryDelete("ND", "ND-PT COMM", false, dtPickRecToDel);
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.ND {
 				if (this.ActiveControl.Name != "") {
 					strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") {
 					strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
 				if (strTag != "") {

@@ -316,9 +316,9 @@ namespace NorsaVo.ZentaNex.ND
                 for (int i = 0; i < lvwCommDirSumm.Items.Count; i++)
                 {
 
-                    // Each row holds the serial number as its description, the parcel number as
-                    // extra information and the record ID as its key.
-                    dtRecToDelete.Rows.Add(lvwCommDirSumm.Items[i].SubItems[1].Text.Trim(), lvwCommDirSumm.Items[i].SubItems[2].Text.Trim(), lvwCommDirSumm.Items[i].SubItems[0].Text.Trim());
+                    // Each row holds the parcel number as its description, the share as extra
+                    // information and the record ID as its key, under the caption row's columns.
+                    dtRecToDelete.Rows.Add(lvwCommDirSumm.Items[i].SubItems[2].Text.Trim(), lvwCommDirSumm.Items[i].SubItems[3].Text.Trim(), lvwCommDirSumm.Items[i].SubItems[0].Text.Trim());
                 }
 
                 // invoking multiple delete operation form
