@@ -254,6 +254,8 @@ namespace NorsaVo.ZentaNex.ND
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
+                    return;
                 }
 
                 //Update the nd_pt table and Calculation
