@@ -178,9 +178,9 @@ namespace NorsaVo.ZentaNex.ND
         {
             if (lvwCommPassSumm.SelectedItems.Count == 1)
             {
-                // The dialog is given the entity name (SubItems[1]) to show and the delete
+                // The dialog is given the entity name (SubItems[2]) to show and the delete
                 // statement keyed by the hidden ID.
-                jalriFenDeleteConfirm DelConfirm = new jalriFenDeleteConfirm(lvwCommPassSumm.SelectedItems[0].SubItems[1].Text, "delete from nd_ptc where nd_ptcID='" + lvwCommPassSumm.SelectedItems[0].SubItems[0].Text + "'");
+                jalriFenDeleteConfirm DelConfirm = new jalriFenDeleteConfirm(lvwCommPassSumm.SelectedItems[0].SubItems[2].Text, "delete from nd_ptc where nd_ptcID='" + lvwCommPassSumm.SelectedItems[0].SubItems[0].Text + "'");
                 DelConfirm.ShowDialog();
                 // Reload runs whether or not the user confirmed, so the list always matches the
                 // stored rows afterward.
@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.ND
 
                 for (int iLoop = 0; iLoop < lvwCommPassSumm.Items.Count; iLoop++)
                 {
-                    dtTable.Rows.Add(new object[] { lvwCommPassSumm.Items[iLoop].SubItems[1].Text.Trim(), lvwCommPassSumm.Items[iLoop].SubItems[2].Text.Trim(), lvwCommPassSumm.Items[iLoop].SubItems[0].Text.Trim() });
+                    dtTable.Rows.Add(new object[] { lvwCommPassSumm.Items[iLoop].SubItems[2].Text.Trim(), lvwCommPassSumm.Items[iLoop].SubItems[3].Text.Trim(), lvwCommPassSumm.Items[iLoop].SubItems[0].Text.Trim() });
                 }
 
                 frmMultiEntryDelete ObjfrmMultipleEntryDel = new frmMultiEntryDelete("ND", "ND-PT COMM PASS", false, dtTable);
