@@ -162,6 +162,7 @@ namespace NorsaVo.ZentaNex.ND
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -517,7 +518,7 @@ namespace NorsaVo.ZentaNex.ND
             this.lblNdPropPtcTotTax.Name = "lblNdPropPtcTotTax";
             this.lblNdPropPtcTotTax.Size = new System.Drawing.Size(418, 14);
             this.lblNdPropPtcTotTax.TabIndex = 365;
-            this.lblNdPropPtcTotTax.Text = "Entity's 2006 tax on ND Agricultural Property. ";
+            this.lblNdPropPtcTotTax.Text = "Entity's TaxYear-1 tax on ND Agricultural Property. ";
             this.lblNdPropPtcTotTax.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // txtNdPropPtcTotTax
