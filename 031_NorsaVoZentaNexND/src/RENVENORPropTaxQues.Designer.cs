@@ -18,6 +18,11 @@ namespace NorsaVo.ZentaNex.ND
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (!disposing || IsDisposed)
+            {
+                base.Dispose(disposing);
+                return;
+            }
             //Calculation trigger
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange ||
