@@ -174,9 +174,9 @@ namespace NorsaVo.ZentaNex.ND
                         }
                     }
                     strSqlQuery = "update nd_1qec_fund_info set";
-                    strSqlQuery = strSqlQuery + " nd_1qec_qual_fund_name='" + BraneNo.FormatName(txtNd1QecQualFundName.JALVOTIXText) + "'";
-                    strSqlQuery = strSqlQuery + ",nd_1qec_qual_fund_address='" + txtNd1QecQualFundAddress.JALVOTIXText + "'";
-                    strSqlQuery = strSqlQuery + ",nd_1qec_qual_fund_city='" + txtNd1QecQualFundCity.JALVOTIXText + "'";
+                    strSqlQuery = strSqlQuery + " nd_1qec_qual_fund_name='" + BraneNo.FormatName(txtNd1QecQualFundName.JALVOTIXText).Replace("'", "''") + "'";
+                    strSqlQuery = strSqlQuery + ",nd_1qec_qual_fund_address='" + txtNd1QecQualFundAddress.JALVOTIXText.Replace("'", "''") + "'";
+                    strSqlQuery = strSqlQuery + ",nd_1qec_qual_fund_city='" + txtNd1QecQualFundCity.JALVOTIXText.Replace("'", "''") + "'";
                     strSqlQuery = strSqlQuery + ",nd_1qec_qual_fund_state='" + cboNd1QecQualFundState.Value + "'";
                     strSqlQuery = strSqlQuery + ",nd_1qec_qual_fund_zip='" + txtnd1qecqualfundzip.JALVOTIXText + "'";
                     strSqlQuery = strSqlQuery + ",nd_1qec_border_st_org_ind='" + System.Convert.ToInt16(chkNd1QecBorderStOrgInd.Checked) + "'";
@@ -187,6 +187,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 catch (System.Exception e1)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e1.Message.ToString());
                 }
             }
@@ -238,8 +239,7 @@ namespace NorsaVo.ZentaNex.ND
             {
                 cboNd1QecQualFundState.Appearance.BackColor = System.Drawing.Color.White;
                 ErrProQEC.SetError(cboNd1QecQualFundState, "");
-                if (cboNd1QecQualFundState.SelectedIndex == -1 ||
-                    cboNd1QecQualFundState.SelectedIndex == 0)
+                if (cboNd1QecQualFundState.SelectedIndex == -1)
                 {
                     ErrProQEC.SetError(cboNd1QecQualFundState, BraneNo.getErrorMessage("StateErr"));
                     cboNd1QecQualFundState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.ND
                     txtnd1qecqualfundzip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
-                else if (cboNd1QecQualFundState.SelectedIndex != -1 && cboNd1QecQualFundState.SelectedIndex != 0 &&
+                else if (cboNd1QecQualFundState.SelectedIndex != -1 &&
                     BraneNo.IsValidZip(cboNd1QecQualFundState.Value.ToString(), txtnd1qecqualfundzip.JALVOTIXText) == 0)
                 {
                     ErrProQEC.SetError(txtnd1qecqualfundzip, BraneNo.getErrorMessage("ZipErr"));
@@ -268,12 +268,12 @@ namespace NorsaVo.ZentaNex.ND
             }
             if (strCheckName == "txtnd1qecqualfundzip")
             {
-                txtnd1qecqualfundzip.txtData.BackColor = System.Drawing.Color.White;
-                ErrProQEC.SetError(txtnd1qecqualfundzip, "");
-                txtnd1qecqualfundzip.JALVOTIXErrorFlag = 0;
                 DataTable dtRes= BraneNo.AutoPopulateByZipCode(txtnd1qecqualfundzip.JALVOTIXText.Trim());
                 if (dtRes.Rows.Count > 0)
                 {
+                    txtnd1qecqualfundzip.txtData.BackColor = System.Drawing.Color.White;
+                    ErrProQEC.SetError(txtnd1qecqualfundzip, "");
+                    txtnd1qecqualfundzip.JALVOTIXErrorFlag = 0;
                     txtNd1QecQualFundCity.JALVOTIXText = dtRes.Rows[0]["city"].ToString();
                     txtNd1QecQualFundCity.txtData.BackColor = System.Drawing.Color.White;
                     ErrProQEC.SetError(txtNd1QecQualFundCity, "");
