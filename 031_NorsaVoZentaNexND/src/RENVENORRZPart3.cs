@@ -373,6 +373,7 @@ namespace NorsaVo.ZentaNex.ND
                 }
                 catch (Exception OnError)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, OnError.Message.ToString());
                 }
             }
