@@ -1047,10 +1047,10 @@ namespace NorsaVo.ZentaNex.ND
         {
             string strMenu = "";
             // Help file names come from the active control's Tag, or from its parent's Tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strMenu = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }

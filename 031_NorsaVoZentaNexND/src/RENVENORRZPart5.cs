@@ -196,11 +196,11 @@ namespace NorsaVo.ZentaNex.ND
             string strhelpFile = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strhelpFile = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strhelpFile = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
