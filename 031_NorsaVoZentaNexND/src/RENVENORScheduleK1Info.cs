@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.ND
                     strSqlQuery = "update nd_scheduleK1 set";
                     strSqlQuery = strSqlQuery + " nd_schK1_whos_ind='" + strNdSchK1WhosInd + "'";
                     strSqlQuery = strSqlQuery + ",nd_FEIN_schK1='" + txtNdFeinSchk1.JALVOTIXText.Replace("-", "") + "'";
-                    strSqlQuery = strSqlQuery + ",nd_entity_name_schK1='" + txtNdEntityNameSchk1.JALVOTIXText.ToUpper() + "'";
+                    strSqlQuery = strSqlQuery + ",nd_entity_name_schK1='" + txtNdEntityNameSchk1.JALVOTIXText.ToUpper().Replace("'", "''") + "'";
                     strSqlQuery = strSqlQuery + ",nd_SSN_schK1='" + strNDSchK1SSn + "'";
                     strSqlQuery = strSqlQuery + ",nd_dis_share_schK1='" + txtNdDisShareSchk1.JALVOTIXText + "'";
                     strSqlQuery = strSqlQuery + ",nd_tax_withheld_schK1='" + txtNdTaxWithheldSchk1.JALVOTIXText + "'";
@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.ND
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -258,15 +259,17 @@ namespace NorsaVo.ZentaNex.ND
             if (strCheckName == "ALL" || strCheckName == "txtNdFeinSchk1")
             {
                 double checksum = 0;
+                string strFeinDigits = "";
                 if (txtNdFeinSchk1.JALVOTIXText.Length >= 10)
                 {
-                    checksum = Convert.ToDouble(txtNdFeinSchk1.JALVOTIXText.Substring(0, 2) + txtNdFeinSchk1.JALVOTIXText.Substring(3));
+                    strFeinDigits = txtNdFeinSchk1.JALVOTIXText.Substring(0, 2) + txtNdFeinSchk1.JALVOTIXText.Substring(3);
+                    checksum = Convert.ToDouble(strFeinDigits);
                 }
 
                 txtNdFeinSchk1.txtData.BackColor = System.Drawing.Color.White;
                 errproSchK1Info.SetError(txtNdFeinSchk1, "");
                 txtNdFeinSchk1.JALVOTIXErrorFlag = 0;
-                if (Convert.ToString(checksum).Length == 0 || Convert.ToString(checksum).Length != 9)
+                if (strFeinDigits.Length == 0 || strFeinDigits.Length != 9)
                 {
                     errproSchK1Info.SetError(txtNdFeinSchk1, BraneNo.getErrorMessage("FinErr"));
                     txtNdFeinSchk1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
