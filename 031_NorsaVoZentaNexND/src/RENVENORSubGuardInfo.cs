@@ -254,9 +254,8 @@ namespace NorsaVo.ZentaNex.ND
                     if (dtResData.Rows[0]["state_filing_ind"].ToString() == "0") //Part_year_ind
                     {
                         RENVENORCrdts1CRSummary objND = new RENVENORCrdts1CRSummary();
-                        // This branch places the screen at (168, 2), while every other branch uses
-                        // (0, 1).
-                        objND.Location = new System.Drawing.Point(168, 2);
+                        // This branch places the screen at (0, 1), like every other branch.
+                        objND.Location = new System.Drawing.Point(0, 1);
                         objND.Size = new System.Drawing.Size(601, 452);
                         this.Parent.Controls.Add(objND);
                         this.Parent.Controls[this.Name].Dispose();
