@@ -477,13 +477,10 @@ namespace NorsaVo.ZentaNex.NM
             {
                 System.Diagnostics.Process MyProcess = new System.Diagnostics.Process();
                 MyProcess.StartInfo.FileName = strOutPDFName;
-                MyProcess.StartInfo.Arguments = "Acrobat";
+                MyProcess.StartInfo.Arguments = "";
                 MyProcess.StartInfo.CreateNoWindow = false;
                 MyProcess.Start();
-                if (MyProcess.HasExited)
-                {
-                    MyProcess.Dispose();
-                }
+                MyProcess.Dispose();
 
             }
             catch (Exception exc)
@@ -533,7 +530,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             jalriFenApplicationBusyDesign frm = new jalriFenApplicationBusyDesign();
             frm.ShowDialog();
-            ApplicationBusyThread.Abort();
+            Thread.CurrentThread.Abort();
         }
 
         #endregion
@@ -1228,6 +1225,7 @@ namespace NorsaVo.ZentaNex.NM
             // array is the page name given to GALREVANFlowNav.
             if (BraneNo.gblnIsStateTabChangedOnBack == true)
             {
+                BraneNo.gblnIsStateTabChangedOnBack = false;
                 string[] tmpControlInfo = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, (this.Name).Substring(5));
 
                 // A start-from-last-visit jump is used once, then the whole history is cleared.
