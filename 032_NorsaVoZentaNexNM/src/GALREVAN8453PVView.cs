@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.NM
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     // Opens the file through the shell association of its extension, so the viewer
                     // depends on what the machine has registered for PDF.
-                    objPdfProcess.StartInfo.Arguments = "Acrobat";
+                    objPdfProcess.StartInfo.Arguments = "";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
                     objPdfProcess.Start();
                     // The shared Process is disposed only if the viewer has already exited right
@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.NM
                     if (objPdfProcess.HasExited == true)
                     {
                         objPdfProcess.Dispose();
+                        objPdfProcess = new Process();
                     }
                 }
             }
@@ -213,6 +214,10 @@ namespace NorsaVo.ZentaNex.NM
                 // Only Win32Exception is caught, e.g. a missing file or no handler for the verb;
                 // other exceptions go to the caller.
                 MessageBox.Show("Print" + ew.Message);
+            }
+            finally
+            {
+                CommandProcess.Dispose();
             }
         }
         #endregion Event_Procedures
