@@ -302,6 +302,7 @@ namespace NorsaVo.ZentaNex.NM
 		{
 			frmHelpShow jalriFenHelp = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPADJLN2");
 			jalriFenHelp.ShowDialog();
+			jalriFenHelp.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()
