@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.NM
                         this.txtnmrefundrecv.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["nm_refund_recv"].ToString()).ToString();
                         this.cboNmRefundRecvMon.Value = dtResData.Rows[0]["nm_refund_recv_mon"].ToString();
                         this.cboNmRefundRecvDate.Value = dtResData.Rows[0]["nm_refund_recv_date"].ToString();
-                        this.cboNmRefundRecvYear.Value = dtResData.Rows[0]["nm_refund_recv_year"].ToString();
+                        this.cboNmRefundRecvYear.Value = BraneNo.FormatInt(dtResData.Rows[0]["nm_refund_recv_year"].ToString());
                     }
 
                 }
@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                     return;
                 }
             }
@@ -221,6 +222,8 @@ namespace NorsaVo.ZentaNex.NM
                     NorsaVo.TalviRel.frmHelpShow frmOneHelp = new NorsaVo.TalviRel.frmHelpShow("NM", getAllFAQInfo(), "1101139");
                     NorsaVo.TalviRel.frmHelpShow oneHelp = new NorsaVo.TalviRel.frmHelpShow("NM", dtAllFilePath);
                     oneHelp.ShowDialog();
+                    oneHelp.Dispose();
+                    frmOneHelp.Dispose();
                 }
             }
 
@@ -246,6 +249,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             NorsaVo.TalviRel.frmHelpShow frmOneHelp = new NorsaVo.TalviRel.frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPITXDES2");
             frmOneHelp.ShowDialog();
+            frmOneHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
