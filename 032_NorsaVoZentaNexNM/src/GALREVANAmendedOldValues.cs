@@ -329,8 +329,10 @@ namespace NorsaVo.ZentaNex.NM
 							dtHelpInfo.Rows.Add(new object[] { fileName });
 						}
 						new frmHelpShow("NM", getAllFAQInfo(), "1101139");
-						frmHelpShow  frmHelp = new frmHelpShow ("NM" , dtHelpInfo);
-						frmHelp.ShowDialog();
+						using (frmHelpShow  frmHelp = new frmHelpShow ("NM" , dtHelpInfo))
+						{
+							frmHelp.ShowDialog();
+						}
 					}
 				}
 			}
