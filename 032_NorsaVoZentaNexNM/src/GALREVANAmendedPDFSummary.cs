@@ -229,6 +229,7 @@ namespace NorsaVo.ZentaNex.NM
 					if(objPdfProcess.HasExited==true)
 					{
 						objPdfProcess.Dispose();
+						objPdfProcess = new Process();
 					}
 				}
 			}
@@ -261,6 +262,10 @@ namespace NorsaVo.ZentaNex.NM
 			       {
 						MessageBox.Show("Print" + objWin32.Message);
 			       }  
+			       finally
+			       {
+			           objPDFPrintProcess.Dispose();
+			       }
 			   }
 		#endregion
 
