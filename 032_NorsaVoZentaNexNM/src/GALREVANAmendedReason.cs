@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.NM
 				catch (System.Exception exc)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName , exc.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
 		}
