@@ -132,9 +132,9 @@ namespace NorsaVo.ZentaNex.NM
                         }
                         else
                         {
-                            // Both returns owe tax here, yet the first row is labelled Refund with
+                            // When the original did not owe tax, the first row is labelled Refund with
                             // overpayment values, and the row below shows the amount owed.
-                            if (nm_tax_due_old > 0)
+                            if (nm_tax_due_old <= 0)
                             {
                                 lblRefundOwe.Text = "Refund";
                                 lblNMRefundOweOld.Text = "$ " + nm_overpayment_old;
@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.NM
                             }
                             else 
                             {
-                                // When the amended return owes but the original did not, the first
+                                // When both the amended and the original return owe, the first
                                 // row is hidden. The "Amount you Owe" row moves up into its slot.
                                 lblRefundOwe.Visible = false;
                                 lblNMRefundOweOld.Visible = false;
