@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             
 
-            nm_tot_fund_cont = BraneNo.FormatDouble(txtNMShareWildlifeCont.JALVOTIXText) + BraneNo.FormatDouble(txtNMVenNatCemFund.JALVOTIXText) + BraneNo.FormatDouble(txtNMSubAbuseEduFund.JALVOTIXText) + BraneNo.FormatDouble(txtNMForstReleafPgm.JALVOTIXText) + BraneNo.FormatDouble(txtNMNatGrdMemCont.JALVOTIXText) + BraneNo.FormatDouble(txtNMKidsParksEduCont.JALVOTIXText) + BraneNo.FormatDouble(txtNMAmyotrophicCont.JALVOTIXText) + BraneNo.FormatDouble(txtNmVietnamVetCont.JALVOTIXText)+nm_tot_poli_party_cont;
+            nm_tot_fund_cont = BraneNo.FormatDouble(txtNMShareWildlifeCont.JALVOTIXText) + BraneNo.FormatDouble(txtNMVenNatCemFund.JALVOTIXText) + BraneNo.FormatDouble(txtNMSubAbuseEduFund.JALVOTIXText) + BraneNo.FormatDouble(txtNMForstReleafPgm.JALVOTIXText) + BraneNo.FormatDouble(txtNMNatGrdMemCont.JALVOTIXText) + BraneNo.FormatDouble(txtNMKidsParksEduCont.JALVOTIXText) + BraneNo.FormatDouble(txtNMAmyotrophicCont.JALVOTIXText) + BraneNo.FormatDouble(txtNmVietnamVetCont.JALVOTIXText)+nm_tot_poli_party_cont + BraneNo.FormatDouble(txtNmVeteransCont.JALVOTIXText) + BraneNo.FormatDouble(txtNmHorseShelterCont.JALVOTIXText) + BraneNo.FormatDouble(txtNmLotteryTuitionCont.JALVOTIXText) + BraneNo.FormatDouble(txtNmAnimalFacilityCont.JALVOTIXText) + BraneNo.FormatDouble(txtNmSuppSeniorCont.JALVOTIXText);
             // The warning is shown only when contributions are strictly greater than the free
             // overpayment. An exact match passes.
             if (nm_tot_fund_cont > (nm_overpayment - nm_ovrpay_app_nxt_yr))
@@ -340,11 +340,11 @@ namespace NorsaVo.ZentaNex.NM
             // help files separated by '#', and each one becomes a row.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
