@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.NM
             // Help is looked up from the Tag of the active control, or its parent's Tag when the
             // control has no name. A Tag holding several entries separated by '#' adds one help
             // file row per entry.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -369,6 +369,7 @@ namespace NorsaVo.ZentaNex.NM
                     new frmHelpShow("NM",getAllFAQInfo(), "301064");
                     frmHelpShow frmShow = new frmHelpShow("NM", dtblFileName);
                     frmShow.ShowDialog();
+                    frmShow.Dispose();
                 }
             }
         }
@@ -400,6 +401,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             frmHelpShow frmShow = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPICRA01");
             frmShow.ShowDialog();
+            frmShow.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
