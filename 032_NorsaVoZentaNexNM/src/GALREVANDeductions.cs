@@ -263,6 +263,8 @@ namespace NorsaVo.ZentaNex.NM
                     NorsaVo.TalviRel.frmHelpShow help1 = new NorsaVo.TalviRel.frmHelpShow("NM", getAllFAQInfo(), "201034");
                     NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("NM", dt);
                     help.ShowDialog();
+                    help.Dispose();
+                    help1.Dispose();
                 }
             }
         }
@@ -295,6 +297,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPADJLN14");
             help.ShowDialog();
+            help.Dispose();
         }
 
         private DataTable getAllFAQInfo()
