@@ -866,6 +866,7 @@ namespace NorsaVo.ZentaNex.NM
                     new frmHelpShow("NM", getAllFAQInfo(), "1201161");
                     frmHelpShow frmHelp = new frmHelpShow("NM", objHelpFAQ);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -896,6 +897,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             frmHelpShow frmHelp = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPIESDEGI");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
