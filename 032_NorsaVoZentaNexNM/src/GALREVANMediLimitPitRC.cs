@@ -352,8 +352,10 @@ namespace NorsaVo.ZentaNex.NM
 				
 					//Will open Help Form in Federal
                     new frmHelpShow("NM", getAllFAQInfo(), "401066");
-                    frmHelpShow frmHelpShow = new frmHelpShow("NM", dtFileNames);
-					frmHelpShow.ShowDialog();
+                    using (frmHelpShow frmHelpShow = new frmHelpShow("NM", dtFileNames))
+					{
+						frmHelpShow.ShowDialog();
+					}
 				}
 			}
 		}
@@ -380,8 +382,10 @@ namespace NorsaVo.ZentaNex.NM
 
 		private void cmdHelp_Click(object sender, System.EventArgs e)
 		{
-            frmHelpShow helpFRM = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPIRCLNA");
-            helpFRM.ShowDialog();
+            using (frmHelpShow helpFRM = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPIRCLNA"))
+            {
+                helpFRM.ShowDialog();
+            }
 		}
 
 
@@ -587,8 +591,8 @@ namespace NorsaVo.ZentaNex.NM
 			this.txtNMMediCareExpense.JALVOTIXErrorFlag = 0;
 			this.txtNMMediCareExpense.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
 			this.txtNMMediCareExpense.JALVOTIXMaxlength = 11;
-			this.txtNMMediCareExpense.JALVOTIXReadOnly = true;
-			this.txtNMMediCareExpense.JALVOTIXShowAsLabel = true;
+			this.txtNMMediCareExpense.JALVOTIXReadOnly = false;
+			this.txtNMMediCareExpense.JALVOTIXShowAsLabel = false;
 			this.txtNMMediCareExpense.JALVOTIXText = "0";
 			this.txtNMMediCareExpense.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			this.txtNMMediCareExpense.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.MoneyField;
