@@ -72,7 +72,9 @@ namespace NorsaVo.ZentaNex.NM
             // so the screen opens in the same state the radio change would produce.
             if (strNMChildNotDepInd == "1")
             {               
+                this.rdoNMChildNotDepInd.ValueChanged -= new EventHandler(rdoNMChildNotDepInd_ValueChanged);
                 rdoNMChildNotDepInd.CheckedIndex = 0;
+                this.rdoNMChildNotDepInd.ValueChanged += new EventHandler(rdoNMChildNotDepInd_ValueChanged);
                 lblSSN.Visible = true;
                 lblCheck.Visible = true;
                 lblRelationship.Visible = true;
@@ -284,7 +286,7 @@ namespace NorsaVo.ZentaNex.NM
                     chkItem[i].TabIndex = i;
                     // A box starts checked when this child's SSN appears in the list of previously
                     // saved children.
-                    if (strTempSSN.Contains(myTable.Rows[i]["ssn"].ToString()))
+                    if (myTable1.Rows.Count > 0 && strTempSSN.Split(',').Contains(strSSNName))
                     {
                         chkItem[i].Checked = true;
                     }
@@ -503,7 +505,7 @@ namespace NorsaVo.ZentaNex.NM
 
             // The help file name comes from the focused control's Tag, or from its parent's Tag
             // when the focused control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
