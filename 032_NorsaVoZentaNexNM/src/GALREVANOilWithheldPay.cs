@@ -509,6 +509,8 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    // The entries were not saved, so the screen stays open.
+                    this.blnErrFlag = true;
                 }
             }
         }
