@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -260,7 +261,8 @@ namespace NorsaVo.ZentaNex.NM
             // Tax paid divided by the income it was figured on, rounded to 4 places. For example,
             // 800 / 10000 gives 0.0800. This runs before the state check, so the derived fields
             // are refreshed even when validation then fails.
-            dblNMOutTaxByInc = FormatDouble(txtNMOutStateTax.JALVOTIXText) / FormatDouble(txtNMOutStateGrossIncome.JALVOTIXText);
+            double dblGrossInc = FormatDouble(txtNMOutStateGrossIncome.JALVOTIXText);
+            dblNMOutTaxByInc = dblGrossInc == 0 ? 0 : FormatDouble(txtNMOutStateTax.JALVOTIXText) / dblGrossInc;
             dblNMOutTaxByInc = BraneNo.JALVOTIXRound(dblNMOutTaxByInc,4);
 
             double dblmin1 = 0.055;
