@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.NM
            
             string strHelpFileName = "";
             // If the active control has no help tag, fall back to its parent's tag
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null))
             {
 
                     // The control's own tag wins over its parent's. A tag that is only whitespace
@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.NM
                         frmHelpShow objFAQPopup = new frmHelpShow("NM", this.getAllFAQInfo(), "101001");
                         frmHelpShow objhelpIndiv = new frmHelpShow("NM", jalvotixFAQTable);
                         objhelpIndiv.ShowDialog();
+                        objhelpIndiv.Dispose();
                     }
             }
 
@@ -359,6 +360,7 @@ namespace NorsaVo.ZentaNex.NM
             // key.
             frmHelpShow frmFAQ = new frmHelpShow("NM", this.getAllFAQInfo(), "FAQNMFRMPIT1DEPT110");
             frmFAQ.ShowDialog();
+            frmFAQ.Dispose();
         }
 
         private DataTable getAllFAQInfo()
