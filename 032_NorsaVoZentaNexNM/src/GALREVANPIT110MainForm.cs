@@ -96,6 +96,9 @@ namespace NorsaVo.ZentaNex.NM
 				catch (Exception oe)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oe.Message.ToString());
+					MessageBox.Show(oe.Message.ToString());
+					cmdJALVOTIXSaveandContinue.Enabled = false;
+					this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Enabled = false;
 				}
 			}
 		}
@@ -104,7 +107,7 @@ namespace NorsaVo.ZentaNex.NM
 			VerifyAndSaveCustomerInfo();
 			// blnErrFlag is set by ValidateInputs inside the save step, so it must run first;
 			// navigation to the next schedule happens only when validation passed. A failed
-			// database write is logged and does not set the flag, so the screen still moves on.
+			// database write is logged and sets the flag, so the screen stays.
 			if (!blnErrFlag)
 			{
 				GALREVANPitB nmscha = new GALREVANPitB();
@@ -184,6 +187,8 @@ namespace NorsaVo.ZentaNex.NM
 				catch (Exception oe)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oe.Message.ToString());
+					blnErrFlag = true;
+					MessageBox.Show(oe.Message.ToString());
 				}
 			}
 		}
@@ -235,9 +240,11 @@ namespace NorsaVo.ZentaNex.NM
 					{
 						dt.Rows.Add(new object[]{helpFileName});
 					}
-					new frmHelpShow("NM",getAllFAQInfo(),"101001");
-					frmHelpShow helpform =new frmHelpShow("NM",dt);
-					helpform.ShowDialog();
+					using (new frmHelpShow("NM",getAllFAQInfo(),"101001")) { }
+					using (frmHelpShow helpform =new frmHelpShow("NM",dt))
+					{
+						helpform.ShowDialog();
+					}
 				}
 			}
 		}
@@ -261,6 +268,7 @@ namespace NorsaVo.ZentaNex.NM
 		{
 			frmHelpShow helpform =new frmHelpShow("NM",getAllFAQInfo(),"FAQNMFRMPIT1DEPT110");
 			helpform.ShowDialog();		
+			helpform.Dispose();
 		}
 		/// <summary>
 		/// Single quotes are doubled so user text stays inside the SQL string literals it is placed
