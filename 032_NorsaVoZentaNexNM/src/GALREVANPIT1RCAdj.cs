@@ -243,6 +243,7 @@ namespace NorsaVo.ZentaNex.NM
             frmHelpShow f;
             f = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPIRCLN7");
             f.ShowDialog();
+            f.Dispose();
         }
 
         private DataTable getAllFAQInfo()
