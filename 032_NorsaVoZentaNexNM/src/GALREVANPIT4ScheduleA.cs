@@ -151,6 +151,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             
@@ -277,8 +278,12 @@ namespace NorsaVo.ZentaNex.NM
                     else
                         dt.Rows.Add(new object[] { pageid });
                     frmHelpShow frmHelpShow = new frmHelpShow("NM", getAllFAQInfo(), "3301260");
+                    frmHelpShow.Dispose();
                     frmHelpShow = new frmHelpShow("NM", dt);
-                    frmHelpShow.ShowDialog();
+                    using (frmHelpShow)
+                    {
+                        frmHelpShow.ShowDialog();
+                    }
                 }
             }
             
