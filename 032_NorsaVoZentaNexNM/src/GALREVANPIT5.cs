@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.NM {
                 }
                 else {
                     this.lvwSchA.Columns[2].Width = 187;
+                    this.cmdSchAAdd.Enabled = true;
                 }
             }
             catch (System.Exception ex) {
@@ -479,6 +480,7 @@ namespace NorsaVo.ZentaNex.NM {
                 }
                 catch (System.Exception ex) {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    this.blnErrFlag = true;
                 }
             }
         }
@@ -637,7 +639,7 @@ namespace NorsaVo.ZentaNex.NM {
                         this.errproNMPIT5.SetError(this.nm_pit5_credit_year, NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"));
                     }
                     else {
-                        this.errproNMPIT5.SetError(this.nm_pit5_credit_year, NorsaVo.TalviRel.BraneNo.getErrorMessage("DateErr"));
+                        this.errproNMPIT5.SetError(this.nm_pit5_credit_date, NorsaVo.TalviRel.BraneNo.getErrorMessage("DateErr"));
                     }
                     this.nm_pit5_credit_date.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     this.nm_pit5_credit_month.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -685,7 +687,7 @@ namespace NorsaVo.ZentaNex.NM {
                         DblPercent = (DblPercent 
                                     + NorsaVo.TalviRel.BraneNo.FormatAmount(SchAMListTable.Rows[ix]["nm_pit5_scha_ownr_percnt"].ToString()));
                     }
-                    if ((DblPercent != 100)) {
+                    if ((System.Convert.ToDecimal(DblPercent) != 100)) {
                         this.errproNMPIT5.SetError(this.lblPit5SchAPercent, "The total of the Schedule A ownership percentage entered should be 100%.");
                         this.lblPit5SchAPercent.JALVOTIXBackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         this.lblPit5SchAPercent.JALVOTIXErrorFlag = 1;
@@ -722,14 +724,16 @@ namespace NorsaVo.ZentaNex.NM {
             else {
                 if ((this.lvwSchA.Items.Count > 1)) {
                     System.Data.DataTable dt = new System.Data.DataTable("PickRecForDel");
-                    dt.Columns.Add("Name");
-                    dt.Columns.Add("CRSID");
+                    dt.Columns.Add("RecDesc");
+                    dt.Columns.Add("AddiInfo");
                     dt.Columns.Add("OwnerPercent");
                     dt.Columns.Add("UniqueID");
+                    dt.Rows.Add(new object[] { this.lblPit5SchAName.JALVOTIXText, this.lblPit5SchACRSIDNo.JALVOTIXText, this.lblPit5SchAPercent.JALVOTIXText, "" });
                     for (int Count = 0; (Count < this.lvwSchA.Items.Count); Count = (Count + 1)) {
                         dt.Rows.Add(new object[] {
                                     this.lvwSchA.Items[Count].SubItems[1].Text.Trim(),
                                     this.lvwSchA.Items[Count].SubItems[2].Text.Trim(),
+                                    this.lvwSchA.Items[Count].SubItems[3].Text.Trim(),
                                     this.lvwSchA.Items[Count].SubItems[0].Text.Trim()});
                     }
                     NorsaVo.TalviRel.frmMultiEntryDelete frmDel = new NorsaVo.TalviRel.frmMultiEntryDelete("NM", "NMPIT5 - ScheduleA", false, dt);
