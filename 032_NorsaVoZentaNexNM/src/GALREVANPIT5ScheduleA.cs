@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.NM
                 else
                 {
                     txtNmPit5SchAName.JALVOTIXReadOnly = false;
-                    txtNmPit5SchAName.JALVOTIXText = nm_pit5_claimant_name;
+                    txtNmPit5SchAName.JALVOTIXText = "";
                 }
 
             }
@@ -308,6 +308,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -390,8 +391,10 @@ namespace NorsaVo.ZentaNex.NM
                         dt.Rows.Add(activeControlName);
                     }
                     new frmHelpShow("NM", getAllFAQInfo(), "3401263");
-                    frmHelpShow fs = new frmHelpShow("NM", dt);
-                    fs.ShowDialog();
+                    using (frmHelpShow fs = new frmHelpShow("NM", dt))
+                    {
+                        fs.ShowDialog();
+                    }
                 }
             }
         }
@@ -413,8 +416,10 @@ namespace NorsaVo.ZentaNex.NM
         }
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            frmHelpShow fs = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPIT5DEGI");
-            fs.ShowDialog();
+            using (frmHelpShow fs = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPIT5DEGI"))
+            {
+                fs.ShowDialog();
+            }
         }
 
         private DataTable getAllFAQInfo()
