@@ -398,25 +398,28 @@ namespace NorsaVo.ZentaNex.NM {
                     }
 
                     // With filing indicator 0, the warning label takes the top space and the
-                    // screen grows to 758 pixels tall. The same height is kept whether or not the
-                    // schedule panel shows.
+                    // screen grows to 758 pixels tall, or to the designer height of 877 pixels
+                    // when the schedule panel shows below the warning.
                     if (iStFiling == 0) {
                         lblNMPitBResiWarn.Visible = true;
                         lblNMPitBResiWarn.Location = new System.Drawing.Point(3, 157);
+                        // The Save button and lblHidden are moved to fit the new height. They must
+                        // stay inside the 601-pixel-wide area of that height or they are cut off.
                         if (pnlNMPit110.Visible) {
-                            pnlNMPit110.Location = new System.Drawing.Point(3, 146);
-                            pnlNMPitBInputs.Location = new System.Drawing.Point(3, 268);
-                            pnlNMPITBWKS.Location = new System.Drawing.Point(3, 538);
+                            pnlNMPit110.Location = new System.Drawing.Point(3, 247);
+                            pnlNMPitBInputs.Location = new System.Drawing.Point(3, 369);
+                            pnlNMPITBWKS.Location = new System.Drawing.Point(3, 639);
+                            Size = new System.Drawing.Size(601, 877);
+                            cmdJALVOTIXSaveandContinue.Location = new Point(414, 831);
+                            lblHidden.Location = new System.Drawing.Point(456, 861);
                         }
                         else {
                             pnlNMPitBInputs.Location = new System.Drawing.Point(3, 249);
                             pnlNMPITBWKS.Location = new System.Drawing.Point(3, 519);
+                            Size = new System.Drawing.Size(601, 758);
+                            cmdJALVOTIXSaveandContinue.Location = new Point(414, 712);
+                            lblHidden.Location = new System.Drawing.Point(456, 742);
                         }
-                        // The Save button and lblHidden are moved to fit the new height. They must
-                        // stay inside the 601-pixel-wide, 758-pixel-tall area or they are cut off.
-                        Size = new System.Drawing.Size(601, 758);
-                        cmdJALVOTIXSaveandContinue.Location = new Point(414, 712);
-                        lblHidden.Location = new System.Drawing.Point(456, 742);
                     }
                     else {
                         lblNMPitBResiWarn.Visible = false;
@@ -586,7 +589,7 @@ namespace NorsaVo.ZentaNex.NM {
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e) {
             string strData = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") {
                     strData = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
