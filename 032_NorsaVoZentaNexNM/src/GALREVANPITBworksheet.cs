@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.NM
                                     new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                             NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     frmSendErrorReport.ShowDialog();
+                    blnErrFlag = true;
                 }
             }
         }
@@ -401,7 +402,7 @@ namespace NorsaVo.ZentaNex.NM
             string strTag = "";
 
             // decides wheather active control or its parent has the appropriate tag
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // decides whether to use the active controls tag or the parents tag for displaying help
                 if (this.ActiveControl.Name != "")
