@@ -204,6 +204,7 @@ namespace NorsaVo.ZentaNex.NM
 						if (dt.Rows.Count > 0)
 						{
 							dclNmPITCGId = System.Convert.ToDecimal(dt.Rows[0]["nm_pit_cgID"].ToString());
+							Action = "Edit";
 						}
 					}
 					strSqlQuery = "update nm_pit_cg set ";
@@ -225,6 +226,7 @@ namespace NorsaVo.ZentaNex.NM
 				}
 				catch (Exception ex)
 				{
+					blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 				}
 			}
