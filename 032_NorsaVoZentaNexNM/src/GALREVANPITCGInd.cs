@@ -71,6 +71,7 @@ namespace NorsaVo.ZentaNex.NM
             {
                 talsaNorNew oltfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oltfrmWarning.ShowDialog();
+                oltfrmWarning.Dispose();
                 // The warning dialog reports the user's answer through this global flag, not
                 // through a DialogResult.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -236,6 +237,7 @@ namespace NorsaVo.ZentaNex.NM
                     frmHelpShow objfrmHelpShow = new frmHelpShow("NM", getAllFAQInfo(), "3501267");
                     frmHelpShow objfrmShowfrmHelpShow = new frmHelpShow("NM", dtbHelpFileInfo);
                     objfrmShowfrmHelpShow.ShowDialog();
+                    objfrmShowfrmHelpShow.Dispose();
 				}
 			}
 		}
@@ -265,6 +267,7 @@ namespace NorsaVo.ZentaNex.NM
 		{
             frmHelpShow objfrmShowfrmHelpShow = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRMPICGDEGI");
             objfrmShowfrmHelpShow.ShowDialog();
+            objfrmShowfrmHelpShow.Dispose();
 		}
         private DataTable getAllFAQInfo()
         {
