@@ -354,6 +354,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception jalvotixException)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, jalvotixException.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
