@@ -178,10 +178,10 @@ namespace NorsaVo.ZentaNex.NM
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strControlName = "";
-            // ActiveControl can be null when nothing has focus, which this check does not cover.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // ActiveControl can be null when nothing has focus.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 { strControlName = System.Convert.ToString(this.ActiveControl.Tag).Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 { strControlName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
