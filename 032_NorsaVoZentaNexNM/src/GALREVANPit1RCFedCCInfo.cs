@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.NM
                 System.Data.DataTable dt = null;
                 for (int intIngIter = 0; intIngIter < intTextBoxCount; intIngIter++)
                 {
-                    dt = XMLConnect.XMLQuery("select amount from tax_credit_ext where tce_ind='C' and tce_ssn = " + strRowSsn[intIngIter] ?? "");
+                    dt = XMLConnect.XMLQuery("select amount from tax_credit_ext where tce_ind='C' and tce_ssn = '" + BraneNo.FixText(strRowSsn[intIngIter]) + "'");
                     if (dt.Rows.Count > 0)
                     {
                         dblAmount[intIngIter] = BraneNo.FormatDouble(dt.Rows[0]["amount"].ToString());
@@ -269,8 +269,8 @@ namespace NorsaVo.ZentaNex.NM
                                 dclNmChildDayCareCredId = Convert.ToDecimal(dtNMChildDayCateRec.Rows[0]["nm_child_day_care_credID"].ToString());
                             }
                             XMLConnect.XMLQuery("update nm_child_day_care_cred set" +
-                                         " nm_child_ssn='" + strRowSsn[intIngIter] + "'" +
-                                        ",nm_child_name='" + lblDepNameVal[intIngIter].Text + "'" + 
+                                         " nm_child_ssn='" + BraneNo.FixText(strRowSsn[intIngIter]) + "'" +
+                                        ",nm_child_name='" + BraneNo.FixText(lblDepNameVal[intIngIter].Text) + "'" + 
                                         ",nm_age=" + lblAgeVal[intIngIter].Text +
                                         ",nm_noofdays_care=" + BraneNo.FormatInt(txtNumDaysCare[intIngIter].JALVOTIXText) +
                                         ",nm_day_care_exp=" + dblAmount[intIngIter] +
@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.NM
                         } 
                         catch (Exception Exc)
                         {
+                            blnErrFlag = true;
                             BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Exc.Message.ToString());
                         }
                     }
