@@ -203,6 +203,7 @@ namespace NorsaVo.ZentaNex.NM
                     catch (Exception exc)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                        blnErrFlag = true;
                     }
                 }
             }
@@ -310,6 +311,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             frmHelpShow fp = new frmHelpShow("NM",getAllFAQInfo(),"FAQNMFRM1243DESA");
             fp.ShowDialog();
+            fp.Dispose();
 			
         }
 		
