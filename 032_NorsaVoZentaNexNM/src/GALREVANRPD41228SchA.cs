@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 finally
                 {
@@ -278,6 +279,10 @@ namespace NorsaVo.ZentaNex.NM
             int YYYY;
 
             //Approval date validation
+            errproNMScheduleA.SetError(this.cboNm41228SchaAppYy, "");
+            this.cboNm41228SchaAppDd.Appearance.BackColor = System.Drawing.Color.White;
+            this.cboNm41228SchaAppMm.Appearance.BackColor = System.Drawing.Color.White;
+            this.cboNm41228SchaAppYy.Appearance.BackColor = System.Drawing.Color.White;
             if (cboNm41228SchaAppDd.SelectedIndex > 0 && cboNm41228SchaAppMm.SelectedIndex > 0 && cboNm41228SchaAppYy.SelectedIndex > 0)
             {
                 DD = BraneNo.FormatInt(this.cboNm41228SchaAppDd.Value.ToString());
@@ -355,10 +360,11 @@ namespace NorsaVo.ZentaNex.NM
                         dsHTM.Rows.Add(new object[] { sHelpFiles });
                     }
 
-                     new TalviRel.frmHelpShow("NM", this.getAllFAQInfo(), "1301169");
+                     new TalviRel.frmHelpShow("NM", this.getAllFAQInfo(), "1301169").Dispose();
                     // The dialog is shown with the topics gathered from the Tag.
                     TalviRel.frmHelpShow help = new TalviRel.frmHelpShow("NM",dsHTM);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -393,6 +399,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             TalviRel.frmHelpShow help = new TalviRel.frmHelpShow("NM", this.getAllFAQInfo(), "FAQNMFRM1228DESA");
             help.ShowDialog();
+            help.Dispose();
 
         }
         private DataTable getAllFAQInfo()
