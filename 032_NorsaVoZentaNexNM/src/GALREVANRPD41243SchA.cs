@@ -216,6 +216,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ExceptionObject)
                 {                    
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ExceptionObject.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }       
@@ -274,7 +275,7 @@ namespace NorsaVo.ZentaNex.NM
             // may hold several names separated by '#', and each one becomes its own row.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strControlTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -331,6 +332,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             frmHelpShow frmFAQ = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1243DESA");
             frmFAQ.ShowDialog();
+            frmFAQ.Dispose();
         }
 
         private DataTable getAllFAQInfo()
