@@ -131,10 +131,10 @@ namespace NorsaVo.ZentaNex.NM
             }
             // Day and month lists are kept in descending order, matching the order in which the
             // loops fill them.
-            cboNmRpd41244FromDate.SortStyle = Infragistics.Win.ValueListSortStyle.Descending;
-            cboNmRpd41244ToDate.SortStyle = Infragistics.Win.ValueListSortStyle.Descending;
-            cboNmRpd41244FromMonth.SortStyle = Infragistics.Win.ValueListSortStyle.Descending;
-            cboNmRpd41244ToMonth.SortStyle = Infragistics.Win.ValueListSortStyle.Descending;
+            cboNmRpd41244FromDate.SortStyle = Infragistics.Win.ValueListSortStyle.None;
+            cboNmRpd41244ToDate.SortStyle = Infragistics.Win.ValueListSortStyle.None;
+            cboNmRpd41244FromMonth.SortStyle = Infragistics.Win.ValueListSortStyle.None;
+            cboNmRpd41244ToMonth.SortStyle = Infragistics.Win.ValueListSortStyle.None;
             lvwSchA.DoubleClick += new EventHandler(this.lvwDiv_DoubleClick);
             cmdDivAdd.Click += new System.EventHandler(this.cmdDivAdd_Click);
             cmdDivEdit.Click += new System.EventHandler(this.cmdDivEdit_Click);
@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.NM
             }
             // From and To are compared only when all six parts hold a value. Missing parts are
             // already reported by the checks above.
-            if (cboNmRpd41244FromMonth.Value.ToString() != "" && cboNmRpd41244FromDate.Value.ToString() != "" && cboNmRpd41244FromYear.Value.ToString() != "" && cboNmRpd41244ToDate.Value.ToString()!="" && cboNmRpd41244ToMonth.Value.ToString() != "" && cboNmRpd41244ToYear.Value.ToString() != "")
+            if (Convert.ToString(cboNmRpd41244FromMonth.Value) != "" && Convert.ToString(cboNmRpd41244FromDate.Value) != "" && Convert.ToString(cboNmRpd41244FromYear.Value) != "" && Convert.ToString(cboNmRpd41244ToDate.Value) != "" && Convert.ToString(cboNmRpd41244ToMonth.Value) != "" && Convert.ToString(cboNmRpd41244ToYear.Value) != "")
             {
                 // Only From year >= To year can be out of order, so later years skip this block.
                 // Example: 2024 to 2023 fails on the year. 05/10/2023 to 05/09/2023 has equal year

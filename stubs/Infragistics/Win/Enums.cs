@@ -631,6 +631,7 @@ namespace Infragistics.Win
     /// </summary>
     public enum ValueListSortStyle
     {
+        None,
         Ascending,
         Descending,
         DescendingByValue
