@@ -163,5 +163,20 @@ namespace NorsaVo.Tests
                 Assert.Contains("65000", strWords);
             }
         }
+
+        [Fact]
+        public void SeparateOnOneFormGoesToTheSpouseIncomePageWithItsBackButton()
+        {
+            NewReturn("634567890");
+            Form frmMain = OpenShell();
+            Continue(frmMain);
+            Control ctlPage = Continue(frmMain);
+            Assert.Equal("WELVEDORFilingStatus", ctlPage.Name);
+            Find<UltraOptionSet>(ctlPage, "rdoMtFilingStatus").Value = "sep_combine";
+            ctlPage = Continue(frmMain);
+            Assert.Equal("OLTSTPriSpIncome", ctlPage.Name);
+            Assert.NotEmpty(ctlPage.Controls.Find("cmdJALVOTIXBack", true));
+            frmMain.Dispose();
+        }
     }
 }
