@@ -245,5 +245,43 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "GALREVANCredits", "GALREVANRPD41317", "GALREVANRPD41334", "GALREVANRPD41346", "GALREVANRPD41228" }, lstPages.SkipWhile(strPage => strPage != "GALREVANCredits"));
         }
+
+        private static Form OpenSamplePage(Control ctlPage)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NMSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls.Add(ctlPage);
+            return frmMain;
+        }
+
+        [Fact]
+        public void TheNewerFundsCountAgainstTheOverpaymentAndWarn()
+        {
+            Control ctlPage = new NorsaVo.ZentaNex.NM.GALREVANContributions();
+            Form frmMain = OpenSamplePage(ctlPage);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNmVeteransCont").JALVOTIXText = "5000";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.True(Find<Label>(ctlPage, "lblNote1").Visible);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AnOtherStateCreditWithNoGrossIncomeIsStoredAsNumbers()
+        {
+            Control ctlPage = new NorsaVo.ZentaNex.NM.GALREVANOutStateCreditsInfo("Add", 0);
+            Form frmMain = OpenSamplePage(ctlPage);
+            Find<ComboBox>(ctlPage, "cboNMOutState").SelectedIndex = 1;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNMOutStateTax").JALVOTIXText = "450";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            DataTable dtCredit = XMLFormConnect.XMLQuery("select nm_out_state_tax_by_inc,nm_out_st_tax_oth_st from nm_out_state_credit");
+            frmMain.Dispose();
+            Assert.Equal(new[] { "0", "0" }, new[] { dtCredit.Rows[0][0].ToString(), dtCredit.Rows[0][1].ToString() });
+        }
     }
 }
