@@ -283,5 +283,27 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "0", "0" }, new[] { dtCredit.Rows[0][0].ToString(), dtCredit.Rows[0][1].ToString() });
         }
+
+        [Fact]
+        public void TechnologyJobsCreditTakesAReportingPeriodEndingOnTheThirtyFirstOfDecember()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NMSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.NM.GALREVANRPD41244());
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            string strYear = BraneNo.TaxYear.ToString();
+            foreach (string[] strPart in new[] { new[] { "FromMonth", "01" }, new[] { "FromDate", "01" }, new[] { "FromYear", strYear }, new[] { "ToMonth", "12" }, new[] { "ToDate", "31" }, new[] { "ToYear", strYear } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNmRpd41244" + strPart[0]).Value = strPart[1];
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.NotEqual("GALREVANRPD41244", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal("31", XMLFormConnect.XMLQuery("select nm_rpd41244_to_date from nm_rpd41244").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }
