@@ -271,5 +271,30 @@ namespace NorsaVo.Tests
             Assert.Contains("ND400UT", Stored("StateFormsList", "ind_label_state"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void AnImpossiblePaymentDateKeepsItsMessageOnTheDayOfItsQuarter()
+        {
+            string strReturn = SampleReturn("ND400UTSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORTaxSummary", strReturn);
+            Walk(frmMain, "RENVENOR400UTTaxInfo");
+            Control ctlPage = Page(frmMain);
+            string[] strDates = { "02/31/2023", "06/31/2023", "09/15/2023", "01/15/2024" };
+            string[] strQuarters = { "", "Q2", "Q3", "Q4" };
+            for (int q = 0; q < 4; q++)
+            {
+                string[] strParts = strDates[q].Split('/');
+                ((UltraComboEditor)ctlPage.Controls.Find("cboNd" + strQuarters[q] + "MonPayment", true)[0]).Value = strParts[0];
+                ((UltraComboEditor)ctlPage.Controls.Find("cboNd" + strQuarters[q] + "DayPayment", true)[0]).Value = strParts[1];
+                ((UltraComboEditor)ctlPage.Controls.Find("cboNd" + strQuarters[q] + "YearPayment", true)[0]).Value = strParts[2];
+            }
+            ((Button)SaveButton(ctlPage)).PerformClick();
+            Application.DoEvents();
+            Assert.Same(ctlPage, Page(frmMain));
+            ErrorProvider errDates = (ErrorProvider)ctlPage.GetType().GetField("errpro400UTTaxInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlPage);
+            Assert.Equal(new[] { BraneNo.getErrorMessage("DateErr"), BraneNo.getErrorMessage("DateErr"), "" },
+                new[] { "", "Q2", "Q3" }.Select(q => errDates.GetError(ctlPage.Controls.Find("cboNd" + q + "DayPayment", true)[0])));
+            frmMain.Dispose();
+        }
     }
 }
