@@ -213,5 +213,28 @@ namespace NorsaVo.Tests
             Assert.Equal("35000|mt_ccorp_sch1", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name from mt_override where field_name='mt_s1_prop_landA'").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        /// <summary>The shell opened on a copy of the Montana sample.</summary>
+        private static Form OpenSample()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MTSAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MT.WELVEDOR", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        [Fact]
+        public void OtherAdditionsKeepADescriptionWithAnApostrophe()
+        {
+            Form frmMain = OpenSample();
+            Link(frmMain, "llblOtherAdditionNav_LinkClicked");
+            Text(Page(frmMain), "txtMtDescrip", "Owner's draw");
+            Text(Page(frmMain), "txtMtOtherAdditions", "500");
+            Continue(frmMain);
+            Assert.Equal("Owner's draw", XMLFormConnect.XMLQuery("select mt_descrip from mt_sch1").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }
