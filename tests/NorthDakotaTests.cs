@@ -296,5 +296,25 @@ namespace NorsaVo.Tests
                 new[] { "", "Q2", "Q3" }.Select(q => errDates.GetError(ctlPage.Controls.Find("cboNd" + q + "DayPayment", true)[0])));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void EndowmentFundInTheFirstListedStateIsSaved()
+        {
+            string strReturn = SampleReturn("NDSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORQECSummary", strReturn);
+            ((Button)frmMain.Controls.Find("cmdSchQECAdd", true)[0]).PerformClick();
+            Control ctlPage = Page(frmMain);
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNd1QecQualFundName", true)[0]).JALVOTIXText = "Northern Fund";
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNd1QecQualFundAddress", true)[0]).JALVOTIXText = "12 Main St";
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNd1QecQualFundCity", true)[0]).JALVOTIXText = "Anchorage";
+            ((UltraComboEditor)ctlPage.Controls.Find("cboNd1QecQualFundState", true)[0]).Value = "AK";
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtnd1qecqualfundzip", true)[0]).JALVOTIXText = "99501";
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNd1QecElrevanContributed", true)[0]).JALVOTIXText = "6000";
+            ((Button)SaveButton(ctlPage)).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("RENVENORQECSummary", Page(frmMain).Name);
+            Assert.Equal("AK", Stored("nd_1qec_qual_fund_state", "nd_1qec_fund_info"));
+            frmMain.Dispose();
+        }
     }
 }
