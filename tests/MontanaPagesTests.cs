@@ -214,7 +214,7 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>The shell opened on a copy of the Montana sample.</summary>
+        /// <summary>The Form 2 shell on a copy of the Montana sample.</summary>
         private static Form OpenSample()
         {
             string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
@@ -234,6 +234,48 @@ namespace NorsaVo.Tests
             Text(Page(frmMain), "txtMtOtherAdditions", "500");
             Continue(frmMain);
             Assert.Equal("Owner's draw", XMLFormConnect.XMLQuery("select mt_descrip from mt_sch1").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void EndowmentCreditKeepsAnOrganizationNameWithAnApostrophe()
+        {
+            Form frmMain = OpenSample();
+            Link(frmMain, "llblEndoCrdtNav_LinkClicked");
+            Find<CheckBox>(Page(frmMain), "chktMtQecUnder26").Checked = true;
+            Text(Continue(frmMain), "txtMtTaxName", "O'Neil Endowment");
+            Assert.Equal("WELVEDORQualEndowmentCrdtType", Continue(frmMain).Name);
+            Assert.Equal("O'Neil Endowment", XMLConnect.XMLQuery("select mt_tax_name from mt_qec").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PayingByCheckOnTheTaxSummaryClearsTheWithdrawalAccountGivenBefore()
+        {
+            Form frmMain = OpenSample();
+            Control ctlPage = Page(frmMain);
+            for (int i = 0; i < 30 && ctlPage.Name != "WELVEDORTaxSummary"; i++)
+            {
+                ctlPage = Continue(frmMain);
+            }
+            Find<UltraOptionSet>(ctlPage, "rdoPayCreditInd").CheckedIndex = 1;
+            for (int i = 0; i < 3 && ctlPage.Name != "WELVEDORBankInfoInd"; i++)
+            {
+                ctlPage = Continue(frmMain);
+            }
+            Find<UltraOptionSet>(ctlPage, "rdoMtBankInfoInd").Value = "1";
+            ctlPage = Continue(frmMain);
+            Text(ctlPage, "txtRoutingNbr", "011000015");
+            Text(ctlPage, "txtAccountNbr", "4455667788");
+            Find<UltraOptionSet>(ctlPage, "rdoAccountType").Value = "C";
+            Text(ctlPage, "txtEwmonth", "04");
+            Text(ctlPage, "txtEwday", "10");
+            Text(ctlPage, "txtEwyear", DateTime.Today.AddYears(1).Year.ToString());
+            Assert.Equal("WELVEDORPDFForms", Continue(frmMain).Name);
+            Link(frmMain, "infrStTaxSummary_Click");
+            Find<UltraOptionSet>(Page(frmMain), "rdoPayCreditInd").CheckedIndex = 0;
+            Continue(frmMain);
+            Assert.Equal("", XMLConnect.XMLQuery("select account_nbr from mt_form2").Rows[0][0].ToString());
             frmMain.Dispose();
         }
     }
