@@ -359,14 +359,13 @@ namespace NorsaVo.ZentaNex.MI
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and restored afterwards, so
-                // later checks in this method still see whether a navigation link was used.
-                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                // The navigation flag is cleared around the save and set again afterwards, so
+                // later checks in this method still see that a navigation link was used.
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = true;
             }
            
             
