@@ -213,5 +213,70 @@ namespace NorsaVo.Tests
             Assert.Equal("35000|mt_ccorp_sch1", string.Join("|", XMLFormConnect.XMLQuery("select override_elrevan,table_name from mt_override where field_name='mt_s1_prop_landA'").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        /// <summary>The Form 2 shell on a copy of the Montana sample.</summary>
+        private static Form OpenSample()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MTSAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MT.WELVEDOR", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        [Fact]
+        public void OtherAdditionsKeepADescriptionWithAnApostrophe()
+        {
+            Form frmMain = OpenSample();
+            Link(frmMain, "llblOtherAdditionNav_LinkClicked");
+            Text(Page(frmMain), "txtMtDescrip", "Owner's draw");
+            Text(Page(frmMain), "txtMtOtherAdditions", "500");
+            Continue(frmMain);
+            Assert.Equal("Owner's draw", XMLFormConnect.XMLQuery("select mt_descrip from mt_sch1").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void EndowmentCreditKeepsAnOrganizationNameWithAnApostrophe()
+        {
+            Form frmMain = OpenSample();
+            Link(frmMain, "llblEndoCrdtNav_LinkClicked");
+            Find<CheckBox>(Page(frmMain), "chktMtQecUnder26").Checked = true;
+            Text(Continue(frmMain), "txtMtTaxName", "O'Neil Endowment");
+            Assert.Equal("WELVEDORQualEndowmentCrdtType", Continue(frmMain).Name);
+            Assert.Equal("O'Neil Endowment", XMLConnect.XMLQuery("select mt_tax_name from mt_qec").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PayingByCheckOnTheTaxSummaryClearsTheWithdrawalAccountGivenBefore()
+        {
+            Form frmMain = OpenSample();
+            Control ctlPage = Page(frmMain);
+            for (int i = 0; i < 30 && ctlPage.Name != "WELVEDORTaxSummary"; i++)
+            {
+                ctlPage = Continue(frmMain);
+            }
+            Find<UltraOptionSet>(ctlPage, "rdoPayCreditInd").CheckedIndex = 1;
+            for (int i = 0; i < 3 && ctlPage.Name != "WELVEDORBankInfoInd"; i++)
+            {
+                ctlPage = Continue(frmMain);
+            }
+            Find<UltraOptionSet>(ctlPage, "rdoMtBankInfoInd").Value = "1";
+            ctlPage = Continue(frmMain);
+            Text(ctlPage, "txtRoutingNbr", "011000015");
+            Text(ctlPage, "txtAccountNbr", "4455667788");
+            Find<UltraOptionSet>(ctlPage, "rdoAccountType").Value = "C";
+            Text(ctlPage, "txtEwmonth", "04");
+            Text(ctlPage, "txtEwday", "10");
+            Text(ctlPage, "txtEwyear", DateTime.Today.AddYears(1).Year.ToString());
+            Assert.Equal("WELVEDORPDFForms", Continue(frmMain).Name);
+            Link(frmMain, "infrStTaxSummary_Click");
+            Find<UltraOptionSet>(Page(frmMain), "rdoPayCreditInd").CheckedIndex = 0;
+            Continue(frmMain);
+            Assert.Equal("", XMLConnect.XMLQuery("select account_nbr from mt_form2").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }

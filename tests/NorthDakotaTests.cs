@@ -271,5 +271,50 @@ namespace NorsaVo.Tests
             Assert.Contains("ND400UT", Stored("StateFormsList", "ind_label_state"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void AnImpossiblePaymentDateKeepsItsMessageOnTheDayOfItsQuarter()
+        {
+            string strReturn = SampleReturn("ND400UTSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORTaxSummary", strReturn);
+            Walk(frmMain, "RENVENOR400UTTaxInfo");
+            Control ctlPage = Page(frmMain);
+            string[] strDates = { "02/31/2023", "06/31/2023", "09/15/2023", "01/15/2024" };
+            string[] strQuarters = { "", "Q2", "Q3", "Q4" };
+            for (int q = 0; q < 4; q++)
+            {
+                string[] strParts = strDates[q].Split('/');
+                ((UltraComboEditor)ctlPage.Controls.Find("cboNd" + strQuarters[q] + "MonPayment", true)[0]).Value = strParts[0];
+                ((UltraComboEditor)ctlPage.Controls.Find("cboNd" + strQuarters[q] + "DayPayment", true)[0]).Value = strParts[1];
+                ((UltraComboEditor)ctlPage.Controls.Find("cboNd" + strQuarters[q] + "YearPayment", true)[0]).Value = strParts[2];
+            }
+            ((Button)SaveButton(ctlPage)).PerformClick();
+            Application.DoEvents();
+            Assert.Same(ctlPage, Page(frmMain));
+            ErrorProvider errDates = (ErrorProvider)ctlPage.GetType().GetField("errpro400UTTaxInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlPage);
+            Assert.Equal(new[] { BraneNo.getErrorMessage("DateErr"), BraneNo.getErrorMessage("DateErr"), "" },
+                new[] { "", "Q2", "Q3" }.Select(q => errDates.GetError(ctlPage.Controls.Find("cboNd" + q + "DayPayment", true)[0])));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void EndowmentFundInTheFirstListedStateIsSaved()
+        {
+            string strReturn = SampleReturn("NDSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORQECSummary", strReturn);
+            ((Button)frmMain.Controls.Find("cmdSchQECAdd", true)[0]).PerformClick();
+            Control ctlPage = Page(frmMain);
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNd1QecQualFundName", true)[0]).JALVOTIXText = "Northern Fund";
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNd1QecQualFundAddress", true)[0]).JALVOTIXText = "12 Main St";
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNd1QecQualFundCity", true)[0]).JALVOTIXText = "Anchorage";
+            ((UltraComboEditor)ctlPage.Controls.Find("cboNd1QecQualFundState", true)[0]).Value = "AK";
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtnd1qecqualfundzip", true)[0]).JALVOTIXText = "99501";
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNd1QecElrevanContributed", true)[0]).JALVOTIXText = "6000";
+            ((Button)SaveButton(ctlPage)).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("RENVENORQECSummary", Page(frmMain).Name);
+            Assert.Equal("AK", Stored("nd_1qec_qual_fund_state", "nd_1qec_fund_info"));
+            frmMain.Dispose();
+        }
     }
 }
