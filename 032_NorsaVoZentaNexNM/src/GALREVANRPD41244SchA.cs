@@ -212,6 +212,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -233,6 +234,10 @@ namespace NorsaVo.ZentaNex.NM
             Int32 iMonth = 0;
             Int32 iDate = 0;            
                         
+            errproNMScheduleA.SetError(cboNm41244SchaApvlYear, "");
+            cboNm41244SchaApvlDate.Appearance.BackColor = System.Drawing.Color.White;
+            cboNm41244SchaApvlMonth.Appearance.BackColor = System.Drawing.Color.White;
+            cboNm41244SchaApvlYear.Appearance.BackColor = System.Drawing.Color.White;
             if (cboNm41244SchaApvlDate.SelectedIndex > 0 && cboNm41244SchaApvlMonth.SelectedIndex > 0 && cboNm41244SchaApvlYear.SelectedIndex > 0)
             {
                 iDate = BraneNo.FormatInt(cboNm41244SchaApvlDate.Value.ToString());
