@@ -87,7 +87,7 @@ namespace NorsaVo.ZentaNex.NM
                 AutoPullStateAndCity("txtNMZipCode");
                 if (!blnErrFlag)
                 {
-                    ValidateInputs("txtNMZipCode");
+                    ValidateInputs("txtNMContctZip");
                 }
             }
         }
@@ -468,20 +468,23 @@ namespace NorsaVo.ZentaNex.NM
                     txtNMContctZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
-                if (strCheckName == "ALL" || strCheckName == "txtNMContctZip")
+            }
+            if (strCheckName == "ALL" || strCheckName == "txtNMContctZip")
+            {
+                txtNMContctZip.JALVOTIXBackColor = System.Drawing.Color.White;
+                errproSTNM.SetError(txtNMContctZip, "");
+                txtNMContctZip.JALVOTIXErrorFlag = 0;
+                if (BraneNo.IsValidZip(System.Convert.ToString(cboNMContctState.Value), txtNMContctZip.JALVOTIXText) != 1)
                 {
-                    txtNMContctZip.JALVOTIXBackColor = System.Drawing.Color.White;
-                    errproSTNM.SetError(txtNMContctZip, "");
-                    txtNMContctZip.JALVOTIXErrorFlag = 0;
-                    if (BraneNo.IsValidZip(System.Convert.ToString(cboNMContctState.Value), txtNMContctZip.JALVOTIXText) != 1)
-                    {
-                        errproSTNM.SetError(txtNMContctZip, BraneNo.getErrorMessage("ZipErr"));
-                        txtNMContctZip.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
-                        txtNMContctZip.JALVOTIXErrorFlag = 1;
-                        txtNMContctZip.Focus();
-                        blnErrFlag = true;
-                    }
+                    errproSTNM.SetError(txtNMContctZip, BraneNo.getErrorMessage("ZipErr"));
+                    txtNMContctZip.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtNMContctZip.JALVOTIXErrorFlag = 1;
+                    txtNMContctZip.Focus();
+                    blnErrFlag = true;
                 }
+            }
+            if (strCheckName == "ALL")
+            {
                 txtNMPhoneNumber.JALVOTIXBackColor = System.Drawing.Color.White;
                 errproSTNM.SetError(txtNMPhoneNumber, "");
                 txtNMPhoneNumber.JALVOTIXErrorFlag = 0;

@@ -20,8 +20,8 @@ namespace NorsaVo.ZentaNex.NM
     {
         /// <summary>
         /// Runs the field checks and marks each failing control with the error provider, the error
-        /// colour and JALVOTIXErrorFlag = 1. Only the "ALL" value does anything; any other name
-        /// leaves every control as it was and blnErrFlag false.
+        /// colour and JALVOTIXErrorFlag = 1. "ALL" runs every check, "txtNmJob41281ZipCode" the location
+        /// ZIP's state check alone; any other name leaves every control as it was and blnErrFlag false.
         /// </summary>
         private void ValidateInputs(string strCheckName)
         {
@@ -109,28 +109,31 @@ namespace NorsaVo.ZentaNex.NM
                     blnErrFlag = true;
                 }
 
-                // This block clears the marks set just above, so the field's final colour and
-                // message come from IsValidZip against the selected location state. blnErrFlag
-                // stays true if the length test already failed.
-                if (strCheckName == "ALL" || strCheckName == "txtNmJob41281ZipCode")
-                {
-                    txtNmJob41281ZipCode.JALVOTIXBackColor = Color.White;
-                    errproSTNM.SetError(txtNmJob41281ZipCode, "");
-                    txtNmJob41281ZipCode.JALVOTIXErrorFlag = 0;
+            }
+            // This block clears the marks set just above, so the field's final colour and
+            // message come from IsValidZip against the selected location state. blnErrFlag
+            // stays true if the length test already failed.
+            if (strCheckName == "ALL" || strCheckName == "txtNmJob41281ZipCode")
+            {
+                txtNmJob41281ZipCode.JALVOTIXBackColor = Color.White;
+                errproSTNM.SetError(txtNmJob41281ZipCode, "");
+                txtNmJob41281ZipCode.JALVOTIXErrorFlag = 0;
 
-                    // A result of 1 means the ZIP is accepted for the state. Convert.ToString
-                    // turns a null state value into an empty string instead of throwing.
-                    if (BraneNo.IsValidZip(Convert.ToString(cboNmJob41281StateName.Value), txtNmJob41281ZipCode.JALVOTIXText) != 1)
-                    {
-                        errproSTNM.SetError(txtNmJob41281ZipCode, BraneNo.getErrorMessage("ZipErr"));
-                        txtNmJob41281ZipCode.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
-                        txtNmJob41281ZipCode.JALVOTIXErrorFlag = 1;
-                        // Focus moves to the ZIP field only for this state-mismatch failure, not
-                        // for the length failure.
-                        txtNmJob41281ZipCode.Focus();
-                        blnErrFlag = true;
-                    }
+                // A result of 1 means the ZIP is accepted for the state. Convert.ToString
+                // turns a null state value into an empty string instead of throwing.
+                if (BraneNo.IsValidZip(Convert.ToString(cboNmJob41281StateName.Value), txtNmJob41281ZipCode.JALVOTIXText) != 1)
+                {
+                    errproSTNM.SetError(txtNmJob41281ZipCode, BraneNo.getErrorMessage("ZipErr"));
+                    txtNmJob41281ZipCode.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtNmJob41281ZipCode.JALVOTIXErrorFlag = 1;
+                    // Focus moves to the ZIP field only for this state-mismatch failure, not
+                    // for the length failure.
+                    txtNmJob41281ZipCode.Focus();
+                    blnErrFlag = true;
                 }
+            }
+            if (strCheckName == "ALL")
+            {
                 #endregion
 
                 #region txtNmMail41281AdrsLin1
