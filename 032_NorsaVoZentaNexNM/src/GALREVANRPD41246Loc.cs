@@ -212,6 +212,7 @@ namespace NorsaVo.ZentaNex.NM
 
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -273,6 +274,8 @@ namespace NorsaVo.ZentaNex.NM
                     frmHelpShow oltfrmHelp1601177 = new frmHelpShow("NM", getAllFAQInfo(), "1601177");
                     frmHelpShow oltfrmHelp = new frmHelpShow("NM", dt);
                     oltfrmHelp.ShowDialog();
+                    oltfrmHelp.Dispose();
+                    oltfrmHelp1601177.Dispose();
                 }
             }
         }
@@ -296,6 +299,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             frmHelpShow oltfrmHelp = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1246DEGI");
             oltfrmHelp.ShowDialog();
+            oltfrmHelp.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
