@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.NM
 				}
 				catch (Exception ex)
 				{
+					blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 				}
 			}
