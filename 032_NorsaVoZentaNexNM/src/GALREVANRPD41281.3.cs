@@ -53,10 +53,9 @@ namespace NorsaVo.ZentaNex.NM
                 errproSTNM.SetError(txtNmJob41281CrsidNumb, "");
                 txtNmJob41281CrsidNumb.JALVOTIXErrorFlag = 0;
 
-                // The identification number is required and must be exactly 11 characters after
-                // trimming. Only the length is tested here; a value such as "12345678901" passes,
-                // and so would any other 11 characters.
-                if ((txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length > 0 && txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length != 11) || txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length == 0 || txtNmJob41281CrsidNumb.JALVOTIXText.Trim() == "")
+                // The identification number is required and must be exactly 11 digits after
+                // trimming; a value such as "12345678901" passes.
+                if ((txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length > 0 && txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length != 11) || txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length == 0 || txtNmJob41281CrsidNumb.JALVOTIXText.Trim() == "" || BraneNo.IsNumeric(txtNmJob41281CrsidNumb.JALVOTIXText.Trim()) == 0)
                 {
                     errproSTNM.SetError(txtNmJob41281CrsidNumb, "Please enter a vaild CRS Identification number. It Should be a 11 digit numeric value.");
                     txtNmJob41281CrsidNumb.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
@@ -194,12 +193,14 @@ namespace NorsaVo.ZentaNex.NM
                 #endregion
 
                 #region edtNmMail41281ZipCode
-                // This reset also clears any state-mismatch mark set in the combo region above.
-                // The field then ends up marked only if its length is not 5, although blnErrFlag
-                // stays true either way.
-                txtNmMail41281ZipCode.JALVOTIXBackColor = Color.White;
-                errproSTNM.SetError(txtNmMail41281ZipCode, "");
-                txtNmMail41281ZipCode.JALVOTIXErrorFlag = 0;
+                // The reset is skipped when the combo region above has marked a state mismatch,
+                // so that mark stays; a length failure is shown on top of it.
+                if (txtNmMail41281ZipCode.JALVOTIXErrorFlag == 0)
+                {
+                    txtNmMail41281ZipCode.JALVOTIXBackColor = Color.White;
+                    errproSTNM.SetError(txtNmMail41281ZipCode, "");
+                    txtNmMail41281ZipCode.JALVOTIXErrorFlag = 0;
+                }
 
                 if (txtNmMail41281ZipCode.JALVOTIXText.Trim().Length != 5 || txtNmMail41281ZipCode.JALVOTIXText.Trim() == "")
                 {
