@@ -168,6 +168,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception except)
                 {
+                    blnErrFlag = true;
                     var frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, except.Message.ToString());
                     frm.ShowDialog();
                     this.Dispose();
@@ -357,8 +358,10 @@ namespace NorsaVo.ZentaNex.NM
                         dt.Rows.Add(strControlTag);
                     }
                     TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow("NM", getAllFAQInfo(), "1701180");
+                    frm.Dispose();
                     frm = new TalviRel.frmHelpShow("NM", dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
