@@ -192,6 +192,7 @@ namespace NorsaVo.ZentaNex.NM
                                                  NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                  NorsaVo.TalviRel.XMLConnect.gstrFileName,
                                                  exc.Message.ToString());
+                    blnErrFlag = true;
                     loggingFrm.ShowDialog();
                 }
             }
@@ -205,13 +206,13 @@ namespace NorsaVo.ZentaNex.NM
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             var tagValue = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
                     tagValue = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tagValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -239,8 +240,11 @@ namespace NorsaVo.ZentaNex.NM
                         new NorsaVo.TalviRel.frmHelpShow("NM",
                                              getAllFAQInfo(), "1701180");
 
+                    frmHelp0.Dispose();
+
                     var frmHelp = new NorsaVo.TalviRel.frmHelpShow("NM", dtbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -267,6 +271,7 @@ namespace NorsaVo.ZentaNex.NM
                 new NorsaVo.TalviRel.frmHelpShow("NM",
                                      getAllFAQInfo(), "FAQNMFRM1281DEGI");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
