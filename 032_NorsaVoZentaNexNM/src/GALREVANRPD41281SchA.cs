@@ -141,8 +141,7 @@ namespace NorsaVo.ZentaNex.NM
             VerifyAndSaveCustomerInfo();
 
             // The parent screen is created and shown only when validation passed. An error in the
-            // save itself is reported in a dialog but does not set blnErrFlag, so the screen still
-            // moves on.
+            // save itself is reported in a dialog and sets blnErrFlag, so the screen stays open.
             if (!blnErrFlag)
             {
                 GALREVANRPD41281 objGALREVANRPD41281 = new GALREVANRPD41281();
@@ -218,6 +217,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendError.ShowDialog();
                 }
@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.NM
                 {
                     line = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     line = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
