@@ -442,8 +442,8 @@ namespace NorsaVo.ZentaNex.NM
                 // The order checks run only when all six parts are filled and the start year is
                 // not before the end year. A start year earlier than the end year skips them
                 // entirely.
-                if (cboNmLan41282FromMonth.Value.ToString() != "" && cboNmLan41282FromDate.Value.ToString() != "" && cboNmLan41282FromYear.Value.ToString() != ""
-                && cboNmLan41282EndDate.Value.ToString() != "" && cboNmLan41282EndMonth.Value.ToString() != "" && cboNmLan41282EndYear.Value.ToString() != ""
+                if (Convert.ToString(cboNmLan41282FromMonth.Value) != "" && Convert.ToString(cboNmLan41282FromDate.Value) != "" && Convert.ToString(cboNmLan41282FromYear.Value) != ""
+                && Convert.ToString(cboNmLan41282EndDate.Value) != "" && Convert.ToString(cboNmLan41282EndMonth.Value) != "" && Convert.ToString(cboNmLan41282EndYear.Value) != ""
                 && BraneNo.FormatInt(cboNmLan41282FromYear.Value.ToString()) >= BraneNo.FormatInt(cboNmLan41282EndYear.Value.ToString()))
                 {
                     // Day and month are compared only when the start month is at or after the end
@@ -536,6 +536,7 @@ namespace NorsaVo.ZentaNex.NM
             {
                 XMLConnect.XMLQuery("delete from nm_rpd41282");
                 XMLConnect.XMLQuery("delete from nm_rpd41282_scha");
+                ReloadScheduleASummary();
             }
         }
         private void OLTSaveButton_ContextMenu(object sender, EventArgs e)
