@@ -177,6 +177,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorReport.ShowDialog();
                 }
@@ -186,6 +187,10 @@ namespace NorsaVo.ZentaNex.NM
         private void ValidateInputs(string strCheckName)
         {
             blnErrFlag = false;
+            errproNMScheduleA.SetError(cboNm41282SchaDonYear, "");
+            cboNm41282SchaDonDate.Appearance.BackColor = Color.White;
+            cboNm41282SchaDonMonth.Appearance.BackColor = Color.White;
+            cboNm41282SchaDonYear.Appearance.BackColor = Color.White;
             int intDonationDate = 0;
             int intDonationMonth = 0;
             if (cboNm41282SchaDonDate.SelectedIndex > 0 && cboNm41282SchaDonMonth.SelectedIndex > 0 && cboNm41282SchaDonYear.SelectedIndex > 0)
@@ -236,11 +241,11 @@ namespace NorsaVo.ZentaNex.NM
             string helpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
