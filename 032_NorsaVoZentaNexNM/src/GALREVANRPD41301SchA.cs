@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.NM
     {
       this.VerifyAndSaveCustomerInfo();
       // The screen is left only when validation passed. A save that throws is logged in
-      // VerifyAndSaveCustomerInfo and does not set the flag, so the screen still moves on.
+      // VerifyAndSaveCustomerInfo and sets the flag, so the screen stays open.
       if (!blnErrFlag)
       {
         GALREVANRPD41301 tb1 = new GALREVANRPD41301();
@@ -205,6 +205,7 @@ namespace NorsaVo.ZentaNex.NM
         
         catch (System.Exception exc)
         {
+          blnErrFlag = true;
           TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
         }
       }
@@ -216,6 +217,12 @@ namespace NorsaVo.ZentaNex.NM
       blnErrFlag = false;
       int intSelectedDate = 0;
       int intSelectedMonth = 0;
+      errproNMScheduleA.SetError(cboNMSchaOgVouYear, "");
+      cboNMSchaOgVouDate.Appearance.BackColor = Color.White;
+      cboNMSchaOgVouMonth.Appearance.BackColor = Color.White;
+      cboNMSchaOgVouYear.Appearance.BackColor = Color.White;
+      errproNMScheduleA.SetError(this.txtNMSchaVoucNumb, "");
+      this.txtNMSchaVoucNumb.BackColor = Color.White;
 
       // SelectedIndex 0 is the blank entry each combo gets first, so a blank day, month or year
       // counts as an invalid date.
@@ -273,13 +280,13 @@ namespace NorsaVo.ZentaNex.NM
 
       // The help file list comes from the Tag of the focused control, or its parent if the control
       // has no name. A '#' in the Tag separates several help file names.
-      if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+      if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
       {
         if (ActiveControl.Name != "")
         {
           strHelp = System.Convert.ToString(ActiveControl.Tag).Trim();
         }
-        else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
         {
           strHelp = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
         }
@@ -302,9 +309,10 @@ namespace NorsaVo.ZentaNex.NM
           }
 
 
-          new NorsaVo.TalviRel.frmHelpShow("NM", getAllFAQInfo(), "1901187");
+          new NorsaVo.TalviRel.frmHelpShow("NM", getAllFAQInfo(), "1901187").Dispose();
           NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("NM", dtHelp);
           frmHelp.ShowDialog();
+          frmHelp.Dispose();
         }
       }
     }
@@ -336,6 +344,7 @@ namespace NorsaVo.ZentaNex.NM
     {
       NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("NM",getAllFAQInfo(), "FAQNMFRM1301DEGI");
       frmHelp.ShowDialog();
+      frmHelp.Dispose();
     }
     private DataTable getAllFAQInfo()
     {
