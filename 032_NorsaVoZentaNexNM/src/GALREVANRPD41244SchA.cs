@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.NM
                     strUpdateSchA = strUpdateSchA + "nm_41244_scha_apvl_month = '" + cboNm41244SchaApvlMonth.Value.ToString() + "'";
                     strUpdateSchA = strUpdateSchA + ",nm_41244_scha_apvl_date = '" + cboNm41244SchaApvlDate.Value.ToString() + "'";
                     strUpdateSchA = strUpdateSchA + ",nm_41244_scha_apvl_year = '" + cboNm41244SchaApvlYear.Value.ToString() + "'";
-                    strUpdateSchA = strUpdateSchA + ",nm_41244_crdt_aprovl_num = '" + txtNm41244CrdtAprovlNum.JALVOTIXText.Trim().ToString() + "'";
+                    strUpdateSchA = strUpdateSchA + ",nm_41244_crdt_aprovl_num = '" + BraneNo.FixText(txtNm41244CrdtAprovlNum.JALVOTIXText) + "'";
                     strUpdateSchA = strUpdateSchA + ",nm_41244_scha_amtct_apvd = '" + BraneNo.FormatAmount(txtNm41244SchaAmtctApvd.JALVOTIXText.ToString()) + "'";
                     strUpdateSchA = strUpdateSchA + ",nm_41244_scha_pre_tx_lib = '" + BraneNo.FormatAmount(txtNm41244SchaPreTxLib.JALVOTIXText.ToString()) + "'";
                     strUpdateSchA = strUpdateSchA + ",nm_41244_scha_unused_cdt = '" + BraneNo.FormatAmount(nm_41244_scha_unused_cdt.ToString()) + "'";

@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.NM
 					querystring = querystring + ",nm_job41281_contct_name='" + BraneNo.FixText(txtNmJob41281ContctName.JALVOTIXText) + "'";
 					querystring = querystring + ",nm_job41281_contct_phone='" + txtNmJob41281ContctPhone.JALVOTIXText + "'";
 					querystring = querystring + ",nm_job41281_contct_faxno='" + txtNmJob41281ContctFaxno.JALVOTIXText + "'";
-					querystring = querystring + ",nm_job41281_contct_email='" + txtNmJob41281ContctEmail.JALVOTIXText + "'";					
+					querystring = querystring + ",nm_job41281_contct_email='" + BraneNo.FixText(txtNmJob41281ContctEmail.JALVOTIXText) + "'";					
 					querystring = querystring + ",nm_job41281_tax_from_mm='" + cboNmJob41281TaxFromMm.Value + "'";
 					querystring = querystring + ",nm_job41281_tax_from_dd='" + cboNmJob41281TaxFromDd.Value + "'";
 					querystring = querystring + ",nm_job41281_tax_from_yy='" + cboNmJob41281TaxFromYy.Value + "'";

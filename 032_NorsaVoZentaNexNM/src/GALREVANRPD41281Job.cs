@@ -172,9 +172,9 @@ namespace NorsaVo.ZentaNex.NM
                         }
                     }
                     NorsaVo.TalviRel.XMLConnect.XMLQuery("Update nm_41281_job_crd set " +
-                                             "nm_41281_student_name = " +
-                                             txtNm41281StudentName.JALVOTIXText.ToString() +
-                                             ",nm_41281_student_years = " +
+                                             "nm_41281_student_name = '" +
+                                             NorsaVo.TalviRel.BraneNo.FixText(txtNm41281StudentName.JALVOTIXText) +
+                                             "',nm_41281_student_years = " +
                                              txtNm41281StudentYears.JALVOTIXText.ToString() +
                                              ",nm_41281_student_ssn = " +
                                              txtNm41281StudentSsn.JALVOTIXText.ToString() +

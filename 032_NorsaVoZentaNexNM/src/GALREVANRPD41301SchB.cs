@@ -104,6 +104,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    MessageBox.Show("Unable to load the record.");
                 }
             }
         }
@@ -154,7 +155,7 @@ namespace NorsaVo.ZentaNex.NM
                     }
 
                     strSql = "Update nm_rpd41301_schb set ";
-                    strSql = strSql + "nm_41301_schb_vouc_numb = '" + txtNMSchbVoucNumb.JALVOTIXText.Trim().ToString() + "'";
+                    strSql = strSql + "nm_41301_schb_vouc_numb = '" + BraneNo.FixText(txtNMSchbVoucNumb.JALVOTIXText) + "'";
                     strSql = strSql + ",nm_41301_schb_og_vou_mm = '" + cboNMSchbOgVouMonth.Value.ToString() + "'";
                     strSql = strSql + ",nm_41301_schb_og_vou_dd = '" + cboNMSchbOgVouDate.Value.ToString() + "'";
                     strSql = strSql + ",nm_41301_schb_og_vou_yy = '" + cboNMSchbOgVouYear.Value.ToString() + "'";
@@ -167,12 +168,18 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception Error)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Error.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
         void ValidateInputs(string strCheckName)
         {
             blnErrFlag = false;
+            errproNMScheduleB.Clear();
+            cboNMSchbOgVouDate.Appearance.BackColor = Color.Empty;
+            cboNMSchbOgVouMonth.Appearance.BackColor = Color.Empty;
+            cboNMSchbOgVouYear.Appearance.BackColor = Color.Empty;
+            txtNMSchbVoucNumb.BackColor = Color.Empty;
 
             int strOgVouDate = 0;
             int strOgVouMonth = 0;
@@ -211,7 +218,7 @@ namespace NorsaVo.ZentaNex.NM
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string sHelpfilename = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -238,8 +245,10 @@ namespace NorsaVo.ZentaNex.NM
                         dtBank.Rows.Add(sHelpfilename);
                     }
                     new frmHelpShow("NM", getAllFAQInfo(), "1901187");
-                    frmHelpShow frmHlp = new frmHelpShow("NM", dtBank);
-                    frmHlp.ShowDialog();
+                    using (frmHelpShow frmHlp = new frmHelpShow("NM", dtBank))
+                    {
+                        frmHlp.ShowDialog();
+                    }
                 }
             }
         }
@@ -259,8 +268,10 @@ namespace NorsaVo.ZentaNex.NM
         }
         private void cmdHelp_Click(object sender, System.EventArgs e)
         {
-            frmHelpShow frmHelp = new frmHelpShow("NM", getAllFAQInfo(), "");
-            frmHelp.ShowDialog();
+            using (frmHelpShow frmHelp = new frmHelpShow("NM", getAllFAQInfo(), ""))
+            {
+                frmHelp.ShowDialog();
+            }
         }
         private DataTable getAllFAQInfo()
         {
