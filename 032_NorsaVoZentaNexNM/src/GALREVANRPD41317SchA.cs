@@ -252,8 +252,9 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (System.Exception errmsg)
                 {
-                    // A failed save is logged but does not set blnErrFlag, so Save and Continue
-                    // still moves on to the main form.
+                    // A failed save is logged and sets blnErrFlag, so Save and Continue stays on
+                    // this screen.
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, errmsg.Message.ToString());
                 }
 
@@ -271,6 +272,10 @@ namespace NorsaVo.ZentaNex.NM
 
             int intDateValue = 0;
             int intMonthValue = 0;
+            errproNMScheduleA.SetError(cboNMTaxYrPrevYear, "");
+            cboNMTaxYrPrevDate.Appearance.BackColor = Color.Empty;
+            cboNMTaxYrPrevMonth.Appearance.BackColor = Color.Empty;
+            cboNMTaxYrPrevYear.Appearance.BackColor = Color.Empty;
             // Index 0 in each date list is the blank entry. If any of month, day or year is left
             // blank, the date counts as invalid.
             if (this.cboNMTaxYrPrevDate.SelectedIndex > 0 && this.cboNMTaxYrPrevMonth.SelectedIndex > 0 && this.cboNMTaxYrPrevYear.SelectedIndex > 0)
