@@ -284,6 +284,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (System.Exception ex)
                 {
+                    this.blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
@@ -335,6 +336,12 @@ namespace NorsaVo.ZentaNex.NM
             {
                 XMLConnect.XMLQuery("delete from nm_rpd41319");
                 XMLConnect.XMLQuery("delete from nm_rpd41319_scha");
+                this.txtNMAgTaxCrtApvd.JALVOTIXText = "0";
+                this.txtNMAgAvlCdtClim.JALVOTIXText = "0";
+                this.chkNMCertOwnLesInd.Checked = false;
+                this.chkNMCertIndvAppInd.Checked = false;
+                this.nm_rpd41319ID = "";
+                this.ReloadScheduleASummary();
             }
 
         }
@@ -360,14 +367,14 @@ namespace NorsaVo.ZentaNex.NM
         {
             string stfile = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
 
                 if (ActiveControl.Name != "")
                 {
                     stfile = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     stfile = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -388,8 +395,10 @@ namespace NorsaVo.ZentaNex.NM
                         tabFiles.Rows.Add(stfile);
                     }
                     frmHelpShow frmHelp = new frmHelpShow("NM", getAllFAQInfo(), "2101192");  //Help
+                    frmHelp.Dispose();
                     frmHelp = new frmHelpShow("NM", tabFiles);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
 
@@ -399,6 +408,7 @@ namespace NorsaVo.ZentaNex.NM
 
             frmHelpShow frmHelp = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1319DEGI");  //Help
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
 
         }
         private DataTable getAllFAQInfo()
