@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.NM
 
         /// <summary>
         /// This method validates first and writes only when there are no errors. A failure in the
-        /// database step is reported but leaves blnErrFlag false, so navigation still happens.
+        /// database step is reported and sets blnErrFlag, so the screen stays open.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -206,6 +206,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ex)
                 {
                     new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
