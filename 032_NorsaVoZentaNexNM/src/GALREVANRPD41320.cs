@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception objException)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -439,7 +440,7 @@ namespace NorsaVo.ZentaNex.NM
                 // The ordering checks run only when all six parts are filled and the begin year is
                 // at least the end year. A begin year earlier than the end year is always
                 // accepted.
-                if (cboNmRpd41320BeginMonth.Value.ToString() != "" && cboNmRpd41320BeginDate.Value.ToString() != "" && cboNmRpd41320BeginYear.Value.ToString() != "" && cboNmRpd41320EndDate.Value.ToString() != "" && cboNmRpd41320EndMonth.Value.ToString() != "" && cboNmRpd41320EndYear.Value.ToString() != "" && BraneNo.FormatInt(cboNmRpd41320BeginYear.Value.ToString()) >= BraneNo.FormatInt(cboNmRpd41320EndYear.Value.ToString()))
+                if (Convert.ToString(cboNmRpd41320BeginMonth.Value) != "" && Convert.ToString(cboNmRpd41320BeginDate.Value) != "" && Convert.ToString(cboNmRpd41320BeginYear.Value) != "" && Convert.ToString(cboNmRpd41320EndDate.Value) != "" && Convert.ToString(cboNmRpd41320EndMonth.Value) != "" && Convert.ToString(cboNmRpd41320EndYear.Value) != "" && BraneNo.FormatInt(cboNmRpd41320BeginYear.Value.ToString()) >= BraneNo.FormatInt(cboNmRpd41320EndYear.Value.ToString()))
                 {
 
                     // Within that case: 03/15/2019 to 03/10/2019 flags the end day, 05/01/2019 to
