@@ -225,9 +225,10 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception expErr)
                 {
-                    // A failed save is only logged. blnErrFlag stays false, so the caller still
-                    // moves on to the list screen.
+                    // A failed save is logged and blnErrFlag is set, so the caller stays on this
+                    // screen.
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, expErr.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
