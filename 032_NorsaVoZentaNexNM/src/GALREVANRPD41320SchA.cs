@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             // ValidateInputs resets blnErrFlag on every call, so the flag seen here reflects only
             // this attempt. When the save itself throws, the exception is stored and the flag
-            // stays false, so the screen still navigates away.
+            // is set, so the screen stays open.
             VerifyAndSaveCustomerInfo();            
             if (!blnErrFlag)
             {
@@ -197,6 +197,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }        
@@ -325,8 +326,10 @@ namespace NorsaVo.ZentaNex.NM
         #endregion
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            frmHelpShow f2 = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1320DESA");
-            f2.ShowDialog();
+            using (frmHelpShow f2 = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1320DESA"))
+            {
+                f2.ShowDialog();
+            }
         }
         private DataTable getAllFAQInfo()
         {
