@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                     return;
                 }
             }
@@ -553,7 +554,17 @@ namespace NorsaVo.ZentaNex.NM
             {
                 XMLConnect.XMLQuery("delete from nm_rpd41326");
                 XMLConnect.XMLQuery("delete from nm_rpd41326_scha");
-
+                nm_rpd41326ID = "";
+                cboNMFromMonth.Value = "";
+                cboNMFromDate.Value = "";
+                cboNMFromYear.Value = "";
+                cboNMToMonth.Value = "";
+                cboNMToDate.Value = "";
+                cboNMToYear.Value = "";
+                txtNmRpd41326ContactName.JALVOTIXText = "";
+                txtNmRpd41326PhoneNumber.JALVOTIXText = "";
+                txtNmRpd41326EmailAddrs.JALVOTIXText = "";
+                ReloadScheduleASummary();
             }
         }
 
