@@ -152,6 +152,13 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    cmdJALVOTIXSaveandContinue.Enabled = false;
+                    this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Enabled = false;
+                    draveLia frmLoadErr = new draveLia(BraneNo.gstrControlName,
+                        BraneNo.gstrRegionName,
+                        XMLConnect.gstrFileName, ex.Message.ToString());
+                    frmLoadErr.ShowDialog();
+                    frmLoadErr.Dispose();
                 }
             }
         }
@@ -162,7 +169,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             VerifyAndSaveCustomerInfo();
             // The screen moves on only when validation passed. If the save itself throws, the
-            // error report is shown but blnErrFlag stays false, so navigation still happens.
+            // error report is shown and blnErrFlag is set, so the screen stays open.
             if (!blnErrFlag)
             {
                 GALREVANRPD41326 winRD41326 = new GALREVANRPD41326();
@@ -250,6 +257,7 @@ namespace NorsaVo.ZentaNex.NM
                         BraneNo.gstrRegionName,
                         XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErr.ShowDialog();
+                    blnErrFlag = true;
                 }
             }
         }
@@ -397,8 +405,10 @@ namespace NorsaVo.ZentaNex.NM
 
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1326DESA");
-            objHelp.ShowDialog();
+            using (NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1326DESA"))
+            {
+                objHelp.ShowDialog();
+            }
         }
 
         /// <summary>
