@@ -531,12 +531,23 @@ namespace NorsaVo.ZentaNex.NM
 		}
 		private void JALVOTIXDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
 		{
-			talsaNorNew jalvotixWarning = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete 41340 and 41340 Schedule A Informations?",2);
+			talsaNorNew jalvotixWarning = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete 41329 and 41329 Schedule A Informations?",2);
 			jalvotixWarning.ShowDialog();
 			if (BraneNo.gblnWarningConfirmInd==true)
 			{
-                XMLConnect.XMLQuery("delete from nm_rpd41340");
-                XMLConnect.XMLQuery("delete from nm_rpd41340_scha");
+                XMLConnect.XMLQuery("delete from nm_rpd41329");
+                XMLConnect.XMLQuery("delete from nm_rpd41329_scha");
+                nm_rpd41329ID = "";
+                cboNMFromMonth.Value = "";
+                cboNMFromDate.Value = "";
+                cboNMFromYear.Value = "";
+                cboNMToMonth.Value = "";
+                cboNMToDate.Value = "";
+                cboNMToYear.Value = "";
+                txtNmRpd41329ContactName.JALVOTIXText = "";
+                txtNmRpd41329PhoneNumber.JALVOTIXText = "";
+                txtNmRpd41329EmailAddrs.JALVOTIXText = "";
+                ReloadScheduleASummary();
 			}
 		}
 		private void JALVOTIXSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
@@ -563,13 +574,13 @@ namespace NorsaVo.ZentaNex.NM
 			// The active control's Tag is used when the control has a Name; otherwise its parent's
 			// Tag is used. A '#' in the tag separates several help file names, each becoming one
 			// row.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
 					strHelpTags = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}					
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strHelpTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -589,9 +600,11 @@ namespace NorsaVo.ZentaNex.NM
 					{
 						dtbHelpTags.Rows.Add(new object[] {strHelpTags});
 					}
-					new frmHelpShow("NM",getAllFAQInfo(),"2401203");
-					frmHelpShow objHelp = new frmHelpShow("NM",dtbHelpTags);
-					objHelp.ShowDialog();
+					new frmHelpShow("NM",getAllFAQInfo(),"2401203").Dispose();
+					using (frmHelpShow objHelp = new frmHelpShow("NM",dtbHelpTags))
+					{
+						objHelp.ShowDialog();
+					}
 				}
 			}
 		}
@@ -602,6 +615,7 @@ namespace NorsaVo.ZentaNex.NM
 		{
             frmHelpShow objHelp = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1329DEGI");
 			objHelp.ShowDialog();
+			objHelp.Dispose();
 		}
 		private DataTable getAllFAQInfo()
 		{
