@@ -217,6 +217,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -295,7 +296,7 @@ namespace NorsaVo.ZentaNex.NM
             // Several topics can be joined with '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tmpName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -323,8 +324,10 @@ namespace NorsaVo.ZentaNex.NM
                     }
 
                     frmHelpShow objNMhelp = new frmHelpShow("NM", getAllFAQInfo(), "2401203"); //CR34629
-                    frmHelpShow objCustHelp = new frmHelpShow("NM", objCustomdt);
-                    objCustHelp.ShowDialog();
+                    using (frmHelpShow objCustHelp = new frmHelpShow("NM", objCustomdt))
+                    {
+                        objCustHelp.ShowDialog();
+                    }
                 }
             }
         }
@@ -352,8 +355,10 @@ namespace NorsaVo.ZentaNex.NM
         //CR31208..start..button clicks
         private void cmdHelp_Click(object sender, EventArgs e)//CRNov10 Common//CRTMar11-NM Old.dll//CRTMar11
         {
-            frmHelpShow objNMhelp = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1329DESA"); //CR34629
-            objNMhelp.ShowDialog();
+            using (frmHelpShow objNMhelp = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1329DESA")) //CR34629
+            {
+                objNMhelp.ShowDialog();
+            }
         }
         //CR31208..end
         private DataTable getAllFAQInfo()
