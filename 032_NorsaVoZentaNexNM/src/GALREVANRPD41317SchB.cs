@@ -123,8 +123,8 @@ namespace NorsaVo.ZentaNex.NM
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            // blnErrFlag is set only by ValidateInputs. An exception during the save is logged and
-            // swallowed, so it does not stop the return to the parent form.
+            // blnErrFlag is set by ValidateInputs, and by an exception during the save, which is
+            // logged; either stops the return to the parent form.
             if (!blnErrFlag)
             {
                 GALREVANRPD41317 oGALREVANRPD41317 = new GALREVANRPD41317();
@@ -204,6 +204,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.NM
 		/// <summary>
 		/// Only replaces this screen with the RPD 41334 screen when validation passed. A failed
 		/// save leaves the user here with the errors shown. A database error caught inside the save
-		/// does not set blnErrFlag, so navigation still happens.
+		/// sets blnErrFlag too, so the user stays here.
 		/// </summary>
 		private void cmdOLTSaveandContinue_Click(object sender,EventArgs e)
 		{
@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.NM
 				catch(Exception objOltGenExp)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,objOltGenExp.Message.ToString());
+					blnErrFlag = true;
 				}	
 			}
 		}

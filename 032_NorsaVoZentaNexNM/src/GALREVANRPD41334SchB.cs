@@ -111,8 +111,8 @@ namespace NorsaVo.ZentaNex.NM
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
-            // ValidateInputs sets blnErrFlag. Exceptions during the save are only logged and never
-            // set it, so navigation still goes ahead after a failed query.
+            // ValidateInputs sets blnErrFlag. Exceptions during the save are logged and also
+            // set it, so navigation does not go ahead after a failed query.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
