@@ -306,6 +306,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -493,6 +494,20 @@ namespace NorsaVo.ZentaNex.NM
             {
                 XMLConnect.XMLQuery("delete from nm_rpd41340");
                 XMLConnect.XMLQuery("delete from nm_rpd41340_scha");
+                this.nm_rpd41340ID = "";
+                this.txtNMNamOfBusi.JALVOTIXText = "";
+                this.txtNMCrsIdNum.JALVOTIXText = "";
+                this.txtNMTermnlCode.JALVOTIXText = "";
+                this.cboNMFromMonth.Value = "";
+                this.cboNMFromDate.Value = "";
+                this.cboNMFromYear.Value = "";
+                this.cboNMToMonth.Value = "";
+                this.cboNMToDate.Value = "";
+                this.cboNMToYear.Value = "";
+                this.txtNMContactNam.JALVOTIXText = "";
+                this.txtNMContPhNum.JALVOTIXText = "";
+                this.txtNMUnusCtApld.JALVOTIXText = "0";
+                ReloadScheduleASummary();
             }
         }
 
@@ -531,13 +546,13 @@ namespace NorsaVo.ZentaNex.NM
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string objectHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     objectHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     objectHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
