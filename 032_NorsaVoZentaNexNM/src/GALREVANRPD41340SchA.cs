@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.NM
                     nm_41340_sca_unus_cy_frd = (FormatAmount(txtNm41340SchaCrdtAprvd.JALVOTIXText.ToString())-FormatAmount(txtNm41340ScaPriCrtApp.JALVOTIXText.ToString()));
 
                     XMLConnect.XMLQuery("Update nm_rpd41340_scha set "
-                     + "nm_41340_scha_crdt_num = " + txtNm41340SchaCrdtNum.JALVOTIXText.ToString().Trim()
+                     + "nm_41340_scha_crdt_num = '" + FixText(txtNm41340SchaCrdtNum.JALVOTIXText) + "'"
                     + ",nm_41340_scha_crdt_aprvd = " + FormatAmount(txtNm41340SchaCrdtAprvd.JALVOTIXText.ToString())
                     + ",nm_41340_sca_pri_crt_app = " + FormatAmount(txtNm41340ScaPriCrtApp.JALVOTIXText.ToString())
                      + ",nm_41340_sca_unus_cy_frd = " + FormatAmount(nm_41340_sca_unus_cy_frd.ToString())
@@ -167,6 +167,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia jalriFenSndErrorRpt = new draveLia(gstrControlName, gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenSndErrorRpt.ShowDialog();
 
@@ -213,14 +214,14 @@ namespace NorsaVo.ZentaNex.NM
             string strTagName = "";
 
             //Getting the current activecontrol name 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //getting the tag values from the control
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTagName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
