@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.NM
                 //Exception Handling
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
