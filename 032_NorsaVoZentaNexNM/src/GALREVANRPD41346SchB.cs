@@ -116,8 +116,8 @@ namespace NorsaVo.ZentaNex.NM
     private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
     {
         VerifyAndSaveCustomerInfo();
-        // Save failures are only recorded by JALVOTIXStoreException and do not set blnErrFlag.
-        // Only a validation failure keeps the user on this screen.
+        // Save failures are recorded by JALVOTIXStoreException and set blnErrFlag.
+        // A validation or save failure keeps the user on this screen.
         if (!blnErrFlag)
         {
             GALREVANRPD41346 screen = new GALREVANRPD41346();
@@ -176,6 +176,7 @@ namespace NorsaVo.ZentaNex.NM
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
             #endregion saveandcontinue
             }
