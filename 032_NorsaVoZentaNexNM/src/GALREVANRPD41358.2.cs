@@ -115,35 +115,35 @@ namespace NorsaVo.ZentaNex.NM
 
                     qry = "update nm_rpd41358 set ";
                     qry += "nm_41358_name_quali_phy='" + BraneNo.FixText(txtNm41358NameQualiPhy.JALVOTIXText) + "'";
-                    qry += ",nm_41358_ssn='" + txtNm41358Ssn.JALVOTIXText + "'";
-                    qry += ",nm_41358_crsid_numb='" + txtNm41358CrsidNumb.JALVOTIXText + "'";
+                    qry += ",nm_41358_ssn='" + BraneNo.FixText(txtNm41358Ssn.JALVOTIXText) + "'";
+                    qry += ",nm_41358_crsid_numb='" + BraneNo.FixText(txtNm41358CrsidNumb.JALVOTIXText) + "'";
                     qry += ",nm_41358_phy_addr_clinc1='" + BraneNo.FormatAddress(txtNm41358PhyAddrClinc1.JALVOTIXText) + "'";
                     qry += ",nm_41358_phy_addr_clinc2='" + BraneNo.FormatAddress(txtNm41358PhyAddrClinc2.JALVOTIXText) + "'";
                     qry += ",nm_41358_city_name='" + BraneNo.FormatCity(txtNm41358CityName.JALVOTIXText) + "'";
                     qry += ",nm_41358_state_name='" + cboNm41358StateName.Value + "'";
-                    qry += ",nm_41358_zip_code='" + txtNm41358ZipCode.JALVOTIXText + "'";
-                    qry += ",nm_41358_zip_codeext='" + txtNm41358ZipCodeext.JALVOTIXText + "'";
-                    qry += ",nm_41358_med_Lice_numb='" + txtNm41358MedLiceNumb.JALVOTIXText + "'";
+                    qry += ",nm_41358_zip_code='" + BraneNo.FixText(txtNm41358ZipCode.JALVOTIXText) + "'";
+                    qry += ",nm_41358_zip_codeext='" + BraneNo.FixText(txtNm41358ZipCodeext.JALVOTIXText) + "'";
+                    qry += ",nm_41358_med_Lice_numb='" + BraneNo.FixText(txtNm41358MedLiceNumb.JALVOTIXText) + "'";
                     qry += ",nm_41358_mail_address1='" + BraneNo.FormatAddress(txtNm41358MailAddress1.JALVOTIXText) + "'";
                     qry += ",nm_41358_mail_address2='" + BraneNo.FormatAddress(txtNm41358MailAddress2.JALVOTIXText) + "'";
                     qry += ",nm_41358_mail_city_name='" + BraneNo.FormatCity(txtNm41358MailCityName.JALVOTIXText) + "'";
                     qry += ",nm_41358_mail_state_name='" + cboNm41358MailStateName.Value + "'";
-                    qry += ",nm_41358_mail_zip_code='" + txtNm41358MailZipCode.JALVOTIXText + "'";
-                    qry += ",nm_41358_mail_zip_codeext='" + txtNm41358MailZipCodeext.JALVOTIXText + "'";
+                    qry += ",nm_41358_mail_zip_code='" + BraneNo.FixText(txtNm41358MailZipCode.JALVOTIXText) + "'";
+                    qry += ",nm_41358_mail_zip_codeext='" + BraneNo.FixText(txtNm41358MailZipCodeext.JALVOTIXText) + "'";
                     qry += ",nm_41358_mln_month='" + cboNm41358MlnExpMonth.Value + "'";
                     qry += ",nm_41358_mln_date='" + cboNm41358MlnExpDate.Value + "'";
                     qry += ",nm_41358_mln_year='" + cboNm41358MlnExpYear.Value + "'";
                     qry += ",nm_41358_name_of_cont='" + BraneNo.FixText(txtNm41358NameOfCont.JALVOTIXText) + "'";
-                    qry += ",nm_41358_phone_numb='" + txtNm41358PhoneNumb.JALVOTIXText + "'";
-                    qry += ",nm_41358_email_addr='" + txtNm41358EmailAddr.JALVOTIXText + "'";
+                    qry += ",nm_41358_phone_numb='" + BraneNo.FixText(txtNm41358PhoneNumb.JALVOTIXText) + "'";
+                    qry += ",nm_41358_email_addr='" + BraneNo.FixText(txtNm41358EmailAddr.JALVOTIXText) + "'";
                     qry += ",nm_41358_last_day_clm_mm='" + cboNm41358LastDayClmMm.Value + "'";
                     qry += ",nm_41358_last_day_clm_dd='" + cboNm41358LastDayClmDd.Value + "'";
                     qry += ",nm_41358_last_day_clm_yr='" + cboNm41358LastDayClmYr.Value + "'";
                     qry += ",nm_41358_num_patient_quli='" + txtNm41358NumPatientQuli.JALVOTIXText + "'";
 
-                    this.nm_41358_mul_ln2_thusand = (Convert.ToDouble(txtNm41358NumPatientQuli.JALVOTIXText) * 1000);
+                    this.nm_41358_mul_ln2_thusand = (BraneNo.FormatDouble(txtNm41358NumPatientQuli.JALVOTIXText) * 1000);
                     qry += ",nm_41358_mul_ln2_thusand='" + this.nm_41358_mul_ln2_thusand + "'";
-                    qry += ",nm_41358_explanation='" + txtNm41358Explanation.Text.ToUpper() + "'";
+                    qry += ",nm_41358_explanation='" + BraneNo.FixText(txtNm41358Explanation.Text.ToUpper()) + "'";
 
                     if (chkNm41358PreventionInd.Checked) qry += ",nm_41358_prevention_ind='1'"; else qry += ",nm_41358_prevention_ind='0'";
                     if (chkNm41358ToxicityDisInd.Checked) qry += ",nm_41358_toxicity_dis_ind='1'"; else qry += ",nm_41358_toxicity_dis_ind='0'";
@@ -157,16 +157,17 @@ namespace NorsaVo.ZentaNex.NM
                     qry += ",nm_41358_cont_addr2='" + BraneNo.FormatAddress(txtNm41358ContAddr2.JALVOTIXText) + "'";
                     qry += ",nm_41358_cont_city_name='" + BraneNo.FixText(txtNm41358ContCityName.JALVOTIXText) + "'";
                     qry += ",nm_41358_cont_state_name='" + cboNm41358ContStateName.Value + "'";
-                    qry += ",nm_41358_cont_zip_code='" + txtNm41358ContZipCode.JALVOTIXText + "'";
-                    qry += ",nm_41358_cont_zip_codeext='" + txtNm41358ContZipCodeext.JALVOTIXText + "'";
-                    qry += ",nm_41358_cont_phone_numb='" + txtNm41358ContPhoneNumb.JALVOTIXText + "'";
-                    qry += ",nm_41358_cont_email_addr='" + txtNm41358ContEmailAddr.JALVOTIXText + "'";
+                    qry += ",nm_41358_cont_zip_code='" + BraneNo.FixText(txtNm41358ContZipCode.JALVOTIXText) + "'";
+                    qry += ",nm_41358_cont_zip_codeext='" + BraneNo.FixText(txtNm41358ContZipCodeext.JALVOTIXText) + "'";
+                    qry += ",nm_41358_cont_phone_numb='" + BraneNo.FixText(txtNm41358ContPhoneNumb.JALVOTIXText) + "'";
+                    qry += ",nm_41358_cont_email_addr='" + BraneNo.FixText(txtNm41358ContEmailAddr.JALVOTIXText) + "'";
                     qry += " where nm_rpd41358ID='" + nm_rpd41358ID + "'";
 
                     XMLConnect.XMLQuery(qry);
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
