@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.NM
             string strHelpFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim(); //RQ18417
                 }
@@ -353,6 +353,8 @@ namespace NorsaVo.ZentaNex.NM
                     var x = new NorsaVo.TalviRel.frmHelpShow("NM", getAllFAQInfo(), "2801217");
                     NorsaVo.TalviRel.frmHelpShow helpForm = new NorsaVo.TalviRel.frmHelpShow("NM", dtbl);//RQ18368
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
+                    x.Dispose();
                 }
             }
         }
