@@ -568,6 +568,7 @@ namespace NorsaVo.ZentaNex.NM
             {
                 talsaNorNew FORM = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?", 2);
                 FORM.ShowDialog();
+                FORM.Dispose();
                 // The confirmation result is read from a shared flag after the modal dialog
                 // closes, not from the dialog's return value.
                 if (BraneNo.gblnWarningConfirmInd)
