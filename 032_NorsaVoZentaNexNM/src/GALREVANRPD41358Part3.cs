@@ -198,6 +198,7 @@ namespace NorsaVo.ZentaNex.NM
                 {
                     draveLia myFrmObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expObj.Message.ToString());
                     myFrmObj.ShowDialog();
+                    blnErrFlag = true;
                 }
             }
         }
@@ -226,6 +227,10 @@ namespace NorsaVo.ZentaNex.NM
             #endregion
             int dayNumber = 0, month = 0;
             #region "Date"
+            errproNMScheduleA.SetError(cboNm41358ExpiresYy, "");
+            cboNm41358ExpiresDd.Appearance.BackColor = Color.White;
+            cboNm41358ExpiresMm.Appearance.BackColor = Color.White;
+            cboNm41358ExpiresYy.Appearance.BackColor = Color.White;
             if (cboNm41358ExpiresDd.SelectedIndex > 0 && cboNm41358ExpiresMm.SelectedIndex > 0 && cboNm41358ExpiresYy.SelectedIndex > 0)
             {
                 dayNumber=BraneNo.FormatInt(cboNm41358ExpiresDd.Value.ToString());
