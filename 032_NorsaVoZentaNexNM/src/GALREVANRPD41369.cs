@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.NM
                 talsaNorNew jalvotixWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation",
                     "Are you sure you want to delete this record?", 2);
                 jalvotixWarning.ShowDialog();
+                jalvotixWarning.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)   //Yes
                 {
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 
                 }
@@ -358,7 +360,7 @@ namespace NorsaVo.ZentaNex.NM
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
