@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.NM
         /// </summary>
         private double Wks1_Elrevan;
         /// <summary>
-        /// Set only by ValidateInputs. Saving and navigation go ahead only while it is false.
+        /// Set by ValidateInputs and by a failed save. Saving and navigation go ahead only while it is false.
         /// </summary>
         private bool blnErrFlag;
 
@@ -133,7 +133,6 @@ namespace NorsaVo.ZentaNex.NM
                 BraneNo.gstrRegionName = "GALREVANRetrive nm_rpd41369Column5";
                 try
                 {
-                    cboNMTaxYear.Items.Add(date.ToString());
                     DataTable dtData = XMLConnect.XMLQuery("select nm_rpd41369ID,nm_41369_prev_tax_year,nm_41369_pre_year_elrevan"
                                                            + " from nm_rpd41369 where nm_rpd41369ID='" + EscapeSql(this.RecordID) + "'");
                     // If no row matches RecordID, the fields keep their defaults: no year and
@@ -287,6 +286,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     draveLia frmerr_send = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     frmerr_send.ShowDialog();
                 }
@@ -402,6 +402,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             frmHelpShow Frmdemo = new frmHelpShow("NM", getAllFAQInfo(), "FAQNMFRM1369DEGI");
             Frmdemo.ShowDialog();
+            Frmdemo.Dispose();
         }
         /// <summary>
         /// getAllFAQInfo - Get all faq Information ids and returns to help method
