@@ -486,9 +486,11 @@ namespace NorsaVo.ZentaNex.NM
                     }
 
 
-                    frmHelpShow aboutBox1 = new frmHelpShow("NM", getAllFAQInfo(), "3001221");
-                    frmHelpShow HelpForm = new frmHelpShow("NM", dtSplitText);
-                    HelpForm.ShowDialog();
+                    using (frmHelpShow aboutBox1 = new frmHelpShow("NM", getAllFAQInfo(), "3001221"))
+                    using (frmHelpShow HelpForm = new frmHelpShow("NM", dtSplitText))
+                    {
+                        HelpForm.ShowDialog();
+                    }
                 }
             }
         }
