@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.NM
             while (item >= 0x7a8)
             {
                 this.cboNm41372VetBegYy.Items.Add(item.ToString());
-                this.cboNm41372VetEndYy.Items.Add(item);
+                this.cboNm41372VetEndYy.Items.Add(item.ToString());
                 item--;
             }
             this.cboNm41372VetBegMm.Items.Add("");
@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.NM
                         this.nm_rpd41372ID = table.Rows[0]["nm_rpd41372ID"].ToString();
                     }
                     str = "update nm_rpd41372 set ";
-                    str = (str + "nm_rpd41372_nam_of_clim='" + this.txtNmRpd41372NamOfClim.JALVOTIXText + "'") + ",nm_rpd41372_fein_ssn='" + this.txtNmRpd41372FeinSsn.JALVOTIXText + "'";
+                    str = (str + "nm_rpd41372_nam_of_clim='" + BraneNo.FixText(this.txtNmRpd41372NamOfClim.JALVOTIXText) + "'") + ",nm_rpd41372_fein_ssn='" + this.txtNmRpd41372FeinSsn.JALVOTIXText + "'";
                     str = str + ",nm_41372_vet_beg_mm='" + this.cboNm41372VetBegMm.Value + "'";
                     str = str + ",nm_41372_vet_beg_dd='" + this.cboNm41372VetBegDd.Value + "'";
                     str = str + ",nm_41372_vet_beg_yy='" + this.cboNm41372VetBegYy.Value + "'";
@@ -304,6 +304,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception exception2)
                 {
+                    this.blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception2.Message.ToString());
                 }
             }
@@ -431,11 +432,11 @@ namespace NorsaVo.ZentaNex.NM
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete 41340 and 41340 Schedule A Informations?", 2).ShowDialog();
+            new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete 41372 and 41372 Schedule A Informations?", 2).ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
-                XMLConnect.XMLQuery("delete from nm_rpd41340");
-                XMLConnect.XMLQuery("delete from nm_rpd41340_scha");
+                XMLConnect.XMLQuery("delete from nm_rpd41372");
+                XMLConnect.XMLQuery("delete from nm_rpd41372_scha");
             }
         }
 
