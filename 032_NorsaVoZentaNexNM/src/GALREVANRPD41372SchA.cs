@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.NM
         string Action;
         string nm_rpd41372_schaID;
         /// <summary>
-        /// Set by ValidateInputs. When true, the save and the navigation are skipped.
+        /// Set by ValidateInputs and by a failed save. When true, the navigation is skipped.
         /// </summary>
         bool blnErrFlag;
         string RecordID = "";
@@ -208,6 +208,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia fmSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,ex.Message.ToString());
                 }
             }
