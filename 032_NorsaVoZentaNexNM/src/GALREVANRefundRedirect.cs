@@ -297,6 +297,7 @@ namespace NorsaVo.ZentaNex.NM
                 XMLConnect.XMLQuery("update nm_pit1 set " +
                     "account_type=''" +
                     ",routing_nbr=''" +
+                    ",account_nbr=''" +
                     ",ewday=''" +
                     ",ewmonth=''" +
                     ",ewyear=''" +
@@ -419,7 +420,7 @@ namespace NorsaVo.ZentaNex.NM
                 if (nm_tax_due > 0)
                 {
                     pnlElectroWithdrawal.Visible = true;
-                    intPmtdays = BraneNo.NumofDays(today.Month, today.Day, today.Year, 05, 02, (BraneNo.TaxYear + 1));
+                    intPmtdays = BraneNo.NumofDays(today.Month, today.Day, today.Year, 05, 01, (BraneNo.TaxYear + 1));
                     if (intPmtdays < 0)
                     {
                         cboEWMon.Visible = false;
