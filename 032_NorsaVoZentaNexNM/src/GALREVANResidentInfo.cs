@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.NM
                 {
                     // If error then show message
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exf.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -384,8 +385,10 @@ namespace NorsaVo.ZentaNex.NM
                         tblFAQ.Rows.Add(strHlpTag);
                     }
                     NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("NM", this.getAllFAQInfo(), "101001");                    
+                    frmHelpShow.Dispose();
                     frmHelpShow frmHelp = new frmHelpShow("NM", tblFAQ);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
