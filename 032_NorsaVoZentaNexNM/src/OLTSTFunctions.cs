@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.NM
                     {
                         NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = true;
                     }
-                    else if (dblOverPaymentAfterSTCal > 0 && dblOverPaymentBeforeSTCal > 0 && dblTaxDueAfterSTCal!=dblTaxDueBeforeSTCal)
+                    else if (dblTaxDueAfterSTCal > 0 && dblTaxDueBeforeSTCal > 0 && dblTaxDueAfterSTCal!=dblTaxDueBeforeSTCal)
                     {
                         NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = true;
                     }
