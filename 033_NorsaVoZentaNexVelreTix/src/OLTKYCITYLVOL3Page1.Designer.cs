@@ -251,13 +251,13 @@ namespace NorsaVo.ZentaNex.VelreTix
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHtmlName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHtmlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHtmlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
