@@ -295,6 +295,7 @@ namespace NorsaVo.ZentaNex.TalviNix
                         draveLia errform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exc.Message.ToString());
                         errform.ShowDialog();
                         this.Dispose();
+                        return;
                     }
                     //MO_STLOUIS_FORME1 summary table save functionality end
 
@@ -321,6 +322,7 @@ namespace NorsaVo.ZentaNex.TalviNix
                         draveLia errform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exc.Message.ToString());
                         errform.ShowDialog();
                         this.Dispose();
+                        return;
                     }            
                     //MO_STLOUIS_WAGES table save functionality end
                     this.CalculateRefundMeter();
@@ -528,7 +530,8 @@ namespace NorsaVo.ZentaNex.TalviNix
                 if ((!(number >= 48 && number <= 57)) && (number != 45) && (number != 46))
                     return 0;
             }
-            return 1;
+            double dblParsed;
+            return double.TryParse(content, out dblParsed) ? 1 : 0;
         }
 
         private void JALVOTIXSaveButton_ContextMenu(Object sender, EventArgs e)
