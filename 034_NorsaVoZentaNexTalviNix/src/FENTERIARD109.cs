@@ -1077,7 +1077,7 @@ namespace NorsaVo.ZentaNex.TalviNix
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
-                    strIndex = this.ActiveControl.Tag.ToString().Trim();
+                    strIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strIndex = this.ActiveControl.Parent.Tag.ToString().Trim();
             }

@@ -10,9 +10,9 @@ namespace NorsaVo.ZentaNex.TalviNix
 {
     public class frmMOCYTXOverride : ZentaNexStateOverride
     {
-        /// <summary>The override of an editor, from its button's tag line#table#column#parent#screen.</summary>
-        public frmMOCYTXOverride(string strLineDesc, string strTableName, string strFieldName, string strParentIDVal, string strScreenName)
-            : base("mo", strScreenName, strLineDesc, strTableName, strFieldName, strParentIDVal, false)
+        /// <summary>The override of an editor, from its button's tag form#line#table#column#parent.</summary>
+        public frmMOCYTXOverride(string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentIDVal)
+            : base("mo", strFormName, strLineDesc, strTableName, strFieldName, strParentIDVal, false)
         {
         }
     }
