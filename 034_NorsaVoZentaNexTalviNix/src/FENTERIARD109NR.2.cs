@@ -82,9 +82,10 @@ namespace NorsaVo.ZentaNex.TalviNix
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
                 base.Dispose();
+                return;
             }
 
-            // Runs even when the query above threw; ReloadRD109NRSummary reuses dtResData, so
+            // Runs only when the query above succeeded; ReloadRD109NRSummary reuses dtResData, so
             // after it returns dtResData holds the employer rows, not the form row.
             ReloadRD109NRSummary();
         }
