@@ -36,9 +36,10 @@ namespace NorsaVo.ZentaNex.TalviNix
                 {
                     this.mblnIsExceptionThrown = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
-                    // Disposing the control after reporting does not leave the method, so the
-                    // computation and the later updates still run on a disposed control.
+                    // The control is disposed after reporting and the method returns, so no
+                    // computation or later update runs on a disposed control.
                     base.Dispose();
+                    return;
                 }
                 // Day counts come from the from/to month, day and year combos of each period and
                 // feed the percentages below.
@@ -110,6 +111,7 @@ namespace NorsaVo.ZentaNex.TalviNix
                     this.mblnIsExceptionThrown = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                     base.Dispose();
+                    return;
                 }
                 // Marks the RD-109 form as used on the main return. This runs outside any try
                 // block, so a failure here is not caught by this method.
