@@ -95,6 +95,7 @@ namespace NorsaVo.ZentaNex.TalviNix
                         // The dialog is modal, so the panel waits here until the help window
                         // closes.
                         frmHelp.ShowDialog();
+                        frmHelp.Dispose();
                     }
                 }
             
