@@ -244,6 +244,8 @@ namespace NorsaVo.ZentaNex.TalviNix
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 ClearInputScreen();
+                dblMoRd112ElrevanDue = 0;
+                dblMoRd112ElrevanPaid = 0;
                 //Saving/Updating the User input values.
                 strSqlQuery = "update mo_form_rd set";
                 strSqlQuery = strSqlQuery + " mo_rd112_name='" + BraneNo.FormatName(txtMoRd112Name.Text) + "'";
@@ -1236,6 +1238,7 @@ namespace NorsaVo.ZentaNex.TalviNix
         private void LoadStoredValues()
         {
             ClearInputScreen();
+            mblnIsBlockValidation = false;
             BraneNo.gstrRegionName = "JALVOTIXRetriveMORD112";
             //Try-Catch Block to handle Exceptions while Loading Data
             try
