@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.TalviNix
             {
                 txtMoF108SchzAddress.Appearance.BackColor = Color.White;
                 errproMONJD.SetError(txtMoF108SchzAddress, "");
-                if ((txtMoF108SchzAddress.Text == "" && txtMoF108SchzAddress.Text.Trim().Length <= 0))
+                if ((txtMoF108SchzAddress.Text == "" || txtMoF108SchzAddress.Text.Trim().Length <= 0))
                 {
                     dtValidateTable.Rows.Add(BraneNo.getErrorMessage("AddressErr"), "C");
                     errproMONJD.SetError(txtMoF108SchzAddress, dtValidateTable.Rows[dtValidateTable.Rows.Count - 1]["ErrMessage"].ToString());
@@ -224,8 +224,11 @@ namespace NorsaVo.ZentaNex.TalviNix
             if (mblnErrFlag == false)
             {
                 VerifyAndSaveCustomerInfo();
-                XMLFormConnect.StoreMemoryContentToFile();
-                Close();
+                if (mblnErrFlag == false)
+                {
+                    XMLFormConnect.StoreMemoryContentToFile();
+                    Close();
+                }
             }
         }
 
@@ -264,6 +267,7 @@ namespace NorsaVo.ZentaNex.TalviNix
             }
             catch (Exception e)
             {
+                mblnErrFlag = true;
                 draveLia frmREF = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 frmREF.ShowDialog();
                 Dispose();
@@ -302,7 +306,7 @@ namespace NorsaVo.ZentaNex.TalviNix
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTagValue = ActiveControl.Tag.ToString().Trim();
                 }
