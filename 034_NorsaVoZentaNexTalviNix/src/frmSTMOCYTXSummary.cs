@@ -158,6 +158,7 @@ namespace NorsaVo.ZentaNex.TalviNix
                 rdSumSTL.Columns.Add("XPosition");
                 rdSumSTL.Columns.Add("YPosition");
 
+                dblAGI = dblTaxableIncome = dblTotalTax = dblPayment = dblRefund = dblAmtowe = 0.0;
                 dscheck = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select forme1_gross_wages,forme1_taxable_earn,forme1_earning_tax,forme1_tot_pay,forme1_refund,forme1_total_elrevan_due from mo_stlouis_formE1");
                 if (dscheck.Rows.Count > 0)
                 {
