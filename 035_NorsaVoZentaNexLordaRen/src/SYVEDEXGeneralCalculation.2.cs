@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                 dblGTaxCrExmLnElrevan = TalviRel.BraneNo.JALVOTIXRound(50000);
             }
             // For example, a gross of 200000 gives 50000 + 100000 = 150000.
-            if (dblGTaxCrGrossElrevan > 100000 && dblGTaxCrGrossElrevan < 300000)
+            if (dblGTaxCrGrossElrevan > 100000 && dblGTaxCrGrossElrevan <= 300000)
             {
                 dblGTaxCrOvrThrsLnElrevan = TalviRel.BraneNo.JALVOTIXRound(dblGTaxCrGrossElrevan - 100000);
             }
@@ -200,13 +200,11 @@ namespace NorsaVo.ZentaNex.LordaRen
             {
                 dblGTaxCrOvrThrsLnElrevan = 100000;
             }
-            // For example, a gross of 350000 gives 50000 + 100000 + 25000 = 175000. Note that the
-            // gross variable itself is reduced here, so the total written back to
-            // ak_611_schG_tot_contri is the excess over 300000, not the full gross.
+            // For example, a gross of 350000 gives 50000 + 100000 + 25000 = 175000. The total
+            // written back to ak_611_schG_tot_contri is the full gross.
             if (dblGTaxCrGrossElrevan > 300000)
             {
-                dblGTaxCrGrossElrevan = dblGTaxCrGrossElrevan - 300000;
-                dblGTaxCrFrmLn3Elrevan = TalviRel.BraneNo.JALVOTIXRound(dblGTaxCrGrossElrevan * .50);
+                dblGTaxCrFrmLn3Elrevan = TalviRel.BraneNo.JALVOTIXRound((dblGTaxCrGrossElrevan - 300000) * .50);
             }
             dblGTotTaxCrElrevan = TalviRel.BraneNo.JALVOTIXRound(dblGTaxCrExmLnElrevan + dblGTaxCrOvrThrsLnElrevan + dblGTaxCrFrmLn3Elrevan);
             strQueryClause = "update ak_corp_611_schG set ";
@@ -814,14 +812,14 @@ namespace NorsaVo.ZentaNex.LordaRen
                 dblETaxAkTaxMinTaxElrevan = GetOverRideAmount("ak_corp_611_schE", "ak_611_schE_tax_LNG", "1001", dblETaxAkTaxMinTaxElrevan);
                 // The source of other federal taxes depends on the product form type. For 1120,
                 // the 8611 and statement amounts are added to whichever of 8866 or 8697 is larger.
-                // When those two are equal, neither branch runs and the amount stays 0.
+                // When those two are equal, the 8697 amount is used.
                 if (TalviRel.BraneNo.gstrProductFormType == "1120")
                 {
                     if (dblOthTaxFrmF8866Total > dblOthTaxFrmF8697Total)
                     {
                         dblEOthFedTaxElrevan = TalviRel.BraneNo.JALVOTIXRound(dblOthTaxFrmF8611Total + dblOthTaxFrmF8866Total + dblOthTaxTotElrevanFrmStmt);
                     }
-                    else if (dblOthTaxFrmF8866Total < dblOthTaxFrmF8697Total)
+                    else if (dblOthTaxFrmF8866Total <= dblOthTaxFrmF8697Total)
                     {
                         dblEOthFedTaxElrevan = TalviRel.BraneNo.JALVOTIXRound(dblOthTaxFrmF8611Total + dblOthTaxFrmF8697Total + dblOthTaxTotElrevanFrmStmt);
                     }
