@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                 }
             }
             dblSchIITotProperty = BraneNo.JALVOTIXRound(dblSchIITotPropElrevan);
-            dblSchIIPropFactor = BraneNo.JALVOTIXRound(dblSchIITotProperty / (dblSchIIPropEverywhere));
+            dblSchIIPropFactor = BraneNo.JALVOTIXRound(Divide(dblSchIITotProperty, dblSchIIPropEverywhere), 6);
 
             string strSchIIPayrollElrevan = "";
             double dblSchIITotPayrollElrevan = 0;
@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                 }
             }
             dblSchIITotPayroll = BraneNo.JALVOTIXRound(dblSchIITotPayrollElrevan);
-            dblSchIIPayFactor = BraneNo.JALVOTIXRound(dblSchIITotPayroll / (dblSchIIPayEverywhere));
+            dblSchIIPayFactor = BraneNo.JALVOTIXRound(Divide(dblSchIITotPayroll, dblSchIIPayEverywhere), 6);
 
             string strSchIISalesElrevan = "";
             double dblSchIITotSalesElrevan = 0;
@@ -248,11 +248,11 @@ namespace NorsaVo.ZentaNex.LordaRen
                 }
             }
             dblSchIITotSales = BraneNo.JALVOTIXRound(dblSchIITotSalesElrevan);
-            dblSchIISalesFactor = BraneNo.JALVOTIXRound(dblSchIITotSales / (dblSchIISalesEverywhere));
+            dblSchIISalesFactor = BraneNo.JALVOTIXRound(Divide(dblSchIITotSales, dblSchIISalesEverywhere), 6);
 
             // The apportionment factor for Schedule II is always the three-factor average of
             // property, payroll and sales, rounded to 6 places.
-            dblSchIITotalFactors = BraneNo.JALVOTIXRound((dblSchIIPropFactor) + (dblSchIIPayFactor) + (dblSchIISalesFactor));
+            dblSchIITotalFactors = BraneNo.JALVOTIXRound((dblSchIIPropFactor) + (dblSchIIPayFactor) + (dblSchIISalesFactor), 6);
             dblSchIIApptFactor = BraneNo.JALVOTIXRound((dblSchIITotalFactors) / (3), 6);
 
             strQueryClause = "update ak_corp_650_schI set ak_650_schI2_tot_prop='" + dblSchIITotProperty + "'" +
@@ -535,12 +535,6 @@ namespace NorsaVo.ZentaNex.LordaRen
                     dblSchHNetIncBmod = BraneNo.JALVOTIXRound((dblSchHFedTaxInc) + (dblSchHTotAdjust));
                     dblSchHTotAddn = BraneNo.JALVOTIXRound((dblSchHTaxNetInc) + (dblSchHExpIncNonBusInc) + (dblSchHCharitContrib) + (dblSchHAddNet1231) + (dblSchHOthAddn));
                     dblSchHTotLn5 = BraneNo.JALVOTIXRound((dblSchHNetIncBmod) + (dblSchHTotAddn));
-                    dblSchHTotSub = BraneNo.JALVOTIXRound((dblSchhint) + (dblSchHIncompDiv) + (dblSchHSec78Div) + (dblSchHSubFDiv) + (dblSchHSubRoyalty) + (dblSchHNonBusInc) + (dblSchHFedCapGain) + (dblSchHNon1231Loss) + (dblSchHOthSub));
-                    // Apportionable income is line 5 less total subtractions. It is computed
-                    // before the section 78, capital gain and 1231 values are replaced from
-                    // federal figures below.
-                    dblSchHApptInc = BraneNo.JALVOTIXRound((dblSchHTotLn5) - (dblSchHTotSub));
-
                     dblSchHSec78Div = dblFrgnDivGrossCola;
                     dblSchHSec78Div = GetOverRideAmount("ak_corp_650_schH", "ak_650_schH_sec78_div", Convert.ToString(intrecId), dblSchHSec78Div);
 
@@ -549,6 +543,12 @@ namespace NorsaVo.ZentaNex.LordaRen
 
                     dblSchHNon1231Loss = dblF4797P1Gain;
                     dblSchHNon1231Loss = GetOverRideAmount("ak_corp_650_schH", "ak_650_schH_non_1231_loss", Convert.ToString(intrecId), dblSchHNon1231Loss);
+
+                    dblSchHTotSub = BraneNo.JALVOTIXRound((dblSchhint) + (dblSchHIncompDiv) + (dblSchHSec78Div) + (dblSchHSubFDiv) + (dblSchHSubRoyalty) + (dblSchHNonBusInc) + (dblSchHFedCapGain) + (dblSchHNon1231Loss) + (dblSchHOthSub));
+                    // Apportionable income is line 5 less total subtractions. It is computed
+                    // after the section 78, capital gain and 1231 values are replaced from
+                    // federal figures above.
+                    dblSchHApptInc = BraneNo.JALVOTIXRound((dblSchHTotLn5) - (dblSchHTotSub));
 
                     // The Schedule II factor is read back from storage for each row. It was
                     // written earlier in this method, so Schedule II must be saved before this
