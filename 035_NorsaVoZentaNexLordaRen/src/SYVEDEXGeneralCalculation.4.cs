@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                 }
             }
 
-            if (totalLn4a < prevYrTax || lessthn12MonInd == 1)
+            if (totalLn4a <= prevYrTax || lessthn12MonInd == 1)
             {
                 // When current tax is the lower base, or for the short-year method, each of the
                 // four installments is an equal quarter. For example, 10,000 gives 2,500 each.
@@ -265,7 +265,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                     totalLn13a = BraneNo.JALVOTIXRound((reqInst - totalLn11a));
                 }
             }
-            if (lessthn12MonInd == 1 || totalLn3 < prevYrTax)
+            if (lessthn12MonInd == 1 || totalLn3 <= prevYrTax)
             {
                 if (reqInst <= totalLn11a)
                 {
@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                     totalLn13b = BraneNo.JALVOTIXRound((reqInst - totalLn11b));
                 }
             }
-            if (lessthn12MonInd == 1 || totalLn3 < prevYrTax)
+            if (lessthn12MonInd == 1 || totalLn3 <= prevYrTax)
             {
                 if (reqInst <= totalLn11b)
                 {
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                     totalLn13c = BraneNo.JALVOTIXRound((reqInst - totalLn11c));
                 }
             }
-            if (lessthn12MonInd == 1 || totalLn3 < prevYrTax)
+            if (lessthn12MonInd == 1 || totalLn3 <= prevYrTax)
             {
                 if (reqInst <= totalLn11c)
                 {
@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                     totalLn13d = BraneNo.JALVOTIXRound((reqInst - totalLn11d));
                 }
             }
-            if (lessthn12MonInd == 1 || totalLn3 < prevYrTax)
+            if (lessthn12MonInd == 1 || totalLn3 <= prevYrTax)
             {
                 if (reqInst <= totalLn11d)
                 {

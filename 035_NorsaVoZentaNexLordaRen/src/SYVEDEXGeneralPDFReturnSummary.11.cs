@@ -185,9 +185,8 @@ namespace NorsaVo.ZentaNex.LordaRen
             mobjPDF.show_xy("12-15-" + BraneNo.TaxYear, 515, mdblYPos - 430);
 
             // Only the first branch whose condition holds is printed. When the current and prior
-            // amounts are equal and the indicator is 0, no branch matches and the installment row
-            // stays blank.
-            if (intak_6220_lessthan12Ind == 0 && dblak_6220_StateIncTax < dblak_6220_PriorYrStateIncTax)
+            // amounts are equal, the equal quarters of the required installment are printed.
+            if (intak_6220_lessthan12Ind == 0 && dblak_6220_StateIncTax <= dblak_6220_PriorYrStateIncTax)
             {
                 // The same required installment amount is printed under all four due dates.
                 mobjPDF.show_boxed(dblak_6220_TotalElrevanTaxInstall.ToString(), 305, mdblYPos - 452, 60, 12, "right", "");
