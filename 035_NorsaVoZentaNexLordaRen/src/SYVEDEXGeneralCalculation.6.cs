@@ -372,9 +372,9 @@ namespace NorsaVo.ZentaNex.LordaRen
                 dblLersser = 100000000;
             }
 
-            // Line 3 is 10% of line 2 when line 2 is under 100000, and a fixed 10,000,000
+            // Line 3 is 10% of line 2 when line 2 is under 100,000,000, and a fixed 10,000,000
             // otherwise.
-            if (dblLersser < 100000)
+            if (dblLersser < 100000000)
             {
                 dblLinitationAmount = BraneNo.JALVOTIXRound(dblLersser * 0.10);
             }
