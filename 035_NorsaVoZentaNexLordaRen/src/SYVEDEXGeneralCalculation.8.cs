@@ -263,11 +263,11 @@ namespace NorsaVo.ZentaNex.LordaRen {
 			// Any other indicator leaves both ratios at 0, so the income credit reduces to the
 			// allocated total and the minimum credit to 0.
 			if (intFormTypeInd == 0) {
-				dblA_Factor = dblAlaTaxSmaBusiTot / dblTotTax611SchA611;
-				dblScHi1 = dblTotCrdgnTot / dblTotTax611SchA611;
+				dblA_Factor = Divide(dblAlaTaxSmaBusiTot, dblTotTax611SchA611);
+				dblScHi1 = Divide(dblTotCrdgnTot, dblTotTax611SchA611);
 			} else if (intFormTypeInd == 1) {
-				dblA_Factor = BraneNo.JALVOTIXRound(dblAlaTaxSmaBusiTot / dblTotTax650SchA650);
-				dblScHi1 = BraneNo.JALVOTIXRound(dblTotCrdgnTot / dblTotTax650SchA650);
+				dblA_Factor = BraneNo.JALVOTIXRound(Divide(dblAlaTaxSmaBusiTot, dblTotTax650SchA650));
+				dblScHi1 = BraneNo.JALVOTIXRound(Divide(dblTotCrdgnTot, dblTotTax650SchA650));
 			}
 			strQueryClause = "select ak_6300_tot_inc_allo";
 			strQueryClause += " from ak_corp_6300";
