@@ -172,11 +172,11 @@ namespace NorsaVo.ZentaNex.LordaRen
             dblAlaTaxAtt = GetOverRideAmount("ak_corp_6395", "ak_6395_ala_tax_att", "1001", dblAlaTaxAtt);
 
             // Line 12 is the current-year credit minus the tax attributable. For example, 900 -
-            // 600 = 300. A negative result means the tax exceeds the credit.
-            dblResLn12 = BraneNo.JALVOTIXRound(dblTotCurrYrConCrd - dblAlaTaxAtt);
+            // 600 = 300. A result below 0 is stored as 0, since the tax then exceeds the credit.
+            dblResLn12 = BraneNo.JALVOTIXRound(Math.Max(0, dblTotCurrYrConCrd - dblAlaTaxAtt));
 
-            // Line 13 subtracts line 12 back out of the total, so it works out to the tax
-            // attributable after rounding. For example, 900 - 300 = 600.
+            // Line 13 subtracts line 12 back out of the total, so it works out to the smaller of
+            // the tax attributable and the total after rounding. For example, 900 - 300 = 600.
             dblResLn13 = BraneNo.JALVOTIXRound(dblTotCurrYrConCrd - dblResLn12);
 
             // This guard avoids dividing by zero. A zero or negative apportionment factor gives a
