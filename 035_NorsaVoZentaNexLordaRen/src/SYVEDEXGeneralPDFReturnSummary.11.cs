@@ -142,14 +142,19 @@ namespace NorsaVo.ZentaNex.LordaRen
             CreatePDF();
             try
             {
-                // A failure here is only reported in a message box. Execution then continues into
-                // FormatPDFPage and the drawing calls with whatever value mintPDFPage already
-                // holds.
+                // A failure here is reported in a message box and the page is not drawn or
+                // queued for merging.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
+                if (mintPDFPage == -1)
+                {
+                    MessageBox.Show("Show_AKF6220 - " + mobjPDF.get_errmsg());
+                    return;
+                }
             }
             catch (Exception err)
             {
                 MessageBox.Show("Show_AKF6220 - " + err.Message.ToString());
+                return;
             }
 
             // All following y positions are offsets down from mdblYPos, so FormatPDFPage must set

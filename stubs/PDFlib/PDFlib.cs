@@ -39,6 +39,7 @@ namespace PDFlib_dotnet
         private XColor mobjFillColor;
         private XColor mobjStrokeColor;
         private double mdblCharSpacing;
+        private string mstrErrMsg = "";
 
         static PDFlib()
         {
@@ -78,8 +79,9 @@ namespace PDFlib_dotnet
             {
                 mobjOutput = new FileStream(NormalisePath(filename), FileMode.Create, FileAccess.Write);
             }
-            catch (Exception)
+            catch (Exception err)
             {
+                mstrErrMsg = err.Message;
                 return -1;
             }
             mobjDocument = new PdfDocument();
@@ -154,8 +156,9 @@ namespace PDFlib_dotnet
             {
                 objForm = XPdfForm.FromStream(new MemoryStream(File.ReadAllBytes(NormalisePath(filename))));
             }
-            catch (Exception)
+            catch (Exception err)
             {
+                mstrErrMsg = err.Message;
                 return -1;
             }
             mcolPdiDocuments.Add(objForm);
@@ -171,10 +174,24 @@ namespace PDFlib_dotnet
             XPdfForm objForm = PdiDocument(doc);
             if (pagenumber < 1 || pagenumber > objForm.PageCount)
             {
+                mstrErrMsg = "Page " + pagenumber + " of the imported document does not exist";
                 return -1;
             }
             mcolPdiPages.Add(new int[] { doc, pagenumber });
             return mcolPdiPages.Count - 1;
+        }
+
+        /// <summary>Releases a document handle of open_pdi.</summary>
+        public void close_pdi(int doc)
+        {
+            PdiDocument(doc);
+            mcolPdiDocuments[doc] = null;
+        }
+
+        /// <summary>The reason of the last call that returned -1.</summary>
+        public string get_errmsg()
+        {
+            return mstrErrMsg;
         }
 
         /// <summary>Releases a page handle of open_pdi_page.</summary>
@@ -302,8 +319,9 @@ namespace PDFlib_dotnet
             {
                 objImage = XImage.FromStream(new MemoryStream(File.ReadAllBytes(NormalisePath(filename))));
             }
-            catch (Exception)
+            catch (Exception err)
             {
+                mstrErrMsg = err.Message;
                 return -1;
             }
             mcolImages.Add(objImage);
@@ -475,7 +493,7 @@ namespace PDFlib_dotnet
 
         private XPdfForm PdiDocument(int doc)
         {
-            if (doc < 0 || doc >= mcolPdiDocuments.Count)
+            if (doc < 0 || doc >= mcolPdiDocuments.Count || mcolPdiDocuments[doc] == null)
             {
                 throw new ArgumentException("PDFlib: bad PDI document handle " + doc);
             }
@@ -495,7 +513,7 @@ namespace PDFlib_dotnet
         private XPdfForm PdiForm(int page)
         {
             int[] arrPage = PdiPage(page);
-            XPdfForm objForm = mcolPdiDocuments[arrPage[0]];
+            XPdfForm objForm = PdiDocument(arrPage[0]);
             objForm.PageNumber = arrPage[1];
             return objForm;
         }
