@@ -33,6 +33,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             double dblAkF6300115 = 0;
             double dblAkF6300116 = 0;
             double dblAkF6300117 = 0;
+            double dblAkF6300118 = 0;
             double dblAkF6300119 = 0;
             double dblAkF6300120 = 0;
             double dblAkF6300121 = 0;
@@ -99,6 +100,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                 dblAkF6300101 = BraneNo.FormatAmount(dtResData.Rows[0]["ak_6300_film_tax_less"].ToString().Trim());
                 dblAkF6300102 = BraneNo.FormatAmount(dtResData.Rows[0]["ak_6300_sub_lne18"].ToString().Trim());
                 dblAkF6300103 = BraneNo.FormatAmount(dtResData.Rows[0]["ak_6300_lnc_fac_crd"].ToString().Trim());
+                dblAkF6300118 = BraneNo.FormatAmount(dtResData.Rows[0]["ak_6300_gas_sto_crd"].ToString().Trim());
                 dblAkF6300104 = BraneNo.FormatAmount(dtResData.Rows[0]["ak_6300_tot_add20"].ToString().Trim());
                 dblAkF6300105 = BraneNo.FormatAmount(dtResData.Rows[0]["ak_6300_sub_lne22"].ToString().Trim());
                 dblAkF6300106 = BraneNo.FormatAmount(dtResData.Rows[0]["ak_6300_gas_exp_crd"].ToString().Trim());
@@ -133,8 +135,8 @@ namespace NorsaVo.ZentaNex.LordaRen
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "ak_corp_6300.pdf";
             CreatePDF();
 
-            // If the template page cannot be opened, the error is shown and the method carries on
-            // with whatever handle mintPDFPage already held.
+            // If the template page cannot be opened, the error is shown and the method returns
+            // without queuing the form.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -142,6 +144,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch(Exception ex)
             {
                 MessageBox.Show("Show_AKF6300 - " + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -208,7 +211,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             // Each block of lines on page two shifts its box left edge, to 465 and then 480, to
             // follow the template's columns.
             ShowNegValue(dblAkF6300103.ToString(), 465, mdblYPos - 368, 85, 11, "right", "");
-            ShowNegValue(dblAkF6300912.ToString(), 465, mdblYPos - 393, 85, 11, "right", "");
+            ShowNegValue(dblAkF6300118.ToString(), 465, mdblYPos - 393, 85, 11, "right", "");
             ShowNegValue(dblAkF6300104.ToString(), 465, mdblYPos - 418, 85, 11, "right", "");
             ShowNegValue(dblAkF6300105.ToString(), 465, mdblYPos - 442, 85, 11, "right", "");
             ShowNegValue(dblAkF6300106.ToString(), 480, mdblYPos - 491, 85, 11, "right", "");
