@@ -30,8 +30,8 @@ namespace NorsaVo.ZentaNex.LordaRen
 
             CreatePDF();
 
-            // If the template page fails to open, a message is shown and drawing still goes ahead
-            // with whatever mintPDFPage already holds.
+            // If the template page fails to open, a message is shown and this page is not drawn
+            // or queued.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6320PG2" + exc.Message);
+                return;
             }
             FormatPDFPage();
 
