@@ -100,9 +100,9 @@ namespace NorsaVo.ZentaNex.LordaRen
                     strAK6325General_DisDate = ralmedexGeneralList.Rows[i]["ak_6325_dis_date"].ToString().Trim();
                     strAK6325General_EmpDate = ralmedexGeneralList.Rows[i]["ak_6325_emp_date"].ToString().Trim();
                     strAK6325General_QuaVeta = System.Convert.ToString(ralmedexGeneralList.Rows[i]["ak_6325_nam_qua_vet"]).Trim();
-                    // This value is not trimmed, unlike the other fields. The right-aligned box
-                    // means any trailing spaces shift the visible digits left.
-                    strAK6325General_SocSecNum = ralmedexGeneralList.Rows[i]["ak_6325_soc_sec_num"].ToString().ToString();
+                    // This value is trimmed like the other fields. The right-aligned box
+                    // means any trailing spaces would shift the visible digits left.
+                    strAK6325General_SocSecNum = ralmedexGeneralList.Rows[i]["ak_6325_soc_sec_num"].ToString().Trim();
                     strAK6325General_VetDisInd = ralmedexGeneralList.Rows[i]["ak_6325_veteran_dis_ind"].ToString().Trim();
                     // The hours pass through FormatAmount and are printed as a number, so a blank
                     // value shows as whatever FormatAmount returns for an empty string.
