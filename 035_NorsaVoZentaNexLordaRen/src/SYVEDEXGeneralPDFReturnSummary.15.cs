@@ -163,6 +163,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception err)
             {
                 MessageBox.Show("Show_AKF6390 - " + err.Message);
+                return;
             }
 
             // FormatPDFPage runs before any text is drawn, because every field position on this
@@ -379,6 +380,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception err)
             {
                 MessageBox.Show("Show_AKF6395 - " + err.Message);
+                return;
             }
 
             FormatPDFPage();
