@@ -72,6 +72,7 @@ namespace NorsaVo.ZentaNex.LordaRen
 			catch (Exception e)
 			{
 				MessageBox.Show("CreateWorkPadPDF" + e.Message);
+				return;
 			}
 			try
 			{
@@ -88,6 +89,7 @@ namespace NorsaVo.ZentaNex.LordaRen
 											e.Message.ToString());
 
 				objdraveLia.ShowDialog();
+				return;
 			}
 			try
 			{
@@ -128,8 +130,8 @@ namespace NorsaVo.ZentaNex.LordaRen
 					objDataView[intRow]["form_line_desc"].ToString();
 				int intLenTitleName = 0;
 
-				// if last form_line_desc != current form_line_desc then format Title Name
-				if (strCurrFormDesc != objDataView[intRow]["form_line_desc"].ToString())
+				// if last Title Name != current Title Name then format Title Name
+				if (strCurrFormDesc != strTitleName)
 				{
 					intLenTitleName = strTitleName.Length;
 					int intStartPos = 0;
@@ -184,7 +186,7 @@ namespace NorsaVo.ZentaNex.LordaRen
 				dblPadTotal += BraneNo.FormatAmount(objDataView[intRow]["line_elrevan"].ToString());
 				mintStmtYPos -= 14;
 
-				strCurrFormDesc = objDataView[intRow]["form_line_desc"].ToString();
+				strCurrFormDesc = strTitleName;
 
 				// if last desc != next desc - if not last row and if last form_line_desc != currentformlinedesc
 				if (intRow == objDataView.Count - 1)
@@ -193,7 +195,8 @@ namespace NorsaVo.ZentaNex.LordaRen
 				}
 				else
 				{
-					strPrevFormDesc = objDataView[intRow + 1]["form_line_desc"].ToString();
+					strPrevFormDesc = objDataView[intRow + 1]["form_name"].ToString() + " - " +
+						objDataView[intRow + 1]["form_line_desc"].ToString();
 				}
 				if (strCurrFormDesc != strPrevFormDesc)
 				{
@@ -429,6 +432,10 @@ namespace NorsaVo.ZentaNex.LordaRen
 			{
 				MessageBox.Show("Print" + e.Message);
 			}
+			finally
+			{
+				StampProc.Dispose();
+			}
 
 		}
 
@@ -592,7 +599,7 @@ namespace NorsaVo.ZentaNex.LordaRen
 
 					// Breaks the page only between statements. The header is redrawn by hand
 					// because this path does not use CheckToAddNewPDFPage.
-					if (dblYPos < mdblYPos - 760)
+					if (dblYPos - 14 - 24 < mdblYPos - 760)
 					{
 						dblYPos = (mdblYPos - 101);
 						objPDF.end_page_ext("");
