@@ -553,10 +553,10 @@ namespace NorsaVo.ZentaNex.LordaRen
             if (dsAk611.Rows.Count > 0)
             {
                 // Each taxpayer row moves down 62.5. Starting from 611, the rows sit at 611,
-                // 548.5, 486 and 423.5. The loop puts no limit on the row count, so extra rows
-                // keep moving lower on the page.
+                // 548.5, 486 and 423.5. The loop stops after these four rows, so later rows are
+                // not drawn over the sections lower on the page.
                 double dblYpos = mdblZPos;
-                for (int i = 0; i < dsAk611.Rows.Count; i++)
+                for (int i = 0; i < dsAk611.Rows.Count && i < 4; i++)
                 {
                     strAk611CompName = dsAk611.Rows[i]["ak_611_schB_tp_name"].ToString().Trim();
                     strAk611NaicsCode = dsAk611.Rows[i]["ak_611_schB_tp_naics_code"].ToString().Trim();
@@ -578,7 +578,14 @@ namespace NorsaVo.ZentaNex.LordaRen
                     mobjPDF.show_xy(strAk611MailAddr, 73, dblYpos - 61);
                     mobjPDF.show_xy(strAk611City, 65, dblYpos - 78);
                     mobjPDF.show_xy(strAk611State, 220, dblYpos - 78);
-                    mobjPDF.show_xy(strAk611Zip, 299, dblYpos - 78);
+                    if (strAk611ZipExt != "")
+                    {
+                        mobjPDF.show_xy(strAk611Zip + "-" + strAk611ZipExt, 299, dblYpos - 78);
+                    }
+                    else
+                    {
+                        mobjPDF.show_xy(strAk611Zip, 299, dblYpos - 78);
+                    }
                     mobjPDF.show_xy(strAk611NaicsCode, 528, dblYpos - 65);
                     mobjPDF.show_xy(strAk611Ein, 450, dblYpos - 65);
 

@@ -428,10 +428,10 @@ namespace NorsaVo.ZentaNex.LordaRen
 			if (dataTable2.Rows.Count > 0)
 			{
 				double dblRowYPos = dblStartYPos;
-				// Each taxpayer row moves 63 points down the page. There is no row limit or page
-				// break, so a long list can run into the fixed sections placed from 335 points
-				// below the anchor.
-				for (int i = 0; i < dataTable2.Rows.Count; i++)
+				// Each taxpayer row moves 63 points down the page. The loop stops after four rows,
+				// so later rows do not run into the fixed sections placed from 335 points below the
+				// anchor.
+				for (int i = 0; i < dataTable2.Rows.Count && i < 4; i++)
 				{
 					strTpName = dataTable2.Rows[i]["ak_650_schB_tp_name"].ToString().Trim();
 					strTpNaicsCode = dataTable2.Rows[i]["ak_650_schB_tp_naics_code"].ToString().Trim();
@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.LordaRen
 					strTpCity = dataTable2.Rows[i]["ak_650_schB_tp_city"].ToString().Trim();
 					strTpState = dataTable2.Rows[i]["ak_650_schB_tp_state"].ToString().Trim();
 					strTpZip = dataTable2.Rows[i]["ak_650_schB_tp_zip"].ToString().Trim();
-					dataTable2.Rows[i]["ak_650_schB_tp_zip_ext"].ToString().Trim();
+					string strTpZipExt = dataTable2.Rows[i]["ak_650_schB_tp_zip_ext"].ToString().Trim();
 					// The insurance-company and payroll indicators are parsed but never drawn. A
 					// value of 1 in the other indicators marks their box with "X".
 					intPubLawInd = BraneNo.FormatInt(dataTable2.Rows[i]["ak_650_schB_pubLaw86272_ind"].ToString().Trim());
@@ -453,7 +453,14 @@ namespace NorsaVo.ZentaNex.LordaRen
 					this.mobjPDF.show_xy(strTpAddr, 73.0, dblRowYPos - 56.0);
 					this.mobjPDF.show_xy(strTpCity, 65.0, dblRowYPos - 71.0);
 					this.mobjPDF.show_xy(strTpState, 220.0, dblRowYPos - 71.0);
-					this.mobjPDF.show_xy(strTpZip, 300.0, dblRowYPos - 71.0);
+					if (strTpZipExt != "")
+					{
+						this.mobjPDF.show_xy(strTpZip + "-" + strTpZipExt, 300.0, dblRowYPos - 71.0);
+					}
+					else
+					{
+						this.mobjPDF.show_xy(strTpZip, 300.0, dblRowYPos - 71.0);
+					}
 					this.mobjPDF.show_xy(strTpNaicsCode, 528.0, dblRowYPos - 55.0);
 					this.mobjPDF.show_xy(strTpEin, 450.0, dblRowYPos - 55.0);
 					if (intPubLawInd == 1)
