@@ -152,13 +152,13 @@ namespace NorsaVo.ZentaNex.LordaRen
             try
             {
                 // Page 6 of the blank form is taken as the source. If opening fails, the message
-                // is shown and the code still goes on to format and draw, so a missing template
-                // page surfaces twice: once here and again in the drawing calls below.
+                // is shown and the page is neither drawn nor queued.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 6, "");
             }
             catch (Exception mobjEx)
             {
                 System.Windows.Forms.MessageBox.Show("Show_AKF650PG6 - " + mobjEx.Message);
+                return;
             }
             // The name and ID are drawn at fixed offsets below mdblYPos. Every later y value is an
             // offset from the same base, so moving the base moves the whole page together.
@@ -319,13 +319,13 @@ namespace NorsaVo.ZentaNex.LordaRen
             try
             {
                 // Page 7 of the blank form is the source for this output. A failure is reported in
-                // a message box and not rethrown, so drawing below still runs against whatever
-                // handle mintPDFPage holds.
+                // a message box and the page is neither drawn nor queued.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 7, "");
             }
             catch (Exception mobjEx)
             {
                 System.Windows.Forms.MessageBox.Show("Show_AKF650PG7 - " + mobjEx.Message);
+                return;
             }
             FormatPDFPage();
             mobjPDF.show_xy(strAkCorpTaxpayerName, 200, mdblYPos - 90);

@@ -281,6 +281,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception ex)
             {
                 MessageBox.Show("Show_AKF6310 - " + ex.Message);
+                return;
             }
             FormatPDFPage();
             // This form uses fixed page coordinates, not offsets from mdblYPos. The positions stay
@@ -365,6 +366,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception ex)
             {
                 MessageBox.Show("Show_AKF6320 - " + ex.Message);
+                return;
             }
             FormatPDFPage();
 

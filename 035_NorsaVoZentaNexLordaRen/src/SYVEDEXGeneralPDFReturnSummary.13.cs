@@ -180,6 +180,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6321 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
             mobjPDF.show_xy(strAkCorpFedEin, 50, mdblYPos - 138);
@@ -281,6 +282,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6323 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
             mobjPDF.show_xy(strAkCorpTaxpayerName, 240, mdblYPos - 157);
@@ -454,6 +456,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6323PG2" + exc.Message);
+                return;
             }
             FormatPDFPage();
 

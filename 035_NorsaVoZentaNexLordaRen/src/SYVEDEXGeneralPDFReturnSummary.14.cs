@@ -55,13 +55,14 @@ namespace NorsaVo.ZentaNex.LordaRen
 
             try
             {
-                // If opening the template page fails, the message box is the only report. Drawing
-                // still goes on with whatever mintPDFPage held before.
+                // If opening the template page fails, the message box reports it and the page is
+                // neither drawn nor queued.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6325 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
             // Both row sections start from this base and apply their own offsets: 60 below it for
@@ -279,6 +280,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6327 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -370,6 +372,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6385 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
 

@@ -100,12 +100,13 @@ namespace NorsaVo.ZentaNex.LordaRen
             try
             {
                 // PDFlib numbers pages from 1, so this is the first page of the template. On
-                // failure the message is shown and drawing still goes on.
+                // failure the message is shown and the page is neither drawn nor queued.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Show_AKF611PG1 - " + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -516,6 +517,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception ex)
             {
                 MessageBox.Show("Show_AKF611PG2 - " + ex.Message);
+                return;
             }
 
             FormatPDFPage();

@@ -198,10 +198,10 @@ namespace NorsaVo.ZentaNex.LordaRen
             }
             catch (Exception exc)
             {
-                // A failure is only shown in a message box and execution carries on, so
-                // FormatPDFPage and the drawing calls below still run with whatever mintPDFPage
-                // now holds.
+                // A failure is shown in a message box and the page is not produced, so
+                // FormatPDFPage and the drawing calls below do not run.
                 MessageBox.Show("Show_AKF611PG3 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
             //***********************************************************

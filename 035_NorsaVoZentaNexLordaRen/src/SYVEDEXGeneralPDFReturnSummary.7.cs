@@ -85,13 +85,14 @@ namespace NorsaVo.ZentaNex.LordaRen
 			this.CreatePDF();
 			try
 			{
-				// If opening the page fails, the message box is the only handling and drawing
-				// continues. mintPDFPage then keeps whatever value it held before.
+				// If opening the page fails, the message is shown and the page is neither drawn
+				// nor queued.
 				this.mintPDFPage = this.mobjPDF.open_pdi_page(this.mintPDFpdi, 1, "");
 			}
 			catch (Exception ex)
 			{
 				MessageBox.Show("Show_AKF650PG1 - " + ex.Message);
+				return;
 			}
 			// FormatPDFPage sets mdblYPos, which the period fields and the preparer block below
 			// are measured from. Nothing that uses mdblYPos may move above this call.
@@ -407,6 +408,7 @@ namespace NorsaVo.ZentaNex.LordaRen
 			catch (Exception ex)
 			{
 				MessageBox.Show("Show_AKF650PG2 - " + ex.Message);
+				return;
 			}
 			this.FormatPDFPage();
 			// Every position on this page is measured from this anchor, 180 points below the

@@ -120,8 +120,8 @@ namespace NorsaVo.ZentaNex.LordaRen
       // CreatePDF must run first, because the output and template names it uses are set just
       // above. The page number passed next picks page 4 of the template.
       CreatePDF();
-      // When opening the template page fails, the message is shown and the method carries on.
-      // Drawing then proceeds with whatever mintPDFPage already held.
+      // When opening the template page fails, the message is shown and the page is neither
+      // drawn nor queued.
       try
       {
         mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 4, "");
@@ -129,6 +129,7 @@ namespace NorsaVo.ZentaNex.LordaRen
       catch (Exception exc)
       {
         MessageBox.Show("Show_AKF650PG4 - " + exc.Message);
+        return;
       }
 
       // FormatPDFPage must follow open_pdi_page, since the header text is placed relative to
@@ -247,6 +248,7 @@ namespace NorsaVo.ZentaNex.LordaRen
       catch (Exception exc)
       {
         MessageBox.Show("Show_AKF650PG5 - " + exc.Message);
+        return;
       }
 
       FormatPDFPage();
