@@ -135,14 +135,14 @@ namespace NorsaVo.ZentaNex.LordaRen
 
             try
             {
-                // Page 4 of the template is opened. A failure is only reported in a message box
-                // and execution carries on, so the drawing calls below then run against a page
-                // that was never opened.
+                // Page 4 of the template is opened. A failure is reported in a message box and
+                // the page is neither drawn nor queued.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 4, "");
             }
             catch (Exception x)
             {
                 System.Windows.Forms.MessageBox.Show("Show_AKF611PG4 - " + x.Message);
+                return;
             }
 
             this.FormatPDFPage();
@@ -334,13 +334,14 @@ namespace NorsaVo.ZentaNex.LordaRen
 
             try
             {
-                // Page 5 of the same template is opened. An error only shows a message and drawing
-                // still goes ahead.
+                // Page 5 of the same template is opened. An error shows a message and the page is
+                // neither drawn nor queued.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 5, "");
             }
             catch (Exception x)
             {
                 System.Windows.Forms.MessageBox.Show("Show_AKF611PG5 - " + x.Message);
+                return;
             }
 
             this.FormatPDFPage();
