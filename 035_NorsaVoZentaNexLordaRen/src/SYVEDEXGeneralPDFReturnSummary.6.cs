@@ -124,9 +124,9 @@ namespace NorsaVo.ZentaNex.LordaRen
             }
             catch (Exception e)
             {
-                // A failure here is only shown in a message box. Execution then continues into
-                // FormatPDFPage and the drawing calls.
+                // A failure here is shown in a message box and the page is not drawn or queued.
                 MessageBox.Show("Show_AKF611PG6 - " + e.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -333,8 +333,9 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception e)
             {
                 // The message names this method, so a failure can be told apart from one on page
-                // 6. Drawing continues after it.
+                // 6. The page is then not drawn or queued.
                 MessageBox.Show("Show_AKF611PG7 - " + e.Message);
+                return;
             }
             FormatPDFPage();
 
