@@ -203,12 +203,13 @@ namespace NorsaVo.ZentaNex.LordaRen
 			try
 			{
 				// Page 3 of the template is imported. An error here is shown in a message box
-				// instead of being thrown, and drawing then continues.
+				// instead of being thrown, and the page is neither drawn nor queued.
 				mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 3, "");
 			}
 			catch (Exception ex)
 			{
 				MessageBox.Show("Show_AKF650PG3 - " + ex.Message);
+				return;
 			}
 			FormatPDFPage();
 
