@@ -555,6 +555,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                         mobjPDF.end_page();
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
                 mobjPDF.close();
                 // The last form entry is swapped for the combined file under the same form name,
@@ -596,7 +597,7 @@ namespace NorsaVo.ZentaNex.LordaRen
                         mobjPDF.end_page();
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
-
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
                 mobjPDF.close();
                 // The merged file is added as a new form entry and the queue is cleared, so the
