@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 				}
 				if(strCheckName == "ALL" || strCheckName == "txtAkCorpZipExt")
 				{
-					if(txtAkCorpZipExt.Text.Trim().Length != 0 && BraneNo.IsNumeric(txtAkCorpZipExt.Text) == 0 && txtAkCorpZipExt.Text.Trim().Length != 4)
+					if(txtAkCorpZipExt.Text.Trim().Length != 0 && (BraneNo.IsNumeric(txtAkCorpZipExt.Text) == 0 || txtAkCorpZipExt.Text.Trim().Length != 4))
 					{
 						dtErrList.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "NC");
 						errproAKCorp.SetError(txtAkCorpZipExt,BraneNo.getErrorMessage("ZipextErr"));
@@ -467,6 +467,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             txtAkCorpFaxNum.Text = txtAkCorpFaxNum.NullText;
             chkAkCorpFnlReturnInd.Checked = false;
             chkAkCorpNaddrChangeInd.Checked = false;
+            chkAkCorpForeignAddInd.Checked = false;
             chkAkCorpExemptOrgInd.Checked = false;
             chkAkCorpScorpInd.Checked = false;
             chkAkCorpHomeownAssoInd.Checked = false;
