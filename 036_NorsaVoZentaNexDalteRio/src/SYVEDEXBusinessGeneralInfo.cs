@@ -132,9 +132,9 @@ namespace NorsaVo.ZentaNex.DalteRio
             cmdSave.TabIndex = this.pnlBankInfoChecked.TabIndex + 1;
             gbxStateMain.Controls.Add(cmdSave);
 
-            // The state combo gets the plain leave handler on both Enter and Leave. The date and
+            // The state combo gets the enter handler and the plain leave handler. The date and
             // country combos below use the verifying leave handler instead.
-            this.cboAkCorpState.Enter += new EventHandler(AfterInfraComboLeave);
+            this.cboAkCorpState.Enter += new EventHandler(AfterInfraComboEnter);
             this.cboAkCorpState.Leave += new EventHandler(AfterInfraComboLeave);
             this.cboAkCorpState.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboAkCorpState.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
