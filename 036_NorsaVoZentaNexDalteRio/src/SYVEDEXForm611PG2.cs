@@ -144,13 +144,13 @@ namespace NorsaVo.ZentaNex.DalteRio
 			LoadStoredValues();
 
             // State Dropdown events added here.
-            cboAk611SchbFedState.Enter += new System.EventHandler(this.AfterInfraComboLeave);
+            cboAk611SchbFedState.Enter += new System.EventHandler(this.AfterInfraComboEnter);
             cboAk611SchbFedState.Leave += new System.EventHandler(this.AfterInfraComboLeave);
             cboAk611SchbFedState.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
             cboAk611SchbFedState.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
             cboAk611SchbFedState.AfterDropDown += new System.EventHandler(this.ComboAfterDropDown);
 
-            cboAk611SchbBusiState.Enter += new System.EventHandler(this.AfterInfraComboLeave);
+            cboAk611SchbBusiState.Enter += new System.EventHandler(this.AfterInfraComboEnter);
             cboAk611SchbBusiState.Leave += new System.EventHandler(this.AfterInfraComboLeave);
             cboAk611SchbBusiState.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
             cboAk611SchbBusiState.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
@@ -929,7 +929,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if(GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if(GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if(e.KeyCode==Keys.Next)
                         {
