@@ -126,6 +126,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 					NorsaVo.TalviRel.draveLia objfrmSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Convert.ToString(ex.Message));
 					objfrmSendErrorReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				// These override and scratch pad checks run after the try block, so they also run
 				// when no row was found for a schedule.
