@@ -44,6 +44,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 catch (Exception Ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     TalviRel.draveLia tmpfrmErrFrm = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     tmpfrmErrFrm.ShowDialog();
                     Dispose();
@@ -334,7 +335,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     else
                     {
-                        if (this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
