@@ -961,9 +961,9 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     else
                     {
-                        // State bit 2 of ScrollableControl is the vertical-scroll-visible flag;
+                        // ScrollStateVScrollVisible is the vertical-scroll-visible flag;
                         // without a scroll bar, Page keys are left to the control.
-                        if (GetScrollState(2))
+                        if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
@@ -1002,7 +1002,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     // validation error stops it opening.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!(mblnErrFlag))
+                    if (!(mblnErrFlag || mblnIsExceptionThrown))
                     {
                         string strScraState = "";
                         string strScraKey = "";
