@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmSYVEDEXF6310EducationCdtInfo Cdtform = new frmSYVEDEXF6310EducationCdtInfo("Add", "0");
             Cdtform.ShowDialog();
+            Cdtform.Dispose();
             ReloadSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
             {
@@ -548,7 +549,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
@@ -557,12 +558,12 @@ namespace NorsaVo.ZentaNex.DalteRio
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // values, hence the sign flip; each PageDown or PageUp moves 50
                                 // pixels.
-                                AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
