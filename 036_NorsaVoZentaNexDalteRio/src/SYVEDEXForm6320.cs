@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             objErrTbl.Columns.Add("ErrType");
             ResetAllErrProMsgs();
 
-            if (strCheckName == "ALL")   ///Check Type: ErrType  C - Complete E - Elimatable
+            if (strCheckName != "")   ///Check Type: ErrType  C - Complete E - Elimatable
             {
                 // For Not Null Type vALIDATIONS
                 if (strCheckName == "ALL" || strCheckName == "txtAk6320Location")
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 if (cboAk6320QuaResYear.SelectedIndex > 0)
                     year = BraneNo.FormatInt(cboAk6320QuaResYear.Value.ToString());
 
-                if (BraneNo.IsValidDate(year, month, day) == 0)
+                if (strCheckName == "ALL" && BraneNo.IsValidDate(year, month, day) == 0)
                 {
                     objErrTbl.Rows.Add("Please Enter The Valid Date", "C");
                     errproAKCorp.SetError(cboAk6320QuaResYear, objErrTbl.Rows[objErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
@@ -809,7 +809,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             System.Windows.Forms.SendKeys.Send("+{TAB}");
                         }
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50); e.Handled = true; }
                         else if (e.KeyCode == Keys.PageUp) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50); e.Handled = true; }
