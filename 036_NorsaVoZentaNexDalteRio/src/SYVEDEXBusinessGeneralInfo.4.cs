@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if(GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if(GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         //For Page Down and Up Scroll
                         if (e.KeyCode == Keys.PageDown)

@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 					}
 					else
 					{
-						if(this.GetScrollState(2)==true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if(this.GetScrollState(ScrollStateVScrollVisible)==true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.Next)
 							{
