@@ -550,11 +550,12 @@ namespace NorsaVo.ZentaNex.DalteRio
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
 
-                    // gbxStateMain is never hidden in the code shown, so this branch deletes by
-                    // mintRecordID, which is never assigned here and stays 0.
+                    // gbxStateMain is never hidden in the code shown, so this branch deletes the
+                    // record of each grid that holds exactly one row.
                     if (gbxStateMain.Visible == true)
                     {
-                        strcolRecIDtoDel.Add(mintRecordID.ToString());
+                        if (dgvState.Rows.Count == 1) { strcolRecIDtoDel.Add("A#" + dgvState.Rows[0].Cells["ak_corp_6325_secaID"].Value.ToString().Trim()); }
+                        if (dgvStateSecA.Rows.Count == 1) { strcolRecIDtoDel.Add("B#" + dgvStateSecA.Rows[0].Cells["ak_corp_6325_secbID"].Value.ToString().Trim()); }
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                     }
                     else
@@ -584,11 +585,11 @@ namespace NorsaVo.ZentaNex.DalteRio
 				dttRecForDel.Rows.Add(new Object[] { dgvStateSecA.Columns["SchSocSecNum1"].HeaderText, "", "" });
                 for (int i = 0; i < dgvState.Rows.Count; i++)
                 {
-                    dttRecForDel.Rows.Add(new Object[] { dgvState["ak_6325_soc_sec_num", i].Value.ToString(), "", dgvState["ak_corp_6325_secaID", i].Value.ToString() });
+                    dttRecForDel.Rows.Add(new Object[] { dgvState["ak_6325_soc_sec_num", i].Value.ToString(), "", "A#" + dgvState["ak_corp_6325_secaID", i].Value.ToString() });
                 }
 				 for (int i = 0; i < dgvStateSecA.Rows.Count; i++)
                 {
-                    dttRecForDel.Rows.Add(new Object[] { dgvStateSecA["SchSocSecNum1", i].Value.ToString(), "", dgvStateSecA["ak_corp_6325_secbID", i].Value.ToString() });
+                    dttRecForDel.Rows.Add(new Object[] { dgvStateSecA["SchSocSecNum1", i].Value.ToString(), "", "B#" + dgvStateSecA["ak_corp_6325_secbID", i].Value.ToString() });
                 }
                // gstrcolSelectedRecID holds the UniqueID of each picked row; an empty selection
                // deletes nothing.
@@ -601,8 +602,8 @@ namespace NorsaVo.ZentaNex.DalteRio
             }
         }
         /// <summary>
-        /// Each ID is deleted from both the seca and secb tables, so the same ID number in both
-        /// tables removes both records. Does nothing on an empty collection.
+        /// An ID prefixed "A#" is deleted from seca only and one prefixed "B#" from secb only; any
+        /// other ID is deleted from both tables. Does nothing on an empty collection.
         /// </summary>
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
         {
@@ -612,8 +613,10 @@ namespace NorsaVo.ZentaNex.DalteRio
                 
                 for (int i = 0; i < strcolRecIDtoDel.Count; i++)
                 {
-                    XMLFormConnect.XMLQuery("delete from ak_corp_6325_seca where ak_corp_6325_secaID='" + strcolRecIDtoDel[i] + "'");
-                    XMLFormConnect.XMLQuery("delete from ak_corp_6325_secb where ak_corp_6325_secbID='" + strcolRecIDtoDel[i] + "'");
+                    string strRecID = strcolRecIDtoDel[i];
+                    string strRawID = (strRecID.StartsWith("A#") || strRecID.StartsWith("B#")) ? strRecID.Substring(2) : strRecID;
+                    if (!strRecID.StartsWith("B#")) { XMLFormConnect.XMLQuery("delete from ak_corp_6325_seca where ak_corp_6325_secaID='" + strRawID + "'"); }
+                    if (!strRecID.StartsWith("A#")) { XMLFormConnect.XMLQuery("delete from ak_corp_6325_secb where ak_corp_6325_secbID='" + strRawID + "'"); }
                 }
 
                 // The refund meter is recalculated before the grids are reloaded.
@@ -786,7 +789,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
