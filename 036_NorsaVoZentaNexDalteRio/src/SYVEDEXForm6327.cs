@@ -63,12 +63,12 @@ namespace NorsaVo.ZentaNex.DalteRio
             // the arguments passed to changeApprIfScracthPad in LoadStoredValues.
             txtAk6327QuaOilGasCdt.ButtonsRight[0].Tag = "AK F6327#Qualified oil and gas service industry expenditures incurred in Alaska in this tax year #ak_corp_6327#ak_6327_quaoil_gascdt#1001";
 
+            this.Disposed += new EventHandler(SYVEDEXForm6327_Disposed);
             LoadStoredValues(); 
 
             txtAk6327QuaOilGasCdt.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
             txtAk6327QuaOilGasCdt.Leave += new System.EventHandler(AfterMaskedTextBoxLeave);
             txtAk6327QuaOilGasCdt.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            this.Disposed += new EventHandler(SYVEDEXForm6327_Disposed);
         }
    
         #region Functions used to Load and Save Values
@@ -538,9 +538,9 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     else
                     {
-                        // Page Down and Page Up scroll only when the horizontal scroll bar is
+                        // Page Down and Page Up scroll only when the vertical scroll bar is
                         // visible, and only from inside an UltraTextEditor.
-                        if (GetScrollState(ScrollStateHScrollVisible))
+                        if (GetScrollState(ScrollStateVScrollVisible))
                         {
                             // PgDwn key
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
