@@ -436,7 +436,8 @@ namespace NorsaVo.ZentaNex.DalteRio
                 }
             } else if (dgvState.Rows.Count > 1 ||
                         dgvStateSecA.Rows.Count > 1 ||
-                         dgvStateSecB.Rows.Count > 1) {
+                         dgvStateSecB.Rows.Count > 1 ||
+                         dgvStateSecC.Rows.Count > 1) {
                 // Four heading rows with an empty UniqueID come first and act as group titles in
                 // the picker. The entry rows follow in the same grid order.
                 System.Data.DataTable dtblSelectionRec = new System.Data.DataTable("PickRecForDel");
