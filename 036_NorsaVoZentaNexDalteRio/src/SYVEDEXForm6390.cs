@@ -321,6 +321,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             this.txtAk6390NetAlaAlt.Text = this.txtAk6390NetAlaAlt.NullText;
             this.txtAk6390AlaIncMin.Text = this.txtAk6390AlaIncMin.NullText;
             this.txtAk6390FedInvallo.Text = this.txtAk6390FedInvallo.NullText;
+            this.txtAk6390OthFedSpe.Text = this.txtAk6390OthFedSpe.NullText;
             this.txtAk6390AlaSpeCrd.Text = this.txtAk6390AlaSpeCrd.NullText;
             this.txtAk6390PorSmaBusi.Text = this.txtAk6390PorSmaBusi.NullText;
             this.txtAk6390AlaCryBck.Text = this.txtAk6390AlaCryBck.NullText;
