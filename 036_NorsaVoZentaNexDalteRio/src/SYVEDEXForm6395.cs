@@ -97,6 +97,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             // are added.
             ApplyTheme();
             TalviRel.BraneNo.gstrControlName = this.Name;
+            this.Disposed += new System.EventHandler(SYVEDEXForm6395_Disposed);
             this.AutoScroll = true;
             // The group box is sized to end 70 pixels below the last input field. This must happen
             // before the save button is placed, because the button's position is computed from the
