@@ -368,7 +368,7 @@ public partial class SYVEDEXForm650PG10 : UserControl
                 // The page saves before the worksheet opens, so the worksheet works from current
                 // values.
                 VerifyAndSaveCustomerInfo();
-                if (mblnErrFlag == false)
+                if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                 {
                     string strFormname = "";
                     string strDescrip = "";
@@ -528,7 +528,7 @@ public partial class SYVEDEXForm650PG10 : UserControl
     private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
     {
         VerifyAndSaveCustomerInfo();
-        if (mblnErrFlag == false)
+        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
         {
             string strFormname = "";
             string strDescrip = "";
