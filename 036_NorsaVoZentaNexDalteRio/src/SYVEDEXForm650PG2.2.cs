@@ -221,11 +221,11 @@ namespace NorsaVo.ZentaNex.DalteRio
                     txtAk650SchbFedZip.Text.Trim().Length > 0 ||
                     txtAk650SchbFedZipExt.Text.Trim().Length > 0)
                 {
-                    // The extension check raises an error only when all three conditions hold at
-                    // once. An empty extension never raises an error.
+                    // The extension check raises an error when a filled extension is not numeric
+                    // or not 4 characters. An empty extension never raises an error.
                     if ((txtAk650SchbFedZipExt.Text.Trim().Length != 0) &&
-                        (BraneNo.IsNumeric(txtAk650SchbFedZipExt.Text) == 0) &&
-                        (txtAk650SchbFedZipExt.Text.Trim().Length != 4))
+                        ((BraneNo.IsNumeric(txtAk650SchbFedZipExt.Text) == 0) ||
+                        (txtAk650SchbFedZipExt.Text.Trim().Length != 4)))
                     {
                         // Extension errors are tagged "NC", while the other federal errors are
                         // tagged "C". The dialog receives this type column along with the
@@ -418,11 +418,11 @@ namespace NorsaVo.ZentaNex.DalteRio
                     txtAk650SchbBusiZip.Text.Trim().Length > 0 ||
                     txtAk650SchbBusiZipExt.Text.Trim().Length > 0)
                 {
-                    // The business extension error needs all three conditions to hold. Blank is
-                    // always accepted.
+                    // The business extension error is raised when a filled extension is not
+                    // numeric or not 4 characters. Blank is always accepted.
                     if ((txtAk650SchbBusiZipExt.Text.Trim().Length != 0) &&
-                        (BraneNo.IsNumeric(txtAk650SchbBusiZipExt.Text) == 0) &&
-                        (txtAk650SchbBusiZipExt.Text.Trim().Length != 4))
+                        ((BraneNo.IsNumeric(txtAk650SchbBusiZipExt.Text) == 0) ||
+                        (txtAk650SchbBusiZipExt.Text.Trim().Length != 4)))
                     {
                         errdt.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "NC");
                         errproAKCorp.SetError(txtAk650SchbBusiZipExt, errdt.Rows[errdt.Rows.Count - 1]["ErrMessage"].ToString());
