@@ -89,6 +89,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     draveLia frmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, loadexception.Message.ToString());
                     frmErrRep.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 ReloadSummary();
             }
@@ -293,14 +294,14 @@ namespace NorsaVo.ZentaNex.DalteRio
                             }
                             break;
                         case Keys.Next:
-                            if (GetScrollState(ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                            if (GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             break;
                         case Keys.Prior:
-                            if (GetScrollState(ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                            if (GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;

@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                        if (this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                         {
                             if (e.KeyCode == Keys.Next)
                             {
