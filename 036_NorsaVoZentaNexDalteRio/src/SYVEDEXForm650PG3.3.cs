@@ -52,6 +52,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objObroRexSendERRORREPORT = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objObroRexSendERRORREPORT.ShowDialog();
                     //dispose the control
@@ -464,6 +465,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        tmpScratchPad.Dispose();
                     }
                 }//scratch conditions
             }//If ultra masking object           
@@ -550,6 +552,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSYVEDEXOverride tmpObject = new frmSYVEDEXOverride(strUrl, strField, strLine, strParentNode, strChildNode, tmpTxtMaskBox.InputMask);
                 tmpObject.ShowDialog();
+                tmpObject.Dispose();
 
                 //To determine whether recalculation is required
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
