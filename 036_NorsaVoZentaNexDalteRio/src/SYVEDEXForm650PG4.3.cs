@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 frmSendErrReport.ShowDialog();
                 // The page is disposed after the error report dialog is closed.
                 this.Dispose();
+                return;
             }
 
             // The fields in this group get the override appearance. The ones further down get the
@@ -380,8 +381,8 @@ namespace NorsaVo.ZentaNex.DalteRio
         {
             VerifyAndSaveCustomerInfo();
 
-            // Navigation happens only when saving left no error flag.
-            if (!mblnErrFlag)
+            // Navigation happens only when saving left no error flag and threw no exception.
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel tmpLinkLabel = (LinkLabel)sender;
                 // When the tag is blank, nothing is navigated and the page stays open, although
