@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                         {
@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     // Current entries are verified and saved first, and the dialog opens only if
                     // that set no error, so the scratch pad works on stored values.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         lblnTableName = "";
                         lstrFieldName = "";
@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             // As with the scratch pad, the page is saved first and the override dialog opens only
             // when saving raised no error.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 UltraMaskedEdit lobjUltraMaskedEdit;
                 string lblnTableName;
