@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     // The page is saved before the scratchpad opens so the dialog works on current
                     // values. If validation sets mblnErrFlag the dialog is not shown at all.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string tmpWordPadField = "";
                         string tmpWordPadTable = "";
@@ -1124,13 +1124,14 @@ namespace NorsaVo.ZentaNex.DalteRio
 
         /// <summary>
         /// Add from the context menu opens the property, extraction and sales dialogs one after
-        /// another. Each dialog handles its own recalculation flag.
+        /// another, each only while its Add button is enabled. Each dialog handles its own
+        /// recalculation flag.
         /// </summary>
         private void OLTAddButton_ContextMenu(object sender, System.EventArgs e)
         {
-            this.cmdAdd_Click(sender, e);
-            this.cmdAddSecA_Click(sender, e);
-            this.cmdAddSecB_Click(sender, e);
+            if (this.gbxStateMain.Controls["cmdAdd"].Enabled) this.cmdAdd_Click(sender, e);
+            if (this.gbxStateMain.Controls["cmdAddSecA"].Enabled) this.cmdAddSecA_Click(sender, e);
+            if (this.gbxStateMain.Controls["cmdAddSecB"].Enabled) this.cmdAddSecB_Click(sender, e);
         }
 
         private void OLTEditButton_ContextMenu(object sender, System.EventArgs e)
