@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.DalteRio
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 //Retrieve the Link Label assosiated with Event & Add it to Global Variable for checking control focus in the Parent Page Load Event
                 LinkLabel lnkSource = (LinkLabel)sender;
@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         //Move the down key to next tab
                         if (e.KeyCode == Keys.PageDown)
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 if (focusedControl.ButtonsRight.Count == 1 && focusedControl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strObroRexName="";
                         string strJALVOTIXTableName="";
@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.DalteRio
         {
             //Need to permenantly raise the Overrride Event for Yellow type override button
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 //After the Override tag has data pass it to Child Override Window
                 string strObroRexName = "";
@@ -662,6 +662,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     XMLFormConnect.XMLQuery("delete from ak_corp_650_schJ");
                     XMLFormConnect.XMLQuery("delete from ak_corp_650_schK");
                     XMLFormConnect.XMLQuery("delete from ak_corp_650_schL");
+                    XMLFormConnect.XMLQuery("delete from ak_override where table_name='ak_corp_650_schJ'");
                     XMLFormConnect.XMLQuery("delete from ak_override where table_name='ak_corp_650_schK'");
                     XMLFormConnect.XMLQuery("delete from ak_override where table_name='ak_corp_650_schL'");
 
