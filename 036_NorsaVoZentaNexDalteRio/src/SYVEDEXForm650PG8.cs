@@ -81,9 +81,9 @@ namespace NorsaVo.ZentaNex.DalteRio
             AddScratchPadTextBoxEditorButton(txtAk650Schj1NbAkStcg);
             txtAk650Schj1NbAkStcg.ButtonsRight[0].Tag = "AK F650-SchJ1#Non business STCG/(L) allocable to Alaska#ak_corp_650_schJ1#ak_650_schJ1_nb_ak_STCG#1001";
             AddScratchPadTextBoxEditorButton(txtAk650Schj1NetCryOvr);
-            txtAk650Schj1NetCryOvr.ButtonsRight[0].Tag = "AK F650-SchJ1#Non business STCG/(L) allocable to Alaska#ak_corp_650_schJ1#ak_650_schJ1_netcryovr#1001";
+            txtAk650Schj1NetCryOvr.ButtonsRight[0].Tag = "AK F650-SchJ1#Alaska net operating loss utilized carryover#ak_corp_650_schJ1#ak_650_schJ1_netcryovr#1001";
             AddScratchPadTextBoxEditorButton(txtAk650Schj1NetCryBck);
-            txtAk650Schj1NetCryBck.ButtonsRight[0].Tag = "AK F650-SchJ1#Non business STCG/(L) allocable to Alaska#ak_corp_650_schJ1#ak_650_schJ1_netcrybck#1001";
+            txtAk650Schj1NetCryBck.ButtonsRight[0].Tag = "AK F650-SchJ1#Alaska net operating loss utilized CarryBack#ak_corp_650_schJ1#ak_650_schJ1_netcrybck#1001";
             AddScratchPadTextBoxEditorButton(txtAk650Schj1TotPetltcg);
             txtAk650Schj1TotPetltcg.ButtonsRight[0].Tag = "AK F650-SchJ1#Total current long-term capital gains (losses) petroleum business#ak_corp_650_schJ1#ak_650_schJ1_tot_petLTCG#1001";
             AddScratchPadTextBoxEditorButton(txtAk650Schj1NbPetltcg);
@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 if (ctrActiveControl.ButtonsRight.Count == 1 && ctrActiveControl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFieldName = "";
                         string strFieldDesc = "";
