@@ -144,10 +144,10 @@ namespace NorsaVo.ZentaNex.DalteRio
 			((Infragistics.Win.UltraWinEditors.EditorButtonBase)(this.txtAk650Schl1ApptDiv70.ButtonsRight[0])).Tag = "AK F650-SchL1#Dividends qualifying for 70% deduction#ak_corp_650_schL1#ak_650_schL1_appt_div70#1001";
 
 			AddScratchPadTextBoxEditorButton(txtAk650Schl1ApptDiv42);
-			((Infragistics.Win.UltraWinEditors.EditorButtonBase)(this.txtAk650Schl1ApptDiv42.ButtonsRight[0])).Tag = "AK F650-SchL1#Dividends qualifying for 70% deduction#ak_corp_650_schL1#ak_650_schL1_appt_div42#1001";
+			((Infragistics.Win.UltraWinEditors.EditorButtonBase)(this.txtAk650Schl1ApptDiv42.ButtonsRight[0])).Tag = "AK F650-SchL1#Dividends qualifying for 42% deduction#ak_corp_650_schL1#ak_650_schL1_appt_div42#1001";
 
 			AddScratchPadTextBoxEditorButton(txtAk650Schl1ApptDiv48);
-			((Infragistics.Win.UltraWinEditors.EditorButtonBase)(this.txtAk650Schl1ApptDiv48.ButtonsRight[0])).Tag = "AK F650-SchL1#Dividends qualifying for 70% deduction#ak_corp_650_schL1#ak_650_schL1_appt_div48#1001";
+			((Infragistics.Win.UltraWinEditors.EditorButtonBase)(this.txtAk650Schl1ApptDiv48.ButtonsRight[0])).Tag = "AK F650-SchL1#Dividends qualifying for 48% deduction#ak_corp_650_schL1#ak_650_schL1_appt_div48#1001";
 
             AddScratchPadTextBoxEditorButton(txtAk650Schl1OthApptDiv);
 			((Infragistics.Win.UltraWinEditors.EditorButtonBase)(this.txtAk650Schl1OthApptDiv.ButtonsRight[0])).Tag = "AK F650-SchL1#Other dividends qualifying for deduction#ak_corp_650_schL1#ak_650_schL1_oth_appt_div#1001";
