@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.DalteRio
         if (lblnUltraMaskedEdit.ButtonsRight.Count == 1 && lblnUltraMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
         {
           VerifyAndSaveCustomerInfo();
-          if (!mblnErrFlag)
+          if (!mblnErrFlag && !this.IsDisposed)
           {
             string strButtonKeyElement = "";
             string strTableName = "";
@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
       VerifyAndSaveCustomerInfo();
 
-      if (!mblnErrFlag)
+      if (!mblnErrFlag && !this.IsDisposed)
       {
         UltraMaskedEdit lclsUltraMaskedEdit = (UltraMaskedEdit)sender;
         string[] strTagValues = lclsUltraMaskedEdit.ButtonsRight[0].Tag.ToString().Split('#');
