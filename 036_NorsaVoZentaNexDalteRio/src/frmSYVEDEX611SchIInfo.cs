@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
                     strQueryClause = "update ak_corp_611_schIA set ";
                     strQueryClause = strQueryClause + "ak_611_schI_prop_ein='" + txtAk611SchIPropEin.Text + "'";
-                    strQueryClause = strQueryClause + ",ak_611_schI_prop_name='" + txtAk611SchIPropName.Text + "'";
+                    strQueryClause = strQueryClause + ",ak_611_schI_prop_name='" + BraneNo.FixText(txtAk611SchIPropName.Text) + "'";
                     strQueryClause = strQueryClause + ",ak_611_schI_prop='" + txtAk611SchIprop.Text + "'";
                     strQueryClause = strQueryClause + " where ak_corp_611_schIAID='" + mstrRecordID + "'";
                     XMLFormConnect.XMLQuery(strQueryClause);
@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
             if ((strCheckName == "ALL") || (strCheckName == "txtAk611SchIPropEin"))
             {
-                if ((txtAk611SchIPropEin.Text.Trim().Length != 9) || (BraneNo.IsNumeric(txtAk611SchIPropEin.Text.Trim()) == 0))
+                if ((txtAk611SchIPropEin.Text.Replace("-", "").Trim().Length != 9) || (BraneNo.IsNumeric(txtAk611SchIPropEin.Text.Replace("-", "").Trim()) == 0))
                 {
                     dtAKCorpErrors.Rows.Add("Please verify the EIN number", "C");
                     errproAKCorp.SetError(txtAk611SchIPropEin, dtAKCorpErrors.Rows[dtAKCorpErrors.Rows.Count - 1]["ErrMessage"].ToString());
