@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 					}
                     strQueryClause = "update ak_corp_611_schIB set ";
                     strQueryClause = strQueryClause + "ak_611_schI_pay_ein='" + txtAk611SchIPayEin.Text + "'";
-                    strQueryClause = strQueryClause + ",ak_611_schI_pay_name='" + txtAk611SchIPayName.Text + "'";
+                    strQueryClause = strQueryClause + ",ak_611_schI_pay_name='" + BraneNo.FixText(txtAk611SchIPayName.Text) + "'";
                     strQueryClause = strQueryClause + ",ak_611_schI_payroll='" + txtAk611SchIPayroll.Text + "'";
                     strQueryClause = strQueryClause + " where ak_corp_611_schIBID='" + mstrRecordID + "'";
                     XMLFormConnect.XMLQuery(strQueryClause);
@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 					}
 					else
 					{
-						if (GetScrollState(ScrollStateHScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true))
+						if (GetScrollState(ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true))
 						{
 							if (e.KeyCode == Keys.Next)
 							{
@@ -461,11 +461,11 @@ namespace NorsaVo.ZentaNex.DalteRio
 
 			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strFileName = (Convert.ToString(this.ActiveControl.Tag)).Trim();
 				}
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
                     strFileName = (Convert.ToString(this.ActiveControl.Parent.Tag)).Trim();
 				}
