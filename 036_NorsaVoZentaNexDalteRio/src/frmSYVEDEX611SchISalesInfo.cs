@@ -83,6 +83,10 @@ namespace NorsaVo.ZentaNex.DalteRio
         private void ResetAllErrProMsgs()
         {
             mblnErrFlag = false;
+            this.errproAKCorp.SetError(this.txtAk611SchISalesEin, "");
+            this.errproAKCorp.SetError(this.txtAk611SchISalesName, "");
+            this.txtAk611SchISalesEin.Appearance.BackColor = System.Drawing.Color.White;
+            this.txtAk611SchISalesName.Appearance.BackColor = System.Drawing.Color.White;
         }
 
         private void LoadStoredValues()
@@ -113,7 +117,8 @@ namespace NorsaVo.ZentaNex.DalteRio
                                                                         NorsaVo.TalviRel.XMLConnect.gstrFileName,
                                                                             ex.Message.ToString());
                     objErrRepFrm.ShowDialog();
-                    this.Dispose();
+                    if (this.IsHandleCreated)
+                        this.Dispose();
                 }
             }
         }
@@ -151,7 +156,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
                     strQueryClause = "update ak_corp_611_schIC set ";
                     strQueryClause = strQueryClause + "ak_611_schI_sales_ein='" + txtAk611SchISalesEin.Text + "'";
-                    strQueryClause = strQueryClause + ",ak_611_schI_sales_name='" + txtAk611SchISalesName.Text + "'";
+                    strQueryClause = strQueryClause + ",ak_611_schI_sales_name='" + NorsaVo.TalviRel.BraneNo.FixText(txtAk611SchISalesName.Text) + "'";
                     strQueryClause = strQueryClause + ",ak_611_schI_sales='" + txtAk611SchISales.Text + "'";
                     strQueryClause = strQueryClause + " where ak_corp_611_schICID='" + mstrRecordID + "'";
 
