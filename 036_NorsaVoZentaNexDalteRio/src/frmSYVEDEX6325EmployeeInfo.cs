@@ -78,32 +78,32 @@ namespace NorsaVo.ZentaNex.DalteRio
             this.txtAk6325NamQuaVet.Enter += new EventHandler(this.AfterInfraTextBoxEnter);
             this.txtAk6325NamQuaVet.Leave += new EventHandler(this.AfterInfraTextBoxLeave);
             this.txtAk6325NamQuaVet.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-            this.cboAk6325BeginMonth.Enter += new EventHandler(this.AfterInfraComboLeave);
+            this.cboAk6325BeginMonth.Enter += new EventHandler(this.AfterInfraComboEnter);
             this.cboAk6325BeginMonth.Leave += new EventHandler(this.AfterInfraComboLeave);
             this.cboAk6325BeginMonth.MouseWheel += new MouseEventHandler(this.ComboMouseWheel);
             this.cboAk6325BeginMonth.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp);
             this.cboAk6325BeginMonth.AfterDropDown += new EventHandler(this.ComboAfterDropDown);
-            this.cboAk6235BeginDay.Enter += new EventHandler(this.AfterInfraComboLeave);
+            this.cboAk6235BeginDay.Enter += new EventHandler(this.AfterInfraComboEnter);
             this.cboAk6235BeginDay.Leave += new EventHandler(this.AfterInfraComboLeave);
             this.cboAk6235BeginDay.MouseWheel += new MouseEventHandler(this.ComboMouseWheel);
             this.cboAk6235BeginDay.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp);
             this.cboAk6235BeginDay.AfterDropDown += new EventHandler(this.ComboAfterDropDown);
-            this.cboAk6325BeginYear.Enter += new EventHandler(this.AfterInfraComboLeave);
+            this.cboAk6325BeginYear.Enter += new EventHandler(this.AfterInfraComboEnter);
             this.cboAk6325BeginYear.Leave += new EventHandler(this.AfterInfraComboLeave);
             this.cboAk6325BeginYear.MouseWheel += new MouseEventHandler(this.ComboMouseWheel);
             this.cboAk6325BeginYear.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp);
             this.cboAk6325BeginYear.AfterDropDown += new EventHandler(this.ComboAfterDropDown);
-            this.cboAk6325EndMonth.Enter += new EventHandler(this.AfterInfraComboLeave);
+            this.cboAk6325EndMonth.Enter += new EventHandler(this.AfterInfraComboEnter);
             this.cboAk6325EndMonth.Leave += new EventHandler(this.AfterInfraComboLeave);
             this.cboAk6325EndMonth.MouseWheel += new MouseEventHandler(this.ComboMouseWheel);
             this.cboAk6325EndMonth.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp);
             this.cboAk6325EndMonth.AfterDropDown += new EventHandler(this.ComboAfterDropDown);
-            this.cboAk6325EndDay.Enter += new EventHandler(this.AfterInfraComboLeave);
+            this.cboAk6325EndDay.Enter += new EventHandler(this.AfterInfraComboEnter);
             this.cboAk6325EndDay.Leave += new EventHandler(this.AfterInfraComboLeave);
             this.cboAk6325EndDay.MouseWheel += new MouseEventHandler(this.ComboMouseWheel);
             this.cboAk6325EndDay.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp);
             this.cboAk6325EndDay.AfterDropDown += new EventHandler(this.ComboAfterDropDown);
-            this.cboAk6325EndYear.Enter += new EventHandler(this.AfterInfraComboLeave);
+            this.cboAk6325EndYear.Enter += new EventHandler(this.AfterInfraComboEnter);
             this.cboAk6325EndYear.Leave += new EventHandler(this.AfterInfraComboLeave);
             this.cboAk6325EndYear.MouseWheel += new MouseEventHandler(this.ComboMouseWheel);
             this.cboAk6325EndYear.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp);
@@ -829,7 +829,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             errorList.Columns.Add("ErrMessage");
             errorList.Columns.Add("ErrType");
             this.ResetAllErrProMsgs();
-            if (((strCheckName == "ALL") || (strCheckName == "txtAk6325SocSecNum")) && ((this.txtAk6325SocSecNum.Text.Trim().Length == 0) || (this.txtAk6325SocSecNum.Text.Trim().Length > 9) || (BraneNo.IsNumeric(this.txtAk6325SocSecNum.Text.Trim()) == 0)) && (this.txtAk6325SocSecNum.Text.Trim().Length != 9))
+            if (((strCheckName == "ALL") || (strCheckName == "txtAk6325SocSecNum")) && ((this.txtAk6325SocSecNum.Text.Trim().Length != 9) || (BraneNo.IsNumeric(this.txtAk6325SocSecNum.Text.Trim()) == 0)))
             {
                 errorList.Rows.Add(new object[] { "Please verify the Social Security number", "C" });
                 this.errproAKCorp.SetError(this.txtAk6325SocSecNum, errorList.Rows[errorList.Rows.Count - 1]["ErrMessage"].ToString());
@@ -1047,6 +1047,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     frmHelpShow show = new frmHelpShow("AK", helplist);
                     show.ShowDialog();
+                    show.Dispose();
                 }
             }
         }
