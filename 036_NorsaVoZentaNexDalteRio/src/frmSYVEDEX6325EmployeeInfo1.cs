@@ -56,32 +56,32 @@ namespace NorsaVo.ZentaNex.DalteRio
             this.txtAk6325NamQuaVeta.Enter += new EventHandler(AfterInfraTextBoxEnter);
             this.txtAk6325NamQuaVeta.Leave += new EventHandler(AfterInfraTextBoxLeave);
             txtAk6325NamQuaVeta.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            this.cboAk6325BeginMontha.Enter += new EventHandler(AfterInfraComboLeave);
+            this.cboAk6325BeginMontha.Enter += new EventHandler(AfterInfraComboEnter);
             this.cboAk6325BeginMontha.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6325BeginMontha.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboAk6325BeginMontha.AfterCloseUp +=new EventHandler(ComboAfterCloseUp);
             this.cboAk6325BeginMontha.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            this.cboAk6235BeginDaya.Enter += new EventHandler(AfterInfraComboLeave);
+            this.cboAk6235BeginDaya.Enter += new EventHandler(AfterInfraComboEnter);
             this.cboAk6235BeginDaya.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6235BeginDaya.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboAk6235BeginDaya.AfterCloseUp +=new EventHandler(ComboAfterCloseUp);
             this.cboAk6235BeginDaya.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            this.cboAk6325BeginYeara.Enter += new EventHandler(AfterInfraComboLeave);
+            this.cboAk6325BeginYeara.Enter += new EventHandler(AfterInfraComboEnter);
             this.cboAk6325BeginYeara.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6325BeginYeara.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboAk6325BeginYeara.AfterCloseUp +=new EventHandler(ComboAfterCloseUp);
             this.cboAk6325BeginYeara.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            this.cboAk6325EndMontha.Enter += new EventHandler(AfterInfraComboLeave);
+            this.cboAk6325EndMontha.Enter += new EventHandler(AfterInfraComboEnter);
             this.cboAk6325EndMontha.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6325EndMontha.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboAk6325EndMontha.AfterCloseUp +=new EventHandler(ComboAfterCloseUp);
             this.cboAk6325EndMontha.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            this.cboAk6325EndDaya.Enter += new EventHandler(AfterInfraComboLeave);
+            this.cboAk6325EndDaya.Enter += new EventHandler(AfterInfraComboEnter);
             this.cboAk6325EndDaya.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6325EndDaya.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboAk6325EndDaya.AfterCloseUp +=new EventHandler(ComboAfterCloseUp);
             this.cboAk6325EndDaya.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            this.cboAk6325EndYeara.Enter += new EventHandler(AfterInfraComboLeave);
+            this.cboAk6325EndYeara.Enter += new EventHandler(AfterInfraComboEnter);
             this.cboAk6325EndYeara.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6325EndYeara.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboAk6325EndYeara.AfterCloseUp +=new EventHandler(ComboAfterCloseUp);
@@ -885,7 +885,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             //This to validate Social Security number
             if (strCheckName == "ALL" || strCheckName == "txtAk6325SocSecNuma")
             {
-                if (txtAk6325SocSecNuma.Text.Trim().Length == 0 || txtAk6325SocSecNuma.Text.Trim().Length > 9 || NorsaVo.TalviRel.BraneNo.IsNumeric(txtAk6325SocSecNuma.Text.Trim()) == 0)
+                if (txtAk6325SocSecNuma.Text.Trim().Length == 0 || txtAk6325SocSecNuma.Text.Trim().Length != 9 || NorsaVo.TalviRel.BraneNo.IsNumeric(txtAk6325SocSecNuma.Text.Trim()) == 0)
                 {
                     if (txtAk6325SocSecNuma.Text.Trim().Length != 9)
                     {
