@@ -227,6 +227,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             this.errproAKCorp.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             this.errproAKCorp.ContainerControl = this;
             this.ClientSize = new System.Drawing.Size(284, 262);
+            this.Controls.Add(this.gbxStateMain);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
