@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             txtAk611SchbTpZipExt.Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
             txtAk611SchbTpZipExt.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            cboAk611SchbTpState.Enter += new EventHandler(this.AfterInfraComboLeave);
+            cboAk611SchbTpState.Enter += new EventHandler(this.AfterInfraComboEnter);
             cboAk611SchbTpState.Leave += new EventHandler(this.AfterInfraComboLeave);
             cboAk611SchbTpState.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk611SchbTpState.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     else
                     {
-                        if (this.GetScrollState(2) == true)
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) == true)
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
