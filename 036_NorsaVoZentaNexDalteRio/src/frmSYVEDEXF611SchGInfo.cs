@@ -73,14 +73,14 @@ namespace NorsaVo.ZentaNex.DalteRio
             txtAk611SchgColName.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
             //cboAk611SchgContMon
-            cboAk611SchgContMon.Enter += new System.EventHandler(AfterInfraComboLeave);
+            cboAk611SchgContMon.Enter += new System.EventHandler(AfterInfraComboEnter);
             cboAk611SchgContMon.Leave += new System.EventHandler(AfterInfraComboLeave);
             cboAk611SchgContMon.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk611SchgContMon.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
             cboAk611SchgContMon.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
 
             //cboAk611SchgContDay
-            cboAk611SchgContDay.Enter += new System.EventHandler(AfterInfraComboLeave);
+            cboAk611SchgContDay.Enter += new System.EventHandler(AfterInfraComboEnter);
             cboAk611SchgContDay.Leave += new System.EventHandler(AfterInfraComboLeave);
             cboAk611SchgContDay.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk611SchgContDay.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
 
             //cboAk611SchgContYear
-            cboAk611SchgContYear.Enter += new System.EventHandler(AfterInfraComboLeave);
+            cboAk611SchgContYear.Enter += new System.EventHandler(AfterInfraComboEnter);
             cboAk611SchgContYear.Leave += new System.EventHandler(AfterInfraComboLeave);
             cboAk611SchgContYear.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk611SchgContYear.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible)
+                    else if (GetScrollState(ScrollStateVScrollVisible)
                             && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
