@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 {
                     ResetAllErrProMsgs();
                 }
+                ValidateDlg.Dispose();
             }
         }
 
@@ -392,6 +393,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     // "frmSYVEDEXF6310EducationCdtInfo" that is "AK".
                     frmHelpShow HelpCmtShow = new frmHelpShow("AK", HelpDT);
                     HelpCmtShow.ShowDialog();
+                    HelpCmtShow.Dispose();
                 }
             }
         }
@@ -476,7 +478,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             UltraTextEditor AfterLeaveField = (UltraTextEditor)sender;
             AfterLeaveField.BorderStyle = UIElementBorderStyle.Solid;
             AfterLeaveField.Appearance.BackColor = Color.White;
-            if (AfterLeaveField.Name.ToUpper() == "TXTTX05102SECAZIP")
+            if (AfterLeaveField.Name.ToUpper() == "TXTAK6310EDUINST")
             {
                 ValidateInputs(AfterLeaveField.Name);
             }
