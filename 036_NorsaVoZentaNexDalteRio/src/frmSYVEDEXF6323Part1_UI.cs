@@ -48,19 +48,19 @@ namespace NorsaVo.ZentaNex.DalteRio
             IntializeControls();
             LoadStoredValues();
 
-            cboAk6323CommOpeMon.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6323CommOpeMon.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6323CommOpeMon.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6323CommOpeMon.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk6323CommOpeMon.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboAk6323CommOpeMon.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            cboAk6323CommOpeDay.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6323CommOpeDay.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6323CommOpeDay.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6323CommOpeDay.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk6323CommOpeDay.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboAk6323CommOpeDay.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            cboAk6323CommOpeYear.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6323CommOpeYear.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6323CommOpeYear.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6323CommOpeYear.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk6323CommOpeYear.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
@@ -517,16 +517,16 @@ namespace NorsaVo.ZentaNex.DalteRio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
