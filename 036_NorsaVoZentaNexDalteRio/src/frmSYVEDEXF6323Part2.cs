@@ -63,19 +63,19 @@ namespace NorsaVo.ZentaNex.DalteRio
             this.IntializeControls();
             this.LoadStoredValues();
 
-            CboAk6323P2CesstionMon.Enter += new EventHandler(AfterInfraComboLeave);
+            CboAk6323P2CesstionMon.Enter += new EventHandler(AfterInfraComboEnter);
             CboAk6323P2CesstionMon.Leave += new EventHandler(AfterInfraComboLeave);
             CboAk6323P2CesstionMon.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             CboAk6323P2CesstionMon.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             CboAk6323P2CesstionMon.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            cboAk6323P2CesstionDay.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6323P2CesstionDay.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6323P2CesstionDay.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6323P2CesstionDay.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk6323P2CesstionDay.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboAk6323P2CesstionDay.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            cboAk6323P2CesstionYear.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6323P2CesstionYear.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6323P2CesstionYear.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6323P2CesstionYear.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk6323P2CesstionYear.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     // is stored as "07152019". This must stay in step with the Substring(0,2),
                     // (2,2) and (4,4) split in LoadStoredValues. Blank combos store an empty
                     // string, which loads back as a blank date.
-                    strQueryClause = strQueryClause + ",ak_6323p2_cesstion_dat='" + this.CboAk6323P2CesstionMon.Value.ToString() + this.cboAk6323P2CesstionDay.Value.ToString() + this.cboAk6323P2CesstionYear.Value.ToString() + "'";
+                    strQueryClause = strQueryClause + ",ak_6323p2_cesstion_dat='" + System.Convert.ToString(this.CboAk6323P2CesstionMon.Value) + System.Convert.ToString(this.cboAk6323P2CesstionDay.Value) + System.Convert.ToString(this.cboAk6323P2CesstionYear.Value) + "'";
                     strQueryClause = strQueryClause + " where ak_corp_6323_part2ID='" + this.mstrRecordID + "'";
 
                     XMLFormConnect.XMLQuery(strQueryClause);
@@ -655,7 +655,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) == true)
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
