@@ -64,17 +64,17 @@ namespace NorsaVo.ZentaNex.DalteRio
             // The combo lists must be filled before LoadStoredValues sets their values.
             IntializeControls();
             LoadStoredValues();
-            cboAk6385CapCryBckEndMon.Enter += new System.EventHandler(this.AfterInfraComboLeave);
+            cboAk6385CapCryBckEndMon.Enter += new System.EventHandler(this.AfterInfraComboEnter);
             cboAk6385CapCryBckEndMon.Leave += new System.EventHandler(this.AfterInfraComboLeave);
             cboAk6385CapCryBckEndMon.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
             cboAk6385CapCryBckEndMon.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
             cboAk6385CapCryBckEndMon.AfterDropDown += new System.EventHandler(this.ComboAfterDropDown);
-            cboAk6385CapCryBckEndDay.Enter += new System.EventHandler(this.AfterInfraComboLeave);
+            cboAk6385CapCryBckEndDay.Enter += new System.EventHandler(this.AfterInfraComboEnter);
             cboAk6385CapCryBckEndDay.Leave += new System.EventHandler(this.AfterInfraComboLeave);
             cboAk6385CapCryBckEndDay.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
             cboAk6385CapCryBckEndDay.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
             cboAk6385CapCryBckEndDay.AfterDropDown += new System.EventHandler(this.ComboAfterDropDown);
-            cboAk6385CapCryBckEndYear.Enter += new System.EventHandler(this.AfterInfraComboLeave);
+            cboAk6385CapCryBckEndYear.Enter += new System.EventHandler(this.AfterInfraComboEnter);
             cboAk6385CapCryBckEndYear.Leave += new System.EventHandler(this.AfterInfraComboLeave);
             cboAk6385CapCryBckEndYear.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
             cboAk6385CapCryBckEndYear.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
