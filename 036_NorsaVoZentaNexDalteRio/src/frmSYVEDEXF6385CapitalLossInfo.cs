@@ -108,19 +108,19 @@ namespace NorsaVo.ZentaNex.DalteRio
 
             // The combo handlers are attached after loading, so they do not fire for the loaded
             // values.
-            this.cboAk6385CapLossEndMon.Enter += new System.EventHandler(AfterInfraComboLeave);
+            this.cboAk6385CapLossEndMon.Enter += new System.EventHandler(AfterInfraComboEnter);
             this.cboAk6385CapLossEndMon.Leave += new System.EventHandler(AfterInfraComboLeave);
             this.cboAk6385CapLossEndMon.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
             this.cboAk6385CapLossEndMon.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
             this.cboAk6385CapLossEndMon.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
 
-            this.cboAk6385CapLossEndDay.Enter += new System.EventHandler(AfterInfraComboLeave);
+            this.cboAk6385CapLossEndDay.Enter += new System.EventHandler(AfterInfraComboEnter);
             this.cboAk6385CapLossEndDay.Leave += new System.EventHandler(AfterInfraComboLeave);
             this.cboAk6385CapLossEndDay.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
             this.cboAk6385CapLossEndDay.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
             this.cboAk6385CapLossEndDay.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
 
-            this.cboAk6385CapLossEndYear.Enter += new System.EventHandler(AfterInfraComboLeave);
+            this.cboAk6385CapLossEndYear.Enter += new System.EventHandler(AfterInfraComboEnter);
             this.cboAk6385CapLossEndYear.Leave += new System.EventHandler(AfterInfraComboLeave);
             this.cboAk6385CapLossEndYear.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
             this.cboAk6385CapLossEndYear.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                     // The date is saved as month, day and year concatenated. For example,
                     // "06"+"30"+"2020" gives "06302020". A blank combo makes the string shorter
                     // than 8, and such a date is not split on reload.
-                    strQueryClause = strQueryClause + ",ak_6385_taxcaploss_enddate='" + this.cboAk6385CapLossEndMon.Value.ToString() + this.cboAk6385CapLossEndDay.Value.ToString() + this.cboAk6385CapLossEndYear.Value.ToString() + "'";
+                    strQueryClause = strQueryClause + ",ak_6385_taxcaploss_enddate='" + Convert.ToString(this.cboAk6385CapLossEndMon.Value) + Convert.ToString(this.cboAk6385CapLossEndDay.Value) + Convert.ToString(this.cboAk6385CapLossEndYear.Value) + "'";
                     strQueryClause = strQueryClause + " where ak_6385_lossID='" + mstrRecordID + "'";
 
                     TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             System.Windows.Forms.SendKeys.Send("+{TAB}");
                         }
                     }
-                    else if ((this.GetScrollState(2)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if ((this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
