@@ -92,17 +92,17 @@ InitializeComponent();
 			//load the stored values
 			LoadStoredValues();
 			//assign enter and leave event for  UltraComboBoxControl
-			cboAk6385ContEndMon.Enter += new EventHandler(AfterInfraComboLeave);
+			cboAk6385ContEndMon.Enter += new EventHandler(AfterInfraComboEnter);
 			cboAk6385ContEndMon.Leave += new EventHandler(AfterInfraComboLeave);
 			cboAk6385ContEndMon.MouseWheel += new MouseEventHandler(ComboMouseWheel);
 			cboAk6385ContEndMon.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
 			cboAk6385ContEndMon.AfterDropDown += new EventHandler(ComboAfterDropDown);
-			cboAk6385ContEndDay.Enter += new EventHandler(AfterInfraComboLeave);
+			cboAk6385ContEndDay.Enter += new EventHandler(AfterInfraComboEnter);
 			cboAk6385ContEndDay.Leave += new EventHandler(AfterInfraComboLeave);
 			cboAk6385ContEndDay.MouseWheel += new MouseEventHandler(ComboMouseWheel);
 			cboAk6385ContEndDay.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
 			cboAk6385ContEndDay.AfterDropDown += new EventHandler(ComboAfterDropDown);
-			cboAk6385ContEndYear.Enter += new EventHandler(AfterInfraComboLeave);
+			cboAk6385ContEndYear.Enter += new EventHandler(AfterInfraComboEnter);
 			cboAk6385ContEndYear.Leave += new EventHandler(AfterInfraComboLeave);
 			cboAk6385ContEndYear.MouseWheel += new MouseEventHandler(ComboMouseWheel);
 			cboAk6385ContEndYear.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
@@ -271,7 +271,7 @@ InitializeComponent();
 					//previously utilized
 					strQueryClause= strQueryClause + ",ak_6385_pre_utilized='" + txtAk6385PreUtilized.Text + "'";
 					//tax year end month(in three pieces of code), day, and year
-					strQueryClause = strQueryClause + ",ak_6385_taxloss_enddate='" + cboAk6385ContEndMon.Value.ToString() + cboAk6385ContEndDay.Value.ToString() + cboAk6385ContEndYear.Value.ToString() + "'";
+					strQueryClause = strQueryClause + ",ak_6385_taxloss_enddate='" + BraneNo.FixText(Convert.ToString(cboAk6385ContEndMon.Value) + Convert.ToString(cboAk6385ContEndDay.Value) + Convert.ToString(cboAk6385ContEndYear.Value)) + "'";
 					//ID
 					strQueryClause= strQueryClause + " where ak_6385_contributeID='" + mstrRecordID.Replace("'", "''") + "'";
 					XMLFormConnect.XMLQuery(strQueryClause);
