@@ -45,19 +45,19 @@ namespace NorsaVo.ZentaNex.DalteRio
             this.IntializeControls();
             LoadStoredValues();
 
-            cboAk6385ELREVANEndMon.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6385ELREVANEndMon.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6385ELREVANEndMon.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6385ELREVANEndMon.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
             cboAk6385ELREVANEndMon.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboAk6385ELREVANEndMon.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            cboAk6385ELREVANEndDay.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6385ELREVANEndDay.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6385ELREVANEndDay.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6385ELREVANEndDay.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
             cboAk6385ELREVANEndDay.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboAk6385ELREVANEndDay.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            cboAk6385ELREVANEndYear.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6385ELREVANEndYear.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6385ELREVANEndYear.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6385ELREVANEndYear.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
             cboAk6385ELREVANEndYear.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
@@ -164,7 +164,10 @@ namespace NorsaVo.ZentaNex.DalteRio
                     this.mblnIsExceptionThrown = true;
                     draveLia objOLTErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, eLoadExp.Message.ToString());
                     objOLTErrorReport.ShowDialog();
-                    this.Dispose();
+                    if (this.IsHandleCreated)
+                    {
+                        this.Dispose();
+                    }
 
                 }
             }
@@ -378,7 +381,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         }
 
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
