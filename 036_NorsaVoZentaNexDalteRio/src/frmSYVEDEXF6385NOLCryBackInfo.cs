@@ -49,17 +49,17 @@ namespace NorsaVo.ZentaNex.DalteRio
             // finds no matching item.
             IntializeControls();
             LoadStoredValues();
-            cboAk6385NOLCryBkEndMon.Enter += new System.EventHandler(AfterInfraComboLeave);
+            cboAk6385NOLCryBkEndMon.Enter += new System.EventHandler(AfterInfraComboEnter);
             cboAk6385NOLCryBkEndMon.Leave += new System.EventHandler(AfterInfraComboLeave);
             cboAk6385NOLCryBkEndMon.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk6385NOLCryBkEndMon.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboAk6385NOLCryBkEndMon.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            cboAk6385NOLCryBkEndDay.Enter += new System.EventHandler(AfterInfraComboLeave);
+            cboAk6385NOLCryBkEndDay.Enter += new System.EventHandler(AfterInfraComboEnter);
             cboAk6385NOLCryBkEndDay.Leave += new System.EventHandler(AfterInfraComboLeave);
             cboAk6385NOLCryBkEndDay.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk6385NOLCryBkEndDay.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboAk6385NOLCryBkEndDay.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            cboAk6385NOLCryBkEndYr.Enter += new System.EventHandler(AfterInfraComboLeave);
+            cboAk6385NOLCryBkEndYr.Enter += new System.EventHandler(AfterInfraComboEnter);
             cboAk6385NOLCryBkEndYr.Leave += new System.EventHandler(AfterInfraComboLeave);
             cboAk6385NOLCryBkEndYr.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboAk6385NOLCryBkEndYr.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
