@@ -55,21 +55,21 @@ namespace NorsaVo.ZentaNex.DalteRio
             // designer defaults.
             LoadStoredValues();
 
-            cboAk6385NOLEndMon.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6385NOLEndMon.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6385NOLEndMon.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6385NOLEndMon.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
             cboAk6385NOLEndMon.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
             cboAk6385NOLEndMon.AfterDropDown += new System.EventHandler(this.ComboAfterDropDown);
 
 
-            cboAk6385NOLEndDay.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6385NOLEndDay.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6385NOLEndDay.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6385NOLEndDay.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
             cboAk6385NOLEndDay.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
             cboAk6385NOLEndDay.AfterDropDown += new System.EventHandler(this.ComboAfterDropDown);
 
 
-            cboAk6385NOLEndYear.Enter += new EventHandler(AfterInfraComboLeave);
+            cboAk6385NOLEndYear.Enter += new EventHandler(AfterInfraComboEnter);
             cboAk6385NOLEndYear.Leave += new EventHandler(AfterInfraComboLeave);
             cboAk6385NOLEndYear.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
             cboAk6385NOLEndYear.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
