@@ -336,17 +336,17 @@ namespace NorsaVo.ZentaNex.DalteRio
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;  //So that Characters are not inserted into Masked Edit Control.
                             }
                             else
                               if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;  //So that Characters are not inserted into Masked Edit Control.
                             }
                         }
@@ -518,7 +518,7 @@ namespace NorsaVo.ZentaNex.DalteRio
         }
 
         private void JALVOTIXResetScreen_ContextMenu(Object sender, EventArgs e)
-        { LoadStoredValues(); }
+        { ClearInputScreen(); LoadStoredValues(); }
         private void JALVOTIXSaveButton_ContextMenu(Object sender, EventArgs e)
         { cmdSave_Click(sender, e); }
         private void EscapeKeyPress(Object sender, EventArgs e)
