@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2))
+                    else if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
