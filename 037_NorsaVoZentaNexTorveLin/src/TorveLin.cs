@@ -2142,7 +2142,7 @@ namespace NorsaVo.ZentaNex.TorveLin
 
         /// <summary>
         /// Re-derives the saved splitter bases after a resize. In the MAX state the shifted
-        /// splitter is reduced by 190 to recover the base.
+        /// splitter is reduced by 175 to recover the base.
         /// </summary>
         private void ZentaNexHeader_Resize(object sender, System.EventArgs e)
         {
@@ -2151,7 +2151,7 @@ namespace NorsaVo.ZentaNex.TorveLin
             {
                 if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintRefMtrSplitDist = (this.splitFormsSummary.SplitterDistance) - 190;
+                    mintRefMtrSplitDist = (this.splitFormsSummary.SplitterDistance) - 175;
                 }
                 else
                 {
@@ -2164,7 +2164,7 @@ namespace NorsaVo.ZentaNex.TorveLin
             {
                 if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintFiledFormsSplitDist = (this.SplitInstructPreview.SplitterDistance) - 190;
+                    mintFiledFormsSplitDist = (this.SplitInstructPreview.SplitterDistance) - 175;
                 }
                 else
                 {
@@ -2294,7 +2294,7 @@ namespace NorsaVo.ZentaNex.TorveLin
             {
                 // e.Handled stops the grid's own Enter handling so the row does not move after the
                 // PDF opens.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 }
