@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
             if ( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null )
             {
                 //// If a control has "" as tag
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -350,8 +350,8 @@ namespace NorsaVo.ZentaNex.VELREMEX
             double dblArschAtot = 0;
             // Both amounts are converted before the check type is tested, so a conversion failure
             // happens whatever value strCheckName has.
-            dblArschA = System.Convert.ToDouble(txtSchaArNetShtCapGain.Text);
-            dblArschAtot = System.Convert.ToDouble(txtSchaArNetShtCapGainTot.Text);
+            dblArschA = txtSchaArNetShtCapGain.Text.Trim() == "" ? 0 : System.Convert.ToDouble(txtSchaArNetShtCapGain.Text);
+            dblArschAtot = txtSchaArNetShtCapGainTot.Text.Trim() == "" ? 0 : System.Convert.ToDouble(txtSchaArNetShtCapGainTot.Text);
             if (strCheckName == "ALL")
             {
                 // Only the short-term gain amount and its total are checked, and only for a
@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
             if ( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null )
             {
                 //// If a control has "" as tag
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -529,27 +529,27 @@ namespace NorsaVo.ZentaNex.VELREMEX
                 {
                     // AutoScrollPosition reads back negative, so its sign is flipped before the
                     // step is added; Page keys move 50 pixels and arrow keys move 5.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -577,12 +577,12 @@ namespace NorsaVo.ZentaNex.VELREMEX
                         {
                             // AutoScrollPosition reads back negative, so it is negated before the
                             // offset is added. At Y = -100, PageDown sets 150.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -601,27 +601,27 @@ namespace NorsaVo.ZentaNex.VELREMEX
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, -1 * this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X + 50, -1 * this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X - 50, -1 * this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

@@ -970,12 +970,12 @@ namespace NorsaVo.ZentaNex.VELREMEX
 						{
 							// AutoScrollPosition reads back negative but is set with positive
 							// values, hence the sign flip. At Y = -100, PageDown sets 150.
-							this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,(-1*(this.AutoScrollPosition.Y))+50);
+							this.AutoScrollPosition = new Point(-1*this.AutoScrollPosition.X,(-1*(this.AutoScrollPosition.Y))+50);
 							e.Handled=true;
 						}
 						else if(e.KeyCode == Keys.Prior)
 						{
-							this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,(-1*(this.AutoScrollPosition.Y))-50);
+							this.AutoScrollPosition = new Point(-1*this.AutoScrollPosition.X,(-1*(this.AutoScrollPosition.Y))-50);
 							e.Handled=true;
 						}
 					}

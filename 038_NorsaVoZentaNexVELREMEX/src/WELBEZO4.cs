@@ -1142,12 +1142,12 @@ namespace NorsaVo.ZentaNex.VELREMEX
                             // AutoScrollPosition is read back as negative and set as positive.
                             // Scrolled 120 px down, the getter gives Y = -120, and setting 120 +
                             // 50 = 170 scrolls 50 px further.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
