@@ -352,6 +352,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
                 {
                     ResetAllErrProMsgs();
                 }
+                objformErrorMessage.Dispose();
             }
         }
 
@@ -593,6 +594,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
                     }
                     TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow("AR", objTempTable);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
