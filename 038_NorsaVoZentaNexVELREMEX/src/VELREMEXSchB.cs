@@ -964,7 +964,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
 							System.Windows.Forms.SendKeys.Send("+{Tab}");
 						}
 					}
-					else if(this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if(this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if(e.KeyCode == Keys.Next)
 						{

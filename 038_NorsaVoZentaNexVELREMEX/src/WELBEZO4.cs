@@ -1135,7 +1135,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) //Send for richtextboxes or textboxes
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) //Send for richtextboxes or textboxes
                     {
                         if (e.KeyCode == Keys.Next)
                         {
