@@ -367,6 +367,8 @@ namespace NorsaVo.ZentaNex.VELREMEX
             errproSTAR.SetError(cboArPenNoExcept, "");
             cboArFrmesMon1Qtr.Appearance.BackColor = System.Drawing.Color.White;
             errproSTAR.SetError(cboArFrmesMon1Qtr, "");
+            cboArFrmesDay1Qtr.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTAR.SetError(cboArFrmesDay1Qtr, "");
             cboArFrmesYear1Qtr.Appearance.BackColor = System.Drawing.Color.White;
             errproSTAR.SetError(cboArFrmesYear1Qtr, "");
             cboArFrmesDay2Qtr.Appearance.BackColor = System.Drawing.Color.White;
