@@ -305,5 +305,36 @@ namespace NorsaVo.Tests
             Assert.Equal("31", XMLFormConnect.XMLQuery("select nm_rpd41244_to_date from nm_rpd41244").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void TechnologyJobsApprovalNumberWithAnApostropheIsSaved()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NMSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.NM.GALREVANRPD41244());
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            string strYear = BraneNo.TaxYear.ToString();
+            foreach (string[] strPart in new[] { new[] { "FromMonth", "01" }, new[] { "FromDate", "01" }, new[] { "FromYear", strYear }, new[] { "ToMonth", "12" }, new[] { "ToDate", "31" }, new[] { "ToYear", strYear } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNmRpd41244" + strPart[0]).Value = strPart[1];
+            Find<Button>(ctlPage, "cmdDivAdd").PerformClick();
+            Application.DoEvents();
+            // The credit's approval number is free text: an apostrophe in it is saved, and Save & Continue goes back to the form.
+            ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("GALREVANRPD41244SchA", ctlPage.Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNm41244CrdtAprovlNum").JALVOTIXText = "O'KEEFE-7";
+            foreach (string[] strPart in new[] { new[] { "Month", "03" }, new[] { "Date", "15" }, new[] { "Year", strYear } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNm41244SchaApvl" + strPart[0]).Value = strPart[1];
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNm41244SchaAmtctApvd").JALVOTIXText = "900";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("GALREVANRPD41244", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal("O'KEEFE-7", XMLFormConnect.XMLQuery("select nm_41244_crdt_aprovl_num from nm_rpd41244_scha").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }
