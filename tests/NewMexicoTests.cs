@@ -336,5 +336,54 @@ namespace NorsaVo.Tests
             Assert.Equal("O'KEEFE-7", XMLFormConnect.XMLQuery("select nm_41244_crdt_aprovl_num from nm_rpd41244_scha").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void RuralHealthCarePractitionerDetailsWithAnApostropheAreSaved()
+        {
+            Control ctlPage = new NorsaVo.ZentaNex.NM.GALREVANRPD41358();
+            Form frmMain = OpenSamplePage(ctlPage);
+            foreach (string[] strBox in new[] { new[] { "NameQualiPhy", "ROSA BACA" }, new[] { "Ssn", "005567890" }, new[] { "CrsidNumb", "02123456007" },
+                new[] { "PhyAddrClinc1", "210 CANYON ROAD" }, new[] { "CityName", "SANTA FE" }, new[] { "ZipCode", "87501" }, new[] { "MedLiceNumb", "MD4410" },
+                new[] { "MailAddress1", "210 CANYON ROAD" }, new[] { "MailCityName", "SANTA FE" }, new[] { "MailZipCode", "87501" }, new[] { "EmailAddr", "O'NEIL@CLINIC.COM" },
+                new[] { "ContName", "ANA BACA" }, new[] { "ContAddr1", "12 MAIN STREET" }, new[] { "ContCityName", "TAOS" }, new[] { "ContZipCode", "87571" }, new[] { "NumPatientQuli", "2" } })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNm41358" + strBox[0]).JALVOTIXText = strBox[1];
+            foreach (string[] strCombo in new[] { new[] { "StateName", "NM" }, new[] { "MailStateName", "NM" }, new[] { "ContStateName", "NM" }, new[] { "MlnExpMonth", "06" },
+                new[] { "MlnExpDate", "30" }, new[] { "MlnExpYear", BraneNo.TaxYear.ToString() }, new[] { "LastDayClmMm", "12" }, new[] { "LastDayClmDd", "31" }, new[] { "LastDayClmYr", BraneNo.TaxYear.ToString() } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNm41358" + strCombo[0]).Value = strCombo[1];
+            Find<TextBox>(ctlPage, "txtNm41358Explanation").Text = "The clinic's only physician";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            DataTable dtSaved = XMLFormConnect.XMLQuery("select nm_41358_email_addr,nm_41358_explanation from nm_rpd41358");
+            frmMain.Dispose();
+            Assert.Equal(new[] { "O'NEIL@CLINIC.COM", "THE CLINIC'S ONLY PHYSICIAN" }, new[] { dtSaved.Rows[0][0].ToString(), dtSaved.Rows[0][1].ToString() });
+        }
+        [Fact]
+        public void DeletingTheVeteranEmploymentCreditScreenDeletesItsOwnRecords()
+        {
+            Control ctlPage = new NorsaVo.ZentaNex.NM.GALREVANRPD41372();
+            Form frmMain = OpenSamplePage(ctlPage);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNmRpd41372NamOfClim").JALVOTIXText = "ROSA BACA";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNmRpd41372FeinSsn").JALVOTIXText = "005567890";
+            foreach (string[] strCombo in new[] { new[] { "BegMm", "01" }, new[] { "BegDd", "02" }, new[] { "EndMm", "12" }, new[] { "EndDd", "31" } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNm41372Vet" + strCombo[0]).Value = strCombo[1];
+            foreach (string strCombo in new[] { "BegYy", "EndYy" })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNm41372Vet" + strCombo).Value = BraneNo.TaxYear.ToString();
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select nm_rpd41372ID from nm_rpd41372").Rows.Count);
+            ctlPage = new NorsaVo.ZentaNex.NM.GALREVANRPD41372();
+            Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls.Add(ctlPage);
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
+                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            }
+            Application.DoEvents();
+            int intLeft = XMLFormConnect.XMLQuery("select nm_rpd41372ID from nm_rpd41372").Rows.Count;
+            frmMain.Dispose();
+            Assert.Equal(0, intLeft);
+        }
     }
 }
