@@ -385,5 +385,73 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(0, intLeft);
         }
+
+        /// <summary>Answers Yes to each confirmation and closes any other dialog (an error report) while the step runs.</summary>
+        private static void ConfirmingEachDialog(Action actStep)
+        {
+            using (Timer tmrDialog = new Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    Form frmTop = Application.OpenForms.Cast<Form>().LastOrDefault(frmOpen => frmOpen.Modal);
+                    if (frmTop is talsaNorNew) Find<Button>(frmTop, "cmdWarningYes").PerformClick();
+                    else if (frmTop != null) frmTop.Close();
+                };
+                tmrDialog.Start();
+                actStep();
+            }
+        }
+
+        [Fact]
+        public void DeletingTheRpd41340ScreenEmptiesItsPageAndScheduleAList()
+        {
+            Form frmMain = OpenSamplePage(new NorsaVo.ZentaNex.NM.GALREVANRPD41340());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtNMNamOfBusi").JALVOTIXText = "MESA RAIL LLC";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtNMCrsIdNum").JALVOTIXText = "02123456000";
+            foreach (string strPart in new[] { "FromMonth", "FromDate", "FromYear", "ToMonth", "ToDate", "ToYear" })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPages[ctlPages.Count - 1], "cboNM" + strPart).SelectedIndex = strPart == "ToMonth" ? 12 : 1;
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdSchAAdd").PerformClick();
+            Application.DoEvents();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNm41340SchaCrdtNum").JALVOTIXText = "RJ2024A";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNm41340SchaCrdtAprvd").JALVOTIXText = "5000";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal(1, Find<ListView>(ctlPage, "lvwSchA").Items.Count);
+            ConfirmingEachDialog(() => ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
+            string[] strShown = { Find<ListView>(ctlPage, "lvwSchA").Items.Count.ToString(), Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNMNamOfBusi").JALVOTIXText };
+            int intStored = XMLFormConnect.XMLQuery("select nm_rpd41340_schaID from nm_rpd41340_scha").Rows.Count;
+            frmMain.Dispose();
+            Assert.Equal(new[] { "0", "" }, strShown);
+            Assert.Equal(0, intStored);
+        }
+
+        [Fact]
+        public void DeletingTheRpd41329ScreenRemovesItsOwnRecordAndLeavesRpd41340s()
+        {
+            Form frmMain = OpenSamplePage(new NorsaVo.ZentaNex.NM.GALREVANRPD41340());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            // Each page's record is saved as the page goes on to its Schedule A.
+            foreach (Control ctlPage in new Control[] { ctlPages[ctlPages.Count - 1], new NorsaVo.ZentaNex.NM.GALREVANRPD41329() })
+            {
+                if (ctlPage.Parent == null) ctlPages.Add(ctlPage);
+                foreach (string[] strBox in new[] { new[] { "txtNMNamOfBusi", "MESA RAIL LLC" }, new[] { "txtNMCrsIdNum", "02123456000" } })
+                    foreach (Control txtBox in ctlPage.Controls.Find(strBox[0], true))
+                        ((JALVOTIXTextControl.JALVOTIXTxtBox)txtBox).JALVOTIXText = strBox[1];
+                foreach (string strPart in new[] { "FromMonth", "FromDate", "FromYear", "ToMonth", "ToDate", "ToYear" })
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNM" + strPart).SelectedIndex = strPart == "ToMonth" ? 12 : 1;
+                Find<Button>(ctlPage, "cmdSchAAdd").PerformClick();
+                Application.DoEvents();
+            }
+            Control ctl41329 = new NorsaVo.ZentaNex.NM.GALREVANRPD41329();
+            ctlPages.Add(ctl41329);
+            ConfirmingEachDialog(() => ctl41329.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
+            int intOwn = XMLFormConnect.XMLQuery("select nm_rpd41329ID from nm_rpd41329").Rows.Count;
+            int intOther = XMLFormConnect.XMLQuery("select nm_rpd41340ID from nm_rpd41340").Rows.Count;
+            frmMain.Dispose();
+            Assert.Equal(new[] { 0, 1 }, new[] { intOwn, intOther });
+        }
     }
 }
