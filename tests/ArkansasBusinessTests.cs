@@ -263,5 +263,20 @@ namespace NorsaVo.Tests
             Assert.Empty(Find<Control>(frmMain, "txtAr1100PartcLn1").Controls.OfType<Button>());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Ar1002ScheduleASavesFromTheContextMenuWhileAZeroBoxIsClearedForTyping()
+        {
+            string strReturn = "ArTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AR1002SAMPLE.xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open("VELREMEX.VELREMEXSchA", strReturn);
+            Enter(frmMain, "txtSchaLgCapGainLoss", "7200");
+            ContainerControl ucPage = (ContainerControl)Find<Control>(frmMain, "VELREMEXSchA");
+            // Entering the Arkansas total's 0.00 blanks it for typing; the menu's Save runs from there.
+            ucPage.ActiveControl = Find<Control>(frmMain, "txtSchaArNetShtCapGainTot");
+            ucPage.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].PerformClick();
+            Assert.Equal("7200.00", Stored("schA_lg_cap_gain_loss", "ar_estate_schA"));
+            frmMain.Dispose();
+        }
     }
 }

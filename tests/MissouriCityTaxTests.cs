@@ -109,5 +109,54 @@ namespace NorsaVo.Tests
             Assert.Equal("240|60|25", BraneNo.FormatAmount(dtRd.Rows[0]["mo_rd_tot_wdays"].ToString()) + "|" + BraneNo.FormatAmount(dtRd.Rows[0]["mo_rd_act_wdays_out"].ToString()) + "|" + dtRd.Rows[0]["mo_rd_work_per_out"]);
             frmMain.Dispose();
         }
+
+        /// <summary>Runs act on the dialog of the type once the page shows it (the timer ticks in the dialog's modal loop).</summary>
+        private static Timer WhenDialogShows(string strType, Action<Form> act)
+        {
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == strType && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    act(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        [Fact]
+        public void Rd109sOverriddenExtensionPaymentMovesTheMeterAndItsUndoTakesItBack()
+        {
+            string strReturn = "MoTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MOCITYSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TalviNix.OLTMOCYTXBase", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "OLTMOCYTXBase");
+            ContainerControl ucPage = (ContainerControl)Node(ucHub, "MORD109");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboCYTXSummary").SelectedIndex = 1;
+            using (WhenDialogShows("frmMOCYTXOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "500";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+            }))
+            {
+                Find<Control>(ucPage, "txtMoPayExtTax").Controls.OfType<Button>().First().PerformClick();
+            }
+            Application.DoEvents();
+            // Kansas City's 520 of tax against the 400 withheld and the 500 paid with the extension.
+            Assert.Equal("Amount Overpaid $ 380", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            ucPage.ActiveControl = Find<Control>(ucPage, "txtMoPayExtTax");
+            using (WhenDialogShows("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            {
+                ucPage.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].PerformClick();
+            }
+            Application.DoEvents();
+            Assert.Equal("Amount You Owe $ 120", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
     }
 }
