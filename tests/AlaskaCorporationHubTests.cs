@@ -327,5 +327,43 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             File.Delete(strFile);
         }
+
+        [Fact]
+        public void Form6310sCreditDialogMarksAnEmptyRecipientNameWhenItIsLeft()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AK1120SFORMS.xml"), strFile);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "TorveLin");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            Call(ucHub, "tvwAllForms_NodeMouseClick", tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(n => n.Text == "Form 6310"), MouseButtons.Left, 1, 0, 0));
+            Settle();
+            Control ctlPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            string strMarked = null;
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Modal && frmOpen.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Dispose();
+                    // Tab past the recipient's name, left empty: the box is marked as it is left.
+                    Control txtRecipient = Find<Control>(frmDialog, "txtAk6310EduInst");
+                    txtRecipient.Focus();
+                    Find<Control>(frmDialog, "cboAK6310CdtCode").Focus();
+                    Application.DoEvents();
+                    strMarked = ((ErrorProvider)frmDialog.GetType().GetField("errproAKCorp", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frmDialog)).GetError(txtRecipient);
+                    frmDialog.Close();
+                }
+            };
+            tmrDialog.Start();
+            Call(ctlPage, "cmdAdd_Click", ctlPage, EventArgs.Empty);
+            Assert.Equal("Please Enter the Institution name", strMarked);
+            frmMain.Dispose();
+            File.Delete(strFile);
+        }
     }
 }
