@@ -365,5 +365,73 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             File.Delete(strFile);
         }
+
+        /// <summary>Saves a Form 6325 veteran through the entry dialog of Section A (or B) and its own save.</summary>
+        private static void SaveForm6325VeteranThroughItsDialog(bool blnSectionB, string strSsn)
+        {
+            Form frmEntry = blnSectionB ? (Form)new NorsaVo.ZentaNex.DalteRio.frmSYVEDEX6325EmployeeInfo1("Add", "0") : new NorsaVo.ZentaNex.DalteRio.frmSYVEDEX6325EmployeeInfo("Add", "0");
+            string strSuffix = blnSectionB ? "a" : "";
+            Find<Control>(frmEntry, "txtAk6325NamQuaVet" + strSuffix).Text = "KODIAK VETERAN";
+            Find<Control>(frmEntry, "txtAk6325SocSecNum" + strSuffix).Text = strSsn;
+            Find<Control>(frmEntry, "txtAk6325hours" + strSuffix).Text = "400";
+            foreach (string strCombo in new[] { "cboAk6325BeginMonth", "cboAk6235BeginDay", "cboAk6325BeginYear", "cboAk6325EndMonth", "cboAk6325EndDay", "cboAk6325EndYear" })
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmEntry, strCombo + strSuffix)).SelectedIndex = 4;
+            }
+            Call(frmEntry, "VerifyAndSaveCustomerInfo");
+            frmEntry.Dispose();
+        }
+
+        [Fact]
+        public void Form6325sDeleteScreenDeletesThePickedVeteranAloneAndASingleOneWhenConfirmed()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AK1120SFORMS.xml"), strFile);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "TorveLin");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            Call(ucHub, "tvwAllForms_NodeMouseClick", tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "AKF6325"), MouseButtons.Left, 1, 0, 0));
+            Settle();
+            Control ctlPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Modal && frmOpen.Visible);
+                if (frmDialog is frmMultiEntryDelete)
+                {
+                    foreach (ListViewItem lviRecord in frmDialog.Controls.OfType<ListView>().Single().Items)
+                    {
+                        lviRecord.Checked = lviRecord.Text == "111111111";
+                    }
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmDialog, "cmdDelete")).PerformClick();
+                }
+                else if (frmDialog is talsaNorNew)
+                {
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmDialog, "cmdWarningYes")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            // Two veterans in each section: each section's rows are numbered from 1001.
+            SaveForm6325VeteranThroughItsDialog(false, "111111111");
+            SaveForm6325VeteranThroughItsDialog(false, "222222222");
+            SaveForm6325VeteranThroughItsDialog(true, "333333333");
+            SaveForm6325VeteranThroughItsDialog(true, "444444444");
+            Call(ctlPage, "ReloadSecASummary");
+            Call(ctlPage, "ReloadSecBSummary");
+            // The first veteran of Section A, picked from the list, goes alone: Section B's row of the same number stays.
+            Call(ctlPage, "JALVOTIXDeleteScreen_ContextMenu", ctlPage, EventArgs.Empty);
+            Assert.Equal(new[] { "222222222" }, XMLFormConnect.XMLQuery("select ak_6325_soc_sec_num from ak_corp_6325_seca").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
+            Assert.Equal(2, XMLFormConnect.XMLQuery("select ak_6325_soc_sec_numa from ak_corp_6325_secb").Rows.Count);
+            // Section A's one veteran left is deleted once the delete is confirmed.
+            Call(ctlPage, "JALVOTIXDeleteScreen_ContextMenu", ctlPage, EventArgs.Empty);
+            tmrDialog.Dispose();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ak_6325_soc_sec_num from ak_corp_6325_seca").Rows.Count);
+            Assert.Equal(2, XMLFormConnect.XMLQuery("select ak_6325_soc_sec_numa from ak_corp_6325_secb").Rows.Count);
+            frmMain.Dispose();
+            File.Delete(strFile);
+        }
     }
 }
