@@ -433,5 +433,110 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             File.Delete(strFile);
         }
+    
+
+        /// <summary>Opens the hub on a copy of AK1120SFORMS, then the page its tree holds under the tag.</summary>
+        private static Control OpenFormsSamplePage(string strTag, out Form frmMain, out string strFile)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AK1120SFORMS.xml"), strFile);
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "TorveLin");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            Call(ucHub, "tvwAllForms_NodeMouseClick", tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == strTag), MouseButtons.Left, 1, 0, 0));
+            Settle();
+            return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void Form6000ScheduleIPropertyDialogSavesAFullEinAndANameWithAnApostrophe()
+        {
+            Form frmMain;
+            string strFile;
+            Control ctlPage = OpenFormsSamplePage("AKF611PG5", out frmMain, out strFile);
+            bool blnFilled = false;
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            var tmrMessage = new System.Windows.Forms.Timer { Interval = 200 };
+            EventHandler evtAnswer = (sender, e) =>
+            {
+                Form frmTop = Application.OpenForms.Cast<Form>().LastOrDefault(frmOpen => frmOpen.Modal && frmOpen.Visible);
+                if (frmTop != null && frmTop.GetType().Name == "frmSYVEDEX611SchIInfo" && !blnFilled)
+                {
+                    blnFilled = true;
+                    Find<Control>(frmTop, "txtAk611SchIPropEin").Text = "921234568";
+                    Find<Control>(frmTop, "txtAk611SchIPropName").Text = "O'BRIEN TIMBER";
+                    Find<Control>(frmTop, "txtAk611SchIprop").Text = "5000";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmTop, "cmdSave")).PerformClick();
+                }
+                else if (frmTop != null)
+                {
+                    // A refusal or an error report, then the dialog left open by it.
+                    frmTop.Close();
+                }
+            };
+            tmrDialog.Tick += evtAnswer;
+            tmrMessage.Tick += evtAnswer;
+            tmrDialog.Start();
+            tmrMessage.Start();
+            Call(ctlPage, "cmdAdd_Click", ctlPage, EventArgs.Empty);
+            tmrDialog.Dispose();
+            tmrMessage.Dispose();
+            // The EIN typed in full (its mask shows the dash) is taken, and the quote in the name is stored as typed.
+            Assert.Equal("O'BRIEN TIMBER", Stored("ak_611_schI_prop_name", "ak_corp_611_schIA"));
+            Assert.Equal("92-1234568", Stored("ak_611_schI_prop_ein", "ak_corp_611_schIA"));
+            Assert.Equal(1, Find<DataGridView>(ctlPage, "dgvState").Rows.Count);
+            frmMain.Dispose();
+            File.Delete(strFile);
+        }
+
+        [Fact]
+        public void Form6325RefusesAVeteransShortSocialSecurityNumber()
+        {
+            Form frmMain;
+            string strFile;
+            Control ctlPage = OpenFormsSamplePage("AKF6325", out frmMain, out strFile);
+            bool blnFilled = false;
+            string strRefusal = "";
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            var tmrMessage = new System.Windows.Forms.Timer { Interval = 200 };
+            EventHandler evtAnswer = (sender, e) =>
+            {
+                Form frmTop = Application.OpenForms.Cast<Form>().LastOrDefault(frmOpen => frmOpen.Modal && frmOpen.Visible);
+                if (frmTop != null && frmTop.GetType().Name == "frmSYVEDEX6325EmployeeInfo" && !blnFilled)
+                {
+                    blnFilled = true;
+                    Find<Control>(frmTop, "txtAk6325NamQuaVet").Text = "JOHN SMITH";
+                    Find<Control>(frmTop, "txtAk6325SocSecNum").Text = "12345";
+                    Find<Control>(frmTop, "txtAk6325hours").Text = "500";
+                    // Discharged and employed on March 3rd, three and one years before the year after the tax year.
+                    foreach (string strCombo in new[] { "cboAk6325BeginMonth", "cboAk6235BeginDay", "cboAk6325EndMonth", "cboAk6325EndDay" })
+                        ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmTop, strCombo)).SelectedIndex = 3;
+                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmTop, "cboAk6325BeginYear")).SelectedIndex = 6;
+                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmTop, "cboAk6325EndYear")).SelectedIndex = 4;
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmTop, "cmdSave")).PerformClick();
+                }
+                else if (frmTop != null)
+                {
+                    if (frmTop.GetType().Name == "valvaNix")
+                        strRefusal += Find<Control>(frmTop, "rtbErrorMsg").Text;
+                    frmTop.Close();
+                }
+            };
+            tmrDialog.Tick += evtAnswer;
+            tmrMessage.Tick += evtAnswer;
+            tmrDialog.Start();
+            tmrMessage.Start();
+            Call(ctlPage, "cmdAdd_Click", ctlPage, EventArgs.Empty);
+            tmrDialog.Dispose();
+            tmrMessage.Dispose();
+            // Five digits are no Social Security number: the save is refused and no employee is stored.
+            Assert.Contains("Social Security", strRefusal);
+            Assert.Null(Stored("ak_6325_soc_sec_num", "ak_corp_6325_seca"));
+            frmMain.Dispose();
+            File.Delete(strFile);
+        }
     }
 }
