@@ -116,21 +116,21 @@ namespace Infragistics.Win
         }
 
         /// <summary>
-        /// TextHAlign by its name ("Left", "Center", "Right").
+        /// TextHAlign by its name ("Left", "Center", "Right"); null sets it back to the default.
         /// </summary>
         public string TextHAlignAsString
         {
             get { return TextHAlign.ToString(); }
-            set { TextHAlign = (HAlign)Enum.Parse(typeof(HAlign), value, true); }
+            set { menmTextHAlign = value == null ? (HAlign?)null : (HAlign)Enum.Parse(typeof(HAlign), value, true); OnChanged(); }
         }
 
         /// <summary>
-        /// TextVAlign by its name ("Middle", "Bottom").
+        /// TextVAlign by its name ("Middle", "Bottom"); null sets it back to the default.
         /// </summary>
         public string TextVAlignAsString
         {
             get { return TextVAlign.ToString(); }
-            set { TextVAlign = (VAlign)Enum.Parse(typeof(VAlign), value, true); }
+            set { menmTextVAlign = value == null ? (VAlign?)null : (VAlign)Enum.Parse(typeof(VAlign), value, true); OnChanged(); }
         }
 
         /// <summary>
