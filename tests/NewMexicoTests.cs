@@ -305,5 +305,153 @@ namespace NorsaVo.Tests
             Assert.Equal("31", XMLFormConnect.XMLQuery("select nm_rpd41244_to_date from nm_rpd41244").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void TechnologyJobsApprovalNumberWithAnApostropheIsSaved()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NMSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.NM.GALREVANRPD41244());
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            string strYear = BraneNo.TaxYear.ToString();
+            foreach (string[] strPart in new[] { new[] { "FromMonth", "01" }, new[] { "FromDate", "01" }, new[] { "FromYear", strYear }, new[] { "ToMonth", "12" }, new[] { "ToDate", "31" }, new[] { "ToYear", strYear } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNmRpd41244" + strPart[0]).Value = strPart[1];
+            Find<Button>(ctlPage, "cmdDivAdd").PerformClick();
+            Application.DoEvents();
+            // The credit's approval number is free text: an apostrophe in it is saved, and Save & Continue goes back to the form.
+            ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("GALREVANRPD41244SchA", ctlPage.Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNm41244CrdtAprovlNum").JALVOTIXText = "O'KEEFE-7";
+            foreach (string[] strPart in new[] { new[] { "Month", "03" }, new[] { "Date", "15" }, new[] { "Year", strYear } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNm41244SchaApvl" + strPart[0]).Value = strPart[1];
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNm41244SchaAmtctApvd").JALVOTIXText = "900";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("GALREVANRPD41244", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal("O'KEEFE-7", XMLFormConnect.XMLQuery("select nm_41244_crdt_aprovl_num from nm_rpd41244_scha").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void RuralHealthCarePractitionerDetailsWithAnApostropheAreSaved()
+        {
+            Control ctlPage = new NorsaVo.ZentaNex.NM.GALREVANRPD41358();
+            Form frmMain = OpenSamplePage(ctlPage);
+            foreach (string[] strBox in new[] { new[] { "NameQualiPhy", "ROSA BACA" }, new[] { "Ssn", "005567890" }, new[] { "CrsidNumb", "02123456007" },
+                new[] { "PhyAddrClinc1", "210 CANYON ROAD" }, new[] { "CityName", "SANTA FE" }, new[] { "ZipCode", "87501" }, new[] { "MedLiceNumb", "MD4410" },
+                new[] { "MailAddress1", "210 CANYON ROAD" }, new[] { "MailCityName", "SANTA FE" }, new[] { "MailZipCode", "87501" }, new[] { "EmailAddr", "O'NEIL@CLINIC.COM" },
+                new[] { "ContName", "ANA BACA" }, new[] { "ContAddr1", "12 MAIN STREET" }, new[] { "ContCityName", "TAOS" }, new[] { "ContZipCode", "87571" }, new[] { "NumPatientQuli", "2" } })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNm41358" + strBox[0]).JALVOTIXText = strBox[1];
+            foreach (string[] strCombo in new[] { new[] { "StateName", "NM" }, new[] { "MailStateName", "NM" }, new[] { "ContStateName", "NM" }, new[] { "MlnExpMonth", "06" },
+                new[] { "MlnExpDate", "30" }, new[] { "MlnExpYear", BraneNo.TaxYear.ToString() }, new[] { "LastDayClmMm", "12" }, new[] { "LastDayClmDd", "31" }, new[] { "LastDayClmYr", BraneNo.TaxYear.ToString() } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNm41358" + strCombo[0]).Value = strCombo[1];
+            Find<TextBox>(ctlPage, "txtNm41358Explanation").Text = "The clinic's only physician";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            DataTable dtSaved = XMLFormConnect.XMLQuery("select nm_41358_email_addr,nm_41358_explanation from nm_rpd41358");
+            frmMain.Dispose();
+            Assert.Equal(new[] { "O'NEIL@CLINIC.COM", "THE CLINIC'S ONLY PHYSICIAN" }, new[] { dtSaved.Rows[0][0].ToString(), dtSaved.Rows[0][1].ToString() });
+        }
+        [Fact]
+        public void DeletingTheVeteranEmploymentCreditScreenDeletesItsOwnRecords()
+        {
+            Control ctlPage = new NorsaVo.ZentaNex.NM.GALREVANRPD41372();
+            Form frmMain = OpenSamplePage(ctlPage);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNmRpd41372NamOfClim").JALVOTIXText = "ROSA BACA";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNmRpd41372FeinSsn").JALVOTIXText = "005567890";
+            foreach (string[] strCombo in new[] { new[] { "BegMm", "01" }, new[] { "BegDd", "02" }, new[] { "EndMm", "12" }, new[] { "EndDd", "31" } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNm41372Vet" + strCombo[0]).Value = strCombo[1];
+            foreach (string strCombo in new[] { "BegYy", "EndYy" })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNm41372Vet" + strCombo).Value = BraneNo.TaxYear.ToString();
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select nm_rpd41372ID from nm_rpd41372").Rows.Count);
+            ctlPage = new NorsaVo.ZentaNex.NM.GALREVANRPD41372();
+            Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls.Add(ctlPage);
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
+                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            }
+            Application.DoEvents();
+            int intLeft = XMLFormConnect.XMLQuery("select nm_rpd41372ID from nm_rpd41372").Rows.Count;
+            frmMain.Dispose();
+            Assert.Equal(0, intLeft);
+        }
+
+        /// <summary>Answers Yes to each confirmation and closes any other dialog (an error report) while the step runs.</summary>
+        private static void ConfirmingEachDialog(Action actStep)
+        {
+            using (Timer tmrDialog = new Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    Form frmTop = Application.OpenForms.Cast<Form>().LastOrDefault(frmOpen => frmOpen.Modal);
+                    if (frmTop is talsaNorNew) Find<Button>(frmTop, "cmdWarningYes").PerformClick();
+                    else if (frmTop != null) frmTop.Close();
+                };
+                tmrDialog.Start();
+                actStep();
+            }
+        }
+
+        [Fact]
+        public void DeletingTheRpd41340ScreenEmptiesItsPageAndScheduleAList()
+        {
+            Form frmMain = OpenSamplePage(new NorsaVo.ZentaNex.NM.GALREVANRPD41340());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtNMNamOfBusi").JALVOTIXText = "MESA RAIL LLC";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtNMCrsIdNum").JALVOTIXText = "02123456000";
+            foreach (string strPart in new[] { "FromMonth", "FromDate", "FromYear", "ToMonth", "ToDate", "ToYear" })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPages[ctlPages.Count - 1], "cboNM" + strPart).SelectedIndex = strPart == "ToMonth" ? 12 : 1;
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdSchAAdd").PerformClick();
+            Application.DoEvents();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNm41340SchaCrdtNum").JALVOTIXText = "RJ2024A";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNm41340SchaCrdtAprvd").JALVOTIXText = "5000";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal(1, Find<ListView>(ctlPage, "lvwSchA").Items.Count);
+            ConfirmingEachDialog(() => ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
+            string[] strShown = { Find<ListView>(ctlPage, "lvwSchA").Items.Count.ToString(), Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNMNamOfBusi").JALVOTIXText };
+            int intStored = XMLFormConnect.XMLQuery("select nm_rpd41340_schaID from nm_rpd41340_scha").Rows.Count;
+            frmMain.Dispose();
+            Assert.Equal(new[] { "0", "" }, strShown);
+            Assert.Equal(0, intStored);
+        }
+
+        [Fact]
+        public void DeletingTheRpd41329ScreenRemovesItsOwnRecordAndLeavesRpd41340s()
+        {
+            Form frmMain = OpenSamplePage(new NorsaVo.ZentaNex.NM.GALREVANRPD41340());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            // Each page's record is saved as the page goes on to its Schedule A.
+            foreach (Control ctlPage in new Control[] { ctlPages[ctlPages.Count - 1], new NorsaVo.ZentaNex.NM.GALREVANRPD41329() })
+            {
+                if (ctlPage.Parent == null) ctlPages.Add(ctlPage);
+                foreach (string[] strBox in new[] { new[] { "txtNMNamOfBusi", "MESA RAIL LLC" }, new[] { "txtNMCrsIdNum", "02123456000" } })
+                    foreach (Control txtBox in ctlPage.Controls.Find(strBox[0], true))
+                        ((JALVOTIXTextControl.JALVOTIXTxtBox)txtBox).JALVOTIXText = strBox[1];
+                foreach (string strPart in new[] { "FromMonth", "FromDate", "FromYear", "ToMonth", "ToDate", "ToYear" })
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNM" + strPart).SelectedIndex = strPart == "ToMonth" ? 12 : 1;
+                Find<Button>(ctlPage, "cmdSchAAdd").PerformClick();
+                Application.DoEvents();
+            }
+            Control ctl41329 = new NorsaVo.ZentaNex.NM.GALREVANRPD41329();
+            ctlPages.Add(ctl41329);
+            ConfirmingEachDialog(() => ctl41329.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
+            int intOwn = XMLFormConnect.XMLQuery("select nm_rpd41329ID from nm_rpd41329").Rows.Count;
+            int intOther = XMLFormConnect.XMLQuery("select nm_rpd41340ID from nm_rpd41340").Rows.Count;
+            frmMain.Dispose();
+            Assert.Equal(new[] { 0, 1 }, new[] { intOwn, intOther });
+        }
     }
 }

@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.NM
                     strUpdateSchA = strUpdateSchA + "nm_41244_scha_apvl_month = '" + cboNm41244SchaApvlMonth.Value.ToString() + "'";
                     strUpdateSchA = strUpdateSchA + ",nm_41244_scha_apvl_date = '" + cboNm41244SchaApvlDate.Value.ToString() + "'";
                     strUpdateSchA = strUpdateSchA + ",nm_41244_scha_apvl_year = '" + cboNm41244SchaApvlYear.Value.ToString() + "'";
-                    strUpdateSchA = strUpdateSchA + ",nm_41244_crdt_aprovl_num = '" + txtNm41244CrdtAprovlNum.JALVOTIXText.Trim().ToString() + "'";
+                    strUpdateSchA = strUpdateSchA + ",nm_41244_crdt_aprovl_num = '" + BraneNo.FixText(txtNm41244CrdtAprovlNum.JALVOTIXText) + "'";
                     strUpdateSchA = strUpdateSchA + ",nm_41244_scha_amtct_apvd = '" + BraneNo.FormatAmount(txtNm41244SchaAmtctApvd.JALVOTIXText.ToString()) + "'";
                     strUpdateSchA = strUpdateSchA + ",nm_41244_scha_pre_tx_lib = '" + BraneNo.FormatAmount(txtNm41244SchaPreTxLib.JALVOTIXText.ToString()) + "'";
                     strUpdateSchA = strUpdateSchA + ",nm_41244_scha_unused_cdt = '" + BraneNo.FormatAmount(nm_41244_scha_unused_cdt.ToString()) + "'";
@@ -212,6 +212,7 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -233,6 +234,10 @@ namespace NorsaVo.ZentaNex.NM
             Int32 iMonth = 0;
             Int32 iDate = 0;            
                         
+            errproNMScheduleA.SetError(cboNm41244SchaApvlYear, "");
+            cboNm41244SchaApvlDate.Appearance.BackColor = System.Drawing.Color.White;
+            cboNm41244SchaApvlMonth.Appearance.BackColor = System.Drawing.Color.White;
+            cboNm41244SchaApvlYear.Appearance.BackColor = System.Drawing.Color.White;
             if (cboNm41244SchaApvlDate.SelectedIndex > 0 && cboNm41244SchaApvlMonth.SelectedIndex > 0 && cboNm41244SchaApvlYear.SelectedIndex > 0)
             {
                 iDate = BraneNo.FormatInt(cboNm41244SchaApvlDate.Value.ToString());

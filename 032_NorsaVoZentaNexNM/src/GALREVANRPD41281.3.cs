@@ -20,8 +20,8 @@ namespace NorsaVo.ZentaNex.NM
     {
         /// <summary>
         /// Runs the field checks and marks each failing control with the error provider, the error
-        /// colour and JALVOTIXErrorFlag = 1. Only the "ALL" value does anything; any other name
-        /// leaves every control as it was and blnErrFlag false.
+        /// colour and JALVOTIXErrorFlag = 1. "ALL" runs every check, "txtNmJob41281ZipCode" the location
+        /// ZIP's state check alone; any other name leaves every control as it was and blnErrFlag false.
         /// </summary>
         private void ValidateInputs(string strCheckName)
         {
@@ -53,10 +53,9 @@ namespace NorsaVo.ZentaNex.NM
                 errproSTNM.SetError(txtNmJob41281CrsidNumb, "");
                 txtNmJob41281CrsidNumb.JALVOTIXErrorFlag = 0;
 
-                // The identification number is required and must be exactly 11 characters after
-                // trimming. Only the length is tested here; a value such as "12345678901" passes,
-                // and so would any other 11 characters.
-                if ((txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length > 0 && txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length != 11) || txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length == 0 || txtNmJob41281CrsidNumb.JALVOTIXText.Trim() == "")
+                // The identification number is required and must be exactly 11 digits after
+                // trimming; a value such as "12345678901" passes.
+                if ((txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length > 0 && txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length != 11) || txtNmJob41281CrsidNumb.JALVOTIXText.Trim().Length == 0 || txtNmJob41281CrsidNumb.JALVOTIXText.Trim() == "" || BraneNo.IsNumeric(txtNmJob41281CrsidNumb.JALVOTIXText.Trim()) == 0)
                 {
                     errproSTNM.SetError(txtNmJob41281CrsidNumb, "Please enter a vaild CRS Identification number. It Should be a 11 digit numeric value.");
                     txtNmJob41281CrsidNumb.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
@@ -109,28 +108,31 @@ namespace NorsaVo.ZentaNex.NM
                     blnErrFlag = true;
                 }
 
-                // This block clears the marks set just above, so the field's final colour and
-                // message come from IsValidZip against the selected location state. blnErrFlag
-                // stays true if the length test already failed.
-                if (strCheckName == "ALL" || strCheckName == "txtNmJob41281ZipCode")
-                {
-                    txtNmJob41281ZipCode.JALVOTIXBackColor = Color.White;
-                    errproSTNM.SetError(txtNmJob41281ZipCode, "");
-                    txtNmJob41281ZipCode.JALVOTIXErrorFlag = 0;
+            }
+            // This block clears the marks set just above, so the field's final colour and
+            // message come from IsValidZip against the selected location state. blnErrFlag
+            // stays true if the length test already failed.
+            if (strCheckName == "ALL" || strCheckName == "txtNmJob41281ZipCode")
+            {
+                txtNmJob41281ZipCode.JALVOTIXBackColor = Color.White;
+                errproSTNM.SetError(txtNmJob41281ZipCode, "");
+                txtNmJob41281ZipCode.JALVOTIXErrorFlag = 0;
 
-                    // A result of 1 means the ZIP is accepted for the state. Convert.ToString
-                    // turns a null state value into an empty string instead of throwing.
-                    if (BraneNo.IsValidZip(Convert.ToString(cboNmJob41281StateName.Value), txtNmJob41281ZipCode.JALVOTIXText) != 1)
-                    {
-                        errproSTNM.SetError(txtNmJob41281ZipCode, BraneNo.getErrorMessage("ZipErr"));
-                        txtNmJob41281ZipCode.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
-                        txtNmJob41281ZipCode.JALVOTIXErrorFlag = 1;
-                        // Focus moves to the ZIP field only for this state-mismatch failure, not
-                        // for the length failure.
-                        txtNmJob41281ZipCode.Focus();
-                        blnErrFlag = true;
-                    }
+                // A result of 1 means the ZIP is accepted for the state. Convert.ToString
+                // turns a null state value into an empty string instead of throwing.
+                if (BraneNo.IsValidZip(Convert.ToString(cboNmJob41281StateName.Value), txtNmJob41281ZipCode.JALVOTIXText) != 1)
+                {
+                    errproSTNM.SetError(txtNmJob41281ZipCode, BraneNo.getErrorMessage("ZipErr"));
+                    txtNmJob41281ZipCode.JALVOTIXBackColor = BraneNo.JALVOTIXErrColor;
+                    txtNmJob41281ZipCode.JALVOTIXErrorFlag = 1;
+                    // Focus moves to the ZIP field only for this state-mismatch failure, not
+                    // for the length failure.
+                    txtNmJob41281ZipCode.Focus();
+                    blnErrFlag = true;
                 }
+            }
+            if (strCheckName == "ALL")
+            {
                 #endregion
 
                 #region txtNmMail41281AdrsLin1
@@ -191,12 +193,14 @@ namespace NorsaVo.ZentaNex.NM
                 #endregion
 
                 #region edtNmMail41281ZipCode
-                // This reset also clears any state-mismatch mark set in the combo region above.
-                // The field then ends up marked only if its length is not 5, although blnErrFlag
-                // stays true either way.
-                txtNmMail41281ZipCode.JALVOTIXBackColor = Color.White;
-                errproSTNM.SetError(txtNmMail41281ZipCode, "");
-                txtNmMail41281ZipCode.JALVOTIXErrorFlag = 0;
+                // The reset is skipped when the combo region above has marked a state mismatch,
+                // so that mark stays; a length failure is shown on top of it.
+                if (txtNmMail41281ZipCode.JALVOTIXErrorFlag == 0)
+                {
+                    txtNmMail41281ZipCode.JALVOTIXBackColor = Color.White;
+                    errproSTNM.SetError(txtNmMail41281ZipCode, "");
+                    txtNmMail41281ZipCode.JALVOTIXErrorFlag = 0;
+                }
 
                 if (txtNmMail41281ZipCode.JALVOTIXText.Trim().Length != 5 || txtNmMail41281ZipCode.JALVOTIXText.Trim() == "")
                 {

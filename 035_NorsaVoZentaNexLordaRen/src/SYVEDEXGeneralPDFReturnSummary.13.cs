@@ -30,8 +30,8 @@ namespace NorsaVo.ZentaNex.LordaRen
 
             CreatePDF();
 
-            // If the template page fails to open, a message is shown and drawing still goes ahead
-            // with whatever mintPDFPage already holds.
+            // If the template page fails to open, a message is shown and this page is not drawn
+            // or queued.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6320PG2" + exc.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -179,6 +180,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6321 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
             mobjPDF.show_xy(strAkCorpFedEin, 50, mdblYPos - 138);
@@ -280,6 +282,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6323 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
             mobjPDF.show_xy(strAkCorpTaxpayerName, 240, mdblYPos - 157);
@@ -453,6 +456,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6323PG2" + exc.Message);
+                return;
             }
             FormatPDFPage();
 

@@ -55,13 +55,14 @@ namespace NorsaVo.ZentaNex.LordaRen
 
             try
             {
-                // If opening the template page fails, the message box is the only report. Drawing
-                // still goes on with whatever mintPDFPage held before.
+                // If opening the template page fails, the message box reports it and the page is
+                // neither drawn nor queued.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6325 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
             // Both row sections start from this base and apply their own offsets: 60 below it for
@@ -100,9 +101,9 @@ namespace NorsaVo.ZentaNex.LordaRen
                     strAK6325General_DisDate = ralmedexGeneralList.Rows[i]["ak_6325_dis_date"].ToString().Trim();
                     strAK6325General_EmpDate = ralmedexGeneralList.Rows[i]["ak_6325_emp_date"].ToString().Trim();
                     strAK6325General_QuaVeta = System.Convert.ToString(ralmedexGeneralList.Rows[i]["ak_6325_nam_qua_vet"]).Trim();
-                    // This value is not trimmed, unlike the other fields. The right-aligned box
-                    // means any trailing spaces shift the visible digits left.
-                    strAK6325General_SocSecNum = ralmedexGeneralList.Rows[i]["ak_6325_soc_sec_num"].ToString().ToString();
+                    // This value is trimmed like the other fields. The right-aligned box
+                    // means any trailing spaces would shift the visible digits left.
+                    strAK6325General_SocSecNum = ralmedexGeneralList.Rows[i]["ak_6325_soc_sec_num"].ToString().Trim();
                     strAK6325General_VetDisInd = ralmedexGeneralList.Rows[i]["ak_6325_veteran_dis_ind"].ToString().Trim();
                     // The hours pass through FormatAmount and are printed as a number, so a blank
                     // value shows as whatever FormatAmount returns for an empty string.
@@ -279,6 +280,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6327 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -370,6 +372,7 @@ namespace NorsaVo.ZentaNex.LordaRen
             catch (Exception exc)
             {
                 MessageBox.Show("Show_AKF6385 - " + exc.Message);
+                return;
             }
             FormatPDFPage();
 
