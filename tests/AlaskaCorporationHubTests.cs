@@ -331,17 +331,9 @@ namespace NorsaVo.Tests
         [Fact]
         public void Form6310sCreditDialogMarksAnEmptyRecipientNameWhenItIsLeft()
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AK1120SFORMS.xml"), strFile);
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
-            frmMain.Show();
-            Settle();
-            Control ucHub = Find<Control>(frmMain, "TorveLin");
-            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
-            Call(ucHub, "tvwAllForms_NodeMouseClick", tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(n => n.Text == "Form 6310"), MouseButtons.Left, 1, 0, 0));
-            Settle();
-            Control ctlPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Form frmMain;
+            string strFile;
+            Control ctlPage = OpenFormsSamplePage("AKF6310", out frmMain, out strFile);
             string strMarked = null;
             var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
             tmrDialog.Tick += (sender, e) =>
@@ -385,17 +377,9 @@ namespace NorsaVo.Tests
         [Fact]
         public void Form6325sDeleteScreenDeletesThePickedVeteranAloneAndASingleOneWhenConfirmed()
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "AK1120SFORMS.xml"), strFile);
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorveLin.TorveLin", strReturn);
-            frmMain.Show();
-            Settle();
-            Control ucHub = Find<Control>(frmMain, "TorveLin");
-            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
-            Call(ucHub, "tvwAllForms_NodeMouseClick", tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "AKF6325"), MouseButtons.Left, 1, 0, 0));
-            Settle();
-            Control ctlPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Form frmMain;
+            string strFile;
+            Control ctlPage = OpenFormsSamplePage("AKF6325", out frmMain, out strFile);
             var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
             tmrDialog.Tick += (sender, e) =>
             {

@@ -287,14 +287,8 @@ namespace NorsaVo.Tests
         [Fact]
         public void TechnologyJobsCreditTakesAReportingPeriodEndingOnTheThirtyFirstOfDecember()
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "NMSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSamplePage(new NorsaVo.ZentaNex.NM.GALREVANRPD41244());
             Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
-            ctlPages.Add(new NorsaVo.ZentaNex.NM.GALREVANRPD41244());
             Control ctlPage = ctlPages[ctlPages.Count - 1];
             string strYear = BraneNo.TaxYear.ToString();
             foreach (string[] strPart in new[] { new[] { "FromMonth", "01" }, new[] { "FromDate", "01" }, new[] { "FromYear", strYear }, new[] { "ToMonth", "12" }, new[] { "ToDate", "31" }, new[] { "ToYear", strYear } })
@@ -309,14 +303,8 @@ namespace NorsaVo.Tests
         [Fact]
         public void TechnologyJobsApprovalNumberWithAnApostropheIsSaved()
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "NMSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NM.GALREVAN", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSamplePage(new NorsaVo.ZentaNex.NM.GALREVANRPD41244());
             Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
-            ctlPages.Add(new NorsaVo.ZentaNex.NM.GALREVANRPD41244());
             Control ctlPage = ctlPages[ctlPages.Count - 1];
             string strYear = BraneNo.TaxYear.ToString();
             foreach (string[] strPart in new[] { new[] { "FromMonth", "01" }, new[] { "FromDate", "01" }, new[] { "FromYear", strYear }, new[] { "ToMonth", "12" }, new[] { "ToDate", "31" }, new[] { "ToYear", strYear } })
@@ -357,6 +345,7 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "O'NEIL@CLINIC.COM", "THE CLINIC'S ONLY PHYSICIAN" }, new[] { dtSaved.Rows[0][0].ToString(), dtSaved.Rows[0][1].ToString() });
         }
+
         [Fact]
         public void DeletingTheVeteranEmploymentCreditScreenDeletesItsOwnRecords()
         {
@@ -373,13 +362,7 @@ namespace NorsaVo.Tests
             Assert.Equal(1, XMLFormConnect.XMLQuery("select nm_rpd41372ID from nm_rpd41372").Rows.Count);
             ctlPage = new NorsaVo.ZentaNex.NM.GALREVANRPD41372();
             Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls.Add(ctlPage);
-            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
-            {
-                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
-                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
-                tmrDialog.Start();
-                ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
-            }
+            ConfirmingEachDialog(() => ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
             Application.DoEvents();
             int intLeft = XMLFormConnect.XMLQuery("select nm_rpd41372ID from nm_rpd41372").Rows.Count;
             frmMain.Dispose();
