@@ -107,6 +107,17 @@ namespace PDFlib_dotnet
             }
         }
 
+        /// <summary>Releases the object: an output document still open is closed unwritten.</summary>
+        public void delete()
+        {
+            if (mobjOutput != null)
+            {
+                mobjOutput.Dispose();
+                mobjOutput = null;
+            }
+            mobjDocument = null;
+        }
+
         /// <summary>Starts a new page of width by height points.</summary>
         public void begin_page(double width, double height)
         {
