@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
             Infragistics.Win.UltraWinEditors.EditorButton UltraButton159 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             Infragistics.Win.Appearance appearance100 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance101 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo43 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Amount to be Applied to 2013 Estimated Tax.", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo43 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Amount to be Applied to 2015 Estimated Tax.", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             Infragistics.Win.Appearance appearance102 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinEditors.EditorButton UltraButton160 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             Infragistics.Win.Appearance appearance103 = new Infragistics.Win.Appearance();
@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
             UltraButton159.Appearance = appearance100;
             UltraButton159.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             UltraButton159.Key = "SCRATCH";
-            UltraButton159.Tag = "AR 1041#Amount to be Applied to 2017 Estimated Tax#ar_estate_frm1002#f1002_nxt_yr_est_tax#1001";
+            UltraButton159.Tag = "AR 1041#Amount to be Applied to 2015 Estimated Tax#ar_estate_frm1002#f1002_nxt_yr_est_tax#1001";
             this.txtF1002NxtYrEstTax.ButtonsRight.Add(UltraButton159);
             this.txtF1002NxtYrEstTax.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF1002NxtYrEstTax.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
             this.txtF1002NxtYrEstTax.TabIndex = 42;
             this.txtF1002NxtYrEstTax.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             this.txtF1002NxtYrEstTax.Tag = "640251033";
-            ultraToolTipInfo43.ToolTipText = "Amount to be Applied to 2013 Estimated Tax.";
+            ultraToolTipInfo43.ToolTipText = "Amount to be Applied to 2015 Estimated Tax.";
             this.ttmSTAR1041.SetUltraToolTip(this.txtF1002NxtYrEstTax, ultraToolTipInfo43);
             this.txtF1002NxtYrEstTax.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
 
