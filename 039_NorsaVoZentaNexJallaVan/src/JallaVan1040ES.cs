@@ -488,6 +488,7 @@ namespace NorsaVo.ZentaNex.JallaVan
 			ResetAllErrProMsgs();
 			int mintDayTemp = 0;
 			int mintMonTemp = 0;
+			int mintYearTemp = 0;
 
 			// estimated tax vouchers for each quarter
 			if (BraneNo.FormatAmount(txtArFrmesPay1Qtr.Text) > 0)
@@ -539,7 +540,7 @@ namespace NorsaVo.ZentaNex.JallaVan
 
 				// Day and month are reset for each quarter so a value from an earlier quarter
 				// cannot leak into this check. A missing part stays 0 and cannot trigger the
-				// February rule.
+				// day-range rule.
 				mintDayTemp = 0;
 				mintMonTemp = 0;
 				
@@ -555,16 +556,16 @@ namespace NorsaVo.ZentaNex.JallaVan
 					mintMonTemp = BraneNo.FormatInt(cboArFrmesMon1Qtr.Value.ToString());
 				}
 
+				mintYearTemp = 0;
 				if (cboArFrmesYear1Qtr.SelectedIndex != -1)
 				{
-					BraneNo.FormatInt(cboArFrmesYear1Qtr.Value.ToString());
+					mintYearTemp = BraneNo.FormatInt(cboArFrmesYear1Qtr.Value.ToString());
 				}                
 
-				// This runs whatever strCheckName is. Only February days 30 and 31 are flagged,
-				// and any other month accepts days 1 through 31. For example, 02/30 is an error,
-				// but 04/31 and 02/29 in any year pass.
-				if (((mintDayTemp > 29)
-								&& (mintMonTemp == 2)))
+				// This runs whatever strCheckName is. A day past the end of the chosen month is
+				// flagged, using the chosen year for February (a leap year while none is chosen).
+				// For example, 04/31 is an error, and 02/29 passes only in a leap year.
+				if (mintDayTemp > 0 && mintMonTemp > 0 && BraneNo.CheckDate((mintYearTemp > 0 ? mintYearTemp : 2000), mintMonTemp, mintDayTemp) == 0)
 				{
 					cboArFrmesDay1Qtr.Appearance.BackColor = Color.White;
 					errproSTAR.SetError(cboArFrmesDay1Qtr, "");
@@ -635,13 +636,13 @@ namespace NorsaVo.ZentaNex.JallaVan
 					mintMonTemp = BraneNo.FormatInt(cboArFrmesMon2Qtr.Value.ToString());
 				}
 				
+				mintYearTemp = 0;
 				if (cboArFrmesYear2Qtr.SelectedIndex != -1)
 				{
-					BraneNo.FormatInt(cboArFrmesYear2Qtr.Value.ToString());
+					mintYearTemp = BraneNo.FormatInt(cboArFrmesYear2Qtr.Value.ToString());
 				}                
 
-				if (((mintDayTemp > 29)
-								&& (mintMonTemp == 2)))
+				if (mintDayTemp > 0 && mintMonTemp > 0 && BraneNo.CheckDate((mintYearTemp > 0 ? mintYearTemp : 2000), mintMonTemp, mintDayTemp) == 0)
 				{
 					cboArFrmesDay2Qtr.Appearance.BackColor = Color.White;
 					errproSTAR.SetError(cboArFrmesDay2Qtr, "");
@@ -712,13 +713,13 @@ namespace NorsaVo.ZentaNex.JallaVan
 					mintMonTemp = BraneNo.FormatInt(cboArFrmesMon3Qtr.Value.ToString());
 				}
 
+				mintYearTemp = 0;
 				if (cboArFrmesYear3Qtr.SelectedIndex != -1)
 				{
-					BraneNo.FormatInt(cboArFrmesYear3Qtr.Value.ToString());
+					mintYearTemp = BraneNo.FormatInt(cboArFrmesYear3Qtr.Value.ToString());
 				}                
 
-				if (((mintDayTemp > 29)
-								&& (mintMonTemp == 2)))
+				if (mintDayTemp > 0 && mintMonTemp > 0 && BraneNo.CheckDate((mintYearTemp > 0 ? mintYearTemp : 2000), mintMonTemp, mintDayTemp) == 0)
 				{
 					cboArFrmesDay3Qtr.Appearance.BackColor = Color.White;
 					errproSTAR.SetError(cboArFrmesDay3Qtr, "");
@@ -789,13 +790,13 @@ namespace NorsaVo.ZentaNex.JallaVan
 					mintMonTemp = BraneNo.FormatInt(cboArFrmesMon4Qtr.Value.ToString());
 				}
 
+				mintYearTemp = 0;
 				if (cboArFrmesYear4Qtr.SelectedIndex != -1)
 				{
-					BraneNo.FormatInt(cboArFrmesYear4Qtr.Value.ToString());
+					mintYearTemp = BraneNo.FormatInt(cboArFrmesYear4Qtr.Value.ToString());
 				}                
 
-				if (((mintDayTemp > 29)
-								&& (mintMonTemp == 2)))
+				if (mintDayTemp > 0 && mintMonTemp > 0 && BraneNo.CheckDate((mintYearTemp > 0 ? mintYearTemp : 2000), mintMonTemp, mintDayTemp) == 0)
 				{
 					cboArFrmesDay4Qtr.Appearance.BackColor = Color.White;
 					errproSTAR.SetError(cboArFrmesDay4Qtr, "");
