@@ -263,9 +263,12 @@ namespace NorsaVo.ZentaNex.JallaVan
                 mblnIsExceptionThrown = true;
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 draveLia.ShowDialog();
-                // Any load failure is reported and then the hosting form is closed, not just this
-                // control.
-                this.ParentForm.Dispose();
+                // Any load failure is reported and then the hosting form, if any, is closed, not
+                // just this control.
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
@@ -292,6 +295,7 @@ namespace NorsaVo.ZentaNex.JallaVan
                 XMLFormConnect.XMLQuery("update ar_ccorp set " +
                                       "ar_account_type=''"+
                                       ",ar_routing_nbr=''"+
+                                      ",ar_account_nbr=''"+
                                       ",ar_ew_year=''" +
                                       ",ar_ew_month=''" +
                                       ",ar_ew_day=''" +
@@ -712,7 +716,10 @@ namespace NorsaVo.ZentaNex.JallaVan
                 mblnIsExceptionThrown = true;
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 draveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }                
         }
 
@@ -901,7 +908,7 @@ namespace NorsaVo.ZentaNex.JallaVan
                     {
                         // Page Up and Page Down scroll the form by 50 pixels. AutoScrollPosition
                         // reads back negative, hence the sign flip before offsetting.
-                        if (GetScrollState(ScrollStateHScrollVisible))
+                        if (GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
