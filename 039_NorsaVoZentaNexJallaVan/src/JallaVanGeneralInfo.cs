@@ -332,7 +332,10 @@ namespace NorsaVo.ZentaNex.JallaVan
                 ofrmSerErrRpt.ShowDialog();
                 // The screen cannot continue after a failed load, so the hosting form is torn
                 // down. Callers must not touch controls after this.
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
             }
         }
         #endregion
