@@ -130,7 +130,8 @@ namespace NorsaVo.ZentaNex.JallaVan
                 for (int f = 0; f < drd.Rows.Count; f++)
                 {
                     // Quotes in the code are doubled so the value stays inside the quoted literal.
-                    // If no reference row matches, strCatDescr keeps its current value.
+                    // If no reference row matches, strCatDescr stays empty for this row.
+                    strCatDescr = "";
                     DataTable tbl = XMLFormConnect.XMLQuery("select ar_ref_bic_desc from ref_ar1100_ref_bic_star where ar_ref_bic_code='" + drd.Rows[f]["ar1100_bic_code"].ToString().Replace("'", "''") + "'");
                     if (tbl.Rows.Count > 0)
                        strCatDescr= tbl.Rows[0]["ar_ref_bic_desc"].ToString().Trim();
@@ -147,9 +148,10 @@ namespace NorsaVo.ZentaNex.JallaVan
                 mblnIsExceptionThrown = true;
                 draveLia objErrMsgDialog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrMsgDialog.ShowDialog();
-                // On a load failure the whole host form is closed after the report, not just this
-                // panel.
-                this.ParentForm.Dispose();
+                // On a load failure the whole host form, if any, is closed after the report, not
+                // just this panel.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         private void cmdCancel_Click(object sender, EventArgs e)
