@@ -321,7 +321,8 @@ namespace NorsaVo.ZentaNex.JallaVan
                 // screen, not just this control.
                 draveLia frmSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,XMLConnect.gstrFileName , ex.Message.ToString());
                 frmSendReport.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
 
         }
@@ -508,8 +509,8 @@ namespace NorsaVo.ZentaNex.JallaVan
                     // to 8.
                     updatequery = updatequery + "ar_refund_CO_ind='" + iARChkTick + "'";
 
-                    // The total column is written only on this branch. When a refund option is
-                    // chosen, ar_tot_check_off_cont keeps whatever value it had before.
+                    // The total column is written on both branches. When a refund option is
+                    // chosen, ar_tot_check_off_cont is set to 0.
                     if (iARChkTick == 0)
                     {
 
@@ -536,6 +537,7 @@ namespace NorsaVo.ZentaNex.JallaVan
                         updatequery = updatequery + ",ar_area_agency_prg='0'";
                         updatequery = updatequery + ",ar_milit_relief_prg='0'";
                         updatequery = updatequery + ",ar_newborn_bld_init='0'";
+                        updatequery = updatequery + ",ar_tot_check_off_cont='0'";
                     }
 
 
@@ -870,7 +872,7 @@ namespace NorsaVo.ZentaNex.JallaVan
                     // The screen is saved first so the scratchpad works against stored values. A
                     // failed validation stops it from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !mblnIsExceptionThrown)
                     {
                         string tableName;
                         string lineNum;
@@ -954,7 +956,7 @@ namespace NorsaVo.ZentaNex.JallaVan
         /// </summary>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
