@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.JallaVan
 
         /// <summary>
         /// Up and Down act like Shift+Tab and Tab inside text inputs. PageUp and PageDown scroll
-        /// this control by 50 pixels, but only when the horizontal scroll bar is visible and the
+        /// this control by 50 pixels, but only when the vertical scroll bar is visible and the
         /// focused box sits inside an UltraTextEditor.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.JallaVan
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         // checks for only for  infratextbox because field will be increased in height in winform texbox
                         if (e.KeyCode == Keys.PageDown)
