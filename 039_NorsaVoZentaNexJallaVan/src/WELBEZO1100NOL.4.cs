@@ -133,14 +133,16 @@ namespace NorsaVo.ZentaNex.JallaVan
                     dtblRecDetails.Rows.Add(new object[] { dgvARNOLccorp["AR1075InstitutionName",  intArrRecCount].Value.ToString(), dgvARNOLccorp["InstType",  intArrRecCount].Value.ToString(), dgvARNOLccorp["ar_1100nolID",  intArrRecCount].Value.ToString() });
                 }
 
-                frmMultiEntryDelete frmMEDObj = new frmMultiEntryDelete("AR", "Form AR 1100NOL", false, dtblRecDetails);
-                frmMEDObj.ShowDialog();
-
-                // If the user closes the picker without selecting anything, no delete happens and
-                // the screen is not reloaded.
-                if (frmMEDObj.gstrcolSelectedRecID.Count > 0)
+                using (frmMultiEntryDelete frmMEDObj = new frmMultiEntryDelete("AR", "Form AR 1100NOL", false, dtblRecDetails))
                 {
-                    ActionOnDeleteRecord(frmMEDObj.gstrcolSelectedRecID);
+                    frmMEDObj.ShowDialog();
+
+                    // If the user closes the picker without selecting anything, no delete happens and
+                    // the screen is not reloaded.
+                    if (frmMEDObj.gstrcolSelectedRecID.Count > 0)
+                    {
+                        ActionOnDeleteRecord(frmMEDObj.gstrcolSelectedRecID);
+                    }
                 }
             }
         }
