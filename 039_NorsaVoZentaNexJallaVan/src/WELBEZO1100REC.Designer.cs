@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.JallaVan
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                 draveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
 
         }
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.JallaVan
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
                 {
