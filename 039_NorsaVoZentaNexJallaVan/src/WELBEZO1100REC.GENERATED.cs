@@ -53,6 +53,7 @@ namespace NorsaVo.ZentaNex.JallaVan
 						//Record Exception Info
 						// mblnIsExceptionThrown is declared in class for status of Exception in current form
 						mblnIsExceptionThrown = true;
+						mblnErrFlag = true;
 						//Report Exception Information
 						draveLia Error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
 						Error.ShowDialog();
@@ -183,7 +184,7 @@ namespace NorsaVo.ZentaNex.JallaVan
 			string strCurrentControlTag = "";
 			if ((ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					strCurrentControlTag = ActiveControl.Tag.ToString().Trim();
 				}
@@ -412,27 +413,27 @@ namespace NorsaVo.ZentaNex.JallaVan
 			{
 				if (keyData == Keys.PageDown)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.PageUp)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
