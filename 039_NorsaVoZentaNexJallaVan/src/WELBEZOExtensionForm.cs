@@ -71,7 +71,6 @@ namespace NorsaVo.ZentaNex.JallaVan
                 cboArExtRefState.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
                 cboArExtRefState.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp);
                 cboArExtRefState.AfterDropDown += new EventHandler(this.ComboAfterDropDown);
-                txtArExtnPayElrevan.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
                 txtArExtRefName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
                 txtArExtRefAddr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
                 txtArExtRefCity.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
@@ -506,8 +505,6 @@ namespace NorsaVo.ZentaNex.JallaVan
                         }
                         
                     }
-                    txtArExtRefZip.Appearance.BackColor = System.Drawing.Color.White;
-                    errproSTAR.SetError(txtArExtRefZip, "");
                     if (this.cboArExtRefState.SelectedIndex != -1 && this.cboArExtRefState.SelectedIndex != 0)
                     {
                         //Validate State/Zip and validate ZIP-5 and ZIP-4 with Database values...
@@ -533,6 +530,11 @@ namespace NorsaVo.ZentaNex.JallaVan
             try
             {
                 ClearInputScreen();
+                DataTable dtblEic = XMLFormConnect.XMLQuery("select ext_ind from ind_4868");
+                if (dtblEic.Rows.Count > 0)
+                {
+                    fed_ext_ind = BraneNo.FormatInt(dtblEic.Rows[0]["ext_ind"].ToString());
+                }
                 DataTable dtblST = XMLFormConnect.XMLQuery("select state_1120_ext_ind,st_extension_pay_elrevan"+
                                                             ",ar_ext_ref_name,ar_ext_ref_Teleno,ar_ext_ref_addr"+
                                                             ",ar_ext_ref_city,ar_ext_ref_state,ar_ext_ref_zip,ar_ext_time_ind"+
@@ -607,11 +609,6 @@ namespace NorsaVo.ZentaNex.JallaVan
 
                 }
 
-                DataTable dtblEic = XMLFormConnect.XMLQuery("select ext_ind from ind_4868");
-                if (dtblEic.Rows.Count > 0)
-                {
-                    fed_ext_ind = BraneNo.FormatInt(dtblEic.Rows[0]["ext_ind"].ToString());
-                }
             }
 
             catch (System.Exception err)
