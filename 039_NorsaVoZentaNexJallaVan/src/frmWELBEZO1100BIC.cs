@@ -116,7 +116,8 @@ namespace NorsaVo.ZentaNex.JallaVan
                 mblnIsExceptionThrown = true;
                 draveLia datafrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 datafrm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
         }
@@ -692,7 +693,8 @@ namespace NorsaVo.ZentaNex.JallaVan
                 mblnIsExceptionThrown = true;
                 draveLia datafrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 datafrm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
         }
