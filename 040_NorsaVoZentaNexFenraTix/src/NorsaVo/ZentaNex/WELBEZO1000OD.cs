@@ -909,39 +909,39 @@ namespace NorsaVo.ZentaNex
             }
 
             /// <summary>
-            /// When scroll state 2 is set, page and arrow keys scroll the control by 50 or 5 px.
+            /// When the vertical scroll bar is shown, page and arrow keys scroll the control by 50 or 5 px.
             /// AutoScrollPosition reads back negative but is set with positive values, hence the
             /// sign flip.
             /// </summary>
             protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
             {
-                if (this.GetScrollState(2) == true)
+                if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                 {
 
                     if (keyData == Keys.Next)
                     {
-                        this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 
                     }
                     else if (keyData == Keys.Prior)
                     {
-                        this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                     }
                     else if (keyData == Keys.Down)
                     {
-                        this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                     }
                     else if (keyData == Keys.Up)
                     {
-                        this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                     }
                     else if (keyData == Keys.Right)
                     {
-                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                     }
                     else if (keyData == Keys.Left)
                     {
-                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                     }
                     return base.ProcessDialogKey(keyData);
                 }
@@ -1313,7 +1313,7 @@ namespace NorsaVo.ZentaNex
                         {
                             // Page keys scroll the screen here only when the focused control sits
                             // inside an UltraTextEditor.
-                            if (this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                            if (this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.Next)
                                 {
@@ -1342,7 +1342,7 @@ namespace NorsaVo.ZentaNex
                         // The entry is saved before the worksheet opens so the scratch pad has a
                         // real record ID to attach to. If validation fails, no worksheet is shown.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strFormName = "";
                             string strHeaderName = "";
