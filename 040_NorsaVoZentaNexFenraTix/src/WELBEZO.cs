@@ -258,9 +258,8 @@ namespace NorsaVo.ZentaNex.FenraTix
 				if (lstSearchList.Visible)
 				{
 					lstSearchList.Focus();
-					// With a single item, Up keeps the selection the list already has and does not
-					// jump to the last item.
-					if (lstSearchList.Items.Count > 1)
+					// Up selects the last item, which with a single item is that item.
+					if (lstSearchList.Items.Count > 0)
 						lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
 				}
 				else
@@ -269,7 +268,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 					if (lstSearchList.Visible)
 					{
 						lstSearchList.Focus();
-						if (lstSearchList.Items.Count > 1)
+						if (lstSearchList.Items.Count > 0)
 							lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
 					}
 				}
@@ -2030,7 +2029,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+				if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
 				{
 					ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
 				}
