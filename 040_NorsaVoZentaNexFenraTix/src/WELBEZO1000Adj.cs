@@ -699,6 +699,9 @@ namespace NorsaVo.ZentaNex.FenraTix
 
              VerifyAndSaveCustomerInfo();
 
+             if (this.mblnIsExceptionThrown)
+                 return;
+
              CalculateRefundMeter();
 
              LoadStoredValues();
@@ -920,7 +923,7 @@ namespace NorsaVo.ZentaNex.FenraTix
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
             // Down and Up move between fields like Tab and Shift+Tab. PageDown and PageUp scroll
-            // by 50 pixels, but only when the vertical scroll bar is shown (GetScrollState(2)) and
+            // by 50 pixels, but only when the vertical scroll bar is shown (ScrollStateVScrollVisible) and
             // the focus is inside an UltraTextEditor.
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Next || e.KeyCode == Keys.Prior)
             {
@@ -952,7 +955,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     }
                     else
                     {
-                        if (this.GetScrollState(2))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
@@ -995,7 +998,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                 {
                     VerifyAndSaveCustomerInfo();
 
-                    if (!this.mblnErrFlag)
+                    if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
                     {
                         String strFormId;
                         String strRefTable;
@@ -1032,31 +1035,31 @@ namespace NorsaVo.ZentaNex.FenraTix
         /// </summary>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
 
