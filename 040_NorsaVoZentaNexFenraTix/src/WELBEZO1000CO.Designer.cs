@@ -271,7 +271,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -847,7 +848,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     }
                     else
                     {
-                        if (GetScrollState(2))
+                        if (GetScrollState(ScrollStateVScrollVisible))
                         {
                             if ((e.KeyCode == Keys.Next || e.KeyCode == Keys.Prior)
                                 && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
@@ -873,37 +874,37 @@ namespace NorsaVo.ZentaNex.FenraTix
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2)) //works only if page has scroll
+            if (GetScrollState(ScrollStateVScrollVisible)) //works only if page has scroll
             {
                 if (keyData == Keys.Next)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50,
-                        AutoScrollPosition.Y);
+                        -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50,
-                        AutoScrollPosition.Y);
+                        -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
