@@ -245,6 +245,8 @@ namespace NorsaVo.ZentaNex.FenraTix
 
                     txtARShtCapGain.Enabled = false;
                     txtARShtCapGainSp.Enabled = false;
+                    txtArDeprAdjShtGainAR.Enabled = false;
+                    txtArDeprAdjShtGainARSp.Enabled = false;
                 }
 
                 // This is the main load of saved figures. It overwrites texts set earlier in this
@@ -365,6 +367,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                 mblnIsExceptionThrown = true;
                 draveLia errObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 errObj.ShowDialog();
+                errObj.Dispose();
                 this.ParentForm.Dispose();
             }
         }
