@@ -419,9 +419,9 @@ namespace NorsaVo.ZentaNex.FenraTix
             string strHelpFile = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFile != "")
