@@ -60,8 +60,16 @@ namespace NorsaVo.ZentaNex.FenraTix
 			txtARShtCapLossSp.Appearance.BackColor = System.Drawing.Color.White;
 			txtArDepreciationAdj.Appearance.BackColor = System.Drawing.Color.White;
 			txtArDepreciationAdjSp.Appearance.BackColor = System.Drawing.Color.White;
-			// The depreciation adjustment short loss and short gain fields get their colour reset
-			// and are made editable below, but their text is never set to "0.00" here.
+			// The depreciation adjustment short loss and short gain fields are zeroed, get their
+			// colour reset and are made editable below.
+			txtArDeprAdjShtLoss.Text = "0.00";
+			txtArDeprAdjShtLossSp.Text = "0.00";
+			txtArDeprAdjShtLossAR.Text = "0.00";
+			txtArDeprAdjShtLossARSp.Text = "0.00";
+			txtArDeprAdjShtGain.Text = "0.00";
+			txtArDeprAdjShtGainSp.Text = "0.00";
+			txtArDeprAdjShtGainAR.Text = "0.00";
+			txtArDeprAdjShtGainARSp.Text = "0.00";
 			txtArDeprAdjShtLoss.Appearance.BackColor = System.Drawing.Color.White;
 			txtArDeprAdjShtLossSp.Appearance.BackColor = System.Drawing.Color.White;
 			txtArDeprAdjShtLossAR.Appearance.BackColor = System.Drawing.Color.White;
