@@ -197,7 +197,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia JALVOTIXError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
                 JALVOTIXError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -263,7 +264,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     string strTempName = recordSet.Rows[iCtr]["dis_indi_name"].ToString().Trim();
                     // Dependents whose w7_itin_not_updated_ind is "1" show "Filing Form w7" in
                     // place of the SSN.
-                    if (rcdSet.Rows[0]["w7_itin_not_updated_ind"].ToString().Trim() != "1")
+                    if (rcdSet.Rows.Count == 0 || rcdSet.Rows[0]["w7_itin_not_updated_ind"].ToString().Trim() != "1")
                         strTempssn = recordSet.Rows[iCtr]["dis_indi_ssn"].ToString().Trim();
                     else
                         strTempssn = "Filing Form w7";
@@ -288,7 +289,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia JALVOTIXError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
                 JALVOTIXError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             // Skipped after an error, because the hosting form has already been disposed.
@@ -650,8 +652,8 @@ namespace NorsaVo.ZentaNex.FenraTix
             {
                 if (strCheckName == "ALL")
                 {
-                    string strSQLCommand = "select ar1000DC_id from ar1000DC where dis_indi_ssn='" + EscapeSqlValue(cboDisIndiSsn.Value) + "'";
-                    DataTable recordSet = NorsaVo.TalviRel.XMLConnect.XMLQuery(strSQLCommand);
+                    string strSQLCommand = "select ar1000DCID from ar1000DC where dis_indi_ssn='" + EscapeSqlValue(cboDisIndiSsn.Value) + "'";
+                    DataTable recordSet = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSQLCommand);
                     if (recordSet.Rows.Count > 0)
                     {
                         // This error sets the flag and marks the combo, but adds no row to
