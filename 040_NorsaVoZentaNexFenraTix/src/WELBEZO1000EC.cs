@@ -1192,7 +1192,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 					else
 					{
 						//For Page down and Page up 
-						if (this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if (this.GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == System.Windows.Forms.Keys.Next)
 							{
