@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 				BraneNo.gblnCanBypassWarn = false;
 				frmWELBEZOOverride objfrmWELBEZOOverride=new frmWELBEZOOverride(strFormNo,strOverRideCaption,strCtrlLable,strUpDownBtn,strCtrlToFocus);
 				objfrmWELBEZOOverride.ShowDialog();
+				objfrmWELBEZOOverride.Dispose();
 				
 				if (!BraneNo.gblnCanBypassWarn)
 				{
@@ -299,31 +300,31 @@ namespace NorsaVo.ZentaNex.FenraTix
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y)+50);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y)+50);
 				}
 				if (keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y)-50);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y)-50);
 				}
 				if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y)+5);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y)+5);
 				}
 				if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y)-5);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y)-5);
 				}
 				if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X)+50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X)+50, -this.AutoScrollPosition.Y);
 				}
 				if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X)-50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X)-50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
@@ -602,7 +603,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 					}
 					else
 					{					
-						if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.Next)
 							{
@@ -628,7 +629,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 				if (objmtMaskEdit.ButtonsRight.Count==1 && objmtMaskEdit.ButtonsRight[0].Key=="SCRATCH")
 				{
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string strFormNo="";
 						string strFrmNo="";
@@ -650,6 +651,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						objfrmZentaNexScratchPad.Dispose();
 					}
 				}
 			}
