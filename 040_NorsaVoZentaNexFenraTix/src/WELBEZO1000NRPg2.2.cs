@@ -88,11 +88,11 @@ namespace NorsaVo.ZentaNex.FenraTix
                     txtArTotOthAdjSp.Enabled = true;
                     sqlSelect = "select ar_tot_oth_adj from ar_1000adj where ar_1000adj_ind='S'";
                     drSelect = XMLFormConnect.XMLQuery(sqlSelect);
-                }
 
-                if (drSelect.Rows.Count > 0)
-                {
-                    txtArTotOthAdjSp.Text = BraneNo.InputFieldFmtAmount(drSelect.Rows[0]["ar_tot_oth_adj"].ToString().Trim());
+                    if (drSelect.Rows.Count > 0)
+                    {
+                        txtArTotOthAdjSp.Text = BraneNo.InputFieldFmtAmount(drSelect.Rows[0]["ar_tot_oth_adj"].ToString().Trim());
+                    }
                 }
 
                 sqlSelect = "select state_oth_tot_adj from ar_1000_nr";
@@ -181,8 +181,8 @@ namespace NorsaVo.ZentaNex.FenraTix
             String sHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") sHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") sHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) sHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") sHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
                 //Test for empty Help filename.
@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.FenraTix
         private void cmdSave_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LoadStoredValues();
             }
@@ -244,6 +244,10 @@ namespace NorsaVo.ZentaNex.FenraTix
                     string teldeLixInfo = "";
                     teldeLixInfo = "update ar_1000 set ";
                     teldeLixInfo = teldeLixInfo + "ar_large_item_std_ded='" + this.txtArLargeItemStdDed.Text + "'";
+                    if (mstrARFilingStatus == "sep_combined")
+                    {
+                        teldeLixInfo = teldeLixInfo + ",ar_large_item_std_ded_sp='" + this.txtArLargeItemStdDedSp.Text + "'";
+                    }
                     teldeLixInfo = teldeLixInfo + ",ar_tax_lump_DistAver_Sch='" + this.txtArTaxLumpDistaverSch.Text + "'";
                     teldeLixInfo = teldeLixInfo + ",ar_IRA_qual_plan='" + this.txtArIraQualPlan.Text + "'";
                     teldeLixInfo = teldeLixInfo + ",ar_child_care_cred='" + this.txtArChildCareCred.Text + "'";
@@ -276,14 +280,14 @@ namespace NorsaVo.ZentaNex.FenraTix
                     if (drSelect.Rows.Count == 0)
                     {
                         drSelect = XMLFormConnect.XMLQuery("insert into ar_1000adj where ar_1000adj_ind='P'");
-
-                        teldeLixInfo = "update ar_1000adj set ";
-
-                        teldeLixInfo = teldeLixInfo + "ar_tot_oth_adj='" + this.txtArTotOthAdj.Text + "'";
-
-                        teldeLixInfo += " where ar_1000adj_ind='P'";
-                        XMLFormConnect.XMLQuery(teldeLixInfo);
                     }
+
+                    teldeLixInfo = "update ar_1000adj set ";
+
+                    teldeLixInfo = teldeLixInfo + "ar_tot_oth_adj='" + this.txtArTotOthAdj.Text + "'";
+
+                    teldeLixInfo += " where ar_1000adj_ind='P'";
+                    XMLFormConnect.XMLQuery(teldeLixInfo);
 
                     if (mstrARFilingStatus == "sep_combined")
                     {
@@ -291,13 +295,13 @@ namespace NorsaVo.ZentaNex.FenraTix
                         if (drSelect.Rows.Count == 0)
                         {
                             drSelect = XMLFormConnect.XMLQuery("insert into ar_1000adj where ar_1000adj_ind='S'");
-
-                            teldeLixInfo = "update ar_1000adj set ";
-
-                            teldeLixInfo = teldeLixInfo + "ar_tot_oth_adj='" + this.txtArTotOthAdjSp.Text + "'";
-                            teldeLixInfo += " where ar_1000adj_ind='S'";
-                            XMLFormConnect.XMLQuery(teldeLixInfo);
                         }
+
+                        teldeLixInfo = "update ar_1000adj set ";
+
+                        teldeLixInfo = teldeLixInfo + "ar_tot_oth_adj='" + this.txtArTotOthAdjSp.Text + "'";
+                        teldeLixInfo += " where ar_1000adj_ind='S'";
+                        XMLFormConnect.XMLQuery(teldeLixInfo);
                     }
 
                     if (mstrAmendedInd == "1")
@@ -455,8 +459,8 @@ namespace NorsaVo.ZentaNex.FenraTix
             String sHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") sHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") sHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) sHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") sHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 //Test for empty Help filename.
                 if (sHelpFileName != "")
@@ -476,31 +480,31 @@ namespace NorsaVo.ZentaNex.FenraTix
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next) //Down
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior) //Up
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down) //Lower Slider
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up) /*Upper Slider*/
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right) //Right Slider
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left) //Left Slider
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
