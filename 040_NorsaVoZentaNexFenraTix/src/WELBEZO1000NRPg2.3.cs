@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     {
                         {
                             // page up/down
-                            if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                            if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                                 if (e.KeyCode == Keys.Next)
                                 {
                                     // The AutoScrollPosition getter returns negative offsets, but
