@@ -97,6 +97,10 @@ namespace NorsaVo.ZentaNex.FenraTix
                 // calls would let stored values load into controls whose enabled state is not yet
                 // settled.
                 IntializeControls();
+                if (mblnIsExceptionThrown)
+                {
+                    return;
+                }
                 // Runs after every field has been enabled or disabled, and before the Enter and
                 // Leave handlers below are attached.
                 LoadStoredValues();
@@ -187,21 +191,12 @@ namespace NorsaVo.ZentaNex.FenraTix
                 txtarretrolloverpr.Leave += new EventHandler(AfterMaskedTextBoxLeaveVerify);                
                 txtarretrolloversp.Enter += new EventHandler(AfterMaskedTextBoxEnter);
                 txtarretrolloversp.Leave += new EventHandler(AfterMaskedTextBoxLeaveVerify);
-              
-                txtArPrMiliPayElrevan.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                txtArPrMiliPayElrevan.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                txtArSpMiliPayElrevan.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                txtArSpMiliPayElrevan.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
 
                 txtArTaxEmpPenDist.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
                 txtArTaxEmpPenDist.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
                
                 txtArTaxEmpPenDistSp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
                 txtArTaxEmpPenDistSp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-               
-
-                txtArIraDistSp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                txtArIraDistSp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
                 
                 // TFS 59512 - FEDC: User Can Save Text In Dollar Fields Where Validation Message Appears
                 txtArWagesSalTipsPri.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
@@ -323,6 +318,12 @@ namespace NorsaVo.ZentaNex.FenraTix
                 if (dtStrhead.Rows.Count > 0)
                 {
                     mstrFilingStatus = dtStrhead.Rows[0]["filing_status"].ToString().Trim();
+                }
+                // The Arkansas status that the spouse check below reads comes from ar_1000.
+                dtStrhead = XMLFormConnect.XMLQuery("select ar_filing_status from ar_1000");
+                if (dtStrhead.Rows.Count > 0)
+                {
+                    mstrARFilingStatus = dtStrhead.Rows[0]["ar_filing_status"].ToString().Trim();
                 }
               
                 
