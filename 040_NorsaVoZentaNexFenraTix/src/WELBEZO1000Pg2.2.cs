@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     lstrsql = lstrsql + ",ar_est_tax_paid='" + txtArEstTaxPaid.Text + "'";
                     lstrsql = lstrsql + ",ar_pay_with_ext='" + txtArPayWithExt.Text + "'";
                     lstrsql = lstrsql + ",ar_elrevan_applied_next='" + txtArElrevanAppliedNext.Text + "'";
-                    lstrsql = lstrsql + ",ar_exception='" + txtArException.Text + "'";
+                    lstrsql = lstrsql + ",ar_exception='" + BraneNo.FixText(txtArException.Text) + "'";
                     lstrsql = lstrsql + ",ar_penalty='" + txtArPenalty.Text + "'";
                     lstrsql = lstrsql + ",ar_st_non_tax_elrevan='" + txtTotStexElrevan.Text + "'";
                     lstrsql = lstrsql + ",ar_low_inc_table_ind='" + Convert.ToInt16(chkArLowIncTableInd.Checked) + "'";
@@ -244,26 +244,26 @@ namespace NorsaVo.ZentaNex.FenraTix
                     if (ldstbl.Rows.Count == 0)
                     {
                         ldstbl = XMLFormConnect.XMLQuery("insert into ar_1000adj where ar_1000adj_ind='P'");
+                    }
 
                         lstrsql = "update ar_1000adj set ";
                         lstrsql = lstrsql + "ar_tot_oth_adj='" + txtArTotOthAdj.Text + "'";
 
                         lstrsql = lstrsql + " where ar_1000adj_ind='P'";
                         XMLFormConnect.XMLQuery(lstrsql);
-                    }
                     if (this.mstrARFilingStatus == "sep_combined")
                     {
                         ldstbl = XMLFormConnect.XMLQuery("select ar_1000adjID from ar_1000adj where ar_1000adj_ind='S'");
                         if (ldstbl.Rows.Count == 0)
                         {
                               ldstbl = XMLFormConnect.XMLQuery("insert into ar_1000adj where ar_1000adj_ind='S'");
+                        }
 
                               lstrsql = "update ar_1000adj set ";
                               lstrsql = lstrsql + "ar_tot_oth_adj='" + txtArTotOthAdjSp.Text + "'";
 
                             lstrsql = lstrsql + " where ar_1000adj_ind='S'";
                             XMLFormConnect.XMLQuery(lstrsql);
-                        }
                     }
                  
                     lstrsql = "update ar1000_co set ";
@@ -453,33 +453,33 @@ namespace NorsaVo.ZentaNex.FenraTix
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     //PageUp
 
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
