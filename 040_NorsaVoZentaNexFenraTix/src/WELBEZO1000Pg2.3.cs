@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                             }
                         }
                     }
-                    else if (this.GetScrollState(ScrollBars.Vertical.GetHashCode()) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Prior)
                         {
@@ -244,6 +244,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objFRMscratchPad.Dispose();
                     }
                 }
             }
@@ -329,6 +330,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                         {
                             talsaNorNew warning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             warning.ShowDialog();
+                            warning.Dispose();
                             // The answer is read from the shared flag after the modal dialog
                             // closes. All collected overrides are deleted, then the page
                             // recalculates and reloads.
