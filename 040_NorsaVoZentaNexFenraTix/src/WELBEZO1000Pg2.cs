@@ -164,6 +164,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                 // IntializeControls has to run before LoadStoredValues. It sets mstrARFilingStatus
                 // and ar_std_ded_ind, and these decide which deduction fields are enabled.
                 IntializeControls();
+                if (mblnIsExceptionThrown)
+                    return;
                 SwitchToCorForm();
                 LoadStoredValues();
                 this.txtArTotOthAdj.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
@@ -356,7 +358,7 @@ namespace NorsaVo.ZentaNex.FenraTix
             catch (Exception ex)
             {
                 // The page disposes itself after the error report. Callers can check
-                // mblnIsExceptionThrown, and the constructor keeps running on a disposed control.
+                // mblnIsExceptionThrown, and the constructor stops setting up the disposed control.
                 mblnIsExceptionThrown = true;
                 draveLia fmrErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 fmrErr.ShowDialog();
