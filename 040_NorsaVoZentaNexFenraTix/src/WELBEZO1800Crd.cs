@@ -1046,7 +1046,7 @@ namespace NorsaVo.ZentaNex.FenraTix
           }
           else
           {
-            if (this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+            if (this.GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
             {
               //if the screen is scrollabled and textbox have parents ultratexteditor 
               if (e.KeyCode == Keys.Next)
@@ -1092,10 +1092,10 @@ namespace NorsaVo.ZentaNex.FenraTix
             string strScreenId = "";
             //The scratch button tag holds the scratchpad details
             string[] strArr = objctrl.ButtonsRight[0].Tag.ToString().Split('#');
-            strControlDesc = strArr[0];
-            strTableName = strArr[1];
-            strFieldName = strArr[2];
-            strFedOrState = strArr[3];
+            strControlDesc = strArr[1];
+            strTableName = strArr[2];
+            strFieldName = strArr[3];
+            strFedOrState = strArr[4];
             strScreenId = mintRecordID.ToString();
             NorsaVo.TalviRel.frmZentaNexScratchPad objScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("ar", strControlDesc, strTableName, strFieldName, strFedOrState, strScreenId);
             objScratch.ShowDialog();
