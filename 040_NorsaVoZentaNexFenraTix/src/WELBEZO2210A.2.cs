@@ -566,7 +566,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     {
                         // Page keys scroll only when focus is inside an UltraTextEditor and this
                         // scroll-state bit is set. In every other case the key is left unhandled.
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
                             {
