@@ -87,36 +87,36 @@ namespace NorsaVo.ZentaNex.FenraTix
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible)==true)
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
 				if (keyData == System.Windows.Forms.Keys.Next)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X,
                     -AutoScrollPosition.Y + 50);
 
                 }
                 else if (keyData == System.Windows.Forms.Keys.Prior)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X,
                     -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Down)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X,
                     -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Up)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X,
                     -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Left)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
