@@ -489,9 +489,10 @@ namespace NorsaVo.ZentaNex.FenraTix
                 //Through the exception, when problem while reading the values from database
                 draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
                 frmErrReport.ShowDialog();
-                // The parent form is closed after the report, so the screen is never left
+                // The parent form, if any, is closed after the report, so the screen is never left
                 // half-loaded.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
@@ -670,7 +671,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                         strQuery += ",ar_elrevan_due_debit='0'";
                         
                     }
-                    XMLFormConnect.XMLQuery(strQuery);
+                    if (strQuery != "update ar_1000 set ")
+                        XMLFormConnect.XMLQuery(strQuery);
                     // Moving a label on the host form is used as a signal that the refund meter
                     // should be refreshed.
                     CalculateRefundMeter();
@@ -1077,7 +1079,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                 //Through the exception, when problem while reading the values from database
                 draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
                 frmErrReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -1240,7 +1243,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     }
                     else
                     {
-                        if (this.GetScrollState(0x0002) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
