@@ -108,7 +108,6 @@ namespace NorsaVo.ZentaNex.FenraTix
 
                 this.txtExtnReason.Leave += new System.EventHandler(AfterInfraTextBoxLeaveVerify);
                 this.txtExtnReason.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-                this.txtArExtnPayElrevan.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
                 this.txtExtnReason.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
                 this.Disposed += new System.EventHandler(this.OLTSTEXTENSION_Disposed);
                 this.rdoOptExtnInd.ValueChanged += new EventHandler(rdoOptExtnInd_ValueChanged);
@@ -527,7 +526,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 
                 // Only an exact "1", after trimming, selects "Yes". Any other stored value shows
                 // "No".
-                if (dtbl1.Rows[0]["state_ext_ind"].ToString().Trim() == "1")
+                if (dtbl1.Rows.Count > 0 && dtbl1.Rows[0]["state_ext_ind"].ToString().Trim() == "1")
                 {
                     this.rdoOptExtnInd.CheckedIndex = 0;
                 }
@@ -806,7 +805,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     {
 
                         //Support Page up and Page down for text editor in this tab page
-                        if (this.GetScrollState(2) == true
+                        if (this.GetScrollState(ScrollStateVScrollVisible) == true
                             && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
