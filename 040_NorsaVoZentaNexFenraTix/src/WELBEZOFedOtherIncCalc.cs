@@ -379,6 +379,9 @@ namespace NorsaVo.ZentaNex.FenraTix
                         dTotIntOnUs = dTotIntOnUs + System.Math.Round(dPriIntOnUs);
                         // Within a joint row the federal-exempt and state-exempt figures are built
                         // from this row only and then halved below.
+                        dJointInt = 0;
+                        dJointFedExInt = 0;
+                        dJointTotExInt = 0;
                         dJointStateExInt = System.Math.Round(dPriIntOnUs);
                         if (strCap == "FED_EX")
                         {
@@ -912,7 +915,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                 dtablessa1099 = TalviRel.XMLFormConnect.XMLQuery("select ind_joint_agincomeID from ind_joint_agincome");
                 if (dtablessa1099.Rows.Count == 0)
                 {
-                    TalviRel.XMLFormConnect.XMLQuery("insert into ind_joint_agincomeID");
+                    TalviRel.XMLFormConnect.XMLQuery("insert into ind_joint_agincome");
                 }
                 strInsert.Append("update ind_joint_agincome set ");
 
