@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.FenraTix
             {
                 if (this.ActiveControl.Name != "")
                     strcontroltag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strcontroltag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strcontroltag != "")
