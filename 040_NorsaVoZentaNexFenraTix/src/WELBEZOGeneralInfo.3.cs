@@ -659,9 +659,9 @@ namespace NorsaVo.ZentaNex.FenraTix
             // shown when the key is empty.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if ((this.ActiveControl.Name) != "")
+                if ((this.ActiveControl.Name) != "" && this.ActiveControl.Tag != null)
                     strCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCtrlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strCtrlName != "")
                 {
