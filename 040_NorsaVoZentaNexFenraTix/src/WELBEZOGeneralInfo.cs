@@ -275,7 +275,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                 mblnIsExceptionThrown = true;
                 draveLia jalriFenSendError = new draveLia( BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString() );
                 jalriFenSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if ((this.ParentForm != null))
+                    this.ParentForm.Dispose();
             }
 
             //0th position of each combo is added with an empty item so the 1st month starts from the 2nd position
