@@ -124,11 +124,13 @@ namespace NorsaVo.ZentaNex.FenraTix
                     //need to create a temp file
                     string strTempFileForm = BraneNo.gstrTempFolderPath + @"/FAQTempHelp.htm";
                     stbContent.Append("</font></body></html>");
-                    // ASCIIEncoding writes any non-ASCII character as '?'.
-                    ASCIIEncoding oEncoding = new ASCIIEncoding();
+                    // UTF-8 with a byte order mark keeps non-ASCII characters and lets the browser detect the encoding.
+                    UTF8Encoding oEncoding = new UTF8Encoding(true);
                     byte[] bByteArray = oEncoding.GetBytes(stbContent.ToString());
+                    byte[] bPreamble = oEncoding.GetPreamble();
                     // FileMode.Create overwrites the one shared temp file on every call.
                     FileStream oStream = new FileStream(strTempFileForm, FileMode.Create, FileAccess.Write);
+                    oStream.Write(bPreamble, 0, bPreamble.Length);
                     oStream.Write(bByteArray, 0, bByteArray.Length);
                     oStream.Close();
                     wbShowHelp.Url = new Uri(strTempFileForm);
