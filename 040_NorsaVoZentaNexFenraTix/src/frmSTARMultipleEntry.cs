@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     }
                     else
                     {
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -628,9 +628,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                             strQueryClause = strQueryClause + "ar_2210_date='" + cboPaidDay.Text.Trim() + "'";
                             strQueryClause = strQueryClause + ",ar_2210_month='" + cboPaiaMonth.Text.Trim() + "'";
                             strQueryClause = strQueryClause + ",ar_2210_year='" + cboPaidYear.Text.Trim() + "'";
-                            // The amount goes in as the raw masked text with two decimals, but
-                            // LoadStoredValues rounds it to a whole number when reading it back,
-                            // so 125.60 saved here shows as 126 on the next edit.
+                            // The amount goes in as the raw masked text with two decimals, and
+                            // LoadStoredValues reads it back unrounded.
                             strQueryClause = strQueryClause + ",ar_underpay_paid='" + txtARElrevanPaid.Text + "'";
                             strQueryClause = strQueryClause + " where ar_2210_under_paymentID='" + mstrRecordID + "'";
                             XMLFormConnect.XMLQuery(strQueryClause);
@@ -641,8 +640,9 @@ namespace NorsaVo.ZentaNex.FenraTix
                 }
             catch (Exception ex)
             {
-                // A failed save shows the error report and disposes this form. mblnErrFlag stays
-                // false, so the caller still gets gblnNeedToCallCalculation set to true.
+                // A failed save shows the error report and disposes this form. mblnErrFlag is
+                // set, so the caller does not get gblnNeedToCallCalculation set to true.
+                mblnErrFlag = true;
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,ex.Message.ToString());
                 frmSendError.ShowDialog();
                 this.Dispose();
@@ -861,7 +861,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                                     cboPaiaMonth.Value = dtResData.Rows[0]["ar_2210_month"].ToString().Trim();
                                     cboPaidDay.Value = dtResData.Rows[0]["ar_2210_date"].ToString().Trim();
                                     cboPaidYear.Value = dtResData.Rows[0]["ar_2210_year"].ToString().Trim();
-                                    txtARElrevanPaid.Text = FormatAmount(dtResData.Rows[0]["ar_underpay_paid"].ToString().Trim()).ToString();
+                                    string strPaid = dtResData.Rows[0]["ar_underpay_paid"].ToString().Trim();
+                                    txtARElrevanPaid.Text = (strPaid == "" || strPaid == "NaN") ? "0" : strPaid;
 
                                 }
                                 break;
@@ -875,8 +876,9 @@ namespace NorsaVo.ZentaNex.FenraTix
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,ex.Message.ToString());
                 frmSendError.ShowDialog();
                 // An error while loading shows the error report and then disposes the owning form,
-                // not this dialog.
-                this.ParentForm.Dispose();
+                // when there is one, not this dialog.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion
