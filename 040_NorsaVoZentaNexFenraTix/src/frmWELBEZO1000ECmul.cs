@@ -304,6 +304,8 @@ namespace NorsaVo.ZentaNex.FenraTix
         private void ResetAllErrProMsgs()
         {
             mblnErrFlag = false;
+            errproSTAR.SetError(txtarecdaysatdwithoutec, "");
+            txtarecdaysatdwithoutec.Appearance.BackColor = Color.Empty;
 
             mblnIsBlockValidation = true;
 
@@ -378,6 +380,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                 }
                 catch (Exception exp)
                 {
+                    mblnErrFlag = true;
                     draveLia errReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     errReport.ShowDialog();
                     this.Dispose();
@@ -480,7 +483,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                 mblnIsExceptionThrown = true;
                 draveLia errReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 errReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
 
