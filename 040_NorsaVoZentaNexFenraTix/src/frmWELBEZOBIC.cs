@@ -138,7 +138,7 @@ namespace NorsaVo.ZentaNex.FenraTix
             {
                 mblnIsExceptionThrown = true;
                 draveLia frmErrRepDialog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
-                frmErrRepDialog.ShowDialog(); this.ParentForm.Dispose();
+                frmErrRepDialog.ShowDialog(); if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
@@ -445,6 +445,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia frmErrRepDialog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrRepDialog.ShowDialog(); this.Dispose(); 
                    
@@ -796,7 +797,7 @@ namespace NorsaVo.ZentaNex.FenraTix
             {
                 mblnIsExceptionThrown = true;
                 draveLia frmErrRepDialog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
-                frmErrRepDialog.ShowDialog(); this.ParentForm.Dispose(); 
+                frmErrRepDialog.ShowDialog(); if (this.ParentForm != null) this.ParentForm.Dispose(); 
             }
         }
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
