@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     }
                     else
                     {
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -500,6 +500,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                 BraneNo.gblnCanBypassWarn = false;
                 frmWELBEZOOverride objfrmOverride = new frmWELBEZOOverride(strFormIdentifier, strControlHead, strFileName, strFieldName, strRecordID);
                 objfrmOverride.ShowDialog();
+                objfrmOverride.Dispose();
                 // The dialog sets gblnCanBypassWarn to true to signal that nothing was changed.
                 // When it is still false, the return is recalculated and the screen reloaded so
                 // the overridden amount shows.
@@ -615,6 +616,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                 {
                     draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objJALVOTIXSendErrorReport.ShowDialog();
+                    mblnErrFlag = true;
+                    mblnIsExceptionThrown = true;
                     this.Dispose();
                 }
 
@@ -645,9 +648,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                     {
                         cboState.Appearance.BackColor = Color.White;
                         errproSTAR.SetError(cboState, "");
-                        // Index 0 is treated as "no state" as well as -1, so the first combo item
-                        // can never pass this check.
-                        if (cboState.SelectedIndex < 1)
+                        // Only index -1 means no state is selected.
+                        if (cboState.SelectedIndex < 0)
                         {
                             dtError.Rows.Add(new object[] { "Please select any one of State", "C" });
                             errproSTAR.SetError(cboState, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -751,14 +753,23 @@ namespace NorsaVo.ZentaNex.FenraTix
         #endregion
 
         #region LoadStoredValues
+        private bool ComboHasValue(string strValue)
+        {
+            foreach (ValueListItem objItem in cboState.Items)
+            {
+                if (Convert.ToString(objItem.DataValue) == strValue)
+                    return true;
+            }
+            return false;
+        }
         private void LoadStoredValues()
         {
             BraneNo.gstrRegionName = "WELBEZORetrive";
             this.LoadStateCombo();
             try
             {
-                // On EDIT the stored row is loaded into the screen. The saved state is added back
-                // to the combo because LoadStateCombo leaves it out.
+                // On EDIT the stored row is loaded into the screen. The saved state is added to the
+                // combo when LoadStateCombo did not list it.
                 if (mstrAction.ToUpper() == "EDIT") // this.mstrAction,this.mstrRecordID from InitializeComponent Constructor------
                 {
                     ClearInputScreen();
@@ -775,7 +786,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                         DataTable DT1 = XMLFormConnect.XMLQuery("select state_abbr from ind_State_otherStateCredt where state_resident_ind!='F' and state_abbr='" + dtResData.Rows[0]["AR_OtherState"].ToString() + "'");
                         if (DT1.Rows.Count > 0)
                         {
-                            cboState.Items.Add(DT1.Rows[0]["state_abbr"].ToString());
+                            if (!ComboHasValue(DT1.Rows[0]["state_abbr"].ToString()))
+                                cboState.Items.Add(DT1.Rows[0]["state_abbr"].ToString());
                             cboState.Value = DT1.Rows[0]["state_abbr"].ToString();
                             string STAR_Filing_Ind = "select state_filing_ind from ind_label_state where state='AR' & state_filing_ind = '0'";
                             DataTable dtfilingind = XMLFormConnect.XMLQuery(STAR_Filing_Ind);
