@@ -113,9 +113,9 @@ namespace NorsaVo.ZentaNex.FenraTix
                 mblnIsExceptionThrown = true;
                 draveLia frmerrMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Error.Message.ToString());
                 frmerrMsg.ShowDialog();
-                // After the error report is shown, the containing form is disposed instead of this
-                // dialog alone.
-                this.ParentForm.Dispose();
+                // After the error report is shown, the containing form, if any, is disposed instead
+                // of this dialog alone.
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
         private void EscapeKeyPress(object sender, EventArgs e)
@@ -397,7 +397,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     }
                     else
                     {
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
@@ -496,6 +496,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                                 if (dtResData.Rows.Count > 0)
                                 {
                                     mstrRecordID = dtResData.Rows[0]["ar3_other_miscID"].ToString().Trim();
+                                    this.mstrAction = "EDIT";
                                 }
                             }
                             // This runs for both ADD and EDIT. The amount is written as the
@@ -510,6 +511,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                 catch (Exception Error)
                 {
                     draveLia frmerrMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Error.Message.ToString());
+                    mblnErrFlag = true;
                     frmerrMsg.ShowDialog();
                     this.Dispose();
                 }
@@ -599,7 +601,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                 mblnIsExceptionThrown = true;
                 draveLia frmerrMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Error.Message.ToString());
                 frmerrMsg.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
