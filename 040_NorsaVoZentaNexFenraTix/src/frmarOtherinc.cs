@@ -152,7 +152,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                                                                                BraneNo.gstrRegionName,
                                                                                XMLConnect.gstrFileName, exp.Message.ToString());
                 frmSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             OSC();
 
@@ -539,7 +540,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     //Scroll UP/Down
                     else
                     {
-                        if (this.GetScrollState(2) &&
+                        if (this.GetScrollState(ScrollStateVScrollVisible) &&
                             ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
@@ -669,7 +670,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                             if (whoseform == "primary")
                             {
                                 strQueryClause = "update ar_other_income set ";
-                                strQueryClause += "ar_other_desc='" + this.txtArOtherDesc.Value + "'";
+                                strQueryClause += "ar_other_desc='" + BraneNo.FixText(Convert.ToString(this.txtArOtherDesc.Value)) + "'";
                                 strQueryClause += ",ar_other_elrevan='" + this.txtarotherinc.Text + "'";
                                 strQueryClause += " where ar_other_incomeID='" + mstrRecordID + "'";
                                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
@@ -677,7 +678,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                             else if (whoseform == "spouse")
                             {
                                 strQueryClause = "update ar_other_income set ";
-                                strQueryClause += "ar_other_desc_sp='" + this.txtArOtherDesc.Value + "'";
+                                strQueryClause += "ar_other_desc_sp='" + BraneNo.FixText(Convert.ToString(this.txtArOtherDesc.Value)) + "'";
                                 strQueryClause += ",ar_other_elrevan_sp='" + this.txtarotherinc.Text + "'";
                                 strQueryClause += " where ar_other_incomeID='" + mstrRecordID + "'";
                                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
@@ -685,7 +686,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                             else if (whoseform == "arkansas")
                             {
                                 strQueryClause = "update ar_other_income set ";
-                                strQueryClause += "ar_other_desc_st='" + this.txtArOtherDesc.Value + "'";
+                                strQueryClause += "ar_other_desc_st='" + BraneNo.FixText(Convert.ToString(this.txtArOtherDesc.Value)) + "'";
                                 strQueryClause += ",ar_other_elrevan_st='" + this.txtarotherinc.Text + "'";
                                 strQueryClause += " where ar_other_incomeID='" + mstrRecordID + "'";
                                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
@@ -698,6 +699,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                 }
                 catch (Exception exp)
                 {
+                    mblnErrFlag = true;
+                    mblnIsExceptionThrown = true;
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                               XMLConnect.gstrFileName, exp.Message.ToString());
                     frmSendError.ShowDialog();
@@ -735,6 +738,7 @@ namespace NorsaVo.ZentaNex.FenraTix
 
                 frmWELBEZOOverride frmWELBEZOOverride = new frmWELBEZOOverride(strFormName, strHeaderText, strTableName, strFieldName, strRecordID);
                 frmWELBEZOOverride.ShowDialog();
+                frmWELBEZOOverride.Dispose();
                 //CR#65687--
                 if (!BraneNo.gblnCanBypassWarn)
                 {
@@ -986,7 +990,8 @@ namespace NorsaVo.ZentaNex.FenraTix
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                                                                XMLConnect.gstrFileName, exp.Message.ToString());
                 frmSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         //================================================================================================================================
