@@ -449,8 +449,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             mstrOriPDFName = mstrOriPDFName + "AR1000A.pdf";
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "AR1000A.pdf";
             // CreatePDF must run before page 1 is opened, because open_pdi_page uses the
-            // mintPDFpdi handle. If the open fails, only a message box is shown and the drawing
-            // below still proceeds.
+            // mintPDFpdi handle. If the open fails, a message box is shown and the method stops.
             CreatePDF();
             try
             {
@@ -459,6 +458,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 MessageBox.Show("CreateAR1000A" + ex.Message);
+                return;
             }
             // FormatPDFPage must follow each page open. All the show_xy and show_boxed calls after
             // it draw onto the page it sets up.
@@ -487,8 +487,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 string fgnAddr;
                 if (strApartment.Length > 0)
                 {
-                    // " APT " is added only when an apartment exists on the foreign branch. The
-                    // domestic branch at line 475 always adds it.
+                    // " APT " is added only when an apartment exists.
                     fgnAddr = strAddress1 + strAddress2 + " APT " + strApartment;
                 }
                 else
@@ -516,7 +515,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             }
             else
             {
-                mobjPDF.show_xy(strAddress1 + strAddress2 + " APT " + strApartment, 62, 567);
+                mobjPDF.show_xy(strAddress1 + strAddress2 + (strApartment.Length > 0 ? " APT " + strApartment : ""), 62, 567);
                 mobjPDF.show_xy(strCity + "  " + strState + "   " + strZip, 62, 536);
             }
             mobjPDF.show_xy("(" + strAreacode + ")" + strPhone, 355, 536);
@@ -617,9 +616,8 @@ namespace NorsaVo.ZentaNex.VelroBex
                 }
                 else
                 {
-                    // This branch has no " & " and no space, so the two first names are printed
-                    // run together.
-                    strFirstName = strFirstName + strSpFirstName;
+                    // This branch adds the spouse first name without a middle initial.
+                    strFirstName = strFirstName + " & " + strSpFirstName;
                 }
             }
 
@@ -1217,13 +1215,14 @@ namespace NorsaVo.ZentaNex.VelroBex
             try
             {
                 BraneNo.gstrRegionName = "WELBEZOShowAR1000A_15";
-                // Page 2 is template page 2. As on page 1, a failure only shows a message and
-                // drawing continues.
+                // Page 2 is template page 2. As on page 1, a failure shows a message and the
+                // method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Ar1000A2pageCreation" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -1509,9 +1508,8 @@ namespace NorsaVo.ZentaNex.VelroBex
                     strTaxPrepareFirmPhone = dtPrepInfo.Rows[0]["firmPhoneNum"].ToString();
                     dtPrepInfo.Rows[0]["prepSelfEmpInd"].ToString();
 
-                    // This repeats the assignment at line 1383 but without the Trim, so a value
-                    // stored with spaces will fail the "0" and "1" comparisons below.
-                    oltproPrefIdInd = dtPrepInfo.Rows[0]["oltproPrefIdInd"].ToString();
+                    // This repeats the assignment at line 1383.
+                    oltproPrefIdInd = dtPrepInfo.Rows[0]["oltproPrefIdInd"].ToString().Trim();
                 }
                 mobjPDF.show_xy("X", 482, 295);
             }
