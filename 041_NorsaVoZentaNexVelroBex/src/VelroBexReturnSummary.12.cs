@@ -26,13 +26,13 @@ namespace NorsaVo.ZentaNex.VelroBex
             CreatePDF(); 
             try
             {
-                // A failure here is only reported in a message box. Drawing then continues with
-                // whatever page handle is left.
+                // A failure here is reported in a message box and the form is not drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception HTException)
             {
                 MessageBox.Show("CreateAR1000A_NR" + HTException.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -970,13 +970,14 @@ namespace NorsaVo.ZentaNex.VelroBex
 
             try
             {
-                // Same handling as page 1: an open failure is shown to the user and processing
-                // continues.
+                // Same handling as page 1: an open failure is shown to the user and the form is
+                // not finished.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception HTException)
             {
                 MessageBox.Show("Ar1000ANR2pageCreation" + HTException.Message);
+                return;
             }
             FormatPDFPage();
             if (ar_line_70 >= 0)
@@ -1217,7 +1218,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                         firmAreaCode = dtt.Rows[0]["firmAreaCode"].ToString();       
                         firmPhoneNum = dtt.Rows[0]["firmPhoneNum"].ToString();
                         selfprepSelfEmpInd16 = dtt.Rows[0]["prepSelfEmpInd"].ToString();
-                        selfprepPrefIdind = dtt.Rows[0]["oltproPrefIdInd"].ToString();
+                        selfprepPrefIdind = dtt.Rows[0]["oltproPrefIdInd"].ToString().Trim();
                     }
 
                     mobjPDF.show_xy("X", 543, 300);
