@@ -34,12 +34,13 @@ namespace NorsaVo.ZentaNex.VelroBex
             try
             {
                 // Only page 1 of the template is used. If opening fails, a message is shown and
-                // the method still goes on to write the page.
+                // the method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception exc)
             {
                 MessageBox.Show("CreateAR1000TD" + exc.Message);
+                return;
             }
             // This runs after the page is opened, so the page setup applies to the page filled
             // below.
@@ -236,6 +237,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception exc)
             {
                 MessageBox.Show("CreateAR1000D" + exc.Message);
+                return;
             }
             FormatPDFPage();
             #region Get Detail
@@ -326,6 +328,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             StrQuery.Append(",ar_short_trm_cap_gain,ar_short_trm_cap_gain_sp,ar_tot_tax_cap_gn,ar_tot_tax_cap_gn_sp,ar_net_cap_gain_jan_tran,ar_net_cap_gain_jan_tran_sp,ar_net_cap_gain_jan_gain,ar_net_cap_gain_jan_gain_sp,ar_net_cap_gain_loss_jan,ar_net_cap_gain_loss_jan_sp,ar_net_cap_gain_loss_7c ,ar_net_cap_gain_loss_7c_sp,ar_net_cap_gain_loss_7d ,ar_net_cap_gain_loss_7d_sp,ar_net_cap_gain_loss_7e ,ar_net_cap_gain_loss_7e_sp,ar_net_cap_gain_loss_7f ,ar_net_cap_gain_loss_7f_sp from ar1000D");
 
             myTable = XMLFormConnect.XMLQuery(StrQuery.ToString());
+            bool blnHasAR1000DRow = myTable.Rows.Count > 0;
             if (myTable.Rows.Count > 0)
             {
                 dblAR_long_term_gain = FormatAmount(myTable.Rows[0]["fed_lng_trm_cap_gn"].ToString());
@@ -556,10 +559,9 @@ namespace NorsaVo.ZentaNex.VelroBex
                 mobjPDF.show_boxed(dblAR_short_term_capital_gain_17_tot.ToString(), 495, 81, 70, 12, "right", "");
                 mobjPDF.show_boxed(dblAR_short_term_capital_gain_18_tot.ToString(), 495, 36, 70, 12, "right", "");
             }
-            // myTable holds the ind_income result here. When that query returned a row, the
-            // federal long-term figure from ar1000D is printed. Otherwise dblAR_capital is
-            // printed, and it is still zero at that point.
-            if (myTable.Rows.Count > 0)
+            // When the ar1000D query returned a row, the federal long-term figure from it is
+            // printed. Otherwise dblAR_capital, read from ind_income, is printed.
+            if (blnHasAR1000DRow)
             {
                 mobjPDF.show_boxed(dblAR_long_term.ToString(), 210, 516, 65, 12, "right", "");
             }
