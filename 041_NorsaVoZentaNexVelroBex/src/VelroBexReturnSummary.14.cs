@@ -36,13 +36,14 @@ namespace NorsaVo.ZentaNex.VelroBex
 
             try
             {
-                // If the template page cannot be opened, the error is shown and drawing continues
-                // anyway. The page calls below then fail on an invalid handle.
+                // If the template page cannot be opened, the error is shown and the form is not
+                // drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");  //pagination started
             }
             catch (System.Exception Ex)
             {
                 MessageBox.Show("CreateAR1800" + Ex.Message);
+                return;
             }
             // Text placement below uses fixed coordinates from the template, so this call has to
             // run before any show_xy.
@@ -210,6 +211,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (System.Exception Ex)
             {
                 MessageBox.Show("CreateAR1000OD" + Ex.Message);
+                return;
             }
             FormatPDFPage();
             //Primary's SSN
@@ -401,6 +403,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (System.Exception Ex)
             {
                 MessageBox.Show("CreateAR1000D_wrk" + Ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -505,6 +508,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             {
 
                 MessageBox.Show("CreateAR1000D_wrkb" + Ex.Message);
+                return;
 
             }
             FormatPDFPage();
