@@ -24,8 +24,8 @@ namespace NorsaVo.ZentaNex.VelroBex
             // front of the form name.
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "AR1000ADJ.pdf";
             CreatePDF();
-            // If the template page cannot be opened, a message is shown and execution carries on
-            // with mintPDFPage as it stands.
+            // If the template page cannot be opened, a message is shown and the form is not
+            // drawn.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -33,6 +33,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("CreateAR1000Adj" + e.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -102,7 +103,6 @@ namespace NorsaVo.ZentaNex.VelroBex
             // These four adjustments come from the main ar_1000 record, each with a separate _sp
             // field for the spouse, not from ar_1000adj.
             recs = TalviRel.XMLFormConnect.XMLQuery("select ar_border_city_exemp,ar_border_city_exemp_sp,ar_military_reserve_expens,ar_military_reserve_expens_sp,ar_reforestation_deduc,ar_reforestation_deduc_sp,ar_tuit_sav_prg,ar_tuit_sav_prg_sp from ar_1000");
-            intSecAlimony = recs.Rows.Count;
 
             if (recs.Rows.Count > 0)
             {
@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.VelroBex
 
                 mobjPDF.show_boxed(pri_tot_oth_adj.ToString(), 361, 102.5, 58, 12, "right", "");
                 if (mstrArFilingStatus == "sep_combined")
-                    mobjPDF.show_boxed(sec_tot_oth_adj.ToString(), 437, 102.5, 58, 12, "right", "");
+                    mobjPDF.show_boxed(sec_tot_oth_adj.ToString(), 431, 102.5, 58, 12, "right", "");
 
                 TalviRel.BraneNo.gstrRegionName = "WELBEZOShowAR1000ADJ_5";
                 System.Data.DataTable recs1;
