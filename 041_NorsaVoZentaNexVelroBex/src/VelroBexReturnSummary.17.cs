@@ -31,12 +31,11 @@ namespace NorsaVo.ZentaNex.VelroBex
             CreatePDF();
             try
             {
-                // If the template page fails to open, the message is shown and the rest of the
-                // method still runs against mintPDFPage.
+                // If the template page fails to open, the message is shown and the method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
-            { MessageBox.Show("CreateAROI" + ex.Message); }
+            { MessageBox.Show("CreateAROI" + ex.Message); return; }
             FormatPDFPage();
             DataTable dtt = null;
             BraneNo.gstrRegionName = "WELBEZOShowAROI_2";
@@ -202,10 +201,10 @@ namespace NorsaVo.ZentaNex.VelroBex
                                 mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
                             }
                             mobjPDF.show_xy(strAROIOIDesc, 132, intLNameNo);
-                            // This resets the stored size to 10 but does not call setfont. The PDF
-                            // font stays at whatever size the last description used until setfont
-                            // is called again.
+                            // This resets the stored size and the PDF font to 10 for the amounts
+                            // that follow.
                             mdblPDFfontSize = 10;
+                            mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
                             intLineNo = intLineNo - 30;
                             intLNameNo = intLNameNo - 30;
 
@@ -284,7 +283,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
-            { MessageBox.Show("CreateARRET" + ex.Message); }
+            { MessageBox.Show("CreateARRET" + ex.Message); return; }
             FormatPDFPage();
 
             DataTable dtt = null;
