@@ -35,13 +35,13 @@ namespace NorsaVo.ZentaNex.VelroBex
             CreatePDF();
             try
             {
-                // An open failure is only reported, not rethrown, so the code below still runs
-                // against whatever page handle is left in mintPDFPage.
+                // An open failure is reported and the form is not drawn or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception optPDFDelphi10Error)
             {
                 MessageBox.Show("Show2210" + optPDFDelphi10Error.Message);
+                return;
             }
             // FormatPDFPage places the template page and sets the font; every show_xy and
             // show_boxed call below depends on it having run.
